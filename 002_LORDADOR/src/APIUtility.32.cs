@@ -1,0 +1,899 @@
+using System;
+using System.Windows.Forms;
+using System.ServiceModel;
+using GSTEntity;
+using Singletons;
+
+namespace LORDADOR
+{
+    public partial class APIUtility
+    {
+        #region GSTR9_8A
+        /// <summary>
+        /// asynchronous method for get GSTR9_8A
+        /// </summary>
+        public static void GSTR9_8A_Async(webtelgstnapi.Users userData, string GSTIN, int month, int Fyear, string rp, string TxnID, bool CheckLogin)
+        {
+            // The client is built before the try, so a failure here reaches the caller without a
+            // message.
+            webtelgstnapi.GSTReturnFileSoapClient WebGSTClient = GSTNservice.GetWebServiceUrl(GlobalVariable.GSTServiceType);
+            // TimeOutAsync is applied as minutes for the background fetch.
+            GSTNservice.SetServiceEndpoint(WebGSTClient.Endpoint, new TimeSpan(0, TimeOutAsync, 0));
+            // The counter is reset before login, so the completion handler counts from zero for
+            // this run. It is reset even when no request is sent.
+            StatusBar.AnnualReturnForm.GSTR8ACount = 0;
+            try
+            {
+                if (userData != null)
+                {
+                    webtelgstnapi.GSTNAuthClient auth = null;
+                    // With CheckLogin false no login is attempted and the session is taken as
+                    // already open. Only with CheckLogin true can a failed login lead to the
+                    // expiry notice and the OTP path.
+                    bool logIn = CheckLogin == false ? true : false;
+                    if (CheckLogin)
+                    {
+                        auth = LoginGSTServer(WebGSTClient, userData, TxnID);
+                        logIn = IsLoggedIn(auth);
+                    }
+
+                    if (logIn)
+                    {
+                        // Builds the financial year label from its starting year, e.g. Fyear 2018
+                        // gives "2018-19". Substring(2, 2) needs Fyear + 1 to have at least four
+                        // digits, otherwise it throws into the catch below.
+                        string financialYear = Fyear.ToString() + "-" + (Fyear + 1).ToString().Substring(2, 2);
+
+                        // The handler is attached before the request starts, so the completion
+                        // cannot arrive unobserved.
+                        WebGSTClient.GSTR9_Get8ADetailsCompleted += OnGstr9EightADetailsCompleted;
+
+                        WebGSTClient.GSTR9_Get8ADetailsAsync(userData, financialYear,
+                                                            GenerateRetPeriod(Program.GetClient().GetDateTime().ToString(), "-", "").ToString(),
+                                                            rp,
+                                                            "");
+                    }
+                    else if (CheckExpiryNotice())
+                    {
+                        auth = AuthGSTServer(WebGSTClient, userData, TxnID);
+                        // auth is passed by ref so the OTP step can replace it with the session it
+                        // opens.
+                        if (ProcessReturnFileWithOtp(WebGSTClient, ref auth, userData, GSTIN, TxnID) == Constants.LoggedIn)
+                        {
+                            string financialYear = Fyear.ToString() + "-" + (Fyear + 1).ToString().Substring(2, 2);
+
+                            WebGSTClient.GSTR9_Get8ADetailsCompleted += OnGstr9EightADetailsCompleted;
+
+                            WebGSTClient.GSTR9_Get8ADetailsAsync(userData, financialYear,
+                                                                GenerateRetPeriod(Program.GetClient().GetDateTime().ToString(), "-", "").ToString(),
+                                                                rp,
+                                                                "");
+                        }
+                    }
+                }
+                else
+                {
+                    // Nothing was sent, so the progress bar is hidden before the error is shown.
+                    StatusBar.HideProg();
+
+                    DialogResult result = GlobalVariable.ShowMessageError(Constants.LoginNotSet);
+                }
+            }
+            catch (Exception ex)
+            {
+                // Any failure inside the try ends here, including a service fault or timeout. The
+                // progress bar is hidden, the message is shown, and the method returns normally.
+                StatusBar.HideProg();
+
+                DialogResult result = MessageBox.Show(GSTNLibrary.ExceptionMessage.ShowMsg(ex), GlobalVariable.ApplicationName,
+                                               MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+        #endregion
+
+        #region GSTR9C_CRUD
+        /// <summary>
+        /// To get GSTR9C status
+        /// </summary>
+        public static webtelgstnapi.GSTNResultOfStatusInfo GSTR9C_GetStatus(webtelgstnapi.Users userData, string GSTIN, int month, int Fyear, string ret_period, string RefId, string PartyGSTIN, string TxnID, out int res)
+        {
+            // res keeps NotResult and the method returns null when userData is null, when no
+            // session can be opened, or when an exception is caught.
+            res = Constants.NotResult;
+            webtelgstnapi.GSTNResultOfStatusInfo resultStatus = null;
+            webtelgstnapi.GSTReturnFileSoapClient WebGSTClient = GSTNservice.GetWebServiceUrl(GlobalVariable.GSTServiceType);
+            try
+            {
+                if (userData != null)
+                {
+                    // Set before logging in, so both the login and the status request carry the
+                    // GSTR9C return type.
+                    userData.ReturnType = Constants.ReturnTypeGSTR9C;
+
+                    webtelgstnapi.GSTNAuthClient auth = LoginGSTServer(WebGSTClient, userData, TxnID);
+
+                    if (IsLoggedIn(auth))
+                    {
+                        resultStatus = WebGSTClient.GSTR9C_GetStatus(userData, month, Fyear,
+                                                                    TxnID,
+                                                                    ret_period,
+                                                                    RefId,
+                                                                    PartyGSTIN);
+
+                        res = HandleErrorPrompt(resultStatus, Constants.GSTR9C_GetStatus, Constants.ShowErrorMessageGSTR9C_GetStatus);
+                    }
+                    else if (CheckExpiryNotice())
+                    {
+                        auth = AuthGSTServer(WebGSTClient, userData, TxnID);
+                        if (ProcessReturnFileWithOtp(WebGSTClient, ref auth, userData, GSTIN, TxnID) == Constants.LoggedIn)
+                        {
+                            resultStatus = WebGSTClient.GSTR9C_GetStatus(userData, month, Fyear,
+                                                                        TxnID,
+                                                                        ret_period,
+                                                                        RefId,
+                                                                        PartyGSTIN);
+
+                            res = HandleErrorPrompt(resultStatus, Constants.GSTR9C_GetStatus, Constants.ShowErrorMessageGSTR9C_GetStatus);
+
+                        }
+                    }
+                }
+                else
+                {
+                    StatusBar.HideProg();
+                    DialogResult result = GlobalVariable.ShowMessageError(Constants.LoginNotSet);
+                }
+            }
+            catch (Exception ex)
+            {
+                StatusBar.HideProg();
+                DialogResult result = MessageBox.Show(GSTNLibrary.ExceptionMessage.ShowMsg(ex), GlobalVariable.ApplicationName,
+                                                MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            // Null when no request was made. Otherwise this is the raw service result, returned
+            // even when HandleErrorPrompt reported an error.
+            return resultStatus;
+        }
+
+        /// <summary>
+        /// To Get GSTR9C details for 9C
+        /// </summary>
+        public static webtelgstnapi.GSTNResultOfGSTR9C_9To9c1 GSTR9_GetDetailsFor9C(webtelgstnapi.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, out int res, bool IsShowMessage = true)
+        {
+            res = Constants.NotResult;
+            webtelgstnapi.GSTNResultOfGSTR9C_9To9c1 resultStatus = null;
+            webtelgstnapi.GSTReturnFileSoapClient WebGSTClient = GSTNservice.GetWebServiceUrl(GlobalVariable.GSTServiceType);
+            // new TimeSpan(0, 0, 3600) is 3600 seconds, so this call may wait up to one hour.
+            GSTNservice.SetServiceEndpoint(WebGSTClient.Endpoint, new TimeSpan(0, 0, 3600));
+            try
+            {
+                if (userData != null)
+                {
+                    userData.ReturnType = Constants.ReturnTypeGSTR9C;
+
+                    webtelgstnapi.GSTNAuthClient auth = LoginGSTServer(WebGSTClient, userData, TxnID);
+
+                    if (IsLoggedIn(auth))
+                    {
+                        resultStatus = WebGSTClient.GSTR9_Get9c1Details(userData, month, Fyear,
+                                                                    TxnID,
+                                                                    ret_period);
+
+                        // A response whose Data text starts with the name of
+                        // enumDataStatus.ENCRYPTED counts as a good result and skips the prompt.
+                        // res then stays NotResult, so callers must look at resultStatus rather
+                        // than res in this case. A null result or null Data is passed to
+                        // HandleErrorPrompt.
+                        if (resultStatus == null || resultStatus.Data == null || !resultStatus.Data.ToString().StartsWith(enumDataStatus.ENCRYPTED.ToString()))
+                        {
+                            res = HandleErrorPrompt(resultStatus, Constants.GSTR9_GetDetailsFor9C, IsShowMessage);
+                        }
+                    }
+                    else if (CheckExpiryNotice())
+                    {
+                        auth = AuthGSTServer(WebGSTClient, userData, TxnID);
+                        if (ProcessReturnFileWithOtp(WebGSTClient, ref auth, userData, GSTIN, TxnID) == Constants.LoggedIn)
+                        {
+                            resultStatus = WebGSTClient.GSTR9_Get9c1Details(userData, month, Fyear,
+                                                                                TxnID,
+                                                                                ret_period);
+
+                            if (resultStatus == null || resultStatus.Data == null || !resultStatus.Data.ToString().StartsWith(enumDataStatus.ENCRYPTED.ToString()))
+                            {
+                                res = HandleErrorPrompt(resultStatus, Constants.GSTR9_GetDetailsFor9C, IsShowMessage);
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    StatusBar.HideProg();
+                    DialogResult result = GlobalVariable.ShowMessageError(Constants.LoginNotSet);
+                }
+            }
+            catch (Exception ex)
+            {
+                StatusBar.HideProg();
+                DialogResult result = MessageBox.Show(GSTNLibrary.ExceptionMessage.ShowMsg(ex), GlobalVariable.ApplicationName,
+                                                MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            return resultStatus;
+        }
+
+        /// <summary>
+        /// To Generate GSTR9C certificate
+        /// </summary>
+        public static webtelgstnapi.GSTNResultOfGSTR9C_Total GSTR9_GenerateCertificate(webtelgstnapi.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, string json, out int res, bool IsShowMessage = true)
+        {
+            res = Constants.NotResult;
+            webtelgstnapi.GSTNResultOfGSTR9C_Total resultStatus = null;
+            webtelgstnapi.GSTReturnFileSoapClient WebGSTClient = GSTNservice.GetWebServiceUrl(GlobalVariable.GSTServiceType);
+            // The certificate call may run for up to one hour (3600 seconds).
+            GSTNservice.SetServiceEndpoint(WebGSTClient.Endpoint, new TimeSpan(0, 0, 3600));
+            try
+            {
+                if (userData != null)
+                {
+                    userData.ReturnType = Constants.ReturnTypeGSTR9C;
+
+                    webtelgstnapi.GSTNAuthClient auth = LoginGSTServer(WebGSTClient, userData, TxnID);
+
+                    int res1i = Constants.NotResult;
+                    string strMsg = "";
+
+                    if (IsLoggedIn(auth))
+                    {
+                        // The payload goes out encrypted under the session key of the login just
+                        // checked. The two branches are exclusive, so json is encrypted exactly
+                        // once, with the key of whichever session is in use.
+                        json = Encryption.RijndaelEncrypt(json, auth.SEK, out res1i, out strMsg);
+
+                        resultStatus = WebGSTClient.GSTR9_GenerateCertificate(userData, month, Fyear,
+                                                                    TxnID,
+                                                                    json,
+                                                                    ret_period);
+
+                        // res is taken from HandleErrorPrompt whether or not the service reported
+                        // success, and resultStatus is returned either way.
+                        res = HandleErrorPrompt(resultStatus, Constants.GSTR9_GenerateCertificate, IsShowMessage);
+                    }
+                    else if (CheckExpiryNotice())
+                    {
+                        auth = AuthGSTServer(WebGSTClient, userData, TxnID);
+
+                        if (ProcessReturnFileWithOtp(WebGSTClient, ref auth, userData, GSTIN, TxnID) == Constants.LoggedIn)
+                        {
+                            // auth.SEK here comes from the session set up by the OTP step, not
+                            // from the failed login above.
+                            json = Encryption.RijndaelEncrypt(json, auth.SEK, out res1i, out strMsg);
+
+                            resultStatus = WebGSTClient.GSTR9_GenerateCertificate(userData, month, Fyear,
+                                                                            TxnID,
+                                                                            json,
+                                                                            ret_period);
+
+                            res = HandleErrorPrompt(resultStatus, Constants.GSTR9_GenerateCertificate, IsShowMessage);
+                        }
+                    }
+                }
+                else
+                {
+                    StatusBar.HideProg();
+                    DialogResult result = GlobalVariable.ShowMessageError(Constants.LoginNotSet);
+                }
+            }
+            catch (Exception ex)
+            {
+                StatusBar.HideProg();
+                DialogResult result = MessageBox.Show(GSTNLibrary.ExceptionMessage.ShowMsg(ex), GlobalVariable.ApplicationName,
+                                                MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            return resultStatus;
+        }
+
+        /// <summary>
+        /// To Encrypt AB string for GSTR9C
+        /// </summary>
+        public static void EncryptAB(webtelgstnapi.Users userData, string json, string TxnID)
+        {
+            webtelgstnapi.GSTReturnFileSoapClient WebGSTClient = GSTNservice.GetWebServiceUrl(GlobalVariable.GSTServiceType);
+            GSTNservice.SetServiceEndpoint(WebGSTClient.Endpoint, new TimeSpan(0, 0, 3600));
+            try
+            {
+                if (userData != null)
+                {
+                    webtelgstnapi.GSTNAuthClient auth = LoginGSTServer(WebGSTClient, userData, TxnID);
+
+                    int res1i = Constants.NotResult;
+                    string strMsg = "";
+
+                    if (IsLoggedIn(auth))
+                    {
+                        string str = Encryption.RijndaelEncrypt(json, auth.SEK, out res1i, out strMsg);
+                    }
+                }
+                else
+                {
+                    StatusBar.HideProg();
+                    DialogResult result = GlobalVariable.ShowMessageError(Constants.LoginNotSet);
+                }
+            }
+            catch (Exception ex)
+            {
+                StatusBar.HideProg();
+                DialogResult result = MessageBox.Show(GSTNLibrary.ExceptionMessage.ShowMsg(ex), GlobalVariable.ApplicationName,
+                                                MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+        /// <summary>
+        /// To Upload GSTR9C data
+        /// </summary>
+        public static int GSTR9C_GenerateHash(webtelgstnapi.Users userData, string GSTIN, string jsondata, string ret_period, int month, int Fyear, string TxnID, out string refid, out string hash, out byte[] hashbyte)
+        {
+            // Encrypts jsondata under the session key and puts it to the server. Returns the
+            // HandleErrorPrompt code, or NotResult when nothing was sent. On success in the first
+            // branch it also returns the reference id and the hash, both as hex text and as bytes.
+            int res1 = Constants.NotResult;
+            string strMsg = "";
+            int res = Constants.NotResult;
+            webtelgstnapi.GSTNResultOfPutInfo resultStatus = null;
+            // The out values are set first so that every early exit, including the catch, leaves
+            // refid and hash empty and hashbyte null.
+            hash = "";
+            refid = "";
+            hashbyte = null;
+            try
+            {
+                // Here the client is created inside the try, so a failure in GetWebServiceUrl is
+                // reported by the catch below.
+                webtelgstnapi.GSTReturnFileSoapClient WebGSTClient = GSTNservice.GetWebServiceUrl(GlobalVariable.GSTServiceType);
+                GSTNservice.SetServiceEndpoint(WebGSTClient.Endpoint, new TimeSpan(0, 0, 3600));
+                if (userData != null)
+                {
+                    userData.ReturnType = Constants.ReturnTypeGSTR9C;
+
+                    webtelgstnapi.GSTNAuthClient auth = LoginGSTServer(WebGSTClient, userData, TxnID);
+
+                    if (IsLoggedIn(auth))
+                    {
+                        jsondata = Encryption.RijndaelEncrypt(jsondata, auth.SEK, out res1, out strMsg);
+                        // If encryption fails, the message from RijndaelEncrypt is shown and
+                        // nothing is sent to the server. res stays NotResult.
+                        if (res1 == Constants.ens_DATA_ENCRYPTION_SUCCESS)
+                        {
+                            resultStatus = WebGSTClient.GSTR9_PutC(userData, month, Fyear,
+                                                                    TxnID,
+                                                                    jsondata,
+                                                                    ret_period);
+
+                            res = HandleErrorPrompt(resultStatus, Constants.GSTR9C_StoreDataOnServerForPI, Constants.ShowErrorMessageGSTR9C_StoreDataOnServerForPI);
+                            // HandleErrorPrompt reports success with the same code as the
+                            // encryption step, so both checks compare against
+                            // ens_DATA_ENCRYPTION_SUCCESS. Data is read without a null check, so a
+                            // successful result must carry it.
+                            if (res == Constants.ens_DATA_ENCRYPTION_SUCCESS)
+                            {
+                                refid = resultStatus.Data.RefId;
+                                // The StateCharge bytes are turned into hex text for the hash
+                                // string. GetHash supplies the byte form from the same result.
+                                hash = Hexadecimal.toHexString(resultStatus.Data.StateCharge);
+                                hashbyte = GetHash(resultStatus);
+                            }
+                        }
+                        else
+                        {
+                            StatusBar.HideProg();
+                            DialogResult result = LORDADOR.GlobalVariable.ShowMessageError(strMsg);
+                        }
+                    }
+                    else if (CheckExpiryNotice())
+                    {
+                        auth = AuthGSTServer(WebGSTClient, userData, TxnID);
+
+                        if (ProcessReturnFileWithOtp(WebGSTClient, ref auth, userData, GSTIN, TxnID) == Constants.LoggedIn)
+                        {
+                            jsondata = Encryption.RijndaelEncrypt(jsondata, auth.SEK, out res1, out strMsg);
+                            if (res1 == Constants.ens_DATA_ENCRYPTION_SUCCESS)
+                            {
+                                resultStatus = WebGSTClient.GSTR9_PutC(userData, month, Fyear,
+                                                                        TxnID,
+                                                                        jsondata,
+                                                                        ret_period);
+                                res = HandleErrorPrompt(resultStatus, Constants.GSTR9C_StoreDataOnServerForPI, Constants.ShowErrorMessageGSTR9C_StoreDataOnServerForPI);
+                                // After a re-login only refid is filled here. hash stays empty and
+                                // hashbyte stays null, so a caller that needs the hash must check
+                                // for them.
+                                if (res == Constants.ens_DATA_ENCRYPTION_SUCCESS)
+                                {
+                                    refid = resultStatus.Data.RefId;
+                                }
+                            }
+                            else
+                            {
+                                StatusBar.HideProg();
+                                DialogResult result = LORDADOR.GlobalVariable.ShowMessageError(strMsg);
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    StatusBar.HideProg();
+                    DialogResult result = GlobalVariable.ShowMessageError(Constants.LoginNotSet);
+                }
+            }
+            catch (Exception ex)
+            {
+                StatusBar.HideProg();
+                DialogResult result = MessageBox.Show(GSTNLibrary.ExceptionMessage.ShowMsg(ex), GlobalVariable.ApplicationName,
+                                                MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            return res;
+        }
+
+        /// <summary>
+        /// To Save GSTR9C
+        /// </summary>
+        public static int GSTR9C_Save(webtelgstnapi.Users userData, string GSTIN, string jsondata, string ret_period, int month, int Fyear, string TxnID, out string refid)
+        {
+            // Same flow as GSTR9C_GenerateHash but stores through GSTR9_SaveC, and on success
+            // returns only the reference id. The result is the HandleErrorPrompt code, or
+            // NotResult when nothing was sent.
+            int res1 = Constants.NotResult;
+            string strMsg = "";
+            int res = Constants.NotResult;
+            webtelgstnapi.GSTNResultOfPutInfo resultStatus = null;
+            refid = "";
+            try
+            {
+                webtelgstnapi.GSTReturnFileSoapClient WebGSTClient = GSTNservice.GetWebServiceUrl(GlobalVariable.GSTServiceType);
+                GSTNservice.SetServiceEndpoint(WebGSTClient.Endpoint, new TimeSpan(0, 0, 3600));
+
+                if (userData != null)
+                {
+                    userData.ReturnType = Constants.ReturnTypeGSTR9C;
+
+                    webtelgstnapi.GSTNAuthClient auth = LoginGSTServer(WebGSTClient, userData, TxnID);
+                    if (IsLoggedIn(auth))
+                    {
+                        // A failed encryption is shown to the user and the save is not sent.
+                        jsondata = Encryption.RijndaelEncrypt(jsondata, auth.SEK, out res1, out strMsg);
+                        if (res1 == Constants.ens_DATA_ENCRYPTION_SUCCESS)
+                        {
+                            resultStatus = WebGSTClient.GSTR9_SaveC(userData, month, Fyear,
+                                                                    TxnID,
+                                                                    jsondata,
+                                                                    ret_period);
+
+                            res = HandleErrorPrompt(resultStatus, Constants.GSTR9_SaveC, Constants.ShowErrorMessageGSTR9_SaveC);
+                            if (res == Constants.ens_DATA_ENCRYPTION_SUCCESS)
+                            {
+                                refid = resultStatus.Data.RefId;
+                            }
+                        }
+                        else
+                        {
+                            StatusBar.HideProg();
+                            DialogResult result = LORDADOR.GlobalVariable.ShowMessageError(strMsg);
+                        }
+                    }
+                    else if (CheckExpiryNotice())
+                    {
+                        auth = AuthGSTServer(WebGSTClient, userData, TxnID);
+
+                        if (ProcessReturnFileWithOtp(WebGSTClient, ref auth, userData, GSTIN, TxnID) == Constants.LoggedIn)
+                        {
+                            jsondata = Encryption.RijndaelEncrypt(jsondata, auth.SEK, out res1, out strMsg);
+                            if (res1 == Constants.ens_DATA_ENCRYPTION_SUCCESS)
+                            {
+                                resultStatus = WebGSTClient.GSTR9_SaveC(userData, month, Fyear,
+                                                                        TxnID,
+                                                                        jsondata,
+                                                                        ret_period);
+                                res = HandleErrorPrompt(resultStatus, Constants.GSTR9_SaveC, Constants.ShowErrorMessageGSTR9_SaveC);
+                                if (res == Constants.ens_DATA_ENCRYPTION_SUCCESS)
+                                {
+                                    refid = resultStatus.Data.RefId;
+                                }
+                            }
+                            else
+                            {
+                                StatusBar.HideProg();
+                                DialogResult result = LORDADOR.GlobalVariable.ShowMessageError(strMsg);
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    StatusBar.HideProg();
+                    DialogResult result = GlobalVariable.ShowMessageError(Constants.LoginNotSet);
+                }
+            }
+            catch (Exception ex)
+            {
+                StatusBar.HideProg();
+                DialogResult result = MessageBox.Show(GSTNLibrary.ExceptionMessage.ShowMsg(ex), GlobalVariable.ApplicationName,
+                                                MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            return res;
+        }
+        #endregion
+
+        #region GSTR3BSummARY
+        /// <summary>
+        /// To Get GSTR3B new summary
+        /// </summary>
+        public static void GSTR3B_Summary_AsyncNew(webtelgstnapi.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, bool CheckLogin)
+        {
+            webtelgstnapi.GSTReturnFileSoapClient WebGSTClient = GSTNservice.GetWebServiceUrl(GlobalVariable.GSTServiceType);
+            GSTNservice.SetServiceEndpoint(WebGSTClient.Endpoint, new TimeSpan(0, TimeOutAsync, 0));
+            // The split runs before the try, so a null ret_period throws straight to the caller
+            // without hiding the progress bar or showing a message.
+            string[] splittedArray = ret_period.Split(',');
+            // Each section keeps its own counter, and only the GSTR-3B one is reset here. The
+            // other sections' counts are left as they were.
+            StatusBar.ThreeBVs1YearlyReportForm.GSTR3BCount = 0;
+            try
+            {
+                if (userData != null)
+                {
+                    webtelgstnapi.GSTNAuthClient auth = null;
+                    // Same rule as the other fetches: with CheckLogin false the session is assumed
+                    // open and the requests go out at once.
+                    bool logIn = CheckLogin == false ? true : false;
+                    if (CheckLogin)
+                    {
+                        auth = LoginGSTServer(WebGSTClient, userData, TxnID);
+                        logIn = IsLoggedIn(auth);
+                    }
+                    if (logIn)
+                    {
+                        // The handler is attached once, before the loop, and serves every period
+                        // requested in it.
+                        WebGSTClient.GSTR3B_GetGSTR3BDetailsCompleted += OnGstr3bDetailsCompleted2;
+
+                        // ret_period is read as a comma-separated list taken in pairs. Only the
+                        // even-indexed entries are requested, and the first two characters of each
+                        // are parsed as the month. For "042018,a,052018,b" two requests go out:
+                        // "042018" for month 4 and "052018" for month 5. A trailing unpaired entry
+                        // is skipped. An empty ret_period splits into one empty entry, so no
+                        // request is sent.
+                        for (int i = 0; i < splittedArray.Length - 1; i += 2)
+                        {
+                            // Convert.ToInt32 throws on an entry shorter than two characters or
+                            // not starting with two digits. Requests already issued for earlier
+                            // entries keep running, and the catch below reports the error.
+                            WebGSTClient.GSTR3B_GetGSTR3BDetailsAsync(userData,
+                                                                        Convert.ToInt32(splittedArray[i].Substring(0, 2)),
+                                                                        Fyear,
+                                                                        GenerateRetPeriod(Program.GetClient().GetDateTime().ToString(), "-", ""),
+                                                                        splittedArray[i]);
+                        }
+                    }
+                    else if (CheckExpiryNotice())
+                    {
+                        auth = AuthGSTServer(WebGSTClient, userData, TxnID);
+                        if (ProcessReturnFileWithOtp(WebGSTClient, ref auth, userData, GSTIN, TxnID) == Constants.LoggedIn)
+                        {
+                            WebGSTClient.GSTR3B_GetGSTR3BDetailsCompleted += OnGstr3bDetailsCompleted2;
+
+                            for (int i = 0; i < splittedArray.Length - 1; i += 2)
+                            {
+                                WebGSTClient.GSTR3B_GetGSTR3BDetailsAsync(userData,
+                                                                            Convert.ToInt32(splittedArray[i].Substring(0, 2)),
+                                                                            Fyear,
+                                                                            TxnID,
+                                                                            splittedArray[i]);
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    StatusBar.HideProg();
+
+                    DialogResult result = GlobalVariable.ShowMessageError(Constants.LoginNotSet);
+                }
+            }
+            catch (Exception ex)
+            {
+                StatusBar.HideProg();
+                DialogResult result = MessageBox.Show(GSTNLibrary.ExceptionMessage.ShowMsg(ex), GlobalVariable.ApplicationName,
+                                               MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+        #endregion
+
+        #region GSTR1_new
+        /// <summary>
+        /// To Get GSTR1 B2B new
+        /// </summary>
+        public static void GSTR1_B2B_AsyncNew(webtelgstnapi.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, bool CheckLogin)
+        {
+            webtelgstnapi.GSTReturnFileSoapClient WebGSTClient = GSTNservice.GetWebServiceUrl(GlobalVariable.GSTServiceType);
+            GSTNservice.SetServiceEndpoint(WebGSTClient.Endpoint, new TimeSpan(0, TimeOutAsync, 0));
+            string[] splittedArray = ret_period.Split(',');
+            // Only the B2B counter is reset here. The other GSTR-1 sections reset theirs in their
+            // own methods.
+            StatusBar.ThreeBVs1YearlyReportForm.GSTR1B2BCount = 0;
+            try
+            {
+                if (userData != null)
+                {
+                    webtelgstnapi.GSTNAuthClient auth = null;
+                    bool logIn = CheckLogin == false ? true : false;
+                    if (CheckLogin)
+                    {
+                        auth = LoginGSTServer(WebGSTClient, userData, TxnID);
+                        logIn = IsLoggedIn(auth);
+                    }
+                    if (logIn)
+                    {
+                        WebGSTClient.GSTR1_GetB2BCompleted += OnGstr1B2bCompleted2;
+
+                        // Same pairing rule as the GSTR-3B fetch: only even-indexed entries are
+                        // requested, each with its month from the first two characters.
+                        for (int i = 0; i < splittedArray.Length - 1; i += 2)
+                        {
+                            WebGSTClient.GSTR1_GetB2BAsync(userData,
+                                                                Convert.ToInt32(splittedArray[i].Substring(0, 2)),
+                                                                Fyear,
+                                                                GenerateRetPeriod(Program.GetClient().GetDateTime().ToString(), "-", ""),
+                                                                splittedArray[i],
+                                                                "",
+                                                                "",
+                                                                "");
+                        }
+                    }
+                    else if (CheckExpiryNotice())
+                    {
+                        auth = AuthGSTServer(WebGSTClient, userData, TxnID);
+                        if (ProcessReturnFileWithOtp(WebGSTClient, ref auth, userData, GSTIN, TxnID) == Constants.LoggedIn)
+                        {
+                            WebGSTClient.GSTR1_GetB2BCompleted += OnGstr1B2bCompleted2;
+
+                            for (int i = 0; i < splittedArray.Length - 1; i += 2)
+                            {
+                                WebGSTClient.GSTR1_GetB2BAsync(userData,
+                                                                    Convert.ToInt32(splittedArray[i].Substring(0, 2)),
+                                                                    Fyear,
+                                                                    TxnID,
+                                                                    splittedArray[i],
+                                                                    "",
+                                                                    "",
+                                                                    "");
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    StatusBar.HideProg();
+                    DialogResult result = GlobalVariable.ShowMessageError(Constants.LoginNotSet);
+                }
+            }
+            catch (Exception ex)
+            {
+                StatusBar.HideProg();
+
+                DialogResult result = MessageBox.Show(GSTNLibrary.ExceptionMessage.ShowMsg(ex), GlobalVariable.ApplicationName,
+                                               MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// To Get GSTR1 B2CL new
+        /// </summary>
+        public static void GSTR1_B2CL_AsyncNew(webtelgstnapi.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, bool CheckLogin)
+        {
+            webtelgstnapi.GSTReturnFileSoapClient WebGSTClient = GSTNservice.GetWebServiceUrl(GlobalVariable.GSTServiceType);
+            GSTNservice.SetServiceEndpoint(WebGSTClient.Endpoint, new TimeSpan(0, TimeOutAsync, 0));
+            string[] splittedArray = ret_period.Split(',');
+            // Reset before any request so the B2CL completions for this run count from zero.
+            StatusBar.ThreeBVs1YearlyReportForm.GSTR1B2CLCount = 0;
+            try
+            {
+                if (userData != null)
+                {
+                    webtelgstnapi.GSTNAuthClient auth = null;
+                    bool logIn = CheckLogin == false ? true : false;
+                    if (CheckLogin)
+                    {
+                        auth = LoginGSTServer(WebGSTClient, userData, TxnID);
+                        logIn = IsLoggedIn(auth);
+                    }
+                    if (logIn)
+                    {
+                        WebGSTClient.GSTR1_GetB2CLCompleted += OnGstr1B2clCompleted2;
+
+                        // Even-indexed entries only; a trailing unpaired entry in ret_period is
+                        // skipped.
+                        for (int i = 0; i < splittedArray.Length - 1; i += 2)
+                        {
+                            WebGSTClient.GSTR1_GetB2CLAsync(userData,
+                                                            Convert.ToInt32(splittedArray[i].Substring(0, 2)),
+                                                            Fyear,
+                                                            GenerateRetPeriod(Program.GetClient().GetDateTime().ToString(), "-", ""),
+                                                            splittedArray[i],
+                                                            "");
+                        }
+                    }
+                    else if (CheckExpiryNotice())
+                    {
+                        auth = AuthGSTServer(WebGSTClient, userData, TxnID);
+                        if (ProcessReturnFileWithOtp(WebGSTClient, ref auth, userData, GSTIN, TxnID) == Constants.LoggedIn)
+                        {
+                            WebGSTClient.GSTR1_GetB2CLCompleted += OnGstr1B2clCompleted2;
+
+                            for (int i = 0; i < splittedArray.Length - 1; i += 2)
+                            {
+                                WebGSTClient.GSTR1_GetB2CLAsync(userData,
+                                                                Convert.ToInt32(splittedArray[i].Substring(0, 2)),
+                                                                Fyear,
+                                                                TxnID,
+                                                                splittedArray[i],
+                                                                "");
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    StatusBar.HideProg();
+
+                    DialogResult result = GlobalVariable.ShowMessageError(Constants.LoginNotSet);
+                }
+            }
+            catch (Exception ex)
+            {
+                StatusBar.HideProg();
+
+                DialogResult result = MessageBox.Show(GSTNLibrary.ExceptionMessage.ShowMsg(ex), GlobalVariable.ApplicationName,
+                                               MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// To Get GSTR1 B2CS new
+        /// </summary>
+        public static void GSTR1_B2CS_AsyncNew(webtelgstnapi.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, bool CheckLogin)
+        {
+            webtelgstnapi.GSTReturnFileSoapClient WebGSTClient = GSTNservice.GetWebServiceUrl(GlobalVariable.GSTServiceType);
+            GSTNservice.SetServiceEndpoint(WebGSTClient.Endpoint, new TimeSpan(0, TimeOutAsync, 0));
+            string[] splittedArray = ret_period.Split(',');
+            // Reset before any request so the B2CS completions for this run count from zero.
+            StatusBar.ThreeBVs1YearlyReportForm.GSTR1B2CSCount = 0;
+            try
+            {
+                if (userData != null)
+                {
+                    webtelgstnapi.GSTNAuthClient auth = null;
+                    bool logIn = CheckLogin == false ? true : false;
+                    if (CheckLogin)
+                    {
+                        auth = LoginGSTServer(WebGSTClient, userData, TxnID);
+                        logIn = IsLoggedIn(auth);
+                    }
+                    if (logIn)
+                    {
+                        WebGSTClient.GSTR1_GetB2CsCompleted += OnB2CsCompleted;
+
+                        // Even-indexed entries only; the first two characters of each give the
+                        // month.
+                        for (int i = 0; i < splittedArray.Length - 1; i += 2)
+                        {
+                            WebGSTClient.GSTR1_GetB2CsAsync(userData,
+                                                            Convert.ToInt32(splittedArray[i].Substring(0, 2)),
+                                                            Fyear,
+                                                            GenerateRetPeriod(Program.GetClient().GetDateTime().ToString(), "-", ""),
+                                                            splittedArray[i],
+                                                            "");
+                        }
+                    }
+                    else if (CheckExpiryNotice())
+                    {
+                        auth = AuthGSTServer(WebGSTClient, userData, TxnID);
+                        if (ProcessReturnFileWithOtp(WebGSTClient, ref auth, userData, GSTIN, TxnID) == Constants.LoggedIn)
+                        {
+                            WebGSTClient.GSTR1_GetB2CsCompleted += OnB2CsCompleted;
+
+                            for (int i = 0; i < splittedArray.Length - 1; i += 2)
+                            {
+                                WebGSTClient.GSTR1_GetB2CsAsync(userData,
+                                                                Convert.ToInt32(splittedArray[i].Substring(0, 2)),
+                                                                Fyear,
+                                                                TxnID,
+                                                                splittedArray[i],
+                                                                "");
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    StatusBar.HideProg();
+
+                    DialogResult result = GlobalVariable.ShowMessageError(Constants.LoginNotSet);
+                }
+            }
+            catch (Exception ex)
+            {
+                StatusBar.HideProg();
+
+                DialogResult result = MessageBox.Show(GSTNLibrary.ExceptionMessage.ShowMsg(ex), GlobalVariable.ApplicationName,
+                                               MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// To Get GSTR1 Export new
+        /// </summary>
+        public static void GSTR1_EXP_AsyncNew(webtelgstnapi.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, bool CheckLogin)
+        {
+            webtelgstnapi.GSTReturnFileSoapClient WebGSTClient = GSTNservice.GetWebServiceUrl(GlobalVariable.GSTServiceType);
+            GSTNservice.SetServiceEndpoint(WebGSTClient.Endpoint, new TimeSpan(0, TimeOutAsync, 0));
+            string[] splittedArray = ret_period.Split(',');
+            // Reset before any request so the export completions for this run count from zero.
+            StatusBar.ThreeBVs1YearlyReportForm.GSTR1EXPCount = 0;
+            try
+            {
+                if (userData != null)
+                {
+                    webtelgstnapi.GSTNAuthClient auth = null;
+                    bool logIn = CheckLogin == false ? true : false;
+                    if (CheckLogin)
+                    {
+                        auth = LoginGSTServer(WebGSTClient, userData, TxnID);
+                        logIn = IsLoggedIn(auth);
+                    }
+                    if (logIn)
+                    {
+                        WebGSTClient.GSTR1_GetExpCompleted += OnExportCompleted;
+
+                        // Even-indexed entries only, as in the other section fetches.
+                        for (int i = 0; i < splittedArray.Length - 1; i += 2)
+                        {
+                            WebGSTClient.GSTR1_GetExpAsync(userData,
+                                                            Convert.ToInt32(splittedArray[i].Substring(0, 2)),
+                                                            Fyear,
+                                                            GenerateRetPeriod(Program.GetClient().GetDateTime().ToString(), "-", ""),
+                                                            splittedArray[i]);
+                        }
+                    }
+                    else if (CheckExpiryNotice())
+                    {
+                        auth = AuthGSTServer(WebGSTClient, userData, TxnID);
+                        if (ProcessReturnFileWithOtp(WebGSTClient, ref auth, userData, GSTIN, TxnID) == Constants.LoggedIn)
+                        {
+                            WebGSTClient.GSTR1_GetExpCompleted += OnExportCompleted;
+
+                            for (int i = 0; i < splittedArray.Length - 1; i += 2)
+                            {
+                                WebGSTClient.GSTR1_GetExpAsync(userData,
+                                                                Convert.ToInt32(splittedArray[i].Substring(0, 2)),
+                                                                Fyear,
+                                                                TxnID,
+                                                                splittedArray[i]);
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    StatusBar.HideProg();
+
+                    DialogResult result = GlobalVariable.ShowMessageError(Constants.LoginNotSet);
+                }
+            }
+            catch (Exception ex)
+            {
+                StatusBar.HideProg();
+
+                DialogResult result = MessageBox.Show(GSTNLibrary.ExceptionMessage.ShowMsg(ex), GlobalVariable.ApplicationName,
+                                               MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+        #endregion
+    }
+}

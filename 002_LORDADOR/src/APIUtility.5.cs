@@ -1,0 +1,9 @@
+using GSTAPIUtility;
+using GSTUtility;
+
+namespace LORDADOR
+{
+    public partial class APIUtility
+    {
+    }
+}

@@ -1,0 +1,29 @@
+namespace Automation
+{
+    /// <summary>
+    /// Explicit values pin each locator's number, so reordering members leaves them unchanged.
+    /// </summary>
+    public enum Elementtype
+    {
+        ID = 0,
+        Name = 1,
+        ClassName = 2,
+        TagName = 3,
+        LinkText = 4,
+        FindElements = 5,
+        CssSelector = 6
+
+    }
+    public enum BrowserType
+    {
+        IE,
+        Chrome,
+        Firefix,
+        Fast,
+    }
+    public enum ShowHide
+    {
+        Show,
+        Hide
+    }
+}

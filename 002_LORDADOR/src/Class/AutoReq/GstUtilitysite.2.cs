@@ -1,0 +1,47 @@
+using System;
+using System.Windows.Forms;
+using EAGetMail;
+using System.Data;
+using System.Data.Entity.Migrations;
+using LORDADOR.Class;
+using LORDADOR.Class.Autobackup;
+using LORDADOR.Class.GstrOffline;
+using Newtonsoft.Json;
+using LORDADOR.Class.Recoupment;
+using LORDADOR.Class.WOfflineD;
+using GSTDALC.DAL;
+using GSTDALC.Class;
+using GSTDALC.Class.AutoReq;
+using GSTDALC.Class.AutoReq.Model;
+using GSTDALC.Class.CachedFile;
+using GSTDALC.Class.Default;
+using GSTDALC.Class.Default.Model;
+using GSTDALC.Class.ListObject;
+using GSTDALC.Class.Print;
+using GSTDALC.Class.Recoupment;
+using GSTDALC.Class.Respone;
+using GSTDALC.Class.WGSTMaster;
+using GSTDALC.Class.WGSTTool.Network;
+
+namespace LORDADOR.Class.AutoReq
+{
+    public partial class GstUtilitysite
+    {
+        private System.Data.DataTable SelectMatchingRows(System.Data.DataTable dotra, string readStatusoa, string FilenameMO)
+        {
+            var fetDataTab = GstrHelpUti.GetDataTableABCD();
+            DataTable dataTable = dotra;
+            // Single quotes are doubled so a value containing one stays inside the filter's string
+            // literal; null arguments become empty strings.
+            DataRow[] drRead = dataTable.Select("Sup_gstin = '" + (readStatusoa ?? string.Empty).Replace("'", "''") + "' and OrgFile = '" + (FilenameMO ?? string.Empty).Replace("'", "''") + "'");
+            // CopyToDataTable throws on an empty row set, so when nothing matches the default
+            // table from GetDataTableABCD is returned instead.
+            if (drRead.Length > 0)
+            {
+                fetDataTab = drRead.CopyToDataTable();
+            }
+
+            return fetDataTab;
+        }
+    }
+}

@@ -1,0 +1,229 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Singletons;
+using unvell.ReoGrid;
+using LORDADOR.selvinex;
+
+namespace LORDADOR
+{
+    public partial class ConsolidatePaymentoftax_Monthwise : Form
+    {
+        private void GoBack(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void WriteFormattedCell(string address, string text, ushort fontSize, ReoGridHorAlign horizontalAlign = ReoGridHorAlign.Left, ReoGridVerAlign verticalAlign = ReoGridVerAlign.Middle)
+        {
+            ReferenceRange cells = returnPeriod.Ranges[address];
+            cells.Merge();
+            cells.Data = text;
+            cells.Style.HorizontalAlign = horizontalAlign;
+            cells.Style.VerticalAlign = verticalAlign;
+            cells.Style.TextWrap = TextWrapMode.WordBreak;
+            cells.Style.Bold = true;
+            cells.IsReadonly = true;
+            cells.Style.TextColor = GlobalVariable.ReoGridHeaderForColor;
+            cells.Style.BackColor = GlobalVariable.ReoGridHeaderBackColor;
+            cells.Border.All = RangeBorderStyle.GraySolid;
+        }
+
+        private void ExportToExcel(object sender, EventArgs e)
+        {
+            if (cafc.SelectedTab == cafc.TabPages["Tax"])
+            {
+                StatusBar.LoadingEnd();
+                StatusBar.SetTitle("Export");
+                StatusBar.SetMessage("Save As");
+                SaveFileDialog saveFileDialog = new SaveFileDialog();
+                saveFileDialog.Filter = "Excel File(*.xlsx)|*.xlsx|Word File(*.docx)|*.docx";
+                if (saveFileDialog.ShowDialog() == DialogResult.OK)
+                {
+                    ReoGridControl reoGridControl = gridControl;
+                    reoGridControl.CurrentWorksheet.Name = "Consolidate Payment of Tax";
+                    reoGridControl.Save(saveFileDialog.FileName, unvell.ReoGrid.IO.FileFormat.Excel2007);
+                    try
+                    {
+                        Microsoft.Office.Interop.Excel.Application excel = new Microsoft.Office.Interop.Excel.Application();
+                        excel.Application.Workbooks.Open(saveFileDialog.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                        StatusBar.ClearMessage();
+                        SingletonHolder0436.ShowMessage("Data exported successfully.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
+                    catch
+                    {
+                    }
+                }
+            }
+        }
+
+        private void WriteSupplySummary()
+        {
+            if (interStateDetails != null && interStateDetails.Count > 0)
+            {
+                List<TaxableItem<string, string, double, double>> list = interStateDetails
+                    .Where(x => InterStateIsTaxable(x))
+                    .GroupBy(x => InterStateGroupKeyOf(x))
+                    .Select(x => InterStateGroupTotals(x))
+                    .ToList();
+                if (list != null)
+                {
+                    int num = 2;
+                    returnPeriod.AppendRows(list.Count + 2);
+                    if (list.Where(x => ResultHasValueA(x)).ToList().Count > 0)
+                    {
+                        foreach (TaxableItem<string, string, double, double> current in list.Where(x => ResultHasValueB(x)).ToList())
+                        {
+                            returnPeriod.Cells["A" + num].Data = num - 1;
+                            returnPeriod.Cells["E" + num].Data = "Unregistered Persons";
+                            returnPeriod.Cells["B" + num].Data = string.Concat("\t", current.Code, "-", TextNormalizer.Normalize(current.Code));
+                            returnPeriod.Cells["C" + num].Data = Convert.ToDecimal(current.TaxableValue);
+                            returnPeriod.Cells["D" + num].Data = Convert.ToDecimal(current.TaxAmount);
+                            num += 1;
+                        }
+                        returnPeriod.Cells["B" + num].Data = "Total";
+                        returnPeriod.Cells["C" + num].Data = Convert.ToDecimal(interStateDetails.Where(x => InterStateHasValue(x)).Sum(x => GetTaxableValue(x)));
+                        returnPeriod.Cells["D" + num].Data = Convert.ToDecimal(interStateDetails.Where(x => IsRateCodeMatchA(x)).Sum(x => GetTaxAmount(x)));
+                        object[] args = new object[4];
+                        args[0] = "B";
+                        args[1] = num;
+                        args[2] = ":D";
+                        args[3] = num;
+                        returnPeriod.Ranges[string.Concat(args)].Style.Bold = true;
+                    }
+                    num += 2;
+                    if (list.Where(x => IsRateRecordA(x)).ToList().Count > 0)
+                    {
+                        returnPeriod.AppendRows(2);
+                        foreach (TaxableItem<string, string, double, double> current2 in list.Where(x => IsRateRecordB(x)).ToList())
+                        {
+                            returnPeriod.Cells["A" + num].Data = num - 3;
+                            returnPeriod.Cells["E" + num].Data = "Composition Taxable Persons";
+                            returnPeriod.Cells["B" + num].Data = string.Concat("\t", current2.Code, "-", TextNormalizer.Normalize(current2.Code));
+                            returnPeriod.Cells["C" + num].Data = Convert.ToDecimal(current2.TaxableValue);
+                            returnPeriod.Cells["D" + num].Data = Convert.ToDecimal(current2.TaxAmount);
+                            num += 1;
+                        }
+                        returnPeriod.Cells["B" + num].Data = "Total";
+                        returnPeriod.Cells["C" + num].Data = Convert.ToDecimal(interStateDetails.Where(x => IsRateCodeMatchB(x)).Sum(x => GetExemptValue(x)));
+                        returnPeriod.Cells["D" + num].Data = Convert.ToDecimal(interStateDetails.Where(x => IsRateCodeMatchC(x)).Sum(x => GetExemptAmount(x)));
+                        object[] args2 = new object[4];
+                        args2[0] = "B";
+                        args2[1] = num;
+                        args2[2] = ":D";
+                        args2[3] = num;
+                        returnPeriod.Ranges[string.Concat(args2)].Style.Bold = true;
+                    }
+                    num += 2;
+                    if (list.Where(x => IsRateRecordC(x)).ToList().Count > 0)
+                    {
+                        returnPeriod.AppendRows(2);
+                        foreach (TaxableItem<string, string, double, double> current3 in list.Where(x => IsRateRecordD(x)).ToList())
+                        {
+                            returnPeriod.Cells["A" + num].Data = num - 5;
+                            returnPeriod.Cells["E" + num].Data = "UIN Holders";
+                            returnPeriod.Cells["B" + num].Data = string.Concat("\t", current3.Code, "-", TextNormalizer.Normalize(current3.Code));
+                            returnPeriod.Cells["C" + num].Data = Convert.ToDecimal(current3.TaxableValue);
+                            returnPeriod.Cells["D" + num].Data = Convert.ToDecimal(current3.TaxAmount);
+                            num += 1;
+                        }
+                        returnPeriod.Cells["B" + num].Data = "Total";
+                        returnPeriod.Cells["C" + num].Data = Convert.ToDecimal(interStateDetails.Where(x => IsRateCodeMatchD(x)).Sum(x => GetNilRatedValue(x)));
+                        returnPeriod.Cells["D" + num].Data = Convert.ToDecimal(interStateDetails.Where(x => IsRateCodeMatchE(x)).Sum(x => GetNilRatedAmount(x)));
+                        object[] args3 = new object[4];
+                        args3[0] = "B";
+                        args3[1] = num;
+                        args3[2] = ":D";
+                        args3[3] = num;
+                        returnPeriod.Ranges[string.Concat(args3)].Style.Bold = true;
+                    }
+                }
+            }
+        }
+
+        private void WriteHeaderRows()
+        {
+            returnPeriod.Cells["A1"].Data = "S No.";
+            returnPeriod.Cells["B1"].Data = "Description of Supply";
+            returnPeriod.Cells["C1"].Data = "Select Record Type to view/TDS";
+            returnPeriod.Cells["D1"].Data = "Select Document Type";
+        }
+
+        private bool FetchRegistrationDate()
+        {
+            bool result = false;
+            if (GlobalVariable.RegDate != 0)
+            {
+                result = true;
+            }
+            else
+            {
+                int num = 0;
+                GSTNResultOfSearchTaxpayer gSTNResultOfSearchTaxpayer = SingletonHolder2244.SearchTaxpayer(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), Sentinel4173.CurrentSessionKey(), InstanceHolder24.GetStateCode(Sentinel4173.CurrentSessionKey()), out num);
+                if (gSTNResultOfSearchTaxpayer != null && gSTNResultOfSearchTaxpayer.ResultOfSearchTaxpayer != null)
+                {
+                    GlobalVariable.RegDate = Convert.ToInt32(InstanceHolder1607.ToDateKey(gSTNResultOfSearchTaxpayer.ResultOfSearchTaxpayer.RegistrationDate));
+                    if (GlobalVariable.RegDate > 0 && GlobalVariable.RegDate < 20170701)
+                    {
+                        GlobalVariable.RegDate = 20170701;
+                    }
+                    ArrayList array = new ArrayList();
+                    object[] query = new object[4];
+                    query[0] = "select max(ReportID) from tbl_Reporting_coveringletter where (Format(covDate,'YYYYMMdd')=";
+                    query[1] = GlobalVariable.RegDate;
+                    query[2] = " or GSTIN = ";
+                    query[3] = cael;
+                    array.Add(string.Concat(query));
+                    if (array != null && array.Count > 0)
+                    {
+                        InstanceHost271.ExecuteTransaction(SharedInstanceHolder2082.GetConnectionString(), array, ref caee);
+                        if (InstanceHolder27612.IsPrimarySource(caee.Status, "Error"))
+                        {
+                            SingletonHolder0436.ShowMessage(caee.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }
+                    }
+                    result = true;
+                }
+            }
+            return result;
+        }
+
+        private bool ZalleLiar1Summary()
+        {
+            bool result = false;
+            int statusCode = 0;
+            if (statusCode == 0)
+            {
+                string message = "";
+                byte[] response;
+                int quarterMonth = 0;
+                int year = Convert.ToInt32(GlobalVariable.RegDate.ToString().Substring(0, 4));
+                int month = Convert.ToInt32(GlobalVariable.RegDate.ToString().Substring(4, 2));
+                if (month > 0 && month < 4)
+                {
+                    quarterMonth = 3;
+                }
+                else if (month > 3 && month < 7)
+                {
+                    quarterMonth = 6;
+                }
+                else if (month > 6 && month < 10)
+                {
+                    quarterMonth = 9;
+                }
+                else if (month > 9)
+                {
+                    quarterMonth = 12;
+                }
+                GSTNResultOfGSTR1SummaryOutward gSTNResultOfGSTR1SummaryOutward = Sentinel3723.GetGstr1Summary(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), quarterMonth, year, string.Concat(quarterMonth.ToString("00"), year.ToString()), DateTime.Now.ToString().Replace("/", ""), out statusCode, out response, out message);
+                if (gSTNResultOfGSTR1SummaryOutward != null && gSTNResultOfGSTR1SummaryOutward.ReturnStatus != null && SharedHolder1042.IsSecondarySource(gSTNResultOfGSTR1SummaryOutward.ReturnStatus, "DUE"))
+                {
+                    result = true;
+                }
+            }
+            return result;
+        }
+    }
+}

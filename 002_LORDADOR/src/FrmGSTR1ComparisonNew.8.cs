@@ -1,0 +1,157 @@
+using Newtonsoft.Json;
+using DevExpress.Data;
+using DevExpress.Data.Filtering;
+using DevExpress.Utils;
+using DevExpress.XtraDataLayout;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.DataProcessing;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraPrintingLinks;
+using GSTGeneral;
+using GSTGeneral.B2C;
+using GSTGeneral.InvDetails;
+using GSTGeneral.TemplateMapping;
+using GSTUtility.Utility;
+using Microsoft.VisualBasic.CompilerServices;
+using NPOI.SS.UserModel;
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using LORDADOR.Entity.CommonData;
+using LORDADOR.Entity.InvoiceData;
+using LORDADOR.Connection.Constants;
+using LORDADOR.Entity.EInvClasses;
+using WebControlCS.WebDialogBox;
+using System.Data.SqlClient;
+using GSTW.Entity;
+using System.Security.Permissions;
+using wnvconvert;
+using BLL;
+using GSTDAL.InvCommon;
+namespace LORDADOR
+{
+    public partial class FrmGSTR1ComparisonNew : Form
+    {
+        /// <summary>
+        /// Tags only the first unbroken run of visible, unselected rows whose FilterCode is still
+        /// "Normal" and whose CompareCode equals compareCode. Rows that already carry another
+        /// filter code are passed over without ending the run.
+        /// </summary>
+        private void SetFirstMatchingRowValue(string filtercode)
+        {
+            bool flag = false;
+            int i = 0;
+            while (i < gridGSTR1Compare.Rows.Count)
+            {
+                if (gridGSTR1Compare.Rows[i].Visible)
+                {
+                    if (Operators.CompareString(Conversions.ToString(gridGSTR1Compare.Rows[i].Cells["FilterCode"].Value), "Normal", false) == 0)
+                    {
+                        if (Operators.CompareString(Conversions.ToString(gridGSTR1Compare.Rows[i].Cells["CompareCode"].Value), compareCode, false) == 0)
+                        {
+                            if (!gridGSTR1Compare.Rows[i].Selected)
+                            {
+                                // Records that the run has started, so the first later "Normal"
+                                // row that fails a test ends the scan.
+                                flag = true;
+                                gridGSTR1Compare.Rows[i].Cells["FilterCode"].Value = filtercode;
+                                // Advances here because continue skips the increment at the bottom
+                                // of the loop.
+                                i++;
+                                continue;
+                            }
+                        }
+                    }
+                }
+                // Before any match, rows that don't qualify are just skipped. After one, a
+                // "Normal" row that is hidden, selected or has another CompareCode stops the loop.
+                // E.g. with CompareCodes A, A, B, A and A sought, only the first two rows are
+                // tagged.
+                if (flag && Operators.CompareString(Conversions.ToString(gridGSTR1Compare.Rows[i].Cells["FilterCode"].Value), "Normal", false) == 0)
+                {
+                    break;
+                }
+                i++;
+            }
+            firstPageIndex = 0;
+        }
+
+        /// <summary>
+        /// Unlike the method above, this tags every qualifying row whatever its CompareCode and
+        /// never stops early.
+        /// </summary>
+        private void SetMatchingRowValues(string filtercode)
+        {
+            int i = 0;
+            while (i < gridGSTR1Compare.Rows.Count)
+            {
+                if (gridGSTR1Compare.Rows[i].Visible)
+                {
+                    if (Operators.CompareString(Conversions.ToString(gridGSTR1Compare.Rows[i].Cells["FilterCode"].Value), "Normal", false) == 0)
+                    {
+                        if (!gridGSTR1Compare.Rows[i].Selected)
+                        {
+                            gridGSTR1Compare.Rows[i].Cells["FilterCode"].Value = filtercode;
+                        }
+                    }
+                }
+                i++;
+            }
+            firstPageIndex = 0;
+        }
+
+        /// <summary>
+        /// Comparisons are exact and case-sensitive, and any code not listed maps to White.
+        /// </summary>
+        public IndexedColors GetExcelColorByFilterCode(string code)
+        {
+            if (Operators.CompareString(code, "Fully Matched", false) == 0)
+            {
+                return IndexedColors.BrightGreen;
+            }
+            if (Operators.CompareString(code, "Not Matched", false) == 0)
+            {
+                return IndexedColors.Red;
+            }
+            if (Operators.CompareString(code, "Partially Matched", false) == 0)
+            {
+                return IndexedColors.Orange;
+            }
+            if (Operators.CompareString(code, "Table Mismatch", false) == 0)
+            {
+                return IndexedColors.LightYellow;
+            }
+            if (Operators.CompareString(code, "Not In EINV Portal", false) == 0)
+            {
+                return IndexedColors.Aqua;
+            }
+            // These three statuses share one colour.
+            if (Operators.CompareString(code, "Not In GSTR1", false) == 0 || Operators.CompareString(code, "Missing in 3B", false) == 0 || Operators.CompareString(code, "Self Invoice", false) == 0)
+            {
+                return IndexedColors.Green;
+            }
+            if (Operators.CompareString(code, "NORMAL", false) == 0)
+            {
+                return IndexedColors.Green;
+            }
+            return IndexedColors.White;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    this.components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,186 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using WebtelException;
+using GSTUtility;
+using GSTBLL;
+using GSTEntity;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using WebControl;
+using unvell.ReoGrid;
+using unvell.ReoGrid.Events;
+
+namespace LORDADOR
+{
+    public partial class FrmGSTR2Comparison : Form
+    {
+        private GST_2PurchageRegisterMaster_BLL gstr2PurchaseBll;
+        private GST_PurchageRegisterMaster_BLL purchaseRegisterBll;
+        private PartyMaster_BLL partyMasterBll;
+        private List<GST_2purchaseregistermaster> gstr2PurchaseList;
+        private List<GST_2itemwisepurchaseregister> gstr2ItemwiseList;
+        private List<GST_PurchageRegisterMaster> purchaseList;
+        private List<GST_ItemwisePurchageRegister> itemwisePurchaseList;
+        private List<GST_2purchaseregistermaster> gstr2FilteredList;
+        private List<PartywisePurchageSummary> partywiseSummaryList1;
+        private List<PartywisePurchageSummary> partywiseSummaryList2;
+        private List<PartywisePurchageSummary> partywiseSummaryList3;
+        private ArrayList arrayList1;
+        private ArrayList arrayList2;
+        private ArrayList arrayList3;
+        private string defaultText = A.t.lsa(58575);
+        private int rowOffset = A.q.lrp(164752);
+        private int columnOffset = A.q.lrp(164756);
+        private WebtelException.WebtelException webtelException;
+        private long companyId;
+        private long branchId;
+        private int monthId;
+        private int financialYear;
+        private DataSet purchaseRegisterData;
+        private DataSet gstr2Data;
+        private DataSet partyData;
+        private DataSet previousMonthGstr2Data;
+        private Worksheet worksheet;
+        private int currentRow;
+        private DataTable resultTable;
+        private DataTable summaryTable;
+        private DataTable detailTable;
+        private int toBeClosed;
+        private int headerRows = A.q.lrp(164760);
+        private string filterText = "";
+
+        private IContainer components;
+        private GroupBox headerGroupBox;
+        internal Label captionLabel1;
+        internal Label gstinLabel;
+        internal Label captionLabel2;
+        internal WebLabel3D headingLabel;
+        internal Label companyNameLabel;
+        internal Label yearLabel;
+        internal Label captionLabel3;
+        private Button button1;
+        private Button button2;
+        private ReoGridControl reoGrid;
+        private ComboBox filterComboBox;
+        private Panel optionPanel;
+        private RadioButton radioButton1;
+        private RadioButton radioButton2;
+        private CheckBox checkBox1;
+        private Button button3;
+        private Button button4;
+        private Button button5;
+        private Button button6;
+        private Button button7;
+        private Button button8;
+        private Label label1;
+        private Label label2;
+        private Label label3;
+        private Label label4;
+        private Label label5;
+        private Label label6;
+        private Button button9;
+        private Label label7;
+        private Button button10;
+        private Label label8;
+        private Button button11;
+        internal Label monthLabel;
+        private Button button12;
+        private ContextMenuStrip gridContextMenu;
+        private ToolStripMenuItem gridMenuItem;
+
+        public FrmGSTR2Comparison()
+        {
+            uos();
+        }
+
+        private void FrmGSTR2Comparison_Load(object sender, EventArgs e)
+        {
+            A.dwo.bato((Form)this, (FormWindowState)A.q.lrp(161792));
+        }
+
+        /// <summary>
+        /// Entry point that loads and shows the comparison for one month. Company info comes before
+        /// monthId is stored because the purchase loads read companyId, branchId and financialYear
+        /// from it.
+        /// </summary>
+        public void SendOption(int monthid, int tobeclosed)
+        {
+            toBeClosed = tobeclosed;
+            A.ee.ndj((Form)this);
+            LoadCompanyInfo(monthid);
+            // monthId must be set before LoadPurchaseData, which reads the field rather than
+            // taking a parameter.
+            monthId = monthid;
+            A.jpo.bmic(monthLabel, A.ee.ndj(monthId));
+            LoadPartyData();
+            uon();
+            LoadPurchaseData();
+            uop();
+            // The cell mouse handler is attached after the grid is filled, so it never runs
+            // against a half-built sheet.
+            A.hlk.bhzs(A.hmk.bibs(reoGrid), new EventHandler<CellMouseEventArgs>(uoi));
+        }
+
+        private void LoadCompanyInfo(int month)
+        {
+            companyId = A.fgn.bdoq();
+            branchId = A.ffn.bdmq();
+            financialYear = A.fll.bdyo();
+            A.jpo.bmic(companyNameLabel, A.frn.beky());
+            A.jpo.bmic(gstinLabel, A.fpn.begw());
+            A.jpo.bmic(yearLabel, A.ee.ndk(financialYear));
+        }
+
+        /// <summary>
+        /// Party rows for the current company and branch; a lookup failure is reported through
+        /// webtelException instead of being thrown.
+        /// </summary>
+        private void LoadPartyData()
+        {
+            partyMasterBll = A.fxb.bewc();
+            partyData = A.fwb.beuc(partyMasterBll, companyId, branchId, ref webtelException);
+            partyMasterBll = null;
+        }
+
+        private void LoadPurchaseData()
+        {
+            gstr2PurchaseBll = A.fog.beek();
+            // gstr2Data, previousMonthGstr2Data and purchaseRegisterData all use the companyId,
+            // branchId and financialYear set by LoadCompanyInfo, so that call must run first.
+            gstr2Data = A.kgu.bnra(gstr2PurchaseBll, companyId, branchId, financialYear, monthId, ref webtelException);
+            // The month the current one rolls back from gets a fixed previous month instead of
+            // monthId minus one, so the prior return is never requested with an out-of-range month
+            // id.
+            if (monthId == A.q.lrp(161796))
+            {
+                previousMonthGstr2Data = A.kgu.bnra(gstr2PurchaseBll, companyId, branchId, financialYear, A.q.lrp(161800), ref webtelException);
+            }
+            else
+            {
+                // Every other month takes the return filed for the month before it in the same
+                // financial year.
+                previousMonthGstr2Data = A.kgu.bnra(gstr2PurchaseBll, companyId, branchId, financialYear, monthId - A.q.lrp(161804), ref webtelException);
+            }
+            // Each business-layer object is dropped once its data set is fetched; the form keeps
+            // only the returned DataSets.
+            gstr2PurchaseBll = null;
+            purchaseRegisterBll = A.fdd.bdhw();
+            purchaseRegisterData = A.ljh.bpwf(purchaseRegisterBll, companyId, branchId, financialYear, monthId, ref webtelException);
+            purchaseRegisterBll = null;
+            // Either fetch can leave its DataSet null, and then the grid is not filled at all.
+            if (gstr2Data != null && purchaseRegisterData != null)
+            {
+                // The grid is built when either the return or the register has data, so a month
+                // present on only one side still shows up for comparison.
+                if (A.lhw.bptj(A.fli.bdyi(gstr2Data)) > A.q.lrp(161808) || A.lhw.bptj(A.fli.bdyi(purchaseRegisterData)) > A.q.lrp(161812))
+                {
+                    uok();
+                }
+            }
+        }
+    }
+}

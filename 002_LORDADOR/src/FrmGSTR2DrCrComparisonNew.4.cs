@@ -1,0 +1,286 @@
+using System;
+using System.Windows.Forms;
+using Singletons;
+
+namespace LORDADOR
+{
+    public partial class FrmGSTR2DrCrComparisonNew : Form
+    {
+        /// <summary>
+        /// Turns the inclusive column range StartColumnIndex..EndColumnIndex of one row into merged
+        /// cells. For example, 2 and 4 replace three cells, and each one stores the same bounds.
+        /// </summary>
+        private void FormatMergedCells(DataGridView dgv, int RowIndex, int startColumnIndex, int EndColumnIndex)
+        {
+            for (int rwCell = startColumnIndex; rwCell <= EndColumnIndex; rwCell += 1)
+            {
+                // The cell object itself is replaced, so any value or style already set on the old
+                // cell is not carried over.
+                dgv.Rows[RowIndex].Cells[rwCell] = new HMergedCell();
+                ((HMergedCell)dgv.Rows[RowIndex].Cells[rwCell]).StartColumnIndex = startColumnIndex;
+                ((HMergedCell)dgv.Rows[RowIndex].Cells[rwCell]).EndColumnIndex = EndColumnIndex;
+            }
+        }
+
+        /// <summary>
+        /// Committing as soon as the cell turns dirty pushes a combo box choice into the cell value
+        /// at once, rather than waiting for the cell to lose focus.
+        /// </summary>
+        private void CommitGridEdit(
+            object sender, EventArgs e)
+        {
+            if (RightGrid.IsCurrentCellDirty)
+                RightGrid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+
+        }
+
+        private void OnGridDataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            // Stops the grid from raising its default exception or dialog when a value cannot be
+            // converted or parsed. The edit is then rejected without a message.
+            e.ThrowException = false;
+        }
+
+        /// <summary>
+        /// Editable rows open the column 4 drop-down on the first click. Read-only rows explain why
+        /// they cannot be edited, based on the status in column 5.
+        /// </summary>
+        private void OnGridCellClick(
+            object sender, DataGridViewCellEventArgs e)
+        {
+
+            if (e.ColumnIndex == 4)
+            {
+                if (!RightGrid.Rows[e.RowIndex].ReadOnly)
+                {
+
+                    // The cast requires column 4 to use a combo box editing control. Any other
+                    // control type makes it throw.
+                    RightGrid.BeginEdit(true);
+                    ((ComboBox)RightGrid.EditingControl).DroppedDown = true;
+
+                    return;
+                }
+
+                // Column 5 must hold a numeric formatted value, because Convert.ToInt32 throws on
+                // text it cannot parse.
+                if (Convert.ToInt32(RightGrid.Rows[e.RowIndex].Cells[5].FormattedValue) == ConstantLookup.ConstantLookup2(1076868))
+                {
+                    var mResult = MessageBox.Show(
+                        StringTable.LookupString(1069298),
+                        GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                else if (Convert.ToInt32(RightGrid.Rows[e.RowIndex].Cells[5].FormattedValue) == ConstantLookup.ConstantLookup2(1076884))
+                {
+                    var mResult = MessageBox.Show(StringTable.LookupString(1069550), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+
+            }
+
+        }
+
+        private void OnGridScroll(object sender, ScrollEventArgs e)
+        {
+            // Keeps the left grid's top row aligned with the right grid so that paired rows stay
+            // side by side.
+            if (RightGrid.FirstDisplayedScrollingRowIndex > 0)
+                LeftGrid.FirstDisplayedScrollingRowIndex = RightGrid.FirstDisplayedScrollingRowIndex;
+
+        }
+
+        private void OnNewTransactionClick(object sender, EventArgs e)
+        {
+            Frm_UndefinedParty FrmParty = new Frm_UndefinedParty();
+            FrmParty.SetDetails(PeriodFrom, PeriodTo, currentYear, currentMonth, GSTUtility.TransactionType.SalesPurchaseRegister);
+            DialogResult Result = FrmParty.ShowDialog();
+            // Success is read from the form's own flag, not from the dialog result.
+            if (FrmParty.IsSuccess)
+            {
+                StatusBar.Reset();
+                StatusBar.SetMessage(StringTable.LookupString(70968));
+                StatusBar.SetDetail(StringTable.LookupString(53112));
+                LoadRegisterData(InstanceHolder3647.GetCurrentIndex());
+                StatusBar.SetMessage(StringTable.LookupString(438629));
+                // Grids are rebuilt only when the reload returned register rows.
+                if (purchaseRegisterRows.Count > 0)
+                {
+                    TextNormalizer.ShowInfo(StringTable.LookupString(1062416), StringTable.LookupString(54827));
+                    PopulateComparisonGrids();
+                    TextNormalizer.ShowInfo(StringTable.LookupString(1062449), StringTable.LookupString(54827));
+                }
+                StatusBar.Complete();
+            }
+
+        }
+
+        private void OnSelectGroupClick(object sender, EventArgs e)
+        {
+            FrmSelect2AOption Select2AOpt = new FrmSelect2AOption();
+            Select2AOpt.ShowGroup = 0; // For Against Tab
+            GlobalVariable.SetShowUnProcess(Select2AOpt);
+            if (Select2AOpt.ShowDialog() == DialogResult.OK)
+            {
+
+                // Three return categories save register records and one saves adjustments. Any
+                // other category closes the dialog without saving or reloading.
+                if ((int)SingletonHolder15712.GetReturnCategory() == ConstantLookup.ConstantLookup2(1076916) || (int)SingletonHolder15712.GetReturnCategory() == ConstantLookup.ConstantLookup2(1076920) || (int)SingletonHolder15712.GetReturnCategory() == ConstantLookup.ConstantLookup2(1076924))
+                {
+
+                    if (SaveRegisterRecord(Select2AOpt.Radio))
+                    {
+
+                        StatusBar.Reset();
+                        StatusBar.SetMessage(StringTable.LookupString(70968));
+                        StatusBar.SetDetail(StringTable.LookupString(53112));
+                        LoadRegisterData(InstanceHolder3647.GetCurrentIndex());
+                        StatusBar.SetMessage(StringTable.LookupString(438629));
+                        if (purchaseRegisterRows.Count > 0)
+                        {
+                            TextNormalizer.ShowInfo(StringTable.LookupString(1062416), StringTable.LookupString(54827));
+                            PopulateComparisonGrids();
+                            TextNormalizer.ShowInfo(StringTable.LookupString(1062449), StringTable.LookupString(54827));
+                        }
+                        StatusBar.Complete();
+                        // The header summary is refreshed only after the grids and status bar have
+                        // finished.
+                        LoadHeaderSummary();
+
+                    }
+
+                }
+                else if ((int)SingletonHolder15712.GetReturnCategory() == ConstantLookup.ConstantLookup2(1076932))
+                {
+
+                    if (SaveRegisterAdjustment(Select2AOpt.Radio))
+                    {
+                        StatusBar.Reset();
+                        StatusBar.SetMessage(StringTable.LookupString(70968));
+                        StatusBar.SetDetail(StringTable.LookupString(53112));
+                        LoadRegisterData(InstanceHolder3647.GetCurrentIndex());
+                        StatusBar.SetMessage(StringTable.LookupString(438629));
+                        if (purchaseRegisterRows.Count > 0)
+                        {
+                            TextNormalizer.ShowInfo(StringTable.LookupString(1062416), StringTable.LookupString(54827));
+                            PopulateComparisonGrids();
+                            TextNormalizer.ShowInfo(StringTable.LookupString(1062449), StringTable.LookupString(54827));
+                        }
+                        StatusBar.Complete();
+                        LoadHeaderSummary();
+
+                    }
+                }
+
+
+                Select2AOpt = null;
+            }
+        }
+
+        /// <summary>
+        /// Returns false when the user declines the overwrite prompt or the save fails, and the
+        /// caller then skips the reload.
+        /// </summary>
+        private bool SaveRegisterRecord(int Identifier)
+        {
+            bool blnRtnResult = false;
+            string opnTable = "";
+            string opnFromText = "";
+            string opnToText = "";
+            long opnRowCount = 0;
+            long opnRefId = 0;
+
+            DetailsSaver mInsert = new DetailsSaver();
+
+            // Only option 1 copies from a download. Any other value creates the register without
+            // one.
+            if (Identifier == 1)
+            {
+                TextNormalizer.PeriodLoader(PeriodFrom, PeriodTo, currentYear, currentMonth, GSTUtility.ReturnType.GSTR2A, GSTUtility.ReturnModule.CDNR, out opnTable, out opnRowCount, out opnFromText, out opnToText, out opnRefId);
+
+                // With no earlier download table or zero rows, the copy runs with an empty table
+                // name and reference id 0.
+                if (opnTable != "" && opnRowCount > 0)
+                {
+                    // When the current value exceeds the row count found for the period, the copy
+                    // proceeds without asking. Otherwise the user must confirm first.
+                    if (InstanceHolder1234.ToInt64(Singleton1606.GetCurrentValue()) > opnRowCount)
+                    {
+                        blnRtnResult = mInsert.CreateFromDownload(PeriodFrom, PeriodTo, currentYear, currentMonth, opnTable, opnRefId, ConstantLookup.ConstantLookup2(1076968) != 0);
+                    }
+                    else
+                    {
+                        // The prompt shows the period range returned by PeriodLoader.
+                        if (MessageBox.Show(string.Concat(StringTable.LookupString(1069772), opnFromText, StringTable.LookupString(114631), opnToText, StringTable.LookupString(114732)), GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        {
+                            blnRtnResult = mInsert.CreateFromDownload(PeriodFrom, PeriodTo, currentYear, currentMonth, opnTable, opnRefId, ConstantLookup.ConstantLookup2(1077008) != 0);
+                        }
+                    }
+                }
+                else
+                {
+                    blnRtnResult = mInsert.CreateFromDownload(PeriodFrom, PeriodTo, currentYear, currentMonth, "", 0, ConstantLookup.ConstantLookup2(1077016) != 0);
+                }
+            }
+            else
+            {
+                blnRtnResult = mInsert.CreateWithoutDownload(PeriodFrom, PeriodTo, currentYear, currentMonth, "");
+            }
+
+            mInsert = null;
+            return blnRtnResult;
+        }
+
+        /// <summary>
+        /// Follows the same flow as SaveRegisterRecord but calls the adjustment methods, which take
+        /// no trailing flag.
+        /// </summary>
+        private bool SaveRegisterAdjustment(int Identifier)
+        {
+            bool blnRtnResult = false;
+            string opnTable = "";
+            string opnFromText = "";
+            string opnToText = "";
+            long opnRowCount = 0;
+            long opnRefId = 0;
+
+            DetailsSaver mInsert = new DetailsSaver();
+
+            if (Identifier == 1)
+            {
+                TextNormalizer.PeriodLoader(PeriodFrom, PeriodTo, currentYear, currentMonth, GSTUtility.ReturnType.GSTR2A, GSTUtility.ReturnModule.CDNR, out opnTable, out opnRowCount, out opnFromText, out opnToText, out opnRefId);
+
+                if (opnTable != "" && opnRowCount > 0)
+                {
+                    if (InstanceHolder1234.ToInt64(Singleton1606.GetCurrentValue()) > opnRowCount)
+                    {
+                        blnRtnResult = mInsert.CreateAdjustmentFromDownload(PeriodFrom, PeriodTo, currentYear, currentMonth, opnTable, opnRefId);
+                    }
+                    else
+                    {
+                        if (MessageBox.Show(string.Concat(StringTable.LookupString(1069772), opnFromText, StringTable.LookupString(114631), opnToText, StringTable.LookupString(114732)), GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        {
+                            blnRtnResult = mInsert.CreateAdjustmentFromDownload(PeriodFrom, PeriodTo, currentYear, currentMonth, opnTable, opnRefId);
+                        }
+                    }
+                }
+                else
+                {
+                    blnRtnResult = mInsert.CreateAdjustmentFromDownload(PeriodFrom, PeriodTo, currentYear, currentMonth, "", 0);
+                }
+            }
+            else
+            {
+                blnRtnResult = mInsert.CreateWithoutDownload(PeriodFrom, PeriodTo, currentYear, currentMonth, "");
+            }
+
+            mInsert = null;
+            return blnRtnResult;
+        }
+
+        private void OnCloseClick(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,382 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Singletons;
+using WebControl;
+using WebControlCS;
+using WebControlCS.WebDataGridView;
+
+namespace LORDADOR
+{
+    public partial class FrmGSTR2MonthlyComparisonNew : Form
+    {
+        /// <summary>
+        /// Shows the wait cursor and status texts and drops unmatchedPartyList. It reaches the
+        /// database only when isDirty is set.
+        /// </summary>
+        void OnFormClosingSaveState(object sender, FormClosingEventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            Singletons.StatusBar.bbik(StringTable.LookupString(1076963));
+            Singletons.StatusBar.bbil(StringTable.LookupString(153495));
+            unmatchedPartyList = null;
+            if (isDirty)
+            {
+                CheckDatabaseConnection();
+            }
+            Cursor.Current = Cursors.Default;
+        }
+
+        /// <summary>
+        /// Spans cells startindex to endintex inclusive in one row. Each of them must be an
+        /// HMergedCell, or the cast throws.
+        /// </summary>
+        private void MergeRowCells(DataGridView b, int rowindex, int startindex, int endintex)
+        {
+            for (int ictr = startindex; ictr <= endintex; ictr = ictr + 1)
+            {
+                // Values are cleared first so no text from the covered cells shows under the
+                // merge.
+                b.Rows[rowindex].Cells[ictr].Value = "";
+                HMergedCell hmcnew = (HMergedCell)b.Rows[rowindex].Cells[ictr];
+                hmcnew.MergeCell(startindex);
+                // ColumnSpan receives the end index itself. For example, startindex 2 and endintex
+                // 4 make cells 2, 3 and 4 merge into 2 with ColumnSpan 4.
+                hmcnew.ColumnSpan = endintex;
+            }
+        }
+
+        void OnRefreshClick(object sender, EventArgs e)
+        {
+            FetchPartyDetails();
+        }
+
+        void OnSearchKeyDown(object sender, KeyEventArgs e)
+        {
+            // Mismatched-only and all-periods share one search, and each key press runs at most
+            // one of the three branches.
+            if (mismatchedOnlyRadio.Checked == true || allPeriodsRadio.Checked == true)
+            {
+                ckoa.ClearSelection();
+                purchaseGrid.ClearSelection();
+                int ictr;
+                // pageSize decides where the party text is searched. At this value it is ckoa's
+                // column looked up by 1063984, otherwise purchaseGrid's column looked up by
+                // 533849. Matching here is case-insensitive and by prefix, while the other two
+                // branches match anywhere in the text.
+                if (pageSize == ConstantLookup.ConstantLookup2(1117492))
+                {
+                    // Both grids are read with the same index, so row i of ckoa and row i of
+                    // purchaseGrid must describe the same party. If purchaseGrid has fewer rows
+                    // than ckoa, the indexer throws.
+                    for (ictr = 0; ictr < ckoa.Rows.Count; ictr = ictr + 1)
+                    {
+                        // sortIndex follows the loop. It ends on the matched row, or on the last
+                        // row scanned when nothing matches, and stays untouched when the grid has
+                        // no rows.
+                        sortIndex = ictr;
+                        // Rows whose 534067 cell holds the 293803 marker are skipped here, while
+                        // the missing and matched branches search only those rows. Null cells read
+                        // as empty, and an empty search box matches the first eligible row.
+                        if (!Convert.ToString(purchaseGrid.Rows[ictr].Cells[StringTable.LookupString(534067)].Value).Contains(StringTable.LookupString(293803))
+                            && Convert.ToString(ckoa.Rows[ictr].Cells[StringTable.LookupString(1063984)].Value).ToUpper().StartsWith(searchTextBox.Text.ToUpper()))
+                        {
+                            ckoa.CurrentCell = ckoa.Rows[ictr].Cells[StringTable.LookupString(1063984)];
+                            ckoa.Rows[ictr].Selected = true;
+                            return;
+                        }
+                    }
+                    return;
+                }
+
+                for (ictr = 0; ictr < purchaseGrid.Rows.Count; ictr = ictr + 1)
+                {
+                    sortIndex = ictr;
+                    if (!Convert.ToString(purchaseGrid.Rows[ictr].Cells[StringTable.LookupString(534067)].Value).Contains(StringTable.LookupString(293803))
+                        && Convert.ToString(purchaseGrid.Rows[ictr].Cells[StringTable.LookupString(533849)].Value).ToLower().StartsWith(searchTextBox.Text.ToLower()))
+                    {
+                        purchaseGrid.CurrentCell = purchaseGrid.Rows[ictr].Cells[StringTable.LookupString(533849)];
+                        purchaseGrid.Rows[ictr].Selected = true;
+                        return;
+                    }
+                }
+                return;
+            }
+
+            if (missingOnlyRadio.Checked == true)
+            {
+                ckoa.ClearSelection();
+                purchaseGrid.ClearSelection();
+                // The scan stops at the first hit and always starts at row 0. Repeating the same
+                // search selects the same row again.
+                for (int ictr = 0; ictr < ckoa.Rows.Count; ictr = ictr + 1)
+                {
+                    if (Convert.ToString(purchaseGrid.Rows[ictr].Cells[StringTable.LookupString(534067)].Value).Contains(StringTable.LookupString(293803))
+                        && Convert.ToString(ckoa.Rows[ictr].Cells[StringTable.LookupString(1063984)].Value).ToLower().Contains(searchTextBox.Text.ToLower()))
+                    {
+                        // CurrentCell is moved only when ckoa already has one. Without one, the
+                        // row is selected but no current cell is set.
+                        if (ckoa.CurrentCell != null)
+                        {
+                            ckoa.CurrentCell = ckoa.Rows[ictr].Cells[StringTable.LookupString(1063984)];
+                        }
+                        // purchaseGrid is scrolled to the row, while the selection is made in
+                        // ckoa.
+                        purchaseGrid.FirstDisplayedScrollingRowIndex = ictr;
+                        ckoa.Rows[ictr].Selected = true;
+                        return;
+                    }
+                }
+                return;
+            }
+
+            if (matchedOnlyRadio.Checked == true)
+            {
+                ckoa.ClearSelection();
+                purchaseGrid.ClearSelection();
+                for (int ictr = 0; ictr < ckoa.Rows.Count; ictr = ictr + 1)
+                {
+                    // The text is matched in the column looked up by 1064001, yet the current cell
+                    // is placed in the one looked up by 1063984.
+                    if (Convert.ToString(purchaseGrid.Rows[ictr].Cells[StringTable.LookupString(534067)].Value).Contains(StringTable.LookupString(293803))
+                        && Convert.ToString(ckoa.Rows[ictr].Cells[StringTable.LookupString(1064001)].Value).ToLower().Contains(searchTextBox.Text.ToLower()))
+                    {
+                        if (ckoa.CurrentCell != null)
+                        {
+                            ckoa.CurrentCell = ckoa.Rows[ictr].Cells[StringTable.LookupString(1063984)];
+                        }
+                        purchaseGrid.FirstDisplayedScrollingRowIndex = ictr;
+                        ckoa.Rows[ictr].Selected = true;
+                        return;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// ColumnIndex picks the action. Each branch writes a status text, gives the row the same
+        /// colour in both grids and appends the choices of the combo cell. An index that matches no
+        /// branch changes nothing.
+        /// </summary>
+        void ApplyRowAction(int RowIndex, int ColumnIndex)
+        {
+            if (ColumnIndex == ConstantLookup.ConstantLookup2(1117544) || ColumnIndex == ConstantLookup.ConstantLookup2(1117548))
+            {
+                purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(534025)].Value = StringTable.LookupString(430366);
+                // The custom colour needs both action2BIndex at or above Action2BYesNoRPrd and
+                // this exact column. Otherwise the row turns light green.
+                if (action2BIndex >= GlobalVariable.Action2BYesNoRPrd && ColumnIndex == ConstantLookup.ConstantLookup2(1117552))
+                {
+                    ckoa.Rows[RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(ConstantLookup.ConstantLookup2(1117556), ConstantLookup.ConstantLookup2(1117560), ConstantLookup.ConstantLookup2(1117564));
+                    purchaseGrid.Rows[RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(ConstantLookup.ConstantLookup2(1117568), ConstantLookup.ConstantLookup2(1117572), ConstantLookup.ConstantLookup2(1117576));
+                }
+                else
+                {
+                    ckoa.Rows[RowIndex].DefaultCellStyle.BackColor = Color.LightGreen;
+                    purchaseGrid.Rows[RowIndex].DefaultCellStyle.BackColor = Color.LightGreen;
+                }
+                // The cast throws unless the 1040179 cell is a DataGridViewComboBoxCell. The list
+                // opens with a blank entry so no choice is forced.
+                var xy = (DataGridViewComboBoxCell)purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(1040179)];
+                xy.Items.Add("");
+                xy.Items.Add(StringTable.LookupString(108479));
+                // The default choice is skipped only when this gate holds and row ckmi, not
+                // RowIndex, lacks the 293796 marker. In every other case the 108479 choice is set.
+                if (action2BIndex >= GlobalVariable.Action2BYesNoRPrd && GlobalVariable.Action2BYesNo == ConstantLookup.ConstantLookup2(1117580))
+                {
+                    if (Convert.ToString(purchaseGrid.Rows[ckmi].Cells[StringTable.LookupString(1071992)].Value).Contains(StringTable.LookupString(293796)))
+                    {
+                        purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(1040179)].Value = StringTable.LookupString(108479);
+                        return;
+                    }
+                }
+                else
+                {
+                    purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(1040179)].Value = StringTable.LookupString(108479);
+                    return;
+                }
+            }
+            else if (ColumnIndex == ConstantLookup.ConstantLookup2(1117584))
+            {
+                // This branch resets both rows to white and offers three choices besides the blank
+                // one.
+                purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(534025)].Value = StringTable.LookupString(108663);
+                ckoa.Rows[RowIndex].DefaultCellStyle.BackColor = Color.White;
+                purchaseGrid.Rows[RowIndex].DefaultCellStyle.BackColor = Color.White;
+                var xy = (DataGridViewComboBoxCell)purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(1040179)];
+                xy.Items.Add("");
+                xy.Items.Add(StringTable.LookupString(108479));
+                xy.Items.Add(StringTable.LookupString(108505));
+            }
+            else if (ColumnIndex == ConstantLookup.ConstantLookup2(1117588))
+            {
+                purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(534025)].Value = StringTable.LookupString(430398);
+                ckoa.Rows[RowIndex].DefaultCellStyle.BackColor = Color.LightYellow;
+                purchaseGrid.Rows[RowIndex].DefaultCellStyle.BackColor = Color.LightYellow;
+                var xy = (DataGridViewComboBoxCell)purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(1040179)];
+                xy.Items.Add("");
+                xy.Items.Add(StringTable.LookupString(108543));
+            }
+            else if (ColumnIndex == ConstantLookup.ConstantLookup2(1117592))
+            {
+                // This writes the same status text as the previous branch, but with a custom
+                // colour and a longer choice list.
+                purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(534025)].Value = StringTable.LookupString(430398);
+                ckoa.Rows[RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(ConstantLookup.ConstantLookup2(1117596), ConstantLookup.ConstantLookup2(1117600), ConstantLookup.ConstantLookup2(1117604));
+                purchaseGrid.Rows[RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(ConstantLookup.ConstantLookup2(1117608), ConstantLookup.ConstantLookup2(1117612), ConstantLookup.ConstantLookup2(1117616));
+                var xy = (DataGridViewComboBoxCell)purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(1040179)];
+                xy.Items.Add("");
+                xy.Items.Add(StringTable.LookupString(108479));
+                xy.Items.Add(StringTable.LookupString(108492));
+                // 108518 is offered when either WGST() equals this value or the timeline year is
+                // 0.
+                if ((int)WGSTFront.WGST() == ConstantLookup.ConstantLookup2(1117620))
+                {
+                    xy.Items.Add(StringTable.LookupString(108518));
+                }
+                else if (WGSTFront.GetTimeLineYear() == 0)
+                {
+                    xy.Items.Add(StringTable.LookupString(108518));
+                }
+            }
+            else if (ColumnIndex == ConstantLookup.ConstantLookup2(1117624))
+            {
+                purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(534025)].Value = StringTable.LookupString(108747);
+                ckoa.Rows[RowIndex].DefaultCellStyle.BackColor = Color.LightPink;
+                purchaseGrid.Rows[RowIndex].DefaultCellStyle.BackColor = Color.LightPink;
+                var xy = (DataGridViewComboBoxCell)purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(1040179)];
+                xy.Items.Add("");
+                xy.Items.Add(StringTable.LookupString(108479));
+                xy.Items.Add(StringTable.LookupString(108492));
+                // Unlike the branch above, 108518 here depends only on the timeline year being 0.
+                if (WGSTFront.GetTimeLineYear() == 0)
+                {
+                    xy.Items.Add(StringTable.LookupString(108518));
+                }
+            }
+            else if (ColumnIndex == ConstantLookup.ConstantLookup2(1117628) || ColumnIndex == ConstantLookup.ConstantLookup2(1117632)
+                || ColumnIndex == ConstantLookup.ConstantLookup2(1117636) || ColumnIndex == ConstantLookup.ConstantLookup2(1117640))
+            {
+                // This branch and the next share colours and choices and differ only in the status
+                // text written.
+                purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(534025)].Value = StringTable.LookupString(430381);
+                if (action2BIndex >= GlobalVariable.Action2BYesNoRPrd && ColumnIndex == ConstantLookup.ConstantLookup2(1117644))
+                {
+                    ckoa.Rows[RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(ConstantLookup.ConstantLookup2(1117648), ConstantLookup.ConstantLookup2(1117652), ConstantLookup.ConstantLookup2(1117656));
+                    purchaseGrid.Rows[RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(ConstantLookup.ConstantLookup2(1117660), ConstantLookup.ConstantLookup2(1117664), ConstantLookup.ConstantLookup2(1117668));
+                }
+                else
+                {
+                    // The fallback colour is parsed from an HTML colour string, so that string
+                    // must stay in a form ColorTranslator accepts.
+                    ckoa.Rows[RowIndex].DefaultCellStyle.BackColor = ColorTranslator.FromHtml(StringTable.LookupString(537746));
+                    purchaseGrid.Rows[RowIndex].DefaultCellStyle.BackColor = ColorTranslator.FromHtml(StringTable.LookupString(537746));
+                }
+                var xy = (DataGridViewComboBoxCell)purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(1040179)];
+                xy.Items.Add("");
+                xy.Items.Add(StringTable.LookupString(108479));
+                xy.Items.Add(StringTable.LookupString(108505));
+                if (action2BIndex >= GlobalVariable.Action2BYesNoRPrd && GlobalVariable.Action2BYesNo == ConstantLookup.ConstantLookup2(1117672))
+                {
+                    if (Convert.ToString(purchaseGrid.Rows[ckmi].Cells[StringTable.LookupString(1071992)].Value).Contains(StringTable.LookupString(293796)))
+                    {
+                        purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(1040179)].Value = StringTable.LookupString(108479);
+                        return;
+                    }
+                }
+                else
+                {
+                    purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(1040179)].Value = StringTable.LookupString(108479);
+                    return;
+                }
+            }
+            else if (ColumnIndex == ConstantLookup.ConstantLookup2(1117676) || ColumnIndex == ConstantLookup.ConstantLookup2(1117680))
+            {
+                purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(534025)].Value = StringTable.LookupString(1038855);
+                if (action2BIndex >= GlobalVariable.Action2BYesNoRPrd && ColumnIndex == ConstantLookup.ConstantLookup2(1117684))
+                {
+                    ckoa.Rows[RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(ConstantLookup.ConstantLookup2(1117688), ConstantLookup.ConstantLookup2(1117692), ConstantLookup.ConstantLookup2(1117696));
+                    purchaseGrid.Rows[RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(ConstantLookup.ConstantLookup2(1117700), ConstantLookup.ConstantLookup2(1117704), ConstantLookup.ConstantLookup2(1117708));
+                }
+                else
+                {
+                    ckoa.Rows[RowIndex].DefaultCellStyle.BackColor = ColorTranslator.FromHtml(StringTable.LookupString(537746));
+                    purchaseGrid.Rows[RowIndex].DefaultCellStyle.BackColor = ColorTranslator.FromHtml(StringTable.LookupString(537746));
+                }
+                var xy = (DataGridViewComboBoxCell)purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(1040179)];
+                xy.Items.Add("");
+                xy.Items.Add(StringTable.LookupString(108479));
+                xy.Items.Add(StringTable.LookupString(108505));
+                if (action2BIndex >= GlobalVariable.Action2BYesNoRPrd && GlobalVariable.Action2BYesNo == ConstantLookup.ConstantLookup2(1117712))
+                {
+                    if (Convert.ToString(purchaseGrid.Rows[ckmi].Cells[StringTable.LookupString(1071992)].Value).Contains(StringTable.LookupString(293796)))
+                    {
+                        purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(1040179)].Value = StringTable.LookupString(108479);
+                        return;
+                    }
+                }
+                else
+                {
+                    purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(1040179)].Value = StringTable.LookupString(108479);
+                    return;
+                }
+            }
+            else if (ColumnIndex == ConstantLookup.ConstantLookup2(1117716))
+            {
+                purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(534025)].Value = StringTable.LookupString(1038866);
+                ckoa.Rows[RowIndex].DefaultCellStyle.BackColor = Color.LightBlue;
+                purchaseGrid.Rows[RowIndex].DefaultCellStyle.BackColor = Color.LightBlue;
+                var xy = (DataGridViewComboBoxCell)purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(1040179)];
+                xy.Items.Add("");
+                // Under the gate, 108543 and 108518 come before 108479 and 108492, so the list
+                // order differs from the other branches.
+                if ((int)WGSTFront.WGST() == ConstantLookup.ConstantLookup2(1117720))
+                {
+                    xy.Items.Add(StringTable.LookupString(108543));
+                    xy.Items.Add(StringTable.LookupString(108518));
+                }
+                else if (WGSTFront.GetTimeLineYear() == 0)
+                {
+                    xy.Items.Add(StringTable.LookupString(108543));
+                    xy.Items.Add(StringTable.LookupString(108518));
+                }
+                xy.Items.Add(StringTable.LookupString(108479));
+                xy.Items.Add(StringTable.LookupString(108492));
+            }
+            else if (ColumnIndex == ConstantLookup.ConstantLookup2(1117724))
+            {
+                purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(534025)].Value = StringTable.LookupString(537826);
+                ckoa.Rows[RowIndex].DefaultCellStyle.BackColor = Color.LightGray;
+                purchaseGrid.Rows[RowIndex].DefaultCellStyle.BackColor = Color.LightGray;
+                var xy = (DataGridViewComboBoxCell)purchaseGrid.Rows[RowIndex].Cells[StringTable.LookupString(1040179)];
+                xy.Items.Add("");
+                xy.Items.Add(StringTable.LookupString(108479));
+                // Without this WGST() value, the list holds only the blank entry and 108479.
+                if ((int)WGSTFront.WGST() == ConstantLookup.ConstantLookup2(1117728))
+                {
+                    xy.Items.Add(StringTable.LookupString(108492));
+                    xy.Items.Add(StringTable.LookupString(108518));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Rebuilds dataTableResult from scratch on each call: one string column, a blank row
+        /// first, then six choice texts in fixed order. Five of them are the same strings offered
+        /// as combo choices in ApplyRowAction.
+        /// </summary>
+        private void BuildComparisonTable()
+        {
+            dataTableResult = new DataTable();
+            dataTableResult.Columns.Add(StringTable.LookupString(299083), typeof(string));
+            dataTableResult.Rows.Add(new object[] { "" });
+            dataTableResult.Rows.Add(new object[] { StringTable.LookupString(108479) });
+            dataTableResult.Rows.Add(new object[] { StringTable.LookupString(108492) });
+            dataTableResult.Rows.Add(new object[] { StringTable.LookupString(108505) });
+            dataTableResult.Rows.Add(new object[] { StringTable.LookupString(108518) });
+            dataTableResult.Rows.Add(new object[] { StringTable.LookupString(108543) });
+            dataTableResult.Rows.Add(new object[] { StringTable.LookupString(108615) });
+        }
+    }
+}

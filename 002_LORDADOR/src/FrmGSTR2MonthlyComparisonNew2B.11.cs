@@ -1,0 +1,406 @@
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraPrinting;
+using FormContainer;
+using GSTBLL.GSTR2_BLL;
+using GSTDALC.GSTR2.DALC;
+using GSTEntity.GSTR2;
+using Singletons;
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using WebControlCS;
+using WebControlCS.WebDataGridView;
+using unvell.ReoGrid;
+
+namespace LORDADOR
+{
+    public partial class FrmGSTR2MonthlyComparisonNew2B : Form
+    {
+        /// <summary>
+        /// Rebuilds row visibility in both grids in one pass. Row N of detailGrid is treated as the
+        /// partner of row N of mainGrid, so both grids must hold the same rows in the same order.
+        /// InvArr is matched as exact, case-sensitive strings against the InvNo column. With
+        /// TotalCount left at 0, the party sums in the header test are part of the decision.
+        /// </summary>
+        private void PopulateGrids(string InvNo, string[] InvArr, string Color, bool Selected, int TotalCount = 0)
+        {
+            WaitMessage.showWaitMessage();
+            WaitMessage.setWaitCaption(StringTable.LookupString(1080225));
+            WaitMessage.setWaitDescription(StringTable.LookupString(154001));
+            // Grid visibility is set here and set again after ResumeLayout. Together with the
+            // suspended layout, this keeps the many per-row changes below from each forcing a
+            // repaint.
+            detailGrid.Visible = ConstantLookup.ConstantLookup2(1144156) != 0;
+            mainGrid.Visible = ConstantLookup.ConstantLookup2(1144160) != 0;
+            this.SuspendLayout();
+            detailGrid.SuspendLayout();
+            mainGrid.SuspendLayout();
+            // The autosize modes set here are replaced by a second pair of loops after the row
+            // pass. Keep both pairs in step when changing either.
+            for (int i = ConstantLookup.ConstantLookup2(1144164); i < detailGrid.ColumnCount; i += ConstantLookup.ConstantLookup2(1144172))
+                detailGrid.Columns[i].AutoSizeMode = (DataGridViewAutoSizeColumnMode)ConstantLookup.ConstantLookup2(1144168);
+            for (int i = ConstantLookup.ConstantLookup2(1144176); i < mainGrid.ColumnCount; i += ConstantLookup.ConstantLookup2(1144184))
+                mainGrid.Columns[i].AutoSizeMode = (DataGridViewAutoSizeColumnMode)ConstantLookup.ConstantLookup2(1144180);
+            // index holds the last header row seen. RowCount counts what was recorded for the
+            // child rows after it. Together they decide whether that header gets a second
+            // visibility pass once its children are known.
+            int index = ConstantLookup.ConstantLookup2(1144188);
+            int RowCount = ConstantLookup.ConstantLookup2(1144192);
+            foreach (DataGridViewRow Row in mainGrid.Rows)
+            {
+                Row.Visible = ConstantLookup.ConstantLookup2(1144196) != 0;
+                detailGrid.Rows[Row.Index].Visible = ConstantLookup.ConstantLookup2(1144200) != 0;
+                // A row whose status cell holds this looked-up text is a party header. Every other
+                // row is an invoice row. Value.ToString() needs a non-null value in this cell on
+                // every row.
+                if (Row.Cells[StringTable.LookupString(534067)].Value.ToString() == StringTable.LookupString(293803))
+                {
+                    RowFilterContext filter = new RowFilterContext();
+                    filter.Owner = this;
+                    filter.PartyGstin = detailGrid.Rows[Row.Index].Cells[StringTable.LookupString(1063984)].Value.ToString();
+                    // When the next header is reached, the previous header's children are
+                    // complete. If none of them added to RowCount, that header's visibility is set
+                    // again. The same check after the loop covers the last header, which has no
+                    // next header.
+                    if (Color == "" && index > ConstantLookup.ConstantLookup2(1144204) && RowCount == 0)
+                    {
+                        mainGrid.Rows[index].Visible = ConstantLookup.ConstantLookup2(1144208) != 0;
+                        detailGrid.Rows[index].Visible = ConstantLookup.ConstantLookup2(1144212) != 0;
+                    }
+                    index = Row.Index;
+                    RowCount = ConstantLookup.ConstantLookup2(1144216);
+                    // Each Sum below runs only when the test to its left does not settle the
+                    // condition. A decimal Sum over no matching summaries is zero, so a party with
+                    // no matching summaries fails any check that needs a non-zero total.
+                    if (Color != StringTable.LookupString(1072634) ||
+                        (partyPurchaseSummaries.Where(filter.Filter1).Sum(x => ReconciliationMappers.SharedInstance.GetAmountTotal001(x)) != decimal.Zero &&
+                        partyPurchaseSummaries.Where(filter.Filter2).Sum(x => ReconciliationMappers.SharedInstance.GetAmountTotal002(x)) != decimal.Zero))
+                    {
+                        if (Color != StringTable.LookupString(1072651) ||
+                            (partyPurchaseSummaries.Where(filter.Filter3).Sum(x => ReconciliationMappers.SharedInstance.GetAmountTotal003(x)) != decimal.Zero &&
+                            partyPurchaseSummaries.Where(filter.Filter4).Sum(x => ReconciliationMappers.SharedInstance.GetAmountTotal004(x)) != decimal.Zero))
+                        {
+                            // With an empty Color, the first two tests pass at once and the header
+                            // depends on these totals and on TotalCount. A non-zero TotalCount
+                            // skips the Filter5 total.
+                            if (Color != "" ||
+                                ((TotalCount != 0 || partyPurchaseSummaries.Where(filter.Filter5).Sum(x => ReconciliationMappers.SharedInstance.GetAmountTotal005(x)) != decimal.Zero) &&
+                                (TotalCount != ConstantLookup.ConstantLookup2(1144220) || partyPurchaseSummaries.Where(filter.Filter6).Sum(x => ReconciliationMappers.SharedInstance.GetAmountTotal006(x)) != decimal.Zero)))
+                            {
+                                // With TotalCount at this value, each Filter7 or Filter8 total is
+                                // required only when InvArr contains the matching looked-up text.
+                                if (TotalCount != ConstantLookup.ConstantLookup2(1144224) ||
+                                    ((!InvArr.Contains(StringTable.LookupString(293796)) || partyPurchaseSummaries.Where(filter.Filter7).Sum(x => ReconciliationMappers.SharedInstance.GetAmountTotal007(x)) != decimal.Zero) &&
+                                    (!InvArr.Contains(StringTable.LookupString(293818)) || partyPurchaseSummaries.Where(filter.Filter8).Sum(x => ReconciliationMappers.SharedInstance.GetAmountTotal008(x)) != decimal.Zero)))
+                                {
+                                    Row.Visible = ConstantLookup.ConstantLookup2(1144228) != 0;
+                                    detailGrid.Rows[Row.Index].Visible = ConstantLookup.ConstantLookup2(1144232) != 0;
+                                }
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    // In this mode, invoice rows never reach the second invoice test below,
+                    // because of the continue.
+                    if (TotalCount == ConstantLookup.ConstantLookup2(1144236))
+                    {
+                        if (InvArr.Contains(Row.Cells[InvNo].Value.ToString()))
+                        {
+                            Row.Visible = Selected;
+                            detailGrid.Rows[Row.Index].Visible = Selected;
+                        }
+                        else
+                        {
+                            // A row whose cell equals ckyp is compared against the constant
+                            // instead of copying Selected, the same way as the rows handled below.
+                            if (Row.Cells[StringTable.LookupString(1061604)].Value.ToString() == ckyp)
+                            {
+                                Row.Visible = (Selected ? 1 : 0) == ConstantLookup.ConstantLookup2(1144240);
+                                detailGrid.Rows[Row.Index].Visible = (Selected ? 1 : 0) == ConstantLookup.ConstantLookup2(1144244);
+                            }
+                            else
+                            {
+                                Row.Visible = Selected;
+                                detailGrid.Rows[Row.Index].Visible = Selected;
+                            }
+                            // Only invoices outside InvArr add to RowCount here. That count is
+                            // what the header re-check reads.
+                            RowCount += ConstantLookup.ConstantLookup2(1144248);
+                        }
+                        continue;
+                    }
+                    if (InvArr.Contains(Row.Cells[InvNo].Value.ToString()))
+                    {
+                        Row.Visible = Selected;
+                        detailGrid.Rows[Row.Index].Visible = Selected;
+                        if (TotalCount == ConstantLookup.ConstantLookup2(1144252))
+                        {
+                            RowCount += ConstantLookup.ConstantLookup2(1144256);
+                        }
+                    }
+                    else
+                    {
+                        Row.Visible = (Selected ? 1 : 0) == ConstantLookup.ConstantLookup2(1144260);
+                        detailGrid.Rows[Row.Index].Visible = (Selected ? 1 : 0) == ConstantLookup.ConstantLookup2(1144264);
+                        RowCount += ConstantLookup.ConstantLookup2(1144268);
+                    }
+                }
+            }
+            // Applies the same header re-check to the last header, whose children end at the last
+            // row.
+            if (Color == "" && index > ConstantLookup.ConstantLookup2(1144272) && RowCount == 0)
+            {
+                mainGrid.Rows[index].Visible = ConstantLookup.ConstantLookup2(1144276) != 0;
+                detailGrid.Rows[index].Visible = ConstantLookup.ConstantLookup2(1144280) != 0;
+            }
+
+            for (int i = ConstantLookup.ConstantLookup2(1144284); i < detailGrid.ColumnCount; i += ConstantLookup.ConstantLookup2(1144292))
+                detailGrid.Columns[i].AutoSizeMode = (DataGridViewAutoSizeColumnMode)ConstantLookup.ConstantLookup2(1144288);
+            for (int i = ConstantLookup.ConstantLookup2(1144296); i < mainGrid.ColumnCount; i += ConstantLookup.ConstantLookup2(1144304))
+                mainGrid.Columns[i].AutoSizeMode = (DataGridViewAutoSizeColumnMode)ConstantLookup.ConstantLookup2(1144300);
+
+            detailGrid.ResumeLayout();
+            mainGrid.ResumeLayout();
+            this.ResumeLayout();
+            detailGrid.Visible = ConstantLookup.ConstantLookup2(1144308) != 0;
+            mainGrid.Visible = ConstantLookup.ConstantLookup2(1144312) != 0;
+            detailGrid.Refresh();
+            mainGrid.Refresh();
+            WaitMessage.closeWaitMessage();
+        }
+
+        /// <summary>
+        /// Searches backwards, one row before ckxy toward the top. It stores each visited row in
+        /// ckxy, so the next click continues above the last match instead of finding it again.
+        /// Matching is a case-insensitive substring test done with ToUpper, and header rows are
+        /// skipped. Nothing is searched unless the invoice or matched option is checked.
+        /// </summary>
+        private void OnSearchClicked(object sender, EventArgs e)
+        {
+            if (invoiceRadio.Checked || matchedRadio.Checked)
+            {
+                detailGrid.ClearSelection();
+                mainGrid.ClearSelection();
+                // gridWidth picks the grid to search: the GSTIN column of detailGrid or the
+                // looked-up column of mainGrid. Both loops index mainGrid and detailGrid by the
+                // same row number.
+                if (gridWidth == ConstantLookup.ConstantLookup2(1144316))
+                {
+                    for (int i = ckxy - ConstantLookup.ConstantLookup2(1144320); i >= ConstantLookup.ConstantLookup2(1144332); i -= ConstantLookup.ConstantLookup2(1144328))
+                    {
+                        ckxy = i;
+                        if (!(mainGrid.Rows[i].Cells[StringTable.LookupString(534067)].Value.ToString() == StringTable.LookupString(293803)))
+                        {
+                            if (detailGrid.Rows[i].Cells[StringTable.LookupString(1063984)].Value.ToString().ToUpper().Contains(searchTextBox.Text.ToString().ToUpper()))
+                            {
+                                detailGrid.CurrentCell = detailGrid.Rows[i].Cells[StringTable.LookupString(1063984)];
+                                detailGrid.Rows[i].Selected = ConstantLookup.ConstantLookup2(1144324) != 0;
+                                break;
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    for (int i = ckxy - ConstantLookup.ConstantLookup2(1144336); i >= ConstantLookup.ConstantLookup2(1144348); i -= ConstantLookup.ConstantLookup2(1144344))
+                    {
+                        ckxy = i;
+                        if (!(mainGrid.Rows[i].Cells[StringTable.LookupString(534067)].Value.ToString() == StringTable.LookupString(293803)))
+                        {
+                            if (mainGrid.Rows[i].Cells[StringTable.LookupString(533849)].Value.ToString().ToUpper().Contains(searchTextBox.Text.ToString().ToUpper()))
+                            {
+                                mainGrid.CurrentCell = mainGrid.Rows[i].Cells[StringTable.LookupString(533849)];
+                                mainGrid.Rows[i].Selected = ConstantLookup.ConstantLookup2(1144340) != 0;
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            // ckxy keeps its value between clicks. The message depends on where the last search
+            // stopped, so it can also show when no search ran on this click.
+            if (ckxy <= ConstantLookup.ConstantLookup2(1144352))
+            {
+                DialogResult DR = MessageBox.Show(StringTable.LookupString(571327));
+            }
+        }
+
+        /// <summary>
+        /// Rebuilds the report sheet from scratch. Reset clears any earlier content and styles, so
+        /// calling this again does not layer a new layout over the old one.
+        /// </summary>
+        private void InitializeSheet()
+        {
+            clco.BackColor = Color.White;
+            clco.ForeColor = Color.Black;
+            ckya = clco.CurrentWorksheet;
+            ckya.Reset();
+            Worksheet worksheet = ckya;
+            RangePosition entireRange = RangePosition.EntireRange;
+            WorksheetRangeStyle style = new WorksheetRangeStyle();
+            style.FontName = StringTable.LookupString(227289);
+            // The font is applied to the whole sheet first, so the header styles below only change
+            // what they set.
+            worksheet.SetRangeStyles(entireRange, style);
+            ckya.SetSettings((WorksheetSettings)ConstantLookup.ConstantLookup2(1144356), ConstantLookup.ConstantLookup2(1144360) != 0);
+            ckya.SetSettings((WorksheetSettings)ConstantLookup.ConstantLookup2(1144364), ConstantLookup.ConstantLookup2(1144368) != 0);
+            // Column and row counts must be set before any width, merge or format below. Every
+            // column index and range address used after this must fall inside ckyc columns and
+            // ckyb rows.
+            ckya.ColumnCount = ckyc;
+            ckya.RowCount = ckyb;
+            // Sets one width for every column first. The per-column widths that follow override it
+            // for individual columns, so keep them after this call.
+            ckya.SetColumnsWidth(ConstantLookup.ConstantLookup2(1144372), ckya.ColumnCount, (ushort)ConstantLookup.ConstantLookup2(1144376));
+            ckya.ColumnHeaders[ConstantLookup.ConstantLookup2(1144380)].Width = (ushort)ConstantLookup.ConstantLookup2(1144384);
+            ckya.ColumnHeaders[ConstantLookup.ConstantLookup2(1144388)].Width = (ushort)ConstantLookup.ConstantLookup2(1144392);
+            ckya.ColumnHeaders[ConstantLookup.ConstantLookup2(1144396)].Width = (ushort)ConstantLookup.ConstantLookup2(1144400);
+            ckya.ColumnHeaders[ConstantLookup.ConstantLookup2(1144404)].Width = (ushort)ConstantLookup.ConstantLookup2(1144408);
+            ckya.ColumnHeaders[ConstantLookup.ConstantLookup2(1144412)].Width = (ushort)ConstantLookup.ConstantLookup2(1144416);
+            ckya.ColumnHeaders[ConstantLookup.ConstantLookup2(1144420)].Width = (ushort)ConstantLookup.ConstantLookup2(1144424);
+            ckya.ColumnHeaders[ConstantLookup.ConstantLookup2(1144428)].Width = (ushort)ConstantLookup.ConstantLookup2(1144432);
+            ckya.ColumnHeaders[ConstantLookup.ConstantLookup2(1144436)].Width = (ushort)ConstantLookup.ConstantLookup2(1144440);
+            ckya.ColumnHeaders[ConstantLookup.ConstantLookup2(1144444)].Width = (ushort)ConstantLookup.ConstantLookup2(1144448);
+            ckya.ColumnHeaders[ConstantLookup.ConstantLookup2(1144452)].Width = (ushort)ConstantLookup.ConstantLookup2(1144456);
+            ckya.ColumnHeaders[ConstantLookup.ConstantLookup2(1144460)].Width = (ushort)ConstantLookup.ConstantLookup2(1144464);
+            ckya.ColumnHeaders[ConstantLookup.ConstantLookup2(1144468)].Width = (ushort)ConstantLookup.ConstantLookup2(1144472);
+            ckya.ColumnHeaders[ConstantLookup.ConstantLookup2(1144476)].Width = (ushort)ConstantLookup.ConstantLookup2(1144480);
+            ckya.ColumnHeaders[ConstantLookup.ConstantLookup2(1144484)].Width = (ushort)ConstantLookup.ConstantLookup2(1144488);
+            ckya.ColumnHeaders[ConstantLookup.ConstantLookup2(1144492)].Width = (ushort)ConstantLookup.ConstantLookup2(1144496);
+            // Each call merges one header block and writes its caption. The range addresses and
+            // captions come from the string table. Ranges that overlap in the layout must keep
+            // their order.
+            StyleRange(StringTable.LookupString(293357), StringTable.LookupString(379493), (ushort)ConstantLookup.ConstantLookup2(1144500),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144504), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144508));
+            StyleRange(StringTable.LookupString(293391), StringTable.LookupString(534690), (ushort)ConstantLookup.ConstantLookup2(1144512),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144516), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144520));
+            StyleRange(StringTable.LookupString(293427), StringTable.LookupString(279113), (ushort)ConstantLookup.ConstantLookup2(1144524),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144528), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144532));
+            StyleRange(StringTable.LookupString(462903), StringTable.LookupString(534649), (ushort)ConstantLookup.ConstantLookup2(1144536),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144540), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144544));
+            StyleRange(StringTable.LookupString(534729), StringTable.LookupString(534718), (ushort)ConstantLookup.ConstantLookup2(1144548),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144552), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144556));
+            StyleRange(StringTable.LookupString(534785), StringTable.LookupString(534734), (ushort)ConstantLookup.ConstantLookup2(1144560),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144564), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144568));
+            StyleRange(StringTable.LookupString(524972), StringTable.LookupString(534752), (ushort)ConstantLookup.ConstantLookup2(1144572),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144576), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144580));
+            StyleRange(StringTable.LookupString(237452), StringTable.LookupString(534718), (ushort)ConstantLookup.ConstantLookup2(1144584),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144588), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144592));
+            StyleRange(StringTable.LookupString(998315), StringTable.LookupString(534734), (ushort)ConstantLookup.ConstantLookup2(1144596),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144600), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144604));
+            StyleRange(StringTable.LookupString(396110), StringTable.LookupString(534790), (ushort)ConstantLookup.ConstantLookup2(1144608),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144612), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144616));
+            StyleRange(StringTable.LookupString(482166), StringTable.LookupString(1072662), (ushort)ConstantLookup.ConstantLookup2(1144620),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144624), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144628));
+            StyleRange(StringTable.LookupString(1009494), StringTable.LookupString(1072691), (ushort)ConstantLookup.ConstantLookup2(1144632),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144636), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144640));
+            StyleRange(StringTable.LookupString(534863), StringTable.LookupString(534718), (ushort)ConstantLookup.ConstantLookup2(1144644),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144648), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144652));
+            StyleRange(StringTable.LookupString(534868), StringTable.LookupString(534734), (ushort)ConstantLookup.ConstantLookup2(1144656),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144660), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144664));
+            StyleRange(StringTable.LookupString(396143), StringTable.LookupString(534790), (ushort)ConstantLookup.ConstantLookup2(1144668),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144672), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144676));
+            StyleRange(StringTable.LookupString(482399), StringTable.LookupString(1072712), (ushort)ConstantLookup.ConstantLookup2(1144680),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144684), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144688));
+            StyleRange(StringTable.LookupString(293599), StringTable.LookupString(533405), (ushort)ConstantLookup.ConstantLookup2(1144692),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144696), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144700));
+            StyleRange(StringTable.LookupString(1072735), StringTable.LookupString(534822), (ushort)ConstantLookup.ConstantLookup2(1144704),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144708), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144712));
+            StyleRange(StringTable.LookupString(1004158), StringTable.LookupString(72923), (ushort)ConstantLookup.ConstantLookup2(1144716),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144720), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144724));
+            StyleRange(StringTable.LookupString(414534), StringTable.LookupString(117222), (ushort)ConstantLookup.ConstantLookup2(1144728),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144732), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144736));
+            StyleRange(StringTable.LookupString(525145), StringTable.LookupString(486863), (ushort)ConstantLookup.ConstantLookup2(1144740),
+                (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1144744), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1144748));
+            // The row count is appended to the range address so the format reaches the last sheet
+            // row. The same holds for the formatted address passed on the next line.
+            ckya.SetRangeDataFormat(StringTable.LookupString(1072746) + ckyb.ToString(),
+                (DataFormat.CellDataFormatFlag)ConstantLookup.ConstantLookup2(1144752), null);
+            ApplyNumberFormat(string.Format(StringTable.LookupString(1072755), ckyb));
+            // Columns are hidden last, after widths and formats are set, so that those settings
+            // still cover them.
+            ckya.HideColumns(ConstantLookup.ConstantLookup2(1144756), ConstantLookup.ConstantLookup2(1144760));
+            ckya.HideColumns(ConstantLookup.ConstantLookup2(1144764), ConstantLookup.ConstantLookup2(1144768));
+        }
+
+        /// <summary>
+        /// Merges the range before writing Data, so the text belongs to the merged block. The
+        /// header colors are read as HTML color strings. ColorTranslator.FromHtml throws if either
+        /// global value is not in a valid format.
+        /// </summary>
+        private void StyleRange(string datavalue, string text, ushort Font_Effect, ReoGridHorAlign TextAlign = ReoGridHorAlign.Left,
+            ReoGridVerAlign TextVertical = ReoGridVerAlign.Middle)
+        {
+            ReferenceRange reference = ckya.Ranges[datavalue];
+            reference.Merge();
+            reference.Data = text;
+            reference.Style.HorizontalAlign = TextAlign;
+            reference.Style.VerticalAlign = TextVertical;
+            reference.Style.TextWrap = (unvell.ReoGrid.TextWrapMode)ConstantLookup.ConstantLookup2(1144772);
+            reference.Style.Bold = ConstantLookup.ConstantLookup2(1144776) != 0;
+            reference.IsReadonly = ConstantLookup.ConstantLookup2(1144780) != 0;
+            reference.Style.TextColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderForColor);
+            reference.Style.BackColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderBackColor);
+            reference.Border.All = RangeBorderStyle.GraySolid;
+        }
+
+        /// <summary>
+        /// datavalue is a ReoGrid range address. The flag, decimal places and negative style all
+        /// come from constants, so every range formatted here looks the same.
+        /// </summary>
+        private void ApplyNumberFormat(string datavalue)
+        {
+            Worksheet worksheet = ckya;
+            string range = datavalue;
+            int flag = ConstantLookup.ConstantLookup2(1144784);
+            DataFormat.NumberDataFormatter.NumberFormatArgs args = new DataFormat.NumberDataFormatter.NumberFormatArgs();
+            args.DecimalPlaces = (short)ConstantLookup.ConstantLookup2(1144788);
+            args.NegativeStyle = (DataFormat.NumberDataFormatter.NumberNegativeStyle)ConstantLookup.ConstantLookup2(1144792);
+            worksheet.SetRangeDataFormat(range, (DataFormat.CellDataFormatFlag)flag, args);
+        }
+
+        /// <summary>
+        /// The preview button's caption is the toggle state. One caption switches to the sheet view
+        /// and reloads parties. Any other caption resets the grid layout and restores that caption.
+        /// Changing either looked-up caption text changes which branch runs.
+        /// </summary>
+        private void OnToggleDetailsClicked(object sender, EventArgs e)
+        {
+            // clba is changed only while it is visible and shows this caption. Its caption then
+            // changes whichever visibility branch runs.
+            if (clba.Visible)
+            {
+                if (clba.Text == StringTable.LookupString(538039))
+                {
+                    if (isLoaded && (int)GlobalVariable.Global_PartyMasterType == ConstantLookup.ConstantLookup2(1144796))
+                    {
+                        clba.Visible = ConstantLookup.ConstantLookup2(1144800) != 0;
+                    }
+                    else
+                    {
+                        clba.Visible = ConstantLookup.ConstantLookup2(1144804) != 0;
+                    }
+                    clba.Text = StringTable.LookupString(1040069);
+                }
+            }
+            if (printPreviewButton.Text == StringTable.LookupString(534896))
+            {
+                printPreviewButton.Text = StringTable.LookupString(574593);
+                exportLayoutPanel.Visible = ConstantLookup.ConstantLookup2(1144808) != 0;
+                sheetLayoutPanel.Visible = ConstantLookup.ConstantLookup2(1144812) != 0;
+                LoadSortedParties(ConstantLookup.ConstantLookup2(1144816), "");
+                // Returning here keeps the grid-reset branch below from undoing the switch just
+                // made.
+                return;
+            }
+            ResetGridLayout();
+            printPreviewButton.Text = StringTable.LookupString(534896);
+            exportLayoutPanel.Visible = ConstantLookup.ConstantLookup2(1144820) != 0;
+            sheetLayoutPanel.Visible = ConstantLookup.ConstantLookup2(1144824) != 0;
+        }
+    }
+}

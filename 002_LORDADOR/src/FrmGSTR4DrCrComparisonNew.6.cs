@@ -1,0 +1,296 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using WebControl;
+using WebControl.Bandwidth;
+using WebControlCS;
+using WebInvoice;
+using GSTBLL;
+using GSTGlobal;
+using GSTOperation;
+using WebControlCS.WebDataGridView;
+using GSTEntity;
+using WebWhatsapp;
+using GSTWBFunction;
+namespace LORDADOR
+{
+    public partial class FrmGSTR4DrCrComparisonNew : Form
+    {
+        public NPOI.SS.UserModel.IndexedColors GetExcelColorByFilterCode(string code)
+        {
+            // Codes are compared exactly and case-sensitively, and the first branch that matches
+            // decides the colour. A null code throws here.
+            if (code.Equals("LG") == true)
+            {
+                return NPOI.SS.UserModel.IndexedColors.BrightGreen;
+            }
+            else if (code.Equals("DR") == true)
+            {
+                return NPOI.SS.UserModel.IndexedColors.Red;
+            }
+            else if (code.Equals("OR") == true)
+            {
+                return NPOI.SS.UserModel.IndexedColors.Orange;
+            }
+            else if (code.Equals("LY") == true)
+            {
+                return NPOI.SS.UserModel.IndexedColors.LightYellow;
+            }
+            else if (code.Equals("YE") == true)
+            {
+                return NPOI.SS.UserModel.IndexedColors.Aqua;
+            }
+            else if (code.Equals("MI") == true || code.Equals("GR") == true || code.Equals("IN") == true)
+            {
+                return NPOI.SS.UserModel.IndexedColors.Green;
+            }
+            else if (code.Equals("YG") == true)
+            {
+                return NPOI.SS.UserModel.IndexedColors.Green;
+            }
+            else if (code.Equals("IN") == true)
+            {
+                return NPOI.SS.UserModel.IndexedColors.Grey25Percent;
+            }
+            // Any unlisted code gets a white cell.
+            return NPOI.SS.UserModel.IndexedColors.White;
+        }
+        private void OnFormLoad(object sender, EventArgs e)
+        {
+
+            // CodeList now refers to the same list object as the global one, so changes through
+            // either are seen by both.
+            CodeList = GlobalVariable.gLedgerInvoice;
+            int index = CodeList.IndexOf(0);
+            ApplySelectedRows(CodeList);
+            SelectedFilterIndex = 0;
+        }
+        private void OnGridScroll(object a, ScrollEventArgs b)
+        {
+            // The return grid follows only once the purchase grid's first visible row is past 5.
+            // Until then the two scroll independently.
+            if (purchaseGrid.FirstDisplayedScrollingRowIndex > 5)
+            {
+                returnGrid.FirstDisplayedScrollingRowIndex = purchaseGrid.FirstDisplayedScrollingRowIndex;
+            }
+        }
+        private void ApplyWindowSettings()
+        {
+            // Help and notifications are applied only to an existing main form that has not been
+            // disposed.
+            if (MainReference.gActiveMForm != null)
+            {
+                if (!MainReferenceExt.IsFormIsDisposed(MainReference.gActiveMForm))
+                {
+                    ClsMenuWiseHelpFile.LoadHelpFileForForm(MainReference.gActiveMForm, GlobalVariable.DefaultHelpFileName, 0, 0);
+                    MainReferenceTB.myNotification(MainReference.gActiveMForm);
+                }
+            }
+        }
+        private void OnSearchKeyDown(object sender, KeyEventArgs e)
+        {
+            // Runs on every key press, so the highlight follows the text as it is typed.
+            HighlightNextMatch();
+        }
+
+        private void FindAmountsForParty(string InvoiceNo, out string Type, out long AGLCodeOfParty, out long TaxableValue, out long CGSTAmount)
+        {
+            AGLCodeOfParty = 0;
+            TaxableValue = 0;
+            CGSTAmount = 0;
+            Type = "";
+            // Apostrophes are doubled so the note number stays one valid string literal inside the
+            // DataTable.Select filter, e.g. O'NEIL becomes 'O''NEIL'. A null number is searched as
+            // an empty string.
+            DataRow[] dra = reportDataSet.Tables[0].Select("VosNo = '" + (InvoiceNo ?? "").Replace("'", "''") + "'");
+
+            // Outputs are filled only when exactly one row matches. No match and several matches
+            // both leave zeros and an empty type.
+            if (dra.Length > 0)
+            {
+                if (dra.Length == 1)
+                {
+                    AGLCodeOfParty = Operation.CnvLong(dra[0]["AGLCodeOfParty"]);
+                    TaxableValue = Operation.CnvLong(dra[0]["TaxableValue"]);
+                    CGSTAmount = Operation.CnvLong(dra[0]["CGSTAmount"]);
+                    Type = Operation.CnvStr(dra[0]["TransactionType"]);
+                }
+                else
+                {
+                    AGLCodeOfParty = 0;
+                    TaxableValue = 0;
+                    CGSTAmount = 0;
+                    Type = "";
+                }
+            }
+        }
+
+        private void BuildComparisonRows()
+        {
+            PartyMaster_BLL _PartyMaster_BLL = new PartyMaster_BLL();
+            reportDataSet = DataRetrieveFunctions.get_gstr4DrCr(_PartyMaster_BLL, selectedMasterId, selectedDetailId, ref exceptionLog);
+            _PartyMaster_BLL = null;
+            // The rest runs only when the separated log reads exactly "Sucessful", with that
+            // spelling. Any other result shows the warning at the end.
+            if (Operation.CnvStr(ClsMessage.Separate(exceptionLog)) == "Sucessful")
+            {
+                long TaxableValue = 0;
+                long IGSTAmount = 0;
+                long CGSTSGST = 0;
+                string TransactionType = "";
+
+                // This is the same ArrayList object as GlobalVariable.gLedgerInvoice, not a copy.
+                ArrayList alInvoice = GlobalVariable.gLedgerInvoice;
+                int cnt = 0;
+                dbCrPurchaseBll = new GST_DbCrPurchaseRegister_BLL();
+                // Only notes with a non-empty number that are absent from the ledger invoice list
+                // are considered, visited in note-number order.
+                foreach (var invoice in purchaseRegisterRecords.Where(p => !string.IsNullOrEmpty(p.EInvoiceNo)).OrderBy(p => p.EInvoiceNo))
+                {
+                    if (alInvoice.Contains(invoice.EInvoiceNo) == false)
+                    {
+                        int index = GlobalVariable.gLedgerInvoice.IndexOf(invoice.EInvoiceNo);
+                        FindAmountsForParty(invoice.EInvoiceNo, out TransactionType, out TaxableValue, out IGSTAmount, out CGSTSGST);
+
+                        // A negative looked-up value adds no rows for this note.
+                        if (TaxableValue > 0)
+                        {
+                            foreach (var invoice123 in purchaseRegisterRecords.Where(p => p.EInvoiceNo == invoice.EInvoiceNo))
+                            {
+                                dbCrPurchaseBll.DataGST_DbCrPurchaseMaster.AddGST_DbCrPurchaseMasterRow(Operation.CnvLong(invoice123.GetSaveData()));
+                                dbCrPurchaseBll.DataGST_DbCrPurchaseMaster.Rows[0]["AGLCodeOfParty"] = TaxableValue;
+                                dbCrPurchaseBll.DataGST_DbCrPurchaseMaster.Rows[0]["Year_Code"] = CGSTSGST;
+
+                                dbCrPurchaseBll.DataGST_DbCrPurchaseMaster.Rows[0]["TaxableValue"] = IGSTAmount;
+                                dbCrPurchaseBll.DataGST_DbCrPurchaseMaster.Rows[0]["TransactionType"] = TransactionType;
+
+                                // Counts every row added, so the insert below runs only when at
+                                // least one note was queued.
+                                cnt = cnt + 1;
+                            }
+                        }
+                        else if (TaxableValue == 0)
+                        {
+                            foreach (var invoice123 in purchaseRegisterRecords.Where(p => p.EInvoiceNo == invoice.EInvoiceNo))
+                            {
+                                dbCrPurchaseBll.DataGST_DbCrPurchaseMaster.AddGST_DbCrPurchaseMasterRow(Operation.CnvLong(invoice123.GetSaveData()));
+                                dbCrPurchaseBll.DataGST_DbCrPurchaseMaster.Rows[0]["AGLCodeOfParty"] = TaxableValue;
+                                dbCrPurchaseBll.DataGST_DbCrPurchaseMaster.Rows[0]["Year_Code"] = CGSTSGST;
+
+                                dbCrPurchaseBll.DataGST_DbCrPurchaseMaster.Rows[0]["TaxableValue"] = IGSTAmount;
+                                dbCrPurchaseBll.DataGST_DbCrPurchaseMaster.Rows[0]["TransactionType"] = TransactionType;
+
+                                cnt = cnt + 1;
+                            }
+                        }
+                    }
+                }
+                // Nothing is written when no missing notes were found.
+                if (cnt > 0)
+                {
+                    if (GST_DbCrPurchaseRegister_BLL.InsertOnlyMasterTables(dbCrPurchaseBll, ref exceptionLog))
+                    {
+                        SetRowButtons(ClsFormMessageShow.GetMessage());
+                    }
+                    else
+                    {
+                        DialogResult dmRes = MessageBox.Show(ClsGSTMessage.ShowMessage(exceptionLog), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                }
+            }
+            else
+            {
+                DialogResult dmRes = MessageBox.Show(ClsGSTMessage.ShowMessage(exceptionLog), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+        private void HighlightNextMatch()
+        {
+            // Both grids are read by the same row index, so returnGrid must have at least as many
+            // rows as purchaseGrid.
+            if (matchedRadio.Checked == true)
+            {
+                // All earlier selection is cleared first, so at most one row ends up selected.
+                for (int i = 0; i < purchaseGrid.RowCount; i++)
+                {
+                    purchaseGrid.Rows[i].Selected = false;
+                    returnGrid.Rows[i].Selected = false;
+                }
+                // The scan always restarts from row 0 and stops at the first hit. Matching is a
+                // case-insensitive substring test, and an empty search text matches the first row.
+                for (int i = 0; i < purchaseGrid.RowCount; i++)
+                {
+                    // At the same index the purchase grid is checked before the return grid, so
+                    // its hit wins.
+                    if (Operation.CnvStr(purchaseGrid.Rows[i].Cells[0].Value).ToUpper().Contains(Operation.CnvStr(searchTextBox.Text).ToUpper()))
+                    {
+                        purchaseGrid.CurrentCell = purchaseGrid.Rows[i].Cells[0];
+                        purchaseGrid.Rows[i].Selected = true;
+                        return;
+                    }
+                    else if (Operation.CnvStr(returnGrid.Rows[i].Cells[0].Value).ToUpper().Contains(Operation.CnvStr(searchTextBox.Text).ToUpper()))
+                    {
+                        returnGrid.CurrentCell = returnGrid.Rows[i].Cells[0];
+                        returnGrid.Rows[i].Selected = true;
+                        return;
+                    }
+                }
+            }
+            else if (unmatchedRadio.Checked == true)
+            {
+                for (int i = 0; i < purchaseGrid.RowCount; i++)
+                {
+                    purchaseGrid.Rows[i].Selected = false;
+                    returnGrid.Rows[i].Selected = false;
+                }
+                for (int i = 0; i < purchaseGrid.RowCount; i++)
+                {
+                    // Only rows with an empty return-side cell are searched, i.e. notes missing
+                    // from the return.
+                    if (Operation.CnvStr(returnGrid.Rows[i].Cells[0].Value) == "")
+                    {
+                        if (Operation.CnvStr(purchaseGrid.Rows[i].Cells[0].Value).ToUpper().Contains(Operation.CnvStr(searchTextBox.Text).ToUpper()))
+                        {
+                            purchaseGrid.CurrentCell = purchaseGrid.Rows[i].Cells[0];
+                            purchaseGrid.Rows[i].Selected = true;
+                            return;
+                        }
+                    }
+                }
+            }
+            else if (allRadio.Checked == true)
+            {
+                for (int i = 0; i < purchaseGrid.RowCount; i++)
+                {
+                    purchaseGrid.Rows[i].Selected = false;
+                    returnGrid.Rows[i].Selected = false;
+                }
+                for (int i = 0; i < purchaseGrid.RowCount; i++)
+                {
+                    if (Operation.CnvStr(returnGrid.Rows[i].Cells[0].Value) == "")
+                    {
+                        if (Operation.CnvStr(purchaseGrid.Rows[i].Cells[0].Value).ToUpper().Contains(Operation.CnvStr(searchTextBox.Text).ToUpper()))
+                        {
+                            purchaseGrid.CurrentCell = purchaseGrid.Rows[i].Cells[0];
+                            purchaseGrid.Rows[i].Selected = true;
+                            return;
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Releases designer components only on an explicit dispose, not from the finalizer.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }       
+    }
+}

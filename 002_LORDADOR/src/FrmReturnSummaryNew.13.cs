@@ -1,0 +1,1003 @@
+using DevExpress.XtraGrid.Views.Grid;
+using System;
+using System.Data;
+using System.Net.Http;
+using System.Windows.Forms;
+using DevExpress;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using System.Globalization;
+using System.Data.SqlClient;
+using System.Windows;
+using DevExpress.XtraEditors.DXErrorProvider;
+using Newtonsoft.Json;
+using System.Timers;
+using System.Security.Cryptography.X509Certificates;
+
+namespace LORDADOR
+{
+    public partial class FrmReturnSummaryNew : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// Holds the row-to-record builders, the key and count readers, and the per-record filters
+        /// and amount readers used for totals. It has no fields, so every method depends only on
+        /// its arguments.
+        /// </summary>
+        [Serializable]
+        internal sealed class DelegateCache
+        {
+            /// <summary>
+            /// Builds a sale record holding only the five amounts; ID, Period and GSTINUIN are not
+            /// set. Each amount goes from decimal to double to text with "F" under en-IN, which
+            /// gives two decimals and no digit grouping. For example, 1234.567 becomes "1234.57",
+            /// 123456.7 becomes "123456.70", and 0 becomes "0.00".
+            /// </summary>
+            internal PartywiseSaleSummary BuildBaseSaleSummary(DataRow summaryRow, DataRow row)
+            {
+                // The culture is fixed so the text does not follow the machine's regional
+                // settings. Each of the five columns must exist and hold a non-null decimal. A
+                // missing column throws ArgumentException, and DBNull makes Field<decimal> throw
+                // InvalidCastException. The double step keeps only about 15 significant digits, so
+                // longer amounts lose their trailing digits before formatting.
+                PartywiseSaleSummary PartyWiseSummary = new PartywiseSaleSummary
+                {
+                    Igst = Convert.ToDouble(row.Field<decimal>("IGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    Cgst = Convert.ToDouble(row.Field<decimal>("CGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    Sgst = Convert.ToDouble(row.Field<decimal>("SGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    CessAmt = Convert.ToDouble(row.Field<decimal>("Cess Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    TaxableAmount = Convert.ToDouble(row.Field<decimal>("Taxable Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"))
+                };
+                return PartyWiseSummary;
+            }
+            /// <summary>
+            /// Field&lt;long&gt; unboxes without converting, so the column must hold Int64. A boxed
+            /// Int32 or a DBNull value throws InvalidCastException.
+            /// </summary>
+            internal long ReadPartyId(DataRow row)
+            {
+                return row.Field<long>("COUNT");
+            }
+            /// <summary>
+            /// Same Int64 rule as ReadPartyId.
+            /// </summary>
+            internal long ReadRecordCountA(DataRow row)
+            {
+                return row.Field<long>("No_Of_Doc");
+            }
+            /// <summary>
+            /// The first row supplies only Period; the second row supplies GSTIN and the five
+            /// amounts. A DBNull Period or GSTIN becomes null, while a DBNull amount throws.
+            /// </summary>
+            internal PartywiseSaleSummary BuildSaleSummaryByPartyCode(DataRow summaryRow, DataRow row)
+            {
+                PartywiseSaleSummary PartyWiseSummary = new PartywiseSaleSummary();
+                PartyWiseSummary.Period = summaryRow.Field<string>("Period");
+                PartyWiseSummary.GSTINUIN = row.Field<string>("GSTIN");
+                PartyWiseSummary.Igst = Convert.ToDouble(row.Field<decimal>("IGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.Cgst = Convert.ToDouble(row.Field<decimal>("CGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.Sgst = Convert.ToDouble(row.Field<decimal>("SGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.CessAmt = Convert.ToDouble(row.Field<decimal>("Cess Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.TaxableAmount = Convert.ToDouble(row.Field<decimal>("Taxable Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                return PartyWiseSummary;
+            }
+            /// <summary>
+            /// Same Int64 rule as ReadPartyId.
+            /// </summary>
+            internal long ReadRecordCountB(DataRow row)
+            {
+                return row.Field<long>("No_Of_Doc");
+            }
+            /// <summary>
+            /// Reads "No_Of_Doc2", not "No_Of_Doc"; the column must hold Int64.
+            /// </summary>
+            internal long ReadRecordCountC(DataRow row)
+            {
+                return row.Field<long>("No_Of_Doc2");
+            }
+            /// <summary>
+            /// Same body as BuildSaleSummaryByPartyCode, so both produce identical records from
+            /// identical rows.
+            /// </summary>
+            internal PartywiseSaleSummary BuildSaleSummaryByPartyName(DataRow summaryRow, DataRow row)
+            {
+                PartywiseSaleSummary PartyWiseSummary = new PartywiseSaleSummary();
+                PartyWiseSummary.Period = summaryRow.Field<string>("Period");
+                PartyWiseSummary.GSTINUIN = row.Field<string>("GSTIN");
+                PartyWiseSummary.Igst = Convert.ToDouble(row.Field<decimal>("IGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.Cgst = Convert.ToDouble(row.Field<decimal>("CGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.Sgst = Convert.ToDouble(row.Field<decimal>("SGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.CessAmt = Convert.ToDouble(row.Field<decimal>("Cess Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.TaxableAmount = Convert.ToDouble(row.Field<decimal>("Taxable Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                return PartyWiseSummary;
+            }
+            internal long ReadPartyIdAlt(DataRow row)
+            {
+                return row.Field<long>("COUNT");
+            }
+            /// <summary>
+            /// The column must hold Int64; a decimal or Int32 value throws InvalidCastException.
+            /// </summary>
+            internal long ReadQuantity(DataRow row)
+            {
+                return row.Field<long>("TAXABLEPRICE");
+            }
+            /// <summary>
+            /// GSTINUIN receives the BILLTONAME column as it stands, and Period is not set. Amounts
+            /// are formatted as in BuildBaseSaleSummary.
+            /// </summary>
+            internal PartywiseSaleSummary BuildSaleSummaryByItemName(DataRow summaryRow, DataRow row)
+            {
+                PartywiseSaleSummary PartyWiseSummary = new PartywiseSaleSummary();
+                PartyWiseSummary.GSTINUIN = row.Field<string>("BILLTONAME");
+                PartyWiseSummary.Igst = Convert.ToDouble(row.Field<decimal>("IGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.Cgst = Convert.ToDouble(row.Field<decimal>("CGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.Sgst = Convert.ToDouble(row.Field<decimal>("SGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.CessAmt = Convert.ToDouble(row.Field<decimal>("Cess Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.TaxableAmount = Convert.ToDouble(row.Field<decimal>("Taxable Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                return PartyWiseSummary;
+            }
+            internal long ReadRecordCountD(DataRow row)
+            {
+                return row.Field<long>("TAXABLEPRICE2");
+            }
+            internal long ReadQuantityAlt(DataRow row)
+            {
+                return row.Field<long>("TAXABLEPRICE");
+            }
+            /// <summary>
+            /// Same body as BuildSaleSummaryByItemName.
+            /// </summary>
+            internal PartywiseSaleSummary BuildSaleSummaryByItemCode(DataRow summaryRow, DataRow row)
+            {
+                PartywiseSaleSummary PartyWiseSummary = new PartywiseSaleSummary();
+                PartyWiseSummary.GSTINUIN = row.Field<string>("BILLTONAME");
+                PartyWiseSummary.Igst = Convert.ToDouble(row.Field<decimal>("IGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.Cgst = Convert.ToDouble(row.Field<decimal>("CGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.Sgst = Convert.ToDouble(row.Field<decimal>("SGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.CessAmt = Convert.ToDouble(row.Field<decimal>("Cess Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.TaxableAmount = Convert.ToDouble(row.Field<decimal>("Taxable Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                return PartyWiseSummary;
+            }
+            internal long ReadPartyIdSecond(DataRow row)
+            {
+                return row.Field<long>("COUNT");
+            }
+            /// <summary>
+            /// The column must hold Int64.
+            /// </summary>
+            internal long ReadSequence(DataRow row)
+            {
+                return row.Field<long>("SERIESVALUE");
+            }
+            /// <summary>
+            /// Amount-only sale record, like BuildBaseSaleSummary.
+            /// </summary>
+            internal PartywiseSaleSummary BuildAmountSaleSummary(DataRow summaryRow, DataRow row)
+            {
+                PartywiseSaleSummary PartyWiseSummary = new PartywiseSaleSummary();
+                PartyWiseSummary.Igst = Convert.ToDouble(row.Field<decimal>("IGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.Cgst = Convert.ToDouble(row.Field<decimal>("CGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.Sgst = Convert.ToDouble(row.Field<decimal>("SGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.CessAmt = Convert.ToDouble(row.Field<decimal>("Cess Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.TaxableAmount = Convert.ToDouble(row.Field<decimal>("Taxable Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                return PartyWiseSummary;
+            }
+            /// <summary>
+            /// Reads "No_Of_Doc1"; the column must hold Int64.
+            /// </summary>
+            internal long ReadCount(DataRow row)
+            {
+                return row.Field<long>("No_Of_Doc1");
+            }
+            internal long ReadSequenceAlt(DataRow row)
+            {
+                return row.Field<long>("SERIESVALUE");
+            }
+            /// <summary>
+            /// Same body as BuildAmountSaleSummary.
+            /// </summary>
+            internal PartywiseSaleSummary BuildAmountSaleSummaryAlt(DataRow summaryRow, DataRow row)
+            {
+                PartywiseSaleSummary PartyWiseSummary = new PartywiseSaleSummary();
+                PartyWiseSummary.Igst = Convert.ToDouble(row.Field<decimal>("IGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.Cgst = Convert.ToDouble(row.Field<decimal>("CGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.Sgst = Convert.ToDouble(row.Field<decimal>("SGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.CessAmt = Convert.ToDouble(row.Field<decimal>("Cess Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.TaxableAmount = Convert.ToDouble(row.Field<decimal>("Taxable Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                return PartyWiseSummary;
+            }
+            internal long ReadPartyIdThird(DataRow row)
+            {
+                return row.Field<long>("COUNT");
+            }
+            internal long ReadRecordCountE(DataRow row)
+            {
+                return row.Field<long>("No_Of_Doc");
+            }
+            /// <summary>
+            /// The same positional rule applies as in the other two-row sale builders: the first
+            /// row gives the identifying fields, and the second gives GSTIN and the amounts. COUNT
+            /// must be Int64 here too.
+            /// </summary>
+            internal PartywiseSaleSummary BuildFullSaleSummary(DataRow row, DataRow row1)
+            {
+                PartywiseSaleSummary PartyWiseSummary = new PartywiseSaleSummary();
+                PartyWiseSummary.ID = row.Field<long>("COUNT");
+                PartyWiseSummary.Period = row.Field<string>("Period");
+                // PONO receives the CONTACTPERSON column as it stands; DBNull gives null.
+                PartyWiseSummary.PONO = row.Field<string>("CONTACTPERSON");
+                PartyWiseSummary.GSTINUIN = row1.Field<string>("GSTIN");
+                PartyWiseSummary.Igst = Convert.ToDouble(row1.Field<decimal>("IGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.Cgst = Convert.ToDouble(row1.Field<decimal>("CGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.Sgst = Convert.ToDouble(row1.Field<decimal>("SGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.CessAmt = Convert.ToDouble(row1.Field<decimal>("Cess Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                PartyWiseSummary.TaxableAmount = Convert.ToDouble(row1.Field<decimal>("Taxable Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"));
+                return PartyWiseSummary;
+            }
+            /// <summary>
+            /// Compares text with ordinal string equality, not numeric value. Only the exact string
+            /// "0" passes, so any other spelling of zero fails. Summary and its Igst must be
+            /// non-null, or the call throws NullReferenceException.
+            /// </summary>
+            internal bool IsSaleDefaultKind01(PartywiseSaleSummary summary)
+            {
+                return summary.Igst.Equals("0");
+            }
+            /// <summary>
+            /// Convert.ToDecimal returns 0 for null text and throws FormatException for text it
+            /// cannot parse. It parses with the current thread culture. The en-IN text uses "." as
+            /// the decimal point, so it reads back as the same value only where the current culture
+            /// also uses ".".
+            /// </summary>
+            internal decimal ReadSaleAmount01(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            /// <summary>
+            /// Each filter here pairs with the reader after it. All ten test Igst, even when the
+            /// paired reader returns Cgst, Sgst, CessAmt or TaxableAmount.
+            /// </summary>
+            internal bool IsSaleDefaultKind02(PartywiseSaleSummary summary)
+            {
+                return summary.Igst.Equals("0");
+            }
+            internal decimal ReadSaleAmount02(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Cgst);
+            }
+            internal bool IsSaleDefaultKind03(PartywiseSaleSummary summary)
+            {
+                return summary.Igst.Equals("0");
+            }
+            internal decimal ReadSaleAmount03(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Sgst);
+            }
+            internal bool IsSaleDefaultKind04(PartywiseSaleSummary summary)
+            {
+                return summary.Igst.Equals("0");
+            }
+            internal decimal ReadSaleAmount04(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.CessAmt);
+            }
+            internal bool IsSaleDefaultKind05(PartywiseSaleSummary summary)
+            {
+                return summary.Igst.Equals("0");
+            }
+            internal decimal ReadSaleAmount05(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.TaxableAmount);
+            }
+            /// <summary>
+            /// The five readers repeat in the same field order: Igst, Cgst, Sgst, CessAmt,
+            /// TaxableAmount.
+            /// </summary>
+            internal bool IsSaleDefaultKind06(PartywiseSaleSummary summary)
+            {
+                return summary.Igst.Equals("0");
+            }
+            internal decimal ReadSaleAmount06(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal bool IsSaleDefaultKind07(PartywiseSaleSummary summary)
+            {
+                return summary.Igst.Equals("0");
+            }
+            internal decimal ReadSaleAmount07(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Cgst);
+            }
+            internal bool IsSaleDefaultKind08(PartywiseSaleSummary summary)
+            {
+                return summary.Igst.Equals("0");
+            }
+            internal decimal ReadSaleAmount08(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Sgst);
+            }
+            internal bool IsSaleDefaultKind09(PartywiseSaleSummary summary)
+            {
+                return summary.Igst.Equals("0");
+            }
+            internal decimal ReadSaleAmount09(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.CessAmt);
+            }
+            internal bool IsSaleDefaultKind10(PartywiseSaleSummary summary)
+            {
+                return summary.Igst.Equals("0");
+            }
+            internal decimal ReadSaleAmount10(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.TaxableAmount);
+            }
+            /// <summary>
+            /// Exact text "0.00", which is what the builders write for a zero amount, because "F"
+            /// under en-IN gives two decimals. It is still a text match, so any other spelling of
+            /// zero fails.
+            /// </summary>
+            internal bool IsSaleAltKind01(PartywiseSaleSummary summary)
+            {
+                return summary.Igst.Equals("0.00");
+            }
+            internal decimal ReadSaleAmount11(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal bool IsSaleAltKind02(PartywiseSaleSummary summary)
+            {
+                return summary.Igst.Equals("0.00");
+            }
+            internal decimal ReadSaleAmount12(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Cgst);
+            }
+            internal bool IsSaleAltKind03(PartywiseSaleSummary summary)
+            {
+                return summary.Igst.Equals("0.00");
+            }
+            internal decimal ReadSaleAmount13(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Sgst);
+            }
+            internal bool IsSaleAltKind04(PartywiseSaleSummary summary)
+            {
+                return summary.Igst.Equals("0.00");
+            }
+            internal decimal ReadSaleAmount14(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.CessAmt);
+            }
+            internal bool IsSaleAltKind05(PartywiseSaleSummary summary)
+            {
+                return summary.Igst.Equals("0.00");
+            }
+            internal decimal ReadSaleAmount15(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.TaxableAmount);
+            }
+            /// <summary>
+            /// Readers 16 to 35 come in pairs on the same field and have no filter. Both members of
+            /// a pair return the same value for the same record.
+            /// </summary>
+            internal decimal ReadSaleAmount16(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal decimal ReadSaleAmount17(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal decimal ReadSaleAmount18(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Cgst);
+            }
+            internal decimal ReadSaleAmount19(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Cgst);
+            }
+            internal decimal ReadSaleAmount20(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Sgst);
+            }
+            internal decimal ReadSaleAmount21(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Sgst);
+            }
+            internal decimal ReadSaleAmount22(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.CessAmt);
+            }
+            internal decimal ReadSaleAmount23(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.CessAmt);
+            }
+            internal decimal ReadSaleAmount24(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.TaxableAmount);
+            }
+            internal decimal ReadSaleAmount25(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.TaxableAmount);
+            }
+            internal decimal ReadSaleAmount26(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal decimal ReadSaleAmount27(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal decimal ReadSaleAmount28(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Cgst);
+            }
+            internal decimal ReadSaleAmount29(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Cgst);
+            }
+            internal decimal ReadSaleAmount30(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Sgst);
+            }
+            internal decimal ReadSaleAmount31(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Sgst);
+            }
+            internal decimal ReadSaleAmount32(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.CessAmt);
+            }
+            internal decimal ReadSaleAmount33(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.CessAmt);
+            }
+            internal decimal ReadSaleAmount34(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.TaxableAmount);
+            }
+            internal decimal ReadSaleAmount35(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.TaxableAmount);
+            }
+            /// <summary>
+            /// Period filter using an exact ordinal match on "2". A null Period throws
+            /// NullReferenceException. Records from builders that do not set Period keep whatever
+            /// default PartywiseSaleSummary gives it.
+            /// </summary>
+            internal bool IsSaleCodeKind01(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("2");
+            }
+            internal decimal ReadSaleAmount36(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal bool IsSaleCodeKind02(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("2");
+            }
+            internal decimal ReadSaleAmount37(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            /// <summary>
+            /// Matches exact text "1". A Period such as "01" or " 1" matches neither this filter
+            /// nor the "2" filter, so it drops out of both totals.
+            /// </summary>
+            internal bool IsSaleCodeKind03(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("1");
+            }
+            internal decimal ReadSaleAmount38(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal bool IsSaleCodeKind04(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("1");
+            }
+            internal decimal ReadSaleAmount39(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            /// <summary>
+            /// From here the pattern repeats for Cgst, Sgst, CessAmt and TaxableAmount: two "2"
+            /// filters, then two "1" filters, each followed by a reader on the same field.
+            /// </summary>
+            internal bool IsSaleCodeKind05(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("2");
+            }
+            internal decimal ReadSaleAmount40(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Cgst);
+            }
+            internal bool IsSaleCodeKind06(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("2");
+            }
+            internal decimal ReadSaleAmount41(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Cgst);
+            }
+            internal bool IsSaleCodeKind07(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("1");
+            }
+            internal decimal ReadSaleAmount42(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Cgst);
+            }
+            internal bool IsSaleCodeKind08(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("1");
+            }
+            internal decimal ReadSaleAmount43(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Cgst);
+            }
+            internal bool IsSaleCodeKind09(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("2");
+            }
+            internal decimal ReadSaleAmount44(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Sgst);
+            }
+            internal bool IsSaleCodeKind10(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("2");
+            }
+            internal decimal ReadSaleAmount45(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Sgst);
+            }
+            internal bool IsSaleCodeKind11(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("1");
+            }
+            internal decimal ReadSaleAmount46(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Sgst);
+            }
+            internal bool IsSaleCodeKind12(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("1");
+            }
+            internal decimal ReadSaleAmount47(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Sgst);
+            }
+            internal bool IsSaleCodeKind13(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("2");
+            }
+            internal decimal ReadSaleAmount48(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.CessAmt);
+            }
+            internal bool IsSaleCodeKind14(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("2");
+            }
+            internal decimal ReadSaleAmount49(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.CessAmt);
+            }
+            internal bool IsSaleCodeKind15(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("1");
+            }
+            internal decimal ReadSaleAmount50(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.CessAmt);
+            }
+            internal bool IsSaleCodeKind16(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("1");
+            }
+            internal decimal ReadSaleAmount51(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.CessAmt);
+            }
+            internal bool IsSaleCodeKind17(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("2");
+            }
+            internal decimal ReadSaleAmount52(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.TaxableAmount);
+            }
+            internal bool IsSaleCodeKind18(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("2");
+            }
+            internal decimal ReadSaleAmount53(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.TaxableAmount);
+            }
+            internal bool IsSaleCodeKind19(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("1");
+            }
+            internal decimal ReadSaleAmount54(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.TaxableAmount);
+            }
+            internal bool IsSaleCodeKind20(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("1");
+            }
+            internal decimal ReadSaleAmount55(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.TaxableAmount);
+            }
+            /// <summary>
+            /// From here the filters alternate between "2" and "1", while every paired reader
+            /// returns Igst.
+            /// </summary>
+            internal bool IsSaleCodeKind21(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("2");
+            }
+            internal decimal ReadSaleAmount56(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal bool IsSaleCodeKind22(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("1");
+            }
+            internal decimal ReadSaleAmount57(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal bool IsSaleCodeKind23(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("2");
+            }
+            internal decimal ReadSaleAmount58(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal bool IsSaleCodeKind24(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("1");
+            }
+            internal decimal ReadSaleAmount59(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal bool IsSaleCodeKind25(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("2");
+            }
+            internal decimal ReadSaleAmount60(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal bool IsSaleCodeKind26(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("1");
+            }
+            internal decimal ReadSaleAmount61(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal bool IsSaleCodeKind27(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("2");
+            }
+            internal decimal ReadSaleAmount62(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal bool IsSaleCodeKind28(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("1");
+            }
+            internal decimal ReadSaleAmount63(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal bool IsSaleCodeKind29(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("2");
+            }
+            internal decimal ReadSaleAmount64(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal bool IsSaleCodeKind30(PartywiseSaleSummary summary)
+            {
+                return summary.Period.Equals("1");
+            }
+            internal decimal ReadSaleAmount65(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            /// <summary>
+            /// Readers 66 to 70 cover each of the five fields once and have no paired filter.
+            /// </summary>
+            internal decimal ReadSaleAmount66(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal decimal ReadSaleAmount67(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Cgst);
+            }
+            internal decimal ReadSaleAmount68(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.Sgst);
+            }
+            internal decimal ReadSaleAmount69(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.CessAmt);
+            }
+            internal decimal ReadSaleAmount70(PartywiseSaleSummary summary)
+            {
+                return Convert.ToDecimal(summary.TaxableAmount);
+            }
+            /// <summary>
+            /// Same Int64 rule as ReadPartyId.
+            /// </summary>
+            internal long ReadPartyIdFourth(DataRow row)
+            {
+                return row.Field<long>("COUNT");
+            }
+            /// <summary>
+            /// NO_OF_DOCUMENT must also hold Int64.
+            /// </summary>
+            internal long ReadCodeNumber(DataRow row)
+            {
+                return row.Field<long>("NO_OF_DOCUMENT");
+            }
+            /// <summary>
+            /// Purchase record: the first row supplies ID and PartyGSTIN, and the second row
+            /// supplies the amounts, formatted as in the sale builders. The parameter names are
+            /// swapped relative to BuildFullSaleSummary, so go by position, not by name.
+            /// </summary>
+            internal PartywisePurchageSummary BuildPurchaseSummaryByParty(DataRow row1, DataRow row)
+            {
+                PartywisePurchageSummary PartyWisePurchage = new PartywisePurchageSummary
+                {
+                    ID = row1.Field<long>("COUNT"),
+                    PartyGSTIN = row1.Field<string>("GSTIN"),
+                    Igst = Convert.ToDouble(row.Field<decimal>("IGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    Cgst = Convert.ToDouble(row.Field<decimal>("CGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    Sgst = Convert.ToDouble(row.Field<decimal>("SGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    CessAmt = Convert.ToDouble(row.Field<decimal>("Cess Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    TaxableAmount = Convert.ToDouble(row.Field<decimal>("Taxable Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"))
+                };
+                return PartyWisePurchage;
+            }
+            /// <summary>
+            /// Unfiltered readers over the five purchase amounts. Parsing follows the current
+            /// culture, and null text reads as 0.
+            /// </summary>
+            internal decimal ReadPurchaseAmount01(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal decimal ReadPurchaseAmount02(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.Cgst);
+            }
+            internal decimal ReadPurchaseAmount03(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.Sgst);
+            }
+            internal decimal ReadPurchaseAmount04(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.CessAmt);
+            }
+            internal decimal ReadPurchaseAmount05(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.TaxableAmount);
+            }
+            /// <summary>
+            /// Single-row purchase record with only the five amounts; ID, PartyGSTIN and PONO are
+            /// not set.
+            /// </summary>
+            internal PartywisePurchageSummary BuildPurchaseSummaryFromRow(DataRow row)
+            {
+                PartywisePurchageSummary PartyWisePurchage = new PartywisePurchageSummary
+                {
+                    Igst = Convert.ToDouble(row.Field<decimal>("IGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    Cgst = Convert.ToDouble(row.Field<decimal>("CGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    Sgst = Convert.ToDouble(row.Field<decimal>("SGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    CessAmt = Convert.ToDouble(row.Field<decimal>("Cess Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    TaxableAmount = Convert.ToDouble(row.Field<decimal>("Taxable Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"))
+                };
+                return PartyWisePurchage;
+            }
+            /// <summary>
+            /// Same exact-text "0" test on Igst as the sale filters. Each filter pairs with the
+            /// reader after it, whichever field that reader returns.
+            /// </summary>
+            internal bool IsPurchaseDefaultKind01(PartywisePurchageSummary summary)
+            {
+                return summary.Igst.Equals("0");
+            }
+            internal decimal ReadPurchaseAmount06(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal bool IsPurchaseDefaultKind02(PartywisePurchageSummary summary)
+            {
+                return summary.Igst.Equals("0");
+            }
+            internal decimal ReadPurchaseAmount07(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.Cgst);
+            }
+            internal bool IsPurchaseDefaultKind03(PartywisePurchageSummary summary)
+            {
+                return summary.Igst.Equals("0");
+            }
+            internal decimal ReadPurchaseAmount08(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.Sgst);
+            }
+            internal bool IsPurchaseDefaultKind04(PartywisePurchageSummary summary)
+            {
+                return summary.Igst.Equals("0");
+            }
+            internal decimal ReadPurchaseAmount09(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.CessAmt);
+            }
+            internal bool IsPurchaseDefaultKind05(PartywisePurchageSummary summary)
+            {
+                return summary.Igst.Equals("0");
+            }
+            internal decimal ReadPurchaseAmount10(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.TaxableAmount);
+            }
+            /// <summary>
+            /// Same Int64 rule as ReadPartyId.
+            /// </summary>
+            internal long ReadPartyIdFifth(DataRow row)
+            {
+                return row.Field<long>("COUNT");
+            }
+            /// <summary>
+            /// SERIESVALUE must hold Int64.
+            /// </summary>
+            internal long ReadSequenceB(DataRow row)
+            {
+                return row.Field<long>("SERIESVALUE");
+            }
+            /// <summary>
+            /// "IGST Amt" is read from row2, and the other four amounts from row. Both rows must
+            /// carry their columns as non-null decimals.
+            /// </summary>
+            internal PartywisePurchageSummary BuildPurchaseSummaryAmounts(DataRow row2, DataRow row)
+            {
+                PartywisePurchageSummary PartyWisePurchage = new PartywisePurchageSummary
+                {
+                    Igst = Convert.ToDouble(row2.Field<decimal>("IGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    Cgst = Convert.ToDouble(row.Field<decimal>("CGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    Sgst = Convert.ToDouble(row.Field<decimal>("SGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    CessAmt = Convert.ToDouble(row.Field<decimal>("Cess Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    TaxableAmount = Convert.ToDouble(row.Field<decimal>("Taxable Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"))
+                };
+                return PartyWisePurchage;
+            }
+            /// <summary>
+            /// Unfiltered readers over the five fields in the usual order; null text reads as 0.
+            /// </summary>
+            internal decimal ReadPurchaseAmount11(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal decimal ReadPurchaseAmount12(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.Cgst);
+            }
+            internal decimal ReadPurchaseAmount13(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.Sgst);
+            }
+            internal decimal ReadPurchaseAmount14(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.CessAmt);
+            }
+            internal decimal ReadPurchaseAmount15(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.TaxableAmount);
+            }
+            internal long ReadPartyIdSixth(DataRow row)
+            {
+                return row.Field<long>("COUNT");
+            }
+            /// <summary>
+            /// TAXABLEPRICE must hold Int64 here as well; a decimal column throws.
+            /// </summary>
+            internal long ReadQuantityB(DataRow row)
+            {
+                return row.Field<long>("TAXABLEPRICE");
+            }
+            /// <summary>
+            /// The second row supplies the amounts. The first row supplies only PONO from ORDERNO,
+            /// and a DBNull ORDERNO gives a null PONO.
+            /// </summary>
+            internal PartywisePurchageSummary BuildPurchaseSummaryByCode(DataRow row2, DataRow row)
+            {
+                PartywisePurchageSummary PartyWisePurchage = new PartywisePurchageSummary
+                {
+                    PONO = row2.Field<string>("ORDERNO"),
+                    Igst = Convert.ToDouble(row.Field<decimal>("IGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    Cgst = Convert.ToDouble(row.Field<decimal>("CGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    Sgst = Convert.ToDouble(row.Field<decimal>("SGST Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    CessAmt = Convert.ToDouble(row.Field<decimal>("Cess Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN")),
+                    TaxableAmount = Convert.ToDouble(row.Field<decimal>("Taxable Amt")).ToString("F", new System.Globalization.CultureInfo("en-IN"))
+                };
+                return PartyWisePurchage;
+            }
+            /// <summary>
+            /// The filters in this run alternate between exact text "0" and "1" on Igst, using
+            /// ordinal matches. Any other spelling of either number matches neither.
+            /// </summary>
+            internal bool IsPurchaseAltKind01(PartywisePurchageSummary summary)
+            {
+                return summary.Igst.Equals("0");
+            }
+            /// <summary>
+            /// Each reader pairs with the filter before it. Two readers in a row return the same
+            /// field under opposite filters.
+            /// </summary>
+            internal decimal ReadPurchaseAmount16(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal bool IsPurchaseAltKind02(PartywisePurchageSummary summary)
+            {
+                return summary.Igst.Equals("1");
+            }
+            internal decimal ReadPurchaseAmount17(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.Igst);
+            }
+            internal bool IsPurchaseAltKind03(PartywisePurchageSummary summary)
+            {
+                return summary.Igst.Equals("0");
+            }
+            internal decimal ReadPurchaseAmount18(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.Cgst);
+            }
+            internal bool IsPurchaseAltKind04(PartywisePurchageSummary summary)
+            {
+                return summary.Igst.Equals("1");
+            }
+            internal decimal ReadPurchaseAmount19(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.Cgst);
+            }
+            internal bool IsPurchaseAltKind05(PartywisePurchageSummary summary)
+            {
+                return summary.Igst.Equals("0");
+            }
+            internal decimal ReadPurchaseAmount20(PartywisePurchageSummary summary)
+            {
+                return Convert.ToDecimal(summary.Sgst);
+            }
+            internal bool IsPurchaseAltKind06(PartywisePurchageSummary summary)
+            {
+                return summary.Igst.Equals("1");
+            }
+        }
+    }
+}

@@ -1,0 +1,724 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics.CodeAnalysis;
+using System.IO;
+using System.Linq;
+using System.Net.Mime;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using AxShockwaveFlashObjects;
+using AxWMPLib;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using EAGetMail;
+using GSTAPIUtility.BO;
+using GSTBLL;
+using GSTDALC;
+using GSTEntity;
+using GSTEntity.GSTR2aMatch;
+using GSTEntity.MasterEntity;
+using GSTFormResizer;
+using GSTUtility;
+using Ionic.Zip;
+using MailKit;
+using MailKit.Net.Imap;
+using MimeKit;
+using Newtonsoft.Json;
+using OpenQA.Selenium;
+using OpenQA.Selenium.Firefox;
+using OpenQA.Selenium.Support.UI;
+using unvell.ReoGrid;
+using unvell.ReoGrid.CellTypes;
+using unvell.ReoGrid.DataFormat;
+using unvell.ReoGrid.Events;
+using WebtelDownload;
+using WebtelDownload.Ext;
+using GSTWebApp.Entity;
+
+namespace LORDADOR
+{
+	public partial class Frm_GSTR2AAnnual : System.Windows.Forms.Form
+	{
+		/// <summary>
+		/// The key tests are separate ifs rather than else-if, so every test is checked on each key
+		/// press. The first block does not go through the gzqo and gclu tests the other three use.
+		/// </summary>
+		private void HandleGridKeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if ((int)Singletons.InstanceHolder27213.gyfu(e) == Singletons.ConstantLookup.ConstantLookup2(405824))
+			{
+				if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.SharedInstanceHolder1352.gerw(resetButton), Singletons.StringTable.LookupString(538039)))
+				{
+					Singletons.ComboLoader.gvhq(resetButton, Singletons.StringTable.LookupString(534896));
+					// The list already loaded is reused only when it is non-null and has more
+					// items than the constant. loadedPeriod and unmatchedCount must also still
+					// equal the values now read from periodCombo and partyCombo. Any mismatch runs
+					// RunReport instead.
+					if (reconcileList != null
+						&& Singletons.ReconcileCounter.grpb(reconcileList) > Singletons.ConstantLookup.ConstantLookup2(405828)
+						&& loadedPeriod == Singletons.IntConverter.ggbc(Singletons.SharedHolder198.imug(periodCombo))
+						&& unmatchedCount == Singletons.IntConverter.ggbc(Singletons.SharedHolder198.imug(partyCombo)))
+					{
+						// statusCombo's text is passed to FillGrid only when both tests on it
+						// pass; otherwise FillGrid gets an empty string.
+						if (Singletons.Sentinel053.goqw(statusCombo) > Singletons.ConstantLookup.ConstantLookup2(405832) && Singletons.InstanceHolder27612.IsPrimarySource(Singletons.SharedInstanceHolder1352.gerw(statusCombo), ""))
+						{
+							FillGrid(Singletons.ConstantLookup.ConstantLookup2(405836), Singletons.SharedInstanceHolder1352.gerw(statusCombo));
+						}
+						else
+						{
+							FillGrid(Singletons.ConstantLookup.ConstantLookup2(405840), "");
+						}
+					}
+					else
+					{
+						RunReport(Singletons.ConstantLookup.ConstantLookup2(405844));
+					}
+				}
+			}
+			if (Singletons.Tag319.gzqo(e))
+			{
+				if (Singletons.SingletonHolder2337.gclu(e))
+				{
+					if ((int)Singletons.InstanceHolder27213.gyfu(e) == Singletons.ConstantLookup.ConstantLookup2(405848))
+					{
+						// isRefreshing is set before RefreshGrid is called, and in both branches
+						// matchMode is assigned only after it returns.
+						isRefreshing = Singletons.ConstantLookup.ConstantLookup2(405852) != 0;
+						if (Singletons.Sentinel053.goqw(statusCombo) > Singletons.ConstantLookup.ConstantLookup2(405856) && Singletons.InstanceHolder27612.IsPrimarySource(Singletons.SharedInstanceHolder1352.gerw(statusCombo), ""))
+						{
+							// The page argument is pageIndex minus a constant, and pageIndex
+							// itself is not changed here.
+							RefreshGrid(Singletons.ConstantLookup.ConstantLookup2(405860), Singletons.SharedInstanceHolder1352.gerw(statusCombo), pageIndex - Singletons.ConstantLookup.ConstantLookup2(405864));
+						}
+						else
+						{
+							RefreshGrid(Singletons.ConstantLookup.ConstantLookup2(405868), "", pageIndex - Singletons.ConstantLookup.ConstantLookup2(405872));
+						}
+						matchMode = (MatchType)Singletons.ConstantLookup.ConstantLookup2(405876);
+					}
+				}
+			}
+			// This block mirrors the previous one with its own constants, so keep the two in step
+			// when changing either.
+			if (Singletons.Tag319.gzqo(e))
+			{
+				if (Singletons.SingletonHolder2337.gclu(e))
+				{
+					if ((int)Singletons.InstanceHolder27213.gyfu(e) == Singletons.ConstantLookup.ConstantLookup2(405880))
+					{
+						isRefreshing = Singletons.ConstantLookup.ConstantLookup2(405884) != 0;
+						if (Singletons.Sentinel053.goqw(statusCombo) > Singletons.ConstantLookup.ConstantLookup2(405888) && Singletons.InstanceHolder27612.IsPrimarySource(Singletons.SharedInstanceHolder1352.gerw(statusCombo), ""))
+						{
+							RefreshGrid(Singletons.ConstantLookup.ConstantLookup2(405892), Singletons.SharedInstanceHolder1352.gerw(statusCombo), pageIndex - Singletons.ConstantLookup.ConstantLookup2(405896));
+						}
+						else
+						{
+							RefreshGrid(Singletons.ConstantLookup.ConstantLookup2(405900), "", pageIndex - Singletons.ConstantLookup.ConstantLookup2(405904));
+						}
+						matchMode = (MatchType)Singletons.ConstantLookup.ConstantLookup2(405908);
+					}
+				}
+			}
+			if (Singletons.Tag319.gzqo(e))
+			{
+				if (Singletons.SingletonHolder2337.gclu(e))
+				{
+					if ((int)Singletons.InstanceHolder27213.gyfu(e) == Singletons.ConstantLookup.ConstantLookup2(405912))
+					{
+						// The third key test hands off to ProcessSelectedRows with no state set
+						// first.
+						ProcessSelectedRows();
+					}
+				}
+			}
+		}
+
+		private void OnFirstOptionChanged(object sender, System.EventArgs e)
+		{
+			if (Singletons.Marker3933.glvu(manualMatchRadio))
+			{
+				if (Singletons.Sentinel053.goqw(statusCombo) > Singletons.ConstantLookup.ConstantLookup2(405916))
+				{
+					if (Singletons.InstanceHolder27612.IsPrimarySource(Singletons.SharedInstanceHolder1352.gerw(statusCombo), ""))
+					{
+						ApplyFilter(Singletons.SharedInstanceHolder1352.gerw(statusCombo), Singletons.ConstantLookup.ConstantLookup2(405920));
+						// The return makes exactly one ApplyFilter call per event. It stops the
+						// fallback to an empty string once statusCombo's text has been applied.
+						return;
+					}
+				}
+				ApplyFilter("", Singletons.ConstantLookup.ConstantLookup2(405924));
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as OnFirstOptionChanged, applied to tolerantRadio with its own constants.
+		/// </summary>
+		private void OnSecondOptionChanged(object sender, System.EventArgs e)
+		{
+			if (Singletons.Marker3933.glvu(tolerantRadio))
+			{
+				if (Singletons.Sentinel053.goqw(statusCombo) > Singletons.ConstantLookup.ConstantLookup2(405928))
+				{
+					if (Singletons.InstanceHolder27612.IsPrimarySource(Singletons.SharedInstanceHolder1352.gerw(statusCombo), ""))
+					{
+						ApplyFilter(Singletons.SharedInstanceHolder1352.gerw(statusCombo), Singletons.ConstantLookup.ConstantLookup2(405932));
+						return;
+					}
+				}
+				ApplyFilter("", Singletons.ConstantLookup.ConstantLookup2(405936));
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as OnFirstOptionChanged, applied to strictRadio with its own constants.
+		/// </summary>
+		private void OnThirdOptionChanged(object sender, System.EventArgs e)
+		{
+			if (Singletons.Marker3933.glvu(strictRadio))
+			{
+				if (Singletons.Sentinel053.goqw(statusCombo) > Singletons.ConstantLookup.ConstantLookup2(405940))
+				{
+					if (Singletons.InstanceHolder27612.IsPrimarySource(Singletons.SharedInstanceHolder1352.gerw(statusCombo), ""))
+					{
+						ApplyFilter(Singletons.SharedInstanceHolder1352.gerw(statusCombo), Singletons.ConstantLookup.ConstantLookup2(405944));
+						return;
+					}
+				}
+				ApplyFilter("", Singletons.ConstantLookup.ConstantLookup2(405948));
+			}
+		}
+
+		private void OnMatchModeChanged(object sender, System.EventArgs e)
+		{
+			// The searchPanel count chooses FillGrid over ApplyFilter. On each side the radios are
+			// tested in order and the first that passes wins, so the order of these tests matters.
+			if (Singletons.Singleton1634.isjy(searchPanel) > Singletons.ConstantLookup.ConstantLookup2(405952))
+			{
+				if (Singletons.Marker3933.glvu(manualRadio))
+				{
+					if (Singletons.Sentinel053.goqw(statusCombo) > Singletons.ConstantLookup.ConstantLookup2(405956))
+					{
+						FillGrid(Singletons.ConstantLookup.ConstantLookup2(405960), Singletons.SharedInstanceHolder1352.gerw(statusCombo));
+						return;
+					}
+					FillGrid(Singletons.ConstantLookup.ConstantLookup2(405964), "");
+					return;
+				}
+				if (Singletons.Marker3933.glvu(descendingRadio))
+				{
+					if (Singletons.Sentinel053.goqw(statusCombo) > Singletons.ConstantLookup.ConstantLookup2(405968))
+					{
+						FillGrid(Singletons.ConstantLookup.ConstantLookup2(405972), Singletons.SharedInstanceHolder1352.gerw(statusCombo));
+						return;
+					}
+					FillGrid(Singletons.ConstantLookup.ConstantLookup2(405976), "");
+					return;
+				}
+				if (Singletons.Marker3933.glvu(ascendingRadio))
+				{
+					if (Singletons.Sentinel053.goqw(statusCombo) > Singletons.ConstantLookup.ConstantLookup2(405980))
+					{
+						FillGrid(Singletons.ConstantLookup.ConstantLookup2(405984), Singletons.SharedInstanceHolder1352.gerw(statusCombo));
+						return;
+					}
+					FillGrid(Singletons.ConstantLookup.ConstantLookup2(405988), "");
+					return;
+				}
+			}
+			else
+			{
+				if (Singletons.Marker3933.glvu(manualMatchRadio))
+				{
+					if (Singletons.Sentinel053.goqw(statusCombo) > Singletons.ConstantLookup.ConstantLookup2(405992))
+					{
+						if (Singletons.InstanceHolder27612.IsPrimarySource(Singletons.SharedInstanceHolder1352.gerw(statusCombo), ""))
+						{
+							ApplyFilter(Singletons.SharedInstanceHolder1352.gerw(statusCombo), Singletons.ConstantLookup.ConstantLookup2(405996));
+							return;
+						}
+					}
+					ApplyFilter("", Singletons.ConstantLookup.ConstantLookup2(406000));
+					return;
+				}
+				if (Singletons.Marker3933.glvu(tolerantRadio))
+				{
+					if (Singletons.Sentinel053.goqw(statusCombo) > Singletons.ConstantLookup.ConstantLookup2(406004))
+					{
+						if (Singletons.InstanceHolder27612.IsPrimarySource(Singletons.SharedInstanceHolder1352.gerw(statusCombo), ""))
+						{
+							ApplyFilter(Singletons.SharedInstanceHolder1352.gerw(statusCombo), Singletons.ConstantLookup.ConstantLookup2(406008));
+							return;
+						}
+					}
+					ApplyFilter("", Singletons.ConstantLookup.ConstantLookup2(406012));
+					return;
+				}
+				if (Singletons.Marker3933.glvu(strictRadio))
+				{
+					if (Singletons.Sentinel053.goqw(statusCombo) > Singletons.ConstantLookup.ConstantLookup2(406016))
+					{
+						if (Singletons.InstanceHolder27612.IsPrimarySource(Singletons.SharedInstanceHolder1352.gerw(statusCombo), ""))
+						{
+							ApplyFilter(Singletons.SharedInstanceHolder1352.gerw(statusCombo), Singletons.ConstantLookup.ConstantLookup2(406020));
+							return;
+						}
+					}
+					ApplyFilter("", Singletons.ConstantLookup.ConstantLookup2(406024));
+					return;
+				}
+				// If none of the four radios passes, the handler does nothing.
+				if (Singletons.Marker3933.glvu(defaultRadio))
+				{
+					if (Singletons.Sentinel053.goqw(statusCombo) > Singletons.ConstantLookup.ConstantLookup2(406028))
+					{
+						if (Singletons.InstanceHolder27612.IsPrimarySource(Singletons.SharedInstanceHolder1352.gerw(statusCombo), ""))
+						{
+							ApplyFilter(Singletons.SharedInstanceHolder1352.gerw(statusCombo), Singletons.ConstantLookup.ConstantLookup2(406032));
+							return;
+						}
+					}
+					ApplyFilter("", Singletons.ConstantLookup.ConstantLookup2(406036));
+				}
+			}
+		}
+
+		private void BindReconciliationGrid()
+		{
+			// reconcileList must not be null here, because Enumerable.Where and GroupBy throw
+			// ArgumentNullException on a null source.
+			System.Collections.Generic.List<GSTR2AReconcile> source = reconcileList;
+			System.Func<GSTR2AReconcile, bool> filter = Frm_GSTR2AAnnual.RowGroupingCache.cachedSupplierFilter;
+			if (filter == null)
+			{
+				// Each delegate is created on first use and kept in a static field, so every
+				// instance of the form shares it afterwards.
+				filter = new System.Func<GSTR2AReconcile, bool>(Frm_GSTR2AAnnual.RowGroupingCache.Instance.IsSupplierIdEmpty);
+				Frm_GSTR2AAnnual.RowGroupingCache.cachedSupplierFilter = filter;
+			}
+			// Groups the rows that pass the cached filter by the key from SupplierIdOf and keeps
+			// one record per group via BuildSummaryA. The number of groups is then compared with
+			// the constant. ToList runs the whole query just to count it.
+			if (Singletons.ReconcileCounter.grpb(System.Linq.Enumerable.ToList<GSTR2AReconcile>(System.Linq.Enumerable.Select<System.Linq.IGrouping<string, GSTR2AReconcile>, GSTR2AReconcile>(System.Linq.Enumerable.GroupBy<GSTR2AReconcile, string>(System.Linq.Enumerable.Where<GSTR2AReconcile>(source, filter), Frm_GSTR2AAnnual.RowGroupingCache.cachedGroupKey ?? (Frm_GSTR2AAnnual.RowGroupingCache.cachedGroupKey = new System.Func<GSTR2AReconcile, string>(Frm_GSTR2AAnnual.RowGroupingCache.Instance.SupplierIdOf))), Frm_GSTR2AAnnual.RowGroupingCache.cachedGroupSelector ?? (Frm_GSTR2AAnnual.RowGroupingCache.cachedGroupSelector = new System.Func<System.Linq.IGrouping<string, GSTR2AReconcile>, GSTR2AReconcile>(Frm_GSTR2AAnnual.RowGroupingCache.Instance.BuildSummaryA))))) > Singletons.ConstantLookup.ConstantLookup2(406040))
+			{
+				Singletons.SingletonHolder3259.gmxx(HeaderLabel, Singletons.ConstantLookup.ConstantLookup2(406044) != 0);
+				Singletons.SingletonHolder3259.gmxx(statusCombo, Singletons.ConstantLookup.ConstantLookup2(406048) != 0);
+				Singletons.SingletonHolder22912.hemt(Singletons.SharedHolder102.immf(statusCombo));
+				int headerIndex = Singletons.Singleton3874.itrs(Singletons.SharedHolder102.immf(statusCombo), Singletons.StringTable.LookupString(99557));
+				// The second grouping runs over the whole reconcileList without the filter, using
+				// the Alt key and BuildSummaryB. Its group count can therefore differ from the one
+				// tested above.
+				System.Collections.Generic.List<GSTR2AReconcile>.Enumerator enumerator = Singletons.SingletonHolder18921.ggry(System.Linq.Enumerable.ToList<GSTR2AReconcile>(System.Linq.Enumerable.Select<System.Linq.IGrouping<string, GSTR2AReconcile>, GSTR2AReconcile>(System.Linq.Enumerable.GroupBy<GSTR2AReconcile, string>(reconcileList, Frm_GSTR2AAnnual.RowGroupingCache.cachedGroupKeyAlt ?? (Frm_GSTR2AAnnual.RowGroupingCache.cachedGroupKeyAlt = new System.Func<GSTR2AReconcile, string>(Frm_GSTR2AAnnual.RowGroupingCache.Instance.SupplierIdOfAlt))), Frm_GSTR2AAnnual.RowGroupingCache.cachedGroupSelectorAlt ?? (Frm_GSTR2AAnnual.RowGroupingCache.cachedGroupSelectorAlt = new System.Func<System.Linq.IGrouping<string, GSTR2AReconcile>, GSTR2AReconcile>(Frm_GSTR2AAnnual.RowGroupingCache.Instance.BuildSummaryB)))));
+				try
+				{
+					// List<T>.Enumerator is a struct, so it is passed by ref and the helpers
+					// advance this local rather than a copy.
+					while (Singletons.Singleton2795.gdwo(ref enumerator))
+					{
+						GSTR2AReconcile item = Singletons.SharedInstanceHolder3252.gfhk(ref enumerator);
+						int itemIndex = Singletons.Singleton3874.itrs(Singletons.SharedHolder102.immf(statusCombo), Singletons.InstanceHolder11316.grxv(item));
+					}
+				}
+				finally
+				{
+					// Dispose runs in finally whether or not a step in the loop throws.
+					enumerator.Dispose();
+				}
+			}
+			else
+			{
+				Singletons.SingletonHolder3259.gmxx(HeaderLabel, Singletons.ConstantLookup.ConstantLookup2(406052) != 0);
+				Singletons.SingletonHolder3259.gmxx(statusCombo, Singletons.ConstantLookup.ConstantLookup2(406056) != 0);
+				Singletons.SingletonHolder22912.hemt(Singletons.SharedHolder102.immf(statusCombo));
+			}
+		}
+
+		private void SyncRowSelection(System.Collections.ArrayList selectedIds)
+		{
+			int rowIndex = Singletons.ConstantLookup.ConstantLookup2(406060);
+			// The loop bound is invoiceGrid's row count, but each pass also reads and writes
+			// summaryGrid at the same index. summaryGrid must therefore have at least as many rows
+			// as invoiceGrid, and row N must stand for the same record in both grids.
+			while (rowIndex < Singletons.InstanceHolder02114.haoa(Singletons.SharedHolder408.ioay(invoiceGrid)))
+			{
+				// A row whose value is in selectedIds gets one setting in both grids. A row not in
+				// the list gets the other setting only if its value differs from the constant.
+				// Rows equal to the constant are left as they are.
+				if (Singletons.SingletonHolder11612.hjhp(selectedIds, Singletons.IntConverter.ggbc(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), rowIndex)), Singletons.ConstantLookup.ConstantLookup2(406064))))))
+				{
+					Singletons.InstanceHolder1664.iuia(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), rowIndex), Singletons.ConstantLookup.ConstantLookup2(406068) != 0);
+					Singletons.InstanceHolder1664.iuia(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(invoiceGrid), rowIndex), Singletons.ConstantLookup.ConstantLookup2(406072) != 0);
+				}
+				else if (Singletons.IntConverter.ggbc(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), rowIndex)), Singletons.ConstantLookup.ConstantLookup2(406076)))) != Singletons.ConstantLookup.ConstantLookup2(406080))
+				{
+					Singletons.InstanceHolder1664.iuia(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), rowIndex), Singletons.ConstantLookup.ConstantLookup2(406084) != 0);
+					Singletons.InstanceHolder1664.iuia(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(invoiceGrid), rowIndex), Singletons.ConstantLookup.ConstantLookup2(406088) != 0);
+				}
+				rowIndex += Singletons.ConstantLookup.ConstantLookup2(406092);
+			}
+		}
+
+		private void HandleCellClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
+		{
+			if ((int)Singletons.SharedHolder1402.hgtp(e) == Singletons.ConstantLookup.ConstantLookup2(406096))
+			{
+				if (Singletons.InstanceHolder19213.gxzo(e) > Singletons.ConstantLookup.ConstantLookup2(406100))
+				{
+					// All nine items are reset on every click before any per-row test. A setting
+					// made for an earlier row therefore cannot carry over to this one.
+					Singletons.Sentinel379.izat(detailsMenuItem, Singletons.ConstantLookup.ConstantLookup2(406104) != 0);
+					Singletons.Sentinel379.izat(selectAllMenuItem, Singletons.ConstantLookup.ConstantLookup2(406108) != 0);
+					Singletons.Sentinel379.izat(invertMenuItem, Singletons.ConstantLookup.ConstantLookup2(406112) != 0);
+					Singletons.Sentinel379.izat(filterMenuItem, Singletons.ConstantLookup.ConstantLookup2(406116) != 0);
+					Singletons.Sentinel379.izat(sortMenuItem, Singletons.ConstantLookup.ConstantLookup2(406120) != 0);
+					Singletons.Sentinel379.izat(groupMenuItem, Singletons.ConstantLookup.ConstantLookup2(406124) != 0);
+					Singletons.Sentinel379.izat(ungroupMenuItem, Singletons.ConstantLookup.ConstantLookup2(406128) != 0);
+					Singletons.Sentinel379.izat(refreshMenuItem, Singletons.ConstantLookup.ConstantLookup2(406132) != 0);
+					Singletons.Sentinel379.izat(closeMenuItem, Singletons.ConstantLookup.ConstantLookup2(406136) != 0);
+					if (Singletons.InstanceHolder27612.IsPrimarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), Singletons.InstanceHolder19213.gxzo(e))), Singletons.ConstantLookup.ConstantLookup2(406140)))), Singletons.StringTable.LookupString(293803)))
+					{
+						if (Singletons.SharedInstanceHolder330.iini(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), Singletons.InstanceHolder19213.gxzo(e))), Singletons.ConstantLookup.ConstantLookup2(406144)))) > Singletons.ConstantLookup.ConstantLookup2(406148))
+						{
+							if (Singletons.SharedInstanceHolder330.iini(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), Singletons.InstanceHolder19213.gxzo(e))), Singletons.ConstantLookup.ConstantLookup2(406152)))) > Singletons.ConstantLookup.ConstantLookup2(406156))
+							{
+								// retryCount serves as the clicked row index. ApplyAmountChange
+								// and OpenNoteEditor read both grids at this index later, so it
+								// has to be set before the menu is shown.
+								retryCount = Singletons.InstanceHolder19213.gxzo(e);
+								Singletons.Sentinel379.izat(copyMenuItem, Singletons.ConstantLookup.ConstantLookup2(406160) != 0);
+								Singletons.Sentinel379.izat(pasteMenuItem, Singletons.ConstantLookup.ConstantLookup2(406164) != 0);
+								Singletons.Sentinel379.izat(printMenuItem, Singletons.ConstantLookup.ConstantLookup2(406168) != 0);
+								Singletons.Sentinel379.izat(deleteMenuItem, Singletons.ConstantLookup.ConstantLookup2(406172) != 0);
+								if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), Singletons.InstanceHolder19213.gxzo(e))), Singletons.ConstantLookup.ConstantLookup2(406176)))), Singletons.StringTable.LookupString(535606)))
+								{
+									Singletons.Sentinel379.izat(exportMenuItem, Singletons.ConstantLookup.ConstantLookup2(406180) != 0);
+								}
+								else
+								{
+									Singletons.Sentinel379.izat(exportMenuItem, Singletons.ConstantLookup.ConstantLookup2(406184) != 0);
+									// Walks upward from the clicked row to the first row that
+									// passes IsSecondarySource, and takes fromPeriod and toPeriod
+									// from invoiceGrid at that row. If no row matches, both fields
+									// keep the values from the previous click.
+									for (int row = Singletons.InstanceHolder19213.gxzo(e); row >= Singletons.ConstantLookup.ConstantLookup2(406204); row -= Singletons.ConstantLookup.ConstantLookup2(406200))
+									{
+										if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), row)), Singletons.ConstantLookup.ConstantLookup2(406188)))), Singletons.StringTable.LookupString(293803)))
+										{
+											fromPeriod = Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(invoiceGrid), row)), Singletons.ConstantLookup.ConstantLookup2(406192))));
+											toPeriod = Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(invoiceGrid), row)), Singletons.ConstantLookup.ConstantLookup2(406196))));
+											break;
+										}
+									}
+									// UpdateMenuState must run after fromPeriod and toPeriod are
+									// set for this click, not before.
+									UpdateMenuState();
+								}
+								Singletons.SingletonHolder03019.gvmk(gridContextMenu, Singletons.InstanceHolder24712.gwwy());
+								// Returning here stops the later branch for the same column from
+								// also running and showing the menu a second time.
+								return;
+							}
+						}
+					}
+					// Reached when the branch above did not return. It uses its own item settings
+					// and takes the periods straight from the clicked row, with no upward search.
+					if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), Singletons.InstanceHolder19213.gxzo(e))), Singletons.ConstantLookup.ConstantLookup2(406208)))), Singletons.StringTable.LookupString(293803)))
+					{
+						Singletons.Sentinel379.izat(copyMenuItem, Singletons.ConstantLookup.ConstantLookup2(406212) != 0);
+						Singletons.Sentinel379.izat(pasteMenuItem, Singletons.ConstantLookup.ConstantLookup2(406216) != 0);
+						Singletons.Sentinel379.izat(exportMenuItem, Singletons.ConstantLookup.ConstantLookup2(406220) != 0);
+						Singletons.Sentinel379.izat(printMenuItem, Singletons.ConstantLookup.ConstantLookup2(406224) != 0);
+						Singletons.Sentinel379.izat(deleteMenuItem, Singletons.ConstantLookup.ConstantLookup2(406228) != 0);
+						fromPeriod = Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(invoiceGrid), Singletons.InstanceHolder19213.gxzo(e))), Singletons.ConstantLookup.ConstantLookup2(406232))));
+						toPeriod = Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(invoiceGrid), Singletons.InstanceHolder19213.gxzo(e))), Singletons.ConstantLookup.ConstantLookup2(406236))));
+						UpdateMenuState();
+						Singletons.SingletonHolder03019.gvmk(gridContextMenu, Singletons.InstanceHolder24712.gwwy());
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same menu logic as HandleCellClick, but for the row header, with its own tests. The
+		/// amount test here reads invoiceGrid, and the details item can be set again after the
+		/// reset.
+		/// </summary>
+		private void HandleRowHeaderClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
+		{
+			if ((int)Singletons.SharedHolder1402.hgtp(e) == Singletons.ConstantLookup.ConstantLookup2(406240))
+			{
+				if (Singletons.InstanceHolder19213.gxzo(e) > Singletons.ConstantLookup.ConstantLookup2(406244))
+				{
+					Singletons.Sentinel379.izat(detailsMenuItem, Singletons.ConstantLookup.ConstantLookup2(406248) != 0);
+					Singletons.Sentinel379.izat(selectAllMenuItem, Singletons.ConstantLookup.ConstantLookup2(406252) != 0);
+					Singletons.Sentinel379.izat(invertMenuItem, Singletons.ConstantLookup.ConstantLookup2(406256) != 0);
+					Singletons.Sentinel379.izat(filterMenuItem, Singletons.ConstantLookup.ConstantLookup2(406260) != 0);
+					Singletons.Sentinel379.izat(sortMenuItem, Singletons.ConstantLookup.ConstantLookup2(406264) != 0);
+					Singletons.Sentinel379.izat(groupMenuItem, Singletons.ConstantLookup.ConstantLookup2(406268) != 0);
+					Singletons.Sentinel379.izat(ungroupMenuItem, Singletons.ConstantLookup.ConstantLookup2(406272) != 0);
+					Singletons.Sentinel379.izat(refreshMenuItem, Singletons.ConstantLookup.ConstantLookup2(406276) != 0);
+					Singletons.Sentinel379.izat(closeMenuItem, Singletons.ConstantLookup.ConstantLookup2(406280) != 0);
+					if (Singletons.InstanceHolder27612.IsPrimarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), Singletons.InstanceHolder19213.gxzo(e))), Singletons.ConstantLookup.ConstantLookup2(406284)))), Singletons.StringTable.LookupString(293803)))
+					{
+						if (Singletons.SharedInstanceHolder330.iini(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(invoiceGrid), Singletons.InstanceHolder19213.gxzo(e))), Singletons.ConstantLookup.ConstantLookup2(406288)))) > Singletons.ConstantLookup.ConstantLookup2(406292))
+						{
+							retryCount = Singletons.InstanceHolder19213.gxzo(e);
+							Singletons.Sentinel379.izat(pasteMenuItem, Singletons.ConstantLookup.ConstantLookup2(406296) != 0);
+							Singletons.Sentinel379.izat(copyMenuItem, Singletons.ConstantLookup.ConstantLookup2(406300) != 0);
+							Singletons.Sentinel379.izat(printMenuItem, Singletons.ConstantLookup.ConstantLookup2(406304) != 0);
+							Singletons.Sentinel379.izat(deleteMenuItem, Singletons.ConstantLookup.ConstantLookup2(406308) != 0);
+							if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), Singletons.InstanceHolder19213.gxzo(e))), Singletons.ConstantLookup.ConstantLookup2(406312)))), Singletons.StringTable.LookupString(535606)))
+							{
+								Singletons.Sentinel379.izat(exportMenuItem, Singletons.ConstantLookup.ConstantLookup2(406316) != 0);
+							}
+							else
+							{
+								Singletons.Sentinel379.izat(exportMenuItem, Singletons.ConstantLookup.ConstantLookup2(406320) != 0);
+							}
+							// This runs after the reset above. For a row whose column is zero
+							// while endTicks exceeds the constant, detailsMenuItem ends with the
+							// value set here.
+							if (endTicks > Singletons.ConstantLookup.ConstantLookup2(406324))
+							{
+								if (Singletons.SharedInstanceHolder330.iini(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), Singletons.InstanceHolder19213.gxzo(e))), Singletons.ConstantLookup.ConstantLookup2(406328)))) == 0L)
+								{
+									Singletons.Sentinel379.izat(detailsMenuItem, Singletons.ConstantLookup.ConstantLookup2(406332) != 0);
+								}
+							}
+							Singletons.SingletonHolder03019.gvmk(gridContextMenu, Singletons.InstanceHolder24712.gwwy());
+							return;
+						}
+					}
+					if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), Singletons.InstanceHolder19213.gxzo(e))), Singletons.ConstantLookup.ConstantLookup2(406336)))), Singletons.StringTable.LookupString(293803)))
+					{
+						// Also stores the clicked row in retryCount, which the menu actions read.
+						retryCount = Singletons.InstanceHolder19213.gxzo(e);
+						Singletons.Sentinel379.izat(copyMenuItem, Singletons.ConstantLookup.ConstantLookup2(406340) != 0);
+						Singletons.Sentinel379.izat(pasteMenuItem, Singletons.ConstantLookup.ConstantLookup2(406344) != 0);
+						Singletons.Sentinel379.izat(exportMenuItem, Singletons.ConstantLookup.ConstantLookup2(406348) != 0);
+						Singletons.Sentinel379.izat(printMenuItem, Singletons.ConstantLookup.ConstantLookup2(406352) != 0);
+						Singletons.Sentinel379.izat(deleteMenuItem, Singletons.ConstantLookup.ConstantLookup2(406356) != 0);
+						Singletons.SingletonHolder03019.gvmk(gridContextMenu, Singletons.InstanceHolder24712.gwwy());
+					}
+				}
+			}
+		}
+
+		private void ApplyAmountChange(object sender, System.EventArgs e)
+		{
+			// Reads invoiceGrid at retryCount, the row stored by the last click handler. The
+			// column tested below is read from summaryGrid at the same row.
+			string period = Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(invoiceGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406360))));
+			// The period is cut out between two markers. The start is the first marker's position
+			// from gvwc plus a constant, and the length is the gap to the second marker less
+			// another constant. With positions 4 and 11, the length is 7 less that constant.
+			period = Singletons.GraphFilter.gucm(period, Singletons.SingletonHolder15022.gvwc(period, Singletons.StringTable.LookupString(83417)) + Singletons.ConstantLookup.ConstantLookup2(406364), Singletons.SingletonHolder15022.gvwc(period, Singletons.StringTable.LookupString(83420)) - Singletons.SingletonHolder15022.gvwc(period, Singletons.StringTable.LookupString(83417)) - Singletons.ConstantLookup.ConstantLookup2(406368));
+			if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406372)))), Singletons.StringTable.LookupString(112839)))
+			{
+				// bbil and bbim take pageIndex, startTicks and endTicks in different orders, so
+				// keep each call's argument order as it is. The fourth argument here depends only
+				// on whether endTicks exceeds the constant.
+				bool saved = Singletons.StatusBar.bbil(pageIndex, startTicks, endTicks, endTicks > Singletons.ConstantLookup.ConstantLookup2(406376) ? Singletons.ConstantLookup.ConstantLookup2(406384) : Singletons.ConstantLookup.ConstantLookup2(406380), Singletons.SharedInstanceHolder330.iini(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(invoiceGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406388)))), Singletons.TextNormalizer.jnnx(period), Singletons.ConstantLookup.ConstantLookup2(406392) != 0, (long)Singletons.ConstantLookup.ConstantLookup2(406396));
+			}
+			else if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406400)))), Singletons.StringTable.LookupString(163505)) || Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406404)))), Singletons.StringTable.LookupString(163500)))
+			{
+				// Reached only when the column fails the first string and matches one of the other
+				// two. Any other value makes no call at all.
+				bool updated = Singletons.StatusBar.bbim(startTicks, endTicks, pageIndex, Singletons.TextNormalizer.jnnx(period), Singletons.SharedInstanceHolder330.iini(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(invoiceGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406408)))), endTicks > Singletons.ConstantLookup.ConstantLookup2(406412) ? Singletons.ConstantLookup.ConstantLookup2(406420) : Singletons.ConstantLookup.ConstantLookup2(406416), Singletons.ConstantLookup.ConstantLookup2(406424) != 0, (long)Singletons.ConstantLookup.ConstantLookup2(406428));
+			}
+		}
+
+		private void OpenNoteEditor(object sender, System.EventArgs e)
+		{
+			// Two groups of column values lead to two paths. The first hands the row to bbin; the
+			// second builds and shows a frm_SinglePurchageDebitCreditNoteNew. Any other value does
+			// nothing.
+			if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406432)))), Singletons.StringTable.LookupString(112839)) || Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406436)))), Singletons.StringTable.LookupString(535085)))
+			{
+				string period = Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406440))));
+				// Same marker-based cut as in ApplyAmountChange.
+				period = Singletons.GraphFilter.gucm(period, Singletons.SingletonHolder15022.gvwc(period, Singletons.StringTable.LookupString(83417)) + Singletons.ConstantLookup.ConstantLookup2(406444), Singletons.SingletonHolder15022.gvwc(period, Singletons.StringTable.LookupString(83420)) - Singletons.SingletonHolder15022.gvwc(period, Singletons.StringTable.LookupString(83417)) - Singletons.ConstantLookup.ConstantLookup2(406448));
+				Singletons.StatusBar.bbin(startTicks, endTicks, pageIndex, Singletons.TextNormalizer.jnnx(period), Singletons.SharedInstanceHolder330.iini(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406452)))));
+			}
+			else if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406456)))), Singletons.StringTable.LookupString(163505)) || (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406460)))), Singletons.StringTable.LookupString(163500)) || (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406464)))), Singletons.StringTable.LookupString(538048)) || Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406468)))), Singletons.StringTable.LookupString(538061)))))
+			{
+				string monthText = Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406472))));
+				monthText = Singletons.GraphFilter.gucm(monthText, Singletons.SingletonHolder15022.gvwc(monthText, Singletons.StringTable.LookupString(83417)) + Singletons.ConstantLookup.ConstantLookup2(406476), Singletons.SingletonHolder15022.gvwc(monthText, Singletons.StringTable.LookupString(83420)) - Singletons.SingletonHolder15022.gvwc(monthText, Singletons.StringTable.LookupString(83417)) - Singletons.ConstantLookup.ConstantLookup2(406480));
+				// The three StatusBar calls run before the form is created. bbnj runs after gics
+				// but before the dialog is shown, so keep this order.
+				Singletons.StatusBar.bbnh();
+				Singletons.StatusBar.bbik(Singletons.StringTable.LookupString(538074));
+				Singletons.StatusBar.bbil(Singletons.StringTable.LookupString(53112));
+				frm_SinglePurchageDebitCreditNoteNew noteForm = Singletons.InstanceHolder3310.gjne();
+				// noteForm and targetForm are the same reference, so the form passed to gics is
+				// the one shown below.
+				frm_SinglePurchageDebitCreditNoteNew targetForm = noteForm;
+				long entryId = Singletons.SharedInstanceHolder330.iini(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406484))));
+				// In the default unchecked context the cast to short keeps only the low 16 bits,
+				// so a value above 32767 wraps to a negative number.
+				short month = (short)Singletons.TextNormalizer.jnnx(monthText);
+				string remarks = "";
+				int mode;
+				// This handler picks mode on endTicks being nonzero, while the others compare
+				// endTicks against a constant.
+				if (endTicks != 0L)
+				{
+					mode = Singletons.ConstantLookup.ConstantLookup2(406488);
+				}
+				else
+				{
+					mode = Singletons.ConstantLookup.ConstantLookup2(406492);
+				}
+				Singletons.InstanceHolder40510.gics(targetForm, entryId, month, remarks, mode, Singletons.ConstantLookup.ConstantLookup2(406496));
+				Singletons.StatusBar.bbnj();
+				System.Windows.Forms.DialogResult result = Singletons.SelfHolder140.ifbh(noteForm);
+			}
+		}
+
+		private void LoadTransactions(int period)
+		{
+			GSTBLL.GST_2ATransactions_BLL transactionsBll = Singletons.SharedInstanceHolder039.ifzt();
+			// The data goes to transactionData and any error into the exception field by ref, so
+			// callers must read both after this returns.
+			transactionData = Singletons.SingletonHolder11413.hkoh(transactionsBll, Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), period, (GSTUtility.ReturnType)Singletons.ConstantLookup.ConstantLookup2(406500), (GSTUtility.ReturnModule)Singletons.ConstantLookup.ConstantLookup2(406504), ref exception);
+			transactionsBll = null;
+		}
+
+		/// <summary>
+		/// Returns an empty string unless the exception check passes, the DataSet is non-null, and
+		/// the selected table has more rows than the constant. Only one row's value is ever read.
+		/// </summary>
+		private string QueryFirstInvoiceNumber(long companyId, long yearId, int month, int returnPeriod)
+		{
+			string invoiceNumber = "";
+			GSTBLL.GST_SaleRegisterMaster_BLL registerBll = Singletons.InstanceHolder02911.gwgc();
+			long companyArg = companyId;
+			long yearArg = yearId;
+			int monthArg = month;
+			int periodArg = returnPeriod;
+			System.Data.DataSet result;
+			System.Collections.ArrayList queries = Singletons.SingletonHolder22510.gtam();
+			// queries and queryList are the same ArrayList, so the text added through queryList is
+			// what guvk receives.
+			System.Collections.ArrayList queryList = queries;
+			object[] parts = new object[Singletons.ConstantLookup.ConstantLookup2(406508)];
+			// Fragments and values alternate in parts, and the query text depends on this order.
+			// Keep each value next to its fragment.
+			parts[Singletons.ConstantLookup.ConstantLookup2(406512)] = Singletons.StringTable.LookupString(538125);
+			parts[Singletons.ConstantLookup.ConstantLookup2(406516)] = yearId;
+			parts[Singletons.ConstantLookup.ConstantLookup2(406520)] = Singletons.StringTable.LookupString(206692);
+			parts[Singletons.ConstantLookup.ConstantLookup2(406524)] = companyId;
+			parts[Singletons.ConstantLookup.ConstantLookup2(406528)] = Singletons.StringTable.LookupString(206729);
+			parts[Singletons.ConstantLookup.ConstantLookup2(406532)] = month;
+			parts[Singletons.ConstantLookup.ConstantLookup2(406536)] = Singletons.StringTable.LookupString(206756);
+			parts[Singletons.ConstantLookup.ConstantLookup2(406540)] = returnPeriod;
+			parts[Singletons.ConstantLookup.ConstantLookup2(406544)] = Singletons.StringTable.LookupString(206787);
+			parts[Singletons.ConstantLookup.ConstantLookup2(406548)] = Singletons.ConstantLookup.ConstantLookup2(406552);
+			parts[Singletons.ConstantLookup.ConstantLookup2(406556)] = Singletons.StringTable.LookupString(206816);
+			parts[Singletons.ConstantLookup.ConstantLookup2(406560)] = Singletons.ConstantLookup.ConstantLookup2(406564);
+			parts[Singletons.ConstantLookup.ConstantLookup2(406568)] = Singletons.StringTable.LookupString(206845);
+			int queryIndex = Singletons.SingletonHolder1014.jftr(queryList, Singletons.InstanceHolder30510.ghus(parts));
+			// exception is a form field passed by ref, and the string test on it below decides
+			// whether the result is used at all.
+			result = Singletons.HashCursor.guvk(registerBll, companyArg, yearArg, monthArg, periodArg, queries, ref exception);
+			if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.Singleton2866.hdkl(exception), Singletons.StringTable.LookupString(83806)))
+			{
+				if (result != null)
+				{
+					if (Singletons.InstanceHolder2738.jkrt(Singletons.Singleton2974.itkp(result)) > Singletons.ConstantLookup.ConstantLookup2(406572))
+					{
+						if (Singletons.InstanceHolder2738.jkrt(Singletons.RowAccessor.gvxo(Singletons.SharedHolder012.imfd(Singletons.Singleton2974.itkp(result), Singletons.ConstantLookup.ConstantLookup2(406576)))) > Singletons.ConstantLookup.ConstantLookup2(406580))
+						{
+							invoiceNumber = Singletons.InstanceHolder1607.jilx(Singletons.Sentinel1792.gpbj(Singletons.Token2254.gqmh(Singletons.RowAccessor.gvxo(Singletons.SharedHolder012.imfd(Singletons.Singleton2974.itkp(result), Singletons.ConstantLookup.ConstantLookup2(406584))), Singletons.ConstantLookup.ConstantLookup2(406588)), Singletons.StringTable.LookupString(116687)));
+						}
+					}
+				}
+			}
+			result = null;
+			return invoiceNumber;
+		}
+
+		/// <summary>
+		/// Adds one lookup key per invoice in the parsed JSON to HT_GSTR2B_Data. Keys from earlier
+		/// calls stay, so calling again with other JSON adds to the same table.
+		/// </summary>
+		public void GetGSTR2B_Hash(string json, ref System.Collections.Hashtable HT_GSTR2B_Data)
+		{
+			GSTR2B_GetAllDetails details;
+			string key = "";
+			// A null table is replaced before parsing, and the ref parameter hands it back. The
+			// caller therefore gets a table even when the JSON yields no rows or parsing throws.
+			if (HT_GSTR2B_Data == null)
+			{
+				HT_GSTR2B_Data = Singletons.HashTableFactory.haaq();
+			}
+			// JsonConvert throws on malformed JSON and leaves the table as it was. A null result
+			// skips all the work below.
+			details = Newtonsoft.Json.JsonConvert.DeserializeObject<GSTR2B_GetAllDetails>(json);
+			if (details != null)
+			{
+				if (Singletons.Holder131.ikdb(details) != null)
+				{
+					if (Singletons.Singleton2906.hdkt(Singletons.Holder131.ikdb(details)) != null)
+					{
+						if (Singletons.SharedHolder0222.hgkh(Singletons.Singleton2906.hdkt(Singletons.Holder131.ikdb(details))) != null)
+						{
+							// A list with no more items than the constant is skipped the same way
+							// as a missing level.
+							if (Singletons.Sentinel0652.hhvp(Singletons.SharedHolder0222.hgkh(Singletons.Singleton2906.hdkt(Singletons.Holder131.ikdb(details)))) > Singletons.ConstantLookup.ConstantLookup2(406592))
+							{
+								// Both enumerators are structs passed by ref to the helpers and
+								// disposed in finally, the inner one once per supplier.
+								System.Collections.Generic.List<B2bInvoiceRecord>.Enumerator supplierEnumerator = Singletons.SingletonHolder39412.hezn(Singletons.SharedHolder0222.hgkh(Singletons.Singleton2906.hdkt(Singletons.Holder131.ikdb(details))));
+								try
+								{
+									while (Singletons.InstanceHolder416.idzj(ref supplierEnumerator))
+									{
+										B2bInvoiceRecord supplier = Singletons.Singleton3446.hdox(ref supplierEnumerator);
+										System.Collections.Generic.List<GSTR2B_Inv>.Enumerator invoiceEnumerator = Singletons.Tag219.gziu(Singletons.InstanceHolder09114.hatn(supplier));
+										try
+										{
+											while (Singletons.SelfHolder004.ieat(ref invoiceEnumerator))
+											{
+												GSTR2B_Inv invoice = Singletons.InstanceHolder17213.gxya(ref invoiceEnumerator);
+												// The key joins a value from the invoice, a fixed
+												// string, a value from the supplier, the same string
+												// again, and a converted invoice value. All five
+												// slots are filled, in this order.
+												object[] keyParts = new object[Singletons.ConstantLookup.ConstantLookup2(406596)];
+												keyParts[Singletons.ConstantLookup.ConstantLookup2(406600)] = Singletons.InstanceHolder12212.gwng(invoice);
+												keyParts[Singletons.ConstantLookup.ConstantLookup2(406604)] = Singletons.StringTable.LookupString(83423);
+												keyParts[Singletons.ConstantLookup.ConstantLookup2(406608)] = Singletons.ArgWriter.gtru(supplier);
+												keyParts[Singletons.ConstantLookup.ConstantLookup2(406612)] = Singletons.StringTable.LookupString(83423);
+												keyParts[Singletons.ConstantLookup.ConstantLookup2(406616)] = Singletons.Singleton2146.hdev(Singletons.SingletonHolder32518.gvcq(invoice));
+												key = Singletons.InstanceHolder30510.ghus(keyParts);
+												// A key already present is skipped, so the first
+												// invoice with that key wins. The key is stored as
+												// its own value, so the table acts as a set.
+												if (!Singletons.Sentinel89.ixdh(HT_GSTR2B_Data, key))
+												{Singletons.Sentinel2923.hinp(HT_GSTR2B_Data, key, key);}
+											}
+										}
+										finally
+										{
+											invoiceEnumerator.Dispose();
+										}
+									}
+								}
+								finally
+								{
+									supplierEnumerator.Dispose();
+								}
+							}
+						}
+					}
+				}
+			}
+			details = null;
+		}
+	}
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Windows.Forms;
+
+namespace LORDADOR
+{   
+    public partial class Frm_GSTR2CompletedMonthlyNew2B : Form
+    {
+        private void ReconcileMonthlyPurchases(int mode) // GSTR2CompletedMonthly new || 2B
+        {
+            cobn = Singletons.SharedInstanceHolder334.iinq();
+
+            // The flag passed here is 1 only when hegt() returns zero, otherwise 0.
+            this.cocd = Singletons.InstanceHolder159.idfp(this.cobn, companyId, coca, this.cocc,
+                cocb, ((int)Singletons.SingletonHolder15712.hegt() == 0) ? 1 : 0, ref coby);
+            this.cobn = null;
+            this.cobo = Singletons.SingletonHolder39710.gtoa();
+            this.coce = Singletons.SingletonHolder37112.hexr(this.cobo, companyId, coca, this.cocc,
+                cocb, ref coby, "Get Records For Verification...");
+            cobo = null;
+
+            // Either result being above zero is enough to go on, so a period with records on only
+            // one side still reaches the column checks below.
+            if ((Convert.ToInt32(Singletons.InstanceHolder2738.jkrt(Singletons.Singleton2974.itkp(coce)))) > 0 ||
+               (Convert.ToInt32(Singletons.InstanceHolder2738.jkrt(Singletons.Singleton2974.itkp(cocd)))) > 0)
+            {
+                if (this.coce != null)
+                {
+                    // Both results must carry every listed column before the registers are built.
+                    // If any check fails, the method returns without building anything.
+                    if (Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(coce), "sNo") != null)
+                    {
+                        if (Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(coce), "GSTIN") != null)
+                        {
+                            if (this.cocd != null)
+                            {
+                                if (Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(cocd), "sNo") != null)
+                                {
+                                    if (Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(cocd), "GSTIN_Billing_State") != null)
+                                    {
+                                        BuildPurchaseRegisters();
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+}

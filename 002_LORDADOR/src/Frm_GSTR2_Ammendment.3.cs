@@ -1,0 +1,293 @@
+#region Directives
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using GSTAPIUtility;
+using GSTBLL;
+using GSTBLL.CommonMethod;
+using GSTEntity;
+using GSTEntity.Common;
+using GSTUtility;
+using WebControl;
+using WebtelException;
+using WebtelDownload;
+using System.Linq;
+using Singletons;
+#endregion
+
+
+namespace LORDADOR
+{
+    public partial class Frm_GSTR2_Ammendment : Form
+    {
+        /// <summary>
+        /// Pairs a row of detailList with its counterpart in matchList and writes both side by side
+        /// into a new row, followed by difference columns. If no counterpart is found, nothing is
+        /// added and neither list is touched.
+        /// </summary>
+        private void AddMatchedItem(ListView sourceList, ListView matchList, ListViewItem item)
+        {
+            ListViewItem matched = SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(matchList), ConstantLookup.ConstantLookup2(1242468));
+            if (matched != null)
+            {
+                ListViewItem row = SingletonHolder40112.hken(SelfHolder321.ifpz(coqr), SharedInstanceHolder1352.gerw(cops));
+
+                // Reads one cell of a row, with the cell picked by a lookup key.
+                Func<ListViewItem, int, string> cellText = (source, key) =>
+                    Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(source), ConstantLookup.ConstantLookup2(key)));
+                // The cell gets text only when the first pair of values passes the zero test.
+                // Otherwise it gets an empty string, so the column is still filled.
+                Func<int, int, int, int, string> difference = (firstKey, secondKey, thirdKey, fourthKey) =>
+                    SharedHolder230.imwu(SharedHolder0012.ToDecimal(Singleton3425.gebo(cellText(item, firstKey)), Singleton3425.gebo(cellText(matched, secondKey))), decimal.Zero)
+                        ? InstanceHolder1607.jilx((object)SharedHolder0012.ToDecimal(Singleton3425.gebo(cellText(item, thirdKey)), Singleton3425.gebo(cellText(matched, fourthKey))))
+                        : "";
+                // Cells are positional. The order of the addCell calls below decides which column
+                // each value lands in, so moving or dropping one call shifts every later column.
+                Action<string> addCell = text => SharedHolder3212.hhip(Sentinel3643.hitp(row), text);
+
+                addCell(SharedInstanceHolder1352.gerw(gstinValueLabel));
+                addCell(SharedInstanceHolder1352.gerw(itemTotalLabel));
+                // The first ten data cells come from the detail row.
+                foreach (int key in new[] { 1242472, 1242476, 1242480, 1242484, 1242488, 1242492, 1242496, 1242500, 1242504, 1242508 })
+                {
+                    addCell(cellText(item, key));
+                }
+                // The next eleven data cells come from the matched row. The two groups differ in
+                // length, so they cannot share one key list.
+                foreach (int key in new[] { 1242512, 1242516, 1242520, 1242524, 1242528, 1242532, 1242536, 1242540, 1242544, 1242548, 1242552 })
+                {
+                    addCell(cellText(matched, key));
+                }
+                addCell(difference(1242556, 1242560, 1242564, 1242568));
+                addCell(difference(1242572, 1242576, 1242580, 1242584));
+                addCell(difference(1242588, 1242592, 1242596, 1242600));
+                addCell(difference(1242604, 1242608, 1242612, 1242616));
+                addCell(difference(1242620, 1242624, 1242628, 1242632));
+                addCell(difference(1242636, 1242640, 1242644, 1242648));
+                addCell(difference(1242652, 1242656, 1242660, 1242664));
+                addCell(cellText(item, 1242668));
+                addCell(cellText(item, 1242672));
+                addCell(cellText(matched, 1242676));
+                addCell(cellText(matched, 1242680));
+                addCell(difference(1242684, 1242688, 1242692, 1242696));
+                addCell(difference(1242700, 1242704, 1242708, 1242712));
+
+                // Every cell is copied above before either row is handed on here. Reading a cell
+                // after this point would depend on what gacy does to the row.
+                SingletonHolder1014.jftr(coor, cellText(matched, 1242716));
+                InstanceHolder2929.gacy(SelfHolder321.ifpz(matchList), matched);
+                InstanceHolder2929.gacy(SelfHolder321.ifpz(detailList), item);
+                coos = null;
+                coot = null;
+            }
+        }
+
+        private void OnPeriodComboChanged(object sender, EventArgs e)
+        {
+            if (Sentinel053.goqw(periodCombo) > ConstantLookup.ConstantLookup2(1242720))
+            {
+                // Reload only when the chosen entry differs from the one held in cope. Picking the
+                // same one again only shows a message built from cope's text.
+                if (Sentinel053.goqw(periodCombo) != Sentinel053.goqw(cope))
+                {
+                    cooe = InstanceHolder33316.hafk();
+                    // cook goes by ref, so this call can update it. cooe is set just before the
+                    // call and cleared right after, so it is only held for this call.
+                    cooi = Holder329.ilyt(cooe, cool, coom, coon, IntConverter.ggbc(SharedHolder198.imug(periodCombo)), ref cook);
+                    cooe = null;
+                    LoadPeriodDetails();
+                }
+                else
+                {
+                    DialogResult result = SingletonHolder0436.ShowMessage(SingletonHolder1359.gstb(StringTable.LookupString(1011884), SharedInstanceHolder1352.gerw(cope), StringTable.LookupString(72146)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1242724), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1242728));
+                }
+            }
+            else
+            {
+                DialogResult result = SingletonHolder0436.ShowMessage(StringTable.LookupString(1011999), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1242732), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1242736));
+            }
+        }
+
+        private void OnCloseClick(object sender, EventArgs e)
+        {
+            WindowParser.gtzr(this);
+        }
+
+        private void OnSummaryListLoad(object sender, EventArgs e)
+        {
+            // coow is what OnSummaryMouseUp checks before it acts. It is set here, in generate and
+            // in save.
+            SingletonHolder3259.gmxx(corw, ConstantLookup.ConstantLookup2(1242740) != 0);
+            SingletonHolder0997.giks(InstanceHolder0979.ghdy(SelfHolder321.ifpz(copi), coov), InstanceHolder3794.iwhb());
+            coow = ConstantLookup.ConstantLookup2(1242744) != 0;
+        }
+
+        private void OnGenerateClick(object sender, EventArgs e)
+        {
+            int selectedValue;
+            int otherValue;
+            // Only selectedValue decides what happens below. otherValue is filled but never read
+            // here.
+            StatusBar.bble(coon, cooo, out otherValue, out selectedValue);
+            if (selectedValue > ConstantLookup.ConstantLookup2(1242756))
+            {
+                // cosi must hold the new value before the reload, because the reload reads its
+                // period from cosi.
+                SingletonHolder4008.gjiq(cosi, (object)selectedValue);
+                SingletonHolder0997.giks(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(copi), ConstantLookup.ConstantLookup2(1242760)), SharedHolder092.imll());
+                // coov is stored here and later read by load and save to reach the same item of
+                // copi.
+                coov = InstanceHolder3837.jjdj(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(copi), ConstantLookup.ConstantLookup2(1242764)));
+                ListViewState.gaxy(SelfHolder321.ifpz(corz));
+                Sentinel0312.hhsx(corw, ConstantLookup.ConstantLookup2(1242768));
+                SharedHolder271.imzy(corw, ConstantLookup.ConstantLookup2(1242772));
+                Singleton2673.iqgy(corw, new System.Drawing.Point(ConstantLookup.ConstantLookup2(1242776), ConstantLookup.ConstantLookup2(1242780)));
+                SingletonHolder3259.gmxx(corw, ConstantLookup.ConstantLookup2(1242784) != 0);
+                Token3704.gqxo(corw);
+                coow = ConstantLookup.ConstantLookup2(1242788) != 0;
+                cooe = InstanceHolder33316.hafk();
+                cooi = Holder329.ilyt(cooe, cool, coom, coon, IntConverter.ggbc(SharedHolder198.imug(cosi)), ref cook);
+                cooe = null;
+                BindPartySummary();
+            }
+        }
+
+        private void OnSummaryMouseUp(object sender, MouseEventArgs e)
+        {
+            if ((int)SharedHolder1402.hgtp(e) == ConstantLookup.ConstantLookup2(1242792))
+            {
+                // Nothing happens on mouse-up unless the button test passes and coow is true.
+                if (coow)
+                {
+                    SingletonHolder04810.hdyb(cosj, copi, IrisEchoHolder.hfir(e));
+                }
+            }
+        }
+
+        private void OnMonthComboChanged(object sender, EventArgs e)
+        {
+            // This handler follows the same rules as OnPeriodComboChanged, but it reads cosi and
+            // rebinds the party summary instead of the period details.
+            if (Sentinel053.goqw(cosi) > ConstantLookup.ConstantLookup2(1242796))
+            {
+                if (Sentinel053.goqw(cosi) != Sentinel053.goqw(cope))
+                {
+                    cooe = InstanceHolder33316.hafk();
+                    cooi = Holder329.ilyt(cooe, cool, coom, coon, IntConverter.ggbc(SharedHolder198.imug(cosi)), ref cook);
+                    cooe = null;
+                    BindPartySummary();
+                }
+                else
+                {
+                    DialogResult result = SingletonHolder0436.ShowMessage(SingletonHolder1359.gstb(StringTable.LookupString(1011884), SharedInstanceHolder1352.gerw(cope), StringTable.LookupString(72146)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1242800), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1242804));
+                }
+            }
+            else
+            {
+                DialogResult result = SingletonHolder0436.ShowMessage(StringTable.LookupString(1011999), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1242808), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1242812));
+            }
+        }
+
+        private void BindPartySummary()
+        {
+            ListViewState.gaxy(SelfHolder321.ifpz(corz));
+            // The filter is built around coop, so the summary rows follow whatever coop holds at
+            // this moment.
+            IEnumerable<DataRow> summaryRows = (IEnumerable<DataRow>)SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(cooi), StringTable.LookupString(116284)), SingletonHolder2597.gcnu(StringTable.LookupString(1011618), (object)coop, StringTable.LookupString(1011753)));
+            EnumerableRowCollection<DataRow> partyRows = SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(coog), StringTable.LookupString(123539)));
+            // This is an inner join. A summary row with no party row sharing its key is dropped,
+            // and a key that appears in several party rows produces one summary per match.
+            List<PartywisePurchageSummary> summaries = summaryRows.Join(
+                partyRows,
+                new Func<DataRow, long>(PurchaseMappers.Instance.ReadThirdVoucherKey),
+                new Func<DataRow, long>(PurchaseMappers.Instance.ReadThirdPartyId),
+                new Func<DataRow, DataRow, PartywisePurchageSummary>(PurchaseMappers.Instance.BuildThirdPartywiseSummary)).ToList();
+            List<GST_2itemwisepurchaseregister> items = SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(cooi), StringTable.LookupString(124860)))
+                .Select(new Func<DataRow, GST_2itemwisepurchaseregister>(PurchaseMappers.Instance.BuildThirdItemRegister)).ToList();
+            if (summaries != null)
+            {
+                // Rows are listed only when both the summary count and the item count pass their
+                // thresholds. Otherwise corz keeps whatever state the call above left it in.
+                if (ListCounter.gsfp(summaries) > ConstantLookup.ConstantLookup2(1242816) && items != null)
+                {
+                    if (Sentinel130.ixjv(items) > ConstantLookup.ConstantLookup2(1242820))
+                    {
+                        cooj = InstanceHolder125.idcz();
+                        foreach (PartywisePurchageSummary summary in summaries)
+                        {
+                            PartyRow partyRow = new PartyRow();
+                            partyRow.Summary = (PartywisePurchageSummary)SingletonHolder11613.hkol(summary);
+                            // Each total sums only the items the party row accepts. A party with
+                            // no accepted items gets 0, because Sum over an empty sequence of
+                            // decimals is zero.
+                            SingletonHolder13213.hkpu(partyRow.Summary, items.Where(partyRow.MatchesTaxableItem).Sum(new Func<GST_2itemwisepurchaseregister, decimal>(PurchaseMappers.Instance.ReadThirdTaxableValue)));
+                            SingletonHolder812.hjew(partyRow.Summary, items.Where(partyRow.MatchesIgstItem).Sum(new Func<GST_2itemwisepurchaseregister, decimal>(PurchaseMappers.Instance.ReadThirdIgst)));
+                            Sentinel0442.hhty(partyRow.Summary, items.Where(partyRow.MatchesCgstItem).Sum(new Func<GST_2itemwisepurchaseregister, decimal>(PurchaseMappers.Instance.ReadThirdCgst)));
+                            SingletonHolder37312.hexw(partyRow.Summary, items.Where(partyRow.MatchesSgstItem).Sum(new Func<GST_2itemwisepurchaseregister, decimal>(PurchaseMappers.Instance.ReadThirdSgst)));
+                            InstanceHolder0174.itwk(partyRow.Summary, items.Where(partyRow.MatchesCessItem).Sum(new Func<GST_2itemwisepurchaseregister, decimal>(PurchaseMappers.Instance.ReadThirdCess)));
+                            SharedHolder158.imra(partyRow.Summary, items.Where(partyRow.MatchesDiscountItem).Sum(new Func<GST_2itemwisepurchaseregister, decimal>(PurchaseMappers.Instance.ReadThirdDiscount)));
+                            InstanceHolder39811.gkpy(partyRow.Summary, items.Where(partyRow.MatchesOtherChargesItem).Sum(new Func<GST_2itemwisepurchaseregister, decimal>(PurchaseMappers.Instance.ReadThirdOtherCharges)));
+                            SingletonHolder3608.gjfk(partyRow.Summary, items.Where(partyRow.MatchesTotalAmountItem).Sum(new Func<GST_2itemwisepurchaseregister, decimal>(PurchaseMappers.Instance.ReadThirdTotalAmount)));
+                            SingletonHolder30418.gvba(cooj, partyRow.Summary);
+                        }
+                        if (ListCounter.gsfp(cooj) > ConstantLookup.ConstantLookup2(1242824))
+                        {
+                            foreach (PartywisePurchageSummary summary in cooj)
+                            {
+                                // corz goes by ref, so AddSummaryRow may replace the list field
+                                // itself. Every later line uses the current field.
+                                AddSummaryRow(summary, ref corz);
+                            }
+                            InstanceHolder2749.gabo(corz);
+                            if (InstanceHolder13711.gjve(SelfHolder321.ifpz(corz)) > ConstantLookup.ConstantLookup2(1242828))
+                            {
+                                SingletonHolder2789.gmue(InstanceHolder0979.ghdy(SelfHolder321.ifpz(corz), ConstantLookup.ConstantLookup2(1242832)), ConstantLookup.ConstantLookup2(1242836) != 0);
+                                SingletonHolder35512.hewl(corz);
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        private void OnSaveClick(object sender, EventArgs e)
+        {
+            if (InstanceHolder13711.gjve(SelfHolder321.ifpz(corz)) > ConstantLookup.ConstantLookup2(1242840))
+            {
+                // Saving needs two things: rows in corz, and the value read from the chosen item
+                // above its threshold.
+                if (InstanceHolder3837.jjdj(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(corz), ConstantLookup.ConstantLookup2(1242844))) > ConstantLookup.ConstantLookup2(1242848))
+                {
+                    AddSourceRow();
+                    SingletonHolder0997.giks(InstanceHolder0979.ghdy(SelfHolder321.ifpz(copi), coov), InstanceHolder3794.iwhb());
+                    coow = ConstantLookup.ConstantLookup2(1242852) != 0;
+                    coox = ConstantLookup.ConstantLookup2(1242856) != 0;
+                }
+            }
+        }
+
+        private void OnApproveClick(object sender, EventArgs e)
+        {
+            if (InstanceHolder13711.gjve(SelfHolder321.ifpz(coqr)) > ConstantLookup.ConstantLookup2(1242860))
+            {
+                // The form is reset only after SaveRegister returns true. If the save fails, every
+                // list and control keeps its entries.
+                if (SaveRegister())
+                {
+                    DialogResult result = SingletonHolder0436.ShowMessage(StringTable.LookupString(287573), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1242864), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1242868));
+                    InstanceHolder01913.grqf(this);
+                    ResetState();
+                    SingletonHolder3259.gmxx(detailGroup, ConstantLookup.ConstantLookup2(1242872) != 0);
+                    SingletonHolder3259.gmxx(coph, ConstantLookup.ConstantLookup2(1242876) != 0);
+                    SingletonHolder682.hjdu(coqr, ConstantLookup.ConstantLookup2(1242880));
+                    Sentinel0312.hhsx(coqr, ConstantLookup.ConstantLookup2(1242884));
+                    SingletonHolder3259.gmxx(cosl, ConstantLookup.ConstantLookup2(1242888) != 0);
+                    ListViewState.gaxy(SelfHolder321.ifpz(copi));
+                    SharedHolder1222.hgse(cops);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,410 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Singletons;
+
+namespace LORDADOR
+{
+    public partial class Frm_GSTR9File : Form
+    {
+        /// <summary>
+        /// Builds every control; Save runs OnConfirmClicked and Export runs OnRefreshClick.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            Components = Sentinel319.iyrb();
+            ComponentResourceManager resources = SingletonHolder38318.grld(SingletonHolder17110.gsvw(typeof(Frm_GSTR9File).TypeHandle));
+            SummaryGroupBox = Token0812.gqaj();
+            TitleLabel = Singleton3835.geeu();
+            GstinLabel = InstanceHolder15516.hayp();
+            PeriodLabel = InstanceHolder15516.hayp();
+            TaxpayerLabel = InstanceHolder15516.hayp();
+            ReturnTypeLabel = InstanceHolder15516.hayp();
+            FinancialYearLabel = InstanceHolder15516.hayp();
+            ActionsGroupBox = Token0812.gqaj();
+            SaveButton = Sentinel229.iybr();
+            ExportButton = Sentinel229.iybr();
+            RecordsListView = Holder3423.gnmy();
+            FormatHeader = SingletonHolder47.gmci();
+            AmountHeader = SingletonHolder47.gmci();
+            IgstHeader = SingletonHolder47.gmci();
+            CgstHeader = SingletonHolder47.gmci();
+            SgstHeader = SingletonHolder47.gmci();
+            CessHeader = SingletonHolder47.gmci();
+            GridPanel = Holder3063.gnjy();
+            DetailsGrid = SingletonHolder1544.jcpx(Components);
+            DescriptionColumn = ControlFactory.ColumnFactory.grqh();
+            TaxableColumn = ControlFactory.ColumnFactory.grqh();
+            IgstColumn = ControlFactory.ColumnFactory.grqh();
+            CgstColumn = ControlFactory.ColumnFactory.grqh();
+            SgstColumn = ControlFactory.ColumnFactory.grqh();
+            CessColumn = ControlFactory.ColumnFactory.grqh();
+            AmountColumn = ControlFactory.ColumnFactory.grqh();
+            EditButtonColumn = SingletonHolder39410.gtnu();
+            DeleteButtonColumn = SingletonHolder39410.gtnu();
+            FooterPanel = Holder3063.gnjy();
+            HeaderPanel = Holder3063.gnjy();
+            TableHeadingLabel = InstanceHolder15516.hayp();
+            SectionLabel = InstanceHolder15516.hayp();
+            RowLabel = InstanceHolder15516.hayp();
+            TotalLabel = InstanceHolder15516.hayp();
+            NoteLabel = InstanceHolder15516.hayp();
+            ValueLabel = InstanceHolder15516.hayp();
+            StatusLabel = InstanceHolder15516.hayp();
+            InstructionLabel = InstanceHolder15516.hayp();
+            Sentinel157.ixpj(SummaryGroupBox);
+            Sentinel157.ixpj(ActionsGroupBox);
+            Sentinel157.ixpj(GridPanel);
+            Sentinel175.ixsl(DetailsGrid);
+            Sentinel157.ixpj(FooterPanel);
+            Sentinel157.ixpj(HeaderPanel);
+            Sentinel157.ixpi(this);
+
+            Holder235.ikxj(Holder253.ilav(SummaryGroupBox), TitleLabel);
+            Holder235.ikxj(Holder253.ilav(SummaryGroupBox), GstinLabel);
+            Holder235.ikxj(Holder253.ilav(SummaryGroupBox), PeriodLabel);
+            Holder235.ikxj(Holder253.ilav(SummaryGroupBox), TaxpayerLabel);
+            Holder235.ikxj(Holder253.ilav(SummaryGroupBox), ReturnTypeLabel);
+            Holder235.ikxj(Holder253.ilav(SummaryGroupBox), FinancialYearLabel);
+            InstanceHolder23613.gyda(SummaryGroupBox, (DockStyle)ConstantLookup.ConstantLookup2(917768));
+            Singleton2673.iqgy(SummaryGroupBox, new Point(ConstantLookup.ConstantLookup2(917772), ConstantLookup.ConstantLookup2(917776)));
+            Holder217.iktz(SummaryGroupBox, StringTable.LookupString(59264));
+            Singleton0293.ionk(SummaryGroupBox, new Size(ConstantLookup.ConstantLookup2(917780), ConstantLookup.ConstantLookup2(917784)));
+            Singleton2493.iqdo(SummaryGroupBox, ConstantLookup.ConstantLookup2(917788));
+            SingletonHolder4157.gney(SummaryGroupBox, ConstantLookup.ConstantLookup2(917792) != 0);
+
+            Singleton3033.iqns(TitleLabel, (AnchorStyles)ConstantLookup.ConstantLookup2(917796));
+            SingletonHolder3377.gctw(TitleLabel, ConstantLookup.ConstantLookup2(917800));
+            InstanceHost294.gbjk(TitleLabel, ConstantLookup.ConstantLookup2(917804) != 0);
+            InstanceHolder00410.grbj(TitleLabel, SingletonHolder4185.gjka(StringTable.LookupString(53298), ConstantLookup.jnmp(917808), (FontStyle)ConstantLookup.ConstantLookup2(917812)));
+            SharedInstanceHolder1532.geti(TitleLabel, InstanceHolder3284.ivyv());
+            InstanceHolder2409.fzyy(TitleLabel, (System.Drawing.Drawing2D.LinearGradientMode)ConstantLookup.ConstantLookup2(917816));
+            InstanceHolder4017.jjev(TitleLabel, (ImeMode)ConstantLookup.ConstantLookup2(917820));
+            SelfHolder006.ieax(TitleLabel, SharedInstanceHolder132.igxa());
+            InstanceHolder418.idzn(TitleLabel, Sentinel163.ixpv());
+            InstanceHolder400.idyd(TitleLabel, InstanceHolder3794.iwhb());
+            InstanceHolder382.idwt(TitleLabel, Sentinel2373.hiiz());
+            Singleton2673.iqgy(TitleLabel, new Point(ConstantLookup.ConstantLookup2(917824), ConstantLookup.ConstantLookup2(917828)));
+            Holder217.iktz(TitleLabel, StringTable.LookupString(287620));
+            InstanceHolder364.idvj(TitleLabel, (WebControl.WebLabel3D.ShadowAlign)ConstantLookup.ConstantLookup2(917832));
+            Singleton0293.ionk(TitleLabel, new Size(ConstantLookup.ConstantLookup2(917836), ConstantLookup.ConstantLookup2(917840)));
+            Singleton2493.iqdo(TitleLabel, ConstantLookup.ConstantLookup2(917844));
+            ComboLoader.gvhq(TitleLabel, StringTable.LookupString(286701));
+
+            Singleton3033.iqns(GstinLabel, (AnchorStyles)ConstantLookup.ConstantLookup2(917848));
+            Tag283.gznu(GstinLabel, ConstantLookup.ConstantLookup2(917852) != 0);
+            InstanceHolder3458.jkxj(GstinLabel, InstanceHolder36011.gkms());
+            InstanceHolder00410.grbj(GstinLabel, SingletonHolder4185.gjka(StringTable.LookupString(227289), ConstantLookup.jnmp(917856), (FontStyle)ConstantLookup.ConstantLookup2(917860)));
+            SharedInstanceHolder1532.geti(GstinLabel, InstanceHolder3284.ivyv());
+            InstanceHolder4017.jjev(GstinLabel, (ImeMode)ConstantLookup.ConstantLookup2(917864));
+            Singleton2673.iqgy(GstinLabel, new Point(ConstantLookup.ConstantLookup2(917868), ConstantLookup.ConstantLookup2(917872)));
+            Holder217.iktz(GstinLabel, StringTable.LookupString(287658));
+            Singleton0293.ionk(GstinLabel, new Size(ConstantLookup.ConstantLookup2(917876), ConstantLookup.ConstantLookup2(917880)));
+            Singleton2493.iqdo(GstinLabel, ConstantLookup.ConstantLookup2(917884));
+            ComboLoader.gvhq(GstinLabel, StringTable.LookupString(287675));
+
+            Tag283.gznu(PeriodLabel, ConstantLookup.ConstantLookup2(917888) != 0);
+            InstanceHolder3458.jkxj(PeriodLabel, InstanceHolder36011.gkms());
+            InstanceHolder00410.grbj(PeriodLabel, SingletonHolder4185.gjka(StringTable.LookupString(227289), ConstantLookup.jnmp(917892), (FontStyle)ConstantLookup.ConstantLookup2(917896)));
+            SharedInstanceHolder1532.geti(PeriodLabel, InstanceHolder3284.ivyv());
+            InstanceHolder4017.jjev(PeriodLabel, (ImeMode)ConstantLookup.ConstantLookup2(917900));
+            Singleton2673.iqgy(PeriodLabel, new Point(ConstantLookup.ConstantLookup2(917904), ConstantLookup.ConstantLookup2(917908)));
+            Holder217.iktz(PeriodLabel, StringTable.LookupString(227765));
+            Singleton0293.ionk(PeriodLabel, new Size(ConstantLookup.ConstantLookup2(917912), ConstantLookup.ConstantLookup2(917916)));
+            Singleton2493.iqdo(PeriodLabel, ConstantLookup.ConstantLookup2(917920));
+            ComboLoader.gvhq(PeriodLabel, StringTable.LookupString(237170));
+
+            Tag283.gznu(TaxpayerLabel, ConstantLookup.ConstantLookup2(917924) != 0);
+            InstanceHolder3458.jkxj(TaxpayerLabel, InstanceHolder36011.gkms());
+            InstanceHolder00410.grbj(TaxpayerLabel, SingletonHolder4185.gjka(StringTable.LookupString(227289), ConstantLookup.jnmp(917928), (FontStyle)ConstantLookup.ConstantLookup2(917932)));
+            SharedInstanceHolder1532.geti(TaxpayerLabel, InstanceHolder3284.ivyv());
+            InstanceHolder4017.jjev(TaxpayerLabel, (ImeMode)ConstantLookup.ConstantLookup2(917936));
+            Singleton2673.iqgy(TaxpayerLabel, new Point(ConstantLookup.ConstantLookup2(917940), ConstantLookup.ConstantLookup2(917944)));
+            Holder217.iktz(TaxpayerLabel, StringTable.LookupString(287714));
+            Singleton0293.ionk(TaxpayerLabel, new Size(ConstantLookup.ConstantLookup2(917948), ConstantLookup.ConstantLookup2(917952)));
+            Singleton2493.iqdo(TaxpayerLabel, ConstantLookup.ConstantLookup2(917956));
+            ComboLoader.gvhq(TaxpayerLabel, StringTable.LookupString(287675));
+
+            Tag283.gznu(ReturnTypeLabel, ConstantLookup.ConstantLookup2(917960) != 0);
+            InstanceHolder3458.jkxj(ReturnTypeLabel, InstanceHolder36011.gkms());
+            InstanceHolder00410.grbj(ReturnTypeLabel, SingletonHolder4185.gjka(StringTable.LookupString(227289), ConstantLookup.jnmp(917964), (FontStyle)ConstantLookup.ConstantLookup2(917968)));
+            SharedInstanceHolder1532.geti(ReturnTypeLabel, InstanceHolder3284.ivyv());
+            InstanceHolder4017.jjev(ReturnTypeLabel, (ImeMode)ConstantLookup.ConstantLookup2(917972));
+            Singleton2673.iqgy(ReturnTypeLabel, new Point(ConstantLookup.ConstantLookup2(917976), ConstantLookup.ConstantLookup2(917980)));
+            Holder217.iktz(ReturnTypeLabel, StringTable.LookupString(57972));
+            Singleton0293.ionk(ReturnTypeLabel, new Size(ConstantLookup.ConstantLookup2(917984), ConstantLookup.ConstantLookup2(917988)));
+            Singleton2493.iqdo(ReturnTypeLabel, ConstantLookup.ConstantLookup2(917992));
+            ComboLoader.gvhq(ReturnTypeLabel, StringTable.LookupString(237197));
+
+            Tag283.gznu(FinancialYearLabel, ConstantLookup.ConstantLookup2(917996) != 0);
+            InstanceHolder3458.jkxj(FinancialYearLabel, InstanceHolder36011.gkms());
+            InstanceHolder00410.grbj(FinancialYearLabel, SingletonHolder4185.gjka(StringTable.LookupString(227289), ConstantLookup.jnmp(918000), (FontStyle)ConstantLookup.ConstantLookup2(918004)));
+            SharedInstanceHolder1532.geti(FinancialYearLabel, InstanceHolder3284.ivyv());
+            InstanceHolder4017.jjev(FinancialYearLabel, (ImeMode)ConstantLookup.ConstantLookup2(918008));
+            Singleton2673.iqgy(FinancialYearLabel, new Point(ConstantLookup.ConstantLookup2(918012), ConstantLookup.ConstantLookup2(918016)));
+            Holder217.iktz(FinancialYearLabel, StringTable.LookupString(287680));
+            Singleton0293.ionk(FinancialYearLabel, new Size(ConstantLookup.ConstantLookup2(918020), ConstantLookup.ConstantLookup2(918024)));
+            Singleton2493.iqdo(FinancialYearLabel, ConstantLookup.ConstantLookup2(918028));
+            ComboLoader.gvhq(FinancialYearLabel, StringTable.LookupString(237170));
+
+            Holder235.ikxj(Holder253.ilav(ActionsGroupBox), InstructionLabel);
+            Holder235.ikxj(Holder253.ilav(ActionsGroupBox), SaveButton);
+            Holder235.ikxj(Holder253.ilav(ActionsGroupBox), ExportButton);
+            InstanceHolder23613.gyda(ActionsGroupBox, (DockStyle)ConstantLookup.ConstantLookup2(918032));
+            Singleton2673.iqgy(ActionsGroupBox, new Point(ConstantLookup.ConstantLookup2(918036), ConstantLookup.ConstantLookup2(918040)));
+            Holder217.iktz(ActionsGroupBox, StringTable.LookupString(59358));
+            Singleton0293.ionk(ActionsGroupBox, new Size(ConstantLookup.ConstantLookup2(918044), ConstantLookup.ConstantLookup2(918048)));
+            Singleton2493.iqdo(ActionsGroupBox, ConstantLookup.ConstantLookup2(918052));
+            SingletonHolder4157.gney(ActionsGroupBox, ConstantLookup.ConstantLookup2(918056) != 0);
+
+            Singleton3033.iqns(SaveButton, (AnchorStyles)ConstantLookup.ConstantLookup2(918060));
+            InstanceHolder3458.jkxj(SaveButton, InstanceHolder36011.gkms());
+            Sentinel2572.gphl(SaveButton, ConstantLookup.ConstantLookup2(918064) != 0);
+            InstanceHolder00410.grbj(SaveButton, SingletonHolder4185.gjka(StringTable.LookupString(227289), ConstantLookup.jnmp(918068), (FontStyle)ConstantLookup.ConstantLookup2(918072)));
+            InstanceHolder33612.gxeg(SaveButton, (Image)InstanceHolder1836.jalr(resources, StringTable.LookupString(967702)));
+            SingletonHolder1714.jcvt(SaveButton, (ContentAlignment)ConstantLookup.ConstantLookup2(918076));
+            Singleton1695.gdns(SaveButton, (ImeMode)ConstantLookup.ConstantLookup2(918080));
+            Singleton2673.iqgy(SaveButton, new Point(ConstantLookup.ConstantLookup2(918084), ConstantLookup.ConstantLookup2(918088)));
+            Holder217.iktz(SaveButton, StringTable.LookupString(967729));
+            Singleton0293.ionk(SaveButton, new Size(ConstantLookup.ConstantLookup2(918092), ConstantLookup.ConstantLookup2(918096)));
+            Singleton2493.iqdo(SaveButton, ConstantLookup.ConstantLookup2(918100));
+            ComboLoader.gvhq(SaveButton, StringTable.LookupString(967744));
+            SingletonHolder3828.gjhg(SaveButton, (ContentAlignment)ConstantLookup.ConstantLookup2(918104));
+            SelfInstanceHolder289.jmzn(SaveButton, ConstantLookup.ConstantLookup2(918108) != 0);
+            InstanceHolder0306.jhuq(SaveButton, new EventHandler(OnConfirmClicked));
+
+            Singleton3033.iqns(ExportButton, (AnchorStyles)ConstantLookup.ConstantLookup2(918112));
+            InstanceHolder3458.jkxj(ExportButton, InstanceHolder36011.gkms());
+            InstanceHolder00410.grbj(ExportButton, SingletonHolder4185.gjka(StringTable.LookupString(227289), ConstantLookup.jnmp(918116), (FontStyle)ConstantLookup.ConstantLookup2(918120)));
+            InstanceHolder33612.gxeg(ExportButton, (Image)InstanceHolder1836.jalr(resources, StringTable.LookupString(398912)));
+            SingletonHolder1714.jcvt(ExportButton, (ContentAlignment)ConstantLookup.ConstantLookup2(918124));
+            Singleton1695.gdns(ExportButton, (ImeMode)ConstantLookup.ConstantLookup2(918128));
+            Singleton2673.iqgy(ExportButton, new Point(ConstantLookup.ConstantLookup2(918132), ConstantLookup.ConstantLookup2(918136)));
+            Holder217.iktz(ExportButton, StringTable.LookupString(277123));
+            Singleton0293.ionk(ExportButton, new Size(ConstantLookup.ConstantLookup2(918140), ConstantLookup.ConstantLookup2(918144)));
+            Singleton2493.iqdo(ExportButton, ConstantLookup.ConstantLookup2(918148));
+            ComboLoader.gvhq(ExportButton, StringTable.LookupString(351741));
+            SingletonHolder3828.gjhg(ExportButton, (ContentAlignment)ConstantLookup.ConstantLookup2(918152));
+            SelfInstanceHolder289.jmzn(ExportButton, ConstantLookup.ConstantLookup2(918156) != 0);
+            InstanceHolder0306.jhuq(ExportButton, new EventHandler(OnRefreshClick));
+
+            ListView.ColumnHeaderCollection listHeaders = Sentinel0272.hhsn(RecordsListView);
+            ColumnHeader[] headerArray = new ColumnHeader[ConstantLookup.ConstantLookup2(918160)];
+            headerArray[ConstantLookup.ConstantLookup2(918164)] = FormatHeader;
+            headerArray[ConstantLookup.ConstantLookup2(918168)] = AmountHeader;
+            headerArray[ConstantLookup.ConstantLookup2(918172)] = IgstHeader;
+            headerArray[ConstantLookup.ConstantLookup2(918176)] = CgstHeader;
+            headerArray[ConstantLookup.ConstantLookup2(918180)] = SgstHeader;
+            headerArray[ConstantLookup.ConstantLookup2(918184)] = CessHeader;
+            SelfInstanceHolder025.jlfj(listHeaders, headerArray);
+            InstanceHolder23613.gyda(RecordsListView, (DockStyle)ConstantLookup.ConstantLookup2(918188));
+            SingletonHolder13713.hkqf(RecordsListView, ConstantLookup.ConstantLookup2(918192) != 0);
+            Singleton2673.iqgy(RecordsListView, new Point(ConstantLookup.ConstantLookup2(918196), ConstantLookup.ConstantLookup2(918200)));
+            Holder217.iktz(RecordsListView, StringTable.LookupString(291335));
+            Singleton0293.ionk(RecordsListView, new Size(ConstantLookup.ConstantLookup2(918204), ConstantLookup.ConstantLookup2(918208)));
+            Singleton2493.iqdo(RecordsListView, ConstantLookup.ConstantLookup2(918212));
+            SingletonHolder1795.jgah(RecordsListView, ConstantLookup.ConstantLookup2(918216) != 0);
+            InstanceHolder2976.javb(RecordsListView, (View)ConstantLookup.ConstantLookup2(918220));
+
+            InstanceHolder0394.ityg(FormatHeader, StringTable.LookupString(446004));
+            Marker0073.gkru(FormatHeader, ConstantLookup.ConstantLookup2(918224));
+            InstanceHolder0394.ityg(AmountHeader, StringTable.LookupString(289187));
+            SharedHolder180.imsw(AmountHeader, (HorizontalAlignment)ConstantLookup.ConstantLookup2(918228));
+            Marker0073.gkru(AmountHeader, ConstantLookup.ConstantLookup2(918232));
+            InstanceHolder0394.ityg(IgstHeader, StringTable.LookupString(141007));
+            SharedHolder180.imsw(IgstHeader, (HorizontalAlignment)ConstantLookup.ConstantLookup2(918236));
+            Marker0073.gkru(IgstHeader, ConstantLookup.ConstantLookup2(918240));
+            InstanceHolder0394.ityg(CgstHeader, StringTable.LookupString(141016));
+            SharedHolder180.imsw(CgstHeader, (HorizontalAlignment)ConstantLookup.ConstantLookup2(918244));
+            Marker0073.gkru(CgstHeader, ConstantLookup.ConstantLookup2(918248));
+            InstanceHolder0394.ityg(SgstHeader, StringTable.LookupString(141025));
+            SharedHolder180.imsw(SgstHeader, (HorizontalAlignment)ConstantLookup.ConstantLookup2(918252));
+            Marker0073.gkru(SgstHeader, ConstantLookup.ConstantLookup2(918256));
+            InstanceHolder0394.ityg(CessHeader, StringTable.LookupString(164850));
+            SharedHolder180.imsw(CessHeader, (HorizontalAlignment)ConstantLookup.ConstantLookup2(918260));
+            Marker0073.gkru(CessHeader, ConstantLookup.ConstantLookup2(918264));
+
+            Holder235.ikxj(Holder253.ilav(GridPanel), DetailsGrid);
+            Holder235.ikxj(Holder253.ilav(GridPanel), FooterPanel);
+            InstanceHolder23613.gyda(GridPanel, (DockStyle)ConstantLookup.ConstantLookup2(918268));
+            Singleton2673.iqgy(GridPanel, new Point(ConstantLookup.ConstantLookup2(918272), ConstantLookup.ConstantLookup2(918276)));
+            Holder217.iktz(GridPanel, StringTable.LookupString(942151));
+            Singleton0293.ionk(GridPanel, new Size(ConstantLookup.ConstantLookup2(918280), ConstantLookup.ConstantLookup2(918284)));
+            Singleton2493.iqdo(GridPanel, ConstantLookup.ConstantLookup2(918288));
+
+            SingletonHolder22713.hjqh(DetailsGrid, ConstantLookup.ConstantLookup2(918292) != 0);
+            Singleton3665.gedm(DetailsGrid, ConstantLookup.ConstantLookup2(918296) != 0);
+            InstanceHost240.gbfg(DetailsGrid, (DataGridViewColumnHeadersHeightSizeMode)ConstantLookup.ConstantLookup2(918300));
+            DataGridViewColumnCollection gridColumns = SingletonHolder30518.gvbc(DetailsGrid);
+            DataGridViewColumn[] columnArray = new DataGridViewColumn[ConstantLookup.ConstantLookup2(918304)];
+            columnArray[ConstantLookup.ConstantLookup2(918308)] = DescriptionColumn;
+            columnArray[ConstantLookup.ConstantLookup2(918312)] = TaxableColumn;
+            columnArray[ConstantLookup.ConstantLookup2(918316)] = IgstColumn;
+            columnArray[ConstantLookup.ConstantLookup2(918320)] = CgstColumn;
+            columnArray[ConstantLookup.ConstantLookup2(918324)] = SgstColumn;
+            columnArray[ConstantLookup.ConstantLookup2(918328)] = CessColumn;
+            columnArray[ConstantLookup.ConstantLookup2(918332)] = AmountColumn;
+            columnArray[ConstantLookup.ConstantLookup2(918336)] = EditButtonColumn;
+            columnArray[ConstantLookup.ConstantLookup2(918340)] = DeleteButtonColumn;
+            SingletonHolder1226.gccw(gridColumns, columnArray);
+            SingletonHolder3207.gcso(DetailsGrid, null);
+            InstanceHost277.gbic(DetailsGrid, null);
+            SharedInstanceHolder045.igaf(DetailsGrid, null);
+            InstanceHolder23613.gyda(DetailsGrid, (DockStyle)ConstantLookup.ConstantLookup2(918344));
+            Singleton2673.iqgy(DetailsGrid, new Point(ConstantLookup.ConstantLookup2(918348), ConstantLookup.ConstantLookup2(918352)));
+            Holder217.iktz(DetailsGrid, StringTable.LookupString(942170));
+            Sentinel2983.hiod(DetailsGrid, ConstantLookup.ConstantLookup2(918356) != 0);
+            Sentinel0322.hhsz(DetailsGrid, ConstantLookup.ConstantLookup2(918360) != 0);
+            Singleton0293.ionk(DetailsGrid, new Size(ConstantLookup.ConstantLookup2(918364), ConstantLookup.ConstantLookup2(918368)));
+            Singleton2493.iqdo(DetailsGrid, ConstantLookup.ConstantLookup2(918372));
+
+            InstanceHolder35512.gxfw(DescriptionColumn, StringTable.LookupString(52876));
+            SingletonHolder21410.gszo(DescriptionColumn, StringTable.LookupString(942189));
+            InstanceHolder1664.iuia(DescriptionColumn, ConstantLookup.ConstantLookup2(918376) != 0);
+            InstanceHolder35512.gxfw(TaxableColumn, StringTable.LookupString(453660));
+            SingletonHolder21410.gszo(TaxableColumn, StringTable.LookupString(942200));
+            Sentinel078.gota(TaxableColumn, ConstantLookup.ConstantLookup2(918380));
+            InstanceHolder35512.gxfw(IgstColumn, StringTable.LookupString(967767));
+            SingletonHolder21410.gszo(IgstColumn, StringTable.LookupString(927808));
+            Sentinel078.gota(IgstColumn, ConstantLookup.ConstantLookup2(918384));
+            InstanceHolder35512.gxfw(CgstColumn, StringTable.LookupString(965050));
+            SingletonHolder21410.gszo(CgstColumn, StringTable.LookupString(942223));
+            InstanceHolder35512.gxfw(SgstColumn, StringTable.LookupString(71584));
+            SingletonHolder21410.gszo(SgstColumn, StringTable.LookupString(927759));
+            InstanceHolder35512.gxfw(CessColumn, StringTable.LookupString(429310));
+            SingletonHolder21410.gszo(CessColumn, StringTable.LookupString(942246));
+            InstanceHolder35512.gxfw(AmountColumn, StringTable.LookupString(965069));
+            SingletonHolder21410.gszo(AmountColumn, StringTable.LookupString(942269));
+            InstanceHolder1664.iuia(AmountColumn, ConstantLookup.ConstantLookup2(918388) != 0);
+            InstanceHolder35512.gxfw(EditButtonColumn, StringTable.LookupString(453795));
+            SingletonHolder21410.gszo(EditButtonColumn, StringTable.LookupString(942288));
+            SingletonHolder05317.gnwu(EditButtonColumn, StringTable.LookupString(453795));
+            InstanceHolder1664.iuia(EditButtonColumn, ConstantLookup.ConstantLookup2(918392) != 0);
+            Sentinel078.gota(EditButtonColumn, ConstantLookup.ConstantLookup2(918396));
+            InstanceHolder35512.gxfw(DeleteButtonColumn, StringTable.LookupString(453839));
+            SingletonHolder21410.gszo(DeleteButtonColumn, StringTable.LookupString(942319));
+            SingletonHolder05317.gnwu(DeleteButtonColumn, StringTable.LookupString(453895));
+            InstanceHolder1664.iuia(DeleteButtonColumn, ConstantLookup.ConstantLookup2(918400) != 0);
+            Sentinel078.gota(DeleteButtonColumn, ConstantLookup.ConstantLookup2(918404));
+
+            Holder235.ikxj(Holder253.ilav(FooterPanel), HeaderPanel);
+            Holder235.ikxj(Holder253.ilav(FooterPanel), StatusLabel);
+            InstanceHolder23613.gyda(FooterPanel, (DockStyle)ConstantLookup.ConstantLookup2(918408));
+            Singleton2673.iqgy(FooterPanel, new Point(ConstantLookup.ConstantLookup2(918412), ConstantLookup.ConstantLookup2(918416)));
+            Holder217.iktz(FooterPanel, StringTable.LookupString(942344));
+            Singleton0293.ionk(FooterPanel, new Size(ConstantLookup.ConstantLookup2(918420), ConstantLookup.ConstantLookup2(918424)));
+            Singleton2493.iqdo(FooterPanel, ConstantLookup.ConstantLookup2(918428));
+
+            Holder235.ikxj(Holder253.ilav(HeaderPanel), TableHeadingLabel);
+            Holder235.ikxj(Holder253.ilav(HeaderPanel), SectionLabel);
+            Holder235.ikxj(Holder253.ilav(HeaderPanel), RowLabel);
+            Holder235.ikxj(Holder253.ilav(HeaderPanel), TotalLabel);
+            Holder235.ikxj(Holder253.ilav(HeaderPanel), NoteLabel);
+            Holder235.ikxj(Holder253.ilav(HeaderPanel), ValueLabel);
+            InstanceHolder23613.gyda(HeaderPanel, (DockStyle)ConstantLookup.ConstantLookup2(918432));
+            Singleton2673.iqgy(HeaderPanel, new Point(ConstantLookup.ConstantLookup2(918436), ConstantLookup.ConstantLookup2(918440)));
+            Holder217.iktz(HeaderPanel, StringTable.LookupString(942357));
+            Singleton0293.ionk(HeaderPanel, new Size(ConstantLookup.ConstantLookup2(918444), ConstantLookup.ConstantLookup2(918448)));
+            Singleton2493.iqdo(HeaderPanel, ConstantLookup.ConstantLookup2(918452));
+
+            Tag283.gznu(TableHeadingLabel, ConstantLookup.ConstantLookup2(918456) != 0);
+            InstanceHolder00410.grbj(TableHeadingLabel, SingletonHolder3415.jgmz(StringTable.LookupString(52406), ConstantLookup.jnmp(918460)));
+            InstanceHolder4017.jjev(TableHeadingLabel, (ImeMode)ConstantLookup.ConstantLookup2(918464));
+            Singleton2673.iqgy(TableHeadingLabel, new Point(ConstantLookup.ConstantLookup2(918468), ConstantLookup.ConstantLookup2(918472)));
+            Holder217.iktz(TableHeadingLabel, StringTable.LookupString(292955));
+            Singleton0293.ionk(TableHeadingLabel, new Size(ConstantLookup.ConstantLookup2(918476), ConstantLookup.ConstantLookup2(918480)));
+            Singleton2493.iqdo(TableHeadingLabel, ConstantLookup.ConstantLookup2(918484));
+            ComboLoader.gvhq(TableHeadingLabel, StringTable.LookupString(677239));
+
+            InstanceHolder3458.jkxj(SectionLabel, SingletonHolder2557.gcnm());
+            InstanceHolder00410.grbj(SectionLabel, SingletonHolder3415.jgmz(StringTable.LookupString(52406), ConstantLookup.jnmp(918488)));
+            InstanceHolder4017.jjev(SectionLabel, (ImeMode)ConstantLookup.ConstantLookup2(918492));
+            Singleton2673.iqgy(SectionLabel, new Point(ConstantLookup.ConstantLookup2(918496), ConstantLookup.ConstantLookup2(918500)));
+            Holder217.iktz(SectionLabel, StringTable.LookupString(287302));
+            Singleton0293.ionk(SectionLabel, new Size(ConstantLookup.ConstantLookup2(918504), ConstantLookup.ConstantLookup2(918508)));
+            Singleton2493.iqdo(SectionLabel, ConstantLookup.ConstantLookup2(918512));
+
+            Tag283.gznu(RowLabel, ConstantLookup.ConstantLookup2(918516) != 0);
+            InstanceHolder00410.grbj(RowLabel, SingletonHolder3415.jgmz(StringTable.LookupString(52406), ConstantLookup.jnmp(918520)));
+            InstanceHolder4017.jjev(RowLabel, (ImeMode)ConstantLookup.ConstantLookup2(918524));
+            Singleton2673.iqgy(RowLabel, new Point(ConstantLookup.ConstantLookup2(918528), ConstantLookup.ConstantLookup2(918532)));
+            Holder217.iktz(RowLabel, StringTable.LookupString(279861));
+            Singleton0293.ionk(RowLabel, new Size(ConstantLookup.ConstantLookup2(918536), ConstantLookup.ConstantLookup2(918540)));
+            Singleton2493.iqdo(RowLabel, ConstantLookup.ConstantLookup2(918544));
+            ComboLoader.gvhq(RowLabel, StringTable.LookupString(108747));
+
+            InstanceHolder3458.jkxj(TotalLabel, SharedHolder092.imll());
+            InstanceHolder00410.grbj(TotalLabel, SingletonHolder3415.jgmz(StringTable.LookupString(52406), ConstantLookup.jnmp(918548)));
+            InstanceHolder4017.jjev(TotalLabel, (ImeMode)ConstantLookup.ConstantLookup2(918552));
+            Singleton2673.iqgy(TotalLabel, new Point(ConstantLookup.ConstantLookup2(918556), ConstantLookup.ConstantLookup2(918560)));
+            Holder217.iktz(TotalLabel, StringTable.LookupString(280982));
+            Singleton0293.ionk(TotalLabel, new Size(ConstantLookup.ConstantLookup2(918564), ConstantLookup.ConstantLookup2(918568)));
+            Singleton2493.iqdo(TotalLabel, ConstantLookup.ConstantLookup2(918572));
+
+            Tag283.gznu(NoteLabel, ConstantLookup.ConstantLookup2(918576) != 0);
+            InstanceHolder00410.grbj(NoteLabel, SingletonHolder3415.jgmz(StringTable.LookupString(52406), ConstantLookup.jnmp(918580)));
+            InstanceHolder4017.jjev(NoteLabel, (ImeMode)ConstantLookup.ConstantLookup2(918584));
+            Singleton2673.iqgy(NoteLabel, new Point(ConstantLookup.ConstantLookup2(918588), ConstantLookup.ConstantLookup2(918592)));
+            Holder217.iktz(NoteLabel, StringTable.LookupString(279690));
+            Singleton0293.ionk(NoteLabel, new Size(ConstantLookup.ConstantLookup2(918596), ConstantLookup.ConstantLookup2(918600)));
+            Singleton2493.iqdo(NoteLabel, ConstantLookup.ConstantLookup2(918604));
+            ComboLoader.gvhq(NoteLabel, StringTable.LookupString(965092));
+
+            InstanceHolder3458.jkxj(ValueLabel, Singleton3774.itqy());
+            InstanceHolder00410.grbj(ValueLabel, SingletonHolder3415.jgmz(StringTable.LookupString(52406), ConstantLookup.jnmp(918608)));
+            InstanceHolder4017.jjev(ValueLabel, (ImeMode)ConstantLookup.ConstantLookup2(918612));
+            Singleton2673.iqgy(ValueLabel, new Point(ConstantLookup.ConstantLookup2(918616), ConstantLookup.ConstantLookup2(918620)));
+            Holder217.iktz(ValueLabel, StringTable.LookupString(279703));
+            Singleton0293.ionk(ValueLabel, new Size(ConstantLookup.ConstantLookup2(918624), ConstantLookup.ConstantLookup2(918628)));
+            Singleton2493.iqdo(ValueLabel, ConstantLookup.ConstantLookup2(918632));
+
+            Singleton3033.iqns(StatusLabel, (AnchorStyles)ConstantLookup.ConstantLookup2(918636));
+            InstanceHolder00410.grbj(StatusLabel, SingletonHolder3415.jgmz(StringTable.LookupString(52406), ConstantLookup.jnmp(918640)));
+            SharedInstanceHolder1532.geti(StatusLabel, SelfInstanceHolder314.jnfz());
+            InstanceHolder4017.jjev(StatusLabel, (ImeMode)ConstantLookup.ConstantLookup2(918644));
+            Singleton2673.iqgy(StatusLabel, new Point(ConstantLookup.ConstantLookup2(918648), ConstantLookup.ConstantLookup2(918652)));
+            Holder217.iktz(StatusLabel, StringTable.LookupString(942382));
+            Singleton0293.ionk(StatusLabel, new Size(ConstantLookup.ConstantLookup2(918656), ConstantLookup.ConstantLookup2(918660)));
+            Singleton2493.iqdo(StatusLabel, ConstantLookup.ConstantLookup2(918664));
+            ComboLoader.gvhq(StatusLabel, StringTable.LookupString(294391));
+            MapBuilder.gtww(StatusLabel, (ContentAlignment)ConstantLookup.ConstantLookup2(918668));
+
+            Tag283.gznu(InstructionLabel, ConstantLookup.ConstantLookup2(918672) != 0);
+            InstanceHolder00410.grbj(InstructionLabel, SingletonHolder3415.jgmz(StringTable.LookupString(52406), ConstantLookup.jnmp(918676)));
+            SharedInstanceHolder1532.geti(InstructionLabel, InstanceHolder40816.halg());
+            InstanceHolder4017.jjev(InstructionLabel, (ImeMode)ConstantLookup.ConstantLookup2(918680));
+            Singleton2673.iqgy(InstructionLabel, new Point(ConstantLookup.ConstantLookup2(918684), ConstantLookup.ConstantLookup2(918688)));
+            Holder217.iktz(InstructionLabel, StringTable.LookupString(57870));
+            Singleton0293.ionk(InstructionLabel, new Size(ConstantLookup.ConstantLookup2(918692), ConstantLookup.ConstantLookup2(918696)));
+            Singleton2493.iqdo(InstructionLabel, ConstantLookup.ConstantLookup2(918700));
+            InstanceHolder0109.ggxf(InstructionLabel, StringTable.LookupString(71218));
+            ComboLoader.gvhq(InstructionLabel, StringTable.LookupString(967806));
+
+            Singleton1233.ipfs(this, new SizeF(ConstantLookup.jnmp(918704), ConstantLookup.jnmp(918708)));
+            Singleton1053.ipci(this, (AutoScaleMode)ConstantLookup.ConstantLookup2(918712));
+            Holder271.ileh(this, new Size(ConstantLookup.ConstantLookup2(918716), ConstantLookup.ConstantLookup2(918720)));
+            Holder235.ikxj(Holder253.ilau(this), RecordsListView);
+            Holder235.ikxj(Holder253.ilau(this), GridPanel);
+            Holder235.ikxj(Holder253.ilau(this), ActionsGroupBox);
+            Holder235.ikxj(Holder253.ilau(this), SummaryGroupBox);
+            SingletonHolder0654.jfqs(this, (FormBorderStyle)ConstantLookup.ConstantLookup2(918724));
+            InstanceHost391.gbqw(this, ConstantLookup.ConstantLookup2(918728) != 0);
+            Holder217.ikty(this, StringTable.LookupString(967942));
+            Holder163.ikjp(this, (FormStartPosition)ConstantLookup.ConstantLookup2(918732));
+            ComboLoader.gvhq(this, StringTable.LookupString(967969));
+            Holder127.ikct(this, new EventHandler(OnWindowStateChanged));
+
+            Holder019.ijhz(SummaryGroupBox, ConstantLookup.ConstantLookup2(918736) != 0);
+            InstanceHolder21510.ghnd(SummaryGroupBox);
+            Holder019.ijhz(ActionsGroupBox, ConstantLookup.ConstantLookup2(918740) != 0);
+            InstanceHolder21510.ghnd(ActionsGroupBox);
+            Holder019.ijhz(GridPanel, ConstantLookup.ConstantLookup2(918744) != 0);
+            Holder037.ijll(DetailsGrid);
+            Holder019.ijhz(FooterPanel, ConstantLookup.ConstantLookup2(918748) != 0);
+            Holder019.ijhz(HeaderPanel, ConstantLookup.ConstantLookup2(918752) != 0);
+            InstanceHolder21510.ghnd(HeaderPanel);
+            Holder019.ijhy(this, ConstantLookup.ConstantLookup2(918756) != 0);
+        }
+    }
+}

@@ -1,0 +1,61 @@
+using GSTUtility.Classes;
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DordaviaException;
+using LORDADOR.selvinex;
+using LORDADOR;
+using Newtonsoft.Json.Linq;
+using System.Data;
+using GSTUtility;
+
+namespace LORDADOR
+{
+    public partial class Frm_GSTR_Certification1 : Form
+    {
+        private void SubmitButton_Click(object sender, EventArgs e)
+        {
+            if (ValidateInputs())
+            {
+                if (SaveCertificate())
+                {
+                    // Runs only after a successful save, so a failed save leaves the entered
+                    // values in place.
+                    ClearInputs();
+                    LoadCertificate();
+                    BuildCertificationReport();
+                }
+                else
+                {
+                    DialogResult result = MessageBox.Show(GSTUtility.Utility.geterrmsg(celb), GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                }
+            }
+        }
+        private string FindNameByCode(String tblCode)
+        {
+            try
+            {
+                if (GSTOnline.getVariableCodeValueNew() != null)
+                {
+                    if (tblCode != "")
+                    {
+                        // Single quotes are doubled so a code containing one still forms a valid
+                        // Select filter.
+                        DataRow[] dataRows = GSTOnline.getVariableCodeValueNew().Select("VariableCode='" + tblCode.Replace("'", "''") + "'");
+                        if (dataRows.Length > 0)
+                        {
+                            // If variable codes repeat, the first matching row wins.
+                            return dataRows[0]["TableCode"].tbnl();
+                        }
+                    }
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+            // Empty covers a missing table, empty code, no match or any exception.
+            return "";
+        }
+    }
+}

@@ -1,0 +1,113 @@
+namespace LORDADOR
+{
+    public enum DBConnectionType
+    {
+        SqlServer = 0,
+        MsAccess = 1,
+        MySql = 2,
+    }
+
+    public enum FormOpenType
+    {
+        MultipleEnrty = 1,
+        SingleEntry = 2,
+        GSTNService = 3,
+        Tally = 4,
+    }
+
+    public enum Gender
+    {
+        Male = 1,
+        Female = 2,
+        Other = 3,
+    }
+
+    public enum HSNSummaryFormType
+    {
+        GSTR1 = 1,
+        GSTR2 = 3,
+    }
+
+    public enum ITCDistributionType
+    {
+        FullITCWise = 1,
+        SalesTurnOverWise = 2,
+        PercentageWise = 3,
+    }
+
+    public enum MatchType
+    {
+        BillNo = 1,
+        BillDate = 2,
+        BillDateRoundOff = 3,
+        RoundingOff = 4,
+        MismatchAccept = 5,
+        Rollback = 6,
+        ExistIn2A = 7,
+        ExactMatch = 8,
+        Reject = 9,
+        Pending = 10,
+        ExistIn2 = 11,
+    }
+
+    public enum Price_Decpart
+    {
+        Price_Int = 0,
+        Price_OneDecimal = 1,
+        Price_TwoDecimal = 2,
+    }
+
+    public enum RoundOff
+    {
+        Exact = 0,
+        Nearest_Rupee = 1,
+        Nearest_Ten = 10,
+        Nearest_Hundred = 100,
+        Nearest_Thousand = 1000,
+    }
+
+    public enum SalePurchaseType
+    {
+        Sale = 0,
+        Purchase = 1,
+    }
+
+    public enum SoftwareType
+    {
+        Normal = 1,
+        AuditorVersion = 2,
+        WebVersion = 3,
+        PremiumVersion = 4,
+        GoldMine = 5,
+    }
+
+    public enum TransactionType
+    {
+        Sale = 1,
+        DbCr = 2,
+        TaxLiability = 3,
+        ECommerce = 4,
+        Purchase = 5,
+        DbCrPurchase = 6,
+        TaxLiabilityPurchase = 7,
+    }
+
+    public enum UserType
+    {
+        Administrator = 1,
+        User = 2,
+    }
+}
+
+namespace LORDADOR.WebGSTService
+{
+    using System.CodeDom.Compiler;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1055.0")]
+    public delegate void GetloginInfoCompletedEventHandler(object sender, GetloginInfoCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1055.0")]
+    public delegate void InsertSyncdataCompletedEventHandler(object sender, InsertSyncdataCompletedEventArgs e);
+}

@@ -1,0 +1,997 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Data;
+using System.Diagnostics;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using GSTBLL;
+using Singletons;
+using StatusBar = Singletons.StatusBar;
+namespace LORDADOR
+{
+	public partial class MDIMain : Form
+	{
+		/// <summary>
+		/// The submit screen opens only while isBusy is true. Otherwise the shared not-connected
+		/// message appears. Most report and export handlers below follow the same gate.
+		/// </summary>
+		private void SubmitReturn(object sender, EventArgs e)
+		{
+			if (this.isBusy)
+			{
+				StatusBar.OpenSubmitReturn(SharedInstanceHolder294.GetFinancialYearStart(), SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), ConstantLookup.ConstantLookup2(116660));
+				return;
+			}
+			this.ShowNotConnectedMessage();
+		}
+		private void SubmitReturnAmend(object sender, EventArgs e)
+		{
+			if (this.isBusy)
+			{
+				StatusBar.OpenSubmitReturnAmend(SharedInstanceHolder294.GetFinancialYearStart(), SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), ConstantLookup.LookupNumber(116664), ConstantLookup.ConstantLookup2(116672));
+				return;
+			}
+			this.ShowNotConnectedMessage();
+		}
+		/// <summary>
+		/// A shared message for every gated handler. The dialog result is not used.
+		/// </summary>
+		private void ShowNotConnectedMessage()
+		{
+			DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(230344), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(116676), (MessageBoxIcon)ConstantLookup.ConstantLookup2(116680));
+		}
+		/// <summary>
+		/// Gate order: a selected year, then the package, then the return period and form state.
+		/// Only the innermost branch builds and saves rows. Both listed packages reach the import
+		/// screen whether or not any rows were saved.
+		/// </summary>
+		private void ImportGstr2BData(object sender, EventArgs e)
+		{
+			DateTime importDate = default(DateTime);
+			if (SharedInstanceHolder258.GetFinancialYearId() > ConstantLookup.ConstantLookup2(116684))
+			{
+				if ((int)SingletonHolder15712.GetPackage() == ConstantLookup.ConstantLookup2(116688) || (int)SingletonHolder15712.GetPackage() == ConstantLookup.ConstantLookup2(116692))
+				{
+					if (GlobalVariable.GlobalCurrentReturnPeriod == ConstantLookup.ConstantLookup2(116696))
+					{
+						if (InstanceHolder4007.GetFormState(this) < ConstantLookup.ConstantLookup2(116700))
+						{
+							StatusBar.ShowProgress();
+							StatusBar.SetProgressTitle(StringTable.LookupString(70968));
+							StatusBar.SetProgressText(StringTable.LookupString(153495));
+							// importDate starts as default(DateTime), so the comparison below uses
+							// that value if LoadImportDate leaves it unset.
+							Marker1653.LoadImportDate(ref importDate, SingletonHolder0599.GetStartYear(), Marker3943.GetReturnPeriod(), GlobalVariable.GSTR2B_DownloadDate);
+							DateTime now = Singleton1606.Now();
+							if (InstanceHolder3827.IsOnOrAfter(Marker0553.ToDate(ref now), importDate))
+							{
+								if ((int)SingletonHolder15712.GetPackage() == ConstantLookup.ConstantLookup2(116704))
+								{
+									// The list is replaced before rows are added, so rows left
+									// over from an earlier call are never saved with this batch.
+									this.cachedRecords = SingletonHolder22510.NewList();
+									ArrayList records1 = this.cachedRecords;
+									// Each array's length comes from the lookup and must cover
+									// every index assigned below, or the assignment throws
+									// IndexOutOfRangeException.
+									object[] entry1 = new object[ConstantLookup.ConstantLookup2(116708)];
+									entry1[ConstantLookup.ConstantLookup2(116712)] = StringTable.LookupString(230498);
+									entry1[ConstantLookup.ConstantLookup2(116716)] = SharedInstanceHolder258.GetFinancialYearId();
+									entry1[ConstantLookup.ConstantLookup2(116720)] = StringTable.LookupString(230585);
+									entry1[ConstantLookup.ConstantLookup2(116724)] = SharedInstanceHolder294.GetFinancialYearStart();
+									entry1[ConstantLookup.ConstantLookup2(116728)] = StringTable.LookupString(103808);
+									entry1[ConstantLookup.ConstantLookup2(116732)] = Marker3943.GetReturnPeriod();
+									entry1[ConstantLookup.ConstantLookup2(116736)] = StringTable.LookupString(230674);
+									int index1 = SingletonHolder1014.AddItem(records1, InstanceHolder30510.Wrap(entry1));
+									ArrayList records2 = this.cachedRecords;
+									object[] entry2 = new object[ConstantLookup.ConstantLookup2(116740)];
+									entry2[ConstantLookup.ConstantLookup2(116744)] = StringTable.LookupString(230731);
+									entry2[ConstantLookup.ConstantLookup2(116748)] = SharedInstanceHolder258.GetFinancialYearId();
+									entry2[ConstantLookup.ConstantLookup2(116752)] = StringTable.LookupString(230826);
+									entry2[ConstantLookup.ConstantLookup2(116756)] = SharedInstanceHolder294.GetFinancialYearStart();
+									entry2[ConstantLookup.ConstantLookup2(116760)] = StringTable.LookupString(103808);
+									entry2[ConstantLookup.ConstantLookup2(116764)] = Marker3943.GetReturnPeriod();
+									int index2 = SingletonHolder1014.AddItem(records2, InstanceHolder30510.Wrap(entry2));
+									ArrayList records3 = this.cachedRecords;
+									object[] entry3 = new object[ConstantLookup.ConstantLookup2(116768)];
+									entry3[ConstantLookup.ConstantLookup2(116772)] = StringTable.LookupString(230881);
+									entry3[ConstantLookup.ConstantLookup2(116776)] = SharedInstanceHolder258.GetFinancialYearId();
+									entry3[ConstantLookup.ConstantLookup2(116780)] = StringTable.LookupString(231017);
+									entry3[ConstantLookup.ConstantLookup2(116784)] = SharedInstanceHolder294.GetFinancialYearStart();
+									entry3[ConstantLookup.ConstantLookup2(116788)] = StringTable.LookupString(206756);
+									entry3[ConstantLookup.ConstantLookup2(116792)] = Marker3943.GetReturnPeriod();
+									int index3 = SingletonHolder1014.AddItem(records3, InstanceHolder30510.Wrap(entry3));
+									ArrayList records4 = this.cachedRecords;
+									object[] entry4 = new object[ConstantLookup.ConstantLookup2(116796)];
+									entry4[ConstantLookup.ConstantLookup2(116800)] = StringTable.LookupString(231044);
+									entry4[ConstantLookup.ConstantLookup2(116804)] = SharedInstanceHolder258.GetFinancialYearId();
+									entry4[ConstantLookup.ConstantLookup2(116808)] = StringTable.LookupString(231017);
+									entry4[ConstantLookup.ConstantLookup2(116812)] = SharedInstanceHolder294.GetFinancialYearStart();
+									entry4[ConstantLookup.ConstantLookup2(116816)] = StringTable.LookupString(206756);
+									entry4[ConstantLookup.ConstantLookup2(116820)] = Marker3943.GetReturnPeriod();
+									int index4 = SingletonHolder1014.AddItem(records4, InstanceHolder30510.Wrap(entry4));
+									ArrayList records5 = this.cachedRecords;
+									object[] entry5 = new object[ConstantLookup.ConstantLookup2(116824)];
+									entry5[ConstantLookup.ConstantLookup2(116828)] = StringTable.LookupString(231184);
+									entry5[ConstantLookup.ConstantLookup2(116832)] = SharedInstanceHolder258.GetFinancialYearId();
+									entry5[ConstantLookup.ConstantLookup2(116836)] = StringTable.LookupString(231017);
+									entry5[ConstantLookup.ConstantLookup2(116840)] = SharedInstanceHolder294.GetFinancialYearStart();
+									entry5[ConstantLookup.ConstantLookup2(116844)] = StringTable.LookupString(206756);
+									entry5[ConstantLookup.ConstantLookup2(116848)] = Marker3943.GetReturnPeriod();
+									int index5 = SingletonHolder1014.AddItem(records5, InstanceHolder30510.Wrap(entry5));
+									ArrayList records6 = this.cachedRecords;
+									object[] entry6 = new object[ConstantLookup.ConstantLookup2(116852)];
+									entry6[ConstantLookup.ConstantLookup2(116856)] = StringTable.LookupString(231311);
+									entry6[ConstantLookup.ConstantLookup2(116860)] = SharedInstanceHolder258.GetFinancialYearId();
+									entry6[ConstantLookup.ConstantLookup2(116864)] = StringTable.LookupString(231017);
+									entry6[ConstantLookup.ConstantLookup2(116868)] = SharedInstanceHolder294.GetFinancialYearStart();
+									entry6[ConstantLookup.ConstantLookup2(116872)] = StringTable.LookupString(206756);
+									entry6[ConstantLookup.ConstantLookup2(116876)] = Marker3943.GetReturnPeriod();
+									int index6 = SingletonHolder1014.AddItem(records6, InstanceHolder30510.Wrap(entry6));
+									// Runs before the list is reset, so this batch of rows is
+									// written first.
+									this.ReloadRecordsIfNeeded();
+									this.cachedRecords = SingletonHolder22510.NewList();
+									StatusBar.HideProgress();
+								}
+							}
+						}
+					}
+					// Reached for both packages even when the period, form-state or date checks
+					// above fail.
+					StatusBar.OpenGstr2BImport();
+					return;
+				}
+				if ((int)SingletonHolder15712.GetPackage() == ConstantLookup.ConstantLookup2(116880))
+				{
+					StatusBar.OpenGstr2BImport();
+					return;
+				}
+				if ((int)SingletonHolder15712.GetPackage() == ConstantLookup.ConstantLookup2(116884))
+				{
+					StatusBar.ShowPackageOptions();
+					return;
+				}
+				// Every package not matched above ends here with the not-connected message,
+				// whatever isBusy holds.
+				if (this.isBusy)
+				{
+					this.ShowNotConnectedMessage();
+					return;
+				}
+				this.ShowNotConnectedMessage();
+				return;
+			}
+			// A year id at or below the threshold means no year is selected.
+			StatusBar.ShowYearNotSelected();
+		}
+		/// <summary>
+		/// Saves the pending rows only when the list exists and its count passes the threshold.
+		/// Otherwise the rows stay in the list untouched.
+		/// </summary>
+		private void ReloadRecordsIfNeeded()
+		{
+			if (this.cachedRecords != null)
+			{
+				if (InstanceHolder10910.Count(this.cachedRecords) > ConstantLookup.ConstantLookup2(116888))
+				{
+					// lastError is passed by ref and read straight afterwards to decide whether to
+					// show the error text.
+					bool saved = InstanceHost271.SaveRecords(SharedInstanceHolder2082.GetConnection(), this.cachedRecords, ref this.lastError);
+					if (InstanceHolder27612.IsPrimarySource(Singleton2866.GetErrorCode(this.lastError), StringTable.LookupString(83806)))
+					{
+						DialogResult dialogResult = SingletonHolder0436.ShowMessage(InstanceHolder03314.GetErrorMessage(this.lastError), StringTable.LookupString(116654), (MessageBoxButtons)ConstantLookup.ConstantLookup2(116892), (MessageBoxIcon)ConstantLookup.ConstantLookup2(116896));
+					}
+					// The list is replaced after every save attempt, including a failed one, so
+					// failed rows are not retried on the next call.
+					this.cachedRecords = SingletonHolder22510.NewList();
+				}
+			}
+		}
+		/// <summary>
+		/// Returns the looked-up default when the data set is null, the table is missing or it has
+		/// no rows. Otherwise it converts one column of one row to int.
+		/// </summary>
+		public int GetDataFromTable()
+		{
+			int result = ConstantLookup.ConstantLookup2(116900);
+			GST_SaleRegisterMaster_BLL objSale = InstanceHolder02911.CreateSaleRegister();
+			long companyId = SharedInstanceHolder276.GetCompanyId();
+			long financialYearId = SharedInstanceHolder258.GetFinancialYearId();
+			int financialYearStart = SharedInstanceHolder294.GetFinancialYearStart();
+			int returnPeriod = Marker3943.GetReturnPeriod();
+			DataSet dataSet;
+			ArrayList parameters = SingletonHolder22510.NewList();
+			ArrayList target = parameters;
+			object[] entry = new object[ConstantLookup.ConstantLookup2(116904)];
+			entry[ConstantLookup.ConstantLookup2(116908)] = StringTable.LookupString(206601);
+			entry[ConstantLookup.ConstantLookup2(116912)] = SharedInstanceHolder258.GetFinancialYearId();
+			entry[ConstantLookup.ConstantLookup2(116916)] = StringTable.LookupString(206692);
+			entry[ConstantLookup.ConstantLookup2(116920)] = SharedInstanceHolder276.GetCompanyId();
+			entry[ConstantLookup.ConstantLookup2(116924)] = StringTable.LookupString(206729);
+			entry[ConstantLookup.ConstantLookup2(116928)] = SharedInstanceHolder294.GetFinancialYearStart();
+			entry[ConstantLookup.ConstantLookup2(116932)] = StringTable.LookupString(206756);
+			entry[ConstantLookup.ConstantLookup2(116936)] = Marker3943.GetReturnPeriod();
+			entry[ConstantLookup.ConstantLookup2(116940)] = StringTable.LookupString(206787);
+			entry[ConstantLookup.ConstantLookup2(116944)] = ConstantLookup.ConstantLookup2(116948);
+			entry[ConstantLookup.ConstantLookup2(116952)] = StringTable.LookupString(206816);
+			entry[ConstantLookup.ConstantLookup2(116956)] = ConstantLookup.ConstantLookup2(116960);
+			entry[ConstantLookup.ConstantLookup2(116964)] = StringTable.LookupString(231436);
+			int index = SingletonHolder1014.AddItem(target, InstanceHolder30510.Wrap(entry));
+			// lastError is filled by ref. A null data set is the only failure signal this method
+			// reads.
+			dataSet = HashCursor.LoadDataSet(objSale, companyId, financialYearId, financialYearStart, returnPeriod, parameters, ref this.lastError);
+			if (dataSet != null)
+			{
+				if (SharedHolder012.GetItem(Singleton2974.GetTables(dataSet), ConstantLookup.ConstantLookup2(116968)) != null)
+				{
+					if (InstanceHolder2738.GetCount(RowAccessor.GetRows(SharedHolder012.GetItem(Singleton2974.GetTables(dataSet), ConstantLookup.ConstantLookup2(116972)))) > ConstantLookup.ConstantLookup2(116976))
+					{
+						result = IntConverter.ToInt32(Sentinel1792.GetValue(Token2254.GetItem(RowAccessor.GetRows(SharedHolder012.GetItem(Singleton2974.GetTables(dataSet), ConstantLookup.ConstantLookup2(116980))), ConstantLookup.ConstantLookup2(116984)), StringTable.LookupString(231533)));
+					}
+				}
+			}
+			dataSet = null;
+			return result;
+		}
+		private void OpenBackupDialog(object sender, EventArgs e)
+		{
+			StatusBar.OpenBackup();
+		}
+		private void SetRestorePoint(object sender, EventArgs e)
+		{
+			StatusBar.OpenRestorePoint(ConstantLookup.ConstantLookup2(116988));
+		}
+		/// <summary>
+		/// In auto-period mode a zero period is replaced by one derived from today's date, so the
+		/// save screen never receives 0 unless GetPeriod itself returns 0.
+		/// </summary>
+		private void SaveDataClick(object sender, EventArgs e)
+		{
+			if (SharedInstanceHolder258.GetFinancialYearId() > ConstantLookup.ConstantLookup2(116992))
+			{
+				if (SharedInstanceHolder3522.IsAutoPeriod())
+				{
+					if (Marker3943.GetReturnPeriod() == 0)
+					{
+						DateTime today = Singleton1606.Now();
+						today = Marker0553.ToDate(ref today);
+						DuneRidgeHolder.SetReturnPeriod(SelfInstanceHolder146.GetPeriod(ref today));
+					}
+				}
+				StatusBar.OpenSaveData(SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), SharedInstanceHolder294.GetFinancialYearStart(), Marker3943.GetReturnPeriod());
+				return;
+			}
+			StatusBar.ShowYearNotSelected();
+		}
+		private void SaveAndCloseClick(object sender, EventArgs e)
+		{
+			// This default holds on the year-not-selected path and on the normal save path. Only
+			// the out-of-range branch overrides it.
+			bool closeWindows = ConstantLookup.ConstantLookup2(116996) != 0;
+			if (SharedInstanceHolder258.GetFinancialYearId() > ConstantLookup.ConstantLookup2(117000))
+			{
+				if (SharedInstanceHolder3522.IsAutoPeriod())
+				{
+					if (Marker3943.GetReturnPeriod() == 0)
+					{
+						DateTime today = Singleton1606.Now();
+						today = Marker0553.ToDate(ref today);
+						DuneRidgeHolder.SetReturnPeriod(SelfInstanceHolder146.GetPeriod(ref today));
+					}
+				}
+				// The auto-fill above runs first, so this range check sees the filled period
+				// rather than 0. The check only applies when the year start equals the looked-up
+				// value.
+				if ((Marker3943.GetReturnPeriod() < ConstantLookup.ConstantLookup2(117004) || Marker3943.GetReturnPeriod() > ConstantLookup.ConstantLookup2(117008)) && SharedInstanceHolder294.GetFinancialYearStart() == ConstantLookup.ConstantLookup2(117012))
+				{
+					DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(231550), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117016), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117020));
+					// Whether windows close after the message depends on this constant, not on the
+					// user's reply.
+					closeWindows = ConstantLookup.ConstantLookup2(117024) != 0;
+				}
+				else
+				{
+					StatusBar.OpenSaveAndClose(SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), SharedInstanceHolder294.GetFinancialYearStart(), Marker3943.GetReturnPeriod());
+				}
+			}
+			else
+			{
+				StatusBar.ShowYearNotSelected();
+			}
+			if (closeWindows)
+			{
+				// Passing nulls is fine: CloseOpenWindowsClick never reads sender or e.
+				this.CloseOpenWindowsClick(null, null);
+			}
+		}
+		private void ViewReportClick(object sender, EventArgs e)
+		{
+			if (this.isBusy)
+			{
+				StatusBar.OpenViewReport();
+				return;
+			}
+			this.ShowNotConnectedMessage();
+		}
+		private void ExportReportClick(object sender, EventArgs e)
+		{
+			if (this.isBusy)
+			{
+				StatusBar.OpenExportReport();
+				return;
+			}
+			this.ShowNotConnectedMessage();
+		}
+		private void PrintReportClick(object sender, EventArgs e)
+		{
+			if (this.isBusy)
+			{
+				StatusBar.OpenPrintReport();
+				return;
+			}
+			this.ShowNotConnectedMessage();
+		}
+		private void ExportJsonClick(object sender, EventArgs e)
+		{
+			if (this.isBusy)
+			{
+				StatusBar.OpenExportJson();
+				return;
+			}
+			this.ShowNotConnectedMessage();
+		}
+		private void SendEmailClick(object sender, EventArgs e)
+		{
+			StatusBar.OpenSendEmail(SharedInstanceHolder294.GetFinancialYearStart(), SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), ConstantLookup.ConstantLookup2(117028), ConstantLookup.ConstantLookup2(117032));
+		}
+		private void ValidateReturnClick(object sender, EventArgs e)
+		{
+			StatusBar.OpenValidateReturn(SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), SharedInstanceHolder294.GetFinancialYearStart(), Marker3943.GetReturnPeriod(), ConstantLookup.LookupNumber(117036));
+		}
+		private void ReconcileClick(object sender, EventArgs e)
+		{
+			if (this.isBusy)
+			{
+				bool opened = StatusBar.OpenReconcile(SharedInstanceHolder294.GetFinancialYearStart(), SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), ConstantLookup.ConstantLookup2(117044), ConstantLookup.ConstantLookup2(117048), ConstantLookup.ConstantLookup2(117052), ConstantLookup.ConstantLookup2(117056) != 0, ConstantLookup.ConstantLookup2(117060));
+				return;
+			}
+			this.ShowNotConnectedMessage();
+		}
+		private void ExportExcelClick(object sender, EventArgs e)
+		{
+			if (this.isBusy)
+			{
+				StatusBar.OpenExportExcel(SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), SharedInstanceHolder294.GetFinancialYearStart(), Marker3943.GetReturnPeriod());
+				return;
+			}
+			this.ShowNotConnectedMessage();
+		}
+		private void OpenHelpClick(object sender, EventArgs e)
+		{
+			StatusBar.OpenHelp(StringTable.LookupString(231778));
+		}
+		private void ImportClick(object sender, EventArgs e)
+		{
+			if (this.isBusy)
+			{
+				// The period is narrowed to short. In the default unchecked context a value above
+				// 32767 would wrap.
+				StatusBar.OpenImport(SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), SharedInstanceHolder294.GetFinancialYearStart(), (short)Marker3943.GetReturnPeriod());
+				return;
+			}
+			this.ShowNotConnectedMessage();
+		}
+		private void ApproveReturnClick(object sender, EventArgs e)
+		{
+			if (this.isBusy)
+			{
+				StatusBar.OpenApproveReturn(SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), SharedInstanceHolder294.GetFinancialYearStart(), Marker3943.GetReturnPeriod());
+				return;
+			}
+			this.ShowNotConnectedMessage();
+		}
+		private void OpenUserGuideClick(object sender, EventArgs e)
+		{
+			StatusBar.OpenUserGuide(SharedInstanceHolder294.GetFinancialYearStart(), SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), Marker3943.GetReturnPeriod());
+		}
+		private void CheckStatusClick(object sender, EventArgs e)
+		{
+			if (this.isBusy)
+			{
+				StatusBar.OpenCheckStatus(SharedInstanceHolder294.GetFinancialYearStart(), SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId());
+				return;
+			}
+			this.ShowNotConnectedMessage();
+		}
+		private void ShowAboutClick(object sender, EventArgs e)
+		{
+			StatusBar.OpenAbout();
+		}
+		private void PreviewClick(object sender, EventArgs e)
+		{
+			StatusBar.OpenPreview(SharedInstanceHolder294.GetFinancialYearStart(), SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), ConstantLookup.ConstantLookup2(117064));
+		}
+		private void PrintPreviewClick(object sender, EventArgs e)
+		{
+			StatusBar.OpenPrintPreview(SharedInstanceHolder294.GetFinancialYearStart(), SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), ConstantLookup.ConstantLookup2(117068));
+		}
+		private void OpenNewDocumentClick(object sender, EventArgs e)
+		{
+			Gstr2aReportPrinter reportPrinter = new Gstr2aReportPrinter(SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), StringTable.LookupString(152305), StringTable.LookupString(118124));
+			reportPrinter.Print(ConstantLookup.ConstantLookup2(117072), SharedInstanceHolder294.GetFinancialYearStart());
+		}
+		private void ReservedMenuClickA(object sender, EventArgs e)
+		{
+		}
+		private void ExportCsvClick(object sender, EventArgs e)
+		{
+			StatusBar.OpenExportCsv(SharedInstanceHolder294.GetFinancialYearStart(), SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), ConstantLookup.ConstantLookup2(117076));
+		}
+		private void ExportPdfClick(object sender, EventArgs e)
+		{
+			StatusBar.OpenExportPdf(SharedInstanceHolder294.GetFinancialYearStart(), Marker3943.GetReturnPeriod(), SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), ConstantLookup.ConstantLookup2(117080), ConstantLookup.ConstantLookup2(117084));
+		}
+		private void ExportXmlClick(object sender, EventArgs e)
+		{
+			StatusBar.OpenExportXml(SharedInstanceHolder294.GetFinancialYearStart(), SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), ConstantLookup.ConstantLookup2(117088));
+		}
+		private void ShowCompanyInfoClick(object sender, EventArgs e)
+		{
+			DialogResult dialogResult = SelfHolder140.ShowDialog(InstanceHolder4184.CreateCompanyInfoForm());
+		}
+		/// <summary>
+		/// Uses the current period when it passes the threshold, otherwise the default period. If
+		/// neither passes, nothing opens and no message is shown.
+		/// </summary>
+		private void ShowSummaryClick(object sender, EventArgs e)
+		{
+			if (SharedInstanceHolder258.GetFinancialYearId() > ConstantLookup.ConstantLookup2(117092))
+			{
+				int period;
+				if (Marker3943.GetReturnPeriod() > ConstantLookup.ConstantLookup2(117096))
+				{
+					period = Marker3943.GetReturnPeriod();
+				}
+				else
+				{
+					period = StatusBar.GetDefaultPeriod();
+				}
+				if (period > ConstantLookup.ConstantLookup2(117100))
+				{
+					StatusBar.OpenSummary(SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), SharedInstanceHolder294.GetFinancialYearStart(), period, SingletonHolder15712.GetPackage(), ConstantLookup.ConstantLookup2(117104));
+					return;
+				}
+			}
+			else
+			{
+				StatusBar.ShowYearNotSelected();
+			}
+		}
+		private void ShowNotConnectedMessageB(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		/// <summary>
+		/// Works only when there are no MDI children. It then resets the return period to the
+		/// default for the selected year. With children open, it only shows a message and the
+		/// period stays unchanged.
+		/// </summary>
+		private void CloseOpenWindowsClick(object sender, EventArgs e)
+		{
+			if (InstanceHolder0137.GetChildForms(this).Count<Form>() == 0)
+			{
+				if (SharedInstanceHolder258.GetFinancialYearId() > ConstantLookup.ConstantLookup2(117108))
+				{
+					DuneRidgeHolder.SetReturnPeriod(StatusBar.GetDefaultPeriod());
+					return;
+				}
+				StatusBar.ShowYearNotSelected();
+				return;
+			}
+			DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(231817), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117112), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117116));
+		}
+		private void SyncClick(object sender, EventArgs e)
+		{
+			if (this.isBusy)
+			{
+				StatusBar.OpenSync(ConstantLookup.ConstantLookup2(117120), ConstantLookup.ConstantLookup2(117124));
+				return;
+			}
+			this.ShowNotConnectedMessage();
+		}
+		/// <summary>
+		/// The computation form is checked first, so its message wins when both forms are open. The
+		/// module opens only when neither is open.
+		/// </summary>
+		private void ShowDataStatusClick(object sender, EventArgs e)
+		{
+			if (StatusBar.ComputationForm != null)
+			{
+				DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(231959), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117128), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117132));
+				return;
+			}
+			if (StatusBar.Gstr3bForm != null)
+			{
+				DialogResult dialogResult2 = SingletonHolder0436.ShowMessage(StringTable.LookupString(232070), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117136), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117140));
+				return;
+			}
+			StatusBar.OpenModule(ConstantLookup.ConstantLookup2(117144));
+		}
+		private void ReservedMenuClickB(object sender, EventArgs e)
+		{
+		}
+		/// <summary>
+		/// Backup needs a selected year and is refused while the computation form is open.
+		/// </summary>
+		private void BackupDataClick(object sender, EventArgs e)
+		{
+			if (SharedInstanceHolder258.GetFinancialYearId() > ConstantLookup.ConstantLookup2(117148))
+			{
+				if (StatusBar.ComputationForm == null)
+				{
+					StatusBar.OpenBackupData(SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId());
+					return;
+				}
+				DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(232200), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117152), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117156));
+				return;
+			}
+			StatusBar.ShowYearNotSelected();
+		}
+		private void ReservedMenuClickC(object sender, EventArgs e)
+		{
+		}
+		/// <summary>
+		/// An open computation form blocks this action before the licence is even checked.
+		/// </summary>
+		private void ReadPortalClick(object sender, EventArgs e)
+		{
+			if (StatusBar.ComputationForm != null)
+			{
+				DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(232263), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117160), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117164));
+				return;
+			}
+			if (!SingletonHolder13622.IsValid(Sentinel3412.GetLicense()))
+			{
+				// Only the looked-up reply opens renewal. Any other answer still goes on to the
+				// portal login screen.
+				if ((int)SingletonHolder0436.ShowMessage(StringTable.LookupString(232362), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117168), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117172)) == ConstantLookup.ConstantLookup2(117176))
+				{
+					StatusBar.OpenRenewal();
+					return;
+				}
+				StatusBar.OpenPortalLogin(ConstantLookup.ConstantLookup2(117180), ConstantLookup.ConstantLookup2(117184), ConstantLookup.ConstantLookup2(117188), ConstantLookup.ConstantLookup2(117192));
+				return;
+			}
+			StatusBar.OpenPortalModule(ConstantLookup.ConstantLookup2(117196));
+		}
+		private void ReservedMenuClickD(object sender, EventArgs e)
+		{
+		}
+		/// <summary>
+		/// Runs on the BackgroundWorker thread. The update check finishes first, and only then are
+		/// the startup threads started, and only outside demo mode.
+		/// </summary>
+		private void RunBackgroundWork(object sender, DoWorkEventArgs e)
+		{
+			this.CheckForUpdates();
+			if (!GlobalVariable.IsDemo)
+			{
+				// The same field is reused for both threads, so after this method it refers only
+				// to the second one. Neither thread is joined, and DoWork returns as soon as both
+				// have started.
+				this.workerThread = SingletonHolder08617.CreateThread(new ThreadStart(this.RunStartupChecks));
+				Token4024.SetPriority(this.workerThread, (ThreadPriority)ConstantLookup.ConstantLookup2(117200));
+				SingletonHolder06817.Start(this.workerThread);
+				this.workerThread = SingletonHolder08617.CreateThread(new ThreadStart(this.RunBlockCheck));
+				Token4024.SetPriority(this.workerThread, (ThreadPriority)ConstantLookup.ConstantLookup2(117204));
+				SingletonHolder06817.Start(this.workerThread);
+			}
+		}
+		/// <summary>
+		/// Everything here runs only when the marker file under the application path is absent.
+		/// </summary>
+		private void CheckRunningInstanceClick(object sender, EventArgs e)
+		{
+			if (!Sentinel355.FileExists(SingletonHolder36011.Combine(SingletonHolder05919.GetApplicationPath(), StringTable.LookupString(232475))))
+			{
+				try
+				{
+					// Lookup failures are swallowed, so an error while inspecting processes falls
+					// through to starting a new process rather than blocking it.
+					Process[] processesByName = ProcessLookup.GetProcessesByName(StringTable.LookupString(232492));
+					if (processesByName.Length != 0)
+					{
+						// One process from the array is checked. Its main window title is compared
+						// with the helper's full path. On a match, the user is told and nothing
+						// new is started.
+						if (SharedHolder1042.IsSecondarySource(Sentinel409.CheckNull(InstanceHolder0317.GetWindowTitle(InstanceHolder0497.GetMainWindowHandle(processesByName[ConstantLookup.ConstantLookup2(117208)]))), Sentinel409.CheckNull(SingletonHolder36011.Combine(SingletonHolder05919.GetApplicationPath(), StringTable.LookupString(232523)))))
+						{
+							DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(232564), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117212), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117216));
+							return;
+						}
+					}
+				}
+				catch (Exception)
+				{
+				}
+				try
+				{
+					// A failure to start is shown to the user with the exception text instead of
+					// being swallowed like the lookup above.
+					Process process = SingletonHolder2105.CreateProcess();
+					SelfInstanceHolder056.SetArguments(InstanceHolder3286.GetStartInfo(process), StringTable.LookupString(232649));
+					InstanceHolder0704.SetFileName(InstanceHolder3286.GetStartInfo(process), SingletonHolder36011.Combine(SingletonHolder05919.GetApplicationPath(), StringTable.LookupString(232523)));
+					bool started = SharedHolder211.StartProcess(process);
+				}
+				catch (Exception ex)
+				{
+					DialogResult dialogResult2 = SingletonHolder0436.ShowMessage(InstanceHolder04010.GetExceptionMessage(ex), StringTable.LookupString(105635), (MessageBoxButtons)ConstantLookup.ConstantLookup2(117220), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117224));
+				}
+			}
+		}
+		private void RefreshClick(object sender, EventArgs e)
+		{
+			if (this.isBusy)
+			{
+				StatusBar.RefreshAll();
+				return;
+			}
+			this.ShowNotConnectedMessage();
+		}
+		private void ReservedMenuClickE(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		private void ReservedMenuClickF(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		private void ReservedMenuClickG(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		private void ReservedMenuClickH(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		private void ReservedMenuClickI(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		private void ReservedMenuClickJ(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		private void ReservedMenuClickK(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		private void ReservedMenuClickL(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		private void ReservedMenuClickM(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		private void ReservedMenuClickN(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		private void ReservedMenuClickO(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		private void ReservedMenuClickP(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		private void ReservedMenuClickQ(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		private void ReservedMenuClickR(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		private void ReservedMenuClickS(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		private void ReservedMenuClickT(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		private void ShowMonthlyDetailClick(object sender, EventArgs e)
+		{
+			if (SharedInstanceHolder258.GetFinancialYearId() > ConstantLookup.ConstantLookup2(117228))
+			{
+				if ((int)SingletonHolder15712.GetPackage() == ConstantLookup.ConstantLookup2(117232))
+				{
+					StatusBar.OpenMonthlyDetail(SharedInstanceHolder294.GetFinancialYearStart(), Marker3943.GetReturnPeriod(), SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), ConstantLookup.ConstantLookup2(117236), ConstantLookup.ConstantLookup2(117240));
+					return;
+				}
+				this.ShowWarningMessage();
+				return;
+			}
+			StatusBar.ShowYearNotSelected();
+		}
+		private void ReservedMenuClickU(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		private void ReservedMenuClickV(object sender, EventArgs e)
+		{
+			this.ShowNotConnectedMessage();
+		}
+		private void ShowProfileClick(object sender, EventArgs e)
+		{
+			DialogResult dialogResult = SelfHolder140.ShowDialog(InstanceHolder0677.CreateProfileForm());
+		}
+		/// <summary>
+		/// The existence check means a missing helper gives a message instead of a start attempt.
+		/// </summary>
+		private void OpenPortalClick(object sender, EventArgs e)
+		{
+			if (Sentinel355.FileExists(SingletonHolder36011.Combine(SingletonHolder05919.GetApplicationPath(), StringTable.LookupString(232668))))
+			{
+				Process process = Holder375.Launch(SingletonHolder36011.Combine(SingletonHolder05919.GetApplicationPath(), StringTable.LookupString(232668)));
+				return;
+			}
+			DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(232705), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117244), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117248));
+		}
+		private void OpenBrowserHelpClick(object sender, EventArgs e)
+		{
+			Process process = Holder375.Launch(StringTable.LookupString(232738));
+		}
+		/// <summary>
+		/// Uses the same marker-file check as CheckRunningInstanceClick to decide whether to prompt
+		/// for a restart.
+		/// </summary>
+		private void StartSyncIfIdleClick(object sender, EventArgs e)
+		{
+			if (!Sentinel355.FileExists(SingletonHolder36011.Combine(SingletonHolder05919.GetApplicationPath(), StringTable.LookupString(232475))))
+			{
+				this.PromptAndRestartApplication();
+			}
+		}
+		/// <summary>
+		/// The panel's visibility depends on whether any MDI child is active. The layout is
+		/// refreshed on both paths so the change takes effect.
+		/// </summary>
+		private void ToggleSidePanelClick(object sender, EventArgs e)
+		{
+			if (InstanceHolder1038.GetActiveMdiChild(this) != null)
+			{
+				SingletonHolder3259.SetVisible(this.contentPanel, ConstantLookup.ConstantLookup2(117252) != 0);
+				InstanceHolder0857.RefreshLayout(this);
+				return;
+			}
+			SingletonHolder3259.SetVisible(this.contentPanel, ConstantLookup.ConstantLookup2(117256) != 0);
+			InstanceHolder0857.RefreshLayout(this);
+		}
+		private void OpenSupportSiteClick(object sender, EventArgs e)
+		{
+			Process process = Holder375.Launch(StringTable.LookupString(232738));
+		}
+		private void OpenDownloadsClick(object sender, EventArgs e)
+		{
+			Process process = Holder375.Launch(StringTable.LookupString(232825));
+		}
+		/// <summary>
+		/// The file name is used as given, not combined with the application path as the other
+		/// launchers do.
+		/// </summary>
+		private void RunDiagnosticsClick(object sender, EventArgs e)
+		{
+			Process process = SingletonHolder2105.CreateProcess();
+			InstanceHolder0704.SetFileName(InstanceHolder3286.GetStartInfo(process), StringTable.LookupString(232912));
+			bool started = SharedHolder211.StartProcess(process);
+		}
+		private void RunRepairClick(object sender, EventArgs e)
+		{
+			Process process = SingletonHolder2105.CreateProcess();
+			InstanceHolder0704.SetFileName(InstanceHolder3286.GetStartInfo(process), StringTable.LookupString(232931));
+			bool started = SharedHolder211.StartProcess(process);
+		}
+		private void ReservedMenuClickW(object sender, EventArgs e)
+		{
+		}
+		private void RunMaintenanceClick(object sender, EventArgs e)
+		{
+			Process process = SingletonHolder2105.CreateProcess();
+			InstanceHolder0704.SetFileName(InstanceHolder3286.GetStartInfo(process), StringTable.LookupString(232954));
+			bool started = SharedHolder211.StartProcess(process);
+		}
+		private void OpenPortalAltClick(object sender, EventArgs e)
+		{
+			if (Sentinel355.FileExists(SingletonHolder36011.Combine(SingletonHolder05919.GetApplicationPath(), StringTable.LookupString(232668))))
+			{
+				Process process = Holder375.Launch(SingletonHolder36011.Combine(SingletonHolder05919.GetApplicationPath(), StringTable.LookupString(232668)));
+				return;
+			}
+			DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(232705), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117260), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117264));
+		}
+		/// <summary>
+		/// The state is read after the toggle, so the what's-new content is shown only when the
+		/// toggle made it visible.
+		/// </summary>
+		private void ToggleWhatsNewClick(object sender, EventArgs e)
+		{
+			InstanceHolder1218.ToggleVisibility(this.beft);
+			if (this.beft.WhatsNewVisiblity)
+			{
+				Tag108.ShowWhatsNew(this.beft);
+			}
+		}
+		/// <summary>
+		/// Progress stays on screen while the configuration is updated from the current licence and
+		/// is hidden before the message.
+		/// </summary>
+		private void CheckLicenseClick(object sender, EventArgs e)
+		{
+			StatusBar.ShowProgress();
+			StatusBar.SetProgressMessage(StringTable.LookupString(232971), StringTable.LookupString(53014));
+			bool updated = InstanceHolder1398.UpdateConfiguration(Sentinel3412.GetLicense());
+			StatusBar.HideProgress();
+			DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(233002), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117268), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117272));
+		}
+		/// <summary>
+		/// Launch errors are swallowed silently. Only a missing file produces a message.
+		/// </summary>
+		private void OpenTallyClick(object sender, EventArgs e)
+		{
+			if (Sentinel355.FileExists(SingletonHolder36011.Combine(SingletonHolder05919.GetApplicationPath(), StringTable.LookupString(88338))))
+			{
+				try
+				{
+					Process process = Holder375.Launch(SingletonHolder36011.Combine(SingletonHolder05919.GetApplicationPath(), StringTable.LookupString(88338)));
+				}
+				catch (Exception)
+				{
+				}
+			}
+			else
+			{
+				DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(233057), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117276), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117280));
+			}
+		}
+		/// <summary>
+		/// Same licence branch as ReadPortalClick, but with no computation-form check and no
+		/// renewal prompt.
+		/// </summary>
+		private void ReadLicenseClick(object sender, EventArgs e)
+		{
+			if (!SingletonHolder13622.IsValid(Sentinel3412.GetLicense()))
+			{
+				StatusBar.OpenPortalLogin(ConstantLookup.ConstantLookup2(117284), ConstantLookup.ConstantLookup2(117288), ConstantLookup.ConstantLookup2(117292), ConstantLookup.ConstantLookup2(117296));
+				return;
+			}
+			StatusBar.OpenPortalModule(ConstantLookup.ConstantLookup2(117300));
+		}
+		private void ShowLoginClick(object sender, EventArgs e)
+		{
+			WindowParser.ShowLogin(this);
+		}
+		/// <summary>
+		/// Acts only when isBusy is false, the opposite of the other gated handlers.
+		/// </summary>
+		private void ResumeSyncClick(object sender, EventArgs e)
+		{
+			if (!this.isBusy)
+			{
+				this.ShowNotConnectedMessage();
+			}
+		}
+		private void SwitchUserTypeClick(object sender, EventArgs e)
+		{
+			StatusBar.OpenUserSwitch((UserType)ConstantLookup.ConstantLookup2(117304), ConstantLookup.ConstantLookup2(117308));
+		}
+		/// <summary>
+		/// Only two user types do anything here. Every other type leaves the click with no effect.
+		/// </summary>
+		private void ApplyUserTypeClick(object sender, EventArgs e)
+		{
+			if ((int)GlobalVariable.Global_UserType == ConstantLookup.ConstantLookup2(117312))
+			{
+				StatusBar.OpenUserManagement();
+				return;
+			}
+			if ((int)GlobalVariable.Global_UserType == ConstantLookup.ConstantLookup2(117316))
+			{
+				StatusBar.OpenUserSwitch((UserType)ConstantLookup.ConstantLookup2(117320), GlobalVariable.Global_UserId);
+			}
+		}
+		/// <summary>
+		/// BackgroundWorker.RunWorkerAsync throws InvalidOperationException if the worker is
+		/// already running, hence the IsBusy guard. The timer state is set before the run starts.
+		/// </summary>
+		private void StartUpdateWorkerClick(object sender, EventArgs e)
+		{
+			if (!SingletonHolder05016.IsBusy(this.reportWorker))
+			{
+				InstanceHolder4034.SetEnabled(this.refreshTimer, ConstantLookup.ConstantLookup2(117324) != 0);
+				SingletonHolder01417.RunAsync(this.reportWorker);
+			}
+		}
+		/// <summary>
+		/// Sets the interval before switching the timer state, so the new interval applies from
+		/// this point.
+		/// </summary>
+		private void OnUpdateWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			Singleton0543.SetInterval(this.refreshTimer, ConstantLookup.ConstantLookup2(117328));
+			InstanceHolder4034.SetEnabled(this.refreshTimer, ConstantLookup.ConstantLookup2(117332) != 0);
+		}
+		/// <summary>
+		/// Taskbar registration happens before ShowDialog, which blocks until the form closes.
+		/// </summary>
+		private void ShowTallyConfigurationClick(object sender, EventArgs e)
+		{
+			TBUtility.frm_TallyConfiguration tallyConfiguration = InstanceHolder3799.CreateTallyConfiguration();
+			SharedInstanceHolder227.AddToTaskBar(tallyConfiguration, SingletonHolder36011.Combine(SingletonHolder05919.GetApplicationPath(), StringTable.LookupString(86952)), StringTable.LookupString(233088), StringTable.LookupString(233119), StringTable.LookupString(96400));
+			DialogResult dialogResult = SelfHolder140.ShowDialog(tallyConfiguration);
+		}
+		private void ReservedMenuClickX(object sender, EventArgs e)
+		{
+		}
+		/// <summary>
+		/// Needs both a selected year and a company. Failing either one shows the same message and
+		/// then opens the module screen.
+		/// </summary>
+		private void ShowPartyListClick(object sender, EventArgs e)
+		{
+			if (SharedInstanceHolder258.GetFinancialYearId() > ConstantLookup.ConstantLookup2(117336))
+			{
+				if (SharedInstanceHolder276.GetCompanyId() > ConstantLookup.ConstantLookup2(117340))
+				{
+					bool opened = StatusBar.OpenPartyList(SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), SharedInstanceHolder294.GetFinancialYearStart(), Sentinel4173.CurrentSessionKey(), Singleton2336.GetUserId(), SingletonHolder15712.GetPackage());
+					return;
+				}
+			}
+			DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(229267), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117344), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117348));
+			StatusBar.OpenModule(ConstantLookup.ConstantLookup2(117352));
+		}
+		private void ReservedMenuClickY(object sender, EventArgs e)
+		{
+		}
+		/// <summary>
+		/// Same year-and-company gate and fallback as the party list.
+		/// </summary>
+		private void ShowPartyEditorClick(object sender, EventArgs e)
+		{
+			if (SharedInstanceHolder258.GetFinancialYearId() > ConstantLookup.ConstantLookup2(117356))
+			{
+				if (SharedInstanceHolder276.GetCompanyId() > ConstantLookup.ConstantLookup2(117360))
+				{
+					FrmTallyParty tallyParty = Singleton0595.CreateTallyParty();
+					// Configured with a null argument before being shown modally.
+					SingletonHolder0136.Configure(tallyParty, null, ConstantLookup.ConstantLookup2(117364));
+					DialogResult dialogResult = SelfHolder140.ShowDialog(tallyParty);
+					return;
+				}
+			}
+			DialogResult dialogResult2 = SingletonHolder0436.ShowMessage(StringTable.LookupString(229267), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117368), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117372));
+			StatusBar.OpenModule(ConstantLookup.ConstantLookup2(117376));
+		}
+		private void ExportSummaryClick(object sender, EventArgs e)
+		{
+			if (this.isBusy)
+			{
+				StatusBar.OpenExportSummary(SharedInstanceHolder294.GetFinancialYearStart(), Marker3943.GetReturnPeriod(), SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), ConstantLookup.ConstantLookup2(117380), null, null);
+				return;
+			}
+			this.ShowNotConnectedMessage();
+		}
+		private void ExportDetailClick(object sender, EventArgs e)
+		{
+			StatusBar.OpenExportDetail(SharedInstanceHolder294.GetFinancialYearStart(), SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), ConstantLookup.ConstantLookup2(117384), Marker3943.GetReturnPeriod());
+		}
+		private void ReservedMenuClickZ(object sender, EventArgs e)
+		{
+		}
+	}
+}

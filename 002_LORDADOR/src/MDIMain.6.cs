@@ -1,0 +1,1085 @@
+using System;
+using System.Windows.Forms;
+using Singletons;
+using GlobalVariable = GSTUtility.Variables.GlobalVariable;
+
+namespace LORDADOR
+{
+    public partial class MDIMain : Form
+    {
+        private void OpenCdnurReport(object a, EventArgs b)
+        {
+            // The cursor is reset before the form is built and loaded. This FormLoad takes month
+            // before year, unlike most calls in this file. Its trailing arguments are an int, a
+            // flag from a lookup compared with zero, and an empty string.
+            StatusBar.ChangeCursorDefault();
+            frm_GST_CDNUR c = Singleton3783.Create();
+            Singleton3603.FormLoad(c, SharedInstanceHolder294.GetCalMonth(), SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(117900), ConstantLookup.ConstantLookup2(117904) != 0, "");
+            DialogResult dr = SelfHolder140.AddChildForm(c);
+        }
+
+        private void SubmitFirstPart(object a, EventArgs b)
+        {
+            StatusBar.activate_GST_CDNUR_WithHolding(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
+        }
+
+        private void SubmitSecondPart(object a, EventArgs b)
+        {
+            StatusBar.activate_GST_CDNR_WithHolding(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
+        }
+
+        private void ValidateAndSubmit(object a, EventArgs b)
+        {
+            // Each handler compares the registration type with its own lookup entry. The entries
+            // are independent, so changing one threshold affects only that menu item. A
+            // registration type equal to the threshold fails the gate.
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(117908))
+            {
+                StatusBar.activate_Disregarded_GST_CDNUR(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+        }
+
+        private void ResetSession(object a, EventArgs b)
+        {
+            StatusBar.activate_GetCDNURWithHoldingCalFigure(SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
+        }
+
+        private void HandleBlankAction1(object a, EventArgs b)
+        {
+        }
+
+        private void ShowReport2(object a, EventArgs b)
+        {
+            // The four ShowReport handlers differ only in their lookup entries and title string.
+            // The query form is filled and titled before StatusBar receives it.
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(117912))
+            {
+                GST_R2R2A_Report_Qry gst_R2R2A_Report_Qry = InstanceHolder29411.Create();
+                SingletonHolder2568.R2A_GetConsolidatedREportR2(gst_R2R2A_Report_Qry, ConstantLookup.ConstantLookup2(117916));
+                InstanceHolder20310.FormText(gst_R2R2A_Report_Qry, StringTable.LookupString(235141));
+                StatusBar.activate_ReturnAutoPopulation(gst_R2R2A_Report_Qry, SharedInstanceHolder294.GetCalMonth(), SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), Marker3943.GetCalType());
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+        }
+
+        private void ShowReport3(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(117920))
+            {
+                GST_R2R2A_Report_Qry gst_R2R2A_Report_Qry = InstanceHolder29411.Create();
+                SingletonHolder2568.R2A_GetConsolidatedREportR2(gst_R2R2A_Report_Qry, ConstantLookup.ConstantLookup2(117924));
+                InstanceHolder20310.FormText(gst_R2R2A_Report_Qry, StringTable.LookupString(235162));
+                StatusBar.activate_ReturnAutoPopulation(gst_R2R2A_Report_Qry, SharedInstanceHolder294.GetCalMonth(), SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), Marker3943.GetCalType());
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+        }
+
+        private void ShowReport4(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(117928))
+            {
+                GST_R2R2A_Report_Qry gst_R2R2A_Report_Qry = InstanceHolder29411.Create();
+                SingletonHolder2568.R2A_GetConsolidatedREportR2(gst_R2R2A_Report_Qry, ConstantLookup.ConstantLookup2(117932));
+                InstanceHolder20310.FormText(gst_R2R2A_Report_Qry, StringTable.LookupString(235193));
+                StatusBar.activate_ReturnAutoPopulation(gst_R2R2A_Report_Qry, SharedInstanceHolder294.GetCalMonth(), SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), Marker3943.GetCalType());
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+        }
+
+        private void ShowReport5(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(117936))
+            {
+                GST_R2R2A_Report_Qry gst_R2R2A_Report_Qry = InstanceHolder29411.Create();
+                SingletonHolder2568.R2A_GetConsolidatedREportR2(gst_R2R2A_Report_Qry, ConstantLookup.ConstantLookup2(117940));
+                InstanceHolder20310.FormText(gst_R2R2A_Report_Qry, StringTable.LookupString(235228));
+                StatusBar.activate_ReturnAutoPopulation(gst_R2R2A_Report_Qry, SharedInstanceHolder294.GetCalMonth(), SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), Marker3943.GetCalType());
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+        }
+
+        private void ShowReportWithLog(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(117944))
+            {
+                GST_R2R2A_Report_Qry gst_R2R2A_Report_Qry = InstanceHolder29411.Create();
+                SingletonHolder2568.R2A_GetConsolidatedREportR2(gst_R2R2A_Report_Qry, ConstantLookup.ConstantLookup2(117948));
+                InstanceHolder20310.FormText(gst_R2R2A_Report_Qry, StringTable.LookupString(235287));
+                // This variant hands the query form to activate_ConsolidatedReportR2_2018 rather
+                // than activate_ReturnAutoPopulation.
+                StatusBar.activate_ConsolidatedReportR2_2018(gst_R2R2A_Report_Qry, SharedInstanceHolder294.GetCalMonth(), SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), Marker3943.GetCalType());
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+        }
+
+        private void DeleteStaging(object a, EventArgs b)
+        {
+            frm_DeleteStaging frm_DeleteStaging = Singleton3394.Create();
+            // DelWithY is applied to the form before it is added as a child.
+            bool flag = SharedHolder054.DelWithY(frm_DeleteStaging);
+            DialogResult dr = SelfHolder140.AddChildForm(frm_DeleteStaging);
+        }
+
+        private void ProcessBatch(object a, EventArgs b)
+        {
+            StatusBar.Get_GSTR2A_ReturnAutoPopulation(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(117952));
+        }
+
+        private void ShowSummary(object a, EventArgs b)
+        {
+            StatusBar.activateDocConsolidatedListOnly(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
+        }
+
+        private void ShowDetails(object a, EventArgs b)
+        {
+            StatusBar.activateDocConsolidateNatureWise(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
+        }
+
+        private void GenerateExport1(object a, EventArgs b)
+        {
+            // Month and calculation type go first, then year and registration type as doubles. The
+            // return type and the final int come from lookup entries that are separate for each
+            // export item.
+            StatusBar.activateR2Prefill(SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), (double)SharedInstanceHolder276.GetCalYear(), (double)SharedInstanceHolder258.GetRegistrationType(), (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(117956), ConstantLookup.ConstantLookup2(117960));
+        }
+
+        private void GenerateExport2(object a, EventArgs b)
+        {
+            StatusBar.activateR2Prefill(SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), (double)SharedInstanceHolder276.GetCalYear(), (double)SharedInstanceHolder258.GetRegistrationType(), (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(117964), ConstantLookup.ConstantLookup2(117968));
+        }
+
+        private void GenerateExport3(object a, EventArgs b)
+        {
+            StatusBar.activateR2Prefill(SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), (double)SharedInstanceHolder276.GetCalYear(), (double)SharedInstanceHolder258.GetRegistrationType(), (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(117972), ConstantLookup.ConstantLookup2(117976));
+        }
+
+        private void GenerateExport4(object a, EventArgs b)
+        {
+            // Demo installs see the Singleton3214 form. Only non-demo installs reach the prefill
+            // call.
+            if (GlobalVariable.IsDemo)
+            {
+                DialogResult dr = SelfHolder140.AddChildForm(Singleton3214.Create());
+            }
+            else
+            {
+                StatusBar.activateR2Prefill(SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), (double)SharedInstanceHolder276.GetCalYear(), (double)SharedInstanceHolder258.GetRegistrationType(), (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(117980), ConstantLookup.ConstantLookup2(117984));
+            }
+        }
+
+        private void ReloadList(object a, EventArgs b)
+        {
+            StatusBar.activateWebVerifyDocs();
+        }
+
+        private void OpenAdjustmentForm(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(117988))
+            {
+                // Both adjustment handlers require the payment liability, cast to int, to equal a
+                // lookup value. Any other value shows the warning instead of opening the form.
+                if ((int)SingletonHolder15712.GetPaymentLiability() == ConstantLookup.ConstantLookup2(117992))
+                {
+                    StatusBar.activateGSTRFORM3B(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(117996));
+                }
+                else
+                {
+                    ShowWarningMessage();
+                }
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+        }
+
+        private void SubmitAdjustment(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118000))
+            {
+                if ((int)SingletonHolder15712.GetPaymentLiability() == ConstantLookup.ConstantLookup2(118004))
+                {
+                    // This call adds a long and an int from lookup entries beyond the argument
+                    // list used by OpenAdjustmentForm.
+                    bool flag = StatusBar.activateGSTRFORM3B(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), (long)ConstantLookup.ConstantLookup2(118008), ConstantLookup.ConstantLookup2(118012));
+                }
+                else
+                {
+                    ShowWarningMessage();
+                }
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+        }
+
+        private void ShowConfirmPrompt(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118016))
+            {
+                // The return selection form opens only while no computation form exists. Otherwise
+                // message 235342 is shown instead.
+                if (StatusBar.ComputationForm == null)
+                {
+                    Frm_ReturnSelection frm_ReturnSelection = Tag126.Create();
+                    InstanceHolder793.FormLoadKeyDown(frm_ReturnSelection, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
+                    DialogResult dr = SelfHolder140.AddChildForm(frm_ReturnSelection);
+                    // Returning here keeps the message below from appearing after the form has
+                    // been added.
+                    return;
+                }
+                DialogResult dr2 = SingletonHolder0436.ShowMessage(StringTable.LookupString(235342), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(118020), (MessageBoxIcon)ConstantLookup.ConstantLookup2(118024));
+            }
+            else
+            {
+                // When the registration gate fails, this handler shows a message instead of the
+                // common form used by the other handlers.
+                DialogResult dr3 = SingletonHolder0436.ShowMessage(StringTable.LookupString(235405), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(118028), (MessageBoxIcon)ConstantLookup.ConstantLookup2(118032));
+            }
+        }
+
+        private void HandleBlankAction2(object a, EventArgs b)
+        {
+        }
+
+        private void ProcessCheck(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118036))
+            {
+                int num;
+                // The stored calculation type is used when it is above the lookup threshold.
+                // Otherwise tax_getCalType supplies num. num only decides whether to proceed; the
+                // call below still receives Marker3943.GetCalType().
+                if (Marker3943.GetCalType() > ConstantLookup.ConstantLookup2(118040))
+                {
+                    num = Marker3943.GetCalType();
+                }
+                else
+                {
+                    num = StatusBar.tax_getCalType();
+                }
+                // If num fails this gate, nothing is shown. The common form appears only when the
+                // registration gate fails.
+                if (num > ConstantLookup.ConstantLookup2(118044))
+                {
+                    StatusBar.Get_GSTR2A_ReturnAutoPopulation(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
+                }
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+        }
+
+        private void CreateAdvanceAdjustment(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118048))
+            {
+                // The gate below reads Marker3943 again after tax_getCalType is called. If the
+                // type still does not pass the gate, the handler ends with no form and no message.
+                if (Marker3943.GetCalType() == 0)
+                {
+                    int num = StatusBar.tax_getCalType();
+                }
+                if (Marker3943.GetCalType() > ConstantLookup.ConstantLookup2(118052))
+                {
+                    Frm_GSTR1_AdvAdjBulk frm_GSTR1_AdvAdjBulk = SingletonHolder0534.Create();
+                    InstanceHolder1716.LoadKeyDown(frm_GSTR1_AdvAdjBulk, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118056));
+                    DialogResult dr = SelfHolder140.AddChildForm(frm_GSTR1_AdvAdjBulk);
+                }
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+        }
+
+        private void CheckLicenseStatus(object a, EventArgs b)
+        {
+            // The activation flag, demo flag and key are copied before the refresh below
+            // overwrites the globals. The renewal check at the end compares these old values with
+            // the refreshed ones, so these copies must be taken first.
+            bool isActivate_2018 = GlobalVariable.IsActivate_2018;
+            bool isDemo = GlobalVariable.IsDemo;
+            string glb_CDKey = GlobalVariable.Glb_CDKey;
+            // validateActivation runs outside the try block. An exception thrown here leaves the
+            // handler before any global is refreshed.
+            SingletonHolder06519.validateActivation(EventFactory.MachineId(GlobalVariable.IsGoldMine));
+            try
+            {
+                // Every getter below reads from this one machine object, so all refreshed globals
+                // come from the same MachineId result. validateActivation above was given a
+                // separate MachineId call.
+                WebGSTUtil.ClsMain machine = EventFactory.MachineId(GlobalVariable.IsGoldMine);
+                bool stored = InstanceHolder10012.StoreAndFetchLogFile(machine, SingletonHolder1419.GetLogTextFile(machine));
+                GlobalVariable.IsActivate_2017 = Token0512.GetCDKeyNo(machine);
+                GlobalVariable.IsActivate_2018 = Sentinel005.GetIsScanner(machine);
+                // Glb_CDKey is replaced here. The key that was in use before the refresh now
+                // exists only in glb_CDKey, which the renewal branch copies into PrevYearCDKey.
+                GlobalVariable.Glb_CDKey = SingletonHolder3859.GetEnrollString(machine);
+                GlobalVariable.RegId = Marker3453.GetEnrollDate(machine);
+                GlobalVariable.CDId = InstanceHolder3158.GetcCDKeyNo(machine);
+                if (GlobalVariable.IsActivate_2018)
+                {
+                    // This handler only enables the release-note item when activation is true. It
+                    // never disables the item when activation is false.
+                    Sentinel379.Toolstrp_ReleaseNote_Enable(bdxv, ConstantLookup.ConstantLookup2(118060) != 0);
+                }
+                // This branch runs only when a non-demo install moves from not activated to
+                // activated during this refresh. For example, false before and true after records
+                // the renewal and starts the sync. True before and after, or any demo install,
+                // skips it.
+                if (!isDemo && !isActivate_2018 && GlobalVariable.IsActivate_2018)
+                {
+                    GlobalVariable.IsSoftwareRenewed = ConstantLookup.ConstantLookup2(118064) != 0;
+                    GlobalVariable.PrevYearCDKey = glb_CDKey;
+                    // The worker starts only after IsSoftwareRenewed and PrevYearCDKey are set, so
+                    // both values are already in place when it begins.
+                    SingletonHolder01417.RunWorkerAsync(syncWorker);
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        private void HandleBlankAction3(object a, EventArgs b)
+        {
+        }
+
+        private void HandleBlankAction4(object a, EventArgs b)
+        {
+        }
+
+        private void GenerateEwayBill1(object a, EventArgs b)
+        {
+            // flag decides whether all open windows are closed at the end of the handler. It
+            // starts from a lookup value and is reassigned only on the rejection path. The closing
+            // step therefore also runs after the common-form fallback if the starting value is
+            // true.
+            bool flag = ConstantLookup.ConstantLookup2(118068) != 0;
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118072))
+            {
+                if (SharedInstanceHolder3522.GstCookieExists())
+                {
+                    // A calculation type is captured only when a GST cookie exists and none is set
+                    // yet. The captured value is built from the system time after
+                    // RoundToNearestFifteen has been applied to it.
+                    if (Marker3943.GetCalType() == 0)
+                    {
+                        DateTime toDateTime = Singleton1606.DateTimeSystem();
+                        toDateTime = Marker0553.RoundToNearestFifteen(ref toDateTime);
+                        DuneRidgeHolder.WB_CaptureCalType(SelfInstanceHolder146.aRndmChars(ref toDateTime));
+                    }
+                }
+                // GetCalType is read again here rather than kept in a local, so any value set by
+                // the capture step above is seen. The message appears only when the type lies
+                // outside the range bounded by the two lookup entries and the month equals the
+                // third. A type equal to either bound counts as inside. Any other month opens the
+                // form.
+                if ((Marker3943.GetCalType() < ConstantLookup.ConstantLookup2(118076) || Marker3943.GetCalType() > ConstantLookup.ConstantLookup2(118080)) && SharedInstanceHolder294.GetCalMonth() == ConstantLookup.ConstantLookup2(118084))
+                {
+                    DialogResult dr = SingletonHolder0436.ShowMessage(StringTable.LookupString(231550), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(118088), (MessageBoxIcon)ConstantLookup.ConstantLookup2(118092));
+                    flag = ConstantLookup.ConstantLookup2(118096) != 0;
+                }
+                else
+                {
+                    Frm_GenerateEwayBill frm_GenerateEwayBill = InstanceHolder33213.Create();
+                    InstanceHolder28212.LoadKeyDown(frm_GenerateEwayBill, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
+                    DialogResult dr2 = SelfHolder140.AddChildForm(frm_GenerateEwayBill);
+                }
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+            // This runs after whichever branch was taken, including the common-form fallback.
+            if (flag)
+            {
+                this.CloseOpenWindowsClick(null, null);
+            }
+        }
+
+        private void SubmitEwayBill(object a, EventArgs b)
+        {
+            // The gates here are the same as in GenerateEwayBill1. The accepted path calls
+            // GenerateEwayResponse directly instead of opening a form.
+            bool flag = ConstantLookup.ConstantLookup2(118100) != 0;
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118104))
+            {
+                if (SharedInstanceHolder3522.GstCookieExists())
+                {
+                    if (Marker3943.GetCalType() == 0)
+                    {
+                        DateTime toDateTime = Singleton1606.DateTimeSystem();
+                        toDateTime = Marker0553.RoundToNearestFifteen(ref toDateTime);
+                        DuneRidgeHolder.WB_CaptureCalType(SelfInstanceHolder146.aRndmChars(ref toDateTime));
+                    }
+                }
+                if ((Marker3943.GetCalType() < ConstantLookup.ConstantLookup2(118108) || Marker3943.GetCalType() > ConstantLookup.ConstantLookup2(118112)) && SharedInstanceHolder294.GetCalMonth() == ConstantLookup.ConstantLookup2(118116))
+                {
+                    DialogResult dr = SingletonHolder0436.ShowMessage(StringTable.LookupString(231550), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(118120), (MessageBoxIcon)ConstantLookup.ConstantLookup2(118124));
+                    flag = ConstantLookup.ConstantLookup2(118128) != 0;
+                }
+                else
+                {
+                    StatusBar.GenerateEwayResponse(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), (long)ConstantLookup.ConstantLookup2(118132));
+                }
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+            if (flag)
+            {
+                this.CloseOpenWindowsClick(null, null);
+            }
+        }
+
+        private void ShowAboutBox(object a, EventArgs b)
+        {
+            DialogResult dr = SelfHolder140.AddChildForm(InstanceHolder1127.Create());
+        }
+
+        private void HandleBlankAction5(object a, EventArgs b)
+        {
+        }
+
+        private void CreateEwayConsolidated(object a, EventArgs b)
+        {
+            // The gates here are the same as in GenerateEwayBill1, plus one extra branch before
+            // the form is opened.
+            bool flag = ConstantLookup.ConstantLookup2(118136) != 0;
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118140))
+            {
+                if (SharedInstanceHolder3522.GstCookieExists())
+                {
+                    if (Marker3943.GetCalType() == 0)
+                    {
+                        DateTime toDateTime = Singleton1606.DateTimeSystem();
+                        toDateTime = Marker0553.RoundToNearestFifteen(ref toDateTime);
+                        DuneRidgeHolder.WB_CaptureCalType(SelfInstanceHolder146.aRndmChars(ref toDateTime));
+                    }
+                }
+                if ((Marker3943.GetCalType() < ConstantLookup.ConstantLookup2(118144) || Marker3943.GetCalType() > ConstantLookup.ConstantLookup2(118148)) && SharedInstanceHolder294.GetCalMonth() == ConstantLookup.ConstantLookup2(118152))
+                {
+                    DialogResult dr = SingletonHolder0436.ShowMessage(StringTable.LookupString(231550), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(118156), (MessageBoxIcon)ConstantLookup.ConstantLookup2(118160));
+                    flag = ConstantLookup.ConstantLookup2(118164) != 0;
+                }
+                else if (SharedInstanceHolder294.GetCalMonth() > ConstantLookup.ConstantLookup2(118168) && Marker3943.GetCalType() == 0)
+                {
+                    // This branch shows no message and opens no form. A month above the lookup
+                    // threshold with no calculation type set only marks the open windows for
+                    // closing.
+                    flag = ConstantLookup.ConstantLookup2(118172) != 0;
+                }
+                else
+                {
+                    Frm_EwayBillCons frm_EwayBillCons = InstanceHolder25116.Create();
+                    Tag379.FormLoadKeyDown(frm_EwayBillCons, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), SingletonHolder0407.GetTextValue(), "");
+                    DialogResult dr2 = SelfHolder140.AddChildForm(frm_EwayBillCons);
+                }
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+            if (flag)
+            {
+                this.CloseOpenWindowsClick(null, null);
+            }
+        }
+
+        private void CreateEwayReport(object a, EventArgs b)
+        {
+            bool flag = ConstantLookup.ConstantLookup2(118176) != 0;
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118180))
+            {
+                if (SharedInstanceHolder3522.GstCookieExists())
+                {
+                    if (Marker3943.GetCalType() == 0)
+                    {
+                        DateTime toDateTime = Singleton1606.DateTimeSystem();
+                        toDateTime = Marker0553.RoundToNearestFifteen(ref toDateTime);
+                        DuneRidgeHolder.WB_CaptureCalType(SelfInstanceHolder146.aRndmChars(ref toDateTime));
+                    }
+                }
+                if ((Marker3943.GetCalType() < ConstantLookup.ConstantLookup2(118184) || Marker3943.GetCalType() > ConstantLookup.ConstantLookup2(118188)) && SharedInstanceHolder294.GetCalMonth() == ConstantLookup.ConstantLookup2(118192))
+                {
+                    DialogResult dr = SingletonHolder0436.ShowMessage(StringTable.LookupString(231550), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(118196), (MessageBoxIcon)ConstantLookup.ConstantLookup2(118200));
+                    flag = ConstantLookup.ConstantLookup2(118204) != 0;
+                }
+                else if (SharedInstanceHolder294.GetCalMonth() > ConstantLookup.ConstantLookup2(118208) && Marker3943.GetCalType() == 0)
+                {
+                    // This branch matches the one in CreateEwayConsolidated. A month above the
+                    // threshold with calculation type zero closes the windows and shows nothing.
+                    flag = ConstantLookup.ConstantLookup2(118212) != 0;
+                }
+                else
+                {
+                    frm_ewayreport frm_ewayreport = SingletonHolder09010.Create();
+                    Singleton0406.FormLoad(frm_ewayreport, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
+                    // This form is parented and shown directly. It does not go through
+                    // AddChildForm like the other forms in this file.
+                    InstanceHolder342.SetMdiParent(frm_ewayreport, this);
+                    Tag108.Show(frm_ewayreport);
+                }
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+            if (flag)
+            {
+                this.CloseOpenWindowsClick(null, null);
+            }
+        }
+
+        private void OpenApiLoginDetail(object a, EventArgs b)
+        {
+            Frm_ApiLoginDetail frm_ApiLoginDetail = SingletonHolder2777.Create();
+            // Only year and registration type are passed. Month and calculation type are not given
+            // to this loader.
+            InstanceHost234.FormLoadKeydown(frm_ApiLoginDetail, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType());
+            DialogResult dr = SelfHolder140.AddChildForm(frm_ApiLoginDetail);
+        }
+
+        private void OpenAdvanceTaxAmendment(object a, EventArgs b)
+        {
+            bool flag = ConstantLookup.ConstantLookup2(118216) != 0;
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118220))
+            {
+                // A calculation type at or below the threshold shows no form. Instead it sets
+                // flag, and the open windows are closed below.
+                if (Marker3943.GetCalType() > ConstantLookup.ConstantLookup2(118224))
+                {
+                    Frm_AdvanceTax_Ammendment frm_AdvanceTax_Ammendment = SharedHolder1822.Create();
+                    KelpGlacierHolder.FormLoad(frm_AdvanceTax_Ammendment, SharedInstanceHolder294.GetCalMonth(), SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118228), ConstantLookup.ConstantLookup2(118232) != 0, "");
+                    DialogResult dr = SelfHolder140.AddChildForm(frm_AdvanceTax_Ammendment);
+                }
+                else
+                {
+                    flag = ConstantLookup.ConstantLookup2(118236) != 0;
+                }
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+            if (flag)
+            {
+                this.CloseOpenWindowsClick(null, null);
+            }
+        }
+
+        private void OpenLedgerEntry(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118240))
+            {
+                // PeriodLoader receives year, registration type, a lookup value and an empty
+                // string. Month is not passed.
+                TextNormalizer.PeriodLoader(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), ConstantLookup.ConstantLookup2(118244), "");
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+        }
+
+        private void HandleBlankAction6(object a, EventArgs b)
+        {
+        }
+
+        private void HandleBlankAction7(object a, EventArgs b)
+        {
+        }
+
+        private void ShowRequestLog(object a, EventArgs b)
+        {
+            StatusBar.activateWebAspFileList(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth());
+        }
+
+        private void CreateApiUser(object a, EventArgs b)
+        {
+            // Demo installs get the Singleton3214 form instead of the API user form, the same as
+            // in GenerateExport4.
+            if (GlobalVariable.IsDemo)
+            {
+                DialogResult dr = SelfHolder140.AddChildForm(Singleton3214.Create());
+            }
+            else
+            {
+                frm_APICreateUser frm_APICreateUser = InstanceHolder39510.Create();
+                int errval = ConstantLookup.ConstantLookup2(118248);
+                SharedHolder036.FormLoad(frm_APICreateUser, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), out errval);
+                // A match with this lookup value shows message 233462, and the form is not added.
+                // The change handlers below add their form only on a match with their own lookup
+                // entry.
+                if (errval == ConstantLookup.ConstantLookup2(118252))
+                {
+                    DialogResult dr = Sentinel4092.ShowInfo(StringTable.LookupString(233462));
+                }
+                else
+                {
+                    DialogResult dr = SelfHolder140.AddChildForm(frm_APICreateUser);
+                }
+                frm_APICreateUser = null;
+            }
+        }
+
+        private void ChangeApiUserId(object a, EventArgs b)
+        {
+            frm_APIChangeUserId frm_APIChangeUserId = SingletonHolder26213.Create();
+            int errval = ConstantLookup.ConstantLookup2(118256);
+            Sentinel2253.FormLoad(frm_APIChangeUserId, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), out errval);
+            // The form is added only on a match. Any other errval shows message 235482, the same
+            // message the email and mobile handlers use.
+            if (errval == ConstantLookup.ConstantLookup2(118260))
+            {
+                DialogResult dr = SelfHolder140.AddChildForm(frm_APIChangeUserId);
+            }
+            else
+            {
+                DialogResult dr = Sentinel4092.ShowInfo(StringTable.LookupString(235482));
+            }
+            frm_APIChangeUserId = null;
+        }
+
+        private void ChangeApiEmail(object a, EventArgs b)
+        {
+            frm_ApiChangeEmailID frm_ApiChangeEmailID = InstanceHost006.Create();
+            int errval = ConstantLookup.ConstantLookup2(118264);
+            SelfHolder182.FormLoad(frm_ApiChangeEmailID, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), out errval);
+            if (errval == ConstantLookup.ConstantLookup2(118268))
+            {
+                DialogResult dr = SelfHolder140.AddChildForm(frm_ApiChangeEmailID);
+            }
+            else
+            {
+                DialogResult dr = Sentinel4092.ShowInfo(StringTable.LookupString(235482));
+            }
+            frm_ApiChangeEmailID = null;
+        }
+
+        private void ChangeApiMobile(object a, EventArgs b)
+        {
+            frm_ApiChangeMobileno frm_ApiChangeMobileno = Singleton0955.Create();
+            int errval = ConstantLookup.ConstantLookup2(118272);
+            SingletonHolder0496.FormLoad(frm_ApiChangeMobileno, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), out errval);
+            if (errval == ConstantLookup.ConstantLookup2(118276))
+            {
+                DialogResult dr = SelfHolder140.AddChildForm(frm_ApiChangeMobileno);
+            }
+            else
+            {
+                DialogResult dr = Sentinel4092.ShowInfo(StringTable.LookupString(235482));
+            }
+            frm_ApiChangeMobileno = null;
+        }
+
+        private void ShowApiUserInfo(object a, EventArgs b)
+        {
+            frm_APIUserInfo frm_APIUserInfo = SingletonHolder514.Create();
+            SharedInstanceHolder1412.FormLoad(frm_APIUserInfo);
+            DialogResult dr = SelfHolder140.AddChildForm(frm_APIUserInfo);
+        }
+
+        private void HandleBlankAction8(object a, EventArgs b)
+        {
+        }
+
+        private void RefreshView1(object a, EventArgs b)
+        {
+            // All RefreshView handlers show the same not-connected message and open nothing.
+            this.ShowNotConnectedMessage();
+        }
+
+        private void RefreshView2(object a, EventArgs b)
+        {
+            this.ShowNotConnectedMessage();
+        }
+
+        private void RefreshView3(object a, EventArgs b)
+        {
+            this.ShowNotConnectedMessage();
+        }
+
+        private void RefreshView4(object a, EventArgs b)
+        {
+            this.ShowNotConnectedMessage();
+        }
+
+        private void RefreshView5(object a, EventArgs b)
+        {
+            this.ShowNotConnectedMessage();
+        }
+
+        private void RefreshView6(object a, EventArgs b)
+        {
+            this.ShowNotConnectedMessage();
+        }
+
+        private void ExportLedger(object a, EventArgs b)
+        {
+            StatusBar.openLinkForApp();
+        }
+
+        private void RefreshView7(object a, EventArgs b)
+        {
+            this.ShowNotConnectedMessage();
+        }
+
+        private void SaveVoucherA(object a, EventArgs b)
+        {
+            // The argument order here is month, year, registration type. changeFinancialYear and
+            // most other StatusBar calls in this file take year, registration type, month.
+            bool flag = StatusBar.validateBackupRestore(SharedInstanceHolder294.GetCalMonth(), SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), ConstantLookup.ConstantLookup2(118280), ConstantLookup.ConstantLookup2(118284), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118288) != 0, (long)ConstantLookup.ConstantLookup2(118292));
+        }
+
+        private void SaveVoucherB(object a, EventArgs b)
+        {
+            // Four lookup entries fill the trailing arguments. SaveVoucherD passes the same shape
+            // from different entries.
+            bool flag = StatusBar.changeFinancialYear(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), (long)ConstantLookup.ConstantLookup2(118296), ConstantLookup.ConstantLookup2(118300), ConstantLookup.ConstantLookup2(118304) != 0, (long)ConstantLookup.ConstantLookup2(118308));
+        }
+
+        private void LoadAccountDetails(object a, EventArgs b)
+        {
+            // This handler has no fallback. If any of its gates fails, it returns without showing
+            // anything.
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118312))
+            {
+                if (SharedInstanceHolder276.GetCalYear() > ConstantLookup.ConstantLookup2(118316))
+                {
+                    if (Marker3943.GetCalType() == 0)
+                    {
+                        int num = StatusBar.tax_getCalType();
+                    }
+                    if (Marker3943.GetCalType() > ConstantLookup.ConstantLookup2(118320))
+                    {
+                        TextNormalizer.viewAspFiles(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), Sentinel4173.CurrentSessionKey(), SingletonHolder0599.GetCashLiabilityForPreview());
+                    }
+                }
+            }
+        }
+
+        private void ResetPeriod(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118324))
+            {
+                if (SharedInstanceHolder276.GetCalYear() > ConstantLookup.ConstantLookup2(118328))
+                {
+                    StatusBar.backupInput();
+                    return;
+                }
+            }
+            // This line is reached when either the registration gate or the year gate fails.
+            // backupInput needs both gates to pass.
+            StatusBar.activateCommonForm();
+        }
+
+        private void SaveVoucherC(object a, EventArgs b)
+        {
+            bool flag = StatusBar.validateBackupRestore(SharedInstanceHolder294.GetCalMonth(), SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), ConstantLookup.ConstantLookup2(118332), ConstantLookup.ConstantLookup2(118336), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118340) != 0, (long)ConstantLookup.ConstantLookup2(118344));
+        }
+
+        private void SaveVoucherD(object a, EventArgs b)
+        {
+            bool flag = StatusBar.changeFinancialYear(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), (long)ConstantLookup.ConstantLookup2(118348), ConstantLookup.ConstantLookup2(118352), ConstantLookup.ConstantLookup2(118356) != 0, (long)ConstantLookup.ConstantLookup2(118360));
+        }
+
+        private void HandleBlankAction9(object a, EventArgs b)
+        {
+        }
+
+        private void ProcessPayment(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118364))
+            {
+                int num;
+                if (Marker3943.GetCalType() > ConstantLookup.ConstantLookup2(118368))
+                {
+                    num = Marker3943.GetCalType();
+                }
+                else
+                {
+                    num = StatusBar.tax_getCalType();
+                }
+                // This handler passes num itself, which may have come from tax_getCalType, as the
+                // calculation type. The check and ITC handlers pass Marker3943.GetCalType()
+                // instead.
+                if (num > ConstantLookup.ConstantLookup2(118372))
+                {
+                    StatusBar.activateHTML_Preview((double)SharedInstanceHolder276.GetCalYear(), (double)SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), num, SingletonHolder15712.GetPaymentLiability(), ConstantLookup.ConstantLookup2(118376));
+                    return;
+                }
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+        }
+
+        private void ListInvoicesA(object a, EventArgs b)
+        {
+            // The A and C invoice items call CleanUpFolder and differ only in their two lookup
+            // values.
+            StatusBar.CleanUpFolder(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118380), ConstantLookup.ConstantLookup2(118384));
+        }
+
+        private void ListInvoicesB(object a, EventArgs b)
+        {
+            // The B and D invoice items call Excel_Preview and differ only in their lookup value.
+            StatusBar.Excel_Preview(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118388));
+        }
+
+        private void ListInvoicesC(object a, EventArgs b)
+        {
+            StatusBar.CleanUpFolder(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118392), ConstantLookup.ConstantLookup2(118396));
+        }
+
+        private void ListInvoicesD(object a, EventArgs b)
+        {
+            StatusBar.Excel_Preview(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118400));
+        }
+
+        private void ListCreditNotesA(object a, EventArgs b)
+        {
+            StatusBar.HTML_Preview(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118404));
+        }
+
+        private void ListCreditNotesB(object a, EventArgs b)
+        {
+            StatusBar.HTML_Preview(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118408));
+        }
+
+        private void ListDebitNotesA(object a, EventArgs b)
+        {
+            StatusBar.Excel_FormatLessPreview(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118412));
+        }
+
+        private void ListDebitNotesB(object a, EventArgs b)
+        {
+            StatusBar.Excel_FormatLessPreview(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118416));
+        }
+
+        private void ListPurchasesA(object a, EventArgs b)
+        {
+            StatusBar.Excel_WNVPreview(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118420));
+        }
+
+        private void ListPurchasesB(object a, EventArgs b)
+        {
+            StatusBar.Excel_WNVPreview(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118424));
+        }
+
+        private void ListExemptA(object a, EventArgs b)
+        {
+            StatusBar.Excel_WNVPreviewExtended(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118428));
+        }
+
+        private void ListExemptB(object a, EventArgs b)
+        {
+            StatusBar.Excel_WNVPreviewExtended(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118432));
+        }
+
+        private void ListNilRated(object a, EventArgs b)
+        {
+            StatusBar.Excel_1Sheet(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
+        }
+
+        private void ListHsnSummary(object a, EventArgs b)
+        {
+            // This call uses the same entry point as ProcessBatch, with a different lookup value
+            // in the last argument.
+            StatusBar.Get_GSTR2A_ReturnAutoPopulation(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118436));
+        }
+
+        private void OpenReturnSummary(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118440))
+            {
+                // The common form below is reached only when the registration gate fails. The
+                // early return skips it otherwise.
+                StatusBar.activateOpenPreviewNatureWiseType();
+                return;
+            }
+            StatusBar.activateCommonForm();
+        }
+
+        private void OpenFilingStatus(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118444))
+            {
+                StatusBar.activateOpenPreviewTypeNatureWise();
+                return;
+            }
+            StatusBar.activateCommonForm();
+        }
+
+        private void ShowDashboard(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118448))
+            {
+                // A liability equal to the lookup value opens the cash ledger preview. Any other
+                // value opens the Table 4 preview. Both previews receive only year, registration
+                // type and month.
+                if ((int)SingletonHolder15712.GetPaymentLiability() == ConstantLookup.ConstantLookup2(118452))
+                {
+                    StatusBar.activateOpenPreviewCashLedger(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth());
+                    return;
+                }
+                StatusBar.activateOpenPreviewTable4(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth());
+                return;
+            }
+            StatusBar.activateCommonForm();
+        }
+
+        private void ShowConsolidatedReport(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118456))
+            {
+                ConsolidatedReport3b consolidatedReport3b = SingletonHolder2748.Create();
+                // This loader takes cash liability first and calculation type before month. That
+                // order differs from the other loaders in this file.
+                InstanceHolder22110.LoadKeyDown(consolidatedReport3b, SingletonHolder0599.GetCashLiabilityForPreview(), SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), Marker3943.GetCalType(), SharedInstanceHolder294.GetCalMonth());
+                DialogResult dr = SelfHolder140.AddChildForm(consolidatedReport3b);
+                return;
+            }
+            StatusBar.activateCommonForm();
+        }
+
+        private void ShowTaxLiability(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118460))
+            {
+                // The two trailing lookup values select what this preview produces. Registration
+                // failure falls back to the common form.
+                StatusBar.activateOpenExcelPreview_ApprovalPDF(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118464), ConstantLookup.ConstantLookup2(118468));
+                return;
+            }
+            StatusBar.activateCommonForm();
+        }
+
+        private void ShowItcSummary(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118472))
+            {
+                // The cash liability value is passed as the final argument of the approval
+                // preview.
+                StatusBar.activateOpenPreviewApprovalReport(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), SingletonHolder0599.GetCashLiabilityForPreview());
+                return;
+            }
+            StatusBar.activateCommonForm();
+        }
+
+        private void HandleBlankAction10(object a, EventArgs b)
+        {
+        }
+
+        private void ShowItcDetails(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118476))
+            {
+                int num;
+                if (Marker3943.GetCalType() > ConstantLookup.ConstantLookup2(118480))
+                {
+                    num = Marker3943.GetCalType();
+                }
+                else
+                {
+                    // The fallback is the same as in ProcessCheck. The form still receives
+                    // Marker3943.GetCalType().
+                    num = StatusBar.tax_getCalType();
+                }
+                if (num > ConstantLookup.ConstantLookup2(118484))
+                {
+                    frm_ITC_Report frm_ITC_Report = SharedHolder072.Create();
+                    InstanceHolder31211.LoadKeyDown(frm_ITC_Report, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
+                    DialogResult dr = SelfHolder140.AddChildForm(frm_ITC_Report);
+                    return;
+                }
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+        }
+
+        private void HandleBlankAction11(object a, EventArgs b)
+        {
+        }
+
+        private void ShowCreditLedger(object a, EventArgs b)
+        {
+            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118488))
+            {
+                int num;
+                if (Marker3943.GetCalType() > ConstantLookup.ConstantLookup2(118492))
+                {
+                    num = Marker3943.GetCalType();
+                }
+                else
+                {
+                    // When num fails the gate, no report opens and no common form is shown.
+                    num = StatusBar.tax_getCalType();
+                }
+                if (num > ConstantLookup.ConstantLookup2(118496))
+                {
+                    StatusBar.ShowGSTR3BSummaryReport(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
+                    return;
+                }
+            }
+            else
+            {
+                StatusBar.activateCommonForm();
+            }
+        }
+
+        private void OpenUserManagement(object a, EventArgs b)
+        {
+            Frm_UserManagement frm_UserManagement = InstanceHolder1896.Create();
+            Singleton3574.Usermgmntload(frm_UserManagement);
+            DialogResult dr = SelfHolder140.AddChildForm(frm_UserManagement);
+        }
+
+        private void ShowLicenseInfo(object a, EventArgs b)
+        {
+            DialogResult dr = SelfHolder140.AddChildForm(SingletonHolder0714.Create());
+        }
+
+        private void ShowHelpContent(object a, EventArgs b)
+        {
+            DialogResult dr = SelfHolder140.AddChildForm(InstanceHolder3338.Create());
+        }
+
+        private void OpenPasswordChange(object a, EventArgs b)
+        {
+            Frm_Password frm_Password = SingletonHolder4038.Create();
+            // The reset is tied to the current global user name and id, so the form works on the
+            // logged-in user.
+            Marker3633.PasswordReset(frm_Password, GlobalVariable.Global_UserName, GlobalVariable.Global_UserId, ConstantLookup.ConstantLookup2(118500));
+            DialogResult dr = SelfHolder140.AddChildForm(frm_Password);
+        }
+    }
+}

@@ -1,0 +1,1213 @@
+using EAGetMail;
+using Ionic.Zip;
+using Microsoft.VisualBasic;
+using Microsoft.Win32;
+using MimeKit;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Serialization;
+using Newtonsoft.Json.Schema;
+using OpenQA.Selenium;
+using RegistrationCommn;
+using System;
+
+using System.Data.SqlClient;
+using System.Diagnostics.Eventing.Reader;
+using System.Drawing;
+using System.Management;
+using System.Net.Http;
+using System.ServiceModel.Channels;
+using System.Web;
+using System.Web.Services.Description;
+using System.Windows.Forms;
+using LORDADOR.Forms.Masters;
+using LORDADOR.Forms.ReportTranscationForm;
+using LORDADOR.Forms.User_Authentication_Setting_Form;
+using LORDADOR.Forms.Utility_Form;
+using LORDADOR.GSTR1_Fields;
+using LORDADOR.GSTR2;
+using LORDADOR.GSTReports;
+using LORDADOR.Report;
+using WGSTGSTProject.API.Property;
+using WGSTGSTProject.DAL;
+using WGSTGSTProject.Join.Entity;
+using WGSTGSTProject.Utility;
+using WGSTGSTProject.Utility.IRN;
+using LORDADOR.GSTUtility.BasicReviewResponse;
+using LORDADOR.Forms.Report;
+using LORDADOR.Back_Up_Under_maintenance.Restore;
+using LORDADOR.LORDADORExceptions_and_Logs;
+
+using LORDADOR.Classes.ReportFilter;
+using LORDADOR.Class;
+using LORDADOR.Forms.Bulk_Updation_Forms;
+using LORDADOR.Portal;
+
+using LORDADOR.GSTR1_Fields.Model;
+using LORDADOR.Bulk_Updation_Forms;
+using LORDADOR.Tasks;
+using WGSTGSTProject.API.FromJsonMain;
+using LORDADOR.Class.FilenamingClass;
+using static LORDADOR.Classes.GSTR1_Validation.GSTR1ValidationCountClass;
+using LORDADOR.Class.AadhaarAuthentication;
+using LORDADOR.Class.GSTRReturnFactoryClass;
+using LORDADOR.Class.GSTRReturnFactoryClass.IGSTR2;
+
+namespace LORDADOR
+{
+  public partial class MDIMain : Form
+  {
+    /// <summary>
+    /// Goes on only when ihzq() and then iida() exceed their thresholds; otherwise bbkm() is
+    /// called. When glvw() is 0, bbij() is called first and its result is dropped.
+    /// </summary>
+    private void OnSummaryReportExportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119108))
+      {
+        if (Singletons.SharedInstanceHolder276.iida() > Singletons.ConstantLookup.ConstantLookup2(119112))
+        {
+          if (Singletons.Marker3943.glvw() == 0)
+          {
+            int i = Singletons.StatusBar.bbij();
+          }
+
+          // glvw() is read again after bbij() instead of using i, so this branch depends on glvw()
+          // as it stands after that call. If it still fails, the handler returns with nothing
+          // shown.
+          if (Singletons.Marker3943.glvw() > Singletons.ConstantLookup.ConstantLookup2(119116))
+          {
+            Singletons.StatusBar.bbkj (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw(), Singletons.ConstantLookup.ConstantLookup2(119120));
+          }
+
+          return;
+        }
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    private void OnDetailReportExportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119124))
+      {
+        if (Singletons.SharedInstanceHolder276.iida() > Singletons.ConstantLookup.ConstantLookup2(119128))
+        {
+          if (Singletons.Marker3943.glvw() == 0)
+          {
+            int i = Singletons.StatusBar.bbij();
+          }
+
+          // Same re-read of glvw() after bbij() as in OnSummaryReportExportClick. A value still at
+          // or below the threshold returns silently.
+          if (Singletons.Marker3943.glvw() > Singletons.ConstantLookup.ConstantLookup2(119132))
+          {
+            Singletons.StatusBar.bbkj (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw(), Singletons.ConstantLookup.ConstantLookup2(119136));
+          }
+
+          return;
+        }
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    /// <summary>
+    /// No glvw() prompt here, unlike the other export handlers. bbkk gets glvw() as it stands,
+    /// including 0.
+    /// </summary>
+    private void OnSummaryReportQuickExportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119140))
+      {
+        if (Singletons.SharedInstanceHolder276.iida() > Singletons.ConstantLookup.ConstantLookup2(119144))
+        {
+          Singletons.StatusBar.bbkk (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw(), Singletons.ConstantLookup.ConstantLookup2(119148));
+          return;
+        }
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    private void OnAuditorMasterClick (object a, EventArgs b)
+    {
+      Frm_AuditorMaster v = Singletons.SharedHolder090.imlh();
+      Singletons.InstanceHolder33011.gkkg(v, Singletons.ConstantLookup.ConstantLookup2(119152));
+      DialogResult w = Singletons.SelfHolder140.ifbh(v);
+    }
+
+    private void OnMonthlyReportExportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119156))
+      {
+        if (Singletons.SharedInstanceHolder276.iida() > Singletons.ConstantLookup.ConstantLookup2(119160))
+        {
+          if (Singletons.Marker3943.glvw() == 0)
+          {
+            int i = Singletons.StatusBar.bbij();
+          }
+
+          // The overload of bbij called here takes four values and no trailing constant. The
+          // glvw() passed is the one read after the bbij() call above.
+          if (Singletons.Marker3943.glvw() > Singletons.ConstantLookup.ConstantLookup2(119164))
+          {
+            Singletons.StatusBar.bbij (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw());
+          }
+
+          return;
+        }
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    /// <summary>
+    /// bbkm() is reached only when ihzq() fails. When bbik() is not above its threshold, the
+    /// handler returns with nothing shown.
+    /// </summary>
+    private void OnReportPrintClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119168))
+      {
+        int i = Singletons.StatusBar.bbik();
+        if (i > Singletons.ConstantLookup.ConstantLookup2(119172))
+        {
+          Singletons.StatusBar.bbkh (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), i, Singletons.ConstantLookup.ConstantLookup2(119176));
+          return;
+        }
+      }
+      else
+      {
+        Singletons.StatusBar.bbkm();
+      }
+    }
+
+    /// <summary>
+    /// bbik() is called without any ihzq() or iida() check. A result at or below the threshold ends
+    /// the handler silently.
+    /// </summary>
+    private void OnToMfFormClick (object a, EventArgs b)
+    {
+      int i = Singletons.StatusBar.bbik();
+      if (i > Singletons.ConstantLookup.ConstantLookup2(119180))
+      {
+        JobWorkToMfgForm v = Singletons.Sentinel196.ixvt();
+        Singletons.Sentinel178.ixsr(v, Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), i);
+        DialogResult w = Singletons.SelfHolder140.ifbh(v);
+        // bbkh runs after ifbh(v) has returned, and only when v.IsOpenForm equals the looked-up
+        // constant. The flag is read as the form left it.
+        if (v.IsOpenForm == Singletons.ConstantLookup.ConstantLookup2(119184))
+        {
+          Singletons.StatusBar.bbkh (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), i, Singletons.ConstantLookup.ConstantLookup2(119188));
+        }
+      }
+    }
+
+    private void OnMapStateClick (object a, EventArgs b)
+    {
+      Frm_GST_MapState v = Singletons.InstanceHolder2076.janr();
+      Singletons.Singleton3754.itqu(v);
+      DialogResult w = Singletons.SelfHolder140.ifbh(v);
+    }
+
+    private void OnClientSecretClick (object a, EventArgs b)
+    {
+      Frm_ClientSecret v = Singletons.InstanceHolder3518.jkxx();
+      Singletons.SingletonHolder0894.jfst(v);
+      DialogResult w = Singletons.SelfHolder140.ifbh(v);
+    }
+
+    private void OnCountReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119192))
+      {
+        Singletons.StatusBar.bbkc (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw());
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    private void OnYearReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119196))
+      {
+        Singletons.StatusBar.bbiv (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.ConstantLookup.ConstantLookup2(119200), Singletons.ConstantLookup.ConstantLookup2(119204));
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    private void OnCountReportBClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119208))
+      {
+        Singletons.StatusBar.bbkc (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw());
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    /// <summary>
+    /// Both gpwa checks must pass before the folder dialog opens. If either fails, message 69879 is
+    /// shown and bbij is called with iida() and ihzq(). A dialog that does not return the accepted
+    /// result ends the handler with no message.
+    /// </summary>
+    private void OnCaptchaFolderImportClick (object a, EventArgs b)
+    {
+      if (Singletons.Token0272.gpwa(Singletons.SingletonHolder2224.jdci(Singletons.SelfHolder356.ifsr())) > Singletons.ConstantLookup.ConstantLookup2(119212))
+      {
+        if (Singletons.Token0272.gpwa(Singletons.SingletonHolder2224.jdci(Singletons.SingletonHolder02311.hkhf())) > Singletons.ConstantLookup.ConstantLookup2(119216))
+        {
+          var path = "";
+          var v = Singletons.InstanceHolder20111.gkac();
+          if ((int)Singletons.InstanceHost373.gbpm(v) == Singletons.ConstantLookup.ConstantLookup2(119220))
+          {
+            path = Singletons.SingletonHolder1638.gipq(v);
+            // bbnh and bbni come before the form is built and gluw runs. bbnj comes before
+            // ifbh(v62), so it runs before v62 is shown and does not follow its closing.
+            Singletons.StatusBar.bbnh();
+            Singletons.StatusBar.bbni(Singletons.StringTable.LookupString(236134), Singletons.StringTable.LookupString(236157));
+            frmcaptcha1 v62 = Singletons.SingletonHolder4216.gnfm();
+            Singletons.Marker3813.gluw(v62, path, (global::GSTUtility.ReturnType)Singletons.ConstantLookup.ConstantLookup2(119224));
+            Singletons.StatusBar.bbnj();
+            DialogResult v63 = Singletons.SelfHolder140.ifbh(v62);
+          }
+
+          return;
+        }
+      }
+
+      DialogResult dialogResult = Singletons.SingletonHolder0436.ShowMessage(Singletons.StringTable.LookupString(69879), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(119228), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(119232));
+      Singletons.StatusBar.bbij(Singletons.ConstantLookup.ConstantLookup2(119236), Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), (long)Singletons.ConstantLookup.ConstantLookup2(119240));
+    }
+
+    /// <summary>
+    /// When hegt() matches the constant, bblx is called instead of bbkf, and iida(), ihzq() and
+    /// iigm() are not passed.
+    /// </summary>
+    private void OnBatchReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119244))
+      {
+        if ((int)Singletons.SingletonHolder15712.hegt() == Singletons.ConstantLookup.ConstantLookup2(119248))
+        {
+          Singletons.StatusBar.bblx(Singletons.ConstantLookup.ConstantLookup2(119252));
+          return;
+        }
+
+        Singletons.StatusBar.bbkf(Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm());
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    private void OnSaveTemplateClick (object a, EventArgs b)
+    {
+      SaveReportFile(Singletons.StringTable.LookupString(236188));
+    }
+
+    /// <summary>
+    /// Shows the dialog v, seeded from reportName. It goes on only when gbpm(v) matches the
+    /// accepted result and IsPrimarySource passes on the chosen path. A cancelled dialog or a
+    /// failed IsPrimarySource check returns with no message.
+    /// </summary>
+    private void SaveReportFile (string reportName)
+    {
+      var v = Singletons.InstanceHolder21611.gkbg();
+      Singletons.SingletonHolder0589.hbln(v, Singletons.DataRowGetter.gvlw(reportName));
+      Singletons.InstanceHolder3379.gagk(v, Singletons.StringTable.LookupString(234778));
+      if ((int)Singletons.InstanceHost373.gbpm(v) == Singletons.ConstantLookup.ConstantLookup2(119256))
+      {
+        if (Singletons.InstanceHolder27612.IsPrimarySource(Singletons.InstanceHolder3199.gafa(v), ""))
+        {
+          // When iyxf accepts the path built by gduk, iyud is called and a confirmation follows.
+          // When it does not, message 234983 is shown instead.
+          if (Singletons.Sentinel355.iyxf(Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(236221), reportName, Singletons.StringTable.LookupString(52818))))
+          {
+            // The gduk path is built again with the same four arguments as in the check above, and
+            // the two must stay in step. The last argument is true only when its looked-up
+            // constant is non-zero.
+            Singletons.Sentinel337.iyud(Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(236221), reportName, Singletons.StringTable.LookupString(52818)), Singletons.InstanceHolder3199.gafa(v), Singletons.ConstantLookup.ConstantLookup2(119260) != 0);
+            DialogResult dialogResult = Singletons.Sentinel4092.gptd(Singletons.StringTable.LookupString(236242));
+            return;
+          }
+
+          DialogResult messageResult = Singletons.SingletonHolder0436.ShowMessage(Singletons.StringTable.LookupString(234983), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(119264), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(119268));
+        }
+      }
+    }
+
+    private void OnSaveReportAClick (object a, EventArgs b)
+    {
+      SaveReportFile(Singletons.StringTable.LookupString(236532));
+    }
+
+    private void OnSaveReportBClick (object a, EventArgs b)
+    {
+      SaveReportFile(Singletons.StringTable.LookupString(236565));
+    }
+
+    private void OnSaveReportCClick (object a, EventArgs b)
+    {
+      SaveReportFile(Singletons.StringTable.LookupString(236636));
+    }
+
+    private void OnSaveReportDClick (object a, EventArgs b)
+    {
+      SaveReportFile(Singletons.StringTable.LookupString(236677));
+    }
+
+    private void OnSaveReportEClick (object a, EventArgs b)
+    {
+      SaveReportFile(Singletons.StringTable.LookupString(236714));
+    }
+
+    private void OnSaveReportFClick (object a, EventArgs b)
+    {
+      SaveReportFile(Singletons.StringTable.LookupString(236751));
+    }
+
+    private void OnFilingReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119272))
+      {
+        // Same hegt() split as OnBatchReportClick, here choosing between bblv and bbir.
+        if ((int)Singletons.SingletonHolder15712.hegt() == Singletons.ConstantLookup.ConstantLookup2(119276))
+        {
+          Singletons.StatusBar.bblv(Singletons.ConstantLookup.ConstantLookup2(119280));
+          return;
+        }
+
+        Singletons.StatusBar.bbir (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.ConstantLookup.ConstantLookup2(119284), Singletons.ConstantLookup.ConstantLookup2(119288));
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    private void OnSaveSummaryClick (object a, EventArgs b)
+    {
+      SaveReportFile(Singletons.StringTable.LookupString(234731));
+    }
+
+    private void OnLogReportClick (object a, EventArgs b)
+    {
+      Singletons.StatusBar.bbjt(Singletons.ConstantLookup.ConstantLookup2(119292));
+    }
+
+    private void OnYearlyReportClick (object a, EventArgs b)
+    {
+      Singletons.StatusBar.bbiv(Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw(), Singletons.ConstantLookup.ConstantLookup2(119296));
+    }
+
+    private void OnQuarterReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119300))
+      {
+        Singletons.StatusBar.bbis(Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw());
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    /// <summary>
+    /// Same flow as OnCaptchaFolderImportClick. Only the ReturnType passed to gluw and the
+    /// looked-up constants differ, so keep the two in step when changing the flow.
+    /// </summary>
+    private void OnCaptchaFolderImportBClick (object a, EventArgs b)
+    {
+      if (Singletons.Token0272.gpwa(Singletons.SingletonHolder2224.jdci(Singletons.SelfHolder356.ifsr())) > Singletons.ConstantLookup.ConstantLookup2(119304))
+      {
+        if (Singletons.Token0272.gpwa(Singletons.SingletonHolder2224.jdci(Singletons.SingletonHolder02311.hkhf())) > Singletons.ConstantLookup.ConstantLookup2(119308))
+        {
+          var path = "";
+          var v = Singletons.InstanceHolder20111.gkac();
+          if ((int)Singletons.InstanceHost373.gbpm(v) == Singletons.ConstantLookup.ConstantLookup2(119312))
+          {
+            path = Singletons.SingletonHolder1638.gipq(v);
+            Singletons.StatusBar.bbnh();
+            Singletons.StatusBar.bbni(Singletons.StringTable.LookupString(236134), Singletons.StringTable.LookupString(236157));
+            frmcaptcha1 v62 = Singletons.SingletonHolder4216.gnfm();
+            Singletons.Marker3813.gluw(v62, path, (global::GSTUtility.ReturnType)Singletons.ConstantLookup.ConstantLookup2(119316));
+            Singletons.StatusBar.bbnj();
+            DialogResult v63 = Singletons.SelfHolder140.ifbh(v62);
+          }
+
+          return;
+        }
+      }
+
+      DialogResult dialogResult = Singletons.SingletonHolder0436.ShowMessage(Singletons.StringTable.LookupString(69879), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(119320), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(119324));
+      Singletons.StatusBar.bbij(Singletons.ConstantLookup.ConstantLookup2(119328), Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), (long)Singletons.ConstantLookup.ConstantLookup2(119332));
+    }
+
+    private void OnSectionReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119336))
+      {
+        Singletons.StatusBar.bbip (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.ConstantLookup.ConstantLookup2(119340));
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    /// <summary>
+    /// When glvw() is 0, the result of bbij() goes to DuneRidgeHolder.hgbn and glvw() is read
+    /// again. If it still fails, the handler returns without bbkm(), which follows only a failing
+    /// ihzq().
+    /// </summary>
+    private void OnPaymentReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119344))
+      {
+        if (Singletons.Marker3943.glvw() == 0)
+        {
+          Singletons.DuneRidgeHolder.hgbn(Singletons.StatusBar.bbij());
+        }
+
+        if (Singletons.Marker3943.glvw() > Singletons.ConstantLookup.ConstantLookup2(119348))
+        {
+          Singletons.StatusBar.bbpl(Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw());
+          return;
+        }
+      }
+      else
+      {
+        Singletons.StatusBar.bbkm();
+      }
+    }
+
+    /// <summary>
+    /// Failing either check shows message 229267 and then calls bbiy, not bbkm().
+    /// </summary>
+    private void OnPartyBulkUpdateClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119352))
+      {
+        if (Singletons.SharedInstanceHolder276.iida() > Singletons.ConstantLookup.ConstantLookup2(119356))
+        {
+          Frm_PartyMasterBulkUpdate v = Singletons.Token0872.gqax();
+          Singletons.Sentinel041.gopw(v, Singletons.SharedInstanceHolder294.iigm(), Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq());
+          DialogResult w = Singletons.SelfHolder140.ifbh(v);
+          return;
+        }
+      }
+
+      DialogResult dialogResult = Singletons.SingletonHolder0436.ShowMessage(Singletons.StringTable.LookupString(229267), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(119360), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(119364));
+      Singletons.StatusBar.bbiy(Singletons.ConstantLookup.ConstantLookup2(119368));
+    }
+
+    /// <summary>
+    /// Same gating and fallback message as OnPartyBulkUpdateClick. iida() and ihzq() are cast to
+    /// int for grlr.
+    /// </summary>
+    private void OnEmailStatusReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119372))
+      {
+        if (Singletons.SharedInstanceHolder276.iida() > Singletons.ConstantLookup.ConstantLookup2(119376))
+        {
+          Frm_EmailStatusReport v = Singletons.SingletonHolder17710.gswk();
+          Singletons.SingletonHolder38918.grlr(v, (int)Singletons.SharedInstanceHolder276.iida(), (int)Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm());
+          DialogResult w = Singletons.SelfHolder140.ifbh(v);
+          return;
+        }
+      }
+
+      DialogResult dialogResult = Singletons.SingletonHolder0436.ShowMessage(Singletons.StringTable.LookupString(229267), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(119380), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(119384));
+      Singletons.StatusBar.bbiy(Singletons.ConstantLookup.ConstantLookup2(119388));
+    }
+
+    /// <summary>
+    /// Gated only on GlobalVariable.IsPremium. Neither ihzq() nor iida() is checked before the
+    /// designer opens.
+    /// </summary>
+    private void OnEmailDesignerClick (object a, EventArgs b)
+    {
+      if (GlobalVariable.IsPremium)
+      {
+        Frm_EmailDesigner v = Singletons.SingletonHolder10123.gvry();
+        Singletons.OrderOptions.guhe(v, Singletons.ConstantLookup.ConstantLookup2(119392));
+        DialogResult w = Singletons.SelfHolder140.ifbh(v);
+        return;
+      }
+
+      DialogResult result = Singletons.SingletonHolder0436.ShowMessage(Singletons.StringTable.LookupString(236800), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(119396), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(119400));
+    }
+
+    /// <summary>
+    /// Only ihzq() is checked. Open gets iida() and ihzq() cast to int, along with
+    /// GlobalVariable.Global_UserId.
+    /// </summary>
+    private void OnMailSettingClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119404))
+      {
+        FrmMailSetting v = Singletons.InstanceHolder31812.gxcq();
+        v.Open((int)Singletons.SharedInstanceHolder276.iida(), (int)Singletons.SharedInstanceHolder258.ihzq(), GlobalVariable.Global_UserId);
+        DialogResult w = Singletons.SelfHolder140.ifbh(v);
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    /// <summary>
+    /// An iigm() of 0 ends here with bbiy. Neither ihzq() nor iida() is checked in this handler.
+    /// </summary>
+    private void OnBulkMailClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder294.iigm() == 0)
+      {
+        Singletons.StatusBar.bbiy(Singletons.ConstantLookup.ConstantLookup2(119408));
+        return;
+      }
+
+      // bbij() runs before the threshold checks, and glvw() is read again afterwards. Nothing is
+      // shown if either check below then fails.
+      if (Singletons.Marker3943.glvw() == 0)
+      {
+        Singletons.DuneRidgeHolder.hgbn(Singletons.StatusBar.bbij());
+      }
+
+      if (Singletons.SharedInstanceHolder294.iigm() > Singletons.ConstantLookup.ConstantLookup2(119412))
+      {
+        if (Singletons.Marker3943.glvw() > Singletons.ConstantLookup.ConstantLookup2(119416))
+        {
+          Singletons.StatusBar.bbqb(Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw());
+        }
+      }
+    }
+
+    private void OnPremiumServicesClick (object a, EventArgs b)
+    {
+      Frm_ManagePremiumUserServices v = Singletons.Tag415.gzyc();
+      Singletons.InstanceHolder36813.gyni(v);
+      DialogResult w = Singletons.SelfHolder140.ifbh(v);
+    }
+
+    /// <summary>
+    /// In demo mode only the form from itml() is shown, and bbim is never reached. Outside demo
+    /// mode, iida() and ihzq() are widened to double for bbim.
+    /// </summary>
+    private void OnDemoReportClick (object a, EventArgs b)
+    {
+      if (GlobalVariable.IsDemo)
+      {
+        DialogResult w = Singletons.SelfHolder140.ifbh(Singletons.Singleton3214.itml());
+        return;
+      }
+
+      Singletons.StatusBar.bbim(Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw(), (double)Singletons.SharedInstanceHolder276.iida(), (double)Singletons.SharedInstanceHolder258.ihzq(), (global::GSTUtility.ReturnType)Singletons.ConstantLookup.ConstantLookup2(119420), Singletons.ConstantLookup.ConstantLookup2(119424));
+    }
+
+    private void OnMailDetailsClick (object a, EventArgs b)
+    {
+      frm_GstnMailDetails v = Singletons.Singleton0766.hctt();
+      Singletons.SingletonHolder0289.hbiz(v);
+      DialogResult w = Singletons.SelfHolder140.ifbh(v);
+    }
+
+    private void OnReconReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119428))
+      {
+        Singletons.StatusBar.bbiu (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw());
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    private void OnFilingSummaryClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119432))
+      {
+        Singletons.StatusBar.bbir (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.ConstantLookup.ConstantLookup2(119436));
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    private void OnSectionSummaryClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119440))
+      {
+        Singletons.StatusBar.bbip (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm());
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    private void OnRegisterReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119444))
+      {
+        Singletons.StatusBar.bbij (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw());
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    /// <summary>
+    /// i takes glvw() when it exceeds its threshold and falls back to bbij() otherwise. Only i is
+    /// passed on to bbij below.
+    /// </summary>
+    private void OnLedgerReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119448))
+      {
+        int i;
+        if (Singletons.Marker3943.glvw() > Singletons.ConstantLookup.ConstantLookup2(119452))
+        {
+          i = Singletons.Marker3943.glvw();
+        }
+        else
+        {
+          i = Singletons.StatusBar.bbij();
+        }
+
+        // When i is at or below its threshold, the handler returns with nothing shown. bbkm()
+        // follows only a failing ihzq().
+        if (i > Singletons.ConstantLookup.ConstantLookup2(119456))
+        {
+          Singletons.StatusBar.bbij ((double)Singletons.SharedInstanceHolder276.iida(), (double)Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), i, Singletons.SingletonHolder15712.hegt(), Singletons.ConstantLookup.ConstantLookup2(119460));
+          return;
+        }
+      }
+      else
+      {
+        Singletons.StatusBar.bbkm();
+      }
+    }
+
+    private void OnAmountReportClick (object a, EventArgs b)
+    {
+      Singletons.StatusBar.bbjf (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw());
+    }
+
+    private void OnPostingReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119464))
+      {
+        Singletons.StatusBar.bbpt (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw());
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    private void OnItemReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119468))
+      {
+        Singletons.StatusBar.bbio (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm());
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    private void OnExemptReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119472))
+      {
+        if (Singletons.SharedInstanceHolder276.iida() > Singletons.ConstantLookup.ConstantLookup2(119476))
+        {
+          if (Singletons.Marker3943.glvw() == 0)
+          {
+            int i = Singletons.StatusBar.bbij();
+          }
+
+          if (Singletons.Marker3943.glvw() > Singletons.ConstantLookup.ConstantLookup2(119480))
+          {
+            Singletons.StatusBar.bbjl();
+          }
+
+          return;
+        }
+      }
+
+      // Failing either check shows message 229267 and calls bbiy. A glvw() still failing after
+      // bbij() returns silently.
+      DialogResult dialogResult = Singletons.SingletonHolder0436.ShowMessage(Singletons.StringTable.LookupString(229267), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(119484), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(119488));
+      Singletons.StatusBar.bbiy(Singletons.ConstantLookup.ConstantLookup2(119492));
+    }
+
+    private void OnInvoiceReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119496))
+      {
+        if (Singletons.SharedInstanceHolder276.iida() > Singletons.ConstantLookup.ConstantLookup2(119500))
+        {
+          if (Singletons.Marker3943.glvw() == 0)
+          {
+            int i = Singletons.StatusBar.bbij();
+          }
+
+          if (Singletons.Marker3943.glvw() > Singletons.ConstantLookup.ConstantLookup2(119504))
+          {
+            Singletons.StatusBar.bblx(Singletons.Marker3943.glvw());
+          }
+
+          return;
+        }
+      }
+
+      DialogResult dialogResult = Singletons.SingletonHolder0436.ShowMessage(Singletons.StringTable.LookupString(229267), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(119508), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(119512));
+      Singletons.StatusBar.bbiy(Singletons.ConstantLookup.ConstantLookup2(119516));
+    }
+
+    private void OnDetailLedgerClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119520))
+      {
+        if (Singletons.SharedInstanceHolder276.iida() > Singletons.ConstantLookup.ConstantLookup2(119524))
+        {
+          if (Singletons.Marker3943.glvw() == 0)
+          {
+            int i = Singletons.StatusBar.bbij();
+          }
+
+          if (Singletons.Marker3943.glvw() > Singletons.ConstantLookup.ConstantLookup2(119528))
+          {
+            Singletons.StatusBar.bbqd (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw());
+          }
+
+          return;
+        }
+      }
+
+      DialogResult dialogResult = Singletons.SingletonHolder0436.ShowMessage(Singletons.StringTable.LookupString(229267), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(119532), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(119536));
+      Singletons.StatusBar.bbiy(Singletons.ConstantLookup.ConstantLookup2(119540));
+    }
+
+    private void OnCreditNoteReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119544))
+      {
+        if (Singletons.SharedInstanceHolder276.iida() > Singletons.ConstantLookup.ConstantLookup2(119548))
+        {
+          if (Singletons.Marker3943.glvw() == 0)
+          {
+            int i = Singletons.StatusBar.bbij();
+          }
+
+          if (Singletons.Marker3943.glvw() > Singletons.ConstantLookup.ConstantLookup2(119552))
+          {
+            Singletons.StatusBar.bbjn (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw());
+          }
+
+          return;
+        }
+      }
+
+      DialogResult dialogResult = Singletons.SingletonHolder0436.ShowMessage(Singletons.StringTable.LookupString(229267), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(119556), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(119560));
+      Singletons.StatusBar.bbiy(Singletons.ConstantLookup.ConstantLookup2(119564));
+    }
+
+    private void OnDebitNoteReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119568))
+      {
+        if (Singletons.SharedInstanceHolder276.iida() > Singletons.ConstantLookup.ConstantLookup2(119572))
+        {
+          Singletons.StatusBar.bblz (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm());
+          return;
+        }
+      }
+
+      DialogResult dialogResult = Singletons.SingletonHolder0436.ShowMessage(Singletons.StringTable.LookupString(229267), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(119576), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(119580));
+      Singletons.StatusBar.bbiy(Singletons.ConstantLookup.ConstantLookup2(119584));
+    }
+
+    private void OnHsnReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119588))
+      {
+        Singletons.StatusBar.bblj (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm());
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    private void OnTaxRateReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119592))
+      {
+        Singletons.StatusBar.bbpk (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw(), Singletons.ConstantLookup.ConstantLookup2(119596), Singletons.ConstantLookup.ConstantLookup2(119600));
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    private void OnBankReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119604))
+      {
+        Singletons.StatusBar.bbkn (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw(), Singletons.SingletonHolder0599.hblp());
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    private void OnEInvoiceApplicableClick (object a, EventArgs b)
+    {
+      frm_EInvoiceApplicable v = Singletons.GraniteIslandHolder.hfov();
+      Singletons.SingletonHolder12611.heef (v, Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw(), Singletons.ConstantLookup.ConstantLookup2(119608));
+      DialogResult w = Singletons.SelfHolder140.ifbh(v);
+    }
+
+    private void OnReconciliationClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119612))
+      {
+        Singletons.StatusBar.bbql();
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    private void OnEmptyHandlerA (object a, EventArgs e)
+    {
+    }
+
+    private void OnEmptyHandlerB (object a, EventArgs b)
+    {
+    }
+
+    private void OnEmptyHandlerC (object a, EventArgs e)
+    {
+    }
+
+    private void OnAdjustmentReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119616))
+      {
+        if (Singletons.SharedInstanceHolder276.iida() > Singletons.ConstantLookup.ConstantLookup2(119620))
+        {
+          Singletons.StatusBar.bbjd (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.ConstantLookup.ConstantLookup2(119624));
+          return;
+        }
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    private void OnCreditReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119628))
+      {
+        if (Singletons.SharedInstanceHolder276.iida() > Singletons.ConstantLookup.ConstantLookup2(119632))
+        {
+          Singletons.StatusBar.bbqn (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.ConstantLookup.ConstantLookup2(119636));
+          return;
+        }
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    private void OnSupplyReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119640))
+      {
+        Singletons.StatusBar.bblb (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm());
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    /// <summary>
+    /// Places beft relative to this form each time the form moves. Each coordinate is this form's
+    /// value minus beft's value plus a looked-up offset. With ihjr(this) = 1000, ihjs(beft) = 300
+    /// and an offset of 20, the first coordinate is 1000 - (300 + 20) = 680.
+    /// </summary>
+    private void OnWindowLocationChanged (object a, EventArgs e)
+    {
+      Point v = default (Point);
+      // Any exception while computing or applying the position is swallowed, so none escapes from
+      // the move handler.
+      try
+      {
+        // hgzx fills v through ref. v starts as default(Point) and reaches iqgy only after this
+        // call returns.
+        Singletons.SharedHolder2182.hgzx (ref v, Singletons.SharedInstanceHolder170.ihjr(this) -
+          (Singletons.SharedInstanceHolder170.ihjs(beft) +
+           Singletons.ConstantLookup.ConstantLookup2(119644)),
+          Singletons.Singleton1634.isjx(this) -
+          (Singletons.Singleton1634.isjy(beft) +
+           Singletons.ConstantLookup.ConstantLookup2(119648)));
+        Singletons.Singleton2673.iqgy (beft,
+          v);
+      }
+      catch
+      {
+      }
+    }
+
+    private void OnPartyReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119652))
+      {
+        int markerValue;
+        if (Singletons.Marker3943.glvw() > Singletons.ConstantLookup.ConstantLookup2(119656))
+        {
+          markerValue = Singletons.Marker3943.glvw();
+        }
+        else
+        {
+          markerValue = Singletons.StatusBar.bbij();
+        }
+
+        if (markerValue > Singletons.ConstantLookup.ConstantLookup2(119660))
+        {
+          Singletons.StatusBar.bbpn (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw());
+          return;
+        }
+      }
+      else
+      {
+        Singletons.StatusBar.bbkm();
+      }
+    }
+
+    /// <summary>
+    /// No ihzq() check here. With glvw() of 0, bbnn runs only if bbij() exceeds its threshold, and
+    /// it gets glvw() as read after that call. Any other glvw() goes straight to bbnn.
+    /// </summary>
+    private void OnLockReportClick (object a, EventArgs b)
+    {
+      if (Singletons.Marker3943.glvw() == 0)
+      {
+        if (Singletons.StatusBar.bbij() > Singletons.ConstantLookup.ConstantLookup2(119664))
+        {
+          Singletons.StatusBar.bbnn (Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw());
+          return;
+        }
+      }
+      else
+      {
+        Singletons.StatusBar.bbnn (Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw());
+      }
+    }
+
+    /// <summary>
+    /// Once ihzq() passes, bbnm is called on every path. With glvw() of 0, bbij() is still called
+    /// first.
+    /// </summary>
+    private void OnUserReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119668))
+      {
+        if (Singletons.Marker3943.glvw() == 0)
+        {
+          if (Singletons.StatusBar.bbij() > Singletons.ConstantLookup.ConstantLookup2(119672))
+          {
+            Singletons.StatusBar.bbnm (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq());
+            return;
+          }
+
+          Singletons.StatusBar.bbnm (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq());
+          return;
+        }
+        else
+        {
+          Singletons.StatusBar.bbnm (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq());
+          return;
+        }
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    /// <summary>
+    /// With glvw() of 0, bbqr runs only if bbij() passes its threshold; otherwise the handler
+    /// returns with nothing shown.
+    /// </summary>
+    private void OnAuditReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119676))
+      {
+        if (Singletons.Marker3943.glvw() == 0)
+        {
+          if (Singletons.StatusBar.bbij() > Singletons.ConstantLookup.ConstantLookup2(119680))
+          {
+            Singletons.StatusBar.bbqr();
+            return;
+          }
+        }
+        else
+        {
+          Singletons.StatusBar.bbqr();
+          return;
+        }
+      }
+      else
+      {
+        Singletons.StatusBar.bbkm();
+      }
+    }
+
+    private void OnLogReportBClick (object a, EventArgs b)
+    {
+      Singletons.StatusBar.bblz (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm());
+    }
+
+    private void OnRegisterReportBClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119684))
+      {
+        Singletons.StatusBar.bblj (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm());
+        return;
+      }
+
+      Singletons.StatusBar.bbkm();
+    }
+
+    /// <summary>
+    /// Same gating as OnAuditReportClick, ending in bbqs.
+    /// </summary>
+    private void OnBackupReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119688))
+      {
+        if (Singletons.Marker3943.glvw() == 0)
+        {
+          if (Singletons.StatusBar.bbij() > Singletons.ConstantLookup.ConstantLookup2(119692))
+          {
+            Singletons.StatusBar.bbqs();
+            return;
+          }
+        }
+        else
+        {
+          Singletons.StatusBar.bbqs();
+          return;
+        }
+      }
+      else
+      {
+        Singletons.StatusBar.bbkm();
+      }
+    }
+
+    private void OnPasswordSettingClick (object a, EventArgs b)
+    {
+      frm_ShowPasswordSettingMaster v = Singletons.SingletonHolder29813.hjvz();
+      Singletons.Sentinel2613.hikz(v);
+      DialogResult w = Singletons.SelfHolder140.ifbh(v);
+    }
+
+    /// <summary>
+    /// When either check fails, or glvw() still fails after bbij(), nothing is shown. No bbkm() or
+    /// message follows in this handler.
+    /// </summary>
+    private void OnSettingsReportClick (object a, EventArgs b)
+    {
+      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119696))
+      {
+        if (Singletons.SharedInstanceHolder276.iida() > Singletons.ConstantLookup.ConstantLookup2(119700))
+        {
+          if (Singletons.Marker3943.glvw() == 0)
+          {
+            int i = Singletons.StatusBar.bbij();
+          }
+
+          if (Singletons.Marker3943.glvw() > Singletons.ConstantLookup.ConstantLookup2(119704))
+          {
+            Singletons.TextNormalizer.ShowFormDefaults (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw(), Singletons.Sentinel4173.CurrentSessionKey(), Singletons.SingletonHolder0599.hblp());
+          }
+        }
+      }
+    }
+
+    /// <summary>
+    /// Enables or disables reportMenuItem each time the menu opens. An integer built from hblp()
+    /// and glvw() is compared with GlobalVariable.GSTR2B_StartDate, so the item's state follows the
+    /// values current at that moment.
+    /// </summary>
+    private void OnGstr2MenuOpening (object a, EventArgs b)
+    {
+      var v = reportMenuItem;
+      var v2 = new string[Singletons.ConstantLookup.ConstantLookup2(119708)];
+      var v3 = v2;
+      var v4 = Singletons.ConstantLookup.ConstantLookup2(119712);
+      var v5 = Singletons.SingletonHolder0599.hblp();
+      // v6 must be taken here, while v5 still holds hblp(). gsqh takes v5 by ref, and the next
+      // line overwrites v5 with glvw(). Moving this call later would feed it the glvw() value
+      // instead.
+      var v6 = Singletons.SingletonHolder0998.gsqh(ref v5);
+      v5 = Singletons.Marker3943.glvw();
+      // Only slot v4 is filled. The other slots of the new array stay null, and the whole array
+      // then goes to ifmz below.
+      v3[v4] = Singletons.SingletonHolder36011.hcjl(v6, Singletons.SingletonHolder00719.gvkq(Singletons.SingletonHolder0998.gsqh(ref v5), Singletons.ConstantLookup.ConstantLookup2(119716), (char)(Singletons.ConstantLookup.ConstantLookup2(119720))));
+      int v7;
+      // A result below GSTR2B_StartDate picks the first constant, otherwise the second. izat gets
+      // true only when the chosen constant is non-zero.
+      if (Singletons.IntConverter.ggbc(Singletons.SelfHolder284.ifmz(v2)) < GlobalVariable.GSTR2B_StartDate)
+      {
+        v7 = Singletons.ConstantLookup.ConstantLookup2(119724);
+      }
+      else
+      {
+        v7 = Singletons.ConstantLookup.ConstantLookup2(119728);
+      }
+
+      Singletons.Sentinel379.izat(v, v7 != 0);
+    }
+
+    private void OnGsezAnnualReportClick (object a, EventArgs b)
+    {
+      Frm_GSTR2_IMPGSEZ_Annually v = Singletons.InstanceHost042.gapk();
+      Singletons.SelfHolder218.ifhp(v,
+              Singletons.SharedInstanceHolder276.iida(),
+              Singletons.SharedInstanceHolder258.ihzq(),
+              Singletons.SharedInstanceHolder294.iigm(),
+              Singletons.Marker3943.glvw());
+      DialogResult w = Singletons.SelfHolder140.ifbh(v);
+    }
+
+    private void OnGeneralReportClick (object a, EventArgs b)
+    {
+      frm_GeneralReportView v = Singletons.Singleton1315.gdkm();
+      Singletons.SingletonHolder0856.gbzu (v, Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw(), Singletons.ConstantLookup.ConstantLookup2(119732));
+      DialogResult w = Singletons.SelfHolder140.ifbh(v);
+    }
+
+    /// <summary>
+    /// Fills bdro and then dataSetCache for i, and both loads report through lastError by ref. The
+    /// second load can replace whatever the first left in lastError.
+    /// </summary>
+    private void LoadReportData (int i)
+    {
+      // bbnh and bbnj bracket both loads with no try/finally. An exception from either load skips
+      // bbnj().
+      Singletons.StatusBar.bbnh();
+      Singletons.StatusBar.bbik(Singletons.StringTable.LookupString(70968));
+      Singletons.StatusBar.bbil(Singletons.StringTable.LookupString(53014));
+      var v = Singletons.InstanceHolder25710.ghqq();
+      bdro = Singletons.SingletonHolder4120.ggfy(v, Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), i, Singletons.ConstantLookup.ConstantLookup2(119736), ref lastError);
+      // Local references are cleared once their results are stored in the fields.
+      v = null;
+      var v3 = Singletons.InstanceHolder34916.hagq();
+      dataSetCache = Singletons.SharedInstanceHolder1772.gevi(v3, i, ref lastError);
+      v3 = null;
+      Singletons.StatusBar.bbnj();
+    }
+  }
+}

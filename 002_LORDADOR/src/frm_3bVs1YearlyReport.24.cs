@@ -1,0 +1,556 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using WebtelDownload;
+using System.Runtime.InteropServices;
+using System.Xml.Linq;
+using GSTUtility;
+using WebControl;
+using System.Linq;
+using GSTAPIUtility;
+using Singletons;
+using LORDADOR.selvinex;
+namespace LORDADOR
+{
+    public partial class frm_3bVs1YearlyReport : Form
+    {
+        /// <summary>
+        /// Walks every year from FirstPeriod to EndPeriod and every month listed for it, fetching
+        /// from the portal each return that is missing or failed and still falls on or before
+        /// CutoffValue. gstr1List is changed in place: failed entries are removed and fetched
+        /// results are added. Returns true only when at least one month could not be obtained by
+        /// either fetch attempt.
+        /// </summary>
+        private bool ImportRecords(List<GSTNResultOfGSTR1Total> gstr1List)
+        {
+            // Set by any month whose fetches all fail, and never cleared afterwards.
+            bool need2generate = false;
+            bool IsDone = true;
+            String per = "";
+            ArrayList monList = new ArrayList();
+            // One year uses PrimaryRecords as its month list and every other year uses
+            // SecondaryRecords.
+            for (int i = FirstPeriod; i <= EndPeriod; i++)
+            {
+                if (i == ConstantLookup.ConstantLookup2(296044))
+                {
+                    monList = PrimaryRecords;
+                }
+                else
+                {
+                    monList = SecondaryRecords;
+                }
+                for (int j = 0; j < monList.Count; j++)
+                {
+                    if (ShouldProcessPeriod(i, monList[j]) == false)
+                    {
+                        // Must be reset for each month, or a failure from the previous month would
+                        // force a fetch here.
+                        IsDone = true;
+                        int month = Convert.ToInt32(monList[j]);
+                        // The period key takes a shifted year for months under one threshold, so a
+                        // month's key can carry a different year than the loop value i.
+                        if (month < ConstantLookup.ConstantLookup2(296056))
+                        {
+                            per = month.ToString(StringTable.LookupString(73135)) + (i + ConstantLookup.ConstantLookup2(296060)).ToString();
+                        }
+                        else
+                        {
+                            per = month.ToString(StringTable.LookupString(73135)) + i.ToString();
+                        }
+
+                        // yearstr uses its own threshold and offset, separate from the ones in
+                        // per. It only feeds the cutoff comparison, so changing one does not
+                        // change the other.
+                        string yearstr = "";
+                        if (month >= ConstantLookup.ConstantLookup2(296064))
+                        {
+                            yearstr = i.ToString();
+                        }
+                        else
+                        {
+                            yearstr = (i + ConstantLookup.ConstantLookup2(296068)).ToString();
+                        }
+
+                        // Concatenates the year and the formatted month into one number, so the
+                        // check orders periods correctly only while the month format has a fixed
+                        // width.
+                        if (Convert.ToInt32(yearstr + month.ToString(StringTable.LookupString(73135))) <= Convert.ToInt32(CutoffValue))
+                        {
+                            // Only the first match is looked at. Any later duplicates for the same
+                            // period stay in the list untouched.
+                            List<GSTNResultOfGSTR1Total> GR1_ = gstr1List.Where(M => M.ret_prd == per).ToList();
+
+                            if (GR1_ != null && GR1_.Count > 0)
+                            {
+                                // An accepted status is logged straight from the stored record,
+                                // with no portal call.
+                                if (GR1_[0].status == StringTable.LookupString(65617))
+                                {
+                                    // ref_id must be long enough for the substring and numeric
+                                    // inside it. Otherwise Substring or Convert.ToInt32 throws and
+                                    // ends the whole import.
+                                    SaveLogEntry(GR1_[0].sek, Convert.ToInt32(GR1_[0].ref_id.Substring(ConstantLookup.ConstantLookup2(296088), ConstantLookup.ConstantLookup2(296092))), i, ConstantLookup.ConstantLookup2(296096), ConstantLookup.ConstantLookup2(296100), ConstantLookup.ConstantLookup2(296104));
+                                }
+                                else if (GR1_[0].status == StringTable.LookupString(65568))
+                                {
+                                    // A failed record whose reason contains one of these phrases
+                                    // is still logged as final and is not fetched again.
+                                    if (GR1_[0].sta != null && (GR1_[0].sta.Reason.ToLower().Contains(StringTable.LookupString(71780))
+                                        || GR1_[0].sta.Reason.ToLower().Contains(StringTable.LookupString(71688))
+                                        || GR1_[0].sta.Reason.ToLower().Contains(StringTable.LookupString(452297))
+                                        || GR1_[0].sta.Reason.ToLower().Contains(StringTable.LookupString(452346))
+                                        || GR1_[0].sta.Reason.ToLower().Contains(StringTable.LookupString(452411))
+                                        || GR1_[0].sta.Reason.ToLower().Contains(StringTable.LookupString(208309))
+                                        || GR1_[0].sta.Reason.ToLower().Contains(StringTable.LookupString(71723))))
+                                    {
+                                        SaveLogEntry(GR1_[0].sek, Convert.ToInt32(GR1_[0].ref_id.Substring(ConstantLookup.ConstantLookup2(296152), ConstantLookup.ConstantLookup2(296156))), i, ConstantLookup.ConstantLookup2(296160), ConstantLookup.ConstantLookup2(296164), ConstantLookup.ConstantLookup2(296168));
+                                    }
+                                    else
+                                    {
+                                        // The failed record is dropped so that the result fetched
+                                        // below, which is appended with the same period, does not
+                                        // sit beside it.
+                                        gstr1List.Remove(GR1_[0]);
+                                        IsDone = false;
+                                    }
+                                }
+                            }
+                            else
+                            {
+                                // A period with no stored record is always fetched.
+                                IsDone = false;
+                            }
+
+                            if (!IsDone)
+                            {
+                                int Errcd = 0;
+                                // The first attempt passes false as the last argument. The second
+                                // attempt at the end of this block repeats the call with true.
+                                GSTNResultOfGSTR1Total WGSTR1data = WGSTR1Api.CommnWebtelAPI.GetGSTR1datawithoffline(GlobalVariable.APIUserData, GSTTaxPayer.GSTIN, month, i, per, "", GSTAPIUtility.ClsAPIHelper.GetAuthToken(GSTTaxPayer.GSTIN), out Errcd, false);
+                                if (WGSTR1data != null && WGSTR1data.status == StringTable.LookupString(65617))
+                                {
+                                    SaveLogEntry(WGSTR1data.sek, Convert.ToInt32(WGSTR1data.ref_id.Substring(ConstantLookup.ConstantLookup2(296192), ConstantLookup.ConstantLookup2(296196))), i, ConstantLookup.ConstantLookup2(296200), ConstantLookup.ConstantLookup2(296204), ConstantLookup.ConstantLookup2(296208));
+                                    gstr1List.Add(WGSTR1data);
+                                    // continue moves to the next month, so need2generate is left
+                                    // as it was.
+                                    continue;
+                                }
+                                // A fetched result with one of the same final reasons is accepted
+                                // without the second attempt.
+                                if (WGSTR1data != null && WGSTR1data.sta != null && (WGSTR1data.sta.Reason.ToLower().Contains(StringTable.LookupString(71780))
+                                    || WGSTR1data.sta.Reason.ToLower().Contains(StringTable.LookupString(71688))
+                                    || WGSTR1data.sta.Reason.ToLower().Contains(StringTable.LookupString(452297))
+                                    || WGSTR1data.sta.Reason.ToLower().Contains(StringTable.LookupString(452346))
+                                    || WGSTR1data.sta.Reason.ToLower().Contains(StringTable.LookupString(452411))
+                                    || WGSTR1data.sta.Reason.ToLower().Contains(StringTable.LookupString(208309))
+                                    || WGSTR1data.sta.Reason.ToLower().Contains(StringTable.LookupString(71723))))
+                                {
+                                    SaveLogEntry(WGSTR1data.sek, Convert.ToInt32(WGSTR1data.ref_id.Substring(ConstantLookup.ConstantLookup2(296212), ConstantLookup.ConstantLookup2(296216))), i, ConstantLookup.ConstantLookup2(296220), ConstantLookup.ConstantLookup2(296224), ConstantLookup.ConstantLookup2(296228));
+                                    gstr1List.Add(WGSTR1data);
+                                    continue;
+                                }
+
+                                WGSTR1data = WGSTR1Api.CommnWebtelAPI.GetGSTR1datawithoffline(GlobalVariable.APIUserData, GSTTaxPayer.GSTIN, month, i, per, "", GSTAPIUtility.ClsAPIHelper.GetAuthToken(GSTTaxPayer.GSTIN), out Errcd, true);
+                                if (WGSTR1data != null && WGSTR1data.status == StringTable.LookupString(65617))
+                                {
+                                    SaveLogEntry(WGSTR1data.sek, Convert.ToInt32(WGSTR1data.ref_id.Substring(ConstantLookup.ConstantLookup2(296236), ConstantLookup.ConstantLookup2(296240))), i, ConstantLookup.ConstantLookup2(296244), ConstantLookup.ConstantLookup2(296248), ConstantLookup.ConstantLookup2(296252));
+                                    gstr1List.Add(WGSTR1data);
+                                    continue;
+                                }
+                                // Reached only when both attempts return null or an unaccepted
+                                // result.
+                                need2generate = true;
+                            }
+                        }
+                    }
+                }
+            }
+            return need2generate;
+        }
+
+        #region Methodss
+
+        /// <summary>
+        /// Queues a log row in ActivityLog unless sourceData's log table already holds one with the
+        /// same return type, year, module and reference. The check reads only that table, not rows
+        /// queued earlier in ActivityLog.
+        /// </summary>
+        private void SaveLogEntry(string status, int reference, int year, int returnType, int module, int flag)
+        {
+            DataTable logTable = sourceData.Tables[StringTable.LookupString(116339)];
+            string filterstr = StringTable.LookupString(452538) + returnType + StringTable.LookupString(452559) + year + StringTable.LookupString(452584) + module + StringTable.LookupString(452613) + reference;
+            if (logTable.Select(filterstr).Length == 0)
+            {
+                // The first DateTime.Now value is formatted and then passed through
+                // Convert.ToInt32, so that format has to produce digits only or this line throws.
+                ActivityLog.Add(StringTable.LookupString(452644) + blwi + StringTable.LookupString(103359) + FilingYear + StringTable.LookupString(103359) + year + StringTable.LookupString(115043) + reference + StringTable.LookupString(116622) + status + StringTable.LookupString(115038) + Convert.ToInt32(DateTime.Now.ToString(StringTable.LookupString(115048))) + StringTable.LookupString(115043) + DateTime.Now.ToString(StringTable.LookupString(116631)) + StringTable.LookupString(115038) + returnType + StringTable.LookupString(103359) + module + StringTable.LookupString(103359) + flag + StringTable.LookupString(83420));
+            }
+        }
+
+        /// <summary>
+        /// Same row as SaveLogEntry but with no duplicate check, so every call adds a row.
+        /// </summary>
+        private void AppendLogEntry(string status, int reference, int year, int returnType, int module, int flag)
+        {
+            ActivityLog.Add(StringTable.LookupString(452644) + blwi + StringTable.LookupString(103359) + FilingYear + StringTable.LookupString(103359) + year + StringTable.LookupString(115043) + reference + StringTable.LookupString(116622) + status + StringTable.LookupString(115038) + Convert.ToInt32(DateTime.Now.ToString(StringTable.LookupString(115048))) + StringTable.LookupString(115043) + DateTime.Now.ToString(StringTable.LookupString(116631)) + StringTable.LookupString(115038) + returnType + StringTable.LookupString(103359) + module + StringTable.LookupString(103359) + flag + StringTable.LookupString(83420));
+        }
+
+        /// <summary>
+        /// Asks the portal for the status of one return and fills WGSTR1data. Returns true only for
+        /// an accepted status. On failure a non-empty error_report is shown in a message box.
+        /// </summary>
+        private bool FetchReturnStatus(int year, int month, string refId, long txnNo, ReturnModule module, ref GSTNResultOfGSTR1Total WGSTR1data)
+        {
+            bool isSaved = false;
+            int Errcd = 0;
+            string token = GSTAPIUtility.ClsAPIHelper.GetAuthToken(GSTTaxPayer.GSTIN);
+            int retYear;
+            // The year in the period string shifts for months under the threshold, while the
+            // unshifted year is still passed as a separate argument.
+            if (month < ConstantLookup.ConstantLookup2(296488))
+            {
+                retYear = year + ConstantLookup.ConstantLookup2(296492);
+            }
+            else
+            {
+                retYear = year;
+            }
+            WGSTR1data = GSTAPIUtility.ClsAPIHelper.GetReturnStatus(GlobalVariable.APIUserData, GSTTaxPayer.GSTIN, "", "", "", month, year, month.ToString(StringTable.LookupString(73135)) + retYear.ToString(), token, refId, txnNo, module, out Errcd);
+            // ret_prd is overwritten with the locally built period whatever the portal returned,
+            // so later lookups by period match the key used in ImportRecords.
+            WGSTR1data.ret_prd = month.ToString(StringTable.LookupString(73135)) + retYear.ToString();
+            if (WGSTR1data.status == StringTable.LookupString(65617))
+            {
+                isSaved = true;
+                WGSTR1data.ret_prd = month.ToString(StringTable.LookupString(73135)) + retYear.ToString();
+                ActivityLog.Add(StringTable.LookupString(471217) + FilingYear + StringTable.LookupString(102322) + blwi + StringTable.LookupString(102882) + year + StringTable.LookupString(103808) + month + StringTable.LookupString(159122) + ConstantLookup.ConstantLookup2(296544) + StringTable.LookupString(225422) + (int)module);
+                // CheckPendingRecords runs once after the status line is queued and again after
+                // the log row, so each row is handled in its own pass.
+                CheckPendingRecords();
+                string itcStatus = Convert.ToString(WGSTR1data.ITC_elg);
+                // The ITC_elg value is stored in the status column of the log row.
+                AppendLogEntry(itcStatus, Convert.ToInt32(WGSTR1data.ref_id.Substring(ConstantLookup.ConstantLookup2(296556), ConstantLookup.ConstantLookup2(296560))), year, ConstantLookup.ConstantLookup2(296564), (int)module, ConstantLookup.ConstantLookup2(296568));
+                CheckPendingRecords();
+            }
+            else
+            {
+                // A failure with no error_report returns false without any message.
+                if (WGSTR1data.error_report != null && WGSTR1data.error_report != "")
+                {
+                    StatusBar.Reset();
+                    MessageBox.Show(WGSTR1data.error_report);
+                    return false;
+                }
+                return false;
+            }
+            return isSaved;
+        }
+
+        /// <summary>
+        /// Fetches the CDN data for one period into cdnData, using the same period rules and
+        /// failure handling as FetchReturnStatus. The log row goes through SaveLogEntry, so a row
+        /// already in the table is not added again.
+        /// </summary>
+        private bool FetchCdnReturn(int year, int month, string refId, long txnNo, ref GSTNResultOfListOfGSTR2ACdn cdnData)
+        {
+            bool isSaved = false;
+            int Errcd = 0;
+            string token = GSTAPIUtility.ClsAPIHelper.GetAuthToken(GSTTaxPayer.GSTIN);
+            int retYear;
+            if (month < ConstantLookup.ConstantLookup2(296588))
+            {
+                retYear = year + ConstantLookup.ConstantLookup2(296592);
+            }
+            else
+            {
+                retYear = year;
+            }
+            cdnData = GSTAPIUtility.ClsAPIHelper.GetGSTR2ACdn(GlobalVariable.APIUserData, GSTTaxPayer.GSTIN, "", "", "", month, year, month.ToString(StringTable.LookupString(73135)) + retYear.ToString(), token, refId, txnNo, out Errcd);
+            // As in FetchReturnStatus, the period is overwritten so lookups use the local key.
+            cdnData.ret_prd = month.ToString(StringTable.LookupString(73135)) + retYear.ToString();
+            if (cdnData.status == StringTable.LookupString(65617))
+            {
+                isSaved = true;
+                cdnData.ret_prd = month.ToString(StringTable.LookupString(73135)) + retYear.ToString();
+                ActivityLog.Add(StringTable.LookupString(471217) + FilingYear + StringTable.LookupString(102322) + blwi + StringTable.LookupString(102882) + year + StringTable.LookupString(103808) + month + StringTable.LookupString(159122) + ConstantLookup.ConstantLookup2(296644) + StringTable.LookupString(225422) + ConstantLookup.ConstantLookup2(296656));
+                string sek = Convert.ToString(cdnData.sek);
+                SaveLogEntry(sek, Convert.ToInt32(cdnData.ref_id.Substring(ConstantLookup.ConstantLookup2(296660), ConstantLookup.ConstantLookup2(296664))), year, ConstantLookup.ConstantLookup2(296668), ConstantLookup.ConstantLookup2(296672), ConstantLookup.ConstantLookup2(296676));
+            }
+            else
+            {
+                if (cdnData.error_report != null && cdnData.error_report != "")
+                {
+                    StatusBar.Reset();
+                    MessageBox.Show(cdnData.error_report);
+                    return false;
+                }
+                return false;
+            }
+            return isSaved;
+        }
+
+        /// <summary>
+        /// Loads the registration date once per process. A non-zero GlobalVariable.RegDate counts
+        /// as already loaded, and no portal call is made. Returns false when the search gives no
+        /// data.
+        /// </summary>
+        private bool LoadRegistrationDate()
+        {
+            bool isLoaded = false;
+            if (GlobalVariable.RegDate != 0)
+            {
+                isLoaded = true;
+            }
+            else
+            {
+                // This Errcd is overwritten by the out argument of SearchTaxpayer and is not read
+                // in between.
+                int Errcd = GSTAPIUtility.ClsAPIHelper.GetConnectionStatus(ConstantLookup.ConstantLookup2(296696));
+                GSTNResultOfSearchTaxpayer taxpayer = GSTAPIUtility.ClsAPIHelper.SearchTaxpayer(GlobalVariable.APIUserData, GSTTaxPayer.GSTIN, GSTTaxPayer.GSTIN, GSTAPIUtility.ClsAPIHelper.GetAuthToken(GSTTaxPayer.GSTIN), out Errcd);
+                if (taxpayer != null && taxpayer.data != null)
+                {
+                    // rgdt has to convert to an integer string, or int.Parse throws.
+                    GlobalVariable.RegDate = int.Parse(Convert.ToString(taxpayer.data.rgdt));
+                    // Dates strictly inside this range are replaced by one fixed value. The bounds
+                    // themselves are kept as read.
+                    if (GlobalVariable.RegDate > ConstantLookup.ConstantLookup2(296700) && GlobalVariable.RegDate < ConstantLookup.ConstantLookup2(296704))
+                    {
+                        GlobalVariable.RegDate = ConstantLookup.ConstantLookup2(296708);
+                    }
+                    // ActivityLog is replaced, so any rows still queued from before are dropped
+                    // rather than handled by CheckPendingRecords.
+                    ActivityLog = new ArrayList();
+                    ActivityLog.Add(StringTable.LookupString(471306) + GlobalVariable.RegDate + StringTable.LookupString(471403) + blwi);
+                    CheckPendingRecords();
+                    isLoaded = true;
+                }
+            }
+            return isLoaded;
+        }
+
+        /// <summary>
+        /// Decides quarterly eligibility from one GSTR-1 summary request for a period derived from
+        /// the registration month. The request is retried once with the next period when the portal
+        /// gives the reason checked in the else branch. Returns false when the connection status
+        /// does not match.
+        /// </summary>
+        private bool CheckFilingEligibility()
+        {
+            bool isEligible = false;
+            int Errcd = GSTAPIUtility.ClsAPIHelper.GetConnectionStatus(ConstantLookup.ConstantLookup2(296740));
+            GSTAPIUtility.ClsAPIHelper.SetUserData(GlobalVariable.APIUserData, ConstantLookup.ConstantLookup2(296744));
+            if (Errcd == ConstantLookup.ConstantLookup2(296748))
+            {
+                string errMsg = "";
+                byte[] fileData;
+                // The default month is kept when regMonth falls on a range bound, because every
+                // test is strict.
+                int month = ConstantLookup.ConstantLookup2(296752);
+                // RegDate is read as a digit string, so the year and month substrings depend on
+                // its digit layout and length.
+                int year = Convert.ToInt32(GlobalVariable.RegDate.ToString().Substring(ConstantLookup.ConstantLookup2(296756), ConstantLookup.ConstantLookup2(296760)));
+                int regMonth = Convert.ToInt32(GlobalVariable.RegDate.ToString().Substring(ConstantLookup.ConstantLookup2(296764), ConstantLookup.ConstantLookup2(296768)));
+                if (regMonth > ConstantLookup.ConstantLookup2(296772) && regMonth < ConstantLookup.ConstantLookup2(296776))
+                {
+                    month = ConstantLookup.ConstantLookup2(296780);
+                }
+                else if (regMonth > ConstantLookup.ConstantLookup2(296784) && regMonth < ConstantLookup.ConstantLookup2(296788))
+                {
+                    month = ConstantLookup.ConstantLookup2(296792);
+                }
+                else if (regMonth > ConstantLookup.ConstantLookup2(296796) && regMonth < ConstantLookup.ConstantLookup2(296800))
+                {
+                    month = ConstantLookup.ConstantLookup2(296804);
+                }
+                else if (regMonth > ConstantLookup.ConstantLookup2(296808))
+                {
+                    month = ConstantLookup.ConstantLookup2(296812);
+                }
+
+                // A new GUID with its separators removed is sent with each request.
+                GSTNResultOfGSTR1SummaryOutward summary = GSTAPIUtility.ClsAPIHelper.GetGSTR1Summary(GlobalVariable.APIUserData, GSTTaxPayer.GSTIN, month, year, month.ToString(StringTable.LookupString(73135)) + year.ToString(), Guid.NewGuid().ToString().Replace(StringTable.LookupString(72934), ""), out Errcd, out fileData, out errMsg);
+                // && binds tighter than ||, so this reads as (accepted status) OR (one of the
+                // listed reasons). The first three reasons must match exactly, while the last is a
+                // case-insensitive substring test.
+                if (summary != null && (summary.status != null && summary.status == StringTable.LookupString(65617))
+                    || summary != null && summary.sta != null && summary.sta.Reason != null
+                    && (summary.sta.Reason == StringTable.LookupString(157750)
+                        || summary.sta.Reason == StringTable.LookupString(206071)
+                        || summary.sta.Reason == StringTable.LookupString(471424)
+                        || summary.sta.Reason.ToLower().Contains(StringTable.LookupString(71938).ToLower())))
+                {
+                    isEligible = true;
+                }
+                else if (summary != null && summary.sta != null && summary.sta.Reason != null && summary.sta.Reason == StringTable.LookupString(71815))
+                {
+                    // Moves to the next candidate month. Only the last case wraps around and
+                    // advances the year.
+                    if (month == ConstantLookup.ConstantLookup2(296820))
+                    {
+                        month = ConstantLookup.ConstantLookup2(296824);
+                    }
+                    else if (month == ConstantLookup.ConstantLookup2(296828))
+                    {
+                        month = ConstantLookup.ConstantLookup2(296832);
+                    }
+                    else if (month == ConstantLookup.ConstantLookup2(296836))
+                    {
+                        month = ConstantLookup.ConstantLookup2(296840);
+                    }
+                    else if (month == ConstantLookup.ConstantLookup2(296844))
+                    {
+                        month = ConstantLookup.ConstantLookup2(296848);
+                        year += ConstantLookup.ConstantLookup2(296852);
+                    }
+
+                    summary = GSTAPIUtility.ClsAPIHelper.GetGSTR1Summary(GlobalVariable.APIUserData, GSTTaxPayer.GSTIN, month, year, month.ToString(StringTable.LookupString(73135)) + year.ToString(), Guid.NewGuid().ToString().Replace(StringTable.LookupString(72934), ""), out Errcd, out fileData, out errMsg);
+                    if (summary != null && (summary.status != null && summary.status == StringTable.LookupString(65617))
+                        || summary != null && summary.sta != null && summary.sta.Reason != null
+                        && (summary.sta.Reason == StringTable.LookupString(157750)
+                            || summary.sta.Reason == StringTable.LookupString(206071)
+                            || summary.sta.Reason == StringTable.LookupString(471424)
+                            || summary.sta.Reason.ToLower().Contains(StringTable.LookupString(71938).ToLower())))
+                    {
+                        isEligible = true;
+                    }
+                }
+            }
+            return isEligible;
+        }
+
+        /// <summary>
+        /// Maps a date-like value to its financial year, keyed on the runtime type name. A value
+        /// that is neither of the two string layouts nor a DateTime gets one fixed result.
+        /// </summary>
+        private int GetFinancialYear(object value)
+        {
+            DateTime fromDate = new DateTime(ConstantLookup.ConstantLookup2(296860), ConstantLookup.ConstantLookup2(296864), ConstantLookup.ConstantLookup2(296868));
+            DateTime toDate = new DateTime(ConstantLookup.ConstantLookup2(296872), ConstantLookup.ConstantLookup2(296876), ConstantLookup.ConstantLookup2(296880));
+            DateTime docDate = new DateTime(ConstantLookup.ConstantLookup2(296884), ConstantLookup.ConstantLookup2(296888), ConstantLookup.ConstantLookup2(296892));
+            // Any parse or range failure, including a null value at GetType, falls into the catch
+            // and returns a second fixed value.
+            try
+            {
+                Type valueType = value.GetType();
+                if (valueType.Name == StringTable.LookupString(471481))
+                {
+                    string text = value.ToString();
+                    int year = Convert.ToInt32(text.Substring(ConstantLookup.ConstantLookup2(296896), ConstantLookup.ConstantLookup2(296900)));
+                    int month = Convert.ToInt32(text.Substring(ConstantLookup.ConstantLookup2(296904), ConstantLookup.ConstantLookup2(296908)));
+                    int day = Convert.ToInt32(text.Substring(ConstantLookup.ConstantLookup2(296912), ConstantLookup.ConstantLookup2(296916)));
+                    docDate = new DateTime(year, month, day);
+                    fromDate = new DateTime(year, ConstantLookup.ConstantLookup2(296920), ConstantLookup.ConstantLookup2(296924));
+                    toDate = new DateTime(year + ConstantLookup.ConstantLookup2(296928), ConstantLookup.ConstantLookup2(296932), ConstantLookup.ConstantLookup2(296936));
+                    // Dates before the start of the window move back a year, and dates after its
+                    // end move forward. Everything else keeps the calendar year.
+                    if (docDate < fromDate)
+                    {
+                        return year - ConstantLookup.ConstantLookup2(296940);
+                    }
+                    if (docDate > toDate)
+                    {
+                        return year + ConstantLookup.ConstantLookup2(296944);
+                    }
+                    return year;
+                }
+                if (valueType.Name == StringTable.LookupString(176312))
+                {
+                    int day = Convert.ToInt32(value.ToString().Substring(ConstantLookup.ConstantLookup2(296948), ConstantLookup.ConstantLookup2(296952)));
+                    int month = Convert.ToInt32(value.ToString().Substring(ConstantLookup.ConstantLookup2(296956), ConstantLookup.ConstantLookup2(296960)));
+                    int year = Convert.ToInt32(value.ToString().Substring(ConstantLookup.ConstantLookup2(296964), ConstantLookup.ConstantLookup2(296968)));
+                    docDate = new DateTime(year, month, day);
+                    fromDate = new DateTime(year, ConstantLookup.ConstantLookup2(296972), ConstantLookup.ConstantLookup2(296976));
+                    toDate = new DateTime(year + ConstantLookup.ConstantLookup2(296980), ConstantLookup.ConstantLookup2(296984), ConstantLookup.ConstantLookup2(296988));
+                    if (docDate < fromDate)
+                    {
+                        return year - ConstantLookup.ConstantLookup2(296992);
+                    }
+                    if (docDate > toDate)
+                    {
+                        return year + ConstantLookup.ConstantLookup2(296996);
+                    }
+                    return year;
+                }
+                if (valueType.Name == StringTable.LookupString(471506))
+                {
+                    // The time of day is dropped so that only the date is compared with the window
+                    // bounds.
+                    DateTime date = (DateTime)value;
+                    docDate = new DateTime(date.Year, date.Month, date.Day);
+                    fromDate = new DateTime(date.Year, ConstantLookup.ConstantLookup2(297000), ConstantLookup.ConstantLookup2(297004));
+                    toDate = new DateTime(date.Year + ConstantLookup.ConstantLookup2(297008), ConstantLookup.ConstantLookup2(297012), ConstantLookup.ConstantLookup2(297016));
+                    if (docDate < fromDate)
+                    {
+                        return date.Year - ConstantLookup.ConstantLookup2(297020);
+                    }
+                    if (docDate > toDate)
+                    {
+                        return date.Year + ConstantLookup.ConstantLookup2(297024);
+                    }
+                    return date.Year;
+                }
+                return ConstantLookup.ConstantLookup2(297028);
+            }
+            catch
+            {
+                return ConstantLookup.ConstantLookup2(297032);
+            }
+        }
+
+        /// <summary>
+        /// Writes each report row to the console between a header and a footer line. Nothing is
+        /// written when reports is null or empty.
+        /// </summary>
+        private void LogYearlyRecords()
+        {
+            if (reports != null && reports.Count > 0)
+            {
+                Console.WriteLine(StringTable.LookupString(461086));
+                foreach (gst_Yearly3bReport item in reports)
+                {
+                    Console.WriteLine(StringTable.LookupString(115828) + item.CompanyId
+                        + StringTable.LookupString(115828) + item.FinYear
+                        + StringTable.LookupString(115828) + item.Year
+                        + StringTable.LookupString(115828) + item.RefNo
+                        + StringTable.LookupString(115828) + item.Status
+                        + StringTable.LookupString(115828) + item.EntryDate
+                        + StringTable.LookupString(115828) + item.EntryTime
+                        + StringTable.LookupString(115828) + item.ReturnType
+                        + StringTable.LookupString(115828) + item.Module
+                        + StringTable.LookupString(115828) + item.Flag);
+                }
+                Console.WriteLine(StringTable.LookupString(461123));
+            }
+        }
+
+        /// <summary>
+        /// Returns a fixed default for values with fewer digits than the threshold. Otherwise it
+        /// returns the number formed by a digit slice of the value.
+        /// </summary>
+        private int ComputeYearOffset(int value)
+        {
+            int result = ConstantLookup.ConstantLookup2(297124);
+            if (Convert.ToString(value).Length >= ConstantLookup.ConstantLookup2(297128))
+            {
+                result = Convert.ToInt32(value.ToString().Substring(ConstantLookup.ConstantLookup2(297140), ConstantLookup.ConstantLookup2(297144)));
+            }
+            return result;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+        #endregion 
+    }
+}

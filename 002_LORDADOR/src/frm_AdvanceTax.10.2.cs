@@ -1,0 +1,37 @@
+using System;
+using System.Windows.Forms;
+using GSTWebApp.BLL;
+using GSTWebApp.Utility;
+using GSTWebApp.Utility.BO;
+using GSTWebApp.Entity;
+using GSTReports;
+using System.Data.SqlClient;
+using AxShockwaveFlashObjects;
+using unvell.ReoGrid.IO.OpenXML.Schema;
+
+namespace LORDADOR
+{
+    public partial class frm_AdvanceTax : Form
+    {
+        private bool IsAfterJuly2017(cls_AdvanceTaxRegister ex)
+        {
+            // Convert.ToDateTime uses the current culture and throws on unreadable text, so a
+            // malformed MONTH stops the check.
+            DateTime str = Convert.ToDateTime(GSTWebApp.Utility.Utility.YearMonthStrFirstDate(ex.MONTH));
+            // Strict comparison: an entry whose date integer equals tun returns false.
+            if (GSTWebApp.Utility.Utility.DateToInt(ref str) > tun)
+                return true;
+            else
+                return false;
+        }
+
+        private bool IsAfterJuly2017New(cls_AdvanceTaxRegister ex)
+        {
+            DateTime str = Convert.ToDateTime(GSTWebApp.Utility.Utility.YearMonthStrFirstDate(ex.MONTH));
+            if (GSTWebApp.Utility.Utility.DateToInt(ref str) > tun)
+                return true;
+            else
+                return false;
+        }
+    }
+}

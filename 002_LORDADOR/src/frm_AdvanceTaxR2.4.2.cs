@@ -1,0 +1,9 @@
+using GSTBLL;
+using GSTEntity;
+using System.Windows.Forms;
+namespace LORDADOR
+{
+    public partial class frm_AdvanceTaxR2 : Form
+    {
+    }
+}

@@ -1,0 +1,340 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using unvell.ReoGrid;
+using GSTAPIUtility;
+using GSTBLL;
+using GSTEntity;
+using WebtelException;
+using RegistrationCommn;
+using GSTUtility;
+using Singletons;
+
+
+namespace LORDADOR
+{
+    public partial class frm_AdvanceTaxR2
+    {
+        #region " Export "
+        /// <summary>
+        /// Copies a file already present under the startup folder rather than writing the grid.
+        /// BusinessType 1 selects the sales register source and default name.
+        /// </summary>
+        private void ExportRegister(object sender, EventArgs e)
+        {
+            SaveFileDialog objSaveFileDialog = new SaveFileDialog();
+            try
+            {
+                if ((int)GlobalVariable.BusinessType == 1)
+                {
+                    objSaveFileDialog.FileName = "Export Sales";
+                }
+                else
+                {
+                    objSaveFileDialog.FileName = "Consolidated_Advance_Tax_Register";
+                }
+
+                objSaveFileDialog.Filter = "Excel File|*.xlsx";
+                if (objSaveFileDialog.ShowDialog() == DialogResult.OK)
+                {
+                    if (!!!String.IsNullOrEmpty(objSaveFileDialog.FileName))
+                    {
+                        if ((int)GlobalVariable.BusinessType == 1)
+                        {
+                            if (System.IO.File.Exists(System.Windows.Forms.Application.StartupPath + "\\Sales Register\\All Transactions") == true)
+                            {
+                                // With overwrite set to false, File.Copy throws if the chosen file
+                                // already exists. The catch below rethrows it to the caller.
+                                System.IO.File.Copy(System.Windows.Forms.Application.StartupPath + "\\Sales Register\\All Transactions", objSaveFileDialog.FileName, false);
+                                DialogResult result = MessageBox.Show("Export successfull.");
+                            }
+                            else
+                            {
+                                DialogResult result = MessageBox.Show("Export not Successfull", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            }
+                        }
+                        else
+                        {
+                            if (System.IO.File.Exists(System.Windows.Forms.Application.StartupPath + "\\Advance Tax Registers") == true)
+                            {
+                                System.IO.File.Copy(System.Windows.Forms.Application.StartupPath + "\\Advance Tax Registers", objSaveFileDialog.FileName, false);
+                                DialogResult result = MessageBox.Show("Export successfull.");
+                            }
+                            else
+                            {
+                                DialogResult result = MessageBox.Show("Export not Successfull", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            }
+                        }
+
+
+                    }
+
+                }
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+
+        }
+
+        private void HandleSheetException(object sender, unvell.ReoGrid.Events.ExceptionHappenEventArgs e)
+        {
+            TextNormalizer.PeriodLoader(e.Exception);
+        }
+        #endregion
+
+        #region " Delete "
+
+        /// <summary>
+        /// The sheet is reset before rebuilding so no earlier content or styling remains.
+        /// </summary>
+        private void RefreshSheet()
+        {
+            clsi.Reset();
+            BuildSheet();
+        }
+
+        private void ClearSheetOnConfirm(System.Object sender, System.EventArgs e)
+        {
+            // The YesNo result is compared as an integer, so only Yes proceeds.
+            if (System.Convert.ToInt32(MessageBox.Show("Are you sure, to delete ?", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == System.Convert.ToInt32(DialogResult.Yes))
+            {
+                if (registers != null)
+                {
+                    if (registers.Count > 0)
+                    {
+                        // The log and delete call must run before the sheet is cleared, because it
+                        // collects its GUIDs from the cell tags of the rows it reads.
+                        SaveAdvanceTaxLog();
+                        clsi.Ranges[StringTable.LookupString(1045425) + clsi.MaxContentRow.ToString()].IsReadonly = false;
+                        clsi.DeleteRangeData(StringTable.LookupString(1045425) + clsi.MaxContentRow.ToString());
+                        ClearRemainingCells();
+                        // Nulling the list sends a repeated delete down the path below, which
+                        // clears cells without logging or deleting anything further.
+                        registers = null;
+                        clsi.Ranges[StringTable.LookupString(1045425) + clsi.MaxContentRow.ToString()].Style.BackColor = System.Drawing.Color.FromArgb((int)byte.Parse("216"), (int)byte.Parse("230"), (int)byte.Parse("241"));
+                        clsi.Ranges[StringTable.LookupString(1045425) + clsi.MaxContentRow.ToString()].Border.All = RangeBorderStyle.SilverSolid;
+                        // Returning here skips the information message shown when there were no
+                        // registers.
+                        return;
+                    }
+                }
+                clsi.DeleteRangeData(StringTable.LookupString(1045425) + clsi.MaxContentRow.ToString());
+                ClearRemainingCells();
+                DialogResult result = MessageBox.Show(StringTable.LookupString(1032390), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        /// <summary>
+        /// Sends the distinct GUID_GST values found in the tagged rows to DeleteData in one call.
+        /// Rows without a tag are ignored. If none are found, nothing is sent and no message
+        /// appears.
+        /// </summary>
+        private void SaveAdvanceTaxLog()
+        {
+            GST_SaleRegisterMaster_BLL objGST_SaleRegister_BLL = new GST_SaleRegisterMaster_BLL();
+            ArrayList arrGUID_GST = new ArrayList();
+            ArrayList arr = new ArrayList();
+
+            // Only rows from 4 up to the last content row are read, and the row number is appended
+            // to the looked-up column prefix to form the cell address.
+            for (int i = 4; i <= clsi.MaxContentRow; i++)
+            {
+                cls_AdvanceTaxRegister obj_cls_AdvanceTaxRegister = (cls_AdvanceTaxRegister)clsi.Cells[StringTable.LookupString(166713) + i.ToString()].Tag;
+
+                if (obj_cls_AdvanceTaxRegister != null)
+                {
+                    // One GUID can span several rows, so repeats are skipped. ArrayList.Contains
+                    // compares boxed longs by value.
+                    if (arr.Contains(obj_cls_AdvanceTaxRegister.GUID_GST))
+                    {
+                        continue;
+                    }
+
+                    arr.Add(obj_cls_AdvanceTaxRegister.GUID_GST);
+                    long guid = obj_cls_AdvanceTaxRegister.GUID_GST;
+                    arrGUID_GST.Add(guid.ToString());
+                }
+            }
+            if (arrGUID_GST != null)
+            {
+                if (arrGUID_GST.Count > 0)
+                {
+                    string remarks = StringTable.LookupString(125597);
+                    string tableName = StringTable.LookupString(428708);
+                    LogTransaction objLogTransaction = new LogTransaction();
+                    objLogTransaction.UserId = GlobalVariable.Global_UserId;
+                    objLogTransaction.UserName = GlobalVariable.Global_UserName;
+                    DateTime now = DateTime.Now;
+                    objLogTransaction.TransactionDate = now.ToString();
+                    objLogTransaction.MachineName = Environment.MachineName;
+                    objLogTransaction.Description = StringTable.LookupString(1044072) + GSTUtility.ReturnType.GSTR1.ToString();
+                    objLogTransaction.TransactionType = ConstantLookup.ConstantLookup2(1168660);
+
+                    // lastError is passed by reference and holds the message shown when the call
+                    // returns false.
+                    if (objGST_SaleRegister_BLL.DeleteData(fiscalMonthId, clsa, tableName, GSTUtility.ReturnType.GSTR1.ToString(), amountFrom, amountTo, arrGUID_GST, remarks, ref lastError, objLogTransaction) == true)
+                    {
+                        DialogResult result = MessageBox.Show("Data deleted successfully ", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
+                    else
+                    {
+                        DialogResult result = MessageBox.Show(lastError.ExceptionMsg, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
+                    objLogTransaction = null;
+                }
+            }
+            objGST_SaleRegister_BLL = null;
+            arrGUID_GST = null;
+        }
+
+        /// <summary>
+        /// For each distinct GUID it marks a master row and every register with that GUID as
+        /// deleted. All of this is saved in a single Save at the end. registers must not be null
+        /// here, or Where throws.
+        /// </summary>
+        private void DeleteMatchedRecords()
+        {
+            GST_AdvanceTaxR2_BLL objGST_AdvanceTax_BLL = new GST_AdvanceTaxR2_BLL();
+            ArrayList arr = new ArrayList(); 
+            int cnt = 0;
+
+            for (int i = 4; i <= clsi.MaxContentRow; i++)
+            {
+                cls_AdvanceTaxRegister obj_cls_AdvanceTaxRegister = (cls_AdvanceTaxRegister)clsi.Cells[StringTable.LookupString(166713) + i.ToString()].Tag;
+
+                if (obj_cls_AdvanceTaxRegister != null)
+                {
+                    if (arr.Contains(obj_cls_AdvanceTaxRegister.GUID_GST))
+                    {
+                        continue;
+                    }
+
+                    arr.Add(obj_cls_AdvanceTaxRegister.GUID_GST);
+                    objGST_AdvanceTax_BLL.Data_AdvanceTaxMaster.AddRow(obj_cls_AdvanceTaxRegister.GUID_GST);
+                    objGST_AdvanceTax_BLL.Data_AdvanceTaxMaster.DeleteRow = 1;
+                    objGST_AdvanceTax_BLL.ModifyData();
+
+
+
+                    List<cls_AdvanceTaxRegister> elements = registers.Where(x => x.GUID_GST == obj_cls_AdvanceTaxRegister.GUID_GST).ToList<cls_AdvanceTaxRegister>();
+
+                    if (elements != null)
+                    {
+                        if (elements.Count > 0)
+                        {
+                            foreach (cls_AdvanceTaxRegister de in elements)
+                            {
+                                objGST_AdvanceTax_BLL.Data_AdvanceTaxDetails.AddRow(de);
+                                objGST_AdvanceTax_BLL.Data_AdvanceTaxDetails.deleterow = 1;
+                                objGST_AdvanceTax_BLL.ModifyData();
+                            }
+                            // Counts only GUIDs that matched at least one register, so Save is
+                            // skipped when nothing matched.
+                            cnt += 1;
+                            objGST_AdvanceTax_BLL.ModifyAndAdd();
+                        }
+                    }
+                }
+            }
+            if (cnt > 0)
+            {
+                if (objGST_AdvanceTax_BLL.Save(ref lastError) == true)
+                {
+                    DialogResult result = MessageBox.Show("Data deleted successfully ", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                else
+                {
+                    DialogResult result = MessageBox.Show(lastError.ExceptionMsg, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+
+        }
+        #endregion
+
+        private void HandleKeyDownRefresh(System.Object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F6)
+            {
+                WebsiteHelp();
+                // Marking the key as handled stops F6 from being processed further. The handler
+                // below does the same for another control.
+                e.Handled = true;
+            }
+        }
+
+        private void HandleKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F6)
+            {
+                WebsiteHelp();
+                e.Handled = true;
+            }
+        }
+
+        private void ToggleAllItems(object sender, EventArgs e)
+        {
+            // The checkbox state sets both its caption and the check state of every listed period.
+            if (cluk.Checked == true)
+            {
+                cluk.Text = "<< Deselect All >>";
+                ListViewItem item;
+                foreach (ListViewItem item_loopVariable in clty.Items)
+                {
+                    item = item_loopVariable;
+                    item.Checked = (bool)true;
+                }
+            }
+
+            else
+            {
+                cluk.Text = "<< Select All >>";
+                ListViewItem item;
+                foreach (ListViewItem item_loopVariable in clty.Items)
+                {
+                    item = item_loopVariable;
+                    item.Checked = (bool)false;
+                }
+            }
+
+        }
+
+        private void HandleGroupLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            detailsGroup.Height = ConstantLookup.ConstantLookup2(1168684);
+        }
+
+        private void HandleToggleLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // The current state is read back from the link text, so both literals here and below
+            // must stay identical or the toggle sticks on one branch.
+            if (statusLink.Text == "<< Select All >>")
+            {
+                statusLink.Text = "<< Deselect All >>";
+                detailsGroup.Height = ConstantLookup.ConstantLookup2(1168688);
+            }
+            
+            else
+            {
+                statusLink.Text = "<< Select All >>";
+                detailsGroup.Height = ConstantLookup.ConstantLookup2(1168692);
+
+            }
+        }
+
+        private void HandleStateChanged(object sender, EventArgs e)
+        {
+            // Registers are reloaded unless the current row equals the looked-up constant.
+            if (currentRow != ConstantLookup.ConstantLookup2(1168704))
+            {
+                RefreshRegisters();
+            }
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace LORDADOR
+{
+    partial class frm_DetailsSuppliesPurchasesReceived
+    {
+    }
+}

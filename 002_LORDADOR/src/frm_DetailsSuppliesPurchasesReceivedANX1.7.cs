@@ -1,0 +1,307 @@
+using GlobalVariable = GSTUtility.GlobalVariable;
+using GSTBLL;
+using GSTEntity;
+using GSTUtility;
+using Singletons;
+using unvell.ReoGrid;
+using unvell.ReoGrid.Actions;
+using unvell.ReoGrid.Events;
+using WebtelException;
+using System;
+using System.Collections;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace LORDADOR
+{
+	public partial class frm_DetailsSuppliesPurchasesReceivedANX1 : System.Windows.Forms.Form
+	{
+		/// <summary>
+		/// Builds one vendor record per grouped summary and saves them all in one call. Returns the
+		/// initial rValue unless the save fails. When the grouped list is not above the threshold,
+		/// nothing is built or saved.
+		/// </summary>
+		private bool UpdateAllRecords()
+		{
+			var docData = SingletonHolder22510.gtam();
+			GSTEntity.gst_VendorUnitMaster objGST_ClientOnlineSerial_EWayBill_I;
+			GSTEntity.gst_vendorGSTINMaster objgst_VendorOnlineSerial_eWayBill_I;
+			bool rValue = ConstantLookup.ConstantLookup2(1176324) != 0;
+
+			// Summaries that the grouping puts together produce a single entry, so one record is
+			// built per group rather than per summary row.
+			var lstRetRemarkData = this.VendorSummaries.Where(DelegateCache.Instance.jwhp).GroupBy(DelegateCache.Instance.jwfy).Select(DelegateCache.Instance.ezun).ToList();
+			if (lstRetRemarkData != null && ListCounter.gsfp(lstRetRemarkData) > ConstantLookup.ConstantLookup2(1176328))
+			{
+				partyMasterBll = Sentinel51.iwwz();
+				foreach (PartywisePurchageSummary item in lstRetRemarkData)
+				{
+					// New objects are made on every pass. Reusing one pair would add the same
+					// references to the lists again, and later items would overwrite earlier ones.
+					objGST_ClientOnlineSerial_EWayBill_I = SharedInstanceHolder3762.gflk();
+					objgst_VendorOnlineSerial_eWayBill_I = SharedHolder417.hhqb();
+					SingletonHolder22711.hbzb(partyMasterBll.DataGST_VendorMaster, clyy);
+					InstanceHolder02214.haoc(partyMasterBll.DataGST_VendorMaster, clyx);
+					Tag150.gzdk(partyMasterBll.DataGST_VendorMaster, SingletonHolder1337.gini(item));
+					InstanceHolder10314.gxss(partyMasterBll.DataGST_VendorMaster, SingletonHolder1337.gini(item));
+					Token0912.gqbf(partyMasterBll.DataGST_VendorMaster, SharedInstanceHolder3702.gfky(InstanceHolder25715.gzza(item)));
+					SingletonHolder25620.guxg(partyMasterBll.DataGST_VendorMaster, SingletonHolder1359.gstb(SingletonHolder1337.gini(item), StringTable.LookupString(72934), SingletonHolder2224.jdci(InstanceHolder17111.gjxu(item))));
+
+					SelfHolder399.ifvz(objGST_ClientOnlineSerial_EWayBill_I, clyy);
+					SingletonHolder06611.hkkn(objGST_ClientOnlineSerial_EWayBill_I, clyx);
+					HarborSummitHolder.hgdj(objGST_ClientOnlineSerial_EWayBill_I, StringTable.LookupString(112672));
+					// The unit entry goes into the GSTIN entry's list here, and that GSTIN entry
+					// goes into the vendor master's list below. Each item yields one GSTIN entry
+					// holding one unit entry.
+					int ICollectionCount = SingletonHolder1014.jftr(objgst_VendorOnlineSerial_eWayBill_I.listgst_VendorUnitMaster, objGST_ClientOnlineSerial_EWayBill_I);
+
+					Token2864.gqqz(objgst_VendorOnlineSerial_eWayBill_I, clyy);
+					Sentinel2402.gpgb(objgst_VendorOnlineSerial_eWayBill_I, clyx);
+					SingletonHolder1569.gmku(objgst_VendorOnlineSerial_eWayBill_I, SingletonHolder2224.jdci(InstanceHolder17111.gjxu(item)));
+					InstanceHolder1484.iugq(objgst_VendorOnlineSerial_eWayBill_I, InstanceHolder19710.ghlr(InstanceHolder33812.gxek(item)));
+					SelfInstanceHolder134.jlnx(objgst_VendorOnlineSerial_eWayBill_I, TextNormalizer.ayxq(InstanceHolder0809.ghcq(item)));
+					InstanceHolder4066.jbdn(objgst_VendorOnlineSerial_eWayBill_I, ConstantLookup.ConstantLookup2(1176332));
+
+					int IgstatusCount = SingletonHolder1014.jftr(partyMasterBll.DataGST_VendorMaster.Listgst_vendorGSTINMaster, objgst_VendorOnlineSerial_eWayBill_I);
+
+					FernTundraHolder.hget(partyMasterBll);
+				}
+				// Everything built in the loop is saved in this one call. The party list is
+				// reloaded only on success; on failure lastError holds the text shown to the user.
+				if (SingletonHolder32512.heud(partyMasterBll, ref lastError))
+				{
+					LoadPartyData();
+				}
+				else
+				{
+					rValue = ConstantLookup.ConstantLookup2(1176336) != 0;
+					SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(lastError), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1176340), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1176344));
+				}
+				partyMasterBll = null;
+			}
+			lstRetRemarkData = null;
+			objGST_ClientOnlineSerial_EWayBill_I = null;
+			objgst_VendorOnlineSerial_eWayBill_I = null;
+			PathHandler.gube();
+			return rValue;
+		}
+		private void frm_DetailsSuppliesPurchasesReceived_KeyDown(object sender, KeyEventArgs e)
+		{
+			if ((int)InstanceHolder27213.gyfu(e) == ConstantLookup.ConstantLookup2(1176348))
+			{
+				// Nothing happens unless the dialog returns the expected result, so a cancelled
+				// prompt leaves the form and the key event untouched.
+				if ((int)SingletonHolder0436.ShowMessage(StringTable.LookupString(1093776), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1176352), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1176356)) == ConstantLookup.ConstantLookup2(1176360))
+				{
+					WindowParser.gtzr(this);
+					SelfInstanceHolder359.jnlh(e, ConstantLookup.ConstantLookup2(1176364) != 0);
+				}
+
+			}
+		}
+		private void btnOk_Click(object sender, System.EventArgs e)
+		{
+			if ((int)YoungEmber.ggcm(StringTable.LookupString(770405), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1176368)) == ConstantLookup.ConstantLookup2(1176372))
+			{
+				// cmal is the offset of the selected row. When it equals this constant, only the
+				// reset at the end runs.
+				if (cmal != ConstantLookup.ConstantLookup2(1176376))
+				{
+					int row;
+					if (ResultData != null)
+					{
+						// If the table already has rows matching a filter built from the selected
+						// row's cell, the entry exists and the method stops before saving.
+						if (TableLookup.grxb(Singleton2974.itkp(ResultData), StringTable.LookupString(116284)) != null)
+						{
+							System.Data.DataTable objDataTable = TableLookup.grxb(Singleton2974.itkp(ResultData), StringTable.LookupString(116284));
+							string filterPrefix = StringTable.LookupString(123014);
+							// row is set again from cmal before every cell read. It is passed by
+							// ref, so each read does not depend on what the previous call left in
+							// it.
+							row = cmal + ConstantLookup.ConstantLookup2(1176380);
+							string RequestTableFilter = SingletonHolder1359.gstb(filterPrefix, InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(166719), SingletonHolder0998.gsqh(ref row))))), StringTable.LookupString(1093825));
+							if (SharedHolder2852.hhfp(objDataTable, RequestTableFilter).Length != 0)
+							{
+								SingletonHolder0436.ShowMessage(StringTable.LookupString(1093864), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1176384), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1176388));
+								return;
+							}
+							// The party limit is checked only when hegt returns this value and the
+							// row's cell carries a summary.
+							if ((int)SingletonHolder15712.hegt() == ConstantLookup.ConstantLookup2(1176392))
+							{
+								row = cmal + ConstantLookup.ConstantLookup2(1176396);
+								PartywisePurchageSummary selectedSummary = (PartywisePurchageSummary)InstanceHolder1186.jagp(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(166713), SingletonHolder0998.gsqh(ref row))));
+								if (selectedSummary != null)
+								{
+									if (CheckPartyLimit(Singleton0894.irwc(selectedSummary)))
+									{
+										return;
+									}
+								}
+							}
+						}
+					}
+					row = cmal + ConstantLookup.ConstantLookup2(1176400);
+					// Saving goes ahead if either cell passes. The second cell is read only when
+					// the first one fails.
+					bool canSave = InstanceHolder27612.IsPrimarySource(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(122602), SingletonHolder0998.gsqh(ref row))))), "");
+					if (!canSave)
+					{
+						row = cmal + ConstantLookup.ConstantLookup2(1176404);
+						canSave = InstanceHolder27612.IsPrimarySource(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(483095), SingletonHolder0998.gsqh(ref row))))), "");
+					}
+					if (canSave)
+					{
+						btnOkClickIMPS();
+					}
+					else
+					{
+						SingletonHolder0436.ShowMessage(StringTable.LookupString(770478), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1176408), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1176412));
+					}
+				}
+			}
+			// This is reached after a cancel as well as after a save. The two early returns above
+			// leave cmal as it was.
+			cmal = ConstantLookup.ConstantLookup2(1176416);
+		}
+
+		/// <summary>
+		/// This has two paths. A row whose cell carries a summary with a positive id is recorded in
+		/// the sale register, then removed from the grid. Any other row is only removed from the
+		/// grid, with no register call.
+		/// </summary>
+		private void btnOkClickIMPS()
+		{
+			SummaryFilterState filter = new SummaryFilterState();
+			GSTBLL.GST_SaleRegisterMaster_BLL saleRegisterBll = InstanceHolder02911.gwgc();
+			ArrayList selectedIds = SingletonHolder22510.gtam();
+			int row = cmal + ConstantLookup.ConstantLookup2(1176420);
+			filter.ezxy = (PartywisePurchageSummary)InstanceHolder1186.jagp(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(166713), SingletonHolder0998.gsqh(ref row))));
+			// An id at or below the threshold is treated like a missing summary and takes the
+			// grid-only path.
+			if (filter.ezxy != null && Singleton0894.irwc(filter.ezxy) > ConstantLookup.ConstantLookup2(1176424))
+			{
+				long partyId = Singleton0894.irwc(filter.ezxy);
+				SingletonHolder1014.jftr(selectedIds, LongFormatter.hafc(ref partyId));
+				if (selectedIds != null && InstanceHolder10910.ghew(selectedIds) > ConstantLookup.ConstantLookup2(1176428))
+				{
+					string tableName = StringTable.LookupString(116284);
+					string returnName = StringTable.LookupString(428708);
+					GSTEntity.LogTransaction logTransaction = Sentinel201.ixwd();
+					Sentinel183.ixtb(logTransaction, GlobalVariable.Global_UserId);
+					Sentinel165.ixpz(logTransaction, GlobalVariable.Global_UserName);
+					DateTime now = Singleton1606.hdar();
+					Sentinel147.ixmv(logTransaction, SharedHolder3942.hhoh(ref now));
+					Sentinel129.ixjt(logTransaction, TextNormalizer.jnor());
+					GSTUtility.ReturnType returnType = (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(1176432);
+					Sentinel111.ixgr(logTransaction, SingletonHolder36011.hcjl(StringTable.LookupString(1093967), returnType.ToString()));
+					SelfInstanceHolder316.jngd(logTransaction, ConstantLookup.ConstantLookup2(1176436));
+					// The log text above uses the first return type; this second value is the one
+					// passed to the register call. Keep the two assignments in this order.
+					returnType = (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(1176440);
+					if (InstanceHolder0576.jibh(saleRegisterBll, MonthNumber, FiscalYear, returnName, returnType.ToString(), clyy, clyx, selectedIds, tableName, ref lastError, logTransaction))
+					{
+						// Without the full view, the summary is reloaded. With it, only the
+						// matching rows are removed, so the rest of the sheet keeps its state.
+						if (!ShowAllSummaries)
+						{
+							LoadPurchaseSummary();
+						}
+						else
+						{
+							var resultListImp = this.cmac.Where(filter.ezxz).ToList();
+
+							if (resultListImp != null && ListCounter.gsfp(resultListImp) > ConstantLookup.ConstantLookup2(1176444))
+							{
+								foreach (PartywisePurchageSummary objLstItem in resultListImp.OrderBy(DelegateCache.Instance.GetItemCount))
+								{
+									// The last row is read again on every pass, so the bound
+									// follows the sheet as rows are removed. The break removes at
+									// most one row per summary.
+									for (int Row = ConstantLookup.ConstantLookup2(1176448); Row <= Singleton2945.gdxs(sheet); Row += ConstantLookup.ConstantLookup2(1176460))
+									{
+										if (SharedHolder1042.IsSecondarySource(SingletonHolder2224.jdci(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(122602), SingletonHolder0998.gsqh(ref Row))))))), SingletonHolder2224.jdci(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(InstanceHolder071.icyt(objLstItem)))))
+											&& SharedHolder1042.IsSecondarySource(SingletonHolder2224.jdci(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(166713), SingletonHolder0998.gsqh(ref Row))))))), SingletonHolder2224.jdci(InstanceHolder19710.ghlr(InstanceHolder17111.gjxu(objLstItem))))
+											&& SharedHolder1042.IsSecondarySource(SingletonHolder2224.jdci(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(96867), SingletonHolder0998.gsqh(ref Row))))))), SingletonHolder2224.jdci(InstanceHolder19710.ghlr(SingletonHolder1337.gini(objLstItem))))
+											&& SharedHolder1042.IsSecondarySource(SingletonHolder2224.jdci(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(166716), SingletonHolder0998.gsqh(ref Row))))))), SingletonHolder2224.jdci(InstanceHolder19710.ghlr(InstanceHolder0809.ghcq(objLstItem))))
+											&& SharedHolder1042.IsSecondarySource(SingletonHolder2224.jdci(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(483100), SingletonHolder0998.gsqh(ref Row))))))), SingletonHolder2224.jdci(InstanceHolder19710.ghlr(Token1073.gqcn(objLstItem)))))
+										{
+											// The removal index is offset from the scan index by a
+											// constant. The cell reads use Row as it is, so the
+											// two indexes refer to different numbering.
+											Sentinel332.iysb(sheet, Row - ConstantLookup.ConstantLookup2(1176452), ConstantLookup.ConstantLookup2(1176456));
+
+											break;
+										}
+									}
+								}
+							}
+						}
+						SingletonHolder0436.ShowMessage(StringTable.LookupString(438242), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1176464), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1176468));
+					}
+					else
+					{
+						SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(lastError), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1176472), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1176476));
+					}
+				}
+			}
+			else
+			{
+				row = cmal + ConstantLookup.ConstantLookup2(1176480);
+				string firstKey = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(166719), SingletonHolder0998.gsqh(ref row))))));
+				row = cmal + ConstantLookup.ConstantLookup2(1176484);
+				string secondKey = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(166713), SingletonHolder0998.gsqh(ref row))))));
+				row = cmal + ConstantLookup.ConstantLookup2(1176488);
+				string thirdKey = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(96867), SingletonHolder0998.gsqh(ref row))))));
+				row = cmal + ConstantLookup.ConstantLookup2(1176492);
+				string fourthKey = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(163497), SingletonHolder0998.gsqh(ref row))))));
+				row = cmal + ConstantLookup.ConstantLookup2(1176496);
+				string fifthKey = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(483100), SingletonHolder0998.gsqh(ref row))))));
+
+				// Five keys from the selected row must all match for a row to be removed.
+				int rowIndex = ConstantLookup.ConstantLookup2(1176500);
+				while (rowIndex <= Singleton2945.gdxs(sheet))
+				{
+					if (SharedHolder1042.IsSecondarySource(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(166719), SingletonHolder0998.gsqh(ref rowIndex)))))), firstKey)
+						&& SharedHolder1042.IsSecondarySource(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(166713), SingletonHolder0998.gsqh(ref rowIndex)))))), secondKey)
+						&& SharedHolder1042.IsSecondarySource(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(96867), SingletonHolder0998.gsqh(ref rowIndex)))))), thirdKey)
+						&& SharedHolder1042.IsSecondarySource(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(163497), SingletonHolder0998.gsqh(ref rowIndex)))))), fourthKey)
+						&& SharedHolder1042.IsSecondarySource(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(sheet), SingletonHolder36011.hcjl(StringTable.LookupString(483100), SingletonHolder0998.gsqh(ref rowIndex)))))), fifthKey))
+					{
+						// Removing a row shifts the rows below it up, so the scan restarts from
+						// the top. If rows 5 and 6 both match, removing 5 moves the old 6 into
+						// slot 5, and the restart still finds it. Every matching row is removed,
+						// not just the first.
+						Sentinel332.iysb(sheet, rowIndex - ConstantLookup.ConstantLookup2(1176504), ConstantLookup.ConstantLookup2(1176508));
+						rowIndex = ConstantLookup.ConstantLookup2(1176500);
+					}
+					else
+					{
+						rowIndex += ConstantLookup.ConstantLookup2(1176512);
+					}
+				}
+				// This success message shows even when no row matched.
+				SingletonHolder0436.ShowMessage(StringTable.LookupString(438242), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1176516), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1176520));
+			}
+			selectedIds = null;
+		}
+
+		/// <summary>
+		/// This is a two-state toggle. If cmar equals the first colour, it becomes the second; any
+		/// other value, including the third, becomes the third.
+		/// </summary>
+		private void ToggleHighlightColor()
+		{
+			if (InstanceHolder2579.gaag(cmar, Singleton1214.isco(ConstantLookup.ConstantLookup2(1176524), ConstantLookup.ConstantLookup2(1176528), ConstantLookup.ConstantLookup2(1176532))))
+			{
+				cmar = Singleton1214.isco(ConstantLookup.ConstantLookup2(1176536), ConstantLookup.ConstantLookup2(1176540), ConstantLookup.ConstantLookup2(1176544));
+			}
+			else
+			{
+				cmar = Singleton1214.isco(ConstantLookup.ConstantLookup2(1176548), ConstantLookup.ConstantLookup2(1176552), ConstantLookup.ConstantLookup2(1176556));
+			}
+		}
+	}
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Windows.Forms;
+using EAGetMail;
+using GSTRGateway;
+using FormResizerClass;
+using GSTAPIUtility;
+using GSTAPIUtility.Master;
+using GSTDALC;
+using GSTEntity;
+using GSTUtility;
+using WebdriverwrapperCS;
+using Web.Ziper;
+using Newtonsoft.Json;
+using System.Net.Http;
+using Newtonsoft.Json.Linq;
+using GSTBLL;
+using WebtelDownload;
+using GSTAPIUtility.Taxpayers;
+using GSTLibrary.Communications;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.Utils;
+
+namespace LORDADOR
+{
+    public partial class frm_EInvoiceReconciliation : Form
+    {
+        private void ApplyColumnAlignment(string[] input)
+        {
+            try
+            {
+                // A null or empty list leaves every column unchanged.
+                if (input != null)
+                {
+                    foreach (string fieldName in input)
+                    {
+
+                        // Names with no matching column in bnte are skipped rather than failing.
+                        if (bnte.Columns[fieldName] != null)
+                        {
+                            bnte.Columns[fieldName].AppearanceCell.TextOptions.HAlignment = HorzAlignment.Far;
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                // Columns after the failing one stay unaligned, and the exception does not reach
+                // the caller.
+                AppOp.ExTrail(ex);
+            }
+
+        }
+    }
+}

@@ -1,0 +1,459 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.IO;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Windows.Forms;
+using GSTAPIUtility;
+using GSTBLL;
+using GSTEntity;
+using GSTUtility;
+using Singletons;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace LORDADOR
+{
+    public partial class frm_InvoicewiseData : Form
+    {
+        /// <summary>
+        /// Each pass rebuilds dtB2BInvoice and buge from the rows of bugd. Rows with no match in
+        /// the first lookup table become batch candidates, and rows with a match add verification
+        /// entries to buge. buga is a field, so its offset carries over between calls.
+        /// </summary>
+        private void LoadInvoiceBatches()
+        {
+            GST_SettingMaster_BLL objSetting_BLL = new GST_SettingMaster_BLL();
+            // This list only carries the argument for the stored-procedure call. It is replaced
+            // before any entries are collected.
+            buge = new ArrayList();
+            int GSTINIndex = buge.Add(StringTable.LookupString(659131));
+            exportDataSet = objSetting_BLL.SP_GST_PublicViewandTrack_GSTINDETAILS(buge, ref bufy);
+            objSetting_BLL = null;
+            DataTable dtB2BInvoice = new DataTable();
+            DataColumn dcGST_InvoiceFormat_GSTINNo_GSTR1 = dtB2BInvoice.Columns.Add(StringTable.LookupString(74341), typeof(string));
+            DataColumn dcGST_Inv_Invoice_no_GSTR1 = dtB2BInvoice.Columns.Add(StringTable.LookupString(74352), typeof(int));
+            DataColumn dcGST_Inv_Invoice_Date_GSTR1 = dtB2BInvoice.Columns.Add(StringTable.LookupString(116696), typeof(int));
+
+            while (true)
+            {
+                // Both are reset on every pass, so only the entries of the pass that ends the loop
+                // reach SubmitGstinList.
+                dtB2BInvoice.Rows.Clear();
+                buge = new ArrayList();
+                ArrayList UniqueInvList = new ArrayList();
+                string gstin;
+                foreach (DataRow dr in bugd.Rows)
+                {
+                    DataRow[] draInvoiceData = exportDataSet.Tables[ConstantLookup.ConstantLookup2(568136)].Select(string.Concat(new object[]
+                    {
+                        StringTable.LookupString(399397),
+                        Convert.ToString(dr[StringTable.LookupString(74341)]),
+                        StringTable.LookupString(658752),
+                        Convert.ToInt32(dr[StringTable.LookupString(74352)]),
+                        StringTable.LookupString(103808),
+                        Convert.ToInt32(dr[StringTable.LookupString(439725)]),
+                        StringTable.LookupString(659398)
+                    }));
+                    // With no match in the first table, the row becomes a candidate for the upload
+                    // batch instead of a source of verification entries.
+                    if (draInvoiceData.Length == 0)
+                    {
+                        // With buga at zero, a row is kept only if the second table has no row for
+                        // its GSTIN and period. The third value is not part of that check.
+                        if (buga == 0)
+                        {
+                            DataRow[] draFiledData = exportDataSet.Tables[ConstantLookup.ConstantLookup2(568172)].Select(string.Concat(new object[]
+                            {
+                                StringTable.LookupString(399397),
+                                Convert.ToString(dr[StringTable.LookupString(74341)]),
+                                StringTable.LookupString(658752),
+                                Convert.ToInt32(dr[StringTable.LookupString(74352)])
+                            }));
+                            if (draFiledData.Length == 0)
+                            {
+                                DataRow InvRows = dtB2BInvoice.NewRow();
+                                InvRows[StringTable.LookupString(74341)] = Convert.ToString(dr[StringTable.LookupString(74341)]);
+                                // The period and third columns are typed int, so these strings are
+                                // converted on assignment. A non-numeric value throws
+                                // ArgumentException.
+                                InvRows[StringTable.LookupString(74352)] = Convert.ToString(dr[StringTable.LookupString(74352)]);
+                                InvRows[StringTable.LookupString(116696)] = Convert.ToString(dr[StringTable.LookupString(116696)]);
+                                dtB2BInvoice.Rows.Add(InvRows);
+                            }
+                        }
+                        else
+                        {
+                            DataRow InvRows = dtB2BInvoice.NewRow();
+                            InvRows[StringTable.LookupString(74341)] = Convert.ToString(dr[StringTable.LookupString(74341)]);
+                            // Later passes shift the period by buga, so a period of 5 with buga 2
+                            // is stored as 7. The second-table check is not made on this branch.
+                            int period = Convert.ToInt32(dr[StringTable.LookupString(74352)]) + buga;
+                            InvRows[StringTable.LookupString(74352)] = period.ToString();
+                            InvRows[StringTable.LookupString(116696)] = Convert.ToString(dr[StringTable.LookupString(116696)]);
+                            dtB2BInvoice.Rows.Add(InvRows);
+                        }
+                    }
+                    else if (!UniqueInvList.Contains(string.Concat(Convert.ToString(dr[StringTable.LookupString(74341)]), StringTable.LookupString(103359), Convert.ToString(dr[StringTable.LookupString(74352)]), Convert.ToString(dr[StringTable.LookupString(116696)]))))
+                    {
+                        // The key is the GSTIN, a fixed separator, then the period and third value
+                        // joined with nothing between them. It stops one combination from adding
+                        // entries twice in the same pass.
+                        int index = UniqueInvList.Add(string.Concat(Convert.ToString(dr[StringTable.LookupString(74341)]), StringTable.LookupString(103359), Convert.ToString(dr[StringTable.LookupString(74352)]), Convert.ToString(dr[StringTable.LookupString(116696)])));
+
+                        // The four lookups below all filter on the same GSTIN, period and third
+                        // value. Each match adds one entry pairing a value from a fixed row of
+                        // draInvoiceData with iini of the match. That fixed index must be below
+                        // draInvoiceData.Length, or an IndexOutOfRangeException is thrown.
+                        DataRow[] drb2bInv = bufr.Tables[StringTable.LookupString(650065)].Select(string.Concat(new object[]
+                        {
+                            StringTable.LookupString(659116),
+                            Convert.ToString(dr[StringTable.LookupString(74341)]),
+                            StringTable.LookupString(658752),
+                            Convert.ToInt32(dr[StringTable.LookupString(74352)]),
+                            StringTable.LookupString(103808),
+                            Convert.ToString(dr[StringTable.LookupString(116696)])
+                        }));
+                        foreach (DataRow drb2b in drb2bInv)
+                        {
+                            int num176 = buge.Add(string.Concat(new object[]
+                            {
+                                StringTable.LookupString(659445),
+                                Convert.ToInt32(draInvoiceData[ConstantLookup.ConstantLookup2(568240)][StringTable.LookupString(659530)]),
+                                StringTable.LookupString(659537),
+                                SharedInstanceHolder330.iini(drb2b[StringTable.LookupString(52876)])
+                            }));
+                        }
+
+                        DataRow[] drDocdetails = bufr.Tables[StringTable.LookupString(651142)].Select(string.Concat(new object[]
+                        {
+                            StringTable.LookupString(659116),
+                            Convert.ToString(dr[StringTable.LookupString(74341)]),
+                            StringTable.LookupString(658752),
+                            Convert.ToInt32(dr[StringTable.LookupString(74352)]),
+                            StringTable.LookupString(659558),
+                            Convert.ToString(dr[StringTable.LookupString(116696)])
+                        }));
+                        foreach (DataRow drdc in drDocdetails)
+                        {
+                            int num178 = buge.Add(string.Concat(new object[]
+                            {
+                                StringTable.LookupString(659445),
+                                Convert.ToInt32(draInvoiceData[ConstantLookup.ConstantLookup2(568300)][StringTable.LookupString(659530)]),
+                                StringTable.LookupString(659537),
+                                SharedInstanceHolder330.iini(drdc[StringTable.LookupString(52876)])
+                            }));
+                        }
+
+                        DataRow[] dranacData = bufr.Tables[StringTable.LookupString(650931)].Select(string.Concat(new object[]
+                        {
+                            StringTable.LookupString(535967),
+                            Convert.ToString(dr[StringTable.LookupString(74341)]),
+                            StringTable.LookupString(658752),
+                            Convert.ToInt32(dr[StringTable.LookupString(74352)]),
+                            StringTable.LookupString(103808),
+                            Convert.ToString(dr[StringTable.LookupString(116696)])
+                        }));
+                        foreach (DataRow drd in dranacData)
+                        {
+                            int num180 = buge.Add(string.Concat(new object[]
+                            {
+                                StringTable.LookupString(659577),
+                                Convert.ToInt32(draInvoiceData[ConstantLookup.ConstantLookup2(568360)][StringTable.LookupString(659530)]),
+                                StringTable.LookupString(659537),
+                                SharedInstanceHolder330.iini(drd[StringTable.LookupString(52876)])
+                            }));
+                        }
+
+                        DataRow[] drbuissupply = bufr.Tables[StringTable.LookupString(651218)].Select(string.Concat(new object[]
+                        {
+                            StringTable.LookupString(535967),
+                            Convert.ToString(dr[StringTable.LookupString(74341)]),
+                            StringTable.LookupString(658752),
+                            Convert.ToInt32(dr[StringTable.LookupString(74352)]),
+                            StringTable.LookupString(659558),
+                            Convert.ToString(dr[StringTable.LookupString(116696)])
+                        }));
+                        foreach (DataRow drdbuissupply in drbuissupply)
+                        {
+                            int num182 = buge.Add(string.Concat(new object[]
+                            {
+                                StringTable.LookupString(659577),
+                                Convert.ToInt32(draInvoiceData[ConstantLookup.ConstantLookup2(568420)][StringTable.LookupString(659530)]),
+                                StringTable.LookupString(659537),
+                                SharedInstanceHolder330.iini(drdbuissupply[StringTable.LookupString(52876)])
+                            }));
+                        }
+                    }
+                }
+
+                DataView dvinv = new DataView(dtB2BInvoice);
+                // With the distinct flag true, one row per GSTIN remains.
+                DataTable dt_unique = dvinv.ToTable(ConstantLookup.ConstantLookup2(568436) != 0, new string[] { StringTable.LookupString(74341) });
+                // pageTable is rebuilt each pass and holds one row per distinct GSTIN and period
+                // pair.
+                pageTable = new DataTable();
+                DataColumn dcGSTINClone = pageTable.Columns.Add(StringTable.LookupString(74341), typeof(string));
+                DataColumn dcPeriodClone = pageTable.Columns.Add(StringTable.LookupString(74352), typeof(int));
+                foreach (DataRow drs in dt_unique.Rows)
+                {
+                    gstin = Convert.ToString(drs[StringTable.LookupString(74341)]);
+                    // CopyToDataTable throws InvalidOperationException when Select returns no
+                    // rows.
+                    DataView dvs = new DataView(dtB2BInvoice.Select(string.Concat(StringTable.LookupString(659116), gstin, StringTable.LookupString(83399))).CopyToDataTable());
+                    foreach (DataRow dr in dvs.ToTable(ConstantLookup.ConstantLookup2(568448) != 0, new string[] { StringTable.LookupString(74352) }).Rows)
+                    {
+                        DataRow drgst = pageTable.NewRow();
+                        drgst[StringTable.LookupString(74341)] = gstin;
+                        drgst[StringTable.LookupString(74352)] = Convert.ToInt32(dr[StringTable.LookupString(74352)]);
+                        pageTable.Rows.Add(drgst);
+                    }
+                }
+
+                // A large enough page is uploaded, and the method returns after advancing buga, so
+                // the next call builds the following offset.
+                if (pageTable.Rows.Count > ConstantLookup.ConstantLookup2(568460) && buga < ConstantLookup.ConstantLookup2(568464))
+                {
+                    GSTINCount = pageTable.Rows.Count;
+                    // When this check fails, the method returns with buga unchanged, and the same
+                    // offset is built again on the next call.
+                    if (Marker1983.glgq(ConstantLookup.ConstantLookup2(568468)) == ConstantLookup.ConstantLookup2(568472))
+                    {
+                        LstData = GSTNProcess.FillMainTaxpayerAPIDetails2();
+                        InvoiceUploadJson.UploadInv2(GlobalVariable.APIUserData, pageTable);
+                    }
+                    else
+                    {
+                        return;
+                    }
+                    buga += ConstantLookup.ConstantLookup2(568476);
+                    return;
+                }
+                // The loop ends only through this break or the returns above. A pass with a small
+                // page advances buga and repeats.
+                if (buga >= ConstantLookup.ConstantLookup2(568480))
+                {
+                    break;
+                }
+                buga += ConstantLookup.ConstantLookup2(568484);
+            }
+            // This is reached only through the break, with buge holding the last pass's entries.
+            if (buge.Count > ConstantLookup.ConstantLookup2(568488))
+            {
+                SubmitGstinList(buge);
+                buge = null;
+            }
+        }
+
+        private void SubmitGstinList(ArrayList arrlist)
+        {
+            bool bResult = new GST_SettingMaster_BLL().GSTIN_VerificationStatus(arrlist, ref bufy);
+        }
+
+        /// <summary>
+        /// Reads month and year from fixed slices of periodCode. When the month is below the
+        /// threshold, the year comes from another slice minus a constant. A short code throws
+        /// ArgumentOutOfRangeException, a non-numeric slice throws FormatException, and a null code
+        /// throws NullReferenceException.
+        /// </summary>
+        private void ParseCodeParts(string periodCode, out int month, out int year)
+        {
+            month = Convert.ToInt32(periodCode.Substring(ConstantLookup.ConstantLookup2(568492), ConstantLookup.ConstantLookup2(568496)));
+            if (month < ConstantLookup.ConstantLookup2(568500))
+            {
+                year = Convert.ToInt32(periodCode.Substring(ConstantLookup.ConstantLookup2(568504), ConstantLookup.ConstantLookup2(568508))) - ConstantLookup.ConstantLookup2(568512);
+                return;
+            }
+            year = Convert.ToInt32(periodCode.Substring(ConstantLookup.ConstantLookup2(568516), ConstantLookup.ConstantLookup2(568520)));
+        }
+
+        /// <summary>
+        /// Builds the rows as text in html and writes it to a file under the gvoq folder. Excel
+        /// then opens that file and saves it as a workbook, which is copied to the path the user
+        /// picked before both intermediate files are deleted.
+        /// </summary>
+        private void ExportToExcel(ListView dgFilldata, string headerLine1, string headerLine2, string headerLine3, string headerLine4, int iColumnIndex, string fileName)
+        {
+            SaveFileDialog saved = new SaveFileDialog();
+            InstanceHolder3379.gagk(saved, StringTable.LookupString(455971));
+            DialogResult dr = saved.ShowDialog();
+            // Goes by FileName, not by the dialog result held in dr.
+            if (!string.IsNullOrEmpty(saved.FileName))
+            {
+                StatusBar.bbnh();
+                StatusBar.bbik(StringTable.LookupString(273361));
+                StatusBar.bbil(StringTable.LookupString(52926));
+
+                // Columns of width 0 count as hidden. They are left out of the header span, the
+                // header row and every data row, so headers and cells stay aligned.
+                int visibleColumns = ConstantLookup.ConstantLookup2(568524);
+                for (int col = ConstantLookup.ConstantLookup2(568528); col <= dgFilldata.Columns.Count - ConstantLookup.ConstantLookup2(568540); col += ConstantLookup.ConstantLookup2(568536))
+                {
+                    if (dgFilldata.Columns[col].Width != 0)
+                    {
+                        visibleColumns += ConstantLookup.ConstantLookup2(568532);
+                    }
+                }
+
+                StringBuilder html = new StringBuilder();
+                html.AppendLine(StringTable.LookupString(358633));
+                html.AppendLine(StringTable.LookupString(358646));
+                html.AppendLine(StringTable.LookupString(358659));
+                html.Append(StringTable.LookupString(126793));
+                html.Append(string.Concat(new object[] { StringTable.LookupString(460176), visibleColumns, StringTable.LookupString(460201), headerLine1, StringTable.LookupString(127944) }));
+                html.Append(StringTable.LookupString(127768));
+                html.Append(StringTable.LookupString(126793));
+                html.Append(string.Concat(new object[] { StringTable.LookupString(460176), visibleColumns, StringTable.LookupString(460375), headerLine2, StringTable.LookupString(127944) }));
+                html.Append(StringTable.LookupString(127768));
+                html.Append(StringTable.LookupString(126793));
+                html.Append(string.Concat(new object[] { StringTable.LookupString(460176), visibleColumns, StringTable.LookupString(460565), headerLine3, StringTable.LookupString(127944) }));
+                html.Append(StringTable.LookupString(127768));
+                html.Append(StringTable.LookupString(126793));
+                html.Append(string.Concat(new object[] { StringTable.LookupString(460176), visibleColumns, StringTable.LookupString(460201), headerLine4, StringTable.LookupString(127944) }));
+                html.Append(StringTable.LookupString(127768));
+                html.Append(StringTable.LookupString(126793));
+                for (int col = ConstantLookup.ConstantLookup2(568640); col <= dgFilldata.Columns.Count - ConstantLookup.ConstantLookup2(568648); col += ConstantLookup.ConstantLookup2(568644))
+                {
+                    if (dgFilldata.Columns[col].Width != 0)
+                    {
+                        html.Append(string.Concat(StringTable.LookupString(460773), dgFilldata.Columns[col].Text, StringTable.LookupString(127944)));
+                    }
+                }
+                html.Append(StringTable.LookupString(127768));
+
+                bool ishaveData = ConstantLookup.ConstantLookup2(568652) != 0;
+                foreach (ListViewItem dr2 in dgFilldata.Items)
+                {
+                    html.Append(StringTable.LookupString(126793));
+                    // The flag is reset for each item. Once one cell of the item matches a listed
+                    // type, it stays set for the cells after it in that item.
+                    ishaveData = ConstantLookup.ConstantLookup2(568656) != 0;
+                    for (int col = ConstantLookup.ConstantLookup2(568660); col <= dgFilldata.Columns.Count - ConstantLookup.ConstantLookup2(568724); col += ConstantLookup.ConstantLookup2(568720))
+                    {
+                        try
+                        {
+                            // A SubItems index past the item's count throws
+                            // ArgumentOutOfRangeException, which the catch below reports. That
+                            // cell is then left out of the row, and later cells follow it
+                            // directly.
+                            if (dgFilldata.Columns[col].Width != 0 && dr2.SubItems[col] != null)
+                            {
+                                string cellType = InstanceHolder19710.ghlr(Convert.ToString(dr2.SubItems[col].Text));
+                                if (cellType == StringTable.LookupString(96867) || cellType == StringTable.LookupString(163505) || cellType == StringTable.LookupString(654126))
+                                {
+                                    ishaveData = ConstantLookup.ConstantLookup2(568664) != 0;
+                                }
+
+                                string colum_datavalue;
+                                if (iColumnIndex > ConstantLookup.ConstantLookup2(568668) && col == iColumnIndex
+                                    && SingletonHolder2224.jdci(dr2.SubItems[col].Text).Contains(StringTable.LookupString(65568)))
+                                {
+                                    colum_datavalue = string.Concat(StringTable.LookupString(66862), dr2.SubItems[col].Text);
+                                }
+                                else
+                                {
+                                    colum_datavalue = dr2.SubItems[col].Text;
+                                }
+
+                                if (ishaveData)
+                                {
+                                    // Only these six fixed column indexes are sign-adjusted, and
+                                    // only after the flag has been set for the item.
+                                    if (col == ConstantLookup.ConstantLookup2(568672) || col == ConstantLookup.ConstantLookup2(568676) || col == ConstantLookup.ConstantLookup2(568680)
+                                        || col == ConstantLookup.ConstantLookup2(568684) || col == ConstantLookup.ConstantLookup2(568688) || col == ConstantLookup.ConstantLookup2(568692))
+                                    {
+                                        // When gwlq returns true for the value and zero, the value
+                                        // is negated, so -12.50 becomes 12.50. Non-numeric text
+                                        // makes Convert.ToDecimal throw, and the cell is reported
+                                        // and skipped.
+                                        if (InstanceHolder10113.gwlq(Convert.ToDecimal(colum_datavalue), decimal.Zero))
+                                        {
+                                            colum_datavalue = Convert.ToString(Convert.ToDecimal(colum_datavalue) * decimal.MinusOne);
+                                        }
+                                    }
+                                }
+
+                                html.Append(string.Concat(new object[]
+                                {
+                                    StringTable.LookupString(460925),
+                                    SingletonHolder3375.jgmr(dgFilldata.Columns[col]),
+                                    StringTable.LookupString(460948),
+                                    colum_datavalue,
+                                    StringTable.LookupString(127944)
+                                }));
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            // Failures are reported per cell, and the loop moves on to the next
+                            // column.
+                            TextNormalizer.ayxq(string.Concat(StringTable.LookupString(659662), ex.Message), StringTable.LookupString(54827));
+                        }
+                    }
+                    html.Append(StringTable.LookupString(127768));
+                }
+                html.AppendLine(StringTable.LookupString(360397));
+                html.AppendLine(StringTable.LookupString(360414));
+                html.AppendLine(StringTable.LookupString(360429));
+
+                // Both intermediate paths share the folder and file name and differ only in
+                // extension.
+                string strFilePath = string.Concat(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52856));
+                string strExcelPath = string.Concat(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52827));
+                if (File.Exists(strFilePath))
+                {
+                    File.Delete(strFilePath);
+                }
+                File.WriteAllText(strFilePath, html.ToString());
+
+                // Excel is driven through COM. The workbook is closed before Quit, and the
+                // workbook is released before the application, so no runtime callable wrapper
+                // keeps the Excel process alive.
+                Excel.Application objAppexcel = new Excel.Application();
+                Excel.Workbook objBookexcel = objAppexcel.Workbooks.Open(strFilePath, Type.Missing, Type.Missing, Type.Missing, Type.Missing,
+                                                                         Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing,
+                                                                         Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                objBookexcel.SaveAs(strExcelPath, (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(568728), Type.Missing,
+                                    Type.Missing, Type.Missing, Type.Missing,
+                                    (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(568732), Type.Missing, Type.Missing,
+                                    Type.Missing, Type.Missing, Type.Missing);
+                objBookexcel.Close(Type.Missing, Type.Missing, Type.Missing);
+                objAppexcel.Quit();
+                ReleaseComObject(objBookexcel);
+                ReleaseComObject(objAppexcel);
+                File.Copy(strExcelPath, saved.FileName, ConstantLookup.ConstantLookup2(568736) != 0);
+                File.Delete(strFilePath);
+                File.Delete(strExcelPath);
+                StatusBar.bbnj();
+                DialogResult result = SingletonHolder0436.ShowMessage(StringTable.LookupString(461029), GlobalVariable.ApplicationName,
+                                                                      (MessageBoxButtons)ConstantLookup.ConstantLookup2(568740),
+                                                                      (MessageBoxIcon)ConstantLookup.ConstantLookup2(568744));
+            }
+        }
+
+        /// <summary>
+        /// Setting obj to null clears only this parameter, and the caller's references stay set. A
+        /// failed release is shown in a message box and not rethrown. GC.Collect runs in both
+        /// cases.
+        /// </summary>
+        private void ReleaseComObject(object obj)
+        {
+            try
+            {
+                int releaseCom = Marshal.ReleaseComObject(obj);
+                obj = null;
+                return;
+            }
+            catch (Exception exception)
+            {
+                obj = null;
+                DialogResult result = MessageBox.Show(string.Concat(StringTable.LookupString(360628), exception.ToString()));
+                return;
+            }
+            finally
+            {
+                GC.Collect();
+            }
+        }
+    }
+}

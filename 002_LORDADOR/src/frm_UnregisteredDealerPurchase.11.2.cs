@@ -1,0 +1,114 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.IO.Compression;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using GST.Master;
+using GST.Purchase;
+using GST.Utility;
+using Newtonsoft.Json;
+using unvell.ReoGrid;
+using unvell.ReoGrid.CellTypes;
+using unvell.ReoGrid.DataFormat;
+using unvell.ReoGrid.Events;
+using Action = System.Action;
+using Color = System.Drawing.Color;
+using DataTable = System.Data.DataTable;
+using Style = unvell.ReoGrid.Style;
+
+namespace LORDADOR
+{
+    public partial class frm_UnRegisteredDealerPurchase : Form
+    {
+        private bool MyFilterCustom(PartywisePurchageSummary s)
+        {
+            // MyFilterCC applies only when both Tags are 1; otherwise every row passes.
+            if ((AppLib.setInt(cmb_CGTTransfer.Tag)) == 1)
+            {
+                if ((AppLib.setInt(cmb_CGST.Tag)) == 1)
+                {
+                    return MyFilterCC(s);
+                }
+                else
+                {
+                    return true;
+                }
+            }
+            else
+            {
+                return true;
+            }
+        }
+
+        private bool MyFilterCustomNegative(PartywisePurchageSummary s)
+        {
+            if ((s.TaxableTotal) == 0)
+            {
+                if ((s.CGSTTotal) == 0)
+                {
+                    if ((s.SGSTTotal) == 0)
+                    {
+                        // A row whose taxable, CGST and SGST totals are all zero is kept only
+                        // while rdoNegativeBlank is checked.
+                        if (rdoNegativeBlank.Checked == true)
+                        {
+                            return true;
+                        }
+                        else
+                        {
+                            return false;
+                        }
+                    }
+                }
+            }
+            else
+            {
+                return true;
+            }
+            // Reached when taxable is zero but CGST or SGST is not; such rows are kept.
+            return true;
+        }
+        private bool MyFilterOwgrid(Worksheet g, RangePosition rg)
+        {
+            // Locks rg on _grid and always returns true.
+            AppLib.LockGridCell(_grid, rg);
+
+            return true;
+        }
+
+        private bool MyFilterExpire(PartywisePurchageSummary s)
+        {
+            DateTime dt1 = AppSystemDateTime.GetSqlDate((s.ExpireDate));
+            // Day is the day of the month (1 to 31), not a span of days. An expiry on the 15th
+            // passes only when drlimit is 14 or less.
+            int totaldays = dt1.Day;
+            if (totaldays > drlimit)
+            {
+                return true;
+            }
+            else
+            {
+                return false;
+            }
+        }
+
+
+        private bool MynewFilterExpire(PartywisePurchageSummary s)
+        {
+            DateTime dt1 = AppSystemDateTime.GetSqlDate(s.ExpireDate);
+            // Same day-of-month rule as MyFilterExpire.
+            int totaldays = dt1.Day;
+            if (totaldays > drlimit)
+            {
+                return true;
+            }
+            else
+            {
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace LORDADOR.selvinex {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GSTR1_GetTXP_inbytes", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public class GSTR1_GetTXP_inbytesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public Users user;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public int month;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
+        public int Fyear;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
+        public string TransID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=4)]
+        public string ret_prd;
+        
+        public GSTR1_GetTXP_inbytesRequest() {
+        }
+        
+        public GSTR1_GetTXP_inbytesRequest(Users user, int month, int Fyear, string TransID, string ret_prd) {
+            this.user = user;
+            this.month = month;
+            this.Fyear = Fyear;
+            this.TransID = TransID;
+            this.ret_prd = ret_prd;
+        }
+    }
+}

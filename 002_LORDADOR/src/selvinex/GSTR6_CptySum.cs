@@ -1,0 +1,216 @@
+using System.Xml.Serialization;
+
+namespace LORDADOR.selvinex
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
+    public class GSTR6_CptySum : object, System.ComponentModel.INotifyPropertyChanged
+    {
+
+        private string ctinField;
+
+        private string chksumField;
+
+        private int rcField;
+
+        private double valField;
+
+        private int ttl_valField;
+
+        private double ttl_igstField;
+
+        private double ttl_sgstField;
+
+        private int ttl_cgstField;
+
+        private int ttl_cessField;
+
+        private string checksumField;
+
+        private int? ttl_invField;
+
+        private int? ttl_taxField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public string ctin
+        {
+            get
+            {
+                return this.ctinField;
+            }
+            set
+            {
+                this.ctinField = value;
+                this.RaisePropertyChanged("ctin");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public string chksum
+        {
+            get
+            {
+                return this.chksumField;
+            }
+            set
+            {
+                this.chksumField = value;
+                this.RaisePropertyChanged("chksum");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        public int rc
+        {
+            get
+            {
+                return this.rcField;
+            }
+            set
+            {
+                this.rcField = value;
+                this.RaisePropertyChanged("rc");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
+        public double val
+        {
+            get
+            {
+                return this.valField;
+            }
+            set
+            {
+                this.valField = value;
+                this.RaisePropertyChanged("val");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
+        public int ttl_val
+        {
+            get
+            {
+                return this.ttl_valField;
+            }
+            set
+            {
+                this.ttl_valField = value;
+                this.RaisePropertyChanged("ttl_val");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
+        public double ttl_igst
+        {
+            get
+            {
+                return this.ttl_igstField;
+            }
+            set
+            {
+                this.ttl_igstField = value;
+                this.RaisePropertyChanged("ttl_igst");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
+        public double ttl_sgst
+        {
+            get
+            {
+                return this.ttl_sgstField;
+            }
+            set
+            {
+                this.ttl_sgstField = value;
+                this.RaisePropertyChanged("ttl_sgst");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 7)]
+        public int ttl_cgst
+        {
+            get
+            {
+                return this.ttl_cgstField;
+            }
+            set
+            {
+                this.ttl_cgstField = value;
+                this.RaisePropertyChanged("ttl_cgst");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
+        public int ttl_cess
+        {
+            get
+            {
+                return this.ttl_cessField;
+            }
+            set
+            {
+                this.ttl_cessField = value;
+                this.RaisePropertyChanged("ttl_cess");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
+        public string checksum
+        {
+            get
+            {
+                return this.checksumField;
+            }
+            set
+            {
+                this.checksumField = value;
+                this.RaisePropertyChanged("checksum");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 10, IsNullable = true)]
+        public int? ttl_inv
+        {
+            get
+            {
+                return this.ttl_invField;
+            }
+            set
+            {
+                this.ttl_invField = value;
+                this.RaisePropertyChanged("ttl_inv");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 11, IsNullable = true)]
+        public int? ttl_tax
+        {
+            get
+            {
+                return this.ttl_taxField;
+            }
+            set
+            {
+                this.ttl_taxField = value;
+                this.RaisePropertyChanged("ttl_tax");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,96 @@
+namespace LORDADOR.selvinex {
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(TypeName="GSTR4_TXPD", Namespace="http://tempuri.org/")]
+	public class Gstr4TaxPaymentReturn : object, System.ComponentModel.INotifyPropertyChanged {
+		
+		private string chksumField;
+		
+		private string posField;
+		
+		private string sply_tyField;
+
+		private GSTR4_TXPDItm[] itmsField;
+		
+		private string error_msgField;
+		
+		private string error_cdField;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=0)]
+		public string chksum {
+			get {
+				return this.chksumField;
+			}
+			set {
+				this.chksumField = value;
+				this.RaisePropertyChanged("chksum");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute("pos", Order=1)]
+		public string PlaceOfSupply {
+			get {
+				return this.posField;
+			}
+			set {
+				this.posField = value;
+				this.RaisePropertyChanged("pos");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=2)]
+		public string sply_ty {
+			get {
+				return this.sply_tyField;
+			}
+			set {
+				this.sply_tyField = value;
+				this.RaisePropertyChanged("sply_ty");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlArrayAttribute("itms", Order=3)]
+		public GSTR4_TXPDItm[] Items {
+			get {
+				return this.itmsField;
+			}
+			set {
+				this.itmsField = value;
+				this.RaisePropertyChanged("itms");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=4)]
+		public string error_msg {
+			get {
+				return this.error_msgField;
+			}
+			set {
+				this.error_msgField = value;
+                this.RaisePropertyChanged("error_msg");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=5)]
+		public string error_cd {
+			get {
+				return this.error_cdField;
+			}
+			set {
+				this.error_cdField = value;
+				this.RaisePropertyChanged("error_cd");
+			}
+		}
+		
+		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+		
+		protected void RaisePropertyChanged(string propertyName) {
+			System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+			if ((propertyChanged != null)) {
+				propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}
