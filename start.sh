@@ -1,0 +1,13 @@
+#!/usr/bin/env bash
+# Builds the program and starts it under mono and Xvfb (or the display in $DISPLAY).
+set -eu
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+dotnet build 002_LORDADOR/LORDADOR.csproj -v q -nologo
+exe=002_LORDADOR/bin/Debug/net48/LORDADOR.exe
+if [ ! -f "$exe" ]; then
+  echo "LORDADOR.exe is not built yet: src/Program.cs still waits for its chain (see 002_LORDADOR/NotBuilt.props)." >&2
+  exit 1
+fi
+cd "$(dirname "$exe")"
+if [ -n "${DISPLAY:-}" ]; then mono LORDADOR.exe "$@"; else xvfb-run -a mono LORDADOR.exe "$@"; fi
