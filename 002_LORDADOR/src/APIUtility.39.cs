@@ -1,5 +1,4 @@
 using System;
-using Newtonsoft.Json.Schema;
 using System.Windows.Forms;
 using Singletons;
 

@@ -5,7 +5,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.CSharp;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Schema;
 using OpenQA.Selenium.Interactions;
 using RegistrationCommn;
 using System;

@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using EwayApiWrapper.EwayUtilities;
-using Newtonsoft.Json.Schema;
 using System.Runtime.Serialization.Json;
 using GSTWebApp.Entity;
 using System.Net.Http.Headers;

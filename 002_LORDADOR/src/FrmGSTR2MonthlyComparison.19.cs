@@ -1,4 +1,3 @@
-using EAGetMail;
 using GSTAPIUtility;
 using GSTBLL.B2B;
 using GSTBLL.Common;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using AxWMPLib;
 using DevExpress.XtraSplashScreen;
 using Excel;
 using Excel.Log;

@@ -26,7 +26,6 @@ using WebGSTUtil;
 using DowebtelJSON;
 using GSTAPIUtility;
 using GSTDAL;
-using Newtonsoft.Json.Schema;
 using unvell.Common;
 using unvell.ReoGrid.Formula;
 using unvell.ReoGrid.Cells;

@@ -18,7 +18,6 @@ using GSTAPIUtility;
 using System.Management;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
-using AxWMPLib;
 using DevExpress.XtraGrid;
 using Singletons;
 namespace LORDADOR

@@ -1,6 +1,4 @@
-using AxWMPLib;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Schema;
 using Newtonsoft.Json.Serialization;
 using System;
 using System.Collections;

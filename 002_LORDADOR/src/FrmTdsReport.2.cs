@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using AxWMPLib;
 using AxOWC11;
 using GSTBLL;
 using WebGSTUtil;

@@ -7,7 +7,6 @@ using System.Net.Mail;
 using System.Security.Cryptography;
 using System.Web;
 using System.Windows.Forms;
-using EAGetMail;
 using Newtonsoft.Json;
 using WebtelDownload;
 using LORDADOR.Languages;

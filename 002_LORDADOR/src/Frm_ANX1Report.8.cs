@@ -10,7 +10,6 @@ using System.IO.Compression;
 using System.Net.Http;
 using OpenQA.Selenium;
 using System.Windows.Forms;
-using EAGetMail;
 using GSTAPIUtility;
 using GSTBLL;
 using GSTDALC;

@@ -7,7 +7,6 @@ namespace LORDADOR
     using GSTUtility;
     using GSTWebApp.Entity;
     using Microsoft.VisualBasic.CompilerServices;
-    using Newtonsoft.Json.Schema;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -9,7 +9,6 @@ using GSTEntity;
 using LORDADOR.selvinex;
 using System.Data.SqlClient;
 using MailKit;
-using EAGetMail;
 using MimeKit;
 using Newtonsoft.Json;
 using System.Net.Http;

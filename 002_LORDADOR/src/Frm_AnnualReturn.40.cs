@@ -15,8 +15,6 @@ using OpenQA.Selenium;
 using DordaviaDownload.BL;
 using GSTFormResizer;
 using GSTUtility;
-using AxShockwaveFlashObjects;
-using AxWMPLib;
 using System.DirectoryServices.AccountManagement;
 using System.Runtime.InteropServices;
 using static WebGSTUtil.Frm_GSTPortalLogin;

@@ -15,7 +15,6 @@ using DevExpress.XtraGrid;
 using GSTBLL;
 
 using GSTN.API.GSTR9C;
-using Newtonsoft.Json.Schema;
 
 namespace LORDADOR
 {

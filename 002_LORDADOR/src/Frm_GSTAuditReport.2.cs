@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using AxShockwaveFlashObjects;
-using AxWMPLib;
 using DevExpress.XtraPrinting;
 using GSTBLL;
 using System.Data;

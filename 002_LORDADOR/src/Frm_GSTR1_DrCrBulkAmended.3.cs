@@ -4,7 +4,6 @@ using GSTBLL;
 using GSTEntity;
 using GSTUtility;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Schema;
 using Singletons;
 using System;
 using System.Collections;

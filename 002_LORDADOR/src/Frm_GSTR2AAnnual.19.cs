@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using GSTBLL;
 using System.ServiceModel;
-using EAGetMail;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 

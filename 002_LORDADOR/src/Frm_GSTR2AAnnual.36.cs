@@ -22,7 +22,6 @@ using GSTUtility.ExtensionMethods;
 using GSTWebApp.Entity;
 using Ionic.Zip;
 using Newtonsoft.Json.Linq;
-using Newtonsoft.Json.Schema;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using unvell.ReoGrid;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
-using EAGetMail;
 using MailKit;
 using MailKit.Net.Smtp;
 using MailKit.Net.Imap;

@@ -45,7 +45,6 @@ using HtmlAgilityPack;
 using System.Runtime.Remoting.Messaging;
 
 using GSTAPIUtility;
-using Newtonsoft.Json.Schema;
 
 using GSTR2A;
 using System.Net.Http.Headers;

@@ -12,7 +12,6 @@ using GSTBLL;
 using WEBGSTEXP;
 using DevExpress.XtraGrid.Columns;
 using NPOI.SS.UserModel;
-using EAGetMail;
 using nrtftree;
 using HtmlAgilityPack;
 namespace LORDADOR

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using WebControlCS;
 
-using AxWMPLib;
 using HtmlAgilityPack;
 using GSTUtility;
 using GSTAPIUtility;

@@ -5,7 +5,6 @@ using GSTUtility;
 using GSTBLL;
 using Microsoft.Office.Interop;
 using Web;
-using AxShockwaveFlashObjects;
 using Singletons;
 
 namespace LORDADOR

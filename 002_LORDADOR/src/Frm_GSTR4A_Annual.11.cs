@@ -4,7 +4,6 @@ using System.Data;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Windows.Forms;
-using EAGetMail;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using Singletons;

@@ -6,8 +6,6 @@ using WebControl;
 using Microsoft.Win32;
 using GSTBLL;
 using System.Net.Mail;
-using AxShockwaveFlashObjects;
-using AxWMPLib;
 using WGST.GSTR;
 using WebControlCS;
 using WebControl;

@@ -10,7 +10,6 @@ using GSTAPIUtility;
 using HtmlAgilityPack;
 using GSTFormResizer;
 using WebtelException;
-using EAGetMail;
 using GSTBLL;
 using RegistrationCommn;
 using System.Drawing.Imaging;

@@ -10,7 +10,6 @@ using GSTEntity;
 using GSTBLL;
 using GSTDataUtility;
 using unvell.ReoGrid;
-using Newtonsoft.Json.Schema;
 using LORDADOR;
 using System.Text.RegularExpressions;
 using GSTFormResizer;

@@ -13,7 +13,6 @@ using DevExpress.Printing;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraPrinting;
 using GSTUtility;
-using EAGetMail;
 using Newtonsoft.Json;
 using System.Management;
 using System.Security.Cryptography;

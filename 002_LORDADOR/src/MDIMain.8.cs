@@ -1,11 +1,9 @@
-using EAGetMail;
 using Ionic.Zip;
 using Microsoft.VisualBasic;
 using Microsoft.Win32;
 using MimeKit;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
-using Newtonsoft.Json.Schema;
 using OpenQA.Selenium;
 using RegistrationCommn;
 using System;

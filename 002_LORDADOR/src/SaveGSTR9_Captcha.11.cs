@@ -10,7 +10,6 @@ using GSTUtility;
 using EWayBill;
 using GSTAPIUtility;
 using WebControl;
-using AxShockwaveFlashObjects;
 using WebTel.Ext;
 using Newtonsoft.Json;
 using WebtelException;

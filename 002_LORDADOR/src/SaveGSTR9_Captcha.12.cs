@@ -4,7 +4,6 @@ using System.Threading;
 using System.Windows.Forms;
 using GlobusFileBPL;
 using GSTBLL;
-using AxShockwaveFlashObjects;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Firefox;
 using WebtelException;

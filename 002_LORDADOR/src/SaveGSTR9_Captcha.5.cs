@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Runtime;
-using AxWMPLib;
 using GSTUtility;
 using DordaviaDownload;
 using WebGST;

@@ -15,7 +15,6 @@ using wsce = WebControlCSGST.CapchaGSTExtension;
 using HtmlAgilityPack;
 using System.Drawing.Imaging;
 using System.Xml.Serialization;
-using Newtonsoft.Json.Schema;
 using WGST.Entity;
 using Microsoft.VisualBasic;
 using GSTEntity;

@@ -6,7 +6,6 @@ using GSTWebApp.Utility.BO;
 using GSTWebApp.Entity;
 using GSTReports;
 using System.Data.SqlClient;
-using AxShockwaveFlashObjects;
 using unvell.ReoGrid.IO.OpenXML.Schema;
 
 namespace LORDADOR

@@ -23,7 +23,6 @@ using Utility;
 using System.IO.Compression;
 using Data = Utility.Data;
 using Newtonsoft.Json;
-using EAGetMail;
 using System.Collections.Concurrent;
 using LORDADOR.WGSTAPI;
 using LORDADOR.Common;

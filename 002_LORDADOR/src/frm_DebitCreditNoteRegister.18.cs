@@ -7,8 +7,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using AxShockwaveFlashObjects;
-using AxWMPLib;
 using GSTAPIUtility;
 using GSTBLL;
 using GSTEntity;

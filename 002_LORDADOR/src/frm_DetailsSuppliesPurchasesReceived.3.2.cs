@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using AxWMPLib;
 using GSTAPIUtility;
 
 using unvell.ReoGrid;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using GSTBLL;
 using unvell.ReoGrid.Actions;
 using unvell.ReoGrid;
-using EAGetMail;
 using WebtelDownload;
 using System.Web;
 using MimeKit;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using EAGetMail;
 using GSTRGateway;
 using FormResizerClass;
 using GSTAPIUtility;

@@ -1,4 +1,3 @@
-using AxShockwaveFlashObjects;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

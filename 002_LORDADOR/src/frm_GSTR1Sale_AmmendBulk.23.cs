@@ -16,7 +16,6 @@ using GSTEntityAPI;
 using GSTDAL;
 using GSTEntityTranx;
 using ssomws;
-using EAGetMail;
 using GSTWebApp.Entity;
 using System.Media;
 using System.Net.Mail;

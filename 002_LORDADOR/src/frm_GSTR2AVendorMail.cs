@@ -16,8 +16,6 @@ using GSTAPIUtility;
 using Singletons;
 //App Type Files
 using MimeKit;
-using AxWMPLib;
-using AxShockwaveFlashObjects;
 using unvell.Common;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;

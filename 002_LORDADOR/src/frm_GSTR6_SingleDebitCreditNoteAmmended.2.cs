@@ -1,6 +1,5 @@
 namespace LORDADOR
 {
-    using EAGetMail;
     using GSTBLL;
     using GSTEntity;
     using Singletons;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using EAGetMail;
 using Newtonsoft.Json;
 using System.Xml.Serialization;
 using System.Drawing.Drawing2D;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using DevExpress.XtraEditors;
 using System.IO.Compression;
-using EAGetMail;
 using System.Net.Http;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Support.UI;

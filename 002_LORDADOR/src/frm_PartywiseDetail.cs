@@ -6,7 +6,6 @@ using GSTUtility;
 using GSTEntity;
 using Ionic.Zip;
 using System.Net.Mail;
-using EAGetMail;
 using GSTWebApp.Entity;
 
 namespace LORDADOR

@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Net.Http;
 using System.Runtime.Remoting.Metadata.W3cXsd2001;
 using System.Windows.Forms;
-using AxWMPLib;
 using GSTAPIUtility;
 using GSTBLL;
 using GSTWebApp.Entity;

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Newtonsoft.Json;
-using Newtonsoft.Json.Schema;
 
 using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;

@@ -6,7 +6,6 @@ using GSTBLL;
 using GSTEntity;
 using WebControl;
 using GSTUtility;
-using AxWMPLib;
 using WGSTUtil;
 using GSTFormResizer;
 using DordaviaException;

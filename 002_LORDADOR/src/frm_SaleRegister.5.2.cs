@@ -5,7 +5,6 @@ using GSTFormResizer;
 using GSTUtility;
 using GSTWebApp.Entity; 
 using Newtonsoft.Json;
-using Newtonsoft.Json.Schema;
 using System;
 using System.Collections.Generic;
 using System.Data;

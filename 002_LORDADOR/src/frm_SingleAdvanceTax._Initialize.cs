@@ -15,7 +15,6 @@ using Newtonsoft.Json.Linq;
 using GstExtractor;
 using System.Data.OleDb;
 using System.IO;
-using Newtonsoft.Json.Schema;
 using LORDADOR.My.Resources;
 using GST;
 using System.Net.Http;

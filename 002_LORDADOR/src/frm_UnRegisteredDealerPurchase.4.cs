@@ -1,11 +1,9 @@
-using EAGetMail;
 using GSTAPIUtility;
 using GSTBLL;
 using GSTEntity;
 using GSTUtil;
 using GSTUtility;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Schema;
 using Newtonsoft.Json.Serialization;
 using Registration;
 using System;

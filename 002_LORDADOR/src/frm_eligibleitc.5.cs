@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using System.Net.Http.Headers;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
-using Newtonsoft.Json.Schema;
 using System.CodeDom.Compiler;
 using System.Runtime.Remoting.Contexts;
 using System.Security.Cryptography;

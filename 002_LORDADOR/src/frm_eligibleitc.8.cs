@@ -6,7 +6,6 @@ using WebControl;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using AxShockwaveFlashObjects;
 using DevExpress.XtraEditors;
 
 using HtmlAgilityPack;

@@ -1,10 +1,8 @@
-using EAGetMail;
 using Ionic.Zip;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.Win32;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Schema;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -12,7 +12,6 @@ using WebtelDataGrid;
 using WebtelException;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using EAGetMail;
 
 namespace PRIVAVAN
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using EAGetMail;
 using System.Data;
 using System.Data.Entity.Migrations;
 using LORDADOR.Class;

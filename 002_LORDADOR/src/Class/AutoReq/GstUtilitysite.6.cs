@@ -50,7 +50,6 @@ using GSTUtil;
 using OpenQA.Selenium;
 using GSTUtil.Web;
 using WebtelDownload;
-using EAGetMail;
 using System.ServiceModel.Channels;
 using eWayBillAPI;
 using WayBill;
