@@ -1,0 +1,31 @@
+using System;
+
+namespace Singletons
+{
+    /// <summary>
+    /// 3 values grouped as one. Two records are equal when every value is, so a record serves
+    /// as a key for grouping, joining and Distinct.
+    /// </summary>
+    public sealed class CodeTriple<T1, T2, T3> : Tuple<T1, T2, T3>
+    {
+        public CodeTriple(T1 item1, T2 item2, T3 item3)
+            : base(item1, item2, item3)
+        {
+        }
+
+        public T1 supplier_code
+        {
+            get { return Item1; }
+        }
+
+        public T2 supplier_name
+        {
+            get { return Item2; }
+        }
+
+        public T3 gstin
+        {
+            get { return Item3; }
+        }
+    }
+}
