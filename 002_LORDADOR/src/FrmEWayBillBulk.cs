@@ -18,10 +18,6 @@ namespace LORDADOR
 {
     public partial class FrmEWayBillBulk : Form
     {
-        public FrmEWayBillBulk()
-        {
-            InitializeComponent();
-        }
         #region "Variables"
 
         string strNodes;

@@ -38,7 +38,6 @@ namespace LORDADOR
         private WebtelException.WebtelException webtelException;
         private long companyId;
         private long branchId;
-        private int monthId;
         private int financialYear;
         private DataSet purchaseRegisterData;
         private DataSet gstr2Data;
@@ -53,19 +52,15 @@ namespace LORDADOR
         private int headerRows = A.q.lrp(164760);
         private string filterText = "";
 
-        private IContainer components;
         private GroupBox headerGroupBox;
         internal Label captionLabel1;
-        internal Label gstinLabel;
         internal Label captionLabel2;
         internal WebLabel3D headingLabel;
         internal Label companyNameLabel;
-        internal Label yearLabel;
         internal Label captionLabel3;
         private Button button1;
         private Button button2;
         private ReoGridControl reoGrid;
-        private ComboBox filterComboBox;
         private Panel optionPanel;
         private RadioButton radioButton1;
         private RadioButton radioButton2;
@@ -87,7 +82,6 @@ namespace LORDADOR
         private Button button10;
         private Label label8;
         private Button button11;
-        internal Label monthLabel;
         private Button button12;
         private ContextMenuStrip gridContextMenu;
         private ToolStripMenuItem gridMenuItem;

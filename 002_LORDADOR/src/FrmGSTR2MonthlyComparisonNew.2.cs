@@ -99,14 +99,7 @@ namespace LORDADOR
         #region "Control Declaration"
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox summaryGroupBox;
-        internal System.Windows.Forms.Label gstinLabel;
-        internal System.Windows.Forms.Label periodLabel;
-        internal System.Windows.Forms.Label invoiceCountLabel;
-        internal System.Windows.Forms.Label taxableLabel;
         internal WebControl.WebLabel3D titleLabel;
-        internal System.Windows.Forms.Label igstLabel;
-        internal System.Windows.Forms.Label cgstLabel;
-        internal System.Windows.Forms.Label sgstLabel;
         private System.Windows.Forms.GroupBox gridGroupBox;
         private WebControlCS.WebDataGridView.WebDataGridView purchaseGrid;
         private WebControlCS.WebDataGridView.WebDataGridView gstrGrid;

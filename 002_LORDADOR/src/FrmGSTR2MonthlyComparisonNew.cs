@@ -123,9 +123,7 @@ namespace LORDADOR
         bool boolOption3;
 
         #endregion
-
         #region Controls
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox groupBox1;
         internal System.Windows.Forms.Label gstinLabel;
         internal System.Windows.Forms.Label periodLabel;

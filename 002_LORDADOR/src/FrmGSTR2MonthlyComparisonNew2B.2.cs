@@ -94,7 +94,6 @@ namespace LORDADOR
         private List<PartywisePurchageSummary> filteredPartySummaries;
         private int filteredCount;
         private string periodRange;
-        public Hashtable HT_GSTR2B_Data_local;
         private Hashtable gstr2bHashtable;
         private bool ignoreInvoiceValue;
         private bool ignoreTaxableValue;
@@ -108,14 +107,8 @@ namespace LORDADOR
         private bool isClosing;
         private System.ComponentModel.IContainer componentsContainer;
         private GroupBox summaryGroupBox;
-        internal Label headerLabel;
         internal Label monthCaptionLabel;
-        internal Label taxableLabel;
-        internal Label igstLabel;
         internal WebControl.WebLabel3D titleLabel3D;
-        internal Label cgstLabel;
-        internal Label sgstLabel;
-        internal Label cessLabel;
         private GroupBox gridGroupBox;
         private WebDataGridView mainGrid;
         private WebDataGridView detailGrid;

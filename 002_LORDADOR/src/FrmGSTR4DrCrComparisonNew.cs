@@ -18,14 +18,9 @@ namespace LORDADOR
         GST_DbCrPurchaseRegister_BLL objBLL;
         GSTR_4DebitCreditNoteRegister_BLL objBLL_4; List<GST_DbCrPurchaseMaster> lstFinalMaster; List<GST_DbCrPurchaseDetails> lstFinalDetails; List<GST_4DbCrPurchaseRegister> lstFinalMaster_4; List<GST_4DbCrPurchaseDetails> lstFinalDetails_4; PartyMaster_BLL objPartyBLL; ArrayList arrSrNo_Mismatch; WebtelException.WebtelException ex; long lvUserId; long lvCompanyId; int intRound; int intRoundTo; DataSet dsErrorMessages; DataSet dsGSTR2Records; DataSet dsGSTR4Records; List<cls_CrDbPurchaseRegister> lstDrCrPurchaseRegister; List<cls_CrDbPurchaseRegister> lstDrCrPurchaseRegister_4; ArrayList arrMatchedRecordsSr_No; ArrayList arrNotExecuted; bool blnProcessAborted; bool blnSingleRecord; bool blnRowEdited; bool blnIsReverseChargeApp;
 
-        private System.ComponentModel.IContainer components;
         private GroupBox groupBox1;
         private Label label1;
-        internal Label PeriodLabel;
-        internal Label PartyLabel;
-        internal Label GstinLabel;
         internal Label label2;
-        internal WebControl.WebLabel3D HeaderLabel3D;
         internal Label label3;
         internal Label label4;
         internal Label label5;

@@ -8,7 +8,6 @@ namespace LORDADOR
     {
         private System.ComponentModel.IContainer components = null;
 
-        public Panel panelMain;
         private Panel pnl_TaxDetails;
         private Panel pnl_CGST;
         private WebTextBox txt_CGSTRate;
@@ -35,10 +34,7 @@ namespace LORDADOR
         internal Label lbl_ItemType;
         internal Label lbl_Value;
         internal Label lbl_TaxableValue;
-        public WebTextBox txt_Hsn_Sac;
         private Panel pnl_MessageInner;
-        private WebTextBox txt_SupplyType;
-        internal Label lblSupplyType;
         internal Label lbl_Note;
         internal Label lbl_Message;
         private Panel pnl_SupplyDetails;
@@ -86,17 +82,6 @@ namespace LORDADOR
         private WebTextBox txt_Quantity;
         private WebTextBox txt_UQC;
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                if (components != null)
-                {
-                    components.Dispose();
-                }
-            }
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {

@@ -24,11 +24,7 @@ namespace LORDADOR
     public partial class Frm_AdvanceAdjustmentR2 : Form
     {
         private DordaviaException error;
-        private GST_AdvanceAdjustmentR2_BLL adjustmentBll;
         private List<GST_AdvanceAdjustmentR2> adjustments;
-        private GST_AdvanceTaxR2_BLL advanceTaxBll;
-        private PartyMaster_BLL partyMasterBll;
-        private DataSet adjustmentDataSet;
         private DataSet monthDataSet;
         private DataSet billDataSet;
         private DataSet paymentDataSet;
@@ -39,9 +35,6 @@ namespace LORDADOR
         private string fillSymbol = char.ConvertFromUtf32(164);
         private bool isRefreshingSelection = false;
         private int finYearId;
-        private int monthId;
-        private long assesseeId;
-        private long premiseId;
         private long transactionId;
         private long billId = 0L;
         private long entryId = 0L;

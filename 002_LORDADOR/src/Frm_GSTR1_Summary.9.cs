@@ -17,7 +17,6 @@ namespace LORDADOR
         private List<PartywiseSaleSummary> _lstSale;
         private List<PartywisePurchageSummary> _lstPur;
         private int _IntFormType;
-        public bool Result;
         private Font fntBold;
         RegisterSummary rgrsr;
         private bool isApplyNew=false;

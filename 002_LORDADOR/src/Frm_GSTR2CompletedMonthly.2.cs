@@ -25,14 +25,10 @@ namespace LORDADOR
 
         private GST_PurchaseMonthlyComparisonDump_BLL purchaseComparisonDumpBll;
 
-        private List<GST_DbCrPurchaseMaster> dbCrPurchaseMasters;
-        private List<GST_DbCrPurchaseDetails> dbCrPurchaseDetails;
 
         private List<GST2_DbCrPurchaseRegister> gst2DbCrPurchaseRegisters;
         private List<GST2_DbCrPurchaseDetails> gst2DbCrPurchaseDetailList;
 
-        private List<GST_2DbCrPurchaseRegister_Dump> dbCrRegisterDumps;
-        private List<GST_2DbCrPurchaseDetails_Dump> dbCrDetailDumps;
 
         private List<cls_CrDbPurchaseRegister> pendingComparisonRows = new List<cls_CrDbPurchaseRegister>();
 
@@ -57,12 +53,8 @@ namespace LORDADOR
         private ArrayList pendingDetails;
 
         private List<GST_2purchaseregistermaster> gst2PurchaseRegisterMasters;
-        private List<GST_2itemwisepurchaseregister> gst2ItemwiseRegisters;
 
-        private List<GST_PurchageRegisterMaster> purchaseRegisterMasters;
-        private List<GST_ItemwisePurchageRegister> itemwisePurchaseRegisters;
 
-        private List<GST_2purchaseregistermasterDump> gst2RegisterMasterDumps;
         private List<GST_2itemwisepurchaseregisterDump> gst2ItemwiseRegisterDumps;
 
         private List<PartywisePurchageSummary> partySummariesA;

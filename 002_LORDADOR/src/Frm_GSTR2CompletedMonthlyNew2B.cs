@@ -920,7 +920,6 @@ namespace LORDADOR
             }
         }
 
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox GroupBox1;
         internal System.Windows.Forms.Label Label5;
         internal System.Windows.Forms.Label Label1;

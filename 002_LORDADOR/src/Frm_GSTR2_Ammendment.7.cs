@@ -209,10 +209,6 @@ namespace LORDADOR
             wslv = null;
         }
 
-        public Frm_GSTR2_Ammendment()
-        {
-            InitializeComponent();
-        }
         /// <summary>
         /// The assessee, premise, year and month must be stored before the lists are loaded,
         /// because FillPartySummaryList and the month combos read them. LoadFrm is set only after

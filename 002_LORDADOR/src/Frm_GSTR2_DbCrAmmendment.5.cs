@@ -29,7 +29,6 @@ namespace LORDADOR
 		private int spousemonth;
 		private bool serach;
 		private bool rad_Click;
-		private System.ComponentModel.IContainer components;
 		internal WebControl.WebLabel3D lblTitle;
 		internal Label label1;
 		internal Label lblFinancialYear;

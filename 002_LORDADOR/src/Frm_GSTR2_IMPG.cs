@@ -19,6 +19,9 @@ namespace LORDADOR
     public partial class Frm_GSTR2_IMPG : Form
     {
         /// <summary>
+        /// The assessee id, premises id, financial year and month from SendOption are stored in
+        /// totalRecordCount, fileSize, selectedRowIndex and currentRowIndex. Every download, lookup
+        /// and log entry in this form keys on these four fields.
         /// The count and size are long rather than int, so totals above int.MaxValue fit without
         /// wrapping.
         /// </summary>

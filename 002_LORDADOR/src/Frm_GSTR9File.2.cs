@@ -52,14 +52,7 @@ namespace LORDADOR
         IContainer Components;
         GroupBox SummaryGroupBox;
         internal WebLabel3D TitleLabel;
-        internal Label GstinLabel;
-        internal Label PeriodLabel;
-        internal Label TaxpayerLabel;
-        internal Label ReturnTypeLabel;
-        internal Label FinancialYearLabel;
         GroupBox ActionsGroupBox;
-        internal Button SaveButton;
-        internal Button ExportButton;
         ListView RecordsListView;
         Panel GridPanel;
         WebControlCS.WebDataGridView.WebDataGridView DetailsGrid;

@@ -17,7 +17,6 @@ namespace LORDADOR
         AccessDataLayer objDAL;
         WebtelException.WebtelException objWebtelException;
 
-        public FrmSelect2AOption obj_FrmSelect2AOption;
         System.Collections.ArrayList arrTransaction;
 
         System.ComponentModel.IContainer components;

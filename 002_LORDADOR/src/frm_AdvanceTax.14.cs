@@ -38,7 +38,6 @@ namespace LORDADOR
 		private long Assesseeid;
 		private long PremiseId;
 		private DateTime frmDate;
-		private DateTime toDate;
 		DataTable dtPartA;
 		DataTable dtPartB;
 		Worksheet ws;
@@ -83,7 +82,6 @@ namespace LORDADOR
 		private LinkLabel linkLabel2;
 		private Label label4;
 		private LinkLabel linkLabel3;
-		private ErrorList errorList;
 		internal Button button3;
 		private ToolStripMenuItem tsmnuInsert;
 		private GroupBox groupBox3;

@@ -26,7 +26,6 @@ namespace LORDADOR
 
         List<GSTEntity.ExemptedSummary> _exemptedSummaryDetails;
 
-        public DataSet _DSComputation;
         WebtelException.WebtelException objWebtelException;
         GSTBLL.Computation_BLL objCompBLL;
         string mstrFormatDecimal;
@@ -39,7 +38,6 @@ namespace LORDADOR
         private int _IsInvalidData;
         string strFilter;
 
-        private System.ComponentModel.IContainer components;
         internal System.Windows.Forms.Label label1;
         internal WebControl.WebLabel3D lblHeader;
         internal System.Windows.Forms.Label lblTaxableValue;

@@ -19,7 +19,6 @@ namespace LORDADOR
 {
     public partial class frm_Computation : Form
     {
-        public delegate void DoProcess();
         /// <summary>
         /// Rebuilds _DSComputation from the catalog before any period runs; every period merges
         /// into this one shared dataset.

@@ -27,7 +27,6 @@ namespace LORDADOR
         private DataTable dt_POS;
         private DataTable dt_Div;
         private DataTable dt_SuppType;
-        private string StateCode;
         private int FYear;
         private int MonthOrQrt;
         private int ShowMonthOrQrt;
@@ -45,7 +44,6 @@ namespace LORDADOR
         private DataSet dsSupplier;
         private string StateName;
         private List<PartywisePurchageSummary> lstData;
-        private int FormOpenType;
         private List<RegisterSummary> lstAllPOSCRDB;
         GSTUtility.DealerType delaerdd;
         private bool IsShowError;

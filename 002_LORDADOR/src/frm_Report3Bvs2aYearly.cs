@@ -27,7 +27,6 @@ namespace LORDADOR
 
         gst_ITCYearly3bReport objitcyaearly;
         List<gst_ITCYearly3bReport> objlit;
-        public List<GSTNResult<GSTR3B_GETTOTAL>> objGSTNResultOfGSTR3B_GETTOTAL;
 
         System.Collections.ArrayList arrMonthlyReportData;
         unvell.ReoGrid.Worksheet sheet;

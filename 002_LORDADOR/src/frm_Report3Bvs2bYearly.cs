@@ -36,7 +36,6 @@ namespace LORDADOR
 		private System.Collections.Generic.List<GSTR2B_GetAllDetails> gstr2bDetails;
 		private unvell.ReoGrid.Worksheet worksheet;
 		private LORDADOR.selvinex.GSTNResultOfGSTR3B_GETTOTAL gstnResult;
-		private System.ComponentModel.IContainer components;
 		private unvell.ReoGrid.ReoGridControl reoGridControl;
 		private System.Windows.Forms.GroupBox GroupBox1;
 		internal System.Windows.Forms.Label Label1;

@@ -55,8 +55,6 @@ namespace LORDADOR
         private bool isPrinting;
         private double taxRate;
         #endregion
-
-        private System.ComponentModel.IContainer components;
         private GroupBox headerGroup;
         internal Label noteNoLabel;
         internal Label noteDateLabel;

@@ -11,21 +11,15 @@ namespace LORDADOR
 	{
 		private GSTBLL.GST_2PurchageRegisterMaster_BLL purchaseRegisterBll;
 
-		private WebtelException.WebtelException webtelException;
 
 		private DataSet purchaseData;
 
 		private GSTBLL.GST_2ITCReceived_BLL itcReceivedBll;
 
-		private long assesseeId;
 
-		private long premiseId;
 
-		private int financialYear;
 
-		private int monthId;
 
-		private long invoiceId;
 
 		private DateTime periodStart;
 
@@ -37,7 +31,6 @@ namespace LORDADOR
 
 		private long currentRecordId;
 
-		private List<ListViewItem> listItems;
 
 		private Frm_Add_HSN_SAC hsnSacForm;
 
@@ -49,7 +42,6 @@ namespace LORDADOR
 
 		private double currentAmount;
 
-		private int formOpenType;
 
 		private bool isEditMode;
 
@@ -285,9 +277,7 @@ namespace LORDADOR
 
 		public RadioButton rdbSEZ;
 
-		public RadioButton rdbImport;
 
-		public RadioButton rdbRegular;
 
 		internal Label label28;
 

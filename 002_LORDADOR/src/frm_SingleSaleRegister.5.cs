@@ -49,7 +49,6 @@ namespace LORDADOR
         long lngSaleMasterId;
         bool FormValueChanged;
 
-        private System.ComponentModel.IContainer components;
         internal Label label1;
         internal Label label2;
         internal Label label3;

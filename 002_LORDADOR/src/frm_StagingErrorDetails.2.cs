@@ -65,10 +65,6 @@ namespace LORDADOR
 		private ToolStripMenuItem clearMenuItem;
 		private WebControl.WebCombo reportCombo;
 		private Label reportTypeLabel;
-		public frm_StagingErrorDetails()
-		{
-			InitializeComponent();
-		}
 		public void SendOption(int _MonthId, int _FYear, string gstin, string punitcode, string _FormType, string _ErrorMsg, string ErrorCount = "", string _Status = "")
 		{
 			WebTool.ChangeOnFormResume(this);

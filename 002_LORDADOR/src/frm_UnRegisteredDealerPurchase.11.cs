@@ -19,17 +19,13 @@ namespace LORDADOR
     {
         #region declarations
         private long premiseId;
-        private long assesseeId;
         private bool isDataChanged;
-        private DateTime fromDate;
-        private DateTime toDate;
         private DataTable reverseChargeTable;
         private DataTable supplyTypeTable;
         private DataTable filedInPosTable;
         private DataTable itcReversalTable;
         private string assesseeStateCode;
         private int financialYearId;
-        private int monthQuarterId;
         private int pageNumber;
         private int pageSize;
         private int totalRecords;
@@ -40,7 +36,6 @@ namespace LORDADOR
         private DataSet registerDataSet;
         private List<PartywisePurchageSummary> purchaseSummaryList;
         private GST_2PurchageRegisterMaster_BLL purchaseRegisterDetailBll;
-        private DataSet partyDataSet;
         private DataSet summaryDataSet;
         private string registerType;
         private List<PartywisePurchageSummary> purchaseList;

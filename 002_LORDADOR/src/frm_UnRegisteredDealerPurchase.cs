@@ -13,7 +13,6 @@ namespace LORDADOR
 
 
 
-        private long premiseId;
 
         private long assesseeId;
 

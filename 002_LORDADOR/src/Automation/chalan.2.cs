@@ -11,9 +11,7 @@ namespace Automation
         /// is null.
         /// </summary>
         private int wHandle;
-        private IWebDriver driver;
 
-        public string status;
         public chalan()
         {
         }

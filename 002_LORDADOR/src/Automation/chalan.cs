@@ -21,9 +21,6 @@ namespace Automation
 
 		public string status;
 
-		public chalan()
-		{
-		}
 
 		public bool loadcaptcha(PictureBox pb)
 		{
