@@ -69,31 +69,6 @@ namespace LORDADOR
         }
     }
 
-public class PartywisePurchageSummaryComparer : IEqualityComparer<PartywisePurchageSummary>
-{
-    private Func<PartywisePurchageSummary, object> ComparerKeySelector;
-
-    public PartywisePurchageSummaryComparer(Func<PartywisePurchageSummary, object> ComparerKeySelector)
-    {
-        this.ComparerKeySelector = ComparerKeySelector;
-    }
-
-    public bool Equals(PartywisePurchageSummary x, PartywisePurchageSummary y)
-    {
-        // The key selector must never return null, since a null key throws here instead of
-        // comparing unequal. Keys compare by their own Equals, so anonymous types and boxed
-        // numbers match by value, while other classes match by reference.
-        return (ComparerKeySelector(x).Equals(ComparerKeySelector(y)));
-    }
-
-    public int GetHashCode(PartywisePurchageSummary obj)
-    {
-        // Must agree with Equals so that rows with equal keys get equal hash codes, which
-        // Distinct, GroupBy and dictionaries rely on.
-        return ComparerKeySelector(obj).GetHashCode();
-    }
-}
-   
 
 
 }

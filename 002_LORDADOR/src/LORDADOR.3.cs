@@ -98,16 +98,3 @@ namespace LORDADOR
         User = 2,
     }
 }
-
-namespace LORDADOR.WebGSTService
-{
-    using System.CodeDom.Compiler;
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1055.0")]
-    public delegate void GetloginInfoCompletedEventHandler(object sender, GetloginInfoCompletedEventArgs e);
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1055.0")]
-    public delegate void InsertSyncdataCompletedEventHandler(object sender, InsertSyncdataCompletedEventArgs e);
-}

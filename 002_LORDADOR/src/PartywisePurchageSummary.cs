@@ -604,6 +604,8 @@ namespace LORDADOR
                 this.unitQuantityCode = value;
         }
 
+        public string UQC { get; set; }
+
         public decimal Qty
         {
             get => 

@@ -125,6 +125,14 @@ namespace LORDADOR
 			}
 		}
 
+		/// <summary>
+		/// For a document that is not stored yet: the document id stays 0.
+		/// </summary>
+		public UploadDocument(string type, int size, string doctype)
+			: this(type, size, doctype, 0L)
+		{
+		}
+
 		public UploadDocument(string type, int size, string doctype, long _DocId)
 		{
 			this.InitializeComponent();

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
 
-namespace PRIVAVAN
+namespace LORDADOR
 {
     public partial class SaveGSTR9_Captcha
     {

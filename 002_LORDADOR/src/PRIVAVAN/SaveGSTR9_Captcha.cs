@@ -1,4 +1,4 @@
-namespace PRIVAVAN
+namespace LORDADOR
 {
     public partial class SaveGSTR9_Captcha
     {

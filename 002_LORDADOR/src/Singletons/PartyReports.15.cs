@@ -8,7 +8,7 @@ namespace Singletons
     /// into StringTable recur across members. If a column is renamed in the source query, every
     /// method using that key has to keep agreeing, or grouping and joining keys will diverge.
     /// </summary>
-    internal class PartyReports
+    internal partial class PartyReports
     {
         /// <summary>
         /// Holds no fields, so a serialized copy carries no state. Every member is a pure read of
@@ -16,7 +16,7 @@ namespace Singletons
         /// at the same time.
         /// </summary>
         [Serializable]
-        internal sealed class RowMapper
+        internal sealed partial class RowMapper
         {
             /// <summary>
             /// Returns one amount from a detail row for summing. Each numbered group calls the same

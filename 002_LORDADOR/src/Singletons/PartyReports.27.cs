@@ -12,7 +12,7 @@ namespace Singletons
 	/// Caption and TotalCount are read from the global tax ID and month once, at construction, so
 	/// later changes to those globals are not reflected in an existing instance.
 	/// </summary>
-	internal class PartyReports
+	internal partial class PartyReports
 	{
 		private WebtelException.WebtelException WebtelError;
 

@@ -253,7 +253,7 @@ namespace Singletons
 				return Token3323.jhsb(pair).Field<long>(StringTable.avly(52876));
 			}
 
-			internal long ReadLinkedId2(DataRow row)
+			internal long ReadLinkedId12(DataRow row)
 			{
 				return row.Field<long>(StringTable.avly(1688499));
 			}
@@ -278,7 +278,7 @@ namespace Singletons
 				return Token3323.jhsb(pair).Field<long>(StringTable.avly(52876));
 			}
 
-			internal long ReadLinkedId3(DataRow row)
+			internal long ReadLinkedId13(DataRow row)
 			{
 				return row.Field<long>(StringTable.avly(1688499));
 			}
@@ -303,7 +303,7 @@ namespace Singletons
 				return Token3323.jhsb(pair).Field<long>(StringTable.avly(52876));
 			}
 
-			internal long ReadLinkedId4(DataRow row)
+			internal long ReadLinkedId14(DataRow row)
 			{
 				return row.Field<long>(StringTable.avly(1688499));
 			}
@@ -384,7 +384,7 @@ namespace Singletons
 				return Token3323.jhsb(pair).Field<long>(StringTable.avly(52876));
 			}
 
-			internal long ReadLinkedId5(DataRow row)
+			internal long ReadLinkedId15(DataRow row)
 			{
 				return row.Field<long>(StringTable.avly(1688499));
 			}
@@ -409,7 +409,7 @@ namespace Singletons
 				return Token3323.jhsb(pair).Field<long>(StringTable.avly(52876));
 			}
 
-			internal long ReadLinkedId6(DataRow row)
+			internal long ReadLinkedId16(DataRow row)
 			{
 				return row.Field<long>(StringTable.avly(1688499));
 			}
@@ -434,7 +434,7 @@ namespace Singletons
 				return Token3323.jhsb(pair).Field<long>(StringTable.avly(52876));
 			}
 
-			internal long ReadLinkedId7(DataRow row)
+			internal long ReadLinkedId17(DataRow row)
 			{
 				return row.Field<long>(StringTable.avly(1688499));
 			}
@@ -782,7 +782,7 @@ namespace Singletons
 				return SingletonSlot008.irxo(pair).Field<long>(StringTable.avly(52876));
 			}
 
-			internal long ReadLinkedId8(DataRow row)
+			internal long ReadLinkedId18(DataRow row)
 			{
 				return row.Field<long>(StringTable.avly(1688499));
 			}

@@ -2,8 +2,6 @@ namespace LORDADOR.selvinex {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class GSTReturnFileSoapClient : System.ServiceModel.ClientBase<GSTReturnFileSoap>, GSTReturnFileSoap {
         
         private System.IAsyncResult BeginGSTR9A_GetStatusInvoke(object[] inValues, System.AsyncCallback callback, object asyncState) {

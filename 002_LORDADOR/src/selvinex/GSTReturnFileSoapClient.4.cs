@@ -1,8 +1,6 @@
 namespace LORDADOR.selvinex {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class GSTReturnFileSoapClient : System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>, LORDADOR.selvinex.GSTReturnFileSoap {
 
         public event System.EventHandler<PMT_GetDetailsCompletedEventArgs> PMT_GetDetailsCompleted {

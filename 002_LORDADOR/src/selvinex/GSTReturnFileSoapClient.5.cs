@@ -1,8 +1,6 @@
 namespace LORDADOR.selvinex {
     using System;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class GSTReturnFileSoapClient : System.ServiceModel.ClientBase<GSTReturnFileSoap>, GSTReturnFileSoap {
         
         public event System.EventHandler<GSTR8_GetSummaryCompletedEventArgs> GSTR8_GetSummaryCompleted;

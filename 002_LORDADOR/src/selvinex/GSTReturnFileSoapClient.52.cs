@@ -1,13 +1,9 @@
 using System;
-using System.CodeDom.Compiler;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.ServiceModel;
 
 namespace LORDADOR.selvinex {
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThrough()]
-    public partial class GSTReturnFileSoapClient : System.ServiceModel.ClientBase<webtelgstnapi.GSTReturnFileSoap>, webtelgstnapi.GSTReturnFileSoap {
+    public partial class GSTReturnFileSoapClient : System.ServiceModel.ClientBase<GSTReturnFileSoap>, GSTReturnFileSoap {
         
         public void GSTR2A_GetTCSCreditAsync(Users user, int month, int Fyear, string TransID, string ret_period, object userState) {
             if ((this.onBeginGSTR2A_GetTCSCreditOperationDelegate == null)) {
@@ -27,7 +23,7 @@ namespace LORDADOR.selvinex {
                         ret_period}, this.onEndGSTR2A_GetTCSCreditOperationDelegate, this.onGSTR2A_GetTCSCreditCompletedDelegate, userState);
         }
         
-        public webtelgstnapi.GSTNResultOfListOfGSTR2AIsda GSTR2A_GetISDACredit(Users user, int month, int Fyear, string TransID, string PARTY_TIN, string ret_period) {
+        public GSTNResultOfListOfGSTR2AIsda GSTR2A_GetISDACredit(Users user, int month, int Fyear, string TransID, string PARTY_TIN, string ret_period) {
             return base.Channel.GSTR2A_GetISDACredit(user, month, Fyear, TransID, PARTY_TIN, ret_period);
         }
         
@@ -37,7 +33,7 @@ namespace LORDADOR.selvinex {
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        public webtelgstnapi.GSTNResultOfListOfGSTR2AIsda EndGSTR2A_GetISDACredit(IAsyncResult result) {
+        public GSTNResultOfListOfGSTR2AIsda EndGSTR2A_GetISDACredit(IAsyncResult result) {
             return base.Channel.EndGSTR2A_GetISDACredit(result);
         }
         
@@ -52,7 +48,7 @@ namespace LORDADOR.selvinex {
         }
         
         private object[] OnGSTR2A_GetISDACreditEnd(IAsyncResult result) {
-            webtelgstnapi.GSTNResultOfListOfGSTR2AIsda retVal = this.EndGSTR2A_GetISDACredit(result);
+            GSTNResultOfListOfGSTR2AIsda retVal = this.EndGSTR2A_GetISDACredit(result);
             return new object[] {
                     retVal};
         }
@@ -88,12 +84,12 @@ namespace LORDADOR.selvinex {
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        webtelgstnapi.GSTR2A_GetB2BFinanciallyResponse webtelgstnapi.GSTReturnFileSoap.GSTR2A_GetB2BFinancially(webtelgstnapi.GSTR2A_GetB2BFinanciallyRequest request) {
+        GSTR2A_GetB2BFinanciallyResponse GSTReturnFileSoap.GSTR2A_GetB2BFinancially(GSTR2A_GetB2BFinanciallyRequest request) {
             return base.Channel.GSTR2A_GetB2BFinancially(request);
         }
         
         public byte[] GSTR2A_GetB2BFinancially(Users user, int month, int Fyear, string TransID, string Fin_Prd, string PartyTIN, string from_time, string ret_Prdcoll, string action_required) {
-            webtelgstnapi.GSTR2A_GetB2BFinanciallyRequest inValue = new webtelgstnapi.GSTR2A_GetB2BFinanciallyRequest();
+            GSTR2A_GetB2BFinanciallyRequest inValue = new GSTR2A_GetB2BFinanciallyRequest();
             inValue.user = user;
             inValue.month = month;
             inValue.Fyear = Fyear;
@@ -103,18 +99,18 @@ namespace LORDADOR.selvinex {
             inValue.from_time = from_time;
             inValue.ret_Prdcoll = ret_Prdcoll;
             inValue.action_required = action_required;
-            webtelgstnapi.GSTR2A_GetB2BFinanciallyResponse retVal = ((webtelgstnapi.GSTReturnFileSoap)(this)).GSTR2A_GetB2BFinancially(inValue);
+            GSTR2A_GetB2BFinanciallyResponse retVal = ((GSTReturnFileSoap)(this)).GSTR2A_GetB2BFinancially(inValue);
             return retVal.GSTR2A_GetB2BFinanciallyResult;
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.IAsyncResult webtelgstnapi.GSTReturnFileSoap.BeginGSTR2A_GetB2BFinancially(webtelgstnapi.GSTR2A_GetB2BFinanciallyRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult GSTReturnFileSoap.BeginGSTR2A_GetB2BFinancially(GSTR2A_GetB2BFinanciallyRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGSTR2A_GetB2BFinancially(request, callback, asyncState);
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginGSTR2A_GetB2BFinancially(Users user, int month, int Fyear, string TransID, string Fin_Prd, string PartyTIN, string from_time, string ret_Prdcoll, string action_required, System.AsyncCallback callback, object asyncState) {
-            webtelgstnapi.GSTR2A_GetB2BFinanciallyRequest inValue = new webtelgstnapi.GSTR2A_GetB2BFinanciallyRequest();
+            GSTR2A_GetB2BFinanciallyRequest inValue = new GSTR2A_GetB2BFinanciallyRequest();
             inValue.user = user;
             inValue.month = month;
             inValue.Fyear = Fyear;
@@ -124,17 +120,17 @@ namespace LORDADOR.selvinex {
             inValue.from_time = from_time;
             inValue.ret_Prdcoll = ret_Prdcoll;
             inValue.action_required = action_required;
-            return ((webtelgstnapi.GSTReturnFileSoap)(this)).BeginGSTR2A_GetB2BFinancially(inValue, callback, asyncState);
+            return ((GSTReturnFileSoap)(this)).BeginGSTR2A_GetB2BFinancially(inValue, callback, asyncState);
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        webtelgstnapi.GSTR2A_GetB2BFinanciallyResponse webtelgstnapi.GSTReturnFileSoap.EndGSTR2A_GetB2BFinancially(System.IAsyncResult result) {
+        GSTR2A_GetB2BFinanciallyResponse GSTReturnFileSoap.EndGSTR2A_GetB2BFinancially(System.IAsyncResult result) {
             return base.Channel.EndGSTR2A_GetB2BFinancially(result);
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         public byte[] EndGSTR2A_GetB2BFinancially(System.IAsyncResult result) {
-            webtelgstnapi.GSTR2A_GetB2BFinanciallyResponse retVal = ((webtelgstnapi.GSTReturnFileSoap)(this)).EndGSTR2A_GetB2BFinancially(result);
+            GSTR2A_GetB2BFinanciallyResponse retVal = ((GSTReturnFileSoap)(this)).EndGSTR2A_GetB2BFinancially(result);
             return retVal.GSTR2A_GetB2BFinanciallyResult;
         }
         
@@ -191,12 +187,12 @@ namespace LORDADOR.selvinex {
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        webtelgstnapi.GSTR2A_GetCDNFinanciallyResponse webtelgstnapi.GSTReturnFileSoap.GSTR2A_GetCDNFinancially(webtelgstnapi.GSTR2A_GetCDNFinanciallyRequest request) {
+        GSTR2A_GetCDNFinanciallyResponse GSTReturnFileSoap.GSTR2A_GetCDNFinancially(GSTR2A_GetCDNFinanciallyRequest request) {
             return base.Channel.GSTR2A_GetCDNFinancially(request);
         }
         
         public byte[] GSTR2A_GetCDNFinancially(Users user, int month, int Fyear, string TransID, string Fin_Prd, string PartyTIN, string from_time, string ret_Prdcoll, string action_required) {
-            webtelgstnapi.GSTR2A_GetCDNFinanciallyRequest inValue = new webtelgstnapi.GSTR2A_GetCDNFinanciallyRequest();
+            GSTR2A_GetCDNFinanciallyRequest inValue = new GSTR2A_GetCDNFinanciallyRequest();
             inValue.user = user;
             inValue.month = month;
             inValue.Fyear = Fyear;
@@ -206,18 +202,18 @@ namespace LORDADOR.selvinex {
             inValue.from_time = from_time;
             inValue.ret_Prdcoll = ret_Prdcoll;
             inValue.action_required = action_required;
-            webtelgstnapi.GSTR2A_GetCDNFinanciallyResponse retVal = ((webtelgstnapi.GSTReturnFileSoap)(this)).GSTR2A_GetCDNFinancially(inValue);
+            GSTR2A_GetCDNFinanciallyResponse retVal = ((GSTReturnFileSoap)(this)).GSTR2A_GetCDNFinancially(inValue);
             return retVal.GSTR2A_GetCDNFinanciallyResult;
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.IAsyncResult webtelgstnapi.GSTReturnFileSoap.BeginGSTR2A_GetCDNFinancially(webtelgstnapi.GSTR2A_GetCDNFinanciallyRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult GSTReturnFileSoap.BeginGSTR2A_GetCDNFinancially(GSTR2A_GetCDNFinanciallyRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGSTR2A_GetCDNFinancially(request, callback, asyncState);
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginGSTR2A_GetCDNFinancially(Users user, int month, int Fyear, string TransID, string Fin_Prd, string PartyTIN, string from_time, string ret_Prdcoll, string action_required, System.AsyncCallback callback, object asyncState) {
-            webtelgstnapi.GSTR2A_GetCDNFinanciallyRequest inValue = new webtelgstnapi.GSTR2A_GetCDNFinanciallyRequest();
+            GSTR2A_GetCDNFinanciallyRequest inValue = new GSTR2A_GetCDNFinanciallyRequest();
             inValue.user = user;
             inValue.month = month;
             inValue.Fyear = Fyear;
@@ -227,17 +223,17 @@ namespace LORDADOR.selvinex {
             inValue.from_time = from_time;
             inValue.ret_Prdcoll = ret_Prdcoll;
             inValue.action_required = action_required;
-            return ((webtelgstnapi.GSTReturnFileSoap)(this)).BeginGSTR2A_GetCDNFinancially(inValue, callback, asyncState);
+            return ((GSTReturnFileSoap)(this)).BeginGSTR2A_GetCDNFinancially(inValue, callback, asyncState);
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        webtelgstnapi.GSTR2A_GetCDNFinanciallyResponse webtelgstnapi.GSTReturnFileSoap.EndGSTR2A_GetCDNFinancially(System.IAsyncResult result) {
+        GSTR2A_GetCDNFinanciallyResponse GSTReturnFileSoap.EndGSTR2A_GetCDNFinancially(System.IAsyncResult result) {
             return base.Channel.EndGSTR2A_GetCDNFinancially(result);
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         public byte[] EndGSTR2A_GetCDNFinancially(System.IAsyncResult result) {
-            webtelgstnapi.GSTR2A_GetCDNFinanciallyResponse retVal = ((webtelgstnapi.GSTReturnFileSoap)(this)).EndGSTR2A_GetCDNFinancially(result);
+            GSTR2A_GetCDNFinanciallyResponse retVal = ((GSTReturnFileSoap)(this)).EndGSTR2A_GetCDNFinancially(result);
             return retVal.GSTR2A_GetCDNFinanciallyResult;
         }
         
@@ -294,47 +290,47 @@ namespace LORDADOR.selvinex {
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        webtelgstnapi.GSTR2A_GetB2BInvoices_inbytesResponse webtelgstnapi.GSTReturnFileSoap.GSTR2A_GetB2BInvoices_inbytes(webtelgstnapi.GSTR2A_GetB2BInvoices_inbytesRequest request) {
+        GSTR2A_GetB2BInvoices_inbytesResponse GSTReturnFileSoap.GSTR2A_GetB2BInvoices_inbytes(GSTR2A_GetB2BInvoices_inbytesRequest request) {
             return base.Channel.GSTR2A_GetB2BInvoices_inbytes(request);
         }
         
         public byte[] GSTR2A_GetB2BInvoices_inbytes(Users user, int month, int Fyear, string TransID, string PARTY_TIN, string ret_period) {
-            webtelgstnapi.GSTR2A_GetB2BInvoices_inbytesRequest inValue = new webtelgstnapi.GSTR2A_GetB2BInvoices_inbytesRequest();
+            GSTR2A_GetB2BInvoices_inbytesRequest inValue = new GSTR2A_GetB2BInvoices_inbytesRequest();
             inValue.user = user;
             inValue.month = month;
             inValue.Fyear = Fyear;
             inValue.TransID = TransID;
             inValue.PARTY_TIN = PARTY_TIN;
             inValue.ret_period = ret_period;
-            webtelgstnapi.GSTR2A_GetB2BInvoices_inbytesResponse retVal = ((webtelgstnapi.GSTReturnFileSoap)(this)).GSTR2A_GetB2BInvoices_inbytes(inValue);
+            GSTR2A_GetB2BInvoices_inbytesResponse retVal = ((GSTReturnFileSoap)(this)).GSTR2A_GetB2BInvoices_inbytes(inValue);
             return retVal.GSTR2A_GetB2BInvoices_inbytesResult;
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.IAsyncResult webtelgstnapi.GSTReturnFileSoap.BeginGSTR2A_GetB2BInvoices_inbytes(webtelgstnapi.GSTR2A_GetB2BInvoices_inbytesRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult GSTReturnFileSoap.BeginGSTR2A_GetB2BInvoices_inbytes(GSTR2A_GetB2BInvoices_inbytesRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGSTR2A_GetB2BInvoices_inbytes(request, callback, asyncState);
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginGSTR2A_GetB2BInvoices_inbytes(Users user, int month, int Fyear, string TransID, string PARTY_TIN, string ret_period, System.AsyncCallback callback, object asyncState) {
-            webtelgstnapi.GSTR2A_GetB2BInvoices_inbytesRequest inValue = new webtelgstnapi.GSTR2A_GetB2BInvoices_inbytesRequest();
+            GSTR2A_GetB2BInvoices_inbytesRequest inValue = new GSTR2A_GetB2BInvoices_inbytesRequest();
             inValue.user = user;
             inValue.month = month;
             inValue.Fyear = Fyear;
             inValue.TransID = TransID;
             inValue.PARTY_TIN = PARTY_TIN;
             inValue.ret_period = ret_period;
-            return ((webtelgstnapi.GSTReturnFileSoap)(this)).BeginGSTR2A_GetB2BInvoices_inbytes(inValue, callback, asyncState);
+            return ((GSTReturnFileSoap)(this)).BeginGSTR2A_GetB2BInvoices_inbytes(inValue, callback, asyncState);
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        webtelgstnapi.GSTR2A_GetB2BInvoices_inbytesResponse webtelgstnapi.GSTReturnFileSoap.EndGSTR2A_GetB2BInvoices_inbytes(System.IAsyncResult result) {
+        GSTR2A_GetB2BInvoices_inbytesResponse GSTReturnFileSoap.EndGSTR2A_GetB2BInvoices_inbytes(System.IAsyncResult result) {
             return base.Channel.EndGSTR2A_GetB2BInvoices_inbytes(result);
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         public byte[] EndGSTR2A_GetB2BInvoices_inbytes(System.IAsyncResult result) {
-            webtelgstnapi.GSTR2A_GetB2BInvoices_inbytesResponse retVal = ((webtelgstnapi.GSTReturnFileSoap)(this)).EndGSTR2A_GetB2BInvoices_inbytes(result);
+            GSTR2A_GetB2BInvoices_inbytesResponse retVal = ((GSTReturnFileSoap)(this)).EndGSTR2A_GetB2BInvoices_inbytes(result);
             return retVal.GSTR2A_GetB2BInvoices_inbytesResult;
         }
         
@@ -385,47 +381,47 @@ namespace LORDADOR.selvinex {
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        webtelgstnapi.GSTR2A_GetCDNInvoices_inbytesResponse webtelgstnapi.GSTReturnFileSoap.GSTR2A_GetCDNInvoices_inbytes(webtelgstnapi.GSTR2A_GetCDNInvoices_inbytesRequest request) {
+        GSTR2A_GetCDNInvoices_inbytesResponse GSTReturnFileSoap.GSTR2A_GetCDNInvoices_inbytes(GSTR2A_GetCDNInvoices_inbytesRequest request) {
             return base.Channel.GSTR2A_GetCDNInvoices_inbytes(request);
         }
         
         public byte[] GSTR2A_GetCDNInvoices_inbytes(Users user, int month, int Fyear, string TransID, string PARTY_TIN, string ret_period) {
-            webtelgstnapi.GSTR2A_GetCDNInvoices_inbytesRequest inValue = new webtelgstnapi.GSTR2A_GetCDNInvoices_inbytesRequest();
+            GSTR2A_GetCDNInvoices_inbytesRequest inValue = new GSTR2A_GetCDNInvoices_inbytesRequest();
             inValue.user = user;
             inValue.month = month;
             inValue.Fyear = Fyear;
             inValue.TransID = TransID;
             inValue.PARTY_TIN = PARTY_TIN;
             inValue.ret_period = ret_period;
-            webtelgstnapi.GSTR2A_GetCDNInvoices_inbytesResponse retVal = ((webtelgstnapi.GSTReturnFileSoap)(this)).GSTR2A_GetCDNInvoices_inbytes(inValue);
+            GSTR2A_GetCDNInvoices_inbytesResponse retVal = ((GSTReturnFileSoap)(this)).GSTR2A_GetCDNInvoices_inbytes(inValue);
             return retVal.GSTR2A_GetCDNInvoices_inbytesResult;
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.IAsyncResult webtelgstnapi.GSTReturnFileSoap.BeginGSTR2A_GetCDNInvoices_inbytes(webtelgstnapi.GSTR2A_GetCDNInvoices_inbytesRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult GSTReturnFileSoap.BeginGSTR2A_GetCDNInvoices_inbytes(GSTR2A_GetCDNInvoices_inbytesRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGSTR2A_GetCDNInvoices_inbytes(request, callback, asyncState);
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginGSTR2A_GetCDNInvoices_inbytes(Users user, int month, int Fyear, string TransID, string PARTY_TIN, string ret_period, System.AsyncCallback callback, object asyncState) {
-            webtelgstnapi.GSTR2A_GetCDNInvoices_inbytesRequest inValue = new webtelgstnapi.GSTR2A_GetCDNInvoices_inbytesRequest();
+            GSTR2A_GetCDNInvoices_inbytesRequest inValue = new GSTR2A_GetCDNInvoices_inbytesRequest();
             inValue.user = user;
             inValue.month = month;
             inValue.Fyear = Fyear;
             inValue.TransID = TransID;
             inValue.PARTY_TIN = PARTY_TIN;
             inValue.ret_period = ret_period;
-            return ((webtelgstnapi.GSTReturnFileSoap)(this)).BeginGSTR2A_GetCDNInvoices_inbytes(inValue, callback, asyncState);
+            return ((GSTReturnFileSoap)(this)).BeginGSTR2A_GetCDNInvoices_inbytes(inValue, callback, asyncState);
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        webtelgstnapi.GSTR2A_GetCDNInvoices_inbytesResponse webtelgstnapi.GSTReturnFileSoap.EndGSTR2A_GetCDNInvoices_inbytes(System.IAsyncResult result) {
+        GSTR2A_GetCDNInvoices_inbytesResponse GSTReturnFileSoap.EndGSTR2A_GetCDNInvoices_inbytes(System.IAsyncResult result) {
             return base.Channel.EndGSTR2A_GetCDNInvoices_inbytes(result);
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         public byte[] EndGSTR2A_GetCDNInvoices_inbytes(System.IAsyncResult result) {
-            webtelgstnapi.GSTR2A_GetCDNInvoices_inbytesResponse retVal = ((webtelgstnapi.GSTReturnFileSoap)(this)).EndGSTR2A_GetCDNInvoices_inbytes(result);
+            GSTR2A_GetCDNInvoices_inbytesResponse retVal = ((GSTReturnFileSoap)(this)).EndGSTR2A_GetCDNInvoices_inbytes(result);
             return retVal.GSTR2A_GetCDNInvoices_inbytesResult;
         }
         
@@ -445,7 +441,7 @@ namespace LORDADOR.selvinex {
                     retVal};
         }
         
-        private void OnGSTR2A_GetCDNInvoicesCompleted(object state) {
+        private void OnGSTR2A_GetCDNInvoices_inbytesCompleted(object state) {
             if ((this.GSTR2A_GetCDNInvoices_inbytesCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 this.GSTR2A_GetCDNInvoices_inbytesCompleted(this, new GSTR2A_GetCDNInvoices_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -464,7 +460,7 @@ namespace LORDADOR.selvinex {
                 this.onEndGSTR2A_GetCDNInvoices_inbytesOperationDelegate = new EndOperationDelegate(this.OnGSTR2A_GetCDNInvoicesEnd);
             }
             if ((this.onGSTR2A_GetCDNInvoices_inbytesCompletedDelegate == null)) {
-                this.onGSTR2A_GetCDNInvoices_inbytesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGSTR2A_GetCDNInvoicesCompleted);
+                this.onGSTR2A_GetCDNInvoices_inbytesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGSTR2A_GetCDNInvoices_inbytesCompleted);
             }
             base.InvokeAsync(this.onBeginGSTR2A_GetCDNInvoices_inbytesOperationDelegate, new object[] {
                         user,
@@ -475,7 +471,7 @@ namespace LORDADOR.selvinex {
                         ret_period}, this.onEndGSTR2A_GetCDNInvoices_inbytesOperationDelegate, this.onGSTR2A_GetCDNInvoices_inbytesCompletedDelegate, userState);
         }
         
-        public webtelgstnapi.GSTNResultOfListOfGSTR2AIMPG GSTR2A_GetIMPGData(Users user, int month, int Fyear, string TransID, string ret_period, string from_time) {
+        public GSTNResultOfListOfGSTR2AIMPG GSTR2A_GetIMPGData(Users user, int month, int Fyear, string TransID, string ret_period, string from_time) {
             return base.Channel.GSTR2A_GetIMPGData(user, month, Fyear, TransID, ret_period, from_time);
         }
         
@@ -485,7 +481,7 @@ namespace LORDADOR.selvinex {
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        public webtelgstnapi.GSTNResultOfListOfGSTR2AIMPG EndGSTR2A_GetIMPGData(IAsyncResult result) {
+        public GSTNResultOfListOfGSTR2AIMPG EndGSTR2A_GetIMPGData(IAsyncResult result) {
             return base.Channel.EndGSTR2A_GetIMPGData(result);
         }
         
@@ -500,7 +496,7 @@ namespace LORDADOR.selvinex {
         }
         
         private object[] OnGSTR2A_GetIMPGDataEnd(IAsyncResult result) {
-            webtelgstnapi.GSTNResultOfListOfGSTR2AIMPG retVal = this.EndGSTR2A_GetIMPGData(result);
+            GSTNResultOfListOfGSTR2AIMPG retVal = this.EndGSTR2A_GetIMPGData(result);
             return new object[] {
                     retVal};
         }
@@ -535,7 +531,7 @@ namespace LORDADOR.selvinex {
                         from_time}, this.onEndGSTR2A_GetIMPGDataOperationDelegate, this.onGSTR2A_GetIMPGDataCompletedDelegate, userState);
         }
         
-        public webtelgstnapi.GSTNResultOfListOfGSTR2AIMPGSEZ GSTR2A_GetIMPGSEZData(Users user, int month, int Fyear, string TransID, string ret_period, string from_time) {
+        public GSTNResultOfListOfGSTR2AIMPGSEZ GSTR2A_GetIMPGSEZData(Users user, int month, int Fyear, string TransID, string ret_period, string from_time) {
             return base.Channel.GSTR2A_GetIMPGSEZData(user, month, Fyear, TransID, ret_period, from_time);
         }
     }

@@ -4,8 +4,6 @@ namespace LORDADOR.selvinex {
     using System.ServiceModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class GSTReturnFileSoapClient : System.ServiceModel.ClientBase<GSTReturnFileSoap>, GSTReturnFileSoap {
         private void OnGetB2BAAsyncCompleted(object state) {
             if ((this.getB2BACompletedHandler != null)) {

@@ -12,7 +12,7 @@ namespace LORDADOR.Class.AutoReq
     /// <summary>
     /// 工具類
     /// </summary>
-    public class GstUtilitysite
+    public partial class GstUtilitysite
     {
         private DataTable GetDetailEntity(DataTable useTable, string kindIdx, string entityId)
         {

@@ -72,33 +72,6 @@ namespace LORDADOR.Class.AutoReq
 {
     public partial class GstUtilitysite
     {
-        /// <summary>
-        /// Maps the short JSON keys "c" and "n" onto readable property names.
-        /// </summary>
-        public class SiteRecord
-        {
-            [JsonProperty("c")]
-            public string Code { get; set; }
-            [JsonProperty("n")]
-            public string Name { get; set; }
-        }
-
-        public class Datum
-        {
-            [JsonProperty("c")]
-            public string Label { get; set; }
-            /// <summary>
-            /// The same "n" key holds a nested list of site records here, not a single name.
-            /// </summary>
-            [JsonProperty("n")]
-            public List<SiteRecord> Sites { get; set; }
-        }
-
-        public class RootObject
-        {
-            public List<Datum> data { get; set; }
-        }
-
         public string RegisterDetails_BankAccountDetails(DataSet ds)
         {
             string ifscode = string.Empty;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace LORDADOR.Class.AutoReq
 {
-	public class GstUtilitysite
+	public partial class GstUtilitysite
 	{
 		/// <summary>
 		/// One site entry in the JSON list; the short property names "c" and "n" are the names on
