@@ -10,7 +10,6 @@ using GSTEntity.B_Entity_2B;
 using GSTUtility;
 using Singletons;
 using WebControlCS.WebDataGridView;
-using Frm = GSTFormResizer.Frm;
 
 #endregion
 

@@ -11,7 +11,6 @@ using gen = GSTEntity.Class.clsGeneric;
 using System.Net.Http;
 using System.Net.Http.Headers;
 
-using wsce = WebControlCSGST.CapchaGSTExtension;
 using HtmlAgilityPack;
 using System.Drawing.Imaging;
 using System.Xml.Serialization;

@@ -17,7 +17,7 @@ using LORDADOR;
 
 namespace CustomDevDataGrid
 {
-    public class DevGrid : Form
+    public partial class DevGrid : Form
     {
         private int openType;
         private string reportTitle;
