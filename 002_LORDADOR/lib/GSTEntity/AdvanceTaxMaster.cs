@@ -1,0 +1,10 @@
+namespace GSTEntity
+{
+    public class AdvanceTaxMaster
+    {
+        public long advtaxid { get; set; }
+        public short creditmonth { get; set; }
+        public int DeleteRow { get; set; }
+        public long refadvtaxid { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace GSTEntity
+{
+    public class AnnexureFile
+    {
+        public long AssesseeId { get; set; }
+        public string FileName { get; set; }
+        public string FileType { get; set; }
+        public int FYear { get; set; }
+        public long PremiseId { get; set; }
+        public string RefNo { get; set; }
+        public int TableId { get; set; }
+    }
+}

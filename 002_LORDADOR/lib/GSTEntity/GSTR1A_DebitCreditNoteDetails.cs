@@ -1,0 +1,18 @@
+namespace GSTEntity
+{
+    public class GSTR1A_DebitCreditNoteDetails
+    {
+        public long _AssesseeID { get; set; }
+        public decimal _CessAmount { get; set; }
+        public decimal _CGSTAmount { get; set; }
+        public int _FYear { get; set; }
+        public decimal _IGSTAmount { get; set; }
+        public int _IsAmended { get; set; }
+        public short _MonthID { get; set; }
+        public long _PremiseID { get; set; }
+        public decimal _SGSTAmount { get; set; }
+        public int _SlNo { get; set; }
+        public decimal _TaxableAmount { get; set; }
+        public decimal _TaxRate { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace GSTEntity
+{
+    public class GSTR1B2CLitem
+    {
+        public string itm_det { get; set; }
+    }
+}

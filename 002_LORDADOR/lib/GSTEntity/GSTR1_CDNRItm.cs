@@ -1,0 +1,7 @@
+namespace GSTEntity
+{
+    public class GSTR1_CDNRItm
+    {
+        public string itm_det { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace GSTEntity
+{
+    public class GSTR1_DocIssueDoc
+    {
+        public string cancel { get; set; }
+        public string net_issue { get; set; }
+        public string totnum { get; set; }
+    }
+}

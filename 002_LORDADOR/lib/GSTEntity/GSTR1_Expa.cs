@@ -1,0 +1,7 @@
+namespace GSTEntity
+{
+    public class GSTR1_Expa
+    {
+        public string inv { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace GSTEntity
+{
+    public class GSTR1_cdnur
+    {
+        public string itms { get; set; }
+    }
+}

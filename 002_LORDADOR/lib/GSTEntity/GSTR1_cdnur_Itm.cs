@@ -1,0 +1,7 @@
+namespace GSTEntity
+{
+    public class GSTR1_cdnur_Itm
+    {
+        public string itm_det { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace GSTEntity
+{
+    public class GSTR6_B2BAInv
+    {
+        public string idt { get; set; }
+        public string inum { get; set; }
+        public string itms { get; set; }
+        public string oidt { get; set; }
+        public string oinum { get; set; }
+        public string pos { get; set; }
+        public string val { get; set; }
+    }
+}

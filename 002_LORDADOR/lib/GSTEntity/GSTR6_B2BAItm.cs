@@ -1,0 +1,7 @@
+namespace GSTEntity
+{
+    public class GSTR6_B2BAItm
+    {
+        public string itm_det { get; set; }
+    }
+}

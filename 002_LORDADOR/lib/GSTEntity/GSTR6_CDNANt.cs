@@ -1,0 +1,14 @@
+namespace GSTEntity
+{
+    public class GSTR6_CDNANt
+    {
+        public string idt { get; set; }
+        public string inum { get; set; }
+        public string itms { get; set; }
+        public string ntty { get; set; }
+        public string nt_dt { get; set; }
+        public string nt_num { get; set; }
+        public string ont_dt { get; set; }
+        public string ont_num { get; set; }
+    }
+}

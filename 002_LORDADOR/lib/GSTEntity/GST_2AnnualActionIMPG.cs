@@ -1,0 +1,18 @@
+namespace GSTEntity
+{
+    public class GST_2AnnualActionIMPG
+    {
+        public int ActionDate { get; set; }
+        public int ActionType { get; set; }
+        public long AssesseeId { get; set; }
+        public decimal CGSTAmount { get; set; }
+        public int FinancialYear { get; set; }
+        public long PartyId { get; set; }
+        public long PurchageNo { get; set; }
+        public string Remarks { get; set; }
+        public int RowEditId { get; set; }
+        public long SaleInvoiceNo { get; set; }
+        public long SequenceNo { get; set; }
+        public string Status { get; set; }
+    }
+}

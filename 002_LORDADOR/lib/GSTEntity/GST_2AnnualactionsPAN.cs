@@ -1,0 +1,7 @@
+namespace GSTEntity
+{
+    public class GST_2AnnualactionsPAN
+    {
+        public int DeleteRow { get; set; }
+    }
+}

@@ -1,0 +1,48 @@
+namespace GSTEntity
+{
+    public class GST_2ISDCreditReceived
+    {
+        public short ActionCode { get; set; }
+        public long AssesseeId { get; set; }
+        public decimal Cess { get; set; }
+        public decimal Cgst { get; set; }
+        public long DcId { get; set; }
+        public int DeleteRow { get; set; }
+        public string DistributorGstin { get; set; }
+        public string DistributorName { get; set; }
+        public short EntryMode { get; set; }
+        public int FYear { get; set; }
+        public string GSTINOfSupplier { get; set; }
+        public decimal Igst { get; set; }
+        public string InvoiceDate { get; set; }
+        public System.DateTime InvoiceDt { get; set; }
+        public string InvoiceNo { get; set; }
+        public short IsAmended { get; set; }
+        public short IsDeleted { get; set; }
+        public short IsLocked { get; set; }
+        public short IsMatched { get; set; }
+        public string ITCCess { get; set; }
+        public decimal ItcCess { get; set; }
+        public decimal ItcCgst { get; set; }
+        public string ITCCGST { get; set; }
+        public string ITCIGST { get; set; }
+        public decimal ItcIgst { get; set; }
+        public decimal ItcSgst { get; set; }
+        public string ITCSGST { get; set; }
+        public short MonthId { get; set; }
+        public string NatureOfInvoice { get; set; }
+        public short Paid { get; set; }
+        public long PremiseId { get; set; }
+        public string ReturnType { get; set; }
+        public short Rule_2_2 { get; set; }
+        public decimal Sgst { get; set; }
+        public string SupplyType { get; set; }
+        public string TotalCess { get; set; }
+        public string TotalCGST { get; set; }
+        public string TotalIGST { get; set; }
+        public string TotalSGST { get; set; }
+        public long TranprmtId { get; set; }
+        public short UploadStatus { get; set; }
+        public short UserID { get; set; }
+    }
+}

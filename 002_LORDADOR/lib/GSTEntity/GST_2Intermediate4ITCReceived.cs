@@ -1,0 +1,30 @@
+namespace GSTEntity
+{
+    public class GST_2Intermediate4ITCReceived
+    {
+        public string AssesseeId { get; set; }
+        public short BookSubType { get; set; }
+        public short BookType { get; set; }
+        public decimal CGST { get; set; }
+        public decimal CGSTBalance { get; set; }
+        public decimal CGSTDifference { get; set; }
+        public decimal CGSTITC { get; set; }
+        public long Id { get; set; }
+        public decimal IGST { get; set; }
+        public decimal IGSTBalance { get; set; }
+        public decimal IGSTDifference { get; set; }
+        public decimal IGSTITC { get; set; }
+        public string InvoiceDate { get; set; }
+        public string InvoiceNo { get; set; }
+        public short InvoiceType { get; set; }
+        public short MonthId { get; set; }
+        public string PartyId { get; set; }
+        public string PremiseId { get; set; }
+        public long PurchaseRegisterId { get; set; }
+        public decimal SGST { get; set; }
+        public decimal SGSTBalance { get; set; }
+        public decimal SGSTDifference { get; set; }
+        public decimal SGSTITC { get; set; }
+        public string YearId { get; set; }
+    }
+}

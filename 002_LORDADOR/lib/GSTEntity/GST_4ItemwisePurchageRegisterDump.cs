@@ -1,0 +1,46 @@
+namespace GSTEntity
+{
+    public class GST_4ItemwisePurchageRegisterDump
+    {
+        public string Amt_Exm_PercentZero { get; set; }
+        public string Amt_Hundred { get; set; }
+        public string Amt_NilRated { get; set; }
+        public string Amt_NonGst { get; set; }
+        public int CESS { get; set; }
+        public string CESSOnAdvalorem { get; set; }
+        public string CESSTOnQuantum { get; set; }
+        public int CGST { get; set; }
+        public string CGSTTaxType { get; set; }
+        public string Description { get; set; }
+        public string EntryType { get; set; }
+        public string GSTAmt_Six { get; set; }
+        public string GSTAmt_Twelve { get; set; }
+        public string GSTAmt_Zero { get; set; }
+        public long GSTINDetailsPeriodMasterID { get; set; }
+        public string GSTRate { get; set; }
+        public int IGST { get; set; }
+        public string IGSTTaxType { get; set; }
+        public decimal ITCCESS { get; set; }
+        public decimal ITCCGST { get; set; }
+        public decimal ITCIGST { get; set; }
+        public decimal ITCSGST { get; set; }
+        public int? ItemID { get; set; }
+        public string ItemwisePurchageId { get; set; }
+        public long PurchageRegisterMasterID { get; set; }
+        public string PurchaseRegisterMasterId { get; set; }
+        public string Qty { get; set; }
+        public int SGST { get; set; }
+        public string SGSTTaxType { get; set; }
+        public string SlNo { get; set; }
+        public string StateCess { get; set; }
+        public string StateCessQnt { get; set; }
+        public string TaxableAmt_Eighteen { get; set; }
+        public string TaxableAmt_Six { get; set; }
+        public string TaxableAmt_Twelve { get; set; }
+        public string TaxableAmt_Zero { get; set; }
+        public decimal TAXABLEVALUEAFTERGST4 { get; set; }
+        public decimal TAXABLEVALUEBEFOREGST4 { get; set; }
+        public string TotalTaxableValue { get; set; }
+        public string UQC { get; set; }
+    }
+}

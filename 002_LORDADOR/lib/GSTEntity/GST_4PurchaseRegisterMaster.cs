@@ -1,0 +1,77 @@
+namespace GSTEntity
+{
+    public class GST_4PurchaseRegisterMaster
+    {
+        public string ApprovalStatus { get; set; }
+        public long AsesseeId { get; set; }
+        public long AssesseeId { get; set; }
+        public string BillDate { get; set; }
+        public string BillNo { get; set; }
+        public long BranchID { get; set; }
+        public decimal CESS { get; set; }
+        public decimal CGST { get; set; }
+        public long CompanyID { get; set; }
+        public string CustID { get; set; }
+        public string DocumentNumber { get; set; }
+        public string DueDate { get; set; }
+        public string DueDays { get; set; }
+        public int EntryMode { get; set; }
+        public string Exempted { get; set; }
+        public int FinancialYear { get; set; }
+        public long FinancialYearId { get; set; }
+        public int FromPeriod { get; set; }
+        public string GSTINOfSupplier { get; set; }
+        public long GST_4InvoiceId { get; set; }
+        public string HsnSac { get; set; }
+        public System.Collections.Generic.List<GSTEntity.GST_4ItemwisePurchageRegister> HSNWiseGST4PurchageRegisters { get; set; }
+        public decimal IGST { get; set; }
+        public string InvoiceDate { get; set; }
+        public string InvoiceNo { get; set; }
+        public int InvoiceType { get; set; }
+        public string InvoiceValue { get; set; }
+        public int IsAllItems { get; set; }
+        public int IsIgnore { get; set; }
+        public string ITCAmount { get; set; }
+        public decimal ITCCESS { get; set; }
+        public decimal ITCCGST { get; set; }
+        public decimal ITCIGST { get; set; }
+        public decimal ITCSGST { get; set; }
+        public System.Collections.Generic.List<GSTEntity.GST_4ItemwisePurchageRegister> ITEMWISEGST4PURCHAGEREGISTERS { get; set; }
+        public long LedgerID { get; set; }
+        public string LedgerName { get; set; }
+        public long MenuId { get; set; }
+        public short MonthId { get; set; }
+        public string NetValue { get; set; }
+        public long PageNumber { get; set; }
+        public string PartyAddress { get; set; }
+        public long PartyId { get; set; }
+        public string PartyName { get; set; }
+        public string PlaceOfSupply { get; set; }
+        public string PortCode { get; set; }
+        public string PrchaseRegisterMasterId { get; set; }
+        public long PremiseId { get; set; }
+        public string ProductCode { get; set; }
+        public int PurchaseType { get; set; }
+        public int RCMTXBL { get; set; }
+        public string Remarks { get; set; }
+        public string ReturnYear { get; set; }
+        public string ReverseCharge { get; set; }
+        public decimal SGST { get; set; }
+        public int StatusID { get; set; }
+        public System.DateTime SupplierInvoiceDate { get; set; }
+        public string SupplierName { get; set; }
+        public string SupplyType { get; set; }
+        public decimal TAXABLEVALUEAFTERGSTR4 { get; set; }
+        public decimal TAXABLEVALUEBEFOREGSTR4 { get; set; }
+        public System.Collections.Generic.List<GSTEntity.GST_4ItemwisePurchageRegister> TAXRATEWISEGST4PURCHAGEREGISTERS { get; set; }
+        public decimal TotalGSTAmount { get; set; }
+        public decimal TotalInvoiceValue { get; set; }
+        public decimal TOTINVAMT { get; set; }
+        public string UserId { get; set; }
+        public string WHGNotReceived { get; set; }
+        public string WHGReceived { get; set; }
+        public string WHGReceivedDate { get; set; }
+        public string WHGReceivedNo { get; set; }
+        public string YearTransDocument { get; set; }
+    }
+}

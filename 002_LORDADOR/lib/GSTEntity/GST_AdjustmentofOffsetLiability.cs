@@ -1,0 +1,13 @@
+namespace GSTEntity
+{
+    public class GST_AdjustmentofOffsetLiability
+    {
+        public long AssesseeId { get; set; }
+        public long Atype { get; set; }
+        public System.DateTime CreatedDate { get; set; }
+        public int FiscalYear { get; set; }
+        public System.DateTime ModifiedDate { get; set; }
+        public int MonthId { get; set; }
+        public long PremiseId { get; set; }
+    }
+}

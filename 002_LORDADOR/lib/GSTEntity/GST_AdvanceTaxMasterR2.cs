@@ -1,0 +1,7 @@
+namespace GSTEntity
+{
+    public class GST_AdvanceTaxMasterR2
+    {
+        public System.DateTime BillDate { get; set; }
+    }
+}

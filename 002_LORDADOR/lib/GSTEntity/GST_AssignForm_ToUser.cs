@@ -1,0 +1,27 @@
+namespace GSTEntity
+{
+    public class GST_AssignForm_ToUser
+    {
+        public int ChildId { get; set; }
+        public string CpChildGSTIN { get; set; }
+        public string Cp_AccessExpireDt { get; set; }
+        public string Cp_AccessFromDt { get; set; }
+        public string Cp_Apiusername_C { get; set; }
+        public string Cp_API_Validity_D { get; set; }
+        public string Cp_Password_C { get; set; }
+        public string Cp_Username_C { get; set; }
+        public int DeleteRow { get; set; }
+        public string FormName_Code { get; set; }
+        public long GSTIN { get; set; }
+        public byte IsCanDelete { get; set; }
+        public byte IsCanEdit { get; set; }
+        public byte IsCanSave { get; set; }
+        public string isMain { get; set; }
+        public string MstGSTINNo { get; set; }
+        public string rule_code { get; set; }
+        public string rule_code_ext { get; set; }
+        public string rule_desc_ext { get; set; }
+        public int TabIndex { get; set; }
+        public long UserId { get; set; }
+    }
+}

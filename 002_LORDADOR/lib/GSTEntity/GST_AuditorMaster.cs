@@ -1,0 +1,23 @@
+namespace GSTEntity
+{
+    public class GST_AuditorMaster
+    {
+        public string AuditorAddress1 { get; set; }
+        public string AuditorAddress2 { get; set; }
+        public string AuditorCode { get; set; }
+        public string AuditorLocation { get; set; }
+        public string AuditorName { get; set; }
+        public string AuditorPh1 { get; set; }
+        public string AuditorPh2 { get; set; }
+        public string AuditorStreet { get; set; }
+        public int AuditorType { get; set; }
+        public string AuditorUnCode { get; set; }
+        public string City { get; set; }
+        public string Country { get; set; }
+        public int DeleteRow { get; set; }
+        public int Designation { get; set; }
+        public string Experience { get; set; }
+        public string Pincode { get; set; }
+        public string State { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace GSTEntity
+{
+    public class GST_AuthorisedSignatory
+    {
+        public long Assessee_RowId { get; set; }
+        public long BusinessVertical_RowId { get; set; }
+        public long KMP_RowId { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+namespace GSTEntity
+{
+    public class GST_BankMaster
+    {
+        public string Account_Holders_Name { get; set; }
+        public string Account_Number_With_Bank { get; set; }
+        public string Account_Type { get; set; }
+        public string Address { get; set; }
+        public int AssesseeDetailsMasterID { get; set; }
+        public string Bank_Name { get; set; }
+        public string Branch_Name { get; set; }
+        public string GSTIN { get; set; }
+        public long GST_BankMasterID { get; set; }
+        public string IFSC_Code { get; set; }
+        public System.DateTime Opening_Date { get; set; }
+        public int ReturnPeriodMasterID { get; set; }
+        public string Status { get; set; }
+    }
+}

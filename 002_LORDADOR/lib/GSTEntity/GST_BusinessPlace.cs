@@ -1,0 +1,20 @@
+namespace GSTEntity
+{
+    public class GST_BusinessPlace
+    {
+        public decimal AreaSquareFeet { get; set; }
+        public int AssessmentYear { get; set; }
+        public string BuildingName { get; set; }
+        public string BuildingNumber { get; set; }
+        public string ElementTypeCode { get; set; }
+        public string IsAdditionalPlaceOfBusiness { get; set; }
+        public int IsKeyBusinessPlace { get; set; }
+        public string IsPlaceOfBranchOfficeP { get; set; }
+        public string IsPlaceOfFactory { get; set; }
+        public string IsPlaceOfgodown { get; set; }
+        public string IsPlaceOfOffice { get; set; }
+        public string IsPlaceOfTheSore { get; set; }
+        public string IsPlaceOfWarehouse { get; set; }
+        public string ReferenceNo { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+namespace GSTEntity
+{
+    public class GST_BusinessVerticalDetails
+    {
+        public long ASSESSEEMASTERID { get; set; }
+        public string BUSINESSENDDATE { get; set; }
+        public string BUSINESSENTITYNAME { get; set; }
+        public string BUSINESSSTARTDATE { get; set; }
+        public int CONTACTNO { get; set; }
+        public int DEALERTYPE { get; set; }
+        public int FINANCIALYEAR { get; set; }
+        public string GSTIN { get; set; }
+        public long LINKEDTOMasterID { get; set; }
+        public int PANCARDNO { get; set; }
+        public long PREMISEDETAILSID { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace GSTEntity
+{
+    public class GST_BussinessNature
+    {
+        public int FinancialYearID { get; set; }
+        public string NatureOfBusinessCode { get; set; }
+        public int ReturnPeriodID { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace GSTEntity
+{
+    public class GST_CreditDestributionDetails
+    {
+        public decimal Amount { get; set; }
+        public long AssesseeID { get; set; }
+        public long CreditRank { get; set; }
+        public int DeleteRow { get; set; }
+        public string PremiseCode { get; set; }
+        public long PremiseID { get; set; }
+        public string RankName { get; set; }
+    }
+}

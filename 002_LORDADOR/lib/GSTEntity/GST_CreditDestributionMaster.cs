@@ -1,0 +1,11 @@
+namespace GSTEntity
+{
+    public class GST_CreditDestributionMaster
+    {
+        public long AssesseeID { get; set; }
+        public string CategoryName { get; set; }
+        public long CreditDistributionSerial { get; set; }
+        public long PremiseID { get; set; }
+        public string Remarks { get; set; }
+    }
+}

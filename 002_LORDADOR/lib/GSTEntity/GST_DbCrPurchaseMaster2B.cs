@@ -1,0 +1,20 @@
+namespace GSTEntity
+{
+    public class GST_DbCrPurchaseMaster2B
+    {
+        public decimal CGST { get; set; }
+        public GST_DbCrPurchaseMaster2B Clone()
+        {
+            return (GST_DbCrPurchaseMaster2B)MemberwiseClone();
+        }
+        public int DeleteRow { get; set; }
+        public short FromMonth { get; set; }
+        public int FromYear { get; set; }
+        public long Id { get; set; }
+        public int Month { get; set; }
+        public int NoteMonth { get; set; }
+        public string NoteStatus { get; set; }
+        public string NoteYear { get; set; }
+        public int Year { get; set; }
+    }
+}

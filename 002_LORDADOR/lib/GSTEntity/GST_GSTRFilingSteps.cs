@@ -1,0 +1,16 @@
+namespace GSTEntity
+{
+    public class GST_GSTRFilingSteps
+    {
+        public string ApiProcessingStatus { get; set; }
+        public long CompanyID { get; set; }
+        public string CreatedDate { get; set; }
+        public string EntityState { get; set; }
+        public string GSTRForm { get; set; }
+        public int GSTRMID { get; set; }
+        public string Period { get; set; }
+        public string QueueID { get; set; }
+        public string TransactionID { get; set; }
+        public long YearID { get; set; }
+    }
+}

@@ -1,0 +1,29 @@
+namespace GSTEntity
+{
+    public class GST_GST_GSTINStatus
+    {
+        public string b2c { get; set; }
+        public string BMSC_ADDITIONAL_ADDRESS { get; set; }
+        public string BMSC_ADDRESS { get; set; }
+        public string BMSC_CTB { get; set; }
+        public int BMSC_FLAG { get; set; }
+        public string BMSC_JURISDICTION { get; set; }
+        public string BMSC_LEGAL_NAME { get; set; }
+        public string BMSC_NATURE_OF_BUSINESS { get; set; }
+        public string BMSC_REG_DATE { get; set; }
+        public string BMSC_STATUS { get; set; }
+        public string BMSC_TAXPAYER_TYPE { get; set; }
+        public string BMSC_TRADE_NAME { get; set; }
+        public string ctb { get; set; }
+        public string ctjb { get; set; }
+        public string cxdt { get; set; }
+        public int DeleteRow { get; set; }
+        public string dty { get; set; }
+        public string GSTIN_UID { get; set; }
+        public string nba { get; set; }
+        public string pradr { get; set; }
+        public string rgdt { get; set; }
+        public string stj { get; set; }
+        public string sts { get; set; }
+    }
+}

@@ -1,0 +1,26 @@
+namespace GSTEntity
+{
+    public class GST_ISDManualDistribution
+    {
+        public long AssesseeId { get; set; }
+        public decimal CESS { get; set; }
+        public decimal CGST { get; set; }
+        public decimal CGSTAsIGST { get; set; }
+        public int DeleteRow { get; set; }
+        public int DistType { get; set; }
+        public string DocumentDate { get; set; }
+        public string DocumentNo { get; set; }
+        public int Fyear { get; set; }
+        public long Id { get; set; }
+        public decimal IGST { get; set; }
+        public int IsEligible { get; set; }
+        public int MonthId { get; set; }
+        public string OriginalDocumentDate { get; set; }
+        public string OriginalDocumentNo { get; set; }
+        public long PremiseId { get; set; }
+        public string RecipientGSTIN { get; set; }
+        public long RecipientPremiseId { get; set; }
+        public decimal SGST { get; set; }
+        public decimal SGSTAsIGST { get; set; }
+    }
+}

@@ -1,0 +1,40 @@
+namespace GSTEntity
+{
+    public class GST_InputDistributionDetails
+    {
+        public decimal AssessableAmount { get; set; }
+        public long AssesseeId { get; set; }
+        public decimal Cess { get; set; }
+        public decimal CGST { get; set; }
+        public decimal CGSTAmount { get; set; }
+        public decimal CgstAsIgst { get; set; }
+        public string CreditDistributionDetailId { get; set; }
+        public System.DateTime Date { get; set; }
+        public int DeleteRow { get; set; }
+        public long DetailVoucherId { get; set; }
+        public System.DateTime DocumentDate { get; set; }
+        public int DocumentType { get; set; }
+        public int FinancialYearId { get; set; }
+        public int FinMonth { get; set; }
+        public int Finyear { get; set; }
+        public decimal IGST { get; set; }
+        public decimal IGSTAmount { get; set; }
+        public string ItemName { get; set; }
+        public long ItemSerialNumber { get; set; }
+        public int MonthId { get; set; }
+        public string Percentage { get; set; }
+        public long PremiseId { get; set; }
+        public long PremisesId { get; set; }
+        public string Ratio { get; set; }
+        public string RecipientGstin { get; set; }
+        public string RecipientId { get; set; }
+        public string ReferenceNo { get; set; }
+        public long SerialNumber { get; set; }
+        public decimal SGST { get; set; }
+        public decimal SGSTAmount { get; set; }
+        public decimal SgstAsIgst { get; set; }
+        public int StatusId { get; set; }
+        public decimal TaxableValue { get; set; }
+        public long VoucherId { get; set; }
+    }
+}

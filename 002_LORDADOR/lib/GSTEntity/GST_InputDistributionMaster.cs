@@ -1,0 +1,23 @@
+namespace GSTEntity
+{
+    public class GST_InputDistributionMaster
+    {
+        public string ArnId { get; set; }
+        public long AssesseeID { get; set; }
+        public long AssesseeId { get { return AssesseeID; } set { AssesseeID = value; } }
+        public string CreditDistributionId { get; set; }
+        public System.DateTime Date { get; set; }
+        public int DeleteRow { get; set; }
+        public decimal DistributionBase { get; set; }
+        public System.DateTime DocumentDate { get; set; }
+        public int DocumentType { get; set; }
+        public int FinancialYearId { get; set; }
+        public int FinMonth { get; set; }
+        public int FinYear { get; set; }
+        public int MonthId { get; set; }
+        public int OpenType { get; set; }
+        public long PremiseID { get; set; }
+        public long PremisesId { get; set; }
+        public int StatusId { get; set; }
+    }
+}

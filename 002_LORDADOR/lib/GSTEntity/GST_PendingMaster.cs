@@ -1,0 +1,13 @@
+namespace GSTEntity
+{
+    public class GST_PendingMaster
+    {
+        public string action { get; set; }
+        public string amt { get; set; }
+        public long AssesseeID { get; set; }
+        public int fyear { get; set; }
+        public string ipaddress { get; set; }
+        public long Month { get; set; }
+        public long PremiseID { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace GSTEntity
+{
+    public class GST_PremiseAuditorMapping
+    {
+        public long Intassesseeid { get; set; }
+        public string Intassignedauditorid { get; set; }
+        public int Intassignedby { get; set; }
+        public int Intfyear { get; set; }
+        public long Intmappingid { get; set; }
+        public long Intpremiseid { get; set; }
+        public int Stris_Auditor_This_Case { get; set; }
+    }
+}

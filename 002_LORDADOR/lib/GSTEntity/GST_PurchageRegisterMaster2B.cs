@@ -1,0 +1,36 @@
+namespace GSTEntity
+{
+    public class GST_PurchageRegisterMaster2B
+    {
+        public decimal CGST { get; set; }
+        public GST_PurchageRegisterMaster2B Clone()
+        {
+            return (GST_PurchageRegisterMaster2B)MemberwiseClone();
+        }
+        public string CompanyCode { get; set; }
+        public int DeleteRow { get; set; }
+        public string DocDate { get; set; }
+        public string DocNo { get; set; }
+        public int FromMonth { get; set; }
+        public int FromYear { get; set; }
+        public long Id { get; set; }
+        public string InvoiceAmount { get; set; }
+        public int InvoiceMonth { get; set; }
+        public string InvoiceYear { get; set; }
+        public string MatchStatus { get; set; }
+        public int ModifiedDate { get; set; }
+        public int Month { get; set; }
+        public string PartyCode { get; set; }
+        public string PartyGstNo { get; set; }
+        public string PartyGstStateCode { get; set; }
+        public string PartyName { get; set; }
+        public string PartyStateCode { get; set; }
+        public string PartyStateName { get; set; }
+        public string PortCode { get; set; }
+        public string PortDocNo { get; set; }
+        public string PurchageMasterId { get; set; }
+        public string PurchaseType { get; set; }
+        public string TaxDifference { get; set; }
+        public int Year { get; set; }
+    }
+}

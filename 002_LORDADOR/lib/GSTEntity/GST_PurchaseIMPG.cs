@@ -1,0 +1,107 @@
+namespace GSTEntity
+{
+    public class GST_PurchaseIMPG
+    {
+        public string amdprd { get; set; }
+        public string AmendDate { get; set; }
+        public decimal BillAmt { get; set; }
+        public string BOCport { get; set; }
+        public string BOEDate { get; set; }
+        public string BOENo { get; set; }
+        public string boeval { get; set; }
+        public string CB_Date { get; set; }
+        public decimal CB_No { get; set; }
+        public string CESS { get; set; }
+        public string Cess { get { return CESS; } set { CESS = value; } }
+        public string CessAmt { get; set; }
+        public string CessRate { get; set; }
+        public static string cFlag { get; set; }
+        public decimal CGST { get; set; }
+        public static string cIRN { get; set; }
+        public long companyid { get; set; }
+        public string Company_Id { get; set; }
+        public string csamt { get; set; }
+        public string ctin { get; set; }
+        public string Dateval { get; set; }
+        public GST_PurchaseIMPG DeepCopy()
+        {
+            return (GST_PurchaseIMPG)MemberwiseClone();
+        }
+        public string doctyp { get; set; }
+        public string DocType { get; set; }
+        public string DocumentNo { get; set; }
+        public string filingstatus { get; set; }
+        public int FYear { get; set; }
+        public long GrnNo { get; set; }
+        public decimal GstAmt { get; set; }
+        public decimal GstPer { get; set; }
+        public int GSTR1Month { get; set; }
+        public string iamt { get; set; }
+        public long id { get; set; }
+        public string ID { get; set; }
+        public decimal IGST { get; set; }
+        public string IGSTAmt { get; set; }
+        public string IGSTRate { get; set; }
+        public string IMPGDate { get; set; }
+        public string IMPGMonth { get; set; }
+        public string IMPGNo { get; set; }
+        public string IMPGPortCode { get; set; }
+        public string IMPGYear { get; set; }
+        public string InvDate { get; set; }
+        public string InvMonth { get; set; }
+        public string InvNo { get; set; }
+        public string InvoiceNo { get; set; }
+        public string invoicenumber { get; set; }
+        public string InvYear { get; set; }
+        public string isamd { get; set; }
+        public string IsAmended { get; set; }
+        public int IsAmendment { get; set; }
+        public string issez { get; set; }
+        public string LedgerName { get; set; }
+        public string Ledger_Id { get; set; }
+        public int LineNumber { get; set; }
+        public int Month { get; set; }
+        public int Moudleid { get; set; }
+        public string Msmecompanyname { get; set; }
+        public string PartyCode { get; set; }
+        public string PartyGSTIN { get; set; }
+        public string partyGstNo { get; set; }
+        public string PartyName { get { return partyname; } set { partyname = value; } }
+        public string partyname { get; set; }
+        public string PartyStateCode { get; set; }
+        public long PartyStateId { get; set; }
+        public string Period { get; set; }
+        public string Port { get; set; }
+        public int portcode { get; set; }
+        public string PortCode { get; set; }
+        public string PortStateCode { get; set; }
+        public string P_Id { get; set; }
+        public string ReconcileCode { get; set; }
+        public string reconcode { get; set; }
+        public System.DateTime RefDate { get; set; }
+        public string refdt { get; set; }
+        public string RefNo { get; set; }
+        public string Remark { get; set; }
+        public string retprd { get; set; }
+        public string ReturnPeriod { get; set; }
+        public string SalesType { get; set; }
+        public string SezGstin { get; set; }
+        public int sezunit { get; set; }
+        public decimal SGST { get; set; }
+        public string State { get; set; }
+        public long StateCode { get; set; }
+        public string supfildt { get; set; }
+        public decimal TAXABLEAMT { get; set; }
+        public string TaxableValue { get; set; }
+        public string TotalAmount { get; set; }
+        public string TradeName { get; set; }
+        public string transactiondate { get; set; }
+        public long TransID { get; set; }
+        public string trdnm { get; set; }
+        public string txval { get; set; }
+        public decimal value { get; set; }
+        public string ValueofPurchases { get; set; }
+        public string Year_ID { get; set; }
+        public decimal _Bill_Of_Entry_Number { get; set; }
+    }
+}

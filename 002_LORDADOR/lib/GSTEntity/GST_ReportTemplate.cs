@@ -1,0 +1,17 @@
+namespace GSTEntity
+{
+    public class GST_ReportTemplate
+    {
+        public long AssesseeId { get; set; }
+        public long PremisesId { get; set; }
+        public int QueryTypeId { get; set; }
+        public int RecordStatus { get; set; }
+        public string ReportColumns { get; set; }
+        public string ReportDescription { get; set; }
+        public string ReportDesign { get; set; }
+        public string ReportFilter { get; set; }
+        public string ReportName { get; set; }
+        public long ReportTemplateId { get; set; }
+        public string ReportType { get; set; }
+    }
+}

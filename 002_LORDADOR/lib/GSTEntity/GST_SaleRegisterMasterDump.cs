@@ -1,0 +1,13 @@
+namespace GSTEntity
+{
+    public class GST_SaleRegisterMasterDump
+    {
+        public string Autoid { get; set; }
+        public int DeleteRow { get; set; }
+        public string GSTIN_UIN_of_Recipient { get; set; }
+        public string Id { get; set; }
+        public string No_Month { get; set; }
+        public string Original_Invoice_Date { get; set; }
+        public string Reason_For_Issuing_document { get; set; }
+    }
+}

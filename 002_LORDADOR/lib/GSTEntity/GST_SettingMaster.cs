@@ -1,0 +1,17 @@
+namespace GSTEntity
+{
+    public class GST_SettingMaster
+    {
+        public long DatAssesseeCode { get; set; }
+        public long DatCompId { get; set; }
+        public long DatUserIdEntry { get; set; }
+        public int FinalRoundOff { get; set; }
+        public long PremiseId { get; set; }
+        public int RuleCheckSubPara1A { get; set; }
+        public int RuleCheckSubPara1Ai { get; set; }
+        public int SatMonth { get; set; }
+        public long SatYear { get; set; }
+        public string WaterChargesnNWC { get; set; }
+        public string WaterChargesnWC { get; set; }
+    }
+}

@@ -1,0 +1,35 @@
+namespace GSTEntity
+{
+    public class GST_TDSDepositmaster
+    {
+        public string BankChallanNo { get; set; }
+        public string BSRCode { get; set; }
+        public string CessAmount { get; set; }
+        public decimal dChallanAmt { get; set; }
+        public decimal dChequeAmt { get; set; }
+        public decimal dDepositAmt { get; set; }
+        public decimal dDepositPanltyAmt { get; set; }
+        public int DepositDate { get; set; }
+        public int DeptID { get; set; }
+        public decimal dExpenses { get; set; }
+        public decimal dGrossTotal { get; set; }
+        public decimal dNetPayableAmt { get; set; }
+        public string dtVoucherDate { get; set; }
+        public int GSTMonthid { get; set; }
+        public long iGLTranID { get; set; }
+        public long iGLTranIDDesc { get; set; }
+        public string InterestAmount { get; set; }
+        public long iPartyId { get; set; }
+        public int iVoucherId { get; set; }
+        public string OtherAmount { get; set; }
+        public long OtherCompanyID { get; set; }
+        public long OtherLocationID { get; set; }
+        public string PenaltyAmount { get; set; }
+        public string SurchargeAmount { get; set; }
+        public string TaxAmount { get; set; }
+        public string TDSAmount { get; set; }
+        public long TDSDepositMasterID { get; set; }
+        public string vTransactionNo { get; set; }
+        public string vVoucherNo { get; set; }
+    }
+}

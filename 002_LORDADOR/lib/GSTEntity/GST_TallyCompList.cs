@@ -1,0 +1,18 @@
+namespace GSTEntity
+{
+    public class GST_TallyCompList
+    {
+        public int CheckStatus { get; set; }
+        public string CompAddress { get; set; }
+        public string CompanyBooksFrom { get; set; }
+        public int CompanyConnectionMethod { get; set; }
+        public int CompanyErrorFrom { get; set; }
+        public string CompanyGUID { get; set; }
+        public string CompanyName { get; set; }
+        public string CompanyPath { get; set; }
+        public string CompanyStartFrom { get; set; }
+        public string CompName { get; set; }
+        public string TallyCompany_Name { get; set; }
+        public string TallyCompany_Year { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace GSTEntity
+{
+    public class GST_TransporterDetails
+    {
+        public int DeleteRow { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace GSTEntity
+{
+    public class GST_UnitAdditionalMap
+    {
+        public long BusinessId { get; set; }
+        public long CircleId { get; set; }
+        public string CommId { get; set; }
+        public long DistId { get; set; }
+        public string DivId { get; set; }
+        public int Tinno { get; set; }
+        public string UnitAddress { get; set; }
+        public long VsecId { get; set; }
+    }
+}

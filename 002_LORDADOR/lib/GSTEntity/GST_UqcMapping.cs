@@ -1,0 +1,10 @@
+namespace GSTEntity
+{
+    public class GST_UqcMapping
+    {
+        public string C_Item { get; set; }
+        public string C_UOMNAME { get; set; }
+        public int DeleteRow { get; set; }
+        public int ItemId { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace GSTEntity
+{
+    public class GST_VendorMaster
+    {
+        public long FYID { get; set; }
+        public string GSTIN { get; set; }
+        public long GSTRID { get; set; }
+        public System.Collections.Generic.List<GSTEntity.gst_vendorGSTINMaster> Listgst_vendorGSTINMaster { get; set; }
+        public string PAN { get; set; }
+        public string TradeName { get; set; }
+        public long VendorID { get; set; }
+        public string VendorName { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace GSTEntity
+{
+    public class Gst_AdvAdjBulk
+    {
+        public int DeleteRow { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+namespace GSTEntity
+{
+    public class Gst_PartyWiseReport
+    {
+        public decimal Cess { get; set; }
+        public decimal CGST { get; set; }
+        public int FinancialYear { get; set; }
+        public long ID { get; set; }
+        public decimal IGST { get; set; }
+        public long PartyCode { get; set; }
+        public string PartyName { get; set; }
+        public long PremiseID { get; set; }
+        public decimal SGST { get; set; }
+        public decimal TaxableValue { get; set; }
+    }
+}

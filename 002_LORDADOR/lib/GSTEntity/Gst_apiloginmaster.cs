@@ -1,0 +1,7 @@
+namespace GSTEntity
+{
+    public class Gst_apiloginmaster
+    {
+        public string GlobalServerToken { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace GSTEntity
+{
+    public class Gst_businessdetails
+    {
+        public long BusinessEntityCode { get; set; }
+        public string Link_Tablename { get; set; }
+        public long Premise_ID { get; set; }
+        public string str_businessdetail { get; set; }
+        public string str_titledetail { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace GSTEntity
+{
+    public class Gstr2
+    {
+        public static string InvoiceType { get; set; }
+    }
+}

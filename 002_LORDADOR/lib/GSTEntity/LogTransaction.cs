@@ -1,0 +1,83 @@
+namespace GSTEntity
+{
+    public class LogTransaction
+    {
+        public int Action { get; set; }
+        public int ActionCode { get; set; }
+        public int ActionId { get; set; }
+        public int ActionType { get; set; }
+        public string Activity { get; set; }
+        public int ActivityType { get; set; }
+        public string CompanyId { get; set; }
+        public string CreatedDate { get; set; }
+        public string Description { get; set; }
+        public string Device_Detail { get; set; }
+        public System.DateTime dTransactionDatetime { get; set; }
+        public string FormName { get; set; }
+        public string InputParameter { get; set; }
+        public string IPAddress { get; set; }
+        public int iTransactionStatusMasterId { get; set; }
+        public string iUserId { get; set; }
+        public string Logdate { get { return LogDate; } set { LogDate = value; } }
+        public string LogDate { get; set; }
+        public string LogDateTime { get; set; }
+        public string LogDesc { get; set; }
+        public string LoginDate { get; set; }
+        public string LogMACAddress { get; set; }
+        public string LogOpDate { get; set; }
+        public int LogPC_Id { get; set; }
+        public string LogTime { get; set; }
+        public string Logtime { get { return LogTime; } set { LogTime = value; } }
+        public short LogTransactionType { get; set; }
+        public string LogTransactionTypeName { get; set; }
+        public string LogType { get; set; }
+        public int Logtypeid { get; set; }
+        public string LogUserId { get; set; }
+        public string LogUserName { get; set; }
+        public string MACAddress { get; set; }
+        public string MachineIP { get; set; }
+        public string MachineName { get; set; }
+        public int MenuType { get; set; }
+        public string ModifiedDateTime { get; set; }
+        public int ModuleId { get; set; }
+        public int ModuleType { get; set; }
+        public int Operation { get; set; }
+        public string Report_DateTime { get; set; }
+        public string Return { get; set; }
+        public int ReturnYear { get; set; }
+        public System.DateTime SnapshotDate { get; set; }
+        public string sSystemIPAddress { get; set; }
+        public int Status { get; set; }
+        public string sTransactionDetails { get; set; }
+        public string sUserName { get; set; }
+        public string SystemIP { get; set; }
+        public string SystemName { get; set; }
+        public string TCActionDone { get; set; }
+        public string TCActionDoneId { get; set; }
+        public string TCApplicationModule { get; set; }
+        public string TCLogTime { get; set; }
+        public string TCUserId { get; set; }
+        public string TCUserName { get; set; }
+        public int Temporary_Variable_1 { get; set; }
+        public string TransactionDate { get; set; }
+        public string TransactionDetails { get; set; }
+        public int TransactionType { get; set; }
+        public string Transaction_Status { get; set; }
+        public string TransTime { get; set; }
+        public string UserCode { get; set; }
+        public string UserID { get { return UserId; } set { UserId = value; } }
+        public string Userid { get { return UserId; } set { UserId = value; } }
+        public string UserId { get; set; }
+        public string UserName { get; set; }
+        public string Username { get { return UserName; } set { UserName = value; } }
+        public string User_Id { get { return User_ID; } set { User_ID = value; } }
+        public string User_ID { get; set; }
+        public string User_Name { get; set; }
+        public string WAttempt { get; set; }
+        public string WDocDate { get; set; }
+        public string WRemarks { get; set; }
+        public string WStatus { get; set; }
+        public string WUserId { get; set; }
+        public string WUserName { get; set; }
+    }
+}

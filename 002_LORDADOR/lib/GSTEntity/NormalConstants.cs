@@ -1,0 +1,7 @@
+namespace GSTEntity
+{
+    public class NormalConstants
+    {
+        public static string DlrCorner { get; set; }
+    }
+}

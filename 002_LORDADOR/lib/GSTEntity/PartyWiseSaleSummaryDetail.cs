@@ -1,0 +1,7 @@
+namespace GSTEntity
+{
+    public class PartyWiseSaleSummaryDetail
+    {
+        public string monthqtr { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace GSTEntity
+{
+    public class PartywiseSaleSummary
+    {
+        public string GSTNO { get; set; }
+    }
+}

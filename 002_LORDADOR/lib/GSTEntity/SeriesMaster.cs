@@ -1,0 +1,14 @@
+namespace GSTEntity
+{
+    public class SeriesMaster
+    {
+        public long AssesseeID { get; set; }
+        public int DeleteRow { get; set; }
+        public int EditMode { get; set; }
+        public string FirstNumber { get; set; }
+        public int FYear { get; set; }
+        public string LastNumber { get; set; }
+        public long PremiseID { get; set; }
+        public long SeriesMasterID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace GSTEntity
+{
+    public class eStatus
+    {
+        public static string Update { get; set; }
+    }
+}

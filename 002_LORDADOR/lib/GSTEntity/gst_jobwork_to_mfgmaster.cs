@@ -1,0 +1,47 @@
+namespace GSTEntity
+{
+    public class gst_jobwork_to_mfgmaster
+    {
+        public decimal amount { get; set; }
+        public string ARN { get; set; }
+        public decimal CessAmount { get; set; }
+        public decimal CGSTAmount { get; set; }
+        public string customer_gstin { get; set; }
+        public System.DateTime DateOfJobWorkerDC { get; set; }
+        public string doc_date { get; set; }
+        public int doc_number { get; set; }
+        public string gst_in { get; set; }
+        public string HandOverAddFacilityNo { get; set; }
+        public string HandOverAddressLocation { get; set; }
+        public int HandOverAddressPIN { get; set; }
+        public int HandOverAddressStateCode { get; set; }
+        public string HandOverGSTNo { get; set; }
+        public string HandOverLegalName { get; set; }
+        public string HandOverTradeName { get; set; }
+        public string hsn_number { get; set; }
+        public string id { get; set; }
+        public decimal IGSTAmount { get; set; }
+        public string invoice_date { get; set; }
+        public string invoice_number { get; set; }
+        public string invoice_period { get; set; }
+        public string JobWorkerAddressFlatNo { get; set; }
+        public string JobWorkerAddressLocation { get; set; }
+        public int JobWorkerAddressPIN { get; set; }
+        public int JobWorkerAddressStateCode { get; set; }
+        public int JobWorkerDCNo { get; set; }
+        public string JobWorkerGSTNo { get; set; }
+        public string JobWorkerLegalName { get; set; }
+        public string JobWorkerTradeName { get; set; }
+        public decimal OtherValue { get; set; }
+        public string PortalThru { get; set; }
+        public decimal quantity { get; set; }
+        public string remark { get; set; }
+        public string ReturnPeriod { get; set; }
+        public decimal SGSTUTGSTAmount { get; set; }
+        public decimal TotalInvoiceAmount { get; set; }
+        public int total_amount { get; set; }
+        public string TraderDCNo { get; set; }
+        public string type_new { get; set; }
+        public long unique_id { get; set; }
+    }
+}
