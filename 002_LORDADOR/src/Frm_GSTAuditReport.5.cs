@@ -186,7 +186,7 @@ namespace LORDADOR
             templateUtility = null;
             if (LastError.Messages() == "Alert")
             {
-                var result = MessageBox.Show(LastError.Description(), GlobalVariable.ApplicationName,
+                var result = MessageBox.Show(LastError.Description, GlobalVariable.ApplicationName,
                     MessageBoxButtons.OK, MessageBoxIcon.Question);
             }
         }
@@ -250,7 +250,7 @@ namespace LORDADOR
                             // from the response.
                             if (LastError.Messages() == "Alert")
                             {
-                                var result = MessageBox.Show(LastError.Description(), GlobalVariable.ApplicationName,
+                                var result = MessageBox.Show(LastError.Description, GlobalVariable.ApplicationName,
                                     MessageBoxButtons.OK, MessageBoxIcon.Question);
                             }
 

@@ -213,7 +213,7 @@ namespace LORDADOR
                     var results6 = MessageBox.Show(ModuleConstant.BOTH_GSTIN, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
-                var results7 = MessageBox.Show(exceptionLogger.GetExceptionMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                var results7 = MessageBox.Show(exceptionLogger.GetExceptionMessage(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
 

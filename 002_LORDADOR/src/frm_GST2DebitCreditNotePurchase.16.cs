@@ -273,7 +273,7 @@ namespace LORDADOR
                             }
                             else
                             {
-                                DialogResult resultException = MessageBox.Show(exceptionLogger.GetException, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                DialogResult resultException = MessageBox.Show(WebtelException.WebtelException.GetException(exceptionLogger), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             }
                             partyMasterBll = null;
                             // Returning here skips the generic message below, whether the update

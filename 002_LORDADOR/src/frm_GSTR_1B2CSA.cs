@@ -458,7 +458,7 @@ namespace LORDADOR
                     }
                     else
                     {
-                        MessageBox.Show(projEx.GetExceptionMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(projEx.GetExceptionMessage(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
             }

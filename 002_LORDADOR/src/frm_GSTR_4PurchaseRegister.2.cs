@@ -320,7 +320,7 @@ namespace LORDADOR
                         catch (Exception Ex)
                         {
                             string EX = Resources.MethodName + Ex.GetLogString();
-                            WebtelException.WebtelException.ErrorMessage(EX);
+                            WebtelException.ExceptionDB.FileHandling(EX);
                             if (oleDbConnection.State.ToString() != StringTable.LookupString(122310))
                             {
                                 oleDbConnection.ConnectionString = String.Format(StringTable.LookupString(122375), FileName, StringTable.LookupString(122466));
@@ -379,7 +379,7 @@ namespace LORDADOR
             catch (Exception Ex)
             {
                 string EX = Resources.MethodName + Ex.GetLogString();
-                WebtelException.WebtelException.ErrorMessage(EX);
+                WebtelException.ExceptionDB.FileHandling(EX);
             }
         }
 
@@ -456,7 +456,7 @@ namespace LORDADOR
             catch (Exception Ex)
             {
                 string EX = StringTable.LookupString(1156364) + Ex.GetLogString();
-                WebtelException.WebtelException.ErrorMessage(EX);
+                WebtelException.ExceptionDB.FileHandling(EX);
             }
         }
 

@@ -785,9 +785,9 @@ namespace LORDADOR
             if (GST_Annexure_BLL.Get_Comment_To_Annexure_Data(ref webException))
             {
                 // On success the business layer returns the stored comment's id through
-                // ExceptionCode. Keeping it on the tag lets a later edit or delete of the same
+                // ReturnValue. Keeping it on the tag lets a later edit or delete of the same
                 // comment refer to that record.
-                a.CommentId = (long)webException.ExceptionCode;
+                a.CommentId = webException.ReturnValue;
             }
             else
             {
