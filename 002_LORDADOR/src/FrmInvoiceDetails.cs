@@ -14,7 +14,6 @@ using Web.Util;
 using Web.Ziper;
 using Microsoft.VisualBasic;
 using unvell.ReoGrid;
-using Utility;
 
 
 

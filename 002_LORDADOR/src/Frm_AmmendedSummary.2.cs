@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections;
 using WebControl;
 using System.Collections.Generic;
-using Utility;
 using System.Linq;
 using A;
 using System.Data;

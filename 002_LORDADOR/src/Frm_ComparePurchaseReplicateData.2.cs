@@ -9,7 +9,6 @@ using System.Linq;
 using GSTEntity;
 using GSTBLL;
 using GSTUtility;
-using Utility;
 using WebtelException;
 using WebtelInterface;
 

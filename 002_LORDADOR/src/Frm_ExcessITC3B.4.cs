@@ -18,7 +18,6 @@ using System.Linq;
 using System.Web;
 using System.Windows.Forms;
 
-using Utility;
 
 #endregion
 

@@ -15,7 +15,6 @@ using System.Net.Security;
 using System.Xml.Serialization;
 using System.Security.Cryptography.X509Certificates;
 using GST.WebControl;
-using Utility;
 
 using DAL;
 using BLL;

@@ -12,7 +12,6 @@ using HtmlAgilityPack;
 using GSTUtility;
 using GSTAPIUtility;
 
-using Utility;
 using Singletons;
 
 namespace LORDADOR

@@ -13,7 +13,6 @@ using System.Linq.Expressions;
 using System.Runtime.InteropServices.WindowsRuntime;
 using System.Windows;
 using System.Windows.Forms;
-using Utility;
 using WebControl;
 
 namespace LORDADOR

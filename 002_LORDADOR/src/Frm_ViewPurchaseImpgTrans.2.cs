@@ -14,7 +14,6 @@ using NPOI.HSSF.UserModel;
 using NPOI.SS.Util;
 using GstFormResizer;
 using System.Data;
-using Utility;
 using System.Drawing;
 using DevExpress.XtraEditors.WebTB.AutoComplete;
 using DevExpress.XtraPrinting;

@@ -10,7 +10,6 @@ using System.Linq;
 using System.Windows.Forms;
 using TBUtility;
 using unvell.ReoGrid;
-using Utility;
 using WebtelException;
 
 namespace LORDADOR

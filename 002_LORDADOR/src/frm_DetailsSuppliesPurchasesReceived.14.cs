@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTUtility;
 using Singletons;
-using Utility;
 
 namespace LORDADOR
 {

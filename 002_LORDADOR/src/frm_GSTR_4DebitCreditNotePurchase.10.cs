@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTBLL;
 using GSTUtility;
-using Utility;
 using DordaviaException;
 using unvell.ReoGrid.Events;
 using System.IO;

@@ -13,6 +13,9 @@ namespace WebtelException
         /// <summary>The id of a call that went through.</summary>
         public const string SUCC = "0";
 
+        /// <summary>The id of a call that ended in an exception.</summary>
+        public const string EXCEPTION = "EXCEPTION";
+
         private string msgId = SUCC;
         private string msgText = string.Empty;
 
@@ -74,11 +77,11 @@ namespace WebtelException
             msgText = text ?? string.Empty;
         }
 
-        /// <summary>Records a caught exception: its HResult is the id, its message the text.</summary>
+        /// <summary>Records a caught exception: EXCEPTION is the id, its message the text.</summary>
         public void SetError(Exception ex)
         {
             InnerException = ex;
-            SetError(Convert.ToString(ex.HResult), ex.Message);
+            SetError(EXCEPTION, ex.Message);
         }
 
         /// <summary>True when the last call failed.</summary>

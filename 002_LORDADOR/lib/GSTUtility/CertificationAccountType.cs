@@ -1,0 +1,10 @@
+namespace GSTUtility
+{
+    /// <summary>The kinds of account that a certificate covers.</summary>
+    public enum CertificationAccountType
+    {
+        Expense,
+        Income,
+        Others
+    }
+}

@@ -1,0 +1,8 @@
+namespace GSTUtility
+{
+    /// <summary>The kinds of company.</summary>
+    public enum CompanyType
+    {
+        Corporate
+    }
+}

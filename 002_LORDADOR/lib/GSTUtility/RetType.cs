@@ -1,0 +1,8 @@
+namespace GSTUtility
+{
+    /// <summary>The kinds of return period.</summary>
+    public enum RetType
+    {
+        GSTR
+    }
+}

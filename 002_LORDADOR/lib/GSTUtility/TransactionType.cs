@@ -1,0 +1,11 @@
+namespace GSTUtility
+{
+    /// <summary>The kinds of transaction of a register.</summary>
+    public enum TransactionType
+    {
+        Both,
+        DebitCredit,
+        InEligable,
+        SalesPurchaseRegister
+    }
+}

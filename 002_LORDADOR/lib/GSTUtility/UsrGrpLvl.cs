@@ -1,0 +1,9 @@
+namespace GSTUtility
+{
+    /// <summary>The levels of a user group.</summary>
+    public enum UsrGrpLvl
+    {
+        FirmLevel,
+        StateLevel
+    }
+}
