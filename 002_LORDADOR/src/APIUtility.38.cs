@@ -219,21 +219,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR3BConvertwebtojson(GlobalVariable.gVar.LstGSTR3B, e.Result);
-                    GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR3BCount.ToString(), "GSTUtility");
+                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR3BCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.WriteGSTRTextLog(" - Success" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.WriteGSTRTextLog(" - Fail" + GlobalVariable.gVar.GSTR3BCount.ToString(), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Fail" + GlobalVariable.gVar.GSTR3BCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR3BCount.ToString(), "GSTUtility");
-                GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR3BCount.ToString(), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
             }
             // Runs after the try, so it is reached even when the response failed. Each section
             // triggers the save on its own, so fetching several sections runs it once per finished
@@ -259,21 +259,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1B2B, e.Result);
-                    GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BCount.ToString(), "GSTUtility");
+                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BCount.ToString(), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BCount.ToString(), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BCount.ToString(), "GSTUtility");
             }
             // Outside the try, so the save still fires when the last response is a failure.
             if (GlobalVariable.gVar.GSTR1B2BCount == GlobalVariable.gVar.GSTR1B2BAPICount)
@@ -294,21 +294,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1B2CL, e.Result);
-                    GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLCount.ToString(), "GSTUtility");
+                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLCount.ToString(), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.WriteGSTRTextLog("result=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLCount.ToString(), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog("result=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLCount.ToString(), "GSTUtility");
             }
             // Saves once, when the count equals the expected total; outside the try so failures
             // also count toward it.
@@ -328,21 +328,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1B2CS, e.Result);
-                    GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CSCount.ToString(), "GSTUtility");
+                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CSCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.WriteGSTRTextLog(" Error=" + GlobalVariable.gVar.GSTR1B2CSCount.ToString(), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + GlobalVariable.gVar.GSTR1B2CSCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.WriteGSTRTextLog("result=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CSCount.ToString(), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog("result=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CSCount.ToString(), "GSTUtility");
             }
             // The save fires only on exact equality with this total.
             if (GlobalVariable.gVar.GSTR1B2CSCount == GlobalVariable.gVar.GSTR1B2CSAAPICount)
@@ -361,21 +361,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1EXP, e.Result);
-                    GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPCount.ToString(), "GSTUtility");
+                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPCount.ToString(), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPCount.ToString(), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPCount.ToString(), "GSTUtility");
             }
             // Reached even after a failed response, because it sits outside the try.
             if (GlobalVariable.gVar.GSTR1EXPCount == GlobalVariable.gVar.GSTR1EXPAPICount)
@@ -394,21 +394,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1AT, e.Result);
-                    GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1ATCount.ToString(), "GSTUtility");
+                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1ATCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1ATCount.ToString(), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1ATCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1ATCount.ToString(), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1ATCount.ToString(), "GSTUtility");
             }
             // Reached even after a failed response, because it sits outside the try.
             if (GlobalVariable.gVar.GSTR1ATCount == GlobalVariable.gVar.GSTR1ATAPICount)
@@ -427,21 +427,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1TXPD, e.Result);
-                    GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1TXPDCount.ToString(), "GSTUtility");
+                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1TXPDCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1TXPDCount.ToString(), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1TXPDCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1TXPDCount.ToString(), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1TXPDCount.ToString(), "GSTUtility");
             }
             // Reached even after a failed response, because it sits outside the try.
             if (GlobalVariable.gVar.GSTR1TXPDCount == GlobalVariable.gVar.GSTR1TXPDAPICount)
@@ -460,21 +460,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1CDNR, e.Result);
-                    GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNRCount.ToString(), "GSTUtility");
+                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNRCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNRCount.ToString(), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNRCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNRCount.ToString(), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNRCount.ToString(), "GSTUtility");
             }
             // Reached even after a failed response, because it sits outside the try.
             if (GlobalVariable.gVar.GSTR1CDNRCount == GlobalVariable.gVar.GSTR1CDNRAPICount)
@@ -493,21 +493,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1CDNUR, e.Result);
-                    GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNURCount.ToString(), "GSTUtility");
+                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNURCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNURCount.ToString(), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNURCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNURCount.ToString(), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNURCount.ToString(), "GSTUtility");
             }
             // Reached even after a failed response, because it sits outside the try.
             if (GlobalVariable.gVar.GSTR1CDNURCount == GlobalVariable.gVar.GSTR1CDNURAPICount)
@@ -530,21 +530,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertSummarywebjson(GlobalVariable.gVar.LstGSTR1Summary, e.Result);
-                    GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1SumCount.ToString(), "GSTUtility");
+                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1SumCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1SumCount.ToString(), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1SumCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1SumCount.ToString(), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1SumCount.ToString(), "GSTUtility");
             }
             // Reached even after a failed response, because it sits outside the try.
             if (GlobalVariable.gVar.GSTR1SumCount == GlobalVariable.gVar.GSTR1SumAPICount)
@@ -563,21 +563,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1B2BA, e.Result);
-                    GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BACount.ToString(), "GSTUtility");
+                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BACount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BACount.ToString(), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BACount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BACount.ToString(), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BACount.ToString(), "GSTUtility");
             }
             // Reached even after a failed response, because it sits outside the try.
             if (GlobalVariable.gVar.GSTR1B2BACount == GlobalVariable.gVar.GSTR1B2BAAPICount)
@@ -596,21 +596,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1B2CLA, e.Result);
-                    GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLACount.ToString(), "GSTUtility");
+                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLACount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLACount.ToString(), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLACount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLACount.ToString(), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLACount.ToString(), "GSTUtility");
             }
             // Reached even after a failed response, because it sits outside the try.
             if (GlobalVariable.gVar.GSTR1B2CLACount == GlobalVariable.gVar.GSTR1B2CLAAPICount)
@@ -637,21 +637,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1EXPA, e.Result);
-                    GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPACount.ToString(), "GSTUtility");
+                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPACount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPACount.ToString(), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPACount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.WriteGSTRTextLog(" Error=" + GlobalVariable.gVar.GSTR1EXPACount.ToString(), "GSTUtility");
-                GSTUtility.WriteGSTRTextLog(" - Success" + exception.Message, "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + GlobalVariable.gVar.GSTR1EXPACount.ToString(), "GSTUtility");
+                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + exception.Message, "GSTUtility");
             }
             // This check sits outside the try so it also runs after a failed response. Because the
             // test is for equality, the save runs exactly once, on the response that brings the

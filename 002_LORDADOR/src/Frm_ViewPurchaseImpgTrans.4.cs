@@ -107,7 +107,7 @@ namespace LORDADOR
             // fetches never run on a failed earlier one.
             if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
             {
-                DialogResult dialogResult = GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult dialogResult = GSTUtility.GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
@@ -118,7 +118,7 @@ namespace LORDADOR
                 this.ImpgBusiness = null;
                 if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
                 {
-                    DialogResult dialogResult = GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    DialogResult dialogResult = GSTUtility.GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 else
                 {
@@ -127,7 +127,7 @@ namespace LORDADOR
                     this.ImpgBusiness = null;
                     if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
                     {
-                        DialogResult dialogResult = GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        DialogResult dialogResult = GSTUtility.GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
@@ -165,7 +165,7 @@ namespace LORDADOR
             this.ImpgBusiness = null;
             if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
             {
-                DialogResult dialogResult = GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult dialogResult = GSTUtility.GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
@@ -174,7 +174,7 @@ namespace LORDADOR
                 this.ImpgBusiness = null;
                 if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
                 {
-                    DialogResult dialogResult = GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    DialogResult dialogResult = GSTUtility.GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 else
                 {
@@ -183,7 +183,7 @@ namespace LORDADOR
                     this.ImpgBusiness = null;
                     if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
                     {
-                        DialogResult dialogResult = GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        DialogResult dialogResult = GSTUtility.GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
