@@ -74,6 +74,10 @@ namespace GSTUtility
             return start.ToString(CultureInfo.InvariantCulture) + "-" + ((start + 1) % 100).ToString("00", CultureInfo.InvariantCulture);
         }
 
+        public static string GetStateNameByCode(object stateCode) { return States.NameOfCode(stateCode); }
+        public static string GetStateNameByGSTIN(object gstin) { return States.NameOfGstin(gstin); }
+        public static string GetStateCodeByName(object stateName) { return States.CodeOf(stateName); }
+
         /// <summary>The date and time of this machine.</summary>
         public static DateTime GetServerDate() { return DateTime.Now; }
 

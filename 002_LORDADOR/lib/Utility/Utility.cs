@@ -143,6 +143,12 @@ namespace LORDADOR
             toDate = fromDate.AddMonths(1).AddDays(-1);
         }
 
+        /// <summary>The name of the state of a GST state code.</summary>
+        public static string GetStateName(object stateCode) { return GSTUtility.States.NameOfCode(stateCode); }
+
+        /// <summary>The two-digit state code of a place of supply (a code, a name, or "07-Delhi").</summary>
+        public static string GetGstStateCode(object placeOfSupply) { return GSTUtility.States.CodeOf(placeOfSupply); }
+
         // Errors and logs.
         public static string GetExceptionMessage(Exception ex) { return ex == null ? string.Empty : ex.Message; }
         public static string FormatError(object where, object message) { return ObjectToString(where) + " : " + ObjectToString(message); }
