@@ -106,7 +106,7 @@ namespace LORDADOR
 
         private void btnTBUpdateClick(object sender, EventArgs e)
         {
-            GSTUtility.Label.LabelVisible(vaa, false);
+            vaa.Visible = false;
             ErrorList.ClearErrorList(vab);
             // Search and data load run first so that uyn reflects the current filter before
             // anything is checked.
@@ -135,7 +135,7 @@ namespace LORDADOR
                     }
                     vae.Text = ConstantMessages.Error;
                     ErrorList.SetErrorList(vab);
-                    GSTUtility.Label.LabelVisible(vaa, true);
+                    vaa.Visible = true;
                 }
             }
         }
@@ -429,7 +429,7 @@ namespace LORDADOR
 
         void LinkBox_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            GSTUtility.Label.LabelVisible(vaa, false);
+            vaa.Visible = false;
         }
 
         /// <summary>
@@ -441,11 +441,11 @@ namespace LORDADOR
             if (vae.Text == ConstantMessages.Error)
             {
                 vae.Text = ConstantMessages.ClickToClear;
-                GSTUtility.Label.LabelVisible(vaa, true);
+                vaa.Visible = true;
                 return;
             }
             vae.Text = ConstantMessages.Error;
-            GSTUtility.Label.LabelVisible(vaa, false);
+            vaa.Visible = false;
         }
 
         private void chkSelectAll_CheckedChanged(object sender, EventArgs e)

@@ -45,7 +45,7 @@ namespace LORDADOR
                     ProcessRecords();
                     // Rows already marked deleted are left out when deciding whether to warn that
                     // records exist.
-                    List<cls_CrDbPurchaseRegister> list_GridData = records.Where(m1 => m1.ActionId != (int)GSTUtility.Action.Deleted).ToList();
+                    List<cls_CrDbPurchaseRegister> list_GridData = records.Where(m1 => m1.ActionId != (int)GSTUtility.ActionCode.Deleted).ToList();
                     if (list_GridData != null)
                     {
                         if (GlobalDataAccess.GetCollectionLength(list_GridData) > ConstData.IntZero)
