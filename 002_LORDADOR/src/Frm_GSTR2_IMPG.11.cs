@@ -11,7 +11,6 @@ using HtmlAgilityPack;
 using GSTUtility;
 using GSTAPIUtility;
 
-using Utility;
 using Singletons;
 
 namespace LORDADOR

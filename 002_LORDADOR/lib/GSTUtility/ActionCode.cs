@@ -1,0 +1,9 @@
+namespace GSTUtility
+{
+    /// <summary>The codes of the actions on a register row.</summary>
+    public enum ActionCode
+    {
+        Updated,
+        Deleted
+    }
+}
