@@ -19,7 +19,6 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.Events;
 using unvell.ReoGrid.Formula;
-using unvell.ReoGrid.Print;
 using unvell.ReoGrid.Interaction;
 using LORDADOR.selvinex;
 

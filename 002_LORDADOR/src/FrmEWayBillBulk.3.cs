@@ -4,10 +4,8 @@ using GSTEntity;
 using GSTUtility;
 using unvell.ReoGrid;
 using GSTBLL;
-using unvell.ReoGrid.Chart;
 using WebtelGSTDallyAPIApplication.Reports;
 using unvell.ReoGrid.IO;
-using unvell.ReoGrid.Actions;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Interaction;
 namespace LORDADOR

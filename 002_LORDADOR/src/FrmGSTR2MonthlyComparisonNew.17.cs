@@ -288,51 +288,51 @@ namespace LORDADOR
                             }
                         }                        
 
-                        reoSheet.CurrentWorksheet.Cells[StringTable.LookupString(166716) + iCntr.ToString()].Data = StringTable.LookupString(461479);
+                        reoSheet.Cells[StringTable.LookupString(166716) + iCntr.ToString()].Data = StringTable.LookupString(461479);
 
                         // Totals are summed over the same deduplicated rows as the party rows, so
                         // the two agree.
                         decimal dValue = olist.Sum(i => i.Assessable_Value);
-                        reoSheet.CurrentWorksheet.Cells[StringTable.LookupString(163497) + iCntr.ToString()].Data = dValue.ToString(amountFormat);
+                        reoSheet.Cells[StringTable.LookupString(163497) + iCntr.ToString()].Data = dValue.ToString(amountFormat);
 
                         // The tax total includes cess, unlike the status comparisons above.
                         dValue = olist.Sum(i => i.CGSTAmount) + olist.Sum(i => i.SGSTUTGSTAmount) + olist.Sum(i => i.IGSTAmount) + olist.Sum(i => i.CessAmount);
-                        reoSheet.CurrentWorksheet.Cells[StringTable.LookupString(166719) + iCntr.ToString()].Data = dValue.ToString(amountFormat);
+                        reoSheet.Cells[StringTable.LookupString(166719) + iCntr.ToString()].Data = dValue.ToString(amountFormat);
 
                         dValue = olist.Sum(i => i.Assessable_Value2A);
-                        reoSheet.CurrentWorksheet.Cells[StringTable.LookupString(122602) + iCntr.ToString()].Data = dValue.ToString(amountFormat);
+                        reoSheet.Cells[StringTable.LookupString(122602) + iCntr.ToString()].Data = dValue.ToString(amountFormat);
 
                         dValue = olist.Sum(i => i.CGSTAmount2A) + olist.Sum(i => i.SGSTUTGSTAmount2A) + olist.Sum(i => i.IGSTAmount2A) + olist.Sum(i => i.CessAmount2A);
-                        reoSheet.CurrentWorksheet.Cells[StringTable.LookupString(204855) + iCntr.ToString()].Data = dValue.ToString(amountFormat);
+                        reoSheet.Cells[StringTable.LookupString(204855) + iCntr.ToString()].Data = dValue.ToString(amountFormat);
 
-                        dValue = Convert.ToDecimal(reoSheet.CurrentWorksheet.Cells[StringTable.LookupString(166719) + iCntr.ToString()].Data) - Convert.ToDecimal(reoSheet.CurrentWorksheet.Cells[StringTable.LookupString(204855) + iCntr.ToString()].Data);
-                        reoSheet.CurrentWorksheet.Cells[StringTable.LookupString(293787) + iCntr.ToString()].Data = dValue.ToString(amountFormat);
+                        dValue = Convert.ToDecimal(reoSheet.Cells[StringTable.LookupString(166719) + iCntr.ToString()].Data) - Convert.ToDecimal(reoSheet.Cells[StringTable.LookupString(204855) + iCntr.ToString()].Data);
+                        reoSheet.Cells[StringTable.LookupString(293787) + iCntr.ToString()].Data = dValue.ToString(amountFormat);
 
                         dValue = olist.Sum(i => i.Assessable_Value2B);
-                        reoSheet.CurrentWorksheet.Cells[StringTable.LookupString(112839) + iCntr.ToString()].Data = dValue.ToString(amountFormat);
+                        reoSheet.Cells[StringTable.LookupString(112839) + iCntr.ToString()].Data = dValue.ToString(amountFormat);
 
                         dValue = olist.Sum(i => i.CGSTAmount2B) + olist.Sum(i => i.SGSTUTGSTAmount2B) + olist.Sum(i => i.IGSTAmount2B) + olist.Sum(i => i.CessAmount2B);
-                        reoSheet.CurrentWorksheet.Cells[StringTable.LookupString(293790) + iCntr.ToString()].Data = dValue.ToString(amountFormat);
+                        reoSheet.Cells[StringTable.LookupString(293790) + iCntr.ToString()].Data = dValue.ToString(amountFormat);
 
-                        dValue = Convert.ToDecimal(reoSheet.CurrentWorksheet.Cells[StringTable.LookupString(166719) + iCntr.ToString()].Data) - Convert.ToDecimal(reoSheet.CurrentWorksheet.Cells[StringTable.LookupString(293790) + iCntr.ToString()].Data);
-                        reoSheet.CurrentWorksheet.Cells[StringTable.LookupString(293793) + iCntr.ToString()].Data = dValue.ToString(amountFormat);
+                        dValue = Convert.ToDecimal(reoSheet.Cells[StringTable.LookupString(166719) + iCntr.ToString()].Data) - Convert.ToDecimal(reoSheet.Cells[StringTable.LookupString(293790) + iCntr.ToString()].Data);
+                        reoSheet.Cells[StringTable.LookupString(293793) + iCntr.ToString()].Data = dValue.ToString(amountFormat);
 
-                        reoSheet.CurrentWorksheet.Cells[StringTable.LookupString(72920) + iCntr.ToString()].Data = ConstantLookup.ConstantLookup2(1118548);
+                        reoSheet.Cells[StringTable.LookupString(72920) + iCntr.ToString()].Data = ConstantLookup.ConstantLookup2(1118548);
 
-                        reoSheet.CurrentWorksheet.Ranges[StringTable.LookupString(166713) + iCntr.ToString() + StringTable.LookupString(537851) + iCntr.ToString()].Style.BackColor = Color.FromArgb(ConstantLookup.ConstantLookup2(1118552), ConstantLookup.ConstantLookup2(1118556), ConstantLookup.ConstantLookup2(1118560));
-                        reoSheet.CurrentWorksheet.Ranges[StringTable.LookupString(166713) + iCntr.ToString() + StringTable.LookupString(537851) + iCntr.ToString()].Style.Bold = ConstantLookup.ConstantLookup2(1118564) != 0;
+                        reoSheet.Ranges[StringTable.LookupString(166713) + iCntr.ToString() + StringTable.LookupString(537851) + iCntr.ToString()].Style.BackColor = Color.FromArgb(ConstantLookup.ConstantLookup2(1118552), ConstantLookup.ConstantLookup2(1118556), ConstantLookup.ConstantLookup2(1118560));
+                        reoSheet.Ranges[StringTable.LookupString(166713) + iCntr.ToString() + StringTable.LookupString(537851) + iCntr.ToString()].Style.Bold = ConstantLookup.ConstantLookup2(1118564) != 0;
 
                         // Records the totals row number for use outside this method.
                         mismatchTotal = iCntr;
 
-                        reoSheet.CurrentWorksheet.Ranges[StringTable.LookupString(536474)].Select();
+                        reoSheet.Ranges[StringTable.LookupString(536474)].Select();
 
                         // The four counts are taken over the same range. Together they form the
                         // denominator of every share below.
-                        decimal dMatched = reoSheet.CurrentWorksheet.Ranges[string.Format(StringTable.LookupString(1046856), selectedRow)].Cells.Where(IsMatchedCell).Count();
-                        decimal dMismatched = reoSheet.CurrentWorksheet.Ranges[string.Format(StringTable.LookupString(1046856), selectedRow)].Cells.Where(IsMismatchedCell).Count();
-                        decimal dNotInPortal = reoSheet.CurrentWorksheet.Ranges[string.Format(StringTable.LookupString(1046856), selectedRow)].Cells.Where(IsMissingInPortalCell).Count();
-                        decimal dNotInRegister = reoSheet.CurrentWorksheet.Ranges[string.Format(StringTable.LookupString(1046856), selectedRow)].Cells.Where(IsMissingInRegisterCell).Count();
+                        decimal dMatched = reoSheet.Ranges[string.Format(StringTable.LookupString(1046856), selectedRow)].Cells.Where(IsMatchedCell).Count();
+                        decimal dMismatched = reoSheet.Ranges[string.Format(StringTable.LookupString(1046856), selectedRow)].Cells.Where(IsMismatchedCell).Count();
+                        decimal dNotInPortal = reoSheet.Ranges[string.Format(StringTable.LookupString(1046856), selectedRow)].Cells.Where(IsMissingInPortalCell).Count();
+                        decimal dNotInRegister = reoSheet.Ranges[string.Format(StringTable.LookupString(1046856), selectedRow)].Cells.Where(IsMissingInRegisterCell).Count();
 
                         decimal dPercent = default(decimal);
                         // Each share is a category count over the sum of all four counts, then

@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using WebControlCS;
 using WebControlCS.WebDataGridView;
 using unvell.ReoGrid;
+using DataFormat = unvell.ReoGrid.DataFormat;
 
 namespace LORDADOR
 {

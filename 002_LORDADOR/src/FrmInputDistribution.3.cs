@@ -15,7 +15,6 @@ using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Formula;
 using WebtelException;
 using System.Security.Cryptography;
-using unvell.ReoGrid.Actions;
 using GSTBLL;
 using GSTEntity;
 using System.Data.OleDb;

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Layout;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
-using unvell.ReoGrid.Actions;
 using Microsoft.Win32;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;

@@ -11,7 +11,6 @@ using GSTBLL;
 using Microsoft.Win32;
 using GSTEntity;
 using GSTEntity.Email;
-using unvell.Common;
 using unvell.ReoGrid;
 using GSTBLL.Common;
 using Ionic.Zip;

@@ -24,6 +24,7 @@ using WebControlCSGST;
 using WebGSTUtil;
 using WebtelDownload;
 using WebtelException;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 #endregion
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using unvell.ReoGrid;
 using unvell.ReoGrid.IO;
-using unvell.ReoGrid.IO.OpenXML.Schema;
 using IxdeDor.HSN_APIs;
 using TBUtility;
 using TB.TBMsgBox;

@@ -21,7 +21,6 @@ using OpenQA.Selenium.Support.UI;
 using unvell.ReoGrid;
 using unvell.ReoGrid.IO;
 using unvell.ReoGrid.CellTypes;
-using unvell.ReoGrid.Chart;
 using GSTEntity;
 using GSTUtility;
 using WebApp;

@@ -9,7 +9,6 @@
 using System.Net.Http;
 using System.Windows.Forms;
 using unvell.ReoGrid;
-using unvell.ReoGrid.Print;
 using HtmlAgilityPack;
 using System.Web;
 using Newtonsoft.Json;

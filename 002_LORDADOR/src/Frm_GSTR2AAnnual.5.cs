@@ -11,6 +11,7 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 using WebControl;
 using WebControlCS.WebDataGridView;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

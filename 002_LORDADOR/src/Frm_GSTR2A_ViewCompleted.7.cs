@@ -11,7 +11,6 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
-using unvell.ReoGrid.Views;
 using WGST.GSTR2AReconcile;
 using RegistrationCommn;
 using System.Diagnostics.Eventing.Reader;

@@ -17,6 +17,7 @@ using unvell.ReoGrid;
 using WebControl;
 using WebControlCS.WebDataGridView;
 using WebtelException;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

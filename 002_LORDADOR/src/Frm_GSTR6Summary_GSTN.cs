@@ -34,6 +34,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Card;
 using GSTEntity;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

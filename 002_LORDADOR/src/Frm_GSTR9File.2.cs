@@ -23,6 +23,7 @@ using System.Security.Cryptography;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
 using Singletons;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 namespace LORDADOR
 {
     public partial class Frm_GSTR9File : Form

@@ -12,6 +12,7 @@ using unvell.ReoGrid.IO;
 using unvell.ReoGrid.DataFormat;
 using System.Linq;
 using Singletons;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

@@ -7,7 +7,6 @@ using unvell.ReoGrid;
 using System.Collections;
 using System.Collections.Generic;
 using FormContCS;
-using unvell.ReoGrid.Actions;
 using DevExpress.XtraPrinting;
 using Singletons;
 #endregion

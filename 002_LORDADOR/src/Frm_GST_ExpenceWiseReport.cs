@@ -13,6 +13,7 @@ using GSTBLL;
 using GSTEntity;
 using GSTUtility;
 using Singletons;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

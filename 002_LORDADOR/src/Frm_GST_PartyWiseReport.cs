@@ -24,6 +24,7 @@ using StatusBar = AppHelpers.StatusBar;
 using TextNormalizer = AppHelpers.TextNormalizer;
 using AppPaths = AppHelpers.AppPaths;
 using ReportOptions = AppHelpers.ReportOptions;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

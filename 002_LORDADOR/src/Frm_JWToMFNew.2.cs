@@ -16,7 +16,6 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using unvell.ReoGrid.IO;
-using unvell.ReoGrid.Utility;
 using WebControl;
 using WebControlCSGST;
 using WebtelException;

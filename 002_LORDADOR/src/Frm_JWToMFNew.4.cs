@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
 using Newtonsoft.Json;
-using unvell.ReoGrid.Actions;
 using GSTBLL;
 using GSTEntity;
 using System;

@@ -14,7 +14,6 @@ using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.Events;
 using unvell.ReoGrid.Rendering;
 using unvell.ReoGrid.DataFormat;
-using unvell.ReoGrid.Utility;
 using RegistrationCommn;
 using Singletons;
 

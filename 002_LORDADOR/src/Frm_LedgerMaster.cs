@@ -14,6 +14,7 @@ using Newtonsoft.Json.Schema;
 using LORDADOR;
 using System.Text.RegularExpressions;
 using GSTFormResizer;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

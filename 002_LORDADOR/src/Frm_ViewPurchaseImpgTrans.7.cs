@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using unvell.ReoGrid;
 using WGSTAPI;
 using unvell.ReoGrid.IO;
-using unvell.ReoGrid.IO.OpenXML.Schema;
 using unvell.ReoGrid.Events;
 using WebdriverAutomation;
 using GSTWebApp.Helpers;

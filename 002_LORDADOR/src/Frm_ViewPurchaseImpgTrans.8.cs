@@ -24,9 +24,7 @@ using Newtonsoft.Json.Linq;
 using unvell.ReoGrid.Interaction;
 using System.Net.Http.Formatting;
 using unvell.ReoGrid.IO;
-using unvell.ReoGrid.Core;
 using unvell.ReoGrid.CellTypes;
-using unvell.ReoGrid.Actions;
 
 using Microsoft.Win32;
 

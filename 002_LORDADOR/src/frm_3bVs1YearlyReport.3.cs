@@ -9,7 +9,6 @@ using Singletons;
 using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.DataFormat;
-using unvell.ReoGrid.Dragdrop;
 using unvell.ReoGrid.Events;
 using unvell.ReoGrid.IO;
 

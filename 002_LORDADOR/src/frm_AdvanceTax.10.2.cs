@@ -7,7 +7,6 @@ using GSTWebApp.Entity;
 using GSTReports;
 using System.Data.SqlClient;
 using AxShockwaveFlashObjects;
-using unvell.ReoGrid.IO.OpenXML.Schema;
 
 namespace LORDADOR
 {

@@ -17,6 +17,7 @@ using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using WebControl;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

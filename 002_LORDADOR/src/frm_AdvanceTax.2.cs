@@ -5,6 +5,7 @@ using Singletons;
 using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.DataFormat;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR {
     //Start Class frm_AdvanceTax

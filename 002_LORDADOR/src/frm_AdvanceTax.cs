@@ -13,6 +13,7 @@ using Singletons;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 using WebControl;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 namespace LORDADOR
 {
     public partial class frm_AdvanceTax : Form

@@ -15,6 +15,7 @@ using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using WebControl;
 using System.Text;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

@@ -13,7 +13,6 @@ namespace LORDADOR
     using System.Linq;
     using System.Windows.Forms;
     using unvell.ReoGrid;
-    using unvell.ReoGrid.Utility;
     using Utility;
     using WebtelException;
 

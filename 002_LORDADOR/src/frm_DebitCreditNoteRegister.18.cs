@@ -17,13 +17,13 @@ using GSTUtility;
 using GSTWebApp.Entity;
 using OpenQA.Selenium;
 using unvell.ReoGrid;
-using unvell.ReoGrid.Actions;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using unvell.ReoGrid.IO;
 using WebGSTUtil;
 using WebtelException;
 using onr = WebControl;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 #endregion
 

@@ -11,7 +11,6 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using unvell.ReoGrid.Interaction;
-using unvell.ReoGrid.Views;
 using WebtelException;
 
 namespace LORDADOR

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using unvell.ReoGrid;
 using WebtelException;
-using unvell.ReoGrid.Actions;
 using unvell.ReoGrid.DataFormat;
 
 namespace LORDADOR

@@ -14,6 +14,7 @@ using System.Windows.Forms;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 using LORDADOR.selvinex;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

@@ -12,6 +12,7 @@ using GSTUtility;
 using WebControl;
 using WebtelException;
 using GSTBLL;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

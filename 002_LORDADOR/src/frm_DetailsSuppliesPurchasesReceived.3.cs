@@ -6,7 +6,6 @@ using unvell.ReoGrid.Events;
 using WebtelException;
 using GSTBLL;
 using GSTUtility;
-using unvell.ReoGrid.Utility;
 using Singletons;
 
 

@@ -13,6 +13,7 @@ using unvell.ReoGrid.Events;
 using System.Drawing;
 using WebControl;
 using Singletons;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

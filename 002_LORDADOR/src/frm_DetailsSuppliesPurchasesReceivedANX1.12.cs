@@ -11,7 +11,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using unvell.ReoGrid;
-using unvell.ReoGrid.Graphics;
 
 namespace LORDADOR
 {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using GSTBLL;
-using unvell.ReoGrid.Actions;
 using unvell.ReoGrid;
 using EAGetMail;
 using WebtelDownload;

@@ -12,7 +12,6 @@ using System.Data.SqlClient;
 using WebControl;
 using GSTENUM;
 using unvell.ReoGrid;
-using unvell.ReoGrid.Utility;
 using Newtonsoft.Json;
 using GSTEntity;
 using Newtonsoft.Json.Linq;

@@ -4,7 +4,6 @@ using GSTEntity;
 using GSTUtility;
 using Singletons;
 using unvell.ReoGrid;
-using unvell.ReoGrid.Actions;
 using unvell.ReoGrid.Events;
 using WebtelException;
 using System;

@@ -11,6 +11,7 @@ using System.Text;
 using System.Windows.Forms;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

@@ -11,6 +11,7 @@ using unvell.ReoGrid.Events;
 using unvell.ReoGrid.DataFormat;
 using GSTBLL;
 using GSTEntity;
+using unvell.ReoGrid.CellTypes;
 namespace LORDADOR
 {
     /// <summary>

@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using WebtelException;
 using unvell.ReoGrid.Events;
-using unvell.ReoGrid.Actions;
 using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using GSTBLL;

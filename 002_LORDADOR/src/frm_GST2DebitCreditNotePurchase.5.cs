@@ -10,7 +10,6 @@ using GSTUtility;
 using Singletons;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
-using unvell.ReoGrid.Utility;
 using LORDADOR;
 
 namespace LORDADOR

@@ -14,6 +14,7 @@ using GSTBLL;
 using _GST_APIUTILITY;
 using GSTEntity.ANX;
 using Singletons;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

@@ -22,7 +22,6 @@ using OpenQA.Selenium.Support.UI;
 using System.Data.Odbc;
 using System.Dynamic;
 using System.Security.Permissions;
-using unvell.Common;
 using System.Security.Principal;
 using EWayBill;
 using WebGSTUtil;

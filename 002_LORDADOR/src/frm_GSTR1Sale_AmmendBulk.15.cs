@@ -22,7 +22,6 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using unvell.ReoGrid.IO;
-using unvell.ReoGrid.Main;
 
 namespace LORDADOR
 {

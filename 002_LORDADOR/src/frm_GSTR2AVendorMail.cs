@@ -18,10 +18,8 @@ using Singletons;
 using MimeKit;
 using AxWMPLib;
 using AxShockwaveFlashObjects;
-using unvell.Common;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
-using unvell.ReoGrid.Actions;
 using unvell.ReoGrid.Rendering;
 using unvell.ReoGrid.Formula;
 

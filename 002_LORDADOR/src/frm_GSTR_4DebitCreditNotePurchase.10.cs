@@ -14,7 +14,6 @@ using System.IO;
 using GSTEntity;
 using GSTUIUtility.GSTR_2;
 using unvell.ReoGrid;
-using unvell.ReoGrid.IO.OpenXML;
 using GSTUIUtility;
 using Singletons;
 

@@ -9,7 +9,6 @@ using System.Data;
 using System.Drawing;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
-using unvell.ReoGrid.Actions;
 using Newtonsoft.Json;
 using Singletons;
 

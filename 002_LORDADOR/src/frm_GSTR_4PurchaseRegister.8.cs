@@ -6,7 +6,6 @@ using DevExpress.XtraPrinting;
 using GSTUtility;
 
 using unvell.ReoGrid;
-using unvell.ReoGrid.Actions;
 using GSTEntity;
 using Singletons;
 namespace LORDADOR

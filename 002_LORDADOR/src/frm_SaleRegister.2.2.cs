@@ -10,6 +10,7 @@ using LORDADOR.BLL;
 using LORDADOR.Item;
 using LORDADOR.Entity;
 using GST.BLL;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 namespace LORDADOR
 {
     public partial class frm_SaleRegister : Form

@@ -28,6 +28,7 @@ using TBUtility;
 using System.Net.Http;
 using System.Windows.Forms.VisualStyles;
 using WGST.Properties;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

@@ -8,7 +8,6 @@ using GSTUtility;
 using GSTBLL;
 using unvell.ReoGrid.Interaction;
 using unvell.ReoGrid;
-using unvell.ReoGrid.Views;
 using unvell.ReoGrid.Data;
 
 namespace LORDADOR

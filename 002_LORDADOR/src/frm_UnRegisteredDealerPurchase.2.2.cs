@@ -14,12 +14,9 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.Rendering;
 using unvell.ReoGrid.Data;
-using unvell.ReoGrid.Dialog;
 using unvell.ReoGrid.Formula;
-using unvell.ReoGrid.Views;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.CellTypes;
-using unvell.ReoGrid.Utility;
 using unvell.ReoGrid.DataFormat;
 using GSTUtility.Helper;
 

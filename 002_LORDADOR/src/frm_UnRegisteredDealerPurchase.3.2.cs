@@ -7,7 +7,6 @@ using OpenQA.Selenium;
 using OpenQA.Selenium.Support.UI;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
-using unvell.ReoGrid.Actions;
 using unvell.ReoGrid.Events;
 using WebGSTUtil;
 using System.Security.Cryptography;

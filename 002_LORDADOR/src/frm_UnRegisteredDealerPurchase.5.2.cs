@@ -14,9 +14,7 @@ using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Interaction;
 using unvell.ReoGrid.Graphics;
 using unvell.ReoGrid.CellTypes;
-using unvell.ReoGrid.Utility;
 using unvell.ReoGrid.Rendering;
-using unvell.ReoGrid.Actions;
 using WebtelException;
 
 namespace LORDADOR

@@ -17,7 +17,6 @@ using unvell.ReoGrid.Events;
 using Action = System.Action;
 using Color = System.Drawing.Color;
 using DataTable = System.Data.DataTable;
-using Style = unvell.ReoGrid.Style;
 
 namespace LORDADOR
 {

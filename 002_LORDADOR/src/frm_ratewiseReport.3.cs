@@ -11,14 +11,10 @@ using System.Windows.Forms;
 
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Rendering;
-using unvell.ReoGrid.IO.OpenXML.Schema;
-using unvell.ReoGrid.Actions;
 
 using vv = unvell.ReoGrid.Worksheet;
 
 using unvell.ReoGrid;
-using unvell.ReoGrid.Utility;
-using unvell.ReoGrid.Views;
 using GSTUtility;
 using Singletons;
 

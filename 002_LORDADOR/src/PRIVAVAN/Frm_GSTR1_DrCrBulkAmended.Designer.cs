@@ -8,6 +8,7 @@ using unvell.ReoGrid.IO;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using HtmlAgilityPack;
 using Singletons;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 namespace PRIVAVAN
 {
     public partial class Frm_GSTR1_DrCrBulkAmended : Form

@@ -1,0 +1,149 @@
+// Stands in for the ReoGrid spreadsheet control (unvell.ReoGrid): cell bodies (the parts that
+// draw a cell and take its clicks) and the drawing context that they paint with. Written from
+// the program's calls and its own cell body.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using unvell.ReoGrid.Events;
+using unvell.ReoGrid.Graphics;
+
+namespace unvell.ReoGrid.Rendering
+{
+    /// <summary>What a cell body paints with: the cell, its bounds and the graphics.</summary>
+    public class CellDrawingContext
+    {
+        internal CellDrawingContext(System.Drawing.Graphics g, Cell cell, Rectangle bounds, Action<CellDrawingContext> drawText)
+        {
+            Graphics = new GraphicsContext(g); Cell = cell; Bounds = bounds; this.drawText = drawText;
+        }
+
+        readonly Action<CellDrawingContext> drawText;
+        public GraphicsContext Graphics { get; }
+        public Cell Cell { get; }
+        public Worksheet Worksheet => Cell?.Worksheet;
+        /// <summary>The cell's rectangle in the control's client area.</summary>
+        public Rectangle Bounds { get; }
+
+        public void DrawCellBackground()
+        {
+            var s = Cell.Worksheet.GetCellStyle(Cell.Row, Cell.Column);
+            if (!s.BackColor.IsTransparent) Graphics.FillRectangle(Bounds, s.BackColor);
+        }
+
+        public void DrawCellText() => drawText(this);
+    }
+
+    /// <summary>Drawing calls in sheet colors over System.Drawing.</summary>
+    public class GraphicsContext
+    {
+        internal GraphicsContext(System.Drawing.Graphics g) { PlatformGraphics = g; }
+        public System.Drawing.Graphics PlatformGraphics { get; }
+
+        public void FillRectangle(Rectangle r, SolidColor c) { using (var b = new SolidBrush(c)) PlatformGraphics.FillRectangle(b, r); }
+        public void DrawRectangle(Rectangle r, SolidColor c) { using (var p = new Pen((Color)c)) PlatformGraphics.DrawRectangle(p, r); }
+        public void DrawLine(float x1, float y1, float x2, float y2, SolidColor c) { using (var p = new Pen((Color)c)) PlatformGraphics.DrawLine(p, x1, y1, x2, y2); }
+
+        public void FillPolygon(Graphics.Point[] points, SolidColor c)
+        {
+            using (var b = new SolidBrush(c)) PlatformGraphics.FillPolygon(b, Array.ConvertAll(points, p => (PointF)p));
+        }
+
+        public void DrawText(string text, Font font, SolidColor c, Rectangle r)
+        {
+            TextRenderer.DrawText(PlatformGraphics, text, font, r, c, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+        }
+    }
+}
+
+namespace unvell.ReoGrid.CellTypes
+{
+    using unvell.ReoGrid.Rendering;
+
+    /// <summary>The part of a cell that draws it and takes its mouse clicks.</summary>
+    public class CellBody
+    {
+        public Cell Cell { get; private set; }
+
+        public CellBody() { }
+
+        /// <summary>Called when the body is put into a cell.</summary>
+        public virtual void OnSetup(Cell cell) { Cell = cell; }
+
+        public virtual void OnPaint(CellDrawingContext dc)
+        {
+            dc.DrawCellBackground();
+            dc.DrawCellText();
+        }
+
+        /// <summary>Returns true when the body took the click, so that the cell does not start editing.</summary>
+        public virtual bool OnMouseDown(CellMouseEventArgs e) => false;
+        public virtual bool OnStartEdit() => true;
+        public virtual void OnDataChanged() { }
+
+        /// <summary>Whether the sheet may put the cell into text editing.</summary>
+        public virtual bool AutoCaptureMouse() => false;
+        internal virtual bool Editable => true;
+    }
+
+    /// <summary>A check box whose ticked state is the cell's value.</summary>
+    public class CheckBoxCell : CellBody
+    {
+        public CheckBoxCell() { }
+        public CheckBoxCell(bool initChecked) { init = initChecked; }
+
+        readonly bool? init;
+        internal override bool Editable => false;
+
+        public override void OnSetup(Cell cell)
+        {
+            base.OnSetup(cell);
+            if (init.HasValue && cell.Data == null) cell.Data = init.Value;
+        }
+
+        public bool IsChecked
+        {
+            get => Cell?.Data is bool b ? b : Cell?.Data is string s && bool.TryParse(s, out var p) && p;
+            set { if (Cell != null) Cell.Data = value; CheckChanged?.Invoke(this, EventArgs.Empty); }
+        }
+
+        public event EventHandler CheckChanged;
+
+        public override bool OnMouseDown(CellMouseEventArgs e)
+        {
+            if (Cell.IsReadOnly || Cell.Worksheet.HasSettings(WorksheetSettings.Edit_Readonly)) return true;
+            IsChecked = !IsChecked;
+            return true;
+        }
+
+        public override void OnPaint(CellDrawingContext dc)
+        {
+            dc.DrawCellBackground();
+            var b = dc.Bounds;
+            int size = Math.Min(13, Math.Min(b.Width, b.Height) - 2);
+            var box = new Rectangle(b.X + (b.Width - size) / 2, b.Y + (b.Height - size) / 2, size, size);
+            ControlPaint.DrawCheckBox(dc.Graphics.PlatformGraphics, box, ButtonState.Flat | (IsChecked ? ButtonState.Checked : ButtonState.Normal));
+        }
+    }
+
+    /// <summary>A date cell: a click opens a calendar, and the picked day becomes the cell's value.</summary>
+    public class DatePickerCell : CellBody
+    {
+        internal override bool Editable => false;
+
+        public override bool OnMouseDown(CellMouseEventArgs e)
+        {
+            if (Cell.IsReadOnly || Cell.Worksheet.HasSettings(WorksheetSettings.Edit_Readonly)) return false;
+            var control = Cell.Worksheet.control;
+            if (control == null) return false;
+            var calendar = new MonthCalendar { MaxSelectionCount = 1 };
+            if (Cell.Data is DateTime d) calendar.SetDate(d);
+            else if (Cell.Data is string s && DateTime.TryParse(s, out var p)) calendar.SetDate(p);
+            var drop = new ToolStripDropDown { Padding = Padding.Empty };
+            drop.Items.Add(new ToolStripControlHost(calendar) { Padding = Padding.Empty });
+            calendar.DateSelected += (o, a) => { Cell.Data = a.Start.Date; drop.Close(); };
+            var r = control.GetCellBounds(Cell.Row, Cell.Column);
+            drop.Show(control, new System.Drawing.Point(r.Left, r.Bottom));
+            return true;
+        }
+    }
+}
