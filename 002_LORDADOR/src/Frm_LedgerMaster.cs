@@ -13,6 +13,7 @@ using unvell.ReoGrid;
 using LORDADOR;
 using System.Text.RegularExpressions;
 using GSTFormResizer;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {
