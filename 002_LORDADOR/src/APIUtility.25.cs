@@ -13,10 +13,6 @@ namespace LORDADOR
 {
     public partial class APIUtility
     {
-        /// <summary>
-        /// This is shared by every caller and read on each call as a number of minutes.
-        /// </summary>
-        public static int TimeOutAsync = 0;
 
        /// <summary>
        /// Sends every sales, purchase and summary return request for each period, then the annual

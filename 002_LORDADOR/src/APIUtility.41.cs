@@ -15,11 +15,6 @@ namespace LORDADOR
 {
     public partial class APIUtility
     {
-        /// <summary>
-        /// Shared by every call in this class; it holds only the error from the most recent
-        /// database write.
-        /// </summary>
-        static WebtelException.WebtelException lastError;
 
         public static GSTNResultOfGSTR1EinvData GSTR1_GET_E_INVOICEDATA(Users userData, string GSTIN, int month, int Fyear, string ret_period, ReturnModule section, string TxnID, string fromTime, long TokenId, string Token, out int res, bool IsShowMessage = true)
         {

@@ -14,7 +14,7 @@ namespace LORDADOR
     /// ID, fetch the session key, re-authenticate if needed, call the service, then report the
     /// service status to the user.
     /// </summary>
-    public class APIUtility
+    public partial class APIUtility
     {
         private static DordaviaException.DordaviaException webtelexception;
         private static long varWGSTNCOMPID;

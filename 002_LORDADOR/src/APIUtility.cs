@@ -17,11 +17,18 @@ namespace LORDADOR
     public partial class APIUtility
     {
         public static int AsyncCallType = ConstantLookup.ConstantLookup2(48600);
+        /// <summary>
+        /// Shared by every call in this class; it holds only the error from the most recent
+        /// database write.
+        /// </summary>
         private static WebtelException.WebtelException lastError;
         private static List<Gstr2aB2bSupplier> GSTR2BDataList;
         private static ManualResetEvent CompletionEvent;
         private static System.Threading.Thread WorkerThread;
         public static bool OTPCancel = ConstantLookup.ConstantLookup2(48604) != 0;
+        /// <summary>
+        /// This is shared by every caller and read on each call as a number of minutes.
+        /// </summary>
         public static int TimeOutAsync = ConstantLookup.ConstantLookup2(48608);
 
         /// <summary>

@@ -14,7 +14,6 @@ namespace LORDADOR
         DataSet dsInwsupfromISD;
         InwsupfromISD_BLL objISD;
         WebtelException.WebtelException wex;
-        public GSTNResultOfGSTR3B_GETTOTAL objGSTNResultOfGSTR3B_GETTOTAL;
         List<gst_ITCYearly3bReport> lstITCYearly3bReport;
         List<gst_Yearly3bReport> lstYearly3bReport;
         List<gst_TaxPayment> lstTaxPayment;
@@ -28,7 +27,6 @@ namespace LORDADOR
         /// </summary>
         Worksheet summaryWorksheet = null;
 
-        private System.ComponentModel.IContainer components;
         private GroupBox grpReport;
         private Label lblTitle;
         internal Button btnAction1;

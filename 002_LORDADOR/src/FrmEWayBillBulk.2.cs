@@ -187,14 +187,12 @@ namespace LORDADOR
 
         #endregion
         #region Controls
-        private IContainer components;
         private GroupBox importGroupBox;
         internal Label titleLabel;
         internal Label UserNameLabel;
         internal Label AssesseeNameLabel;
         internal Label financialYearCaptionLabel;
         internal WebControl.WebLabel3D headerLabel3D;
-        internal Label statusLabel;
         internal Label MonthValueLabel;
         internal Label HeaderLabel;
         private GroupBox errorGroupBox;

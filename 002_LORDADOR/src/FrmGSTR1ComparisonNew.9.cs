@@ -1146,59 +1146,14 @@ namespace LORDADOR
             ResumeLayout(ConstantLookup.ConstantLookup2(1013180) != 0);
         }
 
-        /// <summary>
-        /// This stays null until the start of BuildComparisonLayout. Any code that disposes through
-        /// it must handle the case where that method never ran.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.GroupBox filterGroup;
-        private System.Windows.Forms.Label statusLabel;
-        private System.Windows.Forms.Label PeriodLabel;
-        private System.Windows.Forms.Label fromLabel;
-        private System.Windows.Forms.Label GstinLabel;
-        private System.Windows.Forms.Label toLabel;
-        private WebControl.WebLabel3D titleLabel;
         private System.Windows.Forms.Label periodFromLabel;
-        private System.Windows.Forms.Label yearLabel;
         private System.Windows.Forms.Label infoLabel;
-        private System.Windows.Forms.GroupBox summaryGroup;
-        private System.Windows.Forms.RadioButton radioRightGridMatch;
-        private System.Windows.Forms.RadioButton radioSuffixMatch;
-        private System.Windows.Forms.RadioButton radioPrefixMatch;
         private System.Windows.Forms.RadioButton radioDefaultMatch;
-        private System.Windows.Forms.Label filterLabel;
-        private WebControl.WebTextBox searchTextBox;
-        private System.Windows.Forms.Label summaryHeaderLabel;
-        private System.Windows.Forms.Button exportButton;
         private System.Windows.Forms.Button applyButton;
-        private System.Windows.Forms.Button closeButton;
-        private System.Windows.Forms.Label totalLabel;
-        private System.Windows.Forms.Button refreshButton;
-        private System.Windows.Forms.Label countLabel;
-        private System.Windows.Forms.Button exportExcelButton;
-        private System.Windows.Forms.Button exportPdfButton;
-        private System.Windows.Forms.Label amountLabel;
-        private System.Windows.Forms.Button emailButton;
-        private System.Windows.Forms.Label taxLabel;
         private System.Windows.Forms.Button optionButton;
-        private System.Windows.Forms.Label cgstLabel;
-        private System.Windows.Forms.Label sgstLabel;
-        private System.Windows.Forms.Label igstLabel;
-        private System.Windows.Forms.GroupBox gridGroup;
-        private System.Windows.Forms.Button firstPageButton;
-        private System.Windows.Forms.Button previousPageButton;
-        private System.Windows.Forms.Button nextPageButton;
-        private System.Windows.Forms.Button lastPageButton;
-        private System.Windows.Forms.Button gotoButton;
         private System.Windows.Forms.Button toggleButton;
-        private System.Windows.Forms.GroupBox detailGroup;
         private System.Windows.Forms.Label leftGridLabel;
         private System.Windows.Forms.Label rightGridLabel;
-        /// <summary>
-        /// Typed DataGridView although it is obtained from SingletonHolder1544.jcpx at 72. The same
-        /// applies to secondGrid at 1059.
-        /// </summary>
-        private System.Windows.Forms.DataGridView firstGrid;
         private System.Windows.Forms.DataGridViewTextBoxColumn firstColSelect;
         private System.Windows.Forms.DataGridViewTextBoxColumn firstColInvoiceNo;
         private System.Windows.Forms.DataGridViewTextBoxColumn firstColInvoiceDate;
@@ -1210,27 +1165,9 @@ namespace LORDADOR
         private System.Windows.Forms.DataGridViewTextBoxColumn firstColDifference;
         private System.Windows.Forms.DataGridViewTextBoxColumn firstColRemarks;
         private System.Windows.Forms.DataGridViewTextBoxColumn firstColRemarks3;
-        private System.Windows.Forms.DataGridView secondGrid;
         private System.Windows.Forms.DataGridViewTextBoxColumn secondColSelect;
         private System.Windows.Forms.DataGridViewTextBoxColumn secondColInvoiceNo;
         private System.Windows.Forms.DataGridViewTextBoxColumn secondColInvoiceDate;
-        private System.Windows.Forms.DataGridViewTextBoxColumn secondColPartyName;
-        private System.Windows.Forms.DataGridViewTextBoxColumn secondColTaxableValue;
-        private System.Windows.Forms.DataGridViewTextBoxColumn secondColIgst;
-        private System.Windows.Forms.DataGridViewTextBoxColumn secondColCgst;
-        private System.Windows.Forms.DataGridViewTextBoxColumn secondColSgst;
-        private System.Windows.Forms.DataGridViewTextBoxColumn secondColCess;
-        /// <summary>
-        /// This field is typed as the base column class because it is assigned from Token1423.gqfl
-        /// at 94, not from a DataGridViewTextBoxColumn constructor.
-        /// </summary>
-        private System.Windows.Forms.DataGridViewColumn secondColMatchStatus;
-        private System.Windows.Forms.DataGridViewTextBoxColumn secondColDifference;
-        private System.Windows.Forms.DataGridViewTextBoxColumn secondColRemarks1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn secondColRemarks2;
-        private System.Windows.Forms.DataGridViewTextBoxColumn secondColRemarks3;
-        private System.Windows.Forms.DataGridViewTextBoxColumn secondColRemarks4;
-        private System.Windows.Forms.ContextMenuStrip gridContextMenu;
         private System.Windows.Forms.ToolStripMenuItem menuItem1;
         private System.Windows.Forms.ToolStripMenuItem menuItem2;
         private System.Windows.Forms.ToolStripMenuItem menuItem3;

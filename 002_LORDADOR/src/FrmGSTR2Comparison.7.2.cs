@@ -446,15 +446,5 @@ namespace LORDADOR
 			autoColumnFilter.Apply();
 		}
 
-		protected override void Dispose(bool disposing)
-		{
-			// umw is disposed only when called from Dispose(), not from a finalizer; the base call
-			// must still run to release the form's controls.
-			if (disposing && umw != null)
-			{
-				umw.Dispose();
-			}
-			base.Dispose(disposing);
-		}
 	}
 }

@@ -19,8 +19,6 @@ namespace LORDADOR
     public partial class FrmGSTR2Comparison : Form
     {
         private GST_2PurchageRegisterMaster_BLL gstr2PurchaseBll;
-        private GST_PurchageRegisterMaster_BLL purchaseRegisterBll;
-        private PartyMaster_BLL partyMasterBll;
         private List<GST_2purchaseregistermaster> gstr2PurchaseList;
         private List<GST_2itemwisepurchaseregister> gstr2ItemwiseList;
         private List<GST_PurchageRegisterMaster> purchaseList;
@@ -41,7 +39,6 @@ namespace LORDADOR
         private int financialYear;
         private DataSet purchaseRegisterData;
         private DataSet gstr2Data;
-        private DataSet partyData;
         private DataSet previousMonthGstr2Data;
         private Worksheet worksheet;
         private int currentRow;
@@ -86,38 +83,12 @@ namespace LORDADOR
         private ContextMenuStrip gridContextMenu;
         private ToolStripMenuItem gridMenuItem;
 
-        public FrmGSTR2Comparison()
-        {
-            uos();
-        }
 
         private void FrmGSTR2Comparison_Load(object sender, EventArgs e)
         {
             A.dwo.bato((Form)this, (FormWindowState)A.q.lrp(161792));
         }
 
-        /// <summary>
-        /// Entry point that loads and shows the comparison for one month. Company info comes before
-        /// monthId is stored because the purchase loads read companyId, branchId and financialYear
-        /// from it.
-        /// </summary>
-        public void SendOption(int monthid, int tobeclosed)
-        {
-            toBeClosed = tobeclosed;
-            A.ee.ndj((Form)this);
-            LoadCompanyInfo(monthid);
-            // monthId must be set before LoadPurchaseData, which reads the field rather than
-            // taking a parameter.
-            monthId = monthid;
-            A.jpo.bmic(monthLabel, A.ee.ndj(monthId));
-            LoadPartyData();
-            uon();
-            LoadPurchaseData();
-            uop();
-            // The cell mouse handler is attached after the grid is filled, so it never runs
-            // against a half-built sheet.
-            A.hlk.bhzs(A.hmk.bibs(reoGrid), new EventHandler<CellMouseEventArgs>(uoi));
-        }
 
         private void LoadCompanyInfo(int month)
         {
@@ -129,16 +100,6 @@ namespace LORDADOR
             A.jpo.bmic(yearLabel, A.ee.ndk(financialYear));
         }
 
-        /// <summary>
-        /// Party rows for the current company and branch; a lookup failure is reported through
-        /// webtelException instead of being thrown.
-        /// </summary>
-        private void LoadPartyData()
-        {
-            partyMasterBll = A.fxb.bewc();
-            partyData = A.fwb.beuc(partyMasterBll, companyId, branchId, ref webtelException);
-            partyMasterBll = null;
-        }
 
         private void LoadPurchaseData()
         {

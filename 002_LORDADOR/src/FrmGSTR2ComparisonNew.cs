@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-	public class FrmGSTR2ComparisonNew : Form
+	public partial class FrmGSTR2ComparisonNew : Form
 	{
 		[Serializable]
 		internal sealed class ComparisonDelegates

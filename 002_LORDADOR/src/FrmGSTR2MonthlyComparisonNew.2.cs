@@ -77,11 +77,6 @@ namespace LORDADOR
         #region "Comparison State Declaration"
         int reloadInterval;
         string statusMessage = "";
-        /// <summary>
-        /// This is the only public field. Other code can read or replace it without going through
-        /// this form.
-        /// </summary>
-        public System.Collections.Hashtable HT_GSTR2B_Data_local = null;
         private System.Collections.Hashtable localKeyTable = null;
         private System.Data.DataSet localDataSet;
         bool ignoreInvoiceValue;

@@ -46,10 +46,6 @@ namespace LORDADOR
         /// through ref.
         /// </summary>
         private int pageIndex;
-        /// <summary>
-        /// Set from SendOption's _Fyear and used as the year part when the return period is built.
-        /// </summary>
-        private int pageSize;
         private List<PartywisePurchageSummary> partyPurchaseSummaries;
         private List<PartywisePurchageSummary> unmatchedPartySummaries;
         private Hashtable partyKeyTable;
@@ -61,7 +57,6 @@ namespace LORDADOR
         private bool isFiltered;
         private bool isExporting;
         private bool isSelectionChanged;
-        private int selectedRowIndex;
         private int matchCount;
         private int mismatchCount;
         private int errorCount;
@@ -74,7 +69,6 @@ namespace LORDADOR
         private int gridWidth;
         private int gridHeight;
         private string sheetTitle;
-        private Worksheet worksheet;
         private int headerRowCount;
         private int headerColumnCount;
         private decimal tolerance;
@@ -108,7 +102,6 @@ namespace LORDADOR
         private System.ComponentModel.IContainer componentsContainer;
         private GroupBox summaryGroupBox;
         internal Label monthCaptionLabel;
-        internal WebControl.WebLabel3D titleLabel3D;
         private GroupBox gridGroupBox;
         private WebDataGridView mainGrid;
         private WebDataGridView detailGrid;

@@ -55,17 +55,7 @@ namespace LORDADOR
         /// directly rather than its types parameter.
         /// </summary>
         ArrayList selectedTypes = new ArrayList();
-        private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.GroupBox groupBox1;
-        internal System.Windows.Forms.Label periodLabel;
-        internal System.Windows.Forms.Label label3;
-        internal System.Windows.Forms.Label partyLabel;
-        internal System.Windows.Forms.Label label1;
         internal WebControl.WebLabel3D webLabel3D3;
-        internal System.Windows.Forms.Label label5;
-        internal System.Windows.Forms.Label taxLabel;
-        internal System.Windows.Forms.Label label7;
-        private System.Windows.Forms.GroupBox gridGroupBox;
         private WebControlCS.WebDataGridView.WebDataGridView dgvMismatchedPurchases;
         private WebControlCS.WebDataGridView.WebDataGridView dgvMismatchedSummary;
         private System.Windows.Forms.Label countLabel;
@@ -95,7 +85,6 @@ namespace LORDADOR
         private System.Windows.Forms.Button saveButton;
         private System.Windows.Forms.Label infoLabel;
         private System.Windows.Forms.Button reviewButton;
-        private System.Windows.Forms.GroupBox groupBox4;
         private System.Windows.Forms.GroupBox detailGroupBox;
         private System.Windows.Forms.Label detailLabel;
         private System.Windows.Forms.Button detailButton;
@@ -129,7 +118,6 @@ namespace LORDADOR
         private System.Windows.Forms.Button clearButton;
         private System.Windows.Forms.ToolStripMenuItem tableMenuItem;
         private System.Windows.Forms.GroupBox searchGroupBox;
-        private WebControl.WebTextBox searchTextBox;
         private System.Windows.Forms.RadioButton partyRadio;
         private System.Windows.Forms.RadioButton invoiceRadio;
         private System.Windows.Forms.RadioButton stateRadio;

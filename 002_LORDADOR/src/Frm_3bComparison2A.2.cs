@@ -51,7 +51,6 @@ namespace LORDADOR
 
 		string[] Fp = new string[ConstantLookup.ConstantLookup2(743072)];
 
-		public List<GSTNResult<GSTR3B_GETTOTAL>> objGSTNResultOfGSTR3B_GETTOTAL;
 
 		gst_ITCYearly3bReport objgst_ITCYearly3bReport;
 
@@ -65,7 +64,6 @@ namespace LORDADOR
 
 		private string sectionid = "";
 
-		private IContainer components;
 
 		internal Label lblFinancialYear;
 
@@ -131,7 +129,6 @@ namespace LORDADOR
 
 		internal Label label15;
 
-		internal Label InfoLabel21;
 
 		private Label label16;
 

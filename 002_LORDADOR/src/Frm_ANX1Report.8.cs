@@ -25,35 +25,6 @@ namespace LORDADOR
 {
     public partial class Frm_ANX1Report : Form
     {
-        private Button ButtonFirst;
-        private GroupBox GroupLeft;
-        private GroupBox GroupRight;
-        private WebListView listView;
-        private ColumnHeader ColumnHeader1;
-        private ColumnHeader ColumnHeader2;
-        private ColumnHeader ColumnHeader3;
-        private ColumnHeader ColumnHeader4;
-        private ColumnHeader ColumnHeader5;
-        private ColumnHeader ColumnHeader6;
-        private ColumnHeader ColumnHeader7;
-        private ColumnHeader ColumnHeader8;
-        internal Label LabelTitle;
-        internal WebLabel3D TitleLabel3D;
-        internal Label LabelRow1;
-        internal Label LabelRow2;
-        internal Label LabelRow3;
-        internal Label LabelRow4;
-        internal Label LabelRow5;
-        internal Label LabelRow6;
-        private GroupBox GroupFooter;
-        private ColumnHeader ColumnHeader9;
-        private Button ButtonSelectAll;
-        private Button ButtonClearAll;
-        private CheckBox CheckBoxOption;
-        private Button ButtonBrowse;
-        internal Label LabelNote;
-        private WebTextBox SearchTextBox;
-        private Button ButtonOk;
 
         #region Custom
         /// <summary>

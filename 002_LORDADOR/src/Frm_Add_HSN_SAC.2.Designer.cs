@@ -6,7 +6,6 @@ namespace LORDADOR
 {
     partial class Frm_Add_HSN_SAC
     {
-        private System.ComponentModel.IContainer components = null;
 
         private Panel pnl_TaxDetails;
         private Panel pnl_CGST;

@@ -476,34 +476,6 @@ namespace LORDADOR
 
         #endregion
 
-        /// <summary>
-        /// registerType and purchaseRegisterForm2 must be set before any recalculation.
-        /// ComputeTaxAmount reads purchaseRegisterForm2.chkDiffPer whenever the type is
-        /// PurchaseRegisterR2.
-        /// </summary>
-        public void FunForSinglePurchaseRegisterR2(string PartyStateCode, string PremiseStateCode, frm_SinglePurchaseRegisterR2 _objfrm)
-        {
-            registerType = "PurchaseRegisterR2";
-            this.funForm_GSTStateAddress(PartyStateCode);
-            this.funForm_PremiseStateAddress(PremiseStateCode);
-            purchaseRegisterForm2 = _objfrm;
-            dbif.Visible = true;
-            InitializeForm();
-        }
-
-        /// <summary>
-        /// "PurchaseRegisterIN" matches no branch in ComputeTaxAmount or the Sync methods. Amounts
-        /// are therefore unscaled and never copied to ITC fields.
-        /// </summary>
-        public void FunForSinglePurchaseRegister4(string PartyStateCode, string PremiseStateCode, frm_GSTR_4SinglePurchaseRegister _objfrm)
-        {
-            registerType = "PurchaseRegisterIN";
-            this.funForm_GSTStateAddress(PartyStateCode);
-            this.funForm_PremiseStateAddress(PremiseStateCode);
-            gstr4PurchaseRegisterForm = _objfrm;
-            dbif.Visible = true;
-            InitializeForm();
-        }
 
         #region "Set Fields From Item Wise Purchage"
         /// <summary>
@@ -558,27 +530,6 @@ namespace LORDADOR
             txt_Hsn_Sac.SelectAll();
         }
 
-        /// <summary>
-        /// Loads only the fields up to quantity. Eligibility, ITC, cess, description and remarks
-        /// keep whatever the form already held.
-        /// </summary>
-        public void setvalueoflistview_ItemwisePurchageRegister4(GSTEntity.GST_4ItemwisePurchageRegister _obj_GST_4ItemwisePurchageRegister)
-        {
-            this.recordId = _obj_GST_4ItemwisePurchageRegister.ITEM_ID;
-            txt_Hsn_Sac.Text = _obj_GST_4ItemwisePurchageRegister.Hsn_Sac;
-            hsnCodeTypeBox.Text = _obj_GST_4ItemwisePurchageRegister.taxbility;
-            discountAmount.Text = Convert.ToString(_obj_GST_4ItemwisePurchageRegister.InvoiceValue);
-            cessAmount.Text = Convert.ToString(_obj_GST_4ItemwisePurchageRegister.TaxableAmt);
-            igstAmountBox.Text = Convert.ToString(_obj_GST_4ItemwisePurchageRegister.IGSTRate);
-            igstRateBox.Text = Convert.ToString(_obj_GST_4ItemwisePurchageRegister.IGSTAmt);
-            cgstAmount.Text = Convert.ToString(_obj_GST_4ItemwisePurchageRegister.CGSTRate);
-            sgstAmount.Text = Convert.ToString(_obj_GST_4ItemwisePurchageRegister.CGSTAmt);
-            discountBox.Text = Convert.ToString(_obj_GST_4ItemwisePurchageRegister.SGSTRate);
-            taxBoxC.Text = Convert.ToString(_obj_GST_4ItemwisePurchageRegister.SGSTAmt);
-            dbib.Text = Convert.ToString(Convert.ToDecimal(_obj_GST_4ItemwisePurchageRegister.Qty));
-            txt_Hsn_Sac.Focus();
-            txt_Hsn_Sac.SelectAll();
-        }
         #endregion
 
         protected override void Dispose(bool disposing)

@@ -11,8 +11,6 @@ namespace LORDADOR
 {
     public partial class Frm_Add_HSN_SAC : Form
     {
-        private string _PartyStateCode { get; set; }
-        private string _PremiseStateCode { get; set; }
         private string _strsaletype = "";
         private long _ItemWiseUniqueCode;
         private frm_SingleSaleRegister _objsinglesaleregfrm;
@@ -20,27 +18,6 @@ namespace LORDADOR
         private frm_SinglePurchaseRegisterR2 _objsine2purregfrm;
         private frm_GSTR_4SinglePurchaseRegister _obj_GSTR_4objsinglepurregfrm;
 
-        public Frm_Add_HSN_SAC()
-        {
-            InitializeComponent();
-        }
-        /// <summary>
-        /// Must be called before the form is used; each FunFor method sets the register kind that
-        /// every later branch tests.
-        /// </summary>
-        public void FunForSingleSaleRegister(string PartyStateCode, string PremiseStateCode, frm_SingleSaleRegister _objfrm)
-        {
-            _strsaletype = "SaleRegister";
-            _PartyStateCode = PartyStateCode;
-            _PremiseStateCode = PremiseStateCode;
-            _objsinglesaleregfrm = _objfrm;
-
-            pnl_Eligibility.Visible = false;
-            pnl_ITCAvailed.Visible = false;
-            pnl_TaxPaid.Visible = false;
-
-            SetControls();
-        }
         /// <summary>
         /// Loading an entry keeps its unique code so OK updates that line instead of adding a new
         /// one.
@@ -63,37 +40,6 @@ namespace LORDADOR
             txt_SupplyType.Text = Convert.ToString(GlobalFill.GstSaleChallansupplytype(BLLItemWiseGSTSaleRegister.GetSupplyType(_obj_GST_ItemwiseSaleRegister)));
             txt_Quantity.Text = Convert.ToString(BLLItemWiseGSTSaleRegister.GetQuantity(_obj_GST_ItemwiseSaleRegister));
             txt_UQC.Text = Convert.ToString(BLLItemWiseGSTSaleRegister.GetUQC(_obj_GST_ItemwiseSaleRegister));
-
-            bool re = txt_Hsn_Sac.Focus();
-            txt_Hsn_Sac.SelectAll();
-        }
-        public void FunForSinglePurchaseRegister(string PartyStateCode, string PremiseStateCode, frm_SinglePurchaseRegister _objfrm)
-        {
-            _strsaletype = "PurchageRegister";
-            _PartyStateCode = PartyStateCode;
-            _PremiseStateCode = PremiseStateCode;
-            _objsinglepurregfrm = _objfrm;
-
-            pnl_SupplyDetails.Visible = true;
-
-            SetControls();
-        }
-        public void setvalueoflistview_ItemwisePurchageRegister(GSTEntity.GST_ItemwisePurchageRegister _obj_GST_ItemwisePurchageRegister)
-        {
-            _ItemWiseUniqueCode = BLLItemWiseGSTPurchageRegister.GetItemWiseUniqueCode(_obj_GST_ItemwisePurchageRegister);
-            txt_Hsn_Sac.Text = BLLItemWiseGSTPurchageRegister.GetHsnSac(_obj_GST_ItemwisePurchageRegister);
-            txt_ItemType.Text = BLLItemWiseGSTPurchageRegister.GetGoodsServices(_obj_GST_ItemwisePurchageRegister);
-            txt_Value.Text = Convert.ToString(BLLItemWiseGSTPurchageRegister.GetTotalValue(_obj_GST_ItemwisePurchageRegister));
-            txt_TaxableValue.Text = Convert.ToString(BLLItemWiseGSTPurchageRegister.GetTaxableValue(_obj_GST_ItemwisePurchageRegister));
-            txt_IGSTRate.Text = Convert.ToString(BLLItemWiseGSTPurchageRegister.GetIGSTRate(_obj_GST_ItemwisePurchageRegister));
-            txt_IGSTAmount.Text = Convert.ToString(BLLItemWiseGSTPurchageRegister.GetIGSTAmount(_obj_GST_ItemwisePurchageRegister));
-            txt_CGSTRate.Text = Convert.ToString(BLLItemWiseGSTPurchageRegister.GetCGSTRate(_obj_GST_ItemwisePurchageRegister));
-            txt_CGSTAmount.Text = Convert.ToString(BLLItemWiseGSTPurchageRegister.GetCGSTAmount(_obj_GST_ItemwisePurchageRegister));
-            txt_SGSTRate.Text = Convert.ToString(BLLItemWiseGSTPurchageRegister.GetSGSTRate(_obj_GST_ItemwisePurchageRegister));
-            txt_SGSTAmount.Text = Convert.ToString(BLLItemWiseGSTPurchageRegister.GetSGSTAmount(_obj_GST_ItemwisePurchageRegister));
-            // Purchase supply codes are shown with the sale challan table, while the challan
-            // register loader uses the purchase challan table.
-            txt_SupplyType.Text = Convert.ToString(GlobalFill.GstSaleChallansupplytype(BLLItemWiseGSTPurchageRegister.GetSupplyType(_obj_GST_ItemwisePurchageRegister)));
 
             bool re = txt_Hsn_Sac.Focus();
             txt_Hsn_Sac.SelectAll();
@@ -173,30 +119,6 @@ namespace LORDADOR
             txt_SupplyType.AutoCompleteSource = AutoCompleteSource.CustomSource;
             txt_SupplyType.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
         }
-        /// <summary>
-        /// SupplyType 0 leaves the box empty, apart from party state "96"; a positive code fills
-        /// the text from the matching table and resets the tax panels to IGST.
-        /// </summary>
-        public void SetSupplyTypeVisibility(bool IsVisible, int SupplyType = 0)
-        {
-            txt_SupplyType.Text = "";
-            lblSupplyType.Visible = IsVisible;
-            txt_SupplyType.Visible = IsVisible;
-
-            if (IsVisible)
-            {
-                if (_strsaletype == "PurchageChallan") { lblSupplyType.Text = "lblSupplyTypeinPurchaseChallan"; }
-                else if (_strsaletype == "SaleRegister") { lblSupplyType.Text = "lblSupplyTypeinSaleRegister"; }
-            }
-
-            if (_PartyStateCode == "96") { txt_SupplyType.Text = "Regular"; }
-            if (SupplyType > 0)
-            {
-                if (_strsaletype == "PurchageChallan") { txt_SupplyType.Text = GlobalFill.GstpuchageChallansupplytype((short)SupplyType); }
-                else { txt_SupplyType.Text = GlobalFill.GstSaleChallansupplytype((short)SupplyType); }
-                SetPanel(true);
-            }
-        }
         private void SetSinglePurchaseRegisterDetail()
         {
             AutoCompleteStringCollection Source_Column3 = new AutoCompleteStringCollection();
@@ -265,27 +187,6 @@ namespace LORDADOR
             pnl_IGST.Visible = true;
             pnl_CGST.Visible = false;
             pnl_SGST.Visible = false;
-        }
-        /// <summary>
-        /// Clears all rates and amounts before switching layout so no tax head keeps a value from
-        /// the other layout.
-        /// </summary>
-        public void SetPanel(bool IsIGSTApplicable)
-        {
-            txt_IGSTRate.Text = "";
-            txt_IGSTAmount.Text = "";
-            txt_CGSTRate.Text = "";
-            txt_CGSTAmount.Text = "";
-            txt_SGSTRate.Text = "";
-            txt_SGSTAmount.Text = "";
-            pnl_IGST.Visible = IsIGSTApplicable;
-            pnl_CGST.Visible = IsIGSTApplicable == false;
-            pnl_SGST.Visible = IsIGSTApplicable == false;
-
-            if (_strsaletype == "PurchageChallan")
-            {
-                SetPanelShowHiddenForPurchageRegisterR2(IsIGSTApplicable == false);
-            }
         }
         /// <summary>
         /// true enables the CGST/SGST paid and credit fields and disables IGST's; false does the
@@ -1115,37 +1016,6 @@ namespace LORDADOR
                     txt_ITCSGST.Text = txt_SGSTAmount.Text;
                 }
             }
-        }
-        public void setvalueoflistview_ItemwisePurchageRegister(GSTEntity.GST_2itemwisepurchaseregister _obj_GST_2itemwisepurchaseregister)
-        {
-            _ItemWiseUniqueCode = BLL2ItemWiseGSTPurchageRegister.GetItemWiseUniqueCode(_obj_GST_2itemwisepurchaseregister);
-            txt_Hsn_Sac.Text = BLL2ItemWiseGSTPurchageRegister.GetHsnSac(_obj_GST_2itemwisepurchaseregister);
-            txt_ItemType.Text = BLL2ItemWiseGSTPurchageRegister.GetGoodsServices(_obj_GST_2itemwisepurchaseregister);
-            txt_Value.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetTotalValue(_obj_GST_2itemwisepurchaseregister));
-            txt_TaxableValue.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetTaxableValue(_obj_GST_2itemwisepurchaseregister));
-            txt_IGSTRate.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetIGSTRate(_obj_GST_2itemwisepurchaseregister));
-            txt_IGSTAmount.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetIGSTAmount(_obj_GST_2itemwisepurchaseregister));
-            txt_CGSTRate.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetCGSTRate(_obj_GST_2itemwisepurchaseregister));
-            txt_CGSTAmount.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetCGSTAmount(_obj_GST_2itemwisepurchaseregister));
-            txt_SGSTRate.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetSGSTRate(_obj_GST_2itemwisepurchaseregister));
-            txt_SGSTAmount.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetSGSTAmount(_obj_GST_2itemwisepurchaseregister));
-            txt_SupplyType.Text = Convert.ToString(GlobalFill.GstpuchageChallansupplytype(BLL2ItemWiseGSTPurchageRegister.GetSupplyType(_obj_GST_2itemwisepurchaseregister)));
-            txt_Eligibility.Text = BLL2ItemWiseGSTPurchageRegister.GetEligibility(_obj_GST_2itemwisepurchaseregister);
-            txt_ITCIGST.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetITCIGST(_obj_GST_2itemwisepurchaseregister));
-            txt_ITCCGST.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetITCCGST(_obj_GST_2itemwisepurchaseregister));
-            txt_ITCSGST.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetITCSGST(_obj_GST_2itemwisepurchaseregister));
-            txt_ITCCess.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetITCCess(_obj_GST_2itemwisepurchaseregister));
-            txt_PaidIGST.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetPaidIGST(_obj_GST_2itemwisepurchaseregister));
-            txt_PaidCGST.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetPaidCGST(_obj_GST_2itemwisepurchaseregister));
-            txt_PaidSGST.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetPaidSGST(_obj_GST_2itemwisepurchaseregister));
-            txt_PaidCess.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetPaidCess(_obj_GST_2itemwisepurchaseregister));
-            txt_CessRate.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetCessRate(_obj_GST_2itemwisepurchaseregister));
-            txt_CessAmount.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetCESSAmount(_obj_GST_2itemwisepurchaseregister));
-            txt_Quantity.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetQuantity(_obj_GST_2itemwisepurchaseregister));
-            txt_UQC.Text = Convert.ToString(BLL2ItemWiseGSTPurchageRegister.GetUQC(_obj_GST_2itemwisepurchaseregister));
-
-            bool re = txt_Hsn_Sac.Focus();
-            txt_Hsn_Sac.SelectAll();
         }
         /// <summary>
         /// Ineligible clears every credit field so the later "credit not allowed" checks in

@@ -129,15 +129,6 @@ namespace LORDADOR
 			}
 		}
 
-		/// <summary>
-		/// Returns true only when the whole string parses as an int. It is used here on single
-		/// characters.
-		/// </summary>
-		public bool IsNumeric(string input)
-		{
-			int num = default(int);
-			return int.TryParse(input, out num);
-		}
 
 		void Close_KeyDown(object sender, KeyEventArgs e)
 		{
@@ -391,74 +382,6 @@ namespace LORDADOR
 			uua.BringToFront();
 		}
 
-		public void LoadDataFromComputation(Int64 Partyid, decimal Id)
-		{
-			uth = Partyid;
-			uti = Conversions.ToLong(Id);
-			uxr();
-			usu = GlobalSP.App_AdvanceTax2DBCon();
-			usw = GSTUtils.AdvanceTax2Entry(usu, Conversions.ToLong(Id), ref usr);
-			usu = null;
-			var advanceRows = usw.Tables["Table"].AsEnumerable();
-			// usx must already be loaded before this call. It is not fetched here.
-			var customerRows = usx.Tables["Table"].AsEnumerable();
-
-			// Advance rows are joined to customers on PartyId = CustomerId, then to the Table1
-			// details on PartyId. Each matching detail row produces one summary, so duplicate keys
-			// multiply the rows.
-			var partywiseSaleSummaries = advanceRows.Join(customerRows,
-					row => row.Field<long>("PartyId"),
-					row => row.Field<long>("CustomerId"),
-					(advance, customer) => new { Advance = advance, Customer = customer })
-				.Join(usw.Tables["Table1"].AsEnumerable(),
-					pair => pair.Advance.Field<long>("PartyId"),
-					row => row.Field<long>("PartyId"),
-					(pair, detail) => new PartywiseSaleSummary()
-					{
-						PartyId = pair.Advance.Field<long>("PartyId"),
-						regtax = Conversions.ToDecimal(detail["RegTax"]),
-						advtax = Conversions.ToDecimal(detail["AdvTax"]),
-						state_advtax = Conversions.ToDecimal(detail["StateAdvTax"]),
-						cess_advtax = Conversions.ToDecimal(detail["CessAdvTax"]),
-						tcs_advtax = Conversions.ToDecimal(detail["TcsAdvTax"])
-					}).ToList();
-
-			if (partywiseSaleSummaries != null && partywiseSaleSummaries.Count > 0)
-			{
-				// The first summary is overwritten with the grand totals and passed on alone; the
-				// other summaries are used only for summing. For example, regtax values of 10 and
-				// 15 give a total of 25.
-				var tempsale = partywiseSaleSummaries.First();
-				tempsale.regtax = partywiseSaleSummaries.Sum(o => o.regtax);
-				tempsale.advtax = partywiseSaleSummaries.Sum(o => o.advtax);
-				tempsale.state_advtax = partywiseSaleSummaries.Sum(o => o.state_advtax);
-				tempsale.cess_advtax = partywiseSaleSummaries.Sum(o => o.cess_advtax);
-				tempsale.tcs_advtax = partywiseSaleSummaries.Sum(o => o.tcs_advtax);
-				uss = GlobalSP.App_GSTDBCon();
-				uta = GSTUtils.ItemsStockStatement(uss, Conversions.ToLong(Id), utd, ute, utf, utg, ref usr);
-				uss = null;
-				var prodlist = uta.Tables["Table"].AsEnumerable()
-					.Select(row => new PartywiseSaleSummary()
-					{
-						PartyId = row.Field<long>("PartyId"),
-						regtax = Conversions.ToDecimal(row["RegTax"]),
-						advtax = Conversions.ToDecimal(row["AdvTax"]),
-						state_advtax = Conversions.ToDecimal(row["StateAdvTax"]),
-						cess_advtax = Conversions.ToDecimal(row["CessAdvTax"]),
-						tcs_advtax = Conversions.ToDecimal(row["TcsAdvTax"])
-					}).ToList();
-
-				// Stock-statement amounts are added on top of the joined totals, not used in their
-				// place.
-				tempsale.regtax = tempsale.regtax + prodlist.Sum(o => o.regtax);
-				tempsale.advtax = tempsale.advtax + prodlist.Sum(o => o.advtax);
-				tempsale.state_advtax = tempsale.state_advtax + prodlist.Sum(o => o.state_advtax);
-				tempsale.cess_advtax = tempsale.cess_advtax + prodlist.Sum(o => o.cess_advtax);
-				tempsale.tcs_advtax = tempsale.tcs_advtax + prodlist.Sum(o => o.tcs_advtax);
-
-				uxo(tempsale);
-			}
-		}
 		#endregion
 	}
 }

@@ -315,17 +315,5 @@ namespace LORDADOR
             uye();
             GlobalVariable.ActiveFormName = null;
         }
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                // uts is disposed only on an explicit Dispose, not from the finalizer path.
-                if (uts != null)
-                {
-                    uts.Dispose();
-                }
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -46,7 +46,6 @@ namespace LORDADOR
         private int compStrId = 0;
         private bool isAdjusted = false;
         private bool isCellClicked = false;
-        private IContainer components = null;
         internal WebLabel3D lblHeading;
         internal Label lblFinYearCaption;
         internal Label lblFinYear;
@@ -147,10 +146,6 @@ namespace LORDADOR
         internal Label lblRemainingTotalCaption;
         internal Label lblPreviousSpecialPenalty;
 
-        public Frm_AdvanceAdjustmentR2()
-        {
-            this.uyf();
-        }
 
         /// <summary>
         /// Returns the screen to its empty state: no adjustments, bills, grid rows, transaction or
@@ -186,38 +181,6 @@ namespace LORDADOR
             this.grpBills.Refresh();
         }
 
-        /// <summary>
-        /// Entry point used by the caller. It resets the screen, records the assessee, premise,
-        /// year and month, and loads the transactions. A positive Id means an existing entry is
-        /// being opened, so the Delete button is shown as well.
-        /// </summary>
-        public void SendOption(long _AssesseeId, long _PremiseId, int _Fyear, int monthid, double Id, int _CompStrId)
-        {
-            GlobalVariable.FormInitializationA(this);
-            this.ResetForm();
-
-            this.finYearId = _Fyear;
-            this.assesseeId = _AssesseeId;
-            this.premiseId = _PremiseId;
-            this.monthId = monthid;
-
-            this.lblFinYear.Text = GlobalVariable.GivenFinancialYear(this.finYearId);
-            this.lblMonth.Text = GlobalVariable.GivenMonthName(this.monthId);
-            this.lblWardCode.Text = DatabaseSpecificMethod.GetWardCode();
-            this.lblAssesseeCode.Text = DatabaseSpecificMethod.GetAssesseeCode();
-
-            this.compStrId = _CompStrId;
-            this.LoadTransactions();
-            this.SetTransactionLabelsVisible(Conversions.ToDouble("1") != 0.0);
-            // The incoming id is a double and is truncated to a long, so any fractional part is
-            // dropped. For example, 12.9 becomes 12.
-            this.entryId = (long)Id;
-            if (this.entryId > 0L)
-            {
-                this.uya();
-                this.btnDelete.Visible = Conversions.ToDouble("1") != 0.0;
-            }
-        }
 
         private void LoadPaymentDetails()
         {

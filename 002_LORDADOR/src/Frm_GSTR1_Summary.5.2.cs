@@ -307,14 +307,5 @@ namespace LORDADOR
             this.uca.Sort();
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            // ubo is disposed only on an explicit dispose call, not during finalization.
-            if (disposing && this.ubo != null)
-            {
-                this.ubo.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -21,7 +21,6 @@ namespace LORDADOR
         RegisterSummary rgrsr;
         private bool isApplyNew=false;
         ListViewColumnSorter _ListViewColumnSorter;
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Panel pnlSummary;
         private WebListView uwlvwSummary;
         private System.Windows.Forms.Button btnOK;
@@ -57,16 +56,6 @@ namespace LORDADOR
         private System.Windows.Forms.Label lblSale;
         private System.Windows.Forms.Label lblPur;
 
-        public Frm_GSTR1_Summary()
-        {
-            // Result starts as true.
-            Result = true;
-            // This bold font is the default for every summary row. Zero-value sections override it
-            // in DisplayGSTR1.
-            fntBold = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
-            _ListViewColumnSorter = new ListViewColumnSorter();
-            InitializeComponent();
-        }
         /// <summary>
         /// The value of FormType picks one loader. Afterwards DisplayGSTR1 always runs, so it shows
         /// the summary only if that loader has filled _lstReg.

@@ -77,36 +77,6 @@ namespace LORDADOR
      }
      #endregion
      #region Set Method
-     /// <summary>
-     /// Stores the heading and both lists, runs the builder chosen by FormType, then always calls
-     /// LoadRegisterGrid last, so each builder has to fill registerSummaries before that call. With
-     /// an unmatched FormType no builder runs and the grid shows whatever registerSummaries already
-     /// holds.
-     /// </summary>
-     public void SendOption(string SummaryHeading, int FormType, List<PartywiseSaleSummary> LstSale, List<PartywisePurchageSummary> LstPur)
-     {
-         TextNormalizer.ShowFormDefaults(this);
-         headingLabel.Text = SummaryHeading;
-         this.Text = SummaryHeading;
-         // The lists are kept by reference, not copied, so changes the caller makes to them later
-         // show up in the next filter run.
-         this.partySales = LstSale;
-         this._RateWiseGodownPurchageList = LstPur;
-         this.formType = FormType;
-         if (FormType == ConstantLookup.ConstantLookup2(1036340))
-         {
-             RefreshRegisterSummaries();
-         }
-         else if (FormType == ConstantLookup.ConstantLookup2(1036344))
-         {
-             BuildDetailedRows();
-         }
-         else if (FormType == ConstantLookup.ConstantLookup2(1036348))
-         {
-             BuildRateWiseRows();
-         }
-         LoadRegisterGrid();
-     }
 
      #endregion
      #region Register

@@ -64,18 +64,10 @@ namespace LORDADOR
 
         private bool isDirty = false;
         #endregion
-
         #region CONTROLS
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox groupBoxSummary;
-        internal System.Windows.Forms.Label labelTotalCount;
-        internal System.Windows.Forms.Label labelTotalValue;
         internal System.Windows.Forms.Label _GstinNo_TB;
-        internal System.Windows.Forms.Label labelTax;
         internal WebControl.WebLabel3D labelTitle3D;
-        internal System.Windows.Forms.Label labelFooterA;
-        internal System.Windows.Forms.Label labelFooterB;
-        internal System.Windows.Forms.Label labelFooterC;
         private System.Windows.Forms.GroupBox groupBoxFilter;
         private System.Windows.Forms.Label labelFilter;
         private System.Windows.Forms.Button buttonFilterA;
@@ -94,13 +86,10 @@ namespace LORDADOR
         private System.Windows.Forms.Label labelDetailA;
         private System.Windows.Forms.Label labelDetailB;
         private System.Windows.Forms.Label labelDetailC;
-        private System.Windows.Forms.GroupBox groupBoxGrids;
         private System.Windows.Forms.Label labelGridA;
         private System.Windows.Forms.Label labelGridB;
         private WebControlCS.WebDataGridView.WebDataGridView gridMain;
         private WebControlCS.WebDataGridView.WebDataGridView gridSecondary;
-        private System.Windows.Forms.CheckBox checkBoxSelectAll;
-        private System.Windows.Forms.Button buttonRefresh;
         private System.Windows.Forms.TableLayoutPanel layoutPanel;
         private System.Windows.Forms.DataGridViewTextBoxColumn DetailColumnOne;
         private System.Windows.Forms.DataGridViewTextBoxColumn DetailColumnTwo;

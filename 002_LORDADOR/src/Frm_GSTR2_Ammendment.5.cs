@@ -65,19 +65,7 @@ namespace LORDADOR
         }
 
         #endregion
-
         #region Designer Events
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                // m_c is released only on the disposing path; the finalizer path leaves managed
-                // members alone.
-                if (m_c != null) m_c.Dispose();
-            }
-            base.Dispose(disposing);
-        } 
         #endregion  
     }
 }

@@ -52,7 +52,6 @@ namespace LORDADOR
 
         bool ISRepoLoad;
 
-        private System.ComponentModel.IContainer components;
         internal WebControl.WebLabel3D lblTitle;
         internal System.Windows.Forms.Label label1;
         internal System.Windows.Forms.Label lblFinYear;
@@ -209,32 +208,6 @@ namespace LORDADOR
             wslv = null;
         }
 
-        /// <summary>
-        /// The assessee, premise, year and month must be stored before the lists are loaded,
-        /// because FillPartySummaryList and the month combos read them. LoadFrm is set only after
-        /// everything else has been filled.
-        /// </summary>
-        public void SendOption(int fyear, int Monthid, double Assesseeid, double Premiseid)
-        {
-            this.FormID = this.FormID;
-            pSelectedAssessee = Assesseeid;
-            pSelectedPremise = Premiseid;
-            FYearID = fyear;
-            MonthId = Monthid;
-            LoadMonthList(cmbMonth);
-            LoadMonthListBoth(cmbView, Monthid);
-            LoadMonthListBoth(cmbViewMonth, Monthid);
-            // cmbView is set to the month from MonthDropDown.DBMonth(MonthId), after its items
-            // have been loaded by the line above.
-            Utility.SetDropDownValue(cmbView, MonthDropDown.DBMonth(MonthId));
-            lblFinYear.Text = GetFinancialYear(FYearID);
-            FillPartySummaryList();
-            lblCommonInv.Text = string.Empty;
-            lblCommonInv1.Text = string.Empty;
-            cmbMonth.Text = GetMonthName(Monthid);
-            ws = ListViewComponent.GetListViewColumns();
-            LoadFrm = true;
-        }
 
         /// <summary>
         /// dsWrkRegPurch filled here is also the join source in LoadDetailLevel. Reloading it

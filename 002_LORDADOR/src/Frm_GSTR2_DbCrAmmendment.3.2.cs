@@ -132,16 +132,5 @@ namespace LORDADOR
                 GlobalData.DriverService.Dispose();
             }
         }
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                if (wks != null)
-                {
-                    wks.Dispose();
-                }
-            }
-            base.Dispose(disposing);
-        }
     }
 }

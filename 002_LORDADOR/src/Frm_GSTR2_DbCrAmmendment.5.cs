@@ -178,10 +178,6 @@ namespace LORDADOR
 		private ColumnHeader columnHeader99;
 		private string decimalFormat = "0.00";
 
-		public Frm_GSTR2_DbCrAmmendment()
-		{
-			InitializeComponent();
-		}
 
 		private void InitializeVariables()
 		{
@@ -192,35 +188,6 @@ namespace LORDADOR
 			this.targetLv = null;
 		}
 
-		/// <summary>
-		/// Entry point that must run before the screen is used. The assessee, premise, year and
-		/// month must be stored first because FetchPartyDetail and the later note fetch read these
-		/// fields.
-		/// </summary>
-		public void SendOption(int fyear, int Monthid, double Assesseeid, double Premiseid)
-		{
-			CommonFunction.SetFormDesign(this);
-			this.limassesseeid = Assesseeid;
-			this.limpremiseid = Premiseid;
-			this.limfyear = fyear;
-			this.limmonthid = Monthid;
-			// The main month combo gets the full list. The amend and original combos are filled
-			// using Monthid, and the amend combo then starts at its first entry.
-			CommonFunction.FillMonthCombo(this.cmbMonth);
-			CommonFunction.FillMonthCombo(this.cmbAmendMonth, Monthid);
-			CommonFunction.FillMonthCombo(this.cmbOriginalMonth, Monthid);
-			this.cmbAmendMonth.SelectedIndex = 0;
-			this.lblFinancialYear.Text = CommonFunction.GetFinancialYear(this.limfyear);
-			// Loads the supplier list before any typing, so the drop-down only ever filters rows
-			// that are already in memory.
-			this.FetchPartyDetail();
-			this.lblGstin.Text = "";
-			this.lblStateName.Text = "";
-			// Set after the combo is filled, so the name can match an existing entry.
-			this.cmbMonth.Text = CommonFunction.GetMonthName(Monthid);
-			this.arr = new ArrayList();
-			this.serach = true;
-		}
 
 		/// <summary>
 		/// The BLL instance is used for one call and then released. Errors come back through

@@ -12,7 +12,7 @@ using DevExpress.XtraPrinting;
 
 namespace LORDADOR
 {
-	public class Frm_GSTR4SettledCDN : System.Windows.Forms.Form
+	public partial class Frm_GSTR4SettledCDN : System.Windows.Forms.Form
 	{
 		[Serializable]
 		internal sealed class RowMappers

@@ -51,7 +51,6 @@ namespace LORDADOR
 
         IContainer Components;
         GroupBox SummaryGroupBox;
-        internal WebLabel3D TitleLabel;
         GroupBox ActionsGroupBox;
         ListView RecordsListView;
         Panel GridPanel;

@@ -15,7 +15,6 @@ namespace LORDADOR
 {
     public partial class Frm_GST_ExpenceWiseReport : Form
     {
-        private int CompanyId;
         private Gst_ExpensiveWiseReport CreateReportFromRow(DataRow row)
         {
             Gst_ExpensiveWiseReport report = new Gst_ExpensiveWiseReport();

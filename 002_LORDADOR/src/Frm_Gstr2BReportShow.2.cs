@@ -26,7 +26,6 @@ namespace LORDADOR
         private WebtelException.WebtelException errorHandler;
         public FrmSelect2AOption obj_FrmSelect2AOption;
         private ArrayList pendingItems;
-        private IContainer components;
         private Panel headerPanel;
         private Panel footerPanel;
         private Button closeButton;

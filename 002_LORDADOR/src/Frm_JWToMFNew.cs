@@ -12,7 +12,7 @@ using Singletons;
 
 namespace LORDADOR
 {
-    public class Frm_JWToMFNew : Form
+    public partial class Frm_JWToMFNew : Form
     {
         [Serializable]
         internal sealed class JobWorkNewSelectors

@@ -2719,7 +2719,6 @@ namespace LORDADOR
         /// them as one choice. Both start unchecked.
         /// </summary>
         private WebControl.WebRadioButton rdbInclusive;
-        private WebControl.WebRadioButton rdbExclusive;
         private WebControl.NewCBToolTip mnudetails;
         private System.Windows.Forms.ListView lvwHeader;
         /// <summary>

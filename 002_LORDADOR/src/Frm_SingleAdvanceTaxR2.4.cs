@@ -40,7 +40,6 @@ namespace LORDADOR
         long m_Detail_Id;
         bool _Is_GST_Applicable;
 
-        private System.ComponentModel.IContainer components;
         internal System.Windows.Forms.Label label1;
         internal System.Windows.Forms.Label label2;
         internal System.Windows.Forms.Label label3;
@@ -140,15 +139,11 @@ namespace LORDADOR
         private WebControl.WebTextBox txtIGSTAmount;
         private System.Windows.Forms.Panel panelTaxable;
         internal System.Windows.Forms.Label label28;
-        public WebControl.WebTextBox txtTaxableValue;
         private System.Windows.Forms.Panel panelGross;
-        public WebControl.WebTextBox txtGrossValue;
         internal System.Windows.Forms.Label label29;
         private WebControl.WebTextBox txtDescription;
-        public WebControl.WebTextBox txt_Hsn_Sac;
         private System.Windows.Forms.Panel panelTaxType;
         public System.Windows.Forms.RadioButton rdbExclusive;
-        public System.Windows.Forms.RadioButton rdbInclusive;
         internal System.Windows.Forms.Label label30;
         private System.Windows.Forms.ColumnHeader columnHeader18;
         private System.Windows.Forms.ColumnHeader columnHeader19;
@@ -493,9 +488,6 @@ namespace LORDADOR
             this.Close();
         }
 
-        private void btnSave_Click(object sender, EventArgs e)
-        {
-        }
 
         private void lvAdvanceDetails_DoubleClick(object sender, EventArgs e)
         {

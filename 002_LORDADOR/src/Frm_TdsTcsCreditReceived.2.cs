@@ -18,7 +18,7 @@ namespace LORDADOR
     /// SendOption. SendOption must run before the form is used, because it sets the keys read by
     /// every load, save and delete.
     /// </summary>
-    public class Frm_TdsTcsCreditReceived : Form
+    public partial class Frm_TdsTcsCreditReceived : Form
     {
         private long AssesseeId;
         private long PremiseId;

@@ -50,38 +50,8 @@ namespace LORDADOR
         private WebtelException.WebtelException webtelEx;
         private int CellValue;
 
-        /// <summary>
-        /// Data is loaded by SendOption, not by the constructor. The form shows an empty sheet
-        /// until that is called.
-        /// </summary>
-        public Frm_ViewSettledInvoices()
-        {
-            InitializeComponent();
-        }
 
-        //---------------------------------------------------------------------------
         #region " Send Detail "
-
-        public void SendOption(long _AssesseeId, long _PremiseId, int _Fyear, int _Monthid, int _FormOpenType)
-        {
-            // The form is registered with the memory manager before any data is loaded. The save
-            // path later closes it through the same helpers.
-            ApplicationMemoryManagement.SetMyForm_WhenLoading(this);
-
-            AssaseeId = _AssesseeId; PremesId = _PremiseId; FYear = _Fyear; MonthId = _Monthid;
-            lblPremiseName.Text = LoginInfo.loginPremiseName;
-            Lbl_AssesseeName.Text = LoginInfo.loginAssesseeName;
-            Lbl_fyear.Text = GlobalVariable.GetYearName(FYear);
-            lblMonth.Text = UTILITIES_COMMON.GetMonthName(MonthId);
-            // The open type is kept for after a save, where zero means close the form and any
-            // other value means reload.
-            CellValue = _FormOpenType;
-            // The party list must be loaded before the register. Every header join in
-            // ConvertPartyVendorIntoPartyVendorList reads dataSetDataWork.
-            GetCustomerInformation();
-            UtilityMethods();
-            GetPurchaseRegister();
-        }
 
         private void GetCustomerInformation()
         {

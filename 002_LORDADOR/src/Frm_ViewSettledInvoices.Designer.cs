@@ -2,16 +2,7 @@ namespace LORDADOR
 {
     partial class Frm_ViewSettledInvoices
     {
-        private System.ComponentModel.IContainer components = null;
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {

@@ -6,7 +6,7 @@ namespace LORDADOR
     using System.Data;
     using System.Windows.Forms;
 
-    public class frm_AdvanceAdjustment : Form
+    public partial class frm_AdvanceAdjustment : Form
     {
         [Serializable]
         internal sealed class SummaryDelegates

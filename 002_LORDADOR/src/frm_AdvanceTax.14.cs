@@ -57,7 +57,6 @@ namespace LORDADOR
 		private int RwNo = 0;
 		private Color HeaderBackColor = Color.FromArgb(220, 230, 241);
 
-		private System.ComponentModel.IContainer components;
 		private GroupBox gbDetails;
 		private ReoGridControl reoGridControl1;
 		internal Label label1;
@@ -123,12 +122,6 @@ namespace LORDADOR
 		private ToolStripMenuItem tsmnuDeleteRow;
 
 		#region "Function"
-
-		public frm_AdvanceTax()
-		{
-			InitializeComponent();
-			ws = reoGridControl1.CurrentWorksheet;
-		}
 
 		public void SendOption(int FinancialYear , double Asseesseid, double Premiseid, int Monthid, string FileName = "")
 		{

@@ -186,17 +186,5 @@ namespace LORDADOR
             }
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            // tvg is released only on an explicit Dispose, not when called from a finalizer.
-            if (disposing)
-            {
-                if (tvg != null)
-                {
-                    tvg.Dispose();
-                }
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -122,17 +122,6 @@ namespace LORDADOR
         internal System.Windows.Forms.Label lblMonthFromTo;
         #endregion
 
-        public frm_Computation()
-        {
-            mstrFormatDecimal = GlobalVariable.FormatNumericTextBoxToAmount;
-            strFilter = "";
-            InitializeComponent();
-            this.SetStyle(ControlStyles.AllPaintingInWmPaint, true);
-            this.SetStyle(ControlStyles.UserPaint, true);
-            this.SetStyle(ControlStyles.DoubleBuffer, true);
-            this.SetStyle(ControlStyles.ResizeRedraw, true);
-        }
-
 
         #region SubRoutine
         /// <summary>

@@ -16,10 +16,6 @@ namespace LORDADOR
 {
 	public partial class frm_DebitCreditNoteRegister : System.Windows.Forms.Form
 	{
-		/// <summary>
-		/// ctxMenuStrip1 is created with this container, so it is released along with it.
-		/// </summary>
-		private System.ComponentModel.IContainer components;
 		private ucCtlTreeView ucCtlTreeView1;
 		private ucGridView UcGV_DebitCreditNoteRegister;
 		/// <summary>
@@ -72,10 +68,6 @@ namespace LORDADOR
 		/// Starts hidden and steps by 10.
 		/// </summary>
 		private System.Windows.Forms.ToolStripProgressBar Toolbar_DebitCreditNote_Pro;
-		/// <summary>
-		/// Exceptions raised by the spreadsheet are routed to reoGridControl1_ExceptionHappened.
-		/// </summary>
-		private unvell.ReoGrid.ReoGridControl reoGridControl1;
 		#region Designer generated code
 		/// <summary>
 		/// Required method for Designer support - do not modify

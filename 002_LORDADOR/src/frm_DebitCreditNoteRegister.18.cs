@@ -67,16 +67,11 @@ namespace LORDADOR
         private int _ErrorCount;
 
         #endregion
-
         #region Controls
-
-        private IContainer components;
         private GroupBox groupBox1;
-        private ReoGridControl reoGridControl1;
         internal Button btnSave;
         internal Button btnClose;
         private ContextMenuStrip contextMenuStrip1;
-        private ToolStripMenuItem toolStripMenuItem1;
         private GroupBox groupBox2;
         internal Label label1;
         internal Label Labelgstin;
@@ -127,27 +122,13 @@ namespace LORDADOR
         private Label label22;
         private Label label23;
         private ListView listView1;
-        private ColumnHeader columnHeader1;
-        private ColumnHeader columnHeader2;
-        private ColumnHeader columnHeader3;
-        private ColumnHeader columnHeader4;
-        private ColumnHeader columnHeader5;
-        private ColumnHeader columnHeader6;
-        private ColumnHeader columnHeader7;
-        private ColumnHeader columnHeader8;
-        private ColumnHeader columnHeader9;
         private Panel panel2;
         private Panel panel3;
         private ToolStripMenuItem toolStripMenuItem4;
         private Label label24;
 
         #endregion
-
         #region Constructor
-
-        public frm_DebitCreditNoteRegister() {
-            InitializeComponent();
-        }
 
         #endregion
 

@@ -3,12 +3,6 @@ namespace LORDADOR
 
 	public partial class frm_DebitCreditNoteRegister : System.Windows.Forms.Form
 	{
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && dadi != null)
-				Singletons.SingletonHolder16613.hjll(dadi);
-			Singletons.Holder001.ijen(this, disposing);
-		}
 
 		// GetPartyMasterID
 		private long GetPartyMasterID(string code, string name)

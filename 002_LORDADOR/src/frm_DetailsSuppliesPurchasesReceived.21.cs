@@ -188,79 +188,9 @@ namespace LORDADOR
             IsCompleteDocDetails = true;
         }
 
-        public string kf_GetStateName(string prmStateName)
-        {
-            string StateName = "";
-            DataRow[] dr = clsCommon.GetStateTable().Select("Gst_state_name='" + General_Function.GetQuotedString(prmStateName).Trim() + "'");
-            if (dr != null)
-            {
-                if (dr.Count<DataRow>() > 0)
-                {
-                    StateName = General_Function.GetTrimmedStringValue(dr[0]["Gst_state_name"]);
-                }
-            }
-            return StateName;
-        }
 
-        public string kf_GetStateCode(string StateName)
-        {
-            string _stateCode = "";
-            DataRow[] dr = clsCommon.GetStateTable().Select("Gst_state_name='" + General_Function.GetQuotedString(StateName).Trim() + "'");
-            if (dr != null)
-            {
-                if (dr.Count<DataRow>() > 0)
-                {
-                    _stateCode = General_Function.GetTrimmedStringValue(dr[0]["Gst_state_code"]);
-                }
-            }
-            return _stateCode;
-        }
 
-        public bool kf_GetPOS_Status(PartywisePurchageSummary prm_pps)
-        {
-            string stateName = "";
-            Boolean hasIGST = false;
-            DataRow[] dr = clsCommon.GetStateTable().Select("Gst_state_name='" + General_Function.GetQuotedString(prm_pps.Gst2_Place_of_supply).Trim() + "'");
-            if (dr != null && dr.Count<DataRow>() > 0)
-            {
-                stateName = General_Function.GetTrimmedStringValue(dr[0]["Gst_state_code"]);
-                if (stateName.Length > 0)
-                {
-                    if (StateCode.Length > 0)
-                    {
-                        if (stateName == StateCode)
-                        {
-                            if (prm_pps.Gst2_CGST > 0 || prm_pps.Gst2_SGST > 0)
-                            {
-                                hasIGST = true;
-                            }
-                        }
-                        else if (prm_pps.Gst2_IGST > 0 || prm_pps.Gst2_CESS > 0)
-                        {
-                            hasIGST = true;
-                        }
-                    }
-                }
-            }
-            return hasIGST;
-        }
 
-        public bool kf_IsValidSupplyType(PartywisePurchageSummary prm_pps)
-        {
-            bool IsValidSupplyType = false;
-            if (prm_pps != null)
-            {
-                if (prm_pps.Gst2_SGST <= 0 && prm_pps.Gst2_CESS <= 0 && prm_pps.Gst2_IMPG <= 0)
-                {
-                    short docType = (short)General_Function.GetIntegerValue(prm_pps.Gst2_doctype);
-                    if (docType < (int)PurchaseDocumentType.DocumentType1 || docType > (int)PurchaseDocumentType.DocumentType6)
-                    {
-                        IsValidSupplyType = true;
-                    }
-                }
-            }
-            return IsValidSupplyType;
-        }
 
         public void SendOption(Int64 _Assesseeid, Int64 _PremiseId, Int32 _Fyear, Int32 MonthQrtId, string stateCode, List<PartywisePurchageSummary> LstPurtchase, Int32 FormOpenType, bool ShowError = false, string FileName = "")
         {

@@ -143,26 +143,7 @@ namespace LORDADOR
 		internal Button SendButton;
 		internal Button BackButton;
 		#endregion
-
 		#region Constructor
-		/// <summary>
-		/// The fields are set from lookups before InitializeComponents, so they already hold their
-		/// values when the controls are created.
-		/// </summary>
-		public frm_DetailsSuppliesPurchasesReceived()
-		{
-			IsModified = ConstantLookup.ConstantLookup2(1548972) != 0;
-			StateCode = "";
-			ErrorSortOrder = ConstantLookup.ConstantLookup2(1548976);
-			RowLimit = ConstantLookup.ConstantLookup2(1548980);
-			FinancialPeriod = StringTable.LookupString(1103728);
-			ReturnPeriodId = SingletonHolder0599.GetReturnPeriodId();
-			EditingCellAddress = "";
-			currentRow = ConstantLookup.ConstantLookup2(1548984);
-			IsReadOnly = ConstantLookup.ConstantLookup2(1548988) != 0;
-			HighlightColor = Color.FromArgb(ConstantLookup.ConstantLookup2(1548992), ConstantLookup.ConstantLookup2(1548996), ConstantLookup.ConstantLookup2(1549000));
-            this.InitializeComponents();
-        }
 		#endregion
 
 

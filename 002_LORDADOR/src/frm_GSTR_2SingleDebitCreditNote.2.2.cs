@@ -459,33 +459,7 @@ namespace LORDADOR
             }
         }
         #endregion
-
         #region SetValue
-        /// <summary>
-        /// vnm takes the entry's Id, so saving an edited row keeps its Id.
-        /// </summary>
-        public void setvalueoflistview_GST_DebitCreditNoteDetails(GST2_DbCrPurchaseDetails _objDbCrND)
-        {
-            vnm = _objDbCrND.Id;
-            vqf.Text = Convert.ToString(_objDbCrND.NoteValue);
-            vqh.Text = Convert.ToString(_objDbCrND.TaxableIGST);
-            vqj.Text = Convert.ToString(_objDbCrND.IGSTAmount);
-            vql.Text = Convert.ToString(_objDbCrND.TaxableCGST);
-            vqn.Text = Convert.ToString(_objDbCrND.CGSTAmount);
-            vqp.Text = Convert.ToString(_objDbCrND.TaxableSGST);
-            vqr.Text = Convert.ToString(_objDbCrND.SGSTAmount);
-            vpq.Text = Convert.ToString(_objDbCrND.TaxableCess);
-            vpn.Text = Convert.ToString(_objDbCrND.CessAmount);
-            vpy.Text = Convert.ToString(_objDbCrND.ITC_IGST);
-            vpv.Text = Convert.ToString(_objDbCrND.ITC_CGST);
-            vpu.Text = Convert.ToString(_objDbCrND.ITC_SGST);
-            vpm.Text = Convert.ToString(_objDbCrND.ITC_Cess);
-            vpt.Text = Convert.ToString(_objDbCrND.ITCAvailed_IGST);
-            vps.Text = Convert.ToString(_objDbCrND.ITCAvailed_CGST);
-            vpr.Text = Convert.ToString(_objDbCrND.ITCAvailed_SGST);
-            vpk.Text = Convert.ToString(_objDbCrND.ITCAvailed_Cess);
-            vpw.Text = Convert.ToString(_objDbCrND.NoteType);
-        }
         #endregion
 
         private void BtnExit_Click(object sender, EventArgs e)

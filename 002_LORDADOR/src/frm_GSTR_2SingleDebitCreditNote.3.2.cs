@@ -95,14 +95,5 @@ public partial class frm_GSTR_2SingleDebitCreditNote : System.Windows.Forms.Form
 			vsd.Text = "Amendment of Credit Note (Table-9C)";
 		}
 	}
-	protected override void Dispose(bool disposing)
-	{
-		if (disposing) 
-		{
-			// vnq is released only on explicit disposal, not from the finalizer path.
-			if(vnq != null) vnq.Dispose();
-		}
-		base.Dispose(disposing);
-	}
 }
 }

@@ -11,11 +11,6 @@ namespace LORDADOR
 {
     public partial class frm_GSTR_4DebitCreditNotePurchase : Form
     {
-        private short ReturnMonth;
-        private int RegisterNumber;
-        private PartyMaster_BLL partyMasterBll;
-        private WebtelException.WebtelException lastException = null;
-        private Worksheet sheet;
         private DataSet masterData;
 
         DataTable Irn_Detail_OPDocType;
@@ -37,11 +32,7 @@ namespace LORDADOR
 
         private ReoGridControl oActiveReoGridControl;
         private ContextMenuStrip contextMenuStrip1;
-        private SplitContainer splitContainer;
-        private ErrorList errorList;
         private Panel spnlTop;
-        private LinkLabel StatusLink;
-        private ToolStripMenuItem copyItem;
         /// <summary>
         /// This holds the position of the one cell whose body has been swapped for an editor. It
         /// must be "" when no cell has one, so the next left click knows whether to reset it.

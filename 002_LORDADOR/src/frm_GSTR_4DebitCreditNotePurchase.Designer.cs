@@ -989,69 +989,14 @@ this.ResumeLayout(false);
         }
 
         #region "Dynamic.Controls"
-        private IContainer components;
 
-        private Button closeButton;
-        private Label headingLabel;
         private WebControl.WebLabel3D titleLabel;
-        private Button SubmitButton;
-        private Label yearLabel;
-        private GroupBox gridGroupBox;
         private GroupBox sheetGroupBox;
         private unvell.ReoGrid.ReoGridControl reogrid1;
-        private GroupBox detailsGroupBox;
-        private ListView itemsListView;
-        private Panel rightPanel;
-        private Label countLabel;
-        private Label invoiceDateLabel;
-        private Label taxableValueLabel;
-        private Label igstLabel;
-        private Label cgstLabel;
-        private Label sgstLabel;
-        private Label cessLabel;
-        private Label totalLabel;
-        private Label noteTypeLabel;
-        private Label reasonLabel;
-        private Label remarksLabel;
-        private Label gstinCaptionLabel;
-        private CheckBox selectAllCheckBox;
-        private Panel leftPanel;
-        private WebControl.WebTextBoxEx detailNoBox;
         private WebControl.WebTextBoxEx descriptionBox;
-        private Label recordCountLabel;
-        private Button addButton;
-        private Button deleteButton;
-        private Label noteDateLabel;
-        private Label pageLabel;
-        private Label fromLabel;
-        private Label toLabel;
-        private Label noteNumberLabel;
         #endregion
-        private GroupBox filterGroupBox;
-        private CheckBox autoFillCheckBox;
-        private Label assesseeLabel;
-        private Label gstinLabel;
-        private Label periodLabel;
-        private Label premiseLabel;
-        private GroupBox errorGroupBox;
-        private Label messageLabel;
-        private Label monthLabel;
         private ContextMenuStrip gridContextMenu;
-        private ToolStripMenuItem editMenuItem;
-        private ToolStripMenuItem exportMenuItem;
-        private ToolStripMenuItem printMenuItem;
-        private ToolStripMenuItem copyItem;
-        private GroupBox summaryGroupBox;
-        private Label warningLabel;
-        private Label footerLabel;
-        private Button cancelButton;
-        private Button ExportButton;
-        private SplitContainer splitContainer;
-        private FormContCS.rcFormsListView errorList;
         private Panel linkPanel;
-        private LinkLabel selectAllLink;
-        private LinkLabel StatusLink;
-        private Label hintLabel;
         private LinkLabel showPanelLink;
     }
 }

@@ -399,16 +399,5 @@ namespace LORDADOR
             SetGridProperties();
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                if (components != null)
-                {
-                    components.Dispose();
-                }
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -56,35 +56,24 @@ namespace LORDADOR
 
 		private LORDADOR.selvinex.GSTNResultOfGSTR3B_GETTOTAL currentGstnResult;
 
-		private IContainer components = null;
 
 		private ReoGridControl reoGridControl;
 
 		private GroupBox summaryGroupBox;
 
-		internal Label taxableLabel;
 
-		internal Label igstLabel;
 
-		internal Label cgstLabel;
 
-		internal Label sgstLabel;
 
-		internal Label cessLabel;
 
-		internal Label gstinLabel;
 
-		internal Label periodLabel;
 
-		internal Button exportButton;
 
 		private Label statusLabel;
 
-		internal Button closeButton;
 
 		private GroupBox filterGroupBox;
 
-		internal Label filterLabel;
 
 		private Button fetchButton;
 
@@ -92,11 +81,8 @@ namespace LORDADOR
 
 		private Button refreshButton;
 
-		internal Label totalLabel;
 
-		internal Label totalTaxLabel;
 
-		internal Label totalCountLabel;
 
 		private Label messageLabel;
 

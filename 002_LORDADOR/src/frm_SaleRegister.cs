@@ -24,7 +24,7 @@ namespace LORDADOR
     /// Sales register window; as a Windows Forms form, its controls must be touched only from the
     /// UI thread.
     /// </summary>
-    public class frm_SaleRegister : Form
+    public partial class frm_SaleRegister : Form
     {
 
 

@@ -300,15 +300,6 @@ namespace LORDADOR
             }
 
         }
-        protected override void Dispose(bool disposing)
-        {
-            // aaus is released together with the form only when disposing from managed code.
-            if (disposing && (aaus != null))
-            {
-                aaus.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
     }
 }

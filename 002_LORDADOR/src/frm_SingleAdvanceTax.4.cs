@@ -41,14 +41,12 @@ namespace LORDADOR
         bool valuemigrationsetup;
         #endregion
         #region Controls
-        private System.ComponentModel.IContainer components;
         internal System.Windows.Forms.Label label1;
         internal System.Windows.Forms.Label label2;
         internal System.Windows.Forms.Label label3;
         internal System.Windows.Forms.Label label4;
         internal System.Windows.Forms.Label label5;
         private System.Windows.Forms.Button tmpSaveManual;
-        private System.Windows.Forms.Button btnClose;
         private WebControl.WebTextBox tmplPartyName;
         private WebControl.WebTextBox tmplPartyGSTIN;
         private WebControl.WebTextBox tmpOrgInvoiceNo;
@@ -88,7 +86,6 @@ namespace LORDADOR
         private System.Windows.Forms.ColumnHeader columnHeader11;
         private System.Windows.Forms.ColumnHeader columnHeader12;
         private System.Windows.Forms.ColumnHeader columnHeader13;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem deleteToolStripMenuItem;
         internal System.Windows.Forms.Label lblTotalValue;
         private WebControl.WebTextBox txtTotalValue;
@@ -119,21 +116,16 @@ namespace LORDADOR
         internal System.Windows.Forms.Label lblTotalCess;
         private System.Windows.Forms.ColumnHeader columnHeader17;
         private System.Windows.Forms.Panel pnlExclusiveInclusive;
-        public System.Windows.Forms.RadioButton rdbExclusive;
-        public System.Windows.Forms.RadioButton rdbInclusive;
         internal System.Windows.Forms.Label label12;
         internal System.Windows.Forms.Label label13;
         internal System.Windows.Forms.Label label14;
         private System.Windows.Forms.ColumnHeader columnHeader18;
         private System.Windows.Forms.Panel pnlGrossValue;
-        public WebControl.WebTextBox txtGrossValue;
         internal System.Windows.Forms.Label lblItemDescription;
         private WebControl.WebTextBox txtItemDescription;
-        public WebControl.WebTextBox txt_Hsn_Sac;
         private System.Windows.Forms.Panel pnlHsnSac;
         private System.Windows.Forms.Panel pnlTaxableValue;
         internal System.Windows.Forms.Label lblTaxableValue;
-        public WebControl.WebTextBox txtTaxableValue;
         private System.Windows.Forms.Panel pnlIGST;
         internal System.Windows.Forms.Label lblIGSTRate;
         internal System.Windows.Forms.Label lblIGSTAmount;
@@ -160,59 +152,8 @@ namespace LORDADOR
         internal System.Windows.Forms.Label label15;
         #endregion
         #region Constructor
-        public frm_SingleAdvanceTax()
-        {
-            orgRefNo = ApplicationText.SPACE;
-            nature = "";
-            rowssequence = CommonConstants.INTVALUEZERO;
-            valuemigrationsetup = CommonConstants.IntToBool(CommonConstants.INTVALUEZERO);
-            InitializeComponent();
-        }
         #endregion
         #region ChangesAfterOpen
-        public void SendOption(long InvoiceId, int MonthId, int FinancialYear, double AsseesseID, double PremiseID, int formopentype, bool IsEnable = true)
-        {
-            Core.GenericFunction.SetAppIcon(this);
-            invoiceid = InvoiceId;
-            month = MonthId;
-            gstinid = (long)AsseesseID; premiseid = (long)PremiseID;
-            finyear = FinancialYear;
-            this.formopentype = formopentype;
-            lblFormText.Text = CommonFunctiongGST.GetFinancialPeriodDesc();
-            lblTaxpayerName.Text = CommonFunctiongGST.GetTaxpayerName();
-            lblFY.Text = GenericFunction.GetFinancialYear(finyear);
-            lblRefNo.Text = "";
-            CommonFunction.LoadCombo(cmbPartyState);
-            CommonFunction.LoadCombo(cmbPlaceOfSupply);
-            lblMonth.Text = CommonFunction.LoadCombo(month);
-            // This clears the detail list and totals before any record is loaded, so an edit
-            // opened through EditDisplay below starts from an empty grid.
-            GSTINOriginalValueChange();
-            GetInvoiceRefNo();
-            DisbleVendorSelectionTemplateControl(IsEnable);
-            rdbExclusive.Checked = true;
-            if (CommonFunctiongGST.CheckActivitiesType() == CommonConstants.TAXTYPE)
-            {
-                lblInvoiceFormText.Text = CommonConstants.Activity;
-                invoicetype = 1;
-            }
-            else if (CommonFunctiongGST.CheckActivitiesType() == CommonConstants.NONTAXTYPE)
-            {
-                lblInvoiceFormText.Text = CommonConstants.Nonactivity;
-                invoicetype = 2;
-            }
-            // Only a positive invoice id loads an existing record; zero or less opens a blank
-            // entry.
-            if (invoiceid > 0)
-            {
-                EditDisplay(invoiceid);
-            }
-            lblRefNo.Text = "";
-            // The detail list is recreated after EditDisplay, so edited rows live only in the list
-            // view, not in this list.
-            list_GST_AdvanceTaxImpDetails = new List<GST_AdvanceTaxImpDetails>();
-            tmplPartyName.Focus();
-        }
         private void DisbleVendorSelectionTemplateControl(bool b)
         {
             tmpSaveManual.Enabled = b;

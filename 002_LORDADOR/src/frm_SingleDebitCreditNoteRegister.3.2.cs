@@ -635,61 +635,7 @@ namespace LORDADOR
         }
 
         #endregion
-
         #region LSV
-        public void AddInListview(GST_DebitCreditNoteDetails obj_GST_DebitCreditNoteDetails)
-        {
-            try
-            {
-                GST_DebitCreditNoteDetails mdt = obj_GST_DebitCreditNoteDetails;
-                if (mdt != null)
-                {
-                    // An iCount of 0 means append a new row. Any other value is the index of an
-                    // existing row, which is overwritten in place and keeps its serial number.
-                    if (iCount == 0)
-                    {
-                        // The serial shown is the row count before the add plus one, so the first
-                        // row reads "1".
-                        ListViewItem lvwitm = LSV_GSTDetails.Items.Add(Convert.ToString((LSV_GSTDetails.Items.Count + 1)));
-                        lvwitm.Tag = mdt;
-                        lvwitm.SubItems.Add(DataCommon.CstStr(mdt.OCDTaxonAmt));
-                        lvwitm.SubItems.Add(DataCommon.CstStr(mdt.OCDSGSTPercentage));
-                        lvwitm.SubItems.Add(DataCommon.CstStr(mdt.OCDSGSTAmt));
-                        lvwitm.SubItems.Add(DataCommon.CstStr(mdt.OCDCGSTPercentage));
-                        lvwitm.SubItems.Add(DataCommon.CstStr(mdt.OCDCGSTAmt));
-                        lvwitm.SubItems.Add(DataCommon.CstStr(mdt.OCDIGSTPercentage));
-                        lvwitm.SubItems.Add(DataCommon.CstStr(mdt.OCDIGSTAmt));
-                        lvwitm.SubItems.Add(DataCommon.CstStr(mdt.OCDCessPercentage));
-                        lvwitm.SubItems.Add(DataCommon.CstStr(mdt.OCDCessAmt));
-                    }
-                    else
-                    {
-                        // When overwriting, sub-items 1 to 9 must already exist. Only rows created
-                        // by the append branch are built that way.
-                        ListViewItem lvwitm = LSV_GSTDetails.Items[iCount];
-                        lvwitm.Tag = mdt;
-                        lvwitm.SubItems[1].Text = DataCommon.CstStr(mdt.OCDTaxonAmt);
-                        lvwitm.SubItems[2].Text = DataCommon.CstStr(mdt.OCDSGSTPercentage);
-                        lvwitm.SubItems[3].Text = DataCommon.CstStr(mdt.OCDSGSTAmt);
-                        lvwitm.SubItems[4].Text = DataCommon.CstStr(mdt.OCDCGSTPercentage);
-                        lvwitm.SubItems[5].Text = DataCommon.CstStr(mdt.OCDCGSTAmt);
-                        lvwitm.SubItems[6].Text = DataCommon.CstStr(mdt.OCDIGSTPercentage);
-                        lvwitm.SubItems[7].Text = DataCommon.CstStr(mdt.OCDIGSTAmt);
-                        lvwitm.SubItems[8].Text = DataCommon.CstStr(mdt.OCDCessPercentage);
-                        lvwitm.SubItems[9].Text = DataCommon.CstStr(mdt.OCDCessAmt);
-                        iCount = 0;
-                    }
-                }
-            }
-            catch
-            {
-            }
-
-            // iCount is reset on every path, so the next call appends a new row unless a caller
-            // sets iCount again first.
-            iCount = 0;
-            SumColumn();
-        }
 
         #endregion
         #region Sum

@@ -52,19 +52,6 @@ namespace LORDADOR
             this.abee.Show(abdi, e.Location);
         }
 
-        public void setvalueoflistview_GST_DebitCreditNoteDetails(GST_DebitCreditNoteDetails _objDbCrND)
-        {
-            this.abaf = _objDbCrND.DebitCreditID;
-            this.abbf.Text = Conversions.ToString(_objDbCrND.InvoiceVoucherNo);
-            this.abbr.Text = Conversions.ToString(_objDbCrND.IAmt);
-            this.abbq.Text = Conversions.ToString(_objDbCrND.Amt);
-            this.abbn.Text = Conversions.ToString(_objDbCrND.TxblValue);
-            this.abbm.Text = Conversions.ToString(_objDbCrND.TotInvValue);
-            this.abbj.Text = Conversions.ToString(_objDbCrND.GSTINNo);
-            this.abbi.Text = Conversions.ToString(_objDbCrND.NetAmt);
-            this.abcw.Text = Conversions.ToString(_objDbCrND.InvoiceValue);
-            this.abcv.Text = Conversions.ToString(_objDbCrND.TaxAmt);
-        }
 
         private void btnAddToDataBase_Click(object sender, EventArgs e)
         {
@@ -103,12 +90,5 @@ namespace LORDADOR
                 this.abeh.Text = ("Update not Applicable");
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            // abaq is released only on an explicit dispose, not during finalization.
-            if (disposing && this.abaq != null)
-                this.abaq.Dispose();
-            base.Dispose(disposing);
-        }
     }
 }

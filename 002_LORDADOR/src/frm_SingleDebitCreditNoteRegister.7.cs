@@ -156,65 +156,6 @@ namespace LORDADOR
         private Label label10;
         #endregion
 
-        public frm_SingleDebitCreditNoteRegister()
-        {
-            InitializeComponent();
-        }
-
-        /// <summary>
-        /// Loads the form for one month, either blank or for an existing note when InvoiceId is
-        /// above zero. The order of the steps matters: the year fields must be filled before the
-        /// month dates and party list are read, and InitForm must run before InvoiceId is stored.
-        /// </summary>
-        public void SendOption(long InvoiceId, short _MonthId, int formopentype, bool IsEnable = true)
-        {
-            this.SuspendLayout();
-            _selectedMonth = _MonthId;
-            // Sets _CYear and the year ids, which GetMonthDate and LoadPartyData both read, so
-            // this call has to stay first.
-            FillYearCombo();
-            Util.GetMonthDate(_selectedMonth, _CYear, out DtFrom, out DTo);
-            // The note date defaults to the last day of the chosen month, e.g. month 3 gives the
-            // end of March of _CYear.
-            dtNoteDate.Value = DTo;
-
-            // InitForm sets iInvoiceId back to zero, so the id has to be assigned after this call,
-            // not before.
-            InitForm();
-            SetUpdateEnabled(IsEnable);
-
-            iInvoiceId = InvoiceId;
-
-            _FormopenType = formopentype;
-
-            GlobalFunctions.FillReceiverType(cmbReceiverType);
-            GlobalFunctions.FillState(cmbState);
-            lblBillNo.Text = _selectedMonth.ToString();
-            // _InvoiceType stays unchanged if neither branch matches.
-            if (m.ReadState() == m.returnSource())
-            {
-                lblBill.Text = GlobalVariable.LocalSaleInvoice;
-                _InvoiceType = 1;
-            }
-            else if (m.ReadState() == m.retrunStateBranch())
-            {
-                lblBill.Text = GlobalVariable.BranchSalesInvoice;
-                _InvoiceType = 2;
-            }
-
-            LoadPartyData();
-            cmbCustomer.FocusOut();
-            txtCustomerCode.Focus();
-
-            // An existing note is loaded, and its party code and GST number are locked so the note
-            // stays tied to the same party.
-            if (InvoiceId > 0)
-            {
-                LoadData(InvoiceId);
-                txtCustomerCode.Enabled = false;
-                txtCustomerGSTNo.Enabled = false;
-            }
-        }
 
         private void SetUpdateEnabled(bool isEnable)
         {

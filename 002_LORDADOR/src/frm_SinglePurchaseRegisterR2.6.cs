@@ -296,14 +296,5 @@ namespace LORDADOR
 			}
 		}
 
-		protected override void Dispose(bool disposing)
-		{
-			// cret is released only on an explicit dispose, not when the finalizer runs.
-			if (disposing && this.cret != null)
-			{
-				this.cret.Dispose();
-			}
-			base.Dispose(disposing);
-		}
 	}
 }

@@ -9,12 +9,10 @@ namespace LORDADOR
 {
 	public partial class frm_SinglePurchaseRegisterR2 : Form
 	{
-		private GSTBLL.GST_2PurchageRegisterMaster_BLL purchaseRegisterBll;
 
 
 		private DataSet purchaseData;
 
-		private GSTBLL.GST_2ITCReceived_BLL itcReceivedBll;
 
 
 
@@ -25,7 +23,6 @@ namespace LORDADOR
 
 		private DateTime periodEnd;
 
-		private GSTBLL.PartyMaster_BLL partyMasterBll;
 
 		private DataSet partyData;
 
@@ -51,7 +48,6 @@ namespace LORDADOR
 
 		private bool isDataLoaded;
 
-		private IContainer components;
 
 		internal Label label1;
 
@@ -177,7 +173,6 @@ namespace LORDADOR
 
 		private WebControl.WebCheckBox checkBox1;
 
-		public WebControl.WebCheckBox chkReverseCharge;
 
 		internal Label label13;
 
@@ -291,10 +286,6 @@ namespace LORDADOR
 
 		private int selectedRow = A.q.lrp(229812);
 
-		public frm_SinglePurchaseRegisterR2()
-		{
-			this.xkb();
-		}
 
 		public void SendOption(long InvoiceId, int MonthId, int FinancialYear, double AsseesseID, double PremiseID, int formopentype)
 		{

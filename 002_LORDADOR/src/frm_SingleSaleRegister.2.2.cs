@@ -65,9 +65,6 @@ namespace LORDADOR
                 abiq.Visible = false;
             }
         }
-        void frm_SingleSaleRegister_Load(object sender, EventArgs e)
-        {
-        }
         void FillPartyDetails(ListViewItem lstvwPartyItems)
         {
             chkExport.Enabled = true;

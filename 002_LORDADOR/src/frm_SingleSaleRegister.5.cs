@@ -62,7 +62,6 @@ namespace LORDADOR
         private DateTimePicker dtInvBillDate;
         private WebTextBox txtTotalAmount;
         internal Label label6;
-        private WebTextBox txtTaxableValue;
         internal Label label7;
         private WebTextBox txtIGSTAmount;
         internal Label label8;
@@ -107,7 +106,6 @@ namespace LORDADOR
         private ToolStripMenuItem toolStripMenuItem1;
         internal Label label11;
         private WebCheckBox chkShippingBill;
-        public WebCheckBox chkReverseCharge;
         internal Label label12;
         internal Label label13;
         private DateTimePicker dtExportInvoiceDate;
@@ -123,11 +121,9 @@ namespace LORDADOR
         internal Label lbl_GSTIN;
         internal Label lbl_AssesseeName;
         internal Label label18;
-        private Button btnSave;
         private WebCombo cmb_Rate;
         internal Label label19;
         internal Label label20;
-        public WebCheckBox chkExport;
         private Button btnAdd;
         private ColumnHeader columnHeader17;
         private ColumnHeader columnHeader18;
@@ -155,74 +151,9 @@ namespace LORDADOR
         private WebTextBox txtGrandTotal;
         internal Label label26;
         private GroupBox gp_ExportType;
-        public RadioButton rdbSEZ;
-        public RadioButton rdbExport;
-        public RadioButton rdbRegular;
         internal Label label27;
 
-        public frm_SingleSaleRegister()
-        {
-            InitializeComponent();
-        }
 
-        /// <summary>
-        /// Sets up the screen for one period and assessee and, when InvoiceId is above zero, loads
-        /// that saved invoice. The order matters: lists and totals are reset first, the combos are
-        /// filled before anything reads their text, and ShowHSNForm runs before ModView because
-        /// ShowHSNForm clears the sales lines.
-        /// </summary>
-        public void SendOption(long InvoiceId, int MonthId, int FinancialYear, double AsseesseID, double PremiseID, int FormOpentype, bool IsEnable = true)
-        {
-            this.ControlBox = false;
-            lngInvoiceId = InvoiceId;
-            intMonthId = MonthId;
-            // The assessee and premise ids arrive as double and are truncated to whole ids here. A
-            // value of 12.9 becomes 12.
-            lngAssesseeOfKnownPartyId = Convert.ToInt64(AsseesseID);
-            lngAssesseeOfOtherPartyId = Convert.ToInt64(PremiseID);
-
-            intYearId = FinancialYear;
-
-            ChangeEnablity(IsEnable);
-            User_Defined_function();
-
-            iFormOpenType = FormOpentype;
-            ComboFill(this.cmb_PlaceofSupply);
-            ComboFill(this.cmb_Rate);
-            ComboFill(ref this.lstTaxSummary);
-
-            lbl_AssesseeName.Text = GSTFiling_Bll.GetAssesseeName();
-            lbl_GSTIN.Text = GSTFiling_Bll.GetAssesseeGSTIN();
-            lbl_Month.Text = Month_Bll.GetFullMonthNameFromMonthId(intMonthId);
-            lbl_FinancialYear.Text = GSTFiling_Bll.GetFinancialYearDescription(intYearId);
-
-            // The state code picks which registration label is shown and the default unit passed
-            // to the combo fill. For any state other than the two listed, both keep their previous
-            // values.
-            if (GSTPublish_Bll.GetGSTStateCode() == Convert.ToInt32(GSTEnum.State.Kerala))
-            {
-                lbl_RecorNo.Text = GSTValidation.UniteAnASINo;
-                this.iComboFill_Unit = Convert.ToInt32(GSTEnum.GST_Unit.Kilogram); 
-            }
-            else if (GSTPublish_Bll.GetGSTStateCode() == Convert.ToInt32(GSTEnum.State.Delhi))
-            {
-                lbl_RecorNo.Text = GSTValidation.UniteTOTNo;
-                this.iComboFill_Unit = Convert.ToInt32(GSTEnum.GST_Unit.Nos);
-            }
-
-            // Loads the party list before the HSN panel is hosted, so the panel opens against the
-            // party data already shown.
-            NewDocument();
-            // Regular is the default export type. ModView replaces it only when the stored
-            // ExportType is 1 or 2.
-            rdbRegular.Checked = true;
-            ShowHSNForm();
-            // Zero or a negative id means a new invoice, so nothing is loaded.
-            if (lngInvoiceId > 0)
-            {
-                ModView(lngInvoiceId);
-            }
-        }
         private void ChangeEnablity(bool IsEnable)
         {
             btnPrint.Enabled = IsEnable;
@@ -349,88 +280,6 @@ namespace LORDADOR
 
             }
             GSTFiling_Bll.SetListViewHeaderCaption(lstItemList, false);
-        }
-        /// <summary>
-        /// Adds a sales line, or replaces one. When iListViewRowNo is -1 a new row is appended and
-        /// numbered Count + 1. Otherwise the row at that index is overwritten. The subitem order
-        /// fixes the column indices read by CalculateSales: 6 total, 8 taxable, 10 IGST, 12 CGST,
-        /// 13 SGST, 14 cess. A null object adds nothing, but the totals are still recalculated.
-        /// </summary>
-        public void AddInListview(GST_ItemwiseSaleRegister _obj_GST_ItemwiseSaleRegister)
-        {
-            try
-            {
-                GST_ItemwiseSaleRegister obj = _obj_GST_ItemwiseSaleRegister;
-                if (obj != null)
-                {
-                    if (iListViewRowNo == -1)
-                    {
-                        ListViewItem _item = lstSalesList.Items.Add((lstSalesList.Items.Count + 1).ToString());
-                        frm_SaleRegisterList.SetObjectInTag(_item, obj) ;
-                        ListViewItem.ListViewSubItem _salesType = _item.SubItems.Add(GST_ItemwiseSaleRegister_Bll.GetSalesType(obj));
-                        ListViewItem.ListViewSubItem _itemCode = _item.SubItems.Add(GST_ItemwiseSaleRegister_Bll.GetItemCode(obj));
-                        ListViewItem.ListViewSubItem _hsnCode = _item.SubItems.Add(Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetHSNCode(obj)));
-                        ListViewItem.ListViewSubItem _unit = _item.SubItems.Add(Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetUnit(obj)));
-                        ListViewItem.ListViewSubItem _quantity = _item.SubItems.Add(Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetQuantity(obj)));
-                        ListViewItem.ListViewSubItem _amount = _item.SubItems.Add(Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetTotal_Amount(obj)));
-                        _item.SubItems.Add(Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetDiscount(obj)));
-                        ListViewItem.ListViewSubItem _taxableValue = _item.SubItems.Add(Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetTaxable_Value(obj)));
-                        _item.SubItems.Add(Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetRate(obj)));
-                        ListViewItem.ListViewSubItem _igstamt = _item.SubItems.Add(Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetIGST_Amount(obj)));
-                        // The tax type column is left blank when a row is appended. Only the edit
-                        // branch fills it.
-                        ListViewItem.ListViewSubItem _taxType = _item.SubItems.Add("");
-                        ListViewItem.ListViewSubItem _cgstamt = _item.SubItems.Add(Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetCGST_Amount(obj)));
-                        ListViewItem.ListViewSubItem _sgstamt = _item.SubItems.Add(Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetSGST_Amount(obj)));
-                        ListViewItem.ListViewSubItem _cessamt = _item.SubItems.Add(Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetCess_Amount(obj)));
-                        ListViewItem.ListViewSubItem _imeiNumber = _item.SubItems.Add(Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetImei_Number(obj)));
-                        ListViewItem.ListViewSubItem _taxMode = _item.SubItems.Add(Conversion.ToString(GSTFiling_Bll.GetTradeName(obj.TaxMode)));
-                    }
-                    else
-                    {
-                        ListViewItem _item = lstSalesList.Items[iListViewRowNo];
-
-                        frm_SaleRegisterList.SetObjectInTag(_item, obj);
-                        _item.SubItems[1].Text = GST_ItemwiseSaleRegister_Bll.GetSalesType(obj);
-                        _item.SubItems[2].Text = GST_ItemwiseSaleRegister_Bll.GetItemCode(obj);
-                        _item.SubItems[3].Text = Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetHSNCode(obj));
-                        _item.SubItems[4].Text = Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetUnit(obj));
-                        _item.SubItems[5].Text = Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetQuantity(obj));
-                        _item.SubItems[6].Text = Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetTotal_Amount(obj));
-                        _item.SubItems[7].Text = Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetDiscount(obj));
-                        _item.SubItems[8].Text = Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetTaxable_Value(obj));
-                        _item.SubItems[9].Text = Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetRate(obj));
-                        _item.SubItems[10].Text = Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetIGST_Amount(obj));
-                        _item.SubItems[11].Text = "";
-                        _item.SubItems[12].Text = Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetCGST_Amount(obj));
-                        _item.SubItems[13].Text = Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetSGST_Amount(obj));
-
-                        // TaxMode 1 or 3 is shown as Inter State. Every other value is shown as
-                        // Intra State.
-                        if (Convert.ToDouble(obj.TaxMode) == 1 || Convert.ToDouble(obj.TaxMode) == 3)
-                        {
-                            _item.SubItems[11].Text = "Inter State";
-                        }
-                        else
-                        {
-                            _item.SubItems[11].Text = "Intra State";
-                        }
-
-                        _item.SubItems[14].Text = Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetCess_Amount(obj));
-                        _item.SubItems[15].Text = Conversion.ToString(GST_ItemwiseSaleRegister_Bll.GetImei_Number(obj));
-                        _item.SubItems[16].Text = Conversion.ToString(GSTFiling_Bll.GetTradeName(obj.TaxMode));
-                        // Set back to -1 again after the finally-like reset below. This way a
-                        // swallowed exception still returns the screen to add mode.
-                        iListViewRowNo = -1;
-                    }
-                }
-            }
-            catch
-            {
-            }
-            iListViewRowNo = -1;
-
-            CalculateSales();
         }
         /// <summary>
         /// Adds up the money columns of every sales line into the totals boxes, using decimal to

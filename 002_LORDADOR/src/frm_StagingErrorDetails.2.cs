@@ -32,7 +32,6 @@ namespace LORDADOR
 		private int rowCountLimit;
 		private string exportPath;
 		private string unitCode = "";
-		private IContainer components;
 		private WebControlCS.WebDataGridView.WebDataGridView stagingGrid;
 		private GroupBox filterGroupBox;
 		private Label titleLabel;
@@ -48,7 +47,6 @@ namespace LORDADOR
 		private Label noteLabel;
 		private DataGridViewTextBoxColumn rowColumn;
 		private DataGridViewTextBoxColumn errorColumn;
-		internal Button refreshButton;
 		private Label hintLabel;
 		private GroupBox radioGroupBox;
 		private RadioButton allRadioButton;

@@ -41,12 +41,10 @@ namespace LORDADOR
         private List<PartywisePurchageSummary> purchaseList;
         private int currentRowIndex;
         private List<RegisterSummary> registerSummaryList;
-        private DealerType dealerType;
         private string selectedCellAddress;
         private int selectedColumnIndex;
         private Worksheet rightClickSheet;
         private string selectedValue;
-        private IContainer components;
         internal Button btnClose;
         internal Button btnSave;
         private ErrorList errorList;
@@ -77,155 +75,6 @@ namespace LORDADOR
         internal Label label6;
         private GroupBox groupBox3;
         #endregion
-        /// <summary>
-        /// Constructor Define
-        /// </summary>
-        public frm_UnRegisteredDealerPurchase( )
-        {
-            isDataChanged = false;
-            // Stays blank until SendOption supplies the assessee state code.
-            assesseeStateCode = VI.Symbol.BLANK;
-            pageNumber = 1;
-            // Paging starts at page 1 with 100 rows per page. The page number is passed to the
-            // error list in SendOption.
-            pageSize = 100;
-            registerType = "P";
-            selectedCellAddress = VI.Symbol.BLANK;
-            selectedColumnIndex = 0;
-            InitializeComponent( );
-        }
-        /// <summary>
-        /// SendOption Define
-        /// </summary>
-        public void SendOption( Int64 _Assesseeid, Int64 _PremiseId, int _Fyear, int MonthQrtId, string stateCode )
-        {
-            Task.UI.EscapeClose( this );
-            monthQuarterId = MonthQrtId;
-            assesseeStateCode = stateCode;
-            financialYearId = _Fyear;
-            premiseId = _PremiseId;
-            assesseeId = _Assesseeid;
-            txtFinancialYear.Text = GlobalVariables.Gv.FinancialYear;
-            lbl_Month.Text = GlobalVariables.Gv.SubScreen;
-            lblYear.Text = Methods.CommFun.GetLblFYear( financialYearId );
-            cmbMonth.Text = Methods.CommFun.GetMonth( monthQuarterId );
-            dealerType = DealerClient.DealerMaster.DealerGstType( );
-            btnSetting_Click( );
-            btnExportToExcel_Click( );
-            RRDataBind( );
-            Worksheet _Sheet = ReoGridControl1.CurrentWorksheet;
-            // The mouse handler is attached to the worksheet that is current at this point, so a
-            // sheet made current later does not get it.
-            _Sheet.CellMouseDown += new EventHandler<CellMouseEventArgs>( Sheet_CellMouseDown );
-            errorList.SetPageNumber( pageNumber );
-            lbl_Show_Avg_Rate_Status( false );
-        }
-        /// <summary>
-        /// kf_GetStateName
-        /// </summary>
-        public string kf_GetStateName( string prmStateName )
-        {
-            string _Result = VI.Symbol.BLANK;
-            // States are matched on KeyName after decoding and quoting the name. If nothing
-            // matches, the result is blank.
-            DataRow[] StateRow = VI.TableVariable.State.Select( string.Concat( "KeyName = ",
-                                Methods.CommFun.QuoteSp( Methods.CommFun.DecodeUnicode( prmStateName ) ), "" ) );
-            if ( StateRow != null )
-            {
-                if ( StateRow.Count( ) > 0 )
-                {
-                    // Returns the StateNumber column, while kf_GetStateCode returns StateCodeAlpha
-                    // for the same match.
-                    _Result = Methods.CommFun.GetUnicodeString( StateRow[ 0 ][ "StateNumber" ] );
-                }
-            }
-            return _Result;
-        }
-        /// <summary>
-        /// kf_GetStateCode
-        /// </summary>
-        public string kf_GetStateCode( string StateName )
-        {
-            string _Result = VI.Symbol.BLANK;
-            DataRow[] StateRow = VI.TableVariable.State.Select( string.Concat( "KeyName = ",
-                                Methods.CommFun.QuoteSp( Methods.CommFun.DecodeUnicode( StateName ) ), "" ) );
-            if ( StateRow != null )
-            {
-                if ( StateRow.Count( ) > 0 )
-                {
-                    _Result = Methods.CommFun.GetUnicodeString( StateRow[ 0 ][ "StateCodeAlpha" ] );
-                }
-            }
-            return _Result;
-        }
-        /// <summary>
-        /// Function to Get the POS Status
-        /// </summary>
-        public bool kf_GetPOS_Status( PartywisePurchageSummary prm_pps )
-        {
-            string _StateCode = VI.Symbol.BLANK;
-            bool _UIGSTPOS = false;
-            DataRow[] _Result = VI.TableVariable.State.Select( string.Concat( "KeyName = ",
-                Methods.CommFun.QuoteSp( Methods.CommFun.DecodeUnicode( prm_pps.State ) ), "" ) );
-            if ( _Result != null )
-            {
-                if ( _Result.Count( ) > 0 )
-                {
-                    _StateCode = Methods.CommFun.GetUnicodeString( _Result[ 0 ][ "StateCodeAlpha" ] );
-                    // A state missing from the table, or one with a blank alpha code, leaves the
-                    // result false. So does an assessee state code left blank by the constructor.
-                    if ( _StateCode.Length > 0 )
-                    {
-                        if ( assesseeStateCode.Length > 0 )
-                        {
-                            if ( _StateCode == assesseeStateCode )
-                            {
-                                // Same state as the assessee: place of supply is flagged only when
-                                // a nil-rated or exempt value is present.
-                                if ( prm_pps.ValueOfSupplyGoodsNIL_RatedSupplies != 0 || prm_pps.ValueOfSupplyGoodsEx_EmptWithoutPayGst != 0 )
-                                {
-                                    _UIGSTPOS = true;
-                                }
-                            }
-                            else
-                            {
-                                if ( prm_pps.ValueOfSupplyGoods_PaidUnderReverseChargeBasis != 0 || prm_pps.ValueOfSupplyGoodsNIL_RatedSupplies != 0 ||
-                                     prm_pps.ValueOfSupplyGoods_PaidUnderReverseChargeBasis != 0 || prm_pps.ValueOfSupplyGoodsNIL_RatedSupplies != 0 )
-                                {
-                                    _UIGSTPOS = true;
-                                }
-                            }
-                        }
-                    }
-                }
-            }
-            return _UIGSTPOS;
-        }
-        /// <summary>
-        /// Function to check the Supply Type
-        /// </summary>
-        public bool kf_IsValidSupplyType( PartywisePurchageSummary prm_pps )
-        {
-            bool _Result = false;
-            if ( prm_pps != null )
-            {
-                if ( prm_pps.ValueOfSupplyGoodsNIL_RatedSupplies == 0 && prm_pps.ValueOfSupplyGoodsEx_EmptWithoutPayGst == 0 &&
-                    prm_pps.ValueOfSupplyGoods_PaidUnderReverseChargeBasis == 0 )
-                {
-                    int _SupplytypeCode = Methods.CommFun.GetIntegerValue( prm_pps.SupplyTypeCode );
-                    // Valid only when all three supply values are zero and the supply type code
-                    // lies outside the range SupplyType151 to SupplyType153. For example, code 152
-                    // with all values zero gives false, and any nonzero value gives false whatever
-                    // the code.
-                    if ( _SupplytypeCode < ( int ) SupplyTypeCode.SupplyType151 ||
-                        _SupplytypeCode > ( int ) SupplyTypeCode.SupplyType153 )
-                    {
-                        _Result = true;
-                    }
-                }
-            }
-            return _Result;
-        }
         /// <summary>
         /// SendOption Define
         /// </summary>

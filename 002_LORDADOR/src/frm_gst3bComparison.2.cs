@@ -30,8 +30,6 @@ namespace LORDADOR
         /// </summary>
         GSTBLL.GST_SaleRegisterMaster_BLL saleRegisterMaster;
         #endregion
-
-        private System.ComponentModel.IContainer components;
         /// <summary>
         /// The labels are internal, so other types in this assembly can change their text. The
         /// value boxes, group boxes and buttons are private to this form.
@@ -40,29 +38,6 @@ namespace LORDADOR
         internal System.Windows.Forms.Label HeaderLabel01;
         internal System.Windows.Forms.Label HeaderLabel02;
         internal System.Windows.Forms.Label HeaderLabel03;
-        internal System.Windows.Forms.Label FinancialYearLabel;
-        internal System.Windows.Forms.Label PeriodLabel;
-        internal System.Windows.Forms.Label RowLabel01;
-        internal System.Windows.Forms.Label RowLabel02;
-        internal System.Windows.Forms.Label RowLabel03;
-        internal System.Windows.Forms.Label RowLabel04;
-        internal System.Windows.Forms.Label RowLabel05;
-        internal System.Windows.Forms.Label RowLabel06;
-        internal System.Windows.Forms.Label RowLabel07;
-        internal System.Windows.Forms.Label RowLabel08;
-        internal System.Windows.Forms.Label RowLabel09;
-        internal System.Windows.Forms.Label RowLabel10;
-        internal System.Windows.Forms.Label RowLabel11;
-        internal System.Windows.Forms.Label RowLabel12;
-        internal System.Windows.Forms.Label RowLabel13;
-        internal System.Windows.Forms.Label RowLabel14;
-        internal System.Windows.Forms.Label RowLabel15;
-        internal System.Windows.Forms.Label RowLabel16;
-        internal System.Windows.Forms.Label RowLabel17;
-        internal System.Windows.Forms.Label RowLabel18;
-        internal System.Windows.Forms.Label RowLabel19;
-        internal System.Windows.Forms.Label RowLabel20;
-        internal System.Windows.Forms.Label RowLabel21;
         private WebControl.WebTextBox IgstTaxableBox;
         private WebControl.WebTextBox IgstTaxBox;
         private WebControl.WebTextBox CgstTaxableBox;
@@ -94,11 +69,9 @@ namespace LORDADOR
         private WebControl.WebTextBox TotalBox;
         private WebControl.WebTextBox GrandTotalBox;
         private System.Windows.Forms.Button SaveButton;
-        internal System.Windows.Forms.Label StatusLabel;
         private System.Windows.Forms.GroupBox Section3GroupBox;
         private System.Windows.Forms.GroupBox Section4GroupBox;
         private System.Windows.Forms.GroupBox Section5GroupBox;
-        internal System.Windows.Forms.Label SectionLabel;
         private WebControl.WebTextBox ReportValueBox01;
         private WebControl.WebTextBox ReportValueBox02;
         private WebControl.WebTextBox ReportValueBox03;
@@ -111,9 +84,6 @@ namespace LORDADOR
         private WebControl.WebTextBox ReportValueBox10;
         private System.Windows.Forms.Button RefreshButton;
         private System.Windows.Forms.Button ExitButton;
-        internal System.Windows.Forms.Label NoteLabel01;
-        internal System.Windows.Forms.Label NoteLabel02;
-        internal System.Windows.Forms.Label NoteLabel03;
         /// <summary>
         /// Field initializers run before the constructor body, so this helper and the DataSet
         /// already exist when InitializeControls is called. Each form instance gets its own pair.

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    public class frm_wait : Form
+    public partial class frm_wait : Form
     {
         /// <summary>
         /// Private, so only this form can use this parameterless, void work type.

@@ -11,7 +11,9 @@ namespace Automation
         /// is null.
         /// </summary>
         private int wHandle;
+        private IWebDriver driver;
 
+        public string status;
         public chalan()
         {
         }

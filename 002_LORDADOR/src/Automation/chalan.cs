@@ -21,6 +21,9 @@ namespace Automation
 
 		public string status;
 
+		public chalan()
+		{
+		}
 
 		public bool loadcaptcha(PictureBox pb)
 		{
