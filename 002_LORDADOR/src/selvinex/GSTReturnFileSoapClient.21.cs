@@ -217,9 +217,9 @@ namespace LORDADOR.selvinex {
         /// dropped.
         /// </summary>
         private void OnGetECOMACompleted(object state) {
-            if ((this.ANX1A_GetECOMACompleted != null)) {
+            if ((this.anx1aGetECOMACompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ANX1A_GetECOMACompleted(this, new ANX1A_GetECOMACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.anx1aGetECOMACompleted(this, new ANX1A_GetECOMACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -289,9 +289,9 @@ namespace LORDADOR.selvinex {
         /// are dropped.
         /// </summary>
         private void OnGetEXPWOPACompleted(object state) {
-            if ((this.ANX1A_GetEXPWOPACompleted != null)) {
+            if ((this.anx1aGetEXPWOPACompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ANX1A_GetEXPWOPACompleted(this, new ANX1A_GetEXPWOPACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.anx1aGetEXPWOPACompleted(this, new ANX1A_GetEXPWOPACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -504,9 +504,9 @@ namespace LORDADOR.selvinex {
         /// are dropped.
         /// </summary>
         private void OnGetIMPGSEZACompleted(object state) {
-            if ((this.ANX1A_GetIMPGSEZACompleted != null)) {
+            if ((this.dijd != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ANX1A_GetIMPGSEZACompleted(this, new ANX1A_GetIMPGSEZACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dijd(this, new ANX1A_GetIMPGSEZACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -575,9 +575,9 @@ namespace LORDADOR.selvinex {
         /// dropped.
         /// </summary>
         private void OnGetIMPSACompleted(object state) {
-            if ((this.ANX1A_GetIMPSACompleted != null)) {
+            if ((this.dije != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ANX1A_GetIMPSACompleted(this, new ANX1A_GetIMPSACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dije(this, new ANX1A_GetIMPSACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -70,11 +70,11 @@ namespace LORDADOR.selvinex {
             // With no subscriber the result is dropped, and so is any error. A call started
             // through an Async method with no handler attached reports neither its result nor its
             // failure.
-            if ((this.ANX1A_GetREVACompleted != null)) {
+            if ((this.dijg != null)) {
                 // state is the InvokeAsyncCompletedEventArgs built by ClientBase. Its Results
                 // array is the one produced by the End-side overload above.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ANX1A_GetREVACompleted(this, new ANX1A_GetREVACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dijg(this, new ANX1A_GetREVACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -362,9 +362,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void InvokeGetIsdCreditsReceived(object state) {
-            if ((this.ANX2_GetISD_credits_receivedCompleted != null)) {
+            if ((this.dijk != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ANX2_GetISD_credits_receivedCompleted(this, new ANX2_GetISD_credits_receivedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dijk(this, new ANX2_GetISD_credits_receivedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

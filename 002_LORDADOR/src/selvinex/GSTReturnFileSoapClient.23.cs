@@ -37,11 +37,11 @@ namespace LORDADOR.selvinex {
         /// run on the UI thread. With no subscriber, both the result and any error are dropped.
         /// </summary>
         private void OnANX2_GetSummaryCompleted(object state) {
-            if ((this.ANX2_GetSummaryCompleted != null)) {
+            if ((this.dijo != null)) {
                 // The state here is the InvokeAsyncCompletedEventArgs that ClientBase builds for
                 // this call.
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ANX2_GetSummaryCompleted(this, new ANX2_GetSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dijo(this, new ANX2_GetSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -382,9 +382,9 @@ namespace LORDADOR.selvinex {
         /// Runs on the captured synchronization context. The result is lost with no subscriber.
         /// </summary>
         private void OnCMP_GetDetailsCompleted(object state) {
-            if ((this.CMP_GetDetailsCompleted != null)) {
+            if ((this.dijs != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.CMP_GetDetailsCompleted(this, new CMP_GetDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dijs(this, new CMP_GetDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -91,11 +91,11 @@ namespace LORDADOR.selvinex {
         private void OnValidateLiabilityCompleted(object state) {
             // With no handler attached, the outcome is discarded, including any Error, and nothing
             // else reports it.
-            if ((this.GSTR4X_ValidateLiabilityCompleted != null)) {
+            if ((this.dikg != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // Repackages the generic completion data into this operation's own args type.
                 // Results still holds the one-element array built in EndValidateLiabilityCore.
-                this.GSTR4X_ValidateLiabilityCompleted(this, new GSTR4X_ValidateLiabilityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dikg(this, new GSTR4X_ValidateLiabilityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         /// <summary>
@@ -251,9 +251,9 @@ namespace LORDADOR.selvinex {
         /// GSTRALL_SavePreferenceCompleted has a handler.
         /// </summary>
         private void OnSaveGstrAllPreferenceCompleted(object state) {
-            if ((this.GSTRALL_SavePreferenceCompleted != null)) {
+            if ((this.diki != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTRALL_SavePreferenceCompleted(this, new GSTRALL_SavePreferenceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diki(this, new GSTRALL_SavePreferenceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -392,9 +392,9 @@ namespace LORDADOR.selvinex {
         /// Raises GSTR8_GetB2CACompleted, and does nothing when no handler is attached.
         /// </summary>
         private void OnGstr8GetB2caCompleted(object state) {
-            if ((this.GSTR8_GetB2CACompleted != null)) {
+            if ((this.dikk != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR8_GetB2CACompleted(this, new GSTR8_GetB2CACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dikk(this, new GSTR8_GetB2CACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -465,9 +465,9 @@ namespace LORDADOR.selvinex {
         /// Raises GSTR8_GetCDNRCompleted, and does nothing when no handler is attached.
         /// </summary>
         private void OnGstr8GetCdnrCompleted(object state) {
-            if ((this.GSTR8_GetCDNRCompleted != null)) {
+            if ((this.dikl != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR8_GetCDNRCompleted(this, new GSTR8_GetCDNRCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dikl(this, new GSTR8_GetCDNRCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -611,9 +611,9 @@ namespace LORDADOR.selvinex {
         /// Raises GSTR8_GetCDNURCompleted, and does nothing when no handler is attached.
         /// </summary>
         private void OnGstr8GetCdnurCompleted(object state) {
-            if ((this.GSTR8_GetCDNURCompleted != null)) {
+            if ((this.dikn != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR8_GetCDNURCompleted(this, new GSTR8_GetCDNURCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dikn(this, new GSTR8_GetCDNURCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -531,10 +531,10 @@ namespace LORDADOR.selvinex
 
         private void OnGSTR6GetB2BCompleted(object state)
         {
-            if ((this.GSTR6_GetB2BCompleted != null))
+            if ((this.dipl != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR6_GetB2BCompleted(this, new GSTR6_GetB2BCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dipl(this, new GSTR6_GetB2BCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -617,10 +617,10 @@ namespace LORDADOR.selvinex
 
         private void OnGSTR6GetB2BACompleted(object state)
         {
-            if ((this.GSTR6_GetB2BACompleted != null))
+            if ((this.dipm != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR6_GetB2BACompleted(this, new GSTR6_GetB2BACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dipm(this, new GSTR6_GetB2BACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -706,10 +706,10 @@ namespace LORDADOR.selvinex
         private void OnGSTR6CDNCompleted(object state)
         {
             // Without a subscriber to GSTR6_CDNCompleted, the result and any error are dropped.
-            if ((this.GSTR6_CDNCompleted != null))
+            if ((this.dipn != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR6_CDNCompleted(this, new GSTR6_CDNCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dipn(this, new GSTR6_CDNCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -50,9 +50,9 @@ namespace LORDADOR.selvinex {
         /// subscribed, the result and any error are dropped without notice.
         /// </summary>
         private void OnGetCdnaCompleted(object state) {
-            if ((this.GSTR6_GetCDNACompleted != null)) {
+            if ((this.dipo != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR6_GetCDNACompleted(this, new GSTR6_GetCDNACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dipo(this, new GSTR6_GetCDNACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -133,9 +133,9 @@ namespace LORDADOR.selvinex {
 		}
 
 		private void OnGetIsdCompleted(object state) {
-			if ((this.GSTR6_GetISDCompleted != null)) {
+			if ((this.dipp != null)) {
 				InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-				this.GSTR6_GetISDCompleted(this, new GSTR6_GetISDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.dipp(this, new GSTR6_GetISDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -268,9 +268,9 @@ namespace LORDADOR.selvinex {
 		}
 
 		private void OnOffsetLatefeeCompleted(object state) {
-			if ((this.GSTR6_Offset_LatefeeCompleted != null)) {
+			if ((this.dipr != null)) {
 				InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-				this.GSTR6_Offset_LatefeeCompleted(this, new GSTR6_Offset_LatefeeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.dipr(this, new GSTR6_Offset_LatefeeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -344,9 +344,9 @@ namespace LORDADOR.selvinex {
 		/// was called.
 		/// </summary>
 		private void OnSaveCompleted2(object state) {
-			if ((this.GSTR6_SaveCompleted != null)) {
+			if ((this.dips != null)) {
 				InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-				this.GSTR6_SaveCompleted(this, new GSTR6_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.dips(this, new GSTR6_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -411,9 +411,9 @@ namespace LORDADOR.selvinex {
 		}
 
 		private void OnSubmitCompleted(object state) {
-			if ((this.GSTR6_SubmitCompleted != null)) {
+			if ((this.dipt != null)) {
 				InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-				this.GSTR6_SubmitCompleted(this, new GSTR6_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.dipt(this, new GSTR6_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -480,9 +480,9 @@ namespace LORDADOR.selvinex {
 		}
 
 		private void OnGetStatusCompleted(object state) {
-			if ((this.GSTR6_GetStatusCompleted != null)) {
+			if ((this.dipu != null)) {
 				InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-				this.GSTR6_GetStatusCompleted(this, new GSTR6_GetStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.dipu(this, new GSTR6_GetStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -629,9 +629,9 @@ namespace LORDADOR.selvinex {
 		}
 
 		private void OnDownloadAllfileCompleted(object state) {
-			if ((this.GSTR6_DownloadAllfileCompleted != null)) {
+			if ((this.dipw != null)) {
 				InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-				this.GSTR6_DownloadAllfileCompleted(this, new GSTR6_DownloadAllfileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.dipw(this, new GSTR6_DownloadAllfileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 

@@ -458,9 +458,9 @@ namespace LORDADOR.selvinex {
         /// handler, it and any error are dropped.
         /// </summary>
         private void OnGetSummaryInbytesCompleted(object state) {
-            if ((this.GSTR1_GetSummary_inbytesCompleted != null)) {
+            if ((this.dira != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_GetSummary_inbytesCompleted(this, new GSTR1_GetSummary_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dira(this, new GSTR1_GetSummary_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -574,9 +574,9 @@ namespace LORDADOR.selvinex {
         /// discarded.
         /// </summary>
         private void OnGetB2bInbytesCompleted(object state) {
-            if ((this.GSTR1_GetB2B_inbytesCompleted != null)) {
+            if ((this.dirb != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_GetB2B_inbytesCompleted(this, new GSTR1_GetB2B_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dirb(this, new GSTR1_GetB2B_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -682,9 +682,9 @@ namespace LORDADOR.selvinex {
         /// Without a handler on GSTR1_GetTXP_inbytesCompleted, the result and any error are lost.
         /// </summary>
         private void OnGetTxpInbytesCompleted(object state) {
-            if ((this.GSTR1_GetTXP_inbytesCompleted != null)) {
+            if ((this.dirc != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_GetTXP_inbytesCompleted(this, new GSTR1_GetTXP_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dirc(this, new GSTR1_GetTXP_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -94,9 +94,9 @@ namespace LORDADOR.selvinex {
         /// error are discarded.
         /// </summary>
         private void InvokeGetB2CLInbytes(object state) {
-            if ((this.GSTR1_GetB2CL_inbytesCompleted != null)) {
+            if ((this.dird != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_GetB2CL_inbytesCompleted(this, new GSTR1_GetB2CL_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dird(this, new GSTR1_GetB2CL_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -202,9 +202,9 @@ namespace LORDADOR.selvinex {
         }
 
         private void InvokeGetB2CLAInbytes(object state) {
-            if ((this.GSTR1_GetB2CLA_inbytesCompleted != null)) {
+            if ((this.dire != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_GetB2CLA_inbytesCompleted(this, new GSTR1_GetB2CLA_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dire(this, new GSTR1_GetB2CLA_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -300,9 +300,9 @@ namespace LORDADOR.selvinex {
         }
 
         private void InvokeGetCDNURAInbytes(object state) {
-            if ((this.GSTR1_GetCDNURA_inbytesCompleted != null)) {
+            if ((this.dirf != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_GetCDNURA_inbytesCompleted(this, new GSTR1_GetCDNURA_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dirf(this, new GSTR1_GetCDNURA_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -396,9 +396,9 @@ namespace LORDADOR.selvinex {
         }
 
         private void InvokeGetB2BAInbytes(object state) {
-            if ((this.GSTR1_GetB2BA_inbytesCompleted != null)) {
+            if ((this.dirg != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_GetB2BA_inbytesCompleted(this, new GSTR1_GetB2BA_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dirg(this, new GSTR1_GetB2BA_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -550,9 +550,9 @@ namespace LORDADOR.selvinex {
         /// left unset when e.Error carries an exception.
         /// </summary>
         private void InvokeGSTR1AFile(object state) {
-            if ((this.GSTR1A_FileCompleted != null)) {
+            if ((this.diri != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1A_FileCompleted(this, new GSTR1A_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diri(this, new GSTR1A_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

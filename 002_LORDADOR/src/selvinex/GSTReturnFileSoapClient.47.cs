@@ -61,12 +61,12 @@ namespace LORDADOR.selvinex {
         /// result and any error, including a service fault, are dropped without trace.
         /// </summary>
         private void GSTR1ASubmitCompleted(object state) {
-            if ((this.GSTR1A_SubmitCompleted != null)) {
+            if ((this.dirk != null)) {
                 // e.Results is the one-element array returned by EndGSTR1ASubmitCall. The
                 // completed args are built from it, so its shape must stay in step with that
                 // method.
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1A_SubmitCompleted(this, new GSTR1A_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dirk(this, new GSTR1A_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -142,9 +142,9 @@ namespace LORDADOR.selvinex {
         /// context, and it does nothing when GSTR1A_GetStatusCompleted has no subscriber.
         /// </summary>
         private void GSTR1AGetStatusCompleted(object state) {
-            if ((this.GSTR1A_GetStatusCompleted != null)) {
+            if ((this.dirl != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1A_GetStatusCompleted(this, new GSTR1A_GetStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dirl(this, new GSTR1A_GetStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -217,9 +217,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void GSTR1AGetSummaryCompleted(object state) {
-            if ((this.GSTR1A_GetGSTR1ASummaryCompleted != null)) {
+            if ((this.dirm != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1A_GetGSTR1ASummaryCompleted(this, new GSTR1A_GetGSTR1ASummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dirm(this, new GSTR1A_GetGSTR1ASummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -286,9 +286,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void GSTR1AGetB2BInvoicesCompleted(object state) {
-            if ((this.GSTR1A_GetB2BInvoicesCompleted != null)) {
+            if ((this.dirn != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1A_GetB2BInvoicesCompleted(this, new GSTR1A_GetB2BInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dirn(this, new GSTR1A_GetB2BInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void GSTR1AGetB2BAInvoicesCompleted(object state) {
-            if ((this.GSTR1A_GetB2BAInvoicesCompleted != null)) {
+            if ((this.diro != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1A_GetB2BAInvoicesCompleted(this, new GSTR1A_GetB2BAInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diro(this, new GSTR1A_GetB2BAInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -424,9 +424,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void GSTR1AGetCDNInvoicesCompleted(object state) {
-            if ((this.GSTR1A_GetCDNInvoicesCompleted != null)) {
+            if ((this.dirp != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1A_GetCDNInvoicesCompleted(this, new GSTR1A_GetCDNInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dirp(this, new GSTR1A_GetCDNInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -582,9 +582,9 @@ namespace LORDADOR.selvinex {
         /// learns whether the return was filed or faulted.
         /// </summary>
         private void GSTR2FileCompleted(object state) {
-            if ((this.GSTR2_FileCompleted != null)) {
+            if ((this.dirr != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2_FileCompleted(this, new GSTR2_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dirr(this, new GSTR2_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

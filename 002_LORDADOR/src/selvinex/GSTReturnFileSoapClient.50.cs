@@ -188,9 +188,9 @@ namespace LORDADOR.selvinex
         /// outcome, including any error, is dropped without notice.
         /// </summary>
         private void OnGSTR2TDSCreditCompleted(object state) {
-            if ((this.GSTR2_GetTDSCreditCompleted != null)) {
+            if ((this.disk != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2_GetTDSCreditCompleted(this, new GSTR2_GetTDSCreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.disk(this, new GSTR2_GetTDSCreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -277,9 +277,9 @@ namespace LORDADOR.selvinex
         /// With no handler attached, the TCS credit outcome and any error are dropped.
         /// </summary>
         private void OnGSTR2TCSCreditCompleted(object state) {
-            if ((this.GSTR2_GetTCSCreditCompleted != null)) {
+            if ((this.disl != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2_GetTCSCreditCompleted(this, new GSTR2_GetTCSCreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.disl(this, new GSTR2_GetTCSCreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -365,9 +365,9 @@ namespace LORDADOR.selvinex
         /// With no handler attached, the ATXLI outcome and any error are dropped.
         /// </summary>
         private void OnGSTR2ATXLICompleted(object state) {
-            if ((this.GSTR2_GetATXLICompleted != null)) {
+            if ((this.dism != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2_GetATXLICompleted(this, new GSTR2_GetATXLICompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dism(this, new GSTR2_GetATXLICompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -453,9 +453,9 @@ namespace LORDADOR.selvinex
         /// With no handler attached, the HSN summary outcome and any error are dropped.
         /// </summary>
         private void OnGSTR2HSNsummaryCompleted(object state) {
-            if ((this.GSTR2_GetHSNsummaryCompleted != null)) {
+            if ((this.disn != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2_GetHSNsummaryCompleted(this, new GSTR2_GetHSNsummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.disn(this, new GSTR2_GetHSNsummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -541,9 +541,9 @@ namespace LORDADOR.selvinex
         /// With no handler attached, the B2BUR outcome and any error are dropped.
         /// </summary>
         private void OnGSTR2B2BURCompleted(object state) {
-            if ((this.GSTR2_GetB2BURCompleted != null)) {
+            if ((this.diso != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2_GetB2BURCompleted(this, new GSTR2_GetB2BURCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diso(this, new GSTR2_GetB2BURCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -629,9 +629,9 @@ namespace LORDADOR.selvinex
         /// With no handler attached, the ITCRVSL outcome and any error are dropped.
         /// </summary>
         private void OnGSTR2ITCRVSLCompleted(object state) {
-            if ((this.GSTR2_GetITCRVSLCompleted != null)) {
+            if ((this.disp != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2_GetITCRVSLCompleted(this, new GSTR2_GetITCRVSLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.disp(this, new GSTR2_GetITCRVSLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -726,9 +726,9 @@ namespace LORDADOR.selvinex
         /// With no handler attached, the CDNUR outcome and any error are dropped.
         /// </summary>
         private void OnGSTR2CDNURCompleted(object state) {
-            if ((this.GSTR2_GetCDNURCompleted != null)) {
+            if ((this.disq != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2_GetCDNURCompleted(this, new GSTR2_GetCDNURCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.disq(this, new GSTR2_GetCDNURCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -829,9 +829,9 @@ namespace LORDADOR.selvinex
         /// With no handler attached, the B2B invoice outcome and any error are dropped.
         /// </summary>
         private void OnGSTR2AB2BInvoicesCompleted(object state) {
-            if ((this.GSTR2A_GetB2BInvoicesCompleted != null)) {
+            if ((this.disr != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2A_GetB2BInvoicesCompleted(this, new GSTR2A_GetB2BInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.disr(this, new GSTR2A_GetB2BInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -850,9 +850,9 @@ namespace LORDADOR.selvinex
         /// With no handler attached, the amended-invoice outcome and any error are dropped.
         /// </summary>
         private void OnGSTR2AB2BAInvoicesCompleted(object state) {
-            if ((this.GSTR2A_GetB2BAInvoicesCompleted != null)) {
+            if ((this.diss != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2A_GetB2BAInvoicesCompleted(this, new GSTR2A_GetB2BAInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diss(this, new GSTR2A_GetB2BAInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         #endregion

@@ -105,12 +105,12 @@ namespace LORDADOR.selvinex {
         /// InvokeAsyncCompletedEventArgs as the state.
         /// </summary>
         private void OnGSTR2A_GetCDNInvoicesCompleted(object state) {
-            if ((this.GSTR2A_GetCDNInvoicesCompleted != null)) {
+            if ((this.dist != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
                 // Results, Error, Cancelled and UserState are passed across unchanged. A failed
                 // call reaches a handler only as the error carried on these args; nothing is
                 // thrown at this point.
-                this.GSTR2A_GetCDNInvoicesCompleted(this, new GSTR2A_GetCDNInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dist(this, new GSTR2A_GetCDNInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -179,9 +179,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetCDNAInvoicesCompleted(object state) {
-            if ((this.GSTR2A_GetCDNAInvoicesCompleted != null)) {
+            if ((this.disu != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2A_GetCDNAInvoicesCompleted(this, new GSTR2A_GetCDNAInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.disu(this, new GSTR2A_GetCDNAInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -246,9 +246,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetFILEDETCompleted(object state) {
-            if ((this.GSTR2A_GetFILEDETCompleted != null)) {
+            if ((this.disv != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2A_GetFILEDETCompleted(this, new GSTR2A_GetFILEDETCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.disv(this, new GSTR2A_GetFILEDETCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -322,9 +322,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_DownloadAllfileCompleted(object state) {
-            if ((this.GSTR2A_DownloadAllfileCompleted != null)) {
+            if ((this.disw != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2A_DownloadAllfileCompleted(this, new GSTR2A_DownloadAllfileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.disw(this, new GSTR2A_DownloadAllfileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -450,9 +450,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetwebsiteDataCompleted(object state) {
-            if ((this.GSTR2A_GetwebsiteDataCompleted != null)) {
+            if ((this.disy != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2A_GetwebsiteDataCompleted(this, new GSTR2A_GetwebsiteDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.disy(this, new GSTR2A_GetwebsiteDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -579,9 +579,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetTDSCreditCompleted(object state) {
-            if ((this.GSTR2A_GetTDSCreditCompleted != null)) {
+            if ((this.dita != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2A_GetTDSCreditCompleted(this, new GSTR2A_GetTDSCreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dita(this, new GSTR2A_GetTDSCreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -644,9 +644,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetTCSCreditCompleted(object state) {
-            if ((this.GSTR2A_GetTCSCreditCompleted != null)) {
+            if ((this.ditb != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2A_GetTCSCreditCompleted(this, new GSTR2A_GetTCSCreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ditb(this, new GSTR2A_GetTCSCreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

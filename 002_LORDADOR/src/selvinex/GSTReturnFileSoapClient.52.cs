@@ -54,9 +54,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetISDACreditCompleted(object state) {
-            if ((this.GSTR2A_GetISDACreditCompleted != null)) {
+            if ((this.ditc != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2A_GetISDACreditCompleted(this, new GSTR2A_GetISDACreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ditc(this, new GSTR2A_GetISDACreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -154,9 +154,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetB2BFinanciallyCompleted(object state) {
-            if ((this.GSTR2A_GetB2BFinanciallyCompleted != null)) {
+            if ((this.ditd != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2A_GetB2BFinanciallyCompleted(this, new GSTR2A_GetB2BFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ditd(this, new GSTR2A_GetB2BFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -257,9 +257,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetCDNFinanciallyCompleted(object state) {
-            if ((this.GSTR2A_GetCDNFinanciallyCompleted != null)) {
+            if ((this.dite != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2A_GetCDNFinanciallyCompleted(this, new GSTR2A_GetCDNFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dite(this, new GSTR2A_GetCDNFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetB2BInvoicesCompleted(object state) {
-            if ((this.GSTR2A_GetB2BInvoices_inbytesCompleted != null)) {
+            if ((this.ditf != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2A_GetB2BInvoices_inbytesCompleted(this, new GSTR2A_GetB2BInvoices_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ditf(this, new GSTR2A_GetB2BInvoices_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -442,9 +442,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetCDNInvoices_inbytesCompleted(object state) {
-            if ((this.GSTR2A_GetCDNInvoices_inbytesCompleted != null)) {
+            if ((this.ditg != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2A_GetCDNInvoices_inbytesCompleted(this, new GSTR2A_GetCDNInvoices_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ditg(this, new GSTR2A_GetCDNInvoices_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -502,9 +502,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetIMPGDataCompleted(object state) {
-            if ((this.GSTR2A_GetIMPGDataCompleted != null)) {
+            if ((this.dith != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2A_GetIMPGDataCompleted(this, new GSTR2A_GetIMPGDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dith(this, new GSTR2A_GetIMPGDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -55,12 +55,12 @@ namespace LORDADOR.selvinex {
         /// no subscriber, the result and any error are dropped without notice.
         /// </summary>
         private void GSTR2AGetIMPGSEZDataCompleted(object state) {
-            if ((this.GSTR2A_GetIMPGSEZDataCompleted != null)) {
+            if ((this.diti != null)) {
                 // The state is the InvokeAsyncCompletedEventArgs that ClientBase hands to this
                 // callback. Error carries any exception thrown by the End call, so a handler has
                 // to check it before using Results.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR2A_GetIMPGSEZDataCompleted(this, new GSTR2A_GetIMPGSEZDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diti(this, new GSTR2A_GetIMPGSEZDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -129,9 +129,9 @@ namespace LORDADOR.selvinex {
         /// discarded.
         /// </summary>
         private void GSTR3BFileCompleted(object state) {
-            if ((this.GSTR3B_FileCompleted != null)) {
+            if ((this.ditj != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3B_FileCompleted(this, new GSTR3B_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ditj(this, new GSTR3B_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -189,9 +189,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void GSTR3BFileByEVCCompleted(object state) {
-            if ((this.GSTR3B_FileByEVCCompleted != null)) {
+            if ((this.ditk != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3B_FileByEVCCompleted(this, new GSTR3B_FileByEVCCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ditk(this, new GSTR3B_FileByEVCCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -251,9 +251,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void GSTR3BSaveCompleted(object state) {
-            if ((this.GSTR3B_SaveCompleted != null)) {
+            if ((this.ditl != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3B_SaveCompleted(this, new GSTR3B_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ditl(this, new GSTR3B_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -309,9 +309,9 @@ namespace LORDADOR.selvinex {
         /// event's args.
         /// </summary>
         private void GSTR3BSubmitCompleted(object state) {
-            if ((this.GSTR3B_SubmitCompleted != null)) {
+            if ((this.ditm != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3B_SubmitCompleted(this, new GSTR3B_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ditm(this, new GSTR3B_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -362,9 +362,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void GSTR3BGetStatusCompleted(object state) {
-            if ((this.GSTR3B_GetStatusCompleted != null)) {
+            if ((this.ditn != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3B_GetStatusCompleted(this, new GSTR3B_GetStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ditn(this, new GSTR3B_GetStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -421,9 +421,9 @@ namespace LORDADOR.selvinex {
         /// result types are the same.
         /// </summary>
         private void GSTR3BGetGSTR3BDetailsCompleted(object state) {
-            if ((this.GSTR3B_GetGSTR3BDetailsCompleted != null)) {
+            if ((this.dito != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3B_GetGSTR3BDetailsCompleted(this, new GSTR3B_GetGSTR3BDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dito(this, new GSTR3B_GetGSTR3BDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -472,9 +472,9 @@ namespace LORDADOR.selvinex {
         /// because both events carry the same result type.
         /// </summary>
         private void GSTR3BGetTaxPayableCompleted(object state) {
-            if ((this.GSTR3B_GetTaxPayableCompleted != null)) {
+            if ((this.ditp != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3B_GetTaxPayableCompleted(this, new GSTR3B_GetTaxPayableCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ditp(this, new GSTR3B_GetTaxPayableCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -154,9 +154,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void InvokeGetSummaryFinancially(object state) {
-            if ((this.GSTR3B_GetSummaryFinanciallyCompleted != null)) {
+            if ((this.ditr != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3B_GetSummaryFinanciallyCompleted(this, new GSTR3B_GetSummaryFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ditr(this, new GSTR3B_GetSummaryFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void InvokeGetGSTR3BDetailsInBytes(object state) {
-            if ((this.GSTR3B_GetGSTR3BDetails_inBYTESCompleted != null)) {
+            if ((this.dits != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3B_GetGSTR3BDetails_inBYTESCompleted(this, new GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dits(this, new GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -338,9 +338,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void InvokeGetGSTR1CalcAutoLiab(object state) {
-            if ((this.GSTR3B_GetGSTR1CalcAutoLiabCompleted != null)) {
+            if ((this.ditt != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3B_GetGSTR1CalcAutoLiabCompleted(this, new GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ditt(this, new GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -404,9 +404,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void InvokeGetSystemCalculatedInterest(object state) {
-            if ((this.GSTR3B_GetSystemCalculatedInterestCompleted != null)) {
+            if ((this.ditu != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3B_GetSystemCalculatedInterestCompleted(this, new GSTR3B_GetSystemCalculatedInterestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ditu(this, new GSTR3B_GetSystemCalculatedInterestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -471,9 +471,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void InvokeReComputeInterest(object state) {
-            if ((this.GSTR3B_ReComputeInterestCompleted != null)) {
+            if ((this.ditv != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3B_ReComputeInterestCompleted(this, new GSTR3B_ReComputeInterestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ditv(this, new GSTR3B_ReComputeInterestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -545,9 +545,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void InvokeGSTR3File(object state) {
-            if ((this.GSTR3_FileCompleted != null)) {
+            if ((this.ditw != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3_FileCompleted(this, new GSTR3_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ditw(this, new GSTR3_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -628,9 +628,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void InvokeGSTR3FileByEVC(object state) {
-            if ((this.GSTR3_FileByEVCCompleted != null)) {
+            if ((this.ditx != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3_FileByEVCCompleted(this, new GSTR3_FileByEVCCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ditx(this, new GSTR3_FileByEVCCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -67,9 +67,9 @@ namespace LORDADOR.selvinex {
         /// on the UI thread. With no subscriber, the result and any error are dropped.
         /// </summary>
         private void Gstr3SaveInvoke(object state) {
-            if ((this.GSTR3_SaveCompleted != null)) {
+            if ((this.dity != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3_SaveCompleted(this, new GSTR3_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dity(this, new GSTR3_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -149,9 +149,9 @@ namespace LORDADOR.selvinex {
         /// is lost, including any error.
         /// </summary>
         private void Gstr3SubmitInvoke(object state) {
-            if ((this.GSTR3_SubmitCompleted != null)) {
+            if ((this.ditz != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3_SubmitCompleted(this, new GSTR3_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ditz(this, new GSTR3_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -224,9 +224,9 @@ namespace LORDADOR.selvinex {
         /// The Results array holds one element, the GSTNResultOfStatusInfo from EndGSTR3_GetStatus.
         /// </summary>
         private void Gstr3GetStatusInvoke(object state) {
-            if ((this.GSTR3_GetStatusCompleted != null)) {
+            if ((this.diua != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3_GetStatusCompleted(this, new GSTR3_GetStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diua(this, new GSTR3_GetStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void Gstr3GetDetailsInvoke(object state) {
-            if ((this.GSTR3_GetDETAILSCompleted != null)) {
+            if ((this.diub != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3_GetDETAILSCompleted(this, new GSTR3_GetDETAILSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diub(this, new GSTR3_GetDETAILSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -363,9 +363,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void Gstr3GenerateInvoke(object state) {
-            if ((this.GSTR3_GenerateCompleted != null)) {
+            if ((this.diuc != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3_GenerateCompleted(this, new GSTR3_GenerateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diuc(this, new GSTR3_GenerateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -428,9 +428,9 @@ namespace LORDADOR.selvinex {
         /// any error are dropped.
         /// </summary>
         private void Gstr3SubmitLiabilitiesInvoke(object state) {
-            if ((this.GSTR3_Submit_liabilities_and_InterestCompleted != null)) {
+            if ((this.diud != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR3_Submit_liabilities_and_InterestCompleted(this, new GSTR3_Submit_liabilities_and_InterestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diud(this, new GSTR3_Submit_liabilities_and_InterestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -495,9 +495,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void ChangeCdkeyInvoke(object state) {
-            if ((this.ChangeCDKEYCompleted != null)) {
+            if ((this.diue != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ChangeCDKEYCompleted(this, new ChangeCDKEYCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diue(this, new ChangeCDKEYCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -606,9 +606,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void ServiceTestInvoke(object state) {
-            if ((this.ServiceTestCompleted != null)) {
+            if ((this.diug != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ServiceTestCompleted(this, new ServiceTestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diug(this, new ServiceTestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

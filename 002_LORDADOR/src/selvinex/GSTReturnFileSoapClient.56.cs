@@ -223,9 +223,9 @@ namespace LORDADOR.selvinex {
         }
 
         private void CompleteChangeUserIdPassword(object state) {
-            if ((this.ChangeUserIDPasswordCompleted != null)) {
+            if ((this.diul != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ChangeUserIDPasswordCompleted(this, new ChangeUserIDPasswordCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diul(this, new ChangeUserIDPasswordCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -290,9 +290,9 @@ namespace LORDADOR.selvinex {
         /// GSTNOTP_3.
         /// </summary>
         private void CompleteIsGstnLogin(object state) {
-            if ((this.IsGSTNLogin_1Completed != null)) {
+            if ((this.dium != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.IsGSTNLogin_1Completed(this, new IsGSTNLogin_1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dium(this, new IsGSTNLogin_1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -353,9 +353,9 @@ namespace LORDADOR.selvinex {
         /// Without a handler the returned GSTNAuthClient and any error are dropped.
         /// </summary>
         private void CompleteLoginGstn(object state) {
-            if ((this.LoginGSTN_2Completed != null)) {
+            if ((this.diun != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.LoginGSTN_2Completed(this, new LoginGSTN_2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diun(this, new LoginGSTN_2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -485,9 +485,9 @@ namespace LORDADOR.selvinex {
         }
 
         private void CompleteGetClientData(object state) {
-            if ((this.GetClientdataCompleted != null)) {
+            if ((this.diup != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetClientdataCompleted(this, new GetClientdataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diup(this, new GetClientdataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -626,9 +626,9 @@ namespace LORDADOR.selvinex {
         /// Without a handler the registration result and any error are discarded.
         /// </summary>
         private void CompleteRegisterDsc(object state) {
-            if ((this.RegisterDSCCompleted != null)) {
+            if ((this.diur != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.RegisterDSCCompleted(this, new RegisterDSCCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diur(this, new RegisterDSCCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -704,9 +704,9 @@ namespace LORDADOR.selvinex {
         /// Without a handler the save result, and any error it carries, is lost.
         /// </summary>
         private void CompleteSaveGstr1(object state) {
-            if ((this.GSTR1_SaveCompleted != null)) {
+            if ((this.dius != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_SaveCompleted(this, new GSTR1_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dius(this, new GSTR1_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

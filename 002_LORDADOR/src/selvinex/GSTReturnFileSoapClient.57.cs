@@ -34,9 +34,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGstr1SubmitCompleted(object state) {
-            if ((this.GSTR1_SubmitCompleted != null)) {
+            if ((this.diut != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_SubmitCompleted(this, new GSTR1_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diut(this, new GSTR1_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -339,9 +339,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGstr1FileCompleted(object state) {
-            if ((this.GSTR1_FileCompleted != null)) {
+            if ((this.diuy != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_FileCompleted(this, new GSTR1_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diuy(this, new GSTR1_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -474,9 +474,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGstr1GetB2BCompleted(object state) {
-            if ((this.GSTR1_GetB2BCompleted != null)) {
+            if ((this.getB2BCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_GetB2BCompleted(this, new GSTR1_GetB2BCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getB2BCompletedHandler(this, new GSTR1_GetB2BCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -16,13 +16,13 @@ namespace LORDADOR.selvinex {
         /// thread. If nobody subscribed, the result and any error are dropped without notice.
         /// </summary>
         private void OnGSTR1_GetTXPACompleted(object state) {
-            if ((this.GSTR1_GetTXPACompleted != null)) {
+            if ((this.getTXPACompletedHandler != null)) {
                 // InvokeAsync always passes its own InvokeAsyncCompletedEventArgs as state, so
                 // this cast holds for every completion routed here.
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
                 // Error and Cancelled are forwarded as they are, and Results is the array produced
                 // by the end delegate. Handlers should check Error before using the result.
-                this.GSTR1_GetTXPACompleted(this, new GSTR1_GetTXPACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getTXPACompletedHandler(this, new GSTR1_GetTXPACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -120,9 +120,9 @@ namespace LORDADOR.selvinex {
         /// call still reaches this point, carrying its exception in e.Error.
         /// </summary>
         private void OnGSTR1_GetB2CLACompleted(object state) {
-            if ((this.GSTR1_GetB2CLACompleted != null)) {
+            if ((this.getB2CLACompletedHandler != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_GetB2CLACompleted(this, new GSTR1_GetB2CLACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getB2CLACompletedHandler(this, new GSTR1_GetB2CLACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -209,9 +209,9 @@ namespace LORDADOR.selvinex {
         /// is discarded.
         /// </summary>
         private void OnGSTR1_GetB2CSACompleted(object state) {
-            if ((this.GSTR1_GetB2CSACompleted != null)) {
+            if ((this.getB2CSACompletedHandler != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_GetB2CSACompleted(this, new GSTR1_GetB2CSACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getB2CSACompletedHandler(this, new GSTR1_GetB2CSACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -296,9 +296,9 @@ namespace LORDADOR.selvinex {
         /// that never arrived.
         /// </summary>
         private void OnGSTR1_GetCDNRCompleted(object state) {
-            if ((this.GSTR1_GetCDNRCompleted != null)) {
+            if ((this.getCDNRCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_GetCDNRCompleted(this, new GSTR1_GetCDNRCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getCDNRCompletedHandler(this, new GSTR1_GetCDNRCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -377,9 +377,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR1_GetCDNRACompleted(object state) {
-            if ((this.GSTR1_GetCDNRACompleted != null)) {
+            if ((this.getCDNRACompletedHandler != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_GetCDNRACompleted(this, new GSTR1_GetCDNRACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getCDNRACompletedHandler(this, new GSTR1_GetCDNRACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -458,9 +458,9 @@ namespace LORDADOR.selvinex {
         /// If nothing subscribes to GSTR1_GetEXPACompleted, the result and any error are discarded.
         /// </summary>
         private void OnGSTR1_GetEXPACompleted(object state) {
-            if ((this.GSTR1_GetEXPACompleted != null)) {
+            if ((this.getEXPACompletedHandler != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_GetEXPACompleted(this, new GSTR1_GetEXPACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getEXPACompletedHandler(this, new GSTR1_GetEXPACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -611,9 +611,9 @@ namespace LORDADOR.selvinex {
         /// If nothing subscribes, the summary result and any error are discarded.
         /// </summary>
         private void OnGSTR1_GetHSNSummarydetailsCompleted(object state) {
-            if ((this.GSTR1_GetHSNSummarydetailsCompleted != null)) {
+            if ((this.getHSNSummarydetailsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_GetHSNSummarydetailsCompleted(this, new GSTR1_GetHSNSummarydetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getHSNSummarydetailsCompletedHandler(this, new GSTR1_GetHSNSummarydetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -685,9 +685,9 @@ namespace LORDADOR.selvinex {
         /// If nothing subscribes, the result and any error are dropped.
         /// </summary>
         private void OnGSTR1_GetCDNURCompleted(object state) {
-            if ((this.GSTR1_GetCDNURCompleted != null)) {
+            if ((this.getCDNURCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_GetCDNURCompleted(this, new GSTR1_GetCDNURCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getCDNURCompletedHandler(this, new GSTR1_GetCDNURCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -475,9 +475,9 @@ namespace LORDADOR.selvinex {
         /// field means no subscriber, and the completion is then dropped.
         /// </summary>
         private void OnGSTR1_GetCDNRFinanciallyCompleted(object state) {
-            if ((this.GSTR1_GetCDNRFinanciallyCompleted != null)) {
+            if ((this.diwe != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_GetCDNRFinanciallyCompleted(this, new GSTR1_GetCDNRFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.diwe(this, new GSTR1_GetCDNRFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
