@@ -15,42 +15,42 @@ namespace LORDADOR
 			// The summary table carries three choice rows; the detail table carries two and the
 			// processed-document table three.
 			umq = A.fgr.bdoy();
-			var summaryColumn = A.hpa.bihe(A.haa.bhcs(umq), A.t.lsa(93649), A.hyu.bjaq(typeof(string).TypeHandle));
+			var summaryColumn = A.hpa.bihe(A.haa.bhcs(umq), Singletons.StringTable.LookupString(93649), A.hyu.bjaq(typeof(string).TypeHandle));
 			var summaryRows = A.fji.bdui(umq);
-			var summaryValues = new object[A.q.lrp(162780)];
-			summaryValues[A.q.lrp(162784)] = A.t.lsa(45233);
+			var summaryValues = new object[Singletons.ConstantLookup.Get(162780)];
+			summaryValues[Singletons.ConstantLookup.Get(162784)] = Singletons.StringTable.LookupString(45233);
 			A.jzm.bnci(summaryRows, summaryValues);
 			var summaryRows2 = A.fji.bdui(umq);
-			var summaryValues2 = new object[A.q.lrp(162788)];
-			summaryValues2[A.q.lrp(162792)] = A.t.lsa(45246);
+			var summaryValues2 = new object[Singletons.ConstantLookup.Get(162788)];
+			summaryValues2[Singletons.ConstantLookup.Get(162792)] = Singletons.StringTable.LookupString(45246);
 			A.jzm.bnci(summaryRows2, summaryValues2);
 			var summaryRows3 = A.fji.bdui(umq);
-			var summaryValues3 = new object[A.q.lrp(162796)];
-			summaryValues3[A.q.lrp(162800)] = A.t.lsa(45272);
+			var summaryValues3 = new object[Singletons.ConstantLookup.Get(162796)];
+			summaryValues3[Singletons.ConstantLookup.Get(162800)] = Singletons.StringTable.LookupString(45272);
 			var summaryRow3 = A.jzm.bnci(summaryRows3, summaryValues3);
 			umr = A.fgr.bdoy();
-			var detailColumn = A.hpa.bihe(A.haa.bhcs(umr), A.t.lsa(93649), A.hyu.bjaq(typeof(string).TypeHandle));
+			var detailColumn = A.hpa.bihe(A.haa.bhcs(umr), Singletons.StringTable.LookupString(93649), A.hyu.bjaq(typeof(string).TypeHandle));
 			var detailRows = A.fji.bdui(umr);
-			var detailValues = new object[A.q.lrp(162804)];
-			detailValues[A.q.lrp(162808)] = A.t.lsa(45297);
+			var detailValues = new object[Singletons.ConstantLookup.Get(162804)];
+			detailValues[Singletons.ConstantLookup.Get(162808)] = Singletons.StringTable.LookupString(45297);
 			var detailRow = A.jzm.bnci(detailRows, detailValues);
 			var detailRows2 = A.fji.bdui(umr);
-			var detailValues2 = new object[A.q.lrp(162812)];
-			detailValues2[A.q.lrp(162816)] = A.t.lsa(45336);
+			var detailValues2 = new object[Singletons.ConstantLookup.Get(162812)];
+			detailValues2[Singletons.ConstantLookup.Get(162816)] = Singletons.StringTable.LookupString(45336);
 			var detailRow2 = A.jzm.bnci(detailRows2, detailValues2);
             ums = A.fgr.bdoy();
-			A.hpa.bihe(A.haa.bhcs(ums), A.t.lsa(93649), A.hyu.bjaq(typeof(string).TypeHandle));
+			A.hpa.bihe(A.haa.bhcs(ums), Singletons.StringTable.LookupString(93649), A.hyu.bjaq(typeof(string).TypeHandle));
 			var documentRows = A.fji.bdui(ums);
-			var documentValues = new object[A.q.lrp(162820)];
-			documentValues[A.q.lrp(162824)] = A.t.lsa(45233);
+			var documentValues = new object[Singletons.ConstantLookup.Get(162820)];
+			documentValues[Singletons.ConstantLookup.Get(162824)] = Singletons.StringTable.LookupString(45233);
 			A.jzm.bnci(documentRows, documentValues);
 			var documentRows2 = A.fji.bdui(ums);
-			var documentValues2 = new object[A.q.lrp(162828)];
-			documentValues2[A.q.lrp(162832)] = A.t.lsa(45246);
+			var documentValues2 = new object[Singletons.ConstantLookup.Get(162828)];
+			documentValues2[Singletons.ConstantLookup.Get(162832)] = Singletons.StringTable.LookupString(45246);
 			var documentRow2 = A.jzm.bnci(documentRows2, documentValues2);
 			var documentRows3 = A.fji.bdui(ums);
-			var documentValues3 = new object[A.q.lrp(162836)];
-			documentValues3[A.q.lrp(162840)] = A.t.lsa(45259);
+			var documentValues3 = new object[Singletons.ConstantLookup.Get(162836)];
+			documentValues3[Singletons.ConstantLookup.Get(162840)] = Singletons.StringTable.LookupString(45259);
 			var documentRow3 = A.jzm.bnci(documentRows3, documentValues3);
 		}
 		
@@ -71,47 +71,47 @@ namespace LORDADOR
 		/// </summary>
 		private bool FinalSave()
 		{
-			bool functionReturnValue = A.q.lrp(162844) != 0;
+			bool functionReturnValue = Singletons.ConstantLookup.Get(162844) != 0;
 			string str;
 			long rowvalue;
-			int i = A.q.lrp(162848);
+			int i = Singletons.ConstantLookup.Get(162848);
 			// The loop bound is read again on every pass, so the row count is not cached.
 			while (i <= A.gxl.bgxk(umm))
 			{
-				str = A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(187064), (object)i))));
+				str = A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(187064), (object)i))));
 				// Rows whose entered text fails this test are skipped and count as passing.
-				if (A.dxe.bauw(str, A.t.lsa(62720)))
+				if (A.dxe.bauw(str, Singletons.StringTable.LookupString(62720)))
 				{
 					rowvalue = A.ee.bqkx(str);
 					int rowNumber;
 					// A zero entered value fails the row whatever its amount column holds.
 					if (rowvalue == 0L)
 					{
-						string message = A.t.lsa(194105);
+						string message = Singletons.StringTable.LookupString(194105);
 						// The shown row number is offset from the loop index, so it differs from
 						// the raw grid index.
-						rowNumber = i - A.q.lrp(162852);
+						rowNumber = i - Singletons.ConstantLookup.Get(162852);
 						var result = A.ebi.bbdk(A.dzn.bazu(message, A.jpr.bmii(ref rowNumber)));
-						return A.q.lrp(162856) != 0;
+						return Singletons.ConstantLookup.Get(162856) != 0;
 					}
 					// Non-short-circuit & is used, so both sides are always evaluated, including
 					// reading the amount cell.
-					if (A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(73830), (object)i)))) > A.q.lrp(162860) & rowvalue > A.q.lrp(162864))
+					if (A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(73830), (object)i)))) > Singletons.ConstantLookup.Get(162860) & rowvalue > Singletons.ConstantLookup.Get(162864))
 					{
-						string message = A.t.lsa(194105);
-						rowNumber = i - A.q.lrp(162868);
+						string message = Singletons.StringTable.LookupString(194105);
+						rowNumber = i - Singletons.ConstantLookup.Get(162868);
 						var result = A.ebi.bbdk(A.dzn.bazu(message, A.jpr.bmii(ref rowNumber)));
-						return A.q.lrp(162872) != 0;
+						return Singletons.ConstantLookup.Get(162872) != 0;
 					}
-					if (A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(73830), (object)i)))) == 0L & rowvalue < A.q.lrp(162876))
+					if (A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(73830), (object)i)))) == 0L & rowvalue < Singletons.ConstantLookup.Get(162876))
 					{
-						string message = A.t.lsa(194105);
-						rowNumber = i - A.q.lrp(162880);
+						string message = Singletons.StringTable.LookupString(194105);
+						rowNumber = i - Singletons.ConstantLookup.Get(162880);
 						var result = A.ebi.bbdk(A.dzn.bazu(message, A.jpr.bmii(ref rowNumber)));
-						return A.q.lrp(162884) != 0;
+						return Singletons.ConstantLookup.Get(162884) != 0;
 					}
 				}
-				i += A.q.lrp(162888);
+				i += Singletons.ConstantLookup.Get(162888);
 			}
 			return functionReturnValue;
 		}

@@ -15,7 +15,7 @@ namespace LORDADOR
         private bool bqoa()
         {
             // Read once before any row work. Later steps cannot change what this method returns.
-            bool hasError = A.q.lrp(162892) != 0;
+            bool hasError = Singletons.ConstantLookup.Get(162892) != 0;
             A.fdd.bdhw();
 
             // One gstPurchase instance serves every grid row. Each branch overwrites the register
@@ -28,20 +28,20 @@ namespace LORDADOR
             // message run only when the count passes the threshold after the loop, so rows handled
             // only by the branch that tests column 73652 without the one that tests column 73830
             // are never followed by that save.
-            int savedCount = A.q.lrp(162896);
+            int savedCount = Singletons.ConstantLookup.Get(162896);
             // The upper bound is evaluated again on every pass, so it follows any change to the
             // grid made during the loop.
-            for (int rowIndex = A.q.lrp(162900); rowIndex <= A.gxl.bgxk(umm); rowIndex += A.q.lrp(163016))
+            for (int rowIndex = Singletons.ConstantLookup.Get(162900); rowIndex <= A.gxl.bgxk(umm); rowIndex += Singletons.ConstantLookup.Get(163016))
             {
                 // The rows are split by what column 73830 holds first and then by what column
                 // 73652 holds. Each branch ends in continue, so a row is handled by at most one of
                 // the save paths below.
-                if (A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(73830), rowIndex)))) >
-                    A.q.lrp(162904))
+                if (A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(73830), rowIndex)))) >
+                    Singletons.ConstantLookup.Get(162904))
                 {
-                    if (A.dxe.bauw(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(187064), rowIndex)))), ""))
+                    if (A.dxe.bauw(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex)))), ""))
                     {
-                        savedCount += A.q.lrp(162908);
+                        savedCount += Singletons.ConstantLookup.Get(162908);
 
                         // First() throws InvalidOperationException when no entry matches this row.
                         // The exception leaves the loop before the save after the loop, so one
@@ -50,7 +50,7 @@ namespace LORDADOR
                             ult.Where(n =>
                                     n.DocDate.dvn(
                                         A.fbk.bdeh(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                            A.fmk.beam(A.t.lsa(187064), rowIndex)))))))
+                                            A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex)))))))
                                 .ToList();
 
                         gstPurchase.DataGST_PurchageRegisterMaster =
@@ -61,34 +61,34 @@ namespace LORDADOR
                         // The key is held in a local because bmii takes it by ref, and a grid cell
                         // expression cannot be passed that way.
                         int purchaseKey = A.ee.bqkx(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                            A.fmk.beam(A.t.lsa(187064), rowIndex)))));
+                            A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex)))));
                         A.ljs.bpxb(purchaseMaster, A.jpr.bmii(ref purchaseKey));
 
                         A.dvp.barn(gstPurchase);
 
-                        if (A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(73652), rowIndex)))) >
-                            A.q.lrp(162912))
+                        if (A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(73652), rowIndex)))) >
+                            Singletons.ConstantLookup.Get(162912))
                         {
                             // The TableType test below picks between copying purchase-register
                             // details into the supplier-side record and accepting that record as
                             // it stands.
                             if (A.dxe.bauw(
                                     A.fbk.bdeh(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                        A.fmk.beam(A.t.lsa(187064), rowIndex))))),
-                                    A.t.lsa(45272)))
+                                        A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex))))),
+                                    Singletons.StringTable.LookupString(45272)))
                             {
                                 // Both values of column 193959 enter the copy path. Which of the
                                 // two it was decides the value written onto the master further
                                 // down.
-                                if (A.fum.beqw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(193959), rowIndex)))) ==
-                                    A.q.lrp(162916) ||
-                                    A.fum.beqw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(193959), rowIndex)))) ==
-                                    A.q.lrp(162920))
+                                if (A.fum.beqw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(193959), rowIndex)))) ==
+                                    Singletons.ConstantLookup.Get(162916) ||
+                                    A.fum.beqw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(193959), rowIndex)))) ==
+                                    Singletons.ConstantLookup.Get(162920))
                                 {
                                     if (A.dwk.batg(
                                             A.fbk.bdeh(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                                A.fmk.beam(A.t.lsa(187064), rowIndex))))),
-                                            A.t.lsa(45233)))
+                                                A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex))))),
+                                            Singletons.StringTable.LookupString(45233)))
                                     {
                                         // Rows are matched by TableType here, while the
                                         // supplier-side lists below are matched by DocDate. Both
@@ -98,7 +98,7 @@ namespace LORDADOR
                                             ult.Where(n =>
                                                     n.TableType.dvn(
                                                         A.fbk.bdeh(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                                            A.fmk.beam(A.t.lsa(187064), rowIndex)))))))
+                                                            A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex)))))))
                                                 .ToList();
                                         GST_PurchageRegisterMaster matchedPurchase =
                                             (GST_PurchageRegisterMaster) A.hkj.bhxq(matchedPurchases.First());
@@ -107,7 +107,7 @@ namespace LORDADOR
                                             ulr.Where(n =>
                                                     n.DocDate.dvn(
                                                         A.fbk.bdeh(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                                            A.fmk.beam(A.t.lsa(187064), rowIndex)))))))
+                                                            A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex)))))))
                                                 .ToList();
 
                                         GST_2purchaseregistermaster _GST2PurchaseRegistermaster =
@@ -134,31 +134,31 @@ namespace LORDADOR
                                         A.jsf.bmns(gstPurchase.DataGST_2PurchageRegisterMaster, umf);
                                         A.ibj.bjfu(gstPurchase.DataGST_2PurchageRegisterMaster, umg);
                                         A.fjg.bdue(gstPurchase.DataGST_2PurchageRegisterMaster, A.kiw.bnve(_GST2PurchaseRegistermaster));
-                                        A.kmu.boda(gstPurchase.DataGST_2PurchageRegisterMaster, A.q.lrp(162924));
+                                        A.kmu.boda(gstPurchase.DataGST_2PurchageRegisterMaster, Singletons.ConstantLookup.Get(162924));
                                         // This field is set again below from column 193959, so the
                                         // value set here does not survive.
                                         A.kku.bnza(gstPurchase.DataGST_2PurchageRegisterMaster, A.lpc.bqhx(_GST2PurchaseRegistermaster));
                                         A.knu.bofa(gstPurchase.DataGST_2PurchageRegisterMaster,
-                                            A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(73830), rowIndex)))));
+                                            A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(73830), rowIndex)))));
 
                                         GST_2purchaseregistermaster registerMaster =
                                             gstPurchase.DataGST_2PurchageRegisterMaster;
                                         int registerKey = A.ee.bqkx(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                            A.fmk.beam(A.t.lsa(187064), rowIndex)))));
+                                            A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex)))));
                                         // The key must be set before the status and item rows that
                                         // follow, which are saved against the same master.
                                         A.klu.boba(registerMaster, A.jpr.bmii(ref registerKey));
-                                        A.dvn.barj(gstPurchase.DataGST_2PurchageRegisterMaster, A.q.lrp(162928));
+                                        A.dvn.barj(gstPurchase.DataGST_2PurchageRegisterMaster, Singletons.ConstantLookup.Get(162928));
                                         // This separates the two column 193959 values that led
                                         // into this branch.
-                                        if (A.fum.beqw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(193959), rowIndex)))) ==
-                                            A.q.lrp(162932))
+                                        if (A.fum.beqw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(193959), rowIndex)))) ==
+                                            Singletons.ConstantLookup.Get(162932))
                                         {
-                                            A.kku.bnza(gstPurchase.DataGST_2PurchageRegisterMaster, A.q.lrp(162936));
+                                            A.kku.bnza(gstPurchase.DataGST_2PurchageRegisterMaster, Singletons.ConstantLookup.Get(162936));
                                         }
                                         else
                                         {
-                                            A.kku.bnza(gstPurchase.DataGST_2PurchageRegisterMaster, A.q.lrp(162940));
+                                            A.kku.bnza(gstPurchase.DataGST_2PurchageRegisterMaster, Singletons.ConstantLookup.Get(162940));
                                         }
 
                                         // Where is deferred, so the filter runs when the loop
@@ -169,7 +169,7 @@ namespace LORDADOR
                                             ulu.Where(n =>
                                                 n.DocDate.dvn(
                                                     A.fbk.bdeh(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                                        A.fmk.beam(A.t.lsa(187064), rowIndex))))))))
+                                                        A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex))))))))
                                         {
                                             // The same item property is filled for every matching
                                             // item. boha at the end of each pass is where that
@@ -195,13 +195,13 @@ namespace LORDADOR
                                             // The type text is mapped to one of two fixed strings.
                                             // Any other value leaves whatever the previous item
                                             // set on this shared object.
-                                            if (A.dwk.batg(A.fbk.bdeh(A.kpt.boiy(item)), A.t.lsa(73632)))
+                                            if (A.dwk.batg(A.fbk.bdeh(A.kpt.boiy(item)), Singletons.StringTable.LookupString(73632)))
                                             {
-                                                A.frg.bekk(gstPurchase.DataGST_2ItemwisepurchaseRegister, A.t.lsa(40574));
+                                                A.frg.bekk(gstPurchase.DataGST_2ItemwisepurchaseRegister, Singletons.StringTable.LookupString(40574));
                                             }
-                                            else if (A.dwk.batg(A.fbk.bdeh(A.kpt.boiy(item)), A.t.lsa(73652)))
+                                            else if (A.dwk.batg(A.fbk.bdeh(A.kpt.boiy(item)), Singletons.StringTable.LookupString(73652)))
                                             {
-                                                A.frg.bekk(gstPurchase.DataGST_2ItemwisepurchaseRegister, A.t.lsa(40614));
+                                                A.frg.bekk(gstPurchase.DataGST_2ItemwisepurchaseRegister, Singletons.StringTable.LookupString(40614));
                                             }
 
                                             // The same source amounts are written into three
@@ -227,11 +227,11 @@ namespace LORDADOR
                                             uls.Where(n =>
                                                 n.DocDate.dvn(
                                                     A.fbk.bdeh(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                                        A.fmk.beam(A.t.lsa(187064), rowIndex))))))))
+                                                        A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex))))))))
                                         {
                                             gstPurchase.DataGST_2ItemwisepurchaseRegister =
                                                 (GST_2itemwisepurchaseregister) A.hkj.bhxq(registerItem);
-                                            gstPurchase.DataGST_2ItemwisepurchaseRegister.DeleteRow = A.q.lrp(162944);
+                                            gstPurchase.DataGST_2ItemwisepurchaseRegister.DeleteRow = Singletons.ConstantLookup.Get(162944);
                                             A.kou.boha(gstPurchase);
                                         }
 
@@ -269,7 +269,7 @@ namespace LORDADOR
                                             uls.Where(n =>
                                                 n.DocDate.dvn(
                                                     A.fbk.bdeh(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                                        A.fmk.beam(A.t.lsa(187064), rowIndex))))))))
+                                                        A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex))))))))
                                         {
                                             A.jyp.bnao(gstPurchase.DataGST_2itemwisepurchaseregisterDump, A.jym.bnai(dumpItem));
                                             A.ihu.bjso(gstPurchase.DataGST_2itemwisepurchaseregisterDump, A.fak.bdcg(dumpItem));
@@ -291,13 +291,13 @@ namespace LORDADOR
                                             // Uses the same two-way mapping as the item loop. An
                                             // unmatched type keeps the previous archive item's
                                             // value.
-                                            if (A.dwk.batg(A.fbk.bdeh(A.ihr.bjsi(dumpItem)), A.t.lsa(73632)))
+                                            if (A.dwk.batg(A.fbk.bdeh(A.ihr.bjsi(dumpItem)), Singletons.StringTable.LookupString(73632)))
                                             {
-                                                A.kqv.bolc(gstPurchase.DataGST_2itemwisepurchaseregisterDump, A.t.lsa(40574));
+                                                A.kqv.bolc(gstPurchase.DataGST_2itemwisepurchaseregisterDump, Singletons.StringTable.LookupString(40574));
                                             }
-                                            else if (A.dwk.batg(A.fbk.bdeh(A.ihr.bjsi(dumpItem)), A.t.lsa(73652)))
+                                            else if (A.dwk.batg(A.fbk.bdeh(A.ihr.bjsi(dumpItem)), Singletons.StringTable.LookupString(73652)))
                                             {
-                                                A.kqv.bolc(gstPurchase.DataGST_2itemwisepurchaseregisterDump, A.t.lsa(40614));
+                                                A.kqv.bolc(gstPurchase.DataGST_2itemwisepurchaseregisterDump, Singletons.StringTable.LookupString(40614));
                                             }
 
                                             A.kov.bohc(gstPurchase.DataGST_2itemwisepurchaseregisterDump, A.kpv.bojc(dumpItem));
@@ -329,18 +329,18 @@ namespace LORDADOR
                                     ulr.Where(n =>
                                             n.DocDate.dvn(
                                                 A.fbk.bdeh(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                                    A.fmk.beam(A.t.lsa(187064), rowIndex)))))))
+                                                    A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex)))))))
                                         .ToList();
                                 gstPurchase.DataGST_2PurchageRegisterMaster =
                                     (GST_2purchaseregistermaster) A.hkj.bhxq(acceptedMasters.First());
-                                A.kmu.boda(gstPurchase.DataGST_2PurchageRegisterMaster, A.q.lrp(162948));
+                                A.kmu.boda(gstPurchase.DataGST_2PurchageRegisterMaster, Singletons.ConstantLookup.Get(162948));
                                 A.knu.bofa(gstPurchase.DataGST_2PurchageRegisterMaster,
-                                    A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(73830), rowIndex)))));
+                                    A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(73830), rowIndex)))));
 
                                 GST_2purchaseregistermaster acceptedMaster =
                                     gstPurchase.DataGST_2PurchageRegisterMaster;
                                 int acceptedKey = A.ee.bqkx(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                    A.fmk.beam(A.t.lsa(187064), rowIndex)))));
+                                    A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex)))));
                                 A.klu.boba(acceptedMaster, A.jpr.bmii(ref acceptedKey));
                                 // Only the first TableType sets the extra field, and one column
                                 // 193959 value also changes the status. The other TableType only
@@ -348,22 +348,22 @@ namespace LORDADOR
                                 // set just above.
                                 if (A.dwk.batg(
                                         A.fbk.bdeh(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                            A.fmk.beam(A.t.lsa(187064), rowIndex))))),
-                                        A.t.lsa(45233)))
+                                            A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex))))),
+                                        Singletons.StringTable.LookupString(45233)))
                                 {
-                                    A.dvn.barj(gstPurchase.DataGST_2PurchageRegisterMaster, A.q.lrp(162952));
-                                    if (A.fum.beqw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(193959), rowIndex)))) ==
-                                        A.q.lrp(162956))
+                                    A.dvn.barj(gstPurchase.DataGST_2PurchageRegisterMaster, Singletons.ConstantLookup.Get(162952));
+                                    if (A.fum.beqw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(193959), rowIndex)))) ==
+                                        Singletons.ConstantLookup.Get(162956))
                                     {
-                                        A.kku.bnza(gstPurchase.DataGST_2PurchageRegisterMaster, A.q.lrp(162960));
+                                        A.kku.bnza(gstPurchase.DataGST_2PurchageRegisterMaster, Singletons.ConstantLookup.Get(162960));
                                     }
                                 }
                                 else if (A.dwk.batg(
                                              A.fbk.bdeh(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                                 A.fmk.beam(A.t.lsa(187064), rowIndex))))),
-                                             A.t.lsa(45246)))
+                                                 A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex))))),
+                                             Singletons.StringTable.LookupString(45246)))
                                 {
-                                    A.kku.bnza(gstPurchase.DataGST_2PurchageRegisterMaster, A.q.lrp(162964));
+                                    A.kku.bnza(gstPurchase.DataGST_2PurchageRegisterMaster, Singletons.ConstantLookup.Get(162964));
                                 }
 
                                 // Saved with no item rows. Only the copy paths write item rows.
@@ -375,18 +375,18 @@ namespace LORDADOR
                         // Applies when column 73830 is set and column 73652 is zero. A new
                         // supplier-side record is built from the purchase register alone, since
                         // there is nothing on the other side to copy.
-                        if (A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(73830), rowIndex)))) >
-                            A.q.lrp(162968))
+                        if (A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(73830), rowIndex)))) >
+                            Singletons.ConstantLookup.Get(162968))
                         {
-                            if (A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(73652), rowIndex)))) == 0L)
+                            if (A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(73652), rowIndex)))) == 0L)
                             {
                                 if (A.dwk.batg(
                                         A.fbk.bdeh(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                            A.fmk.beam(A.t.lsa(187064), rowIndex))))),
-                                        A.t.lsa(45233)))
+                                            A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex))))),
+                                        Singletons.StringTable.LookupString(45233)))
                                 {
-                                    if (A.fum.beqw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(193959), rowIndex)))) ==
-                                        A.q.lrp(162972))
+                                    if (A.fum.beqw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(193959), rowIndex)))) ==
+                                        Singletons.ConstantLookup.Get(162972))
                                     {
                                         // First() throws if no entry has this TableType, and that
                                         // leaves the loop before the save after it.
@@ -394,7 +394,7 @@ namespace LORDADOR
                                             ult.Where(n =>
                                                     n.TableType.dvn(
                                                         A.fbk.bdeh(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                                            A.fmk.beam(A.t.lsa(187064), rowIndex)))))))
+                                                            A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex)))))))
                                                 .ToList();
                                         GST_PurchageRegisterMaster sourcePurchase =
                                             (GST_PurchageRegisterMaster) A.hkj.bhxq(vnt.First());
@@ -416,19 +416,19 @@ namespace LORDADOR
                                         A.liu.bpvf(gstPurchase.DataGST_2PurchageRegisterMaster, umd);
                                         A.jsf.bmns(gstPurchase.DataGST_2PurchageRegisterMaster, umf);
                                         A.ibj.bjfu(gstPurchase.DataGST_2PurchageRegisterMaster, umg);
-                                        A.fjg.bdue(gstPurchase.DataGST_2PurchageRegisterMaster, A.q.lrp(162976));
+                                        A.fjg.bdue(gstPurchase.DataGST_2PurchageRegisterMaster, Singletons.ConstantLookup.Get(162976));
                                         A.knu.bofa(gstPurchase.DataGST_2PurchageRegisterMaster,
-                                            A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(73830), rowIndex)))));
+                                            A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(73830), rowIndex)))));
 
                                         GST_2purchaseregistermaster addedMaster =
                                             gstPurchase.DataGST_2PurchageRegisterMaster;
                                         int addedKey = A.ee.bqkx(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                            A.fmk.beam(A.t.lsa(187064), rowIndex)))));
+                                            A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex)))));
                                         A.klu.boba(addedMaster, A.jpr.bmii(ref addedKey));
 
-                                        A.dvn.barj(gstPurchase.DataGST_2PurchageRegisterMaster, A.q.lrp(162980));
-                                        A.kmu.boda(gstPurchase.DataGST_2PurchageRegisterMaster, A.q.lrp(162984));
-                                        A.kku.bnza(gstPurchase.DataGST_2PurchageRegisterMaster, A.q.lrp(162988));
+                                        A.dvn.barj(gstPurchase.DataGST_2PurchageRegisterMaster, Singletons.ConstantLookup.Get(162980));
+                                        A.kmu.boda(gstPurchase.DataGST_2PurchageRegisterMaster, Singletons.ConstantLookup.Get(162984));
+                                        A.kku.bnza(gstPurchase.DataGST_2PurchageRegisterMaster, Singletons.ConstantLookup.Get(162988));
                                         // This fills and hands on one item at a time, like the
                                         // copy path. New records get item rows but no archive
                                         // records.
@@ -436,7 +436,7 @@ namespace LORDADOR
                                             ulu.Where(n =>
                                                 n.DocDate.dvn(
                                                     A.fbk.bdeh(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                                        A.fmk.beam(A.t.lsa(187064), rowIndex))))))))
+                                                        A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex))))))))
                                         {
                                             A.gbg.bfeq(gstPurchase.DataGST_2ItemwisepurchaseRegister, A.kqt.boky(item));
                                             A.fxg.bewm(gstPurchase.DataGST_2ItemwisepurchaseRegister, A.knt.boey(item));
@@ -455,13 +455,13 @@ namespace LORDADOR
                                             A.fdf.bdia(gstPurchase.DataGST_2ItemwisepurchaseRegister, umg);
                                             A.dpe.baeq(gstPurchase.DataGST_2ItemwisepurchaseRegister, A.ksu.bopb(item));
                                             A.gag.bfco(gstPurchase.DataGST_2ItemwisepurchaseRegister, A.kpt.boiy(item));
-                                            if (A.dwk.batg(A.fbk.bdeh(A.kpt.boiy(item)), A.t.lsa(73632)))
+                                            if (A.dwk.batg(A.fbk.bdeh(A.kpt.boiy(item)), Singletons.StringTable.LookupString(73632)))
                                             {
-                                                A.frg.bekk(gstPurchase.DataGST_2ItemwisepurchaseRegister, A.t.lsa(40574));
+                                                A.frg.bekk(gstPurchase.DataGST_2ItemwisepurchaseRegister, Singletons.StringTable.LookupString(40574));
                                             }
-                                            else if (A.dwk.batg(A.fbk.bdeh(A.kpt.boiy(item)), A.t.lsa(73652)))
+                                            else if (A.dwk.batg(A.fbk.bdeh(A.kpt.boiy(item)), Singletons.StringTable.LookupString(73652)))
                                             {
-                                                A.frg.bekk(gstPurchase.DataGST_2ItemwisepurchaseRegister, A.t.lsa(40614));
+                                                A.frg.bekk(gstPurchase.DataGST_2ItemwisepurchaseRegister, Singletons.StringTable.LookupString(40614));
                                             }
 
                                             A.fqg.beii(gstPurchase.DataGST_2ItemwisepurchaseRegister, A.kmt.bocy(item));
@@ -485,8 +485,8 @@ namespace LORDADOR
 
                         // Rows where column 73652 does not pass the threshold have no further path
                         // and are skipped. Both columns have already been tested by this point.
-                        if (A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(73652), rowIndex)))) <=
-                            A.q.lrp(162992))
+                        if (A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(73652), rowIndex)))) <=
+                            Singletons.ConstantLookup.Get(162992))
                         {
                             continue;
                         }
@@ -497,21 +497,21 @@ namespace LORDADOR
                             ulr.Where(n =>
                                     n.DocDate.dvn(
                                         A.fbk.bdeh(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                            A.fmk.beam(A.t.lsa(187064), rowIndex)))))))
+                                            A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex)))))))
                                 .ToList();
                         gstPurchase.DataGST_2PurchageRegisterMaster =
                             (GST_2purchaseregistermaster) A.hkj.bhxq(onp.First());
-                        A.kmu.boda(gstPurchase.DataGST_2PurchageRegisterMaster, A.q.lrp(162996));
+                        A.kmu.boda(gstPurchase.DataGST_2PurchageRegisterMaster, Singletons.ConstantLookup.Get(162996));
                         A.knu.bofa(gstPurchase.DataGST_2PurchageRegisterMaster,
-                            A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(73830), rowIndex)))));
+                            A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(73830), rowIndex)))));
 
                         GST_2purchaseregistermaster changedMaster =
                             gstPurchase.DataGST_2PurchageRegisterMaster;
                         int changedKey = A.ee.bqkx(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                            A.fmk.beam(A.t.lsa(187064), rowIndex)))));
+                            A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex)))));
                         A.klu.boba(changedMaster, A.jpr.bmii(ref changedKey));
 
-                        A.kku.bnza(gstPurchase.DataGST_2PurchageRegisterMaster, A.q.lrp(163000));
+                        A.kku.bnza(gstPurchase.DataGST_2PurchageRegisterMaster, Singletons.ConstantLookup.Get(163000));
                         A.kju.bnxa(gstPurchase);
                         continue;
                     }
@@ -519,10 +519,10 @@ namespace LORDADOR
 
                 // Rows that fail the column 73830 test come here. Only column 73652 decides
                 // whether the supplier-side record is marked. These rows do not add to savedCount.
-                if (A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(73652), rowIndex)))) >
-                    A.q.lrp(163004))
+                if (A.frm.bekw(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(73652), rowIndex)))) >
+                    Singletons.ConstantLookup.Get(163004))
                 {
-                    if (A.dxe.bauw(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(A.t.lsa(187064), rowIndex)))), ""))
+                    if (A.dxe.bauw(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm), A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex)))), ""))
                     {
                         // First() throws when no supplier-side master has this DocDate, and that
                         // stops the whole save.
@@ -530,22 +530,22 @@ namespace LORDADOR
                             ulr.Where(n =>
                                     n.DocDate.dvn(
                                         A.fbk.bdeh(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                                            A.fmk.beam(A.t.lsa(187064), rowIndex)))))))
+                                            A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex)))))))
                                 .ToList();
 
                         gstPurchase.DataGST_2PurchageRegisterMaster =
                             (GST_2purchaseregistermaster) A.hkj.bhxq(aau.First());
-                        A.kmu.boda(gstPurchase.DataGST_2PurchageRegisterMaster, A.q.lrp(163008));
+                        A.kmu.boda(gstPurchase.DataGST_2PurchageRegisterMaster, Singletons.ConstantLookup.Get(163008));
 
                         GST_2purchaseregistermaster removedMaster =
                             gstPurchase.DataGST_2PurchageRegisterMaster;
                         int removedKey = A.ee.bqkx(A.dxx.bawk(A.hrm.bimc(A.drb.baik(A.gsm.bgnc(umm),
-                            A.fmk.beam(A.t.lsa(187064), rowIndex)))));
+                            A.fmk.beam(Singletons.StringTable.LookupString(187064), rowIndex)))));
                         // The key is set from the grid cell before the status, the same as in the
                         // other paths.
                         A.klu.boba(removedMaster, A.jpr.bmii(ref removedKey));
 
-                        A.kku.bnza(gstPurchase.DataGST_2PurchageRegisterMaster, A.q.lrp(163012));
+                        A.kku.bnza(gstPurchase.DataGST_2PurchageRegisterMaster, Singletons.ConstantLookup.Get(163012));
                         A.kju.bnxa(gstPurchase);
                     }
                 }
@@ -553,27 +553,27 @@ namespace LORDADOR
 
             // Nothing is saved or reported unless the count passes the threshold, so a pass that
             // only visited the removal path shows no message.
-            if (savedCount > A.q.lrp(163020))
+            if (savedCount > Singletons.ConstantLookup.Get(163020))
             {
                 // umc is passed by ref and shown as the error text when the call reports failure.
                 // On failure the grid and form state are left unchanged.
                 if (A.kiu.bnva(gstPurchase, ref umc))
                 {
-                    A.dwy.bauk(A.t.lsa(84999),
+                    A.dwy.bauk(Singletons.StringTable.LookupString(84999),
                         GlobalVariable.ApplicationName,
-                        (MessageBoxButtons) A.q.lrp(163024),
-                        (MessageBoxIcon) A.q.lrp(163028));
+                        (MessageBoxButtons) Singletons.ConstantLookup.Get(163024),
+                        (MessageBoxIcon) Singletons.ConstantLookup.Get(163028));
                     // The grid is changed and uoj runs only after a successful save, so a failed
                     // save leaves the user's entries in place to fix and retry.
-                    A.gyl.bgzm(umm, A.q.lrp(163032));
+                    A.gyl.bgzm(umm, Singletons.ConstantLookup.Get(163032));
                     uoj();
                 }
                 else
                 {
                     A.dwy.bauk(A.gjw.bfvw(umc),
                         GlobalVariable.ApplicationName,
-                        (MessageBoxButtons) A.q.lrp(163036),
-                        (MessageBoxIcon) A.q.lrp(163040));
+                        (MessageBoxButtons) Singletons.ConstantLookup.Get(163036),
+                        (MessageBoxIcon) Singletons.ConstantLookup.Get(163040));
                 }
             }
 

@@ -195,8 +195,8 @@ namespace LORDADOR
 							A.liu.bpvf(gST_2PurchageRegisterMaster_BLL.DataGST_2PurchageRegisterMaster, umd);
 							A.jsf.bmns(gST_2PurchageRegisterMaster_BLL.DataGST_2PurchageRegisterMaster, umf);
 							A.ibj.bjfu(gST_2PurchageRegisterMaster_BLL.DataGST_2PurchageRegisterMaster, umg);
-							A.kmu.boda(gST_2PurchageRegisterMaster_BLL.DataGST_2PurchageRegisterMaster, A.q.lrp(163204));
-							A.fjg.bdue(gST_2PurchageRegisterMaster_BLL.DataGST_2PurchageRegisterMaster, A.q.lrp(163208));
+							A.kmu.boda(gST_2PurchageRegisterMaster_BLL.DataGST_2PurchageRegisterMaster, Singletons.ConstantLookup.Get(163204));
+							A.fjg.bdue(gST_2PurchageRegisterMaster_BLL.DataGST_2PurchageRegisterMaster, Singletons.ConstantLookup.Get(163208));
 							// The master fields must be set before this call and the item rows
 							// added after it, matching the order the item rows use.
 							A.fhg.bdqc(gST_2PurchageRegisterMaster_BLL);
@@ -345,9 +345,9 @@ namespace LORDADOR
 		{
 			// The grid is reloaded through uoj only when the call on the period values returns
 			// true.
-			if (A.ey.nxo(umd, ume, umg, umf, A.q.lrp(163376)))
+			if (A.ey.nxo(umd, ume, umg, umf, Singletons.ConstantLookup.Get(163376)))
 			{
-				A.gyl.bgzm(umm, A.q.lrp(163380));
+				A.gyl.bgzm(umm, Singletons.ConstantLookup.Get(163380));
 				uoj();
 			}
 		}

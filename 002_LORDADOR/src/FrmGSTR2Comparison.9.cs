@@ -32,9 +32,9 @@ namespace LORDADOR
         private ArrayList arrayList1;
         private ArrayList arrayList2;
         private ArrayList arrayList3;
-        private string defaultText = A.t.lsa(58575);
-        private int rowOffset = A.q.lrp(164752);
-        private int columnOffset = A.q.lrp(164756);
+        private string defaultText = Singletons.StringTable.LookupString(58575);
+        private int rowOffset = Singletons.ConstantLookup.Get(164752);
+        private int columnOffset = Singletons.ConstantLookup.Get(164756);
         private WebtelException.WebtelException webtelException;
         private long companyId;
         private long branchId;
@@ -50,7 +50,7 @@ namespace LORDADOR
         private DataTable summaryTable;
         private DataTable detailTable;
         private int toBeClosed;
-        private int headerRows = A.q.lrp(164760);
+        private int headerRows = Singletons.ConstantLookup.Get(164760);
         private string filterText = "";
 
         private IContainer components;
@@ -99,7 +99,7 @@ namespace LORDADOR
 
         private void FrmGSTR2Comparison_Load(object sender, EventArgs e)
         {
-            A.dwo.bato((Form)this, (FormWindowState)A.q.lrp(161792));
+            A.dwo.bato((Form)this, (FormWindowState)Singletons.ConstantLookup.Get(161792));
         }
 
         /// <summary>
@@ -155,15 +155,15 @@ namespace LORDADOR
             // The month the current one rolls back from gets a fixed previous month instead of
             // monthId minus one, so the prior return is never requested with an out-of-range month
             // id.
-            if (monthId == A.q.lrp(161796))
+            if (monthId == Singletons.ConstantLookup.Get(161796))
             {
-                previousMonthGstr2Data = A.kgu.bnra(gstr2PurchaseBll, companyId, branchId, financialYear, A.q.lrp(161800), ref webtelException);
+                previousMonthGstr2Data = A.kgu.bnra(gstr2PurchaseBll, companyId, branchId, financialYear, Singletons.ConstantLookup.Get(161800), ref webtelException);
             }
             else
             {
                 // Every other month takes the return filed for the month before it in the same
                 // financial year.
-                previousMonthGstr2Data = A.kgu.bnra(gstr2PurchaseBll, companyId, branchId, financialYear, monthId - A.q.lrp(161804), ref webtelException);
+                previousMonthGstr2Data = A.kgu.bnra(gstr2PurchaseBll, companyId, branchId, financialYear, monthId - Singletons.ConstantLookup.Get(161804), ref webtelException);
             }
             // Each business-layer object is dropped once its data set is fetched; the form keeps
             // only the returned DataSets.
@@ -176,7 +176,7 @@ namespace LORDADOR
             {
                 // The grid is built when either the return or the register has data, so a month
                 // present on only one side still shows up for comparison.
-                if (A.lhw.bptj(A.fli.bdyi(gstr2Data)) > A.q.lrp(161808) || A.lhw.bptj(A.fli.bdyi(purchaseRegisterData)) > A.q.lrp(161812))
+                if (A.lhw.bptj(A.fli.bdyi(gstr2Data)) > Singletons.ConstantLookup.Get(161808) || A.lhw.bptj(A.fli.bdyi(purchaseRegisterData)) > Singletons.ConstantLookup.Get(161812))
                 {
                     uok();
                 }

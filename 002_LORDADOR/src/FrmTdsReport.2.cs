@@ -103,27 +103,27 @@ namespace LORDADOR
 
             if (DsTDSDeposit != null)
             {
-                if (DsTDSDeposit.Tables[A.t.lsa(287099)].Rows.Count > 0)
+                if (DsTDSDeposit.Tables[Singletons.StringTable.LookupString(287099)].Rows.Count > 0)
                 {
                     // Field<T> needs the exact column type. For example, an Int32 column read as
                     // long throws InvalidCastException and stops the whole fill.
-                    var DepositList = DsTDSDeposit.Tables[A.t.lsa(287099)].AsEnumerable().
+                    var DepositList = DsTDSDeposit.Tables[Singletons.StringTable.LookupString(287099)].AsEnumerable().
                     Select(b =>
                     new GST_TDSDepositmaster()
                     {
-                        iGLTranID = b.Field<long>(A.t.lsa(39952)),
-                        iGLTranIDDesc = b.Field<long>(A.t.lsa(91542)),
-                        iPartyId = b.Field<long>(A.t.lsa(321931)),
-                        iVoucherId = b.Field<int>(A.t.lsa(289581)),
-                        vTransactionNo = b.Field<string>(A.t.lsa(289606)),
-                        vVoucherNo = b.Field<string>(A.t.lsa(289625)),
-                        dGrossTotal = b.Field<decimal>(A.t.lsa(289516)),
-                        dDepositAmt = b.Field<decimal>(A.t.lsa(289642)),
-                        dDepositPanltyAmt = b.Field<decimal>(A.t.lsa(289659)),
-                        dExpenses = b.Field<decimal>(A.t.lsa(289676)),
-                        dChallanAmt = b.Field<decimal>(A.t.lsa(156270)),
-                        dChequeAmt = b.Field<decimal>(A.t.lsa(289564)),
-                        dNetPayableAmt = b.Field<decimal>(A.t.lsa(289537))
+                        iGLTranID = b.Field<long>(Singletons.StringTable.LookupString(39952)),
+                        iGLTranIDDesc = b.Field<long>(Singletons.StringTable.LookupString(91542)),
+                        iPartyId = b.Field<long>(Singletons.StringTable.LookupString(321931)),
+                        iVoucherId = b.Field<int>(Singletons.StringTable.LookupString(289581)),
+                        vTransactionNo = b.Field<string>(Singletons.StringTable.LookupString(289606)),
+                        vVoucherNo = b.Field<string>(Singletons.StringTable.LookupString(289625)),
+                        dGrossTotal = b.Field<decimal>(Singletons.StringTable.LookupString(289516)),
+                        dDepositAmt = b.Field<decimal>(Singletons.StringTable.LookupString(289642)),
+                        dDepositPanltyAmt = b.Field<decimal>(Singletons.StringTable.LookupString(289659)),
+                        dExpenses = b.Field<decimal>(Singletons.StringTable.LookupString(289676)),
+                        dChallanAmt = b.Field<decimal>(Singletons.StringTable.LookupString(156270)),
+                        dChequeAmt = b.Field<decimal>(Singletons.StringTable.LookupString(289564)),
+                        dNetPayableAmt = b.Field<decimal>(Singletons.StringTable.LookupString(289537))
                     }).ToList();
                     // Both lists are cleared once before the loop, because every deposit appends
                     // rows to the challan list in two steps.
@@ -142,39 +142,39 @@ namespace LORDADOR
                     ChallanListView.Refresh();
                 }
 
-                if (DsTdsDetails.Tables[A.t.lsa(286869)].Rows.Count > 0)
+                if (DsTdsDetails.Tables[Singletons.StringTable.LookupString(286869)].Rows.Count > 0)
                 {
                     // Inner join of detail rows with party master rows, so a detail with no party
                     // row does not appear. Field<T> throws if a column's type differs from T or a
                     // value-type column holds DBNull.
-                    var together = DsTdsDetails.Tables[A.t.lsa(286869)].AsEnumerable().
+                    var together = DsTdsDetails.Tables[Singletons.StringTable.LookupString(286869)].AsEnumerable().
                     Join
                     (
-                    DsPartyMaster.Tables[A.t.lsa(40223)].AsEnumerable(),
-                     a => a.Field<long>(A.t.lsa(182103)),
-                     b => b.Field<long>(A.t.lsa(39952)),
+                    DsPartyMaster.Tables[Singletons.StringTable.LookupString(40223)].AsEnumerable(),
+                     a => a.Field<long>(Singletons.StringTable.LookupString(182103)),
+                     b => b.Field<long>(Singletons.StringTable.LookupString(39952)),
                     (p, q) => new GST_TdsDetails()
                     {
-                        iGSTTdsTranid = p.Field<long>(A.t.lsa(39952)),
-                        iInvLedTranId = p.Field<long>(A.t.lsa(325915)),
-                        iVoucherNo = p.Field<long>(A.t.lsa(321931)),
-                        iPartyId = p.Field<int>(A.t.lsa(218814)),
-                        iTaskId = p.Field<short>(A.t.lsa(322094)),
-                        iColSr = p.Field<long>(A.t.lsa(94205)),
-                        vDestName = q.Field<string>(A.t.lsa(95484)),
-                        vUniqueNo = q.Field<string>(A.t.lsa(41573)),
-                        vFinYear = q.Field<string>(A.t.lsa(40373)),
-                        iDeductedParty = p.Field<int>(A.t.lsa(324395)),
-                        vVoucherType = p.Field<string>(A.t.lsa(324243)),
-                        iVoucherID = p.Field<int>(A.t.lsa(324266)),
-                        iReferenceNo = p.Field<decimal>(A.t.lsa(324293)),
-                        vPanNo = p.Field<string>(A.t.lsa(221038)),
-                        iTdsNatureId = p.Field<int>(A.t.lsa(324343)),
-                        dSectionRate = p.Field<decimal>(A.t.lsa(324368)),
-                        dTDSAssessVal = p.Field<decimal>(A.t.lsa(321883)),
-                        dTDSAmt = p.Field<decimal>(A.t.lsa(321820)),
-                        dSurchargeAmt = p.Field<decimal>(A.t.lsa(321841)),
-                        dEcAmt = p.Field<decimal>(A.t.lsa(321862))
+                        iGSTTdsTranid = p.Field<long>(Singletons.StringTable.LookupString(39952)),
+                        iInvLedTranId = p.Field<long>(Singletons.StringTable.LookupString(325915)),
+                        iVoucherNo = p.Field<long>(Singletons.StringTable.LookupString(321931)),
+                        iPartyId = p.Field<int>(Singletons.StringTable.LookupString(218814)),
+                        iTaskId = p.Field<short>(Singletons.StringTable.LookupString(322094)),
+                        iColSr = p.Field<long>(Singletons.StringTable.LookupString(94205)),
+                        vDestName = q.Field<string>(Singletons.StringTable.LookupString(95484)),
+                        vUniqueNo = q.Field<string>(Singletons.StringTable.LookupString(41573)),
+                        vFinYear = q.Field<string>(Singletons.StringTable.LookupString(40373)),
+                        iDeductedParty = p.Field<int>(Singletons.StringTable.LookupString(324395)),
+                        vVoucherType = p.Field<string>(Singletons.StringTable.LookupString(324243)),
+                        iVoucherID = p.Field<int>(Singletons.StringTable.LookupString(324266)),
+                        iReferenceNo = p.Field<decimal>(Singletons.StringTable.LookupString(324293)),
+                        vPanNo = p.Field<string>(Singletons.StringTable.LookupString(221038)),
+                        iTdsNatureId = p.Field<int>(Singletons.StringTable.LookupString(324343)),
+                        dSectionRate = p.Field<decimal>(Singletons.StringTable.LookupString(324368)),
+                        dTDSAssessVal = p.Field<decimal>(Singletons.StringTable.LookupString(321883)),
+                        dTDSAmt = p.Field<decimal>(Singletons.StringTable.LookupString(321820)),
+                        dSurchargeAmt = p.Field<decimal>(Singletons.StringTable.LookupString(321841)),
+                        dEcAmt = p.Field<decimal>(Singletons.StringTable.LookupString(321862))
                     }
                     ).ToList();
 
@@ -258,12 +258,12 @@ namespace LORDADOR
             {
                 // Finds the deposit rows linked to this deduction id, then joins them to the
                 // deposit table to reach that deposit's voucher id.
-                var GSTTdsDepositmaster = DsTDSDeposit.Tables[A.t.lsa(287140)].Select(A.t.lsa(287183) + Obj_TdsDetails.iGSTTdsTranid).AsEnumerable().Join
+                var GSTTdsDepositmaster = DsTDSDeposit.Tables[Singletons.StringTable.LookupString(287140)].Select(Singletons.StringTable.LookupString(287183) + Obj_TdsDetails.iGSTTdsTranid).AsEnumerable().Join
                 (
-                DsTDSDeposit.Tables[A.t.lsa(287099)].AsEnumerable(),
-                et => et.Field<long>(A.t.lsa(325936)),
-                de => de.Field<long>(A.t.lsa(94781)),
-                (fe, ge) => new { iVoucherId = ge.Field<int>(A.t.lsa(289581)) }
+                DsTDSDeposit.Tables[Singletons.StringTable.LookupString(287099)].AsEnumerable(),
+                et => et.Field<long>(Singletons.StringTable.LookupString(325936)),
+                de => de.Field<long>(Singletons.StringTable.LookupString(94781)),
+                (fe, ge) => new { iVoucherId = ge.Field<int>(Singletons.StringTable.LookupString(289581)) }
                 ).ToList();
 
                 if (GSTTdsDepositmaster != null)
@@ -311,10 +311,10 @@ namespace LORDADOR
         /// </summary>
         private void FillListViewWithVoucherDetail(GST_TDSDepositmaster Obj_GST_TdsDepositMaster)
         {
-            IEnumerable<DataRow> DwTdsDeposit = DsTDSDeposit.Tables[A.t.lsa(287140)].
-            Select(A.t.lsa(287212) + Obj_GST_TdsDepositMaster.iGLTranID).AsEnumerable();
+            IEnumerable<DataRow> DwTdsDeposit = DsTDSDeposit.Tables[Singletons.StringTable.LookupString(287140)].
+            Select(Singletons.StringTable.LookupString(287212) + Obj_GST_TdsDepositMaster.iGLTranID).AsEnumerable();
 
-            EnumerableRowCollection<DataRow> DwTDSDetails = DsTdsDetails.Tables[A.t.lsa(233576)].AsEnumerable();
+            EnumerableRowCollection<DataRow> DwTDSDetails = DsTdsDetails.Tables[Singletons.StringTable.LookupString(233576)].AsEnumerable();
 
             // Both joins are inner joins. A deduction with no matching detail row or no matching
             // party row is left out without any error. Duplicate keys on either side yield one row
@@ -322,32 +322,32 @@ namespace LORDADOR
             List<GST_TdsDetails> TdsDetailsLst = DwTdsDeposit.Join
             (
             DwTDSDetails,
-             zu => zu.Field<long>(A.t.lsa(325973)),
-             x => x.Field<long>(A.t.lsa(39952)),
+             zu => zu.Field<long>(Singletons.StringTable.LookupString(325973)),
+             x => x.Field<long>(Singletons.StringTable.LookupString(39952)),
              (y, z) => new { y, z }
             ).Join
             (
-            DsPartyMaster.Tables[A.t.lsa(48273)].AsEnumerable(),
-            aj => aj.z.Field<long>(A.t.lsa(321524)),
-            ak => ak.Field<long>(A.t.lsa(94781)),
+            DsPartyMaster.Tables[Singletons.StringTable.LookupString(48273)].AsEnumerable(),
+            aj => aj.z.Field<long>(Singletons.StringTable.LookupString(321524)),
+            ak => ak.Field<long>(Singletons.StringTable.LookupString(94781)),
             (ze, zy) => new GST_TdsDetails()
             {
-                iGSTTdsTranid = ze.z.Field<long>(A.t.lsa(39952)),
-                vVoucherType = ze.z.Field<string>(A.t.lsa(324243)),
-                iVoucherID = ze.z.Field<int>(A.t.lsa(324266)),
-                iReferenceNo = ze.z.Field<decimal>(A.t.lsa(324293)),
-                vPanNo = ze.z.Field<string>(A.t.lsa(221038)),
-                iTdsNatureId = ze.z.Field<int>(A.t.lsa(324343)),
-                dSectionRate = ze.z.Field<decimal>(A.t.lsa(324368)),
-                iColSr = ze.z.Field<long>(A.t.lsa(94205)),
-                vDestName = zy.Field<string>(A.t.lsa(95484)),
-                vFinYear = zy.Field<string>(A.t.lsa(40373)),
-                vUniqueNo = zy.Field<string>(A.t.lsa(41573)),
-                iDeductedParty = ze.z.Field<int>(A.t.lsa(324395)),
-                dTDSAssessVal = ze.z.Field<decimal>(A.t.lsa(321883)),
-                dTDSAmt = ze.z.Field<decimal>(A.t.lsa(321820)),
-                dSurchargeAmt = ze.z.Field<decimal>(A.t.lsa(321841)),
-                dEcAmt = ze.z.Field<decimal>(A.t.lsa(321862))
+                iGSTTdsTranid = ze.z.Field<long>(Singletons.StringTable.LookupString(39952)),
+                vVoucherType = ze.z.Field<string>(Singletons.StringTable.LookupString(324243)),
+                iVoucherID = ze.z.Field<int>(Singletons.StringTable.LookupString(324266)),
+                iReferenceNo = ze.z.Field<decimal>(Singletons.StringTable.LookupString(324293)),
+                vPanNo = ze.z.Field<string>(Singletons.StringTable.LookupString(221038)),
+                iTdsNatureId = ze.z.Field<int>(Singletons.StringTable.LookupString(324343)),
+                dSectionRate = ze.z.Field<decimal>(Singletons.StringTable.LookupString(324368)),
+                iColSr = ze.z.Field<long>(Singletons.StringTable.LookupString(94205)),
+                vDestName = zy.Field<string>(Singletons.StringTable.LookupString(95484)),
+                vFinYear = zy.Field<string>(Singletons.StringTable.LookupString(40373)),
+                vUniqueNo = zy.Field<string>(Singletons.StringTable.LookupString(41573)),
+                iDeductedParty = ze.z.Field<int>(Singletons.StringTable.LookupString(324395)),
+                dTDSAssessVal = ze.z.Field<decimal>(Singletons.StringTable.LookupString(321883)),
+                dTDSAmt = ze.z.Field<decimal>(Singletons.StringTable.LookupString(321820)),
+                dSurchargeAmt = ze.z.Field<decimal>(Singletons.StringTable.LookupString(321841)),
+                dEcAmt = ze.z.Field<decimal>(Singletons.StringTable.LookupString(321862))
             }
             ).ToList();
 
@@ -402,11 +402,11 @@ namespace LORDADOR
             // summary row comes after that deposit's deduction rows. Swapping the two calls moves
             // it above them.
             ListViewItem ListViewItemObj = ChallanListView.Items.Add("");
-            ListViewItemObj.Font = new System.Drawing.Font(A.t.lsa(28132), 8.25F,
+            ListViewItemObj.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(28132), 8.25F,
             System.Drawing.FontStyle.Bold);
 
-            ListViewItemObj.SubItems.Add(A.t.lsa(287251) + Obj_GST_TdsDepositMaster.vVoucherNo);
-            ListViewItemObj.SubItems.Add(A.t.lsa(287276) + Global.DefaultDateFormat(Obj_GST_TdsDepositMaster.dtVoucherDate));
+            ListViewItemObj.SubItems.Add(Singletons.StringTable.LookupString(287251) + Obj_GST_TdsDepositMaster.vVoucherNo);
+            ListViewItemObj.SubItems.Add(Singletons.StringTable.LookupString(287276) + Global.DefaultDateFormat(Obj_GST_TdsDepositMaster.dtVoucherDate));
 
             // The empty cells pad the row to the 17 challan columns. They place deposit, penalty
             // and expenses in the 12th to 14th columns. Changing the number of blanks moves those
@@ -461,7 +461,7 @@ namespace LORDADOR
 
                     // Set after ShowTdsDeposit, so that it applies to the form instance the call
                     // produces.
-                    FormContainer.ObjFrmTdsDeposit.FrmOpenFrom = A.t.lsa(287305);
+                    FormContainer.ObjFrmTdsDeposit.FrmOpenFrom = Singletons.StringTable.LookupString(287305);
                 }
             }
         }
@@ -653,7 +653,7 @@ namespace LORDADOR
             this.TabPageLedgerVoucher.Padding = new System.Windows.Forms.Padding(3);
             this.TabPageLedgerVoucher.Size = new System.Drawing.Size(1053, 544);
             this.TabPageLedgerVoucher.TabIndex = 0;
-            this.TabPageLedgerVoucher.Text = A.t.lsa(287318);
+            this.TabPageLedgerVoucher.Text = Singletons.StringTable.LookupString(287318);
             this.TabPageLedgerVoucher.UseVisualStyleBackColor = true;
             // 
             // HDRListView
@@ -682,64 +682,64 @@ namespace LORDADOR
             // 
             // GlTranIdColHdr
             // 
-            this.GlTranIdColHdr.Text = A.t.lsa(287456);
+            this.GlTranIdColHdr.Text = Singletons.StringTable.LookupString(287456);
             this.GlTranIdColHdr.Width = 0;
             // 
             // DepositColHdr
             // 
-            this.DepositColHdr.Text = A.t.lsa(85413);
+            this.DepositColHdr.Text = Singletons.StringTable.LookupString(85413);
             this.DepositColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.DepositColHdr.Width = 100;
             // 
             // PenaltyColHdr
             // 
-            this.PenaltyColHdr.Text = A.t.lsa(85422);
+            this.PenaltyColHdr.Text = Singletons.StringTable.LookupString(85422);
             this.PenaltyColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.PenaltyColHdr.Width = 100;
             // 
             // ExpensesColHdr
             // 
-            this.ExpensesColHdr.Text = A.t.lsa(85431);
+            this.ExpensesColHdr.Text = Singletons.StringTable.LookupString(85431);
             this.ExpensesColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ExpensesColHdr.Width = 100;
             // 
             // ChallanAmtColHdr
             // 
-            this.ChallanAmtColHdr.Text = A.t.lsa(156270);
+            this.ChallanAmtColHdr.Text = Singletons.StringTable.LookupString(156270);
             this.ChallanAmtColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ChallanAmtColHdr.Width = 100;
             // 
             // ChequeAmtColHdr
             // 
-            this.ChequeAmtColHdr.Text = A.t.lsa(170998);
+            this.ChequeAmtColHdr.Text = Singletons.StringTable.LookupString(170998);
             this.ChequeAmtColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ChequeAmtColHdr.Width = 100;
             // 
             // NetPayableColHdr
             // 
-            this.NetPayableColHdr.Text = A.t.lsa(41212);
+            this.NetPayableColHdr.Text = Singletons.StringTable.LookupString(41212);
             this.NetPayableColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NetPayableColHdr.Width = 100;
             // 
             // GruntTotalColHdr
             // 
-            this.GruntTotalColHdr.Text = A.t.lsa(155787);
+            this.GruntTotalColHdr.Text = Singletons.StringTable.LookupString(155787);
             this.GruntTotalColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.GruntTotalColHdr.Width = 100;
             // 
             // DateColHdr
             // 
-            this.DateColHdr.Text = A.t.lsa(287477);
+            this.DateColHdr.Text = Singletons.StringTable.LookupString(287477);
             this.DateColHdr.Width = 90;
             // 
             // TransactionNoColHdr
             // 
-            this.TransactionNoColHdr.Text = A.t.lsa(99231);
+            this.TransactionNoColHdr.Text = Singletons.StringTable.LookupString(99231);
             this.TransactionNoColHdr.Width = 110;
             // 
             // VoucherNoColHdr
             // 
-            this.VoucherNoColHdr.Text = A.t.lsa(287502);
+            this.VoucherNoColHdr.Text = Singletons.StringTable.LookupString(287502);
             this.VoucherNoColHdr.Width = 110;
             // 
             // TabPageVrDetails
@@ -750,7 +750,7 @@ namespace LORDADOR
             this.TabPageVrDetails.Padding = new System.Windows.Forms.Padding(3);
             this.TabPageVrDetails.Size = new System.Drawing.Size(1053, 544);
             this.TabPageVrDetails.TabIndex = 1;
-            this.TabPageVrDetails.Text = A.t.lsa(287523);
+            this.TabPageVrDetails.Text = Singletons.StringTable.LookupString(287523);
             this.TabPageVrDetails.UseVisualStyleBackColor = true;
             // 
             // TdsDetailsListView
@@ -786,79 +786,79 @@ namespace LORDADOR
             // 
             // DetTdsTranIdColHdr
             // 
-            this.DetTdsTranIdColHdr.Text = A.t.lsa(287661);
+            this.DetTdsTranIdColHdr.Text = Singletons.StringTable.LookupString(287661);
             this.DetTdsTranIdColHdr.Width = 0;
             // 
             // DestNameColHdr
             // 
-            this.DestNameColHdr.Text = A.t.lsa(286993);
+            this.DestNameColHdr.Text = Singletons.StringTable.LookupString(286993);
             // 
             // VoucherDateColHdr
             // 
-            this.VoucherDateColHdr.Text = A.t.lsa(233854);
+            this.VoucherDateColHdr.Text = Singletons.StringTable.LookupString(233854);
             // 
             // AssessValColHdr
             // 
-            this.AssessValColHdr.Text = A.t.lsa(233912);
+            this.AssessValColHdr.Text = Singletons.StringTable.LookupString(233912);
             this.AssessValColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.AssessValColHdr.Width = 100;
             // 
             // PanNoColHdr
             // 
-            this.PanNoColHdr.Text = A.t.lsa(162354);
+            this.PanNoColHdr.Text = Singletons.StringTable.LookupString(162354);
             this.PanNoColHdr.Width = 90;
             // 
             // DeductionDateColHdr
             // 
-            this.DeductionDateColHdr.Text = A.t.lsa(85338);
+            this.DeductionDateColHdr.Text = Singletons.StringTable.LookupString(85338);
             // 
             // SectionRateColHdr
             // 
-            this.SectionRateColHdr.Text = A.t.lsa(85386);
+            this.SectionRateColHdr.Text = Singletons.StringTable.LookupString(85386);
             this.SectionRateColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // UniqueNoColHdr
             // 
-            this.UniqueNoColHdr.Text = A.t.lsa(193499);
+            this.UniqueNoColHdr.Text = Singletons.StringTable.LookupString(193499);
             this.UniqueNoColHdr.Width = 110;
             // 
             // FyColHdr
             // 
-            this.FyColHdr.Text = A.t.lsa(191958);
+            this.FyColHdr.Text = Singletons.StringTable.LookupString(191958);
             this.FyColHdr.Width = 70;
             // 
             // DepositDateColHdr
             // 
-            this.DepositDateColHdr.Text = A.t.lsa(287711);
+            this.DepositDateColHdr.Text = Singletons.StringTable.LookupString(287711);
             this.DepositDateColHdr.Width = 90;
             // 
             // TdsAmtColHdr
             // 
-            this.TdsAmtColHdr.Text = A.t.lsa(234028);
+            this.TdsAmtColHdr.Text = Singletons.StringTable.LookupString(234028);
             this.TdsAmtColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.TdsAmtColHdr.Width = 90;
             // 
             // SurchargeColHdr
             // 
-            this.SurchargeColHdr.Text = A.t.lsa(85413);
+            this.SurchargeColHdr.Text = Singletons.StringTable.LookupString(85413);
             this.SurchargeColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.SurchargeColHdr.Width = 90;
             // 
             // EcColHdr
             // 
-            this.EcColHdr.Text = A.t.lsa(85431);
+            this.EcColHdr.Text = Singletons.StringTable.LookupString(85431);
             this.EcColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.EcColHdr.Width = 90;
             // 
             // NetTaxColHdr
             // 
-            this.NetTaxColHdr.Text = A.t.lsa(85422);
+            this.NetTaxColHdr.Text = Singletons.StringTable.LookupString(85422);
             this.NetTaxColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NetTaxColHdr.Width = 90;
             // 
             // VrDateColHdr
             // 
-            this.VrDateColHdr.Text = A.t.lsa(287684);
+            this.VrDateColHdr.Text = Singletons.StringTable.LookupString(287684);
             // 
             // TabPageChallan
             // 
@@ -867,7 +867,7 @@ namespace LORDADOR
             this.TabPageChallan.Name = "TabPageChallan";
             this.TabPageChallan.Size = new System.Drawing.Size(1053, 544);
             this.TabPageChallan.TabIndex = 2;
-            this.TabPageChallan.Text = A.t.lsa(287759);
+            this.TabPageChallan.Text = Singletons.StringTable.LookupString(287759);
             this.TabPageChallan.UseVisualStyleBackColor = true;
             // 
             // ChallanListView
@@ -900,89 +900,89 @@ namespace LORDADOR
             // 
             // GstTdsTranIdColHdr
             // 
-            this.GstTdsTranIdColHdr.Text = A.t.lsa(287661);
+            this.GstTdsTranIdColHdr.Text = Singletons.StringTable.LookupString(287661);
             this.GstTdsTranIdColHdr.Width = 0;
             // 
             // DestNameChalColHdr
             // 
-            this.DestNameChalColHdr.Text = A.t.lsa(286993);
+            this.DestNameChalColHdr.Text = Singletons.StringTable.LookupString(286993);
             // 
             // VoucherDateChalColHdr
             // 
-            this.VoucherDateChalColHdr.Text = A.t.lsa(233854);
+            this.VoucherDateChalColHdr.Text = Singletons.StringTable.LookupString(233854);
             this.VoucherDateChalColHdr.Width = 140;
             // 
             // AssessValChalColHdr
             // 
-            this.AssessValChalColHdr.Text = A.t.lsa(233912);
+            this.AssessValChalColHdr.Text = Singletons.StringTable.LookupString(233912);
             this.AssessValChalColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.AssessValChalColHdr.Width = 100;
             // 
             // PanNoChalColHdr
             // 
-            this.PanNoChalColHdr.Text = A.t.lsa(162354);
+            this.PanNoChalColHdr.Text = Singletons.StringTable.LookupString(162354);
             // 
             // DeductionDateChalColHdr
             // 
-            this.DeductionDateChalColHdr.Text = A.t.lsa(85338);
+            this.DeductionDateChalColHdr.Text = Singletons.StringTable.LookupString(85338);
             // 
             // SectionRateChalColHdr
             // 
-            this.SectionRateChalColHdr.Text = A.t.lsa(85386);
+            this.SectionRateChalColHdr.Text = Singletons.StringTable.LookupString(85386);
             this.SectionRateChalColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.SectionRateChalColHdr.Width = 80;
             // 
             // FyColChalHdr
             // 
-            this.FyColChalHdr.Text = A.t.lsa(191958);
+            this.FyColChalHdr.Text = Singletons.StringTable.LookupString(191958);
             this.FyColChalHdr.Width = 80;
             // 
             // UniqueNoChalColHdr
             // 
-            this.UniqueNoChalColHdr.Text = A.t.lsa(193499);
+            this.UniqueNoChalColHdr.Text = Singletons.StringTable.LookupString(193499);
             this.UniqueNoChalColHdr.Width = 110;
             // 
             // DepositDateChalColHdr
             // 
-            this.DepositDateChalColHdr.Text = A.t.lsa(287711);
+            this.DepositDateChalColHdr.Text = Singletons.StringTable.LookupString(287711);
             this.DepositDateChalColHdr.Width = 90;
             // 
             // TdsAmtChalColHdr
             // 
-            this.TdsAmtChalColHdr.Text = A.t.lsa(234028);
+            this.TdsAmtChalColHdr.Text = Singletons.StringTable.LookupString(234028);
             this.TdsAmtChalColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.TdsAmtChalColHdr.Width = 90;
             // 
             // SurchargeChalColHdr
             // 
-            this.SurchargeChalColHdr.Text = A.t.lsa(85413);
+            this.SurchargeChalColHdr.Text = Singletons.StringTable.LookupString(85413);
             this.SurchargeChalColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.SurchargeChalColHdr.Width = 90;
             // 
             // EcChalColHdr
             // 
-            this.EcChalColHdr.Text = A.t.lsa(85422);
+            this.EcChalColHdr.Text = Singletons.StringTable.LookupString(85422);
             this.EcChalColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.EcChalColHdr.Width = 90;
             // 
             // NetTaxChalColHdr
             // 
-            this.NetTaxChalColHdr.Text = A.t.lsa(85431);
+            this.NetTaxChalColHdr.Text = Singletons.StringTable.LookupString(85431);
             this.NetTaxChalColHdr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NetTaxChalColHdr.Width = 90;
             // 
             // DepositVrDateColHdr
             // 
-            this.DepositVrDateColHdr.Text = A.t.lsa(287684);
+            this.DepositVrDateColHdr.Text = Singletons.StringTable.LookupString(287684);
             this.DepositVrDateColHdr.Width = 90;
             // 
             // DepositVrNoColHdr
             // 
-            this.DepositVrNoColHdr.Text = A.t.lsa(287502);
+            this.DepositVrNoColHdr.Text = Singletons.StringTable.LookupString(287502);
             // 
             // TransactionNoChalColHdr
             // 
-            this.TransactionNoChalColHdr.Text = A.t.lsa(99231);
+            this.TransactionNoChalColHdr.Text = Singletons.StringTable.LookupString(99231);
             // 
             // Panel2
             // 
@@ -1012,10 +1012,10 @@ namespace LORDADOR
             this.Label5.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Label5.ForeColor = System.Drawing.Color.Black;
             this.Label5.Location = new System.Drawing.Point(420, 85);
-            this.Label5.Name = A.t.lsa(74459);
+            this.Label5.Name = Singletons.StringTable.LookupString(74459);
             this.Label5.Size = new System.Drawing.Size(16, 13);
             this.Label5.TabIndex = 739;
-            this.Label5.Text = A.t.lsa(85113);
+            this.Label5.Text = Singletons.StringTable.LookupString(85113);
             // 
             // label1
             // 
@@ -1103,10 +1103,10 @@ namespace LORDADOR
             this.Label6.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Label6.ForeColor = System.Drawing.Color.Black;
             this.Label6.Location = new System.Drawing.Point(420, 112);
-            this.Label6.Name = A.t.lsa(85162);
+            this.Label6.Name = Singletons.StringTable.LookupString(85162);
             this.Label6.Size = new System.Drawing.Size(16, 13);
             this.Label6.TabIndex = 740;
-            this.Label6.Text = A.t.lsa(85113);
+            this.Label6.Text = Singletons.StringTable.LookupString(85113);
             // 
             // FrmTdsReport
             // 

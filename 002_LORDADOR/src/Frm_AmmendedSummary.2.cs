@@ -26,7 +26,7 @@ namespace LORDADOR
         private List<fm> pBasicList;
         private WebtelException.WebtelException pWebtelException;
         private bool pIsContinue;
-        string SID = t.lsa(85582);
+        string SID = Singletons.StringTable.LookupString(85582);
 
         #endregion
         #region  Constructor
@@ -74,12 +74,12 @@ namespace LORDADOR
         {
             // Only the first matching party row is used. If there is no match, the labels keep
             // their designer text.
-            DataRow[] dr = fki.bdwi(fli.bdyi(pDS), t.lsa(87694)).Select(fmk.beam(t.lsa(37322), pPartyId));
+            DataRow[] dr = fki.bdwi(fli.bdyi(pDS), Singletons.StringTable.LookupString(87694)).Select(fmk.beam(Singletons.StringTable.LookupString(37322), pPartyId));
             if (dr.Length > 0)
             {
-                jpo.bmic(lbl_GSTIN,dxx.bawk( fhk.bdqk(dr[q.lrp(118472)], t.lsa(95484))));
-                jpo.bmic(lbl_PartyName, dxx.bawk(fhk.bdqk(dr[q.lrp(118476)], t.lsa(40373))));
-                jpo.bmic(lbl_REG_Unreg, ee.ndl(dxx.bawk(fhk.bdqk(dr[q.lrp(118480)], t.lsa(41573)))));
+                jpo.bmic(lbl_GSTIN,dxx.bawk( fhk.bdqk(dr[Singletons.ConstantLookup.Get(118472)], Singletons.StringTable.LookupString(95484))));
+                jpo.bmic(lbl_PartyName, dxx.bawk(fhk.bdqk(dr[Singletons.ConstantLookup.Get(118476)], Singletons.StringTable.LookupString(40373))));
+                jpo.bmic(lbl_REG_Unreg, ee.ndl(dxx.bawk(fhk.bdqk(dr[Singletons.ConstantLookup.Get(118480)], Singletons.StringTable.LookupString(41573)))));
                 
             }
         }
@@ -93,17 +93,17 @@ namespace LORDADOR
            
             if (pT_Type == TransactionType.SaleRegister || pT_Type == TransactionType.DebitNoteRegister)
             {
-               ljx.bpxl(jfv.bloo(lkc.bpxv(lvw_BasicDetails), q.lrp(118492)),t.lsa(160886));
-               ljx.bpxl(jfv.bloo(lkc.bpxv(lvw_BasicDetails), q.lrp(118496)), t.lsa(160903));
-               ljx.bpxl(jfv.bloo(lkc.bpxv(lvw_BasicDetails), q.lrp(118500)), t.lsa(160940));
-               ljx.bpxl(jfv.bloo(lkc.bpxv(lvw_BasicDetails), q.lrp(118504)), t.lsa(160965));
+               ljx.bpxl(jfv.bloo(lkc.bpxv(lvw_BasicDetails), Singletons.ConstantLookup.Get(118492)),Singletons.StringTable.LookupString(160886));
+               ljx.bpxl(jfv.bloo(lkc.bpxv(lvw_BasicDetails), Singletons.ConstantLookup.Get(118496)), Singletons.StringTable.LookupString(160903));
+               ljx.bpxl(jfv.bloo(lkc.bpxv(lvw_BasicDetails), Singletons.ConstantLookup.Get(118500)), Singletons.StringTable.LookupString(160940));
+               ljx.bpxl(jfv.bloo(lkc.bpxv(lvw_BasicDetails), Singletons.ConstantLookup.Get(118504)), Singletons.StringTable.LookupString(160965));
             }
             else if (pT_Type == TransactionType.TaxPaidUnregisteredRetailer || pT_Type == TransactionType.TaxPaidUnregisteredURD)
             {
-               ljx.bpxl(jfv.bloo(lkc.bpxv(lvw_BasicDetails), q.lrp(118516)), t.lsa(161010));
-               ljx.bpxl(jfv.bloo(lkc.bpxv(lvw_BasicDetails), q.lrp(118520)), t.lsa(161025));
-               ljx.bpxl(jfv.bloo(lkc.bpxv(lvw_BasicDetails), q.lrp(118524)), t.lsa(161052));
-               ljx.bpxl(jfv.bloo(lkc.bpxv(lvw_BasicDetails), q.lrp(118528)), t.lsa(161075));
+               ljx.bpxl(jfv.bloo(lkc.bpxv(lvw_BasicDetails), Singletons.ConstantLookup.Get(118516)), Singletons.StringTable.LookupString(161010));
+               ljx.bpxl(jfv.bloo(lkc.bpxv(lvw_BasicDetails), Singletons.ConstantLookup.Get(118520)), Singletons.StringTable.LookupString(161025));
+               ljx.bpxl(jfv.bloo(lkc.bpxv(lvw_BasicDetails), Singletons.ConstantLookup.Get(118524)), Singletons.StringTable.LookupString(161052));
+               ljx.bpxl(jfv.bloo(lkc.bpxv(lvw_BasicDetails), Singletons.ConstantLookup.Get(118528)), Singletons.StringTable.LookupString(161075));
             }
         }
 
@@ -116,53 +116,53 @@ namespace LORDADOR
         {
             if (pT_Type == TransactionType.SaleRegister)
             {
-                jpo.bmic(lbl_DisplayT_Type, t.lsa(161110));
-                foreach (fm item in GetAmendedInvoices(t.lsa(48351), t.lsa(161267), t.lsa(323112), t.lsa(192603), t.lsa(195471), t.lsa(321979)))
+                jpo.bmic(lbl_DisplayT_Type, Singletons.StringTable.LookupString(161110));
+                foreach (fm item in GetAmendedInvoices(Singletons.StringTable.LookupString(48351), Singletons.StringTable.LookupString(161267), Singletons.StringTable.LookupString(323112), Singletons.StringTable.LookupString(192603), Singletons.StringTable.LookupString(195471), Singletons.StringTable.LookupString(321979)))
                 {
-                    ApplyItemTotals(item, t.lsa(161316), t.lsa(161408), t.lsa(161365));
+                    ApplyItemTotals(item, Singletons.StringTable.LookupString(161316), Singletons.StringTable.LookupString(161408), Singletons.StringTable.LookupString(161365));
                     DisplayData(item);
                 }
             }
             else if (pT_Type == TransactionType.DebitNoteRegister)
             {
-                jpo.bmic(lbl_DisplayT_Type, t.lsa(161461));
-                foreach (fm item in GetAmendedNotes(t.lsa(49280), t.lsa(49331), t.lsa(161538), t.lsa(134708)))
+                jpo.bmic(lbl_DisplayT_Type, Singletons.StringTable.LookupString(161461));
+                foreach (fm item in GetAmendedNotes(Singletons.StringTable.LookupString(49280), Singletons.StringTable.LookupString(49331), Singletons.StringTable.LookupString(161538), Singletons.StringTable.LookupString(134708)))
                 {
                     DisplayData(item);
                 }
             }
             else if (pT_Type == TransactionType.TaxPaidUnregisteredRetailer)
             {
-                jpo.bmic(lbl_DisplayT_Type, t.lsa(161593));
-                foreach (fm item in GetAmendedInvoices(t.lsa(49200), t.lsa(134765), t.lsa(179549), t.lsa(323218), t.lsa(195252), t.lsa(195224)))
+                jpo.bmic(lbl_DisplayT_Type, Singletons.StringTable.LookupString(161593));
+                foreach (fm item in GetAmendedInvoices(Singletons.StringTable.LookupString(49200), Singletons.StringTable.LookupString(134765), Singletons.StringTable.LookupString(179549), Singletons.StringTable.LookupString(323218), Singletons.StringTable.LookupString(195252), Singletons.StringTable.LookupString(195224)))
                 {
-                    ApplyItemTotals(item, t.lsa(49241), t.lsa(161699), t.lsa(161660));
+                    ApplyItemTotals(item, Singletons.StringTable.LookupString(49241), Singletons.StringTable.LookupString(161699), Singletons.StringTable.LookupString(161660));
                     DisplayData(item);
                 }
             }
             else if (pT_Type == TransactionType.CreditNoteRegister)
             {
-                jpo.bmic(lbl_DisplayT_Type, t.lsa(161110));
-                foreach (fm item in GetAmendedInvoices(t.lsa(161742), t.lsa(161797), t.lsa(323112), t.lsa(192603), t.lsa(195471), t.lsa(321979)))
+                jpo.bmic(lbl_DisplayT_Type, Singletons.StringTable.LookupString(161110));
+                foreach (fm item in GetAmendedInvoices(Singletons.StringTable.LookupString(161742), Singletons.StringTable.LookupString(161797), Singletons.StringTable.LookupString(323112), Singletons.StringTable.LookupString(192603), Singletons.StringTable.LookupString(195471), Singletons.StringTable.LookupString(321979)))
                 {
-                    ApplyItemTotals(item, t.lsa(161854), t.lsa(161964), t.lsa(161913));
+                    ApplyItemTotals(item, Singletons.StringTable.LookupString(161854), Singletons.StringTable.LookupString(161964), Singletons.StringTable.LookupString(161913));
                     DisplayData(item);
                 }
             }
             else if (pT_Type == TransactionType.CreditNoteRegistered)
             {
-                jpo.bmic(lbl_DisplayT_Type, t.lsa(161461));
-                foreach (fm item in GetAmendedNotes(t.lsa(49944), t.lsa(49991), t.lsa(162025), t.lsa(135650)))
+                jpo.bmic(lbl_DisplayT_Type, Singletons.StringTable.LookupString(161461));
+                foreach (fm item in GetAmendedNotes(Singletons.StringTable.LookupString(49944), Singletons.StringTable.LookupString(49991), Singletons.StringTable.LookupString(162025), Singletons.StringTable.LookupString(135650)))
                 {
                     DisplayData(item);
                 }
             }
             else if (pT_Type == TransactionType.TaxPaidUnregisteredURD)
             {
-                jpo.bmic(lbl_DisplayT_Type, t.lsa(161593));
-                foreach (fm item in GetAmendedInvoices(t.lsa(50331), t.lsa(162074), t.lsa(179549), t.lsa(323218), t.lsa(195252), t.lsa(195224)))
+                jpo.bmic(lbl_DisplayT_Type, Singletons.StringTable.LookupString(161593));
+                foreach (fm item in GetAmendedInvoices(Singletons.StringTable.LookupString(50331), Singletons.StringTable.LookupString(162074), Singletons.StringTable.LookupString(179549), Singletons.StringTable.LookupString(323218), Singletons.StringTable.LookupString(195252), Singletons.StringTable.LookupString(195224)))
                 {
-                    ApplyItemTotals(item, t.lsa(50376), t.lsa(135701), t.lsa(161660));
+                    ApplyItemTotals(item, Singletons.StringTable.LookupString(50376), Singletons.StringTable.LookupString(135701), Singletons.StringTable.LookupString(161660));
                     DisplayData(item);
                 }
             }
@@ -177,35 +177,35 @@ namespace LORDADOR
         /// </summary>
         private List<fm> GetAmendedInvoices(string amendedTable, string originalTable, string linkColumn, string numberColumn, string dateColumn, string amountColumn)
         {
-            IEnumerable<DataRow> amendedRows = flk.bdym(fki.bdwi(fli.bdyi(pDS), amendedTable), eil.bbrw(t.lsa(161167), pPartyId, t.lsa(161196))).AsEnumerable();
-            IEnumerable<DataRow> originalRows = flk.bdym(fki.bdwi(fli.bdyi(pDS), originalTable), fmk.beam(t.lsa(161167), pPartyId)).AsEnumerable();
+            IEnumerable<DataRow> amendedRows = flk.bdym(fki.bdwi(fli.bdyi(pDS), amendedTable), eil.bbrw(Singletons.StringTable.LookupString(161167), pPartyId, Singletons.StringTable.LookupString(161196))).AsEnumerable();
+            IEnumerable<DataRow> originalRows = flk.bdym(fki.bdwi(fli.bdyi(pDS), originalTable), fmk.beam(Singletons.StringTable.LookupString(161167), pPartyId)).AsEnumerable();
 
             // Join is an inner join. An amended row whose link value matches no original row is
             // dropped and never shown. If two original rows share the same key, the amended row is
             // emitted once for each of them.
             return amendedRows.Join(originalRows,
                 row => row.Field<long>(linkColumn),
-                row => row.Field<long>(t.lsa(39952)),
+                row => row.Field<long>(Singletons.StringTable.LookupString(39952)),
                 (amended, original) =>
                 {
                     fm item = new fm();
                     // Each value is read from the amended row or the original row as named.
                     // Swapping the two sources would put the figures under the wrong column group
                     // in DisplayData(fm).
-                    awx.auty(item, amended.Field<short>(t.lsa(323139)));
-                    atp.aung(item, original.Field<short>(t.lsa(323139)));
+                    awx.auty(item, amended.Field<short>(Singletons.StringTable.LookupString(323139)));
+                    atp.aung(item, original.Field<short>(Singletons.StringTable.LookupString(323139)));
                     aqh.augq(item, amended.Field<string>(numberColumn));
                     // Dates are stored as int and converted before use. A DBNull date makes
                     // Field<int> throw for the whole list.
                     amy.auaa(item, ljl.bpwn(amended.Field<int>(dateColumn)));
                     ajq.attk(item, amended.Field<decimal>(amountColumn));
-                    agi.atms(item, amended.Field<long>(t.lsa(39952)));
-                    acz.atga(item, original.Field<long>(t.lsa(39952)));
+                    agi.atms(item, amended.Field<long>(Singletons.StringTable.LookupString(39952)));
+                    acz.atga(item, original.Field<long>(Singletons.StringTable.LookupString(39952)));
                     zr.aszi(item, ljl.bpwn(original.Field<int>(dateColumn)));
                     dkx.azwc(item, original.Field<decimal>(amountColumn));
                     den.azjm(item, original.Field<string>(numberColumn));
-                    dbf.azcw(item, amended.Field<short>(t.lsa(162121)));
-                    cxx.aywg(item, original.Field<short>(t.lsa(162121)));
+                    dbf.azcw(item, amended.Field<short>(Singletons.StringTable.LookupString(162121)));
+                    cxx.aywg(item, original.Field<short>(Singletons.StringTable.LookupString(162121)));
                     return item;
                 }).ToList();
         }
@@ -217,11 +217,11 @@ namespace LORDADOR
         /// </summary>
         private List<fm> GetAmendedNotes(string amendedTable, string amendedItemTable, string originalTable, string originalItemTable)
         {
-            IEnumerable<DataRow> amendedRows = flk.bdym(fki.bdwi(fli.bdyi(pDS), amendedTable), eil.bbrw(t.lsa(161167), pPartyId, t.lsa(161196))).AsEnumerable();
+            IEnumerable<DataRow> amendedRows = flk.bdym(fki.bdwi(fli.bdyi(pDS), amendedTable), eil.bbrw(Singletons.StringTable.LookupString(161167), pPartyId, Singletons.StringTable.LookupString(161196))).AsEnumerable();
             // The item tables are cast rather than filtered by party. Only the header joins
             // restrict the rows to this party.
             IEnumerable<DataRow> amendedItems = (IEnumerable<DataRow>)fip.bdsw(fki.bdwi(fli.bdyi(pDS), amendedItemTable));
-            IEnumerable<DataRow> originalRows = flk.bdym(fki.bdwi(fli.bdyi(pDS), originalTable), fmk.beam(t.lsa(161167), pPartyId)).AsEnumerable();
+            IEnumerable<DataRow> originalRows = flk.bdym(fki.bdwi(fli.bdyi(pDS), originalTable), fmk.beam(Singletons.StringTable.LookupString(161167), pPartyId)).AsEnumerable();
             IEnumerable<DataRow> originalItems = (IEnumerable<DataRow>)fip.bdsw(fki.bdwi(fli.bdyi(pDS), originalItemTable));
 
             // The result has one row per (amended line, original line) pair of the same note, not
@@ -229,16 +229,16 @@ namespace LORDADOR
             // 3 lines gives 6 rows. A header with no lines on either side gives no row at all.
             return amendedRows
                 .Join(amendedItems,
-                    header => header.Field<long>(t.lsa(39952)),
-                    line => line.Field<long>(t.lsa(323154)),
+                    header => header.Field<long>(Singletons.StringTable.LookupString(39952)),
+                    line => line.Field<long>(Singletons.StringTable.LookupString(323154)),
                     (header, line) => new bi<DataRow, DataRow>(header, line))
                 .Join(originalRows,
-                    pair => eqx.bciw(pair).Field<long>(t.lsa(218082)),
-                    header => header.Field<long>(t.lsa(39952)),
+                    pair => eqx.bciw(pair).Field<long>(Singletons.StringTable.LookupString(218082)),
+                    header => header.Field<long>(Singletons.StringTable.LookupString(39952)),
                     (pair, header) => new bj<bi<DataRow, DataRow>, DataRow>(pair, header))
                 .Join(originalItems,
-                    match => gho.bfre(match).Field<long>(t.lsa(39952)),
-                    line => line.Field<long>(t.lsa(323154)),
+                    match => gho.bfre(match).Field<long>(Singletons.StringTable.LookupString(39952)),
+                    line => line.Field<long>(Singletons.StringTable.LookupString(323154)),
                     (match, originalLine) => CreateNoteAmendment(match, originalLine))
                 .ToList();
         }
@@ -254,32 +254,32 @@ namespace LORDADOR
             DataRow originalHeader = gho.bfre(match);
 
             fm item = new fm();
-            awx.auty(item, amendedHeader.Field<short>(t.lsa(323139)));
-            atp.aung(item, originalHeader.Field<short>(t.lsa(323139)));
-            aqh.augq(item, amendedLine.Field<string>(t.lsa(192645)));
-            amy.auaa(item, ljl.bpwn(amendedLine.Field<int>(t.lsa(323201))));
+            awx.auty(item, amendedHeader.Field<short>(Singletons.StringTable.LookupString(323139)));
+            atp.aung(item, originalHeader.Field<short>(Singletons.StringTable.LookupString(323139)));
+            aqh.augq(item, amendedLine.Field<string>(Singletons.StringTable.LookupString(192645)));
+            amy.auaa(item, ljl.bpwn(amendedLine.Field<int>(Singletons.StringTable.LookupString(323201))));
             // Gross and tax amounts come from the individual lines here. This differs from
             // invoices, where ApplyItemTotals sums them.
-            ajq.attk(item, amendedLine.Field<decimal>(t.lsa(192677)));
-            dtr.banr(item, amendedLine.Field<decimal>(t.lsa(189785)));
-            jir.blug(item, amendedLine.Field<decimal>(t.lsa(189804)));
-            jhr.blsg(item, amendedLine.Field<decimal>(t.lsa(189823)));
-            agi.atms(item, amendedHeader.Field<long>(t.lsa(39952)));
-            acz.atga(item, originalHeader.Field<long>(t.lsa(39952)));
-            zr.aszi(item, ljl.bpwn(originalLine.Field<int>(t.lsa(323201))));
-            dkx.azwc(item, originalLine.Field<decimal>(t.lsa(192677)));
-            den.azjm(item, originalLine.Field<string>(t.lsa(192645)));
-            jgr.blqg(item, originalLine.Field<decimal>(t.lsa(189785)));
-            jfr.blog(item, originalLine.Field<decimal>(t.lsa(189804)));
-            jer.blmg(item, originalLine.Field<decimal>(t.lsa(189823)));
+            ajq.attk(item, amendedLine.Field<decimal>(Singletons.StringTable.LookupString(192677)));
+            dtr.banr(item, amendedLine.Field<decimal>(Singletons.StringTable.LookupString(189785)));
+            jir.blug(item, amendedLine.Field<decimal>(Singletons.StringTable.LookupString(189804)));
+            jhr.blsg(item, amendedLine.Field<decimal>(Singletons.StringTable.LookupString(189823)));
+            agi.atms(item, amendedHeader.Field<long>(Singletons.StringTable.LookupString(39952)));
+            acz.atga(item, originalHeader.Field<long>(Singletons.StringTable.LookupString(39952)));
+            zr.aszi(item, ljl.bpwn(originalLine.Field<int>(Singletons.StringTable.LookupString(323201))));
+            dkx.azwc(item, originalLine.Field<decimal>(Singletons.StringTable.LookupString(192677)));
+            den.azjm(item, originalLine.Field<string>(Singletons.StringTable.LookupString(192645)));
+            jgr.blqg(item, originalLine.Field<decimal>(Singletons.StringTable.LookupString(189785)));
+            jfr.blog(item, originalLine.Field<decimal>(Singletons.StringTable.LookupString(189804)));
+            jer.blmg(item, originalLine.Field<decimal>(Singletons.StringTable.LookupString(189823)));
             // Each difference is passed the amended value first and the original second. Keep that
             // order so the sign of every difference column stays consistent with the invoice rows.
-            jbr.blgg(item, fsp.benc(amendedLine.Field<decimal>(t.lsa(192677)), originalLine.Field<decimal>(t.lsa(192677))));
-            iyr.blae(item, fsp.benc(amendedLine.Field<decimal>(t.lsa(189785)), originalLine.Field<decimal>(t.lsa(189785))));
-            ivr.bkue(item, fsp.benc(amendedLine.Field<decimal>(t.lsa(189804)), originalLine.Field<decimal>(t.lsa(189804))));
-            isp.bkoe(item, fsp.benc(amendedLine.Field<decimal>(t.lsa(189823)), originalLine.Field<decimal>(t.lsa(189823))));
-            dbf.azcw(item, amendedHeader.Field<short>(t.lsa(162121)));
-            cxx.aywg(item, originalHeader.Field<short>(t.lsa(162121)));
+            jbr.blgg(item, fsp.benc(amendedLine.Field<decimal>(Singletons.StringTable.LookupString(192677)), originalLine.Field<decimal>(Singletons.StringTable.LookupString(192677))));
+            iyr.blae(item, fsp.benc(amendedLine.Field<decimal>(Singletons.StringTable.LookupString(189785)), originalLine.Field<decimal>(Singletons.StringTable.LookupString(189785))));
+            ivr.bkue(item, fsp.benc(amendedLine.Field<decimal>(Singletons.StringTable.LookupString(189804)), originalLine.Field<decimal>(Singletons.StringTable.LookupString(189804))));
+            isp.bkoe(item, fsp.benc(amendedLine.Field<decimal>(Singletons.StringTable.LookupString(189823)), originalLine.Field<decimal>(Singletons.StringTable.LookupString(189823))));
+            dbf.azcw(item, amendedHeader.Field<short>(Singletons.StringTable.LookupString(162121)));
+            cxx.aywg(item, originalHeader.Field<short>(Singletons.StringTable.LookupString(162121)));
             return item;
         }
 
@@ -320,9 +320,9 @@ namespace LORDADOR
             return flk.bdym(fki.bdwi(fli.bdyi(pDS), table), fmk.beam(linkColumn, invoiceId)).AsEnumerable().Select(row =>
             {
                 fm amounts = new fm();
-                dtr.banr(amounts, row.Field<decimal>(t.lsa(189785)));
-                jir.blug(amounts, row.Field<decimal>(t.lsa(189804)));
-                jhr.blsg(amounts, row.Field<decimal>(t.lsa(189823)));
+                dtr.banr(amounts, row.Field<decimal>(Singletons.StringTable.LookupString(189785)));
+                jir.blug(amounts, row.Field<decimal>(Singletons.StringTable.LookupString(189804)));
+                jhr.blsg(amounts, row.Field<decimal>(Singletons.StringTable.LookupString(189823)));
                 return amounts;
             }).ToList();
         }
@@ -391,7 +391,7 @@ namespace LORDADOR
 
         private void Frm_AmmendedSummary_KeyUp(object sender, KeyEventArgs e)
         {
-            if ((int)hyw.bjau(e) == q.lrp(118560))
+            if ((int)hyw.bjau(e) == Singletons.ConstantLookup.Get(118560))
             {
                 dxz.bawp(this);
             }
@@ -418,7 +418,7 @@ namespace LORDADOR
         private void ApproveRecords()
         {
 
-            fm b = (fm)gvi.bgsy(hph.bihs(hqh.bijs(lvw_BasicDetails), q.lrp(118564)));
+            fm b = (fm)gvi.bgsy(hph.bihs(hqh.bijs(lvw_BasicDetails), Singletons.ConstantLookup.Get(118564)));
             // Nothing happens when no row with an attached item is selected.
             if (b != null)
             {
@@ -428,18 +428,18 @@ namespace LORDADOR
                     // The amended record is loaded by the amended id, and the original later by
                     // the original id. Swapping these casts would update the wrong record.
                     ipc.bkgy(S.DataGST_SaleRegisterMaster, (long)ikl.bjxw(b));
-                    if (ixs.bkyg(b) == q.lrp(118572))
+                    if (ixs.bkyg(b) == Singletons.ConstantLookup.Get(118572))
                     {
-                        iop.bkfy(S.DataGST_SaleRegisterMaster, (short)q.lrp(118576));
+                        iop.bkfy(S.DataGST_SaleRegisterMaster, (short)Singletons.ConstantLookup.Get(118576));
                     }
-                    else if (ivs.bkug(b) == q.lrp(118580))
+                    else if (ivs.bkug(b) == Singletons.ConstantLookup.Get(118580))
                     {
-                        iop.bkfy(S.DataGST_SaleRegisterMaster, (short)q.lrp(118584));
+                        iop.bkfy(S.DataGST_SaleRegisterMaster, (short)Singletons.ConstantLookup.Get(118584));
                     }
                     
                     // The status column is written after the status value is chosen, and before
                     // the two calls that follow.
-                    ljr.bpwz(S.DataGST_SaleRegisterMaster, t.lsa(162121));
+                    ljr.bpwz(S.DataGST_SaleRegisterMaster, Singletons.StringTable.LookupString(162121));
                     jsa.bmni(S);
                     fyb.beye(S);
 
@@ -447,26 +447,26 @@ namespace LORDADOR
                     // values must already have been applied by the calls above.
                     ipc.bkgy(S.DataGST_SaleRegisterMaster, (long)ijl.bjvw(b));
 
-                    if (ivs.bkug(b) == q.lrp(118588))
+                    if (ivs.bkug(b) == Singletons.ConstantLookup.Get(118588))
                     {
-                        iop.bkfy(S.DataGST_SaleRegisterMaster, (short)q.lrp(118592));
+                        iop.bkfy(S.DataGST_SaleRegisterMaster, (short)Singletons.ConstantLookup.Get(118592));
                     }
-                    else if (ivs.bkug(b) == q.lrp(118596))
+                    else if (ivs.bkug(b) == Singletons.ConstantLookup.Get(118596))
                     {
-                        iop.bkfy(S.DataGST_SaleRegisterMaster, (short)q.lrp(118600));
+                        iop.bkfy(S.DataGST_SaleRegisterMaster, (short)Singletons.ConstantLookup.Get(118600));
                     }
                     else
                     {
-                        iop.bkfy(S.DataGST_SaleRegisterMaster, (short)q.lrp(118604));
+                        iop.bkfy(S.DataGST_SaleRegisterMaster, (short)Singletons.ConstantLookup.Get(118604));
                     }
-                    ljr.bpwz(S.DataGST_SaleRegisterMaster, t.lsa(162121));
+                    ljr.bpwz(S.DataGST_SaleRegisterMaster, Singletons.StringTable.LookupString(162121));
                     jsa.bmni(S);
                     fyb.beye(S);
 
                     if (inn.bkdy(S, ref pWebtelException))
                     {
-                        DialogResult dr=dwy.bauk(t.lsa(162142), GlobalVariable.ApplicationName, (MessageBoxButtons)q.lrp(118608), (MessageBoxIcon)q.lrp(118612));
-                        hpw.biiw(hph.bihs(hqh.bijs(lvw_BasicDetails), q.lrp(118616)));
+                        DialogResult dr=dwy.bauk(Singletons.StringTable.LookupString(162142), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.Get(118608), (MessageBoxIcon)Singletons.ConstantLookup.Get(118612));
+                        hpw.biiw(hph.bihs(hqh.bijs(lvw_BasicDetails), Singletons.ConstantLookup.Get(118616)));
                         // Setting this marks that at least one approval succeeded. FormClosing
                         // checks it to decide whether to act on closing.
                         pIsContinue = true;
@@ -487,42 +487,42 @@ namespace LORDADOR
 
                     imn.bkby(DC.DataGST_DebitCreditNoteRegisterMaster, (long)ikl.bjxw(b));
 
-                    if (ixs.bkyg(b) == q.lrp(118628))
+                    if (ixs.bkyg(b) == Singletons.ConstantLookup.Get(118628))
                     {
-                        ilm.bjzy(DC.DataGST_DebitCreditNoteRegisterMaster, q.lrp(118632));
+                        ilm.bjzy(DC.DataGST_DebitCreditNoteRegisterMaster, Singletons.ConstantLookup.Get(118632));
                     }
-                    else if (ivs.bkug(b) == q.lrp(118636))
+                    else if (ivs.bkug(b) == Singletons.ConstantLookup.Get(118636))
                     {
-                        ilm.bjzy(DC.DataGST_DebitCreditNoteRegisterMaster, q.lrp(118640));
+                        ilm.bjzy(DC.DataGST_DebitCreditNoteRegisterMaster, Singletons.ConstantLookup.Get(118640));
                     }
 
-                    ljr.bpwz(DC.DataGST_DebitCreditNoteRegisterMaster, t.lsa(162121));
+                    ljr.bpwz(DC.DataGST_DebitCreditNoteRegisterMaster, Singletons.StringTable.LookupString(162121));
                     fpd.begc(DC);
                     fzc.bfag(DC);
 
                     imn.bkby(DC.DataGST_DebitCreditNoteRegisterMaster, (long)ijl.bjvw(b));
 
-                    if (ivs.bkug(b) == q.lrp(118644))
+                    if (ivs.bkug(b) == Singletons.ConstantLookup.Get(118644))
                     {
-                        ilm.bjzy(DC.DataGST_DebitCreditNoteRegisterMaster, q.lrp(118648));
+                        ilm.bjzy(DC.DataGST_DebitCreditNoteRegisterMaster, Singletons.ConstantLookup.Get(118648));
                     }
-                    else if (ivs.bkug(b) == q.lrp(118652))
+                    else if (ivs.bkug(b) == Singletons.ConstantLookup.Get(118652))
                     {
-                        ilm.bjzy(DC.DataGST_DebitCreditNoteRegisterMaster, q.lrp(118656));
+                        ilm.bjzy(DC.DataGST_DebitCreditNoteRegisterMaster, Singletons.ConstantLookup.Get(118656));
                     }
                     else
                     {
-                        ilm.bjzy(DC.DataGST_DebitCreditNoteRegisterMaster, q.lrp(118660));
+                        ilm.bjzy(DC.DataGST_DebitCreditNoteRegisterMaster, Singletons.ConstantLookup.Get(118660));
                     }
-                    ljr.bpwz(DC.DataGST_DebitCreditNoteRegisterMaster, t.lsa(162121));
+                    ljr.bpwz(DC.DataGST_DebitCreditNoteRegisterMaster, Singletons.StringTable.LookupString(162121));
                     fpd.begc(DC);
                     fzc.bfag(DC);
 
 
                     if (ikm.bjxy(DC, ref pWebtelException))
                     {
-                        DialogResult dr=dwy.bauk(t.lsa(162199), GlobalVariable.ApplicationName, (MessageBoxButtons)q.lrp(118664), (MessageBoxIcon)q.lrp(118668));
-                        hpw.biiw(hph.bihs(hqh.bijs(lvw_BasicDetails), q.lrp(118672)));
+                        DialogResult dr=dwy.bauk(Singletons.StringTable.LookupString(162199), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.Get(118664), (MessageBoxIcon)Singletons.ConstantLookup.Get(118668));
+                        hpw.biiw(hph.bihs(hqh.bijs(lvw_BasicDetails), Singletons.ConstantLookup.Get(118672)));
                         pIsContinue = true;
                     }
                     else 
@@ -540,44 +540,44 @@ namespace LORDADOR
 
                     dts.bant(AdvanceTax.Data_AdvanceTaxMaster, (long)ikl.bjxw(b));
 
-                    if (ixs.bkyg(b) == q.lrp(118684))
+                    if (ixs.bkyg(b) == Singletons.ConstantLookup.Get(118684))
                     {
-                        jis.blui(AdvanceTax.Data_AdvanceTaxMaster, (short)q.lrp(118688));
+                        jis.blui(AdvanceTax.Data_AdvanceTaxMaster, (short)Singletons.ConstantLookup.Get(118688));
 
                     }
-                    else if (ivs.bkug(b) == q.lrp(118692))
+                    else if (ivs.bkug(b) == Singletons.ConstantLookup.Get(118692))
                     {
-                        jis.blui(AdvanceTax.Data_AdvanceTaxMaster, (short)q.lrp(118696));
+                        jis.blui(AdvanceTax.Data_AdvanceTaxMaster, (short)Singletons.ConstantLookup.Get(118696));
                     }
 
-                    ljr.bpwz(AdvanceTax.Data_AdvanceTaxMaster, t.lsa(162121));
+                    ljr.bpwz(AdvanceTax.Data_AdvanceTaxMaster, Singletons.StringTable.LookupString(162121));
                     jhs.blsi(AdvanceTax);
                     jgs.blqi(AdvanceTax);
 
 
                     dts.bant(AdvanceTax.Data_AdvanceTaxMaster, (long)ijl.bjvw(b));
 
-                    if (ivs.bkug(b) == q.lrp(118700))
+                    if (ivs.bkug(b) == Singletons.ConstantLookup.Get(118700))
                     {
-                        jis.blui(AdvanceTax.Data_AdvanceTaxMaster, (short)q.lrp(118704));
+                        jis.blui(AdvanceTax.Data_AdvanceTaxMaster, (short)Singletons.ConstantLookup.Get(118704));
                     }
-                    else if (ivs.bkug(b) == q.lrp(118708))
+                    else if (ivs.bkug(b) == Singletons.ConstantLookup.Get(118708))
                     {
-                        jis.blui(AdvanceTax.Data_AdvanceTaxMaster, (short)q.lrp(118712));
+                        jis.blui(AdvanceTax.Data_AdvanceTaxMaster, (short)Singletons.ConstantLookup.Get(118712));
                     }
                     else
                     {
-                        jis.blui(AdvanceTax.Data_AdvanceTaxMaster, (short)q.lrp(118716));
+                        jis.blui(AdvanceTax.Data_AdvanceTaxMaster, (short)Singletons.ConstantLookup.Get(118716));
                     }
-                    ljr.bpwz(AdvanceTax.Data_AdvanceTaxMaster, t.lsa(162121));
+                    ljr.bpwz(AdvanceTax.Data_AdvanceTaxMaster, Singletons.StringTable.LookupString(162121));
                     jhs.blsi(AdvanceTax);
                     jgs.blqi(AdvanceTax);
 
 
                     if (jfs.bloi(AdvanceTax, ref pWebtelException))
                     {
-                        DialogResult dr=dwy.bauk(t.lsa(162250), GlobalVariable.ApplicationName, (MessageBoxButtons)q.lrp(118720), (MessageBoxIcon)q.lrp(118724));
-                        hpw.biiw(hph.bihs(hqh.bijs(lvw_BasicDetails), q.lrp(118728)));
+                        DialogResult dr=dwy.bauk(Singletons.StringTable.LookupString(162250), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.Get(118720), (MessageBoxIcon)Singletons.ConstantLookup.Get(118724));
+                        hpw.biiw(hph.bihs(hqh.bijs(lvw_BasicDetails), Singletons.ConstantLookup.Get(118728)));
                         pIsContinue = true;
 
                     }
@@ -594,39 +594,39 @@ namespace LORDADOR
                     GSTBLL.GST_2PurchageRegisterMaster_BLL P = fog.beek();
 
                     jes.blmi(P.DataGST_2PurchageRegisterMaster, (long)ikl.bjxw(b));
-                    if (ixs.bkyg(b) == q.lrp(118740))
+                    if (ixs.bkyg(b) == Singletons.ConstantLookup.Get(118740))
                     {
-                        jds.blki(P.DataGST_2PurchageRegisterMaster, (short)q.lrp(118744));
+                        jds.blki(P.DataGST_2PurchageRegisterMaster, (short)Singletons.ConstantLookup.Get(118744));
                     }
-                    else if (ivs.bkug(b) == q.lrp(118748))
+                    else if (ivs.bkug(b) == Singletons.ConstantLookup.Get(118748))
                     {
-                        jds.blki(P.DataGST_2PurchageRegisterMaster, (short)q.lrp(118752));
+                        jds.blki(P.DataGST_2PurchageRegisterMaster, (short)Singletons.ConstantLookup.Get(118752));
                     }
-                    ljr.bpwz(P.DataGST_2PurchageRegisterMaster, t.lsa(162121));
+                    ljr.bpwz(P.DataGST_2PurchageRegisterMaster, Singletons.StringTable.LookupString(162121));
                     fhg.bdqc(P);
                     lit.bpvd(P);
 
 
                     jes.blmi(P.DataGST_2PurchageRegisterMaster, (long)ijl.bjvw(b));
-                    if (ivs.bkug(b) == q.lrp(118756))
+                    if (ivs.bkug(b) == Singletons.ConstantLookup.Get(118756))
                     {
-                        jds.blki(P.DataGST_2PurchageRegisterMaster, (short)q.lrp(118760));
+                        jds.blki(P.DataGST_2PurchageRegisterMaster, (short)Singletons.ConstantLookup.Get(118760));
                     }
-                    else if (ivs.bkug(b) == q.lrp(118764))
+                    else if (ivs.bkug(b) == Singletons.ConstantLookup.Get(118764))
                     {
-                        jds.blki(P.DataGST_2PurchageRegisterMaster, (short)q.lrp(118768));
+                        jds.blki(P.DataGST_2PurchageRegisterMaster, (short)Singletons.ConstantLookup.Get(118768));
                     }
                     else
                     {
-                        jds.blki(P.DataGST_2PurchageRegisterMaster, (short)q.lrp(118772));
+                        jds.blki(P.DataGST_2PurchageRegisterMaster, (short)Singletons.ConstantLookup.Get(118772));
                     }
-                    ljr.bpwz(P.DataGST_2PurchageRegisterMaster, t.lsa(162121));
+                    ljr.bpwz(P.DataGST_2PurchageRegisterMaster, Singletons.StringTable.LookupString(162121));
                     fhg.bdqc(P);
                     fhg.bdqc(P);
                     if (jcs.blii(P, ref pWebtelException))
                     {
-                        DialogResult dr=dwy.bauk(t.lsa(162142), GlobalVariable.ApplicationName, (MessageBoxButtons)q.lrp(118776), (MessageBoxIcon)q.lrp(118780));
-                        hpw.biiw(hph.bihs(hqh.bijs(lvw_BasicDetails), q.lrp(118784)));
+                        DialogResult dr=dwy.bauk(Singletons.StringTable.LookupString(162142), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.Get(118776), (MessageBoxIcon)Singletons.ConstantLookup.Get(118780));
+                        hpw.biiw(hph.bihs(hqh.bijs(lvw_BasicDetails), Singletons.ConstantLookup.Get(118784)));
                         pIsContinue = true;
                     }
                     else 
@@ -641,15 +641,15 @@ namespace LORDADOR
                     GSTBLL.GSTR2_DebitCreditNoteRegister_BLL dc_R2 = fyi.beys();
 
                     jbs.blgi(dc_R2.DataGST2_DbCrPurchaseMaster, (long)ikl.bjxw(b));
-                    if (ixs.bkyg(b) == q.lrp(118796))
+                    if (ixs.bkyg(b) == Singletons.ConstantLookup.Get(118796))
                     {
-                        jas.blei(dc_R2.DataGST2_DbCrPurchaseMaster, q.lrp(118800));
+                        jas.blei(dc_R2.DataGST2_DbCrPurchaseMaster, Singletons.ConstantLookup.Get(118800));
                     }
-                    else if (ivs.bkug(b) == q.lrp(118804))
+                    else if (ivs.bkug(b) == Singletons.ConstantLookup.Get(118804))
                     {
-                        jas.blei(dc_R2.DataGST2_DbCrPurchaseMaster, q.lrp(118808));
+                        jas.blei(dc_R2.DataGST2_DbCrPurchaseMaster, Singletons.ConstantLookup.Get(118808));
                     }
-                    ljr.bpwz(dc_R2.DataGST2_DbCrPurchaseMaster, t.lsa(162121));
+                    ljr.bpwz(dc_R2.DataGST2_DbCrPurchaseMaster, Singletons.StringTable.LookupString(162121));
                     fmh.beag(dc_R2);
                     fqh.beik(dc_R2);
 
@@ -657,25 +657,25 @@ namespace LORDADOR
 
                     jbs.blgi(dc_R2.DataGST2_DbCrPurchaseMaster, (long)ijl.bjvw(b));
 
-                    if (ivs.bkug(b) == q.lrp(118812))
+                    if (ivs.bkug(b) == Singletons.ConstantLookup.Get(118812))
                     {
-                        jas.blei(dc_R2.DataGST2_DbCrPurchaseMaster, q.lrp(118816));
+                        jas.blei(dc_R2.DataGST2_DbCrPurchaseMaster, Singletons.ConstantLookup.Get(118816));
                     }
-                    else if (ivs.bkug(b) == q.lrp(118820))
+                    else if (ivs.bkug(b) == Singletons.ConstantLookup.Get(118820))
                     {
-                        jas.blei(dc_R2.DataGST2_DbCrPurchaseMaster, q.lrp(118824));
+                        jas.blei(dc_R2.DataGST2_DbCrPurchaseMaster, Singletons.ConstantLookup.Get(118824));
                     }
                     else
                     {
-                        jas.blei(dc_R2.DataGST2_DbCrPurchaseMaster, q.lrp(118828));
+                        jas.blei(dc_R2.DataGST2_DbCrPurchaseMaster, Singletons.ConstantLookup.Get(118828));
                     }
-                    ljr.bpwz(dc_R2.DataGST2_DbCrPurchaseMaster, t.lsa(162121));
+                    ljr.bpwz(dc_R2.DataGST2_DbCrPurchaseMaster, Singletons.StringTable.LookupString(162121));
                     fmh.beag(dc_R2);
                     fqh.beik(dc_R2);
                     if (izs.blcg(dc_R2, ref pWebtelException))
                     {
-                        DialogResult dr=dwy.bauk(t.lsa(162199), GlobalVariable.ApplicationName, (MessageBoxButtons)q.lrp(118832), (MessageBoxIcon)q.lrp(118836));
-                        hpw.biiw(hph.bihs(hqh.bijs(lvw_BasicDetails), q.lrp(118840)));
+                        DialogResult dr=dwy.bauk(Singletons.StringTable.LookupString(162199), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.Get(118832), (MessageBoxIcon)Singletons.ConstantLookup.Get(118836));
+                        hpw.biiw(hph.bihs(hqh.bijs(lvw_BasicDetails), Singletons.ConstantLookup.Get(118840)));
                         pIsContinue = true;
                     }
                     else 
@@ -691,15 +691,15 @@ namespace LORDADOR
 
                     iws.bkwg(AdvanceTax_R2.Data_AdvanceTaxMaster, (long)ikl.bjxw(b));
 
-                    if (ixs.bkyg(b) == q.lrp(118852))
+                    if (ixs.bkyg(b) == Singletons.ConstantLookup.Get(118852))
                     {
-                        ius.bksg(AdvanceTax_R2.Data_AdvanceTaxMaster, (short)q.lrp(118856));
+                        ius.bksg(AdvanceTax_R2.Data_AdvanceTaxMaster, (short)Singletons.ConstantLookup.Get(118856));
                     }
-                    else if (ivs.bkug(b) == q.lrp(118860))
+                    else if (ivs.bkug(b) == Singletons.ConstantLookup.Get(118860))
                     {
-                        ius.bksg(AdvanceTax_R2.Data_AdvanceTaxMaster, (short)q.lrp(118864));
+                        ius.bksg(AdvanceTax_R2.Data_AdvanceTaxMaster, (short)Singletons.ConstantLookup.Get(118864));
                     }
-                    ljr.bpwz(AdvanceTax_R2.Data_AdvanceTaxMaster, t.lsa(162121));
+                    ljr.bpwz(AdvanceTax_R2.Data_AdvanceTaxMaster, Singletons.StringTable.LookupString(162121));
 
                     itr.bkqg(AdvanceTax_R2);
                     isq.bkog(AdvanceTax_R2);
@@ -708,26 +708,26 @@ namespace LORDADOR
 
                     iws.bkwg(AdvanceTax_R2.Data_AdvanceTaxMaster, (long)ijl.bjvw(b));
 
-                    if (ivs.bkug(b) == q.lrp(118868))
+                    if (ivs.bkug(b) == Singletons.ConstantLookup.Get(118868))
                     {
-                        ius.bksg(AdvanceTax_R2.Data_AdvanceTaxMaster, (short)q.lrp(118872));
+                        ius.bksg(AdvanceTax_R2.Data_AdvanceTaxMaster, (short)Singletons.ConstantLookup.Get(118872));
                     }
-                    else if (ivs.bkug(b) == q.lrp(118876))
+                    else if (ivs.bkug(b) == Singletons.ConstantLookup.Get(118876))
                     {
-                        ius.bksg(AdvanceTax_R2.Data_AdvanceTaxMaster, (short)q.lrp(118880));
+                        ius.bksg(AdvanceTax_R2.Data_AdvanceTaxMaster, (short)Singletons.ConstantLookup.Get(118880));
                     }
                     else
                     {
-                        ius.bksg(AdvanceTax_R2.Data_AdvanceTaxMaster, (short)q.lrp(118884));
+                        ius.bksg(AdvanceTax_R2.Data_AdvanceTaxMaster, (short)Singletons.ConstantLookup.Get(118884));
                     }
-                    ljr.bpwz(AdvanceTax_R2.Data_AdvanceTaxMaster, t.lsa(162121));
+                    ljr.bpwz(AdvanceTax_R2.Data_AdvanceTaxMaster, Singletons.StringTable.LookupString(162121));
                     itr.bkqg(AdvanceTax_R2);
                     isq.bkog(AdvanceTax_R2);
 
                     if (irp.bkmg(AdvanceTax_R2, ref pWebtelException))
                     {
-                      dwy.bauk(t.lsa(162250), GlobalVariable.ApplicationName, (MessageBoxButtons)q.lrp(118888), (MessageBoxIcon)q.lrp(118892));
-                      hpw.biiw(hph.bihs(hqh.bijs(lvw_BasicDetails), q.lrp(118896)));
+                      dwy.bauk(Singletons.StringTable.LookupString(162250), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.Get(118888), (MessageBoxIcon)Singletons.ConstantLookup.Get(118892));
+                      hpw.biiw(hph.bihs(hqh.bijs(lvw_BasicDetails), Singletons.ConstantLookup.Get(118896)));
                       pIsContinue = true;
 
                     }
@@ -743,7 +743,7 @@ namespace LORDADOR
         /// </summary>
         private void lvw_BasicDetails_MouseDown(object sender, MouseEventArgs e)
         {
-            if ((int)juf.bmrs(e) == q.lrp(118904))
+            if ((int)juf.bmrs(e) == Singletons.ConstantLookup.Get(118904))
             {
                 dyd.bawy(mnu_ListContext, lvw_BasicDetails, gux.bgsc(e));
             }
@@ -772,32 +772,32 @@ namespace LORDADOR
         private void mnu_SearchItem_Click(object sender, EventArgs e)
         {
 
-            fm b = (fm)gvi.bgsy(hph.bihs(hqh.bijs(lvw_BasicDetails), q.lrp(118908)));
+            fm b = (fm)gvi.bgsy(hph.bihs(hqh.bijs(lvw_BasicDetails), Singletons.ConstantLookup.Get(118908)));
             if (b != null)
             {
                 if (pT_Type == TransactionType.SaleRegister)
                 {
-                    ey.nxn(pFYear, eyr.bcyu(b), pAssesseeId, pPremiseId, (long)ijl.bjvw(b), q.lrp(118916), q.lrp(118920) != 0);
+                    ey.nxn(pFYear, eyr.bcyu(b), pAssesseeId, pPremiseId, (long)ijl.bjvw(b), Singletons.ConstantLookup.Get(118916), Singletons.ConstantLookup.Get(118920) != 0);
                 }
                 else if (pT_Type == TransactionType.DebitNoteRegister)
                 {
-                    ey.nxn(eyr.bcyu(b), q.lrp(118928), (long)ijl.bjvw(b), q.lrp(118932) != 0);
+                    ey.nxn(eyr.bcyu(b), Singletons.ConstantLookup.Get(118928), (long)ijl.bjvw(b), Singletons.ConstantLookup.Get(118932) != 0);
                 }
                 else if (pT_Type == TransactionType.TaxPaidUnregisteredRetailer)
                 {
-                    ey.nxp(pFYear, eyr.bcyu(b), pAssesseeId, pPremiseId, (long)ijl.bjvw(b), q.lrp(118940), q.lrp(118944) != 0);
+                    ey.nxp(pFYear, eyr.bcyu(b), pAssesseeId, pPremiseId, (long)ijl.bjvw(b), Singletons.ConstantLookup.Get(118940), Singletons.ConstantLookup.Get(118944) != 0);
                 }
                 else if (pT_Type == TransactionType.TaxPaidUnregisteredURD)
                 {
-                    ey.nxq(pFYear, pAssesseeId, pPremiseId, q.lrp(118952), (long)ijl.bjvw(b), eyr.bcyu(b));
+                    ey.nxq(pFYear, pAssesseeId, pPremiseId, Singletons.ConstantLookup.Get(118952), (long)ijl.bjvw(b), eyr.bcyu(b));
                 }
                 else if (pT_Type == TransactionType.CreditNoteRegister)
                 {
-                    ey.nxr(pFYear, eyr.bcyu(b), pAssesseeId, pPremiseId, (long)ijl.bjvw(b), q.lrp(118960), q.lrp(118964) != 0);
+                    ey.nxr(pFYear, eyr.bcyu(b), pAssesseeId, pPremiseId, (long)ijl.bjvw(b), Singletons.ConstantLookup.Get(118960), Singletons.ConstantLookup.Get(118964) != 0);
                 }
                 else if (pT_Type == TransactionType.CreditNoteRegistered)
                 {
-                    ey.nxr(pFYear, eyr.bcyu(b), pAssesseeId, pPremiseId, (long)ijl.bjvw(b), q.lrp(118972));
+                    ey.nxr(pFYear, eyr.bcyu(b), pAssesseeId, pPremiseId, (long)ijl.bjvw(b), Singletons.ConstantLookup.Get(118972));
                 }
 
             }
@@ -810,32 +810,32 @@ namespace LORDADOR
         /// </summary>
         private void mnu_ApprovedMatchedRecord_Click(object sender, EventArgs e)
         {
-            fm b = (fm)gvi.bgsy(hph.bihs(hqh.bijs(lvw_BasicDetails), q.lrp(118976)));
+            fm b = (fm)gvi.bgsy(hph.bihs(hqh.bijs(lvw_BasicDetails), Singletons.ConstantLookup.Get(118976)));
             if (b != null)
             {
                 if (pT_Type == TransactionType.SaleReturnRegister)
                 {
-                    ey.nxn(pFYear, gpi.bggu(b), pAssesseeId, pPremiseId, (long)ikl.bjxw(b), q.lrp(118984), q.lrp(118988) != 0);
+                    ey.nxn(pFYear, gpi.bggu(b), pAssesseeId, pPremiseId, (long)ikl.bjxw(b), Singletons.ConstantLookup.Get(118984), Singletons.ConstantLookup.Get(118988) != 0);
                 }
                 else if (pT_Type == TransactionType.SaleReturnURDRegister)
                 {
-                    ey.nxn(gpi.bggu(b), q.lrp(118996), (long)ikl.bjxw(b), q.lrp(119000) != 0);
+                    ey.nxn(gpi.bggu(b), Singletons.ConstantLookup.Get(118996), (long)ikl.bjxw(b), Singletons.ConstantLookup.Get(119000) != 0);
                 }
                 else if (pT_Type == TransactionType.TaxInOut)
                 {
-                    ey.nxp(pFYear, gpi.bggu(b), pAssesseeId, pPremiseId, (long)ikl.bjxw(b), q.lrp(119008), q.lrp(119012) != 0);
+                    ey.nxp(pFYear, gpi.bggu(b), pAssesseeId, pPremiseId, (long)ikl.bjxw(b), Singletons.ConstantLookup.Get(119008), Singletons.ConstantLookup.Get(119012) != 0);
                 }
                 else if (pT_Type == TransactionType.TaxInOutAmended)
                 {
-                    ey.nxq(pFYear, pAssesseeId, pPremiseId, q.lrp(119020), (long)ikl.bjxw(b), gpi.bggu(b));
+                    ey.nxq(pFYear, pAssesseeId, pPremiseId, Singletons.ConstantLookup.Get(119020), (long)ikl.bjxw(b), gpi.bggu(b));
                 }
                 else if (pT_Type == TransactionType.CreditNoteRegistered)
                 {
-                    ey.nxr(pFYear, gpi.bggu(b), pAssesseeId, pPremiseId, (long)ikl.bjxw(b), q.lrp(119028), q.lrp(119032) != 0);
+                    ey.nxr(pFYear, gpi.bggu(b), pAssesseeId, pPremiseId, (long)ikl.bjxw(b), Singletons.ConstantLookup.Get(119028), Singletons.ConstantLookup.Get(119032) != 0);
                 }
                 else if (pT_Type == TransactionType.SaleReturnRegistered)
                 {
-                    ey.nxr(pFYear, gpi.bggu(b), pAssesseeId, pPremiseId, (long)ikl.bjxw(b), q.lrp(119040));
+                    ey.nxr(pFYear, gpi.bggu(b), pAssesseeId, pPremiseId, (long)ikl.bjxw(b), Singletons.ConstantLookup.Get(119040));
                 }
             }
         }
@@ -911,19 +911,19 @@ namespace LORDADOR
             base.SuspendLayout();
             this.label1.AutoSize = true;
             this.label1.BackColor = Color.Transparent;
-            this.label1.Font = new System.Drawing.Font(t.lsa(73960), q.bqjp(119048), (FontStyle)q.lrp(119052), (GraphicsUnit)q.lrp(119056), (byte)q.lrp(119060));
+            this.label1.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(73960), Singletons.ConstantLookup.GetSingle(119048), (FontStyle)Singletons.ConstantLookup.Get(119052), (GraphicsUnit)Singletons.ConstantLookup.Get(119056), (byte)Singletons.ConstantLookup.Get(119060));
             this.label1.ForeColor = gla.bfye();
             this.label1.Location = new Point(44, 59);
             this.label1.Name = "label1";
             this.label1.Size = new Size(45, 17);
             this.label1.TabIndex = 0;
             this.label1.Text = "Listing of ";
-            this.label17.Anchor = (AnchorStyles)q.lrp(119084);
-            hpg.bihq(this.label17, q.lrp(119088));
-            hog.bifo(this.label17, q.lrp(119092) != 0);
+            this.label17.Anchor = (AnchorStyles)Singletons.ConstantLookup.Get(119084);
+            hpg.bihq(this.label17, Singletons.ConstantLookup.Get(119088));
+            hog.bifo(this.label17, Singletons.ConstantLookup.Get(119092) != 0);
             this.label17.Font = new System.Drawing.Font("Times New Roman", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.label17.ForeColor = gla.bfye();
-            hng.bido(this.label17, (LinearGradientMode)q.lrp(119112));
+            hng.bido(this.label17, (LinearGradientMode)Singletons.ConstantLookup.Get(119112));
             hlg.bhzk(this.label17, hmg.bibk());
             hkg.bhxk(this.label17, glo.bfzg());
             hjg.bhvk(this.label17, edy.bbis());
@@ -934,10 +934,10 @@ namespace LORDADOR
             this.label17.Size = new Size(643, 19);
             this.label17.TabIndex = 233;
             this.label17.Text = "Listing of Ammended Invoice";
-            this.label6.Anchor = (AnchorStyles)q.lrp(119140);
+            this.label6.Anchor = (AnchorStyles)Singletons.ConstantLookup.Get(119140);
             this.label6.AutoSize = true;
             this.label6.BackColor = Color.Transparent;
-            this.label6.Font = new System.Drawing.Font(t.lsa(73960), q.bqjp(119148), (FontStyle)q.lrp(119152), (GraphicsUnit)q.lrp(119156), (byte)q.lrp(119160));
+            this.label6.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(73960), Singletons.ConstantLookup.GetSingle(119148), (FontStyle)Singletons.ConstantLookup.Get(119152), (GraphicsUnit)Singletons.ConstantLookup.Get(119156), (byte)Singletons.ConstantLookup.Get(119160));
             this.label6.ForeColor = gla.bfye();
             this.label6.Location = new Point(959, 58);
             this.label6.Name = "label6";
@@ -946,39 +946,39 @@ namespace LORDADOR
             this.label6.Text = "GSTIN ID";
             this.label5.AutoSize = true;
             this.label5.BackColor = Color.Transparent;
-            this.label5.Font = new System.Drawing.Font(t.lsa(73960), q.bqjp(119188), (FontStyle)q.lrp(119192), (GraphicsUnit)q.lrp(119196), (byte)q.lrp(119200));
+            this.label5.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(73960), Singletons.ConstantLookup.GetSingle(119188), (FontStyle)Singletons.ConstantLookup.Get(119192), (GraphicsUnit)Singletons.ConstantLookup.Get(119196), (byte)Singletons.ConstantLookup.Get(119200));
             this.label5.ForeColor = gla.bfye();
             this.label5.Location = new Point(16, 78);
             this.label5.Name = "label5";
             this.label5.Size = new Size(72, 17);
             this.label5.TabIndex = 1;
             this.label5.Text = "Party Name";
-            this.label4.Anchor = (AnchorStyles)q.lrp(119224);
+            this.label4.Anchor = (AnchorStyles)Singletons.ConstantLookup.Get(119224);
             this.label4.AutoSize = true;
-            this.label4.Font = new System.Drawing.Font(t.lsa(73960), q.bqjp(119232), (FontStyle)q.lrp(119236), (GraphicsUnit)q.lrp(119240), (byte)q.lrp(119244));
+            this.label4.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(73960), Singletons.ConstantLookup.GetSingle(119232), (FontStyle)Singletons.ConstantLookup.Get(119236), (GraphicsUnit)Singletons.ConstantLookup.Get(119240), (byte)Singletons.ConstantLookup.Get(119244));
             this.label4.ForeColor = hgg.bhpk();
             this.label4.Location = new Point(2, 1);
             this.label4.Name = "label4";
             this.label4.Size = new Size(93, 17);
             this.label4.TabIndex = 5;
             this.label4.Text = "Registered/ Un Registered";
-            this.lbl_MonthName.Anchor = (AnchorStyles)q.lrp(119268);
+            this.lbl_MonthName.Anchor = (AnchorStyles)Singletons.ConstantLookup.Get(119268);
             this.lbl_MonthName.AutoFormat = WebCombo.AUTOFORMAT_SETTINGS.INITCAPS;
             this.lbl_MonthName.BackColor = edy.bbis();
-            heg.bhle(newCBToolTip, q.lrp(119276));
-            hdg.bhje(newCBToolTip, q.lrp(119280) != 0);
-            hcg.bhhe(newCBToolTip, q.lrp(119284));
-            hbg.bhfe(newCBToolTip, q.lrp(119288));
-            hag.bhde(newCBToolTip, (NewCBToolTip.ttIconType)q.lrp(119292));
-            lkl.bpyn(newCBToolTip, q.lrp(119296) != 0);
-            jtw.bmra(newCBToolTip, (NewCBToolTip.ttStyleEnum)q.lrp(119300));
+            heg.bhle(newCBToolTip, Singletons.ConstantLookup.Get(119276));
+            hdg.bhje(newCBToolTip, Singletons.ConstantLookup.Get(119280) != 0);
+            hcg.bhhe(newCBToolTip, Singletons.ConstantLookup.Get(119284));
+            hbg.bhfe(newCBToolTip, Singletons.ConstantLookup.Get(119288));
+            hag.bhde(newCBToolTip, (NewCBToolTip.ttIconType)Singletons.ConstantLookup.Get(119292));
+            lkl.bpyn(newCBToolTip, Singletons.ConstantLookup.Get(119296) != 0);
+            jtw.bmra(newCBToolTip, (NewCBToolTip.ttStyleEnum)Singletons.ConstantLookup.Get(119300));
             ida.bjjc(newCBToolTip, null);
             gml.bgba(newCBToolTip, null);
             evu.bcsy(newCBToolTip, null);
-            gzg.bhbc(newCBToolTip, q.lrp(119304));
+            gzg.bhbc(newCBToolTip, Singletons.ConstantLookup.Get(119304));
             gyg.bgza(this.lbl_MonthName, newCBToolTip);
-            this.lbl_MonthName.DropDownStyle = (ComboBoxStyle)q.lrp(119308);
-            gxg.bgwy(this.lbl_MonthName, q.lrp(119312) != 0);
+            this.lbl_MonthName.DropDownStyle = (ComboBoxStyle)Singletons.ConstantLookup.Get(119308);
+            gxg.bgwy(this.lbl_MonthName, Singletons.ConstantLookup.Get(119312) != 0);
             gwg.bguw(this.lbl_MonthName, eig.bbrm());
             gvg.bgsu(this.lbl_MonthName, ecw.bbgo());
             this.lbl_MonthName.ForeColor = Color.Black;
@@ -991,7 +991,7 @@ namespace LORDADOR
             this.lbl_MonthName.TabIndex = 1;
             this.label2.AutoSize = true;
             this.label2.BackColor = Color.Transparent;
-            this.label2.Font = new System.Drawing.Font(t.lsa(73960), q.bqjp(119344), (FontStyle)q.lrp(119348), (GraphicsUnit)q.lrp(119352), (byte)q.lrp(119356));
+            this.label2.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(73960), Singletons.ConstantLookup.GetSingle(119344), (FontStyle)Singletons.ConstantLookup.Get(119348), (GraphicsUnit)Singletons.ConstantLookup.Get(119352), (byte)Singletons.ConstantLookup.Get(119356));
             this.label2.ForeColor = gla.bfye();
             this.label2.Location = new Point(44, 64);
             this.label2.Name = "label2";
@@ -1000,7 +1000,7 @@ namespace LORDADOR
             this.label2.Text = "Month :";
             this.label3.AutoSize = true;
             this.label3.BackColor = Color.Transparent;
-            this.label3.Font = new System.Drawing.Font(t.lsa(73960), q.bqjp(119384), (FontStyle)q.lrp(119388), (GraphicsUnit)q.lrp(119392), (byte)q.lrp(119396));
+            this.label3.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(73960), Singletons.ConstantLookup.GetSingle(119384), (FontStyle)Singletons.ConstantLookup.Get(119388), (GraphicsUnit)Singletons.ConstantLookup.Get(119392), (byte)Singletons.ConstantLookup.Get(119396));
             this.label3.ForeColor = gla.bfye();
             this.label3.Location = new Point(44, 79);
             this.label3.Name = "label3";
@@ -1042,13 +1042,13 @@ namespace LORDADOR
 				this.Inv_Number, this.Inv_Date, this.Gross_Amount_1, this.Gross_Amount_2, this.Inv_Number_new, this.Inv_Date_new, this.Gross_Amount_3, this.Status, this.StatusType, this.GSTVAR_AmendmentInvoice,
 				this.GSTVAR_AmendedInvoice, this.IGST_AmendmentInvoice, this.IGST_AmendedInvoice, this.GrossAmount_AmendmentInvoice, this.GrossAmount_AmendedInvoice, this.SGST_AmendmentInvoice, this.CGST_AmendedInvoice, this.SGST_AmendmentInvoice_1
 			});
-            hmi.bibo(this.lvw_BasicDetails, q.lrp(119584) != 0);
-            this.lvw_BasicDetails.Location = new Point(q.lrp(119588), q.lrp(119592));
-            this.lvw_BasicDetails.Name = t.lsa(162324);
-            this.lvw_BasicDetails.Size = new Size(q.lrp(119596), q.lrp(119600));
-            this.lvw_BasicDetails.TabIndex = q.lrp(119604);
-            this.lvw_BasicDetails.UseCompatibleStateImageBehavior = q.lrp(119608) != 0;
-            this.lvw_BasicDetails.View = (View)q.lrp(119612);
+            hmi.bibo(this.lvw_BasicDetails, Singletons.ConstantLookup.Get(119584) != 0);
+            this.lvw_BasicDetails.Location = new Point(Singletons.ConstantLookup.Get(119588), Singletons.ConstantLookup.Get(119592));
+            this.lvw_BasicDetails.Name = Singletons.StringTable.LookupString(162324);
+            this.lvw_BasicDetails.Size = new Size(Singletons.ConstantLookup.Get(119596), Singletons.ConstantLookup.Get(119600));
+            this.lvw_BasicDetails.TabIndex = Singletons.ConstantLookup.Get(119604);
+            this.lvw_BasicDetails.UseCompatibleStateImageBehavior = Singletons.ConstantLookup.Get(119608) != 0;
+            this.lvw_BasicDetails.View = (View)Singletons.ConstantLookup.Get(119612);
             this.lvw_BasicDetails.MouseDown += new MouseEventHandler(this.lvw_BasicDetails_MouseDown);
             this.Inv_Number.Text = "Invoice Number";
             this.Inv_Number.Width = 100;
@@ -1056,23 +1056,23 @@ namespace LORDADOR
             this.Gross_Amount_1.Text = "Gross Amount";
             this.Gross_Amount_1.TextAlign = HorizontalAlignment.Right;
             this.Gross_Amount_1.Width = 90;
-            this.Gross_Amount_2.Text = t.lsa(85413);
-            this.Gross_Amount_2.TextAlign = (HorizontalAlignment)q.lrp(119628);
-            this.Gross_Amount_2.Width = q.lrp(119632);
+            this.Gross_Amount_2.Text = Singletons.StringTable.LookupString(85413);
+            this.Gross_Amount_2.TextAlign = (HorizontalAlignment)Singletons.ConstantLookup.Get(119628);
+            this.Gross_Amount_2.Width = Singletons.ConstantLookup.Get(119632);
             this.Inv_Number_new.Text = "Amended Invoice Number";
-            this.Inv_Number_new.TextAlign = (HorizontalAlignment)q.lrp(119636);
+            this.Inv_Number_new.TextAlign = (HorizontalAlignment)Singletons.ConstantLookup.Get(119636);
             this.Inv_Number_new.Width = 150;
             this.Inv_Date_new.Text = "Invoice Date";
-            this.Inv_Date_new.TextAlign = (HorizontalAlignment)q.lrp(119644);
+            this.Inv_Date_new.TextAlign = (HorizontalAlignment)Singletons.ConstantLookup.Get(119644);
             this.Inv_Date_new.Width = 80;
             this.Gross_Amount_3.Text = "Gross Amount";
             this.Gross_Amount_3.Width = 90;
             this.Status.Text = "Status";
             this.StatusType.Text = "Status Type";
-            this.StatusType.Width = q.lrp(119656);
+            this.StatusType.Width = Singletons.ConstantLookup.Get(119656);
             this.GSTVAR_AmendmentInvoice.Text = "GST/VAR";
             this.GSTVAR_AmendmentInvoice.TextAlign = HorizontalAlignment.Right;
-            this.GSTVAR_AmendmentInvoice.Width = q.lrp(119664);
+            this.GSTVAR_AmendmentInvoice.Width = Singletons.ConstantLookup.Get(119664);
             this.GSTVAR_AmendedInvoice.Text = "GST/VAR";
             this.GSTVAR_AmendedInvoice.TextAlign = HorizontalAlignment.Right;
             this.IGST_AmendmentInvoice.Text = "IGST Amount";
@@ -1080,21 +1080,21 @@ namespace LORDADOR
             this.IGST_AmendedInvoice.Text = "IGST Amount";
             this.IGST_AmendedInvoice.TextAlign = HorizontalAlignment.Right;
             this.GrossAmount_AmendmentInvoice.Text = "GrossAmount";
-            this.GrossAmount_AmendmentInvoice.Width = q.lrp(119680);
+            this.GrossAmount_AmendmentInvoice.Width = Singletons.ConstantLookup.Get(119680);
             this.GrossAmount_AmendedInvoice.Text = "GrossAmount";
             this.GrossAmount_AmendedInvoice.TextAlign = HorizontalAlignment.Right;
-            this.SGST_AmendmentInvoice.Text = t.lsa(162638);
-            this.SGST_AmendmentInvoice.TextAlign = (HorizontalAlignment)q.lrp(119688);
-            this.SGST_AmendmentInvoice.Width = q.lrp(119692);
+            this.SGST_AmendmentInvoice.Text = Singletons.StringTable.LookupString(162638);
+            this.SGST_AmendmentInvoice.TextAlign = (HorizontalAlignment)Singletons.ConstantLookup.Get(119688);
+            this.SGST_AmendmentInvoice.Width = Singletons.ConstantLookup.Get(119692);
             this.CGST_AmendedInvoice.Text = "CGST Amount";
             this.CGST_AmendedInvoice.TextAlign = HorizontalAlignment.Right;
-            this.CGST_AmendedInvoice.Width = q.lrp(119700);
+            this.CGST_AmendedInvoice.Width = Singletons.ConstantLookup.Get(119700);
             this.SGST_AmendmentInvoice_1.Text = "SGST Amount";
             this.SGST_AmendmentInvoice_1.TextAlign = HorizontalAlignment.Right;
             this.SGST_AmendmentInvoice_1.Width = 90;
             this.lbl_REG_Unreg.AutoSize = true;
             this.lbl_REG_Unreg.BackColor = Color.Transparent;
-            this.lbl_REG_Unreg.Font = new System.Drawing.Font(t.lsa(73960), q.bqjp(119716), (FontStyle)q.lrp(119720), (GraphicsUnit)q.lrp(119724), (byte)q.lrp(119728));
+            this.lbl_REG_Unreg.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(73960), Singletons.ConstantLookup.GetSingle(119716), (FontStyle)Singletons.ConstantLookup.Get(119720), (GraphicsUnit)Singletons.ConstantLookup.Get(119724), (byte)Singletons.ConstantLookup.Get(119728));
             this.lbl_REG_Unreg.ForeColor = ecw.bbgo();
             this.lbl_REG_Unreg.Location = new Point(106, 1);
             this.lbl_REG_Unreg.Name = "lbl_REG_Unreg";
@@ -1103,7 +1103,7 @@ namespace LORDADOR
             this.lbl_REG_Unreg.Text = "Registered/ Un Registered";
             this.lbl_State.AutoSize = true;
             this.lbl_State.BackColor = Color.Transparent;
-            this.lbl_State.Font = new System.Drawing.Font(t.lsa(73960), q.bqjp(119756), (FontStyle)q.lrp(119760), (GraphicsUnit)q.lrp(119764), (byte)q.lrp(119768));
+            this.lbl_State.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(73960), Singletons.ConstantLookup.GetSingle(119756), (FontStyle)Singletons.ConstantLookup.Get(119760), (GraphicsUnit)Singletons.ConstantLookup.Get(119764), (byte)Singletons.ConstantLookup.Get(119768));
             this.lbl_State.ForeColor = ecw.bbgo();
             this.lbl_State.Location = new Point(6, 98);
             this.lbl_State.Name = "lbl_State";
@@ -1112,20 +1112,20 @@ namespace LORDADOR
             this.lbl_State.Text = "State Code";
             this.lbl_PartyName.AutoSize = true;
             this.lbl_PartyName.BackColor = Color.Transparent;
-            this.lbl_PartyName.Font = new System.Drawing.Font(t.lsa(73960), q.bqjp(119796), (FontStyle)q.lrp(119800), (GraphicsUnit)q.lrp(119804), (byte)q.lrp(119808));
+            this.lbl_PartyName.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(73960), Singletons.ConstantLookup.GetSingle(119796), (FontStyle)Singletons.ConstantLookup.Get(119800), (GraphicsUnit)Singletons.ConstantLookup.Get(119804), (byte)Singletons.ConstantLookup.Get(119808));
             this.lbl_PartyName.ForeColor = ecw.bbgo();
             this.lbl_PartyName.Location = new Point(108, 78);
             this.lbl_PartyName.Name = "lbl_PartyName";
             this.lbl_PartyName.Size = new Size(88, 17);
             this.lbl_PartyName.TabIndex = 1;
             this.lbl_PartyName.Text = "Sample Traders Pvt";
-            this.lbl_Gross.AutoSize = q.lrp(119832) != 0;
+            this.lbl_Gross.AutoSize = Singletons.ConstantLookup.Get(119832) != 0;
             this.lbl_Gross.BackColor = Color.Transparent;
             this.lbl_Gross.Font = new System.Drawing.Font("Times New Roman", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_Gross.ForeColor = ecw.bbgo();
             this.lbl_Gross.Location = new Point(0, 12);
             this.lbl_Gross.Name = "lbl_Gross";
-            this.lbl_Gross.Size = new Size(q.lrp(119860), q.lrp(119864));
+            this.lbl_Gross.Size = new Size(Singletons.ConstantLookup.Get(119860), Singletons.ConstantLookup.Get(119864));
             this.lbl_Gross.TabIndex = 3;
             this.lbl_Gross.Text = "Tax :";
             this.lbl_GSTIN.AutoSize = true;
@@ -1137,13 +1137,13 @@ namespace LORDADOR
             this.lbl_GSTIN.Size = new Size(61, 17);
             this.lbl_GSTIN.TabIndex = 1;
             this.lbl_GSTIN.Text = "01010101";
-            this.lbl_Tax.AutoSize = q.lrp(119912) != 0;
+            this.lbl_Tax.AutoSize = Singletons.ConstantLookup.Get(119912) != 0;
             this.lbl_Tax.BackColor = Color.Transparent;
             this.lbl_Tax.Font = new System.Drawing.Font("Times New Roman", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_Tax.ForeColor = ecw.bbgo();
             this.lbl_Tax.Location = new Point(102, 12);
             this.lbl_Tax.Name = "lbl_Tax";
-            this.lbl_Tax.Size = new Size(q.lrp(119940), q.lrp(119944));
+            this.lbl_Tax.Size = new Size(Singletons.ConstantLookup.Get(119940), Singletons.ConstantLookup.Get(119944));
             this.lbl_Tax.TabIndex = 4;
             this.lbl_Tax.Text = "10424586";
             this.mnu_ListContext.Items.AddRange(new ToolStripItem[]
@@ -1153,17 +1153,17 @@ namespace LORDADOR
                 this.mnu_ApprovedMatchedRecord
             });
             this.mnu_ListContext.Name = "contextMenuStrip1";
-            this.mnu_ListContext.Size = new Size(q.lrp(119968), q.lrp(119972));
+            this.mnu_ListContext.Size = new Size(Singletons.ConstantLookup.Get(119968), Singletons.ConstantLookup.Get(119972));
             this.mnu_Approve.Name = "mnu_Approve";
             this.mnu_Approve.Size = new Size(189, 22);
             this.mnu_Approve.Text = "Approve Record";
             this.mnu_Approve.Click += new EventHandler(this.mnu_Approve_Click);
             this.mnu_SearchItem.Name = "mnu_SearchItem";
-            this.mnu_SearchItem.Size = new Size(q.lrp(119984), q.lrp(119988));
+            this.mnu_SearchItem.Size = new Size(Singletons.ConstantLookup.Get(119984), Singletons.ConstantLookup.Get(119988));
             this.mnu_SearchItem.Text = "Search Item";
             this.mnu_SearchItem.Click += new EventHandler(this.mnu_SearchItem_Click);
             this.mnu_ApprovedMatchedRecord.Name = "mnu_ApprovedMatchedRecord";
-            this.mnu_ApprovedMatchedRecord.Size = new Size(q.lrp(119992), q.lrp(119996));
+            this.mnu_ApprovedMatchedRecord.Size = new Size(Singletons.ConstantLookup.Get(119992), Singletons.ConstantLookup.Get(119996));
             this.mnu_ApprovedMatchedRecord.Text = "Search Matching Record";
             this.mnu_ApprovedMatchedRecord.Click += new EventHandler(this.mnu_ApprovedMatchedRecord_Click);
             base.AutoScaleDimensions = new SizeF(7f, 15f);
@@ -1179,9 +1179,9 @@ namespace LORDADOR
             base.Controls.Add(this.label2);
             base.Controls.Add(this.label3);
             base.FormBorderStyle = FormBorderStyle.FixedSingle;
-            ejk.bbtu(this, q.lrp(120024) != 0);
+            ejk.bbtu(this, Singletons.ConstantLookup.Get(120024) != 0);
             base.Name = "Frm_AmmendedSummary";
-            base.StartPosition = (FormStartPosition)q.lrp(120028);
+            base.StartPosition = (FormStartPosition)Singletons.ConstantLookup.Get(120028);
             this.Text = "Ammended Summary";
             base.FormClosing += new FormClosingEventHandler(this.Frm_AmmendedSummary_FormClosing);
             base.Load += new EventHandler(this.Frm_AmmendedSummary_Load);

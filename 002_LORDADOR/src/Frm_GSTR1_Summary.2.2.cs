@@ -22,7 +22,7 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 		// The level is offset by a constant, so each case picks one grouping: case 0 groups by one
 		// field only, case 1 by two fields and cases 2 to 5 by three fields. A level outside the
 		// cases adds no rows.
-		switch (level - A.q.lrp(153736))
+		switch (level - Singletons.ConstantLookup.Get(153736))
 		{
 			case 0:
 				enumerator = A.llm.bqap(System.Linq.Enumerable.Where(ubh, new System.Func<PartywiseSaleSummary, bool>(js.ahnl.brhj)));
@@ -68,9 +68,9 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 						closure.ahxm = A.lll.bqan(enumerator);
 						// The key joins two fields with a separator, so two parties with the same
 						// pair of values fall into one row.
-						if (!A.gjo.bfvg(addedKeys, A.dyt.bayg(A.jts.bmqs(closure.ahxm), A.t.lsa(40456), A.gmh.bgas(closure.ahxm))))
+						if (!A.gjo.bfvg(addedKeys, A.dyt.bayg(A.jts.bmqs(closure.ahxm), Singletons.StringTable.LookupString(40456), A.gmh.bgas(closure.ahxm))))
 						{
-							A.lgg.bpqb(addedKeys, A.dyt.bayg(A.jts.bmqs(closure.ahxm), A.t.lsa(40456), A.gmh.bgas(closure.ahxm)));
+							A.lgg.bpqb(addedKeys, A.dyt.bayg(A.jts.bmqs(closure.ahxm), Singletons.StringTable.LookupString(40456), A.gmh.bgas(closure.ahxm)));
 							PartywiseSaleSummary summary = A.hcc.bhgw();
 							A.hbc.bhew(summary, A.icw.bjiu(closure.ahxm));
 							A.hac.bhcw(summary, A.jts.bmqs(closure.ahxm));
@@ -99,23 +99,23 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 						// The key joins three fields with separators between them, so the joined
 						// string is distinct for each distinct triple as long as no field holds
 						// the separator itself.
-						string[] keyParts = new string[A.q.lrp(153744)];
-						keyParts[A.q.lrp(153748)] = A.icw.bjiu(closure.ahxo);
-						keyParts[A.q.lrp(153752)] = A.t.lsa(40456);
-						keyParts[A.q.lrp(153756)] = A.jts.bmqs(closure.ahxo);
-						keyParts[A.q.lrp(153760)] = A.t.lsa(40456);
-						keyParts[A.q.lrp(153764)] = A.gmh.bgas(closure.ahxo);
+						string[] keyParts = new string[Singletons.ConstantLookup.Get(153744)];
+						keyParts[Singletons.ConstantLookup.Get(153748)] = A.icw.bjiu(closure.ahxo);
+						keyParts[Singletons.ConstantLookup.Get(153752)] = Singletons.StringTable.LookupString(40456);
+						keyParts[Singletons.ConstantLookup.Get(153756)] = A.jts.bmqs(closure.ahxo);
+						keyParts[Singletons.ConstantLookup.Get(153760)] = Singletons.StringTable.LookupString(40456);
+						keyParts[Singletons.ConstantLookup.Get(153764)] = A.gmh.bgas(closure.ahxo);
 						if (!A.gjo.bfvg(addedKeys, A.fyl.beyy(keyParts)))
 						{
 							// This array must hold exactly what keyParts holds. If the two differ,
 							// the duplicate check would never match what was stored and the same
 							// group would be added again.
-							string[] newKeyParts = new string[A.q.lrp(153768)];
-							newKeyParts[A.q.lrp(153772)] = A.icw.bjiu(closure.ahxo);
-							newKeyParts[A.q.lrp(153776)] = A.t.lsa(40456);
-							newKeyParts[A.q.lrp(153780)] = A.jts.bmqs(closure.ahxo);
-							newKeyParts[A.q.lrp(153784)] = A.t.lsa(40456);
-							newKeyParts[A.q.lrp(153788)] = A.gmh.bgas(closure.ahxo);
+							string[] newKeyParts = new string[Singletons.ConstantLookup.Get(153768)];
+							newKeyParts[Singletons.ConstantLookup.Get(153772)] = A.icw.bjiu(closure.ahxo);
+							newKeyParts[Singletons.ConstantLookup.Get(153776)] = Singletons.StringTable.LookupString(40456);
+							newKeyParts[Singletons.ConstantLookup.Get(153780)] = A.jts.bmqs(closure.ahxo);
+							newKeyParts[Singletons.ConstantLookup.Get(153784)] = Singletons.StringTable.LookupString(40456);
+							newKeyParts[Singletons.ConstantLookup.Get(153788)] = A.gmh.bgas(closure.ahxo);
 							A.lgg.bpqb(addedKeys, A.fyl.beyy(newKeyParts));
 							PartywiseSaleSummary summary = A.hcc.bhgw();
 							A.hbc.bhew(summary, A.icw.bjiu(closure.ahxo));
@@ -142,20 +142,20 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 					{
 						jx closure = new jx();
 						closure.ahxq = A.lll.bqan(enumerator);
-						string[] keyParts = new string[A.q.lrp(153792)];
-						keyParts[A.q.lrp(153796)] = A.icw.bjiu(closure.ahxq);
-						keyParts[A.q.lrp(153800)] = A.t.lsa(40456);
-						keyParts[A.q.lrp(153804)] = A.jts.bmqs(closure.ahxq);
-						keyParts[A.q.lrp(153808)] = A.t.lsa(40456);
-						keyParts[A.q.lrp(153812)] = A.gmh.bgas(closure.ahxq);
+						string[] keyParts = new string[Singletons.ConstantLookup.Get(153792)];
+						keyParts[Singletons.ConstantLookup.Get(153796)] = A.icw.bjiu(closure.ahxq);
+						keyParts[Singletons.ConstantLookup.Get(153800)] = Singletons.StringTable.LookupString(40456);
+						keyParts[Singletons.ConstantLookup.Get(153804)] = A.jts.bmqs(closure.ahxq);
+						keyParts[Singletons.ConstantLookup.Get(153808)] = Singletons.StringTable.LookupString(40456);
+						keyParts[Singletons.ConstantLookup.Get(153812)] = A.gmh.bgas(closure.ahxq);
 						if (!A.gjo.bfvg(addedKeys, A.fyl.beyy(keyParts)))
 						{
-							string[] newKeyParts = new string[A.q.lrp(153816)];
-							newKeyParts[A.q.lrp(153820)] = A.icw.bjiu(closure.ahxq);
-							newKeyParts[A.q.lrp(153824)] = A.t.lsa(40456);
-							newKeyParts[A.q.lrp(153828)] = A.jts.bmqs(closure.ahxq);
-							newKeyParts[A.q.lrp(153832)] = A.t.lsa(40456);
-							newKeyParts[A.q.lrp(153836)] = A.gmh.bgas(closure.ahxq);
+							string[] newKeyParts = new string[Singletons.ConstantLookup.Get(153816)];
+							newKeyParts[Singletons.ConstantLookup.Get(153820)] = A.icw.bjiu(closure.ahxq);
+							newKeyParts[Singletons.ConstantLookup.Get(153824)] = Singletons.StringTable.LookupString(40456);
+							newKeyParts[Singletons.ConstantLookup.Get(153828)] = A.jts.bmqs(closure.ahxq);
+							newKeyParts[Singletons.ConstantLookup.Get(153832)] = Singletons.StringTable.LookupString(40456);
+							newKeyParts[Singletons.ConstantLookup.Get(153836)] = A.gmh.bgas(closure.ahxq);
 							A.lgg.bpqb(addedKeys, A.fyl.beyy(newKeyParts));
 							PartywiseSaleSummary summary = A.hcc.bhgw();
 							A.hbc.bhew(summary, A.icw.bjiu(closure.ahxq));
@@ -182,20 +182,20 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 					{
 						jy closure = new jy();
 						closure.ahxs = A.lll.bqan(enumerator);
-						string[] keyParts = new string[A.q.lrp(153840)];
-						keyParts[A.q.lrp(153844)] = A.icw.bjiu(closure.ahxs);
-						keyParts[A.q.lrp(153848)] = A.t.lsa(40456);
-						keyParts[A.q.lrp(153852)] = A.jts.bmqs(closure.ahxs);
-						keyParts[A.q.lrp(153856)] = A.t.lsa(40456);
-						keyParts[A.q.lrp(153860)] = A.gmh.bgas(closure.ahxs);
+						string[] keyParts = new string[Singletons.ConstantLookup.Get(153840)];
+						keyParts[Singletons.ConstantLookup.Get(153844)] = A.icw.bjiu(closure.ahxs);
+						keyParts[Singletons.ConstantLookup.Get(153848)] = Singletons.StringTable.LookupString(40456);
+						keyParts[Singletons.ConstantLookup.Get(153852)] = A.jts.bmqs(closure.ahxs);
+						keyParts[Singletons.ConstantLookup.Get(153856)] = Singletons.StringTable.LookupString(40456);
+						keyParts[Singletons.ConstantLookup.Get(153860)] = A.gmh.bgas(closure.ahxs);
 						if (!A.gjo.bfvg(addedKeys, A.fyl.beyy(keyParts)))
 						{
-							string[] newKeyParts = new string[A.q.lrp(153864)];
-							newKeyParts[A.q.lrp(153868)] = A.icw.bjiu(closure.ahxs);
-							newKeyParts[A.q.lrp(153872)] = A.t.lsa(40456);
-							newKeyParts[A.q.lrp(153876)] = A.jts.bmqs(closure.ahxs);
-							newKeyParts[A.q.lrp(153880)] = A.t.lsa(40456);
-							newKeyParts[A.q.lrp(153884)] = A.gmh.bgas(closure.ahxs);
+							string[] newKeyParts = new string[Singletons.ConstantLookup.Get(153864)];
+							newKeyParts[Singletons.ConstantLookup.Get(153868)] = A.icw.bjiu(closure.ahxs);
+							newKeyParts[Singletons.ConstantLookup.Get(153872)] = Singletons.StringTable.LookupString(40456);
+							newKeyParts[Singletons.ConstantLookup.Get(153876)] = A.jts.bmqs(closure.ahxs);
+							newKeyParts[Singletons.ConstantLookup.Get(153880)] = Singletons.StringTable.LookupString(40456);
+							newKeyParts[Singletons.ConstantLookup.Get(153884)] = A.gmh.bgas(closure.ahxs);
 							A.lgg.bpqb(addedKeys, A.fyl.beyy(newKeyParts));
 							PartywiseSaleSummary summary = A.hcc.bhgw();
 							A.hbc.bhew(summary, A.icw.bjiu(closure.ahxs));
@@ -222,20 +222,20 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 					{
 						jz closure = new jz();
 						closure.ahxu = A.lll.bqan(enumerator);
-						string[] keyParts = new string[A.q.lrp(153888)];
-						keyParts[A.q.lrp(153892)] = A.icw.bjiu(closure.ahxu);
-						keyParts[A.q.lrp(153896)] = A.t.lsa(40456);
-						keyParts[A.q.lrp(153900)] = A.jts.bmqs(closure.ahxu);
-						keyParts[A.q.lrp(153904)] = A.t.lsa(40456);
-						keyParts[A.q.lrp(153908)] = A.gmh.bgas(closure.ahxu);
+						string[] keyParts = new string[Singletons.ConstantLookup.Get(153888)];
+						keyParts[Singletons.ConstantLookup.Get(153892)] = A.icw.bjiu(closure.ahxu);
+						keyParts[Singletons.ConstantLookup.Get(153896)] = Singletons.StringTable.LookupString(40456);
+						keyParts[Singletons.ConstantLookup.Get(153900)] = A.jts.bmqs(closure.ahxu);
+						keyParts[Singletons.ConstantLookup.Get(153904)] = Singletons.StringTable.LookupString(40456);
+						keyParts[Singletons.ConstantLookup.Get(153908)] = A.gmh.bgas(closure.ahxu);
 						if (!A.gjo.bfvg(addedKeys, A.fyl.beyy(keyParts)))
 						{
-							string[] newKeyParts = new string[A.q.lrp(153912)];
-							newKeyParts[A.q.lrp(153916)] = A.icw.bjiu(closure.ahxu);
-							newKeyParts[A.q.lrp(153920)] = A.t.lsa(40456);
-							newKeyParts[A.q.lrp(153924)] = A.jts.bmqs(closure.ahxu);
-							newKeyParts[A.q.lrp(153928)] = A.t.lsa(40456);
-							newKeyParts[A.q.lrp(153932)] = A.gmh.bgas(closure.ahxu);
+							string[] newKeyParts = new string[Singletons.ConstantLookup.Get(153912)];
+							newKeyParts[Singletons.ConstantLookup.Get(153916)] = A.icw.bjiu(closure.ahxu);
+							newKeyParts[Singletons.ConstantLookup.Get(153920)] = Singletons.StringTable.LookupString(40456);
+							newKeyParts[Singletons.ConstantLookup.Get(153924)] = A.jts.bmqs(closure.ahxu);
+							newKeyParts[Singletons.ConstantLookup.Get(153928)] = Singletons.StringTable.LookupString(40456);
+							newKeyParts[Singletons.ConstantLookup.Get(153932)] = A.gmh.bgas(closure.ahxu);
 							A.lgg.bpqb(addedKeys, A.fyl.beyy(newKeyParts));
 							PartywiseSaleSummary summary = A.hcc.bhgw();
 							A.hbc.bhew(summary, A.icw.bjiu(closure.ahxu));
@@ -257,19 +257,19 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 		}
 		// The totals row and the selection run only when the grouping produced at least one row,
 		// so an empty result leaves the list bare.
-		if (A.gzh.bhbe(A.fjk.bdum(uca)) > A.q.lrp(153936))
+		if (A.gzh.bhbe(A.fjk.bdum(uca)) > Singletons.ConstantLookup.Get(153936))
 		{
 			// ucy reads the cells of every row already in the list and then appends the totals
 			// row, so it has to run after all rows are added and before anything else goes into
 			// the list, or the totals would be short or would count themselves.
-			ucy(A.q.lrp(153940));
+			ucy(Singletons.ConstantLookup.Get(153940));
 			A.lko.bpyt(uca);
 			System.Collections.IEnumerator items = A.ljv.bpxh(A.fjk.bdum(uca));
 			try
 			{
 				while (A.eek.bbjq(items))
 				{
-					A.jgk.blps((System.Windows.Forms.ListViewItem)A.ehw.bbqs(items), A.q.lrp(153944) != 0);
+					A.jgk.blps((System.Windows.Forms.ListViewItem)A.ehw.bbqs(items), Singletons.ConstantLookup.Get(153944) != 0);
 				}
 			}
 			finally
@@ -280,7 +280,7 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 					A.edw.bbio(disposable);
 				}
 			}
-			A.jgk.blps(A.hoq.bigi(A.fjk.bdum(uca), A.q.lrp(153948)), A.q.lrp(153952) != 0);
+			A.jgk.blps(A.hoq.bigi(A.fjk.bdum(uca), Singletons.ConstantLookup.Get(153948)), Singletons.ConstantLookup.Get(153952) != 0);
 			A.lni.bqeh(uca);
 		}
 	}
@@ -305,12 +305,12 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 				System.Windows.Forms.ListViewItem item = (System.Windows.Forms.ListViewItem)A.ehw.bbqs(items);
 				// The cell text is parsed back to a decimal, so a cell that does not parse as a
 				// number breaks the whole total.
-				total1 = A.lhv.bpth(total1, A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(153956)))));
-				total2 = A.lhv.bpth(total2, A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(153960)))));
-				total3 = A.lhv.bpth(total3, A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(153964)))));
-				total4 = A.lhv.bpth(total4, A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(153968)))));
-				total5 = A.lhv.bpth(total5, A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(153972)))));
-				total6 = A.lhv.bpth(total6, A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(153976)))));
+				total1 = A.lhv.bpth(total1, A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(153956)))));
+				total2 = A.lhv.bpth(total2, A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(153960)))));
+				total3 = A.lhv.bpth(total3, A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(153964)))));
+				total4 = A.lhv.bpth(total4, A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(153968)))));
+				total5 = A.lhv.bpth(total5, A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(153972)))));
+				total6 = A.lhv.bpth(total6, A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(153976)))));
 			}
 		}
 		finally
@@ -329,7 +329,7 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 		A.ian.bjec(A.jrj.bmma(totalItem), "");
 		A.ian.bjec(A.jrj.bmma(totalItem), "");
 		A.ian.bjec(A.jrj.bmma(totalItem), "");
-		A.ian.bjec(A.jrj.bmma(totalItem), A.t.lsa(188393));
+		A.ian.bjec(A.jrj.bmma(totalItem), Singletons.StringTable.LookupString(188393));
 		A.ian.bjec(A.jrj.bmma(totalItem), A.hcz.bhiq(ref total1));
 		A.ian.bjec(A.jrj.bmma(totalItem), A.hcz.bhiq(ref total2));
 		A.ian.bjec(A.jrj.bmma(totalItem), A.hcz.bhiq(ref total3));
@@ -337,7 +337,7 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 		A.ian.bjec(A.jrj.bmma(totalItem), A.hcz.bhiq(ref total5));
 		A.ian.bjec(A.jrj.bmma(totalItem), A.hcz.bhiq(ref total6));
 		A.ian.bjec(A.jrj.bmma(totalItem), "");
-		A.lln.bqar(totalItem, A.hgk.bhps(A.t.lsa(28132), A.q.bqjp(153980), (System.Drawing.FontStyle)A.q.lrp(153984)));
+		A.lln.bqar(totalItem, A.hgk.bhps(Singletons.StringTable.LookupString(28132), Singletons.ConstantLookup.GetSingle(153980), (System.Drawing.FontStyle)Singletons.ConstantLookup.Get(153984)));
 		A.dxl.bavm(uca);
 		ucx((System.Windows.Forms.ListView)uca);
 	}
@@ -349,30 +349,30 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 	private void ucx(PartywiseSaleSummary summary)
 	{
 		System.Windows.Forms.ListViewItem item = A.lhy.bptn(A.fjk.bdum(uca), A.jts.bmqs(summary));
-		A.grv.bglu(item, (object)A.q.lrp(153988));
+		A.grv.bglu(item, (object)Singletons.ConstantLookup.Get(153988));
 		A.ian.bjec(A.jrj.bmma(item), A.icw.bjiu(summary));
 		// The status text depends on whether the trimmed field is empty and on the value of bafi.
 		// The tag is only changed when the count also matches, so other rows keep the tag set
 		// above.
-		if (A.dxe.bauw(A.dxk.bavj(A.icw.bjiu(summary)), "") && A.dpn.bafi(summary) == A.q.lrp(153992))
+		if (A.dxe.bauw(A.dxk.bavj(A.icw.bjiu(summary)), "") && A.dpn.bafi(summary) == Singletons.ConstantLookup.Get(153992))
 		{
-			A.ian.bjec(A.jrj.bmma(item), A.t.lsa(188408));
-			if (A.igk.bjpu(summary) == A.q.lrp(153996))
+			A.ian.bjec(A.jrj.bmma(item), Singletons.StringTable.LookupString(188408));
+			if (A.igk.bjpu(summary) == Singletons.ConstantLookup.Get(153996))
 			{
-				A.grv.bglu(item, (object)A.q.lrp(154000));
+				A.grv.bglu(item, (object)Singletons.ConstantLookup.Get(154000));
 			}
 		}
-		else if (A.dwk.batg(A.dxk.bavj(A.icw.bjiu(summary)), "") && A.dpn.bafi(summary) == A.q.lrp(154004))
+		else if (A.dwk.batg(A.dxk.bavj(A.icw.bjiu(summary)), "") && A.dpn.bafi(summary) == Singletons.ConstantLookup.Get(154004))
 		{
-			A.ian.bjec(A.jrj.bmma(item), A.t.lsa(104714));
-			if (A.igk.bjpu(summary) == A.q.lrp(154008))
+			A.ian.bjec(A.jrj.bmma(item), Singletons.StringTable.LookupString(104714));
+			if (A.igk.bjpu(summary) == Singletons.ConstantLookup.Get(154008))
 			{
-				A.grv.bglu(item, (object)A.q.lrp(154012));
+				A.grv.bglu(item, (object)Singletons.ConstantLookup.Get(154012));
 			}
 		}
 		else
 		{
-			A.ian.bjec(A.jrj.bmma(item), A.t.lsa(188429));
+			A.ian.bjec(A.jrj.bmma(item), Singletons.StringTable.LookupString(188429));
 		}
 		A.ian.bjec(A.jrj.bmma(item), A.igm.bjpy(summary));
 		A.ian.bjec(A.jrj.bmma(item), A.igi.bjpq(summary));
@@ -395,13 +395,13 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 
 	private void ucx(object sender, System.EventArgs e)
 	{
-		A.gms.bgbo(this, (System.Windows.Forms.DialogResult)A.q.lrp(154016));
+		A.gms.bgbo(this, (System.Windows.Forms.DialogResult)Singletons.ConstantLookup.Get(154016));
 		A.dxz.bawp(this);
 	}
 
 	private void ucy(object sender, System.EventArgs e)
 	{
-		A.gms.bgbo(this, (System.Windows.Forms.DialogResult)A.q.lrp(154020));
+		A.gms.bgbo(this, (System.Windows.Forms.DialogResult)Singletons.ConstantLookup.Get(154020));
 		A.dxz.bawp(this);
 	}
 
@@ -412,18 +412,18 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 	/// </summary>
 	private void ucx(object sender, System.Windows.Forms.KeyEventArgs e)
 	{
-		if ((int)A.hyw.bjau(e) == A.q.lrp(154024))
+		if ((int)A.hyw.bjau(e) == Singletons.ConstantLookup.Get(154024))
 		{
 			if (!A.fnz.bedv(ubx))
 			{
-				this.Result = A.q.lrp(154028) != 0;
+				this.Result = Singletons.ConstantLookup.Get(154028) != 0;
 				A.dxz.bawp(this);
 				return;
 			}
 			ucy();
 			return;
 		}
-		if ((int)A.hyw.bjau(e) == A.q.lrp(154032) && A.fnz.bedv(ubx))
+		if ((int)A.hyw.bjau(e) == Singletons.ConstantLookup.Get(154032) && A.fnz.bedv(ubx))
 		{
 			ucy();
 		}
@@ -435,16 +435,16 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 	/// </summary>
 	private void ucy()
 	{
-		A.fiv.bdti(ubp, A.q.lrp(154036) != 0);
-		A.fiv.bdti(ubx, A.q.lrp(154040) != 0);
-		if (A.gzh.bhbe(A.fjk.bdum(ubq)) > A.q.lrp(154044))
+		A.fiv.bdti(ubp, Singletons.ConstantLookup.Get(154036) != 0);
+		A.fiv.bdti(ubx, Singletons.ConstantLookup.Get(154040) != 0);
+		if (A.gzh.bhbe(A.fjk.bdum(ubq)) > Singletons.ConstantLookup.Get(154044))
 		{
 			System.Collections.IEnumerator items = A.ljv.bpxh(A.fjk.bdum(ubq));
 			try
 			{
 				while (A.eek.bbjq(items))
 				{
-					A.jgk.blps((System.Windows.Forms.ListViewItem)A.ehw.bbqs(items), A.q.lrp(154048) != 0);
+					A.jgk.blps((System.Windows.Forms.ListViewItem)A.ehw.bbqs(items), Singletons.ConstantLookup.Get(154048) != 0);
 				}
 			}
 			finally
@@ -455,7 +455,7 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 					A.edw.bbio(disposable);
 				}
 			}
-			A.jgk.blps(A.hoq.bigi(A.fjk.bdum(ubq), A.q.lrp(154052)), A.q.lrp(154056) != 0);
+			A.jgk.blps(A.hoq.bigi(A.fjk.bdum(ubq), Singletons.ConstantLookup.Get(154052)), Singletons.ConstantLookup.Get(154056) != 0);
 			A.lni.bqeh(ubq);
 		}
 	}
@@ -467,7 +467,7 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 	private void ucx(System.Windows.Forms.ListView listView, int rowHeight)
 	{
 		System.Windows.Forms.ImageList imageList = A.igv.bjqq();
-		A.igu.bjqo(imageList, new System.Drawing.Size(A.q.lrp(154060), rowHeight));
+		A.igu.bjqo(imageList, new System.Drawing.Size(Singletons.ConstantLookup.Get(154060), rowHeight));
 		A.igt.bjqm(listView, imageList);
 	}
 
@@ -477,22 +477,22 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 	/// </summary>
 	private void ucz(object sender, System.EventArgs e)
 	{
-		if (A.gom.bgfc(A.hph.bihs(A.hqh.bijs(ubq), A.q.lrp(154064))) >= A.q.lrp(154068))
+		if (A.gom.bgfc(A.hph.bihs(A.hqh.bijs(ubq), Singletons.ConstantLookup.Get(154064))) >= Singletons.ConstantLookup.Get(154068))
 		{
 			A.fkk.bdwm(A.fjk.bdum(uca));
-			A.eau.bbci(uck, A.q.lrp(154072) != 0);
-			RegisterSummary summary = (RegisterSummary)A.gvi.bgsy(A.hph.bihs(A.hqh.bijs(ubq), A.q.lrp(154076)));
-			if (ubj == A.q.lrp(154080))
+			A.eau.bbci(uck, Singletons.ConstantLookup.Get(154072) != 0);
+			RegisterSummary summary = (RegisterSummary)A.gvi.bgsy(A.hph.bihs(A.hqh.bijs(ubq), Singletons.ConstantLookup.Get(154076)));
+			if (ubj == Singletons.ConstantLookup.Get(154080))
 			{
-				ucx(A.igw.bjqs(summary), A.gqg.bgiq(summary), A.q.lrp(154084) != 0);
+				ucx(A.igw.bjqs(summary), A.gqg.bgiq(summary), Singletons.ConstantLookup.Get(154084) != 0);
 			}
-			else if (ubj == A.q.lrp(154088))
+			else if (ubj == Singletons.ConstantLookup.Get(154088))
 			{
-				ucy(A.igw.bjqs(summary), A.gqg.bgiq(summary), A.q.lrp(154092) != 0);
+				ucy(A.igw.bjqs(summary), A.gqg.bgiq(summary), Singletons.ConstantLookup.Get(154092) != 0);
 			}
-			A.fiv.bdti(ubp, A.q.lrp(154096) != 0);
-			A.ejh.bbto(ubx, new System.Drawing.Point(A.q.lrp(154100), A.q.lrp(154104)));
-			A.fiv.bdti(ubx, A.q.lrp(154108) != 0);
+			A.fiv.bdti(ubp, Singletons.ConstantLookup.Get(154096) != 0);
+			A.ejh.bbto(ubx, new System.Drawing.Point(Singletons.ConstantLookup.Get(154100), Singletons.ConstantLookup.Get(154104)));
+			A.fiv.bdti(ubx, Singletons.ConstantLookup.Get(154108) != 0);
 			A.jpo.bmic(uce, A.gqh.bgis(summary));
 		}
 	}
@@ -504,27 +504,27 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 
 	private void ucy(object sender, System.Windows.Forms.KeyEventArgs e)
 	{
-		if ((int)A.hyw.bjau(e) == A.q.lrp(154112))
+		if ((int)A.hyw.bjau(e) == Singletons.ConstantLookup.Get(154112))
 		{
-			if (A.gom.bgfc(A.hph.bihs(A.hqh.bijs(ubq), A.q.lrp(154116))) >= A.q.lrp(154120))
+			if (A.gom.bgfc(A.hph.bihs(A.hqh.bijs(ubq), Singletons.ConstantLookup.Get(154116))) >= Singletons.ConstantLookup.Get(154120))
 			{
-				RegisterSummary summary = (RegisterSummary)A.gvi.bgsy(A.hph.bihs(A.hqh.bijs(ubq), A.q.lrp(154124)));
+				RegisterSummary summary = (RegisterSummary)A.gvi.bgsy(A.hph.bihs(A.hqh.bijs(ubq), Singletons.ConstantLookup.Get(154124)));
 				// A missing summary, or one whose count is not above the limit, leaves the view
 				// unchanged, so empty registers cannot be opened.
-				if ((object)summary != null && A.igx.bjqu(summary) > A.q.lrp(154128))
+				if ((object)summary != null && A.igx.bjqu(summary) > Singletons.ConstantLookup.Get(154128))
 				{
-					A.fiv.bdti(ubp, A.q.lrp(154132) != 0);
-					A.ejh.bbto(ubx, new System.Drawing.Point(A.q.lrp(154136), A.q.lrp(154140)));
-					A.fiv.bdti(ubx, A.q.lrp(154144) != 0);
+					A.fiv.bdti(ubp, Singletons.ConstantLookup.Get(154132) != 0);
+					A.ejh.bbto(ubx, new System.Drawing.Point(Singletons.ConstantLookup.Get(154136), Singletons.ConstantLookup.Get(154140)));
+					A.fiv.bdti(ubx, Singletons.ConstantLookup.Get(154144) != 0);
 					A.jpo.bmic(uce, A.gqh.bgis(summary));
 					// Only these two values of ubj load details. Any other value still switches
 					// panels, but the detail list stays empty.
-					if (ubj == A.q.lrp(154148))
+					if (ubj == Singletons.ConstantLookup.Get(154148))
 					{
 						ucx(A.igx.bjqu(summary));
 						return;
 					}
-					if (ubj == A.q.lrp(154152))
+					if (ubj == Singletons.ConstantLookup.Get(154152))
 					{
 						ucz(A.igx.bjqu(summary));
 					}
@@ -535,7 +535,7 @@ public partial class Frm_GSTR1_Summary : System.Windows.Forms.Form
 
 	private void udb(object sender, System.EventArgs e)
 	{
-		A.gms.bgbo(this, (System.Windows.Forms.DialogResult)A.q.lrp(154156));
+		A.gms.bgbo(this, (System.Windows.Forms.DialogResult)Singletons.ConstantLookup.Get(154156));
 		A.dxz.bawp(this);
 	}
 	#endregion localMethods

@@ -245,13 +245,13 @@ namespace LORDADOR
             {
                 // Unlike brhu and brhw, the value here passes through dxk.bavj before dzb.bayw is
                 // applied.
-                if (A.dzb.bayw(A.dxk.bavj(A.icw.bjiu(b))) > A.q.lrp(357380))
+                if (A.dzb.bayw(A.dxk.bavj(A.icw.bjiu(b))) > Singletons.ConstantLookup.Get(357380))
                 {
-                    return A.ee.bqkl(A.gud.bgqk(b)) == A.q.lrp(357384);
+                    return A.ee.bqkl(A.gud.bgqk(b)) == Singletons.ConstantLookup.Get(357384);
                 }
                 // When the condition fails, the result comes from A.q.lrp rather than from the
                 // record.
-                return A.q.lrp(357388) != 0;
+                return Singletons.ConstantLookup.Get(357388) != 0;
             }
 
             internal decimal ahvx(PartywiseSaleSummary b)
@@ -263,9 +263,9 @@ namespace LORDADOR
             {
                 if (A.dzb.bayw(A.dxk.bavj(A.icw.bjiu(b))) == 0)
                 {
-                    return A.ee.bqkl(A.gud.bgqk(b)) == A.q.lrp(357392);
+                    return A.ee.bqkl(A.gud.bgqk(b)) == Singletons.ConstantLookup.Get(357392);
                 }
-                return A.q.lrp(357396) != 0;
+                return Singletons.ConstantLookup.Get(357396) != 0;
             }
 
             internal decimal ahvy(PartywiseSaleSummary b)
@@ -277,13 +277,13 @@ namespace LORDADOR
             {
                 if (A.gwz.bgwk(A.hrc.bili(b), decimal.Zero))
                 {
-                    if (A.ee.bqkl(A.gud.bgqk(b)) != A.q.lrp(357400))
+                    if (A.ee.bqkl(A.gud.bgqk(b)) != Singletons.ConstantLookup.Get(357400))
                     {
-                        return A.ee.bqkl(A.gud.bgqk(b)) == A.q.lrp(357404);
+                        return A.ee.bqkl(A.gud.bgqk(b)) == Singletons.ConstantLookup.Get(357404);
                     }
-                    return A.q.lrp(357408) != 0;
+                    return Singletons.ConstantLookup.Get(357408) != 0;
                 }
-                return A.q.lrp(357412) != 0;
+                return Singletons.ConstantLookup.Get(357412) != 0;
             }
 
             internal decimal ahvz(PartywiseSaleSummary b)
@@ -295,9 +295,9 @@ namespace LORDADOR
             {
                 if (A.gwz.bgwk(A.hrc.bili(b), decimal.Zero))
                 {
-                    return A.ee.bqkl(A.gud.bgqk(b)) == A.q.lrp(357416);
+                    return A.ee.bqkl(A.gud.bgqk(b)) == Singletons.ConstantLookup.Get(357416);
                 }
-                return A.q.lrp(357420) != 0;
+                return Singletons.ConstantLookup.Get(357420) != 0;
             }
 
             internal decimal ahwa(PartywiseSaleSummary b)
@@ -309,9 +309,9 @@ namespace LORDADOR
             {
                 if (A.gwz.bgwk(A.hrc.bili(b), decimal.Zero))
                 {
-                    return A.ee.bqkl(A.gud.bgqk(b)) == A.q.lrp(357424);
+                    return A.ee.bqkl(A.gud.bgqk(b)) == Singletons.ConstantLookup.Get(357424);
                 }
-                return A.q.lrp(357428) != 0;
+                return Singletons.ConstantLookup.Get(357428) != 0;
             }
 
             internal decimal ahwb(PartywiseSaleSummary b)
@@ -323,9 +323,9 @@ namespace LORDADOR
             {
                 if (A.gwz.bgwk(A.hrc.bili(b), decimal.Zero))
                 {
-                    return A.ee.bqkl(A.gud.bgqk(b)) == A.q.lrp(357432);
+                    return A.ee.bqkl(A.gud.bgqk(b)) == Singletons.ConstantLookup.Get(357432);
                 }
-                return A.q.lrp(357436) != 0;
+                return Singletons.ConstantLookup.Get(357436) != 0;
             }
 
             internal decimal ahwc(PartywiseSaleSummary b)
@@ -335,11 +335,11 @@ namespace LORDADOR
 
             internal bool brhu(PartywiseSaleSummary b)
             {
-                if (A.dzb.bayw(A.icw.bjiu(b)) > A.q.lrp(357440))
+                if (A.dzb.bayw(A.icw.bjiu(b)) > Singletons.ConstantLookup.Get(357440))
                 {
-                    return A.ee.bqkl(A.gud.bgqk(b)) == A.q.lrp(357444);
+                    return A.ee.bqkl(A.gud.bgqk(b)) == Singletons.ConstantLookup.Get(357444);
                 }
-                return A.q.lrp(357448) != 0;
+                return Singletons.ConstantLookup.Get(357448) != 0;
             }
 
             internal string brhl(PartywiseSaleSummary b)
@@ -356,11 +356,11 @@ namespace LORDADOR
 
             internal bool brhw(PartywiseSaleSummary b)
             {
-                if (A.dzb.bayw(A.icw.bjiu(b)) > A.q.lrp(357452))
+                if (A.dzb.bayw(A.icw.bjiu(b)) > Singletons.ConstantLookup.Get(357452))
                 {
-                    return A.ee.bqkl(A.gud.bgqk(b)) == A.q.lrp(357456);
+                    return A.ee.bqkl(A.gud.bgqk(b)) == Singletons.ConstantLookup.Get(357456);
                 }
-                return A.q.lrp(357460) != 0;
+                return Singletons.ConstantLookup.Get(357460) != 0;
             }
 
             internal decimal ahwd(PartywiseSaleSummary b)
@@ -370,11 +370,11 @@ namespace LORDADOR
 
             internal bool brhx(PartywiseSaleSummary b)
             {
-                if (A.dzb.bayw(A.icw.bjiu(b)) > A.q.lrp(357464))
+                if (A.dzb.bayw(A.icw.bjiu(b)) > Singletons.ConstantLookup.Get(357464))
                 {
-                    return A.ee.bqkl(A.gud.bgqk(b)) == A.q.lrp(357468);
+                    return A.ee.bqkl(A.gud.bgqk(b)) == Singletons.ConstantLookup.Get(357468);
                 }
-                return A.q.lrp(357472) != 0;
+                return Singletons.ConstantLookup.Get(357472) != 0;
             }
 
             internal string brhn(PartywiseSaleSummary b)
@@ -386,9 +386,9 @@ namespace LORDADOR
             {
                 if (A.dzb.bayw(A.icw.bjiu(b)) == 0)
                 {
-                    return A.ee.bqkl(A.gud.bgqk(b)) == A.q.lrp(357476);
+                    return A.ee.bqkl(A.gud.bgqk(b)) == Singletons.ConstantLookup.Get(357476);
                 }
-                return A.q.lrp(357480) != 0;
+                return Singletons.ConstantLookup.Get(357480) != 0;
             }
 
             internal decimal ahwe(PartywiseSaleSummary b)
@@ -400,9 +400,9 @@ namespace LORDADOR
             {
                 if (A.dzb.bayw(A.icw.bjiu(b)) == 0)
                 {
-                    return A.ee.bqkl(A.gud.bgqk(b)) == A.q.lrp(357484);
+                    return A.ee.bqkl(A.gud.bgqk(b)) == Singletons.ConstantLookup.Get(357484);
                 }
-                return A.q.lrp(357488) != 0;
+                return Singletons.ConstantLookup.Get(357488) != 0;
             }
 
             internal string brhp(PartywiseSaleSummary b)
@@ -419,13 +419,13 @@ namespace LORDADOR
             {
                 if (A.gwz.bgwk(A.hrc.bili(b), decimal.Zero))
                 {
-                    if (A.ee.bqkl(A.gud.bgqk(b)) != A.q.lrp(357492))
+                    if (A.ee.bqkl(A.gud.bgqk(b)) != Singletons.ConstantLookup.Get(357492))
                     {
-                        return A.ee.bqkl(A.gud.bgqk(b)) == A.q.lrp(357496);
+                        return A.ee.bqkl(A.gud.bgqk(b)) == Singletons.ConstantLookup.Get(357496);
                     }
-                    return A.q.lrp(357500) != 0;
+                    return Singletons.ConstantLookup.Get(357500) != 0;
                 }
-                return A.q.lrp(357504) != 0;
+                return Singletons.ConstantLookup.Get(357504) != 0;
             }
 
             internal decimal ahwf(PartywiseSaleSummary b)
@@ -437,9 +437,9 @@ namespace LORDADOR
             {
                 if (A.gwz.bgwk(A.hrc.bili(b), decimal.Zero))
                 {
-                    return A.ee.bqkl(A.gud.bgqk(b)) == A.q.lrp(357508);
+                    return A.ee.bqkl(A.gud.bgqk(b)) == Singletons.ConstantLookup.Get(357508);
                 }
-                return A.q.lrp(357512) != 0;
+                return Singletons.ConstantLookup.Get(357512) != 0;
             }
 
             internal decimal ahwg(PartywiseSaleSummary b)
@@ -451,9 +451,9 @@ namespace LORDADOR
             {
                 if (A.gwz.bgwk(A.hrc.bili(b), decimal.Zero))
                 {
-                    return A.ee.bqkl(A.gud.bgqk(b)) == A.q.lrp(357516);
+                    return A.ee.bqkl(A.gud.bgqk(b)) == Singletons.ConstantLookup.Get(357516);
                 }
-                return A.q.lrp(357520) != 0;
+                return Singletons.ConstantLookup.Get(357520) != 0;
             }
 
             internal decimal ahwh(PartywiseSaleSummary b)
@@ -465,9 +465,9 @@ namespace LORDADOR
             {
                 if (A.gwz.bgwk(A.hrc.bili(b), decimal.Zero))
                 {
-                    return A.ee.bqkl(A.gud.bgqk(b)) == A.q.lrp(357524);
+                    return A.ee.bqkl(A.gud.bgqk(b)) == Singletons.ConstantLookup.Get(357524);
                 }
-                return A.q.lrp(357528) != 0;
+                return Singletons.ConstantLookup.Get(357528) != 0;
             }
 
             internal decimal ahwi(PartywiseSaleSummary b)
@@ -488,7 +488,7 @@ namespace LORDADOR
             internal bool brjl(PartywiseSaleSummary b)
             {
                 // brjl and brjo have the same shape and differ only in the key passed to A.t.lsa.
-                return A.dwk.batg(A.era.bcjc(b), A.t.lsa(149182));
+                return A.dwk.batg(A.era.bcjc(b), Singletons.StringTable.LookupString(149182));
             }
 
             internal decimal ahwk(PartywiseSaleSummary b)
@@ -500,14 +500,14 @@ namespace LORDADOR
             {
                 // brjm and brjn share this condition except for the test on icw.bjiu against "":
                 // dxe.bauw here, dwk.batg there.
-                if (A.dwk.batg(A.era.bcjc(b), A.t.lsa(149182)) && A.dxe.bauw(A.icw.bjiu(b), ""))
+                if (A.dwk.batg(A.era.bcjc(b), Singletons.StringTable.LookupString(149182)) && A.dxe.bauw(A.icw.bjiu(b), ""))
                 {
                     // Both sides are cast to uint, so a negative value from dpn.bafi compares as a
                     // large unsigned number. For example, -1 becomes 4294967295 and passes the
                     // greater-than test against any non-negative bound.
-                    return (uint)A.dpn.bafi(b) > (uint)A.q.lrp(357532);
+                    return (uint)A.dpn.bafi(b) > (uint)Singletons.ConstantLookup.Get(357532);
                 }
-                return A.q.lrp(357536) != 0;
+                return Singletons.ConstantLookup.Get(357536) != 0;
             }
 
             internal decimal ahwl(PartywiseSaleSummary b)
@@ -517,11 +517,11 @@ namespace LORDADOR
 
             internal bool brjn(PartywiseSaleSummary b)
             {
-                if (A.dwk.batg(A.era.bcjc(b), A.t.lsa(149182)) && A.dwk.batg(A.icw.bjiu(b), ""))
+                if (A.dwk.batg(A.era.bcjc(b), Singletons.StringTable.LookupString(149182)) && A.dwk.batg(A.icw.bjiu(b), ""))
                 {
-                    return (uint)A.dpn.bafi(b) > (uint)A.q.lrp(357540);
+                    return (uint)A.dpn.bafi(b) > (uint)Singletons.ConstantLookup.Get(357540);
                 }
-                return A.q.lrp(357544) != 0;
+                return Singletons.ConstantLookup.Get(357544) != 0;
             }
 
             internal decimal ahwm(PartywiseSaleSummary b)
@@ -531,7 +531,7 @@ namespace LORDADOR
 
             internal bool brjo(PartywiseSaleSummary b)
             {
-                return A.dwk.batg(A.era.bcjc(b), A.t.lsa(188736));
+                return A.dwk.batg(A.era.bcjc(b), Singletons.StringTable.LookupString(188736));
             }
 
             internal decimal ahwn(PartywiseSaleSummary b)
@@ -541,11 +541,11 @@ namespace LORDADOR
 
             internal bool brjp(PartywiseSaleSummary b)
             {
-                if (A.dwk.batg(A.era.bcjc(b), A.t.lsa(188736)) && A.dxe.bauw(A.icw.bjiu(b), ""))
+                if (A.dwk.batg(A.era.bcjc(b), Singletons.StringTable.LookupString(188736)) && A.dxe.bauw(A.icw.bjiu(b), ""))
                 {
-                    return (uint)A.dpn.bafi(b) > (uint)A.q.lrp(357548);
+                    return (uint)A.dpn.bafi(b) > (uint)Singletons.ConstantLookup.Get(357548);
                 }
-                return A.q.lrp(357552) != 0;
+                return Singletons.ConstantLookup.Get(357552) != 0;
             }
 
             internal decimal ahwo(PartywiseSaleSummary b)
@@ -555,11 +555,11 @@ namespace LORDADOR
 
             internal bool brjq(PartywiseSaleSummary b)
             {
-                if (A.dwk.batg(A.era.bcjc(b), A.t.lsa(188736)) && A.dwk.batg(A.icw.bjiu(b), ""))
+                if (A.dwk.batg(A.era.bcjc(b), Singletons.StringTable.LookupString(188736)) && A.dwk.batg(A.icw.bjiu(b), ""))
                 {
-                    return (uint)A.dpn.bafi(b) > (uint)A.q.lrp(357556);
+                    return (uint)A.dpn.bafi(b) > (uint)Singletons.ConstantLookup.Get(357556);
                 }
-                return A.q.lrp(357560) != 0;
+                return Singletons.ConstantLookup.Get(357560) != 0;
             }
 
             internal decimal ahwp(PartywiseSaleSummary b)
@@ -569,7 +569,7 @@ namespace LORDADOR
 
             internal bool brjr(PartywiseSaleSummary b)
             {
-                return A.dwk.batg(A.era.bcjc(b), A.t.lsa(188736));
+                return A.dwk.batg(A.era.bcjc(b), Singletons.StringTable.LookupString(188736));
             }
 
             internal string brht(PartywiseSaleSummary b)
@@ -608,7 +608,7 @@ namespace LORDADOR
                 {
                     return A.dxe.bauw(A.icw.bjiu(b), "");
                 }
-                return A.q.lrp(357564) != 0;
+                return Singletons.ConstantLookup.Get(357564) != 0;
             }
 
             internal decimal ahwr(PartywiseSaleSummary b)
@@ -622,7 +622,7 @@ namespace LORDADOR
                 {
                     return A.dwk.batg(A.icw.bjiu(b), "");
                 }
-                return A.q.lrp(357568) != 0;
+                return Singletons.ConstantLookup.Get(357568) != 0;
             }
 
             internal decimal ahws(PartywiseSaleSummary b)
@@ -653,7 +653,7 @@ namespace LORDADOR
                 {
                     return A.dxe.bauw(A.icw.bjiu(b), "");
                 }
-                return A.q.lrp(357572) != 0;
+                return Singletons.ConstantLookup.Get(357572) != 0;
             }
 
             internal decimal ahwu(PartywiseSaleSummary b)
@@ -667,7 +667,7 @@ namespace LORDADOR
                 {
                     return A.dwk.batg(A.icw.bjiu(b), "");
                 }
-                return A.q.lrp(357576) != 0;
+                return Singletons.ConstantLookup.Get(357576) != 0;
             }
 
             internal decimal ahwv(PartywiseSaleSummary b)
@@ -677,12 +677,12 @@ namespace LORDADOR
 
             internal bool brim(PartywisePurchageSummary b)
             {
-                if (A.dzb.bayw(A.gte.bgom(b)) > A.q.lrp(357580))
+                if (A.dzb.bayw(A.gte.bgom(b)) > Singletons.ConstantLookup.Get(357580))
                 {
                     // brim and brin differ only in the A.q.lrp keys they compare against.
-                    return A.ee.bqkp(A.hke.bhxg(b)) == A.q.lrp(357584);
+                    return A.ee.bqkp(A.hke.bhxg(b)) == Singletons.ConstantLookup.Get(357584);
                 }
-                return A.q.lrp(357588) != 0;
+                return Singletons.ConstantLookup.Get(357588) != 0;
             }
 
             internal decimal ahvx(PartywisePurchageSummary b)
@@ -692,11 +692,11 @@ namespace LORDADOR
 
             internal bool brin(PartywisePurchageSummary b)
             {
-                if (A.dzb.bayw(A.gte.bgom(b)) > A.q.lrp(357592))
+                if (A.dzb.bayw(A.gte.bgom(b)) > Singletons.ConstantLookup.Get(357592))
                 {
-                    return A.ee.bqkp(A.hke.bhxg(b)) == A.q.lrp(357596);
+                    return A.ee.bqkp(A.hke.bhxg(b)) == Singletons.ConstantLookup.Get(357596);
                 }
-                return A.q.lrp(357600) != 0;
+                return Singletons.ConstantLookup.Get(357600) != 0;
             }
 
             internal string brio(PartywisePurchageSummary b)
@@ -708,11 +708,11 @@ namespace LORDADOR
             {
                 // The same fbk.bdeh chain is computed twice, once per side of the ||. The second
                 // computation runs only when the first comparison fails.
-                if (A.dzb.bayw(A.gte.bgom(b)) == 0 && (A.dwk.batg(A.fbk.bdeh(A.dxk.bavj(A.dqt.bahu(b))), A.t.lsa(73833)) || A.dwk.batg(A.fbk.bdeh(A.dxk.bavj(A.dqt.bahu(b))), "")))
+                if (A.dzb.bayw(A.gte.bgom(b)) == 0 && (A.dwk.batg(A.fbk.bdeh(A.dxk.bavj(A.dqt.bahu(b))), Singletons.StringTable.LookupString(73833)) || A.dwk.batg(A.fbk.bdeh(A.dxk.bavj(A.dqt.bahu(b))), "")))
                 {
-                    return A.ee.bqkp(A.hke.bhxg(b)) == A.q.lrp(357604);
+                    return A.ee.bqkp(A.hke.bhxg(b)) == Singletons.ConstantLookup.Get(357604);
                 }
-                return A.q.lrp(357608) != 0;
+                return Singletons.ConstantLookup.Get(357608) != 0;
             }
 
             internal decimal ahvy(PartywisePurchageSummary b)
@@ -722,11 +722,11 @@ namespace LORDADOR
 
             internal bool brir(PartywisePurchageSummary b)
             {
-                if (A.dzb.bayw(A.gte.bgom(b)) == 0 && (A.dwk.batg(A.fbk.bdeh(A.dxk.bavj(A.dqt.bahu(b))), A.t.lsa(73833)) || A.dwk.batg(A.fbk.bdeh(A.dxk.bavj(A.dqt.bahu(b))), "")))
+                if (A.dzb.bayw(A.gte.bgom(b)) == 0 && (A.dwk.batg(A.fbk.bdeh(A.dxk.bavj(A.dqt.bahu(b))), Singletons.StringTable.LookupString(73833)) || A.dwk.batg(A.fbk.bdeh(A.dxk.bavj(A.dqt.bahu(b))), "")))
                 {
-                    return A.ee.bqkp(A.hke.bhxg(b)) == A.q.lrp(357612);
+                    return A.ee.bqkp(A.hke.bhxg(b)) == Singletons.ConstantLookup.Get(357612);
                 }
-                return A.q.lrp(357616) != 0;
+                return Singletons.ConstantLookup.Get(357616) != 0;
             }
 
             internal string briq(PartywisePurchageSummary b)
@@ -743,11 +743,11 @@ namespace LORDADOR
             {
                 // Same pattern as brip, but matched against a single key from A.t.lsa, with no ""
                 // alternative.
-                if (A.dzb.bayw(A.gte.bgom(b)) == 0 && A.dwk.batg(A.fbk.bdeh(A.dxk.bavj(A.dqt.bahu(b))), A.t.lsa(89139)))
+                if (A.dzb.bayw(A.gte.bgom(b)) == 0 && A.dwk.batg(A.fbk.bdeh(A.dxk.bavj(A.dqt.bahu(b))), Singletons.StringTable.LookupString(89139)))
                 {
-                    return A.ee.bqkp(A.hke.bhxg(b)) == A.q.lrp(357620);
+                    return A.ee.bqkp(A.hke.bhxg(b)) == Singletons.ConstantLookup.Get(357620);
                 }
-                return A.q.lrp(357624) != 0;
+                return Singletons.ConstantLookup.Get(357624) != 0;
             }
 
             internal decimal ahvz(PartywisePurchageSummary b)

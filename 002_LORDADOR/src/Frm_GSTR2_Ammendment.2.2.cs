@@ -51,7 +51,7 @@ namespace LORDADOR
 
 		private void wjk(object b, EventArgs c)
 		{
-			if (this.wdm > A.q.bqjq(202424) && A.dxe.bauw(A.dxx.bawk(A.dyn.baxs(this.wep)), ""))
+			if (this.wdm > Singletons.ConstantLookup.GetDouble(202424) && A.dxe.bauw(A.dxx.bawk(A.dyn.baxs(this.wep)), ""))
 			{
 				this.wjl();
 			}
@@ -60,7 +60,7 @@ namespace LORDADOR
 		private void wjl(object b, EventArgs c)
 		{
 			// The form closes only when the user confirms.
-			if ((int)A.dwy.bauk(A.t.lsa(44733), GlobalVariable.ApplicationName, (MessageBoxButtons)A.q.lrp(202432), (MessageBoxIcon)A.q.lrp(202436)) == A.q.lrp(202440))
+			if ((int)A.dwy.bauk(Singletons.StringTable.LookupString(44733), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.Get(202432), (MessageBoxIcon)Singletons.ConstantLookup.Get(202436)) == Singletons.ConstantLookup.Get(202440))
 			{
 				A.dxz.bawp(this);
 			}
@@ -70,18 +70,18 @@ namespace LORDADOR
 		{
 			// On this key, an open panel is closed and focus returns to wef. With no panel open,
 			// the key asks before closing the form.
-			if ((int)A.hyw.bjau(c) == A.q.lrp(202444))
+			if ((int)A.hyw.bjau(c) == Singletons.ConstantLookup.Get(202444))
 			{
 				if (A.fnz.bedv(this.wfb))
 				{
-					A.fiv.bdti(this.wfb, A.q.lrp(202448) != 0);
-					A.fiv.bdti(this.wee, A.q.lrp(202452) != 0);
-					A.kuj.bosf(this.wfo, A.q.lrp(202456));
-					A.iqv.bkkr(this.wfo, A.q.lrp(202460));
-					A.fiv.bdti(this.whi, A.q.lrp(202464) != 0);
+					A.fiv.bdti(this.wfb, Singletons.ConstantLookup.Get(202448) != 0);
+					A.fiv.bdti(this.wee, Singletons.ConstantLookup.Get(202452) != 0);
+					A.kuj.bosf(this.wfo, Singletons.ConstantLookup.Get(202456));
+					A.iqv.bkkr(this.wfo, Singletons.ConstantLookup.Get(202460));
+					A.fiv.bdti(this.whi, Singletons.ConstantLookup.Get(202464) != 0);
 					A.lni.bqeh(this.wef);
 				}
-				else if ((int)A.dwy.bauk(A.t.lsa(44733), GlobalVariable.ApplicationName, (MessageBoxButtons)A.q.lrp(202468), (MessageBoxIcon)A.q.lrp(202472)) == A.q.lrp(202476))
+				else if ((int)A.dwy.bauk(Singletons.StringTable.LookupString(44733), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.Get(202468), (MessageBoxIcon)Singletons.ConstantLookup.Get(202472)) == Singletons.ConstantLookup.Get(202476))
 				{
 					A.dxz.bawp(this);
 				}
@@ -91,48 +91,48 @@ namespace LORDADOR
 		private void wjn()
 		{
 			A.fkk.bdwm(A.fjk.bdum(this.wge));
-			IEnumerable<DataRow> enumerable = (from x in A.flk.bdym(A.fki.bdwi(A.fli.bdyi(this.wdf), A.t.lsa(45697)), A.eil.bbrw(A.t.lsa(177773), this.wdm, A.t.lsa(177908)))
+			IEnumerable<DataRow> enumerable = (from x in A.flk.bdym(A.fki.bdwi(A.fli.bdyi(this.wdf), Singletons.StringTable.LookupString(45697)), A.eil.bbrw(Singletons.StringTable.LookupString(177773), this.wdm, Singletons.StringTable.LookupString(177908)))
 				select x).AsEnumerable<DataRow>();
 			// This is an inner join on account id, so a party missing from either table gets no
 			// summary. The zero and placeholder values set here are overwritten by the per-party
 			// totals below.
-			List<PartywisePurchageSummary> list = (from x in enumerable.Join(A.fip.bdsw(A.fki.bdwi(A.fli.bdyi(this.wdd), A.t.lsa(48273))), (DataRow x) => A.dop.aziz(x, A.t.lsa(181683)), (DataRow y) => A.dop.aziz(y, A.t.lsa(181721)), delegate(DataRow x, DataRow y)
+			List<PartywisePurchageSummary> list = (from x in enumerable.Join(A.fip.bdsw(A.fki.bdwi(A.fli.bdyi(this.wdd), Singletons.StringTable.LookupString(48273))), (DataRow x) => A.dop.aziz(x, Singletons.StringTable.LookupString(181683)), (DataRow y) => A.dop.aziz(y, Singletons.StringTable.LookupString(181721)), delegate(DataRow x, DataRow y)
 				{
 					PartywisePurchageSummary partywisePurchageSummary = new PartywisePurchageSummary();
-					A.fvp.bete(partywisePurchageSummary, A.dop.azit(x, A.t.lsa(181683)));
-					A.fup.bere(partywisePurchageSummary, A.dvp.azld(x, A.t.lsa(181683)));
-					A.gap.bfeg(partywisePurchageSummary, A.dvp.azld(x, A.t.lsa(181769)));
-					A.hoe.bihk(partywisePurchageSummary, A.dvp.azld(y, A.t.lsa(180050)));
+					A.fvp.bete(partywisePurchageSummary, A.dop.azit(x, Singletons.StringTable.LookupString(181683)));
+					A.fup.bere(partywisePurchageSummary, A.dvp.azld(x, Singletons.StringTable.LookupString(181683)));
+					A.gap.bfeg(partywisePurchageSummary, A.dvp.azld(x, Singletons.StringTable.LookupString(181769)));
+					A.hoe.bihk(partywisePurchageSummary, A.dvp.azld(y, Singletons.StringTable.LookupString(180050)));
 					A.fiq.bdtr(partywisePurchageSummary, 0m);
 					A.jrn.bmna(partywisePurchageSummary, 0m);
 					return partywisePurchageSummary;
 				})
 				select x).ToList<PartywisePurchageSummary>();
-			List<GSTEntity.GST_2itemwisepurchaseregister> list2 = (from x in A.fip.bdsw(A.fki.bdwi(A.fli.bdyi(this.wdf), A.t.lsa(49594)))
+			List<GSTEntity.GST_2itemwisepurchaseregister> list2 = (from x in A.fip.bdsw(A.fki.bdwi(A.fli.bdyi(this.wdf), Singletons.StringTable.LookupString(49594)))
 				select new GSTEntity.GST_2itemwisepurchaseregister
 				{
-					p_account_id = A.dop.aziz(x, A.t.lsa(181683)),
-					p_TotalInvoiceAmount = A.dvp.azld(x, A.t.lsa(51655)),
-					p_DebitNoteAmount = A.dvp.azld(x, A.t.lsa(51675)),
-					p_CreditNoteAmount = A.dvp.azld(x, A.t.lsa(51699)),
-					p_AdvanceAmount_14A = A.dvp.azld(x, A.t.lsa(51725)),
-					p_AdvanceAmount_15A = A.dvp.azld(x, A.t.lsa(51755)),
-					p_CashFlag = A.dvf.azcz(x, A.t.lsa(51786)),
-					p_I_Tax = A.dvp.azld(x, A.t.lsa(51790)),
-					p_Cess = A.dvp.azld(x, A.t.lsa(51814)),
-					p_BillNo = A.dvr.azfy(x, A.t.lsa(51831)),
-					p_BillAmount = A.dvr.azfy(x, A.t.lsa(51869)),
-					p_DebitNoteNumber = A.dvr.azfy(x, A.t.lsa(51892)),
-					p_CreditNoteNumber = A.dvr.azfy(x, A.t.lsa(51916)),
-					p_AdvanceAmount14A = A.dvr.azfy(x, A.t.lsa(51943)),
-					p_AdvanceAmount15A = A.dvr.azfy(x, A.t.lsa(51972)),
-					p_Party_State_ID = A.dvr.azfy(x, A.t.lsa(52002)),
-					p_Reason = A.dvr.azfy(x, A.t.lsa(52030)),
-					p_AssesseeType = A.dvr.azfy(x, A.t.lsa(52054))
+					p_account_id = A.dop.aziz(x, Singletons.StringTable.LookupString(181683)),
+					p_TotalInvoiceAmount = A.dvp.azld(x, Singletons.StringTable.LookupString(51655)),
+					p_DebitNoteAmount = A.dvp.azld(x, Singletons.StringTable.LookupString(51675)),
+					p_CreditNoteAmount = A.dvp.azld(x, Singletons.StringTable.LookupString(51699)),
+					p_AdvanceAmount_14A = A.dvp.azld(x, Singletons.StringTable.LookupString(51725)),
+					p_AdvanceAmount_15A = A.dvp.azld(x, Singletons.StringTable.LookupString(51755)),
+					p_CashFlag = A.dvf.azcz(x, Singletons.StringTable.LookupString(51786)),
+					p_I_Tax = A.dvp.azld(x, Singletons.StringTable.LookupString(51790)),
+					p_Cess = A.dvp.azld(x, Singletons.StringTable.LookupString(51814)),
+					p_BillNo = A.dvr.azfy(x, Singletons.StringTable.LookupString(51831)),
+					p_BillAmount = A.dvr.azfy(x, Singletons.StringTable.LookupString(51869)),
+					p_DebitNoteNumber = A.dvr.azfy(x, Singletons.StringTable.LookupString(51892)),
+					p_CreditNoteNumber = A.dvr.azfy(x, Singletons.StringTable.LookupString(51916)),
+					p_AdvanceAmount14A = A.dvr.azfy(x, Singletons.StringTable.LookupString(51943)),
+					p_AdvanceAmount15A = A.dvr.azfy(x, Singletons.StringTable.LookupString(51972)),
+					p_Party_State_ID = A.dvr.azfy(x, Singletons.StringTable.LookupString(52002)),
+					p_Reason = A.dvr.azfy(x, Singletons.StringTable.LookupString(52030)),
+					p_AssesseeType = A.dvr.azfy(x, Singletons.StringTable.LookupString(52054))
 				}).ToList<GSTEntity.GST_2itemwisepurchaseregister>();
 			// Rows are built only when both the party list and the register are non-empty.
 			// Otherwise the list cleared at the start of wjn stays empty.
-			if (list != null && A.lic.bptv(list) > A.q.lrp(202480) && list2 != null && A.llu.bqbf(list2) > A.q.lrp(202484))
+			if (list != null && A.lic.bptv(list) > Singletons.ConstantLookup.Get(202480) && list2 != null && A.llu.bqbf(list2) > Singletons.ConstantLookup.Get(202484))
 			{
 				this.wdg = A.fhp.bdqu();
 				List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list);
@@ -161,7 +161,7 @@ namespace LORDADOR
 						A.fko.bdwu(this.wdg, summary);
 					}
 				}
-				if (A.lic.bptv(this.wdg) > A.q.lrp(202488))
+				if (A.lic.bptv(this.wdg) > Singletons.ConstantLookup.Get(202488))
 				{
 					enumerator = A.fgp.bdou(this.wdg);
 					using (enumerator)
@@ -172,7 +172,7 @@ namespace LORDADOR
 							long partyId = A.fbo.bdeq(summary);
 							// Parties whose id, with its suffix, is already in wdo are not listed
 							// again. wjm clears wdo, which lets them return.
-							if (!A.gjo.bfvg(this.wdo, A.kik.bnug(ref partyId, A.t.lsa(85582))))
+							if (!A.gjo.bfvg(this.wdo, A.kik.bnug(ref partyId, Singletons.StringTable.LookupString(85582))))
 							{
 								this.wjj(summary, ref this.wge);
 							}
@@ -181,9 +181,9 @@ namespace LORDADOR
 					A.lko.bpyt(this.wge);
 					// When at least one row was added, the first row is selected and the list gets
 					// focus so the keyboard works at once.
-					if (A.gzh.bhbe(A.fjk.bdum(this.wge)) > A.q.lrp(202492))
+					if (A.gzh.bhbe(A.fjk.bdum(this.wge)) > Singletons.ConstantLookup.Get(202492))
 					{
-						A.jgk.blps(A.hoq.bigi(A.fjk.bdum(this.wge), A.q.lrp(202496)), A.q.lrp(202500) != 0);
+						A.jgk.blps(A.hoq.bigi(A.fjk.bdum(this.wge), Singletons.ConstantLookup.Get(202496)), Singletons.ConstantLookup.Get(202500) != 0);
 						A.lni.bqeh(this.wge);
 					}
 				}
@@ -192,17 +192,17 @@ namespace LORDADOR
 
 		private void wjm(object b, EventArgs c)
 		{
-			A.fiv.bdti(this.wfb, A.q.lrp(202504) != 0);
-			A.fiv.bdti(this.wee, A.q.lrp(202508) != 0);
-			A.kuj.bosf(this.wfo, A.q.lrp(202512));
-			A.iqv.bkkr(this.wfo, A.q.lrp(202516));
-			A.fiv.bdti(this.whi, A.q.lrp(202520) != 0);
+			A.fiv.bdti(this.wfb, Singletons.ConstantLookup.Get(202504) != 0);
+			A.fiv.bdti(this.wee, Singletons.ConstantLookup.Get(202508) != 0);
+			A.kuj.bosf(this.wfo, Singletons.ConstantLookup.Get(202512));
+			A.iqv.bkkr(this.wfo, Singletons.ConstantLookup.Get(202516));
+			A.fiv.bdti(this.whi, Singletons.ConstantLookup.Get(202520) != 0);
 			A.gjy.bfwa(this.wdo);
 		}
 
 		private void wjk(object b, KeyEventArgs c)
 		{
-			if ((int)A.hyw.bjau(c) == A.q.lrp(202524))
+			if ((int)A.hyw.bjau(c) == Singletons.ConstantLookup.Get(202524))
 			{
 				A.gyi.bgze(A.hqh.bijs(this.wef));
 			}
@@ -210,14 +210,14 @@ namespace LORDADOR
 
 		private void wjn(object b, EventArgs c)
 		{
-			if (A.ido.bjke(A.guk.bgqy(this.wef)) > A.q.lrp(202532))
+			if (A.ido.bjke(A.guk.bgqy(this.wef)) > Singletons.ConstantLookup.Get(202532))
 			{
 				int period;
 				int otherValue;
 				// Only the period output decides whether the reload runs. A period at or below the
 				// threshold leaves the screen unchanged.
 				A.ey.nyj(this.wdk, this.wdl, out otherValue, out period);
-				if (period > A.q.lrp(202544))
+				if (period > Singletons.ConstantLookup.Get(202544))
 				{
 					A.idi.bjjs(this.wfd, period);
 					// The selected parties are copied first, and only then is the register fetched
@@ -235,7 +235,7 @@ namespace LORDADOR
 			else
 			{
 				// This message is shown only when nothing is selected in wef.
-				A.dwy.bauk(A.t.lsa(180051), GlobalVariable.ApplicationName, (MessageBoxButtons)A.q.lrp(202548), (MessageBoxIcon)A.q.lrp(202552));
+				A.dwy.bauk(Singletons.StringTable.LookupString(180051), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.Get(202548), (MessageBoxIcon)Singletons.ConstantLookup.Get(202552));
 			}
 		}
 
@@ -258,18 +258,18 @@ namespace LORDADOR
 					ListViewItem sourceItem = (ListViewItem)A.ehw.bbqs(enumerator);
 					// The source columns are copied by fixed index. Changing wef's column layout
 					// means changing these indexes too.
-					ListViewItem targetItem = A.lhy.bptn(A.fjk.bdum(this.wfe), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), A.q.lrp(202556))));
-					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), A.q.lrp(202560))));
-					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), A.q.lrp(202564))));
-					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), A.q.lrp(202568))));
-					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), A.q.lrp(202572))));
-					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), A.q.lrp(202576))));
-					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), A.q.lrp(202580))));
-					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), A.q.lrp(202584))));
-					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), A.q.lrp(202588))));
-					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), A.q.lrp(202592))));
-					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), A.q.lrp(202596))));
-					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), A.q.lrp(202600))));
+					ListViewItem targetItem = A.lhy.bptn(A.fjk.bdum(this.wfe), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), Singletons.ConstantLookup.Get(202556))));
+					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), Singletons.ConstantLookup.Get(202560))));
+					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), Singletons.ConstantLookup.Get(202564))));
+					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), Singletons.ConstantLookup.Get(202568))));
+					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), Singletons.ConstantLookup.Get(202572))));
+					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), Singletons.ConstantLookup.Get(202576))));
+					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), Singletons.ConstantLookup.Get(202580))));
+					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), Singletons.ConstantLookup.Get(202584))));
+					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), Singletons.ConstantLookup.Get(202588))));
+					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), Singletons.ConstantLookup.Get(202592))));
+					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), Singletons.ConstantLookup.Get(202596))));
+					A.ian.bjec(A.jrj.bmma(targetItem), A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(sourceItem), Singletons.ConstantLookup.Get(202600))));
 				}
 			}
 			finally
@@ -282,11 +282,11 @@ namespace LORDADOR
 					A.edw.bbio(disposable);
 				}
 			}
-			A.fiv.bdti(this.wee, A.q.lrp(202604) != 0);
-			A.ejh.bbto(this.wfb, new System.Drawing.Point(A.q.lrp(202608), A.q.lrp(202612)));
-			A.fiv.bdti(this.wfb, A.q.lrp(202616) != 0);
+			A.fiv.bdti(this.wee, Singletons.ConstantLookup.Get(202604) != 0);
+			A.ejh.bbto(this.wfb, new System.Drawing.Point(Singletons.ConstantLookup.Get(202608), Singletons.ConstantLookup.Get(202612)));
+			A.fiv.bdti(this.wfb, Singletons.ConstantLookup.Get(202616) != 0);
 			// This resets the flag after each reload.
-			this.wdu = (A.q.lrp(202620) != 0);
+			this.wdu = (Singletons.ConstantLookup.Get(202620) != 0);
 		}
 
 		private void wji(object b, ItemDragEventArgs c)
@@ -295,15 +295,15 @@ namespace LORDADOR
 			// read them later to decide direction.
 			this.wdp = (ListView)b;
 			this.wdq = (ListViewItem)A.kkk.bnyg(c);
-			A.jgk.blps(this.wdq, A.q.lrp(202624) != 0);
+			A.jgk.blps(this.wdq, Singletons.ConstantLookup.Get(202624) != 0);
 			this.wdq = (ListViewItem)A.kkk.bnyg(c);
 			A.gwh.bguy(this.wdq, A.klk.boag());
-			A.kjk.bnwg(this, A.kkk.bnyg(c), (DragDropEffects)A.q.lrp(202628));
+			A.kjk.bnwg(this, A.kkk.bnyg(c), (DragDropEffects)Singletons.ConstantLookup.Get(202628));
 		}
 
 		private void wji(object b, DragEventArgs c)
 		{
-			A.kmk.bocg(c, (DragDropEffects)A.q.lrp(202632));
+			A.kmk.bocg(c, (DragDropEffects)Singletons.ConstantLookup.Get(202632));
 		}
 
 		private void wjj(object b, DragEventArgs c)
@@ -314,7 +314,7 @@ namespace LORDADOR
 			ListViewItem listViewItem = A.knk.boeg(this.wfe, A.jhc.blrc(ref location), A.glf.bfyo(ref location));
 			if (listViewItem != null)
 			{
-				A.jgk.blps(listViewItem, A.q.lrp(202636) != 0);
+				A.jgk.blps(listViewItem, Singletons.ConstantLookup.Get(202636) != 0);
 				A.lni.bqeh(this.wfe);
 			}
 		}
@@ -324,12 +324,12 @@ namespace LORDADOR
 			this.wdr = (ListView)b;
 			// The dragged row's sub-item is recoloured before the drop is checked, so a drop that
 			// is refused still leaves the colour changed.
-			A.krk.bomg(A.lhf.bpsb(A.jrj.bmma(this.wdq), A.q.lrp(202640)), A.edy.bbis());
+			A.krk.bomg(A.lhf.bpsb(A.jrj.bmma(this.wdq), Singletons.ConstantLookup.Get(202640)), A.edy.bbis());
 			// A drop counts only when the source and target lists differ and the target already
 			// has rows. Here the first selected wfe item is moved instead of the dragged one.
-			if (this.wdr != null && A.dxe.bauw(A.jwc.bmvm(this.wdp), A.jwc.bmvm(this.wdr)) && A.gzh.bhbe(A.fjk.bdum(this.wdr)) > A.q.lrp(202644) && A.gyi.bgze(A.hqh.bijs(this.wfe)) > A.q.lrp(202648))
+			if (this.wdr != null && A.dxe.bauw(A.jwc.bmvm(this.wdp), A.jwc.bmvm(this.wdr)) && A.gzh.bhbe(A.fjk.bdum(this.wdr)) > Singletons.ConstantLookup.Get(202644) && A.gyi.bgze(A.hqh.bijs(this.wfe)) > Singletons.ConstantLookup.Get(202648))
 			{
-				this.wjj(this.wdr, this.wdp, A.hph.bihs(A.hqh.bijs(this.wfe), A.q.lrp(202652)));
+				this.wjj(this.wdr, this.wdp, A.hph.bihs(A.hqh.bijs(this.wfe), Singletons.ConstantLookup.Get(202652)));
 			}
 		}
 
@@ -339,7 +339,7 @@ namespace LORDADOR
 			ListViewItem listViewItem = A.knk.boeg(this.wge, A.jhc.blrc(ref location), A.glf.bfyo(ref location));
 			if (listViewItem != null)
 			{
-				A.jgk.blps(listViewItem, A.q.lrp(202656) != 0);
+				A.jgk.blps(listViewItem, Singletons.ConstantLookup.Get(202656) != 0);
 				A.lni.bqeh(this.wge);
 			}
 		}
@@ -347,9 +347,9 @@ namespace LORDADOR
 		private void wjm(object b, DragEventArgs c)
 		{
 			this.wdr = (ListView)b;
-			A.krk.bomg(A.lhf.bpsb(A.jrj.bmma(this.wdq), A.q.lrp(202660)), A.edy.bbis());
+			A.krk.bomg(A.lhf.bpsb(A.jrj.bmma(this.wdq), Singletons.ConstantLookup.Get(202660)), A.edy.bbis());
 			// The same rule applies here: no same-list drop, and the target must have rows.
-			if (this.wdr != null && A.dxe.bauw(A.jwc.bmvm(this.wdp), A.jwc.bmvm(this.wdr)) && A.gzh.bhbe(A.fjk.bdum(this.wdr)) > A.q.lrp(202664))
+			if (this.wdr != null && A.dxe.bauw(A.jwc.bmvm(this.wdp), A.jwc.bmvm(this.wdr)) && A.gzh.bhbe(A.fjk.bdum(this.wdr)) > Singletons.ConstantLookup.Get(202664))
 			{
 				this.wjj(this.wdp, this.wdr, this.wdq);
 			}
@@ -357,17 +357,17 @@ namespace LORDADOR
 
 		private void wjn(object b, DragEventArgs c)
 		{
-			A.kmk.bocg(c, (DragDropEffects)A.q.lrp(202668));
+			A.kmk.bocg(c, (DragDropEffects)Singletons.ConstantLookup.Get(202668));
 		}
 
 		private void wjj(object b, ItemDragEventArgs c)
 		{
 			this.wdp = (ListView)b;
 			this.wdq = (ListViewItem)A.kkk.bnyg(c);
-			A.jgk.blps(this.wdq, A.q.lrp(202672) != 0);
+			A.jgk.blps(this.wdq, Singletons.ConstantLookup.Get(202672) != 0);
 			this.wdq = (ListViewItem)A.kkk.bnyg(c);
 			A.gwh.bguy(this.wdq, A.klk.boag());
-			A.kjk.bnwg(this, A.kkk.bnyg(c), (DragDropEffects)A.q.lrp(202676));
+			A.kjk.bnwg(this, A.kkk.bnyg(c), (DragDropEffects)Singletons.ConstantLookup.Get(202676));
 		}
 	}
 }

@@ -23,74 +23,74 @@ namespace LORDADOR
         {
             // The integer read here is cast straight to the enum with no range check, so a value
             // outside the defined members still becomes a Global_Theme value.
-            Global_Theme = (GSTFormResizer.EnmThemeType)A.q.lrp(15096);
+            Global_Theme = (GSTFormResizer.EnmThemeType)Singletons.ConstantLookup.Get(15096);
 
             // Any non-zero value counts as true; only zero gives false.
-            reg2017 =  A.q.lrp(15100) != 0;
+            reg2017 =  Singletons.ConstantLookup.Get(15100) != 0;
           
-            ApplicationName = A.t.lsa(43080);
-            MySqlServiceName = A.t.lsa(37348);
-            Rptfilext = A.t.lsa(35365);
-            HeaderNotePath = A.t.lsa(53512);
+            ApplicationName = Singletons.StringTable.LookupString(43080);
+            MySqlServiceName = Singletons.StringTable.LookupString(37348);
+            Rptfilext = Singletons.StringTable.LookupString(35365);
+            HeaderNotePath = Singletons.StringTable.LookupString(53512);
             // The folder is built from a base path plus a relative part, so it follows wherever
             // that base path resolves at startup rather than being fixed.
-            tempRptfolderpath = A.dzn.bazu(A.eat.bbcg(), A.t.lsa(53537));
-            TemplateRptfolderpath = A.dzn.bazu(A.eat.bbcg(), A.t.lsa(34459));
-            Docfilext = A.t.lsa(53564);
-            IsMultiuser = A.q.lrp(15104) != 0;
-            LiveRemember = A.q.lrp(15108) != 0;
+            tempRptfolderpath = A.dzn.bazu(A.eat.bbcg(), Singletons.StringTable.LookupString(53537));
+            TemplateRptfolderpath = A.dzn.bazu(A.eat.bbcg(), Singletons.StringTable.LookupString(34459));
+            Docfilext = Singletons.StringTable.LookupString(53564);
+            IsMultiuser = Singletons.ConstantLookup.Get(15104) != 0;
+            LiveRemember = Singletons.ConstantLookup.Get(15108) != 0;
             // Cast straight to RoundOff without validation, so an undefined number still becomes a
             // RoundOff value.
-            Glb_Roundoff = (RoundOff) A.q.lrp(15112);
+            Glb_Roundoff = (RoundOff) Singletons.ConstantLookup.Get(15112);
             // Header colours are parsed once at startup; changing them later means assigning these
             // public fields directly.
-            ReoGridHeaderForColor = A.foa.bedy(A.t.lsa(53581));
-            ReoGridHeaderBackColor = A.foa.bedy(A.t.lsa(53596));
+            ReoGridHeaderForColor = A.foa.bedy(Singletons.StringTable.LookupString(53581));
+            ReoGridHeaderBackColor = A.foa.bedy(Singletons.StringTable.LookupString(53596));
             // Both party-master settings are cast straight from integers, so an undefined number
             // still produces a value of the enum.
-            Global_PartyMasterType = (GSTUtility.PartyMasterType) A.q.lrp(15116);
-            Global_PartyMasterLavel = (GSTUtility.PartyMasterLavel) A.q.lrp(15120);
-            TallyPort = A.t.lsa(53611);
-            TallyServer = A.t.lsa(37367);
+            Global_PartyMasterType = (GSTUtility.PartyMasterType) Singletons.ConstantLookup.Get(15116);
+            Global_PartyMasterLavel = (GSTUtility.PartyMasterLavel) Singletons.ConstantLookup.Get(15120);
+            TallyPort = Singletons.StringTable.LookupString(53611);
+            TallyServer = Singletons.StringTable.LookupString(37367);
             // Unlike the other Tally settings, the path is not loaded and starts empty, so code
             // must set it before relying on it.
             TallyPath = "";
             // Built from year, month and day read separately. If the combination is not a real
             // date, the DateTime constructor throws ArgumentOutOfRangeException, and the whole
             // static initialisation fails.
-            GSTApplicatbleFrom = new DateTime(A.q.lrp(15124), A.q.lrp(15128), A.q.lrp(15132));
+            GSTApplicatbleFrom = new DateTime(Singletons.ConstantLookup.Get(15124), Singletons.ConstantLookup.Get(15128), Singletons.ConstantLookup.Get(15132));
 
             // Each licence edition gets a pair of keys, F and T, loaded in matching order. Keep
             // each pair together when adding or removing an edition.
-            glbSingleUserFkey2017 = A.t.lsa(53620);
-            glbSingleUserTkey2017 = A.t.lsa(53635);
+            glbSingleUserFkey2017 = Singletons.StringTable.LookupString(53620);
+            glbSingleUserTkey2017 = Singletons.StringTable.LookupString(53635);
 
-            glbWebgstSingleFkey2017 = A.t.lsa(53650);
-            glbWebgstSingleTkey2017 = A.t.lsa(53665);
+            glbWebgstSingleFkey2017 = Singletons.StringTable.LookupString(53650);
+            glbWebgstSingleTkey2017 = Singletons.StringTable.LookupString(53665);
 
-            glbWebgstAuditorSingleFkey2017 = A.t.lsa(53680);
-            glbWebgstAuditorSingleTkey2017 = A.t.lsa(53695);
+            glbWebgstAuditorSingleFkey2017 = Singletons.StringTable.LookupString(53680);
+            glbWebgstAuditorSingleTkey2017 = Singletons.StringTable.LookupString(53695);
 
-            glbMultiUserFkey2017 = A.t.lsa(53710);
-            glbMultiUserTkey2017 = A.t.lsa(53725);
+            glbMultiUserFkey2017 = Singletons.StringTable.LookupString(53710);
+            glbMultiUserTkey2017 = Singletons.StringTable.LookupString(53725);
 
-            glbWebgstMultiFkey2017 = A.t.lsa(53740);
-            glbWebgstMultiTkey2017 = A.t.lsa(53755);
+            glbWebgstMultiFkey2017 = Singletons.StringTable.LookupString(53740);
+            glbWebgstMultiTkey2017 = Singletons.StringTable.LookupString(53755);
 
-            glbWebgstAuditorMultiFkey2017 =A.t.lsa(53770);
-            glbWebgstAuditorMultiTkey2017 = A.t.lsa(53785);
+            glbWebgstAuditorMultiFkey2017 =Singletons.StringTable.LookupString(53770);
+            glbWebgstAuditorMultiTkey2017 = Singletons.StringTable.LookupString(53785);
 
-            glbPremiumMultiFkey2017 = A.t.lsa(53800);
-            glbPremiumMultiTkey2017 =A.t.lsa(53815);
+            glbPremiumMultiFkey2017 = Singletons.StringTable.LookupString(53800);
+            glbPremiumMultiTkey2017 =Singletons.StringTable.LookupString(53815);
 
-            glbGoldMineFkey2017 = A.t.lsa(53830);
-            glbGoldMineTkey2017 = A.t.lsa(53843);
+            glbGoldMineFkey2017 = Singletons.StringTable.LookupString(53830);
+            glbGoldMineTkey2017 = Singletons.StringTable.LookupString(53843);
             // The integer is widened implicitly to decimal, so MatchRounding holds only whole
             // numbers when it is set here.
-            MatchRounding = A.q.lrp(15136);
+            MatchRounding = Singletons.ConstantLookup.Get(15136);
             // GSTINNOTAVLBL is the one shared text value used across the program; compare against
             // this field rather than repeating its contents.
-            GSTINNOTAVLBL = A.t.lsa(53856);
+            GSTINNOTAVLBL = Singletons.StringTable.LookupString(53856);
         }
         #endregion
 

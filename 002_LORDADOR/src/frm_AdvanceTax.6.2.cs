@@ -15,13 +15,13 @@ namespace LORDADOR
         /// </summary>
         private void GrayedColorFunctionality()
         {
-            if (A.gwi.bgva(tve, A.fbf.bddw(A.q.lrp(148012), A.q.lrp(148016), A.q.lrp(148020))))
+            if (A.gwi.bgva(tve, A.fbf.bddw(Singletons.ConstantLookup.Get(148012), Singletons.ConstantLookup.Get(148016), Singletons.ConstantLookup.Get(148020))))
             {
-                tve = A.fbf.bddw(A.q.lrp(148024), A.q.lrp(148028), A.q.lrp(148032));
+                tve = A.fbf.bddw(Singletons.ConstantLookup.Get(148024), Singletons.ConstantLookup.Get(148028), Singletons.ConstantLookup.Get(148032));
             }
             else
             {
-                tve = A.fbf.bddw(A.q.lrp(148036), A.q.lrp(148040), A.q.lrp(148044));
+                tve = A.fbf.bddw(Singletons.ConstantLookup.Get(148036), Singletons.ConstantLookup.Get(148040), Singletons.ConstantLookup.Get(148044));
             }
         }
 
@@ -39,7 +39,7 @@ namespace LORDADOR
             string firstColumnText = "";
             // The first column falls back through several sources when the primary text is empty
             // or unusable, so a row is never left without a leading label.
-            if (A.dxe.bauw(A.dxx.bawk(A.kbl.bngg(register)), A.t.lsa(106119)))
+            if (A.dxe.bauw(A.dxx.bawk(A.kbl.bngg(register)), Singletons.StringTable.LookupString(106119)))
             {
                 firstColumnText = A.ee.bqkn(A.dxx.bawk(A.kbl.bngg(register)));
                 if (A.dzb.bayw(A.dxk.bavj(firstColumnText)) == 0)
@@ -61,45 +61,45 @@ namespace LORDADOR
                firstColumnText = A.ee.ndl(A.kbl.bngg(register));
             }
             
-            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(54340), A.jpr.bmii(ref row))), firstColumnText);
+            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(54340), A.jpr.bmii(ref row))), firstColumnText);
             
-            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(73742), A.jpr.bmii(ref row))), A.dxx.bawk(A.kcl.bnig(register)));
-            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(37468), A.jpr.bmii(ref row))), A.dxx.bawk(A.kdl.bnkg(register)));
-            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(73800), A.jpr.bmii(ref row))), A.dxx.bawk(A.gaq.bfdi(register)));
-            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(73632), A.jpr.bmii(ref row))), A.ljl.bpwn(A.esf.bclo(register)));
+            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(73742), A.jpr.bmii(ref row))), A.dxx.bawk(A.kcl.bnig(register)));
+            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(37468), A.jpr.bmii(ref row))), A.dxx.bawk(A.kdl.bnkg(register)));
+            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(73800), A.jpr.bmii(ref row))), A.dxx.bawk(A.gaq.bfdi(register)));
+            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(73632), A.jpr.bmii(ref row))), A.ljl.bpwn(A.esf.bclo(register)));
             // Two related source values map onto the same displayed text, so either form shows one
             // consistent label.
-            if (A.dwk.batg(A.ihl.bjrw(register), A.t.lsa(73632)) || A.dwk.batg(A.fbk.bdeh(A.ihl.bjrw(register)), A.t.lsa(73621)))
+            if (A.dwk.batg(A.ihl.bjrw(register), Singletons.StringTable.LookupString(73632)) || A.dwk.batg(A.fbk.bdeh(A.ihl.bjrw(register)), Singletons.StringTable.LookupString(73621)))
             {
-                A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.fmk.beam(A.t.lsa(73803), row)), A.t.lsa(73621));
+                A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.fmk.beam(Singletons.StringTable.LookupString(73803), row)), Singletons.StringTable.LookupString(73621));
             }
-            else if (A.dwk.batg(A.ihl.bjrw(register), A.t.lsa(73652)) || A.dwk.batg(A.fbk.bdeh(A.ihl.bjrw(register)), A.t.lsa(73635)))
+            else if (A.dwk.batg(A.ihl.bjrw(register), Singletons.StringTable.LookupString(73652)) || A.dwk.batg(A.fbk.bdeh(A.ihl.bjrw(register)), Singletons.StringTable.LookupString(73635)))
             {
-                A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.fmk.beam(A.t.lsa(73803), row)), A.t.lsa(73635));
+                A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.fmk.beam(Singletons.StringTable.LookupString(73803), row)), Singletons.StringTable.LookupString(73635));
             }
             else
             {
-                A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.fmk.beam(A.t.lsa(73803), row)), A.ihl.bjrw(register));
+                A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.fmk.beam(Singletons.StringTable.LookupString(73803), row)), A.ihl.bjrw(register));
             }
 
-            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(73806), A.jpr.bmii(ref row))), A.dxx.bawk(A.kel.bnmg(register)));
-            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(73809), A.jpr.bmii(ref row))), AmountText(A.fpq.behc(register)));
-            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(73812), A.jpr.bmii(ref row))), AmountText(A.gqw.bgjw(register)));
-            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(73815), A.jpr.bmii(ref row))), AmountText(A.fop.befc(register)));
-            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(73818), A.jpr.bmii(ref row))), AmountText(A.faf.bdbw(register)));
-            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(54007), A.jpr.bmii(ref row))), AmountText(A.fnp.beda(register)));
-            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(73821), A.jpr.bmii(ref row))), AmountText(A.kgo.bnqo(register)));
-            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(73824), A.jpr.bmii(ref row))), AmountText(A.fmp.beay(register)));
-            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(73827), A.jpr.bmii(ref row))), AmountText(A.low.bqhl(register)));
-            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(73830), A.jpr.bmii(ref row))), AmountText(A.frq.bele(register)));
-            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(73776), A.jpr.bmii(ref row))), A.ee.ndl(A.kwn.bowp(register)));
-            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(73745), A.jpr.bmii(ref row))), A.dxx.bawk(A.jzn.bnck(register)));
-            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(73652), A.jpr.bmii(ref row))), A.jro.bmmk(register));
+            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(73806), A.jpr.bmii(ref row))), A.dxx.bawk(A.kel.bnmg(register)));
+            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(73809), A.jpr.bmii(ref row))), AmountText(A.fpq.behc(register)));
+            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(73812), A.jpr.bmii(ref row))), AmountText(A.gqw.bgjw(register)));
+            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(73815), A.jpr.bmii(ref row))), AmountText(A.fop.befc(register)));
+            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(73818), A.jpr.bmii(ref row))), AmountText(A.faf.bdbw(register)));
+            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(54007), A.jpr.bmii(ref row))), AmountText(A.fnp.beda(register)));
+            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(73821), A.jpr.bmii(ref row))), AmountText(A.kgo.bnqo(register)));
+            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(73824), A.jpr.bmii(ref row))), AmountText(A.fmp.beay(register)));
+            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(73827), A.jpr.bmii(ref row))), AmountText(A.low.bqhl(register)));
+            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(73830), A.jpr.bmii(ref row))), AmountText(A.frq.bele(register)));
+            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(73776), A.jpr.bmii(ref row))), A.ee.ndl(A.kwn.bowp(register)));
+            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(73745), A.jpr.bmii(ref row))), A.dxx.bawk(A.jzn.bnck(register)));
+            A.hql.bika(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(73652), A.jpr.bmii(ref row))), A.jro.bmmk(register));
             // Attaches the register object to the row's first cell so later handlers can reach it.
-            A.jyi.bnaa(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(A.t.lsa(73742), A.jpr.bmii(ref row))), register);
+            A.jyi.bnaa(A.drb.baik(A.gsm.bgnc(tuu), A.dzn.bazu(Singletons.StringTable.LookupString(73742), A.jpr.bmii(ref row))), register);
             // Group shading applies only in one grouping mode and only when the flag tux is off;
             // otherwise rows keep their default look.
-            if (tuw == A.q.lrp(148048) && !tux)
+            if (tuw == Singletons.ConstantLookup.Get(148048) && !tux)
             {
                 // The colour flips only when the value in tvf differs from this row's, so
                 // consecutive rows of one group share a shade and the next group gets the other.
@@ -112,7 +112,7 @@ namespace LORDADOR
                 }
                 // Shades the row across a fixed column span using the colour chosen in tve, which
                 // holds its last value when the group did not change.
-                A.fml.beao(A.fol.beeu(A.fpm.begu(A.fqm.beiu(tuu), A.dmg.azyu(A.t.lsa(73742), A.jpr.bmii(ref row), A.t.lsa(184170), A.jpr.bmii(ref row)))), A.fnl.becq(tve));
+                A.fml.beao(A.fol.beeu(A.fpm.begu(A.fqm.beiu(tuu), A.dmg.azyu(Singletons.StringTable.LookupString(73742), A.jpr.bmii(ref row), Singletons.StringTable.LookupString(184170), A.jpr.bmii(ref row)))), A.fnl.becq(tve));
             }
         }
     }

@@ -23,8 +23,8 @@ namespace LORDADOR
     public partial class frm_AdvanceTaxR2 : Form
     {
         #region Variable Defination
-        private int totalColumns = A.q.lrp(178124);
-        private int totalRows = A.q.lrp(178128);
+        private int totalColumns = Singletons.ConstantLookup.Get(178124);
+        private int totalRows = Singletons.ConstantLookup.Get(178128);
         int headerRowIndex;
         PartyMaster_BLL partyMasterBll;
         DordaviaException.DordaviaException exception;
@@ -46,11 +46,11 @@ namespace LORDADOR
         int formOpenType;
         bool showError;
         string selectedCellAddress = "";
-        int selectedRow = A.q.lrp(178132);
+        int selectedRow = Singletons.ConstantLookup.Get(178132);
         Worksheet currentSheet;
         bool isLoaded;
         bool isPasting;
-        Color highlightColor = Color.FromArgb(A.q.lrp(178136), A.q.lrp(178140), A.q.lrp(178144));
+        Color highlightColor = Color.FromArgb(Singletons.ConstantLookup.Get(178136), Singletons.ConstantLookup.Get(178140), Singletons.ConstantLookup.Get(178144));
         string selectedValue;
 
         private System.ComponentModel.IContainer components;
@@ -125,8 +125,8 @@ namespace LORDADOR
         /// </summary>
         private void DesignCellRange(int startIndex, int endIndex)
         {
-            DesignColumnRange(A.t.lsa(73806) + startIndex + A.t.lsa(200747) + endIndex);
-            worksheet.SetRangeDataFormat(A.t.lsa(73742) + startIndex + A.t.lsa(200752) + endIndex, (CellDataFormatFlag)A.q.lrp(174148), null);
+            DesignColumnRange(Singletons.StringTable.LookupString(73806) + startIndex + Singletons.StringTable.LookupString(200747) + endIndex);
+            worksheet.SetRangeDataFormat(Singletons.StringTable.LookupString(73742) + startIndex + Singletons.StringTable.LookupString(200752) + endIndex, (CellDataFormatFlag)Singletons.ConstantLookup.Get(174148), null);
         }
 
         #endregion Variable Defination
@@ -162,26 +162,26 @@ namespace LORDADOR
             // same form would raise each event more than once.
             reoGridControl1.CurrentWorksheet.CellMouseDown += new System.EventHandler<CellMouseEventArgs>(this.ReoGridControl1_CellMouseDown);
             reoGridControl1.CurrentWorksheet.BeforeRangeOperation += new System.EventHandler<BeforeRangeOperationEventArgs>(this.ReoGridControl1_BeforeRangeOperation);
-            if (GSTPram.GSTType() == A.q.lrp(173388))
+            if (GSTPram.GSTType() == Singletons.ConstantLookup.Get(173388))
             {
-                lblQuarter.Text = A.t.lsa(85196);
-                gstTypeValue = A.q.lrp(173392);
+                lblQuarter.Text = Singletons.StringTable.LookupString(85196);
+                gstTypeValue = Singletons.ConstantLookup.Get(173392);
             }
-            else if (GSTPram.GSTType() == A.q.lrp(173396))
+            else if (GSTPram.GSTType() == Singletons.ConstantLookup.Get(173396))
             {
-                lblQuarter.Text = A.t.lsa(181668);
-                gstTypeValue = A.q.lrp(173400);
+                lblQuarter.Text = Singletons.StringTable.LookupString(181668);
+                gstTypeValue = Singletons.ConstantLookup.Get(173400);
             }
             // The grid setup and the form open type must both be known before this branch runs;
             // the overload with a list sets formOpenType and showError first, while a direct call
             // keeps their defaults.
             A.hjk.bhvs(GridCheck, totalColumns);
-            A.iqv.bkkr(GbTabView, A.q.lrp(173404));
-            if (formOpenType == A.q.lrp(173408) && !showError)
+            A.iqv.bkkr(GbTabView, Singletons.ConstantLookup.Get(173404));
+            if (formOpenType == Singletons.ConstantLookup.Get(173408) && !showError)
             {
                 GetPendingRegisterList();
             }
-            else if (formOpenType == A.q.lrp(173412) && !showError)
+            else if (formOpenType == Singletons.ConstantLookup.Get(173412) && !showError)
             {
                 if (FileName != "")
                 {
@@ -190,7 +190,7 @@ namespace LORDADOR
             }
             // isLoaded is set last so mouse handlers raised while the grid is being filled do not
             // act on a half-built sheet.
-            isLoaded = A.q.lrp(173416) != 0;
+            isLoaded = Singletons.ConstantLookup.Get(173416) != 0;
         }
 
         void GetPendingRegisterList()
@@ -200,17 +200,17 @@ namespace LORDADOR
             // shared exception object and is checked below.
             registerDataSet = advanceTaxBll.GetTaxRegisterR2(assesseeId, premiseId, financialYear, monthId, ref exception);
             advanceTaxBll = null;
-            if (exception.MessageCode() == A.t.lsa(33284))
+            if (exception.MessageCode() == Singletons.StringTable.LookupString(33284))
             {
                 // Register rows are kept only when their premise exists in the master table and
                 // they have matching detail rows by RegId, so registers without detail lines do
                 // not appear.
-                advanceTaxList = masterDataSet.Tables[A.t.lsa(40223)].AsEnumerable()
-                    .Join(registerDataSet.Tables[A.t.lsa(50331)].AsEnumerable(),
+                advanceTaxList = masterDataSet.Tables[Singletons.StringTable.LookupString(40223)].AsEnumerable()
+                    .Join(registerDataSet.Tables[Singletons.StringTable.LookupString(50331)].AsEnumerable(),
                         master => Convert.ToInt64(master["PremiseId"]),
                         register => Convert.ToInt64(register["PremiseId"]),
                         (master, register) => new { Master = master, Register = register })
-                    .Join(registerDataSet.Tables[A.t.lsa(50376)].AsEnumerable(),
+                    .Join(registerDataSet.Tables[Singletons.StringTable.LookupString(50376)].AsEnumerable(),
                         pair => Convert.ToInt64(pair.Register["RegId"]),
                         detail => Convert.ToInt64(detail["RegId"]),
                         (pair, detail) => new cls_AdvanceTaxRegister
@@ -227,11 +227,11 @@ namespace LORDADOR
                     .ToList();
 
                 // An empty result leaves the grid unchanged, and its borders are not redrawn.
-                if (advanceTaxList != null && advanceTaxList.Count > A.q.lrp(173420))
+                if (advanceTaxList != null && advanceTaxList.Count > Singletons.ConstantLookup.Get(173420))
                 {
                     ResetColor();
                     Worksheet.ReoGridRangeCollection ranges = worksheet.Ranges;
-                    string address = A.t.lsa(182643);
+                    string address = Singletons.StringTable.LookupString(182643);
                     int rowCount = worksheet.RowCount;
                     // The border range is built from a fixed start address plus the current row
                     // count, so it tracks rows added by pasting.
@@ -259,22 +259,22 @@ namespace LORDADOR
             // null or empty list keeps what SendOption loaded.
             if (LstAdv != null)
             {
-                if (LstAdv.Count > A.q.lrp(173432))
+                if (LstAdv.Count > Singletons.ConstantLookup.Get(173432))
                 {
                     advanceTaxList = LstAdv;
                 }
             }
-            GridRemarks.Text = A.t.lsa(152966);
+            GridRemarks.Text = Singletons.StringTable.LookupString(152966);
             if (advanceTaxList != null)
             {
-                if (advanceTaxList.Count > A.q.lrp(173436))
+                if (advanceTaxList.Count > Singletons.ConstantLookup.Get(173436))
                 {
                     A.ey.oak();
-                    A.ey.nxo(A.t.lsa(200524));
-                    A.ey.nxp(A.t.lsa(168866));
+                    A.ey.nxo(Singletons.StringTable.LookupString(200524));
+                    A.ey.nxp(Singletons.StringTable.LookupString(168866));
                     ResetColor();
                     Worksheet.ReoGridRangeCollection ranges = worksheet.Ranges;
-                    string address = A.t.lsa(182643);
+                    string address = Singletons.StringTable.LookupString(182643);
                     int rowCount = worksheet.RowCount;
                     ranges[address + rowCount].Border.All = RangeBorderStyle.SilverSolid;
                 }
@@ -292,28 +292,28 @@ namespace LORDADOR
 
         void ReoGridControl1_CellMouseDown(object sender, CellMouseEventArgs e)
         {
-            if ((int)e.Buttons == A.q.lrp(173440))
+            if ((int)e.Buttons == Singletons.ConstantLookup.Get(173440))
             { 
                 currentSheet = reoGridControl1.CurrentWorksheet;
                 // The row menu appears only once loading has finished, so clicks made while the
                 // form is still being filled are ignored.
-                if (e.CellPosition.Row > A.q.lrp(173444) && isLoaded)
+                if (e.CellPosition.Row > Singletons.ConstantLookup.Get(173444) && isLoaded)
                 {
                     selectedRow = e.CellPosition.Row;
                     PasteContextMenu.Show(Cursor.Position);
                     // Delete is offered according to whether the first-column cell of the clicked
                     // row is empty.
-                    if (Convert.ToString(worksheet.Cells[A.t.lsa(73742) + (selectedRow + A.q.lrp(173448))].Data) == string.Empty)
+                    if (Convert.ToString(worksheet.Cells[Singletons.StringTable.LookupString(73742) + (selectedRow + Singletons.ConstantLookup.Get(173448))].Data) == string.Empty)
                     {
-                        A.glz.bgac(MnuDeleteRow, A.q.lrp(173452) != 0);
+                        A.glz.bgac(MnuDeleteRow, Singletons.ConstantLookup.Get(173452) != 0);
                     }
                     else
                     {
-                        A.glz.bgac(MnuDeleteRow, A.q.lrp(173456) != 0);
+                        A.glz.bgac(MnuDeleteRow, Singletons.ConstantLookup.Get(173456) != 0);
                     }
                 }
             }
-            else if ((int)e.Buttons == A.q.lrp(173460))
+            else if ((int)e.Buttons == Singletons.ConstantLookup.Get(173460))
             {
                 Worksheet wk = reoGridControl1.CurrentWorksheet;
                 Cell cel1 = wk.Cells[e.CellPosition];
@@ -326,30 +326,30 @@ namespace LORDADOR
                     selectedCellAddress = string.Empty;
                 }
                 // Rows at or above the header row never get a picker or drop-down body.
-                if (e.CellPosition.Row > A.q.lrp(173464))
+                if (e.CellPosition.Row > Singletons.ConstantLookup.Get(173464))
                 {
-                    if (cel1.Column == A.q.lrp(173468))
+                    if (cel1.Column == Singletons.ConstantLookup.Get(173468))
                     {
                         wk.SetCellBody(cel1.Position, A.kjm.bnwk());
                         selectedCellAddress = e.CellPosition.ToString();
                     }
-                    if (cel1.Column == A.q.lrp(173472) || cel1.Column == A.q.lrp(173476))
+                    if (cel1.Column == Singletons.ConstantLookup.Get(173472) || cel1.Column == Singletons.ConstantLookup.Get(173476))
                     {
                         // Date columns open with today's application date as the default.
-                        wk.SetCellBody(cel1.Position, Functions.gCellDataFormatter(ApplicationSettings.gTodayDate(), A.t.lsa(39724), A.q.lrp(173480), A.q.lrp(173484), A.q.lrp(173488) != 0));
+                        wk.SetCellBody(cel1.Position, Functions.gCellDataFormatter(ApplicationSettings.gTodayDate(), Singletons.StringTable.LookupString(39724), Singletons.ConstantLookup.Get(173480), Singletons.ConstantLookup.Get(173484), Singletons.ConstantLookup.Get(173488) != 0));
                         selectedCellAddress = e.CellPosition.ToString();
                     }
-                    if (cel1.Column == A.q.lrp(173492))
+                    if (cel1.Column == Singletons.ConstantLookup.Get(173492))
                     {
                         // Drop-down choices come from the mode and type tables built in
                         // DesignRegisterDataTableForDisplay, so those tables must exist before the
                         // grid is clicked.
-                        wk.SetCellBody(cel1.Position, Functions.gCellDataFormatter(modeTable, A.t.lsa(181692), A.q.lrp(173496), A.q.lrp(173500), A.q.lrp(173504) != 0));
+                        wk.SetCellBody(cel1.Position, Functions.gCellDataFormatter(modeTable, Singletons.StringTable.LookupString(181692), Singletons.ConstantLookup.Get(173496), Singletons.ConstantLookup.Get(173500), Singletons.ConstantLookup.Get(173504) != 0));
                         selectedCellAddress = e.CellPosition.ToString();
                     }
-                    if (cel1.Column == A.q.lrp(173508))
+                    if (cel1.Column == Singletons.ConstantLookup.Get(173508))
                     {
-                        wk.SetCellBody(cel1.Position, Functions.gCellDataFormatter(typeTable, A.t.lsa(181711), A.q.lrp(173512), A.q.lrp(173516), A.q.lrp(173520) != 0));
+                        wk.SetCellBody(cel1.Position, Functions.gCellDataFormatter(typeTable, Singletons.StringTable.LookupString(181711), Singletons.ConstantLookup.Get(173512), Singletons.ConstantLookup.Get(173516), Singletons.ConstantLookup.Get(173520) != 0));
                         selectedCellAddress = e.CellPosition.ToString();
                     }
                 }
@@ -369,7 +369,7 @@ namespace LORDADOR
                 FrmText = Functions.GetClipBoardText();
                 count = reoGridControl1.CurrentWorksheet.RowCount;
 
-                FrmLength = FrmText.Split(new[] { Environment.NewLine }, (StringSplitOptions)A.q.lrp(173532));
+                FrmLength = FrmText.Split(new[] { Environment.NewLine }, (StringSplitOptions)Singletons.ConstantLookup.Get(173532));
                 if (FrmLength.Length > count)
                 {
                     Worksheet wk1 = reoGridControl1.CurrentWorksheet;
@@ -377,10 +377,10 @@ namespace LORDADOR
                     // Only rows beyond the current row count are appended, so a paste that fits
                     // the grid adds nothing; the count is reduced by the end row of the target
                     // range.
-                    wk1.AppendRows(nR - e.Range.EndPos.Row + A.q.lrp(173536));
+                    wk1.AppendRows(nR - e.Range.EndPos.Row + Singletons.ConstantLookup.Get(173536));
                 }
-                isPasting = A.q.lrp(173540) != 0;
-                e.IsCancelled = A.q.lrp(173544) != 0;
+                isPasting = Singletons.ConstantLookup.Get(173540) != 0;
+                e.IsCancelled = Singletons.ConstantLookup.Get(173544) != 0;
                 return;
             }
             else
@@ -388,7 +388,7 @@ namespace LORDADOR
                 // The flag is set before the clipboard is rewritten and pasted so the nested event
                 // raised by PasteRangeSelection takes the row-growing branch instead of recursing
                 // into this one.
-                isPasting = A.q.lrp(173548) != 0;
+                isPasting = Singletons.ConstantLookup.Get(173548) != 0;
                 try
                 {
                     FrmText = Functions.GetClipBoardText();
@@ -396,33 +396,33 @@ namespace LORDADOR
                     // multi-line text is reshaped here.
                     if (!FrmText.Contains(Environment.NewLine))
                     {
-                        e.IsCancelled = A.q.lrp(173552) != 0;
+                        e.IsCancelled = Singletons.ConstantLookup.Get(173552) != 0;
                         return;
                     }
-                    if (!FrmText.Contains(A.t.lsa(181746)))
+                    if (!FrmText.Contains(Singletons.StringTable.LookupString(181746)))
                     {
-                        e.IsCancelled = A.q.lrp(173556) != 0;
+                        e.IsCancelled = Singletons.ConstantLookup.Get(173556) != 0;
                         return;
                     }
                     // Line breaks are swapped for a marker before the other replacement runs so
                     // that replacing the separator cannot disturb them; the marker is turned back
                     // into line breaks on the next line.
-                    FrmText = FrmText.Replace(Environment.NewLine, A.t.lsa(181749)).Replace(A.t.lsa(181746), A.t.lsa(29372));
-                    FrmText = FrmText.Replace(A.t.lsa(181749), Environment.NewLine);
+                    FrmText = FrmText.Replace(Environment.NewLine, Singletons.StringTable.LookupString(181749)).Replace(Singletons.StringTable.LookupString(181746), Singletons.StringTable.LookupString(29372));
+                    FrmText = FrmText.Replace(Singletons.StringTable.LookupString(181749), Environment.NewLine);
                     string fd = FrmText;
-                    char[] emh = { (char)A.q.lrp(173568) };
+                    char[] emh = { (char)Singletons.ConstantLookup.Get(173568) };
                     FrmText = A.kom.bogk(fd, emh);
                     // When the cleaned text is a single line, it is repeated once per selected
                     // column so the same value fills across the whole selection.
                     if (!FrmText.Contains(Environment.NewLine))
                     {
-                        int i1 = A.q.lrp(173572);
+                        int i1 = Singletons.ConstantLookup.Get(173572);
                         StringBuilder s2 = new StringBuilder();
-                        i1 = A.q.lrp(173576);
+                        i1 = Singletons.ConstantLookup.Get(173576);
                         while (i1 < reoGridControl1.CurrentWorksheet.SelectionRange.Cols)
                         {
                             s2.Append(FrmText);
-                            i1 += A.q.lrp(173580);
+                            i1 += Singletons.ConstantLookup.Get(173580);
                         }
                         FrmText = s2.ToString();
                     }
@@ -437,8 +437,8 @@ namespace LORDADOR
                 }
                 // Both flags are reset on every path out of the outer pass so the next paste
                 // starts again from the outer branch.
-                isPasting = A.q.lrp(173584) != 0;
-                e.IsCancelled = A.q.lrp(173588) != 0;
+                isPasting = Singletons.ConstantLookup.Get(173584) != 0;
+                e.IsCancelled = Singletons.ConstantLookup.Get(173588) != 0;
             }
         }
 
@@ -453,13 +453,13 @@ namespace LORDADOR
         void DesignRegisterDataTableForDisplay()
         {
             modeTable = new DataTable();
-            DataColumn col = modeTable.Columns.Add(A.t.lsa(181692), typeof(string));
-            DataRow r = modeTable.Rows.Add(A.t.lsa(73621));
-            DataRow r1 = modeTable.Rows.Add(A.t.lsa(73635));
+            DataColumn col = modeTable.Columns.Add(Singletons.StringTable.LookupString(181692), typeof(string));
+            DataRow r = modeTable.Rows.Add(Singletons.StringTable.LookupString(73621));
+            DataRow r1 = modeTable.Rows.Add(Singletons.StringTable.LookupString(73635));
             typeTable = new DataTable();
-            DataColumn col2 = typeTable.Columns.Add(A.t.lsa(181711), typeof(string));
-            DataRow r2 = typeTable.Rows.Add(A.t.lsa(89139));
-            DataRow r3 = typeTable.Rows.Add(A.t.lsa(73833));
+            DataColumn col2 = typeTable.Columns.Add(Singletons.StringTable.LookupString(181711), typeof(string));
+            DataRow r2 = typeTable.Rows.Add(Singletons.StringTable.LookupString(89139));
+            DataRow r3 = typeTable.Rows.Add(Singletons.StringTable.LookupString(73833));
 
         }
 
@@ -486,73 +486,73 @@ namespace LORDADOR
         {
             A.hcl.bhho(reoGridControl1, A.hdl.bhjo());
             A.dwp.batq(reoGridControl1, A.hbl.bhfo());
-            worksheet.SetRangeDataFormat(A.t.lsa(89121) + totalColumns, CellDataFormatFlag.Number, null);
+            worksheet.SetRangeDataFormat(Singletons.StringTable.LookupString(89121) + totalColumns, CellDataFormatFlag.Number, null);
             RangePosition RP = RangePosition.EntireRange;
             WorksheetRangeStyle TextStyle = new WorksheetRangeStyle();
-            TextStyle.FontName = A.t.lsa(73960);
-            TextStyle.Flag = (PlainStyleFlag)(long)A.q.lrp(173628);
+            TextStyle.FontName = Singletons.StringTable.LookupString(73960);
+            TextStyle.Flag = (PlainStyleFlag)(long)Singletons.ConstantLookup.Get(173628);
             TextStyle.TextWrapMode = TextWrapMode.WordBreak;
             worksheet.SetRangeStyles(RP, TextStyle);
-            worksheet.SetSettings((WorksheetSettings)(long)A.q.lrp(173636), A.q.lrp(173640) != 0);
-            worksheet.SetSettings((WorksheetSettings)(long)A.q.lrp(173644), A.q.lrp(173648) != 0);
+            worksheet.SetSettings((WorksheetSettings)(long)Singletons.ConstantLookup.Get(173636), Singletons.ConstantLookup.Get(173640) != 0);
+            worksheet.SetSettings((WorksheetSettings)(long)Singletons.ConstantLookup.Get(173644), Singletons.ConstantLookup.Get(173648) != 0);
             // Row and column counts are set before any column widths, because width changes assume
             // the columns already exist.
             worksheet.RowCount = totalRows;
             worksheet.ColumnCount = totalColumns;
             // A common width is set for all columns first, and the individual widths below then
             // override it for chosen columns.
-            worksheet.SetColumnsWidth(A.q.lrp(173652), worksheet.ColumnCount, (ushort)A.q.lrp(173656));
-            worksheet.ColumnHeaders[A.q.lrp(173660)].Width = (ushort)A.q.lrp(173664);
-            worksheet.ColumnHeaders[A.q.lrp(173668)].Width = (ushort)A.q.lrp(173672);
-            worksheet.ColumnHeaders[A.q.lrp(173676)].Width = (ushort)A.q.lrp(173680);
-            worksheet.ColumnHeaders[A.q.lrp(173684)].Width = (ushort)A.q.lrp(173688);
-            worksheet.ColumnHeaders[A.q.lrp(173692)].Width = (ushort)A.q.lrp(173696);
-            worksheet.ColumnHeaders[A.q.lrp(173700)].Width = (ushort)A.q.lrp(173704);
-            worksheet.ColumnHeaders[A.q.lrp(173708)].Width = (ushort)A.q.lrp(173712);
-            worksheet.ColumnHeaders[A.q.lrp(173716)].Width = (ushort)A.q.lrp(173720);
-            worksheet.ColumnHeaders[A.q.lrp(173724)].Width = (ushort)A.q.lrp(173728);
-            worksheet.ColumnHeaders[A.q.lrp(173732)].Width = (ushort)A.q.lrp(173736);
-            worksheet.ColumnHeaders[A.q.lrp(173740)].Width = (ushort)A.q.lrp(173744);
-            worksheet.ColumnHeaders[A.q.lrp(173748)].Width = (ushort)A.q.lrp(173752);
-            worksheet.ColumnHeaders[A.q.lrp(173756)].Width = (ushort)A.q.lrp(173760);
-            worksheet.ColumnHeaders[A.q.lrp(173764)].Width = (ushort)A.q.lrp(173768);
-            worksheet.ColumnHeaders[A.q.lrp(173772)].Width = (ushort)A.q.lrp(173776);
-            worksheet.ColumnHeaders[A.q.lrp(173780)].Width = (ushort)A.q.lrp(173784);
-            worksheet.ColumnHeaders[A.q.lrp(173788)].Width = (ushort)A.q.lrp(173792);
-            worksheet.ColumnHeaders[A.q.lrp(173796)].Width = (ushort)A.q.lrp(173800);
-            worksheet.ColumnHeaders[A.q.lrp(173804)].Width = (ushort)A.q.lrp(173808);
-            DesignColumnRange(A.t.lsa(88763), A.t.lsa(181764), (ushort)A.q.lrp(173812), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(88797), A.t.lsa(178315), (ushort)A.q.lrp(173824), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(88833), A.t.lsa(88917), (ushort)A.q.lrp(173836), ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(88844), A.t.lsa(58029), (ushort)A.q.lrp(173848), ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(88862), A.t.lsa(200555), (ushort)A.q.lrp(173860), ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(88880), A.t.lsa(200594), (ushort)A.q.lrp(173872), ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(88906), string.Concat(A.t.lsa(181867), Environment.NewLine, A.t.lsa(73635)), (ushort)A.q.lrp(173884), ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(88928), A.t.lsa(181880), (ushort)A.q.lrp(173896), ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(88948), A.t.lsa(200635), (ushort)A.q.lrp(173908), ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(200662), A.t.lsa(85413), (ushort)A.q.lrp(173920), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(187843), A.t.lsa(181986), (ushort)A.q.lrp(173932), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(181981), A.t.lsa(182000), (ushort)A.q.lrp(173944), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(200673), A.t.lsa(85422), (ushort)A.q.lrp(173956), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(181995), A.t.lsa(181986), (ushort)A.q.lrp(173968), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(182024), A.t.lsa(182000), (ushort)A.q.lrp(173980), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(200684), A.t.lsa(200695), (ushort)A.q.lrp(173992), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(130022), A.t.lsa(181986), (ushort)A.q.lrp(174004), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(182061), A.t.lsa(182000), (ushort)A.q.lrp(174016), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(200718), A.t.lsa(137090), (ushort)A.q.lrp(174028), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(182066), A.t.lsa(181986), (ushort)A.q.lrp(174040), ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(182082), A.t.lsa(182000), (ushort)A.q.lrp(174052), ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(180852), A.t.lsa(182103), (ushort)A.q.lrp(174064), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
-            DesignColumnRange(A.t.lsa(182092), A.t.lsa(182141), (ushort)A.q.lrp(174076), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
+            worksheet.SetColumnsWidth(Singletons.ConstantLookup.Get(173652), worksheet.ColumnCount, (ushort)Singletons.ConstantLookup.Get(173656));
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173660)].Width = (ushort)Singletons.ConstantLookup.Get(173664);
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173668)].Width = (ushort)Singletons.ConstantLookup.Get(173672);
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173676)].Width = (ushort)Singletons.ConstantLookup.Get(173680);
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173684)].Width = (ushort)Singletons.ConstantLookup.Get(173688);
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173692)].Width = (ushort)Singletons.ConstantLookup.Get(173696);
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173700)].Width = (ushort)Singletons.ConstantLookup.Get(173704);
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173708)].Width = (ushort)Singletons.ConstantLookup.Get(173712);
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173716)].Width = (ushort)Singletons.ConstantLookup.Get(173720);
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173724)].Width = (ushort)Singletons.ConstantLookup.Get(173728);
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173732)].Width = (ushort)Singletons.ConstantLookup.Get(173736);
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173740)].Width = (ushort)Singletons.ConstantLookup.Get(173744);
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173748)].Width = (ushort)Singletons.ConstantLookup.Get(173752);
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173756)].Width = (ushort)Singletons.ConstantLookup.Get(173760);
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173764)].Width = (ushort)Singletons.ConstantLookup.Get(173768);
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173772)].Width = (ushort)Singletons.ConstantLookup.Get(173776);
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173780)].Width = (ushort)Singletons.ConstantLookup.Get(173784);
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173788)].Width = (ushort)Singletons.ConstantLookup.Get(173792);
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173796)].Width = (ushort)Singletons.ConstantLookup.Get(173800);
+            worksheet.ColumnHeaders[Singletons.ConstantLookup.Get(173804)].Width = (ushort)Singletons.ConstantLookup.Get(173808);
+            DesignColumnRange(Singletons.StringTable.LookupString(88763), Singletons.StringTable.LookupString(181764), (ushort)Singletons.ConstantLookup.Get(173812), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(88797), Singletons.StringTable.LookupString(178315), (ushort)Singletons.ConstantLookup.Get(173824), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(88833), Singletons.StringTable.LookupString(88917), (ushort)Singletons.ConstantLookup.Get(173836), ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(88844), Singletons.StringTable.LookupString(58029), (ushort)Singletons.ConstantLookup.Get(173848), ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(88862), Singletons.StringTable.LookupString(200555), (ushort)Singletons.ConstantLookup.Get(173860), ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(88880), Singletons.StringTable.LookupString(200594), (ushort)Singletons.ConstantLookup.Get(173872), ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(88906), string.Concat(Singletons.StringTable.LookupString(181867), Environment.NewLine, Singletons.StringTable.LookupString(73635)), (ushort)Singletons.ConstantLookup.Get(173884), ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(88928), Singletons.StringTable.LookupString(181880), (ushort)Singletons.ConstantLookup.Get(173896), ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(88948), Singletons.StringTable.LookupString(200635), (ushort)Singletons.ConstantLookup.Get(173908), ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(200662), Singletons.StringTable.LookupString(85413), (ushort)Singletons.ConstantLookup.Get(173920), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(187843), Singletons.StringTable.LookupString(181986), (ushort)Singletons.ConstantLookup.Get(173932), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(181981), Singletons.StringTable.LookupString(182000), (ushort)Singletons.ConstantLookup.Get(173944), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(200673), Singletons.StringTable.LookupString(85422), (ushort)Singletons.ConstantLookup.Get(173956), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(181995), Singletons.StringTable.LookupString(181986), (ushort)Singletons.ConstantLookup.Get(173968), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(182024), Singletons.StringTable.LookupString(182000), (ushort)Singletons.ConstantLookup.Get(173980), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(200684), Singletons.StringTable.LookupString(200695), (ushort)Singletons.ConstantLookup.Get(173992), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(130022), Singletons.StringTable.LookupString(181986), (ushort)Singletons.ConstantLookup.Get(174004), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(182061), Singletons.StringTable.LookupString(182000), (ushort)Singletons.ConstantLookup.Get(174016), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(200718), Singletons.StringTable.LookupString(137090), (ushort)Singletons.ConstantLookup.Get(174028), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(182066), Singletons.StringTable.LookupString(181986), (ushort)Singletons.ConstantLookup.Get(174040), ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(182082), Singletons.StringTable.LookupString(182000), (ushort)Singletons.ConstantLookup.Get(174052), ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(180852), Singletons.StringTable.LookupString(182103), (ushort)Singletons.ConstantLookup.Get(174064), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
+            DesignColumnRange(Singletons.StringTable.LookupString(182092), Singletons.StringTable.LookupString(182141), (ushort)Singletons.ConstantLookup.Get(174076), ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
             // headerRowIndex is increased, not assigned, so calling this method twice would move
             // the header row down again.
-            headerRowIndex += A.q.lrp(174088);
-            A.ktm.boql(worksheet.Ranges[A.t.lsa(73742) + headerRowIndex]);
-            DesignColumnRange(A.t.lsa(200729) + totalColumns);
+            headerRowIndex += Singletons.ConstantLookup.Get(174088);
+            A.ktm.boql(worksheet.Ranges[Singletons.StringTable.LookupString(73742) + headerRowIndex]);
+            DesignColumnRange(Singletons.StringTable.LookupString(200729) + totalColumns);
             // This range is formatted as text after the earlier number format, so the later
             // setting wins where the two overlap.
-            worksheet.SetRangeDataFormat(A.t.lsa(200738) + totalColumns, CellDataFormatFlag.Text, null);
-            DesignColumnRange(string.Concat(A.hpk.bihy(GridCheck), A.t.lsa(89116), A.hpk.bihy(GridCheck), A.t.lsa(50588)), A.t.lsa(182181), (ushort)A.q.lrp(174096), (ReoGridHorAlign)A.q.lrp(174100), (ReoGridVerAlign)A.q.lrp(174104));
+            worksheet.SetRangeDataFormat(Singletons.StringTable.LookupString(200738) + totalColumns, CellDataFormatFlag.Text, null);
+            DesignColumnRange(string.Concat(A.hpk.bihy(GridCheck), Singletons.StringTable.LookupString(89116), A.hpk.bihy(GridCheck), Singletons.StringTable.LookupString(50588)), Singletons.StringTable.LookupString(182181), (ushort)Singletons.ConstantLookup.Get(174096), (ReoGridHorAlign)Singletons.ConstantLookup.Get(174100), (ReoGridVerAlign)Singletons.ConstantLookup.Get(174104));
         }
 
         #endregion Grid Design Function

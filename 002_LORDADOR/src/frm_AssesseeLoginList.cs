@@ -73,7 +73,7 @@ namespace LORDADOR
             // looks up parent state codes and taxpayer types in it.
             this.LoadPremiseData();
             this.FillLoginList();
-            this.lblHeading.Font = new Font("Segoe UI", A.q.bqjp(42572), (FontStyle)A.q.lrp(42576), (GraphicsUnit)A.q.lrp(42580), (byte)A.q.lrp(42584));
+            this.lblHeading.Font = new Font("Segoe UI", Singletons.ConstantLookup.GetSingle(42572), (FontStyle)Singletons.ConstantLookup.Get(42576), (GraphicsUnit)Singletons.ConstantLookup.Get(42580), (byte)Singletons.ConstantLookup.Get(42584));
         }
 
         private void LoadPremiseData()
@@ -86,17 +86,17 @@ namespace LORDADOR
         private void frm_AssesseeLoginList_Load(object sender, EventArgs e)
         {
             this.ResizeColumns();
-            this.WindowState = (FormWindowState)A.q.lrp(42588);
+            this.WindowState = (FormWindowState)Singletons.ConstantLookup.Get(42588);
         }
 
         private void ResizeColumns()
         {
-            this.colState.Width = A.q.lrp(42592);
-            this.colTaxpayerType.Width = A.q.lrp(42596);
-            this.colGstin.Width = A.q.lrp(42600);
-            this.colFirmName.Width = A.q.lrp(42604);
-            this.colMobile.Width = A.q.lrp(42608);
-            this.colEmail.Width = A.q.lrp(42612);
+            this.colState.Width = Singletons.ConstantLookup.Get(42592);
+            this.colTaxpayerType.Width = Singletons.ConstantLookup.Get(42596);
+            this.colGstin.Width = Singletons.ConstantLookup.Get(42600);
+            this.colFirmName.Width = Singletons.ConstantLookup.Get(42604);
+            this.colMobile.Width = Singletons.ConstantLookup.Get(42608);
+            this.colEmail.Width = Singletons.ConstantLookup.Get(42612);
         }
 
         /// <summary>
@@ -107,30 +107,30 @@ namespace LORDADOR
         private void FillLoginList()
         {
             this.lvwAssesse.Items.Clear();
-            if (this.dsList != null && this.dsList.Tables.Count > A.q.lrp(42616))
+            if (this.dsList != null && this.dsList.Tables.Count > Singletons.ConstantLookup.Get(42616))
             {
-                if (this.dsList.Tables[A.t.lsa(92817)] != null || this.dsList.Tables["Registration"] != null)
+                if (this.dsList.Tables[Singletons.StringTable.LookupString(92817)] != null || this.dsList.Tables["Registration"] != null)
                 {
                     // This is an inner join on the two decimal key columns, so a registration with
                     // no matching detail row is dropped. The result is sorted by the same key that
                     // is used later as the grouping state.
-                    this.loginList = this.dsList.Tables["Registration"].AsEnumerable().Join(this.dsList.Tables[A.t.lsa(92865)].AsEnumerable(), registration => registration.Field<decimal>(A.t.lsa(182103)), detail => detail.Field<decimal>(A.t.lsa(39952)), (registration, detail) =>
+                    this.loginList = this.dsList.Tables["Registration"].AsEnumerable().Join(this.dsList.Tables[Singletons.StringTable.LookupString(92865)].AsEnumerable(), registration => registration.Field<decimal>(Singletons.StringTable.LookupString(182103)), detail => detail.Field<decimal>(Singletons.StringTable.LookupString(39952)), (registration, detail) =>
                     {
                         gh login = new gh();
-                        A.cdn.axhq(login, detail.Field<decimal>(A.t.lsa(39952)));
+                        A.cdn.axhq(login, detail.Field<decimal>(Singletons.StringTable.LookupString(39952)));
                         A.caf.axay(login, detail.Field<string>("LEGAL_NAME"));
-                        A.bwx.awui(login, A.fbk.bdeh(detail.Field<string>(A.t.lsa(91099))));
+                        A.bwx.awui(login, A.fbk.bdeh(detail.Field<string>(Singletons.StringTable.LookupString(91099))));
                         A.btp.awnq(login, detail.Field<string>("WEBSITE"));
                         A.bqh.awgw(login, detail.Field<string>("OFFICE_PHONE_NO"));
                         A.bmz.awae(login, detail.Field<int>("LOGIN_ID"));
                         A.bjr.avto(login, detail.Field<string>("IPT_USERNAME"));
-                        A.bgj.avmw(login, detail.Field<string>(A.t.lsa(91110)));
+                        A.bgj.avmw(login, detail.Field<string>(Singletons.StringTable.LookupString(91110)));
                         A.bdb.avgg(login, detail.Field<string>("WEB_SERVICE_PASSWORD"));
-                        A.hbq.bhfy(login, registration.Field<decimal>(A.t.lsa(39952)));
-                        A.azt.auzq(login, registration.Field<string>(A.t.lsa(95734)));
+                        A.hbq.bhfy(login, registration.Field<decimal>(Singletons.StringTable.LookupString(39952)));
+                        A.azt.auzq(login, registration.Field<string>(Singletons.StringTable.LookupString(95734)));
                         A.lfc.bpnt(login, registration.Field<string>("PIT_CD"));
-                        A.jon.bmga(login, A.fbk.bdeh((registration.Field<string>(A.t.lsa(94467)) == null) ? "" : registration.Field<string>(A.t.lsa(94467))));
-                        A.hxr.biyk(login, registration.Field<string>(A.t.lsa(322241)));
+                        A.jon.bmga(login, A.fbk.bdeh((registration.Field<string>(Singletons.StringTable.LookupString(94467)) == null) ? "" : registration.Field<string>(Singletons.StringTable.LookupString(94467))));
+                        A.hxr.biyk(login, registration.Field<string>(Singletons.StringTable.LookupString(322241)));
                         return login;
                     }).OrderBy<gh, string>(c => A.hfq.bhoc(c)).ToList<gh>();
                     // The grouping below compares each row only with the row just before it. It
@@ -141,21 +141,21 @@ namespace LORDADOR
                     List<string> groupList = new List<string>();
                     List<string> otherState = new List<string>();
                     string groupName = "";
-                    int parentStateCode = A.q.lrp(42620);
-                    int taxpayerType = A.q.lrp(42624);
+                    int parentStateCode = Singletons.ConstantLookup.Get(42620);
+                    int taxpayerType = Singletons.ConstantLookup.Get(42624);
                     Color groupColor = default(Color);
-                    bool isMarked = (byte)A.q.lrp(42628) != 0;
+                    bool isMarked = (byte)Singletons.ConstantLookup.Get(42628) != 0;
                     foreach (gh login in this.loginList)
                     {
                         // The code, the type and the mark are reset on every row so values from
                         // the previous login do not carry over.
-                        parentStateCode = A.q.lrp(42632);
-                        taxpayerType = A.q.lrp(42636);
-                        isMarked = (byte)A.q.lrp(42640) != 0;
+                        parentStateCode = Singletons.ConstantLookup.Get(42632);
+                        taxpayerType = Singletons.ConstantLookup.Get(42636);
+                        isMarked = (byte)Singletons.ConstantLookup.Get(42640) != 0;
                         // The first column holds a running row number, taken from the count of
                         // items added so far.
-                        ListViewItem item = new ListViewItem(A.gyh.bgzc(this.lvwAssesse.Items.Count + A.q.lrp(42644)));
-                        item.Checked = A.q.lrp(42648) != 0;
+                        ListViewItem item = new ListViewItem(A.gyh.bgzc(this.lvwAssesse.Items.Count + Singletons.ConstantLookup.Get(42644)));
+                        item.Checked = Singletons.ConstantLookup.Get(42648) != 0;
                         item.SubItems.Add(A.dxx.bawk(A.hiq.bhue(login)));
                         item.SubItems.Add(A.dxx.bawk(A.hfq.bhoc(login)));
                         item.SubItems.Add(A.ee.ndl(A.dxx.bawk(A.hgq.bhqe(login))));
@@ -166,7 +166,7 @@ namespace LORDADOR
                         // The taxpayer type is looked up only when a parent state code was found
                         // in the premise data. Otherwise the default value is kept.
                         parentStateCode = this.GetParentStateCode(A.dxx.bawk(A.hfq.bhoc(login)));
-                        if (parentStateCode > A.q.lrp(42652))
+                        if (parentStateCode > Singletons.ConstantLookup.Get(42652))
                         {
                             taxpayerType = this.GetTaxpayerType(A.dxx.bawk(A.hhq.bhse(login)));
                         }
@@ -182,14 +182,14 @@ namespace LORDADOR
                             // are recoloured and marked.
                             if (gstinList.Contains(A.hhq.bhse(login)))
                             {
-                                if (A.dwk.batg(A.hhq.bhse(login), this.lvwAssesse.Items[this.lvwAssesse.Items.Count - A.q.lrp(42656)].SubItems[this.colEmail.Index].Text))
+                                if (A.dwk.batg(A.hhq.bhse(login), this.lvwAssesse.Items[this.lvwAssesse.Items.Count - Singletons.ConstantLookup.Get(42656)].SubItems[this.colEmail.Index].Text))
                                 {
-                                    A.gwh.bguy(this.lvwAssesse.Items[this.lvwAssesse.Items.Count - A.q.lrp(42660)], A.hmq.bicg());
-                                    A.hdq.bhjy(this.lvwAssesse.Items[this.lvwAssesse.Items.Count - A.q.lrp(42664)], A.hnq.biei());
+                                    A.gwh.bguy(this.lvwAssesse.Items[this.lvwAssesse.Items.Count - Singletons.ConstantLookup.Get(42660)], A.hmq.bicg());
+                                    A.hdq.bhjy(this.lvwAssesse.Items[this.lvwAssesse.Items.Count - Singletons.ConstantLookup.Get(42664)], A.hnq.biei());
                                 }
                                 A.gwh.bguy(item, A.hmq.bicg());
-                                item.Checked = A.q.lrp(42668) != 0;
-                                isMarked = (byte)A.q.lrp(42672) != 0;
+                                item.Checked = Singletons.ConstantLookup.Get(42668) != 0;
+                                isMarked = (byte)Singletons.ConstantLookup.Get(42672) != 0;
                             }
                             else if (A.dxe.bauw(groupName, A.hiq.bhue(login)))
                             {
@@ -207,7 +207,7 @@ namespace LORDADOR
                             gstinList = new List<string>();
                             groupList = new List<string>();
                             groupName = A.hiq.bhue(login);
-                            if (A.dwk.batg(A.hkq.bhye(ref groupColor), A.t.lsa(92888)))
+                            if (A.dwk.batg(A.hkq.bhye(ref groupColor), Singletons.StringTable.LookupString(92888)))
                             {
                                 A.gwh.bguy(item, A.foa.bedy("DarkRed"));
                             }
@@ -229,12 +229,12 @@ namespace LORDADOR
                         // A taxpayer type above the threshold takes priority over the new-state
                         // and credential checks. This colour is also what CollectCheckedLogins
                         // looks for to refuse a save.
-                        if (taxpayerType > A.q.lrp(42676))
+                        if (taxpayerType > Singletons.ConstantLookup.Get(42676))
                         {
                             A.gwh.bguy(item, A.hgg.bhpk());
                             A.hdq.bhjy(item, A.heq.bhma());
-                            item.Checked = A.q.lrp(42680) != 0;
-                            isMarked = (byte)A.q.lrp(42684) != 0;
+                            item.Checked = Singletons.ConstantLookup.Get(42680) != 0;
+                            isMarked = (byte)Singletons.ConstantLookup.Get(42684) != 0;
                         }
                         else if (!isMarked)
                         {
@@ -244,8 +244,8 @@ namespace LORDADOR
                             {
                                 A.gwh.bguy(item, A.dms.azzs());
                                 A.hdq.bhjy(item, A.heq.bhma());
-                                item.Checked = A.q.lrp(42688) != 0;
-                                isMarked = (byte)A.q.lrp(42692) != 0;
+                                item.Checked = Singletons.ConstantLookup.Get(42688) != 0;
+                                isMarked = (byte)Singletons.ConstantLookup.Get(42692) != 0;
                             }
                             if (!isMarked)
                             {
@@ -253,8 +253,8 @@ namespace LORDADOR
                                 {
                                     A.gwh.bguy(item, A.gxh.bgxa());
                                     A.hdq.bhjy(item, A.heq.bhma());
-                                    item.Checked = A.q.lrp(42696) != 0;
-                                    isMarked = (byte)A.q.lrp(42700) != 0;
+                                    item.Checked = Singletons.ConstantLookup.Get(42696) != 0;
+                                    isMarked = (byte)Singletons.ConstantLookup.Get(42700) != 0;
                                 }
                             }
                         }
@@ -269,12 +269,12 @@ namespace LORDADOR
                     // This runs after every item is added, because it only looks at items that are
                     // already checked.
                     this.MarkOtherStateItems(otherState);
-                    this.chkHeader.CheckState = (CheckState)A.q.lrp(42704);
+                    this.chkHeader.CheckState = (CheckState)Singletons.ConstantLookup.Get(42704);
                     // The check-event handlers stay gated by these flags until the list is fully
                     // built. Without this, each programmatic Checked change would run the header
                     // logic.
-                    this.isItemCheckActive = A.q.lrp(42708) != 0;
-                    this.isHeaderCheckActive = A.q.lrp(42712) != 0;
+                    this.isItemCheckActive = Singletons.ConstantLookup.Get(42708) != 0;
+                    this.isHeaderCheckActive = Singletons.ConstantLookup.Get(42712) != 0;
                 }
             }
         }
@@ -296,15 +296,15 @@ namespace LORDADOR
         /// </summary>
         private int GetParentStateCode(string stateCode)
         {
-            int num = A.q.lrp(42716);
-            if (this.dsPremise != null && this.dsPremise.Tables.Count > A.q.lrp(42720))
+            int num = Singletons.ConstantLookup.Get(42716);
+            if (this.dsPremise != null && this.dsPremise.Tables.Count > Singletons.ConstantLookup.Get(42720))
             {
-                if (this.dsPremise.Tables["PremiseMaster"] != null && this.dsPremise.Tables["PremiseMaster"].Rows.Count > A.q.lrp(42724))
+                if (this.dsPremise.Tables["PremiseMaster"] != null && this.dsPremise.Tables["PremiseMaster"].Rows.Count > Singletons.ConstantLookup.Get(42724))
                 {
                     DataRow[] rowArray = A.flk.bdym(this.dsPremise.Tables["PremiseMaster"], "State_Cd='" + EscapeFilterValue(stateCode) + "'");
                     if (rowArray.Length != 0)
                     {
-                        num = A.fum.beqw(rowArray[A.q.lrp(42728)]["Parent_State_Cd"]);
+                        num = A.fum.beqw(rowArray[Singletons.ConstantLookup.Get(42728)]["Parent_State_Cd"]);
                     }
                 }
             }
@@ -317,15 +317,15 @@ namespace LORDADOR
         /// </summary>
         private int GetTaxpayerType(string gstinno)
         {
-            int num = A.q.lrp(42732);
-            if (this.dsPremise != null && this.dsPremise.Tables.Count > A.q.lrp(42736))
+            int num = Singletons.ConstantLookup.Get(42732);
+            if (this.dsPremise != null && this.dsPremise.Tables.Count > Singletons.ConstantLookup.Get(42736))
             {
-                if (this.dsPremise.Tables["PremiseMaster"] != null && this.dsPremise.Tables["PremiseMaster"].Rows.Count > A.q.lrp(42740))
+                if (this.dsPremise.Tables["PremiseMaster"] != null && this.dsPremise.Tables["PremiseMaster"].Rows.Count > Singletons.ConstantLookup.Get(42740))
                 {
                     DataRow[] rowArray = A.flk.bdym(this.dsPremise.Tables["PremiseMaster"], "PREMISE_GSTIN='" + EscapeFilterValue(gstinno) + "'");
                     if (rowArray.Length != 0)
                     {
-                        num = A.fum.beqw(rowArray[A.q.lrp(42744)]["TAXPAYER_TYPE"]);
+                        num = A.fum.beqw(rowArray[Singletons.ConstantLookup.Get(42744)]["TAXPAYER_TYPE"]);
                     }
                 }
             }
@@ -373,14 +373,14 @@ namespace LORDADOR
                 if (A.gwi.bgva(A.gxi.bgxc(current), A.hgg.bhpk()))
                 {
                     this.loginList = null;
-                    return A.q.lrp(42748) != 0;
+                    return Singletons.ConstantLookup.Get(42748) != 0;
                 }
                 // The selected GSTIN values are read from the email column by index, so they
                 // depend on the column order set in InitializeComponent.
                 this.selectedGstins.Add(current.SubItems[this.colEmail.Index].Text);
                 this.loginList.Add((gh)current.Tag);
             }
-            return A.q.lrp(42752) != 0;
+            return Singletons.ConstantLookup.Get(42752) != 0;
         }
 
         /// <summary>
@@ -398,7 +398,7 @@ namespace LORDADOR
                 // Keeps the first login for each state key. That login supplies the company master
                 // fields.
                 List<gh> list = this.loginList.Distinct(new gi(x => A.hfq.bhoc(x))).ToList<gh>();
-                if (list != null && list.Count > A.q.lrp(42756))
+                if (list != null && list.Count > Singletons.ConstantLookup.Get(42756))
                 {
                     this.companyListBll = A.fen.bdkq();
                     foreach (gh ghData in list)
@@ -406,9 +406,9 @@ namespace LORDADOR
                         A.hir.bhug(this.companyListBll.DataEnt_CompanyMaster, A.frm.bekw(A.hjr.bhwg(ghData)));
                         // When a matching company master already exists, the code sets DeleteRow
                         // instead of filling the fields again.
-                        if (A.hhr.bhsg(this.companyListBll.DataEnt_CompanyMaster) > A.q.lrp(42760))
+                        if (A.hhr.bhsg(this.companyListBll.DataEnt_CompanyMaster) > Singletons.ConstantLookup.Get(42760))
                         {
-                            this.companyListBll.DataEnt_CompanyMaster.DeleteRow = A.q.lrp(42764);
+                            this.companyListBll.DataEnt_CompanyMaster.DeleteRow = Singletons.ConstantLookup.Get(42764);
                         }
                         else
                         {
@@ -426,8 +426,8 @@ namespace LORDADOR
                         // one used for the company master.
                         foreach (gh sameState in this.loginList.Where(x => A.hfq.bhoc(x) == A.hfq.bhoc(ghData)).ToList<gh>())
                         {
-                            DataRow[] rowArray = A.flk.bdym(this.dsList.Tables["Registration"], A.t.lsa(93004) + EscapeFilterValue(A.hhq.bhse(sameState)) + "'");
-                            for (int i = A.q.lrp(42768); i < rowArray.Length; i += A.q.lrp(42772))
+                            DataRow[] rowArray = A.flk.bdym(this.dsList.Tables["Registration"], Singletons.StringTable.LookupString(93004) + EscapeFilterValue(A.hhq.bhse(sameState)) + "'");
+                            for (int i = Singletons.ConstantLookup.Get(42768); i < rowArray.Length; i += Singletons.ConstantLookup.Get(42772))
                             {
                                 DataRow row = rowArray[i];
                                 this.AddPremise(row);
@@ -440,12 +440,12 @@ namespace LORDADOR
                     if (A.gvr.bgts(this.companyListBll, ref exception))
                     {
                         A.ey.oam();
-                        DialogResult result = A.dwy.bauk("All data have been stored.", GlobalVariable.ApplicationName, (MessageBoxButtons)A.q.lrp(42776), (MessageBoxIcon)A.q.lrp(42780));
-                        A.ey.nxo(A.q.lrp(42784));
+                        DialogResult result = A.dwy.bauk("All data have been stored.", GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.Get(42776), (MessageBoxIcon)Singletons.ConstantLookup.Get(42780));
+                        A.ey.nxo(Singletons.ConstantLookup.Get(42784));
                         A.dxz.bawp(this);
                         return;
                     }
-                    A.dwy.bauk(A.gjw.bfvw(exception), GlobalVariable.ApplicationName, (MessageBoxButtons)A.q.lrp(42788), (MessageBoxIcon)A.q.lrp(42792));
+                    A.dwy.bauk(A.gjw.bfvw(exception), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.Get(42788), (MessageBoxIcon)Singletons.ConstantLookup.Get(42792));
                 }
             }
         }
@@ -456,30 +456,30 @@ namespace LORDADOR
         /// </summary>
         private void AddAdditionalPlaces(string strStateCode)
         {
-            DataRow[] placeRows = A.flk.bdym(this.dsList.Tables[A.t.lsa(93041)], A.dzn.bazu(A.t.lsa(93082), EscapeFilterValue(strStateCode)));
-            for (int i = A.q.lrp(42796); i < placeRows.Length; i += A.q.lrp(42812))
+            DataRow[] placeRows = A.flk.bdym(this.dsList.Tables[Singletons.StringTable.LookupString(93041)], A.dzn.bazu(Singletons.StringTable.LookupString(93082), EscapeFilterValue(strStateCode)));
+            for (int i = Singletons.ConstantLookup.Get(42796); i < placeRows.Length; i += Singletons.ConstantLookup.Get(42812))
             {
                 DataRow row = placeRows[i];
-                DataRow[] natureRows = A.flk.bdym(this.dsList.Tables[A.t.lsa(93117)], A.fmk.beam(A.t.lsa(93164), A.fum.beqw(row[A.t.lsa(39952)])));
-                for (int j = A.q.lrp(42800); j < natureRows.Length; j += A.q.lrp(42804))
+                DataRow[] natureRows = A.flk.bdym(this.dsList.Tables[Singletons.StringTable.LookupString(93117)], A.fmk.beam(Singletons.StringTable.LookupString(93164), A.fum.beqw(row[Singletons.StringTable.LookupString(39952)])));
+                for (int j = Singletons.ConstantLookup.Get(42800); j < natureRows.Length; j += Singletons.ConstantLookup.Get(42804))
                 {
                     DataRow natureRow = natureRows[j];
-                    A.hcs.bhic(this.companyListBll.DataEnt_BussinessNature, A.dxx.bawk(natureRow[A.t.lsa(93205)]));
+                    A.hcs.bhic(this.companyListBll.DataEnt_BussinessNature, A.dxx.bawk(natureRow[Singletons.StringTable.LookupString(93205)]));
                     A.hbs.bhgc(this.companyListBll.DataEnt_BussinessNature, A.fum.beqw(natureRow["STATE_CD"]));
                     A.has.bhec(this.companyListBll);
                 }
-                A.lkx.bpzl(this.companyListBll.DataEnt_BusinessPlace, A.q.lrp(42808));
-                A.jui.bmry(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(row[A.t.lsa(93261)]));
-                A.idm.bjka(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(row[A.t.lsa(93282)]));
+                A.lkx.bpzl(this.companyListBll.DataEnt_BusinessPlace, Singletons.ConstantLookup.Get(42808));
+                A.jui.bmry(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(row[Singletons.StringTable.LookupString(93261)]));
+                A.idm.bjka(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(row[Singletons.StringTable.LookupString(93282)]));
                 A.ewg.bcty(this.companyListBll.DataEnt_BusinessPlace, A.gmx.bgby(this.companyListBll.DataEnt_BusinessPlace));
-                A.gzs.bhcc(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(row[A.t.lsa(93297)]));
-                A.gys.bhaa(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(row[A.t.lsa(93318)]));
+                A.gzs.bhcc(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(row[Singletons.StringTable.LookupString(93297)]));
+                A.gys.bhaa(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(row[Singletons.StringTable.LookupString(93318)]));
                 A.gxs.bgxy(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(row["C_D"]));
                 A.gws.bgvw(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(row["C_B"]));
                 A.gvs.bgtu(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(row["C_F"]));
-                A.gus.bgrq(this.companyListBll.DataEnt_BusinessPlace, A.frm.bekw(row[A.t.lsa(93377)]));
-                A.gus.bgrq(this.companyListBll.DataEnt_BusinessPlace, A.frm.bekw(row[A.t.lsa(93377)]));
-                A.gts.bgpo(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(row[A.t.lsa(91110)]));
+                A.gus.bgrq(this.companyListBll.DataEnt_BusinessPlace, A.frm.bekw(row[Singletons.StringTable.LookupString(93377)]));
+                A.gus.bgrq(this.companyListBll.DataEnt_BusinessPlace, A.frm.bekw(row[Singletons.StringTable.LookupString(93377)]));
+                A.gts.bgpo(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(row[Singletons.StringTable.LookupString(91110)]));
                 A.gss.bgno(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(row["DOS"]));
                 A.drh.baiw(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(row["AUTH_SIGNATORY"]));
                 A.hrr.bimm(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(row["BUSINESS_OPERATION_NATURE"]));
@@ -492,8 +492,8 @@ namespace LORDADOR
 
         private void AddExistingRegistrations(string strGSTIN)
         {
-            DataRow[] rowArray = A.flk.bdym(this.dsList.Tables["ExistingRegistration"], A.dzn.bazu(A.t.lsa(93474), EscapeFilterValue(strGSTIN)));
-            for (int i = A.q.lrp(42816); i < rowArray.Length; i += A.q.lrp(42820))
+            DataRow[] rowArray = A.flk.bdym(this.dsList.Tables["ExistingRegistration"], A.dzn.bazu(Singletons.StringTable.LookupString(93474), EscapeFilterValue(strGSTIN)));
+            for (int i = Singletons.ConstantLookup.Get(42816); i < rowArray.Length; i += Singletons.ConstantLookup.Get(42820))
             {
                 DataRow row = rowArray[i];
                 A.hgs.bhqi(this.companyListBll.DataEnt_ExistingRegistration, A.dxx.bawk(row["TIN_STATE"]));
@@ -505,12 +505,12 @@ namespace LORDADOR
 
         private void AddPremiseGoodsServices(string strGSTIN)
         {
-            DataRow[] rowArray = A.flk.bdym(this.dsList.Tables["PremiseGoodService"], A.dzn.bazu(A.t.lsa(93474), EscapeFilterValue(strGSTIN)));
-            for (int i = A.q.lrp(42824); i < rowArray.Length; i += A.q.lrp(42828))
+            DataRow[] rowArray = A.flk.bdym(this.dsList.Tables["PremiseGoodService"], A.dzn.bazu(Singletons.StringTable.LookupString(93474), EscapeFilterValue(strGSTIN)));
+            for (int i = Singletons.ConstantLookup.Get(42824); i < rowArray.Length; i += Singletons.ConstantLookup.Get(42828))
             {
                 DataRow row = rowArray[i];
                 A.hls.biai(this.companyListBll.DataEnt_PremiseGoodServiceMaster, A.dxx.bawk(row["PREMISE_BUS_NO"]));
-                A.hks.bhyi(this.companyListBll.DataEnt_PremiseGoodServiceMaster, A.dxx.bawk(row[A.t.lsa(93649)]));
+                A.hks.bhyi(this.companyListBll.DataEnt_PremiseGoodServiceMaster, A.dxx.bawk(row[Singletons.StringTable.LookupString(93649)]));
                 A.hjs.bhwi(this.companyListBll.DataEnt_PremiseGoodServiceMaster, A.dxx.bawk(row["TYPE"]));
                 A.his.bhui(this.companyListBll.DataEnt_PremiseGoodServiceMaster, A.dxx.bawk(row["REMARKS"]));
                 A.hhs.bhsi(this.companyListBll);
@@ -519,8 +519,8 @@ namespace LORDADOR
 
         private void AddKeyPersons(int nRegID)
         {
-            DataRow[] rowArray = A.flk.bdym(this.dsList.Tables["PremiseGoodServiceKMP"], A.fmk.beam(A.t.lsa(93695), nRegID));
-            for (int i = A.q.lrp(42832); i < rowArray.Length; i += A.q.lrp(42836))
+            DataRow[] rowArray = A.flk.bdym(this.dsList.Tables["PremiseGoodServiceKMP"], A.fmk.beam(Singletons.StringTable.LookupString(93695), nRegID));
+            for (int i = Singletons.ConstantLookup.Get(42832); i < rowArray.Length; i += Singletons.ConstantLookup.Get(42836))
             {
                 DataRow row = rowArray[i];
                 A.hkt.bhyk(this.companyListBll.DataEnt_KMP, A.dxx.bawk(row["GSTIN"]));
@@ -565,17 +565,17 @@ namespace LORDADOR
         /// </summary>
         private void AddPremise(DataRow drStateInfo)
         {
-            string strState = A.dxx.bawk(drStateInfo[A.t.lsa(39952)]);
+            string strState = A.dxx.bawk(drStateInfo[Singletons.StringTable.LookupString(39952)]);
             int parentStateCode = A.fum.beqw(drStateInfo["PARENT_STATE_CODE"]);
-            DataRow[] rowArray = A.flk.bdym(this.dsList.Tables["BussinessNature"], A.dzn.bazu(A.t.lsa(93474), EscapeFilterValue(strState)));
-            for (int i = A.q.lrp(42840); i < rowArray.Length; i += A.q.lrp(42844))
+            DataRow[] rowArray = A.flk.bdym(this.dsList.Tables["BussinessNature"], A.dzn.bazu(Singletons.StringTable.LookupString(93474), EscapeFilterValue(strState)));
+            for (int i = Singletons.ConstantLookup.Get(42840); i < rowArray.Length; i += Singletons.ConstantLookup.Get(42844))
             {
                 DataRow row = rowArray[i];
                 A.hcs.bhic(this.companyListBll.DataEnt_BussinessNature, A.dxx.bawk(row["NATURE_CD"]));
                 A.hbs.bhgc(this.companyListBll.DataEnt_BussinessNature, A.fum.beqw(row["STATE_CD"]));
                 A.has.bhec(this.companyListBll);
             }
-            A.lkx.bpzl(this.companyListBll.DataEnt_BusinessPlace, A.q.lrp(42848));
+            A.lkx.bpzl(this.companyListBll.DataEnt_BusinessPlace, Singletons.ConstantLookup.Get(42848));
             A.jui.bmry(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(drStateInfo["PRINCIPAL_EML"]));
             A.idm.bjka(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(drStateInfo["PRINCIPAL_MBL"]));
             A.ewg.bcty(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(drStateInfo["PRINCIPAL_LANGUAGE"]));
@@ -584,12 +584,12 @@ namespace LORDADOR
             A.gxs.bgxy(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(drStateInfo["C_D"]));
             A.gws.bgvw(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(drStateInfo["C_B"]));
             A.gvs.bgtu(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(drStateInfo["C_F"]));
-            A.gus.bgrq(this.companyListBll.DataEnt_BusinessPlace, A.frm.bekw(drStateInfo[A.t.lsa(93377)]));
-            A.gts.bgpo(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(drStateInfo[A.t.lsa(91110)]));
+            A.gus.bgrq(this.companyListBll.DataEnt_BusinessPlace, A.frm.bekw(drStateInfo[Singletons.StringTable.LookupString(93377)]));
+            A.gts.bgpo(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(drStateInfo[Singletons.StringTable.LookupString(91110)]));
             A.gss.bgno(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(drStateInfo["DOS"]));
             A.drh.baiw(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(drStateInfo["AUTH_SIGNATORY"]));
             A.hrr.bimm(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(drStateInfo["BUSINESS_OPERATION_NATURE"]));
-            A.hqr.bikm(this.companyListBll.DataEnt_BusinessPlace, A.fum.beqw(drStateInfo[A.t.lsa(94427)]));
+            A.hqr.bikm(this.companyListBll.DataEnt_BusinessPlace, A.fum.beqw(drStateInfo[Singletons.StringTable.LookupString(94427)]));
             A.hor.bigk(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(drStateInfo["C_SOURCE"]));
             A.hmr.bici(this.companyListBll.DataEnt_BusinessPlace, A.dxx.bawk(drStateInfo["BEFORE_EXISTED"]));
             A.hlr.biag(this.companyListBll);
@@ -599,24 +599,24 @@ namespace LORDADOR
             // Key persons are matched by PARENT_STATE_CODE, not by the state key that the other
             // child lookups use.
             this.AddKeyPersons(parentStateCode);
-            A.gmz.bgcc(this.companyListBll.DataEnt_PremiseMaster, A.fbk.bdeh(A.dxx.bawk(drStateInfo[A.t.lsa(94467)])));
+            A.gmz.bgcc(this.companyListBll.DataEnt_PremiseMaster, A.fbk.bdeh(A.dxx.bawk(drStateInfo[Singletons.StringTable.LookupString(94467)])));
             A.ewi.bcuc(this.companyListBll.DataEnt_PremiseMaster, A.dxx.bawk(drStateInfo["L"]));
-            A.gzu.bhcg(this.companyListBll.DataEnt_PremiseMaster, A.fbk.bdeh(A.dxx.bawk(drStateInfo[A.t.lsa(94467)])));
+            A.gzu.bhcg(this.companyListBll.DataEnt_PremiseMaster, A.fbk.bdeh(A.dxx.bawk(drStateInfo[Singletons.StringTable.LookupString(94467)])));
             A.gyu.bhae(this.companyListBll.DataEnt_PremiseMaster, A.dxx.bawk(drStateInfo["C_DT"]));
             A.gxu.bgyc(this.companyListBll.DataEnt_PremiseMaster, this.GetPitDescription(A.dxx.bawk(drStateInfo["PIT_CD"])));
             A.gvu.bgty(this.companyListBll.DataEnt_PremiseMaster, A.gwu.bgwa(this.companyListBll.DataEnt_CompanyMaster));
             A.guu.bgru(this.companyListBll.DataEnt_PremiseMaster, A.dxx.bawk(drStateInfo["AJU_DT"]));
-            A.gtu.bgps(this.companyListBll.DataEnt_PremiseMaster, A.fum.beqw(drStateInfo[A.t.lsa(94577)]));
+            A.gtu.bgps(this.companyListBll.DataEnt_PremiseMaster, A.fum.beqw(drStateInfo[Singletons.StringTable.LookupString(94577)]));
             A.gsu.bgns(this.companyListBll.DataEnt_PremiseMaster, this.GetCoDescription(A.dxx.bawk(drStateInfo["CO_CD"])));
             A.drj.baja(this.companyListBll.DataEnt_PremiseMaster, this.GetClericalDescription(A.dxx.bawk(drStateInfo["PIT_NAME"])));
             A.hrt.bimq(this.companyListBll.DataEnt_PremiseMaster, this.GetJurisdictionDescription(A.dxx.bawk(drStateInfo["CO_NAME"])));
             A.hqt.bikq(this.companyListBll.DataEnt_PremiseMaster, A.dxx.bawk(drStateInfo["PIC_NAME"]));
-            A.hpt.biiq(this.companyListBll.DataEnt_PremiseMaster, A.dxx.bawk(drStateInfo[A.t.lsa(94714)]));
-            A.hot.bigo(this.companyListBll.DataEnt_PremiseMaster, A.frm.bekw(drStateInfo[A.t.lsa(93377)]));
-            A.hnt.bieo(this.companyListBll.DataEnt_PremiseMaster, A.fum.beqw(drStateInfo[A.t.lsa(94427)]));
+            A.hpt.biiq(this.companyListBll.DataEnt_PremiseMaster, A.dxx.bawk(drStateInfo[Singletons.StringTable.LookupString(94714)]));
+            A.hot.bigo(this.companyListBll.DataEnt_PremiseMaster, A.frm.bekw(drStateInfo[Singletons.StringTable.LookupString(93377)]));
+            A.hnt.bieo(this.companyListBll.DataEnt_PremiseMaster, A.fum.beqw(drStateInfo[Singletons.StringTable.LookupString(94427)]));
             // The premise master is committed last. The child records above are queued on the same
             // business object before it.
-            A.hmt.bicm(this.companyListBll.DataEnt_PremiseMaster, A.q.lrp(42852));
+            A.hmt.bicm(this.companyListBll.DataEnt_PremiseMaster, Singletons.ConstantLookup.Get(42852));
             A.hlt.biak(this.companyListBll);
         }
 
@@ -635,7 +635,7 @@ namespace LORDADOR
                         DataRow[] rowArray = A.flk.bdym(A.ftk.beos(), "CODE='" + EscapeFilterValue(pitcode) + "'");
                         if (rowArray.Length != 0)
                         {
-                            return A.dxx.bawk(rowArray[A.q.lrp(42856)][A.t.lsa(39952)]);
+                            return A.dxx.bawk(rowArray[Singletons.ConstantLookup.Get(42856)][Singletons.StringTable.LookupString(39952)]);
                         }
                     }
                 }
@@ -643,7 +643,7 @@ namespace LORDADOR
             catch
             {
             }
-            return A.t.lsa(40715);
+            return Singletons.StringTable.LookupString(40715);
         }
 
         private string GetCoDescription(string coCode)
@@ -652,17 +652,17 @@ namespace LORDADOR
             {
                 if (A.frk.beks() != null && A.dxe.bauw(coCode, ""))
                 {
-                    DataRow[] rowArray = A.flk.bdym(A.frk.beks(), A.t.lsa(94758) + EscapeFilterValue(coCode) + "'");
+                    DataRow[] rowArray = A.flk.bdym(A.frk.beks(), Singletons.StringTable.LookupString(94758) + EscapeFilterValue(coCode) + "'");
                     if (rowArray.Length != 0)
                     {
-                        return A.dxx.bawk(rowArray[A.q.lrp(42860)]["DESCRIPTION"]);
+                        return A.dxx.bawk(rowArray[Singletons.ConstantLookup.Get(42860)]["DESCRIPTION"]);
                     }
                 }
             }
             catch
             {
             }
-            return A.t.lsa(40715);
+            return Singletons.StringTable.LookupString(40715);
         }
 
         private string GetClericalDescription(string codeClerical)
@@ -676,7 +676,7 @@ namespace LORDADOR
                         DataRow[] rowArray = A.flk.bdym(A.fpk.begq(), "Code='" + EscapeFilterValue(codeClerical) + "'");
                         if (rowArray.Length != 0)
                         {
-                            return A.dxx.bawk(rowArray[A.q.lrp(42864)][A.t.lsa(39952)]);
+                            return A.dxx.bawk(rowArray[Singletons.ConstantLookup.Get(42864)][Singletons.StringTable.LookupString(39952)]);
                         }
                     }
                 }
@@ -684,7 +684,7 @@ namespace LORDADOR
             catch
             {
             }
-            return A.t.lsa(40715);
+            return Singletons.StringTable.LookupString(40715);
         }
 
         private string GetJurisdictionDescription(string codeJurisdiction)
@@ -695,10 +695,10 @@ namespace LORDADOR
                 {
                     if (A.dxe.bauw(codeJurisdiction, ""))
                     {
-                        DataRow[] rowArray = A.flk.bdym(A.fnj.becm(), A.t.lsa(94807) + EscapeFilterValue(codeJurisdiction) + "'");
+                        DataRow[] rowArray = A.flk.bdym(A.fnj.becm(), Singletons.StringTable.LookupString(94807) + EscapeFilterValue(codeJurisdiction) + "'");
                         if (rowArray.Length != 0)
                         {
-                            return A.dxx.bawk(rowArray[A.q.lrp(42868)][A.t.lsa(39952)]);
+                            return A.dxx.bawk(rowArray[Singletons.ConstantLookup.Get(42868)][Singletons.StringTable.LookupString(39952)]);
                         }
                     }
                 }
@@ -706,7 +706,7 @@ namespace LORDADOR
             catch
             {
             }
-            return A.t.lsa(40715);
+            return Singletons.StringTable.LookupString(40715);
         }
 
         /// <summary>
@@ -724,7 +724,7 @@ namespace LORDADOR
                         DataRow[] rowArray = A.flk.bdym(A.flj.bdyk(), "CountryCode='" + EscapeFilterValue(A.dxk.bavj(Countrycode)) + "'");
                         if (rowArray.Length != 0)
                         {
-                            return A.dxx.bawk(rowArray[A.q.lrp(42872)][A.t.lsa(39952)]);
+                            return A.dxx.bawk(rowArray[Singletons.ConstantLookup.Get(42872)][Singletons.StringTable.LookupString(39952)]);
                         }
                     }
                 }
@@ -743,12 +743,12 @@ namespace LORDADOR
         {
             if (this.isHeaderCheckActive)
             {
-                this.isItemCheckActive = A.q.lrp(42876) != 0;
+                this.isItemCheckActive = Singletons.ConstantLookup.Get(42876) != 0;
                 foreach (ListViewItem current in this.lvwAssesse.Items)
                 {
                     current.Checked = this.chkHeader.Checked;
                 }
-                this.isItemCheckActive = A.q.lrp(42880) != 0;
+                this.isItemCheckActive = Singletons.ConstantLookup.Get(42880) != 0;
             }
         }
 
@@ -765,28 +765,28 @@ namespace LORDADOR
             }
             if (this.isItemCheckActive)
             {
-                if (A.fum.beqw(e.Item.SubItems[this.colTaxpayerTypeCode.Index].Text) > A.q.lrp(42884))
+                if (A.fum.beqw(e.Item.SubItems[this.colTaxpayerTypeCode.Index].Text) > Singletons.ConstantLookup.Get(42884))
                 {
-                    e.Item.Checked = A.q.lrp(42888) != 0;
+                    e.Item.Checked = Singletons.ConstantLookup.Get(42888) != 0;
                     return;
                 }
                 // The header flag is turned off while the header state is set from the item
                 // counts, so chkHeader_CheckedChanged does not re-check every item. The header
                 // shows none checked, all checked, or partly checked.
-                this.isHeaderCheckActive = A.q.lrp(42892) != 0;
+                this.isHeaderCheckActive = Singletons.ConstantLookup.Get(42892) != 0;
                 if (this.lvwAssesse.CheckedItems.Count == 0)
                 {
-                    this.chkHeader.CheckState = (CheckState)A.q.lrp(42896);
+                    this.chkHeader.CheckState = (CheckState)Singletons.ConstantLookup.Get(42896);
                 }
                 else if (this.lvwAssesse.Items.Count == this.lvwAssesse.CheckedItems.Count)
                 {
-                    this.chkHeader.CheckState = (CheckState)A.q.lrp(42900);
+                    this.chkHeader.CheckState = (CheckState)Singletons.ConstantLookup.Get(42900);
                 }
                 else
                 {
-                    this.chkHeader.CheckState = (CheckState)A.q.lrp(42904);
+                    this.chkHeader.CheckState = (CheckState)Singletons.ConstantLookup.Get(42904);
                 }
-                this.isHeaderCheckActive = A.q.lrp(42908) != 0;
+                this.isHeaderCheckActive = Singletons.ConstantLookup.Get(42908) != 0;
             }
         }
 
@@ -834,15 +834,15 @@ namespace LORDADOR
             this.panel2.SuspendLayout();
             this.SuspendLayout();
             this.lblHeading.BackColor = A.eav.bbck();
-            this.lblHeading.Dock = (DockStyle)A.q.lrp(42912);
-            this.lblHeading.Font = new Font("Segoe UI", A.q.bqjp(42916), (FontStyle)A.q.lrp(42920), (GraphicsUnit)A.q.lrp(42924), (byte)A.q.lrp(42928));
+            this.lblHeading.Dock = (DockStyle)Singletons.ConstantLookup.Get(42912);
+            this.lblHeading.Font = new Font("Segoe UI", Singletons.ConstantLookup.GetSingle(42916), (FontStyle)Singletons.ConstantLookup.Get(42920), (GraphicsUnit)Singletons.ConstantLookup.Get(42924), (byte)Singletons.ConstantLookup.Get(42928));
             this.lblHeading.ForeColor = A.gla.bfye();
-            this.lblHeading.Location = new Point(A.q.lrp(42932), A.q.lrp(42936));
+            this.lblHeading.Location = new Point(Singletons.ConstantLookup.Get(42932), Singletons.ConstantLookup.Get(42936));
             this.lblHeading.Name = "lblHeading";
-            this.lblHeading.Size = new Size(A.q.lrp(42940), A.q.lrp(42944));
-            this.lblHeading.TabIndex = A.q.lrp(42948);
+            this.lblHeading.Size = new Size(Singletons.ConstantLookup.Get(42940), Singletons.ConstantLookup.Get(42944));
+            this.lblHeading.TabIndex = Singletons.ConstantLookup.Get(42948);
             this.lblHeading.Text = "Registration updated-fetched from GSTN";
-            this.lblHeading.TextAlign = (ContentAlignment)A.q.lrp(42952);
+            this.lblHeading.TextAlign = (ContentAlignment)Singletons.ConstantLookup.Get(42952);
             this.panel1.Controls.Add(this.label5);
             this.panel1.Controls.Add(this.label4);
             this.panel1.Controls.Add(this.label3);
@@ -857,181 +857,181 @@ namespace LORDADOR
             this.panel1.Controls.Add(this.btnRefresh);
             this.panel1.Controls.Add(this.btnSave);
             this.panel1.Controls.Add(this.btnPrev);
-            this.panel1.Dock = (DockStyle)A.q.lrp(42956);
-            this.panel1.Location = new Point(A.q.lrp(42960), A.q.lrp(42964));
+            this.panel1.Dock = (DockStyle)Singletons.ConstantLookup.Get(42956);
+            this.panel1.Location = new Point(Singletons.ConstantLookup.Get(42960), Singletons.ConstantLookup.Get(42964));
             this.panel1.Name = "panel1";
-            this.panel1.Size = new Size(A.q.lrp(42968), A.q.lrp(42972));
-            this.panel1.TabIndex = A.q.lrp(42976);
-            this.chkHeader.AutoSize = A.q.lrp(42980) != 0;
-            this.chkHeader.Font = new Font("Segoe UI", A.q.bqjp(42984), (FontStyle)A.q.lrp(42988), (GraphicsUnit)A.q.lrp(42992), (byte)A.q.lrp(42996));
-            this.chkHeader.Location = new Point(A.q.lrp(43000), A.q.lrp(43004));
+            this.panel1.Size = new Size(Singletons.ConstantLookup.Get(42968), Singletons.ConstantLookup.Get(42972));
+            this.panel1.TabIndex = Singletons.ConstantLookup.Get(42976);
+            this.chkHeader.AutoSize = Singletons.ConstantLookup.Get(42980) != 0;
+            this.chkHeader.Font = new Font("Segoe UI", Singletons.ConstantLookup.GetSingle(42984), (FontStyle)Singletons.ConstantLookup.Get(42988), (GraphicsUnit)Singletons.ConstantLookup.Get(42992), (byte)Singletons.ConstantLookup.Get(42996));
+            this.chkHeader.Location = new Point(Singletons.ConstantLookup.Get(43000), Singletons.ConstantLookup.Get(43004));
             this.chkHeader.Name = "chkHeader";
-            this.chkHeader.Size = new Size(A.q.lrp(43008), A.q.lrp(43012));
-            this.chkHeader.TabIndex = A.q.lrp(43016);
+            this.chkHeader.Size = new Size(Singletons.ConstantLookup.Get(43008), Singletons.ConstantLookup.Get(43012));
+            this.chkHeader.TabIndex = Singletons.ConstantLookup.Get(43016);
             this.chkHeader.Text = "All";
-            this.chkHeader.UseVisualStyleBackColor = A.q.lrp(43020) != 0;
+            this.chkHeader.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(43020) != 0;
             this.chkHeader.CheckedChanged += new EventHandler(this.chkHeader_CheckedChanged);
             this.btnRefresh.BackColor = A.eav.bbck();
-            this.btnRefresh.Font = new Font("Tahoma", A.q.bqjp(43024), (FontStyle)A.q.lrp(43028), (GraphicsUnit)A.q.lrp(43032), (byte)A.q.lrp(43036));
+            this.btnRefresh.Font = new Font("Tahoma", Singletons.ConstantLookup.GetSingle(43024), (FontStyle)Singletons.ConstantLookup.Get(43028), (GraphicsUnit)Singletons.ConstantLookup.Get(43032), (byte)Singletons.ConstantLookup.Get(43036));
             this.btnRefresh.Image = A.jth.bmpw();
-            this.btnRefresh.ImageAlign = (ContentAlignment)A.q.lrp(43040);
-            this.btnRefresh.Location = new Point(A.q.lrp(43044), A.q.lrp(43048));
+            this.btnRefresh.ImageAlign = (ContentAlignment)Singletons.ConstantLookup.Get(43040);
+            this.btnRefresh.Location = new Point(Singletons.ConstantLookup.Get(43044), Singletons.ConstantLookup.Get(43048));
             this.btnRefresh.Name = "btnRefresh";
-            this.btnRefresh.Size = new Size(A.q.lrp(43052), A.q.lrp(43056));
-            this.btnRefresh.TabIndex = A.q.lrp(43060);
+            this.btnRefresh.Size = new Size(Singletons.ConstantLookup.Get(43052), Singletons.ConstantLookup.Get(43056));
+            this.btnRefresh.TabIndex = Singletons.ConstantLookup.Get(43060);
             this.btnRefresh.Text = "  Fetch login list";
-            this.btnRefresh.UseVisualStyleBackColor = A.q.lrp(43064) != 0;
+            this.btnRefresh.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(43064) != 0;
             this.btnRefresh.Click += new EventHandler(this.btnRefresh_Click);
             this.btnSave.BackColor = A.eav.bbck();
-            this.btnSave.Font = new Font("Tahoma", A.q.bqjp(43068), (FontStyle)A.q.lrp(43072), (GraphicsUnit)A.q.lrp(43076), (byte)A.q.lrp(43080));
+            this.btnSave.Font = new Font("Tahoma", Singletons.ConstantLookup.GetSingle(43068), (FontStyle)Singletons.ConstantLookup.Get(43072), (GraphicsUnit)Singletons.ConstantLookup.Get(43076), (byte)Singletons.ConstantLookup.Get(43080));
             this.btnSave.Image = A.jsw.bmpa();
-            this.btnSave.ImageAlign = (ContentAlignment)A.q.lrp(43084);
-            this.btnSave.Location = new Point(A.q.lrp(43088), A.q.lrp(43092));
+            this.btnSave.ImageAlign = (ContentAlignment)Singletons.ConstantLookup.Get(43084);
+            this.btnSave.Location = new Point(Singletons.ConstantLookup.Get(43088), Singletons.ConstantLookup.Get(43092));
             this.btnSave.Name = "btnSave";
-            this.btnSave.Size = new Size(A.q.lrp(43096), A.q.lrp(43100));
-            this.btnSave.TabIndex = A.q.lrp(43104);
+            this.btnSave.Size = new Size(Singletons.ConstantLookup.Get(43096), Singletons.ConstantLookup.Get(43100));
+            this.btnSave.TabIndex = Singletons.ConstantLookup.Get(43104);
             this.btnSave.Text = "  Save";
-            this.btnSave.UseVisualStyleBackColor = A.q.lrp(43108) != 0;
+            this.btnSave.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(43108) != 0;
             this.btnSave.Click += new EventHandler(this.btnSave_Click);
-            this.btnPrev.Font = new Font("Segoe UI", A.q.bqjp(43112), (FontStyle)A.q.lrp(43116), (GraphicsUnit)A.q.lrp(43120), (byte)A.q.lrp(43124));
-            this.btnPrev.Location = new Point(A.q.lrp(43128), A.q.lrp(43132));
+            this.btnPrev.Font = new Font("Segoe UI", Singletons.ConstantLookup.GetSingle(43112), (FontStyle)Singletons.ConstantLookup.Get(43116), (GraphicsUnit)Singletons.ConstantLookup.Get(43120), (byte)Singletons.ConstantLookup.Get(43124));
+            this.btnPrev.Location = new Point(Singletons.ConstantLookup.Get(43128), Singletons.ConstantLookup.Get(43132));
             this.btnPrev.Name = "btnPrev";
-            this.btnPrev.Size = new Size(A.q.lrp(43136), A.q.lrp(43140));
-            this.btnPrev.TabIndex = A.q.lrp(43144);
+            this.btnPrev.Size = new Size(Singletons.ConstantLookup.Get(43136), Singletons.ConstantLookup.Get(43140));
+            this.btnPrev.TabIndex = Singletons.ConstantLookup.Get(43144);
             this.btnPrev.Text = "Prev";
-            this.btnPrev.UseVisualStyleBackColor = A.q.lrp(43148) != 0;
-            this.btnPrev.Visible = A.q.lrp(43152) != 0;
+            this.btnPrev.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(43148) != 0;
+            this.btnPrev.Visible = Singletons.ConstantLookup.Get(43152) != 0;
             this.btnPrev.Click += new EventHandler(this.btnPrev_Click);
-            this.lvwAssesse.CheckBoxes = A.q.lrp(43156) != 0;
+            this.lvwAssesse.CheckBoxes = Singletons.ConstantLookup.Get(43156) != 0;
             this.lvwAssesse.Columns.AddRange(new ColumnHeader[] { this.colState, this.colTaxpayerType, this.colGstin, this.colFirmName, this.colMobile, this.colEmail, this.colWebsite, this.colActiveStatus, this.colParentStateCode, this.colTaxpayerTypeCode, this.colRemark });
-            this.lvwAssesse.Dock = (DockStyle)A.q.lrp(43208);
-            this.lvwAssesse.Font = new Font("Segoe UI", A.q.bqjp(43212), (FontStyle)A.q.lrp(43216), (GraphicsUnit)A.q.lrp(43220), (byte)A.q.lrp(43224));
-            this.lvwAssesse.FullRowSelect = A.q.lrp(43228) != 0;
-            this.lvwAssesse.Location = new Point(A.q.lrp(43232), A.q.lrp(43236));
+            this.lvwAssesse.Dock = (DockStyle)Singletons.ConstantLookup.Get(43208);
+            this.lvwAssesse.Font = new Font("Segoe UI", Singletons.ConstantLookup.GetSingle(43212), (FontStyle)Singletons.ConstantLookup.Get(43216), (GraphicsUnit)Singletons.ConstantLookup.Get(43220), (byte)Singletons.ConstantLookup.Get(43224));
+            this.lvwAssesse.FullRowSelect = Singletons.ConstantLookup.Get(43228) != 0;
+            this.lvwAssesse.Location = new Point(Singletons.ConstantLookup.Get(43232), Singletons.ConstantLookup.Get(43236));
             this.lvwAssesse.Name = "lvwAssesse";
-            this.lvwAssesse.Size = new Size(A.q.lrp(43240), A.q.lrp(43244));
-            this.lvwAssesse.TabIndex = A.q.lrp(43248);
-            this.lvwAssesse.UseCompatibleStateImageBehavior = A.q.lrp(43252) != 0;
-            this.lvwAssesse.View = (View)A.q.lrp(43256);
+            this.lvwAssesse.Size = new Size(Singletons.ConstantLookup.Get(43240), Singletons.ConstantLookup.Get(43244));
+            this.lvwAssesse.TabIndex = Singletons.ConstantLookup.Get(43248);
+            this.lvwAssesse.UseCompatibleStateImageBehavior = Singletons.ConstantLookup.Get(43252) != 0;
+            this.lvwAssesse.View = (View)Singletons.ConstantLookup.Get(43256);
             this.lvwAssesse.ItemChecked += new ItemCheckedEventHandler(this.lvwAssesse_ItemChecked);
             this.colState.Text = "State";
-            this.colState.Width = A.q.lrp(43260);
+            this.colState.Width = Singletons.ConstantLookup.Get(43260);
             this.colTaxpayerType.Text = "Taxpayer Type";
-            this.colTaxpayerType.Width = A.q.lrp(43264);
+            this.colTaxpayerType.Width = Singletons.ConstantLookup.Get(43264);
             this.colGstin.Text = "GSTIN";
-            this.colGstin.Width = A.q.lrp(43268);
+            this.colGstin.Width = Singletons.ConstantLookup.Get(43268);
             this.colFirmName.Text = "Firm Name";
-            this.colFirmName.Width = A.q.lrp(43272);
+            this.colFirmName.Width = Singletons.ConstantLookup.Get(43272);
             this.colMobile.Text = "Mobile";
-            this.colMobile.Width = A.q.lrp(43276);
+            this.colMobile.Width = Singletons.ConstantLookup.Get(43276);
             this.colEmail.Text = "Email";
-            this.colEmail.Width = A.q.lrp(43280);
-            this.colWebsite.Text = A.t.lsa(91110);
-            this.colWebsite.Width = A.q.lrp(43284);
+            this.colEmail.Width = Singletons.ConstantLookup.Get(43280);
+            this.colWebsite.Text = Singletons.StringTable.LookupString(91110);
+            this.colWebsite.Width = Singletons.ConstantLookup.Get(43284);
             this.colActiveStatus.Text = "Active Status";
-            this.colActiveStatus.Width = A.q.lrp(43288);
+            this.colActiveStatus.Width = Singletons.ConstantLookup.Get(43288);
             this.colParentStateCode.Text = "Parent_State_Cd";
-            this.colParentStateCode.Width = A.q.lrp(43292);
+            this.colParentStateCode.Width = Singletons.ConstantLookup.Get(43292);
             this.colTaxpayerTypeCode.Text = "TAXPAYER_TYPE";
-            this.colTaxpayerTypeCode.Width = A.q.lrp(43296);
+            this.colTaxpayerTypeCode.Width = Singletons.ConstantLookup.Get(43296);
             this.colRemark.Text = "Remark";
-            this.colRemark.Width = A.q.lrp(43300);
+            this.colRemark.Width = Singletons.ConstantLookup.Get(43300);
             this.panel2.Controls.Add(this.lblHeading);
-            this.panel2.Dock = (DockStyle)A.q.lrp(43304);
-            this.panel2.Location = new Point(A.q.lrp(43308), A.q.lrp(43312));
+            this.panel2.Dock = (DockStyle)Singletons.ConstantLookup.Get(43304);
+            this.panel2.Location = new Point(Singletons.ConstantLookup.Get(43308), Singletons.ConstantLookup.Get(43312));
             this.panel2.Name = "panel2";
-            this.panel2.Size = new Size(A.q.lrp(43316), A.q.lrp(43320));
-            this.panel2.TabIndex = A.q.lrp(43324);
-            this.label1.AutoSize = A.q.lrp(43328) != 0;
-            this.label1.Font = new Font("Segoe UI", A.q.bqjp(43332), (FontStyle)A.q.lrp(43336), (GraphicsUnit)A.q.lrp(43340), (byte)A.q.lrp(43344));
-            this.label1.Location = new Point(A.q.lrp(43348), A.q.lrp(43352));
+            this.panel2.Size = new Size(Singletons.ConstantLookup.Get(43316), Singletons.ConstantLookup.Get(43320));
+            this.panel2.TabIndex = Singletons.ConstantLookup.Get(43324);
+            this.label1.AutoSize = Singletons.ConstantLookup.Get(43328) != 0;
+            this.label1.Font = new Font("Segoe UI", Singletons.ConstantLookup.GetSingle(43332), (FontStyle)Singletons.ConstantLookup.Get(43336), (GraphicsUnit)Singletons.ConstantLookup.Get(43340), (byte)Singletons.ConstantLookup.Get(43344));
+            this.label1.Location = new Point(Singletons.ConstantLookup.Get(43348), Singletons.ConstantLookup.Get(43352));
             this.label1.Name = "label1";
-            this.label1.Size = new Size(A.q.lrp(43356), A.q.lrp(43360));
-            this.label1.TabIndex = A.q.lrp(43364);
+            this.label1.Size = new Size(Singletons.ConstantLookup.Get(43356), Singletons.ConstantLookup.Get(43360));
+            this.label1.TabIndex = Singletons.ConstantLookup.Get(43364);
             this.label1.Text = "&Select :";
             this.button1.BackColor = A.gxh.bgxa();
-            this.button1.FlatStyle = (FlatStyle)A.q.lrp(43368);
+            this.button1.FlatStyle = (FlatStyle)Singletons.ConstantLookup.Get(43368);
             this.button1.ForeColor = A.gxh.bgxa();
-            this.button1.Location = new Point(A.q.lrp(43372), A.q.lrp(43376));
+            this.button1.Location = new Point(Singletons.ConstantLookup.Get(43372), Singletons.ConstantLookup.Get(43376));
             this.button1.Name = "button1";
-            this.button1.Size = new Size(A.q.lrp(43380), A.q.lrp(43384));
-            this.button1.TabIndex = A.q.lrp(43388);
-            this.button1.UseVisualStyleBackColor = A.q.lrp(43392) != 0;
+            this.button1.Size = new Size(Singletons.ConstantLookup.Get(43380), Singletons.ConstantLookup.Get(43384));
+            this.button1.TabIndex = Singletons.ConstantLookup.Get(43388);
+            this.button1.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(43392) != 0;
             this.button2.BackColor = A.drg.baiu();
-            this.button2.FlatStyle = (FlatStyle)A.q.lrp(43396);
+            this.button2.FlatStyle = (FlatStyle)Singletons.ConstantLookup.Get(43396);
             this.button2.ForeColor = A.drg.baiu();
-            this.button2.Location = new Point(A.q.lrp(43400), A.q.lrp(43404));
+            this.button2.Location = new Point(Singletons.ConstantLookup.Get(43400), Singletons.ConstantLookup.Get(43404));
             this.button2.Name = "button2";
-            this.button2.Size = new Size(A.q.lrp(43408), A.q.lrp(43412));
-            this.button2.TabIndex = A.q.lrp(43416);
-            this.button2.UseVisualStyleBackColor = A.q.lrp(43420) != 0;
+            this.button2.Size = new Size(Singletons.ConstantLookup.Get(43408), Singletons.ConstantLookup.Get(43412));
+            this.button2.TabIndex = Singletons.ConstantLookup.Get(43416);
+            this.button2.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(43420) != 0;
             this.button3.BackColor = A.hgg.bhpk();
-            this.button3.FlatStyle = (FlatStyle)A.q.lrp(43424);
+            this.button3.FlatStyle = (FlatStyle)Singletons.ConstantLookup.Get(43424);
             this.button3.ForeColor = A.hgg.bhpk();
-            this.button3.Location = new Point(A.q.lrp(43428), A.q.lrp(43432));
+            this.button3.Location = new Point(Singletons.ConstantLookup.Get(43428), Singletons.ConstantLookup.Get(43432));
             this.button3.Name = "button3";
-            this.button3.Size = new Size(A.q.lrp(43436), A.q.lrp(43440));
-            this.button3.TabIndex = A.q.lrp(43444);
-            this.button3.UseVisualStyleBackColor = A.q.lrp(43448) != 0;
-            this.label2.AutoSize = A.q.lrp(43452) != 0;
-            this.label2.Font = new Font("Segoe UI", A.q.bqjp(43456), (FontStyle)A.q.lrp(43460));
-            this.label2.Location = new Point(A.q.lrp(43464), A.q.lrp(43468));
+            this.button3.Size = new Size(Singletons.ConstantLookup.Get(43436), Singletons.ConstantLookup.Get(43440));
+            this.button3.TabIndex = Singletons.ConstantLookup.Get(43444);
+            this.button3.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(43448) != 0;
+            this.label2.AutoSize = Singletons.ConstantLookup.Get(43452) != 0;
+            this.label2.Font = new Font("Segoe UI", Singletons.ConstantLookup.GetSingle(43456), (FontStyle)Singletons.ConstantLookup.Get(43460));
+            this.label2.Location = new Point(Singletons.ConstantLookup.Get(43464), Singletons.ConstantLookup.Get(43468));
             this.label2.Name = "label2";
-            this.label2.Size = new Size(A.q.lrp(43472), A.q.lrp(43476));
-            this.label2.TabIndex = A.q.lrp(43480);
+            this.label2.Size = new Size(Singletons.ConstantLookup.Get(43472), Singletons.ConstantLookup.Get(43476));
+            this.label2.TabIndex = Singletons.ConstantLookup.Get(43480);
             this.label2.Text = "&New";
             this.button4.BackColor = A.dms.azzs();
-            this.button4.FlatStyle = (FlatStyle)A.q.lrp(43484);
+            this.button4.FlatStyle = (FlatStyle)Singletons.ConstantLookup.Get(43484);
             this.button4.ForeColor = A.dms.azzs();
-            this.button4.Location = new Point(A.q.lrp(43488), A.q.lrp(43492));
+            this.button4.Location = new Point(Singletons.ConstantLookup.Get(43488), Singletons.ConstantLookup.Get(43492));
             this.button4.Name = "button4";
-            this.button4.Size = new Size(A.q.lrp(43496), A.q.lrp(43500));
-            this.button4.TabIndex = A.q.lrp(43504);
-            this.button4.UseVisualStyleBackColor = A.q.lrp(43508) != 0;
+            this.button4.Size = new Size(Singletons.ConstantLookup.Get(43496), Singletons.ConstantLookup.Get(43500));
+            this.button4.TabIndex = Singletons.ConstantLookup.Get(43504);
+            this.button4.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(43508) != 0;
             this.button5.BackColor = A.hmq.bicg();
-            this.button5.FlatStyle = (FlatStyle)A.q.lrp(43512);
+            this.button5.FlatStyle = (FlatStyle)Singletons.ConstantLookup.Get(43512);
             this.button5.ForeColor = A.hmq.bicg();
-            this.button5.Location = new Point(A.q.lrp(43516), A.q.lrp(43520));
+            this.button5.Location = new Point(Singletons.ConstantLookup.Get(43516), Singletons.ConstantLookup.Get(43520));
             this.button5.Name = "button5";
-            this.button5.Size = new Size(A.q.lrp(43524), A.q.lrp(43528));
-            this.button5.TabIndex = A.q.lrp(43532);
-            this.button5.UseVisualStyleBackColor = A.q.lrp(43536) != 0;
-            this.label3.AutoSize = A.q.lrp(43540) != 0;
-            this.label3.Font = new Font("Segoe UI", A.q.bqjp(43544), (FontStyle)A.q.lrp(43548));
-            this.label3.Location = new Point(A.q.lrp(43552), A.q.lrp(43556));
+            this.button5.Size = new Size(Singletons.ConstantLookup.Get(43524), Singletons.ConstantLookup.Get(43528));
+            this.button5.TabIndex = Singletons.ConstantLookup.Get(43532);
+            this.button5.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(43536) != 0;
+            this.label3.AutoSize = Singletons.ConstantLookup.Get(43540) != 0;
+            this.label3.Font = new Font("Segoe UI", Singletons.ConstantLookup.GetSingle(43544), (FontStyle)Singletons.ConstantLookup.Get(43548));
+            this.label3.Location = new Point(Singletons.ConstantLookup.Get(43552), Singletons.ConstantLookup.Get(43556));
             this.label3.Name = "label3";
-            this.label3.Size = new Size(A.q.lrp(43560), A.q.lrp(43564));
-            this.label3.TabIndex = A.q.lrp(43568);
+            this.label3.Size = new Size(Singletons.ConstantLookup.Get(43560), Singletons.ConstantLookup.Get(43564));
+            this.label3.TabIndex = Singletons.ConstantLookup.Get(43568);
             this.label3.Text = "&Bad Credential";
-            this.label4.AutoSize = A.q.lrp(43572) != 0;
-            this.label4.Font = new Font("Segoe UI", A.q.bqjp(43576), (FontStyle)A.q.lrp(43580));
-            this.label4.Location = new Point(A.q.lrp(43584), A.q.lrp(43588));
+            this.label4.AutoSize = Singletons.ConstantLookup.Get(43572) != 0;
+            this.label4.Font = new Font("Segoe UI", Singletons.ConstantLookup.GetSingle(43576), (FontStyle)Singletons.ConstantLookup.Get(43580));
+            this.label4.Location = new Point(Singletons.ConstantLookup.Get(43584), Singletons.ConstantLookup.Get(43588));
             this.label4.Name = "label4";
-            this.label4.Size = new Size(A.q.lrp(43592), A.q.lrp(43596));
-            this.label4.TabIndex = A.q.lrp(43600);
+            this.label4.Size = new Size(Singletons.ConstantLookup.Get(43592), Singletons.ConstantLookup.Get(43596));
+            this.label4.TabIndex = Singletons.ConstantLookup.Get(43600);
             this.label4.Text = "&Pass Changed";
-            this.label5.AutoSize = A.q.lrp(43604) != 0;
-            this.label5.Font = new Font("Segoe UI", A.q.bqjp(43608), (FontStyle)A.q.lrp(43612));
-            this.label5.Location = new Point(A.q.lrp(43616), A.q.lrp(43620));
+            this.label5.AutoSize = Singletons.ConstantLookup.Get(43604) != 0;
+            this.label5.Font = new Font("Segoe UI", Singletons.ConstantLookup.GetSingle(43608), (FontStyle)Singletons.ConstantLookup.Get(43612));
+            this.label5.Location = new Point(Singletons.ConstantLookup.Get(43616), Singletons.ConstantLookup.Get(43620));
             this.label5.Name = "label5";
-            this.label5.Size = new Size(A.q.lrp(43624), A.q.lrp(43628));
-            this.label5.TabIndex = A.q.lrp(43632);
+            this.label5.Size = new Size(Singletons.ConstantLookup.Get(43624), Singletons.ConstantLookup.Get(43628));
+            this.label5.TabIndex = Singletons.ConstantLookup.Get(43632);
             this.label5.Text = "&User name Changed";
-            this.AutoScaleDimensions = new SizeF(A.q.bqjp(43636), A.q.bqjp(43640));
-            this.AutoScaleMode = (AutoScaleMode)A.q.lrp(43644);
-            this.ClientSize = new Size(A.q.lrp(43648), A.q.lrp(43652));
+            this.AutoScaleDimensions = new SizeF(Singletons.ConstantLookup.GetSingle(43636), Singletons.ConstantLookup.GetSingle(43640));
+            this.AutoScaleMode = (AutoScaleMode)Singletons.ConstantLookup.Get(43644);
+            this.ClientSize = new Size(Singletons.ConstantLookup.Get(43648), Singletons.ConstantLookup.Get(43652));
             this.Controls.Add(this.lvwAssesse);
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.panel1);
-            A.ejk.bbtu(this, A.q.lrp(43656) != 0);
+            A.ejk.bbtu(this, Singletons.ConstantLookup.Get(43656) != 0);
             A.ebt.bbeh(this, "List of State Code");
-            A.ebf.bbde(this, A.q.lrp(43660) != 0);
+            A.ebf.bbde(this, Singletons.ConstantLookup.Get(43660) != 0);
             this.Text = "window";
             A.hys.bjam(this, new EventHandler(this.frm_AssesseeLoginList_Load));
-            this.panel1.ResumeLayout(A.q.lrp(43664) != 0);
+            this.panel1.ResumeLayout(Singletons.ConstantLookup.Get(43664) != 0);
             this.panel1.PerformLayout();
-            this.panel2.ResumeLayout(A.q.lrp(43668) != 0);
-            this.ResumeLayout(A.q.lrp(43672) != 0);
+            this.panel2.ResumeLayout(Singletons.ConstantLookup.Get(43668) != 0);
+            this.ResumeLayout(Singletons.ConstantLookup.Get(43672) != 0);
         }
     }
 }

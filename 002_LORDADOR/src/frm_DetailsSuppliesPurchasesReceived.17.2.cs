@@ -26,21 +26,21 @@ namespace LORDADOR
                 {
                     // The bdeh tests only run when bhtg(b) itself passes bauw against lsa(360956);
                     // otherwise the lrp(360964) constant applies.
-                    if (global::A.dxe.bauw(global::A.hie.bhtg(b), global::A.t.lsa(360956)))
+                    if (global::A.dxe.bauw(global::A.hie.bhtg(b), global::Singletons.StringTable.LookupString(360956)))
                     {
                         // All four bauw tests on bdeh(bhtg(b)) must hold, in this order, for the
                         // last one to decide the result. The first that fails drops to the
                         // lrp(360960) constant, and the tests after it are not evaluated. amla
                         // runs the same four tests, in a different order, without the outer
                         // guards.
-                        if (global::A.dxe.bauw(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::A.t.lsa(73632)))
-                            if (global::A.dxe.bauw(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::A.t.lsa(73621)))
-                                if (global::A.dxe.bauw(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::A.t.lsa(73652)))
-                                    return global::A.dxe.bauw(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::A.t.lsa(73635));
-                        return global::A.q.lrp(360960) != 0;
+                        if (global::A.dxe.bauw(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::Singletons.StringTable.LookupString(73632)))
+                            if (global::A.dxe.bauw(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::Singletons.StringTable.LookupString(73621)))
+                                if (global::A.dxe.bauw(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::Singletons.StringTable.LookupString(73652)))
+                                    return global::A.dxe.bauw(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::Singletons.StringTable.LookupString(73635));
+                        return global::Singletons.ConstantLookup.Get(360960) != 0;
                     }
                 }
-                return global::A.q.lrp(360964) != 0;
+                return global::Singletons.ConstantLookup.Get(360964) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsex(global::LORDADOR.PartywisePurchageSummary b)
@@ -50,7 +50,7 @@ namespace LORDADOR
 
             internal void bsev(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(360968));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(360968));
             }
 
             internal bool amjq(global::LORDADOR.PartywisePurchageSummary b)
@@ -59,10 +59,10 @@ namespace LORDADOR
                 {
                     // Only these two bqkp values lead to the batg test. Any other value, or a
                     // nonzero avcs, yields the lrp(360980) constant.
-                    if (global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::A.q.lrp(360972) || global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::A.q.lrp(360976))
-                        return global::A.dwk.batg(global::A.hie.bhtg(b), global::A.t.lsa(360984));
+                    if (global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::Singletons.ConstantLookup.Get(360972) || global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::Singletons.ConstantLookup.Get(360976))
+                        return global::A.dwk.batg(global::A.hie.bhtg(b), global::Singletons.StringTable.LookupString(360984));
                 }
-                return global::A.q.lrp(360980) != 0;
+                return global::Singletons.ConstantLookup.Get(360980) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsez(global::LORDADOR.PartywisePurchageSummary b)
@@ -72,7 +72,7 @@ namespace LORDADOR
 
             internal void bsey(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(360984));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(360984));
             }
 
             internal bool amjr(global::LORDADOR.PartywisePurchageSummary b)
@@ -92,12 +92,12 @@ namespace LORDADOR
                             // decide; otherwise the lrp(360988) constant applies.
                             if (global::A.esm.bcmc(global::A.hle.bhzg(b), decimal.Zero))
                                 return global::A.gwz.bgwk(global::A.fno.becy(b), decimal.Zero);
-                            return global::A.q.lrp(360988) != 0;
+                            return global::Singletons.ConstantLookup.Get(360988) != 0;
                         }
                     }
-                    return global::A.q.lrp(360992) != 0;
+                    return global::Singletons.ConstantLookup.Get(360992) != 0;
                 }
-                return global::A.q.lrp(360996) != 0;
+                return global::Singletons.ConstantLookup.Get(360996) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsfc(global::LORDADOR.PartywisePurchageSummary b)
@@ -107,7 +107,7 @@ namespace LORDADOR
 
             internal void bsfa(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361000));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361000));
             }
 
             internal bool amjs(global::LORDADOR.PartywisePurchageSummary b)
@@ -115,10 +115,10 @@ namespace LORDADOR
                 if (global::A.bbh.avcs(b) == 0)
                 {
                     // The bqkp comparison runs only when bhxg(b) passes bauw against lsa(360956).
-                    if (global::A.dxe.bauw(global::A.hke.bhxg(b), global::A.t.lsa(360956)))
-                        return global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::A.q.lrp(361004);
+                    if (global::A.dxe.bauw(global::A.hke.bhxg(b), global::Singletons.StringTable.LookupString(360956)))
+                        return global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::Singletons.ConstantLookup.Get(361004);
                 }
-                return global::A.q.lrp(361008) != 0;
+                return global::Singletons.ConstantLookup.Get(361008) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsff(global::LORDADOR.PartywisePurchageSummary b)
@@ -128,7 +128,7 @@ namespace LORDADOR
 
             internal void bsfd(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361012));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361012));
             }
 
             internal bool amjt(global::LORDADOR.PartywisePurchageSummary b)
@@ -136,8 +136,8 @@ namespace LORDADOR
                 // The && chain stops at the first false test. bihm, bibg and bhzg are read only
                 // after avcs passes, and only up to the first bcmc that fails.
                 if ((global::A.bbh.avcs(b) == 0) && global::A.esm.bcmc(global::A.hpe.bihm(b), decimal.Zero) && global::A.esm.bcmc(global::A.hme.bibg(b), decimal.Zero) && global::A.esm.bcmc(global::A.hle.bhzg(b), decimal.Zero))
-                    return global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::A.q.lrp(361016);
-                return global::A.q.lrp(361020) != 0;
+                    return global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::Singletons.ConstantLookup.Get(361016);
+                return global::Singletons.ConstantLookup.Get(361020) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsfi(global::LORDADOR.PartywisePurchageSummary b)
@@ -147,7 +147,7 @@ namespace LORDADOR
 
             internal void bsfg(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361024));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361024));
             }
 
             internal bool amju(global::LORDADOR.PartywisePurchageSummary b)
@@ -156,9 +156,9 @@ namespace LORDADOR
                 // is when lrp(361032) is nonzero and negated when it is zero. Rows that fail the
                 // avcs guard or the batg test on bqkn(bgmm(b)) get the lrp(361036) constant
                 // instead.
-                if ((global::A.bbh.avcs(b) == 0) && global::A.dwk.batg(global::A.ee.bqkn(global::A.gse.bgmm(b)), global::A.t.lsa(106119)))
-                    return (global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::A.q.lrp(361028)) == (global::A.q.lrp(361032) != 0);
-                return global::A.q.lrp(361036) != 0;
+                if ((global::A.bbh.avcs(b) == 0) && global::A.dwk.batg(global::A.ee.bqkn(global::A.gse.bgmm(b)), global::Singletons.StringTable.LookupString(106119)))
+                    return (global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::Singletons.ConstantLookup.Get(361028)) == (global::Singletons.ConstantLookup.Get(361032) != 0);
+                return global::Singletons.ConstantLookup.Get(361036) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsfl(global::LORDADOR.PartywisePurchageSummary b)
@@ -168,16 +168,16 @@ namespace LORDADOR
 
             internal void bsfj(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361040));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361040));
             }
 
             internal bool amjv(global::LORDADOR.PartywisePurchageSummary b)
             {
                 // Four conditions must all hold before bcba(b) decides: avcs zero, batg on
                 // bqkn(bgmm(b)) against lsa(106119), and bdeh(bhtg(b)) matching one of two values.
-                if ((global::A.bbh.avcs(b) == 0) && global::A.dwk.batg(global::A.ee.bqkn(global::A.gse.bgmm(b)), global::A.t.lsa(106119)) && (global::A.dwk.batg(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::A.t.lsa(73632)) || global::A.dwk.batg(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::A.t.lsa(73621))))
-                    return global::A.dwk.batg(global::A.enb.bcba(b), global::A.t.lsa(360956));
-                return global::A.q.lrp(361044) != 0;
+                if ((global::A.bbh.avcs(b) == 0) && global::A.dwk.batg(global::A.ee.bqkn(global::A.gse.bgmm(b)), global::Singletons.StringTable.LookupString(106119)) && (global::A.dwk.batg(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::Singletons.StringTable.LookupString(73632)) || global::A.dwk.batg(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::Singletons.StringTable.LookupString(73621))))
+                    return global::A.dwk.batg(global::A.enb.bcba(b), global::Singletons.StringTable.LookupString(360956));
+                return global::Singletons.ConstantLookup.Get(361044) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsfo(global::LORDADOR.PartywisePurchageSummary b)
@@ -187,7 +187,7 @@ namespace LORDADOR
 
             internal void bsfm(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361048));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361048));
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsfr(global::LORDADOR.PartywisePurchageSummary b)
@@ -197,14 +197,14 @@ namespace LORDADOR
 
             internal void bsfp(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361052));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361052));
             }
 
             internal bool amjw(global::LORDADOR.PartywisePurchageSummary b)
             {
                 if (global::A.bbh.avcs(b) == 0)
-                    return global::A.dwk.batg(global::A.lot.bqhf(b), global::A.t.lsa(360956));
-                return global::A.q.lrp(361056) != 0;
+                    return global::A.dwk.batg(global::A.lot.bqhf(b), global::Singletons.StringTable.LookupString(360956));
+                return global::Singletons.ConstantLookup.Get(361056) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsfu(global::LORDADOR.PartywisePurchageSummary b)
@@ -214,7 +214,7 @@ namespace LORDADOR
 
             internal void bsfs(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361060));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361060));
             }
 
             /// <summary>
@@ -227,18 +227,18 @@ namespace LORDADOR
             {
                 if (global::A.bbh.avcs(b) == 0)
                 {
-                    if (global::A.dxe.bauw(global::A.lot.bqhf(b), global::A.t.lsa(360956)))
+                    if (global::A.dxe.bauw(global::A.lot.bqhf(b), global::Singletons.StringTable.LookupString(360956)))
                     {
-                        if (global::A.dwk.batg(global::A.hie.bhtg(b), global::A.t.lsa(73632)) || global::A.dwk.batg(global::A.hie.bhtg(b), global::A.t.lsa(73621)))
+                        if (global::A.dwk.batg(global::A.hie.bhtg(b), global::Singletons.StringTable.LookupString(73632)) || global::A.dwk.batg(global::A.hie.bhtg(b), global::Singletons.StringTable.LookupString(73621)))
                         {
-                            if (global::A.dxe.bauw(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::A.t.lsa(40643)))
-                                if (global::A.dxe.bauw(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::A.t.lsa(40574)))
-                                    return global::A.dxe.bauw(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::A.t.lsa(40587));
-                            return global::A.q.lrp(361064) != 0;
+                            if (global::A.dxe.bauw(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::Singletons.StringTable.LookupString(40643)))
+                                if (global::A.dxe.bauw(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::Singletons.StringTable.LookupString(40574)))
+                                    return global::A.dxe.bauw(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::Singletons.StringTable.LookupString(40587));
+                            return global::Singletons.ConstantLookup.Get(361064) != 0;
                         }
                     }
                 }
-                return global::A.q.lrp(361068) != 0;
+                return global::Singletons.ConstantLookup.Get(361068) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsfx(global::LORDADOR.PartywisePurchageSummary b)
@@ -248,7 +248,7 @@ namespace LORDADOR
 
             internal void bsfv(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361072));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361072));
             }
 
             /// <summary>
@@ -260,17 +260,17 @@ namespace LORDADOR
             {
                 if (global::A.bbh.avcs(b) == 0)
                 {
-                    if (global::A.dxe.bauw(global::A.lot.bqhf(b), global::A.t.lsa(360956)))
+                    if (global::A.dxe.bauw(global::A.lot.bqhf(b), global::Singletons.StringTable.LookupString(360956)))
                     {
-                        if (global::A.dwk.batg(global::A.hie.bhtg(b), global::A.t.lsa(73652)) || global::A.dwk.batg(global::A.hie.bhtg(b), global::A.t.lsa(73635)))
+                        if (global::A.dwk.batg(global::A.hie.bhtg(b), global::Singletons.StringTable.LookupString(73652)) || global::A.dwk.batg(global::A.hie.bhtg(b), global::Singletons.StringTable.LookupString(73635)))
                         {
-                            if (global::A.dxe.bauw(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::A.t.lsa(40643)))
-                                return global::A.dxe.bauw(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::A.t.lsa(40614));
-                            return global::A.q.lrp(361076) != 0;
+                            if (global::A.dxe.bauw(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::Singletons.StringTable.LookupString(40643)))
+                                return global::A.dxe.bauw(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::Singletons.StringTable.LookupString(40614));
+                            return global::Singletons.ConstantLookup.Get(361076) != 0;
                         }
                     }
                 }
-                return global::A.q.lrp(361080) != 0;
+                return global::Singletons.ConstantLookup.Get(361080) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsga(global::LORDADOR.PartywisePurchageSummary b)
@@ -280,7 +280,7 @@ namespace LORDADOR
 
             internal void bsfy(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361084));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361084));
             }
 
             internal bool amjz(global::LORDADOR.PartywisePurchageSummary b)
@@ -288,16 +288,16 @@ namespace LORDADOR
                 // The bqkp range excludes its lower bound and includes its upper bound. Rows
                 // outside it, or with avcs nonzero, skip every amount test and get the lrp(361100)
                 // constant.
-                if ((global::A.bbh.avcs(b) == 0) && global::A.ee.bqkp(global::A.hke.bhxg(b)) > global::A.q.lrp(361088) && global::A.ee.bqkp(global::A.hke.bhxg(b)) <= global::A.q.lrp(361092))
+                if ((global::A.bbh.avcs(b) == 0) && global::A.ee.bqkp(global::A.hke.bhxg(b)) > global::Singletons.ConstantLookup.Get(361088) && global::A.ee.bqkp(global::A.hke.bhxg(b)) <= global::Singletons.ConstantLookup.Get(361092))
                 {
                     // beaw decides the result only when bgwk against zero is false for all seven
                     // amounts before it. The first amount that passes ends the chain with the
                     // lrp(361096) constant, and the amounts after it are not read.
                     if (!global::A.gwz.bgwk(global::A.hpe.bihm(b), decimal.Zero) && !global::A.gwz.bgwk(global::A.hme.bibg(b), decimal.Zero) && !global::A.gwz.bgwk(global::A.hle.bhzg(b), decimal.Zero) && !global::A.gwz.bgwk(global::A.grc.bgki(b), decimal.Zero) && !global::A.gwz.bgwk(global::A.fpp.beha(b), decimal.Zero) && !global::A.gwz.bgwk(global::A.foo.befa(b), decimal.Zero) && !global::A.gwz.bgwk(global::A.fno.becy(b), decimal.Zero))
                         return global::A.gwz.bgwk(global::A.fmo.beaw(b), decimal.Zero);
-                    return global::A.q.lrp(361096) != 0;
+                    return global::Singletons.ConstantLookup.Get(361096) != 0;
                 }
-                return global::A.q.lrp(361100) != 0;
+                return global::Singletons.ConstantLookup.Get(361100) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsgd(global::LORDADOR.PartywisePurchageSummary b)
@@ -307,7 +307,7 @@ namespace LORDADOR
 
             internal void bsgb(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361104));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361104));
             }
 
             /// <summary>
@@ -317,7 +317,7 @@ namespace LORDADOR
             {
                 if (global::A.bbh.avcs(b) == 0)
                 {
-                    if (global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::A.q.lrp(361108) || global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::A.q.lrp(361112))
+                    if (global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::Singletons.ConstantLookup.Get(361108) || global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::Singletons.ConstantLookup.Get(361112))
                     {
                         // becy decides only when bgwk is false for the three amounts before it;
                         // otherwise the lrp(361116) constant applies.
@@ -325,10 +325,10 @@ namespace LORDADOR
                             if (!global::A.gwz.bgwk(global::A.hle.bhzg(b), decimal.Zero))
                                 if (!global::A.gwz.bgwk(global::A.foo.befa(b), decimal.Zero))
                                     return global::A.gwz.bgwk(global::A.fno.becy(b), decimal.Zero);
-                        return global::A.q.lrp(361116) != 0;
+                        return global::Singletons.ConstantLookup.Get(361116) != 0;
                     }
                 }
-                return global::A.q.lrp(361120) != 0;
+                return global::Singletons.ConstantLookup.Get(361120) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsgg(global::LORDADOR.PartywisePurchageSummary b)
@@ -338,7 +338,7 @@ namespace LORDADOR
 
             internal void bsge(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361124));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361124));
             }
 
             internal bool amkb(global::LORDADOR.PartywisePurchageSummary b)
@@ -347,10 +347,10 @@ namespace LORDADOR
                 {
                     // amju and amjv test the same bqkn(bgmm(b)) value with batg; this check and
                     // amkp use bauw on it.
-                    if (global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::A.q.lrp(361128))
-                        return global::A.dxe.bauw(global::A.ee.bqkn(global::A.gse.bgmm(b)), global::A.t.lsa(106119));
+                    if (global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::Singletons.ConstantLookup.Get(361128))
+                        return global::A.dxe.bauw(global::A.ee.bqkn(global::A.gse.bgmm(b)), global::Singletons.StringTable.LookupString(106119));
                 }
-                return global::A.q.lrp(361132) != 0;
+                return global::Singletons.ConstantLookup.Get(361132) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsgj(global::LORDADOR.PartywisePurchageSummary b)
@@ -360,7 +360,7 @@ namespace LORDADOR
 
             internal void bsgh(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361136));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361136));
             }
 
             /// <summary>
@@ -372,7 +372,7 @@ namespace LORDADOR
             {
                 if (global::A.bbh.avcs(b) == 0)
                     return global::A.flo.bdyu(global::A.fdo.bdis(b), global::A.fpp.beha(b));
-                return global::A.q.lrp(361140) != 0;
+                return global::Singletons.ConstantLookup.Get(361140) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsgm(global::LORDADOR.PartywisePurchageSummary b)
@@ -382,14 +382,14 @@ namespace LORDADOR
 
             internal void bsgk(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361144));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361144));
             }
 
             internal bool amkd(global::LORDADOR.PartywisePurchageSummary b)
             {
                 if (global::A.bbh.avcs(b) == 0)
                     return global::A.flo.bdyu(global::A.kyl.bpal(b), global::A.foo.befa(b));
-                return global::A.q.lrp(361148) != 0;
+                return global::Singletons.ConstantLookup.Get(361148) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsgp(global::LORDADOR.PartywisePurchageSummary b)
@@ -399,14 +399,14 @@ namespace LORDADOR
 
             internal void bsgn(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361152));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361152));
             }
 
             internal bool amke(global::LORDADOR.PartywisePurchageSummary b)
             {
                 if (global::A.bbh.avcs(b) == 0)
                     return global::A.flo.bdyu(global::A.cik.axri(b), global::A.fno.becy(b));
-                return global::A.q.lrp(361156) != 0;
+                return global::Singletons.ConstantLookup.Get(361156) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsgs(global::LORDADOR.PartywisePurchageSummary b)
@@ -416,14 +416,14 @@ namespace LORDADOR
 
             internal void bsgq(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361160));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361160));
             }
 
             internal bool amkf(global::LORDADOR.PartywisePurchageSummary b)
             {
                 if (global::A.bbh.avcs(b) == 0)
                     return global::A.flo.bdyu(global::A.cfb.axks(b), global::A.fmo.beaw(b));
-                return global::A.q.lrp(361164) != 0;
+                return global::Singletons.ConstantLookup.Get(361164) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsgv(global::LORDADOR.PartywisePurchageSummary b)
@@ -433,7 +433,7 @@ namespace LORDADOR
 
             internal void bsgt(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361168));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361168));
             }
 
             /// <summary>
@@ -455,12 +455,12 @@ namespace LORDADOR
                         // result with GlobalVariable.MatchRounding through bdyu. Only when that
                         // returns false is the second compared with lng.bqed of the same tolerance
                         // through bfxg.
-                        if (!global::A.flo.bdyu(global::A.fsp.benc(global::A.gwk.bgvg(global::A.gxk.bgxi(global::A.fqp.beja(b), global::A.hpe.bihm(b)), new decimal(global::A.q.lrp(361172))), global::A.fpp.beha(b)), GlobalVariable.MatchRounding))
-                            return global::A.gko.bfxg(global::A.fsp.benc(global::A.gwk.bgvg(global::A.gxk.bgxi(global::A.fqp.beja(b), global::A.hpe.bihm(b)), new decimal(global::A.q.lrp(361176))), global::A.fpp.beha(b)), global::A.lng.bqed(GlobalVariable.MatchRounding));
-                        return global::A.q.lrp(361180) != 0;
+                        if (!global::A.flo.bdyu(global::A.fsp.benc(global::A.gwk.bgvg(global::A.gxk.bgxi(global::A.fqp.beja(b), global::A.hpe.bihm(b)), new decimal(global::Singletons.ConstantLookup.Get(361172))), global::A.fpp.beha(b)), GlobalVariable.MatchRounding))
+                            return global::A.gko.bfxg(global::A.fsp.benc(global::A.gwk.bgvg(global::A.gxk.bgxi(global::A.fqp.beja(b), global::A.hpe.bihm(b)), new decimal(global::Singletons.ConstantLookup.Get(361176))), global::A.fpp.beha(b)), global::A.lng.bqed(GlobalVariable.MatchRounding));
+                        return global::Singletons.ConstantLookup.Get(361180) != 0;
                     }
                 }
-                return global::A.q.lrp(361184) != 0;
+                return global::Singletons.ConstantLookup.Get(361184) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsgy(global::LORDADOR.PartywisePurchageSummary b)
@@ -470,7 +470,7 @@ namespace LORDADOR
 
             internal void bsgw(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361188));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361188));
             }
 
             internal bool amkh(global::LORDADOR.PartywisePurchageSummary b)
@@ -479,11 +479,11 @@ namespace LORDADOR
                 {
                     // As in amkg, the chain is built twice with separate lrp arguments; keep both
                     // in mind when changing the formula.
-                    if (!global::A.flo.bdyu(global::A.fsp.benc(global::A.gwk.bgvg(global::A.gxk.bgxi(global::A.fqp.beja(b), global::A.hme.bibg(b)), new decimal(global::A.q.lrp(361192))), global::A.foo.befa(b)), GlobalVariable.MatchRounding))
-                        return global::A.gko.bfxg(global::A.fsp.benc(global::A.gwk.bgvg(global::A.gxk.bgxi(global::A.fqp.beja(b), global::A.hme.bibg(b)), new decimal(global::A.q.lrp(361196))), global::A.foo.befa(b)), global::A.lng.bqed(GlobalVariable.MatchRounding));
-                    return global::A.q.lrp(361200) != 0;
+                    if (!global::A.flo.bdyu(global::A.fsp.benc(global::A.gwk.bgvg(global::A.gxk.bgxi(global::A.fqp.beja(b), global::A.hme.bibg(b)), new decimal(global::Singletons.ConstantLookup.Get(361192))), global::A.foo.befa(b)), GlobalVariable.MatchRounding))
+                        return global::A.gko.bfxg(global::A.fsp.benc(global::A.gwk.bgvg(global::A.gxk.bgxi(global::A.fqp.beja(b), global::A.hme.bibg(b)), new decimal(global::Singletons.ConstantLookup.Get(361196))), global::A.foo.befa(b)), global::A.lng.bqed(GlobalVariable.MatchRounding));
+                    return global::Singletons.ConstantLookup.Get(361200) != 0;
                 }
-                return global::A.q.lrp(361204) != 0;
+                return global::Singletons.ConstantLookup.Get(361204) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bshb(global::LORDADOR.PartywisePurchageSummary b)
@@ -493,7 +493,7 @@ namespace LORDADOR
 
             internal void bsgz(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361208));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361208));
             }
 
             internal bool amki(global::LORDADOR.PartywisePurchageSummary b)
@@ -501,11 +501,11 @@ namespace LORDADOR
                 if ((global::A.bbh.avcs(b) == 0) && global::A.flo.bdyu(global::A.hle.bhzg(b), decimal.Zero))
                 {
                     // Same double computation as in amkg and amkh, over bhzg and becy.
-                    if (!global::A.flo.bdyu(global::A.fsp.benc(global::A.gwk.bgvg(global::A.gxk.bgxi(global::A.fqp.beja(b), global::A.hle.bhzg(b)), new decimal(global::A.q.lrp(361212))), global::A.fno.becy(b)), GlobalVariable.MatchRounding))
-                        return global::A.gko.bfxg(global::A.fsp.benc(global::A.gwk.bgvg(global::A.gxk.bgxi(global::A.fqp.beja(b), global::A.hle.bhzg(b)), new decimal(global::A.q.lrp(361216))), global::A.fno.becy(b)), global::A.lng.bqed(GlobalVariable.MatchRounding));
-                    return global::A.q.lrp(361220) != 0;
+                    if (!global::A.flo.bdyu(global::A.fsp.benc(global::A.gwk.bgvg(global::A.gxk.bgxi(global::A.fqp.beja(b), global::A.hle.bhzg(b)), new decimal(global::Singletons.ConstantLookup.Get(361212))), global::A.fno.becy(b)), GlobalVariable.MatchRounding))
+                        return global::A.gko.bfxg(global::A.fsp.benc(global::A.gwk.bgvg(global::A.gxk.bgxi(global::A.fqp.beja(b), global::A.hle.bhzg(b)), new decimal(global::Singletons.ConstantLookup.Get(361216))), global::A.fno.becy(b)), global::A.lng.bqed(GlobalVariable.MatchRounding));
+                    return global::Singletons.ConstantLookup.Get(361220) != 0;
                 }
-                return global::A.q.lrp(361224) != 0;
+                return global::Singletons.ConstantLookup.Get(361224) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bshe(global::LORDADOR.PartywisePurchageSummary b)
@@ -515,7 +515,7 @@ namespace LORDADOR
 
             internal void bshc(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361228));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361228));
             }
 
             internal bool amkj(global::LORDADOR.PartywisePurchageSummary b)
@@ -523,11 +523,11 @@ namespace LORDADOR
                 if ((global::A.bbh.avcs(b) == 0) && global::A.flo.bdyu(global::A.grc.bgki(b), decimal.Zero))
                 {
                     // Same double computation as in amkg and amkh, over bgki and beaw.
-                    if (!global::A.flo.bdyu(global::A.fsp.benc(global::A.gwk.bgvg(global::A.gxk.bgxi(global::A.fqp.beja(b), global::A.grc.bgki(b)), new decimal(global::A.q.lrp(361232))), global::A.fmo.beaw(b)), GlobalVariable.MatchRounding))
-                        return global::A.gko.bfxg(global::A.fsp.benc(global::A.gwk.bgvg(global::A.gxk.bgxi(global::A.fqp.beja(b), global::A.grc.bgki(b)), new decimal(global::A.q.lrp(361236))), global::A.fmo.beaw(b)), global::A.lng.bqed(GlobalVariable.MatchRounding));
-                    return global::A.q.lrp(361240) != 0;
+                    if (!global::A.flo.bdyu(global::A.fsp.benc(global::A.gwk.bgvg(global::A.gxk.bgxi(global::A.fqp.beja(b), global::A.grc.bgki(b)), new decimal(global::Singletons.ConstantLookup.Get(361232))), global::A.fmo.beaw(b)), GlobalVariable.MatchRounding))
+                        return global::A.gko.bfxg(global::A.fsp.benc(global::A.gwk.bgvg(global::A.gxk.bgxi(global::A.fqp.beja(b), global::A.grc.bgki(b)), new decimal(global::Singletons.ConstantLookup.Get(361236))), global::A.fmo.beaw(b)), global::A.lng.bqed(GlobalVariable.MatchRounding));
+                    return global::Singletons.ConstantLookup.Get(361240) != 0;
                 }
-                return global::A.q.lrp(361244) != 0;
+                return global::Singletons.ConstantLookup.Get(361244) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bshh(global::LORDADOR.PartywisePurchageSummary b)
@@ -537,7 +537,7 @@ namespace LORDADOR
 
             internal void bshf(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361248));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361248));
             }
 
             /// <summary>
@@ -548,13 +548,13 @@ namespace LORDADOR
             {
                 // The amount tests run only when bdeh(bqhf(b)) passes batg against lsa(40643);
                 // other rows get the lrp(361256) constant.
-                if ((global::A.bbh.avcs(b) == 0) && global::A.dwk.batg(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::A.t.lsa(40643)))
+                if ((global::A.bbh.avcs(b) == 0) && global::A.dwk.batg(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::Singletons.StringTable.LookupString(40643)))
                 {
                     if (!global::A.gwz.bgwk(global::A.fdo.bdis(b), decimal.Zero) && !global::A.gwz.bgwk(global::A.kyl.bpal(b), decimal.Zero) && !global::A.gwz.bgwk(global::A.cik.axri(b), decimal.Zero))
                         return global::A.gwz.bgwk(global::A.cfb.axks(b), decimal.Zero);
-                    return global::A.q.lrp(361252) != 0;
+                    return global::Singletons.ConstantLookup.Get(361252) != 0;
                 }
-                return global::A.q.lrp(361256) != 0;
+                return global::Singletons.ConstantLookup.Get(361256) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bshk(global::LORDADOR.PartywisePurchageSummary b)
@@ -564,18 +564,18 @@ namespace LORDADOR
 
             internal void bshi(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361260));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361260));
             }
 
             internal bool amkl(global::LORDADOR.PartywisePurchageSummary b)
             {
-                if ((global::A.bbh.avcs(b) == 0) && global::A.dwk.batg(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::A.t.lsa(40643)))
+                if ((global::A.bbh.avcs(b) == 0) && global::A.dwk.batg(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::Singletons.StringTable.LookupString(40643)))
                 {
                     if (!global::A.gwz.bgwk(global::A.fdo.bdis(b), decimal.Zero) && !global::A.gwz.bgwk(global::A.kyl.bpal(b), decimal.Zero) && !global::A.gwz.bgwk(global::A.cik.axri(b), decimal.Zero))
                         return global::A.gwz.bgwk(global::A.cfb.axks(b), decimal.Zero);
-                    return global::A.q.lrp(361264) != 0;
+                    return global::Singletons.ConstantLookup.Get(361264) != 0;
                 }
-                return global::A.q.lrp(361268) != 0;
+                return global::Singletons.ConstantLookup.Get(361268) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bshn(global::LORDADOR.PartywisePurchageSummary b)
@@ -585,7 +585,7 @@ namespace LORDADOR
 
             internal void bshl(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361272));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361272));
             }
 
             internal bool amkm(global::LORDADOR.PartywisePurchageSummary b)
@@ -596,11 +596,11 @@ namespace LORDADOR
                     // equality. bhxg(b) is read and passed to bqkp up to three times here. The
                     // range test is reached only after bhxg(b) itself passes bauw against
                     // lsa(360956).
-                    if (global::A.dxe.bauw(global::A.hke.bhxg(b), global::A.t.lsa(360956)))
-                        if ((global::A.ee.bqkp(global::A.hke.bhxg(b)) > global::A.q.lrp(361276) && global::A.ee.bqkp(global::A.hke.bhxg(b)) < global::A.q.lrp(361280)) || global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::A.q.lrp(361284))
-                            return global::A.dxe.bauw(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::A.t.lsa(40643));
+                    if (global::A.dxe.bauw(global::A.hke.bhxg(b), global::Singletons.StringTable.LookupString(360956)))
+                        if ((global::A.ee.bqkp(global::A.hke.bhxg(b)) > global::Singletons.ConstantLookup.Get(361276) && global::A.ee.bqkp(global::A.hke.bhxg(b)) < global::Singletons.ConstantLookup.Get(361280)) || global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::Singletons.ConstantLookup.Get(361284))
+                            return global::A.dxe.bauw(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::Singletons.StringTable.LookupString(40643));
                 }
-                return global::A.q.lrp(361288) != 0;
+                return global::Singletons.ConstantLookup.Get(361288) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bshq(global::LORDADOR.PartywisePurchageSummary b)
@@ -610,7 +610,7 @@ namespace LORDADOR
 
             internal void bsho(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361292));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361292));
             }
 
             internal bool amkn(global::LORDADOR.PartywisePurchageSummary b)
@@ -618,8 +618,8 @@ namespace LORDADOR
                 // The comparison is strict, so a bayw result equal to the lrp(361296) value does
                 // not pass.
                 if (global::A.bbh.avcs(b) == 0)
-                    return global::A.dzb.bayw(global::A.gap.bfdg(b)) > global::A.q.lrp(361296);
-                return global::A.q.lrp(361300) != 0;
+                    return global::A.dzb.bayw(global::A.gap.bfdg(b)) > global::Singletons.ConstantLookup.Get(361296);
+                return global::Singletons.ConstantLookup.Get(361300) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bshs(global::LORDADOR.PartywisePurchageSummary b)
@@ -629,16 +629,16 @@ namespace LORDADOR
 
             internal void bshr(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361304));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361304));
             }
 
             internal bool amko(global::LORDADOR.PartywisePurchageSummary b)
             {
                 // atii is compared with zero only for rows whose bdeh(bhtg(b)) matches one of the
                 // two values tested in amjy.
-                if ((global::A.bbh.avcs(b) == 0) && (global::A.dwk.batg(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::A.t.lsa(73652)) || global::A.dwk.batg(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::A.t.lsa(73635))))
+                if ((global::A.bbh.avcs(b) == 0) && (global::A.dwk.batg(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::Singletons.StringTable.LookupString(73652)) || global::A.dwk.batg(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::Singletons.StringTable.LookupString(73635))))
                     return global::A.flo.bdyu(global::A.aed.atii(b), decimal.Zero);
-                return global::A.q.lrp(361308) != 0;
+                return global::Singletons.ConstantLookup.Get(361308) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bshu(global::LORDADOR.PartywisePurchageSummary b)
@@ -648,7 +648,7 @@ namespace LORDADOR
 
             internal void bsht(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361312));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361312));
             }
 
             internal bool amkp(global::LORDADOR.PartywisePurchageSummary b)
@@ -657,11 +657,11 @@ namespace LORDADOR
                 // one of the four amounts passes bdyu against zero. Every other path, at any
                 // depth, returns the lrp(361316) constant.
                 if (global::A.bbh.avcs(b) == 0)
-                    if (global::A.dwk.batg(global::A.gte.bgom(b), global::A.t.lsa(360956)))
-                        if (global::A.dwk.batg(global::A.fbk.bdeh(global::A.dqt.bahu(b)), global::A.t.lsa(54007)) || global::A.dwk.batg(global::A.fbk.bdeh(global::A.dqt.bahu(b)), global::A.t.lsa(73833)))
+                    if (global::A.dwk.batg(global::A.gte.bgom(b), global::Singletons.StringTable.LookupString(360956)))
+                        if (global::A.dwk.batg(global::A.fbk.bdeh(global::A.dqt.bahu(b)), global::Singletons.StringTable.LookupString(54007)) || global::A.dwk.batg(global::A.fbk.bdeh(global::A.dqt.bahu(b)), global::Singletons.StringTable.LookupString(73833)))
                             if (global::A.flo.bdyu(global::A.fpp.beha(b), decimal.Zero) || global::A.flo.bdyu(global::A.foo.befa(b), decimal.Zero) || global::A.flo.bdyu(global::A.fno.becy(b), decimal.Zero) || global::A.flo.bdyu(global::A.fmo.beaw(b), decimal.Zero))
-                                return global::A.dxe.bauw(global::A.ee.bqkn(global::A.gse.bgmm(b)), global::A.t.lsa(106119));
-                return global::A.q.lrp(361316) != 0;
+                                return global::A.dxe.bauw(global::A.ee.bqkn(global::A.gse.bgmm(b)), global::Singletons.StringTable.LookupString(106119));
+                return global::Singletons.ConstantLookup.Get(361316) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bshw(global::LORDADOR.PartywisePurchageSummary b)
@@ -671,12 +671,12 @@ namespace LORDADOR
 
             internal void bshv(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361320));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361320));
             }
 
             internal bool amkq(global::LORDADOR.PartywisePurchageSummary b)
             {
-                if ((global::A.bbh.avcs(b) == 0) && global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::A.q.lrp(361324))
+                if ((global::A.bbh.avcs(b) == 0) && global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::Singletons.ConstantLookup.Get(361324))
                 {
                     // This is the inverse of amkp's amount test: beha, befa and becy must each
                     // fail bdyu against zero before beaw decides. The first that passes gives the
@@ -685,9 +685,9 @@ namespace LORDADOR
                         if (!global::A.flo.bdyu(global::A.foo.befa(b), decimal.Zero))
                             if (!global::A.flo.bdyu(global::A.fno.becy(b), decimal.Zero))
                                 return global::A.flo.bdyu(global::A.fmo.beaw(b), decimal.Zero);
-                    return global::A.q.lrp(361328) != 0;
+                    return global::Singletons.ConstantLookup.Get(361328) != 0;
                 }
-                return global::A.q.lrp(361332) != 0;
+                return global::Singletons.ConstantLookup.Get(361332) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bshy(global::LORDADOR.PartywisePurchageSummary b)
@@ -697,15 +697,15 @@ namespace LORDADOR
 
             internal void bshx(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361336));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361336));
             }
 
             internal bool amkr(global::LORDADOR.PartywisePurchageSummary b)
             {
                 if (global::A.bbh.avcs(b) == 0)
-                    if (global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::A.q.lrp(361340))
+                    if (global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::Singletons.ConstantLookup.Get(361340))
                         return global::A.dxe.bauw(global::A.fbk.bdeh(global::A.gmk.bgay(b)), global::A.fbk.bdeh(global::A.gse.bgmm(b)));
-                return global::A.q.lrp(361344) != 0;
+                return global::Singletons.ConstantLookup.Get(361344) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsia(global::LORDADOR.PartywisePurchageSummary b)
@@ -715,7 +715,7 @@ namespace LORDADOR
 
             internal void bshz(global::LORDADOR.PartywisePurchageSummary b)
             {
-                global::A.enq.bcce(b, global::A.q.lrp(361348));
+                global::A.enq.bcce(b, global::Singletons.ConstantLookup.Get(361348));
             }
 
             internal bool amks(global::LORDADOR.PartywisePurchageSummary b)
@@ -724,9 +724,9 @@ namespace LORDADOR
                 // a bool built from lrp(361352), so whether a true ndm passes depends on that
                 // constant. When gte.bgom(b) fails bauw, the lrp(361356) constant is returned and
                 // ndm is not called.
-                if (global::A.dxe.bauw(global::A.gte.bgom(b), global::A.t.lsa(360956)))
-                    return global::A.ee.ndm(global::A.gte.bgom(b), global::A.t.lsa(361396), global::A.t.lsa(360956)) == (global::A.q.lrp(361352) != 0);
-                return global::A.q.lrp(361356) != 0;
+                if (global::A.dxe.bauw(global::A.gte.bgom(b), global::Singletons.StringTable.LookupString(360956)))
+                    return global::A.ee.ndm(global::A.gte.bgom(b), global::Singletons.StringTable.LookupString(361396), global::Singletons.StringTable.LookupString(360956)) == (global::Singletons.ConstantLookup.Get(361352) != 0);
+                return global::Singletons.ConstantLookup.Get(361356) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsib(global::LORDADOR.PartywisePurchageSummary b)
@@ -740,7 +740,7 @@ namespace LORDADOR
             /// </summary>
             internal bool amkt(global::LORDADOR.PartywisePurchageSummary b)
             {
-                return global::A.hxe.bixk(global::A.hpe.bihm(b)) == (global::A.q.lrp(361360) != 0);
+                return global::A.hxe.bixk(global::A.hpe.bihm(b)) == (global::Singletons.ConstantLookup.Get(361360) != 0);
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsic(global::LORDADOR.PartywisePurchageSummary b)
@@ -750,7 +750,7 @@ namespace LORDADOR
 
             internal bool amku(global::LORDADOR.PartywisePurchageSummary b)
             {
-                return global::A.joa.bmfa(global::A.hme.bibg(b)) == (global::A.q.lrp(361364) != 0);
+                return global::A.joa.bmfa(global::A.hme.bibg(b)) == (global::Singletons.ConstantLookup.Get(361364) != 0);
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsid(global::LORDADOR.PartywisePurchageSummary b)
@@ -760,7 +760,7 @@ namespace LORDADOR
 
             internal bool amkv(global::LORDADOR.PartywisePurchageSummary b)
             {
-                return global::A.joa.bmfa(global::A.hle.bhzg(b)) == (global::A.q.lrp(361368) != 0);
+                return global::A.joa.bmfa(global::A.hle.bhzg(b)) == (global::Singletons.ConstantLookup.Get(361368) != 0);
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsie(global::LORDADOR.PartywisePurchageSummary b)
@@ -783,13 +783,13 @@ namespace LORDADOR
             {
                 // No avcs guard. Once gmk.bgay(b) passes batg, beha decides only when bihm fails
                 // bdyu against zero.
-                if (global::A.dwk.batg(global::A.gmk.bgay(b), global::A.t.lsa(360956)))
+                if (global::A.dwk.batg(global::A.gmk.bgay(b), global::Singletons.StringTable.LookupString(360956)))
                 {
                     if (!global::A.flo.bdyu(global::A.hpe.bihm(b), decimal.Zero))
                         return global::A.flo.bdyu(global::A.fpp.beha(b), decimal.Zero);
-                    return global::A.q.lrp(361372) != 0;
+                    return global::Singletons.ConstantLookup.Get(361372) != 0;
                 }
-                return global::A.q.lrp(361376) != 0;
+                return global::Singletons.ConstantLookup.Get(361376) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsig(global::LORDADOR.PartywisePurchageSummary b)
@@ -805,12 +805,12 @@ namespace LORDADOR
             /// </summary>
             internal bool amky(global::LORDADOR.PartywisePurchageSummary b)
             {
-                if (global::A.dxe.bauw(global::A.gmk.bgay(b), global::A.t.lsa(360956)))
+                if (global::A.dxe.bauw(global::A.gmk.bgay(b), global::Singletons.StringTable.LookupString(360956)))
                     if (global::A.dwk.batg(global::A.fbk.bdeh(global::A.gmk.bgay(b)), global::A.fbk.bdeh(global::A.gse.bgmm(b))))
                         if (global::A.flo.bdyu(global::A.hpe.bihm(b), decimal.Zero) || global::A.flo.bdyu(global::A.fpp.beha(b), decimal.Zero))
-                            if (global::A.ee.bqkp(global::A.hke.bhxg(b)) != global::A.q.lrp(361380))
-                                return (global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::A.q.lrp(361384)) == (global::A.q.lrp(361388) != 0);
-                return global::A.q.lrp(361392) != 0;
+                            if (global::A.ee.bqkp(global::A.hke.bhxg(b)) != global::Singletons.ConstantLookup.Get(361380))
+                                return (global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::Singletons.ConstantLookup.Get(361384)) == (global::Singletons.ConstantLookup.Get(361388) != 0);
+                return global::Singletons.ConstantLookup.Get(361392) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsih(global::LORDADOR.PartywisePurchageSummary b)
@@ -822,7 +822,7 @@ namespace LORDADOR
             {
                 // The guard matches amky's first two steps, except that the bdeh comparison uses
                 // bauw here where amky uses batg.
-                if (global::A.dxe.bauw(global::A.gmk.bgay(b), global::A.t.lsa(360956)) && global::A.dxe.bauw(global::A.fbk.bdeh(global::A.gmk.bgay(b)), global::A.fbk.bdeh(global::A.gse.bgmm(b))))
+                if (global::A.dxe.bauw(global::A.gmk.bgay(b), global::Singletons.StringTable.LookupString(360956)) && global::A.dxe.bauw(global::A.fbk.bdeh(global::A.gmk.bgay(b)), global::A.fbk.bdeh(global::A.gse.bgmm(b))))
                 {
                     // fno.becy decides only when bdyu against zero is false for bibg, befa and
                     // bhzg in turn; otherwise the lrp(361396) constant applies.
@@ -830,9 +830,9 @@ namespace LORDADOR
                         if (!global::A.flo.bdyu(global::A.foo.befa(b), decimal.Zero))
                             if (!global::A.flo.bdyu(global::A.hle.bhzg(b), decimal.Zero))
                                 return global::A.flo.bdyu(global::A.fno.becy(b), decimal.Zero);
-                    return global::A.q.lrp(361396) != 0;
+                    return global::Singletons.ConstantLookup.Get(361396) != 0;
                 }
-                return global::A.q.lrp(361400) != 0;
+                return global::Singletons.ConstantLookup.Get(361400) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsii(global::LORDADOR.PartywisePurchageSummary b)
@@ -844,9 +844,9 @@ namespace LORDADOR
             {
                 // The && chain checks three bdeh(bhtg(b)) values in turn; the fourth decides only
                 // when all three hold. This is the amjp test without its guards.
-                if (global::A.dxe.bauw(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::A.t.lsa(73632)) && global::A.dxe.bauw(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::A.t.lsa(73652)) && global::A.dxe.bauw(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::A.t.lsa(73621)))
-                    return global::A.dxe.bauw(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::A.t.lsa(73635));
-                return global::A.q.lrp(361404) != 0;
+                if (global::A.dxe.bauw(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::Singletons.StringTable.LookupString(73632)) && global::A.dxe.bauw(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::Singletons.StringTable.LookupString(73652)) && global::A.dxe.bauw(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::Singletons.StringTable.LookupString(73621)))
+                    return global::A.dxe.bauw(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::Singletons.StringTable.LookupString(73635));
+                return global::Singletons.ConstantLookup.Get(361404) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsij(global::LORDADOR.PartywisePurchageSummary b)
@@ -858,9 +858,9 @@ namespace LORDADOR
             {
                 // bhtg(b) is tested only for these two bqkp values; every other row gets the
                 // lrp(361416) constant.
-                if (global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::A.q.lrp(361408) || global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::A.q.lrp(361412))
-                    return global::A.dwk.batg(global::A.hie.bhtg(b), global::A.t.lsa(360956));
-                return global::A.q.lrp(361416) != 0;
+                if (global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::Singletons.ConstantLookup.Get(361408) || global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::Singletons.ConstantLookup.Get(361412))
+                    return global::A.dwk.batg(global::A.hie.bhtg(b), global::Singletons.StringTable.LookupString(360956));
+                return global::Singletons.ConstantLookup.Get(361416) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsik(global::LORDADOR.PartywisePurchageSummary b)
@@ -879,10 +879,10 @@ namespace LORDADOR
                     {
                         if (global::A.esm.bcmc(global::A.hle.bhzg(b), decimal.Zero))
                             return global::A.gwz.bgwk(global::A.fno.becy(b), decimal.Zero);
-                        return global::A.q.lrp(361420) != 0;
+                        return global::Singletons.ConstantLookup.Get(361420) != 0;
                     }
                 }
-                return global::A.q.lrp(361424) != 0;
+                return global::Singletons.ConstantLookup.Get(361424) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsil(global::LORDADOR.PartywisePurchageSummary b)
@@ -894,9 +894,9 @@ namespace LORDADOR
             {
                 // All three conditions, including bawk(bcba(b)) passing batg, must hold before the
                 // lsa(73621) test decides.
-                if (global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::A.q.lrp(361428) && global::A.dwk.batg(global::A.dxx.bawk(global::A.enb.bcba(b)), global::A.t.lsa(360956)) && global::A.dwk.batg(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::A.t.lsa(73632)))
-                    return global::A.dwk.batg(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::A.t.lsa(73621));
-                return global::A.q.lrp(361432) != 0;
+                if (global::A.ee.bqkp(global::A.hke.bhxg(b)) == global::Singletons.ConstantLookup.Get(361428) && global::A.dwk.batg(global::A.dxx.bawk(global::A.enb.bcba(b)), global::Singletons.StringTable.LookupString(360956)) && global::A.dwk.batg(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::Singletons.StringTable.LookupString(73632)))
+                    return global::A.dwk.batg(global::A.fbk.bdeh(global::A.hie.bhtg(b)), global::Singletons.StringTable.LookupString(73621));
+                return global::Singletons.ConstantLookup.Get(361432) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsim(global::LORDADOR.PartywisePurchageSummary b)
@@ -908,14 +908,14 @@ namespace LORDADOR
             {
                 // The inner chain of amjx, without the avcs level. A failure inside the bdeh chain
                 // gives lrp(361436); a failure in the outer condition gives lrp(361440).
-                if (global::A.dxe.bauw(global::A.lot.bqhf(b), global::A.t.lsa(360956)) && (global::A.dwk.batg(global::A.hie.bhtg(b), global::A.t.lsa(73632)) || global::A.dwk.batg(global::A.hie.bhtg(b), global::A.t.lsa(73621))))
+                if (global::A.dxe.bauw(global::A.lot.bqhf(b), global::Singletons.StringTable.LookupString(360956)) && (global::A.dwk.batg(global::A.hie.bhtg(b), global::Singletons.StringTable.LookupString(73632)) || global::A.dwk.batg(global::A.hie.bhtg(b), global::Singletons.StringTable.LookupString(73621))))
                 {
-                    if (global::A.dxe.bauw(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::A.t.lsa(40643)))
-                        if (global::A.dxe.bauw(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::A.t.lsa(40574)))
-                            return global::A.dxe.bauw(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::A.t.lsa(40587));
-                    return global::A.q.lrp(361436) != 0;
+                    if (global::A.dxe.bauw(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::Singletons.StringTable.LookupString(40643)))
+                        if (global::A.dxe.bauw(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::Singletons.StringTable.LookupString(40574)))
+                            return global::A.dxe.bauw(global::A.fbk.bdeh(global::A.lot.bqhf(b)), global::Singletons.StringTable.LookupString(40587));
+                    return global::Singletons.ConstantLookup.Get(361436) != 0;
                 }
-                return global::A.q.lrp(361440) != 0;
+                return global::Singletons.ConstantLookup.Get(361440) != 0;
             }
 
             internal global::LORDADOR.PartywisePurchageSummary bsin(global::LORDADOR.PartywisePurchageSummary b)
@@ -926,7 +926,7 @@ namespace LORDADOR
             internal bool amlf(global::LORDADOR.PartywisePurchageSummary b)
             {
                 // This is amjw's test with no avcs guard and no fallback constant.
-                return global::A.dwk.batg(global::A.lot.bqhf(b), global::A.t.lsa(360956));
+                return global::A.dwk.batg(global::A.lot.bqhf(b), global::Singletons.StringTable.LookupString(360956));
             }
         }
     }

@@ -25,13 +25,13 @@ namespace LORDADOR
             {
                 // The result flag is reset at the start of every run. Each check that finds rows
                 // sets it again, and the method returns its last value.
-                this.zaz = A.q.lrp(267424) != 0;
+                this.zaz = Singletons.ConstantLookup.Get(267424) != 0;
                 // The sheet is fetched once and passed by ref to every cell-colouring call below,
                 // so those calls all work on this same worksheet.
                 Worksheet sheet = A.hmk.bibs(this.zcn);
                 // This first call on the sheet uses Color.Empty. The row highlighting in the
                 // fourth check uses a different colour.
-                A.ee.ndj(ref sheet, A.fmk.beam(A.t.lsa(227710), (object)A.khm.bnsk(sheet)), Color.Empty);
+                A.ee.ndj(ref sheet, A.fmk.beam(Singletons.StringTable.LookupString(227710), (object)A.khm.bnsk(sheet)), Color.Empty);
                 // Each predicate delegate is created on first use and cached in a static field of
                 // qv, so later calls reuse the same instance. The checks at 72, 96, 286 and 447
                 // instead build a new delegate on every call from an instance member.
@@ -40,9 +40,9 @@ namespace LORDADOR
                 // the count test decides whether a check reports anything.
                 if (list1 != null)
                 {
-                    if (A.lic.bptv(list1) > A.q.lrp(267428))
+                    if (A.lic.bptv(list1) > Singletons.ConstantLookup.Get(267428))
                     {
-                        this.zaz = A.q.lrp(267432) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267432) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list1);
                         try
                         {
@@ -53,11 +53,11 @@ namespace LORDADOR
                                 // fixed offset. This keeps the cell address aligned with where the
                                 // row is drawn in the sheet, so both the value and the offset must
                                 // change together.
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267436);
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267436);
                                 // The address is built from a column prefix string and the row
                                 // number. Each check uses its own prefix, so each one marks a
                                 // different column for the same row.
-                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(A.t.lsa(73742), A.jpr.bmii(ref rowNumber)));
+                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(Singletons.StringTable.LookupString(73742), A.jpr.bmii(ref rowNumber)));
                             }
                         }
                         finally
@@ -68,53 +68,53 @@ namespace LORDADOR
                         }
                         // This is called once per check, after every row of that check has been
                         // added, so the message appears once no matter how many rows fail.
-                        A.hlm.bhzw(this.zdj, A.t.lsa(89235), A.t.lsa(85306), A.q.lrp(267440) != 0, A.q.lrp(267444) != 0);
+                        A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(89235), Singletons.StringTable.LookupString(85306), Singletons.ConstantLookup.Get(267440) != 0, Singletons.ConstantLookup.Get(267444) != 0);
                     }
                 }
                 List<PartywisePurchageSummary> list2 = Enumerable.ToList<PartywisePurchageSummary>(Enumerable.Where<PartywisePurchageSummary>((IEnumerable<PartywisePurchageSummary>)this.zbt, qv.alwg ?? (qv.alwg = new Func<PartywisePurchageSummary, bool>(qv.alvw.bsdt))));
                 if (list2 != null)
                 {
-                    if (A.lic.bptv(list2) > A.q.lrp(267448))
+                    if (A.lic.bptv(list2) > Singletons.ConstantLookup.Get(267448))
                     {
-                        this.zaz = A.q.lrp(267452) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267452) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list2);
                         try
                         {
                             while (A.fjo.bduu(ref enumerator))
                             {
                                 PartywisePurchageSummary item = A.ffp.bdmu(ref enumerator);
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267456);
-                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(A.t.lsa(73745), A.jpr.bmii(ref rowNumber)));
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267456);
+                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(Singletons.StringTable.LookupString(73745), A.jpr.bmii(ref rowNumber)));
                             }
                         }
                         finally
                         {
                             enumerator.Dispose();
                         }
-                        A.hlm.bhzw(this.zdj, A.t.lsa(182563), A.t.lsa(180448), A.q.lrp(267460) != 0, A.q.lrp(267464) != 0);
+                        A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(182563), Singletons.StringTable.LookupString(180448), Singletons.ConstantLookup.Get(267460) != 0, Singletons.ConstantLookup.Get(267464) != 0);
                     }
                 }
                 List<PartywisePurchageSummary> list3 = Enumerable.ToList<PartywisePurchageSummary>(Enumerable.Where<PartywisePurchageSummary>((IEnumerable<PartywisePurchageSummary>)this.zbt, new Func<PartywisePurchageSummary, bool>(this.zez)));
                 if (list3 != null)
                 {
-                    if (A.lic.bptv(list3) > A.q.lrp(267468))
+                    if (A.lic.bptv(list3) > Singletons.ConstantLookup.Get(267468))
                     {
-                        this.zaz = A.q.lrp(267472) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267472) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list3);
                         try
                         {
                             while (A.fjo.bduu(ref enumerator))
                             {
                                 PartywisePurchageSummary item = A.ffp.bdmu(ref enumerator);
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267476);
-                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(A.t.lsa(37468), A.jpr.bmii(ref rowNumber)));
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267476);
+                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(Singletons.StringTable.LookupString(37468), A.jpr.bmii(ref rowNumber)));
                             }
                         }
                         finally
                         {
                             enumerator.Dispose();
                         }
-                        A.hlm.bhzw(this.zdj, A.t.lsa(227112), A.t.lsa(88917), A.q.lrp(267480) != 0, A.q.lrp(267484) != 0);
+                        A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(227112), Singletons.StringTable.LookupString(88917), Singletons.ConstantLookup.Get(267480) != 0, Singletons.ConstantLookup.Get(267484) != 0);
                     }
                 }
                 // This runs just before the fourth check and updates zba and zbb by reference. The
@@ -127,19 +127,19 @@ namespace LORDADOR
                     // Unlike the other checks, this one only colours the matching cells on the
                     // sheet. It adds nothing to CellList and registers no message, but it still
                     // changes the result flag.
-                    if (A.lic.bptv(list4) > A.q.lrp(267488))
+                    if (A.lic.bptv(list4) > Singletons.ConstantLookup.Get(267488))
                     {
-                        this.zaz = A.q.lrp(267492) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267492) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list4);
                         try
                         {
                             while (A.fjo.bduu(ref enumerator))
                             {
                                 PartywisePurchageSummary item = A.ffp.bdmu(ref enumerator);
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267496);
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267496);
                                 // A new colour value is fetched for each cell, so every matching
                                 // row is coloured here rather than being listed for reporting.
-                                A.ee.ndj(ref sheet, A.dzn.bazu(A.t.lsa(73800), A.jpr.bmii(ref rowNumber)), A.gxh.bgxa());
+                                A.ee.ndj(ref sheet, A.dzn.bazu(Singletons.StringTable.LookupString(73800), A.jpr.bmii(ref rowNumber)), A.gxh.bgxa());
                             }
                         }
                         finally
@@ -151,17 +151,17 @@ namespace LORDADOR
                 List<PartywisePurchageSummary> list5 = Enumerable.ToList<PartywisePurchageSummary>(Enumerable.Where<PartywisePurchageSummary>((IEnumerable<PartywisePurchageSummary>)this.zbt, qv.alwh ?? (qv.alwh = new Func<PartywisePurchageSummary, bool>(qv.alvw.amhu))));
                 if (list5 != null)
                 {
-                    if (A.lic.bptv(list5) > A.q.lrp(267500))
+                    if (A.lic.bptv(list5) > Singletons.ConstantLookup.Get(267500))
                     {
-                        this.zaz = A.q.lrp(267504) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267504) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list5);
                         try
                         {
                             while (A.fjo.bduu(ref enumerator))
                             {
                                 PartywisePurchageSummary item = A.ffp.bdmu(ref enumerator);
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267508);
-                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(A.t.lsa(73803), A.jpr.bmii(ref rowNumber)));
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267508);
+                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(Singletons.StringTable.LookupString(73803), A.jpr.bmii(ref rowNumber)));
                             }
                         }
                         finally
@@ -170,336 +170,336 @@ namespace LORDADOR
                         }
                         // The message for this check depends on the dealer type in zcb, so
                         // different dealer types see different text for the same faulty column.
-                        if (this.zcb == (GSTUtility.DealerType)A.q.lrp(267512))
+                        if (this.zcb == (GSTUtility.DealerType)Singletons.ConstantLookup.Get(267512))
                         {
-                            A.hlm.bhzw(this.zdj, A.t.lsa(227151), A.t.lsa(226595), A.q.lrp(267516) != 0, A.q.lrp(267520) != 0);
+                            A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(227151), Singletons.StringTable.LookupString(226595), Singletons.ConstantLookup.Get(267516) != 0, Singletons.ConstantLookup.Get(267520) != 0);
                         }
                         else
                         {
-                            A.hlm.bhzw(this.zdj, A.t.lsa(227192), A.t.lsa(181880), A.q.lrp(267524) != 0, A.q.lrp(267528) != 0);
+                            A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(227192), Singletons.StringTable.LookupString(181880), Singletons.ConstantLookup.Get(267524) != 0, Singletons.ConstantLookup.Get(267528) != 0);
                         }
                     }
                 }
                 List<PartywisePurchageSummary> list6 = Enumerable.ToList<PartywisePurchageSummary>(Enumerable.Where<PartywisePurchageSummary>((IEnumerable<PartywisePurchageSummary>)this.zbt, qv.alwi ?? (qv.alwi = new Func<PartywisePurchageSummary, bool>(qv.alvw.amhv))));
                 if (list6 != null)
                 {
-                    if (A.lic.bptv(list6) > A.q.lrp(267532))
+                    if (A.lic.bptv(list6) > Singletons.ConstantLookup.Get(267532))
                     {
-                        this.zaz = A.q.lrp(267536) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267536) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list6);
                         try
                         {
                             while (A.fjo.bduu(ref enumerator))
                             {
                                 PartywisePurchageSummary item = A.ffp.bdmu(ref enumerator);
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267540);
-                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(A.t.lsa(73806), A.jpr.bmii(ref rowNumber)));
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267540);
+                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(Singletons.StringTable.LookupString(73806), A.jpr.bmii(ref rowNumber)));
                             }
                         }
                         finally
                         {
                             enumerator.Dispose();
                         }
-                        A.hlm.bhzw(this.zdj, A.t.lsa(184241), A.t.lsa(227223), A.q.lrp(267544) != 0, A.q.lrp(267548) != 0);
+                        A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(184241), Singletons.StringTable.LookupString(227223), Singletons.ConstantLookup.Get(267544) != 0, Singletons.ConstantLookup.Get(267548) != 0);
                     }
                 }
                 List<PartywisePurchageSummary> list7 = Enumerable.ToList<PartywisePurchageSummary>(Enumerable.Where<PartywisePurchageSummary>((IEnumerable<PartywisePurchageSummary>)this.zbt, qv.alwj ?? (qv.alwj = new Func<PartywisePurchageSummary, bool>(qv.alvw.amhw))));
                 if (list7 != null)
                 {
-                    if (A.lic.bptv(list7) > A.q.lrp(267552))
+                    if (A.lic.bptv(list7) > Singletons.ConstantLookup.Get(267552))
                     {
-                        this.zaz = A.q.lrp(267556) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267556) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list7);
                         try
                         {
                             while (A.fjo.bduu(ref enumerator))
                             {
                                 PartywisePurchageSummary item = A.ffp.bdmu(ref enumerator);
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267560);
-                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(A.t.lsa(73809), A.jpr.bmii(ref rowNumber)));
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267560);
+                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(Singletons.StringTable.LookupString(73809), A.jpr.bmii(ref rowNumber)));
                             }
                         }
                         finally
                         {
                             enumerator.Dispose();
                         }
-                        A.hlm.bhzw(this.zdj, A.t.lsa(227252), A.t.lsa(187800), A.q.lrp(267564) != 0, A.q.lrp(267568) != 0);
+                        A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(227252), Singletons.StringTable.LookupString(187800), Singletons.ConstantLookup.Get(267564) != 0, Singletons.ConstantLookup.Get(267568) != 0);
                     }
                 }
                 List<PartywisePurchageSummary> list8 = Enumerable.ToList<PartywisePurchageSummary>(Enumerable.Where<PartywisePurchageSummary>((IEnumerable<PartywisePurchageSummary>)this.zbt, qv.alwk ?? (qv.alwk = new Func<PartywisePurchageSummary, bool>(qv.alvw.amhx))));
                 if (list8 != null)
                 {
-                    if (A.lic.bptv(list8) > A.q.lrp(267572))
+                    if (A.lic.bptv(list8) > Singletons.ConstantLookup.Get(267572))
                     {
-                        this.zaz = A.q.lrp(267576) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267576) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list8);
                         try
                         {
                             while (A.fjo.bduu(ref enumerator))
                             {
                                 PartywisePurchageSummary item = A.ffp.bdmu(ref enumerator);
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267580);
-                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(A.t.lsa(73818), A.jpr.bmii(ref rowNumber)));
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267580);
+                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(Singletons.StringTable.LookupString(73818), A.jpr.bmii(ref rowNumber)));
                             }
                         }
                         finally
                         {
                             enumerator.Dispose();
                         }
-                        A.hlm.bhzw(this.zdj, A.t.lsa(222594), A.t.lsa(184349), A.q.lrp(267584) != 0, A.q.lrp(267588) != 0);
+                        A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(222594), Singletons.StringTable.LookupString(184349), Singletons.ConstantLookup.Get(267584) != 0, Singletons.ConstantLookup.Get(267588) != 0);
                     }
                 }
                 List<PartywisePurchageSummary> list9 = Enumerable.ToList<PartywisePurchageSummary>(Enumerable.Where<PartywisePurchageSummary>((IEnumerable<PartywisePurchageSummary>)this.zbt, qv.alwl ?? (qv.alwl = new Func<PartywisePurchageSummary, bool>(qv.alvw.amhy))));
                 if (list9 != null)
                 {
-                    if (A.lic.bptv(list9) > A.q.lrp(267592))
+                    if (A.lic.bptv(list9) > Singletons.ConstantLookup.Get(267592))
                     {
-                        this.zaz = A.q.lrp(267596) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267596) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list9);
                         try
                         {
                             while (A.fjo.bduu(ref enumerator))
                             {
                                 PartywisePurchageSummary item = A.ffp.bdmu(ref enumerator);
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267600);
-                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(A.t.lsa(73821), A.jpr.bmii(ref rowNumber)));
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267600);
+                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(Singletons.StringTable.LookupString(73821), A.jpr.bmii(ref rowNumber)));
                             }
                         }
                         finally
                         {
                             enumerator.Dispose();
                         }
-                        A.hlm.bhzw(this.zdj, A.t.lsa(222629), A.t.lsa(184443), A.q.lrp(267604) != 0, A.q.lrp(267608) != 0);
+                        A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(222629), Singletons.StringTable.LookupString(184443), Singletons.ConstantLookup.Get(267604) != 0, Singletons.ConstantLookup.Get(267608) != 0);
                     }
                 }
                 List<PartywisePurchageSummary> list10 = Enumerable.ToList<PartywisePurchageSummary>(Enumerable.Where<PartywisePurchageSummary>((IEnumerable<PartywisePurchageSummary>)this.zbt, qv.alwm ?? (qv.alwm = new Func<PartywisePurchageSummary, bool>(qv.alvw.amhz))));
                 if (list10 != null)
                 {
-                    if (A.lic.bptv(list10) > A.q.lrp(267612))
+                    if (A.lic.bptv(list10) > Singletons.ConstantLookup.Get(267612))
                     {
-                        this.zaz = A.q.lrp(267616) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267616) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list10);
                         try
                         {
                             while (A.fjo.bduu(ref enumerator))
                             {
                                 PartywisePurchageSummary item = A.ffp.bdmu(ref enumerator);
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267620);
-                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(A.t.lsa(73827), A.jpr.bmii(ref rowNumber)));
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267620);
+                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(Singletons.StringTable.LookupString(73827), A.jpr.bmii(ref rowNumber)));
                             }
                         }
                         finally
                         {
                             enumerator.Dispose();
                         }
-                        A.hlm.bhzw(this.zdj, A.t.lsa(222664), A.t.lsa(184537), A.q.lrp(267624) != 0, A.q.lrp(267628) != 0);
+                        A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(222664), Singletons.StringTable.LookupString(184537), Singletons.ConstantLookup.Get(267624) != 0, Singletons.ConstantLookup.Get(267628) != 0);
                     }
                 }
                 List<PartywisePurchageSummary> list11 = Enumerable.ToList<PartywisePurchageSummary>(Enumerable.Where<PartywisePurchageSummary>((IEnumerable<PartywisePurchageSummary>)this.zbt, qv.alwn ?? (qv.alwn = new Func<PartywisePurchageSummary, bool>(qv.alvw.amia))));
                 if (list11 != null)
                 {
-                    if (A.lic.bptv(list11) > A.q.lrp(267632))
+                    if (A.lic.bptv(list11) > Singletons.ConstantLookup.Get(267632))
                     {
-                        this.zaz = A.q.lrp(267636) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267636) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list11);
                         try
                         {
                             while (A.fjo.bduu(ref enumerator))
                             {
                                 PartywisePurchageSummary item = A.ffp.bdmu(ref enumerator);
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267640);
-                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(A.t.lsa(73652), A.jpr.bmii(ref rowNumber)));
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267640);
+                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(Singletons.StringTable.LookupString(73652), A.jpr.bmii(ref rowNumber)));
                             }
                         }
                         finally
                         {
                             enumerator.Dispose();
                         }
-                        A.hlm.bhzw(this.zdj, A.t.lsa(227279), A.t.lsa(227314), A.q.lrp(267644) != 0, A.q.lrp(267648) != 0);
+                        A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(227279), Singletons.StringTable.LookupString(227314), Singletons.ConstantLookup.Get(267644) != 0, Singletons.ConstantLookup.Get(267648) != 0);
                     }
                 }
                 List<PartywisePurchageSummary> list12 = Enumerable.ToList<PartywisePurchageSummary>(Enumerable.Where<PartywisePurchageSummary>((IEnumerable<PartywisePurchageSummary>)this.zbt, new Func<PartywisePurchageSummary, bool>(zfb)));
                 if (list12 != null)
                 {
-                    if (A.lic.bptv(list12) > A.q.lrp(267652))
+                    if (A.lic.bptv(list12) > Singletons.ConstantLookup.Get(267652))
                     {
-                        this.zaz = A.q.lrp(267656) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267656) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list12);
                         try
                         {
                             while (A.fjo.bduu(ref enumerator))
                             {
                                 PartywisePurchageSummary item = A.ffp.bdmu(ref enumerator);
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267660);
-                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(A.t.lsa(54340), A.jpr.bmii(ref rowNumber)));
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267660);
+                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(Singletons.StringTable.LookupString(54340), A.jpr.bmii(ref rowNumber)));
                             }
                         }
                         finally
                         {
                             enumerator.Dispose();
                         }
-                        A.hlm.bhzw(this.zdj, A.t.lsa(227333), A.t.lsa(58029), A.q.lrp(267664) != 0, A.q.lrp(267668) != 0);
+                        A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(227333), Singletons.StringTable.LookupString(58029), Singletons.ConstantLookup.Get(267664) != 0, Singletons.ConstantLookup.Get(267668) != 0);
                     }
                 }
                 List<PartywisePurchageSummary> list13 = Enumerable.ToList<PartywisePurchageSummary>(Enumerable.Where<PartywisePurchageSummary>((IEnumerable<PartywisePurchageSummary>)this.zbt, qv.alwo ?? (qv.alwo = new Func<PartywisePurchageSummary, bool>(qv.alvw.amib))));
                 if (list13 != null)
                 {
-                    if (A.lic.bptv(list13) > A.q.lrp(267672))
+                    if (A.lic.bptv(list13) > Singletons.ConstantLookup.Get(267672))
                     {
-                        this.zaz = A.q.lrp(267676) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267676) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list13);
                         try
                         {
                             while (A.fjo.bduu(ref enumerator))
                             {
                                 PartywisePurchageSummary item = A.ffp.bdmu(ref enumerator);
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267680);
-                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(A.t.lsa(193959), A.jpr.bmii(ref rowNumber)));
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267680);
+                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(Singletons.StringTable.LookupString(193959), A.jpr.bmii(ref rowNumber)));
                             }
                         }
                         finally
                         {
                             enumerator.Dispose();
                         }
-                        A.hlm.bhzw(this.zdj, A.t.lsa(227368), A.t.lsa(226620), A.q.lrp(267684) != 0, A.q.lrp(267688) != 0);
+                        A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(227368), Singletons.StringTable.LookupString(226620), Singletons.ConstantLookup.Get(267684) != 0, Singletons.ConstantLookup.Get(267688) != 0);
                     }
                 }
                 List<PartywisePurchageSummary> list14 = Enumerable.ToList<PartywisePurchageSummary>(Enumerable.Where<PartywisePurchageSummary>((IEnumerable<PartywisePurchageSummary>)this.zbt, qv.alwp ?? (qv.alwp = new Func<PartywisePurchageSummary, bool>(qv.alvw.amic))));
                 if (list14 != null)
                 {
-                    if (A.lic.bptv(list14) > A.q.lrp(267692))
+                    if (A.lic.bptv(list14) > Singletons.ConstantLookup.Get(267692))
                     {
-                        this.zaz = A.q.lrp(267696) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267696) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list14);
                         try
                         {
                             while (A.fjo.bduu(ref enumerator))
                             {
                                 PartywisePurchageSummary item = A.ffp.bdmu(ref enumerator);
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267700);
-                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(A.t.lsa(203183), A.jpr.bmii(ref rowNumber)));
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267700);
+                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(Singletons.StringTable.LookupString(203183), A.jpr.bmii(ref rowNumber)));
                             }
                         }
                         finally
                         {
                             enumerator.Dispose();
                         }
-                        A.hlm.bhzw(this.zdj, A.t.lsa(211830), A.t.lsa(226701), A.q.lrp(267704) != 0, A.q.lrp(267708) != 0);
+                        A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(211830), Singletons.StringTable.LookupString(226701), Singletons.ConstantLookup.Get(267704) != 0, Singletons.ConstantLookup.Get(267708) != 0);
                     }
                 }
                 List<PartywisePurchageSummary> list15 = Enumerable.ToList<PartywisePurchageSummary>(Enumerable.Where<PartywisePurchageSummary>((IEnumerable<PartywisePurchageSummary>)this.zbt, qv.alwq ?? (qv.alwq = new Func<PartywisePurchageSummary, bool>(qv.alvw.amid))));
                 if (list15 != null)
                 {
-                    if (A.lic.bptv(list15) > A.q.lrp(267712))
+                    if (A.lic.bptv(list15) > Singletons.ConstantLookup.Get(267712))
                     {
-                        this.zaz = A.q.lrp(267716) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267716) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list15);
                         try
                         {
                             while (A.fjo.bduu(ref enumerator))
                             {
                                 PartywisePurchageSummary item = A.ffp.bdmu(ref enumerator);
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267720);
-                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(A.t.lsa(203373), A.jpr.bmii(ref rowNumber)));
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267720);
+                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(Singletons.StringTable.LookupString(203373), A.jpr.bmii(ref rowNumber)));
                             }
                         }
                         finally
                         {
                             enumerator.Dispose();
                         }
-                        A.hlm.bhzw(this.zdj, A.t.lsa(211855), A.t.lsa(85422), A.q.lrp(267724) != 0, A.q.lrp(267728) != 0);
+                        A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(211855), Singletons.StringTable.LookupString(85422), Singletons.ConstantLookup.Get(267724) != 0, Singletons.ConstantLookup.Get(267728) != 0);
                     }
                 }
                 List<PartywisePurchageSummary> list16 = Enumerable.ToList<PartywisePurchageSummary>(Enumerable.Where<PartywisePurchageSummary>((IEnumerable<PartywisePurchageSummary>)this.zbt, qv.alwr ?? (qv.alwr = new Func<PartywisePurchageSummary, bool>(qv.alvw.amie))));
                 if (list16 != null)
                 {
-                    if (A.lic.bptv(list16) > A.q.lrp(267732))
+                    if (A.lic.bptv(list16) > Singletons.ConstantLookup.Get(267732))
                     {
-                        this.zaz = A.q.lrp(267736) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267736) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list16);
                         try
                         {
                             while (A.fjo.bduu(ref enumerator))
                             {
                                 PartywisePurchageSummary item = A.ffp.bdmu(ref enumerator);
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267740);
-                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(A.t.lsa(28547), A.jpr.bmii(ref rowNumber)));
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267740);
+                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(Singletons.StringTable.LookupString(28547), A.jpr.bmii(ref rowNumber)));
                             }
                         }
                         finally
                         {
                             enumerator.Dispose();
                         }
-                        A.hlm.bhzw(this.zdj, A.t.lsa(211880), A.t.lsa(85431), A.q.lrp(267744) != 0, A.q.lrp(267748) != 0);
+                        A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(211880), Singletons.StringTable.LookupString(85431), Singletons.ConstantLookup.Get(267744) != 0, Singletons.ConstantLookup.Get(267748) != 0);
                     }
                 }
                 List<PartywisePurchageSummary> list17 = Enumerable.ToList<PartywisePurchageSummary>(Enumerable.Where<PartywisePurchageSummary>((IEnumerable<PartywisePurchageSummary>)this.zbt, qv.alws ?? (qv.alws = new Func<PartywisePurchageSummary, bool>(qv.alvw.amif))));
                 if (list17 != null)
                 {
-                    if (A.lic.bptv(list17) > A.q.lrp(267752))
+                    if (A.lic.bptv(list17) > Singletons.ConstantLookup.Get(267752))
                     {
-                        this.zaz = A.q.lrp(267756) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267756) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list17);
                         try
                         {
                             while (A.fjo.bduu(ref enumerator))
                             {
                                 PartywisePurchageSummary item = A.ffp.bdmu(ref enumerator);
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267760);
-                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(A.t.lsa(54004), A.jpr.bmii(ref rowNumber)));
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267760);
+                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(Singletons.StringTable.LookupString(54004), A.jpr.bmii(ref rowNumber)));
                             }
                         }
                         finally
                         {
                             enumerator.Dispose();
                         }
-                        A.hlm.bhzw(this.zdj, A.t.lsa(184556), A.t.lsa(137090), A.q.lrp(267764) != 0, A.q.lrp(267768) != 0);
+                        A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(184556), Singletons.StringTable.LookupString(137090), Singletons.ConstantLookup.Get(267764) != 0, Singletons.ConstantLookup.Get(267768) != 0);
                     }
                 }
                 List<PartywisePurchageSummary> list18 = Enumerable.ToList<PartywisePurchageSummary>(Enumerable.Where<PartywisePurchageSummary>((IEnumerable<PartywisePurchageSummary>)this.zbt, qv.alwt ?? (qv.alwt = new Func<PartywisePurchageSummary, bool>(qv.alvw.amig))));
                 if (list18 != null)
                 {
-                    if (A.lic.bptv(list18) > A.q.lrp(267772))
+                    if (A.lic.bptv(list18) > Singletons.ConstantLookup.Get(267772))
                     {
-                        this.zaz = A.q.lrp(267776) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267776) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list18);
                         try
                         {
                             while (A.fjo.bduu(ref enumerator))
                             {
                                 PartywisePurchageSummary item = A.ffp.bdmu(ref enumerator);
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267780);
-                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(A.t.lsa(206128), A.jpr.bmii(ref rowNumber)));
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267780);
+                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(Singletons.StringTable.LookupString(206128), A.jpr.bmii(ref rowNumber)));
                             }
                         }
                         finally
                         {
                             enumerator.Dispose();
                         }
-                        A.hlm.bhzw(this.zdj, A.t.lsa(227407), A.t.lsa(205827), A.q.lrp(267784) != 0, A.q.lrp(267788) != 0);
+                        A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(227407), Singletons.StringTable.LookupString(205827), Singletons.ConstantLookup.Get(267784) != 0, Singletons.ConstantLookup.Get(267788) != 0);
                     }
                 }
                 List<PartywisePurchageSummary> list19 = Enumerable.ToList<PartywisePurchageSummary>(Enumerable.Where<PartywisePurchageSummary>((IEnumerable<PartywisePurchageSummary>)this.zbt, new Func<PartywisePurchageSummary, bool>(zfc)));
                 if (list19 != null)
                 {
-                    if (A.lic.bptv(list19) > A.q.lrp(267792))
+                    if (A.lic.bptv(list19) > Singletons.ConstantLookup.Get(267792))
                     {
-                        this.zaz = A.q.lrp(267796) != 0;
+                        this.zaz = Singletons.ConstantLookup.Get(267796) != 0;
                         List<PartywisePurchageSummary>.Enumerator enumerator = A.fgp.bdou(list19);
                         try
                         {
                             while (A.fjo.bduu(ref enumerator))
                             {
                                 PartywisePurchageSummary item = A.ffp.bdmu(ref enumerator);
-                                int rowNumber = A.kpj.boie(item) + A.q.lrp(267800);
-                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(A.t.lsa(202658), A.jpr.bmii(ref rowNumber)));
+                                int rowNumber = A.kpj.boie(item) + Singletons.ConstantLookup.Get(267800);
+                                A.hmm.bibw(this.zdj.CellList, A.dzn.bazu(Singletons.StringTable.LookupString(202658), A.jpr.bmii(ref rowNumber)));
                             }
                         }
                         finally
                         {
                             enumerator.Dispose();
                         }
-                        A.hlm.bhzw(this.zdj, A.t.lsa(227438), A.t.lsa(226458), A.q.lrp(267804) != 0, A.q.lrp(267808) != 0);
+                        A.hlm.bhzw(this.zdj, Singletons.StringTable.LookupString(227438), Singletons.StringTable.LookupString(226458), Singletons.ConstantLookup.Get(267804) != 0, Singletons.ConstantLookup.Get(267808) != 0);
                     }
                 }
             }
@@ -520,7 +520,7 @@ namespace LORDADOR
         /// </summary>
         private bool SaveNewParties()
         {
-            bool result = A.q.lrp(267812) != 0;
+            bool result = Singletons.ConstantLookup.Get(267812) != 0;
             IEnumerable<PartywisePurchageSummary> candidates = Enumerable.Where<PartywisePurchageSummary>((IEnumerable<PartywisePurchageSummary>)this.zbt, qv.alwu ?? (qv.alwu = new Func<PartywisePurchageSummary, bool>(qv.alvw.amih)));
             Func<PartywisePurchageSummary, dp<string, string, string>> keySelector = qv.alwv;
             if (keySelector == null)
@@ -533,7 +533,7 @@ namespace LORDADOR
             List<PartywisePurchageSummary> parties = Enumerable.ToList<PartywisePurchageSummary>(Enumerable.Select<IGrouping<dp<string, string, string>, PartywisePurchageSummary>, PartywisePurchageSummary>(Enumerable.GroupBy<PartywisePurchageSummary, dp<string, string, string>>(candidates, keySelector), qv.alww ?? (qv.alww = new Func<IGrouping<dp<string, string, string>, PartywisePurchageSummary>, PartywisePurchageSummary>(qv.alvw.amhs))));
             if (parties != null)
             {
-                if (A.lic.bptv(parties) > A.q.lrp(267816))
+                if (A.lic.bptv(parties) > Singletons.ConstantLookup.Get(267816))
                 {
                     // A new zbq is created for each save, so parties from an earlier call are not
                     // sent again.
@@ -556,7 +556,7 @@ namespace LORDADOR
                             A.hnd.bidi(this.zbq.DataGST_PartyMaster, this.zax);
                             A.hom.biga(this.zbq.DataGST_PartyMaster, A.hpm.biic(A.xm.asuy(party)));
                             A.hld.bhze(this.zbq.DataGST_PartyMaster, A.ee.bqkn(A.gse.bgmm(party)));
-                            A.gsn.bgne(this.zbq.DataGST_PartyMaster, A.q.lrp(267820));
+                            A.gsn.bgne(this.zbq.DataGST_PartyMaster, Singletons.ConstantLookup.Get(267820));
                             A.hkd.bhxe(this.zbq);
                             A.hjd.bhve(this.zbq);
                         }
@@ -574,8 +574,8 @@ namespace LORDADOR
                     }
                     else
                     {
-                        result = A.q.lrp(267824) != 0;
-                        A.dwy.bauk(A.gjw.bfvw(this.zbo), GlobalVariable.ApplicationName, (MessageBoxButtons)A.q.lrp(267828), (MessageBoxIcon)A.q.lrp(267832));
+                        result = Singletons.ConstantLookup.Get(267824) != 0;
+                        A.dwy.bauk(A.gjw.bfvw(this.zbo), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.Get(267828), (MessageBoxIcon)Singletons.ConstantLookup.Get(267832));
                     }
                 }
             }
@@ -588,32 +588,32 @@ namespace LORDADOR
         /// </summary>
         private long GetPartyId(string partyName, string gstin)
         {
-            long partyId = A.q.lrp(267836);
+            long partyId = Singletons.ConstantLookup.Get(267836);
             if (this.zbr != null)
             {
-                if (A.fki.bdwi(A.fli.bdyi(this.zbr), A.t.lsa(40223)) != null)
+                if (A.fki.bdwi(A.fli.bdyi(this.zbr), Singletons.StringTable.LookupString(40223)) != null)
                 {
                     // When gstin is longer than the threshold, the lookup uses gstin. Otherwise it
                     // falls back to the party name, so a blank gstin is matched by name.
-                    if (A.dzb.bayw(A.dxk.bavj(gstin)) > A.q.lrp(267840))
+                    if (A.dzb.bayw(A.dxk.bavj(gstin)) > Singletons.ConstantLookup.Get(267840))
                     {
                         // The filter is built by placing the raw value between two fixed strings.
                         // A value containing those delimiter characters can break the expression
                         // or match other rows.
-                        DataRow[] rows = A.flk.bdym(A.fki.bdwi(A.fli.bdyi(this.zbr), A.t.lsa(40223)), A.dyt.bayg(A.t.lsa(40254), A.dxk.bavj(gstin), A.t.lsa(39790)));
+                        DataRow[] rows = A.flk.bdym(A.fki.bdwi(A.fli.bdyi(this.zbr), Singletons.StringTable.LookupString(40223)), A.dyt.bayg(Singletons.StringTable.LookupString(40254), A.dxk.bavj(gstin), Singletons.StringTable.LookupString(39790)));
                         if (rows.Length != 0)
                         {
                             // With duplicate matches, the id always comes from the first row
                             // returned.
-                            partyId = A.frm.bekw(A.fhk.bdqk(rows[A.q.lrp(267844)], A.t.lsa(37283)));
+                            partyId = A.frm.bekw(A.fhk.bdqk(rows[Singletons.ConstantLookup.Get(267844)], Singletons.StringTable.LookupString(37283)));
                         }
                     }
                     else
                     {
-                        DataRow[] rows = A.flk.bdym(A.fki.bdwi(A.fli.bdyi(this.zbr), A.t.lsa(40223)), A.dyt.bayg(A.t.lsa(207992), A.dxk.bavj(partyName), A.t.lsa(39790)));
+                        DataRow[] rows = A.flk.bdym(A.fki.bdwi(A.fli.bdyi(this.zbr), Singletons.StringTable.LookupString(40223)), A.dyt.bayg(Singletons.StringTable.LookupString(207992), A.dxk.bavj(partyName), Singletons.StringTable.LookupString(39790)));
                         if (rows.Length != 0)
                         {
-                            partyId = A.frm.bekw(A.fhk.bdqk(rows[A.q.lrp(267848)], A.t.lsa(37283)));
+                            partyId = A.frm.bekw(A.fhk.bdqk(rows[Singletons.ConstantLookup.Get(267848)], Singletons.StringTable.LookupString(37283)));
                         }
                     }
                 }

@@ -27,7 +27,7 @@ namespace LORDADOR
         /// <summary>
         /// This is a numeric format string applied to every decimal total shown in the grid.
         /// </summary>
-        String Currency = A.t.lsa(58575);
+        String Currency = Singletons.StringTable.LookupString(58575);
         PartyMaster_BLL PTBLL;
         GST_SaleRegisterMaster_BLL GST_SaleRegister_BLL;
         WebtelException.WebtelException wex;
@@ -102,7 +102,7 @@ namespace LORDADOR
                 {
                     // The DataSet name indexer returns null for a table that is absent, so this
                     // tests whether that table is present.
-                    if (ds_gamw.Tables[A.t.lsa(45443)] != null)
+                    if (ds_gamw.Tables[Singletons.StringTable.LookupString(45443)] != null)
                     {
                         KIReadSaleSummaryE();
                     }
@@ -128,35 +128,35 @@ namespace LORDADOR
             IsRegister = false;
             // This relies on MasterCall having run first. ds_game is read here without a null
             // check.
-            if (ds_game.Tables[A.t.lsa(40223)] != null)
+            if (ds_game.Tables[Singletons.StringTable.LookupString(40223)] != null)
             {
-                if (ds_game.Tables[A.t.lsa(40223)].Rows.Count > 0)
+                if (ds_game.Tables[Singletons.StringTable.LookupString(40223)].Rows.Count > 0)
                 {
                     // The new DataTable is replaced on the next line. The field ends up referring
                     // to the table held in the DataSet.
                     dtPremise = new DataTable();
-                    dtPremise = ds_game.Tables[A.t.lsa(40223)];
+                    dtPremise = ds_game.Tables[Singletons.StringTable.LookupString(40223)];
                     IsPremise = true;
                 }
             }
 
             // A non-empty first register table does not set a flag. Only the party table and the
             // second register table decide whether the join runs.
-            if (ds_gamw.Tables[A.t.lsa(45443)] != null)
+            if (ds_gamw.Tables[Singletons.StringTable.LookupString(45443)] != null)
             {
-                if (ds_gamw.Tables[A.t.lsa(45443)].Rows.Count > 0)
+                if (ds_gamw.Tables[Singletons.StringTable.LookupString(45443)].Rows.Count > 0)
                 {
                     dtSaleRegister = new DataTable();
-                    dtSaleRegister = ds_gamw.Tables[A.t.lsa(45443)];
+                    dtSaleRegister = ds_gamw.Tables[Singletons.StringTable.LookupString(45443)];
                 }
             }
 
-            if (ds_gamw.Tables[A.t.lsa(48433)] != null)
+            if (ds_gamw.Tables[Singletons.StringTable.LookupString(48433)] != null)
             {
-                if (ds_gamw.Tables[A.t.lsa(48433)].Rows.Count > 0)
+                if (ds_gamw.Tables[Singletons.StringTable.LookupString(48433)].Rows.Count > 0)
                 {
                     dtSaleRegisterR = new DataTable();
-                    dtSaleRegisterR = ds_gamw.Tables[A.t.lsa(48433)];
+                    dtSaleRegisterR = ds_gamw.Tables[Singletons.StringTable.LookupString(48433)];
                     IsRegister = true;
                 }
             }
@@ -170,39 +170,39 @@ namespace LORDADOR
                 // table yields 3 entries per matching register row.
                 ListPartywiseSaleSummaryE = ((from SRRow in dtSaleRegister.AsEnumerable()
                                               join PRow in dtPremise.AsEnumerable()
-                                                    on SRRow.Field<long>(A.t.lsa(323033)) equals PRow.Field<long>(A.t.lsa(39952))
+                                                    on SRRow.Field<long>(Singletons.StringTable.LookupString(323033)) equals PRow.Field<long>(Singletons.StringTable.LookupString(39952))
                                               join SRRRow in dtSaleRegisterR.AsEnumerable()
-                                                    on PRow.Field<long>(A.t.lsa(39952)) equals SRRRow.Field<long>(A.t.lsa(323060))
+                                                    on PRow.Field<long>(Singletons.StringTable.LookupString(39952)) equals SRRRow.Field<long>(Singletons.StringTable.LookupString(323060))
                                               select new PartywiseSaleSummary()
                                               {
                                                   // Field<T> with a non-nullable T such as long, int,
                                                   // short or decimal throws on a DBNull cell, so these
                                                   // columns must always hold values.
-                                                  PartyName = SRRow.Field<string>(A.t.lsa(95484)),
-                                                  VoucherNoE = (SRRow.Field<string>(A.t.lsa(88855))).Int32Parse(),
-                                                  InwardDate = SRRow.Field<string>(A.t.lsa(41573)).StringToDatetimeddmmyy(),
-                                                  VoucherDateE = (SRRow.Field<string>(A.t.lsa(40373))).Int32Parse(),
-                                                  ReverseChargeApplicable = PRow.Field<string>(A.t.lsa(58029)).StringToBoolean(),
-                                                  PartyId = PRow.Field<long>(A.t.lsa(39952)),
-                                                  Description = PRow.Field<string>(A.t.lsa(192603)),
-                                                  GSTIN = PRow.Field<int>(A.t.lsa(195471)).Int32Parse(),
-                                                  Address = PRow.Field<string>(A.t.lsa(224534)),
-                                                  EmailAddress = PRow.Field<string>(A.t.lsa(224557)),
-                                                  TelephoneNo = PRow.Field<string>(A.t.lsa(224621)),
-                                                  CreditTerm = PRow.Field<int>(A.t.lsa(224588)).Int32Parse(),
-                                                  RegisterId = SRRRow.Field<long>(A.t.lsa(39952)),
-                                                  Quantity = SRRRow.Field<decimal>(A.t.lsa(259486)),
-                                                  Freight = SRRRow.Field<decimal>(A.t.lsa(195494)),
-                                                  SRHSNSACCode = (SRRRow.Field<string>(A.t.lsa(93658))).Int32Parse(),
-                                                  TaxableME = SRRRow.Field<decimal>(A.t.lsa(192713)),
-                                                  IGSTME = SRRRow.Field<decimal>(A.t.lsa(192730)),
-                                                  CGSTME = SRRRow.Field<decimal>(A.t.lsa(192747)),
-                                                  SGSTME = SRRRow.Field<decimal>(A.t.lsa(321551)),
-                                                  TaxableMR = SRRRow.Field<decimal>(A.t.lsa(189785)),
-                                                  IGSTMR = SRRRow.Field<decimal>(A.t.lsa(189804)),
-                                                  CGSTMR = SRRRow.Field<decimal>(A.t.lsa(189823)),
-                                                  SGSTMR = SRRRow.Field<decimal>(A.t.lsa(189842)),
-                                                  Rate = SRRRow.Field<short>(A.t.lsa(243319)).StringToDecimalIND()
+                                                  PartyName = SRRow.Field<string>(Singletons.StringTable.LookupString(95484)),
+                                                  VoucherNoE = (SRRow.Field<string>(Singletons.StringTable.LookupString(88855))).Int32Parse(),
+                                                  InwardDate = SRRow.Field<string>(Singletons.StringTable.LookupString(41573)).StringToDatetimeddmmyy(),
+                                                  VoucherDateE = (SRRow.Field<string>(Singletons.StringTable.LookupString(40373))).Int32Parse(),
+                                                  ReverseChargeApplicable = PRow.Field<string>(Singletons.StringTable.LookupString(58029)).StringToBoolean(),
+                                                  PartyId = PRow.Field<long>(Singletons.StringTable.LookupString(39952)),
+                                                  Description = PRow.Field<string>(Singletons.StringTable.LookupString(192603)),
+                                                  GSTIN = PRow.Field<int>(Singletons.StringTable.LookupString(195471)).Int32Parse(),
+                                                  Address = PRow.Field<string>(Singletons.StringTable.LookupString(224534)),
+                                                  EmailAddress = PRow.Field<string>(Singletons.StringTable.LookupString(224557)),
+                                                  TelephoneNo = PRow.Field<string>(Singletons.StringTable.LookupString(224621)),
+                                                  CreditTerm = PRow.Field<int>(Singletons.StringTable.LookupString(224588)).Int32Parse(),
+                                                  RegisterId = SRRRow.Field<long>(Singletons.StringTable.LookupString(39952)),
+                                                  Quantity = SRRRow.Field<decimal>(Singletons.StringTable.LookupString(259486)),
+                                                  Freight = SRRRow.Field<decimal>(Singletons.StringTable.LookupString(195494)),
+                                                  SRHSNSACCode = (SRRRow.Field<string>(Singletons.StringTable.LookupString(93658))).Int32Parse(),
+                                                  TaxableME = SRRRow.Field<decimal>(Singletons.StringTable.LookupString(192713)),
+                                                  IGSTME = SRRRow.Field<decimal>(Singletons.StringTable.LookupString(192730)),
+                                                  CGSTME = SRRRow.Field<decimal>(Singletons.StringTable.LookupString(192747)),
+                                                  SGSTME = SRRRow.Field<decimal>(Singletons.StringTable.LookupString(321551)),
+                                                  TaxableMR = SRRRow.Field<decimal>(Singletons.StringTable.LookupString(189785)),
+                                                  IGSTMR = SRRRow.Field<decimal>(Singletons.StringTable.LookupString(189804)),
+                                                  CGSTMR = SRRRow.Field<decimal>(Singletons.StringTable.LookupString(189823)),
+                                                  SGSTMR = SRRRow.Field<decimal>(Singletons.StringTable.LookupString(189842)),
+                                                  Rate = SRRRow.Field<short>(Singletons.StringTable.LookupString(243319)).StringToDecimalIND()
 
                                               })).ToList();
             }
@@ -367,7 +367,7 @@ namespace LORDADOR
             this.Label_Company.Name = "Label_Company";
             this.Label_Company.Size = new Size(181, 13);
             this.Label_Company.TabIndex = 0;
-            this.Label_Company.Tag = A.t.lsa(88065);
+            this.Label_Company.Tag = Singletons.StringTable.LookupString(88065);
             this.Label_Company.Text = "Company Name , Place StateName";
             // 
             // label_Month
@@ -381,7 +381,7 @@ namespace LORDADOR
             this.label_Month.Name = "label_Month";
             this.label_Month.Size = new Size(29, 13);
             this.label_Month.TabIndex = 2;
-            this.label_Month.Tag = A.t.lsa(88065);
+            this.label_Month.Tag = Singletons.StringTable.LookupString(88065);
             this.label_Month.Text = "Mar ";
             // 
             // labelRefNo
@@ -394,7 +394,7 @@ namespace LORDADOR
             this.labelRefNo.Name = "labelRefNo";
             this.labelRefNo.Size = new Size(42, 13);
             this.labelRefNo.TabIndex = 4;
-            this.labelRefNo.Tag = A.t.lsa(88065);
+            this.labelRefNo.Tag = Singletons.StringTable.LookupString(88065);
             this.labelRefNo.Text = "TAX Id";
             // 
             // Labelshipto
@@ -407,7 +407,7 @@ namespace LORDADOR
             this.Labelshipto.Name = "Labelshipto";
             this.Labelshipto.Size = new Size(66, 13);
             this.Labelshipto.TabIndex = 3;
-            this.Labelshipto.Tag = A.t.lsa(88065);
+            this.Labelshipto.Tag = Singletons.StringTable.LookupString(88065);
             this.Labelshipto.Text = "ADDRESS1";
             // 
             // labelLocation
@@ -420,7 +420,7 @@ namespace LORDADOR
             this.labelLocation.Name = "labelLocation";
             this.labelLocation.Size = new Size(96, 13);
             this.labelLocation.TabIndex = 7;
-            this.labelLocation.Tag = A.t.lsa(88065);
+            this.labelLocation.Tag = Singletons.StringTable.LookupString(88065);
             this.labelLocation.Text = "CREDIT LIMIT";
             // 
             // labelCode
@@ -433,7 +433,7 @@ namespace LORDADOR
             this.labelCode.Name = "labelCode";
             this.labelCode.Size = new Size(59, 13);
             this.labelCode.TabIndex = 6;
-            this.labelCode.Tag = A.t.lsa(88065);
+            this.labelCode.Tag = Singletons.StringTable.LookupString(88065);
             this.labelCode.Text = "Telphone";
             // 
             // label16
@@ -448,7 +448,7 @@ namespace LORDADOR
             this.label16.ShadowAlign = WebControl.WebLabel3D.ShadowAlign.br;
             this.label16.Size = new Size(485, 27);
             this.label16.TabIndex = 1012;
-            this.label16.Tag = A.t.lsa(88065);
+            this.label16.Tag = Singletons.StringTable.LookupString(88065);
             this.label16.Text = " SALE REGISTER SUMMARY";
             // 
             // label_FinYear
@@ -462,7 +462,7 @@ namespace LORDADOR
             this.label_FinYear.Name = "label_FinYear";
             this.label_FinYear.Size = new Size(114, 13);
             this.label_FinYear.TabIndex = 1013;
-            this.label_FinYear.Tag = A.t.lsa(88065);
+            this.label_FinYear.Tag = Singletons.StringTable.LookupString(88065);
             this.label_FinYear.Text = "label_FinYear";
             // 
             // groupBox4

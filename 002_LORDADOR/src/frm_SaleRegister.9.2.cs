@@ -17,7 +17,7 @@ namespace LORDADOR
             // B_flag is assigned, not OR-ed, by every category that passes its count check. Its
             // final value therefore comes from the last category that passed, or from this initial
             // value if none did.
-            bool B_flag = A.q.lrp(301040) != 0;
+            bool B_flag = Singletons.ConstantLookup.Get(301040) != 0;
             // Selects rows with a positive IGST amount, regardless of RCM. Zero and negative
             // amounts are left out, so those rows are never marked for this category.
             List<PartywiseSaleSummary> List = aagg.Where((PartywiseSaleSummary x) => x.IGST > 0m).Select((PartywiseSaleSummary y) => y).ToList();
@@ -32,9 +32,9 @@ namespace LORDADOR
                 // A category is processed only when its row count exceeds its own threshold. If it
                 // does not, its cells are not marked, its styling is not applied, and B_flag keeps
                 // its earlier value.
-                if (A.hhd.bhre(List) > A.q.lrp(301044))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301044))
                 {
-                    B_flag = A.q.lrp(301048) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301048) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -46,13 +46,13 @@ namespace LORDADOR
                             // The same CellList of aahy is read for every row and every category,
                             // so every reference from this method goes into that one grid.
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(73742);
+                            string prefix = Singletons.StringTable.LookupString(73742);
                             // The cell reference is this category's prefix followed by a number.
                             // The number is the value ayga gives for the row plus this category's
                             // fixed offset, formatted as text by bmii. For example, if ayga gave 3
                             // and the offset were 2, the prefix would be followed by the text of
                             // 5.
-                            num = A.cpu.ayga(summary) + A.q.lrp(301052);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301052);
                             A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                         }
                     }
@@ -65,7 +65,7 @@ namespace LORDADOR
                     }
                     // Styling is applied once per category, after all of its cells are listed. The
                     // two text arguments and the two flags are specific to this category.
-                    A.hlm.bhzw(aahy, A.t.lsa(89235), A.t.lsa(85306), A.q.lrp(301056) != 0, A.q.lrp(301060) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(89235), Singletons.StringTable.LookupString(85306), Singletons.ConstantLookup.Get(301056) != 0, Singletons.ConstantLookup.Get(301060) != 0);
                 }
             }
 
@@ -74,9 +74,9 @@ namespace LORDADOR
             List = aagg.Where((PartywiseSaleSummary x) => x.SGST > 0m).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301064))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301064))
                 {
-                    B_flag = A.q.lrp(301068) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301068) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -84,8 +84,8 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(202658);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301072);
+                            string prefix = Singletons.StringTable.LookupString(202658);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301072);
                             A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                         }
                     }
@@ -93,15 +93,15 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(265352), A.t.lsa(182385), A.q.lrp(301076) != 0, A.q.lrp(301080) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(265352), Singletons.StringTable.LookupString(182385), Singletons.ConstantLookup.Get(301076) != 0, Singletons.ConstantLookup.Get(301080) != 0);
                 }
             }
             // Same pattern for CGST. The null check and the count check are joined into one
             // condition here, with the same effect as the nested form.
             List = aagg.Where((PartywiseSaleSummary x) => x.CGST > 0m).Select((PartywiseSaleSummary y) => y).ToList();
-            if (List != null && A.hhd.bhre(List) > A.q.lrp(301084))
+            if (List != null && A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301084))
             {
-                B_flag = A.q.lrp(301088) != 0;
+                B_flag = Singletons.ConstantLookup.Get(301088) != 0;
                 enumerator = A.icx.bjiw(List);
                 try
                 {
@@ -109,8 +109,8 @@ namespace LORDADOR
                     {
                         PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                         List<string> cells = aahy.CellList;
-                        string sno = A.t.lsa(73745);
-                        num = A.cpu.ayga(summary) + A.q.lrp(301092);
+                        string sno = Singletons.StringTable.LookupString(73745);
+                        num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301092);
                         A.hmm.bibw(cells, A.dzn.bazu(sno, A.jpr.bmii(ref num)));
                     }
                 }
@@ -118,16 +118,16 @@ namespace LORDADOR
                 {
                     enumerator.Dispose();
                 }
-                A.hlm.bhzw(aahy, A.t.lsa(182214), A.t.lsa(88855), A.q.lrp(301096) != 0, A.q.lrp(301100) != 0);
+                A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(182214), Singletons.StringTable.LookupString(88855), Singletons.ConstantLookup.Get(301096) != 0, Singletons.ConstantLookup.Get(301100) != 0);
             }
             // The reverse amounts are filtered separately from the plain ones. A row with both
             // kinds of amount is marked in both categories.
             List = aagg.Where((PartywiseSaleSummary x) => x.IGST_REVERSE > 0m).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301104))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301104))
                 {
-                    B_flag = A.q.lrp(301108) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301108) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -135,8 +135,8 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(73806);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301112);
+                            string prefix = Singletons.StringTable.LookupString(73806);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301112);
                             A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                         }
                     }
@@ -144,15 +144,15 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(184175), A.t.lsa(184216), A.q.lrp(301116) != 0, A.q.lrp(301120) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(184175), Singletons.StringTable.LookupString(184216), Singletons.ConstantLookup.Get(301116) != 0, Singletons.ConstantLookup.Get(301120) != 0);
                 }
             }
             List = aagg.Where((PartywiseSaleSummary x) => x.CGST_REVERSE > 0m).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301124))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301124))
                 {
-                    B_flag = A.q.lrp(301128) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301128) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -160,8 +160,8 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(54007);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301132);
+                            string prefix = Singletons.StringTable.LookupString(54007);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301132);
                             A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                         }
                     }
@@ -169,15 +169,15 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(184276), A.t.lsa(184349), A.q.lrp(301136) != 0, A.q.lrp(301140) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(184276), Singletons.StringTable.LookupString(184349), Singletons.ConstantLookup.Get(301136) != 0, Singletons.ConstantLookup.Get(301140) != 0);
                 }
             }
             List = aagg.Where((PartywiseSaleSummary x) => x.SGST_REVERSE > 0m).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301144))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301144))
                 {
-                    B_flag = A.q.lrp(301148) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301148) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -185,8 +185,8 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(73824);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301152);
+                            string prefix = Singletons.StringTable.LookupString(73824);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301152);
                             A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                         }
                     }
@@ -194,7 +194,7 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(184368), A.t.lsa(184443), A.q.lrp(301156) != 0, A.q.lrp(301160) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(184368), Singletons.StringTable.LookupString(184443), Singletons.ConstantLookup.Get(301156) != 0, Singletons.ConstantLookup.Get(301160) != 0);
                 }
             }
             // Same pattern for Cess. The condition is a strictly positive amount, as in every
@@ -202,9 +202,9 @@ namespace LORDADOR
             List = aagg.Where((PartywiseSaleSummary x) => x.Cess > 0m).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301164))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301164))
                 {
-                    B_flag = A.q.lrp(301168) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301168) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -212,8 +212,8 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(73830);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301172);
+                            string prefix = Singletons.StringTable.LookupString(73830);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301172);
                             A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                         }
                     }
@@ -221,14 +221,14 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(184462), A.t.lsa(184537), A.q.lrp(301176) != 0, A.q.lrp(301180) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(184462), Singletons.StringTable.LookupString(184537), Singletons.ConstantLookup.Get(301176) != 0, Singletons.ConstantLookup.Get(301180) != 0);
                 }
             }
             // Cess_Reverse closes the first group of categories, which do not look at RCM.
             List = aagg.Where((PartywiseSaleSummary x) => x.Cess_Reverse > 0m).Select((PartywiseSaleSummary y) => y).ToList();
-            if (List != null && A.hhd.bhre(List) > A.q.lrp(301184))
+            if (List != null && A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301184))
             {
-                B_flag = A.q.lrp(301188) != 0;
+                B_flag = Singletons.ConstantLookup.Get(301188) != 0;
                 enumerator = A.icx.bjiw(List);
                 try
                 {
@@ -236,8 +236,8 @@ namespace LORDADOR
                     {
                         PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                         List<string> cells = aahy.CellList;
-                        string prefix = A.t.lsa(187064);
-                        num = A.cpu.ayga(summary) + A.q.lrp(301192);
+                        string prefix = Singletons.StringTable.LookupString(187064);
+                        num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301192);
                         A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                     }
                 }
@@ -245,17 +245,17 @@ namespace LORDADOR
                 {
                     enumerator.Dispose();
                 }
-                A.hlm.bhzw(aahy, A.t.lsa(227279), A.t.lsa(227314), A.q.lrp(301196) != 0, A.q.lrp(301200) != 0);
+                A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(227279), Singletons.StringTable.LookupString(227314), Singletons.ConstantLookup.Get(301196) != 0, Singletons.ConstantLookup.Get(301200) != 0);
             }
             // From here the filters also require RCM to equal a specific text. The comparison is
             // ordinal and case-sensitive, so an RCM value that differs only in case or spacing
             // matches neither of the two texts used below.
-            List = aagg.Where((PartywiseSaleSummary x) => x.IGST > 0m && x.RCM == A.t.lsa(55281)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.IGST > 0m && x.RCM == Singletons.StringTable.LookupString(55281)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301204))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301204))
                 {
-                    B_flag = A.q.lrp(301208) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301208) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -263,16 +263,16 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(54007);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301212);
+                            string prefix = Singletons.StringTable.LookupString(54007);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301212);
                             // In this two-part form, two numbers are computed from the same row
                             // with different offsets. They are joined as prefix, first number,
                             // middle text, second number.
                             string firstRow = A.jpr.bmii(ref num);
-                            string middle = A.t.lsa(182204);
+                            string middle = Singletons.StringTable.LookupString(182204);
                             // num is recomputed from the row before the second number, so the
                             // first bmii call cannot affect the second value.
-                            num = A.cpu.ayga(summary) + A.q.lrp(301216);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301216);
                             A.hmm.bibw(cells, A.dmg.azyu(prefix, firstRow, middle, A.jpr.bmii(ref num)));
                         }
                     }
@@ -280,18 +280,18 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(261411), A.t.lsa(85413), A.q.lrp(301220) != 0, A.q.lrp(301224) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(261411), Singletons.StringTable.LookupString(85413), Singletons.ConstantLookup.Get(301220) != 0, Singletons.ConstantLookup.Get(301224) != 0);
                 }
             }
             // A row can appear in both an unconditioned block above and an RCM-filtered block. Its
             // cells are then listed twice, and the styling applied later runs after the earlier
             // one.
-            List = aagg.Where((PartywiseSaleSummary x) => x.SGST > 0m && x.RCM == A.t.lsa(55281)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.SGST > 0m && x.RCM == Singletons.StringTable.LookupString(55281)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301228))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301228))
                 {
-                    B_flag = A.q.lrp(301232) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301232) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -299,11 +299,11 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(73824);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301236);
+                            string prefix = Singletons.StringTable.LookupString(73824);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301236);
                             string firstRow = A.jpr.bmii(ref num);
-                            string middle = A.t.lsa(182209);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301240);
+                            string middle = Singletons.StringTable.LookupString(182209);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301240);
                             A.hmm.bibw(cells, A.dmg.azyu(prefix, firstRow, middle, A.jpr.bmii(ref num)));
                         }
                     }
@@ -311,15 +311,15 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(278196), A.t.lsa(228463), A.q.lrp(301244) != 0, A.q.lrp(301248) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(278196), Singletons.StringTable.LookupString(228463), Singletons.ConstantLookup.Get(301244) != 0, Singletons.ConstantLookup.Get(301248) != 0);
                 }
             }
-            List = aagg.Where((PartywiseSaleSummary x) => x.CGST > 0m && x.RCM == A.t.lsa(55281)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.CGST > 0m && x.RCM == Singletons.StringTable.LookupString(55281)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301252))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301252))
                 {
-                    B_flag = A.q.lrp(301256) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301256) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -327,11 +327,11 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(54007);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301260);
+                            string prefix = Singletons.StringTable.LookupString(54007);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301260);
                             string firstRow = A.jpr.bmii(ref num);
-                            string middle = A.t.lsa(182204);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301264);
+                            string middle = Singletons.StringTable.LookupString(182204);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301264);
                             A.hmm.bibw(cells, A.dmg.azyu(prefix, firstRow, middle, A.jpr.bmii(ref num)));
                         }
                     }
@@ -339,19 +339,19 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(261411), A.t.lsa(85413), A.q.lrp(301268) != 0, A.q.lrp(301272) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(261411), Singletons.StringTable.LookupString(85413), Singletons.ConstantLookup.Get(301268) != 0, Singletons.ConstantLookup.Get(301272) != 0);
                 }
             }
 
 
             // This and the following blocks compare RCM with the second text value. Rows whose RCM
             // matches neither text appear only in the unconditioned blocks.
-            List = aagg.Where((PartywiseSaleSummary x) => x.IGST > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.IGST > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301276))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301276))
                 {
-                    B_flag = A.q.lrp(301280) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301280) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -359,11 +359,11 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(73824);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301284);
+                            string prefix = Singletons.StringTable.LookupString(73824);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301284);
                             string firstRow = A.jpr.bmii(ref num);
-                            string middle = A.t.lsa(182209);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301288);
+                            string middle = Singletons.StringTable.LookupString(182209);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301288);
                             A.hmm.bibw(cells, A.dmg.azyu(prefix, firstRow, middle, A.jpr.bmii(ref num)));
                         }
                     }
@@ -371,15 +371,15 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(261522), A.t.lsa(85422), A.q.lrp(301292) != 0, A.q.lrp(301296) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(261522), Singletons.StringTable.LookupString(85422), Singletons.ConstantLookup.Get(301292) != 0, Singletons.ConstantLookup.Get(301296) != 0);
                 }
             }
-            List = aagg.Where((PartywiseSaleSummary x) => x.SGST > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.SGST > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301300))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301300))
                 {
-                    B_flag = A.q.lrp(301304) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301304) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -387,11 +387,11 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(54007);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301308);
+                            string prefix = Singletons.StringTable.LookupString(54007);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301308);
                             string firstRow = A.jpr.bmii(ref num);
-                            string middle = A.t.lsa(182204);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301312);
+                            string middle = Singletons.StringTable.LookupString(182204);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301312);
                             A.hmm.bibw(cells, A.dmg.azyu(prefix, firstRow, middle, A.jpr.bmii(ref num)));
                         }
                     }
@@ -399,15 +399,15 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(278307), A.t.lsa(278394), A.q.lrp(301316) != 0, A.q.lrp(301320) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(278307), Singletons.StringTable.LookupString(278394), Singletons.ConstantLookup.Get(301316) != 0, Singletons.ConstantLookup.Get(301320) != 0);
                 }
             }
-            List = aagg.Where((PartywiseSaleSummary x) => x.CGST > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.CGST > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301324))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301324))
                 {
-                    B_flag = A.q.lrp(301328) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301328) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -417,8 +417,8 @@ namespace LORDADOR
                             List<string> cells = aahy.CellList;
                             // For this category the single-number form is used, unlike the SGST
                             // block just above, which uses the two-part form.
-                            string prefix = A.t.lsa(73742);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301332);
+                            string prefix = Singletons.StringTable.LookupString(73742);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301332);
                             A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                         }
                     }
@@ -426,15 +426,15 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(278421), A.t.lsa(278571), A.q.lrp(301336) != 0, A.q.lrp(301340) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(278421), Singletons.StringTable.LookupString(278571), Singletons.ConstantLookup.Get(301336) != 0, Singletons.ConstantLookup.Get(301340) != 0);
                 }
             }
-            List = aagg.Where((PartywiseSaleSummary x) => x.IGST_REVERSE > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.IGST_REVERSE > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301344))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301344))
                 {
-                    B_flag = A.q.lrp(301348) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301348) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -442,8 +442,8 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(73809);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301352);
+                            string prefix = Singletons.StringTable.LookupString(73809);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301352);
                             A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                         }
                     }
@@ -451,15 +451,15 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(278610), A.t.lsa(181692), A.q.lrp(301356) != 0, A.q.lrp(301360) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(278610), Singletons.StringTable.LookupString(181692), Singletons.ConstantLookup.Get(301356) != 0, Singletons.ConstantLookup.Get(301360) != 0);
                 }
             }
-            List = aagg.Where((PartywiseSaleSummary x) => x.CGST_REVERSE > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.CGST_REVERSE > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301364))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301364))
                 {
-                    B_flag = A.q.lrp(301368) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301368) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -467,8 +467,8 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(203183);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301372);
+                            string prefix = Singletons.StringTable.LookupString(203183);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301372);
                             A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                         }
                     }
@@ -476,15 +476,15 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(227438), A.t.lsa(192931), A.q.lrp(301376) != 0, A.q.lrp(301380) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(227438), Singletons.StringTable.LookupString(192931), Singletons.ConstantLookup.Get(301376) != 0, Singletons.ConstantLookup.Get(301380) != 0);
                 }
             }
-            List = aagg.Where((PartywiseSaleSummary x) => x.SGST_REVERSE > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.SGST_REVERSE > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301384))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301384))
                 {
-                    B_flag = A.q.lrp(301388) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301388) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -492,11 +492,11 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(54007);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301392);
+                            string prefix = Singletons.StringTable.LookupString(54007);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301392);
                             string firstRow = A.jpr.bmii(ref num);
-                            string middle = A.t.lsa(182204);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301396);
+                            string middle = Singletons.StringTable.LookupString(182204);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301396);
                             A.hmm.bibw(cells, A.dmg.azyu(prefix, firstRow, middle, A.jpr.bmii(ref num)));
                         }
                     }
@@ -504,15 +504,15 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(261795), A.t.lsa(261840), A.q.lrp(301400) != 0, A.q.lrp(301404) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(261795), Singletons.StringTable.LookupString(261840), Singletons.ConstantLookup.Get(301400) != 0, Singletons.ConstantLookup.Get(301404) != 0);
                 }
             }
-            List = aagg.Where((PartywiseSaleSummary x) => x.Cess > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.Cess > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301408))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301408))
                 {
-                    B_flag = A.q.lrp(301412) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301412) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -520,8 +520,8 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(203183);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301416);
+                            string prefix = Singletons.StringTable.LookupString(203183);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301416);
                             A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                         }
                     }
@@ -529,15 +529,15 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(278691), A.t.lsa(192931), A.q.lrp(301420) != 0, A.q.lrp(301424) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(278691), Singletons.StringTable.LookupString(192931), Singletons.ConstantLookup.Get(301420) != 0, Singletons.ConstantLookup.Get(301424) != 0);
                 }
             }
-            List = aagg.Where((PartywiseSaleSummary x) => x.Cess_Reverse > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.Cess_Reverse > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301428))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301428))
                 {
-                    B_flag = A.q.lrp(301432) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301432) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -545,8 +545,8 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(203373);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301436);
+                            string prefix = Singletons.StringTable.LookupString(203373);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301436);
                             A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                         }
                     }
@@ -554,20 +554,20 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(278804), A.t.lsa(205282), A.q.lrp(301440) != 0, A.q.lrp(301444) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(278804), Singletons.StringTable.LookupString(205282), Singletons.ConstantLookup.Get(301440) != 0, Singletons.ConstantLookup.Get(301444) != 0);
                 }
             }
 
 
             // Takes IGST rows whose RCM matches either of the two texts, which is the union of the
             // blocks at the two IGST filters above. Rows with any other RCM value are excluded.
-            List = aagg.Where((PartywiseSaleSummary x) => (x.IGST > 0m && x.RCM == A.t.lsa(55286)) || (x.IGST > 0m && x.RCM == A.t.lsa(55281))
+            List = aagg.Where((PartywiseSaleSummary x) => (x.IGST > 0m && x.RCM == Singletons.StringTable.LookupString(55286)) || (x.IGST > 0m && x.RCM == Singletons.StringTable.LookupString(55281))
             ).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301448))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301448))
                 {
-                    B_flag = A.q.lrp(301452) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301452) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -575,8 +575,8 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(73632);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301456);
+                            string prefix = Singletons.StringTable.LookupString(73632);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301456);
                             A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                         }
                     }
@@ -584,7 +584,7 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(206506), A.t.lsa(85338), A.q.lrp(301460) != 0, A.q.lrp(301464) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(206506), Singletons.StringTable.LookupString(85338), Singletons.ConstantLookup.Get(301460) != 0, Singletons.ConstantLookup.Get(301464) != 0);
                 }
             }
 
@@ -592,12 +592,12 @@ namespace LORDADOR
             // Repeats the filter used for SGST with the second RCM text, but with a different
             // prefix, offset and styling. Because this block runs later, its styling runs after
             // the earlier one on the same rows.
-            List = aagg.Where((PartywiseSaleSummary x) => x.SGST > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.SGST > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301468))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301468))
                 {
-                    B_flag = A.q.lrp(301472) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301472) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -605,8 +605,8 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(203373);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301476);
+                            string prefix = Singletons.StringTable.LookupString(203373);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301476);
                             A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                         }
                     }
@@ -614,17 +614,17 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(278909), A.t.lsa(205282), A.q.lrp(301480) != 0, A.q.lrp(301484) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(278909), Singletons.StringTable.LookupString(205282), Singletons.ConstantLookup.Get(301480) != 0, Singletons.ConstantLookup.Get(301484) != 0);
                 }
             }
             // Repeats the earlier CGST filter with the second RCM text, again with its own prefix,
             // offset and styling.
-            List = aagg.Where((PartywiseSaleSummary x) => x.CGST > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.CGST > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301488))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301488))
                 {
-                    B_flag = A.q.lrp(301492) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301492) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -632,8 +632,8 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(203373);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301496);
+                            string prefix = Singletons.StringTable.LookupString(203373);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301496);
                             A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                         }
                     }
@@ -641,17 +641,17 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(279051), A.t.lsa(205282), A.q.lrp(301500) != 0, A.q.lrp(301504) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(279051), Singletons.StringTable.LookupString(205282), Singletons.ConstantLookup.Get(301500) != 0, Singletons.ConstantLookup.Get(301504) != 0);
                 }
             }
             // The advance-liability categories use their own amount fields, still limited to the
             // second RCM text.
-            List = aagg.Where((PartywiseSaleSummary x) => x.IGST_Advance_Liability > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.IGST_Advance_Liability > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301508))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301508))
                 {
-                    B_flag = A.q.lrp(301512) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301512) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -659,8 +659,8 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(206128);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301516);
+                            string prefix = Singletons.StringTable.LookupString(206128);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301516);
                             A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                         }
                     }
@@ -668,16 +668,16 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(279183), A.t.lsa(85338), A.q.lrp(301520) != 0, A.q.lrp(301524) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(279183), Singletons.StringTable.LookupString(85338), Singletons.ConstantLookup.Get(301520) != 0, Singletons.ConstantLookup.Get(301524) != 0);
                 }
             }
             // SGST advance liability uses the two-part reference form.
-            List = aagg.Where((PartywiseSaleSummary x) => x.SGST_Advance_Liability > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.SGST_Advance_Liability > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301528))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301528))
                 {
-                    B_flag = A.q.lrp(301532) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301532) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -685,11 +685,11 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(54007);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301536);
+                            string prefix = Singletons.StringTable.LookupString(54007);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301536);
                             string firstRow = A.jpr.bmii(ref num);
-                            string middle = A.t.lsa(182209);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301540);
+                            string middle = Singletons.StringTable.LookupString(182209);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301540);
                             A.hmm.bibw(cells, A.dmg.azyu(prefix, firstRow, middle, A.jpr.bmii(ref num)));
                         }
                     }
@@ -697,15 +697,15 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(279272), A.t.lsa(184931), A.q.lrp(301544) != 0, A.q.lrp(301548) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(279272), Singletons.StringTable.LookupString(184931), Singletons.ConstantLookup.Get(301544) != 0, Singletons.ConstantLookup.Get(301548) != 0);
                 }
             }
-            List = aagg.Where((PartywiseSaleSummary x) => x.Cess_Advance_Liability > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.Cess_Advance_Liability > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301552))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301552))
                 {
-                    B_flag = A.q.lrp(301556) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301556) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -713,11 +713,11 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(73824);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301560);
+                            string prefix = Singletons.StringTable.LookupString(73824);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301560);
                             string firstRow = A.jpr.bmii(ref num);
-                            string middle = A.t.lsa(182209);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301564);
+                            string middle = Singletons.StringTable.LookupString(182209);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301564);
                             A.hmm.bibw(cells, A.dmg.azyu(prefix, firstRow, middle, A.jpr.bmii(ref num)));
                         }
                     }
@@ -725,15 +725,15 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(279408), A.t.lsa(184931), A.q.lrp(301568) != 0, A.q.lrp(301572) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(279408), Singletons.StringTable.LookupString(184931), Singletons.ConstantLookup.Get(301568) != 0, Singletons.ConstantLookup.Get(301572) != 0);
                 }
             }
             // A third pass over IGST rows with the second RCM text. It runs after the earlier
             // passes over the same rows, so its styling is applied last among them.
-            List = aagg.Where((PartywiseSaleSummary x) => x.IGST > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
-            if (List != null && A.hhd.bhre(List) > A.q.lrp(301576))
+            List = aagg.Where((PartywiseSaleSummary x) => x.IGST > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            if (List != null && A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301576))
             {
-                B_flag = A.q.lrp(301580) != 0;
+                B_flag = Singletons.ConstantLookup.Get(301580) != 0;
                 enumerator = A.icx.bjiw(List);
                 try
                 {
@@ -741,8 +741,8 @@ namespace LORDADOR
                     {
                         PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                         List<string> cells = aahy.CellList;
-                        string prefix = A.t.lsa(203183);
-                        num = A.cpu.ayga(summary) + A.q.lrp(301584);
+                        string prefix = Singletons.StringTable.LookupString(203183);
+                        num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301584);
                         A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                     }
                 }
@@ -750,13 +750,13 @@ namespace LORDADOR
                 {
                     enumerator.Dispose();
                 }
-                A.hlm.bhzw(aahy, A.t.lsa(227438), A.t.lsa(227438), A.q.lrp(301588) != 0, A.q.lrp(301592) != 0);
+                A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(227438), Singletons.StringTable.LookupString(227438), Singletons.ConstantLookup.Get(301588) != 0, Singletons.ConstantLookup.Get(301592) != 0);
             }
             // A further pass over SGST rows with the second RCM text, using the two-part form.
-            List = aagg.Where((PartywiseSaleSummary x) => x.SGST > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
-            if (List != null && A.hhd.bhre(List) > A.q.lrp(301596))
+            List = aagg.Where((PartywiseSaleSummary x) => x.SGST > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            if (List != null && A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301596))
             {
-                B_flag = A.q.lrp(301600) != 0;
+                B_flag = Singletons.ConstantLookup.Get(301600) != 0;
                 enumerator = A.icx.bjiw(List);
                 try
                 {
@@ -764,11 +764,11 @@ namespace LORDADOR
                     {
                         PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                         List<string> cells = aahy.CellList;
-                        string prefix = A.t.lsa(54007);
-                        num = A.cpu.ayga(summary) + A.q.lrp(301604);
+                        string prefix = Singletons.StringTable.LookupString(54007);
+                        num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301604);
                         string firstRow = A.jpr.bmii(ref num);
-                        string middle = A.t.lsa(182204);
-                        num = A.cpu.ayga(summary) + A.q.lrp(301608);
+                        string middle = Singletons.StringTable.LookupString(182204);
+                        num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301608);
                         A.hmm.bibw(cells, A.dmg.azyu(prefix, firstRow, middle, A.jpr.bmii(ref num)));
                     }
                 }
@@ -776,16 +776,16 @@ namespace LORDADOR
                 {
                     enumerator.Dispose();
                 }
-                A.hlm.bhzw(aahy, A.t.lsa(203900), A.t.lsa(184618), A.q.lrp(301612) != 0, A.q.lrp(301616) != 0);
+                A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(203900), Singletons.StringTable.LookupString(184618), Singletons.ConstantLookup.Get(301612) != 0, Singletons.ConstantLookup.Get(301616) != 0);
             }
             // The middle text here differs from the other two-part blocks, so the joined reference
             // has a different separator or shape.
-            List = aagg.Where((PartywiseSaleSummary x) => x.CGST > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.CGST > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301620))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301620))
                 {
-                    B_flag = A.q.lrp(301624) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301624) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -793,11 +793,11 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(73824);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301628);
+                            string prefix = Singletons.StringTable.LookupString(73824);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301628);
                             string firstRow = A.jpr.bmii(ref num);
-                            string middle = A.t.lsa(200747);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301632);
+                            string middle = Singletons.StringTable.LookupString(200747);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301632);
                             A.hmm.bibw(cells, A.dmg.azyu(prefix, firstRow, middle, A.jpr.bmii(ref num)));
                         }
                     }
@@ -805,16 +805,16 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(203965), A.t.lsa(184676), A.q.lrp(301636) != 0, A.q.lrp(301640) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(203965), Singletons.StringTable.LookupString(184676), Singletons.ConstantLookup.Get(301636) != 0, Singletons.ConstantLookup.Get(301640) != 0);
                 }
             }
             // IGST_REVERSE with the second RCM text, marked in the two-part form.
-            List = aagg.Where((PartywiseSaleSummary x) => x.IGST_REVERSE > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.IGST_REVERSE > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301644))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301644))
                 {
-                    B_flag = A.q.lrp(301648) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301648) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -822,11 +822,11 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(73830);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301652);
+                            string prefix = Singletons.StringTable.LookupString(73830);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301652);
                             string firstRow = A.jpr.bmii(ref num);
-                            string middle = A.t.lsa(182209);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301656);
+                            string middle = Singletons.StringTable.LookupString(182209);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301656);
                             A.hmm.bibw(cells, A.dmg.azyu(prefix, firstRow, middle, A.jpr.bmii(ref num)));
                         }
                     }
@@ -834,15 +834,15 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(279535), A.t.lsa(184734), A.q.lrp(301660) != 0, A.q.lrp(301664) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(279535), Singletons.StringTable.LookupString(184734), Singletons.ConstantLookup.Get(301660) != 0, Singletons.ConstantLookup.Get(301664) != 0);
                 }
             }
-            List = aagg.Where((PartywiseSaleSummary x) => x.CGST_REVERSE > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.CGST_REVERSE > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301668))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301668))
                 {
-                    B_flag = A.q.lrp(301672) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301672) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -850,8 +850,8 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(73800);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301676);
+                            string prefix = Singletons.StringTable.LookupString(73800);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301676);
                             A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                         }
                     }
@@ -859,15 +859,15 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(262698), A.t.lsa(85363), A.q.lrp(301680) != 0, A.q.lrp(301684) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(262698), Singletons.StringTable.LookupString(85363), Singletons.ConstantLookup.Get(301680) != 0, Singletons.ConstantLookup.Get(301684) != 0);
                 }
             }
-            List = aagg.Where((PartywiseSaleSummary x) => x.SGST_REVERSE > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.SGST_REVERSE > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301688))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301688))
                 {
-                    B_flag = A.q.lrp(301692) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301692) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -875,8 +875,8 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(54004);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301696);
+                            string prefix = Singletons.StringTable.LookupString(54004);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301696);
                             A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                         }
                     }
@@ -884,17 +884,17 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(279614), A.t.lsa(279713), A.q.lrp(301700) != 0, A.q.lrp(301704) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(279614), Singletons.StringTable.LookupString(279713), Singletons.ConstantLookup.Get(301700) != 0, Singletons.ConstantLookup.Get(301704) != 0);
                 }
             }
             // Cess_Reverse with the second RCM text is the last category. If it passes its count
             // check, its flag decides whether the refresh below runs.
-            List = aagg.Where((PartywiseSaleSummary x) => x.Cess_Reverse > 0m && x.RCM == A.t.lsa(55286)).Select((PartywiseSaleSummary y) => y).ToList();
+            List = aagg.Where((PartywiseSaleSummary x) => x.Cess_Reverse > 0m && x.RCM == Singletons.StringTable.LookupString(55286)).Select((PartywiseSaleSummary y) => y).ToList();
             if (List != null)
             {
-                if (A.hhd.bhre(List) > A.q.lrp(301708))
+                if (A.hhd.bhre(List) > Singletons.ConstantLookup.Get(301708))
                 {
-                    B_flag = A.q.lrp(301712) != 0;
+                    B_flag = Singletons.ConstantLookup.Get(301712) != 0;
                     enumerator = A.icx.bjiw(List);
                     try
                     {
@@ -902,8 +902,8 @@ namespace LORDADOR
                         {
                             PartywiseSaleSummary summary = A.gmi.bgau(ref enumerator);
                             List<string> cells = aahy.CellList;
-                            string prefix = A.t.lsa(73815);
-                            num = A.cpu.ayga(summary) + A.q.lrp(301716);
+                            string prefix = Singletons.StringTable.LookupString(73815);
+                            num = A.cpu.ayga(summary) + Singletons.ConstantLookup.Get(301716);
                             A.hmm.bibw(cells, A.dzn.bazu(prefix, A.jpr.bmii(ref num)));
                         }
                     }
@@ -911,7 +911,7 @@ namespace LORDADOR
                     {
                         enumerator.Dispose();
                     }
-                    A.hlm.bhzw(aahy, A.t.lsa(262787), A.t.lsa(262856), A.q.lrp(301720) != 0, A.q.lrp(301724) != 0);
+                    A.hlm.bhzw(aahy, Singletons.StringTable.LookupString(262787), Singletons.StringTable.LookupString(262856), Singletons.ConstantLookup.Get(301720) != 0, Singletons.ConstantLookup.Get(301724) != 0);
                 }
             }
             // The refresh and display steps run only when the final B_flag is true. When it is
@@ -920,10 +920,10 @@ namespace LORDADOR
             {
                 // The steps run in a fixed order: aahz first, then the text set on aahk, then
                 // aahy, then aajp. Reordering them changes what state each later step sees.
-                A.fiv.bdti(aahz, A.q.lrp(301728) != 0);
-                A.jpo.bmic(aahk, A.t.lsa(89413));
+                A.fiv.bdti(aahz, Singletons.ConstantLookup.Get(301728) != 0);
+                A.jpo.bmic(aahk, Singletons.StringTable.LookupString(89413));
                 A.hkm.bhxw(aahy);
-                aajp(A.q.lrp(301732) != 0);
+                aajp(Singletons.ConstantLookup.Get(301732) != 0);
             }
         }
     }

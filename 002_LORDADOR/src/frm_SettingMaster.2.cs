@@ -127,9 +127,9 @@ namespace LORDADOR
             DataTable dt = new DataTable(); //////////This DT will be Empty and count = 0;
             if (ds != null)
             {
-                if (ds.Tables[A.t.lsa(238495)] != null)
+                if (ds.Tables[Singletons.StringTable.LookupString(238495)] != null)
                 {
-                    dt = ds.Tables[A.t.lsa(238495)];
+                    dt = ds.Tables[Singletons.StringTable.LookupString(238495)];
                 }
             }
 
@@ -140,20 +140,20 @@ namespace LORDADOR
                 lstSetting = new List<GST_SettingMaster>();
                 // Field<T> throws if a column's stored type differs from T, or if an int or long
                 // column holds DBNull.
-                List<GST_SettingMaster> it = dt.Select(A.t.lsa(238530)).AsEnumerable().Select(delegate (DataRow r)
+                List<GST_SettingMaster> it = dt.Select(Singletons.StringTable.LookupString(238530)).AsEnumerable().Select(delegate (DataRow r)
                 {
                     GST_SettingMaster objDatS = new GST_SettingMaster();
-                    objDatS.DatCompId = r.Field<long>(A.t.lsa(39952));
-                    objDatS.DatUserIdEntry = r.Field<long>(A.t.lsa(91542));
-                    objDatS.DatAssesseeCode = r.Field<long>(A.t.lsa(321931));
-                    objDatS.SatMonth = r.Field<int>(A.t.lsa(219093));
-                    objDatS.SatYear = r.Field<long>(A.t.lsa(218814));
-                    objDatS.PremiseId = r.Field<long>(A.t.lsa(94205));
-                    objDatS.WaterChargesnWC = r.Field<string>(A.t.lsa(191958));
-                    objDatS.WaterChargesnNWC = r.Field<string>(A.t.lsa(198014));
-                    objDatS.RuleCheckSubPara1A = r.Field<int>(A.t.lsa(324477));
-                    objDatS.RuleCheckSubPara1Ai = r.Field<int>(A.t.lsa(324502));
-                    objDatS.FinalRoundOff = r.Field<int>(A.t.lsa(118762));
+                    objDatS.DatCompId = r.Field<long>(Singletons.StringTable.LookupString(39952));
+                    objDatS.DatUserIdEntry = r.Field<long>(Singletons.StringTable.LookupString(91542));
+                    objDatS.DatAssesseeCode = r.Field<long>(Singletons.StringTable.LookupString(321931));
+                    objDatS.SatMonth = r.Field<int>(Singletons.StringTable.LookupString(219093));
+                    objDatS.SatYear = r.Field<long>(Singletons.StringTable.LookupString(218814));
+                    objDatS.PremiseId = r.Field<long>(Singletons.StringTable.LookupString(94205));
+                    objDatS.WaterChargesnWC = r.Field<string>(Singletons.StringTable.LookupString(191958));
+                    objDatS.WaterChargesnNWC = r.Field<string>(Singletons.StringTable.LookupString(198014));
+                    objDatS.RuleCheckSubPara1A = r.Field<int>(Singletons.StringTable.LookupString(324477));
+                    objDatS.RuleCheckSubPara1Ai = r.Field<int>(Singletons.StringTable.LookupString(324502));
+                    objDatS.FinalRoundOff = r.Field<int>(Singletons.StringTable.LookupString(118762));
                     return objDatS;
                 }).ToList();
                 if (it != null && it.Count() > 0)
@@ -202,7 +202,7 @@ namespace LORDADOR
             }
             else
             {
-                fun_DefaultRoundOff(A.q.lrp(255628));
+                fun_DefaultRoundOff(Singletons.ConstantLookup.Get(255628));
             }
             if (objEntComp != null)
             {
@@ -322,14 +322,14 @@ namespace LORDADOR
         private bool fun_Validate()
         {
             bool result = false;
-            if (A.q.lrp(255736) + GetRoundOff() <= A.q.lrp(255740))
+            if (Singletons.ConstantLookup.Get(255736) + GetRoundOff() <= Singletons.ConstantLookup.Get(255740))
             {
-                General.ShowMessageBox(A.t.lsa(238553), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                General.ShowMessageBox(Singletons.StringTable.LookupString(238553), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return result;
             }
-            if (A.q.lrp(255752) + GetValidatedAssesmentWith() <= A.q.lrp(255756))
+            if (Singletons.ConstantLookup.Get(255752) + GetValidatedAssesmentWith() <= Singletons.ConstantLookup.Get(255756))
             {
-                DialogResult dlr = General.ShowMessageBox(A.t.lsa(238622), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult dlr = General.ShowMessageBox(Singletons.StringTable.LookupString(238622), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return result;
             }
             result = true;
@@ -378,14 +378,14 @@ namespace LORDADOR
                     // branch and exit the form.
                     if (glb_Del == 0)
                     {
-                        DialogResult dlr = General.ShowMessageBox(A.t.lsa(238701), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        DialogResult dlr = General.ShowMessageBox(Singletons.StringTable.LookupString(238701), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                         // Casting assumes RoundOff values line up with indexes 0 to 4.
                         GlobalVariable.Glb_Roundoff = (RoundOff)objEntComp.RuleCheckSubPara1A;
                     }
                     else
                     {
-                        DialogResult dlres = General.ShowMessageBox(A.t.lsa(238748), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        DialogResult dlres = General.ShowMessageBox(Singletons.StringTable.LookupString(238748), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         General.ExitForm(this);
 
                     }
@@ -528,27 +528,27 @@ namespace LORDADOR
             // btnOk
             // 
             this.btnOk.BackColor = System.Drawing.Color.Transparent;
-            this.btnOk.Font = new System.Drawing.Font(A.t.lsa(73960), A.q.bqjp(255848), (System.Drawing.FontStyle)A.q.lrp(255852), (System.Drawing.GraphicsUnit)A.q.lrp(255856), (byte)A.q.lrp(255860));
-            this.btnOk.ImageAlign = (System.Drawing.ContentAlignment)A.q.lrp(255864);
-            this.btnOk.Location = new System.Drawing.Point(A.q.lrp(255868), A.q.lrp(255872));
-            this.btnOk.Name = A.t.lsa(238799);
-            this.btnOk.Size = new System.Drawing.Size(A.q.lrp(255876), A.q.lrp(255880));
-            this.btnOk.TabIndex = A.q.lrp(255884);
-            this.btnOk.Text = A.t.lsa(96978);
-            this.btnOk.UseVisualStyleBackColor = A.q.lrp(255888) != 0;
+            this.btnOk.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(73960), Singletons.ConstantLookup.GetSingle(255848), (System.Drawing.FontStyle)Singletons.ConstantLookup.Get(255852), (System.Drawing.GraphicsUnit)Singletons.ConstantLookup.Get(255856), (byte)Singletons.ConstantLookup.Get(255860));
+            this.btnOk.ImageAlign = (System.Drawing.ContentAlignment)Singletons.ConstantLookup.Get(255864);
+            this.btnOk.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(255868), Singletons.ConstantLookup.Get(255872));
+            this.btnOk.Name = Singletons.StringTable.LookupString(238799);
+            this.btnOk.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(255876), Singletons.ConstantLookup.Get(255880));
+            this.btnOk.TabIndex = Singletons.ConstantLookup.Get(255884);
+            this.btnOk.Text = Singletons.StringTable.LookupString(96978);
+            this.btnOk.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(255888) != 0;
             this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
             // 
             // btn_quit
             // 
             this.btn_quit.BackColor = System.Drawing.Color.Transparent;
-            this.btn_quit.Font = new System.Drawing.Font(A.t.lsa(73960), A.q.bqjp(255892), (System.Drawing.FontStyle)A.q.lrp(255896), (System.Drawing.GraphicsUnit)A.q.lrp(255900), (byte)A.q.lrp(255904));
-            this.btn_quit.ImageAlign = (System.Drawing.ContentAlignment)A.q.lrp(255908);
-            this.btn_quit.Location = new System.Drawing.Point(A.q.lrp(255912), A.q.lrp(255916));
-            this.btn_quit.Name = A.t.lsa(88366);
-            this.btn_quit.Size = new System.Drawing.Size(A.q.lrp(255920), A.q.lrp(255924));
-            this.btn_quit.TabIndex = A.q.lrp(255928);
-            this.btn_quit.Text = A.t.lsa(99662);
-            this.btn_quit.UseVisualStyleBackColor = A.q.lrp(255932) != 0;
+            this.btn_quit.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(73960), Singletons.ConstantLookup.GetSingle(255892), (System.Drawing.FontStyle)Singletons.ConstantLookup.Get(255896), (System.Drawing.GraphicsUnit)Singletons.ConstantLookup.Get(255900), (byte)Singletons.ConstantLookup.Get(255904));
+            this.btn_quit.ImageAlign = (System.Drawing.ContentAlignment)Singletons.ConstantLookup.Get(255908);
+            this.btn_quit.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(255912), Singletons.ConstantLookup.Get(255916));
+            this.btn_quit.Name = Singletons.StringTable.LookupString(88366);
+            this.btn_quit.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(255920), Singletons.ConstantLookup.Get(255924));
+            this.btn_quit.TabIndex = Singletons.ConstantLookup.Get(255928);
+            this.btn_quit.Text = Singletons.StringTable.LookupString(99662);
+            this.btn_quit.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(255932) != 0;
             this.btn_quit.Click += new System.EventHandler(this.btn_quit_Click);
             // 
             // gbx_FinalRoundOff
@@ -558,252 +558,252 @@ namespace LORDADOR
             this.gbx_FinalRoundOff.Controls.Add(this.rbThreenearestrupee);
             this.gbx_FinalRoundOff.Controls.Add(this.rbtwonearestrupee);
             this.gbx_FinalRoundOff.Controls.Add(this.rbonenearestrupee);
-            this.gbx_FinalRoundOff.Location = new System.Drawing.Point(A.q.lrp(255936), A.q.lrp(255940));
-            this.gbx_FinalRoundOff.Name = A.t.lsa(238830);
-            this.gbx_FinalRoundOff.Size = new System.Drawing.Size(A.q.lrp(255944), A.q.lrp(255948));
-            this.gbx_FinalRoundOff.TabIndex = A.q.lrp(255952);
-            this.gbx_FinalRoundOff.TabStop = A.q.lrp(255956) != 0;
-            this.gbx_FinalRoundOff.Text = A.t.lsa(238861);
+            this.gbx_FinalRoundOff.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(255936), Singletons.ConstantLookup.Get(255940));
+            this.gbx_FinalRoundOff.Name = Singletons.StringTable.LookupString(238830);
+            this.gbx_FinalRoundOff.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(255944), Singletons.ConstantLookup.Get(255948));
+            this.gbx_FinalRoundOff.TabIndex = Singletons.ConstantLookup.Get(255952);
+            this.gbx_FinalRoundOff.TabStop = Singletons.ConstantLookup.Get(255956) != 0;
+            this.gbx_FinalRoundOff.Text = Singletons.StringTable.LookupString(238861);
             // 
             // rbFiveearestrupee
             // 
-            this.rbFiveearestrupee.AutoSize = A.q.lrp(255960) != 0;
-            this.rbFiveearestrupee.Location = new System.Drawing.Point(A.q.lrp(255964), A.q.lrp(255968));
-            this.rbFiveearestrupee.Name = A.t.lsa(238886);
-            this.rbFiveearestrupee.Size = new System.Drawing.Size(A.q.lrp(255972), A.q.lrp(255976));
-            this.rbFiveearestrupee.TabIndex = A.q.lrp(255980);
-            this.rbFiveearestrupee.TabStop = A.q.lrp(255984) != 0;
-            this.rbFiveearestrupee.Text = A.t.lsa(238931);
-            this.rbFiveearestrupee.UseVisualStyleBackColor = A.q.lrp(255988) != 0;
+            this.rbFiveearestrupee.AutoSize = Singletons.ConstantLookup.Get(255960) != 0;
+            this.rbFiveearestrupee.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(255964), Singletons.ConstantLookup.Get(255968));
+            this.rbFiveearestrupee.Name = Singletons.StringTable.LookupString(238886);
+            this.rbFiveearestrupee.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(255972), Singletons.ConstantLookup.Get(255976));
+            this.rbFiveearestrupee.TabIndex = Singletons.ConstantLookup.Get(255980);
+            this.rbFiveearestrupee.TabStop = Singletons.ConstantLookup.Get(255984) != 0;
+            this.rbFiveearestrupee.Text = Singletons.StringTable.LookupString(238931);
+            this.rbFiveearestrupee.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(255988) != 0;
             // 
             // rbFournearestrupee
             // 
-            this.rbFournearestrupee.AutoSize = A.q.lrp(255992) != 0;
-            this.rbFournearestrupee.Location = new System.Drawing.Point(A.q.lrp(255996), A.q.lrp(256000));
-            this.rbFournearestrupee.Name = A.t.lsa(238964);
-            this.rbFournearestrupee.Size = new System.Drawing.Size(A.q.lrp(256004), A.q.lrp(256008));
-            this.rbFournearestrupee.TabIndex = A.q.lrp(256012);
-            this.rbFournearestrupee.TabStop = A.q.lrp(256016) != 0;
-            this.rbFournearestrupee.Text = A.t.lsa(239007);
-            this.rbFournearestrupee.UseVisualStyleBackColor = A.q.lrp(256020) != 0;
+            this.rbFournearestrupee.AutoSize = Singletons.ConstantLookup.Get(255992) != 0;
+            this.rbFournearestrupee.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(255996), Singletons.ConstantLookup.Get(256000));
+            this.rbFournearestrupee.Name = Singletons.StringTable.LookupString(238964);
+            this.rbFournearestrupee.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256004), Singletons.ConstantLookup.Get(256008));
+            this.rbFournearestrupee.TabIndex = Singletons.ConstantLookup.Get(256012);
+            this.rbFournearestrupee.TabStop = Singletons.ConstantLookup.Get(256016) != 0;
+            this.rbFournearestrupee.Text = Singletons.StringTable.LookupString(239007);
+            this.rbFournearestrupee.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(256020) != 0;
             // 
             // rbThreenearestrupee
             // 
-            this.rbThreenearestrupee.AutoSize = A.q.lrp(256024) != 0;
-            this.rbThreenearestrupee.Location = new System.Drawing.Point(A.q.lrp(256028), A.q.lrp(256032));
-            this.rbThreenearestrupee.Name = A.t.lsa(239038);
-            this.rbThreenearestrupee.Size = new System.Drawing.Size(A.q.lrp(256036), A.q.lrp(256040));
-            this.rbThreenearestrupee.TabIndex = A.q.lrp(256044);
-            this.rbThreenearestrupee.TabStop = A.q.lrp(256048) != 0;
-            this.rbThreenearestrupee.Text = A.t.lsa(239073);
-            this.rbThreenearestrupee.UseVisualStyleBackColor = A.q.lrp(256052) != 0;
+            this.rbThreenearestrupee.AutoSize = Singletons.ConstantLookup.Get(256024) != 0;
+            this.rbThreenearestrupee.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256028), Singletons.ConstantLookup.Get(256032));
+            this.rbThreenearestrupee.Name = Singletons.StringTable.LookupString(239038);
+            this.rbThreenearestrupee.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256036), Singletons.ConstantLookup.Get(256040));
+            this.rbThreenearestrupee.TabIndex = Singletons.ConstantLookup.Get(256044);
+            this.rbThreenearestrupee.TabStop = Singletons.ConstantLookup.Get(256048) != 0;
+            this.rbThreenearestrupee.Text = Singletons.StringTable.LookupString(239073);
+            this.rbThreenearestrupee.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(256052) != 0;
             // 
             // rbtwonearestrupee
             // 
-            this.rbtwonearestrupee.AutoSize = A.q.lrp(256056) != 0;
-            this.rbtwonearestrupee.Location = new System.Drawing.Point(A.q.lrp(256060), A.q.lrp(256064));
-            this.rbtwonearestrupee.Name = A.t.lsa(239096);
-            this.rbtwonearestrupee.Size = new System.Drawing.Size(A.q.lrp(256068), A.q.lrp(256072));
-            this.rbtwonearestrupee.TabIndex = A.q.lrp(256076);
-            this.rbtwonearestrupee.TabStop = A.q.lrp(256080) != 0;
-            this.rbtwonearestrupee.Text = A.t.lsa(239135);
-            this.rbtwonearestrupee.UseVisualStyleBackColor = A.q.lrp(256084) != 0;
+            this.rbtwonearestrupee.AutoSize = Singletons.ConstantLookup.Get(256056) != 0;
+            this.rbtwonearestrupee.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256060), Singletons.ConstantLookup.Get(256064));
+            this.rbtwonearestrupee.Name = Singletons.StringTable.LookupString(239096);
+            this.rbtwonearestrupee.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256068), Singletons.ConstantLookup.Get(256072));
+            this.rbtwonearestrupee.TabIndex = Singletons.ConstantLookup.Get(256076);
+            this.rbtwonearestrupee.TabStop = Singletons.ConstantLookup.Get(256080) != 0;
+            this.rbtwonearestrupee.Text = Singletons.StringTable.LookupString(239135);
+            this.rbtwonearestrupee.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(256084) != 0;
             // 
             // rbonenearestrupee
             // 
-            this.rbonenearestrupee.AutoSize = A.q.lrp(256088) != 0;
-            this.rbonenearestrupee.Location = new System.Drawing.Point(A.q.lrp(256092), A.q.lrp(256096));
-            this.rbonenearestrupee.Name = A.t.lsa(239162);
-            this.rbonenearestrupee.Size = new System.Drawing.Size(A.q.lrp(256100), A.q.lrp(256104));
-            this.rbonenearestrupee.TabIndex = A.q.lrp(256108);
-            this.rbonenearestrupee.TabStop = A.q.lrp(256112) != 0;
-            this.rbonenearestrupee.Text = A.t.lsa(239185);
-            this.rbonenearestrupee.UseVisualStyleBackColor = A.q.lrp(256116) != 0;
+            this.rbonenearestrupee.AutoSize = Singletons.ConstantLookup.Get(256088) != 0;
+            this.rbonenearestrupee.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256092), Singletons.ConstantLookup.Get(256096));
+            this.rbonenearestrupee.Name = Singletons.StringTable.LookupString(239162);
+            this.rbonenearestrupee.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256100), Singletons.ConstantLookup.Get(256104));
+            this.rbonenearestrupee.TabIndex = Singletons.ConstantLookup.Get(256108);
+            this.rbonenearestrupee.TabStop = Singletons.ConstantLookup.Get(256112) != 0;
+            this.rbonenearestrupee.Text = Singletons.StringTable.LookupString(239185);
+            this.rbonenearestrupee.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(256116) != 0;
             // 
             // lbl1
             // 
             this.lbl1.BackColor = System.Drawing.Color.Transparent;
-            this.lbl1.Dock = (System.Windows.Forms.DockStyle)A.q.lrp(256120);
-            this.lbl1.Font = new System.Drawing.Font(A.t.lsa(28132), A.q.bqjp(256124), (System.Drawing.FontStyle)A.q.lrp(256128), (System.Drawing.GraphicsUnit)A.q.lrp(256132), (byte)A.q.lrp(256136));
+            this.lbl1.Dock = (System.Windows.Forms.DockStyle)Singletons.ConstantLookup.Get(256120);
+            this.lbl1.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(28132), Singletons.ConstantLookup.GetSingle(256124), (System.Drawing.FontStyle)Singletons.ConstantLookup.Get(256128), (System.Drawing.GraphicsUnit)Singletons.ConstantLookup.Get(256132), (byte)Singletons.ConstantLookup.Get(256136));
             this.lbl1.ForeColor = System.Drawing.Color.Navy;
-            this.lbl1.Location = new System.Drawing.Point(A.q.lrp(256140), A.q.lrp(256144));
-            this.lbl1.Name = A.t.lsa(26786);
-            this.lbl1.Size = new System.Drawing.Size(A.q.lrp(256148), A.q.lrp(256152));
-            this.lbl1.TabIndex = A.q.lrp(256156);
-            this.lbl1.Text = A.t.lsa(83580);
-            this.lbl1.TextAlign = (System.Drawing.ContentAlignment)A.q.lrp(256160);
+            this.lbl1.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256140), Singletons.ConstantLookup.Get(256144));
+            this.lbl1.Name = Singletons.StringTable.LookupString(26786);
+            this.lbl1.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256148), Singletons.ConstantLookup.Get(256152));
+            this.lbl1.TabIndex = Singletons.ConstantLookup.Get(256156);
+            this.lbl1.Text = Singletons.StringTable.LookupString(83580);
+            this.lbl1.TextAlign = (System.Drawing.ContentAlignment)Singletons.ConstantLookup.Get(256160);
             // 
             // gbx_assessment1Avi
             // 
             this.gbx_assessment1Avi.Controls.Add(this.rbassessment1AviORC);
             this.gbx_assessment1Avi.Controls.Add(this.rbassessment1Avi);
             this.gbx_assessment1Avi.Controls.Add(this.rbassessment1AviAND1);
-            this.gbx_assessment1Avi.Location = new System.Drawing.Point(A.q.lrp(256164), A.q.lrp(256168));
-            this.gbx_assessment1Avi.Name = A.t.lsa(239196);
-            this.gbx_assessment1Avi.Size = new System.Drawing.Size(A.q.lrp(256172), A.q.lrp(256176));
-            this.gbx_assessment1Avi.TabIndex = A.q.lrp(256180);
-            this.gbx_assessment1Avi.TabStop = A.q.lrp(256184) != 0;
+            this.gbx_assessment1Avi.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256164), Singletons.ConstantLookup.Get(256168));
+            this.gbx_assessment1Avi.Name = Singletons.StringTable.LookupString(239196);
+            this.gbx_assessment1Avi.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256172), Singletons.ConstantLookup.Get(256176));
+            this.gbx_assessment1Avi.TabIndex = Singletons.ConstantLookup.Get(256180);
+            this.gbx_assessment1Avi.TabStop = Singletons.ConstantLookup.Get(256184) != 0;
             this.gbx_assessment1Avi.Text = "Validated By";
             // 
             // rbassessment1AviORC
             // 
-            this.rbassessment1AviORC.AutoSize = A.q.lrp(256188) != 0;
-            this.rbassessment1AviORC.Location = new System.Drawing.Point(A.q.lrp(256192), A.q.lrp(256196));
+            this.rbassessment1AviORC.AutoSize = Singletons.ConstantLookup.Get(256188) != 0;
+            this.rbassessment1AviORC.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256192), Singletons.ConstantLookup.Get(256196));
             this.rbassessment1AviORC.Name = "RBOWEandTEN";
-            this.rbassessment1AviORC.Size = new System.Drawing.Size(A.q.lrp(256200), A.q.lrp(256204));
-            this.rbassessment1AviORC.TabIndex = A.q.lrp(256208);
-            this.rbassessment1AviORC.TabStop = A.q.lrp(256212) != 0;
-            this.rbassessment1AviORC.Text = A.t.lsa(239305);
-            this.rbassessment1AviORC.UseVisualStyleBackColor = A.q.lrp(256216) != 0;
+            this.rbassessment1AviORC.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256200), Singletons.ConstantLookup.Get(256204));
+            this.rbassessment1AviORC.TabIndex = Singletons.ConstantLookup.Get(256208);
+            this.rbassessment1AviORC.TabStop = Singletons.ConstantLookup.Get(256212) != 0;
+            this.rbassessment1AviORC.Text = Singletons.StringTable.LookupString(239305);
+            this.rbassessment1AviORC.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(256216) != 0;
             // 
             // rbassessment1Avi
             // 
-            this.rbassessment1Avi.AutoSize = A.q.lrp(256220) != 0;
-            this.rbassessment1Avi.Location = new System.Drawing.Point(A.q.lrp(256224), A.q.lrp(256228));
+            this.rbassessment1Avi.AutoSize = Singletons.ConstantLookup.Get(256220) != 0;
+            this.rbassessment1Avi.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256224), Singletons.ConstantLookup.Get(256228));
             this.rbassessment1Avi.Name = "RBAllOwner";
-            this.rbassessment1Avi.Size = new System.Drawing.Size(A.q.lrp(256232), A.q.lrp(256236));
-            this.rbassessment1Avi.TabIndex = A.q.lrp(256240);
-            this.rbassessment1Avi.TabStop = A.q.lrp(256244) != 0;
+            this.rbassessment1Avi.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256232), Singletons.ConstantLookup.Get(256236));
+            this.rbassessment1Avi.TabIndex = Singletons.ConstantLookup.Get(256240);
+            this.rbassessment1Avi.TabStop = Singletons.ConstantLookup.Get(256244) != 0;
             this.rbassessment1Avi.Text = "LatestOwner";
-            this.rbassessment1Avi.UseVisualStyleBackColor = A.q.lrp(256248) != 0;
+            this.rbassessment1Avi.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(256248) != 0;
             // 
             // rbassessment1AviAND1
             // 
-            this.rbassessment1AviAND1.AutoSize = A.q.lrp(256252) != 0;
-            this.rbassessment1AviAND1.Location = new System.Drawing.Point(A.q.lrp(256256), A.q.lrp(256260));
+            this.rbassessment1AviAND1.AutoSize = Singletons.ConstantLookup.Get(256252) != 0;
+            this.rbassessment1AviAND1.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256256), Singletons.ConstantLookup.Get(256260));
             this.rbassessment1AviAND1.Name = "RBAssesee";
-            this.rbassessment1AviAND1.Size = new System.Drawing.Size(A.q.lrp(256264), A.q.lrp(256268));
-            this.rbassessment1AviAND1.TabIndex = A.q.lrp(256272);
-            this.rbassessment1AviAND1.TabStop = A.q.lrp(256276) != 0;
+            this.rbassessment1AviAND1.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256264), Singletons.ConstantLookup.Get(256268));
+            this.rbassessment1AviAND1.TabIndex = Singletons.ConstantLookup.Get(256272);
+            this.rbassessment1AviAND1.TabStop = Singletons.ConstantLookup.Get(256276) != 0;
             this.rbassessment1AviAND1.Text = "NewOwner";
-            this.rbassessment1AviAND1.UseVisualStyleBackColor = A.q.lrp(256280) != 0;
+            this.rbassessment1AviAND1.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(256280) != 0;
             // 
             // txtAssesseId
             // 
-            this.txtAssesseId.AutoSize = A.q.lrp(256284) != 0;
+            this.txtAssesseId.AutoSize = Singletons.ConstantLookup.Get(256284) != 0;
             this.txtAssesseId.BackColor = System.Drawing.Color.Transparent;
-            this.txtAssesseId.Font = new System.Drawing.Font(A.t.lsa(73960), A.q.bqjp(256288), (System.Drawing.FontStyle)A.q.lrp(256292), (System.Drawing.GraphicsUnit)A.q.lrp(256296), (byte)A.q.lrp(256300));
+            this.txtAssesseId.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(73960), Singletons.ConstantLookup.GetSingle(256288), (System.Drawing.FontStyle)Singletons.ConstantLookup.Get(256292), (System.Drawing.GraphicsUnit)Singletons.ConstantLookup.Get(256296), (byte)Singletons.ConstantLookup.Get(256300));
             this.txtAssesseId.ForeColor = System.Drawing.Color.Navy;
-            this.txtAssesseId.Location = new System.Drawing.Point(A.q.lrp(256304), A.q.lrp(256308));
-            this.txtAssesseId.Name = A.t.lsa(85162);
-            this.txtAssesseId.Size = new System.Drawing.Size(A.q.lrp(256312), A.q.lrp(256316));
-            this.txtAssesseId.TabIndex = A.q.lrp(256320);
-            this.txtAssesseId.Text = A.t.lsa(85113);
+            this.txtAssesseId.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256304), Singletons.ConstantLookup.Get(256308));
+            this.txtAssesseId.Name = Singletons.StringTable.LookupString(85162);
+            this.txtAssesseId.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256312), Singletons.ConstantLookup.Get(256316));
+            this.txtAssesseId.TabIndex = Singletons.ConstantLookup.Get(256320);
+            this.txtAssesseId.Text = Singletons.StringTable.LookupString(85113);
             // 
             // txtPropertyNo
             // 
-            this.txtPropertyNo.AutoSize = A.q.lrp(256324) != 0;
+            this.txtPropertyNo.AutoSize = Singletons.ConstantLookup.Get(256324) != 0;
             this.txtPropertyNo.BackColor = System.Drawing.Color.Transparent;
-            this.txtPropertyNo.Font = new System.Drawing.Font(A.t.lsa(73960), A.q.bqjp(256328), (System.Drawing.FontStyle)A.q.lrp(256332), (System.Drawing.GraphicsUnit)A.q.lrp(256336), (byte)A.q.lrp(256340));
+            this.txtPropertyNo.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(73960), Singletons.ConstantLookup.GetSingle(256328), (System.Drawing.FontStyle)Singletons.ConstantLookup.Get(256332), (System.Drawing.GraphicsUnit)Singletons.ConstantLookup.Get(256336), (byte)Singletons.ConstantLookup.Get(256340));
             this.txtPropertyNo.ForeColor = System.Drawing.Color.Navy;
-            this.txtPropertyNo.Location = new System.Drawing.Point(A.q.lrp(256344), A.q.lrp(256348));
-            this.txtPropertyNo.Name = A.t.lsa(85207);
-            this.txtPropertyNo.Size = new System.Drawing.Size(A.q.lrp(256352), A.q.lrp(256356));
-            this.txtPropertyNo.TabIndex = A.q.lrp(256360);
-            this.txtPropertyNo.Text = A.t.lsa(85157);
+            this.txtPropertyNo.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256344), Singletons.ConstantLookup.Get(256348));
+            this.txtPropertyNo.Name = Singletons.StringTable.LookupString(85207);
+            this.txtPropertyNo.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256352), Singletons.ConstantLookup.Get(256356));
+            this.txtPropertyNo.TabIndex = Singletons.ConstantLookup.Get(256360);
+            this.txtPropertyNo.Text = Singletons.StringTable.LookupString(85157);
             // 
             // wbc_Month
             // 
-            this.wbc_Month.Anchor = ((System.Windows.Forms.AnchorStyles)A.q.lrp(256364));
-            this.wbc_Month.AutoFormatting = (WebControl.WebCombo.AUTOFORMAT_SETTINGS)A.q.lrp(256368);
+            this.wbc_Month.Anchor = ((System.Windows.Forms.AnchorStyles)Singletons.ConstantLookup.Get(256364));
+            this.wbc_Month.AutoFormatting = (WebControl.WebCombo.AUTOFORMAT_SETTINGS)Singletons.ConstantLookup.Get(256368);
             this.wbc_Month.BackColor = System.Drawing.Color.White;
             // 
             // CommonToolTip
             // 
-            newToolTip.CBSetTTDisplayDuration(A.q.lrp(256372));
-            newToolTip.CBSetTTIsBalloon(A.q.lrp(256376) != 0);
-            newToolTip.CBSetTTInitialDelay(A.q.lrp(256380));
-            newToolTip.CBSetTTReShowDelay(A.q.lrp(256384));
-            newToolTip.CBSetTTTipIcon((NewCBToolTip.ttIconType)A.q.lrp(256388));
-            newToolTip.CBSetTTShowAlways(A.q.lrp(256392) != 0);
-            newToolTip.CBSetTTStyle((NewCBToolTip.ttStyleEnum)A.q.lrp(256396));
+            newToolTip.CBSetTTDisplayDuration(Singletons.ConstantLookup.Get(256372));
+            newToolTip.CBSetTTIsBalloon(Singletons.ConstantLookup.Get(256376) != 0);
+            newToolTip.CBSetTTInitialDelay(Singletons.ConstantLookup.Get(256380));
+            newToolTip.CBSetTTReShowDelay(Singletons.ConstantLookup.Get(256384));
+            newToolTip.CBSetTTTipIcon((NewCBToolTip.ttIconType)Singletons.ConstantLookup.Get(256388));
+            newToolTip.CBSetTTShowAlways(Singletons.ConstantLookup.Get(256392) != 0);
+            newToolTip.CBSetTTStyle((NewCBToolTip.ttStyleEnum)Singletons.ConstantLookup.Get(256396));
             newToolTip.CBSetTTTipTitle(null);
             newToolTip.CBSetTTTipText(null);
             newToolTip.CBSetTTTag(null);
-            newToolTip.CBSetTTAutoPopDelay(A.q.lrp(256400));
+            newToolTip.CBSetTTAutoPopDelay(Singletons.ConstantLookup.Get(256400));
             this.wbc_Month.CBToolTip = newToolTip;
             this.wbc_Month.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.wbc_Month.GradientUp = A.q.lrp(256408) != 0;
+            this.wbc_Month.GradientUp = Singletons.ConstantLookup.Get(256408) != 0;
             this.wbc_Month.DropDownColor = System.Drawing.Color.LightSteelBlue;
             this.wbc_Month.DropDownHoverColor = System.Drawing.Color.Black;
             this.wbc_Month.ForeColor = System.Drawing.Color.Black;
-            this.wbc_Month.FormattingEnabled = A.q.lrp(256412) != 0;
+            this.wbc_Month.FormattingEnabled = Singletons.ConstantLookup.Get(256412) != 0;
             this.wbc_Month.ForeHover = System.Drawing.Color.White;
             this.wbc_Month.BorderColor = System.Drawing.Color.Black;
-            this.wbc_Month.Location = new System.Drawing.Point(A.q.lrp(256416), A.q.lrp(256420));
-            this.wbc_Month.Name = A.t.lsa(85226);
-            this.wbc_Month.Size = new System.Drawing.Size(A.q.lrp(256424), A.q.lrp(256428));
-            this.wbc_Month.TabIndex = A.q.lrp(256432);
-            this.wbc_Month.Visible = A.q.lrp(256436) != 0;
+            this.wbc_Month.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256416), Singletons.ConstantLookup.Get(256420));
+            this.wbc_Month.Name = Singletons.StringTable.LookupString(85226);
+            this.wbc_Month.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256424), Singletons.ConstantLookup.Get(256428));
+            this.wbc_Month.TabIndex = Singletons.ConstantLookup.Get(256432);
+            this.wbc_Month.Visible = Singletons.ConstantLookup.Get(256436) != 0;
             // 
             // label6A
             // 
-            this.label6A.Anchor = ((System.Windows.Forms.AnchorStyles)A.q.lrp(256440));
-            this.label6A.AutoSize = A.q.lrp(256444) != 0;
-            this.label6A.Font = new System.Drawing.Font(A.t.lsa(73960), A.q.bqjp(256448), (System.Drawing.FontStyle)A.q.lrp(256452), (System.Drawing.GraphicsUnit)A.q.lrp(256456), (byte)A.q.lrp(256460));
+            this.label6A.Anchor = ((System.Windows.Forms.AnchorStyles)Singletons.ConstantLookup.Get(256440));
+            this.label6A.AutoSize = Singletons.ConstantLookup.Get(256444) != 0;
+            this.label6A.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(73960), Singletons.ConstantLookup.GetSingle(256448), (System.Drawing.FontStyle)Singletons.ConstantLookup.Get(256452), (System.Drawing.GraphicsUnit)Singletons.ConstantLookup.Get(256456), (byte)Singletons.ConstantLookup.Get(256460));
             this.label6A.ForeColor = System.Drawing.Color.Red;
-            this.label6A.Location = new System.Drawing.Point(A.q.lrp(256464), A.q.lrp(256468));
-            this.label6A.Name = A.t.lsa(88159);
-            this.label6A.Size = new System.Drawing.Size(A.q.lrp(256472), A.q.lrp(256476));
-            this.label6A.TabIndex = A.q.lrp(256480);
-            this.label6A.Text = A.t.lsa(85196);
-            this.label6A.Visible = A.q.lrp(256484) != 0;
+            this.label6A.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256464), Singletons.ConstantLookup.Get(256468));
+            this.label6A.Name = Singletons.StringTable.LookupString(88159);
+            this.label6A.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256472), Singletons.ConstantLookup.Get(256476));
+            this.label6A.TabIndex = Singletons.ConstantLookup.Get(256480);
+            this.label6A.Text = Singletons.StringTable.LookupString(85196);
+            this.label6A.Visible = Singletons.ConstantLookup.Get(256484) != 0;
             // 
             // label9
             // 
-            this.label9.AutoSize = A.q.lrp(256488) != 0;
+            this.label9.AutoSize = Singletons.ConstantLookup.Get(256488) != 0;
             this.label9.BackColor = System.Drawing.Color.Transparent;
-            this.label9.Font = new System.Drawing.Font(A.t.lsa(73960), A.q.bqjp(256492), (System.Drawing.FontStyle)A.q.lrp(256496), (System.Drawing.GraphicsUnit)A.q.lrp(256500), (byte)A.q.lrp(256504));
+            this.label9.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(73960), Singletons.ConstantLookup.GetSingle(256492), (System.Drawing.FontStyle)Singletons.ConstantLookup.Get(256496), (System.Drawing.GraphicsUnit)Singletons.ConstantLookup.Get(256500), (byte)Singletons.ConstantLookup.Get(256504));
             this.label9.ForeColor = System.Drawing.Color.Navy;
-            this.label9.Location = new System.Drawing.Point(A.q.lrp(256508), A.q.lrp(256512));
-            this.label9.Name = A.t.lsa(85247);
-            this.label9.Size = new System.Drawing.Size(A.q.lrp(256516), A.q.lrp(256520));
-            this.label9.TabIndex = A.q.lrp(256524);
-            this.label9.Text = A.t.lsa(85306);
+            this.label9.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256508), Singletons.ConstantLookup.Get(256512));
+            this.label9.Name = Singletons.StringTable.LookupString(85247);
+            this.label9.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256516), Singletons.ConstantLookup.Get(256520));
+            this.label9.TabIndex = Singletons.ConstantLookup.Get(256524);
+            this.label9.Text = Singletons.StringTable.LookupString(85306);
             // 
             // txtFinancialYear
             // 
-            this.txtFinancialYear.Anchor = ((System.Windows.Forms.AnchorStyles)A.q.lrp(256528));
-            this.txtFinancialYear.AutoSize = A.q.lrp(256532) != 0;
+            this.txtFinancialYear.Anchor = ((System.Windows.Forms.AnchorStyles)Singletons.ConstantLookup.Get(256528));
+            this.txtFinancialYear.AutoSize = Singletons.ConstantLookup.Get(256532) != 0;
             this.txtFinancialYear.BackColor = System.Drawing.Color.Transparent;
-            this.txtFinancialYear.Font = new System.Drawing.Font(A.t.lsa(73960), A.q.bqjp(256536), (System.Drawing.FontStyle)A.q.lrp(256540), (System.Drawing.GraphicsUnit)A.q.lrp(256544), (byte)A.q.lrp(256548));
+            this.txtFinancialYear.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(73960), Singletons.ConstantLookup.GetSingle(256536), (System.Drawing.FontStyle)Singletons.ConstantLookup.Get(256540), (System.Drawing.GraphicsUnit)Singletons.ConstantLookup.Get(256544), (byte)Singletons.ConstantLookup.Get(256548));
             this.txtFinancialYear.ForeColor = System.Drawing.Color.Navy;
-            this.txtFinancialYear.Location = new System.Drawing.Point(A.q.lrp(256552), A.q.lrp(256556));
-            this.txtFinancialYear.Name = A.t.lsa(85140);
-            this.txtFinancialYear.Size = new System.Drawing.Size(A.q.lrp(256560), A.q.lrp(256564));
-            this.txtFinancialYear.TabIndex = A.q.lrp(256568);
-            this.txtFinancialYear.Text = A.t.lsa(85157);
+            this.txtFinancialYear.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256552), Singletons.ConstantLookup.Get(256556));
+            this.txtFinancialYear.Name = Singletons.StringTable.LookupString(85140);
+            this.txtFinancialYear.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256560), Singletons.ConstantLookup.Get(256564));
+            this.txtFinancialYear.TabIndex = Singletons.ConstantLookup.Get(256568);
+            this.txtFinancialYear.Text = Singletons.StringTable.LookupString(85157);
             // 
             // label12
             // 
-            this.label12.Anchor = ((System.Windows.Forms.AnchorStyles)A.q.lrp(256572));
-            this.label12.Angle = A.q.lrp(256576);
-            this.label12.AutoCenter = A.q.lrp(256580) != 0;
-            this.label12.Font = new System.Drawing.Font(A.t.lsa(28437), A.q.bqjp(256584), (System.Drawing.FontStyle)A.q.lrp(256588), (System.Drawing.GraphicsUnit)A.q.lrp(256592), (byte)A.q.lrp(256596));
+            this.label12.Anchor = ((System.Windows.Forms.AnchorStyles)Singletons.ConstantLookup.Get(256572));
+            this.label12.Angle = Singletons.ConstantLookup.Get(256576);
+            this.label12.AutoCenter = Singletons.ConstantLookup.Get(256580) != 0;
+            this.label12.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(28437), Singletons.ConstantLookup.GetSingle(256584), (System.Drawing.FontStyle)Singletons.ConstantLookup.Get(256588), (System.Drawing.GraphicsUnit)Singletons.ConstantLookup.Get(256592), (byte)Singletons.ConstantLookup.Get(256596));
             this.label12.ForeColor = System.Drawing.Color.Navy;
-            this.label12.GradientMode = (System.Drawing.Drawing2D.LinearGradientMode)A.q.lrp(256600);
+            this.label12.GradientMode = (System.Drawing.Drawing2D.LinearGradientMode)Singletons.ConstantLookup.Get(256600);
             this.label12.GradientColor1 = System.Drawing.Color.SteelBlue;
             this.label12.GradientColor2 = System.Drawing.Color.LightBlue;
             this.label12.HighlightColor = System.Drawing.Color.White;
             this.label12.LineColor = System.Drawing.Color.Black;
-            this.label12.Location = new System.Drawing.Point(A.q.lrp(256604), A.q.lrp(256608));
-            this.label12.Name = A.t.lsa(173991);
-            this.label12.ShadowAlign = (WebControl.WebLabel3D.ShadowAlign)A.q.lrp(256612);
-            this.label12.Size = new System.Drawing.Size(A.q.lrp(256616), A.q.lrp(256620));
-            this.label12.TabIndex = A.q.lrp(256624);
-            this.label12.Text = A.t.lsa(85069);
+            this.label12.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256604), Singletons.ConstantLookup.Get(256608));
+            this.label12.Name = Singletons.StringTable.LookupString(173991);
+            this.label12.ShadowAlign = (WebControl.WebLabel3D.ShadowAlign)Singletons.ConstantLookup.Get(256612);
+            this.label12.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256616), Singletons.ConstantLookup.Get(256620));
+            this.label12.TabIndex = Singletons.ConstantLookup.Get(256624);
+            this.label12.Text = Singletons.StringTable.LookupString(85069);
             // 
             // label7
             // 
-            this.label7.AutoSize = A.q.lrp(256628) != 0;
+            this.label7.AutoSize = Singletons.ConstantLookup.Get(256628) != 0;
             this.label7.BackColor = System.Drawing.Color.Transparent;
-            this.label7.Font = new System.Drawing.Font(A.t.lsa(73960), A.q.bqjp(256632), (System.Drawing.FontStyle)A.q.lrp(256636), (System.Drawing.GraphicsUnit)A.q.lrp(256640), (byte)A.q.lrp(256644));
+            this.label7.Font = new System.Drawing.Font(Singletons.StringTable.LookupString(73960), Singletons.ConstantLookup.GetSingle(256632), (System.Drawing.FontStyle)Singletons.ConstantLookup.Get(256636), (System.Drawing.GraphicsUnit)Singletons.ConstantLookup.Get(256640), (byte)Singletons.ConstantLookup.Get(256644));
             this.label7.ForeColor = System.Drawing.Color.Navy;
-            this.label7.Location = new System.Drawing.Point(A.q.lrp(256648), A.q.lrp(256652));
-            this.label7.Name = A.t.lsa(85098);
-            this.label7.Size = new System.Drawing.Size(A.q.lrp(256656), A.q.lrp(256660));
-            this.label7.TabIndex = A.q.lrp(256664);
-            this.label7.Text = A.t.lsa(85113);
+            this.label7.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256648), Singletons.ConstantLookup.Get(256652));
+            this.label7.Name = Singletons.StringTable.LookupString(85098);
+            this.label7.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256656), Singletons.ConstantLookup.Get(256660));
+            this.label7.TabIndex = Singletons.ConstantLookup.Get(256664);
+            this.label7.Text = Singletons.StringTable.LookupString(85113);
             // 
             // gbx_Details
             // 
@@ -815,51 +815,51 @@ namespace LORDADOR
             this.gbx_Details.Controls.Add(this.wbc_Month);
             this.gbx_Details.Controls.Add(this.txtPropertyNo);
             this.gbx_Details.Controls.Add(this.txtAssesseId);
-            this.gbx_Details.Dock = (System.Windows.Forms.DockStyle)A.q.lrp(256668);
-            this.gbx_Details.Location = new System.Drawing.Point(A.q.lrp(256672), A.q.lrp(256676));
-            this.gbx_Details.Name = A.t.lsa(28315);
-            this.gbx_Details.Size = new System.Drawing.Size(A.q.lrp(256680), A.q.lrp(256684));
-            this.gbx_Details.TabIndex = A.q.lrp(256688);
-            this.gbx_Details.TabStop = A.q.lrp(256692) != 0;
+            this.gbx_Details.Dock = (System.Windows.Forms.DockStyle)Singletons.ConstantLookup.Get(256668);
+            this.gbx_Details.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256672), Singletons.ConstantLookup.Get(256676));
+            this.gbx_Details.Name = Singletons.StringTable.LookupString(28315);
+            this.gbx_Details.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256680), Singletons.ConstantLookup.Get(256684));
+            this.gbx_Details.TabIndex = Singletons.ConstantLookup.Get(256688);
+            this.gbx_Details.TabStop = Singletons.ConstantLookup.Get(256692) != 0;
             // 
             // gbx_WaterChargesType
             // 
             this.gbx_WaterChargesType.Controls.Add(this.rbWaterAssecedCharges);
             this.gbx_WaterChargesType.Controls.Add(this.rbWaterMeteredCharges);
-            this.gbx_WaterChargesType.Location = new System.Drawing.Point(A.q.lrp(256696), A.q.lrp(256700));
-            this.gbx_WaterChargesType.Name = A.t.lsa(28221);
-            this.gbx_WaterChargesType.Size = new System.Drawing.Size(A.q.lrp(256704), A.q.lrp(256708));
-            this.gbx_WaterChargesType.TabIndex = A.q.lrp(256712);
-            this.gbx_WaterChargesType.TabStop = A.q.lrp(256716) != 0;
-            this.gbx_WaterChargesType.Text = A.t.lsa(239482);
+            this.gbx_WaterChargesType.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256696), Singletons.ConstantLookup.Get(256700));
+            this.gbx_WaterChargesType.Name = Singletons.StringTable.LookupString(28221);
+            this.gbx_WaterChargesType.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256704), Singletons.ConstantLookup.Get(256708));
+            this.gbx_WaterChargesType.TabIndex = Singletons.ConstantLookup.Get(256712);
+            this.gbx_WaterChargesType.TabStop = Singletons.ConstantLookup.Get(256716) != 0;
+            this.gbx_WaterChargesType.Text = Singletons.StringTable.LookupString(239482);
             // 
             // rbWaterAssecedCharges
             // 
-            this.rbWaterAssecedCharges.AutoSize = A.q.lrp(256720) != 0;
-            this.rbWaterAssecedCharges.Location = new System.Drawing.Point(A.q.lrp(256724), A.q.lrp(256728));
-            this.rbWaterAssecedCharges.Name = A.t.lsa(239557);
-            this.rbWaterAssecedCharges.Size = new System.Drawing.Size(A.q.lrp(256732), A.q.lrp(256736));
-            this.rbWaterAssecedCharges.TabIndex = A.q.lrp(256740);
-            this.rbWaterAssecedCharges.TabStop = A.q.lrp(256744) != 0;
-            this.rbWaterAssecedCharges.Text = A.t.lsa(239598);
-            this.rbWaterAssecedCharges.UseVisualStyleBackColor = A.q.lrp(256748) != 0;
+            this.rbWaterAssecedCharges.AutoSize = Singletons.ConstantLookup.Get(256720) != 0;
+            this.rbWaterAssecedCharges.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256724), Singletons.ConstantLookup.Get(256728));
+            this.rbWaterAssecedCharges.Name = Singletons.StringTable.LookupString(239557);
+            this.rbWaterAssecedCharges.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256732), Singletons.ConstantLookup.Get(256736));
+            this.rbWaterAssecedCharges.TabIndex = Singletons.ConstantLookup.Get(256740);
+            this.rbWaterAssecedCharges.TabStop = Singletons.ConstantLookup.Get(256744) != 0;
+            this.rbWaterAssecedCharges.Text = Singletons.StringTable.LookupString(239598);
+            this.rbWaterAssecedCharges.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(256748) != 0;
             // 
             // rbWaterMeteredCharges
             // 
-            this.rbWaterMeteredCharges.AutoSize = A.q.lrp(256752) != 0;
-            this.rbWaterMeteredCharges.Location = new System.Drawing.Point(A.q.lrp(256756), A.q.lrp(256760));
-            this.rbWaterMeteredCharges.Name = A.t.lsa(239613);
-            this.rbWaterMeteredCharges.Size = new System.Drawing.Size(A.q.lrp(256764), A.q.lrp(256768));
-            this.rbWaterMeteredCharges.TabIndex = A.q.lrp(256772);
-            this.rbWaterMeteredCharges.TabStop = A.q.lrp(256776) != 0;
-            this.rbWaterMeteredCharges.Text = A.t.lsa(239650);
-            this.rbWaterMeteredCharges.UseVisualStyleBackColor = A.q.lrp(256780) != 0;
+            this.rbWaterMeteredCharges.AutoSize = Singletons.ConstantLookup.Get(256752) != 0;
+            this.rbWaterMeteredCharges.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256756), Singletons.ConstantLookup.Get(256760));
+            this.rbWaterMeteredCharges.Name = Singletons.StringTable.LookupString(239613);
+            this.rbWaterMeteredCharges.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256764), Singletons.ConstantLookup.Get(256768));
+            this.rbWaterMeteredCharges.TabIndex = Singletons.ConstantLookup.Get(256772);
+            this.rbWaterMeteredCharges.TabStop = Singletons.ConstantLookup.Get(256776) != 0;
+            this.rbWaterMeteredCharges.Text = Singletons.StringTable.LookupString(239650);
+            this.rbWaterMeteredCharges.UseVisualStyleBackColor = Singletons.ConstantLookup.Get(256780) != 0;
             // 
             // frm_SettingMaster
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(A.q.bqjp(256784), A.q.bqjp(256788));
-            this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)A.q.lrp(256792);
-            this.ClientSize = new System.Drawing.Size(A.q.lrp(256796), A.q.lrp(256800));
+            this.AutoScaleDimensions = new System.Drawing.SizeF(Singletons.ConstantLookup.GetSingle(256784), Singletons.ConstantLookup.GetSingle(256788));
+            this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)Singletons.ConstantLookup.Get(256792);
+            this.ClientSize = new System.Drawing.Size(Singletons.ConstantLookup.Get(256796), Singletons.ConstantLookup.Get(256800));
             this.Controls.Add(this.gbx_WaterChargesType);
             this.Controls.Add(this.gbx_Details);
             this.Controls.Add(this.gbx_assessment1Avi);
@@ -867,22 +867,22 @@ namespace LORDADOR
             this.Controls.Add(this.gbx_FinalRoundOff);
             this.Controls.Add(this.btn_quit);
             this.Controls.Add(this.btnOk);
-            this.FormBorderStyle = (System.Windows.Forms.FormBorderStyle)A.q.lrp(256804);
-            this.MaximizeBox = A.q.lrp(256808) != 0;
-            this.MinimizeBox = A.q.lrp(256812) != 0;
-            this.Name = A.t.lsa(239663);
-            this.StartPosition = (System.Windows.Forms.FormStartPosition)A.q.lrp(256816);
-            this.Text = A.t.lsa(83580);
+            this.FormBorderStyle = (System.Windows.Forms.FormBorderStyle)Singletons.ConstantLookup.Get(256804);
+            this.MaximizeBox = Singletons.ConstantLookup.Get(256808) != 0;
+            this.MinimizeBox = Singletons.ConstantLookup.Get(256812) != 0;
+            this.Name = Singletons.StringTable.LookupString(239663);
+            this.StartPosition = (System.Windows.Forms.FormStartPosition)Singletons.ConstantLookup.Get(256816);
+            this.Text = Singletons.StringTable.LookupString(83580);
             this.Load += new System.EventHandler(this.frm_SettingMaster_Load);
-            this.gbx_FinalRoundOff.ResumeLayout(A.q.lrp(256820) != 0);
+            this.gbx_FinalRoundOff.ResumeLayout(Singletons.ConstantLookup.Get(256820) != 0);
             this.gbx_FinalRoundOff.PerformLayout();
-            this.gbx_assessment1Avi.ResumeLayout(A.q.lrp(256824) != 0);
+            this.gbx_assessment1Avi.ResumeLayout(Singletons.ConstantLookup.Get(256824) != 0);
             this.gbx_assessment1Avi.PerformLayout();
-            this.gbx_Details.ResumeLayout(A.q.lrp(256828) != 0);
+            this.gbx_Details.ResumeLayout(Singletons.ConstantLookup.Get(256828) != 0);
             this.gbx_Details.PerformLayout();
-            this.gbx_WaterChargesType.ResumeLayout(A.q.lrp(256832) != 0);
+            this.gbx_WaterChargesType.ResumeLayout(Singletons.ConstantLookup.Get(256832) != 0);
             this.gbx_WaterChargesType.PerformLayout();
-            this.ResumeLayout(A.q.lrp(256836) != 0);
+            this.ResumeLayout(Singletons.ConstantLookup.Get(256836) != 0);
         }
 
     }

@@ -16,13 +16,13 @@ namespace LORDADOR
             // The result starts from a looked-up flag. Each branch below overwrites it, shows its
             // own message and moves focus to the offending control, so the first failing check
             // decides which message the user sees.
-            bool b = A.q.lrp(319008) != 0;
+            bool b = Singletons.ConstantLookup.Get(319008) != 0;
             // This check runs before all the others. When it matches, nothing else is validated,
             // and focus goes to abau.
-            if (abag == A.q.bqjq(319012))
+            if (abag == Singletons.ConstantLookup.GetDouble(319012))
             {
-                b = A.q.lrp(319020) != 0;
-                A.dwy.bauk(A.t.lsa(192048), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)A.q.lrp(319024), (System.Windows.Forms.MessageBoxIcon)A.q.lrp(319028));
+                b = Singletons.ConstantLookup.Get(319020) != 0;
+                A.dwy.bauk(Singletons.StringTable.LookupString(192048), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.Get(319024), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.Get(319028));
                 A.dwl.bati(abau);
             }
             else
@@ -30,24 +30,24 @@ namespace LORDADOR
                 // The length of the trimmed abcy text is rejected only when it falls strictly
                 // between the two looked-up bounds. An empty value and a value at either bound
                 // pass this test.
-                if (A.dzb.bayw(A.dxk.bavj(A.dyn.baxs(abcy))) > A.q.lrp(319032))
+                if (A.dzb.bayw(A.dxk.bavj(A.dyn.baxs(abcy))) > Singletons.ConstantLookup.Get(319032))
                 {
-                    if (A.dzb.bayw(A.dxk.bavj(A.dyn.baxs(abcy))) < A.q.lrp(319036))
+                    if (A.dzb.bayw(A.dxk.bavj(A.dyn.baxs(abcy))) < Singletons.ConstantLookup.Get(319036))
                     {
-                        b = A.q.lrp(319040) != 0;
-                        A.dwy.bauk(A.t.lsa(284820), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)A.q.lrp(319044), (System.Windows.Forms.MessageBoxIcon)A.q.lrp(319048));
+                        b = Singletons.ConstantLookup.Get(319040) != 0;
+                        A.dwy.bauk(Singletons.StringTable.LookupString(284820), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.Get(319044), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.Get(319048));
                         A.dwl.bati(abcy);
                         return b;
                     }
                 }
                 // A longer abcy value must also pass A.ee.bqkr. These two checks share one message
                 // and return at once, so later checks never run while abcy is bad.
-                if (A.dzb.bayw(A.dxk.bavj(A.dyn.baxs(abcy))) > A.q.lrp(319052))
+                if (A.dzb.bayw(A.dxk.bavj(A.dyn.baxs(abcy))) > Singletons.ConstantLookup.Get(319052))
                 {
                     if (!A.ee.bqkr(A.dxk.bavj(A.dyn.baxs(abcy))))
                     {
-                        b = A.q.lrp(319056) != 0;
-                        A.dwy.bauk(A.t.lsa(284820), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)A.q.lrp(319060), (System.Windows.Forms.MessageBoxIcon)A.q.lrp(319064));
+                        b = Singletons.ConstantLookup.Get(319056) != 0;
+                        A.dwy.bauk(Singletons.StringTable.LookupString(284820), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.Get(319060), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.Get(319064));
                         A.dwl.bati(abcy);
                         return b;
                     }
@@ -56,20 +56,20 @@ namespace LORDADOR
                 // abbd, abbb and abax is reported per attempt.
                 if (A.dzb.bayw(A.dxk.bavj(A.dyn.baxs(abbd))) == 0)
                 {
-                    b = A.q.lrp(319068) != 0;
-                    A.dwy.bauk(A.t.lsa(192095), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)A.q.lrp(319072), (System.Windows.Forms.MessageBoxIcon)A.q.lrp(319076));
+                    b = Singletons.ConstantLookup.Get(319068) != 0;
+                    A.dwy.bauk(Singletons.StringTable.LookupString(192095), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.Get(319072), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.Get(319076));
                     A.dwl.bati(abbd);
                 }
                 else if (!A.dpo.bafk(abbb))
                 {
-                    b = A.q.lrp(319080) != 0;
-                    A.dwy.bauk(A.t.lsa(192150), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)A.q.lrp(319084), (System.Windows.Forms.MessageBoxIcon)A.q.lrp(319088));
+                    b = Singletons.ConstantLookup.Get(319080) != 0;
+                    A.dwy.bauk(Singletons.StringTable.LookupString(192150), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.Get(319084), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.Get(319088));
                     A.dwl.bati(abbb);
                 }
                 else if (!A.dpo.bafk(abax))
                 {
-                    b = A.q.lrp(319092) != 0;
-                    A.dwy.bauk(A.t.lsa(192203), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)A.q.lrp(319096), (System.Windows.Forms.MessageBoxIcon)A.q.lrp(319100));
+                    b = Singletons.ConstantLookup.Get(319092) != 0;
+                    A.dwy.bauk(Singletons.StringTable.LookupString(192203), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.Get(319096), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.Get(319100));
                     A.dwl.bati(abax);
                 }
                 else
@@ -80,8 +80,8 @@ namespace LORDADOR
                     {
                         if (!A.ebw.bbeo(abcj))
                         {
-                            b = A.q.lrp(319104) != 0;
-                            A.dwy.bauk(A.t.lsa(284859), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)A.q.lrp(319108), (System.Windows.Forms.MessageBoxIcon)A.q.lrp(319112));
+                            b = Singletons.ConstantLookup.Get(319104) != 0;
+                            A.dwy.bauk(Singletons.StringTable.LookupString(284859), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.Get(319108), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.Get(319112));
                             return b;
                         }
                     }
@@ -89,8 +89,8 @@ namespace LORDADOR
                     // items are examined.
                     if (A.dwk.batg(A.dyn.baxs(abaz), string.Empty))
                     {
-                        b = A.q.lrp(319116) != 0;
-                        A.dwy.bauk(A.t.lsa(284908), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)A.q.lrp(319120), (System.Windows.Forms.MessageBoxIcon)A.q.lrp(319124));
+                        b = Singletons.ConstantLookup.Get(319116) != 0;
+                        A.dwy.bauk(Singletons.StringTable.LookupString(284908), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.Get(319120), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.Get(319124));
                         A.dwl.bati(abaz);
                     }
                     else
@@ -101,8 +101,8 @@ namespace LORDADOR
                         // This check runs before the note date is compared with it.
                         if (A.fpw.beho(ref date) > abai)
                         {
-                            b = A.q.lrp(319128) != 0;
-                            A.dwy.bauk(A.t.lsa(192404), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)A.q.lrp(319132), (System.Windows.Forms.MessageBoxIcon)A.q.lrp(319136));
+                            b = Singletons.ConstantLookup.Get(319128) != 0;
+                            A.dwy.bauk(Singletons.StringTable.LookupString(192404), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.Get(319132), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.Get(319136));
                             A.dwl.bati(abax);
                         }
                         else
@@ -111,15 +111,15 @@ namespace LORDADOR
                             // int. The plain integer comparison that follows is only chronological
                             // if that format puts the most significant part first.
                             date = A.dpz.bagg(abbb);
-                            int noteDateValue = A.jqd.bmjg(A.fon.beey(ref date, A.t.lsa(73779)));
+                            int noteDateValue = A.jqd.bmjg(A.fon.beey(ref date, Singletons.StringTable.LookupString(73779)));
                             date = A.dpz.bagg(abax);
-                            int invoiceDateValue = A.jqd.bmjg(A.fon.beey(ref date, A.t.lsa(73779)));
+                            int invoiceDateValue = A.jqd.bmjg(A.fon.beey(ref date, Singletons.StringTable.LookupString(73779)));
                             // A note date later than the abax date is rejected, and focus goes to
                             // abbb. Equal dates pass.
                             if (noteDateValue > invoiceDateValue)
                             {
-                                b = A.q.lrp(319140) != 0;
-                                A.dwy.bauk(A.t.lsa(192465), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)A.q.lrp(319144), (System.Windows.Forms.MessageBoxIcon)A.q.lrp(319148));
+                                b = Singletons.ConstantLookup.Get(319140) != 0;
+                                A.dwy.bauk(Singletons.StringTable.LookupString(192465), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.Get(319144), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.Get(319148));
                                 A.dwl.bati(abbb);
                             }
                             else
@@ -131,10 +131,10 @@ namespace LORDADOR
                                 // The text passed here depends on whether abck is set, so the same
                                 // number can count as a duplicate under one choice and not the
                                 // other.
-                                if (A.bwk.awtg(aazv, abae, A.dxx.bawk(A.dyn.baxs(abaz)), abag, abaj, abak, A.ebw.bbeo(abck) ? A.t.lsa(54348) : A.t.lsa(54695), abah, ref aazx))
+                                if (A.bwk.awtg(aazv, abae, A.dxx.bawk(A.dyn.baxs(abaz)), abag, abaj, abak, A.ebw.bbeo(abck) ? Singletons.StringTable.LookupString(54348) : Singletons.StringTable.LookupString(54695), abah, ref aazx))
                                 {
-                                    b = A.q.lrp(319152) != 0;
-                                    A.dwy.bauk(A.t.lsa(211088), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)A.q.lrp(319156), (System.Windows.Forms.MessageBoxIcon)A.q.lrp(319160));
+                                    b = Singletons.ConstantLookup.Get(319152) != 0;
+                                    A.dwy.bauk(Singletons.StringTable.LookupString(211088), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.Get(319156), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.Get(319160));
                                     A.dwl.bati(abaz);
                                 }
                                 else
@@ -144,8 +144,8 @@ namespace LORDADOR
                                     // to the list itself.
                                     if (A.gzh.bhbe(A.fjk.bdum(abdi)) == 0)
                                     {
-                                        b = A.q.lrp(319164) != 0;
-                                        A.dwy.bauk(A.t.lsa(211139), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)A.q.lrp(319168), (System.Windows.Forms.MessageBoxIcon)A.q.lrp(319172));
+                                        b = Singletons.ConstantLookup.Get(319164) != 0;
+                                        A.dwy.bauk(Singletons.StringTable.LookupString(211139), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.Get(319168), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.Get(319172));
                                         A.dwl.bati(abbf);
                                     }
                                     else
@@ -154,12 +154,12 @@ namespace LORDADOR
                                         // only when two columns of one row, picked by a looked-up
                                         // index, both satisfy bdyu against zero. An empty list
                                         // cannot reach this point because of the check above.
-                                        splitTax = (byte)A.q.lrp(319176) != 0;
-                                        if (A.flo.bdyu(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(A.hoq.bigi(A.fjk.bdum(abdi), A.q.lrp(319180))), A.q.lrp(319184)))), decimal.Zero))
+                                        splitTax = (byte)Singletons.ConstantLookup.Get(319176) != 0;
+                                        if (A.flo.bdyu(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(A.hoq.bigi(A.fjk.bdum(abdi), Singletons.ConstantLookup.Get(319180))), Singletons.ConstantLookup.Get(319184)))), decimal.Zero))
                                         {
-                                            if (A.flo.bdyu(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(A.hoq.bigi(A.fjk.bdum(abdi), A.q.lrp(319188))), A.q.lrp(319192)))), decimal.Zero))
+                                            if (A.flo.bdyu(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(A.hoq.bigi(A.fjk.bdum(abdi), Singletons.ConstantLookup.Get(319188))), Singletons.ConstantLookup.Get(319192)))), decimal.Zero))
                                             {
-                                                splitTax = (byte)A.q.lrp(319196) != 0;
+                                                splitTax = (byte)Singletons.ConstantLookup.Get(319196) != 0;
                                             }
                                         }
                                         // The line items are walked by hand. The finally block
@@ -177,20 +177,20 @@ namespace LORDADOR
                                                 // list is focused, and validation stops.
                                                 if (splitTax)
                                                 {
-                                                    if (A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319200)))), decimal.Zero) || A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319204)))), decimal.Zero) || A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319208)))), decimal.Zero) || A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319212)))), decimal.Zero))
+                                                    if (A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319200)))), decimal.Zero) || A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319204)))), decimal.Zero) || A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319208)))), decimal.Zero) || A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319212)))), decimal.Zero))
                                                     {
-                                                        b = A.q.lrp(319216) != 0;
-                                                        A.dwy.bauk(A.t.lsa(284957), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)A.q.lrp(319220), (System.Windows.Forms.MessageBoxIcon)A.q.lrp(319224));
-                                                        A.jgk.blps(item, A.q.lrp(319228) != 0);
+                                                        b = Singletons.ConstantLookup.Get(319216) != 0;
+                                                        A.dwy.bauk(Singletons.StringTable.LookupString(284957), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.Get(319220), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.Get(319224));
+                                                        A.jgk.blps(item, Singletons.ConstantLookup.Get(319228) != 0);
                                                         A.lni.bqeh(abdi);
                                                         return b;
                                                     }
                                                 }
-                                                else if (A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319232)))), decimal.Zero) || A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319236)))), decimal.Zero))
+                                                else if (A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319232)))), decimal.Zero) || A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319236)))), decimal.Zero))
                                                 {
-                                                    b = A.q.lrp(319240) != 0;
-                                                    A.dwy.bauk(A.t.lsa(284957), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)A.q.lrp(319244), (System.Windows.Forms.MessageBoxIcon)A.q.lrp(319248));
-                                                    A.jgk.blps(item, A.q.lrp(319252) != 0);
+                                                    b = Singletons.ConstantLookup.Get(319240) != 0;
+                                                    A.dwy.bauk(Singletons.StringTable.LookupString(284957), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.Get(319244), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.Get(319248));
+                                                    A.jgk.blps(item, Singletons.ConstantLookup.Get(319252) != 0);
                                                     A.lni.bqeh(abdi);
                                                     return b;
                                                 }
@@ -200,38 +200,38 @@ namespace LORDADOR
                                                 // test below never runs for it.
                                                 if (A.erq.bckk(abcp))
                                                 {
-                                                    if (!A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319256)))), decimal.Zero) && (!A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319260)))), decimal.Zero) && (!A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319264)))), decimal.Zero) && (!A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319268)))), decimal.Zero) && (!A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319272)))), decimal.Zero) && (!A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319276)))), decimal.Zero) && (!A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319280)))), decimal.Zero) && !A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319284)))), decimal.Zero))))))))
+                                                    if (!A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319256)))), decimal.Zero) && (!A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319260)))), decimal.Zero) && (!A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319264)))), decimal.Zero) && (!A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319268)))), decimal.Zero) && (!A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319272)))), decimal.Zero) && (!A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319276)))), decimal.Zero) && (!A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319280)))), decimal.Zero) && !A.gwz.bgwk(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319284)))), decimal.Zero))))))))
                                                     {
                                                         continue;
                                                     }
-                                                    b = A.q.lrp(319288) != 0;
-                                                    A.dwy.bauk(A.t.lsa(285002), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)A.q.lrp(319292), (System.Windows.Forms.MessageBoxIcon)A.q.lrp(319296));
-                                                    A.jgk.blps(item, A.q.lrp(319300) != 0);
+                                                    b = Singletons.ConstantLookup.Get(319288) != 0;
+                                                    A.dwy.bauk(Singletons.StringTable.LookupString(285002), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.Get(319292), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.Get(319296));
+                                                    A.jgk.blps(item, Singletons.ConstantLookup.Get(319300) != 0);
                                                     A.lni.bqeh(abdi);
                                                     return b;
                                                 }
                                                 // When abcp is not set, a row is rejected only when
                                                 // all eight columns satisfy bcmc against zero. A
                                                 // single passing column is enough to accept the row.
-                                                if (A.esm.bcmc(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319304)))), decimal.Zero))
+                                                if (A.esm.bcmc(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319304)))), decimal.Zero))
                                                 {
-                                                    if (A.esm.bcmc(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319308)))), decimal.Zero))
+                                                    if (A.esm.bcmc(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319308)))), decimal.Zero))
                                                     {
-                                                        if (A.esm.bcmc(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319312)))), decimal.Zero))
+                                                        if (A.esm.bcmc(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319312)))), decimal.Zero))
                                                         {
-                                                            if (A.esm.bcmc(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319316)))), decimal.Zero))
+                                                            if (A.esm.bcmc(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319316)))), decimal.Zero))
                                                             {
-                                                                if (A.esm.bcmc(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319320)))), decimal.Zero))
+                                                                if (A.esm.bcmc(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319320)))), decimal.Zero))
                                                                 {
-                                                                    if (A.esm.bcmc(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319324)))), decimal.Zero))
+                                                                    if (A.esm.bcmc(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319324)))), decimal.Zero))
                                                                     {
-                                                                        if (A.esm.bcmc(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319328)))), decimal.Zero))
+                                                                        if (A.esm.bcmc(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319328)))), decimal.Zero))
                                                                         {
-                                                                            if (A.esm.bcmc(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), A.q.lrp(319332)))), decimal.Zero))
+                                                                            if (A.esm.bcmc(A.dwf.basw(A.lhe.bprz(A.lhf.bpsb(A.jrj.bmma(item), Singletons.ConstantLookup.Get(319332)))), decimal.Zero))
                                                                             {
-                                                                                b = A.q.lrp(319336) != 0;
-                                                                                A.dwy.bauk(A.t.lsa(285065), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)A.q.lrp(319340), (System.Windows.Forms.MessageBoxIcon)A.q.lrp(319344));
-                                                                                A.jgk.blps(item, A.q.lrp(319348) != 0);
+                                                                                b = Singletons.ConstantLookup.Get(319336) != 0;
+                                                                                A.dwy.bauk(Singletons.StringTable.LookupString(285065), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.Get(319340), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.Get(319344));
+                                                                                A.jgk.blps(item, Singletons.ConstantLookup.Get(319348) != 0);
                                                                                 A.lni.bqeh(abdi);
                                                                                 return b;
                                                                             }
@@ -256,10 +256,10 @@ namespace LORDADOR
                                         // than a message box. It does not return, but the date
                                         // checks below are in the else branch, so they are
                                         // skipped.
-                                        if (A.ecy.bbgs(abdb) < A.q.lrp(319352))
+                                        if (A.ecy.bbgs(abdb) < Singletons.ConstantLookup.Get(319352))
                                         {
-                                            A.ebi.bbdk(A.t.lsa(285096));
-                                            b = A.q.lrp(319356) != 0;
+                                            A.ebi.bbdk(Singletons.StringTable.LookupString(285096));
+                                            b = Singletons.ConstantLookup.Get(319356) != 0;
                                             A.dwl.bati(abdb);
                                         }
                                         else
@@ -267,12 +267,12 @@ namespace LORDADOR
                                             // Notes on one side of the first fixed date may not
                                             // use the abeh text compared here. This check returns
                                             // at once.
-                                            if (A.knb.bodo(A.dpz.bagg(abbb), new System.DateTime(A.q.lrp(319360), A.q.lrp(319364), A.q.lrp(319368))))
+                                            if (A.knb.bodo(A.dpz.bagg(abbb), new System.DateTime(Singletons.ConstantLookup.Get(319360), Singletons.ConstantLookup.Get(319364), Singletons.ConstantLookup.Get(319368))))
                                             {
-                                                if (A.dxe.bauw(A.dyn.baxs(abeh), A.t.lsa(89139)))
+                                                if (A.dxe.bauw(A.dyn.baxs(abeh), Singletons.StringTable.LookupString(89139)))
                                                 {
-                                                    A.dwy.bauk(A.t.lsa(285117), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)A.q.lrp(319372), (System.Windows.Forms.MessageBoxIcon)A.q.lrp(319376));
-                                                    b = A.q.lrp(319380) != 0;
+                                                    A.dwy.bauk(Singletons.StringTable.LookupString(285117), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.Get(319372), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.Get(319376));
+                                                    b = Singletons.ConstantLookup.Get(319380) != 0;
                                                     A.dwl.bati(abeh);
                                                     return b;
                                                 }
@@ -280,12 +280,12 @@ namespace LORDADOR
                                             // Notes on one side of the second fixed date must not
                                             // match that same abeh text. This is the last check,
                                             // so falling through returns the flag it set.
-                                            if (A.inw.bkem(A.dpz.bagg(abbb), new System.DateTime(A.q.lrp(319384), A.q.lrp(319388), A.q.lrp(319392))))
+                                            if (A.inw.bkem(A.dpz.bagg(abbb), new System.DateTime(Singletons.ConstantLookup.Get(319384), Singletons.ConstantLookup.Get(319388), Singletons.ConstantLookup.Get(319392))))
                                             {
-                                                if (A.dwk.batg(A.dyn.baxs(abeh), A.t.lsa(89139)))
+                                                if (A.dwk.batg(A.dyn.baxs(abeh), Singletons.StringTable.LookupString(89139)))
                                                 {
-                                                    A.dwy.bauk(A.t.lsa(285255), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)A.q.lrp(319396), (System.Windows.Forms.MessageBoxIcon)A.q.lrp(319400));
-                                                    b = A.q.lrp(319404) != 0;
+                                                    A.dwy.bauk(Singletons.StringTable.LookupString(285255), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.Get(319396), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.Get(319400));
+                                                    b = Singletons.ConstantLookup.Get(319404) != 0;
                                                     A.dwl.bati(abeh);
                                                 }
                                             }
@@ -311,61 +311,61 @@ namespace LORDADOR
             aazv = null;
             if (abab != null)
             {
-                if (A.lhw.bptj(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(40223)))) > A.q.lrp(319408))
+                if (A.lhw.bptj(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(40223)))) > Singletons.ConstantLookup.Get(319408))
                 {
                     // Header fields are read from a single row chosen by a looked-up index. abag
                     // is set here too, and it later controls the first check in IsValidEntry.
-                    abag = A.fin.bdss(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(40223))), A.q.lrp(319412)), A.t.lsa(37283)));
-                    A.jpo.bmic(abau, A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(40223))), A.q.lrp(319416)), A.t.lsa(95484))));
-                    A.jpo.bmic(abav, A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(40223))), A.q.lrp(319420)), A.t.lsa(40373))));
-                    A.jpo.bmic(abdc, A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(40223))), A.q.lrp(319424)), A.t.lsa(88855))));
-                    A.jpo.bmic(abbt, A.ee.ndl(A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(40223))), A.q.lrp(319428)), A.t.lsa(95734)))));
+                    abag = A.fin.bdss(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(40223))), Singletons.ConstantLookup.Get(319412)), Singletons.StringTable.LookupString(37283)));
+                    A.jpo.bmic(abau, A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(40223))), Singletons.ConstantLookup.Get(319416)), Singletons.StringTable.LookupString(95484))));
+                    A.jpo.bmic(abav, A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(40223))), Singletons.ConstantLookup.Get(319420)), Singletons.StringTable.LookupString(40373))));
+                    A.jpo.bmic(abdc, A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(40223))), Singletons.ConstantLookup.Get(319424)), Singletons.StringTable.LookupString(88855))));
+                    A.jpo.bmic(abbt, A.ee.ndl(A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(40223))), Singletons.ConstantLookup.Get(319428)), Singletons.StringTable.LookupString(95734)))));
                     // abbt is set after its value is filled in.
-                    A.gxg.bgwy(abbt, A.q.lrp(319432) != 0);
+                    A.gxg.bgwy(abbt, Singletons.ConstantLookup.Get(319432) != 0);
                 }
-                if (A.lhw.bptj(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(49280)))) > A.q.lrp(319436))
+                if (A.lhw.bptj(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(49280)))) > Singletons.ConstantLookup.Get(319436))
                 {
-                    A.jpo.bmic(abcs, A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(49280))), A.q.lrp(319440)), A.t.lsa(192582))));
-                    A.jpo.bmic(abcy, A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(49280))), A.q.lrp(319444)), A.t.lsa(56532))));
+                    A.jpo.bmic(abcs, A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(49280))), Singletons.ConstantLookup.Get(319440)), Singletons.StringTable.LookupString(192582))));
+                    A.jpo.bmic(abcy, A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(49280))), Singletons.ConstantLookup.Get(319444)), Singletons.StringTable.LookupString(56532))));
                     // abcp is only ever set here, never cleared. A value left over from an earlier
                     // load stays unless the form resets it elsewhere.
-                    if (A.dwk.batg(A.fbk.bdeh(A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(49280))), A.q.lrp(319448)), A.t.lsa(210364)))), A.t.lsa(54004)))
+                    if (A.dwk.batg(A.fbk.bdeh(A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(49280))), Singletons.ConstantLookup.Get(319448)), Singletons.StringTable.LookupString(210364)))), Singletons.StringTable.LookupString(54004)))
                     {
-                        A.hfj.bhnm(abcp, A.q.lrp(319452) != 0);
+                        A.hfj.bhnm(abcp, Singletons.ConstantLookup.Get(319452) != 0);
                     }
-                    A.jpo.bmic(abbd, A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(49280))), A.q.lrp(319456)), A.t.lsa(192603))));
-                    A.hpx.biiy(abbb, A.hqx.biky(A.ljl.bpwn(A.frm.bekw(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(49280))), A.q.lrp(319460)), A.t.lsa(192622))))));
-                    A.jpo.bmic(abaz, A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(49280))), A.q.lrp(319464)), A.t.lsa(192645))));
-                    A.hpx.biiy(abax, A.hqx.biky(A.ljl.bpwn(A.frm.bekw(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(49280))), A.q.lrp(319468)), A.t.lsa(210347))))));
-                    A.jpo.bmic(abdb, A.ee.ndl(A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(49280))), A.q.lrp(319472)), A.t.lsa(58029)))));
-                    A.jpo.bmic(abcn, A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(49280))), A.q.lrp(319476)), A.t.lsa(41033))));
+                    A.jpo.bmic(abbd, A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(49280))), Singletons.ConstantLookup.Get(319456)), Singletons.StringTable.LookupString(192603))));
+                    A.hpx.biiy(abbb, A.hqx.biky(A.ljl.bpwn(A.frm.bekw(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(49280))), Singletons.ConstantLookup.Get(319460)), Singletons.StringTable.LookupString(192622))))));
+                    A.jpo.bmic(abaz, A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(49280))), Singletons.ConstantLookup.Get(319464)), Singletons.StringTable.LookupString(192645))));
+                    A.hpx.biiy(abax, A.hqx.biky(A.ljl.bpwn(A.frm.bekw(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(49280))), Singletons.ConstantLookup.Get(319468)), Singletons.StringTable.LookupString(210347))))));
+                    A.jpo.bmic(abdb, A.ee.ndl(A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(49280))), Singletons.ConstantLookup.Get(319472)), Singletons.StringTable.LookupString(58029)))));
+                    A.jpo.bmic(abcn, A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(49280))), Singletons.ConstantLookup.Get(319476)), Singletons.StringTable.LookupString(41033))));
                     // abeh gets one of two fixed texts, depending on a stored flag. IsValidEntry
                     // compares abeh against the first of these texts when it checks the dates.
-                    if (A.dwk.batg(A.fbk.bdeh(A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(49280))), A.q.lrp(319480)), A.t.lsa(210391)))), A.t.lsa(54004)))
+                    if (A.dwk.batg(A.fbk.bdeh(A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(49280))), Singletons.ConstantLookup.Get(319480)), Singletons.StringTable.LookupString(210391)))), Singletons.StringTable.LookupString(54004)))
                     {
-                        A.jpo.bmic(abeh, A.t.lsa(89139));
+                        A.jpo.bmic(abeh, Singletons.StringTable.LookupString(89139));
                     }
                     else
                     {
-                        A.jpo.bmic(abeh, A.t.lsa(73833));
+                        A.jpo.bmic(abeh, Singletons.StringTable.LookupString(73833));
                     }
                     // Exactly one of abcj and abck is set from the stored type. IsValidEntry
                     // rejects a note only when both are unset.
-                    if (A.dwk.batg(A.fbk.bdeh(A.dmu.azzw(A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(49280))), A.q.lrp(319484)), A.t.lsa(192696))))), A.t.lsa(54343)))
+                    if (A.dwk.batg(A.fbk.bdeh(A.dmu.azzw(A.dxx.bawk(A.fhk.bdqk(A.gan.bfdc(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(49280))), Singletons.ConstantLookup.Get(319484)), Singletons.StringTable.LookupString(192696))))), Singletons.StringTable.LookupString(54343)))
                     {
-                        A.eau.bbci(abcj, A.q.lrp(319488) != 0);
+                        A.eau.bbci(abcj, Singletons.ConstantLookup.Get(319488) != 0);
                     }
                     else
                     {
-                        A.eau.bbci(abck, A.q.lrp(319492) != 0);
+                        A.eau.bbci(abck, Singletons.ConstantLookup.Get(319492) != 0);
                     }
                 }
-                if (A.lhw.bptj(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(49331)))) > A.q.lrp(319496))
+                if (A.lhw.bptj(A.fji.bdui(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(49331)))) > Singletons.ConstantLookup.Get(319496))
                 {
                     // abbb and abax are changed before the line items are added.
-                    A.hox.bigy(abbb, A.q.lrp(319500) != 0);
-                    A.hox.bigy(abax, A.q.lrp(319504) != 0);
-                    var noteDetails = GSTUtility.DataAccess.DataTableToList<GSTEntity.GST_DebitCreditNoteDetails>(A.fki.bdwi(A.fli.bdyi(abab), A.t.lsa(49331)));
+                    A.hox.bigy(abbb, Singletons.ConstantLookup.Get(319500) != 0);
+                    A.hox.bigy(abax, Singletons.ConstantLookup.Get(319504) != 0);
+                    var noteDetails = GSTUtility.DataAccess.DataTableToList<GSTEntity.GST_DebitCreditNoteDetails>(A.fki.bdwi(A.fli.bdyi(abab), Singletons.StringTable.LookupString(49331)));
                     System.Collections.Generic.List<GSTEntity.GST_DebitCreditNoteDetails>.Enumerator enumerator = A.cjr.axtw(noteDetails);
                     try
                     {
@@ -374,7 +374,7 @@ namespace LORDADOR
                             GSTEntity.GST_DebitCreditNoteDetails detail = A.cgj.axng(ref enumerator);
                             // abam is reset before each detail is passed to A.cda.axgq, so every
                             // row starts from the same value.
-                            abam = A.q.lrp(319508);
+                            abam = Singletons.ConstantLookup.Get(319508);
                             A.cda.axgq(this, detail);
                         }
                     }

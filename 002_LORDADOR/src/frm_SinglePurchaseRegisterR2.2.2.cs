@@ -58,11 +58,11 @@ namespace LORDADOR
                         // including null, gets the second.
                         if (Convert.ToString((object)obj_GST_2itemwisepurchaseregister.supply_type) == "B2CL" || Convert.ToString((object)obj_GST_2itemwisepurchaseregister.supply_type) == "B2CS")
                         {
-                            var subItem8 = item.SubItems.Add(t.lsa(56192));
+                            var subItem8 = item.SubItems.Add(Singletons.StringTable.LookupString(56192));
                         }
                         else
                         {
-                            var subItem8 = item.SubItems.Add(t.lsa(40715));
+                            var subItem8 = item.SubItems.Add(Singletons.StringTable.LookupString(40715));
                         }
 
                         // Rate is written as text without the xef format, unlike the amount
@@ -131,11 +131,11 @@ namespace LORDADOR
                         // edited row looks the same as a newly added one.
                         if (Convert.ToString((object)obj_GST_2itemwisepurchaseregister.supply_type) == "B2CL" || Convert.ToString((object)obj_GST_2itemwisepurchaseregister.supply_type) == "B2CS")
                         {
-                            subItem15.SubItems[11].Text = t.lsa(56192);
+                            subItem15.SubItems[11].Text = Singletons.StringTable.LookupString(56192);
                         }
                         else
                         {
-                            subItem15.SubItems[11].Text = t.lsa(40715);
+                            subItem15.SubItems[11].Text = Singletons.StringTable.LookupString(40715);
                         }
 
                         subItem15.SubItems[12].Text = obj_GST_2itemwisepurchaseregister.rate;
@@ -261,8 +261,8 @@ namespace LORDADOR
             // otherwise. This way no stale warning is left after the duplicate row is edited away.
             if (hasDuplicate)
             {
-                this.xif.Text = t.lsa(35382);
-                this.xig.Text = t.lsa(35382);
+                this.xif.Text = Singletons.StringTable.LookupString(35382);
+                this.xig.Text = Singletons.StringTable.LookupString(35382);
             }
             else
             {

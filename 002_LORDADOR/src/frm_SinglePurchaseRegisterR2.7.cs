@@ -295,11 +295,11 @@ namespace LORDADOR
 
 		private Button button4;
 
-		private string defaultText = A.t.lsa(58575);
+		private string defaultText = Singletons.StringTable.LookupString(58575);
 
 		private string hsnSacText = "";
 
-		private int selectedRow = A.q.lrp(229812);
+		private int selectedRow = Singletons.ConstantLookup.Get(229812);
 
 		public frm_SinglePurchaseRegisterR2()
 		{
@@ -328,12 +328,12 @@ namespace LORDADOR
 			A.jpo.bmic(this.lblInfo2, A.fpn.begw());
 			A.jpo.bmic(this.lblFinancialYear, A.ee.ndk(this.financialYear));
 			A.jpo.bmic(this.lblInfo1, A.frn.beky());
-			A.eau.bbci(this.rdbRegular, A.q.lrp(224436) != 0);
+			A.eau.bbci(this.rdbRegular, Singletons.ConstantLookup.Get(224436) != 0);
 			this.LoadHsnSacPanel();
 			this.LoadParties();
 			// An existing invoice is loaded only for ids above the threshold; otherwise the form
 			// stays as a blank new entry.
-			if (InvoiceId > A.q.lrp(224440))
+			if (InvoiceId > Singletons.ConstantLookup.Get(224440))
 			{
 				this.xjr(InvoiceId);
 			}
@@ -351,23 +351,23 @@ namespace LORDADOR
 		{
 			try
 			{
-				this.selectedRow = A.q.lrp(224444);
-				this.detailId = A.q.lrp(224448);
-				this.currentAmount = A.q.bqjq(224452);
+				this.selectedRow = Singletons.ConstantLookup.Get(224444);
+				this.detailId = Singletons.ConstantLookup.Get(224448);
+				this.currentAmount = Singletons.ConstantLookup.GetDouble(224452);
 				A.jpo.bmic(this.textBox3, "");
 				A.jpo.bmic(this.textBox1, "");
 				A.jpo.bmic(this.textBox2, "");
-				A.hox.bigy(this.dtpInvoiceDate, A.q.lrp(224460) != 0);
+				A.hox.bigy(this.dtpInvoiceDate, Singletons.ConstantLookup.Get(224460) != 0);
 				A.fkk.bdwm(A.fjk.bdum(this.lvItems));
 				this.xjw();
-				A.dzs.bbae(this.cmbSupplyType, A.q.lrp(224464));
-				this.invoiceId = A.q.lrp(224468);
-				A.dzs.bbae(this.cmbHsnSac, A.q.lrp(224472));
+				A.dzs.bbae(this.cmbSupplyType, Singletons.ConstantLookup.Get(224464));
+				this.invoiceId = Singletons.ConstantLookup.Get(224468);
+				A.dzs.bbae(this.cmbHsnSac, Singletons.ConstantLookup.Get(224472));
 				A.jpo.bmic(this.textBox11, "");
 				A.jpo.bmic(this.textBox10, "");
-				A.eau.bbci(this.rdbRegular, A.q.lrp(224476) != 0);
-				A.hfj.bhnm(this.chkReverseCharge, A.q.lrp(224480) != 0);
-				this.xjr(A.q.lrp(224484) != 0);
+				A.eau.bbci(this.rdbRegular, Singletons.ConstantLookup.Get(224476) != 0);
+				A.hfj.bhnm(this.chkReverseCharge, Singletons.ConstantLookup.Get(224480) != 0);
+				this.xjr(Singletons.ConstantLookup.Get(224484) != 0);
 			}
 			catch
 			{
@@ -414,13 +414,13 @@ namespace LORDADOR
 				this.xjw();
 				// Controls already in the group box are removed before the form's panel is added,
 				// so repeated loads do not stack panels.
-				if (A.axr.auvm(A.efn.bbma(this.gbHsnSac)) > A.q.lrp(224488))
+				if (A.axr.auvm(A.efn.bbma(this.gbHsnSac)) > Singletons.ConstantLookup.Get(224488))
 				{
-					A.lcz.bpjp(A.efn.bbma(this.gbHsnSac), A.q.lrp(224492));
+					A.lcz.bpjp(A.efn.bbma(this.gbHsnSac), Singletons.ConstantLookup.Get(224492));
 				}
 				// The arguments passed to the HSN/SAC form depend on the selected supply type: one
 				// branch passes the current code text, the other passes a value from elsewhere.
-				if (A.dxe.bauw(A.ee.bqkn(A.dyn.baxs(this.cmbSupplyType)), A.t.lsa(106119)))
+				if (A.dxe.bauw(A.ee.bqkn(A.dyn.baxs(this.cmbSupplyType)), Singletons.StringTable.LookupString(106119)))
 				{
 					A.jml.bmbu(this.hsnSacForm, this.hsnSacText, A.ee.bqkn(A.dyn.baxs(this.cmbSupplyType)), this);
 				}
@@ -431,14 +431,14 @@ namespace LORDADOR
 				// The panel is moved into this form's group box, so the HSN/SAC form's controls
 				// appear here rather than in a separate window.
 				A.eez.bbkw(A.efn.bbma(this.gbHsnSac), this.hsnSacForm.panelMain);
-				A.iqv.bkkr(this.gbHsnSac, A.q.lrp(224496));
+				A.iqv.bkkr(this.gbHsnSac, Singletons.ConstantLookup.Get(224496));
 			}
 			catch
 			{
 			}
 			// Runs outside the try block, so the party panel's visibility is set even if loading
 			// the HSN/SAC panel failed.
-			A.hvp.biug(this.pnlParty, A.q.lrp(224500) != 0);
+			A.hvp.biug(this.pnlParty, Singletons.ConstantLookup.Get(224500) != 0);
 		}
 
 		private void LoadParties()
@@ -460,25 +460,25 @@ namespace LORDADOR
 			A.fkk.bdwm(A.fjk.bdum(this.lvParty));
 			if (this.partyData != null)
 			{
-				if (A.lhw.bptj(A.fli.bdyi(this.partyData)) > A.q.lrp(224504))
+				if (A.lhw.bptj(A.fli.bdyi(this.partyData)) > Singletons.ConstantLookup.Get(224504))
 				{
 					// Rows are filtered and sorted by the data view before being added, so the
 					// list follows that order, not the table's.
-					DataRow[] array = A.flk.bdym(A.fki.bdwi(A.fli.bdyi(this.partyData), A.t.lsa(48273)), A.t.lsa(224442));
-					for (int i = A.q.lrp(224508); i < array.Length; i += A.q.lrp(224512))
+					DataRow[] array = A.flk.bdym(A.fki.bdwi(A.fli.bdyi(this.partyData), Singletons.StringTable.LookupString(48273)), Singletons.StringTable.LookupString(224442));
+					for (int i = Singletons.ConstantLookup.Get(224508); i < array.Length; i += Singletons.ConstantLookup.Get(224512))
 					{
 						DataRow dataRow = array[i];
 						// The first column becomes the item text; each later field is added as a
 						// subitem, in the order of the list's column headers.
-						ListViewItem listViewItem = A.lhy.bptn(A.fjk.bdum(this.lvParty), A.dxx.bawk(A.fhk.bdqk(dataRow, A.t.lsa(39952))));
-						ListViewItem.ListViewSubItem listViewSubItem = A.ian.bjec(A.jrj.bmma(listViewItem), A.dxx.bawk(A.fhk.bdqk(dataRow, A.t.lsa(95484))));
-						ListViewItem.ListViewSubItem listViewSubItem2 = A.ian.bjec(A.jrj.bmma(listViewItem), A.dxx.bawk(A.fhk.bdqk(dataRow, A.t.lsa(85634))));
-						ListViewItem.ListViewSubItem listViewSubItem3 = A.ian.bjec(A.jrj.bmma(listViewItem), A.ee.ndl(A.dxx.bawk(A.fhk.bdqk(dataRow, A.t.lsa(40380)))));
-						ListViewItem.ListViewSubItem listViewSubItem4 = A.ian.bjec(A.jrj.bmma(listViewItem), A.dxx.bawk(A.fhk.bdqk(dataRow, A.t.lsa(88855))));
+						ListViewItem listViewItem = A.lhy.bptn(A.fjk.bdum(this.lvParty), A.dxx.bawk(A.fhk.bdqk(dataRow, Singletons.StringTable.LookupString(39952))));
+						ListViewItem.ListViewSubItem listViewSubItem = A.ian.bjec(A.jrj.bmma(listViewItem), A.dxx.bawk(A.fhk.bdqk(dataRow, Singletons.StringTable.LookupString(95484))));
+						ListViewItem.ListViewSubItem listViewSubItem2 = A.ian.bjec(A.jrj.bmma(listViewItem), A.dxx.bawk(A.fhk.bdqk(dataRow, Singletons.StringTable.LookupString(85634))));
+						ListViewItem.ListViewSubItem listViewSubItem3 = A.ian.bjec(A.jrj.bmma(listViewItem), A.ee.ndl(A.dxx.bawk(A.fhk.bdqk(dataRow, Singletons.StringTable.LookupString(40380)))));
+						ListViewItem.ListViewSubItem listViewSubItem4 = A.ian.bjec(A.jrj.bmma(listViewItem), A.dxx.bawk(A.fhk.bdqk(dataRow, Singletons.StringTable.LookupString(88855))));
 					}
 				}
 			}
-			A.fiv.bdti(this.lvParty, A.q.lrp(224516) != 0);
+			A.fiv.bdti(this.lvParty, Singletons.ConstantLookup.Get(224516) != 0);
 		}
 	}
 }

@@ -7,11 +7,11 @@ namespace LORDADOR
         {
             // Acts only when at least one row is selected. The chosen row's tag is passed to abku,
             // the row is then removed and abkz runs.
-            if (A.gyi.bgze(A.hqh.bijs(abie)) > A.q.lrp(325988))
+            if (A.gyi.bgze(A.hqh.bijs(abie)) > Singletons.ConstantLookup.Get(325988))
             {
-                abku((GSTEntity.GST_ItemwiseSaleRegister)A.gvi.bgsy(A.hph.bihs(A.hqh.bijs(abie), A.q.lrp(325992))));
-                A.hpw.biiw(A.hph.bihs(A.hqh.bijs(abie), A.q.lrp(325996)));
-                abgo = A.q.lrp(326000);
+                abku((GSTEntity.GST_ItemwiseSaleRegister)A.gvi.bgsy(A.hph.bihs(A.hqh.bijs(abie), Singletons.ConstantLookup.Get(325992))));
+                A.hpw.biiw(A.hph.bihs(A.hqh.bijs(abie), Singletons.ConstantLookup.Get(325996)));
+                abgo = Singletons.ConstantLookup.Get(326000);
                 abkz();
             }
         }
@@ -45,7 +45,7 @@ namespace LORDADOR
 
         void abku(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if ((int)A.juf.bmrs(e) == A.q.lrp(326004))
+            if ((int)A.juf.bmrs(e) == Singletons.ConstantLookup.Get(326004))
             {
                 A.dyd.bawy(abiv, abie, A.gux.bgsc(e));
             }
@@ -53,7 +53,7 @@ namespace LORDADOR
 
         void ablb(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if ((int)A.hyw.bjau(e) == A.q.lrp(326008))
+            if ((int)A.hyw.bjau(e) == Singletons.ConstantLookup.Get(326008))
             {
                 bool focused = A.dwl.bati(chkReverseCharge);
             }
@@ -86,7 +86,7 @@ namespace LORDADOR
         /// </summary>
         void abku(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            if (abgm == A.q.lrp(326012))
+            if (abgm == Singletons.ConstantLookup.Get(326012))
             {
                 if (abgn)
                 {
@@ -110,7 +110,7 @@ namespace LORDADOR
 
         void abld(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if ((int)A.hyw.bjau(e) == A.q.lrp(326016))
+            if ((int)A.hyw.bjau(e) == Singletons.ConstantLookup.Get(326016))
             {
                 bool focused = A.dwl.bati(abhz);
             }
@@ -128,28 +128,28 @@ namespace LORDADOR
             // is compared with beiw's value to choose the flag passed to atbn on abgj.
             if (A.erq.bckk(chkExport))
             {
-                if (A.dwk.batg(A.ee.bqkn(A.dyn.baxs(abhx)), A.t.lsa(106119)))
+                if (A.dwk.batg(A.ee.bqkn(A.dyn.baxs(abhx)), Singletons.StringTable.LookupString(106119)))
                 {
-                    able(A.q.lrp(326020) != 0, A.q.lrp(326024) != 0);
-                    A.aec.atif(abgj, A.q.lrp(326028) != 0, A.q.lrp(326032));
+                    able(Singletons.ConstantLookup.Get(326020) != 0, Singletons.ConstantLookup.Get(326024) != 0);
+                    A.aec.atif(abgj, Singletons.ConstantLookup.Get(326028) != 0, Singletons.ConstantLookup.Get(326032));
                 }
                 else
                 {
-                    able(A.q.lrp(326036) != 0, A.q.lrp(326040) != 0);
-                    A.aec.atif(abgj, A.q.lrp(326044) != 0, A.q.lrp(326048));
+                    able(Singletons.ConstantLookup.Get(326036) != 0, Singletons.ConstantLookup.Get(326040) != 0);
+                    A.aec.atif(abgj, Singletons.ConstantLookup.Get(326044) != 0, Singletons.ConstantLookup.Get(326048));
                 }
             }
             else
             {
-                able(A.q.lrp(326052) != 0, A.q.lrp(326056) != 0);
-                A.aec.atif(abgj, A.q.lrp(326060) != 0, A.q.lrp(326064));
+                able(Singletons.ConstantLookup.Get(326052) != 0, Singletons.ConstantLookup.Get(326056) != 0);
+                A.aec.atif(abgj, Singletons.ConstantLookup.Get(326060) != 0, Singletons.ConstantLookup.Get(326064));
                 if (A.dwk.batg(A.ee.bqkn(A.dyn.baxs(abjp)), A.fqn.beiw()))
                 {
-                    A.aat.atbn(abgj, A.q.lrp(326068) != 0);
+                    A.aat.atbn(abgj, Singletons.ConstantLookup.Get(326068) != 0);
                 }
                 else
                 {
-                    A.aat.atbn(abgj, A.q.lrp(326072) != 0);
+                    A.aat.atbn(abgj, Singletons.ConstantLookup.Get(326072) != 0);
                 }
             }
         }
@@ -175,7 +175,7 @@ namespace LORDADOR
             {
                 A.jpo.bmic(abka, "");
                 A.jpo.bmic(abjc, "");
-                A.hox.bigy(abjb, A.q.lrp(326076) != 0);
+                A.hox.bigy(abjb, Singletons.ConstantLookup.Get(326076) != 0);
             }
         }
 
@@ -190,7 +190,7 @@ namespace LORDADOR
             if (!enabled)
             {
                 A.jpo.bmic(abjv, "");
-                A.hox.bigy(abjw, A.q.lrp(326080) != 0);
+                A.hox.bigy(abjw, Singletons.ConstantLookup.Get(326080) != 0);
             }
         }
 
@@ -204,17 +204,17 @@ namespace LORDADOR
         {
             if (A.erq.bckk(abiy))
             {
-                abkv(A.q.lrp(326084) != 0);
+                abkv(Singletons.ConstantLookup.Get(326084) != 0);
             }
             else
             {
-                abkv(A.q.lrp(326088) != 0);
+                abkv(Singletons.ConstantLookup.Get(326088) != 0);
             }
         }
 
         void able(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if ((int)A.hyw.bjau(e) == A.q.lrp(326092))
+            if ((int)A.hyw.bjau(e) == Singletons.ConstantLookup.Get(326092))
             {
                 bool focused = A.dwl.bati(chkExport);
             }
@@ -228,18 +228,18 @@ namespace LORDADOR
         /// </summary>
         void ablf(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if ((A.hew.bhmm(e) >= A.q.lrp(326096) && A.hew.bhmm(e) <= A.q.lrp(326100)) || A.hew.bhmm(e) == A.q.lrp(326104))
+            if ((A.hew.bhmm(e) >= Singletons.ConstantLookup.Get(326096) && A.hew.bhmm(e) <= Singletons.ConstantLookup.Get(326100)) || A.hew.bhmm(e) == Singletons.ConstantLookup.Get(326104))
             {
-                A.fiv.bdti(abkd, A.q.lrp(326108) != 0);
-                A.hdw.bhkk(abkd, A.q.lrp(326112), A.q.lrp(326116), A.q.lrp(326120), A.q.lrp(326124));
+                A.fiv.bdti(abkd, Singletons.ConstantLookup.Get(326108) != 0);
+                A.hdw.bhkk(abkd, Singletons.ConstantLookup.Get(326112), Singletons.ConstantLookup.Get(326116), Singletons.ConstantLookup.Get(326120), Singletons.ConstantLookup.Get(326124));
             }
             else
             {
-                if ((int)A.hyw.bjau(e) == A.q.lrp(326128))
+                if ((int)A.hyw.bjau(e) == Singletons.ConstantLookup.Get(326128))
                 {
-                    if (A.gyi.bgze(A.hqh.bijs(abkd)) > A.q.lrp(326132))
+                    if (A.gyi.bgze(A.hqh.bijs(abkd)) > Singletons.ConstantLookup.Get(326132))
                     {
-                        abkv(A.hph.bihs(A.hqh.bijs(abkd), A.q.lrp(326136)));
+                        abkv(A.hph.bihs(A.hqh.bijs(abkd), Singletons.ConstantLookup.Get(326136)));
                         bool focused = A.dwl.bati(abjc);
                     }
                     else
@@ -250,7 +250,7 @@ namespace LORDADOR
                         }
                         else
                         {
-                            A.fiv.bdti(abkd, A.q.lrp(326140) != 0);
+                            A.fiv.bdti(abkd, Singletons.ConstantLookup.Get(326140) != 0);
                         }
                     }
                 }
@@ -259,7 +259,7 @@ namespace LORDADOR
 
         void abli(object sender, System.EventArgs e)
         {
-            A.fiv.bdti(abkd, A.q.lrp(326144) != 0);
+            A.fiv.bdti(abkd, Singletons.ConstantLookup.Get(326144) != 0);
         }
 
         /// <summary>
@@ -268,18 +268,18 @@ namespace LORDADOR
         /// </summary>
         void ablg(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if ((A.hew.bhmm(e) >= A.q.lrp(326148) && A.hew.bhmm(e) <= A.q.lrp(326152)) || A.hew.bhmm(e) == A.q.lrp(326156))
+            if ((A.hew.bhmm(e) >= Singletons.ConstantLookup.Get(326148) && A.hew.bhmm(e) <= Singletons.ConstantLookup.Get(326152)) || A.hew.bhmm(e) == Singletons.ConstantLookup.Get(326156))
             {
-                A.fiv.bdti(abkd, A.q.lrp(326160) != 0);
-                A.hdw.bhkk(abkd, A.q.lrp(326164), A.q.lrp(326168), A.q.lrp(326172), A.q.lrp(326176));
+                A.fiv.bdti(abkd, Singletons.ConstantLookup.Get(326160) != 0);
+                A.hdw.bhkk(abkd, Singletons.ConstantLookup.Get(326164), Singletons.ConstantLookup.Get(326168), Singletons.ConstantLookup.Get(326172), Singletons.ConstantLookup.Get(326176));
             }
             else
             {
-                if ((int)A.hyw.bjau(e) == A.q.lrp(326180))
+                if ((int)A.hyw.bjau(e) == Singletons.ConstantLookup.Get(326180))
                 {
-                    if (A.gyi.bgze(A.hqh.bijs(abkd)) > A.q.lrp(326184))
+                    if (A.gyi.bgze(A.hqh.bijs(abkd)) > Singletons.ConstantLookup.Get(326184))
                     {
-                        abkv(A.hph.bihs(A.hqh.bijs(abkd), A.q.lrp(326188)));
+                        abkv(A.hph.bihs(A.hqh.bijs(abkd), Singletons.ConstantLookup.Get(326188)));
                         bool focused = A.dwl.bati(abjc);
                     }
                     else
@@ -290,7 +290,7 @@ namespace LORDADOR
                         }
                         else
                         {
-                            A.fiv.bdti(abkd, A.q.lrp(326192) != 0);
+                            A.fiv.bdti(abkd, Singletons.ConstantLookup.Get(326192) != 0);
                         }
                     }
                 }
@@ -299,7 +299,7 @@ namespace LORDADOR
 
         void ablj(object sender, System.EventArgs e)
         {
-            A.fiv.bdti(abkd, A.q.lrp(326196) != 0);
+            A.fiv.bdti(abkd, Singletons.ConstantLookup.Get(326196) != 0);
         }
 
         /// <summary>
@@ -308,20 +308,20 @@ namespace LORDADOR
         /// </summary>
         void ablh(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if ((int)A.hyw.bjau(e) == A.q.lrp(326200))
+            if ((int)A.hyw.bjau(e) == Singletons.ConstantLookup.Get(326200))
             {
-                if (A.gom.bgfc(A.hph.bihs(A.hqh.bijs(abkd), A.q.lrp(326204))) > A.q.lrp(326208))
+                if (A.gom.bgfc(A.hph.bihs(A.hqh.bijs(abkd), Singletons.ConstantLookup.Get(326204))) > Singletons.ConstantLookup.Get(326208))
                 {
-                    abkv(A.hph.bihs(A.hqh.bijs(abkd), A.q.lrp(326212)));
+                    abkv(A.hph.bihs(A.hqh.bijs(abkd), Singletons.ConstantLookup.Get(326212)));
                 }
             }
         }
 
         void ablk(object sender, System.EventArgs e)
         {
-            if (A.gom.bgfc(A.hph.bihs(A.hqh.bijs(abkd), A.q.lrp(326216))) > A.q.lrp(326220))
+            if (A.gom.bgfc(A.hph.bihs(A.hqh.bijs(abkd), Singletons.ConstantLookup.Get(326216))) > Singletons.ConstantLookup.Get(326220))
             {
-                abkv(A.hph.bihs(A.hqh.bijs(abkd), A.q.lrp(326224)));
+                abkv(A.hph.bihs(A.hqh.bijs(abkd), Singletons.ConstantLookup.Get(326224)));
             }
         }
 
@@ -340,21 +340,21 @@ namespace LORDADOR
             A.fkk.bdwm(A.fjk.bdum(abie));
             if (A.ebw.bbeo(rdbRegular))
             {
-                able(A.q.lrp(326228) != 0, A.q.lrp(326232) != 0);
+                able(Singletons.ConstantLookup.Get(326228) != 0, Singletons.ConstantLookup.Get(326232) != 0);
                 // The other mode handlers call atif on abgj without a null check and rely on it
                 // having been created already.
                 if (abgj == null)
                 {
                     abgj = A.baz.avcc();
                 }
-                A.aec.atif(abgj, A.q.lrp(326236) != 0, A.q.lrp(326240));
+                A.aec.atif(abgj, Singletons.ConstantLookup.Get(326236) != 0, Singletons.ConstantLookup.Get(326240));
                 if (A.dwk.batg(A.ee.bqkn(A.dyn.baxs(abjp)), A.fqn.beiw()))
                 {
-                    A.aat.atbn(abgj, A.q.lrp(326244) != 0);
+                    A.aat.atbn(abgj, Singletons.ConstantLookup.Get(326244) != 0);
                 }
                 else
                 {
-                    A.aat.atbn(abgj, A.q.lrp(326248) != 0);
+                    A.aat.atbn(abgj, Singletons.ConstantLookup.Get(326248) != 0);
                 }
             }
         }
@@ -367,15 +367,15 @@ namespace LORDADOR
             // only for the button that is now checked. The list is emptied either way.
             if (A.ebw.bbeo(rdbExport))
             {
-                if (A.dwk.batg(A.ee.bqkn(A.dyn.baxs(abhx)), A.t.lsa(106119)))
+                if (A.dwk.batg(A.ee.bqkn(A.dyn.baxs(abhx)), Singletons.StringTable.LookupString(106119)))
                 {
-                    able(A.q.lrp(326252) != 0, A.q.lrp(326256) != 0);
-                    A.aec.atif(abgj, A.q.lrp(326260) != 0, A.q.lrp(326264));
+                    able(Singletons.ConstantLookup.Get(326252) != 0, Singletons.ConstantLookup.Get(326256) != 0);
+                    A.aec.atif(abgj, Singletons.ConstantLookup.Get(326260) != 0, Singletons.ConstantLookup.Get(326264));
                 }
                 else
                 {
-                    able(A.q.lrp(326268) != 0, A.q.lrp(326272) != 0);
-                    A.aec.atif(abgj, A.q.lrp(326276) != 0, A.q.lrp(326280));
+                    able(Singletons.ConstantLookup.Get(326268) != 0, Singletons.ConstantLookup.Get(326272) != 0);
+                    A.aec.atif(abgj, Singletons.ConstantLookup.Get(326276) != 0, Singletons.ConstantLookup.Get(326280));
                 }
             }
         }
@@ -386,8 +386,8 @@ namespace LORDADOR
             A.fkk.bdwm(A.fjk.bdum(abie));
             if (A.ebw.bbeo(rdbSEZ))
             {
-                able(A.q.lrp(326284) != 0, A.q.lrp(326288) != 0);
-                A.aec.atif(abgj, A.q.lrp(326292) != 0, A.q.lrp(326296));
+                able(Singletons.ConstantLookup.Get(326284) != 0, Singletons.ConstantLookup.Get(326288) != 0);
+                A.aec.atif(abgj, Singletons.ConstantLookup.Get(326292) != 0, Singletons.ConstantLookup.Get(326296));
             }
         }
 
@@ -397,7 +397,7 @@ namespace LORDADOR
         /// </summary>
         void abli(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if ((int)A.hyw.bjau(e) == A.q.lrp(326300))
+            if ((int)A.hyw.bjau(e) == Singletons.ConstantLookup.Get(326300))
             {
                 if (A.cvq.ayrq(abjc))
                 {

@@ -38,26 +38,26 @@ namespace LORDADOR
                 // The lookup runs only when the register result passes a count check against a
                 // threshold. With no data set, a failed check or no table under the looked-up
                 // name, every summary row keeps its earlier values.
-                if (A.lhw.bptj(A.fli.bdyi(registerData)) > A.q.lrp(232084))
+                if (A.lhw.bptj(A.fli.bdyi(registerData)) > Singletons.ConstantLookup.Get(232084))
                 {
-                    if (A.fki.bdwi(A.fli.bdyi(registerData), A.t.lsa(45697)) != null)
+                    if (A.fki.bdwi(A.fli.bdyi(registerData), Singletons.StringTable.LookupString(45697)) != null)
                     {
                         foreach (PartywisePurchageSummary summary in xlf)
                         {
                             // The register table is fetched again on each pass, so it is the same
                             // table throughout the loop.
-                            DataTable registerTable = A.fki.bdwi(A.fli.bdyi(registerData), A.t.lsa(45697));
+                            DataTable registerTable = A.fki.bdwi(A.fli.bdyi(registerData), Singletons.StringTable.LookupString(45697));
                             DataRow[] matchingRows =
-                            A.flk.bdym(registerTable, A.hok.bifw(new object[] { A.t.lsa(228202), A.gap.bfdg(summary), A.t.lsa(228225), A.fbo.bdeq(summary),
-                                                               A.t.lsa(228266), A.eor.bceg(summary) }));
+                            A.flk.bdym(registerTable, A.hok.bifw(new object[] { Singletons.StringTable.LookupString(228202), A.gap.bfdg(summary), Singletons.StringTable.LookupString(228225), A.fbo.bdeq(summary),
+                                                               Singletons.StringTable.LookupString(228266), A.eor.bceg(summary) }));
                             // Only rows with at least one register match are changed. The first
                             // match supplies the value stored on the summary row, and any further
                             // matches are ignored.
                             if (matchingRows.Length != 0)
                             {
-                                xkn = A.q.lrp(232116) != 0;
-                                A.enq.bcce(summary, A.q.lrp(232120));
-                                A.enn.bcby(summary, A.frm.bekw(A.fhk.bdqk(matchingRows[A.q.lrp(232124)], A.t.lsa(39952))));
+                                xkn = Singletons.ConstantLookup.Get(232116) != 0;
+                                A.enq.bcce(summary, Singletons.ConstantLookup.Get(232120));
+                                A.enn.bcby(summary, A.frm.bekw(A.fhk.bdqk(matchingRows[Singletons.ConstantLookup.Get(232124)], Singletons.StringTable.LookupString(39952))));
                             }
 
                         }

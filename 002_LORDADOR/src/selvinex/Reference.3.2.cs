@@ -40,7 +40,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ctinField = value;
-                this.RaisePropertyChanged(A.t.lsa(54025));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54025));
             }
         }
         
@@ -52,7 +52,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.checksumField = value;
-                this.RaisePropertyChanged(A.t.lsa(296089));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(296089));
             }
         }
         
@@ -64,7 +64,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ttl_valField = value;
-                this.RaisePropertyChanged(A.t.lsa(296111));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(296111));
             }
         }
         
@@ -76,7 +76,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ttl_txpd_igstField = value;
-                this.RaisePropertyChanged(A.t.lsa(299694));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299694));
             }
         }
         
@@ -88,7 +88,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ttl_txpd_sgstField = value;
-                this.RaisePropertyChanged(A.t.lsa(299721));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299721));
             }
         }
         
@@ -100,7 +100,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ttl_txpd_cgstField = value;
-                this.RaisePropertyChanged(A.t.lsa(299748));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299748));
             }
         }
         
@@ -112,7 +112,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ttl_txpd_cessField = value;
-                this.RaisePropertyChanged(A.t.lsa(299775));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299775));
             }
         }
         
@@ -124,7 +124,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ttl_itcavld_igstField = value;
-                this.RaisePropertyChanged(A.t.lsa(299802));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299802));
             }
         }
         
@@ -136,7 +136,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ttl_itcavld_sgstField = value;
-                this.RaisePropertyChanged(A.t.lsa(299835));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299835));
             }
         }
         
@@ -148,7 +148,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ttl_itcavld_cgstField = value;
-                this.RaisePropertyChanged(A.t.lsa(299868));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299868));
             }
         }
         
@@ -160,7 +160,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ttl_itcavld_cessField = value;
-                this.RaisePropertyChanged(A.t.lsa(299901));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299901));
             }
         }
         
@@ -217,7 +217,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.section_nameField = value;
-                this.RaisePropertyChanged(A.t.lsa(299934));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299934));
             }
         }
         
@@ -229,7 +229,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.checksumField = value;
-                this.RaisePropertyChanged(A.t.lsa(296089));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(296089));
             }
         }
         
@@ -241,7 +241,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ttl_valField = value;
-                this.RaisePropertyChanged(A.t.lsa(296111));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(296111));
             }
         }
         
@@ -253,7 +253,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ttl_txpd_igstField = value;
-                this.RaisePropertyChanged(A.t.lsa(299694));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299694));
             }
         }
         
@@ -265,7 +265,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ttl_txpd_sgstField = value;
-                this.RaisePropertyChanged(A.t.lsa(299721));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299721));
             }
         }
         
@@ -277,7 +277,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ttl_txpd_cgstField = value;
-                this.RaisePropertyChanged(A.t.lsa(299748));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299748));
             }
         }
         
@@ -289,7 +289,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ttl_txpd_cessField = value;
-                this.RaisePropertyChanged(A.t.lsa(299775));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299775));
             }
         }
         
@@ -301,7 +301,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ttl_itcavld_igstField = value;
-                this.RaisePropertyChanged(A.t.lsa(299802));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299802));
             }
         }
         
@@ -313,7 +313,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ttl_itcavld_sgstField = value;
-                this.RaisePropertyChanged(A.t.lsa(299835));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299835));
             }
         }
         
@@ -325,7 +325,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ttl_itcavld_cgstField = value;
-                this.RaisePropertyChanged(A.t.lsa(299868));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299868));
             }
         }
         
@@ -337,7 +337,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ttl_itcavld_cessField = value;
-                this.RaisePropertyChanged(A.t.lsa(299901));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299901));
             }
         }
         
@@ -349,7 +349,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.cpty_sumField = value;
-                this.RaisePropertyChanged(A.t.lsa(296194));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(296194));
             }
         }
         
@@ -390,7 +390,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.gstinField = value;
-                this.RaisePropertyChanged(A.t.lsa(26450));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(26450));
             }
         }
         
@@ -402,7 +402,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ret_periodField = value;
-                this.RaisePropertyChanged(A.t.lsa(296988));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(296988));
             }
         }
         
@@ -414,7 +414,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.checksumField = value;
-                this.RaisePropertyChanged(A.t.lsa(296089));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(296089));
             }
         }
         
@@ -426,7 +426,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.sec_sumField = value;
-                this.RaisePropertyChanged(A.t.lsa(299959));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299959));
             }
         }
         
@@ -473,7 +473,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.httpStatusCodeField = value;
-                this.RaisePropertyChanged(A.t.lsa(29972));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(29972));
             }
         }
         
@@ -485,7 +485,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.dataField = value;
-                this.RaisePropertyChanged(A.t.lsa(295994));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(295994));
             }
         }
         
@@ -497,7 +497,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.messageField = value;
-                this.RaisePropertyChanged(A.t.lsa(29930));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(29930));
             }
         }
         
@@ -509,7 +509,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.statusField = value;
-                this.RaisePropertyChanged(A.t.lsa(29899));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(29899));
             }
         }
         
@@ -521,7 +521,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.errorField = value;
-                this.RaisePropertyChanged(A.t.lsa(295156));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(295156));
             }
         }
         
@@ -533,7 +533,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.reserrorField = value;
-                this.RaisePropertyChanged(A.t.lsa(30001));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(30001));
             }
         }
         
@@ -545,7 +545,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.responseJSNField = value;
-                this.RaisePropertyChanged(A.t.lsa(296003));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(296003));
             }
         }
         
@@ -590,7 +590,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.rtField = value;
-                this.RaisePropertyChanged(A.t.lsa(243538));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(243538));
             }
         }
         
@@ -602,7 +602,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.txvalField = value;
-                this.RaisePropertyChanged(A.t.lsa(54155));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54155));
             }
         }
         
@@ -614,7 +614,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.iamtField = value;
-                this.RaisePropertyChanged(A.t.lsa(54173));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54173));
             }
         }
         
@@ -626,7 +626,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.camtField = value;
-                this.RaisePropertyChanged(A.t.lsa(54189));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54189));
             }
         }
         
@@ -638,7 +638,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.samtField = value;
-                this.RaisePropertyChanged(A.t.lsa(54205));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54205));
             }
         }
         
@@ -650,7 +650,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.csamtField = value;
-                this.RaisePropertyChanged(A.t.lsa(243742));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(243742));
             }
         }
         
@@ -687,7 +687,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.numField = value;
-                this.RaisePropertyChanged(A.t.lsa(54353));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54353));
             }
         }
         
@@ -699,7 +699,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.itm_detField = value;
-                this.RaisePropertyChanged(A.t.lsa(54099));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54099));
             }
         }
         
@@ -764,7 +764,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.flagField = value;
-                this.RaisePropertyChanged(A.t.lsa(296671));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(296671));
             }
         }
         
@@ -776,7 +776,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.chksumField = value;
-                this.RaisePropertyChanged(A.t.lsa(54034));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54034));
             }
         }
         
@@ -788,7 +788,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.updbyField = value;
-                this.RaisePropertyChanged(A.t.lsa(296689));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(296689));
             }
         }
         
@@ -800,7 +800,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ont_numField = value;
-                this.RaisePropertyChanged(A.t.lsa(299416));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299416));
             }
         }
         
@@ -812,7 +812,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ont_dtField = value;
-                this.RaisePropertyChanged(A.t.lsa(299431));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299431));
             }
         }
         
@@ -824,7 +824,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.nttyField = value;
-                this.RaisePropertyChanged(A.t.lsa(54331));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54331));
             }
         }
         
@@ -836,7 +836,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.nt_numField = value;
-                this.RaisePropertyChanged(A.t.lsa(54671));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54671));
             }
         }
         
@@ -848,7 +848,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.nt_dtField = value;
-                this.RaisePropertyChanged(A.t.lsa(54684));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54684));
             }
         }
         
@@ -860,7 +860,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.rsnField = value;
-                this.RaisePropertyChanged(A.t.lsa(54324));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54324));
             }
         }
         
@@ -872,7 +872,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.p_gstField = value;
-                this.RaisePropertyChanged(A.t.lsa(247232));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(247232));
             }
         }
         
@@ -884,7 +884,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.inumField = value;
-                this.RaisePropertyChanged(A.t.lsa(53963));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(53963));
             }
         }
         
@@ -896,7 +896,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.idtField = value;
-                this.RaisePropertyChanged(A.t.lsa(53972));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(53972));
             }
         }
         
@@ -908,7 +908,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.cflagField = value;
-                this.RaisePropertyChanged(A.t.lsa(299974));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299974));
             }
         }
         
@@ -920,7 +920,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.opdField = value;
-                this.RaisePropertyChanged(A.t.lsa(299985));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299985));
             }
         }
         
@@ -932,7 +932,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.valField = value;
-                this.RaisePropertyChanged(A.t.lsa(53979));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(53979));
             }
         }
         
@@ -944,7 +944,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.itmsField = value;
-                this.RaisePropertyChanged(A.t.lsa(54060));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54060));
             }
         }
         

@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary.value (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class agq
+    {
+        public static decimal atni(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        {
+            return partywisePurchageSummary.value;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace A
+{
+    /// <summary>
+    /// Calls System.Data.DataRow.GetColumnError(string); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class dop
+    {
+        public static string azit(System.Data.DataRow dataRow, string columnName)
+        {
+            return dataRow.GetColumnError(columnName);
+        }
+
+        public static string aziz(System.Data.DataRow dataRow, string columnName)
+        {
+            return dataRow.GetColumnError(columnName);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.Form.AllowTransparency (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class ecv
+    {
+        public static void bbgm(System.Windows.Forms.Form form, bool newValue)
+        {
+            form.AllowTransparency = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.Control.AutoScrollOffset (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class ejh
+    {
+        public static void bbto(System.Windows.Forms.Control control, System.Drawing.Point newValue)
+        {
+            control.AutoScrollOffset = newValue;
+        }
+    }
+}

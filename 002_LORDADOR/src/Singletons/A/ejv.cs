@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.Label.AutoEllipsis (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class ejv
+    {
+        public static void bbuq(System.Windows.Forms.Label label, bool newValue)
+        {
+            label.AutoEllipsis = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary.PartyMasterId (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class fbo
+    {
+        public static long bdeq(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        {
+            return partywisePurchageSummary.PartyMasterId;
+        }
+    }
+}

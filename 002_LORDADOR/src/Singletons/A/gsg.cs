@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.Label.ImageKey (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class gsg
+    {
+        public static void bgmq(System.Windows.Forms.Label label, string newValue)
+        {
+            label.ImageKey = newValue;
+        }
+    }
+}

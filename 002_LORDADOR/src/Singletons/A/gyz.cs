@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary.ItemType (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class gyz
+    {
+        public static string bhao(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        {
+            return partywisePurchageSummary.ItemType;
+        }
+    }
+}

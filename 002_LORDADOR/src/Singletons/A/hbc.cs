@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywiseSaleSummary.TINNo (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class hbc
+    {
+        public static void bhew(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, string newValue)
+        {
+            partywiseSaleSummary.TINNo = newValue;
+        }
+    }
+}

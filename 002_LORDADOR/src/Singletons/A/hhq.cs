@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls the string(char[]) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class hhq
+    {
+        public static string bhse(char[] value)
+        {
+            return new string(value);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywiseSaleSummary.TotalInvVal (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class hnb
+    {
+        public static void bide(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, decimal newValue)
+        {
+            partywiseSaleSummary.TotalInvVal = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywiseSaleSummary.value (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class hpc
+    {
+        public static decimal bihi(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
+        {
+            return partywiseSaleSummary.value;
+        }
+    }
+}

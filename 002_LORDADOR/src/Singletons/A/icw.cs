@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywiseSaleSummary.ItemType (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class icw
+    {
+        public static string bjiu(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
+        {
+            return partywiseSaleSummary.ItemType;
+        }
+    }
+}

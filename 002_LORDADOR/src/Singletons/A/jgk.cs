@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.ListViewItem.UseItemStyleForSubItems (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class jgk
+    {
+        public static void blps(System.Windows.Forms.ListViewItem listViewItem, bool newValue)
+        {
+            listViewItem.UseItemStyleForSubItems = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls string.Concat(object, object, object, object); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class jtr
+    {
+        public static string bmqq(object arg0, object arg1, object arg2, object arg3)
+        {
+            return string.Concat(arg0, arg1, arg2, arg3);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary.GstApplicable (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class jyn
+    {
+        public static void bnak(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, int newValue)
+        {
+            partywisePurchageSummary.GstApplicable = newValue;
+        }
+    }
+}

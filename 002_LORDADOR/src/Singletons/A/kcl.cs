@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_AdvanceTaxRegister.State (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class kcl
+    {
+        public static string bnig(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister)
+        {
+            return cls_AdvanceTaxRegister.State;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary.TINNo (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class llj
+    {
+        public static void bqaj(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, string newValue)
+        {
+            partywisePurchageSummary.TINNo = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywiseSaleSummary.value (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class llk
+    {
+        public static decimal bqal(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
+        {
+            return partywiseSaleSummary.value;
+        }
+    }
+}

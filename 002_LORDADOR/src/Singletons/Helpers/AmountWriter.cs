@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_JobWork_To_Mfg.Quantity (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class AmountWriter
+    {
+        public static void Apply(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg, decimal newValue)
+        {
+            cls_JobWork_To_Mfg.Quantity = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.Frm_ImportGSTNData.RootObject.subdt (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class BirchLagoonHolder
+    {
+        public static string hftl(LORDADOR.Frm_ImportGSTNData.RootObject rootObject)
+        {
+            return rootObject.subdt;
+        }
+    }
+}

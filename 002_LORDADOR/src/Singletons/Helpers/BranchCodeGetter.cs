@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.Crdbdate (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class BranchCodeGetter
+    {
+        public static string Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        {
+            return cls_CrDbPurchaseRegister.Crdbdate;
+        }
+
+        public static string GetValue(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        {
+            return cls_CrDbPurchaseRegister.Crdbdate;
+        }
+
+        public static string hbgh(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        {
+            return cls_CrDbPurchaseRegister.Crdbdate;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary.ItemType (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class CedarMeadowHolder
+    {
+        public static string Get(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        {
+            return partywisePurchageSummary.ItemType;
+        }
+
+        public static string Read(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        {
+            return partywisePurchageSummary.ItemType;
+        }
+
+        public static string hfvf(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        {
+            return partywisePurchageSummary.ItemType;
+        }
+    }
+}

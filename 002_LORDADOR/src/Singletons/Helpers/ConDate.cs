@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls NPOI.SS.Formula.Functions.CalendarFieldFunction.YEAR_ID; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class ConDate
+    {
+        public static int getYearFromMonth()
+        {
+            return NPOI.SS.Formula.Functions.CalendarFieldFunction.YEAR_ID;
+        }
+    }
+}

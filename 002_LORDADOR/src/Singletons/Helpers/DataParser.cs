@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.DateTime.Parse(string); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class DataParser
+    {
+        public static System.DateTime Parse(string s)
+        {
+            return System.DateTime.Parse(s);
+        }
+
+        public static System.DateTime Read(string s)
+        {
+            return System.DateTime.Parse(s);
+        }
+
+        public static System.DateTime gtye(string s)
+        {
+            return System.DateTime.Parse(s);
+        }
+    }
+}

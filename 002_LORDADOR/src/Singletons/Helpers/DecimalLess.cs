@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the LessThan operator of decimal; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class DecimalLess
+    {
+        public static bool Check(decimal d1, decimal d2)
+        {
+            return d1 < d2;
+        }
+
+        public static bool IsLess(decimal d1, decimal d2)
+        {
+            return d1 < d2;
+        }
+
+        public static bool Test(decimal d1, decimal d2)
+        {
+            return d1 < d2;
+        }
+
+        public static bool guzw(decimal d1, decimal d2)
+        {
+            return d1 < d2;
+        }
+    }
+}

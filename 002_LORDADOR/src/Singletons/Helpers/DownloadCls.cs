@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls string.Concat(string, string, string); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class DownloadCls
+    {
+        public static string getstcd(string str0, string str1, string str2)
+        {
+            return string.Concat(str0, str1, str2);
+        }
+    }
+}

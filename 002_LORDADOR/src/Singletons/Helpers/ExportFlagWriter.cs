@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.ANX1_Expwop.doctyp (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class ExportFlagWriter
+    {
+        public static void SetFlag(LORDADOR.ANX1_Expwop aNX1_Expwop, string newValue)
+        {
+            aNX1_Expwop.doctyp = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls decimal.Equals(decimal, decimal); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class FRM
+    {
+        public static bool gwlq(decimal d1, decimal d2)
+        {
+            return decimal.Equals(d1, d2);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls Singletons.EWayBillRecord.Distance (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class FieldGetter07
+    {
+        public static decimal Get(Singletons.EWayBillRecord eWayBillRecord)
+        {
+            return eWayBillRecord.Distance;
+        }
+    }
+}

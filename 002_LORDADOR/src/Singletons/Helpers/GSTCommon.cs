@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Environment.MachineName; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class GSTCommon
+    {
+        public static string GetAssesseeName()
+        {
+            return System.Environment.MachineName;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.ListView.Items (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class GridViewLvUtility
+    {
+        public static System.Windows.Forms.ListView.ListViewItemCollection SetColumnAlign(System.Windows.Forms.ListView listView)
+        {
+            return listView.Items;
+        }
+    }
+}

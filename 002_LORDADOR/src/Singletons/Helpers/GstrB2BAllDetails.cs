@@ -1,0 +1,10 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Environment.TickCount; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class GstrB2BAllDetails
+    {
+        public static int Count => System.Environment.TickCount;
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.IGSTValue (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Holder018
+    {
+        public static void Invoke(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister, decimal newValue)
+        {
+            cls_CrDbPurchaseRegister.IGSTValue = newValue;
+        }
+
+        public static void ijfv(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister, decimal newValue)
+        {
+            cls_CrDbPurchaseRegister.IGSTValue = newValue;
+        }
+    }
+}

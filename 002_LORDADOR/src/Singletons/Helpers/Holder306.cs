@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Threading.Thread.GetData(System.LocalDataStoreSlot); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Holder306
+    {
+        public static object GetData(System.LocalDataStoreSlot slot)
+        {
+            return System.Threading.Thread.GetData(slot);
+        }
+
+        public static object GetStatusInfo(System.LocalDataStoreSlot slot)
+        {
+            return System.Threading.Thread.GetData(slot);
+        }
+
+        public static object StatusInfo(System.LocalDataStoreSlot slot)
+        {
+            return System.Threading.Thread.GetData(slot);
+        }
+
+        public static object ilwz(System.LocalDataStoreSlot slot)
+        {
+            return System.Threading.Thread.GetData(slot);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR4AReconcile.Date2A (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Holder3113
+    {
+        public static string Invoke(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.Date2A;
+        }
+
+        public static string gnkk(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.Date2A;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls string.Concat(object, object); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Holder3193
+    {
+        public static string SetProxy(object arg0, object arg1)
+        {
+            return string.Concat(arg0, arg1);
+        }
+
+        public static string gnla(object arg0, object arg1)
+        {
+            return string.Concat(arg0, arg1);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.xls_PartywiseSaleSummary.PartyMasterId (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Holder321
+    {
+        public static long GetPartyId(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.PartyMasterId;
+        }
+
+        public static long ilyd(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.PartyMasterId;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the Equality operator of string; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Holder3373
+    {
+        public static bool IsMatch(string a, string b)
+        {
+            return a == b;
+        }
+
+        public static bool Matches(string a, string b)
+        {
+            return a == b;
+        }
+
+        public static bool StartsWith(string a, string b)
+        {
+            return a == b;
+        }
+
+        public static bool TextEquals(string a, string b)
+        {
+            return a == b;
+        }
+
+        public static bool gnmm(string a, string b)
+        {
+            return a == b;
+        }
+    }
+}

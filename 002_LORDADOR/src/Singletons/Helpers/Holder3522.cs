@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.frm_DetailsSuppliesPurchasesReceived.kf_GetPOS_Status(LORDADOR.PartywisePurchageSummary); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Holder3522
+    {
+        public static bool hmmr(LORDADOR.frm_DetailsSuppliesPurchasesReceived frm_DetailsSuppliesPurchasesReceived, LORDADOR.PartywisePurchageSummary prm_pps)
+        {
+            return frm_DetailsSuppliesPurchasesReceived.kf_GetPOS_Status(prm_pps);
+        }
+    }
+}

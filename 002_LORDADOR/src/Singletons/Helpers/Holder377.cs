@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls string.Format(string, object, object); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Holder377
+    {
+        public static string Encrypt(string format, object arg0, object arg1)
+        {
+            return string.Format(format, arg0, arg1);
+        }
+
+        public static string imcn(string format, object arg0, object arg1)
+        {
+            return string.Format(format, arg0, arg1);
+        }
+    }
+}

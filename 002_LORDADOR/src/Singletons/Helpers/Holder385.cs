@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_AdvanceTaxRegister.AdvanceAmt (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Holder385
+    {
+        public static decimal imdd(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister)
+        {
+            return cls_AdvanceTaxRegister.AdvanceAmt;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.Annex1ExportWithPayment.sb (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class HolderFiftyFive
+    {
+        public static LORDADOR.ExportWithPaymentShippingBill Read(LORDADOR.Annex1ExportWithPayment annex1ExportWithPayment)
+        {
+            return annex1ExportWithPayment.sb;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR4AReconcile.PartyGSTIN (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder0084
+    {
+        public static string itvq(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.PartyGSTIN;
+        }
+    }
+}

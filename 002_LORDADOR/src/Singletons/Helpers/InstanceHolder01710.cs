@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls Singletons.EWayBillRecord.Distance (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder01710
+    {
+        public static decimal Get(Singletons.EWayBillRecord eWayBillRecord)
+        {
+            return eWayBillRecord.Distance;
+        }
+
+        public static decimal grcj(Singletons.EWayBillRecord eWayBillRecord)
+        {
+            return eWayBillRecord.Distance;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary.value (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder0174
+    {
+        public static void Set(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        {
+            partywisePurchageSummary.value = newValue;
+        }
+
+        public static void SetCloudRate(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        {
+            partywisePurchageSummary.value = newValue;
+        }
+
+        public static void itwk(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        {
+            partywisePurchageSummary.value = newValue;
+        }
+    }
+}

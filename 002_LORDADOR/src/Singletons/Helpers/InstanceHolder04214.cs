@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.frm_InvoiceDetails.BindATInvoices(System.Collections.Generic.List<LORDADOR.selvinex.GSTR1AdvanceTaxInvoiceData>); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder04214
+    {
+        public static void Refresh(LORDADOR.frm_InvoiceDetails frm_InvoiceDetails, System.Collections.Generic.List<LORDADOR.selvinex.GSTR1AdvanceTaxInvoiceData> Atitemlist)
+        {
+            frm_InvoiceDetails.BindATInvoices(Atitemlist);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.GSTR1GSTR1ItmDet.Rate (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder0706
+    {
+        public static double GetRate(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
+        {
+            return gSTR1GSTR1ItmDet.Rate;
+        }
+
+        public static double jidd(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
+        {
+            return gSTR1GSTR1ItmDet.Rate;
+        }
+    }
+}

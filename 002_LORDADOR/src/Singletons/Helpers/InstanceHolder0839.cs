@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_CreditDebitNoteRegister.NoteType (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder0839
+    {
+        public static void SetNoteType(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister, string newValue)
+        {
+            cls_CreditDebitNoteRegister.NoteType = newValue;
+        }
+
+        public static void ghcw(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister, string newValue)
+        {
+            cls_CreditDebitNoteRegister.NoteType = newValue;
+        }
+    }
+}

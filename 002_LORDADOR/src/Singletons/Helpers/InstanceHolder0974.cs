@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR2AReconcile.Date2A (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder0974
+    {
+        public static string GetRecipientState(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.Date2A;
+        }
+
+        public static string GetSecondaryText(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.Date2A;
+        }
+
+        public static string Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.Date2A;
+        }
+
+        public static string iucs(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.Date2A;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.gst_Yearly3bReport.itc_net_Igst (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder09813
+    {
+        public static void SetInterestPaid(LORDADOR.gst_Yearly3bReport gst_Yearly3bReport, double newValue)
+        {
+            gst_Yearly3bReport.itc_net_Igst = newValue;
+        }
+    }
+}

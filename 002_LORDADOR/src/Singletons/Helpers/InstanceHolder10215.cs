@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.InvoicewisePartySaleDetail.TaxableValue (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder10215
+    {
+        public static decimal GetTaxableValue(LORDADOR.InvoicewisePartySaleDetail invoicewisePartySaleDetail)
+        {
+            return invoicewisePartySaleDetail.TaxableValue;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the System.Windows.Forms.Form() constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder1127
+    {
+        public static System.Windows.Forms.Form Create()
+        {
+            return new System.Windows.Forms.Form();
+        }
+
+        public static System.Windows.Forms.Form CreateRoundOff()
+        {
+            return new System.Windows.Forms.Form();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.rowidx (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder12016
+    {
+        public static int Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        {
+            return cls_CrDbPurchaseRegister.rowidx;
+        }
+
+        public static int havv(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        {
+            return cls_CrDbPurchaseRegister.rowidx;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywiseSaleSummary.IGSTValue (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder12112
+    {
+        public static void Set(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, decimal newValue)
+        {
+            partywiseSaleSummary.IGSTValue = newValue;
+        }
+
+        public static void SetIgst(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, decimal newValue)
+        {
+            partywiseSaleSummary.IGSTValue = newValue;
+        }
+
+        public static void gwne(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, decimal newValue)
+        {
+            partywiseSaleSummary.IGSTValue = newValue;
+        }
+    }
+}

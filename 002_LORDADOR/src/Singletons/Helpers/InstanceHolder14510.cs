@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls string.Concat(object, object, object); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder14510
+    {
+        public static string ghhq(object arg0, object arg1, object arg2)
+        {
+            return string.Concat(arg0, arg1, arg2);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.MessageBox.Show(string, string); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder15412
+    {
+        public static System.Windows.Forms.DialogResult Show(string text, string caption)
+        {
+            return System.Windows.Forms.MessageBox.Show(text, caption);
+        }
+
+        public static System.Windows.Forms.DialogResult ShowError(string text, string caption)
+        {
+            return System.Windows.Forms.MessageBox.Show(text, caption);
+        }
+
+        public static System.Windows.Forms.DialogResult gwps(string text, string caption)
+        {
+            return System.Windows.Forms.MessageBox.Show(text, caption);
+        }
+    }
+}

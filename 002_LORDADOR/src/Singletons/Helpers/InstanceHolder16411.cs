@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.ItemId (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder16411
+    {
+        public static long Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        {
+            return cls_CrDbPurchaseRegister.ItemId;
+        }
+
+        public static long gjxg(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        {
+            return cls_CrDbPurchaseRegister.ItemId;
+        }
+    }
+}

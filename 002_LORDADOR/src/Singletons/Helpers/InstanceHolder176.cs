@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.IGSTValue (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder176
+    {
+        public static decimal Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        {
+            return cls_CrDbPurchaseRegister.IGSTValue;
+        }
+
+        public static decimal Invoke(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        {
+            return cls_CrDbPurchaseRegister.IGSTValue;
+        }
+
+        public static decimal idgx(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        {
+            return cls_CrDbPurchaseRegister.IGSTValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.ToolStripMenuItem.ShortcutKeyDisplayString (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder21616
+    {
+        public static void hbdj(System.Windows.Forms.ToolStripMenuItem toolStripMenuItem, string newValue)
+        {
+            toolStripMenuItem.ShortcutKeyDisplayString = newValue;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the string(char[]) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder2210
+    {
+        public static string Invoke(char[] value)
+        {
+            return new string(value);
+        }
+
+        public static string gjmi(char[] value)
+        {
+            return new string(value);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary.ItemType (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder2396
+    {
+        public static void jaqf(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, string newValue)
+        {
+            partywisePurchageSummary.ItemType = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls string.Equals(string, string); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder24111
+    {
+        public static bool gkdg(string a, string b)
+        {
+            return string.Equals(a, b);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GstNewRegister.EwaybillModule.ewaybill.supplytype (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder24610
+    {
+        public static string GetDocDate(GstNewRegister.EwaybillModule.ewaybill ewaybill)
+        {
+            return ewaybill.supplytype;
+        }
+    }
+}

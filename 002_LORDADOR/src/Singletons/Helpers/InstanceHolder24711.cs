@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls Singletons.EWayBillRecord.Id (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder24711
+    {
+        public static long Get(Singletons.EWayBillRecord eWayBillRecord)
+        {
+            return eWayBillRecord.Id;
+        }
+
+        public static long gkds(Singletons.EWayBillRecord eWayBillRecord)
+        {
+            return eWayBillRecord.Id;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the string(char[]) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder256
+    {
+        public static string Get(char[] value)
+        {
+            return new string(value);
+        }
+
+        public static string GetPurchaseInvoiceNo(char[] value)
+        {
+            return new string(value);
+        }
+
+        public static string Read(char[] value)
+        {
+            return new string(value);
+        }
+
+        public static string idnb(char[] value)
+        {
+            return new string(value);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.SummaryDetail.Total (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder2611
+    {
+        public static decimal gxmu(LORDADOR.SummaryDetail summaryDetail)
+        {
+            return summaryDetail.Total;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary.rowidx (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder27110
+    {
+        public static void ghry(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, int newValue)
+        {
+            partywisePurchageSummary.rowidx = newValue;
+        }
+    }
+}

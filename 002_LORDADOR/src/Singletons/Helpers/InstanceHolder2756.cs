@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary.value (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder2756
+    {
+        public static void Assign(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        {
+            partywisePurchageSummary.value = newValue;
+        }
+
+        public static void Set(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        {
+            partywisePurchageSummary.value = newValue;
+        }
+
+        public static void jatf(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        {
+            partywisePurchageSummary.value = newValue;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_AdvanceTaxRegister.rowid (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder2793
+    {
+        public static void Set(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister, int newValue)
+        {
+            cls_AdvanceTaxRegister.rowid = newValue;
+        }
+
+        public static void ireg(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister, int newValue)
+        {
+            cls_AdvanceTaxRegister.rowid = newValue;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the decimal(int) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder29914
+    {
+        public static decimal Read(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal htyk(int value)
+        {
+            return new decimal(value);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.GSTR9_8ADETAILS_Document5.ntty (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder3238
+    {
+        public static string GetNoteNumber(LORDADOR.selvinex.GSTR9_8ADETAILS_Document5 gSTR9_8ADETAILS_Document5)
+        {
+            return gSTR9_8ADETAILS_Document5.ntty;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary2A.TaxableValue (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder33216
+    {
+        public static void hafi(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A, decimal newValue)
+        {
+            partywisePurchageSummary2A.TaxableValue = newValue;
+        }
+    }
+}

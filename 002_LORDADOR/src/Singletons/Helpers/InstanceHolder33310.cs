@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary.rowidx (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder33310
+    {
+        public static int Get(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        {
+            return partywisePurchageSummary.rowidx;
+        }
+
+        public static int Read(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        {
+            return partywisePurchageSummary.rowidx;
+        }
+
+        public static int ghxc(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        {
+            return partywisePurchageSummary.rowidx;
+        }
+    }
+}

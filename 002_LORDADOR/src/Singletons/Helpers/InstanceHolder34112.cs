@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR4AReconcile.IsAutoInt1 (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder34112
+    {
+        public static void Set(LORDADOR.GSTR4AReconcile gSTR4AReconcile, int newValue)
+        {
+            gSTR4AReconcile.IsAutoInt1 = newValue;
+        }
+
+        public static void gxer(LORDADOR.GSTR4AReconcile gSTR4AReconcile, int newValue)
+        {
+            gSTR4AReconcile.IsAutoInt1 = newValue;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.GstnResultGstr2aB2bAmendedList.Status (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder34416
+    {
+        public static void SetRetPeriod(LORDADOR.selvinex.GstnResultGstr2aB2bAmendedList gstnResultGstr2aB2bAmendedList, string newValue)
+        {
+            gstnResultGstr2aB2bAmendedList.Status = newValue;
+        }
+
+        public static void SetReturnPeriod(LORDADOR.selvinex.GstnResultGstr2aB2bAmendedList gstnResultGstr2aB2bAmendedList, string newValue)
+        {
+            gstnResultGstr2aB2bAmendedList.Status = newValue;
+        }
+    }
+}

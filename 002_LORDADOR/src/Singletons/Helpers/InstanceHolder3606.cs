@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the string(char, int) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder3606
+    {
+        public static string jazz(char c, int count)
+        {
+            return new string(c, count);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_CreditDebitNoteRegister.ExistingNoteNumId (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder3659
+    {
+        public static long gaio(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister)
+        {
+            return cls_CreditDebitNoteRegister.ExistingNoteNumId;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the decimal(int) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder3762
+    {
+        public static decimal inrc(int value)
+        {
+            return new decimal(value);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_AdvanceTaxRegister.TaxableValue (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder377
+    {
+        public static decimal Get(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister)
+        {
+            return cls_AdvanceTaxRegister.TaxableValue;
+        }
+
+        public static decimal idwj(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister)
+        {
+            return cls_AdvanceTaxRegister.TaxableValue;
+        }
+    }
+}

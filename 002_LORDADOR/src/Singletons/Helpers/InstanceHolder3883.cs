@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls Singletons.ExportRecord.MonthId (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder3883
+    {
+        public static void irsg(Singletons.ExportRecord exportRecord, int newValue)
+        {
+            exportRecord.MonthId = newValue;
+        }
+    }
+}

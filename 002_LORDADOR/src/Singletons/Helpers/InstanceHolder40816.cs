@@ -1,0 +1,33 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.ProfessionalColors.MenuItemSelected; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder40816
+    {
+        public static System.Drawing.Color Get()
+        {
+            return System.Windows.Forms.ProfessionalColors.MenuItemSelected;
+        }
+
+        public static System.Drawing.Color GetColor()
+        {
+            return System.Windows.Forms.ProfessionalColors.MenuItemSelected;
+        }
+
+        public static System.Drawing.Color HeadingColor()
+        {
+            return System.Windows.Forms.ProfessionalColors.MenuItemSelected;
+        }
+
+        public static System.Drawing.Color Value()
+        {
+            return System.Windows.Forms.ProfessionalColors.MenuItemSelected;
+        }
+
+        public static System.Drawing.Color halg()
+        {
+            return System.Windows.Forms.ProfessionalColors.MenuItemSelected;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR4AReconcile.MonthId2A (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder4108
+    {
+        public static int jlcv(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.MonthId2A;
+        }
+    }
+}

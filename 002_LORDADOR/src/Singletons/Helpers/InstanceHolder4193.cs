@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.frm_backupRestoreMaster.Sendoption(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder4193
+    {
+        public static void Apply(LORDADOR.frm_backupRestoreMaster frm_backupRestoreMaster)
+        {
+            frm_backupRestoreMaster.Sendoption();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.Form.ActiveForm; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder4225
+    {
+        public static System.Windows.Forms.Form GetClientSelectionForm()
+        {
+            return System.Windows.Forms.Form.ActiveForm;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the string(char[]) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHost008
+    {
+        public static string Get(char[] value)
+        {
+            return new string(value);
+        }
+
+        public static string GetNoteType(char[] value)
+        {
+            return new string(value);
+        }
+
+        public static string GetValue(char[] value)
+        {
+            return new string(value);
+        }
+
+        public static string gams(char[] value)
+        {
+            return new string(value);
+        }
+    }
+}

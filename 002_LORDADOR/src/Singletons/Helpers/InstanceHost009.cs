@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.frm_EInvoiceReconciliation.FillDataToList(string); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHost009
+    {
+        public static void LoadEInvoiceData(LORDADOR.frm_EInvoiceReconciliation frm_EInvoiceReconciliation, string section)
+        {
+            frm_EInvoiceReconciliation.FillDataToList(section);
+        }
+    }
+}

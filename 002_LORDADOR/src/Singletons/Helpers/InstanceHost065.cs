@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR4AReconcile.Date2A (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHost065
+    {
+        public static string Invoke(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.Date2A;
+        }
+    }
+}

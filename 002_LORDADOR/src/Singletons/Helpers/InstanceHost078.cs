@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.Clipboard.GetImage(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHost078
+    {
+        public static System.Drawing.Image GetImage()
+        {
+            return System.Windows.Forms.Clipboard.GetImage();
+        }
+
+        public static System.Drawing.Image gask()
+        {
+            return System.Windows.Forms.Clipboard.GetImage();
+        }
+    }
+}

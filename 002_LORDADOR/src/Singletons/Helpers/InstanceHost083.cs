@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR4AReconcile.Txval2A (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHost083
+    {
+        public static decimal GetAmount10(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.Txval2A;
+        }
+
+        public static decimal Invoke(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.Txval2A;
+        }
+
+        public static decimal gasw(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.Txval2A;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.DataFormats.Text; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class LabelFirstTotal
+    {
+        public static string Text => System.Windows.Forms.DataFormats.Text;
+    }
+}

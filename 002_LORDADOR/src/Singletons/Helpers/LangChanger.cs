@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.Control.CreateControl(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class LangChanger
+    {
+        public static void ChangeControlLang(System.Windows.Forms.Control control)
+        {
+            control.CreateControl();
+        }
+    }
+}

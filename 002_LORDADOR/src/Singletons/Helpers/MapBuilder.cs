@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.Label.TextAlign (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class MapBuilder
+    {
+        public static void SetTextAlign(System.Windows.Forms.Label label, System.Drawing.ContentAlignment newValue)
+        {
+            label.TextAlign = newValue;
+        }
+
+        public static void gtww(System.Windows.Forms.Label label, System.Drawing.ContentAlignment newValue)
+        {
+            label.TextAlign = newValue;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls string.Concat(object, object, object, object); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Marker
+    {
+        public static string SendReturnData(object arg0, object arg1, object arg2, object arg3)
+        {
+            return string.Concat(arg0, arg1, arg2, arg3);
+        }
+
+        public static string SubmitRequests(object arg0, object arg1, object arg2, object arg3)
+        {
+            return string.Concat(arg0, arg1, arg2, arg3);
+        }
+
+        public static string saveToDocument(object arg0, object arg1, object arg2, object arg3)
+        {
+            return string.Concat(arg0, arg1, arg2, arg3);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.Form.AddOwnedForm(System.Windows.Forms.Form); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Marker039
+    {
+        public static void AddItem(System.Windows.Forms.Form form, System.Windows.Forms.Form ownedForm)
+        {
+            form.AddOwnedForm(ownedForm);
+        }
+
+        public static void hwzi(System.Windows.Forms.Form form, System.Windows.Forms.Form ownedForm)
+        {
+            form.AddOwnedForm(ownedForm);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the string(char[]) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Marker047
+    {
+        public static string Read(char[] value)
+        {
+            return new string(value);
+        }
+
+        public static string hwzy(char[] value)
+        {
+            return new string(value);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.gst_ITCYearly3bReport.nilexmtinter (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Marker2113
+    {
+        public static double GetAmount(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport)
+        {
+            return gst_ITCYearly3bReport.nilexmtinter;
+        }
+
+        public static double glhq(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport)
+        {
+            return gst_ITCYearly3bReport.nilexmtinter;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Exception.Message (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Methods
+    {
+        public static string MessageDesc(System.Exception exception)
+        {
+            return exception.Message;
+        }
+    }
+}

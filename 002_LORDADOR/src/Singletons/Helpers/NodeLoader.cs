@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.ItemId (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class NodeLoader
+    {
+        public static void Invoke(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister, long newValue)
+        {
+            cls_CrDbPurchaseRegister.ItemId = newValue;
+        }
+
+        public static void gutw(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister, long newValue)
+        {
+            cls_CrDbPurchaseRegister.ItemId = newValue;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR2AReconcile.Txval2A (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class ReconcileSgstAmountSetter
+    {
+        public static void Set(LORDADOR.GSTR2AReconcile gSTR2AReconcile, decimal newValue)
+        {
+            gSTR2AReconcile.Txval2A = newValue;
+        }
+
+        public static void SetTotalsNinth(LORDADOR.GSTR2AReconcile gSTR2AReconcile, decimal newValue)
+        {
+            gSTR2AReconcile.Txval2A = newValue;
+        }
+
+        public static void grqo(LORDADOR.GSTR2AReconcile gSTR2AReconcile, decimal newValue)
+        {
+            gSTR2AReconcile.Txval2A = newValue;
+        }
+    }
+}

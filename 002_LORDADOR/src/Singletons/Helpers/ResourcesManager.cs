@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.Control.CreateControl(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class ResourcesManager
+    {
+        public static void SetCultureOfControl(System.Windows.Forms.Control control)
+        {
+            control.CreateControl();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_AdvanceTaxRegister.TaxableValue (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SelfHolder001
+    {
+        public static void Set(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister, decimal newValue)
+        {
+            cls_AdvanceTaxRegister.TaxableValue = newValue;
+        }
+
+        public static void SetTaxableValue(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister, decimal newValue)
+        {
+            cls_AdvanceTaxRegister.TaxableValue = newValue;
+        }
+
+        public static void iean(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister, decimal newValue)
+        {
+            cls_AdvanceTaxRegister.TaxableValue = newValue;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the decimal(int) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SelfHolder103
+    {
+        public static decimal Get(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal Read(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal ieyj(int value)
+        {
+            return new decimal(value);
+        }
+    }
+}

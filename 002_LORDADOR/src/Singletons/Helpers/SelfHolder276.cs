@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR2AReconcile.IsAutoInt1 (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SelfHolder276
+    {
+        public static void Set(LORDADOR.GSTR2AReconcile gSTR2AReconcile, int newValue)
+        {
+            gSTR2AReconcile.IsAutoInt1 = newValue;
+        }
+
+        public static void Write(LORDADOR.GSTR2AReconcile gSTR2AReconcile, int newValue)
+        {
+            gSTR2AReconcile.IsAutoInt1 = newValue;
+        }
+
+        public static void ifmj(LORDADOR.GSTR2AReconcile gSTR2AReconcile, int newValue)
+        {
+            gSTR2AReconcile.IsAutoInt1 = newValue;
+        }
+    }
+}

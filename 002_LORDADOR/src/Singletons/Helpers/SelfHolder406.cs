@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the Addition operator of System.DateTime; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SelfHolder406
+    {
+        public static System.DateTime Add(System.DateTime d, System.TimeSpan t)
+        {
+            return d + t;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.ListView.ColumnHeaderCollection.AddRange(System.Windows.Forms.ColumnHeader[]); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SelfInstanceHolder025
+    {
+        public static void AddRange(System.Windows.Forms.ListView.ColumnHeaderCollection columnHeaderCollection, System.Windows.Forms.ColumnHeader[] values)
+        {
+            columnHeaderCollection.AddRange(values);
+        }
+
+        public static void jlfj(System.Windows.Forms.ListView.ColumnHeaderCollection columnHeaderCollection, System.Windows.Forms.ColumnHeader[] values)
+        {
+            columnHeaderCollection.AddRange(values);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls Singletons.ReportRow.SerialNo (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SelfInstanceHolder063
+    {
+        public static void jlii(Singletons.ReportRow reportRow, int newValue)
+        {
+            reportRow.SerialNo = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Convert.ToString(object); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SelfInstanceHolder352
+    {
+        public static string ToText(object value)
+        {
+            return System.Convert.ToString(value);
+        }
+    }
+}

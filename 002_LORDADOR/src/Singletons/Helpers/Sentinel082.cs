@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR4AReconcile.MatchType (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel082
+    {
+        public static int GetTypeCode(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.MatchType;
+        }
+
+        public static int Invoke(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.MatchType;
+        }
+
+        public static int goti(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.MatchType;
+        }
+    }
+}

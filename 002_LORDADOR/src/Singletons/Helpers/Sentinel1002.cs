@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR4AReconcile.PartyReturnField (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel1002
+    {
+        public static string Invoke(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.PartyReturnField;
+        }
+
+        public static string goux(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.PartyReturnField;
+        }
+    }
+}

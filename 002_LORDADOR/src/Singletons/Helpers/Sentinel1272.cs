@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary2A.FYear2a (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel1272
+    {
+        public static void goxf(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A, int newValue)
+        {
+            partywisePurchageSummary2A.FYear2a = newValue;
+        }
+    }
+}

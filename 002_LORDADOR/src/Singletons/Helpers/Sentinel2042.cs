@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Convert.GetTypeCode(object); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel2042
+    {
+        public static System.TypeCode GetCentreJurisdiction(object value)
+        {
+            return System.Convert.GetTypeCode(value);
+        }
+    }
+}

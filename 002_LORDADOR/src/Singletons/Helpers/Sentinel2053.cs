@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.Gstr2aCdnaItemDetail.Rate (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel2053
+    {
+        public static double GetCgst(LORDADOR.selvinex.Gstr2aCdnaItemDetail gstr2aCdnaItemDetail)
+        {
+            return gstr2aCdnaItemDetail.Rate;
+        }
+
+        public static double higl(LORDADOR.selvinex.Gstr2aCdnaItemDetail gstr2aCdnaItemDetail)
+        {
+            return gstr2aCdnaItemDetail.Rate;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.IO.Directory.Delete(string, bool); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel2223
+    {
+        public static void hihv(string path, bool recursive)
+        {
+            System.IO.Directory.Delete(path, recursive);
+        }
+    }
+}

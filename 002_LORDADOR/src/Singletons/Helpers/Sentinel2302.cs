@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.B2csaSaleRegisterList.ItemType (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel2302
+    {
+        public static string gpfh(LORDADOR.B2csaSaleRegisterList b2csaSaleRegisterList)
+        {
+            return b2csaSaleRegisterList.ItemType;
+        }
+    }
+}

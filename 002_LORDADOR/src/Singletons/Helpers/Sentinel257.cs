@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_AdvanceTaxRegister.State (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel257
+    {
+        public static void Set(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister, string newValue)
+        {
+            cls_AdvanceTaxRegister.State = newValue;
+        }
+
+        public static void SetStateName(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister, string newValue)
+        {
+            cls_AdvanceTaxRegister.State = newValue;
+        }
+
+        public static void iyfn(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister, string newValue)
+        {
+            cls_AdvanceTaxRegister.State = newValue;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.xls_PartywiseSaleSummary.State (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel2573
+    {
+        public static void SetPartyState(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary, string newValue)
+        {
+            xls_PartywiseSaleSummary.State = newValue;
+        }
+
+        public static void hikr(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary, string newValue)
+        {
+            xls_PartywiseSaleSummary.State = newValue;
+        }
+    }
+}

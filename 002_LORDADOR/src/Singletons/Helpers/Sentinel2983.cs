@@ -1,0 +1,33 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.DataGridView.ReadOnly (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel2983
+    {
+        public static void Set(System.Windows.Forms.DataGridView dataGridView, bool newValue)
+        {
+            dataGridView.ReadOnly = newValue;
+        }
+
+        public static void SetFlag(System.Windows.Forms.DataGridView dataGridView, bool newValue)
+        {
+            dataGridView.ReadOnly = newValue;
+        }
+
+        public static void SetReadOnly(System.Windows.Forms.DataGridView dataGridView, bool newValue)
+        {
+            dataGridView.ReadOnly = newValue;
+        }
+
+        public static void SetRowHeadersVisible(System.Windows.Forms.DataGridView dataGridView, bool newValue)
+        {
+            dataGridView.ReadOnly = newValue;
+        }
+
+        public static void hiod(System.Windows.Forms.DataGridView dataGridView, bool newValue)
+        {
+            dataGridView.ReadOnly = newValue;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.B2csItem.Rate (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel3142
+    {
+        public static double GetTaxableValue(LORDADOR.selvinex.B2csItem b2csItem)
+        {
+            return b2csItem.Rate;
+        }
+
+        public static double GetValue(LORDADOR.selvinex.B2csItem b2csItem)
+        {
+            return b2csItem.Rate;
+        }
+
+        public static double gplv(LORDADOR.selvinex.B2csItem b2csItem)
+        {
+            return b2csItem.Rate;
+        }
+    }
+}

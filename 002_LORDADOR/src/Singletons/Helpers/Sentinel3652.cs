@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_HSN_summary_outwardsupplies.HSNCode (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel3652
+    {
+        public static void gppt(LORDADOR.cls_HSN_summary_outwardsupplies cls_HSN_summary_outwardsupplies, string newValue)
+        {
+            cls_HSN_summary_outwardsupplies.HSNCode = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.ANX1_De_Item.IntegratedTax (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SgstWriter
+    {
+        public static void SetSgst(LORDADOR.ANX1_De_Item aNX1_De_Item, double? newValue)
+        {
+            aNX1_De_Item.IntegratedTax = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls string.PadLeft(int, char); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedHolder0032
+    {
+        public static string hgiv(string text, int totalWidth, char paddingChar)
+        {
+            return text.PadLeft(totalWidth, paddingChar);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.gst_ITCYearly3bReport.ImpGd_Igst (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedHolder223
+    {
+        public static double imwe(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport)
+        {
+            return gst_ITCYearly3bReport.ImpGd_Igst;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR4AReconcile.Txval2A (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedHolder2232
+    {
+        public static void Set(LORDADOR.GSTR4AReconcile gSTR4AReconcile, decimal newValue)
+        {
+            gSTR4AReconcile.Txval2A = newValue;
+        }
+
+        public static void SetAmount09(LORDADOR.GSTR4AReconcile gSTR4AReconcile, decimal newValue)
+        {
+            gSTR4AReconcile.Txval2A = newValue;
+        }
+
+        public static void SetSgstReconcile(LORDADOR.GSTR4AReconcile gSTR4AReconcile, decimal newValue)
+        {
+            gSTR4AReconcile.Txval2A = newValue;
+        }
+
+        public static void hhai(LORDADOR.GSTR4AReconcile gSTR4AReconcile, decimal newValue)
+        {
+            gSTR4AReconcile.Txval2A = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR2AReconcile.Index (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedHolder238
+    {
+        public static int Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.Index;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.Clipboard.GetImage(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedHolder2542
+    {
+        public static System.Drawing.Image GetImage()
+        {
+            return System.Windows.Forms.Clipboard.GetImage();
+        }
+
+        public static System.Drawing.Image SaveImage()
+        {
+            return System.Windows.Forms.Clipboard.GetImage();
+        }
+
+        public static System.Drawing.Image Value()
+        {
+            return System.Windows.Forms.Clipboard.GetImage();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR2AReconcile.Date2A (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedHolder2942
+    {
+        public static void Write(LORDADOR.GSTR2AReconcile gSTR2AReconcile, string newValue)
+        {
+            gSTR2AReconcile.Date2A = newValue;
+        }
+
+        public static void hhgk(LORDADOR.GSTR2AReconcile gSTR2AReconcile, string newValue)
+        {
+            gSTR2AReconcile.Date2A = newValue;
+        }
+    }
+}

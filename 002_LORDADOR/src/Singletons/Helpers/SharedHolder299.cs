@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the decimal(int) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedHolder299
+    {
+        public static decimal Invoke(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal ince(int value)
+        {
+            return new decimal(value);
+        }
+    }
+}

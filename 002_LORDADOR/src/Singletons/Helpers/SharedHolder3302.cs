@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR2AReconcile.InvoiceNo2A (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedHolder3302
+    {
+        public static string GetInvoiceKey(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.InvoiceNo2A;
+        }
+
+        public static string Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.InvoiceNo2A;
+        }
+    }
+}

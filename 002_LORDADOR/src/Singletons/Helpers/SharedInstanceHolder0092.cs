@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.xls_PartywiseSaleSummary.IsPartyRegistered (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder0092
+    {
+        public static int geic(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.IsPartyRegistered;
+        }
+    }
+}

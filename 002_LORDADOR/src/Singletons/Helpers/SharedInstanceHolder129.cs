@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Convert.ToInt32(object); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder129
+    {
+        public static int igwu(object value)
+        {
+            return System.Convert.ToInt32(value);
+        }
+    }
+}

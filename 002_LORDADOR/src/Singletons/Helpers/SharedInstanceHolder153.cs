@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.clsNoticesOrders.noticeOrderId (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder153
+    {
+        public static string ihdm(LORDADOR.clsNoticesOrders clsNoticesOrders)
+        {
+            return clsNoticesOrders.noticeOrderId;
+        }
+    }
+}

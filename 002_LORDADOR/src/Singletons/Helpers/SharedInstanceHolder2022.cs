@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the string(char[]) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder2022
+    {
+        public static string gexm(char[] value)
+        {
+            return new string(value);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR2AReconcile.Fyear2a (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder3072
+    {
+        public static int Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.Fyear2a;
+        }
+
+        public static int gfga(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.Fyear2a;
+        }
+    }
+}

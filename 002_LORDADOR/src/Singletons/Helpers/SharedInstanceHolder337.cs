@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.ProfessionalColors.MenuItemSelected; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder337
+    {
+        public static System.Drawing.Color GetColor()
+        {
+            return System.Windows.Forms.ProfessionalColors.MenuItemSelected;
+        }
+
+        public static System.Drawing.Color Invoke()
+        {
+            return System.Windows.Forms.ProfessionalColors.MenuItemSelected;
+        }
+
+        public static System.Drawing.Color iinx()
+        {
+            return System.Windows.Forms.ProfessionalColors.MenuItemSelected;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the Addition operator of System.DateTime; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder362
+    {
+        public static System.DateTime Add(System.DateTime d, System.TimeSpan t)
+        {
+            return d + t;
+        }
+
+        public static System.DateTime AddResult(System.DateTime d, System.TimeSpan t)
+        {
+            return d + t;
+        }
+
+        public static System.DateTime iirx(System.DateTime d, System.TimeSpan t)
+        {
+            return d + t;
+        }
+    }
+}

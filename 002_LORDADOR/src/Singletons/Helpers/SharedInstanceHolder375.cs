@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.clsFilingData.FilingDate (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder375
+    {
+        public static string iiux(LORDADOR.clsFilingData clsFilingData)
+        {
+            return clsFilingData.FilingDate;
+        }
+    }
+}

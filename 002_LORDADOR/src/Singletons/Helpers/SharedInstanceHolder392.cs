@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.clsNoticesOrders.applnId (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder392
+    {
+        public static void iiyf(LORDADOR.clsNoticesOrders clsNoticesOrders, int newValue)
+        {
+            clsNoticesOrders.applnId = newValue;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.SummaryDetail.Total (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton0735
+    {
+        public static decimal GetAmount(LORDADOR.SummaryDetail summaryDetail)
+        {
+            return summaryDetail.Total;
+        }
+
+        public static decimal gdfu(LORDADOR.SummaryDetail summaryDetail)
+        {
+            return summaryDetail.Total;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.B2clItemDetail.rt (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton1844
+    {
+        public static double itbu(LORDADOR.selvinex.B2clItemDetail b2clItemDetail)
+        {
+            return b2clItemDetail.rt;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywiseSaleSummary.TINNo (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton2034
+    {
+        public static void itdg(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, string newValue)
+        {
+            partywiseSaleSummary.TINNo = newValue;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<string>.Add(string); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton2454
+    {
+        public static void Add(System.Collections.Generic.List<string> list, string item)
+        {
+            list.Add(item);
+        }
+
+        public static void AddCell(System.Collections.Generic.List<string> list, string item)
+        {
+            list.Add(item);
+        }
+
+        public static void AddItem(System.Collections.Generic.List<string> list, string item)
+        {
+            list.Add(item);
+        }
+
+        public static void itgn(System.Collections.Generic.List<string> list, string item)
+        {
+            list.Add(item);
+        }
+    }
+}

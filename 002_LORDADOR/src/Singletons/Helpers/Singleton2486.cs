@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the string(char[]) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton2486
+    {
+        public static string Get(char[] value)
+        {
+            return new string(value);
+        }
+
+        public static string GetAcv(char[] value)
+        {
+            return new string(value);
+        }
+
+        public static string Invoke(char[] value)
+        {
+            return new string(value);
+        }
+
+        public static string hdhl(char[] value)
+        {
+            return new string(value);
+        }
+    }
+}

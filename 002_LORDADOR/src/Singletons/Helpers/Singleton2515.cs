@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls string.Concat(string, string, string, string); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton2515
+    {
+        public static string Concat(string str0, string str1, string str2, string str3)
+        {
+            return string.Concat(str0, str1, str2, str3);
+        }
+
+        public static string GetPdfSavePath(string str0, string str1, string str2, string str3)
+        {
+            return string.Concat(str0, str1, str2, str3);
+        }
+
+        public static string Join(string str0, string str1, string str2, string str3)
+        {
+            return string.Concat(str0, str1, str2, str3);
+        }
+
+        public static string gduk(string str0, string str1, string str2, string str3)
+        {
+            return string.Concat(str0, str1, str2, str3);
+        }
+    }
+}

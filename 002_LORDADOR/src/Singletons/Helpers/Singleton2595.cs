@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.gst_Yearly3bReport.Out_Taxable (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton2595
+    {
+        public static void SetAmount(LORDADOR.gst_Yearly3bReport gst_Yearly3bReport, double newValue)
+        {
+            gst_Yearly3bReport.Out_Taxable = newValue;
+        }
+
+        public static void SetInterStateSupply(LORDADOR.gst_Yearly3bReport gst_Yearly3bReport, double newValue)
+        {
+            gst_Yearly3bReport.Out_Taxable = newValue;
+        }
+    }
+}

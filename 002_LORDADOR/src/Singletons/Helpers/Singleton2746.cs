@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Data.Design.TypedDataSetGenerator.GetProviderName(string, string); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton2746
+    {
+        public static string Record(string inputFileContent, string tableName)
+        {
+            return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
+        }
+
+        public static string SetColumnName(string inputFileContent, string tableName)
+        {
+            return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
+        }
+
+        public static string hdjn(string inputFileContent, string tableName)
+        {
+            return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
+        }
+    }
+}

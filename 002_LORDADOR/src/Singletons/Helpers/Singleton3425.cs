@@ -1,0 +1,78 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Convert.ToDecimal(object); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton3425
+    {
+        public static decimal AsDecimal(object value)
+        {
+            return System.Convert.ToDecimal(value);
+        }
+
+        public static decimal Convert(object value)
+        {
+            return System.Convert.ToDecimal(value);
+        }
+
+        public static decimal ConvertToDecimal(object value)
+        {
+            return System.Convert.ToDecimal(value);
+        }
+
+        public static decimal Get(object value)
+        {
+            return System.Convert.ToDecimal(value);
+        }
+
+        public static decimal Hash(object value)
+        {
+            return System.Convert.ToDecimal(value);
+        }
+
+        public static decimal Invoke(object value)
+        {
+            return System.Convert.ToDecimal(value);
+        }
+
+        public static decimal ParseAmount(object value)
+        {
+            return System.Convert.ToDecimal(value);
+        }
+
+        public static decimal ParseDecimal(object value)
+        {
+            return System.Convert.ToDecimal(value);
+        }
+
+        public static decimal ToAmount(object value)
+        {
+            return System.Convert.ToDecimal(value);
+        }
+
+        public static decimal ToDecimal(object value)
+        {
+            return System.Convert.ToDecimal(value);
+        }
+
+        public static decimal ToDecimalValue(object value)
+        {
+            return System.Convert.ToDecimal(value);
+        }
+
+        public static decimal ToDouble(object value)
+        {
+            return System.Convert.ToDecimal(value);
+        }
+
+        public static decimal ToNumber(object value)
+        {
+            return System.Convert.ToDecimal(value);
+        }
+
+        public static decimal gebo(object value)
+        {
+            return System.Convert.ToDecimal(value);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywiseSaleSummary.value (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton3436
+    {
+        public static void Set(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, decimal newValue)
+        {
+            partywiseSaleSummary.value = newValue;
+        }
+
+        public static void SetInvoiceValue(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, decimal newValue)
+        {
+            partywiseSaleSummary.value = newValue;
+        }
+
+        public static void hdov(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, decimal newValue)
+        {
+            partywiseSaleSummary.value = newValue;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the decimal(int) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton4004
+    {
+        public static decimal Get(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal GetReturnYear(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal Invoke(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal gegc(int value)
+        {
+            return new decimal(value);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.ItemId (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton4222
+    {
+        public static void Invoke(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister, long newValue)
+        {
+            cls_CrDbPurchaseRegister.ItemId = newValue;
+        }
+
+        public static void Set(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister, long newValue)
+        {
+            cls_CrDbPurchaseRegister.ItemId = newValue;
+        }
+
+        public static void ituo(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister, long newValue)
+        {
+            cls_CrDbPurchaseRegister.ItemId = newValue;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary.rowidx (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton425
+    {
+        public static void Set(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, int newValue)
+        {
+            partywisePurchageSummary.rowidx = newValue;
+        }
+
+        public static void ituw(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, int newValue)
+        {
+            partywisePurchageSummary.rowidx = newValue;
+        }
+    }
+}

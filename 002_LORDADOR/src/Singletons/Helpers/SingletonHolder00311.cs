@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the decimal(int) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder00311
+    {
+        public static decimal Get(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal GetPartyName(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal Read(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal hkfr(int value)
+        {
+            return new decimal(value);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_CreditDebitNoteRegister.rowidx (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder0034
+    {
+        public static int Get(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister)
+        {
+            return cls_CreditDebitNoteRegister.rowidx;
+        }
+
+        public static int jflx(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister)
+        {
+            return cls_CreditDebitNoteRegister.rowidx;
+        }
+    }
+}

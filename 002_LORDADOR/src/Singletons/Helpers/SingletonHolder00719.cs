@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls string.PadLeft(int, char); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder00719
+    {
+        public static string Pad(string text, int totalWidth, char paddingChar)
+        {
+            return text.PadLeft(totalWidth, paddingChar);
+        }
+
+        public static string PadLeft(string text, int totalWidth, char paddingChar)
+        {
+            return text.PadLeft(totalWidth, paddingChar);
+        }
+
+        public static string PadText(string text, int totalWidth, char paddingChar)
+        {
+            return text.PadLeft(totalWidth, paddingChar);
+        }
+
+        public static string gvkq(string text, int totalWidth, char paddingChar)
+        {
+            return text.PadLeft(totalWidth, paddingChar);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.B2csaSaleRegisterList.Value (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder02518
+    {
+        public static decimal GetValue(LORDADOR.B2csaSaleRegisterList b2csaSaleRegisterList)
+        {
+            return b2csaSaleRegisterList.Value;
+        }
+
+        public static decimal gnuq(LORDADOR.B2csaSaleRegisterList b2csaSaleRegisterList)
+        {
+            return b2csaSaleRegisterList.Value;
+        }
+    }
+}

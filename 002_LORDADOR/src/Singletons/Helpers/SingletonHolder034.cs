@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the decimal(int) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder034
+    {
+        public static decimal iboz(int value)
+        {
+            return new decimal(value);
+        }
+    }
+}

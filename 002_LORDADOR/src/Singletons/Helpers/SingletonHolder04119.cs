@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls string.IndexOf(string, int); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder04119
+    {
+        public static int gvng(string text, string value, int startIndex)
+        {
+            return text.IndexOf(value, startIndex);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Threading.Thread.GetData(System.LocalDataStoreSlot); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder04311
+    {
+        public static object GetData(System.LocalDataStoreSlot slot)
+        {
+            return System.Threading.Thread.GetData(slot);
+        }
+
+        public static object GetSection(System.LocalDataStoreSlot slot)
+        {
+            return System.Threading.Thread.GetData(slot);
+        }
+
+        public static object hkit(System.LocalDataStoreSlot slot)
+        {
+            return System.Threading.Thread.GetData(slot);
+        }
+    }
+}

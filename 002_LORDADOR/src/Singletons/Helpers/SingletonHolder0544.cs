@@ -1,0 +1,33 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.ListViewItem.Tag (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder0544
+    {
+        public static object Get(System.Windows.Forms.ListViewItem listViewItem)
+        {
+            return listViewItem.Tag;
+        }
+
+        public static object GetKey(System.Windows.Forms.ListViewItem listViewItem)
+        {
+            return listViewItem.Tag;
+        }
+
+        public static object GetTag(System.Windows.Forms.ListViewItem listViewItem)
+        {
+            return listViewItem.Tag;
+        }
+
+        public static object GetText(System.Windows.Forms.ListViewItem listViewItem)
+        {
+            return listViewItem.Tag;
+        }
+
+        public static object jfpv(System.Windows.Forms.ListViewItem listViewItem)
+        {
+            return listViewItem.Tag;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_AdvanceTaxRegister.State (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder0738
+    {
+        public static string Get(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister)
+        {
+            return cls_AdvanceTaxRegister.State;
+        }
+
+        public static string GetDateText(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister)
+        {
+            return cls_AdvanceTaxRegister.State;
+        }
+
+        public static string gsoh(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister)
+        {
+            return cls_AdvanceTaxRegister.State;
+        }
+    }
+}

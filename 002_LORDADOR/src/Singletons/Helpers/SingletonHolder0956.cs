@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywiseSaleSummary.ItemType (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder0956
+    {
+        public static void gcaq(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, string newValue)
+        {
+            partywiseSaleSummary.ItemType = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the System.Windows.Forms.Form() constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder12220
+    {
+        public static System.Windows.Forms.Form CreateForm()
+        {
+            return new System.Windows.Forms.Form();
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.xls_PartywiseSaleSummary.HSNCode (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder1257
+    {
+        public static string Get(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.HSNCode;
+        }
+
+        public static string GetCountryCode(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.HSNCode;
+        }
+
+        public static string GetGstin(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.HSNCode;
+        }
+
+        public static string gims(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.HSNCode;
+        }
+    }
+}

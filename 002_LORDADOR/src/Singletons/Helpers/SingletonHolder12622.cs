@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_CreditDebitNoteRegister.NoteType (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder12622
+    {
+        public static void SetValue(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister, string newValue)
+        {
+            cls_CreditDebitNoteRegister.NoteType = newValue;
+        }
+
+        public static void gock(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister, string newValue)
+        {
+            cls_CreditDebitNoteRegister.NoteType = newValue;
+        }
+    }
+}

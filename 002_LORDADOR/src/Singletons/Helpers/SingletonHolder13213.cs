@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary.value (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder13213
+    {
+        public static void Assign(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        {
+            partywisePurchageSummary.value = newValue;
+        }
+
+        public static void Set(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        {
+            partywisePurchageSummary.value = newValue;
+        }
+
+        public static void SetGstnTaxAmount(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        {
+            partywisePurchageSummary.value = newValue;
+        }
+
+        public static void hkpu(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        {
+            partywisePurchageSummary.value = newValue;
+        }
+    }
+}

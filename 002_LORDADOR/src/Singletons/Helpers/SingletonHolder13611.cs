@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_AdvanceTaxRegister.DocumentDt (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder13611
+    {
+        public static int hefb(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister)
+        {
+            return cls_AdvanceTaxRegister.DocumentDt;
+        }
+    }
+}

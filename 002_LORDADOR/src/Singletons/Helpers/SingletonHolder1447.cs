@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.GstnResultGstr2aB2bList.Message (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder1447
+    {
+        public static void SetMessageInfo(LORDADOR.selvinex.GstnResultGstr2aB2bList gstnResultGstr2aB2bList, string newValue)
+        {
+            gstnResultGstr2aB2bList.Message = newValue;
+        }
+
+        public static void SetTimestamp(LORDADOR.selvinex.GstnResultGstr2aB2bList gstnResultGstr2aB2bList, string newValue)
+        {
+            gstnResultGstr2aB2bList.Message = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls Singletons.PurchaseRecord.TaxPeriod (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder145
+    {
+        public static string ibxn(Singletons.PurchaseRecord purchaseRecord)
+        {
+            return purchaseRecord.TaxPeriod;
+        }
+    }
+}

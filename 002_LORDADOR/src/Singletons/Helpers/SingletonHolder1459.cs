@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.Frm_GSTR1Report_save.FillDataJsn(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder1459
+    {
+        public static bool PrepareReport(LORDADOR.Frm_GSTR1Report_save frm_GSTR1Report_save)
+        {
+            return frm_GSTR1Report_save.FillDataJsn();
+        }
+    }
+}

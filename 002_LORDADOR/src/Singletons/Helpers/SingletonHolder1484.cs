@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR4AReconcile.Fyear2a (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder1484
+    {
+        public static int Invoke(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.Fyear2a;
+        }
+
+        public static int jfxr(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.Fyear2a;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the string(char[]) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder1608
+    {
+        public static string Get(char[] value)
+        {
+            return new string(value);
+        }
+
+        public static string Invoke(char[] value)
+        {
+            return new string(value);
+        }
+
+        public static string gipk(char[] value)
+        {
+            return new string(value);
+        }
+    }
+}

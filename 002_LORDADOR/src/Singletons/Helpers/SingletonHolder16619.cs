@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.DebitDetail.Sgst (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder16619
+    {
+        public static LORDADOR.selvinex.Gstr4SummaryDebitDetailSgst GetPart(LORDADOR.selvinex.DebitDetail debitDetail)
+        {
+            return debitDetail.Sgst;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary2A.InvoiceId (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder1717
+    {
+        public static void Set(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A, long newValue)
+        {
+            partywisePurchageSummary2A.InvoiceId = newValue;
+        }
+
+        public static void gcha(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A, long newValue)
+        {
+            partywisePurchageSummary2A.InvoiceId = newValue;
+        }
+    }
+}

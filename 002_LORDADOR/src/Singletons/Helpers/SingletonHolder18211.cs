@@ -1,0 +1,33 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the decimal(int) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder18211
+    {
+        public static decimal Get(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal GetCgstClaim(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal Invoke(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal Read(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal hbvp(int value)
+        {
+            return new decimal(value);
+        }
+    }
+}

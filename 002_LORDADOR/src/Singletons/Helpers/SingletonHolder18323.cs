@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.frm_HSN_summary_outwardsupplies.GetMappedUQC1(string); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder18323
+    {
+        public static string Invoke(LORDADOR.frm_HSN_summary_outwardsupplies frm_HSN_summary_outwardsupplies, string ActUQC)
+        {
+            return frm_HSN_summary_outwardsupplies.GetMappedUQC1(ActUQC);
+        }
+
+        public static string gvyw(LORDADOR.frm_HSN_summary_outwardsupplies frm_HSN_summary_outwardsupplies, string ActUQC)
+        {
+            return frm_HSN_summary_outwardsupplies.GetMappedUQC1(ActUQC);
+        }
+    }
+}

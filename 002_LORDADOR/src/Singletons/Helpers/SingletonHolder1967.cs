@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the string(char[]) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder1967
+    {
+        public static string GetSecName(char[] value)
+        {
+            return new string(value);
+        }
+
+        public static string GetValue(char[] value)
+        {
+            return new string(value);
+        }
+
+        public static string gciy(char[] value)
+        {
+            return new string(value);
+        }
+    }
+}

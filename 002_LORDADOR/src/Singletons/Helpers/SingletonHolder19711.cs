@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.Form.DialogResult (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder19711
+    {
+        public static void hbwt(System.Windows.Forms.Form form, System.Windows.Forms.DialogResult newValue)
+        {
+            form.DialogResult = newValue;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.xls_PartywiseSaleSummary.State (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder1973
+    {
+        public static string GetExportWithTax(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.State;
+        }
+
+        public static string iztv(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.State;
+        }
+    }
+}

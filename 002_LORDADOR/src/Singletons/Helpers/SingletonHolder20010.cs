@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR4AReconcile.Txval2A (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder20010
+    {
+        public static void Set(LORDADOR.GSTR4AReconcile gSTR4AReconcile, decimal newValue)
+        {
+            gSTR4AReconcile.Txval2A = newValue;
+        }
+
+        public static void SetAmount01(LORDADOR.GSTR4AReconcile gSTR4AReconcile, decimal newValue)
+        {
+            gSTR4AReconcile.Txval2A = newValue;
+        }
+
+        public static void SetCgst(LORDADOR.GSTR4AReconcile gSTR4AReconcile, decimal newValue)
+        {
+            gSTR4AReconcile.Txval2A = newValue;
+        }
+
+        public static void gsyj(LORDADOR.GSTR4AReconcile gSTR4AReconcile, decimal newValue)
+        {
+            gSTR4AReconcile.Txval2A = newValue;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_JobWork_To_Mfg.GSTIN (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder20817
+    {
+        public static string Read(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg)
+        {
+            return cls_JobWork_To_Mfg.GSTIN;
+        }
+
+        public static string hskk(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg)
+        {
+            return cls_JobWork_To_Mfg.GSTIN;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.KeyEventArgs.Alt (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder21714
+    {
+        public static bool IsModifierDown(System.Windows.Forms.KeyEventArgs keyEventArgs)
+        {
+            return keyEventArgs.Alt;
+        }
+
+        public static bool hlht(System.Windows.Forms.KeyEventArgs keyEventArgs)
+        {
+            return keyEventArgs.Alt;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the decimal(int) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder2217
+    {
+        public static decimal GetTaxableValue(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal Read(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal gckw(int value)
+        {
+            return new decimal(value);
+        }
+    }
+}

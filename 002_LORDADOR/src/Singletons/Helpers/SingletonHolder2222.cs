@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls Singletons.PurchaseRecord.IGST (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder2222
+    {
+        public static void icdl(Singletons.PurchaseRecord purchaseRecord, decimal newValue)
+        {
+            purchaseRecord.IGST = newValue;
+        }
+    }
+}

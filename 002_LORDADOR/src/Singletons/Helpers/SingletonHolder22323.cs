@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.SummaryDetail.Total (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder22323
+    {
+        public static decimal GetAmount(LORDADOR.SummaryDetail summaryDetail)
+        {
+            return summaryDetail.Total;
+        }
+
+        public static decimal gwca(LORDADOR.SummaryDetail summaryDetail)
+        {
+            return summaryDetail.Total;
+        }
+    }
+}

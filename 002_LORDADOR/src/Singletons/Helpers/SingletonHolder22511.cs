@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.Gstr1TaxDetail.Rate (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder22511
+    {
+        public static void SetCgst(LORDADOR.selvinex.Gstr1TaxDetail gstr1TaxDetail, double newValue)
+        {
+            gstr1TaxDetail.Rate = newValue;
+        }
+    }
+}

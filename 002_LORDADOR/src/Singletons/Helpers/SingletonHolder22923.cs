@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.ProfessionalColors.MenuItemSelected; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder22923
+    {
+        public static System.Drawing.Color Get()
+        {
+            return System.Windows.Forms.ProfessionalColors.MenuItemSelected;
+        }
+
+        public static System.Drawing.Color gwcm()
+        {
+            return System.Windows.Forms.ProfessionalColors.MenuItemSelected;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.B2csItem.Rate (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder2309
+    {
+        public static double GetSgst(LORDADOR.selvinex.B2csItem b2csItem)
+        {
+            return b2csItem.Rate;
+        }
+
+        public static double GetValue(LORDADOR.selvinex.B2csItem b2csItem)
+        {
+            return b2csItem.Rate;
+        }
+
+        public static double gmqm(LORDADOR.selvinex.B2csItem b2csItem)
+        {
+            return b2csItem.Rate;
+        }
+    }
+}

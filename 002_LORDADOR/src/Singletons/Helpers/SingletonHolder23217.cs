@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_JobWork_To_Mfg.NatureOfJobWork (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder23217
+    {
+        public static string hsmg(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg)
+        {
+            return cls_JobWork_To_Mfg.NatureOfJobWork;
+        }
+    }
+}

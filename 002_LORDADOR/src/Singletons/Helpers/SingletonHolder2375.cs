@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR2AReconcile.Date2A (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder2375
+    {
+        public static string Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.Date2A;
+        }
+    }
+}

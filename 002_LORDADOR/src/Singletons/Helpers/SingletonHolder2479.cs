@@ -1,0 +1,33 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_CreditDebitNoteRegister.NoteType (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder2479
+    {
+        public static string Get(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister)
+        {
+            return cls_CreditDebitNoteRegister.NoteType;
+        }
+
+        public static string GetGstin(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister)
+        {
+            return cls_CreditDebitNoteRegister.NoteType;
+        }
+
+        public static string GetOriginalNoteNumber(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister)
+        {
+            return cls_CreditDebitNoteRegister.NoteType;
+        }
+
+        public static string GetText(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister)
+        {
+            return cls_CreditDebitNoteRegister.NoteType;
+        }
+
+        public static string gmru(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister)
+        {
+            return cls_CreditDebitNoteRegister.NoteType;
+        }
+    }
+}

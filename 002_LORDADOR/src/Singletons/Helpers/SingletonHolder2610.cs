@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls string.Concat(object, object, object); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder2610
+    {
+        public static string Convert(object arg0, object arg1, object arg2)
+        {
+            return string.Concat(arg0, arg1, arg2);
+        }
+
+        public static string hjal(object arg0, object arg1, object arg2)
+        {
+            return string.Concat(arg0, arg1, arg2);
+        }
+    }
+}

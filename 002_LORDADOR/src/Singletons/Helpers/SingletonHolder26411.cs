@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.Dashboard3BVs1.IgstValue (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder26411
+    {
+        public static decimal Invoke(LORDADOR.Dashboard3BVs1 dashboard3BVs1)
+        {
+            return dashboard3BVs1.IgstValue;
+        }
+    }
+}

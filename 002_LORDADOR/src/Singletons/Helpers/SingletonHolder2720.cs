@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_Error.Error (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder2720
+    {
+        public static string GetValue(LORDADOR.cls_Error cls_Error)
+        {
+            return cls_Error.Error;
+        }
+
+        public static string Read(LORDADOR.cls_Error cls_Error)
+        {
+            return cls_Error.Error;
+        }
+
+        public static string ggeu(LORDADOR.cls_Error cls_Error)
+        {
+            return cls_Error.Error;
+        }
+    }
+}

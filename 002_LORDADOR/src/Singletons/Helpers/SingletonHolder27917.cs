@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the decimal(int) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder27917
+    {
+        public static decimal Read(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal hvek(int value)
+        {
+            return new decimal(value);
+        }
+    }
+}

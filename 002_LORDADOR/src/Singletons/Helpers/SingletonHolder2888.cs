@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.xls_PartywiseSaleSummary.ShippingBillNo (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder2888
+    {
+        public static void SetShippingBillNumber(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary, string newValue)
+        {
+            xls_PartywiseSaleSummary.ShippingBillNo = newValue;
+        }
+
+        public static void gizk(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary, string newValue)
+        {
+            xls_PartywiseSaleSummary.ShippingBillNo = newValue;
+        }
+    }
+}

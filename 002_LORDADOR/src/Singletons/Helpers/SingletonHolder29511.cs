@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywiseSaleSummary.Section7 (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder29511
+    {
+        public static void Set(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, string newValue)
+        {
+            partywiseSaleSummary.Section7 = newValue;
+        }
+
+        public static void SetName(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, string newValue)
+        {
+            partywiseSaleSummary.Section7 = newValue;
+        }
+
+        public static void SetSection(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, string newValue)
+        {
+            partywiseSaleSummary.Section7 = newValue;
+        }
+
+        public static void hceh(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, string newValue)
+        {
+            partywiseSaleSummary.Section7 = newValue;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the string(char[]) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder30718
+    {
+        public static string GetInvoiceNumber(char[] value)
+        {
+            return new string(value);
+        }
+
+        public static string GetReference(char[] value)
+        {
+            return new string(value);
+        }
+
+        public static string GetValue(char[] value)
+        {
+            return new string(value);
+        }
+    }
+}

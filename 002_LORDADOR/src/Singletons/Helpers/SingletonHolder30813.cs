@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_AdvanceTaxRegister.TaxableValue (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder30813
+    {
+        public static void hjwv(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister, decimal newValue)
+        {
+            cls_AdvanceTaxRegister.TaxableValue = newValue;
+        }
+    }
+}

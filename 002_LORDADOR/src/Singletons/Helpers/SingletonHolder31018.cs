@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.ProfessionalColors.MenuItemSelected; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder31018
+    {
+        public static System.Drawing.Color Get()
+        {
+            return System.Windows.Forms.ProfessionalColors.MenuItemSelected;
+        }
+
+        public static System.Drawing.Color gvbm()
+        {
+            return System.Windows.Forms.ProfessionalColors.MenuItemSelected;
+        }
+    }
+}

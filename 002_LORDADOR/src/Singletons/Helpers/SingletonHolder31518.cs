@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.ListView.Scrollable (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder31518
+    {
+        public static void Set(System.Windows.Forms.ListView listView, bool newValue)
+        {
+            listView.Scrollable = newValue;
+        }
+    }
+}

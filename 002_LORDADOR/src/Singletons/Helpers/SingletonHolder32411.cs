@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.xls_PartywiseSaleSummary.value (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder32411
+    {
+        public static decimal Get(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.value;
+        }
+
+        public static decimal hcgp(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.value;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls Singletons.PurchaseRecord.TaxPeriod (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder3262
+    {
+        public static void icll(Singletons.PurchaseRecord purchaseRecord, string newValue)
+        {
+            purchaseRecord.TaxPeriod = newValue;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_AdvanceTaxRegister.ItemId (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder3327
+    {
+        public static void Set(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister, long newValue)
+        {
+            cls_AdvanceTaxRegister.ItemId = newValue;
+        }
+
+        public static void SetId(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister, long newValue)
+        {
+            cls_AdvanceTaxRegister.ItemId = newValue;
+        }
+
+        public static void gctm(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister, long newValue)
+        {
+            cls_AdvanceTaxRegister.ItemId = newValue;
+        }
+    }
+}

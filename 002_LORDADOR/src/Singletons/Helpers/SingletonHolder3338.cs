@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR4AReconcile.Txval2A (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder3338
+    {
+        public static decimal GetAmount09(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.Txval2A;
+        }
+
+        public static decimal GetIgstReconcile(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.Txval2A;
+        }
+
+        public static decimal Invoke(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.Txval2A;
+        }
+
+        public static decimal gjdc(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.Txval2A;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PageSet4A.RowCount (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder34
+    {
+        public static int gmbg(LORDADOR.PageSet4A pageSet4A)
+        {
+            return pageSet4A.RowCount;
+        }
+    }
+}

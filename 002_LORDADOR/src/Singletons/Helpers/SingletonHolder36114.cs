@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.InvoicewisePartySaleDetail.MonthId (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder36114
+    {
+        public static int GetInvoiceMonth(LORDADOR.InvoicewisePartySaleDetail invoicewisePartySaleDetail)
+        {
+            return invoicewisePartySaleDetail.MonthId;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.B2csaSaleRegisterList.ItemType (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder36610
+    {
+        public static string gtlq(LORDADOR.B2csaSaleRegisterList b2csaSaleRegisterList)
+        {
+            return b2csaSaleRegisterList.ItemType;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_HSN_summary_outwardsupplies.MonthId (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder38013
+    {
+        public static void hkcv(LORDADOR.cls_HSN_summary_outwardsupplies cls_HSN_summary_outwardsupplies, int newValue)
+        {
+            cls_HSN_summary_outwardsupplies.MonthId = newValue;
+        }
+    }
+}

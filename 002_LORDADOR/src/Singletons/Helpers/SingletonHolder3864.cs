@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.GSTR1GSTR1ItmDet.Rate (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder3864
+    {
+        public static double GetTaxableValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
+        {
+            return gSTR1GSTR1ItmDet.Rate;
+        }
+
+        public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
+        {
+            return gSTR1GSTR1ItmDet.Rate;
+        }
+
+        public static double jdpd(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
+        {
+            return gSTR1GSTR1ItmDet.Rate;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.ProfessionalColors.MenuItemSelected; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder3887
+    {
+        public static System.Drawing.Color Get()
+        {
+            return System.Windows.Forms.ProfessionalColors.MenuItemSelected;
+        }
+
+        public static System.Drawing.Color GetColor()
+        {
+            return System.Windows.Forms.ProfessionalColors.MenuItemSelected;
+        }
+
+        public static System.Drawing.Color gcxw()
+        {
+            return System.Windows.Forms.ProfessionalColors.MenuItemSelected;
+        }
+    }
+}

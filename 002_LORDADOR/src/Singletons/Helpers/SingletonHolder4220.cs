@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the System.Drawing.Color() constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder4220
+    {
+        public static System.Drawing.Color ggga()
+        {
+            return new System.Drawing.Color();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.CdnErr.errCd (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder4234
+    {
+        public static string gjkm(LORDADOR.CdnErr cdnErr)
+        {
+            return cdnErr.errCd;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the decimal(int) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonSlot244
+    {
+        public static decimal isvq(int value)
+        {
+            return new decimal(value);
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the decimal(int) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Tag105
+    {
+        public static decimal Get(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal GetSgstClaim(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal Invoke(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal Read(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal gyzw(int value)
+        {
+            return new decimal(value);
+        }
+    }
+}

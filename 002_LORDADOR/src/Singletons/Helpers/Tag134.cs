@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.B2clItemDetail.rt (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Tag134
+    {
+        public static double GetValue(LORDADOR.selvinex.B2clItemDetail b2clItemDetail)
+        {
+            return b2clItemDetail.rt;
+        }
+
+        public static double gzce(LORDADOR.selvinex.B2clItemDetail b2clItemDetail)
+        {
+            return b2clItemDetail.rt;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Tuple<long, int, int, string, string>.Item1 (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Tag401
+    {
+        public static long gzwy(System.Tuple<long, int, int, string, string> tuple)
+        {
+            return tuple.Item1;
+        }
+    }
+}

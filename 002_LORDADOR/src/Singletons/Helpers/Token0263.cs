@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.DateTime.Parse(string); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Token0263
+    {
+        public static System.DateTime FormatDate(string s)
+        {
+            return System.DateTime.Parse(s);
+        }
+
+        public static System.DateTime Parse(string s)
+        {
+            return System.DateTime.Parse(s);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdna.Message (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Token1853
+    {
+        public static void SetMessageInfo(LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdna gSTNResultOfListOfGSTR2ACdna, string newValue)
+        {
+            gSTNResultOfListOfGSTR2ACdna.Message = newValue;
+        }
+
+        public static void SetTimestamp(LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdna gSTNResultOfListOfGSTR2ACdna, string newValue)
+        {
+            gSTNResultOfListOfGSTR2ACdna.Message = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.gst_Yearly3bReport.Out_Taxable (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Token2204
+    {
+        public static void SetLatePenalty(LORDADOR.gst_Yearly3bReport gst_Yearly3bReport, double newValue)
+        {
+            gst_Yearly3bReport.Out_Taxable = newValue;
+        }
+    }
+}

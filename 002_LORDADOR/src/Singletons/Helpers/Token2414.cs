@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the decimal(int) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Token2414
+    {
+        public static decimal Get(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal GetOverallIgstRate(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal Invoke(int value)
+        {
+            return new decimal(value);
+        }
+
+        public static decimal gqnn(int value)
+        {
+            return new decimal(value);
+        }
+    }
+}

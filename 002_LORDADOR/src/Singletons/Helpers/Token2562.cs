@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.xls_PartywiseSaleSummary.ItemType (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Token2562
+    {
+        public static void SetLinkedDocument(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary, string newValue)
+        {
+            xls_PartywiseSaleSummary.ItemType = newValue;
+        }
+    }
+}

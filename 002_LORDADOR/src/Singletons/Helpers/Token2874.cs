@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.GSTR1B2CLInv.inv_typ (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Token2874
+    {
+        public static string gqrb(LORDADOR.selvinex.GSTR1B2CLInv gSTR1B2CLInv)
+        {
+            return gSTR1B2CLInv.inv_typ;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.Crdbdate (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Token4014
+    {
+        public static void Invoke(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister, string newValue)
+        {
+            cls_CrDbPurchaseRegister.Crdbdate = newValue;
+        }
+
+        public static void Set(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister, string newValue)
+        {
+            cls_CrDbPurchaseRegister.Crdbdate = newValue;
+        }
+
+        public static void gqzz(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister, string newValue)
+        {
+            cls_CrDbPurchaseRegister.Crdbdate = newValue;
+        }
+    }
+}

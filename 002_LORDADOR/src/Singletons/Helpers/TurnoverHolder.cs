@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Convert.GetTypeCode(object); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class TurnoverHolder
+    {
+        public static System.TypeCode GetTurnover(object value)
+        {
+            return System.Convert.GetTypeCode(value);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Convert.ToBoolean(decimal); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class ValueCheck1
+    {
+        public static bool IsValid(decimal value)
+        {
+            return System.Convert.ToBoolean(value);
+        }
+    }
+}

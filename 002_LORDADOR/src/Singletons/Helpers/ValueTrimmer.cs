@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the string(char[]) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class ValueTrimmer
+    {
+        public static string GetStatus(char[] value)
+        {
+            return new string(value);
+        }
+
+        public static string gset(char[] value)
+        {
+            return new string(value);
+        }
+    }
+}

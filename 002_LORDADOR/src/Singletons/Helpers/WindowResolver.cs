@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary2A.ItemHead (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class WindowResolver
+    {
+        public static void Set(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A, string newValue)
+        {
+            partywisePurchageSummary2A.ItemHead = newValue;
+        }
+
+        public static void guom(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A, string newValue)
+        {
+            partywisePurchageSummary2A.ItemHead = newValue;
+        }
+    }
+}
