@@ -30,7 +30,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.rtField = value;
-                this.RaisePropertyChanged(A.t.lsa(243538));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(243538));
             }
         }
         
@@ -42,7 +42,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.txvalField = value;
-                this.RaisePropertyChanged(A.t.lsa(54155));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54155));
             }
         }
         
@@ -54,7 +54,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.iamtField = value;
-                this.RaisePropertyChanged(A.t.lsa(54173));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54173));
             }
         }
         
@@ -66,7 +66,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.camtField = value;
-                this.RaisePropertyChanged(A.t.lsa(54189));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54189));
             }
         }
         
@@ -78,7 +78,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.samtField = value;
-                this.RaisePropertyChanged(A.t.lsa(54205));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54205));
             }
         }
         
@@ -90,7 +90,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.csamtField = value;
-                this.RaisePropertyChanged(A.t.lsa(243742));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(243742));
             }
         }
         
@@ -127,7 +127,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.numField = value;
-                this.RaisePropertyChanged(A.t.lsa(54353));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54353));
             }
         }
         
@@ -139,7 +139,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.itm_detField = value;
-                this.RaisePropertyChanged(A.t.lsa(54099));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54099));
             }
         }
         
@@ -204,7 +204,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.flagField = value;
-                this.RaisePropertyChanged(A.t.lsa(296671));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(296671));
             }
         }
         
@@ -216,7 +216,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.chksumField = value;
-                this.RaisePropertyChanged(A.t.lsa(54034));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54034));
             }
         }
         
@@ -228,7 +228,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.updbyField = value;
-                this.RaisePropertyChanged(A.t.lsa(296689));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(296689));
             }
         }
         
@@ -240,7 +240,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ont_numField = value;
-                this.RaisePropertyChanged(A.t.lsa(299416));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299416));
             }
         }
         
@@ -252,7 +252,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ont_dtField = value;
-                this.RaisePropertyChanged(A.t.lsa(299431));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299431));
             }
         }
         
@@ -264,7 +264,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.nttyField = value;
-                this.RaisePropertyChanged(A.t.lsa(54331));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54331));
             }
         }
         
@@ -276,7 +276,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.nt_numField = value;
-                this.RaisePropertyChanged(A.t.lsa(54671));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54671));
             }
         }
         
@@ -288,7 +288,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.nt_dtField = value;
-                this.RaisePropertyChanged(A.t.lsa(54684));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54684));
             }
         }
         
@@ -300,7 +300,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.rsnField = value;
-                this.RaisePropertyChanged(A.t.lsa(54324));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54324));
             }
         }
         
@@ -312,7 +312,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.p_gstField = value;
-                this.RaisePropertyChanged(A.t.lsa(247232));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(247232));
             }
         }
         
@@ -324,7 +324,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.inumField = value;
-                this.RaisePropertyChanged(A.t.lsa(53963));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(53963));
             }
         }
         
@@ -336,7 +336,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.idtField = value;
-                this.RaisePropertyChanged(A.t.lsa(53972));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(53972));
             }
         }
         
@@ -348,7 +348,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.cflagField = value;
-                this.RaisePropertyChanged(A.t.lsa(299974));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299974));
             }
         }
         
@@ -360,7 +360,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.opdField = value;
-                this.RaisePropertyChanged(A.t.lsa(299985));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(299985));
             }
         }
         
@@ -372,7 +372,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.valField = value;
-                this.RaisePropertyChanged(A.t.lsa(53979));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(53979));
             }
         }
         
@@ -384,7 +384,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.itmsField = value;
-                this.RaisePropertyChanged(A.t.lsa(54060));
+                this.RaisePropertyChanged(Singletons.StringTable.LookupString(54060));
             }
         }
         
