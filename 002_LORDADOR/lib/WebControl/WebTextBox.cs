@@ -756,35 +756,41 @@ namespace WebControl
             else if ((autoFormat & AUTOFORMAT_SETTINGS.LEFT_ALLIGN) != 0) TextAlign = HorizontalAlignment.Left;
         }
 
-        /// <summary>Says whether the character may be typed under the filters set.</summary>
+        /// <summary>
+        /// Says whether the character may be typed under the filters set. What InputType asks for
+        /// (digits, the point and the minus of a number) stays allowed; the block list takes the
+        /// special characters, and with BlockSpecialCharStringOverrideAll letters and digits too.
+        /// </summary>
         public bool IsAllowedChar(char c)
         {
             if (char.IsControl(c)) return true;
             bool digit = char.IsDigit(c), letter = char.IsLetter(c), space = c == ' ';
             bool special = !digit && !letter && !space;
-            if (blockSpecialChar && blockSpecialCharString.IndexOf(c) >= 0)
-            {
-                if (BlockSpecialCharStringOverrideAll || special) return false;
-            }
-            if (!string.IsNullOrEmpty(allowedSpecial) && allowedSpecial.IndexOf(c) >= 0) return true;
-            if (space && !allowSpace) return false;
-            if ((disableLetter && letter) || (disableNumber && digit) || (disableSpecial && special)) return false;
-            if ((inputType & INPUTTYPES_SETTINGS.ALL_EXCEPT_QUOTES) != 0 && (c == '\'' || c == '"')) return false;
-            if (RestrictToCharacter == RESTRICTTOCHARACTERS_SETTINGS.RESTRICTTOALPHABETS && !letter && !space) return false;
-            if (RestrictToCharacter == RESTRICTTOCHARACTERS_SETTINGS.RESTRICTTONUMBERS && !digit) return false;
             bool isDecimal = (inputType & INPUTTYPES_SETTINGS.DECIMAL) != 0;
             bool isInteger = numericOnly || (inputType & INPUTTYPES_SETTINGS.NUMERIC) != 0;
             bool isAlpha = (inputType & INPUTTYPES_SETTINGS.ALPHABATS) != 0;
             bool isAlphaNum = (inputType & INPUTTYPES_SETTINGS.ALPHANUMERIC) != 0;
             bool isEmail = (inputType & INPUTTYPES_SETTINGS.TXT_EMAIL) != 0;
-            if (!isDecimal && !isInteger && !isAlpha && !isAlphaNum && !isEmail) return true;
-            if (digit && (isDecimal || isInteger || isAlphaNum || isEmail)) return true;
+            bool typed = isDecimal || isInteger || isAlpha || isAlphaNum || isEmail;
+            if (!string.IsNullOrEmpty(allowedSpecial) && allowedSpecial.IndexOf(c) >= 0) return true;
+            if ((isDecimal || isInteger) && !disableNumber)
+            {
+                if (digit) return true;
+                if (c == '-' && negativeAllowed) return true;
+                if (isDecimal && c == '.' && DecimalAllowed) return true;
+                if (DateSeparatorsAllowed && (c == '/' || c == '-' || c == FieldTimeSeparator)) return true;
+            }
+            if (blockSpecialChar && blockSpecialCharString.IndexOf(c) >= 0 && (special || BlockSpecialCharStringOverrideAll)) return false;
+            if (space && !allowSpace) return false;
+            if ((disableLetter && letter) || (disableNumber && digit) || (disableSpecial && special)) return false;
+            if ((inputType & INPUTTYPES_SETTINGS.ALL_EXCEPT_QUOTES) != 0 && (c == '\'' || c == '"')) return false;
+            if (RestrictToCharacter == RESTRICTTOCHARACTERS_SETTINGS.RESTRICTTOALPHABETS && !letter && !space) return false;
+            if (RestrictToCharacter == RESTRICTTOCHARACTERS_SETTINGS.RESTRICTTONUMBERS && !digit) return false;
+            if (!typed) return true;
+            if (digit && (isAlphaNum || isEmail)) return true;
             if (letter && (isAlpha || isAlphaNum || isEmail)) return true;
             if (space && (isAlpha || isAlphaNum)) return true;
             if (isEmail && "@._-+".IndexOf(c) >= 0) return true;
-            if ((isDecimal || isInteger) && c == '-' && negativeAllowed) return true;
-            if (isDecimal && c == '.' && DecimalAllowed) return true;
-            if ((isDecimal || isInteger) && DateSeparatorsAllowed && (c == '/' || c == '-' || c == FieldTimeSeparator)) return true;
             return false;
         }
 
@@ -1034,7 +1040,9 @@ namespace WebControl
         public void SetNumber(decimal v)
         {
             int places = DecimalCount;
-            if ((inputType & INPUTTYPES_SETTINGS.NUMERIC) != 0 && (inputType & INPUTTYPES_SETTINGS.DECIMAL) == 0 && !decimals.HasValue && precision == PRECISION_SETTINGS.NONE) places = 0;
+            // without a precision a number keeps the places it was typed with (an integer box none)
+            if (!decimals.HasValue && precision == PRECISION_SETTINGS.NONE)
+                places = (inputType & INPUTTYPES_SETTINGS.DECIMAL) == 0 && (inputType & INPUTTYPES_SETTINGS.NUMERIC) != 0 ? 0 : (decimal.GetBits(v)[3] >> 16) & 0xFF;
             v = Math.Round(v, places, MidpointRounding.AwayFromZero);
             string s;
             if (!string.IsNullOrEmpty(Format)) s = v.ToString(Format, CultureInfo.InvariantCulture);
