@@ -82,7 +82,7 @@ namespace LORDADOR
             this.FilterLayoutPanel = new TableLayoutPanel();
             this.GroupBoxFilterOptions = new GroupBox();
             this.FilterOptionsLayoutPanel = new TableLayoutPanel();
-            this.DetailGrid = new WebControl.WebDataGridView(this.components);
+            this.DetailGrid = new WebControlCS.WebDataGridView.WebDataGridView(this.components);
             this.DetailColumnA = new DataGridViewTextBoxColumn();
             this.DetailColumnB = new DataGridViewTextBoxColumn();
             this.DetailColumnC = new DataGridViewTextBoxColumn();
@@ -103,7 +103,7 @@ namespace LORDADOR
             this.DetailColumnQ = new DataGridViewTextBoxColumn();
             this.LabelFilterFrom = new Label();
             this.LabelFilterTo = new Label();
-            this.SupplierGrid = new WebControl.WebDataGridView(this.components);
+            this.SupplierGrid = new WebControlCS.WebDataGridView.WebDataGridView(this.components);
             this.ColumnInvoiceNo = new DataGridViewTextBoxColumn();
             this.ColumnInvoiceDate = new DataGridViewTextBoxColumn();
             this.ColumnSupplierName = new DataGridViewTextBoxColumn();
@@ -118,7 +118,7 @@ namespace LORDADOR
             this.ColumnReference = new DataGridViewTextBoxColumn();
             this.ColumnPlaceOfSupply = new DataGridViewTextBoxColumn();
             this.DetailPanel = new Panel();
-            this.DetailGrid2 = new WebControl.WebDataGridView(this.components);
+            this.DetailGrid2 = new WebControlCS.WebDataGridView.WebDataGridView(this.components);
             this.SelectionColumnA = new DataGridViewTextBoxColumn();
             this.SelectionColumnB = new DataGridViewTextBoxColumn();
             this.DetailColumnSelect = new DataGridViewCheckBoxColumn();

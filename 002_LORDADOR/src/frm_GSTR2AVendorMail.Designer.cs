@@ -72,7 +72,7 @@ namespace LORDADOR
             this.copyMenuItem = new ToolStripMenuItem();
             this.selectMenuItem = new ToolStripMenuItem();
             this.clearMenuItem = new ToolStripMenuItem();
-            this.detailGrid = new WebControl.WebDataGridView(this.components);
+            this.detailGrid = new WebControlCS.WebDataGridView.WebDataGridView(this.components);
             this.MainColumnValue16 = new DataGridViewTextBoxColumn();
             this.MainColumnValue17 = new DataGridViewTextBoxColumn();
             this.MainColumnValue18 = new DataGridViewTextBoxColumn();
@@ -90,7 +90,7 @@ namespace LORDADOR
             this.MainColumnMarked = new DataGridViewCheckBoxColumn();
             this.MainColumnRemark01 = new DataGridViewTextBoxColumn();
             this.MainColumnRemark02 = new DataGridViewTextBoxColumn();
-            this.vendorGrid = new WebControl.WebDataGridView(this.components);
+            this.vendorGrid = new WebControlCS.WebDataGridView.WebDataGridView(this.components);
             this.VendorColumnSelect = new DataGridViewTextBoxColumn();
             this.VendorColumnName = new DataGridViewTextBoxColumn();
             this.VendorColumnGstin = new DataGridViewTextBoxColumn();

@@ -43,6 +43,23 @@ namespace WebControl
         public Color TextShadowColor { get; set; } = Color.Gray;
         public int TextShadowDepth { get; set; } = 1;
         public Point TextShadowOffset { get; set; } = new Point(1, 1);
+        public LinearGradientMode GradientMode { get { return FillTypeLinear; } set { FillTypeLinear = value; } }
+        public ItemsBlend FillBlend { get { return GradientBlend; } set { GradientBlend = value; } }
+        public bool CornersRounded { get { return Corners; } set { Corners = value; } }
+        public bool HighlightOnHover { get { return MouseOverOn; } set { MouseOverOn = value; } }
+        public bool IsMultiline { get { return MultiLine; } set { MultiLine = value; } }
+        public bool IsTransparent { get { return BackColor == Color.Transparent; } set { if (value) BackColor = Color.Transparent; } }
+        public bool Shadow { get { return ShadowOn; } set { ShadowOn = value; } }
+        public Point ShadowOffset { get { return TextShadowOffset; } set { TextShadowOffset = value; } }
+        public int ShadowBlur { get { return TextShadowDepth; } set { TextShadowDepth = value; } }
+        public int GlowAlpha { get; set; } = 60;
+        /// <summary>When set, the label is as wide as its text.</summary>
+        public bool AutoFit { get { return AutoSize; } set { AutoSize = value; } }
+        /// <summary>With IsVisible set, the label is drawn as it is; unset, it is hidden (Visible is kept by the framework).</summary>
+        public bool IsVisible { get; set; } = true;
+        public bool Marquee { get; set; }
+        public Color MarqueeColor { get; set; } = Color.Red;
+        public bool ShowFocusRectangle { get; set; }
 
         protected override void OnMouseEnter(EventArgs e) { hover = true; if (MouseOverOn) Invalidate(); base.OnMouseEnter(e); }
 
@@ -95,7 +112,7 @@ namespace WebControl
                     }
                 }
                 if ((HighlightOn && hover) || (MouseOverOn && hover))
-                    using (var hb = new SolidBrush(Color.FromArgb(60, GlowColor))) e.Graphics.FillPath(hb, path);
+                    using (var hb = new SolidBrush(Color.FromArgb(Math.Max(0, Math.Min(255, GlowAlpha)), GlowColor))) e.Graphics.FillPath(hb, path);
                 if (Border)
                     using (var pen = new Pen(BorderColor, BorderWidth)) e.Graphics.DrawPath(pen, path);
             }

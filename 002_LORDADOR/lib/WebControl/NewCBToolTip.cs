@@ -37,7 +37,9 @@ namespace WebControl
         public bool BalloonMode { get { return Balloon; } set { Balloon = value; } }
         public bool ttShowBalloonTip { get { return Balloon; } set { Balloon = value; } }
 
-        public ttIconType IconType { get { return iconType; } set { iconType = value; ToolTipIcon = ToIcon(value); } }
+        public ttIconType IconType { get { return iconType; } set { iconType = value; base.ToolTipIcon = ToIcon(value); } }
+        /// <summary>The icon of the tip, by the library's kinds.</summary>
+        public new ttIconType ToolTipIcon { get { return IconType; } set { IconType = value; } }
         public ttIconType MessageIcon { get { return IconType; } set { IconType = value; } }
         public ttIconType TipIcon { get { return IconType; } set { IconType = value; } }
         public ttIconType TipIconType { get { return IconType; } set { IconType = value; } }
@@ -169,10 +171,10 @@ namespace WebControl
         {
             switch (t)
             {
-                case ttIconType.Info: return ToolTipIcon.Info;
-                case ttIconType.Warning: return ToolTipIcon.Warning;
-                case ttIconType.Error: return ToolTipIcon.Error;
-                default: return ToolTipIcon.None;
+                case ttIconType.Info: return System.Windows.Forms.ToolTipIcon.Info;
+                case ttIconType.Warning: return System.Windows.Forms.ToolTipIcon.Warning;
+                case ttIconType.Error: return System.Windows.Forms.ToolTipIcon.Error;
+                default: return System.Windows.Forms.ToolTipIcon.None;
             }
         }
 

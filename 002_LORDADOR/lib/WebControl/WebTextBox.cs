@@ -675,6 +675,15 @@ namespace WebControl
         public string FormattedText { get { return Text; } set { if (value != null) Text = value; } }
         public string Prefix0 { get { return Prefix; } set { Prefix = value; } }
         public object DefaultValidate { get; set; }
+        public object AUTOFORMAT_DATETIME { get; set; }
+        public object AUTOFORMAT_ENABLED { get; set; }
+        public object AUTOFORMAT_NUMERIC_DECIMALPLACES { get; set; }
+        public object AUTOFORMAT_NUMERIC_DECIMAL_DIGITS { get; set; }
+        public object AUTOFORMAT_NUMERIC_NEGATIVECHARACTER { get; set; }
+        public object AUTOFORMAT_NUMERIC_NEGATIVE_ENABLE { get; set; }
+        public object AUTOFORMAT_NUMERIC_ROUND_OFF_INCREMENT { get; set; }
+        public object AUTOFORMAT_NUMERIC_ROUND_OFF_TYPE { get; set; }
+        public object AUTOFORMAT_NUMERIC_UPPER_EQUAL_TO_AMOUNT { get; set; }
         public object AutoOrder { get; set; }
         public object DROPDOWN_BOX { get; set; }
         public object JCFormat { get; set; }
@@ -867,7 +876,8 @@ namespace WebControl
         {
             if (!formatting)
             {
-                if (DisableIllegalKeyPaste && Text.Length > 0)
+                // text pasted while the box has the focus is filtered; text that the program sets is not
+                if (DisableIllegalKeyPaste && Focused && Text.Length > 0)
                 {
                     var sb = new StringBuilder(Text.Length);
                     foreach (char c in Text) if (IsAllowedChar(c) || (IsNumberBox && (c == ',' || c == '.' || c == '-'))) sb.Append(c);
@@ -1195,9 +1205,15 @@ namespace WebControl
         // ---- static helpers that the forms call ----
         public static event Action<object, long, long, long> ValueSentToCallingForm;
 
-        /// <summary>Hands a value chosen in a look-up form back to the form that opened it.</summary>
+        /// <summary>The value and keys that a look-up form handed back last.</summary>
+        public static object SentValue { get; private set; }
+        public static long[] SentKeys { get; private set; } = new long[3];
+
+        /// <summary>Hands a value chosen in a look-up form back to the form that opened it (SentValue, SentKeys, and the event).</summary>
         public static void SendToCallingForm(object value, long id1, long id2, long id3)
         {
+            SentValue = value;
+            SentKeys = new[] { id1, id2, id3 };
             var h = ValueSentToCallingForm;
             if (h != null) h(value, id1, id2, id3);
         }

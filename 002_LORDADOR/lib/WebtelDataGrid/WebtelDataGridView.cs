@@ -30,11 +30,20 @@ namespace WebtelDataGrid
         }
 
         /// <summary>Indexes of the columns whose cells hold dates (shown dd/MM/yyyy).</summary>
-        public List<int> DateColumnList { get; set; }
+        public List<int> DateColumnList { get { return dateColumns; } set { dateColumns = value ?? new List<int>(); } }
+        private List<int> dateColumns;
         /// <summary>Indexes of the columns whose cells hold amounts (two places, right-aligned).</summary>
-        public List<int> DecimalColumnList { get; set; }
+        public List<int> DecimalColumnList { get { return decimalColumns; } set { decimalColumns = value ?? new List<int>(); } }
+        private List<int> decimalColumns;
         /// <summary>Indexes of the columns whose cells are chosen from a list.</summary>
-        public List<int> ComboColumnList { get; set; }
+        public List<int> ComboColumnList { get { return comboColumns; } set { comboColumns = value ?? new List<int>(); } }
+        private List<int> comboColumns;
+
+        public List<int> DateColumns { get { return DateColumnList; } set { DateColumnList = value ?? new List<int>(); } }
+        public List<int> DecimalColumns { get { return DecimalColumnList; } set { DecimalColumnList = value ?? new List<int>(); } }
+        /// <summary>Indexes of the columns whose cells hold whole numbers (right-aligned, digits only).</summary>
+        public List<int> NumericColumns { get { return numericColumns; } set { numericColumns = value ?? new List<int>(); } }
+        private List<int> numericColumns = new List<int>();
 
         public bool ColumnHeadersBold
         {
@@ -107,6 +116,10 @@ namespace WebtelDataGrid
                     if (e.Value is DateTime) { e.Value = ((DateTime)e.Value).ToString("dd/MM/yyyy"); e.FormattingApplied = true; }
                     else if (DateTime.TryParse(Convert.ToString(e.Value), out d)) { e.Value = d.ToString("dd/MM/yyyy"); e.FormattingApplied = true; }
                 }
+                else if (NumericColumns.Contains(e.ColumnIndex))
+                {
+                    e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                }
                 else if (DecimalColumnList.Contains(e.ColumnIndex))
                 {
                     decimal v;
@@ -127,9 +140,16 @@ namespace WebtelDataGrid
             if (tb != null)
             {
                 tb.KeyPress -= DecimalKeyPress;
+                tb.KeyPress -= NumericKeyPress;
                 if (CurrentCell != null && DecimalColumnList.Contains(CurrentCell.ColumnIndex)) tb.KeyPress += DecimalKeyPress;
+                else if (CurrentCell != null && NumericColumns.Contains(CurrentCell.ColumnIndex)) tb.KeyPress += NumericKeyPress;
             }
             base.OnEditingControlShowing(e);
+        }
+
+        private static void NumericKeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar)) e.Handled = true;
         }
 
         private static void DecimalKeyPress(object sender, KeyPressEventArgs e)
@@ -286,8 +306,20 @@ namespace WebtelDataGrid
         {
             public ComboColumn()
             {
+                CellTemplate = new ComboCell();
                 DisplayStyle = DataGridViewComboBoxDisplayStyle.DropDownButton;
                 FlatStyle = FlatStyle.Flat;
+            }
+        }
+
+        /// <summary>A cell of a ComboColumn; a value that is not among the items is added to them, so no error shows.</summary>
+        public class ComboCell : DataGridViewComboBoxCell
+        {
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle,
+                TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                if (value != null && value != DBNull.Value && DataSource == null && !Items.Contains(value)) Items.Add(value);
+                return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
             }
         }
     }

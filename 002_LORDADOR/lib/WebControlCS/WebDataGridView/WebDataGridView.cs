@@ -26,6 +26,33 @@ namespace WebControlCS.WebDataGridView
         public object ControlLoadEvents { get; set; }
         public object ControlSaveEvents { get; set; }
 
+        public bool IsAddRow { get { return AllowUserToAddRows; } set { AllowUserToAddRows = value; } }
+        public object ListToFill { get; set; }
+        public object IndexOfModifiedField { get; set; }
+
+        /// <summary>
+        /// The maker's look: bold headers, light alternate rows, numbers right-aligned with two places,
+        /// dates dd/MM/yyyy.
+        /// </summary>
+        public void FormatColumnStyle()
+        {
+            ColumnHeadersDefaultCellStyle.Font = new System.Drawing.Font(ColumnHeadersDefaultCellStyle.Font ?? Font, System.Drawing.FontStyle.Bold);
+            AlternatingRowsDefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(240, 245, 255);
+            foreach (DataGridViewColumn c in Columns)
+            {
+                Type t = c.ValueType;
+                if (t == typeof(decimal) || t == typeof(double) || t == typeof(float))
+                {
+                    c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                    c.DefaultCellStyle.Format = "N2";
+                }
+                else if (t == typeof(int) || t == typeof(long) || t == typeof(short))
+                    c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                else if (t == typeof(DateTime))
+                    c.DefaultCellStyle.Format = "dd/MM/yyyy";
+            }
+        }
+
         /// <summary>The grid itself, for helpers that work on a DataGridView.</summary>
         public DataGridView GetGridView() { return this; }
 
