@@ -15,7 +15,6 @@ using GSTUtility;
 using GSTBLL;
 using TBUtility;
 
-using GSTEntity.GSTRData;
 using GSTN;
 using GSTN.API;
 using GSTN.API.GSTR1;

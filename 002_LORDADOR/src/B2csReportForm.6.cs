@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using GSTBLL.CommonBLL.Method;
 using GSTBLL.GSTR1BLL.Methods;
 using GSTDALC.GSTR8DALC.Methods;
-using GSTEntity.GSTR1Entity.Methods;
 using Singletons;
 using unvell.ReoGrid;
 using WGSTAppLogic;

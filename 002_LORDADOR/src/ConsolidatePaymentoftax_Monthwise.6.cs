@@ -1,8 +1,6 @@
 using FormContCS;
 using GSTBLL;
 using GSTEntity;
-using GSTEntity.Gov.Gst3b;
-using GSTEntity.Revers;
 using GSTUtility;
 using RegistrationCommn;
 using Singletons;

@@ -8,7 +8,6 @@ using Newtonsoft.Json.Linq;
 using EwayApiWrapper.EwayUtilities;
 using Newtonsoft.Json.Schema;
 using System.Runtime.Serialization.Json;
-using GSTWebApp.Entity;
 using System.Net.Http.Headers;
 using GSTUtility;
 using LORDADOR;

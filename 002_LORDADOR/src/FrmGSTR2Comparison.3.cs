@@ -1,6 +1,5 @@
 using GSTBLL;
 using GSTEntity;
-using GSTEntity.EInvoice;
 using GSTUtility;
 using Singletons;
 using System;

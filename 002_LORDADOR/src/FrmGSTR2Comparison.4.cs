@@ -1,14 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
 using unvell.ReoGrid;
-using GSTEntity.Class;
-using GSTEntity.GSTREntity.Entity.GSTRReconcilation;
-using GSTEntity.GSTREntity.Entity.Reports.EntityClass;
-using GSTEntity.GSTREntity.Entity.Reports.EntityClass.Wise;
-using GSTEntity.TaxationEntity.ReportEntity;
-using GSTWebApp.Entity;
-using GSTWebApp.Entity.GSTReportsEntity;
-using GSTWebApp.Entity.GSTReport;
 using Singletons;
 
 namespace LORDADOR

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using GSTBLL;
 using GSTBLL.RegistrationBLL;
 using GSTEntity;
-using GSTEntity.RegistrationEntity;
 using GSTUtility;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

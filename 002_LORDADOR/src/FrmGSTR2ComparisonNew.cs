@@ -1,5 +1,4 @@
 using GSTEntity;
-using GSTEntity.Utility;
 using GSTUtility;
 using Singletons;
 using System;

@@ -10,7 +10,6 @@ using GSTFormResizer;
 using GSTUtility;
 using FormControl;
 using GSTAPIUtility;
-using GSTWebApp.Entity;
 using gst_api_downloader;
 using WGST.Utils;
 
@@ -21,7 +20,6 @@ using WGST.Views.TransactionEntry.Sales_Invoice;
 using WGST.Controllers.Payment;
 using WGST.Controllers.Accounts;
 using WGST.Models;
-using GSTWebApp.Entity.Purchase_Module;
 using DevExpress.XtraPrinting;
 
 namespace LORDADOR

@@ -12,7 +12,6 @@ using GSTAPIUtility;
 using WebtelException;
 using WebtelDownload;
 using GSTUtitlity.GSTR2B;
-using GSTEntity.GSTR2B;
 using GSTUtitlity;
 using LORDADOR.GroupGSTLogin;
 using Singletons;

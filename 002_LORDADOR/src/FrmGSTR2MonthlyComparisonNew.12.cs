@@ -16,7 +16,6 @@ using GSTBLL.BAL.Common;
 using GSTBLL.Emailer;
 using GSTBLL.Factory;
 using GSTEntity;
-using GSTWebApp.Entity;
 using GSTWebApp.Pages.Authentication;
 using GSTWebApp.Pages.SearchInvoice;
 using GSTWebApp.ViewModel.Registration;

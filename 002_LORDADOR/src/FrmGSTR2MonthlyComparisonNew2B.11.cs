@@ -3,7 +3,6 @@ using DevExpress.XtraPrinting;
 using FormContainer;
 using GSTBLL.GSTR2_BLL;
 using GSTDALC.GSTR2.DALC;
-using GSTEntity.GSTR2;
 using Singletons;
 using System;
 using System.Data;

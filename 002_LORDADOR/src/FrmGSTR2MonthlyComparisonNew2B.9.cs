@@ -6,7 +6,6 @@ using DevExpress.XtraGrid;
 using GSTBLL.BLL.GSTR2;
 using GSTDALC;
 using GSTEntity;
-using GSTEntity.B_Entity_2B;
 using GSTUtility;
 using Singletons;
 using WebControlCS.WebDataGridView;

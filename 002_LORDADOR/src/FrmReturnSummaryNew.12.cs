@@ -22,7 +22,6 @@ using System.Net.Http.Formatting;
 using System.ServiceModel;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using GSTWebApp.Entity;
 using Singletons;
 
 namespace LORDADOR

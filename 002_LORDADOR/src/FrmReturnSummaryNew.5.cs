@@ -6,7 +6,6 @@ using LORDADOR;
 using static LORDADOR.Utils;
 using GSTAPIUtility;
 using GSTUtility;
-using GSTEntity.Converter;
 using GSTEntity;
 using WebControl;
 using System.Linq;

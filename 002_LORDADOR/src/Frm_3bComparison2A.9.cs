@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using LORDADOR.selvinex;
 using GSTDAL;
 using GSTEntity;
-using GSTEntity.Model;
 using GSTBLL;
-using GSTWebApp.Entity;
 using Singletons;
 
 namespace LORDADOR

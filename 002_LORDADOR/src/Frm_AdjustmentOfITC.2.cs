@@ -11,7 +11,6 @@ using WebUtility;
 using WebtelException;
 using GSTBLL;
 using System.Net.Http;
-using GSTWebApp.Entity;
 namespace LORDADOR
 {
     #region AdjustmentOfITC Screen

@@ -9,7 +9,6 @@ namespace LORDADOR
 	using GSTEntity;
 	using GSTUtility;
 	using GSTWebApp.Business;
-	using GSTWebApp.Entity;
 	using Microsoft.VisualBasic;
 	using Microsoft.VisualBasic.CompilerServices;
 	using System;

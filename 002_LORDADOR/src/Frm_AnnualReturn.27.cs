@@ -21,12 +21,12 @@ namespace LORDADOR
         /// Renders one editable table row per HSN summary entry, in ascending serial order, into
         /// the page's mybody element.
         /// </summary>
-        private void ValidateGstr2Records(System.Collections.Generic.List<GSTEntity.cls_HSN_summary_outwardsupplies> HsnList2)
+        private void ValidateGstr2Records(System.Collections.Generic.List<cls_HSN_summary_outwardsupplies> HsnList2)
         {
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
             int sno = ((int)(2));
             // order by serial number ascending
-            foreach (GSTEntity.cls_HSN_summary_outwardsupplies items in HsnList2.OrderBy(x => x.hsn_sno))
+            foreach (cls_HSN_summary_outwardsupplies items in HsnList2.OrderBy(x => x.hsn_sno))
             {
                 // Element ids and the Keepvalfor12 argument use the serial number plus one, so
                 // serial 1 gives txt_hsn_cd_2. Entries sharing a serial number get identical ids.

@@ -18,10 +18,8 @@ using WebtelException;
 using static GSTAPIUtility.Ax;
 using static GSTAPIUtility.WGSTAPI_AccountVerified;
 using static GSTUtility.GSTUtility;
-using static GSTWebApp.Entity.WebGSTEnt;
 using LORDADOR.selvinex;
 using static LORDADOR.selvinex.GstnAPi;
-using GSTWebApp.Entity;
 
 namespace LORDADOR
 {

@@ -9,7 +9,6 @@ using GSTAPIUtility;
 using GSTBLL;
 using GSTDALC;
 using GSTEntity;
-using GSTEntity.DigiGST;
 using GSTUtility;
 using Singletons;
 using System;

@@ -180,7 +180,7 @@ namespace LORDADOR
                                 }
                                 else
                                 {
-                                    MessageBox.Show(APIMessageConstants.EWAYBILLERROR + GSTEntity.JsonConvert.Serialize(_apiresponsedata), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    MessageBox.Show(APIMessageConstants.EWAYBILLERROR + JsonConvert.SerializeObject(_apiresponsedata), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
                             }
                         }

@@ -10,7 +10,6 @@ using AccountMaintenence;
 using GSTBLL;
 using Microsoft.Win32;
 using GSTEntity;
-using GSTEntity.Email;
 using unvell.Common;
 using unvell.ReoGrid;
 using GSTBLL.Common;

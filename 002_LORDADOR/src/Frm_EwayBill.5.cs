@@ -8,7 +8,7 @@ namespace LORDADOR
         /// <summary>
         /// Selected only when its GSTNO is not already found in bzel.
         /// </summary>
-        private bool IsBillSelected(GSTEntity.PartywiseSaleSummary ii)
+        private bool IsBillSelected(PartywiseSaleSummary ii)
         {
             if (PartySum.CheckPartyGstNoExist(bzel, ii.GSTNO) == true)
             {

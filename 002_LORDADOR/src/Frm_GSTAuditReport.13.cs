@@ -2,7 +2,6 @@ using DevExpress.XtraGrid.Columns;
 using FormContCS;
 using GSTBLL;
 using GSTEntity;
-using GSTEntity.API.ResponseEntity;
 using GSTUtility;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

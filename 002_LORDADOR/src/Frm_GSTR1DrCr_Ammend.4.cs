@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using GSTBLL;
 using GSTBLL.Collections;
 using GSTEntity;
-using GSTEntity.Transaction;
 using GSTUtility;
 using Singletons;
 using WebControl;

@@ -5,7 +5,6 @@ using GSTEntity;
 using GSTFormResizer;
 using GSTUtility;
 using GSTUtility.Class;
-using GSTWebApp.Entity;
 using GSTWebApp.WebException;
 using Newtonsoft.Json;
 using OpenQA.Selenium;

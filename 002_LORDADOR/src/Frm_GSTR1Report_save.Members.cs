@@ -1,6 +1,4 @@
 using GSTEntity;
-using GSTEntity.GovtResponceEntity.GSTR1Entity;
-using GSTEntity.RetData;
 using Microsoft.VisualBasic.CompilerServices;
 using Newtonsoft.Json;
 

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTBLL;
 using GSTEntity;
-using GSTEntity.Account;
 using GSTUtility;
 using Singletons;
 using LORDADOR.Entity;

@@ -8,7 +8,6 @@ using GSTBLL;
 using GSTDALC;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using Singletons;

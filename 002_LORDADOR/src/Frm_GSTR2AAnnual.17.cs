@@ -18,8 +18,6 @@ using GSTAPIUtility.BO;
 using GSTBLL;
 using GSTDALC;
 using GSTEntity;
-using GSTEntity.GSTR2aMatch;
-using GSTEntity.MasterEntity;
 using GSTFormResizer;
 using GSTUtility;
 using Ionic.Zip;
@@ -36,7 +34,6 @@ using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using WebtelDownload;
 using WebtelDownload.Ext;
-using GSTWebApp.Entity;
 
 namespace LORDADOR
 {

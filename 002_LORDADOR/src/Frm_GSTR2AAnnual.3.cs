@@ -37,7 +37,6 @@ using WebSocketSharp;
 using System.Runtime.Serialization.Json;
 using Newtonsoft.Json;
 using System.Net.Http;
-using GSTWebApp.Entity.DataContract.DynamicDataUpdateContracts;
 using GSTBLL.GetGSTR2A;
 using EWayBill;
 using wnvhtmlconvert;

@@ -26,7 +26,6 @@ using GSTEntity;
 using GSTUtility;
 using WebApp;
 using GSTBLL;
-using GSTWebApp.Entity;
 
 namespace LORDADOR
 {

@@ -7,7 +7,6 @@ using GSTBLL;
 using GSTBLL.AnnualGSTR;
 using GSTBLL.Json2b;
 using GSTEntity;
-using GSTEntity.Jsontype;
 using GSTUtility;
 using Singletons;
 

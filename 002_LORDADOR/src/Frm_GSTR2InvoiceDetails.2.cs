@@ -22,7 +22,6 @@ using WGSTBLL;
 using GSTAPIUtility;
 using GSTEntity;
 using DordaviaGSTASP;
-using GSTWebApp.Entity;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using FormContCS;

@@ -8,7 +8,6 @@ using GSTAPIUtility;
 using GSTBLL;
 using GSTBLL.CommonMethod;
 using GSTEntity;
-using GSTEntity.Common;
 using GSTUtility;
 using WebControl;
 using WebtelException;

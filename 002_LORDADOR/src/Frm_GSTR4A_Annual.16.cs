@@ -15,7 +15,6 @@ using GSTBLL.EW_Bill;
 using GSTBLL.GSTR1;
 
 using GSTWebApp;
-using GSTWebApp.Entity;
 using GSTEntity;
 using GSTBLL.GSTR4;
 using GSTBLL.ITC;

@@ -1,5 +1,4 @@
 using GSTEntity;
-using GSTEntity.Grid.GSTR4A_Modify_Combine;
 using Singletons;
 using System;
 using System.Collections;

@@ -1,7 +1,4 @@
 using GSTEntity;
-using GSTEntity.ClientProcess;
-using GSTEntity.GSTR;
-using GSTEntity.Report_Model;
 using Singletons;
 using System;
 using System.Collections;

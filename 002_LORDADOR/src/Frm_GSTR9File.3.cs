@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using GSTBLL.GSTR9;
-using GSTEntity.GSTR9;
 using LORDADOR.selvinex;
 
 namespace LORDADOR

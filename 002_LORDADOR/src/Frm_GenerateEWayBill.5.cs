@@ -20,7 +20,6 @@ using GSTUtilArgs;
 using GSTEntity;
 using GSTFormResizer;
 using GSTAPIUtility;
-using GSTWebApp.Entity;
 using WebtelException;
 using iTextSharp.text;
 using iTextSharp.text.pdf;

@@ -15,7 +15,6 @@ using Ionic.Zip;
 using System.Net.Http;
 using System.Linq;
 using System.Net.Http.Headers;
-using GSTEntity.ResponseModel;
 namespace LORDADOR
 {
     public partial class Frm_GenerateEwayBill : Form

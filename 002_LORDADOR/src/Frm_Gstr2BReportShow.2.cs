@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTAccountant.FormGSTR2AReport;
 using GSTEntity;
-using GSTEntity.Gstr2BClass;
 using GSTUtility;
 using WebControlCS;
 

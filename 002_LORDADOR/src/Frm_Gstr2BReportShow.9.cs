@@ -4,7 +4,6 @@ using GSTUtility;
 using WebControlCS.WebTreeGridView;
 using GSTBLL.GST2a;
 using GSTBLL.Normal;
-using GSTEntity.GSTR2B;
 using Singletons;
 namespace LORDADOR
 {

@@ -1,8 +1,4 @@
 using GSTBLL;
-using GSTEntity.GSTR1;
-using GSTEntity.GSTR5;
-using GSTEntity.GSTR6;
-using GSTEntity.GSTR7;
 using GSTUtility;
 using System;
 using System.Collections.Generic;

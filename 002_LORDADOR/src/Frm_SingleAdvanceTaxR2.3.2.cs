@@ -2,7 +2,6 @@ using Db.BusinessModels.Ioc;
 using FormCont;
 using GSTBLL;
 using GSTEntity;
-using GSTEntity.Common;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

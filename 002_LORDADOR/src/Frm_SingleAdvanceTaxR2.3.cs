@@ -9,7 +9,6 @@ using WebControlCSGST;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using GSTAPIUtility;
 using GSTWebApp.Utility;
 using WebGSTUtil;

@@ -16,8 +16,6 @@ using GSTBLL.DataSources.PR;
 using DevExpress.XtraPrintingLinks;
 using GSTUtility.Controls;
 using GSTDALCN.ExceptionHandling;
-using GSTEntity.Exceptions;
-using GSTEntity.TBEntity;
 using ElGoch.ReoGridHtmlConvertor;
 using System.IO;
 using GSTBLL.DataSources.TC.DataSetPurchaseTableAdapters.PR2ATableAdapter;

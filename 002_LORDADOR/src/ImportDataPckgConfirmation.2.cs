@@ -1,4 +1,3 @@
-using GSTEntity.TallyDataIntegration;
 using GSTUtility;
 using System;
 using System.ComponentModel;

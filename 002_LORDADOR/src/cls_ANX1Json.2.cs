@@ -7,7 +7,6 @@ using System.Timers;
 using Newtonsoft.Json;
 using MailKit.Net.Smtp;
 using GSTUtility;
-using gen = GSTEntity.Class.clsGeneric;
 using System.Net.Http;
 using System.Net.Http.Headers;
 

@@ -10,7 +10,6 @@ using GSTFormResizer;
 using GSTUtility;
 using FormControl;
 using GSTAPIUtility;
-using GSTWebApp.Entity;
 using gst_api_downloader;
 using WGST.Utils;
 using WGST.Views.TransactionEntry;
@@ -19,7 +18,6 @@ using WGST.Controllers;
 using WGST.Views.TransactionEntry.Sales_Invoice;
 using WGST.Models;
 using LORDADOR;
-using GSTWebApp.Entity.Purchase_Module;
 using WGST.Controllers.Forms;
 using WGST.Controllers.Purchase_Register;
 

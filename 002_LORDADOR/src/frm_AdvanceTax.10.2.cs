@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using GSTWebApp.BLL;
 using GSTWebApp.Utility;
 using GSTWebApp.Utility.BO;
-using GSTWebApp.Entity;
 using GSTReports;
 using System.Data.SqlClient;
 using AxShockwaveFlashObjects;

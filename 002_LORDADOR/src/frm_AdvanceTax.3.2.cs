@@ -1,6 +1,5 @@
 using GSTBLL;
 using GSTEntity;
-using GSTEntity.Master;
 using GSTUtility;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,3 @@
-using GSTEntity.BaseClass;
-using GSTEntity.GSTTaxClass;
 using GSTutility;
 using System;
 using System.IO;

@@ -17,14 +17,14 @@ namespace LORDADOR
         #region Declaration
 
         Boolean flgdisp;
-        List<GSTEntity.SummaryDetail> _dsp;
+        List<SummaryDetail> _dsp;
         List<ListViewSummary> _lSummary;
         ListViewSummary _References;
-        List<GSTEntity.SummaryDetail> _data;
-        List<GSTEntity.PartyWiseSaleSummaryDetail> gstData;
-        List<GSTEntity.InvoicewisePartySaleDetail> gstD;
+        List<SummaryDetail> _data;
+        List<PartyWiseSaleSummaryDetail> gstData;
+        List<InvoicewisePartySaleDetail> gstD;
 
-        List<GSTEntity.ExemptedSummary> _exemptedSummaryDetails;
+        List<ExemptedSummary> _exemptedSummaryDetails;
 
         public DataSet _DSComputation;
         WebtelException.WebtelException objWebtelException;
@@ -382,7 +382,7 @@ namespace LORDADOR
             WaitWindow.SetCaption("Please Wait");
             WaitWindow.SetDescription("Loading...");
             this.Refresh();
-            _data = new List<GSTEntity.SummaryDetail>();
+            _data = new List<SummaryDetail>();
             ComputationMake_BLL objComp = new ComputationMake_BLL(DealerType);
             objComp._DSComputation = _DSComputation;
             // Index 0 is the "Multiple Entry Grid" entry and means no filter. Any other entry is
@@ -413,7 +413,7 @@ namespace LORDADOR
             WaitWindow.Show();
             WaitWindow.SetCaption("Please Wait");
             WaitWindow.SetDescription("Loading...");
-            _data = new List<GSTEntity.SummaryDetail>();
+            _data = new List<SummaryDetail>();
             ComputationMake_BLL objComp = new ComputationMake_BLL(DealerType);
             objComp._DSComputation = _DSComputation;
             if (cmbMonthFromTo.SelectedIndex > 0)
@@ -442,7 +442,7 @@ namespace LORDADOR
             {
                 if (_data.Count > 0)
                 {
-                    foreach (GSTEntity.SummaryDetail s in _data)
+                    foreach (SummaryDetail s in _data)
                     {
                         FillCompLVItem(s);
                     }
@@ -461,7 +461,7 @@ namespace LORDADOR
         /// Adds one summary row: the description, then taxable value, IGST, CGST, SGST and CESS, in
         /// that column order. A null entry is skipped.
         /// </summary>
-        void FillCompLVItem(GSTEntity.SummaryDetail gst)
+        void FillCompLVItem(SummaryDetail gst)
         {
             if (gst != null)
             {
@@ -511,7 +511,7 @@ namespace LORDADOR
         /// therefore covers only rows added before it is called, and each of those rows must have
         /// at least eight sub-items. The sums are parsed back from the displayed text.
         /// </summary>
-        void FillCompLVItemT(GSTEntity.SummaryDetail gst)
+        void FillCompLVItemT(SummaryDetail gst)
         {
             Double adblAmount = 0.00;
             Double adblITAXSubTotal = 0.00;
@@ -546,7 +546,7 @@ namespace LORDADOR
             {
                 if (gstData.Count > 0)
                 {
-                    foreach (GSTEntity.PartyWiseSaleSummaryDetail gst in gstData.OrderBy(p => p.monthqtr).ThenBy(p => p.gstno))
+                    foreach (PartyWiseSaleSummaryDetail gst in gstData.OrderBy(p => p.monthqtr).ThenBy(p => p.gstno))
                     {
                         AddPartyWiseLVItem(gst);
                     }
@@ -582,7 +582,7 @@ namespace LORDADOR
             {
                 if (gstData.Count > 0)
                 {
-                    foreach (GSTEntity.PartyWiseSaleSummaryDetail gst in gstData.OrderBy(p => p.monthqtr).ThenBy(p => p.gstno))
+                    foreach (PartyWiseSaleSummaryDetail gst in gstData.OrderBy(p => p.monthqtr).ThenBy(p => p.gstno))
                     {
                         AddPartyWiseLVItem(gst);
                     }
@@ -605,14 +605,14 @@ namespace LORDADOR
         /// This overload lists the rows of the list passed in, sorted by period and GSTIN. Unlike
         /// the other two, it leaves the column header state as it is.
         /// </summary>
-        private void PopulateListviewPartyWiseSales(List<GSTEntity.PartyWiseSaleSummaryDetail> partyWiseList)
+        private void PopulateListviewPartyWiseSales(List<PartyWiseSaleSummaryDetail> partyWiseList)
         {
             lvwSummaryListInvoiceWiseAndPurchase.Items.Clear();
             if (gstData != null)
             {
                 if (gstData.Count > 0)
                 {
-                    foreach (GSTEntity.PartyWiseSaleSummaryDetail gst in partyWiseList.OrderBy(p => p.monthqtr).ThenBy(p => p.gstno))
+                    foreach (PartyWiseSaleSummaryDetail gst in partyWiseList.OrderBy(p => p.monthqtr).ThenBy(p => p.gstno))
                     {
                         AddPartyWiseLVItem(gst);
                     }

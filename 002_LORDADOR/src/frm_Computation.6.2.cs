@@ -3,7 +3,6 @@ using OpenQA.Selenium.Support.UI;
 using System.Numerics;
 using GSTApiLib.GSTApiMethods;
 using GSTApiLib.Helper;
-using GSTWebApp.Entity;
 using WGST.Helper;
 using TBUtility;
 using System.Net.NetworkInformation;

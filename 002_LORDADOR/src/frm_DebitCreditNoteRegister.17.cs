@@ -2,7 +2,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using FormGST;
 using GSTBLL;
 using GSTEntity;
-using GSTEntity.Translators;
 using GSTUtility;
 using MasterHelp;
 using Singletons;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using GSTEntity;
 using GSTColor.Properties;
 using OpenQA.Selenium;
-using GSTEntity.GSTR2B;
 using GSTAPIUtility.GET_2A;
 using GSTAPIUtility.GSTR2B;
 

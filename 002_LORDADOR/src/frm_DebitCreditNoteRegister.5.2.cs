@@ -8,7 +8,6 @@ using GSTFormResizer;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using GSTUtility;
-using GSTWebApp.Entity;
 using Newtonsoft.Json;
 using TBUtility;
 using WebGST;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using GSTBLL.All_CommonFrm;
 using GSTBLL.Reports;
 using GSTDAL;
-using GSTEntity.Reports;
 using GSTUtility;
 using DevExpress.XtraEditors;
 using Microsoft.VisualBasic;

@@ -1,10 +1,6 @@
 using GSTBLL;
 using GSTBLL.GSTR4;
 using GSTEntity;
-using GSTEntity.Anx_1;
-using GSTEntity.details;
-using GSTEntity.Gstr_1;
-using GSTEntity.GSTR6;
 using GSTUtility;
 using GstVersion;
 using Singletons;

@@ -10,7 +10,6 @@ using System.Linq;
 using CSGSTCommanUtility;
 using System.Runtime.ExceptionServices;
 using GSTFormResizer;
-using GSTEntity.Entity;
 using GSTBLL;
 using CSGSTWebControl;
 using CSGSTMailServerUtil;

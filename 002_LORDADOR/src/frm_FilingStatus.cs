@@ -2,7 +2,6 @@ using DevExpress.XtraGrid;
 using GSTAPIUtility.BaseAPI;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using WebControlCSGST;
 using System;
 using System.Collections;

@@ -12,7 +12,6 @@ using System.Data;
 using WebtelException;
 using GSTBLL;
 using _GST_APIUTILITY;
-using GSTEntity.ANX;
 using Singletons;
 
 namespace LORDADOR

@@ -6,7 +6,6 @@ using GSTBLL;
 using GSTDALC;
 using GSTEntity;
 using GSTUtility.UtilityFunction;
-using GSTWebApp.Entity;
 using EWayBill.BLL;
 using HtmlAgilityPack;
 using Ionic.Zip;

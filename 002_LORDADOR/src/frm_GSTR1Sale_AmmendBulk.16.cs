@@ -12,7 +12,6 @@ using WebControlCS;
 using unvell.ReoGrid;
 using Excel = Microsoft.Office.Interop.Excel;
 using GSTAPIUtility;
-using GSTEntity.ApplicationSpecificEntity;
 
 namespace LORDADOR
 {

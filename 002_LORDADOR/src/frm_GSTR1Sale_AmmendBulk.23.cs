@@ -17,7 +17,6 @@ using GSTDAL;
 using GSTEntityTranx;
 using ssomws;
 using EAGetMail;
-using GSTWebApp.Entity;
 using System.Media;
 using System.Net.Mail;
 using System.Data.OleDb;

@@ -10,7 +10,6 @@ using GSTBLL;
 using GSTEntity;
 using GSTUtility;
 using GSTAPIUtility;
-using GSTWebApp.Entity;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Support.UI;
 using WebControl;

@@ -8,14 +8,11 @@ using System.Windows.Forms;
 using GSTBLL;
 using GSTEntity;
 using WebControl;
-using GSTEntity.Validate;
 using GSTUtility;
 using GSTAPIUtility;
 using GSTBLL.GSTR_Download;
 using System.Runtime.Serialization.Json;
 using WebtelException;
-using GSTWebApp.Entity;
-using GSTEntity.GST;
 
 namespace LORDADOR
 {

@@ -12,7 +12,6 @@ using GSTBLL;
 using GSTUtility;
 using GSTDALC;
 using LORDADOR.selvinex;
-using GSTWebApp.Entity;
 using WebtelGSTAPI;
 using WebtelException;
 using Singletons;

@@ -11,7 +11,6 @@ using FormContCS;
 using RegistrationCommn;
 using GSTBLL;
 using GSTAPIUtility;
-using GSTWebApp.Entity;
 using GSTFormResizer;
 using Global_CLS;
 using TBUtility;

@@ -8,7 +8,6 @@ using WebControl;
 using WebtelException;
 using AutoShopTryError;
 using WGSTMasters;
-using GSTWebApp.Entity;
 using unvell.ReoGrid;
 
 namespace LORDADOR

@@ -6,7 +6,6 @@ namespace LORDADOR
     using GSTBLL;
     using GSTDALC.GSTR2B;
     using GSTEntity;
-    using GSTEntity.ViewModal;
     using GSTFormResizer;
     using GSTUtility;
     using Microsoft.CSharp.RuntimeBinder;

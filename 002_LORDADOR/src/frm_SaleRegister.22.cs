@@ -15,7 +15,6 @@ using unvell.ReoGrid.Events;
 
 using GSTEntity;
 
-using GSTWebApp.Entity;
 
 using GSTUtility;
 using GSTUtility.Extend;

@@ -11,7 +11,6 @@ using wnvlib;
 using GSTEntity;
 using GSTAPIUtility;
 using GSTFormResizer;
-using GSTWebApp.Entity;
 using Singletons;
 
 namespace LORDADOR

@@ -3,7 +3,6 @@ using GSTBLL;
 using GSTEntity;
 using GSTFormResizer;
 using GSTUtility;
-using GSTWebApp.Entity; 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Schema;
 using System;

@@ -15,7 +15,6 @@ using GSTBLL;
 using GSTEntity;
 using GSTerp.Web;
 using GSTUtility;
-using GSTWebApp.Entity;
 using GSTWebApp.MasterCls;
 using GSTWebApp.WebForms;
 using GSTWebApp.WebForms._Common;

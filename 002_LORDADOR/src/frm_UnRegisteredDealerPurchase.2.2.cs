@@ -8,7 +8,6 @@ using GSTUtility;
 using WebtelException;
 using GSTFormResizer;
 using System.Data.SqlClient;
-using GSTWebApp.Entity;
 
 using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;

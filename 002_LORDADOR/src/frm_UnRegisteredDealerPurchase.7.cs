@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting.Native;
 using GSTBLL;
 using GSTEntity;
-using GSTEntity.Report;
 using GSTUtility;
 using HtmlAgilityPack;
 using Microsoft.VisualBasic.CompilerServices;

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using GSTUtilityBLL;
 using GSTDAL;
 using GSTEntity;
-using GSTEntity.Translator;
 using Ionic.Zip;
 namespace LORDADOR
 {

@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 using GSTUtility;
 using GSTBLL;
 using GSTEntity;
-using GSTEntity.API.Request;
 using Singletons;
 
 namespace LORDADOR

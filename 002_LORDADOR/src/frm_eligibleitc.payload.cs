@@ -4,7 +4,6 @@ using GSTAPIUtility;
 using GSTBLL;
 using GSTUtility;
 using GSTEntity;
-using GSTEntity.MODEL;
 using Singletons;
     namespace LORDADOR;
     

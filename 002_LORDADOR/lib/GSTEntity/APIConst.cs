@@ -1,11 +1,12 @@
 namespace GSTEntity
 {
-    public class APIConst
+    /// <summary>Names of the e-way bill API actions and states, as they are logged and stored.</summary>
+    public static class APIConst
     {
-        public static string CANCEL { get; set; }
-        public static string EWAY_BILL { get; set; }
-        public static string EWAY_CANCELLED { get; set; }
-        public static string EWAY_PENDING { get; set; }
-        public static string SuccessErrorcode { get; set; }
+        public const string EWAY_BILL = "EWAY_BILL";
+        public const string CANCEL = "_CANCEL";
+        public const string EWAY_PENDING = "EWAY_PENDING";
+        public const string EWAY_CANCELLED = "EWAY_CANCELLED";
+        public const string SuccessErrorcode = "0";
     }
 }

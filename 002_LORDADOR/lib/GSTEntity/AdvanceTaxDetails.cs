@@ -1,8 +1,8 @@
 namespace GSTEntity
 {
-    public class AdvanceTaxDetails
+    public class AdvanceTaxDetails : EntityBaseNew
     {
         public int deleterow { get; set; }
-        public string DetailId { get; set; }
+        public long DetailId { get; set; }
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class AdvanceTaxMaster
+    public class AdvanceTaxMaster : EntityBaseNew
     {
         public long advtaxid { get; set; }
         public short creditmonth { get; set; }

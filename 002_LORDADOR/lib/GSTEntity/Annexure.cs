@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class Annexure
+    public class Annexure : EntityBaseNew
     {
         public long AssesseeId { get; set; }
         public string Data_Type { get; set; }

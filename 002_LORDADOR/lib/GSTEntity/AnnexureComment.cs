@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class AnnexureComment
+    public class AnnexureComment : EntityBaseNew
     {
         public long AssesseeId { get; set; }
         public string CellIndex { get; set; }

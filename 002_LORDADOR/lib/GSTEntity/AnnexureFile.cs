@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class AnnexureFile
+    public class AnnexureFile : EntityBaseNew
     {
         public long AssesseeId { get; set; }
         public string FileName { get; set; }

@@ -1,9 +1,10 @@
 namespace GSTEntity
 {
-    public class ApplicationType
+    /// <summary>The editions of the application.</summary>
+    public enum ApplicationType
     {
-        public static string Corporate { get; set; }
-        public static string ESales { get; set; }
-        public static string Professional { get; set; }
+        ESales,
+        Corporate,
+        Professional
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class BusinessPlace
+    public class BusinessPlace : EntityBaseNew
     {
     }
 }

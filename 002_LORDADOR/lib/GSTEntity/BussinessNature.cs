@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class BussinessNature
+    public class BussinessNature : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class CompanyMaster
+    public class CompanyMaster : EntityBaseNew
     {
         public string Address1 { get; set; }
         public string Address2 { get; set; }
@@ -11,7 +11,7 @@ namespace GSTEntity
         public string CompanyName { get; set; }
         public string Company_Name { get; set; }
         public string CSTNo { get; set; }
-        public string DeleteRow { get; set; }
+        public int DeleteRow { get; set; }
         public string Email { get; set; }
         public string EmailId { get; set; }
         public string GSTIN { get; set; }
@@ -26,7 +26,7 @@ namespace GSTEntity
         public string PanNo { get; set; }
         public string PhoneNo { get; set; }
         public string PrintName { get; set; }
-        public string RegistrationDate { get; set; }
+        public System.DateTime RegistrationDate { get; set; }
         public string ShortName { get; set; }
         public string Software_Name { get; set; }
         public int State { get; set; }

@@ -1,8 +1,8 @@
 namespace GSTEntity
 {
-    public class Data_GST_MapState
+    public class Data_GST_MapState : EntityBaseNew
     {
-        public string CODE { get; set; }
+        public int CODE { get; set; }
         public int DeleteRow { get; set; }
         public string LOCALCODE { get; set; }
         public string STATECODE { get; set; }

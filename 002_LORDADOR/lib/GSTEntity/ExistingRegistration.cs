@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class ExistingRegistration
+    public class ExistingRegistration : EntityBaseNew
     {
     }
 }

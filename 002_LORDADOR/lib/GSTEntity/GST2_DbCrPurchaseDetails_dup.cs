@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST2_DbCrPurchaseDetails_dup
+    public class GST2_DbCrPurchaseDetails_dup : EntityBaseNew
     {
     }
 }

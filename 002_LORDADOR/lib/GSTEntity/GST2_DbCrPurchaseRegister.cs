@@ -1,15 +1,17 @@
+using System;
+
 namespace GSTEntity
 {
-    public class GST2_DbCrPurchaseRegister
+    public class GST2_DbCrPurchaseRegister : EntityBaseNew
     {
-        public string AdjustmentAmount { get; set; }
+        public decimal AdjustmentAmount { get; set; }
         public decimal AssessableAmount { get; set; }
         public int AvailableForSection { get; set; }
         public int Barcode { get; set; }
         public int BillType { get; set; }
         public long BranchId { get; set; }
         public string CaseType { get; set; }
-        public string Cess { get; set; }
+        public decimal Cess { get; set; }
         public decimal CESSValue { get; set; }
         public decimal CGSTAmount { get; set; }
         public decimal CGSTValue { get; set; }
@@ -26,8 +28,8 @@ namespace GSTEntity
         public long CrDbId { get; set; }
         public string CrDbNo { get; set; }
         public string CrDbStatus { get; set; }
-        public int CrdbType { get; set; }
         public string CrDbType { get; set; }
+        public int CrdbType { get; set; }
         public long DayNo { get; set; }
         public long DbCrId { get; set; }
         public long DcId { get; set; }
@@ -54,15 +56,15 @@ namespace GSTEntity
         public short FinancialYear { get; set; }
         public string fnDC_Id { get; set; }
         public string fnEntry_Mode { get; set; }
-        public string fnGSTIN_Id { get; set; }
+        public long fnGSTIN_Id { get; set; }
         public string fnGSTR2Type { get; set; }
-        public string fnGSTRate { get; set; }
+        public decimal fnGSTRate { get; set; }
         public string fnInvoiceType { get; set; }
-        public string fnInvoiceValue { get; set; }
-        public string fnOtherAmt { get; set; }
+        public decimal fnInvoiceValue { get; set; }
+        public decimal fnOtherAmt { get; set; }
         public string fnReverseCharge { get; set; }
         public string fnUserId { get; set; }
-        public string fnVoucher_Id { get; set; }
+        public long fnVoucher_Id { get; set; }
         public short FromMonth { get; set; }
         public int FromYear { get; set; }
         public string GetSupplierGSTIN()
@@ -73,9 +75,9 @@ namespace GSTEntity
         public string GSTIN { get; set; }
         public long GSTINID { get; set; }
         public string GSTR2XProcess { get; set; }
-        public string GSTR2_DbCrPMasterID { get; set; }
+        public long GSTR2_DbCrPMasterID { get; set; }
         public long Id { get; set; }
-        public string IGST { get; set; }
+        public decimal IGST { get; set; }
         public decimal IGSTValue { get; set; }
         public string InputServiceDistributorId { get; set; }
         public System.DateTime InvoiceDate { get; set; }
@@ -111,7 +113,7 @@ namespace GSTEntity
         public string PartyEwayBillNo { get; set; }
         public string PartyGSTIN { get; set; }
         public string PartyGSTNo { get; set; }
-        public string PartyId { get; set; }
+        public long PartyId { get; set; }
         public int PartyInvoDate { get; set; }
         public string PartyInvoNo { get; set; }
         public System.DateTime PartyReferenceDate { get; set; }
@@ -119,8 +121,8 @@ namespace GSTEntity
         public string PlaceOfSupply { get; set; }
         public string POSAddress { get; set; }
         public string POSName { get; set; }
-        public string POSStateCode { get; set; }
         public int PosStateCode { get; set; }
+        public string POSStateCode { get; set; }
         public string PreviousRemarks { get; set; }
         public long PrintRefNo { get; set; }
         public string RcmApplicable { get; set; }
@@ -145,7 +147,7 @@ namespace GSTEntity
         public string SalesPrefix { get; set; }
         public string SalesVrType { get; set; }
         public string SchemeType { get; set; }
-        public string SGST { get; set; }
+        public decimal SGST { get; set; }
         public decimal SGSTValue { get; set; }
         public int StateCode { get; set; }
         public string StateName { get; set; }
@@ -159,7 +161,7 @@ namespace GSTEntity
         public string SupplyType { get; set; }
         public string SVatEntry { get; set; }
         public decimal TaxableValue { get; set; }
-        public string TotalAmount { get; set; }
+        public decimal TotalAmount { get; set; }
         public string TransporterId { get; set; }
         public int? UnderId { get; set; }
         public int UploadCompany { get; set; }
@@ -175,5 +177,14 @@ namespace GSTEntity
         public string VrPrefix { get; set; }
         public string VrSufix { get; set; }
         public string Year { get; set; }
+        public long EntityType { get; set; }
+        public long GetEntityType()
+        {
+            return EntityType;
+        }
+        public void SetEntityType(object value)
+        {
+            EntityType = Convert.ToInt64(value);
+        }
     }
 }

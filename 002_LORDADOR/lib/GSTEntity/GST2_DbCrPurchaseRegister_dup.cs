@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST2_DbCrPurchaseRegister_dup
+    public class GST2_DbCrPurchaseRegister_dup : EntityBaseNew
     {
     }
 }

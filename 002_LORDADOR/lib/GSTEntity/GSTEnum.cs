@@ -1,13 +1,48 @@
 namespace GSTEntity
 {
-    public class GSTEnum
+    public static class GSTEnum
     {
-        public static string ERROR { get; set; }
-        public static string GST_Unit { get; set; }
-        public static string RESEULT { get; set; }
-        public static string SalesType { get; set; }
-        public static string State { get; set; }
-        public static string State_Code { get; set; }
-        public static string StatusType { get; set; }
+        public enum ERROR
+        {
+            INVALID_GSTIN,
+            INCORRECT_GENERATING_KEY,
+            INCORRECT_PART_B_END
+        }
+
+        public enum RESEULT
+        {
+            SUCCESS,
+            FAILURE
+        }
+
+        public enum StatusType
+        {
+            Pending,
+            Completed
+        }
+
+        public enum SalesType
+        {
+            Normal,
+            Imei
+        }
+
+        public enum GST_Unit
+        {
+            Nos,
+            Kilogram
+        }
+
+        public enum State
+        {
+            Delhi = 7,
+            Kerala = 32
+        }
+
+        /// <summary>The two-digit state code that opens a GSTIN; 96 stands for a foreign country.</summary>
+        public enum State_Code
+        {
+            Unspecified_Country = 96
+        }
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTPartyMasterGetData
+    public class GSTPartyMasterGetData : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR1A_DebitCreditNoteDetails
+    public class GSTR1A_DebitCreditNoteDetails : EntityBaseNew
     {
         public long _AssesseeID { get; set; }
         public decimal _CessAmount { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR1A_DebitCreditNoteMaster
+    public class GSTR1A_DebitCreditNoteMaster : EntityBaseNew
     {
         public long _AssesseeID { get; set; }
         public System.DateTime _Dateoftransaction { get; set; }

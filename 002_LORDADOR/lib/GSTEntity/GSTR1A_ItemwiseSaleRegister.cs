@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR1A_ItemwiseSaleRegister
+    public class GSTR1A_ItemwiseSaleRegister : EntityBaseNew
     {
         public decimal CENTRAL_TAX { get; set; }
         public decimal CESS_TAX { get; set; }
@@ -35,7 +35,7 @@ namespace GSTEntity
         public string _ItemType { get; set; }
         public int _MonthID { get; set; }
         public long _PremiseID { get; set; }
-        public string _Quantity { get; set; }
+        public decimal _Quantity { get; set; }
         public decimal _SGSTAmount { get; set; }
         public int _SlNo { get; set; }
         public decimal _Taxableamount { get; set; }

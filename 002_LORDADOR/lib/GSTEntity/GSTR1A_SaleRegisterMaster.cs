@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR1A_SaleRegisterMaster
+    public class GSTR1A_SaleRegisterMaster : EntityBaseNew
     {
         public string GSTINNumber { get; set; }
         public string GSTIN_UIN { get; set; }
@@ -17,7 +17,7 @@ namespace GSTEntity
         public long SALE_REGISTER_MASTER_UNIQUE_ID { get; set; }
         public string STATE_NAME { get; set; }
         public long TAXABLE_TOTAL { get; set; }
-        public string TotalInvoiceAmount { get; set; }
+        public decimal TotalInvoiceAmount { get; set; }
         public long UNIQUE_ID { get; set; }
         public string UPDATE_DATE_TIME { get; set; }
         public long YEARLYSALE_MASTER_UNIQUE_ID { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR1SectionTotals
+    public class GSTR1SectionTotals : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR1_CDNRAItm
+    public class GSTR1_CDNRAItm : EntityBaseNew
     {
         public string itm_det { get; set; }
     }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR1_CDNRInvoicDtl
+    public class GSTR1_CDNRInvoicDtl : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR1_CDNRItm
+    public class GSTR1_CDNRItm : EntityBaseNew
     {
         public string itm_det { get; set; }
     }

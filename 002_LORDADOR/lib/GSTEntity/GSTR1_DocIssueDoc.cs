@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR1_DocIssueDoc
+    public class GSTR1_DocIssueDoc : EntityBaseNew
     {
         public string cancel { get; set; }
         public string net_issue { get; set; }

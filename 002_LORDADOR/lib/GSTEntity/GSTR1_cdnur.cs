@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR1_cdnur
+    public class GSTR1_cdnur : EntityBaseNew
     {
         public string itms { get; set; }
     }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR2ASummary
+    public class GSTR2ASummary : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR2B_Cdnra2
+    public class GSTR2B_Cdnra2 : EntityBaseNew
     {
     }
 }

@@ -1,8 +1,9 @@
 namespace GSTEntity
 {
-    public class GSTR2InvoiceType
+    /// <summary>Sections of GSTR-2 that an inward invoice belongs to.</summary>
+    public enum GSTR2InvoiceType
     {
-        public static string B2B { get; set; }
-        public static string B2BA { get; set; }
+        B2B,
+        B2BA
     }
 }

@@ -1,15 +1,15 @@
 namespace GSTEntity
 {
-    public class GSTR2TCSCreditReceived
+    public class GSTR2TCSCreditReceived : EntityBaseNew
     {
-        public string CGSTAmount { get; set; }
+        public decimal CGSTAmount { get; set; }
         public int CGSTRate { get; set; }
         public int Id { get; set; }
-        public string IGSTAmount { get; set; }
+        public decimal IGSTAmount { get; set; }
         public int IGSTRate { get; set; }
-        public string SGSTAmount { get; set; }
+        public decimal SGSTAmount { get; set; }
         public int SGSTRate { get; set; }
-        public string ValueOfSuppliesMade { get; set; }
-        public string ValueOfSuppliesReturned { get; set; }
+        public decimal ValueOfSuppliesMade { get; set; }
+        public decimal ValueOfSuppliesReturned { get; set; }
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR2X_Total
+    public class GSTR2X_Total : EntityBaseNew
     {
         public System.Collections.Generic.List<object> tcs { get; set; }
         public System.Collections.Generic.List<object> tcsa { get; set; }

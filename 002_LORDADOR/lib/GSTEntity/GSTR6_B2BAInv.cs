@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR6_B2BAInv
+    public class GSTR6_B2BAInv : EntityBaseNew
     {
         public string idt { get; set; }
         public string inum { get; set; }

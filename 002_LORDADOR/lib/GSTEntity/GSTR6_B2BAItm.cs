@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR6_B2BAItm
+    public class GSTR6_B2BAItm : EntityBaseNew
     {
         public string itm_det { get; set; }
     }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR6_CDNAItm
+    public class GSTR6_CDNAItm : EntityBaseNew
     {
         public string itm_det { get; set; }
     }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR6_CDNANt
+    public class GSTR6_CDNANt : EntityBaseNew
     {
         public string idt { get; set; }
         public string inum { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR6_CDNItm
+    public class GSTR6_CDNItm : EntityBaseNew
     {
         public string itm_det { get; set; }
     }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR6_Nt
+    public class GSTR6_Nt : EntityBaseNew
     {
         public string idt { get; set; }
         public string inum { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GSTR9CErr
+    public class GSTR9CErr : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_2ATransactions
+    public class GST_2ATransactions : EntityBaseNew
     {
         public int API_Type { get; set; }
         public long Assesse_Id { get; set; }
@@ -13,14 +13,14 @@ namespace GSTEntity
         public string a_return_period { get; set; }
         public long Branch_Assessee_Id { get; set; }
         public long Branch_Premises_Id { get; set; }
-        public string EntryDate { get; set; }
-        public string Entrytime { get; set; }
+        public System.DateTime EntryDate { get; set; }
+        public System.DateTime Entrytime { get; set; }
         public int FY { get; set; }
         public int Gstntrans { get; set; }
         public int GSTR2API { get; set; }
-        public string GST_AssesseeId { get; set; }
-        public string GST_FinancialYearId { get; set; }
-        public string GST_PremisesId { get; set; }
+        public long GST_AssesseeId { get; set; }
+        public long GST_FinancialYearId { get; set; }
+        public long GST_PremisesId { get; set; }
         public System.DateTime HMDate { get; set; }
         public string HMTime { get; set; }
         public int ISDGST { get; set; }

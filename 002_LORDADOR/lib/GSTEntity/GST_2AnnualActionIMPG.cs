@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_2AnnualActionIMPG
+    public class GST_2AnnualActionIMPG : EntityBaseNew
     {
         public int ActionDate { get; set; }
         public int ActionType { get; set; }

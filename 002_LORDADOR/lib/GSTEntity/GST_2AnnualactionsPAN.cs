@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_2AnnualactionsPAN
+    public class GST_2AnnualactionsPAN : EntityBaseNew
     {
         public int DeleteRow { get; set; }
     }

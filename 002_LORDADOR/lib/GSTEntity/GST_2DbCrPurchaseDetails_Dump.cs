@@ -1,28 +1,28 @@
 namespace GSTEntity
 {
-    public class GST_2DbCrPurchaseDetails_Dump
+    public class GST_2DbCrPurchaseDetails_Dump : EntityBaseNew
     {
-        public string CessAmount { get; set; }
-        public string CessRate { get; set; }
-        public string CessValue { get; set; }
-        public string CGSTAmount { get; set; }
-        public string CGSTRate { get; set; }
-        public string CGSTValue { get; set; }
+        public decimal CessAmount { get; set; }
+        public decimal CessRate { get; set; }
+        public decimal CessValue { get; set; }
+        public decimal CGSTAmount { get; set; }
+        public decimal CGSTRate { get; set; }
+        public decimal CGSTValue { get; set; }
         public int DeleteRow { get; set; }
-        public string fnDC_Id { get; set; }
+        public long fnDC_Id { get; set; }
         public string HSNCode { get; set; }
-        public string Id { get; set; }
-        public string IGSTAmount { get; set; }
-        public string IGSTRate { get; set; }
-        public string IGSTValue { get; set; }
+        public long Id { get; set; }
+        public decimal IGSTAmount { get; set; }
+        public decimal IGSTRate { get; set; }
+        public decimal IGSTValue { get; set; }
         public string LedHSNCode { get; set; }
         public long MasterId { get; set; }
-        public string Quantity { get; set; }
-        public string SGSTAmount { get; set; }
-        public string SGSTRate { get; set; }
-        public string SGSTValue { get; set; }
+        public decimal Quantity { get; set; }
+        public decimal SGSTAmount { get; set; }
+        public decimal SGSTRate { get; set; }
+        public decimal SGSTValue { get; set; }
         public string StockItem { get; set; }
-        public string TaxableValue { get; set; }
+        public decimal TaxableValue { get; set; }
         public string UnitName { get; set; }
     }
 }

@@ -1,11 +1,11 @@
 namespace GSTEntity
 {
-    public class GST_2DbCrPurchaseRegister_Dump
+    public class GST_2DbCrPurchaseRegister_Dump : EntityBaseNew
     {
-        public string AdjustmentAmount { get; set; }
+        public decimal AdjustmentAmount { get; set; }
         public string CaseType { get; set; }
-        public string Cess { get; set; }
-        public string CGSTAmount { get; set; }
+        public decimal Cess { get; set; }
+        public decimal CGSTAmount { get; set; }
         public GST_2DbCrPurchaseRegister_Dump Clone()
         {
             return (GST_2DbCrPurchaseRegister_Dump)MemberwiseClone();
@@ -22,42 +22,42 @@ namespace GSTEntity
         public string fcTradeName { get; set; }
         public string fdGSTR1FilingPeriod { get; set; }
         public string fdInvoiceDate { get; set; }
-        public string fnDC_Id { get; set; }
+        public long fnDC_Id { get; set; }
         public string fnEntry_Mode { get; set; }
-        public string fnGSTIN_Id { get; set; }
+        public long fnGSTIN_Id { get; set; }
         public string fnGSTR2Type { get; set; }
-        public string fnGSTRate { get; set; }
+        public decimal fnGSTRate { get; set; }
         public string fnInvoiceType { get; set; }
-        public string fnInvoiceValue { get; set; }
-        public string fnOtherAmt { get; set; }
+        public decimal fnInvoiceValue { get; set; }
+        public decimal fnOtherAmt { get; set; }
         public string fnPOS { get; set; }
         public string fnUserId { get; set; }
-        public string fnVoucher_Id { get; set; }
+        public long fnVoucher_Id { get; set; }
         public int FromMonth { get; set; }
         public int FromYear { get; set; }
         public string GSTIN { get; set; }
         public long Id { get; set; }
-        public string IGST { get; set; }
-        public string InvoiceValue { get; set; }
+        public decimal IGST { get; set; }
+        public decimal InvoiceValue { get; set; }
         public string LedgerGSTIN { get; set; }
-        public string LedgerId { get; set; }
+        public long LedgerId { get; set; }
         public string LedgerName { get; set; }
         public string Month { get; set; }
         public string Narration { get; set; }
         public string OriginalDocumentNo { get; set; }
         public string PartyAddress { get; set; }
-        public string PartyId { get; set; }
+        public long PartyId { get; set; }
         public string Reference1 { get; set; }
         public string Reference2 { get; set; }
         public string Reference3 { get; set; }
         public string Reference4 { get; set; }
         public string Remarks { get; set; }
-        public string SGST { get; set; }
+        public decimal SGST { get; set; }
         public string StateCode { get; set; }
         public string StateName { get; set; }
         public string SupplierName { get; set; }
-        public string TaxableValue { get; set; }
-        public string VoucherId { get; set; }
+        public decimal TaxableValue { get; set; }
+        public long VoucherId { get; set; }
         public string VoucherStatus { get; set; }
         public string Year { get; set; }
     }

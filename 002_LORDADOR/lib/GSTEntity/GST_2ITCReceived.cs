@@ -1,13 +1,13 @@
 namespace GSTEntity
 {
-    public class GST_2ITCReceived
+    public class GST_2ITCReceived : EntityBaseNew
     {
         public short ActionType { get; set; }
         public decimal ActualCgst { get; set; }
         public decimal ActualIgst { get; set; }
         public decimal ActualSgst { get; set; }
-        public long AssesseeID { get; set; }
         public long AssesseeId { get { return AssesseeID; } set { AssesseeID = value; } }
+        public long AssesseeID { get; set; }
         public decimal CGSTAmount { get; set; }
         public decimal CgstITCAmt { get; set; }
         public decimal CgstITCAvailable { get; set; }
@@ -30,10 +30,10 @@ namespace GSTEntity
         public int ITCMonthId { get; set; }
         public int ITCReceivedID { get; set; }
         public short MonthId { get; set; }
-        public string PartyID { get; set; }
-        public string PartyId { get { return PartyID; } set { PartyID = value; } }
-        public long PremiseID { get; set; }
+        public long PartyID { get; set; }
+        public long PartyId { get { return PartyID; } set { PartyID = value; } }
         public long PremiseId { get { return PremiseID; } set { PremiseID = value; } }
+        public long PremiseID { get; set; }
         public short ProcessType { get; set; }
         public short RecordStatus { get; set; }
         public short ReturnPeriod { get; set; }

@@ -1,8 +1,8 @@
 namespace GSTEntity
 {
-    public class GST_2Intermediate4ITCReceived
+    public class GST_2Intermediate4ITCReceived : EntityBaseNew
     {
-        public string AssesseeId { get; set; }
+        public long AssesseeId { get; set; }
         public short BookSubType { get; set; }
         public short BookType { get; set; }
         public decimal CGST { get; set; }
@@ -18,13 +18,13 @@ namespace GSTEntity
         public string InvoiceNo { get; set; }
         public short InvoiceType { get; set; }
         public short MonthId { get; set; }
-        public string PartyId { get; set; }
-        public string PremiseId { get; set; }
+        public long PartyId { get; set; }
+        public long PremiseId { get; set; }
         public long PurchaseRegisterId { get; set; }
         public decimal SGST { get; set; }
         public decimal SGSTBalance { get; set; }
         public decimal SGSTDifference { get; set; }
         public decimal SGSTITC { get; set; }
-        public string YearId { get; set; }
+        public long YearId { get; set; }
     }
 }

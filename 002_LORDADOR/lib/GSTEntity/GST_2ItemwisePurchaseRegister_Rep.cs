@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_2ItemwisePurchaseRegister_Rep
+    public class GST_2ItemwisePurchaseRegister_Rep : EntityBaseNew
     {
         public long AssesseeId { get; set; }
         public string AttributeMaster_Desc { get; set; }
@@ -10,8 +10,8 @@ namespace GSTEntity
         public decimal CentralTaxRate { get; set; }
         public decimal CessAmount { get; set; }
         public decimal CESSAMT { get; set; }
-        public decimal CessRate { get { return CESSRATE; } set { CESSRATE = value; } }
         public decimal CESSRATE { get; set; }
+        public decimal CessRate { get { return CESSRATE; } set { CESSRATE = value; } }
         public decimal CGSTAMT { get; set; }
         public decimal CGSTRATE { get; set; }
         public string CurrencyCode { get; set; }

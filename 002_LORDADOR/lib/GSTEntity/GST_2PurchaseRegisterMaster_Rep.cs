@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_2PurchaseRegisterMaster_Rep
+    public class GST_2PurchaseRegisterMaster_Rep : EntityBaseNew
     {
         public string Address1 { get; set; }
         public string Address2 { get; set; }

@@ -1,30 +1,30 @@
 namespace GSTEntity
 {
-    public class GST_2itemwisepurchaseregister
+    public class GST_2itemwisepurchaseregister : EntityBaseNew
     {
         public long AccountingYearID { get; set; }
-        public string acgst { get; set; }
-        public string acgstncess { get; set; }
+        public decimal acgst { get; set; }
+        public decimal acgstncess { get; set; }
         public decimal ActualMonth { get; set; }
         public string ActualQuarter { get; set; }
         public decimal ADAmount { get; set; }
-        public string AdCessAmt { get; set; }
+        public decimal AdCessAmt { get; set; }
         public decimal ADDDEDTAX { get; set; }
-        public string AdditionalCESSClaimedID { get; set; }
-        public string AdditionalEduCessAmount { get; set; }
-        public string AdittionalCessRate { get; set; }
+        public long AdditionalCESSClaimedID { get; set; }
+        public decimal AdditionalEduCessAmount { get; set; }
+        public decimal AdittionalCessRate { get; set; }
         public decimal ADTaxableValue { get; set; }
-        public string aigst { get; set; }
-        public string aigstncess { get; set; }
+        public decimal aigst { get; set; }
+        public decimal aigstncess { get; set; }
         public string AmendmentPeriod { get; set; }
         public decimal Amount { get; set; }
         public decimal AMOUNTTOT { get; set; }
         public decimal APAmount { get; set; }
         public decimal APTaxableValue { get; set; }
         public decimal Ascb { get; set; }
-        public string asgst { get; set; }
-        public string asgstncess { get; set; }
-        public string AssessableValue { get; set; }
+        public decimal asgst { get; set; }
+        public decimal asgstncess { get; set; }
+        public decimal AssessableValue { get; set; }
         public long AssesseeId { get; set; }
         public long Assesseeid { get { return AssesseeId; } set { AssesseeId = value; } }
         public decimal AsslOTH { get; set; }
@@ -32,7 +32,7 @@ namespace GSTEntity
         public int Attribute2 { get; set; }
         public string Attribute6 { get; set; }
         public string AttributeMaster_Desc { get; set; }
-        public string AvailedCess { get; set; }
+        public decimal AvailedCess { get; set; }
         public decimal AvailedCGST { get; set; }
         public decimal AvailedIGST { get; set; }
         public decimal AvailedSGST { get; set; }
@@ -46,11 +46,11 @@ namespace GSTEntity
         public string BillOfEntryNo { get; set; }
         public string BillOfLadingDate { get; set; }
         public string BillOfLadingNo { get; set; }
-        public string BillQty { get; set; }
+        public decimal BillQty { get; set; }
         public string BillUQC { get; set; }
         public long BranchId { get; set; }
         public decimal Bscb { get; set; }
-        public string BuyerLedgerDistributedAmt { get; set; }
+        public decimal BuyerLedgerDistributedAmt { get; set; }
         public decimal cashamt { get; set; }
         public string CategoryCode { get; set; }
         public string CategoryMaster_Desc { get; set; }
@@ -68,36 +68,36 @@ namespace GSTEntity
         public decimal CESSAmt { get { return CessAmt; } set { CessAmt = value; } }
         public decimal CESSAMT { get { return CessAmt; } set { CessAmt = value; } }
         public decimal CessAmt { get; set; }
-        public string CESSClaimedID { get; set; }
-        public decimal CESSRate { get; set; }
+        public long CESSClaimedID { get; set; }
         public decimal? CessRate { get; set; }
         public decimal CESSRATE { get; set; }
+        public decimal CESSRate { get; set; }
         public int cess_amount { get; set; }
         public decimal Cess_Amt { get; set; }
         public decimal Cess_Amt_NonAdvol { get; set; }
         public decimal Cess_Rate { get; set; }
         public decimal CESS_Total { get; set; }
-        public string Cgst { get; set; }
-        public string cgst { get; set; }
         public decimal CGST { get; set; }
-        public string CgstAmount { get; set; }
-        public decimal? CGSTAmount { get; set; }
+        public decimal cgst { get { return CGST; } set { CGST = value; } }
+        public decimal Cgst { get { return CGST; } set { CGST = value; } }
+        public decimal CgstAmount { get; set; }
         public string cgstamount { get; set; }
-        public decimal cgstamt { get { return CGSTAmt; } set { CGSTAmt = value; } }
-        public decimal Cgstamt { get { return CGSTAmt; } set { CGSTAmt = value; } }
-        public decimal CGSTAMT { get { return CGSTAmt; } set { CGSTAmt = value; } }
+        public decimal? CGSTAmount { get; set; }
         public decimal CGSTAmt { get; set; }
+        public decimal Cgstamt { get { return CGSTAmt; } set { CGSTAmt = value; } }
+        public decimal cgstamt { get { return CGSTAmt; } set { CGSTAmt = value; } }
+        public decimal CGSTAMT { get { return CGSTAmt; } set { CGSTAmt = value; } }
         public decimal CGSTAvailAmt { get; set; }
-        public string CGSTCess { get; set; }
-        public string CGSTClaimedID { get; set; }
-        public string cgstncess { get; set; }
+        public decimal CGSTCess { get; set; }
+        public long CGSTClaimedID { get; set; }
+        public decimal cgstncess { get; set; }
+        public decimal CgstRate { get; set; }
         public decimal Cgstrate { get; set; }
-        public string CgstRate { get; set; }
-        public string cgstrate { get; set; }
         public decimal CGSTRATE { get; set; }
+        public string cgstrate { get; set; }
         public decimal? CGSTRate { get; set; }
         public decimal CGSTTCSAmt { get; set; }
-        public string CGSTValue { get; set; }
+        public decimal CGSTValue { get; set; }
         public int cgst_amount { get; set; }
         public decimal CGST_Total { get; set; }
         public long ChangeType { get; set; }
@@ -109,9 +109,9 @@ namespace GSTEntity
         public string codetype { get; set; }
         public string Combine { get; set; }
         public int companycode { get; set; }
-        public string Company_Id { get; set; }
+        public int Company_Id { get; set; }
         public long Copra { get; set; }
-        public string CounterPartID { get; set; }
+        public long CounterPartID { get; set; }
         public string CreatedBy { get; set; }
         public decimal Cscb { get; set; }
         public string CurrencyCode { get; set; }
@@ -124,7 +124,7 @@ namespace GSTEntity
         public string Description { get; set; }
         public string Description_of_Goods { get; set; }
         public decimal Discount { get; set; }
-        public string DiscountAmount { get; set; }
+        public decimal DiscountAmount { get; set; }
         public string distributorgstno { get; set; }
         public long distributorstateid { get; set; }
         public string Distrows { get; set; }
@@ -137,7 +137,7 @@ namespace GSTEntity
         public string DocTypeName { get; set; }
         public string DocumentNo { get; set; }
         public decimal Dtnc { get; set; }
-        public string EducationCessAmount { get; set; }
+        public decimal EducationCessAmount { get; set; }
         public string EligibilityofITC { get; set; }
         public string EligibiltyIndicator { get; set; }
         public int eligible_cess { get; set; }
@@ -146,34 +146,34 @@ namespace GSTEntity
         public int eligible_sgst { get; set; }
         public int eligible_total { get; set; }
         public int EntrySource { get; set; }
-        public string ExchangeRate { get; set; }
-        public string ExciseClaimedID { get; set; }
+        public decimal ExchangeRate { get; set; }
+        public long ExciseClaimedID { get; set; }
         public string exempted { get; set; }
         public string Exemption_Notification_Number { get; set; }
-        public string ExportDutyAmount { get; set; }
+        public decimal ExportDutyAmount { get; set; }
         public string ExportPOInvWeightUOM { get; set; }
         public int exporttype { get; set; }
         public int FinancialMonth { get; set; }
         public int FinancialYear { get; set; }
         public int Financialyearid { get; set; }
-        public string FLD_2A_BASICAMT { get; set; }
-        public string FLD_2A_GSTAMT { get; set; }
-        public string FLD_2A_QUANTITY { get; set; }
-        public string FLD_API_BASICAMT { get; set; }
-        public string FLD_API_GSTAMT { get; set; }
-        public string FLD_API_QUANTITY { get; set; }
-        public string FLD_BASICAMT { get; set; }
+        public decimal FLD_2A_BASICAMT { get; set; }
+        public decimal FLD_2A_GSTAMT { get; set; }
+        public decimal FLD_2A_QUANTITY { get; set; }
+        public decimal FLD_API_BASICAMT { get; set; }
+        public decimal FLD_API_GSTAMT { get; set; }
+        public decimal FLD_API_QUANTITY { get; set; }
+        public decimal FLD_BASICAMT { get; set; }
         public string FLD_BILL_DATE { get; set; }
         public string FLD_BILL_NO { get; set; }
-        public string FLD_GSTAMT { get; set; }
+        public decimal FLD_GSTAMT { get; set; }
         public string FLD_GSTIN { get; set; }
         public string FLD_GSTRATE { get; set; }
-        public string FLD_GST_RATE { get; set; }
+        public decimal FLD_GST_RATE { get; set; }
         public string FLD_INVOICE_TYPE { get; set; }
         public string FLD_ITEMNAME { get; set; }
         public string FLD_LEDGER_NAME { get; set; }
         public long FLD_MONTH { get; set; }
-        public string FLD_QUANTITY { get; set; }
+        public decimal FLD_QUANTITY { get; set; }
         public string FLD_STATE { get; set; }
         public long FLD_TRD_MONTH { get; set; }
         public int FLD_TRD_YEAR { get; set; }
@@ -190,46 +190,46 @@ namespace GSTEntity
         public string gstin { get; set; }
         public System.DateTime? gstr2adtdt { get; set; }
         public string GSTR2CM_GEO_REF { get; set; }
-        public string GSTR2RowId { get; set; }
+        public int GSTR2RowId { get; set; }
         public string gstrate { get; set; }
         public long GSTRItemId { get; set; }
         public long GSTRMasterId { get; set; }
         public string GSTTNO { get; set; }
         public string GSTTYPE { get; set; }
         public string HSN { get; set; }
-        public string HsnCode { get { return HSNCode; } set { HSNCode = value; } }
         public string HSNCode { get; set; }
+        public string HsnCode { get { return HSNCode; } set { HSNCode = value; } }
         public string hsncode { get { return HSNCode; } set { HSNCode = value; } }
         public string HSNDescription { get; set; }
         public string HSNNo { get; set; }
         public string HSNSAC { get; set; }
-        public string HsnSacID { get; set; }
+        public long HsnSacID { get; set; }
         public string Hsn_Sac { get; set; }
-        public long Id { get { return ID; } set { ID = value; } }
         public long id { get { return ID; } set { ID = value; } }
+        public long Id { get { return ID; } set { ID = value; } }
         public long ID { get; set; }
-        public string Igst { get; set; }
         public decimal IGST { get; set; }
-        public string igst { get; set; }
-        public string IgstAmount { get; set; }
+        public decimal Igst { get { return IGST; } set { IGST = value; } }
+        public decimal igst { get { return IGST; } set { IGST = value; } }
+        public decimal IgstAmount { get; set; }
         public decimal? IGSTAmount { get; set; }
         public string igstamount { get; set; }
-        public decimal IGSTAmt { get; set; }
-        public decimal igstamt { get { return IGSTAmt; } set { IGSTAmt = value; } }
-        public decimal IGSTAMT { get { return IGSTAmt; } set { IGSTAmt = value; } }
         public decimal Igstamt { get { return IGSTAmt; } set { IGSTAmt = value; } }
+        public decimal IGSTAMT { get { return IGSTAmt; } set { IGSTAmt = value; } }
+        public decimal igstamt { get { return IGSTAmt; } set { IGSTAmt = value; } }
+        public decimal IGSTAmt { get; set; }
         public decimal IGSTAvailAmt { get; set; }
-        public string IGSTCess { get; set; }
-        public string IGSTClaimedID { get; set; }
-        public string igstncess { get; set; }
-        public decimal Igstrate { get; set; }
-        public decimal IGSTRATE { get; set; }
-        public string IgstRate { get; set; }
-        public decimal? IGSTRate { get; set; }
+        public decimal IGSTCess { get; set; }
+        public long IGSTClaimedID { get; set; }
+        public decimal igstncess { get; set; }
+        public decimal IgstRate { get; set; }
         public string igstrate { get; set; }
+        public decimal Igstrate { get; set; }
+        public decimal? IGSTRate { get; set; }
+        public decimal IGSTRATE { get; set; }
         public decimal IGSTTaxAmount { get; set; }
         public decimal IGSTTCSAmt { get; set; }
-        public string IGSTValue { get; set; }
+        public decimal IGSTValue { get; set; }
         public int igst_amount { get; set; }
         public decimal IGST_Total { get; set; }
         public int iItemID_2 { get; set; }
@@ -247,13 +247,13 @@ namespace GSTEntity
         public string invoice { get; set; }
         public decimal InvoiceAmt { get; set; }
         public string invoiceAmt_item { get; set; }
-        public System.DateTime InvoiceDate { get; set; }
         public string invoicedate { get; set; }
+        public System.DateTime InvoiceDate { get; set; }
         public long InvoiceId { get; set; }
         public long InvoiceType { get; set; }
         public string InvoiceUploadDate { get; set; }
-        public string invoicevalue { get; set; }
         public decimal InvoiceValue { get; set; }
+        public string invoicevalue { get; set; }
         public string Invoice_No { get; set; }
         public int invoice_value { get; set; }
         public bool IsCancelOrder { get; set; }
@@ -263,54 +263,54 @@ namespace GSTEntity
         public short IsService { get; set; }
         public int IsValid { get; set; }
         public decimal ItcAdditionalCess { get; set; }
-        public string ITCAvailed_Cess { get; set; }
-        public string ITCAvailed_CGST { get; set; }
-        public string ITCAvailed_IGST { get; set; }
-        public string ITCAvailed_SGST { get; set; }
+        public decimal ITCAvailed_Cess { get; set; }
+        public decimal ITCAvailed_CGST { get; set; }
+        public decimal ITCAvailed_IGST { get; set; }
+        public decimal ITCAvailed_SGST { get; set; }
         public decimal ItcBasicValue { get; set; }
         public decimal ItcCess { get; set; }
         public decimal ITCCGST { get; set; }
         public decimal ItcCGST { get { return ITCCGST; } set { ITCCGST = value; } }
         public decimal ItcCgst { get { return ITCCGST; } set { ITCCGST = value; } }
-        public string ITCEligibility { get; set; }
         public string ItcEligibility { get { return ITCEligibility; } set { ITCEligibility = value; } }
+        public string ITCEligibility { get; set; }
         public short ITCEligible { get; set; }
         public int ItcFlag { get; set; }
-        public decimal ItcIGST { get { return ITCIGST; } set { ITCIGST = value; } }
-        public decimal ItcIgst { get { return ITCIGST; } set { ITCIGST = value; } }
         public decimal ITCIGST { get; set; }
-        public decimal ItcSgst { get { return ITCSGST; } set { ITCSGST = value; } }
+        public decimal ItcIgst { get { return ITCIGST; } set { ITCIGST = value; } }
+        public decimal ItcIGST { get { return ITCIGST; } set { ITCIGST = value; } }
         public decimal ITCSGST { get; set; }
         public decimal ItcSGST { get { return ITCSGST; } set { ITCSGST = value; } }
-        public string ItcType { get { return ITCType; } set { ITCType = value; } }
+        public decimal ItcSgst { get { return ITCSGST; } set { ITCSGST = value; } }
         public string ITCType { get; set; }
-        public string ItcUtgst { get; set; }
-        public string ITC_Cess { get; set; }
-        public string ITC_CGST { get; set; }
-        public string ITC_IGST { get; set; }
-        public string ITC_SGST { get; set; }
+        public string ItcType { get { return ITCType; } set { ITCType = value; } }
+        public decimal ItcUtgst { get; set; }
+        public decimal ITC_Cess { get; set; }
+        public decimal ITC_CGST { get; set; }
+        public decimal ITC_IGST { get; set; }
+        public decimal ITC_SGST { get; set; }
         public string ItemCategory { get; set; }
-        public long itemcode { get; set; }
         public string ItemCode { get; set; }
+        public long itemcode { get; set; }
         public string ItemDt { get; set; }
-        public long ItemID { get; set; }
         public long ItemId { get { return ItemID; } set { ItemID = value; } }
+        public long ItemID { get; set; }
         public string ItemKind { get; set; }
-        public string itemname { get { return ItemName; } set { ItemName = value; } }
         public string ItemName { get; set; }
-        public string itemNo { get; set; }
+        public string itemname { get { return ItemName; } set { ItemName = value; } }
         public int? ItemNo { get; set; }
+        public int itemNo { get; set; }
         public decimal ItemRate { get; set; }
         public long ItemRunNo { get; set; }
         public long ItemSizeGSM { get; set; }
         public decimal ITEMTOTAMT { get; set; }
-        public string itemType { get { return ItemType; } set { ItemType = value; } }
         public string ItemType { get; set; }
-        public string ItemwiseCess { get; set; }
+        public string itemType { get { return ItemType; } set { ItemType = value; } }
+        public decimal ItemwiseCess { get; set; }
         public int ItemwisePurchaseRegisterID { get; set; }
         public string item_hsncode { get; set; }
         public long ITEM_ID { get; set; }
-        public string Junk_qty { get; set; }
+        public decimal Junk_qty { get; set; }
         public string KeyItem { get; set; }
         public long LastUpdateBy { get; set; }
         public long LedgerMasterID { get; set; }
@@ -321,7 +321,7 @@ namespace GSTEntity
         public long MasterId { get; set; }
         public string moms { get; set; }
         public System.DateTime? Month { get; set; }
-        public string MonthId { get; set; }
+        public long MonthId { get; set; }
         public short monthid { get; set; }
         public int Monthid { get; set; }
         public int MyDay { get; set; }
@@ -341,8 +341,8 @@ namespace GSTEntity
         public decimal Ougsb { get; set; }
         public long P2PurchaseRegister2ID { get; set; }
         public long P2PurchaseRegisterID { get; set; }
-        public long partycode { get; set; }
         public string PartyCode { get; set; }
+        public long partycode { get; set; }
         public long PartyID { get; set; }
         public string PartyName { get; set; }
         public string party_name { get; set; }
@@ -367,12 +367,12 @@ namespace GSTEntity
         public string Port { get; set; }
         public string PortCode { get; set; }
         public string PostingLedger { get; set; }
-        public string PostingLedgerDistributedAmt { get; set; }
+        public decimal PostingLedgerDistributedAmt { get; set; }
         public string PoSupply_Code { get; set; }
         public long PR2MID { get; set; }
         public short PRDTY { get; set; }
+        public long PremiseId { get { return Premiseid; } set { Premiseid = value; } }
         public long Premiseid { get; set; }
-        public string PremiseId { get; set; }
         public string price { get; set; }
         public string productcode { get; set; }
         public long ProductID { get; set; }
@@ -397,33 +397,33 @@ namespace GSTEntity
         public long PurchagerRegisterImportType { get; set; }
         public string purchasebillno { get; set; }
         public System.DateTime purchasedate { get; set; }
-        public string PurchaseMasterId { get; set; }
+        public long PurchaseMasterId { get; set; }
         public long PurchaseRegisterId { get; set; }
         public short PurStage { get; set; }
         public short PUR_GSTR2Param2 { get; set; }
         public short PUR_GSTR2Param3 { get; set; }
         public short PUR_GSTR2Param4 { get; set; }
-        public string p_account_id { get; set; }
+        public long p_account_id { get; set; }
         public string p_AdvanceAmount14A { get; set; }
         public string p_AdvanceAmount15A { get; set; }
         public string p_AdvanceAmount_14A { get; set; }
         public string p_AdvanceAmount_15A { get; set; }
         public string p_AssesseeType { get; set; }
-        public string p_BillAmount { get; set; }
+        public decimal p_BillAmount { get; set; }
         public string p_BillNo { get; set; }
         public string p_CashFlag { get; set; }
-        public string p_Cess { get; set; }
-        public string p_CreditNoteAmount { get; set; }
+        public decimal p_Cess { get; set; }
+        public decimal p_CreditNoteAmount { get; set; }
         public string p_CreditNoteNumber { get; set; }
-        public string p_DebitNoteAmount { get; set; }
+        public decimal p_DebitNoteAmount { get; set; }
         public string p_DebitNoteNumber { get; set; }
-        public string P_Id { get; set; }
-        public string p_I_Tax { get; set; }
-        public string p_Party_State_ID { get; set; }
+        public int P_Id { get; set; }
+        public decimal p_I_Tax { get; set; }
+        public long p_Party_State_ID { get; set; }
         public string p_Reason { get; set; }
-        public string p_TotalInvoiceAmount { get; set; }
-        public string qty { get; set; }
+        public decimal p_TotalInvoiceAmount { get; set; }
         public decimal Qty { get; set; }
+        public decimal qty { get { return Qty; } set { Qty = value; } }
         public decimal QTYTOT { get; set; }
         public decimal Quantity { get; set; }
         public string quantity { get; set; }
@@ -438,10 +438,10 @@ namespace GSTEntity
         public decimal REGULARISEDSGST { get; set; }
         public string remarks { get { return Remarks; } set { Remarks = value; } }
         public string Remarks { get; set; }
-        public string ReportReferenceID { get; set; }
+        public long ReportReferenceID { get; set; }
         public string RevChargeFlag { get; set; }
         public short ReverseCharge { get; set; }
-        public string ReverseChargeID { get; set; }
+        public long ReverseChargeID { get; set; }
         public int round_off { get; set; }
         public long Rowid { get; set; }
         public decimal samestaterate { get; set; }
@@ -449,33 +449,33 @@ namespace GSTEntity
         public short SendStatus { get; set; }
         public long SerialNO { get; set; }
         public decimal SETOFAMT { get; set; }
-        public string sgst { get; set; }
+        public decimal Sgst { get { return SGST; } set { SGST = value; } }
+        public decimal sgst { get { return SGST; } set { SGST = value; } }
         public decimal SGST { get; set; }
-        public string Sgst { get; set; }
-        public string SgstAmount { get; set; }
         public decimal? SGSTAmount { get; set; }
         public string sgstamount { get; set; }
-        public decimal Sgstamt { get { return SGSTAmt; } set { SGSTAmt = value; } }
-        public decimal sgstamt { get { return SGSTAmt; } set { SGSTAmt = value; } }
+        public decimal SgstAmount { get; set; }
         public decimal SGSTAMT { get { return SGSTAmt; } set { SGSTAmt = value; } }
+        public decimal sgstamt { get { return SGSTAmt; } set { SGSTAmt = value; } }
+        public decimal Sgstamt { get { return SGSTAmt; } set { SGSTAmt = value; } }
         public decimal SGSTAmt { get; set; }
         public decimal SGSTAvailAmt { get; set; }
-        public string SGSTCess { get; set; }
-        public string SGSTClaimedID { get; set; }
-        public string sgstncess { get; set; }
+        public decimal SGSTCess { get; set; }
+        public long SGSTClaimedID { get; set; }
+        public decimal sgstncess { get; set; }
+        public decimal SgstRate { get; set; }
+        public decimal SGSTRATE { get; set; }
         public string sgstrate { get; set; }
         public decimal Sgstrate { get; set; }
         public decimal? SGSTRate { get; set; }
-        public decimal SGSTRATE { get; set; }
-        public string SgstRate { get; set; }
         public decimal SGSTTaxAmount { get; set; }
         public decimal SGSTTCSAmt { get; set; }
         public decimal SGSTUTGSTAmount { get; set; }
-        public string SGSTValue { get; set; }
+        public decimal SGSTValue { get; set; }
         public int sgst_amount { get; set; }
         public decimal SGST_Total { get; set; }
         public int SlNo { get; set; }
-        public string SNo { get; set; }
+        public int SNo { get; set; }
         public long SNO { get; set; }
         public decimal SS { get; set; }
         public decimal StateCess { get; set; }
@@ -505,16 +505,16 @@ namespace GSTEntity
         public decimal taxable { get { return Taxable; } set { Taxable = value; } }
         public decimal TaxableAmount { get; set; }
         public string taxableamount { get; set; }
-        public string taxableamt { get; set; }
+        public decimal TaxableAmt { get { return Taxableamt; } set { Taxableamt = value; } }
+        public decimal taxableamt { get { return Taxableamt; } set { Taxableamt = value; } }
         public decimal Taxableamt { get; set; }
-        public string TaxableAmt { get; set; }
         public decimal Taxableamt_Total { get; set; }
         public string taxablesales { get; set; }
+        public decimal taxableValue { get; set; }
         public decimal? TaxableValue { get; set; }
-        public string taxableValue { get; set; }
         public decimal taxablevalue { get; set; }
-        public decimal Taxable_Value { get; set; }
         public int taxable_value { get; set; }
+        public decimal Taxable_Value { get; set; }
         public decimal? TaxAmount { get; set; }
         public decimal TaxAmountforCGST { get; set; }
         public decimal TaxAmountforIGST { get; set; }
@@ -529,17 +529,17 @@ namespace GSTEntity
         public decimal TaxValue { get; set; }
         public string tax_percentage { get; set; }
         public decimal tcs { get; set; }
-        public string TCSAGSTAmt { get; set; }
+        public decimal TCSAGSTAmt { get; set; }
         public decimal TCSAmt { get; set; }
-        public string TCSCGSTAmt { get; set; }
-        public string TCSIGSTAmt { get; set; }
-        public string TDSAGSTAmt { get; set; }
-        public string TDSCGSTAmt { get; set; }
-        public string TDSIGSTAmt { get; set; }
+        public decimal TCSCGSTAmt { get; set; }
+        public decimal TCSIGSTAmt { get; set; }
+        public decimal TDSAGSTAmt { get; set; }
+        public decimal TDSCGSTAmt { get; set; }
+        public decimal TDSIGSTAmt { get; set; }
         public decimal Thcb { get; set; }
-        public string TOTALAmt { get; set; }
-        public string TotalTax { get; set; }
-        public string TotalValue { get; set; }
+        public decimal TOTALAmt { get; set; }
+        public decimal TotalTax { get; set; }
+        public decimal TotalValue { get; set; }
         public int total_tax { get; set; }
         public decimal TOTV { get; set; }
         public int trans { get; set; }
@@ -548,7 +548,7 @@ namespace GSTEntity
         public string TRANSPORTERID { get; set; }
         public string TRANSPORTERNAME { get; set; }
         public string TRDNAME { get; set; }
-        public string Trg_qty { get; set; }
+        public decimal Trg_qty { get; set; }
         public decimal TXDV { get; set; }
         public int UnderRCM { get; set; }
         public string Unit { get; set; }
@@ -563,21 +563,21 @@ namespace GSTEntity
         public string vouchernumber { get; set; }
         public long vouchertypecode { get; set; }
         public string Year { get; set; }
-        public string YearId { get; set; }
-        public string Year_ID { get; set; }
-        public string _Amt { get; set; }
-        public string _BillDate { get; set; }
+        public long YearId { get; set; }
+        public int Year_ID { get; set; }
+        public decimal _Amt { get; set; }
+        public System.DateTime _BillDate { get; set; }
         public string _BillNo { get; set; }
-        public string _CGST { get; set; }
+        public decimal _CGST { get; set; }
         public string _GSTNo { get; set; }
         public string _HSNCode { get; set; }
-        public string _IGST { get; set; }
-        public string _PartyId { get; set; }
+        public decimal _IGST { get; set; }
+        public int _PartyId { get; set; }
         public string _PartyName { get; set; }
-        public string _Percentage { get; set; }
-        public string _Qty { get; set; }
-        public string _Rate { get; set; }
-        public string _SGST { get; set; }
-        public string _TaxableAmt { get; set; }
+        public decimal _Percentage { get; set; }
+        public decimal _Qty { get; set; }
+        public decimal _Rate { get; set; }
+        public decimal _SGST { get; set; }
+        public decimal _TaxableAmt { get; set; }
     }
 }

@@ -1,13 +1,13 @@
 namespace GSTEntity
 {
-    public class GST_2itemwisepurchaseregisterDump
+    public class GST_2itemwisepurchaseregisterDump : EntityBaseNew
     {
         public decimal ADAmount { get; set; }
-        public string AdditionalEduCessAmount { get; set; }
+        public decimal AdditionalEduCessAmount { get; set; }
         public decimal ADTaxableValue { get; set; }
         public decimal APAmount { get; set; }
         public decimal APTaxableValue { get; set; }
-        public string AssessableValue { get; set; }
+        public decimal AssessableValue { get; set; }
         public long Assesseeid { get; set; }
         public string BillFromGSTNo { get; set; }
         public string BillFromName { get; set; }
@@ -17,26 +17,26 @@ namespace GSTEntity
         public string BillOfLadingDate { get; set; }
         public string BillOfLadingNo { get; set; }
         public string BillUQC { get; set; }
-        public string BuyerLedgerDistributedAmt { get; set; }
+        public decimal BuyerLedgerDistributedAmt { get; set; }
         public decimal Cess { get; set; }
         public decimal? CessAdvolAmount { get; set; }
         public decimal? CessAmount { get; set; }
-        public string CessAmt { get; set; }
+        public decimal CessAmt { get; set; }
         public decimal? CessRate { get; set; }
         public decimal CGST { get; set; }
-        public string CgstAmount { get; set; }
         public decimal? CGSTAmount { get; set; }
-        public string CGSTAmt { get; set; }
+        public decimal CgstAmount { get; set; }
+        public decimal CGSTAmt { get { return cgstamt; } set { cgstamt = value; } }
         public decimal cgstamt { get; set; }
         public decimal? CGSTRate { get; set; }
-        public string CGSTValue { get; set; }
+        public decimal CGSTValue { get; set; }
         public string CheckSumMatch { get; set; }
-        public string CounterPartID { get; set; }
+        public long CounterPartID { get; set; }
         public string CurrencyCode { get; set; }
         public string dcno { get; set; }
         public int DeleteRow { get; set; }
         public string Description { get; set; }
-        public string DiscountAmount { get; set; }
+        public decimal DiscountAmount { get; set; }
         public string distributorgstno { get; set; }
         public long distributorstateid { get; set; }
         public string Distrows { get; set; }
@@ -46,10 +46,10 @@ namespace GSTEntity
         public string DocNo { get; set; }
         public string DocType { get; set; }
         public string DocTypeName { get; set; }
-        public string EducationCessAmount { get; set; }
+        public decimal EducationCessAmount { get; set; }
         public string EligibiltyIndicator { get; set; }
-        public string ExchangeRate { get; set; }
-        public string ExportDutyAmount { get; set; }
+        public decimal ExchangeRate { get; set; }
+        public decimal ExportDutyAmount { get; set; }
         public string ExportPOInvWeightUOM { get; set; }
         public int FinancialMonth { get; set; }
         public int FinancialYear { get; set; }
@@ -66,20 +66,20 @@ namespace GSTEntity
         public long id { get { return Id; } set { Id = value; } }
         public long Id { get; set; }
         public decimal IGST { get; set; }
-        public string IgstAmount { get; set; }
+        public decimal IgstAmount { get; set; }
         public decimal? IGSTAmount { get; set; }
-        public string IGSTAmt { get; set; }
         public decimal igstamt { get; set; }
+        public decimal IGSTAmt { get { return igstamt; } set { igstamt = value; } }
         public decimal? IGSTRate { get; set; }
-        public string IGSTValue { get; set; }
+        public decimal IGSTValue { get; set; }
         public string ItemCode { get; set; }
         public string ItemName { get; set; }
         public int? ItemNo { get; set; }
         public string ItemType { get; set; }
-        public string ItemwiseCess { get; set; }
+        public decimal ItemwiseCess { get; set; }
         public long LinkAssesseeAccountId { get; set; }
         public long LinkAssesseePremisesId { get; set; }
-        public string MasterId { get; set; }
+        public long MasterId { get; set; }
         public System.DateTime? Month { get; set; }
         public short Monthid { get; set; }
         public string NoOfPackages { get; set; }
@@ -88,7 +88,7 @@ namespace GSTEntity
         public string Port { get; set; }
         public string PortCode { get; set; }
         public string PostingLedger { get; set; }
-        public string PostingLedgerDistributedAmt { get; set; }
+        public decimal PostingLedgerDistributedAmt { get; set; }
         public long PR2MID { get; set; }
         public long Premiseid { get; set; }
         public decimal Product_Cess_amount { get; set; }
@@ -109,22 +109,22 @@ namespace GSTEntity
         public string Product_uqc { get; set; }
         public string purchasebillno { get; set; }
         public System.DateTime purchasedate { get; set; }
-        public string PurchaseMasterId { get; set; }
-        public string Quantity { get; set; }
+        public long PurchaseMasterId { get; set; }
+        public decimal Quantity { get; set; }
         public decimal? Rate { get; set; }
         public decimal RateOfTax { get; set; }
         public long recordid { get; set; }
         public long recordid1 { get; set; }
-        public string ReportReferenceID { get; set; }
+        public long ReportReferenceID { get; set; }
         public string RevChargeFlag { get; set; }
         public string Rowid { get; set; }
         public decimal SGST { get; set; }
         public decimal? SGSTAmount { get; set; }
-        public string SgstAmount { get; set; }
-        public string SGSTAmt { get; set; }
+        public decimal SgstAmount { get; set; }
         public decimal sgstamt { get; set; }
+        public decimal SGSTAmt { get { return sgstamt; } set { sgstamt = value; } }
         public decimal? SGSTRate { get; set; }
-        public string SGSTValue { get; set; }
+        public decimal SGSTValue { get; set; }
         public string Strcessamt_R2 { get; set; }
         public string Strcgstamt_Amendment { get; set; }
         public string Strcgstamt_R2 { get; set; }
@@ -136,15 +136,15 @@ namespace GSTEntity
         public string SupplyingCountry { get; set; }
         public string SupplyType { get; set; }
         public decimal TaxableAmount { get; set; }
-        public string taxableamt { get; set; }
+        public decimal taxableamt { get; set; }
         public decimal? TaxableValue { get; set; }
         public decimal? TaxAmount { get; set; }
-        public string TaxAmountforCGST { get; set; }
-        public string TaxAmountforIGST { get; set; }
-        public string TaxAmountforSGST { get; set; }
+        public decimal TaxAmountforCGST { get; set; }
+        public decimal TaxAmountforIGST { get; set; }
+        public decimal TaxAmountforSGST { get; set; }
         public string TaxAmountintheINR { get; set; }
-        public string TaxRate { get; set; }
-        public string TotalValue { get; set; }
+        public decimal TaxRate { get; set; }
+        public decimal TotalValue { get; set; }
         public string UnitName { get; set; }
         public string UnitOfPackages { get; set; }
         public string Year { get; set; }

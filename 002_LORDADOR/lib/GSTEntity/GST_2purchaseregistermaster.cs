@@ -1,20 +1,22 @@
+using System;
+
 namespace GSTEntity
 {
-    public class GST_2purchaseregistermaster
+    public class GST_2purchaseregistermaster : EntityBaseNew
     {
         public long AccountingYearID { get; set; }
         public string Address { get; set; }
         public string Address1 { get; set; }
         public string Address2 { get; set; }
-        public string AdjustmentAmount { get; set; }
+        public decimal AdjustmentAmount { get; set; }
         public string AmendedGSTIN { get; set; }
         public string AmendedState { get; set; }
         public int AmendmentType { get; set; }
         public decimal Amount { get; set; }
-        public string AssessableAmount { get; set; }
-        public string AssesseeId { get; set; }
-        public long Assesseeid { get; set; }
+        public decimal AssessableAmount { get; set; }
         public long AssesseeID { get { return Assesseeid; } set { Assesseeid = value; } }
+        public long Assesseeid { get; set; }
+        public long AssesseeId { get { return Assesseeid; } set { Assesseeid = value; } }
         public long Attribute1 { get; set; }
         public string Attribute10 { get; set; }
         public string Attribute11 { get; set; }
@@ -29,7 +31,7 @@ namespace GSTEntity
         public int Attribute9 { get; set; }
         public decimal? BillAmount { get; set; }
         public decimal billamount { get; set; }
-        public int BillDate { get; set; }
+        public System.DateTime? BillDate { get; set; }
         public string BillFromCity { get; set; }
         public string BillFromGSTNo { get; set; }
         public string BillFromName { get; set; }
@@ -54,10 +56,10 @@ namespace GSTEntity
         public string BillTo_GSTStin_TrdeName { get; set; }
         public string BillTo_State { get; set; }
         public string BillType { get; set; }
-        public string BillValue { get; set; }
+        public decimal BillValue { get; set; }
         public long BNRUNNO { get; set; }
-        public long BranchID { get; set; }
         public long BranchId { get { return BranchID; } set { BranchID = value; } }
+        public long BranchID { get; set; }
         public short BStatus { get; set; }
         public string BuyerLedgerName { get; set; }
         public string CAN_ACC_DTE { get; set; }
@@ -65,12 +67,12 @@ namespace GSTEntity
         public decimal cashamount { get; set; }
         public decimal Cess { get; set; }
         public decimal cess { get { return Cess; } set { Cess = value; } }
-        public string CessAmount { get; set; }
+        public decimal CessAmount { get; set; }
         public string CessAmt { get; set; }
         public decimal? CessTaxAmount { get; set; }
         public decimal CESS_Total { get; set; }
         public decimal CGST { get; set; }
-        public string CgstAmount { get; set; }
+        public decimal CgstAmount { get; set; }
         public decimal cgstamt { get; set; }
         public string CGSTIN { get; set; }
         public string CGSTorUTGST { get; set; }
@@ -85,10 +87,10 @@ namespace GSTEntity
         public string CompanyCode { get; set; }
         public int companycode { get; set; }
         public long companyid { get; set; }
-        public string Company_Id { get; set; }
+        public int Company_Id { get; set; }
         public int CONFIRM_BILL { get; set; }
-        public long createdby { get { return CreatedBy; } set { CreatedBy = value; } }
         public long CreatedBy { get; set; }
+        public long createdby { get { return CreatedBy; } set { CreatedBy = value; } }
         public string CreatedDateTime { get; set; }
         public System.DateTime createdtimestamp { get; set; }
         public decimal creditamount { get; set; }
@@ -105,7 +107,7 @@ namespace GSTEntity
             return (GST_2purchaseregistermaster)MemberwiseClone();
         }
         public int DeleteRow { get; set; }
-        public string DifferenceValue { get; set; }
+        public decimal DifferenceValue { get; set; }
         public string DiffPerDescription { get; set; }
         public int DiffPerType { get; set; }
         public string DiffPerValue { get; set; }
@@ -127,12 +129,12 @@ namespace GSTEntity
         public string DocumentType { get; set; }
         public int DocumentTypeId { get; set; }
         public string EBillNo { get; set; }
-        public string ECommerceGSTIN { get; set; }
         public string EcommerceGSTIN { get { return ECommerceGSTIN; } set { ECommerceGSTIN = value; } }
+        public string ECommerceGSTIN { get; set; }
         public string EGSTIN { get; set; }
-        public string EInvoiceDetailId { get; set; }
+        public int EInvoiceDetailId { get; set; }
         public string Eligibility { get; set; }
-        public string EligibilityId { get; set; }
+        public long EligibilityId { get; set; }
         public string EmailId { get; set; }
         public int EntrySource { get; set; }
         public long ERPDocID { get; set; }
@@ -190,12 +192,12 @@ namespace GSTEntity
         public decimal grossamt { get; set; }
         public long GST2PurchageRegisterId { get; set; }
         public string GSTDLNO { get; set; }
-        public long GSTIN { get; set; }
+        public string GSTIN { get; set; }
         public string gstinno { get; set; }
         public string GSTINRegNo { get; set; }
         public string GSTNo { get; set; }
         public int GSTR1Month { get; set; }
-        public string GSTR2_Id { get; set; }
+        public long GSTR2_Id { get; set; }
         public string GSTR3BMonthOrQrtr { get; set; }
         public string GSTRCategoryUsr { get; set; }
         public string GSTReturnPeriod { get; set; }
@@ -205,16 +207,16 @@ namespace GSTEntity
         public string Gst_classification { get; set; }
         public decimal Gst_State { get; set; }
         public long id { get { return Id; } set { Id = value; } }
-        public string ID { get; set; }
         public long Id { get; set; }
+        public long ID { get { return Id; } set { Id = value; } }
         public decimal IGST { get; set; }
-        public string IgstAmount { get; set; }
+        public decimal IgstAmount { get; set; }
         public decimal igstamt { get; set; }
         public decimal? IGSTTaxAmount { get; set; }
         public decimal? IGSTTaxPer { get; set; }
         public string IGST_ON_INTRA_STATE { get; set; }
         public decimal IGST_Total { get; set; }
-        public string ImportId { get; set; }
+        public long ImportId { get; set; }
         public string ImportType { get; set; }
         public bool InputCredit { get; set; }
         public short InputType { get; set; }
@@ -225,8 +227,8 @@ namespace GSTEntity
         public string InvNo { get { return INVNO; } set { INVNO = value; } }
         public int InvoiceCount { get; set; }
         public string InvoiceDate { get; set; }
-        public string invoiceno { get { return InvoiceNo; } set { InvoiceNo = value; } }
         public string InvoiceNo { get; set; }
+        public string invoiceno { get { return InvoiceNo; } set { InvoiceNo = value; } }
         public short InvoiceStatus { get; set; }
         public string InvoiceType { get; set; }
         public string invoicetype { get { return InvoiceType; } set { InvoiceType = value; } }
@@ -239,9 +241,9 @@ namespace GSTEntity
         public string invoice_date { get; set; }
         public string Invoice_No { get; set; }
         public decimal Invoice_Value { get; set; }
-        public string InvType { get; set; }
+        public int InvType { get; set; }
         public string InvValue { get; set; }
-        public string iPartyMasterId { get; set; }
+        public long iPartyMasterId { get; set; }
         public string IRN { get; set; }
         public System.DateTime IRNDate { get; set; }
         public int IsActive { get; set; }
@@ -249,8 +251,8 @@ namespace GSTEntity
         public bool IsInterStateVal { get; set; }
         public int IsRcm { get; set; }
         public bool? IsReverseCharge { get; set; }
-        public string IsReverseChargeApp { get; set; }
-        public string IsSettled { get; set; }
+        public int IsReverseChargeApp { get; set; }
+        public int IsSettled { get; set; }
         public string Itc04bnonumber { get; set; }
         public int Itc04bodate { get; set; }
         public decimal ITCAmount { get; set; }
@@ -259,10 +261,10 @@ namespace GSTEntity
         public long LastUpdateBy { get; set; }
         public string LedgerCode { get; set; }
         public string LedgerGSTIN { get; set; }
-        public string LedgerId { get; set; }
+        public long LedgerId { get; set; }
         public long LedgerMasterID { get; set; }
         public string LedgerName { get; set; }
-        public string Ledger_Id { get; set; }
+        public int Ledger_Id { get; set; }
         public long LinkAssesseeAccountId { get; set; }
         public long LinkAssesseePremisesId { get; set; }
         public string Location { get; set; }
@@ -272,8 +274,8 @@ namespace GSTEntity
         public long ModifiedBy { get; set; }
         public System.DateTime? Month { get; set; }
         public string Monthdetail { get; set; }
-        public int Monthid { get { return MonthId; } set { MonthId = value; } }
         public int MonthId { get; set; }
+        public int Monthid { get { return MonthId; } set { MonthId = value; } }
         public short monthid { get; set; }
         public string Moudleid { get; set; }
         public int MyDay { get; set; }
@@ -299,25 +301,25 @@ namespace GSTEntity
         public int OriginalMonth { get; set; }
         public decimal OriginalSGST { get; set; }
         public decimal OriginalTaxableValue { get; set; }
-        public string OtherAmount { get; set; }
+        public decimal OtherAmount { get; set; }
         public decimal OtherCharges { get; set; }
         public decimal othercharges { get { return OtherCharges; } set { OtherCharges = value; } }
         public string PANNo { get; set; }
         public string PartID { get; set; }
         public string PartyAddress { get; set; }
-        public long partycode { get; set; }
         public string PartyCode { get; set; }
+        public long partycode { get; set; }
         public string PartyGSTIN { get; set; }
-        public string PartyGstNo { get { return PartyGSTNO; } set { PartyGSTNO = value; } }
         public int PartyGSTNo { get; set; }
+        public string PartyGstNo { get { return PartyGSTNO; } set { PartyGSTNO = value; } }
         public string PartyGSTNO { get; set; }
         public string PartyGstStateCode { get; set; }
         public string PartyGSTTaxType { get; set; }
-        public string PartyID { get; set; }
-        public string PartyId { get { return PartyID; } set { PartyID = value; } }
         public long Partyid { get; set; }
-        public string partyname { get { return PartyName; } set { PartyName = value; } }
+        public long PartyId { get; set; }
+        public string PartyID { get; set; }
         public string PartyName { get; set; }
+        public string partyname { get { return PartyName; } set { PartyName = value; } }
         public string PartyState { get; set; }
         public string PartyStateCode { get; set; }
         public string Party_GSTNo { get; set; }
@@ -325,8 +327,8 @@ namespace GSTEntity
         public string PhoneNo { get; set; }
         public int PinCode { get; set; }
         public string Place { get; set; }
-        public string PlaceOfSupply { get; set; }
         public string placeofsupply { get { return PlaceOfSupply; } set { PlaceOfSupply = value; } }
+        public string PlaceOfSupply { get; set; }
         public string Plant { get; set; }
         public long PMDocnum { get; set; }
         public long PMDocType { get; set; }
@@ -348,7 +350,7 @@ namespace GSTEntity
         public string PortDocNo { get; set; }
         public string POS { get; set; }
         public int PRDTY { get; set; }
-        public string PremiseId { get; set; }
+        public long PremiseId { get { return Premiseid; } set { Premiseid = value; } }
         public long PremiseID { get { return Premiseid; } set { Premiseid = value; } }
         public long Premiseid { get; set; }
         public int ProcessMode { get; set; }
@@ -372,11 +374,11 @@ namespace GSTEntity
         public int PUR_GSTR2Param4 { get; set; }
         public int PUR_GSTR2Param5 { get; set; }
         public int PUR_PRDTYPECODE { get; set; }
-        public string P_Id { get; set; }
+        public int P_Id { get; set; }
         public decimal QTYTOT { get; set; }
         public int RATE_TAX_TYPE { get; set; }
         public string reasondescription { get; set; }
-        public string ReasonId { get; set; }
+        public long ReasonId { get; set; }
         public string ReasonName { get; set; }
         public string RecepientGSTIN { get; set; }
         public string RecipientMonthYear { get; set; }
@@ -409,12 +411,12 @@ namespace GSTEntity
         public string sectionname { get; set; }
         public int SendStatus { get; set; }
         public long SerialNO { get; set; }
-        public string SetSerialNo { get; set; }
+        public int SetSerialNo { get; set; }
         public string SettledMonthid { get; set; }
         public string SettledRemark { get; set; }
         public string SETT_REF_NO { get; set; }
         public decimal SGST { get; set; }
-        public string SgstAmount { get; set; }
+        public decimal SgstAmount { get; set; }
         public decimal sgstamt { get; set; }
         public string SGSTIN { get; set; }
         public string SGSTorUTGST { get; set; }
@@ -431,12 +433,12 @@ namespace GSTEntity
         public string SourceType { get; set; }
         public string SrNo { get; set; }
         public string StateApplyingCess { get; set; }
-        public int statecode { get; set; }
         public string StateCode { get; set; }
+        public int statecode { get; set; }
         public string StateName { get; set; }
         public string statename { get { return StateName; } set { StateName = value; } }
-        public int Status { get; set; }
         public short status { get; set; }
+        public int Status { get; set; }
         public short stockinwarehouse { get; set; }
         public string STTYP { get; set; }
         public bool substatus { get; set; }
@@ -457,20 +459,20 @@ namespace GSTEntity
         public string TAXINVNO { get; set; }
         public short TaxPaybleOnReverseCharge { get; set; }
         public decimal? TaxPer { get; set; }
-        public string TaxRate { get; set; }
+        public decimal TaxRate { get; set; }
         public int TaxType { get; set; }
         public int TAX_VALUE { get; set; }
-        public string TCSAmount { get; set; }
+        public decimal TCSAmount { get; set; }
         public decimal tcsamt { get; set; }
         public string tcstaxstatus { get; set; }
         public long tdate { get; set; }
-        public string TDSAmount { get; set; }
+        public decimal TDSAmount { get; set; }
         public System.DateTime? ToDate { get; set; }
         public decimal TotalAmount { get; set; }
         public decimal? TotalCessAmount { get; set; }
         public decimal? TotalCGSTAmount { get; set; }
         public decimal? TotalIGSTAmount { get; set; }
-        public string totalInvoiceAmount { get; set; }
+        public decimal totalInvoiceAmount { get; set; }
         public int TotalInvValue { get; set; }
         public decimal? TotalSGSTAmount { get; set; }
         public decimal TotalTax { get; set; }
@@ -492,43 +494,52 @@ namespace GSTEntity
         public string UserAccess4 { get; set; }
         public string UserAccess5 { get; set; }
         public string UserAccess6 { get; set; }
-        public string UserID { get; set; }
+        public long UserID { get; set; }
         public int UserSaveMode { get; set; }
         public string ValueofPurchases { get; set; }
-        public string VCHNO { get; set; }
         public string vchNo { get { return VCHNO; } set { VCHNO = value; } }
-        public string voucherDate { get { return VoucherDate; } set { VoucherDate = value; } }
+        public string VCHNO { get; set; }
         public string VoucherDate { get; set; }
+        public string voucherDate { get { return VoucherDate; } set { VoucherDate = value; } }
         public int VoucherDay { get; set; }
-        public string VoucherId { get; set; }
+        public long VoucherId { get; set; }
         public long VoucherLedgerID { get; set; }
         public string VoucherNo { get; set; }
         public long voucherno { get; set; }
         public string VoucherNumber { get; set; }
-        public string VoucherType { get { return vouchertype; } set { vouchertype = value; } }
         public string vouchertype { get; set; }
+        public string VoucherType { get { return vouchertype; } set { vouchertype = value; } }
         public long vouchertypecode { get; set; }
         public string Year { get; set; }
-        public string YearId { get; set; }
-        public string Year_ID { get; set; }
-        public string _AddLess { get; set; }
-        public string _BillDate { get; set; }
+        public long YearId { get; set; }
+        public int Year_ID { get; set; }
+        public decimal _AddLess { get; set; }
+        public System.DateTime _BillDate { get; set; }
         public string _BillNo { get; set; }
-        public string _CGst { get; set; }
+        public decimal _CGst { get; set; }
         public string _FilingDate { get; set; }
         public string _FilingPeriod { get; set; }
         public string _GSTNO { get; set; }
-        public string _IGst { get; set; }
+        public decimal _IGst { get; set; }
         public string _InvoiceType { get; set; }
         public string _ItcAvailability { get; set; }
         public string _ItcAvailable { get; set; }
         public int _PartyId { get; set; }
         public string _PartyName { get; set; }
         public string _ReverseCharge { get; set; }
-        public string _SGst { get; set; }
+        public decimal _SGst { get; set; }
         public string _SourceType { get; set; }
         public string _StateName { get; set; }
-        public string _SubTotal { get; set; }
+        public decimal _SubTotal { get; set; }
         public decimal _TotalAmt { get; set; }
+        public long EntityType { get; set; }
+        public long GetEntityType()
+        {
+            return EntityType;
+        }
+        public void SetEntityType(object value)
+        {
+            EntityType = Convert.ToInt64(value);
+        }
     }
 }

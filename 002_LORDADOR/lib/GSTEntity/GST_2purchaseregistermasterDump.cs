@@ -1,15 +1,15 @@
 namespace GSTEntity
 {
-    public class GST_2purchaseregistermasterDump
+    public class GST_2purchaseregistermasterDump : EntityBaseNew
     {
-        public string AdjustmentAmount { get; set; }
+        public decimal AdjustmentAmount { get; set; }
         public string AmendedGSTIN { get; set; }
         public string AmendedState { get; set; }
         public decimal Amount { get; set; }
         public long Assesseeid { get; set; }
-        public decimal billamount { get; set; }
         public decimal? BillAmount { get; set; }
-        public int BillDate { get; set; }
+        public decimal billamount { get; set; }
+        public System.DateTime? BillDate { get; set; }
         public string BillFromCity { get; set; }
         public string BillFromGSTNo { get; set; }
         public string BillFromName { get; set; }
@@ -20,12 +20,12 @@ namespace GSTEntity
         public string BillNumber { get; set; }
         public string BillOfEntryDate { get; set; }
         public string BillOfEntryNo { get; set; }
-        public string BranchID { get; set; }
+        public long BranchID { get; set; }
         public string BuyerLedgerName { get; set; }
         public string CaseType { get; set; }
         public decimal cashamount { get; set; }
         public decimal cess { get; set; }
-        public string Cess { get; set; }
+        public decimal Cess { get { return cess; } set { cess = value; } }
         public decimal? CessTaxAmount { get; set; }
         public decimal CGST { get; set; }
         public decimal cgstamt { get; set; }
@@ -37,13 +37,13 @@ namespace GSTEntity
         public long createdby { get; set; }
         public System.DateTime createdtimestamp { get; set; }
         public decimal creditamount { get; set; }
-        public string CustomerBranchId { get; set; }
+        public long CustomerBranchId { get; set; }
         public long dailyorderbookingid { get; set; }
         public string dcno { get; set; }
         public string DebitCreditNoteDate { get; set; }
         public string DebitCreditNoteNo { get; set; }
         public int DeleteRow { get; set; }
-        public string DifferenceValue { get; set; }
+        public decimal DifferenceValue { get; set; }
         public string DistributionChannel { get; set; }
         public string distributorgst { get; set; }
         public string distributorgstno { get; set; }
@@ -60,9 +60,9 @@ namespace GSTEntity
         public string DocumentNo { get; set; }
         public string EcommerceGstin { get; set; }
         public string Eligibility { get; set; }
-        public string EligibilityId { get; set; }
-        public string ERPDocID { get; set; }
-        public string ERPVendorID { get; set; }
+        public long EligibilityId { get; set; }
+        public long ERPDocID { get; set; }
+        public long ERPVendorID { get; set; }
         public string ErrorCode { get; set; }
         public string ErrorMessage { get; set; }
         public System.DateTime ewaybilldate { get; set; }
@@ -85,33 +85,33 @@ namespace GSTEntity
         public long GST2PurchageRegisterId { get; set; }
         public string GSTIN { get; set; }
         public string GSTR1Month { get; set; }
-        public string GSTR2_Id { get; set; }
+        public long GSTR2_Id { get; set; }
         public string GSTRCategoryUsr { get; set; }
         public long Gstrmasterid { get; set; }
         public decimal Gst_State { get; set; }
-        public long id { get { return Id; } set { Id = value; } }
         public long Id { get; set; }
+        public long id { get { return Id; } set { Id = value; } }
         public decimal IGST { get; set; }
         public decimal igstamt { get; set; }
         public decimal? IGSTTaxAmount { get; set; }
         public decimal? IGSTTaxPer { get; set; }
-        public string ImportId { get; set; }
+        public long ImportId { get; set; }
         public string ImportType { get; set; }
         public bool InputCredit { get; set; }
         public string InvoiceDate { get; set; }
         public string InvoiceNo { get; set; }
         public string InvoiceType { get; set; }
         public string InvoiceTypeUsr { get; set; }
-        public string InvoiceValue { get; set; }
+        public decimal InvoiceValue { get; set; }
         public string invoice_date { get; set; }
         public decimal Invoice_Value { get; set; }
         public string IRN { get; set; }
         public string IRNDate { get; set; }
         public bool IsInterStateVal { get; set; }
         public bool? IsReverseCharge { get; set; }
-        public string ITCAmount { get; set; }
+        public decimal ITCAmount { get; set; }
         public string LedgerGSTIN { get; set; }
-        public string LedgerId { get; set; }
+        public long LedgerId { get; set; }
         public long LinkAssesseeAccountId { get; set; }
         public long LinkAssesseePremisesId { get; set; }
         public string Location { get; set; }
@@ -125,7 +125,7 @@ namespace GSTEntity
         public string OriginalInvoiceDate { get; set; }
         public string OriginalInvoiceNo { get; set; }
         public string OriginalMonth { get; set; }
-        public string OtherAmount { get; set; }
+        public decimal OtherAmount { get; set; }
         public decimal othercharges { get; set; }
         public string PANNo { get; set; }
         public string PartyAddress { get; set; }
@@ -145,10 +145,10 @@ namespace GSTEntity
         public long Premiseid { get; set; }
         public decimal productonlyamt { get; set; }
         public string ProfitCenter { get; set; }
-        public string PurchageMasterId { get; set; }
+        public long PurchageMasterId { get; set; }
         public string purchasebillno { get; set; }
         public System.DateTime purchasedate { get; set; }
-        public string ReasonId { get; set; }
+        public long ReasonId { get; set; }
         public string ReasonName { get; set; }
         public string RecepientGSTIN { get; set; }
         public string RecipientMonthYear { get; set; }
@@ -160,7 +160,7 @@ namespace GSTEntity
         public string ReferenceNo { get; set; }
         public string Remark { get; set; }
         public string Remarks { get; set; }
-        public string ReturnPeriod { get; set; }
+        public int ReturnPeriod { get; set; }
         public int ReturnType { get; set; }
         public decimal Round_off { get; set; }
         public long Rowid { get; set; }
@@ -177,7 +177,7 @@ namespace GSTEntity
         public string ShipToPincode { get; set; }
         public string ShipToState { get; set; }
         public string SourceType { get; set; }
-        public string StateApplyingCess { get; set; }
+        public decimal StateApplyingCess { get; set; }
         public long StateCode { get; set; }
         public string StateName { get; set; }
         public bool substatus { get; set; }
@@ -187,14 +187,14 @@ namespace GSTEntity
         public string SupplyType { get; set; }
         public string SupplyTypeName { get; set; }
         public decimal? TaxableAmount { get; set; }
-        public string TaxableValue { get; set; }
+        public decimal TaxableValue { get; set; }
         public decimal Taxable_Value { get; set; }
         public decimal? TaxAmount { get; set; }
         public decimal? TaxPer { get; set; }
-        public string TCSAmount { get; set; }
+        public decimal TCSAmount { get; set; }
         public decimal tcsamt { get; set; }
         public string tcstaxstatus { get; set; }
-        public string TDSAmount { get; set; }
+        public decimal TDSAmount { get; set; }
         public System.DateTime? ToDate { get; set; }
         public decimal? TotalCessAmount { get; set; }
         public decimal? TotalCGSTAmount { get; set; }
@@ -209,7 +209,7 @@ namespace GSTEntity
         public string UserAccess5 { get; set; }
         public string UserAccess6 { get; set; }
         public string VoucherDate { get; set; }
-        public string VoucherId { get; set; }
+        public long VoucherId { get; set; }
         public string Year { get; set; }
     }
 }

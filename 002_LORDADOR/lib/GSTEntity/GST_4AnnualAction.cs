@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_4AnnualAction
+    public class GST_4AnnualAction : EntityBaseNew
     {
         public int DeleteRow { get; set; }
         public long FinancialYear { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_4DbCrPurchaseDetails
+    public class GST_4DbCrPurchaseDetails : EntityBaseNew
     {
         public decimal adjustedamount { get; set; }
         public string BillType { get; set; }
@@ -22,26 +22,26 @@ namespace GSTEntity
         public decimal claimedamount { get; set; }
         public long CompanyId { get; set; }
         public short DaysAllowed { get; set; }
-        public string dblCESSAmount { get; set; }
-        public string dblCGSTAmount { get; set; }
-        public string dblCompensationCess { get; set; }
-        public string dblIGSTAmount { get; set; }
-        public string dblSGSTAmount { get; set; }
-        public string dblTaxableValue { get; set; }
+        public decimal dblCESSAmount { get; set; }
+        public decimal dblCGSTAmount { get; set; }
+        public decimal dblCompensationCess { get; set; }
+        public decimal dblIGSTAmount { get; set; }
+        public decimal dblSGSTAmount { get; set; }
+        public decimal dblTaxableValue { get; set; }
         public string decCrdnAssValues { get; set; }
-        public string decCrdnBankTransAmt { get; set; }
+        public decimal decCrdnBankTransAmt { get; set; }
         public string decCrdnCashPaid { get; set; }
-        public string decCrdnCessAmt { get; set; }
-        public string decCrdnCgstAmt { get; set; }
-        public string decCrdnCrncyValue { get; set; }
-        public string decCrdnExchngRate { get; set; }
-        public string decCrdnIgstAmt { get; set; }
-        public string decCrdnSgstAmt { get; set; }
-        public string decCrdnTotalTaxValue { get; set; }
-        public string decCrdnUgstAmt { get; set; }
-        public string decCrdnValue { get; set; }
+        public decimal decCrdnCessAmt { get; set; }
+        public decimal decCrdnCgstAmt { get; set; }
+        public decimal decCrdnCrncyValue { get; set; }
+        public decimal decCrdnExchngRate { get; set; }
+        public decimal decCrdnIgstAmt { get; set; }
+        public decimal decCrdnSgstAmt { get; set; }
+        public decimal decCrdnTotalTaxValue { get; set; }
+        public decimal decCrdnUgstAmt { get; set; }
+        public decimal decCrdnValue { get; set; }
         public int DeleteRow { get; set; }
-        public string DetailId { get; set; }
+        public long DetailId { get; set; }
         public decimal discountamount { get; set; }
         public int documentno { get; set; }
         public int ELG_ITC_APP { get; set; }
@@ -50,27 +50,27 @@ namespace GSTEntity
         public long HSNCode { get; set; }
         public string HSNDescription { get; set; }
         public string IGST { get; set; }
-        public decimal IGSTAmount { get; set; }
         public decimal igstamount { get { return IGSTAmount; } set { IGSTAmount = value; } }
+        public decimal IGSTAmount { get; set; }
         public decimal IGSTAmt { get; set; }
         public decimal IGSTInputAmt { get; set; }
         public decimal IGSTPercentage { get; set; }
         public decimal IGSTRate { get; set; }
         public decimal IGST_Input_Amount { get; set; }
         public decimal interestamount { get; set; }
-        public string intFinancialYearID { get; set; }
-        public string intGSTConfigID { get; set; }
-        public string intHSNCode { get; set; }
-        public string intId { get; set; }
+        public long intFinancialYearID { get; set; }
+        public long intGSTConfigID { get; set; }
+        public int intHSNCode { get; set; }
+        public long intId { get; set; }
         public string intMonth { get; set; }
         public string intOperationType { get; set; }
         public string intSupplyLiableToReverseCharge { get; set; }
-        public string intTransactionType { get; set; }
+        public int intTransactionType { get; set; }
         public string intYear { get; set; }
         public string InvoiceNo { get; set; }
         public int InvoicePeriod { get; set; }
         public decimal InvoiceValue { get; set; }
-        public string LedgerId { get; set; }
+        public long LedgerId { get; set; }
         public string NoteNo { get; set; }
         public int NotePeriod { get; set; }
         public string NoteType { get; set; }
@@ -86,19 +86,19 @@ namespace GSTEntity
         public decimal RoundOffAmt { get; set; }
         public short RoundOffType { get; set; }
         public string SGST { get; set; }
-        public decimal sgstamount { get { return SGSTAmount; } set { SGSTAmount = value; } }
         public decimal SGSTAmount { get; set; }
+        public decimal sgstamount { get { return SGSTAmount; } set { SGSTAmount = value; } }
         public decimal SGSTAmt { get; set; }
         public decimal SGSTInputAmt { get; set; }
         public decimal SGSTPercentage { get; set; }
         public decimal SGSTRate { get; set; }
         public decimal SGST_Input_Amount { get; set; }
         public long SrNo { get; set; }
-        public string strDescriptionForCompensationCess { get; set; }
+        public decimal strDescriptionForCompensationCess { get; set; }
         public string strGSTINNo { get; set; }
         public string strPlaceOfSupply { get; set; }
         public string strSupplierStateCode { get; set; }
-        public string strTaxRate { get; set; }
+        public decimal strTaxRate { get; set; }
         public string strTaxRateType { get; set; }
         public decimal TaxableVal { get; set; }
         public decimal TaxableValue { get; set; }
@@ -106,7 +106,7 @@ namespace GSTEntity
         public decimal TaxRate { get; set; }
         public decimal totalamount { get; set; }
         public decimal TotalCessAmt { get; set; }
-        public string TotalTax { get; set; }
+        public decimal TotalTax { get; set; }
         public decimal Total_Input_Amount { get; set; }
         public long yBranchId { get; set; }
         public int YearCode { get; set; }

@@ -1,8 +1,8 @@
 namespace GSTEntity
 {
-    public class GST_4DbCrPurchaseRegister
+    public class GST_4DbCrPurchaseRegister : EntityBaseNew
     {
-        public string AdjustmentAmount { get; set; }
+        public decimal AdjustmentAmount { get; set; }
         public string AdjustmentInvoiceDate { get; set; }
         public string BillType { get; set; }
         public long BranchId { get; set; }
@@ -13,15 +13,15 @@ namespace GSTEntity
         public long CompanyId { get; set; }
         public string ContactNo { get; set; }
         public short DaysAllowed { get; set; }
-        public string dblCESSEligibleITC { get; set; }
-        public string dblCGSTEligibleITC { get; set; }
-        public string dblEligibleITC { get; set; }
-        public string dblIGSTEligibleITC { get; set; }
-        public string dblIncludeCESS { get; set; }
-        public string dblSGSTEligibleITC { get; set; }
-        public string dblTotalBillAmount { get; set; }
+        public decimal dblCESSEligibleITC { get; set; }
+        public decimal dblCGSTEligibleITC { get; set; }
+        public decimal dblEligibleITC { get; set; }
+        public decimal dblIGSTEligibleITC { get; set; }
+        public decimal dblIncludeCESS { get; set; }
+        public decimal dblSGSTEligibleITC { get; set; }
+        public decimal dblTotalBillAmount { get; set; }
         public decimal dblTotalInvoiceValue { get; set; }
-        public string dblTotalTaxableValue { get; set; }
+        public decimal dblTotalTaxableValue { get; set; }
         public string DbToCp { get; set; }
         public string DbToCpMonth { get; set; }
         public int DeleteRow { get; set; }
@@ -38,13 +38,13 @@ namespace GSTEntity
         public int HasItemName { get; set; }
         public string IGST { get; set; }
         public decimal IGST_Input_Amount { get; set; }
-        public string intEligibilityOfITC { get; set; }
-        public string intFinancialYearID { get; set; }
-        public string intGSTConfigID { get; set; }
-        public string intHSNCode { get; set; }
+        public int intEligibilityOfITC { get; set; }
+        public long intFinancialYearID { get; set; }
+        public long intGSTConfigID { get; set; }
+        public int intHSNCode { get; set; }
         public short intIsCompany { get; set; }
         public short intIsDebitNote { get; set; }
-        public string intIsRevChargeInward { get; set; }
+        public int intIsRevChargeInward { get; set; }
         public string intMonth { get; set; }
         public string intOperationType { get; set; }
         public string intTransactionType { get; set; }
@@ -56,7 +56,7 @@ namespace GSTEntity
         public string ISEcomTrnType { get; set; }
         public string IsEligible { get; set; }
         public short IsImportPurchase { get; set; }
-        public string isState { get; set; }
+        public int isState { get; set; }
         public string ItcClaimed { get; set; }
         public string ItemName { get; set; }
         public string ItemType { get; set; }
@@ -78,11 +78,11 @@ namespace GSTEntity
         public int POS { get; set; }
         public string PreGST { get; set; }
         public int PurchaseTrnType { get; set; }
-        public string PurchaseTypeId { get; set; }
+        public long PurchaseTypeId { get; set; }
         public int RateType { get; set; }
         public string ReasonForIssue { get; set; }
         public string RecopVal { get; set; }
-        public string RefDocAmount { get; set; }
+        public decimal RefDocAmount { get; set; }
         public string Remarks { get; set; }
         public decimal RoundOffAmt { get; set; }
         public short RoundOffType { get; set; }
@@ -107,7 +107,7 @@ namespace GSTEntity
         public string SupplyType { get; set; }
         public string TaxableVal { get; set; }
         public decimal Total_Input_Amount { get; set; }
-        public string TranTypeId { get; set; }
+        public long TranTypeId { get; set; }
         public long uSerId { get; set; }
         public long yBranchId { get; set; }
         public int YearCode { get; set; }

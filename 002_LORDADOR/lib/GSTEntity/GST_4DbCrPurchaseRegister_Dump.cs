@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_4DbCrPurchaseRegister_Dump
+    public class GST_4DbCrPurchaseRegister_Dump : EntityBaseNew
     {
         public int DeleteRow { get; set; }
     }

@@ -1,20 +1,20 @@
 namespace GSTEntity
 {
-    public class GST_4ItemwisePurchageRegister
+    public class GST_4ItemwisePurchageRegister : EntityBaseNew
     {
         public short ApprovalStatus { get; set; }
         public long AsesseeId { get; set; }
         public long AssesseeId { get; set; }
         public long BranchID { get; set; }
         public int CESS { get; set; }
-        public string CESSAmount { get; set; }
-        public string CessAmount { get { return CESSAmount; } set { CESSAmount = value; } }
-        public string CESSRate { get; set; }
-        public string CessRate { get { return CESSRate; } set { CESSRate = value; } }
+        public decimal CESSAmount { get; set; }
+        public decimal CessAmount { get { return CESSAmount; } set { CESSAmount = value; } }
+        public decimal CessRate { get { return CESSRate; } set { CESSRate = value; } }
+        public decimal CESSRate { get; set; }
         public decimal CGST { get; set; }
-        public string CGSTAmount { get; set; }
-        public string CGSTAmt { get; set; }
-        public string CGSTOnIntra { get; set; }
+        public decimal CGSTAmount { get; set; }
+        public decimal CGSTAmt { get; set; }
+        public decimal CGSTOnIntra { get; set; }
         public decimal CGSTPER { get; set; }
         public decimal CGSTRate { get; set; }
         public long CompanyID { get; set; }
@@ -27,17 +27,17 @@ namespace GSTEntity
         public decimal GrossTotal { get; set; }
         public short gstAccId { get; set; }
         public long GSTINDetailsPeriodMasterID { get; set; }
-        public string GSTRate { get; set; }
+        public decimal GSTRate { get; set; }
         public short GSTType { get; set; }
         public string HSNCode { get; set; }
         public string HSNSAC { get; set; }
         public string Hsn_Sac { get; set; }
         public long Id { get; set; }
         public decimal IGST { get; set; }
-        public string IGSTAmount { get; set; }
-        public string IGSTAmt { get; set; }
-        public string IGSTOnIntra { get; set; }
-        public string IGSTOnIntraCess { get; set; }
+        public decimal IGSTAmount { get; set; }
+        public decimal IGSTAmt { get; set; }
+        public decimal IGSTOnIntra { get; set; }
+        public decimal IGSTOnIntraCess { get; set; }
         public int IGSTPayable { get; set; }
         public decimal IGSTRate { get; set; }
         public string InvDate { get; set; }
@@ -45,7 +45,7 @@ namespace GSTEntity
         public string InvNO { get; set; }
         public string InvoiceDate { get; set; }
         public string InvoiceNumber { get; set; }
-        public string InvoiceValue { get; set; }
+        public decimal InvoiceValue { get; set; }
         public decimal ITCCESS { get; set; }
         public decimal ITCCGST { get; set; }
         public decimal ITCIGST { get; set; }
@@ -53,13 +53,13 @@ namespace GSTEntity
         public string ItemCode { get; set; }
         public string ItemDescription { get; set; }
         public decimal ItemGrossTotal { get; set; }
-        public int? ItemID { get; set; }
         public long itemId { get; set; }
+        public int? ItemID { get; set; }
         public decimal ItemTotal { get; set; }
         public long ItemwisePurchaseregId { get; set; }
         public long ITEM_ID { get; set; }
         public short MonthId { get; set; }
-        public string NetAmount { get; set; }
+        public decimal NetAmount { get; set; }
         public long PageNumber { get; set; }
         public string PartyGstin { get; set; }
         public string PartyName { get; set; }
@@ -69,10 +69,10 @@ namespace GSTEntity
         public int PurchaseItemID { get; set; }
         public long PurchaseRegisterId { get; set; }
         public decimal Qty { get; set; }
-        public string Qty_Actual { get; set; }
+        public decimal Qty_Actual { get; set; }
         public long Qty_Actual_Aid { get; set; }
         public long Qty_Unit_Aid { get; set; }
-        public string Quantity { get; set; }
+        public decimal Quantity { get; set; }
         public decimal Rate { get; set; }
         public short RCMStatus { get; set; }
         public long Ref_CGSTOnIntra { get; set; }
@@ -87,23 +87,23 @@ namespace GSTEntity
         public string ReturnYear { get; set; }
         public short RowStatus { get; set; }
         public decimal SGST { get; set; }
-        public string SGSTAmount { get; set; }
-        public string SGSTAmt { get; set; }
-        public string SGSTOnIntra { get; set; }
+        public decimal SGSTAmount { get; set; }
+        public decimal SGSTAmt { get; set; }
+        public decimal SGSTOnIntra { get; set; }
         public decimal SGSTPER { get; set; }
         public decimal SGSTRate { get; set; }
         public string SupplyType { get; set; }
         public decimal Taxable { get; set; }
-        public string TaxableAmount { get; set; }
-        public string TaxableAmt { get; set; }
+        public decimal TaxableAmount { get; set; }
+        public decimal TaxableAmt { get; set; }
         public decimal TaxableValue { get; set; }
         public decimal TAXABLEVALUEAFTERGST4 { get; set; }
         public decimal TAXABLEVALUEBEFOREGST4 { get; set; }
         public string taxbility { get; set; }
-        public string TotalCess { get; set; }
+        public decimal TotalCess { get; set; }
         public decimal TotalTax { get; set; }
         public decimal TotalTaxRate { get; set; }
-        public string UnitPrice { get; set; }
+        public decimal UnitPrice { get; set; }
         public string UQC { get; set; }
         public string UserId { get; set; }
         public decimal Value { get; set; }

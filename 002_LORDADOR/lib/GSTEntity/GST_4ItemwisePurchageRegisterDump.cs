@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_4ItemwisePurchageRegisterDump
+    public class GST_4ItemwisePurchageRegisterDump : EntityBaseNew
     {
         public string Amt_Exm_PercentZero { get; set; }
         public string Amt_Hundred { get; set; }
@@ -17,7 +17,7 @@ namespace GSTEntity
         public string GSTAmt_Twelve { get; set; }
         public string GSTAmt_Zero { get; set; }
         public long GSTINDetailsPeriodMasterID { get; set; }
-        public string GSTRate { get; set; }
+        public decimal GSTRate { get; set; }
         public int IGST { get; set; }
         public string IGSTTaxType { get; set; }
         public decimal ITCCESS { get; set; }
@@ -25,14 +25,14 @@ namespace GSTEntity
         public decimal ITCIGST { get; set; }
         public decimal ITCSGST { get; set; }
         public int? ItemID { get; set; }
-        public string ItemwisePurchageId { get; set; }
+        public long ItemwisePurchageId { get; set; }
         public long PurchageRegisterMasterID { get; set; }
-        public string PurchaseRegisterMasterId { get; set; }
-        public string Qty { get; set; }
+        public long PurchaseRegisterMasterId { get; set; }
+        public decimal Qty { get; set; }
         public int SGST { get; set; }
         public string SGSTTaxType { get; set; }
         public string SlNo { get; set; }
-        public string StateCess { get; set; }
+        public decimal StateCess { get; set; }
         public string StateCessQnt { get; set; }
         public string TaxableAmt_Eighteen { get; set; }
         public string TaxableAmt_Six { get; set; }
@@ -40,7 +40,7 @@ namespace GSTEntity
         public string TaxableAmt_Zero { get; set; }
         public decimal TAXABLEVALUEAFTERGST4 { get; set; }
         public decimal TAXABLEVALUEBEFOREGST4 { get; set; }
-        public string TotalTaxableValue { get; set; }
+        public decimal TotalTaxableValue { get; set; }
         public string UQC { get; set; }
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_4OutwardSupplies
+    public class GST_4OutwardSupplies : EntityBaseNew
     {
     }
 }

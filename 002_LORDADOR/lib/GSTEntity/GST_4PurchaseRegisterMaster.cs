@@ -1,11 +1,11 @@
 namespace GSTEntity
 {
-    public class GST_4PurchaseRegisterMaster
+    public class GST_4PurchaseRegisterMaster : EntityBaseNew
     {
         public string ApprovalStatus { get; set; }
         public long AsesseeId { get; set; }
         public long AssesseeId { get; set; }
-        public string BillDate { get; set; }
+        public System.DateTime BillDate { get; set; }
         public string BillNo { get; set; }
         public long BranchID { get; set; }
         public decimal CESS { get; set; }
@@ -13,7 +13,7 @@ namespace GSTEntity
         public long CompanyID { get; set; }
         public string CustID { get; set; }
         public string DocumentNumber { get; set; }
-        public string DueDate { get; set; }
+        public System.DateTime DueDate { get; set; }
         public string DueDays { get; set; }
         public int EntryMode { get; set; }
         public string Exempted { get; set; }
@@ -28,7 +28,7 @@ namespace GSTEntity
         public string InvoiceDate { get; set; }
         public string InvoiceNo { get; set; }
         public int InvoiceType { get; set; }
-        public string InvoiceValue { get; set; }
+        public decimal InvoiceValue { get; set; }
         public int IsAllItems { get; set; }
         public int IsIgnore { get; set; }
         public string ITCAmount { get; set; }
@@ -41,14 +41,14 @@ namespace GSTEntity
         public string LedgerName { get; set; }
         public long MenuId { get; set; }
         public short MonthId { get; set; }
-        public string NetValue { get; set; }
+        public decimal NetValue { get; set; }
         public long PageNumber { get; set; }
         public string PartyAddress { get; set; }
         public long PartyId { get; set; }
         public string PartyName { get; set; }
         public string PlaceOfSupply { get; set; }
         public string PortCode { get; set; }
-        public string PrchaseRegisterMasterId { get; set; }
+        public long PrchaseRegisterMasterId { get; set; }
         public long PremiseId { get; set; }
         public string ProductCode { get; set; }
         public int PurchaseType { get; set; }

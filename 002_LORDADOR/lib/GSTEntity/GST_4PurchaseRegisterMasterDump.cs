@@ -1,18 +1,18 @@
 namespace GSTEntity
 {
-    public class GST_4PurchaseRegisterMasterDump
+    public class GST_4PurchaseRegisterMasterDump : EntityBaseNew
     {
         public string BillOfEntryCount { get; set; }
         public string BillOfSupplyCount { get; set; }
         public decimal CESS { get; set; }
-        public string CESSAmount { get; set; }
+        public decimal CESSAmount { get; set; }
         public decimal CGST { get; set; }
-        public string CGSTAmount { get; set; }
-        public string CreditCESSAmount { get; set; }
-        public string CreditCGSTAmount { get; set; }
-        public string CreditIGSTAmount { get; set; }
+        public decimal CGSTAmount { get; set; }
+        public decimal CreditCESSAmount { get; set; }
+        public decimal CreditCGSTAmount { get; set; }
+        public decimal CreditIGSTAmount { get; set; }
         public string CreditNoteCount { get; set; }
-        public string CreditSGSTAmount { get; set; }
+        public decimal CreditSGSTAmount { get; set; }
         public string CustomerGSTIN { get; set; }
         public string DebitNoteCount { get; set; }
         public string ExbillOfEntryCount { get; set; }
@@ -26,29 +26,29 @@ namespace GSTEntity
         public System.Collections.Generic.List<GSTEntity.GST_4ItemwisePurchageRegisterDump> HSNWiseGST4PurchageRegisterDumps { get; set; }
         public string Hsn_Sac { get; set; }
         public decimal IGST { get; set; }
-        public string IGSTAmount { get; set; }
-        public string ISDGSTAmount { get; set; }
+        public decimal IGSTAmount { get; set; }
+        public decimal ISDGSTAmount { get; set; }
         public decimal ITCCESS { get; set; }
-        public string ITCCESSAmount { get; set; }
+        public decimal ITCCESSAmount { get; set; }
         public decimal ITCCGST { get; set; }
-        public string ITCCGSTAmount { get; set; }
+        public decimal ITCCGSTAmount { get; set; }
         public decimal ITCIGST { get; set; }
-        public string ITCIGSTAmount { get; set; }
+        public decimal ITCIGSTAmount { get; set; }
         public decimal ITCSGST { get; set; }
-        public string ITCSGSTAmount { get; set; }
+        public decimal ITCSGSTAmount { get; set; }
         public System.Collections.Generic.List<GSTEntity.GST_4ItemwisePurchageRegisterDump> ITEMWISEGST4PURCHAGEREGISTERDUMPS { get; set; }
         public string Month { get; set; }
-        public string PrchaseRegisterMasterId { get; set; }
+        public long PrchaseRegisterMasterId { get; set; }
         public int RCMTXBL { get; set; }
         public string RevChargeTransType { get; set; }
-        public string ReverseCGSTAmount { get; set; }
-        public string ReverseIGSTAmount { get; set; }
-        public string ReverseSGSTAmount { get; set; }
-        public string RGSTAmount { get; set; }
+        public decimal ReverseCGSTAmount { get; set; }
+        public decimal ReverseIGSTAmount { get; set; }
+        public decimal ReverseSGSTAmount { get; set; }
+        public decimal RGSTAmount { get; set; }
         public string SalBillOfEntryCount { get; set; }
         public decimal SGST { get; set; }
-        public string SGSTAmount { get; set; }
-        public string SupplierGSTAmount { get; set; }
+        public decimal SGSTAmount { get; set; }
+        public decimal SupplierGSTAmount { get; set; }
         public string TaxableAmt_Eighteen { get; set; }
         public string TaxableAmt_Exm_PercentZero { get; set; }
         public string TaxableAmt_Hundred { get; set; }
@@ -62,8 +62,8 @@ namespace GSTEntity
         public decimal TAXABLEVALUEAFTERGSTR4 { get; set; }
         public decimal TAXABLEVALUEBEFOREGSTR4 { get; set; }
         public System.Collections.Generic.List<GSTEntity.GST_4ItemwisePurchageRegisterDump> TAXRATEWISEGST4PURCHAGEREGISTERDUMPS { get; set; }
-        public string TotalGSTAmount { get; set; }
-        public string TotalTaxableValue { get; set; }
+        public decimal TotalGSTAmount { get; set; }
+        public decimal TotalTaxableValue { get; set; }
         public string TotalTransCount { get; set; }
         public decimal TOTINVAMT { get; set; }
         public string Year { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_9AddDetails
+    public class GST_9AddDetails : EntityBaseNew
     {
         public long AssesseeId { get; set; }
         public string AttachmentFile { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_9CHash
+    public class GST_9CHash : EntityBaseNew
     {
     }
 }

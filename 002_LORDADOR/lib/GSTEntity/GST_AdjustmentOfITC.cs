@@ -1,14 +1,14 @@
 namespace GSTEntity
 {
-    public class GST_AdjustmentOfITC
+    public class GST_AdjustmentOfITC : EntityBaseNew
     {
-        public string AdjustmentofITCIntegratedTax { get; set; }
+        public decimal AdjustmentofITCIntegratedTax { get; set; }
         public string AugmentationofITCFromAnotherSource { get; set; }
-        public string AugmtITCIntegratedTax { get; set; }
+        public decimal AugmtITCIntegratedTax { get; set; }
         public long CashPurchaseAmount { get; set; }
-        public string Cess { get; set; }
-        public string CGST { get; set; }
-        public string ClaimedIntegratedTax { get; set; }
+        public decimal Cess { get; set; }
+        public decimal CGST { get; set; }
+        public decimal ClaimedIntegratedTax { get; set; }
         public string ClaimedNonAdjustedRefundITC { get; set; }
         public long CompanyCode { get; set; }
         public long CompanyID { get; set; }
@@ -16,25 +16,25 @@ namespace GSTEntity
         public decimal CrDb_Intra_No_PartyIGST { get; set; }
         public decimal CrDb_Intra_Yes { get; set; }
         public decimal CrDb_Intra_Yes_PartyIGST { get; set; }
-        public string C_CreditNoteCGST { get; set; }
-        public string C_CreditNoteIGST { get; set; }
-        public string C_CreditNoteSGST { get; set; }
-        public string C_ImportIGST { get; set; }
+        public decimal C_CreditNoteCGST { get; set; }
+        public decimal C_CreditNoteIGST { get; set; }
+        public decimal C_CreditNoteSGST { get; set; }
+        public decimal C_ImportIGST { get; set; }
         public string C_ISD { get; set; }
-        public string C_ISDCGST { get; set; }
-        public string C_ISDSGST { get; set; }
-        public string C_ReverseChargeCGST { get; set; }
-        public string C_ReverseChargeIGST { get; set; }
-        public string C_ReverseChargeSGST { get; set; }
-        public string C_SalesCGST { get; set; }
-        public string C_SalesDirectExportIGST { get; set; }
+        public decimal C_ISDCGST { get; set; }
+        public decimal C_ISDSGST { get; set; }
+        public decimal C_ReverseChargeCGST { get; set; }
+        public decimal C_ReverseChargeIGST { get; set; }
+        public decimal C_ReverseChargeSGST { get; set; }
+        public decimal C_SalesCGST { get; set; }
+        public decimal C_SalesDirectExportIGST { get; set; }
         public string C_SalesExempt { get; set; }
         public string C_SalesExempt3B { get; set; }
-        public string C_SalesIGST { get; set; }
+        public decimal C_SalesIGST { get; set; }
         public string C_SalesLUT { get; set; }
         public string C_SalesNilRated { get; set; }
         public string C_SalesNonGST { get; set; }
-        public string C_SalesSGST { get; set; }
+        public decimal C_SalesSGST { get; set; }
         public string C_SalesUIN { get; set; }
         public string ExcessRevesUnderGSTR11 { get; set; }
         public decimal Export_N_Payment_No_ExportwithoutLUT { get; set; }
@@ -50,7 +50,7 @@ namespace GSTEntity
         public int GSTMonth { get; set; }
         public int GSTSID { get; set; }
         public int GSTYear { get; set; }
-        public string IGST { get; set; }
+        public decimal IGST { get; set; }
         public string IneligibleITC { get; set; }
         public string IneligibleITCinoriginalclaim { get; set; }
         public string IntegAdjReqWithAug { get; set; }
@@ -71,15 +71,15 @@ namespace GSTEntity
         public decimal LUTo_No { get; set; }
         public decimal LUTo_No_IGST { get; set; }
         public string NameOfSupplier { get; set; }
-        public string NetOfCredit_Cess { get; set; }
-        public string NetOfCredit_CGST { get; set; }
-        public string NetOfCredit_IGST { get; set; }
-        public string NetOfCredit_SGST { get; set; }
+        public decimal NetOfCredit_Cess { get; set; }
+        public decimal NetOfCredit_CGST { get; set; }
+        public decimal NetOfCredit_IGST { get; set; }
+        public decimal NetOfCredit_SGST { get; set; }
         public string NetOfInvoice { get; set; }
-        public string Net_Cess { get; set; }
-        public string Net_CGST { get; set; }
-        public string Net_IGST { get; set; }
-        public string Net_SGST { get; set; }
+        public decimal Net_Cess { get; set; }
+        public decimal Net_CGST { get; set; }
+        public decimal Net_IGST { get; set; }
+        public decimal Net_SGST { get; set; }
         public string NoOfCreditDebitNote { get; set; }
         public string NoOfPurchaseBill { get; set; }
         public string OpenBalIntegratedTaxPayable { get; set; }
@@ -87,8 +87,8 @@ namespace GSTEntity
         public string OtherEliAsPerGSTR2 { get; set; }
         public System.Windows.Forms.GroupBox Page { get; set; }
         public long PartnerCode { get; set; }
-        public string PreviousFYITCCGST { get; set; }
-        public string PreviousFYITCIGST { get; set; }
+        public decimal PreviousFYITCCGST { get; set; }
+        public decimal PreviousFYITCIGST { get; set; }
         public string PurchasesCGSTAct { get; set; }
         public string PurchasesCGSTDN { get; set; }
         public string PurchasesIGSTAct { get; set; }
@@ -96,37 +96,37 @@ namespace GSTEntity
         public string PurchasesSGSTAct { get; set; }
         public string PurchasesSGSTDN { get; set; }
         public string ReceivedITC { get; set; }
-        public string ReverseCess { get; set; }
-        public string ReverseCGST { get; set; }
+        public decimal ReverseCess { get; set; }
+        public decimal ReverseCGST { get; set; }
         public string ReverseChargeEli { get; set; }
-        public string ReverseIGST { get; set; }
+        public decimal ReverseIGST { get; set; }
         public string ReverseOrIneli { get; set; }
-        public string ReverseSGST { get; set; }
+        public decimal ReverseSGST { get; set; }
         public decimal Reverse_Inter_No_PartyIGST { get; set; }
         public decimal Reverse_Inter_Yes_PartyIGST { get; set; }
         public decimal Reverse_Intra_No { get; set; }
         public decimal Reverse_Intra_No_PartyIGST { get; set; }
         public decimal Reverse_Intra_Yes { get; set; }
         public decimal Reverse_Intra_Yes_PartyIGST { get; set; }
-        public string RevisedClaimedIntegratedTax { get; set; }
-        public string RevisedClaimIntegratedTax { get; set; }
+        public decimal RevisedClaimedIntegratedTax { get; set; }
+        public decimal RevisedClaimIntegratedTax { get; set; }
         public long SessionId { get; set; }
-        public string SGST { get; set; }
-        public string SubTotal_Cess { get; set; }
-        public string SubTotal_CGST { get; set; }
-        public string SubTotal_IGST { get; set; }
-        public string SubTotal_SGST { get; set; }
+        public decimal SGST { get; set; }
+        public decimal SubTotal_Cess { get; set; }
+        public decimal SubTotal_CGST { get; set; }
+        public decimal SubTotal_IGST { get; set; }
+        public decimal SubTotal_SGST { get; set; }
         public string Taxable { get; set; }
-        public string TotalBillToSupplAmount { get; set; }
+        public decimal TotalBillToSupplAmount { get; set; }
         public string TotalCGST_Adj { get; set; }
         public string TotalDebitNote { get; set; }
         public string TotalIGST_Adj { get; set; }
         public string TotalIntegTaxPayable { get; set; }
         public long TotalITCOnCapitalGoods { get; set; }
-        public string TotalNetTOTAL { get; set; }
+        public decimal TotalNetTOTAL { get; set; }
         public long TotalOtherITCAvailed { get; set; }
         public string TotalSGST_Adj { get; set; }
-        public string TotalSubTOTAL { get; set; }
+        public decimal TotalSubTOTAL { get; set; }
         public long TurnOver { get; set; }
         public long UserID { get; set; }
         public int YearCode { get; set; }

@@ -1,15 +1,15 @@
 namespace GSTEntity
 {
-    public class GST_AdvanceAdjustment
+    public class GST_AdvanceAdjustment : EntityBaseNew
     {
-        public string AdjustedGrossAmount { get; set; }
+        public decimal AdjustedGrossAmount { get; set; }
         public decimal CGSTAmount { get; set; }
-        public string GrossAmount { get; set; }
+        public decimal GrossAmount { get; set; }
         public int gstadcessrate { get; set; }
         public int gstadcgstrate { get; set; }
         public int gstadigstamt { get; set; }
-        public string gstadigsttaxableamt { get; set; }
-        public string gstadinvoiceamt { get; set; }
+        public decimal gstadigsttaxableamt { get; set; }
+        public decimal gstadinvoiceamt { get; set; }
         public string gstadinvoicedate { get; set; }
         public string gstadinvoiceno { get; set; }
         public string gstadinvoicetype { get; set; }
@@ -20,7 +20,7 @@ namespace GSTEntity
         public string InvoiceNumber { get; set; }
         public string salesCode { get; set; }
         public decimal SGSTAmount { get; set; }
-        public string TaxRate { get; set; }
+        public decimal TaxRate { get; set; }
         public decimal TotalAmount { get; set; }
     }
 }

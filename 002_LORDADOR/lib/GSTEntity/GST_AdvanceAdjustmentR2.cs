@@ -1,12 +1,12 @@
 namespace GSTEntity
 {
-    public class GST_AdvanceAdjustmentR2
+    public class GST_AdvanceAdjustmentR2 : EntityBaseNew
     {
-        public string AmmendmentValue { get; set; }
+        public decimal AmmendmentValue { get; set; }
         public string AmmendmentValueGreater { get; set; }
         public string GSTIN { get; set; }
         public int IgstAmount { get; set; }
-        public string NetValue { get; set; }
+        public decimal NetValue { get; set; }
         public string SupplierCode { get; set; }
         public int TotalCGST { get; set; }
         public int TotalIGST { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_AnnexureAuto
+    public class GST_AnnexureAuto : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_AnnexureMonthly
+    public class GST_AnnexureMonthly : EntityBaseNew
     {
     }
 }

@@ -1,13 +1,13 @@
 namespace GSTEntity
 {
-    public class GST_AssignForm_ToUser
+    public class GST_AssignForm_ToUser : EntityBaseNew
     {
         public int ChildId { get; set; }
         public string CpChildGSTIN { get; set; }
-        public string Cp_AccessExpireDt { get; set; }
-        public string Cp_AccessFromDt { get; set; }
+        public System.DateTime Cp_AccessExpireDt { get; set; }
+        public System.DateTime Cp_AccessFromDt { get; set; }
         public string Cp_Apiusername_C { get; set; }
-        public string Cp_API_Validity_D { get; set; }
+        public System.DateTime Cp_API_Validity_D { get; set; }
         public string Cp_Password_C { get; set; }
         public string Cp_Username_C { get; set; }
         public int DeleteRow { get; set; }
@@ -16,8 +16,8 @@ namespace GSTEntity
         public byte IsCanDelete { get; set; }
         public byte IsCanEdit { get; set; }
         public byte IsCanSave { get; set; }
-        public string isMain { get; set; }
-        public string MstGSTINNo { get; set; }
+        public int isMain { get; set; }
+        public int MstGSTINNo { get; set; }
         public string rule_code { get; set; }
         public string rule_code_ext { get; set; }
         public string rule_desc_ext { get; set; }

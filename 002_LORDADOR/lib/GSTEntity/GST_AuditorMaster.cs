@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_AuditorMaster
+    public class GST_AuditorMaster : EntityBaseNew
     {
         public string AuditorAddress1 { get; set; }
         public string AuditorAddress2 { get; set; }
@@ -17,7 +17,7 @@ namespace GSTEntity
         public int DeleteRow { get; set; }
         public int Designation { get; set; }
         public string Experience { get; set; }
-        public string Pincode { get; set; }
+        public int Pincode { get; set; }
         public string State { get; set; }
     }
 }

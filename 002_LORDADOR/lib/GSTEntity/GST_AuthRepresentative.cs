@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_AuthRepresentative
+    public class GST_AuthRepresentative : EntityBaseNew
     {
     }
 }

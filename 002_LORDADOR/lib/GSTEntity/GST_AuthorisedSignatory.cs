@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_AuthorisedSignatory
+    public class GST_AuthorisedSignatory : EntityBaseNew
     {
         public long Assessee_RowId { get; set; }
         public long BusinessVertical_RowId { get; set; }

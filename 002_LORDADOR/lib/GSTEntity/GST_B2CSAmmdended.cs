@@ -1,15 +1,15 @@
 namespace GSTEntity
 {
-    public class GST_B2CSAmmdended
+    public class GST_B2CSAmmdended : EntityBaseNew
     {
-        public string AssesseeId { get; set; }
+        public long AssesseeId { get; set; }
         public string CounterPartyName { get; set; }
         public string Ecom { get; set; }
         public string FinancialYear { get; set; }
         public string HSNCode { get; set; }
         public long Id { get; set; }
         public string Month { get; set; }
-        public string MonthOrQuarterId { get; set; }
+        public long MonthOrQuarterId { get; set; }
         public int OriginalApplicablePercent { get; set; }
         public decimal OriginalCentralTax { get; set; }
         public decimal OriginalCess { get; set; }
@@ -26,7 +26,7 @@ namespace GSTEntity
         public decimal OriginalTaxableValue { get; set; }
         public decimal OriginalTotalTax { get; set; }
         public string OriginalType { get; set; }
-        public string PremiseId { get; set; }
+        public long PremiseId { get; set; }
         public string ReturnPeriod { get; set; }
         public int RevisedApplicablePercent { get; set; }
         public decimal RevisedCentralTax { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_BankMaster
+    public class GST_BankMaster : EntityBaseNew
     {
         public string Account_Holders_Name { get; set; }
         public string Account_Number_With_Bank { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_BusinessPlace
+    public class GST_BusinessPlace : EntityBaseNew
     {
         public decimal AreaSquareFeet { get; set; }
         public int AssessmentYear { get; set; }

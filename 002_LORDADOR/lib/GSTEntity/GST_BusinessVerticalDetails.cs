@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_BusinessVerticalDetails
+    public class GST_BusinessVerticalDetails : EntityBaseNew
     {
         public long ASSESSEEMASTERID { get; set; }
         public string BUSINESSENDDATE { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_BussinessNature
+    public class GST_BussinessNature : EntityBaseNew
     {
         public int FinancialYearID { get; set; }
         public string NatureOfBusinessCode { get; set; }

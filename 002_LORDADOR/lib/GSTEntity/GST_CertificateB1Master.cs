@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_CertificateB1Master
+    public class GST_CertificateB1Master : EntityBaseNew
     {
     }
 }

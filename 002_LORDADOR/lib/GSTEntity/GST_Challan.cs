@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_Challan
+    public class GST_Challan : EntityBaseNew
     {
         public decimal Amount { get; set; }
         public string AMOUNT { get; set; }
@@ -25,8 +25,8 @@ namespace GSTEntity
         public int Month_Code { get; set; }
         public int PaymentDate { get; set; }
         public string PaymentStatus { get; set; }
-        public string Payment_Date { get; set; }
         public System.DateTime PAYMENT_DATE { get; set; }
+        public string Payment_Date { get; set; }
         public string Payment_Mode_ID { get; set; }
         public long PremisesID { get; set; }
         public string Receipt_No { get; set; }
@@ -36,7 +36,7 @@ namespace GSTEntity
         public string Status { get; set; }
         public int StatusDate { get; set; }
         public decimal Total_Amount { get; set; }
-        public string Transaction_ID { get; set; }
+        public long Transaction_ID { get; set; }
         public System.DateTime VALID_UP_TO_DATE { get; set; }
         public int Year { get; set; }
     }

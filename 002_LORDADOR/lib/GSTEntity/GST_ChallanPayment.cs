@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_ChallanPayment
+    public class GST_ChallanPayment : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_ChallanPaymnet
+    public class GST_ChallanPaymnet : EntityBaseNew
     {
         public string AmountInWords { get; set; }
         public string BankCINORARN { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_ChallanTaxPaid
+    public class GST_ChallanTaxPaid : EntityBaseNew
     {
         public string CessAmountPaid { get; set; }
         public int CessNonAdvalorm_Paid { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_Cmp08
+    public class GST_Cmp08 : EntityBaseNew
     {
         public string CreatedDate { get; set; }
     }

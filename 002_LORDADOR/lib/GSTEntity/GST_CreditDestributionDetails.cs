@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_CreditDestributionDetails
+    public class GST_CreditDestributionDetails : EntityBaseNew
     {
         public decimal Amount { get; set; }
         public long AssesseeID { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_CreditDestributionMaster
+    public class GST_CreditDestributionMaster : EntityBaseNew
     {
         public long AssesseeID { get; set; }
         public string CategoryName { get; set; }

@@ -1,11 +1,11 @@
 namespace GSTEntity
 {
-    public class GST_CreditDistributionDetails
+    public class GST_CreditDistributionDetails : EntityBaseNew
     {
         public long ArnId { get; set; }
         public long CreditDistributionId { get; set; }
-        public string Gstin { get { return GSTIN; } set { GSTIN = value; } }
         public string GSTIN { get; set; }
+        public string Gstin { get { return GSTIN; } set { GSTIN = value; } }
         public long Id { get; set; }
         public decimal Percentage { get; set; }
         public decimal Ratio { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_CreditDistributionMaster
+    public class GST_CreditDistributionMaster : EntityBaseNew
     {
         public string ArnDate { get; set; }
         public string ArnNo { get; set; }

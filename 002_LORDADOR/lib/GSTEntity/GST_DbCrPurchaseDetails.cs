@@ -1,31 +1,31 @@
 namespace GSTEntity
 {
-    public class GST_DbCrPurchaseDetails
+    public class GST_DbCrPurchaseDetails : EntityBaseNew
     {
         public string Action { get; set; }
         public long BranchID { get; set; }
         public decimal CGST { get; set; }
-        public string CGSTAmount { get; set; }
+        public decimal CGSTAmount { get; set; }
         public decimal CGSTAmt { get; set; }
         public decimal CGSTPer { get; set; }
-        public string CGSTPercentage { get; set; }
-        public string Cl_Credit { get; set; }
+        public decimal CGSTPercentage { get; set; }
+        public decimal Cl_Credit { get; set; }
         public long CompanyCode { get; set; }
         public long CompanyId { get; set; }
         public long CounterUserId { get; set; }
-        public string Credit { get; set; }
-        public string Debit { get; set; }
+        public decimal Credit { get; set; }
+        public decimal Debit { get; set; }
         public int DocumentDate { get; set; }
         public string DocumentNo { get; set; }
         public int FinYear { get; set; }
-        public string fnDC_Id { get; set; }
+        public long fnDC_Id { get; set; }
         public string HSN { get; set; }
         public long HSNCode { get; set; }
         public decimal IGST { get; set; }
-        public string IGSTAmount { get; set; }
+        public decimal IGSTAmount { get; set; }
         public decimal IGSTAmt { get; set; }
         public decimal IGSTPer { get; set; }
-        public string IGSTPercentage { get; set; }
+        public decimal IGSTPercentage { get; set; }
         public string InvDoc { get; set; }
         public string InvNo { get; set; }
         public int InvoiceDate { get; set; }
@@ -47,9 +47,9 @@ namespace GSTEntity
         public short Month { get; set; }
         public short MonthId { get; set; }
         public string Narration { get; set; }
-        public string Op_Credit { get; set; }
-        public string Op_Debit { get; set; }
-        public string PartyID { get; set; }
+        public decimal Op_Credit { get; set; }
+        public decimal Op_Debit { get; set; }
+        public long PartyID { get; set; }
         public long Payss { get; set; }
         public string phone { get; set; }
         public decimal Purchase { get; set; }
@@ -57,16 +57,16 @@ namespace GSTEntity
         public string Remarks { get; set; }
         public short RoundOffType { get; set; }
         public decimal SGST { get; set; }
-        public string SGSTAmount { get; set; }
+        public decimal SGSTAmount { get; set; }
         public decimal SGSTAmt { get; set; }
         public decimal SGSTPer { get; set; }
-        public string SGSTPercentage { get; set; }
+        public decimal SGSTPercentage { get; set; }
         public int Sno { get; set; }
         public long SrNo { get; set; }
         public decimal TaxableAmount { get; set; }
         public string TaxType { get; set; }
         public long Tin { get; set; }
-        public string VoucherId { get; set; }
+        public long VoucherId { get; set; }
         public string VoucherType { get; set; }
         public long yBranchId { get; set; }
         public int YearCode { get; set; }

@@ -1,6 +1,8 @@
+using System;
+
 namespace GSTEntity
 {
-    public class GST_DbCrPurchaseMaster
+    public class GST_DbCrPurchaseMaster : EntityBaseNew
     {
         public int ApplicableBilltype { get; set; }
         public string BillDate { get; set; }
@@ -45,12 +47,12 @@ namespace GSTEntity
         public int FinYear { get; set; }
         public string fnDC_Id { get; set; }
         public string fnEntry_Mode { get; set; }
-        public string fnGSTIN_Id { get; set; }
+        public long fnGSTIN_Id { get; set; }
         public string fnGSTR2Type { get; set; }
-        public string fnGSTRate { get; set; }
+        public decimal fnGSTRate { get; set; }
         public string fnInvoiceType { get; set; }
         public string fnPOS { get; set; }
-        public string fnTotalValue { get; set; }
+        public decimal fnTotalValue { get; set; }
         public string FormType { get; set; }
         public decimal Goods_value { get; set; }
         public string GSTIN { get; set; }
@@ -58,14 +60,14 @@ namespace GSTEntity
         public short GSTType { get; set; }
         public long Id { get; set; }
         public long IGSTAmount { get; set; }
-        public string InputServiceDistributorId { get; set; }
+        public long InputServiceDistributorId { get; set; }
         public string InvDate { get; set; }
         public long InvoiceAmount { get; set; }
         public string InvoiceDate { get; set; }
         public string InvoiceNo { get; set; }
-        public string InvoiceValue { get; set; }
+        public decimal InvoiceValue { get; set; }
         public short IsImportPurchase { get; set; }
-        public string IsTaxOnReverseCharge { get; set; }
+        public int IsTaxOnReverseCharge { get; set; }
         public string LedgerCode { get; set; }
         public long LedgerId { get; set; }
         public string LedgerName { get; set; }
@@ -76,7 +78,7 @@ namespace GSTEntity
         public short MonthId { get; set; }
         public string Nature { get; set; }
         public string PartyGSTIN { get; set; }
-        public string PartyID { get; set; }
+        public long PartyID { get; set; }
         public string PartyName { get; set; }
         public string PARTY_CST_TIN { get; set; }
         public string POSAddress { get; set; }
@@ -102,15 +104,40 @@ namespace GSTEntity
         public string SupplierState { get; set; }
         public string TranType { get; set; }
         public string TRAN_SUPPLY_TYPE { get; set; }
-        public string UnderId { get; set; }
+        public long UnderId { get; set; }
         public string UpdateLog { get; set; }
         public long uSerId { get; set; }
         public string Voucher { get; set; }
         public string VoucherDate { get; set; }
-        public string VoucherId { get; set; }
+        public long VoucherId { get; set; }
         public string VoucherNo { get; set; }
         public int VoucherType { get; set; }
         public long yBranchId { get; set; }
         public int YearCode { get; set; }
+        public long Invoice_Ac_Code { get; set; }
+        public long Invoice_Cr_Ac_Code { get; set; }
+        public string Invoice_No { get; set; }
+        public long Party_Ac_Code { get; set; }
+        public void SetInvoice_Ac_Code(long value)
+        {
+            Invoice_Ac_Code = value;
+        }
+        public void SetInvoice_Cr_Ac_Code(long value)
+        {
+            Invoice_Cr_Ac_Code = value;
+        }
+        public void SetInvoice_No(string value)
+        {
+            Invoice_No = value;
+        }
+        public void SetParty_Ac_Code(long value)
+        {
+            Party_Ac_Code = value;
+        }
+        /// <summary>Starts a row for the record with the given entry number; the next store acts on it.</summary>
+        public void AddGST_DbCrPurchaseMasterRow(object key)
+        {
+            RowKey = Convert.ToInt64(key);
+        }
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_DbCrPurchaseMaster2B
+    public class GST_DbCrPurchaseMaster2B : EntityBaseNew
     {
         public decimal CGST { get; set; }
         public GST_DbCrPurchaseMaster2B Clone()

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_DebitCreditNoteRegisterDetailsEinv
+    public class GST_DebitCreditNoteRegisterDetailsEinv : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_DebitCreditNoteRegisterMasterEinv
+    public class GST_DebitCreditNoteRegisterMasterEinv : EntityBaseNew
     {
     }
 }

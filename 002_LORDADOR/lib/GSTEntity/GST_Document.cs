@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_Document
+    public class GST_Document : EntityBaseNew
     {
         public long AssesseeId { get; set; }
         public long Assesse_RowId { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_ERP
+    public class GST_ERP : EntityBaseNew
     {
     }
 }

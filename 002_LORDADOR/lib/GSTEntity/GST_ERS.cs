@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_ERS
+    public class GST_ERS : EntityBaseNew
     {
     }
 }

@@ -1,40 +1,40 @@
 namespace GSTEntity
 {
-    public class GST_EcomItemwiseSaleRegister
+    public class GST_EcomItemwiseSaleRegister : EntityBaseNew
     {
-        public string Cgst { get; set; }
-        public string CgstRate { get; set; }
+        public decimal Cgst { get; set; }
+        public decimal CgstRate { get; set; }
         public long CompanyId { get; set; }
         public long CompanyPartyId { get; set; }
         public string ECommerceGSTIN { get; set; }
         public long GST_EcomItemwiseSaleRegisterBr_ID { get; set; }
         public string GST_EcomItemwiseSaleRegisterCategoryCode { get; set; }
-        public string GST_EcomItemwiseSaleRegisterCgst { get; set; }
-        public string GST_EcomItemwiseSaleRegisterCGST_RATE { get; set; }
+        public decimal GST_EcomItemwiseSaleRegisterCgst { get; set; }
+        public decimal GST_EcomItemwiseSaleRegisterCGST_RATE { get; set; }
         public short GST_EcomItemwiseSaleRegisterCLAIMED_FLAG { get; set; }
         public long GST_EcomItemwiseSaleRegisterCOMP_ID { get; set; }
         public string GST_EcomItemwiseSaleRegisterDESCRIPTION { get; set; }
         public short GST_EcomItemwiseSaleRegisterFILING_FLAG { get; set; }
         public int GST_EcomItemwiseSaleRegisterFIN_ID { get; set; }
-        public string GST_EcomItemwiseSaleRegisterIgst { get; set; }
-        public string GST_EcomItemwiseSaleRegisterIGST_RATE { get; set; }
-        public string GST_EcomItemwiseSaleRegisterINV_VALUE { get; set; }
+        public decimal GST_EcomItemwiseSaleRegisterIgst { get; set; }
+        public decimal GST_EcomItemwiseSaleRegisterIGST_RATE { get; set; }
+        public decimal GST_EcomItemwiseSaleRegisterINV_VALUE { get; set; }
         public short GST_EcomItemwiseSaleRegisterQrt_Id { get; set; }
         public short GST_EcomItemwiseSaleRegisterRCM_FLAG { get; set; }
-        public string GST_EcomItemwiseSaleRegisterSgst { get; set; }
-        public string GST_EcomItemwiseSaleRegisterSGST_RATE { get; set; }
+        public decimal GST_EcomItemwiseSaleRegisterSgst { get; set; }
+        public decimal GST_EcomItemwiseSaleRegisterSGST_RATE { get; set; }
         public string GST_EcomItemwiseSaleRegisterTAXABLE_VAL { get; set; }
-        public string Igst { get; set; }
-        public string IgstRate { get; set; }
+        public decimal Igst { get; set; }
+        public decimal IgstRate { get; set; }
         public string InvoiceType { get; set; }
-        public string InvoiceValue { get; set; }
+        public decimal InvoiceValue { get; set; }
         public short IsDeleted { get; set; }
         public short IsUploaded { get; set; }
         public short QrtMonthId { get; set; }
-        public string Sgst { get; set; }
-        public string SgstRate { get; set; }
+        public decimal Sgst { get; set; }
+        public decimal SgstRate { get; set; }
         public short StatusId { get; set; }
-        public string TaxableValue { get; set; }
+        public decimal TaxableValue { get; set; }
         public int YearId { get; set; }
     }
 }

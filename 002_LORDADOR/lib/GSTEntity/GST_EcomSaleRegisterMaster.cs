@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_EcomSaleRegisterMaster
+    public class GST_EcomSaleRegisterMaster : EntityBaseNew
     {
         public long CompanyId { get; set; }
         public long CompanyPartyId { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_EmailDesigner
+    public class GST_EmailDesigner : EntityBaseNew
     {
         public string DocData_GST_EmailDesigner { get; set; }
         public string DocFileName_GST_EmailDesigner { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_EmailMessage
+    public class GST_EmailMessage : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_Ewaybill
+    public class GST_Ewaybill : EntityBaseNew
     {
         public int ActFromStateCode { get; set; }
         public int ActToStateCode { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_GSTR7
+    public class GST_GSTR7 : EntityBaseNew
     {
     }
 }

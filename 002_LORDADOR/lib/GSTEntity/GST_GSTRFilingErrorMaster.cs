@@ -1,15 +1,15 @@
 namespace GSTEntity
 {
-    public class GST_GSTRFilingErrorMaster
+    public class GST_GSTRFilingErrorMaster : EntityBaseNew
     {
         public int ActiveGSTYear { get; set; }
         public int ActiveMonthId { get; set; }
-        public string CommonID { get; set; }
-        public string CompanyID { get; set; }
+        public long CommonID { get; set; }
+        public long CompanyID { get; set; }
         public System.DateTime CreatedDate { get; set; }
         public int DocLogID { get; set; }
         public int DocType { get; set; }
-        public string EngagementID { get; set; }
+        public long EngagementID { get; set; }
         public int EntryDate { get; set; }
         public System.DateTime ErrDate { get; set; }
         public long ErrorCount { get; set; }
@@ -27,16 +27,16 @@ namespace GSTEntity
         public int MinorVersionID { get; set; }
         public int MonthID { get; set; }
         public string MonthId { get; set; }
-        public string PremisesID { get; set; }
-        public string ProductID { get; set; }
+        public long PremisesID { get; set; }
+        public long ProductID { get; set; }
         public string ReferenceDate { get; set; }
         public string ReferenceNo { get; set; }
         public int ReturnID { get; set; }
         public int ReturnType { get; set; }
         public long RtId { get; set; }
+        public string txnId { get { return TxnID; } set { TxnID = value; } }
         public string TxnID { get; set; }
         public string TxnId { get { return TxnID; } set { TxnID = value; } }
-        public string txnId { get { return TxnID; } set { TxnID = value; } }
         public string UploadId { get; set; }
         public long UserId { get; set; }
         public string userId { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_GSTRFilingModuleSteps
+    public class GST_GSTRFilingModuleSteps : EntityBaseNew
     {
         public string Action { get; set; }
         public string ApiActionCode { get; set; }

@@ -1,6 +1,8 @@
+using System;
+
 namespace GSTEntity
 {
-    public class GST_GSTRFilingStatus
+    public class GST_GSTRFilingStatus : EntityBaseNew
     {
         public int ActiveGSTYear { get; set; }
         public int ActiveMonthId { get; set; }
@@ -20,7 +22,7 @@ namespace GSTEntity
         public System.DateTime dFilingDate { get; set; }
         public string DIV_CODE { get; set; }
         public string DocumentNo { get; set; }
-        public string EngagementID { get; set; }
+        public long EngagementID { get; set; }
         public string EntityState { get; set; }
         public int EntryDate { get; set; }
         public string ErrorCode { get; set; }
@@ -31,11 +33,11 @@ namespace GSTEntity
         public int FilingMonth { get; set; }
         public long FilingStatusId { get; set; }
         public string FilingYear { get; set; }
-        public string FILING_DATE { get; set; }
+        public System.DateTime FILING_DATE { get; set; }
         public string FillingPeriod { get; set; }
         public int FinancialYear { get; set; }
         public string FormCode { get; set; }
-        public string FROM_FYARD_ID { get; set; }
+        public long FROM_FYARD_ID { get; set; }
         public string GSTIN { get; set; }
         public string GSTN { get; set; }
         public string GSTR9C_Status { get; set; }
@@ -57,7 +59,7 @@ namespace GSTEntity
         public string MachineName { get; set; }
         public string Mode { get; set; }
         public string Period { get; set; }
-        public string ProductID { get; set; }
+        public long ProductID { get; set; }
         public string QueueID { get; set; }
         public string ReferenceDate { get; set; }
         public string ReferenceID { get; set; }
@@ -94,8 +96,8 @@ namespace GSTEntity
         public string UpdateColumn { get; set; }
         public string UpdateField { get; set; }
         public string UPLOADED_BY { get; set; }
-        public string Userid { get; set; }
         public long UserId { get; set; }
+        public string Userid { get; set; }
         public string UserName { get; set; }
         public string USER_NAME { get; set; }
         public string vcFlag { get; set; }
@@ -103,5 +105,10 @@ namespace GSTEntity
         public string vcStatusMessageAlert { get; set; }
         public string vcTransactionID_GST { get; set; }
         public long YearID { get; set; }
+        /// <summary>The date as the portal writes it (dd-MM-yyyy).</summary>
+        public string getConvertedDate(DateTime date)
+        {
+            return date.ToString("dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
+        }
     }
 }

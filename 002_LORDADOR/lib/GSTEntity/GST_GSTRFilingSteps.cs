@@ -1,10 +1,10 @@
 namespace GSTEntity
 {
-    public class GST_GSTRFilingSteps
+    public class GST_GSTRFilingSteps : EntityBaseNew
     {
         public string ApiProcessingStatus { get; set; }
         public long CompanyID { get; set; }
-        public string CreatedDate { get; set; }
+        public System.DateTime CreatedDate { get; set; }
         public string EntityState { get; set; }
         public string GSTRForm { get; set; }
         public int GSTRMID { get; set; }

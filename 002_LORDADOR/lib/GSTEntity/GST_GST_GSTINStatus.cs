@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_GST_GSTINStatus
+    public class GST_GST_GSTINStatus : EntityBaseNew
     {
         public string b2c { get; set; }
         public string BMSC_ADDITIONAL_ADDRESS { get; set; }
@@ -25,5 +25,17 @@ namespace GSTEntity
         public string rgdt { get; set; }
         public string stj { get; set; }
         public string sts { get; set; }
+        public string GSTIN { get; set; }
+        /// <summary>Moves to the row with the given key, for the caller to flag it deleted.</summary>
+        public void Delete(int key)
+        {
+            RowKey = key;
+        }
+        /// <summary>Starts a new row for the given GSTIN.</summary>
+        public void AddDataGST_GST_GSTINStatusRow(string gstin)
+        {
+            RowKey = 0;
+            GSTIN = gstin;
+        }
     }
 }

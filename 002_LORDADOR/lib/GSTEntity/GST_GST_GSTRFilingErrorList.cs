@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_GST_GSTRFilingErrorList
+    public class GST_GST_GSTRFilingErrorList : EntityBaseNew
     {
         public string Action { get; set; }
         public int ActiveGSTYear { get; set; }
@@ -8,15 +8,15 @@ namespace GSTEntity
         public string ChallanNo { get; set; }
         public string ClientGSTN { get; set; }
         public string ClientInvoiceID { get; set; }
-        public string CommonID { get; set; }
-        public string CompanyID { get; set; }
+        public long CommonID { get; set; }
+        public long CompanyID { get; set; }
         public string DBitc_col_matches { get; set; }
         public string Description { get; set; }
         public string DocDateStr { get; set; }
         public int DocType { get; set; }
         public string DocumentNo { get; set; }
         public string DocumentType { get; set; }
-        public string EngagementID { get; set; }
+        public long EngagementID { get; set; }
         public string ErrCode { get; set; }
         public string ErrDesc { get; set; }
         public string ErrorCode { get; set; }
@@ -42,8 +42,8 @@ namespace GSTEntity
         public int MinorVersionID { get; set; }
         public int MonthID { get { return MonthId; } set { MonthId = value; } }
         public int MonthId { get; set; }
-        public string PremisesID { get; set; }
-        public string ProductID { get; set; }
+        public long PremisesID { get; set; }
+        public long ProductID { get; set; }
         public int ReturnID { get; set; }
         public int ReturnType { get; set; }
         public long RtId { get; set; }
@@ -52,8 +52,8 @@ namespace GSTEntity
         public string TableColumn { get; set; }
         public string TableRowColumn { get; set; }
         public string TaxPeriod { get; set; }
-        public long UserId { get; set; }
         public string userId { get; set; }
+        public long UserId { get; set; }
         public string UserName { get; set; }
         public string WebPortal { get; set; }
     }

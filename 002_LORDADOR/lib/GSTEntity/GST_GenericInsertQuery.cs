@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_GenericInsertQuery
+    public class GST_GenericInsertQuery : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_ISDManualDistribution
+    public class GST_ISDManualDistribution : EntityBaseNew
     {
         public long AssesseeId { get; set; }
         public decimal CESS { get; set; }
@@ -8,14 +8,14 @@ namespace GSTEntity
         public decimal CGSTAsIGST { get; set; }
         public int DeleteRow { get; set; }
         public int DistType { get; set; }
-        public string DocumentDate { get; set; }
+        public int DocumentDate { get; set; }
         public string DocumentNo { get; set; }
         public int Fyear { get; set; }
         public long Id { get; set; }
         public decimal IGST { get; set; }
         public int IsEligible { get; set; }
         public int MonthId { get; set; }
-        public string OriginalDocumentDate { get; set; }
+        public int OriginalDocumentDate { get; set; }
         public string OriginalDocumentNo { get; set; }
         public long PremiseId { get; set; }
         public string RecipientGSTIN { get; set; }

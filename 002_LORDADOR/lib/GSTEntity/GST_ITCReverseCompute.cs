@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_ITCReverseCompute
+    public class GST_ITCReverseCompute : EntityBaseNew
     {
     }
 }

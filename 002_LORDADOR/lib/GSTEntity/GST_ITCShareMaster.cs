@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_ITCShareMaster
+    public class GST_ITCShareMaster : EntityBaseNew
     {
     }
 }

@@ -1,16 +1,16 @@
 namespace GSTEntity
 {
-    public class GST_ITC_ReversalR2
+    public class GST_ITC_ReversalR2 : EntityBaseNew
     {
         public int ActiveStatus { get; set; }
         public long AssesseeId { get; set; }
-        public string CGST { get; set; }
+        public decimal CGST { get; set; }
         public int FinancialYear { get; set; }
         public string GSTIN { get; set; }
-        public string IGST { get; set; }
+        public decimal IGST { get; set; }
         public short MonthId { get; set; }
         public long PremiseId { get; set; }
-        public string SGST { get; set; }
+        public decimal SGST { get; set; }
         public string TaxpayerName { get; set; }
         public int UserId { get; set; }
     }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_InputDistributionDetails
+    public class GST_InputDistributionDetails : EntityBaseNew
     {
         public decimal AssessableAmount { get; set; }
         public long AssesseeId { get; set; }
@@ -8,7 +8,7 @@ namespace GSTEntity
         public decimal CGST { get; set; }
         public decimal CGSTAmount { get; set; }
         public decimal CgstAsIgst { get; set; }
-        public string CreditDistributionDetailId { get; set; }
+        public long CreditDistributionDetailId { get; set; }
         public System.DateTime Date { get; set; }
         public int DeleteRow { get; set; }
         public long DetailVoucherId { get; set; }
@@ -22,12 +22,12 @@ namespace GSTEntity
         public string ItemName { get; set; }
         public long ItemSerialNumber { get; set; }
         public int MonthId { get; set; }
-        public string Percentage { get; set; }
+        public decimal Percentage { get; set; }
         public long PremiseId { get; set; }
         public long PremisesId { get; set; }
         public string Ratio { get; set; }
         public string RecipientGstin { get; set; }
-        public string RecipientId { get; set; }
+        public long RecipientId { get; set; }
         public string ReferenceNo { get; set; }
         public long SerialNumber { get; set; }
         public decimal SGST { get; set; }

@@ -1,11 +1,11 @@
 namespace GSTEntity
 {
-    public class GST_InputDistributionMaster
+    public class GST_InputDistributionMaster : EntityBaseNew
     {
-        public string ArnId { get; set; }
-        public long AssesseeID { get; set; }
+        public long ArnId { get; set; }
         public long AssesseeId { get { return AssesseeID; } set { AssesseeID = value; } }
-        public string CreditDistributionId { get; set; }
+        public long AssesseeID { get; set; }
+        public long CreditDistributionId { get; set; }
         public System.DateTime Date { get; set; }
         public int DeleteRow { get; set; }
         public decimal DistributionBase { get; set; }

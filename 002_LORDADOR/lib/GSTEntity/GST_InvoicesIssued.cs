@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_InvoicesIssued
+    public class GST_InvoicesIssued : EntityBaseNew
     {
         public long AssesseeId { get; set; }
         public decimal Cancelled { get; set; }

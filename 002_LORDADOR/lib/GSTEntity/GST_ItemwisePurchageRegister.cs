@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_ItemwisePurchageRegister
+    public class GST_ItemwisePurchageRegister : EntityBaseNew
     {
         public long AccountingYearID { get; set; }
         public decimal AdditionalCGST { get; set; }
@@ -8,7 +8,7 @@ namespace GSTEntity
         public decimal AdditionalSGST { get; set; }
         public decimal Amount { get; set; }
         public decimal AMOUNTTOT { get; set; }
-        public string AssessableValue { get; set; }
+        public decimal AssessableValue { get; set; }
         public long Assesseeid { get; set; }
         public short Attribute1 { get; set; }
         public int Attribute2 { get; set; }
@@ -20,25 +20,25 @@ namespace GSTEntity
         public decimal BILLRATE { get; set; }
         public string BillUQC { get; set; }
         public short BStatus { get; set; }
-        public int CESS { get; set; }
         public decimal Cess { get; set; }
+        public int CESS { get; set; }
         public decimal? CessAdvolAmount { get; set; }
         public decimal? CessAmount { get; set; }
-        public string CessAmt { get; set; }
         public decimal CESSAmt { get; set; }
-        public string CessOnValue { get; set; }
+        public decimal CessAmt { get { return CESSAmt; } set { CESSAmt = value; } }
+        public decimal CessOnValue { get; set; }
         public decimal CESSRate { get; set; }
         public decimal? CessRate { get; set; }
-        public string CessValue { get; set; }
-        public string Cess_Amount { get; set; }
+        public decimal CessValue { get; set; }
+        public decimal Cess_Amount { get; set; }
         public decimal CGST { get; set; }
         public decimal Cgst1 { get; set; }
         public decimal? CGSTAmount { get; set; }
         public decimal CGSTAmt { get; set; }
         public string CGSTPer { get; set; }
         public decimal? CGSTRate { get; set; }
-        public string CGSTvalue { get; set; }
-        public string CGST_Amount { get; set; }
+        public decimal CGSTvalue { get; set; }
+        public decimal CGST_Amount { get; set; }
         public decimal CGST_Total { get; set; }
         public long ChangeType { get; set; }
         public string CM_geo_ref { get; set; }
@@ -50,29 +50,29 @@ namespace GSTEntity
         public int FinancialYear { get; set; }
         public int Financialyearid { get; set; }
         public long Fk_PurchaseItemSelect { get; set; }
-        public string FLD_A_ID { get; set; }
-        public string FLD_BASICAMT { get; set; }
+        public long FLD_A_ID { get; set; }
+        public decimal FLD_BASICAMT { get; set; }
         public string FLD_BILL_DATE { get; set; }
         public string FLD_BILL_NO { get; set; }
-        public string FLD_GSTAMT { get; set; }
+        public decimal FLD_GSTAMT { get; set; }
         public string FLD_GSTIN { get; set; }
         public string FLD_GST_RATE { get; set; }
         public string FLD_INVOICE_TYPE { get; set; }
         public string FLD_ITEMNAME { get; set; }
         public string FLD_LEDGER_NAME { get; set; }
-        public string FLD_QUANTITY { get; set; }
+        public decimal FLD_QUANTITY { get; set; }
         public string FLD_STATE { get; set; }
         public long FromDate { get; set; }
         public decimal GCSTTPVAL { get; set; }
         public string GSTDLNO { get; set; }
         public long GSTINDetailsPeriodMasterID { get; set; }
-        public string GSTRate { get; set; }
+        public decimal GSTRate { get; set; }
         public string GSTTNO { get; set; }
         public string GST_HSN_SAC_Code { get; set; }
         public string GST_HSN_SAC_Description { get; set; }
+        public string HsnCode { get { return HSNCode; } set { HSNCode = value; } }
         public string HSNCode { get; set; }
         public string HSNCODE { get { return HSNCode; } set { HSNCode = value; } }
-        public string HsnCode { get { return HSNCode; } set { HSNCode = value; } }
         public string HSNSAC { get; set; }
         public long Id { get; set; }
         public decimal IGST { get; set; }
@@ -81,8 +81,8 @@ namespace GSTEntity
         public decimal IGSTAmt { get; set; }
         public string IGSTPer { get; set; }
         public decimal? IGSTRate { get; set; }
-        public string IGSTvalue { get; set; }
-        public string IGST_Amount { get; set; }
+        public decimal IGSTvalue { get; set; }
+        public decimal IGST_Amount { get; set; }
         public decimal IGST_Total { get; set; }
         public long InvoiceType { get; set; }
         public int IsRcm { get; set; }
@@ -90,7 +90,7 @@ namespace GSTEntity
         public decimal ITCCGST { get; set; }
         public decimal ITCIGST { get; set; }
         public decimal ITCSGST { get; set; }
-        public string ITCType_Id { get; set; }
+        public long ITCType_Id { get; set; }
         public string ITC_Importsconcessionaltax_Section7f2 { get; set; }
         public string ItemCode { get; set; }
         public int ItemID { get; set; }
@@ -102,8 +102,8 @@ namespace GSTEntity
         public decimal KKCTAXTOT { get; set; }
         public string LotNo { get; set; }
         public System.DateTime? Month { get; set; }
-        public short Monthid { get; set; }
         public int MonthId { get; set; }
+        public short Monthid { get; set; }
         public string Narration { get; set; }
         public decimal PackingFactor { get; set; }
         public int PK_GST_GSTR4Purchageregister { get; set; }
@@ -133,14 +133,14 @@ namespace GSTEntity
         public long PurchageRegisterID { get; set; }
         public long PurchageRegisterMasterID { get; set; }
         public long PurchagerRegisterImportType { get; set; }
-        public string PurchaseMasterId { get; set; }
+        public long PurchaseMasterId { get; set; }
         public short PurStage { get; set; }
         public decimal QTY { get; set; }
-        public string Qty { get; set; }
-        public string Quantity { get; set; }
+        public decimal Qty { get { return QTY; } set { QTY = value; } }
+        public decimal Quantity { get; set; }
         public decimal? Rate { get; set; }
         public decimal RateOfTax { get; set; }
-        public string RCM_Rate { get; set; }
+        public decimal RCM_Rate { get; set; }
         public int RecordState { get; set; }
         public decimal SBCTAXTOT { get; set; }
         public long SerialNO { get; set; }
@@ -151,8 +151,8 @@ namespace GSTEntity
         public decimal SGSTAmt { get; set; }
         public string SGSTPer { get; set; }
         public decimal? SGSTRate { get; set; }
-        public string SGSTvalue { get; set; }
-        public string SGST_Amount { get; set; }
+        public decimal SGSTvalue { get; set; }
+        public decimal SGST_Amount { get; set; }
         public decimal SGST_Total { get; set; }
         public string SlNo { get; set; }
         public string SubChange { get; set; }
@@ -162,39 +162,39 @@ namespace GSTEntity
         public decimal TaxableAmount1 { get; set; }
         public decimal Taxableamt { get; set; }
         public decimal Taxableamt_Total { get; set; }
-        public string Taxablevalue { get; set; }
+        public decimal Taxablevalue { get; set; }
         public decimal? TaxableValue { get; set; }
         public decimal? TaxAmount { get; set; }
         public System.DateTime TAXINVDT { get; set; }
         public string TAXINVNO { get; set; }
-        public string TaxRate { get; set; }
+        public decimal TaxRate { get; set; }
         public decimal TAXTOT { get; set; }
-        public string TaxTypeId { get; set; }
+        public long TaxTypeId { get; set; }
         public decimal tax_rate { get; set; }
         public long ToDate { get; set; }
-        public string Total_Amount { get; set; }
+        public decimal Total_Amount { get; set; }
         public string TRANSPORTERID { get; set; }
         public string TRANSPORTERNAME { get; set; }
         public string Unit { get; set; }
-        public string VATvalue { get; set; }
+        public decimal VATvalue { get; set; }
         public string VCHNO { get; set; }
         public int YearId { get; set; }
-        public string _Amt { get; set; }
-        public string _BillDate { get; set; }
+        public decimal _Amt { get; set; }
+        public System.DateTime _BillDate { get; set; }
         public string _BillNo { get; set; }
-        public string _CGST { get; set; }
-        public string _Freight { get; set; }
+        public decimal _CGST { get; set; }
+        public decimal _Freight { get; set; }
         public string _GSTNo { get; set; }
         public string _HSNCode { get; set; }
-        public string _IGST { get; set; }
-        public string _IGSTCal { get; set; }
-        public string _IGSTTAX { get; set; }
-        public string _PartyId { get; set; }
+        public decimal _IGST { get; set; }
+        public decimal _IGSTCal { get; set; }
+        public decimal _IGSTTAX { get; set; }
+        public int _PartyId { get; set; }
         public string _PartyName { get; set; }
-        public string _Percentage { get; set; }
-        public string _Qty { get; set; }
-        public string _Rate { get; set; }
-        public string _SGST { get; set; }
-        public string _TaxableAmt { get; set; }
+        public decimal _Percentage { get; set; }
+        public decimal _Qty { get; set; }
+        public decimal _Rate { get; set; }
+        public decimal _SGST { get; set; }
+        public decimal _TaxableAmt { get; set; }
     }
 }

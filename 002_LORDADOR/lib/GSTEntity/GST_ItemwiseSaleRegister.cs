@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_ItemwiseSaleRegister
+    public class GST_ItemwiseSaleRegister : EntityBaseNew
     {
         public decimal AccesCntCode0 { get; set; }
         public decimal AccessCntCode7 { get; set; }
@@ -11,43 +11,43 @@ namespace GSTEntity
         public decimal Amount { get; set; }
         public decimal AmountAfterDiscount { get; set; }
         public string Artid { get; set; }
-        public string AssesseeId { get; set; }
+        public long AssesseeId { get; set; }
         public short BillingTypeId { get; set; }
         public string Bookingid { get; set; }
         public string CalculationType { get; set; }
-        public string CashDiscountAmt { get; set; }
+        public decimal CashDiscountAmt { get; set; }
         public short CatalogCode { get; set; }
         public short CategoryId { get; set; }
         public decimal CDNCntCreditNote { get; set; }
         public decimal CDNCntDebitNote { get; set; }
         public decimal CENTRAL_TAX { get; set; }
-        public string CESS { get; set; }
+        public decimal CESS { get; set; }
         public decimal CessAmount { get; set; }
         public decimal CessAmt { get; set; }
         public string CessAmt_Specific { get; set; }
-        public string CessOnValue { get; set; }
+        public decimal CessOnValue { get; set; }
         public decimal CessRate { get; set; }
         public decimal CESSRate { get { return CessRate; } set { CessRate = value; } }
         public string CessRate_Advalorum { get; set; }
         public string CessRate_Specific { get; set; }
         public decimal CESSValue { get; set; }
-        public string CESS_Percentage { get; set; }
+        public decimal CESS_Percentage { get; set; }
         public decimal CESS_TAX { get; set; }
-        public string Cess_Value { get; set; }
-        public string CGST { get; set; }
+        public decimal Cess_Value { get; set; }
+        public decimal CGST { get; set; }
         public decimal CGSTAmount { get; set; }
-        public string CGSTAmt { get; set; }
-        public decimal CGstamt { get; set; }
+        public decimal CGSTAmt { get; set; }
+        public decimal CGstamt { get { return CGSTAmt; } set { CGSTAmt = value; } }
         public decimal CGSTRate { get; set; }
+        public decimal CGSTvalue { get { return CGSTValue; } set { CGSTValue = value; } }
         public decimal CGSTValue { get; set; }
-        public string CGSTvalue { get; set; }
         public decimal CGST_Amt { get; set; }
         public decimal CGST_Rate { get; set; }
         public string Chassis_Number { get; set; }
         public short ClassId { get; set; }
-        public string CompBr_Id { get; set; }
+        public long CompBr_Id { get; set; }
         public int CompFinYearDateId { get; set; }
-        public string Comp_Cess_Amt { get; set; }
+        public decimal Comp_Cess_Amt { get; set; }
         public string Comp_Id { get; set; }
         public string Consignor { get; set; }
         public short CreatedBy { get; set; }
@@ -58,7 +58,7 @@ namespace GSTEntity
         public int DeleteRow { get; set; }
         public string Description { get; set; }
         public decimal DiscAmount { get; set; }
-        public string DiscountAmt { get; set; }
+        public decimal DiscountAmt { get; set; }
         public string DispCount { get; set; }
         public short DocType { get; set; }
         public string Engine_Number { get; set; }
@@ -71,9 +71,9 @@ namespace GSTEntity
         public string Fk_SubSupplyType { get; set; }
         public long FromDate { get; set; }
         public decimal FTotalValue { get; set; }
-        public int Fyear { get { return FYear; } set { FYear = value; } }
         public int FYear { get; set; }
-        public string GetCgstamt()
+        public int Fyear { get { return FYear; } set { FYear = value; } }
+        public decimal GetCgstamt()
         {
             return CGSTAmt;
         }
@@ -81,35 +81,35 @@ namespace GSTEntity
         {
             return IGSTAmt;
         }
-        public string GetSgstamt()
+        public decimal GetSgstamt()
         {
             return SGSTAmt;
         }
         public decimal GramWt { get; set; }
         public decimal Gross_Amount { get; set; }
-        public string GSTRate { get; set; }
-        public string GSTVoucherTypeID { get; set; }
+        public decimal GSTRate { get; set; }
+        public long GSTVoucherTypeID { get; set; }
         public int GST_ItemwiseSaleRegisterId { get; set; }
-        public string GST_Percentage { get; set; }
+        public decimal GST_Percentage { get; set; }
         public string HSN { get; set; }
-        public long HSNCode { get; set; }
-        public string HsnCode { get; set; }
+        public string HsnCode { get { return HSNCode; } set { HSNCode = value; } }
+        public string HSNCode { get; set; }
         public string HSNSACCode { get; set; }
         public string HSNSACDescription { get; set; }
         public long HSN_CODE_MASTER_UNIQUE_ID { get; set; }
         public string HSN_DESC { get; set; }
         public string HSN_SAC { get; set; }
         public string HSN_SAC_Code { get; set; }
-        public string Id { get; set; }
-        public string IGST { get; set; }
+        public long Id { get; set; }
+        public decimal IGST { get; set; }
         public decimal IgstAmount { get; set; }
-        public string IGSTAmount { get; set; }
-        public decimal IGstamt { get { return IGSTAmt; } set { IGSTAmt = value; } }
+        public decimal IGSTAmount { get { return IgstAmount; } set { IgstAmount = value; } }
         public decimal IGSTAmt { get; set; }
+        public decimal IGstamt { get { return IGSTAmt; } set { IGSTAmt = value; } }
         public decimal IgstRate { get { return IGSTRate; } set { IGSTRate = value; } }
         public decimal IGSTRate { get; set; }
+        public decimal IGSTvalue { get { return IGSTValue; } set { IGSTValue = value; } }
         public decimal IGSTValue { get; set; }
-        public string IGSTvalue { get; set; }
         public decimal IGST_Amt { get; set; }
         public decimal IGST_Rate { get; set; }
         public decimal IGST_TAX { get; set; }
@@ -118,7 +118,7 @@ namespace GSTEntity
         public long InvoiceId { get; set; }
         public long InvoiceItemId { get; set; }
         public string InvoiceNo { get; set; }
-        public string InvoiceValue { get; set; }
+        public decimal InvoiceValue { get; set; }
         public string Invoice_Challan_Dt { get; set; }
         public string Invoice_Challan_No { get; set; }
         public long INVOICE_MASTER_UNIQUE_ID { get; set; }
@@ -127,7 +127,7 @@ namespace GSTEntity
         public string IsNill { get; set; }
         public short IsOriginalVou { get; set; }
         public short IsService { get; set; }
-        public string ItemAamt { get; set; }
+        public decimal ItemAamt { get; set; }
         public string ItemCode { get; set; }
         public string ItemDesc { get; set; }
         public long ItemId { get; set; }
@@ -135,110 +135,110 @@ namespace GSTEntity
         public string ItemSerialNumber { get; set; }
         public string ItemType { get; set; }
         public int ItemwiseID { get; set; }
-        public string ItemwiseSaleRegisterDetailsId { get; set; }
-        public string ItemwiseSaleRegisterId { get; set; }
+        public long ItemwiseSaleRegisterDetailsId { get; set; }
+        public long ItemwiseSaleRegisterId { get; set; }
         public string ItemwiseSaleRegisterKey { get; set; }
-        public string ITEMWISE_ID { get; set; }
+        public long ITEMWISE_ID { get; set; }
         public string Item_Name { get; set; }
-        public string LocationID { get; set; }
+        public long LocationID { get; set; }
         public short ModifyBy { get; set; }
         public int MonthID { get; set; }
-        public string MonthId { get; set; }
+        public long MonthId { get; set; }
         public int MONTH_ID { get; set; }
         public string OrderNo { get; set; }
         public string OrgInvNo { get; set; }
         public string OriginalInvoiceNo { get; set; }
-        public string OtherAmt { get; set; }
+        public decimal OtherAmt { get; set; }
         public decimal OtherCharges { get; set; }
         public int PageIndex { get; set; }
         public string PartNo { get; set; }
         public long PartyRefNo { get; set; }
         public long Pk_SlNo { get; set; }
-        public string PremiseId { get; set; }
-        public string ProductId { get; set; }
-        public string ProductServiceId { get; set; }
+        public long PremiseId { get; set; }
+        public long ProductId { get; set; }
+        public long ProductServiceId { get; set; }
         public short ProfitCenterId { get; set; }
         public long PURCHAGE_ITEMWISE_UNIQUE_ID { get; set; }
         public long PURCHAGE_MASTER_UNIQUE_ID { get; set; }
         public decimal Qty { get; set; }
-        public string Quantity { get; set; }
+        public decimal Quantity { get; set; }
         public decimal Rapprxqty { get; set; }
         public decimal Rate { get; set; }
         public long ReferenceNo { get; set; }
         public string Remarks { get; set; }
         public long RowId { get; set; }
         public int RowIndex { get; set; }
-        public string SaleRegisterDetailsId { get; set; }
+        public long SaleRegisterDetailsId { get; set; }
         public string Saleregisterid { get; set; }
         public long SaleRegisterMaster_ID { get; set; }
         public decimal SalesRate { get; set; }
         public long SecondLongValue { get; set; }
         public int SerialNo { get; set; }
-        public string SGST { get; set; }
+        public decimal SGST { get; set; }
         public decimal SGSTAmount { get; set; }
-        public decimal SGstamt { get; set; }
-        public string SGSTAmt { get; set; }
+        public decimal SGstamt { get { return SGSTAmt; } set { SGSTAmt = value; } }
+        public decimal SGSTAmt { get; set; }
         public decimal SGSTRate { get; set; }
         public decimal SGSTValue { get; set; }
-        public string SGSTvalue { get; set; }
+        public decimal SGSTvalue { get { return SGSTValue; } set { SGSTValue = value; } }
         public decimal SGST_Amt { get; set; }
         public decimal SGST_Rate { get; set; }
         public int SlNo { get; set; }
-        public string SMId { get; set; }
+        public long SMId { get; set; }
         public int SNo { get; set; }
-        public string StateCessOnValue { get; set; }
-        public string StateCessValue { get; set; }
+        public decimal StateCessOnValue { get; set; }
+        public decimal StateCessValue { get; set; }
         public string Statecess_Advalorum { get; set; }
         public string Statetotalcess_Specific { get; set; }
-        public string State_cess_Specific_Rate { get; set; }
+        public decimal State_cess_Specific_Rate { get; set; }
         public decimal STATE_TAX { get; set; }
         public string SupplyType { get; set; }
-        public string Table_Amount { get; set; }
+        public decimal Table_Amount { get; set; }
         public string Table_CaseNo { get; set; }
-        public string Table_CessAmt { get; set; }
-        public string Table_CessRate { get; set; }
-        public string Table_CGSTAmt { get; set; }
-        public string Table_CGSTRate { get; set; }
+        public decimal Table_CessAmt { get; set; }
+        public decimal Table_CessRate { get; set; }
+        public decimal Table_CGSTAmt { get; set; }
+        public decimal Table_CGSTRate { get; set; }
         public string Table_Description { get; set; }
         public long Table_EDate { get; set; }
-        public string Table_GSTRate { get; set; }
+        public decimal Table_GSTRate { get; set; }
         public string Table_HSNCode { get; set; }
-        public string Table_IGSTAmt { get; set; }
-        public string Table_IGSTRate { get; set; }
+        public decimal Table_IGSTAmt { get; set; }
+        public decimal Table_IGSTRate { get; set; }
         public int Table_InvoiceType { get; set; }
         public string Table_ItemName { get; set; }
         public string Table_ItemType { get; set; }
         public long Table_PartyID { get; set; }
         public int Table_SessionNo { get; set; }
-        public string Table_SGSTAmt { get; set; }
-        public string Table_SGSTRate { get; set; }
+        public decimal Table_SGSTAmt { get; set; }
+        public decimal Table_SGSTRate { get; set; }
         public short Table_sostatus { get; set; }
-        public string Table_TaxableValue { get; set; }
+        public decimal Table_TaxableValue { get; set; }
         public string Table_TaxStatus { get; set; }
         public long Table_TranID { get; set; }
         public string Table_UQC { get; set; }
         public int Table_YearMonth { get; set; }
         public decimal TaxableAmt { get; set; }
-        public decimal Taxablevalue { get { return TaxableValue; } set { TaxableValue = value; } }
         public decimal TaxableValue { get; set; }
+        public decimal Taxablevalue { get { return TaxableValue; } set { TaxableValue = value; } }
         public decimal TAXABLE_AMT { get; set; }
         public short Taxablity { get; set; }
         public string TaxMode { get; set; }
         public decimal TaxRate { get; set; }
         public short TaxType { get; set; }
-        public string TCSAmt { get; set; }
+        public decimal TCSAmt { get; set; }
         public long ToDate { get; set; }
         public decimal TOTAL_CENTRAL_TAX { get; set; }
-        public string Total_CESS { get; set; }
+        public decimal Total_CESS { get; set; }
         public string Total_CESSA { get; set; }
-        public string Total_CGST { get; set; }
-        public string Total_IGST { get; set; }
+        public decimal Total_CGST { get; set; }
+        public decimal Total_IGST { get; set; }
         public decimal TOTAL_IGST_TAX { get; set; }
-        public string Total_Invoice_Value { get; set; }
-        public string Total_SGST { get; set; }
+        public decimal Total_Invoice_Value { get; set; }
+        public decimal Total_SGST { get; set; }
         public decimal TOTAL_STATE_TAX { get; set; }
-        public string Total_Stock_Value { get; set; }
-        public string Total_Taxable_Value { get; set; }
+        public decimal Total_Stock_Value { get; set; }
+        public decimal Total_Taxable_Value { get; set; }
         public string Unit { get; set; }
         public string UnitCode { get; set; }
         public string UnitName { get; set; }
@@ -246,13 +246,13 @@ namespace GSTEntity
         public short UnitType { get; set; }
         public string UQC { get; set; }
         public string UQCId { get; set; }
-        public string UTGSTAmount { get; set; }
-        public string UTGSTRate { get; set; }
+        public decimal UTGSTAmount { get; set; }
+        public decimal UTGSTRate { get; set; }
         public decimal Value { get; set; }
-        public string VATvalue { get; set; }
+        public decimal VATvalue { get; set; }
         public int VelvStockCode { get; set; }
         public short YEAR { get; set; }
         public int YearID { get; set; }
-        public string _TaxRate { get; set; }
+        public decimal _TaxRate { get; set; }
     }
 }

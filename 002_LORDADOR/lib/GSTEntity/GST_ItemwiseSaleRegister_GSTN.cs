@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_ItemwiseSaleRegister_GSTN
+    public class GST_ItemwiseSaleRegister_GSTN : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_ItemwiseSaleRegister_Rep
+    public class GST_ItemwiseSaleRegister_Rep : EntityBaseNew
     {
         public decimal AmountAfterDiscount { get; set; }
         public short BillingTypeId { get; set; }
@@ -24,7 +24,7 @@ namespace GSTEntity
         public string DispCount { get; set; }
         public short DocType { get; set; }
         public decimal GramWt { get; set; }
-        public long HSNCode { get; set; }
+        public string HSNCode { get; set; }
         public decimal IGSTRate { get; set; }
         public decimal IGSTValue { get; set; }
         public decimal IntegratedTaxAmount { get; set; }
@@ -52,26 +52,26 @@ namespace GSTEntity
         public decimal SGSTValue { get; set; }
         public int SlNo { get; set; }
         public int SNo { get; set; }
-        public string Table_Amount { get; set; }
+        public decimal Table_Amount { get; set; }
         public string Table_CaseNo { get; set; }
-        public string Table_CessAmt { get; set; }
-        public string Table_CessRate { get; set; }
-        public string Table_CGSTAmt { get; set; }
-        public string Table_CGSTRate { get; set; }
+        public decimal Table_CessAmt { get; set; }
+        public decimal Table_CessRate { get; set; }
+        public decimal Table_CGSTAmt { get; set; }
+        public decimal Table_CGSTRate { get; set; }
         public string Table_Description { get; set; }
         public long Table_EDate { get; set; }
         public string Table_HSNCode { get; set; }
-        public string Table_IGSTAmt { get; set; }
-        public string Table_IGSTRate { get; set; }
+        public decimal Table_IGSTAmt { get; set; }
+        public decimal Table_IGSTRate { get; set; }
         public int Table_InvoiceType { get; set; }
         public string Table_ItemName { get; set; }
         public string Table_ItemType { get; set; }
         public long Table_PartyID { get; set; }
         public int Table_SessionNo { get; set; }
-        public string Table_SGSTAmt { get; set; }
-        public string Table_SGSTRate { get; set; }
+        public decimal Table_SGSTAmt { get; set; }
+        public decimal Table_SGSTRate { get; set; }
         public short Table_sostatus { get; set; }
-        public string Table_TaxableValue { get; set; }
+        public decimal Table_TaxableValue { get; set; }
         public string Table_TaxStatus { get; set; }
         public long Table_TranID { get; set; }
         public string Table_UQC { get; set; }

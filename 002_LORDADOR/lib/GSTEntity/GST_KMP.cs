@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_KMP
+    public class GST_KMP : EntityBaseNew
     {
         public string AadhaarNo { get; set; }
         public long AssesseeID { get; set; }
@@ -20,7 +20,7 @@ namespace GSTEntity
         public string FloorNo { get; set; }
         public int Gender { get; set; }
         public string IsDirector { get; set; }
-        public string IsPrimarySignatory { get; set; }
+        public int IsPrimarySignatory { get; set; }
         public long KMP_ID { get; set; }
         public string LastName { get; set; }
         public string MiddleName { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_ManageReturnProfile
+    public class GST_ManageReturnProfile : EntityBaseNew
     {
         public long AssesseeId { get; set; }
         public int CategoryOfFiling { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_Partner
+    public class GST_Partner : EntityBaseNew
     {
         public long Assessee_RowId { get; set; }
         public long BusinessVertical_RowId { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_PartyMaster
+    public class GST_PartyMaster : EntityBaseNew
     {
         public int ACTIVESTS { get; set; }
         public string Address { get; set; }
@@ -18,21 +18,21 @@ namespace GSTEntity
         public string AI_STATENAME { get; set; }
         public string AI_STAXNO { get; set; }
         public string ASPARTYTYPE { get; set; }
-        public string AssessseeId { get; set; }
+        public long AssessseeId { get; set; }
         public int BlockMobileSMS { get; set; }
         public long BranchId { get; set; }
         public long BranchwiseID { get; set; }
         public long Buyer_Id { get; set; }
         public string Category { get; set; }
         public int CLNTYP { get; set; }
-        public string CompanyID { get; set; }
         public long CompanyId { get; set; }
+        public long CompanyID { get { return CompanyId; } set { CompanyId = value; } }
         public string CompanyName { get; set; }
         public long COMPANY_ID { get; set; }
         public string ConstitutionOfBusiness { get; set; }
         public long CREATEDBY { get; set; }
         public long Created_By { get; set; }
-        public string CreditAmnt { get; set; }
+        public decimal CreditAmnt { get; set; }
         public string CreditDays { get; set; }
         public string CREDIT_DAYS { get; set; }
         public string CREDIT_LIMIT { get; set; }
@@ -41,9 +41,9 @@ namespace GSTEntity
         public System.DateTime Doc_Date_Time { get; set; }
         public string Doc_No { get; set; }
         public string Edit_Mode { get; set; }
-        public string EmailId { get; set; }
         public string EmailID { get { return EmailId; } set { EmailId = value; } }
         public string EMAILID { get { return EmailId; } set { EmailId = value; } }
+        public string EmailId { get; set; }
         public string EntrDate { get; set; }
         public string EntrTime { get; set; }
         public long FinYear { get; set; }
@@ -57,7 +57,7 @@ namespace GSTEntity
         public string Flag { get; set; }
         public string Form_Type_Code { get; set; }
         public string FromDate { get; set; }
-        public string FYearID { get; set; }
+        public long FYearID { get; set; }
         public string GCmbLocation { get; set; }
         public string GcmbState { get; set; }
         public string GetGstin()
@@ -76,18 +76,18 @@ namespace GSTEntity
         public string GSTIN_Num { get; set; }
         public string GSTIN_TENNO { get; set; }
         public string GSTIN_UIN { get; set; }
-        public string GSTNID { get; set; }
+        public long GSTNID { get; set; }
         public string GSTNO { get { return GSTNo; } set { GSTNo = value; } }
         public string GSTNo { get; set; }
         public string GSTNoTypeCode { get; set; }
         public string GSTNumber { get; set; }
         public string GSTN_NO { get; set; }
         public string GST_Address1 { get; set; }
-        public string GST_Credit { get; set; }
-        public string GST_Debit { get; set; }
+        public decimal GST_Credit { get; set; }
+        public decimal GST_Debit { get; set; }
         public string GST_GSTNO { get; set; }
-        public string Gst_No { get { return GST_NO; } set { GST_NO = value; } }
         public string GST_NO { get; set; }
+        public string Gst_No { get { return GST_NO; } set { GST_NO = value; } }
         public string GST_PartyName { get; set; }
         public string GST_State { get; set; }
         public string GST_State_code { get; set; }
@@ -98,7 +98,7 @@ namespace GSTEntity
         public int ImportAccount { get; set; }
         public bool IsCISSPlayers { get; set; }
         public int IsCustomer { get; set; }
-        public string IsSEZParty { get; set; }
+        public long IsSEZParty { get; set; }
         public int IsSupplier { get; set; }
         public decimal IS_BANK { get; set; }
         public string is_updated { get; set; }
@@ -123,7 +123,7 @@ namespace GSTEntity
         public long MENUID { get; set; }
         public string Name { get; set; }
         public string OperationType { get; set; }
-        public string OrganizationID { get; set; }
+        public long OrganizationID { get; set; }
         public string Pan { get; set; }
         public int PANNo { get; set; }
         public string pan_no { get { return PAN_NO; } set { PAN_NO = value; } }
@@ -140,52 +140,52 @@ namespace GSTEntity
         public string PartyGSTNo { get; set; }
         public string PartyGSTRegNo { get; set; }
         public int PartyGUID { get; set; }
-        public long PartyID { get { return PartyId; } set { PartyId = value; } }
-        public string PARTYID { get; set; }
         public long PartyId { get; set; }
+        public long PartyID { get { return PartyId; } set { PartyId = value; } }
+        public long PARTYID { get { return PartyId; } set { PartyId = value; } }
         public int partyIsCustomer { get; set; }
         public int partyIsSupplier { get; set; }
         public string PartyMasterCode { get; set; }
-        public string PartyMasterId { get; set; }
+        public long PartyMasterId { get; set; }
         public string PartyMasterName { get; set; }
         public string PartyMaster_GSTIN { get; set; }
         public string PartyMaster_Name { get; set; }
         public int PartyMethodFlag { get; set; }
         public string partyMobile { get; set; }
         public string PARTYNAME { get { return PartyName; } set { PartyName = value; } }
-        public string partyName { get { return PartyName; } set { PartyName = value; } }
         public string PartyName { get; set; }
+        public string partyName { get { return PartyName; } set { PartyName = value; } }
         public string PartyPackage { get; set; }
         public string partyPAN { get; set; }
         public string partyPinCode { get; set; }
         public string partyState { get; set; }
-        public string partyStateCode { get { return PartyStateCode; } set { PartyStateCode = value; } }
-        public string PartyStateCode { get; set; }
+        public string partyStateCode { get; set; }
+        public long PartyStateCode { get; set; }
         public string PARTYSTATUS { get; set; }
         public string PartyType { get; set; }
         public int PartyTypeID { get; set; }
         public string partyUIN { get; set; }
-        public string Party_Address { get { return PARTY_ADDRESS; } set { PARTY_ADDRESS = value; } }
         public string PARTY_ADDRESS { get; set; }
+        public string Party_Address { get { return PARTY_ADDRESS; } set { PARTY_ADDRESS = value; } }
         public string Party_Alias { get; set; }
         public string Party_City { get; set; }
-        public string party_code { get { return Party_Code; } set { Party_Code = value; } }
         public string Party_Code { get; set; }
-        public string Party_CompanyId { get; set; }
+        public string party_code { get { return Party_Code; } set { Party_Code = value; } }
+        public long Party_CompanyId { get; set; }
         public string Party_Email { get; set; }
         public string Party_GSTIN { get; set; }
         public string Party_GSTINNo { get; set; }
-        public string Party_ID { get; set; }
+        public long Party_ID { get; set; }
         public string Party_Local { get; set; }
-        public string party_name { get { return PARTY_NAME; } set { PARTY_NAME = value; } }
         public string Party_Name { get { return PARTY_NAME; } set { PARTY_NAME = value; } }
+        public string party_name { get { return PARTY_NAME; } set { PARTY_NAME = value; } }
         public string PARTY_NAME { get; set; }
         public string Party_PANNo { get; set; }
         public string Party_PartyCode { get; set; }
         public string Party_PhoneNo { get; set; }
         public string Party_PinCode { get; set; }
         public string PARTY_STATE { get; set; }
-        public string Party_State { get { return PARTY_STATE; } set { PARTY_STATE = value; } }
+        public int Party_State { get; set; }
         public string PARTY_TYPE { get; set; }
         public decimal Party_Type { get; set; }
         public string Party_UIN { get; set; }
@@ -194,7 +194,7 @@ namespace GSTEntity
         public int Pincode { get; set; }
         public string Pin_Code { get; set; }
         public string PlaceOfSupply { get; set; }
-        public string PlaceOfSupplyID { get; set; }
+        public long PlaceOfSupplyID { get; set; }
         public string Premiseid { get; set; }
         public string PrintName { get; set; }
         public string Pty_Code { get; set; }
@@ -216,12 +216,12 @@ namespace GSTEntity
             PartyName = value;
         }
         public string Shift_No { get; set; }
-        public string SPPANMASTID { get; set; }
+        public long SPPANMASTID { get; set; }
         public string State { get; set; }
-        public string StateCode { get; set; }
-        public string Statecode { get { return StateCode; } set { StateCode = value; } }
-        public string StateCodeId { get; set; }
-        public string StateMasterID { get; set; }
+        public string Statecode { get; set; }
+        public int StateCode { get; set; }
+        public long StateCodeId { get; set; }
+        public long StateMasterID { get; set; }
         public string StateName { get; set; }
         public string State_Code { get; set; }
         public string state_flag { get; set; }
@@ -229,7 +229,7 @@ namespace GSTEntity
         public string State_Name { get; set; }
         public string State_UT_Name { get; set; }
         public int Status { get; set; }
-        public string StringValue { get; set; }
+        public decimal StringValue { get; set; }
         public string Tag { get; set; }
         public decimal TaxID { get; set; }
         public string TaxName { get; set; }
@@ -239,21 +239,30 @@ namespace GSTEntity
         public string ToDate { get; set; }
         public System.DateTime To_Date_time { get; set; }
         public string TradeName { get; set; }
-        public string TRADE_NAME { get; set; }
         public string Trade_Name { get { return TRADE_NAME; } set { TRADE_NAME = value; } }
+        public string TRADE_NAME { get; set; }
         public int TransTypeID { get; set; }
         public decimal UnderID { get; set; }
         public string UpdatedBy { get; set; }
         public string updated_by { get; set; }
         public string UserID { get; set; }
-        public string UsrId { get; set; }
+        public long UsrId { get; set; }
         public string WEBSITE { get; set; }
-        public string YearID { get; set; }
+        public long YearID { get; set; }
         public long _AssesseeID { get; set; }
         public string _LegalName { get; set; }
         public string _PartyGSTINNoOrUniqueID { get; set; }
         public string _PartyName { get; set; }
         public long _PremiseID { get; set; }
         public string _StateCode { get; set; }
+        public long EntityType { get; set; }
+        public long GetEntityType()
+        {
+            return EntityType;
+        }
+        public void SetEntityType(long value)
+        {
+            EntityType = value;
+        }
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_PendingDetails
+    public class GST_PendingDetails : EntityBaseNew
     {
     }
 }

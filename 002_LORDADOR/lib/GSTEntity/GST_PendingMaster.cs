@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_PendingMaster
+    public class GST_PendingMaster : EntityBaseNew
     {
         public string action { get; set; }
         public string amt { get; set; }

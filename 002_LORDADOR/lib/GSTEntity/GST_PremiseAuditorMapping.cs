@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_PremiseAuditorMapping
+    public class GST_PremiseAuditorMapping : EntityBaseNew
     {
         public long Intassesseeid { get; set; }
         public string Intassignedauditorid { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_PremiseMaster
+    public class GST_PremiseMaster : EntityBaseNew
     {
         public string BillingProvinceState { get; set; }
         public string Branch { get; set; }
@@ -27,7 +27,7 @@ namespace GSTEntity
         public string Col_TEMP_REGISTRATION_NO { get; set; }
         public decimal Col_TEMP_REGISTRATION_TYPE { get; set; }
         public string Col_TRADE_NAME { get; set; }
-        public string Col_Validity_Date_From { get; set; }
+        public System.DateTime Col_Validity_Date_From { get; set; }
         public string Col_VILLAGE_CODE { get; set; }
         public int CompanyId { get; set; }
         public string ConstitutionId { get; set; }
@@ -52,7 +52,7 @@ namespace GSTEntity
         public string StateUTId { get; set; }
         public int TaxpayerReference { get; set; }
         public int TaxpayerStatus { get; set; }
-        public string TaxpayerTypeId { get; set; }
+        public long TaxpayerTypeId { get; set; }
         public string UpdateColumn { get; set; }
         public string UpdateCreateStatus { get; set; }
     }

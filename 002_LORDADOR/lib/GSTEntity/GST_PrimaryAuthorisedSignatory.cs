@@ -1,11 +1,11 @@
 namespace GSTEntity
 {
-    public class GST_PrimaryAuthorisedSignatory
+    public class GST_PrimaryAuthorisedSignatory : EntityBaseNew
     {
         public long AssesseeID { get; set; }
         public long BusinessVerticalID { get; set; }
         public int DeleteRow { get; set; }
-        public string ID { get; set; }
-        public string KMP_ID { get; set; }
+        public long ID { get; set; }
+        public long KMP_ID { get; set; }
     }
 }

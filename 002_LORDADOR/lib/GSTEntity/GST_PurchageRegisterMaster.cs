@@ -1,10 +1,12 @@
+using System;
+
 namespace GSTEntity
 {
-    public class GST_PurchageRegisterMaster
+    public class GST_PurchageRegisterMaster : EntityBaseNew
     {
         public long AccountingYearID { get; set; }
         public decimal Amount { get; set; }
-        public string AssessableAmount { get; set; }
+        public decimal AssessableAmount { get; set; }
         public long Assesseeid { get; set; }
         public long AssessseID { get; set; }
         public long Attribute1 { get; set; }
@@ -41,8 +43,8 @@ namespace GSTEntity
         public long CessAmount { get; set; }
         public decimal? CessTaxAmount { get; set; }
         public decimal CGST { get; set; }
-        public string CgstAmount { get { return CGSTAmount; } set { CGSTAmount = value; } }
         public string CGSTAmount { get; set; }
+        public decimal CgstAmount { get; set; }
         public decimal? CGSTTaxAmount { get; set; }
         public long CGSTTaxAmt { get; set; }
         public decimal? CGSTTaxPer { get; set; }
@@ -59,7 +61,7 @@ namespace GSTEntity
         public string FinalRemark { get; set; }
         public int FinancialYear { get; set; }
         public int Financialyearid { get; set; }
-        public string FLD_AUTO_ID { get; set; }
+        public long FLD_AUTO_ID { get; set; }
         public string FLD_GSTR1STATUS { get; set; }
         public string FLD_GST_FORMNAME { get; set; }
         public string FLD_GST_NO { get; set; }
@@ -73,7 +75,7 @@ namespace GSTEntity
         public string FormName { get; set; }
         public string FormType { get; set; }
         public decimal FreightAmt { get; set; }
-        public long FromDate { get; set; }
+        public System.DateTime? FromDate { get; set; }
         public System.DateTime FullTaxInvocieDate { get; set; }
         public string FullTaxInvocieNo { get; set; }
         public string GateInNo { get; set; }
@@ -88,8 +90,8 @@ namespace GSTEntity
         public decimal HandlingFareAmt { get; set; }
         public long Id { get; set; }
         public decimal IGST { get; set; }
-        public string IgstAmount { get; set; }
         public long IGSTAmount { get; set; }
+        public decimal IgstAmount { get; set; }
         public decimal? IGSTTaxAmount { get; set; }
         public decimal? IGSTTaxPer { get; set; }
         public string ImportType { get; set; }
@@ -97,13 +99,13 @@ namespace GSTEntity
         public string InvDate { get; set; }
         public string InvNo { get; set; }
         public long InvoiceAmount { get; set; }
-        public string InvoiceDate { get { return INVOICEDATE; } set { INVOICEDATE = value; } }
+        public int InvoiceDate { get; set; }
         public string INVOICEDATE { get; set; }
-        public string INVOICENO { get; set; }
         public string InvoiceNo { get { return INVOICENO; } set { INVOICENO = value; } }
+        public string INVOICENO { get; set; }
         public long InvoiceType { get; set; }
         public string InvoiceTypeUsr { get; set; }
-        public string InvoiceValue { get; set; }
+        public decimal InvoiceValue { get; set; }
         public string IsImportOfGoods { get; set; }
         public int IsRcm { get; set; }
         public string IsReverseCharge { get; set; }
@@ -112,7 +114,7 @@ namespace GSTEntity
         public decimal ITCIGST { get; set; }
         public decimal ITCSGST { get; set; }
         public string JSONStatus { get; set; }
-        public string LedgerCode { get; set; }
+        public long LedgerCode { get; set; }
         public short Logintime { get; set; }
         public long ModifiedBy { get; set; }
         public System.DateTime? Month { get; set; }
@@ -121,15 +123,15 @@ namespace GSTEntity
         public short Monthid { get; set; }
         public string Narration1 { get; set; }
         public string Narration2 { get; set; }
-        public string NetAmount { get; set; }
+        public decimal NetAmount { get; set; }
         public string OrginalAccountingName { get; set; }
         public decimal OtherAmt { get; set; }
-        public string PartId { get; set; }
+        public long PartId { get; set; }
         public string PartyGSTIN { get; set; }
         public int PartyGSTNo { get; set; }
         public long Partyid { get { return PartyId; } set { PartyId = value; } }
-        public string PartyID { get; set; }
         public long PartyId { get; set; }
+        public string PartyID { get; set; }
         public string PARTYNAME { get; set; }
         public int PARTYTYPE { get; set; }
         public long PK_GST_PurchageRegisterMaster { get; set; }
@@ -152,8 +154,8 @@ namespace GSTEntity
         public System.DateTime PoDate { get; set; }
         public string PoNo { get; set; }
         public string POS { get; set; }
-        public long Premiseid { get { return PremiseId; } set { PremiseId = value; } }
         public long PremiseId { get; set; }
+        public long Premiseid { get { return PremiseId; } set { PremiseId = value; } }
         public string PRTY { get; set; }
         public string PurchageInvoiceDt { get; set; }
         public string PurchageInvoiceNo { get; set; }
@@ -167,14 +169,14 @@ namespace GSTEntity
         public decimal QTYTOT { get; set; }
         public int RCMTXBL { get; set; }
         public int RecordState { get; set; }
-        public string ReferenceDate { get; set; }
+        public int ReferenceDate { get; set; }
         public string ReferenceNo { get; set; }
         public string Remark { get; set; }
         public string Remarks { get; set; }
         public long SerialNO { get; set; }
         public decimal SGST { get; set; }
-        public string SgstAmount { get { return SGSTAmount; } set { SGSTAmount = value; } }
         public string SGSTAmount { get; set; }
+        public decimal SgstAmount { get; set; }
         public decimal? SGSTTaxAmount { get; set; }
         public long SGSTTaxAmt { get; set; }
         public decimal? SGSTTaxPer { get; set; }
@@ -185,12 +187,12 @@ namespace GSTEntity
         public long SupplierID { get; set; }
         public string SupplierName { get; set; }
         public string SupplierType { get; set; }
-        public string T1 { get; set; }
-        public string T2 { get; set; }
+        public decimal T1 { get; set; }
+        public decimal T2 { get; set; }
         public string T3 { get; set; }
-        public string T4 { get; set; }
+        public decimal T4 { get; set; }
         public int TAG_StateCode { get; set; }
-        public string TaxableAmount { get; set; }
+        public decimal? TaxableAmount { get; set; }
         public string TAXABLEVALUEAFTERGSTR4 { get; set; }
         public string TAXABLEVALUEBEFOREGSTR4 { get; set; }
         public decimal? TaxAmount { get; set; }
@@ -198,7 +200,7 @@ namespace GSTEntity
         public string TAXINVNO { get; set; }
         public decimal? TaxPer { get; set; }
         public decimal tax_rate { get; set; }
-        public long ToDate { get; set; }
+        public System.DateTime? ToDate { get; set; }
         public decimal? TotalCessAmount { get; set; }
         public decimal? TotalCGSTAmount { get; set; }
         public long TotalCount { get; set; }
@@ -206,26 +208,26 @@ namespace GSTEntity
         public long TotalDebit { get; set; }
         public string TotalGSTIN { get; set; }
         public decimal? TotalIGSTAmount { get; set; }
-        public string TotalInvoiceValue { get; set; }
+        public decimal TotalInvoiceValue { get; set; }
         public decimal? TotalSGSTAmount { get; set; }
         public decimal Total_TaxAmt { get; set; }
         public decimal TOTINVAMT { get; set; }
-        public string TransactionMasterId { get; set; }
+        public long TransactionMasterId { get; set; }
         public string TRANSPORTERID { get; set; }
         public string TRANSPORTERNAME { get; set; }
         public string TransportName { get; set; }
-        public string UserID { get; set; }
         public long UserId { get; set; }
+        public string UserID { get; set; }
         public string VCHNO { get; set; }
         public string VehicleNo { get; set; }
         public string VendorInvoiceDate { get; set; }
         public string VendorInvoiceNo { get; set; }
         public int YearId { get; set; }
-        public string _AddLess { get; set; }
+        public decimal _AddLess { get; set; }
         public int _BillDate { get; set; }
         public string _BillNo { get; set; }
-        public string _CGst { get; set; }
-        public string _CompanyId { get; set; }
+        public decimal _CGst { get; set; }
+        public long _CompanyId { get; set; }
         public string _DueDate { get; set; }
         public string _EntryDate { get; set; }
         public string _FilingDate { get; set; }
@@ -233,9 +235,9 @@ namespace GSTEntity
         public string _FilingStatus { get; set; }
         public int _FutureDays { get; set; }
         public string _GSTNO { get; set; }
-        public string _IGst { get; set; }
+        public decimal _IGst { get; set; }
         public string _InvoiceType { get; set; }
-        public string _LedgerId { get; set; }
+        public long _LedgerId { get; set; }
         public string _LedgerName { get; set; }
         public string _Narration { get; set; }
         public string _PartyCode { get; set; }
@@ -245,12 +247,42 @@ namespace GSTEntity
         public string _Period { get; set; }
         public string _PlaceOfSupply { get; set; }
         public string _Remark { get; set; }
-        public string _SGst { get; set; }
+        public decimal _SGst { get; set; }
         public string _StateName { get; set; }
-        public string _SubTotal { get; set; }
+        public decimal _SubTotal { get; set; }
         public string _SupplyType { get; set; }
-        public string _TotalAmt { get; set; }
+        public decimal _TotalAmt { get; set; }
         public string _VoucherNo { get; set; }
         public string _VoucherType { get; set; }
+        public long Invoice_Ac_Code { get; set; }
+        public long Invoice_Cr_Ac_Code { get; set; }
+        public string Invoice_No { get; set; }
+        public long Party_Ac_Code { get; set; }
+        public void SetInvoice_Ac_Code(long value)
+        {
+            Invoice_Ac_Code = value;
+        }
+        public void SetInvoice_Cr_Ac_Code(long value)
+        {
+            Invoice_Cr_Ac_Code = value;
+        }
+        public void SetInvoice_No(string value)
+        {
+            Invoice_No = value;
+        }
+        public void SetParty_Ac_Code(long value)
+        {
+            Party_Ac_Code = value;
+        }
+        /// <summary>Starts a row for the record with the given entry number; the next store acts on it.</summary>
+        public void AddGST_PurchageRegisterMasterRow(long key)
+        {
+            RowKey = Convert.ToInt64(key);
+        }
+        /// <summary>Starts a row for the party with the given id; the next store acts on it.</summary>
+        public void Add(int key)
+        {
+            RowKey = key;
+        }
     }
 }

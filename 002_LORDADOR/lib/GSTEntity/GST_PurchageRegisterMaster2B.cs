@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_PurchageRegisterMaster2B
+    public class GST_PurchageRegisterMaster2B : EntityBaseNew
     {
         public decimal CGST { get; set; }
         public GST_PurchageRegisterMaster2B Clone()
@@ -14,7 +14,7 @@ namespace GSTEntity
         public int FromMonth { get; set; }
         public int FromYear { get; set; }
         public long Id { get; set; }
-        public string InvoiceAmount { get; set; }
+        public decimal InvoiceAmount { get; set; }
         public int InvoiceMonth { get; set; }
         public string InvoiceYear { get; set; }
         public string MatchStatus { get; set; }

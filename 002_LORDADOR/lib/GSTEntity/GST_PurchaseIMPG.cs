@@ -1,7 +1,9 @@
 namespace GSTEntity
 {
-    public class GST_PurchaseIMPG
+    public class GST_PurchaseIMPG : EntityBaseNew
     {
+        public int Flag { get; set; }
+        public string IRN { get; set; }
         public string amdprd { get; set; }
         public string AmendDate { get; set; }
         public decimal BillAmt { get; set; }
@@ -11,16 +13,17 @@ namespace GSTEntity
         public string boeval { get; set; }
         public string CB_Date { get; set; }
         public decimal CB_No { get; set; }
-        public string CESS { get; set; }
-        public string Cess { get { return CESS; } set { CESS = value; } }
-        public string CessAmt { get; set; }
-        public string CessRate { get; set; }
-        public static string cFlag { get; set; }
+        public decimal Cess { get { return CESS; } set { CESS = value; } }
+        public decimal CESS { get; set; }
+        public decimal CessAmt { get; set; }
+        public decimal CessRate { get; set; }
+        /// <summary>Column names for SetColumnValue.</summary>
+        public const string cFlag = "Flag";
         public decimal CGST { get; set; }
-        public static string cIRN { get; set; }
+        public const string cIRN = "IRN";
         public long companyid { get; set; }
-        public string Company_Id { get; set; }
-        public string csamt { get; set; }
+        public int Company_Id { get; set; }
+        public decimal csamt { get; set; }
         public string ctin { get; set; }
         public string Dateval { get; set; }
         public GST_PurchaseIMPG DeepCopy()
@@ -36,12 +39,12 @@ namespace GSTEntity
         public decimal GstAmt { get; set; }
         public decimal GstPer { get; set; }
         public int GSTR1Month { get; set; }
-        public string iamt { get; set; }
+        public decimal iamt { get; set; }
         public long id { get; set; }
-        public string ID { get; set; }
+        public long ID { get { return id; } set { id = value; } }
         public decimal IGST { get; set; }
-        public string IGSTAmt { get; set; }
-        public string IGSTRate { get; set; }
+        public decimal IGSTAmt { get; set; }
+        public decimal IGSTRate { get; set; }
         public string IMPGDate { get; set; }
         public string IMPGMonth { get; set; }
         public string IMPGNo { get; set; }
@@ -53,12 +56,12 @@ namespace GSTEntity
         public string InvoiceNo { get; set; }
         public string invoicenumber { get; set; }
         public string InvYear { get; set; }
-        public string isamd { get; set; }
-        public string IsAmended { get; set; }
+        public int isamd { get; set; }
+        public int IsAmended { get; set; }
         public int IsAmendment { get; set; }
-        public string issez { get; set; }
+        public int issez { get; set; }
         public string LedgerName { get; set; }
-        public string Ledger_Id { get; set; }
+        public int Ledger_Id { get; set; }
         public int LineNumber { get; set; }
         public int Month { get; set; }
         public int Moudleid { get; set; }
@@ -66,8 +69,8 @@ namespace GSTEntity
         public string PartyCode { get; set; }
         public string PartyGSTIN { get; set; }
         public string partyGstNo { get; set; }
-        public string PartyName { get { return partyname; } set { partyname = value; } }
         public string partyname { get; set; }
+        public string PartyName { get { return partyname; } set { partyname = value; } }
         public string PartyStateCode { get; set; }
         public long PartyStateId { get; set; }
         public string Period { get; set; }
@@ -75,7 +78,7 @@ namespace GSTEntity
         public int portcode { get; set; }
         public string PortCode { get; set; }
         public string PortStateCode { get; set; }
-        public string P_Id { get; set; }
+        public int P_Id { get; set; }
         public string ReconcileCode { get; set; }
         public string reconcode { get; set; }
         public System.DateTime RefDate { get; set; }
@@ -92,16 +95,16 @@ namespace GSTEntity
         public long StateCode { get; set; }
         public string supfildt { get; set; }
         public decimal TAXABLEAMT { get; set; }
-        public string TaxableValue { get; set; }
-        public string TotalAmount { get; set; }
+        public decimal TaxableValue { get; set; }
+        public decimal TotalAmount { get; set; }
         public string TradeName { get; set; }
         public string transactiondate { get; set; }
         public long TransID { get; set; }
         public string trdnm { get; set; }
-        public string txval { get; set; }
+        public decimal txval { get; set; }
         public decimal value { get; set; }
         public string ValueofPurchases { get; set; }
-        public string Year_ID { get; set; }
+        public int Year_ID { get; set; }
         public decimal _Bill_Of_Entry_Number { get; set; }
     }
 }

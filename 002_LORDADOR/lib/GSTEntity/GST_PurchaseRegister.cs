@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_PurchaseRegister
+    public class GST_PurchaseRegister : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_R2R2A_Report
+    public class GST_R2R2A_Report : EntityBaseNew
     {
         public string BilledFromName { get; set; }
         public decimal camt { get; set; }

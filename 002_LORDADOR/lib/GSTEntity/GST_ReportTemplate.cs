@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_ReportTemplate
+    public class GST_ReportTemplate : EntityBaseNew
     {
         public long AssesseeId { get; set; }
         public long PremisesId { get; set; }

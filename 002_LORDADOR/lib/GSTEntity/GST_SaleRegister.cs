@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_SaleRegister
+    public class GST_SaleRegister : EntityBaseNew
     {
     }
 }

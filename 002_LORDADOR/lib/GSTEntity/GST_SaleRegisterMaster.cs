@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_SaleRegisterMaster
+    public class GST_SaleRegisterMaster : EntityBaseNew
     {
         public long AccountId { get; set; }
         public string ACKDate { get; set; }
@@ -12,7 +12,7 @@ namespace GSTEntity
         public short Amend_Flag { get; set; }
         public long Amend_SaleRegisterMaster_ID { get; set; }
         public string ArnNo { get; set; }
-        public string AssesseeId { get; set; }
+        public long AssesseeId { get; set; }
         public decimal AssValue { get; set; }
         public long Autoid { get; set; }
         public string BillingAdd1 { get; set; }
@@ -20,7 +20,7 @@ namespace GSTEntity
         public string BillingPartyStateCode { get; set; }
         public short BillingTypeId { get; set; }
         public string Bookingid { get; set; }
-        public string CabSerID { get; set; }
+        public long CabSerID { get; set; }
         public string CGST_RefundClaimed { get; set; }
         public string CGST_RetCashPaid { get; set; }
         public int ChId { get; set; }
@@ -34,7 +34,7 @@ namespace GSTEntity
         public System.DateTime CreatedDateTime { get; set; }
         public string Cust_Add { get; set; }
         public string Cust_GSTNatureOfCustomer { get; set; }
-        public string Cust_GSTUID { get; set; }
+        public long Cust_GSTUID { get; set; }
         public string Cust_GSTUIDReason { get; set; }
         public string Cust_Name { get; set; }
         public long Cus_Autoid { get; set; }
@@ -43,7 +43,7 @@ namespace GSTEntity
         public short Deleted { get; set; }
         public int DeleteRow { get; set; }
         public string DeliveryAddAdd1 { get; set; }
-        public string DestinationStateID { get; set; }
+        public long DestinationStateID { get; set; }
         public string Differential_Percentage_Flag { get; set; }
         public short DocType { get; set; }
         public int DocumentType { get; set; }
@@ -72,8 +72,8 @@ namespace GSTEntity
         public int FPId { get; set; }
         public long FromDate { get; set; }
         public decimal FTaxableValue { get; set; }
-        public int FYear { get; set; }
         public int Fyear { get { return FYear; } set { FYear = value; } }
+        public int FYear { get; set; }
         public int GrandTotal { get; set; }
         public string GSTIN { get; set; }
         public string GSTIN_UIN { get; set; }
@@ -94,27 +94,27 @@ namespace GSTEntity
         public string INVOICE_DATE { get; set; }
         public long INVOICE_MASTER_UNIQUE_ID { get; set; }
         public string Invtype { get; set; }
-        public string InvValue { get; set; }
+        public decimal InvValue { get; set; }
         public string INV_NO { get; set; }
         public string IRN { get; set; }
         public string IRNDate { get; set; }
         public string IRN_SrcDocDt { get; set; }
         public string IRN_SrcDocNo { get; set; }
         public int IsAdvance { get; set; }
-        public string IsAmendment { get; set; }
+        public int IsAmendment { get; set; }
         public short IsLocked { get; set; }
         public short IsMultiLocation { get; set; }
         public int I_GST { get; set; }
         public long LedgerId { get; set; }
         public string LegalName { get; set; }
         public string LegalNameOfCompany { get; set; }
-        public string Leviablet_Total_refundable_tax { get; set; }
-        public string LocationID { get; set; }
+        public decimal Leviablet_Total_refundable_tax { get; set; }
+        public long LocationID { get; set; }
         public string ModifiedBy { get; set; }
         public System.DateTime ModifiedDateTime { get; set; }
         public short ModifyBy { get; set; }
         public string Month { get; set; }
-        public string MonthId { get; set; }
+        public long MonthId { get; set; }
         public int MonthID { get; set; }
         public int MONTH_ID { get; set; }
         public decimal NetAmount { get; set; }
@@ -142,7 +142,7 @@ namespace GSTEntity
         public string PlaceOfSupplyCode { get; set; }
         public string PortCode { get; set; }
         public string POS { get; set; }
-        public string PremiseId { get; set; }
+        public long PremiseId { get; set; }
         public short ProfitCenterId { get; set; }
         public string ProvICash { get; set; }
         public string Provisionalretfund { get; set; }
@@ -161,7 +161,7 @@ namespace GSTEntity
         public int RowIndex { get; set; }
         public string SaleRegisterKey { get; set; }
         public long SaleRegisterMaster_ID { get; set; }
-        public string SALE_REGISTER_ID { get; set; }
+        public long SALE_REGISTER_ID { get; set; }
         public long SecondLongValue { get; set; }
         public string ShippingAdd1 { get; set; }
         public System.DateTime ShippingBillDate { get; set; }
@@ -184,7 +184,7 @@ namespace GSTEntity
         public decimal Table_InvAmt { get; set; }
         public int Table_InvoiceType { get; set; }
         public int Table_IsComputation { get; set; }
-        public string Table_MinimumAmount { get; set; }
+        public decimal Table_MinimumAmount { get; set; }
         public decimal Table_NetAmt { get; set; }
         public string Table_NoBill { get; set; }
         public string Table_PartyAddress { get; set; }
@@ -203,24 +203,24 @@ namespace GSTEntity
         public int Table_SessionNo { get; set; }
         public long Table_TranID { get; set; }
         public int Table_YearMonth { get; set; }
-        public string TaxableValue { get; set; }
+        public decimal TaxableValue { get; set; }
         public long TAXABLE_TOTAL { get; set; }
-        public string TCS_Central_Tax { get; set; }
-        public string TCS_Integrated_Tax { get; set; }
-        public string TCS_StateUT_Tax { get; set; }
+        public decimal TCS_Central_Tax { get; set; }
+        public decimal TCS_Integrated_Tax { get; set; }
+        public decimal TCS_StateUT_Tax { get; set; }
         public string Theoreticalavailforutilisation { get; set; }
-        public string Time { get; set; }
+        public System.DateTime Time { get; set; }
         public long ToDate { get; set; }
         public decimal TotalAmount { get; set; }
-        public string TotalCGSTAmt { get; set; }
+        public decimal TotalCGSTAmt { get; set; }
         public string TotalCGST_ForRetAbled { get; set; }
-        public string TotalIGSTAmt { get; set; }
+        public decimal TotalIGSTAmt { get; set; }
         public string TotalIGST_ForRetAbled { get; set; }
-        public string totalInvoiceAmount { get; set; }
+        public decimal totalInvoiceAmount { get; set; }
         public decimal TotalInvoiceValue { get; set; }
-        public string TotalSGSTAmt { get; set; }
+        public decimal TotalSGSTAmt { get; set; }
         public decimal TotalTaxableValue { get; set; }
-        public string TransporterID { get; set; }
+        public long TransporterID { get; set; }
         public string TransType { get; set; }
         public string TSRetCashPaid { get; set; }
         public string TS_RefundClaimed { get; set; }
@@ -231,7 +231,11 @@ namespace GSTEntity
         public string VoucherNo { get; set; }
         public int VoucherStatus { get; set; }
         public short VoucherType { get; set; }
-        public string Year { get; set; }
         public short YEAR { get; set; }
+        public string Year { get; set; }
+        public string GetDocumentNumber()
+        {
+            return InvoiceNo;
+        }
     }
 }

@@ -1,9 +1,9 @@
 namespace GSTEntity
 {
-    public class GST_SaleRegisterMasterEinv
+    public class GST_SaleRegisterMasterEinv : EntityBaseNew
     {
         public string billseriesname { get; set; }
-        public string billtotalamount { get; set; }
+        public decimal billtotalamount { get; set; }
         public string compid { get; set; }
         public string date { get; set; }
         public string depid { get; set; }
@@ -13,7 +13,7 @@ namespace GSTEntity
         public string eInvoiceIRNDate { get; set; }
         public int entrydate { get; set; }
         public short fiscalyear { get; set; }
-        public string invoicevalue { get; set; }
+        public decimal invoicevalue { get; set; }
         public string invtype { get; set; }
         public int matchstatus { get; set; }
         public int mth { get; set; }

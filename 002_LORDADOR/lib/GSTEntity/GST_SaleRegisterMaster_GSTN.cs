@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_SaleRegisterMaster_GSTN
+    public class GST_SaleRegisterMaster_GSTN : EntityBaseNew
     {
         public int CompBr_Id { get; set; }
         public int CompFinYearDateId { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_SaleRegisterMaster_Rep
+    public class GST_SaleRegisterMaster_Rep : EntityBaseNew
     {
         public string ACKDate { get; set; }
         public string ACKNo { get; set; }
@@ -58,7 +58,7 @@ namespace GSTEntity
         public string Table_EDatePost { get; set; }
         public string Table_InvoiceDate { get; set; }
         public int Table_IsComputation { get; set; }
-        public string Table_MinimumAmount { get; set; }
+        public decimal Table_MinimumAmount { get; set; }
         public decimal Table_NetAmt { get; set; }
         public string Table_NoBill { get; set; }
         public string Table_PartyAddress { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_SettingLog
+    public class GST_SettingLog : EntityBaseNew
     {
     }
 }

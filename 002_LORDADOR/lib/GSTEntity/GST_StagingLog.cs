@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_StagingLog
+    public class GST_StagingLog : EntityBaseNew
     {
     }
 }

@@ -1,11 +1,11 @@
 namespace GSTEntity
 {
-    public class GST_TCSCreditReceived
+    public class GST_TCSCreditReceived : EntityBaseNew
     {
         public long AssesseeId { get; set; }
         public decimal Cess { get; set; }
         public decimal CGSTAmount { get; set; }
-        public string CGSTRate { get; set; }
+        public decimal CGSTRate { get; set; }
         public decimal C_Tax { get; set; }
         public int DeleteRow { get; set; }
         public int FinancialYear { get; set; }
@@ -17,7 +17,7 @@ namespace GSTEntity
         public long GSTPremiseID { get; set; }
         public int Id { get; set; }
         public decimal IGSTAmount { get; set; }
-        public string IGSTRate { get; set; }
+        public decimal IGSTRate { get; set; }
         public int IsActive { get; set; }
         public int IsDeleted { get; set; }
         public short IsMonth { get; set; }
@@ -29,7 +29,7 @@ namespace GSTEntity
         public int ReturnTypeId { get; set; }
         public decimal SalesReturn { get; set; }
         public decimal SGSTAmount { get; set; }
-        public string SGSTRate { get; set; }
+        public decimal SGSTRate { get; set; }
         public decimal S_Tax { get; set; }
         public int TableNo { get; set; }
         public string TransactionID { get; set; }
@@ -37,8 +37,8 @@ namespace GSTEntity
         public short TypeID { get; set; }
         public decimal UT_Tax { get; set; }
         public string Value { get; set; }
-        public string ValueOfSuppliesMade { get; set; }
-        public string ValueOfSuppliesReturned { get; set; }
+        public decimal ValueOfSuppliesMade { get; set; }
+        public decimal ValueOfSuppliesReturned { get; set; }
         public int YearCode { get; set; }
     }
 }

@@ -1,28 +1,28 @@
 namespace GSTEntity
 {
-    public class GST_TDSDepositdetails
+    public class GST_TDSDepositdetails : EntityBaseNew
     {
-        public string CessAmount { get; set; }
-        public string CessRate { get; set; }
+        public decimal CessAmount { get; set; }
+        public decimal CessRate { get; set; }
         public string ChallanTypeID { get; set; }
         public int DeductedAt { get; set; }
         public int DeleteRow { get; set; }
         public int DeptID { get; set; }
-        public string EntityClassID { get; set; }
+        public long EntityClassID { get; set; }
         public int GSTMonthid { get; set; }
-        public string InvestmentAmount { get; set; }
+        public decimal InvestmentAmount { get; set; }
         public int NoofTransaction { get; set; }
         public long OtherCompanyID { get; set; }
         public long OtherLocationID { get; set; }
         public string RuleLegalID { get; set; }
-        public string SurchargeAmount { get; set; }
-        public string SurchargeRate { get; set; }
-        public string TaxAmount { get; set; }
-        public string TaxRate { get; set; }
-        public string TDSAmount { get; set; }
-        public string TDSDepositDetailsID { get; set; }
+        public decimal SurchargeAmount { get; set; }
+        public decimal SurchargeRate { get; set; }
+        public decimal TaxAmount { get; set; }
+        public decimal TaxRate { get; set; }
+        public decimal TDSAmount { get; set; }
+        public long TDSDepositDetailsID { get; set; }
         public int TDSDepositType { get; set; }
-        public string TDSHeaderID { get; set; }
+        public long TDSHeaderID { get; set; }
         public string TDSSection { get; set; }
         public string TDSType { get; set; }
     }

@@ -1,10 +1,10 @@
 namespace GSTEntity
 {
-    public class GST_TDSDepositmaster
+    public class GST_TDSDepositmaster : EntityBaseNew
     {
         public string BankChallanNo { get; set; }
         public string BSRCode { get; set; }
-        public string CessAmount { get; set; }
+        public decimal CessAmount { get; set; }
         public decimal dChallanAmt { get; set; }
         public decimal dChequeAmt { get; set; }
         public decimal dDepositAmt { get; set; }
@@ -18,16 +18,16 @@ namespace GSTEntity
         public int GSTMonthid { get; set; }
         public long iGLTranID { get; set; }
         public long iGLTranIDDesc { get; set; }
-        public string InterestAmount { get; set; }
+        public decimal InterestAmount { get; set; }
         public long iPartyId { get; set; }
         public int iVoucherId { get; set; }
-        public string OtherAmount { get; set; }
+        public decimal OtherAmount { get; set; }
         public long OtherCompanyID { get; set; }
         public long OtherLocationID { get; set; }
-        public string PenaltyAmount { get; set; }
-        public string SurchargeAmount { get; set; }
-        public string TaxAmount { get; set; }
-        public string TDSAmount { get; set; }
+        public decimal PenaltyAmount { get; set; }
+        public decimal SurchargeAmount { get; set; }
+        public decimal TaxAmount { get; set; }
+        public decimal TDSAmount { get; set; }
         public long TDSDepositMasterID { get; set; }
         public string vTransactionNo { get; set; }
         public string vVoucherNo { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_TallyCompList
+    public class GST_TallyCompList : EntityBaseNew
     {
         public int CheckStatus { get; set; }
         public string CompAddress { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_TallyImportSettingMas
+    public class GST_TallyImportSettingMas : EntityBaseNew
     {
         public System.DateTime CreatedDate { get; set; }
         public System.DateTime FromDate { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_TallyLedgerMaster
+    public class GST_TallyLedgerMaster : EntityBaseNew
     {
         public string BookingDate { get; set; }
         public long CompanyId { get; set; }
@@ -21,6 +21,6 @@ namespace GSTEntity
         public string Tally_GSTClass { get; set; }
         public string TaxpayerType { get; set; }
         public string VatTaxFieldName { get; set; }
-        public string VatTaxRatePercent { get; set; }
+        public decimal VatTaxRatePercent { get; set; }
     }
 }

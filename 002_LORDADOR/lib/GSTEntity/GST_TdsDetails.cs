@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_TdsDetails
+    public class GST_TdsDetails : EntityBaseNew
     {
         public int AccountYear { get; set; }
         public int AccYear { get; set; }
@@ -11,9 +11,9 @@ namespace GSTEntity
         public decimal AmtPaid_TaxPayable_RevisedAmt { get; set; }
         public long AssesseeId { get; set; }
         public long BranchId { get; set; }
-        public string Bup_InvoiceAmt { get; set; }
+        public decimal Bup_InvoiceAmt { get; set; }
         public string Bup_InvoiceDate { get; set; }
-        public string Bup_InvoiceId { get; set; }
+        public long Bup_InvoiceId { get; set; }
         public string Bup_InvoiceNo { get; set; }
         public string Bup_InvoiceType { get; set; }
         public string Bup_PaymentDate { get; set; }
@@ -25,8 +25,8 @@ namespace GSTEntity
         public decimal cgstoriamt { get; set; }
         public decimal cgstrevisedamt { get; set; }
         public int CGSTTaxableAmount { get; set; }
-        public string CGST_Amount { get; set; }
-        public string CGST_Rate { get; set; }
+        public decimal CGST_Amount { get; set; }
+        public decimal CGST_Rate { get; set; }
         public int ChallanDate { get; set; }
         public string ChallanNo { get; set; }
         public string ChallanTypeid { get; set; }
@@ -64,15 +64,15 @@ namespace GSTEntity
         public int IGSTAmount { get; set; }
         public int IGSTTaxableAmount { get; set; }
         public long iGSTTdsTranid { get; set; }
-        public string IGST_Amount { get; set; }
-        public string IGST_Rate { get; set; }
+        public decimal IGST_Amount { get; set; }
+        public decimal IGST_Rate { get; set; }
         public long iInvLedTranId { get; set; }
         public decimal InterStateAmount { get; set; }
         public decimal InvestAmount { get; set; }
-        public string InvoiceAmount { get; set; }
+        public decimal InvoiceAmount { get; set; }
         public string Invoice_Date { get; set; }
         public string Invoice_No { get; set; }
-        public string Invoice_Value { get; set; }
+        public decimal Invoice_Value { get; set; }
         public int iPartyId { get; set; }
         public decimal iReferenceNo { get; set; }
         public short IsActive { get; set; }
@@ -98,7 +98,7 @@ namespace GSTEntity
         public string Party_Gstin { get; set; }
         public long Party_Id { get; set; }
         public string Party_Name { get; set; }
-        public string PaymentAmount { get; set; }
+        public decimal PaymentAmount { get; set; }
         public string PaymentDate { get; set; }
         public long PmId { get; set; }
         public string PName { get; set; }
@@ -119,8 +119,8 @@ namespace GSTEntity
         public decimal sgstoriamt { get; set; }
         public decimal sgstrevisedamt { get; set; }
         public int SGSTTaxableAmount { get; set; }
-        public string SGST_Amount { get; set; }
-        public string SGST_Rate { get; set; }
+        public decimal SGST_Amount { get; set; }
+        public decimal SGST_Rate { get; set; }
         public decimal SrtAmount { get; set; }
         public string State_Code { get; set; }
         public short Status { get; set; }
@@ -131,7 +131,7 @@ namespace GSTEntity
         public decimal SurchargeAmount { get; set; }
         public decimal SurchargeRate { get; set; }
         public string TanNo { get; set; }
-        public string TaxableAmount { get; set; }
+        public decimal TaxableAmount { get; set; }
         public decimal TaxAmount { get; set; }
         public decimal TaxRate { get; set; }
         public decimal TcoAmount { get; set; }
@@ -145,19 +145,19 @@ namespace GSTEntity
         public string TDSSection { get; set; }
         public string TDSType { get; set; }
         public string TdsYN { get; set; }
-        public string TDS_Amount { get; set; }
-        public string Tds_Amt { get; set; }
+        public decimal TDS_Amount { get; set; }
+        public decimal Tds_Amt { get; set; }
         public string Tds_CertificateNo { get; set; }
-        public string Tds_Cess_Amt { get; set; }
-        public string Tds_Cgst_Amt { get; set; }
+        public decimal Tds_Cess_Amt { get; set; }
+        public decimal Tds_Cgst_Amt { get; set; }
         public System.DateTime Tds_Date { get; set; }
         public string TDS_Effective_Date { get; set; }
-        public string Tds_Igst_Amt { get; set; }
-        public string Tds_Rate { get; set; }
+        public decimal Tds_Igst_Amt { get; set; }
+        public decimal Tds_Rate { get; set; }
         public string TdS_Reason { get; set; }
-        public string Tds_Sgst_Amt { get; set; }
-        public string Tds_Taxable_Amt { get; set; }
-        public string Tds_TotalAmt { get; set; }
+        public decimal Tds_Sgst_Amt { get; set; }
+        public decimal Tds_Taxable_Amt { get; set; }
+        public decimal Tds_TotalAmt { get; set; }
         public long td_aca_cd { get; set; }
         public string td_acc_name { get; set; }
         public long td_dt_narration { get; set; }
@@ -172,7 +172,7 @@ namespace GSTEntity
         public long td_tds_id { get; set; }
         public decimal td_tds_pct { get; set; }
         public int td_tds_period { get; set; }
-        public string td_tds_sc_amt { get; set; }
+        public decimal td_tds_sc_amt { get; set; }
         public decimal td_tds_tax_amt { get; set; }
         public short td_tds_type { get; set; }
         public long UserID { get; set; }

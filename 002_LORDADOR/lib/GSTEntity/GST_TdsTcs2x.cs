@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_TdsTcs2x
+    public class GST_TdsTcs2x : EntityBaseNew
     {
         public decimal Amount { get; set; }
         public long AssesseeId { get; set; }
@@ -15,8 +15,8 @@ namespace GSTEntity
         public string Flag { get; set; }
         public string FormType { get; set; }
         public decimal GrossAmount { get; set; }
-        public string Gstin { get { return GSTIN; } set { GSTIN = value; } }
         public string GSTIN { get; set; }
+        public string Gstin { get { return GSTIN; } set { GSTIN = value; } }
         public string GST_InvoiceNo { get; set; }
         public string GST_TDSType { get; set; }
         public long Id { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_TransferLog
+    public class GST_TransferLog : EntityBaseNew
     {
     }
 }

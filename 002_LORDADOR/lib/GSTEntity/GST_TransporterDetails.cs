@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_TransporterDetails
+    public class GST_TransporterDetails : EntityBaseNew
     {
         public int DeleteRow { get; set; }
     }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_TransporterMaster_Xls
+    public class GST_TransporterMaster_Xls : EntityBaseNew
     {
         public string Address1 { get; set; }
         public string Address2 { get; set; }

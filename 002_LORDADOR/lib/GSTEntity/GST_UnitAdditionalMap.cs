@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_UnitAdditionalMap
+    public class GST_UnitAdditionalMap : EntityBaseNew
     {
         public long BusinessId { get; set; }
         public long CircleId { get; set; }

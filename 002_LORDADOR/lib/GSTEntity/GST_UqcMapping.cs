@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_UqcMapping
+    public class GST_UqcMapping : EntityBaseNew
     {
         public string C_Item { get; set; }
         public string C_UOMNAME { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_UserLockMaster
+    public class GST_UserLockMaster : EntityBaseNew
     {
         public int DeleteRow { get; set; }
         public int IsAccess { get; set; }

@@ -1,15 +1,15 @@
 namespace GSTEntity
 {
-    public class GST_UserMaster
+    public class GST_UserMaster : EntityBaseNew
     {
-        public string AttemptLogFail { get; set; }
-        public string AttemptLogSuccess { get; set; }
+        public short AttemptLogFail { get; set; }
+        public short AttemptLogSuccess { get; set; }
         public bool ChangePwdOnNxtLogin { get; set; }
         public int clm_status { get; set; }
-        public string Cp_CrtBy_N { get; set; }
+        public int Cp_CrtBy_N { get; set; }
         public string Cp_EmailId_C { get; set; }
         public string Cp_EmpName_C { get; set; }
-        public string Cp_IsActiveAcc_T { get; set; }
+        public int Cp_IsActiveAcc_T { get; set; }
         public string Cp_User_MobNo_C { get; set; }
         public int DeleteRow { get; set; }
         public string EMAIL_ID { get; set; }
@@ -20,11 +20,11 @@ namespace GSTEntity
         public string FromUserPass { get; set; }
         public int FromUserType { get; set; }
         public string login { get; set; }
-        public string PASSWORD { get { return Password; } set { Password = value; } }
         public string password { get { return Password; } set { Password = value; } }
         public string Password { get; set; }
+        public string PASSWORD { get { return Password; } set { Password = value; } }
         public string PasswordExpiryDate { get; set; }
-        public string PID { get; set; }
+        public int PID { get; set; }
         public string pwd { get; set; }
         public string SecondQ { get; set; }
         public int Security_Q1 { get; set; }
@@ -35,7 +35,7 @@ namespace GSTEntity
         public long UserID { get; set; }
         public string USERNAME { get; set; }
         public string UserName { get { return USERNAME; } set { USERNAME = value; } }
-        public string UserType { get; set; }
+        public short UserType { get; set; }
         public int UsertypeID { get; set; }
         public long user_id { get; set; }
     }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_VendorMaster
+    public class GST_VendorMaster : EntityBaseNew
     {
         public long FYID { get; set; }
         public string GSTIN { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_smaster
+    public class GST_smaster : EntityBaseNew
     {
     }
 }

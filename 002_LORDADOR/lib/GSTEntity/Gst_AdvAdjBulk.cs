@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class Gst_AdvAdjBulk
+    public class Gst_AdvAdjBulk : EntityBaseNew
     {
         public int DeleteRow { get; set; }
     }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class Gst_AdvAdjustmentPurchase
+    public class Gst_AdvAdjustmentPurchase : EntityBaseNew
     {
     }
 }

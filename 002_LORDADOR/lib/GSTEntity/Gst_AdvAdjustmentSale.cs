@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class Gst_AdvAdjustmentSale
+    public class Gst_AdvAdjustmentSale : EntityBaseNew
     {
     }
 }

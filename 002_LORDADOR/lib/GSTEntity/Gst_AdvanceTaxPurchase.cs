@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class Gst_AdvanceTaxPurchase
+    public class Gst_AdvanceTaxPurchase : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class Gst_AdvanceTaxSale
+    public class Gst_AdvanceTaxSale : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class Gst_DebitCreditPurchase
+    public class Gst_DebitCreditPurchase : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class Gst_DebitCreditSale
+    public class Gst_DebitCreditSale : EntityBaseNew
     {
     }
 }

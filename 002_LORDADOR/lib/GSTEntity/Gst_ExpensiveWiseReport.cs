@@ -1,10 +1,10 @@
 namespace GSTEntity
 {
-    public class Gst_ExpensiveWiseReport
+    public class Gst_ExpensiveWiseReport : EntityBaseNew
     {
         public decimal CessAmount { get; set; }
         public decimal CgstAmount { get; set; }
-        public string DebitTotal { get; set; }
+        public decimal DebitTotal { get; set; }
         public decimal decAccount_Code { get; set; }
         public decimal decAmount { get; set; }
         public decimal decBalance { get; set; }

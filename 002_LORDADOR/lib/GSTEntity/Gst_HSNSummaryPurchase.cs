@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class Gst_HSNSummaryPurchase
+    public class Gst_HSNSummaryPurchase : EntityBaseNew
     {
     }
 }

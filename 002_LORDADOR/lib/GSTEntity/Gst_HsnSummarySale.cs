@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class Gst_HsnSummarySale
+    public class Gst_HsnSummarySale : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class Gst_InvoiceIssued
+    public class Gst_InvoiceIssued : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class Gst_PartyWiseReport
+    public class Gst_PartyWiseReport : EntityBaseNew
     {
         public decimal Cess { get; set; }
         public decimal CGST { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class Gst_WindowServiceLog
+    public class Gst_WindowServiceLog : EntityBaseNew
     {
         public string ActivityLogServicePath { get; set; }
         public int DataBase_Type { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class Gst_apiloginmaster
+    public class Gst_apiloginmaster : EntityBaseNew
     {
         public string GlobalServerToken { get; set; }
     }

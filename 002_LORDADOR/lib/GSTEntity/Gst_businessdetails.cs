@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class Gst_businessdetails
+    public class Gst_businessdetails : EntityBaseNew
     {
         public long BusinessEntityCode { get; set; }
         public string Link_Tablename { get; set; }

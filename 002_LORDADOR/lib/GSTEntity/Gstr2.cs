@@ -1,7 +1,13 @@
 namespace GSTEntity
 {
-    public class Gstr2
+    public static class Gstr2
     {
-        public static string InvoiceType { get; set; }
+        /// <summary>Kinds of inward invoice; URD is a purchase from an unregistered dealer.</summary>
+        public enum InvoiceType
+        {
+            B2B,
+            B2BA,
+            URD
+        }
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class KMP
+    public class KMP : EntityBaseNew
     {
     }
 }

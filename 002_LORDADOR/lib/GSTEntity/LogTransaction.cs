@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class LogTransaction
+    public class LogTransaction : EntityBaseNew
     {
         public int Action { get; set; }
         public int ActionCode { get; set; }
@@ -8,7 +8,7 @@ namespace GSTEntity
         public int ActionType { get; set; }
         public string Activity { get; set; }
         public int ActivityType { get; set; }
-        public string CompanyId { get; set; }
+        public long CompanyId { get; set; }
         public string CreatedDate { get; set; }
         public string Description { get; set; }
         public string Device_Detail { get; set; }
@@ -20,14 +20,14 @@ namespace GSTEntity
         public string iUserId { get; set; }
         public string Logdate { get { return LogDate; } set { LogDate = value; } }
         public string LogDate { get; set; }
-        public string LogDateTime { get; set; }
+        public System.DateTime LogDateTime { get; set; }
         public string LogDesc { get; set; }
         public string LoginDate { get; set; }
         public string LogMACAddress { get; set; }
         public string LogOpDate { get; set; }
         public int LogPC_Id { get; set; }
-        public string LogTime { get; set; }
         public string Logtime { get { return LogTime; } set { LogTime = value; } }
+        public string LogTime { get; set; }
         public short LogTransactionType { get; set; }
         public string LogTransactionTypeName { get; set; }
         public string LogType { get; set; }
@@ -53,7 +53,7 @@ namespace GSTEntity
         public string SystemIP { get; set; }
         public string SystemName { get; set; }
         public string TCActionDone { get; set; }
-        public string TCActionDoneId { get; set; }
+        public long TCActionDoneId { get; set; }
         public string TCApplicationModule { get; set; }
         public string TCLogTime { get; set; }
         public string TCUserId { get; set; }
@@ -65,13 +65,13 @@ namespace GSTEntity
         public string Transaction_Status { get; set; }
         public string TransTime { get; set; }
         public string UserCode { get; set; }
-        public string UserID { get { return UserId; } set { UserId = value; } }
         public string Userid { get { return UserId; } set { UserId = value; } }
         public string UserId { get; set; }
-        public string UserName { get; set; }
+        public string UserID { get { return UserId; } set { UserId = value; } }
         public string Username { get { return UserName; } set { UserName = value; } }
-        public string User_Id { get { return User_ID; } set { User_ID = value; } }
-        public string User_ID { get; set; }
+        public string UserName { get; set; }
+        public long User_ID { get; set; }
+        public long User_Id { get { return User_ID; } set { User_ID = value; } }
         public string User_Name { get; set; }
         public string WAttempt { get; set; }
         public string WDocDate { get; set; }

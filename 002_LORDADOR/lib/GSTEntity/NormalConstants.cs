@@ -1,7 +1,14 @@
 namespace GSTEntity
 {
-    public class NormalConstants
+    public static class NormalConstants
     {
-        public static string DlrCorner { get; set; }
+        /// <summary>Size classes of a dealer.</summary>
+        public static class DlrCorner
+        {
+            public const string CornerRetailer = "CornerRetailer";
+            public const string CornerSmall = "CornerSmall";
+            public const string CornerMedium = "CornerMedium";
+            public const string CornerBig = "CornerBig";
+        }
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class PremiseGoodServiceMaster
+    public class PremiseGoodServiceMaster : EntityBaseNew
     {
     }
 }

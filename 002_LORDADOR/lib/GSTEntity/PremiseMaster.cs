@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class PremiseMaster
+    public class PremiseMaster : EntityBaseNew
     {
     }
 }

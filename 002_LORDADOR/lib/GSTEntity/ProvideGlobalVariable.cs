@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class ProvideGlobalVariable
+    public class ProvideGlobalVariable : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class PurchaseItem
+    public class PurchaseItem : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class PurchaseMaster
+    public class PurchaseMaster : EntityBaseNew
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class SeriesMaster
+    public class SeriesMaster : EntityBaseNew
     {
         public long AssesseeID { get; set; }
         public int DeleteRow { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class SettingGeneral
+    public class SettingGeneral : EntityBaseNew
     {
     }
 }

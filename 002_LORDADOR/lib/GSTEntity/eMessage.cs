@@ -1,16 +1,17 @@
 namespace GSTEntity
 {
-    public class eMessage
+    /// <summary>Keys of the messages that CommonMethods.GetMessage looks up by name.</summary>
+    public enum eMessage
     {
-        public static string M_CGST { get; set; }
-        public static string M_CLEARCONFIRMATION { get; set; }
-        public static string M_F_CREDIT_SALE_INTER_YESORNO { get; set; }
-        public static string M_F_CREDIT_SALE_INTRA_YESORNO { get; set; }
-        public static string M_GROSSAMOUNT { get; set; }
-        public static string M_IGST { get; set; }
-        public static string M_SAVE { get; set; }
-        public static string M_UGST { get; set; }
-        public static string M_UPDATE { get; set; }
-        public static string TaxRate { get; set; }
+        M_CGST,
+        M_CLEARCONFIRMATION,
+        M_F_CREDIT_SALE_INTER_YESORNO,
+        M_F_CREDIT_SALE_INTRA_YESORNO,
+        M_GROSSAMOUNT,
+        M_IGST,
+        M_SAVE,
+        M_UGST,
+        M_UPDATE,
+        TaxRate
     }
 }

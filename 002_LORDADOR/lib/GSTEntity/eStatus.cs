@@ -1,7 +1,12 @@
 namespace GSTEntity
 {
-    public class eStatus
+    /// <summary>States of a record as an audit trail or a queue reports them.</summary>
+    public enum eStatus
     {
-        public static string Update { get; set; }
+        PENDING,
+        IN_PROCESS,
+        PROCESSED,
+        ERROR,
+        Update
     }
 }

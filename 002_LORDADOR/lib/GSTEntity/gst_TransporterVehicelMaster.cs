@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class gst_TransporterVehicelMaster
+    public class gst_TransporterVehicelMaster : EntityBaseNew
     {
     }
 }

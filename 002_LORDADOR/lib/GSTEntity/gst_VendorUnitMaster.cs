@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class gst_VendorUnitMaster
+    public class gst_VendorUnitMaster : EntityBaseNew
     {
         public string Address { get; set; }
         public string AltEmailId { get; set; }
@@ -23,12 +23,12 @@ namespace GSTEntity
         public string SAPVendorId { get; set; }
         public string State { get; set; }
         public string UnitDesc { get; set; }
-        public string UnitId { get; set; }
+        public int UnitId { get; set; }
         public string UnitName { get; set; }
         public string Unit_M_StateCode { get; set; }
         public string UserName { get; set; }
         public long VendorGSTINID { get; set; }
-        public string VendorId { get; set; }
+        public long VendorId { get { return VendorID; } set { VendorID = value; } }
         public long VendorID { get; set; }
         public long VendorUnitID { get; set; }
     }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class gst_addtionreductionmismatch
+    public class gst_addtionreductionmismatch : EntityBaseNew
     {
     }
 }

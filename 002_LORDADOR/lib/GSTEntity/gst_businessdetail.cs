@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class gst_businessdetail
+    public class gst_businessdetail : EntityBaseNew
     {
         public string Link_Tablename { get; set; }
         public string str_businessdetail { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class gst_ewaybillbulkitem
+    public class gst_ewaybillbulkitem : EntityBaseNew
     {
     }
 }

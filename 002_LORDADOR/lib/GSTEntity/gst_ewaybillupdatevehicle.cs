@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class gst_ewaybillupdatevehicle
+    public class gst_ewaybillupdatevehicle : EntityBaseNew
     {
         public long Assessee_ID { get; set; }
         public string evalid_upto { get; set; }

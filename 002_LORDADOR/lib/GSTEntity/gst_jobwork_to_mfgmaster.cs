@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class gst_jobwork_to_mfgmaster
+    public class gst_jobwork_to_mfgmaster : EntityBaseNew
     {
         public decimal amount { get; set; }
         public string ARN { get; set; }
@@ -19,7 +19,7 @@ namespace GSTEntity
         public string HandOverLegalName { get; set; }
         public string HandOverTradeName { get; set; }
         public string hsn_number { get; set; }
-        public string id { get; set; }
+        public long id { get; set; }
         public decimal IGSTAmount { get; set; }
         public string invoice_date { get; set; }
         public string invoice_number { get; set; }

@@ -1,8 +1,8 @@
 namespace GSTEntity
 {
-    public class gst_jobworkdetails
+    public class gst_jobworkdetails : EntityBaseNew
     {
-        public string Col_JobWork_ParentID { get; set; }
+        public long Col_JobWork_ParentID { get; set; }
         public int DeleteRow { get; set; }
     }
 }

@@ -1,8 +1,8 @@
 namespace GSTEntity
 {
-    public class gst_jobworkmaster
+    public class gst_jobworkmaster : EntityBaseNew
     {
-        public string Col_JobWork_ITCID { get; set; }
+        public long Col_JobWork_ITCID { get; set; }
         public int DeleteRow { get; set; }
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class gst_vendorGSTINMaster
+    public class gst_vendorGSTINMaster : EntityBaseNew
     {
         public string Default_Purchase_Type { get; set; }
         public long FYID { get; set; }

@@ -1,37 +1,37 @@
 namespace GSTEntity
 {
-    public class gstr2_tdscredit
+    public class gstr2_tdscredit : EntityBaseNew
     {
         public string AmountPaid { get; set; }
         public long BranchId { get; set; }
         public decimal CgstAmount { get; set; }
-        public string CgstCredit { get; set; }
+        public decimal CgstCredit { get; set; }
         public decimal CgstRate { get; set; }
         public long ClientId { get; set; }
         public long CompanyId { get; set; }
         public string DeductorName { get; set; }
         public string GSTIN { get; set; }
         public decimal IgstAmount { get; set; }
-        public string IgstCredit { get; set; }
+        public decimal IgstCredit { get; set; }
         public decimal IgstRate { get; set; }
         public string InvoiceNo { get; set; }
         public decimal InvoiceValue { get; set; }
         public string Month { get; set; }
         public short MonthQrtId { get; set; }
         public short MonthQtrCode { get; set; }
-        public string PartyId { get; set; }
+        public long PartyId { get; set; }
         public string PartyMasterCode { get; set; }
         public int PaymentMonth { get; set; }
         public int PaymentYear { get; set; }
         public int ReturnId { get; set; }
         public int ReturnType { get; set; }
         public decimal SgstAmount { get; set; }
-        public string SgstCredit { get; set; }
+        public decimal SgstCredit { get; set; }
         public decimal SgstRate { get; set; }
         public string StateCode { get; set; }
         public decimal TaxableValue { get; set; }
         public string TDSNumber { get; set; }
-        public string TotalAmount { get; set; }
+        public decimal TotalAmount { get; set; }
         public string Year { get; set; }
         public int YearId { get; set; }
     }

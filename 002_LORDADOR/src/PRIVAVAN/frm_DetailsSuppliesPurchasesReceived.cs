@@ -10,11 +10,7 @@ using WebControlCSGST;
 using GSTEntity;
 using GSTBLL;
 using GSTAPIUtility;
-using GSTWebApp.Entity;
 using WebGSTSuppliesPurchases.Converter;
-using GSTWebApp.Entity.DataEntryForm;
-using GSTWebApp.Entity.DataEntryForm.PurchaseBillForm;
-using GSTWebApp.Entity.PurchaseGSTRWise;
 using WebGSTSuppliesPurchases.PayloadGeneratorService;
 
 namespace PRIVAVAN

@@ -1,6 +1,4 @@
 using GSTEntity;
-using GSTEntity.StaticReport;
-using GSTEntity.ViewData;
 using Singletons;
 using System;
 using System.Data;

@@ -12,7 +12,6 @@ using Web.ziper;
 using System.Timers;
 using WebtelDownload;
 using WGST.Tally;
-using GSTWebApp.Entity;
 
 namespace Singletons
 {

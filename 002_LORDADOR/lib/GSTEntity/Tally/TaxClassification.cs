@@ -1,6 +1,6 @@
 namespace GSTEntity.Tally
 {
-    public class TaxClassification
+    public class TaxClassification : GSTEntity.EntityBaseNew
     {
         public string LedgerName { get; set; }
         public string LedgerSubGroup { get; set; }

@@ -1,8 +1,0 @@
-namespace GSTEntity
-{
-    public class GSTR1AdvanceAdjustedDetail
-    {
-        public string itms { get; set; }
-        public string pos { get; set; }
-    }
-}

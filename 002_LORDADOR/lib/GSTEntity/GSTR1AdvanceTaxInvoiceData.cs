@@ -1,8 +1,0 @@
-namespace GSTEntity
-{
-    public class GSTR1AdvanceTaxInvoiceData
-    {
-        public string itms { get; set; }
-        public string pos { get; set; }
-    }
-}

@@ -1,7 +1,0 @@
-namespace GSTEntity
-{
-    public class GSTR1_Expa
-    {
-        public string inv { get; set; }
-    }
-}

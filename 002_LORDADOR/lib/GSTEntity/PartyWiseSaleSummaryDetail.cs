@@ -1,7 +1,0 @@
-namespace GSTEntity
-{
-    public class PartyWiseSaleSummaryDetail
-    {
-        public string monthqtr { get; set; }
-    }
-}

@@ -1,7 +1,0 @@
-namespace GSTEntity
-{
-    public class PartywiseSaleSummary
-    {
-        public string GSTNO { get; set; }
-    }
-}
