@@ -70,7 +70,7 @@ namespace LORDADOR
                                             // the ones just read from eway_cred, but only when the
                                             // e-way GSTIN is non-empty. The eway_cred values must
                                             // be read first for this override to work.
-                                            if (!StringHelper.CheckNullToEmpty(GSTEntity.GlobalVariable.EWAYAPIUserData.EWGstin).Equals(""))
+                                            if (!StringHelper.CheckNullToEmpty(GlobalVariable.EWAYAPIUserData.EWGstin).Equals(""))
                                             {
                                                 GlobalVariable.EWAYAPIUserData.EWUserName = StringHelper.CheckNullToEmpty(Convert.ToString(dataSet.Tables["gst_service"].Rows[0]["user_name"]));
                                                 GlobalVariable.EWAYAPIUserData.EWPassword = StringHelper.CheckNullToEmpty(Convert.ToString(dataSet.Tables["gst_service"].Rows[0]["user_pass"]));

@@ -161,7 +161,7 @@ namespace LORDADOR
                         {
                             string UID = ApplicationFunction.ConvertToString(GSTUtility.Session.GetValue(Sentinel4173.CurrentSessionKey(), Session.CurrentUserId));
                             LORDADOR.webtelewayapi.ApiResultOfEWAY_Cancellation_RESPONSE _apiresponsedata = new ApiResultOfEWAY_Cancellation_RESPONSE();
-                            _apiresponsedata = SIMcomInterface.EWayCancellationData(GSTEntity.GlobalVariable.EWAYAPIUserData, sSelectionSql, UID, out z);
+                            _apiresponsedata = SIMcomInterface.EWayCancellationData(GlobalVariable.EWAYAPIUserData, sSelectionSql, UID, out z);
 
                             if (_apiresponsedata != null)
                             {

@@ -8,7 +8,6 @@ using GSTBLL;
 using GSTEntity;
 using Newtonsoft.Json;
 using Singletons;
-using GlobalVariable = GSTEntity.GlobalVariable;
 
 namespace LORDADOR
 {

@@ -40,7 +40,7 @@ namespace LORDADOR
         /// </summary>
         private void LoadPurchaseRegister(long GstinId, long Month, int Year, int SubVendorReportId, long InvoiceID)
         {
-            purchaseRegisterBll = new GSTEntity.ProvideGlobalVariable();
+            purchaseRegisterBll = new GSTBLL.GST_2PurchageRegisterMaster_BLL();
             purchaseDataSet = purchaseRegisterBll.GetData(GstinId, Month, Year, SubVendorReportId, InvoiceID, ref errorMessage);
             // Only the returned dataset is kept, and the data object is dropped straight after the
             // call.

@@ -1,3 +1,5 @@
+using System;
+
 namespace GSTEntity
 {
     public class GST2_DbCrPurchaseDetails : EntityBaseNew
@@ -163,6 +165,11 @@ namespace GSTEntity
         public void AddGST2_DbCrPurchaseDetails(EntityBaseNew line)
         {
             Child.Add(line);
+        }
+        public long EntityType { get; set; }
+        public void SetEntityType(object value)
+        {
+            EntityType = Convert.ToInt64(value);
         }
     }
 }

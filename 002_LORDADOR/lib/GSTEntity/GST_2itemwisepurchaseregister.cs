@@ -579,5 +579,8 @@ namespace GSTEntity
         public decimal _Rate { get; set; }
         public decimal _SGST { get; set; }
         public decimal _TaxableAmt { get; set; }
+        public decimal EligibleITCAmount { get; set; }
+        public decimal ReverseChargeAmount { get; set; }
+        public decimal ReversedITCAmount { get; set; }
     }
 }

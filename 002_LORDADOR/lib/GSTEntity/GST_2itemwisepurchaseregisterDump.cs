@@ -148,5 +148,10 @@ namespace GSTEntity
         public string UnitName { get; set; }
         public string UnitOfPackages { get; set; }
         public string Year { get; set; }
+        public decimal BillQty { get; set; }
+        public decimal CGSTCess { get; set; }
+        public decimal IGSTCess { get; set; }
+        public long InvoiceType { get; set; }
+        public decimal SGSTCess { get; set; }
     }
 }

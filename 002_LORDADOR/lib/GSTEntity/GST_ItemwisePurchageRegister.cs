@@ -196,5 +196,14 @@ namespace GSTEntity
         public decimal _Rate { get; set; }
         public decimal _SGST { get; set; }
         public decimal _TaxableAmt { get; set; }
+        public string BillFromGSTNo { get; set; }
+        public decimal CgstAmount { get; set; }
+        public string DocDate { get; set; }
+        public string DocNo { get; set; }
+        public string DocType { get; set; }
+        public string HSNNo { get; set; }
+        public decimal IgstAmount { get; set; }
+        public string ItemName { get; set; }
+        public decimal SgstAmount { get; set; }
     }
 }
