@@ -7,7 +7,6 @@ using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using EwayApiWrapper.EwayUtilities;
 using System.Runtime.Serialization.Json;
-using GSTWebApp.Entity;
 using System.Net.Http.Headers;
 using GSTUtility;
 using LORDADOR;

@@ -25,7 +25,6 @@ using GSTEntity;
 using GSTUtility;
 using WebApp;
 using GSTBLL;
-using GSTWebApp.Entity;
 
 namespace LORDADOR
 {

@@ -19,7 +19,6 @@ using System.Security.Cryptography;
 using System.IO.Compression;
 using Ionic.Zip;
 using GSTDALC;
-using GSTWebApp.Entity;
 using System.Timers;
 using Singletons;
 namespace LORDADOR

@@ -4,7 +4,6 @@ using System.Runtime.Remoting.Metadata.W3cXsd2001;
 using System.Windows.Forms;
 using GSTAPIUtility;
 using GSTBLL;
-using GSTWebApp.Entity;
 using HtmlAgilityPack;
 using Singletons;
 using unvell.ReoGrid;

@@ -14,7 +14,6 @@ using unvell.ReoGrid.Events;
 
 using GSTEntity;
 
-using GSTWebApp.Entity;
 
 using GSTUtility;
 using GSTUtility.Extend;
