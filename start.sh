@@ -4,6 +4,7 @@ set -eu
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build 002_LORDADOR/LORDADOR.csproj -v q -nologo
+002_LORDADOR/db/setup.sh
 exe=002_LORDADOR/bin/Debug/net48/LORDADOR.exe
 if [ ! -f "$exe" ]; then
   echo "LORDADOR.exe is not built yet: src/Program.cs still waits for its chain (see 002_LORDADOR/NotBuilt.props)." >&2

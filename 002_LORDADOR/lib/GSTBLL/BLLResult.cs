@@ -1,0 +1,95 @@
+using System;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    /// <summary>
+    /// What the BLL classes hand back: the error object (passed by ref) marked as gone through or
+    /// failed, and a DataSet turned into the type that a caller takes.
+    /// </summary>
+    public static partial class BLLResult
+    {
+        /// <summary>Marks the error object as gone through, keeping what the call returned.</summary>
+        public static void Succeed(ref global::WebtelException.WebtelException error, long returnValue = 0)
+        {
+            if (error == null) error = new global::WebtelException.WebtelException();
+            error.SetSuccess(returnValue);
+        }
+
+        /// <summary>Puts a caught failure into the error object.</summary>
+        public static void Fail(ref global::WebtelException.WebtelException error, Exception e)
+        {
+            if (error == null) error = new global::WebtelException.WebtelException();
+            error.SetError(e);
+        }
+
+        /// <summary>Runs SQL that a caller passes in, as it is: a query gives its rows, any other statement the count of rows it changed.</summary>
+        public static DataSet Run(string sql)
+        {
+            string t = sql.TrimStart().ToLowerInvariant();
+            if (t.StartsWith("select ") || t.StartsWith("with ")) return DALC.Fill(sql, "Table");
+            DataSet result = new DataSet();
+            result.ExtendedProperties["rows"] = DALC.Execute(sql);
+            return result;
+        }
+
+        /// <summary>True when a list that a caller passes holds SQL statements.</summary>
+        public static bool AllSql(System.Collections.IEnumerable items)
+        {
+            if (items == null) return false;
+            bool any = false;
+            foreach (object item in items)
+            {
+                if (!DALC.IsSql(item as string)) return false;
+                any = true;
+            }
+            return any;
+        }
+
+        /// <summary>The items of a list as texts.</summary>
+        public static System.Collections.Generic.List<string> Texts(System.Collections.IEnumerable items)
+        {
+            System.Collections.Generic.List<string> texts = new System.Collections.Generic.List<string>();
+            foreach (object item in items) texts.Add(Convert.ToString(item));
+            return texts;
+        }
+
+        /// <summary>The first table (an empty one when there is none).</summary>
+        public static DataTable Table(DataSet data)
+        {
+            return data != null && data.Tables.Count > 0 ? data.Tables[0] : new DataTable();
+        }
+
+        /// <summary>The first row, or null.</summary>
+        public static DataRow Row(DataSet data)
+        {
+            DataTable table = Table(data);
+            return table.Rows.Count > 0 ? table.Rows[0] : null;
+        }
+
+        /// <summary>True when the query found rows, or the statement changed some.</summary>
+        public static bool Any(DataSet data)
+        {
+            if (data != null && data.ExtendedProperties.Contains("rows")) return (int)data.ExtendedProperties["rows"] > 0;
+            return Table(data).Rows.Count > 0;
+        }
+
+        /// <summary>The first value of the first row as a number (the count of changed rows for a statement).</summary>
+        public static decimal Number(DataSet data)
+        {
+            if (data != null && data.ExtendedProperties.Contains("rows")) return (int)data.ExtendedProperties["rows"];
+            DataRow row = Row(data);
+            if (row == null || row[0] == DBNull.Value) return 0;
+            decimal value;
+            return decimal.TryParse(Convert.ToString(row[0], System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out value) ? value : 0;
+        }
+
+        /// <summary>The first value of the first row as text.</summary>
+        public static string Text(DataSet data)
+        {
+            DataRow row = Row(data);
+            return row == null || row[0] == DBNull.Value ? string.Empty : Convert.ToString(row[0]);
+        }
+    }
+}

@@ -1,0 +1,651 @@
+// The business layer of GST2_DbCrPurchaseDetails (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GSTR2_DebitCreditNoteRegister_BLL
+    {
+        /// <summary>The records that the Add calls keep until the next save.</summary>
+        private readonly List<object> pending = new List<object>();
+
+        public GSTEntity.GST2_DbCrPurchaseDetails DataGST2_DbCrPurchaseDetails { get; set; } = new GSTEntity.GST2_DbCrPurchaseDetails();
+        public GSTEntity.GST2_DbCrPurchaseDetails_dup DataGST2_DbCrPurchaseDetails_dup { get; set; } = new GSTEntity.GST2_DbCrPurchaseDetails_dup();
+        public GSTEntity.GST2_DbCrPurchaseRegister DataGST2_DbCrPurchaseMaster { get; set; } = new GSTEntity.GST2_DbCrPurchaseRegister();
+        public GSTEntity.GST2_DbCrPurchaseRegister_dup DataGST2_DbCrPurchaseRegister_dup { get; set; } = new GSTEntity.GST2_DbCrPurchaseRegister_dup();
+        public GSTEntity.GST_2DbCrPurchaseDetails_Dump Data_GST_2DbCrPurchaseDetails_Dump { get; set; } = new GSTEntity.GST_2DbCrPurchaseDetails_Dump();
+        public GSTEntity.GST_2DbCrPurchaseRegister_Dump Data_GST_2DbCrPurchaseRegister_Dump { get; set; } = new GSTEntity.GST_2DbCrPurchaseRegister_Dump();
+        public GSTEntity.GST_DbCrPurchaseMaster Data_GST_DbCrPurchaseMaster { get; set; } = new GSTEntity.GST_DbCrPurchaseMaster();
+
+        public void AddCurrentRecord()
+        {
+            pending.Add(EntityStore.Copy(DataGST2_DbCrPurchaseDetails));
+        }
+
+        public void AddDetailRow()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST2_DbCrPurchaseDetails);
+            }
+        }
+
+        public void AddDetails()
+        {
+            pending.Add(EntityStore.Copy(DataGST2_DbCrPurchaseDetails));
+        }
+
+        public void AddMaster()
+        {
+            pending.Add(EntityStore.Copy(DataGST2_DbCrPurchaseDetails));
+        }
+
+        public void AddMasterRow()
+        {
+            pending.Add(EntityStore.Copy(DataGST2_DbCrPurchaseDetails));
+        }
+
+        public void AddNew_DataGST2_DbCrPurchaseDetails()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST2_DbCrPurchaseDetails);
+            }
+        }
+
+        public void AddNew_DataGST2_DbCrPurchaseMaster()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST2_DbCrPurchaseDetails);
+            }
+        }
+
+        public void AddNoteToBatch()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST2_DbCrPurchaseDetails);
+            }
+        }
+
+        public System.Data.DataSet Bind_GSTR2_CrDbPurchaseRegister_Invoices(double gyear, double gPremise, int year, int month, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST2_DbCrPurchaseRegister", EntityStore.Named("gyear", gyear, "gPremise", gPremise, "year", year, "month", month));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool CheckDuplicateNote(long invoiceId, string p1, long igstAmount, long assesseeId, long premiseId, string p5, int documentType, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(p1))
+                {
+                    DataSet given = BLLResult.Run(p1);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p5))
+                {
+                    DataSet given = BLLResult.Run(p5);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                DataSet data = EntityStore.Select("GST2_DbCrPurchaseDetails", EntityStore.Named("invoiceId", invoiceId, "p1", p1, "igstAmount", igstAmount, "assesseeId", assesseeId, "premiseId", premiseId, "p5", p5, "documentType", documentType));
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void ClearCurrentRecord()
+        {
+            DataGST2_DbCrPurchaseDetails = new GSTEntity.GST2_DbCrPurchaseDetails();
+            DataGST2_DbCrPurchaseDetails_dup = new GSTEntity.GST2_DbCrPurchaseDetails_dup();
+            DataGST2_DbCrPurchaseMaster = new GSTEntity.GST2_DbCrPurchaseRegister();
+            DataGST2_DbCrPurchaseRegister_dup = new GSTEntity.GST2_DbCrPurchaseRegister_dup();
+            Data_GST_2DbCrPurchaseDetails_Dump = new GSTEntity.GST_2DbCrPurchaseDetails_Dump();
+            Data_GST_2DbCrPurchaseRegister_Dump = new GSTEntity.GST_2DbCrPurchaseRegister_Dump();
+            Data_GST_DbCrPurchaseMaster = new GSTEntity.GST_DbCrPurchaseMaster();
+        }
+
+        public void CommitDetailRow()
+        {
+        }
+
+        public void DayBookUpdateOperation(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST2_DbCrPurchaseDetails);
+                }
+                BLLResult.Succeed(ref error, result);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+            }
+        }
+
+        public bool DeleteBatch(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Delete(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Delete(DataGST2_DbCrPurchaseDetails);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool EditDebitCreditNoteRegisteredInvoice(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST2_DbCrPurchaseDetails);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void FillOtherFields()
+        {
+            DataSet data = EntityStore.Select("GST2_DbCrPurchaseDetails", null);
+        }
+
+        public System.Data.DataSet FinalPreview(long lngassesseeId, long lngPremiseId, int intFyear, int intMonthId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST2_DbCrPurchaseDetails", EntityStore.Named("lngassesseeId", lngassesseeId, "lngPremiseId", lngPremiseId, "intFyear", intFyear, "intMonthId", intMonthId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void GSTR2_DbCrRegNoteInsUpdDelProcWithAddLedger()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(Data_GST_DbCrPurchaseMaster);
+            }
+        }
+
+        public void GSTR2_DbCrRegNoteInsertUpdateDeleteProcedure()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Delete(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Delete(Data_GST_DbCrPurchaseMaster);
+            }
+        }
+
+        public System.Data.DataSet GetDataGSTR2_DebitCreditNoteRegister(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST2_DbCrPurchaseRegister", null);
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetDebitCreditNote(long assesseeId, long premiseId, int fyear, int monthId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST2_DbCrPurchaseDetails", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "fyear", fyear, "monthId", monthId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetItemList()
+        {
+            DataSet data = EntityStore.Select("GST2_DbCrPurchaseDetails", null);
+            return data;
+        }
+
+        public System.Data.DataSet GetRegisterDataset(long lastRowId, long maxRowId, int partyCount, short selectedMonth, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST2_DbCrPurchaseRegister", EntityStore.Named("lastRowId", lastRowId, "maxRowId", maxRowId, "partyCount", partyCount, "selectedMonth", selectedMonth));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void InitializeDetails()
+        {
+            DataGST2_DbCrPurchaseDetails = new GSTEntity.GST2_DbCrPurchaseDetails();
+            DataGST2_DbCrPurchaseDetails_dup = new GSTEntity.GST2_DbCrPurchaseDetails_dup();
+            DataGST2_DbCrPurchaseMaster = new GSTEntity.GST2_DbCrPurchaseRegister();
+            DataGST2_DbCrPurchaseRegister_dup = new GSTEntity.GST2_DbCrPurchaseRegister_dup();
+            Data_GST_2DbCrPurchaseDetails_Dump = new GSTEntity.GST_2DbCrPurchaseDetails_Dump();
+            Data_GST_2DbCrPurchaseRegister_Dump = new GSTEntity.GST_2DbCrPurchaseRegister_Dump();
+            Data_GST_DbCrPurchaseMaster = new GSTEntity.GST_DbCrPurchaseMaster();
+        }
+
+        public bool InsertPurchageDebitCreditNoteMasterFinal(ref object ckli)
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataGST2_DbCrPurchaseDetails);
+            }
+            return true;
+        }
+
+        public void InsertUpdateDetail()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataGST2_DbCrPurchaseDetails);
+            }
+        }
+
+        public void InsertUpdateDumpDetail()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(Data_GST_2DbCrPurchaseDetails_Dump);
+            }
+        }
+
+        public void InsertUpdateDumpMaster()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(Data_GST_2DbCrPurchaseDetails_Dump);
+            }
+        }
+
+        public void InsertUpdateMaster()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataGST2_DbCrPurchaseDetails);
+            }
+        }
+
+        public bool IsTransactionSuccess(ref object covi)
+        {
+            DataSet data = EntityStore.Select("GST2_DbCrPurchaseDetails", null);
+            return BLLResult.Any(data);
+        }
+
+        public System.Data.DataSet LoadGSTR6DCNDocumenId(long invoiceId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST2_DbCrPurchaseDetails", EntityStore.Named("invoiceId", invoiceId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void NewRecord()
+        {
+            pending.Add(EntityStore.Copy(DataGST2_DbCrPurchaseDetails));
+        }
+
+        public bool SaveData(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST2_DbCrPurchaseDetails);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet Show_GSTR2_DebitCreditNoteRegister_ELIGIBLITY_ITC(long _AssesseeId, long _PremiseID, int _FYID, int _MonthID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST2_DbCrPurchaseRegister", EntityStore.Named("_AssesseeId", _AssesseeId, "_PremiseID", _PremiseID, "_FYID", _FYID, "_MonthID", _MonthID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool UpdateDataGST2_DbCrPurchaseDetails(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST2_DbCrPurchaseDetails);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void UpdateToDataGSTR_TCS()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataGST2_DbCrPurchaseDetails);
+            }
+        }
+
+        public void Update_DataGST2_DbCrPurchaseMaster()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataGST2_DbCrPurchaseDetails);
+            }
+        }
+
+        public System.Data.DataSet ZalleLiaR2_DebitCreditNote(double p0, double limpremiseid, int limfyear, int limmonthid, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST2_DbCrPurchaseDetails);
+                }
+                BLLResult.Succeed(ref error, result);
+                return default(System.Data.DataSet);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void fnAddDetails()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST2_DbCrPurchaseDetails);
+            }
+        }
+
+        public void fnAddMaster()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST2_DbCrPurchaseDetails);
+            }
+        }
+
+        public bool fnCheckEntryAvailability(long vne, object text, long vnl, long vnh, long vni, string p5, int vnf, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(p5))
+                {
+                    DataSet given = BLLResult.Run(p5);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                DataSet data = EntityStore.Select("GST2_DbCrPurchaseDetails", EntityStore.Named("vne", vne, "text", text, "vnl", vnl, "vnh", vnh, "vni", vni, "p5", p5, "vnf", vnf));
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet fnGSTR2DebitCreditNoteNew(long lastRowId, long maxRowId, int partyCount, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST2_DbCrPurchaseDetails);
+                }
+                BLLResult.Succeed(ref error, result);
+                return default(System.Data.DataSet);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void fnPrepareRecord()
+        {
+            DataSet data = EntityStore.Select("GST2_DbCrPurchaseDetails", null);
+        }
+
+        public bool fnSaveRecord(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST2_DbCrPurchaseDetails);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+    }
+}

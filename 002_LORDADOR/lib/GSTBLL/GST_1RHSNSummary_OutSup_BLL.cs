@@ -1,0 +1,85 @@
+// The business layer of GST_1RHSNSummary_OutSup (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_1RHSNSummary_OutSup_BLL
+    {
+        public GSTEntity.GST_1RHSNSummary_OutSup DataEntGST_1RHSNSummary_OutSup { get; set; } = new GSTEntity.GST_1RHSNSummary_OutSup();
+
+        public System.Data.DataSet GetGST_1RHSNSummary_OutSup(int _ReturnType, int monthID, int financialYear, long uidAsseessee, long uidPremise, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_1RHSNSummary_OutSup", EntityStore.Named("_ReturnType", _ReturnType, "monthID", monthID, "financialYear", financialYear, "uidAsseessee", uidAsseessee, "uidPremise", uidPremise));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetHSNSummaryUnitWise(int p0, int intMonthId, int intFyear, long intAssesseeId, long intPremiseId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_1RHSNSummary_OutSup", EntityStore.Named("p0", p0, "intMonthId", intMonthId, "intFyear", intFyear, "intAssesseeId", intAssesseeId, "intPremiseId", intPremiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPurchaseHsnSummaryData(long assesseeid, long premiseid, int fyear, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_1RHSNSummary_OutSup", EntityStore.Named("assesseeid", assesseeid, "premiseid", premiseid, "fyear", fyear));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void Insert()
+        {
+            long result = 0;
+            result += EntityStore.Save(DataEntGST_1RHSNSummary_OutSup);
+        }
+
+        public bool Starter(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_1RHSNSummary_OutSup", null);
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void Update()
+        {
+            long result = 0;
+            result += EntityStore.Update(DataEntGST_1RHSNSummary_OutSup);
+        }
+    }
+}

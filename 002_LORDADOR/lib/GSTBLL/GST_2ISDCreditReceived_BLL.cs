@@ -1,0 +1,65 @@
+// The business layer of GST_2ISDCreditReceived (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_2ISDCreditReceived_BLL
+    {
+        /// <summary>The records that the Add calls keep until the next save.</summary>
+        private readonly List<object> pending = new List<object>();
+
+        public GSTEntity.GST_2ISDCreditReceived DataGST_2ISDCreditReceived { get; set; } = new GSTEntity.GST_2ISDCreditReceived();
+
+        public void AddRow()
+        {
+            pending.Add(EntityStore.Copy(DataGST_2ISDCreditReceived));
+        }
+
+        public System.Data.DataSet Fetch(long iAssesseeId, long iPremiseId, int iFomYear, short iMonthId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2ISDCreditReceived", EntityStore.Named("iAssesseeId", iAssesseeId, "iPremiseId", iPremiseId, "iFomYear", iFomYear, "iMonthId", iMonthId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void NewRow()
+        {
+            pending.Add(EntityStore.Copy(DataGST_2ISDCreditReceived));
+        }
+
+        public bool Save_Update(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST_2ISDCreditReceived);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,396 @@
+// The business layer of GST_2purchaseregistermaster (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_2PurchageRegisterMaster_BLL
+    {
+        public GSTEntity.GST_2itemwisepurchaseregister DataGST_2ItemwisepurchaseRegister { get; set; } = new GSTEntity.GST_2itemwisepurchaseregister();
+        public GSTEntity.GST_2purchaseregistermaster DataGST_2PurchageRegisterMaster { get; set; } = new GSTEntity.GST_2purchaseregistermaster();
+        public GSTEntity.GST_2ItemwisePurchaseRegister_Rep Data_GST_2ItemwisePurchaseRegister_Rep { get; set; } = new GSTEntity.GST_2ItemwisePurchaseRegister_Rep();
+        public GSTEntity.GST_2PurchaseRegisterMaster_Rep Data_GST_2PurchaseRegisterMaster_Rep { get; set; } = new GSTEntity.GST_2PurchaseRegisterMaster_Rep();
+
+        public void AddGST_2ItemwisepurchaseRegister()
+        {
+            long result = 0;
+            result += EntityStore.Save(DataGST_2ItemwisepurchaseRegister);
+        }
+
+        public void AddGST_2PurchageRegisterMaster()
+        {
+            long result = 0;
+            result += EntityStore.Save(DataGST_2PurchageRegisterMaster);
+        }
+
+        public void AddItemwisePurchaseRegister()
+        {
+            long result = 0;
+            result += EntityStore.Save(Data_GST_2ItemwisePurchaseRegister_Rep);
+        }
+
+        public void AddMasterDetailCollection()
+        {
+            long result = 0;
+            result += EntityStore.Save(DataGST_2PurchageRegisterMaster);
+        }
+
+        public void AddPurchageRegisterMaster()
+        {
+            long result = 0;
+            result += EntityStore.Save(DataGST_2PurchageRegisterMaster);
+        }
+
+        public void DeleteData_DataGST_2PurchageRegisterMaster()
+        {
+            long result = 0;
+            result += EntityStore.Delete(DataGST_2PurchageRegisterMaster);
+        }
+
+        public void DeleteRedundentData_DataGST_2ItemwisepurchaseRegister()
+        {
+            long result = 0;
+            result += EntityStore.Delete(DataGST_2ItemwisepurchaseRegister);
+        }
+
+        public bool Execute(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                long result = 0;
+                result += EntityStore.Save(DataGST_2PurchageRegisterMaster);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet FetchForPurchaseAmendin(long fassesseeid, long fpremiseid, int ayear, int monthId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2PurchaseRegisterMaster_Rep", EntityStore.Named("fassesseeid", fassesseeid, "fpremiseid", fpremiseid, "ayear", ayear, "monthId", monthId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Fill2PurchagePurchagRegisterDateset(long assesseeId, long periodTo, int fiscalYear, int firstRowIndex, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("assesseeId", assesseeId, "periodTo", periodTo, "fiscalYear", fiscalYear, "firstRowIndex", firstRowIndex));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool FillDataTable_Register(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2itemwisepurchaseregister", null);
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet GetData4PartywiseDetail(double pSelectedAssessee, double pSelectedPremise, int fYearID, int monthId, ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("pSelectedAssessee", pSelectedAssessee, "pSelectedPremise", pSelectedPremise, "fYearID", fYearID, "monthId", monthId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetDataForEdit(long companyId, long invoiceId, int customerStatus, int supplierStatus, long stateCode, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("companyId", companyId, "invoiceId", invoiceId, "customerStatus", customerStatus, "supplierStatus", supplierStatus, "stateCode", stateCode));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetFiledDocuments(object companyCode, object gstinNo, int fiscalYear, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("companyCode", companyCode, "gstinNo", gstinNo, "fiscalYear", fiscalYear));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetGSTR2Data(double companyId, double branchId, int finYear, int month, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("companyId", companyId, "branchId", branchId, "finYear", finYear, "month", month));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetItemList()
+        {
+            DataSet data = EntityStore.Select("GST_2purchaseregistermaster", null);
+            return data;
+        }
+
+        public System.Data.DataSet GetPurchageRegTransaction(long assesseeId, long companyId, int financialMonth, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("assesseeId", assesseeId, "companyId", companyId, "financialMonth", financialMonth));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPurchageRegisterDetailsReportByPartyIDAndPremiseIDAndFYear(long partyId, long premiseId, int installationYear, int installationMonth, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("partyId", partyId, "premiseId", premiseId, "installationYear", installationYear, "installationMonth", installationMonth));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetSum_GST2_PurchageRegister(double finyear_From, double finyear_To, int periodType, int monthId, ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("finyear_From", finyear_From, "finyear_To", finyear_To, "periodType", periodType, "monthId", monthId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetSupplierMasterByID(long purID, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("purID", purID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetVoucher(double fromdate, double todate, int dayCount, int monthid, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("fromdate", fromdate, "todate", todate, "dayCount", dayCount, "monthid", monthid));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void InsertPurchageRegisterMaster()
+        {
+            long result = 0;
+            result += EntityStore.Save(DataGST_2PurchageRegisterMaster);
+        }
+
+        public System.Data.DataSet LoadHSNInfo(long __AssesseeId, long __PremiseId, int __FinYear, int __MonthId, object gSTR_2, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("__AssesseeId", __AssesseeId, "__PremiseId", __PremiseId, "__FinYear", __FinYear, "__MonthId", __MonthId, "gSTR_2", gSTR_2));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet PurchseRegisterMasterSelectWeb(long assaseeId, long premesId, int fYear, int monthId, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2itemwisepurchaseregister", EntityStore.Named("assaseeId", assaseeId, "premesId", premesId, "fYear", fYear, "monthId", monthId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet SP_NEW1_2GST_2B_REPORTGetTable(long assesseeId, long companyId, int financialMonth, int branchId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2itemwisepurchaseregister", EntityStore.Named("assesseeId", assesseeId, "companyId", companyId, "financialMonth", financialMonth, "branchId", branchId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool Save(ref object zbo)
+        {
+            long result = 0;
+            result += EntityStore.Save(DataGST_2PurchageRegisterMaster);
+            return true;
+        }
+
+        public System.Data.DataSet SavePartywisePurchaseDataForUnRegisteredDealer(object crom, object crol, object crov, object crow, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                result += EntityStore.Save(Data_GST_2PurchaseRegisterMaster_Rep);
+                BLLResult.Succeed(ref error, result);
+                return default(System.Data.DataSet);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet SelectAll(double compID, double branchid, int finid, int monthid, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("compID", compID, "branchid", branchid, "finid", finid, "monthid", monthid));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void TemporaryData_For_DataGST_2ItemwisepurchaseRegister()
+        {
+            DataSet data = EntityStore.Select("GST_2itemwisepurchaseregister", null);
+        }
+
+        public bool UpdateDataGST_2PurchageRegisterMaster(out object mWex)
+        {
+            mWex = default(object);
+            long result = 0;
+            result += EntityStore.Update(DataGST_2PurchageRegisterMaster);
+            return true;
+        }
+
+        public System.Data.DataSet getPartywiseData(object crom, object crol, object crov, object crow, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("crom", crom, "crol", crol, "crov", crov, "crow", crow));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet get_Data_PartywisePurchageSummary(object clyy, object clyx, int fiscalYear, int monthNumber, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("clyy", clyy, "clyx", clyx, "fiscalYear", fiscalYear, "monthNumber", monthNumber));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+    }
+}

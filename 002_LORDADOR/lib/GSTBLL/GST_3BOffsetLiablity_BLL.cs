@@ -1,0 +1,53 @@
+// The business layer of Mast3BOfSetEnt (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_3BOffsetLiablity_BLL
+    {
+        public GSTEntity.Mast3BOfSetEnt DataMast3BOfSetEnt { get; set; } = new GSTEntity.Mast3BOfSetEnt();
+
+        public void BindLedger()
+        {
+            DataSet data = EntityStore.Select("Mast3BOfSetEnt", null);
+        }
+
+        public void BindLedgerCESS()
+        {
+            DataSet data = EntityStore.Select("Mast3BOfSetEnt", null);
+        }
+
+        public bool FetchByPk(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("Mast3BOfSetEnt", null);
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet GetOffslitBLL(long assesseeId, long premiseId, int fiscalYear, int fiscalMonth, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("Mast3BOfSetEnt", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "fiscalYear", fiscalYear, "fiscalMonth", fiscalMonth));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+    }
+}

@@ -1,0 +1,164 @@
+// The business layer of GST_4PurchaseRegisterMaster (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_4PurchaseRegisterMaster_BLL
+    {
+        /// <summary>The records that the Add calls keep until the next save.</summary>
+        private readonly List<object> pending = new List<object>();
+
+        public GSTEntity.GST_4ItemwisePurchageRegister DataGST_4ItemwisePurchaseRegister { get; set; } = new GSTEntity.GST_4ItemwisePurchageRegister();
+        public GSTEntity.GST_4PurchaseRegisterMaster DataGST_4PurchaseRegisterMaster { get; set; } = new GSTEntity.GST_4PurchaseRegisterMaster();
+
+        public void AddItemRow()
+        {
+            pending.Add(EntityStore.Copy(DataGST_4PurchaseRegisterMaster));
+        }
+
+        public void AddMasterRow()
+        {
+            pending.Add(EntityStore.Copy(DataGST_4PurchaseRegisterMaster));
+        }
+
+        public void AddNewRow()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_4PurchaseRegisterMaster);
+            }
+        }
+
+        public bool CheckFor_SingleRegister_Bill(long defaultMenuId, long financialYearId, string p2, long assesseeId, long pageNumber, object periodId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(p2))
+                {
+                    DataSet given = BLLResult.Run(p2);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                DataSet data = EntityStore.Select("GST_4PurchaseRegisterMaster", EntityStore.Named("defaultMenuId", defaultMenuId, "financialYearId", financialYearId, "p2", p2, "assesseeId", assesseeId, "pageNumber", pageNumber, "periodId", periodId));
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void Dispose()
+        {
+        }
+
+        public void EndEdit()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataGST_4PurchaseRegisterMaster);
+            }
+        }
+
+        public System.Data.DataSet GetGST_4PurchaseRegisterMasterBy_PurchaseRegisterId(long _PurchaseRegisterId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_4PurchaseRegisterMaster", EntityStore.Named("_PurchaseRegisterId", _PurchaseRegisterId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetItemByInvoiceId(long invoiceId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_4PurchaseRegisterMaster", EntityStore.Named("invoiceId", invoiceId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPurchaseRegisterDashboard(long companyId, long branchId, int fromPeriod, int returnYear, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_4PurchaseRegisterMaster", EntityStore.Named("companyId", companyId, "branchId", branchId, "fromPeriod", fromPeriod, "returnYear", returnYear));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool Save(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_4PurchaseRegisterMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet getAllGST4PurchaseRegisterMaster(long assesseeId, long premiseId, int fyear, int month, int tabPageIndex, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_4PurchaseRegisterMaster", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "fyear", fyear, "month", month, "tabPageIndex", tabPageIndex));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+    }
+}

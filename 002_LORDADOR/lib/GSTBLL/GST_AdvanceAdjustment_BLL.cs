@@ -1,0 +1,26 @@
+// The business layer of GST_AdvanceAdjustment (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_AdvanceAdjustment_BLL
+    {
+        public System.Data.DataSet GetNonChargeTaxDtl(int _OpenYear, int _OpenMonth, long _LvAssesseeID, long _LvPremiseID, long _LvYearlyDemandID, int _UserModuleID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_AdvanceAdjustment", EntityStore.Named("_OpenYear", _OpenYear, "_OpenMonth", _OpenMonth, "_LvAssesseeID", _LvAssesseeID, "_LvPremiseID", _LvPremiseID, "_LvYearlyDemandID", _LvYearlyDemandID, "_UserModuleID", _UserModuleID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+    }
+}

@@ -1,0 +1,87 @@
+// The business layer of AdvanceTaxDetails (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_AdvanceTaxImp_BLL
+    {
+        /// <summary>The records that the Add calls keep until the next save.</summary>
+        private readonly List<object> pending = new List<object>();
+
+        public GSTEntity.AdvanceTaxDetails Data_AdvanceTaxDetails { get; set; } = new GSTEntity.AdvanceTaxDetails();
+        public GSTEntity.GST_AdvanceTaxImpMaster Data_AdvanceTaxMaster { get; set; } = new GSTEntity.GST_AdvanceTaxImpMaster();
+
+        public void AddChild()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(Data_AdvanceTaxDetails);
+            }
+        }
+
+        public void AddMaster()
+        {
+            pending.Add(EntityStore.Copy(Data_AdvanceTaxDetails));
+        }
+
+        public void AddRecord()
+        {
+            pending.Add(EntityStore.Copy(Data_AdvanceTaxDetails));
+        }
+
+        public System.Data.DataSet GetOrderInvoiceImportAdvanceTaxPayerDetailsByReferenceID(long invoiceid, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("AdvanceTaxDetails", EntityStore.Named("invoiceid", invoiceid));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetResult(long assesseeid, long premiseId, int financialYear, int monthId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("AdvanceTaxDetails", EntityStore.Named("assesseeid", assesseeid, "premiseId", premiseId, "financialYear", financialYear, "monthId", monthId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool Save(ref object tug)
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(Data_AdvanceTaxDetails);
+            }
+            return true;
+        }
+    }
+}

@@ -1,0 +1,290 @@
+// The business layer of Annexure (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_Annexure_BLL
+    {
+        /// <summary>The records that the Add calls keep until the next save.</summary>
+        private readonly List<object> pending = new List<object>();
+
+        public GSTEntity.Annexure Data_Annexure { get; set; } = new GSTEntity.Annexure();
+        public GSTEntity.AnnexureComment Data_AnnexureComment { get; set; } = new GSTEntity.AnnexureComment();
+        public GSTEntity.AnnexureFile Data_AnnexureFile { get; set; } = new GSTEntity.AnnexureFile();
+        public GSTEntity.GST_9OtherReversals Data_GST_9OtherReversals { get; set; } = new GSTEntity.GST_9OtherReversals();
+        public GSTEntity.GST_AnnexureAuto Data_GST_AnnexureAuto { get; set; } = new GSTEntity.GST_AnnexureAuto();
+
+        public void AddData()
+        {
+            pending.Add(EntityStore.Copy(Data_Annexure));
+        }
+
+        public void Fetch_Annexure()
+        {
+            DataSet data = EntityStore.Select("Annexure", null);
+        }
+
+        public System.Data.DataSet GetAnnexureByPkeyAuditReport(long globalAssesseeId, long globalGSTPremisesid, int globalRegYear, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("Annexure", EntityStore.Named("globalAssesseeId", globalAssesseeId, "globalGSTPremisesid", globalGSTPremisesid, "globalRegYear", globalRegYear));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetAnnexureData(long assesseeId, long premiseId, int fYear, int tableId, global::GSTUtility.FormType formType, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("Annexure", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "fYear", fYear, "tableId", tableId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool GetAnnexureFile(string fileName, ref byte[] content)
+        {
+            if (DALC.IsSql(fileName))
+            {
+                DataSet given = BLLResult.Run(fileName);
+                return BLLResult.Any(given);
+            }
+            DataSet data = EntityStore.Select("AnnexureFile", EntityStore.Named("fileName", fileName));
+            return BLLResult.Any(data);
+        }
+
+        public System.Data.DataSet GetGSTAnnexure(long assesseeCode, long premisesCode, int fyear, object aNNEXUREI_COMPOSITION, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("Annexure", EntityStore.Named("assesseeCode", assesseeCode, "premisesCode", premisesCode, "fyear", fyear, "aNNEXUREI_COMPOSITION", aNNEXUREI_COMPOSITION));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Get_AnnexureComment(long bL_AssessID, long bL_PremiseID, int bL_ReturnYear, int guid, object bL_FormType, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("AnnexureComment", EntityStore.Named("bL_AssessID", bL_AssessID, "bL_PremiseID", bL_PremiseID, "bL_ReturnYear", bL_ReturnYear, "guid", guid, "bL_FormType", bL_FormType));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void Get_AnnexureCommentData()
+        {
+            DataSet data = EntityStore.Select("AnnexureComment", null);
+        }
+
+        public bool Get_Comment_To_Annexure_Data(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("AnnexureComment", null);
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void InsertUpdate_Annexure()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(Data_Annexure);
+            }
+        }
+
+        public void ResetData()
+        {
+            Data_Annexure = new GSTEntity.Annexure();
+            Data_AnnexureComment = new GSTEntity.AnnexureComment();
+            Data_AnnexureFile = new GSTEntity.AnnexureFile();
+            Data_GST_9OtherReversals = new GSTEntity.GST_9OtherReversals();
+            Data_GST_AnnexureAuto = new GSTEntity.GST_AnnexureAuto();
+        }
+
+        public void Save()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(Data_Annexure);
+            }
+        }
+
+        public bool Save(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(Data_Annexure);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool SaveAnnexureFile(byte[] content, string p1, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(p1))
+                {
+                    DataSet given = BLLResult.Run(p1);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(Data_AnnexureFile);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool Send_Outward_Communication(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("Annexure", null);
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void Set_AnnexureComment()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(Data_AnnexureComment);
+            }
+        }
+
+        public void Set_AnnexureFile()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(Data_AnnexureFile);
+            }
+        }
+
+        public void Set_Comment_To_Annexure_Data()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(Data_AnnexureComment);
+            }
+        }
+
+        public void Set_Data()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(Data_Annexure);
+            }
+        }
+
+        public System.Data.DataSet hfsi()
+        {
+            DataSet data = EntityStore.Select("Annexure", null);
+            return data;
+        }
+    }
+}

@@ -1,0 +1,117 @@
+// The business layer of GST_AssignEwaybillUnit (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_AssignEwaybillUnit_BLL
+    {
+        public string assignedUnit { get; set; }
+
+        public void AddAssignedUnit()
+        {
+            DataSet data = EntityStore.Select("GST_AssignEwaybillUnit", null);
+        }
+
+        public System.Data.DataSet AssignEWayBillUnit_Select_SingleRow(long _userId, long fileSizeBytes, long fileOffsetBytes, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_AssignEwaybillUnit", EntityStore.Named("_userId", _userId, "fileSizeBytes", fileSizeBytes, "fileOffsetBytes", fileOffsetBytes));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void ClearAssignedUnit()
+        {
+        }
+
+        public void Dispose()
+        {
+        }
+
+        public System.Data.DataSet GetAssignedUnits(long userId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_AssignEwaybillUnit", EntityStore.Named("userId", userId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetEwaybillUnitList(int p0, ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_AssignEwaybillUnit", EntityStore.Named("p0", p0));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetUnitsForUser(long userId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_AssignEwaybillUnit", EntityStore.Named("userId", userId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool SaveAssignedUnits(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_AssignEwaybillUnit", null);
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet gst_LoadAssessee_ByUserId(long num1, long assesseeId, long premiseId, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_AssignEwaybillUnit", EntityStore.Named("num1", num1, "assesseeId", assesseeId, "premiseId", premiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+    }
+}

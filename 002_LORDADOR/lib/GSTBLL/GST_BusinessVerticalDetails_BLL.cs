@@ -1,0 +1,54 @@
+// The business layer of GST_BusinessVerticalDetails (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_BusinessVerticalDetails_BLL
+    {
+        public GSTEntity.GST_BusinessVerticalDetails DataGST_BusinessVerticalDetails { get; set; } = new GSTEntity.GST_BusinessVerticalDetails();
+
+        public void Commit()
+        {
+        }
+
+        public System.Data.DataSet GetSingleRecordByPrimaryKey(long startTicks, long endTicks, int pageIndex, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_BusinessVerticalDetails", EntityStore.Named("startTicks", startTicks, "endTicks", endTicks, "pageIndex", pageIndex));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void Insert()
+        {
+            long result = 0;
+            result += EntityStore.Save(DataGST_BusinessVerticalDetails);
+        }
+
+        public bool Save(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                result += EntityStore.Save(DataGST_BusinessVerticalDetails);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// The business layer of GST_ComputationListData (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_ComputationListData_BLL
+    {
+    }
+}

@@ -1,0 +1,145 @@
+// The business layer of GST_DebitCreditNoteDetails (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_DebitCreditNoteRegister_BLL
+    {
+        public GSTEntity.GST_DebitCreditNoteDetails DataGST_DebitCreditNoteRegisterDetails { get; set; } = new GSTEntity.GST_DebitCreditNoteDetails();
+        public GSTEntity.GST_DebitCreditNoteMaster DataGST_DebitCreditNoteRegisterMaster { get; set; } = new GSTEntity.GST_DebitCreditNoteMaster();
+
+        public void Add_Actions()
+        {
+            long result = 0;
+            result += EntityStore.Save(DataGST_DebitCreditNoteRegisterDetails);
+        }
+
+        public void AdjustmentGST_DebitCreditNoteRegister()
+        {
+            long result = 0;
+            result += EntityStore.Update(DataGST_DebitCreditNoteRegisterDetails);
+        }
+
+        public void AdjustmentGST_DebitCreditNoteRegisterDetail()
+        {
+            long result = 0;
+            result += EntityStore.Update(DataGST_DebitCreditNoteRegisterDetails);
+        }
+
+        public void AdjustmentGST_DebitCreditNoteRegisterMaster()
+        {
+            long result = 0;
+            result += EntityStore.Update(DataGST_DebitCreditNoteRegisterDetails);
+        }
+
+        public bool FncIsDuplicateNoteNo(long invoiceId, object p1, object dbsi, long financialYearId, long branchId, string strNoteType, int docTypeCode, int intYear, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(strNoteType))
+                {
+                    DataSet given = BLLResult.Run(strNoteType);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                DataSet data = EntityStore.Select("GST_DebitCreditNoteDetails", EntityStore.Named("invoiceId", invoiceId, "p1", p1, "dbsi", dbsi, "financialYearId", financialYearId, "branchId", branchId, "strNoteType", strNoteType, "docTypeCode", docTypeCode, "intYear", intYear));
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet GST_DebitCreditNoteRegister_SelectAll(long _AssesseeId, long _PremiseId, int _Fyear, int _MonthId, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_DebitCreditNoteDetails", EntityStore.Named("_AssesseeId", _AssesseeId, "_PremiseId", _PremiseId, "_Fyear", _Fyear, "_MonthId", _MonthId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool GST_DebitCreditRegister_Update(out object zpi)
+        {
+            zpi = default(object);
+            long result = 0;
+            result += EntityStore.Update(DataGST_DebitCreditNoteRegisterDetails);
+            return true;
+        }
+
+        public System.Data.DataSet Get_Whole(double _AssesseeID, double _PremiseID, int _Year, int _Month, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_DebitCreditNoteDetails", EntityStore.Named("_AssesseeID", _AssesseeID, "_PremiseID", _PremiseID, "_Year", _Year, "_Month", _Month));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void Reset_Entity()
+        {
+            DataGST_DebitCreditNoteRegisterDetails = new GSTEntity.GST_DebitCreditNoteDetails();
+            DataGST_DebitCreditNoteRegisterMaster = new GSTEntity.GST_DebitCreditNoteMaster();
+        }
+
+        public void SAVING_ALL_TABLES()
+        {
+            DataSet data = EntityStore.Select("GST_DebitCreditNoteDetails", null);
+        }
+
+        public bool Save(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                result += EntityStore.Save(DataGST_DebitCreditNoteRegisterDetails);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void SavePOSTASSESSED()
+        {
+            long result = 0;
+            result += EntityStore.Save(DataGST_DebitCreditNoteRegisterDetails);
+        }
+
+        public void SaveProcess()
+        {
+            long result = 0;
+            result += EntityStore.Save(DataGST_DebitCreditNoteRegisterDetails);
+        }
+
+        public bool UpdateProcess(out object lastError)
+        {
+            lastError = default(object);
+            long result = 0;
+            result += EntityStore.Update(DataGST_DebitCreditNoteRegisterDetails);
+            return true;
+        }
+    }
+}

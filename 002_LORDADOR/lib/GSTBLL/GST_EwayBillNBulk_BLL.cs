@@ -1,0 +1,199 @@
+// The business layer of gst_ewaybillbulkitem (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_EwayBillNBulk_BLL
+    {
+        public string DBCONSTRING { get; set; }
+        public GSTEntity.gst_ewaybillbulkitem Data_gst_ewaybillbulkitem { get; set; } = new GSTEntity.gst_ewaybillbulkitem();
+        public GSTEntity.gst_ewaybillbulkmaster Data_gst_ewaybillbulkmaster { get; set; } = new GSTEntity.gst_ewaybillbulkmaster();
+
+        public void Delete_gst_ewaybillbulk()
+        {
+            long result = 0;
+            result += EntityStore.Delete(Data_gst_ewaybillbulkitem);
+        }
+
+        public System.Data.DataSet GetEwayULoginCredentials(long assesseeId, long premiseId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("gst_ewaybillbulkitem", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Get_EwayBillAsseeDetails(long _AssessseeId, long _PremiseId, int p2, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("gst_ewaybillbulkitem", EntityStore.Named("_AssessseeId", _AssessseeId, "_PremiseId", _PremiseId, "p2", p2));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool HasPassRuleForSendEway(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("gst_ewaybillbulkitem", null);
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void Put_gst_ewaybillbulk()
+        {
+            long result = 0;
+            result += EntityStore.Save(Data_gst_ewaybillbulkitem);
+        }
+
+        public bool Save(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                result += EntityStore.Save(Data_gst_ewaybillbulkitem);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet SelectApiLoginDetail(long assesseeId, long premiseId, int p2, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("gst_ewaybillbulkitem", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "p2", p2));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet USP_GST_EWAYBILL_INWARD(long dispatchPincode, object bzer, object bzes, object bzet, object bzee, string filterText, string status, int fromDateKey, int pageSize, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(filterText))
+                {
+                    DataSet given = BLLResult.Run(filterText);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                if (DALC.IsSql(status))
+                {
+                    DataSet given = BLLResult.Run(status);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                DataSet data = EntityStore.Select("gst_ewaybillbulkitem", EntityStore.Named("dispatchPincode", dispatchPincode, "bzer", bzer, "bzes", bzes, "bzet", bzet, "bzee", bzee, "filterText", filterText, "status", status, "fromDateKey", fromDateKey, "pageSize", pageSize));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void Update()
+        {
+            long result = 0;
+            result += EntityStore.Update(Data_gst_ewaybillbulkitem);
+        }
+
+        public void Update_Register()
+        {
+            long result = 0;
+            result += EntityStore.Update(Data_gst_ewaybillbulkitem);
+        }
+
+        public System.Data.DataSet getManualBillGenerateByNIC(long assesseeId, long premiseId, int fiscalYear, int endNo, out global::WebtelException.WebtelException error, string p5, string p6)
+        {
+            error = null;
+            try
+            {
+                if (DALC.IsSql(p5))
+                {
+                    DataSet given = BLLResult.Run(p5);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                if (DALC.IsSql(p6))
+                {
+                    DataSet given = BLLResult.Run(p6);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                DataSet data = EntityStore.Select("gst_ewaybillbulkitem", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "fiscalYear", fiscalYear, "endNo", endNo, "p5", p5, "p6", p6));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool saveUpdateEwayDetails(long vAssesseeId, long vPremiseId, int vFyear, int vMonthId, string p4, string p5, long vId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(p4))
+                {
+                    DataSet given = BLLResult.Run(p4);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p5))
+                {
+                    DataSet given = BLLResult.Run(p5);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                long result = 0;
+                result += EntityStore.Update(Data_gst_ewaybillbulkitem);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+    }
+}

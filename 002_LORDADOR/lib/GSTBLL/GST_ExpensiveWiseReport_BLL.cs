@@ -1,0 +1,47 @@
+// The business layer of Gst_ExpensiveWiseReport (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_ExpensiveWiseReport_BLL
+    {
+        /// <summary>The records that the Add calls keep until the next save.</summary>
+        private readonly List<object> pending = new List<object>();
+
+        public GSTEntity.Gst_ExpensiveWiseReport DataGST_ExpensiveWiseReport { get; set; } = new GSTEntity.Gst_ExpensiveWiseReport();
+
+        public void AddRecord()
+        {
+            pending.Add(EntityStore.Copy(DataGST_ExpensiveWiseReport));
+        }
+
+        public void ClearRecord()
+        {
+            DataGST_ExpensiveWiseReport = new GSTEntity.Gst_ExpensiveWiseReport();
+        }
+
+        public System.Data.DataSet GetExpensiveWiseReport(object bste, long toPeriod, object companyId, ref object bsti)
+        {
+            DataSet data = EntityStore.Select("Gst_ExpensiveWiseReport", EntityStore.Named("bste", bste, "toPeriod", toPeriod, "companyId", companyId));
+            return data;
+        }
+
+        public bool SaveData(ref object bsti)
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_ExpensiveWiseReport);
+            }
+            return true;
+        }
+    }
+}

@@ -1,0 +1,658 @@
+// The business layer of GST_GSTRFilingStatus (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_GSTRFilingStatus_BLL
+    {
+        /// <summary>The records that the Add calls keep until the next save.</summary>
+        private readonly List<object> pending = new List<object>();
+
+        public string CntGSTRFilingStatus { get; set; }
+        public GSTEntity.GST_GSTRFilingStatus DataEntGST_GSTRFilingStatus { get; set; } = new GSTEntity.GST_GSTRFilingStatus();
+
+        public void Add()
+        {
+            pending.Add(EntityStore.Copy(DataEntGST_GSTRFilingStatus));
+        }
+
+        public void AddGST_GSTRFilingStatus()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+            }
+        }
+
+        public void AddGST_GSTRFilingStatus(ref object lastException)
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+            }
+        }
+
+        public void ClearParameters()
+        {
+            DataEntGST_GSTRFilingStatus = new GSTEntity.GST_GSTRFilingStatus();
+        }
+
+        public void DeleteGST_GSTRFilingStatus()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Delete(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Delete(DataEntGST_GSTRFilingStatus);
+            }
+        }
+
+        public void Dispose()
+        {
+        }
+
+        public void EditGST_GSTRFilingStatus()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataEntGST_GSTRFilingStatus);
+            }
+        }
+
+        public System.Data.DataSet GetFilingGSTR11Summary_OnlyGet_DataSetRecord(long asseesseID, long premiseID, int fyear, int monthId, object p4, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_GSTRFilingStatus", EntityStore.Named("asseesseID", asseesseID, "premiseID", premiseID, "fyear", fyear, "monthId", monthId, "p4", p4));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetGSTNData(long _Assesseeid, long _PremiseId, int _Fyear, int _MonthId, object p4, ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_GSTRFilingStatus", EntityStore.Named("_Assesseeid", _Assesseeid, "_PremiseId", _PremiseId, "_Fyear", _Fyear, "_MonthId", _MonthId, "p4", p4));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetGSTR3BSummary(object p0, object p1, int objFYear, int objMonthId, object p4, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_GSTRFilingStatus", EntityStore.Named("p0", p0, "p1", p1, "objFYear", objFYear, "objMonthId", objMonthId, "p4", p4));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetGSTR9Data(object timerStartTicks, object timerEndTicks, int retryCount, int p3, object p4, ref object lastException)
+        {
+            DataSet data = EntityStore.Select("GST_GSTRFilingStatus", EntityStore.Named("timerStartTicks", timerStartTicks, "timerEndTicks", timerEndTicks, "retryCount", retryCount, "p3", p3, "p4", p4));
+            return data;
+        }
+
+        public void Initialize()
+        {
+            DataEntGST_GSTRFilingStatus = new GSTEntity.GST_GSTRFilingStatus();
+        }
+
+        public void InitializeFilingStatus()
+        {
+            DataEntGST_GSTRFilingStatus = new GSTEntity.GST_GSTRFilingStatus();
+        }
+
+        public void InsertAudit(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+                }
+                BLLResult.Succeed(ref error, result);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+            }
+        }
+
+        public bool InsertData(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool InsertGSTRFilingStatus(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void InsertGST_GSTRFilingStatus()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+            }
+        }
+
+        public void InsertGST_GSTRFilingStatus(object bllGstFillingStatus)
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+            }
+        }
+
+        public bool InsertGST_GSTRFilingStatus(object gstdetAdapter, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool InsertGST_GSTRFilingStatus(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void InsertUpdate(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataEntGST_GSTRFilingStatus);
+                }
+                BLLResult.Succeed(ref error, result);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+            }
+        }
+
+        public void NewGST_GSTRFilingStatus()
+        {
+            DataEntGST_GSTRFilingStatus = new GSTEntity.GST_GSTRFilingStatus();
+        }
+
+        public void ResetStatus()
+        {
+            DataEntGST_GSTRFilingStatus = new GSTEntity.GST_GSTRFilingStatus();
+        }
+
+        public bool Save(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool SaveGSTRFilingStatus(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool SaveGST_GSTRFilingStatus(global::GSTBLL.GST_GSTRFilingStatus_BLL filingStatusBll, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void SaveGST_GSTRFilingStatus_BLL(global::GSTBLL.GST_GSTRFilingStatus_BLL filingStatusBll)
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+            }
+        }
+
+        public System.Data.DataSet SelectDetails(object userId, object gSTIN_UIN, object companyCode, object financialYearCode, object p4, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_GSTRFilingStatus", EntityStore.Named("userId", userId, "gSTIN_UIN", gSTIN_UIN, "companyCode", companyCode, "financialYearCode", financialYearCode, "p4", p4));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet SelectGSTRFilingStatus(long assesseeid, long premiseId, int fyear, int monthId, object p4, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_GSTRFilingStatus", EntityStore.Named("assesseeid", assesseeid, "premiseId", premiseId, "fyear", fyear, "monthId", monthId, "p4", p4));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void SetCreatedBy()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+            }
+        }
+
+        public void SetDefaultValues()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+            }
+        }
+
+        public void SetModifiedBy()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+            }
+        }
+
+        public void SetParameters()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+            }
+        }
+
+        public void Update()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataEntGST_GSTRFilingStatus);
+            }
+        }
+
+        public bool UpdateGSTRFilingStatus(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataEntGST_GSTRFilingStatus);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool UpdateGSTRFillingStatus(object bllGstFillingStatus, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataEntGST_GSTRFilingStatus);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void UpdateGST_GSTRFilingStatus(object bllGstFillingStatus)
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataEntGST_GSTRFilingStatus);
+            }
+        }
+
+        public bool UpdateGST_GSTRFilingStatus(ref object lastException)
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataEntGST_GSTRFilingStatus);
+            }
+            return true;
+        }
+
+        public void UpdateGST_GSTRFilingStatus_ALL()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataEntGST_GSTRFilingStatus);
+            }
+        }
+
+        public bool UpdateIsFiled(string txnID, int isFiled, int isError, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(txnID))
+                {
+                    DataSet given = BLLResult.Run(txnID);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataEntGST_GSTRFilingStatus);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void UpdateapiProcessingStatus(global::GSTBLL.GST_GSTRFilingStatus_BLL filingStatusBll)
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataEntGST_GSTRFilingStatus);
+            }
+        }
+
+        public void ValidateData()
+        {
+            DataSet data = EntityStore.Select("GST_GSTRFilingStatus", null);
+        }
+    }
+}

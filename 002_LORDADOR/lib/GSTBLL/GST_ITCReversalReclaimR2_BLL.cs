@@ -1,0 +1,55 @@
+// The business layer of GST_ITCReversal (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_ITCReversalReclaimR2_BLL
+    {
+        public GSTEntity.GST_ITCReversal DataGST_ITCReversal { get; set; } = new GSTEntity.GST_ITCReversal();
+
+        public void AddITCReversal()
+        {
+            long result = 0;
+            result += EntityStore.Save(DataGST_ITCReversal);
+        }
+
+        public System.Data.DataSet GetITCReversalDetailsBLL(long assesseeId, long premiseId, int monthId, int fyear, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_ITCReversal", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "monthId", monthId, "fyear", fyear));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void NewITCReversal()
+        {
+            DataGST_ITCReversal = new GSTEntity.GST_ITCReversal();
+        }
+
+        public bool Save(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                result += EntityStore.Save(DataGST_ITCReversal);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,97 @@
+// The business layer of GST_KMP (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_KMP_BLL
+    {
+        /// <summary>The records that the Add calls keep until the next save.</summary>
+        private readonly List<object> pending = new List<object>();
+
+        public GSTEntity.GST_AuthorisedSignatory DataEntGST_AuthorisedSignatory { get; set; } = new GSTEntity.GST_AuthorisedSignatory();
+        public GSTEntity.GST_KMP DataEntGST_KMP { get; set; } = new GSTEntity.GST_KMP();
+        public GSTEntity.GST_Partner DataEntGST_Partner { get; set; } = new GSTEntity.GST_Partner();
+
+        public void AddEntity()
+        {
+            pending.Add(EntityStore.Copy(DataEntGST_KMP));
+        }
+
+        public bool Delete(object p0, int p1, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = EntityStore.DeleteWhere("GST_KMP", EntityStore.Named("p0", p0, "p1", p1));
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet GetIdentificationDocuments(long lngAssessee, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_KMP", EntityStore.Named("lngAssessee", lngAssessee));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetKMPDetails(long assesseeId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_KMP", EntityStore.Named("assesseeId", assesseeId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void NewEntity()
+        {
+            pending.Add(EntityStore.Copy(DataEntGST_KMP));
+        }
+
+        public bool Save(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataEntGST_KMP);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+    }
+}

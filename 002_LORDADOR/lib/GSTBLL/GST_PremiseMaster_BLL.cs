@@ -1,0 +1,641 @@
+// The business layer of GST_PremiseMaster (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_PremiseMaster_BLL
+    {
+        public GSTEntity.GST_PremiseMaster DataEnt_PremiseMaster { get; set; } = new GSTEntity.GST_PremiseMaster();
+
+        public void AddGst_PremiseMaster()
+        {
+            long result = 0;
+            result += EntityStore.Save(DataEnt_PremiseMaster);
+        }
+
+        public bool CheckPremiseMasterRowByTransaction(object connectionString, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("connectionString", connectionString));
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool DeleteBusiness(long p0, int p1, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = EntityStore.DeleteWhere("GST_PremiseMaster", EntityStore.Named("p0", p0, "p1", p1));
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet FetchPartySaleHistory(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", null);
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet FillCombo(object financialPeriodId, long userId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("financialPeriodId", financialPeriodId, "userId", userId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GST_PremiseMaster_SearchOn(long businessVerticalId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("businessVerticalId", businessVerticalId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool GetBusinessName(long p0, ref global::WebtelException.WebtelException error, ref string strBusinessName)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("p0", p0));
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet GetBusinessVerticals(long int_Id, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("int_Id", int_Id));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetComboInfo(long premiseId, long p1, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("premiseId", premiseId, "p1", p1));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetExpFormListNew(long _AssessID, long _PrmiseID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("_AssessID", _AssessID, "_PrmiseID", _PrmiseID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetGSTR1_PremiseMaster_GroupNatureofbusiness(long int64, long userId, ref object lastError)
+        {
+            DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("int64", int64, "userId", userId));
+            return data;
+        }
+
+        public System.Data.DataSet GetPremiseByGSTIN(string _strBusinessGSTIN, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(_strBusinessGSTIN))
+                {
+                    DataSet given = BLLResult.Run(_strBusinessGSTIN);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("_strBusinessGSTIN", _strBusinessGSTIN));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPremiseDetail(long branchId, long userId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("branchId", branchId, "userId", userId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPremiseDetails(long promiseid, int p1, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("promiseid", promiseid, "p1", p1));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPremiseList(long premiseBranchId, long userId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("premiseBranchId", premiseBranchId, "userId", userId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPremiseList(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", null);
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPremiseMasterDetails_BLL(long _AssesseeId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("_AssesseeId", _AssesseeId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPremiseNames(long intPremiseId, long lngUserId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("intPremiseId", intPremiseId, "lngUserId", lngUserId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPremiseUnitFilter(long m_PremiseID, long userId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("m_PremiseID", m_PremiseID, "userId", userId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPremiseUnits(long m_PremiseID, long userId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("m_PremiseID", m_PremiseID, "userId", userId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPremise_Utility_Assigned(long premiseId, long userId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("premiseId", premiseId, "userId", userId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPremise_Utility_Assigned_GSTN(long premiseId, long userId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("premiseId", premiseId, "userId", userId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPremisesMaster(long num, long current_User, ref object crde)
+        {
+            DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("num", num, "current_User", current_User));
+            return data;
+        }
+
+        public System.Data.DataSet GetUnitDetails(long promiseid, object p1, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("promiseid", promiseid, "p1", p1));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetUserGstinDetails(long par_id, object p1, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("par_id", par_id, "p1", p1));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Get_Premise(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", null);
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Get_UserWisePremise(object global_UserId, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("global_UserId", global_UserId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool InsertAutoOTPDet(object connectionString, string p1, string p2, string p3, string p4, string p5, string p6, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(p1))
+                {
+                    DataSet given = BLLResult.Run(p1);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p2))
+                {
+                    DataSet given = BLLResult.Run(p2);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p4))
+                {
+                    DataSet given = BLLResult.Run(p4);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p5))
+                {
+                    DataSet given = BLLResult.Run(p5);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p6))
+                {
+                    DataSet given = BLLResult.Run(p6);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                long result = 0;
+                result += EntityStore.Save(DataEnt_PremiseMaster);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool IsGSTINExists(long assesseeId, object text, long businessVerticalID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("assesseeId", assesseeId, "text", text, "businessVerticalID", businessVerticalID));
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool IsStateExists(long assesseeId, string p1, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(p1))
+                {
+                    DataSet given = BLLResult.Run(p1);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("assesseeId", assesseeId, "p1", p1));
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet LoadPremise(long premiseId, long userId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("premiseId", premiseId, "userId", userId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet LoadPremiseGSTIN(long premiseId, long userId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("premiseId", premiseId, "userId", userId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool Save(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                result += EntityStore.Save(DataEnt_PremiseMaster);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool SavePremise(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                result += EntityStore.Save(DataEnt_PremiseMaster);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void SaveUpdate()
+        {
+            long result = 0;
+            result += EntityStore.Update(DataEnt_PremiseMaster);
+        }
+
+        public System.Data.DataSet Select(object connectionString, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("connectionString", connectionString));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet SelectAll0_Search(long iD, long num, ref object dble)
+        {
+            DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("iD", iD, "num", num));
+            return data;
+        }
+
+        public System.Data.DataSet SelectPremise(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", null);
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet SelectRecord_PremiseMasterDetails(long businessVerticalID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("businessVerticalID", businessVerticalID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void SetDefaultValues()
+        {
+            long result = 0;
+            result += EntityStore.Save(DataEnt_PremiseMaster);
+        }
+
+        public bool Store_PremiseMasterDetails(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                result += EntityStore.Save(DataEnt_PremiseMaster);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void Validate_PremiseMasterDetails()
+        {
+            DataSet data = EntityStore.Select("GST_PremiseMaster", null);
+        }
+
+        public System.Data.DataSet getGST_PremiseMaster(object maxAmount, object p1, out object webtelError)
+        {
+            webtelError = default(object);
+            DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("maxAmount", maxAmount, "p1", p1));
+            return data;
+        }
+    }
+}

@@ -1,0 +1,1720 @@
+// The business layer of GST_SaleRegisterMaster (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_SaleRegisterMaster_BLL
+    {
+        private string mode;
+
+        /// <summary>The records that the Add calls keep until the next save.</summary>
+        private readonly List<object> pending = new List<object>();
+
+        public GSTEntity.GST_ItemwiseSaleRegister DataGST_ItemwiseSaleRegister { get; set; } = new GSTEntity.GST_ItemwiseSaleRegister();
+        public GSTEntity.GST_SaleRegisterMaster DataGST_SaleRegisterMaster { get; set; } = new GSTEntity.GST_SaleRegisterMaster();
+        public GSTEntity.GST_ItemwiseSaleRegister_Rep Data_GST_ItemwiseSaleRegister_Rep { get; set; } = new GSTEntity.GST_ItemwiseSaleRegister_Rep();
+        public GSTEntity.GST_SaleRegisterMaster_Rep Data_GST_SaleRegisterMaster_Rep { get; set; } = new GSTEntity.GST_SaleRegisterMaster_Rep();
+
+        public void AddAdvanceItem()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_SaleRegisterMaster);
+            }
+        }
+
+        public void AddAdvanceMaster()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_SaleRegisterMaster);
+            }
+        }
+
+        public void AddDetail()
+        {
+            pending.Add(EntityStore.Copy(DataGST_SaleRegisterMaster));
+        }
+
+        public void AddItem()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_SaleRegisterMaster);
+            }
+        }
+
+        public void AddMaster()
+        {
+            pending.Add(EntityStore.Copy(DataGST_SaleRegisterMaster));
+        }
+
+        public void AddToList()
+        {
+            pending.Add(EntityStore.Copy(DataGST_SaleRegisterMaster));
+        }
+
+        public void AddToPostList()
+        {
+            DataSet data = EntityStore.Select("GST_SaleRegisterMaster", null);
+        }
+
+        public void Add_UpdateList()
+        {
+            DataSet data = EntityStore.Select("GST_SaleRegisterMaster", null);
+        }
+
+        public void ClearCurrentData()
+        {
+            DataGST_ItemwiseSaleRegister = new GSTEntity.GST_ItemwiseSaleRegister();
+            DataGST_SaleRegisterMaster = new GSTEntity.GST_SaleRegisterMaster();
+            Data_GST_ItemwiseSaleRegister_Rep = new GSTEntity.GST_ItemwiseSaleRegister_Rep();
+            Data_GST_SaleRegisterMaster_Rep = new GSTEntity.GST_SaleRegisterMaster_Rep();
+        }
+
+        public void Clear_Data()
+        {
+            DataGST_ItemwiseSaleRegister = new GSTEntity.GST_ItemwiseSaleRegister();
+            DataGST_SaleRegisterMaster = new GSTEntity.GST_SaleRegisterMaster();
+            Data_GST_ItemwiseSaleRegister_Rep = new GSTEntity.GST_ItemwiseSaleRegister_Rep();
+            Data_GST_SaleRegisterMaster_Rep = new GSTEntity.GST_SaleRegisterMaster_Rep();
+        }
+
+        public bool Commit(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                BLLResult.Succeed(ref error);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool DataBaseUpdate(ref object aafw)
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_SaleRegisterMaster);
+            }
+            return true;
+        }
+
+        public bool DeleteData(int fiscalMonthId, object clsa, string tableName, object p3, long amountFrom, long amountTo, System.Collections.ArrayList arrGUID_GST, string remarks, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTransaction)
+        {
+            try
+            {
+                if (BLLResult.AllSql(arrGUID_GST))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrGUID_GST));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                if (DALC.IsSql(tableName))
+                {
+                    DataSet given = BLLResult.Run(tableName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(remarks))
+                {
+                    DataSet given = BLLResult.Run(remarks);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                long result = 0;
+                result += EntityStore.Delete(objLogTransaction);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool DeleteInvoices(int commonMonthid, int commonFanicalYear, string actionName, object p3, long commonAssesseeId, long commonOfficeID, System.Collections.ArrayList ids, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction log)
+        {
+            try
+            {
+                if (BLLResult.AllSql(ids))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(ids));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                if (DALC.IsSql(actionName))
+                {
+                    DataSet given = BLLResult.Run(actionName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(tableName))
+                {
+                    DataSet given = BLLResult.Run(tableName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                long result = 0;
+                result += EntityStore.Delete(log);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool DeleteRecords(short curx, int curw, string reportType, object p3, long cury, long periodTo, System.Collections.ArrayList arrayList, string message, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction log)
+        {
+            try
+            {
+                if (BLLResult.AllSql(arrayList))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrayList));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                if (DALC.IsSql(reportType))
+                {
+                    DataSet given = BLLResult.Run(reportType);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(message))
+                {
+                    DataSet given = BLLResult.Run(message);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                long result = 0;
+                result += EntityStore.Delete(log);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool DeleteRegisterMaster(object dacb, int financialYear, string p2, object p3, object dacc, object dacd, System.Collections.ArrayList saleStamp, string comment, ref object dabr, global::GSTEntity.LogTransaction lgTran)
+        {
+            if (BLLResult.AllSql(saleStamp))
+            {
+                long changed = DALC.ExecuteAll(BLLResult.Texts(saleStamp));
+                return true;
+            }
+            if (DALC.IsSql(p2))
+            {
+                DataSet given = BLLResult.Run(p2);
+                return BLLResult.Any(given);
+            }
+            if (DALC.IsSql(comment))
+            {
+                DataSet given = BLLResult.Run(comment);
+                return BLLResult.Any(given);
+            }
+            long result = 0;
+            result += EntityStore.Delete(lgTran);
+            return true;
+        }
+
+        public bool DeleteSaleRegister(int companyCode, int daxm, string p2, object p3, long daxp, long maxAmount, System.Collections.ArrayList lstMasterIDs, string strTableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction oLog)
+        {
+            try
+            {
+                if (BLLResult.AllSql(lstMasterIDs))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(lstMasterIDs));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                if (DALC.IsSql(p2))
+                {
+                    DataSet given = BLLResult.Run(p2);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(strTableName))
+                {
+                    DataSet given = BLLResult.Run(strTableName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                long result = 0;
+                result += EntityStore.Delete(oLog);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool DeleteTransaction(object monthId, object yearId, string sectionName, object p3, object assesseeId, object premiseId, System.Collections.ArrayList invoiceIds, string tableName, ref object saveStatus, global::GSTEntity.LogTransaction log)
+        {
+            if (BLLResult.AllSql(invoiceIds))
+            {
+                long changed = DALC.ExecuteAll(BLLResult.Texts(invoiceIds));
+                return true;
+            }
+            if (DALC.IsSql(sectionName))
+            {
+                DataSet given = BLLResult.Run(sectionName);
+                return BLLResult.Any(given);
+            }
+            if (DALC.IsSql(tableName))
+            {
+                DataSet given = BLLResult.Run(tableName);
+                return BLLResult.Any(given);
+            }
+            long result = 0;
+            result += EntityStore.Delete(log);
+            return true;
+        }
+
+        public System.Data.DataSet Delete_PremiseData(long _mlAssesseeId, long _mlPremiseId, int _mnFyear, int _mnMonth, string str_DeleteType, out global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTran)
+        {
+            error = null;
+            try
+            {
+                if (DALC.IsSql(str_DeleteType))
+                {
+                    DataSet given = BLLResult.Run(str_DeleteType);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                long result = 0;
+                result += EntityStore.Delete(objLogTran);
+                BLLResult.Succeed(ref error, result);
+                return default(System.Data.DataSet);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void Dispose()
+        {
+        }
+
+        public void EndEntry()
+        {
+            DataSet data = EntityStore.Select("GST_SaleRegisterMaster", null);
+        }
+
+        public bool ExecuteQueries(System.Collections.ArrayList queries, ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(queries))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(queries));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_SaleRegisterMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void ExecuteQuery(System.Collections.ArrayList v_Query, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(v_Query))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(v_Query));
+                    BLLResult.Succeed(ref error, changed);
+                    return;
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_SaleRegisterMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+            }
+        }
+
+        public bool ExecuteQueryList(System.Collections.ArrayList alQuery, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(alQuery))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(alQuery));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", null);
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool FunFileB2cGstr_4_Return(int _MONTH, int _YEAR, string userType, object p3, long _ASSIID, long _PRID, System.Collections.ArrayList srNoList, string gstrBOID, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction _UserLogTransactionObject)
+        {
+            try
+            {
+                if (BLLResult.AllSql(srNoList))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(srNoList));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                if (DALC.IsSql(userType))
+                {
+                    DataSet given = BLLResult.Run(userType);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(gstrBOID))
+                {
+                    DataSet given = BLLResult.Run(gstrBOID);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("_MONTH", _MONTH, "_YEAR", _YEAR, "userType", userType, "p3", p3, "_ASSIID", _ASSIID, "_PRID", _PRID, "gstrBOID", gstrBOID));
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet GSTR3_GetSupplyType(object daxp, object maxAmount, object daxm, object companyCode, System.Collections.ArrayList parameters, ref object webtelError)
+        {
+            if (BLLResult.AllSql(parameters))
+            {
+                long changed = DALC.ExecuteAll(BLLResult.Texts(parameters));
+                return default(System.Data.DataSet);
+            }
+            DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("daxp", daxp, "maxAmount", maxAmount, "daxm", daxm, "companyCode", companyCode));
+            return data;
+        }
+
+        public bool GST_DeleteInvoiceWise(short lowerDayLimit, int documentType, string formName, object p3, long assesseeId, long premiseId, System.Collections.ArrayList m_ListOfInvoiceId, string section, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTransaction)
+        {
+            try
+            {
+                if (BLLResult.AllSql(m_ListOfInvoiceId))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(m_ListOfInvoiceId));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                if (DALC.IsSql(formName))
+                {
+                    DataSet given = BLLResult.Run(formName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(section))
+                {
+                    DataSet given = BLLResult.Run(section);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                long result = 0;
+                result += EntityStore.Delete(objLogTransaction);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet GST_SaleRegisterMaster_Get(long assesseeId, long batchToId, int financialYear, int financialMonthId, object text, object p5, object p6, ref global::WebtelException.WebtelException error, long amendmentId)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("assesseeId", assesseeId, "batchToId", batchToId, "financialYear", financialYear, "financialMonthId", financialMonthId, "text", text, "p5", p5, "p6", p6, "amendmentId", amendmentId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetCreditDebitDetails(long a, string b, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(b))
+                {
+                    DataSet given = BLLResult.Run(b);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("a", a, "b", b));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetDeleteLog_ForSupplies(string fromDate, string toDate, int _FYear, int _Month, long _AssesseeId, long _PremiseId, out global::WebtelException.WebtelException error, string _ReturnTypeFilter)
+        {
+            error = null;
+            try
+            {
+                if (DALC.IsSql(fromDate))
+                {
+                    DataSet given = BLLResult.Run(fromDate);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                if (DALC.IsSql(toDate))
+                {
+                    DataSet given = BLLResult.Run(toDate);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                if (DALC.IsSql(_ReturnTypeFilter))
+                {
+                    DataSet given = BLLResult.Run(_ReturnTypeFilter);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                long result = EntityStore.DeleteWhere("GST_SaleRegisterMaster", EntityStore.Named("fromDate", fromDate, "toDate", toDate, "_FYear", _FYear, "_Month", _Month, "_AssesseeId", _AssesseeId, "_PremiseId", _PremiseId, "_ReturnTypeFilter", _ReturnTypeFilter));
+                BLLResult.Succeed(ref error, result);
+                return default(System.Data.DataSet);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetGSTR1ReportData(long firstLongValue, long secondLongValue, int rowIndex, int pageIndex, System.Collections.ArrayList isntlst, ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(isntlst))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(isntlst));
+                    BLLResult.Succeed(ref error, changed);
+                    return default(System.Data.DataSet);
+                }
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("firstLongValue", firstLongValue, "secondLongValue", secondLongValue, "rowIndex", rowIndex, "pageIndex", pageIndex));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetGSTR6RecordCount(long assesseeid, long premiseId, int fyear, int monthId, System.Collections.ArrayList alParameters, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(alParameters))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(alParameters));
+                    BLLResult.Succeed(ref error, changed);
+                    return default(System.Data.DataSet);
+                }
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("assesseeid", assesseeid, "premiseId", premiseId, "fyear", fyear, "monthId", monthId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetItemList()
+        {
+            DataSet data = EntityStore.Select("GST_SaleRegisterMaster", null);
+            return data;
+        }
+
+        public System.Data.DataSet GetList(long _AsseesseID, long periodTo, int _FinancialYear, short _MonthId, System.Collections.ArrayList filters, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(filters))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(filters));
+                    BLLResult.Succeed(ref error, changed);
+                    return default(System.Data.DataSet);
+                }
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("_AsseesseID", _AsseesseID, "periodTo", periodTo, "_FinancialYear", _FinancialYear, "_MonthId", _MonthId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetListFilterByCondition(long a, long b, int c, int d, System.Collections.ArrayList sqlQuery, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(sqlQuery))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(sqlQuery));
+                    BLLResult.Succeed(ref error, changed);
+                    return default(System.Data.DataSet);
+                }
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("a", a, "b", b, "c", c, "d", d));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetOutWardInfo(long companyId, long premiseId, int branchId, int monthId, ref global::WebtelException.WebtelException error, int partyFilterMode)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("companyId", companyId, "premiseId", premiseId, "branchId", branchId, "monthId", monthId, "partyFilterMode", partyFilterMode));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartywiseGSTR1Summary(long mAssesseeId, long mPremiseId, int mFyear, int mMonthId, object p4, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("mAssesseeId", mAssesseeId, "mPremiseId", mPremiseId, "mFyear", mFyear, "mMonthId", mMonthId, "p4", p4));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetSaleHsnDetails(long m_AssesseeID, long m_PremiseID, int m_Fyear, int m_Month, object p4, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("m_AssesseeID", m_AssesseeID, "m_PremiseID", m_PremiseID, "m_Fyear", m_Fyear, "m_Month", m_Month, "p4", p4));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetSaleRegister(long filterAssesseeId, long filterPremiumId, int _iFYear, int _iMonthId, System.Collections.ArrayList filter, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(filter))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(filter));
+                    BLLResult.Succeed(ref error, changed);
+                    return default(System.Data.DataSet);
+                }
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("filterAssesseeId", filterAssesseeId, "filterPremiumId", filterPremiumId, "_iFYear", _iFYear, "_iMonthId", _iMonthId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetSaleRegister(double lAssessee_ID, double lPremise_ID, int fYrId, int liMonth_ID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("lAssessee_ID", lAssessee_ID, "lPremise_ID", lPremise_ID, "fYrId", fYrId, "liMonth_ID", liMonth_ID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetSaleRegisterDetails(long lngAssesseeID, long lngPremiseID, int intFinYear, int intFinMonth, System.Collections.ArrayList alstCondition, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(alstCondition))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(alstCondition));
+                    BLLResult.Succeed(ref error, changed);
+                    return default(System.Data.DataSet);
+                }
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("lngAssesseeID", lngAssesseeID, "lngPremiseID", lngPremiseID, "intFinYear", intFinYear, "intFinMonth", intFinMonth));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetSaleSummary(long filterAssesseeId, long filterPremiumId, global::GSTUtility.ComputaionSubGSTR p2, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("filterAssesseeId", filterAssesseeId, "filterPremiumId", filterPremiumId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetSaleSummaryE(long assesseeId, long premiseId, int fYear, int monthId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "fYear", fYear, "monthId", monthId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetWebGSTFileData(long _assessesId, long _premiseId, int currentRowIndex, int _currentMonth, System.Collections.ArrayList arrParams, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                if (BLLResult.AllSql(arrParams))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrParams));
+                    BLLResult.Succeed(ref error, changed);
+                    return default(System.Data.DataSet);
+                }
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("_assessesId", _assessesId, "_premiseId", _premiseId, "currentRowIndex", currentRowIndex, "_currentMonth", _currentMonth));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Get_AnnuallyPartyWise_SaleRegistRequest(long _AssesseeId, long _PremiseId, int _Fyear, object p3, int _MonthId, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("_AssesseeId", _AssesseeId, "_PremiseId", _PremiseId, "_Fyear", _Fyear, "p3", p3, "_MonthId", _MonthId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void Get_AssseseeIdPremiseID(string str_PremiseCode, ref long _mlAssesseeId, ref long _mlPremiseId)
+        {
+            if (DALC.IsSql(str_PremiseCode))
+            {
+                DataSet given = BLLResult.Run(str_PremiseCode);
+                return;
+            }
+            DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("str_PremiseCode", str_PremiseCode));
+        }
+
+        public System.Data.DataSet Get_GST_SaleRegister(double d_GSTStartMonth, double d_GSTEndMonth, int iLedgerId, int iMonth, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("d_GSTStartMonth", d_GSTStartMonth, "d_GSTEndMonth", d_GSTEndMonth, "iLedgerId", iLedgerId, "iMonth", iMonth));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Get_GST_SaleRegisterMaster(long assesseeId, long premiseId, int fY, int monthid, System.Collections.ArrayList alObjListSrch, ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(alObjListSrch))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(alObjListSrch));
+                    BLLResult.Succeed(ref error, changed);
+                    return default(System.Data.DataSet);
+                }
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "fY", fY, "monthid", monthid));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Get_PosSaleSummaryDataset(long _AssesseeId, long _PremiseId, int _Fyear, int _MonthId, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("_AssesseeId", _AssesseeId, "_PremiseId", _PremiseId, "_Fyear", _Fyear, "_MonthId", _MonthId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Import_B2B_Invoice_data_both_Mode(short selectedMonth, int partyCount, object chkSrc, object p3, long lastRowId, long maxRowId, System.Collections.ArrayList invoiceIDList, string importTableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objTransLog)
+        {
+            try
+            {
+                if (BLLResult.AllSql(invoiceIDList))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(invoiceIDList));
+                    BLLResult.Succeed(ref error, changed);
+                    return default(System.Data.DataSet);
+                }
+                if (DALC.IsSql(importTableName))
+                {
+                    DataSet given = BLLResult.Run(importTableName);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                long result = 0;
+                result += EntityStore.Save(objTransLog);
+                BLLResult.Succeed(ref error, result);
+                return default(System.Data.DataSet);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void Insert_ItemwiseSaleRegister()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_ItemwiseSaleRegister);
+            }
+        }
+
+        public void Insert_ItemwiseSaleRegister_Rep()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(Data_GST_ItemwiseSaleRegister_Rep);
+            }
+        }
+
+        public void Insert_SaleRegisterMaster()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_SaleRegisterMaster);
+            }
+        }
+
+        public void Insert_SaleRegisterMaster_Rep()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(Data_GST_SaleRegisterMaster_Rep);
+            }
+        }
+
+        public bool ModifyRecords(int iMonthId, int iFyear, string comments, object p3, long iAssesseeid, long iPremiseId, System.Collections.ArrayList dataSetArr, string assestName, ref global::DordaviaException.DordaviaException error, global::GSTEntity.LogTransaction logtransl)
+        {
+            try
+            {
+                if (BLLResult.AllSql(dataSetArr))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(dataSetArr));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                if (DALC.IsSql(comments))
+                {
+                    DataSet given = BLLResult.Run(comments);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(assestName))
+                {
+                    DataSet given = BLLResult.Run(assestName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                long result = 0;
+                result += EntityStore.Update(logtransl);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void NewData()
+        {
+            pending.Add(EntityStore.Copy(DataGST_SaleRegisterMaster));
+        }
+
+        public void PostItemwiseSaleRegister()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_ItemwiseSaleRegister);
+            }
+        }
+
+        public bool PostPurchaseAmendment(int monthId, int ayear, string strColumnName, object p3, long fassesseeid, long fpremiseid, System.Collections.ArrayList arrIds, string strTableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLog)
+        {
+            try
+            {
+                if (BLLResult.AllSql(arrIds))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrIds));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                if (DALC.IsSql(strColumnName))
+                {
+                    DataSet given = BLLResult.Run(strColumnName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(strTableName))
+                {
+                    DataSet given = BLLResult.Run(strTableName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                long result = 0;
+                result += EntityStore.Save(objLog);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool Postdata2(ref object btup)
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_SaleRegisterMaster);
+            }
+            return true;
+        }
+
+        public void Postings()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_SaleRegisterMaster);
+            }
+        }
+
+        public System.Data.DataSet PurchaseRegisterR2_FillForm(long fassesseeid, long fpremiseid, int ayear, int monthId, System.Collections.ArrayList arrQuery, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(arrQuery))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrQuery));
+                    BLLResult.Succeed(ref error, changed);
+                    return default(System.Data.DataSet);
+                }
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("fassesseeid", fassesseeid, "fpremiseid", fpremiseid, "ayear", ayear, "monthId", monthId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void ResetData()
+        {
+            DataGST_ItemwiseSaleRegister = new GSTEntity.GST_ItemwiseSaleRegister();
+            DataGST_SaleRegisterMaster = new GSTEntity.GST_SaleRegisterMaster();
+            Data_GST_ItemwiseSaleRegister_Rep = new GSTEntity.GST_ItemwiseSaleRegister_Rep();
+            Data_GST_SaleRegisterMaster_Rep = new GSTEntity.GST_SaleRegisterMaster_Rep();
+        }
+
+        public void SAVING_ALL_TABLES()
+        {
+            DataSet data = EntityStore.Select("GST_SaleRegisterMaster", null);
+        }
+
+        public System.Data.DataSet SELECT_SaleRegisterMaster(long assesseID, long premiseID, int finYear_ID, int qrtID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("assesseID", assesseID, "premiseID", premiseID, "finYear_ID", finYear_ID, "qrtID", qrtID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet SaleRegisterMaster_FullSelect_ForExcel(string sFromDate, object p1, int iFyear, int iMonthId, long iAsseesseeId, long iPremiseid, out global::WebtelException.WebtelException error, string iCodetemp)
+        {
+            error = null;
+            try
+            {
+                if (DALC.IsSql(sFromDate))
+                {
+                    DataSet given = BLLResult.Run(sFromDate);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                if (DALC.IsSql(iCodetemp))
+                {
+                    DataSet given = BLLResult.Run(iCodetemp);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("sFromDate", sFromDate, "p1", p1, "iFyear", iFyear, "iMonthId", iMonthId, "iAsseesseeId", iAsseesseeId, "iPremiseid", iPremiseid, "iCodetemp", iCodetemp));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet SalesRegisterSummary(long filterAssesseeId, long filterPremiumId, int _iFYear, int _iMonthId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("filterAssesseeId", filterAssesseeId, "filterPremiumId", filterPremiumId, "_iFYear", _iFYear, "_iMonthId", _iMonthId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void Save()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_SaleRegisterMaster);
+            }
+        }
+
+        public bool Save(object pendingAction, object tableType, string p2, object p3, object taxableValue, object igstValue, System.Collections.ArrayList arlTemp, string strTemp, out object cipy, object p9)
+        {
+            cipy = default(object);
+            if (BLLResult.AllSql(arlTemp))
+            {
+                long changed = DALC.ExecuteAll(BLLResult.Texts(arlTemp));
+                return true;
+            }
+            if (DALC.IsSql(p2))
+            {
+                DataSet given = BLLResult.Run(p2);
+                return BLLResult.Any(given);
+            }
+            if (DALC.IsSql(strTemp))
+            {
+                DataSet given = BLLResult.Run(strTemp);
+                return BLLResult.Any(given);
+            }
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_SaleRegisterMaster);
+            }
+            return true;
+        }
+
+        public bool Save(ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_SaleRegisterMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool SaveAmendment(int _iMonthId, int _iFYear, string p2, object p3, long filterAssesseeId, long filterPremiumId, System.Collections.ArrayList partyIds, System.Collections.ArrayList registerIds, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction _objLog)
+        {
+            try
+            {
+                if (BLLResult.AllSql(partyIds))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(partyIds));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                if (BLLResult.AllSql(registerIds))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(registerIds));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                if (DALC.IsSql(p2))
+                {
+                    DataSet given = BLLResult.Run(p2);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(tableName))
+                {
+                    DataSet given = BLLResult.Run(tableName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                long result = 0;
+                result += EntityStore.Save(_objLog);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void SaveChanges()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_SaleRegisterMaster);
+            }
+        }
+
+        public bool SaveData(ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_SaleRegisterMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool SaveGSTR4PurchaseToDataBase(int returnYear, int fromPeriod, string strStateId, object p3, long companyId, long branchId, System.Collections.ArrayList alErrors, string strUserName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTransaction)
+        {
+            try
+            {
+                if (BLLResult.AllSql(alErrors))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(alErrors));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                if (DALC.IsSql(strStateId))
+                {
+                    DataSet given = BLLResult.Run(strStateId);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(strUserName))
+                {
+                    DataSet given = BLLResult.Run(strUserName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                long result = 0;
+                result += EntityStore.Save(objLogTransaction);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void SaveItemwise()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_ItemwiseSaleRegister);
+            }
+        }
+
+        public void SavePOSTASSESSED()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_SaleRegisterMaster);
+            }
+        }
+
+        public bool SavePurchageRegister(int p0, int p1, string sDateTime, object p3, long assesseeId, long companyId, System.Collections.ArrayList _ArrayList, string sFinYear, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction _LogTransaction)
+        {
+            try
+            {
+                if (BLLResult.AllSql(_ArrayList))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(_ArrayList));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                if (DALC.IsSql(sDateTime))
+                {
+                    DataSet given = BLLResult.Run(sDateTime);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(sFinYear))
+                {
+                    DataSet given = BLLResult.Run(sFinYear);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                long result = 0;
+                result += EntityStore.Save(_LogTransaction);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool SaveReturnRegister(short selectedMonth, int partyCount, string returnSection, object p3, long lastRowId, long maxRowId, System.Collections.ArrayList registerIds, string remarks, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction logTransaction)
+        {
+            try
+            {
+                if (BLLResult.AllSql(registerIds))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(registerIds));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                if (DALC.IsSql(returnSection))
+                {
+                    DataSet given = BLLResult.Run(returnSection);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(remarks))
+                {
+                    DataSet given = BLLResult.Run(remarks);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                long result = 0;
+                result += EntityStore.Save(logTransaction);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void SaveSales()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_SaleRegisterMaster);
+            }
+        }
+
+        public System.Data.DataSet Select_GST_Sale_Register_Master(long lngInvoiceId, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("lngInvoiceId", lngInvoiceId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool UPDATE_ALL_TABLES(out object lastError)
+        {
+            lastError = default(object);
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataGST_SaleRegisterMaster);
+            }
+            return true;
+        }
+
+        public bool UpdateAmendment(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST_SaleRegisterMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool UpdateInactiveRowInRecordset(object returnMonth, object registerNumber, string str_TableName, object p3, object csoo, object csop, System.Collections.ArrayList list_TransId, string str_KeyColumn, ref object lastException, global::GSTEntity.LogTransaction objLogTransaction)
+        {
+            if (BLLResult.AllSql(list_TransId))
+            {
+                long changed = DALC.ExecuteAll(BLLResult.Texts(list_TransId));
+                return true;
+            }
+            if (DALC.IsSql(str_TableName))
+            {
+                DataSet given = BLLResult.Run(str_TableName);
+                return BLLResult.Any(given);
+            }
+            if (DALC.IsSql(str_KeyColumn))
+            {
+                DataSet given = BLLResult.Run(str_KeyColumn);
+                return BLLResult.Any(given);
+            }
+            long result = 0;
+            result += EntityStore.Update(objLogTransaction);
+            return true;
+        }
+
+        public bool UpdatePurchaseStatus(int branchId, int financialMonth, string columnName, object p3, long assesseeId, long companyId, System.Collections.ArrayList purchaseIds, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction logTransaction)
+        {
+            try
+            {
+                if (BLLResult.AllSql(purchaseIds))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(purchaseIds));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                if (DALC.IsSql(columnName))
+                {
+                    DataSet given = BLLResult.Run(columnName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(tableName))
+                {
+                    DataSet given = BLLResult.Run(tableName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                long result = 0;
+                result += EntityStore.Update(logTransaction);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool UpdateReturnStatus(int month, int fyear, string invoiceType, object p3, long assesseeId, long premiseId, System.Collections.ArrayList alist, string status, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction logTransaction)
+        {
+            try
+            {
+                if (BLLResult.AllSql(alist))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(alist));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                if (DALC.IsSql(invoiceType))
+                {
+                    DataSet given = BLLResult.Run(invoiceType);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(status))
+                {
+                    DataSet given = BLLResult.Run(status);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                long result = 0;
+                result += EntityStore.Update(logTransaction);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool UpdateSaleDocImportMaster(object chub, object chua, string p2, object p3, object chuc, object chud, System.Collections.ArrayList vchNoList, string transactionType, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLog)
+        {
+            try
+            {
+                if (BLLResult.AllSql(vchNoList))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(vchNoList));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                if (DALC.IsSql(p2))
+                {
+                    DataSet given = BLLResult.Run(p2);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(transactionType))
+                {
+                    DataSet given = BLLResult.Run(transactionType);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                long result = 0;
+                result += EntityStore.Update(objLog);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool UpdateSaleRegister(object companyId, object branchId, string strPOLine_No, object p3, object assesseeId, object premiseId, System.Collections.ArrayList theGSTProductInformationArrayList, string strAuditforSaleRegister, ref object webtelError, global::GSTEntity.LogTransaction objlogtransaction)
+        {
+            if (BLLResult.AllSql(theGSTProductInformationArrayList))
+            {
+                long changed = DALC.ExecuteAll(BLLResult.Texts(theGSTProductInformationArrayList));
+                return true;
+            }
+            if (DALC.IsSql(strPOLine_No))
+            {
+                DataSet given = BLLResult.Run(strPOLine_No);
+                return BLLResult.Any(given);
+            }
+            if (DALC.IsSql(strAuditforSaleRegister))
+            {
+                DataSet given = BLLResult.Run(strAuditforSaleRegister);
+                return BLLResult.Any(given);
+            }
+            long result = 0;
+            result += EntityStore.Update(objlogtransaction);
+            return true;
+        }
+
+        public bool Update_RecoStatus(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST_SaleRegisterMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool Update_SaleRegister(ref object webtelError)
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataGST_SaleRegisterMaster);
+            }
+            return true;
+        }
+    }
+}

@@ -1,0 +1,347 @@
+// The business layer of GST_TdsDetails (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_TdsDetails_BLL
+    {
+        /// <summary>The records that the Add calls keep until the next save.</summary>
+        private readonly List<object> pending = new List<object>();
+
+        public GSTEntity.GST_TdsDetails DataEntgst_TDSDetails { get; set; } = new GSTEntity.GST_TdsDetails();
+
+        public void AddEntityToList()
+        {
+            pending.Add(EntityStore.Copy(DataEntgst_TDSDetails));
+        }
+
+        public void AddToCollection()
+        {
+            pending.Add(EntityStore.Copy(DataEntgst_TDSDetails));
+        }
+
+        public void Add_Parameters()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataEntgst_TDSDetails);
+            }
+        }
+
+        public System.Data.DataSet ExecutePurchageRegisterPopupDetails(double companyId, double locationId, double partyId, int financialId, int monthid, string invoiceList, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                if (DALC.IsSql(invoiceList))
+                {
+                    DataSet given = BLLResult.Run(invoiceList);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataEntgst_TDSDetails);
+                }
+                BLLResult.Succeed(ref error, result);
+                return default(System.Data.DataSet);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet FetchTdsDetails(long comp_Id, long fy_Id, long billTDS_Rate_Id, int accyear_id, int month_Id, string p5, string pPurchase_InvoiceIds, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(p5))
+                {
+                    DataSet given = BLLResult.Run(p5);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                if (DALC.IsSql(pPurchase_InvoiceIds))
+                {
+                    DataSet given = BLLResult.Run(pPurchase_InvoiceIds);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                DataSet data = EntityStore.Select("GST_TdsDetails", EntityStore.Named("comp_Id", comp_Id, "fy_Id", fy_Id, "billTDS_Rate_Id", billTDS_Rate_Id, "accyear_id", accyear_id, "month_Id", month_Id, "p5", p5, "pPurchase_InvoiceIds", pPurchase_InvoiceIds));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void Fill_Parameters()
+        {
+            DataSet data = EntityStore.Select("GST_TdsDetails", null);
+        }
+
+        public System.Data.DataSet GetTdsDetails(double dblDefaultCompId, double dblDefaultFinYear, int intBranch, int intMid, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_TdsDetails", EntityStore.Named("dblDefaultCompId", dblDefaultCompId, "dblDefaultFinYear", dblDefaultFinYear, "intBranch", intBranch, "intMid", intMid));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetTdsDetails_ById(long comp_Id, long fy_Id, int accyear_id, int month_Id, double id, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_TdsDetails", EntityStore.Named("comp_Id", comp_Id, "fy_Id", fy_Id, "accyear_id", accyear_id, "month_Id", month_Id, "id", id));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetTdsHeader(long assessee_ID, long premiseID, int iStateID, int iCityID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_TdsDetails", EntityStore.Named("assessee_ID", assessee_ID, "premiseID", premiseID, "iStateID", iStateID, "iCityID", iCityID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetTdsTransForDepositChallan(int deptId, int monthID, long otherCompnayid, long otherLoaction, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_TdsDetails", EntityStore.Named("deptId", deptId, "monthID", monthID, "otherCompnayid", otherCompnayid, "otherLoaction", otherLoaction));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Getgst_TdsDetails(long gchMemberId, long gchUnitId, int gchmyear, int gchmmonth, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_TdsDetails", EntityStore.Named("gchMemberId", gchMemberId, "gchUnitId", gchUnitId, "gchmyear", gchmyear, "gchmmonth", gchmmonth));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool InsertData(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataEntgst_TDSDetails);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void NewEntity()
+        {
+            pending.Add(EntityStore.Copy(DataEntgst_TDSDetails));
+        }
+
+        public bool Save(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataEntgst_TDSDetails);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void SetRowStatus()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataEntgst_TDSDetails);
+            }
+        }
+
+        public bool UpdateData(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataEntgst_TDSDetails);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool UpdateDate(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataEntgst_TDSDetails);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void addDB()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataEntgst_TDSDetails);
+            }
+        }
+
+        public void update_record()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataEntgst_TDSDetails);
+            }
+        }
+
+        public bool update_record_payflag(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataEntgst_TDSDetails);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+// The business layer of GST_UqcMapping (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class GST_UQCMapping_BLL
+    {
+        public GSTEntity.GST_UqcMapping Data_GST_UqcMapping { get; set; } = new GSTEntity.GST_UqcMapping();
+
+        public System.Data.DataSet GetSavedUnitCode(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_UqcMapping", null);
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+// The business layer of PartyBLL (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class PartyBLL
+    {
+        public System.Data.DataSet GetPartyDetails(int p0, ref object errorMessage)
+        {
+            DataSet data = EntityStore.Select("PartyBLL", EntityStore.Named("p0", p0));
+            return data;
+        }
+    }
+}

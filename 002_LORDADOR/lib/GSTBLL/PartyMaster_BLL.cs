@@ -1,0 +1,2518 @@
+// The business layer of GST_PartyMaster (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class PartyMaster_BLL
+    {
+        /// <summary>The records that the Add calls keep until the next save.</summary>
+        private readonly List<object> pending = new List<object>();
+
+        public GSTEntity.GST_PartyMaster DataGST_PartyMaster { get; set; } = new GSTEntity.GST_PartyMaster();
+        public GSTEntity.gst_vendorGSTINMaster DataGST_VendorGSTINMaster { get; set; } = new GSTEntity.gst_vendorGSTINMaster();
+        public GSTEntity.GST_VendorMaster DataGST_VendorMaster { get; set; } = new GSTEntity.GST_VendorMaster();
+        public GSTEntity.gst_VendorUnitMaster DataGST_VendorUNITMaster { get; set; } = new GSTEntity.gst_VendorUnitMaster();
+
+        public void ACCTRAN_ADVANCEGSTR1ATAX()
+        {
+            DataSet data = EntityStore.Select("GST_PartyMaster", null);
+        }
+
+        public bool APISaveGSTR2PartyMaster(System.Collections.Generic.List<string> dataCollection, ref object ckli)
+        {
+            if (BLLResult.AllSql(dataCollection))
+            {
+                long changed = DALC.ExecuteAll(BLLResult.Texts(dataCollection));
+                return true;
+            }
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_PartyMaster);
+            }
+            return true;
+        }
+
+        public void AddEntityToList()
+        {
+            pending.Add(EntityStore.Copy(DataGST_PartyMaster));
+        }
+
+        public void AddOnRecords()
+        {
+            pending.Add(EntityStore.Copy(DataGST_PartyMaster));
+        }
+
+        public void AddPartyMaster()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_PartyMaster);
+            }
+        }
+
+        public void AddPartyRow()
+        {
+            pending.Add(EntityStore.Copy(DataGST_PartyMaster));
+        }
+
+        public void AddPartyToList()
+        {
+            pending.Add(EntityStore.Copy(DataGST_PartyMaster));
+        }
+
+        public void AddToCollection()
+        {
+            pending.Add(EntityStore.Copy(DataGST_PartyMaster));
+        }
+
+        public bool Add_Details_by_List_GST_PartyMaster(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void Bind_Grid(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", null);
+                BLLResult.Succeed(ref error);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+            }
+        }
+
+        public void Bind_Grid_View(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", null);
+                BLLResult.Succeed(ref error);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+            }
+        }
+
+        public bool BulkExecuteNonQuery(System.Collections.Generic.List<string> strQureyStringList, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(strQureyStringList))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(strQureyStringList));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool CUS_PartyMaster(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", null);
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void CallParams()
+        {
+            DataSet data = EntityStore.Select("GST_PartyMaster", null);
+        }
+
+        public bool CheckStatus(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", null);
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void ClearPartyMaster()
+        {
+            DataGST_PartyMaster = new GSTEntity.GST_PartyMaster();
+            DataGST_VendorGSTINMaster = new GSTEntity.gst_vendorGSTINMaster();
+            DataGST_VendorMaster = new GSTEntity.GST_VendorMaster();
+            DataGST_VendorUNITMaster = new GSTEntity.gst_VendorUnitMaster();
+        }
+
+        public System.Data.DataSet CompanyMasterSelectAll(double compID, double branchid, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("compID", compID, "branchid", branchid));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void ConnOpen()
+        {
+            DALC.Open().Dispose();
+        }
+
+        public bool Connection(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DALC.Open().Dispose();
+                BLLResult.Succeed(ref error);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet CustV1_PartyWithUnit_Get(long gSTRID, long fYID, long _vendorid, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("gSTRID", gSTRID, "fYID", fYID, "_vendorid", _vendorid));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool DataGSTPartyMasterGetData(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", null);
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool DeleteAllParty(long userID, long branchID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = EntityStore.DeleteWhere("GST_PartyMaster", EntityStore.Named("userID", userID, "branchID", branchID));
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool DeleteDataGST_VendorGSTINMaster(long gSTRID, long fYID, long gstinId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = EntityStore.DeleteWhere("gst_vendorGSTINMaster", EntityStore.Named("gSTRID", gSTRID, "fYID", fYID, "gstinId", gstinId));
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool DeletePartyMaster(long frDate, long toDate, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = EntityStore.DeleteWhere("GST_PartyMaster", EntityStore.Named("frDate", frDate, "toDate", toDate));
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet DisplayPurchaseForAssessee(long _AssesseeId, long _PremiseId, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("_AssesseeId", _AssesseeId, "_PremiseId", _PremiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void Dispose()
+        {
+        }
+
+        public bool EditPartyNames(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool ExecuteSQLListUsingTransaction(System.Collections.Generic.List<string> queryList, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                if (BLLResult.AllSql(queryList))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(queryList));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool Expense_Details(System.Collections.Generic.List<string> lst, ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(lst))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(lst));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                DataSet data = EntityStore.Select("GST_PartyMaster", null);
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet FetchPartyMaster(double limassesseeid, double limpremiseid, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("limassesseeid", limassesseeid, "limpremiseid", limpremiseid));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Fetch_PartyMaster(long assesseeId, long premiseId_, long saleinvid, string p3, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assesseeId", assesseeId, "premiseId_", premiseId_, "saleinvid", saleinvid, "p3", p3));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void Fill_PartyMaster()
+        {
+            DataSet data = EntityStore.Select("GST_PartyMaster", null);
+        }
+
+        public void FreeResources()
+        {
+        }
+
+        public System.Data.DataSet GST2_Create_B2B_B2C_NoteON_InvoiceNumber(long assesseeId, long premiseId, string searchText, string noteONCreditDebit, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(searchText))
+                {
+                    DataSet given = BLLResult.Run(searchText);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                if (DALC.IsSql(noteONCreditDebit))
+                {
+                    DataSet given = BLLResult.Run(noteONCreditDebit);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return default(System.Data.DataSet);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetAssesseeName(long assessee_ID, long premiseID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assessee_ID", assessee_ID, "premiseID", premiseID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetCenterWise(long _AssesseeId, long _PremiseId, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("_AssesseeId", _AssesseeId, "_PremiseId", _PremiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetCompleteGSTR2_Purchase_XLList(long assesseeId, long premiseId, string gstin, string returnType, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(gstin))
+                {
+                    DataSet given = BLLResult.Run(gstin);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                if (DALC.IsSql(returnType))
+                {
+                    DataSet given = BLLResult.Run(returnType);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "gstin", gstin, "returnType", returnType));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void GetData()
+        {
+            DataSet data = EntityStore.Select("GST_PartyMaster", null);
+        }
+
+        public System.Data.DataSet GetDataForSelectedPartyPremise(long nPartyID, long nPremiseID, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("nPartyID", nPartyID, "nPremiseID", nPremiseID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetDbCrReconcileAmount(long periodFrom, long periodTo, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("periodFrom", periodFrom, "periodTo", periodTo));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetDbCrReconcileReport(long periodFrom, long periodTo, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("periodFrom", periodFrom, "periodTo", periodTo));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetDetailsForAdvanceTax(long assesseeid, long premiseId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assesseeid", assesseeid, "premiseId", premiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetGSTR2B_DataForReco(long periodStart, object ckbi, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("periodStart", periodStart, "ckbi", ckbi));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetGST_CrDb_OutwardGstr2_Portal_FilterUpdate(long periodStart, object ckbi, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("periodStart", periodStart, "ckbi", ckbi));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetGST_CrDb_Outward_Portal_FilterUpdate(long periodStart, object ckbi, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("periodStart", periodStart, "ckbi", ckbi));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetLastEditedPartyPurchaseExpense(long userID, long branchID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("userID", userID, "branchID", branchID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetLedgerNarration(double fromdate, double todate, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("fromdate", fromdate, "todate", todate));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetList(long _AsseesseID, long periodTo, long _CurrentInvoiceId, string p3, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("_AsseesseID", _AsseesseID, "periodTo", periodTo, "_CurrentInvoiceId", _CurrentInvoiceId, "p3", p3));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetMonthlyComparison(object ckwy, long matchedRecordCount, object pageSize, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("ckwy", ckwy, "matchedRecordCount", matchedRecordCount, "pageSize", pageSize));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyDetail(long assesseeId, long premiseId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyDetailForInvalidDataSummary(long lAssessee, long lPremises, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("lAssessee", lAssessee, "lPremises", lPremises));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyDetails(long lngClientId, long lngCompanyId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("lngClientId", lngClientId, "lngCompanyId", lngCompanyId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyDetailsData(long totalGstrValue, long totalPurchaseValue, int unmatchedCount, ref object ckli)
+        {
+            DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("totalGstrValue", totalGstrValue, "totalPurchaseValue", totalPurchaseValue, "unmatchedCount", unmatchedCount));
+            return data;
+        }
+
+        public System.Data.DataSet GetPartyDetailsFromPartyNoUncheck(long m_Assessee_Id, long m_Premises_Id, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("m_Assessee_Id", m_Assessee_Id, "m_Premises_Id", m_Premises_Id));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyInfo(long fP_AssesseeID, long fP_PremiseID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("fP_AssesseeID", fP_AssesseeID, "fP_PremiseID", fP_PremiseID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyInvoicewiseHeaderDetails(long _AssesseeId, long _PremiseId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("_AssesseeId", _AssesseeId, "_PremiseId", _PremiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyList(double _AsseesseID, double _PremiseID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("_AsseesseID", _AsseesseID, "_PremiseID", _PremiseID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyListData(long currentYearDebitCreditNoteId, long currentYearId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("currentYearDebitCreditNoteId", currentYearDebitCreditNoteId, "currentYearId", currentYearId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyMaster(long assesseeId, long premiseId, int p2, string p3, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "p2", p2, "p3", p3));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyMaster(global::GSTBLL.PartyMaster_BLL partyMasterBll, long assesseeId, long premiseId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyMaster(double assesseId, double premiseId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assesseId", assesseId, "premiseId", premiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyMasterAssPremiseUnregisterCompare(long asseesseeid, long premiseid, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("asseesseeid", asseesseeid, "premiseid", premiseid));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyMasterData(long frDate, long toDate, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("frDate", frDate, "toDate", toDate));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyMasterDetails(double assesseeId, double premiseId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyMasterList(object companyId, object yearId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("companyId", companyId, "yearId", yearId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyMasterList_for_Search(long gSTRID, long fYID, string searchText, string searchColumn, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(searchText))
+                {
+                    DataSet given = BLLResult.Run(searchText);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                if (DALC.IsSql(searchColumn))
+                {
+                    DataSet given = BLLResult.Run(searchColumn);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("gSTRID", gSTRID, "fYID", fYID, "searchText", searchText, "searchColumn", searchColumn));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyMasterList_for_View(long gSTRID, long fYID, int p2, string p3, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("gSTRID", gSTRID, "fYID", fYID, "p2", p2, "p3", p3));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyMasterMonthWiseCompared(global::GSTBLL.PartyMaster_BLL partymasterlst, long assetid, long assetpremiseid, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assetid", assetid, "assetpremiseid", assetpremiseid));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPartyReportData(object partyId, object companyId, ref object bindInfo)
+        {
+            DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("partyId", partyId, "companyId", companyId));
+            return data;
+        }
+
+        public System.Data.DataSet GetPartywisewiseSale(long startTicks, long endTicks, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("startTicks", startTicks, "endTicks", endTicks));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPremiseListByAssesseeId_Web(long assaseeId, long premesId, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assaseeId", assaseeId, "premesId", premesId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetPremisePerAssesseeID(long _LvAssesseeID, long _LvPremiseID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("_LvAssesseeID", _LvAssesseeID, "_LvPremiseID", _LvPremiseID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetSum_GST2_PurchageRegisterAll(double finyear_From, double finyear_To, ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("finyear_From", finyear_From, "finyear_To", finyear_To));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Get_AssesseeParties(long _AssesseeId, long _PremiseId, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("_AssesseeId", _AssesseeId, "_PremiseId", _PremiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Get_Details_GSTR4_Daybook_R(long companyId, long branchId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("companyId", companyId, "branchId", branchId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Get_PartyBasicDetails(long gstinid, long premiseid, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("gstinid", gstinid, "premiseid", premiseid));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Get_PartyMaster(double d_GSTStartMonth, double d_GSTEndMonth, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("d_GSTStartMonth", d_GSTStartMonth, "d_GSTEndMonth", d_GSTEndMonth));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Get_PartyMaster_Details(long userperiodid, long finanyear, ref global::DordaviaException.DordaviaException error, string partycode)
+        {
+            try
+            {
+                if (DALC.IsSql(partycode))
+                {
+                    DataSet given = BLLResult.Run(partycode);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("userperiodid", userperiodid, "finanyear", finanyear, "partycode", partycode));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Get_PartyMaster_Details_Fillter(object assesseeId, object premiseId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Get_PartyMaster_FromGSTNO(long asseesseID, long premiseID, ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("asseesseID", asseesseID, "premiseID", premiseID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Get_PartyMaster_NewGSTIN(long startInvoiceNumber, long endInvoiceNumber, ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("startInvoiceNumber", startInvoiceNumber, "endInvoiceNumber", endInvoiceNumber));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Get_Party_List(double _AssesseeID, double _PremiseID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("_AssesseeID", _AssesseeID, "_PremiseID", _PremiseID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Getassessee_Details(long lngAssesseeID, long lngPremiseID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("lngAssesseeID", lngAssesseeID, "lngPremiseID", lngPremiseID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool Global_QueryExecuteNonQueryTransectonWise(System.Collections.Generic.List<string> ls, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(ls))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(ls));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool Global_Save_One_Entry(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool IUD_GST_PartyMaster(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void Initialize()
+        {
+            DataGST_PartyMaster = new GSTEntity.GST_PartyMaster();
+            DataGST_VendorGSTINMaster = new GSTEntity.gst_vendorGSTINMaster();
+            DataGST_VendorMaster = new GSTEntity.GST_VendorMaster();
+            DataGST_VendorUNITMaster = new GSTEntity.gst_VendorUnitMaster();
+        }
+
+        public void InsertDataGST_VendorGSTINMaster()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_VendorGSTINMaster);
+            }
+        }
+
+        public void InsertDataGST_VendorMaster()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_VendorMaster);
+            }
+        }
+
+        public void InsertDataGST_VendorUNITMaster()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_VendorUNITMaster);
+            }
+        }
+
+        public void InsertPartyMaster()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_PartyMaster);
+            }
+        }
+
+        public void InsertPartyWithUnit()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_PartyMaster);
+            }
+        }
+
+        public void InsertVendorGSTIN()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_VendorMaster);
+            }
+        }
+
+        public bool Insert_DeductionHeaderAPIDetailWise(long asseesseeid, long premiseid, int num, System.Collections.Generic.List<int> arrayList, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool InsrtPartyTblDireact(System.Collections.Generic.List<string> list, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(list))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(list));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool IsSuccess(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", null);
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet Load(long menuID, long createdby, ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("menuID", menuID, "createdby", createdby));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet LoadByID(int intID, ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("intID", intID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void MySql_PartyMasterUpdate()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataGST_PartyMaster);
+            }
+        }
+
+        public void NewEntity()
+        {
+            pending.Add(EntityStore.Copy(DataGST_PartyMaster));
+        }
+
+        public void NewPartyMaster()
+        {
+            DataGST_PartyMaster = new GSTEntity.GST_PartyMaster();
+            DataGST_VendorGSTINMaster = new GSTEntity.gst_vendorGSTINMaster();
+            DataGST_VendorMaster = new GSTEntity.GST_VendorMaster();
+            DataGST_VendorUNITMaster = new GSTEntity.gst_VendorUnitMaster();
+        }
+
+        public void NewPartyRow()
+        {
+            pending.Add(EntityStore.Copy(DataGST_PartyMaster));
+        }
+
+        public void PartyFormAddConfig()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_PartyMaster);
+            }
+        }
+
+        public System.Data.DataSet PartyMaster_GetData_Purchase_Sales_AcAssesseeID_AcPerniesID_AcReferenceNumberID_CBB_UPD(long iAssessee_ID, long iPermnasit1_ID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("iAssessee_ID", iAssessee_ID, "iPermnasit1_ID", iPermnasit1_ID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet PartyMaster_Get_TDS_Masters(long gchMemberId, long gchUnitId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("gchMemberId", gchMemberId, "gchUnitId", gchUnitId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Party_Select(long assesseeId, long premiseId, long invoiceId, string p3, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "invoiceId", invoiceId, "p3", p3));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Party_Select(long assesseeId, long premiseId, long partyMasterId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "partyMasterId", partyMasterId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void PrepareCommand()
+        {
+            DataSet data = EntityStore.Select("GST_PartyMaster", null);
+        }
+
+        public void PrepareSave()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_PartyMaster);
+            }
+        }
+
+        public void ResetPartyData()
+        {
+            DataGST_PartyMaster = new GSTEntity.GST_PartyMaster();
+            DataGST_VendorGSTINMaster = new GSTEntity.gst_vendorGSTINMaster();
+            DataGST_VendorMaster = new GSTEntity.GST_VendorMaster();
+            DataGST_VendorUNITMaster = new GSTEntity.gst_VendorUnitMaster();
+        }
+
+        public void RunCompulsary(global::GSTBLL.PartyMaster_BLL partyMasterBll)
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_PartyMaster);
+            }
+        }
+
+        public void RunCompulsaryModify(global::GSTBLL.PartyMaster_BLL partyMasterBll)
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataGST_PartyMaster);
+            }
+        }
+
+        public System.Data.DataSet SELECT_PartyList(long assesseID, long premiseID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assesseID", assesseID, "premiseID", premiseID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool SP_UpdateDataGST_VendorMaster_wise(long gstinId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST_VendorMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void Save()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_PartyMaster);
+            }
+        }
+
+        public bool Save(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool SaveAll(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool SaveData(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool SaveDataInPartyMaster(System.Collections.Generic.List<global::GSTEntity.GST_PartyMaster> list, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void SaveMappingPartyMasters()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_PartyMaster);
+            }
+        }
+
+        public bool SavePartyMaster(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void SavePartyMasters()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_PartyMaster);
+            }
+        }
+
+        public void SaveRecord()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_PartyMaster);
+            }
+        }
+
+        public bool SaveWithTransaction(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool Save_Data_TextBox(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet SelectAll_ConsigneePAN_PartyMasterByOwnerParty(long selectedFromId, long selectedToId, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("selectedFromId", selectedFromId, "selectedToId", selectedToId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet SelectLegalPartyName(long assesseeid, long premiseId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assesseeid", assesseeid, "premiseId", premiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet SelectPartyByAssessee(long assesseeid, long premiseId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assesseeid", assesseeid, "premiseId", premiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet SelectRecord(double pSelectedAssessee, double pSelectedPremise, ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("pSelectedAssessee", pSelectedAssessee, "pSelectedPremise", pSelectedPremise));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool SetPartyMasterGSTAPIResponseForValidateConfiguration(object listForValidationPartyMaster, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void SetRecords()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_PartyMaster);
+            }
+        }
+
+        public void SetServiceParams()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_PartyMaster);
+            }
+        }
+
+        public void SetSystemDetails()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_PartyMaster);
+            }
+        }
+
+        public void SetUserDetails()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_PartyMaster);
+            }
+        }
+
+        public void UPDATE_PARTYGSTIN()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataGST_PartyMaster);
+            }
+        }
+
+        public System.Data.DataSet USP_GST_PARTYMASTER_SELECTION(long dispatchPincode, object bzer, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("dispatchPincode", dispatchPincode, "bzer", bzer));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public bool Update(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool UpdateGSTIN(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool UpdatePartyDetails(System.Collections.Generic.List<string> lstQuery, ref object ckli)
+        {
+            if (BLLResult.AllSql(lstQuery))
+            {
+                long changed = DALC.ExecuteAll(BLLResult.Texts(lstQuery));
+                return true;
+            }
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataGST_PartyMaster);
+            }
+            return true;
+        }
+
+        public bool UpdatePartyGSTIN(System.Collections.Generic.List<string> queries, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(queries))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(queries));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void UpdatePartyMaster()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataGST_PartyMaster);
+            }
+        }
+
+        public bool UpdatePartyMaster(global::GSTBLL.PartyMaster_BLL partyMasterBll, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void UpdateRowPartyMaster()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataGST_PartyMaster);
+            }
+        }
+
+        public bool UpdateVendorGstinInMismatchlist(string p0, string p1, long p2, long p3, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                if (DALC.IsSql(p0))
+                {
+                    DataSet given = BLLResult.Run(p0);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p1))
+                {
+                    DataSet given = BLLResult.Run(p1);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                DataSet data = EntityStore.Select("GST_VendorMaster", EntityStore.Named("p0", p0, "p1", p1, "p2", p2, "p3", p3));
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void Update_PartyMaster()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataGST_PartyMaster);
+            }
+        }
+
+        public void Validate()
+        {
+            DataSet data = EntityStore.Select("GST_PartyMaster", null);
+        }
+
+        public bool Validate(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", null);
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool ValidateGSTIN(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", null);
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public void _AddNewMasterDetails()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_PartyMaster);
+            }
+        }
+
+        public void _ProcessBulkSaleData()
+        {
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Save(DataGST_PartyMaster);
+            }
+        }
+
+        public bool _Save(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public System.Data.DataSet fillgrid(long lastRowId, long maxRowId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("lastRowId", lastRowId, "maxRowId", maxRowId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet getAllPartyGSTR9(object ctdy, long branchId, string strgstin, string strFilter, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(strgstin))
+                {
+                    DataSet given = BLLResult.Run(strgstin);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                if (DALC.IsSql(strFilter))
+                {
+                    DataSet given = BLLResult.Run(strFilter);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("ctdy", ctdy, "branchId", branchId, "strgstin", strgstin, "strFilter", strFilter));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet getPartyMasterData(long counterUserId, long companyCode, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("counterUserId", counterUserId, "companyCode", companyCode));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet getRegisteredPartyList(object companyId, long lastSavedId, ref object _globalGenericReturn)
+        {
+            DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("companyId", companyId, "lastSavedId", lastSavedId));
+            return data;
+        }
+
+        public void mUpdate(System.Collections.Generic.List<string> list, out object btup)
+        {
+            btup = default(object);
+            if (BLLResult.AllSql(list))
+            {
+                long changed = DALC.ExecuteAll(BLLResult.Texts(list));
+                return;
+            }
+            long result = 0;
+            if (pending.Count > 0)
+            {
+                foreach (object entity in pending) result += EntityStore.Update(entity);
+                pending.Clear();
+            }
+            else
+            {
+                result += EntityStore.Update(DataGST_PartyMaster);
+            }
+        }
+
+        public System.Data.DataSet search_VendorMobileNo_Get(long gSTRID, long fYID, string code, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (DALC.IsSql(code))
+                {
+                    DataSet given = BLLResult.Run(code);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                DataSet data = EntityStore.Select("GST_VendorMaster", EntityStore.Named("gSTRID", gSTRID, "fYID", fYID, "code", code));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+    }
+}

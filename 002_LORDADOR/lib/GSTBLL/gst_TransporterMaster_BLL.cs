@@ -1,0 +1,111 @@
+// The business layer of GST_TransporterMaster (generated from its callers by bll-gen; edit freely).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public class gst_TransporterMaster_BLL
+    {
+        /// <summary>The records that the Add calls keep until the next save.</summary>
+        private readonly List<object> pending = new List<object>();
+
+        public GSTEntity.GST_TransporterMaster DataEntgst_TransporterMaster { get; set; } = new GSTEntity.GST_TransporterMaster();
+        public GSTEntity.GST_TransporterDetails DataGST_TransporterDetails { get; set; } = new GSTEntity.GST_TransporterDetails();
+
+        public void AddToList()
+        {
+            pending.Add(EntityStore.Copy(DataEntgst_TransporterMaster));
+        }
+
+        public System.Data.DataSet GetTransporterMaster(long lAssessesID, long lPremiseID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_TransporterDetails", EntityStore.Named("lAssessesID", lAssessesID, "lPremiseID", lPremiseID));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet Get_DataSet(long _AssesseeId, long _PremiseId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_TransporterMaster", EntityStore.Named("_AssesseeId", _AssesseeId, "_PremiseId", _PremiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public void NewEntity()
+        {
+            pending.Add(EntityStore.Copy(DataEntgst_TransporterMaster));
+        }
+
+        public void ResetEntity()
+        {
+            DataEntgst_TransporterMaster = new GSTEntity.GST_TransporterMaster();
+            DataGST_TransporterDetails = new GSTEntity.GST_TransporterDetails();
+        }
+
+        public bool SaveAll(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataEntgst_TransporterMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool insertUpdateTransportMaterDetails(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataEntgst_TransporterMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+    }
+}
