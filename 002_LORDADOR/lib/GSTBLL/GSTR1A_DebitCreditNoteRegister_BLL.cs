@@ -11,6 +11,12 @@ namespace GSTBLL
         public GSTEntity.GSTR1A_DebitCreditNoteDetails DataGSTR1A_DebitCreditNoteDetails { get; set; } = new GSTEntity.GSTR1A_DebitCreditNoteDetails();
         public GSTEntity.GSTR1A_DebitCreditNoteMaster DataGSTR1A_DebitCreditNoteMaster { get; set; } = new GSTEntity.GSTR1A_DebitCreditNoteMaster();
 
+        /// <summary>A new GSTR1A_DebitCreditNoteRegister_BLL.</summary>
+        public static GSTR1A_DebitCreditNoteRegister_BLL CreateInstance()
+        {
+            return new GSTR1A_DebitCreditNoteRegister_BLL();
+        }
+
         public void _AddNewItemDetails()
         {
             long result = 0;

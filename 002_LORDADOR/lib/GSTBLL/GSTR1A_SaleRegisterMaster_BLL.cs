@@ -11,6 +11,12 @@ namespace GSTBLL
         public GSTEntity.GSTR1A_ItemwiseSaleRegister DataGSTR1A_ItemwiseSaleRegister { get; set; } = new GSTEntity.GSTR1A_ItemwiseSaleRegister();
         public GSTEntity.GSTR1A_SaleRegisterMaster DataGSTR1A_SaleRegisterMaster { get; set; } = new GSTEntity.GSTR1A_SaleRegisterMaster();
 
+        /// <summary>A new GSTR1A_SaleRegisterMaster_BLL.</summary>
+        public static GSTR1A_SaleRegisterMaster_BLL CreateInstance()
+        {
+            return new GSTR1A_SaleRegisterMaster_BLL();
+        }
+
         public void Add_UpdateList()
         {
             DataSet data = EntityStore.Select("GSTR1A_SaleRegisterMaster", null);

@@ -14,6 +14,12 @@ namespace GSTBLL
         public GSTEntity.GST_4DbCrPurchaseRegister_Dump Data_GST_4DbCrPurchaseRegister_Dump { get; set; } = new GSTEntity.GST_4DbCrPurchaseRegister_Dump();
         public GSTEntity.GST_DbCrPurchaseMaster Data_GST_DbCrPurchaseMaster { get; set; } = new GSTEntity.GST_DbCrPurchaseMaster();
 
+        /// <summary>A new GSTR_4DebitCreditNoteRegister_BLL.</summary>
+        public static GSTR_4DebitCreditNoteRegister_BLL CreateInstance()
+        {
+            return new GSTR_4DebitCreditNoteRegister_BLL();
+        }
+
         public void AddDebitCreditNote()
         {
             long result = 0;

@@ -13,6 +13,12 @@ namespace GSTBLL
 
         public GSTEntity.GST_1B2CSA DataGST_1B2CSA { get; set; } = new GSTEntity.GST_1B2CSA();
 
+        /// <summary>A new GST_1B2CSA_BLL.</summary>
+        public static GST_1B2CSA_BLL GetGSTBLLReferenceInstance()
+        {
+            return new GST_1B2CSA_BLL();
+        }
+
         public void AddCurrentEntry()
         {
             long result = 0;

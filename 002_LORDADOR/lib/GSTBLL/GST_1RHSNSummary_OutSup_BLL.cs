@@ -10,6 +10,12 @@ namespace GSTBLL
     {
         public GSTEntity.GST_1RHSNSummary_OutSup DataEntGST_1RHSNSummary_OutSup { get; set; } = new GSTEntity.GST_1RHSNSummary_OutSup();
 
+        /// <summary>A new GST_1RHSNSummary_OutSup_BLL.</summary>
+        public static GST_1RHSNSummary_OutSup_BLL Instance()
+        {
+            return new GST_1RHSNSummary_OutSup_BLL();
+        }
+
         public System.Data.DataSet GetGST_1RHSNSummary_OutSup(int _ReturnType, int monthID, int financialYear, long uidAsseessee, long uidPremise, ref global::WebtelException.WebtelException error)
         {
             try

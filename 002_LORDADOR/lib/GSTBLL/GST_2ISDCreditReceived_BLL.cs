@@ -13,6 +13,12 @@ namespace GSTBLL
 
         public GSTEntity.GST_2ISDCreditReceived DataGST_2ISDCreditReceived { get; set; } = new GSTEntity.GST_2ISDCreditReceived();
 
+        /// <summary>A new GST_2ISDCreditReceived_BLL.</summary>
+        public static GST_2ISDCreditReceived_BLL Instance
+        {
+            get { return new GST_2ISDCreditReceived_BLL(); }
+        }
+
         public void AddRow()
         {
             pending.Add(EntityStore.Copy(DataGST_2ISDCreditReceived));

@@ -13,6 +13,12 @@ namespace GSTBLL
         public GSTEntity.GST_2ItemwisePurchaseRegister_Rep Data_GST_2ItemwisePurchaseRegister_Rep { get; set; } = new GSTEntity.GST_2ItemwisePurchaseRegister_Rep();
         public GSTEntity.GST_2PurchaseRegisterMaster_Rep Data_GST_2PurchaseRegisterMaster_Rep { get; set; } = new GSTEntity.GST_2PurchaseRegisterMaster_Rep();
 
+        /// <summary>A new GST_2PurchageRegisterMaster_BLL.</summary>
+        public static GST_2PurchageRegisterMaster_BLL obj()
+        {
+            return new GST_2PurchageRegisterMaster_BLL();
+        }
+
         public void AddGST_2ItemwisepurchaseRegister()
         {
             long result = 0;

@@ -113,30 +113,10 @@ namespace GSTBLL
 
         public void SetCreatedInfo()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_TCSCreditReceived);
-            }
         }
 
         public void SetModifiedInfo()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_TCSCreditReceived);
-            }
         }
 
         public bool pblnSave(ref global::WebtelException.WebtelException error)

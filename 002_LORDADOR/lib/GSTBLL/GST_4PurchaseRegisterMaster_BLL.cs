@@ -14,6 +14,12 @@ namespace GSTBLL
         public GSTEntity.GST_4ItemwisePurchageRegister DataGST_4ItemwisePurchaseRegister { get; set; } = new GSTEntity.GST_4ItemwisePurchageRegister();
         public GSTEntity.GST_4PurchaseRegisterMaster DataGST_4PurchaseRegisterMaster { get; set; } = new GSTEntity.GST_4PurchaseRegisterMaster();
 
+        /// <summary>A new GST_4PurchaseRegisterMaster_BLL.</summary>
+        public static GST_4PurchaseRegisterMaster_BLL Create()
+        {
+            return new GST_4PurchaseRegisterMaster_BLL();
+        }
+
         public void AddItemRow()
         {
             pending.Add(EntityStore.Copy(DataGST_4PurchaseRegisterMaster));

@@ -8,6 +8,12 @@ namespace GSTBLL
 {
     public class GST_AdvanceAdjustment_BLL
     {
+        /// <summary>A new GST_AdvanceAdjustment_BLL.</summary>
+        public static GST_AdvanceAdjustment_BLL GetInstance()
+        {
+            return new GST_AdvanceAdjustment_BLL();
+        }
+
         public System.Data.DataSet GetNonChargeTaxDtl(int _OpenYear, int _OpenMonth, long _LvAssesseeID, long _LvPremiseID, long _LvYearlyDemandID, int _UserModuleID, ref global::WebtelException.WebtelException error)
         {
             try

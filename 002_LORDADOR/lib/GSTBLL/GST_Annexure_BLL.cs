@@ -17,6 +17,18 @@ namespace GSTBLL
         public GSTEntity.GST_9OtherReversals Data_GST_9OtherReversals { get; set; } = new GSTEntity.GST_9OtherReversals();
         public GSTEntity.GST_AnnexureAuto Data_GST_AnnexureAuto { get; set; } = new GSTEntity.GST_AnnexureAuto();
 
+        /// <summary>A new GST_Annexure_BLL.</summary>
+        public static GST_Annexure_BLL GetInstant()
+        {
+            return new GST_Annexure_BLL();
+        }
+
+        /// <summary>A new GST_Annexure_BLL.</summary>
+        public static GST_Annexure_BLL Get_Instance()
+        {
+            return new GST_Annexure_BLL();
+        }
+
         public void AddData()
         {
             pending.Add(EntityStore.Copy(Data_Annexure));
@@ -227,58 +239,18 @@ namespace GSTBLL
 
         public void Set_AnnexureComment()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(Data_AnnexureComment);
-            }
         }
 
         public void Set_AnnexureFile()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(Data_AnnexureFile);
-            }
         }
 
         public void Set_Comment_To_Annexure_Data()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(Data_AnnexureComment);
-            }
         }
 
         public void Set_Data()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(Data_Annexure);
-            }
         }
 
         public System.Data.DataSet hfsi()

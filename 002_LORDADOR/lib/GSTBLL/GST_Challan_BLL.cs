@@ -133,44 +133,14 @@ namespace GSTBLL
 
         public void SetCreatedInfo()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_Challan);
-            }
         }
 
         public void SetData()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_Challan);
-            }
         }
 
         public void SetModifiedInfo()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_Challan);
-            }
         }
 
         public bool Update(ref global::WebtelException.WebtelException error)

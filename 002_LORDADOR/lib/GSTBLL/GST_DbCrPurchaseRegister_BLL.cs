@@ -203,16 +203,6 @@ namespace GSTBLL
 
         public void SetData()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_DbCrPurchaseDetails);
-            }
         }
 
         public bool UpdateData(ref global::WebtelException.WebtelException error)

@@ -10,6 +10,12 @@ namespace GSTBLL
     {
         public GSTEntity.GST_GST_GSTINStatus DataGST_GST_GSTINStatus { get; set; } = new GSTEntity.GST_GST_GSTINStatus();
 
+        /// <summary>A new GST_GSTINStatus_BLL.</summary>
+        public static GST_GSTINStatus_BLL Instance
+        {
+            get { return new GST_GSTINStatus_BLL(); }
+        }
+
         public System.Data.DataSet GetGSTINStatus(string strGSTIN, ref global::WebtelException.WebtelException error)
         {
             try

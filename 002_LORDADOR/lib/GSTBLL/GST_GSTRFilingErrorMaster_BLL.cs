@@ -240,16 +240,6 @@ namespace GSTBLL
 
         public void SetParameters()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataEntGST_GSTRFilingErrorMaster);
-            }
         }
 
         public void Update()

@@ -14,6 +14,12 @@ namespace GSTBLL
         public string CntGSTRFilingStatus { get; set; }
         public GSTEntity.GST_GSTRFilingStatus DataEntGST_GSTRFilingStatus { get; set; } = new GSTEntity.GST_GSTRFilingStatus();
 
+        /// <summary>A new GST_GSTRFilingStatus_BLL.</summary>
+        public static GST_GSTRFilingStatus_BLL CreateGST_GSTRFilingStatusObject()
+        {
+            return new GST_GSTRFilingStatus_BLL();
+        }
+
         public void Add()
         {
             pending.Add(EntityStore.Copy(DataEntGST_GSTRFilingStatus));
@@ -446,58 +452,18 @@ namespace GSTBLL
 
         public void SetCreatedBy()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
-            }
         }
 
         public void SetDefaultValues()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
-            }
         }
 
         public void SetModifiedBy()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
-            }
         }
 
         public void SetParameters()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
-            }
         }
 
         public void Update()

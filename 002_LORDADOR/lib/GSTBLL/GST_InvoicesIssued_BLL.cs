@@ -10,6 +10,12 @@ namespace GSTBLL
     {
         public GSTEntity.GST_InvoicesIssued DataEntGST_InvoicesIssued { get; set; } = new GSTEntity.GST_InvoicesIssued();
 
+        /// <summary>A new GST_InvoicesIssued_BLL.</summary>
+        public static GST_InvoicesIssued_BLL Instance()
+        {
+            return new GST_InvoicesIssued_BLL();
+        }
+
         public void AddInvoiceIssue()
         {
             long result = 0;

@@ -18,6 +18,12 @@ namespace GSTBLL
         public GSTEntity.GST_ItemwisePurchageRegister DataGST_ItemwisePurchageRegister { get; set; } = new GSTEntity.GST_ItemwisePurchageRegister();
         public GSTEntity.GST_PurchageRegisterMaster DataGST_PurchageRegisterMaster { get; set; } = new GSTEntity.GST_PurchageRegisterMaster();
 
+        /// <summary>A new GST_PurchageRegisterMaster_BLL.</summary>
+        public static GST_PurchageRegisterMaster_BLL GetInstance
+        {
+            get { return new GST_PurchageRegisterMaster_BLL(); }
+        }
+
         public void AddCurrentRecord()
         {
             pending.Add(EntityStore.Copy(DataGST_PurchageRegisterMaster));

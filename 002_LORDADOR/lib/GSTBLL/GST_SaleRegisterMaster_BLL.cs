@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_SaleRegisterMaster_BLL
+    public class GST_SaleRegisterMaster_BLL : IDisposable
     {
         private string mode;
 
@@ -17,6 +17,24 @@ namespace GSTBLL
         public GSTEntity.GST_SaleRegisterMaster DataGST_SaleRegisterMaster { get; set; } = new GSTEntity.GST_SaleRegisterMaster();
         public GSTEntity.GST_ItemwiseSaleRegister_Rep Data_GST_ItemwiseSaleRegister_Rep { get; set; } = new GSTEntity.GST_ItemwiseSaleRegister_Rep();
         public GSTEntity.GST_SaleRegisterMaster_Rep Data_GST_SaleRegisterMaster_Rep { get; set; } = new GSTEntity.GST_SaleRegisterMaster_Rep();
+
+        /// <summary>A new GST_SaleRegisterMaster_BLL.</summary>
+        public static GST_SaleRegisterMaster_BLL GetInstance()
+        {
+            return new GST_SaleRegisterMaster_BLL();
+        }
+
+        /// <summary>A new GST_SaleRegisterMaster_BLL.</summary>
+        public static GST_SaleRegisterMaster_BLL Instance()
+        {
+            return new GST_SaleRegisterMaster_BLL();
+        }
+
+        /// <summary>A new GST_SaleRegisterMaster_BLL.</summary>
+        public static GST_SaleRegisterMaster_BLL getInstance()
+        {
+            return new GST_SaleRegisterMaster_BLL();
+        }
 
         public void AddAdvanceItem()
         {
@@ -340,6 +358,34 @@ namespace GSTBLL
         public void EndEntry()
         {
             DataSet data = EntityStore.Select("GST_SaleRegisterMaster", null);
+        }
+
+        public void ExecuteQueries(System.Collections.ArrayList arrQuery, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(arrQuery))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrQuery));
+                    BLLResult.Succeed(ref error, changed);
+                    return;
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_SaleRegisterMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+            }
         }
 
         public bool ExecuteQueries(System.Collections.ArrayList queries, ref global::DordaviaException.DordaviaException error)

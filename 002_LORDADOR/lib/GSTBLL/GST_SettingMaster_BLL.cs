@@ -38,13 +38,35 @@ namespace GSTBLL
             }
         }
 
-        public bool ExecuteQueries(System.Collections.ArrayList objQueryList, ref global::DordaviaException.DordaviaException error)
+        public bool ExecuteQueries(System.Collections.ArrayList objQueryList, ref global::WebtelException.WebtelException error)
         {
             try
             {
                 if (BLLResult.AllSql(objQueryList))
                 {
                     long changed = DALC.ExecuteAll(BLLResult.Texts(objQueryList));
+                    BLLResult.Succeed(ref error, changed);
+                    return true;
+                }
+                long result = 0;
+                result += EntityStore.Save(DataEntGST_SettingMaster);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool ExecuteQueries(System.Collections.ArrayList queries, ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(queries))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(queries));
                     BLLResult.Succeed(ref error, changed);
                     return true;
                 }
@@ -154,6 +176,27 @@ namespace GSTBLL
                 if (BLLResult.AllSql(a_param))
                 {
                     long changed = DALC.ExecuteAll(BLLResult.Texts(a_param));
+                    BLLResult.Succeed(ref error, changed);
+                    return default(System.Data.DataSet);
+                }
+                DataSet data = EntityStore.Select("GST_SettingMaster", null);
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public System.Data.DataSet GetData(System.Collections.ArrayList queries, ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                if (BLLResult.AllSql(queries))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(queries));
                     BLLResult.Succeed(ref error, changed);
                     return default(System.Data.DataSet);
                 }

@@ -11,6 +11,12 @@ namespace GSTBLL
         public GSTEntity.GST_TDSDepositdetails DataEntGST_TDSDepositdetails { get; set; } = new GSTEntity.GST_TDSDepositdetails();
         public GSTEntity.GST_TDSDepositmaster DataEntGST_TDSDepositmaster { get; set; } = new GSTEntity.GST_TDSDepositmaster();
 
+        /// <summary>A new GST_TDSDeposit_BLL.</summary>
+        public static GST_TDSDeposit_BLL GetInstance()
+        {
+            return new GST_TDSDeposit_BLL();
+        }
+
         public void AddDetailsToCollection()
         {
             long result = 0;

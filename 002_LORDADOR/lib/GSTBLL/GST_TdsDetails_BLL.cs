@@ -13,6 +13,12 @@ namespace GSTBLL
 
         public GSTEntity.GST_TdsDetails DataEntgst_TDSDetails { get; set; } = new GSTEntity.GST_TdsDetails();
 
+        /// <summary>A new GST_TdsDetails_BLL.</summary>
+        public static GST_TdsDetails_BLL GetInstance()
+        {
+            return new GST_TdsDetails_BLL();
+        }
+
         public void AddEntityToList()
         {
             pending.Add(EntityStore.Copy(DataEntgst_TDSDetails));
@@ -232,16 +238,6 @@ namespace GSTBLL
 
         public void SetRowStatus()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataEntgst_TDSDetails);
-            }
         }
 
         public bool UpdateData(ref global::WebtelException.WebtelException error)

@@ -10,6 +10,12 @@ namespace GSTBLL
     {
         public GSTEntity.GST_UqcMapping Data_GST_UqcMapping { get; set; } = new GSTEntity.GST_UqcMapping();
 
+        /// <summary>A new GST_UQCMapping_BLL.</summary>
+        public static GST_UQCMapping_BLL GetInstance()
+        {
+            return new GST_UQCMapping_BLL();
+        }
+
         public System.Data.DataSet GetSavedUnitCode(out global::WebtelException.WebtelException error)
         {
             error = null;

@@ -1,4 +1,4 @@
-// The business layer of GST_UserMaster (generated from its callers by bll-gen; edit freely).
+// Users (GST_UserMaster): the business layer, generated from its callers by bll-gen and edited by hand.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -108,11 +108,12 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>The user log (GST_UserMaster_Log) of the days from fromDate to toDate (yyyyMMdd).</summary>
         public System.Data.DataSet Get_UserMaster_log(int fromDate, int toDate, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_UserMaster", EntityStore.Named("fromDate", fromDate, "toDate", toDate));
+                DataSet data = DALC.Fill("SELECT * FROM gst_usermaster_log WHERE CAST(to_char(CAST(creationdate AS timestamp), 'YYYYMMDD') AS integer) BETWEEN @p0 AND @p1 ORDER BY id", "GST_UserMaster_Log", DALC.Params(fromDate, toDate));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -189,19 +190,14 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>True when another user (not userId) already has the login name.</summary>
         public bool UserMaster_ChkLoginName(object text, long userId, string mgstin, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                if (DALC.IsSql(mgstin))
-                {
-                    DataSet given = BLLResult.Run(mgstin);
-                    BLLResult.Succeed(ref error);
-                    return BLLResult.Any(given);
-                }
-                DataSet data = EntityStore.Select("GST_UserMaster", EntityStore.Named("text", text, "userId", userId, "mgstin", mgstin));
+                object found = DALC.Scalar("SELECT count(*) FROM gst_usermaster WHERE lower(username) = lower(@p0) AND userid <> @p1", DALC.Params(Convert.ToString(text).Trim(), userId));
                 BLLResult.Succeed(ref error);
-                return BLLResult.Any(data);
+                return Convert.ToInt64(found) > 0;
             }
             catch (Exception e)
             {

@@ -1,4 +1,4 @@
-// The business layer of GST_PartyMaster (generated from its callers by bll-gen; edit freely).
+// Parties (GST_PartyMaster): the business layer, generated from its callers by bll-gen and edited by hand.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class PartyMaster_BLL
+    public class PartyMaster_BLL : IDisposable
     {
         /// <summary>The records that the Add calls keep until the next save.</summary>
         private readonly List<object> pending = new List<object>();
@@ -15,6 +15,30 @@ namespace GSTBLL
         public GSTEntity.gst_vendorGSTINMaster DataGST_VendorGSTINMaster { get; set; } = new GSTEntity.gst_vendorGSTINMaster();
         public GSTEntity.GST_VendorMaster DataGST_VendorMaster { get; set; } = new GSTEntity.GST_VendorMaster();
         public GSTEntity.gst_VendorUnitMaster DataGST_VendorUNITMaster { get; set; } = new GSTEntity.gst_VendorUnitMaster();
+
+        /// <summary>A new PartyMaster_BLL.</summary>
+        public static PartyMaster_BLL CreateInstance()
+        {
+            return new PartyMaster_BLL();
+        }
+
+        /// <summary>A new PartyMaster_BLL.</summary>
+        public static PartyMaster_BLL GetInstance()
+        {
+            return new PartyMaster_BLL();
+        }
+
+        /// <summary>A new PartyMaster_BLL.</summary>
+        public static PartyMaster_BLL GetIstance()
+        {
+            return new PartyMaster_BLL();
+        }
+
+        /// <summary>A new PartyMaster_BLL.</summary>
+        public static PartyMaster_BLL obj()
+        {
+            return new PartyMaster_BLL();
+        }
 
         public void ACCTRAN_ADVANCEGSTR1ATAX()
         {
@@ -1497,11 +1521,12 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>The parties that a menu's user created: code, name, GSTIN and state (as GST), in table "Table".</summary>
         public System.Data.DataSet Load(long menuID, long createdby, ref global::DordaviaException.DordaviaException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("menuID", menuID, "createdby", createdby));
+                DataSet data = DALC.Fill("SELECT id, ai_coacode, ai_coaname, ai_gstin, ai_state AS gst FROM gst_partymaster WHERE menuid = @p0 AND createdby = @p1 ORDER BY ai_coaname", "Table", DALC.Params(menuID, createdby));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -1512,11 +1537,12 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>One party with the names that the party form reads (Email, Website, Pincode, Mobile, PAN), in table "Table".</summary>
         public System.Data.DataSet LoadByID(int intID, ref global::DordaviaException.DordaviaException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("intID", intID));
+                DataSet data = DALC.Fill("SELECT *, ai_email AS email, ai_phone02 AS mobile, panno AS pan FROM gst_partymaster WHERE id = @p0", "Table", DALC.Params(intID));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -1748,6 +1774,30 @@ namespace GSTBLL
         }
 
         public bool Save(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool Save(ref global::DordaviaException.DordaviaException error)
         {
             try
             {
@@ -2047,58 +2097,18 @@ namespace GSTBLL
 
         public void SetRecords()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_PartyMaster);
-            }
         }
 
         public void SetServiceParams()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_PartyMaster);
-            }
         }
 
         public void SetSystemDetails()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_PartyMaster);
-            }
         }
 
         public void SetUserDetails()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_PartyMaster);
-            }
         }
 
         public void UPDATE_PARTYGSTIN()
@@ -2131,6 +2141,30 @@ namespace GSTBLL
         }
 
         public bool Update(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public bool Update(ref global::DordaviaException.DordaviaException error)
         {
             try
             {

@@ -8,6 +8,12 @@ namespace GSTBLL
 {
     public class TemplateUtility_BLL
     {
+        /// <summary>A new TemplateUtility_BLL.</summary>
+        public static TemplateUtility_BLL GetInstance()
+        {
+            return new TemplateUtility_BLL();
+        }
+
         public System.Data.DataSet DBGetAllState(out global::WebtelException.WebtelException error)
         {
             error = null;
