@@ -3,10 +3,8 @@ using System.IO;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
-using GlobalCls;
 
 
-using TelegramCall;
 using GSTBLL;
 using GSTAPIUtility;
 using System.ServiceModel;
@@ -33,7 +31,6 @@ using GSTN.API.ANX2;
 using GSTEntity;
 using Newtonsoft.Json.Bson;
 using System.Runtime.Serialization.Formatters.Binary;
-using Web.Ziper.BZip2;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
 using GSTR1Total = GSTN.API.GSTR1.GSTR1Total;
 

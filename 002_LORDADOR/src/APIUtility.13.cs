@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using WGST.Utility;
 using WebGSTUtil;
 using LORDADOR.selvinex;
 using Newtonsoft.Json;

@@ -1,13 +1,9 @@
-using _3BWeb;
-using FormContControlCS;
 using GSTAPIUtility;
 using GSTEntity;
-using GSTReadJSON;
 using System;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
 using LORDADOR;
-using WGST_Re_Designing.Transaction.R3B_Utility;
 
 namespace LORDADOR
 {

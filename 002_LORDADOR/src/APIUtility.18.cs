@@ -2,8 +2,6 @@ using System;
 using System.Management;
 using System.IO;
 using System.Windows.Forms;
-using WGST.torvotix;
-using WGST.torvotixapi;
 using Ionic.Zip;
 using Singletons;
 

@@ -6,12 +6,10 @@ using LORDADOR.selvinex;
 using GSTBLL;
 using GSTUtility;
 using GSTAPIUtility;
-using NWResourceClassLibrary;
 using APIcode;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
-using APIcode.GSTR1__UploadDataBase;
 
 
 namespace LORDADOR

@@ -1,12 +1,8 @@
 using System;
 using LORDADOR.selvinex;
-using WGST.WGSTService;
 using System.Windows.Forms;
-using WGST.GSTUtility;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using WGST.dordaviaPortalSales;
-using WGST.GSTAPIUtility;
 using Singletons;
 
 namespace LORDADOR

@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using System.Windows.Forms;
 using LORDADOR;
-using WebDriver;
 using System.Timers;
 using System.Threading;
 using System.Net.Http;
@@ -16,7 +15,6 @@ using GSTAPIUtility;
 using RegistrationCommn;
 using System.Web.Services.Description;
 
-using GSTMethod;
 namespace LORDADOR
 {
     public partial class APIUtility

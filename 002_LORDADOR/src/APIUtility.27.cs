@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
-using oAuth;
 using System.Data.SqlClient;
 using System.ServiceModel;
 using Ionic.Zip;

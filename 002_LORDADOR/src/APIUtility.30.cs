@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using LORDADOR.selvinex;
 using GSTEntity;
 using HtmlAgilityPack;
-using WGST.webtelgst;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.Net.Http.Formatting;
@@ -15,7 +14,6 @@ using System.Net.Http.Headers;
 using static LORDADOR.selvinex.GSTReturnFileSoapClient;
 using System.ServiceModel;
 using System.Threading;
-using WGST.APIAUTH;
 
 namespace LORDADOR
 {

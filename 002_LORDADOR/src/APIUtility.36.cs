@@ -10,7 +10,6 @@ using System.Threading;
 
 using System.Resources;
 using DevExpress.XtraGrid.Views.Layout;
-using WGST.HelperForms;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Singletons;

@@ -1,6 +1,5 @@
 namespace LORDADOR
 {
-    using ServiceLink;
     using System;
     using System.Windows.Forms;
     using LORDADOR.selvinex;

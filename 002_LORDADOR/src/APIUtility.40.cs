@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.NetworkInformation;
 using System.Web;
-using GSTPortalLogin;
 
 namespace LORDADOR
 {

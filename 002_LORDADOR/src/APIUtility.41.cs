@@ -8,8 +8,6 @@ using GSTN.API.GSTR2A;
 using GSTUtility;
 using Newtonsoft.Json;
 using LORDADOR;
-using IMPS_API;
-using WebtelException.ExceptionHandler;
 
 namespace LORDADOR
 {

@@ -1,6 +1,5 @@
 namespace LORDADOR
 {
-    using NRiFTreeWrapper;
     using System;
     using System.IO;
     using System.Windows.Forms;

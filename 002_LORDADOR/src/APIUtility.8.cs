@@ -1,13 +1,10 @@
-using FormControl;
 using System;
 using System.Windows;
-using WGST.API.Services.Client;
 using LORDADOR.selvinex;
 using GSTUtility;
 
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using APIUtility;
 using Newtonsoft.Json;
 using System.ServiceModel;
 using Newtonsoft.Json.Linq;

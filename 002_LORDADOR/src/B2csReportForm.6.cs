@@ -14,13 +14,6 @@ using GSTDALC.GSTR8DALC.Methods;
 using GSTEntity.GSTR1Entity.Methods;
 using Singletons;
 using unvell.ReoGrid;
-using WGSTAppLogic;
-using WGSTAppLogic.Common.Constants;
-using WGSTAppLogic.Common.Methods;
-using WGSTAppLogic.WGSTR2B.Constants;
-using WGSTAppLogic.XLReport;
-using WGSTFormLogic.AppLogic.GSTR1Reports.RetTempLogic;
-using WGSTFormLogic.Form_Logic.GSTR1;
 
 namespace LORDADOR
 {

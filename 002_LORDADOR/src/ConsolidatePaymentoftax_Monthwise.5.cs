@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using LORDADORClasses;
 using WebGSTUtil;
 using DevExpress.XtraGrid.Columns;
 using Microsoft.VisualBasic;

@@ -1,4 +1,3 @@
-using EntityLayer;
 using GSTBLL;
 using Singletons;
 using System;

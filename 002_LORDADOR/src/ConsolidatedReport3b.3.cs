@@ -1,5 +1,4 @@
 using DevExpress.XtraGrid.Columns;
-using FormControl;
 using HtmlAgilityPack;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

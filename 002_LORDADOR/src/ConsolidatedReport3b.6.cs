@@ -1,8 +1,5 @@
 using System.Linq;
 using System.Windows.Forms;
-using WGST_GSTR;
-using WGSTGlobal;
-using WGSTGlobal.Entities;
 namespace LORDADOR
 {
     public partial class ConsolidatedReport3b : Form

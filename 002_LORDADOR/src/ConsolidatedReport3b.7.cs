@@ -10,7 +10,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using WGST.WebBusinessLayer;
 
 namespace LORDADOR
 {

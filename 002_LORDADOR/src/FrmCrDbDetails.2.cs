@@ -8,7 +8,6 @@ using WebControl;
 using WebtelException;
 using System.Data;
 using GSTEntity;
-using GSTCommonFunction;
 using GSTAPIUtility;
 
 namespace LORDADOR

@@ -8,7 +8,6 @@ using WebtelException;
 using System.Xml;
 using Newtonsoft.Json;
 using GSTBLL;
-using GSTWebApp.Entity;
 using GSTEntity;
 using unvell.ReoGrid;
 using System.Net.Http;

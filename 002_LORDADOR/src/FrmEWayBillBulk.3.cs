@@ -5,7 +5,6 @@ using GSTUtility;
 using unvell.ReoGrid;
 using GSTBLL;
 using unvell.ReoGrid.Chart;
-using WebtelGSTDallyAPIApplication.Reports;
 using unvell.ReoGrid.IO;
 using unvell.ReoGrid.Actions;
 using unvell.ReoGrid.DataFormat;

@@ -10,7 +10,6 @@ using unvell.ReoGrid.Data;
 using WebControl;
 using WebControlCSGST;
 using WebtelException;
-using GSTWebApp.Entity;
 using TBUtility;
 using Singletons;
 namespace LORDADOR

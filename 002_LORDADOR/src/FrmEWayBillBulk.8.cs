@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Linq;
 using System.Windows.Forms;
-using WGST.AppCode.Utility;
 using GSTAPIUtility;
 using GSTBLL;
 using GSTEntity;

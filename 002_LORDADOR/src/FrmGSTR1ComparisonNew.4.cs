@@ -6,10 +6,6 @@ using Singletons;
 using WebControlCS.WebDataGridView;
 using WebControlCSGST;
 using WebControlCSGST.TextBoxFilterCellType;
-using WebGSTUtility;
-using WebGSTUtility.CommonWebGst;
-using WebsiteRegistration.WebGST.Dashboards;
-using WGSTBLL.ComparisonBLL;
 using static WebsiteRegistration.WebGST.Dashboards.FrmComprisonModel;
 
 namespace LORDADOR

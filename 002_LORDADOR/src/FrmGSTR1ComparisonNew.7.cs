@@ -2,14 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using ClsGstConstant;
-using CommonCode;
 using GSTAPIUtility;
 using GSTBLL;
 using GSTEntity;
-using GsTTool;
 using GSTUtility;
-using ResizeFormControls;
 using Singletons;
 
 namespace LORDADOR

@@ -12,11 +12,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrintingLinks;
-using GSTGeneral;
-using GSTGeneral.B2C;
-using GSTGeneral.InvDetails;
-using GSTGeneral.TemplateMapping;
-using GSTUtility.Utility;
 using Microsoft.VisualBasic.CompilerServices;
 using NPOI.SS.UserModel;
 using System;
@@ -28,10 +23,7 @@ using LORDADOR.Connection.Constants;
 using LORDADOR.Entity.EInvClasses;
 using WebControlCS.WebDialogBox;
 using System.Data.SqlClient;
-using GSTW.Entity;
 using System.Security.Permissions;
-using wnvconvert;
-using BLL;
 using GSTDAL.InvCommon;
 namespace LORDADOR
 {

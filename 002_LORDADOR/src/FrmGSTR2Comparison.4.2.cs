@@ -7,7 +7,6 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 using GSTUtility;
 using GSTBLL;
-using GSTWebApp.Entity;
 
 namespace LORDADOR
 {

@@ -6,9 +6,6 @@ using GSTEntity.GSTREntity.Entity.GSTRReconcilation;
 using GSTEntity.GSTREntity.Entity.Reports.EntityClass;
 using GSTEntity.GSTREntity.Entity.Reports.EntityClass.Wise;
 using GSTEntity.TaxationEntity.ReportEntity;
-using GSTWebApp.Entity;
-using GSTWebApp.Entity.GSTReportsEntity;
-using GSTWebApp.Entity.GSTReport;
 using Singletons;
 
 namespace LORDADOR

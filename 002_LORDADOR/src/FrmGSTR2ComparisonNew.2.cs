@@ -16,7 +16,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using Singletons;
 using WebControl;
 using WebControlCS.WebDataGridView;
-using WebtelCS;
 using WebtelDownload;
 using LORDADOR.GST.PurchaseRegister_ITC;
 using LORDADOR.GST.PurchaseRegisterGenuine;

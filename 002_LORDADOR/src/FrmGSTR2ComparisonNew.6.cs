@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using GSTDALC;
 using GSTUtility;
 using GstPlayvideo;
-using WGST.Properties;
 
 namespace LORDADOR
 {

@@ -11,9 +11,7 @@ using GSTUtility;
 using GSTAPIUtility;
 using WebtelException;
 using WebtelDownload;
-using GSTUtitlity.GSTR2B;
 using GSTEntity.GSTR2B;
-using GSTUtitlity;
 using LORDADOR.GroupGSTLogin;
 using Singletons;
 

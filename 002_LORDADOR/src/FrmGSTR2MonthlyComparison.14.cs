@@ -13,7 +13,6 @@ using unvell.ReoGrid.Actions;
 using GSTBLL;
 using WebControlCS;
 using GSTUtility;
-using XMLUtil;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using TBUtility;

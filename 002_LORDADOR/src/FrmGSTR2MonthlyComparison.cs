@@ -1,6 +1,5 @@
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using WGST.Properties;
 using OpenQA.Selenium;
 using OpenQA.Selenium.PhantomJS;
 using OpenQA.Selenium.Interactions;

@@ -18,7 +18,6 @@ using GSTUtility;
 using GSTDALC;
 using Newtonsoft.Json.Linq;
 using GSTEntity;
-using GSTWebApp.Entity;
 using Newtonsoft.Json;
 using LORDADOR.selvinex;
 

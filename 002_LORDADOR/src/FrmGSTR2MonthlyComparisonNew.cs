@@ -5,25 +5,12 @@ using System.Data;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using AutoIntelligence;
-using FormControlCS;
-using EWayBillConversion;
-using GSTR2ASummary;
-using WGST.GSR2instance;
-using WGST.PCGClass;
 using WebControl;
 using WebtelException;
 using GSTEntity;
-using GSTR2ASummary.GSTR2ADataHandle;
-using GSTR2A;
-using GSTR2;
-using GSTR1;
-using ZIP;
-using GSTReports;
 using GSTBLL;
 using System.IO;
 using WebGSTUtil;
-using DowebtelJSON;
 using GSTAPIUtility;
 using GSTDAL;
 using Newtonsoft.Json.Schema;
@@ -34,7 +21,6 @@ using unvell.ReoGrid;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
-using DowebtelJSON.Class;
 #endregion
 
 namespace LORDADOR

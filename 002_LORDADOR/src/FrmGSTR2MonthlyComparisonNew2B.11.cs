@@ -1,6 +1,5 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
-using FormContainer;
 using GSTBLL.GSTR2_BLL;
 using GSTDALC.GSTR2.DALC;
 using GSTEntity.GSTR2;

@@ -1,4 +1,3 @@
-using GSTApplication;
 using GSTDALC;
 using Singletons;
 using System;

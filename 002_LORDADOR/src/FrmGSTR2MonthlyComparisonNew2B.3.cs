@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTBLL;
 using GSTEntity;
-using GlobalUtilities;
 using WebControlCS.WebDataGridView;
 using Singletons;
 

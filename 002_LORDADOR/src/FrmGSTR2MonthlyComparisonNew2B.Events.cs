@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using GSTBLL;
 using GSTUtility;
 using Singletons;
-using WGST.Properties;
 using WebControlCS;
 using WebControlCS.WebDataGridView;
 

@@ -10,7 +10,6 @@ using Newtonsoft.Json;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using UtilityGST;
 
 #endregion
 

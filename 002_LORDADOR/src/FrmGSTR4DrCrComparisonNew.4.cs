@@ -9,7 +9,6 @@ using GSTBLL;
 using GSTEntity;
 using GSTAPIUtility;
 using GSTUtility;
-using GSTWebApp.Entity;
 using Singletons;
 using LORDADOR.Properties;
 

@@ -6,14 +6,9 @@ using System.Windows.Forms;
 using WebControl;
 using WebControl.Bandwidth;
 using WebControlCS;
-using WebInvoice;
 using GSTBLL;
-using GSTGlobal;
-using GSTOperation;
 using WebControlCS.WebDataGridView;
 using GSTEntity;
-using WebWhatsapp;
-using GSTWBFunction;
 namespace LORDADOR
 {
     public partial class FrmGSTR4DrCrComparisonNew : Form

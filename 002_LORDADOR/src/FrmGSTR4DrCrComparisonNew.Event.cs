@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Linq;
 using GSTBLL;
 using GSTUtility;
-using newlib.displayconvert.MultiThread;
 using LORDADOR.selvinex;
 using LORDADOR.webtelgstnapiFile;
 using DevExpress.XtraGrid.Columns;

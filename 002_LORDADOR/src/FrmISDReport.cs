@@ -6,13 +6,9 @@ using GSTEntity;
 using System.Windows.Forms;
 using GSTStaticData = GSTUtility.GSTStaticData;
 using WebGSTUtil;
-using GSTWebApp.GSTUClasses;
 using GSTAPIUtility.Generic_SAP;
-using GSTValidation;
 using GSTUtility;
-using WGSTUtility;
 using System.IO.Compression;
-using GSTWebApp.GSTDAL;
 using Ionic.Zip;
 using System.Data.SqlClient;
 

@@ -4,8 +4,6 @@ using GSTBLL;
 using GSTDALC;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.GSTDAL;
-using GSTWebApp.GSTUClasses;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using WebGSTUtil;

@@ -9,8 +9,6 @@ using Microsoft.Win32;
 using GSTBLL;
 using WebtelException;
 using WebControl;
-using GSTWebApp.Entity;
-using Web.Util;
 using Web.Ziper;
 using Microsoft.VisualBasic;
 using unvell.ReoGrid;

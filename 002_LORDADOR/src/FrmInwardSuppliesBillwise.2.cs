@@ -7,7 +7,6 @@ namespace LORDADOR
 	using System.Windows.Forms;
 	using GSTBLL;
 	using WebGSTUtil;
-	using WebGSTAPIUtilCS;
 	using Singletons;
 
 	public partial class FrmInwardSuppliesBillwise : Form

@@ -9,7 +9,6 @@ using WebControl;
 using GSTUtility;
 using GSTAPIUtility;
 using System.Web;
-using GSTWebApp.Entity;
 using Singletons;
 
 namespace LORDADOR

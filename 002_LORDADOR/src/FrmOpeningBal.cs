@@ -8,7 +8,6 @@ using Microsoft.VisualBasic;
 using System.Data.SqlClient;
 using System.Net.Http;
 using Newtonsoft.Json;
-using ShockwaveFlashObjects;
 
 using GSTBLL;
 using WebControl;
@@ -16,14 +15,12 @@ using GSTUtility;
 using DordaviaDownload;
 using DordaviaDownload.Class_info;
 using DordaviaDownload.Ext;
-using DordaviaTFS.TFS_Models;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Support.UI;
 using OpenQA.Selenium.IE;
 using DordaviaException;
 using HtmlAgilityPack;
 using LORDADOR.selvinex;
-using WGST.WNTSAPIBLL;
 using Singletons;
 
 namespace LORDADOR

@@ -1,17 +1,10 @@
 using System.Data;
 using System.Windows.Forms;
-using GSTDTL;
-using GSTRDAL;
-using BL;
-using BE;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Support.UI;
 using System.Net.Mail;
-using EA;
-using GSTR_2B;
-using RAND;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;

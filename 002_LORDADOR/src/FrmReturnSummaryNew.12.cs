@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using System.IO;
 using GSTAPIUtility;
 using GSTUtility;
-using APIOperation.APICall;
 using Newtonsoft.Json.Linq;
 using System.Net.Http;
-using Utility.Project.BussinessLayer.Master;
-using RegistrationComman;
 using FormCont.Model;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -22,7 +19,6 @@ using System.Net.Http.Formatting;
 using System.ServiceModel;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using GSTWebApp.Entity;
 using Singletons;
 
 namespace LORDADOR

@@ -1,9 +1,7 @@
-using Excel;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Singletons;
-using WgstJsonApp;
 
 namespace LORDADOR
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using WGST.Extentions;
 using LORDADOR;
 using static LORDADOR.Utils;
 using GSTAPIUtility;

@@ -4,7 +4,6 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using WebControlCSGST;
-using GstEntity;
 using GSTUtility;
 using TBUtility;
 

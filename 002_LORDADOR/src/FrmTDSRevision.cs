@@ -6,7 +6,6 @@ using GSTEntity;
 using GSTUtility;
 using System.Collections.Concurrent;
 using WebControlCSGST;
-using GSTWebApp.Entity;
 using GSTAPIUtility.Helper;
 using Singletons;
 namespace LORDADOR

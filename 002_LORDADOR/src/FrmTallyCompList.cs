@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using WebtelException;
 using WebControl;
 using WebtelDataGrid;
-using TBUtility.GlobalVariable;
 using GSTEntity;
 using GSTBLL;
 using TBUtility.Tally;

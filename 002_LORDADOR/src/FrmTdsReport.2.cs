@@ -6,7 +6,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using AxWMPLib;
-using AxOWC11;
 using GSTBLL;
 using WebGSTUtil;
 using WebtelException;

@@ -8,7 +8,6 @@ using GSTDAL;
 using GSTEntity;
 using GSTEntity.Model;
 using GSTBLL;
-using GSTWebApp.Entity;
 using Singletons;
 
 namespace LORDADOR

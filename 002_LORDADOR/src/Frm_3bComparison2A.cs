@@ -1,12 +1,8 @@
 using GSTBLL;
-using GSTDB;
 using GSTEntity;
-using GSTGENModel;
 using GSTN.API;
 using GSTN.APIHelper;
-using GSTNET;
 using GSTUtility;
-using GSTUtility.DecompoDll2;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Newtonsoft.Json;

@@ -1,15 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
-using WGSTAPILib;
-using BaseLib;
-using WGSTEntity;
-using GstNet;
-using WGSTBLL;
-using WGSTUtility;
-using WGSTGSTR3BBLL;
 using WebtelException;
-using WGSTEntity._3B;
 using Singletons;
 using LORDADOR.selvinex;
 

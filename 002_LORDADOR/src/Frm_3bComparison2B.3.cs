@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using WebControl;
 using WebtelDataGrid;
 using WebtelException;
-using WGST.Object.WebGstR1;
 using LORDADOR.selvinex;
 
 namespace LORDADOR

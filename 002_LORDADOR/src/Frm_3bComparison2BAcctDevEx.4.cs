@@ -1,31 +1,17 @@
 using DevExpress.XtraPrinting;
-using FormResizer;
 using GSTDAL;
 using GSTDALC;
-using GSTStaticDetails;
-using GST_BLL;
 using System;
 using System.Data;
 using System.Linq;
 using System.Timers;
 using System.Windows.Forms;
-using ExemptionHandler;
-using IOA.WebControl;
 using unvell.ReoGrid;
 using System.Runtime.Remoting;
-using Web_GST_API.Entity.GSTR2;
-using Web_GST_API.Entity.GSTR3b;
-using WebDriver_GST_API.Entity;
-using IOA.IOASites.GST;
 using HtmlAgilityPack;
 using iTextSharp.text.pdf;
 using LORDADOR;
-using WGST.JsonClass;
-using WGST.WPFFormed;
 using LORDADOR.selvinex;
-using WGST.BAL;
-using WGST.BAL.PurchaseReconcileOTR;
-using WGST.DAL;
 
 namespace LORDADOR
 {

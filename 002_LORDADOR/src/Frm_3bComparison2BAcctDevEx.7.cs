@@ -9,7 +9,6 @@ using GSTAPIUtility;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using Newtonsoft.Json;
 using Singletons;
 

@@ -1,4 +1,3 @@
-using GSTWebApp.Entity;
 using Singletons;
 using System;
 using System.Data;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using GSTEntity.GSTClass;
-using GSTAPIEntity;
 using Newtonsoft.Json;
 using System.Drawing.Drawing2D;
 using System.Security.Cryptography;

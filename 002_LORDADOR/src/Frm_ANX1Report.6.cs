@@ -9,8 +9,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using GSTEntity;
 using GSTUtility;
-using DordaviaCommon;
-using DordaviaCSGSTU;
 using LORDADOR.selvinex;
 
 #endregion

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using GSTUtility;
-using FormResizer;
 using LORDADOR.selvinex;
 using WebtelException;
 using Newtonsoft.Json;

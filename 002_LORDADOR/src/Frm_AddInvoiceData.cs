@@ -3,8 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using GSTEntity;
-using GSTMethods;
-using MethodCollection;
 using static global::Methods;
 using WebControl;
 

@@ -5,13 +5,9 @@ using System.Windows.Forms;
 using WebControl;
 using WebGSTUtil;
 using GSTEntity;
-using WGSTPublic;
-using NRTFTree;
-using WebUtility;
 using WebtelException;
 using GSTBLL;
 using System.Net.Http;
-using GSTWebApp.Entity;
 namespace LORDADOR
 {
     #region AdjustmentOfITC Screen

@@ -8,8 +8,6 @@ namespace LORDADOR
 	using GSTBLL.Common;
 	using GSTEntity;
 	using GSTUtility;
-	using GSTWebApp.Business;
-	using GSTWebApp.Entity;
 	using Microsoft.VisualBasic;
 	using Microsoft.VisualBasic.CompilerServices;
 	using System;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using WebControl;
 using WebControlCSGST;
 using System.Collections.Generic;
-using GSTWebApp.Entity;
 
 namespace LORDADOR
 {

@@ -5,7 +5,6 @@ namespace LORDADOR
     using GSTBLL;
     using GSTEntity;
     using GSTUtility;
-    using GSTWebApp.Entity;
     using Microsoft.VisualBasic.CompilerServices;
     using Newtonsoft.Json.Schema;
     using System;

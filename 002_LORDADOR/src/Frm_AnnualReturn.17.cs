@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using WebControl;
 using LORDADOR.selvinex;
-using WGSTEN;
 using Singletons;
 
 namespace LORDADOR

@@ -2,7 +2,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using Newtonsoft.Json;
 using System;
 using System.Collections;

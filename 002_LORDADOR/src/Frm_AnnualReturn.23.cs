@@ -1,8 +1,6 @@
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTWeb.WebConstant;
-using GSTWebApp.Entity;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Data;

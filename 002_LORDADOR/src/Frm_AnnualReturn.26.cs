@@ -10,7 +10,6 @@ using GSTBLL;
 using GSTEntity;
 using GSTUtility;
 using RegistrationCommn;
-using Dordavia.GSTWebApp.Entity;
 using DordaviaDownload.Ext;
 using DordaviaException;
 using LORDADOR.selvinex;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Singletons;

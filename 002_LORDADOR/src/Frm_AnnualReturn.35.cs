@@ -14,7 +14,6 @@ using MimeKit;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Xml.Serialization;
-using GSTR3B;
 using System.ServiceModel;
 using GSTAPIUtility;
 namespace LORDADOR

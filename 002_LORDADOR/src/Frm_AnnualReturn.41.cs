@@ -3,16 +3,12 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using System.Collections;
 using Microsoft.VisualBasic;
-using Webtel.TaxnBooks.Utility;
-using WGST.Com;
 using System;
-using WGST.GSTDAL;
 using System.Net.Http;
 using System.Net.Http.Formatting;
 using GSTBLL;
 using GSTEntity;
 using WebtelException;
-using WGST.GST_Netwisetrack;
 using Singletons;
 
 

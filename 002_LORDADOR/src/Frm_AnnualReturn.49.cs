@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using GSTBLL;
 using GSTDALC;
 using GSTEntity;
-using WebGSTUtility;
 using LORDADOR.selvinex;
 
 namespace LORDADOR

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using GSTR_Entity;
-using GSTR_Utilities;
 using Singletons;
 
 namespace LORDADOR

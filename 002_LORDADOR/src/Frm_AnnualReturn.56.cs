@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTUtility;
 using Singletons;
-using WGST.Properties;
 using LORDADOR.selvinex;
 
 namespace LORDADOR

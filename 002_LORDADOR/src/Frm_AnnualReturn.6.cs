@@ -21,7 +21,6 @@ using static GSTUtility.GSTUtility;
 using static GSTWebApp.Entity.WebGSTEnt;
 using LORDADOR.selvinex;
 using static LORDADOR.selvinex.GstnAPi;
-using GSTWebApp.Entity;
 
 namespace LORDADOR
 {

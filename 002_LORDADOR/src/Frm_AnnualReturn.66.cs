@@ -8,7 +8,6 @@ using WebtelException;
 using GSTAPIUtility;
 using GSTBLL;
 using WebControlCSGST;
-using WebtelDownloadExt;
 
 namespace LORDADOR
 {

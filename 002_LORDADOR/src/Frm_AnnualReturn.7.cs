@@ -10,10 +10,8 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using WebtelControl;
 using WebtelDataGrid;
 using WebtelException;
-using WebtelMessage;
 
 namespace LORDADOR
 {

@@ -4,7 +4,6 @@ using GSTBLL;
 using GSTEntity;
 using GSTFormResizer;
 using GSTUtility;
-using GSTWebApp.Entity;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using formContCS;
 using GSTUtility;
 using Singletons;
 using WebControl;

@@ -18,7 +18,6 @@ using LORDADOR.webjournal;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using LORDADOR.gstvalidation;
-using LORDADOR3BClient;
 using LORDADOR.webtelgstbal;
 namespace LORDADOR
 {

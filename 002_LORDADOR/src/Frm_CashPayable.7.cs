@@ -1,12 +1,10 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using WControl;
 using GSTBLL.Account.Report;
 using DevExpress.XtraEditors;
 using GSTDALC;
 using System.Linq;
-using AccountMaintenence;
 using GSTBLL;
 using Microsoft.Win32;
 using GSTEntity;

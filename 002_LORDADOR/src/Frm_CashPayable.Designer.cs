@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using WebControl;
 using LORDADOR.selvinex;
-using WGST.webtelgstLedger;
 
 namespace LORDADOR
 {

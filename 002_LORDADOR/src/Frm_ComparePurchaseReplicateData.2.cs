@@ -10,7 +10,6 @@ using GSTEntity;
 using GSTBLL;
 using GSTUtility;
 using WebtelException;
-using WebtelInterface;
 
 namespace LORDADOR
 {

@@ -6,7 +6,6 @@ using System.Data;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using Singletons;
 
 namespace LORDADOR

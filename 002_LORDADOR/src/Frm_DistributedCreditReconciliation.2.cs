@@ -11,7 +11,6 @@ using GSTUtility;
 using GSTU = GSTUtility;
 using GSTDALC;
 using System.Collections;
-using GSTAPIEntity;
 using static GSTUtility.GSTR_Enum;
 using GSTAPIUtility.GSTN;
 using Newtonsoft.Json;

@@ -6,13 +6,10 @@ using GSTEntity;
 using System.Windows.Forms;
 using WebGSTUtil;
 using GSTUtility;
-using GSTWebApp.GSTUClasses;
 using GSTAPIUtility.Generic_SAP;
 using GSTAPIUtility.Model;
 using static GSTWebApp.GSTUAPIs.GSTGetServices;
-using GSTWebApp.GSTUAPIs;
 using GSTAPIUtility;
-using GSTWebApp;
 
 namespace LORDADOR
 {

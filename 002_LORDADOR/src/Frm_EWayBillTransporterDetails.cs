@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTBLL;
 using WebControl.helper;
-using RMG;
 using WebtelException;
 using GSTUtility;
 using WebControl;

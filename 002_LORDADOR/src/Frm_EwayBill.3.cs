@@ -1,7 +1,6 @@
 using GSTDALC;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using RegistrationCommn;
 using Singletons;
 using System;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using GSTUtility;
-using ProjectUtility;
 using GSTBLL;
 using GSTEntity;
 using Singletons;

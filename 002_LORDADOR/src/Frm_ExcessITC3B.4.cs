@@ -1,6 +1,5 @@
 #region Using Directives
 
-using BLL;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using GSTUtility;
-using WGST.WGSTClasses;
 using Singletons;
 
 namespace LORDADOR

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using GSTBLL;
-using GSTWebApp.Entity;
 using RegistrationCommn;
 using Singletons;
 

@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Winnovative.WnvHtmlConvert;
 using Newtonsoft.Json;
-using WebtelSoft.WebControl;
 using GSTBLL;
 using Singletons;
 

@@ -3,10 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
-using LORDADORUtility;
-using LORDADORUtility.CommonTools;
-using LORDADORUtility.Constants;
-using LORDADORUtility.CommonTools.Properties;
 
 namespace LORDADOR
 {

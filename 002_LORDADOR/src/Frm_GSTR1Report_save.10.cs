@@ -15,7 +15,6 @@ using WebtelException;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 
 namespace LORDADOR
 {

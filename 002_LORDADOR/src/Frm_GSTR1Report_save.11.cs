@@ -9,14 +9,8 @@ using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
 using WebControlCSGST;
-using WGSTAppConstants;
-using WGSTDal;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using WGSTAppControl;
-using WGSTHelpDocument;
-using PupeUtilities;
-using WGSTAPICallAndNotification;
 
 namespace LORDADOR
 {

@@ -6,15 +6,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using FormControlUI;
-using GSTDLL;
 using GSTEntity;
 using GSTUtility;
-using newgstcheck;
 using LORDADOR.selvinex;
-using GSTStatusCS;
-using GSTUtilityCS;
-using GSTGSPWithAPICS;
 #endregion
 
 namespace LORDADOR

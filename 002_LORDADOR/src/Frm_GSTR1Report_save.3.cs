@@ -7,7 +7,6 @@ using System.Text;
 using System.Security.Authentication;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using wnvhtmlconvert;
 using GSTAPIUtility;
 using unvell.ReoGrid;
 using System.Drawing;

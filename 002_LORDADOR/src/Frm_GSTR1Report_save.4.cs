@@ -15,7 +15,6 @@ using GSTDALC;
 using WebControlCSGST;
 using GSTUtility;
 using GSTAPIUtility;
-using GSTWebApp.Entity;
 using WebtelDownload;
 using GSTEntity;
 using System.Xml.Serialization;

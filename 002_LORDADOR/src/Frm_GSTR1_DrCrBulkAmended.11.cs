@@ -1,8 +1,5 @@
-using BLL;
-using Entities;
 using GSTN.APIRequest;
 using GSTN.Utility;
-using GSTR3B.APIRequest;
 using System;
 using System.Data.OleDb;
 using System.Drawing.Printing;

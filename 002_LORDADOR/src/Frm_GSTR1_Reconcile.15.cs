@@ -11,7 +11,6 @@ using GSTBLL;
 using GSTUtility;
 using GSTEntity;
 using GSTAPIUtility;
-using WGST.ImportData;
 using Singletons;
 
 namespace LORDADOR

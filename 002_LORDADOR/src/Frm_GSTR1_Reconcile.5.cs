@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
 using System.Collections;
-using WGST.Properties;
 namespace LORDADOR
 {
     public partial class Frm_GSTR1_Reconcile : Form

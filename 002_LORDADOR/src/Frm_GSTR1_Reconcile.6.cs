@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using Singletons;
-using WGST.Classes;
 using LORDADOR.Forms;
 using LORDADOR.selvinex;
 

@@ -1,7 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using GSTEntity;
-using GSTUtility.sql;
 using System;
 using System.Collections;
 using System.Collections.Generic;

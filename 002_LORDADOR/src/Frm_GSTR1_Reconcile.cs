@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using DataTable = System.Data.DataTable;
 using WinForms = System.Windows.Forms;
 
-using NRI.GSTN.Library;
 
 using WebControlCS.WebDataGridView;
 using GSTBLL;
@@ -17,7 +16,6 @@ using GSTEntity;
 using LORDADOR;
 using LORDADOR.selvinex;
 
-using WebtelUtility;
 using ConstantFunction = NRI.GSTN.Library.ConstantFunction;
 using WinFormsApp = GSTUtility.WinFormsApp;
 using static GSTUtility.ToolsAndUtiility;

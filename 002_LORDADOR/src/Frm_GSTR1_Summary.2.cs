@@ -1,6 +1,5 @@
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using Singletons;
 using System;
 using System.Collections;

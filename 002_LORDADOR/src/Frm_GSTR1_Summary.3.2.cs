@@ -8,12 +8,8 @@ using Microsoft.VisualBasic;
 using unvell.ReoGrid;
 using unvell.ReoGrid.IO;
 using unvell.ReoGrid.IO.OpenXML.Schema;
-using IxdeDor.HSN_APIs;
 using TBUtility;
-using TB.TBMsgBox;
-using TB.DataAccess;
 using GSTUtility;
-using WGSTFindDocs;
 
 #endregion Refrences
 

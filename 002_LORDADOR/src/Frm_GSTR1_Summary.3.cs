@@ -1,6 +1,5 @@
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using Microsoft.VisualBasic;
 using System;
 using System.Collections.Generic;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using GSTBLL;
 using WebControl;
 using GSTEntity;
-using Forms;
 using GSTUtility;
 using DordaviaException;
 

@@ -9,7 +9,6 @@ using OpenQA.Selenium.Interactions;
 using WebtelException;
 using GSTBLL;
 using GSTEntity;
-using GSTWebApp.Entity;
 using GSTDALC;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;

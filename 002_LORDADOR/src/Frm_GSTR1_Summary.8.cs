@@ -31,7 +31,6 @@ using DevExpress.XtraExport.Helpers;
 using DevExpress.XtraExport.Implementation;
 using GSTUtility;
 using System.Net.Http;
-using GSTUTLITY;
 using HtmlAgilityPack;
 
 using DevExpress.XtraPrinting;
@@ -49,14 +48,10 @@ using unvell.ReoGrid.Graphics.Rich;
 using unvell.ReoGrid.Interaction;
 using unvell.ReoGrid.IO.OpenXML.Text;
 using unvell.ReoGrid.IO.OpenXML.Schema;
-using PostedOrBookedDataDAL;
-using GSTDllDashboard;
-using GSTINAPIUtility;
 using TBUtility;
 using System.Net.Mail;
 using WebGSTUtil;
 using System.Runtime.Serialization.Json;
-using IONecessaryFiles;
 
 using System.Net.Http.Headers;
 using Singletons;

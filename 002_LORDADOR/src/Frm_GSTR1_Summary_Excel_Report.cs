@@ -1,19 +1,11 @@
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using GSTApiUtility;
 using GSTBLL;
 using GSTEntity;
 using GSTEntity.Common;
 using GSTEntity.Tally;
-using GSTExceptions;
-using GSTWebApp.Entity;
-using GSTWebControlCS;
-using GSTWebControlCSGST;
-using GSTWebUtil;
-using Localization;
 using WebControlCSGST;
-using WGST.Properties;
 
 namespace LORDADOR
 {

@@ -2,7 +2,6 @@ using DevExpress.Data.Filtering;
 using GSTAPIUtility;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using Singletons;
 using System;
 using System.Collections;

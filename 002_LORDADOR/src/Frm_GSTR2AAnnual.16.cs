@@ -1,5 +1,4 @@
 using GSTBLL;
-using GSTRLib;
 using Singletons;
 using System;
 using System.Collections.Generic;
@@ -10,7 +9,6 @@ using System.Windows.Forms;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Data;
 using unvell.ReoGrid.Events;
-using LORDADORClasses;
 
 namespace LORDADOR
 {

@@ -36,7 +36,6 @@ using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using WebtelDownload;
 using WebtelDownload.Ext;
-using GSTWebApp.Entity;
 
 namespace LORDADOR
 {

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using GSTUtility;
 using GSTAPIUtility;
 using GSTBLL.ReturnFiling;
-using GSTWebApp.Entity;
 using Singletons;
 
 namespace LORDADOR

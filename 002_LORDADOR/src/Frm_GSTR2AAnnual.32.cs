@@ -2,7 +2,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
-using GSTR2;
 using System;
 using System.Windows.Forms;
 using System.Linq;
@@ -24,9 +23,7 @@ using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.Chart;
 using GSTEntity;
 using GSTUtility;
-using WebApp;
 using GSTBLL;
-using GSTWebApp.Entity;
 
 namespace LORDADOR
 {

@@ -2,11 +2,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using Entity.B2B;
 
-using GST;
-using GST.GSTR3B;
-using GST.Model;
 
 using System.Net.Http;
 using System.Net.Http.Formatting;
@@ -14,12 +10,8 @@ using System.Security.Cryptography;
 using System.Net.Security;
 using System.Xml.Serialization;
 using System.Security.Cryptography.X509Certificates;
-using GST.WebControl;
 
 using DAL;
-using BLL;
-using Entity.Model;
-using Entity;
 using DevExpress.XtraEditors.Controls;
 using unvell.ReoGrid;
 using Singletons;

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
 using Singletons;
-using WGSTBLL.EntityClasses;
 
 namespace LORDADOR
 {

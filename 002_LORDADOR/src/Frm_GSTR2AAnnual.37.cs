@@ -8,7 +8,6 @@ using GSTAPIUtility;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using Microsoft.Win32;
 using Singletons;
 using TBUtility;

@@ -10,7 +10,6 @@ using GSTBLL;
 using GSTUtility;
 using GSTFormResizer;
 using GSTAPIUtility;
-using GSTWebApp.Entity;
 using FormContCS;
 using WebControl;
 using WebControlCSGST;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using GSTBLL;
 using GSTEntity;
-using GSTWebApp.Entity;
 
 using Singletons;
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using GSTAPIUtility;
 using WebtelDownload;
 using System.IO.Compression;
-using wnvhtmlconvert;
 using Ionic.Zip;
 using Ionic.Zlib;
 using Web.Ziper;

@@ -7,8 +7,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using WebControlCS.WebDataGridView;
-using WGSTATEntity.API.Purchase;
-using WGSTATEntity.API.SalesUpload;
 
 namespace LORDADOR
 {

@@ -8,16 +8,11 @@ using WebControlCS;
 using WebControlCS.WebDataGridView;
 using System.Data.SqlClient;
 using FormContCS.SCUtility;
-using GSTWebApp;
-using FontControl.Custom;
 using WebControlCS.IPTExcelCustomControl;
 using System.Data.OleDb;
 using System.Web.UI;
-using CSWebControl.WebControl.IPTExcelCustomControl;
-using SeleniumHelper.GSP;
 using TBUtility;
 using System.Net.Cache;
-using GSTWebApp.Class;
 #endregion Using Defined
 
 

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using GSTUtility;
-using BLL;
 using System.Linq;
 using GSTAPIUtility;
 using WebGSTUtil;

@@ -2,13 +2,10 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using AssemblyCS;
 using System.Net.Mail;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using FormCont;
-using ADOConnection;
-using ComboAutoComplet;
 using Word = Microsoft.Office.Interop.Word;
 using System.Linq;
 
@@ -24,7 +21,6 @@ using System.Net.Http;
 
 using Newtonsoft.Json;
 
-using DataAccessLayer;
 
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.BandedGrid;
@@ -38,7 +34,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 
-using FormSize;
 using System.ServiceModel;
 using HtmlAgilityPack;
 
@@ -47,7 +42,6 @@ using System.Runtime.Remoting.Messaging;
 using GSTAPIUtility;
 using Newtonsoft.Json.Schema;
 
-using GSTR2A;
 using System.Net.Http.Headers;
 
 using LORDADOR;

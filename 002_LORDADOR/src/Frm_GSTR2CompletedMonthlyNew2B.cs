@@ -11,8 +11,6 @@ using GSTAPIUtility;
 using WebtelDownload;
 using GSTDALC;
 using GSTBLL;
-using GSTWebApp.Entity;
-using TaxBook.Utility;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using WebControl;

@@ -12,17 +12,12 @@ using System.Data.SqlClient;
 
 using LORDADOR;
 using LORDADOR.selvinex;
-using GSTDB;
 using System.Windows.Forms;
-using GSTData;
 using RegistrationCommn;
 using LORDADOR.webtelgstverify;
 using Ionic.Zip;
-using WGSTBLL;
 using GSTAPIUtility;
 using GSTEntity;
-using DordaviaGSTASP;
-using GSTWebApp.Entity;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using FormContCS;

@@ -9,7 +9,6 @@ using FormCont;
 using LORDADOR.selvinex;
 using Newtonsoft.Json.Linq;
 using GSTBLL;
-using WEBGSTEXP;
 using DevExpress.XtraGrid.Columns;
 using NPOI.SS.UserModel;
 using EAGetMail;

@@ -5,8 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using DordaviaGSTUtility;
-using DordaviaGSTAPIUtility;
 using LORDADOR.selvinex;
 using Singletons;
 

@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using GSTBLL;
 using System.Linq;
 using WebControl;
-using WGST.Addition;
-using WGST.Master;
 using GSTEntity;
 using WebControlCSGST;
 using GSTDALC;

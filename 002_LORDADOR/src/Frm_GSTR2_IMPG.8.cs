@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using GSTUtility;
 using GSTBLL;
 using Microsoft.Office.Interop;
-using Web;
 using AxShockwaveFlashObjects;
 using Singletons;
 

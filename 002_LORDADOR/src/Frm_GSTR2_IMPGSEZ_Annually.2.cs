@@ -1,7 +1,6 @@
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using Singletons;
 using System;
 using System.Collections;

@@ -10,12 +10,9 @@ using GSTBLL;
 using Microsoft.Office.Interop.Excel;
 using DataTable = System.Data.DataTable;
 
-using ERP_USER02_API;
 using GSTBLL.EW_Bill;
 using GSTBLL.GSTR1;
 
-using GSTWebApp;
-using GSTWebApp.Entity;
 using GSTEntity;
 using GSTBLL.GSTR4;
 using GSTBLL.ITC;

@@ -10,15 +10,12 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using Ionic.Zlib;
 using WebControlCS.WebDataGridView;
-using WindowsFormsApplicationCS;
-using WindowsFormWizard;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils.Filtering.Internal;
 using GSTBLL;
 
-using FormResizer;
 
 
 using System.Net.Http;

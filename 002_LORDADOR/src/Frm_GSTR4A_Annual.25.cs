@@ -2,9 +2,7 @@ using System;
 using System.Collections;
 using System.Diagnostics;
 using System.Windows.Forms;
-using BaseClass;
 using System.IO;
-using Win32;
 
 using Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic.CompilerServices;

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
-using GstEntity;
 using Singletons;
 using Excel = Microsoft.Office.Interop.Excel;
 

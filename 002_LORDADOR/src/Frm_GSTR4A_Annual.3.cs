@@ -15,13 +15,11 @@ using DevExpress.XtraEditors;
 using GSTBLL;
 using GSTDALC;
 using GSTEntity;
-using WGSTUTIL;
 using LORDADOR;
 using System.Text.RegularExpressions;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.LookAndFeel;
-using WGENUtility;
 using Singletons;
 namespace LORDADOR
 {

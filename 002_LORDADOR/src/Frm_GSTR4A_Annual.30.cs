@@ -6,7 +6,6 @@ namespace LORDADOR
     using GSTBLL;
     using GSTDALC;
     using GSTEntity;
-    using GSTUTILITY;
     using System.Data;
     using System.Windows.Forms;
     using unvell.ReoGrid;

@@ -4,17 +4,12 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using GSTBLL;
 using GSTBLL.GSTR4A;
-using GSTConstants;
 using GSTEntity;
 using GSTUtility;
-using GSTUtility.SourceForge;
-using GstUtility;
 using Singletons;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using WGST.Handler;
-using WGSTDAL;
 
 namespace LORDADOR
 {

@@ -1,10 +1,8 @@
 using System.Linq;
 using System.Windows.Forms;
-using WindowsControl;
 using GSTBLL;
 using GSTEntity;
 using System.Data;
-using GlobalSettingController;
 using Newtonsoft.Json;
 using GSTUtility;
 using Singletons;

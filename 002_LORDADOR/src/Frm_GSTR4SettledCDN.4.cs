@@ -12,7 +12,6 @@ using GSTEntity;
 using GSTUtility;
 using WebtelDownload;
 using Newtonsoft.Json;
-using WGSTUI;
 using WebControlCSGST;
 
 

@@ -9,7 +9,6 @@ using GSTUtility;
 using GSTAPIUtility;
 using GSTBLL;
 using GSTDALC;
-using GSTWebApp.Entity;
 using Singletons;
 
 namespace LORDADOR

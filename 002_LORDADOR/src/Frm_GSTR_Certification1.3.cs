@@ -1,4 +1,3 @@
-using GSTUtility.Classes;
 using System;
 using System.Linq;
 using System.Windows.Forms;

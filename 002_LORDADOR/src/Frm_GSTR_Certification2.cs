@@ -5,13 +5,11 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using WebtelException;
-using WNV;
 using GSTBLL;
 using GSTUtility;
 using LORDADOR.Comman;
 using unvell.ReoGrid;
 using LORDADOR.Comman.ExceptionLogger;
-using GlobalDefinition;
 using LORDADOR.Class;
 using Singletons;
 

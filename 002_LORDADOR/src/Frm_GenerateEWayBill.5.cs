@@ -16,11 +16,9 @@ using System.Dynamic;
 
 using GSTBLL;
 using GSTUtility;
-using GSTUtilArgs;
 using GSTEntity;
 using GSTFormResizer;
 using GSTAPIUtility;
-using GSTWebApp.Entity;
 using WebtelException;
 using iTextSharp.text;
 using iTextSharp.text.pdf;

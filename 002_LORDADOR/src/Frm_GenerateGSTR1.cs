@@ -1,4 +1,3 @@
-using BLL;
 using System;
 using System.Windows.Forms;
 

@@ -3,7 +3,6 @@ using GSTBLL;
 using GSTEntity;
 using GSTFormResizer;
 using GSTUtility;
-using GSTWebApp.Entity;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using GSTAccountant.FormGSTR2AReport;
 using GSTEntity;
 using GSTEntity.Gstr2BClass;
 using GSTUtility;

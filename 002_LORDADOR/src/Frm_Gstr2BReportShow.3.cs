@@ -8,7 +8,6 @@ using GSTBLL;
 using System.Net.Mail;
 using AxShockwaveFlashObjects;
 using AxWMPLib;
-using WGST.GSTR;
 using WebControlCS;
 using WebControl;
 using DevExpress.XtraGrid;

@@ -5,14 +5,12 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using WebtelUIControl;
 using WebtelDataGrid;
 using WebtelException;
 using GSTBLL;
 using GSTUtility;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
-using WebConstant;
 using Singletons;
 
 namespace LORDADOR

@@ -1,13 +1,10 @@
 #region Using
 
-using Common;
 using GSTAPIUtility;
 using GSTDAL;
 using GSTEntity;
-using GSTForms;
 using GSTUtility;
 using System.Windows.Forms;
-using WebGSTUtility;
 
 #endregion
 

@@ -21,7 +21,6 @@ using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
 using GSTEntity;
-using GSTWebApp.Entity;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Net.Http.Formatting;

@@ -8,7 +8,6 @@ using GSTBLL;
 using GSTEntity;
 using GSTUtility;
 using Singletons;
-using WGST.Properties;
 using System.Windows.Forms.VisualStyles;
 using MimeKit;
 using static GSTUtility.GSTGlobalVariable;

@@ -9,7 +9,6 @@ using WebtelException;
 using GSTBLL;
 using System.Net;
 using System.IO;
-using GSTAPIUtill;
 using NPOI.POIFS.FileSystem;
 using LORDADOR.selvinex;
 using System.Net.Security;

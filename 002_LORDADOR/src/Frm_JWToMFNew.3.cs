@@ -13,7 +13,6 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.DataFormat;
 using WebtelException;
-using GSTWebApp.Entity;
 
 namespace LORDADOR
 {

@@ -14,7 +14,6 @@ using GSTEntity;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using GSTBLL.ReportOperation;
-using GSTUtility.APP_CODE.Utility;
 using GSTFormResizer.Class.Reports;
 using DevExpress.Data.Filtering;
 using Singletons;

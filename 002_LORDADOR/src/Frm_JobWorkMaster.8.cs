@@ -24,7 +24,6 @@ using DevExpress.XtraPrinting.BarCode;
 using HtmlAgilityPack;
 using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
-using WGST.gstr;
 using OpenQA.Selenium;
 using WebControl;
 using System.Data.SqlClient;

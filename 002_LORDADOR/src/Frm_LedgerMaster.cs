@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using GSTUtility;
 using GSTEntity;
 using GSTBLL;
-using GSTDataUtility;
 using unvell.ReoGrid;
 using Newtonsoft.Json.Schema;
 using LORDADOR;

@@ -9,7 +9,6 @@ using GSTUtility;
 using System.Data.SqlClient;
 using GSTDALC;
 using TBUtility;
-using GSTWebApp.Entity;
 using Microsoft.CSharp;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using GSTWebApp.Entity;
 using GSTBLL;
 using GSTEntity;
 using System.Data.SqlClient;

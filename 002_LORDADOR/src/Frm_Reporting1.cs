@@ -10,7 +10,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraPrinting;
 using GSTUtility;
-using GSTWebApp.Entity;
 using System.Data.OleDb;
 using Singletons;
 

@@ -1,4 +1,3 @@
-using Db.BusinessModels.Ioc;
 using FormCont;
 using GSTBLL;
 using GSTEntity;

@@ -9,9 +9,7 @@ using WebControlCSGST;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using GSTAPIUtility;
-using GSTWebApp.Utility;
 using WebGSTUtil;
 using GSTDALC;
 

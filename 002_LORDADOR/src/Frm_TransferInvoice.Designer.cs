@@ -1,4 +1,3 @@
-using GlobalVar;
 using GSTBLL;
 using GSTEntity;
 using Singletons;

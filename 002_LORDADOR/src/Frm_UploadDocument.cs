@@ -11,7 +11,6 @@ namespace LORDADOR
     using iTextSharp.text.pdf;
     using GSTBLL;
     using GSTUtility;
-    using GSTWebApp.Entity;
     using GSTDALC;
     using GSTEntity;
     using Singletons;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using GSTBLL;
 using Singletons;
 using WebControl;
-using WGST.Properties;
 
 namespace LORDADOR
 {

@@ -1,9 +1,7 @@
-using casttogstX;
 using GSTBLL;
 using GSTEntity;
 using System;
 using System.Windows.Forms;
-using WGST.csCode;
 namespace LORDADOR
 {
     public class Frm_UserMaster : Form

@@ -9,14 +9,12 @@ using NPOI.HSSF.UserModel;
 using NPOI.HSSF.Util;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
-using ReportProcessing;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Data;
 using System.Resources;
 using System.Windows.Forms;
-using DordaviaLogging;
 
 namespace LORDADOR
 {

@@ -3,29 +3,21 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using GSTBLL;
 using System.Data.SqlClient;
-using WGST.GSTSettingsService;
-using WGST.GSTSettingsSynch;
 using System.Linq;
 using DordaviaDownload;
 using NPOI.SS.UserModel;
-using GSTApiUtility;
 using NPOI.XSSF.UserModel;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.Util;
-using GstFormResizer;
 using System.Data;
 using System.Drawing;
 using DevExpress.XtraEditors.WebTB.AutoComplete;
 using DevExpress.XtraPrinting;
-using WGST.webgst;
 using System.Resources;
 using Newtonsoft.Json;
 using GSTUtility.Constants;
-using GSTUtility.Helper;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
-using GSTTaxEntityNew.GSTTaxInformationMyBusiness;
-using WGST.GlobalValidation;
 
 namespace LORDADOR
 {

@@ -1,6 +1,5 @@
 namespace LORDADOR
 {
-    using GlobalVariableAPI;
     using GSTBLL;
     using GSTEntity;
     using GSTUtility;

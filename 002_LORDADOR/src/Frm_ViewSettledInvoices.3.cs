@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using GSTUtility.Class;
 using GSTBLL.DataSources.SR.DataSetSaleReportTableAdapters;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Data;
@@ -14,15 +13,11 @@ using GSTBLL.DataSources.TAC;
 using GSTBLL.DataSources.PR.DataSetPRTableAdapters;
 using GSTBLL.DataSources.PR;
 using DevExpress.XtraPrintingLinks;
-using GSTUtility.Controls;
-using GSTDALCN.ExceptionHandling;
 using GSTEntity.Exceptions;
 using GSTEntity.TBEntity;
-using ElGoch.ReoGridHtmlConvertor;
 using System.IO;
 using GSTBLL.DataSources.TC.DataSetPurchaseTableAdapters.PR2ATableAdapter;
 using GSTBLL.DataSources.PR.PR2ATableAdapters;
-using GSTUtility.ManualReconciliation;
 using Singletons;
 
 namespace LORDADOR

@@ -20,7 +20,6 @@ using System.Security.Cryptography;
 using System.IO.Compression;
 using Ionic.Zip;
 using GSTDALC;
-using GSTWebApp.Entity;
 using System.Timers;
 using Singletons;
 namespace LORDADOR

@@ -6,7 +6,6 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.Data;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
-using WGSTGlobal;
 
 namespace LORDADOR
 {

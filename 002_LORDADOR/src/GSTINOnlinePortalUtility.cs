@@ -12,14 +12,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
 using TBUtility = TBUtility.TaskBarUtility;
 using TB = GSTBLL.AutopopupEinvPrintWEB;
-using GSTWebApp;
-using GSTWebApp.GSTR1;
-using GSTWebApp.GSTR2;
-using GSTWebApp.GSTR3B;
-using GSTWebApp.Tab9;
-using GSTWebApp.TabReconcile;
-using GSTWebApp.ADM;
-using GSTWebApp.TAX;
 namespace LORDADOR
 {
     /// <summary>

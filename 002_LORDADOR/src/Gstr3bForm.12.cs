@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using RegistrationCommn;
 using Singletons;
 using System;

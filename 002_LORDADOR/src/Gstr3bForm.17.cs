@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
 using LORDADOR;
-using WebDriver;
 using HtmlAgilityPack;
 using OpenQA.Selenium;
 using WebtelException;

@@ -8,7 +8,6 @@ using System.Drawing;
 using WebControl;
 using FormCont.BLL;
 using WebtelException;
-using WebtelFunctions;
 using System.IO;
 using Microsoft.Office.Interop.Excel;
 using System.Runtime.InteropServices;
@@ -18,10 +17,6 @@ using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;
 using System.Web.Services;
 using System.Web;
-using GstEntity;
-using Webtel.CBLL;
-using Eam.DAL;
-using GSTAPI;
 namespace LORDADOR
 {
     public partial class Gstr3bForm : Form

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;

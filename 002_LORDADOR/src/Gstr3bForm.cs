@@ -6,8 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using FormContCS;
-using GlobalFunR;
-using GlobalFunRGST;
 using NPOI.HSSF.UserModel;
 using WebControl;
 using WebtelDataGrid;

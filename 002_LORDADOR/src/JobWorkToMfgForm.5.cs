@@ -15,7 +15,6 @@ using WebtelException;
 
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
-using WindowsFormsApp1.Application;
 
 #endregion
 

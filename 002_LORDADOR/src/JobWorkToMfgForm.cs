@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CommonFunction;
 using GlobalVariable;
 using System.Data;
 using System.Linq;

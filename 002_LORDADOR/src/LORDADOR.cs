@@ -2,7 +2,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using FormContCS;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using System;
 using System.Windows.Forms;
 

@@ -9,7 +9,6 @@ using System.Text;
 using System.Windows.Forms;
 using GSTBLL;
 using GSTEntity;
-using GSTUtil;
 using WebControl;
 
 namespace LORDADOR

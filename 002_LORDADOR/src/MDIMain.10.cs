@@ -1,8 +1,6 @@
 namespace LORDADOR
 {
-    using DBOperation;
     using FormContCS;
-    using GlobalClassCS;
     using GSTAPIUtility;
     using System;
     using System.Collections.Generic;
@@ -13,7 +11,6 @@ namespace LORDADOR
     using System.IO;
     using System.Windows.Forms;
     using System.Xml;
-    using WindowsFormsApplication1;
 
     public class MDIMain : System.Windows.Forms.Form
     {

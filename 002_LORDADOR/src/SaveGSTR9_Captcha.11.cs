@@ -11,7 +11,6 @@ using EWayBill;
 using GSTAPIUtility;
 using WebControl;
 using AxShockwaveFlashObjects;
-using WebTel.Ext;
 using Newtonsoft.Json;
 using WebtelException;
 using Singletons;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using GSTBLL;
-using GSTR9_AD1;
 using GSTUtility;
 using Newtonsoft.Json;
 using Singletons;

@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using IGST;
-using WGST.Utility;
 using Singletons;
 
 namespace LORDADOR

@@ -4,10 +4,6 @@ using Singletons;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using WebDriver;
-using WGST.Entity;
-using WGST.GSTAPIModal;
-using WGST.GSTR3bModels;
 using LORDADOR.selvinex;
 
 namespace LORDADOR

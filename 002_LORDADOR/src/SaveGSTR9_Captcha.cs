@@ -6,7 +6,6 @@ using System.Linq;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using GSTAPIUtility;
 using Singletons;
 

@@ -1,4 +1,3 @@
-using ExceptionUtility;
 using GSTAPIUtility;
 using GSTBLL;
 using GSTDAL;
@@ -12,10 +11,6 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 using WebtelException;
-using WebtelInterface;
-using WebtelLogitech;
-using WebtelUploader;
-using WebtelUtility;
 
 namespace LORDADOR
 {

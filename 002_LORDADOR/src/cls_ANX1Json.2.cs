@@ -16,7 +16,6 @@ using HtmlAgilityPack;
 using System.Drawing.Imaging;
 using System.Xml.Serialization;
 using Newtonsoft.Json.Schema;
-using WGST.Entity;
 using Microsoft.VisualBasic;
 using GSTEntity;
 using Singletons;

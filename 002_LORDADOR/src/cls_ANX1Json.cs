@@ -10,7 +10,6 @@ using GSTBLL;
 using Newtonsoft.Json;
 using System.IO;
 using unvell.ReoGrid;
-using WebGSTUtility;
 using Microsoft.VisualBasic;
 namespace LORDADOR
 {

@@ -2,7 +2,6 @@ using System.Net.Http;
 using System.Windows.Forms;
 using GSTBLL;
 using GSTUtility;
-using GSTWebApp.Entity;
 
 namespace LORDADOR
 {

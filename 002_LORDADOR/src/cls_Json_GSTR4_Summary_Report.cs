@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DordaviaException;
 using GSTBLL;
-using DordaviaDAL;
 using System.Management;
 using System.Windows.Forms;
 using LORDADOR.selvinex;

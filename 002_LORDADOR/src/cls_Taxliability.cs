@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using GSTEN;
-using GSTUT;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Net;

@@ -8,20 +8,8 @@ using GSTBLL.UTILITY.Alert;
 using GSTEntity;
 using GSTFormResizer;
 using GSTUtility;
-using FormControl;
 using GSTAPIUtility;
-using GSTWebApp.Entity;
-using gst_api_downloader;
-using WGST.Utils;
-using WGST.Views.TransactionEntry;
-using WGST.Entities;
-using WGST.Controllers;
-using WGST.Views.TransactionEntry.Sales_Invoice;
-using WGST.Models;
 using LORDADOR;
-using GSTWebApp.Entity.Purchase_Module;
-using WGST.Controllers.Forms;
-using WGST.Controllers.Purchase_Register;
 
 namespace LORDADOR
 {

@@ -2,7 +2,6 @@ using GSTBLL;
 using GSTDALC;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using RegistrationCommn;
 using System;
 using System.Collections.Generic;

@@ -8,8 +8,6 @@ using GSTUtility;
 using System.Data.OleDb;
 using LORDADOR.selvinex;
 using LORDADOR.Class;
-using WGST.Data;
-using WGST.GSTN;
 using System.Net.NetworkInformation;
 using Ionic.Zip;
 using Singletons;

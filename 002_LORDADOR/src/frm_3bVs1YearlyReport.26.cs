@@ -1,11 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using GST;
-using GST.clsGstr3;
-using GST.clsService;
 using LORDADOR.selvinex;
-using GSTService;
 using Singletons;
 
 namespace LORDADOR

@@ -2,7 +2,6 @@
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using Newtonsoft.Json;
 using Singletons;
 using System;

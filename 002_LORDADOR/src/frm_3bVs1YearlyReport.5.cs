@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
-using webtelgstnpi;
 using system = System;
 using LORDADOR.GSTAPP;
 using DevExpress.XtraGrid.Columns;

@@ -1,6 +1,5 @@
 using GSTBLL;
 using GSTUtility;
-using ItembookTBLL;
 using Newtonsoft.Json;
 using System;
 using System.Collections;

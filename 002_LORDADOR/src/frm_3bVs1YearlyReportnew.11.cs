@@ -10,7 +10,6 @@ using Newtonsoft.Json;
 using WebControl;
 using WebControlCSGST;
 using WebGSTUtil;
-using WebGSTUtil.Common;
 using LORDADOR.selvinex;
 using GSTDALC;
 namespace LORDADOR

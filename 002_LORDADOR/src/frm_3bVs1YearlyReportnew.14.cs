@@ -5,7 +5,6 @@ using GSTEntity;
 
 using GSTUtility;
 
-using GSTWebApp.Entity;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -8,7 +8,6 @@ using GSTUtility;
 using Singletons;
 using LORDADOR.selvinex;
 using LORDADOR.selvinex.gstnapi;
-using wsmacro.qwntdbclass;
 
 namespace LORDADOR
 {

@@ -3,7 +3,6 @@ namespace LORDADOR
     using Singletons;
     using DevExpress.Data;
     using GSTEntity;
-    using GSTWebApp.Entity;
     using System;
     using System.Collections;
     using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using GSTUtility;
-using GSTUtility.GSTR1B2C;
 using Newtonsoft.Json;
 using System;
 using System.Collections;

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using GSTUtility;
 using LORDADOR.asptbdld;
 using LORDADOR.selvinex;
-using WGSTGSP.view;
 using Newtonsoft.Json;
 
 namespace LORDADOR

@@ -1,5 +1,4 @@
 using DevExpress.XtraPrinting;
-using FormContollerCS;
 using GSTAPIUtility;
 using GSTBLL;
 using GSTEntity;

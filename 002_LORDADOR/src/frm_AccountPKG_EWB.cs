@@ -5,9 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using GSTUtility;
 using WebControl;
-using TBUtility.GlobalVariable;
-using TBUtility.GlobalFunction;
-using TBUtility.General;
 
 namespace LORDADOR
 {

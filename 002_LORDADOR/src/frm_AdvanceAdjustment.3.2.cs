@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using WebGSTUtil;
-using BaseFormCS;
 
 
 

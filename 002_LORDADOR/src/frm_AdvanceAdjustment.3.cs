@@ -9,7 +9,6 @@ using GSTEntity;
 using GSTUtility;
 using RegistrationCommn;
 using Singletons;
-using WGST.Comman;
 
 namespace LORDADOR
 {

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
-using GSTWebApp.BLL;
 using GSTWebApp.Utility;
-using GSTWebApp.Utility.BO;
-using GSTWebApp.Entity;
-using GSTReports;
 using System.Data.SqlClient;
 using AxShockwaveFlashObjects;
 using unvell.ReoGrid.IO.OpenXML.Schema;

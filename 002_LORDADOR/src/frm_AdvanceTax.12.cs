@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using LORDADOR.Entities;
-using Web.Interaction;
 using LORDADOR.Entities.GSTR1a;
 using LORDADOR.Entities.GSTR1_Offline;
 using LORDADOR.Entities.Enumeration;

@@ -14,7 +14,6 @@ using WebControl;
 using WebControlCS;
 using WebControlCSGST;
 using WebtelException;
-using WebTelGSTUtil;
 using LORDADOR.AdvanceTax;
 using LORDADOR.Master;
 using LORDADOR.Report;

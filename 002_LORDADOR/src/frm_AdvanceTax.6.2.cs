@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using GSTBLL;
-using GSTWebApp.Entity;
 using unvell.ReoGrid;
 using Web.Ziper;
 

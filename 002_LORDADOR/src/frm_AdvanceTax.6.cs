@@ -3,7 +3,6 @@ using GSTAPIUtility;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using HtmlAgilityPack;
 using MimeKit;
 using OpenQA.Selenium;

@@ -1,6 +1,5 @@
 using GSTEntity.BaseClass;
 using GSTEntity.GSTTaxClass;
-using GSTutility;
 using System;
 using System.IO;
 using System.Linq;

@@ -7,7 +7,6 @@ using WebControl;
 using GSTUtility;
 using unvell.ReoGrid;
 using WebtelException;
-using GSTWebApp.Entity;
 
 
 namespace LORDADOR

@@ -1,4 +1,3 @@
-using AlgoParser;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;

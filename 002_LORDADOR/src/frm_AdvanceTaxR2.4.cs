@@ -5,7 +5,6 @@ using GSTDALC;
 using GSTEntity;
 using GSTFormResizer;
 using GSTUtility;
-using GSTWebApp.Entity;
 using RegistrationCommn;
 using System;
 using System.Collections.Generic;

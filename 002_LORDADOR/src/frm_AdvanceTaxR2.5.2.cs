@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.Linq;
 using System.ServiceModel;
 using Web.Ziper;
-using TaxBook.Webservice;
 using System.Web.Services.Protocols;
 using unvell.ReoGrid;
 using System.Security.Cryptography;

@@ -14,7 +14,6 @@ using unvell.ReoGrid;
 using WebtelException;
 using static Microsoft.VisualBasic.Constants;
 using static Microsoft.VisualBasic.Interaction;
-using GSTWebApp.Entity;
 using GSTEntity.Registration_and_IRN;
 
 namespace LORDADOR

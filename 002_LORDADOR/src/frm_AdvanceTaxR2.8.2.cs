@@ -2,7 +2,6 @@ namespace LORDADOR
 {
     using GSTBLL;
     using GSTEntity;
-    using GSTUtil;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
     using System;
@@ -14,7 +13,6 @@ namespace LORDADOR
     using System.Windows.Forms;
     using unvell.ReoGrid;
     using unvell.ReoGrid.Utility;
-    using Utility;
     using WebtelException;
 
     public partial class frm_AdvanceTaxR2 : Form

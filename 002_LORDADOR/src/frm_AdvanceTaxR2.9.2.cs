@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 using GSTBLL;
 using GSTUtility;
-using GSTWebApp.Entity;
 using GSTEntity;
 
 namespace LORDADOR

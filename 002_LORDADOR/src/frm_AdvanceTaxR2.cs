@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
-using Scheduler;
 using GSTBLL;
 using DevExpress.Utils;
 using GSTDAL;

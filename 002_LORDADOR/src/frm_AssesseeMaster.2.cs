@@ -8,7 +8,6 @@ using WebGSTUtil;
 using WebControlCSGST;
 using GSTBLL;
 using GSTEntity;
-using GSTWebApp.Entity;
 using WebtelException;
 using GSTUtility;
 

@@ -13,7 +13,6 @@ using GSTUtility;
 using DevExpress.XtraTab;
 using OperatingSystemType = Utility.OperatingSystemType;
 using GlobalVariable = Utility.GlobalVariable;
-using WebDriverWrapper;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Support.UI;
 using System.Drawing.Imaging;

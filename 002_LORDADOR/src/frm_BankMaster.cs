@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using WebControl;
-using GSTWebApp.Entity;
 using WebGSTUtil;
 using Newtonsoft.Json;
 using GSTAPIUtility;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using GSTBLL;
 using GSTUtility;
 using GSTEntity;
-using GSTWebApp.Entity;
 using Singletons;
 
 namespace LORDADOR

@@ -4,15 +4,11 @@ using System.Data;
 using System.Windows.Forms;
 using System.Threading.Tasks;
 using GSTBLL;
-using FormControl;
 using GSTEntity;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraGrid.Columns;
-using GSTUIDLL.Document.Computation;
-using WebSocketSharp;
 using Newtonsoft.Json;
-using GSTUIDLL;
 using Interop.Word;
 
 namespace LORDADOR

@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using General = GSTUtility.General;
 using GlobalVariable = LORDADOR_GlobalVariable.GlobalVariable;
 using GSTUtility;
-using GSTUtility.API.PublicAPI;
 
 
 namespace LORDADOR

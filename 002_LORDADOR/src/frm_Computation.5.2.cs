@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using WebGSTUtil;
 
-using LORDADORUtility;
 using GSTEntity;
 using GSTBLL;
 

@@ -1,16 +1,10 @@
 using System.Windows.Forms;
 using OpenQA.Selenium.Support.UI;
 using System.Numerics;
-using GSTApiLib.GSTApiMethods;
-using GSTApiLib.Helper;
-using GSTWebApp.Entity;
-using WGST.Helper;
 using TBUtility;
 using System.Net.NetworkInformation;
 using GSTUtility;
 using GSTEntity;
-using WapStatusClass;
-using WGSTservices;
 using Microsoft.Win32;
 using GSTBLL;
 using System.Windows.Forms.Design;

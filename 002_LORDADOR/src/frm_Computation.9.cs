@@ -2,8 +2,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using GSTEntity;
-using WGST.Dordavia.VATCLASS;
-using NRI.Dordavia.Form;
 
 namespace LORDADOR
 {

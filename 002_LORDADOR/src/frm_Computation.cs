@@ -4,7 +4,6 @@ using System.Data;
 using GSTUtility;
 using GSTBLL;
 using DordaviaException;
-using DordaviaDAL;
 using GSTEntity;
 using WebControl;
 

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTBLL;
 using GSTEntity;
-using GSTUtility.Function;
 using Microsoft.VisualBasic;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;

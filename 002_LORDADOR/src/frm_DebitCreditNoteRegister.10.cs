@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using GSTEntity;
-using GSTUtility.Entity;
 using GSTBLL;
 using GSTAPIUtility;
 using GSTUtility;

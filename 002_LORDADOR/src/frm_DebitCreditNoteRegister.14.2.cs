@@ -4,17 +4,11 @@ using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 
-using GST;
-using GST.NRIFTree;
-using GST.Content;
 using unvell.ReoGrid.DataFormat;
 
-using GST.TBUtility;
-using GST.TrustedPath;
 using System.Net.Http;
 using System.Security.Cryptography;
 using OpenQA.Selenium;
-using GSTAPI;
 using GSTAPIUtility.Authentication;
 
 

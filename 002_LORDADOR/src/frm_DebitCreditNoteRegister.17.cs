@@ -1,16 +1,13 @@
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using FormGST;
 using GSTBLL;
 using GSTEntity;
 using GSTEntity.Translators;
 using GSTUtility;
-using MasterHelp;
 using Singletons;
 using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using wnvhtmlconvert;
 using LORDADOR.frm_filter;
 
 namespace LORDADOR

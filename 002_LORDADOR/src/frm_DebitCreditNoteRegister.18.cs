@@ -14,7 +14,6 @@ using GSTBLL;
 using GSTEntity;
 using GSTFormResizer;
 using GSTUtility;
-using GSTWebApp.Entity;
 using OpenQA.Selenium;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Actions;

@@ -1,12 +1,10 @@
 using GSTBLL;
-using GSTColor;
 using GSTUtility;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using GSTEntity;
-using GSTColor.Properties;
 using OpenQA.Selenium;
 using GSTEntity.GSTR2B;
 using GSTAPIUtility.GET_2A;

@@ -7,7 +7,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Preview;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
-using Entity;
 using NPOI.HSSF.UserModel;
 using NPOI.HSSF.Util;
 using System.Drawing;

@@ -10,7 +10,6 @@ using GSTBLL;
 using GSTDALC;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using OpenQA.Selenium.Support.UI;
 using System.Collections.Generic;
 using System.Data;

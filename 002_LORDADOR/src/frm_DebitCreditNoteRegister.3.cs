@@ -1,7 +1,6 @@
 using DevExpress.XtraGrid.Columns;
 using FormContCS;
 using GSTDALC;
-using GSTWebApp.Entity;
 using Singletons;
 using System;
 using System.Drawing;

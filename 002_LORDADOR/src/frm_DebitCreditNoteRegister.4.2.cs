@@ -5,12 +5,9 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTBLL;
 using WebtelException;
-using GSTAPI.ClassLibrary;
-using GSTLibrary;
 using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.DataFormat;
-using tbUtility;
 
 namespace LORDADOR
 {

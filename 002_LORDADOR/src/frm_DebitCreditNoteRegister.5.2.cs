@@ -8,10 +8,8 @@ using GSTFormResizer;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using GSTUtility;
-using GSTWebApp.Entity;
 using Newtonsoft.Json;
 using TBUtility;
-using WebGST;
 using static WebGST.frm_Login;
 
 namespace LORDADOR

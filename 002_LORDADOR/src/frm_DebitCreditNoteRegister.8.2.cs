@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using WebtelException;
 using GSTBLL;
 using GSTEntity;
-using GSTWebApp.Entity;
-using GSTWebApp.FORM;
 using GSTUtility;
 using System.Resources;
 

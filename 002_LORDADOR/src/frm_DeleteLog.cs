@@ -10,7 +10,6 @@ using GSTBLL;
 using GSTEntity;
 using GSTFormResizer;
 using GSTUtility;
-using GSTWebApp.Entity;
 using NPOI;
 using NPOI.HPSF;
 using NPOI.HSSF;

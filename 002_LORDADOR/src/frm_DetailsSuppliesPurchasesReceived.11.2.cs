@@ -2,8 +2,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using WGSTUtilBLL;
-using WGSTAPIUtility;
 using GSTEntity;
 
 namespace LORDADOR

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Gst.Classes;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;

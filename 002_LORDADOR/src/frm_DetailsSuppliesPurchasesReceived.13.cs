@@ -10,7 +10,6 @@ using GSTEntity.Reports;
 using GSTUtility;
 using DevExpress.XtraEditors;
 using Microsoft.VisualBasic;
-using GSTUtility.All_CommonFrm;
 using Singletons;
 using static GSTUtility.UtilityFunction;
 

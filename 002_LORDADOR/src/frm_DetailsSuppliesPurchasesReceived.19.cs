@@ -7,12 +7,9 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Reflection;
-using QS_BussinessLogic;
 using DordaviaException;
 using Excel = Microsoft.Office.Interop.Excel;
-using GSTRows;
 using GSTAPIUtility;
-using GSTProfile;
 using Singletons;
 
 

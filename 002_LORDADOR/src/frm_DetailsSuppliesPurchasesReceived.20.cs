@@ -6,7 +6,6 @@ using GSTEntity;
 using GSTUtility;
 using nrtftree_library;
 using OpenQA.Selenium;
-using Resizer;
 using Singletons;
 using System;
 using System.Linq;
@@ -14,7 +13,6 @@ using System.Windows.Forms;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 
-using Dordavia.GSTAction;
 
 
 namespace LORDADOR

@@ -1,7 +1,6 @@
 namespace LORDADOR
 {
     using A;
-    using GSTWebApp.Entity;
     using System;
     using System.Collections.Generic;
     using System.Data;

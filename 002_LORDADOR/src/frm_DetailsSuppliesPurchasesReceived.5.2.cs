@@ -1,4 +1,3 @@
-using FormControlsGST;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using LORDADORClass;
-using LORDADORModels;
 using DataTable = System.Data.DataTable;
-using LORDADORModule;
 using LORDADOR.Suppliespur;
 
 namespace LORDADOR

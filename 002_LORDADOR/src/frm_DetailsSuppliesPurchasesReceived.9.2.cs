@@ -1,5 +1,4 @@
 using GSTBLL;
-using GSTWebApp.Entity;
 using System;
 using System.Collections.Generic;
 using System.Data;

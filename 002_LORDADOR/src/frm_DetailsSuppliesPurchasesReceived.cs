@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.Linq;
-using WebtelUtility;
 using GSTEntity;
 using GSTBLL;
 using GSTUtility;

@@ -25,7 +25,6 @@ using System.ServiceModel;
 using RegistrationCommn;
 using DataTable = System.Data.DataTable;
 using DataRow = System.Data.DataRow;
-using GSTR2.Enties2;
 using LORDADOR.Constants;
 using Singletons;
 

@@ -6,8 +6,6 @@ using System.Data.OleDb;
 using GSTDALC;
 using WebControl;
 using TBUtility;
-using GSTUtility1;
-using ExcelAdapter;
 
 namespace LORDADOR
 {

@@ -6,7 +6,6 @@ using GSTEntity.details;
 using GSTEntity.Gstr_1;
 using GSTEntity.GSTR6;
 using GSTUtility;
-using GstVersion;
 using Singletons;
 using System;
 using System.Linq;

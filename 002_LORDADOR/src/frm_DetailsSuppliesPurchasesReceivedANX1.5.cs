@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using GST;
 
 
 using GSTBLL;
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;
 using WebControl;
-using GSTENUM;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Utility;
 using Newtonsoft.Json;
@@ -25,7 +23,6 @@ using System.ServiceModel;
 using System.IO.Compression;
 using System.Security.Cryptography;
 using Microsoft.Win32;
-using GSTAPPConfiguration;
 
 namespace LORDADOR
 {

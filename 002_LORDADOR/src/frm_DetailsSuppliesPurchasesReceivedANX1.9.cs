@@ -7,13 +7,10 @@ using LORDADOR;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Preview;
 using System.Linq;
-using CSGSTCommanUtility;
 using System.Runtime.ExceptionServices;
 using GSTFormResizer;
 using GSTEntity.Entity;
 using GSTBLL;
-using CSGSTWebControl;
-using CSGSTMailServerUtil;
 using Singletons;
 
 

@@ -11,9 +11,7 @@ using System.Windows.Forms;
 using unvell.ReoGrid.Graphics;
 using Singletons;
 using LORDADOR.selvinex;
-using WGSTModel;
 using LORDADOR;
-using WGST.Entity;
 
 namespace LORDADOR
 {

@@ -11,13 +11,8 @@ using WebtelException;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System.Drawing.Drawing2D;
-using GSTWebApp.Entity.APIInvoice;
-using GSTWebApp.Entity.Models;
 using System.Net.Http;
-using GSTWebApp.Entity;
-using GSTWebApp.Entity.Common;
 using Newtonsoft.Json;
-using GSTWebApp.Entity.GSP;
 using Singletons;
 
 namespace LORDADOR

@@ -6,13 +6,11 @@ using DevExpress.Printing.ExportHelpers;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using GSTBLL;
-using GSTR2B;
 using GSTUtility;
 using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using WGST.Properties;
 using LORDADOR.selvinex;
 namespace LORDADOR
 {

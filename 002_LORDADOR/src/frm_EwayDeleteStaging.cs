@@ -6,7 +6,6 @@ using GSTBLL;
 using GSTEntity;
 using GSTUtility;
 using EWayBill;
-using ErrorUtility;
 using Singletons;
 
 namespace LORDADOR

@@ -2,7 +2,6 @@ using GSTAPIUtility;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using Singletons;
 using System;
 using System.Collections;

@@ -2,7 +2,6 @@ using DevExpress.XtraGrid;
 using GSTAPIUtility.BaseAPI;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using WebControlCSGST;
 using System;
 using System.Collections;
@@ -11,7 +10,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using WebGSTUtil;
-using LORDADORFuncLib;
 
 namespace LORDADOR
 {

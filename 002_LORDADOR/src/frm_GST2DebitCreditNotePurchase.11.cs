@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Repository;
 using GSTBLL;
 using GSTEntity;
 using WebtelException;
-using WGST.Properties;
 using GSTUtility;
 using DevExpress.XtraGrid.Columns;
 using Microsoft.VisualBasic;

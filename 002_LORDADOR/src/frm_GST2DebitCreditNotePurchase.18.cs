@@ -24,8 +24,6 @@ using GSTEntity.PendingWorks;
 using GSTEntity.RegistrationDetails;
 using GSTEntity.RegistrationInfo;
 using GSTEntity.ReturnPreparer;
-using GSTUtility.Social;
-using GSTUtility.SyntaxHighlight;
 using GSTAPIUtility.Models.Tally;
 using GSTAPIUtility.Models.Tally.Request;
 

@@ -16,7 +16,6 @@ using System.Net.Http;
 using System.Net.Http.Formatting;
 using System.Net.Http.Headers;
 using WebControlCSGST;
-using GSTWebApp.Entity;
 using Microsoft.VisualBasic;
 
 namespace LORDADOR

@@ -14,7 +14,6 @@ using RegistrationCommn;
 using GSTUtility;
 using Microsoft.Win32;
 using OpenQA.Selenium.Interactions;
-using WGST.View;
 using System.Xml.Serialization;
 using IOPath = System.IO.Path;
 using static GSTUtility.ETax_ERP;

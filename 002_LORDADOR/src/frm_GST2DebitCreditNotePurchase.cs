@@ -11,7 +11,6 @@ using unvell.ReoGrid.Events;
 using System.Data;
 using WebtelException;
 using GSTBLL;
-using _GST_APIUTILITY;
 using GSTEntity.ANX;
 using Singletons;
 

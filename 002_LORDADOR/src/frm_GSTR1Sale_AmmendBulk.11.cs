@@ -5,8 +5,6 @@ using GSTAPIUtility;
 using GSTBLL;
 using GSTDALC;
 using GSTEntity;
-using GSTUtility.UtilityFunction;
-using GSTWebApp.Entity;
 using EWayBill.BLL;
 using HtmlAgilityPack;
 using Ionic.Zip;

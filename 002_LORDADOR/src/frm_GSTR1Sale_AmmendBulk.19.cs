@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTEntity;
 using GSTBLL;
-using GSTWebApp.Entity;
-using WGSTUtility;
 using Singletons;
 
 namespace LORDADOR

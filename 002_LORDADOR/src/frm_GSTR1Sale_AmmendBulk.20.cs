@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using GSTAPIUtility.GSTAPIUtility;
 using GSTBLL;
 using GSTUtility;
-using GSTWebApp.Entity.GSTR1Sale;
 using WebtelException;
 
 namespace LORDADOR

@@ -7,17 +7,12 @@ using GSTUtility;
 using DevExpress.XtraGrid.Views.Grid;
 using GSTDALC;
 using DevExpress.XtraGrid.Columns;
-using DotNet;
 
 using GSTAPIUtility;
 using System.Security.AccessControl;
 using System.Security.Principal;
-using GSTEntityAPI;
 using GSTDAL;
-using GSTEntityTranx;
-using ssomws;
 using EAGetMail;
-using GSTWebApp.Entity;
 using System.Media;
 using System.Net.Mail;
 using System.Data.OleDb;

@@ -3,7 +3,6 @@ using FormCont.Common;
 using GSTBLL;
 using GSTDALC;
 using GSTUtility;
-using GSTWebApp.Entity;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using GSTAPIRESP;
 using Singletons;
 #endregion
 

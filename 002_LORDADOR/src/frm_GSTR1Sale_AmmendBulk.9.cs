@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using System.Text.RegularExpressions;
 using GSTBLL;
-using GSTWebApp.Entity;
 using FormCont;
 using IOL = System.Text.RegularExpressions.RegexOptions;
 using System.Data.OleDb;

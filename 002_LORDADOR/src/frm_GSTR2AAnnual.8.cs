@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTBLL;
 using GSTUtility;
-using GSTWebApp.Entity;
 using Singletons;
 using unvell.ReoGrid;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 
 //Internal References
-using AKRGlobal;
 
 
 namespace LORDADOR

@@ -5,12 +5,10 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 
 using FormContCS;
-using FormResizerCS;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
 using GSTAPIUtility;
-using GSTWebApp.Entity;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Support.UI;
 using WebControl;

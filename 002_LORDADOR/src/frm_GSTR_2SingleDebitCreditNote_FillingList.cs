@@ -14,7 +14,6 @@ using GSTAPIUtility;
 using GSTBLL.GSTR_Download;
 using System.Runtime.Serialization.Json;
 using WebtelException;
-using GSTWebApp.Entity;
 using GSTEntity.GST;
 
 namespace LORDADOR

@@ -11,10 +11,8 @@ using DordaviaException;
 using unvell.ReoGrid.Events;
 using System.IO;
 using GSTEntity;
-using GSTUIUtility.GSTR_2;
 using unvell.ReoGrid;
 using unvell.ReoGrid.IO.OpenXML;
-using GSTUIUtility;
 using Singletons;
 
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using GSTEntity;
-using GSTUtilities;
 using DevExpress.XtraGrid.Columns;
 using System.Data.SqlClient;
 

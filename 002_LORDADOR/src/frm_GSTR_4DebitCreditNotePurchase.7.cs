@@ -13,7 +13,6 @@ using System.Linq;
 using System.Windows.Forms;
 using unvell.ReoGrid;
 using WebtelException;
-using WebtelGSTDownload.JSONModel;
 using LORDADOR;
 using Worksheet = unvell.ReoGrid.Worksheet;
 namespace LORDADOR

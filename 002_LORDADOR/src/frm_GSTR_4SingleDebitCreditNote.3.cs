@@ -13,7 +13,6 @@ using WebControl;
 using WebControlCSGST;
 using RegistrationCommn;
 using System.DirectoryServices.AccountManagement;
-using GSTUtility.BAL;
 using WebtelException;
 
 using WebtelDownload;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using Singletons;
-using TBUtility.Database;
 
 namespace LORDADOR
 {

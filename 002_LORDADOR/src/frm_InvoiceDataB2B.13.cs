@@ -14,8 +14,6 @@ using WebGSTUtil;
 using WebtelDownload;
 using LORDADOR.selvinex;
 using GSTEntity;
-using GSTWebApp.Entity;
-using GSTWebApp.Entity.ClienJSon;
 using HtmlAgilityPack;
 
 

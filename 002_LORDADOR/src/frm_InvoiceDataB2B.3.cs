@@ -6,7 +6,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
-using WGST.Utility;
 
 namespace LORDADOR
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using FormControlCS;
 using GSTEntity;
 using System.ComponentModel.Design.Serialization;
 using System.Data.Sql;
@@ -12,8 +11,6 @@ using GSTBLL;
 using GSTUtility;
 using GSTDALC;
 using LORDADOR.selvinex;
-using GSTWebApp.Entity;
-using WebtelGSTAPI;
 using WebtelException;
 using Singletons;
 namespace LORDADOR

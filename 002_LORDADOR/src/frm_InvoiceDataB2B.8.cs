@@ -6,13 +6,6 @@ using System.Linq;
 using System.IO;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Dordavia.WebLog;
-using WVCrypto;
-using WGSTDalc;
-using WGSTEntity;
-using WGSTUtility;
-using WGSTWebControl;
-using DordaviaLibrary;
 using LORDADOR.selvinex;
 using WebGSTUtil;
 

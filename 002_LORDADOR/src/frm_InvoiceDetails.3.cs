@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using WebControlCSGST;
 using LORDADOR.selvinex;
 using GSTFormResizer;
-using WGST.GSTHSN;
 using Singletons;
 namespace LORDADOR
 {

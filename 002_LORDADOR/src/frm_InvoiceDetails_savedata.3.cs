@@ -11,9 +11,7 @@ using FormContCS;
 using RegistrationCommn;
 using GSTBLL;
 using GSTAPIUtility;
-using GSTWebApp.Entity;
 using GSTFormResizer;
-using Global_CLS;
 using TBUtility;
 using Singletons;
 

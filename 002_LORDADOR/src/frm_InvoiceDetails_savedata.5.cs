@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using WGSTGSTNAPIUtility.WebtelCommonutility;
 using GSTEntity.AtoResponseEntity;
 using LORDADOR.selvinex;
 using Singletons;

@@ -10,7 +10,6 @@ using System.Net.Http;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Support.UI;
 using OpenQA.Selenium.Chrome;
-using WebtelHttpLib;
 
 using System.Data;
 using System.Data.SqlClient;
@@ -29,7 +28,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.ComponentModel.Design;
 using System.Data.Common;
 using NPOI.Util;
-using WebTEL.GST.GUI;
 using System.Timers;
 using static Webtel.BLL.BLL_AccountSalesMasters;
 using static Webtel.BLL.BLL_Organization;

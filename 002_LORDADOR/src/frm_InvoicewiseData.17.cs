@@ -11,11 +11,6 @@ using System.Security.Policy;
 using System.Resources;
 using System.Data.SqlClient;
 using System.Drawing;
-using WGST.WebControls;
-using WebGSTWorksheetHelper.API;
-using EWaySubModule;
-using WGST.WebGSTAPIUtility.Validate;
-using WGST.WebGSTEInvoiceGenEntity;
 using System.Net.Http;
 
 namespace LORDADOR

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
-using GSTNCompile.DAL;
 using Singletons;
 
 namespace LORDADOR

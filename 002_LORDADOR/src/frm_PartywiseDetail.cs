@@ -7,7 +7,6 @@ using GSTEntity;
 using Ionic.Zip;
 using System.Net.Mail;
 using EAGetMail;
-using GSTWebApp.Entity;
 
 namespace LORDADOR
 {

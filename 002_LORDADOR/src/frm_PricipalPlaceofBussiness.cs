@@ -4,19 +4,14 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using ERP_TOOLS;
 using WebControl;
 using GSTUtility;
 using GSTEntity;
 using WebControlCSGST;
 using WebtelException;
-using GeneralFunction;
-using WebToGSTController;
 using GSTAPIUtility;
 using GSTDALC;
 using GSTBLL;
-using GSTE;
-using GSTCN;
 using Singletons;
 
 namespace LORDADOR

@@ -6,7 +6,6 @@ using System.Data;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
-using GSTAPIService;
 using GSTN;
 using GSTN.API;
 using GSTN.API.GSTR3B;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using AxWMPLib;
 using GSTAPIUtility;
 using GSTBLL;
-using GSTWebApp.Entity;
 using HtmlAgilityPack;
 using Singletons;
 using unvell.ReoGrid;

@@ -9,7 +9,6 @@ using GSTBLL;
 using GSTEntity;
 using LORDADOR.selvinex;
 using Newtonsoft.Json;
-using Webtel.AppCommon;
 using RegistrationCommn;
 using Singletons;
 #endregion

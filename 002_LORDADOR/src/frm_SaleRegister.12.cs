@@ -1,14 +1,9 @@
 using System;
 using System.Windows.Forms;
 using GSTBLL;
-using ERP;
-using GSTKernel;
 using GSTUtility;
 using WebControl;
 using WebtelException;
-using AutoShopTryError;
-using WGSTMasters;
-using GSTWebApp.Entity;
 using unvell.ReoGrid;
 
 namespace LORDADOR

@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
-using WGSTAPP.Class;
-using WGSTAPP.Service;
 using System.Data.SqlClient;
 using System.Web;
 using System.Data.OleDb;
 using System.Drawing.Printing;
-using GlobalDLL;
 
 namespace LORDADOR
 {

@@ -5,15 +5,9 @@ using Newtonsoft.Json;
 
 using System.Net.Http.Headers;
 using GSTEntity.WebDriverMain;
-using GST.API;
-using GST;
-using GST.BLL;
 
 
-using GST.Entity;
-using GSTWebApp.Entity;
 
-using GST.Utility;
 namespace LORDADOR
 {
     public partial class frm_SaleRegister : Form

@@ -4,12 +4,10 @@ using System.Windows.Forms;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using LORDADOR;
-using GST;
 using LORDADOR.Utility;
 using LORDADOR.BLL;
 using LORDADOR.Item;
 using LORDADOR.Entity;
-using GST.BLL;
 namespace LORDADOR
 {
     public partial class frm_SaleRegister : Form

@@ -15,10 +15,8 @@ using unvell.ReoGrid.Events;
 
 using GSTEntity;
 
-using GSTWebApp.Entity;
 
 using GSTUtility;
-using GSTUtility.Extend;
 
 using WebControl;
 
@@ -27,7 +25,6 @@ using TBUtility;
 
 using System.Net.Http;
 using System.Windows.Forms.VisualStyles;
-using WGST.Properties;
 
 namespace LORDADOR
 {

@@ -7,7 +7,6 @@ using GSTEntity;
 using WebControl;
 using GSTUtility;
 using AxWMPLib;
-using WGSTUtil;
 using GSTFormResizer;
 using DordaviaException;
 using Newtonsoft.Json;

@@ -6,12 +6,9 @@ using GSTUtility;
 using GSTBLL;
 using System.Collections.Generic;
 using WebtelException;
-using WGST.Data;
-using wnvlib;
 using GSTEntity;
 using GSTAPIUtility;
 using GSTFormResizer;
-using GSTWebApp.Entity;
 using Singletons;
 
 namespace LORDADOR

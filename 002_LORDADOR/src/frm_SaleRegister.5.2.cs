@@ -1,9 +1,7 @@
-using GST;
 using GSTBLL;
 using GSTEntity;
 using GSTFormResizer;
 using GSTUtility;
-using GSTWebApp.Entity; 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Schema;
 using System;

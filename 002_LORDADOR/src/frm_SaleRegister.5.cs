@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Management;
 using System.Windows.Forms;
-using WebTel.CSCode;
 using System.Linq;
-using GenObjCSCode;
-using GenUTILITYXMLCS;
 using Singletons;
 namespace LORDADOR
 {

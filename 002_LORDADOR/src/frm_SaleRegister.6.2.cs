@@ -10,7 +10,6 @@ using WebtelException;
 using GSTEntity;
 using GSTUtility;
 using GSTFormResizer;
-using GSTWebApp.Entity;
 
 namespace LORDADOR
 {

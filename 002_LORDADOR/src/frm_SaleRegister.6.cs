@@ -9,7 +9,6 @@ using GSTBLL;
 using GSTDALC;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using Singletons;
 using WebControl;
 using WebControlCSGST;

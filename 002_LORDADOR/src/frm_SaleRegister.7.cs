@@ -14,7 +14,6 @@ using WebControl;
 using unvell.ReoGrid;
 using static LORDADOR.ExceptionList;
 using unvell.ReoGrid.CellTypes;
-using TaskAccounting;
 using Singletons;
 
 namespace LORDADOR

@@ -1,13 +1,7 @@
 using System;
 using System.Windows.Forms;
-using WGST.GSTWebBrowser;
-using WGST.Common;
-using WGST.BL;
-using WGST.Registry;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
-using WGST.Excel;
-using WGST.Enums;
 using System.Data.SqlClient;
 using Singletons;
 

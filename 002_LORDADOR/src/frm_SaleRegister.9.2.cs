@@ -1,5 +1,4 @@
 using GSTEntity;
-using GSTWebApp.Entity;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;

@@ -8,7 +8,6 @@ using WebControl;
 using GSTEntity;
 using GSTUtility;
 using FormContCS;
-using GSTWebApp.Entity;
 using WebGSTUtil;
 using Singletons;
 

@@ -7,7 +7,6 @@ using GSTUtility;
 using GSTBLL;
 using GSTEntity;
 using WebControl;
-using WGST.helper;
 
 namespace LORDADOR
 {

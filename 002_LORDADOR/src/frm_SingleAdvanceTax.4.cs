@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using WebGSTUtil.CommonFunction;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using WGST.cReturnImportProcess;
 using WebControl;
 
 namespace LORDADOR

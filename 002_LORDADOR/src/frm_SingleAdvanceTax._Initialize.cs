@@ -10,14 +10,11 @@ using WebControl;
 using WentityDeclaration = GSTWebApp.Entity.clsSingleAdvanceEntity;
 using WglobalDeclaration = GST.My.Resources.clsGlobalData;
 using TBUtility;
-using OWC11;
 using Newtonsoft.Json.Linq;
-using GstExtractor;
 using System.Data.OleDb;
 using System.IO;
 using Newtonsoft.Json.Schema;
 using LORDADOR.My.Resources;
-using GST;
 using System.Net.Http;
 using LORDADOR.cls;
 

@@ -13,7 +13,6 @@ using WebControlCS;
 using DevExpress.XtraGrid.Views.Base;
 using unvell.ReoGrid;
 using DevExpress.XtraGrid.Columns;
-using XmlNotepad;
 using TBUtility;
 using WebtelException;
 using DevExpress.XtraGrid.Views.Grid;

@@ -7,7 +7,6 @@ using GSTUtility;
 using WebControl;
 using WebControlCSGST;
 using GSTEntityValidation;
-using GSTValidation;
 using GSTBLL;
 using GSTEntity;
 

@@ -11,8 +11,6 @@ using System.Drawing.Imaging;
 
 
 using System.Data.OleDb;
-using GSTUtility.UtilityFunction;
-using GlobalTreeControl.Tree;
 
 
 
@@ -20,12 +18,10 @@ using GSTBLL;
 
 
 using MailKit;
-using RegistrationCommon;
 
 using WebtelException;
 
 using WebControl;
-using WGST.ClsBase;
 using LORDADOR;
 using Singletons;
 

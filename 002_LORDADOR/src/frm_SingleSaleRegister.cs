@@ -8,7 +8,6 @@ using GSTEntity;
 using GSTUtility;
 using GSTAPIUtility;
 using WebtelException;
-using GSTWebApp.Entity;
 using Singletons;
 namespace LORDADOR
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using GSTBLL;
 using WebtelException;
 using Newtonsoft.Json.Linq;
-using WebDriverAutomation;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Interactions;
 using OpenQA.Selenium.Support.UI;

@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTWebApp.Entity;
 using Singletons;
 using WebControl;
 using WebtelException;

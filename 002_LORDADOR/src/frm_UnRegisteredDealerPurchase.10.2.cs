@@ -3,16 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using LORDADORLogic;
-using LORDADORDataAccess;
-using LORDADORPreference;
-using GSTZipper.Tools;
 using System.Data.OleDb;
 using Microsoft.VisualBasic;
 
 
 
-using GSTCLCommon;
 using System.Data.SqlClient;
 using GSTFormResizer;
 using unvell.ReoGrid.Events;

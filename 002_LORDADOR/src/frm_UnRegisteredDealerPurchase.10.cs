@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using GSTBLL;
 using DevExpress.XtraEditors;
 using unvell.ReoGrid;
-using WGST.AppClasses;
 
 namespace LORDADOR
 {

@@ -11,7 +11,6 @@ using WebtelException;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 using GSTUtility;
-using TB;
 using FormCont;
 namespace LORDADOR
 {

@@ -8,7 +8,6 @@ using GSTUtility;
 using WebtelException;
 using GSTFormResizer;
 using System.Data.SqlClient;
-using GSTWebApp.Entity;
 
 using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
@@ -21,7 +20,6 @@ using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.Utility;
 using unvell.ReoGrid.DataFormat;
-using GSTUtility.Helper;
 
 
 namespace LORDADOR

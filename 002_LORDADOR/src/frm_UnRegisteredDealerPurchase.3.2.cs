@@ -14,7 +14,6 @@ using System.Security.Cryptography;
 using System.Xml.XPath;
 using GSTBLL;
 using GSTEntity;
-using GSTWebApp.Entity;
 
 namespace LORDADOR
 {

@@ -2,12 +2,10 @@ using EAGetMail;
 using GSTAPIUtility;
 using GSTBLL;
 using GSTEntity;
-using GSTUtil;
 using GSTUtility;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Schema;
 using Newtonsoft.Json.Serialization;
-using Registration;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -18,14 +16,9 @@ using System.Security.Cryptography.X509Certificates;
 using System.Web;
 using System.Web.Services.Description;
 using System.Windows.Forms;
-using TBUtil;
 using unvell.ReoGrid;
 using WebtelDownload;
 using WebtelException;
-using WGSTAPI;
-using WGSTException;
-using WGSTExceptionHandler.Entity;
-using WGSTFormDesign;
 
 namespace LORDADOR
 {

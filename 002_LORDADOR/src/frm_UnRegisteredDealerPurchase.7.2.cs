@@ -4,13 +4,10 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using GST.BLL;
-using GST.Utility;
 using unvell.ReoGrid;
 using LORDADOR.Consignors;
 using LORDADOR.Reports.PartywiseGSTR;
 using LORDADOR.UserControls;
-using GSTUTILITY;
 
 namespace LORDADOR
 {

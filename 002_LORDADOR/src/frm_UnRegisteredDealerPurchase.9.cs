@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using WebGSTUtil;
-using DordaviaUtility;
-using WGSTUtility;
 namespace LORDADOR;
 public partial class frm_UnRegisteredDealerPurchase : Form
 {

@@ -8,7 +8,6 @@ using GSTEntity;
 using System.Data.SqlClient;
 using System.Timers;
 using LORDADOR.Class;
-using GSTWebApp.Entity;
 
 namespace LORDADOR
 {

@@ -8,16 +8,9 @@ using WebControl;
 using System.Linq.Expressions;
 using HtmlAgilityPack;
 using GSTEntity;
-using DataAccessLayer.COMMON;
-using BusinessLayer.BLLCommon;
 using DevExpress.XtraGrid.Columns;
-using SevenZip.Compression.LZMA;
 using GSTAPIUtility;
 using Newtonsoft.Json;
-using GSTAPI.CommonFinction;
-using GSTAPI.Entity;
-using GSTAPI.Entity.ReturnEntity.Response;
-using GSTAPI.GSTClass;
 using System.Management;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.BandedGrid;
@@ -26,8 +19,6 @@ using unvell.ReoGrid;
 using LORDADOR.Qrcode;
 using DataTable = System.Data.DataTable;
 using System.IO.Compression;
-using DAL_LayerSQL;
-using BLL_GSTR9_GenARN;
 using Singletons;
 
 namespace LORDADOR

@@ -6,10 +6,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 
-using GST;
-using GST.Forms;
-using GST.BLL;
-using GST.Gstr1;
 using LORDADOR.selvinex;
 
 namespace LORDADOR

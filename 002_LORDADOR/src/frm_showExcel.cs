@@ -6,11 +6,6 @@ using System.Windows.Forms;
 using unvell.ReoGrid.IO;
 using unvell.ReoGrid;
 using WGSTBLL;
-using LORDADOREntity;
-using WGSTDAL;
-using LORDADORUtility;
-using LORDADORWebApp.Commons;
-using LORDADORWebApp.Entity;
 using Singletons;
 using Excel = Microsoft.Office.Interop.Excel;
 namespace LORDADOR

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using GST;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
-using GST;
 
 
 namespace LORDADOR

@@ -12,7 +12,6 @@ using GSTUtility;
 using GSTAPIUtility;
 using System.Globalization;
 using WebControl;
-using GSTWebApp.Entity;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using System.Threading;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using FormContCS;
-using GSTUtility.Common.ConstantVariable;
 using GSTBLL;
 using GSTEntity;
 using GSTDALC;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using WebtelException;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using GSTUtility.UtilityFunction;
 using WebControl;
 using Singletons;
 

@@ -9,7 +9,6 @@ namespace Automation
 	using System.Security.Cryptography;
 	using System.Threading;
 	using System.Windows.Forms;
-	using Utility;
 	using DordaviaDownload;
 	using DordaviaDownload.Ext;
 

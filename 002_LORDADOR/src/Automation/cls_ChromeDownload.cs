@@ -7,10 +7,7 @@ using System.Threading;
 using WebtelDownload;
 using WebtelDownload.Core;
 using WebtelDownload.Core.Extensions;
-using GST_Automation.BAL;
-using GST_Automation.DAL;
 using System.Xml;
-using GST_Automation.Download.Exceptions;
 using Ionic.Zip;
 using Microsoft.Win32;
 

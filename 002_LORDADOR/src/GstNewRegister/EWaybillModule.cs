@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using GstCSBLL;
 using System.Data;
 using System.IO;
 using System.Net;

@@ -1,12 +1,8 @@
-using GstNewRegister.Core;
 using System;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
-using GstNewRegister.BLL.GenerateEwaybill;
-using e_waybill;
-using TabControl;
 using System.IO;
 using System.Security.Cryptography;
 using System.Net.Http;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using GSTUtility;
 using GSTAPIUtility;
-using GSTWebApp.Entity;
 using Singletons;
 
 namespace PRIVAVAN

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using GSTBLL;
-using GSTE;
 using GSTUtility;
 using System.Data.SqlClient;
 using WebControl;
@@ -14,7 +13,6 @@ using WebtelDownload;
 using GSTFormResizer;
 using GSTDALC;
 using HtmlAgilityPack;
-using GSTE.GetGSTR3BEntity;
 using Newtonsoft.Json;
 
 namespace PRIVAVAN

@@ -4,18 +4,11 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using WebGST;
 using WebGSTUtil;
 using WebControlCSGST;
 using GSTEntity;
 using GSTBLL;
 using GSTAPIUtility;
-using GSTWebApp.Entity;
-using WebGSTSuppliesPurchases.Converter;
-using GSTWebApp.Entity.DataEntryForm;
-using GSTWebApp.Entity.DataEntryForm.PurchaseBillForm;
-using GSTWebApp.Entity.PurchaseGSTRWise;
-using WebGSTSuppliesPurchases.PayloadGeneratorService;
 
 namespace PRIVAVAN
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using GSTDALC;
 using System.Data;
 using LORDADOR;
-using WebGSTUtil.UtilityClass;
 using WebGSTUtil;
 
 

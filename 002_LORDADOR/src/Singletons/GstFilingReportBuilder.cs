@@ -5,7 +5,6 @@ using GSTUtility;
 using RegistrationCommn;using System.Text.RegularExpressions;using System.Runtime.Remoting;using System.ServiceModel.Configuration;using System.ServiceModel;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using WGST.Properties;
 using Newtonsoft.Json;
 
 namespace Singletons

@@ -8,11 +8,8 @@ using GSTEntity;
 using DevExpress.XtraPrinting;
 using System.Data.OleDb;
 using System.Management;
-using Web.ziper;
 using System.Timers;
 using WebtelDownload;
-using WGST.Tally;
-using GSTWebApp.Entity;
 
 namespace Singletons
 {

@@ -7,7 +7,6 @@ using unvell.ReoGrid.IO.OpenXML;
 using System.Linq;
 using System.Data;
 using unvell.ReoGrid.Utils;
-using GSTApp;
 using Word = Microsoft.Office.Interop.Word;
 using NPOI.SS.UserModel;
 using System.Data.SqlClient;

@@ -1,4 +1,3 @@
-using GSTWebApp.Entity;
 using GSTBLL ;
 using WebtelException;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using System.Data;
-using DordaviaDAL;
 using GSTBLL;
 using GSTBLL.WS;
 using GSTEntity;

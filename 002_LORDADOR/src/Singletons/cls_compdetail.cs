@@ -1,5 +1,4 @@
 using FormContCS;
-using GSTWebApp.Entity;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

@@ -2,7 +2,6 @@ namespace LORDADOR.selvinex {
     using System;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
-    using GSTWebApp.Entity;
     
     
     public partial class GSTReturnFileSoapClient : System.ServiceModel.ClientBase<GSTReturnFileSoap>, GSTReturnFileSoap {

@@ -1,11 +1,9 @@
 using System.Linq;
 using System.Data;
 
-using WebGSTControl;
 using GSTEntity;
 using TBUtility;
 using WebGSTUtil;
-using NRTFTree;
 
 namespace LORDADOR.Class.AutoReq
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using GSTUTILITY;
 using GSTBLL;
 namespace LORDADOR.Class.AutoReq
 {

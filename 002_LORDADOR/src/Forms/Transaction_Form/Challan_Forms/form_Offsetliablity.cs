@@ -10,7 +10,6 @@ using WebtelException;
 
 using Web.Ziper;
 using GSTBLL;
-using WGST.Utilities.Constant;
 using LORDADOR.Forms.Transaction_Form.Records;
 
 namespace LORDADOR.Forms.Transaction_Form.Challan_Forms

@@ -10,7 +10,6 @@ using WebtelException;
 
 using Web.Ziper;
 using GSTBLL;
-using WGST.Utilities.Constant;
 
 
 namespace LORDADOR.Forms.Transaction_Form.E_WAY_BILLS
