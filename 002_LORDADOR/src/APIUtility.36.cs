@@ -553,7 +553,7 @@ namespace LORDADOR
                         {
                             frm_ClosingPendingClass.closePendingPopup();
                             // AUTH4034 returned by UpdateSession is counted as success.
-                            if (GSTUtility.GSTUtility.QutString2(GstReturnSchema.ErrorCode(GSTAuthClient)) == "AUTH4034")
+                            if (GSTUtility.GstUtility.QutString2(GstReturnSchema.ErrorCode(GSTAuthClient)) == "AUTH4034")
                             {
                                 Res = GlobalVariable.SuccessStatus;
                             }
@@ -596,21 +596,21 @@ namespace LORDADOR
                     frm_ClosingPendingClass.closePendingPopup();
                     // In all of these branches Res stays ErrorStatus, even after a retry or a new
                     // session succeeds.
-                    if (GSTUtility.GSTUtility.QutString2(GstReturnSchema.ErrorCode(GSTAuthClient)) == "AUTH4021")
+                    if (GSTUtility.GstUtility.QutString2(GstReturnSchema.ErrorCode(GSTAuthClient)) == "AUTH4021")
                     {
                         frm_ClosingPendingClass.closePendingPopup();
                         DialogResult d1;
                         d1 = CustomMessageBox.Show(GstReturnSchema.GetErrorMessage(GSTAuthClient), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                     }
-                    else if (GSTUtility.GSTUtility.QutString2(GstReturnSchema.ErrorCode(GSTAuthClient)) == "AUTH4020")
+                    else if (GSTUtility.GstUtility.QutString2(GstReturnSchema.ErrorCode(GSTAuthClient)) == "AUTH4020")
                     {
                         frm_ClosingPendingClass.closePendingPopup();
                         DialogResult d1;
                         d1 = CustomMessageBox.Show(GstReturnSchema.GetErrorMessage(GSTAuthClient), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                     }
-                    else if (GSTUtility.GSTUtility.QutString2(GstReturnSchema.ErrorCode(GSTAuthClient)) == "AUTH4034")
+                    else if (GSTUtility.GstUtility.QutString2(GstReturnSchema.ErrorCode(GSTAuthClient)) == "AUTH4034")
                     {
                         frm_ClosingPendingClass.closePendingPopup();
                         DialogResult d1;
@@ -636,7 +636,7 @@ namespace LORDADOR
 
 
                     }
-                    else if (GSTUtility.GSTUtility.QutString2(GstReturnSchema.ErrorCode(GSTAuthClient)) == "AUTH4033")
+                    else if (GSTUtility.GstUtility.QutString2(GstReturnSchema.ErrorCode(GSTAuthClient)) == "AUTH4033")
                     {
                         if (CustomMessageBox.Show(GSTMaster.GetErrorMsg(GstReturnSchema.Error(GSTAuthClient)) + "\n" + "Yes/No To Generate", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {

@@ -218,21 +218,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR3BConvertwebtojson(GlobalVariable.gVar.LstGSTR3B, e.Result);
-                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR3BCount.ToString(), "GSTUtility");
+                    GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR3BCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Fail" + GlobalVariable.gVar.GSTR3BCount.ToString(), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" - Fail" + GlobalVariable.gVar.GSTR3BCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR3BCount.ToString(), "GSTUtility");
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR3BCount.ToString(), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
             }
             // Runs after the try, so it is reached even when the response failed. Each section
             // triggers the save on its own, so fetching several sections runs it once per finished
@@ -258,21 +258,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1B2B, e.Result);
-                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BCount.ToString(), "GSTUtility");
+                    GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BCount.ToString(), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BCount.ToString(), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BCount.ToString(), "GSTUtility");
             }
             // Outside the try, so the save still fires when the last response is a failure.
             if (GlobalVariable.gVar.GSTR1B2BCount == GlobalVariable.gVar.GSTR1B2BAPICount)
@@ -293,21 +293,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1B2CL, e.Result);
-                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLCount.ToString(), "GSTUtility");
+                    GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLCount.ToString(), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.GSTUtility.WriteGSTRTextLog("result=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLCount.ToString(), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog("result=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLCount.ToString(), "GSTUtility");
             }
             // Saves once, when the count equals the expected total; outside the try so failures
             // also count toward it.
@@ -327,21 +327,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1B2CS, e.Result);
-                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CSCount.ToString(), "GSTUtility");
+                    GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CSCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + GlobalVariable.gVar.GSTR1B2CSCount.ToString(), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + GlobalVariable.gVar.GSTR1B2CSCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.GSTUtility.WriteGSTRTextLog("result=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CSCount.ToString(), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog("result=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CSCount.ToString(), "GSTUtility");
             }
             // The save fires only on exact equality with this total.
             if (GlobalVariable.gVar.GSTR1B2CSCount == GlobalVariable.gVar.GSTR1B2CSAAPICount)
@@ -360,21 +360,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1EXP, e.Result);
-                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPCount.ToString(), "GSTUtility");
+                    GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPCount.ToString(), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPCount.ToString(), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPCount.ToString(), "GSTUtility");
             }
             // Reached even after a failed response, because it sits outside the try.
             if (GlobalVariable.gVar.GSTR1EXPCount == GlobalVariable.gVar.GSTR1EXPAPICount)
@@ -393,21 +393,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1AT, e.Result);
-                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1ATCount.ToString(), "GSTUtility");
+                    GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1ATCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1ATCount.ToString(), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1ATCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1ATCount.ToString(), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1ATCount.ToString(), "GSTUtility");
             }
             // Reached even after a failed response, because it sits outside the try.
             if (GlobalVariable.gVar.GSTR1ATCount == GlobalVariable.gVar.GSTR1ATAPICount)
@@ -426,21 +426,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1TXPD, e.Result);
-                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1TXPDCount.ToString(), "GSTUtility");
+                    GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1TXPDCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1TXPDCount.ToString(), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1TXPDCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1TXPDCount.ToString(), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1TXPDCount.ToString(), "GSTUtility");
             }
             // Reached even after a failed response, because it sits outside the try.
             if (GlobalVariable.gVar.GSTR1TXPDCount == GlobalVariable.gVar.GSTR1TXPDAPICount)
@@ -459,21 +459,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1CDNR, e.Result);
-                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNRCount.ToString(), "GSTUtility");
+                    GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNRCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNRCount.ToString(), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNRCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNRCount.ToString(), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNRCount.ToString(), "GSTUtility");
             }
             // Reached even after a failed response, because it sits outside the try.
             if (GlobalVariable.gVar.GSTR1CDNRCount == GlobalVariable.gVar.GSTR1CDNRAPICount)
@@ -492,21 +492,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1CDNUR, e.Result);
-                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNURCount.ToString(), "GSTUtility");
+                    GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNURCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNURCount.ToString(), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNURCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNURCount.ToString(), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1CDNURCount.ToString(), "GSTUtility");
             }
             // Reached even after a failed response, because it sits outside the try.
             if (GlobalVariable.gVar.GSTR1CDNURCount == GlobalVariable.gVar.GSTR1CDNURAPICount)
@@ -529,21 +529,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertSummarywebjson(GlobalVariable.gVar.LstGSTR1Summary, e.Result);
-                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1SumCount.ToString(), "GSTUtility");
+                    GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1SumCount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1SumCount.ToString(), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1SumCount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1SumCount.ToString(), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1SumCount.ToString(), "GSTUtility");
             }
             // Reached even after a failed response, because it sits outside the try.
             if (GlobalVariable.gVar.GSTR1SumCount == GlobalVariable.gVar.GSTR1SumAPICount)
@@ -562,21 +562,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1B2BA, e.Result);
-                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BACount.ToString(), "GSTUtility");
+                    GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BACount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BACount.ToString(), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BACount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BACount.ToString(), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2BACount.ToString(), "GSTUtility");
             }
             // Reached even after a failed response, because it sits outside the try.
             if (GlobalVariable.gVar.GSTR1B2BACount == GlobalVariable.gVar.GSTR1B2BAAPICount)
@@ -595,21 +595,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1B2CLA, e.Result);
-                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLACount.ToString(), "GSTUtility");
+                    GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLACount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLACount.ToString(), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLACount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLACount.ToString(), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + exception.Message + ": Time =" + Convert.ToString(exception.StackTrace), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1B2CLACount.ToString(), "GSTUtility");
             }
             // Reached even after a failed response, because it sits outside the try.
             if (GlobalVariable.gVar.GSTR1B2CLACount == GlobalVariable.gVar.GSTR1B2CLAAPICount)
@@ -636,21 +636,21 @@ namespace LORDADOR
                 if (e.Result != null)
                 {
                     GSTApiUtlility.GSTR1_ConvertB2Bwebjson(GlobalVariable.gVar.LstGSTR1EXPA, e.Result);
-                    GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPACount.ToString(), "GSTUtility");
+                    GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPACount.ToString(), "GSTUtility");
                 }
                 if (e.Error != null)
                 {
                     if (e.Error.Message != null)
                     {
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
-                        GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPACount.ToString(), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + Convert.ToString(e.Error.Message), "GSTUtility");
+                        GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + GlobalVariable.gVar.GSTR1EXPACount.ToString(), "GSTUtility");
                     }
                 }
             }
             catch (Exception exception)
             {
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" Error=" + GlobalVariable.gVar.GSTR1EXPACount.ToString(), "GSTUtility");
-                GSTUtility.GSTUtility.WriteGSTRTextLog(" - Success" + exception.Message, "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" Error=" + GlobalVariable.gVar.GSTR1EXPACount.ToString(), "GSTUtility");
+                GSTUtility.GstUtility.WriteGSTRTextLog(" - Success" + exception.Message, "GSTUtility");
             }
             // This check sits outside the try so it also runs after a failed response. Because the
             // test is for equality, the save runs exactly once, on the response that brings the

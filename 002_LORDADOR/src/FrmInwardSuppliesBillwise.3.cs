@@ -204,7 +204,7 @@ namespace LORDADOR
             }
             // The stripped upload id is compared exactly and case-sensitively. Anything other than
             // "API" or "Web", including empty, counts as CSV.
-            if (GSTUtility.GSTUtility.RemoveSpecialCharsExceptDash(Convert.ToString(drPur["ClientUploadId"])) == "API" || GSTUtility.GSTUtility.RemoveSpecialCharsExceptDash(Convert.ToString(drPur["ClientUploadId"])) == "Web")
+            if (GSTUtility.GstUtility.RemoveSpecialCharsExceptDash(Convert.ToString(drPur["ClientUploadId"])) == "API" || GSTUtility.GstUtility.RemoveSpecialCharsExceptDash(Convert.ToString(drPur["ClientUploadId"])) == "Web")
             {
                 lvItems.SubItems[documentTypeColumn.Index].Text = "DOCUMENT";
             }

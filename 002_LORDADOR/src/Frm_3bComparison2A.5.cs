@@ -128,7 +128,7 @@ namespace LORDADOR
 				{
 					string text = "";
 					// Of the outputs, only text3 and ReturnPeriodID are passed on.
-					GSTUtility.GSTUtility.GetReturnPeriodIDAndQuery(this.cald, this.cale, this.calb, Conversions.ToInteger(this.calp[num]), GSTUtility.ReturnType.Inward, GSTUtility.ReturnModule.GSTR2A, out text3, out ReferenceNo, out query, out empty, out ReturnPeriodID);
+					GSTUtility.GstUtility.GetReturnPeriodIDAndQuery(this.cald, this.cale, this.calb, Conversions.ToInteger(this.calp[num]), GSTUtility.ReturnType.Inward, GSTUtility.ReturnModule.GSTR2A, out text3, out ReferenceNo, out query, out empty, out ReturnPeriodID);
 					DetailsSaver detailsSaver = new DetailsSaver();
 					if (!detailsSaver.Eor_InsertUpdateCollect(this.cald, this.cale, this.calb, Conversions.ToInteger(this.calp[num]), text3, ReturnPeriodID, out text))
 					{
@@ -162,7 +162,7 @@ namespace LORDADOR
 			{
 				if (this.calg.Tables[StringTable.LookupString(815031)].Select("SecCode=" + Conversions.ToString(Conversions.ToInteger(this.calp[num])) + " And Structure=2 And RowNum=0").Length == 0)
 				{
-					GSTUtility.GSTUtility.GetReturnPeriodIDAndQuery(this.cald, this.cale, this.calb, Conversions.ToInteger(this.calp[num]), GSTUtility.ReturnType.Outward, GSTUtility.ReturnModule.GSTR3B, out text2, out ReferenceNo, out text, out empty, out ReturnPeriodID);
+					GSTUtility.GstUtility.GetReturnPeriodIDAndQuery(this.cald, this.cale, this.calb, Conversions.ToInteger(this.calp[num]), GSTUtility.ReturnType.Outward, GSTUtility.ReturnModule.GSTR3B, out text2, out ReferenceNo, out text, out empty, out ReturnPeriodID);
 					DetailsSaver detailsSaver = new DetailsSaver();
 					if (!detailsSaver.Eor_InsertUpdateCollect(this.cald, this.cale, this.calb, Conversions.ToInteger(this.calp[num]), text2, ConstantLookup.ConstantLookup2(737148)))
 					{

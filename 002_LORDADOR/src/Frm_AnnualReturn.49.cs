@@ -209,7 +209,7 @@ namespace LORDADOR
                     // The pending list is reloaded before the checks. Whatever it holds after them
                     // decides whether another round runs.
                     ProgressHandle = DBCon.GetPendingJson();
-                    sheetRows = GSTUtility.GSTUtility.GetGSTRMonthsFromDateReturnData();
+                    sheetRows = GSTUtility.GstUtility.GetGSTRMonthsFromDateReturnData();
                     ValidateGstr3bTotals(LstGSTR3B);
                     ValidateGstr2Records(LstGSTR1Summary);
                     FillAnnexureMonthly(LstGSTR1B2B);

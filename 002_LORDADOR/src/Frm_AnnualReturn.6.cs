@@ -17,7 +17,7 @@ using WebtelDownload;
 using WebtelException;
 using static GSTAPIUtility.Ax;
 using static GSTAPIUtility.WGSTAPI_AccountVerified;
-using static GSTUtility.GSTUtility;
+using static GSTUtility.GstUtility;
 using static GSTWebApp.Entity.WebGSTEnt;
 using LORDADOR.selvinex;
 using static LORDADOR.selvinex.GstnAPi;

@@ -106,7 +106,7 @@ namespace LORDADOR
             // fetches never run on a failed earlier one.
             if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
             {
-                DialogResult dialogResult = GSTUtility.GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
@@ -117,7 +117,7 @@ namespace LORDADOR
                 this.ImpgBusiness = null;
                 if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
                 {
-                    DialogResult dialogResult = GSTUtility.GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 else
                 {
@@ -126,7 +126,7 @@ namespace LORDADOR
                     this.ImpgBusiness = null;
                     if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
                     {
-                        DialogResult dialogResult = GSTUtility.GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
@@ -164,7 +164,7 @@ namespace LORDADOR
             this.ImpgBusiness = null;
             if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
             {
-                DialogResult dialogResult = GSTUtility.GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
@@ -173,7 +173,7 @@ namespace LORDADOR
                 this.ImpgBusiness = null;
                 if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
                 {
-                    DialogResult dialogResult = GSTUtility.GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 else
                 {
@@ -182,7 +182,7 @@ namespace LORDADOR
                     this.ImpgBusiness = null;
                     if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
                     {
-                        DialogResult dialogResult = GSTUtility.GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {

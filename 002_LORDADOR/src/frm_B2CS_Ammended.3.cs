@@ -7,7 +7,7 @@ using System.Linq;
 using System.Text;
 using GSTBLL;
 using GSTUtility;
-using static GSTUtility.GSTUtility;
+using static GSTUtility.GstUtility;
 using WebGSTUtil;
 using Singletons;
 using unvell.ReoGrid;

@@ -142,7 +142,7 @@ namespace LORDADOR
             StatusBar.SetTitle(StringTable.LookupString(384157));
             StatusBar.SetStatus(StringTable.LookupString(114449));
 
-            SaveFileDialog saveFileDialog1 = GSTUtility.GSTUtility.GetSaveFileLocation();
+            SaveFileDialog saveFileDialog1 = GSTUtility.GstUtility.GetSaveFileLocation();
 
             cGSTFileName.SetFileAsName(saveFileDialog1, DataConstant.strReportName);
 

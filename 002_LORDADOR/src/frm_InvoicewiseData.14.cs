@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using HtmlAgilityPack;
 using Newtonsoft.Json;
 
 namespace LORDADOR

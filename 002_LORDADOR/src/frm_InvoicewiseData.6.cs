@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using GSTUtility;
 using WebtelException;
-using HtmlAgilityPack;
 using GSTEntity;
 
 namespace LORDADOR

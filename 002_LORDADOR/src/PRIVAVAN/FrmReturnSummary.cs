@@ -12,7 +12,6 @@ using PRIVAVAN.OtherUTIL;
 using WebtelDownload;
 using GSTFormResizer;
 using GSTDALC;
-using HtmlAgilityPack;
 using Newtonsoft.Json;
 
 namespace PRIVAVAN
