@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using unvell.ReoGrid.Data;
-using GlobalVariable = GSTUtility.GlobalVariable;
+using GlobalVariable = LORDADOR.GlobalVariable;
 using GSTBLL;
 using GSTEntity;
 using WebControlCSGST;

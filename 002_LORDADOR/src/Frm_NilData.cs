@@ -43,8 +43,8 @@ namespace LORDADOR
             this._MonthId = _MonthId;
             this.m_EnableEdit = _EnableEdit;
 
-            lblAssName.Text = GSTUtility.GlobalVariable.CA_AssName;
-            lblPan.Text = GSTUtility.GlobalVariable.CA_PanNo;
+            lblAssName.Text = GlobalVariable.CA_AssName;
+            lblPan.Text = GlobalVariable.CA_PanNo;
             LabelFiscalYearValue.Text = TextNormalizer.ShowFormDefaults(this._Fyear);
             LabelFiscalYear.Text = TextNormalizer.jnnp(this._MonthId);
 
@@ -138,8 +138,8 @@ namespace LORDADOR
             mergeReferenceRange.Style.TextWrap = (TextWrapMode)ConstantLookup.ConstantLookup2(1051616);
             InstanceHolder01110.grbx(mergeReferenceRange.Style, ConstantLookup.ConstantLookup2(1051620) != 0);
             SharedHolder0752.hgol(mergeReferenceRange, ConstantLookup.ConstantLookup2(1051624) != 0);
-            mergeReferenceRange.Style.TextColor = Singleton2525.gdum(GSTUtility.GlobalVariable.ReoGridHeaderForColor);
-            mergeReferenceRange.Style.BackColor = Singleton2525.gdum(GSTUtility.GlobalVariable.ReoGridHeaderBackColor);
+            mergeReferenceRange.Style.TextColor = Singleton2525.gdum(GlobalVariable.ReoGridHeaderForColor);
+            mergeReferenceRange.Style.BackColor = Singleton2525.gdum(GlobalVariable.ReoGridHeaderBackColor);
             SingletonHolder17522.goge(Sentinel3802.gpqx(mergeReferenceRange), RangeBorderStyle.GraySolid);
         }
 
@@ -221,7 +221,7 @@ namespace LORDADOR
             }
             else
             {
-                DialogResult dialogResult = MessageBox.Show(GSTAPIUtility.WebtelExceptionExtension.GetExceptionMessage(webtelExceptionObject), GSTUtility.GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
+                DialogResult dialogResult = MessageBox.Show(GSTAPIUtility.WebtelExceptionExtension.GetExceptionMessage(webtelExceptionObject), GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
             }
         }
 
@@ -235,7 +235,7 @@ namespace LORDADOR
             }
             else
             {
-                DialogResult dialogResult = MessageBox.Show("Sheet EF is not blank", GSTUtility.GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
+                DialogResult dialogResult = MessageBox.Show("Sheet EF is not blank", GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
             }
         }
 
@@ -245,7 +245,7 @@ namespace LORDADOR
             // delete it. With no saved row only the grid is emptied and nothing is sent.
             if (_Id > 0)
             {
-                if ((int)MessageBox.Show("Are you sure you want to clear the form?", GSTUtility.GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.YesNo, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Question) == (int)DialogResult.Yes)
+                if ((int)MessageBox.Show("Are you sure you want to clear the form?", GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.YesNo, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Question) == (int)DialogResult.Yes)
                 {
                     bLLObject = new GST_NilData_BLL();
                     Singleton0446.hcrd(bLLObject.Data_NIL, _Id);
@@ -260,12 +260,12 @@ namespace LORDADOR
                         // Set so that closing this form refreshes the parent screen, which would
                         // otherwise still show the deleted figures.
                         IsRefresh = true;
-                        DialogResult dialogResult = MessageBox.Show("Form is cleared Successfully.", GSTUtility.GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
+                        DialogResult dialogResult = MessageBox.Show("Form is cleared Successfully.", GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
                         SheetRefresh();
                     }
                     else
                     {
-                        DialogResult dialogResult = MessageBox.Show(GSTAPIUtility.WebtelExceptionExtension.GetExceptionMessage(webtelExceptionObject), GSTUtility.GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
+                        DialogResult dialogResult = MessageBox.Show(GSTAPIUtility.WebtelExceptionExtension.GetExceptionMessage(webtelExceptionObject), GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
                     }
                     bLLObject = null;
                 }
@@ -331,14 +331,14 @@ namespace LORDADOR
             if (GST_NilData_BLL.GetFlag(bLLObject, ref webtelExceptionObject))
             {
                 IsRefresh = true;
-                DialogResult dialogResult = MessageBox.Show("File Saved Successfully", GSTUtility.GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
+                DialogResult dialogResult = MessageBox.Show("File Saved Successfully", GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
                 // Reloading after a successful save picks up the stored row, including its Id, so
                 // a following Clear deletes that row.
                 DataLoad();
             }
             else
             {
-                DialogResult dialogResult = MessageBox.Show(GSTAPIUtility.WebtelExceptionExtension.GetExceptionMessage(webtelExceptionObject), GSTUtility.GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
+                DialogResult dialogResult = MessageBox.Show(GSTAPIUtility.WebtelExceptionExtension.GetExceptionMessage(webtelExceptionObject), GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
             }
 
 

@@ -414,7 +414,7 @@ namespace LORDADOR
                     this.Close();
                     return;
                 }
-                if ((GSTUtility.MessageBoxUtility.CompanyYesNo(GSTUtility.MessageBoxUtility.Confirm_Save_Record, GSTUtility.GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == (DialogResult.Yes))
+                if ((GSTUtility.MessageBoxUtility.CompanyYesNo(GSTUtility.MessageBoxUtility.Confirm_Save_Record, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == (DialogResult.Yes))
                 {
                     this.Close();
                 }

@@ -1,4 +1,4 @@
-using GlobalVariable = GSTUtility.GlobalVariable;
+using GlobalVariable = LORDADOR.GlobalVariable;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using GlobalVariable = GSTUtility.GlobalVariable;
+using GlobalVariable = LORDADOR.GlobalVariable;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 using unvell.ReoGrid.IO;

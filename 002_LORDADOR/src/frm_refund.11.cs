@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using GSTBLL;
 using GSTUtility;
 using Singletons;
-using GlobalVariable = GSTUtility.GlobalVariable;
+using GlobalVariable = LORDADOR.GlobalVariable;
 
 namespace LORDADOR
 {
