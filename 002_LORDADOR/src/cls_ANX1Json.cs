@@ -166,11 +166,11 @@ namespace LORDADOR
                     // through MonthHelp.GetFYear.
                     if (GlobalVariable.ApplicationName == GlobalVariable.WebGSTapp && GlobalVariable.gSecurityModeVal == GlobalVariable.WebGst && (GlobalVariable.gFromYard_Id != 0 && GlobalVariable.gDivCode == 0 || GlobalVariable.gDivCode != 0))
                     {
-                        Errorcount = GSTAPIUtility.GSTAdmin.A_GenericAPICall(GlobalVariable.APIUserData, TBUtility.GetGSTVer(), PDatafile, gstinLookup, MonthHelp.GetFYear(Conversion.Str(monthId)), GlobalVariable.gToYard_Id, gstin, out ErrorMSG);
+                        Errorcount = GSTAPIUtility.GSTAdmin.A_GenericAPICall(GlobalVariable.APIUserData, TBUtility.TBUtil.GetGSTVer(), PDatafile, gstinLookup, MonthHelp.GetFYear(Conversion.Str(monthId)), GlobalVariable.gToYard_Id, gstin, out ErrorMSG);
                     }
                     else
                     {
-                        Errorcount = GSTAPIUtility.GSTAdmin.A_GenericAPICall(GlobalVariable.APIUserData, TBUtility.GetGSTVer(), PDatafile, gstinLookup, monthId, GlobalVariable.gToYard_Id, gstin, out ErrorMSG);
+                        Errorcount = GSTAPIUtility.GSTAdmin.A_GenericAPICall(GlobalVariable.APIUserData, TBUtility.TBUtil.GetGSTVer(), PDatafile, gstinLookup, monthId, GlobalVariable.gToYard_Id, gstin, out ErrorMSG);
                     }
                     // A count of zero or less closes the progress box with no message to the user.
                     if (Errorcount > 0)
@@ -187,7 +187,7 @@ namespace LORDADOR
                             // them.
                             InsertGSTRFillingStatus(gstin, ErrorMSG, GSTUtility.ReturnType.ANX1.ToString(), out lastException, "", "WebGST");
                             double GSTRFillingStatusID = GSTAdmin.GetInsertedId(lastException);
-                            webtelgstnapi.GSTNResultOfStatusInfo objStatusInfo = MyDownloadACalls.GetANX1StatusInfo(GlobalVariable.APIUserData, TBUtility.GetGSTVer(), monthId, GlobalVariable.gToYard_Id, gstinLookup, ErrorMSG, gstin, out intResult);
+                            webtelgstnapi.GSTNResultOfStatusInfo objStatusInfo = MyDownloadACalls.GetANX1StatusInfo(GlobalVariable.APIUserData, TBUtility.TBUtil.GetGSTVer(), monthId, GlobalVariable.gToYard_Id, gstinLookup, ErrorMSG, gstin, out intResult);
                             // The status result is serialised and read back as StatusInfoAnx1.
                             // This maps it onto the local type passed to DecAccepted.
                             StatusInfoAnx1 objGSTR1StatusInfo = JsonConvert.DeserializeObject<StatusInfoAnx1>(GSTAdmin.JsonSerializeavoidHtmlSensitiveCharacters(objStatusInfo));
@@ -286,7 +286,7 @@ namespace LORDADOR
             GSTBLL.GST_GSTRFilingStatus_BLL GstdetAdapter = new GST_GSTRFilingStatus_BLL();
             GstdetAdapter.DataEntGST_GSTRFilingStatus.TXN_ID = (txnID);
             GstdetAdapter.DataEntGST_GSTRFilingStatus.REF_ID = (refID);
-            GstdetAdapter.DataEntGST_GSTRFilingStatus.FILING_DATE = (TBUtility.GetTodaysDateTimeBySecond());
+            GstdetAdapter.DataEntGST_GSTRFilingStatus.FILING_DATE = (TBUtility.TBUtil.GetTodaysDateTimeBySecond());
             // Every new attempt starts as "ORG". UpdateGSTRFillingStatus later replaces it with
             // the portal's status code.
             GstdetAdapter.DataEntGST_GSTRFilingStatus.status_cd = ("ORG");

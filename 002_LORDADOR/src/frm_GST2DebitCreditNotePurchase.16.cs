@@ -23,12 +23,12 @@ namespace LORDADOR
                     cls_CrDbPurchaseRegister objCrDbPR = new cls_CrDbPurchaseRegister();
                     objCrDbPR.CrDbNoteNumber = NETConvertor.ToString(dr["CrDbNoteNumber"]);
                     objCrDbPR.CrDbNoteDate = NETConvertor.ToString(dr["CrDbNoteDate"]);
-                    string strTransactionDate = TBUtility.arbi2eng(NETConvertor.ToString(dr["ReferenceDate"]));
+                    string strTransactionDate = TBUtility.TBUtil.arbi2eng(NETConvertor.ToString(dr["ReferenceDate"]));
                     // Only values that convert to a non-zero number below 80000 go through
                     // DateTimeFormat. Anything converting to 0 is kept as text.
                     if (StringConvertor.ToInt32(strTransactionDate) != 0 && StringConvertor.ToInt32(strTransactionDate) < 80000)
                     {
-                        objCrDbPR.ReferenceDate = TBUtility.DateTimeFormat(strTransactionDate);
+                        objCrDbPR.ReferenceDate = TBUtility.TBUtil.DateTimeFormat(strTransactionDate);
                     }
                     else
                     {
@@ -36,14 +36,14 @@ namespace LORDADOR
                     }
                     // Both branches above end in this conversion, so ReferenceDate is always in
                     // this format.
-                    objCrDbPR.ReferenceDate = TBUtility.ChangeIntoIXTEVIKDateFormat(objCrDbPR.ReferenceDate);
-                    string strInvoiceDate = TBUtility.arbi2eng(NETConvertor.ToString(dr["InvoiceDate"]));
+                    objCrDbPR.ReferenceDate = TBUtility.TBUtil.ChangeIntoIXTEVIKDateFormat(objCrDbPR.ReferenceDate);
+                    string strInvoiceDate = TBUtility.TBUtil.arbi2eng(NETConvertor.ToString(dr["InvoiceDate"]));
                     if (strInvoiceDate != "")
                     {
                         // The cut-off here is 90000, not the 80000 used for ReferenceDate.
                         if (StringConvertor.ToInt32(strInvoiceDate) != 0 && StringConvertor.ToInt32(strInvoiceDate) < 90000)
                         {
-                            objCrDbPR.InvoiceDate = TBUtility.DateTimeFormat(strInvoiceDate);
+                            objCrDbPR.InvoiceDate = TBUtility.TBUtil.DateTimeFormat(strInvoiceDate);
                         }
                         else
                         {
@@ -53,10 +53,10 @@ namespace LORDADOR
                     else
                     {
                         // An empty invoice date defaults to the current date.
-                        objCrDbPR.InvoiceDate = TBUtility.DateTimeFormat(TBUtility.getCurrentDate());
+                        objCrDbPR.InvoiceDate = TBUtility.TBUtil.DateTimeFormat(TBUtility.TBUtil.getCurrentDate());
                     }
 
-                    objCrDbPR.InvoiceDate = TBUtility.ChangeIntoIXTEVIKDateFormat(objCrDbPR.InvoiceDate);
+                    objCrDbPR.InvoiceDate = TBUtility.TBUtil.ChangeIntoIXTEVIKDateFormat(objCrDbPR.InvoiceDate);
                     objCrDbPR.ReferenceType = NETConvertor.ToString(dr["ReferenceType"]);
                     // Positional indexes assume a fixed column order in the imported table.
                     // Columns 5, 7 and 9 to 16 must keep their places.
