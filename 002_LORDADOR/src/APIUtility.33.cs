@@ -12,7 +12,6 @@ using System.Web;
 using System.ServiceModel.Security;
 using System.Web.Services;
 using System.Web.Services.Protocols;
-using Web.Ziper;
 using System.Reflection.Emit;
 using System.ServiceModel.Channels;
 using DevExpress.XtraPrinting;

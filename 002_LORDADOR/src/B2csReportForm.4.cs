@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using GSTUtility;
 using System.Data;
 using DevExpress.XtraGrid.Columns;
-using Web.Ziper;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Security.Cryptography;
 using System.Linq.Expressions;

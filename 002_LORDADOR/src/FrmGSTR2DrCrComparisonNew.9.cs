@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Base;
 using System.Data.OleDb;
 using System.Net.Mail;
 using System.Web;
-using Web.Ziper;
 using HtmlAgilityPack;
 using Singletons;
 #endregion

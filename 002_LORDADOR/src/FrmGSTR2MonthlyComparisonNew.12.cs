@@ -25,7 +25,6 @@ using SpreadsheetGear.Drawing;
 using SpreadsheetGear.Formulas;
 using SpreadsheetGear.Shapes;
 using SpreadsheetGear.Windows.Forms;
-using Web.Ziper;
 using LORDADOR.Common;
 using LORDADOR.Grids;
 using LORDADOR.v2;

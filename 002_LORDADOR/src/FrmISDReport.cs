@@ -4,7 +4,6 @@ using GSTBLL;
 using GSTDALC;
 using GSTEntity;
 using System.Windows.Forms;
-using GSTStaticData = GSTUtility.GSTStaticData;
 using WebGSTUtil;
 using GSTAPIUtility.Generic_SAP;
 using GSTUtility;

@@ -9,7 +9,6 @@ using Microsoft.Win32;
 using GSTBLL;
 using WebtelException;
 using WebControl;
-using Web.Ziper;
 using Microsoft.VisualBasic;
 using unvell.ReoGrid;
 

@@ -8,7 +8,6 @@ using GSTBLL;
 using GSTEntity;
 using WebtelException;
 using GSTUtility;
-using GSTU = GSTUtility;
 using GSTDALC;
 using System.Collections;
 using static GSTUtility.GSTR_Enum;

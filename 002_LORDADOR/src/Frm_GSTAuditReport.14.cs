@@ -26,7 +26,6 @@ using Newtonsoft.Json.Linq;
 using System.Net.Http;
 using System.Net.Http.Formatting;
 using System.Net.Http.Headers;
-using Web.Ziper;
 using DevExpress.XtraPrinting;
 using OpenQA.Selenium;
 using DevExpress.XtraGrid.Columns;

@@ -18,7 +18,6 @@ using System.Linq;
 using System.Windows.Forms;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
-using Web.Ziper;
 using WebControl;
 using WebControlCSGST;
 using WebGSTUtil;

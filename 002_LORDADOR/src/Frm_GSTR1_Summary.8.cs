@@ -35,7 +35,6 @@ using HtmlAgilityPack;
 
 using DevExpress.XtraPrinting;
 using GSTDALC;
-using Web.Ziper;
 using System.ServiceModel.Channels;
 
 using DevExpress.XtraEditors;

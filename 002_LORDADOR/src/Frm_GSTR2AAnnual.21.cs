@@ -13,7 +13,6 @@ using GSTUtility;
 using RegistrationCommn;
 using Singletons;
 using WebControl;
-using Web.Ziper;
 
 #endregion
 namespace LORDADOR

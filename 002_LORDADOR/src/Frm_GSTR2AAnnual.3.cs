@@ -23,7 +23,6 @@ using System.Collections.Generic;
 using GSTBLL;
 using GSTUtility;
 using GSTAPIUtility;
-using Web.Ziper;
 using RegistrationCommn;
 using unvell.ReoGrid;
 using WebControlCSGST;

@@ -43,7 +43,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using GSTDALC;
-using Web.Ziper;
 using System.Net.Http;
 using GSTAPIUtility;
 using WebGSTUtil;

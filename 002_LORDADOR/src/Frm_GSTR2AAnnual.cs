@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Columns;
 using unvell.ReoGrid;
 using System.IO.Compression;
 using System.Linq;
-using Web.Ziper;
 
 
 namespace LORDADOR

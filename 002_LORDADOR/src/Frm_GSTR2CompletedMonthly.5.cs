@@ -9,7 +9,6 @@ using WebtelDownload;
 using System.IO.Compression;
 using Ionic.Zip;
 using Ionic.Zlib;
-using Web.Ziper;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using Singletons;

@@ -18,7 +18,6 @@ using WebGSTUtil;
 using System.Net.Http;
 using System.Net.Http.Formatting;
 using Newtonsoft.Json;
-using Web.Ziper;
 using System.Net.Http.Headers;
 namespace LORDADOR
 {

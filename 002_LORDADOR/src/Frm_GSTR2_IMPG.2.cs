@@ -8,7 +8,6 @@ using System.Collections;
 using System.Data;
 using GSTBLL;
 using GSTFormResizer;
-using Web.Ziper;
 using GSTEntity;
 using System.Data.SqlClient;
 using GSTDALC;

@@ -20,7 +20,6 @@ using NPOI.XSSF.UserModel;
 using unvell.ReoGrid;
 using GSTAPIUtility;
 using LORDADOR.selvinex;
-using Web.Ziper;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

@@ -7,7 +7,6 @@ using GSTUtility;
 using GSTAPIUtility;
 using System.Collections;
 using GSTEntity;
-using Web.Ziper;
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Linq;

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using DL = GSTDLL;
 using BL = ReportLayout;
-using BE = GSTUtility;
 using Newtonsoft.Json;
 using System.Runtime.Serialization.Json;
 using System.Web;

@@ -12,7 +12,6 @@ using WebtelException;
 using LORDADOR;
 using GSTEntity;
 using Newtonsoft.Json;
-using Web.Ziper;
 using RegistrationCommn;
 using Singletons;
 

@@ -10,7 +10,6 @@ using WebControlCS.WebDataGridView;
 using GSTUtility;
 using GSTDALC;
 using GSTBLL;
-using Web.Ziper;
 using WebtelException;
 using EWayBill;
 using Singletons;

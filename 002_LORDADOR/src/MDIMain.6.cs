@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Singletons;
-using GlobalVariable = GSTUtility.Variables.GlobalVariable;
+using GlobalVariable = LORDADOR.GlobalVariable;
 
 namespace LORDADOR
 {

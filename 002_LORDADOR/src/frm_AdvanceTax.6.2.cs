@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using GSTBLL;
 using unvell.ReoGrid;
-using Web.Ziper;
 
 namespace LORDADOR
 {

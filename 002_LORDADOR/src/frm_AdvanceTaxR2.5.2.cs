@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Linq;
 using System.ServiceModel;
-using Web.Ziper;
 using System.Web.Services.Protocols;
 using unvell.ReoGrid;
 using System.Security.Cryptography;

@@ -14,7 +14,6 @@ using System.Drawing;
 using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
-using Web.Ziper;
 using TBUtility;
 
 namespace LORDADOR

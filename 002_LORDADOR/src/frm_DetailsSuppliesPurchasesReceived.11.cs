@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using WebtelDownload;
 using Microsoft.VisualBasic;
 using Ionic.Zip;
-using Web.Ziper;
 using FormWindowState = System.Windows.Forms.FormWindowState;
 using GSTBLL;
 using GSTAPIUtility;

@@ -6,7 +6,6 @@ using GSTAPIUtility.Master;
 using GSTDALC;
 using GSTEntity;
 using GSTUtility;
-using Web.Ziper;
 using Newtonsoft.Json;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;

@@ -6,7 +6,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
-using Web.Ziper;
 using WebControl;
 using WebControlCSGST;
 

@@ -1,11 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using BL = WGST.WebGSTAppBL.clsUtilityWebGSTBL;
-using BE = WGST.WebGSTAppEntity;
 using BF = WGST.WebGSTAppEntity.clsUtilityWebGSTFunctions;
-using DF = WGST.WebGSTAppEntity.clsDBUtilityFunctions;
-using BED = WGST.WebGSTAppEntity.Display;
 using CM = WGST.WebGSTAppUtility.CommonMessages;
 using System.Security.Policy;
 using System.Resources;

@@ -8,7 +8,6 @@ using GSTBLL;
 using HtmlAgilityPack;
 using Singletons;
 using unvell.ReoGrid;
-using Web.Ziper;
 using WebControl;
 using WebtelException;
 using LORDADOR.selvinex;

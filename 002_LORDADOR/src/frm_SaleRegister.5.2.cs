@@ -11,7 +11,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Web.Ziper;
 using LORDADOR;
 using LORDADOR.GSTAPI;
 using LORDADOR.GSTAPI.Utility;

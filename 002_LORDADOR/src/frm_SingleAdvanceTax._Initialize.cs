@@ -7,8 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using unvell.ReoGrid.Data;
 using WebControl;
-using WentityDeclaration = GSTWebApp.Entity.clsSingleAdvanceEntity;
-using WglobalDeclaration = GST.My.Resources.clsGlobalData;
 using TBUtility;
 using Newtonsoft.Json.Linq;
 using System.Data.OleDb;

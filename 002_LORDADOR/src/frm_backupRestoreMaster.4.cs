@@ -11,7 +11,6 @@ using System.Data.Odbc;
 using System.Net.Http;
 using System.Collections;
 using WebControlCSGST;
-using Web.Ziper;
 using TBUtility;
 using GSTBLL;
 using System.Net.Http.Headers;

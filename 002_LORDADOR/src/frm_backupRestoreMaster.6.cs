@@ -5,9 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Singletons;
-using dg = WebGSTUtil.dateUpdation;
-using gc = GSTUtility.GSTConstant;
-using gu = GSTUtility.GSTCommonUtility;
 using gba = GSTAPIUtility.GSTAPICommonUtility;
 using GSTBLL;
 

@@ -8,7 +8,6 @@ using System.Web;
 using System.Windows.Forms;
 using WebtelException;
 
-using Web.Ziper;
 using GSTBLL;
 using LORDADOR.Forms.Transaction_Form.Records;
 
