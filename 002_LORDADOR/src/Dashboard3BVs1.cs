@@ -1,17 +1,14 @@
 using System;
 using System.Windows.Forms;
-using Dordavia.GSTP;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
-using EwayApiWrapper.EwayUtilities;
 using System.Runtime.Serialization.Json;
 using System.Net.Http.Headers;
 using GSTUtility;
 using LORDADOR;
 using System.Collections;
-using Dordavia_Finance.Class;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 using LORDADOR.Class;

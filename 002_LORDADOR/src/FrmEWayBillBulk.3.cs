@@ -4,7 +4,6 @@ using GSTEntity;
 using GSTUtility;
 using unvell.ReoGrid;
 using GSTBLL;
-using WebtelGSTDallyAPIApplication.Reports;
 using unvell.ReoGrid.IO;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Interaction;

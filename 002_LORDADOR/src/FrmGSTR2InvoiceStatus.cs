@@ -8,18 +8,7 @@ using GSTBLL.UTILITY.Alert;
 using GSTEntity;
 using GSTFormResizer;
 using GSTUtility;
-using FormControl;
 using GSTAPIUtility;
-using gst_api_downloader;
-using WGST.Utils;
-
-using WGST.Views.TransactionEntry;
-using WGST.Entities;
-using WGST.Controllers;
-using WGST.Views.TransactionEntry.Sales_Invoice;
-using WGST.Controllers.Payment;
-using WGST.Controllers.Accounts;
-using WGST.Models;
 using DevExpress.XtraPrinting;
 
 namespace LORDADOR

@@ -11,8 +11,6 @@ using GSTUtility;
 using GSTAPIUtility;
 using WebtelException;
 using WebtelDownload;
-using GSTUtitlity.GSTR2B;
-using GSTUtitlity;
 using LORDADOR.GroupGSTLogin;
 using Singletons;
 

@@ -10,7 +10,6 @@ using unvell.ReoGrid.Graphics;
 using GSTBLL;
 using WebControlCS;
 using GSTUtility;
-using XMLUtil;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using TBUtility;

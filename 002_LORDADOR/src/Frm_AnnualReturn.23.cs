@@ -1,7 +1,6 @@
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTWeb.WebConstant;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Data;

@@ -17,7 +17,6 @@ using WebtelDownload;
 using WebtelException;
 using static GSTAPIUtility.Ax;
 using static GSTAPIUtility.WGSTAPI_AccountVerified;
-using static GSTUtility.GSTUtility;
 using LORDADOR.selvinex;
 using static LORDADOR.selvinex.GstnAPi;
 

@@ -7,12 +7,8 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using unvell.ReoGrid;
 using unvell.ReoGrid.IO;
-using IxdeDor.HSN_APIs;
 using TBUtility;
-using TB.TBMsgBox;
-using TB.DataAccess;
 using GSTUtility;
-using WGSTFindDocs;
 
 #endregion Refrences
 

@@ -31,12 +31,10 @@ using DevExpress.XtraExport.Helpers;
 using DevExpress.XtraExport.Implementation;
 using GSTUtility;
 using System.Net.Http;
-using GSTUTLITY;
 using HtmlAgilityPack;
 
 using DevExpress.XtraPrinting;
 using GSTDALC;
-using Web.Ziper;
 using System.ServiceModel.Channels;
 
 using DevExpress.XtraEditors;
@@ -46,14 +44,10 @@ using System.Reflection.Emit;
 using unvell.ReoGrid.Data;
 using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.Interaction;
-using PostedOrBookedDataDAL;
-using GSTDllDashboard;
-using GSTINAPIUtility;
 using TBUtility;
 using System.Net.Mail;
 using WebGSTUtil;
 using System.Runtime.Serialization.Json;
-using IONecessaryFiles;
 
 using System.Net.Http.Headers;
 using Singletons;

@@ -1,17 +1,10 @@
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using GSTApiUtility;
 using GSTBLL;
 using GSTEntity;
 using GSTEntity.Tally;
-using GSTExceptions;
-using GSTWebControlCS;
-using GSTWebControlCSGST;
-using GSTWebUtil;
-using Localization;
 using WebControlCSGST;
-using WGST.Properties;
 
 namespace LORDADOR
 {

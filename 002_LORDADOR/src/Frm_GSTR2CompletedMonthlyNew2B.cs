@@ -11,7 +11,6 @@ using GSTAPIUtility;
 using WebtelDownload;
 using GSTDALC;
 using GSTBLL;
-using TaxBook.Utility;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using WebControl;

@@ -6,7 +6,6 @@ using WebControl;
 using Microsoft.Win32;
 using GSTBLL;
 using System.Net.Mail;
-using WGST.GSTR;
 using WebControlCS;
 using WebControl;
 using DevExpress.XtraGrid;

@@ -10,7 +10,6 @@ using GSTBLL;
 using GSTEntity;
 using GSTUtility;
 using GSTAPIUtility;
-using GSTWebApp.Utility;
 using WebGSTUtil;
 using GSTDALC;
 

@@ -1,6 +1,5 @@
 namespace LORDADOR
 {
-    using GlobalVariableAPI;
     using GSTBLL;
     using GSTEntity;
     using GSTUtility;
@@ -107,7 +106,7 @@ namespace LORDADOR
             // fetches never run on a failed earlier one.
             if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
             {
-                DialogResult dialogResult = GSTUtility.GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
@@ -118,7 +117,7 @@ namespace LORDADOR
                 this.ImpgBusiness = null;
                 if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
                 {
-                    DialogResult dialogResult = GSTUtility.GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 else
                 {
@@ -127,7 +126,7 @@ namespace LORDADOR
                     this.ImpgBusiness = null;
                     if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
                     {
-                        DialogResult dialogResult = GSTUtility.GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
@@ -165,7 +164,7 @@ namespace LORDADOR
             this.ImpgBusiness = null;
             if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
             {
-                DialogResult dialogResult = GSTUtility.GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
@@ -174,7 +173,7 @@ namespace LORDADOR
                 this.ImpgBusiness = null;
                 if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
                 {
-                    DialogResult dialogResult = GSTUtility.GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 else
                 {
@@ -183,7 +182,7 @@ namespace LORDADOR
                     this.ImpgBusiness = null;
                     if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
                     {
-                        DialogResult dialogResult = GSTUtility.GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {

@@ -10,7 +10,6 @@ using GSTUtility;
 using EWayBill;
 using GSTAPIUtility;
 using WebControl;
-using WebTel.Ext;
 using Newtonsoft.Json;
 using WebtelException;
 using Singletons;

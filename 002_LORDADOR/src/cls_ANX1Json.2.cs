@@ -13,7 +13,6 @@ using System.Net.Http.Headers;
 using HtmlAgilityPack;
 using System.Drawing.Imaging;
 using System.Xml.Serialization;
-using WGST.Entity;
 using Microsoft.VisualBasic;
 using GSTEntity;
 using Singletons;

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using GSTWebApp.BLL;
 using GSTWebApp.Utility;
-using GSTWebApp.Utility.BO;
-using GSTReports;
 using System.Data.SqlClient;
 
 namespace LORDADOR

@@ -7,12 +7,9 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Reflection;
-using QS_BussinessLogic;
 using DordaviaException;
 using Excel = Microsoft.Office.Interop.Excel;
-using GSTRows;
 using GSTAPIUtility;
-using GSTProfile;
 using Singletons;
 
 
@@ -145,7 +142,7 @@ namespace LORDADOR
             StatusBar.SetTitle(StringTable.LookupString(384157));
             StatusBar.SetStatus(StringTable.LookupString(114449));
 
-            SaveFileDialog saveFileDialog1 = GSTUtility.GSTUtility.GetSaveFileLocation();
+            SaveFileDialog saveFileDialog1 = GSTUtility.GstUtility.GetSaveFileLocation();
 
             cGSTFileName.SetFileAsName(saveFileDialog1, DataConstant.strReportName);
 

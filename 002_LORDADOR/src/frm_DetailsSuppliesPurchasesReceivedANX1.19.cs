@@ -2,7 +2,6 @@ using GSTBLL;
 using GSTBLL.GSTR4;
 using GSTEntity;
 using GSTUtility;
-using GstVersion;
 using Singletons;
 using System;
 using System.Linq;

@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using GST;
 
 
 using GSTBLL;
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;
 using WebControl;
-using GSTENUM;
 using unvell.ReoGrid;
 using Newtonsoft.Json;
 using GSTEntity;
@@ -24,7 +22,6 @@ using System.ServiceModel;
 using System.IO.Compression;
 using System.Security.Cryptography;
 using Microsoft.Win32;
-using GSTAPPConfiguration;
 
 namespace LORDADOR
 {

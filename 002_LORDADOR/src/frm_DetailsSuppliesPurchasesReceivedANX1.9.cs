@@ -7,12 +7,9 @@ using LORDADOR;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Preview;
 using System.Linq;
-using CSGSTCommanUtility;
 using System.Runtime.ExceptionServices;
 using GSTFormResizer;
 using GSTBLL;
-using CSGSTWebControl;
-using CSGSTMailServerUtil;
 using Singletons;
 
 

@@ -10,7 +10,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using WebGSTUtil;
-using LORDADORFuncLib;
 
 namespace LORDADOR
 {

@@ -17,8 +17,6 @@ using GSTBLL.PendingWorks;
 using GSTBLL.Q3Return;
 using GSTBLL.Ucctype;
 using GSTEntity;
-using GSTUtility.Social;
-using GSTUtility.SyntaxHighlight;
 using GSTAPIUtility.Models.Tally;
 using GSTAPIUtility.Models.Tally.Request;
 

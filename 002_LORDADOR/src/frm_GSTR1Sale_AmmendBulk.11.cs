@@ -5,7 +5,6 @@ using GSTAPIUtility;
 using GSTBLL;
 using GSTDALC;
 using GSTEntity;
-using GSTUtility.UtilityFunction;
 using EWayBill.BLL;
 using HtmlAgilityPack;
 using Ionic.Zip;

@@ -11,9 +11,7 @@ using DordaviaException;
 using unvell.ReoGrid.Events;
 using System.IO;
 using GSTEntity;
-using GSTUIUtility.GSTR_2;
 using unvell.ReoGrid;
-using GSTUIUtility;
 using Singletons;
 
 

@@ -12,7 +12,6 @@ using RegistrationCommn;
 using GSTBLL;
 using GSTAPIUtility;
 using GSTFormResizer;
-using Global_CLS;
 using TBUtility;
 using Singletons;
 

@@ -1,21 +1,12 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using BL = WGST.WebGSTAppBL.clsUtilityWebGSTBL;
-using BE = WGST.WebGSTAppEntity;
 using BF = WGST.WebGSTAppEntity.clsUtilityWebGSTFunctions;
-using DF = WGST.WebGSTAppEntity.clsDBUtilityFunctions;
-using BED = WGST.WebGSTAppEntity.Display;
 using CM = WGST.WebGSTAppUtility.CommonMessages;
 using System.Security.Policy;
 using System.Resources;
 using System.Data.SqlClient;
 using System.Drawing;
-using WGST.WebControls;
-using WebGSTWorksheetHelper.API;
-using EWaySubModule;
-using WGST.WebGSTAPIUtility.Validate;
-using WGST.WebGSTEInvoiceGenEntity;
 using System.Net.Http;
 
 namespace LORDADOR

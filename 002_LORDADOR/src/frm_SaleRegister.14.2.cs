@@ -4,14 +4,7 @@ using GSTAPIUtility;
 using Newtonsoft.Json;
 
 using System.Net.Http.Headers;
-using GST.API;
-using GST;
-using GST.BLL;
 
-
-using GST.Entity;
-
-using GST.Utility;
 namespace LORDADOR
 {
     public partial class frm_SaleRegister : Form

@@ -4,13 +4,10 @@ using System.Windows.Forms;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using LORDADOR;
-using GST;
 using LORDADOR.Utility;
 using LORDADOR.BLL;
 using LORDADOR.Item;
 using LORDADOR.Entity;
-using GST.BLL;
-using ColumnHeader = System.Windows.Forms.ColumnHeader;
 namespace LORDADOR
 {
     public partial class frm_SaleRegister : Form

@@ -16,7 +16,6 @@ using GSTEntity;
 
 
 using GSTUtility;
-using GSTUtility.Extend;
 
 using WebControl;
 
@@ -25,8 +24,6 @@ using TBUtility;
 
 using System.Net.Http;
 using System.Windows.Forms.VisualStyles;
-using WGST.Properties;
-using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

@@ -6,8 +6,6 @@ using GSTUtility;
 using GSTBLL;
 using System.Collections.Generic;
 using WebtelException;
-using WGST.Data;
-using wnvlib;
 using GSTEntity;
 using GSTAPIUtility;
 using GSTFormResizer;

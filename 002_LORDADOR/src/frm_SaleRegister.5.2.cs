@@ -1,4 +1,3 @@
-using GST;
 using GSTBLL;
 using GSTEntity;
 using GSTFormResizer;
@@ -11,7 +10,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Web.Ziper;
 using LORDADOR;
 using LORDADOR.GSTAPI;
 using LORDADOR.GSTAPI.Utility;

@@ -5,8 +5,6 @@ using GSTAPIUtility.Common;
 using GSTBLL;
 using GSTBLL.Common;
 using GSTEntity;
-using GSTWebApp.UtilityLibrary;
-using GSTWebApp.UtilityLibrary.Extension;
 using Singletons;
 using System;
 using System.Collections.Generic;

@@ -17,7 +17,6 @@ using unvell.ReoGrid.Formula;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.DataFormat;
-using GSTUtility.Helper;
 
 
 namespace LORDADOR

@@ -5,12 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Singletons;
-using WEBTELDOWNLOAD_CS;
-using FormSetting;
-using WEBTELEXCEPTION;
-using dg = WebGSTUtil.dateUpdation;
-using gc = GSTUtility.GSTConstant;
-using gu = GSTUtility.GSTCommonUtility;
 using gba = GSTAPIUtility.GSTAPICommonUtility;
 using GSTBLL;
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using GSTBLL;
-using GSTE;
 using GSTUtility;
 using System.Data.SqlClient;
 using WebControl;
@@ -13,8 +12,6 @@ using PRIVAVAN.OtherUTIL;
 using WebtelDownload;
 using GSTFormResizer;
 using GSTDALC;
-using HtmlAgilityPack;
-using GSTE.GetGSTR3BEntity;
 using Newtonsoft.Json;
 
 namespace PRIVAVAN

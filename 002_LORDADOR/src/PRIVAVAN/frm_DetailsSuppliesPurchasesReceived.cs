@@ -4,14 +4,11 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using WebGST;
 using WebGSTUtil;
 using WebControlCSGST;
 using GSTEntity;
 using GSTBLL;
 using GSTAPIUtility;
-using WebGSTSuppliesPurchases.Converter;
-using WebGSTSuppliesPurchases.PayloadGeneratorService;
 
 namespace PRIVAVAN
 {

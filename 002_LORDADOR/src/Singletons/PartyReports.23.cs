@@ -4,7 +4,6 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using System.Linq;
 using System.Data;
-using GSTApp;
 using Word = Microsoft.Office.Interop.Word;
 using NPOI.SS.UserModel;
 using System.Data.SqlClient;

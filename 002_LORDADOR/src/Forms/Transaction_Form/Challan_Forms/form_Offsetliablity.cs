@@ -8,9 +8,7 @@ using System.Web;
 using System.Windows.Forms;
 using WebtelException;
 
-using Web.Ziper;
 using GSTBLL;
-using WGST.Utilities.Constant;
 using LORDADOR.Forms.Transaction_Form.Records;
 
 namespace LORDADOR.Forms.Transaction_Form.Challan_Forms
