@@ -14,7 +14,7 @@ using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.Events;
 using unvell.ReoGrid.DataFormat;
 using Singletons;
-using ColumnHeader = System.Windows.Forms.ColumnHeader;
+using ColumnHeader = unvell.ReoGrid.ColumnHeader;
 
 namespace LORDADOR
 {

@@ -9,7 +9,7 @@ using unvell.ReoGrid.Events;
 using unvell.ReoGrid.DataFormat;
 using GSTUtility;
 using Singletons;
-using ColumnHeader = System.Windows.Forms.ColumnHeader;
+using ColumnHeader = unvell.ReoGrid.ColumnHeader;
 namespace LORDADOR
 {
     public partial class Frm_ViewPurchaseImpgTrans : Form

@@ -11,7 +11,7 @@ using Singletons;
 using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.Data;
-using ColumnHeader = System.Windows.Forms.ColumnHeader;
+using ColumnHeader = unvell.ReoGrid.ColumnHeader;
 
 namespace LORDADOR
 {

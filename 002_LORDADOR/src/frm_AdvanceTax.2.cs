@@ -5,7 +5,7 @@ using Singletons;
 using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.DataFormat;
-using ColumnHeader = System.Windows.Forms.ColumnHeader;
+using ColumnHeader = unvell.ReoGrid.ColumnHeader;
 
 namespace LORDADOR {
     //Start Class frm_AdvanceTax

@@ -8,7 +8,7 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.DataFormat;
 using WebtelException;
-using ColumnHeader = System.Windows.Forms.ColumnHeader;
+using ColumnHeader = unvell.ReoGrid.ColumnHeader;
 
 namespace LORDADOR
 {

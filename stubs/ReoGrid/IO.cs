@@ -69,7 +69,14 @@ namespace unvell.ReoGrid.IO
         {
             numberFormat = null;
             var d = cell.data;
-            if (cell.Formula != null && d is string) { xc.SetCellFormula(cell.Formula); return; }
+            if (cell.Formula != null)
+            {
+                // A formula read from a file goes back as a formula, with its last value kept beside it.
+                xc.SetCellFormula(cell.Formula);
+                if (d is string fs) xc.SetCellValue(fs);
+                else if (NumberDataFormatter.TryNumber(d, out var fv)) xc.SetCellValue(fv);
+                return;
+            }
             switch (d)
             {
                 case null: return;

@@ -10,6 +10,7 @@ namespace unvell.ReoGrid
     {
         public int Row { get; set; }
         public int Col { get; set; }
+        public int Column { get => Col; set => Col = value; }
 
         public CellPosition(int row, int col) { Row = row; Col = col; }
 

@@ -188,7 +188,7 @@ namespace unvell.ReoGrid
             }
             var cell = CreateAndGetCell(row, col);
             if (cell.IsHiddenByMerge) cell = CreateAndGetCell(cell.mergedInto);
-            if (data is string s && s.StartsWith("=") && s.Length > 1) { cell.Formula = s.Substring(1); }
+            cell.Formula = null;      // formulas are kept from loaded files only; typed text stays text
             cell.data = data;
             cell.Body?.OnDataChanged();
             CellDataChanged?.Invoke(this, new CellEventArgs(cell));
