@@ -41,7 +41,7 @@ namespace unvell.ReoGrid.Data
         /// <summary>Shows the rows whose texts are chosen in every filtered column; hides the rest.</summary>
         public void Apply()
         {
-            for (int r = titleRows; r < sheet.RowCount; r++)
+            for (int r = titleRows, last = sheet.MaxContentRow; r <= last; r++)
             {
                 bool show = bodies.Values.All(b => b.IsSelectAll || b.SelectedTextItems.Contains(sheet.GetCellText(r, b.ColumnIndex)));
                 sheet.rows[r].IsVisible = show;

@@ -193,6 +193,7 @@ namespace unvell.ReoGrid.IO
                     var a = xs.GetMergedRegion(m);
                     sheet.MergeRange(new RangePosition(a.FirstRow, a.FirstColumn, a.LastRow - a.FirstRow + 1, a.LastColumn - a.FirstColumn + 1));
                 }
+                sheet.dataVersion++;
                 result.Add(sheet);
             }
             return result;

@@ -330,11 +330,14 @@ namespace unvell.ReoGrid
             foreach (var cell in current.cells.Values)
             {
                 if (cell.Row < vscroll.Value || cell.Row >= lastRow || cell.Column < hscroll.Value || cell.Column >= lastCol) continue;
-                var b = GetCellBounds(cell.Row, cell.Column);
-                Line(g, cell.borderTop, b.Left, b.Top, b.Right, b.Top);
-                Line(g, cell.borderBottom, b.Left, b.Bottom, b.Right, b.Bottom);
-                Line(g, cell.borderLeft, b.Left, b.Top, b.Left, b.Bottom);
-                Line(g, cell.borderRight, b.Right, b.Top, b.Right, b.Bottom);
+                // Each cell draws its own sides; inside a merged block only the block's outline is drawn.
+                var b = new Rectangle(ColX(cell.Column), RowY(cell.Row), ColWidth(cell.Column), RowHeight(cell.Row));
+                var top = cell.IsHiddenByMerge ? current.GetCell(cell.mergedInto) : cell;
+                var block = top == null ? new RangePosition(cell.Row, cell.Column, 1, 1) : top.PositionAsRange;
+                if (cell.Row == block.Row) Line(g, cell.borderTop, b.Left, b.Top, b.Right, b.Top);
+                if (cell.Row == block.EndRow) Line(g, cell.borderBottom, b.Left, b.Bottom, b.Right, b.Bottom);
+                if (cell.Column == block.Col) Line(g, cell.borderLeft, b.Left, b.Top, b.Left, b.Bottom);
+                if (cell.Column == block.EndCol) Line(g, cell.borderRight, b.Right, b.Top, b.Right, b.Bottom);
             }
         }
 

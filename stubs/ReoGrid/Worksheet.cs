@@ -100,13 +100,13 @@ namespace unvell.ReoGrid
         public int RowCount
         {
             get => rows.Count;
-            set { Resize(rows, Math.Max(1, value), i => new RowHeader(i)); DropOutside(); Invalidate(); }
+            set { bool shrink = value < rows.Count; Resize(rows, Math.Max(1, value), i => new RowHeader(i)); if (shrink) DropOutside(); Invalidate(); }
         }
 
         public int ColumnCount
         {
             get => cols.Count;
-            set { Resize(cols, Math.Max(1, value), i => new ColumnHeader(this, i)); DropOutside(); Invalidate(); }
+            set { bool shrink = value < cols.Count; Resize(cols, Math.Max(1, value), i => new ColumnHeader(this, i)); if (shrink) DropOutside(); Invalidate(); }
         }
 
         /// <summary>The row count; an older name.</summary>
@@ -121,6 +121,7 @@ namespace unvell.ReoGrid
         void DropOutside()
         {
             foreach (var k in cells.Keys.Where(k => k.Row >= rows.Count || k.Col >= cols.Count).ToList()) cells.Remove(k);
+            dataVersion++;
         }
 
         public void SetRows(int rows) => RowCount = rows;
@@ -130,8 +131,26 @@ namespace unvell.ReoGrid
         public void AppendColumns(int count) => ColumnCount += count;
 
         /// <summary>The last row that holds a value (zero-based), or 0.</summary>
-        public int MaxContentRow => cells.Values.Where(c => c.data != null).Select(c => c.Row).DefaultIfEmpty(0).Max();
-        public int MaxContentCol => cells.Values.Where(c => c.data != null).Select(c => c.Column).DefaultIfEmpty(0).Max();
+        public int MaxContentRow => ContentBounds().Row;
+        public int MaxContentCol => ContentBounds().Col;
+
+        // Callers read the content size in loop conditions, so it is kept until the data changes.
+        internal int dataVersion;
+        int boundsVersion = -1;
+        CellPosition bounds;
+
+        CellPosition ContentBounds()
+        {
+            if (boundsVersion != dataVersion)
+            {
+                int r = 0, c = 0;
+                foreach (var cell in cells.Values)
+                    if (cell.data != null) { r = Math.Max(r, cell.Row); c = Math.Max(c, cell.Column); }
+                bounds = new CellPosition(r, c);
+                boundsVersion = dataVersion;
+            }
+            return bounds;
+        }
 
         /// <summary>Clears every cell, style and filter and gives the sheet its first size.</summary>
         public void Reset() => Reset(200, 100);
@@ -139,6 +158,7 @@ namespace unvell.ReoGrid
         public void Reset(int rows, int cols)
         {
             cells.Clear(); wideStyles.Clear(); filters.Clear(); this.rows.Clear(); this.cols.Clear();
+            dataVersion++;
             FreezeArea = FreezeArea.None;
             RowCount = rows; ColumnCount = cols;
             selection = new RangePosition(0, 0, 1, 1); focus = new CellPosition(0, 0);
@@ -157,7 +177,10 @@ namespace unvell.ReoGrid
         {
             var key = new CellPosition(row, col);
             if (cells.TryGetValue(key, out var c)) return c;
-            if (!Inside(row, col)) throw new ArgumentOutOfRangeException(nameof(row), "Cell " + key + " is outside the sheet.");
+            if (row < 0 || col < 0) throw new ArgumentOutOfRangeException(nameof(row), "Cell " + key + " is outside the sheet.");
+            // A cell past the last row or column widens the sheet to hold it.
+            if (row >= rows.Count) RowCount = row + 1;
+            if (col >= cols.Count) ColumnCount = col + 1;
             c = new Cell(this, row, col);
             var header = cols[col];
             c.DataFormat = header.DefaultDataFormat;
@@ -190,6 +213,7 @@ namespace unvell.ReoGrid
             if (cell.IsHiddenByMerge) cell = CreateAndGetCell(cell.mergedInto);
             cell.Formula = null;      // formulas are kept from loaded files only; typed text stays text
             cell.data = data;
+            dataVersion++;
             cell.Body?.OnDataChanged();
             CellDataChanged?.Invoke(this, new CellEventArgs(cell));
             Invalidate();
@@ -202,7 +226,7 @@ namespace unvell.ReoGrid
         public void SetRangeData(RangePosition range, object data)
         {
             if (data is Array) { SetCellData(range.Row, range.Col, data); return; }
-            ForEachFixedCell(range, true, c => SetCellData(c.Row, c.Column, data));
+            ForEachFixedCell(range, true, c => { if (!c.IsHiddenByMerge) SetCellData(c.Row, c.Column, data); });
         }
 
         public void SetRangeData(string address, object data) => SetRangeData(new RangePosition(address), data);
@@ -247,7 +271,7 @@ namespace unvell.ReoGrid
         {
             ForEachFixedCell(range, false, c =>
             {
-                if (flag.HasFlag(CellElementFlag.Data)) { c.data = null; c.Formula = null; }
+                if (flag.HasFlag(CellElementFlag.Data)) { c.data = null; c.Formula = null; dataVersion++; }
                 if (flag.HasFlag(CellElementFlag.DataFormat)) { c.DataFormat = CellDataFormatFlag.General; c.DataFormatArgs = null; }
                 if (flag.HasFlag(CellElementFlag.Body)) c.Body = null;
                 if (flag.HasFlag(CellElementFlag.Style)) c.ownStyle = null;
@@ -275,6 +299,7 @@ namespace unvell.ReoGrid
             }
             cells.Clear();
             foreach (var c in moved) cells[c.Position] = c;
+            dataVersion++;
             Invalidate();
         }
 
@@ -384,7 +409,9 @@ namespace unvell.ReoGrid
             if (range.IsEntire)
             {
                 // Whole rows or columns: kept by range so that rows added later share it.
-                wideStyles.Add(new KeyValuePair<RangePosition, WorksheetRangeStyle>(range, new WorksheetRangeStyle(style)));
+                int last = wideStyles.Count - 1;
+                if (last >= 0 && wideStyles[last].Key.Equals(range)) wideStyles[last].Value.CopyFrom(style);
+                else wideStyles.Add(new KeyValuePair<RangePosition, WorksheetRangeStyle>(range, new WorksheetRangeStyle(style)));
                 ForEachFixedCell(range, false, c => { if (c.ownStyle != null) { var f = c.ownStyle.Flag & ~style.Flag; c.ownStyle.Flag = f; } });
             }
             else
