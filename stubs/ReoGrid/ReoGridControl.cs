@@ -178,22 +178,38 @@ namespace unvell.ReoGrid
         int ColWidth(int c) => current.cols[c].IsVisible ? current.cols[c].Width : 0;
         int RowHeight(int r) => current.rows[r].IsVisible ? current.rows[r].Height : 0;
 
-        /// <summary>The left of a column in client space, given the first shown column.</summary>
-        int ColX(int col)
+        // Frozen rows and columns stay in place; the rest scroll from the scroll bars' values.
+        int FrozenRows => current.FreezeArea == FreezeArea.Top || current.FreezeArea == FreezeArea.LeftTop ? Math.Min(current.FreezePos.Row, current.RowCount) : 0;
+        int FrozenCols => current.FreezeArea == FreezeArea.Left || current.FreezeArea == FreezeArea.LeftTop ? Math.Min(current.FreezePos.Col, current.ColumnCount) : 0;
+        int FirstRow => Math.Max(vscroll.Value, FrozenRows);
+        int FirstCol => Math.Max(hscroll.Value, FrozenCols);
+
+        static int Offset(int index, int frozen, int first, int start, Func<int, int> size)
         {
-            int x = Left0;
-            if (col >= hscroll.Value) for (int c = hscroll.Value; c < col; c++) x += ColWidth(c);
-            else for (int c = col; c < hscroll.Value; c++) x -= ColWidth(c);
-            return x;
+            int v = start;
+            if (index < frozen) { for (int i = 0; i < index; i++) v += size(i); return v; }
+            for (int i = 0; i < frozen; i++) v += size(i);
+            if (index >= first) for (int i = first; i < index; i++) v += size(i);
+            else for (int i = index; i < first; i++) v -= size(i);
+            return v;
         }
 
-        int RowY(int row)
+        /// <summary>The left of a column in client space.</summary>
+        int ColX(int col) => Offset(col, FrozenCols, FirstCol, Left0, ColWidth);
+        int RowY(int row) => Offset(row, FrozenRows, FirstRow, Top0, RowHeight);
+
+        /// <summary>The rows (or columns) on screen in drawing order: frozen ones first, then the scrolled ones.</summary>
+        static List<int> Shown(int frozen, int first, int count, int start, int end, Func<int, int> size)
         {
-            int y = Top0;
-            if (row >= vscroll.Value) for (int r = vscroll.Value; r < row; r++) y += RowHeight(r);
-            else for (int r = row; r < vscroll.Value; r++) y -= RowHeight(r);
-            return y;
+            var list = new List<int>();
+            int v = start;
+            for (int i = 0; i < frozen; i++) { list.Add(i); v += size(i); }
+            for (int i = first; i < count && v < end; v += size(i), i++) list.Add(i);
+            return list;
         }
+
+        List<int> ShownRows() => Shown(FrozenRows, FirstRow, current.RowCount, Top0, SheetArea.Bottom, RowHeight);
+        List<int> ShownCols() => Shown(FrozenCols, FirstCol, current.ColumnCount, Left0, SheetArea.Right, ColWidth);
 
         /// <summary>A cell's rectangle in client space; a merged cell spans its block.</summary>
         internal Rectangle GetCellBounds(int row, int col)
@@ -213,11 +229,9 @@ namespace unvell.ReoGrid
             if (!area.Contains(p)) return null;
             int row = -1, col = -1;
             if (p.Y < Top0) colHeader = true;
-            else for (int r = vscroll.Value, y = Top0; r < current.RowCount && y <= area.Bottom; y += RowHeight(r), r++)
-                    if (p.Y >= y && p.Y < y + RowHeight(r)) { row = r; break; }
+            else row = ShownRows().Where(r => p.Y >= RowY(r) && p.Y < RowY(r) + RowHeight(r)).DefaultIfEmpty(-1).First();
             if (p.X < Left0) rowHeader = true;
-            else for (int c = hscroll.Value, x = Left0; c < current.ColumnCount && x <= area.Right; x += ColWidth(c), c++)
-                    if (p.X >= x && p.X < x + ColWidth(c)) { col = c; break; }
+            else col = ShownCols().Where(c => p.X >= ColX(c) && p.X < ColX(c) + ColWidth(c)).DefaultIfEmpty(-1).First();
             if (colHeader && col >= 0) return new CellPosition(0, col);
             if (rowHeader && row >= 0) return new CellPosition(row, 0);
             if (row < 0 || col < 0) return null;
@@ -242,8 +256,8 @@ namespace unvell.ReoGrid
             if (current == null) return;
             var area = SheetArea;
             var r = GetCellBounds(row, col);
-            if (row < vscroll.Value || r.Bottom > area.Bottom) vscroll.Value = Math.Max(0, Math.Min(vscroll.Maximum, row));
-            if (col < hscroll.Value || r.Right > area.Right) hscroll.Value = Math.Max(0, Math.Min(hscroll.Maximum, col));
+            if (row >= FrozenRows && (row < FirstRow || r.Bottom > area.Bottom)) vscroll.Value = Math.Max(0, Math.Min(vscroll.Maximum, row));
+            if (col >= FrozenCols && (col < FirstCol || r.Right > area.Right)) hscroll.Value = Math.Max(0, Math.Min(hscroll.Maximum, col));
             Invalidate();
         }
         #endregion
@@ -258,35 +272,41 @@ namespace unvell.ReoGrid
             var area = SheetArea;
             g.SetClip(area);
             bool grid = current.HasSettings(WorksheetSettings.View_ShowGridLine);
-            int lastRow = vscroll.Value, lastCol = hscroll.Value;
-            for (int y = Top0; lastRow < current.RowCount && y < area.Bottom; y += RowHeight(lastRow), lastRow++) { }
-            for (int x = Left0; lastCol < current.ColumnCount && x < area.Right; x += ColWidth(lastCol), lastCol++) { }
+            var rows = ShownRows();
+            var cols = ShownCols();
+            var drawn = new HashSet<Cell>();
             using (var gridPen = new Pen(Color.FromArgb(220, 220, 220)))
-                for (int r = vscroll.Value; r < lastRow; r++)
+                foreach (int r in rows)
                 {
                     if (RowHeight(r) == 0) continue;
-                    for (int c = hscroll.Value; c < lastCol; c++)
+                    foreach (int c in cols)
                     {
                         if (ColWidth(c) == 0) continue;
                         var cell = current.GetCell(r, c);
                         if (cell != null && cell.IsHiddenByMerge) continue;
                         var b = GetCellBounds(r, c);
                         if (grid) g.DrawRectangle(gridPen, b.X, b.Y, b.Width, b.Height);
-                        if (cell != null) PaintCell(g, cell, b);
+                        if (cell != null) { PaintCell(g, cell, b); drawn.Add(cell); }
                         else PaintEmpty(g, r, c, b);
                     }
                 }
-            // Merged blocks that start above or left of the view.
-            foreach (var cell in current.cells.Values.Where(x => x.IsMergedCell && (x.Row < vscroll.Value || x.Column < hscroll.Value)))
+            // Merged blocks that start off screen but reach into the view.
+            foreach (var cell in current.cells.Values.Where(x => x.IsMergedCell && !drawn.Contains(x)))
             {
                 var b = GetCellBounds(cell.Row, cell.Column);
-                if (b.Bottom > Top0 && b.Right > Left0) PaintCell(g, cell, b);
+                if (b.Bottom > Top0 && b.Right > Left0 && b.Top < area.Bottom && b.Left < area.Right) PaintCell(g, cell, b);
             }
-            PaintBorders(g, lastRow, lastCol);
+            PaintBorders(g, new HashSet<int>(rows), new HashSet<int>(cols));
             PaintSelection(g);
             PaintFilterButtons(g);
+            if (current.FreezeArea != FreezeArea.None && current.HasSettings(WorksheetSettings.View_ShowFrozenLine))
+                using (var p = new Pen(Color.DarkGray, 2))
+                {
+                    if (FrozenRows > 0) g.DrawLine(p, Left0, RowY(FrozenRows), area.Right, RowY(FrozenRows));
+                    if (FrozenCols > 0) g.DrawLine(p, ColX(FrozenCols), Top0, ColX(FrozenCols), area.Bottom);
+                }
             g.ResetClip();
-            PaintHeaders(g, area, lastRow, lastCol);
+            PaintHeaders(g, area, rows, cols);
             if (SheetTabVisible) PaintTabs(g);
         }
 
@@ -325,11 +345,11 @@ namespace unvell.ReoGrid
             }
         }
 
-        void PaintBorders(System.Drawing.Graphics g, int lastRow, int lastCol)
+        void PaintBorders(System.Drawing.Graphics g, HashSet<int> rows, HashSet<int> cols)
         {
             foreach (var cell in current.cells.Values)
             {
-                if (cell.Row < vscroll.Value || cell.Row >= lastRow || cell.Column < hscroll.Value || cell.Column >= lastCol) continue;
+                if (!rows.Contains(cell.Row) || !cols.Contains(cell.Column)) continue;
                 // Each cell draws its own sides; inside a merged block only the block's outline is drawn.
                 var b = new Rectangle(ColX(cell.Column), RowY(cell.Row), ColWidth(cell.Column), RowHeight(cell.Row));
                 var top = cell.IsHiddenByMerge ? current.GetCell(cell.mergedInto) : cell;
@@ -380,7 +400,7 @@ namespace unvell.ReoGrid
             return new Rectangle(cell.Right - 16, cell.Bottom - 16, 15, 15);
         }
 
-        void PaintHeaders(System.Drawing.Graphics g, Rectangle area, int lastRow, int lastCol)
+        void PaintHeaders(System.Drawing.Graphics g, Rectangle area, List<int> rows, List<int> cols)
         {
             var sel = current.SelectionRange;
             using (var back = new SolidBrush(Color.FromArgb(240, 240, 240)))
@@ -390,7 +410,7 @@ namespace unvell.ReoGrid
                 if (ShowColHeader)
                 {
                     g.FillRectangle(back, 0, 0, area.Width, ColumnHeaderHeight);
-                    for (int c = hscroll.Value; c < lastCol; c++)
+                    foreach (int c in cols)
                     {
                         var h = current.cols[c];
                         if (!h.IsVisible) continue;
@@ -404,7 +424,7 @@ namespace unvell.ReoGrid
                 if (ShowRowHeader)
                 {
                     g.FillRectangle(back, 0, Top0, RowHeaderWidth, area.Height - Top0);
-                    for (int rr = vscroll.Value; rr < lastRow; rr++)
+                    foreach (int rr in rows)
                     {
                         var h = current.rows[rr];
                         if (!h.IsVisible) continue;
