@@ -69,7 +69,14 @@ namespace unvell.ReoGrid.IO
         {
             numberFormat = null;
             var d = cell.data;
-            if (cell.Formula != null && d is string) { xc.SetCellFormula(cell.Formula); return; }
+            if (cell.Formula != null)
+            {
+                // A formula read from a file goes back as a formula, with its last value kept beside it.
+                xc.SetCellFormula(cell.Formula);
+                if (d is string fs) xc.SetCellValue(fs);
+                else if (NumberDataFormatter.TryNumber(d, out var fv)) xc.SetCellValue(fv);
+                return;
+            }
             switch (d)
             {
                 case null: return;
@@ -186,6 +193,7 @@ namespace unvell.ReoGrid.IO
                     var a = xs.GetMergedRegion(m);
                     sheet.MergeRange(new RangePosition(a.FirstRow, a.FirstColumn, a.LastRow - a.FirstRow + 1, a.LastColumn - a.FirstColumn + 1));
                 }
+                sheet.dataVersion++;
                 result.Add(sheet);
             }
             return result;
