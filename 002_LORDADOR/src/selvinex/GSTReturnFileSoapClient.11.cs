@@ -8,34 +8,34 @@ namespace LORDADOR.selvinex {
         public event EventHandler<GSTR6_GetB2BCompletedEventArgs> GSTR6_GetB2BCompleted {
             // Handlers are chained onto this backing delegate, so adding the same handler twice
             // makes it run twice for one completed call.
-            add { dipl += value; }
+            add { gstr6GetB2BCompleted += value; }
             // Removal drops only the last matching entry. It does nothing if the handler was never
             // added, and it leaves the field null once the last handler is gone.
-            remove { dipl -= value; }
+            remove { gstr6GetB2BCompleted -= value; }
         }
         
         /// <remarks/>
         public event EventHandler<GSTR6_GetB2BACompletedEventArgs> GSTR6_GetB2BACompleted {
-            add { dipm += value; }
-            remove { dipm -= value; }
+            add { gstr6GetB2BACompleted += value; }
+            remove { gstr6GetB2BACompleted -= value; }
         }
         
         /// <remarks/>
         public event EventHandler<GSTR6_CDNCompletedEventArgs> GSTR6_CDNCompleted {
-            add { dipn += value; }
-            remove { dipn -= value; }
+            add { gstr6CdnCompleted += value; }
+            remove { gstr6CdnCompleted -= value; }
         }
         
         /// <remarks/>
         public event EventHandler<GSTR6_GetCDNACompletedEventArgs> GSTR6_GetCDNACompleted {
-            add { dipo += value; }
-            remove { dipo -= value; }
+            add { gstr6GetCDNACompleted += value; }
+            remove { gstr6GetCDNACompleted -= value; }
         }
         
         /// <remarks/>
         public event EventHandler<GSTR6_GetISDCompletedEventArgs> GSTR6_GetISDCompleted {
-            add { dipp += value; }
-            remove { dipp -= value; }
+            add { gstr6GetISDCompleted += value; }
+            remove { gstr6GetISDCompleted -= value; }
         }
         
         /// <remarks/>
@@ -48,26 +48,26 @@ namespace LORDADOR.selvinex {
         
         /// <remarks/>
         public event EventHandler<GSTR6_Offset_LatefeeCompletedEventArgs> GSTR6_Offset_LatefeeCompleted {
-            add { dipr += value; }
-            remove { dipr -= value; }
+            add { gstr6OffsetLatefeeCompleted += value; }
+            remove { gstr6OffsetLatefeeCompleted -= value; }
         }
         
         /// <remarks/>
         public event EventHandler<GSTR6_SaveCompletedEventArgs> GSTR6_SaveCompleted {
-            add { dips += value; }
-            remove { dips -= value; }
+            add { gstr6SaveCompleted += value; }
+            remove { gstr6SaveCompleted -= value; }
         }
         
         /// <remarks/>
         public event EventHandler<GSTR6_SubmitCompletedEventArgs> GSTR6_SubmitCompleted {
-            add { dipt += value; }
-            remove { dipt -= value; }
+            add { gstr6SubmitCompleted += value; }
+            remove { gstr6SubmitCompleted -= value; }
         }
         
         /// <remarks/>
         public event EventHandler<GSTR6_GetStatusCompletedEventArgs> GSTR6_GetStatusCompleted {
-            add { dipu += value; }
-            remove { dipu -= value; }
+            add { gstr6GetStatusCompleted += value; }
+            remove { gstr6GetStatusCompleted -= value; }
         }
         
         /// <remarks/>
@@ -78,20 +78,20 @@ namespace LORDADOR.selvinex {
         
         /// <remarks/>
         public event EventHandler<GSTR6_DownloadAllfileCompletedEventArgs> GSTR6_DownloadAllfileCompleted {
-            add { dipw += value; }
-            remove { dipw -= value; }
+            add { gstr6DownloadAllFileCompleted += value; }
+            remove { gstr6DownloadAllFileCompleted -= value; }
         }
         
         /// <remarks/>
         public event EventHandler<GSTR6_GetSummaryCompletedEventArgs> GSTR6_GetSummaryCompleted {
-            add { dipx += value; }
-            remove { dipx -= value; }
+            add { gstr6GetSummaryCompleted += value; }
+            remove { gstr6GetSummaryCompleted -= value; }
         }
         
         /// <remarks/>
         public event EventHandler<GSTR6_GetITCCompletedEventArgs> GSTR6_GetITCCompleted {
-            add { dipy += value; }
-            remove { dipy -= value; }
+            add { gstr6GetITCCompleted += value; }
+            remove { gstr6GetITCCompleted -= value; }
         }
         
         /// <remarks/>

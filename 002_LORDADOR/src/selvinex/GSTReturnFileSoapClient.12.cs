@@ -86,8 +86,8 @@ namespace LORDADOR.selvinex {
         
         /// <remarks/>
         public event System.EventHandler<GSTR7_GetStatusCompletedEventArgs> GSTR7_GetStatusCompleted {
-            add { CombineEventHandler(ref diql, value); }
-            remove { RemoveEventHandler(ref diql, value); }
+            add { CombineEventHandler(ref gstr7GetStatusCompleted, value); }
+            remove { RemoveEventHandler(ref gstr7GetStatusCompleted, value); }
         }
         
         /// <remarks/>
@@ -98,8 +98,8 @@ namespace LORDADOR.selvinex {
         
         /// <remarks/>
         public event System.EventHandler<GSTR7_TDSCHECKSUMCompletedEventArgs> GSTR7_TDSCHECKSUMCompleted {
-            add { CombineEventHandler(ref diqn, value); }
-            remove { RemoveEventHandler(ref diqn, value); }
+            add { CombineEventHandler(ref gstr7TdsChecksumCompleted, value); }
+            remove { RemoveEventHandler(ref gstr7TdsChecksumCompleted, value); }
         }
         
         /// <remarks/>
@@ -122,8 +122,8 @@ namespace LORDADOR.selvinex {
         
         /// <remarks/>
         public event System.EventHandler<GSTR8_SaveCompletedEventArgs> GSTR8_SaveCompleted {
-            add { CombineEventHandler(ref diqr, value); }
-            remove { RemoveEventHandler(ref diqr, value); }
+            add { CombineEventHandler(ref gstr8SaveCompleted, value); }
+            remove { RemoveEventHandler(ref gstr8SaveCompleted, value); }
         }
         
         /// <remarks/>
@@ -140,8 +140,8 @@ namespace LORDADOR.selvinex {
         
         /// <remarks/>
         public event System.EventHandler<GSTR8_GetB2BCompletedEventArgs> GSTR8_GetB2BCompleted {
-            add { CombineEventHandler(ref diqu, value); }
-            remove { RemoveEventHandler(ref diqu, value); }
+            add { CombineEventHandler(ref gstr8GetB2BCompleted, value); }
+            remove { RemoveEventHandler(ref gstr8GetB2BCompleted, value); }
         }
         
         /// <remarks/>
@@ -176,8 +176,8 @@ namespace LORDADOR.selvinex {
         
         /// <remarks/>
         public event System.EventHandler<GSTR1_GetSummary_inbytesCompletedEventArgs> GSTR1_GetSummary_inbytesCompleted {
-            add { CombineEventHandler(ref dira, value); }
-            remove { RemoveEventHandler(ref dira, value); }
+            add { CombineEventHandler(ref gstr1GetSummaryInBytesCompleted, value); }
+            remove { RemoveEventHandler(ref gstr1GetSummaryInBytesCompleted, value); }
         }
     }
 }

@@ -10,33 +10,33 @@ namespace LORDADOR.selvinex {
         /// overwrites another thread's change.
         /// </summary>
         public event System.EventHandler<GSTR1_GetB2B_inbytesCompletedEventArgs> GSTR1_GetB2B_inbytesCompleted {
-            add { AddCompletedHandler(ref dirb, value); }
-            remove { RemoveCompletedHandler(ref dirb, value); }
+            add { AddCompletedHandler(ref gstr1GetB2BInBytesCompleted, value); }
+            remove { RemoveCompletedHandler(ref gstr1GetB2BInBytesCompleted, value); }
         }
         
         public event System.EventHandler<GSTR1_GetTXP_inbytesCompletedEventArgs> GSTR1_GetTXP_inbytesCompleted {
-            add { AddCompletedHandler(ref dirc, value); }
-            remove { RemoveCompletedHandler(ref dirc, value); }
+            add { AddCompletedHandler(ref gstr1GetTxpInBytesCompleted, value); }
+            remove { RemoveCompletedHandler(ref gstr1GetTxpInBytesCompleted, value); }
         }
         
         public event System.EventHandler<GSTR1_GetB2CL_inbytesCompletedEventArgs> GSTR1_GetB2CL_inbytesCompleted {
-            add { AddCompletedHandler(ref dird, value); }
-            remove { RemoveCompletedHandler(ref dird, value); }
+            add { AddCompletedHandler(ref gstr1GetB2CLInBytesCompleted, value); }
+            remove { RemoveCompletedHandler(ref gstr1GetB2CLInBytesCompleted, value); }
         }
         
         public event System.EventHandler<GSTR1_GetB2CLA_inbytesCompletedEventArgs> GSTR1_GetB2CLA_inbytesCompleted {
-            add { AddCompletedHandler(ref dire, value); }
-            remove { RemoveCompletedHandler(ref dire, value); }
+            add { AddCompletedHandler(ref gstr1GetB2CLAInBytesCompleted, value); }
+            remove { RemoveCompletedHandler(ref gstr1GetB2CLAInBytesCompleted, value); }
         }
         
         public event System.EventHandler<GSTR1_GetCDNURA_inbytesCompletedEventArgs> GSTR1_GetCDNURA_inbytesCompleted {
-            add { AddCompletedHandler(ref dirf, value); }
-            remove { RemoveCompletedHandler(ref dirf, value); }
+            add { AddCompletedHandler(ref gstr1GetCdnuraInBytesCompleted, value); }
+            remove { RemoveCompletedHandler(ref gstr1GetCdnuraInBytesCompleted, value); }
         }
         
         public event System.EventHandler<GSTR1_GetB2BA_inbytesCompletedEventArgs> GSTR1_GetB2BA_inbytesCompleted {
-            add { AddCompletedHandler(ref dirg, value); }
-            remove { RemoveCompletedHandler(ref dirg, value); }
+            add { AddCompletedHandler(ref gstr1GetB2BAInBytesCompleted, value); }
+            remove { RemoveCompletedHandler(ref gstr1GetB2BAInBytesCompleted, value); }
         }
         
         public event System.EventHandler<GSTR1_ResetCompletedEventArgs> GSTR1_ResetCompleted {
@@ -45,8 +45,8 @@ namespace LORDADOR.selvinex {
         }
         
         public event System.EventHandler<GSTR1A_FileCompletedEventArgs> GSTR1A_FileCompleted {
-            add { AddCompletedHandler(ref diri, value); }
-            remove { RemoveCompletedHandler(ref diri, value); }
+            add { AddCompletedHandler(ref gstr1AFileCompleted, value); }
+            remove { RemoveCompletedHandler(ref gstr1AFileCompleted, value); }
         }
         
         public event System.EventHandler<GSTR1A_SaveCompletedEventArgs> GSTR1A_SaveCompleted {
@@ -55,33 +55,33 @@ namespace LORDADOR.selvinex {
         }
         
         public event System.EventHandler<GSTR1A_SubmitCompletedEventArgs> GSTR1A_SubmitCompleted {
-            add { AddCompletedHandler(ref dirk, value); }
-            remove { RemoveCompletedHandler(ref dirk, value); }
+            add { AddCompletedHandler(ref gstr1ASubmitCompleted, value); }
+            remove { RemoveCompletedHandler(ref gstr1ASubmitCompleted, value); }
         }
         
         public event System.EventHandler<GSTR1A_GetStatusCompletedEventArgs> GSTR1A_GetStatusCompleted {
-            add { AddCompletedHandler(ref dirl, value); }
-            remove { RemoveCompletedHandler(ref dirl, value); }
+            add { AddCompletedHandler(ref gstr1AGetStatusCompleted, value); }
+            remove { RemoveCompletedHandler(ref gstr1AGetStatusCompleted, value); }
         }
         
         public event System.EventHandler<GSTR1A_GetGSTR1ASummaryCompletedEventArgs> GSTR1A_GetGSTR1ASummaryCompleted {
-            add { AddCompletedHandler(ref dirm, value); }
-            remove { RemoveCompletedHandler(ref dirm, value); }
+            add { AddCompletedHandler(ref gstr1AGetSummaryCompleted, value); }
+            remove { RemoveCompletedHandler(ref gstr1AGetSummaryCompleted, value); }
         }
         
         public event System.EventHandler<GSTR1A_GetB2BInvoicesCompletedEventArgs> GSTR1A_GetB2BInvoicesCompleted {
-            add { AddCompletedHandler(ref dirn, value); }
-            remove { RemoveCompletedHandler(ref dirn, value); }
+            add { AddCompletedHandler(ref gstr1AGetB2BInvoicesCompleted, value); }
+            remove { RemoveCompletedHandler(ref gstr1AGetB2BInvoicesCompleted, value); }
         }
         
         public event System.EventHandler<GSTR1A_GetB2BAInvoicesCompletedEventArgs> GSTR1A_GetB2BAInvoicesCompleted {
-            add { AddCompletedHandler(ref diro, value); }
-            remove { RemoveCompletedHandler(ref diro, value); }
+            add { AddCompletedHandler(ref gstr1AGetB2BAInvoicesCompleted, value); }
+            remove { RemoveCompletedHandler(ref gstr1AGetB2BAInvoicesCompleted, value); }
         }
         
         public event System.EventHandler<GSTR1A_GetCDNInvoicesCompletedEventArgs> GSTR1A_GetCDNInvoicesCompleted {
-            add { AddCompletedHandler(ref dirp, value); }
-            remove { RemoveCompletedHandler(ref dirp, value); }
+            add { AddCompletedHandler(ref gstr1AGetCDNInvoicesCompleted, value); }
+            remove { RemoveCompletedHandler(ref gstr1AGetCDNInvoicesCompleted, value); }
         }
         
         public event System.EventHandler<GSTR1A_GetCDNAInvoicesCompletedEventArgs> GSTR1A_GetCDNAInvoicesCompleted {
@@ -90,23 +90,23 @@ namespace LORDADOR.selvinex {
         }
         
         public event System.EventHandler<GSTR2_FileCompletedEventArgs> GSTR2_FileCompleted {
-            add { AddCompletedHandler(ref dirr, value); }
-            remove { RemoveCompletedHandler(ref dirr, value); }
+            add { AddCompletedHandler(ref gstr2FileCompleted, value); }
+            remove { RemoveCompletedHandler(ref gstr2FileCompleted, value); }
         }
         
         public event System.EventHandler<GSTR2_FileByEVCCompletedEventArgs> GSTR2_FileByEVCCompleted {
-            add { AddCompletedHandler(ref dirs, value); }
-            remove { RemoveCompletedHandler(ref dirs, value); }
+            add { AddCompletedHandler(ref gstr2FileByEvcCompleted, value); }
+            remove { RemoveCompletedHandler(ref gstr2FileByEvcCompleted, value); }
         }
         
         public event System.EventHandler<GSTR2_SaveCompletedEventArgs> GSTR2_SaveCompleted {
-            add { AddCompletedHandler(ref dirt, value); }
-            remove { RemoveCompletedHandler(ref dirt, value); }
+            add { AddCompletedHandler(ref gstr2SaveCompleted, value); }
+            remove { RemoveCompletedHandler(ref gstr2SaveCompleted, value); }
         }
         
         public event System.EventHandler<GSTR2_SubmitCompletedEventArgs> GSTR2_SubmitCompleted {
-            add { AddCompletedHandler(ref diru, value); }
-            remove { RemoveCompletedHandler(ref diru, value); }
+            add { AddCompletedHandler(ref gstr2SubmitCompleted, value); }
+            remove { RemoveCompletedHandler(ref gstr2SubmitCompleted, value); }
         }
         
         /// <summary>

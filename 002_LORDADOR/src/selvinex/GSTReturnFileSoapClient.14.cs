@@ -9,26 +9,26 @@ namespace LORDADOR.selvinex {
         public event System.EventHandler<GSTR2_GetStatusCompletedEventArgs> GSTR2_GetStatusCompleted {
             // Delegate combination keeps duplicates, so adding the same handler twice makes it run
             // twice for each completion.
-            add { dirv += value; }
+            add { gstr2GetStatusCompleted += value; }
             // Removal takes out only the last matching entry. Removing a handler that was never
             // added leaves the list unchanged, and removing the last one sets the field back to
             // null.
-            remove { dirv -= value; }
+            remove { gstr2GetStatusCompleted -= value; }
         }
 
         public event System.EventHandler<GSTR2_GetSummaryCompletedEventArgs> GSTR2_GetSummaryCompleted {
-            add { dirw += value; }
-            remove { dirw -= value; }
+            add { gstr2GetSummaryCompleted += value; }
+            remove { gstr2GetSummaryCompleted -= value; }
         }
 
         public event System.EventHandler<GSTR2_GetFILEDETCompletedEventArgs> GSTR2_GetFILEDETCompleted {
-            add { dirx += value; }
-            remove { dirx -= value; }
+            add { gstr2GetFileDetCompleted += value; }
+            remove { gstr2GetFileDetCompleted -= value; }
         }
 
         public event System.EventHandler<GSTR2_DownloadAllfileCompletedEventArgs> GSTR2_DownloadAllfileCompleted {
-            add { diry += value; }
-            remove { diry -= value; }
+            add { gstr2DownloadAllFileCompleted += value; }
+            remove { gstr2DownloadAllFileCompleted -= value; }
         }
 
         /// <summary>
@@ -41,48 +41,48 @@ namespace LORDADOR.selvinex {
         }
 
         public event System.EventHandler<GSTR2_GetCDNCompletedEventArgs> GSTR2_GetCDNCompleted {
-            add { disa += value; }
-            remove { disa -= value; }
+            add { gstr2GetCDNCompleted += value; }
+            remove { gstr2GetCDNCompleted -= value; }
         }
 
         public event System.EventHandler<GSTR2_GetNilRatedCompletedEventArgs> GSTR2_GetNilRatedCompleted {
-            add { disb += value; }
-            remove { disb -= value; }
+            add { gstr2GetNilRatedCompleted += value; }
+            remove { gstr2GetNilRatedCompleted -= value; }
         }
 
         public event System.EventHandler<GSTR2_GetImpGCompletedEventArgs> GSTR2_GetImpGCompleted {
-            add { disc += value; }
-            remove { disc -= value; }
+            add { gstr2GetImpGCompleted += value; }
+            remove { gstr2GetImpGCompleted -= value; }
         }
 
         public event System.EventHandler<GSTR2_GetImpSCompletedEventArgs> GSTR2_GetImpSCompleted {
-            add { disd += value; }
-            remove { disd -= value; }
+            add { gstr2GetImpSCompleted += value; }
+            remove { gstr2GetImpSCompleted -= value; }
         }
 
         public event System.EventHandler<GSTR2_GetTXLICompletedEventArgs> GSTR2_GetTXLICompleted {
-            add { dise += value; }
-            remove { dise -= value; }
+            add { gstr2GetTXLICompleted += value; }
+            remove { gstr2GetTXLICompleted -= value; }
         }
 
         public event System.EventHandler<GSTR2_GetTXPDCompletedEventArgs> GSTR2_GetTXPDCompleted {
-            add { disf += value; }
-            remove { disf -= value; }
+            add { gstr2GetTXPDCompleted += value; }
+            remove { gstr2GetTXPDCompleted -= value; }
         }
 
         public event System.EventHandler<GSTR2_GetB2BAInvoicesCompletedEventArgs> GSTR2_GetB2BAInvoicesCompleted {
-            add { disg += value; }
-            remove { disg -= value; }
+            add { gstr2GetB2BAInvoicesCompleted += value; }
+            remove { gstr2GetB2BAInvoicesCompleted -= value; }
         }
 
         public event System.EventHandler<GSTR2_GetImpGACompletedEventArgs> GSTR2_GetImpGACompleted {
-            add { dish += value; }
-            remove { dish -= value; }
+            add { gstr2GetImpGACompleted += value; }
+            remove { gstr2GetImpGACompleted -= value; }
         }
 
         public event System.EventHandler<GSTR2_GetImpSACompletedEventArgs> GSTR2_GetImpSACompleted {
-            add { disi += value; }
-            remove { disi -= value; }
+            add { gstr2GetImpSACompleted += value; }
+            remove { gstr2GetImpSACompleted -= value; }
         }
 
         public event System.EventHandler<GSTR2_GetCDNACompletedEventArgs> GSTR2_GetCDNACompleted {
@@ -91,33 +91,33 @@ namespace LORDADOR.selvinex {
         }
 
         public event System.EventHandler<GSTR2_GetTDSCreditCompletedEventArgs> GSTR2_GetTDSCreditCompleted {
-            add { disk += value; }
-            remove { disk -= value; }
+            add { gstr2GetTDSCreditCompleted += value; }
+            remove { gstr2GetTDSCreditCompleted -= value; }
         }
 
         public event System.EventHandler<GSTR2_GetTCSCreditCompletedEventArgs> GSTR2_GetTCSCreditCompleted {
-            add { disl += value; }
-            remove { disl -= value; }
+            add { gstr2GetTCSCreditCompleted += value; }
+            remove { gstr2GetTCSCreditCompleted -= value; }
         }
 
         public event System.EventHandler<GSTR2_GetATXLICompletedEventArgs> GSTR2_GetATXLICompleted {
-            add { dism += value; }
-            remove { dism -= value; }
+            add { gstr2GetATXLICompleted += value; }
+            remove { gstr2GetATXLICompleted -= value; }
         }
 
         public event System.EventHandler<GSTR2_GetHSNsummaryCompletedEventArgs> GSTR2_GetHSNsummaryCompleted {
-            add { disn += value; }
-            remove { disn -= value; }
+            add { gstr2GetHsnSummaryCompleted += value; }
+            remove { gstr2GetHsnSummaryCompleted -= value; }
         }
 
         public event System.EventHandler<GSTR2_GetB2BURCompletedEventArgs> GSTR2_GetB2BURCompleted {
-            add { diso += value; }
-            remove { diso -= value; }
+            add { gstr2GetB2BURCompleted += value; }
+            remove { gstr2GetB2BURCompleted -= value; }
         }
 
         public event System.EventHandler<GSTR2_GetITCRVSLCompletedEventArgs> GSTR2_GetITCRVSLCompleted {
-            add { disp += value; }
-            remove { disp -= value; }
+            add { gstr2GetITCRVSLCompleted += value; }
+            remove { gstr2GetITCRVSLCompleted -= value; }
         }
     }
 }

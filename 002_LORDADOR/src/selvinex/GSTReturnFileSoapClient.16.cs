@@ -23,10 +23,10 @@ namespace LORDADOR.selvinex
                 // This is a plain read, not a volatile one. A stale value costs at most one extra
                 // pass, because the exchange compares against the field's current contents, not
                 // this copy.
-                EventHandler<GSTR3B_FileCompletedEventArgs> eHandler = this.ditj;
+                EventHandler<GSTR3B_FileCompletedEventArgs> eHandler = this.gstr3BFileCompleted;
                 EventHandler<GSTR3B_FileCompletedEventArgs> eHandler2;
                 // The loop has no retry limit. It ends on the first pass in which no other thread
-                // has written ditj between the snapshot and the exchange. Under contention it may
+                // has written gstr3BFileCompleted between the snapshot and the exchange. Under contention it may
                 // spin more than once, but every retry starts from the newer value.
                 while (true)
                 {
@@ -40,12 +40,12 @@ namespace LORDADOR.selvinex
                     // list as it is. Adding a handler that is already present appends it again,
                     // and it then runs twice per completion.
                     EventHandler<GSTR3B_FileCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_FileCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    // CompareExchange writes eHandler3 only if ditj still holds the snapshot in
+                    // CompareExchange writes eHandler3 only if gstr3BFileCompleted still holds the snapshot in
                     // eHandler2, and it always returns the value it found. For example, two
                     // threads both read null and build hA and hB. A's exchange installs hA. B's
                     // exchange then finds hA instead of null, so it writes nothing, gets hA back
                     // and retries with Combine(hA, hB). Neither subscription is lost.
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_FileCompletedEventArgs>>(ref this.ditj, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_FileCompletedEventArgs>>(ref this.gstr3BFileCompleted, eHandler3, eHandler2);
                     // This must be reference identity, not delegate ==. Delegate equality compares
                     // targets and methods, so a different list with the same handlers would pass
                     // as unchanged. The loop would then exit even though the exchange wrote
@@ -58,11 +58,11 @@ namespace LORDADOR.selvinex
                 }
             }
             // Unsubscribing mirrors add: build the shorter list aside, then publish it only if
-            // ditj has not moved.
+            // gstr3BFileCompleted has not moved.
             remove
             {
                 // A stale read is tolerated here for the same reason as in add.
-                EventHandler<GSTR3B_FileCompletedEventArgs> eHandler = this.ditj;
+                EventHandler<GSTR3B_FileCompletedEventArgs> eHandler = this.gstr3BFileCompleted;
                 EventHandler<GSTR3B_FileCompletedEventArgs> eHandler2;
                 while (true)
                 {
@@ -70,12 +70,12 @@ namespace LORDADOR.selvinex
                     // Remove takes out the last occurrence of value's invocation list. For
                     // example, [h1, h2, h1] minus h1 gives [h1, h2]. If value is absent or null,
                     // the source comes back unchanged and the exchange succeeds without any real
-                    // change. Removing the only handler gives null, so ditj is null again when
+                    // change. Removing the only handler gives null, so gstr3BFileCompleted is null again when
                     // nobody is subscribed.
                     EventHandler<GSTR3B_FileCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_FileCompletedEventArgs>) Delegate.Remove(eHandler2, value);
-                    // As in add, nothing is written unless ditj still equals eHandler2. A
+                    // As in add, nothing is written unless gstr3BFileCompleted still equals eHandler2. A
                     // concurrent add or remove sends this thread around the loop again.
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_FileCompletedEventArgs>>(ref this.ditj, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_FileCompletedEventArgs>>(ref this.gstr3BFileCompleted, eHandler3, eHandler2);
                     // Reference identity is used for the reason given in add.
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
@@ -87,19 +87,19 @@ namespace LORDADOR.selvinex
 
         /// <summary>
         /// This uses the same lock-free add and remove as GSTR3B_FileCompleted, over the field
-        /// ditk.
+        /// gstr3BFileByEvcCompleted.
         /// </summary>
         public event EventHandler<GSTR3B_FileByEVCCompletedEventArgs> GSTR3B_FileByEVCCompleted
         {
             add
             {
-                EventHandler<GSTR3B_FileByEVCCompletedEventArgs> eHandler = this.ditk;
+                EventHandler<GSTR3B_FileByEVCCompletedEventArgs> eHandler = this.gstr3BFileByEvcCompleted;
                 EventHandler<GSTR3B_FileByEVCCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_FileByEVCCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_FileByEVCCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_FileByEVCCompletedEventArgs>>(ref this.ditk, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_FileByEVCCompletedEventArgs>>(ref this.gstr3BFileByEvcCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -108,13 +108,13 @@ namespace LORDADOR.selvinex
             }
             remove
             {
-                EventHandler<GSTR3B_FileByEVCCompletedEventArgs> eHandler = this.ditk;
+                EventHandler<GSTR3B_FileByEVCCompletedEventArgs> eHandler = this.gstr3BFileByEvcCompleted;
                 EventHandler<GSTR3B_FileByEVCCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_FileByEVCCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_FileByEVCCompletedEventArgs>)Delegate.Remove(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_FileByEVCCompletedEventArgs>>(ref this.ditk, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_FileByEVCCompletedEventArgs>>(ref this.gstr3BFileByEvcCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -124,36 +124,36 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This uses the same compare-and-swap subscription, over ditl. Handlers added twice run
+        /// This uses the same compare-and-swap subscription, over gstr3BSaveCompleted. Handlers added twice run
         /// twice.
         /// </summary>
         public event EventHandler<GSTR3B_SaveCompletedEventArgs> GSTR3B_SaveCompleted
         {
             add
             {
-                EventHandler<GSTR3B_SaveCompletedEventArgs> eHandler = this.ditl;
+                EventHandler<GSTR3B_SaveCompletedEventArgs> eHandler = this.gstr3BSaveCompleted;
                 EventHandler<GSTR3B_SaveCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_SaveCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_SaveCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_SaveCompletedEventArgs>>(ref this.ditl, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_SaveCompletedEventArgs>>(ref this.gstr3BSaveCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
                     }
                 }
             }
-            // Removing a handler that was never added leaves ditl unchanged.
+            // Removing a handler that was never added leaves gstr3BSaveCompleted unchanged.
             remove
             {
-                EventHandler<GSTR3B_SaveCompletedEventArgs> eHandler = this.ditl;
+                EventHandler<GSTR3B_SaveCompletedEventArgs> eHandler = this.gstr3BSaveCompleted;
                 EventHandler<GSTR3B_SaveCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_SaveCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_SaveCompletedEventArgs>)Delegate.Remove(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_SaveCompletedEventArgs>>(ref this.ditl, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_SaveCompletedEventArgs>>(ref this.gstr3BSaveCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -163,19 +163,19 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This uses the same compare-and-swap subscription, over ditm.
+        /// This uses the same compare-and-swap subscription, over gstr3BSubmitCompleted.
         /// </summary>
         public event EventHandler<GSTR3B_SubmitCompletedEventArgs> GSTR3B_SubmitCompleted
         {
             add
             {
-                EventHandler<GSTR3B_SubmitCompletedEventArgs> eHandler = this.ditm;
+                EventHandler<GSTR3B_SubmitCompletedEventArgs> eHandler = this.gstr3BSubmitCompleted;
                 EventHandler<GSTR3B_SubmitCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_SubmitCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_SubmitCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_SubmitCompletedEventArgs>>(ref this.ditm, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_SubmitCompletedEventArgs>>(ref this.gstr3BSubmitCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -184,13 +184,13 @@ namespace LORDADOR.selvinex
             }
             remove
             {
-                EventHandler<GSTR3B_SubmitCompletedEventArgs> eHandler = this.ditm;
+                EventHandler<GSTR3B_SubmitCompletedEventArgs> eHandler = this.gstr3BSubmitCompleted;
                 EventHandler<GSTR3B_SubmitCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_SubmitCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_SubmitCompletedEventArgs>)Delegate.Remove(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_SubmitCompletedEventArgs>>(ref this.ditm, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_SubmitCompletedEventArgs>>(ref this.gstr3BSubmitCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -200,19 +200,19 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This uses the same compare-and-swap subscription, over ditn.
+        /// This uses the same compare-and-swap subscription, over gstr3BGetStatusCompleted.
         /// </summary>
         public event EventHandler<GSTR3B_GetStatusCompletedEventArgs> GSTR3B_GetStatusCompleted
         {
             add
             {
-                EventHandler<GSTR3B_GetStatusCompletedEventArgs> eHandler = this.ditn;
+                EventHandler<GSTR3B_GetStatusCompletedEventArgs> eHandler = this.gstr3BGetStatusCompleted;
                 EventHandler<GSTR3B_GetStatusCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_GetStatusCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_GetStatusCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetStatusCompletedEventArgs>>(ref this.ditn, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetStatusCompletedEventArgs>>(ref this.gstr3BGetStatusCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -221,13 +221,13 @@ namespace LORDADOR.selvinex
             }
             remove
             {
-                EventHandler<GSTR3B_GetStatusCompletedEventArgs> eHandler = this.ditn;
+                EventHandler<GSTR3B_GetStatusCompletedEventArgs> eHandler = this.gstr3BGetStatusCompleted;
                 EventHandler<GSTR3B_GetStatusCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_GetStatusCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_GetStatusCompletedEventArgs>)Delegate.Remove(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetStatusCompletedEventArgs>>(ref this.ditn, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetStatusCompletedEventArgs>>(ref this.gstr3BGetStatusCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -237,19 +237,19 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This uses the same compare-and-swap subscription, over dito.
+        /// This uses the same compare-and-swap subscription, over gstr3BGetDetailsCompleted.
         /// </summary>
         public event EventHandler<GSTR3B_GetGSTR3BDetailsCompletedEventArgs> GSTR3B_GetGSTR3BDetailsCompleted
         {
             add
             {
-                EventHandler<GSTR3B_GetGSTR3BDetailsCompletedEventArgs> eHandler = this.dito;
+                EventHandler<GSTR3B_GetGSTR3BDetailsCompletedEventArgs> eHandler = this.gstr3BGetDetailsCompleted;
                 EventHandler<GSTR3B_GetGSTR3BDetailsCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_GetGSTR3BDetailsCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_GetGSTR3BDetailsCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetGSTR3BDetailsCompletedEventArgs>>(ref this.dito, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetGSTR3BDetailsCompletedEventArgs>>(ref this.gstr3BGetDetailsCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -258,13 +258,13 @@ namespace LORDADOR.selvinex
             }
             remove
             {
-                EventHandler<GSTR3B_GetGSTR3BDetailsCompletedEventArgs> eHandler = this.dito;
+                EventHandler<GSTR3B_GetGSTR3BDetailsCompletedEventArgs> eHandler = this.gstr3BGetDetailsCompleted;
                 EventHandler<GSTR3B_GetGSTR3BDetailsCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_GetGSTR3BDetailsCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_GetGSTR3BDetailsCompletedEventArgs>)Delegate.Remove(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetGSTR3BDetailsCompletedEventArgs>>(ref this.dito, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetGSTR3BDetailsCompletedEventArgs>>(ref this.gstr3BGetDetailsCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -274,19 +274,19 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This uses the same compare-and-swap subscription, over ditp.
+        /// This uses the same compare-and-swap subscription, over gstr3BGetTaxPayableCompleted.
         /// </summary>
         public event EventHandler<GSTR3B_GetTaxPayableCompletedEventArgs> GSTR3B_GetTaxPayableCompleted
         {
             add
             {
-                EventHandler<GSTR3B_GetTaxPayableCompletedEventArgs> eHandler = this.ditp;
+                EventHandler<GSTR3B_GetTaxPayableCompletedEventArgs> eHandler = this.gstr3BGetTaxPayableCompleted;
                 EventHandler<GSTR3B_GetTaxPayableCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_GetTaxPayableCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_GetTaxPayableCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetTaxPayableCompletedEventArgs>>(ref this.ditp, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetTaxPayableCompletedEventArgs>>(ref this.gstr3BGetTaxPayableCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -295,13 +295,13 @@ namespace LORDADOR.selvinex
             }
             remove
             {
-                EventHandler<GSTR3B_GetTaxPayableCompletedEventArgs> eHandler = this.ditp;
+                EventHandler<GSTR3B_GetTaxPayableCompletedEventArgs> eHandler = this.gstr3BGetTaxPayableCompleted;
                 EventHandler<GSTR3B_GetTaxPayableCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_GetTaxPayableCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_GetTaxPayableCompletedEventArgs>)Delegate.Remove(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetTaxPayableCompletedEventArgs>>(ref this.ditp, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetTaxPayableCompletedEventArgs>>(ref this.gstr3BGetTaxPayableCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -351,19 +351,19 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This uses the same compare-and-swap subscription, over ditr.
+        /// This uses the same compare-and-swap subscription, over gstr3BGetSummaryFinanciallyCompleted.
         /// </summary>
         public event EventHandler<GSTR3B_GetSummaryFinanciallyCompletedEventArgs> GSTR3B_GetSummaryFinanciallyCompleted
         {
             add
             {
-                EventHandler<GSTR3B_GetSummaryFinanciallyCompletedEventArgs> eHandler = this.ditr;
+                EventHandler<GSTR3B_GetSummaryFinanciallyCompletedEventArgs> eHandler = this.gstr3BGetSummaryFinanciallyCompleted;
                 EventHandler<GSTR3B_GetSummaryFinanciallyCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_GetSummaryFinanciallyCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_GetSummaryFinanciallyCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetSummaryFinanciallyCompletedEventArgs>>(ref this.ditr, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetSummaryFinanciallyCompletedEventArgs>>(ref this.gstr3BGetSummaryFinanciallyCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -372,13 +372,13 @@ namespace LORDADOR.selvinex
             }
             remove
             {
-                EventHandler<GSTR3B_GetSummaryFinanciallyCompletedEventArgs> eHandler = this.ditr;
+                EventHandler<GSTR3B_GetSummaryFinanciallyCompletedEventArgs> eHandler = this.gstr3BGetSummaryFinanciallyCompleted;
                 EventHandler<GSTR3B_GetSummaryFinanciallyCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_GetSummaryFinanciallyCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_GetSummaryFinanciallyCompletedEventArgs>)Delegate.Remove(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetSummaryFinanciallyCompletedEventArgs>>(ref this.ditr, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetSummaryFinanciallyCompletedEventArgs>>(ref this.gstr3BGetSummaryFinanciallyCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -388,19 +388,19 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This uses the same compare-and-swap subscription, over dits.
+        /// This uses the same compare-and-swap subscription, over gstr3BGetDetailsInBytesCompleted.
         /// </summary>
         public event EventHandler<GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs> GSTR3B_GetGSTR3BDetails_inBYTESCompleted
         {
             add
             {
-                EventHandler<GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs> eHandler = this.dits;
+                EventHandler<GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs> eHandler = this.gstr3BGetDetailsInBytesCompleted;
                 EventHandler<GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs>>(ref this.dits, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs>>(ref this.gstr3BGetDetailsInBytesCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -409,13 +409,13 @@ namespace LORDADOR.selvinex
             }
             remove
             {
-                EventHandler<GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs> eHandler = this.dits;
+                EventHandler<GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs> eHandler = this.gstr3BGetDetailsInBytesCompleted;
                 EventHandler<GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs>)Delegate.Remove(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs>>(ref this.dits, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs>>(ref this.gstr3BGetDetailsInBytesCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -425,19 +425,19 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This uses the same compare-and-swap subscription, over ditt.
+        /// This uses the same compare-and-swap subscription, over gstr3BGetGstr1CalcAutoLiabCompleted.
         /// </summary>
         public event EventHandler<GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs> GSTR3B_GetGSTR1CalcAutoLiabCompleted
         {
             add
             {
-                EventHandler<GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs> eHandler = this.ditt;
+                EventHandler<GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs> eHandler = this.gstr3BGetGstr1CalcAutoLiabCompleted;
                 EventHandler<GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs>>(ref this.ditt, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs>>(ref this.gstr3BGetGstr1CalcAutoLiabCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -446,13 +446,13 @@ namespace LORDADOR.selvinex
             }
             remove
             {
-                EventHandler<GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs> eHandler = this.ditt;
+                EventHandler<GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs> eHandler = this.gstr3BGetGstr1CalcAutoLiabCompleted;
                 EventHandler<GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs>)Delegate.Remove(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs>>(ref this.ditt, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs>>(ref this.gstr3BGetGstr1CalcAutoLiabCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -462,19 +462,19 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This uses the same compare-and-swap subscription, over ditu.
+        /// This uses the same compare-and-swap subscription, over gstr3BGetSystemCalculatedInterestCompleted.
         /// </summary>
         public event EventHandler<GSTR3B_GetSystemCalculatedInterestCompletedEventArgs> GSTR3B_GetSystemCalculatedInterestCompleted
         {
             add
             {
-                EventHandler<GSTR3B_GetSystemCalculatedInterestCompletedEventArgs> eHandler = this.ditu;
+                EventHandler<GSTR3B_GetSystemCalculatedInterestCompletedEventArgs> eHandler = this.gstr3BGetSystemCalculatedInterestCompleted;
                 EventHandler<GSTR3B_GetSystemCalculatedInterestCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_GetSystemCalculatedInterestCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_GetSystemCalculatedInterestCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetSystemCalculatedInterestCompletedEventArgs>>(ref this.ditu, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetSystemCalculatedInterestCompletedEventArgs>>(ref this.gstr3BGetSystemCalculatedInterestCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -483,13 +483,13 @@ namespace LORDADOR.selvinex
             }
             remove
             {
-                EventHandler<GSTR3B_GetSystemCalculatedInterestCompletedEventArgs> eHandler = this.ditu;
+                EventHandler<GSTR3B_GetSystemCalculatedInterestCompletedEventArgs> eHandler = this.gstr3BGetSystemCalculatedInterestCompleted;
                 EventHandler<GSTR3B_GetSystemCalculatedInterestCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_GetSystemCalculatedInterestCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_GetSystemCalculatedInterestCompletedEventArgs>)Delegate.Remove(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetSystemCalculatedInterestCompletedEventArgs>>(ref this.ditu, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_GetSystemCalculatedInterestCompletedEventArgs>>(ref this.gstr3BGetSystemCalculatedInterestCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -499,19 +499,19 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This uses the same compare-and-swap subscription, over ditv.
+        /// This uses the same compare-and-swap subscription, over gstr3BReComputeInterestCompleted.
         /// </summary>
         public event EventHandler<GSTR3B_ReComputeInterestCompletedEventArgs> GSTR3B_ReComputeInterestCompleted
         {
             add
             {
-                EventHandler<GSTR3B_ReComputeInterestCompletedEventArgs> eHandler = this.ditv;
+                EventHandler<GSTR3B_ReComputeInterestCompletedEventArgs> eHandler = this.gstr3BReComputeInterestCompleted;
                 EventHandler<GSTR3B_ReComputeInterestCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_ReComputeInterestCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_ReComputeInterestCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_ReComputeInterestCompletedEventArgs>>(ref this.ditv, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_ReComputeInterestCompletedEventArgs>>(ref this.gstr3BReComputeInterestCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -520,13 +520,13 @@ namespace LORDADOR.selvinex
             }
             remove
             {
-                EventHandler<GSTR3B_ReComputeInterestCompletedEventArgs> eHandler = this.ditv;
+                EventHandler<GSTR3B_ReComputeInterestCompletedEventArgs> eHandler = this.gstr3BReComputeInterestCompleted;
                 EventHandler<GSTR3B_ReComputeInterestCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3B_ReComputeInterestCompletedEventArgs> eHandler3 = (EventHandler<GSTR3B_ReComputeInterestCompletedEventArgs>)Delegate.Remove(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_ReComputeInterestCompletedEventArgs>>(ref this.ditv, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3B_ReComputeInterestCompletedEventArgs>>(ref this.gstr3BReComputeInterestCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -536,20 +536,20 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This uses the same compare-and-swap subscription, over ditw. Its list is kept apart from
-        /// the GSTR3B_File handlers in ditj.
+        /// This uses the same compare-and-swap subscription, over gstr3FileCompleted. Its list is kept apart from
+        /// the GSTR3B_File handlers in gstr3BFileCompleted.
         /// </summary>
         public event EventHandler<GSTR3_FileCompletedEventArgs> GSTR3_FileCompleted
         {
             add
             {
-                EventHandler<GSTR3_FileCompletedEventArgs> eHandler = this.ditw;
+                EventHandler<GSTR3_FileCompletedEventArgs> eHandler = this.gstr3FileCompleted;
                 EventHandler<GSTR3_FileCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3_FileCompletedEventArgs> eHandler3 = (EventHandler<GSTR3_FileCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_FileCompletedEventArgs>>(ref this.ditw, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_FileCompletedEventArgs>>(ref this.gstr3FileCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -558,13 +558,13 @@ namespace LORDADOR.selvinex
             }
             remove
             {
-                EventHandler<GSTR3_FileCompletedEventArgs> eHandler = this.ditw;
+                EventHandler<GSTR3_FileCompletedEventArgs> eHandler = this.gstr3FileCompleted;
                 EventHandler<GSTR3_FileCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3_FileCompletedEventArgs> eHandler3 = (EventHandler<GSTR3_FileCompletedEventArgs>)Delegate.Remove(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_FileCompletedEventArgs>>(ref this.ditw, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_FileCompletedEventArgs>>(ref this.gstr3FileCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -574,19 +574,19 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This uses the same compare-and-swap subscription, over ditx.
+        /// This uses the same compare-and-swap subscription, over gstr3FileByEvcCompleted.
         /// </summary>
         public event EventHandler<GSTR3_FileByEVCCompletedEventArgs> GSTR3_FileByEVCCompleted
         {
             add
             {
-                EventHandler<GSTR3_FileByEVCCompletedEventArgs> eHandler = this.ditx;
+                EventHandler<GSTR3_FileByEVCCompletedEventArgs> eHandler = this.gstr3FileByEvcCompleted;
                 EventHandler<GSTR3_FileByEVCCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3_FileByEVCCompletedEventArgs> eHandler3 = (EventHandler<GSTR3_FileByEVCCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_FileByEVCCompletedEventArgs>>(ref this.ditx, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_FileByEVCCompletedEventArgs>>(ref this.gstr3FileByEvcCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -595,13 +595,13 @@ namespace LORDADOR.selvinex
             }
             remove
             {
-                EventHandler<GSTR3_FileByEVCCompletedEventArgs> eHandler = this.ditx;
+                EventHandler<GSTR3_FileByEVCCompletedEventArgs> eHandler = this.gstr3FileByEvcCompleted;
                 EventHandler<GSTR3_FileByEVCCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3_FileByEVCCompletedEventArgs> eHandler3 = (EventHandler<GSTR3_FileByEVCCompletedEventArgs>)Delegate.Remove(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_FileByEVCCompletedEventArgs>>(ref this.ditx, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_FileByEVCCompletedEventArgs>>(ref this.gstr3FileByEvcCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -611,19 +611,19 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This uses the same compare-and-swap subscription, over dity.
+        /// This uses the same compare-and-swap subscription, over gstr3SaveCompleted.
         /// </summary>
         public event EventHandler<GSTR3_SaveCompletedEventArgs> GSTR3_SaveCompleted
         {
             add
             {
-                EventHandler<GSTR3_SaveCompletedEventArgs> eHandler = this.dity;
+                EventHandler<GSTR3_SaveCompletedEventArgs> eHandler = this.gstr3SaveCompleted;
                 EventHandler<GSTR3_SaveCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3_SaveCompletedEventArgs> eHandler3 = (EventHandler<GSTR3_SaveCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_SaveCompletedEventArgs>>(ref this.dity, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_SaveCompletedEventArgs>>(ref this.gstr3SaveCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -632,13 +632,13 @@ namespace LORDADOR.selvinex
             }
             remove
             {
-                EventHandler<GSTR3_SaveCompletedEventArgs> eHandler = this.dity;
+                EventHandler<GSTR3_SaveCompletedEventArgs> eHandler = this.gstr3SaveCompleted;
                 EventHandler<GSTR3_SaveCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3_SaveCompletedEventArgs> eHandler3 = (EventHandler<GSTR3_SaveCompletedEventArgs>)Delegate.Remove(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_SaveCompletedEventArgs>>(ref this.dity, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_SaveCompletedEventArgs>>(ref this.gstr3SaveCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -648,19 +648,19 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This uses the same compare-and-swap subscription, over ditz.
+        /// This uses the same compare-and-swap subscription, over gstr3SubmitCompleted.
         /// </summary>
         public event EventHandler<GSTR3_SubmitCompletedEventArgs> GSTR3_SubmitCompleted
         {
             add
             {
-                EventHandler<GSTR3_SubmitCompletedEventArgs> eHandler = this.ditz;
+                EventHandler<GSTR3_SubmitCompletedEventArgs> eHandler = this.gstr3SubmitCompleted;
                 EventHandler<GSTR3_SubmitCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3_SubmitCompletedEventArgs> eHandler3 = (EventHandler<GSTR3_SubmitCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_SubmitCompletedEventArgs>>(ref this.ditz, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_SubmitCompletedEventArgs>>(ref this.gstr3SubmitCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -669,13 +669,13 @@ namespace LORDADOR.selvinex
             }
             remove
             {
-                EventHandler<GSTR3_SubmitCompletedEventArgs> eHandler = this.ditz;
+                EventHandler<GSTR3_SubmitCompletedEventArgs> eHandler = this.gstr3SubmitCompleted;
                 EventHandler<GSTR3_SubmitCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3_SubmitCompletedEventArgs> eHandler3 = (EventHandler<GSTR3_SubmitCompletedEventArgs>)Delegate.Remove(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_SubmitCompletedEventArgs>>(ref this.ditz, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_SubmitCompletedEventArgs>>(ref this.gstr3SubmitCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -685,19 +685,19 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This uses the same compare-and-swap subscription, over diua.
+        /// This uses the same compare-and-swap subscription, over gstr3GetStatusCompleted.
         /// </summary>
         public event EventHandler<GSTR3_GetStatusCompletedEventArgs> GSTR3_GetStatusCompleted
         {
             add
             {
-                EventHandler<GSTR3_GetStatusCompletedEventArgs> eHandler = this.diua;
+                EventHandler<GSTR3_GetStatusCompletedEventArgs> eHandler = this.gstr3GetStatusCompleted;
                 EventHandler<GSTR3_GetStatusCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3_GetStatusCompletedEventArgs> eHandler3 = (EventHandler<GSTR3_GetStatusCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_GetStatusCompletedEventArgs>>(ref this.diua, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_GetStatusCompletedEventArgs>>(ref this.gstr3GetStatusCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -706,13 +706,13 @@ namespace LORDADOR.selvinex
             }
             remove
             {
-                EventHandler<GSTR3_GetStatusCompletedEventArgs> eHandler = this.diua;
+                EventHandler<GSTR3_GetStatusCompletedEventArgs> eHandler = this.gstr3GetStatusCompleted;
                 EventHandler<GSTR3_GetStatusCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3_GetStatusCompletedEventArgs> eHandler3 = (EventHandler<GSTR3_GetStatusCompletedEventArgs>)Delegate.Remove(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_GetStatusCompletedEventArgs>>(ref this.diua, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_GetStatusCompletedEventArgs>>(ref this.gstr3GetStatusCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -722,19 +722,19 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This uses the same compare-and-swap subscription, over diub.
+        /// This uses the same compare-and-swap subscription, over gstr3GetDetailsCompleted.
         /// </summary>
         public event EventHandler<GSTR3_GetDETAILSCompletedEventArgs> GSTR3_GetDETAILSCompleted
         {
             add
             {
-                EventHandler<GSTR3_GetDETAILSCompletedEventArgs> eHandler = this.diub;
+                EventHandler<GSTR3_GetDETAILSCompletedEventArgs> eHandler = this.gstr3GetDetailsCompleted;
                 EventHandler<GSTR3_GetDETAILSCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3_GetDETAILSCompletedEventArgs> eHandler3 = (EventHandler<GSTR3_GetDETAILSCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_GetDETAILSCompletedEventArgs>>(ref this.diub, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_GetDETAILSCompletedEventArgs>>(ref this.gstr3GetDetailsCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -743,13 +743,13 @@ namespace LORDADOR.selvinex
             }
             remove
             {
-                EventHandler<GSTR3_GetDETAILSCompletedEventArgs> eHandler = this.diub;
+                EventHandler<GSTR3_GetDETAILSCompletedEventArgs> eHandler = this.gstr3GetDetailsCompleted;
                 EventHandler<GSTR3_GetDETAILSCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3_GetDETAILSCompletedEventArgs> eHandler3 = (EventHandler<GSTR3_GetDETAILSCompletedEventArgs>)Delegate.Remove(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_GetDETAILSCompletedEventArgs>>(ref this.diub, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_GetDETAILSCompletedEventArgs>>(ref this.gstr3GetDetailsCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
@@ -759,37 +759,37 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This uses the same compare-and-swap subscription, over diuc. It has no GSTR3B
+        /// This uses the same compare-and-swap subscription, over gstr3GenerateCompleted. It has no GSTR3B
         /// counterpart in this class.
         /// </summary>
         public event EventHandler<GSTR3_GenerateCompletedEventArgs> GSTR3_GenerateCompleted
         {
             add
             {
-                EventHandler<GSTR3_GenerateCompletedEventArgs> eHandler = this.diuc;
+                EventHandler<GSTR3_GenerateCompletedEventArgs> eHandler = this.gstr3GenerateCompleted;
                 EventHandler<GSTR3_GenerateCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3_GenerateCompletedEventArgs> eHandler3 = (EventHandler<GSTR3_GenerateCompletedEventArgs>) Delegate.Combine(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_GenerateCompletedEventArgs>>(ref this.diuc, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_GenerateCompletedEventArgs>>(ref this.gstr3GenerateCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;
                     }
                 }
             }
-            // Removing the last handler leaves diuc null, the same state as before any
+            // Removing the last handler leaves gstr3GenerateCompleted null, the same state as before any
             // subscription.
             remove
             {
-                EventHandler<GSTR3_GenerateCompletedEventArgs> eHandler = this.diuc;
+                EventHandler<GSTR3_GenerateCompletedEventArgs> eHandler = this.gstr3GenerateCompleted;
                 EventHandler<GSTR3_GenerateCompletedEventArgs> eHandler2;
                 while (true)
                 {
                     eHandler2 = eHandler;
                     EventHandler<GSTR3_GenerateCompletedEventArgs> eHandler3 = (EventHandler<GSTR3_GenerateCompletedEventArgs>)Delegate.Remove(eHandler2, value);
-                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_GenerateCompletedEventArgs>>(ref this.diuc, eHandler3, eHandler2);
+                    eHandler = Interlocked.CompareExchange<EventHandler<GSTR3_GenerateCompletedEventArgs>>(ref this.gstr3GenerateCompleted, eHandler3, eHandler2);
                     if (ReferenceEquals(eHandler, eHandler2))
                     {
                         return;

@@ -12,7 +12,7 @@ namespace LORDADOR.selvinex {
             add {
                 // Snapshot of the current list. It is null while nobody is subscribed, and Combine
                 // treats null as an empty list, so the first subscriber needs no special case.
-                System.EventHandler<GSTR3_Submit_liabilities_and_InterestCompletedEventArgs> handler = this.diud;
+                System.EventHandler<GSTR3_Submit_liabilities_and_InterestCompletedEventArgs> handler = this.gstr3SubmitLiabilitiesAndInterestCompleted;
                 System.EventHandler<GSTR3_Submit_liabilities_and_InterestCompletedEventArgs> handler2;
                 // The loop test casts both sides to object so it compares references. Delegate
                 // equality compares invocation lists instead: if another thread removed A and
@@ -27,21 +27,21 @@ namespace LORDADOR.selvinex {
                     // returns handler2 itself, so subscribing null changes nothing. The cast
                     // cannot fail because both operands have the same type.
                     System.EventHandler<GSTR3_Submit_liabilities_and_InterestCompletedEventArgs> handler3 = ((System.EventHandler<GSTR3_Submit_liabilities_and_InterestCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    // CompareExchange stores handler3 only if diud still holds handler2, and it
+                    // CompareExchange stores handler3 only if gstr3SubmitLiabilitiesAndInterestCompleted still holds handler2, and it
                     // always returns the value it found. Assigning that value to handler makes it
                     // the next snapshot without another read. Example: two threads add A and B to
                     // an empty field, and both read null. The first swap succeeds and returns
                     // null, so that loop ends. The second finds A, gets A back, and A is not null,
                     // so it retries with Combine(A, B) and stores [A, B]. A plain assignment here
                     // would have lost A.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.diud, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.gstr3SubmitLiabilitiesAndInterestCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             // Unsubscribing a handler that was never added is not an error. Remove returns the
             // list unchanged and the swap writes back the same instance.
             remove {
-                System.EventHandler<GSTR3_Submit_liabilities_and_InterestCompletedEventArgs> handler = this.diud;
+                System.EventHandler<GSTR3_Submit_liabilities_and_InterestCompletedEventArgs> handler = this.gstr3SubmitLiabilitiesAndInterestCompleted;
                 System.EventHandler<GSTR3_Submit_liabilities_and_InterestCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
@@ -51,24 +51,24 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR3_Submit_liabilities_and_InterestCompletedEventArgs> handler3 = ((System.EventHandler<GSTR3_Submit_liabilities_and_InterestCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     // Same swap and retry as in add. A concurrent add that lands between the read
                     // and this swap forces a retry, so it is neither lost nor undone.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.diud, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.gstr3SubmitLiabilitiesAndInterestCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
         }
 
         /// <summary>
-        /// Same lock-free pattern over diue. Subscribing one handler twice puts it in the list
+        /// Same lock-free pattern over changeCdKeyCompleted. Subscribing one handler twice puts it in the list
         /// twice and it runs twice, and each unsubscribe takes away one copy.
         /// </summary>
         public event System.EventHandler<ChangeCDKEYCompletedEventArgs> ChangeCDKEYCompleted {
             add {
-                System.EventHandler<ChangeCDKEYCompletedEventArgs> handler = this.diue;
+                System.EventHandler<ChangeCDKEYCompletedEventArgs> handler = this.changeCdKeyCompleted;
                 System.EventHandler<ChangeCDKEYCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ChangeCDKEYCompletedEventArgs> handler3 = ((System.EventHandler<ChangeCDKEYCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.diue, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.changeCdKeyCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -76,12 +76,12 @@ namespace LORDADOR.selvinex {
             // same instance method on the same object detaches an earlier one, but a separately
             // written lambda with the same body is a different method and does not.
             remove {
-                System.EventHandler<ChangeCDKEYCompletedEventArgs> handler = this.diue;
+                System.EventHandler<ChangeCDKEYCompletedEventArgs> handler = this.changeCdKeyCompleted;
                 System.EventHandler<ChangeCDKEYCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ChangeCDKEYCompletedEventArgs> handler3 = ((System.EventHandler<ChangeCDKEYCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.diue, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.changeCdKeyCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -116,27 +116,27 @@ namespace LORDADOR.selvinex {
         }
 
         /// <summary>
-        /// Same pattern over diug. The field is replaced whole on every change and never edited in
+        /// Same pattern over serviceTestCompleted. The field is replaced whole on every change and never edited in
         /// place, so a reader never sees a half-built list.
         /// </summary>
         public event System.EventHandler<ServiceTestCompletedEventArgs> ServiceTestCompleted {
             add {
-                System.EventHandler<ServiceTestCompletedEventArgs> handler = this.diug;
+                System.EventHandler<ServiceTestCompletedEventArgs> handler = this.serviceTestCompleted;
                 System.EventHandler<ServiceTestCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ServiceTestCompletedEventArgs> handler3 = ((System.EventHandler<ServiceTestCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.diug, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.serviceTestCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<ServiceTestCompletedEventArgs> handler = this.diug;
+                System.EventHandler<ServiceTestCompletedEventArgs> handler = this.serviceTestCompleted;
                 System.EventHandler<ServiceTestCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ServiceTestCompletedEventArgs> handler3 = ((System.EventHandler<ServiceTestCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.diug, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.serviceTestCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -251,81 +251,81 @@ namespace LORDADOR.selvinex {
         }
         
         /// <summary>
-        /// Same pattern over diul. Removing a multicast delegate removes that exact run of handlers
+        /// Same pattern over changeUserIdPasswordCompleted. Removing a multicast delegate removes that exact run of handlers
         /// only if it appears contiguously and in the same order in the list.
         /// </summary>
         public event System.EventHandler<ChangeUserIDPasswordCompletedEventArgs> ChangeUserIDPasswordCompleted {
             add {
-                System.EventHandler<ChangeUserIDPasswordCompletedEventArgs> handler = this.diul;
+                System.EventHandler<ChangeUserIDPasswordCompletedEventArgs> handler = this.changeUserIdPasswordCompleted;
                 System.EventHandler<ChangeUserIDPasswordCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ChangeUserIDPasswordCompletedEventArgs> handler3 = ((System.EventHandler<ChangeUserIDPasswordCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.diul, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.changeUserIdPasswordCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<ChangeUserIDPasswordCompletedEventArgs> handler = this.diul;
+                System.EventHandler<ChangeUserIDPasswordCompletedEventArgs> handler = this.changeUserIdPasswordCompleted;
                 System.EventHandler<ChangeUserIDPasswordCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<ChangeUserIDPasswordCompletedEventArgs> handler3 = ((System.EventHandler<ChangeUserIDPasswordCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.diul, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.changeUserIdPasswordCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
         }
         
         /// <summary>
-        /// Same pattern over dium. The _1 in the event name and its args type must stay matched,
+        /// Same pattern over isGstnLogin1Completed. The _1 in the event name and its args type must stay matched,
         /// because the cast after Combine or Remove fixes the field's delegate type.
         /// </summary>
         public event System.EventHandler<IsGSTNLogin_1CompletedEventArgs> IsGSTNLogin_1Completed {
             add {
-                System.EventHandler<IsGSTNLogin_1CompletedEventArgs> handler = this.dium;
+                System.EventHandler<IsGSTNLogin_1CompletedEventArgs> handler = this.isGstnLogin1Completed;
                 System.EventHandler<IsGSTNLogin_1CompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<IsGSTNLogin_1CompletedEventArgs> handler3 = ((System.EventHandler<IsGSTNLogin_1CompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dium, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.isGstnLogin1Completed, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<IsGSTNLogin_1CompletedEventArgs> handler = this.dium;
+                System.EventHandler<IsGSTNLogin_1CompletedEventArgs> handler = this.isGstnLogin1Completed;
                 System.EventHandler<IsGSTNLogin_1CompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<IsGSTNLogin_1CompletedEventArgs> handler3 = ((System.EventHandler<IsGSTNLogin_1CompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dium, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.isGstnLogin1Completed, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
         }
         
         /// <summary>
-        /// Same pattern over diun. Unsubscribing while a notice is being delivered does not change
+        /// Same pattern over loginGstn2Completed. Unsubscribing while a notice is being delivered does not change
         /// the list that delivery already copied.
         /// </summary>
         public event System.EventHandler<LoginGSTN_2CompletedEventArgs> LoginGSTN_2Completed {
             add {
-                System.EventHandler<LoginGSTN_2CompletedEventArgs> handler = this.diun;
+                System.EventHandler<LoginGSTN_2CompletedEventArgs> handler = this.loginGstn2Completed;
                 System.EventHandler<LoginGSTN_2CompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<LoginGSTN_2CompletedEventArgs> handler3 = ((System.EventHandler<LoginGSTN_2CompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.diun, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.loginGstn2Completed, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<LoginGSTN_2CompletedEventArgs> handler = this.diun;
+                System.EventHandler<LoginGSTN_2CompletedEventArgs> handler = this.loginGstn2Completed;
                 System.EventHandler<LoginGSTN_2CompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<LoginGSTN_2CompletedEventArgs> handler3 = ((System.EventHandler<LoginGSTN_2CompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.diun, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.loginGstn2Completed, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -359,27 +359,27 @@ namespace LORDADOR.selvinex {
         }
         
         /// <summary>
-        /// Same pattern over diup. Handlers added after a list was copied for delivery do not get
+        /// Same pattern over getClientDataCompleted. Handlers added after a list was copied for delivery do not get
         /// that delivery.
         /// </summary>
         public event System.EventHandler<GetClientdataCompletedEventArgs> GetClientdataCompleted {
             add {
-                System.EventHandler<GetClientdataCompletedEventArgs> handler = this.diup;
+                System.EventHandler<GetClientdataCompletedEventArgs> handler = this.getClientDataCompleted;
                 System.EventHandler<GetClientdataCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<GetClientdataCompletedEventArgs> handler3 = ((System.EventHandler<GetClientdataCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.diup, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getClientDataCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<GetClientdataCompletedEventArgs> handler = this.diup;
+                System.EventHandler<GetClientdataCompletedEventArgs> handler = this.getClientDataCompleted;
                 System.EventHandler<GetClientdataCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<GetClientdataCompletedEventArgs> handler3 = ((System.EventHandler<GetClientdataCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.diup, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getClientDataCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -413,81 +413,81 @@ namespace LORDADOR.selvinex {
         }
         
         /// <summary>
-        /// Same pattern over diur. Clearing every subscriber by repeated unsubscribes ends with the
+        /// Same pattern over registerDscCompleted. Clearing every subscriber by repeated unsubscribes ends with the
         /// field at null, not an empty delegate.
         /// </summary>
         public event System.EventHandler<RegisterDSCCompletedEventArgs> RegisterDSCCompleted {
             add {
-                System.EventHandler<RegisterDSCCompletedEventArgs> handler = this.diur;
+                System.EventHandler<RegisterDSCCompletedEventArgs> handler = this.registerDscCompleted;
                 System.EventHandler<RegisterDSCCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<RegisterDSCCompletedEventArgs> handler3 = ((System.EventHandler<RegisterDSCCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.diur, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.registerDscCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<RegisterDSCCompletedEventArgs> handler = this.diur;
+                System.EventHandler<RegisterDSCCompletedEventArgs> handler = this.registerDscCompleted;
                 System.EventHandler<RegisterDSCCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<RegisterDSCCompletedEventArgs> handler3 = ((System.EventHandler<RegisterDSCCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.diur, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.registerDscCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
         }
         
         /// <summary>
-        /// Same pattern over dius. The order of handlers after removals is the order they had
+        /// Same pattern over gstr1SaveCompleted. The order of handlers after removals is the order they had
         /// before, minus the removed run.
         /// </summary>
         public event System.EventHandler<GSTR1_SaveCompletedEventArgs> GSTR1_SaveCompleted {
             add {
-                System.EventHandler<GSTR1_SaveCompletedEventArgs> handler = this.dius;
+                System.EventHandler<GSTR1_SaveCompletedEventArgs> handler = this.gstr1SaveCompleted;
                 System.EventHandler<GSTR1_SaveCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<GSTR1_SaveCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_SaveCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dius, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1SaveCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<GSTR1_SaveCompletedEventArgs> handler = this.dius;
+                System.EventHandler<GSTR1_SaveCompletedEventArgs> handler = this.gstr1SaveCompleted;
                 System.EventHandler<GSTR1_SaveCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<GSTR1_SaveCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_SaveCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.dius, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1SaveCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
         }
         
         /// <summary>
-        /// Same pattern over diut. Add always appends to the end. Adding a handler that is already
+        /// Same pattern over gstr1SubmitCompleted. Add always appends to the end. Adding a handler that is already
         /// present does not move the earlier copy.
         /// </summary>
         public event System.EventHandler<GSTR1_SubmitCompletedEventArgs> GSTR1_SubmitCompleted {
             add {
-                System.EventHandler<GSTR1_SubmitCompletedEventArgs> handler = this.diut;
+                System.EventHandler<GSTR1_SubmitCompletedEventArgs> handler = this.gstr1SubmitCompleted;
                 System.EventHandler<GSTR1_SubmitCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<GSTR1_SubmitCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_SubmitCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.diut, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1SubmitCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<GSTR1_SubmitCompletedEventArgs> handler = this.diut;
+                System.EventHandler<GSTR1_SubmitCompletedEventArgs> handler = this.gstr1SubmitCompleted;
                 System.EventHandler<GSTR1_SubmitCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<GSTR1_SubmitCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_SubmitCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.diut, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1SubmitCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -604,27 +604,27 @@ namespace LORDADOR.selvinex {
         }
         
         /// <summary>
-        /// Same pattern over diuy. Removal matches method and target, so detach with the same
+        /// Same pattern over gstr1FileCompleted. Removal matches method and target, so detach with the same
         /// method on the same object that was used to attach.
         /// </summary>
         public event System.EventHandler<GSTR1_FileCompletedEventArgs> GSTR1_FileCompleted {
             add {
-                System.EventHandler<GSTR1_FileCompletedEventArgs> handler = this.diuy;
+                System.EventHandler<GSTR1_FileCompletedEventArgs> handler = this.gstr1FileCompleted;
                 System.EventHandler<GSTR1_FileCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<GSTR1_FileCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_FileCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.diuy, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1FileCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                System.EventHandler<GSTR1_FileCompletedEventArgs> handler = this.diuy;
+                System.EventHandler<GSTR1_FileCompletedEventArgs> handler = this.gstr1FileCompleted;
                 System.EventHandler<GSTR1_FileCompletedEventArgs> handler2;
                 do {
                     handler2 = handler;
                     System.EventHandler<GSTR1_FileCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_FileCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.diuy, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1FileCompleted, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }

@@ -504,9 +504,9 @@ namespace LORDADOR.selvinex {
         /// are dropped.
         /// </summary>
         private void OnGetIMPGSEZACompleted(object state) {
-            if ((this.dijd != null)) {
+            if ((this.anx1aGetIMPGSEZACompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dijd(this, new ANX1A_GetIMPGSEZACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.anx1aGetIMPGSEZACompleted(this, new ANX1A_GetIMPGSEZACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -575,9 +575,9 @@ namespace LORDADOR.selvinex {
         /// dropped.
         /// </summary>
         private void OnGetIMPSACompleted(object state) {
-            if ((this.dije != null)) {
+            if ((this.anx1aGetIMPSACompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dije(this, new ANX1A_GetIMPSACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.anx1aGetIMPSACompleted(this, new ANX1A_GetIMPSACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

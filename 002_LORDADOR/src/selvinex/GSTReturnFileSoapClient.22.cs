@@ -70,11 +70,11 @@ namespace LORDADOR.selvinex {
             // With no subscriber the result is dropped, and so is any error. A call started
             // through an Async method with no handler attached reports neither its result nor its
             // failure.
-            if ((this.dijg != null)) {
+            if ((this.anx1aGetREVACompleted != null)) {
                 // state is the InvokeAsyncCompletedEventArgs built by ClientBase. Its Results
                 // array is the one produced by the End-side overload above.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dijg(this, new ANX1A_GetREVACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.anx1aGetREVACompleted(this, new ANX1A_GetREVACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -362,9 +362,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void InvokeGetIsdCreditsReceived(object state) {
-            if ((this.dijk != null)) {
+            if ((this.anx2GetIsdCreditsReceivedCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dijk(this, new ANX2_GetISD_credits_receivedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.anx2GetIsdCreditsReceivedCompleted(this, new ANX2_GetISD_credits_receivedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

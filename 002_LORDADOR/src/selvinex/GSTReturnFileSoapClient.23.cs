@@ -37,11 +37,11 @@ namespace LORDADOR.selvinex {
         /// run on the UI thread. With no subscriber, both the result and any error are dropped.
         /// </summary>
         private void OnANX2_GetSummaryCompleted(object state) {
-            if ((this.dijo != null)) {
+            if ((this.anx2GetSummaryCompleted != null)) {
                 // The state here is the InvokeAsyncCompletedEventArgs that ClientBase builds for
                 // this call.
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dijo(this, new ANX2_GetSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.anx2GetSummaryCompleted(this, new ANX2_GetSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -382,9 +382,9 @@ namespace LORDADOR.selvinex {
         /// Runs on the captured synchronization context. The result is lost with no subscriber.
         /// </summary>
         private void OnCMP_GetDetailsCompleted(object state) {
-            if ((this.dijs != null)) {
+            if ((this.cmpGetDetailsCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dijs(this, new CMP_GetDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cmpGetDetailsCompleted(this, new CMP_GetDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -91,11 +91,11 @@ namespace LORDADOR.selvinex {
         private void OnValidateLiabilityCompleted(object state) {
             // With no handler attached, the outcome is discarded, including any Error, and nothing
             // else reports it.
-            if ((this.dikg != null)) {
+            if ((this.gstr4xValidateLiabilityCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // Repackages the generic completion data into this operation's own args type.
                 // Results still holds the one-element array built in EndValidateLiabilityCore.
-                this.dikg(this, new GSTR4X_ValidateLiabilityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr4xValidateLiabilityCompleted(this, new GSTR4X_ValidateLiabilityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         /// <summary>
@@ -251,9 +251,9 @@ namespace LORDADOR.selvinex {
         /// GSTRALL_SavePreferenceCompleted has a handler.
         /// </summary>
         private void OnSaveGstrAllPreferenceCompleted(object state) {
-            if ((this.diki != null)) {
+            if ((this.gstrAllSavePreferenceCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.diki(this, new GSTRALL_SavePreferenceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstrAllSavePreferenceCompleted(this, new GSTRALL_SavePreferenceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -392,9 +392,9 @@ namespace LORDADOR.selvinex {
         /// Raises GSTR8_GetB2CACompleted, and does nothing when no handler is attached.
         /// </summary>
         private void OnGstr8GetB2caCompleted(object state) {
-            if ((this.dikk != null)) {
+            if ((this.gstr8GetB2CACompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dikk(this, new GSTR8_GetB2CACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr8GetB2CACompleted(this, new GSTR8_GetB2CACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -465,9 +465,9 @@ namespace LORDADOR.selvinex {
         /// Raises GSTR8_GetCDNRCompleted, and does nothing when no handler is attached.
         /// </summary>
         private void OnGstr8GetCdnrCompleted(object state) {
-            if ((this.dikl != null)) {
+            if ((this.gstr8GetCDNRCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dikl(this, new GSTR8_GetCDNRCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr8GetCDNRCompleted(this, new GSTR8_GetCDNRCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -611,9 +611,9 @@ namespace LORDADOR.selvinex {
         /// Raises GSTR8_GetCDNURCompleted, and does nothing when no handler is attached.
         /// </summary>
         private void OnGstr8GetCdnurCompleted(object state) {
-            if ((this.dikn != null)) {
+            if ((this.gstr8GetCDNURCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dikn(this, new GSTR8_GetCDNURCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr8GetCDNURCompleted(this, new GSTR8_GetCDNURCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -46,11 +46,11 @@ namespace LORDADOR.selvinex {
         /// attached, the reply and any error are dropped silently.
         /// </summary>
         private void OnGetCdnuraCompleted(object state) {
-            if ((this.diko != null)) {
+            if ((this.gstr8GetCDNURACompleted != null)) {
                 // The cast holds because ClientBase.InvokeAsync passes its own
                 // InvokeAsyncCompletedEventArgs as the state object.
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diko(this, new GSTR8_GetCDNURACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr8GetCDNURACompleted(this, new GSTR8_GetCDNURACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         /// <summary>

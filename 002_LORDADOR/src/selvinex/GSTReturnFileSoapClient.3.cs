@@ -27,11 +27,12 @@ namespace LORDADOR.selvinex
                 // compares as object because Delegate's == compares invocation lists by value. An
                 // equal but distinct delegate would end the loop even though the write was
                 // refused, and the subscription would be lost.
+                EventHandler<ANX1A_GetEXPWPACompletedEventArgs> previous;
                 do
                 {
                     // previous is null while the event has no subscribers, so the helper must
                     // accept a null first argument.
-                    EventHandler<ANX1A_GetEXPWPACompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     // The cast throws InvalidCastException if the helper returns a delegate of
                     // another type. A null result casts to null and leaves the event with no
                     // subscribers.
@@ -51,9 +52,10 @@ namespace LORDADOR.selvinex
                 // Single read before the loop. Retries continue from the value the exchange
                 // returns.
                 EventHandler<ANX1A_GetEXPWPACompletedEventArgs> comparand = this.anx1aGetEXPWPACompleted;
+                EventHandler<ANX1A_GetEXPWPACompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX1A_GetEXPWPACompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     // The helper may run several times under contention and sees a null previous
                     // when nothing is subscribed, so it must tolerate that and produce no side
                     // effects.
@@ -75,9 +77,10 @@ namespace LORDADOR.selvinex
             add
             {
                 EventHandler<ANX1A_GetIMPGACompletedEventArgs> comparand = this.anx1aGetIMPGACompleted;
+                EventHandler<ANX1A_GetIMPGACompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX1A_GetIMPGACompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     // Result is published only if anx1aGetIMPGACompleted still holds previous;
                     // otherwise recomputed from the newer value.
                     EventHandler<ANX1A_GetIMPGACompletedEventArgs> updated = (EventHandler<ANX1A_GetIMPGACompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
@@ -88,9 +91,10 @@ namespace LORDADOR.selvinex
             remove
             {
                 EventHandler<ANX1A_GetIMPGACompletedEventArgs> comparand = this.anx1aGetIMPGACompleted;
+                EventHandler<ANX1A_GetIMPGACompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX1A_GetIMPGACompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     // A removal that races with another subscriber change is retried on the value
                     // that thread left.
                     EventHandler<ANX1A_GetIMPGACompletedEventArgs> updated = (EventHandler<ANX1A_GetIMPGACompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
@@ -101,63 +105,67 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This event uses the same retry loop, over backing field dijd. The add and remove
+        /// This event uses the same retry loop, over backing field anx1aGetIMPGSEZACompleted. The add and remove
         /// accessors must name the same field, or handlers removed here would stay subscribed.
         /// </summary>
         public event EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs> ANX1A_GetIMPGSEZACompleted
         {
             add
             {
-                EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs> comparand = this.dijd;
+                EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs> comparand = this.anx1aGetIMPGSEZACompleted;
+                EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs> updated = (EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
-                    // The exchange target must be dijd, the field read into comparand above.
+                    // The exchange target must be anx1aGetIMPGSEZACompleted, the field read into comparand above.
                     // Otherwise the loop compares against one field while writing another.
-                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs>>(ref this.dijd, updated, previous);
+                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs>>(ref this.anx1aGetIMPGSEZACompleted, updated, previous);
                 }
                 while ((object) comparand != (object) previous);
             }
             remove
             {
-                EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs> comparand = this.dijd;
+                EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs> comparand = this.anx1aGetIMPGSEZACompleted;
+                EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs> updated = (EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
-                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs>>(ref this.dijd, updated, previous);
+                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs>>(ref this.anx1aGetIMPGSEZACompleted, updated, previous);
                 }
                 while ((object) comparand != (object) previous);
             }
         }
 
         /// <summary>
-        /// This event uses the same retry loop, over backing field dije.
+        /// This event uses the same retry loop, over backing field anx1aGetIMPSACompleted.
         /// </summary>
         public event EventHandler<ANX1A_GetIMPSACompletedEventArgs> ANX1A_GetIMPSACompleted
         {
             add
             {
-                EventHandler<ANX1A_GetIMPSACompletedEventArgs> comparand = this.dije;
+                EventHandler<ANX1A_GetIMPSACompletedEventArgs> comparand = this.anx1aGetIMPSACompleted;
+                EventHandler<ANX1A_GetIMPSACompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX1A_GetIMPSACompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX1A_GetIMPSACompletedEventArgs> updated = (EventHandler<ANX1A_GetIMPSACompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
-                    // The exchange succeeds only while dije still holds previous. On failure the
+                    // The exchange succeeds only while anx1aGetIMPSACompleted still holds previous. On failure the
                     // returned value seeds the next pass.
-                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetIMPSACompletedEventArgs>>(ref this.dije, updated, previous);
+                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetIMPSACompletedEventArgs>>(ref this.anx1aGetIMPSACompleted, updated, previous);
                 }
                 while ((object) comparand != (object) previous);
             }
             remove
             {
-                EventHandler<ANX1A_GetIMPSACompletedEventArgs> comparand = this.dije;
+                EventHandler<ANX1A_GetIMPSACompletedEventArgs> comparand = this.anx1aGetIMPSACompleted;
+                EventHandler<ANX1A_GetIMPSACompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX1A_GetIMPSACompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX1A_GetIMPSACompletedEventArgs> updated = (EventHandler<ANX1A_GetIMPSACompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
-                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetIMPSACompletedEventArgs>>(ref this.dije, updated, previous);
+                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetIMPSACompletedEventArgs>>(ref this.anx1aGetIMPSACompleted, updated, previous);
                 }
                 while ((object) comparand != (object) previous);
             }
@@ -171,9 +179,10 @@ namespace LORDADOR.selvinex
             add
             {
                 EventHandler<ANX1A_SaveCompletedEventArgs> comparand = this.anx1SaveCompletedHandler;
+                EventHandler<ANX1A_SaveCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX1A_SaveCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX1A_SaveCompletedEventArgs> updated = (EventHandler<ANX1A_SaveCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
                     // The exchange fails and the loop retries whenever another subscribe or
                     // unsubscribe lands first.
@@ -184,9 +193,10 @@ namespace LORDADOR.selvinex
             remove
             {
                 EventHandler<ANX1A_SaveCompletedEventArgs> comparand = this.anx1SaveCompletedHandler;
+                EventHandler<ANX1A_SaveCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX1A_SaveCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX1A_SaveCompletedEventArgs> updated = (EventHandler<ANX1A_SaveCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_SaveCompletedEventArgs>>(ref this.anx1SaveCompletedHandler, updated, previous);
                 }
@@ -195,31 +205,33 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This event uses the same retry loop, over backing field dijg.
+        /// This event uses the same retry loop, over backing field anx1aGetREVACompleted.
         /// </summary>
         public event EventHandler<ANX1A_GetREVACompletedEventArgs> ANX1A_GetREVACompleted
         {
             add
             {
-                EventHandler<ANX1A_GetREVACompletedEventArgs> comparand = this.dijg;
+                EventHandler<ANX1A_GetREVACompletedEventArgs> comparand = this.anx1aGetREVACompleted;
+                EventHandler<ANX1A_GetREVACompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX1A_GetREVACompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX1A_GetREVACompletedEventArgs> updated = (EventHandler<ANX1A_GetREVACompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
-                    // The exchange writes only if dijg is unchanged since it was read; otherwise
+                    // The exchange writes only if anx1aGetREVACompleted is unchanged since it was read; otherwise
                     // the combine is redone.
-                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetREVACompletedEventArgs>>(ref this.dijg, updated, previous);
+                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetREVACompletedEventArgs>>(ref this.anx1aGetREVACompleted, updated, previous);
                 }
                 while ((object) comparand != (object) previous);
             }
             remove
             {
-                EventHandler<ANX1A_GetREVACompletedEventArgs> comparand = this.dijg;
+                EventHandler<ANX1A_GetREVACompletedEventArgs> comparand = this.anx1aGetREVACompleted;
+                EventHandler<ANX1A_GetREVACompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX1A_GetREVACompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX1A_GetREVACompletedEventArgs> updated = (EventHandler<ANX1A_GetREVACompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
-                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetREVACompletedEventArgs>>(ref this.dijg, updated, previous);
+                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetREVACompletedEventArgs>>(ref this.anx1aGetREVACompleted, updated, previous);
                 }
                 while ((object) comparand != (object) previous);
             }
@@ -233,9 +245,10 @@ namespace LORDADOR.selvinex
             add
             {
                 EventHandler<ANX2_GenerateSummaryCompletedEventArgs> comparand = this.anx2GenerateSummaryCompleted;
+                EventHandler<ANX2_GenerateSummaryCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX2_GenerateSummaryCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX2_GenerateSummaryCompletedEventArgs> updated = (EventHandler<ANX2_GenerateSummaryCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
                     // The value returned here becomes the next previous when the exchange fails.
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GenerateSummaryCompletedEventArgs>>(ref this.anx2GenerateSummaryCompleted, updated, previous);
@@ -245,9 +258,10 @@ namespace LORDADOR.selvinex
             remove
             {
                 EventHandler<ANX2_GenerateSummaryCompletedEventArgs> comparand = this.anx2GenerateSummaryCompleted;
+                EventHandler<ANX2_GenerateSummaryCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX2_GenerateSummaryCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX2_GenerateSummaryCompletedEventArgs> updated = (EventHandler<ANX2_GenerateSummaryCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GenerateSummaryCompletedEventArgs>>(ref this.anx2GenerateSummaryCompleted, updated, previous);
                 }
@@ -263,9 +277,10 @@ namespace LORDADOR.selvinex
             add
             {
                 EventHandler<ANX2_GetB2BCompletedEventArgs> comparand = this.anx2GetB2BCompleted;
+                EventHandler<ANX2_GetB2BCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX2_GetB2BCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX2_GetB2BCompletedEventArgs> updated = (EventHandler<ANX2_GetB2BCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetB2BCompletedEventArgs>>(ref this.anx2GetB2BCompleted, updated, previous);
                 }
@@ -274,9 +289,10 @@ namespace LORDADOR.selvinex
             remove
             {
                 EventHandler<ANX2_GetB2BCompletedEventArgs> comparand = this.anx2GetB2BCompleted;
+                EventHandler<ANX2_GetB2BCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX2_GetB2BCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     // A null previous, meaning no subscribers, is passed straight to the helper.
                     EventHandler<ANX2_GetB2BCompletedEventArgs> updated = (EventHandler<ANX2_GetB2BCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetB2BCompletedEventArgs>>(ref this.anx2GetB2BCompleted, updated, previous);
@@ -293,9 +309,10 @@ namespace LORDADOR.selvinex
             add
             {
                 EventHandler<ANX2_GetDECompletedEventArgs> comparand = this.anx2GetDECompleted;
+                EventHandler<ANX2_GetDECompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX2_GetDECompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX2_GetDECompletedEventArgs> updated = (EventHandler<ANX2_GetDECompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
                     // The exchange writes only when the field is unchanged, so a concurrent
                     // subscriber is never overwritten.
@@ -306,9 +323,10 @@ namespace LORDADOR.selvinex
             remove
             {
                 EventHandler<ANX2_GetDECompletedEventArgs> comparand = this.anx2GetDECompleted;
+                EventHandler<ANX2_GetDECompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX2_GetDECompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX2_GetDECompletedEventArgs> updated = (EventHandler<ANX2_GetDECompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetDECompletedEventArgs>>(ref this.anx2GetDECompleted, updated, previous);
                 }
@@ -317,30 +335,32 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This event uses the same retry loop, over backing field dijk.
+        /// This event uses the same retry loop, over backing field anx2GetIsdCreditsReceivedCompleted.
         /// </summary>
         public event EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs> ANX2_GetISD_credits_receivedCompleted
         {
             add
             {
-                EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs> comparand = this.dijk;
+                EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs> comparand = this.anx2GetIsdCreditsReceivedCompleted;
+                EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs> updated = (EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
-                    // The exchange target must be dijk, the same field read into comparand.
-                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs>>(ref this.dijk, updated, previous);
+                    // The exchange target must be anx2GetIsdCreditsReceivedCompleted, the same field read into comparand.
+                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs>>(ref this.anx2GetIsdCreditsReceivedCompleted, updated, previous);
                 }
                 while ((object) comparand != (object) previous);
             }
             remove
             {
-                EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs> comparand = this.dijk;
+                EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs> comparand = this.anx2GetIsdCreditsReceivedCompleted;
+                EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs> updated = (EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
-                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs>>(ref this.dijk, updated, previous);
+                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs>>(ref this.anx2GetIsdCreditsReceivedCompleted, updated, previous);
                 }
                 while ((object) comparand != (object) previous);
             }
@@ -354,9 +374,10 @@ namespace LORDADOR.selvinex
             add
             {
                 EventHandler<ANX2_GetITCSummaryCompletedEventArgs> comparand = this.anx2GetItcSummaryCompleted;
+                EventHandler<ANX2_GetITCSummaryCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX2_GetITCSummaryCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX2_GetITCSummaryCompletedEventArgs> updated = (EventHandler<ANX2_GetITCSummaryCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
                     // A failed exchange returns the newer list, and the combine is repeated on it.
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetITCSummaryCompletedEventArgs>>(ref this.anx2GetItcSummaryCompleted, updated, previous);
@@ -366,9 +387,10 @@ namespace LORDADOR.selvinex
             remove
             {
                 EventHandler<ANX2_GetITCSummaryCompletedEventArgs> comparand = this.anx2GetItcSummaryCompleted;
+                EventHandler<ANX2_GetITCSummaryCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX2_GetITCSummaryCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX2_GetITCSummaryCompletedEventArgs> updated = (EventHandler<ANX2_GetITCSummaryCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetITCSummaryCompletedEventArgs>>(ref this.anx2GetItcSummaryCompleted, updated, previous);
                 }
@@ -384,9 +406,10 @@ namespace LORDADOR.selvinex
             add
             {
                 EventHandler<ANX2_GetSEZWOPCompletedEventArgs> comparand = this.anx2GetSEZWOPCompleted;
+                EventHandler<ANX2_GetSEZWOPCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX2_GetSEZWOPCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX2_GetSEZWOPCompletedEventArgs> updated = (EventHandler<ANX2_GetSEZWOPCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetSEZWOPCompletedEventArgs>>(ref this.anx2GetSEZWOPCompleted, updated, previous);
                 }
@@ -395,9 +418,10 @@ namespace LORDADOR.selvinex
             remove
             {
                 EventHandler<ANX2_GetSEZWOPCompletedEventArgs> comparand = this.anx2GetSEZWOPCompleted;
+                EventHandler<ANX2_GetSEZWOPCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX2_GetSEZWOPCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX2_GetSEZWOPCompletedEventArgs> updated = (EventHandler<ANX2_GetSEZWOPCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetSEZWOPCompletedEventArgs>>(ref this.anx2GetSEZWOPCompleted, updated, previous);
                 }
@@ -414,9 +438,10 @@ namespace LORDADOR.selvinex
             add
             {
                 EventHandler<ANX2_GetSEZWPCompletedEventArgs> comparand = this.anx2GetSEZWPCompleted;
+                EventHandler<ANX2_GetSEZWPCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX2_GetSEZWPCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX2_GetSEZWPCompletedEventArgs> updated = (EventHandler<ANX2_GetSEZWPCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetSEZWPCompletedEventArgs>>(ref this.anx2GetSEZWPCompleted, updated, previous);
                 }
@@ -425,9 +450,10 @@ namespace LORDADOR.selvinex
             remove
             {
                 EventHandler<ANX2_GetSEZWPCompletedEventArgs> comparand = this.anx2GetSEZWPCompleted;
+                EventHandler<ANX2_GetSEZWPCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX2_GetSEZWPCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX2_GetSEZWPCompletedEventArgs> updated = (EventHandler<ANX2_GetSEZWPCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetSEZWPCompletedEventArgs>>(ref this.anx2GetSEZWPCompleted, updated, previous);
                 }
@@ -436,30 +462,32 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This event uses the same retry loop, over backing field dijo.
+        /// This event uses the same retry loop, over backing field anx2GetSummaryCompleted.
         /// </summary>
         public event EventHandler<ANX2_GetSummaryCompletedEventArgs> ANX2_GetSummaryCompleted
         {
             add
             {
-                EventHandler<ANX2_GetSummaryCompletedEventArgs> comparand = this.dijo;
+                EventHandler<ANX2_GetSummaryCompletedEventArgs> comparand = this.anx2GetSummaryCompleted;
+                EventHandler<ANX2_GetSummaryCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX2_GetSummaryCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX2_GetSummaryCompletedEventArgs> updated = (EventHandler<ANX2_GetSummaryCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
-                    // The exchange target must be dijo, the same field read into comparand.
-                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetSummaryCompletedEventArgs>>(ref this.dijo, updated, previous);
+                    // The exchange target must be anx2GetSummaryCompleted, the same field read into comparand.
+                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetSummaryCompletedEventArgs>>(ref this.anx2GetSummaryCompleted, updated, previous);
                 }
                 while ((object) comparand != (object) previous);
             }
             remove
             {
-                EventHandler<ANX2_GetSummaryCompletedEventArgs> comparand = this.dijo;
+                EventHandler<ANX2_GetSummaryCompletedEventArgs> comparand = this.anx2GetSummaryCompleted;
+                EventHandler<ANX2_GetSummaryCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX2_GetSummaryCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX2_GetSummaryCompletedEventArgs> updated = (EventHandler<ANX2_GetSummaryCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
-                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetSummaryCompletedEventArgs>>(ref this.dijo, updated, previous);
+                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetSummaryCompletedEventArgs>>(ref this.anx2GetSummaryCompleted, updated, previous);
                 }
                 while ((object) comparand != (object) previous);
             }
@@ -473,9 +501,10 @@ namespace LORDADOR.selvinex
             add
             {
                 EventHandler<ANX2_SaveCompletedEventArgs> comparand = this.anx2SaveCompleted;
+                EventHandler<ANX2_SaveCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX2_SaveCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX2_SaveCompletedEventArgs> updated = (EventHandler<ANX2_SaveCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_SaveCompletedEventArgs>>(ref this.anx2SaveCompleted, updated, previous);
                 }
@@ -484,9 +513,10 @@ namespace LORDADOR.selvinex
             remove
             {
                 EventHandler<ANX2_SaveCompletedEventArgs> comparand = this.anx2SaveCompleted;
+                EventHandler<ANX2_SaveCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<ANX2_SaveCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<ANX2_SaveCompletedEventArgs> updated = (EventHandler<ANX2_SaveCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_SaveCompletedEventArgs>>(ref this.anx2SaveCompleted, updated, previous);
                 }
@@ -502,9 +532,10 @@ namespace LORDADOR.selvinex
             add
             {
                 EventHandler<Profile_GetDetailsCompletedEventArgs> comparand = this.profileGetDetailsCompleted;
+                EventHandler<Profile_GetDetailsCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<Profile_GetDetailsCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<Profile_GetDetailsCompletedEventArgs> updated = (EventHandler<Profile_GetDetailsCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<Profile_GetDetailsCompletedEventArgs>>(ref this.profileGetDetailsCompleted, updated, previous);
                 }
@@ -513,9 +544,10 @@ namespace LORDADOR.selvinex
             remove
             {
                 EventHandler<Profile_GetDetailsCompletedEventArgs> comparand = this.profileGetDetailsCompleted;
+                EventHandler<Profile_GetDetailsCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<Profile_GetDetailsCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<Profile_GetDetailsCompletedEventArgs> updated = (EventHandler<Profile_GetDetailsCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<Profile_GetDetailsCompletedEventArgs>>(ref this.profileGetDetailsCompleted, updated, previous);
                 }
@@ -531,9 +563,10 @@ namespace LORDADOR.selvinex
             add
             {
                 EventHandler<Profile_SaveCompletedEventArgs> comparand = this.profileSaveCompleted;
+                EventHandler<Profile_SaveCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<Profile_SaveCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<Profile_SaveCompletedEventArgs> updated = (EventHandler<Profile_SaveCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<Profile_SaveCompletedEventArgs>>(ref this.profileSaveCompleted, updated, previous);
                 }
@@ -542,9 +575,10 @@ namespace LORDADOR.selvinex
             remove
             {
                 EventHandler<Profile_SaveCompletedEventArgs> comparand = this.profileSaveCompleted;
+                EventHandler<Profile_SaveCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<Profile_SaveCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<Profile_SaveCompletedEventArgs> updated = (EventHandler<Profile_SaveCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<Profile_SaveCompletedEventArgs>>(ref this.profileSaveCompleted, updated, previous);
                 }
@@ -553,31 +587,33 @@ namespace LORDADOR.selvinex
         }
 
         /// <summary>
-        /// This event uses the same retry loop, over backing field dijs.
+        /// This event uses the same retry loop, over backing field cmpGetDetailsCompleted.
         /// </summary>
         public event EventHandler<CMP_GetDetailsCompletedEventArgs> CMP_GetDetailsCompleted
         {
             add
             {
-                EventHandler<CMP_GetDetailsCompletedEventArgs> comparand = this.dijs;
+                EventHandler<CMP_GetDetailsCompletedEventArgs> comparand = this.cmpGetDetailsCompleted;
+                EventHandler<CMP_GetDetailsCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<CMP_GetDetailsCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<CMP_GetDetailsCompletedEventArgs> updated = (EventHandler<CMP_GetDetailsCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
-                    // The exchange writes only if dijs is unchanged since it was read; otherwise
+                    // The exchange writes only if cmpGetDetailsCompleted is unchanged since it was read; otherwise
                     // the combine is redone.
-                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<CMP_GetDetailsCompletedEventArgs>>(ref this.dijs, updated, previous);
+                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<CMP_GetDetailsCompletedEventArgs>>(ref this.cmpGetDetailsCompleted, updated, previous);
                 }
                 while ((object) comparand != (object) previous);
             }
             remove
             {
-                EventHandler<CMP_GetDetailsCompletedEventArgs> comparand = this.dijs;
+                EventHandler<CMP_GetDetailsCompletedEventArgs> comparand = this.cmpGetDetailsCompleted;
+                EventHandler<CMP_GetDetailsCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<CMP_GetDetailsCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<CMP_GetDetailsCompletedEventArgs> updated = (EventHandler<CMP_GetDetailsCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
-                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<CMP_GetDetailsCompletedEventArgs>>(ref this.dijs, updated, previous);
+                    comparand = System.Threading.Interlocked.CompareExchange<EventHandler<CMP_GetDetailsCompletedEventArgs>>(ref this.cmpGetDetailsCompleted, updated, previous);
                 }
                 while ((object) comparand != (object) previous);
             }
@@ -591,9 +627,10 @@ namespace LORDADOR.selvinex
             add
             {
                 EventHandler<CMP_SaveCompletedEventArgs> comparand = this.cmpSaveCompleted;
+                EventHandler<CMP_SaveCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<CMP_SaveCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<CMP_SaveCompletedEventArgs> updated = (EventHandler<CMP_SaveCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<CMP_SaveCompletedEventArgs>>(ref this.cmpSaveCompleted, updated, previous);
                 }
@@ -602,9 +639,10 @@ namespace LORDADOR.selvinex
             remove
             {
                 EventHandler<CMP_SaveCompletedEventArgs> comparand = this.cmpSaveCompleted;
+                EventHandler<CMP_SaveCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<CMP_SaveCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<CMP_SaveCompletedEventArgs> updated = (EventHandler<CMP_SaveCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<CMP_SaveCompletedEventArgs>>(ref this.cmpSaveCompleted, updated, previous);
                 }
@@ -620,9 +658,10 @@ namespace LORDADOR.selvinex
             add
             {
                 EventHandler<CMP_FileCompletedEventArgs> comparand = this.cmpFileCompleted;
+                EventHandler<CMP_FileCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<CMP_FileCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<CMP_FileCompletedEventArgs> updated = (EventHandler<CMP_FileCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<CMP_FileCompletedEventArgs>>(ref this.cmpFileCompleted, updated, previous);
                 }
@@ -631,9 +670,10 @@ namespace LORDADOR.selvinex
             remove
             {
                 EventHandler<CMP_FileCompletedEventArgs> comparand = this.cmpFileCompleted;
+                EventHandler<CMP_FileCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<CMP_FileCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<CMP_FileCompletedEventArgs> updated = (EventHandler<CMP_FileCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<CMP_FileCompletedEventArgs>>(ref this.cmpFileCompleted, updated, previous);
                 }
@@ -649,9 +689,10 @@ namespace LORDADOR.selvinex
             add
             {
                 EventHandler<PMT_SaveCompletedEventArgs> comparand = this.pmtSaveCompleted;
+                EventHandler<PMT_SaveCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<PMT_SaveCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     EventHandler<PMT_SaveCompletedEventArgs> updated = (EventHandler<PMT_SaveCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<PMT_SaveCompletedEventArgs>>(ref this.pmtSaveCompleted, updated, previous);
                 }
@@ -660,9 +701,10 @@ namespace LORDADOR.selvinex
             remove
             {
                 EventHandler<PMT_SaveCompletedEventArgs> comparand = this.pmtSaveCompleted;
+                EventHandler<PMT_SaveCompletedEventArgs> previous;
                 do
                 {
-                    EventHandler<PMT_SaveCompletedEventArgs> previous = comparand;
+                    previous = comparand;
                     // Removal runs again on the newer list if another thread changed the field
                     // first.
                     EventHandler<PMT_SaveCompletedEventArgs> updated = (EventHandler<PMT_SaveCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);

@@ -24,8 +24,8 @@ namespace LORDADOR.selvinex {
         }
         
         public event System.EventHandler<RET1_GetCompletedEventArgs> RET1_GetCompleted {
-            add { this.dika += value; }
-            remove { this.dika -= value; }
+            add { this.ret1GetCompleted += value; }
+            remove { this.ret1GetCompleted -= value; }
         }
         
         public event System.EventHandler<RET1_GenerateSummaryCompletedEventArgs> RET1_GenerateSummaryCompleted {
@@ -39,13 +39,13 @@ namespace LORDADOR.selvinex {
         }
         
         public event System.EventHandler<GSTR4X_GetSummaryCompletedEventArgs> GSTR4X_GetSummaryCompleted {
-            add { this.dikd += value; }
-            remove { this.dikd -= value; }
+            add { this.gstr4xGetSummaryCompleted += value; }
+            remove { this.gstr4xGetSummaryCompleted -= value; }
         }
         
         public event System.EventHandler<GSTR4X_GetCMPTDSCompletedEventArgs> GSTR4X_GetCMPTDSCompleted {
-            add { this.dike += value; }
-            remove { this.dike -= value; }
+            add { this.gstr4xGetCmpTdsCompleted += value; }
+            remove { this.gstr4xGetCmpTdsCompleted -= value; }
         }
         
         public event System.EventHandler<GSTR4X_GetTXIOSCompletedEventArgs> GSTR4X_GetTXIOSCompleted {
@@ -54,8 +54,8 @@ namespace LORDADOR.selvinex {
         }
         
         public event System.EventHandler<GSTR4X_ValidateLiabilityCompletedEventArgs> GSTR4X_ValidateLiabilityCompleted {
-            add { this.dikg += value; }
-            remove { this.dikg -= value; }
+            add { this.gstr4xValidateLiabilityCompleted += value; }
+            remove { this.gstr4xValidateLiabilityCompleted -= value; }
         }
 
         public event System.EventHandler<GSTR2B_GetAllDetailsCompletedEventArgs> GSTR2B_GetAllDetailsCompleted {
@@ -64,8 +64,8 @@ namespace LORDADOR.selvinex {
         }
 
         public event System.EventHandler<GSTRALL_SavePreferenceCompletedEventArgs> GSTRALL_SavePreferenceCompleted {
-            add { this.diki += value; }
-            remove { this.diki -= value; }
+            add { this.gstrAllSavePreferenceCompleted += value; }
+            remove { this.gstrAllSavePreferenceCompleted -= value; }
         }
         
         public event System.EventHandler<GSTRALL_GetPreferenceCompletedEventArgs> GSTRALL_GetPreferenceCompleted {
@@ -74,13 +74,13 @@ namespace LORDADOR.selvinex {
         }
         
         public event System.EventHandler<GSTR8_GetB2CACompletedEventArgs> GSTR8_GetB2CACompleted {
-            add { this.dikk += value; }
-            remove { this.dikk -= value; }
+            add { this.gstr8GetB2CACompleted += value; }
+            remove { this.gstr8GetB2CACompleted -= value; }
         }
         
         public event System.EventHandler<GSTR8_GetCDNRCompletedEventArgs> GSTR8_GetCDNRCompleted {
-            add { this.dikl += value; }
-            remove { this.dikl -= value; }
+            add { this.gstr8GetCDNRCompleted += value; }
+            remove { this.gstr8GetCDNRCompleted -= value; }
         }
         
         public event System.EventHandler<GSTR8_GetCDNRACompletedEventArgs> GSTR8_GetCDNRACompleted {
@@ -89,13 +89,13 @@ namespace LORDADOR.selvinex {
         }
         
         public event System.EventHandler<GSTR8_GetCDNURCompletedEventArgs> GSTR8_GetCDNURCompleted {
-            add { this.dikn += value; }
-            remove { this.dikn -= value; }
+            add { this.gstr8GetCDNURCompleted += value; }
+            remove { this.gstr8GetCDNURCompleted -= value; }
         }
         
         public event System.EventHandler<GSTR8_GetCDNURACompletedEventArgs> GSTR8_GetCDNURACompleted {
-            add { this.diko += value; }
-            remove { this.diko -= value; }
+            add { this.gstr8GetCDNURACompleted += value; }
+            remove { this.gstr8GetCDNURACompleted -= value; }
         }
         
         public event System.EventHandler<GSTR8_GetTCSCompletedEventArgs> GSTR8_GetTCSCompleted {

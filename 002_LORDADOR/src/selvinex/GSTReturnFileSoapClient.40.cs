@@ -531,10 +531,10 @@ namespace LORDADOR.selvinex
 
         private void OnGSTR6GetB2BCompleted(object state)
         {
-            if ((this.dipl != null))
+            if ((this.gstr6GetB2BCompleted != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dipl(this, new GSTR6_GetB2BCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr6GetB2BCompleted(this, new GSTR6_GetB2BCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -617,10 +617,10 @@ namespace LORDADOR.selvinex
 
         private void OnGSTR6GetB2BACompleted(object state)
         {
-            if ((this.dipm != null))
+            if ((this.gstr6GetB2BACompleted != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dipm(this, new GSTR6_GetB2BACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr6GetB2BACompleted(this, new GSTR6_GetB2BACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -706,10 +706,10 @@ namespace LORDADOR.selvinex
         private void OnGSTR6CDNCompleted(object state)
         {
             // Without a subscriber to GSTR6_CDNCompleted, the result and any error are dropped.
-            if ((this.dipn != null))
+            if ((this.gstr6CdnCompleted != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dipn(this, new GSTR6_CDNCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr6CdnCompleted(this, new GSTR6_CDNCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

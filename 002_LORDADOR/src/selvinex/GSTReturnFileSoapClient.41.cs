@@ -50,9 +50,9 @@ namespace LORDADOR.selvinex {
         /// subscribed, the result and any error are dropped without notice.
         /// </summary>
         private void OnGetCdnaCompleted(object state) {
-            if ((this.dipo != null)) {
+            if ((this.gstr6GetCDNACompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dipo(this, new GSTR6_GetCDNACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr6GetCDNACompleted(this, new GSTR6_GetCDNACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -133,9 +133,9 @@ namespace LORDADOR.selvinex {
 		}
 
 		private void OnGetIsdCompleted(object state) {
-			if ((this.dipp != null)) {
+			if ((this.gstr6GetISDCompleted != null)) {
 				InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-				this.dipp(this, new GSTR6_GetISDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.gstr6GetISDCompleted(this, new GSTR6_GetISDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -268,9 +268,9 @@ namespace LORDADOR.selvinex {
 		}
 
 		private void OnOffsetLatefeeCompleted(object state) {
-			if ((this.dipr != null)) {
+			if ((this.gstr6OffsetLatefeeCompleted != null)) {
 				InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-				this.dipr(this, new GSTR6_Offset_LatefeeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.gstr6OffsetLatefeeCompleted(this, new GSTR6_Offset_LatefeeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -344,9 +344,9 @@ namespace LORDADOR.selvinex {
 		/// was called.
 		/// </summary>
 		private void OnSaveCompleted2(object state) {
-			if ((this.dips != null)) {
+			if ((this.gstr6SaveCompleted != null)) {
 				InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-				this.dips(this, new GSTR6_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.gstr6SaveCompleted(this, new GSTR6_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -411,9 +411,9 @@ namespace LORDADOR.selvinex {
 		}
 
 		private void OnSubmitCompleted(object state) {
-			if ((this.dipt != null)) {
+			if ((this.gstr6SubmitCompleted != null)) {
 				InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-				this.dipt(this, new GSTR6_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.gstr6SubmitCompleted(this, new GSTR6_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -480,9 +480,9 @@ namespace LORDADOR.selvinex {
 		}
 
 		private void OnGetStatusCompleted(object state) {
-			if ((this.dipu != null)) {
+			if ((this.gstr6GetStatusCompleted != null)) {
 				InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-				this.dipu(this, new GSTR6_GetStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.gstr6GetStatusCompleted(this, new GSTR6_GetStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -629,9 +629,9 @@ namespace LORDADOR.selvinex {
 		}
 
 		private void OnDownloadAllfileCompleted(object state) {
-			if ((this.dipw != null)) {
+			if ((this.gstr6DownloadAllFileCompleted != null)) {
 				InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-				this.dipw(this, new GSTR6_DownloadAllfileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.gstr6DownloadAllFileCompleted(this, new GSTR6_DownloadAllfileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 

@@ -54,12 +54,12 @@ namespace LORDADOR.selvinex {
         /// and so is any exception carried in e.Error.
         /// </summary>
         private void OnGetSummaryCompleted3(object state) {
-            if ((this.dipx != null)) {
+            if ((this.gstr6GetSummaryCompleted != null)) {
                 // Failures of an async call are never thrown to the caller. They arrive in
                 // e.Error, and the service result arrives in e.Results, the one-element array
                 // built by EndGetSummaryInvoke2.
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dipx(this, new GSTR6_GetSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr6GetSummaryCompleted(this, new GSTR6_GetSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -139,9 +139,9 @@ namespace LORDADOR.selvinex {
         /// discarded.
         /// </summary>
         private void OnGetItcCompleted(object state) {
-            if ((this.dipy != null)) {
+            if ((this.gstr6GetITCCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dipy(this, new GSTR6_GetITCCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr6GetITCCompleted(this, new GSTR6_GetITCCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -458,9 +458,9 @@ namespace LORDADOR.selvinex {
         /// handler, it and any error are dropped.
         /// </summary>
         private void OnGetSummaryInbytesCompleted(object state) {
-            if ((this.dira != null)) {
+            if ((this.gstr1GetSummaryInBytesCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dira(this, new GSTR1_GetSummary_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1GetSummaryInBytesCompleted(this, new GSTR1_GetSummary_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -574,9 +574,9 @@ namespace LORDADOR.selvinex {
         /// discarded.
         /// </summary>
         private void OnGetB2bInbytesCompleted(object state) {
-            if ((this.dirb != null)) {
+            if ((this.gstr1GetB2BInBytesCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dirb(this, new GSTR1_GetB2B_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1GetB2BInBytesCompleted(this, new GSTR1_GetB2B_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -682,9 +682,9 @@ namespace LORDADOR.selvinex {
         /// Without a handler on GSTR1_GetTXP_inbytesCompleted, the result and any error are lost.
         /// </summary>
         private void OnGetTxpInbytesCompleted(object state) {
-            if ((this.dirc != null)) {
+            if ((this.gstr1GetTxpInBytesCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dirc(this, new GSTR1_GetTXP_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1GetTxpInBytesCompleted(this, new GSTR1_GetTXP_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -94,9 +94,9 @@ namespace LORDADOR.selvinex {
         /// error are discarded.
         /// </summary>
         private void InvokeGetB2CLInbytes(object state) {
-            if ((this.dird != null)) {
+            if ((this.gstr1GetB2CLInBytesCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dird(this, new GSTR1_GetB2CL_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1GetB2CLInBytesCompleted(this, new GSTR1_GetB2CL_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -202,9 +202,9 @@ namespace LORDADOR.selvinex {
         }
 
         private void InvokeGetB2CLAInbytes(object state) {
-            if ((this.dire != null)) {
+            if ((this.gstr1GetB2CLAInBytesCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dire(this, new GSTR1_GetB2CLA_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1GetB2CLAInBytesCompleted(this, new GSTR1_GetB2CLA_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -300,9 +300,9 @@ namespace LORDADOR.selvinex {
         }
 
         private void InvokeGetCDNURAInbytes(object state) {
-            if ((this.dirf != null)) {
+            if ((this.gstr1GetCdnuraInBytesCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dirf(this, new GSTR1_GetCDNURA_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1GetCdnuraInBytesCompleted(this, new GSTR1_GetCDNURA_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -396,9 +396,9 @@ namespace LORDADOR.selvinex {
         }
 
         private void InvokeGetB2BAInbytes(object state) {
-            if ((this.dirg != null)) {
+            if ((this.gstr1GetB2BAInBytesCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dirg(this, new GSTR1_GetB2BA_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1GetB2BAInBytesCompleted(this, new GSTR1_GetB2BA_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -550,9 +550,9 @@ namespace LORDADOR.selvinex {
         /// left unset when e.Error carries an exception.
         /// </summary>
         private void InvokeGSTR1AFile(object state) {
-            if ((this.diri != null)) {
+            if ((this.gstr1AFileCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.diri(this, new GSTR1A_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1AFileCompleted(this, new GSTR1A_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -61,12 +61,12 @@ namespace LORDADOR.selvinex {
         /// result and any error, including a service fault, are dropped without trace.
         /// </summary>
         private void GSTR1ASubmitCompleted(object state) {
-            if ((this.dirk != null)) {
+            if ((this.gstr1ASubmitCompleted != null)) {
                 // e.Results is the one-element array returned by EndGSTR1ASubmitCall. The
                 // completed args are built from it, so its shape must stay in step with that
                 // method.
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dirk(this, new GSTR1A_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1ASubmitCompleted(this, new GSTR1A_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -142,9 +142,9 @@ namespace LORDADOR.selvinex {
         /// context, and it does nothing when GSTR1A_GetStatusCompleted has no subscriber.
         /// </summary>
         private void GSTR1AGetStatusCompleted(object state) {
-            if ((this.dirl != null)) {
+            if ((this.gstr1AGetStatusCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dirl(this, new GSTR1A_GetStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1AGetStatusCompleted(this, new GSTR1A_GetStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -217,9 +217,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void GSTR1AGetSummaryCompleted(object state) {
-            if ((this.dirm != null)) {
+            if ((this.gstr1AGetSummaryCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dirm(this, new GSTR1A_GetGSTR1ASummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1AGetSummaryCompleted(this, new GSTR1A_GetGSTR1ASummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -286,9 +286,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void GSTR1AGetB2BInvoicesCompleted(object state) {
-            if ((this.dirn != null)) {
+            if ((this.gstr1AGetB2BInvoicesCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dirn(this, new GSTR1A_GetB2BInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1AGetB2BInvoicesCompleted(this, new GSTR1A_GetB2BInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void GSTR1AGetB2BAInvoicesCompleted(object state) {
-            if ((this.diro != null)) {
+            if ((this.gstr1AGetB2BAInvoicesCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diro(this, new GSTR1A_GetB2BAInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1AGetB2BAInvoicesCompleted(this, new GSTR1A_GetB2BAInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -424,9 +424,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void GSTR1AGetCDNInvoicesCompleted(object state) {
-            if ((this.dirp != null)) {
+            if ((this.gstr1AGetCDNInvoicesCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dirp(this, new GSTR1A_GetCDNInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1AGetCDNInvoicesCompleted(this, new GSTR1A_GetCDNInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -582,9 +582,9 @@ namespace LORDADOR.selvinex {
         /// learns whether the return was filed or faulted.
         /// </summary>
         private void GSTR2FileCompleted(object state) {
-            if ((this.dirr != null)) {
+            if ((this.gstr2FileCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dirr(this, new GSTR2_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2FileCompleted(this, new GSTR2_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

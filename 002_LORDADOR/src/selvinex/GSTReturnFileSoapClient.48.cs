@@ -48,11 +48,11 @@ namespace LORDADOR.selvinex {
         /// error are dropped without notice.
         /// </summary>
         private void OnGSTR2_FileByEVCCompleted(object state) {
-            if ((this.dirs != null)) {
+            if ((this.gstr2FileByEvcCompleted != null)) {
                 // state is the completion args built by ClientBase. Error carries any exception
                 // thrown in the End step, and Cancelled reports cancellation.
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dirs(this, new GSTR2_FileByEVCCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2FileByEvcCompleted(this, new GSTR2_FileByEVCCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -139,9 +139,9 @@ namespace LORDADOR.selvinex {
         /// With no handler attached, the save result and any error are lost.
         /// </summary>
         private void OnGSTR2_SaveCompleted(object state) {
-            if ((this.dirt != null)) {
+            if ((this.gstr2SaveCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dirt(this, new GSTR2_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2SaveCompleted(this, new GSTR2_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -214,9 +214,9 @@ namespace LORDADOR.selvinex {
         /// Raised on the captured context. Nothing happens when no handler is attached.
         /// </summary>
         private void OnGSTR2_SubmitCompleted(object state) {
-            if ((this.diru != null)) {
+            if ((this.gstr2SubmitCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diru(this, new GSTR2_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2SubmitCompleted(this, new GSTR2_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -289,9 +289,9 @@ namespace LORDADOR.selvinex {
         /// With no subscriber, the status result and any error are dropped.
         /// </summary>
         private void OnGSTR2_GetStatusCompleted(object state) {
-            if ((this.dirv != null)) {
+            if ((this.gstr2GetStatusCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dirv(this, new GSTR2_GetStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetStatusCompleted(this, new GSTR2_GetStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -362,9 +362,9 @@ namespace LORDADOR.selvinex {
         /// With no subscriber, the summary and any error are dropped.
         /// </summary>
         private void OnGSTR2_GetSummaryCompleted(object state) {
-            if ((this.dirw != null)) {
+            if ((this.gstr2GetSummaryCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dirw(this, new GSTR2_GetSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetSummaryCompleted(this, new GSTR2_GetSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -433,9 +433,9 @@ namespace LORDADOR.selvinex {
         /// With no subscriber, the result and any error are dropped.
         /// </summary>
         private void OnGSTR2_GetFILEDETCompleted(object state) {
-            if ((this.dirx != null)) {
+            if ((this.gstr2GetFileDetCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dirx(this, new GSTR2_GetFILEDETCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetFileDetCompleted(this, new GSTR2_GetFILEDETCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -519,9 +519,9 @@ namespace LORDADOR.selvinex {
         /// With no subscriber, the downloaded list, Status and any error are dropped.
         /// </summary>
         private void OnGSTR2_DownloadAllfileCompleted(object state) {
-            if ((this.diry != null)) {
+            if ((this.gstr2DownloadAllFileCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diry(this, new GSTR2_DownloadAllfileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2DownloadAllFileCompleted(this, new GSTR2_DownloadAllfileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -671,9 +671,9 @@ namespace LORDADOR.selvinex {
         /// With no subscriber, the result and any error are dropped.
         /// </summary>
         private void OnGSTR2_GetCDNCompleted(object state) {
-            if ((this.disa != null)) {
+            if ((this.gstr2GetCDNCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.disa(this, new GSTR2_GetCDNCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetCDNCompleted(this, new GSTR2_GetCDNCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -85,13 +85,13 @@ namespace LORDADOR.selvinex
         private void OnBeginGSTR2_GetNilRatedOperationCompleted(object state) {
             // With no subscriber attached, the request still goes out and completes. Its result
             // and any error are then discarded.
-            if ((this.disb != null)) {
+            if ((this.gstr2GetNilRatedCompleted != null)) {
                 // ClientBase passes its InvokeAsyncCompletedEventArgs as the state of this
                 // callback, which is why the cast holds.
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
                 // e.UserState returns the object given to the Async call, so one handler can tell
                 // overlapping calls apart. e.Error and e.Cancelled come across unchanged.
-                this.disb(this, new GSTR2_GetNilRatedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetNilRatedCompleted(this, new GSTR2_GetNilRatedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -167,9 +167,9 @@ namespace LORDADOR.selvinex
         /// Raises GSTR2_GetImpGCompleted only when it has a subscriber.
         /// </summary>
         private void OnBeginGSTR2_GetImpGOperationCompleted(object state) {
-            if ((this.disc != null)) {
+            if ((this.gstr2GetImpGCompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.disc(this, new GSTR2_GetImpGCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetImpGCompleted(this, new GSTR2_GetImpGCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -234,9 +234,9 @@ namespace LORDADOR.selvinex
         }
         
         private void OnBeginGSTR2_GetImpSOperationCompleted(object state) {
-            if ((this.disd != null)) {
+            if ((this.gstr2GetImpSCompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.disd(this, new GSTR2_GetImpSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetImpSCompleted(this, new GSTR2_GetImpSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace LORDADOR.selvinex
         }
         
         private void OnBeginGSTR2_GetTXLIOperationCompleted(object state) {
-            if ((this.dise != null)) {
+            if ((this.gstr2GetTXLICompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dise(this, new GSTR2_GetTXLICompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetTXLICompleted(this, new GSTR2_GetTXLICompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -369,9 +369,9 @@ namespace LORDADOR.selvinex
         }
         
         private void OnBeginGSTR2_GetTXPDOperationCompleted(object state) {
-            if ((this.disf != null)) {
+            if ((this.gstr2GetTXPDCompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.disf(this, new GSTR2_GetTXPDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetTXPDCompleted(this, new GSTR2_GetTXPDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -445,9 +445,9 @@ namespace LORDADOR.selvinex
         /// Raises GSTR2_GetB2BAInvoicesCompleted only when a subscriber is attached.
         /// </summary>
         private void OnBeginGSTR2_GetB2BAInvoicesOperationCompleted(object state) {
-            if ((this.disg != null)) {
+            if ((this.gstr2GetB2BAInvoicesCompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.disg(this, new GSTR2_GetB2BAInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetB2BAInvoicesCompleted(this, new GSTR2_GetB2BAInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -516,9 +516,9 @@ namespace LORDADOR.selvinex
         }
         
         private void OnBeginGSTR2_GetImpGAOperationCompleted(object state) {
-            if ((this.dish != null)) {
+            if ((this.gstr2GetImpGACompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dish(this, new GSTR2_GetImpGACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetImpGACompleted(this, new GSTR2_GetImpGACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -583,9 +583,9 @@ namespace LORDADOR.selvinex
         }
         
         private void OnBeginGSTR2_GetImpSAOperationCompleted(object state) {
-            if ((this.disi != null)) {
+            if ((this.gstr2GetImpSACompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.disi(this, new GSTR2_GetImpSACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetImpSACompleted(this, new GSTR2_GetImpSACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

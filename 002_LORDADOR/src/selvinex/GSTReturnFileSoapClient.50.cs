@@ -188,9 +188,9 @@ namespace LORDADOR.selvinex
         /// outcome, including any error, is dropped without notice.
         /// </summary>
         private void OnGSTR2TDSCreditCompleted(object state) {
-            if ((this.disk != null)) {
+            if ((this.gstr2GetTDSCreditCompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.disk(this, new GSTR2_GetTDSCreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetTDSCreditCompleted(this, new GSTR2_GetTDSCreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -277,9 +277,9 @@ namespace LORDADOR.selvinex
         /// With no handler attached, the TCS credit outcome and any error are dropped.
         /// </summary>
         private void OnGSTR2TCSCreditCompleted(object state) {
-            if ((this.disl != null)) {
+            if ((this.gstr2GetTCSCreditCompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.disl(this, new GSTR2_GetTCSCreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetTCSCreditCompleted(this, new GSTR2_GetTCSCreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -365,9 +365,9 @@ namespace LORDADOR.selvinex
         /// With no handler attached, the ATXLI outcome and any error are dropped.
         /// </summary>
         private void OnGSTR2ATXLICompleted(object state) {
-            if ((this.dism != null)) {
+            if ((this.gstr2GetATXLICompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dism(this, new GSTR2_GetATXLICompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetATXLICompleted(this, new GSTR2_GetATXLICompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -453,9 +453,9 @@ namespace LORDADOR.selvinex
         /// With no handler attached, the HSN summary outcome and any error are dropped.
         /// </summary>
         private void OnGSTR2HSNsummaryCompleted(object state) {
-            if ((this.disn != null)) {
+            if ((this.gstr2GetHsnSummaryCompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.disn(this, new GSTR2_GetHSNsummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetHsnSummaryCompleted(this, new GSTR2_GetHSNsummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -541,9 +541,9 @@ namespace LORDADOR.selvinex
         /// With no handler attached, the B2BUR outcome and any error are dropped.
         /// </summary>
         private void OnGSTR2B2BURCompleted(object state) {
-            if ((this.diso != null)) {
+            if ((this.gstr2GetB2BURCompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diso(this, new GSTR2_GetB2BURCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetB2BURCompleted(this, new GSTR2_GetB2BURCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -629,9 +629,9 @@ namespace LORDADOR.selvinex
         /// With no handler attached, the ITCRVSL outcome and any error are dropped.
         /// </summary>
         private void OnGSTR2ITCRVSLCompleted(object state) {
-            if ((this.disp != null)) {
+            if ((this.gstr2GetITCRVSLCompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.disp(this, new GSTR2_GetITCRVSLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetITCRVSLCompleted(this, new GSTR2_GetITCRVSLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -726,9 +726,9 @@ namespace LORDADOR.selvinex
         /// With no handler attached, the CDNUR outcome and any error are dropped.
         /// </summary>
         private void OnGSTR2CDNURCompleted(object state) {
-            if ((this.disq != null)) {
+            if ((this.gstr2GetCDNURCompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.disq(this, new GSTR2_GetCDNURCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2GetCDNURCompleted(this, new GSTR2_GetCDNURCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -829,9 +829,9 @@ namespace LORDADOR.selvinex
         /// With no handler attached, the B2B invoice outcome and any error are dropped.
         /// </summary>
         private void OnGSTR2AB2BInvoicesCompleted(object state) {
-            if ((this.disr != null)) {
+            if ((this.gstr2AGetB2BInvoicesCompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.disr(this, new GSTR2A_GetB2BInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2AGetB2BInvoicesCompleted(this, new GSTR2A_GetB2BInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -850,9 +850,9 @@ namespace LORDADOR.selvinex
         /// With no handler attached, the amended-invoice outcome and any error are dropped.
         /// </summary>
         private void OnGSTR2AB2BAInvoicesCompleted(object state) {
-            if ((this.diss != null)) {
+            if ((this.gstr2AGetB2BAInvoicesCompleted != null)) {
                 System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diss(this, new GSTR2A_GetB2BAInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2AGetB2BAInvoicesCompleted(this, new GSTR2A_GetB2BAInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         #endregion

@@ -105,12 +105,12 @@ namespace LORDADOR.selvinex {
         /// InvokeAsyncCompletedEventArgs as the state.
         /// </summary>
         private void OnGSTR2A_GetCDNInvoicesCompleted(object state) {
-            if ((this.dist != null)) {
+            if ((this.gstr2AGetCDNInvoicesCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
                 // Results, Error, Cancelled and UserState are passed across unchanged. A failed
                 // call reaches a handler only as the error carried on these args; nothing is
                 // thrown at this point.
-                this.dist(this, new GSTR2A_GetCDNInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2AGetCDNInvoicesCompleted(this, new GSTR2A_GetCDNInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -179,9 +179,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetCDNAInvoicesCompleted(object state) {
-            if ((this.disu != null)) {
+            if ((this.gstr2AGetCDNAInvoicesCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.disu(this, new GSTR2A_GetCDNAInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2AGetCDNAInvoicesCompleted(this, new GSTR2A_GetCDNAInvoicesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -246,9 +246,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetFILEDETCompleted(object state) {
-            if ((this.disv != null)) {
+            if ((this.gstr2AGetFileDetCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.disv(this, new GSTR2A_GetFILEDETCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2AGetFileDetCompleted(this, new GSTR2A_GetFILEDETCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -322,9 +322,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_DownloadAllfileCompleted(object state) {
-            if ((this.disw != null)) {
+            if ((this.gstr2ADownloadAllFileCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.disw(this, new GSTR2A_DownloadAllfileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2ADownloadAllFileCompleted(this, new GSTR2A_DownloadAllfileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -450,9 +450,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetwebsiteDataCompleted(object state) {
-            if ((this.disy != null)) {
+            if ((this.gstr2AGetWebsiteDataCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.disy(this, new GSTR2A_GetwebsiteDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2AGetWebsiteDataCompleted(this, new GSTR2A_GetwebsiteDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -579,9 +579,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetTDSCreditCompleted(object state) {
-            if ((this.dita != null)) {
+            if ((this.gstr2AGetTDSCreditCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dita(this, new GSTR2A_GetTDSCreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2AGetTDSCreditCompleted(this, new GSTR2A_GetTDSCreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -644,9 +644,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetTCSCreditCompleted(object state) {
-            if ((this.ditb != null)) {
+            if ((this.gstr2AGetTCSCreditCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ditb(this, new GSTR2A_GetTCSCreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2AGetTCSCreditCompleted(this, new GSTR2A_GetTCSCreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

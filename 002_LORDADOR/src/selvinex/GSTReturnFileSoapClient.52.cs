@@ -54,9 +54,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetISDACreditCompleted(object state) {
-            if ((this.ditc != null)) {
+            if ((this.gstr2AGetISDACreditCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ditc(this, new GSTR2A_GetISDACreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2AGetISDACreditCompleted(this, new GSTR2A_GetISDACreditCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -154,9 +154,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetB2BFinanciallyCompleted(object state) {
-            if ((this.ditd != null)) {
+            if ((this.gstr2AGetB2BFinanciallyCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ditd(this, new GSTR2A_GetB2BFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2AGetB2BFinanciallyCompleted(this, new GSTR2A_GetB2BFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -257,9 +257,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetCDNFinanciallyCompleted(object state) {
-            if ((this.dite != null)) {
+            if ((this.gstr2AGetCDNFinanciallyCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dite(this, new GSTR2A_GetCDNFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2AGetCDNFinanciallyCompleted(this, new GSTR2A_GetCDNFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetB2BInvoicesCompleted(object state) {
-            if ((this.ditf != null)) {
+            if ((this.gstr2AGetB2BInvoicesInBytesCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ditf(this, new GSTR2A_GetB2BInvoices_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2AGetB2BInvoicesInBytesCompleted(this, new GSTR2A_GetB2BInvoices_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -442,9 +442,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetCDNInvoices_inbytesCompleted(object state) {
-            if ((this.ditg != null)) {
+            if ((this.gstr2AGetCDNInvoicesInBytesCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ditg(this, new GSTR2A_GetCDNInvoices_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2AGetCDNInvoicesInBytesCompleted(this, new GSTR2A_GetCDNInvoices_inbytesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -502,9 +502,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGSTR2A_GetIMPGDataCompleted(object state) {
-            if ((this.dith != null)) {
+            if ((this.gstr2AGetIMPGDataCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dith(this, new GSTR2A_GetIMPGDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2AGetIMPGDataCompleted(this, new GSTR2A_GetIMPGDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -55,12 +55,12 @@ namespace LORDADOR.selvinex {
         /// no subscriber, the result and any error are dropped without notice.
         /// </summary>
         private void GSTR2AGetIMPGSEZDataCompleted(object state) {
-            if ((this.diti != null)) {
+            if ((this.gstr2AGetIMPGSEZDataCompleted != null)) {
                 // The state is the InvokeAsyncCompletedEventArgs that ClientBase hands to this
                 // callback. Error carries any exception thrown by the End call, so a handler has
                 // to check it before using Results.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.diti(this, new GSTR2A_GetIMPGSEZDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr2AGetIMPGSEZDataCompleted(this, new GSTR2A_GetIMPGSEZDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -129,9 +129,9 @@ namespace LORDADOR.selvinex {
         /// discarded.
         /// </summary>
         private void GSTR3BFileCompleted(object state) {
-            if ((this.ditj != null)) {
+            if ((this.gstr3BFileCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ditj(this, new GSTR3B_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3BFileCompleted(this, new GSTR3B_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -189,9 +189,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void GSTR3BFileByEVCCompleted(object state) {
-            if ((this.ditk != null)) {
+            if ((this.gstr3BFileByEvcCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ditk(this, new GSTR3B_FileByEVCCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3BFileByEvcCompleted(this, new GSTR3B_FileByEVCCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -251,9 +251,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void GSTR3BSaveCompleted(object state) {
-            if ((this.ditl != null)) {
+            if ((this.gstr3BSaveCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ditl(this, new GSTR3B_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3BSaveCompleted(this, new GSTR3B_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -309,9 +309,9 @@ namespace LORDADOR.selvinex {
         /// event's args.
         /// </summary>
         private void GSTR3BSubmitCompleted(object state) {
-            if ((this.ditm != null)) {
+            if ((this.gstr3BSubmitCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ditm(this, new GSTR3B_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3BSubmitCompleted(this, new GSTR3B_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -362,9 +362,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void GSTR3BGetStatusCompleted(object state) {
-            if ((this.ditn != null)) {
+            if ((this.gstr3BGetStatusCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ditn(this, new GSTR3B_GetStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3BGetStatusCompleted(this, new GSTR3B_GetStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -421,9 +421,9 @@ namespace LORDADOR.selvinex {
         /// result types are the same.
         /// </summary>
         private void GSTR3BGetGSTR3BDetailsCompleted(object state) {
-            if ((this.dito != null)) {
+            if ((this.gstr3BGetDetailsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.dito(this, new GSTR3B_GetGSTR3BDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3BGetDetailsCompleted(this, new GSTR3B_GetGSTR3BDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -472,9 +472,9 @@ namespace LORDADOR.selvinex {
         /// because both events carry the same result type.
         /// </summary>
         private void GSTR3BGetTaxPayableCompleted(object state) {
-            if ((this.ditp != null)) {
+            if ((this.gstr3BGetTaxPayableCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ditp(this, new GSTR3B_GetTaxPayableCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3BGetTaxPayableCompleted(this, new GSTR3B_GetTaxPayableCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -154,9 +154,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void InvokeGetSummaryFinancially(object state) {
-            if ((this.ditr != null)) {
+            if ((this.gstr3BGetSummaryFinanciallyCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ditr(this, new GSTR3B_GetSummaryFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3BGetSummaryFinanciallyCompleted(this, new GSTR3B_GetSummaryFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void InvokeGetGSTR3BDetailsInBytes(object state) {
-            if ((this.dits != null)) {
+            if ((this.gstr3BGetDetailsInBytesCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dits(this, new GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3BGetDetailsInBytesCompleted(this, new GSTR3B_GetGSTR3BDetails_inBYTESCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -338,9 +338,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void InvokeGetGSTR1CalcAutoLiab(object state) {
-            if ((this.ditt != null)) {
+            if ((this.gstr3BGetGstr1CalcAutoLiabCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ditt(this, new GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3BGetGstr1CalcAutoLiabCompleted(this, new GSTR3B_GetGSTR1CalcAutoLiabCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -404,9 +404,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void InvokeGetSystemCalculatedInterest(object state) {
-            if ((this.ditu != null)) {
+            if ((this.gstr3BGetSystemCalculatedInterestCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ditu(this, new GSTR3B_GetSystemCalculatedInterestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3BGetSystemCalculatedInterestCompleted(this, new GSTR3B_GetSystemCalculatedInterestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -471,9 +471,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void InvokeReComputeInterest(object state) {
-            if ((this.ditv != null)) {
+            if ((this.gstr3BReComputeInterestCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ditv(this, new GSTR3B_ReComputeInterestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3BReComputeInterestCompleted(this, new GSTR3B_ReComputeInterestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -545,9 +545,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void InvokeGSTR3File(object state) {
-            if ((this.ditw != null)) {
+            if ((this.gstr3FileCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ditw(this, new GSTR3_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3FileCompleted(this, new GSTR3_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -628,9 +628,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void InvokeGSTR3FileByEVC(object state) {
-            if ((this.ditx != null)) {
+            if ((this.gstr3FileByEvcCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ditx(this, new GSTR3_FileByEVCCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3FileByEvcCompleted(this, new GSTR3_FileByEVCCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

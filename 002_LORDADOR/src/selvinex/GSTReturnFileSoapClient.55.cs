@@ -67,9 +67,9 @@ namespace LORDADOR.selvinex {
         /// on the UI thread. With no subscriber, the result and any error are dropped.
         /// </summary>
         private void Gstr3SaveInvoke(object state) {
-            if ((this.dity != null)) {
+            if ((this.gstr3SaveCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dity(this, new GSTR3_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3SaveCompleted(this, new GSTR3_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -149,9 +149,9 @@ namespace LORDADOR.selvinex {
         /// is lost, including any error.
         /// </summary>
         private void Gstr3SubmitInvoke(object state) {
-            if ((this.ditz != null)) {
+            if ((this.gstr3SubmitCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ditz(this, new GSTR3_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3SubmitCompleted(this, new GSTR3_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -224,9 +224,9 @@ namespace LORDADOR.selvinex {
         /// The Results array holds one element, the GSTNResultOfStatusInfo from EndGSTR3_GetStatus.
         /// </summary>
         private void Gstr3GetStatusInvoke(object state) {
-            if ((this.diua != null)) {
+            if ((this.gstr3GetStatusCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diua(this, new GSTR3_GetStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3GetStatusCompleted(this, new GSTR3_GetStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void Gstr3GetDetailsInvoke(object state) {
-            if ((this.diub != null)) {
+            if ((this.gstr3GetDetailsCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diub(this, new GSTR3_GetDETAILSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3GetDetailsCompleted(this, new GSTR3_GetDETAILSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -363,9 +363,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void Gstr3GenerateInvoke(object state) {
-            if ((this.diuc != null)) {
+            if ((this.gstr3GenerateCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diuc(this, new GSTR3_GenerateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3GenerateCompleted(this, new GSTR3_GenerateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -428,9 +428,9 @@ namespace LORDADOR.selvinex {
         /// any error are dropped.
         /// </summary>
         private void Gstr3SubmitLiabilitiesInvoke(object state) {
-            if ((this.diud != null)) {
+            if ((this.gstr3SubmitLiabilitiesAndInterestCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diud(this, new GSTR3_Submit_liabilities_and_InterestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr3SubmitLiabilitiesAndInterestCompleted(this, new GSTR3_Submit_liabilities_and_InterestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -495,9 +495,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void ChangeCdkeyInvoke(object state) {
-            if ((this.diue != null)) {
+            if ((this.changeCdKeyCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diue(this, new ChangeCDKEYCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.changeCdKeyCompleted(this, new ChangeCDKEYCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -606,9 +606,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void ServiceTestInvoke(object state) {
-            if ((this.diug != null)) {
+            if ((this.serviceTestCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diug(this, new ServiceTestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.serviceTestCompleted(this, new ServiceTestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -223,9 +223,9 @@ namespace LORDADOR.selvinex {
         }
 
         private void CompleteChangeUserIdPassword(object state) {
-            if ((this.diul != null)) {
+            if ((this.changeUserIdPasswordCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diul(this, new ChangeUserIDPasswordCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.changeUserIdPasswordCompleted(this, new ChangeUserIDPasswordCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -290,9 +290,9 @@ namespace LORDADOR.selvinex {
         /// GSTNOTP_3.
         /// </summary>
         private void CompleteIsGstnLogin(object state) {
-            if ((this.dium != null)) {
+            if ((this.isGstnLogin1Completed != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dium(this, new IsGSTNLogin_1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.isGstnLogin1Completed(this, new IsGSTNLogin_1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -353,9 +353,9 @@ namespace LORDADOR.selvinex {
         /// Without a handler the returned GSTNAuthClient and any error are dropped.
         /// </summary>
         private void CompleteLoginGstn(object state) {
-            if ((this.diun != null)) {
+            if ((this.loginGstn2Completed != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diun(this, new LoginGSTN_2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.loginGstn2Completed(this, new LoginGSTN_2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -485,9 +485,9 @@ namespace LORDADOR.selvinex {
         }
 
         private void CompleteGetClientData(object state) {
-            if ((this.diup != null)) {
+            if ((this.getClientDataCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diup(this, new GetClientdataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getClientDataCompleted(this, new GetClientdataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -626,9 +626,9 @@ namespace LORDADOR.selvinex {
         /// Without a handler the registration result and any error are discarded.
         /// </summary>
         private void CompleteRegisterDsc(object state) {
-            if ((this.diur != null)) {
+            if ((this.registerDscCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diur(this, new RegisterDSCCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.registerDscCompleted(this, new RegisterDSCCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -704,9 +704,9 @@ namespace LORDADOR.selvinex {
         /// Without a handler the save result, and any error it carries, is lost.
         /// </summary>
         private void CompleteSaveGstr1(object state) {
-            if ((this.dius != null)) {
+            if ((this.gstr1SaveCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dius(this, new GSTR1_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1SaveCompleted(this, new GSTR1_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -34,9 +34,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGstr1SubmitCompleted(object state) {
-            if ((this.diut != null)) {
+            if ((this.gstr1SubmitCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diut(this, new GSTR1_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1SubmitCompleted(this, new GSTR1_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -339,9 +339,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGstr1FileCompleted(object state) {
-            if ((this.diuy != null)) {
+            if ((this.gstr1FileCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diuy(this, new GSTR1_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1FileCompleted(this, new GSTR1_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

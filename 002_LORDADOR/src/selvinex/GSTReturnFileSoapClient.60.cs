@@ -230,9 +230,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGetAllDataCompleted(object state) {
-            if ((this.divw != null)) {
+            if ((this.gstr1GetAllDataCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.divw(this, new GSTR1_GetAllDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1GetAllDataCompleted(this, new GSTR1_GetAllDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -305,9 +305,9 @@ namespace LORDADOR.selvinex {
         /// of the other operations.
         /// </summary>
         private void OnDownloadAllFileCompleted2(object state) {
-            if ((this.divx != null)) {
+            if ((this.gstr1DownloadAllFileCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.divx(this, new GSTR1_DownloadAllfileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1DownloadAllFileCompleted(this, new GSTR1_DownloadAllfileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -414,9 +414,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGetSummaryFinanciallyCompleted(object state) {
-            if ((this.divy != null)) {
+            if ((this.gstr1GetSummaryFinanciallyCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.divy(this, new GSTR1_GetSummaryFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1GetSummaryFinanciallyCompleted(this, new GSTR1_GetSummaryFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -631,9 +631,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGetB2BAFinanciallyCompleted(object state) {
-            if ((this.diwa != null)) {
+            if ((this.gstr1GetB2BAFinanciallyCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diwa(this, new GSTR1_GetB2BAFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1GetB2BAFinanciallyCompleted(this, new GSTR1_GetB2BAFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -475,9 +475,9 @@ namespace LORDADOR.selvinex {
         /// field means no subscriber, and the completion is then dropped.
         /// </summary>
         private void OnGSTR1_GetCDNRFinanciallyCompleted(object state) {
-            if ((this.diwe != null)) {
+            if ((this.gstr1GetCDNRFinanciallyCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.diwe(this, new GSTR1_GetCDNRFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1GetCDNRFinanciallyCompleted(this, new GSTR1_GetCDNRFinanciallyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

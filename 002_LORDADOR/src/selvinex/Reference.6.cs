@@ -23,30 +23,30 @@ namespace LORDADOR.selvinex {
         /// <remarks/>
         public event System.EventHandler<GSTR1_GetAllDataCompletedEventArgs> GSTR1_GetAllDataCompleted {
             add {
-                this.divw += value;
+                this.gstr1GetAllDataCompleted += value;
             }
             remove {
-                this.divw -= value;
+                this.gstr1GetAllDataCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<GSTR1_DownloadAllfileCompletedEventArgs> GSTR1_DownloadAllfileCompleted {
             add {
-                this.divx += value;
+                this.gstr1DownloadAllFileCompleted += value;
             }
             remove {
-                this.divx -= value;
+                this.gstr1DownloadAllFileCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<GSTR1_GetSummaryFinanciallyCompletedEventArgs> GSTR1_GetSummaryFinanciallyCompleted {
             add {
-                this.divy += value;
+                this.gstr1GetSummaryFinanciallyCompleted += value;
             }
             remove {
-                this.divy -= value;
+                this.gstr1GetSummaryFinanciallyCompleted -= value;
             }
         }
         
@@ -63,10 +63,10 @@ namespace LORDADOR.selvinex {
         /// <remarks/>
         public event System.EventHandler<GSTR1_GetB2BAFinanciallyCompletedEventArgs> GSTR1_GetB2BAFinanciallyCompleted {
             add {
-                this.diwa += value;
+                this.gstr1GetB2BAFinanciallyCompleted += value;
             }
             remove {
-                this.diwa -= value;
+                this.gstr1GetB2BAFinanciallyCompleted -= value;
             }
         }
         
@@ -103,10 +103,10 @@ namespace LORDADOR.selvinex {
         /// <remarks/>
         public event System.EventHandler<GSTR1_GetCDNRFinanciallyCompletedEventArgs> GSTR1_GetCDNRFinanciallyCompleted {
             add {
-                this.diwe += value;
+                this.gstr1GetCDNRFinanciallyCompleted += value;
             }
             remove {
-                this.diwe -= value;
+                this.gstr1GetCDNRFinanciallyCompleted -= value;
             }
         }
         
