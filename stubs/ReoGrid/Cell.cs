@@ -68,7 +68,7 @@ namespace unvell.ReoGrid
 
         internal ReferenceRange(Worksheet sheet, RangePosition pos) { this.sheet = sheet; Position = pos; }
 
-        public Worksheet Worksheet => sheet;
+        internal Worksheet Worksheet => sheet;
         public int Row => Position.Row;
         public int Col => Position.Col;
         public int Rows => Position.Rows;
@@ -104,7 +104,6 @@ namespace unvell.ReoGrid
         public bool IsReadOnly { get => IsReadonly; set => IsReadonly = value; }
 
         public void Merge() => sheet.MergeRange(Position);
-        public void Unmerge() => sheet.UnmergeRange(Position);
         public void Select() => sheet.SelectionRange = Position;
 
         public static implicit operator RangePosition(ReferenceRange r) => r.Position;

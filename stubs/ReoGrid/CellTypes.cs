@@ -20,7 +20,6 @@ namespace unvell.ReoGrid.Rendering
         readonly Action<CellDrawingContext> drawText;
         public GraphicsContext Graphics { get; }
         public Cell Cell { get; }
-        public Worksheet Worksheet => Cell?.Worksheet;
         /// <summary>The cell's rectangle in the control's client area.</summary>
         public Rectangle Bounds { get; }
 
@@ -37,20 +36,13 @@ namespace unvell.ReoGrid.Rendering
     public class GraphicsContext
     {
         internal GraphicsContext(System.Drawing.Graphics g) { PlatformGraphics = g; }
-        public System.Drawing.Graphics PlatformGraphics { get; }
+        internal System.Drawing.Graphics PlatformGraphics { get; }
 
-        public void FillRectangle(Rectangle r, SolidColor c) { using (var b = new SolidBrush(c)) PlatformGraphics.FillRectangle(b, r); }
-        public void DrawRectangle(Rectangle r, SolidColor c) { using (var p = new Pen((Color)c)) PlatformGraphics.DrawRectangle(p, r); }
-        public void DrawLine(float x1, float y1, float x2, float y2, SolidColor c) { using (var p = new Pen((Color)c)) PlatformGraphics.DrawLine(p, x1, y1, x2, y2); }
+        internal void FillRectangle(Rectangle r, SolidColor c) { using (var b = new SolidBrush(c)) PlatformGraphics.FillRectangle(b, r); }
 
         public void FillPolygon(Graphics.Point[] points, SolidColor c)
         {
             using (var b = new SolidBrush(c)) PlatformGraphics.FillPolygon(b, Array.ConvertAll(points, p => (PointF)p));
-        }
-
-        public void DrawText(string text, Font font, SolidColor c, Rectangle r)
-        {
-            TextRenderer.DrawText(PlatformGraphics, text, font, r, c, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
         }
     }
 }
@@ -67,7 +59,7 @@ namespace unvell.ReoGrid.CellTypes
         public CellBody() { }
 
         /// <summary>Called when the body is put into a cell.</summary>
-        public virtual void OnSetup(Cell cell) { Cell = cell; }
+        internal virtual void OnSetup(Cell cell) { Cell = cell; }
 
         public virtual void OnPaint(CellDrawingContext dc)
         {
@@ -76,12 +68,9 @@ namespace unvell.ReoGrid.CellTypes
         }
 
         /// <summary>Returns true when the body took the click, so that the cell does not start editing.</summary>
-        public virtual bool OnMouseDown(CellMouseEventArgs e) => false;
-        public virtual bool OnStartEdit() => true;
-        public virtual void OnDataChanged() { }
+        internal virtual bool OnMouseDown(CellMouseEventArgs e) => false;
 
         /// <summary>Whether the sheet may put the cell into text editing.</summary>
-        public virtual bool AutoCaptureMouse() => false;
         internal virtual bool Editable => true;
     }
 
@@ -94,7 +83,7 @@ namespace unvell.ReoGrid.CellTypes
         readonly bool? init;
         internal override bool Editable => false;
 
-        public override void OnSetup(Cell cell)
+        internal override void OnSetup(Cell cell)
         {
             base.OnSetup(cell);
             if (init.HasValue && cell.Data == null) cell.Data = init.Value;
@@ -103,12 +92,10 @@ namespace unvell.ReoGrid.CellTypes
         public bool IsChecked
         {
             get => Cell?.Data is bool b ? b : Cell?.Data is string s && bool.TryParse(s, out var p) && p;
-            set { if (Cell != null) Cell.Data = value; CheckChanged?.Invoke(this, EventArgs.Empty); }
+            set { if (Cell != null) Cell.Data = value; }
         }
 
-        public event EventHandler CheckChanged;
-
-        public override bool OnMouseDown(CellMouseEventArgs e)
+        internal override bool OnMouseDown(CellMouseEventArgs e)
         {
             if (Cell.IsReadOnly || Cell.Worksheet.HasSettings(WorksheetSettings.Edit_Readonly)) return true;
             IsChecked = !IsChecked;
@@ -130,7 +117,7 @@ namespace unvell.ReoGrid.CellTypes
     {
         internal override bool Editable => false;
 
-        public override bool OnMouseDown(CellMouseEventArgs e)
+        internal override bool OnMouseDown(CellMouseEventArgs e)
         {
             if (Cell.IsReadOnly || Cell.Worksheet.HasSettings(WorksheetSettings.Edit_Readonly)) return false;
             var control = Cell.Worksheet.control;

@@ -21,8 +21,7 @@ namespace unvell.ReoGrid.Data
             this.titleRows = titleRows; UI = ui;
         }
 
-        public AutoColumnFilterUI UI { get; }
-        public Worksheet Worksheet => sheet;
+        internal AutoColumnFilterUI UI { get; }
 
         public ColumnCollection Columns => new ColumnCollection(this);
 
@@ -49,13 +48,6 @@ namespace unvell.ReoGrid.Data
             sheet.Invalidate();
         }
 
-        /// <summary>Shows every row again.</summary>
-        public void Detach()
-        {
-            for (int r = titleRows; r < sheet.RowCount; r++) sheet.rows[r].IsVisible = true;
-            sheet.filters.Remove(this);
-            sheet.Invalidate();
-        }
 
         /// <summary>Opens the list of a column's texts under its title cell.</summary>
         internal void ShowPanel(int col, ReoGridControl control)
@@ -98,10 +90,9 @@ namespace unvell.ReoGrid.Data
                 this.filter = filter; ColumnIndex = col; SelectedTextItems = new TextFilterCollection(this);
             }
 
-            public int ColumnIndex { get; }
-            public bool IsSelectAll { get; set; } = true;
+            internal int ColumnIndex { get; }
+            internal bool IsSelectAll { get; set; } = true;
             public TextFilterCollection SelectedTextItems { get; }
-            public AutoColumnFilter ColumnFilter => filter;
 
             public class TextFilterCollection : List<string>
             {
@@ -110,7 +101,6 @@ namespace unvell.ReoGrid.Data
 
                 /// <summary>Adds texts to show; the column then shows only the chosen texts.</summary>
                 public new void AddRange(IEnumerable<string> items) { base.AddRange(items); body.IsSelectAll = false; }
-                public new void Add(string item) { base.Add(item); body.IsSelectAll = false; }
             }
         }
     }

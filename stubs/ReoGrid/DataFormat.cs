@@ -5,7 +5,7 @@ using System.Globalization;
 
 namespace unvell.ReoGrid.DataFormat
 {
-    public enum CellDataFormatFlag { General, Number, DateTime, Percent, Currency, Text, Custom }
+    public enum CellDataFormatFlag { General, Number, DateTime, Text }
 
     public static class NumberDataFormatter
     {
@@ -20,9 +20,7 @@ namespace unvell.ReoGrid.DataFormat
         {
             public short DecimalPlaces { get; set; } = 2;
             public NumberNegativeStyle NegativeStyle { get; set; } = NumberNegativeStyle.Minus;
-            public bool UseSeparator { get; set; }
-            public string CustomNegativePrefix { get; set; }
-            public string CustomNegativePostfix { get; set; }
+            internal bool UseSeparator { get; set; } = true;
         }
 
         internal static bool TryNumber(object data, out double d)
@@ -46,19 +44,8 @@ namespace unvell.ReoGrid.DataFormat
             red = d < 0 && args.NegativeStyle.HasFlag(NumberNegativeStyle.Red);
             if (d >= 0) return text;
             if (args.NegativeStyle.HasFlag(NumberNegativeStyle.Brackets)) return "(" + text + ")";
-            if (args.CustomNegativePrefix != null || args.CustomNegativePostfix != null)
-                return args.CustomNegativePrefix + text + args.CustomNegativePostfix;
             return args.NegativeStyle.HasFlag(NumberNegativeStyle.Red) && !args.NegativeStyle.HasFlag(NumberNegativeStyle.Minus)
                 ? text : "-" + text;
-        }
-    }
-
-    public static class DateTimeDataFormatter
-    {
-        public class DateTimeFormatArgs
-        {
-            public string Format { get; set; } = "dd/MM/yyyy";
-            public string CultureName { get; set; }
         }
     }
 
@@ -72,16 +59,11 @@ namespace unvell.ReoGrid.DataFormat
             switch (format)
             {
                 case CellDataFormatFlag.Number:
-                case CellDataFormatFlag.Currency:
                     if (NumberDataFormatter.TryNumber(data, out var d))
                         return NumberDataFormatter.Format(d, args as NumberDataFormatter.NumberFormatArgs, out red);
                     break;
-                case CellDataFormatFlag.Percent:
-                    if (NumberDataFormatter.TryNumber(data, out var p))
-                        return (p * 100).ToString("F" + ((args as NumberDataFormatter.NumberFormatArgs)?.DecimalPlaces ?? 0)) + "%";
-                    break;
                 case CellDataFormatFlag.DateTime:
-                    var fmt = (args as DateTimeDataFormatter.DateTimeFormatArgs)?.Format ?? "dd/MM/yyyy";
+                    const string fmt = "dd/MM/yyyy";
                     if (data is DateTime dt) return dt.ToString(fmt);
                     if (data is string s && DateTime.TryParse(s, out var pd)) return pd.ToString(fmt);
                     break;
@@ -95,5 +77,5 @@ namespace unvell.ReoGrid.DataFormat
 namespace unvell.ReoGrid.Formula
 {
     /// <summary>Number formats that a style can name.</summary>
-    public enum NumberFormatterID { General, Number, Currency, Percent, DateTime, Text }
+    public enum NumberFormatterID { General, Currency }
 }

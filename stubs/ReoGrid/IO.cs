@@ -14,7 +14,7 @@ using unvell.ReoGrid.Graphics;
 
 namespace unvell.ReoGrid.IO
 {
-    public enum FileFormat { _Auto, ReoGridFormat, Excel2007, CSV }
+    public enum FileFormat { Excel2007 }
 
     internal static class ExcelIO
     {
@@ -23,11 +23,6 @@ namespace unvell.ReoGrid.IO
 
         public static void Save(IList<Worksheet> sheets, string path, FileFormat format, bool valuesAsText = false)
         {
-            if (format == FileFormat.CSV || format == FileFormat._Auto && path.EndsWith(".csv", StringComparison.OrdinalIgnoreCase))
-            {
-                SaveCsv(sheets[0], path);
-                return;
-            }
             var book = new XSSFWorkbook();
             var styles = new Dictionary<string, ICellStyle>();
             foreach (var sheet in sheets)
@@ -83,7 +78,7 @@ namespace unvell.ReoGrid.IO
                 case bool b: xc.SetCellValue(b); return;
                 case DateTime dt:
                     xc.SetCellValue(dt);
-                    numberFormat = ExcelDateFormat((cell.DataFormatArgs as DateTimeDataFormatter.DateTimeFormatArgs)?.Format ?? "dd/MM/yyyy");
+                    numberFormat = "dd/MM/yyyy";
                     return;
                 case string s:
                     xc.SetCellValue(s); return;
@@ -91,7 +86,7 @@ namespace unvell.ReoGrid.IO
             if (cell.DataFormat != CellDataFormatFlag.Text && NumberDataFormatter.TryNumber(d, out var n))
             {
                 xc.SetCellValue(n);
-                if (cell.DataFormat == CellDataFormatFlag.Number || cell.DataFormat == CellDataFormatFlag.Currency)
+                if (cell.DataFormat == CellDataFormatFlag.Number)
                 {
                     var a = cell.DataFormatArgs as NumberDataFormatter.NumberFormatArgs ?? new NumberDataFormatter.NumberFormatArgs();
                     var f = (a.UseSeparator ? "#,##0" : "0") + (a.DecimalPlaces > 0 ? "." + new string('0', a.DecimalPlaces) : "");
@@ -101,8 +96,6 @@ namespace unvell.ReoGrid.IO
             }
             xc.SetCellValue(Convert.ToString(d, CultureInfo.CurrentCulture));
         }
-
-        static string ExcelDateFormat(string f) => f.Replace("tt", "AM/PM");
 
         static ICellStyle StyleFor(XSSFWorkbook book, Dictionary<string, ICellStyle> cache, Worksheet sheet, Cell cell, string numberFormat)
         {
@@ -142,27 +135,10 @@ namespace unvell.ReoGrid.IO
         static void SetBorder(RangeBorderStyle b, Action<BorderStyle> line, Action<XSSFColor> color)
         {
             if (b.Style == BorderLineStyle.None) return;
-            line(b.Style == BorderLineStyle.Dashed ? BorderStyle.Dashed : b.Style == BorderLineStyle.Dotted ? BorderStyle.Dotted
-                : b.Style == BorderLineStyle.BoldSolid ? BorderStyle.Medium : BorderStyle.Thin);
+            line(BorderStyle.Thin);
             color(new XSSFColor(new[] { b.Color.R, b.Color.G, b.Color.B }));
         }
 
-        static void SaveCsv(Worksheet sheet, string path)
-        {
-            var sb = new StringBuilder();
-            int maxRow = sheet.MaxContentRow, maxCol = sheet.MaxContentCol;
-            for (int r = 0; r <= maxRow; r++)
-            {
-                for (int c = 0; c <= maxCol; c++)
-                {
-                    if (c > 0) sb.Append(',');
-                    var t = sheet.GetCellText(r, c);
-                    sb.Append(t.IndexOfAny(new[] { ',', '"', '\n' }) >= 0 ? "\"" + t.Replace("\"", "\"\"") + "\"" : t);
-                }
-                sb.AppendLine();
-            }
-            File.WriteAllText(path, sb.ToString());
-        }
 
         /// <summary>Reads every sheet of an .xlsx (or .xls) file: values, fonts, colors, alignment, merges and sizes.</summary>
         public static List<Worksheet> Load(Stream stream)

@@ -55,13 +55,13 @@ namespace unvell.ReoGrid
             Row = r; Col = c; Rows = rows; Cols = cols;
         }
 
-        public int EndRow => Rows < 0 ? int.MaxValue : Row + Rows - 1;
-        public int EndCol => Cols < 0 ? int.MaxValue : Col + Cols - 1;
+        internal int EndRow => Rows < 0 ? int.MaxValue : Row + Rows - 1;
+        internal int EndCol => Cols < 0 ? int.MaxValue : Col + Cols - 1;
         public CellPosition StartPos => new CellPosition(Row, Col);
         public CellPosition EndPos => new CellPosition(EndRow, EndCol);
-        public bool IsEntire => Rows < 0 || Cols < 0;
+        internal bool IsEntire => Rows < 0 || Cols < 0;
 
-        public bool Contains(int row, int col) => row >= Row && row <= EndRow && col >= Col && col <= EndCol;
+        internal bool Contains(int row, int col) => row >= Row && row <= EndRow && col >= Col && col <= EndCol;
 
         /// <summary>The range cut to a sheet of the given size (an entire range becomes the whole sheet).</summary>
         internal RangePosition FixTo(int rowCount, int colCount)

@@ -21,8 +21,7 @@ namespace unvell.ReoGrid
     [Flags]
     public enum WorkbookSettings : long
     {
-        None = 0, View_ShowSheetTabControl = 1, View_ShowHorScroll = 2, View_ShowVerScroll = 4,
-        View_ShowScrolls = View_ShowHorScroll | View_ShowVerScroll, Behavior_AllowUserChangingSheetTab = 8,
+        None = 0, View_ShowSheetTabControl = 1,
     }
 
     /// <summary>The control's selection and header colors.</summary>
@@ -32,9 +31,9 @@ namespace unvell.ReoGrid
         {
             MainTheme = mainTheme; SalientTheme = salientTheme; UseSystemHighlight = useSystemHighlight;
         }
-        public Color MainTheme { get; }
-        public Color SalientTheme { get; }
-        public bool UseSystemHighlight { get; }
+        internal Color MainTheme { get; }
+        internal Color SalientTheme { get; }
+        internal bool UseSystemHighlight { get; }
     }
 
     public class ReoGridControl : Control
@@ -44,7 +43,7 @@ namespace unvell.ReoGrid
         readonly VScrollBar vscroll = new VScrollBar();
         readonly HScrollBar hscroll = new HScrollBar();
         Worksheet current;
-        WorkbookSettings settings = WorkbookSettings.View_ShowSheetTabControl | WorkbookSettings.View_ShowScrolls;
+        WorkbookSettings settings = WorkbookSettings.View_ShowSheetTabControl;
         TextBox editor;
         Cell editingCell;
         CellPosition? hover;
@@ -77,7 +76,6 @@ namespace unvell.ReoGrid
                 EndEdit(EndEditReason.NormalFinish);
                 current = value;
                 vscroll.Value = 0; hscroll.Value = 0;
-                CurrentWorksheetChanged?.Invoke(this, EventArgs.Empty);
                 Invalidate();
             }
         }
@@ -86,20 +84,8 @@ namespace unvell.ReoGrid
         public Worksheet Worksheet => CurrentWorksheet;
 
         public Worksheet CreateWorksheet(string name = null) => new Worksheet(name ?? "Sheet" + (worksheets.Count + 1)) { control = this };
-        public Worksheet NewWorksheet(string name = null) { var w = CreateWorksheet(name); worksheets.Add(w); return w; }
-        public void AddWorksheet(Worksheet sheet) => worksheets.Add(sheet);
         public void InsertWorksheet(int index, Worksheet sheet) => worksheets.Insert(index, sheet);
         public bool RemoveWorksheet(Worksheet sheet) => worksheets.Remove(sheet);
-        public bool RemoveWorksheet(int index) => worksheets.Remove(worksheets[index]);
-        public int GetWorksheetIndex(Worksheet sheet) => worksheets.IndexOf(sheet);
-
-        /// <summary>Drops every sheet and starts again with one empty sheet.</summary>
-        public void Reset()
-        {
-            EndEdit(EndEditReason.Cancel);
-            worksheets.Clear();
-            worksheets.Add(CreateWorksheet("Sheet1"));
-        }
 
         public void SetSettings(WorkbookSettings flags, bool on)
         {
@@ -107,7 +93,7 @@ namespace unvell.ReoGrid
             Invalidate();
         }
 
-        public bool HasSettings(WorkbookSettings flags) => (settings & flags) == flags;
+        internal bool HasSettings(WorkbookSettings flags) => (settings & flags) == flags;
 
         public bool Readonly { get; set; }
         public bool SheetTabVisible { get => HasSettings(WorkbookSettings.View_ShowSheetTabControl); set => SetSettings(WorkbookSettings.View_ShowSheetTabControl, value); }
@@ -129,7 +115,6 @@ namespace unvell.ReoGrid
         public ushort DefaultRowHeight { get; set; } = 20;
 
         public event EventHandler<ExceptionHappenEventArgs> ExceptionHappened;
-        public event EventHandler CurrentWorksheetChanged;
 
         internal void OnException(Exception ex) { if (ExceptionHappened != null) ExceptionHappened(this, new ExceptionHappenEventArgs(current, ex)); else throw ex; }
         #endregion
@@ -141,8 +126,6 @@ namespace unvell.ReoGrid
             EndEdit(EndEditReason.NormalFinish);
             ExcelIO.Save(worksheets.ToList(), path, format);
         }
-
-        public void Save(string path) => Save(path, FileFormat._Auto);
 
         /// <summary>Like Save; convertValueToFormatText writes the shown texts in place of the values.</summary>
         public void ExportWorkbook(string path, FileFormat format, bool convertValueToFormatText = false)
@@ -245,8 +228,6 @@ namespace unvell.ReoGrid
             vscroll.Maximum = Math.Max(0, current.RowCount - 1 + (ShowScrollEndSpacing ? 5 : 0));
             hscroll.Maximum = Math.Max(0, current.ColumnCount - 1 + (ShowScrollEndSpacing ? 2 : 0));
             vscroll.LargeChange = 10; hscroll.LargeChange = 3;
-            vscroll.Visible = HasSettings(WorkbookSettings.View_ShowVerScroll);
-            hscroll.Visible = HasSettings(WorkbookSettings.View_ShowHorScroll);
             if (vscroll.Value > current.RowCount - 1) vscroll.Value = Math.Max(0, current.RowCount - 1);
             if (hscroll.Value > current.ColumnCount - 1) hscroll.Value = Math.Max(0, current.ColumnCount - 1);
         }
@@ -364,12 +345,7 @@ namespace unvell.ReoGrid
         static void Line(System.Drawing.Graphics g, RangeBorderStyle s, int x1, int y1, int x2, int y2)
         {
             if (s.Style == BorderLineStyle.None) return;
-            using (var p = new Pen((Color)s.Color, s.Style == BorderLineStyle.BoldSolid ? 2 : 1))
-            {
-                if (s.Style == BorderLineStyle.Dashed) p.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
-                if (s.Style == BorderLineStyle.Dotted) p.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot;
-                g.DrawLine(p, x1, y1, x2, y2);
-            }
+            using (var p = new Pen((Color)s.Color)) g.DrawLine(p, x1, y1, x2, y2);
         }
 
         void PaintSelection(System.Drawing.Graphics g)
@@ -465,14 +441,10 @@ namespace unvell.ReoGrid
         #region mouse
         static Interaction.MouseButtons Buttons(MouseButtons b) =>
             (b.HasFlag(MouseButtons.Left) ? Interaction.MouseButtons.Left : 0) | (b.HasFlag(MouseButtons.Right) ? Interaction.MouseButtons.Right : 0)
-            | (b.HasFlag(MouseButtons.Middle) ? Interaction.MouseButtons.Middle : 0);
+;
 
-        CellMouseEventArgs MouseArgs(CellPosition pos, MouseEventArgs e)
-        {
-            var b = GetCellBounds(pos.Row, pos.Col);
-            return new CellMouseEventArgs(current, current.GetCell(pos), pos, Buttons(e.Button), e.Location,
-                new Point(e.X - b.X, e.Y - b.Y), e.Clicks);
-        }
+        CellMouseEventArgs MouseArgs(CellPosition pos, MouseEventArgs e) =>
+            new CellMouseEventArgs(current, current.GetCell(pos), pos, Buttons(e.Button), e.Location, e.Clicks);
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
@@ -634,7 +606,7 @@ namespace unvell.ReoGrid
         {
             if (current == null || editor != null) return false;
             var existing = current.GetCell(pos);
-            if (!CanEdit(existing) || existing?.Body != null && (!existing.Body.Editable || !existing.Body.OnStartEdit())) return false;
+            if (!CanEdit(existing) || existing?.Body != null && !existing.Body.Editable) return false;
             var cell = current.CreateAndGetCell(pos);
             var before = new CellBeforeEditEventArgs(cell) { EditText = text ?? (cell.Formula != null ? "=" + cell.Formula : current.GetCellText(pos.Row, pos.Col)) };
             if (!current.OnBeforeCellEdit(before)) return false;
@@ -730,11 +702,11 @@ namespace unvell.ReoGrid
             public int Count => list.Count;
             public Worksheet this[int index] => list[index];
             public Worksheet this[string name] => list.FirstOrDefault(s => string.Equals(s.Name, name, StringComparison.OrdinalIgnoreCase));
-            public bool Contains(Worksheet sheet) => list.Contains(sheet);
-            public int IndexOf(Worksheet sheet) => list.IndexOf(sheet);
+            internal bool Contains(Worksheet sheet) => list.Contains(sheet);
+            internal int IndexOf(Worksheet sheet) => list.IndexOf(sheet);
             public void Add(Worksheet sheet) => Insert(list.Count, sheet);
 
-            public void Insert(int index, Worksheet sheet)
+            internal void Insert(int index, Worksheet sheet)
             {
                 if (list.Contains(sheet)) return;
                 sheet.control = owner;

@@ -5,9 +5,9 @@ using unvell.ReoGrid.Graphics;
 
 namespace unvell.ReoGrid
 {
-    public enum ReoGridHorAlign { General, Left, Center, Right, DistributedIndent }
+    public enum ReoGridHorAlign { General, Left, Center, Right }
     public enum ReoGridVerAlign { General, Top, Middle, Bottom }
-    public enum TextWrapMode { NoWrap, WordWrap, WordBreak, BreakAll }
+    public enum TextWrapMode { NoWrap, WordWrap, WordBreak }
 
     /// <summary>Says which members of a WorksheetRangeStyle are set.</summary>
     [Flags]
@@ -17,9 +17,6 @@ namespace unvell.ReoGrid
         FontName = 0x1, FontSize = 0x2, FontStyleBold = 0x4, FontStyleItalic = 0x8, FontStyleUnderline = 0x10,
         TextColor = 0x20, BackColor = 0x40, HorizontalAlign = 0x80, VerticalAlign = 0x100,
         TextWrap = 0x200, Indent = 0x400, NumberFormat = 0x800,
-        FontStyleAll = FontStyleBold | FontStyleItalic | FontStyleUnderline,
-        FontAll = FontName | FontSize | FontStyleAll,
-        AlignAll = HorizontalAlign | VerticalAlign,
     }
 
     /// <summary>A set of style values; Flag says which of them apply. Setting a value sets its flag.</summary>
@@ -52,10 +49,10 @@ namespace unvell.ReoGrid
 
         public WorksheetRangeStyle() { }
 
-        public WorksheetRangeStyle(WorksheetRangeStyle source) { CopyFrom(source); }
+        internal WorksheetRangeStyle(WorksheetRangeStyle source) { CopyFrom(source); }
 
         /// <summary>Takes over the values that the source has flagged.</summary>
-        public void CopyFrom(WorksheetRangeStyle s)
+        internal void CopyFrom(WorksheetRangeStyle s)
         {
             if (s == null) return;
             var f = s.Flag;
@@ -84,14 +81,14 @@ namespace unvell.ReoGrid
         }
 
         /// <summary>The look of a cell with no style of its own.</summary>
-        public static WorksheetRangeStyle CreateDefault() => new WorksheetRangeStyle
+        internal static WorksheetRangeStyle CreateDefault() => new WorksheetRangeStyle
         {
             BackColor = SolidColor.Transparent, TextColor = SolidColor.Black, FontName = "Calibri", FontSize = 10.25f,
             HAlign = ReoGridHorAlign.General, VAlign = ReoGridVerAlign.Middle, TextWrapMode = TextWrapMode.NoWrap,
         };
     }
 
-    public enum BorderLineStyle { None, Solid, Dashed, Dotted, BoldSolid }
+    public enum BorderLineStyle { None, Solid }
 
     [Flags]
     public enum BorderPositions
@@ -120,23 +117,21 @@ namespace unvell.ReoGrid.Graphics
     /// <summary>An ARGB color that converts to and from System.Drawing.Color.</summary>
     public struct SolidColor
     {
-        public byte A, R, G, B;
+        internal byte A, R, G, B;
 
-        public SolidColor(byte a, byte r, byte g, byte b) { A = a; R = r; G = g; B = b; }
-        public SolidColor(int r, int g, int b) : this(255, (byte)r, (byte)g, (byte)b) { }
+        internal SolidColor(byte a, byte r, byte g, byte b) { A = a; R = r; G = g; B = b; }
+        internal SolidColor(int r, int g, int b) : this(255, (byte)r, (byte)g, (byte)b) { }
 
-        public bool IsTransparent => A == 0;
+        internal bool IsTransparent => A == 0;
 
         public static implicit operator SolidColor(System.Drawing.Color c) => new SolidColor(c.A, c.R, c.G, c.B);
         public static implicit operator System.Drawing.Color(SolidColor c) => System.Drawing.Color.FromArgb(c.A, c.R, c.G, c.B);
 
-        public static readonly SolidColor Transparent = new SolidColor(0, 255, 255, 255);
-        public static readonly SolidColor Black = new SolidColor(0, 0, 0);
-        public static readonly SolidColor White = new SolidColor(255, 255, 255);
-        public static readonly SolidColor Gray = new SolidColor(128, 128, 128);
-        public static readonly SolidColor Silver = new SolidColor(192, 192, 192);
+        internal static readonly SolidColor Transparent = new SolidColor(0, 255, 255, 255);
+        internal static readonly SolidColor Black = new SolidColor(0, 0, 0);
+        internal static readonly SolidColor Gray = new SolidColor(128, 128, 128);
+        internal static readonly SolidColor Silver = new SolidColor(192, 192, 192);
         public static readonly SolidColor Green = new SolidColor(0, 128, 0);
-        public static readonly SolidColor Red = new SolidColor(255, 0, 0);
 
         public override string ToString() => $"#{A:X2}{R:X2}{G:X2}{B:X2}";
     }
@@ -144,8 +139,8 @@ namespace unvell.ReoGrid.Graphics
     /// <summary>A point in the sheet's drawing space; converts from System.Drawing points.</summary>
     public struct Point
     {
-        public float X, Y;
-        public Point(float x, float y) { X = x; Y = y; }
+        internal float X, Y;
+        internal Point(float x, float y) { X = x; Y = y; }
         public static implicit operator Point(System.Drawing.Point p) => new Point(p.X, p.Y);
         public static implicit operator Point(System.Drawing.PointF p) => new Point(p.X, p.Y);
         public static implicit operator System.Drawing.PointF(Point p) => new System.Drawing.PointF(p.X, p.Y);

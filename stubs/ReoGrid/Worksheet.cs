@@ -18,7 +18,7 @@ namespace unvell.ReoGrid
         View_ShowColumnHeader = 0x1, View_ShowRowHeader = 0x2, View_ShowHeaders = View_ShowColumnHeader | View_ShowRowHeader,
         View_ShowGridLine = 0x4, View_ShowGridLines = View_ShowGridLine, View_ShowPageBreaks = 0x8, View_ShowFrozenLine = 0x10,
         Edit_Readonly = 0x100, Edit_AutoFormatCell = 0x200, Edit_DragSelectionToMoveCells = 0x400,
-        Edit_DragSelectionToFillSerial = 0x800, Edit_AllowAdjustRowHeight = 0x1000, Edit_AllowAdjustColumnWidth = 0x2000,
+        Edit_DragSelectionToFillSerial = 0x800, Edit_AllowAdjustRowHeight = 0x1000,
         Edit_DisableDrag = 0x4000, Behavior_MouseWheelToZoom = 0x10000,
     }
 
@@ -33,20 +33,15 @@ namespace unvell.ReoGrid
         internal readonly Worksheet sheet;
         internal ColumnHeader(Worksheet sheet, int index) { this.sheet = sheet; Index = index; }
 
-        public int Index { get; internal set; }
+        internal int Index { get; set; }
         public string Text { get; set; }
         public ushort Width { get; set; } = 70;
         public bool IsVisible { get; set; } = true;
-        public bool IsAutoWidth { get; set; }
-        public object Tag { get; set; }
-        public string Address => Address_.ColumnName(Index);
         /// <summary>The cell body type that new cells of this column get.</summary>
         public Type DefaultCellBody { get; set; }
         public Type DefaultCellType { get => DefaultCellBody; set => DefaultCellBody = value; }
-        public CellDataFormatFlag DefaultDataFormat { get; set; }
         /// <summary>Styles every cell of the column.</summary>
         public RangeStyle Style => new RangeStyle(sheet, new RangePosition(0, Index, -1, 1));
-        public ReoGridHorAlign TextAlign { get; set; } = ReoGridHorAlign.Center;
         /// <summary>The color of the header's own text.</summary>
         public Graphics.SolidColor TextColor { get; set; } = Graphics.SolidColor.Black;
     }
@@ -54,14 +49,13 @@ namespace unvell.ReoGrid
     public class RowHeader
     {
         internal RowHeader(int index) { Index = index; }
-        public int Index { get; internal set; }
+        internal int Index { get; set; }
         public string Text { get; set; }
         public ushort Height { get; set; } = 20;
         public bool IsVisible { get; set; } = true;
         public bool IsAutoHeight { get; set; } = true;
     }
 
-    static class Address_ { public static string ColumnName(int c) => Address.ColumnName(c); }
 
     public partial class Worksheet
     {
@@ -69,14 +63,18 @@ namespace unvell.ReoGrid
         internal readonly List<ColumnHeader> cols = new List<ColumnHeader>();
         internal readonly List<RowHeader> rows = new List<RowHeader>();
         readonly List<KeyValuePair<RangePosition, WorksheetRangeStyle>> wideStyles = new List<KeyValuePair<RangePosition, WorksheetRangeStyle>>();
+        readonly List<Tuple<RangePosition, CellDataFormatFlag, object>> formatRules = new List<Tuple<RangePosition, CellDataFormatFlag, object>>();
+
+        // Styles and formats of ranges larger than this are kept by range instead of in each cell.
+        static bool IsLarge(RangePosition r) => r.IsEntire || (long)r.Rows * r.Cols > 2000;
         internal readonly List<AutoColumnFilter> filters = new List<AutoColumnFilter>();
         internal WorksheetSettings settings = WorksheetSettings.View_ShowHeaders | WorksheetSettings.View_ShowGridLine
-            | WorksheetSettings.Edit_AutoFormatCell | WorksheetSettings.Edit_AllowAdjustColumnWidth | WorksheetSettings.Edit_AllowAdjustRowHeight;
+            | WorksheetSettings.Edit_AutoFormatCell | WorksheetSettings.Edit_AllowAdjustRowHeight;
         internal ReoGridControl control;
         RangePosition selection = new RangePosition(0, 0, 1, 1);
         CellPosition focus;
 
-        public Worksheet(string name = "Sheet1", int rows = 200, int cols = 100)
+        internal Worksheet(string name = "Sheet1", int rows = 200, int cols = 100)
         {
             Name = name;
             RowCount = rows;
@@ -84,13 +82,12 @@ namespace unvell.ReoGrid
         }
 
         public string Name { get; set; }
-        public ReoGridControl Workbook => control;
-        public WorksheetRangeStyle RootStyle { get; } = WorksheetRangeStyle.CreateDefault();
+        internal WorksheetRangeStyle RootStyle { get; } = WorksheetRangeStyle.CreateDefault();
         /// <summary>The look of the selection frame; only its font name is used.</summary>
         public WorksheetRangeStyle SelectionStyle { get; } = new WorksheetRangeStyle();
-        public FreezeArea FreezeArea { get; private set; }
+        internal FreezeArea FreezeArea { get; private set; }
         public bool IsFrozen => FreezeArea != FreezeArea.None;
-        public CellPosition FreezePos { get; private set; }
+        internal CellPosition FreezePos { get; private set; }
 
         public CellCollection Cells => new CellCollection(this);
         public ReoGridRangeCollection Ranges => new ReoGridRangeCollection(this);
@@ -126,13 +123,11 @@ namespace unvell.ReoGrid
 
         public void SetRows(int rows) => RowCount = rows;
         public void SetCols(int cols) => ColumnCount = cols;
-        public void Resize(int rows, int cols) { RowCount = rows; ColumnCount = cols; }
         public void AppendRows(int count) => RowCount += count;
-        public void AppendColumns(int count) => ColumnCount += count;
 
         /// <summary>The last row that holds a value (zero-based), or 0.</summary>
         public int MaxContentRow => ContentBounds().Row;
-        public int MaxContentCol => ContentBounds().Col;
+        internal int MaxContentCol => ContentBounds().Col;
 
         // Callers read the content size in loop conditions, so it is kept until the data changes.
         internal int dataVersion;
@@ -155,9 +150,9 @@ namespace unvell.ReoGrid
         /// <summary>Clears every cell, style and filter and gives the sheet its first size.</summary>
         public void Reset() => Reset(200, 100);
 
-        public void Reset(int rows, int cols)
+        internal void Reset(int rows, int cols)
         {
-            cells.Clear(); wideStyles.Clear(); filters.Clear(); this.rows.Clear(); this.cols.Clear();
+            cells.Clear(); wideStyles.Clear(); formatRules.Clear(); filters.Clear(); this.rows.Clear(); this.cols.Clear();
             dataVersion++;
             FreezeArea = FreezeArea.None;
             RowCount = rows; ColumnCount = cols;
@@ -183,7 +178,8 @@ namespace unvell.ReoGrid
             if (col >= cols.Count) ColumnCount = col + 1;
             c = new Cell(this, row, col);
             var header = cols[col];
-            c.DataFormat = header.DefaultDataFormat;
+            for (int i = formatRules.Count - 1; i >= 0; i--)
+                if (formatRules[i].Item1.Contains(row, col)) { c.DataFormat = formatRules[i].Item2; c.DataFormatArgs = formatRules[i].Item3; break; }
             cells[key] = c;
             if (header.DefaultCellBody != null) c.Body = (CellBody)Activator.CreateInstance(header.DefaultCellBody);
             return c;
@@ -214,7 +210,6 @@ namespace unvell.ReoGrid
             cell.Formula = null;      // formulas are kept from loaded files only; typed text stays text
             cell.data = data;
             dataVersion++;
-            cell.Body?.OnDataChanged();
             CellDataChanged?.Invoke(this, new CellEventArgs(cell));
             Invalidate();
         }
@@ -223,13 +218,12 @@ namespace unvell.ReoGrid
         public void SetCellData(string address, object data) => SetCellData(new CellPosition(address), data);
 
         /// <summary>Writes the value into every cell of the range.</summary>
-        public void SetRangeData(RangePosition range, object data)
+        internal void SetRangeData(RangePosition range, object data)
         {
             if (data is Array) { SetCellData(range.Row, range.Col, data); return; }
             ForEachFixedCell(range, true, c => { if (!c.IsHiddenByMerge) SetCellData(c.Row, c.Column, data); });
         }
 
-        public void SetRangeData(string address, object data) => SetRangeData(new RangePosition(address), data);
 
         public object this[int row, int col] { get => GetCellData(row, col); set => SetCellData(row, col, value); }
         public object this[string address] { get => GetCellData(new CellPosition(address)); set => SetRangeData(new RangePosition(address), value); }
@@ -251,7 +245,6 @@ namespace unvell.ReoGrid
         public void SetCellBody(int row, int col, CellBody body) => CreateAndGetCell(row, col).Body = body;
         public void SetCellBody(CellPosition pos, CellBody body) => SetCellBody(pos.Row, pos.Col, body);
         public void SetCellBody(string address, CellBody body) => SetCellBody(new CellPosition(address), body);
-        public void RemoveCellBody(CellPosition pos) { var c = GetCell(pos); if (c != null) c.Body = null; }
 
         /// <summary>Runs the action on each cell of the range, cut to the sheet; create makes missing cells.</summary>
         internal void ForEachFixedCell(RangePosition range, bool create, Action<Cell> action)
@@ -327,15 +320,6 @@ namespace unvell.ReoGrid
             Shift(p => p.Col >= col ? new CellPosition(p.Row, p.Col + count) : p);
         }
 
-        public void DeleteColumns(int col, int count)
-        {
-            count = Math.Min(count, cols.Count - col);
-            if (count <= 0) return;
-            cols.RemoveRange(col, count);
-            if (cols.Count == 0) cols.Add(new ColumnHeader(this, 0));
-            Renumber();
-            Shift(p => p.Col < col ? p : p.Col < col + count ? (CellPosition?)null : new CellPosition(p.Row, p.Col - count));
-        }
 
         void Renumber()
         {
@@ -370,9 +354,6 @@ namespace unvell.ReoGrid
         }
 
         public void HideColumns(int col, int count) { for (int i = col; i < Math.Min(cols.Count, col + count); i++) cols[i].IsVisible = false; Invalidate(); }
-        public void ShowColumns(int col, int count) { for (int i = col; i < Math.Min(cols.Count, col + count); i++) cols[i].IsVisible = true; Invalidate(); }
-        public void HideRows(int row, int count) { for (int i = row; i < Math.Min(rows.Count, row + count); i++) rows[i].IsVisible = false; Invalidate(); }
-        public void ShowRows(int row, int count) { for (int i = row; i < Math.Min(rows.Count, row + count); i++) rows[i].IsVisible = true; Invalidate(); }
 
         public void FreezeToCell(int row, int col, FreezeArea area = FreezeArea.LeftTop)
         {
@@ -382,7 +363,6 @@ namespace unvell.ReoGrid
         }
 
         public void FreezeToCell(CellPosition pos, FreezeArea area = FreezeArea.LeftTop) => FreezeToCell(pos.Row, pos.Col, area);
-        public void Unfreeze() => FreezeToCell(0, 0);
         #endregion
 
         #region styles, formats, borders, merges
@@ -392,10 +372,10 @@ namespace unvell.ReoGrid
             Invalidate();
         }
 
-        public bool HasSettings(WorksheetSettings flags) => (settings & flags) == flags;
+        internal bool HasSettings(WorksheetSettings flags) => (settings & flags) == flags;
 
         /// <summary>The full style of a cell: the sheet's, then any wide ranges', then its own.</summary>
-        public WorksheetRangeStyle GetCellStyle(int row, int col)
+        internal WorksheetRangeStyle GetCellStyle(int row, int col)
         {
             var s = new WorksheetRangeStyle(RootStyle);
             foreach (var w in wideStyles) if (w.Key.Contains(row, col)) s.CopyFrom(w.Value);
@@ -406,9 +386,9 @@ namespace unvell.ReoGrid
         public void SetRangeStyles(RangePosition range, WorksheetRangeStyle style)
         {
             if (style == null) return;
-            if (range.IsEntire)
+            if (IsLarge(range))
             {
-                // Whole rows or columns: kept by range so that rows added later share it.
+                // Whole rows or columns, or big blocks: kept by range, so that cells made later share it.
                 int last = wideStyles.Count - 1;
                 if (last >= 0 && wideStyles[last].Key.Equals(range)) wideStyles[last].Value.CopyFrom(style);
                 else wideStyles.Add(new KeyValuePair<RangePosition, WorksheetRangeStyle>(range, new WorksheetRangeStyle(style)));
@@ -425,15 +405,20 @@ namespace unvell.ReoGrid
 
         public void SetRangeDataFormat(RangePosition range, CellDataFormatFlag format, object args)
         {
-            if (range.IsEntire)
-                foreach (var h in cols.Skip(range.Col).Take(range.Cols < 0 ? cols.Count : range.Cols)) h.DefaultDataFormat = format;
-            ForEachFixedCell(range, !range.IsEntire, c => { c.DataFormat = format; c.DataFormatArgs = args; });
+            bool large = IsLarge(range);
+            if (large)
+            {
+                int last = formatRules.Count - 1;
+                if (last >= 0 && formatRules[last].Item1.Equals(range)) formatRules.RemoveAt(last);
+                formatRules.Add(Tuple.Create(range, format, args));
+            }
+            ForEachFixedCell(range, !large, c => { c.DataFormat = format; c.DataFormatArgs = args; });
             Invalidate();
         }
 
         public void SetRangeDataFormat(string address, CellDataFormatFlag format, object args) => SetRangeDataFormat(new RangePosition(address), format, args);
 
-        public void SetRangeBorders(RangePosition range, BorderPositions pos, RangeBorderStyle style)
+        internal void SetRangeBorders(RangePosition range, BorderPositions pos, RangeBorderStyle style)
         {
             var r = range.FixTo(rows.Count, cols.Count);
             ForEachFixedCell(r, true, c =>
@@ -447,7 +432,6 @@ namespace unvell.ReoGrid
             Invalidate();
         }
 
-        public void SetRangeBorders(string address, BorderPositions pos, RangeBorderStyle style) => SetRangeBorders(new RangePosition(address), pos, style);
 
         public void MergeRange(RangePosition range)
         {
@@ -511,10 +495,9 @@ namespace unvell.ReoGrid
         public void SelectRange(int row, int col, int rows, int cols) => SelectionRange = new RangePosition(row, col, rows, cols);
 
         public void ScrollToCell(int row, int col) => control?.ScrollToCell(row, col);
-        public void ScrollToCell(string address) { var p = new CellPosition(address); ScrollToCell(p.Row, p.Col); }
 
         /// <summary>Starts editing the focused cell in the control, if there is one.</summary>
-        public bool StartEdit() => control != null && control.StartEdit(focus, null);
+        internal bool StartEdit() => control != null && control.StartEdit(focus, null);
 
         public bool EndEdit(EndEditReason reason) => control != null && control.EndEdit(reason);
 
