@@ -172,10 +172,7 @@ namespace unvell.ReoGrid
         {
             var key = new CellPosition(row, col);
             if (cells.TryGetValue(key, out var c)) return c;
-            if (row < 0 || col < 0) throw new ArgumentOutOfRangeException(nameof(row), "Cell " + key + " is outside the sheet.");
-            // A cell past the last row or column widens the sheet to hold it.
-            if (row >= rows.Count) RowCount = row + 1;
-            if (col >= cols.Count) ColumnCount = col + 1;
+            if (!Inside(row, col)) throw new ArgumentOutOfRangeException(nameof(row), "Cell " + key + " is outside the sheet.");
             c = new Cell(this, row, col);
             var header = cols[col];
             for (int i = formatRules.Count - 1; i >= 0; i--)
@@ -205,6 +202,9 @@ namespace unvell.ReoGrid
                     for (int c = 0; c < array.Length; c++) SetCellData(row, col + c, array.GetValue(c));
                 return;
             }
+            // A value written past the last row or column widens the sheet to hold it.
+            if (row >= rows.Count && row >= 0) RowCount = row + 1;
+            if (col >= cols.Count && col >= 0) ColumnCount = col + 1;
             var cell = CreateAndGetCell(row, col);
             if (cell.IsHiddenByMerge) cell = CreateAndGetCell(cell.mergedInto);
             cell.Formula = null;      // formulas are kept from loaded files only; typed text stays text
