@@ -80,7 +80,8 @@ namespace unvell.ReoGrid.IO
                     xc.SetCellValue(dt);
                     numberFormat = "dd/MM/yyyy";
                     return;
-                case string s:
+                case string s when cell.DataFormat != CellDataFormatFlag.Number:
+                    // Text stays text; in a number-formatted cell a numeric text goes out as the number.
                     xc.SetCellValue(s); return;
             }
             if (cell.DataFormat != CellDataFormatFlag.Text && NumberDataFormatter.TryNumber(d, out var n))
