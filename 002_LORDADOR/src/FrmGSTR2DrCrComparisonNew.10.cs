@@ -12,11 +12,6 @@ namespace LORDADOR
 {
     public partial class FrmGSTR2DrCrComparisonNew : Form
     {
-        bool hasPendingChanges = false;
-        WebDataGridView LeftGrid = null;
-        WebDataGridView RightGrid = null;
-        List<cls_CrDbPurchaseRegister> purchaseRegisterRows = null;
-        ArrayList KeyList = null;
 
         /// <summary>
         /// Rows of the two grids are paired by index, so RightGrid must hold at least as many rows

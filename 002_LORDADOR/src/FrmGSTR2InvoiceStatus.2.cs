@@ -18,7 +18,7 @@ namespace LORDADOR
     /// Shows one row per purchase invoice for the chosen return month. Rows are coloured by status
     /// and can be filtered by status with the coloured buttons.
     /// </summary>
-    public class FrmGSTR2InvoiceStatus : Form
+    public partial class FrmGSTR2InvoiceStatus : Form
     {
         PartyMaster_BLL objPartyBLL;
         GST_2PurchageRegisterMaster_BLL objPR2BLL;

@@ -26,7 +26,7 @@ using DevExpress.XtraPrinting;
 
 namespace LORDADOR
 {
-    public class FrmGSTR2InvoiceStatus: Form
+    public partial class FrmGSTR2InvoiceStatus : Form
     {
         /// <summary>
         /// Mapping functions that turn downloaded rows into purchase invoice register masters and

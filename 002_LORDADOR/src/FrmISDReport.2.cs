@@ -12,7 +12,7 @@ using WebtelException;
 
 namespace LORDADOR
 {
-    public class FrmISDReport : Form
+    public partial class FrmISDReport : Form
     {
         WebtelException.WebtelException _HelpErrorWebtel;
         GST_InputDistribution_BLL _obj_BLL;

@@ -21,16 +21,8 @@ namespace LORDADOR
 		/// <summary>
 		/// Summery description for FrmISDReport.
 		/// </summary>
-		public class FrmISDReport : System.Windows.Forms.Form
+		public partial class FrmISDReport : System.Windows.Forms.Form
 		{
-			/// <summary>
-			/// Parameterless constructor that does no setup, so any data or controls the report
-			/// needs must come from elsewhere after construction.
-			/// </summary>
-			public FrmISDReport()
-			{
-
-			}
 			/// <summary>
 			/// Parameterless, void delegate type; any method passed as a DoProcess must take no
 			/// arguments and return nothing.

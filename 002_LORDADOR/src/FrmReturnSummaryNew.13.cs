@@ -30,7 +30,7 @@ namespace LORDADOR
         /// its arguments.
         /// </summary>
         [Serializable]
-        internal sealed class DelegateCache
+        internal sealed partial class DelegateCache
         {
             /// <summary>
             /// Builds a sale record holding only the five amounts; ID, Period and GSTINUIN are not

@@ -24,8 +24,7 @@ namespace LORDADOR
         /// Has no fields, so a serialized instance carries no state; each method only forwards the
         /// summary to another member.
         /// </summary>
-        [Serializable]
-        internal sealed class DelegateCache
+        internal sealed partial class DelegateCache
         {
             internal decimal GetPieAmount(PartywisePurchageSummary summary)
             {

@@ -12,7 +12,6 @@ namespace LORDADOR
 { 
     public partial class FrmReturnSummaryNew : Form
     {
-        DataSet summaryDataSet;
 
         /// <summary>
         /// Maps each header row to a summary record and returns one record holding the column

@@ -14,38 +14,13 @@ namespace LORDADOR
 {
     public partial class FrmReturnSummaryNew : Form
     {
-        long CompanyId;
         long Period;
-        int fiscalYear;
-        int FromYear;
-        private DataSet summaryDataSet;
-        private DataSet invoiceDataSet;
         Gst_Returns_BLL BLLGSTR1 = new Gst_Returns_BLL();
-        GST_GSTRFilingModuleSteps_BLL filingModuleStepsBll = new GST_GSTRFilingModuleSteps_BLL();
         private WebtelException.WebtelException OWebtelException;
-        /// <summary>
-        /// Chooses which return every handler works on. It starts as GSTR1.
-        /// </summary>
-        private ReturnType returnType = ReturnType.GSTR1;
-        /// <summary>
-        /// Holds the last GSTR-3B totals response. The batch path overwrites its totals with sums
-        /// over the quarter.
-        /// </summary>
-        public webtelgstnapi.GSTNResultOfGSTR3B_GETTOTAL objGSTNResultOfGSTR3B_GETTOTAL;
-        private ListView SalesListView;
         private Button btnDelete;
         private Button pbCompareGSTR1;
         private WebtelDataGrid.WebtelDataGridView DGVReturnList;
-        private DataGridViewButtonColumn colViewButton;
-        private DataGridViewButtonColumn colDownloadButton;
-        private System.ComponentModel.BackgroundWorker loadWorker;
-        private GroupBox ReturnTypeGroup;
-        private Button btnClearFilters;
-        internal Label arnLabel;
         internal Label lblFilingDate;
-        internal Label lblNoteThree;
-        internal Label lblNoteFour;
-        private Label fileNameLabel;
 
         /// <summary>
         /// Handles the grid's two button columns: View opens validation errors, and the download

@@ -26,7 +26,7 @@ namespace LORDADOR
     /// lets amounts and rates be edited, and on save inserts ticked rows as new entries and marks
     /// the originals with status 0 and the remark "Revised".
     /// </summary>
-    public class FrmTDSRevision : Form
+    public partial class FrmTDSRevision : Form
     {
        #region Variable declarations
 

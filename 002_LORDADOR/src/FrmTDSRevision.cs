@@ -11,7 +11,7 @@ using GSTAPIUtility.Helper;
 using Singletons;
 namespace LORDADOR
 {
-    public class FrmTDSRevision : Form
+    public partial class FrmTDSRevision : Form
     {
         /// <summary>
         /// Holds the row-to-entity mapper for the revision grid. The static delegate field caches

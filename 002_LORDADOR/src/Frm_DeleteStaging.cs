@@ -11,7 +11,7 @@ using Singletons;
 
 namespace LORDADOR
 {
-    public class frm_DeleteStaging : Form
+    public partial class frm_DeleteStaging : Form
     {
         /// <summary>
         /// Pairs a GSTIN with its party-wise sale summaries. PartySales stays null until it is

@@ -19,7 +19,7 @@ namespace LORDADOR
         /// Property names follow the JSON keys of the reply, with no mapping attributes, so
         /// renaming one leaves it unset on deserialization.
         /// </summary>
-        public class RootObject
+        public partial class RootObject
         {
             public string applnCd { get; set; }
             public int applnId { get; set; }

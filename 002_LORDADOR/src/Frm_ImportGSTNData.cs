@@ -16,7 +16,7 @@ using Singletons;
 
 namespace LORDADOR
 {
-    public class Frm_ImportGSTNData : Form
+    public partial class Frm_ImportGSTNData : Form
     {
         WebtelException.WebtelException mbjFlagEx;
         GST_GSTINStatus_BLL mbjGSTINStatusBLL;
@@ -26,12 +26,7 @@ namespace LORDADOR
         GST_Partner_BLL mbjPartnerBLL;
         GST_KMP_BLL mbjKmpBLL;
         GST_CompanyList_BLL mbjCompanyListBLL;
-        public CookieContainer cookies;
-        public HttpWebRequest request;
-        public HttpWebResponse response;
-        Stream responseStream;
         int mbjCount;
-        public bool issuccess;
         bool mbjIsLoaded;
         bool mbjIsImported;
         int mbjStateID;
@@ -44,16 +39,6 @@ namespace LORDADOR
         int mbjImportedRecords;
         string mbjGSTIN;
         long mbjRefID;
-        IContainer components;
-        internal Label GstinLabel;
-        internal Label FinancialYearLabel;
-        internal WebTextBox GstinTextBox;
-        internal Label UserIdLabel;
-        internal Label PasswordLabel;
-        internal WebTextBox PasswordTextBox;
-        internal Button ImportButton;
-        internal new Button CancelButton;
-        Label NoteLabel;
         CheckBox ShowPasswordCheckBox;
         internal Label OtpLabel;
         internal WebTextBox OtpTextBox;

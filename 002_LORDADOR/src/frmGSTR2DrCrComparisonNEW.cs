@@ -25,7 +25,7 @@ using WGST.Controllers.Purchase_Register;
 
 namespace LORDADOR
 {
-    public class FrmGSTR2DrCrComparisonNew : Form
+    public partial class FrmGSTR2DrCrComparisonNew : Form
     {
         /// <summary>
         /// Mapping and read functions that turn downloaded rows into debit/credit note records and

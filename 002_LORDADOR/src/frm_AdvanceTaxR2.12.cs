@@ -31,39 +31,28 @@ namespace LORDADOR
         DataSet masterDataSet;
         DataSet registerDataSet;
         List<cls_AdvanceTaxRegister> advanceTaxList;
-        GST_AdvanceTaxR2_BLL advanceTaxBll;
         bool isDataChanged;
-        int financialYear;
         int monthId;
         long assesseeId;
         long premiseId;
-        DateTime fromDate;
-        DateTime toDate;
         DataTable modeTable;
         DataTable typeTable;
-        Worksheet worksheet;
         int gstTypeValue;
         int formOpenType;
         bool showError;
-        string selectedCellAddress = "";
         int selectedRow = A.q.lrp(178132);
         Worksheet currentSheet;
         bool isLoaded;
         bool isPasting;
-        Color highlightColor = Color.FromArgb(A.q.lrp(178136), A.q.lrp(178140), A.q.lrp(178144));
         string selectedValue;
 
         private System.ComponentModel.IContainer components;
-        private GroupBox groupBox1;
         private ReoGridControl reoGridControl1;
-        internal Label label1;
         internal WebLabel3D lblTitle;
         internal Label lblFinancialYear;
-        internal Label label2;
         internal Label lblQuarter;
         internal Label lblParty;
         internal Label lblLocation;
-        internal Button button1;
         internal Button GridRemarks;
         private ContextMenuStrip PasteContextMenu;
         private ToolStripMenuItem MnuPaste;
@@ -72,46 +61,15 @@ namespace LORDADOR
         internal Label label3;
         private GroupBox GbTabView;
         private ErrorList GridCheck;
-        private Panel panel1;
-        private LinkLabel linkLabel1;
-        private LinkLabel linkLabel2;
-        private Label label4;
         private LinkLabel linkLabel3;
-        private GroupBox groupBox2;
         private GroupBox groupBox3;
         internal Button button3;
         private ToolStripMenuItem MnuInsertRow;
         private GroupBox groupBox4;
-        private ListView listView1;
-        private ColumnHeader columnHeader1;
-        private ColumnHeader columnHeader2;
-        private ColumnHeader columnHeader3;
-        private ColumnHeader columnHeader4;
-        private ColumnHeader columnHeader5;
-        private ColumnHeader columnHeader6;
-        private ColumnHeader columnHeader7;
-        private ColumnHeader columnHeader8;
-        private Panel panel2;
-        private Label label5;
-        private Label label6;
-        private CheckBox checkBox1;
-        private Label label7;
-        private Label label8;
-        private Label label9;
-        private Label label10;
-        private Label label11;
-        private Label label12;
-        private Label label13;
-        private Label label14;
-        private Label label15;
-        private Label label16;
-        private Panel panel3;
         private WebTextBox webTextBox1;
         private WebTextBox webTextBox2;
-        private Label label17;
         private Button button4;
         private Button button5;
-        private Label label18;
         private Label label19;
         private Label label20;
         private Label label21;
@@ -130,68 +88,8 @@ namespace LORDADOR
         }
 
         #endregion Variable Defination
-
         #region Form Event Function
 
-        public frm_AdvanceTaxR2()
-        {
-            InitializeComponent();
-            worksheet = reoGridControl1.CurrentWorksheet;
-
-        }
-
-        /// <summary>
-        /// Order matters here: the grid layout and lookup tables must be built and the master data
-        /// loaded before any pending entries are fetched or a file is read into the grid.
-        /// </summary>
-        public void SendOption(int FinancialYear, double Asseesseid, double Premiseid, int Monthid, string FileName = "")
-        {
-            A.ee.ndk(this);
-            financialYear = FinancialYear;
-            premiseId = (long)Premiseid;
-            assesseeId = (long)Asseesseid;
-            lblFinancialYear.Text = Functions.GetFinancialYearText(financialYear);
-            monthId = Monthid;
-            SetDataTable();
-            DesignRegisterDataTableForDisplay();
-            GetMasterDetail();
-            lblMonth.Text = Functions.GetMonthText(monthId);
-            lblLocation.Text = PeopleSettings.getBranchName();
-            lblParty.Text = LoginSettings.getUserName();
-            // Handlers are attached on every call, so calling SendOption more than once on the
-            // same form would raise each event more than once.
-            reoGridControl1.CurrentWorksheet.CellMouseDown += new System.EventHandler<CellMouseEventArgs>(this.ReoGridControl1_CellMouseDown);
-            reoGridControl1.CurrentWorksheet.BeforeRangeOperation += new System.EventHandler<BeforeRangeOperationEventArgs>(this.ReoGridControl1_BeforeRangeOperation);
-            if (GSTPram.GSTType() == A.q.lrp(173388))
-            {
-                lblQuarter.Text = A.t.lsa(85196);
-                gstTypeValue = A.q.lrp(173392);
-            }
-            else if (GSTPram.GSTType() == A.q.lrp(173396))
-            {
-                lblQuarter.Text = A.t.lsa(181668);
-                gstTypeValue = A.q.lrp(173400);
-            }
-            // The grid setup and the form open type must both be known before this branch runs;
-            // the overload with a list sets formOpenType and showError first, while a direct call
-            // keeps their defaults.
-            A.hjk.bhvs(GridCheck, totalColumns);
-            A.iqv.bkkr(GbTabView, A.q.lrp(173404));
-            if (formOpenType == A.q.lrp(173408) && !showError)
-            {
-                GetPendingRegisterList();
-            }
-            else if (formOpenType == A.q.lrp(173412) && !showError)
-            {
-                if (FileName != "")
-                {
-                    FillGridFromExcelFile(FileName);
-                }
-            }
-            // isLoaded is set last so mouse handlers raised while the grid is being filled do not
-            // act on a half-built sheet.
-            isLoaded = A.q.lrp(173416) != 0;
-        }
 
         void GetPendingRegisterList()
         {

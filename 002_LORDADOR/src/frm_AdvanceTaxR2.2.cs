@@ -78,7 +78,6 @@ namespace LORDADOR
 
 		private string pendingValue;
 
-		private IContainer components = null;
 
 		private GroupBox inputGroup;
 
@@ -114,7 +113,6 @@ namespace LORDADOR
 
 		private GroupBox detailsGroup;
 
-		private ErrorList errorList;
 
 		private Panel panel1;
 
@@ -122,7 +120,6 @@ namespace LORDADOR
 
 		private LinkLabel statusLink;
 
-		private Label label3;
 
 		private LinkLabel linkLabel2;
 
@@ -190,9 +187,7 @@ namespace LORDADOR
 
 		private Label label15;
 
-		private Button button2;
 
-		private Button button3;
 
 		private Label descriptionLabel;
 
@@ -210,13 +205,6 @@ namespace LORDADOR
 
 		private Label filingStatusLabel;
 
-		public frm_AdvanceTaxR2()
-		{
-			// GridControl has no field initializer, so it stays null until InitializeComponent
-			// assigns it. The worksheet has to be fetched after that call.
-			this.InitializeComponent();
-			this.worksheet = InstanceHolder14416.GetCurrentWorksheet(this.GridControl);
-		}
 
 		/// <summary>
 		/// The steps run in a set order. The sheet layout is built, the dropdown tables are
@@ -369,42 +357,6 @@ namespace LORDADOR
 			this.BuildSheet();
 		}
 
-		/// <summary>
-		/// hasUnsavedChanges and dialogChoice are assigned before the other overload runs, because
-		/// that overload reads both to decide between loading saved data and importing the file.
-		/// </summary>
-		public void SendOption(int _FinancialYear, double _Asseesseid, double _Premiseid, int _Monthid, List<cls_AdvanceTaxRegister> LstAdv, bool ShowError, int FormOpenType, string FileName = "")
-		{
-			this.hasUnsavedChanges = ShowError;
-			this.dialogChoice = FormOpenType;
-			SingletonHolder0426.CallSendOption(this, _FinancialYear, _Asseesseid, _Premiseid, _Monthid, FileName);
-			// A supplied list replaces the loaded registers only when it has entries. A null or
-			// empty list keeps whatever the load produced.
-			if (LstAdv != null && InstanceHolder251.GetCount(LstAdv) > ConstantLookup.ConstantLookup2(1166380))
-			{
-				this.registers = LstAdv;
-			}
-			ComboLoader.SetText(this.SaveButton, StringTable.LookupString(713719));
-			if (this.registers != null && InstanceHolder251.GetCount(this.registers) > ConstantLookup.ConstantLookup2(1166384))
-			{
-				// The status bar is shown only when there are rows to draw, but it is hidden on
-				// every path at the end.
-				Singletons.StatusBar.Show();
-				Singletons.StatusBar.SetTitle(StringTable.LookupString(927366));
-				Singletons.StatusBar.SetMessage(StringTable.LookupString(53112));
-				this.RefreshSheetRows();
-				unvell.ReoGrid.Worksheet.ReoGridRangeCollection ranges = InstanceHolder37810.GetRanges(this.worksheet);
-				string address = StringTable.LookupString(1045425);
-				int rowCount = Singleton2945.GetRowCount(this.worksheet);
-				SingletonHolder17522.SetBorder(Sentinel3802.ToRange(SingletonHolder16221.GetItem(ranges, SingletonHolder36011.Concat(address, SingletonHolder0998.ToText(ref rowCount)))), unvell.ReoGrid.RangeBorderStyle.SilverSolid);
-			}
-			if (ShowError)
-			{
-				this.ValidateRegisters();
-			}
-			Singletons.StatusBar.Hide();
-			Sentinel379.SetVisible(this.deleteAllMenuItem, GlobalVariable.DeleteAll_IsEnable);
-		}
 
 		/// <summary>
 		/// This handler reacts to two mouse buttons. One opens the context menu on data rows. The

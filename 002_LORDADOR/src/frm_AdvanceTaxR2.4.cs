@@ -22,10 +22,6 @@ namespace LORDADOR
 {
     public partial class frm_AdvanceTaxR2 : Form
     {
-        DataSet partyDataSet;
-        List<cls_AdvanceTaxRegister> registers;
-        bool hasFilter;
-        private ReoGridControl GridControl;
         ErrorList errorList = new ErrorList();
         /// <summary>
         /// Rebuilds the register list from the grid. Each entry occupies a block of five sheet

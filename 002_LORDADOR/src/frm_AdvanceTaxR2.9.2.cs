@@ -264,18 +264,5 @@ namespace LORDADOR
             Equipment.KillWaitCursor();
         }
         #endregion
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                // uzj is released only on an explicit dispose, not from the finalizer path.
-                if (uzj != null)
-                {
-                    uzj.Dispose();
-                }
-            }
-            base.Dispose(disposing);
-        }
     }
 }

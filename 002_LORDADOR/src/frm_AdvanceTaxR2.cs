@@ -16,7 +16,7 @@ using DevExpress.XtraGrid.Views.Layout;
 using Singletons;
 namespace LORDADOR
 {
-    public class frm_AdvanceTaxR2 : Form
+    public partial class frm_AdvanceTaxR2 : Form
     {
 
         public frm_AdvanceTaxR2()

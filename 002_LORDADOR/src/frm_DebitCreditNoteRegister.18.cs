@@ -129,78 +129,9 @@ namespace LORDADOR
 
         #endregion
         #region Constructor
-
         #endregion
-
         #region Form Option
 
-        public void SendOption(int FinancialYear, long _AsseesseID, long _PremiseID, int monthid,
-            int FormType = 0, string FileName = "") {
-            AlignAlertHelper.SetAlertCenter(this);
-            _FormType = FormType;
-            _PeriodId = (short)monthid;
-            _FinancialYear = FinancialYear;
-            _PremiseId = _PremiseID;
-            _AsseesseeId = _AsseesseID;
-            Labelassesseeyear.SetValue(MonthAndYear.GetFy(_FinancialYear));
-            Labelassesseemonthyear.SetValue(MonthAndYear.GetMonthString((int)_PeriodId));
-            Labelassesseename.SetValue(GlobalVariable.AssesseeName);
-            Labelgstin.SetValue(GlobalVariable.GSTIN);
-            ClientDetails();
-            CreateReoGrideObject();
-            SetGridHeader();
-            // The error list starts with the same row count as the default sheet size.
-            errorList1.RowCount = _DefaultRowCount;
-            SetEditable(true);
-            // The handlers are attached to the current worksheet after the grid object and header
-            // have been created.
-            reoGridControl1.CurrentWorksheet.CellMouseDown += MySheet_CellMouseDownInsertAlertRed;
-            reoGridControl1.CurrentWorksheet.BeforePaste += MySheet_BeforePaste;
-            // In entry mode, master data is created only when errors are not being shown.
-            if (_FormType == (int)LORDADORFrm.FORM_TYPE_ENTRY) {
-                if (_ShowError == false) createMasterObject();
-            }
-            else if (_FormType == (int)LORDADORFrm.FORM_TYPE_IMPORT) {
-                if (_ShowError == false) {
-                    // An import file is loaded only if it exists. Otherwise the grid stays empty
-                    // with its default rows.
-                    if (FileUtil.IsFileExists(FileName, "")) LoadGridFromExcel(FileName);
-                }
-            }
-
-            // isProcessing is cleared only once setup and any loading above have finished.
-            isProcessing = false;
-        }
-
-        public void SendOption(int FinancialYear, long AsseesseID, long PremiseID, int monthid,
-            List<cls_CreditDebitNoteRegister> list, int FormType, bool ShowError = false, string FileName = "") {
-            // This is set before the call below, because that overload reads _ShowError to decide
-            // whether to load masters or a file.
-            _ShowError = ShowError;
-            // An empty file name is passed, so no spreadsheet is loaded here. In this overload the
-            // grid is filled from the list instead.
-            SendOption(FinancialYear, AsseesseID, PremiseID, monthid, FormType, "");
-            // A null or empty list leaves _List_DebitCreditNoteRegister as it was.
-            if (list != null) {
-                if (list.Count > 0) {
-                    _List_DebitCreditNoteRegister = list; // Binding Grid
-                }
-            }
-            if (_List_DebitCreditNoteRegister != null)
-                if (_List_DebitCreditNoteRegister.Count > 0) {
-                    CreateGridFromList();
-                }
-            try {
-                // The handler is attached only after the grid is filled from the list, so that
-                // filling does not run the tick verification.
-                MySheet.CellDataChanged += VerifyWhenDataUpdate;
-            }
-            catch (Exception) {
-            }
-
-            // The error log is written only after the grid has been filled from the list.
-            if (ShowError) ExportLogToTextFile();
-        }
 
         #endregion
 

@@ -14,7 +14,7 @@ using Singletons;
 
 namespace LORDADOR
 {
-    public class frm_DeleteStaging : Form
+    public partial class frm_DeleteStaging : Form
     {
         WebtelException.WebtelException wex;
         GST_StagingErrorList_BLL bll;
@@ -67,14 +67,6 @@ namespace LORDADOR
         private RadioButton rbUnitWise;
         private GroupBox grpOption;
         private Label lblInstruction;
-
-        public class ucGSTINUnitwise
-        {
-            string _GSTIN;
-            List<PartywiseSaleSummary> _PartyWiseList;
-            public string GSTIN { get => _GSTIN; set => _GSTIN = value; }
-            public List<PartywiseSaleSummary> PartySales { get => _PartyWiseList; set => _PartyWiseList = value; }
-        }
 
         /// <summary>
         /// One log record serves every delete call. DeleteForReturnType sets WRemarks and

@@ -18,7 +18,7 @@ namespace LORDADOR
         /// every member depends only on its arguments and one instance can serve every query.
         /// </summary>
         [Serializable]
-        internal sealed class DelegateCache
+        internal sealed partial class DelegateCache
         {
             /// <summary>
             /// Builds one summary from a joined pair and a detail row. Field&lt;T&gt; unboxes, so

@@ -16,8 +16,7 @@ namespace LORDADOR
         /// method returns a looked-up constant. So whether an out-of-scope row counts as passing is
         /// set by ConstantLookup, not by the code here.
         /// </summary>
-        [Serializable]
-		internal sealed class DelegateCache
+		internal sealed partial class DelegateCache
 		{
 			internal bool ValidateStateTaxType(PartywiseSaleSummary c)
 			{

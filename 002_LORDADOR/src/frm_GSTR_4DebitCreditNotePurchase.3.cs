@@ -11,13 +11,10 @@ namespace LORDADOR
 {
     public partial class frm_GSTR_4DebitCreditNotePurchase : Form
     {
-        private DataSet masterData;
 
         DataTable Irn_Detail_OPDocType;
         DataTable Irn_Detail_SLDocType;
         DataTable Irn_Detail_BSupTyp;
-        DataTable itemTable;
-        DataTable documentTable;
         DataTable Irn_Detail_HSNList;
         DataTable Irn_DataTaxVal;
 

@@ -19,7 +19,7 @@ namespace LORDADOR
     /// lst_ItemRegister, each row's Tag holding its GST_4ItemwisePurchageRegister, and that list is
     /// the only source for both the totals and the rows written on save.
     /// </summary>
-    public class frm_GSTR_4SinglePurchaseRegister : Form
+    public partial class frm_GSTR_4SinglePurchaseRegister : Form
     {
         private GST_4PurchaseRegisterMaster_BLL objPurchaseRegisterBLL;
         private WebtelException.WebtelException _WebtelException;

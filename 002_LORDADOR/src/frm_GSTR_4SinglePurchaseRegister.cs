@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    public class frm_GSTR_4SinglePurchaseRegister : Form
+    public partial class frm_GSTR_4SinglePurchaseRegister : Form
     {
         internal sealed class PurchaseRowMapper
         {

@@ -197,16 +197,6 @@ namespace LORDADOR
             Class0.smethod_257(Class0.smethod_183(referenceRange), RangeBorderStyle.GraySolid);
         }
         /// <summary>
-        /// This builds fresh number-format arguments for each call, so no two ranges share one
-        /// argument object. Only the negative-number style is set on it before it is applied.
-        /// </summary>
-        private void SetNumberFormat(string address)
-        {
-            NumberDataFormatter.NumberFormatArgs formatArgs = Class0.smethod_390();
-            Class0.smethod_385(formatArgs, (NumberDataFormatter.NumberNegativeStyle)Class0.smethod_218(299532));
-            Class0.smethod_149(this.worksheet, address, (CellDataFormatFlag)Class0.smethod_218(299528), formatArgs);
-        }
-        /// <summary>
         /// This sets text, width and alignment on a ReoGrid column header object directly, unlike
         /// SetHeaderCell, which styles grid cells.
         /// </summary>

@@ -99,7 +99,6 @@ namespace LORDADOR
         internal Label label3;
         internal Label lbl_Premise;
         internal Label lbl_Assessee;
-        internal Label label4;
         internal WebLabel3D webLabel3D1;
         internal Label lbl_FinYear;
         internal Label lbl_MonthQrt;

@@ -28,11 +28,6 @@ namespace LORDADOR
     {
 
 
-        /// <summary>
-        /// Takes no arguments and returns nothing, so an instance can be passed to Control.Invoke
-        /// without arguments.
-        /// </summary>
-        public delegate void DoProcess();
         
     }
 

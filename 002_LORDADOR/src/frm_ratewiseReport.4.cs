@@ -7,7 +7,6 @@ namespace LORDADOR
     public partial class frm_ratewiseReport : Form
     {
 
-        [Serializable]
         internal sealed partial class DelegateCache
         {
             /// <summary>
