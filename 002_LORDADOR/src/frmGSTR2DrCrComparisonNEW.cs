@@ -12,7 +12,7 @@ using GSTAPIUtility;
 
 namespace LORDADOR
 {
-    public class FrmGSTR2DrCrComparisonNew : Form
+    public partial class FrmGSTR2DrCrComparisonNew : Form
     {
         /// <summary>
         /// Mapping and read functions that turn downloaded rows into debit/credit note records and
