@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 
 using GSTBLL;
-using WebControlCS.WebDataGridView.WebDataGridView;
 using WebtelException;
 
 namespace LORDADOR

@@ -52,10 +52,15 @@ namespace FormContCS
             LayoutButtons();
         }
 
-        protected override void OnResize(EventArgs eventargs)
+        private bool laying;
+
+        protected override void OnLayout(LayoutEventArgs levent)
         {
-            base.OnResize(eventargs);
-            LayoutButtons();
+            base.OnLayout(levent);
+            if (laying) return;
+            laying = true;
+            try { LayoutButtons(); }
+            finally { laying = false; }
         }
 
         private void ButtonEnter(object sender, EventArgs e) { hot = (Control)sender; ShowBar(); LayoutButtons(); }

@@ -45,7 +45,7 @@ namespace WebControl
         public ttIconType TipIconType { get { return IconType; } set { IconType = value; } }
         public ttIconType ToolTipType { get { return IconType; } set { IconType = value; } }
         public ttIconType myIcon { get { return IconType; } set { IconType = value; } }
-        public ttIconType ttIcon { get { return IconType; } set { IconType = value; } }
+        public ttIconType? ttIcon { get { return IconType; } set { IconType = value ?? ttIconType.None; } }
         public ttAnimationEnum ToolTipAnimate { get { return UseAnimation ? ttAnimationEnum.Fade : ttAnimationEnum.None; } set { UseAnimation = value != ttAnimationEnum.None; } }
 
         public string Title { get { return ToolTipTitle; } set { ToolTipTitle = value ?? ""; } }

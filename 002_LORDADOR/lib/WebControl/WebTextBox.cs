@@ -97,7 +97,7 @@ namespace WebControl
         private AUTOFORMAT_SETTINGS autoFormat;
         private PRECISION_SETTINGS precision;
         private short? decimals;
-        private bool numericOnly, negativeAllowed, upperCase, lowerCase, mandatory, enterAsTab = true;
+        private bool numericOnly, negativeAllowed, upperCase, lowerCase, mandatory, enterAsTab;
         private bool selectAllOnFocus, disablePaste, blockSpecialChar, escapeClears, formatIndian, showZero = true;
         private bool disableLetter, disableNumber, disableSpecial, allowSpace = true, capitalizeFirst;
         private string blockSpecialCharString = "", allowedSpecial, prefix, suffix, watermark, validationPattern;

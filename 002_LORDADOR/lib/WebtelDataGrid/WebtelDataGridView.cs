@@ -315,6 +315,16 @@ namespace WebtelDataGrid
         /// <summary>A cell of a ComboColumn; a value that is not among the items is added to them, so no error shows.</summary>
         public class ComboCell : DataGridViewComboBoxCell
         {
+            /// <summary>Values kept beside the items, one per item.</summary>
+            public List<string> ItemValue { get; } = new List<string>();
+
+            public override object Clone()
+            {
+                var c = (ComboCell)base.Clone();
+                c.ItemValue.AddRange(ItemValue);
+                return c;
+            }
+
             protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle,
                 TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
             {
