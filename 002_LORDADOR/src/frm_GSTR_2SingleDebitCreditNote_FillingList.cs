@@ -182,7 +182,7 @@ namespace LORDADOR
             {
                 if (detailList.SelectedItems.Count > 0)
                 {
-                    if (WebControl.MessageBox.Show(ResMessage.Delete, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    if (WebControl.WebMessageBox.Show(ResMessage.Delete, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         // Recorded before removal, because the Tag is read from the still-selected
                         // row.
@@ -205,7 +205,7 @@ namespace LORDADOR
                 // kept.
                 if (detailList.Items.Count > 1)
                 {
-                    if (WebControl.MessageBox.Show(ResMessage.ProceedToSaveData, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    if (WebControl.WebMessageBox.Show(ResMessage.ProceedToSaveData, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         // For a saved note the removal is recorded and the note is saved again as
                         // an update.
@@ -230,13 +230,13 @@ namespace LORDADOR
                     // saving it with no lines.
                     if (invoiceId > 0)
                     {
-                        if (WebControl.MessageBox.Show(ResMessage.DeleteInvoice, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        if (WebControl.WebMessageBox.Show(ResMessage.DeleteInvoice, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             SaveNote2();
                             return;
                         }
                     }
-                    else if (WebControl.MessageBox.Show(ResMessage.ProceedToSaveData, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    else if (WebControl.WebMessageBox.Show(ResMessage.ProceedToSaveData, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         // An unsaved single row is just dropped from the list.
                         detailList.SelectedItems[0].Remove();
@@ -276,7 +276,7 @@ namespace LORDADOR
                         if (ObjGST1_Sale_BLL.GST_DeleteInvoiceWise(lowerDayLimit, documentType, FormName, GSTUtility.ReturnType.GSTR2.ToString(), assesseeId, premiseId, m_ListOfInvoiceId, Section, ref bllException, objLogTransaction))
                         {
                             detailList.SelectedItems[0].Remove();
-                            DialogResult result1 = WebControl.MessageBox.Show(ResMessage.DataDelete, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            DialogResult result1 = WebControl.WebMessageBox.Show(ResMessage.DataDelete, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             // The form is reset, closed and disposed only after the delete
                             // succeeds.
                             ResetForm();
@@ -367,7 +367,7 @@ namespace LORDADOR
             // becomes 180.
             if (NullHandler.ConvertToDecimal(cgstCopyBox.Text) > NullHandler.ConvertToDecimal(cgstAmountBox.Text))
             {
-                DialogResult result = WebControl.MessageBox.Show(ResMessage.ITCIGSTExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult result = WebControl.WebMessageBox.Show(ResMessage.ITCIGSTExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 cgstCopyBox.Text = cgstAmountBox.Text;
             }
         }
@@ -381,7 +381,7 @@ namespace LORDADOR
             // Same cap for CGST: originalRateBox holds the credit and itemNameBox the CGST amount.
             if (NullHandler.ConvertToDecimal(originalRateBox.Text) > NullHandler.ConvertToDecimal(itemNameBox.Text))
             {
-                DialogResult result = WebControl.MessageBox.Show(ResMessage.ITCCGSTExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult result = WebControl.WebMessageBox.Show(ResMessage.ITCCGSTExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 originalRateBox.Text = itemNameBox.Text;
             }
         }
@@ -395,7 +395,7 @@ namespace LORDADOR
             // Same cap for SGST: igstCopyBox holds the credit and igstAmountBox the SGST amount.
             if (NullHandler.ConvertToDecimal(igstCopyBox.Text) > NullHandler.ConvertToDecimal(igstAmountBox.Text))
             {
-                DialogResult result = WebControl.MessageBox.Show(ResMessage.ITCSGSTExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult result = WebControl.WebMessageBox.Show(ResMessage.ITCSGSTExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 igstCopyBox.Text = igstAmountBox.Text;
             }
         }
@@ -409,7 +409,7 @@ namespace LORDADOR
             // Same cap for cess.
             if (NullHandler.ConvertToDecimal(cessCopyBox.Text) > NullHandler.ConvertToDecimal(cessAmountBox.Text))
             {
-                DialogResult result = WebControl.MessageBox.Show(ResMessage.ITCCessExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult result = WebControl.WebMessageBox.Show(ResMessage.ITCCessExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 cessCopyBox.Text = cessAmountBox.Text;
             }
         }
@@ -454,7 +454,7 @@ namespace LORDADOR
                 LoadSearchResults();
                 return;
             }
-            DialogResult result = WebControl.MessageBox.Show(ResMessage.EnterGSTIN, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            DialogResult result = WebControl.WebMessageBox.Show(ResMessage.EnterGSTIN, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
 
         private void LoadSearchResults()
@@ -497,15 +497,15 @@ namespace LORDADOR
                         }
                     }
                     this.itemList.CheckBoxes = false;
-                    DialogResult result1 = WebControl.MessageBox.Show(ResMessage.NoRecordFound, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DialogResult result1 = WebControl.WebMessageBox.Show(ResMessage.NoRecordFound, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
                 this.itemList.CheckBoxes = false;
-                DialogResult result2 = WebControl.MessageBox.Show(ResMessage.NoRecordFound, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult result2 = WebControl.WebMessageBox.Show(ResMessage.NoRecordFound, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
             this.itemList.CheckBoxes = false;
-            DialogResult result3 = WebControl.MessageBox.Show(bllException.ExceptionMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            DialogResult result3 = WebControl.WebMessageBox.Show(bllException.ExceptionMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void OnPeriodChanged(object sender, EventArgs e)
