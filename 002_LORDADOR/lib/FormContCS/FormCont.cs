@@ -7,7 +7,7 @@ namespace FormContCS
     public class FormCont
     {
         /// <summary>The font that the forms use.</summary>
-        public static readonly Font FormFont = new Font("Microsoft Sans Serif", 8.25F);
+        private static readonly Font FormFont = new Font("Microsoft Sans Serif", 8.25F);
 
         /// <summary>Gives the form and its controls the form font, keeping each control's style and size.</summary>
         public void SetFontStyle(Control form)

@@ -83,7 +83,7 @@ namespace FormContCS
         }
 
         /// <summary>Places the visible buttons side by side, centred, the hot one larger.</summary>
-        public void LayoutButtons()
+        private void LayoutButtons()
         {
             int n = 0, total = 0, gap = 6;
             int baseSize = Math.Max(16, (Horizontal ? Height : Width) - 24);

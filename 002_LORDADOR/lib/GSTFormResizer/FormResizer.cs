@@ -55,7 +55,7 @@ namespace GSTFormResizer
         }
 
         /// <summary>Scales each control from its first bounds by the form's size against its first size.</summary>
-        public static void Rescale(Form form)
+        private static void Rescale(Form form)
         {
             Size start;
             if (!startSizes.TryGetValue(form, out start) || start.Width <= 0 || start.Height <= 0) return;

@@ -6,7 +6,7 @@ namespace WebControl
     /// <summary>The maker's look for a form: one font for all controls, a header band and a border.</summary>
     public static class Aesthetics
     {
-        public static readonly Font FormFont = new Font("Microsoft Sans Serif", 8.25F);
+        private static readonly Font FormFont = new Font("Microsoft Sans Serif", 8.25F);
 
         /// <summary>Gives every control of the form the form font, keeping bold and size of headings.</summary>
         public static void SetAllControlsFont(Control form)

@@ -12,7 +12,7 @@ namespace WebControl
         public float[] Positions { get { return iPoint; } set { iPoint = value; } }
 
         /// <summary>The blend for a gradient brush (null when colours and positions do not pair up).</summary>
-        public ColorBlend ToColorBlend()
+        internal ColorBlend ToColorBlend()
         {
             if (iColor == null || iPoint == null || iColor.Length < 2 || iColor.Length != iPoint.Length) return null;
             return new ColorBlend { Colors = iColor, Positions = iPoint };

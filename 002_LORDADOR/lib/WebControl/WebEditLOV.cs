@@ -10,7 +10,7 @@ namespace WebControl
     /// The maker's list-of-values field: a caption (TextLabelWidth wide) and a box (LOVWidth wide);
     /// Down, F2 or a click drops a grid (LOVGridWidth wide) of the rows of DataSource, whose
     /// columns get the widths of ColumnWidthString ("375;200;0;0", 0 hides a column). Choosing a
-    /// row puts its first shown column into the box and raises ValueSelected.
+    /// row puts its first shown column into the box.
     /// </summary>
     public class WebEditLOV : UserControl
     {
@@ -38,8 +38,6 @@ namespace WebControl
             grid.DataBindingComplete += (s, e) => ApplyColumnWidths();
         }
 
-        public event EventHandler ValueSelected;
-
         public override string Text { get { return box.Text; } set { box.Text = value; } }
         public string TextLabelInitialValue { get { return caption.Text; } set { caption.Text = value ?? ""; } }
         public int TextLabelWidth { get { return caption.Width; } set { caption.Width = value; } }
@@ -54,8 +52,6 @@ namespace WebControl
         public Size SSMinimumSize { get { return MinimumSize; } set { MinimumSize = value; } }
         public Size SSMaximumSize { get { return MaximumSize; } set { MaximumSize = value; } }
         public object DataSource { get { return grid.DataSource; } set { grid.DataSource = value; } }
-        /// <summary>The row chosen last.</summary>
-        public DataGridViewRow SelectedRow { get; private set; }
 
         private void DropDown()
         {
@@ -87,7 +83,6 @@ namespace WebControl
 
         private void Choose(DataGridViewRow row)
         {
-            SelectedRow = row;
             foreach (DataGridViewColumn c in grid.Columns)
             {
                 if (!c.Visible) continue;
@@ -96,8 +91,6 @@ namespace WebControl
             }
             grid.Visible = false;
             box.Focus();
-            var h = ValueSelected;
-            if (h != null) h(this, EventArgs.Empty);
         }
     }
 }

@@ -16,6 +16,9 @@ namespace WebControl
         private int sortColumn = -1;
         private bool ascending = true;
         private int[] searchColumns = new int[0];
+
+        /// <summary>True when SetSearchColumns named the columns that a linked text box searches.</summary>
+        internal bool HasSearchColumns { get { return searchColumns.Length > 0; } }
         private ToolTip toolTip;
         private string toolTipText;
 
@@ -65,7 +68,7 @@ namespace WebControl
         }
 
         /// <summary>Selects the first item that has the text in one of the search columns (all columns when none are set).</summary>
-        public ListViewItem Search(string text)
+        internal ListViewItem Search(string text)
         {
             if (string.IsNullOrEmpty(text)) return null;
             foreach (ListViewItem item in Items)

@@ -579,7 +579,6 @@ namespace WebControl
         public bool IsCommaAppendActive { get; set; }
         public bool IsOutwardSupplyFilling { get; set; }
         public object OutwardSupplyValue { get; set; }
-        public bool ReferenceOnly { get; set; }
 
         // ---- data that callers keep on the box ----
         public object Config { get; set; }
@@ -720,7 +719,7 @@ namespace WebControl
 
         public string TextToString() { return RawText; }
 
-        public string RawText
+        private string RawText
         {
             get
             {
@@ -770,7 +769,7 @@ namespace WebControl
         /// (digits, the point and the minus of a number) stays allowed; the block list takes the
         /// special characters, and with BlockSpecialCharStringOverrideAll letters and digits too.
         /// </summary>
-        public bool IsAllowedChar(char c)
+        private bool IsAllowedChar(char c)
         {
             if (char.IsControl(c)) return true;
             bool digit = char.IsDigit(c), letter = char.IsLetter(c), space = c == ' ';
@@ -814,11 +813,8 @@ namespace WebControl
                 if (BeepInvalid) System.Media.SystemSounds.Beep.Play();
                 return;
             }
-            if (c == '.' && (inputType & INPUTTYPES_SETTINGS.DECIMAL) != 0 && DecimalCount > 0)
-            {
-                // no more places than the precision allows
-            }
-            else if (char.IsDigit(c) && (inputType & INPUTTYPES_SETTINGS.DECIMAL) != 0 && DecimalCount > 0 && SelectionLength == 0)
+            // no more places after the point than the precision allows
+            if (char.IsDigit(c) && (inputType & INPUTTYPES_SETTINGS.DECIMAL) != 0 && DecimalCount > 0 && SelectionLength == 0)
             {
                 int dot = Text.IndexOf('.');
                 if (dot >= 0 && SelectionStart > dot && Text.Length - dot - 1 >= DecimalCount) { e.Handled = true; return; }
@@ -900,6 +896,8 @@ namespace WebControl
         {
             string t = RawText.Trim();
             if (t.Length == 0) return;
+            var wl = linkedListView as WebListView;
+            if (wl != null && wl.HasSearchColumns) { wl.Search(t); return; }
             var cmp = MatchCase ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;
             foreach (ListViewItem item in linkedListView.Items)
             {
@@ -1065,7 +1063,7 @@ namespace WebControl
         }
 
         /// <summary>Groups digits the Indian way: 12,34,56,789.00.</summary>
-        public static string IndianGrouping(decimal v, int places)
+        private static string IndianGrouping(decimal v, int places)
         {
             string s = Math.Abs(v).ToString("F" + places, CultureInfo.InvariantCulture);
             string whole = s, frac = "";
@@ -1203,19 +1201,15 @@ namespace WebControl
         }
 
         // ---- static helpers that the forms call ----
-        public static event Action<object, long, long, long> ValueSentToCallingForm;
-
         /// <summary>The value and keys that a look-up form handed back last.</summary>
         public static object SentValue { get; private set; }
         public static long[] SentKeys { get; private set; } = new long[3];
 
-        /// <summary>Hands a value chosen in a look-up form back to the form that opened it (SentValue, SentKeys, and the event).</summary>
+        /// <summary>Hands a value chosen in a look-up form back to the form that opened it (SentValue, SentKeys).</summary>
         public static void SendToCallingForm(object value, long id1, long id2, long id3)
         {
             SentValue = value;
             SentKeys = new[] { id1, id2, id3 };
-            var h = ValueSentToCallingForm;
-            if (h != null) h(value, id1, id2, id3);
         }
 
         /// <summary>Puts the focus on the control once the present message is handled.</summary>

@@ -80,7 +80,7 @@ namespace WebControlCS.WebDataGridView
         }
 
         /// <summary>Writes each column's name, width and display index to the layout file.</summary>
-        public void SaveLayout()
+        private void SaveLayout()
         {
             try
             {
@@ -95,7 +95,7 @@ namespace WebControlCS.WebDataGridView
         }
 
         /// <summary>Reads the layout file back, for the columns that are still there.</summary>
-        public void LoadLayout()
+        private void LoadLayout()
         {
             if (!File.Exists(LayoutFile)) return;
             foreach (string line in File.ReadAllLines(LayoutFile))
@@ -134,7 +134,7 @@ namespace WebControlCS.WebDataGridView
         public class GridViewCheckBoxColumn : DataGridViewCheckBoxColumn
         {
             /// <summary>What the last header click set.</summary>
-            public bool AllChecked { get; set; }
+            internal bool AllChecked { get; set; }
         }
 
         /// <summary>A column whose cells are edited with a date picker.</summary>

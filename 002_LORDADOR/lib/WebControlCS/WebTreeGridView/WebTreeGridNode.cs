@@ -28,8 +28,6 @@ namespace WebControlCS.WebTreeGridView
         /// <summary>The tree grid that the node belongs to.</summary>
         public WebTreeGridView Grid { get { return grid; } }
 
-        public object Tag2 { get; set; }
-
         internal void Attach(WebTreeGridView owner, object[] values)
         {
             grid = owner;
@@ -71,6 +69,6 @@ namespace WebControlCS.WebTreeGridView
         }
 
         /// <summary>True when the node is a row of the grid (its parents are expanded).</summary>
-        public bool IsShown { get { return DataGridView != null && Index >= 0; } }
+        internal bool IsShown { get { return DataGridView != null && Index >= 0; } }
     }
 }
