@@ -148,6 +148,16 @@ namespace WebControl
         {
             var flags = Flags();
             var rect = new Rectangle(Padding.Left, Padding.Top, ClientSize.Width - Padding.Horizontal, ClientSize.Height - Padding.Vertical);
+            if (Image != null)
+            {
+                int x = ImageAlign == ContentAlignment.TopLeft || ImageAlign == ContentAlignment.MiddleLeft || ImageAlign == ContentAlignment.BottomLeft ? rect.X
+                    : ImageAlign == ContentAlignment.TopRight || ImageAlign == ContentAlignment.MiddleRight || ImageAlign == ContentAlignment.BottomRight ? rect.Right - Image.Width
+                    : rect.X + (rect.Width - Image.Width) / 2;
+                int y = ImageAlign == ContentAlignment.TopLeft || ImageAlign == ContentAlignment.TopCenter || ImageAlign == ContentAlignment.TopRight ? rect.Y
+                    : ImageAlign == ContentAlignment.BottomLeft || ImageAlign == ContentAlignment.BottomCenter || ImageAlign == ContentAlignment.BottomRight ? rect.Bottom - Image.Height
+                    : rect.Y + (rect.Height - Image.Height) / 2;
+                e.Graphics.DrawImage(Image, x, y, Image.Width, Image.Height);
+            }
             if (showShadow && !shadowColor.IsEmpty && shadowDepth != 0)
             {
                 int dx = shadowAlign == ShadowAlign.BottomLeft || shadowAlign == ShadowAlign.TopLeft ? -shadowDepth : shadowDepth;
