@@ -52,10 +52,15 @@ namespace FormContCS
             LayoutButtons();
         }
 
-        protected override void OnResize(EventArgs eventargs)
+        private bool laying;
+
+        protected override void OnLayout(LayoutEventArgs levent)
         {
-            base.OnResize(eventargs);
-            LayoutButtons();
+            base.OnLayout(levent);
+            if (laying) return;
+            laying = true;
+            try { LayoutButtons(); }
+            finally { laying = false; }
         }
 
         private void ButtonEnter(object sender, EventArgs e) { hot = (Control)sender; ShowBar(); LayoutButtons(); }
@@ -78,7 +83,7 @@ namespace FormContCS
         }
 
         /// <summary>Places the visible buttons side by side, centred, the hot one larger.</summary>
-        public void LayoutButtons()
+        private void LayoutButtons()
         {
             int n = 0, total = 0, gap = 6;
             int baseSize = Math.Max(16, (Horizontal ? Height : Width) - 24);
