@@ -6,7 +6,6 @@ namespace LORDADOR
     using System.Security.Cryptography;
     using unvell.ReoGrid;
     using webtelgstnapi;
-    using DordaviaException;
 
     /// <summary>
     /// Static helpers that wrap each return-filing call with the same steps: build a transaction

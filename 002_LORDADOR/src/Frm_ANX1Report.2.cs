@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using System.Drawing.Drawing2D;
 using System.Security.Cryptography;
 using System.Net.Http;
-using static TBUtility.TBUtility;
 using LORDADOR.selvinex;
 using GSTBLL.GSTR1ReturnPrepration;
 using GSTBLL.Reports;

@@ -15,8 +15,6 @@ namespace LORDADOR
 	using System.Windows.Forms;
 	using WebControl;
 	using WebtelDataGrid;
-	using WebtelException;
-	using static TBUtility.TBUtility;
 	public partial class Frm_AdvanceAdjustmentR2 : System.Windows.Forms.Form
 	{
 		#region Private Functions

@@ -66,7 +66,7 @@ namespace LORDADOR
         /// </summary>
         public bool IsSuccess = false;
 
-        private GSTUtility.TransactionType _TransactionType;
+        private TransactionType _TransactionType;
 
         /// <summary>
         /// Value shared by the checked rows; empty means no group has started.

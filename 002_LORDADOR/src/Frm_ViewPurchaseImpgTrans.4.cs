@@ -9,7 +9,6 @@ namespace LORDADOR
     using unvell.ReoGrid;
     using WebControl;
     using WebControlCS;
-    using WebtelException;
 
     public partial class Frm_ViewPurchaseImpgTrans : Form
     {

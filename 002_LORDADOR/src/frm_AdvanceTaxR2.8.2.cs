@@ -13,7 +13,6 @@ namespace LORDADOR
     using System.Windows.Forms;
     using unvell.ReoGrid;
     using unvell.ReoGrid.Utility;
-    using WebtelException;
 
     public partial class frm_AdvanceTaxR2 : Form
     {

@@ -11,7 +11,6 @@ namespace LORDADOR
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
-    using WebtelException;
 
     public partial class frm_DebitCreditNoteRegister : Form
     {

@@ -10,7 +10,6 @@ namespace LORDADOR
     using unvell.ReoGrid;
     using unvell.ReoGrid.Events;
     using WebControlCSGST;
-    using WebtelException;
 
     public partial class frm_HSN_summary_outwardsupplies : Form
     {

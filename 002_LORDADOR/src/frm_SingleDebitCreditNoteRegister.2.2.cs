@@ -7,7 +7,6 @@ namespace LORDADOR
     using GSTUtility;
     using GSTEntity;
     using GSTBLL;
-    using DordaviaException;
 
     public partial class frm_SingleDebitCreditNoteRegister : Form
     {

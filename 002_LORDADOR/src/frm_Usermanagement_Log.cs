@@ -7,7 +7,6 @@ namespace LORDADOR
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
-    using WebtelException;
     using LORDADOR.Properties;
 
     public class frm_Usermanagement_Log : Form

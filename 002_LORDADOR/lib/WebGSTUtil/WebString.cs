@@ -1,23 +1,9 @@
-using System.Windows.Forms;
-
 namespace WebGSTUtil
 {
-    /// <summary>A text box that keeps its text in the chosen case.</summary>
-    public class WebString : TextBox
+    /// <summary>The input box of text fields: a WebTextBox whose StringCase is set by its form.</summary>
+    public class WebString : WebTextBox
     {
+        /// <summary>The case that typed letters are changed to.</summary>
         public enum StringCase { Normal, Upper, Lower }
-
-        private StringCase casing;
-
-        /// <summary>The case of the text: typed letters are changed to it.</summary>
-        public StringCase Casing
-        {
-            get { return casing; }
-            set
-            {
-                casing = value;
-                CharacterCasing = value == StringCase.Upper ? CharacterCasing.Upper : value == StringCase.Lower ? CharacterCasing.Lower : CharacterCasing.Normal;
-            }
-        }
     }
 }

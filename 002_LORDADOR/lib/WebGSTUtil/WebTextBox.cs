@@ -11,12 +11,23 @@ namespace WebGSTUtil
     /// number mode (DecimalAllowed) with its decimal places, digits and range, a text limit, a
     /// linked control that Enter moves to, and a balloon tip.
     /// </summary>
-    public class WebTextBox : WebString
+    public class WebTextBox : TextBox
     {
         private Color normalBack, normalFore;
         private bool focused;
 
-        public new WebString.StringCase StringCase { get { return Casing; } set { Casing = value; } }
+        private WebString.StringCase stringCase;
+
+        /// <summary>The case of the text: typed letters are changed to it.</summary>
+        public WebString.StringCase StringCase
+        {
+            get { return stringCase; }
+            set
+            {
+                stringCase = value;
+                CharacterCasing = value == WebString.StringCase.Upper ? CharacterCasing.Upper : value == WebString.StringCase.Lower ? CharacterCasing.Lower : CharacterCasing.Normal;
+            }
+        }
         public Color BackColorOnFocus { get; set; } = Color.Empty;
         public Color HighlightBackColor { get; set; } = Color.Empty;
         public Color HighlightForeColor { get; set; } = Color.Empty;
