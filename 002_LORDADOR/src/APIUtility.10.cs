@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using LORDADOR.selvinex;
+using Web.Ziper.BZip2;
 using Newtonsoft.Json;
 using DordaviaException;
 using GSTEntity;

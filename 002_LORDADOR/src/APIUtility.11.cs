@@ -31,6 +31,7 @@ using GSTN.API.ANX2;
 using GSTEntity;
 using Newtonsoft.Json.Bson;
 using System.Runtime.Serialization.Formatters.Binary;
+using Web.Ziper.BZip2;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
 using GSTR1Total = GSTN.API.GSTR1.GSTR1Total;
 

@@ -8,6 +8,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.ServiceModel;
 using System.Windows.Forms;
 using WebtelException;
+using Web.Ziper.BZip2;
 using Newtonsoft.Json;
 using System.Linq;
 

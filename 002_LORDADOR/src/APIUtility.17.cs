@@ -6,7 +6,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
 
 using LORDADOR.selvinex;
-using Web.Ziper;
+using Web.Ziper.BZip2;
 
 namespace LORDADOR
 {
@@ -33,7 +33,7 @@ namespace LORDADOR
                     {
                         byte[] buf = wcf.GSTR3B_GetGSTR3BYearly(GlobalVariable.APIUserData, 0, Fyear, TxnID, ret_period, retmultiple);
                         BinaryFormatter bf = new BinaryFormatter();
-                        BZip2.WebBinaryZipInStream ss = BZip2.WebZip(new MemoryStream(buf));
+                        WebBinaryZipInStream ss = new WebBinaryZipInStream(new MemoryStream(buf));
                         result = (List<GSTN.API.GSTNResult<GSTN.API.GSTR3B.GSTR3B_GETTOTAL>>)bf.Deserialize(ss);
                     }
                     else if (CheckExpiryNotice())
@@ -43,7 +43,7 @@ namespace LORDADOR
                         {
                             byte[] buf = wcf.GSTR3B_GetGSTR3BYearly(GlobalVariable.APIUserData, 0, Fyear, TxnID, ret_period, retmultiple);
                             BinaryFormatter bf = new BinaryFormatter();
-                            BZip2.WebBinaryZipInStream ss = BZip2.WebZip(new MemoryStream(buf));
+                            WebBinaryZipInStream ss = new WebBinaryZipInStream(new MemoryStream(buf));
                             result = (List<GSTN.API.GSTNResult<GSTN.API.GSTR3B.GSTR3B_GETTOTAL>>)bf.Deserialize(ss);
                         }
                         else
@@ -88,7 +88,7 @@ namespace LORDADOR
                     {
                         byte[] buf = wcf.GSTR3B_GetGSTR3B_Bytes(GlobalVariable.APIUserData, month, Fyear, TxnID, ret_period);
                         BinaryFormatter bf = new BinaryFormatter();
-                        BZip2.WebBinaryZipInStream ss = BZip2.WebZip(new MemoryStream(buf));
+                        WebBinaryZipInStream ss = new WebBinaryZipInStream(new MemoryStream(buf));
                         result = (GSTN.API.GSTNResult<GSTN.API.GSTR3B.GSTR3B_GETTOTAL>)bf.Deserialize(ss);                        
                     }
                     else if (CheckExpiryNotice())
@@ -98,7 +98,7 @@ namespace LORDADOR
                         {
                             byte[] buf = wcf.GSTR3B_GetGSTR3B_Bytes(GlobalVariable.APIUserData, month, Fyear, TxnID, ret_period);
                             BinaryFormatter bf = new BinaryFormatter();
-                            BZip2.WebBinaryZipInStream ss = BZip2.WebZip(new MemoryStream(buf));
+                            WebBinaryZipInStream ss = new WebBinaryZipInStream(new MemoryStream(buf));
                             result = (GSTN.API.GSTNResult<GSTN.API.GSTR3B.GSTR3B_GETTOTAL>)bf.Deserialize(ss);
                         }
                         else

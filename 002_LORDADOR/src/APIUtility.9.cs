@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
+using Web.Ziper.BZip2;
 using System.Runtime.Serialization.Formatters.Binary;
 using GSTN.API;
 
