@@ -6,6 +6,7 @@ using WebControl;
 using GSTUtility;
 using System.Data;
 using TBUtility.Tally;
+using TBUtility;
 using Singletons;
 
 namespace LORDADOR

@@ -1,4 +1,6 @@
 using System;
+using GSTUtility;
+using static GSTUtility.UtilityFunction;
 using System.Data;
 using System.Windows.Forms;
 

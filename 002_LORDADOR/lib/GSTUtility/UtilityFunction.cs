@@ -26,7 +26,8 @@ namespace GSTUtility
         public enum ConnResult
         {
             success = 0,
-            failure = 1
+            failure = 1,
+            doesTheParameterExist = 2
         }
 
         /// <summary>The error of a connection: Value is its flag.</summary>
@@ -50,6 +51,30 @@ namespace GSTUtility
         public static string GetMessage(Exception ex) { return ex == null ? string.Empty : ex.Message; }
         public static string ConvertWebtelExceptionToMsgbox(WebtelException.WebtelException error) { return WebtelException.WebtelException.GetException(error); }
 
+        public static string ConvertStringType(object value) { return Common.CheckStr(value); }
+        public static decimal ConvertDecimalType(object value) { return Common.ToDecimal(value); }
+
+        /// <summary>The text trimmed; an e-mail address also in lower case.</summary>
+        public static string GetValidEmailAddress(string text)
+        {
+            string value = (text ?? string.Empty).Trim();
+            return System.Text.RegularExpressions.Regex.IsMatch(value, @"^[^@\s]+@[^@\s]+\.[^@\s]+$") ? value.ToLowerInvariant() : value;
+        }
+
+        public static string GetInvalidRateMessage(GSTRateType rateType) { return strMessage(rateType); }
+
+        /// <summary>True for a GST (IGST) rate: 0, 0.1, 0.25, 1.5, 3, 5, 6, 12, 18, 28 or 40 per cent.</summary>
+        public static bool IsValidIgstRate(object rate)
+        {
+            decimal value = Common.ToDecimal(rate);
+            foreach (decimal full in Rates) { if (full == value) return true; }
+            return false;
+        }
+
+        public static bool IsValidCgstSgstRate(object rate) { return ValidateCGSTSGSTRateType(rate); }
+
+        private static readonly decimal[] Rates = { 0m, 0.1m, 0.25m, 1.5m, 3m, 5m, 6m, 12m, 18m, 28m, 40m };
+
         /// <summary>The name of the state of a GST state code.</summary>
         public static string StateCodeToState(object stateCode) { return States.NameOfCode(stateCode); }
 
@@ -59,11 +84,11 @@ namespace GSTUtility
         /// <summary>The message of a rate that is not valid.</summary>
         public static string strMessage(GSTRateType rateType) { return "The " + rateType.GetStringValue() + " rate is not valid."; }
 
-        /// <summary>True for a CGST or SGST rate that a GST rate splits into: half of 0, 0.1, 0.25, 1.5, 3, 5, 12, 18, 28, 40 per cent.</summary>
+        /// <summary>True for a CGST or SGST rate: half of a GST rate.</summary>
         public static bool ValidateCGSTSGSTRateType(object rate)
         {
             decimal half = Common.ToDecimal(rate);
-            foreach (decimal full in new[] { 0m, 0.1m, 0.25m, 1.5m, 3m, 5m, 6m, 12m, 18m, 28m, 40m })
+            foreach (decimal full in Rates)
             {
                 if (full / 2 == half) return true;
             }
