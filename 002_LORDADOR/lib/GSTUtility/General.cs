@@ -19,6 +19,36 @@ namespace GSTUtility
             }
         }
 
+        /// <summary>Ticks or clears a check box or radio button.</summary>
+        public static void setCBChecked(Control box, bool value)
+        {
+            CheckBox check = box as CheckBox;
+            if (check != null) check.Checked = value;
+            RadioButton radio = box as RadioButton;
+            if (radio != null) radio.Checked = value;
+        }
+
+        /// <summary>True when a check box or radio button is ticked.</summary>
+        public static bool CBChecked(Control box)
+        {
+            CheckBox check = box as CheckBox;
+            RadioButton radio = box as RadioButton;
+            return check != null ? check.Checked : radio != null && radio.Checked;
+        }
+
+        public static DialogResult ShowMessageBox(string message, string title, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(message, title, buttons, icon); }
+
+        /// <summary>A GSTIN without spaces, in capitals.</summary>
+        public static string FormatGstin(string gstin) { return (gstin ?? string.Empty).Replace(" ", string.Empty).Trim().ToUpperInvariant(); }
+
+        /// <summary>A text with only its letters and digits.</summary>
+        public static string funRemoveSpecialChar(string text) { return System.Text.RegularExpressions.Regex.Replace(text ?? string.Empty, "[^A-Za-z0-9]", string.Empty); }
+
+        /// <summary>Closes a dialog form with the given result.</summary>
+        public static void getclosefrom(Form form, DialogResult result) { form.DialogResult = result; form.Close(); }
+
+        public static void ExitForm(Form form) { form.Close(); }
+
         /// <summary>Gives a form the size and centres it.</summary>
         public static void Funcformresize(Form form, Size size)
         {
