@@ -124,7 +124,7 @@ namespace LORDADOR
         public static string returnMonth(object returnPeriod) { string period = ToStr(returnPeriod); return period.Length >= 2 ? period.Substring(0, 2) : period; }
 
         /// <summary>The first day of a return period written MMyyyy, as dd/MM/yyyy.</summary>
-        public static string CurrDateMonth(object returnPeriod) { string period = ToStr(returnPeriod); return "01/" + period.Substring(0, 2) + "/" + period.Substring(2); }
+        public static string CurrDateMonth(object returnPeriod) { string period = ToStr(returnPeriod); return period.Length == 6 ? "01/" + period.Substring(0, 2) + "/" + period.Substring(2) : period; }
 
         /// <summary>A date written dd/MM/yyyy, as yyyy-MM-dd for SQL.</summary>
         public static string getSQLDateFromString(object value) { DateTime? date = ToDateTimeOrNull(value); return date.HasValue ? date.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) : string.Empty; }
