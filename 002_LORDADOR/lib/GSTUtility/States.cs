@@ -18,7 +18,7 @@ namespace GSTUtility
             { "26", "Dadra and Nagar Haveli and Daman and Diu" }, { "27", "Maharashtra" }, { "29", "Karnataka" }, { "30", "Goa" },
             { "31", "Lakshadweep" }, { "32", "Kerala" }, { "33", "Tamil Nadu" }, { "34", "Puducherry" },
             { "35", "Andaman and Nicobar Islands" }, { "36", "Telangana" }, { "37", "Andhra Pradesh" }, { "38", "Ladakh" },
-            { "97", "Other Territory" }, { "99", "Centre Jurisdiction" }
+            { "96", "Other Countries" }, { "97", "Other Territory" }, { "99", "Centre Jurisdiction" }
         };
 
         /// <summary>The name of a state code ("7" and "07" alike); empty when unknown.</summary>

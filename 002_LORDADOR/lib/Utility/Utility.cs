@@ -149,6 +149,61 @@ namespace LORDADOR
         /// <summary>The two-digit state code of a place of supply (a code, a name, or "07-Delhi").</summary>
         public static string GetGstStateCode(object placeOfSupply) { return GSTUtility.States.CodeOf(placeOfSupply); }
 
+        /// <summary>A return period kept as the number MMyyyy, shown as Apr-2019.</summary>
+        public static string GetReturnPeriod(long period)
+        {
+            string text = period.ToString("000000", CultureInfo.InvariantCulture);
+            int month = int.Parse(text.Substring(0, 2), CultureInfo.InvariantCulture);
+            return month >= 1 && month <= 12 ? CultureInfo.InvariantCulture.DateTimeFormat.GetAbbreviatedMonthName(month) + "-" + text.Substring(2) : text;
+        }
+
+        /// <summary>The months of the financial year that starts in the year the text begins with: Apr-2019 to Mar-2020.</summary>
+        public static string GetPeriod(object financialYear)
+        {
+            string text = ToStr(financialYear);
+            int start;
+            if (text.Length < 4 || !int.TryParse(text.Substring(0, 4), out start)) return text;
+            return "Apr-" + start.ToString(CultureInfo.InvariantCulture) + " to Mar-" + (start + 1).ToString(CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>The text of the portal's status code of a filing (P, PE, ER, IP, REC).</summary>
+        public static string GetAPIStatusByCode(object code)
+        {
+            switch (ToStr(code).ToUpperInvariant())
+            {
+                case "P": return "Processed";
+                case "PE": return "Processed with error";
+                case "ER": return "Error";
+                case "IP": return "In progress";
+                case "REC": return "Received";
+                default: return ToStr(code);
+            }
+        }
+
+        /// <summary>A row's value of a column as text, or the default when the column is missing or empty.</summary>
+        public static string GetValue(DataRow row, string column, string defaultValue)
+        {
+            if (row == null || !row.Table.Columns.Contains(column) || IsEmpty(row[column])) return defaultValue;
+            return ObjectToString(row[column]);
+        }
+
+        /// <summary>Month names.</summary>
+        public static class GlobalApi
+        {
+            public static string GetMonthName(int month) { return CultureInfo.InvariantCulture.DateTimeFormat.GetMonthName(month); }
+        }
+
+        /// <summary>State codes.</summary>
+        public static class Generalpurpose
+        {
+            /// <summary>The number of a state's GST code (from the code or the name); 0 when the text names no state.</summary>
+            public static int GetStateCode(string state)
+            {
+                int code;
+                return int.TryParse(GSTUtility.States.CodeOf(state), out code) ? code : 0;
+            }
+        }
+
         // Errors and logs.
         public static string GetExceptionMessage(Exception ex) { return ex == null ? string.Empty : ex.Message; }
         public static string FormatError(object where, object message) { return ObjectToString(where) + " : " + ObjectToString(message); }
