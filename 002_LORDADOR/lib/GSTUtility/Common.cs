@@ -172,6 +172,12 @@ namespace GSTUtility
             }
         }
 
+        /// <summary>Adds a line (message, field) to a screen's error list, unless the same line is there already.</summary>
+        public static void setCellValidationErrorNew(Control errorList, string message, string field, bool isWarning, bool clearFirst)
+        {
+            TBUtility.ErrorCheckUtility.AddUniqueErrorSet(errorList, message, field, isWarning, clearFirst);
+        }
+
         /// <summary>Sets the result of a dialog form, which closes it.</summary>
         public static void SetDialogResult(Form form, DialogResult result) { form.DialogResult = result; }
 

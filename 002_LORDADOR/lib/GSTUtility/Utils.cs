@@ -79,6 +79,9 @@ namespace GSTUtility
             return name.Length == 0 ? null : name;
         }
 
+        /// <summary>The back colour of a cell that fails its check: light red.</summary>
+        public static System.Drawing.Color GetColor() { return System.Drawing.Color.FromArgb(255, 199, 206); }
+
         public static void ShowMessageBox(string message, string title) { MessageBox.Show(message, title); }
 
         public static DialogResult ShowMessage(string message, string title, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(message, title, buttons, icon); }
