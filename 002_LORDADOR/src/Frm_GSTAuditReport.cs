@@ -116,7 +116,7 @@ namespace LORDADOR
 		internal Button viewButton;
 		internal Button refreshButton;
 		private Panel commentPanel;
-		private WebTextBox commentTextBox;
+		private WebGSTUtil.WebTextBox commentTextBox;
 		internal Button saveButton2;
 		private Label searchLabel;
 		internal Button addButton;
