@@ -12,7 +12,6 @@ namespace LORDADOR
     using System.Linq;
     using System.Windows.Forms;
     using unvell.ReoGrid;
-    using WebtelException;
 
     public partial class frm_AdvanceTaxR2 : Form
     {
