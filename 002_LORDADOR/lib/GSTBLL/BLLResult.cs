@@ -27,10 +27,39 @@ namespace GSTBLL
         /// <summary>Runs SQL that a caller passes in, as it is: a query gives its rows, any other statement the count of rows it changed.</summary>
         public static DataSet Run(string sql)
         {
-            string t = sql.TrimStart().ToLowerInvariant();
-            if (t.StartsWith("select ") || t.StartsWith("with ")) return DALC.Fill(sql, "Table");
+            return RunAll(new[] { sql });
+        }
+
+        /// <summary>
+        /// Runs statements that a caller passes in, as they are, in one transaction: each query
+        /// fills a table (Table, Table1, ...), the others count the rows they changed.
+        /// </summary>
+        public static DataSet RunAll(System.Collections.IEnumerable statements)
+        {
             DataSet result = new DataSet();
-            result.ExtendedProperties["rows"] = DALC.Execute(sql);
+            int rows = 0;
+            using (Npgsql.NpgsqlConnection connection = DALC.Open())
+            using (Npgsql.NpgsqlTransaction transaction = connection.BeginTransaction())
+            {
+                foreach (object item in statements)
+                {
+                    string sql = Convert.ToString(item);
+                    if (string.IsNullOrWhiteSpace(sql)) continue;
+                    using (Npgsql.NpgsqlCommand command = new Npgsql.NpgsqlCommand(sql, connection, transaction))
+                    {
+                        string t = sql.TrimStart().ToLowerInvariant();
+                        if (t.StartsWith("select ") || t.StartsWith("with "))
+                        {
+                            DataTable table = new DataTable(result.Tables.Count == 0 ? "Table" : "Table" + result.Tables.Count);
+                            using (Npgsql.NpgsqlDataReader reader = command.ExecuteReader()) table.Load(reader);
+                            result.Tables.Add(table);
+                        }
+                        else rows += command.ExecuteNonQuery();
+                    }
+                }
+                transaction.Commit();
+            }
+            if (result.Tables.Count == 0) result.ExtendedProperties["rows"] = rows;
             return result;
         }
 
@@ -68,10 +97,10 @@ namespace GSTBLL
             return table.Rows.Count > 0 ? table.Rows[0] : null;
         }
 
-        /// <summary>True when the query found rows, or the statement changed some.</summary>
+        /// <summary>True when the query found rows, or the statements (no query) went through.</summary>
         public static bool Any(DataSet data)
         {
-            if (data != null && data.ExtendedProperties.Contains("rows")) return (int)data.ExtendedProperties["rows"] > 0;
+            if (data != null && data.ExtendedProperties.Contains("rows")) return true;
             return Table(data).Rows.Count > 0;
         }
 

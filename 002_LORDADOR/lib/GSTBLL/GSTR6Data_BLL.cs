@@ -14,9 +14,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(alQuery))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(alQuery));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(alQuery);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 long result = EntityStore.DeleteWhere("GSTR6Data", EntityStore.Named("assesseeid", assesseeid, "premiseId", premiseId, "fyear", fyear, "monthId", monthId));
                 BLLResult.Succeed(ref error, result);

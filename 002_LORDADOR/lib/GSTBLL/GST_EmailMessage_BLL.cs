@@ -16,9 +16,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(parameters))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(parameters));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(parameters);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_EmailMessage", null);
                 BLLResult.Succeed(ref error);

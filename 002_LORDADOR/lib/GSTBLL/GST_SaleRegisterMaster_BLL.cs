@@ -154,9 +154,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(arrGUID_GST))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrGUID_GST));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(arrGUID_GST);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(tableName))
                 {
@@ -188,9 +188,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(ids))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(ids));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(ids);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(actionName))
                 {
@@ -222,9 +222,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(arrayList))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrayList));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(arrayList);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(reportType))
                 {
@@ -254,8 +254,8 @@ namespace GSTBLL
         {
             if (BLLResult.AllSql(saleStamp))
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(saleStamp));
-                return true;
+                DataSet given = BLLResult.RunAll(saleStamp);
+                return BLLResult.Any(given);
             }
             if (DALC.IsSql(p2))
             {
@@ -278,9 +278,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(lstMasterIDs))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(lstMasterIDs));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(lstMasterIDs);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(p2))
                 {
@@ -310,8 +310,8 @@ namespace GSTBLL
         {
             if (BLLResult.AllSql(invoiceIds))
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(invoiceIds));
-                return true;
+                DataSet given = BLLResult.RunAll(invoiceIds);
+                return BLLResult.Any(given);
             }
             if (DALC.IsSql(sectionName))
             {
@@ -366,8 +366,8 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(arrQuery))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrQuery));
-                    BLLResult.Succeed(ref error, changed);
+                    DataSet given = BLLResult.RunAll(arrQuery);
+                    BLLResult.Succeed(ref error);
                     return;
                 }
                 long result = 0;
@@ -394,9 +394,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(queries))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(queries));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(queries);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 long result = 0;
                 if (pending.Count > 0)
@@ -424,8 +424,8 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(v_Query))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(v_Query));
-                    BLLResult.Succeed(ref error, changed);
+                    DataSet given = BLLResult.RunAll(v_Query);
+                    BLLResult.Succeed(ref error);
                     return;
                 }
                 long result = 0;
@@ -452,9 +452,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(alQuery))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(alQuery));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(alQuery);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", null);
                 BLLResult.Succeed(ref error);
@@ -473,9 +473,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(srNoList))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(srNoList));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(srNoList);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(userType))
                 {
@@ -504,8 +504,8 @@ namespace GSTBLL
         {
             if (BLLResult.AllSql(parameters))
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(parameters));
-                return default(System.Data.DataSet);
+                DataSet given = BLLResult.RunAll(parameters);
+                return given;
             }
             DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("daxp", daxp, "maxAmount", maxAmount, "daxm", daxm, "companyCode", companyCode));
             return data;
@@ -517,9 +517,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(m_ListOfInvoiceId))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(m_ListOfInvoiceId));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(m_ListOfInvoiceId);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(formName))
                 {
@@ -621,9 +621,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(isntlst))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(isntlst));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(isntlst);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("firstLongValue", firstLongValue, "secondLongValue", secondLongValue, "rowIndex", rowIndex, "pageIndex", pageIndex));
                 BLLResult.Succeed(ref error);
@@ -642,9 +642,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(alParameters))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(alParameters));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(alParameters);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("assesseeid", assesseeid, "premiseId", premiseId, "fyear", fyear, "monthId", monthId));
                 BLLResult.Succeed(ref error);
@@ -669,9 +669,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(filters))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(filters));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(filters);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("_AsseesseID", _AsseesseID, "periodTo", periodTo, "_FinancialYear", _FinancialYear, "_MonthId", _MonthId));
                 BLLResult.Succeed(ref error);
@@ -690,9 +690,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(sqlQuery))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(sqlQuery));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(sqlQuery);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("a", a, "b", b, "c", c, "d", d));
                 BLLResult.Succeed(ref error);
@@ -756,9 +756,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(filter))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(filter));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(filter);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("filterAssesseeId", filterAssesseeId, "filterPremiumId", filterPremiumId, "_iFYear", _iFYear, "_iMonthId", _iMonthId));
                 BLLResult.Succeed(ref error);
@@ -792,9 +792,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(alstCondition))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(alstCondition));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(alstCondition);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("lngAssesseeID", lngAssesseeID, "lngPremiseID", lngPremiseID, "intFinYear", intFinYear, "intFinMonth", intFinMonth));
                 BLLResult.Succeed(ref error);
@@ -844,9 +844,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(arrParams))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrParams));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(arrParams);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("_assessesId", _assessesId, "_premiseId", _premiseId, "currentRowIndex", currentRowIndex, "_currentMonth", _currentMonth));
                 BLLResult.Succeed(ref error);
@@ -907,9 +907,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(alObjListSrch))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(alObjListSrch));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(alObjListSrch);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "fY", fY, "monthid", monthid));
                 BLLResult.Succeed(ref error);
@@ -944,9 +944,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(invoiceIDList))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(invoiceIDList));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(invoiceIDList);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 if (DALC.IsSql(importTableName))
                 {
@@ -1028,9 +1028,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(dataSetArr))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(dataSetArr));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(dataSetArr);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(comments))
                 {
@@ -1081,9 +1081,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(arrIds))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrIds));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(arrIds);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(strColumnName))
                 {
@@ -1144,9 +1144,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(arrQuery))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrQuery));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(arrQuery);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("fassesseeid", fassesseeid, "fpremiseid", fpremiseid, "ayear", ayear, "monthId", monthId));
                 BLLResult.Succeed(ref error);
@@ -1249,8 +1249,8 @@ namespace GSTBLL
             cipy = default(object);
             if (BLLResult.AllSql(arlTemp))
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(arlTemp));
-                return true;
+                DataSet given = BLLResult.RunAll(arlTemp);
+                return BLLResult.Any(given);
             }
             if (DALC.IsSql(p2))
             {
@@ -1305,15 +1305,15 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(partyIds))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(partyIds));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(partyIds);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (BLLResult.AllSql(registerIds))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(registerIds));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(registerIds);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(p2))
                 {
@@ -1383,9 +1383,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(alErrors))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(alErrors));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(alErrors);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(strStateId))
                 {
@@ -1445,9 +1445,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(_ArrayList))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(_ArrayList));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(_ArrayList);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(sDateTime))
                 {
@@ -1479,9 +1479,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(registerIds))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(registerIds));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(registerIds);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(returnSection))
                 {
@@ -1581,8 +1581,8 @@ namespace GSTBLL
         {
             if (BLLResult.AllSql(list_TransId))
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(list_TransId));
-                return true;
+                DataSet given = BLLResult.RunAll(list_TransId);
+                return BLLResult.Any(given);
             }
             if (DALC.IsSql(str_TableName))
             {
@@ -1605,9 +1605,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(purchaseIds))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(purchaseIds));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(purchaseIds);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(columnName))
                 {
@@ -1639,9 +1639,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(alist))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(alist));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(alist);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(invoiceType))
                 {
@@ -1673,9 +1673,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(vchNoList))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(vchNoList));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(vchNoList);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(p2))
                 {
@@ -1705,8 +1705,8 @@ namespace GSTBLL
         {
             if (BLLResult.AllSql(theGSTProductInformationArrayList))
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(theGSTProductInformationArrayList));
-                return true;
+                DataSet given = BLLResult.RunAll(theGSTProductInformationArrayList);
+                return BLLResult.Any(given);
             }
             if (DALC.IsSql(strPOLine_No))
             {

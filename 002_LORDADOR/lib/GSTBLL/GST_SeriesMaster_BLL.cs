@@ -32,9 +32,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(_Queries))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(_Queries));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(_Queries);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 long result = 0;
                 result += EntityStore.Save(DataEnt_SeriesMaster);

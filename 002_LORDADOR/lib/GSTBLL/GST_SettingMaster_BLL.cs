@@ -22,9 +22,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(queries))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(queries));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(queries);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 long result = 0;
                 result += EntityStore.Save(DataEntGST_SettingMaster);
@@ -44,9 +44,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(objQueryList))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(objQueryList));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(objQueryList);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 long result = 0;
                 result += EntityStore.Save(DataEntGST_SettingMaster);
@@ -66,9 +66,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(queries))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(queries));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(queries);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 long result = 0;
                 result += EntityStore.Save(DataEntGST_SettingMaster);
@@ -88,9 +88,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(parameters))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(parameters));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(parameters);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 long result = 0;
                 result += EntityStore.Save(DataEntGST_SettingMaster);
@@ -108,8 +108,8 @@ namespace GSTBLL
         {
             if (BLLResult.AllSql(p0))
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(p0));
-                return true;
+                DataSet given = BLLResult.RunAll(p0);
+                return BLLResult.Any(given);
             }
             long result = 0;
             result += EntityStore.Update(DataEntGST_SettingMaster);
@@ -122,9 +122,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(arrQueries))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrQueries));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(arrQueries);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SettingMaster", null);
                 BLLResult.Succeed(ref error);
@@ -141,8 +141,8 @@ namespace GSTBLL
         {
             if (BLLResult.AllSql(arrlist))
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(arrlist));
-                return true;
+                DataSet given = BLLResult.RunAll(arrlist);
+                return BLLResult.Any(given);
             }
             DataSet data = EntityStore.Select("GST_SettingMaster", null);
             return BLLResult.Any(data);
@@ -154,9 +154,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(a))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(a));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(a);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SettingMaster", null);
                 BLLResult.Succeed(ref error);
@@ -175,9 +175,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(a_param))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(a_param));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(a_param);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SettingMaster", null);
                 BLLResult.Succeed(ref error);
@@ -196,9 +196,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(queries))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(queries));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(queries);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SettingMaster", null);
                 BLLResult.Succeed(ref error);
@@ -217,9 +217,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(queries))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(queries));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(queries);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SettingMaster", null);
                 BLLResult.Succeed(ref error);
@@ -238,9 +238,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(oa_Parameters))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(oa_Parameters));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(oa_Parameters);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SettingMaster", null);
                 BLLResult.Succeed(ref error);
@@ -259,9 +259,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(arrlstSetting))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrlstSetting));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(arrlstSetting);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SettingMaster", null);
                 BLLResult.Succeed(ref error);
@@ -280,9 +280,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(param))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(param));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(param);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SettingMaster", null);
                 BLLResult.Succeed(ref error);
@@ -301,9 +301,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(parameters))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(parameters));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(parameters);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SettingMaster", null);
                 BLLResult.Succeed(ref error);
@@ -322,9 +322,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(_DStoList))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(_DStoList));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(_DStoList);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SettingMaster", null);
                 BLLResult.Succeed(ref error);
@@ -343,9 +343,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(objArr))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(objArr));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(objArr);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SettingMaster", null);
                 BLLResult.Succeed(ref error);
@@ -364,9 +364,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(conditions))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(conditions));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(conditions);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SettingMaster", null);
                 BLLResult.Succeed(ref error);
@@ -385,9 +385,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(reportList))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(reportList));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(reportList);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 DataSet data = EntityStore.Select("GST_SettingMaster", null);
                 BLLResult.Succeed(ref error);
@@ -406,9 +406,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(queries))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(queries));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(queries);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 long result = 0;
                 result += EntityStore.Save(DataEntGST_SettingMaster);
@@ -434,8 +434,8 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(a_param))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(a_param));
-                    BLLResult.Succeed(ref error, changed);
+                    DataSet given = BLLResult.RunAll(a_param);
+                    BLLResult.Succeed(ref error);
                     return;
                 }
                 long result = 0;
@@ -452,8 +452,8 @@ namespace GSTBLL
         {
             if (BLLResult.AllSql(objArrayList))
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(objArrayList));
-                return true;
+                DataSet given = BLLResult.RunAll(objArrayList);
+                return BLLResult.Any(given);
             }
             long result = 0;
             result += EntityStore.Save(DataEntGST_SettingMaster);
@@ -482,9 +482,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(_RecordsArray))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(_RecordsArray));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(_RecordsArray);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SettingMaster", null);
                 BLLResult.Succeed(ref error);
@@ -504,9 +504,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(_at))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(_at));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(_at);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 long result = 0;
                 result += EntityStore.Update(DataEntGST_SettingMaster);
@@ -526,9 +526,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(arrlstSetting))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrlstSetting));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(arrlstSetting);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 long result = 0;
                 result += EntityStore.Update(DataEntGST_SettingMaster);
@@ -546,8 +546,8 @@ namespace GSTBLL
         {
             if (BLLResult.AllSql(_arrGst))
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(_arrGst));
-                return default(System.Data.DataSet);
+                DataSet given = BLLResult.RunAll(_arrGst);
+                return given;
             }
             DataSet data = EntityStore.Select("GST_SettingMaster", null);
             return data;

@@ -21,9 +21,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(allCompPath))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(allCompPath));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(allCompPath);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 long result = 0;
                 result += EntityStore.Delete(Data_GST_TallyCompList);

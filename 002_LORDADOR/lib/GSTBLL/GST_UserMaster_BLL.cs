@@ -113,7 +113,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = DALC.Fill("SELECT * FROM gst_usermaster_log WHERE CAST(to_char(CAST(creationdate AS timestamp), 'YYYYMMDD') AS integer) BETWEEN @p0 AND @p1 ORDER BY id", "GST_UserMaster_Log", DALC.Params(fromDate, toDate));
+                DataSet data = DALC.Fill("SELECT * FROM gst_usermaster_log WHERE CASE WHEN creationdate ~ '^[0-9]{4}-[0-9]{2}-[0-9]{2}' THEN CAST(replace(substr(creationdate, 1, 10), '-', '') AS integer) END BETWEEN @p0 AND @p1 ORDER BY id", "GST_UserMaster_Log", DALC.Params(fromDate, toDate));
                 BLLResult.Succeed(ref error);
                 return data;
             }

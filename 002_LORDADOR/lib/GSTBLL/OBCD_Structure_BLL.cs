@@ -14,8 +14,8 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(list))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(list));
-                    BLLResult.Succeed(ref error, changed);
+                    DataSet given = BLLResult.RunAll(list);
+                    BLLResult.Succeed(ref error);
                     return;
                 }
                 DataSet data = EntityStore.Select("OBCD_Structure", null);

@@ -31,9 +31,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(keys))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(keys));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(keys);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 long result = 0;
                 result += EntityStore.Save(DataEntgst_jobwork_to_mfgmaster);

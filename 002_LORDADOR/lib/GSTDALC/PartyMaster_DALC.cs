@@ -15,9 +15,9 @@ namespace GSTDALC
             {
                 if (BLLResult.AllSql(lstQuery))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(lstQuery));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(lstQuery);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 DataSet data = EntityStore.Select("PartyMaster_DALC", null);
                 BLLResult.Succeed(ref error);
