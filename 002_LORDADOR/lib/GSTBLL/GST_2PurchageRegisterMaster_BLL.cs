@@ -398,5 +398,20 @@ namespace GSTBLL
                 return default(System.Data.DataSet);
             }
         }
+
+        public static void InsertGST2ItemwisePurchaseRegister(GST_2PurchageRegisterMaster_BLL GST2PurchageRegist)
+        {
+            long result = EntityStore.Save(GST2PurchageRegist.DataGST_2PurchageRegisterMaster);
+        }
+
+        public static void InsertGST2PurchageItemRegister(GST_2PurchageRegisterMaster_BLL GST2PurchageRegist)
+        {
+            long result = EntityStore.Save(GST2PurchageRegist.DataGST_2PurchageRegisterMaster);
+        }
+
+        public static void SaveDataToDB(GST_2PurchageRegisterMaster_BLL GST2PurchageRegist)
+        {
+            long result = EntityStore.Save(GST2PurchageRegist.DataGST_2PurchageRegisterMaster);
+        }
     }
 }

@@ -166,5 +166,35 @@ namespace GSTBLL
                 return default(System.Data.DataSet);
             }
         }
+
+        public static void AddItemwiseRow(GST_4PurchaseRegisterMaster_BLL purchaseRegisterBll)
+        {
+            long result = EntityStore.Save(purchaseRegisterBll.DataGST_4PurchaseRegisterMaster);
+        }
+
+        public static bool SaveData(GST_4PurchaseRegisterMaster_BLL purchaseRegisterBll, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = EntityStore.Save(purchaseRegisterBll.DataGST_4PurchaseRegisterMaster);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public static void SaveDataInvoiceDocument(GST_4PurchaseRegisterMaster_BLL purchaseRegisterBll)
+        {
+            long result = EntityStore.Save(purchaseRegisterBll.DataGST_4PurchaseRegisterMaster);
+        }
+
+        public static void SaveDataPUR_4ItemSegregation(GST_4PurchaseRegisterMaster_BLL purchaseRegisterBll)
+        {
+            long result = EntityStore.Save(purchaseRegisterBll.DataGST_4PurchaseRegisterMaster);
+        }
     }
 }

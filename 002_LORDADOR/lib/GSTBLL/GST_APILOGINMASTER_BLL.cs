@@ -64,5 +64,31 @@ namespace GSTBLL
                 return default(System.Data.DataSet);
             }
         }
+
+        public static void AddParamDataGST_APILOGINMaster(GST_APILOGINMASTER_BLL DataGst_apiloginmaster, object ToApiGst_APILOGINMastervalues)
+        {
+            long result = EntityStore.Save(DataGst_apiloginmaster.DataGst_apiloginmaster);
+        }
+
+        public static void DBExec_GST_APILOGIN(GST_APILOGINMASTER_BLL GSTAPILOGINBLL)
+        {
+            long result = EntityStore.Save(GSTAPILOGINBLL.DataGst_apiloginmaster);
+        }
+
+        public static System.Data.DataSet GetEWayDetailsByTradeName(GST_APILOGINMASTER_BLL Gst_Apiloginmaster, long AssesseeId, long PremiseId, long Id, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("Gst_apiloginmaster", EntityStore.Named("AssesseeId", AssesseeId, "PremiseId", PremiseId, "Id", Id));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
     }
 }

@@ -252,5 +252,20 @@ namespace GSTBLL
                 return false;
             }
         }
+
+        public static bool InsertOnlyMasterTables(GST_DbCrPurchaseRegister_BLL dbCrPurchaseBll, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = EntityStore.Save(dbCrPurchaseBll.DataGST_DbCrPurchaseMaster);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }

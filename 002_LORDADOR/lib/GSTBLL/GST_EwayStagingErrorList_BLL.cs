@@ -223,5 +223,35 @@ namespace GSTBLL
                 return default(System.Data.DataSet);
             }
         }
+
+        public static System.Data.DataSet GetUnitList(GST_EwayStagingErrorList_BLL entSIB, ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_Ewaybill", null);
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public static bool UpdateDeleteEwaybill(GST_EwayStagingErrorList_BLL entSIB, object SelectedText, object p2, int intDocType, int intSalesType, int intDocTypeIndex, int intSalesTypeIndex, ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                long result = EntityStore.Delete(entSIB.DataGST_Ewaybill);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }

@@ -142,5 +142,30 @@ namespace GSTBLL
             result += EntityStore.Update(Data_GST_FileTokenMaster);
             return true;
         }
+
+        public static bool GetByTokenId(GST_FileToken_BLL GST_FileToken_Obj, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_FileTokenMaster", null);
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public static void Submit(GST_FileToken_BLL GST_FileToken_Obj)
+        {
+            long result = EntityStore.Save(GST_FileToken_Obj.Data_GST_FileTokenMaster);
+        }
+
+        public static void TokenDelete(GST_FileToken_BLL GST_FileToken_Obj)
+        {
+            long result = EntityStore.Delete(GST_FileToken_Obj.Data_GST_FileTokenMaster);
+        }
     }
 }

@@ -620,5 +620,15 @@ namespace GSTBLL
         {
             DataSet data = EntityStore.Select("GST_GSTRFilingStatus", null);
         }
+
+        public static void InsertGSTR_FilingStatus(GST_GSTRFilingStatus_BLL FilingStatusBll)
+        {
+            long result = EntityStore.Save(FilingStatusBll.DataEntGST_GSTRFilingStatus);
+        }
+
+        public static void SaveDataToDB(GST_GSTRFilingStatus_BLL FilingStatusBll)
+        {
+            long result = EntityStore.Save(FilingStatusBll.DataEntGST_GSTRFilingStatus);
+        }
     }
 }

@@ -30,5 +30,40 @@ namespace GSTBLL
         {
             DataSet data = EntityStore.Select("NIL", null);
         }
+
+        public static System.Data.DataSet GetData(GST_NilData_BLL bLLObject, GST_NilData_BLL _AssesseeId, GST_NilData_BLL _PremiseId, GST_NilData_BLL _Fyear, GST_NilData_BLL _MonthId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("NIL", null);
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public static bool GetFlag(GST_NilData_BLL bLLObject, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("NIL", null);
+                BLLResult.Succeed(ref error);
+                return BLLResult.Any(data);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public static void SaveUpdateDeleteData(GST_NilData_BLL bLLObject)
+        {
+            long result = EntityStore.Delete(bLLObject.Data_NIL);
+        }
     }
 }

@@ -15,5 +15,35 @@ namespace GSTBLL
             long result = 0;
             result += EntityStore.Save(Data_GST_OpeningBal);
         }
+
+        public static bool InsertUpdateGST_OpeningBal(GST_OpeningBal_BLL bllTmp, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = EntityStore.Update(bllTmp.Data_GST_OpeningBal);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        public static bool UpdateGST_OpeningBal(GST_OpeningBal_BLL bllUpdate, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = EntityStore.Update(bllUpdate.Data_GST_OpeningBal);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }

@@ -637,5 +637,20 @@ namespace GSTBLL
             DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("maxAmount", maxAmount, "p1", p1));
             return data;
         }
+
+        public static System.Data.DataSet GetBusinessVerticalList(GST_PremiseMaster_BLL objPremiseMaster_BLL, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", null);
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
     }
 }

@@ -424,5 +424,10 @@ namespace GSTBLL
                 return false;
             }
         }
+
+        public static void Save_GST_PurchageRegisterMasterData(GST_PurchageRegisterMaster_BLL masterBll)
+        {
+            long result = EntityStore.Save(masterBll.DataGST_PurchageRegisterMaster);
+        }
     }
 }

@@ -208,5 +208,35 @@ namespace GSTBLL
                 return false;
             }
         }
+
+        public static System.Data.DataSet GetAllStagingErrorList(GST_StagingErrorList_BLL stagingErrorList, object reportName, string sourceText, int logCompanyId, int monthId, string stagingStatus, string unitCode, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_GSTR7", EntityStore.Named("reportName", reportName, "sourceText", sourceText, "logCompanyId", logCompanyId, "monthId", monthId, "stagingStatus", stagingStatus, "unitCode", unitCode));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public static System.Data.DataSet GetAllStagingVerifyErrorList(GST_StagingErrorList_BLL stagingErrorList, object reportName, int logCompanyId, int monthId, string stagingStatus, string unitCode, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_GSTR7", EntityStore.Named("reportName", reportName, "logCompanyId", logCompanyId, "monthId", monthId, "stagingStatus", stagingStatus, "unitCode", unitCode));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
     }
 }

@@ -123,5 +123,21 @@ namespace GSTBLL
             DataSet data = EntityStore.Select("Print_GSTReport", EntityStore.Named("txnID", txnID, "isFiled", isFiled, "isError", isError));
             return BLLResult.Any(data);
         }
+
+        public static System.Data.DataSet GetGST2PurchageRegisterDetails(GST_2PurchageRegisterMaster_BLL GST2PurchageRegist, Print_GSTReport_BLL iCompID, Print_GSTReport_BLL ibranchid, Print_GSTReport_BLL CFS, Print_GSTReport_BLL ref_location_code, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", null);
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
     }
 }

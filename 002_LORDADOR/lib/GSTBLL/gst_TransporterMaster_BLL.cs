@@ -107,5 +107,37 @@ namespace GSTBLL
                 return false;
             }
         }
+
+        public static System.Data.DataSet PopulateGrdFreightTransporter(gst_TransporterMaster_BLL iobjgst_TransporterMaster_BLL, object mvar_AssesseeId, object mvar_PremiseId, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_TransporterMaster", EntityStore.Named("mvar_AssesseeId", mvar_AssesseeId, "mvar_PremiseId", mvar_PremiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+        public static System.Data.DataSet PopulateTransporterVehicles(gst_TransporterMaster_BLL iobjgst_TransporterMaster_BLL, object mvar_AssesseeId, object mvar_PremiseId, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_TransporterMaster", EntityStore.Named("mvar_AssesseeId", mvar_AssesseeId, "mvar_PremiseId", mvar_PremiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
     }
 }
