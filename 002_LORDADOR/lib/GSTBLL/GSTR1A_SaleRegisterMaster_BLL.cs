@@ -28,10 +28,10 @@ namespace GSTBLL
             DataGSTR1A_SaleRegisterMaster = new GSTEntity.GSTR1A_SaleRegisterMaster();
         }
 
-        public System.Data.DataSet GetItemList()
+        public System.Collections.Generic.List<global::GSTEntity.EntityPChild> GetItemList()
         {
             DataSet data = EntityStore.Select("GSTR1A_SaleRegisterMaster", null);
-            return data;
+            return EntityStore.List<global::GSTEntity.EntityPChild>(BLLResult.Table(data));
         }
 
         public System.Data.DataSet Get_GSTR1A_SaleRegister(double d_GSTStartMonth, double d_GSTEndMonth, int iLedgerId, int iMonth, out global::WebtelException.WebtelException error)

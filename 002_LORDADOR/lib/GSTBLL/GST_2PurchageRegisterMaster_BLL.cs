@@ -183,10 +183,10 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetItemList()
+        public System.Collections.Generic.List<global::GSTEntity.EntityPChild> GetItemList()
         {
             DataSet data = EntityStore.Select("GST_2purchaseregistermaster", null);
-            return data;
+            return EntityStore.List<global::GSTEntity.EntityPChild>(BLLResult.Table(data));
         }
 
         public System.Data.DataSet GetPurchageRegTransaction(long assesseeId, long companyId, int financialMonth, ref global::WebtelException.WebtelException error)

@@ -657,10 +657,10 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetItemList()
+        public System.Collections.Generic.List<global::GSTEntity.EntityPChild> GetItemList()
         {
             DataSet data = EntityStore.Select("GST_SaleRegisterMaster", null);
-            return data;
+            return EntityStore.List<global::GSTEntity.EntityPChild>(BLLResult.Table(data));
         }
 
         public System.Data.DataSet GetList(long _AsseesseID, long periodTo, int _FinancialYear, short _MonthId, System.Collections.ArrayList filters, ref global::WebtelException.WebtelException error)
