@@ -4,7 +4,7 @@ set -u
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build LORDADOR.sln -v q -nologo || exit 1
-002_LORDADOR/db/setup.sh --fresh || exit 1
+002_LORDADOR/db/setup.sh --fresh || { echo "0 passed, 1 failed"; exit 1; }
 out=tests/LORDADOR.Tests/bin/Debug/net48
 log=$(mktemp)
 (cd "$out" && xvfb-run -a mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
