@@ -238,6 +238,12 @@ namespace GSTDALC
                 string column = t.Columns.Keys.FirstOrDefault(c => string.Equals(c, f.Key, StringComparison.OrdinalIgnoreCase));
                 // An id that names no column names the key: id, myID, or the key's own name in another spelling (userId for user_id).
                 if (column == null && t.Key != null && (new[] { "id", "myid", "pkid" }.Contains(f.Key.ToLowerInvariant()) || string.Equals(f.Key.Replace("_", ""), t.Key.Replace("_", ""), StringComparison.OrdinalIgnoreCase))) column = t.Key;
+                // a name with a prefix (strBusinessGSTIN, _AssesseeId): the longest column that ends it
+                if (column == null)
+                {
+                    string bare = f.Key.Replace("_", "").ToLowerInvariant();
+                    column = t.Columns.Keys.Where(c => c.Length >= 5 && c != t.Key && bare.EndsWith(c.Replace("_", ""))).OrderByDescending(c => c.Length).FirstOrDefault();
+                }
                 if (column == null || f.Value == null || where.Any(w => w.Key == column)) continue;
                 where.Add(new KeyValuePair<string, object>(column, Column(f.Value, t.Columns[column])));
             }
