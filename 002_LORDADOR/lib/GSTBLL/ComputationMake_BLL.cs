@@ -10,19 +10,19 @@ namespace GSTBLL
     {
         public string _DSComputation { get; set; }
 
-        public ComputationMake_BLL(object dealerType)
+        public ComputationMake_BLL(global::GSTUtility.DealerType dealerType)
         {
         }
 
-        public System.Collections.Generic.List<GSTEntity.SummaryDetail> GetSummaryResult(string strFilter)
+        public System.Collections.Generic.List<LORDADOR.SummaryDetail> GetSummaryResult(string strFilter)
         {
             if (DALC.IsSql(strFilter))
             {
                 DataSet given = BLLResult.Run(strFilter);
-                return default(System.Collections.Generic.List<GSTEntity.SummaryDetail>);
+                return default(System.Collections.Generic.List<LORDADOR.SummaryDetail>);
             }
             DataSet data = EntityStore.Select("ComputationMake", EntityStore.Named("strFilter", strFilter));
-            return default(System.Collections.Generic.List<GSTEntity.SummaryDetail>);
+            return default(System.Collections.Generic.List<LORDADOR.SummaryDetail>);
         }
     }
 }

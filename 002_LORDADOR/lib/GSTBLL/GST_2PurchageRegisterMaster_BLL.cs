@@ -272,11 +272,11 @@ namespace GSTBLL
             result += EntityStore.Save(DataGST_2PurchageRegisterMaster);
         }
 
-        public System.Data.DataSet LoadHSNInfo(long __AssesseeId, long __PremiseId, int __FinYear, int __MonthId, object gSTR_2, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet LoadHSNInfo(long __AssesseeId, long __PremiseId, int __FinYear, int __MonthId, global::GSTUtility.ReturnType gSTR_2, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("__AssesseeId", __AssesseeId, "__PremiseId", __PremiseId, "__FinYear", __FinYear, "__MonthId", __MonthId, "gSTR_2", gSTR_2));
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("__AssesseeId", __AssesseeId, "__PremiseId", __PremiseId, "__FinYear", __FinYear, "__MonthId", __MonthId));
                 BLLResult.Succeed(ref error);
                 return data;
             }

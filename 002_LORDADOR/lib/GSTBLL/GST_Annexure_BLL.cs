@@ -80,12 +80,12 @@ namespace GSTBLL
             return BLLResult.Any(data);
         }
 
-        public System.Data.DataSet GetGSTAnnexure(long assesseeCode, long premisesCode, int fyear, object aNNEXUREI_COMPOSITION, out global::WebtelException.WebtelException error)
+        public System.Data.DataSet GetGSTAnnexure(long assesseeCode, long premisesCode, int fyear, global::GSTUtility.FormType aNNEXUREI_COMPOSITION, out global::WebtelException.WebtelException error)
         {
             error = null;
             try
             {
-                DataSet data = EntityStore.Select("Annexure", EntityStore.Named("assesseeCode", assesseeCode, "premisesCode", premisesCode, "fyear", fyear, "aNNEXUREI_COMPOSITION", aNNEXUREI_COMPOSITION));
+                DataSet data = EntityStore.Select("Annexure", EntityStore.Named("assesseeCode", assesseeCode, "premisesCode", premisesCode, "fyear", fyear));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -96,11 +96,11 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet Get_AnnexureComment(long bL_AssessID, long bL_PremiseID, int bL_ReturnYear, int guid, object bL_FormType, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet Get_AnnexureComment(long bL_AssessID, long bL_PremiseID, int bL_ReturnYear, int guid, global::GSTUtility.FormType bL_FormType, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("AnnexureComment", EntityStore.Named("bL_AssessID", bL_AssessID, "bL_PremiseID", bL_PremiseID, "bL_ReturnYear", bL_ReturnYear, "guid", guid, "bL_FormType", bL_FormType));
+                DataSet data = EntityStore.Select("AnnexureComment", EntityStore.Named("bL_AssessID", bL_AssessID, "bL_PremiseID", bL_PremiseID, "bL_ReturnYear", bL_ReturnYear, "guid", guid));
                 BLLResult.Succeed(ref error);
                 return data;
             }

@@ -12,12 +12,12 @@ namespace GSTBLL
         public GSTEntity.GST_PremiseAuditorMapping Data_GST_PremiseAuditorMapping { get; set; } = new GSTEntity.GST_PremiseAuditorMapping();
         public string Master_DordaviaException { get; set; }
 
-        public System.Data.DataSet GetAssessment_PreniseAuditorName(long assesseeId, long premiseId, int fyear, object assessment, out global::DordaviaException.DordaviaException error)
+        public System.Data.DataSet GetAssessment_PreniseAuditorName(long assesseeId, long premiseId, int fyear, global::GSTUtility.FormType assessment, out global::DordaviaException.DordaviaException error)
         {
             error = null;
             try
             {
-                DataSet data = EntityStore.Select("GST_AuditorMaster", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "fyear", fyear, "assessment", assessment));
+                DataSet data = EntityStore.Select("GST_AuditorMaster", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "fyear", fyear));
                 BLLResult.Succeed(ref error);
                 return data;
             }

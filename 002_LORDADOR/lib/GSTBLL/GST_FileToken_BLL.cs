@@ -60,12 +60,12 @@ namespace GSTBLL
             return BLLResult.Any(data);
         }
 
-        public System.Data.DataSet GetFileToken(long assesseeCode, long premisesCode, int fyear, object gSTR4A, out global::WebtelException.WebtelException error)
+        public System.Data.DataSet GetFileToken(long assesseeCode, long premisesCode, int fyear, global::GSTUtility.ReturnType gSTR4A, out global::WebtelException.WebtelException error)
         {
             error = null;
             try
             {
-                DataSet data = EntityStore.Select("GST_FileTokenMaster", EntityStore.Named("assesseeCode", assesseeCode, "premisesCode", premisesCode, "fyear", fyear, "gSTR4A", gSTR4A));
+                DataSet data = EntityStore.Select("GST_FileTokenMaster", EntityStore.Named("assesseeCode", assesseeCode, "premisesCode", premisesCode, "fyear", fyear));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -76,9 +76,9 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetReturnStatus(object timerStartTicks, object timerEndTicks, int retryCount, object returnStatus, ref object lastException)
+        public System.Data.DataSet GetReturnStatus(object timerStartTicks, object timerEndTicks, int retryCount, global::GSTUtility.ReturnType returnStatus, ref object lastException)
         {
-            DataSet data = EntityStore.Select("GST_FileTokenMaster", EntityStore.Named("timerStartTicks", timerStartTicks, "timerEndTicks", timerEndTicks, "retryCount", retryCount, "returnStatus", returnStatus));
+            DataSet data = EntityStore.Select("GST_FileTokenMaster", EntityStore.Named("timerStartTicks", timerStartTicks, "timerEndTicks", timerEndTicks, "retryCount", retryCount));
             return data;
         }
 

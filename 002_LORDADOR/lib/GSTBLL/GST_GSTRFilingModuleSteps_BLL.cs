@@ -10,10 +10,16 @@ namespace GSTBLL
     {
         public GSTEntity.GST_GSTRFilingModuleSteps DataEntGST_GSTRFilingModuleSteps { get; set; } = new GSTEntity.GST_GSTRFilingModuleSteps();
 
-        public System.Data.DataSet GetGSTRFilingStepsDs(object selectedMonth, object gstinId, object financialYear, object p3, string p4, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet GetGSTRFilingStepsDs(object selectedMonth, object gstinId, object financialYear, string p3, string p4, ref global::WebtelException.WebtelException error)
         {
             try
             {
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
                 if (DALC.IsSql(p4))
                 {
                     DataSet given = BLLResult.Run(p4);
@@ -31,10 +37,16 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetGST_GSTRFilingModuleSteps(long longValueOne, long longValueTwo, int p2, int intValue, object p4, object file, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet GetGST_GSTRFilingModuleSteps(long longValueOne, long longValueTwo, int p2, int intValue, string p4, object file, ref global::WebtelException.WebtelException error)
         {
             try
             {
+                if (DALC.IsSql(p4))
+                {
+                    DataSet given = BLLResult.Run(p4);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
                 DataSet data = EntityStore.Select("GST_GSTRFilingModuleSteps", EntityStore.Named("longValueOne", longValueOne, "longValueTwo", longValueTwo, "p2", p2, "intValue", intValue, "p4", p4, "file", file));
                 BLLResult.Succeed(ref error);
                 return data;

@@ -90,10 +90,16 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetFilingGSTR11Summary_OnlyGet_DataSetRecord(long asseesseID, long premiseID, int fyear, int monthId, object p4, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet GetFilingGSTR11Summary_OnlyGet_DataSetRecord(long asseesseID, long premiseID, int fyear, int monthId, string p4, ref global::WebtelException.WebtelException error)
         {
             try
             {
+                if (DALC.IsSql(p4))
+                {
+                    DataSet given = BLLResult.Run(p4);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
                 DataSet data = EntityStore.Select("GST_GSTRFilingStatus", EntityStore.Named("asseesseID", asseesseID, "premiseID", premiseID, "fyear", fyear, "monthId", monthId, "p4", p4));
                 BLLResult.Succeed(ref error);
                 return data;
@@ -105,10 +111,16 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetGSTNData(long _Assesseeid, long _PremiseId, int _Fyear, int _MonthId, object p4, ref global::DordaviaException.DordaviaException error)
+        public System.Data.DataSet GetGSTNData(long _Assesseeid, long _PremiseId, int _Fyear, int _MonthId, string p4, ref global::DordaviaException.DordaviaException error)
         {
             try
             {
+                if (DALC.IsSql(p4))
+                {
+                    DataSet given = BLLResult.Run(p4);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
                 DataSet data = EntityStore.Select("GST_GSTRFilingStatus", EntityStore.Named("_Assesseeid", _Assesseeid, "_PremiseId", _PremiseId, "_Fyear", _Fyear, "_MonthId", _MonthId, "p4", p4));
                 BLLResult.Succeed(ref error);
                 return data;
@@ -120,10 +132,16 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetGSTR3BSummary(object p0, object p1, int objFYear, int objMonthId, object p4, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet GetGSTR3BSummary(object p0, object p1, int objFYear, int objMonthId, string p4, ref global::WebtelException.WebtelException error)
         {
             try
             {
+                if (DALC.IsSql(p4))
+                {
+                    DataSet given = BLLResult.Run(p4);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
                 DataSet data = EntityStore.Select("GST_GSTRFilingStatus", EntityStore.Named("p0", p0, "p1", p1, "objFYear", objFYear, "objMonthId", objMonthId, "p4", p4));
                 BLLResult.Succeed(ref error);
                 return data;
@@ -135,8 +153,13 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetGSTR9Data(object timerStartTicks, object timerEndTicks, int retryCount, int p3, object p4, ref object lastException)
+        public System.Data.DataSet GetGSTR9Data(object timerStartTicks, object timerEndTicks, int retryCount, int p3, string p4, ref object lastException)
         {
+            if (DALC.IsSql(p4))
+            {
+                DataSet given = BLLResult.Run(p4);
+                return given;
+            }
             DataSet data = EntityStore.Select("GST_GSTRFilingStatus", EntityStore.Named("timerStartTicks", timerStartTicks, "timerEndTicks", timerEndTicks, "retryCount", retryCount, "p3", p3, "p4", p4));
             return data;
         }
@@ -419,11 +442,17 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet SelectDetails(object userId, object gSTIN_UIN, object companyCode, object financialYearCode, object p4, out global::WebtelException.WebtelException error)
+        public System.Data.DataSet SelectDetails(object userId, object gSTIN_UIN, object companyCode, object financialYearCode, string p4, out global::WebtelException.WebtelException error)
         {
             error = null;
             try
             {
+                if (DALC.IsSql(p4))
+                {
+                    DataSet given = BLLResult.Run(p4);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
                 DataSet data = EntityStore.Select("GST_GSTRFilingStatus", EntityStore.Named("userId", userId, "gSTIN_UIN", gSTIN_UIN, "companyCode", companyCode, "financialYearCode", financialYearCode, "p4", p4));
                 BLLResult.Succeed(ref error);
                 return data;
@@ -435,10 +464,16 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet SelectGSTRFilingStatus(long assesseeid, long premiseId, int fyear, int monthId, object p4, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet SelectGSTRFilingStatus(long assesseeid, long premiseId, int fyear, int monthId, string p4, ref global::WebtelException.WebtelException error)
         {
             try
             {
+                if (DALC.IsSql(p4))
+                {
+                    DataSet given = BLLResult.Run(p4);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
                 DataSet data = EntityStore.Select("GST_GSTRFilingStatus", EntityStore.Named("assesseeid", assesseeid, "premiseId", premiseId, "fyear", fyear, "monthId", monthId, "p4", p4));
                 BLLResult.Succeed(ref error);
                 return data;

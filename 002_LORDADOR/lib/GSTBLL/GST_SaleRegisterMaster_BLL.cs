@@ -148,7 +148,7 @@ namespace GSTBLL
             return true;
         }
 
-        public bool DeleteData(int fiscalMonthId, object clsa, string tableName, object p3, long amountFrom, long amountTo, System.Collections.ArrayList arrGUID_GST, string remarks, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTransaction)
+        public bool DeleteData(int fiscalMonthId, object clsa, string tableName, string p3, long amountFrom, long amountTo, System.Collections.ArrayList arrGUID_GST, string remarks, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTransaction)
         {
             try
             {
@@ -161,6 +161,12 @@ namespace GSTBLL
                 if (DALC.IsSql(tableName))
                 {
                     DataSet given = BLLResult.Run(tableName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -182,7 +188,7 @@ namespace GSTBLL
             }
         }
 
-        public bool DeleteInvoices(int commonMonthid, int commonFanicalYear, string actionName, object p3, long commonAssesseeId, long commonOfficeID, System.Collections.ArrayList ids, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction log)
+        public bool DeleteInvoices(int commonMonthid, int commonFanicalYear, string actionName, string p3, long commonAssesseeId, long commonOfficeID, System.Collections.ArrayList ids, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction log)
         {
             try
             {
@@ -195,6 +201,12 @@ namespace GSTBLL
                 if (DALC.IsSql(actionName))
                 {
                     DataSet given = BLLResult.Run(actionName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -216,7 +228,7 @@ namespace GSTBLL
             }
         }
 
-        public bool DeleteRecords(short curx, int curw, string reportType, object p3, long cury, long periodTo, System.Collections.ArrayList arrayList, string message, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction log)
+        public bool DeleteRecords(short curx, int curw, string reportType, string p3, long cury, long periodTo, System.Collections.ArrayList arrayList, string message, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction log)
         {
             try
             {
@@ -229,6 +241,12 @@ namespace GSTBLL
                 if (DALC.IsSql(reportType))
                 {
                     DataSet given = BLLResult.Run(reportType);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -250,7 +268,7 @@ namespace GSTBLL
             }
         }
 
-        public bool DeleteRegisterMaster(object dacb, int financialYear, string p2, object p3, object dacc, object dacd, System.Collections.ArrayList saleStamp, string comment, ref object dabr, global::GSTEntity.LogTransaction lgTran)
+        public bool DeleteRegisterMaster(object dacb, int financialYear, string p2, string p3, object dacc, object dacd, System.Collections.ArrayList saleStamp, string comment, ref object dabr, global::GSTEntity.LogTransaction lgTran)
         {
             if (BLLResult.AllSql(saleStamp))
             {
@@ -260,6 +278,11 @@ namespace GSTBLL
             if (DALC.IsSql(p2))
             {
                 DataSet given = BLLResult.Run(p2);
+                return BLLResult.Any(given);
+            }
+            if (DALC.IsSql(p3))
+            {
+                DataSet given = BLLResult.Run(p3);
                 return BLLResult.Any(given);
             }
             if (DALC.IsSql(comment))
@@ -272,13 +295,13 @@ namespace GSTBLL
             return true;
         }
 
-        public bool DeleteSaleRegister(int companyCode, int daxm, string p2, object p3, long daxp, long maxAmount, System.Collections.ArrayList lstMasterIDs, string strTableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction oLog)
+        public bool DeleteSaleRegister(int monthId, int financialYear, string p2, string p3, long assesseid, long premiseid, System.Collections.ArrayList invoiceIds, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction oLog)
         {
             try
             {
-                if (BLLResult.AllSql(lstMasterIDs))
+                if (BLLResult.AllSql(invoiceIds))
                 {
-                    DataSet given = BLLResult.RunAll(lstMasterIDs);
+                    DataSet given = BLLResult.RunAll(invoiceIds);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -288,9 +311,15 @@ namespace GSTBLL
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
-                if (DALC.IsSql(strTableName))
+                if (DALC.IsSql(p3))
                 {
-                    DataSet given = BLLResult.Run(strTableName);
+                    DataSet given = BLLResult.Run(p3);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(tableName))
+                {
+                    DataSet given = BLLResult.Run(tableName);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -306,7 +335,7 @@ namespace GSTBLL
             }
         }
 
-        public bool DeleteTransaction(object monthId, object yearId, string sectionName, object p3, object assesseeId, object premiseId, System.Collections.ArrayList invoiceIds, string tableName, ref object saveStatus, global::GSTEntity.LogTransaction log)
+        public bool DeleteTransaction(object monthId, object yearId, string sectionName, string p3, object assesseeId, object premiseId, System.Collections.ArrayList invoiceIds, string tableName, ref object saveStatus, global::GSTEntity.LogTransaction log)
         {
             if (BLLResult.AllSql(invoiceIds))
             {
@@ -316,6 +345,11 @@ namespace GSTBLL
             if (DALC.IsSql(sectionName))
             {
                 DataSet given = BLLResult.Run(sectionName);
+                return BLLResult.Any(given);
+            }
+            if (DALC.IsSql(p3))
+            {
+                DataSet given = BLLResult.Run(p3);
                 return BLLResult.Any(given);
             }
             if (DALC.IsSql(tableName))
@@ -467,7 +501,7 @@ namespace GSTBLL
             }
         }
 
-        public bool FunFileB2cGstr_4_Return(int _MONTH, int _YEAR, string userType, object p3, long _ASSIID, long _PRID, System.Collections.ArrayList srNoList, string gstrBOID, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction _UserLogTransactionObject)
+        public bool FunFileB2cGstr_4_Return(int _MONTH, int _YEAR, string userType, string p3, long _ASSIID, long _PRID, System.Collections.ArrayList srNoList, string gstrBOID, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction _UserLogTransactionObject)
         {
             try
             {
@@ -480,6 +514,12 @@ namespace GSTBLL
                 if (DALC.IsSql(userType))
                 {
                     DataSet given = BLLResult.Run(userType);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -511,7 +551,7 @@ namespace GSTBLL
             return data;
         }
 
-        public bool GST_DeleteInvoiceWise(short lowerDayLimit, int documentType, string formName, object p3, long assesseeId, long premiseId, System.Collections.ArrayList m_ListOfInvoiceId, string section, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTransaction)
+        public bool GST_DeleteInvoiceWise(short lowerDayLimit, int documentType, string formName, string p3, long assesseeId, long premiseId, System.Collections.ArrayList m_ListOfInvoiceId, string section, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTransaction)
         {
             try
             {
@@ -524,6 +564,12 @@ namespace GSTBLL
                 if (DALC.IsSql(formName))
                 {
                     DataSet given = BLLResult.Run(formName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -720,11 +766,11 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetPartywiseGSTR1Summary(long mAssesseeId, long mPremiseId, int mFyear, int mMonthId, object p4, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet GetPartywiseGSTR1Summary(long mAssesseeId, long mPremiseId, int mFyear, int mMonthId, global::GSTUtility.ReturnType p4, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("mAssesseeId", mAssesseeId, "mPremiseId", mPremiseId, "mFyear", mFyear, "mMonthId", mMonthId, "p4", p4));
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("mAssesseeId", mAssesseeId, "mPremiseId", mPremiseId, "mFyear", mFyear, "mMonthId", mMonthId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -735,11 +781,11 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetSaleHsnDetails(long m_AssesseeID, long m_PremiseID, int m_Fyear, int m_Month, object p4, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet GetSaleHsnDetails(long m_AssesseeID, long m_PremiseID, int m_Fyear, int m_Month, global::GSTUtility.ReturnType p4, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("m_AssesseeID", m_AssesseeID, "m_PremiseID", m_PremiseID, "m_Fyear", m_Fyear, "m_Month", m_Month, "p4", p4));
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("m_AssesseeID", m_AssesseeID, "m_PremiseID", m_PremiseID, "m_Fyear", m_Fyear, "m_Month", m_Month));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -938,13 +984,19 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet Import_B2B_Invoice_data_both_Mode(short selectedMonth, int partyCount, object chkSrc, object p3, long lastRowId, long maxRowId, System.Collections.ArrayList invoiceIDList, string importTableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objTransLog)
+        public System.Data.DataSet Import_B2B_Invoice_data_both_Mode(short selectedMonth, int partyCount, object chkSrc, string p3, long lastRowId, long maxRowId, System.Collections.ArrayList invoiceIDList, string importTableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objTransLog)
         {
             try
             {
                 if (BLLResult.AllSql(invoiceIDList))
                 {
                     DataSet given = BLLResult.RunAll(invoiceIDList);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return given;
                 }
@@ -1022,7 +1074,7 @@ namespace GSTBLL
             }
         }
 
-        public bool ModifyRecords(int iMonthId, int iFyear, string comments, object p3, long iAssesseeid, long iPremiseId, System.Collections.ArrayList dataSetArr, string assestName, ref global::DordaviaException.DordaviaException error, global::GSTEntity.LogTransaction logtransl)
+        public bool ModifyRecords(int iMonthId, int iFyear, string comments, string p3, long iAssesseeid, long iPremiseId, System.Collections.ArrayList dataSetArr, string assestName, ref global::DordaviaException.DordaviaException error, global::GSTEntity.LogTransaction logtransl)
         {
             try
             {
@@ -1035,6 +1087,12 @@ namespace GSTBLL
                 if (DALC.IsSql(comments))
                 {
                     DataSet given = BLLResult.Run(comments);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -1075,7 +1133,7 @@ namespace GSTBLL
             }
         }
 
-        public bool PostPurchaseAmendment(int monthId, int ayear, string strColumnName, object p3, long fassesseeid, long fpremiseid, System.Collections.ArrayList arrIds, string strTableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLog)
+        public bool PostPurchaseAmendment(int monthId, int ayear, string strColumnName, string p3, long fassesseeid, long fpremiseid, System.Collections.ArrayList arrIds, string strTableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLog)
         {
             try
             {
@@ -1088,6 +1146,12 @@ namespace GSTBLL
                 if (DALC.IsSql(strColumnName))
                 {
                     DataSet given = BLLResult.Run(strColumnName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -1244,7 +1308,7 @@ namespace GSTBLL
             }
         }
 
-        public bool Save(object pendingAction, object tableType, string p2, object p3, object taxableValue, object igstValue, System.Collections.ArrayList arlTemp, string strTemp, out object cipy, object p9)
+        public bool Save(object pendingAction, object tableType, string p2, string p3, object taxableValue, object igstValue, System.Collections.ArrayList arlTemp, string strTemp, out object cipy, object p9)
         {
             cipy = default(object);
             if (BLLResult.AllSql(arlTemp))
@@ -1255,6 +1319,11 @@ namespace GSTBLL
             if (DALC.IsSql(p2))
             {
                 DataSet given = BLLResult.Run(p2);
+                return BLLResult.Any(given);
+            }
+            if (DALC.IsSql(p3))
+            {
+                DataSet given = BLLResult.Run(p3);
                 return BLLResult.Any(given);
             }
             if (DALC.IsSql(strTemp))
@@ -1299,7 +1368,7 @@ namespace GSTBLL
             }
         }
 
-        public bool SaveAmendment(int _iMonthId, int _iFYear, string p2, object p3, long filterAssesseeId, long filterPremiumId, System.Collections.ArrayList partyIds, System.Collections.ArrayList registerIds, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction _objLog)
+        public bool SaveAmendment(int _iMonthId, int _iFYear, string p2, string p3, long filterAssesseeId, long filterPremiumId, System.Collections.ArrayList partyIds, System.Collections.ArrayList registerIds, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction _objLog)
         {
             try
             {
@@ -1318,6 +1387,12 @@ namespace GSTBLL
                 if (DALC.IsSql(p2))
                 {
                     DataSet given = BLLResult.Run(p2);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -1377,7 +1452,7 @@ namespace GSTBLL
             }
         }
 
-        public bool SaveGSTR4PurchaseToDataBase(int returnYear, int fromPeriod, string strStateId, object p3, long companyId, long branchId, System.Collections.ArrayList alErrors, string strUserName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTransaction)
+        public bool SaveGSTR4PurchaseToDataBase(int returnYear, int fromPeriod, string strStateId, string p3, long companyId, long branchId, System.Collections.ArrayList alErrors, string strUserName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTransaction)
         {
             try
             {
@@ -1390,6 +1465,12 @@ namespace GSTBLL
                 if (DALC.IsSql(strStateId))
                 {
                     DataSet given = BLLResult.Run(strStateId);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -1439,7 +1520,7 @@ namespace GSTBLL
             }
         }
 
-        public bool SavePurchageRegister(int p0, int p1, string sDateTime, object p3, long assesseeId, long companyId, System.Collections.ArrayList _ArrayList, string sFinYear, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction _LogTransaction)
+        public bool SavePurchageRegister(int p0, int p1, string sDateTime, string p3, long assesseeId, long companyId, System.Collections.ArrayList _ArrayList, string sFinYear, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction _LogTransaction)
         {
             try
             {
@@ -1452,6 +1533,12 @@ namespace GSTBLL
                 if (DALC.IsSql(sDateTime))
                 {
                     DataSet given = BLLResult.Run(sDateTime);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -1473,7 +1560,7 @@ namespace GSTBLL
             }
         }
 
-        public bool SaveReturnRegister(short selectedMonth, int partyCount, string returnSection, object p3, long lastRowId, long maxRowId, System.Collections.ArrayList registerIds, string remarks, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction logTransaction)
+        public bool SaveReturnRegister(short selectedMonth, int partyCount, string returnSection, string p3, long lastRowId, long maxRowId, System.Collections.ArrayList registerIds, string remarks, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction logTransaction)
         {
             try
             {
@@ -1486,6 +1573,12 @@ namespace GSTBLL
                 if (DALC.IsSql(returnSection))
                 {
                     DataSet given = BLLResult.Run(returnSection);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -1577,7 +1670,7 @@ namespace GSTBLL
             }
         }
 
-        public bool UpdateInactiveRowInRecordset(object returnMonth, object registerNumber, string str_TableName, object p3, object csoo, object csop, System.Collections.ArrayList list_TransId, string str_KeyColumn, ref object lastException, global::GSTEntity.LogTransaction objLogTransaction)
+        public bool UpdateInactiveRowInRecordset(object returnMonth, object registerNumber, string str_TableName, string p3, object csoo, object csop, System.Collections.ArrayList list_TransId, string str_KeyColumn, ref object lastException, global::GSTEntity.LogTransaction objLogTransaction)
         {
             if (BLLResult.AllSql(list_TransId))
             {
@@ -1587,6 +1680,11 @@ namespace GSTBLL
             if (DALC.IsSql(str_TableName))
             {
                 DataSet given = BLLResult.Run(str_TableName);
+                return BLLResult.Any(given);
+            }
+            if (DALC.IsSql(p3))
+            {
+                DataSet given = BLLResult.Run(p3);
                 return BLLResult.Any(given);
             }
             if (DALC.IsSql(str_KeyColumn))
@@ -1599,7 +1697,7 @@ namespace GSTBLL
             return true;
         }
 
-        public bool UpdatePurchaseStatus(int branchId, int financialMonth, string columnName, object p3, long assesseeId, long companyId, System.Collections.ArrayList purchaseIds, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction logTransaction)
+        public bool UpdatePurchaseStatus(int branchId, int financialMonth, string columnName, string p3, long assesseeId, long companyId, System.Collections.ArrayList purchaseIds, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction logTransaction)
         {
             try
             {
@@ -1612,6 +1710,12 @@ namespace GSTBLL
                 if (DALC.IsSql(columnName))
                 {
                     DataSet given = BLLResult.Run(columnName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -1633,7 +1737,7 @@ namespace GSTBLL
             }
         }
 
-        public bool UpdateReturnStatus(int month, int fyear, string invoiceType, object p3, long assesseeId, long premiseId, System.Collections.ArrayList alist, string status, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction logTransaction)
+        public bool UpdateReturnStatus(int month, int fyear, string invoiceType, string p3, long assesseeId, long premiseId, System.Collections.ArrayList alist, string status, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction logTransaction)
         {
             try
             {
@@ -1646,6 +1750,12 @@ namespace GSTBLL
                 if (DALC.IsSql(invoiceType))
                 {
                     DataSet given = BLLResult.Run(invoiceType);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -1667,7 +1777,7 @@ namespace GSTBLL
             }
         }
 
-        public bool UpdateSaleDocImportMaster(object chub, object chua, string p2, object p3, object chuc, object chud, System.Collections.ArrayList vchNoList, string transactionType, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLog)
+        public bool UpdateSaleDocImportMaster(object chub, object chua, string p2, string p3, object chuc, object chud, System.Collections.ArrayList vchNoList, string transactionType, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLog)
         {
             try
             {
@@ -1680,6 +1790,12 @@ namespace GSTBLL
                 if (DALC.IsSql(p2))
                 {
                     DataSet given = BLLResult.Run(p2);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -1701,7 +1817,7 @@ namespace GSTBLL
             }
         }
 
-        public bool UpdateSaleRegister(object companyId, object branchId, string strPOLine_No, object p3, object assesseeId, object premiseId, System.Collections.ArrayList theGSTProductInformationArrayList, string strAuditforSaleRegister, ref object webtelError, global::GSTEntity.LogTransaction objlogtransaction)
+        public bool UpdateSaleRegister(object companyId, object branchId, string strPOLine_No, string p3, object assesseeId, object premiseId, System.Collections.ArrayList theGSTProductInformationArrayList, string strAuditforSaleRegister, ref object webtelError, global::GSTEntity.LogTransaction objlogtransaction)
         {
             if (BLLResult.AllSql(theGSTProductInformationArrayList))
             {
@@ -1711,6 +1827,11 @@ namespace GSTBLL
             if (DALC.IsSql(strPOLine_No))
             {
                 DataSet given = BLLResult.Run(strPOLine_No);
+                return BLLResult.Any(given);
+            }
+            if (DALC.IsSql(p3))
+            {
+                DataSet given = BLLResult.Run(p3);
                 return BLLResult.Any(given);
             }
             if (DALC.IsSql(strAuditforSaleRegister))

@@ -8,11 +8,11 @@ namespace GSTBLL
 {
     public class Gst_Returns_BLL
     {
-        public System.Data.DataSet DownloadReturnFromUtility(long startTicks, long endTicks, int pageIndex, int rowCount, object returnType, object download, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet DownloadReturnFromUtility(long startTicks, long endTicks, int pageIndex, int rowCount, global::GSTUtility.ReturnType returnType, global::GSTUtility.ReturnAction download, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("Gst_Returns", EntityStore.Named("startTicks", startTicks, "endTicks", endTicks, "pageIndex", pageIndex, "rowCount", rowCount, "returnType", returnType, "download", download));
+                DataSet data = EntityStore.Select("Gst_Returns", EntityStore.Named("startTicks", startTicks, "endTicks", endTicks, "pageIndex", pageIndex, "rowCount", rowCount));
                 BLLResult.Succeed(ref error);
                 return data;
             }

@@ -60,11 +60,11 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetAsPerTable(object _9C, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet GetAsPerTable(global::GSTUtility.FormType _9C, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("TemplateUtility", EntityStore.Named("_9C", _9C));
+                DataSet data = EntityStore.Select("TemplateUtility", null);
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -90,12 +90,12 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetFormTemplateParameter(object aNNEXUREI_COMPOSITION, out global::WebtelException.WebtelException error)
+        public System.Data.DataSet GetFormTemplateParameter(global::GSTUtility.FormType aNNEXUREI_COMPOSITION, out global::WebtelException.WebtelException error)
         {
             error = null;
             try
             {
-                DataSet data = EntityStore.Select("TemplateUtility", EntityStore.Named("aNNEXUREI_COMPOSITION", aNNEXUREI_COMPOSITION));
+                DataSet data = EntityStore.Select("TemplateUtility", null);
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -182,11 +182,11 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetSystemTemplate(object jSON_MAPPING, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet GetSystemTemplate(global::GSTUtility.FormType jSON_MAPPING, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("TemplateUtility", EntityStore.Named("jSON_MAPPING", jSON_MAPPING));
+                DataSet data = EntityStore.Select("TemplateUtility", null);
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -212,11 +212,11 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetTemplate(object reports, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet GetTemplate(global::GSTUtility.FormType reports, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("TemplateUtility", EntityStore.Named("reports", reports));
+                DataSet data = EntityStore.Select("TemplateUtility", null);
                 BLLResult.Succeed(ref error);
                 return data;
             }

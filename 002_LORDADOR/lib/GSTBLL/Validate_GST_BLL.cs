@@ -81,11 +81,11 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet ValidateGetGSTR1RetStatus(global::GSTBLL.GST_2ATransactions_BLL p0, long assesseeId, long premiseId, int financialYear, int defaultPeriodMonth, object b2B, object b2b, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet ValidateGetGSTR1RetStatus(global::GSTBLL.GST_2ATransactions_BLL p0, long assesseeId, long premiseId, int financialYear, int defaultPeriodMonth, global::GSTUtility.ReturnType b2B, global::GSTUtility.ReturnModule b2b, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("Validate_GST", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "financialYear", financialYear, "defaultPeriodMonth", defaultPeriodMonth, "b2B", b2B, "b2b", b2b));
+                DataSet data = EntityStore.Select("Validate_GST", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "financialYear", financialYear, "defaultPeriodMonth", defaultPeriodMonth));
                 BLLResult.Succeed(ref error);
                 return data;
             }
