@@ -301,10 +301,10 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetItemList()
+        public System.Collections.Generic.List<global::GSTEntity.EntityPChild> GetItemList()
         {
             DataSet data = EntityStore.Select("GST2_DbCrPurchaseDetails", null);
-            return data;
+            return EntityStore.List<global::GSTEntity.EntityPChild>(BLLResult.Table(data));
         }
 
         public System.Data.DataSet GetRegisterDataset(long lastRowId, long maxRowId, int partyCount, short selectedMonth, ref global::WebtelException.WebtelException error)

@@ -183,10 +183,10 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetItemList()
+        public System.Collections.Generic.List<global::GSTEntity.EntityPChild> GetItemList()
         {
             DataSet data = EntityStore.Select("GST_2purchaseregistermaster", null);
-            return data;
+            return EntityStore.List<global::GSTEntity.EntityPChild>(BLLResult.Table(data));
         }
 
         public System.Data.DataSet GetPurchageRegTransaction(long assesseeId, long companyId, int financialMonth, ref global::WebtelException.WebtelException error)
@@ -272,11 +272,11 @@ namespace GSTBLL
             result += EntityStore.Save(DataGST_2PurchageRegisterMaster);
         }
 
-        public System.Data.DataSet LoadHSNInfo(long __AssesseeId, long __PremiseId, int __FinYear, int __MonthId, object gSTR_2, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet LoadHSNInfo(long __AssesseeId, long __PremiseId, int __FinYear, int __MonthId, global::GSTUtility.ReturnType gSTR_2, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("__AssesseeId", __AssesseeId, "__PremiseId", __PremiseId, "__FinYear", __FinYear, "__MonthId", __MonthId, "gSTR_2", gSTR_2));
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("__AssesseeId", __AssesseeId, "__PremiseId", __PremiseId, "__FinYear", __FinYear, "__MonthId", __MonthId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -397,6 +397,21 @@ namespace GSTBLL
                 BLLResult.Fail(ref error, e);
                 return default(System.Data.DataSet);
             }
+        }
+
+        public static void InsertGST2ItemwisePurchaseRegister(GST_2PurchageRegisterMaster_BLL GST2PurchageRegist)
+        {
+            long result = EntityStore.Save(GST2PurchageRegist.DataGST_2PurchageRegisterMaster);
+        }
+
+        public static void InsertGST2PurchageItemRegister(GST_2PurchageRegisterMaster_BLL GST2PurchageRegist)
+        {
+            long result = EntityStore.Save(GST2PurchageRegist.DataGST_2PurchageRegisterMaster);
+        }
+
+        public static void SaveDataToDB(GST_2PurchageRegisterMaster_BLL GST2PurchageRegist)
+        {
+            long result = EntityStore.Save(GST2PurchageRegist.DataGST_2PurchageRegisterMaster);
         }
     }
 }

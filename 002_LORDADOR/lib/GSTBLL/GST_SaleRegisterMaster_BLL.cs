@@ -148,19 +148,25 @@ namespace GSTBLL
             return true;
         }
 
-        public bool DeleteData(int fiscalMonthId, object clsa, string tableName, object p3, long amountFrom, long amountTo, System.Collections.ArrayList arrGUID_GST, string remarks, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTransaction)
+        public bool DeleteData(int fiscalMonthId, object clsa, string tableName, string p3, long amountFrom, long amountTo, System.Collections.ArrayList arrGUID_GST, string remarks, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTransaction)
         {
             try
             {
                 if (BLLResult.AllSql(arrGUID_GST))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrGUID_GST));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(arrGUID_GST);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(tableName))
                 {
                     DataSet given = BLLResult.Run(tableName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -182,19 +188,25 @@ namespace GSTBLL
             }
         }
 
-        public bool DeleteInvoices(int commonMonthid, int commonFanicalYear, string actionName, object p3, long commonAssesseeId, long commonOfficeID, System.Collections.ArrayList ids, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction log)
+        public bool DeleteInvoices(int commonMonthid, int commonFanicalYear, string actionName, string p3, long commonAssesseeId, long commonOfficeID, System.Collections.ArrayList ids, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction log)
         {
             try
             {
                 if (BLLResult.AllSql(ids))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(ids));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(ids);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(actionName))
                 {
                     DataSet given = BLLResult.Run(actionName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -216,19 +228,25 @@ namespace GSTBLL
             }
         }
 
-        public bool DeleteRecords(short curx, int curw, string reportType, object p3, long cury, long periodTo, System.Collections.ArrayList arrayList, string message, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction log)
+        public bool DeleteRecords(short curx, int curw, string reportType, string p3, long cury, long periodTo, System.Collections.ArrayList arrayList, string message, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction log)
         {
             try
             {
                 if (BLLResult.AllSql(arrayList))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrayList));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(arrayList);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(reportType))
                 {
                     DataSet given = BLLResult.Run(reportType);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -250,16 +268,21 @@ namespace GSTBLL
             }
         }
 
-        public bool DeleteRegisterMaster(object dacb, int financialYear, string p2, object p3, object dacc, object dacd, System.Collections.ArrayList saleStamp, string comment, ref object dabr, global::GSTEntity.LogTransaction lgTran)
+        public bool DeleteRegisterMaster(object dacb, int financialYear, string p2, string p3, object dacc, object dacd, System.Collections.ArrayList saleStamp, string comment, ref object dabr, global::GSTEntity.LogTransaction lgTran)
         {
             if (BLLResult.AllSql(saleStamp))
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(saleStamp));
-                return true;
+                DataSet given = BLLResult.RunAll(saleStamp);
+                return BLLResult.Any(given);
             }
             if (DALC.IsSql(p2))
             {
                 DataSet given = BLLResult.Run(p2);
+                return BLLResult.Any(given);
+            }
+            if (DALC.IsSql(p3))
+            {
+                DataSet given = BLLResult.Run(p3);
                 return BLLResult.Any(given);
             }
             if (DALC.IsSql(comment))
@@ -272,15 +295,15 @@ namespace GSTBLL
             return true;
         }
 
-        public bool DeleteSaleRegister(int companyCode, int daxm, string p2, object p3, long daxp, long maxAmount, System.Collections.ArrayList lstMasterIDs, string strTableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction oLog)
+        public bool DeleteSaleRegister(int monthId, int financialYear, string p2, string p3, long assesseid, long premiseid, System.Collections.ArrayList invoiceIds, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction oLog)
         {
             try
             {
-                if (BLLResult.AllSql(lstMasterIDs))
+                if (BLLResult.AllSql(invoiceIds))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(lstMasterIDs));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(invoiceIds);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(p2))
                 {
@@ -288,9 +311,15 @@ namespace GSTBLL
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
-                if (DALC.IsSql(strTableName))
+                if (DALC.IsSql(p3))
                 {
-                    DataSet given = BLLResult.Run(strTableName);
+                    DataSet given = BLLResult.Run(p3);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(tableName))
+                {
+                    DataSet given = BLLResult.Run(tableName);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -306,16 +335,21 @@ namespace GSTBLL
             }
         }
 
-        public bool DeleteTransaction(object monthId, object yearId, string sectionName, object p3, object assesseeId, object premiseId, System.Collections.ArrayList invoiceIds, string tableName, ref object saveStatus, global::GSTEntity.LogTransaction log)
+        public bool DeleteTransaction(object monthId, object yearId, string sectionName, string p3, object assesseeId, object premiseId, System.Collections.ArrayList invoiceIds, string tableName, ref object saveStatus, global::GSTEntity.LogTransaction log)
         {
             if (BLLResult.AllSql(invoiceIds))
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(invoiceIds));
-                return true;
+                DataSet given = BLLResult.RunAll(invoiceIds);
+                return BLLResult.Any(given);
             }
             if (DALC.IsSql(sectionName))
             {
                 DataSet given = BLLResult.Run(sectionName);
+                return BLLResult.Any(given);
+            }
+            if (DALC.IsSql(p3))
+            {
+                DataSet given = BLLResult.Run(p3);
                 return BLLResult.Any(given);
             }
             if (DALC.IsSql(tableName))
@@ -366,8 +400,8 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(arrQuery))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrQuery));
-                    BLLResult.Succeed(ref error, changed);
+                    DataSet given = BLLResult.RunAll(arrQuery);
+                    BLLResult.Succeed(ref error);
                     return;
                 }
                 long result = 0;
@@ -394,9 +428,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(queries))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(queries));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(queries);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 long result = 0;
                 if (pending.Count > 0)
@@ -424,8 +458,8 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(v_Query))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(v_Query));
-                    BLLResult.Succeed(ref error, changed);
+                    DataSet given = BLLResult.RunAll(v_Query);
+                    BLLResult.Succeed(ref error);
                     return;
                 }
                 long result = 0;
@@ -452,9 +486,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(alQuery))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(alQuery));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(alQuery);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", null);
                 BLLResult.Succeed(ref error);
@@ -467,19 +501,25 @@ namespace GSTBLL
             }
         }
 
-        public bool FunFileB2cGstr_4_Return(int _MONTH, int _YEAR, string userType, object p3, long _ASSIID, long _PRID, System.Collections.ArrayList srNoList, string gstrBOID, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction _UserLogTransactionObject)
+        public bool FunFileB2cGstr_4_Return(int _MONTH, int _YEAR, string userType, string p3, long _ASSIID, long _PRID, System.Collections.ArrayList srNoList, string gstrBOID, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction _UserLogTransactionObject)
         {
             try
             {
                 if (BLLResult.AllSql(srNoList))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(srNoList));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(srNoList);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(userType))
                 {
                     DataSet given = BLLResult.Run(userType);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -504,26 +544,32 @@ namespace GSTBLL
         {
             if (BLLResult.AllSql(parameters))
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(parameters));
-                return default(System.Data.DataSet);
+                DataSet given = BLLResult.RunAll(parameters);
+                return given;
             }
             DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("daxp", daxp, "maxAmount", maxAmount, "daxm", daxm, "companyCode", companyCode));
             return data;
         }
 
-        public bool GST_DeleteInvoiceWise(short lowerDayLimit, int documentType, string formName, object p3, long assesseeId, long premiseId, System.Collections.ArrayList m_ListOfInvoiceId, string section, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTransaction)
+        public bool GST_DeleteInvoiceWise(short lowerDayLimit, int documentType, string formName, string p3, long assesseeId, long premiseId, System.Collections.ArrayList m_ListOfInvoiceId, string section, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTransaction)
         {
             try
             {
                 if (BLLResult.AllSql(m_ListOfInvoiceId))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(m_ListOfInvoiceId));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(m_ListOfInvoiceId);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(formName))
                 {
                     DataSet given = BLLResult.Run(formName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -621,9 +667,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(isntlst))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(isntlst));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(isntlst);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("firstLongValue", firstLongValue, "secondLongValue", secondLongValue, "rowIndex", rowIndex, "pageIndex", pageIndex));
                 BLLResult.Succeed(ref error);
@@ -642,9 +688,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(alParameters))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(alParameters));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(alParameters);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("assesseeid", assesseeid, "premiseId", premiseId, "fyear", fyear, "monthId", monthId));
                 BLLResult.Succeed(ref error);
@@ -657,10 +703,10 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetItemList()
+        public System.Collections.Generic.List<global::GSTEntity.EntityPChild> GetItemList()
         {
             DataSet data = EntityStore.Select("GST_SaleRegisterMaster", null);
-            return data;
+            return EntityStore.List<global::GSTEntity.EntityPChild>(BLLResult.Table(data));
         }
 
         public System.Data.DataSet GetList(long _AsseesseID, long periodTo, int _FinancialYear, short _MonthId, System.Collections.ArrayList filters, ref global::WebtelException.WebtelException error)
@@ -669,9 +715,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(filters))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(filters));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(filters);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("_AsseesseID", _AsseesseID, "periodTo", periodTo, "_FinancialYear", _FinancialYear, "_MonthId", _MonthId));
                 BLLResult.Succeed(ref error);
@@ -690,9 +736,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(sqlQuery))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(sqlQuery));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(sqlQuery);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("a", a, "b", b, "c", c, "d", d));
                 BLLResult.Succeed(ref error);
@@ -720,11 +766,11 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetPartywiseGSTR1Summary(long mAssesseeId, long mPremiseId, int mFyear, int mMonthId, object p4, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet GetPartywiseGSTR1Summary(long mAssesseeId, long mPremiseId, int mFyear, int mMonthId, global::GSTUtility.ReturnType p4, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("mAssesseeId", mAssesseeId, "mPremiseId", mPremiseId, "mFyear", mFyear, "mMonthId", mMonthId, "p4", p4));
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("mAssesseeId", mAssesseeId, "mPremiseId", mPremiseId, "mFyear", mFyear, "mMonthId", mMonthId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -735,11 +781,11 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetSaleHsnDetails(long m_AssesseeID, long m_PremiseID, int m_Fyear, int m_Month, object p4, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet GetSaleHsnDetails(long m_AssesseeID, long m_PremiseID, int m_Fyear, int m_Month, global::GSTUtility.ReturnType p4, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("m_AssesseeID", m_AssesseeID, "m_PremiseID", m_PremiseID, "m_Fyear", m_Fyear, "m_Month", m_Month, "p4", p4));
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("m_AssesseeID", m_AssesseeID, "m_PremiseID", m_PremiseID, "m_Fyear", m_Fyear, "m_Month", m_Month));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -756,9 +802,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(filter))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(filter));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(filter);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("filterAssesseeId", filterAssesseeId, "filterPremiumId", filterPremiumId, "_iFYear", _iFYear, "_iMonthId", _iMonthId));
                 BLLResult.Succeed(ref error);
@@ -792,9 +838,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(alstCondition))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(alstCondition));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(alstCondition);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("lngAssesseeID", lngAssesseeID, "lngPremiseID", lngPremiseID, "intFinYear", intFinYear, "intFinMonth", intFinMonth));
                 BLLResult.Succeed(ref error);
@@ -844,9 +890,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(arrParams))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrParams));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(arrParams);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("_assessesId", _assessesId, "_premiseId", _premiseId, "currentRowIndex", currentRowIndex, "_currentMonth", _currentMonth));
                 BLLResult.Succeed(ref error);
@@ -907,9 +953,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(alObjListSrch))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(alObjListSrch));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(alObjListSrch);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "fY", fY, "monthid", monthid));
                 BLLResult.Succeed(ref error);
@@ -938,15 +984,21 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet Import_B2B_Invoice_data_both_Mode(short selectedMonth, int partyCount, object chkSrc, object p3, long lastRowId, long maxRowId, System.Collections.ArrayList invoiceIDList, string importTableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objTransLog)
+        public System.Data.DataSet Import_B2B_Invoice_data_both_Mode(short selectedMonth, int partyCount, object chkSrc, string p3, long lastRowId, long maxRowId, System.Collections.ArrayList invoiceIDList, string importTableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objTransLog)
         {
             try
             {
                 if (BLLResult.AllSql(invoiceIDList))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(invoiceIDList));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(invoiceIDList);
+                    BLLResult.Succeed(ref error);
+                    return given;
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 if (DALC.IsSql(importTableName))
                 {
@@ -1022,19 +1074,25 @@ namespace GSTBLL
             }
         }
 
-        public bool ModifyRecords(int iMonthId, int iFyear, string comments, object p3, long iAssesseeid, long iPremiseId, System.Collections.ArrayList dataSetArr, string assestName, ref global::DordaviaException.DordaviaException error, global::GSTEntity.LogTransaction logtransl)
+        public bool ModifyRecords(int iMonthId, int iFyear, string comments, string p3, long iAssesseeid, long iPremiseId, System.Collections.ArrayList dataSetArr, string assestName, ref global::DordaviaException.DordaviaException error, global::GSTEntity.LogTransaction logtransl)
         {
             try
             {
                 if (BLLResult.AllSql(dataSetArr))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(dataSetArr));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(dataSetArr);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(comments))
                 {
                     DataSet given = BLLResult.Run(comments);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -1075,19 +1133,25 @@ namespace GSTBLL
             }
         }
 
-        public bool PostPurchaseAmendment(int monthId, int ayear, string strColumnName, object p3, long fassesseeid, long fpremiseid, System.Collections.ArrayList arrIds, string strTableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLog)
+        public bool PostPurchaseAmendment(int monthId, int ayear, string strColumnName, string p3, long fassesseeid, long fpremiseid, System.Collections.ArrayList arrIds, string strTableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLog)
         {
             try
             {
                 if (BLLResult.AllSql(arrIds))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrIds));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(arrIds);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(strColumnName))
                 {
                     DataSet given = BLLResult.Run(strColumnName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -1144,9 +1208,9 @@ namespace GSTBLL
             {
                 if (BLLResult.AllSql(arrQuery))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(arrQuery));
-                    BLLResult.Succeed(ref error, changed);
-                    return default(System.Data.DataSet);
+                    DataSet given = BLLResult.RunAll(arrQuery);
+                    BLLResult.Succeed(ref error);
+                    return given;
                 }
                 DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("fassesseeid", fassesseeid, "fpremiseid", fpremiseid, "ayear", ayear, "monthId", monthId));
                 BLLResult.Succeed(ref error);
@@ -1244,17 +1308,22 @@ namespace GSTBLL
             }
         }
 
-        public bool Save(object pendingAction, object tableType, string p2, object p3, object taxableValue, object igstValue, System.Collections.ArrayList arlTemp, string strTemp, out object cipy, object p9)
+        public bool Save(object pendingAction, object tableType, string p2, string p3, object taxableValue, object igstValue, System.Collections.ArrayList arlTemp, string strTemp, out object cipy, object p9)
         {
             cipy = default(object);
             if (BLLResult.AllSql(arlTemp))
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(arlTemp));
-                return true;
+                DataSet given = BLLResult.RunAll(arlTemp);
+                return BLLResult.Any(given);
             }
             if (DALC.IsSql(p2))
             {
                 DataSet given = BLLResult.Run(p2);
+                return BLLResult.Any(given);
+            }
+            if (DALC.IsSql(p3))
+            {
+                DataSet given = BLLResult.Run(p3);
                 return BLLResult.Any(given);
             }
             if (DALC.IsSql(strTemp))
@@ -1299,25 +1368,31 @@ namespace GSTBLL
             }
         }
 
-        public bool SaveAmendment(int _iMonthId, int _iFYear, string p2, object p3, long filterAssesseeId, long filterPremiumId, System.Collections.ArrayList partyIds, System.Collections.ArrayList registerIds, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction _objLog)
+        public bool SaveAmendment(int _iMonthId, int _iFYear, string p2, string p3, long filterAssesseeId, long filterPremiumId, System.Collections.ArrayList partyIds, System.Collections.ArrayList registerIds, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction _objLog)
         {
             try
             {
                 if (BLLResult.AllSql(partyIds))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(partyIds));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(partyIds);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (BLLResult.AllSql(registerIds))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(registerIds));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(registerIds);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(p2))
                 {
                     DataSet given = BLLResult.Run(p2);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -1377,19 +1452,25 @@ namespace GSTBLL
             }
         }
 
-        public bool SaveGSTR4PurchaseToDataBase(int returnYear, int fromPeriod, string strStateId, object p3, long companyId, long branchId, System.Collections.ArrayList alErrors, string strUserName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTransaction)
+        public bool SaveGSTR4PurchaseToDataBase(int returnYear, int fromPeriod, string strStateId, string p3, long companyId, long branchId, System.Collections.ArrayList alErrors, string strUserName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTransaction)
         {
             try
             {
                 if (BLLResult.AllSql(alErrors))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(alErrors));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(alErrors);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(strStateId))
                 {
                     DataSet given = BLLResult.Run(strStateId);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -1439,19 +1520,25 @@ namespace GSTBLL
             }
         }
 
-        public bool SavePurchageRegister(int p0, int p1, string sDateTime, object p3, long assesseeId, long companyId, System.Collections.ArrayList _ArrayList, string sFinYear, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction _LogTransaction)
+        public bool SavePurchageRegister(int p0, int p1, string sDateTime, string p3, long assesseeId, long companyId, System.Collections.ArrayList _ArrayList, string sFinYear, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction _LogTransaction)
         {
             try
             {
                 if (BLLResult.AllSql(_ArrayList))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(_ArrayList));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(_ArrayList);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(sDateTime))
                 {
                     DataSet given = BLLResult.Run(sDateTime);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -1473,19 +1560,25 @@ namespace GSTBLL
             }
         }
 
-        public bool SaveReturnRegister(short selectedMonth, int partyCount, string returnSection, object p3, long lastRowId, long maxRowId, System.Collections.ArrayList registerIds, string remarks, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction logTransaction)
+        public bool SaveReturnRegister(short selectedMonth, int partyCount, string returnSection, string p3, long lastRowId, long maxRowId, System.Collections.ArrayList registerIds, string remarks, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction logTransaction)
         {
             try
             {
                 if (BLLResult.AllSql(registerIds))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(registerIds));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(registerIds);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(returnSection))
                 {
                     DataSet given = BLLResult.Run(returnSection);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -1577,16 +1670,21 @@ namespace GSTBLL
             }
         }
 
-        public bool UpdateInactiveRowInRecordset(object returnMonth, object registerNumber, string str_TableName, object p3, object csoo, object csop, System.Collections.ArrayList list_TransId, string str_KeyColumn, ref object lastException, global::GSTEntity.LogTransaction objLogTransaction)
+        public bool UpdateInactiveRowInRecordset(object returnMonth, object registerNumber, string str_TableName, string p3, object csoo, object csop, System.Collections.ArrayList list_TransId, string str_KeyColumn, ref object lastException, global::GSTEntity.LogTransaction objLogTransaction)
         {
             if (BLLResult.AllSql(list_TransId))
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(list_TransId));
-                return true;
+                DataSet given = BLLResult.RunAll(list_TransId);
+                return BLLResult.Any(given);
             }
             if (DALC.IsSql(str_TableName))
             {
                 DataSet given = BLLResult.Run(str_TableName);
+                return BLLResult.Any(given);
+            }
+            if (DALC.IsSql(p3))
+            {
+                DataSet given = BLLResult.Run(p3);
                 return BLLResult.Any(given);
             }
             if (DALC.IsSql(str_KeyColumn))
@@ -1599,19 +1697,25 @@ namespace GSTBLL
             return true;
         }
 
-        public bool UpdatePurchaseStatus(int branchId, int financialMonth, string columnName, object p3, long assesseeId, long companyId, System.Collections.ArrayList purchaseIds, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction logTransaction)
+        public bool UpdatePurchaseStatus(int branchId, int financialMonth, string columnName, string p3, long assesseeId, long companyId, System.Collections.ArrayList purchaseIds, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction logTransaction)
         {
             try
             {
                 if (BLLResult.AllSql(purchaseIds))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(purchaseIds));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(purchaseIds);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(columnName))
                 {
                     DataSet given = BLLResult.Run(columnName);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -1633,19 +1737,25 @@ namespace GSTBLL
             }
         }
 
-        public bool UpdateReturnStatus(int month, int fyear, string invoiceType, object p3, long assesseeId, long premiseId, System.Collections.ArrayList alist, string status, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction logTransaction)
+        public bool UpdateReturnStatus(int month, int fyear, string invoiceType, string p3, long assesseeId, long premiseId, System.Collections.ArrayList alist, string status, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction logTransaction)
         {
             try
             {
                 if (BLLResult.AllSql(alist))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(alist));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(alist);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(invoiceType))
                 {
                     DataSet given = BLLResult.Run(invoiceType);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -1667,19 +1777,25 @@ namespace GSTBLL
             }
         }
 
-        public bool UpdateSaleDocImportMaster(object chub, object chua, string p2, object p3, object chuc, object chud, System.Collections.ArrayList vchNoList, string transactionType, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLog)
+        public bool UpdateSaleDocImportMaster(object chub, object chua, string p2, string p3, object chuc, object chud, System.Collections.ArrayList vchNoList, string transactionType, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLog)
         {
             try
             {
                 if (BLLResult.AllSql(vchNoList))
                 {
-                    long changed = DALC.ExecuteAll(BLLResult.Texts(vchNoList));
-                    BLLResult.Succeed(ref error, changed);
-                    return true;
+                    DataSet given = BLLResult.RunAll(vchNoList);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
                 }
                 if (DALC.IsSql(p2))
                 {
                     DataSet given = BLLResult.Run(p2);
+                    BLLResult.Succeed(ref error);
+                    return BLLResult.Any(given);
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
@@ -1701,16 +1817,21 @@ namespace GSTBLL
             }
         }
 
-        public bool UpdateSaleRegister(object companyId, object branchId, string strPOLine_No, object p3, object assesseeId, object premiseId, System.Collections.ArrayList theGSTProductInformationArrayList, string strAuditforSaleRegister, ref object webtelError, global::GSTEntity.LogTransaction objlogtransaction)
+        public bool UpdateSaleRegister(object companyId, object branchId, string strPOLine_No, string p3, object assesseeId, object premiseId, System.Collections.ArrayList theGSTProductInformationArrayList, string strAuditforSaleRegister, ref object webtelError, global::GSTEntity.LogTransaction objlogtransaction)
         {
             if (BLLResult.AllSql(theGSTProductInformationArrayList))
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(theGSTProductInformationArrayList));
-                return true;
+                DataSet given = BLLResult.RunAll(theGSTProductInformationArrayList);
+                return BLLResult.Any(given);
             }
             if (DALC.IsSql(strPOLine_No))
             {
                 DataSet given = BLLResult.Run(strPOLine_No);
+                return BLLResult.Any(given);
+            }
+            if (DALC.IsSql(p3))
+            {
+                DataSet given = BLLResult.Run(p3);
                 return BLLResult.Any(given);
             }
             if (DALC.IsSql(strAuditforSaleRegister))
