@@ -5,6 +5,9 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build LORDADOR.sln -v q -nologo || exit 1
 002_LORDADOR/db/setup.sh --fresh || exit 1
+# The stand-in for the GST portal's API (stubs/GstPortal), on the GSTPortalUrl of App.config.
+python3 stubs/GstPortal/gst_portal.py 002_LORDADOR/App.config & portal=$!
+trap 'kill $portal 2>/dev/null' EXIT
 out=tests/LORDADOR.Tests/bin/Debug/net48
 log=$(mktemp)
 (cd "$out" && xvfb-run -a mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
