@@ -16,5 +16,17 @@ namespace GSTAPIUtility
             }
             return Convert.ToString(value).Trim();
         }
+
+        /// <summary>The length of the text (0 for null).</summary>
+        public static int GetLength(string text)
+        {
+            return text == null ? 0 : text.Length;
+        }
+
+        /// <summary>True when the two texts differ (Frm_Password: "passwords not match").</summary>
+        public static bool Comparator(string first, string second)
+        {
+            return string.CompareOrdinal(first, second) != 0;
+        }
     }
 }
