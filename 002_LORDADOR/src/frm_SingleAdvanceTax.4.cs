@@ -241,40 +241,6 @@ namespace LORDADOR
         }
         #endregion Form Load
         #region ListView
-        public void AddInListview(GST_AdvanceTaxImpDetails _obj_GST_AdvanceTaxImpDetails)
-        {
-            try
-            {
-                if (_obj_GST_AdvanceTaxImpDetails != null)
-                {
-                    // The first column is a running serial number taken from the current row
-                    // count, so the first item shows 1; the detail object itself is kept in Tag
-                    // for later retrieval.
-                    ListViewItem _objItem = LstCNDNNoteDetails.Items.Add(Convert.ToString(LstCNDNNoteDetails.Items.Count + 1));
-                    _objItem.Tag = _obj_GST_AdvanceTaxImpDetails;
-                    _objItem.SubItems.Add(_obj_GST_AdvanceTaxImpDetails.HsnSac);
-                    _objItem.SubItems.Add(_obj_GST_AdvanceTaxImpDetails.ItemDescription);
-                    _objItem.SubItems.Add(GenericFunction.GetStringFromObject(_obj_GST_AdvanceTaxImpDetails.TaxableValue));
-                    _objItem.SubItems.Add(GenericFunction.GetStringFromObject(_obj_GST_AdvanceTaxImpDetails.IGSTRate));
-                    _objItem.SubItems.Add(GenericFunction.GetStringFromObject(_obj_GST_AdvanceTaxImpDetails.IGSTAmount));
-                    _objItem.SubItems.Add(GenericFunction.GetStringFromObject(_obj_GST_AdvanceTaxImpDetails.CGSTRate));
-                    _objItem.SubItems.Add(GenericFunction.GetStringFromObject(_obj_GST_AdvanceTaxImpDetails.CGSTAmount));
-                    _objItem.SubItems.Add(GenericFunction.GetStringFromObject(_obj_GST_AdvanceTaxImpDetails.SGSTRate));
-                    _objItem.SubItems.Add(GenericFunction.GetStringFromObject(_obj_GST_AdvanceTaxImpDetails.SGSTAmount));
-                    _objItem.SubItems.Add(GenericFunction.GetStringFromObject(_obj_GST_AdvanceTaxImpDetails.CessRate));
-                    _objItem.SubItems.Add(GenericFunction.GetStringFromObject(_obj_GST_AdvanceTaxImpDetails.CessAmount));
-                    _objItem.SubItems.Add(GenericFunction.GetStringFromObject(_obj_GST_AdvanceTaxImpDetails.GrossValue));
-                    // The last sub-item carries the detail id, read back as column 13 when a row
-                    // is opened for editing.
-                    _objItem.SubItems.Add(GenericFunction.GetStringFromObject(_obj_GST_AdvanceTaxImpDetails.AdvanceTaxDetailId));
-                }
-            }
-            catch { }
-            // Adding a row ends any row edit in progress, so the edit position goes back to zero
-            // and the totals are recomputed from every listed row.
-            rowssequence = 0;
-            MonthlyTotalCalculation();
-        }
         /// <summary>
         /// Totals are rebuilt from the displayed rows each time rather than kept as running sums,
         /// so clearing or adding rows only needs a call here afterwards. With no rows every total
