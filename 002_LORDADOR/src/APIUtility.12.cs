@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using LORDADOR.selvinex;
 using DevExpress.XtraGrid;
 using System.ServiceModel;
-using DevExpress.Data.Helpers;
 
 namespace LORDADOR
 {

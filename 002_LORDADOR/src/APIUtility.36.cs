@@ -9,7 +9,6 @@ using System.Drawing;
 using System.Threading;
 
 using System.Resources;
-using DevExpress.XtraGrid.Views.Layout;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Singletons;

@@ -13,7 +13,6 @@ using System.Security.Policy;
 using GSTBLL;
 using System.IO.Compression;
 using System.Runtime.ConstrainedExecution;
-using DevExpress.Utils.Menu;
 
 namespace LORDADOR
 {

@@ -1,17 +1,13 @@
 using Newtonsoft.Json;
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.Utils;
-using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DataProcessing;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraPrintingLinks;
 using Microsoft.VisualBasic.CompilerServices;
 using NPOI.SS.UserModel;
 using System;

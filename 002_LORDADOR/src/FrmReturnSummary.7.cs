@@ -6,7 +6,6 @@ using WebtelException;
 using GSTAPIUtility;
 using GSTUtility;
 using GSTEntity;
-using DevExpress.XtraEditors.Repository;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 using Singletons;

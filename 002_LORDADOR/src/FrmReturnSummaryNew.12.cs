@@ -18,7 +18,6 @@ using System.Data.SqlClient;
 using System.Net.Http.Formatting;
 using System.ServiceModel;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
 using Singletons;
 
 namespace LORDADOR

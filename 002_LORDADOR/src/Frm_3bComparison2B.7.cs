@@ -1,9 +1,7 @@
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraPrinting.Drawing;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;

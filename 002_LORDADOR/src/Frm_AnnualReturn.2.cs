@@ -8,7 +8,6 @@ using System.Security.Cryptography.X509Certificates;
 using DevExpress.XtraPrinting;
 using System.Data.OleDb;
 using System.Collections.Generic;
-using DevExpress.XtraPrinting.Drawing;
 using System.Xml.Linq;
 using System.Linq;
 using System.Xml.XPath;

@@ -34,9 +34,7 @@ using System.Security.Cryptography.X509Certificates;
 
 using System.Windows.Forms;
 
-using DevExpress.XtraPrinting.Native;
 
-using DevExpress.XtraPrinting.Drawing;
 
 using GSTUtility;
 

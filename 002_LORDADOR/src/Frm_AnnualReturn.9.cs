@@ -20,7 +20,6 @@ using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 
 using Microsoft.Win32;
-using DevExpress.XtraEditors.ButtonPanel;
 using GSTN.API;
 using GSTN.API.GSTR1;
 using GSTN.API.GSTR3B;

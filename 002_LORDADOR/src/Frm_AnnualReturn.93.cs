@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Columns;
 using System.Net.NetworkInformation;
 using LORDADOR.selvinex;

@@ -11,7 +11,6 @@ using LORDADOR.gstr2AB;
 using LORDADOR.webtelgstn;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraWaitForm;
 using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;
 using LORDADOR.webjournal;

@@ -1,5 +1,4 @@
 using GSTDALC;
-using DevExpress.Utils.Menu;
 using System;
 using System.Windows.Forms;
 using unvell.ReoGrid;

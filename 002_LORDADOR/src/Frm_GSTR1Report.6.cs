@@ -1,4 +1,3 @@
-using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using GSTUtility;
 using Newtonsoft.Json;

@@ -1,4 +1,3 @@
-using DevExpress.XtraGrid.Blending;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using GSTDALC;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using GSTBLL;
 using GSTUtility;
 using GSTEntity;

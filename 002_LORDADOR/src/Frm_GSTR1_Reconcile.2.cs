@@ -6,7 +6,6 @@ using System.Data;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using DevExpress.Data.Mask;
 using LORDADOR.selvinex;
 using LORDADOR.webtelnetutil;
 using LORDADOR.webtelutil;

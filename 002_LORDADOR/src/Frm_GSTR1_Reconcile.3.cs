@@ -11,11 +11,7 @@ namespace LORDADOR
     using Newtonsoft.Json.Linq;
     using webtelgstnapi;
     using Singletons;
-    using DevExpress.XtraGrid.Localization;
-    using DevExpress.XtraGrid.Views.BandedGrid;
-    using DevExpress.XtraGrid.Views.Card;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Views.Layout;
     using System.Windows.Forms;
 
     public partial class Frm_GSTR1_Reconcile : Form

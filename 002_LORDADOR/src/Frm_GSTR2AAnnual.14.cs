@@ -1,4 +1,3 @@
-using DevExpress.Data.Filtering;
 using GSTAPIUtility;
 using GSTEntity;
 using GSTUtility;

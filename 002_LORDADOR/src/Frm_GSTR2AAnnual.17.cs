@@ -10,7 +10,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using GSTAPIUtility.BO;
 using GSTBLL;
 using GSTDALC;

@@ -1,7 +1,5 @@
 using DevExpress.Data;
-using DevExpress.Entity.Model;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;

@@ -23,7 +23,6 @@ using Newtonsoft.Json;
 
 
 using DevExpress.Utils;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -31,8 +30,6 @@ using DevExpress.XtraGrid.Views.Grid;
 
 
 
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Repository;
 
 using System.ServiceModel;
 using HtmlAgilityPack;

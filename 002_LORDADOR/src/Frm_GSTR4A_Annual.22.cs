@@ -11,9 +11,6 @@ using System.Runtime.CompilerServices;
 using Ionic.Zlib;
 using WebControlCS.WebDataGridView;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ButtonPanel;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.Utils.Filtering.Internal;
 using GSTBLL;
 
 

@@ -18,8 +18,6 @@ using GSTEntity;
 using LORDADOR;
 using System.Text.RegularExpressions;
 using System.Drawing.Drawing2D;
-using DevExpress.XtraGrid.Menu;
-using DevExpress.LookAndFeel;
 using Singletons;
 namespace LORDADOR
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using GSTEntity;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 

@@ -25,10 +25,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Views.Card;
 using GSTEntity;
 using ColumnHeader = System.Windows.Forms.ColumnHeader;
 

@@ -1,8 +1,5 @@
 using GSTDALC;
 using GSTEntity;
-using DevExpress.Data.Filtering;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

@@ -1,9 +1,7 @@
 using System.IO.Compression;
 using System.Windows.Forms;
-using DevExpress.XtraExport;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using FormContCS;
 using GSTDALC;
 using GSTBLL;

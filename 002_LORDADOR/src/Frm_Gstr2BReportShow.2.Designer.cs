@@ -9,7 +9,6 @@ using System.ComponentModel;
 using NPOI.HSSF.UserModel;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
-using DevExpress.XtraEditors.Repository;
 using NPOI.HSSF.Util;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;

@@ -15,7 +15,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using GSTBLL.ReportOperation;
 using GSTFormResizer.Class.Reports;
-using DevExpress.Data.Filtering;
 using Singletons;
 
 namespace LORDADOR

@@ -19,8 +19,6 @@ using WebtelException;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using GSTAPIUtility;
-using DevExpress.XtraPrinting.Native;
-using DevExpress.XtraPrinting.BarCode;
 using HtmlAgilityPack;
 using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;

@@ -13,8 +13,6 @@ using Microsoft.CSharp;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraPrinting;
 using Singletons;
 

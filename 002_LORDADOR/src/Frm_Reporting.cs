@@ -9,7 +9,6 @@ using GSTEntity;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraEditors.Repository;
 using Microsoft.VisualBasic.FileIO;
 using System.Security.Cryptography;
 using Ionic.Zip;

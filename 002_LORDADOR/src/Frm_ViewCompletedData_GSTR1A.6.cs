@@ -1,5 +1,4 @@
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;

@@ -11,12 +11,10 @@ using NPOI.HSSF.UserModel;
 using NPOI.SS.Util;
 using System.Data;
 using System.Drawing;
-using DevExpress.XtraEditors.WebTB.AutoComplete;
 using DevExpress.XtraPrinting;
 using System.Resources;
 using Newtonsoft.Json;
 using GSTUtility.Constants;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 
 namespace LORDADOR

@@ -10,7 +10,6 @@ using System.Net.NetworkInformation;
 using GSTAPIUtility;
 using DevExpress.XtraGrid;
 using DevExpress.Printing;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraPrinting;
 using GSTUtility;
 using Newtonsoft.Json;

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.LookAndFeel;
 using GSTBLL;
 using GSTEntity;
 using GSTFormResizer;

@@ -1,6 +1,5 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;

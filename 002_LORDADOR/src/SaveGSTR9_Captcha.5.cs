@@ -16,7 +16,6 @@ using iTextSharp.text;
 using DevExpress.XtraGrid.Columns;
 using System.Management;
 using System.Data.SqlTypes;
-using DevExpress.Utils.Drawing;
 using System.Runtime.Serialization.Json;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;

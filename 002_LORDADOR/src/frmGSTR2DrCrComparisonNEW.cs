@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
-using DevExpress.Utils.DragDrop;
 using GSTBLL;
 using GSTBLL.UTILITY.Alert;
 using GSTEntity;

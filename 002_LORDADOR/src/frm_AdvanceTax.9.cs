@@ -15,7 +15,6 @@ using WebControl;
 using GSTBLL;
 using LORDADOR;
 using unvell.ReoGrid.Interaction;
-using DevExpress.XtraEditors.Repository;
 namespace LORDADOR
 {
     public partial class frm_AdvanceTax : Form

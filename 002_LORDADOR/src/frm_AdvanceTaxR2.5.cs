@@ -7,7 +7,6 @@ using LORDADOR;
 
 using System.Linq;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 

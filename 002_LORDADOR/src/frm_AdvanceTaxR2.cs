@@ -8,10 +8,8 @@ using System.Data;
 using GSTBLL;
 using DevExpress.Utils;
 using GSTDAL;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using Singletons;
 namespace LORDADOR
 {

@@ -10,7 +10,6 @@ using LORDADOR.core;
 using p = GSTAPIUtility.GSTApiSetting;
 using GSTAPIUtility.Properties;
 using GSTUtility;
-using DevExpress.XtraTab;
 using OperatingSystemType = Utility.OperatingSystemType;
 using GlobalVariable = Utility.GlobalVariable;
 using OpenQA.Selenium;

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using GSTBLL;
 using GSTEntity;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraGrid.Columns;
 using Newtonsoft.Json;
 using Interop.Word;

@@ -4,7 +4,6 @@ using System.Linq;
 using GSTBLL;
 using GSTEntity;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Preview;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 using NPOI.HSSF.UserModel;

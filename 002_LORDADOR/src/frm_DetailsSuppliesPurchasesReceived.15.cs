@@ -1,7 +1,6 @@
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
 using GSTEntity;
 using System;
 using System.Collections.Generic;

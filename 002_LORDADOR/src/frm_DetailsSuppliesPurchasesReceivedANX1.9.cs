@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using LORDADOR;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Preview;
 using System.Linq;
 using System.Runtime.ExceptionServices;
 using GSTFormResizer;

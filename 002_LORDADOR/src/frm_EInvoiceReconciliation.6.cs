@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using GSTBLL;
 using GSTUtility;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Grid.EditForm.Helpers;
 using WebtelException;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -50,7 +50,7 @@ namespace LORDADOR
         private Button refreshButton;
         private Panel gridPanel;
         private GridControl ReportGrid;
-        private GridView ReportGridView;
+        private GridView reportGridView;
         internal Label recordCountLabel;
         private RadioButton filterAllRadio;
         private RadioButton filterMatchedRadio;
@@ -212,7 +212,7 @@ namespace LORDADOR
         /// </summary>
         private void ConfigureColumns()
         {
-            SingletonHolder2768.CaptionHead(InstanceHolder23411.GetBaseView(ReportGridView), ConstantLookup.ConstantLookup2(345892) != 0);
+            SingletonHolder2768.CaptionHead(InstanceHolder23411.GetBaseView(reportGridView), ConstantLookup.ConstantLookup2(345892) != 0);
             InstanceHolder22310.SetCaption(GridColumn01, StringTable.LookupString(431624));
             InstanceHolder22310.SetCaption(GridColumn02, StringTable.LookupString(431651));
             InstanceHolder22310.SetCaption(GridColumn03, StringTable.LookupString(431631));

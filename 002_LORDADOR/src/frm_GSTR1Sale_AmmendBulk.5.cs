@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors.DXErrorProvider;
 using GSTBLL;
 using GSTDALC;
 using GSTEntity;

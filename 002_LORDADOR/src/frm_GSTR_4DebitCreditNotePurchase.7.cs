@@ -1,5 +1,4 @@
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraPrinting.Native;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;

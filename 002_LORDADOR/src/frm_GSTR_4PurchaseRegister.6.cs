@@ -7,7 +7,6 @@ using WebtelException;
 using GSTBLL;
 using WebControl;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.Repository;
 
 
 namespace LORDADOR

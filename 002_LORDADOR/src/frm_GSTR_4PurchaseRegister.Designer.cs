@@ -12,7 +12,6 @@ using System.Runtime.Serialization.Json;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.OleDb;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
 using System.ServiceModel;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;

@@ -12,7 +12,6 @@ using System.Data.SqlClient;
 using WebtelDownload;
 using GSTBLL;
 using GSTAPIUtility;
-using DevExpress.Utils.Paint;
 using DevExpress.XtraGrid.Columns;
 
 namespace LORDADOR

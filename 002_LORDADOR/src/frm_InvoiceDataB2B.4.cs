@@ -10,7 +10,6 @@ using NPOI.XSSF.UserModel;
 using NPOI.SS.Util;
 using NPOI.SS.UserModel;
 using WebGSTUtil;
-using DevExpress.Data.PLinq.Helpers;
 using DevExpress.XtraGrid.Columns;
 using Singletons;
 

@@ -19,7 +19,6 @@ using DevExpress.XtraGrid.Columns;
 using System.Net.Http.Headers;
 using System.Net.Mail;
 using System.ServiceModel.Configuration;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using System.Diagnostics.Eventing.Reader;
 using DevExpress.XtraPrinting;
 using DevExpress.Utils;
@@ -30,7 +29,6 @@ using NPOI.Util;
 using System.Timers;
 using static Webtel.BLL.BLL_AccountSalesMasters;
 using static Webtel.BLL.BLL_Organization;
-using DevExpress.XtraGrid.Editors;
 using System.Web;
 
 

@@ -1,4 +1,3 @@
-using DevExpress.XtraPrinting.Export;
 using GSTBLL;
 using GSTEntity;
 using System;

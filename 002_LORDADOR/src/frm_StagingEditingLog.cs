@@ -11,7 +11,6 @@ using GSTAPIUtility;
 
 using WebtelException;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.Utils.Internal;
 
 namespace LORDADOR
 {

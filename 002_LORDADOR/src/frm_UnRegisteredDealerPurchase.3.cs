@@ -12,7 +12,6 @@ using GSTUtility;
 using DevExpress.XtraGrid;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using unvell.ReoGrid;
 using Singletons;
 #endregion Namespaces

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting.Native;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;

@@ -2,7 +2,6 @@ using System;
 
 using System.Collections;
 using System.Data.Common;
-using DevExpress.Data.Filtering;
 using System.Data;
 
 using System.Windows.Forms;

@@ -1,6 +1,4 @@
-using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraPrintingLinks;
 using GSTAPIUtility;
 using GSTUtility;
 using Newtonsoft.Json;

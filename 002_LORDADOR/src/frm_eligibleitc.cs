@@ -13,7 +13,6 @@ using GSTAPIUtility;
 using Newtonsoft.Json;
 using System.Management;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using LORDADOR.Reports;
 using unvell.ReoGrid;
 using LORDADOR.Qrcode;

@@ -1,4 +1,3 @@
-using DevExpress.Data.Extensions;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using GSTBLL;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Reflection;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;

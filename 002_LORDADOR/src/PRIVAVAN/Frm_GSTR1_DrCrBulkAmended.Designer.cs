@@ -5,7 +5,6 @@ using System;
 using System.Windows.Forms;
 using unvell.ReoGrid;
 using unvell.ReoGrid.IO;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using HtmlAgilityPack;
 using Singletons;
 using ColumnHeader = System.Windows.Forms.ColumnHeader;

@@ -2,7 +2,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using DevExpress.XtraExport;
 using DevExpress.XtraPrinting;
 using GSTBLL;
 using GSTEntity;

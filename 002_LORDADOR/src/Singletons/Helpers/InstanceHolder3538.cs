@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the string(char[]) constructor; every member below is that one call under the name a caller uses.
+    /// Reads the field name of a grid column; every member below is that one read under the name a caller uses.
     /// </summary>
     public static class InstanceHolder3538
     {
-        public static string GetFieldName(char[] value)
+        public static string GetFieldName(DevExpress.XtraGrid.Columns.GridColumn column)
         {
-            return new string(value);
+            return column.FieldName;
         }
     }
 }
