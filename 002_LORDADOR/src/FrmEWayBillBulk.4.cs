@@ -18,7 +18,6 @@ using System.Data.OleDb;
 using WebControl;
 using Newtonsoft.Json;
 using System.Net.NetworkInformation;
-using static DevExpress.XtraPrinting.Native.ExportOptionsPropertiesNames;
 using System.Net.Http.Formatting;
 using System.ServiceModel.Channels;
 using System.Media;

@@ -660,9 +660,9 @@ namespace LORDADOR
                         StatusBar.bbik(StringTable.LookupString(360444));
                         StatusBar.bbil(StringTable.LookupString(53112));
 
-                        SingletonHolder10620.jekz(SingletonHolder08817.jejp(bnte), ConstantLookup.ConstantLookup2(347192) != 0);
+                        SingletonHolder10620.jekz(SingletonHolder08817.jejp(reportGridView), ConstantLookup.ConstantLookup2(347192) != 0);
 
-                        SingletonHolder07017.jeib(SingletonHolder08817.jejp(bnte), ConstantLookup.ConstantLookup2(347196) != 0);
+                        SingletonHolder07017.jeib(SingletonHolder08817.jejp(reportGridView), ConstantLookup.ConstantLookup2(347196) != 0);
 
                         XlsxExportOptionsEx xlsxExportOptions1 = new XlsxExportOptionsEx();
 
@@ -722,9 +722,9 @@ namespace LORDADOR
                         StatusBar.bbik(StringTable.LookupString(360444));
                         StatusBar.bbil(StringTable.LookupString(53112));
 
-                        SingletonHolder10620.jekz(SingletonHolder08817.jejp(bnte), ConstantLookup.ConstantLookup2(347212) != 0);
+                        SingletonHolder10620.jekz(SingletonHolder08817.jejp(reportGridView), ConstantLookup.ConstantLookup2(347212) != 0);
 
-                        SingletonHolder07017.jeib(SingletonHolder08817.jejp(bnte), ConstantLookup.ConstantLookup2(347216) != 0);
+                        SingletonHolder07017.jeib(SingletonHolder08817.jejp(reportGridView), ConstantLookup.ConstantLookup2(347216) != 0);
 
                         XlsxExportOptionsEx xlsxExportOptions1 = new XlsxExportOptionsEx();
                         xlsxExportOptions1.ExportType = (ExportType)ConstantLookup.ConstantLookup2(347220);
@@ -733,9 +733,9 @@ namespace LORDADOR
 
                         // Start index and step are looked-up values. Every visited column gets the
                         // same Visible value before ExportToXlsx reads the grid.
-                        for (int i = ConstantLookup.ConstantLookup2(347228); i < bnte.Columns.Count; i += ConstantLookup.ConstantLookup2(347236))
+                        for (int i = ConstantLookup.ConstantLookup2(347228); i < reportGridView.Columns.Count; i += ConstantLookup.ConstantLookup2(347236))
                         {
-                            bnte.Columns[i].Visible = ConstantLookup.ConstantLookup2(347232) != 0;
+                            reportGridView.Columns[i].Visible = ConstantLookup.ConstantLookup2(347232) != 0;
                         }
 
                         xlsxExportOptions1.CustomizeSheetHeader += (sender1, e1) =>
@@ -747,11 +747,11 @@ namespace LORDADOR
                         // Walks from the last column down to the looked-up lower bound. Columns
                         // whose ghlr text matches the looked-up string are skipped and keep the
                         // visibility set before the export.
-                        for (int i = bnte.Columns.Count - ConstantLookup.ConstantLookup2(347240); i >= ConstantLookup.ConstantLookup2(347252); i -= ConstantLookup.ConstantLookup2(347248))
+                        for (int i = reportGridView.Columns.Count - ConstantLookup.ConstantLookup2(347240); i >= ConstantLookup.ConstantLookup2(347252); i -= ConstantLookup.ConstantLookup2(347248))
                         {
-                            if (InstanceHolder19710.ghlr(DataRowGetter.gvlw(bnte.Columns[i])) != StringTable.LookupString(490827))
+                            if (InstanceHolder19710.ghlr(DataRowGetter.gvlw(reportGridView.Columns[i])) != StringTable.LookupString(490827))
                             {
-                                bnte.Columns[i].Visible = ConstantLookup.ConstantLookup2(347244) != 0;
+                                reportGridView.Columns[i].Visible = ConstantLookup.ConstantLookup2(347244) != 0;
                             }
                         }
 
@@ -772,7 +772,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Applies column settings, sorting, view options and fixed columns to bnte, then
+        /// Applies column settings, sorting, view options and fixed columns to reportGridView, then
         /// subscribes the cell-style and custom-draw handlers. A failure at any step goes to
         /// DataRowGetter.gvlw and skips every step after it, including the subscriptions.
         /// </summary>
@@ -784,10 +784,10 @@ namespace LORDADOR
                 // Applies the same two settings to every visited column. GridColumn12's own
                 // settings come after this loop, so they replace what the loop set for that
                 // column; moving them above the loop would lose them.
-                for (int i = ConstantLookup.ConstantLookup2(347256); i < bnte.Columns.Count; i += ConstantLookup.ConstantLookup2(347268))
+                for (int i = ConstantLookup.ConstantLookup2(347256); i < reportGridView.Columns.Count; i += ConstantLookup.ConstantLookup2(347268))
                 {
-                    SingletonHolder0129.hbhr(bnte.Columns[i], ConstantLookup.ConstantLookup2(347260));
-                    InstanceHolder35213.gyma(SingletonHolder08519.gvqq(bnte.Columns[i]), ConstantLookup.ConstantLookup2(347264) != 0);
+                    SingletonHolder0129.hbhr(reportGridView.Columns[i], ConstantLookup.ConstantLookup2(347260));
+                    InstanceHolder35213.gyma(SingletonHolder08519.gvqq(reportGridView.Columns[i]), ConstantLookup.ConstantLookup2(347264) != 0);
 
                 }
 
@@ -824,7 +824,7 @@ namespace LORDADOR
                 SingletonHolder16110.gsvc(GridColumn05).TextOptions.HAlignment = (HorzAlignment)ConstantLookup.ConstantLookup2(347352);
                 SingletonHolder16110.gsvc(GridColumn15).TextOptions.HAlignment = (HorzAlignment)ConstantLookup.ConstantLookup2(347356);
 
-                GridColumnSortInfoCollection sortInfo = bnte.SortInfo;
+                GridColumnSortInfoCollection sortInfo = reportGridView.SortInfo;
                 // The array length comes from a lookup. It must cover the three looked-up indices
                 // below, or the assignments throw IndexOutOfRangeException. Any slot left unset
                 // stays null when the array is handed to glto.
@@ -834,11 +834,11 @@ namespace LORDADOR
                 sortColumns[ConstantLookup.ConstantLookup2(347380)] = new GridColumnSortInfo(GridColumn14, (ColumnSortOrder)ConstantLookup.ConstantLookup2(347384));
                 Marker3653.glto(sortInfo, sortColumns);
 
-                Marker2853.glni(bnte.OptionsView, ConstantLookup.ConstantLookup2(347388) != 0);
-                InstanceHolder3358.jkwp(InstanceHolder23411.gkcq(bnte), ConstantLookup.ConstantLookup2(347392) != 0);
-                bnte.OptionsView.BestFitMode = (GridBestFitMode)ConstantLookup.ConstantLookup2(347396);
-                InstanceHolder1916.jamj(bnte);
-                Singleton3594.itpm(bnte.OptionsView, ConstantLookup.ConstantLookup2(347400) != 0);
+                Marker2853.glni(reportGridView.OptionsView, ConstantLookup.ConstantLookup2(347388) != 0);
+                InstanceHolder3358.jkwp(InstanceHolder23411.gkcq(reportGridView), ConstantLookup.ConstantLookup2(347392) != 0);
+                reportGridView.OptionsView.BestFitMode = (GridBestFitMode)ConstantLookup.ConstantLookup2(347396);
+                InstanceHolder1916.jamj(reportGridView);
+                Singleton3594.itpm(reportGridView.OptionsView, ConstantLookup.ConstantLookup2(347400) != 0);
 
                 // Each fixed column takes its own looked-up FixedStyle, so they need not all be
                 // pinned to the same side.
@@ -858,7 +858,7 @@ namespace LORDADOR
                 SubscribeCellStyle();
                 SubscribeCustomDraw();
 
-                InstanceHolder31411.gkiy(bnte);
+                InstanceHolder31411.gkiy(reportGridView);
             }
             catch (Exception ex)
             {

@@ -29,10 +29,10 @@ namespace LORDADOR
                     foreach (string fieldName in input)
                     {
 
-                        // Names with no matching column in bnte are skipped rather than failing.
-                        if (bnte.Columns[fieldName] != null)
+                        // Names with no matching column in reportGridView are skipped rather than failing.
+                        if (reportGridView.Columns[fieldName] != null)
                         {
-                            bnte.Columns[fieldName].AppearanceCell.TextOptions.HAlignment = HorzAlignment.Far;
+                            reportGridView.Columns[fieldName].AppearanceCell.TextOptions.HAlignment = HorzAlignment.Far;
                         }
                     }
                 }

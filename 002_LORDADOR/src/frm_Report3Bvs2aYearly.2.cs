@@ -6,6 +6,7 @@ using System.Data;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
+using DevExpress.XtraSplashScreen;
 using GSTN;
 using GSTN.API;
 using GSTN.API.GSTR3B;

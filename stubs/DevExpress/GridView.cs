@@ -13,8 +13,13 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
+    public enum GroupFooterShowMode { Hidden = 0, VisibleIfExpanded = 1, VisibleAlways = 2 }
+    public enum GridBestFitMode { Default = 0, Fast = 1, Full = 2 }
+
     public class GridOptionsView
     {
+        public GroupFooterShowMode GroupFooterShowMode { get; set; } = GroupFooterShowMode.VisibleIfExpanded;
+        public GridBestFitMode BestFitMode { get; set; }
         public bool ShowFooter { get; set; }
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
@@ -33,6 +38,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
+        public DefaultBoolean AllowAddRows { get; set; } = DefaultBoolean.Default;
     }
 
     public class GridOptionsSelection
@@ -205,6 +211,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (IndicatorWidth > 3) g.RowHeadersWidth = IndicatorWidth;
             g.MultiSelect = OptionsSelection.MultiSelect;
             g.ReadOnly = !editable;
+            g.AllowUserToAddRows = editable && OptionsBehavior.AllowAddRows == DefaultBoolean.True;
             g.EnableHeadersVisualStyles = !Appearance.HeaderPanel.IsModified;
             Appearance.HeaderPanel.ApplyTo(g.ColumnHeadersDefaultCellStyle);
             if (Appearance.SelectedRow.Options.UseBackColor) g.DefaultCellStyle.SelectionBackColor = Appearance.SelectedRow.BackColor;
