@@ -149,12 +149,12 @@ namespace LORDADOR
 
         private void SubscribeCustomDraw()
         {
-            bnte.CustomDrawCell += RowCellCustomDraw;
+            reportGridView.CustomDrawCell += RowCellCustomDraw;
         }
 
         private void SubscribeCellStyle()
         {
-            bnte.RowCellStyle += RowCellStyle;
+            reportGridView.RowCellStyle += RowCellStyle;
         }
 
         private void ApplyFilterKind(string entry, int kind, int group, int value1, int value2, int value3)

@@ -20,104 +20,51 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public enum ScrollVisibility { Never = 0, Always = 1, Auto = 2 }
 
-    public class BaseView : Component
+    public class BaseView : Component, ISupportInitialize
     {
-        public GridControl GridControl { get; set; }
+        GridControl gridControl;
+        public GridControl GridControl { get => gridControl; set { if (value != null) SetGridControl(value); else gridControl = null; } }
         public string Name { get; set; } = "";
-        public object Tag { get; set; }
         public XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public virtual object DataSource => GridControl?.GetDataList();
 
-        internal virtual void SetGridControl(GridControl grid) { GridControl = grid; }
+        internal virtual void SetGridControl(GridControl grid) { gridControl = grid; }
         internal virtual void DataChanged() { }
-        public virtual void RefreshData() { DataChanged(); }
+        public void BeginInit() { }
+        public void EndInit() { DataChanged(); }
         public virtual void LayoutChanged() { }
-        public void BeginUpdate() { GridControl?.BeginUpdate(); }
-        public void EndUpdate() { GridControl?.EndUpdate(); }
     }
 
-    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
-    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
-    public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
-
-    public class CellValueChangedEventArgs : EventArgs
-    {
-        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
-        public int RowHandle { get; }
-        public GridColumn Column { get; }
-        public object Value { get; }
-    }
-
-    public class FocusedRowChangedEventArgs : EventArgs
-    {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
-        public int PrevFocusedRowHandle { get; }
-        public int FocusedRowHandle { get; }
-    }
-
-    public class CustomColumnDisplayTextEventArgs : EventArgs
-    {
-        public GridColumn Column { get; internal set; }
-        public object Value { get; internal set; }
-        public int ListSourceRowIndex { get; internal set; }
-        public string DisplayText { get; set; }
-    }
 
     public class RowCellCustomDrawEventArgs : EventArgs
     {
         public int RowHandle { get; internal set; }
         public GridColumn Column { get; internal set; }
         public AppearanceObject Appearance { get; internal set; }
-        public Graphics Graphics { get; internal set; }
-        public Rectangle Bounds { get; internal set; }
-        public object CellValue { get; internal set; }
-        public string DisplayText { get; set; }
-        public bool Handled { get; set; }
     }
 
     /// <summary>A view with columns over the rows of the grid control's data source.</summary>
     public class ColumnView : BaseView
     {
         public const int InvalidRowHandle = int.MinValue;
-        int focusedRowHandle = InvalidRowHandle;
-        string filter = "";
-        internal bool Bound;
 
         public ColumnView()
         {
             Columns = new GridColumnCollection(this);
             SortInfo = new GridColumnSortInfoCollection(this);
-            GroupSummary = new GridGroupSummaryItemCollection(this);
         }
 
         public GridColumnCollection Columns { get; }
         public GridColumnSortInfoCollection SortInfo { get; }
-        public GridGroupSummaryItemCollection GroupSummary { get; }
-        public GridColumn FocusedColumn { get; set; }
-
-        public event CellValueChangedEventHandler CellValueChanged;
-        public event CellValueChangedEventHandler CellValueChanging;
-        public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
-        public event CancelEventHandler ShowingEditor;
-        public event EventHandler Click;
-        public event EventHandler DoubleClick;
-        public event EventHandler ColumnFilterChanged;
-        public event KeyEventHandler KeyDown;
 
         internal IList Rows => GridControl?.GetDataList();
 
         /// <summary>Number of rows the view holds after its filter.</summary>
         public int DataRowCount => Rows?.Count ?? 0;
-        public int RowCount => DataRowCount;
 
-        public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < DataRowCount;
-        public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
+        internal bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < DataRowCount;
 
-        internal int DisplayIndexToList(int rowHandle) => rowHandle;
-
-        public object GetRow(int rowHandle)
+        internal object GetRow(int rowHandle)
         {
             var rows = Rows;
             if (rows == null || !IsValidRowHandle(rowHandle)) return null;
@@ -126,9 +73,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return rows[rowHandle];
         }
 
-        public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
-        public object GetFocusedRow() => GetRow(FocusedRowHandle);
-        public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
 
         static object ReadField(object row, string fieldName)
         {
@@ -141,21 +85,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
         public object GetRowCellValue(int rowHandle, string fieldName) => ReadField(GetRow(rowHandle), fieldName);
-        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
-        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
 
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
-            if (column == null) return "";
-            object value = GetRowCellValue(rowHandle, column);
-            string text = column.DisplayFormat.GetDisplayText(value);
-            if (CustomColumnDisplayText != null)
-            {
-                var e = new CustomColumnDisplayTextEventArgs { Column = column, Value = value, ListSourceRowIndex = rowHandle, DisplayText = text };
-                CustomColumnDisplayText(this, e);
-                text = e.DisplayText;
-            }
-            return text;
+            return column == null ? "" : column.DisplayFormat.GetDisplayText(GetRowCellValue(rowHandle, column));
         }
 
         public string GetRowCellDisplayText(int rowHandle, string fieldName)
@@ -164,94 +97,8 @@ namespace DevExpress.XtraGrid.Views.Base
             return column != null ? GetRowCellDisplayText(rowHandle, column) : Convert.ToString(GetRowCellValue(rowHandle, fieldName));
         }
 
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
-        {
-            if (column != null) SetRowCellValue(rowHandle, column.FieldName, value);
-        }
-
-        public void SetRowCellValue(int rowHandle, string fieldName, object value)
-        {
-            object row = GetRow(rowHandle);
-            if (row == null) return;
-            if (row is DataRowView drv) drv[fieldName] = value ?? DBNull.Value;
-            else TypeDescriptor.GetProperties(row).Find(fieldName, true)?.SetValue(row, value);
-            GridControl?.Grid.InvalidateRow(rowHandle);
-            RaiseCellValueChanged(rowHandle, Columns[fieldName], value);
-        }
-
-        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(FocusedRowHandle, column, value); }
-        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(FocusedRowHandle, fieldName, value); }
-
-        internal void RaiseCellValueChanged(int rowHandle, GridColumn column, object value)
-        {
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
-            GridControl?.Footer.Invalidate();
-        }
-
-        internal void RaiseCellValueChanging(int rowHandle, GridColumn column, object value) { CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value)); }
-        internal bool RaiseShowingEditor() { var e = new CancelEventArgs(); ShowingEditor?.Invoke(this, e); return !e.Cancel; }
-        internal void RaiseClick() { Click?.Invoke(this, EventArgs.Empty); }
-        internal void RaiseDoubleClick() { DoubleClick?.Invoke(this, EventArgs.Empty); }
-        internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
-        internal string RaiseCustomColumnDisplayText(GridColumn column, object value, int rowHandle, string text)
-        {
-            if (CustomColumnDisplayText == null) return text;
-            var e = new CustomColumnDisplayTextEventArgs { Column = column, Value = value, ListSourceRowIndex = rowHandle, DisplayText = text };
-            CustomColumnDisplayText(this, e);
-            return e.DisplayText;
-        }
-
-        public int FocusedRowHandle
-        {
-            get => focusedRowHandle;
-            set
-            {
-                int prev = focusedRowHandle;
-                focusedRowHandle = value;
-                var grid = GridControl?.Grid;
-                if (grid != null && value >= 0 && value < grid.Rows.Count && (grid.CurrentCell == null || grid.CurrentCell.RowIndex != value))
-                {
-                    var cell = grid.Rows[value].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
-                    if (cell != null) grid.CurrentCell = cell;
-                }
-                if (prev != value) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, value));
-            }
-        }
-
-        internal void SetFocusedFromGrid(int rowHandle)
-        {
-            if (rowHandle == focusedRowHandle) return;
-            int prev = focusedRowHandle;
-            focusedRowHandle = rowHandle;
-            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, rowHandle));
-        }
-
-        public int[] GetSelectedRows()
-        {
-            var grid = GridControl?.Grid;
-            if (grid == null) return new int[0];
-            var rows = grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index)
-                .Concat(grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex)).Distinct().OrderBy(i => i).ToArray();
-            return rows.Length == 0 && focusedRowHandle >= 0 ? new[] { focusedRowHandle } : rows;
-        }
-
-        public void SelectRow(int rowHandle) { var g = GridControl?.Grid; if (g != null && rowHandle >= 0 && rowHandle < g.Rows.Count) g.Rows[rowHandle].Selected = true; }
-        public void ClearSelection() { GridControl?.Grid.ClearSelection(); }
-        public void SelectAll() { GridControl?.Grid.SelectAll(); }
-
-        /// <summary>Filter of the rows, in the syntax of DataView.RowFilter.</summary>
-        public string ActiveFilterString
-        {
-            get => filter;
-            set { filter = value ?? ""; ApplyFilter(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
-        }
-
-        public void ClearColumnsFilter() { ActiveFilterString = ""; }
-
-        void ApplyFilter()
-        {
-            if (Rows is DataView dv) { dv.RowFilter = filter; GridControl?.Footer.Invalidate(); }
-        }
+        /// <summary>The row of the current cell of the grid.</summary>
+        public int FocusedRowHandle => GridControl?.Grid.CurrentCell?.RowIndex ?? InvalidRowHandle;
 
         internal void ApplySort()
         {
@@ -283,8 +130,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal IEnumerable<GridColumn> VisibleColumns =>
             Columns.Where(c => c.Visible).OrderBy(c => c.Fixed == FixedStyle.Left ? 0 : c.Fixed == FixedStyle.Right ? 2 : 1).ThenBy(c => c.VisibleIndex);
-
-        public IList<GridColumn> VisibleColumnsList => VisibleColumns.ToList();
 
         /// <summary>Sum, count, average, least or greatest value of a field over the rows.</summary>
         internal object ComputeSummary(GridSummaryItem item)
@@ -376,11 +221,6 @@ namespace DevExpress.XtraGrid.Views.Base
                     sorts.Add(new GridColumnSortInfo(col, order));
             }
             SortInfo.ClearAndAddRange(sorts.ToArray());
-        }
-
-        public void RestoreLayoutFromXml(string xmlFile)
-        {
-            using (var fs = File.OpenRead(xmlFile)) RestoreLayoutFromStream(fs);
         }
     }
 }

@@ -13,7 +13,6 @@ namespace DevExpress.Data
 {
     public enum ColumnSortOrder { None = 0, Ascending = 1, Descending = 2 }
     public enum SummaryItemType { Sum = 0, Min = 1, Max = 2, Count = 3, Average = 4, Custom = 5, None = 6 }
-    public enum UnboundColumnType { Bound = 0, Integer = 1, Decimal = 2, DateTime = 3, String = 4, Boolean = 5, Object = 6 }
 }
 
 namespace DevExpress.XtraGrid.Columns
@@ -25,11 +24,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool AllowSort { get; set; } = true;
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
-        public bool AllowFocus { get; set; } = true;
-        public bool FixedWidth { get; set; }
-        public bool ShowInCustomizationForm { get; set; } = true;
     }
 
     /// <summary>One column of a view: which field it shows and how.</summary>
@@ -42,27 +36,22 @@ namespace DevExpress.XtraGrid.Columns
 
         public GridColumn()
         {
-            DisplayFormat.Changed += (s, e) => Changed();
             Summary = new GridColumnSummaryItemCollection(this);
         }
 
         internal ColumnView OwnerView { get; set; }
         public ColumnView View => OwnerView;
         public string Name { get; set; } = "";
-        public object Tag { get; set; }
         public string FieldName { get => fieldName; set { fieldName = value ?? ""; Changed(); } }
         public string Caption { get => caption ?? fieldName; set { caption = value; Changed(); } }
-        public string ToolTip { get; set; }
         public int Width { get => width; set { width = Math.Max(value, minWidth); Changed(); } }
         public int MinWidth { get => minWidth; set { minWidth = value; if (width < value) width = value; Changed(); } }
         public FixedStyle Fixed { get => fixedStyle; set { fixedStyle = value; Changed(); } }
-        public int AbsoluteIndex => OwnerView == null ? -1 : OwnerView.Columns.IndexOf(this);
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
-        public ColumnSortOrder SortOrder { get; set; }
-        public UnboundColumnType UnboundType { get; set; }
+        internal ColumnSortOrder SortOrder { get; set; }
         public GridColumnSummaryItemCollection Summary { get; }
 
         /// <summary>The first summary of the column (made on first use).</summary>
@@ -108,28 +97,10 @@ namespace DevExpress.XtraGrid.Columns
             return this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
         }
 
-        public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
-
         public new void Add(GridColumn column) { column.OwnerView = view; base.Add(column); view.LayoutChanged(); }
-
-        public GridColumn AddField(string fieldName)
-        {
-            var c = new GridColumn { FieldName = fieldName };
-            Add(c);
-            return c;
-        }
-
-        public GridColumn AddVisible(string fieldName, string caption = null)
-        {
-            var c = AddField(fieldName);
-            c.Caption = caption ?? fieldName;
-            c.Visible = true;
-            return c;
-        }
 
         public new void AddRange(IEnumerable<GridColumn> columns) { foreach (var c in columns) { c.OwnerView = view; base.Add(c); } view.LayoutChanged(); }
         public new void Clear() { base.Clear(); view.LayoutChanged(); }
-        public new bool Remove(GridColumn column) { bool r = base.Remove(column); view.LayoutChanged(); return r; }
     }
 
     /// <summary>A sort of the view by one column.</summary>
@@ -145,6 +116,5 @@ namespace DevExpress.XtraGrid.Columns
         readonly ColumnView view;
         public GridColumnSortInfoCollection(ColumnView view) { this.view = view; }
         public void ClearAndAddRange(GridColumnSortInfo[] sortInfos) { Clear(); AddRange(sortInfos.Where(s => s != null)); view.ApplySort(); }
-        public new void Add(GridColumnSortInfo info) { base.Add(info); view.ApplySort(); }
     }
 }

@@ -22,8 +22,7 @@ namespace DevExpress.Export
     {
         public SheetAreaType AreaType { get; internal set; }
         public int RowHandle { get; internal set; }
-        public string ColumnFieldName { get; internal set; }
-        public object Value { get; set; }
+        internal object Value { get; set; }
         public XlFormattingObject Formatting { get; set; } = new XlFormattingObject();
         public bool Handled { get; set; }
     }
@@ -58,16 +57,13 @@ namespace DevExpress.Export.Xl
     public class XlCellFont
     {
         public bool Bold { get; set; }
-        public bool Italic { get; set; }
         public double Size { get; set; }
-        public string Name { get; set; }
     }
 
     public class XlCellAlignment
     {
         public XlHorizontalAlignment HorizontalAlignment { get; set; }
         public XlVerticalAlignment VerticalAlignment { get; set; }
-        public bool WrapText { get; set; }
     }
 
     public class XlFormattingObject
@@ -81,7 +77,7 @@ namespace DevExpress.Printing.ExportHelpers
 {
     public class CellObject
     {
-        public object Value { get; set; }
+        internal object Value { get; set; }
         public XlFormattingObject Formatting { get; set; }
     }
 
@@ -105,13 +101,9 @@ namespace DevExpress.Printing.ExportHelpers
 
 namespace DevExpress.XtraPrinting
 {
-    public enum TextExportMode { Value = 0, Text = 1 }
-
     public class ExportOptionsBase
     {
         public string SheetName { get; set; } = "Sheet";
-        public TextExportMode TextExportMode { get; set; }
-        public bool ShowGridLines { get; set; } = true;
     }
 
     public class XlsExportOptions : ExportOptionsBase { }

@@ -18,12 +18,12 @@ namespace DevExpress.XtraGrid
         internal readonly DataGridView Grid = new DataGridView();
         internal readonly Label Footer = new Label();
         object dataSource;
-        string dataMember = "";
         BaseView mainView;
         int updateDepth;
 
         public GridControl()
         {
+            ViewCollection = new ViewList(this);
             Grid.Dock = DockStyle.Fill;
             Grid.AllowUserToAddRows = false;
             Grid.AutoGenerateColumns = false;
@@ -31,7 +31,7 @@ namespace DevExpress.XtraGrid
             Footer.Dock = DockStyle.Bottom;
             Footer.Height = 20;
             Footer.Visible = false;
-            Footer.Paint += (s, e) => (mainView as ColumnView)?.PaintFooter(e.Graphics);
+            Footer.Paint += (s, e) => (MainView as ColumnView)?.PaintFooter(e.Graphics);
             Controls.Add(Grid);
             Controls.Add(Footer);
             Grid.MouseDown += (s, e) => OnMouseDown(e);
@@ -48,12 +48,7 @@ namespace DevExpress.XtraGrid
         }
 
         /// <summary>The views that belong to this control; the first one added becomes the main view.</summary>
-        public List<BaseView> ViewCollection { get; } = new ViewList();
-
-        sealed class ViewList : List<BaseView>
-        {
-            public new void AddRange(IEnumerable<BaseView> views) { foreach (var v in views) Add(v); }
-        }
+        public ViewList ViewCollection { get; }
 
         public BaseView MainView
         {
@@ -70,22 +65,11 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public BaseView DefaultView => MainView;
-        public BaseView FocusedView { get => MainView; set => MainView = value; }
-
         public object DataSource
         {
             get => dataSource;
             set { dataSource = value; MainView?.DataChanged(); }
         }
-
-        public string DataMember
-        {
-            get => dataMember;
-            set { dataMember = value ?? ""; MainView?.DataChanged(); }
-        }
-
-        public bool UseEmbeddedNavigator { get; set; }
 
         /// <summary>The rows of the data source as a list (a DataView for tables).</summary>
         internal IList GetDataList()
@@ -94,7 +78,7 @@ namespace DevExpress.XtraGrid
             if (src is DataSet ds)
             {
                 if (ds.Tables.Count == 0) return null;
-                src = string.IsNullOrEmpty(dataMember) || !ds.Tables.Contains(dataMember) ? ds.Tables[0] : ds.Tables[dataMember];
+                src = ds.Tables[0];
             }
             if (src is DataTable dt) return dt.DefaultView;
             if (src is IListSource ls) return ls.GetList();
@@ -114,20 +98,29 @@ namespace DevExpress.XtraGrid
 
         internal bool IsUpdating => updateDepth > 0;
 
-        public void RefreshDataSource() { MainView?.DataChanged(); }
-        public void ForceInitialize() { MainView?.DataChanged(); }
         public void BeginInit() { updateDepth++; }
         public void EndInit() { EndUpdate(); }
 
         public BaseView GetViewAt(Point point) { return ClientRectangle.Contains(point) ? MainView : null; }
 
-        public void ExportToXlsx(string filePath) { ExportToXlsx(filePath, new XlsxExportOptionsEx()); }
         public void ExportToXlsx(string filePath, XlsxExportOptions options) { GridExporter.ToExcel(MainView as ColumnView, filePath, true, options); }
-        public void ExportToXls(string filePath) { ExportToXls(filePath, new XlsExportOptionsEx()); }
         public void ExportToXls(string filePath, XlsExportOptions options) { GridExporter.ToExcel(MainView as ColumnView, filePath, false, options); }
         public void ExportToPdf(string filePath) { GridExporter.ToPdf(MainView as ColumnView, filePath); }
         public void ExportToCsv(string filePath) { GridExporter.ToCsv(MainView as ColumnView, filePath); }
         public void ExportToHtml(string filePath) { GridExporter.ToHtml(MainView as ColumnView, filePath); }
         public void ExportToRtf(string filePath) { GridExporter.ToRtf(MainView as ColumnView, filePath); }
+    }
+
+    /// <summary>The views of a grid control; a view added here belongs to that control.</summary>
+    public sealed class ViewList : List<BaseView>
+    {
+        readonly GridControl grid;
+        internal ViewList(GridControl grid) { this.grid = grid; }
+
+        public new void AddRange(IEnumerable<BaseView> views)
+        {
+            foreach (var v in views) { Add(v); v.SetGridControl(grid); }
+            grid.MainView?.DataChanged();
+        }
     }
 }

@@ -61,7 +61,7 @@ namespace DevExpress.XtraPrinting
             IRow head = sheet.CreateRow(r++);
             for (int c = 0; c < columns.Count; c++)
             {
-                var e = new CustomizeCellEventArgs { AreaType = SheetAreaType.Header, RowHandle = -1, ColumnFieldName = columns[c].FieldName, Value = columns[c].Caption };
+                var e = new CustomizeCellEventArgs { AreaType = SheetAreaType.Header, RowHandle = -1, Value = columns[c].Caption };
                 e.Formatting.Font.Bold = true;
                 ex?.RaiseCustomizeCell(e);
                 WriteCell(book, head.CreateCell(c), e.Value, e.Formatting);
@@ -73,8 +73,8 @@ namespace DevExpress.XtraPrinting
                 {
                     object raw = view.GetRowCellValue(h, columns[c]);
                     string text = view.GetRowCellDisplayText(h, columns[c]);
-                    bool asValue = IsNumber(raw) && (options?.TextExportMode ?? TextExportMode.Value) == TextExportMode.Value;
-                    var e = new CustomizeCellEventArgs { AreaType = SheetAreaType.DataArea, RowHandle = h, ColumnFieldName = columns[c].FieldName, Value = asValue ? raw : text };
+                    bool asValue = IsNumber(raw);
+                    var e = new CustomizeCellEventArgs { AreaType = SheetAreaType.DataArea, RowHandle = h, Value = asValue ? raw : text };
                     ex?.RaiseCustomizeCell(e);
                     WriteCell(book, row.CreateCell(c), e.Value, e.Formatting);
                 }
@@ -86,7 +86,7 @@ namespace DevExpress.XtraPrinting
                 {
                     var item = columns[c].Summary.FirstOrDefault();
                     object v = item == null ? null : view.ComputeSummary(item);
-                    var e = new CustomizeCellEventArgs { AreaType = SheetAreaType.TotalFooter, RowHandle = -1, ColumnFieldName = columns[c].FieldName, Value = v };
+                    var e = new CustomizeCellEventArgs { AreaType = SheetAreaType.TotalFooter, RowHandle = -1, Value = v };
                     e.Formatting.Font.Bold = true;
                     ex?.RaiseCustomizeCell(e);
                     WriteCell(book, row.CreateCell(c), e.Value, e.Formatting);
@@ -106,15 +106,13 @@ namespace DevExpress.XtraPrinting
             if (formatting == null) return;
             var f = formatting.Font;
             var a = formatting.Alignment;
-            if ((f == null || (!f.Bold && !f.Italic && f.Size <= 0)) && a == null) return;
+            if ((f == null || (!f.Bold && f.Size <= 0)) && a == null) return;
             ICellStyle style = book.CreateCellStyle();
             if (f != null)
             {
                 IFont font = book.CreateFont();
                 font.IsBold = f.Bold;
-                font.IsItalic = f.Italic;
                 if (f.Size > 0) font.FontHeightInPoints = (short)f.Size;
-                if (!string.IsNullOrEmpty(f.Name)) font.FontName = f.Name;
                 style.SetFont(font);
             }
             if (a != null)
@@ -124,7 +122,6 @@ namespace DevExpress.XtraPrinting
                     : a.HorizontalAlignment == XlHorizontalAlignment.Left ? HorizontalAlignment.Left : HorizontalAlignment.General;
                 style.VerticalAlignment = a.VerticalAlignment == XlVerticalAlignment.Top ? VerticalAlignment.Top
                     : a.VerticalAlignment == XlVerticalAlignment.Center ? VerticalAlignment.Center : VerticalAlignment.Bottom;
-                style.WrapText = a.WrapText;
             }
             cell.CellStyle = style;
         }

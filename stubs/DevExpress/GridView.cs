@@ -22,15 +22,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridBestFitMode BestFitMode { get; set; }
         public bool ShowFooter { get; set; }
         public bool ShowGroupPanel { get; set; } = true;
-        public bool ShowIndicator { get; set; } = true;
-        public bool ShowColumnHeaders { get; set; } = true;
         public bool ColumnAutoWidth { get; set; } = true;
         public bool ShowAutoFilterRow { get; set; }
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
-        public bool RowAutoHeight { get; set; }
-        public bool ShowHorizontalLines { get; set; } = true;
-        public bool ShowVerticalLines { get; set; } = true;
     }
 
     public class GridOptionsBehavior
@@ -44,8 +37,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsSelection
     {
         public bool MultiSelect { get; set; }
-        public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
     }
 
     public class GridViewAppearances
@@ -55,10 +46,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
         public AppearanceObject FocusedCell { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
     }
 
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
@@ -78,7 +65,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHandle { get; }
         public GridColumn Column { get; }
         public AppearanceObject Appearance { get; }
-        public object CellValue => Column?.View?.GetRowCellValue(RowHandle, Column);
     }
 
     public enum IndicatorKind { Header = 0, Row = 1, Footer = 2 }
@@ -87,7 +73,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class IndicatorObjectInfoArgs
     {
         public IndicatorKind Kind { get; internal set; }
-        public Rectangle Bounds { get; internal set; }
         public string DisplayText { get; set; }
     }
 
@@ -95,8 +80,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public int RowHandle { get; internal set; }
         public IndicatorObjectInfoArgs Info { get; internal set; }
-        public Graphics Graphics { get; internal set; }
-        public bool Handled { get; set; }
     }
 
     /// <summary>The table view: rows and columns with a header, indicator and footer.</summary>
@@ -114,14 +97,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public int IndicatorWidth { get; set; } = -1;
         public ScrollVisibility HorzScrollVisibility { get; set; } = ScrollVisibility.Auto;
-        public ScrollVisibility VertScrollVisibility { get; set; } = ScrollVisibility.Auto;
-        public string GroupPanelText { get; set; }
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowStyleEventHandler RowStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
         public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
-        public event EventHandler SelectionChanged;
 
         internal override bool ShowFooter => OptionsView.ShowFooter;
 
@@ -134,17 +114,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.CellFormatting += OnCellFormatting;
             g.CellPainting += OnCellPainting;
             g.RowPostPaint += OnRowPostPaint;
-            g.CurrentCellChanged += (s, e) => { if (!rebuilding && g.CurrentCell != null) SetFocusedFromGrid(g.CurrentCell.RowIndex); };
-            g.SelectionChanged += (s, e) => { if (!rebuilding) SelectionChanged?.Invoke(this, EventArgs.Empty); };
-            g.CellBeginEdit += (s, e) => { if (!RaiseShowingEditor()) e.Cancel = true; };
-            g.CellValueChanged += (s, e) =>
-            {
-                if (rebuilding || e.RowIndex < 0 || e.ColumnIndex < 0) return;
-                RaiseCellValueChanged(e.RowIndex, g.Columns[e.ColumnIndex].Tag as GridColumn, g.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
-            };
-            g.CellClick += (s, e) => { if (e.RowIndex >= 0) RaiseClick(); };
-            g.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) RaiseDoubleClick(); };
-            g.KeyDown += (s, e) => RaiseKeyDown(e);
+            g.CellValueChanged += (s, e) => grid.Footer.Invalidate();
+            g.RowsRemoved += (s, e) => grid.Footer.Invalidate();
             g.DataError += (s, e) => { e.ThrowException = false; };
         }
 
@@ -163,9 +134,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 ApplySort();
             }
             finally { rebuilding = false; }
-            Bound = rows != null;
-            int count = DataRowCount;
-            SetFocusedFromGrid(count > 0 ? Math.Min(Math.Max(0, grid.Grid.CurrentCell?.RowIndex ?? 0), count - 1) : InvalidRowHandle);
             grid.Footer.Invalidate();
         }
 
@@ -194,20 +162,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                     MinimumWidth = Math.Max(2, col.MinWidth),
                     ReadOnly = !editable || !col.OptionsColumn.AllowEdit || col.OptionsColumn.ReadOnly,
                     Frozen = col.Fixed == FixedStyle.Left,
-                    ToolTipText = col.ToolTip ?? "",
                     SortMode = col.OptionsColumn.AllowSort ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable,
                     Tag = col,
                 };
-                if (!string.IsNullOrEmpty(col.DisplayFormat.FormatString) && !col.DisplayFormat.FormatString.Contains("{"))
-                    dc.DefaultCellStyle.Format = col.DisplayFormat.FormatString;
                 Appearance.Row.ApplyTo(dc.DefaultCellStyle);
                 col.AppearanceCell.ApplyTo(dc.DefaultCellStyle);
                 col.AppearanceHeader.ApplyTo(dc.HeaderCell.Style);
                 g.Columns.Add(dc);
             }
             g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth && HorzScrollVisibility != ScrollVisibility.Always ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-            g.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
-            g.RowHeadersVisible = OptionsView.ShowIndicator;
             if (IndicatorWidth > 3) g.RowHeadersWidth = IndicatorWidth;
             g.MultiSelect = OptionsSelection.MultiSelect;
             g.ReadOnly = !editable;
@@ -216,7 +179,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             Appearance.HeaderPanel.ApplyTo(g.ColumnHeadersDefaultCellStyle);
             if (Appearance.SelectedRow.Options.UseBackColor) g.DefaultCellStyle.SelectionBackColor = Appearance.SelectedRow.BackColor;
             if (Appearance.FocusedRow.Options.UseBackColor) g.DefaultCellStyle.SelectionBackColor = Appearance.FocusedRow.BackColor;
-            if (OptionsView.EnableAppearanceOddRow && Appearance.OddRow.Options.UseBackColor) g.AlternatingRowsDefaultCellStyle.BackColor = Appearance.OddRow.BackColor;
             GridControl.Footer.Visible = OptionsView.ShowFooter;
             GridControl.Footer.Invalidate();
         }
@@ -226,17 +188,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             var col = GridControl.Grid.Columns[e.ColumnIndex].Tag as GridColumn;
             if (col == null) return;
-            if (col.DisplayFormat.FormatString.Contains("{") && e.Value != null && !(e.Value is DBNull))
+            if (col.DisplayFormat.FormatString.Length > 0 && e.Value != null && !(e.Value is DBNull))
             {
                 e.Value = col.DisplayFormat.GetDisplayText(e.Value);
                 e.FormattingApplied = true;
-            }
-            string shown = e.Value is string s ? s : null;
-            if (shown != null || e.FormattingApplied == false)
-            {
-                string before = shown ?? col.DisplayFormat.GetDisplayText(e.Value);
-                string after = RaiseCustomColumnDisplayText(col, GetRowCellValue(e.RowIndex, col), e.RowIndex, before);
-                if (after != before) { e.Value = after; e.FormattingApplied = true; }
             }
             if (RowStyle == null && RowCellStyle == null) return;
             var appearance = new AppearanceObject();
@@ -248,15 +203,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (CustomDrawCell == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
-            var col = GridControl.Grid.Columns[e.ColumnIndex].Tag as GridColumn;
-            var args = new RowCellCustomDrawEventArgs
-            {
-                RowHandle = e.RowIndex, Column = col, Appearance = new AppearanceObject(), Graphics = e.Graphics,
-                Bounds = e.CellBounds, CellValue = e.Value, DisplayText = Convert.ToString(e.FormattedValue),
-            };
+            var args = new RowCellCustomDrawEventArgs { RowHandle = e.RowIndex, Column = GridControl.Grid.Columns[e.ColumnIndex].Tag as GridColumn, Appearance = new AppearanceObject() };
             CustomDrawCell(this, args);
             args.Appearance.ApplyTo(e.CellStyle);
-            if (args.Handled) e.Handled = true;
         }
 
         void OnRowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
@@ -266,8 +215,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             var bounds = new Rectangle(e.RowBounds.Left, e.RowBounds.Top, g.RowHeadersWidth, e.RowBounds.Height);
             var args = new RowIndicatorCustomDrawEventArgs
             {
-                RowHandle = e.RowIndex, Graphics = e.Graphics,
-                Info = new IndicatorObjectInfoArgs { Kind = IndicatorKind.Row, Bounds = bounds },
+                RowHandle = e.RowIndex,
+                Info = new IndicatorObjectInfoArgs { Kind = IndicatorKind.Row },
             };
             CustomDrawRowIndicator(this, args);
             if (!string.IsNullOrEmpty(args.Info.DisplayText))
@@ -278,7 +227,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>What lies at a point of the grid control: a cell, a column header, a row indicator or nothing.</summary>
         public GridHitInfo CalcHitInfo(Point point)
         {
-            var info = new GridHitInfo { HitPoint = point, RowHandle = InvalidRowHandle };
+            var info = new GridHitInfo { RowHandle = InvalidRowHandle };
             var g = GridControl?.Grid;
             if (g == null) return info;
             var hit = g.HitTest(point.X - g.Left, point.Y - g.Top);
@@ -296,14 +245,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public void BestFitColumns() { GridControl?.Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells); }
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void ShowEditor() { GridControl?.Grid.BeginEdit(true); }
-        public void CloseEditor() { GridControl?.Grid.EndEdit(); }
-        public bool PostEditor() { return GridControl?.Grid.EndEdit() ?? true; }
-        public void UpdateCurrentRow() { GridControl?.Grid.EndEdit(); }
-        public void ShowCustomization() { }
-        public void ShowPrintPreview() { }
     }
 }
 
@@ -316,9 +257,5 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridHitTest HitTest { get; internal set; }
         public int RowHandle { get; internal set; }
         public GridColumn Column { get; internal set; }
-        public Point HitPoint { get; internal set; }
-        public bool InRow => RowHandle >= 0;
-        public bool InRowCell => HitTest == GridHitTest.RowCell;
-        public bool InColumn => HitTest == GridHitTest.Column;
     }
 }

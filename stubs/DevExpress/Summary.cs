@@ -16,12 +16,10 @@ namespace DevExpress.XtraGrid
         public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
         public string FieldName { get; set; } = "";
         public string DisplayFormat { get; set; } = "";
-        public object Tag { get; set; }
-        internal ColumnView View { get; set; }
         internal Columns.GridColumn Column { get; set; }
 
         /// <summary>The value over all data rows of the view, worked out when asked for.</summary>
-        public object SummaryValue => (View ?? Column?.View)?.ComputeSummary(this);
+        public object SummaryValue => Column?.View?.ComputeSummary(this);
 
         public string GetDisplayText(object value)
         {
@@ -32,27 +30,6 @@ namespace DevExpress.XtraGrid
         }
     }
 
-    public class GridGroupSummaryItem : GridSummaryItem
-    {
-        public GridGroupSummaryItem() { }
-        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, Columns.GridColumn showInGroupColumnFooter, string displayFormat)
-            : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
-        public Columns.GridColumn ShowInGroupColumnFooter { get; set; }
-    }
-
-    public class GridGroupSummaryItemCollection : List<GridSummaryItem>
-    {
-        readonly ColumnView view;
-        public GridGroupSummaryItemCollection(ColumnView view) { this.view = view; }
-        public new void Add(GridSummaryItem item) { item.View = view; base.Add(item); }
-        public GridGroupSummaryItem Add(SummaryItemType summaryType, string fieldName, Columns.GridColumn column, string displayFormat)
-        {
-            var item = new GridGroupSummaryItem(summaryType, fieldName, column, displayFormat);
-            Add(item);
-            return item;
-        }
-        public new void AddRange(IEnumerable<GridSummaryItem> items) { foreach (var i in items) Add(i); }
-    }
 }
 
 namespace DevExpress.XtraGrid.Columns
@@ -60,7 +37,6 @@ namespace DevExpress.XtraGrid.Columns
     public class GridColumnSummaryItem : GridSummaryItem
     {
         public GridColumnSummaryItem() { }
-        public GridColumnSummaryItem(SummaryItemType summaryType) { SummaryType = summaryType; }
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
     }
 
@@ -83,7 +59,5 @@ namespace DevExpress.XtraGrid.Columns
             Add(item);
             return item;
         }
-
-        public new void AddRange(IEnumerable<GridColumnSummaryItem> items) { foreach (var i in items) Add(i); }
     }
 }
