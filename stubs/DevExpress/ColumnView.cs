@@ -110,7 +110,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>Makes one visible column for every field of the data source.</summary>
-        public void PopulateColumns()
+        internal void PopulateColumns()
         {
             var rows = Rows;
             if (rows == null) return;
@@ -195,7 +195,8 @@ namespace DevExpress.XtraGrid.Views.Base
             var doc = new XDocument(new XElement(LayoutRoot, Columns.Select(c => new XElement("Column",
                 new XAttribute("FieldName", c.FieldName), new XAttribute("Caption", c.Caption ?? ""),
                 new XAttribute("VisibleIndex", c.VisibleIndex), new XAttribute("Width", c.Width),
-                new XAttribute("SortOrder", c.SortOrder)))));
+                new XAttribute("SortOrder", c.SortOrder), new XAttribute("Format", c.DisplayFormat.FormatString ?? ""),
+                c.Summary.Select(s => new XElement("Summary", new XAttribute("Type", s.SummaryType), new XAttribute("Format", s.DisplayFormat ?? "")))))));
             doc.Save(stream);
             stream.Flush();
         }
@@ -205,7 +206,7 @@ namespace DevExpress.XtraGrid.Views.Base
             using (var fs = File.Create(xmlFile)) SaveLayoutToStream(fs);
         }
 
-        /// <summary>Puts back the columns' captions, order, widths and visibility from a saved layout.</summary>
+        /// <summary>Puts back the columns' captions, order, widths, visibility, formats and summaries from a saved layout.</summary>
         public void RestoreLayoutFromStream(Stream stream)
         {
             var doc = XDocument.Load(stream);
@@ -217,6 +218,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 col.Caption = (string)el.Attribute("Caption");
                 col.Width = (int)el.Attribute("Width");
                 col.VisibleIndex = (int)el.Attribute("VisibleIndex");
+                col.DisplayFormat.FormatString = (string)el.Attribute("Format") ?? "";
+                col.Summary.Clear();
+                foreach (var s in el.Elements("Summary"))
+                    if (Enum.TryParse((string)s.Attribute("Type"), out SummaryItemType type))
+                        col.Summary.Add(type, col.FieldName, (string)s.Attribute("Format"));
                 if (Enum.TryParse((string)el.Attribute("SortOrder"), out ColumnSortOrder order) && order != ColumnSortOrder.None)
                     sorts.Add(new GridColumnSortInfo(col, order));
             }

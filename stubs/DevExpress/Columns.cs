@@ -22,8 +22,6 @@ namespace DevExpress.XtraGrid.Columns
     public class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
-        public bool ReadOnly { get; set; }
-        public bool AllowSort { get; set; } = true;
     }
 
     /// <summary>One column of a view: which field it shows and how.</summary>
@@ -40,7 +38,7 @@ namespace DevExpress.XtraGrid.Columns
         }
 
         internal ColumnView OwnerView { get; set; }
-        public ColumnView View => OwnerView;
+        internal ColumnView View => OwnerView;
         public string Name { get; set; } = "";
         public string FieldName { get => fieldName; set { fieldName = value ?? ""; Changed(); } }
         public string Caption { get => caption ?? fieldName; set { caption = value; Changed(); } }

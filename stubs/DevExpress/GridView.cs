@@ -29,8 +29,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsBehavior
     {
         public bool Editable { get; set; } = true;
-        public bool ReadOnly { get; set; }
-        public bool AutoPopulateColumns { get; set; } = true;
         public DefaultBoolean AllowAddRows { get; set; } = DefaultBoolean.Default;
     }
 
@@ -124,7 +122,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var grid = GridControl;
             if (grid == null || grid.IsUpdating || grid.MainView != this) return;
             var rows = Rows;
-            if (rows != null && Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
+            if (rows != null && Columns.Count == 0) PopulateColumns();
             rebuilding = true;
             try
             {
@@ -150,7 +148,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var g = GridControl.Grid;
             g.Columns.Clear();
-            bool editable = OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
+            bool editable = OptionsBehavior.Editable;
             foreach (var col in VisibleColumns)
             {
                 var dc = new DataGridViewTextBoxColumn
@@ -160,9 +158,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                     HeaderText = col.Caption,
                     Width = col.Width,
                     MinimumWidth = Math.Max(2, col.MinWidth),
-                    ReadOnly = !editable || !col.OptionsColumn.AllowEdit || col.OptionsColumn.ReadOnly,
+                    ReadOnly = !editable || !col.OptionsColumn.AllowEdit,
                     Frozen = col.Fixed == FixedStyle.Left,
-                    SortMode = col.OptionsColumn.AllowSort ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable,
+                    SortMode = DataGridViewColumnSortMode.Automatic,
                     Tag = col,
                 };
                 Appearance.Row.ApplyTo(dc.DefaultCellStyle);

@@ -8,12 +8,10 @@ namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True = 0, False = 1, Default = 2 }
     public enum HorzAlignment { Default = 0, Near = 1, Center = 2, Far = 3 }
-    public enum FormatType { None = 0, Numeric = 1, DateTime = 2, Custom = 3 }
 
-    /// <summary>A display format: the kind of value and its .NET format string.</summary>
+    /// <summary>A display format: a .NET format string for the values.</summary>
     public class FormatInfo
     {
-        public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
 
         public string GetDisplayText(object value)
