@@ -672,9 +672,7 @@ namespace LORDADOR
 
                         SingletonHolder05216.jegp(xlsxExportOptions1, (DefaultBoolean)ConstantLookup.ConstantLookup2(347204));
 
-                        xlsxExportOptions1.CustomizeSheetHeader += (sender1, e1) =>
-                        {
-                        };
+                        xlsxExportOptions1.CustomizeSheetHeader += DelegateCache.Instance.ApplyPrimaryHeader;
 
                         ReportGrid.ExportToXlsx(path, xlsxExportOptions1);
 
@@ -738,9 +736,7 @@ namespace LORDADOR
                             reportGridView.Columns[i].Visible = ConstantLookup.ConstantLookup2(347232) != 0;
                         }
 
-                        xlsxExportOptions1.CustomizeSheetHeader += (sender1, e1) =>
-                        {
-                        };
+                        xlsxExportOptions1.CustomizeSheetHeader += DelegateCache.Instance.ApplySecondaryHeader;
 
                         ReportGrid.ExportToXlsx(path, xlsxExportOptions1);
 

@@ -101,17 +101,10 @@ namespace DevExpress.Printing.ExportHelpers
 
 namespace DevExpress.XtraPrinting
 {
-    public class ExportOptionsBase
+    /// <summary>Options of an Excel export of a grid, with the sheet-header and cell hooks.</summary>
+    public class ExcelExportOptions
     {
         public string SheetName { get; set; } = "Sheet";
-    }
-
-    public class XlsExportOptions : ExportOptionsBase { }
-    public class XlsxExportOptions : XlsExportOptions { }
-
-    /// <summary>Options of an Excel export of a grid, with the sheet-header and cell hooks.</summary>
-    public class XlsExportOptionsEx : XlsxExportOptions
-    {
         public Export.ExportType ExportType { get; set; }
         public Export.LayoutMode LayoutMode { get; set; }
         public Export.UnboundExpressionExportMode UnboundExpressionExportMode { get; set; }
@@ -126,5 +119,6 @@ namespace DevExpress.XtraPrinting
         internal void RaiseCustomizeSheetHeader(Export.ContextEventArgs e) { CustomizeSheetHeader?.Invoke(e); }
     }
 
-    public class XlsxExportOptionsEx : XlsExportOptionsEx { }
+    public class XlsExportOptionsEx : ExcelExportOptions { }
+    public class XlsxExportOptionsEx : ExcelExportOptions { }
 }

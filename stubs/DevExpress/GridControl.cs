@@ -103,8 +103,8 @@ namespace DevExpress.XtraGrid
 
         public BaseView GetViewAt(Point point) { return ClientRectangle.Contains(point) ? MainView : null; }
 
-        public void ExportToXlsx(string filePath, XlsxExportOptions options) { GridExporter.ToExcel(MainView as ColumnView, filePath, true, options); }
-        public void ExportToXls(string filePath, XlsExportOptions options) { GridExporter.ToExcel(MainView as ColumnView, filePath, false, options); }
+        public void ExportToXlsx(string filePath, XlsxExportOptionsEx options) { GridExporter.ToExcel(MainView as ColumnView, filePath, true, options); }
+        public void ExportToXls(string filePath, XlsExportOptionsEx options) { GridExporter.ToExcel(MainView as ColumnView, filePath, false, options); }
         public void ExportToPdf(string filePath) { GridExporter.ToPdf(MainView as ColumnView, filePath); }
         public void ExportToCsv(string filePath) { GridExporter.ToCsv(MainView as ColumnView, filePath); }
         public void ExportToHtml(string filePath) { GridExporter.ToHtml(MainView as ColumnView, filePath); }

@@ -37,9 +37,9 @@ namespace DevExpress.XtraPrinting
 
         static bool IsNumber(object v) => v is sbyte || v is byte || v is short || v is ushort || v is int || v is uint || v is long || v is ulong || v is float || v is double || v is decimal;
 
-        internal static void ToExcel(ColumnView view, string path, bool xlsx, XlsExportOptions options)
+        internal static void ToExcel(ColumnView view, string path, bool xlsx, ExcelExportOptions options)
         {
-            var ex = options as XlsExportOptionsEx;
+            var ex = options;
             IWorkbook book = xlsx ? (IWorkbook)new XSSFWorkbook() : new HSSFWorkbook();
             string name = string.IsNullOrEmpty(options?.SheetName) ? "Sheet" : options.SheetName;
             ISheet sheet = book.CreateSheet(WorkbookUtil.CreateSafeSheetName(name));
