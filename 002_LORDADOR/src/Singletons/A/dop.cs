@@ -1,7 +1,8 @@
 namespace A
 {
     /// <summary>
-    /// Calls System.Data.DataRow.GetColumnError(string); every member below is that one call under the name a caller uses.
+    /// Wraps these calls: System.Data.DataRow.GetColumnError(string); System.Data.DataRow.GetParentRow(string).
+    /// The members are those calls under the names the callers use.
     /// </summary>
     public static class dop
     {
@@ -10,9 +11,9 @@ namespace A
             return dataRow.GetColumnError(columnName);
         }
 
-        public static string aziz(System.Data.DataRow dataRow, string columnName)
+        public static System.Data.DataRow aziz(System.Data.DataRow dataRow, string relationName)
         {
-            return dataRow.GetColumnError(columnName);
+            return dataRow.GetParentRow(relationName);
         }
     }
 }

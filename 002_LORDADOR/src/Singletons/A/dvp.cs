@@ -9,10 +9,5 @@ namespace A
         {
             return dataRow.GetColumnError(columnName);
         }
-
-        public static string barn(System.Data.DataRow dataRow, string columnName)
-        {
-            return dataRow.GetColumnError(columnName);
-        }
     }
 }

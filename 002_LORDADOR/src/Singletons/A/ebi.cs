@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls string.Concat(object); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.MessageBox.Show(string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class ebi
     {
-        public static string bbdk(object arg0)
+        public static System.Windows.Forms.DialogResult bbdk(string text)
         {
-            return string.Concat(arg0);
+            return System.Windows.Forms.MessageBox.Show(text);
         }
     }
 }

@@ -5,11 +5,6 @@ namespace A
     /// </summary>
     public static class ebt
     {
-        public static void bbeh(System.Windows.Forms.Label label, string newValue)
-        {
-            label.ImageKey = newValue;
-        }
-
         public static void bbei(System.Windows.Forms.Label label, string newValue)
         {
             label.ImageKey = newValue;

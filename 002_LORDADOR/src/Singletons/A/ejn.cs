@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls System.Threading.Interlocked.Increment(long); every member below is that one call under the name a caller uses.
+    /// Calls long.ToString(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class ejn
     {
-        public static long bbua(ref long location)
+        public static string bbua(ref long value)
         {
-            return System.Threading.Interlocked.Increment(ref location);
+            return value.ToString();
         }
     }
 }

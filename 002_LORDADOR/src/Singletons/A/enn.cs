@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.rowidx (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.ItemId (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class enn
     {
-        public static void bcby(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, int newValue)
+        public static void bcby(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, long newValue)
         {
-            partywisePurchageSummary.rowidx = newValue;
+            partywisePurchageSummary.ItemId = newValue;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls System.AppContext.GetData(string); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.ListBindingHelper.GetList(object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class fin
     {
-        public static object bdss(string name)
+        public static object bdss(object list)
         {
-            return System.AppContext.GetData(name);
+            return System.Windows.Forms.ListBindingHelper.GetList(list);
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls System.Drawing.Color.FromName(string); every member below is that one call under the name a caller uses.
+    /// Calls System.Net.Http.Headers.StringWithQualityHeaderValue.Parse(string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class foa
     {
-        public static System.Drawing.Color bedy(string name)
+        public static System.Net.Http.Headers.StringWithQualityHeaderValue bedy(string input)
         {
-            return System.Drawing.Color.FromName(name);
+            return System.Net.Http.Headers.StringWithQualityHeaderValue.Parse(input);
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.value (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.ReturnPrd_2B (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class foo
     {
-        public static decimal befa(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        public static int befa(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.value;
+            return partywisePurchageSummary.ReturnPrd_2B;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.value (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.GstApplicable (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class frp
     {
-        public static void belc(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        public static void belc(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, int newValue)
         {
-            partywisePurchageSummary.value = newValue;
+            partywisePurchageSummary.GstApplicable = newValue;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.TotalCessValue (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.GstApplicable (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class ftp
     {
-        public static void bepc(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        public static void bepc(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, int newValue)
         {
-            partywisePurchageSummary.TotalCessValue = newValue;
+            partywisePurchageSummary.GstApplicable = newValue;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.PartyName (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.GstApplicable (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class fup
     {
-        public static void bere(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, string newValue)
+        public static void bere(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, int newValue)
         {
-            partywisePurchageSummary.PartyName = newValue;
+            partywisePurchageSummary.GstApplicable = newValue;
         }
     }
 }

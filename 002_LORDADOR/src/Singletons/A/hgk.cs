@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls string.Format(string, object, object); every member below is that one call under the name a caller uses.
+    /// Calls System.Runtime.InteropServices.Marshal.SetComObjectData(object, object, object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class hgk
     {
-        public static string bhps(string format, object arg0, object arg1)
+        public static bool bhps(object obj, object key, object data)
         {
-            return string.Format(format, arg0, arg1);
+            return System.Runtime.InteropServices.Marshal.SetComObjectData(obj, key, data);
         }
     }
 }

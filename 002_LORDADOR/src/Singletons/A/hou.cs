@@ -1,7 +1,8 @@
 namespace A
 {
     /// <summary>
-    /// Calls System.Windows.Forms.Control.Padding (write); every member below is that one call under the name a caller uses.
+    /// Wraps these calls: System.Windows.Forms.Control.Padding (write).
+    /// The members are those calls under the names the callers use.
     /// </summary>
     public static class hou
     {

@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls System.Globalization.StringInfo.GetNextTextElement(string, int); every member below is that one call under the name a caller uses.
+    /// Calls string.Format(string, object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class hro
     {
-        public static string bimg(string str, int index)
+        public static string bimg(string format, object arg0)
         {
-            return System.Globalization.StringInfo.GetNextTextElement(str, index);
+            return string.Format(format, arg0);
         }
     }
 }

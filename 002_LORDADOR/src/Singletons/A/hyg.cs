@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.TINNo (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.ReturnPrd_2B (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class hyg
     {
-        public static string bizo(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        public static int bizo(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.TINNo;
+            return partywisePurchageSummary.ReturnPrd_2B;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls System.Threading.Thread.VolatileRead(short); every member below is that one call under the name a caller uses.
+    /// Calls short.ToString(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class igs
     {
-        public static short bjqk(ref short address)
+        public static string bjqk(ref short value)
         {
-            return System.Threading.Thread.VolatileRead(ref address);
+            return value.ToString();
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls decimal.Add(decimal, decimal); every member below is that one call under the name a caller uses.
+    /// Calls decimal.Round(decimal, int); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class lhv
     {
-        public static decimal bpth(decimal d1, decimal d2)
+        public static decimal bpth(decimal d, int decimals)
         {
-            return decimal.Add(d1, d2);
+            return decimal.Round(d, decimals);
         }
     }
 }

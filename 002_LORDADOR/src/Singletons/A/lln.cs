@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls System.Windows.Forms.ListViewItem.ImageKey (write); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.ListViewItem.UseItemStyleForSubItems (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class lln
     {
-        public static void bqar(System.Windows.Forms.ListViewItem listViewItem, string newValue)
+        public static void bqar(System.Windows.Forms.ListViewItem listViewItem, bool newValue)
         {
-            listViewItem.ImageKey = newValue;
+            listViewItem.UseItemStyleForSubItems = newValue;
         }
     }
 }

@@ -1,7 +1,8 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the string(char[]) constructor; every member below is that one call under the name a caller uses.
+    /// Wraps these calls: the string(char[]) constructor; System.Windows.Forms.Application.CompanyName.
+    /// The members are those calls under the names the callers use.
     /// </summary>
     public static class APICommon
     {
@@ -19,5 +20,7 @@ namespace Singletons
         {
             return new string(value);
         }
+
+        public static string COMPANY => System.Windows.Forms.Application.CompanyName;
     }
 }

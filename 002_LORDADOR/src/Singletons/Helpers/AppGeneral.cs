@@ -1,26 +1,12 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToInt32(string); every member below is that one call under the name a caller uses.
+    /// Wraps these calls: System.Convert.ToInt32(string); System.Web.UI.DataBinder.GetPropertyValue(object, string, string).
+    /// The members are those calls under the names the callers use.
     /// </summary>
     public static class AppGeneral
     {
         public static int CloneHashTable(string value)
-        {
-            return System.Convert.ToInt32(value);
-        }
-
-        public static int GetString(string value)
-        {
-            return System.Convert.ToInt32(value);
-        }
-
-        public static int NewArrayList(string value)
-        {
-            return System.Convert.ToInt32(value);
-        }
-
-        public static int NewHashtable(string value)
         {
             return System.Convert.ToInt32(value);
         }
@@ -35,9 +21,14 @@ namespace Singletons
             return System.Convert.ToInt32(value);
         }
 
-        public static int lHashtable(string value)
+        public static string GetString(object container, string propName, string format)
         {
-            return System.Convert.ToInt32(value);
+            return System.Web.UI.DataBinder.GetPropertyValue(container, propName, format);
+        }
+
+        public static string lHashtable(object container, string propName, string format)
+        {
+            return System.Web.UI.DataBinder.GetPropertyValue(container, propName, format);
         }
     }
 }

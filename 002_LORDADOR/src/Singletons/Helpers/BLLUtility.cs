@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls NPOI.Util.Arrays.ToString(object[]); every member below is that one call under the name a caller uses.
+    /// Calls Microsoft.VisualBasic.Interaction.Switch(object[]); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class BLLUtility
     {
-        public static string ConvertObjectToBLLArray(object[] a)
+        public static object ConvertObjectToBLLArray(object[] VarExpr)
         {
-            return NPOI.Util.Arrays.ToString(a);
+            return Microsoft.VisualBasic.Interaction.Switch(VarExpr);
         }
     }
 }

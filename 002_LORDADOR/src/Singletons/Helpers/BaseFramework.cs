@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls NPOI.HSSF.UserModel.HSSFErrorConstants.GetText(int); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.ToString(int); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class BaseFramework
     {
-        public static string GetStringMonth(int errorCode)
+        public static string GetStringMonth(int value)
         {
-            return NPOI.HSSF.UserModel.HSSFErrorConstants.GetText(errorCode);
+            return System.Convert.ToString(value);
         }
     }
 }

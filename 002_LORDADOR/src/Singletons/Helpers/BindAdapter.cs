@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Microsoft.VisualBasic.CompilerServices.CharArrayType.FromObject(object); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.selvinex.GSTNResultOfSearchTaxpayer.Error (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class BindAdapter
     {
-        public static char[] GetError(object Value)
+        public static ErrorInfo GetError(LORDADOR.selvinex.GSTNResultOfSearchTaxpayer gSTNResultOfSearchTaxpayer)
         {
-            return Microsoft.VisualBasic.CompilerServices.CharArrayType.FromObject(Value);
+            return gSTNResultOfSearchTaxpayer.Error;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.IsDBNull(object); every member below is that one call under the name a caller uses.
+    /// Calls System.Tuple<long, string, string, string, bool>.Item5 (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class CedarSummitHolder
     {
-        public static bool IsValid(object value)
+        public static bool IsValid(System.Tuple<long, string, string, string, bool> tuple)
         {
-            return System.Convert.IsDBNull(value);
+            return tuple.Item5;
         }
     }
 }

@@ -1,18 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.ListView.Alignment (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.ListView.ListViewItemSorter (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class ClsMainSettings
     {
-        public static System.Windows.Forms.ListViewAlignment CreateListViewSummaryRow(System.Windows.Forms.ListView listView)
+        public static void CreateListViewSummaryRow(System.Windows.Forms.ListView listView, System.Collections.IComparer newValue)
         {
-            return listView.Alignment;
-        }
-
-        public static System.Windows.Forms.ListViewAlignment fnRefreshCurrentViewMasterDetails(System.Windows.Forms.ListView listView)
-        {
-            return listView.Alignment;
+            listView.ListViewItemSorter = newValue;
         }
     }
 }

@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.ComponentModel.TypeDescriptor.GetClassName(object); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.ToString(object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class CmnFunction
     {
-        public static string Dec(object component)
+        public static string Dec(object value)
         {
-            return System.ComponentModel.TypeDescriptor.GetClassName(component);
+            return System.Convert.ToString(value);
         }
 
-        public static string GetErrorDetailMessage(object component)
+        public static string GetErrorDetailMessage(object value)
         {
-            return System.ComponentModel.TypeDescriptor.GetClassName(component);
+            return System.Convert.ToString(value);
         }
 
-        public static string str(object component)
+        public static string str(object value)
         {
-            return System.ComponentModel.TypeDescriptor.GetClassName(component);
+            return System.Convert.ToString(value);
         }
     }
 }

@@ -1,18 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.MessageBox.Show(string); every member below is that one call under the name a caller uses.
+    /// Calls string.Equals(string, string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class ComFunction
     {
-        public static System.Windows.Forms.DialogResult AddLogMessage(string text)
+        public static bool wait(string a, string b)
         {
-            return System.Windows.Forms.MessageBox.Show(text);
-        }
-
-        public static System.Windows.Forms.DialogResult wait(string text)
-        {
-            return System.Windows.Forms.MessageBox.Show(text);
+            return string.Equals(a, b);
         }
     }
 }

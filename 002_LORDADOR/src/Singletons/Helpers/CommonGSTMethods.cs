@@ -5,11 +5,6 @@ namespace Singletons
     /// </summary>
     public static class CommonGSTMethods
     {
-        public static bool FetchsccsErrorMsg(LORDADOR.Cls_Result cls_Result)
-        {
-            return cls_Result.IsSuccess;
-        }
-
         public static bool ValidateSuccessFlag(LORDADOR.Cls_Result cls_Result)
         {
             return cls_Result.IsSuccess;

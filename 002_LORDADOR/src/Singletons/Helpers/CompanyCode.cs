@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Microsoft.VisualBasic.Conversion.ErrorToString(); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.ToString(string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class CompanyCode
     {
-        public static string ToString()
+        public static string ToString(string value)
         {
-            return Microsoft.VisualBasic.Conversion.ErrorToString();
+            return System.Convert.ToString(value);
         }
     }
 }

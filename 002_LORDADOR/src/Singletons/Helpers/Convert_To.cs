@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToInt32(object); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.ToDecimal(object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Convert_To
     {
-        public static int ToDecimal(object value)
+        public static decimal ToDecimal(object value)
         {
-            return System.Convert.ToInt32(value);
+            return System.Convert.ToDecimal(value);
         }
 
-        public static int ToInt(object value)
+        public static decimal ToInt(object value)
         {
-            return System.Convert.ToInt32(value);
+            return System.Convert.ToDecimal(value);
         }
 
-        public static int ToStr(object value)
+        public static decimal ToStr(object value)
         {
-            return System.Convert.ToInt32(value);
+            return System.Convert.ToDecimal(value);
         }
     }
 }

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Threading.Volatile.Read(double); every member below is that one call under the name a caller uses.
+    /// Calls double.ToString(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class CurrencyFormatter
     {
-        public static double Format(ref double location)
+        public static string Format(ref double value)
         {
-            return System.Threading.Volatile.Read(ref location);
+            return value.ToString();
         }
 
-        public static double guyg(ref double location)
+        public static string guyg(ref double value)
         {
-            return System.Threading.Volatile.Read(ref location);
+            return value.ToString();
         }
     }
 }

@@ -9,10 +9,5 @@ namespace Singletons
         {
             return System.Windows.Forms.MessageBox.Show(text, caption, buttons, icon);
         }
-
-        public static System.Windows.Forms.DialogResult ShowCustomMessageBox(string text, string caption, System.Windows.Forms.MessageBoxButtons buttons, System.Windows.Forms.MessageBoxIcon icon)
-        {
-            return System.Windows.Forms.MessageBox.Show(text, caption, buttons, icon);
-        }
     }
 }

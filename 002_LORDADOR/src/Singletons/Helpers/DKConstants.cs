@@ -1,23 +1,24 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls string.Concat(string, string, string); every member below is that one call under the name a caller uses.
+    /// Wraps these calls: string.Length (read); Microsoft.Win32.Registry.GetValue(string, string, object).
+    /// The members are those calls under the names the callers use.
     /// </summary>
     public static class DKConstants
     {
-        public static string GSTR9_SummaryCountUrl(string str0, string str1, string str2)
+        public static int GSTR9_SummaryCountUrl(string text)
         {
-            return string.Concat(str0, str1, str2);
+            return text.Length;
         }
 
-        public static string gstr9_SummaryB2BURL(string str0, string str1, string str2)
+        public static int gstr9_SummaryB2BURL(string text)
         {
-            return string.Concat(str0, str1, str2);
+            return text.Length;
         }
 
-        public static string gstr9_SummaryGetURl(string str0, string str1, string str2)
+        public static object gstr9_SummaryGetURl(string keyName, string valueName, object defaultValue)
         {
-            return string.Concat(str0, str1, str2);
+            return Microsoft.Win32.Registry.GetValue(keyName, valueName, defaultValue);
         }
     }
 }

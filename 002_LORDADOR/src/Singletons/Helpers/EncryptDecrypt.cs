@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToString(int); every member below is that one call under the name a caller uses.
+    /// Calls the string(char[]) constructor; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class EncryptDecrypt
     {
-        public static string CheckValidDecryptString(int value)
+        public static string CheckValidDecryptString(char[] value)
         {
-            return System.Convert.ToString(value);
+            return new string(value);
         }
     }
 }

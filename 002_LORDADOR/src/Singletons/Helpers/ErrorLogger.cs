@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Console.Write(object); every member below is that one call under the name a caller uses.
+    /// Calls System.Drawing.Font.FromLogFont(object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class ErrorLogger
     {
-        public static void WriteLog(object value)
+        public static System.Drawing.Font WriteLog(object lf)
         {
-            System.Console.Write(value);
+            return System.Drawing.Font.FromLogFont(lf);
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.ComponentModel.TypeDescriptor.Refresh(object); every member below is that one call under the name a caller uses.
+    /// Calls string.IsNullOrEmpty(string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Ext_KeyRefresh
     {
-        public static void IsBlankValueVal(object component)
+        public static bool IsBlankValueVal(string value)
         {
-            System.ComponentModel.TypeDescriptor.Refresh(component);
+            return string.IsNullOrEmpty(value);
         }
     }
 }

@@ -5,11 +5,6 @@ namespace Singletons
     /// </summary>
     public static class FileOperations
     {
-        public static string getDate(int value, int toBase)
-        {
-            return System.Convert.ToString(value, toBase);
-        }
-
         public static string getPeriod(int value, int toBase)
         {
             return System.Convert.ToString(value, toBase);

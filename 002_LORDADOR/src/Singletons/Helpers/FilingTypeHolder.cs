@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Type.GetTypeHandle(object); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.GetTypeCode(object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class FilingTypeHolder
     {
-        public static System.RuntimeTypeHandle GetFilingType(object o)
+        public static System.TypeCode GetFilingType(object value)
         {
-            return System.Type.GetTypeHandle(o);
+            return System.Convert.GetTypeCode(value);
         }
     }
 }

@@ -19,10 +19,5 @@ namespace Singletons
         {
             return System.Convert.ToInt64(value);
         }
-
-        public static long Tool_ListView_Setting(object value)
-        {
-            return System.Convert.ToInt64(value);
-        }
     }
 }

@@ -5,22 +5,7 @@ namespace Singletons
     /// </summary>
     public static class GSTLib
     {
-        public static System.Windows.Forms.DialogResult IsError(string text)
-        {
-            return System.Windows.Forms.MessageBox.Show(text);
-        }
-
         public static System.Windows.Forms.DialogResult ListViewColAdjust(string text)
-        {
-            return System.Windows.Forms.MessageBox.Show(text);
-        }
-
-        public static System.Windows.Forms.DialogResult MessageBoxWarning(string text)
-        {
-            return System.Windows.Forms.MessageBox.Show(text);
-        }
-
-        public static System.Windows.Forms.DialogResult ShowBusinessVertical(string text)
         {
             return System.Windows.Forms.MessageBox.Show(text);
         }

@@ -9,10 +9,5 @@ namespace Singletons
         {
             return System.Net.WebUtility.UrlEncode(value);
         }
-
-        public static string SetServiceEndpoint(string value)
-        {
-            return System.Net.WebUtility.UrlEncode(value);
-        }
     }
 }

@@ -10,11 +10,6 @@ namespace Singletons
             gSTNResultOfGSTR1Total.gstin = newValue;
         }
 
-        public static void NewGSTR1Result(LORDADOR.selvinex.GSTNResultOfGSTR1Total gSTNResultOfGSTR1Total, string newValue)
-        {
-            gSTNResultOfGSTR1Total.gstin = newValue;
-        }
-
         public static void SetGstin(LORDADOR.selvinex.GSTNResultOfGSTR1Total gSTNResultOfGSTR1Total, string newValue)
         {
             gSTNResultOfGSTR1Total.gstin = newValue;

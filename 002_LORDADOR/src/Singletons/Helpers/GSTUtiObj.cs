@@ -5,16 +5,6 @@ namespace Singletons
     /// </summary>
     public static class GSTUtiObj
     {
-        public static void GetWebBrowserDocument(System.Windows.Forms.HtmlElement htmlElement, string attributeName, string value)
-        {
-            htmlElement.SetAttribute(attributeName, value);
-        }
-
-        public static void GetWebPageTagElementByID(System.Windows.Forms.HtmlElement htmlElement, string attributeName, string value)
-        {
-            htmlElement.SetAttribute(attributeName, value);
-        }
-
         public static void SetInnerTextOrValueOfWebPage(System.Windows.Forms.HtmlElement htmlElement, string attributeName, string value)
         {
             htmlElement.SetAttribute(attributeName, value);

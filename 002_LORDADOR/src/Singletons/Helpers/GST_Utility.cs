@@ -9,20 +9,5 @@ namespace Singletons
         {
             dataTable.TableName = newValue;
         }
-
-        public static void comptrlTban(System.Data.DataTable dataTable, string newValue)
-        {
-            dataTable.TableName = newValue;
-        }
-
-        public static void dseWEB3(System.Data.DataTable dataTable, string newValue)
-        {
-            dataTable.TableName = newValue;
-        }
-
-        public static void file(System.Data.DataTable dataTable, string newValue)
-        {
-            dataTable.TableName = newValue;
-        }
     }
 }

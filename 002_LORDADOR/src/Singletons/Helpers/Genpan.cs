@@ -5,11 +5,6 @@ namespace Singletons
     /// </summary>
     public static class Genpan
     {
-        public static string CBOYEAR(object value)
-        {
-            return System.Convert.ToString(value);
-        }
-
         public static string Prec1_finyr(object value)
         {
             return System.Convert.ToString(value);

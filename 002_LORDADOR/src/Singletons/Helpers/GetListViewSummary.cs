@@ -1,18 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Diagnostics.Process.GetProcessById(int, string); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.ListBindingHelper.GetListItemProperties(object, System.ComponentModel.PropertyDescriptor[]); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class GetListViewSummary
     {
-        public static System.Diagnostics.Process GetList(int processId, string machineName)
+        public static System.ComponentModel.PropertyDescriptorCollection GetNewItem(object list, System.ComponentModel.PropertyDescriptor[] listAccessors)
         {
-            return System.Diagnostics.Process.GetProcessById(processId, machineName);
-        }
-
-        public static System.Diagnostics.Process GetNewItem(int processId, string machineName)
-        {
-            return System.Diagnostics.Process.GetProcessById(processId, machineName);
+            return System.Windows.Forms.ListBindingHelper.GetListItemProperties(list, listAccessors);
         }
     }
 }

@@ -5,21 +5,6 @@ namespace Singletons
     /// </summary>
     public static class GlobalHelpInvoice
     {
-        public static System.Windows.Forms.DialogResult FormResizer(string text, string caption)
-        {
-            return System.Windows.Forms.MessageBox.Show(text, caption);
-        }
-
-        public static System.Windows.Forms.DialogResult FormatValue(string text, string caption)
-        {
-            return System.Windows.Forms.MessageBox.Show(text, caption);
-        }
-
-        public static System.Windows.Forms.DialogResult GetFYById(string text, string caption)
-        {
-            return System.Windows.Forms.MessageBox.Show(text, caption);
-        }
-
         public static System.Windows.Forms.DialogResult ShowStatus(string text, string caption)
         {
             return System.Windows.Forms.MessageBox.Show(text, caption);

@@ -1,7 +1,8 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.GroupBox.TabStop (write); every member below is that one call under the name a caller uses.
+    /// Wraps these calls: System.Windows.Forms.GroupBox.TabStop (write); System.Windows.Forms.MessageBox.Show(string, string, System.Windows.Forms.MessageBoxButtons, System.Windows.Forms.MessageBoxIcon).
+    /// The members are those calls under the names the callers use.
     /// </summary>
     public static class GlobalMessageBox
     {
@@ -10,9 +11,9 @@ namespace Singletons
             groupBox.TabStop = newValue;
         }
 
-        public static void Show(System.Windows.Forms.GroupBox groupBox, bool newValue)
+        public static System.Windows.Forms.DialogResult Show(string text, string caption, System.Windows.Forms.MessageBoxButtons buttons, System.Windows.Forms.MessageBoxIcon icon)
         {
-            groupBox.TabStop = newValue;
+            return System.Windows.Forms.MessageBox.Show(text, caption, buttons, icon);
         }
     }
 }

@@ -1,26 +1,17 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.Form.DialogResult (write); every member below is that one call under the name a caller uses.
+    /// Wraps these calls: System.Windows.Forms.Form.CancelButton (read); System.Windows.Forms.Form.DialogResult (write).
+    /// The members are those calls under the names the callers use.
     /// </summary>
     public static class GlobalMethods
     {
+        public static System.Windows.Forms.IButtonControl ExitFormButtonClick(System.Windows.Forms.Form form)
+        {
+            return form.CancelButton;
+        }
+
         public static void CloseActForm(System.Windows.Forms.Form form, System.Windows.Forms.DialogResult newValue)
-        {
-            form.DialogResult = newValue;
-        }
-
-        public static void ExitFormButtonClick(System.Windows.Forms.Form form, System.Windows.Forms.DialogResult newValue)
-        {
-            form.DialogResult = newValue;
-        }
-
-        public static void GetAPIEssentialValues(System.Windows.Forms.Form form, System.Windows.Forms.DialogResult newValue)
-        {
-            form.DialogResult = newValue;
-        }
-
-        public static void SQL(System.Windows.Forms.Form form, System.Windows.Forms.DialogResult newValue)
         {
             form.DialogResult = newValue;
         }

@@ -5,11 +5,6 @@ namespace Singletons
     /// </summary>
     public static class GlobalUtility
     {
-        public static void CheckNewRow(System.Windows.Forms.Control control)
-        {
-            control.CreateControl();
-        }
-
         public static void ClearControls(System.Windows.Forms.Control control)
         {
             control.CreateControl();

@@ -1,18 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the decimal(int) constructor; every member below is that one call under the name a caller uses.
+    /// Calls decimal.Add(decimal, decimal); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class GlobleCL
     {
-        public static decimal Convdecimal(int value)
+        public static decimal decimalAdd(decimal d1, decimal d2)
         {
-            return new decimal(value);
-        }
-
-        public static decimal decimalAdd(int value)
-        {
-            return new decimal(value);
+            return decimal.Add(d1, d2);
         }
     }
 }

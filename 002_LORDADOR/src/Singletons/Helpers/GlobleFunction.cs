@@ -1,18 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.Form.Close(); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.Form.WindowState (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class GlobleFunction
     {
-        public static void ShowNextFormClose(System.Windows.Forms.Form form)
+        public static void WindowResizer(System.Windows.Forms.Form form, System.Windows.Forms.FormWindowState newValue)
         {
-            form.Close();
-        }
-
-        public static void WindowResizer(System.Windows.Forms.Form form)
-        {
-            form.Close();
+            form.WindowState = newValue;
         }
     }
 }

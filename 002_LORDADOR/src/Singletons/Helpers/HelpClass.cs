@@ -1,18 +1,19 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.MessageBox.Show(string, string, System.Windows.Forms.MessageBoxButtons, System.Windows.Forms.MessageBoxIcon); every member below is that one call under the name a caller uses.
+    /// Wraps these calls: System.Exception.Message (read); System.Windows.Forms.MessageBox.Show(string, string, System.Windows.Forms.MessageBoxButtons, System.Windows.Forms.MessageBoxIcon).
+    /// The members are those calls under the names the callers use.
     /// </summary>
     public static class HelpClass
     {
-        public static System.Windows.Forms.DialogResult GetException(string text, string caption, System.Windows.Forms.MessageBoxButtons buttons, System.Windows.Forms.MessageBoxIcon icon)
+        public static string GetException(System.Exception exception)
         {
-            return System.Windows.Forms.MessageBox.Show(text, caption, buttons, icon);
+            return exception.Message;
         }
 
-        public static System.Windows.Forms.DialogResult GetMessageFromException(string text, string caption, System.Windows.Forms.MessageBoxButtons buttons, System.Windows.Forms.MessageBoxIcon icon)
+        public static string GetMessageFromException(System.Exception exception)
         {
-            return System.Windows.Forms.MessageBox.Show(text, caption, buttons, icon);
+            return exception.Message;
         }
 
         public static System.Windows.Forms.DialogResult ShowMsgBox(string text, string caption, System.Windows.Forms.MessageBoxButtons buttons, System.Windows.Forms.MessageBoxIcon icon)

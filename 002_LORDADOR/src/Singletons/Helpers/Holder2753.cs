@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.Txval2A (write); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.ToDecimal(object, System.IFormatProvider); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder2753
     {
-        public static void SetAmount(LORDADOR.GSTR4AReconcile gSTR4AReconcile, decimal newValue)
+        public static decimal SetAmount(object value, System.IFormatProvider provider)
         {
-            gSTR4AReconcile.Txval2A = newValue;
+            return System.Convert.ToDecimal(value, provider);
         }
 
-        public static void SetAmount04(LORDADOR.GSTR4AReconcile gSTR4AReconcile, decimal newValue)
+        public static decimal SetAmount04(object value, System.IFormatProvider provider)
         {
-            gSTR4AReconcile.Txval2A = newValue;
+            return System.Convert.ToDecimal(value, provider);
         }
 
-        public static void gnhj(LORDADOR.GSTR4AReconcile gSTR4AReconcile, decimal newValue)
+        public static decimal gnhj(object value, System.IFormatProvider provider)
         {
-            gSTR4AReconcile.Txval2A = newValue;
+            return System.Convert.ToDecimal(value, provider);
         }
     }
 }

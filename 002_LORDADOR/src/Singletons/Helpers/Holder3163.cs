@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywiseSaleSummary.value (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywiseSaleSummary.MismatchFlag (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder3163
     {
-        public static void Set(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, decimal newValue)
+        public static void Set(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, short newValue)
         {
-            partywiseSaleSummary.value = newValue;
+            partywiseSaleSummary.MismatchFlag = newValue;
         }
 
-        public static void gnku(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, decimal newValue)
+        public static void gnku(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, short newValue)
         {
-            partywiseSaleSummary.value = newValue;
+            partywiseSaleSummary.MismatchFlag = newValue;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<string>.Contains(string); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List<string>.TrueForAll(System.Predicate<string>); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder4112
     {
-        public static bool gnsi(System.Collections.Generic.List<string> list, string item)
+        public static bool gnsi(System.Collections.Generic.List<string> list, System.Predicate<string> match)
         {
-            return list.Contains(item);
+            return list.TrueForAll(match);
         }
     }
 }

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.IO.FileSystemInfo.Name (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Web.HttpUtility.HtmlEncode(object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder01310
     {
-        public static string GetOuterHtml(System.IO.FileSystemInfo fileSystemInfo)
+        public static string GetOuterHtml(object value)
         {
-            return fileSystemInfo.Name;
+            return System.Web.HttpUtility.HtmlEncode(value);
         }
 
-        public static string grcb(System.IO.FileSystemInfo fileSystemInfo)
+        public static string grcb(object value)
         {
-            return fileSystemInfo.Name;
+            return System.Web.HttpUtility.HtmlEncode(value);
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls NPOI.HSSF.Record.IndexRecord.GetRecordSizeForBlockCount(int); every member below is that one call under the name a caller uses.
+    /// Calls System.ComponentModel.PropertyDescriptorCollection.Count (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder08210
     {
-        public static int GetCount(int blockCount)
+        public static int GetCount(System.ComponentModel.PropertyDescriptorCollection propertyDescriptorCollection)
         {
-            return NPOI.HSSF.Record.IndexRecord.GetRecordSizeForBlockCount(blockCount);
+            return propertyDescriptorCollection.Count;
         }
     }
 }

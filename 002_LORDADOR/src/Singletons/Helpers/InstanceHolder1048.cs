@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywiseSaleSummary.rowidx (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywiseSaleSummary.MismatchFlag (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder1048
     {
-        public static int Get(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
+        public static short Get(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
         {
-            return partywiseSaleSummary.rowidx;
+            return partywiseSaleSummary.MismatchFlag;
         }
 
-        public static int GetCategory(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
+        public static short GetCategory(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
         {
-            return partywiseSaleSummary.rowidx;
+            return partywiseSaleSummary.MismatchFlag;
         }
 
-        public static int Read(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
+        public static short Read(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
         {
-            return partywiseSaleSummary.rowidx;
+            return partywiseSaleSummary.MismatchFlag;
         }
 
-        public static int jjop(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
+        public static short jjop(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
         {
-            return partywiseSaleSummary.rowidx;
+            return partywiseSaleSummary.MismatchFlag;
         }
     }
 }

@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.AppContext.GetData(string); every member below is that one call under the name a caller uses.
+    /// Calls System.Globalization.CultureInfo.GetCultureInfoByIetfLanguageTag(string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder1186
     {
-        public static object GetCellTag(string name)
+        public static System.Globalization.CultureInfo GetCellTag(string name)
         {
-            return System.AppContext.GetData(name);
+            return System.Globalization.CultureInfo.GetCultureInfoByIetfLanguageTag(name);
         }
 
-        public static object GetTag(string name)
+        public static System.Globalization.CultureInfo GetTag(string name)
         {
-            return System.AppContext.GetData(name);
+            return System.Globalization.CultureInfo.GetCultureInfoByIetfLanguageTag(name);
         }
 
-        public static object Tag(string name)
+        public static System.Globalization.CultureInfo Tag(string name)
         {
-            return System.AppContext.GetData(name);
+            return System.Globalization.CultureInfo.GetCultureInfoByIetfLanguageTag(name);
         }
 
-        public static object jagp(string name)
+        public static System.Globalization.CultureInfo jagp(string name)
         {
-            return System.AppContext.GetData(name);
+            return System.Globalization.CultureInfo.GetCultureInfoByIetfLanguageTag(name);
         }
     }
 }

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_AdvanceTaxRegister.AdvanceAmt (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_AdvanceTaxRegister.AdvanceId (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder13510
     {
-        public static decimal ToDetails(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister)
+        public static long ToDetails(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister)
         {
-            return cls_AdvanceTaxRegister.AdvanceAmt;
+            return cls_AdvanceTaxRegister.AdvanceId;
         }
 
-        public static decimal ghgw(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister)
+        public static long ghgw(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister)
         {
-            return cls_AdvanceTaxRegister.AdvanceAmt;
+            return cls_AdvanceTaxRegister.AdvanceId;
         }
     }
 }

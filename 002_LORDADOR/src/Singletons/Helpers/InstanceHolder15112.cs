@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.IGSTValue (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.ItemId (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder15112
     {
-        public static decimal Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static long Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.IGSTValue;
+            return cls_CrDbPurchaseRegister.ItemId;
         }
 
-        public static decimal gwpm(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static long gwpm(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.IGSTValue;
+            return cls_CrDbPurchaseRegister.ItemId;
         }
     }
 }

@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Globalization.Calendar.CurrentEra; every member below is that one call under the name a caller uses.
+    /// Calls System.Environment.CurrentManagedThreadId; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder17112
     {
         public static int Current()
         {
-            return System.Globalization.Calendar.CurrentEra;
+            return System.Environment.CurrentManagedThreadId;
         }
 
         public static int GetValue()
         {
-            return System.Globalization.Calendar.CurrentEra;
+            return System.Environment.CurrentManagedThreadId;
         }
 
         public static int gwra()
         {
-            return System.Globalization.Calendar.CurrentEra;
+            return System.Environment.CurrentManagedThreadId;
         }
     }
 }

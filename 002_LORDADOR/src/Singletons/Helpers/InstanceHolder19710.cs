@@ -1,198 +1,198 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.StringNormalizationExtensions.Normalize(string); every member below is that one call under the name a caller uses.
+    /// Calls string.ToUpper(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder19710
     {
-        public static string Apply(string value)
+        public static string Apply(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string Clean(string value)
+        public static string Clean(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string CleanText(string value)
+        public static string CleanText(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string CleanValue(string value)
+        public static string CleanValue(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string Convert(string value)
+        public static string Convert(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string ConvertState(string value)
+        public static string ConvertState(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string ConvertValue(string value)
+        public static string ConvertValue(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string Describe(string value)
+        public static string Describe(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string Format(string value)
+        public static string Format(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string FormatHeading(string value)
+        public static string FormatHeading(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string GetFileName(string value)
+        public static string GetFileName(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string GetValue(string value)
+        public static string GetValue(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string Invoke(string value)
+        public static string Invoke(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string Normalize(string value)
+        public static string Normalize(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string NormalizeCode(string value)
+        public static string NormalizeCode(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string NormalizeConstant(string value)
+        public static string NormalizeConstant(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string NormalizeKey(string value)
+        public static string NormalizeKey(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string NormalizeLiteral(string value)
+        public static string NormalizeLiteral(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string NormalizeText(string value)
+        public static string NormalizeText(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string NormalizeValue(string value)
+        public static string NormalizeValue(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string Prepare(string value)
+        public static string Prepare(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string PrepareKey(string value)
+        public static string PrepareKey(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string PrepareText(string value)
+        public static string PrepareText(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string ToDateText(string value)
+        public static string ToDateText(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string ToInt(string value)
+        public static string ToInt(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string ToKey(string value)
+        public static string ToKey(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string ToLiteral(string value)
+        public static string ToLiteral(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string ToText(string value)
+        public static string ToText(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string ToUpper(string value)
+        public static string ToUpper(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string ToUpperText(string value)
+        public static string ToUpperText(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string ToUpperTrim(string value)
+        public static string ToUpperTrim(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string ToYesNo(string value)
+        public static string ToYesNo(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string Transform(string value)
+        public static string Transform(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string Trim(string value)
+        public static string Trim(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string TrimText(string value)
+        public static string TrimText(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string e_catFromKey(string value)
+        public static string e_catFromKey(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string ghlr(string value)
+        public static string ghlr(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
 
-        public static string ghls(string value)
+        public static string ghls(string text)
         {
-            return System.StringNormalizationExtensions.Normalize(value);
+            return text.ToUpper();
         }
     }
 }

@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToString(object); every member below is that one call under the name a caller uses.
+    /// Calls HtmlAgilityPack.HtmlEntity.DeEntitize(string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder19910
     {
-        public static string DeEntitize(object value)
+        public static string DeEntitize(string text)
         {
-            return System.Convert.ToString(value);
+            return HtmlAgilityPack.HtmlEntity.DeEntitize(text);
         }
 
-        public static string Invoke(object value)
+        public static string Invoke(string text)
         {
-            return System.Convert.ToString(value);
+            return HtmlAgilityPack.HtmlEntity.DeEntitize(text);
         }
 
-        public static string ghlw(object value)
+        public static string ghlw(string text)
         {
-            return System.Convert.ToString(value);
+            return HtmlAgilityPack.HtmlEntity.DeEntitize(text);
         }
     }
 }

@@ -70,8 +70,6 @@ namespace Singletons
             return System.Windows.Forms.Cursors.Default;
         }
 
-        public static System.Windows.Forms.Cursor Value => System.Windows.Forms.Cursors.Default;
-
         public static System.Windows.Forms.Cursor jkob()
         {
             return System.Windows.Forms.Cursors.Default;

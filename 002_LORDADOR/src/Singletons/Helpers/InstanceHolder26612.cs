@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Web.UI.DataBinder.GetDataItem(object); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.selvinex.Gstr1TaxDetail.Rate (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder26612
     {
-        public static object GetRate(object container)
+        public static double GetRate(LORDADOR.selvinex.Gstr1TaxDetail gstr1TaxDetail)
         {
-            return System.Web.UI.DataBinder.GetDataItem(container);
+            return gstr1TaxDetail.Rate;
         }
 
-        public static object gwyk(object container)
+        public static double gwyk(LORDADOR.selvinex.Gstr1TaxDetail gstr1TaxDetail)
         {
-            return System.Web.UI.DataBinder.GetDataItem(container);
+            return gstr1TaxDetail.Rate;
         }
     }
 }

@@ -1,43 +1,43 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.GC.GetGeneration(object); every member below is that one call under the name a caller uses.
+    /// Calls System.Data.InternalDataCollectionBase.Count (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder2738
     {
-        public static int Count(object obj)
+        public static int Count(System.Data.InternalDataCollectionBase internalDataCollectionBase)
         {
-            return System.GC.GetGeneration(obj);
+            return internalDataCollectionBase.Count;
         }
 
-        public static int CountOf(object obj)
+        public static int CountOf(System.Data.InternalDataCollectionBase internalDataCollectionBase)
         {
-            return System.GC.GetGeneration(obj);
+            return internalDataCollectionBase.Count;
         }
 
-        public static int GetCount(object obj)
+        public static int GetCount(System.Data.InternalDataCollectionBase internalDataCollectionBase)
         {
-            return System.GC.GetGeneration(obj);
+            return internalDataCollectionBase.Count;
         }
 
-        public static int GetRowCount(object obj)
+        public static int GetRowCount(System.Data.InternalDataCollectionBase internalDataCollectionBase)
         {
-            return System.GC.GetGeneration(obj);
+            return internalDataCollectionBase.Count;
         }
 
-        public static int Ord(object obj)
+        public static int Ord(System.Data.InternalDataCollectionBase internalDataCollectionBase)
         {
-            return System.GC.GetGeneration(obj);
+            return internalDataCollectionBase.Count;
         }
 
-        public static int ToText(object obj)
+        public static int ToText(System.Data.InternalDataCollectionBase internalDataCollectionBase)
         {
-            return System.GC.GetGeneration(obj);
+            return internalDataCollectionBase.Count;
         }
 
-        public static int jkrt(object obj)
+        public static int jkrt(System.Data.InternalDataCollectionBase internalDataCollectionBase)
         {
-            return System.GC.GetGeneration(obj);
+            return internalDataCollectionBase.Count;
         }
     }
 }

@@ -15,8 +15,6 @@ namespace Singletons
             return System.Windows.Forms.Clipboard.GetImage();
         }
 
-        public static System.Drawing.Image Value => System.Windows.Forms.Clipboard.GetImage();
-
         public static System.Drawing.Image gxng()
         {
             return System.Windows.Forms.Clipboard.GetImage();

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Threading.Volatile.Read(bool); every member below is that one call under the name a caller uses.
+    /// Calls bool.ToString(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder36010
     {
-        public static bool BoolToString(ref bool location)
+        public static string BoolToString(ref bool flag)
         {
-            return System.Threading.Volatile.Read(ref location);
+            return flag.ToString();
         }
     }
 }

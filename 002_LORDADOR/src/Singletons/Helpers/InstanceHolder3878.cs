@@ -20,8 +20,6 @@ namespace Singletons
             return System.Windows.Forms.Clipboard.GetImage();
         }
 
-        public static System.Drawing.Image Value => System.Windows.Forms.Clipboard.GetImage();
-
         public static System.Drawing.Image jlax()
         {
             return System.Windows.Forms.Clipboard.GetImage();

@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.Crdbdate (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.ItemId (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder392
     {
-        public static void Invoke(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister, string newValue)
+        public static void Invoke(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister, long newValue)
         {
-            cls_CrDbPurchaseRegister.Crdbdate = newValue;
+            cls_CrDbPurchaseRegister.ItemId = newValue;
         }
 
-        public static void Set(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister, string newValue)
+        public static void Set(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister, long newValue)
         {
-            cls_CrDbPurchaseRegister.Crdbdate = newValue;
+            cls_CrDbPurchaseRegister.ItemId = newValue;
         }
 
-        public static void idxn(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister, string newValue)
+        public static void idxn(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister, long newValue)
         {
-            cls_CrDbPurchaseRegister.Crdbdate = newValue;
+            cls_CrDbPurchaseRegister.ItemId = newValue;
         }
     }
 }

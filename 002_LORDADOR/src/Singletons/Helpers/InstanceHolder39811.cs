@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls string.Concat(object, object); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.value (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder39811
     {
-        public static string Set(object arg0, object arg1)
+        public static void Set(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
         {
-            return string.Concat(arg0, arg1);
+            partywisePurchageSummary.value = newValue;
         }
 
-        public static string gkpy(object arg0, object arg1)
+        public static void gkpy(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
         {
-            return string.Concat(arg0, arg1);
+            partywisePurchageSummary.value = newValue;
         }
     }
 }

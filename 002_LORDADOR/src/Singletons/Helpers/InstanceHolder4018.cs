@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.Date (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.value (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder4018
     {
-        public static void Set(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, string newValue)
+        public static void Set(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
         {
-            partywisePurchageSummary.Date = newValue;
+            partywisePurchageSummary.value = newValue;
         }
 
-        public static void jlcb(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, string newValue)
+        public static void jlcb(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
         {
-            partywisePurchageSummary.Date = newValue;
+            partywisePurchageSummary.value = newValue;
         }
     }
 }

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Microsoft.VisualBasic.CompilerServices.CharArrayType.FromObject(object); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.ListBindingHelper.GetList(object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder40411
     {
-        public static char[] GetErrorReport(object Value)
+        public static object GetErrorReport(object list)
         {
-            return Microsoft.VisualBasic.CompilerServices.CharArrayType.FromObject(Value);
+            return System.Windows.Forms.ListBindingHelper.GetList(list);
         }
 
-        public static char[] gkqk(object Value)
+        public static object gkqk(object list)
         {
-            return Microsoft.VisualBasic.CompilerServices.CharArrayType.FromObject(Value);
+            return System.Windows.Forms.ListBindingHelper.GetList(list);
         }
     }
 }

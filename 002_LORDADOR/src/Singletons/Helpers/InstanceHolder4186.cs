@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls string.Concat(object, object); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_JobWork_To_Mfg.ItemId (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder4186
     {
-        public static string Apply(object arg0, object arg1)
+        public static void Apply(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg, long newValue)
         {
-            return string.Concat(arg0, arg1);
+            cls_JobWork_To_Mfg.ItemId = newValue;
         }
 
-        public static string hzve(object arg0, object arg1)
+        public static void hzve(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg, long newValue)
         {
-            return string.Concat(arg0, arg1);
+            cls_JobWork_To_Mfg.ItemId = newValue;
         }
     }
 }

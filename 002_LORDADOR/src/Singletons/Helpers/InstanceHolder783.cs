@@ -1,53 +1,53 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Globalization.StringInfo.GetNextTextElement(string); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.ToString(object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder783
     {
-        public static string Code(string str)
+        public static string Code(object value)
         {
-            return System.Globalization.StringInfo.GetNextTextElement(str);
+            return System.Convert.ToString(value);
         }
 
-        public static string Get(string str)
+        public static string Get(object value)
         {
-            return System.Globalization.StringInfo.GetNextTextElement(str);
+            return System.Convert.ToString(value);
         }
 
-        public static string GetAuthErrorDescription(string str)
+        public static string GetAuthErrorDescription(object value)
         {
-            return System.Globalization.StringInfo.GetNextTextElement(str);
+            return System.Convert.ToString(value);
         }
 
-        public static string GetCode(string str)
+        public static string GetCode(object value)
         {
-            return System.Globalization.StringInfo.GetNextTextElement(str);
+            return System.Convert.ToString(value);
         }
 
-        public static string GetErrorCode(string str)
+        public static string GetErrorCode(object value)
         {
-            return System.Globalization.StringInfo.GetNextTextElement(str);
+            return System.Convert.ToString(value);
         }
 
-        public static string GetFirstValue(string str)
+        public static string GetFirstValue(object value)
         {
-            return System.Globalization.StringInfo.GetNextTextElement(str);
+            return System.Convert.ToString(value);
         }
 
-        public static string GetText(string str)
+        public static string GetText(object value)
         {
-            return System.Globalization.StringInfo.GetNextTextElement(str);
+            return System.Convert.ToString(value);
         }
 
-        public static string ToText(string str)
+        public static string ToText(object value)
         {
-            return System.Globalization.StringInfo.GetNextTextElement(str);
+            return System.Convert.ToString(value);
         }
 
-        public static string gxqu(string str)
+        public static string gxqu(object value)
         {
-            return System.Globalization.StringInfo.GetNextTextElement(str);
+            return System.Convert.ToString(value);
         }
     }
 }

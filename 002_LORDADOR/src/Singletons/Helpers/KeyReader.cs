@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.IsDBNull(object); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.Control.Enabled (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class KeyReader
     {
-        public static bool IsBlank(object value)
+        public static bool IsBlank(System.Windows.Forms.Control control)
         {
-            return System.Convert.IsDBNull(value);
+            return control.Enabled;
         }
 
-        public static bool IsEnabled(object value)
+        public static bool IsEnabled(System.Windows.Forms.Control control)
         {
-            return System.Convert.IsDBNull(value);
+            return control.Enabled;
         }
 
-        public static bool gtqo(object value)
+        public static bool gtqo(System.Windows.Forms.Control control)
         {
-            return System.Convert.IsDBNull(value);
+            return control.Enabled;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Runtime.InteropServices.Marshal.ReadIntPtr(object, int); every member below is that one call under the name a caller uses.
+    /// Calls the indexer of System.ComponentModel.PropertyDescriptorCollection (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class MapFilter
     {
-        public static System.IntPtr GetItemAt(object ptr, int ofs)
+        public static System.ComponentModel.PropertyDescriptor GetItemAt(System.ComponentModel.PropertyDescriptorCollection propertyDescriptorCollection, int index)
         {
-            return System.Runtime.InteropServices.Marshal.ReadIntPtr(ptr, ofs);
+            return propertyDescriptorCollection[index];
         }
     }
 }

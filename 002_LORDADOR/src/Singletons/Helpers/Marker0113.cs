@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR2AReconcile.Date2A (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR2AReconcile.Index (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Marker0113
     {
-        public static string Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        public static int Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
         {
-            return gSTR2AReconcile.Date2A;
+            return gSTR2AReconcile.Index;
         }
 
-        public static string gksc(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        public static int gksc(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
         {
-            return gSTR2AReconcile.Date2A;
+            return gSTR2AReconcile.Index;
         }
     }
 }

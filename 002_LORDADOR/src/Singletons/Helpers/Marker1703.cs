@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Security.Cryptography.CryptoConfig.AddOID(string, string[]); every member below is that one call under the name a caller uses.
+    /// Calls System.Data.DataTableCollection.Add(string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Marker1703
     {
-        public static void AddTable(string oid, string[] names)
+        public static System.Data.DataTable AddTable(System.Data.DataTableCollection dataTableCollection, string name)
         {
-            System.Security.Cryptography.CryptoConfig.AddOID(oid, names);
+            return dataTableCollection.Add(name);
         }
 
-        public static void glem(string oid, string[] names)
+        public static System.Data.DataTable glem(System.Data.DataTableCollection dataTableCollection, string name)
         {
-            System.Security.Cryptography.CryptoConfig.AddOID(oid, names);
+            return dataTableCollection.Add(name);
         }
     }
 }

@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.VoucherNo (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.ItemId (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Marker3483
     {
-        public static string Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static long Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.VoucherNo;
+            return cls_CrDbPurchaseRegister.ItemId;
         }
 
-        public static string GetValue(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static long GetValue(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.VoucherNo;
+            return cls_CrDbPurchaseRegister.ItemId;
         }
 
-        public static string glsg(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static long glsg(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.VoucherNo;
+            return cls_CrDbPurchaseRegister.ItemId;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.Txval2A (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.MatchType (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class MatchAmountWriterA
     {
-        public static void Set(LORDADOR.GSTR4AReconcile gSTR4AReconcile, decimal newValue)
+        public static void Set(LORDADOR.GSTR4AReconcile gSTR4AReconcile, int newValue)
         {
-            gSTR4AReconcile.Txval2A = newValue;
+            gSTR4AReconcile.MatchType = newValue;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls string.Concat(object, object); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.MatchType (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class MatchKeyWriter
     {
-        public static string Set(object arg0, object arg1)
+        public static void Set(LORDADOR.GSTR4AReconcile gSTR4AReconcile, int newValue)
         {
-            return string.Concat(arg0, arg1);
+            gSTR4AReconcile.MatchType = newValue;
         }
     }
 }

@@ -1,10 +1,16 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.MessageBox.Show(string, string, System.Windows.Forms.MessageBoxButtons, System.Windows.Forms.MessageBoxIcon); every member below is that one call under the name a caller uses.
+    /// Wraps these calls: System.Windows.Forms.MessageBox.Show(string, string, System.Windows.Forms.MessageBoxButtons); System.Windows.Forms.MessageBox.Show(string, string, System.Windows.Forms.MessageBoxButtons, System.Windows.Forms.MessageBoxIcon).
+    /// The members are those calls under the names the callers use.
     /// </summary>
     public static class MessageBoxx
     {
+        public static System.Windows.Forms.DialogResult Show(string text, string caption, System.Windows.Forms.MessageBoxButtons buttons)
+        {
+            return System.Windows.Forms.MessageBox.Show(text, caption, buttons);
+        }
+
         public static System.Windows.Forms.DialogResult Show(string text, string caption, System.Windows.Forms.MessageBoxButtons buttons, System.Windows.Forms.MessageBoxIcon icon)
         {
             return System.Windows.Forms.MessageBox.Show(text, caption, buttons, icon);

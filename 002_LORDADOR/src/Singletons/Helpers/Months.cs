@@ -1,13 +1,14 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Enum.GetName(System.Type, object); every member below is that one call under the name a caller uses.
+    /// Wraps these calls: NPOI.HSSF.Record.UnknownRecord.GetBiffName(int); System.Enum.GetName(System.Type, object).
+    /// The members are those calls under the names the callers use.
     /// </summary>
     public static class Months
     {
-        public static string GetMonthName(System.Type enumType, object value)
+        public static string GetMonthName(int sid)
         {
-            return System.Enum.GetName(enumType, value);
+            return NPOI.HSSF.Record.UnknownRecord.GetBiffName(sid);
         }
 
         public static string GetName(System.Type enumType, object value)

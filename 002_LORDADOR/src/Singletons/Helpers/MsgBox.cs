@@ -9,10 +9,5 @@ namespace Singletons
         {
             return System.Convert.ToDateTime(value);
         }
-
-        public static System.DateTime Show(object value)
-        {
-            return System.Convert.ToDateTime(value);
-        }
     }
 }

@@ -5,11 +5,6 @@ namespace Singletons
     /// </summary>
     public static class MyGlobal
     {
-        public static decimal CurrentDate(object value)
-        {
-            return System.Convert.ToDecimal(value);
-        }
-
         public static decimal ReturnDecimal(object value)
         {
             return System.Convert.ToDecimal(value);

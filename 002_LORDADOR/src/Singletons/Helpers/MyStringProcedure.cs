@@ -1,13 +1,14 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Microsoft.VisualBasic.CompilerServices.StringType.StrLikeBinary(string, string); every member below is that one call under the name a caller uses.
+    /// Wraps these calls: string.Trim(); Microsoft.VisualBasic.CompilerServices.StringType.StrLikeBinary(string, string); string.Replace(string, string).
+    /// The members are those calls under the names the callers use.
     /// </summary>
     public static class MyStringProcedure
     {
-        public static bool NTrim(string Source, string Pattern)
+        public static string NTrim(string text)
         {
-            return Microsoft.VisualBasic.CompilerServices.StringType.StrLikeBinary(Source, Pattern);
+            return text.Trim();
         }
 
         public static bool str_Find(string Source, string Pattern)
@@ -15,9 +16,9 @@ namespace Singletons
             return Microsoft.VisualBasic.CompilerServices.StringType.StrLikeBinary(Source, Pattern);
         }
 
-        public static bool str_Replace(string Source, string Pattern)
+        public static string str_Replace(string text, string oldValue, string newValue)
         {
-            return Microsoft.VisualBasic.CompilerServices.StringType.StrLikeBinary(Source, Pattern);
+            return text.Replace(oldValue, newValue);
         }
     }
 }

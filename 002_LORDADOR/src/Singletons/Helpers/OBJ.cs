@@ -5,11 +5,6 @@ namespace Singletons
     /// </summary>
     public static class OBJ
     {
-        public static void Insert_Log_Generate_Interest(System.Windows.Forms.Label label, string newValue)
-        {
-            label.ImageKey = newValue;
-        }
-
         public static void gvhq(System.Windows.Forms.Label label, string newValue)
         {
             label.ImageKey = newValue;

@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Array.Length (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.selvinex.Gstr1TaxDetail.CessAmount (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class OrderFilter
     {
-        public static int GetCessAmount(System.Array value)
+        public static double GetCessAmount(LORDADOR.selvinex.Gstr1TaxDetail gstr1TaxDetail)
         {
-            return value.Length;
+            return gstr1TaxDetail.CessAmount;
         }
 
-        public static int GetTaxableValue(System.Array value)
+        public static double GetTaxableValue(LORDADOR.selvinex.Gstr1TaxDetail gstr1TaxDetail)
         {
-            return value.Length;
+            return gstr1TaxDetail.CessAmount;
         }
 
-        public static int GetValue(System.Array value)
+        public static double GetValue(LORDADOR.selvinex.Gstr1TaxDetail gstr1TaxDetail)
         {
-            return value.Length;
+            return gstr1TaxDetail.CessAmount;
         }
 
-        public static int gudc(System.Array value)
+        public static double gudc(LORDADOR.selvinex.Gstr1TaxDetail gstr1TaxDetail)
         {
-            return value.Length;
+            return gstr1TaxDetail.CessAmount;
         }
     }
 }

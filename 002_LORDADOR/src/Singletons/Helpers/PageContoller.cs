@@ -9,10 +9,5 @@ namespace Singletons
         {
             return System.IO.File.ReadAllText(path);
         }
-
-        public static string StreamCopy(string path)
-        {
-            return System.IO.File.ReadAllText(path);
-        }
     }
 }

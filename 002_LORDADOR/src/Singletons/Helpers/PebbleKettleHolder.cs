@@ -1,38 +1,38 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Data.Design.TypedDataSetGenerator.GetProviderName(string, string); every member below is that one call under the name a caller uses.
+    /// Calls System.IO.Path.Combine(string, string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class PebbleKettleHolder
     {
-        public static string Cell(string inputFileContent, string tableName)
+        public static string Cell(string path1, string path2)
         {
-            return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
+            return System.IO.Path.Combine(path1, path2);
         }
 
-        public static string Combine(string inputFileContent, string tableName)
+        public static string Combine(string path1, string path2)
         {
-            return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
+            return System.IO.Path.Combine(path1, path2);
         }
 
-        public static string GetCell(string inputFileContent, string tableName)
+        public static string GetCell(string path1, string path2)
         {
-            return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
+            return System.IO.Path.Combine(path1, path2);
         }
 
-        public static string GetRange(string inputFileContent, string tableName)
+        public static string GetRange(string path1, string path2)
         {
-            return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
+            return System.IO.Path.Combine(path1, path2);
         }
 
-        public static string Invoke(string inputFileContent, string tableName)
+        public static string Invoke(string path1, string path2)
         {
-            return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
+            return System.IO.Path.Combine(path1, path2);
         }
 
-        public static string hfsx(string inputFileContent, string tableName)
+        public static string hfsx(string path1, string path2)
         {
-            return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
+            return System.IO.Path.Combine(path1, path2);
         }
     }
 }

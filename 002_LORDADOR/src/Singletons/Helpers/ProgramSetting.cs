@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls NPOI.SS.Util.CellRangeAddress.GetEncodedSize(int); every member below is that one call under the name a caller uses.
+    /// Calls int.GetHashCode(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class ProgramSetting
     {
-        public static int GetActiveagain(int numberOfItems)
+        public static int GetActiveagain(int value)
         {
-            return NPOI.SS.Util.CellRangeAddress.GetEncodedSize(numberOfItems);
+            return value.GetHashCode();
         }
     }
 }

@@ -1,58 +1,58 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Data.Odbc.OdbcMetaDataCollectionNames.Tables; every member below is that one call under the name a caller uses.
+    /// Calls System.Environment.SystemPageSize; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Regx
     {
-        public static string AtpAadvSummaryPage => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int AtpAadvSummaryPage => System.Environment.SystemPageSize;
 
-        public static string AtpdSummaryPage => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int AtpdSummaryPage => System.Environment.SystemPageSize;
 
-        public static string B2BInvoiceSummaryPage => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int B2BInvoiceSummaryPage => System.Environment.SystemPageSize;
 
-        public static string B2CSIinvoiceSummaryPage => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int B2CSIinvoiceSummaryPage => System.Environment.SystemPageSize;
 
-        public static string GSTR9RecordB2BInvWise => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int GSTR9RecordB2BInvWise => System.Environment.SystemPageSize;
 
-        public static string GSTR9_ACCEPT_RESPONSE => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int GSTR9_ACCEPT_RESPONSE => System.Environment.SystemPageSize;
 
-        public static string GSTR9_Summary_ADJ => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int GSTR9_Summary_ADJ => System.Environment.SystemPageSize;
 
-        public static string GSTR9_Summary_AT => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int GSTR9_Summary_AT => System.Environment.SystemPageSize;
 
-        public static string GSTR9_Summary_B2B => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int GSTR9_Summary_B2B => System.Environment.SystemPageSize;
 
-        public static string GSTR9_Summary_B2CSA => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int GSTR9_Summary_B2CSA => System.Environment.SystemPageSize;
 
-        public static string GSTR9_Summary_HSN_Outward => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int GSTR9_Summary_HSN_Outward => System.Environment.SystemPageSize;
 
-        public static string GSTR9_Summary_NIL => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int GSTR9_Summary_NIL => System.Environment.SystemPageSize;
 
-        public static string GSTR9_Summary_TXPA => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int GSTR9_Summary_TXPA => System.Environment.SystemPageSize;
 
-        public static string GSTR9_Summary_TXPD => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int GSTR9_Summary_TXPD => System.Environment.SystemPageSize;
 
-        public static string MasterPortal => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int MasterPortal => System.Environment.SystemPageSize;
 
-        public static string NTField => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int NTField => System.Environment.SystemPageSize;
 
-        public static string NTReference => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int NTReference => System.Environment.SystemPageSize;
 
-        public static string NTTable => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int NTTable => System.Environment.SystemPageSize;
 
-        public static string PJI_GSTR1 => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int PJI_GSTR1 => System.Environment.SystemPageSize;
 
-        public static string Post => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int Post => System.Environment.SystemPageSize;
 
-        public static string RecordB2BLine => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int RecordB2BLine => System.Environment.SystemPageSize;
 
-        public static string RecordGSTR9GsOne => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int RecordGSTR9GsOne => System.Environment.SystemPageSize;
 
-        public static string Summary => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int Summary => System.Environment.SystemPageSize;
 
-        public static string TxpaSummaryPage => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int TxpaSummaryPage => System.Environment.SystemPageSize;
 
-        public static string TxpdSumaryPage => System.Data.Odbc.OdbcMetaDataCollectionNames.Tables;
+        public static int TxpdSumaryPage => System.Environment.SystemPageSize;
     }
 }

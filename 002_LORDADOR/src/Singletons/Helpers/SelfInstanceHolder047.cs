@@ -1,33 +1,33 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls string.Substring(int); every member below is that one call under the name a caller uses.
+    /// Calls the indexer of string (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SelfInstanceHolder047
     {
-        public static string Apply(string text, int startIndex)
+        public static char Apply(string text, int index)
         {
-            return text.Substring(startIndex);
+            return text[index];
         }
 
-        public static string Cut(string text, int startIndex)
+        public static char Cut(string text, int index)
         {
-            return text.Substring(startIndex);
+            return text[index];
         }
 
-        public static string Tail(string text, int startIndex)
+        public static char Tail(string text, int index)
         {
-            return text.Substring(startIndex);
+            return text[index];
         }
 
-        public static string Take(string text, int startIndex)
+        public static char Take(string text, int index)
         {
-            return text.Substring(startIndex);
+            return text[index];
         }
 
-        public static string jlhb(string text, int startIndex)
+        public static char jlhb(string text, int index)
         {
-            return text.Substring(startIndex);
+            return text[index];
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.Date (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.value (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SelfInstanceHolder125
     {
-        public static string Get(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        public static decimal Get(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.Date;
+            return partywisePurchageSummary.value;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.ANX1_Sezwop_Doc.doctyp (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.ANX1_Sezwop_Doc.Document (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel0053
     {
-        public static void Assign(LORDADOR.ANX1_Sezwop_Doc aNX1_Sezwop_Doc, string newValue)
+        public static void Assign(LORDADOR.ANX1_Sezwop_Doc aNX1_Sezwop_Doc, LORDADOR.ANX1_Sezwop_Doc2 newValue)
         {
-            aNX1_Sezwop_Doc.doctyp = newValue;
+            aNX1_Sezwop_Doc.Document = newValue;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CreditDebitNoteRegister.ExistingNoteNumId (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CreditDebitNoteRegister.NoteValue (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel027
     {
-        public static void goos(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister, long newValue)
+        public static void goos(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister, decimal newValue)
         {
-            cls_CreditDebitNoteRegister.ExistingNoteNumId = newValue;
+            cls_CreditDebitNoteRegister.NoteValue = newValue;
         }
     }
 }

@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.MatchType (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.UnitCode (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel082
     {
-        public static int GetTypeCode(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        public static string GetTypeCode(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
         {
-            return gSTR4AReconcile.MatchType;
+            return gSTR4AReconcile.UnitCode;
         }
 
-        public static int Invoke(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        public static string Invoke(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
         {
-            return gSTR4AReconcile.MatchType;
+            return gSTR4AReconcile.UnitCode;
         }
 
-        public static int goti(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        public static string goti(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
         {
-            return gSTR4AReconcile.MatchType;
+            return gSTR4AReconcile.UnitCode;
         }
     }
 }

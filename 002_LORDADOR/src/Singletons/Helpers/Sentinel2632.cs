@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls decimal.Round(decimal); every member below is that one call under the name a caller uses.
+    /// Calls System.Math.Round(double); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel2632
     {
-        public static decimal Round(decimal d)
+        public static double Round(double a)
         {
-            return decimal.Round(d);
+            return System.Math.Round(a);
         }
     }
 }

@@ -1,58 +1,58 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.DataGridViewCell.FormattedValue (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.DataGridViewCell.Style (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel2803
     {
-        public static object AsSummary(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static System.Windows.Forms.DataGridViewCellStyle AsSummary(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.FormattedValue;
+            return dataGridViewCell.Style;
         }
 
-        public static object FormattedValue(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static System.Windows.Forms.DataGridViewCellStyle FormattedValue(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.FormattedValue;
+            return dataGridViewCell.Style;
         }
 
-        public static object GetCellData(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static System.Windows.Forms.DataGridViewCellStyle GetCellData(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.FormattedValue;
+            return dataGridViewCell.Style;
         }
 
-        public static object GetCellState(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static System.Windows.Forms.DataGridViewCellStyle GetCellState(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.FormattedValue;
+            return dataGridViewCell.Style;
         }
 
-        public static object GetCellText(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static System.Windows.Forms.DataGridViewCellStyle GetCellText(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.FormattedValue;
+            return dataGridViewCell.Style;
         }
 
-        public static object GetCellToolTip(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static System.Windows.Forms.DataGridViewCellStyle GetCellToolTip(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.FormattedValue;
+            return dataGridViewCell.Style;
         }
 
-        public static object GetData(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static System.Windows.Forms.DataGridViewCellStyle GetData(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.FormattedValue;
+            return dataGridViewCell.Style;
         }
 
-        public static object GetTag(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static System.Windows.Forms.DataGridViewCellStyle GetTag(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.FormattedValue;
+            return dataGridViewCell.Style;
         }
 
-        public static object ReadTag(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static System.Windows.Forms.DataGridViewCellStyle ReadTag(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.FormattedValue;
+            return dataGridViewCell.Style;
         }
 
-        public static object himp(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static System.Windows.Forms.DataGridViewCellStyle himp(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.FormattedValue;
+            return dataGridViewCell.Style;
         }
     }
 }

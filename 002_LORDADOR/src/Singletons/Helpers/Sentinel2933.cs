@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.TINNo (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.GstApplicable (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel2933
     {
-        public static void hint(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, string newValue)
+        public static void hint(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, int newValue)
         {
-            partywisePurchageSummary.TINNo = newValue;
+            partywisePurchageSummary.GstApplicable = newValue;
         }
     }
 }

@@ -1,10 +1,16 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls decimal.Subtract(decimal, decimal); every member below is that one call under the name a caller uses.
+    /// Wraps these calls: System.Convert.ToDecimal(string); decimal.Subtract(decimal, decimal).
+    /// The members are those calls under the names the callers use.
     /// </summary>
     public static class SharedHolder0012
     {
+        public static decimal ToDecimal(string value)
+        {
+            return System.Convert.ToDecimal(value);
+        }
+
         public static decimal Subtract(decimal d1, decimal d2)
         {
             return decimal.Subtract(d1, d2);

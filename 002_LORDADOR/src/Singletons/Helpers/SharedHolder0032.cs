@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls string.PadLeft(int, char); every member below is that one call under the name a caller uses.
+    /// Calls string.Insert(int, string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder0032
     {
-        public static string hgiv(string text, int totalWidth, char paddingChar)
+        public static string hgiv(string text, int startIndex, string value)
         {
-            return text.PadLeft(totalWidth, paddingChar);
+            return text.Insert(startIndex, value);
         }
     }
 }

@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.xls_PartywiseSaleSummary.value (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.xls_PartywiseSaleSummary.InvoiceId (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder0502
     {
-        public static decimal Get(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        public static long Get(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
         {
-            return xls_PartywiseSaleSummary.value;
+            return xls_PartywiseSaleSummary.InvoiceId;
         }
 
-        public static decimal GetInvoiceValue(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        public static long GetInvoiceValue(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
         {
-            return xls_PartywiseSaleSummary.value;
+            return xls_PartywiseSaleSummary.InvoiceId;
         }
 
-        public static decimal hgmn(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        public static long hgmn(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
         {
-            return xls_PartywiseSaleSummary.value;
+            return xls_PartywiseSaleSummary.InvoiceId;
         }
     }
 }

@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.BitConverter.DoubleToInt64Bits(double); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.ToDecimal(double); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder0782
     {
-        public static long Apply(double value)
+        public static decimal Apply(double value)
         {
-            return System.BitConverter.DoubleToInt64Bits(value);
+            return System.Convert.ToDecimal(value);
         }
 
-        public static long FromDouble(double value)
+        public static decimal FromDouble(double value)
         {
-            return System.BitConverter.DoubleToInt64Bits(value);
+            return System.Convert.ToDecimal(value);
         }
 
-        public static long ToAmount(double value)
+        public static decimal ToAmount(double value)
         {
-            return System.BitConverter.DoubleToInt64Bits(value);
+            return System.Convert.ToDecimal(value);
         }
 
-        public static long hgor(double value)
+        public static decimal hgor(double value)
         {
-            return System.BitConverter.DoubleToInt64Bits(value);
+            return System.Convert.ToDecimal(value);
         }
     }
 }

@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.ToolStripMenuItem.Checked (write); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.ToolStripItem.Visible (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder2202
     {
-        public static void SetEnabled(System.Windows.Forms.ToolStripMenuItem toolStripMenuItem, bool newValue)
+        public static void SetEnabled(System.Windows.Forms.ToolStripItem toolStripItem, bool newValue)
         {
-            toolStripMenuItem.Checked = newValue;
+            toolStripItem.Visible = newValue;
         }
 
-        public static void SetMenuItemEnabled(System.Windows.Forms.ToolStripMenuItem toolStripMenuItem, bool newValue)
+        public static void SetMenuItemEnabled(System.Windows.Forms.ToolStripItem toolStripItem, bool newValue)
         {
-            toolStripMenuItem.Checked = newValue;
+            toolStripItem.Visible = newValue;
         }
 
-        public static void SetVisible(System.Windows.Forms.ToolStripMenuItem toolStripMenuItem, bool newValue)
+        public static void SetVisible(System.Windows.Forms.ToolStripItem toolStripItem, bool newValue)
         {
-            toolStripMenuItem.Checked = newValue;
+            toolStripItem.Visible = newValue;
         }
 
-        public static void hhab(System.Windows.Forms.ToolStripMenuItem toolStripMenuItem, bool newValue)
+        public static void hhab(System.Windows.Forms.ToolStripItem toolStripItem, bool newValue)
         {
-            toolStripMenuItem.Checked = newValue;
+            toolStripItem.Visible = newValue;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.value (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.GstApplicable (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder2502
     {
-        public static void hhcr(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        public static void hhcr(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, int newValue)
         {
-            partywisePurchageSummary.value = newValue;
+            partywisePurchageSummary.GstApplicable = newValue;
         }
     }
 }

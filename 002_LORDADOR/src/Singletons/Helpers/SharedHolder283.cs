@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Data.SqlClient.SqlClientMetaDataCollectionNames.Users; every member below is that one call under the name a caller uses.
+    /// Calls System.Environment.UserName; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder283
     {
         public static string GetUserInfo()
         {
-            return System.Data.SqlClient.SqlClientMetaDataCollectionNames.Users;
+            return System.Environment.UserName;
         }
 
         public static string inay()
         {
-            return System.Data.SqlClient.SqlClientMetaDataCollectionNames.Users;
+            return System.Environment.UserName;
         }
     }
 }

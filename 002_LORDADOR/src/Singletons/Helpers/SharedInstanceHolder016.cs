@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.GSTNResultOfGSTR4Total.retperiod (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.selvinex.GSTNResultOfGSTR4Total.JsonData_Actual (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder016
     {
-        public static void SetJson(LORDADOR.selvinex.GSTNResultOfGSTR4Total gSTNResultOfGSTR4Total, string newValue)
+        public static void SetJson(LORDADOR.selvinex.GSTNResultOfGSTR4Total gSTNResultOfGSTR4Total, byte[] newValue)
         {
-            gSTNResultOfGSTR4Total.retperiod = newValue;
+            gSTNResultOfGSTR4Total.JsonData_Actual = newValue;
         }
     }
 }

@@ -1,128 +1,128 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToInt64(object); every member below is that one call under the name a caller uses.
+    /// Calls Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder330
     {
-        public static long Apply(object value)
+        public static long Apply(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long AsString(object value)
+        public static long AsString(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long CheckGstin(object value)
+        public static long CheckGstin(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long Convert(object value)
+        public static long Convert(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long ConvertValue(object value)
+        public static long ConvertValue(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long Evaluate(object value)
+        public static long Evaluate(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long Get(object value)
+        public static long Get(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long Invoke(object value)
+        public static long Invoke(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long Measure(object value)
+        public static long Measure(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long Parse(object value)
+        public static long Parse(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long ParseNumber(object value)
+        public static long ParseNumber(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long ParseValue(object value)
+        public static long ParseValue(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long SetNullValue(object value)
+        public static long SetNullValue(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long ToDate(object value)
+        public static long ToDate(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long ToId(object value)
+        public static long ToId(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long ToInt(object value)
+        public static long ToInt(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long ToInt64(object value)
+        public static long ToInt64(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long ToInteger(object value)
+        public static long ToInteger(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long ToKey(object value)
+        public static long ToKey(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long ToLong(object value)
+        public static long ToLong(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long ToNumber(object value)
+        public static long ToNumber(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long ToText(object value)
+        public static long ToText(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long Wrap(object value)
+        public static long Wrap(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static long iini(object value)
+        public static long iini(object Value)
         {
-            return System.Convert.ToInt64(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Microsoft.VisualBasic.CompilerServices.CharArrayType.FromObject(object); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.selvinex.GSTNResultOfGSTR4Total.Error (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder385
     {
-        public static char[] GetError(object Value)
+        public static ErrorInfo GetError(LORDADOR.selvinex.GSTNResultOfGSTR4Total gSTNResultOfGSTR4Total)
         {
-            return Microsoft.VisualBasic.CompilerServices.CharArrayType.FromObject(Value);
+            return gSTNResultOfGSTR4Total.Error;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.clsNoticesOrders.applnId (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.clsNoticesOrders.noticeOrderId (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder410
     {
-        public static void ijbr(LORDADOR.clsNoticesOrders clsNoticesOrders, int newValue)
+        public static void ijbr(LORDADOR.clsNoticesOrders clsNoticesOrders, string newValue)
         {
-            clsNoticesOrders.applnId = newValue;
+            clsNoticesOrders.noticeOrderId = newValue;
         }
     }
 }

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToDouble(object); every member below is that one call under the name a caller uses.
+    /// Calls Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton0844
     {
-        public static double ToLong(object value)
+        public static long ToLong(object Value)
         {
-            return System.Convert.ToDouble(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
 
-        public static double irts(object value)
+        public static long irts(object Value)
         {
-            return System.Convert.ToDouble(value);
+            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
         }
     }
 }

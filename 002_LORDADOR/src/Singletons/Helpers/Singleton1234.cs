@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToString(char); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.ListViewItem.ListViewSubItem.Text (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton1234
     {
-        public static string GetSubItemText(char value)
+        public static string GetSubItemText(System.Windows.Forms.ListViewItem.ListViewSubItem listViewSubItem)
         {
-            return System.Convert.ToString(value);
+            return listViewSubItem.Text;
         }
 
-        public static string GetText(char value)
+        public static string GetText(System.Windows.Forms.ListViewItem.ListViewSubItem listViewSubItem)
         {
-            return System.Convert.ToString(value);
+            return listViewSubItem.Text;
         }
 
-        public static string Trim(char value)
+        public static string Trim(System.Windows.Forms.ListViewItem.ListViewSubItem listViewSubItem)
         {
-            return System.Convert.ToString(value);
+            return listViewSubItem.Text;
         }
 
-        public static string iscs(char value)
+        public static string iscs(System.Windows.Forms.ListViewItem.ListViewSubItem listViewSubItem)
         {
-            return System.Convert.ToString(value);
+            return listViewSubItem.Text;
         }
     }
 }

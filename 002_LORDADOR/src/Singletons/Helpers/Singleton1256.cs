@@ -1,38 +1,38 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls string.Format(string, object); every member below is that one call under the name a caller uses.
+    /// Calls System.Data.Design.TypedDataSetGenerator.GetProviderName(string, string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton1256
     {
-        public static string SetCellData(string format, object arg0)
+        public static string SetCellData(string inputFileContent, string tableName)
         {
-            return string.Format(format, arg0);
+            return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
         }
 
-        public static string SetCellValue(string format, object arg0)
+        public static string SetCellValue(string inputFileContent, string tableName)
         {
-            return string.Format(format, arg0);
+            return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
         }
 
-        public static string SetData(string format, object arg0)
+        public static string SetData(string inputFileContent, string tableName)
         {
-            return string.Format(format, arg0);
+            return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
         }
 
-        public static string SetValue(string format, object arg0)
+        public static string SetValue(string inputFileContent, string tableName)
         {
-            return string.Format(format, arg0);
+            return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
         }
 
-        public static string StoreValue(string format, object arg0)
+        public static string StoreValue(string inputFileContent, string tableName)
         {
-            return string.Format(format, arg0);
+            return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
         }
 
-        public static string hcxt(string format, object arg0)
+        public static string hcxt(string inputFileContent, string tableName)
         {
-            return string.Format(format, arg0);
+            return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
         }
     }
 }

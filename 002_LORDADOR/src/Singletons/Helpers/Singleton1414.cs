@@ -1,33 +1,33 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the indexer of string (read); every member below is that one call under the name a caller uses.
+    /// Calls the indexer of System.Windows.Forms.ListViewItem.ListViewSubItemCollection (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton1414
     {
-        public static char Concat(string text, int index)
+        public static System.Windows.Forms.ListViewItem.ListViewSubItem Concat(System.Windows.Forms.ListViewItem.ListViewSubItemCollection listViewSubItemCollection, int index)
         {
-            return text[index];
+            return listViewSubItemCollection[index];
         }
 
-        public static char GetAt(string text, int index)
+        public static System.Windows.Forms.ListViewItem.ListViewSubItem GetAt(System.Windows.Forms.ListViewItem.ListViewSubItemCollection listViewSubItemCollection, int index)
         {
-            return text[index];
+            return listViewSubItemCollection[index];
         }
 
-        public static char GetItem(string text, int index)
+        public static System.Windows.Forms.ListViewItem.ListViewSubItem GetItem(System.Windows.Forms.ListViewItem.ListViewSubItemCollection listViewSubItemCollection, int index)
         {
-            return text[index];
+            return listViewSubItemCollection[index];
         }
 
-        public static char GetSubItem(string text, int index)
+        public static System.Windows.Forms.ListViewItem.ListViewSubItem GetSubItem(System.Windows.Forms.ListViewItem.ListViewSubItemCollection listViewSubItemCollection, int index)
         {
-            return text[index];
+            return listViewSubItemCollection[index];
         }
 
-        public static char isge(string text, int index)
+        public static System.Windows.Forms.ListViewItem.ListViewSubItem isge(System.Windows.Forms.ListViewItem.ListViewSubItemCollection listViewSubItemCollection, int index)
         {
-            return text[index];
+            return listViewSubItemCollection[index];
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary2A.InvoiceValue (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary2A.irngendate (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton1706
     {
-        public static decimal Get(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A)
+        public static int Get(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A)
         {
-            return partywisePurchageSummary2A.InvoiceValue;
+            return partywisePurchageSummary2A.irngendate;
         }
     }
 }

@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR2B_Data.gendt (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Threading.Thread.GetData(System.LocalDataStoreSlot); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton2906
     {
-        public static string GetData(LORDADOR.GSTR2B_Data gSTR2B_Data)
+        public static object GetData(System.LocalDataStoreSlot slot)
         {
-            return gSTR2B_Data.gendt;
+            return System.Threading.Thread.GetData(slot);
         }
 
-        public static string GetDocData(LORDADOR.GSTR2B_Data gSTR2B_Data)
+        public static object GetDocData(System.LocalDataStoreSlot slot)
         {
-            return gSTR2B_Data.gendt;
+            return System.Threading.Thread.GetData(slot);
         }
 
-        public static string GetImportSection(LORDADOR.GSTR2B_Data gSTR2B_Data)
+        public static object GetImportSection(System.LocalDataStoreSlot slot)
         {
-            return gSTR2B_Data.gendt;
+            return System.Threading.Thread.GetData(slot);
         }
 
-        public static string hdkt(LORDADOR.GSTR2B_Data gSTR2B_Data)
+        public static object hdkt(System.LocalDataStoreSlot slot)
         {
-            return gSTR2B_Data.gendt;
+            return System.Threading.Thread.GetData(slot);
         }
     }
 }

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.IGSTValue (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.ItemId (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton3144
     {
-        public static decimal Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static long Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.IGSTValue;
+            return cls_CrDbPurchaseRegister.ItemId;
         }
 
-        public static decimal itlx(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static long itlx(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.IGSTValue;
+            return cls_CrDbPurchaseRegister.ItemId;
         }
     }
 }

@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.Control.IsMnemonic(char, string); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.ListViewItem.ListViewSubItem.Text (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton3466
     {
-        public static bool PutItem(char charCode, string text)
+        public static void PutItem(System.Windows.Forms.ListViewItem.ListViewSubItem listViewSubItem, string newValue)
         {
-            return System.Windows.Forms.Control.IsMnemonic(charCode, text);
+            listViewSubItem.Text = newValue;
         }
 
-        public static bool SetText(char charCode, string text)
+        public static void SetText(System.Windows.Forms.ListViewItem.ListViewSubItem listViewSubItem, string newValue)
         {
-            return System.Windows.Forms.Control.IsMnemonic(charCode, text);
+            listViewSubItem.Text = newValue;
         }
 
-        public static bool hdpb(char charCode, string text)
+        public static void hdpb(System.Windows.Forms.ListViewItem.ListViewSubItem listViewSubItem, string newValue)
         {
-            return System.Windows.Forms.Control.IsMnemonic(charCode, text);
+            listViewSubItem.Text = newValue;
         }
     }
 }

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls string.GetEnumerator(); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.ListView.SelectedListViewItemCollection.GetEnumerator(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton3615
     {
-        public static System.CharEnumerator GetEnumerator(string text)
+        public static System.Collections.IEnumerator GetEnumerator(System.Windows.Forms.ListView.SelectedListViewItemCollection selectedListViewItemCollection)
         {
-            return text.GetEnumerator();
+            return selectedListViewItemCollection.GetEnumerator();
         }
 
-        public static System.CharEnumerator gedc(string text)
+        public static System.Collections.IEnumerator gedc(System.Windows.Forms.ListView.SelectedListViewItemCollection selectedListViewItemCollection)
         {
-            return text.GetEnumerator();
+            return selectedListViewItemCollection.GetEnumerator();
         }
     }
 }

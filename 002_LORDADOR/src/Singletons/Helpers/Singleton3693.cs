@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.rowidx (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.ItemId (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton3693
     {
-        public static int Get(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        public static long Get(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.rowidx;
+            return partywisePurchageSummary.ItemId;
         }
 
-        public static int iqyw(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        public static long iqyw(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.rowidx;
+            return partywisePurchageSummary.ItemId;
         }
     }
 }

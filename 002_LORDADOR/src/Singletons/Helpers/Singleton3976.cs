@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the string(char[]) constructor; every member below is that one call under the name a caller uses.
+    /// Calls reads LORDADOR.ErrorList.ColumnName; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton3976
     {
-        public static string GetColumnAddress(char[] value)
+        public static object GetColumnAddress(LORDADOR.ErrorList errorList)
         {
-            return new string(value);
+            return errorList.ColumnName;
         }
 
-        public static string GetColumnName(char[] value)
+        public static object GetColumnName(LORDADOR.ErrorList errorList)
         {
-            return new string(value);
+            return errorList.ColumnName;
         }
 
-        public static string GetLetter(char[] value)
+        public static object GetLetter(LORDADOR.ErrorList errorList)
         {
-            return new string(value);
+            return errorList.ColumnName;
         }
 
-        public static string hdtb(char[] value)
+        public static object hdtb(LORDADOR.ErrorList errorList)
         {
-            return new string(value);
+            return errorList.ColumnName;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.Crdbdate (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.AspdValue (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton4104
     {
-        public static string Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static int? Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.Crdbdate;
+            return cls_CrDbPurchaseRegister.AspdValue;
         }
     }
 }

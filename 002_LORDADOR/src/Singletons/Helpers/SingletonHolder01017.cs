@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the Equality operator of System.DateTime; every member below is that one call under the name a caller uses.
+    /// Calls the GreaterThan operator of System.DateTime; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder01017
     {
-        public static bool IsAfter(System.DateTime d1, System.DateTime d2)
+        public static bool IsAfter(System.DateTime t1, System.DateTime t2)
         {
-            return d1 == d2;
+            return t1 > t2;
         }
 
-        public static bool gntm(System.DateTime d1, System.DateTime d2)
+        public static bool gntm(System.DateTime t1, System.DateTime t2)
         {
-            return d1 == d2;
+            return t1 > t2;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.Dashboard3BVs1.TotalTaxes (write); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.ToDecimal(object, System.IFormatProvider); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder0429
     {
-        public static void SetAmount(LORDADOR.Dashboard3BVs1 dashboard3BVs1, decimal newValue)
+        public static decimal SetAmount(object value, System.IFormatProvider provider)
         {
-            dashboard3BVs1.TotalTaxes = newValue;
+            return System.Convert.ToDecimal(value, provider);
         }
     }
 }

@@ -1,7 +1,8 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the Addition operator of decimal; every member below is that one call under the name a caller uses.
+    /// Wraps these calls: the Addition operator of decimal; string.Concat(object, object, object).
+    /// The members are those calls under the names the callers use.
     /// </summary>
     public static class SingletonHolder1199
     {
@@ -33,6 +34,11 @@ namespace Singletons
         public static decimal gsrv(decimal d1, decimal d2)
         {
             return d1 + d2;
+        }
+
+        public static string Combine(object arg0, object arg1, object arg2)
+        {
+            return string.Concat(arg0, arg1, arg2);
         }
     }
 }

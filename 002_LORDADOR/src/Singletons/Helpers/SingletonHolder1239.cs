@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Diagnostics.Process.HandleCount (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.ListBindingHelper.GetListItemProperties(object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1239
     {
-        public static int GetItems(System.Diagnostics.Process process)
+        public static System.ComponentModel.PropertyDescriptorCollection GetItems(object list)
         {
-            return process.HandleCount;
+            return System.Windows.Forms.ListBindingHelper.GetListItemProperties(list);
         }
     }
 }

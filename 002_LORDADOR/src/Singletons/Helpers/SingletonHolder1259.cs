@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Array.Length (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.selvinex.Gstr1TaxDetail.CessAmount (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1259
     {
-        public static int GetCgstAmount(System.Array value)
+        public static double GetCgstAmount(LORDADOR.selvinex.Gstr1TaxDetail gstr1TaxDetail)
         {
-            return value.Length;
+            return gstr1TaxDetail.CessAmount;
         }
 
-        public static int GetIgstAmount(System.Array value)
+        public static double GetIgstAmount(LORDADOR.selvinex.Gstr1TaxDetail gstr1TaxDetail)
         {
-            return value.Length;
+            return gstr1TaxDetail.CessAmount;
         }
 
-        public static int GetValue(System.Array value)
+        public static double GetValue(LORDADOR.selvinex.Gstr1TaxDetail gstr1TaxDetail)
         {
-            return value.Length;
+            return gstr1TaxDetail.CessAmount;
         }
 
-        public static int gssh(System.Array value)
+        public static double gssh(LORDADOR.selvinex.Gstr1TaxDetail gstr1TaxDetail)
         {
-            return value.Length;
+            return gstr1TaxDetail.CessAmount;
         }
     }
 }

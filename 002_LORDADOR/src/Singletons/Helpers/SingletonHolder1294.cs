@@ -15,8 +15,6 @@ namespace Singletons
             return System.Windows.Forms.Clipboard.GetImage();
         }
 
-        public static System.Drawing.Image Value => System.Windows.Forms.Clipboard.GetImage();
-
         public static System.Drawing.Image jfwb()
         {
             return System.Windows.Forms.Clipboard.GetImage();

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.TINNo (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.GstApplicable (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder13323
     {
-        public static void gvus(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, string newValue)
+        public static void gvus(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, int newValue)
         {
-            partywisePurchageSummary.TINNo = newValue;
+            partywisePurchageSummary.GstApplicable = newValue;
         }
     }
 }

@@ -10,11 +10,6 @@ namespace Singletons
             dataGridViewCellStyle.BackColor = newValue;
         }
 
-        public static void Get(System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle, System.Drawing.Color newValue)
-        {
-            dataGridViewCellStyle.BackColor = newValue;
-        }
-
         public static void Invoke(System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle, System.Drawing.Color newValue)
         {
             dataGridViewCellStyle.BackColor = newValue;

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Threading.Volatile.Read(short); every member below is that one call under the name a caller uses.
+    /// Calls short.ToString(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder14921
     {
-        public static short Format(ref short location)
+        public static string Format(ref short value)
         {
-            return System.Threading.Volatile.Read(ref location);
+            return value.ToString();
         }
 
-        public static short ggou(ref short location)
+        public static string ggou(ref short value)
         {
-            return System.Threading.Volatile.Read(ref location);
+            return value.ToString();
         }
     }
 }

@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToDouble(string); every member below is that one call under the name a caller uses.
+    /// Calls System.Web.UI.WebControls.WebParts.PersonalizationAdministration.GetCountOfUserState(string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1529
     {
-        public static double GetLength(string value)
+        public static int GetLength(string usernameToMatch)
         {
-            return System.Convert.ToDouble(value);
+            return System.Web.UI.WebControls.WebParts.PersonalizationAdministration.GetCountOfUserState(usernameToMatch);
         }
 
-        public static double ToNumber(string value)
+        public static int ToNumber(string usernameToMatch)
         {
-            return System.Convert.ToDouble(value);
+            return System.Web.UI.WebControls.WebParts.PersonalizationAdministration.GetCountOfUserState(usernameToMatch);
         }
 
-        public static double gmkm(string value)
+        public static int gmkm(string usernameToMatch)
         {
-            return System.Convert.ToDouble(value);
+            return System.Web.UI.WebControls.WebParts.PersonalizationAdministration.GetCountOfUserState(usernameToMatch);
         }
     }
 }

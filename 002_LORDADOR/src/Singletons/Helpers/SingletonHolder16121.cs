@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the Equality operator of System.DateTime; every member below is that one call under the name a caller uses.
+    /// Calls System.Net.PeerToPeer.Collaboration.PeerEndPoint.Equals(object, object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder16121
     {
-        public static bool IsLater(System.DateTime d1, System.DateTime d2)
+        public static bool IsLater(object objA, object objB)
         {
-            return d1 == d2;
+            return System.Net.PeerToPeer.Collaboration.PeerEndPoint.Equals(objA, objB);
         }
 
-        public static bool IsWithinPeriod(System.DateTime d1, System.DateTime d2)
+        public static bool IsWithinPeriod(object objA, object objB)
         {
-            return d1 == d2;
+            return System.Net.PeerToPeer.Collaboration.PeerEndPoint.Equals(objA, objB);
         }
 
-        public static bool Test(System.DateTime d1, System.DateTime d2)
+        public static bool Test(object objA, object objB)
         {
-            return d1 == d2;
+            return System.Net.PeerToPeer.Collaboration.PeerEndPoint.Equals(objA, objB);
         }
 
-        public static bool ggpu(System.DateTime d1, System.DateTime d2)
+        public static bool ggpu(object objA, object objB)
         {
-            return d1 == d2;
+            return System.Net.PeerToPeer.Collaboration.PeerEndPoint.Equals(objA, objB);
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Tuple<long, string, string, string, bool>.Item2 (read); every member below is that one call under the name a caller uses.
+    /// Calls System.ComponentModel.TypeDescriptor.GetClassName(object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder20411
     {
-        public static string GetTradeName(System.Tuple<long, string, string, string, bool> tuple)
+        public static string GetTradeName(object component)
         {
-            return tuple.Item2;
+            return System.ComponentModel.TypeDescriptor.GetClassName(component);
         }
     }
 }

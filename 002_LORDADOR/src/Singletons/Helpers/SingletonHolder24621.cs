@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.IO.FileStream.Name (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Specialized.NameValueCollection.AllKeys (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder24621
     {
-        public static string CreateSearcher(System.IO.FileStream fileStream)
+        public static string[] CreateSearcher(System.Collections.Specialized.NameValueCollection nameValueCollection)
         {
-            return fileStream.Name;
+            return nameValueCollection.AllKeys;
         }
     }
 }

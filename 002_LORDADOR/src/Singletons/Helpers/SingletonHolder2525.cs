@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Web.UI.DataBinder.GetDataItem(object); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.ToDateTime(object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2525
     {
-        public static object GetRegistrationDate(object container)
+        public static System.DateTime GetRegistrationDate(object value)
         {
-            return System.Web.UI.DataBinder.GetDataItem(container);
+            return System.Convert.ToDateTime(value);
         }
 
-        public static object jgfz(object container)
+        public static System.DateTime jgfz(object value)
         {
-            return System.Web.UI.DataBinder.GetDataItem(container);
+            return System.Convert.ToDateTime(value);
         }
     }
 }

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartyWiseSaleSummaryDetail.Export_Type (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartyWiseSaleSummaryDetail.PartyUnitMasterId (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder28217
     {
-        public static int GetUploadedQuarter(LORDADOR.PartyWiseSaleSummaryDetail partyWiseSaleSummaryDetail)
+        public static long GetUploadedQuarter(LORDADOR.PartyWiseSaleSummaryDetail partyWiseSaleSummaryDetail)
         {
-            return partyWiseSaleSummaryDetail.Export_Type;
+            return partyWiseSaleSummaryDetail.PartyUnitMasterId;
         }
 
-        public static int hveq(LORDADOR.PartyWiseSaleSummaryDetail partyWiseSaleSummaryDetail)
+        public static long hveq(LORDADOR.PartyWiseSaleSummaryDetail partyWiseSaleSummaryDetail)
         {
-            return partyWiseSaleSummaryDetail.Export_Type;
+            return partyWiseSaleSummaryDetail.PartyUnitMasterId;
         }
     }
 }

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywiseSaleSummary.PartyName (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywiseSaleSummary.PartyID (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2864
     {
-        public static string GetPartyCity(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
+        public static long GetPartyCity(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
         {
-            return partywiseSaleSummary.PartyName;
+            return partywiseSaleSummary.PartyID;
         }
 
-        public static string jdhj(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
+        public static long jdhj(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
         {
-            return partywiseSaleSummary.PartyName;
+            return partywiseSaleSummary.PartyID;
         }
     }
 }

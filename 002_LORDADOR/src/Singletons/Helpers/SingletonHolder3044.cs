@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywiseSaleSummary.PartyName (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywiseSaleSummary.PartyID (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder3044
     {
-        public static string GetPartyAddress(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
+        public static long GetPartyAddress(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
         {
-            return partywiseSaleSummary.PartyName;
+            return partywiseSaleSummary.PartyID;
         }
 
-        public static string jdit(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
+        public static long jdit(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
         {
-            return partywiseSaleSummary.PartyName;
+            return partywiseSaleSummary.PartyID;
         }
     }
 }

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CreditDebitNoteRegister.NoteType (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CreditDebitNoteRegister.NoteValue (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder3539
     {
-        public static string Get(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister)
+        public static decimal Get(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister)
         {
-            return cls_CreditDebitNoteRegister.NoteType;
+            return cls_CreditDebitNoteRegister.NoteValue;
         }
 
-        public static string gnac(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister)
+        public static decimal gnac(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister)
         {
-            return cls_CreditDebitNoteRegister.NoteType;
+            return cls_CreditDebitNoteRegister.NoteValue;
         }
     }
 }

@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls string.Length (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.ListView.SelectedListViewItemCollection.Count (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder3547
     {
-        public static int Count(string text)
+        public static int Count(System.Windows.Forms.ListView.SelectedListViewItemCollection selectedListViewItemCollection)
         {
-            return text.Length;
+            return selectedListViewItemCollection.Count;
         }
 
-        public static int GetCount(string text)
+        public static int GetCount(System.Windows.Forms.ListView.SelectedListViewItemCollection selectedListViewItemCollection)
         {
-            return text.Length;
+            return selectedListViewItemCollection.Count;
         }
 
-        public static int gcve(string text)
+        public static int gcve(System.Windows.Forms.ListView.SelectedListViewItemCollection selectedListViewItemCollection)
         {
-            return text.Length;
+            return selectedListViewItemCollection.Count;
         }
     }
 }

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls NPOI.Util.Arrays.ToString(char[]); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.ToString(object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder3668
     {
-        public static string ToText(char[] a)
+        public static string ToText(object value)
         {
-            return NPOI.Util.Arrays.ToString(a);
+            return System.Convert.ToString(value);
         }
 
-        public static string gjfw(char[] a)
+        public static string gjfw(object value)
         {
-            return NPOI.Util.Arrays.ToString(a);
+            return System.Convert.ToString(value);
         }
     }
 }

@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.VoucherDate (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.ItemId (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder3889
     {
-        public static string Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static long Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.VoucherDate;
+            return cls_CrDbPurchaseRegister.ItemId;
         }
 
-        public static string GetValue(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static long GetValue(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.VoucherDate;
+            return cls_CrDbPurchaseRegister.ItemId;
         }
 
-        public static string gncu(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static long gncu(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.VoucherDate;
+            return cls_CrDbPurchaseRegister.ItemId;
         }
     }
 }

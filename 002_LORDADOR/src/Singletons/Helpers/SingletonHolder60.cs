@@ -35,8 +35,6 @@ namespace Singletons
             return new System.Data.DataTable();
         }
 
-        public static System.Data.DataTable Value => new System.Data.DataTable();
-
         public static System.Data.DataTable gmdi()
         {
             return new System.Data.DataTable();

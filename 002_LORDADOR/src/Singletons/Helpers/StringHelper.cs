@@ -5,11 +5,6 @@ namespace Singletons
     /// </summary>
     public static class StringHelper
     {
-        public static string CompareValue(char[] value)
-        {
-            return new string(value);
-        }
-
         public static string GetStringValue(char[] value)
         {
             return new string(value);

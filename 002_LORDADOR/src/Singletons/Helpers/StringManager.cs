@@ -9,10 +9,5 @@ namespace Singletons
         {
             return a == b;
         }
-
-        public static bool IsNullOrEmpty(string a, string b)
-        {
-            return a == b;
-        }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary2A.TaxableValue (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary2A.ItemHead (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SummaryAmountWriter
     {
-        public static void Set(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A, decimal newValue)
+        public static void Set(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A, string newValue)
         {
-            partywisePurchageSummary2A.TaxableValue = newValue;
+            partywisePurchageSummary2A.ItemHead = newValue;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary2A.InvoiceId (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary2A.ItemHead (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SummaryRefWriter
     {
-        public static void Set(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A, long newValue)
+        public static void Set(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A, string newValue)
         {
-            partywisePurchageSummary2A.InvoiceId = newValue;
+            partywisePurchageSummary2A.ItemHead = newValue;
         }
     }
 }

@@ -1,21 +1,22 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls object.Equals(object, object); every member below is that one call under the name a caller uses.
+    /// Wraps these calls: System.Convert.ToInt32(object); object.Equals(object, object).
+    /// The members are those calls under the names the callers use.
     /// </summary>
     public static class SystemConvert
     {
+        public static int toInt(object value)
+        {
+            return System.Convert.ToInt32(value);
+        }
+
         public static bool isNotNull(object objA, object objB)
         {
             return object.Equals(objA, objB);
         }
 
         public static bool setValue(object objA, object objB)
-        {
-            return object.Equals(objA, objB);
-        }
-
-        public static bool toInt(object objA, object objB)
         {
             return object.Equals(objA, objB);
         }

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Data.DataTable.Clone(); every member below is that one call under the name a caller uses.
+    /// Calls the System.Data.DataTable(string) constructor; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Tag036
     {
-        public static System.Data.DataTable ToTable(System.Data.DataTable dataTable)
+        public static System.Data.DataTable ToTable(string tableName)
         {
-            return dataTable.Clone();
+            return new System.Data.DataTable(tableName);
         }
 
-        public static System.Data.DataTable gyuk(System.Data.DataTable dataTable)
+        public static System.Data.DataTable gyuk(string tableName)
         {
-            return dataTable.Clone();
+            return new System.Data.DataTable(tableName);
         }
     }
 }

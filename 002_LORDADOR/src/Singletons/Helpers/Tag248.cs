@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.rowidx (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.ItemId (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Tag248
     {
-        public static void Set(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister, int newValue)
+        public static void Set(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister, long newValue)
         {
-            cls_CrDbPurchaseRegister.rowidx = newValue;
+            cls_CrDbPurchaseRegister.ItemId = newValue;
         }
     }
 }

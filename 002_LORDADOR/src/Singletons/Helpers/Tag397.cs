@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls string.Concat(object, object, object); every member below is that one call under the name a caller uses.
+    /// Calls System.Web.UI.DataBinder.Eval(object, string, string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Tag397
     {
-        public static string ShowExpiryWarning(object arg0, object arg1, object arg2)
+        public static string ShowExpiryWarning(object container, string expression, string format)
         {
-            return string.Concat(arg0, arg1, arg2);
+            return System.Web.UI.DataBinder.Eval(container, expression, format);
         }
     }
 }

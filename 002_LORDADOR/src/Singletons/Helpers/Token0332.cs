@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.IO.File.Create(string); every member below is that one call under the name a caller uses.
+    /// Calls System.Web.HttpUtility.ParseQueryString(string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token0332
     {
-        public static System.IO.FileStream CreateQuery(string path)
+        public static System.Collections.Specialized.NameValueCollection CreateQuery(string query)
         {
-            return System.IO.File.Create(path);
+            return System.Web.HttpUtility.ParseQueryString(query);
         }
     }
 }

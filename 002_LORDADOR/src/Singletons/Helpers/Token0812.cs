@@ -20,11 +20,6 @@ namespace Singletons
             return new System.Windows.Forms.GroupBox();
         }
 
-        public static System.Windows.Forms.GroupBox GetDetails()
-        {
-            return new System.Windows.Forms.GroupBox();
-        }
-
         public static System.Windows.Forms.GroupBox GetGroupBox()
         {
             return new System.Windows.Forms.GroupBox();

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.rowidx (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.FLAG_STATUS (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token3313
     {
-        public static int Get(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        public static string Get(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.rowidx;
+            return partywisePurchageSummary.FLAG_STATUS;
         }
 
-        public static int GetStatus(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        public static string GetStatus(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.rowidx;
+            return partywisePurchageSummary.FLAG_STATUS;
         }
     }
 }

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToInt64(object); every member below is that one call under the name a caller uses.
+    /// Calls object.GetHashCode(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token3394
     {
-        public static long ToCode(object value)
+        public static int ToCode(object value)
         {
-            return System.Convert.ToInt64(value);
+            return value.GetHashCode();
         }
 
-        public static long gqvd(object value)
+        public static int gqvd(object value)
         {
-            return System.Convert.ToInt64(value);
+            return value.GetHashCode();
         }
     }
 }

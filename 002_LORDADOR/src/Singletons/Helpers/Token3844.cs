@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.Crdbdate (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.ItemId (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token3844
     {
-        public static string Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static long Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.Crdbdate;
+            return cls_CrDbPurchaseRegister.ItemId;
         }
 
-        public static string gqyr(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static long gqyr(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.Crdbdate;
+            return cls_CrDbPurchaseRegister.ItemId;
         }
     }
 }

@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR2AReconcile.Txval2A (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR2AReconcile.UnitCode (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class UnitPolicy
     {
-        public static void Set(LORDADOR.GSTR2AReconcile gSTR2AReconcile, decimal newValue)
+        public static void Set(LORDADOR.GSTR2AReconcile gSTR2AReconcile, string newValue)
         {
-            gSTR2AReconcile.Txval2A = newValue;
+            gSTR2AReconcile.UnitCode = newValue;
         }
 
-        public static void SetTotalsTwelfth(LORDADOR.GSTR2AReconcile gSTR2AReconcile, decimal newValue)
+        public static void SetTotalsTwelfth(LORDADOR.GSTR2AReconcile gSTR2AReconcile, string newValue)
         {
-            gSTR2AReconcile.Txval2A = newValue;
+            gSTR2AReconcile.UnitCode = newValue;
         }
 
-        public static void gumd(LORDADOR.GSTR2AReconcile gSTR2AReconcile, decimal newValue)
+        public static void gumd(LORDADOR.GSTR2AReconcile gSTR2AReconcile, string newValue)
         {
-            gSTR2AReconcile.Txval2A = newValue;
+            gSTR2AReconcile.UnitCode = newValue;
         }
     }
 }

@@ -9,10 +9,5 @@ namespace Singletons
         {
             return System.Convert.ToDouble(value);
         }
-
-        public static double SetControlValidation(string value)
-        {
-            return System.Convert.ToDouble(value);
-        }
     }
 }

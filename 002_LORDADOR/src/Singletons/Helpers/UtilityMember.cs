@@ -1,21 +1,27 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls object.Equals(object, object); every member below is that one call under the name a caller uses.
+    /// Wraps these calls: System.IO.File.Exists(string); object.Equals(object, object).
+    /// The members are those calls under the names the callers use.
     /// </summary>
     public static class UtilityMember
     {
+        public static bool DataGridViewClear(string path)
+        {
+            return System.IO.File.Exists(path);
+        }
+
+        public static bool FileExitsWithPath(string path)
+        {
+            return System.IO.File.Exists(path);
+        }
+
         public static bool AddListRange(object objA, object objB)
         {
             return object.Equals(objA, objB);
         }
 
         public static bool DataGridViewClear(object objA, object objB)
-        {
-            return object.Equals(objA, objB);
-        }
-
-        public static bool FileExitsWithPath(object objA, object objB)
         {
             return object.Equals(objA, objB);
         }

@@ -9,10 +9,5 @@ namespace Singletons
         {
             return htmlDocument.GetElementsByTagName(tagName);
         }
-
-        public static System.Windows.Forms.HtmlElementCollection GetInputText(System.Windows.Forms.HtmlDocument htmlDocument, string tagName)
-        {
-            return htmlDocument.GetElementsByTagName(tagName);
-        }
     }
 }

@@ -1,7 +1,8 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.IO.File.Exists(string); every member below is that one call under the name a caller uses.
+    /// Wraps these calls: System.IO.File.Exists(string); System.Data.DataTable.GetChanges(System.Data.DataRowState); Microsoft.VisualBasic.CompilerServices.LateBinding.LateIndexSetComplex(object, object[], string[], bool, bool).
+    /// The members are those calls under the names the callers use.
     /// </summary>
     public static class WgstFunction
     {
@@ -10,24 +11,19 @@ namespace Singletons
             return System.IO.File.Exists(path);
         }
 
-        public static bool GetPdfToTxtConvertorInstance(string path)
-        {
-            return System.IO.File.Exists(path);
-        }
-
-        public static bool PopulateRequestData(string path)
-        {
-            return System.IO.File.Exists(path);
-        }
-
-        public static bool SetEWayLogicArgument(string path)
-        {
-            return System.IO.File.Exists(path);
-        }
-
         public static bool TargetFileIsExist(string path)
         {
             return System.IO.File.Exists(path);
+        }
+
+        public static System.Data.DataTable PopulateRequestData(System.Data.DataTable dataTable, System.Data.DataRowState rowStates)
+        {
+            return dataTable.GetChanges(rowStates);
+        }
+
+        public static void SetEWayLogicArgument(object o, object[] args, string[] paramnames, bool OptimisticSet, bool RValueBase)
+        {
+            Microsoft.VisualBasic.CompilerServices.LateBinding.LateIndexSetComplex(o, args, paramnames, OptimisticSet, RValueBase);
         }
     }
 }

@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GSTEntity.GST_DebitCreditNoteDetails>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class bzs
+    {
+        public static bool awzy(ref System.Collections.Generic.List<GSTEntity.GST_DebitCreditNoteDetails>.Enumerator enumerator)
+        {
+            return enumerator.MoveNext();
+        }
+    }
+}

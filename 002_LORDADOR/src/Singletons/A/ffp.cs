@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<LORDADOR.PartywisePurchageSummary>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class ffp
+    {
+        public static LORDADOR.PartywisePurchageSummary bdmu(ref System.Collections.Generic.List<LORDADOR.PartywisePurchageSummary>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<LORDADOR.PartywisePurchageSummary>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class fjo
+    {
+        public static bool bduu(ref System.Collections.Generic.List<LORDADOR.PartywisePurchageSummary>.Enumerator enumerator)
+        {
+            return enumerator.MoveNext();
+        }
+    }
+}

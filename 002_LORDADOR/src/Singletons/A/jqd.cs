@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls System.Convert.ToInt32(string); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class jqd
+    {
+        public static int bmjg(string value)
+        {
+            return System.Convert.ToInt32(value);
+        }
+    }
+}

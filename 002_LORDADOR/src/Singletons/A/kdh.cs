@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GSTEntity.GST2_DbCrPurchaseDetails>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class kdh
+    {
+        public static GSTEntity.GST2_DbCrPurchaseDetails bnjy(ref System.Collections.Generic.List<GSTEntity.GST2_DbCrPurchaseDetails>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

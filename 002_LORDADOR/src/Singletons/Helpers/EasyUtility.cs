@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.MessageBox.Show(string); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class EasyUtility
+    {
+        public static System.Windows.Forms.DialogResult MessageBox(string text)
+        {
+            return System.Windows.Forms.MessageBox.Show(text);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<Singletons.EWayBillRecord>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class EnumeratorCurrent
+    {
+        public static Singletons.EWayBillRecord Get(ref System.Collections.Generic.List<Singletons.EWayBillRecord>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.MessageBox.Show(string); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class FinalLayer
+    {
+        public static System.Windows.Forms.DialogResult SetCaption(string text)
+        {
+            return System.Windows.Forms.MessageBox.Show(text);
+        }
+
+        public static System.Windows.Forms.DialogResult SetMessage(string text)
+        {
+            return System.Windows.Forms.MessageBox.Show(text);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.Control.SetBounds(int, int, int, int); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class GSTWebAppFunc
+    {
+        public static void SetValue(System.Windows.Forms.Control control, int x, int y, int width, int height)
+        {
+            control.SetBounds(x, y, width, height);
+        }
+    }
+}

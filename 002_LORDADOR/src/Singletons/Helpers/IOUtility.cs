@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.GSTReturnFileSoapClient.LoginGSTN_2(LORDADOR.selvinex.Users, string); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class IOUtility
+    {
+        public static GSTNAuthClient GetAuthToken(LORDADOR.selvinex.GSTReturnFileSoapClient gSTReturnFileSoapClient, LORDADOR.selvinex.Users user, string TxnID)
+        {
+            return gSTReturnFileSoapClient.LoginGSTN_2(user, TxnID);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GST_DebitCreditNoteDetails>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class IndexProfile
+    {
+        public static bool hnyh(ref System.Collections.Generic.List<GST_DebitCreditNoteDetails>.Enumerator enumerator)
+        {
+            return enumerator.MoveNext();
+        }
+    }
+}

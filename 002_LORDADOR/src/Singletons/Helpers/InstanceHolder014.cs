@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<LORDADOR.cls_CrDbPurchaseRegister>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder014
+    {
+        public static bool icud(ref System.Collections.Generic.List<LORDADOR.cls_CrDbPurchaseRegister>.Enumerator enumerator)
+        {
+            return enumerator.MoveNext();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GSTNResultOfGSTR9_GET_8A_DETAILS>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder2647
+    {
+        public static bool MoveNext(ref System.Collections.Generic.List<GSTNResultOfGSTR9_GET_8A_DETAILS>.Enumerator enumerator)
+        {
+            return enumerator.MoveNext();
+        }
+    }
+}

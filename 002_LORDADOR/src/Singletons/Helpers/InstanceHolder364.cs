@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls sets WebControl.WebLabel3D.ShadowAlign; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder364
+    {
+        public static void Apply(WebControl.WebLabel3D webLabel3D, WebLabel3D.ShadowAlign newValue)
+        {
+            webLabel3D.ShadowAlign = newValue;
+        }
+
+        public static void Set(WebControl.WebLabel3D webLabel3D, WebLabel3D.ShadowAlign newValue)
+        {
+            webLabel3D.ShadowAlign = newValue;
+        }
+
+        public static void SetShadowAlign(WebControl.WebLabel3D webLabel3D, WebLabel3D.ShadowAlign newValue)
+        {
+            webLabel3D.ShadowAlign = newValue;
+        }
+
+        public static void idvj(WebControl.WebLabel3D webLabel3D, WebLabel3D.ShadowAlign newValue)
+        {
+            webLabel3D.ShadowAlign = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<B2bInvoiceRecord>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder416
+    {
+        public static bool idzj(ref System.Collections.Generic.List<B2bInvoiceRecord>.Enumerator enumerator)
+        {
+            return enumerator.MoveNext();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<Singletons.ReportRow>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHost152
+    {
+        public static bool gaym(ref System.Collections.Generic.List<Singletons.ReportRow>.Enumerator enumerator)
+        {
+            return enumerator.MoveNext();
+        }
+    }
+}

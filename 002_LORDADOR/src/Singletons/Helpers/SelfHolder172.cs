@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GSTNResultOfGSTR9_GET_8A_DETAILS>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SelfHolder172
+    {
+        public static GSTNResultOfGSTR9_GET_8A_DETAILS Current(ref System.Collections.Generic.List<GSTNResultOfGSTR9_GET_8A_DETAILS>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GST_2itemwisepurchaseregister>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SelfInstanceHolder053
+    {
+        public static bool jlhn(ref System.Collections.Generic.List<GST_2itemwisepurchaseregister>.Enumerator enumerator)
+        {
+            return enumerator.MoveNext();
+        }
+    }
+}

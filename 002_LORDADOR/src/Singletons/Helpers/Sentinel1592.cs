@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GST_2itemwisepurchaseregister>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel1592
+    {
+        public static GST_2itemwisepurchaseregister gozt(ref System.Collections.Generic.List<GST_2itemwisepurchaseregister>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GSTNResult<LORDADOR.selvinex.GSTR1Total>>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel1973
+    {
+        public static bool hifv(ref System.Collections.Generic.List<GSTNResult<LORDADOR.selvinex.GSTR1Total>>.Enumerator enumerator)
+        {
+            return enumerator.MoveNext();
+        }
+    }
+}

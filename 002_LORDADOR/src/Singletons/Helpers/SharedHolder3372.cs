@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GST2_DbCrPurchaseDetails>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedHolder3372
+    {
+        public static GST2_DbCrPurchaseDetails hhjx(ref System.Collections.Generic.List<GST2_DbCrPurchaseDetails>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<EFiledlist>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedHolder412
+    {
+        public static EFiledlist iobg(ref System.Collections.Generic.List<EFiledlist>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

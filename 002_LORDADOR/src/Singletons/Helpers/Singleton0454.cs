@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GSTNResult<System.Collections.Generic.List<GSTR2AB2b>>>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton0454
+    {
+        public static GSTNResult<System.Collections.Generic.List<GSTR2AB2b>> irmq(ref System.Collections.Generic.List<GSTNResult<System.Collections.Generic.List<GSTR2AB2b>>>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

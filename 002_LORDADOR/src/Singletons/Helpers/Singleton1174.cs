@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GSTNResult<System.Collections.Generic.List<GSTR2ACdn>>>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton1174
+    {
+        public static bool isag(ref System.Collections.Generic.List<GSTNResult<System.Collections.Generic.List<GSTR2ACdn>>>.Enumerator enumerator)
+        {
+            return enumerator.MoveNext();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<Singletons.EWayBillRecord>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton2564
+    {
+        public static bool MoveNext(ref System.Collections.Generic.List<Singletons.EWayBillRecord>.Enumerator enumerator)
+        {
+            return enumerator.MoveNext();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GSTNResult<System.Collections.Generic.List<GSTR2AB2b>>>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton2813
+    {
+        public static bool iqia(ref System.Collections.Generic.List<GSTNResult<System.Collections.Generic.List<GSTR2AB2b>>>.Enumerator enumerator)
+        {
+            return enumerator.MoveNext();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<B2bInvoiceRecord>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton3446
+    {
+        public static B2bInvoiceRecord hdox(ref System.Collections.Generic.List<B2bInvoiceRecord>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls sets WebControl.WebTextBox.BorderColor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder0834
+    {
+        public static void Apply(WebControl.WebTextBox webTextBox, System.Drawing.Color newValue)
+        {
+            webTextBox.BorderColor = newValue;
+        }
+
+        public static void Invoke(WebControl.WebTextBox webTextBox, System.Drawing.Color newValue)
+        {
+            webTextBox.BorderColor = newValue;
+        }
+
+        public static void Set(WebControl.WebTextBox webTextBox, System.Drawing.Color newValue)
+        {
+            webTextBox.BorderColor = newValue;
+        }
+
+        public static void SetBorderColor(WebControl.WebTextBox webTextBox, System.Drawing.Color newValue)
+        {
+            webTextBox.BorderColor = newValue;
+        }
+
+        public static void SetColor(WebControl.WebTextBox webTextBox, System.Drawing.Color newValue)
+        {
+            webTextBox.BorderColor = newValue;
+        }
+
+        public static void SetFocusBackColor(WebControl.WebTextBox webTextBox, System.Drawing.Color newValue)
+        {
+            webTextBox.BorderColor = newValue;
+        }
+
+        public static void jfsf(WebControl.WebTextBox webTextBox, System.Drawing.Color newValue)
+        {
+            webTextBox.BorderColor = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GST_4DbCrPurchaseDetails>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder12615
+    {
+        public static GST_4DbCrPurchaseDetails Current(ref System.Collections.Generic.List<GST_4DbCrPurchaseDetails>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

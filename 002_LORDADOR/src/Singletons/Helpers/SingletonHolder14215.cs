@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GST_4DbCrPurchaseDetails_Dump>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder14215
+    {
+        public static GST_4DbCrPurchaseDetails_Dump Current(ref System.Collections.Generic.List<GST_4DbCrPurchaseDetails_Dump>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

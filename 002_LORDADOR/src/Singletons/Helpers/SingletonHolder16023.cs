@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<LORDADOR.GSTR4AReconcile>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder16023
+    {
+        public static LORDADOR.GSTR4AReconcile gvxa(ref System.Collections.Generic.List<LORDADOR.GSTR4AReconcile>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

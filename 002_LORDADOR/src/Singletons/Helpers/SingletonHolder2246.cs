@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GST_AdvanceTaxImpDetails>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder2246
+    {
+        public static GST_AdvanceTaxImpDetails GetCurrent(ref System.Collections.Generic.List<GST_AdvanceTaxImpDetails>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

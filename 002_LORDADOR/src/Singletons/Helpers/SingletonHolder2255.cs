@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GST_DbCrPurchaseDetails>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder2255
+    {
+        public static GST_DbCrPurchaseDetails Current(ref System.Collections.Generic.List<GST_DbCrPurchaseDetails>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+
+        public static GST_DbCrPurchaseDetails jgdx(ref System.Collections.Generic.List<GST_DbCrPurchaseDetails>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<System.Windows.Forms.DataGridViewRow>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder23922
+    {
+        public static System.Windows.Forms.DataGridViewRow Invoke(ref System.Collections.Generic.List<System.Windows.Forms.DataGridViewRow>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

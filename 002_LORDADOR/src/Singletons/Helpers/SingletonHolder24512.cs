@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GST2_DbCrPurchaseDetails>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder24512
+    {
+        public static bool henz(ref System.Collections.Generic.List<GST2_DbCrPurchaseDetails>.Enumerator enumerator)
+        {
+            return enumerator.MoveNext();
+        }
+    }
+}

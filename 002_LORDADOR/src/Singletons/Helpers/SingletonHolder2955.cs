@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GSTNResultOfGSTR4_SUMMARY>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder2955
+    {
+        public static GSTNResultOfGSTR4_SUMMARY GetCurrent(ref System.Collections.Generic.List<GSTNResultOfGSTR4_SUMMARY>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GST_ItemwiseSaleRegister_GSTN>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder35811
+    {
+        public static GST_ItemwiseSaleRegister_GSTN GetCurrent(ref System.Collections.Generic.List<GST_ItemwiseSaleRegister_GSTN>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<Singletons.PurchaseRecord>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder383
+    {
+        public static bool ibjl(ref System.Collections.Generic.List<Singletons.PurchaseRecord>.Enumerator enumerator)
+        {
+            return enumerator.MoveNext();
+        }
+    }
+}

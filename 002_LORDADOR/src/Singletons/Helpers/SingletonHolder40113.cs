@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<GST_DebitCreditNoteDetails>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder40113
+    {
+        public static GST_DebitCreditNoteDetails hpeh(ref System.Collections.Generic.List<GST_DebitCreditNoteDetails>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List<LORDADOR.GSTR4AReconcile>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class ValuePolicy
+    {
+        public static bool gumg(ref System.Collections.Generic.List<LORDADOR.GSTR4AReconcile>.Enumerator enumerator)
+        {
+            return enumerator.MoveNext();
+        }
+    }
+}
