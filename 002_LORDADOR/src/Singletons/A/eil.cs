@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls Microsoft.VisualBasic.DateAndTime.DateAdd(string, double, object); every member below is that one call under the name a caller uses.
+    /// Calls string.Format(string, object, object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class eil
     {
-        public static System.DateTime bbrw(string Interval, double Number, object DateValue)
+        public static string bbrw(string format, object arg0, object arg1)
         {
-            return Microsoft.VisualBasic.DateAndTime.DateAdd(Interval, Number, DateValue);
+            return string.Format(format, arg0, arg1);
         }
     }
 }

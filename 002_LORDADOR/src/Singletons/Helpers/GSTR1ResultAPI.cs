@@ -1,10 +1,16 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.GSTNResultOfGSTR1Total.gstin (write); every member below is that one call under the name a caller uses.
+    /// Wraps these calls: the LORDADOR.selvinex.GSTNResultOfGSTR1Total() constructor; LORDADOR.selvinex.GSTNResultOfGSTR1Total.gstin (write).
+    /// The members are those calls under the names the callers use.
     /// </summary>
     public static class GSTR1ResultAPI
     {
+        public static LORDADOR.selvinex.GSTNResultOfGSTR1Total NewGSTR1Result()
+        {
+            return new LORDADOR.selvinex.GSTNResultOfGSTR1Total();
+        }
+
         public static void Add(LORDADOR.selvinex.GSTNResultOfGSTR1Total gSTNResultOfGSTR1Total, string newValue)
         {
             gSTNResultOfGSTR1Total.gstin = newValue;

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToDateTime(double); every member below is that one call under the name a caller uses.
+    /// Calls System.DateTime.FromOADate(double); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class GstSvidhGenFunc
     {
-        public static System.DateTime ConvertToDotNetDate(double value)
+        public static System.DateTime ConvertToDotNetDate(double d)
         {
-            return System.Convert.ToDateTime(value);
+            return System.DateTime.FromOADate(d);
         }
     }
 }

@@ -1,31 +1,31 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToInt64(System.DateTime); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.ToInt64(object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder1234
     {
-        public static long ToDateNumber(System.DateTime value)
+        public static long ToDateNumber(object value)
         {
             return System.Convert.ToInt64(value);
         }
 
-        public static long ToInt64(System.DateTime value)
+        public static long ToInt64(object value)
         {
             return System.Convert.ToInt64(value);
         }
 
-        public static long ToNumber(System.DateTime value)
+        public static long ToNumber(object value)
         {
             return System.Convert.ToInt64(value);
         }
 
-        public static long ToTimestamp(System.DateTime value)
+        public static long ToTimestamp(object value)
         {
             return System.Convert.ToInt64(value);
         }
 
-        public static long iues(System.DateTime value)
+        public static long iues(object value)
         {
             return System.Convert.ToInt64(value);
         }

@@ -5,22 +5,22 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder364
     {
-        public static void Apply(WebControl.WebLabel3D webLabel3D, WebLabel3D.ShadowAlign newValue)
+        public static void Apply(WebControl.WebLabel3D webLabel3D, WebControl.WebLabel3D.ShadowAlign newValue)
         {
             webLabel3D.ShadowAlign = newValue;
         }
 
-        public static void Set(WebControl.WebLabel3D webLabel3D, WebLabel3D.ShadowAlign newValue)
+        public static void Set(WebControl.WebLabel3D webLabel3D, WebControl.WebLabel3D.ShadowAlign newValue)
         {
             webLabel3D.ShadowAlign = newValue;
         }
 
-        public static void SetShadowAlign(WebControl.WebLabel3D webLabel3D, WebLabel3D.ShadowAlign newValue)
+        public static void SetShadowAlign(WebControl.WebLabel3D webLabel3D, WebControl.WebLabel3D.ShadowAlign newValue)
         {
             webLabel3D.ShadowAlign = newValue;
         }
 
-        public static void idvj(WebControl.WebLabel3D webLabel3D, WebLabel3D.ShadowAlign newValue)
+        public static void idvj(WebControl.WebLabel3D webLabel3D, WebControl.WebLabel3D.ShadowAlign newValue)
         {
             webLabel3D.ShadowAlign = newValue;
         }

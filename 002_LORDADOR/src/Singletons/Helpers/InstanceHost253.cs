@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToDateTime(double); every member below is that one call under the name a caller uses.
+    /// Calls System.DateTime.FromOADate(double); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHost253
     {
-        public static System.DateTime ToDate(double value)
+        public static System.DateTime ToDate(double d)
         {
-            return System.Convert.ToDateTime(value);
+            return System.DateTime.FromOADate(d);
         }
 
-        public static System.DateTime ToDueDate(double value)
+        public static System.DateTime ToDueDate(double d)
         {
-            return System.Convert.ToDateTime(value);
+            return System.DateTime.FromOADate(d);
         }
 
-        public static System.DateTime ToPickerDate(double value)
+        public static System.DateTime ToPickerDate(double d)
         {
-            return System.Convert.ToDateTime(value);
+            return System.DateTime.FromOADate(d);
         }
 
-        public static System.DateTime gbgg(double value)
+        public static System.DateTime gbgg(double d)
         {
-            return System.Convert.ToDateTime(value);
+            return System.DateTime.FromOADate(d);
         }
     }
 }

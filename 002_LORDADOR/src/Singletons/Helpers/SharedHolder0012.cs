@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Wraps these calls: System.Convert.ToDecimal(string); decimal.Subtract(decimal, decimal).
+    /// Wraps these calls: System.Convert.ToDecimal(string); the Subtraction operator of decimal.
     /// The members are those calls under the names the callers use.
     /// </summary>
     public static class SharedHolder0012
@@ -13,17 +13,17 @@ namespace Singletons
 
         public static decimal Subtract(decimal d1, decimal d2)
         {
-            return decimal.Subtract(d1, d2);
+            return d1 - d2;
         }
 
         public static decimal ToDecimal(decimal d1, decimal d2)
         {
-            return decimal.Subtract(d1, d2);
+            return d1 - d2;
         }
 
         public static decimal hgir(decimal d1, decimal d2)
         {
-            return decimal.Subtract(d1, d2);
+            return d1 - d2;
         }
     }
 }

@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Threading.Thread.GetData(System.LocalDataStoreSlot); every member below is that one call under the name a caller uses.
+    /// Calls System.Web.UI.DataBinder.GetDataItem(object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton2906
     {
-        public static object GetData(System.LocalDataStoreSlot slot)
+        public static object GetData(object container)
         {
-            return System.Threading.Thread.GetData(slot);
+            return System.Web.UI.DataBinder.GetDataItem(container);
         }
 
-        public static object GetDocData(System.LocalDataStoreSlot slot)
+        public static object GetDocData(object container)
         {
-            return System.Threading.Thread.GetData(slot);
+            return System.Web.UI.DataBinder.GetDataItem(container);
         }
 
-        public static object GetImportSection(System.LocalDataStoreSlot slot)
+        public static object GetImportSection(object container)
         {
-            return System.Threading.Thread.GetData(slot);
+            return System.Web.UI.DataBinder.GetDataItem(container);
         }
 
-        public static object hdkt(System.LocalDataStoreSlot slot)
+        public static object hdkt(object container)
         {
-            return System.Threading.Thread.GetData(slot);
+            return System.Web.UI.DataBinder.GetDataItem(container);
         }
     }
 }

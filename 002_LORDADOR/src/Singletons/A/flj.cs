@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls the System.Data.DataTable() constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class flj
+    {
+        public static System.Data.DataTable bdyk()
+        {
+            return new System.Data.DataTable();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the LORDADOR.selvinex.GSTReturnFileSoapClient(string) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class DllHelper
+    {
+        public static LORDADOR.selvinex.GSTReturnFileSoapClient CreateReturnClient(string endpointConfigurationName)
+        {
+            return new LORDADOR.selvinex.GSTReturnFileSoapClient(endpointConfigurationName);
+        }
+    }
+}

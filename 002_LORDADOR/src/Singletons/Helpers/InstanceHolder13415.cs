@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Data.EnumerableRowCollection<System.Data.DataRow>.GetEnumerator(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder13415
+    {
+        public static System.Collections.Generic.IEnumerator<System.Data.DataRow> GetEnumerator(System.Data.EnumerableRowCollection<System.Data.DataRow> enumerableRowCollection)
+        {
+            return enumerableRowCollection.GetEnumerator();
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Environment.Is64BitProcess; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class ItemsGrid
+    {
+        public static bool CurrentCell => System.Environment.Is64BitProcess;
+
+        public static bool IsCurrentCellDirty => System.Environment.Is64BitProcess;
+
+        public static bool Rows => System.Environment.Is64BitProcess;
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.GSTNResultOfGSTR1Total.Data (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class LstGSTR1B2B
+    {
+        public static LORDADOR.selvinex.GSTR1Total Add(LORDADOR.selvinex.GSTNResultOfGSTR1Total gSTNResultOfGSTR1Total)
+        {
+            return gSTNResultOfGSTR1Total.Data;
+        }
+
+        public static LORDADOR.selvinex.GSTR1Total Where(LORDADOR.selvinex.GSTNResultOfGSTR1Total gSTNResultOfGSTR1Total)
+        {
+            return gSTNResultOfGSTR1Total.Data;
+        }
+    }
+}

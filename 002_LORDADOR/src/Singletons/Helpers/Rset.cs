@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Convert.ToDecimal(object); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Rset
+    {
+        public static decimal Where(object value)
+        {
+            return System.Convert.ToDecimal(value);
+        }
+    }
+}
