@@ -1,7 +1,7 @@
 namespace A
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.PartywiseSaleSummary>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.PartywiseSaleSummary&gt;.Enumerator.Current (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class gmi
     {

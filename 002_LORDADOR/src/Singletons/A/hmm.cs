@@ -1,7 +1,7 @@
 namespace A
 {
     /// <summary>
-    /// Calls the indexer of System.Collections.Generic.List<string> (read); every member below is that one call under the name a caller uses.
+    /// Calls the indexer of System.Collections.Generic.List&lt;string&gt; (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class hmm
     {

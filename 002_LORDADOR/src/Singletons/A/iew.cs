@@ -1,7 +1,7 @@
 namespace A
 {
     /// <summary>
-    /// Calls System.Collections.Generic.KeyValuePair<string, string>.ToString(); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.KeyValuePair&lt;string, string&gt;.ToString(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class iew
     {

@@ -1,7 +1,7 @@
 namespace A
 {
     /// <summary>
-    /// Calls System.Collections.Generic.IEnumerator<LORDADOR.PartywiseSaleSummary>.Current (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.IEnumerator&lt;LORDADOR.PartywiseSaleSummary&gt;.Current (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class lll
     {

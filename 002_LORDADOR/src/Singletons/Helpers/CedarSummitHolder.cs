@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Tuple<long, string, string, string, bool>.Item5 (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Tuple&lt;long, string, string, string, bool&gt;.Item5 (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class CedarSummitHolder
     {

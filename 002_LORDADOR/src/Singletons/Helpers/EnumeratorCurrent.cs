@@ -1,11 +1,11 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<Singletons.EWayBillRecord>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;Singletons.EWayBillRecord&gt;.Enumerator.Current (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class EnumeratorCurrent
     {
-        public static Singletons.EWayBillRecord Get(ref System.Collections.Generic.List<Singletons.EWayBillRecord>.Enumerator enumerator)
+        internal static Singletons.EWayBillRecord Get(ref System.Collections.Generic.List<Singletons.EWayBillRecord>.Enumerator enumerator)
         {
             return enumerator.Current;
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class FieldSetter05
     {
-        public static void Set(Singletons.EWayBillRecord eWayBillRecord, string newValue)
+        internal static void Set(Singletons.EWayBillRecord eWayBillRecord, string newValue)
         {
             eWayBillRecord.UnitCode = newValue;
         }

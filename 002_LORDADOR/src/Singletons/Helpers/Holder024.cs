@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Threading.Tasks.Task.WhenAll(System.Collections.Generic.IEnumerable<System.Threading.Tasks.Task>); every member below is that one call under the name a caller uses.
+    /// Calls System.Threading.Tasks.Task.WhenAll(System.Collections.Generic.IEnumerable&lt;System.Threading.Tasks.Task&gt;); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder024
     {

@@ -5,22 +5,22 @@ namespace Singletons
     /// </summary>
     public static class Holder067
     {
-        public static decimal GetAmount(Singletons.ExportRecord exportRecord)
+        internal static decimal GetAmount(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.SGSTValue;
         }
 
-        public static decimal GetSgst(Singletons.ExportRecord exportRecord)
+        internal static decimal GetSgst(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.SGSTValue;
         }
 
-        public static decimal GetValue(Singletons.ExportRecord exportRecord)
+        internal static decimal GetValue(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.SGSTValue;
         }
 
-        public static decimal ijpz(Singletons.ExportRecord exportRecord)
+        internal static decimal ijpz(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.SGSTValue;
         }

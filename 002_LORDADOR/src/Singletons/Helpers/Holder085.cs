@@ -5,22 +5,22 @@ namespace Singletons
     /// </summary>
     public static class Holder085
     {
-        public static decimal GetAmount(Singletons.ExportRecord exportRecord)
+        internal static decimal GetAmount(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.CGSTValue;
         }
 
-        public static decimal GetCgst(Singletons.ExportRecord exportRecord)
+        internal static decimal GetCgst(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.CGSTValue;
         }
 
-        public static decimal GetValue(Singletons.ExportRecord exportRecord)
+        internal static decimal GetValue(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.CGSTValue;
         }
 
-        public static decimal ijtj(Singletons.ExportRecord exportRecord)
+        internal static decimal ijtj(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.CGSTValue;
         }

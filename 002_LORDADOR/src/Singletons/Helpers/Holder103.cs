@@ -5,22 +5,22 @@ namespace Singletons
     /// </summary>
     public static class Holder103
     {
-        public static decimal GetAmount(Singletons.ExportRecord exportRecord)
+        internal static decimal GetAmount(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.IGSTValue;
         }
 
-        public static decimal GetIgst(Singletons.ExportRecord exportRecord)
+        internal static decimal GetIgst(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.IGSTValue;
         }
 
-        public static decimal GetValue(Singletons.ExportRecord exportRecord)
+        internal static decimal GetValue(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.IGSTValue;
         }
 
-        public static decimal ijwx(Singletons.ExportRecord exportRecord)
+        internal static decimal ijwx(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.IGSTValue;
         }

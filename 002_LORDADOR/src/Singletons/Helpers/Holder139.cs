@@ -5,22 +5,22 @@ namespace Singletons
     /// </summary>
     public static class Holder139
     {
-        public static decimal GetAmount(Singletons.ExportRecord exportRecord)
+        internal static decimal GetAmount(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.Rate;
         }
 
-        public static decimal GetRate(Singletons.ExportRecord exportRecord)
+        internal static decimal GetRate(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.Rate;
         }
 
-        public static decimal GetValue(Singletons.ExportRecord exportRecord)
+        internal static decimal GetValue(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.Rate;
         }
 
-        public static decimal ikdr(Singletons.ExportRecord exportRecord)
+        internal static decimal ikdr(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.Rate;
         }

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.GSTR4AReconcile>.Add(LORDADOR.GSTR4AReconcile); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.GSTR4AReconcile&gt;.Add(LORDADOR.GSTR4AReconcile); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder2573
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<string>.TrueForAll(System.Predicate<string>); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;string&gt;.TrueForAll(System.Predicate&lt;string&gt;); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder4112
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.ANX1_Sezwop_Doc>.Add(LORDADOR.ANX1_Sezwop_Doc); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.ANX1_Sezwop_Doc&gt;.Add(LORDADOR.ANX1_Sezwop_Doc); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class HolderEightySeven
     {

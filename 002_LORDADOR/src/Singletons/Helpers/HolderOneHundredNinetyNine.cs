@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class HolderOneHundredNinetyNine
     {
-        public static LORDADOR.Frm_GSTR2AAnnual.RowGroupingCache ivrl()
+        internal static LORDADOR.Frm_GSTR2AAnnual.RowGroupingCache ivrl()
         {
             return new LORDADOR.Frm_GSTR2AAnnual.RowGroupingCache();
         }

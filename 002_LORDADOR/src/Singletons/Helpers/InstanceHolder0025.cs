@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder0025
     {
-        public static LORDADOR.FrmGSTR2InvoiceStatus.InvoiceStatusSelectors Create()
+        internal static LORDADOR.FrmGSTR2InvoiceStatus.InvoiceStatusSelectors Create()
         {
             return new LORDADOR.FrmGSTR2InvoiceStatus.InvoiceStatusSelectors();
         }

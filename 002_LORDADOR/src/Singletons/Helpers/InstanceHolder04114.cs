@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.PendingJsons>.Add(LORDADOR.PendingJsons); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.PendingJsons&gt;.Add(LORDADOR.PendingJsons); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder04114
     {

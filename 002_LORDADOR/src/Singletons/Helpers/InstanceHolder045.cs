@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.PartywisePurchageSummary>.AddRange(System.Collections.Generic.IEnumerable<LORDADOR.PartywisePurchageSummary>); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.PartywisePurchageSummary&gt;.AddRange(System.Collections.Generic.IEnumerable&lt;LORDADOR.PartywisePurchageSummary&gt;); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder045
     {

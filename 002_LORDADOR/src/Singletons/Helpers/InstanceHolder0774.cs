@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder0774
     {
-        public static int iube(Singletons.ReportRow reportRow)
+        internal static int iube(Singletons.ReportRow reportRow)
         {
             return reportRow.monthId;
         }

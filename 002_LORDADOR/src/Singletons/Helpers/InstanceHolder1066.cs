@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder1066
     {
-        public static string Get(Singletons.EWayBillRecord eWayBillRecord)
+        internal static string Get(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.HSN;
         }
 
-        public static string jafr(Singletons.EWayBillRecord eWayBillRecord)
+        internal static string jafr(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.HSN;
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder1325
     {
-        public static LORDADOR.B2csReportForm.ReportFilters ixnt()
+        internal static LORDADOR.B2csReportForm.ReportFilters ixnt()
         {
             return new LORDADOR.B2csReportForm.ReportFilters();
         }

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Data.EnumerableRowCollection<System.Data.DataRow>.GetEnumerator(); every member below is that one call under the name a caller uses.
+    /// Calls System.Data.EnumerableRowCollection&lt;System.Data.DataRow&gt;.GetEnumerator(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder13415
     {

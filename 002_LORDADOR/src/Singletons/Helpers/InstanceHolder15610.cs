@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder15610
     {
-        public static long Get(Singletons.EWayBillRecord eWayBillRecord)
+        internal static long Get(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.Id;
         }
 
-        public static long ghim(Singletons.EWayBillRecord eWayBillRecord)
+        internal static long ghim(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.Id;
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder1673
     {
-        public static LORDADOR.frm_EInvoiceReconciliation.DelegateCache Create()
+        internal static LORDADOR.frm_EInvoiceReconciliation.DelegateCache Create()
         {
             return new LORDADOR.frm_EInvoiceReconciliation.DelegateCache();
         }

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.selvinex.GSTR1AdvanceTaxInvoiceData>.Count (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.selvinex.GSTR1AdvanceTaxInvoiceData&gt;.Count (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder1684
     {

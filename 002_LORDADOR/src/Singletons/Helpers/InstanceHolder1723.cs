@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder1723
     {
-        public static LORDADOR.Frm_GSTR4A_Annual.DelegateCache iqqk()
+        internal static LORDADOR.Frm_GSTR4A_Annual.DelegateCache iqqk()
         {
             return new LORDADOR.Frm_GSTR4A_Annual.DelegateCache();
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder1773
     {
-        public static LORDADOR.Frm_3bComparison2B.CachedDelegates Create()
+        internal static LORDADOR.Frm_3bComparison2B.CachedDelegates Create()
         {
             return new LORDADOR.Frm_3bComparison2B.CachedDelegates();
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder1985
     {
-        public static LORDADOR.Frm_GSTR1_Summary.ReportSelectors Create()
+        internal static LORDADOR.Frm_GSTR1_Summary.ReportSelectors Create()
         {
             return new LORDADOR.Frm_GSTR1_Summary.ReportSelectors();
         }

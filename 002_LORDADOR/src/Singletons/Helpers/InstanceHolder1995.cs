@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder1995
     {
-        public static LORDADOR.FrmGSTR2DrCrComparisonNew.DrCrSelectors Create()
+        internal static LORDADOR.FrmGSTR2DrCrComparisonNew.DrCrSelectors Create()
         {
             return new LORDADOR.FrmGSTR2DrCrComparisonNew.DrCrSelectors();
         }

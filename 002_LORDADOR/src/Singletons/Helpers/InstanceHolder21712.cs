@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder21712
     {
-        public static int Get(Singletons.EWayBillRecord eWayBillRecord)
+        internal static int Get(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.rowid;
         }
 
-        public static int gwuo(Singletons.EWayBillRecord eWayBillRecord)
+        internal static int gwuo(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.rowid;
         }

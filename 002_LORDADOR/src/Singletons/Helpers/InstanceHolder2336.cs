@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.selvinex.GstnResultGstr2aB2bList>.Count (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.selvinex.GstnResultGstr2aB2bList&gt;.Count (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder2336
     {

@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder24711
     {
-        public static long Get(Singletons.EWayBillRecord eWayBillRecord)
+        internal static long Get(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.Id;
         }
 
-        public static long gkds(Singletons.EWayBillRecord eWayBillRecord)
+        internal static long gkds(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.Id;
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder2688
     {
-        public static void Set(Singletons.EWayBillRecord eWayBillRecord, int newValue)
+        internal static void Set(Singletons.EWayBillRecord eWayBillRecord, int newValue)
         {
             eWayBillRecord.rowid = newValue;
         }

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.IEnumerable<LORDADOR.PartywisePurchageSummary>.GetEnumerator(); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.IEnumerable&lt;LORDADOR.PartywisePurchageSummary&gt;.GetEnumerator(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder2699
     {

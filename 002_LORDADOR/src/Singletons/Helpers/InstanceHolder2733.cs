@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Runtime.CompilerServices.AsyncTaskMethodBuilder<int>.SetResult(int); every member below is that one call under the name a caller uses.
+    /// Calls System.Runtime.CompilerServices.AsyncTaskMethodBuilder&lt;int&gt;.SetResult(int); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder2733
     {

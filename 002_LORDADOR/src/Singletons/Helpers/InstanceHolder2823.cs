@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder2823
     {
-        public static LORDADOR.Frm_AnnualReturn.SumSelectors irem()
+        internal static LORDADOR.Frm_AnnualReturn.SumSelectors irem()
         {
             return new LORDADOR.Frm_AnnualReturn.SumSelectors();
         }

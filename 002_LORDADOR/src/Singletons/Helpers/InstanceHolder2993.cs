@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Runtime.CompilerServices.AsyncTaskMethodBuilder<int>.SetException(System.Exception); every member below is that one call under the name a caller uses.
+    /// Calls System.Runtime.CompilerServices.AsyncTaskMethodBuilder&lt;int&gt;.SetException(System.Exception); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder2993
     {

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder3313
     {
-        public static LORDADOR.FrmEWayBillBulk.ColumnSelectors Create()
+        internal static LORDADOR.FrmEWayBillBulk.ColumnSelectors Create()
         {
             return new LORDADOR.FrmEWayBillBulk.ColumnSelectors();
         }

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<GSTEntity.gst_TransporterVehicelMaster>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;GSTEntity.gst_TransporterVehicelMaster&gt;.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder34312
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<System.Windows.Forms.ListViewItem>.Add(System.Windows.Forms.ListViewItem); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;System.Windows.Forms.ListViewItem&gt;.Add(System.Windows.Forms.ListViewItem); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder37510
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.gst_ITCYearly3bReport>.Add(LORDADOR.gst_ITCYearly3bReport); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.gst_ITCYearly3bReport&gt;.Add(LORDADOR.gst_ITCYearly3bReport); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder4094
     {

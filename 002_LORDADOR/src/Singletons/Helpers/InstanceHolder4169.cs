@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the indexer of System.Collections.Generic.List<LORDADOR.selvinex.GSTR9_8ADETAILS_Document7> (read); every member below is that one call under the name a caller uses.
+    /// Calls the indexer of System.Collections.Generic.List&lt;LORDADOR.selvinex.GSTR9_8ADETAILS_Document7&gt; (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder4169
     {

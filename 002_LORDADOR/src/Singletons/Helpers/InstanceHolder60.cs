@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Tuple<bool, string, string, string>.Item1 (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Tuple&lt;bool, string, string, string&gt;.Item1 (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder60
     {

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder88
     {
-        public static int Get(Singletons.EWayBillRecord eWayBillRecord)
+        internal static int Get(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.rowid;
         }

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.frm_InvalidGSTINSummary.Sendoption(System.Collections.Generic.List<LORDADOR.SerachTaxpayer>); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.frm_InvalidGSTINSummary.Sendoption(System.Collections.Generic.List&lt;LORDADOR.SerachTaxpayer&gt;); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Marker1373
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.selvinex.Users>.Add(LORDADOR.selvinex.Users); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.selvinex.Users&gt;.Add(LORDADOR.selvinex.Users); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Marker2943
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.IEnumerator<System.Data.DataRow>.Current (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.IEnumerator&lt;System.Data.DataRow&gt;.Current (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Marker4192
     {

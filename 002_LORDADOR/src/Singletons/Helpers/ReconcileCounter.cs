@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.GSTR2AReconcile>.Count (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.GSTR2AReconcile&gt;.Count (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class ReconcileCounter
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.PartywiseSaleSummary>.GetEnumerator(); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.PartywiseSaleSummary&gt;.GetEnumerator(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SelfHolder038
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<System.Collections.Generic.List<LORDADOR.SummaryDetail>>.LastIndexOf(System.Collections.Generic.List<LORDADOR.SummaryDetail>); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;System.Collections.Generic.List&lt;LORDADOR.SummaryDetail&gt;&gt;.LastIndexOf(System.Collections.Generic.List&lt;LORDADOR.SummaryDetail&gt;); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SelfHolder064
     {

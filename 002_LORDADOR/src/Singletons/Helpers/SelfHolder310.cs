@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.gst_Yearly3bReport>.Count (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.gst_Yearly3bReport&gt;.Count (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SelfHolder310
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.selvinex.GSTR1AdvanceTaxInvoiceData>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.selvinex.GSTR1AdvanceTaxInvoiceData&gt;.Enumerator.Current (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel009
     {

@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class Sentinel153
     {
-        public static void SetCess(Singletons.ExportRecord exportRecord, decimal newValue)
+        internal static void SetCess(Singletons.ExportRecord exportRecord, decimal newValue)
         {
             exportRecord.CESSValue = newValue;
         }
 
-        public static void ixnh(Singletons.ExportRecord exportRecord, decimal newValue)
+        internal static void ixnh(Singletons.ExportRecord exportRecord, decimal newValue)
         {
             exportRecord.CESSValue = newValue;
         }

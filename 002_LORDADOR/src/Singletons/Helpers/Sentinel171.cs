@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class Sentinel171
     {
-        public static void SetSgst(Singletons.ExportRecord exportRecord, decimal newValue)
+        internal static void SetSgst(Singletons.ExportRecord exportRecord, decimal newValue)
         {
             exportRecord.SGSTValue = newValue;
         }
 
-        public static void ixql(Singletons.ExportRecord exportRecord, decimal newValue)
+        internal static void ixql(Singletons.ExportRecord exportRecord, decimal newValue)
         {
             exportRecord.SGSTValue = newValue;
         }

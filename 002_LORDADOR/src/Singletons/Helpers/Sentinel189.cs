@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class Sentinel189
     {
-        public static void SetCgst(Singletons.ExportRecord exportRecord, decimal newValue)
+        internal static void SetCgst(Singletons.ExportRecord exportRecord, decimal newValue)
         {
             exportRecord.CGSTValue = newValue;
         }
 
-        public static void ixtn(Singletons.ExportRecord exportRecord, decimal newValue)
+        internal static void ixtn(Singletons.ExportRecord exportRecord, decimal newValue)
         {
             exportRecord.CGSTValue = newValue;
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Sentinel1963
     {
-        public static void Set(Singletons.EWayBillRecord eWayBillRecord, int newValue)
+        internal static void Set(Singletons.EWayBillRecord eWayBillRecord, int newValue)
         {
             eWayBillRecord.TransactionType = newValue;
         }

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<GSTNResult<LORDADOR.selvinex.GSTR1Total>>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;GSTNResult&lt;LORDADOR.selvinex.GSTR1Total&gt;&gt;.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel1973
     {

@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class Sentinel207
     {
-        public static void SetIgst(Singletons.ExportRecord exportRecord, decimal newValue)
+        internal static void SetIgst(Singletons.ExportRecord exportRecord, decimal newValue)
         {
             exportRecord.IGSTValue = newValue;
         }
 
-        public static void ixwp(Singletons.ExportRecord exportRecord, decimal newValue)
+        internal static void ixwp(Singletons.ExportRecord exportRecord, decimal newValue)
         {
             exportRecord.IGSTValue = newValue;
         }

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.frm_InvoiceDetails.BindCDNURInvoices(System.Collections.Generic.List<LORDADOR.selvinex.Gstr1CdnurRecord>); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.frm_InvoiceDetails.BindCDNURInvoices(System.Collections.Generic.List&lt;LORDADOR.selvinex.Gstr1CdnurRecord&gt;); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel2422
     {

@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class Sentinel243
     {
-        public static void SetRate(Singletons.ExportRecord exportRecord, decimal newValue)
+        internal static void SetRate(Singletons.ExportRecord exportRecord, decimal newValue)
         {
             exportRecord.Rate = newValue;
         }
 
-        public static void iyct(Singletons.ExportRecord exportRecord, decimal newValue)
+        internal static void iyct(Singletons.ExportRecord exportRecord, decimal newValue)
         {
             exportRecord.Rate = newValue;
         }

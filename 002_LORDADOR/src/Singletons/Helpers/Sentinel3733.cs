@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.IEnumerator<LORDADOR.GSTR2AReconcile>.Current (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.IEnumerator&lt;LORDADOR.GSTR2AReconcile&gt;.Current (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel3733
     {

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Sentinel4074
     {
-        public static LORDADOR.Frm_GSTR1_Reconcile.ReconcileSelectors iomm()
+        internal static LORDADOR.Frm_GSTR1_Reconcile.ReconcileSelectors iomm()
         {
             return new LORDADOR.Frm_GSTR1_Reconcile.ReconcileSelectors();
         }

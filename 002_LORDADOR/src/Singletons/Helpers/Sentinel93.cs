@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.IEnumerator<string>.Current (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.IEnumerator&lt;string&gt;.Current (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel93
     {

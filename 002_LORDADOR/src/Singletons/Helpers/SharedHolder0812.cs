@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<string>.Insert(int, string); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;string&gt;.Insert(int, string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder0812
     {

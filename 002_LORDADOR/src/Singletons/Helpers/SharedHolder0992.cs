@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class SharedHolder0992
     {
-        public static int Get(Singletons.EWayBillRecord eWayBillRecord)
+        internal static int Get(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.rowid;
         }
 
-        public static int hgqh(Singletons.EWayBillRecord eWayBillRecord)
+        internal static int hgqh(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.rowid;
         }

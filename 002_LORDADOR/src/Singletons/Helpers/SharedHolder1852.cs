@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the indexer of System.Collections.Generic.List<LORDADOR.EInvoiceReconcile> (read); every member below is that one call under the name a caller uses.
+    /// Calls the indexer of System.Collections.Generic.List&lt;LORDADOR.EInvoiceReconcile&gt; (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder1852
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.frm_DetailsSuppliesPurchasesReceivedANX1.SendOption(long, long, int, int, string, System.Collections.Generic.List<LORDADOR.PartywisePurchageSummary>, int, bool, string, string, System.Data.DataSet); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.frm_DetailsSuppliesPurchasesReceivedANX1.SendOption(long, long, int, int, string, System.Collections.Generic.List&lt;LORDADOR.PartywisePurchageSummary&gt;, int, bool, string, string, System.Data.DataSet); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder2002
     {

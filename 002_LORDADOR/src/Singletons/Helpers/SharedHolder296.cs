@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<GSTNResultOfGSTR4_SUMMARY>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;GSTNResultOfGSTR4_SUMMARY&gt;.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder296
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.IEnumerable<LORDADOR.B2csaSaleRegisterList>.GetEnumerator(); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.IEnumerable&lt;LORDADOR.B2csaSaleRegisterList&gt;.GetEnumerator(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder297
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.IEnumerator<LORDADOR.selvinex.GSTR9_8ADETAILS_Document5>.Current (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.IEnumerator&lt;LORDADOR.selvinex.GSTR9_8ADETAILS_Document5&gt;.Current (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder3882
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.IEnumerator<LORDADOR.cls_CrDbPurchaseRegister>.Current (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.IEnumerator&lt;LORDADOR.cls_CrDbPurchaseRegister&gt;.Current (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder1262
     {

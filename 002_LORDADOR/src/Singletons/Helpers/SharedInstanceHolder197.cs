@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.IEnumerable<LORDADOR.selvinex.GSTR1B2CSInvoiceData>.GetEnumerator(); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.IEnumerable&lt;LORDADOR.selvinex.GSTR1B2CSInvoiceData&gt;.GetEnumerator(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder197
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.SaveGSTR9_Captcha.Download_GSTR9Pending(System.Collections.Generic.List<LORDADOR.PendingJsons>); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.SaveGSTR9_Captcha.Download_GSTR9Pending(System.Collections.Generic.List&lt;LORDADOR.PendingJsons&gt;); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder317
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<System.Data.DataRow>.Exists(System.Predicate<System.Data.DataRow>); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;System.Data.DataRow&gt;.Exists(System.Predicate&lt;System.Data.DataRow&gt;); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder386
     {

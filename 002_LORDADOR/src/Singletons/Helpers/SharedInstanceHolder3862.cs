@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<GST_2DbCrPurchaseDetails_Dump>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;GST_2DbCrPurchaseDetails_Dump&gt;.Enumerator.Current (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder3862
     {

@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class Singleton0125
     {
-        public static decimal Get(Singletons.EWayBillRecord eWayBillRecord)
+        internal static decimal Get(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.OtherValue;
         }
 
-        public static decimal gdbc(Singletons.EWayBillRecord eWayBillRecord)
+        internal static decimal gdbc(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.OtherValue;
         }

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.Frm_GSTR1_DrCrBulkAmended.SendOption(long, long, int, int, System.Collections.Generic.List<LORDADOR.cls_CreditDebitNoteRegister>, int, System.Data.DataSet); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.Frm_GSTR1_DrCrBulkAmended.SendOption(long, long, int, int, System.Collections.Generic.List&lt;LORDADOR.cls_CreditDebitNoteRegister&gt;, int, System.Data.DataSet); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton0703
     {

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Singleton123
     {
-        public static LORDADOR.frm_B2CS_Ammended.PredicateCache Create()
+        internal static LORDADOR.frm_B2CS_Ammended.PredicateCache Create()
         {
             return new LORDADOR.frm_B2CS_Ammended.PredicateCache();
         }

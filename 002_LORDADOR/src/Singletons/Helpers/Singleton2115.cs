@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<System.Tuple<string, string>>.Add(System.Tuple<string, string>); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;System.Tuple&lt;string, string&gt;&gt;.Add(System.Tuple&lt;string, string&gt;); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton2115
     {

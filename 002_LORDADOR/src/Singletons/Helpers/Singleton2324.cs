@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<int>.Add(int); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;int&gt;.Add(int); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton2324
     {

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Singleton2415
     {
-        public static int gdtq(Singletons.ReportRow reportRow)
+        internal static int gdtq(Singletons.ReportRow reportRow)
         {
             return reportRow.monthId;
         }

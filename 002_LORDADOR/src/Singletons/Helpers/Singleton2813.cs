@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<GSTNResult<System.Collections.Generic.List<GSTR2AB2b>>>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;GSTNResult&lt;System.Collections.Generic.List&lt;GSTR2AB2b&gt;&gt;&gt;.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton2813
     {

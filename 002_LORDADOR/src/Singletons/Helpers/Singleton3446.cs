@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<B2bInvoiceRecord>.Enumerator.Current (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;B2bInvoiceRecord&gt;.Enumerator.Current (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton3446
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.PartywiseSaleSummary>.Add(LORDADOR.PartywiseSaleSummary); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.PartywiseSaleSummary&gt;.Add(LORDADOR.PartywiseSaleSummary); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton3805
     {

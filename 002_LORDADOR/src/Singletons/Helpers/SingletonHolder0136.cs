@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.FrmTallyParty.sendoptionimport(System.Collections.Generic.List<string>, int); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.FrmTallyParty.sendoptionimport(System.Collections.Generic.List&lt;string&gt;, int); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder0136
     {

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder0272
     {
-        public static LORDADOR.Frm_GSTR2_IMPGSEZ_Annually.RowMappers izfh()
+        internal static LORDADOR.Frm_GSTR2_IMPGSEZ_Annually.RowMappers izfh()
         {
             return new LORDADOR.Frm_GSTR2_IMPGSEZ_Annually.RowMappers();
         }

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.cls_CrDbPurchaseRegister>.Count (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.cls_CrDbPurchaseRegister&gt;.Count (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder0346
     {

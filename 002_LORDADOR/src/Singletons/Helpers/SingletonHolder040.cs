@@ -1,11 +1,11 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<Singletons.PurchaseRecord>.GetEnumerator(); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;Singletons.PurchaseRecord&gt;.GetEnumerator(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder040
     {
-        public static System.Collections.Generic.List<Singletons.PurchaseRecord>.Enumerator ibpl(System.Collections.Generic.List<Singletons.PurchaseRecord> list)
+        internal static System.Collections.Generic.List<Singletons.PurchaseRecord>.Enumerator ibpl(System.Collections.Generic.List<Singletons.PurchaseRecord> list)
         {
             return list.GetEnumerator();
         }

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.frm_GSTR2AVendorMail.SendOption(long, long, int, int, int, System.Collections.Generic.List<LORDADOR.GSTR2AReconcile>); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.frm_GSTR2AVendorMail.SendOption(long, long, int, int, int, System.Collections.Generic.List&lt;LORDADOR.GSTR2AReconcile&gt;); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder05618
     {

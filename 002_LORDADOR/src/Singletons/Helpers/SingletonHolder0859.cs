@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<System.Tuple<int, string, string>>.Count (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;System.Tuple&lt;int, string, string&gt;&gt;.Count (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder0859
     {

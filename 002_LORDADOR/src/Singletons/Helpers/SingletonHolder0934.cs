@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.cls_Error>.Add(LORDADOR.cls_Error); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.cls_Error&gt;.Add(LORDADOR.cls_Error); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder0934
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.gst_Yearly3bReportInvoice>.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.gst_Yearly3bReportInvoice&gt;.Enumerator.MoveNext(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder13810
     {

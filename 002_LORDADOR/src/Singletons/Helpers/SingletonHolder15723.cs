@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.PartywiseSaleSummary>.AddRange(System.Collections.Generic.IEnumerable<LORDADOR.PartywiseSaleSummary>); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.PartywiseSaleSummary&gt;.AddRange(System.Collections.Generic.IEnumerable&lt;LORDADOR.PartywiseSaleSummary&gt;); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder15723
     {

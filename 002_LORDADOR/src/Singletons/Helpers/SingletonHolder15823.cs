@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Tuple<int, string, string>.Item2 (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Tuple&lt;int, string, string&gt;.Item2 (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder15823
     {

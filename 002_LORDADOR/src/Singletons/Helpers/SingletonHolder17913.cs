@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder17913
     {
-        public static int Get(Singletons.EWayBillRecord eWayBillRecord)
+        internal static int Get(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.rowid;
         }
 
-        public static int hjml(Singletons.EWayBillRecord eWayBillRecord)
+        internal static int hjml(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.rowid;
         }

@@ -5,22 +5,22 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder1794
     {
-        public static decimal GetMonth(Singletons.ExportRecord exportRecord)
+        internal static decimal GetMonth(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.Rate;
         }
 
-        public static decimal GetQuantity(Singletons.ExportRecord exportRecord)
+        internal static decimal GetQuantity(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.Rate;
         }
 
-        public static decimal GetRate(Singletons.ExportRecord exportRecord)
+        internal static decimal GetRate(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.Rate;
         }
 
-        public static decimal jcwl(Singletons.ExportRecord exportRecord)
+        internal static decimal jcwl(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.Rate;
         }

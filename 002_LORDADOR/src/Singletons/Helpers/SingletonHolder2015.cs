@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.PartywisePurchageSummary2A>.Count (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.PartywisePurchageSummary2A&gt;.Count (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2015
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.frm_AdvanceTaxR2.SendOption(int, double, double, int, System.Collections.Generic.List<LORDADOR.cls_AdvanceTaxRegister>, bool, int, string); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.frm_AdvanceTaxR2.SendOption(int, double, double, int, System.Collections.Generic.List&lt;LORDADOR.cls_AdvanceTaxRegister&gt;, bool, int, string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2035
     {

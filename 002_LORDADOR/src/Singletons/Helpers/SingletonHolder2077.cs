@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the indexer of System.Collections.Generic.List<System.Collections.Generic.List<LORDADOR.SummaryDetail>> (read); every member below is that one call under the name a caller uses.
+    /// Calls the indexer of System.Collections.Generic.List&lt;System.Collections.Generic.List&lt;LORDADOR.SummaryDetail&gt;&gt; (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2077
     {

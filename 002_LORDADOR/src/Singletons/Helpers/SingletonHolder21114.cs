@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.Annex1ExportWithPayment>.Add(LORDADOR.Annex1ExportWithPayment); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.Annex1ExportWithPayment&gt;.Add(LORDADOR.Annex1ExportWithPayment); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder21114
     {

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder25710
     {
-        public static System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2AB2b> GetB2bList(Singletons.Gstr2aLists gstr2aLists)
+        internal static System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2AB2b> GetB2bList(Singletons.Gstr2aLists gstr2aLists)
         {
             return gstr2aLists.b2b;
         }

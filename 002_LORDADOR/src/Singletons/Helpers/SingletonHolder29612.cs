@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.selvinex.GSTR9_8ADETAILS_Cdna>.GetEnumerator(); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.selvinex.GSTR9_8ADETAILS_Cdna&gt;.GetEnumerator(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder29612
     {

@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder3209
     {
-        public static int Get(Singletons.EWayBillRecord eWayBillRecord)
+        internal static int Get(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.rowid;
         }
 
-        public static int gmxm(Singletons.EWayBillRecord eWayBillRecord)
+        internal static int gmxm(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.rowid;
         }

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.ExportToExcel>.Add(LORDADOR.ExportToExcel); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.ExportToExcel&gt;.Add(LORDADOR.ExportToExcel); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder3467
     {

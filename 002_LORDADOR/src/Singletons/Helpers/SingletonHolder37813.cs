@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the indexer of System.Collections.Generic.List<System.Tuple<string, string>> (read); every member below is that one call under the name a caller uses.
+    /// Calls the indexer of System.Collections.Generic.List&lt;System.Tuple&lt;string, string&gt;&gt; (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder37813
     {

@@ -5,17 +5,17 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder4008
     {
-        public static void Set(WebControl.WebCombo webCombo, string newValue)
+        public static void Set(WebControl.WebCombo webCombo, object newValue)
         {
             webCombo.SelectedValue = newValue;
         }
 
-        public static void SetSelectedValue(WebControl.WebCombo webCombo, string newValue)
+        public static void SetSelectedValue(WebControl.WebCombo webCombo, object newValue)
         {
             webCombo.SelectedValue = newValue;
         }
 
-        public static void gjiq(WebControl.WebCombo webCombo, string newValue)
+        public static void gjiq(WebControl.WebCombo webCombo, object newValue)
         {
             webCombo.SelectedValue = newValue;
         }

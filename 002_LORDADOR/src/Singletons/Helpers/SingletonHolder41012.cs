@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.IEnumerable<LORDADOR.GSTR2AReconcile>.GetEnumerator(); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.IEnumerable&lt;LORDADOR.GSTR2AReconcile&gt;.GetEnumerator(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder41012
     {

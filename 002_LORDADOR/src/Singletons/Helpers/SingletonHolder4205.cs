@@ -1,11 +1,11 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<Singletons.ReportRow>.GetEnumerator(); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;Singletons.ReportRow&gt;.GetEnumerator(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder4205
     {
-        public static System.Collections.Generic.List<Singletons.ReportRow>.Enumerator gjke(System.Collections.Generic.List<Singletons.ReportRow> list)
+        internal static System.Collections.Generic.List<Singletons.ReportRow>.Enumerator gjke(System.Collections.Generic.List<Singletons.ReportRow> list)
         {
             return list.GetEnumerator();
         }

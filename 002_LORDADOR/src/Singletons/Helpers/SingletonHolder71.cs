@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.frm_GSTR_4PurchaseRegister.SendOption(long, long, int, int, string, System.Collections.Generic.List<LORDADOR.GSTR4PartywisePurchaseSummary>, int, bool, string); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.frm_GSTR_4PurchaseRegister.SendOption(long, long, int, int, string, System.Collections.Generic.List&lt;LORDADOR.GSTR4PartywisePurchaseSummary&gt;, int, bool, string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder71
     {

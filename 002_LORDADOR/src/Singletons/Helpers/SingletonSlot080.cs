@@ -5,17 +5,17 @@ namespace Singletons
     /// </summary>
     public static class SingletonSlot080
     {
-        public static int GetRateKey(Singletons.ExportRecord exportRecord)
+        internal static int GetRateKey(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.Section;
         }
 
-        public static int GetSectionCode(Singletons.ExportRecord exportRecord)
+        internal static int GetSectionCode(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.Section;
         }
 
-        public static int isfy(Singletons.ExportRecord exportRecord)
+        internal static int isfy(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.Section;
         }

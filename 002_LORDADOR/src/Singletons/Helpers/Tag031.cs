@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Tag031
     {
-        public static System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2ACdn> GetCdnList(Singletons.Gstr2aLists gstr2aLists)
+        internal static System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2ACdn> GetCdnList(Singletons.Gstr2aLists gstr2aLists)
         {
             return gstr2aLists.cdn;
         }

@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class Tag296
     {
-        public static int Get(Singletons.EWayBillRecord eWayBillRecord)
+        internal static int Get(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.rowid;
         }
 
-        public static int gzou(Singletons.EWayBillRecord eWayBillRecord)
+        internal static int gzou(Singletons.EWayBillRecord eWayBillRecord)
         {
             return eWayBillRecord.rowid;
         }

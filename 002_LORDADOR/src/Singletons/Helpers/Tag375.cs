@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<long>.Add(long); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;long&gt;.Add(long); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Tag375
     {

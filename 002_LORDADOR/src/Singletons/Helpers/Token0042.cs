@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Token0042
     {
-        public static void Set(Singletons.EWayBillRecord eWayBillRecord, decimal newValue)
+        internal static void Set(Singletons.EWayBillRecord eWayBillRecord, decimal newValue)
         {
             eWayBillRecord.OtherValue = newValue;
         }

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<System.Windows.Forms.DataGridViewRow>.GetEnumerator(); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;System.Windows.Forms.DataGridViewRow&gt;.GetEnumerator(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token0262
     {

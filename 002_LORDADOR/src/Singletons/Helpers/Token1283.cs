@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the indexer of System.Collections.Generic.List<LORDADOR.GSTR4AReconcile> (read); every member below is that one call under the name a caller uses.
+    /// Calls the indexer of System.Collections.Generic.List&lt;LORDADOR.GSTR4AReconcile&gt; (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token1283
     {

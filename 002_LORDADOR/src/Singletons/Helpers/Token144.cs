@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Token144
     {
-        public static LORDADOR.Frm_GSTR2A_ViewCompleted.FilterPredicates jcop()
+        internal static LORDADOR.Frm_GSTR2A_ViewCompleted.FilterPredicates jcop()
         {
             return new LORDADOR.Frm_GSTR2A_ViewCompleted.FilterPredicates();
         }

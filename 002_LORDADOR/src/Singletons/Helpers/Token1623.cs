@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List<LORDADOR.cls_JobWork_ITC_04>.Add(LORDADOR.cls_JobWork_ITC_04); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.cls_JobWork_ITC_04&gt;.Add(LORDADOR.cls_JobWork_ITC_04); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token1623
     {

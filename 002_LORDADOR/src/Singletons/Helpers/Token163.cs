@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Token163
     {
-        public static LORDADOR.Frm_GSTR4SettledCDN.RowMappers jcrn()
+        internal static LORDADOR.Frm_GSTR4SettledCDN.RowMappers jcrn()
         {
             return new LORDADOR.Frm_GSTR4SettledCDN.RowMappers();
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Token194
     {
-        public static LORDADOR.frm_AdvanceTaxR2.RegisterQueryCache Create()
+        internal static LORDADOR.frm_AdvanceTaxR2.RegisterQueryCache Create()
         {
             return new LORDADOR.frm_AdvanceTaxR2.RegisterQueryCache();
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Token2154
     {
-        public static void gqlm(Singletons.ReportRow reportRow, int newValue)
+        internal static void gqlm(Singletons.ReportRow reportRow, int newValue)
         {
             reportRow.monthId = newValue;
         }

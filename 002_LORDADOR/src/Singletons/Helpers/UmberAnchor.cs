@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class UmberAnchor
     {
-        public static void Set(Singletons.EWayBillRecord eWayBillRecord, long newValue)
+        internal static void Set(Singletons.EWayBillRecord eWayBillRecord, long newValue)
         {
             eWayBillRecord.Id = newValue;
         }

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.IEnumerator<LORDADOR.cls_CreditDebitNoteRegister>.Current (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.IEnumerator&lt;LORDADOR.cls_CreditDebitNoteRegister&gt;.Current (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class YieldHandler
     {
