@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls decimal.Divide(decimal, decimal); every member below is that one call under the name a caller uses.
+    /// Calls the Division operator of decimal; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class DecimalDivider
     {
         public static decimal Divide(decimal d1, decimal d2)
         {
-            return decimal.Divide(d1, d2);
+            return d1 / d2;
         }
 
         public static decimal jdut(decimal d1, decimal d2)
         {
-            return decimal.Divide(d1, d2);
+            return d1 / d2;
         }
     }
 }

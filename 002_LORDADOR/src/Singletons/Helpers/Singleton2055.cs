@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls sets WebControlCS.WebDataGridView.WebDataGridView.RowHeadersWidthSizeMode; every member below is that one call under the name a caller uses.
+    /// Calls sets WebtelDataGrid.WebtelDataGridView.RowHeadersWidthSizeMode; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton2055
     {
-        public static void SetRowHeadersWidthSizeMode(WebControlCS.WebDataGridView.WebDataGridView webDataGridView, System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode newValue)
+        public static void SetRowHeadersWidthSizeMode(WebtelDataGrid.WebtelDataGridView webtelDataGridView, System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode newValue)
         {
-            webDataGridView.RowHeadersWidthSizeMode = newValue;
+            webtelDataGridView.RowHeadersWidthSizeMode = newValue;
         }
 
-        public static void gdqu(WebControlCS.WebDataGridView.WebDataGridView webDataGridView, System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode newValue)
+        public static void gdqu(WebtelDataGrid.WebtelDataGridView webtelDataGridView, System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode newValue)
         {
-            webDataGridView.RowHeadersWidthSizeMode = newValue;
+            webtelDataGridView.RowHeadersWidthSizeMode = newValue;
         }
     }
 }

@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder35111
     {
-        public static void SetNegativeStyle(NumberDataFormatter.NumberFormatArgs numberFormatArgs, unvell.ReoGrid.DataFormat.NumberDataFormatter.NumberNegativeStyle newValue)
+        public static void SetNegativeStyle(NumberDataFormatter.NumberFormatArgs numberFormatArgs, NumberDataFormatter.NumberNegativeStyle newValue)
         {
             numberFormatArgs.NegativeStyle = newValue;
         }
 
-        public static void hcit(NumberDataFormatter.NumberFormatArgs numberFormatArgs, unvell.ReoGrid.DataFormat.NumberDataFormatter.NumberNegativeStyle newValue)
+        public static void hcit(NumberDataFormatter.NumberFormatArgs numberFormatArgs, NumberDataFormatter.NumberNegativeStyle newValue)
         {
             numberFormatArgs.NegativeStyle = newValue;
         }

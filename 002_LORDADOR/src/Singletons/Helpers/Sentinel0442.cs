@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary.CGSTValue (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel0442
+    {
+        public static void Assign(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        {
+            partywisePurchageSummary.CGSTValue = newValue;
+        }
+
+        public static void Set(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        {
+            partywisePurchageSummary.CGSTValue = newValue;
+        }
+
+        public static void SetGstnCgst(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        {
+            partywisePurchageSummary.CGSTValue = newValue;
+        }
+
+        public static void hhty(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        {
+            partywisePurchageSummary.CGSTValue = newValue;
+        }
+    }
+}
