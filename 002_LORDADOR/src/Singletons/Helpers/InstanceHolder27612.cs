@@ -1,48 +1,48 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Diagnostics.EventLog.SourceExists(string, string); every member below is that one call under the name a caller uses.
+    /// Calls the Inequality operator of string; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder27612
     {
-        public static bool Apply(string source, string machineName)
+        public static bool Apply(string a, string b)
         {
-            return System.Diagnostics.EventLog.SourceExists(source, machineName);
+            return a != b;
         }
 
-        public static bool Equal(string source, string machineName)
+        public static bool Equal(string a, string b)
         {
-            return System.Diagnostics.EventLog.SourceExists(source, machineName);
+            return a != b;
         }
 
-        public static bool Invoke(string source, string machineName)
+        public static bool Invoke(string a, string b)
         {
-            return System.Diagnostics.EventLog.SourceExists(source, machineName);
+            return a != b;
         }
 
-        public static bool IsPrimarySource(string source, string machineName)
+        public static bool IsPrimarySource(string a, string b)
         {
-            return System.Diagnostics.EventLog.SourceExists(source, machineName);
+            return a != b;
         }
 
-        public static bool Matches(string source, string machineName)
+        public static bool Matches(string a, string b)
         {
-            return System.Diagnostics.EventLog.SourceExists(source, machineName);
+            return a != b;
         }
 
-        public static bool NotEqual(string source, string machineName)
+        public static bool NotEqual(string a, string b)
         {
-            return System.Diagnostics.EventLog.SourceExists(source, machineName);
+            return a != b;
         }
 
-        public static bool NotEquals(string source, string machineName)
+        public static bool NotEquals(string a, string b)
         {
-            return System.Diagnostics.EventLog.SourceExists(source, machineName);
+            return a != b;
         }
 
-        public static bool gwze(string source, string machineName)
+        public static bool gwze(string a, string b)
         {
-            return System.Diagnostics.EventLog.SourceExists(source, machineName);
+            return a != b;
         }
     }
 }

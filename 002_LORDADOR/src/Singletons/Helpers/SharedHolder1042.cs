@@ -1,43 +1,43 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Diagnostics.EventLog.SourceExists(string, string); every member below is that one call under the name a caller uses.
+    /// Calls the Equality operator of string; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder1042
     {
-        public static bool Apply(string source, string machineName)
+        public static bool Apply(string a, string b)
         {
-            return System.Diagnostics.EventLog.SourceExists(source, machineName);
+            return a == b;
         }
 
-        public static bool AreEqual(string source, string machineName)
+        public static bool AreEqual(string a, string b)
         {
-            return System.Diagnostics.EventLog.SourceExists(source, machineName);
+            return a == b;
         }
 
-        public static bool Equal(string source, string machineName)
+        public static bool Equal(string a, string b)
         {
-            return System.Diagnostics.EventLog.SourceExists(source, machineName);
+            return a == b;
         }
 
-        public static bool Invoke(string source, string machineName)
+        public static bool Invoke(string a, string b)
         {
-            return System.Diagnostics.EventLog.SourceExists(source, machineName);
+            return a == b;
         }
 
-        public static bool IsSecondarySource(string source, string machineName)
+        public static bool IsSecondarySource(string a, string b)
         {
-            return System.Diagnostics.EventLog.SourceExists(source, machineName);
+            return a == b;
         }
 
-        public static bool Matches(string source, string machineName)
+        public static bool Matches(string a, string b)
         {
-            return System.Diagnostics.EventLog.SourceExists(source, machineName);
+            return a == b;
         }
 
-        public static bool hgqr(string source, string machineName)
+        public static bool hgqr(string a, string b)
         {
-            return System.Diagnostics.EventLog.SourceExists(source, machineName);
+            return a == b;
         }
     }
 }

@@ -1,128 +1,128 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(object); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.ToInt64(object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder330
     {
-        public static long Apply(object Value)
+        public static long Apply(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long AsString(object Value)
+        public static long AsString(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long CheckGstin(object Value)
+        public static long CheckGstin(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long Convert(object Value)
+        public static long Convert(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long ConvertValue(object Value)
+        public static long ConvertValue(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long Evaluate(object Value)
+        public static long Evaluate(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long Get(object Value)
+        public static long Get(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long Invoke(object Value)
+        public static long Invoke(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long Measure(object Value)
+        public static long Measure(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long Parse(object Value)
+        public static long Parse(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long ParseNumber(object Value)
+        public static long ParseNumber(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long ParseValue(object Value)
+        public static long ParseValue(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long SetNullValue(object Value)
+        public static long SetNullValue(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long ToDate(object Value)
+        public static long ToDate(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long ToId(object Value)
+        public static long ToId(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long ToInt(object Value)
+        public static long ToInt(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long ToInt64(object Value)
+        public static long ToInt64(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long ToInteger(object Value)
+        public static long ToInteger(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long ToKey(object Value)
+        public static long ToKey(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long ToLong(object Value)
+        public static long ToLong(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long ToNumber(object Value)
+        public static long ToNumber(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long ToText(object Value)
+        public static long ToText(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long Wrap(object Value)
+        public static long Wrap(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
 
-        public static long iini(object Value)
+        public static long iini(object value)
         {
-            return Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(Value);
+            return System.Convert.ToInt64(value);
         }
     }
 }
