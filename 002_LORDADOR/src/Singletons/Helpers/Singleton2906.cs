@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR2B_Data.gendt (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Web.UI.DataBinder.GetDataItem(object); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton2906
     {
-        public static string GetData(LORDADOR.GSTR2B_Data gSTR2B_Data)
+        public static object GetData(object container)
         {
-            return gSTR2B_Data.gendt;
+            return System.Web.UI.DataBinder.GetDataItem(container);
         }
 
-        public static string GetDocData(LORDADOR.GSTR2B_Data gSTR2B_Data)
+        public static object GetDocData(object container)
         {
-            return gSTR2B_Data.gendt;
+            return System.Web.UI.DataBinder.GetDataItem(container);
         }
 
-        public static string GetImportSection(LORDADOR.GSTR2B_Data gSTR2B_Data)
+        public static object GetImportSection(object container)
         {
-            return gSTR2B_Data.gendt;
+            return System.Web.UI.DataBinder.GetDataItem(container);
         }
 
-        public static string hdkt(LORDADOR.GSTR2B_Data gSTR2B_Data)
+        public static object hdkt(object container)
         {
-            return gSTR2B_Data.gendt;
+            return System.Web.UI.DataBinder.GetDataItem(container);
         }
     }
 }
