@@ -19,5 +19,25 @@ namespace GSTEntity
         public decimal TotalValue { get; set; }
         public long UID { get; set; }
         public long UIDAssessee { get; set; }
+        public long BRANCHID { get; set; }
+        public long BRANCHMASTERID { get; set; }
+        public string CENTRALAMT { get; set; }
+        public string CESSAMT { get; set; }
+        public string CREATEDBY { get; set; }
+        public int DeleteRow { get; set; }
+        public string DESCRIPTION { get; set; }
+        public string FILLER1 { get; set; }
+        public string FILLER2 { get; set; }
+        public string GSTTYPE { get; set; }
+        public string HSNCODE { get { return HSNCode; } set { HSNCode = value; } }
+        public long IDComp { get; set; }
+        public string INTEGRATEDAMT { get; set; }
+        public string NOUNIT { get; set; }
+        public int SERIALNO { get; set; }
+        public string STATEAMT { get; set; }
+        public string TOTALQUANTITY { get; set; }
+        public string TOTALVALUE { get; set; }
+        public string UPDATEDBY { get; set; }
+        public string UPDATEDDATE { get; set; }
     }
 }

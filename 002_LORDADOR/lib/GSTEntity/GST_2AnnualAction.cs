@@ -14,5 +14,9 @@ namespace GSTEntity
         public int Pos { get; set; }
         public int Rate { get; set; }
         public string VchNumber { get; set; }
+        public long GSTR2ATaxidPK { get; set; }
+        public string Setting_BranchPk { get; set; }
+        public string Setting_CompanyPk { get; set; }
+        public string UserAction { get; set; }
     }
 }

@@ -3,5 +3,9 @@ namespace GSTEntity
     public class GST_2AnnualactionsPAN : EntityBaseNew
     {
         public int DeleteRow { get; set; }
+        public long GSTR2ATaxidPK { get; set; }
+        public string Setting_BranchPk { get; set; }
+        public string Setting_CompanyPk { get; set; }
+        public string UserAction { get; set; }
     }
 }

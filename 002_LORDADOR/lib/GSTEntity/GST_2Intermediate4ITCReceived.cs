@@ -26,5 +26,24 @@ namespace GSTEntity
         public decimal SGSTDifference { get; set; }
         public decimal SGSTITC { get; set; }
         public long YearId { get; set; }
+        public decimal AdditionalCess { get; set; }
+        public decimal BasicValue { get; set; }
+        public decimal Cess { get; set; }
+        public long CompanyID { get; set; }
+        public short DeleteID { get; set; }
+        public short DueMonth { get; set; }
+        public string DueQuarter { get; set; }
+        public string DueYear { get; set; }
+        public long DueYearID { get; set; }
+        public short NatureOfInvoiceID { get; set; }
+        public long PurchageRegisterID { get; set; }
+        public long PurchageRegisterTransID { get; set; }
+        public short ReversedID { get; set; }
+        public decimal TotalCessAmt { get; set; }
+        public decimal TotalCessClaimed { get; set; }
+        public decimal TotalCGSTAmt { get; set; }
+        public decimal TotalCGSTClaimed { get; set; }
+        public decimal TotalIGSTAmt { get; set; }
+        public decimal TotalIGSTClaimed { get; set; }
     }
 }

@@ -60,5 +60,40 @@ namespace GSTEntity
         public string TRDNAME { get; set; }
         public string UQC { get; set; }
         public string UQC_CODE { get; set; }
+        public decimal ACGSTRate { get; set; }
+        public decimal AIGSTRate { get; set; }
+        public string ALlCommAttrib1 { get; set; }
+        public string ALlCommAttrib2 { get; set; }
+        public string ALlCommAttrib3 { get; set; }
+        public decimal ASGSTRate { get; set; }
+        public string BRSFileType { get; set; }
+        public string BRSName { get; set; }
+        public decimal CentralRate { get; set; }
+        public decimal CentralTax { get; set; }
+        public decimal CessTax { get; set; }
+        public string Code { get; set; }
+        public long CompanyID { get; set; }
+        public string DataSource { get; set; }
+        public string Description { get; set; }
+        public decimal Discount { get; set; }
+        public string GSTNo { get; set; }
+        public decimal IGSTAmount { get; set; }
+        public decimal IntegratedRate { get; set; }
+        public decimal IntegratedTax { get; set; }
+        public int IsReverseCharge { get; set; }
+        public string Precentage2B { get; set; }
+        public decimal Quantity { get; set; }
+        public long ScheduleID { get; set; }
+        public decimal SGSTAmount { get; set; }
+        public string ShippingBillPortCode { get; set; }
+        public decimal StateRate { get; set; }
+        public decimal StateTax { get; set; }
+        public string SuplyType { get; set; }
+        public decimal Taxable { get; set; }
+        public string TaxType { get; set; }
+        public decimal TDSAmount { get; set; }
+        public decimal TotalRate { get; set; }
+        public string Type { get; set; }
+        public string UOM { get; set; }
     }
 }

@@ -43,5 +43,39 @@ namespace GSTEntity
         public short TaxPaybleOnReverseCharge { get; set; }
         public string TradeName { get; set; }
         public string TRDNAME { get; set; }
+        public long CompanyID { get; set; }
+        public string CreatedBy { get; set; }
+        public string DataType { get; set; }
+        public string DocumentNo { get; set; }
+        public decimal DocumentValue { get; set; }
+        public string EInvoiceNo { get; set; }
+        public string GSTNo { get; set; }
+        public decimal GSTR1Taxable { get; set; }
+        public string GSTR3BParticularsName { get; set; }
+        public long GSTR3BSectionId { get; set; }
+        public string GSTR3BSectionName { get; set; }
+        public string GSTRCaption { get; set; }
+        public string GSTRCaseNo { get; set; }
+        public long GSTRMonthID { get; set; }
+        public decimal IGSTAmount { get; set; }
+        public string InputTaxType { get; set; }
+        public int IsAmended { get; set; }
+        public short IsCDWInvoice { get; set; }
+        public int IsReverseCharge { get; set; }
+        public string MajorCommodityDescriptions { get; set; }
+        public string PartyShortName { get; set; }
+        public long PayableBasedOnId { get; set; }
+        public string PlaceOfSupply { get; set; }
+        public string RcmCaption { get; set; }
+        public string RcmCaptionName { get; set; }
+        public decimal ReceiptForTaxableValue { get; set; }
+        public long RegID { get; set; }
+        public string RequestRefNo { get; set; }
+        public string ReverseChargeTypeName { get; set; }
+        public long ScheduleID { get; set; }
+        public decimal SGSTAmount { get; set; }
+        public decimal Total { get; set; }
+        public long TransactionTypeId { get; set; }
+        public string UploadSummaryId { get; set; }
     }
 }

@@ -582,5 +582,63 @@ namespace GSTEntity
         public decimal EligibleITCAmount { get; set; }
         public decimal ReverseChargeAmount { get; set; }
         public decimal ReversedITCAmount { get; set; }
+        public decimal ACGSTRate { get; set; }
+        public decimal AIGSTRate { get; set; }
+        public string ALlCommAttrib1 { get; set; }
+        public string ALlCommAttrib2 { get; set; }
+        public string ALlCommAttrib3 { get; set; }
+        public decimal ASGSTRate { get; set; }
+        public string BRSFileType { get; set; }
+        public string BRSName { get; set; }
+        public decimal CentralRate { get; set; }
+        public decimal CentralTax { get; set; }
+        public string CessAdvol { get; set; }
+        public string CessLumpsum { get; set; }
+        public string CessOthers { get; set; }
+        public string CessSpecific { get; set; }
+        public decimal CessTax { get; set; }
+        public decimal CGst { get; set; }
+        public string Code { get; set; }
+        public long CompanyID { get; set; }
+        public int CompensationCess { get; set; }
+        public string DataSource { get; set; }
+        public int GSTIN { get; set; }
+        public string GSTNo { get; set; }
+        public string GSTRCaseNo { get; set; }
+        public long GSTRMonthID { get; set; }
+        public string GSTType { get { return GSTTYPE; } set { GSTTYPE = value; } }
+        public long GSTTypeID { get; set; }
+        public string InputTaxType { get; set; }
+        public decimal IntegratedRate { get; set; }
+        public decimal IntegratedTax { get; set; }
+        public decimal InvoiceAmount { get; set; }
+        public int IsAmended { get; set; }
+        public int IsDeleted { get; set; }
+        public int IsReverseCharge { get; set; }
+        public long LedgerId { get; set; }
+        public string LedgerName { get; set; }
+        public int NatureOfSupplyId { get; set; }
+        public string PayableonAccrual { get; set; }
+        public long PlaceOfSupplyeID { get; set; }
+        public string PlaceOfSupplyeName { get; set; }
+        public string Precentage2B { get; set; }
+        public string PTRN { get; set; }
+        public string PTRNDate { get; set; }
+        public string ReceiptMonth { get; set; }
+        public string ReceiptQuarter { get; set; }
+        public string ReceiptYear { get; set; }
+        public long ReceiptYearID { get; set; }
+        public long ScheduleID { get; set; }
+        public string ShippingBillPortCode { get; set; }
+        public decimal StateRate { get; set; }
+        public decimal StateTax { get; set; }
+        public string SuplyType { get; set; }
+        public string TaxType { get; set; }
+        public decimal TDSAmount { get; set; }
+        public decimal TotalRate { get; set; }
+        public decimal TotalTaxableValue { get; set; }
+        public string Type { get; set; }
+        public string UOM { get; set; }
+        public string UploadSummaryId { get; set; }
     }
 }

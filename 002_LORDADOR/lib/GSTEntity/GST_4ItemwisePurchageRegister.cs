@@ -108,5 +108,28 @@ namespace GSTEntity
         public string UserId { get; set; }
         public decimal Value { get; set; }
         public string YearTransDocument { get; set; }
+        public string Amt_Exm_PercentZero { get; set; }
+        public string Amt_Hundred { get; set; }
+        public string Amt_NilRated { get; set; }
+        public string Amt_NonGst { get; set; }
+        public string CESSOnAdvalorem { get; set; }
+        public string CESSTOnQuantum { get; set; }
+        public string CGSTTaxType { get; set; }
+        public string EndKey { get; set; }
+        public string GSTAmt_Six { get; set; }
+        public string GSTAmt_Twelve { get; set; }
+        public string GSTAmt_Zero { get; set; }
+        public string IGSTTaxType { get; set; }
+        public long ItemwisePurchageId { get; set; }
+        public long PurchaseRegisterMasterId { get; set; }
+        public string SGSTTaxType { get; set; }
+        public string SlNo { get; set; }
+        public decimal StateCess { get; set; }
+        public string StateCessQnt { get; set; }
+        public string TaxableAmt_Eighteen { get; set; }
+        public string TaxableAmt_Six { get; set; }
+        public string TaxableAmt_Twelve { get; set; }
+        public string TaxableAmt_Zero { get; set; }
+        public decimal TotalTaxableValue { get; set; }
     }
 }

@@ -42,5 +42,6 @@ namespace GSTEntity
         public decimal TAXABLEVALUEBEFOREGST4 { get; set; }
         public decimal TotalTaxableValue { get; set; }
         public string UQC { get; set; }
+        public int DeleteRow { get; set; }
     }
 }

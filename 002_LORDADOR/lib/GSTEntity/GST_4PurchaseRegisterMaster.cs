@@ -73,5 +73,60 @@ namespace GSTEntity
         public string WHGReceivedDate { get; set; }
         public string WHGReceivedNo { get; set; }
         public string YearTransDocument { get; set; }
+        public string BillOfEntryCount { get; set; }
+        public string BillOfSupplyCount { get; set; }
+        public decimal CESSAmount { get; set; }
+        public decimal CGSTAmount { get; set; }
+        public decimal CreditCESSAmount { get; set; }
+        public decimal CreditCGSTAmount { get; set; }
+        public decimal CreditIGSTAmount { get; set; }
+        public int CreditNoteCount { get; set; }
+        public decimal CreditSGSTAmount { get; set; }
+        public string CustomerGSTIN { get; set; }
+        public string DebitNoteCount { get; set; }
+        public int DeleteRow { get; set; }
+        public string EndKey { get; set; }
+        public string ExbillOfEntryCount { get; set; }
+        public string ExbillOfSupplyCount { get; set; }
+        public int FiledStatus { get; set; }
+        public int FinYear { get; set; }
+        public decimal GSTAmt_Eighteen { get; set; }
+        public string GSTAmt_Hundred { get; set; }
+        public string GSTAmt_Six { get; set; }
+        public decimal GSTAmt_Twelve { get; set; }
+        public string GSTAmt_TwentyEight { get; set; }
+        public string GSTAmt_Zero { get; set; }
+        public decimal IGSTAmount { get; set; }
+        public decimal ISDGSTAmount { get; set; }
+        public int IsModified { get; set; }
+        public int IsSettled { get; set; }
+        public decimal ITCCESSAmount { get; set; }
+        public decimal ITCCGSTAmount { get; set; }
+        public decimal ITCIGSTAmount { get; set; }
+        public decimal ITCSGSTAmount { get; set; }
+        public string Month { get; set; }
+        public string ReturnType { get; set; }
+        public string RevChargeTransType { get; set; }
+        public decimal ReverseCGSTAmount { get; set; }
+        public decimal ReverseIGSTAmount { get; set; }
+        public decimal ReverseSGSTAmount { get; set; }
+        public decimal RGSTAmount { get; set; }
+        public string SalBillOfEntryCount { get; set; }
+        public decimal SGSTAmount { get; set; }
+        public decimal SupplierGSTAmount { get; set; }
+        public decimal TaxableAmt_Eighteen { get; set; }
+        public string TaxableAmt_Exm_PercentZero { get; set; }
+        public string TaxableAmt_Hundred { get; set; }
+        public string TaxableAmt_NilRated { get; set; }
+        public string TaxableAmt_NonGst { get; set; }
+        public string TaxableAmt_Other { get; set; }
+        public string TaxableAmt_Six { get; set; }
+        public decimal TaxableAmt_Twelve { get; set; }
+        public decimal TaxableAmt_TwentyEight { get; set; }
+        public string TaxableAmt_Zero { get; set; }
+        public decimal TotalTaxableValue { get; set; }
+        public int TotalTransCount { get; set; }
+        public int UploadStatus { get; set; }
+        public string Year { get; set; }
     }
 }

@@ -67,5 +67,6 @@ namespace GSTEntity
         public string TotalTransCount { get; set; }
         public decimal TOTINVAMT { get; set; }
         public string Year { get; set; }
+        public int DeleteRow { get; set; }
     }
 }

@@ -16,5 +16,12 @@ namespace GSTEntity
         public string IsPlaceOfTheSore { get; set; }
         public string IsPlaceOfWarehouse { get; set; }
         public string ReferenceNo { get; set; }
+        public long AsseesseID { get; set; }
+        public string BusinessDesc { get; set; }
+        public long BusinessId { get; set; }
+        public string BusinessLegalStatename { get; set; }
+        public long BusinessVerticalId { get; set; }
+        public int IsprinciplePlace { get; set; }
+        public string PremiseDRNumber { get; set; }
     }
 }

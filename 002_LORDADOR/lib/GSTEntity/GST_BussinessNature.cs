@@ -5,5 +5,10 @@ namespace GSTEntity
         public int FinancialYearID { get; set; }
         public string NatureOfBusinessCode { get; set; }
         public int ReturnPeriodID { get; set; }
+        public long AsseeseID { get; set; }
+        public long BusinessId { get; set; }
+        public string BusinessPlaceNature { get; set; }
+        public long BusinessVerticalId { get; set; }
+        public int DeleteRow { get; set; }
     }
 }

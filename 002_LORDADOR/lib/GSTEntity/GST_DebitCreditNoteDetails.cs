@@ -54,5 +54,74 @@ namespace GSTEntity
         public decimal TotInvValue { get; set; }
         public decimal TxblValue { get; set; }
         public long UDebitCreditNoteDetailID { get; set; }
+        public long BRANCHID { get; set; }
+        public string CDNTYPE { get; set; }
+        public decimal CessAmount { get; set; }
+        public decimal CESSRATE { get { return CessRate; } set { CessRate = value; } }
+        public decimal CessTaxValue { get; set; }
+        public decimal CessValue { get; set; }
+        public decimal CgstAmount { get; set; }
+        public decimal CgstRate { get { return CGSTRate; } set { CGSTRate = value; } }
+        public decimal CGSTTaxValue { get; set; }
+        public int CompanyId { get; set; }
+        public string CREATEDBY { get; set; }
+        public string Description { get; set; }
+        public short EditFlag { get; set; }
+        public short EDITMODE { get; set; }
+        public long FinanceYearId { get; set; }
+        public long FirstLongValue { get; set; }
+        public int GSTRateId { get; set; }
+        public string GSTRTYPE { get; set; }
+        public string GSTType { get; set; }
+        public short GSTTYPE { get; set; }
+        public string HSNCode { get; set; }
+        public long ID { get; set; }
+        public decimal IgstAmount { get; set; }
+        public decimal IgstRate { get { return IGSTRate; } set { IGSTRate = value; } }
+        public decimal IGSTTaxValue { get; set; }
+        public System.DateTime InvoiceDate { get; set; }
+        public string InvoiceNo { get; set; }
+        public long LedgerId { get; set; }
+        public string LineNumber { get; set; }
+        public decimal NOTEAMOUNT { get; set; }
+        public System.DateTime NoteDate { get; set; }
+        public string NOTEDATE { get; set; }
+        public string NoteNo { get; set; }
+        public string NoteType { get; set; }
+        public string OCDHSNSACCode { get; set; }
+        public int OCDPartyReferenceDate { get; set; }
+        public string OCDPartyReferenceNo { get; set; }
+        public decimal OCDPercentage { get; set; }
+        public int OCDReferenceDate { get; set; }
+        public string OCDReferenceNo { get; set; }
+        public long OCDSeriesAutoID { get; set; }
+        public long OCDTotalAmount { get; set; }
+        public long OCDTrnAutoID { get; set; }
+        public long OCDTrnCommAutoID { get; set; }
+        public long OCDTrnID { get; set; }
+        public string OCDTxpDescription { get; set; }
+        public int PageIndex { get; set; }
+        public string PARTICULARS { get; set; }
+        public long PartyId { get; set; }
+        public string ProductDescription { get; set; }
+        public decimal Quantity { get; set; }
+        public int RATE { get; set; }
+        public decimal Rate { get; set; }
+        public int RowIndex { get; set; }
+        public long SecondLongValue { get; set; }
+        public int SerialNo { get; set; }
+        public decimal SgstAmount { get; set; }
+        public decimal SgstRate { get { return SGSTRate; } set { SGSTRate = value; } }
+        public decimal SGSTTaxValue { get; set; }
+        public string StateCode { get; set; }
+        public string SUPPLYTYPE { get; set; }
+        public decimal TAXABLEVALUE { get { return TaxableValue; } set { TaxableValue = value; } }
+        public int TaxTypeId { get; set; }
+        public int TOTALINVOAMT { get; set; }
+        public decimal TOTALTAX { get; set; }
+        public decimal TotalTaxValue { get; set; }
+        public string UPDATEDBY { get; set; }
+        public string UQC { get; set; }
+        public string VoucherNo { get; set; }
     }
 }

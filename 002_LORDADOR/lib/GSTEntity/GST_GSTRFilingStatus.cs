@@ -110,5 +110,12 @@ namespace GSTEntity
         {
             return date.ToString("dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
         }
+        public string CreditUser { get; set; }
+        public string GSTINNo { get; set; }
+        public decimal IsDelete { get; set; }
+        public int SalesPurchaseUserID { get; set; }
+        public string SalesPurchaseUserName { get; set; }
+        public string TraderGST_Code { get; set; }
+        public int Trader_UserId { get; set; }
     }
 }

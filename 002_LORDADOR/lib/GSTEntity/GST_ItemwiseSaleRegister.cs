@@ -254,5 +254,90 @@ namespace GSTEntity
         public short YEAR { get; set; }
         public int YearID { get; set; }
         public decimal _TaxRate { get; set; }
+        public string ACTIVE_DATE { get; set; }
+        public short AmendmentFlag { get; set; }
+        public long AppId { get; set; }
+        public long AssesseeID { get { return AssesseeId; } set { AssesseeId = value; } }
+        public decimal AvailableCGSTAmount { get; set; }
+        public decimal AvailableIGSTAmount { get; set; }
+        public decimal AvailableSGSTAmount { get; set; }
+        public long BranchId { get; set; }
+        public decimal BSO_VALUE { get; set; }
+        public decimal CenAmt { get; set; }
+        public decimal CenRate { get; set; }
+        public decimal CessPercentage { get; set; }
+        public decimal CESS_AMOUNT { get; set; }
+        public decimal CESS_Rate { get; set; }
+        public decimal CGSTPercentage { get; set; }
+        public decimal CGSTTaxRate { get; set; }
+        public string CompanyKey { get; set; }
+        public string COMPANY_CODE { get; set; }
+        public long COMPANY_ID { get; set; }
+        public long CompId { get; set; }
+        public long ConID { get; set; }
+        public long ConYear { get; set; }
+        public decimal CSGST_AMT { get; set; }
+        public decimal CSGST_Rate { get; set; }
+        public decimal DISCOUNT_AMT { get; set; }
+        public short Drcr { get; set; }
+        public string ExemptionType { get; set; }
+        public string FinancialYear { get; set; }
+        public string FiscalYearKey { get; set; }
+        public string FromDateKey { get; set; }
+        public string FromPeriod { get; set; }
+        public string FromPeriodPK { get; set; }
+        public string GoodsServiceIndicator { get; set; }
+        public short GSTRDetailStatusId { get; set; }
+        public string HSNDescription { get; set; }
+        public string HsnExempted { get; set; }
+        public string HSNGroup { get; set; }
+        public string HSN_CODE { get; set; }
+        public string IgstOption { get; set; }
+        public decimal IGSTPercentage { get; set; }
+        public decimal IGSTTaxRate { get; set; }
+        public decimal IGST_AMT { get { return IGST_Amt; } set { IGST_Amt = value; } }
+        public decimal IntAmt { get; set; }
+        public decimal IntRate { get; set; }
+        public string IsNilRated { get; set; }
+        public decimal ITCReverse { get; set; }
+        public string ITEM { get; set; }
+        public decimal ItemAmount { get; set; }
+        public string ItemDescription { get; set; }
+        public string ItemName { get; set; }
+        public string ITEM_TYPE { get; set; }
+        public long LinkAppId { get; set; }
+        public int Month { get; set; }
+        public decimal OTHER_AMT { get; set; }
+        public string QtyExtraDigit { get; set; }
+        public decimal QUANTITY { get { return Quantity; } set { Quantity = value; } }
+        public decimal REASONOFTAX { get; set; }
+        public short RecordStatus { get; set; }
+        public long REGISTRATION_ID { get; set; }
+        public string ReturnMonth { get; set; }
+        public string ReturnYear { get; set; }
+        public string SaleMasterPK { get; set; }
+        public string SaleRegisterKey { get; set; }
+        public long SALE_REGISTER_ID { get; set; }
+        public decimal SGSTPercentage { get; set; }
+        public decimal SGSTTaxRate { get; set; }
+        public decimal SGST_AMT { get { return SGST_Amt; } set { SGST_Amt = value; } }
+        public decimal StaAmt { get; set; }
+        public decimal StaRate { get; set; }
+        public short STATUS { get; set; }
+        public int SUPPLY_TYPE { get; set; }
+        public string TaxabilityType { get; set; }
+        public decimal TaxableVal { get; set; }
+        public string TaxRateKey { get; set; }
+        public string TAX_STATUS { get; set; }
+        public string ToDateKey { get; set; }
+        public string ToPeriod { get; set; }
+        public string ToPeriodPK { get; set; }
+        public decimal TotalGSTAmount { get; set; }
+        public decimal TotalInvoiceAmount { get; set; }
+        public decimal TotalTax { get; set; }
+        public decimal TotalTaxPercentage { get; set; }
+        public decimal TotalValue { get; set; }
+        public short UpdateFlag { get; set; }
+        public int Year { get; set; }
     }
 }

@@ -264,5 +264,51 @@ namespace GSTEntity
         {
             EntityType = value;
         }
+        public long CompanyGodownID { get; set; }
+        public long Company_Code { get; set; }
+        public string CreatedBy { get; set; }
+        public decimal dblInvTaxableAmt { get; set; }
+        public string document_type { get; set; }
+        public long EMPId { get; set; }
+        public string Exporter_Gstin { get; set; }
+        public string frompages { get; set; }
+        public int Fyear { get; set; }
+        public string GSTINNo { get; set; }
+        public string GSTINPartyName { get; set; }
+        public string GSTINPartyState { get; set; }
+        public string Gstin_No { get; set; }
+        public long Id { get; set; }
+        public int Iec_No { get; set; }
+        public long intFinancialYearID { get; set; }
+        public long intGSTConfigID { get; set; }
+        public string invoiceDate { get; set; }
+        public string invoiceDuration { get; set; }
+        public string invoiceNo { get; set; }
+        public int IsRecordSync { get; set; }
+        public int isTransactionComplete { get; set; }
+        public string IUDFlag { get; set; }
+        public int Mid { get; set; }
+        public long partyCode { get; set; }
+        public string PartyGSTIN { get { return partyGSTIN; } set { partyGSTIN = value; } }
+        public decimal principleAmt { get; set; }
+        public string progress { get; set; }
+        public string RBI_Reference_Number { get; set; }
+        public long Record_Id { get; set; }
+        public string sstrGSTIN { get; set; }
+        public string sstrPartyName { get; set; }
+        public long state { get; set; }
+        public string strCountry { get; set; }
+        public string strGSTINNo { get; set; }
+        public string strPANNo { get; set; }
+        public string strPartyName { get; set; }
+        public string strPlaceOfSupply { get; set; }
+        public string strState { get; set; }
+        public string totalpages { get; set; }
+        public string UINNo { get; set; }
+        public long _id { get; set; }
+        public void SetGSTINNo(string value)
+        {
+            GSTINNo = value;
+        }
     }
 }

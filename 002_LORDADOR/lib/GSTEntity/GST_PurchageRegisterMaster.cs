@@ -284,5 +284,6 @@ namespace GSTEntity
         {
             RowKey = key;
         }
+        public int YearMonth { get; set; }
     }
 }

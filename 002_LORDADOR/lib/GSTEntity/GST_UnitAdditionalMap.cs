@@ -10,5 +10,7 @@ namespace GSTEntity
         public int Tinno { get; set; }
         public string UnitAddress { get; set; }
         public long VsecId { get; set; }
+        public long BusinessVerticalId { get; set; }
+        public string PlaceType { get; set; }
     }
 }

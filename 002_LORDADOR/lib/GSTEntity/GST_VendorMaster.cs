@@ -10,5 +10,12 @@ namespace GSTEntity
         public string TradeName { get; set; }
         public long VendorID { get; set; }
         public string VendorName { get; set; }
+        public string gstrbuildinggstid { get; set; }
+        public string gstrcompanyguid { get; set; }
+        public string gstrtallyname { get; set; }
+        public string gstrvendorcode { get; set; }
+        public string gstrvendorname { get; set; }
+        public System.Guid guaddressguid { get; set; }
+        public string listgst_VendorUnitMaster { get; set; }
     }
 }

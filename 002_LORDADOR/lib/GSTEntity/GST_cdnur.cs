@@ -23,5 +23,23 @@ namespace GSTEntity
         public decimal TaxableValue { get; set; }
         public decimal TotalValue { get; set; }
         public string UrType { get; set; }
+        public long BRANCHID { get; set; }
+        public decimal CGSTAMOUNT { get { return CgstAmount; } set { CgstAmount = value; } }
+        public decimal CGSTRATE { get { return CgstRate; } set { CgstRate = value; } }
+        public string CREATEDBY { get; set; }
+        public string GSTIN { get; set; }
+        public string GSTTYPE { get; set; }
+        public string HSN_CODE { get; set; }
+        public decimal IGSTAMOUNT { get { return IgstAmount; } set { IgstAmount = value; } }
+        public decimal IGSTRATE { get { return IgstRate; } set { IgstRate = value; } }
+        public decimal INVOICEAMT { get; set; }
+        public System.DateTime INVOICEDATE { get; set; }
+        public string INVOICENO { get; set; }
+        public decimal SGSTRATE { get { return SgstRate; } set { SgstRate = value; } }
+        public decimal TOTALINVOCAMT { get; set; }
+        public decimal UNITQUNATITY { get; set; }
+        public string UPDATEDBY { get; set; }
+        public string UQC { get; set; }
+        public string WEBTELGSTINNO { get; set; }
     }
 }

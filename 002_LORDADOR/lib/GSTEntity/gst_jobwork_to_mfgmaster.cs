@@ -43,5 +43,26 @@ namespace GSTEntity
         public string TraderDCNo { get; set; }
         public string type_new { get; set; }
         public long unique_id { get; set; }
+        public long Company_Code { get; set; }
+        public string Document_Date { get; set; }
+        public int Document_Month { get; set; }
+        public string Document_Number { get; set; }
+        public int Exporter_Gstin { get; set; }
+        public int Flag { get; set; }
+        public string Goods_Flow { get; set; }
+        public int Iec_No { get; set; }
+        public string Ior_Trade_Gstin { get; set; }
+        public string Natural_Person { get; set; }
+        public decimal Quantity { get { return quantity; } set { quantity = value; } }
+        public int Quarter { get; set; }
+        public long Record_Id { get; set; }
+        public string Remarks { get; set; }
+        public int Return_Month { get; set; }
+        public long Row_Id { get; set; }
+        public int Status { get; set; }
+        public string Supplier_Gstin { get; set; }
+        public decimal Taxable_Value { get; set; }
+        public decimal Tax_Rate { get; set; }
+        public string Unit { get; set; }
     }
 }
