@@ -16,10 +16,6 @@ namespace GSTEntity
         public decimal CGSTAmount { get; set; }
         public decimal CGSTValue { get; set; }
         public string CLedgerCode { get; set; }
-        public GST2_DbCrPurchaseRegister Clone()
-        {
-            return (GST2_DbCrPurchaseRegister)MemberwiseClone();
-        }
         public string Comment { get; set; }
         public long CompanyID { get; set; }
         public int CompCode { get; set; }

@@ -6,10 +6,6 @@ namespace GSTEntity
         public string CaseType { get; set; }
         public decimal Cess { get; set; }
         public decimal CGSTAmount { get; set; }
-        public GST_2DbCrPurchaseRegister_Dump Clone()
-        {
-            return (GST_2DbCrPurchaseRegister_Dump)MemberwiseClone();
-        }
         public int DeleteRow { get; set; }
         public string DocumentDate { get; set; }
         public string DocumentNo { get; set; }

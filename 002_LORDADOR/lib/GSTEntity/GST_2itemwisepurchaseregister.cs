@@ -102,10 +102,6 @@ namespace GSTEntity
         public decimal CGST_Total { get; set; }
         public long ChangeType { get; set; }
         public string CheckSumMatch { get; set; }
-        public GST_2itemwisepurchaseregister Clone()
-        {
-            return (GST_2itemwisepurchaseregister)MemberwiseClone();
-        }
         public string codetype { get; set; }
         public string Combine { get; set; }
         public int companycode { get; set; }
@@ -116,10 +112,6 @@ namespace GSTEntity
         public decimal Cscb { get; set; }
         public string CurrencyCode { get; set; }
         public string dcno { get; set; }
-        public GST_2itemwisepurchaseregister DeepCopy()
-        {
-            return (GST_2itemwisepurchaseregister)MemberwiseClone();
-        }
         public int DeleteRow { get; set; }
         public string Description { get; set; }
         public string Description_of_Goods { get; set; }

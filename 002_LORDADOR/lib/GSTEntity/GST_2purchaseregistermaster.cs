@@ -80,10 +80,6 @@ namespace GSTEntity
         public decimal? CGSTTaxPer { get; set; }
         public decimal CGST_Total { get; set; }
         public decimal chequeamount { get; set; }
-        public GST_2purchaseregistermaster Clone()
-        {
-            return (GST_2purchaseregistermaster)MemberwiseClone();
-        }
         public string CompanyCode { get; set; }
         public int companycode { get; set; }
         public long companyid { get; set; }
@@ -102,10 +98,6 @@ namespace GSTEntity
         public string dcno { get; set; }
         public System.DateTime DebitCreditNoteDate { get; set; }
         public string DebitCreditNoteNo { get; set; }
-        public GST_2purchaseregistermaster DeepCopy()
-        {
-            return (GST_2purchaseregistermaster)MemberwiseClone();
-        }
         public int DeleteRow { get; set; }
         public decimal DifferenceValue { get; set; }
         public string DiffPerDescription { get; set; }

@@ -3,10 +3,6 @@ namespace GSTEntity
     public class GST_DbCrPurchaseMaster2B : EntityBaseNew
     {
         public decimal CGST { get; set; }
-        public GST_DbCrPurchaseMaster2B Clone()
-        {
-            return (GST_DbCrPurchaseMaster2B)MemberwiseClone();
-        }
         public int DeleteRow { get; set; }
         public short FromMonth { get; set; }
         public int FromYear { get; set; }

@@ -3,10 +3,6 @@ namespace GSTEntity
     public class GST_PurchageRegisterMaster2B : EntityBaseNew
     {
         public decimal CGST { get; set; }
-        public GST_PurchageRegisterMaster2B Clone()
-        {
-            return (GST_PurchageRegisterMaster2B)MemberwiseClone();
-        }
         public string CompanyCode { get; set; }
         public int DeleteRow { get; set; }
         public string DocDate { get; set; }

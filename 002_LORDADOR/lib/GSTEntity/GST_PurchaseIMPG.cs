@@ -26,10 +26,6 @@ namespace GSTEntity
         public decimal csamt { get; set; }
         public string ctin { get; set; }
         public string Dateval { get; set; }
-        public GST_PurchaseIMPG DeepCopy()
-        {
-            return (GST_PurchaseIMPG)MemberwiseClone();
-        }
         public string doctyp { get; set; }
         public string DocType { get; set; }
         public string DocumentNo { get; set; }

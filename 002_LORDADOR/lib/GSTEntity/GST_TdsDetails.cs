@@ -30,10 +30,6 @@ namespace GSTEntity
         public int ChallanDate { get; set; }
         public string ChallanNo { get; set; }
         public string ChallanTypeid { get; set; }
-        public GST_TdsDetails Clone()
-        {
-            return (GST_TdsDetails)MemberwiseClone();
-        }
         public long CompanyID { get; set; }
         public long Company_Id { get; set; }
         public decimal ContAmount { get; set; }
