@@ -13,7 +13,7 @@ namespace GSTEntity
         public decimal CESS { get; set; }
         public decimal Cessamount { get { return CessAmount; } set { CessAmount = value; } }
         public decimal CessAmount { get; set; }
-        public string Cessamountadvalorem { get; set; }
+        public decimal Cessamountadvalorem { get; set; }
         public decimal CESSAmt { get { return CessAmt; } set { CessAmt = value; } }
         public decimal CessAmt { get; set; }
         public decimal CessNonAdvaloremAmt { get; set; }
@@ -51,7 +51,7 @@ namespace GSTEntity
         public string EligibilityForITC { get; set; }
         public decimal ExemptedValue { get; set; }
         public short FinancialYear { get; set; }
-        public long fnDC_Id { get; set; }
+        public string fnDC_Id { get; set; }
         public string GoodsServices { get; set; }
         public long GSTINID { get; set; }
         public long GSTR2_DbCrPDetailID { get; set; }
@@ -150,8 +150,8 @@ namespace GSTEntity
         public int UploadCompany { get; set; }
         public decimal VatAmt { get; set; }
         public string VATMode { get; set; }
-        public long VoucherId { get; set; }
-        public string VoucherType { get; set; }
+        public int VoucherId { get; set; }
+        public int VoucherType { get; set; }
         public long VrCode { get; set; }
         public int VrDate { get; set; }
         public long VrNo { get; set; }

@@ -24,7 +24,7 @@ namespace GSTEntity
         public long _AssesseeID { get; set; }
         public decimal _CessAmount { get; set; }
         public decimal _CGSTAmount { get; set; }
-        public string _ChargedPerItemBasic { get; set; }
+        public decimal _ChargedPerItemBasic { get; set; }
         public int _DelflagDetails { get; set; }
         public string _ExceedeAmnLimit { get; set; }
         public int _FYear { get; set; }

@@ -13,8 +13,8 @@ namespace GSTEntity
         public string a_return_period { get; set; }
         public long Branch_Assessee_Id { get; set; }
         public long Branch_Premises_Id { get; set; }
-        public System.DateTime EntryDate { get; set; }
-        public System.DateTime Entrytime { get; set; }
+        public string EntryDate { get; set; }
+        public string Entrytime { get; set; }
         public int FY { get; set; }
         public int Gstntrans { get; set; }
         public int GSTR2API { get; set; }

@@ -49,11 +49,11 @@ namespace GSTEntity
         public string Reference4 { get; set; }
         public string Remarks { get; set; }
         public decimal SGST { get; set; }
-        public string StateCode { get; set; }
+        public int StateCode { get; set; }
         public string StateName { get; set; }
         public string SupplierName { get; set; }
         public decimal TaxableValue { get; set; }
-        public long VoucherId { get; set; }
+        public int VoucherId { get; set; }
         public string VoucherStatus { get; set; }
         public string Year { get; set; }
     }

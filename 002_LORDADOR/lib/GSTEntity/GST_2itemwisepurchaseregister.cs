@@ -160,7 +160,7 @@ namespace GSTEntity
         public decimal FLD_GSTAMT { get; set; }
         public string FLD_GSTIN { get; set; }
         public string FLD_GSTRATE { get; set; }
-        public decimal FLD_GST_RATE { get; set; }
+        public string FLD_GST_RATE { get; set; }
         public string FLD_INVOICE_TYPE { get; set; }
         public string FLD_ITEMNAME { get; set; }
         public string FLD_LEDGER_NAME { get; set; }
@@ -389,7 +389,7 @@ namespace GSTEntity
         public long PurchagerRegisterImportType { get; set; }
         public string purchasebillno { get; set; }
         public System.DateTime purchasedate { get; set; }
-        public long PurchaseMasterId { get; set; }
+        public string PurchaseMasterId { get; set; }
         public long PurchaseRegisterId { get; set; }
         public short PurStage { get; set; }
         public short PUR_GSTR2Param2 { get; set; }
@@ -479,13 +479,13 @@ namespace GSTEntity
         public decimal State_Tax_Amt { get; set; }
         public decimal State_Tax_Rate { get; set; }
         public decimal Sthb { get; set; }
-        public string Strcessamt_R2 { get; set; }
-        public string Strcgstamt_Amendment { get; set; }
-        public string Strcgstamt_R2 { get; set; }
-        public string Strigstamt_Amendment { get; set; }
-        public string Strigstamt_R2 { get; set; }
-        public string Strsgstamt_Amendment { get; set; }
-        public string Strsgstamt_R2 { get; set; }
+        public decimal? Strcessamt_R2 { get; set; }
+        public decimal Strcgstamt_Amendment { get; set; }
+        public decimal Strcgstamt_R2 { get; set; }
+        public decimal Strigstamt_Amendment { get; set; }
+        public decimal Strigstamt_R2 { get; set; }
+        public decimal Strsgstamt_Amendment { get; set; }
+        public decimal Strsgstamt_R2 { get; set; }
         public string SubChange { get; set; }
         public string SupplierGSTINUIN { get; set; }
         public string SupplyingCountry { get; set; }
@@ -530,7 +530,7 @@ namespace GSTEntity
         public decimal TDSIGSTAmt { get; set; }
         public decimal Thcb { get; set; }
         public decimal TOTALAmt { get; set; }
-        public decimal TotalTax { get; set; }
+        public decimal? TotalTax { get; set; }
         public decimal TotalValue { get; set; }
         public int total_tax { get; set; }
         public decimal TOTV { get; set; }

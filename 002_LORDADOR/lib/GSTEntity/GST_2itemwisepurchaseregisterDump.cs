@@ -56,7 +56,7 @@ namespace GSTEntity
         public int Financialyearid { get; set; }
         public string FIRelevantMonth { get; set; }
         public string FIRelevantYear { get; set; }
-        public string FYear { get; set; }
+        public int FYear { get; set; }
         public long grnno { get; set; }
         public long GSTRItemId { get; set; }
         public long GSTRMasterId { get; set; }
@@ -83,7 +83,7 @@ namespace GSTEntity
         public System.DateTime? Month { get; set; }
         public short Monthid { get; set; }
         public string NoOfPackages { get; set; }
-        public string OtherCharges { get; set; }
+        public decimal OtherCharges { get; set; }
         public string PlaceofSupply { get; set; }
         public string Port { get; set; }
         public string PortCode { get; set; }

@@ -67,7 +67,7 @@ namespace GSTEntity
         public decimal cashamount { get; set; }
         public decimal Cess { get; set; }
         public decimal cess { get { return Cess; } set { Cess = value; } }
-        public decimal CessAmount { get; set; }
+        public long CessAmount { get; set; }
         public string CessAmt { get; set; }
         public decimal? CessTaxAmount { get; set; }
         public decimal CESS_Total { get; set; }

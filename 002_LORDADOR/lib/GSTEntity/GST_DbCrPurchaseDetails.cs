@@ -18,7 +18,7 @@ namespace GSTEntity
         public int DocumentDate { get; set; }
         public string DocumentNo { get; set; }
         public int FinYear { get; set; }
-        public long fnDC_Id { get; set; }
+        public string fnDC_Id { get; set; }
         public string HSN { get; set; }
         public long HSNCode { get; set; }
         public decimal IGST { get; set; }
@@ -67,7 +67,7 @@ namespace GSTEntity
         public string TaxType { get; set; }
         public long Tin { get; set; }
         public long VoucherId { get; set; }
-        public string VoucherType { get; set; }
+        public int VoucherType { get; set; }
         public long yBranchId { get; set; }
         public int YearCode { get; set; }
     }

@@ -10,7 +10,7 @@ namespace GSTEntity
         public int Month { get; set; }
         public int NoteMonth { get; set; }
         public string NoteStatus { get; set; }
-        public string NoteYear { get; set; }
+        public int NoteYear { get; set; }
         public int Year { get; set; }
     }
 }

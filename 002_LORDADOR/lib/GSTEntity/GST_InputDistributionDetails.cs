@@ -25,7 +25,7 @@ namespace GSTEntity
         public decimal Percentage { get; set; }
         public long PremiseId { get; set; }
         public long PremisesId { get; set; }
-        public string Ratio { get; set; }
+        public decimal Ratio { get; set; }
         public string RecipientGstin { get; set; }
         public long RecipientId { get; set; }
         public string ReferenceNo { get; set; }

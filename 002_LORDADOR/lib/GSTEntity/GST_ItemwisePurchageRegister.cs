@@ -133,7 +133,7 @@ namespace GSTEntity
         public long PurchageRegisterID { get; set; }
         public long PurchageRegisterMasterID { get; set; }
         public long PurchagerRegisterImportType { get; set; }
-        public long PurchaseMasterId { get; set; }
+        public string PurchaseMasterId { get; set; }
         public short PurStage { get; set; }
         public decimal QTY { get; set; }
         public decimal Qty { get { return QTY; } set { QTY = value; } }

@@ -19,7 +19,7 @@ namespace GSTEntity
         public decimal ItemAamt { get; set; }
         public string ItemSerialNumber { get; set; }
         public decimal SGSTAmt { get; set; }
-        public long Sm_Id { get; set; }
+        public string Sm_Id { get; set; }
         public string Statecess_Advalorum { get; set; }
         public string Statetotalcess_Specific { get; set; }
         public decimal State_cess_Specific_Rate { get; set; }

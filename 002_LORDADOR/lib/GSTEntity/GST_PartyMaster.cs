@@ -229,7 +229,7 @@ namespace GSTEntity
         public string State_Name { get; set; }
         public string State_UT_Name { get; set; }
         public int Status { get; set; }
-        public decimal StringValue { get; set; }
+        public string StringValue { get; set; }
         public string Tag { get; set; }
         public decimal TaxID { get; set; }
         public string TaxName { get; set; }

@@ -99,7 +99,7 @@ namespace GSTEntity
         public string InvDate { get; set; }
         public string InvNo { get; set; }
         public long InvoiceAmount { get; set; }
-        public int InvoiceDate { get; set; }
+        public long InvoiceDate { get; set; }
         public string INVOICEDATE { get; set; }
         public string InvoiceNo { get { return INVOICENO; } set { INVOICENO = value; } }
         public string INVOICENO { get; set; }
@@ -169,7 +169,7 @@ namespace GSTEntity
         public decimal QTYTOT { get; set; }
         public int RCMTXBL { get; set; }
         public int RecordState { get; set; }
-        public int ReferenceDate { get; set; }
+        public long ReferenceDate { get; set; }
         public string ReferenceNo { get; set; }
         public string Remark { get; set; }
         public string Remarks { get; set; }

@@ -12,7 +12,7 @@ namespace GSTEntity
         public long Id { get; set; }
         public decimal InvoiceAmount { get; set; }
         public int InvoiceMonth { get; set; }
-        public string InvoiceYear { get; set; }
+        public int InvoiceYear { get; set; }
         public string MatchStatus { get; set; }
         public int ModifiedDate { get; set; }
         public int Month { get; set; }
@@ -26,7 +26,7 @@ namespace GSTEntity
         public string PortDocNo { get; set; }
         public string PurchageMasterId { get; set; }
         public string PurchaseType { get; set; }
-        public string TaxDifference { get; set; }
+        public decimal TaxDifference { get; set; }
         public int Year { get; set; }
     }
 }

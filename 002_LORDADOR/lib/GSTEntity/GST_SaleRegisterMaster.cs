@@ -34,7 +34,7 @@ namespace GSTEntity
         public System.DateTime CreatedDateTime { get; set; }
         public string Cust_Add { get; set; }
         public string Cust_GSTNatureOfCustomer { get; set; }
-        public long Cust_GSTUID { get; set; }
+        public string Cust_GSTUID { get; set; }
         public string Cust_GSTUIDReason { get; set; }
         public string Cust_Name { get; set; }
         public long Cus_Autoid { get; set; }

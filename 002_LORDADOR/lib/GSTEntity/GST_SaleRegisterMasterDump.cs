@@ -2,10 +2,10 @@ namespace GSTEntity
 {
     public class GST_SaleRegisterMasterDump : EntityBaseNew
     {
-        public string Autoid { get; set; }
+        public long Autoid { get; set; }
         public int DeleteRow { get; set; }
-        public string GSTIN_UIN_of_Recipient { get; set; }
-        public long Id { get; set; }
+        public long GSTIN_UIN_of_Recipient { get; set; }
+        public string Id { get; set; }
         public string No_Month { get; set; }
         public string Original_Invoice_Date { get; set; }
         public string Reason_For_Issuing_document { get; set; }

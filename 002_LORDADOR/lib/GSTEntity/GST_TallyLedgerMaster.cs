@@ -17,7 +17,7 @@ namespace GSTEntity
         public string Remark { get; set; }
         public int State { get; set; }
         public long TallyLedgerID { get; set; }
-        public string TallyLedgerType { get; set; }
+        public int TallyLedgerType { get; set; }
         public string Tally_GSTClass { get; set; }
         public string TaxpayerType { get; set; }
         public string VatTaxFieldName { get; set; }

@@ -127,7 +127,7 @@ namespace GSTEntity
         public decimal SurchargeAmount { get; set; }
         public decimal SurchargeRate { get; set; }
         public string TanNo { get; set; }
-        public decimal TaxableAmount { get; set; }
+        public decimal? TaxableAmount { get; set; }
         public decimal TaxAmount { get; set; }
         public decimal TaxRate { get; set; }
         public decimal TcoAmount { get; set; }

@@ -12,7 +12,7 @@ namespace GSTEntity
         public string EmailID { get; set; }
         public string GSTIN { get; set; }
         public string MobileNo { get; set; }
-        public string PinCode { get; set; }
+        public int PinCode { get; set; }
         public int Pincode { get; set; }
         public long PremiseID { get; set; }
         public string StateCode { get; set; }
