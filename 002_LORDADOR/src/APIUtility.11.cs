@@ -3,10 +3,8 @@ using System.IO;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
-using GlobalCls;
 
 
-using TelegramCall;
 using GSTBLL;
 using GSTAPIUtility;
 using System.ServiceModel;

@@ -1,22 +1,14 @@
 using System;
 using LORDADOR.selvinex;
-using WGST.WGSTService;
 using System.Windows.Forms;
-using WGST.GSTUtility;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using WGST.dordaviaPortalSales;
-using WGST.GSTAPIUtility;
 using Singletons;
 
 namespace LORDADOR
 {
     public partial class APIUtility
     {
-        /// <summary>
-        /// This is shared by every caller and read on each call as a number of minutes.
-        /// </summary>
-        public static int TimeOutAsync = 0;
 
        /// <summary>
        /// Sends every sales, purchase and summary return request for each period, then the annual

@@ -1,20 +1,18 @@
 namespace LORDADOR
 {
-    using NRiFTreeWrapper;
     using System;
     using System.IO;
     using System.Windows.Forms;
     using System.Security.Cryptography;
     using unvell.ReoGrid;
     using webtelgstnapi;
-    using DordaviaException;
 
     /// <summary>
     /// Static helpers that wrap each return-filing call with the same steps: build a transaction
     /// ID, fetch the session key, re-authenticate if needed, call the service, then report the
     /// service status to the user.
     /// </summary>
-    public class APIUtility
+    public partial class APIUtility
     {
         private static DordaviaException.DordaviaException webtelexception;
         private static long varWGSTNCOMPID;

@@ -1,11 +1,9 @@
 using DevExpress.XtraGrid.Columns;
-using FormControl;
 using HtmlAgilityPack;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.CSharp;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Schema;
 using OpenQA.Selenium.Interactions;
 using RegistrationCommn;
 using System;
@@ -19,7 +17,6 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.Events;
 using unvell.ReoGrid.Formula;
-using unvell.ReoGrid.Print;
 using unvell.ReoGrid.Interaction;
 using LORDADOR.selvinex;
 

@@ -19,8 +19,6 @@ namespace LORDADOR
     public partial class FrmGSTR2Comparison : Form
     {
         private GST_2PurchageRegisterMaster_BLL gstr2PurchaseBll;
-        private GST_PurchageRegisterMaster_BLL purchaseRegisterBll;
-        private PartyMaster_BLL partyMasterBll;
         private List<GST_2purchaseregistermaster> gstr2PurchaseList;
         private List<GST_2itemwisepurchaseregister> gstr2ItemwiseList;
         private List<GST_PurchageRegisterMaster> purchaseList;
@@ -32,17 +30,15 @@ namespace LORDADOR
         private ArrayList arrayList1;
         private ArrayList arrayList2;
         private ArrayList arrayList3;
-        private string defaultText = A.t.lsa(58575);
-        private int rowOffset = A.q.lrp(164752);
-        private int columnOffset = A.q.lrp(164756);
+        private string defaultText = Singletons.StringTable.LookupString(58575);
+        private int rowOffset = Singletons.ConstantLookup.Get(164752);
+        private int columnOffset = Singletons.ConstantLookup.Get(164756);
         private WebtelException.WebtelException webtelException;
         private long companyId;
         private long branchId;
-        private int monthId;
         private int financialYear;
         private DataSet purchaseRegisterData;
         private DataSet gstr2Data;
-        private DataSet partyData;
         private DataSet previousMonthGstr2Data;
         private Worksheet worksheet;
         private int currentRow;
@@ -50,22 +46,18 @@ namespace LORDADOR
         private DataTable summaryTable;
         private DataTable detailTable;
         private int toBeClosed;
-        private int headerRows = A.q.lrp(164760);
+        private int headerRows = Singletons.ConstantLookup.Get(164760);
         private string filterText = "";
 
-        private IContainer components;
         private GroupBox headerGroupBox;
         internal Label captionLabel1;
-        internal Label gstinLabel;
         internal Label captionLabel2;
         internal WebLabel3D headingLabel;
         internal Label companyNameLabel;
-        internal Label yearLabel;
         internal Label captionLabel3;
         private Button button1;
         private Button button2;
         private ReoGridControl reoGrid;
-        private ComboBox filterComboBox;
         private Panel optionPanel;
         private RadioButton radioButton1;
         private RadioButton radioButton2;
@@ -87,43 +79,16 @@ namespace LORDADOR
         private Button button10;
         private Label label8;
         private Button button11;
-        internal Label monthLabel;
         private Button button12;
         private ContextMenuStrip gridContextMenu;
         private ToolStripMenuItem gridMenuItem;
 
-        public FrmGSTR2Comparison()
-        {
-            uos();
-        }
 
         private void FrmGSTR2Comparison_Load(object sender, EventArgs e)
         {
-            A.dwo.bato((Form)this, (FormWindowState)A.q.lrp(161792));
+            A.dwo.bato((Form)this, (FormWindowState)Singletons.ConstantLookup.Get(161792));
         }
 
-        /// <summary>
-        /// Entry point that loads and shows the comparison for one month. Company info comes before
-        /// monthId is stored because the purchase loads read companyId, branchId and financialYear
-        /// from it.
-        /// </summary>
-        public void SendOption(int monthid, int tobeclosed)
-        {
-            toBeClosed = tobeclosed;
-            A.ee.ndj((Form)this);
-            LoadCompanyInfo(monthid);
-            // monthId must be set before LoadPurchaseData, which reads the field rather than
-            // taking a parameter.
-            monthId = monthid;
-            A.jpo.bmic(monthLabel, A.ee.ndj(monthId));
-            LoadPartyData();
-            uon();
-            LoadPurchaseData();
-            uop();
-            // The cell mouse handler is attached after the grid is filled, so it never runs
-            // against a half-built sheet.
-            A.hlk.bhzs(A.hmk.bibs(reoGrid), new EventHandler<CellMouseEventArgs>(uoi));
-        }
 
         private void LoadCompanyInfo(int month)
         {
@@ -135,16 +100,6 @@ namespace LORDADOR
             A.jpo.bmic(yearLabel, A.ee.ndk(financialYear));
         }
 
-        /// <summary>
-        /// Party rows for the current company and branch; a lookup failure is reported through
-        /// webtelException instead of being thrown.
-        /// </summary>
-        private void LoadPartyData()
-        {
-            partyMasterBll = A.fxb.bewc();
-            partyData = A.fwb.beuc(partyMasterBll, companyId, branchId, ref webtelException);
-            partyMasterBll = null;
-        }
 
         private void LoadPurchaseData()
         {
@@ -155,15 +110,15 @@ namespace LORDADOR
             // The month the current one rolls back from gets a fixed previous month instead of
             // monthId minus one, so the prior return is never requested with an out-of-range month
             // id.
-            if (monthId == A.q.lrp(161796))
+            if (monthId == Singletons.ConstantLookup.Get(161796))
             {
-                previousMonthGstr2Data = A.kgu.bnra(gstr2PurchaseBll, companyId, branchId, financialYear, A.q.lrp(161800), ref webtelException);
+                previousMonthGstr2Data = A.kgu.bnra(gstr2PurchaseBll, companyId, branchId, financialYear, Singletons.ConstantLookup.Get(161800), ref webtelException);
             }
             else
             {
                 // Every other month takes the return filed for the month before it in the same
                 // financial year.
-                previousMonthGstr2Data = A.kgu.bnra(gstr2PurchaseBll, companyId, branchId, financialYear, monthId - A.q.lrp(161804), ref webtelException);
+                previousMonthGstr2Data = A.kgu.bnra(gstr2PurchaseBll, companyId, branchId, financialYear, monthId - Singletons.ConstantLookup.Get(161804), ref webtelException);
             }
             // Each business-layer object is dropped once its data set is fetched; the form keeps
             // only the returned DataSets.
@@ -176,7 +131,7 @@ namespace LORDADOR
             {
                 // The grid is built when either the return or the register has data, so a month
                 // present on only one side still shows up for comparison.
-                if (A.lhw.bptj(A.fli.bdyi(gstr2Data)) > A.q.lrp(161808) || A.lhw.bptj(A.fli.bdyi(purchaseRegisterData)) > A.q.lrp(161812))
+                if (A.lhw.bptj(A.fli.bdyi(gstr2Data)) > Singletons.ConstantLookup.Get(161808) || A.lhw.bptj(A.fli.bdyi(purchaseRegisterData)) > Singletons.ConstantLookup.Get(161812))
                 {
                     uok();
                 }

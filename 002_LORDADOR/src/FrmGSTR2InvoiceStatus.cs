@@ -8,23 +8,12 @@ using GSTBLL.UTILITY.Alert;
 using GSTEntity;
 using GSTFormResizer;
 using GSTUtility;
-using FormControl;
 using GSTAPIUtility;
-using gst_api_downloader;
-using WGST.Utils;
-
-using WGST.Views.TransactionEntry;
-using WGST.Entities;
-using WGST.Controllers;
-using WGST.Views.TransactionEntry.Sales_Invoice;
-using WGST.Controllers.Payment;
-using WGST.Controllers.Accounts;
-using WGST.Models;
 using DevExpress.XtraPrinting;
 
 namespace LORDADOR
 {
-    public class FrmGSTR2InvoiceStatus: Form
+    public partial class FrmGSTR2InvoiceStatus : Form
     {
         /// <summary>
         /// Mapping functions that turn downloaded rows into purchase invoice register masters and

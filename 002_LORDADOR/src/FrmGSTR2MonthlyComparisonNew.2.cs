@@ -77,11 +77,6 @@ namespace LORDADOR
         #region "Comparison State Declaration"
         int reloadInterval;
         string statusMessage = "";
-        /// <summary>
-        /// This is the only public field. Other code can read or replace it without going through
-        /// this form.
-        /// </summary>
-        public System.Collections.Hashtable HT_GSTR2B_Data_local = null;
         private System.Collections.Hashtable localKeyTable = null;
         private System.Data.DataSet localDataSet;
         bool ignoreInvoiceValue;
@@ -99,14 +94,7 @@ namespace LORDADOR
         #region "Control Declaration"
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox summaryGroupBox;
-        internal System.Windows.Forms.Label gstinLabel;
-        internal System.Windows.Forms.Label periodLabel;
-        internal System.Windows.Forms.Label invoiceCountLabel;
-        internal System.Windows.Forms.Label taxableLabel;
         internal WebControl.WebLabel3D titleLabel;
-        internal System.Windows.Forms.Label igstLabel;
-        internal System.Windows.Forms.Label cgstLabel;
-        internal System.Windows.Forms.Label sgstLabel;
         private System.Windows.Forms.GroupBox gridGroupBox;
         private WebControlCS.WebDataGridView.WebDataGridView purchaseGrid;
         private WebControlCS.WebDataGridView.WebDataGridView gstrGrid;

@@ -5,36 +5,19 @@ using System.Data;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using AutoIntelligence;
-using FormControlCS;
-using EWayBillConversion;
-using GSTR2ASummary;
-using WGST.GSR2instance;
-using WGST.PCGClass;
 using WebControl;
 using WebtelException;
 using GSTEntity;
-using GSTR2ASummary.GSTR2ADataHandle;
-using GSTR2A;
-using GSTR2;
-using GSTR1;
-using ZIP;
-using GSTReports;
 using GSTBLL;
 using System.IO;
 using WebGSTUtil;
-using DowebtelJSON;
 using GSTAPIUtility;
 using GSTDAL;
-using Newtonsoft.Json.Schema;
-using unvell.Common;
 using unvell.ReoGrid.Formula;
-using unvell.ReoGrid.Cells;
 using unvell.ReoGrid;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
-using DowebtelJSON.Class;
 #endregion
 
 namespace LORDADOR
@@ -123,9 +106,7 @@ namespace LORDADOR
         bool boolOption3;
 
         #endregion
-
         #region Controls
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox groupBox1;
         internal System.Windows.Forms.Label gstinLabel;
         internal System.Windows.Forms.Label periodLabel;

@@ -1,6 +1,5 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
-using FormContainer;
 using GSTBLL.GSTR2_BLL;
 using GSTDALC.GSTR2.DALC;
 using Singletons;
@@ -12,6 +11,7 @@ using System.Windows.Forms;
 using WebControlCS;
 using WebControlCS.WebDataGridView;
 using unvell.ReoGrid;
+using DataFormat = unvell.ReoGrid.DataFormat;
 
 namespace LORDADOR
 {

@@ -46,10 +46,6 @@ namespace LORDADOR
         /// through ref.
         /// </summary>
         private int pageIndex;
-        /// <summary>
-        /// Set from SendOption's _Fyear and used as the year part when the return period is built.
-        /// </summary>
-        private int pageSize;
         private List<PartywisePurchageSummary> partyPurchaseSummaries;
         private List<PartywisePurchageSummary> unmatchedPartySummaries;
         private Hashtable partyKeyTable;
@@ -61,7 +57,6 @@ namespace LORDADOR
         private bool isFiltered;
         private bool isExporting;
         private bool isSelectionChanged;
-        private int selectedRowIndex;
         private int matchCount;
         private int mismatchCount;
         private int errorCount;
@@ -74,7 +69,6 @@ namespace LORDADOR
         private int gridWidth;
         private int gridHeight;
         private string sheetTitle;
-        private Worksheet worksheet;
         private int headerRowCount;
         private int headerColumnCount;
         private decimal tolerance;
@@ -94,7 +88,6 @@ namespace LORDADOR
         private List<PartywisePurchageSummary> filteredPartySummaries;
         private int filteredCount;
         private string periodRange;
-        public Hashtable HT_GSTR2B_Data_local;
         private Hashtable gstr2bHashtable;
         private bool ignoreInvoiceValue;
         private bool ignoreTaxableValue;
@@ -108,14 +101,7 @@ namespace LORDADOR
         private bool isClosing;
         private System.ComponentModel.IContainer componentsContainer;
         private GroupBox summaryGroupBox;
-        internal Label headerLabel;
         internal Label monthCaptionLabel;
-        internal Label taxableLabel;
-        internal Label igstLabel;
-        internal WebControl.WebLabel3D titleLabel3D;
-        internal Label cgstLabel;
-        internal Label sgstLabel;
-        internal Label cessLabel;
         private GroupBox gridGroupBox;
         private WebDataGridView mainGrid;
         private WebDataGridView detailGrid;

@@ -9,7 +9,6 @@ using GSTEntity;
 using GSTUtility;
 using Singletons;
 using WebControlCS.WebDataGridView;
-using Frm = GSTFormResizer.Frm;
 
 #endregion
 

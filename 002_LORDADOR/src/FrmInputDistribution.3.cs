@@ -1,6 +1,4 @@
-using AxWMPLib;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Schema;
 using Newtonsoft.Json.Serialization;
 using System;
 using System.Collections;
@@ -15,7 +13,6 @@ using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Formula;
 using WebtelException;
 using System.Security.Cryptography;
-using unvell.ReoGrid.Actions;
 using GSTBLL;
 using GSTEntity;
 using System.Data.OleDb;

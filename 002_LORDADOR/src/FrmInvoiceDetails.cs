@@ -9,11 +9,8 @@ using Microsoft.Win32;
 using GSTBLL;
 using WebtelException;
 using WebControl;
-using Web.Util;
-using Web.Ziper;
 using Microsoft.VisualBasic;
 using unvell.ReoGrid;
-using Utility;
 
 
 

@@ -1,9 +1,7 @@
-using Excel;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Singletons;
-using WgstJsonApp;
 
 namespace LORDADOR
 {
@@ -24,8 +22,7 @@ namespace LORDADOR
         /// Has no fields, so a serialized instance carries no state; each method only forwards the
         /// summary to another member.
         /// </summary>
-        [Serializable]
-        internal sealed class DelegateCache
+        internal sealed partial class DelegateCache
         {
             internal decimal GetPieAmount(PartywisePurchageSummary summary)
             {

@@ -4,7 +4,6 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using WebControlCSGST;
-using GstEntity;
 using GSTUtility;
 using TBUtility;
 
@@ -12,7 +11,6 @@ namespace LORDADOR
 { 
     public partial class FrmReturnSummaryNew : Form
     {
-        DataSet summaryDataSet;
 
         /// <summary>
         /// Maps each header row to a summary record and returns one record holding the column

@@ -6,7 +6,6 @@ namespace LORDADOR
     using GSTEntity;
     using GSTUtility;
     using Microsoft.VisualBasic.CompilerServices;
-    using Newtonsoft.Json.Schema;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -23,11 +22,7 @@ namespace LORDADOR
     public partial class Frm_AdvanceAdjustmentR2 : Form
     {
         private DordaviaException error;
-        private GST_AdvanceAdjustmentR2_BLL adjustmentBll;
         private List<GST_AdvanceAdjustmentR2> adjustments;
-        private GST_AdvanceTaxR2_BLL advanceTaxBll;
-        private PartyMaster_BLL partyMasterBll;
-        private DataSet adjustmentDataSet;
         private DataSet monthDataSet;
         private DataSet billDataSet;
         private DataSet paymentDataSet;
@@ -38,9 +33,6 @@ namespace LORDADOR
         private string fillSymbol = char.ConvertFromUtf32(164);
         private bool isRefreshingSelection = false;
         private int finYearId;
-        private int monthId;
-        private long assesseeId;
-        private long premiseId;
         private long transactionId;
         private long billId = 0L;
         private long entryId = 0L;
@@ -52,7 +44,6 @@ namespace LORDADOR
         private int compStrId = 0;
         private bool isAdjusted = false;
         private bool isCellClicked = false;
-        private IContainer components = null;
         internal WebLabel3D lblHeading;
         internal Label lblFinYearCaption;
         internal Label lblFinYear;
@@ -153,10 +144,6 @@ namespace LORDADOR
         internal Label lblRemainingTotalCaption;
         internal Label lblPreviousSpecialPenalty;
 
-        public Frm_AdvanceAdjustmentR2()
-        {
-            this.uyf();
-        }
 
         /// <summary>
         /// Returns the screen to its empty state: no adjustments, bills, grid rows, transaction or
@@ -192,38 +179,6 @@ namespace LORDADOR
             this.grpBills.Refresh();
         }
 
-        /// <summary>
-        /// Entry point used by the caller. It resets the screen, records the assessee, premise,
-        /// year and month, and loads the transactions. A positive Id means an existing entry is
-        /// being opened, so the Delete button is shown as well.
-        /// </summary>
-        public void SendOption(long _AssesseeId, long _PremiseId, int _Fyear, int monthid, double Id, int _CompStrId)
-        {
-            GlobalVariable.FormInitializationA(this);
-            this.ResetForm();
-
-            this.finYearId = _Fyear;
-            this.assesseeId = _AssesseeId;
-            this.premiseId = _PremiseId;
-            this.monthId = monthid;
-
-            this.lblFinYear.Text = GlobalVariable.GivenFinancialYear(this.finYearId);
-            this.lblMonth.Text = GlobalVariable.GivenMonthName(this.monthId);
-            this.lblWardCode.Text = DatabaseSpecificMethod.GetWardCode();
-            this.lblAssesseeCode.Text = DatabaseSpecificMethod.GetAssesseeCode();
-
-            this.compStrId = _CompStrId;
-            this.LoadTransactions();
-            this.SetTransactionLabelsVisible(Conversions.ToDouble("1") != 0.0);
-            // The incoming id is a double and is truncated to a long, so any fractional part is
-            // dropped. For example, 12.9 becomes 12.
-            this.entryId = (long)Id;
-            if (this.entryId > 0L)
-            {
-                this.uya();
-                this.btnDelete.Visible = Conversions.ToDouble("1") != 0.0;
-            }
-        }
 
         private void LoadPaymentDetails()
         {

@@ -9,12 +9,10 @@ using GSTEntity;
 using LORDADOR.selvinex;
 using System.Data.SqlClient;
 using MailKit;
-using EAGetMail;
 using MimeKit;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Xml.Serialization;
-using GSTR3B;
 using System.ServiceModel;
 using GSTAPIUtility;
 namespace LORDADOR

@@ -9,9 +9,7 @@ using System.Linq;
 using GSTEntity;
 using GSTBLL;
 using GSTUtility;
-using Utility;
 using WebtelException;
-using WebtelInterface;
 
 namespace LORDADOR
 {

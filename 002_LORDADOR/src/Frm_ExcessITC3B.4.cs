@@ -1,6 +1,5 @@
 #region Using Directives
 
-using BLL;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -18,7 +17,6 @@ using System.Linq;
 using System.Web;
 using System.Windows.Forms;
 
-using Utility;
 
 #endregion
 

@@ -14,8 +14,6 @@ using Singletons;
 using unvell.ReoGrid;
 using WebControl;
 using WebGSTUtil;
-using WebGSTUtil.Api;
-using WebGSTUtil.Repositories.ReturnFilling.GSTR01;
 using WebtelDownload;
 using WebtelException;
 using Formatting = Newtonsoft.Json.Formatting;

@@ -18,12 +18,12 @@ using System.Linq;
 using System.Windows.Forms;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
-using Web.Ziper;
 using WebControl;
 using WebControlCSGST;
 using WebGSTUtil;
 using WebtelDownload;
 using WebtelException;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 #endregion
 

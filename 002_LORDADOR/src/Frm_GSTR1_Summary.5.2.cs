@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using GSTBLL;
 using WebControl;
 using GSTEntity;
-using Forms;
 using GSTUtility;
 using DordaviaException;
 
@@ -307,14 +306,5 @@ namespace LORDADOR
             this.uca.Sort();
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            // ubo is disposed only on an explicit dispose call, not during finalization.
-            if (disposing && this.ubo != null)
-            {
-                this.ubo.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

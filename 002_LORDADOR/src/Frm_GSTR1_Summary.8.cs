@@ -31,12 +31,10 @@ using DevExpress.XtraExport.Helpers;
 using DevExpress.XtraExport.Implementation;
 using GSTUtility;
 using System.Net.Http;
-using GSTUTLITY;
 using HtmlAgilityPack;
 
 using DevExpress.XtraPrinting;
 using GSTDALC;
-using Web.Ziper;
 using System.ServiceModel.Channels;
 
 using DevExpress.XtraEditors;
@@ -45,18 +43,11 @@ using System.Web;
 using System.Reflection.Emit;
 using unvell.ReoGrid.Data;
 using unvell.ReoGrid.CellTypes;
-using unvell.ReoGrid.Graphics.Rich;
 using unvell.ReoGrid.Interaction;
-using unvell.ReoGrid.IO.OpenXML.Text;
-using unvell.ReoGrid.IO.OpenXML.Schema;
-using PostedOrBookedDataDAL;
-using GSTDllDashboard;
-using GSTINAPIUtility;
 using TBUtility;
 using System.Net.Mail;
 using WebGSTUtil;
 using System.Runtime.Serialization.Json;
-using IONecessaryFiles;
 
 using System.Net.Http.Headers;
 using Singletons;

@@ -2,7 +2,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
-using GSTR2;
 using System;
 using System.Windows.Forms;
 using System.Linq;
@@ -21,10 +20,8 @@ using OpenQA.Selenium.Support.UI;
 using unvell.ReoGrid;
 using unvell.ReoGrid.IO;
 using unvell.ReoGrid.CellTypes;
-using unvell.ReoGrid.Chart;
 using GSTEntity;
 using GSTUtility;
-using WebApp;
 using GSTBLL;
 
 namespace LORDADOR

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
-using EAGetMail;
 using MailKit;
 using MailKit.Net.Smtp;
 using MailKit.Net.Imap;
@@ -16,7 +15,6 @@ using DevExpress.XtraGrid.Columns;
 using unvell.ReoGrid;
 using System.IO.Compression;
 using System.Linq;
-using Web.Ziper;
 
 
 namespace LORDADOR

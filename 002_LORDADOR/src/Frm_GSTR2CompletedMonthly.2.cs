@@ -24,14 +24,10 @@ namespace LORDADOR
 
         private GST_PurchaseMonthlyComparisonDump_BLL purchaseComparisonDumpBll;
 
-        private List<GST_DbCrPurchaseMaster> dbCrPurchaseMasters;
-        private List<GST_DbCrPurchaseDetails> dbCrPurchaseDetails;
 
         private List<GST2_DbCrPurchaseRegister> gst2DbCrPurchaseRegisters;
         private List<GST2_DbCrPurchaseDetails> gst2DbCrPurchaseDetailList;
 
-        private List<GST_2DbCrPurchaseRegister_Dump> dbCrRegisterDumps;
-        private List<GST_2DbCrPurchaseDetails_Dump> dbCrDetailDumps;
 
         private List<cls_CrDbPurchaseRegister> pendingComparisonRows = new List<cls_CrDbPurchaseRegister>();
 
@@ -56,12 +52,8 @@ namespace LORDADOR
         private ArrayList pendingDetails;
 
         private List<GST_2purchaseregistermaster> gst2PurchaseRegisterMasters;
-        private List<GST_2itemwisepurchaseregister> gst2ItemwiseRegisters;
 
-        private List<GST_PurchageRegisterMaster> purchaseRegisterMasters;
-        private List<GST_ItemwisePurchageRegister> itemwisePurchaseRegisters;
 
-        private List<GST_2purchaseregistermasterDump> gst2RegisterMasterDumps;
         private List<GST_2itemwisepurchaseregisterDump> gst2ItemwiseRegisterDumps;
 
         private List<PartywisePurchageSummary> partySummariesA;
@@ -71,18 +63,10 @@ namespace LORDADOR
 
         private bool isDirty = false;
         #endregion
-
         #region CONTROLS
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox groupBoxSummary;
-        internal System.Windows.Forms.Label labelTotalCount;
-        internal System.Windows.Forms.Label labelTotalValue;
         internal System.Windows.Forms.Label _GstinNo_TB;
-        internal System.Windows.Forms.Label labelTax;
         internal WebControl.WebLabel3D labelTitle3D;
-        internal System.Windows.Forms.Label labelFooterA;
-        internal System.Windows.Forms.Label labelFooterB;
-        internal System.Windows.Forms.Label labelFooterC;
         private System.Windows.Forms.GroupBox groupBoxFilter;
         private System.Windows.Forms.Label labelFilter;
         private System.Windows.Forms.Button buttonFilterA;
@@ -101,13 +85,10 @@ namespace LORDADOR
         private System.Windows.Forms.Label labelDetailA;
         private System.Windows.Forms.Label labelDetailB;
         private System.Windows.Forms.Label labelDetailC;
-        private System.Windows.Forms.GroupBox groupBoxGrids;
         private System.Windows.Forms.Label labelGridA;
         private System.Windows.Forms.Label labelGridB;
         private WebControlCS.WebDataGridView.WebDataGridView gridMain;
         private WebControlCS.WebDataGridView.WebDataGridView gridSecondary;
-        private System.Windows.Forms.CheckBox checkBoxSelectAll;
-        private System.Windows.Forms.Button buttonRefresh;
         private System.Windows.Forms.TableLayoutPanel layoutPanel;
         private System.Windows.Forms.DataGridViewTextBoxColumn DetailColumnOne;
         private System.Windows.Forms.DataGridViewTextBoxColumn DetailColumnTwo;

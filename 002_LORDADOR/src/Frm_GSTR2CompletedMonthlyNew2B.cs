@@ -11,7 +11,6 @@ using GSTAPIUtility;
 using WebtelDownload;
 using GSTDALC;
 using GSTBLL;
-using TaxBook.Utility;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using WebControl;
@@ -919,7 +918,6 @@ namespace LORDADOR
             }
         }
 
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox GroupBox1;
         internal System.Windows.Forms.Label Label5;
         internal System.Windows.Forms.Label Label1;

@@ -9,10 +9,8 @@ using FormCont;
 using LORDADOR.selvinex;
 using Newtonsoft.Json.Linq;
 using GSTBLL;
-using WEBGSTEXP;
 using DevExpress.XtraGrid.Columns;
 using NPOI.SS.UserModel;
-using EAGetMail;
 using nrtftree;
 using HtmlAgilityPack;
 namespace LORDADOR

@@ -7,12 +7,10 @@ using System.Windows.Forms;
 
 using WebControlCS;
 
-using AxWMPLib;
 using HtmlAgilityPack;
 using GSTUtility;
 using GSTAPIUtility;
 
-using Utility;
 using Singletons;
 
 namespace LORDADOR

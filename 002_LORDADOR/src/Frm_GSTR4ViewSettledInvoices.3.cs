@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using unvell.ReoGrid.Data;
-using GlobalVariable = GSTUtility.GlobalVariable;
+using GlobalVariable = LORDADOR.GlobalVariable;
 using GSTBLL;
 using GSTEntity;
 using WebControlCSGST;
@@ -14,6 +14,7 @@ using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.Events;
 using unvell.ReoGrid.DataFormat;
 using Singletons;
+using ColumnHeader = unvell.ReoGrid.ColumnHeader;
 
 namespace LORDADOR
 {

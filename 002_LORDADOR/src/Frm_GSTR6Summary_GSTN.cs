@@ -20,10 +20,6 @@ using NPOI.XSSF.UserModel;
 using unvell.ReoGrid;
 using GSTAPIUtility;
 using LORDADOR.selvinex;
-using Web.Ziper;
-using TaxSoft.Utility;
-using FormGST;
-using GSTWinUtil;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -34,6 +30,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Card;
 using GSTEntity;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

@@ -23,6 +23,7 @@ using System.Security.Cryptography;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
 using Singletons;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 namespace LORDADOR
 {
     public partial class Frm_GSTR9File : Form
@@ -51,15 +52,7 @@ namespace LORDADOR
 
         IContainer Components;
         GroupBox SummaryGroupBox;
-        internal WebLabel3D TitleLabel;
-        internal Label GstinLabel;
-        internal Label PeriodLabel;
-        internal Label TaxpayerLabel;
-        internal Label ReturnTypeLabel;
-        internal Label FinancialYearLabel;
         GroupBox ActionsGroupBox;
-        internal Button SaveButton;
-        internal Button ExportButton;
         ListView RecordsListView;
         Panel GridPanel;
         WebControlCS.WebDataGridView.WebDataGridView DetailsGrid;

@@ -16,7 +16,6 @@ using System.Dynamic;
 
 using GSTBLL;
 using GSTUtility;
-using GSTUtilArgs;
 using GSTEntity;
 using GSTFormResizer;
 using GSTAPIUtility;

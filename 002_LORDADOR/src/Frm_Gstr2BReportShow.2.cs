@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using GSTAccountant.FormGSTR2AReport;
 using GSTEntity;
 using GSTUtility;
 using WebControlCS;
@@ -25,7 +24,6 @@ namespace LORDADOR
         private WebtelException.WebtelException errorHandler;
         public FrmSelect2AOption obj_FrmSelect2AOption;
         private ArrayList pendingItems;
-        private IContainer components;
         private Panel headerPanel;
         private Panel footerPanel;
         private Button closeButton;

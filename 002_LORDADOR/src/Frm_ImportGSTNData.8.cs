@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using DL = GSTDLL;
 using BL = ReportLayout;
-using BE = GSTUtility;
 using Newtonsoft.Json;
 using System.Runtime.Serialization.Json;
 using System.Web;
@@ -19,7 +18,7 @@ namespace LORDADOR
         /// Property names follow the JSON keys of the reply, with no mapping attributes, so
         /// renaming one leaves it unset on deserialization.
         /// </summary>
-        public class RootObject
+        public partial class RootObject
         {
             public string applnCd { get; set; }
             public int applnId { get; set; }

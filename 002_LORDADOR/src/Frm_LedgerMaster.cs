@@ -8,12 +8,11 @@ using Newtonsoft.Json;
 using GSTUtility;
 using GSTEntity;
 using GSTBLL;
-using GSTDataUtility;
 using unvell.ReoGrid;
-using Newtonsoft.Json.Schema;
 using LORDADOR;
 using System.Text.RegularExpressions;
 using GSTFormResizer;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

@@ -1,4 +1,3 @@
-using Db.BusinessModels.Ioc;
 using FormCont;
 using GSTBLL;
 using GSTEntity;
@@ -12,7 +11,6 @@ using System.Linq.Expressions;
 using System.Runtime.InteropServices.WindowsRuntime;
 using System.Windows;
 using System.Windows.Forms;
-using Utility;
 using WebControl;
 
 namespace LORDADOR
@@ -2718,7 +2716,6 @@ namespace LORDADOR
         /// them as one choice. Both start unchecked.
         /// </summary>
         private WebControl.WebRadioButton rdbInclusive;
-        private WebControl.WebRadioButton rdbExclusive;
         private WebControl.NewCBToolTip mnudetails;
         private System.Windows.Forms.ListView lvwHeader;
         /// <summary>

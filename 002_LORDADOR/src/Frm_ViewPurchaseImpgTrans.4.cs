@@ -1,6 +1,5 @@
 namespace LORDADOR
 {
-    using GlobalVariableAPI;
     using GSTBLL;
     using GSTEntity;
     using GSTUtility;
@@ -10,7 +9,6 @@ namespace LORDADOR
     using unvell.ReoGrid;
     using WebControl;
     using WebControlCS;
-    using WebtelException;
 
     public partial class Frm_ViewPurchaseImpgTrans : Form
     {
@@ -107,7 +105,7 @@ namespace LORDADOR
             // fetches never run on a failed earlier one.
             if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
             {
-                DialogResult dialogResult = GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
@@ -118,7 +116,7 @@ namespace LORDADOR
                 this.ImpgBusiness = null;
                 if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
                 {
-                    DialogResult dialogResult = GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 else
                 {
@@ -127,7 +125,7 @@ namespace LORDADOR
                     this.ImpgBusiness = null;
                     if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
                     {
-                        DialogResult dialogResult = GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
@@ -165,7 +163,7 @@ namespace LORDADOR
             this.ImpgBusiness = null;
             if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
             {
-                DialogResult dialogResult = GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
@@ -174,7 +172,7 @@ namespace LORDADOR
                 this.ImpgBusiness = null;
                 if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
                 {
-                    DialogResult dialogResult = GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 else
                 {
@@ -183,7 +181,7 @@ namespace LORDADOR
                     this.ImpgBusiness = null;
                     if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
                     {
-                        DialogResult dialogResult = GSTUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {

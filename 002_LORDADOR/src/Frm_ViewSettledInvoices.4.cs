@@ -11,6 +11,7 @@ using Singletons;
 using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.Data;
+using ColumnHeader = unvell.ReoGrid.ColumnHeader;
 
 namespace LORDADOR
 {

@@ -1,4 +1,3 @@
-using ExceptionUtility;
 using GSTAPIUtility;
 using GSTBLL;
 using GSTDAL;
@@ -12,10 +11,6 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 using WebtelException;
-using WebtelInterface;
-using WebtelLogitech;
-using WebtelUploader;
-using WebtelUtility;
 
 namespace LORDADOR
 {
@@ -123,6 +118,14 @@ namespace LORDADOR
 			{
 				this.docId = value;
 			}
+		}
+
+		/// <summary>
+		/// For a document that is not stored yet: the document id stays 0.
+		/// </summary>
+		public UploadDocument(string type, int size, string doctype)
+			: this(type, size, doctype, 0L)
+		{
 		}
 
 		public UploadDocument(string type, int size, string doctype, long _DocId)

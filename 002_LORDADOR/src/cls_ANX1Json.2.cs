@@ -10,12 +10,9 @@ using GSTUtility;
 using System.Net.Http;
 using System.Net.Http.Headers;
 
-using wsce = WebControlCSGST.CapchaGSTExtension;
 using HtmlAgilityPack;
 using System.Drawing.Imaging;
 using System.Xml.Serialization;
-using Newtonsoft.Json.Schema;
-using WGST.Entity;
 using Microsoft.VisualBasic;
 using GSTEntity;
 using Singletons;

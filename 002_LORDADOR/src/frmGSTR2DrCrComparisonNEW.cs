@@ -8,22 +8,11 @@ using GSTBLL.UTILITY.Alert;
 using GSTEntity;
 using GSTFormResizer;
 using GSTUtility;
-using FormControl;
 using GSTAPIUtility;
-using gst_api_downloader;
-using WGST.Utils;
-using WGST.Views.TransactionEntry;
-using WGST.Entities;
-using WGST.Controllers;
-using WGST.Views.TransactionEntry.Sales_Invoice;
-using WGST.Models;
-using LORDADOR;
-using WGST.Controllers.Forms;
-using WGST.Controllers.Purchase_Register;
 
 namespace LORDADOR
 {
-    public class FrmGSTR2DrCrComparisonNew : Form
+    public partial class FrmGSTR2DrCrComparisonNew : Form
     {
         /// <summary>
         /// Mapping and read functions that turn downloaded rows into debit/credit note records and

@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
-using GSTWebApp.BLL;
 using GSTWebApp.Utility;
-using GSTWebApp.Utility.BO;
-using GSTReports;
 using System.Data.SqlClient;
-using AxShockwaveFlashObjects;
-using unvell.ReoGrid.IO.OpenXML.Schema;
 
 namespace LORDADOR
 {

@@ -14,6 +14,7 @@ using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using WebControl;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {
@@ -35,7 +36,6 @@ namespace LORDADOR
 		private long Assesseeid;
 		private long PremiseId;
 		private DateTime frmDate;
-		private DateTime toDate;
 		DataTable dtPartA;
 		DataTable dtPartB;
 		Worksheet ws;
@@ -55,7 +55,6 @@ namespace LORDADOR
 		private int RwNo = 0;
 		private Color HeaderBackColor = Color.FromArgb(220, 230, 241);
 
-		private System.ComponentModel.IContainer components;
 		private GroupBox gbDetails;
 		private ReoGridControl reoGridControl1;
 		internal Label label1;
@@ -80,7 +79,6 @@ namespace LORDADOR
 		private LinkLabel linkLabel2;
 		private Label label4;
 		private LinkLabel linkLabel3;
-		private ErrorList errorList;
 		internal Button button3;
 		private ToolStripMenuItem tsmnuInsert;
 		private GroupBox groupBox3;
@@ -122,12 +120,6 @@ namespace LORDADOR
 		private ToolStripMenuItem tsmnuDeleteRow;
 
 		#region "Function"
-
-		public frm_AdvanceTax()
-		{
-			InitializeComponent();
-			ws = reoGridControl1.CurrentWorksheet;
-		}
 
 		public void SendOption(int FinancialYear , double Asseesseid, double Premiseid, int Monthid, string FileName = "")
 		{

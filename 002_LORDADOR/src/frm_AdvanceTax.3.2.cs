@@ -13,7 +13,6 @@ using WebControl;
 using WebControlCS;
 using WebControlCSGST;
 using WebtelException;
-using WebTelGSTUtil;
 using LORDADOR.AdvanceTax;
 using LORDADOR.Master;
 using LORDADOR.Report;

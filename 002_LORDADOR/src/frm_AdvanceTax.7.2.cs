@@ -1,4 +1,3 @@
-using GSTutility;
 using System;
 using System.IO;
 using System.Linq;

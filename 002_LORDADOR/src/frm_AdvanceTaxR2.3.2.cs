@@ -1,4 +1,3 @@
-using AlgoParser;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
@@ -10,7 +9,6 @@ using System.Linq;
 using System.Windows.Forms;
 using TBUtility;
 using unvell.ReoGrid;
-using Utility;
 using WebtelException;
 
 namespace LORDADOR

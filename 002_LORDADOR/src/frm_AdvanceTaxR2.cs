@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
-using Scheduler;
 using GSTBLL;
 using DevExpress.Utils;
 using GSTDAL;
@@ -16,7 +15,7 @@ using DevExpress.XtraGrid.Views.Layout;
 using Singletons;
 namespace LORDADOR
 {
-    public class frm_AdvanceTaxR2 : Form
+    public partial class frm_AdvanceTaxR2 : Form
     {
 
         public frm_AdvanceTaxR2()

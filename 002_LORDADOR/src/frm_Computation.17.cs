@@ -26,7 +26,6 @@ namespace LORDADOR
 
         List<ExemptedSummary> _exemptedSummaryDetails;
 
-        public DataSet _DSComputation;
         WebtelException.WebtelException objWebtelException;
         GSTBLL.Computation_BLL objCompBLL;
         string mstrFormatDecimal;
@@ -39,7 +38,6 @@ namespace LORDADOR
         private int _IsInvalidData;
         string strFilter;
 
-        private System.ComponentModel.IContainer components;
         internal System.Windows.Forms.Label label1;
         internal WebControl.WebLabel3D lblHeader;
         internal System.Windows.Forms.Label lblTaxableValue;
@@ -123,17 +121,6 @@ namespace LORDADOR
         private System.Windows.Forms.ComboBox cmbMonthFromTo;
         internal System.Windows.Forms.Label lblMonthFromTo;
         #endregion
-
-        public frm_Computation()
-        {
-            mstrFormatDecimal = GlobalVariable.FormatNumericTextBoxToAmount;
-            strFilter = "";
-            InitializeComponent();
-            this.SetStyle(ControlStyles.AllPaintingInWmPaint, true);
-            this.SetStyle(ControlStyles.UserPaint, true);
-            this.SetStyle(ControlStyles.DoubleBuffer, true);
-            this.SetStyle(ControlStyles.ResizeRedraw, true);
-        }
 
 
         #region SubRoutine

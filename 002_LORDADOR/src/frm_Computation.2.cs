@@ -4,22 +4,17 @@ using System.Data;
 using System.Windows.Forms;
 using System.Threading.Tasks;
 using GSTBLL;
-using FormControl;
 using GSTEntity;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraGrid.Columns;
-using GSTUIDLL.Document.Computation;
-using WebSocketSharp;
 using Newtonsoft.Json;
-using GSTUIDLL;
 using Interop.Word;
 
 namespace LORDADOR
 {
     public partial class frm_Computation : Form
     {
-        public delegate void DoProcess();
         /// <summary>
         /// Rebuilds _DSComputation from the catalog before any period runs; every period merges
         /// into this one shared dataset.

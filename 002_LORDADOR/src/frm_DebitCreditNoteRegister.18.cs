@@ -7,8 +7,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using AxShockwaveFlashObjects;
-using AxWMPLib;
 using GSTAPIUtility;
 using GSTBLL;
 using GSTEntity;
@@ -16,13 +14,13 @@ using GSTFormResizer;
 using GSTUtility;
 using OpenQA.Selenium;
 using unvell.ReoGrid;
-using unvell.ReoGrid.Actions;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using unvell.ReoGrid.IO;
 using WebGSTUtil;
 using WebtelException;
 using onr = WebControl;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 #endregion
 
@@ -66,16 +64,11 @@ namespace LORDADOR
         private int _ErrorCount;
 
         #endregion
-
         #region Controls
-
-        private IContainer components;
         private GroupBox groupBox1;
-        private ReoGridControl reoGridControl1;
         internal Button btnSave;
         internal Button btnClose;
         private ContextMenuStrip contextMenuStrip1;
-        private ToolStripMenuItem toolStripMenuItem1;
         private GroupBox groupBox2;
         internal Label label1;
         internal Label Labelgstin;
@@ -126,99 +119,16 @@ namespace LORDADOR
         private Label label22;
         private Label label23;
         private ListView listView1;
-        private ColumnHeader columnHeader1;
-        private ColumnHeader columnHeader2;
-        private ColumnHeader columnHeader3;
-        private ColumnHeader columnHeader4;
-        private ColumnHeader columnHeader5;
-        private ColumnHeader columnHeader6;
-        private ColumnHeader columnHeader7;
-        private ColumnHeader columnHeader8;
-        private ColumnHeader columnHeader9;
         private Panel panel2;
         private Panel panel3;
         private ToolStripMenuItem toolStripMenuItem4;
         private Label label24;
 
         #endregion
-
         #region Constructor
-
-        public frm_DebitCreditNoteRegister() {
-            InitializeComponent();
-        }
-
         #endregion
-
         #region Form Option
 
-        public void SendOption(int FinancialYear, long _AsseesseID, long _PremiseID, int monthid,
-            int FormType = 0, string FileName = "") {
-            AlignAlertHelper.SetAlertCenter(this);
-            _FormType = FormType;
-            _PeriodId = (short)monthid;
-            _FinancialYear = FinancialYear;
-            _PremiseId = _PremiseID;
-            _AsseesseeId = _AsseesseID;
-            Labelassesseeyear.SetValue(MonthAndYear.GetFy(_FinancialYear));
-            Labelassesseemonthyear.SetValue(MonthAndYear.GetMonthString((int)_PeriodId));
-            Labelassesseename.SetValue(GlobalVariable.AssesseeName);
-            Labelgstin.SetValue(GlobalVariable.GSTIN);
-            ClientDetails();
-            CreateReoGrideObject();
-            SetGridHeader();
-            // The error list starts with the same row count as the default sheet size.
-            errorList1.RowCount = _DefaultRowCount;
-            SetEditable(true);
-            // The handlers are attached to the current worksheet after the grid object and header
-            // have been created.
-            reoGridControl1.CurrentWorksheet.CellMouseDown += MySheet_CellMouseDownInsertAlertRed;
-            reoGridControl1.CurrentWorksheet.BeforePaste += MySheet_BeforePaste;
-            // In entry mode, master data is created only when errors are not being shown.
-            if (_FormType == (int)LORDADORFrm.FORM_TYPE_ENTRY) {
-                if (_ShowError == false) createMasterObject();
-            }
-            else if (_FormType == (int)LORDADORFrm.FORM_TYPE_IMPORT) {
-                if (_ShowError == false) {
-                    // An import file is loaded only if it exists. Otherwise the grid stays empty
-                    // with its default rows.
-                    if (FileUtil.IsFileExists(FileName, "")) LoadGridFromExcel(FileName);
-                }
-            }
-
-            // isProcessing is cleared only once setup and any loading above have finished.
-            isProcessing = false;
-        }
-
-        public void SendOption(int FinancialYear, long AsseesseID, long PremiseID, int monthid,
-            List<cls_CreditDebitNoteRegister> list, int FormType, bool ShowError = false, string FileName = "") {
-            // This is set before the call below, because that overload reads _ShowError to decide
-            // whether to load masters or a file.
-            _ShowError = ShowError;
-            // An empty file name is passed, so no spreadsheet is loaded here. In this overload the
-            // grid is filled from the list instead.
-            SendOption(FinancialYear, AsseesseID, PremiseID, monthid, FormType, "");
-            // A null or empty list leaves _List_DebitCreditNoteRegister as it was.
-            if (list != null) {
-                if (list.Count > 0) {
-                    _List_DebitCreditNoteRegister = list; // Binding Grid
-                }
-            }
-            if (_List_DebitCreditNoteRegister != null)
-                if (_List_DebitCreditNoteRegister.Count > 0) {
-                    CreateGridFromList();
-                }
-            try {
-                // The handler is attached only after the grid is filled from the list, so that
-                // filling does not run the tick verification.
-                MySheet.CellDataChanged += VerifyWhenDataUpdate;
-            }
-            catch (Exception) {
-            }
-
-            // The error log is written only after the grid has been filled from the list.
-            if (ShowError) ExportLogToTextFile();
-        }
 
         #endregion
 

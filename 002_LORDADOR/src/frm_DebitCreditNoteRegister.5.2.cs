@@ -10,7 +10,6 @@ using unvell.ReoGrid.DataFormat;
 using GSTUtility;
 using Newtonsoft.Json;
 using TBUtility;
-using WebGST;
 using static WebGST.frm_Login;
 
 namespace LORDADOR

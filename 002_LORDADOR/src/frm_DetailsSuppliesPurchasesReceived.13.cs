@@ -9,7 +9,6 @@ using GSTDAL;
 using GSTUtility;
 using DevExpress.XtraEditors;
 using Microsoft.VisualBasic;
-using GSTUtility.All_CommonFrm;
 using Singletons;
 using static GSTUtility.UtilityFunction;
 

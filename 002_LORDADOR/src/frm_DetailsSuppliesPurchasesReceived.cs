@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.Linq;
-using WebtelUtility;
 using GSTEntity;
 using GSTBLL;
 using GSTUtility;
@@ -13,6 +12,7 @@ using unvell.ReoGrid.Events;
 using System.Drawing;
 using WebControl;
 using Singletons;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {
@@ -143,26 +143,7 @@ namespace LORDADOR
 		internal Button SendButton;
 		internal Button BackButton;
 		#endregion
-
 		#region Constructor
-		/// <summary>
-		/// The fields are set from lookups before InitializeComponents, so they already hold their
-		/// values when the controls are created.
-		/// </summary>
-		public frm_DetailsSuppliesPurchasesReceived()
-		{
-			IsModified = ConstantLookup.ConstantLookup2(1548972) != 0;
-			StateCode = "";
-			ErrorSortOrder = ConstantLookup.ConstantLookup2(1548976);
-			RowLimit = ConstantLookup.ConstantLookup2(1548980);
-			FinancialPeriod = StringTable.LookupString(1103728);
-			ReturnPeriodId = SingletonHolder0599.GetReturnPeriodId();
-			EditingCellAddress = "";
-			currentRow = ConstantLookup.ConstantLookup2(1548984);
-			IsReadOnly = ConstantLookup.ConstantLookup2(1548988) != 0;
-			HighlightColor = Color.FromArgb(ConstantLookup.ConstantLookup2(1548992), ConstantLookup.ConstantLookup2(1548996), ConstantLookup.ConstantLookup2(1549000));
-            this.InitializeComponents();
-        }
 		#endregion
 
 

@@ -3,16 +3,13 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using GST;
 
 
 using GSTBLL;
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;
 using WebControl;
-using GSTENUM;
 using unvell.ReoGrid;
-using unvell.ReoGrid.Utility;
 using Newtonsoft.Json;
 using GSTEntity;
 using Newtonsoft.Json.Linq;
@@ -25,7 +22,6 @@ using System.ServiceModel;
 using System.IO.Compression;
 using System.Security.Cryptography;
 using Microsoft.Win32;
-using GSTAPPConfiguration;
 
 namespace LORDADOR
 {

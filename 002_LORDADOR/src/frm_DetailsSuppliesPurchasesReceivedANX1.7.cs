@@ -1,10 +1,9 @@
-using GlobalVariable = GSTUtility.GlobalVariable;
+using GlobalVariable = LORDADOR.GlobalVariable;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
 using Singletons;
 using unvell.ReoGrid;
-using unvell.ReoGrid.Actions;
 using unvell.ReoGrid.Events;
 using WebtelException;
 using System;

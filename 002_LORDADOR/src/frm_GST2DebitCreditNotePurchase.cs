@@ -11,8 +11,8 @@ using unvell.ReoGrid.Events;
 using System.Data;
 using WebtelException;
 using GSTBLL;
-using _GST_APIUTILITY;
 using Singletons;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {

@@ -5,10 +5,6 @@ using System.Data.OleDb;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using EA;
-using EA.GSTR1;
-using EA.GSTR2;
-using EA.InfoData;
 using GSTDAL;
 using MimeKit;
 using Newtonsoft.Json;
@@ -17,12 +13,10 @@ using OpenQA.Selenium;
 using OpenQA.Selenium.Firefox;
 using OpenQA.Selenium.Interactions;
 using OpenQA.Selenium.Support.UI;
-using RG;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using unvell.ReoGrid.IO;
-using unvell.ReoGrid.Main;
 
 namespace LORDADOR
 {

@@ -7,16 +7,11 @@ using GSTUtility;
 using DevExpress.XtraGrid.Views.Grid;
 using GSTDALC;
 using DevExpress.XtraGrid.Columns;
-using DotNet;
 
 using GSTAPIUtility;
 using System.Security.AccessControl;
 using System.Security.Principal;
-using GSTEntityAPI;
 using GSTDAL;
-using GSTEntityTranx;
-using ssomws;
-using EAGetMail;
 using System.Media;
 using System.Net.Mail;
 using System.Data.OleDb;

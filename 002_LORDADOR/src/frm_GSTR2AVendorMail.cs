@@ -16,12 +16,8 @@ using GSTAPIUtility;
 using Singletons;
 //App Type Files
 using MimeKit;
-using AxWMPLib;
-using AxShockwaveFlashObjects;
-using unvell.Common;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
-using unvell.ReoGrid.Actions;
 using unvell.ReoGrid.Rendering;
 using unvell.ReoGrid.Formula;
 

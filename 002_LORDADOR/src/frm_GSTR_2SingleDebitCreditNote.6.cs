@@ -5,7 +5,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 
 using FormContCS;
-using FormResizerCS;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;

@@ -18,87 +18,6 @@ namespace LORDADOR
 {
     public partial class frm_GSTR_2SingleDebitCreditNote : Form
     {
-        public void AddInListview(GST2_DbCrPurchaseDetails obj_GST2_DbCrPurchaseDetails)
-        {
-            try
-            {
-                GST2_DbCrPurchaseDetails m_obj_GST2_DbCrPurchaseDetails = obj_GST2_DbCrPurchaseDetails;
-                if (m_obj_GST2_DbCrPurchaseDetails != null)
-                {
-                    // entryMode -1 appends a new row; any other value is the index of the row
-                    // being edited, and that row is overwritten in place.
-                    if (entryMode == -1)
-                    {
-                        // The first column is a running serial of Count + 1, taken before the row
-                        // is added.
-                        ListViewItem lvitem_F = detailList.Items.Add((detailList.Items.Count + 1) + "");
-                        // The row's Tag keeps the whole detail object, so edit, delete and removal
-                        // tracking all read the note back from here, not from the cell text.
-                        lvitem_F.Tag = m_obj_GST2_DbCrPurchaseDetails;
-                        // Sub-item order here fixes the column indexes used by the edit branch
-                        // below and by RefreshTotals, which sums columns 1, 3, 5, 7 and 9. Change
-                        // all three places together.
-                        ListViewItem.ListViewSubItem lvsubitem_TaxableValue = lvitem_F.SubItems.Add(Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.TaxableValue));
-                        ListViewItem.ListViewSubItem lvsubitem_IGSTRate = lvitem_F.SubItems.Add(Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.IGSTRate));
-                        ListViewItem.ListViewSubItem lvsubitem_IGSTAmount = lvitem_F.SubItems.Add(Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.IGSTAmount));
-                        ListViewItem.ListViewSubItem lvsubitem_CGSTRate = lvitem_F.SubItems.Add(Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.CGSTRate));
-                        ListViewItem.ListViewSubItem lvsubitem_CGSTAmount = lvitem_F.SubItems.Add(Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.CGSTAmount));
-                        ListViewItem.ListViewSubItem lvsubitem_SGSTRate = lvitem_F.SubItems.Add(Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.SGSTRate));
-                        ListViewItem.ListViewSubItem lvsubitem_SGSTAmount = lvitem_F.SubItems.Add(Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.SGSTAmount));
-                        ListViewItem.ListViewSubItem lvsubitem_CessRate = lvitem_F.SubItems.Add(Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.CessRate));
-                        ListViewItem.ListViewSubItem lvsubitem_CessAmount = lvitem_F.SubItems.Add(Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.CessAmount));
-                        ListViewItem.ListViewSubItem lvsubitem_ITC_IGST = lvitem_F.SubItems.Add(Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.ITC_IGST));
-                        ListViewItem.ListViewSubItem lvsubitem_ITCMonth_IGST = lvitem_F.SubItems.Add(Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.ITCMonth_IGST));
-                        ListViewItem.ListViewSubItem lvsubitem_ITC_CGST = lvitem_F.SubItems.Add(Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.ITC_CGST));
-                        ListViewItem.ListViewSubItem lvsubitem_ITCMonth_CGST = lvitem_F.SubItems.Add(Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.ITCMonth_CGST));
-                        ListViewItem.ListViewSubItem lvsubitem_ITC_SGST = lvitem_F.SubItems.Add(Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.ITC_SGST));
-                        ListViewItem.ListViewSubItem lvsubitem_ITCMonth_SGST = lvitem_F.SubItems.Add(Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.ITCMonth_SGST));
-                        ListViewItem.ListViewSubItem lvsubitem_ITC_Cess = lvitem_F.SubItems.Add(Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.ITC_Cess));
-                        ListViewItem.ListViewSubItem lvsubitem_ITCMonth_Cess = lvitem_F.SubItems.Add(Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.ITCMonth_Cess));
-                        ListViewItem.ListViewSubItem lvsubitem_EligibilityForITC = lvitem_F.SubItems.Add(Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.EligibilityForITC));
-                        ListViewItem.ListViewSubItem lvsubitem_InvoiceDate = lvitem_F.SubItems.Add(Convert.ToString(PublicFun_BO.DateFormat(Convert.ToDateTime(m_obj_GST2_DbCrPurchaseDetails.InvoiceDate))));
-                        // IsPreGST is shown as "Yes" for "Y" and "No" for "N"; any other value
-                        // shows an empty cell.
-                        ListViewItem.ListViewSubItem lvsubitem_IsPreGST = lvitem_F.SubItems.Add((Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.IsPreGST) == "Y") ? "Yes" : (Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.IsPreGST) == "N") ? "No" : "");
-                    }
-                    else
-                    {
-                        // Overwrites the row picked in EditSelectedNote; the index must still
-                        // point to a live row.
-                        ListViewItem lvi = detailList.Items[entryMode];
-                        lvi.Tag = m_obj_GST2_DbCrPurchaseDetails;
-
-                        lvi.SubItems[1].Text = Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.TaxableValue);
-                        lvi.SubItems[2].Text = Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.IGSTRate);
-                        lvi.SubItems[3].Text = Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.IGSTAmount);
-                        lvi.SubItems[4].Text = Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.CGSTRate);
-                        lvi.SubItems[5].Text = Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.CGSTAmount);
-                        lvi.SubItems[6].Text = Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.SGSTRate);
-                        lvi.SubItems[7].Text = Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.SGSTAmount);
-                        lvi.SubItems[8].Text = Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.CessRate);
-                        lvi.SubItems[9].Text = Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.CessAmount);
-                        lvi.SubItems[10].Text = Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.ITC_IGST);
-                        lvi.SubItems[11].Text = Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.ITCMonth_IGST);
-                        lvi.SubItems[12].Text = Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.ITC_CGST);
-                        lvi.SubItems[13].Text = Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.ITCMonth_CGST);
-                        lvi.SubItems[14].Text = Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.ITC_SGST);
-                        lvi.SubItems[15].Text = Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.ITCMonth_SGST);
-                        lvi.SubItems[16].Text = Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.ITC_Cess);
-                        lvi.SubItems[17].Text = Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.ITCMonth_Cess);
-                        lvi.SubItems[18].Text = Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.EligibilityForITC);
-                        lvi.SubItems[19].Text = PublicFun_BO.DateFormat(Convert.ToDateTime(m_obj_GST2_DbCrPurchaseDetails.InvoiceDate));
-                        lvi.SubItems[20].Text = (Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.IsPreGST) == "Y") ? "Yes" : (Convert.ToString(m_obj_GST2_DbCrPurchaseDetails.IsPreGST) == "N") ? "No" : "";
-                        entryMode = -1;
-                    }
-                }
-            }
-            catch (Exception exc)
-            { }
-            // Reset even when the update threw, so a failed edit drops back to append mode. Totals
-            // are recomputed in every case.
-            entryMode = -1;
-            RefreshTotals();
-        }
         /// <summary>
         /// Sums the tax columns of every row into the summary boxes. adjustmentBox.Tag keeps the
         /// row total without the adjustment, so OnTotalsRecalculate can add a new adjustment
@@ -179,7 +98,7 @@ namespace LORDADOR
             {
                 if (detailList.SelectedItems.Count > 0)
                 {
-                    if (WebControl.MessageBox.Show(ResMessage.Delete, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    if (WebControl.WebMessageBox.Show(ResMessage.Delete, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         // Recorded before removal, because the Tag is read from the still-selected
                         // row.
@@ -202,7 +121,7 @@ namespace LORDADOR
                 // kept.
                 if (detailList.Items.Count > 1)
                 {
-                    if (WebControl.MessageBox.Show(ResMessage.ProceedToSaveData, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    if (WebControl.WebMessageBox.Show(ResMessage.ProceedToSaveData, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         // For a saved note the removal is recorded and the note is saved again as
                         // an update.
@@ -227,13 +146,13 @@ namespace LORDADOR
                     // saving it with no lines.
                     if (invoiceId > 0)
                     {
-                        if (WebControl.MessageBox.Show(ResMessage.DeleteInvoice, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        if (WebControl.WebMessageBox.Show(ResMessage.DeleteInvoice, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             SaveNote2();
                             return;
                         }
                     }
-                    else if (WebControl.MessageBox.Show(ResMessage.ProceedToSaveData, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    else if (WebControl.WebMessageBox.Show(ResMessage.ProceedToSaveData, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         // An unsaved single row is just dropped from the list.
                         detailList.SelectedItems[0].Remove();
@@ -273,7 +192,7 @@ namespace LORDADOR
                         if (ObjGST1_Sale_BLL.GST_DeleteInvoiceWise(lowerDayLimit, documentType, FormName, GSTUtility.ReturnType.GSTR2.ToString(), assesseeId, premiseId, m_ListOfInvoiceId, Section, ref bllException, objLogTransaction))
                         {
                             detailList.SelectedItems[0].Remove();
-                            DialogResult result1 = WebControl.MessageBox.Show(ResMessage.DataDelete, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            DialogResult result1 = WebControl.WebMessageBox.Show(ResMessage.DataDelete, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             // The form is reset, closed and disposed only after the delete
                             // succeeds.
                             ResetForm();
@@ -364,7 +283,7 @@ namespace LORDADOR
             // becomes 180.
             if (NullHandler.ConvertToDecimal(cgstCopyBox.Text) > NullHandler.ConvertToDecimal(cgstAmountBox.Text))
             {
-                DialogResult result = WebControl.MessageBox.Show(ResMessage.ITCIGSTExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult result = WebControl.WebMessageBox.Show(ResMessage.ITCIGSTExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 cgstCopyBox.Text = cgstAmountBox.Text;
             }
         }
@@ -378,7 +297,7 @@ namespace LORDADOR
             // Same cap for CGST: originalRateBox holds the credit and itemNameBox the CGST amount.
             if (NullHandler.ConvertToDecimal(originalRateBox.Text) > NullHandler.ConvertToDecimal(itemNameBox.Text))
             {
-                DialogResult result = WebControl.MessageBox.Show(ResMessage.ITCCGSTExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult result = WebControl.WebMessageBox.Show(ResMessage.ITCCGSTExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 originalRateBox.Text = itemNameBox.Text;
             }
         }
@@ -392,7 +311,7 @@ namespace LORDADOR
             // Same cap for SGST: igstCopyBox holds the credit and igstAmountBox the SGST amount.
             if (NullHandler.ConvertToDecimal(igstCopyBox.Text) > NullHandler.ConvertToDecimal(igstAmountBox.Text))
             {
-                DialogResult result = WebControl.MessageBox.Show(ResMessage.ITCSGSTExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult result = WebControl.WebMessageBox.Show(ResMessage.ITCSGSTExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 igstCopyBox.Text = igstAmountBox.Text;
             }
         }
@@ -406,7 +325,7 @@ namespace LORDADOR
             // Same cap for cess.
             if (NullHandler.ConvertToDecimal(cessCopyBox.Text) > NullHandler.ConvertToDecimal(cessAmountBox.Text))
             {
-                DialogResult result = WebControl.MessageBox.Show(ResMessage.ITCCessExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult result = WebControl.WebMessageBox.Show(ResMessage.ITCCessExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 cessCopyBox.Text = cessAmountBox.Text;
             }
         }
@@ -451,7 +370,7 @@ namespace LORDADOR
                 LoadSearchResults();
                 return;
             }
-            DialogResult result = WebControl.MessageBox.Show(ResMessage.EnterGSTIN, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            DialogResult result = WebControl.WebMessageBox.Show(ResMessage.EnterGSTIN, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
 
         private void LoadSearchResults()
@@ -494,15 +413,15 @@ namespace LORDADOR
                         }
                     }
                     this.itemList.CheckBoxes = false;
-                    DialogResult result1 = WebControl.MessageBox.Show(ResMessage.NoRecordFound, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DialogResult result1 = WebControl.WebMessageBox.Show(ResMessage.NoRecordFound, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
                 this.itemList.CheckBoxes = false;
-                DialogResult result2 = WebControl.MessageBox.Show(ResMessage.NoRecordFound, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult result2 = WebControl.WebMessageBox.Show(ResMessage.NoRecordFound, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
             this.itemList.CheckBoxes = false;
-            DialogResult result3 = WebControl.MessageBox.Show(bllException.ExceptionMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            DialogResult result3 = WebControl.WebMessageBox.Show(bllException.ExceptionMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void OnPeriodChanged(object sender, EventArgs e)

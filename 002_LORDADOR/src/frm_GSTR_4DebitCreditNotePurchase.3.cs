@@ -11,18 +11,10 @@ namespace LORDADOR
 {
     public partial class frm_GSTR_4DebitCreditNotePurchase : Form
     {
-        private short ReturnMonth;
-        private int RegisterNumber;
-        private PartyMaster_BLL partyMasterBll;
-        private WebtelException.WebtelException lastException = null;
-        private Worksheet sheet;
-        private DataSet masterData;
 
         DataTable Irn_Detail_OPDocType;
         DataTable Irn_Detail_SLDocType;
         DataTable Irn_Detail_BSupTyp;
-        DataTable itemTable;
-        DataTable documentTable;
         DataTable Irn_Detail_HSNList;
         DataTable Irn_DataTaxVal;
 
@@ -37,11 +29,7 @@ namespace LORDADOR
 
         private ReoGridControl oActiveReoGridControl;
         private ContextMenuStrip contextMenuStrip1;
-        private SplitContainer splitContainer;
-        private ErrorList errorList;
         private Panel spnlTop;
-        private LinkLabel StatusLink;
-        private ToolStripMenuItem copyItem;
         /// <summary>
         /// This holds the position of the one cell whose body has been swapped for an editor. It
         /// must be "" when no cell has one, so the next left click knows whether to reset it.

@@ -6,7 +6,6 @@ using System.Data;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
-using GSTAPIService;
 using GSTN;
 using GSTN.API;
 using GSTN.API.GSTR3B;
@@ -56,35 +55,24 @@ namespace LORDADOR
 
 		private LORDADOR.selvinex.GSTNResultOfGSTR3B_GETTOTAL currentGstnResult;
 
-		private IContainer components = null;
 
 		private ReoGridControl reoGridControl;
 
 		private GroupBox summaryGroupBox;
 
-		internal Label taxableLabel;
 
-		internal Label igstLabel;
 
-		internal Label cgstLabel;
 
-		internal Label sgstLabel;
 
-		internal Label cessLabel;
 
-		internal Label gstinLabel;
 
-		internal Label periodLabel;
 
-		internal Button exportButton;
 
 		private Label statusLabel;
 
-		internal Button closeButton;
 
 		private GroupBox filterGroupBox;
 
-		internal Label filterLabel;
 
 		private Button fetchButton;
 
@@ -92,11 +80,8 @@ namespace LORDADOR
 
 		private Button refreshButton;
 
-		internal Label totalLabel;
 
-		internal Label totalTaxLabel;
 
-		internal Label totalCountLabel;
 
 		private Label messageLabel;
 

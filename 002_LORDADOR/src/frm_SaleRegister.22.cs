@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Newtonsoft.Json;
-using Newtonsoft.Json.Schema;
 
 using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
@@ -17,7 +16,6 @@ using GSTEntity;
 
 
 using GSTUtility;
-using GSTUtility.Extend;
 
 using WebControl;
 
@@ -26,7 +24,6 @@ using TBUtility;
 
 using System.Net.Http;
 using System.Windows.Forms.VisualStyles;
-using WGST.Properties;
 
 namespace LORDADOR
 {
@@ -98,7 +95,6 @@ namespace LORDADOR
         internal Label label3;
         internal Label lbl_Premise;
         internal Label lbl_Assessee;
-        internal Label label4;
         internal WebLabel3D webLabel3D1;
         internal Label lbl_FinYear;
         internal Label lbl_MonthQrt;

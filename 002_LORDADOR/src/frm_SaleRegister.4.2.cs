@@ -6,8 +6,6 @@ using GSTBLL;
 using GSTEntity;
 using WebControl;
 using GSTUtility;
-using AxWMPLib;
-using WGSTUtil;
 using GSTFormResizer;
 using DordaviaException;
 using Newtonsoft.Json;

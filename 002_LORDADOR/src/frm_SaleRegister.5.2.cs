@@ -1,10 +1,8 @@
-using GST;
 using GSTBLL;
 using GSTEntity;
 using GSTFormResizer;
 using GSTUtility;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Schema;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -12,7 +10,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Web.Ziper;
 using LORDADOR;
 using LORDADOR.GSTAPI;
 using LORDADOR.GSTAPI.Utility;

@@ -3,7 +3,6 @@ using GSTDALC;
 using GSTEntity;
 using GSTUtility;
 using DevExpress.XtraEditors;
-using GstUtilityBLL;
 using System.Data.SqlClient;
 using System.IO.Compression;
 using System.Security.Cryptography;
@@ -12,7 +11,6 @@ using System.Net.Http.Headers;
 using Newtonsoft.Json.Linq;
 using LORDADOR;
 using nrtftree.Extension;
-using GSTDocIssued;
 using OpenQA.Selenium.Chrome;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Support.UI;
@@ -24,15 +22,10 @@ namespace LORDADOR
     /// Sales register window; as a Windows Forms form, its controls must be touched only from the
     /// UI thread.
     /// </summary>
-    public class frm_SaleRegister : Form
+    public partial class frm_SaleRegister : Form
     {
 
 
-        /// <summary>
-        /// Takes no arguments and returns nothing, so an instance can be passed to Control.Invoke
-        /// without arguments.
-        /// </summary>
-        public delegate void DoProcess();
         
     }
 

@@ -7,16 +7,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using unvell.ReoGrid.Data;
 using WebControl;
-using WglobalDeclaration = GST.My.Resources.clsGlobalData;
 using TBUtility;
-using OWC11;
 using Newtonsoft.Json.Linq;
-using GstExtractor;
 using System.Data.OleDb;
 using System.IO;
-using Newtonsoft.Json.Schema;
 using LORDADOR.My.Resources;
-using GST;
 using System.Net.Http;
 using LORDADOR.cls;
 

@@ -1,4 +1,6 @@
 using System;
+using GSTUtility;
+using static GSTUtility.UtilityFunction;
 using System.Data;
 using System.Windows.Forms;
 
@@ -11,8 +13,6 @@ using System.Drawing.Imaging;
 
 
 using System.Data.OleDb;
-using GSTUtility.UtilityFunction;
-using GlobalTreeControl.Tree;
 
 
 
@@ -20,12 +20,10 @@ using GSTBLL;
 
 
 using MailKit;
-using RegistrationCommon;
 
 using WebtelException;
 
 using WebControl;
-using WGST.ClsBase;
 using LORDADOR;
 using Singletons;
 

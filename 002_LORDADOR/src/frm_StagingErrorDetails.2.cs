@@ -32,7 +32,6 @@ namespace LORDADOR
 		private int rowCountLimit;
 		private string exportPath;
 		private string unitCode = "";
-		private IContainer components;
 		private WebControlCS.WebDataGridView.WebDataGridView stagingGrid;
 		private GroupBox filterGroupBox;
 		private Label titleLabel;
@@ -48,7 +47,6 @@ namespace LORDADOR
 		private Label noteLabel;
 		private DataGridViewTextBoxColumn rowColumn;
 		private DataGridViewTextBoxColumn errorColumn;
-		internal Button refreshButton;
 		private Label hintLabel;
 		private GroupBox radioGroupBox;
 		private RadioButton allRadioButton;
@@ -65,10 +63,6 @@ namespace LORDADOR
 		private ToolStripMenuItem clearMenuItem;
 		private WebControl.WebCombo reportCombo;
 		private Label reportTypeLabel;
-		public frm_StagingErrorDetails()
-		{
-			InitializeComponent();
-		}
 		public void SendOption(int _MonthId, int _FYear, string gstin, string punitcode, string _FormType, string _ErrorMsg, string ErrorCount = "", string _Status = "")
 		{
 			WebTool.ChangeOnFormResume(this);

@@ -6,9 +6,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using GST.Master;
-using GST.Purchase;
-using GST.Utility;
 using Newtonsoft.Json;
 using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
@@ -17,7 +14,6 @@ using unvell.ReoGrid.Events;
 using Action = System.Action;
 using Color = System.Drawing.Color;
 using DataTable = System.Data.DataTable;
-using Style = unvell.ReoGrid.Style;
 
 namespace LORDADOR
 {

@@ -5,8 +5,6 @@ namespace LORDADOR.selvinex {
     
 
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class GSTReturnFileSoapClient : System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>, LORDADOR.selvinex.GSTReturnFileSoap {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -36,9 +34,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGstr1SubmitCompleted(object state) {
-            if ((this.GSTR1_SubmitCompleted != null)) {
+            if ((this.gstr1SubmitCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_SubmitCompleted(this, new GSTR1_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1SubmitCompleted(this, new GSTR1_SubmitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -341,9 +339,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGstr1FileCompleted(object state) {
-            if ((this.GSTR1_FileCompleted != null)) {
+            if ((this.gstr1FileCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_FileCompleted(this, new GSTR1_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr1FileCompleted(this, new GSTR1_FileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -476,9 +474,9 @@ namespace LORDADOR.selvinex {
         }
         
         private void OnGstr1GetB2BCompleted(object state) {
-            if ((this.GSTR1_GetB2BCompleted != null)) {
+            if ((this.getB2BCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GSTR1_GetB2BCompleted(this, new GSTR1_GetB2BCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getB2BCompletedHandler(this, new GSTR1_GetB2BCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

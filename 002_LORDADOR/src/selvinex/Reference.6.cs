@@ -1,240 +1,4 @@
 namespace LORDADOR.selvinex {
-    using System;
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
-    public partial class Users : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private string webtelidField;
-        
-        private string gstinField;
-        
-        private string user_nameField;
-        
-        private string passwordField;
-        
-        private string otpField;
-        
-        private int myidField;
-        
-        private int usetypeField;
-        
-        private int mygatewayField;
-        
-        private string api_languageField;
-        
-        private string va_idField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string webtelid {
-            get {
-                return this.webtelidField;
-            }
-            set {
-                this.webtelidField = value;
-                this.RaisePropertyChanged("webtelid");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string gstin {
-            get {
-                return this.gstinField;
-            }
-            set {
-                this.gstinField = value;
-                this.RaisePropertyChanged("gstin");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string user_name {
-            get {
-                return this.user_nameField;
-            }
-            set {
-                this.user_nameField = value;
-                this.RaisePropertyChanged("user_name");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string password {
-            get {
-                return this.passwordField;
-            }
-            set {
-                this.passwordField = value;
-                this.RaisePropertyChanged("password");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string otp {
-            get {
-                return this.otpField;
-            }
-            set {
-                this.otpField = value;
-                this.RaisePropertyChanged("otp");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int myid {
-            get {
-                return this.myidField;
-            }
-            set {
-                this.myidField = value;
-                this.RaisePropertyChanged("myid");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int usetype {
-            get {
-                return this.usetypeField;
-            }
-            set {
-                this.usetypeField = value;
-                this.RaisePropertyChanged("usetype");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int mygateway {
-            get {
-                return this.mygatewayField;
-            }
-            set {
-                this.mygatewayField = value;
-                this.RaisePropertyChanged("mygateway");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string api_language {
-            get {
-                return this.api_languageField;
-            }
-            set {
-                this.api_languageField = value;
-                this.RaisePropertyChanged("api_language");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string va_id {
-            get {
-                return this.va_idField;
-            }
-            set {
-                this.va_idField = value;
-                this.RaisePropertyChanged("va_id");
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
-    public partial class GSTNResultOfANX1_Total : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private bool successField;
-        
-        private string messageField;
-        
-        private string json_dataField;
-        
-        private string transactionidField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public bool success {
-            get {
-                return this.successField;
-            }
-            set {
-                this.successField = value;
-                this.RaisePropertyChanged("success");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string message {
-            get {
-                return this.messageField;
-            }
-            set {
-                this.messageField = value;
-                this.RaisePropertyChanged("message");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string json_data {
-            get {
-                return this.json_dataField;
-            }
-            set {
-                this.json_dataField = value;
-                this.RaisePropertyChanged("json_data");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string transactionid {
-            get {
-                return this.transactionidField;
-            }
-            set {
-                this.transactionidField = value;
-                this.RaisePropertyChanged("transactionid");
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-}
-
-namespace LORDADOR.selvinex {
     public partial class GSTReturnFileSoapClient : System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>, LORDADOR.selvinex.GSTReturnFileSoap {
         /// <remarks/>
         public event System.EventHandler<GSTR1_GetDocIssuedCompletedEventArgs> GSTR1_GetDocIssuedCompleted {
@@ -259,30 +23,30 @@ namespace LORDADOR.selvinex {
         /// <remarks/>
         public event System.EventHandler<GSTR1_GetAllDataCompletedEventArgs> GSTR1_GetAllDataCompleted {
             add {
-                this.divw += value;
+                this.gstr1GetAllDataCompleted += value;
             }
             remove {
-                this.divw -= value;
+                this.gstr1GetAllDataCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<GSTR1_DownloadAllfileCompletedEventArgs> GSTR1_DownloadAllfileCompleted {
             add {
-                this.divx += value;
+                this.gstr1DownloadAllFileCompleted += value;
             }
             remove {
-                this.divx -= value;
+                this.gstr1DownloadAllFileCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event System.EventHandler<GSTR1_GetSummaryFinanciallyCompletedEventArgs> GSTR1_GetSummaryFinanciallyCompleted {
             add {
-                this.divy += value;
+                this.gstr1GetSummaryFinanciallyCompleted += value;
             }
             remove {
-                this.divy -= value;
+                this.gstr1GetSummaryFinanciallyCompleted -= value;
             }
         }
         
@@ -299,10 +63,10 @@ namespace LORDADOR.selvinex {
         /// <remarks/>
         public event System.EventHandler<GSTR1_GetB2BAFinanciallyCompletedEventArgs> GSTR1_GetB2BAFinanciallyCompleted {
             add {
-                this.diwa += value;
+                this.gstr1GetB2BAFinanciallyCompleted += value;
             }
             remove {
-                this.diwa -= value;
+                this.gstr1GetB2BAFinanciallyCompleted -= value;
             }
         }
         
@@ -339,10 +103,10 @@ namespace LORDADOR.selvinex {
         /// <remarks/>
         public event System.EventHandler<GSTR1_GetCDNRFinanciallyCompletedEventArgs> GSTR1_GetCDNRFinanciallyCompleted {
             add {
-                this.diwe += value;
+                this.gstr1GetCDNRFinanciallyCompleted += value;
             }
             remove {
-                this.diwe -= value;
+                this.gstr1GetCDNRFinanciallyCompleted -= value;
             }
         }
         

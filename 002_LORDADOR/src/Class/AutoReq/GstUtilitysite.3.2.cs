@@ -1,18 +1,16 @@
 using System.Linq;
 using System.Data;
 
-using WebGSTControl;
 using GSTEntity;
 using TBUtility;
 using WebGSTUtil;
-using NRTFTree;
 
 namespace LORDADOR.Class.AutoReq
 {
     /// <summary>
     /// 工具類
     /// </summary>
-    public class GstUtilitysite
+    public partial class GstUtilitysite
     {
         private DataTable GetDetailEntity(DataTable useTable, string kindIdx, string entityId)
         {

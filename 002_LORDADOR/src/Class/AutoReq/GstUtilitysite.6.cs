@@ -14,91 +14,28 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
-using Web.Ziper.global;
-using Web.Ziper.zlib;
-using GstUtility;
-using GstEntity;
-using GstService.ErrorDetails;
-using GstEntity.Register;
-using GstBLL;
-using GstBLL.Register;
-using GstWebApp.Entity;
-using GstBLL.Return;
-using GstEntity.Return._3B;
-using GstEntity.Return;
-using GstService.CommonService;
-using GstUtility.DataAccess;
-using GstUtility.Threading;
-using GstUtility.GstWebControl;
-using GstUtility.DataAccess.OleDb;
-using GstUtility.XtraGrid;
-using GstEntity.Credit;
-using GstDALC.Credit;
-using GstBLL.Credit;
 using LORDADOR.Class.ReconSelect;
-using GstDALC.ErrorDetails;
 using LORDADOR.Class.AutoReq;
-using GstUtility.CommonService;
-using GstUtility.GstLic;
 using System.Drawing.Imaging;
 using System.Timers;
 using System.Data.SqlClient;
 using WebtelDownload.Ext;
 using OpenQA.Selenium.Remote;
 using OpenQA.Selenium.Support.UI;
-using GSTUtil;
 using OpenQA.Selenium;
-using GSTUtil.Web;
 using WebtelDownload;
-using EAGetMail;
 using System.ServiceModel.Channels;
-using eWayBillAPI;
-using WayBill;
-using GstService.CommonService.DataAccess;
 using LORDADOR.Class;
-using CCEE.DataAccessLayer;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using GstDALC.Maintenance;
-using GstService.Returns._2A;
-using GstDALC;
 using LORDADOR.Class.AutoReq.C;
 using LORDADOR.Class.AutoReq.ClassC;
-using GstDALC.eInvoice;
-using CCEE.DataAccessLayer.eInvoice;
 
 
 namespace LORDADOR.Class.AutoReq
 {
     public partial class GstUtilitysite
     {
-        /// <summary>
-        /// Maps the short JSON keys "c" and "n" onto readable property names.
-        /// </summary>
-        public class SiteRecord
-        {
-            [JsonProperty("c")]
-            public string Code { get; set; }
-            [JsonProperty("n")]
-            public string Name { get; set; }
-        }
-
-        public class Datum
-        {
-            [JsonProperty("c")]
-            public string Label { get; set; }
-            /// <summary>
-            /// The same "n" key holds a nested list of site records here, not a single name.
-            /// </summary>
-            [JsonProperty("n")]
-            public List<SiteRecord> Sites { get; set; }
-        }
-
-        public class RootObject
-        {
-            public List<Datum> data { get; set; }
-        }
-
         public string RegisterDetails_BankAccountDetails(DataSet ds)
         {
             string ifscode = string.Empty;

@@ -8,9 +8,7 @@ using System.Web;
 using System.Windows.Forms;
 using WebtelException;
 
-using Web.Ziper;
 using GSTBLL;
-using WGST.Utilities.Constant;
 
 
 namespace LORDADOR.Forms.Transaction_Form.E_WAY_BILLS

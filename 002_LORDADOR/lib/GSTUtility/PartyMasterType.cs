@@ -1,0 +1,45 @@
+namespace GSTUtility
+{
+    /// <summary>The kinds of party and the lists that the party master serves.</summary>
+    public enum PartyMasterType
+    {
+        B2BRegistered,
+        DebitCredit,
+        Default,
+        GSTIN,
+        GSTR,
+        Ledger,
+        Local,
+        MASTER,
+        Party,
+        PartyMaster,
+        PRIVATE,
+        SUPPLIER,
+        TOOL,
+        PURCHASE_DETAILS,
+        SELL_DETAILS,
+        QFMS,
+        Common,
+        Party3BEng,
+        OLD,
+        Supplier,
+        All,
+        GSTN,
+        Party_wise,
+        PartyWise,
+        PANGLTDS,
+        ByGstNo,
+        B2B,
+        MasterTypeWebtelGST,
+        None,
+        StateWise,
+        Inclusive,
+        NEW,
+        SeparatePartyDBFile,
+        OnlyVendor,
+        LedgerMaster,
+        SupplierMaster,
+        UnRegister,
+        UnRegisterByLault
+    }
+}
