@@ -13,7 +13,6 @@ using GSTUtility;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DordaviaDownload;
-using LORDADOR.GSTEntity;
 using LORDADOR.GSTLogHandler;
 using System.Security.Cryptography;
 using System.Net.Http.Headers;
@@ -29,7 +28,6 @@ using LORDADOR.GSTWebApp.Process;
 using LORDADOR.GSTAPIWorker;
 using LORDADOR.GSTDownload;
 using LORDADOR.GSTWorker;
-using LORDADOR.GSTEntity.GSTR1;
 
 namespace LORDADOR
 {

@@ -94,5 +94,7 @@ namespace GSTEntity
         public decimal _Taxable_Value { get; set; }
         public string _UQC_CODE { get; set; }
         public int _Userwise { get; set; }
+        public decimal Cess { get; set; }
+        public decimal TaxableValue { get; set; }
     }
 }

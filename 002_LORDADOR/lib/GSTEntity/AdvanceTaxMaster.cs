@@ -6,5 +6,27 @@ namespace GSTEntity
         public short creditmonth { get; set; }
         public int DeleteRow { get; set; }
         public long refadvtaxid { get; set; }
+        public decimal ExchangeRate { get; set; }
+        public string FinDocDate { get; set; }
+        public string FinDocNo { get; set; }
+        public long Int_CompanyID { get; set; }
+        public short Int_FinancialYearfrom { get; set; }
+        public int Int_HasAmendment { get; set; }
+        public int Int_IsAmended { get; set; }
+        public string Int_PAN { get; set; }
+        public long Int_PartyID { get; set; }
+        public long Int_QuarterID { get; set; }
+        public int Int_Status { get; set; }
+        public string InvoiceDate { get; set; }
+        public string InvoiceNo { get; set; }
+        public string REG_STATE { get; set; }
+        public string str_GSTIN { get; set; }
+        public string str_HeaderGSTIN { get; set; }
+        public string str_POS { get; set; }
+        public string str_SupplierGSTIN { get; set; }
+        public string str_TO_GSTIN { get; set; }
+        public long TaxId { get; set; }
+        public decimal TOTAL_TAX { get; set; }
+        public string UPLOAD_STATE { get; set; }
     }
 }
