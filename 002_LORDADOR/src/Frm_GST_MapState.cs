@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using GSTBLL;
+using GSTEntity;
 using Singletons;
 
 namespace LORDADOR
