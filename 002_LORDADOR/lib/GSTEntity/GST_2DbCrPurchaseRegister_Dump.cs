@@ -6,10 +6,6 @@ namespace GSTEntity
         public string CaseType { get; set; }
         public decimal Cess { get; set; }
         public decimal CGSTAmount { get; set; }
-        public GST_2DbCrPurchaseRegister_Dump Clone()
-        {
-            return (GST_2DbCrPurchaseRegister_Dump)MemberwiseClone();
-        }
         public int DeleteRow { get; set; }
         public string DocumentDate { get; set; }
         public string DocumentNo { get; set; }
@@ -53,11 +49,11 @@ namespace GSTEntity
         public string Reference4 { get; set; }
         public string Remarks { get; set; }
         public decimal SGST { get; set; }
-        public string StateCode { get; set; }
+        public int StateCode { get; set; }
         public string StateName { get; set; }
         public string SupplierName { get; set; }
         public decimal TaxableValue { get; set; }
-        public long VoucherId { get; set; }
+        public int VoucherId { get; set; }
         public string VoucherStatus { get; set; }
         public string Year { get; set; }
     }

@@ -102,10 +102,6 @@ namespace GSTEntity
         public decimal CGST_Total { get; set; }
         public long ChangeType { get; set; }
         public string CheckSumMatch { get; set; }
-        public GST_2itemwisepurchaseregister Clone()
-        {
-            return (GST_2itemwisepurchaseregister)MemberwiseClone();
-        }
         public string codetype { get; set; }
         public string Combine { get; set; }
         public int companycode { get; set; }
@@ -116,10 +112,6 @@ namespace GSTEntity
         public decimal Cscb { get; set; }
         public string CurrencyCode { get; set; }
         public string dcno { get; set; }
-        public GST_2itemwisepurchaseregister DeepCopy()
-        {
-            return (GST_2itemwisepurchaseregister)MemberwiseClone();
-        }
         public int DeleteRow { get; set; }
         public string Description { get; set; }
         public string Description_of_Goods { get; set; }
@@ -168,7 +160,7 @@ namespace GSTEntity
         public decimal FLD_GSTAMT { get; set; }
         public string FLD_GSTIN { get; set; }
         public string FLD_GSTRATE { get; set; }
-        public decimal FLD_GST_RATE { get; set; }
+        public string FLD_GST_RATE { get; set; }
         public string FLD_INVOICE_TYPE { get; set; }
         public string FLD_ITEMNAME { get; set; }
         public string FLD_LEDGER_NAME { get; set; }
@@ -397,7 +389,7 @@ namespace GSTEntity
         public long PurchagerRegisterImportType { get; set; }
         public string purchasebillno { get; set; }
         public System.DateTime purchasedate { get; set; }
-        public long PurchaseMasterId { get; set; }
+        public string PurchaseMasterId { get; set; }
         public long PurchaseRegisterId { get; set; }
         public short PurStage { get; set; }
         public short PUR_GSTR2Param2 { get; set; }
@@ -487,13 +479,13 @@ namespace GSTEntity
         public decimal State_Tax_Amt { get; set; }
         public decimal State_Tax_Rate { get; set; }
         public decimal Sthb { get; set; }
-        public string Strcessamt_R2 { get; set; }
-        public string Strcgstamt_Amendment { get; set; }
-        public string Strcgstamt_R2 { get; set; }
-        public string Strigstamt_Amendment { get; set; }
-        public string Strigstamt_R2 { get; set; }
-        public string Strsgstamt_Amendment { get; set; }
-        public string Strsgstamt_R2 { get; set; }
+        public decimal? Strcessamt_R2 { get; set; }
+        public decimal Strcgstamt_Amendment { get; set; }
+        public decimal Strcgstamt_R2 { get; set; }
+        public decimal Strigstamt_Amendment { get; set; }
+        public decimal Strigstamt_R2 { get; set; }
+        public decimal Strsgstamt_Amendment { get; set; }
+        public decimal Strsgstamt_R2 { get; set; }
         public string SubChange { get; set; }
         public string SupplierGSTINUIN { get; set; }
         public string SupplyingCountry { get; set; }
@@ -538,7 +530,7 @@ namespace GSTEntity
         public decimal TDSIGSTAmt { get; set; }
         public decimal Thcb { get; set; }
         public decimal TOTALAmt { get; set; }
-        public decimal TotalTax { get; set; }
+        public decimal? TotalTax { get; set; }
         public decimal TotalValue { get; set; }
         public int total_tax { get; set; }
         public decimal TOTV { get; set; }
@@ -582,5 +574,63 @@ namespace GSTEntity
         public decimal EligibleITCAmount { get; set; }
         public decimal ReverseChargeAmount { get; set; }
         public decimal ReversedITCAmount { get; set; }
+        public decimal ACGSTRate { get; set; }
+        public decimal AIGSTRate { get; set; }
+        public string ALlCommAttrib1 { get; set; }
+        public string ALlCommAttrib2 { get; set; }
+        public string ALlCommAttrib3 { get; set; }
+        public decimal ASGSTRate { get; set; }
+        public string BRSFileType { get; set; }
+        public string BRSName { get; set; }
+        public decimal CentralRate { get; set; }
+        public decimal CentralTax { get; set; }
+        public string CessAdvol { get; set; }
+        public string CessLumpsum { get; set; }
+        public string CessOthers { get; set; }
+        public string CessSpecific { get; set; }
+        public decimal CessTax { get; set; }
+        public decimal CGst { get; set; }
+        public string Code { get; set; }
+        public long CompanyID { get; set; }
+        public int CompensationCess { get; set; }
+        public string DataSource { get; set; }
+        public int GSTIN { get; set; }
+        public string GSTNo { get; set; }
+        public string GSTRCaseNo { get; set; }
+        public long GSTRMonthID { get; set; }
+        public string GSTType { get { return GSTTYPE; } set { GSTTYPE = value; } }
+        public long GSTTypeID { get; set; }
+        public string InputTaxType { get; set; }
+        public decimal IntegratedRate { get; set; }
+        public decimal IntegratedTax { get; set; }
+        public decimal InvoiceAmount { get; set; }
+        public int IsAmended { get; set; }
+        public int IsDeleted { get; set; }
+        public int IsReverseCharge { get; set; }
+        public long LedgerId { get; set; }
+        public string LedgerName { get; set; }
+        public int NatureOfSupplyId { get; set; }
+        public string PayableonAccrual { get; set; }
+        public long PlaceOfSupplyeID { get; set; }
+        public string PlaceOfSupplyeName { get; set; }
+        public string Precentage2B { get; set; }
+        public string PTRN { get; set; }
+        public string PTRNDate { get; set; }
+        public string ReceiptMonth { get; set; }
+        public string ReceiptQuarter { get; set; }
+        public string ReceiptYear { get; set; }
+        public long ReceiptYearID { get; set; }
+        public long ScheduleID { get; set; }
+        public string ShippingBillPortCode { get; set; }
+        public decimal StateRate { get; set; }
+        public decimal StateTax { get; set; }
+        public string SuplyType { get; set; }
+        public string TaxType { get; set; }
+        public decimal TDSAmount { get; set; }
+        public decimal TotalRate { get; set; }
+        public decimal TotalTaxableValue { get; set; }
+        public string Type { get; set; }
+        public string UOM { get; set; }
+        public string UploadSummaryId { get; set; }
     }
 }

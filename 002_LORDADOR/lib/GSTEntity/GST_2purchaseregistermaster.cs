@@ -67,7 +67,7 @@ namespace GSTEntity
         public decimal cashamount { get; set; }
         public decimal Cess { get; set; }
         public decimal cess { get { return Cess; } set { Cess = value; } }
-        public decimal CessAmount { get; set; }
+        public long CessAmount { get; set; }
         public string CessAmt { get; set; }
         public decimal? CessTaxAmount { get; set; }
         public decimal CESS_Total { get; set; }
@@ -80,10 +80,6 @@ namespace GSTEntity
         public decimal? CGSTTaxPer { get; set; }
         public decimal CGST_Total { get; set; }
         public decimal chequeamount { get; set; }
-        public GST_2purchaseregistermaster Clone()
-        {
-            return (GST_2purchaseregistermaster)MemberwiseClone();
-        }
         public string CompanyCode { get; set; }
         public int companycode { get; set; }
         public long companyid { get; set; }
@@ -102,10 +98,6 @@ namespace GSTEntity
         public string dcno { get; set; }
         public System.DateTime DebitCreditNoteDate { get; set; }
         public string DebitCreditNoteNo { get; set; }
-        public GST_2purchaseregistermaster DeepCopy()
-        {
-            return (GST_2purchaseregistermaster)MemberwiseClone();
-        }
         public int DeleteRow { get; set; }
         public decimal DifferenceValue { get; set; }
         public string DiffPerDescription { get; set; }
@@ -541,5 +533,112 @@ namespace GSTEntity
         {
             EntityType = Convert.ToInt64(value);
         }
+        public int AsDebitCredit { get; set; }
+        public string BranchName { get; set; }
+        public string CBILLOFSUPPLYTYPE { get; set; }
+        public string CBRANCHCODE { get; set; }
+        public string CDEBITREASON { get; set; }
+        public string CDOCNO { get; set; }
+        public string CEXPTYPE { get; set; }
+        public string CHSNSAC { get; set; }
+        public short CINDIAPOST { get; set; }
+        public string CITCNAME { get; set; }
+        public string CNARR1 { get; set; }
+        public string CNARR2 { get; set; }
+        public long CompanyID { get { return companyid; } set { companyid = value; } }
+        public string ConsigneeCountryCode { get; set; }
+        public string ConsigneeGSTIN { get; set; }
+        public string ConsigneeName { get; set; }
+        public string ConsigneeRefNo { get; set; }
+        public string CPARTYGSTNO { get; set; }
+        public string CPORIGINALBILLGSTNO { get; set; }
+        public string CPORIGINALBILLNO { get; set; }
+        public string CPORIGINALSEC { get; set; }
+        public string CPORIGINALVENDORNAME { get; set; }
+        public string CPORTCODE { get; set; }
+        public short CREGRATETAXPERSON { get; set; }
+        public string CSECNO { get; set; }
+        public string CSECNOSerialNo { get; set; }
+        public short? CSHIPBILLNO { get; set; }
+        public string CSTATECODE { get; set; }
+        public string CVEHICLENO { get; set; }
+        public string CVOUCHERTYPENO { get; set; }
+        public string DataType { get; set; }
+        public string DateofInvoiceReceived { get; set; }
+        public string DDOCDATE { get; set; }
+        public long DeclarationBOEorInvForISDID { get; set; }
+        public decimal DocumentValue { get; set; }
+        public string DPORIGINALBILLDATE { get; set; }
+        public string DSHIPBILLDATE { get; set; }
+        public string EInvoiceNo { get; set; }
+        public decimal GSTR1Taxable { get; set; }
+        public long GSTR3BParticularsId { get; set; }
+        public string GSTR3BParticularsName { get; set; }
+        public long GSTR3BSectionId { get; set; }
+        public int GSTR3BSectionName { get; set; }
+        public string GSTRCaption { get; set; }
+        public string GSTRCaseNo { get; set; }
+        public long GSTRMonthID { get; set; }
+        public decimal IGSTAmount { get { return IgstAmount; } set { IgstAmount = value; } }
+        public string InputTaxType { get; set; }
+        public short IsCDWInvoice { get; set; }
+        public int ISDCreditAppicalble { get; set; }
+        public string MajorCommodityDescriptions { get; set; }
+        public string MSTATUS { get; set; }
+        public decimal NCESSAMT { get; set; }
+        public decimal NCGSTAMT { get; set; }
+        public decimal NIGSTAMT { get; set; }
+        public decimal NITCAVLCENTAMOUNT { get; set; }
+        public decimal NITCAVLCESAMOUNT { get; set; }
+        public decimal NITCAVLDELETAMOUNT { get; set; }
+        public decimal NITCAVLSTAMOUNT { get; set; }
+        public decimal NITCELGIBLEAMOUNT { get; set; }
+        public decimal NITCUTLELCESSRCM { get; set; }
+        public decimal NITCUTLELGIBLECESS { get; set; }
+        public decimal NITCUTLELGIBLECESSLIAB { get; set; }
+        public decimal NITCUTLELGIBLECGST { get; set; }
+        public decimal NITCUTLELGIBLECGSTLIAB { get; set; }
+        public decimal NITCUTLELGIBLEIGST { get; set; }
+        public decimal NITCUTLELGIBLEIGSTLIAB { get; set; }
+        public decimal NITCUTLELGIBLEIGSTRCM { get; set; }
+        public decimal NITCUTLELGIBLESGST { get; set; }
+        public decimal NITCUTLELGIBLESGSTLIAB { get; set; }
+        public decimal NITCUTLELIGSTRCM { get; set; }
+        public decimal NITCUTLELSGSTRCM { get; set; }
+        public decimal NOTHERVALUE { get; set; }
+        public decimal NRCMCENTAMOUNT { get; set; }
+        public decimal NRCMCESAMOUNT { get; set; }
+        public decimal NRCMDELETAMOUNT { get; set; }
+        public decimal NRCMSTAMOUNT { get; set; }
+        public decimal NSGSTAMT { get; set; }
+        public decimal? NSTATECESSAMT { get; set; }
+        public decimal NTAXABLEVALUE { get; set; }
+        public decimal NTAXRATE { get; set; }
+        public decimal NUGSTAMT { get; set; }
+        public long PayableBasedOnId { get; set; }
+        public string POSCode { get; set; }
+        public string POSName { get; set; }
+        public int ProformaID { get; set; }
+        public long PurchageRegisterID { get; set; }
+        public string RcmCaption { get; set; }
+        public string RcmCaptionName { get; set; }
+        public int RCMID { get; set; }
+        public decimal ReceiptForPayableonaccrual { get; set; }
+        public decimal ReceiptForTaxableValue { get; set; }
+        public string ReceiptMonth { get; set; }
+        public string ReceiptQuarter { get; set; }
+        public string ReceiptYear { get; set; }
+        public long ReceiptYearID { get; set; }
+        public string RequestRefNo { get; set; }
+        public string ReverseChargeAppicalble { get; set; }
+        public int ReverseChargeName { get; set; }
+        public string ReverseChargeS { get; set; }
+        public long ReverseChargeTypeId { get; set; }
+        public string ReverseChargeTypeName { get; set; }
+        public long ScheduleID { get; set; }
+        public decimal SGSTAmount { get { return SgstAmount; } set { SgstAmount = value; } }
+        public decimal Total { get; set; }
+        public long TransactionTypeId { get; set; }
+        public string UploadSummaryId { get; set; }
     }
 }

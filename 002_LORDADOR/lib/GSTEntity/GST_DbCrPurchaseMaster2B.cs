@@ -3,10 +3,6 @@ namespace GSTEntity
     public class GST_DbCrPurchaseMaster2B : EntityBaseNew
     {
         public decimal CGST { get; set; }
-        public GST_DbCrPurchaseMaster2B Clone()
-        {
-            return (GST_DbCrPurchaseMaster2B)MemberwiseClone();
-        }
         public int DeleteRow { get; set; }
         public short FromMonth { get; set; }
         public int FromYear { get; set; }
@@ -14,7 +10,7 @@ namespace GSTEntity
         public int Month { get; set; }
         public int NoteMonth { get; set; }
         public string NoteStatus { get; set; }
-        public string NoteYear { get; set; }
+        public int NoteYear { get; set; }
         public int Year { get; set; }
     }
 }

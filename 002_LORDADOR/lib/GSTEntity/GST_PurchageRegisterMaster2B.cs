@@ -3,10 +3,6 @@ namespace GSTEntity
     public class GST_PurchageRegisterMaster2B : EntityBaseNew
     {
         public decimal CGST { get; set; }
-        public GST_PurchageRegisterMaster2B Clone()
-        {
-            return (GST_PurchageRegisterMaster2B)MemberwiseClone();
-        }
         public string CompanyCode { get; set; }
         public int DeleteRow { get; set; }
         public string DocDate { get; set; }
@@ -16,7 +12,7 @@ namespace GSTEntity
         public long Id { get; set; }
         public decimal InvoiceAmount { get; set; }
         public int InvoiceMonth { get; set; }
-        public string InvoiceYear { get; set; }
+        public int InvoiceYear { get; set; }
         public string MatchStatus { get; set; }
         public int ModifiedDate { get; set; }
         public int Month { get; set; }
@@ -30,7 +26,7 @@ namespace GSTEntity
         public string PortDocNo { get; set; }
         public string PurchageMasterId { get; set; }
         public string PurchaseType { get; set; }
-        public string TaxDifference { get; set; }
+        public decimal TaxDifference { get; set; }
         public int Year { get; set; }
     }
 }

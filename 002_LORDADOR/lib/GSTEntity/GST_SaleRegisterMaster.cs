@@ -34,7 +34,7 @@ namespace GSTEntity
         public System.DateTime CreatedDateTime { get; set; }
         public string Cust_Add { get; set; }
         public string Cust_GSTNatureOfCustomer { get; set; }
-        public long Cust_GSTUID { get; set; }
+        public string Cust_GSTUID { get; set; }
         public string Cust_GSTUIDReason { get; set; }
         public string Cust_Name { get; set; }
         public long Cus_Autoid { get; set; }
@@ -237,5 +237,139 @@ namespace GSTEntity
         {
             return InvoiceNo;
         }
+        public decimal AbatedAmt { get; set; }
+        public string ACTIVE_DATE { get; set; }
+        public string AmendedSalePK { get; set; }
+        public long AppId { get; set; }
+        public long AssesseeID { get { return AssesseeId; } set { AssesseeId = value; } }
+        public decimal BillAmt { get; set; }
+        public System.DateTime BillDate { get; set; }
+        public string BillToAddress { get; set; }
+        public string BillToCountry { get; set; }
+        public string BillToPinCode { get; set; }
+        public string BillToState { get; set; }
+        public string BOENum { get; set; }
+        public int BondedWareHousing { get; set; }
+        public long BranchId { get; set; }
+        public string BuyerGSTIN { get; set; }
+        public decimal CgstAmount { get; set; }
+        public string CheckInvoiceDate { get; set; }
+        public string CheckInvoiceNo { get; set; }
+        public string CompanyKey { get; set; }
+        public string COMPANY_CODE { get; set; }
+        public long COMPANY_ID { get; set; }
+        public long CompId { get; set; }
+        public long ConID { get; set; }
+        public int ConInvType { get; set; }
+        public int ConMonth { get; set; }
+        public long ConYear { get; set; }
+        public string CountryCode { get; set; }
+        public string CustomerCode { get; set; }
+        public string CustomerGSTIN { get; set; }
+        public string CustomerName { get; set; }
+        public string CustPK { get; set; }
+        public string DifferentialAmt { get; set; }
+        public string DifferentialPer { get; set; }
+        public decimal DiffPrecentAmt { get; set; }
+        public string DiscountAmount { get; set; }
+        public string DocumentDate { get; set; }
+        public string DocumentNo { get; set; }
+        public int DocumentSeries { get; set; }
+        public System.DateTime DOCUMENT_DATE { get; set; }
+        public string Drcr { get; set; }
+        public string EcommerceGSTIN { get { return ECommerceGSTIN; } set { ECommerceGSTIN = value; } }
+        public int EntryStatus { get; set; }
+        public int EntryType { get; set; }
+        public int ExpType { get; set; }
+        public string FinancialYear { get; set; }
+        public string FiscalPeriodKey { get; set; }
+        public string FiscalYearKey { get; set; }
+        public string FromDateKey { get; set; }
+        public string FromPeriod { get; set; }
+        public string FromPeriodPK { get; set; }
+        public string GrandTotalAmt { get; set; }
+        public string GSTIN_UIN_TIN { get; set; }
+        public string GstrMode { get; set; }
+        public long GST_SaleRegisterMasterId { get; set; }
+        public int importFlag { get; set; }
+        public System.DateTime INVDT { get; set; }
+        public string INVNO { get; set; }
+        public decimal InvoiceAmount { get; set; }
+        public string InvoiceNumber { get; set; }
+        public int InvoiceTypeCode { get; set; }
+        public string INVTYP { get; set; }
+        public short InvType { get; set; }
+        public decimal INVVAL { get; set; }
+        public int IsExport { get; set; }
+        public int IS_COMPOSITION_OR_EXEMPTED { get; set; }
+        public int Is_DiffPrecent { get; set; }
+        public string IS_TCS_Applicable { get; set; }
+        public int ItcElg { get; set; }
+        public int ItemCount { get; set; }
+        public string IwGdTm { get; set; }
+        public long LedgerAmt { get; set; }
+        public long LedgerMasterId { get; set; }
+        public string LedgerName { get; set; }
+        public long LinkAppId { get; set; }
+        public string LotNumber { get; set; }
+        public string NetValue { get; set; }
+        public int NoteType { get; set; }
+        public System.DateTime OriginalInvoiceDate { get; set; }
+        public string OriginalInvoiceNo { get; set; }
+        public decimal OtherCharges { get; set; }
+        public string PartyAddressPK { get; set; }
+        public string PartyKey { get; set; }
+        public string PartyLedgerPK { get; set; }
+        public string PartyShippingGSTNo { get; set; }
+        public string PARTY_GST_NO { get; set; }
+        public decimal PendingInvoiceId { get; set; }
+        public int PlaceofSupply { get; set; }
+        public string PLACE_OF_SUPPLY { get; set; }
+        public string PODate { get; set; }
+        public string PONo { get; set; }
+        public string PORT_CODE { get; set; }
+        public int PurchaseOption { get; set; }
+        public string PurchaseVoucher { get; set; }
+        public short RecordStatus { get; set; }
+        public string Ref_InvoiceNo { get; set; }
+        public long REGISTRATION_ID { get; set; }
+        public string ReportDate { get; set; }
+        public string ReportPeriod { get; set; }
+        public string ReturnMonth { get; set; }
+        public string ReturnYear { get; set; }
+        public string RETURN_PERIOD { get; set; }
+        public string ReverseCharge { get; set; }
+        public System.DateTime SaleInvoiceDate { get; set; }
+        public string SaleInvoiceNo { get; set; }
+        public long SaleMasterPK { get; set; }
+        public long SaleRegisterID { get; set; }
+        public string SaleTransactionType { get; set; }
+        public string SaleType { get; set; }
+        public string SellerGSTIN { get; set; }
+        public string ShippingPortCode { get; set; }
+        public System.DateTime SHIPPING_BILL_DATE { get; set; }
+        public string SHIPPING_BILL_NO { get; set; }
+        public short STATUS { get; set; }
+        public string SubGSTRMod { get; set; }
+        public string TaxCode { get; set; }
+        public long TaxPreferenceId { get; set; }
+        public int TaxType { get; set; }
+        public short TaxTypeId { get; set; }
+        public string TcsAmount { get; set; }
+        public string TCS_Purchase { get; set; }
+        public string TermsAndCondition { get; set; }
+        public string ToDateKey { get; set; }
+        public string ToPeriod { get; set; }
+        public string ToPeriodPK { get; set; }
+        public decimal TotalFreightAmount { get; set; }
+        public decimal TotalInvoiceAmount { get { return totalInvoiceAmount; } set { totalInvoiceAmount = value; } }
+        public string TotalInvoiceAmt { get; set; }
+        public decimal TotalOtherValue { get; set; }
+        public string TransactionTypeKey { get; set; }
+        public string TYP { get; set; }
+        public short UpdateFlag { get; set; }
+        public string UploadSource { get; set; }
+        public short VoucherType_TCSApplicable { get; set; }
+        public string WitUdtxp { get; set; }
     }
 }

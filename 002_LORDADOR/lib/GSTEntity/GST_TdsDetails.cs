@@ -30,10 +30,6 @@ namespace GSTEntity
         public int ChallanDate { get; set; }
         public string ChallanNo { get; set; }
         public string ChallanTypeid { get; set; }
-        public GST_TdsDetails Clone()
-        {
-            return (GST_TdsDetails)MemberwiseClone();
-        }
         public long CompanyID { get; set; }
         public long Company_Id { get; set; }
         public decimal ContAmount { get; set; }
@@ -131,7 +127,7 @@ namespace GSTEntity
         public decimal SurchargeAmount { get; set; }
         public decimal SurchargeRate { get; set; }
         public string TanNo { get; set; }
-        public decimal TaxableAmount { get; set; }
+        public decimal? TaxableAmount { get; set; }
         public decimal TaxAmount { get; set; }
         public decimal TaxRate { get; set; }
         public decimal TcoAmount { get; set; }
