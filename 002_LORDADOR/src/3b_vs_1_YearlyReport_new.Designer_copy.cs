@@ -7,6 +7,7 @@ namespace LORDADOR
     using System.Diagnostics;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
+    using webtelgstnapi = LORDADOR.selvinex;
 
     public partial class frm_3bVs1YearlyReportnew : Form
     {

@@ -17,6 +17,7 @@ using TBUtility;
 using GSTN;
 using GSTN.API;
 using GSTN.API.GSTR1;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

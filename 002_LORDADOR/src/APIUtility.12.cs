@@ -5,6 +5,7 @@ using LORDADOR.selvinex;
 using DevExpress.XtraGrid;
 using System.ServiceModel;
 using DevExpress.Data.Helpers;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using WebtelException;
 using Newtonsoft.Json;
 using System.Linq;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

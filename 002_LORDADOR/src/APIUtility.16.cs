@@ -4,6 +4,7 @@ using System;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
 using LORDADOR;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using GSTBLL;
 using Newtonsoft.Json;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

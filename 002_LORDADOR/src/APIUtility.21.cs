@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DordaviaDownload;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

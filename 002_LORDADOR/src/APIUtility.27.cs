@@ -12,6 +12,7 @@ using unvell.ReoGrid.DataFormat;
 using HtmlAgilityPack;
 using DevExpress.XtraEditors;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.ServiceModel;
 using GSTEntity;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -1,6 +1,7 @@
 using GSTAPIUtility;
 using System;
 using System.Windows.Forms;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

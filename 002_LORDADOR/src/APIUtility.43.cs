@@ -5,7 +5,7 @@ namespace LORDADOR
     using System.Windows.Forms;
     using System.Security.Cryptography;
     using unvell.ReoGrid;
-    using webtelgstnapi;
+    using LORDADOR.selvinex;
     using DordaviaException;
 
     /// <summary>

@@ -12,6 +12,7 @@ using GSTEntity;
 using GSTBLL;
 using WebtelException;
 using Newtonsoft.Json;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

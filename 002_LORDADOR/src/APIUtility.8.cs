@@ -9,6 +9,7 @@ using Newtonsoft.Json;
 using System.ServiceModel;
 using Newtonsoft.Json.Linq;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

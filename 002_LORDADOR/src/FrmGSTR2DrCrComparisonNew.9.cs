@@ -12,6 +12,7 @@ using System.Net.Mail;
 using System.Web;
 using HtmlAgilityPack;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 #endregion
 namespace LORDADOR
 {

@@ -9,6 +9,7 @@ using GSTUtility;
 using Singletons;
 using WebControlCS;
 using WebControlCS.WebDataGridView;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -15,6 +15,7 @@ using System.Net.Http.Formatting;
 using System.Net.Http.Headers;
 using NPOI.SS.UserModel;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR

@@ -9,6 +9,7 @@ using GSTEntity;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -20,6 +20,7 @@ using WebControl;
 using WebtelDataGrid;
 
 using WebtelException;
+using webtelgstnapi = LORDADOR.selvinex;
 
 
 namespace LORDADOR

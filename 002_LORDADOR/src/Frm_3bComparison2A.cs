@@ -15,6 +15,7 @@ using System.Linq;
 using System.Windows.Forms;
 using WebControl;
 using WebtelDataGrid;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

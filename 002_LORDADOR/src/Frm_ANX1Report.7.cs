@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Singletons;
 using WebControl;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

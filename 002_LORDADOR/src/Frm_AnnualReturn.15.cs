@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

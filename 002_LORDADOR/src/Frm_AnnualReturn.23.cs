@@ -7,6 +7,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using WebGSTUtil;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -18,6 +18,7 @@ using System.Web.Services;
 using System.Text;
 using unvell.ReoGrid.Events;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 
 namespace LORDADOR

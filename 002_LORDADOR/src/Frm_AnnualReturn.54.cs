@@ -8,6 +8,7 @@ using Microsoft.Win32;
 using Newtonsoft.Json;
 using GSTBLL;
 using Newtonsoft.Json.Linq;
+using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
     public partial class Frm_AnnualReturn : Form

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using LORDADOR.selvinex;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -6,7 +6,7 @@ namespace LORDADOR
     using System.Linq;
     using System.Windows.Forms;
     using Singletons;
-    using webtelgstnapi;
+    using LORDADOR.selvinex;
     #endregion
 
     public partial class Frm_AnnualReturn : Form

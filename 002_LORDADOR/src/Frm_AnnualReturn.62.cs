@@ -41,6 +41,7 @@ using DevExpress.XtraPrinting.Drawing;
 using GSTUtility;
 
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 
 

@@ -8,6 +8,7 @@ using WebtelException;
 using GSTAPIUtility;
 using GSTBLL;
 using WebControlCSGST;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

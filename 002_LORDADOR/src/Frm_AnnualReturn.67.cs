@@ -1,3 +1,4 @@
+using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
     using global::System;

@@ -9,7 +9,7 @@ using Newtonsoft.Json;
 namespace LORDADOR
 {
 
-    using webtelgstnapi;
+    using LORDADOR.selvinex;
 
     public partial class Frm_AnnualReturn : Form
     {

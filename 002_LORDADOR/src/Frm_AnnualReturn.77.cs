@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

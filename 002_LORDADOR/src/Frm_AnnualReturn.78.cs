@@ -15,6 +15,7 @@ using System.Security.Principal;
 using LORDADOR;
 using GSTEntity;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -10,6 +10,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using LORDADOR.Vendor;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

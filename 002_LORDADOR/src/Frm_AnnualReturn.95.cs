@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using GSTBLL;
 using Singletons;
 using LORDADOR.selvinex;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

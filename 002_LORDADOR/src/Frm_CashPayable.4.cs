@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 using unvell.ReoGrid;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

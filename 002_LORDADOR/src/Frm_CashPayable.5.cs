@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using GSTBLL;
 using GSTEntity;
 using unvell.ReoGrid;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -9,7 +9,7 @@ namespace LORDADOR
   using Microsoft.VisualBasic;
   using Microsoft.VisualBasic.CompilerServices;
   using Singletons;
-  using webtelgstnapi;
+  using LORDADOR.selvinex;
 
   public partial class Frm_GSTR1Report : Form
   {

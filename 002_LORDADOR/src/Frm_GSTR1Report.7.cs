@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

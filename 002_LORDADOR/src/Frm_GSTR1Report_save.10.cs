@@ -15,6 +15,7 @@ using WebtelException;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -9,6 +9,7 @@ using DevExpress.XtraEditors;
 using GSTEntity;
 using GSTUtility;
 using LORDADOR.selvinex;
+using webtelgstnapi = LORDADOR.selvinex;
 #endregion
 
 namespace LORDADOR

@@ -10,6 +10,7 @@ using Newtonsoft.Json.Linq;
 using GSTAPIUtility;
 using unvell.ReoGrid;
 using System.Drawing;
+using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
     public partial class Frm_GSTR1Report_save : Form

@@ -12,6 +12,7 @@ using LORDADOR.selvinex;
 using WebtelException;
 using GSTUtility;
 using EWayBill;
+using webtelgstnapi = LORDADOR.selvinex;
 
 
 namespace LORDADOR

@@ -8,6 +8,7 @@ using WebControl;
 using WebControlCSGST;
 using DordaviaException;
 using FormContCS;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

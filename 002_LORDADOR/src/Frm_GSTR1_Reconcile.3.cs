@@ -9,7 +9,7 @@ namespace LORDADOR
     using GSTEntity;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
-    using webtelgstnapi;
+    using LORDADOR.selvinex;
     using Singletons;
     using DevExpress.XtraGrid.Localization;
     using DevExpress.XtraGrid.Views.BandedGrid;

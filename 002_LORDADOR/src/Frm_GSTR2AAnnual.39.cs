@@ -13,6 +13,7 @@ namespace LORDADOR
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
+    using webtelgstnapi = LORDADOR.selvinex;
 
     public partial class Frm_GSTR2AAnnual : Form
     {

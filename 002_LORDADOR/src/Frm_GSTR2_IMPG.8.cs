@@ -5,6 +5,7 @@ using GSTUtility;
 using GSTBLL;
 using Microsoft.Office.Interop;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

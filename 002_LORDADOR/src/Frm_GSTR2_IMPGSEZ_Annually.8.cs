@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace LORDADOR

@@ -8,6 +8,7 @@ using GSTBLL;
 using GSTEntity;
 using Newtonsoft.Json;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTBLL.GSTR9;
 using LORDADOR.selvinex;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

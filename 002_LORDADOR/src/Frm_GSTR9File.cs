@@ -10,6 +10,7 @@ namespace LORDADOR
     using System.Drawing;
     using System.Linq;
     using System.Windows.Forms;
+    using webtelgstnapi = LORDADOR.selvinex;
 
     public partial class Frm_GSTR9File : Form
     {

@@ -20,6 +20,7 @@ using Newtonsoft.Json;
 using System.Net.Http.Formatting;
 using Newtonsoft.Json.Linq;
 using WebGSTUtil;
+using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
     public partial class Frm_ImportGSTNData : Form

@@ -5,6 +5,7 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using Singletons;
 using unvell.ReoGrid;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

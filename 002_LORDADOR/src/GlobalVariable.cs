@@ -24,6 +24,7 @@ using GSTAPIUtility;
 using Newtonsoft.Json;
 using System.ServiceModel.Dispatcher;
 using WebGSTUtil;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -12,6 +12,7 @@ using System.IO;
 using System.Collections;
 using System.Diagnostics;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

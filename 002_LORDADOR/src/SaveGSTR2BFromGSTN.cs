@@ -9,6 +9,7 @@ using LORDADOR.selvinex;
 using GSTUtility;
 using Newtonsoft.Json;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
     /// <summary>

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using Newtonsoft.Json;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -11,6 +11,7 @@ using Newtonsoft.Json;
 using System.IO;
 using unvell.ReoGrid;
 using Microsoft.VisualBasic;
+using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
     #region ANX1json Class

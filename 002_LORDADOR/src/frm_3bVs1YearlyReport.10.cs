@@ -11,6 +11,7 @@ using GSTEntity;
 using GSTBLL;
 using GSTUtility;
 using Newtonsoft.Json;
+using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
     public partial class frm_3bVs1YearlyReport : Form

@@ -11,6 +11,7 @@ using System.Linq;
 using System.Windows.Forms;
 using LORDADOR;
 using LORDADOR.selvinex;
+using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
     public partial class frm_3bVs1YearlyReport : Form

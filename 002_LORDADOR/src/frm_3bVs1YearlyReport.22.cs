@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.Linq;
 using LORDADOR.selvinex;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

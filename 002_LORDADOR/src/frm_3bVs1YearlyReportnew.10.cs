@@ -5,6 +5,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

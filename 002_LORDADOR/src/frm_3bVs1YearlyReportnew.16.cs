@@ -8,6 +8,7 @@ using GSTUtility;
 using Singletons;
 using LORDADOR.selvinex;
 using LORDADOR.selvinex.gstnapi;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -9,6 +9,7 @@ using WebGSTUtil;
 using Newtonsoft.Json;
 using Singletons;
 using LORDADOR.selvinex;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

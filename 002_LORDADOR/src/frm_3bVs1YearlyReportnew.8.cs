@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

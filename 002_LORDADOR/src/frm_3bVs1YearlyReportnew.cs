@@ -14,6 +14,7 @@ namespace LORDADOR
     using GSTN.API.GSTR1;
     using GSTN.API.GSTR3B;
     using Singletons;
+    using webtelgstnapi = LORDADOR.selvinex;
 
     public partial class frm_3bVs1YearlyReportnew : Form
     {

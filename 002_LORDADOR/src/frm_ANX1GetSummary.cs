@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using GSTEntity;
 using GSTBLL;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

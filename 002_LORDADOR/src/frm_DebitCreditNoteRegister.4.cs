@@ -8,6 +8,7 @@ using System.Text;
 using System.Windows.Forms;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -9,6 +9,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using GSTEntity;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
     public partial class frm_EInvoiceReconciliation : System.Windows.Forms.Form

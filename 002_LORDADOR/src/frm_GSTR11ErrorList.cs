@@ -9,6 +9,7 @@ using DordaviaException;
 using GSTBLL;
 using GSTUtility;
 using System.Collections.Generic;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

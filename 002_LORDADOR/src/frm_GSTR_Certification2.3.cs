@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using GSTBLL;
 using WebtelException;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
     public partial class Frm_GSTR_Certification2 : Form

@@ -13,6 +13,7 @@ using GSTBLL;
 using GSTEntity;
 using GSTUtility;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
     public partial class frm_InvoiceDataB2B : Form

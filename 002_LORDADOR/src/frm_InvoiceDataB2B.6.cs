@@ -13,6 +13,7 @@ using GSTDALC;
 using LORDADOR.selvinex;
 using WebtelException;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
     public partial class frm_InvoiceDataB2B : Form

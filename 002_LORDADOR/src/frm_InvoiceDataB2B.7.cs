@@ -9,6 +9,7 @@ using System.Xml.Serialization;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraPrinting;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

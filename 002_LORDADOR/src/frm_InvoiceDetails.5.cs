@@ -9,6 +9,7 @@ using GSTEntity;
 using GSTBLL;
 using System.IO;
 using GSTDALC;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -6,6 +6,7 @@ using GSTBLL;
 using GSTEntity;
 using WebControl;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

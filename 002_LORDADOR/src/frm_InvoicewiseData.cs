@@ -11,6 +11,7 @@ using GSTBLL;
 using WebControl;
 using WebtelException;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

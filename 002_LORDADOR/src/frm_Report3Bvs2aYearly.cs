@@ -8,6 +8,7 @@ using GSTN.API;
 using GSTN.API.GSTR3B;
 using Newtonsoft.Json;
 using GSTBLL;
+using webtelgstnapi = LORDADOR.selvinex;
 
 using DataTable = System.Data.DataTable;
 

@@ -6,6 +6,7 @@ using GSTEntity;
 using GSTBLL;
 using GSTUtility;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

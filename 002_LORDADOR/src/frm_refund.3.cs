@@ -10,6 +10,7 @@ using System.Data;
 using System.Drawing.Text;
 using System.Linq;
 using System.Windows.Forms;
+using webtelgstnapi = LORDADOR.selvinex;
 using static Singletons.ConstantLookup;
 using static Singletons.StringTable;
 

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using LORDADOR;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

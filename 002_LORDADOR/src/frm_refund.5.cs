@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using GSTAPIUtility;
 using GSTUtility;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

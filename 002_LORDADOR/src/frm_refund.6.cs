@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTUtility;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 using DordaviaException;
 using GSTBLL;
-using PRIVAVAN.webtelgstnapi;
+using LORDADOR.selvinex;
 using System.Linq;
 using GSTUtility;
 using GSTEntity;

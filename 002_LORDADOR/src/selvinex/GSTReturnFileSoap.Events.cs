@@ -5,6 +5,8 @@
 // GSTReturnFileSoapClient.63.cs, the client that goes with it).
 namespace LORDADOR.selvinex
 {
+    using System;
+    using System.Data;
     using System.ServiceModel;
 
     [ServiceContract(ConfigurationName = "selvinex.GSTReturnFileSoap")]

@@ -1,0 +1,25 @@
+namespace LORDADOR.selvinex
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class ANX1A_GenerateSummaryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+
+        private object[] results;
+
+        public ANX1A_GenerateSummaryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public GSTNResultOfPostInfo Result
+        {
+            get
+            {
+                base.RaiseExceptionIfNecessary();
+                return ((GSTNResultOfPostInfo)(this.results[0]));
+            }
+        }
+    }
+}

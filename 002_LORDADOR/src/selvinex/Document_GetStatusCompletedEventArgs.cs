@@ -1,0 +1,25 @@
+namespace LORDADOR.selvinex
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class Document_GetStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+
+        private object[] results;
+
+        public Document_GetStatusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public LORDADOR.selvinex.GSTNResultOfStatusInfo Result
+        {
+            get
+            {
+                base.RaiseExceptionIfNecessary();
+                return ((LORDADOR.selvinex.GSTNResultOfStatusInfo)(this.results[0]));
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace LORDADOR.selvinex
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class GSTR10_GetRecordCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+
+        private object[] results;
+
+        public GSTR10_GetRecordCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public GSTNResultOfGSTR10GetSummary Result
+        {
+            get
+            {
+                base.RaiseExceptionIfNecessary();
+                return ((GSTNResultOfGSTR10GetSummary)(this.results[0]));
+            }
+        }
+    }
+}

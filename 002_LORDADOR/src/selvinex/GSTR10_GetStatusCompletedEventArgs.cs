@@ -1,0 +1,25 @@
+namespace LORDADOR.selvinex
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class GSTR10_GetStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+
+        private object[] results;
+
+        public GSTR10_GetStatusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public GSTNResultOfStatusInfo Result
+        {
+            get
+            {
+                base.RaiseExceptionIfNecessary();
+                return ((GSTNResultOfStatusInfo)(this.results[0]));
+            }
+        }
+    }
+}

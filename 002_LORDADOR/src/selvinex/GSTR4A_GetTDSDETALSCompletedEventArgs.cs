@@ -1,0 +1,25 @@
+namespace LORDADOR.selvinex
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class GSTR4A_GetTDSDETALSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+
+        private object[] results;
+
+        public GSTR4A_GetTDSDETALSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public GSTNResultOfGSTR4A_Total Result
+        {
+            get
+            {
+                base.RaiseExceptionIfNecessary();
+                return ((GSTNResultOfGSTR4A_Total)(this.results[0]));
+            }
+        }
+    }
+}

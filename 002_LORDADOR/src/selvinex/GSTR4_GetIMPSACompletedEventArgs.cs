@@ -1,0 +1,25 @@
+namespace LORDADOR.selvinex
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class GSTR4_GetIMPSACompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+
+        private object[] results;
+
+        public GSTR4_GetIMPSACompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public LORDADOR.selvinex.GSTNResultOfGSTR4Total Result
+        {
+            get
+            {
+                base.RaiseExceptionIfNecessary();
+                return ((LORDADOR.selvinex.GSTNResultOfGSTR4Total)(this.results[0]));
+            }
+        }
+    }
+}

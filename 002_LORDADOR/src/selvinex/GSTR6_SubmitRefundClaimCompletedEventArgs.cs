@@ -1,0 +1,25 @@
+namespace LORDADOR.selvinex
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class GSTR6_SubmitRefundClaimCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+
+        private object[] results;
+
+        public GSTR6_SubmitRefundClaimCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public LORDADOR.selvinex.GSTNResultOfPostInfo Result
+        {
+            get
+            {
+                base.RaiseExceptionIfNecessary();
+                return ((LORDADOR.selvinex.GSTNResultOfPostInfo)(this.results[0]));
+            }
+        }
+    }
+}
