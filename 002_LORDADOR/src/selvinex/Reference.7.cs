@@ -4,6 +4,7 @@ namespace LORDADOR.selvinex {
     using System;
     using System.Web.Services.Protocols;
     using System.ComponentModel;
+    using Strings = Singletons.StringTable;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]

@@ -132,7 +132,7 @@ namespace LORDADOR.selvinex {
                     // the newer list.
                     propertyChanged =
                     global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref __PropertyChangedDelegate, newPropertyChanged, previous);
-                } while (!global::System.ReferenceEquals(propertyChanged, previous));
+                } while (!global::System.Object.ReferenceEquals(propertyChanged, previous));
             }
             // Removing a handler that was never added, or a null handler, leaves the list
             // unchanged, and the loop ends after one pass.
@@ -146,7 +146,7 @@ namespace LORDADOR.selvinex {
                     var newPropertyChanged = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(previous, value);
                     propertyChanged =
                     global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref __PropertyChangedDelegate, newPropertyChanged, previous);
-                } while (!global::System.ReferenceEquals(propertyChanged, previous));
+                } while (!global::System.Object.ReferenceEquals(propertyChanged, previous));
             }
         }
         /// <summary>
@@ -222,7 +222,7 @@ namespace LORDADOR.selvinex {
                     var newPropertyChanged = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(previous, value);
                     propertyChanged =
                     global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref __PropertyChangedDelegate, newPropertyChanged, previous);
-                } while (!global::System.ReferenceEquals(propertyChanged, previous));
+                } while (!global::System.Object.ReferenceEquals(propertyChanged, previous));
             }
             remove {
                 global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = __PropertyChangedDelegate;
@@ -232,7 +232,7 @@ namespace LORDADOR.selvinex {
                     var newPropertyChanged = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(previous, value);
                     propertyChanged =
                     global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref __PropertyChangedDelegate, newPropertyChanged, previous);
-                } while (!global::System.ReferenceEquals(propertyChanged, previous));
+                } while (!global::System.Object.ReferenceEquals(propertyChanged, previous));
             }
         }
         /// <summary>
@@ -446,7 +446,7 @@ namespace LORDADOR.selvinex {
                     var newPropertyChanged = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(previous, value);
                     propertyChanged =
                     global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref __PropertyChangedDelegate, newPropertyChanged, previous);
-                } while (!global::System.ReferenceEquals(propertyChanged, previous));
+                } while (!global::System.Object.ReferenceEquals(propertyChanged, previous));
             }
             remove {
                 global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = __PropertyChangedDelegate;
@@ -456,7 +456,7 @@ namespace LORDADOR.selvinex {
                     var newPropertyChanged = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(previous, value);
                     propertyChanged =
                     global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref __PropertyChangedDelegate, newPropertyChanged, previous);
-                } while (!global::System.ReferenceEquals(propertyChanged, previous));
+                } while (!global::System.Object.ReferenceEquals(propertyChanged, previous));
             }
         }
         protected void RaisePropertyChanged(global::System.String propertyName) {
@@ -565,7 +565,7 @@ namespace LORDADOR.selvinex {
                     var newPropertyChanged = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(previous, value);
                     propertyChanged =
                     global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref __PropertyChangedDelegate, newPropertyChanged, previous);
-                } while (!global::System.ReferenceEquals(propertyChanged, previous));
+                } while (!global::System.Object.ReferenceEquals(propertyChanged, previous));
             }
             remove {
                 global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = __PropertyChangedDelegate;
@@ -575,7 +575,7 @@ namespace LORDADOR.selvinex {
                     var newPropertyChanged = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(previous, value);
                     propertyChanged =
                     global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref __PropertyChangedDelegate, newPropertyChanged, previous);
-                } while (!global::System.ReferenceEquals(propertyChanged, previous));
+                } while (!global::System.Object.ReferenceEquals(propertyChanged, previous));
             }
         }
         protected void RaisePropertyChanged(global::System.String propertyName) {
@@ -866,7 +866,7 @@ namespace LORDADOR.selvinex {
                     var newPropertyChanged = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(previous, value);
                     propertyChanged =
                     global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref __PropertyChangedDelegate, newPropertyChanged, previous);
-                } while (!global::System.ReferenceEquals(propertyChanged, previous));
+                } while (!global::System.Object.ReferenceEquals(propertyChanged, previous));
             }
             remove {
                 global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = __PropertyChangedDelegate;
@@ -876,7 +876,7 @@ namespace LORDADOR.selvinex {
                     var newPropertyChanged = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(previous, value);
                     propertyChanged =
                     global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref __PropertyChangedDelegate, newPropertyChanged, previous);
-                } while (!global::System.ReferenceEquals(propertyChanged, previous));
+                } while (!global::System.Object.ReferenceEquals(propertyChanged, previous));
             }
         }
         protected void RaisePropertyChanged(global::System.String propertyName) {
@@ -1091,7 +1091,7 @@ namespace LORDADOR.selvinex {
                     var newPropertyChanged = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(previous, value);
                     propertyChanged =
                     global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref __PropertyChangedDelegate, newPropertyChanged, previous);
-                } while (!global::System.ReferenceEquals(propertyChanged, previous));
+                } while (!global::System.Object.ReferenceEquals(propertyChanged, previous));
             }
             remove {
                 global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = __PropertyChangedDelegate;
@@ -1101,7 +1101,7 @@ namespace LORDADOR.selvinex {
                     var newPropertyChanged = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(previous, value);
                     propertyChanged =
                     global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref __PropertyChangedDelegate, newPropertyChanged, previous);
-                } while (!global::System.ReferenceEquals(propertyChanged, previous));
+                } while (!global::System.Object.ReferenceEquals(propertyChanged, previous));
             }
         }
         protected void RaisePropertyChanged(global::System.String propertyName) {
@@ -1221,7 +1221,7 @@ namespace LORDADOR.selvinex {
                     var newPropertyChanged = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(previous, value);
                     propertyChanged =
                     global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref __PropertyChangedDelegate, newPropertyChanged, previous);
-                } while (!global::System.ReferenceEquals(propertyChanged, previous));
+                } while (!global::System.Object.ReferenceEquals(propertyChanged, previous));
             }
             remove {
                 global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = __PropertyChangedDelegate;
@@ -1231,7 +1231,7 @@ namespace LORDADOR.selvinex {
                     var newPropertyChanged = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(previous, value);
                     propertyChanged =
                     global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref __PropertyChangedDelegate, newPropertyChanged, previous);
-                } while (!global::System.ReferenceEquals(propertyChanged, previous));
+                } while (!global::System.Object.ReferenceEquals(propertyChanged, previous));
             }
         }
         protected void RaisePropertyChanged(global::System.String propertyName) {
