@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 using System;
 using System.Security.Authentication;
 using System.Security.Cryptography;
-using DordaviaDownload;
 
 namespace LORDADOR.selvinex
 {
