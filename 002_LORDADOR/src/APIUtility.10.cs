@@ -18,6 +18,7 @@ using TBUtility;
 using GSTN;
 using GSTN.API;
 using GSTN.API.GSTR1;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -11,6 +11,7 @@ using WebtelException;
 using Web.Ziper.BZip2;
 using Newtonsoft.Json;
 using System.Linq;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

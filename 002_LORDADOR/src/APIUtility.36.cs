@@ -12,6 +12,7 @@ using System.Resources;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 
 

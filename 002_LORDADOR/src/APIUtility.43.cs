@@ -5,7 +5,6 @@ namespace LORDADOR
     using System.Windows.Forms;
     using System.Security.Cryptography;
     using unvell.ReoGrid;
-    using webtelgstnapi;
 
     /// <summary>
     /// Static helpers that wrap each return-filing call with the same steps: build a transaction

@@ -39,6 +39,7 @@ using System.Windows.Forms;
 using GSTUtility;
 
 using Singletons;
+using webtelgstnapi = LORDADOR.selvinex;
 
 
 

@@ -23,6 +23,7 @@ using GSTAPIUtility;
 using Newtonsoft.Json;
 using System.ServiceModel.Dispatcher;
 using WebGSTUtil;
+using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {
