@@ -13,7 +13,6 @@ using GSTUtility;
 using Ionic.Zip;
 using MimeKit;
 using Newtonsoft.Json;
-using nrtftree.Library;
 using RegistrationCommn;
 using System.Data;
 using System.Windows.Forms;

@@ -9,8 +9,6 @@ using GSTBLL;
 using WebControl;
 using WebtelDataGrid;
 using System.Drawing;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Chrome;
 using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Description;

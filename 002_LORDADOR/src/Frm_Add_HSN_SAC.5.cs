@@ -5,7 +5,6 @@ using GSTBLL;
 using GSTEntity;
 using GSTUtility;
 using WebControl;
-using WebGSTUtil;
 
 namespace LORDADOR
 {

@@ -15,7 +15,6 @@ namespace LORDADOR
     using TBUtility;
     using WebControl;
     using WebFormValidation;
-    using WebGSTUtil;
     using DordaviaDataGrid;
     using DordaviaException;
 

@@ -4,7 +4,6 @@ using GSTBLL;
 using GSTDALC;
 using GSTEntity;
 using GSTUtility;
-using nrtftree_library;
 using System;
 using System.Collections;
 using System.Collections.Generic;

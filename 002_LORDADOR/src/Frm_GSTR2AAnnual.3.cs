@@ -14,7 +14,6 @@ using System.Collections;
 using WebControl;
 using FormContCS;
 using LORDADOR;
-using nrtftree_library;
 using HtmlAgilityPack;
 using DordaviaException;
 using System.Collections.Generic;

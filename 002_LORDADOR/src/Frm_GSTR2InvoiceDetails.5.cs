@@ -11,7 +11,6 @@ using Newtonsoft.Json.Linq;
 using GSTBLL;
 using DevExpress.XtraGrid.Columns;
 using NPOI.SS.UserModel;
-using nrtftree;
 using HtmlAgilityPack;
 namespace LORDADOR
 {

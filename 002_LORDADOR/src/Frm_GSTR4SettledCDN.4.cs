@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using nrtftree;
 using WebtelException;
 using GSTBLL;
 using GSTEntity;

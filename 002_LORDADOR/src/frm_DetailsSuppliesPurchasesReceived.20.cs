@@ -4,7 +4,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
 using GSTEntity;
 using GSTUtility;
-using nrtftree_library;
 using OpenQA.Selenium;
 using Singletons;
 using System;

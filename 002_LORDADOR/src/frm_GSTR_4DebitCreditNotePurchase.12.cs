@@ -224,7 +224,7 @@ namespace LORDADOR
                             }
                             else
                             {
-                                DialogResult dialogResult = MessBox.Show(lastException.ExceptionMessage(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Question);
+                                DialogResult dialogResult = MessBox.Show(lastException.ExceptionMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Question);
                             }
                             // The BLL instance is cleared after either outcome.
                             partyMasterBll = null;

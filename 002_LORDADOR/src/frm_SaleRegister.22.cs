@@ -19,7 +19,6 @@ using GSTUtility;
 
 using WebControl;
 
-using WebGSTUtil;
 using TBUtility;
 
 using System.Net.Http;

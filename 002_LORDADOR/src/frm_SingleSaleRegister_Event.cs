@@ -7,8 +7,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using GSTEntity;
 using GSTUtility;
 using HtmlAgilityPack;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Support.UI;
 using TBUtility;
 using DordaviaDownload;
 using DordaviaException;

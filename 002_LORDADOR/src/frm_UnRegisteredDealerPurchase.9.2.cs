@@ -10,7 +10,6 @@ using TBUtility;
 
 using System.IO;
 
-using nrtftree;
 
 
 namespace LORDADOR

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace GSTUtility
 {
     /// <summary>Sizes of the report windows that the computation screen opens.</summary>
-    public static class General
+    public static partial class General
     {
         /// <summary>The size a report window gets: the client area of the main window, or of the screen when there is none.</summary>
         public static Size FormSize
@@ -48,6 +48,29 @@ namespace GSTUtility
         public static void getclosefrom(Form form, DialogResult result) { form.DialogResult = result; form.Close(); }
 
         public static void ExitForm(Form form) { form.Close(); }
+
+        public static void SetWindowState(Form form, FormWindowState state) { form.WindowState = state; }
+
+        /// <summary>Empties every text box on the form or container, its inner containers too.</summary>
+        public static void ClearText(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (control is TextBoxBase) control.Text = string.Empty;
+                else if (control.HasChildren) ClearText(control);
+            }
+        }
+
+        /// <summary>Selects the combo's item of the given value (its value member, or the item whose text starts with it); none when there is no such item.</summary>
+        public static void SetCombo(ComboBox combo, object value)
+        {
+            if (combo.DataSource != null && !string.IsNullOrEmpty(combo.ValueMember))
+            {
+                combo.SelectedValue = value;
+                return;
+            }
+            combo.SelectedIndex = combo.FindString(System.Convert.ToString(value));
+        }
 
         /// <summary>Gives a form the size and centres it.</summary>
         public static void Funcformresize(Form form, Size size)

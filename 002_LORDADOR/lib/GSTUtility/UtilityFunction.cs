@@ -47,6 +47,8 @@ namespace GSTUtility
         public static decimal ToDecimal(object value) { return Common.ToDecimal(value); }
         public static decimal ConvertToDecimal(object value) { return Common.ToDecimal(value); }
         public static int ToInt32(object value) { return Common.ToInt(value); }
+        public static int ConvertToInt(object value) { return Common.ToInt(value); }
+        public static int GetCurrentYear() { return DateTime.Today.Year; }
         public static string StringReplace(string text, string oldText, string newText) { return (text ?? string.Empty).Replace(oldText, newText); }
         public static string GetMessage(Exception ex) { return ex == null ? string.Empty : ex.Message; }
         public static string ConvertWebtelExceptionToMsgbox(WebtelException.WebtelException error) { return WebtelException.WebtelException.GetException(error); }
@@ -70,6 +72,9 @@ namespace GSTUtility
             foreach (decimal full in Rates) { if (full == value) return true; }
             return false;
         }
+
+        /// <summary>True for a GST (IGST) rate.</summary>
+        public static bool ValidateGSTRateType(object rate) { return IsValidIgstRate(rate); }
 
         public static bool IsValidCgstSgstRate(object rate) { return ValidateCGSTSGSTRateType(rate); }
 

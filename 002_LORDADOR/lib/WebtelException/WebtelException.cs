@@ -126,6 +126,7 @@ namespace WebtelException
         public string fnGetErrorCode() { return ExceptionId; }
         public string GetDatabaseOperationStatus() { return ExceptionId; }
         public string Messages() { return ExceptionId; }
+        public string to_error_code_string() { return ExceptionId; }
 
         /// <summary>"TXN_SUCCESS" after a call that went through, else the id of the failure.</summary>
         public string SQL_EXE_COMMAND { get { return HasError ? ExceptionId : "TXN_SUCCESS"; } }
@@ -199,6 +200,14 @@ namespace WebtelException
         public string xShowMsg() { return Message; }
         public string GetExceptionMessage() { return Message; }
         public string GetFullMessage() { return HasError ? ExceptionId + " : " + Message : Message; }
+        public string to_string() { return Message; }
+        public string Get_ErrorMessage() { return Message; }
+        public string m_PublicMsg { get { return Message; } }
+        public string ExcpMessage { get { return Message; } }
+        public string HelpLink { get { return Message; } }
+
+        /// <summary>"Error" when the last call failed.</summary>
+        public string ExcpType { get { return HasError ? "Error" : "Success"; } }
 
         // The other names under which the callers read the returned value.
         public long ReturnId { get { return ReturnValue; } }
