@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using GSTBLL;
-using LORDADOR.Utility;
+using static LORDADOR.Utility;
 using GSTUtility;
 using WebtelException;
 using GSTDALL;

@@ -16,9 +16,7 @@ using Microsoft.Win32;
 using OpenQA.Selenium.Interactions;
 using System.Xml.Serialization;
 using IOPath = System.IO.Path;
-using static GSTUtility.ETax_ERP;
 using System.Security.Cryptography;
-using static GSTUtility.clsActivateGSP;
 using OpenQA.Selenium.Support.Extensions;
 
 namespace LORDADOR

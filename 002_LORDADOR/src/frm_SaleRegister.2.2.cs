@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using LORDADOR;
-using LORDADOR.Utility;
+using static LORDADOR.Utility;
 using LORDADOR.BLL;
 using LORDADOR.Item;
 using LORDADOR.Entity;

@@ -14,7 +14,7 @@ using LORDADOR;
 using LORDADOR.GSTAPI;
 using LORDADOR.GSTAPI.Utility;
 using LORDADOR.STR;
-using LORDADOR.Utility;
+using static LORDADOR.Utility;
 using LORDADOR.WSR;
 using LORDADOR.XMLEntity;
 using unvell.ReoGrid;

@@ -3,7 +3,9 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlSaveAsAccessMode { xlNoChange = 1, xlShared = 2, xlExclusive = 3 }
 
-    public enum XlFileFormat { xlCSV = 6, xlWorkbookNormal = -4143, xlExcel8 = 56, xlOpenXMLWorkbook = 51, xlWorkbookDefault = 51 }
+    public enum XlFileFormat { xlCSV = 6, xlWorkbookNormal = -4143, xlExcel8 = 56, xlOpenXMLWorkbook = 51, xlWorkbookDefault = 51,
+        // Written as .xlsx too: the stand-in writes no binary (.xlsb) or XML 2003 workbook.
+        xlExcel12 = 50, xlXMLSpreadsheet = 46 }
 
     public enum XlSheetType { xlWorksheet = -4167 }
 

@@ -32,6 +32,13 @@ namespace GSTUtility
         /// <summary>The text on the clipboard.</summary>
         public static string getCopyPasteString() { return Clipboard.ContainsText() ? Clipboard.GetText() : string.Empty; }
 
+        /// <summary>Puts the cleaned rows back on the clipboard, where the grid's paste takes them.</summary>
+        public static void copyPasteTextFromExcel(string text)
+        {
+            if (string.IsNullOrEmpty(text)) Clipboard.Clear();
+            else Clipboard.SetText(text);
+        }
+
         /// <summary>The return period (MMyyyy) of a month of the financial year that starts in the given year.</summary>
         public static string GetFinPeriod(object financialYear, int month)
         {

@@ -9,6 +9,9 @@ namespace GSTUtility
         /// <summary>A field value ready to be stored: null becomes DBNull, anything else is kept.</summary>
         public static object fhjn(object value) { return value ?? DBNull.Value; }
 
+        /// <summary>Points the record at the row being edited (its key), or at a new row when the key is 0.</summary>
+        public static void CheckNewRow(GSTEntity.EntityBaseNew record, long rowKey) { record.RowKey = rowKey; }
+
         /// <summary>Clears the text of the input controls of a form.</summary>
         public static void ClearControls(Control form) { Common.ClearAllControl(form); }
 

@@ -107,6 +107,7 @@ namespace GSTUtility
         EWBSummaryReport,
         GSTR_2,
         GSTR1Q,
-        GSTR9C
+        GSTR9C,
+        Return
     }
 }

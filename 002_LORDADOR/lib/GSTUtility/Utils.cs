@@ -15,6 +15,9 @@ namespace GSTUtility
         public static int ToInteger(object value) { return Common.ToInt(value); }
         public static int GetIntegerValue(object value) { return Common.ToInt(value); }
 
+        /// <summary>The session key in its encoded (Base64) form.</summary>
+        public static string GetEncodedSek(string sessionKey) { return Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(sessionKey ?? string.Empty)); }
+
         /// <summary>The items of a list joined with commas, or the value's text.</summary>
         public static string JoinString(object value)
         {
