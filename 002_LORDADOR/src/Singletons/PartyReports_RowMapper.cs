@@ -1,7 +1,7 @@
 using System.Data;
 using System.Linq;
 using PartyMaster = LORDADOR.Class.Computation.PartyMaster;
-using PartywiseSaleSummary = WGST.PartywiseSaleSummary;
+using PartywiseSaleSummary = LORDADOR.PartywiseSaleSummary;
 
 namespace Singletons {
     internal partial class PartyReports {
