@@ -16,6 +16,7 @@ using System.Diagnostics;
 using WebControlCSGST;
 using WebControlCSGST.WordControl;
 using Singletons;
+using Word = Microsoft.Office.Interop.Word;
 namespace LORDADOR
 {
     /// <summary>

@@ -4,6 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using GSTUtility;
 using Singletons;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace LORDADOR
 {

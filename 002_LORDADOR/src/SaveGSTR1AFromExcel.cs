@@ -13,6 +13,7 @@ namespace LORDADOR
     using System.Linq;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
+    using Excel = Microsoft.Office.Interop.Excel;
 
     /// <summary>
     /// This class imports outward-supply data for one assessee, premise, month and financial year,

@@ -23,6 +23,29 @@ namespace GSTUtility
             return value == null || value is DBNull;
         }
 
+        /// <summary>
+        /// Puts a return's parsed data into the portal result that carries it: the result's
+        /// property of the data's type gets the data, and its other properties take the values of
+        /// the data's properties of the same name and type.
+        /// </summary>
+        public static void CloneGSTR(object result, object data)
+        {
+            foreach (System.Reflection.PropertyInfo target in result.GetType().GetProperties())
+            {
+                if (!target.CanWrite || target.GetIndexParameters().Length > 0) continue;
+                if (target.PropertyType != typeof(object) && target.PropertyType.IsInstanceOfType(data))
+                {
+                    target.SetValue(result, data, null);
+                    continue;
+                }
+                System.Reflection.PropertyInfo source = data.GetType().GetProperty(target.Name);
+                if (source != null && source.CanRead && source.GetIndexParameters().Length == 0 && target.PropertyType.IsAssignableFrom(source.PropertyType))
+                {
+                    target.SetValue(result, source.GetValue(data, null), null);
+                }
+            }
+        }
+
         public static decimal ToDecimal(object value)
         {
             if (IsEmpty(value)) return 0m;

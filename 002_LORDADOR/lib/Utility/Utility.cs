@@ -149,6 +149,9 @@ namespace LORDADOR
         /// <summary>The two-digit state code of a place of supply (a code, a name, or "07-Delhi").</summary>
         public static string GetGstStateCode(object placeOfSupply) { return GSTUtility.States.CodeOf(placeOfSupply); }
 
+        /// <summary>The state code of a GSTIN: its first two digits.</summary>
+        public static string GetStateCodeFromGSTIN(string gstin) { string text = (gstin ?? string.Empty).Trim(); return text.Length >= 2 ? text.Substring(0, 2) : text; }
+
         /// <summary>A return period kept as the number MMyyyy, shown as Apr-2019.</summary>
         public static string GetReturnPeriod(long period)
         {

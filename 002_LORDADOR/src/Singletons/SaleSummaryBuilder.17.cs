@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Singletons
 {
