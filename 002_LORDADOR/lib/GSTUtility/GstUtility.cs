@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace GSTUtility
 {
     /// <summary>General helpers of the portal screens: the portal log, texts and dialogs.</summary>
-    public static class GstUtility
+    public static partial class GstUtility
     {
         /// <summary>Appends a line to the portal log of the given module (a text file in the Log folder beside the program).</summary>
         public static void WriteGSTRTextLog(object message, string module)

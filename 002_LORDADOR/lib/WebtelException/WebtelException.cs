@@ -206,6 +206,10 @@ namespace WebtelException
         public string ExcpMessage { get { return Message; } }
         public string HelpLink { get { return Message; } }
 
+        /// <summary>"1" when the last call went through, else "0".</summary>
+        public string IsSuccess { get { return HasError ? "0" : "1"; } }
+        public string ApplicationException { get { return HasError ? "0" : "1"; } }
+
         /// <summary>"Error" when the last call failed.</summary>
         public string ExcpType { get { return HasError ? "Error" : "Success"; } }
 
