@@ -13,6 +13,7 @@ using HtmlAgilityPack;
 using DevExpress.XtraEditors;
 using Singletons;
 using webtelgstnapi = LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

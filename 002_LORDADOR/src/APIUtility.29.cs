@@ -3,6 +3,7 @@ namespace LORDADOR
     using System;
     using System.Windows.Forms;
     using Singletons;
+    using StatusBar = Singletons.StatusBar;
 
     public partial class APIUtility
     {

@@ -4,6 +4,7 @@ using System.ServiceModel;
 using GSTEntity;
 using Singletons;
 using webtelgstnapi = LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -13,6 +13,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using Singletons;
 using webtelgstnapi = LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 
 

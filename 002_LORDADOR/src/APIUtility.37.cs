@@ -3,6 +3,7 @@ using System.ServiceModel;
 using LORDADOR.selvinex;
 using GSTUtility;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

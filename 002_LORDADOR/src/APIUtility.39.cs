@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Singletons;
 using webtelgstnapi = LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -77,10 +77,10 @@ namespace LORDADOR
             // Every other case returns false without a prompt.
             if (GlobalVariable.GSTServiceType.Trim() == WGSTAPIConst.C_GSTServiceType_API)
             {
-                if (GlobalVariable.Current_PremiseId != 0)
+                if (GlobalVariable.Global_PremiseID != 0)
                 {
                     GSTBLL.GST_PremiseMaster_BLL objGSTPrem = new GST_PremiseMaster_BLL();
-                    ds = DataClass.GetSpacepremiseData(objGSTPrem, GlobalVariable.Current_PremiseId, ref lastError);
+                    ds = DataClass.GetSpacepremiseData(objGSTPrem, GlobalVariable.Global_PremiseID, ref lastError);
 
                     if (ds != null)
                     {
@@ -121,7 +121,7 @@ namespace LORDADOR
                                                     // a payment. It needs the challan search to succeed,
                                                     // then Chellanpayment_Process, and the result is
                                                     // whatever APIPremisePayment_Update returns.
-                                                    RETURN = pnl_apilogindetails.APIPremisePayment_Update(objGSTPrem, GlobalVariable.Current_PremiseId, AN_PremiseMaster_Resulted.C_PremiseIsChallanPaid_Yes, GlobalVariable.ActiveUser_ID, ref lastError);
+                                                    RETURN = pnl_apilogindetails.APIPremisePayment_Update(objGSTPrem, GlobalVariable.Global_PremiseID, AN_PremiseMaster_Resulted.C_PremiseIsChallanPaid_Yes, GlobalVariable.Global_UserId, ref lastError);
                                                 }
                                             }
                                             else
@@ -135,14 +135,14 @@ namespace LORDADOR
                                         {
                                             Cls.Message.Show();
                                             DialogResult TESTDR = Cls.Message.Msg(GstMsg.Msg009, GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)MessageBoxButtons.OK, (System.Windows.Forms.MessageBoxIcon)MessageBoxIcon.Warning);
-                                            Cls.Message.CloseMsg(LORDADORConst.P_Generate_Challan, GlobalVariable.ActiveUser_ID, GlobalVariable.Current_PremiseId, GlobalVariable.CONST_Generate_Challan_REFID);
+                                            Cls.Message.CloseMsg(LORDADORConst.P_Generate_Challan, GlobalVariable.Global_UserId, GlobalVariable.Global_PremiseID, GlobalVariable.CONST_Generate_Challan_REFID);
                                         }
                                     }
                                     else
                                     {
                                         Cls.Message.Show();
                                         DialogResult TESTDR = Cls.Message.Msg(GstMsg.Msg009, GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)MessageBoxButtons.OK, (System.Windows.Forms.MessageBoxIcon)MessageBoxIcon.Warning);
-                                        Cls.Message.CloseMsg(LORDADORConst.P_Generate_Challan, GlobalVariable.ActiveUser_ID, GlobalVariable.Current_PremiseId, GlobalVariable.CONST_Generate_Challan_REFID);
+                                        Cls.Message.CloseMsg(LORDADORConst.P_Generate_Challan, GlobalVariable.Global_UserId, GlobalVariable.Global_PremiseID, GlobalVariable.CONST_Generate_Challan_REFID);
                                     }
                                     frm_y = null;
                                 }
@@ -257,7 +257,7 @@ namespace LORDADOR
                         {
                             Cls.Message.Show();
                             DialogResult TESTDR = Cls.Message.Msg("Please provide API login details.", GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)MessageBoxButtons.OK, (System.Windows.Forms.MessageBoxIcon)MessageBoxIcon.Warning);
-                            Cls.Message.CloseMsg(ConstantLookup.ConstantLookup2(22364), GlobalVariable.ActiveUser_ID, GlobalVariable.Current_PremiseId, (long)ConstantLookup.ConstantLookup2(22368));
+                            Cls.Message.CloseMsg(ConstantLookup.ConstantLookup2(22364), GlobalVariable.Global_UserId, GlobalVariable.Global_PremiseID, (long)ConstantLookup.ConstantLookup2(22368));
                         }
                     }
                 }
@@ -286,8 +286,8 @@ namespace LORDADOR
                         Clsbll_APILoginmaster_Resulted.UpdateAPILoginmasterrowfromresult(bll.DataGst_apiloginmaster, AP_GSTUserData_Resulted.GetMessage(user1));
                         Clsbll_APILoginmaster_Resulted.UpdateAPILoginmasterrowfromresult(bll.DataGst_apiloginmaster, AP_GSTUserData_Resulted.Get_expiry(user1));
                         Clsbll_APILoginmaster_Resulted.UpdateAPILoginmasterrowfromresult(bll.DataGst_apiloginmaster, AP_GSTUserData_Resulted.GetstatusUpdate(user1));
-                        Clsbll_APILoginmaster_Resulted.UpdateAPILoginmasterrowfromresult(bll.DataGst_apiloginmaster, GlobalVariable.ActiveUser_ID);
-                        Clsbll_APILoginmaster_Resulted.UpdateAPILoginmasterrowfromresult(bll.DataGst_apiloginmaster, GlobalVariable.Current_PremiseId);
+                        Clsbll_APILoginmaster_Resulted.UpdateAPILoginmasterrowfromresult(bll.DataGst_apiloginmaster, GlobalVariable.Global_UserId);
+                        Clsbll_APILoginmaster_Resulted.UpdateAPILoginmasterrowfromresult(bll.DataGst_apiloginmaster, GlobalVariable.Global_PremiseID);
                         Clsbll_APILoginmaster_Resulted.UpdateAPILoginmasterrowfromresult(bll.DataGst_apiloginmaster, GlobalVariable.CDKey_UserID);
                         Clsbll_APILoginmaster_Resulted.UpdateAPILoginmasterrowfromresult(bll.DataGst_apiloginmaster, GlobalVariable.Glb_CDKey);
 
@@ -401,8 +401,8 @@ namespace LORDADOR
                         Clsbll_APILoginmaster_Resulted.UpdateAPILoginmasterrowfromresult(bll.DataGst_apiloginmaster, AP_GSTUserData_Resulted.GetMessage(user1));
                         Clsbll_APILoginmaster_Resulted.UpdateAPILoginmasterrowfromresult(bll.DataGst_apiloginmaster, AP_GSTUserData_Resulted.Get_expiry(user1));
                         Clsbll_APILoginmaster_Resulted.UpdateAPILoginmasterrowfromresult(bll.DataGst_apiloginmaster, AP_GSTUserData_Resulted.GetstatusUpdate(user1));
-                        Clsbll_APILoginmaster_Resulted.UpdateAPILoginmasterrowfromresult(bll.DataGst_apiloginmaster, GlobalVariable.ActiveUser_ID);
-                        Clsbll_APILoginmaster_Resulted.UpdateAPILoginmasterrowfromresult(bll.DataGst_apiloginmaster, GlobalVariable.Current_PremiseId);
+                        Clsbll_APILoginmaster_Resulted.UpdateAPILoginmasterrowfromresult(bll.DataGst_apiloginmaster, GlobalVariable.Global_UserId);
+                        Clsbll_APILoginmaster_Resulted.UpdateAPILoginmasterrowfromresult(bll.DataGst_apiloginmaster, GlobalVariable.Global_PremiseID);
                         Clsbll_APILoginmaster_Resulted.UpdateAPILoginmasterrowfromresult(bll.DataGst_apiloginmaster, GlobalVariable.CDKey_UserID);
                         Clsbll_APILoginmaster_Resulted.UpdateAPILoginmasterrowfromresult(bll.DataGst_apiloginmaster, GlobalVariable.Glb_CDKey);
 
@@ -519,7 +519,7 @@ namespace LORDADOR
             }
             // There is one stamp file per premise, named from Current_PremiseId, so premise 12
             // uses "12_logininfo.dataCache" inside the APIUser.cache folder.
-            path = path + System.IO.Path.DirectorySeparatorChar + GlobalVariable.Current_PremiseId + "_logininfo.dataCache";
+            path = path + System.IO.Path.DirectorySeparatorChar + GlobalVariable.Global_PremiseID + "_logininfo.dataCache";
             // StreamWriter(path) overwrites an earlier stamp rather than appending to it.
             StreamWriter sw = new StreamWriter(path);
             long filedatetime;
@@ -544,7 +544,7 @@ namespace LORDADOR
                 {
                     DirectoryInfo di_temp = Directory.CreateDirectory(path);
                 }
-                path = path + System.IO.Path.DirectorySeparatorChar + GlobalVariable.Current_PremiseId + "_logininfo.dataCache";
+                path = path + System.IO.Path.DirectorySeparatorChar + GlobalVariable.Global_PremiseID + "_logininfo.dataCache";
                 if (File.Exists(path))
                 {
                     // If the text is blank or not a number, Convert.ToInt64 throws and the empty

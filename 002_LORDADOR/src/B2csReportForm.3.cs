@@ -10,6 +10,7 @@ namespace LORDADOR
     using System.Linq;
     using System.Windows.Forms;
     using unvell.ReoGrid;
+    using StatusBar = Singletons.StatusBar;
 
     public partial class B2csReportForm : Form
     {

@@ -10,6 +10,7 @@ using unvell.ReoGrid.IO;
 using System.Linq;
 using System.Collections.Generic;
 using System.Diagnostics;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR {
   public partial class B2csReportForm: Form {
     #region Events

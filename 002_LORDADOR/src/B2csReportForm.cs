@@ -13,6 +13,7 @@ using WebControl;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using unvell.ReoGrid;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

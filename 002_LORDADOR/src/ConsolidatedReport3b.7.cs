@@ -10,6 +10,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

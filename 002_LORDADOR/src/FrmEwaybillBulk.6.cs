@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTEntity;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using WebControlCS.WebDataGridView;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

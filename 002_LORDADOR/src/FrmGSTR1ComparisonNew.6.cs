@@ -15,6 +15,7 @@ using GSTAPIUtility;
 using TBUtility;
 using GSTUtility;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class FrmGSTR1ComparisonNew : System.Windows.Forms.Form

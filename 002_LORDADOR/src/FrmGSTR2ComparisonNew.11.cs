@@ -11,6 +11,7 @@ using WebControlCS.WebDataGridView;
 using System.Linq;
 using System.Collections.Generic;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
@@ -225,7 +226,7 @@ namespace LORDADOR
 
             // Main, normal and enterprise logins save comparison details. Every other login type
             // runs the GSTR9 comparison instead.
-            if (((int)GlobalVariable.Global_Login_Type == (int)LoginType.Main_User) || ((int)GlobalVariable.Global_Login_Type == (int)LoginType.Normal_User) || ((int)GlobalVariable.Global_Login_Type == (int)LoginType.EnterPrice_User))
+            if (((int)GlobalVariable.LoginType == (int)LoginType.Main_User) || ((int)GlobalVariable.LoginType == (int)LoginType.Normal_User) || ((int)GlobalVariable.LoginType == (int)LoginType.EnterPrice_User))
             {
                 Render = detailsSaver.SaveComparisonDetails(assesseeId, periodTo, fiscalYear, firstRowIndex, 0, 0);
             }

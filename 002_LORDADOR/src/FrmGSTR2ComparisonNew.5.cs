@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using GSTBLL;
 using GSTUtility;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

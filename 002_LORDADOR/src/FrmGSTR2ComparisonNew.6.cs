@@ -67,7 +67,7 @@ namespace LORDADOR
         #region userdefinefunction
         private void RefreshStatusLabel()
         {
-            DataSet dsb2bi = GSTAPIUtility.GSTR2ExtractUtility.Extractfill_b2bi_dataset(GlobalVariable.UserID, assesseeId, periodTo, fiscalYear, firstRowIndex, ReturnType.GSTR2, ReturnModule.DataImport, ref lastError);
+            DataSet dsb2bi = GSTAPIUtility.GSTR2ExtractUtility.Extractfill_b2bi_dataset(GlobalVariable.Global_UserId, assesseeId, periodTo, fiscalYear, firstRowIndex, ReturnType.GSTR2, ReturnModule.DataImport, ref lastError);
 
             // GetExceptionByCode returns NO when lastError holds no error.
             if (WebtelException.WebtelException.GetExceptionByCode(lastError) == GlobalVariable.NO)

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

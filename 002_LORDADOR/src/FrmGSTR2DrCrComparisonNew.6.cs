@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using WebControlCS.WebDataGridView;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

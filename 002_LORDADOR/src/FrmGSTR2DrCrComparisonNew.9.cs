@@ -13,6 +13,7 @@ using System.Web;
 using HtmlAgilityPack;
 using Singletons;
 using webtelgstnapi = LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 #endregion
 namespace LORDADOR
 {

@@ -13,6 +13,7 @@ namespace LORDADOR
     using unvell.ReoGrid.IO;
     using Singletons;
     using Excel = Microsoft.Office.Interop.Excel;
+    using StatusBar = Singletons.StatusBar;
 
     public partial class FrmGSTR2MonthlyComparison : Form
     {

@@ -11,6 +11,7 @@ using unvell.ReoGrid;
 using GSTBLL;
 using GSTEntity;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -7,6 +7,7 @@ using GSTBLL;
 using GSTUtility;
 using GSTEntity;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

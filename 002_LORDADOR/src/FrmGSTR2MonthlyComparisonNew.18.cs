@@ -10,6 +10,7 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.Data;
 using unvell.ReoGrid.Events;
 using unvell.ReoGrid.IO;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

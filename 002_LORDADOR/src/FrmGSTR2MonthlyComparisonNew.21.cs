@@ -13,6 +13,7 @@ using System.Data;
 using System.Windows.Forms;
 using WebControlCS;
 using DordaviaException;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

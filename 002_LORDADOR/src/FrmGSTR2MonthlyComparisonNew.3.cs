@@ -7,6 +7,7 @@ using System.Collections;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

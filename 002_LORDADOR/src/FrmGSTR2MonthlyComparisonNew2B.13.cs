@@ -11,6 +11,7 @@ using unvell.ReoGrid.Data;
 using unvell.ReoGrid.Events;
 using unvell.ReoGrid.IO;
 using WebControlCS.WebDataGridView;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR 
 {

@@ -3,6 +3,7 @@ using System.Text;
 using System.Windows.Forms;
 using Singletons;
 using Excel = Microsoft.Office.Interop.Excel;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

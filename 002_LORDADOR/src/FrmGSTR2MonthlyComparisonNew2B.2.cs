@@ -14,6 +14,7 @@ using Singletons;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 using WebControlCS.WebDataGridView;
+using StatusBar = Singletons.StatusBar;
 
 #endregion
 

@@ -7,6 +7,7 @@ using GSTBLL;
 using GSTEntity;
 using WebControlCS.WebDataGridView;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -10,6 +10,7 @@ using Singletons;
 using WebControlCS;
 using WebControlCS.WebDataGridView;
 using webtelgstnapi = LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

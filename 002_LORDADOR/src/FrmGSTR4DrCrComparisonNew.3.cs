@@ -13,6 +13,7 @@ using WebControlCS.WebDataGridView;
 using DevExpress.XtraEditors;
 using WebGSTUtil;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

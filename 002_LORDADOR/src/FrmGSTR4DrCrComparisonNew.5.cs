@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Singletons;
 using WebControlCS.WebDataGridView;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

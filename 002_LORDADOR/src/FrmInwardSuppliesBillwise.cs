@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
@@ -417,7 +418,7 @@ namespace LORDADOR
             premiseId = _PremiseId;
             fromMonth = _Fyear;
             returnYear = _MonthId;
-            lblGSTIn.Text = GlobalVariable.GSTINNumber;
+            lblGSTIn.Text = GlobalVariable.Global_GSTN;
             lblpremisename.Text = GlobalVariable.Premisename;
             lblyear.Text = TextNormalizer.ShowFormDefaults(fromMonth);
             lblmonth.Text = TextNormalizer.MonthName(returnYear);

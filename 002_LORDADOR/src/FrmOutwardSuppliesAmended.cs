@@ -10,6 +10,7 @@ using GSTEntity;
 using GSTUtility;
 using Singletons;
 using WebControl;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using GSTBLL;
 using GSTUtility;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -8,6 +8,7 @@ using GSTBLL;
 using GSTEntity;
 using GSTUtility;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

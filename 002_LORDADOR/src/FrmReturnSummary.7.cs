@@ -9,6 +9,7 @@ using GSTEntity;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
@@ -16,7 +17,7 @@ namespace LORDADOR
     {
         private void PrintReturn(object sender, EventArgs e)
         {
-            if (GlobalVariable.GSTIN != "")
+            if (GlobalVariable.Global_GSTN != "")
             {
                 StatusBar.BeginReport();
                 StatusBar.SetReportTitle(StringTable.LookupString(70968));
@@ -45,7 +46,7 @@ namespace LORDADOR
         }
         private void ViewSummary(object sender, EventArgs e)
         {
-            if (GlobalVariable.GSTIN != "")
+            if (GlobalVariable.Global_GSTN != "")
             {
                 // A shared form instance comes from FilingHelper. It is set to the current return
                 // type before it is shown modally.

@@ -356,7 +356,7 @@ namespace LORDADOR
             // exists or the dialog returns false.
             while (!HasBusinessVerticalData())
             {
-                if (!GSTLib.ShowBusinessVertical(CompanyId, blbo, fiscalYear, GlobalVariable.CurrentSessionKey, GlobalVariable.UserName, GlobalVariable.UserId))
+                if (!GSTLib.ShowBusinessVertical(CompanyId, blbo, fiscalYear, GlobalVariable.CurrentSessionKey, GlobalVariable.Global_UserName, GlobalVariable.Global_UserId))
                 {
                     Close();
                     return result;

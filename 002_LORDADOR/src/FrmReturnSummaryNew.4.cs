@@ -4,6 +4,7 @@ using Singletons;
 using System;
 using System.Data;
 using System.Windows.Forms;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -96,7 +96,7 @@ namespace LORDADOR
         /// </summary>
         private void SubmitGstr1Status(long nFinYear, string sRefNo, string sRetPeriod, string sReturnDate, string sOldStatus)
         {
-            GstFilingReportBuilder gstnAPI = new GstFilingReportBuilder(CompanyId, Period, GlobalVariable.GSTIN, GSTWebAppFunc.GetAPIUserName(), GlobalVariable.Global_UserId.ToString());
+            GstFilingReportBuilder gstnAPI = new GstFilingReportBuilder(CompanyId, Period, GlobalVariable.Global_GSTN, GSTWebAppFunc.GetAPIUserName(), GlobalVariable.Global_UserId.ToString());
             int errorCode = (int)ErrorCodes.Success;
             errorCode = GSTWebAppFunc.CheckInternetConnection((int)ErrorCodes.Success);
             // A result above Success means the connection check passed; otherwise the click does
@@ -107,13 +107,13 @@ namespace LORDADOR
                 // This quarter test also appears in LoadFilingSteps, OnViewClick and
                 // ZalleLiar3bTotals; keep all four in step. When it holds, the status is requested
                 // for GetQuarterMonth(FromYear) instead of FromYear.
-                if (CheckSubmitAllowed() || (ApplicationFunction.GetQuarterMonth(GlobalVariable.ReturnPeriod) == GlobalVariable.ReturnPeriod && GlobalVariable.FilingFrequency == 1))
+                if (CheckSubmitAllowed() || (ApplicationFunction.GetQuarterMonth(GlobalVariable.GlobalCurrentReturnPeriod) == GlobalVariable.GlobalCurrentReturnPeriod && GlobalVariable.FilingFrequency == 1))
                 {
-                    objGSTNResultOfStatusInfo = objSaveGSTRFiling.GetStatusInfo(GlobalVariable.APIUserData, GlobalVariable.GSTIN, ApplicationFunction.GetQuarterMonth(FromYear), fiscalYear, sReturnDate, sRefNo, "", sRetPeriod, out errorCode);
+                    objGSTNResultOfStatusInfo = objSaveGSTRFiling.GetStatusInfo(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, ApplicationFunction.GetQuarterMonth(FromYear), fiscalYear, sReturnDate, sRefNo, "", sRetPeriod, out errorCode);
                 }
                 else
                 {
-                    objGSTNResultOfStatusInfo = objSaveGSTRFiling.GetStatusInfo(GlobalVariable.APIUserData, GlobalVariable.GSTIN, FromYear, fiscalYear, sReturnDate, sRefNo, "", sRetPeriod, out errorCode);
+                    objGSTNResultOfStatusInfo = objSaveGSTRFiling.GetStatusInfo(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, FromYear, fiscalYear, sReturnDate, sRefNo, "", sRetPeriod, out errorCode);
                 }
                 // descDS is used only by SaveStatusInfo below. It is built from the whole result
                 // converted to a string.
@@ -165,14 +165,14 @@ namespace LORDADOR
         /// </summary>
         private void SubmitGstr2Status(long nFinYear, string sRefNo, string sRetPeriod, string sReturnDate, string sOldStatus)
         {
-            DataTableHelper gstnAPI = new DataTableHelper(CompanyId, Period, GlobalVariable.GSTIN, 0, "", "");
+            DataTableHelper gstnAPI = new DataTableHelper(CompanyId, Period, GlobalVariable.Global_GSTN, 0, "", "");
             int errorCode = (int)ErrorCodes.Success;
             errorCode = GSTWebAppFunc.CheckInternetConnection((int)ErrorCodes.Success);
             if (errorCode > (int)ErrorCodes.Success)
             {
                 // Unlike GSTR1, the GSTR2 status is always requested for FromYear, with no quarter
                 // variant.
-                webtelgstnapi.GSTNResultOfStatusInfo objGSTNResultOfStatusInfo = objSaveGSTRFiling.GetStatusInfoGSTR2(GlobalVariable.APIUserData, GlobalVariable.GSTIN, FromYear, fiscalYear, sReturnDate, sRefNo, "", sRetPeriod, out errorCode);
+                webtelgstnapi.GSTNResultOfStatusInfo objGSTNResultOfStatusInfo = objSaveGSTRFiling.GetStatusInfoGSTR2(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, FromYear, fiscalYear, sReturnDate, sRefNo, "", sRetPeriod, out errorCode);
 
                 StatusInfoGSTR2 descDS = JsonConvert.DeserializeObject<StatusInfoGSTR2>(ApplicationFunction.ConvertToString(objGSTNResultOfStatusInfo));
                 if (sOldStatus != Convert.ToString(Functions.GetArrayDataValue(objGSTNResultOfStatusInfo, ApiReturnKeys.RESULT_OUTPUT_STAUTS)))
@@ -333,13 +333,13 @@ namespace LORDADOR
         private void LoadFilingSteps()
         {
             filingModuleStepsBll = new GST_GSTRFilingModuleSteps_BLL();
-            if (CheckSubmitAllowed() || (ApplicationFunction.GetQuarterMonth(GlobalVariable.ReturnPeriod) == GlobalVariable.ReturnPeriod && GlobalVariable.FilingFrequency == 1))
+            if (CheckSubmitAllowed() || (ApplicationFunction.GetQuarterMonth(GlobalVariable.GlobalCurrentReturnPeriod) == GlobalVariable.GlobalCurrentReturnPeriod && GlobalVariable.FilingFrequency == 1))
             {
-                invoiceDataSet = filingModuleStepsBll.GetGSTNStatus(GlobalVariable.CompanyID, GlobalVariable.FinYearID, ApplicationFunction.GetQuarterMonth(GlobalVariable.ReturnPeriod), GlobalVariable.DbYear, returnType.ToString(), AppSetting.GSTN, ref OWebtelException);
+                invoiceDataSet = filingModuleStepsBll.GetGSTNStatus(GlobalVariable.CompanyID, GlobalVariable.FinYearID, ApplicationFunction.GetQuarterMonth(GlobalVariable.GlobalCurrentReturnPeriod), GlobalVariable.DbYear, returnType.ToString(), AppSetting.GSTN, ref OWebtelException);
             }
             else
             {
-                invoiceDataSet = filingModuleStepsBll.GetGSTNStatus(GlobalVariable.CompanyID, GlobalVariable.FinYearID, GlobalVariable.ReturnPeriod, GlobalVariable.DbYear, returnType.ToString(), AppSetting.GSTN, ref OWebtelException);
+                invoiceDataSet = filingModuleStepsBll.GetGSTNStatus(GlobalVariable.CompanyID, GlobalVariable.FinYearID, GlobalVariable.GlobalCurrentReturnPeriod, GlobalVariable.DbYear, returnType.ToString(), AppSetting.GSTN, ref OWebtelException);
             }
             // The compare and delete buttons are shown only if the dataset has more than one
             // table, a FROM_PAN_GETDETAILS table exists, and its first cell is "SAVED". This
@@ -469,18 +469,18 @@ namespace LORDADOR
                 int apiCall = Convert.ToInt32(GlobalVariable.GetSetting("apiCallByClient"));
                 if (apiCall == (int)DbAPICallParameter.API)
                 {
-                    ZalleLiar3bTotals(GlobalVariable.GSTIN, GlobalVariable.ReturnPeriod, GlobalVariable.DbYear, GlobalVariable.ReturnYear, GlobalVariable.CompanyID, GlobalVariable.FinYearID);
+                    ZalleLiar3bTotals(GlobalVariable.Global_GSTN, GlobalVariable.GlobalCurrentReturnPeriod, GlobalVariable.DbYear, GlobalVariable.ReturnYear, GlobalVariable.CompanyID, GlobalVariable.FinYearID);
                 }
                 else if (apiCall == (int)DbAPICallParameter.Captcha)
                 {
                     frm_GSTR3BCaptcha objGSTR3BCaptcha = new frm_GSTR3BCaptcha();
-                    if (CheckSubmitAllowed() || (ApplicationFunction.GetQuarterMonth(GlobalVariable.ReturnPeriod) == GlobalVariable.ReturnPeriod && GlobalVariable.FilingFrequency == 1))
+                    if (CheckSubmitAllowed() || (ApplicationFunction.GetQuarterMonth(GlobalVariable.GlobalCurrentReturnPeriod) == GlobalVariable.GlobalCurrentReturnPeriod && GlobalVariable.FilingFrequency == 1))
                     {
-                        GSTWebAppFunc.SetValue(objGSTR3BCaptcha, AppApi.GSTR3B + ApiMethods.GETTOTAL + ApiMethods.GSTNDETAILED, ApplicationFunction.GetQuarterMonth(FromYear), GlobalVariable.ReturnYear, GlobalVariable.GSTIN);
+                        GSTWebAppFunc.SetValue(objGSTR3BCaptcha, AppApi.GSTR3B + ApiMethods.GETTOTAL + ApiMethods.GSTNDETAILED, ApplicationFunction.GetQuarterMonth(FromYear), GlobalVariable.ReturnYear, GlobalVariable.Global_GSTN);
                     }
                     else
                     {
-                        GSTWebAppFunc.SetValue(objGSTR3BCaptcha, AppAction.GETTOTAL, GlobalVariable.ReturnPeriod, GlobalVariable.ReturnYear, GlobalVariable.GSTIN);
+                        GSTWebAppFunc.SetValue(objGSTR3BCaptcha, AppAction.GETTOTAL, GlobalVariable.GlobalCurrentReturnPeriod, GlobalVariable.ReturnYear, GlobalVariable.Global_GSTN);
                     }
                     DialogResult result = ApplicationFunction.ShowChildForm(objGSTR3BCaptcha);
                     // The result is read from the captcha form after it closes. It is null if the
@@ -496,7 +496,7 @@ namespace LORDADOR
                         WebApp.ProgressBarValue("Please Wait");
                         WebApp.ProgressBarLable("Process Start...");
                         frm_gst3bComparison objfrmGSTR3BComparison = new frm_gst3bComparison();
-                        ApplicationFunction.SetValue(objfrmGSTR3BComparison, GlobalVariable.CompanyID, GlobalVariable.FinYearID, GlobalVariable.DbYear, GlobalVariable.ReturnPeriod, gstr3bTotal);
+                        ApplicationFunction.SetValue(objfrmGSTR3BComparison, GlobalVariable.CompanyID, GlobalVariable.FinYearID, GlobalVariable.DbYear, GlobalVariable.GlobalCurrentReturnPeriod, gstr3bTotal);
                         WebApp.ProgressBarEnd();
                         DialogResult result1 = ApplicationFunction.ShowChildForm(objfrmGSTR3BComparison);
                         objGSTR3BCaptcha = null;
@@ -514,7 +514,7 @@ namespace LORDADOR
                                 WebApp.ProgressBarValue("Please Wait");
                                 WebApp.ProgressBarLable("Process Start...");
                                 frm_gst3bComparison objfrmGSTR3BComparison = new frm_gst3bComparison();
-                                ApplicationFunction.SetValue(objfrmGSTR3BComparison, GlobalVariable.CompanyID, GlobalVariable.FinYearID, GlobalVariable.DbYear, GlobalVariable.ReturnPeriod, gstr3bTotal);
+                                ApplicationFunction.SetValue(objfrmGSTR3BComparison, GlobalVariable.CompanyID, GlobalVariable.FinYearID, GlobalVariable.DbYear, GlobalVariable.GlobalCurrentReturnPeriod, gstr3bTotal);
                                 WebApp.ProgressBarEnd();
                                 DialogResult result1 = ApplicationFunction.ShowChildForm(objfrmGSTR3BComparison);
                                 objGSTR3BCaptcha = null;
@@ -545,7 +545,7 @@ namespace LORDADOR
                 // The return period is the month, formatted with ApplicationDateFormat.Month,
                 // followed by the year.
                 string pRetPeriod = nMonth.ToString(ApplicationDateFormat.Month) + nYear.ToString();
-                if (CheckSubmitAllowed() || (ApplicationFunction.GetQuarterMonth(GlobalVariable.ReturnPeriod) == GlobalVariable.ReturnPeriod && GlobalVariable.FilingFrequency == 1))
+                if (CheckSubmitAllowed() || (ApplicationFunction.GetQuarterMonth(GlobalVariable.GlobalCurrentReturnPeriod) == GlobalVariable.GlobalCurrentReturnPeriod && GlobalVariable.FilingFrequency == 1))
                 {
                     ZalleLiar3bTotalsBatch(sGSTIN, nMonth, nDbYear, nYear, nCompanyID, nFinYearID);
                     // ZalleLiar3bTotalsBatch returns no error code, so this fixed value is what

@@ -6,6 +6,7 @@ using GSTUtility;
 using Newtonsoft.Json.Linq;
 using Singletons;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
 	public partial class FrmReturnSummaryNew : Form

@@ -134,8 +134,8 @@ namespace LORDADOR
         //Load Assessee Details
         private void LoadAsseseeDetails()
         {            
-            Assessee_ID = GlobalVariable.Selected_AssesseeID;
-            PremiseID = GlobalVariable.Selected_PremiseID;
+            Assessee_ID = GlobalVariable.Global_AsseesseID;
+            PremiseID = GlobalVariable.Global_PremiseID;
 
             // This overwrites the FYear set in SendOption. Every later use (revision period, save)
             // takes the global year.

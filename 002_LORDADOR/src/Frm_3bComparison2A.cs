@@ -54,7 +54,7 @@ namespace LORDADOR
 					LORDADOR.selvinex.GSTR3B_GETTOTAL objgstr2b = JsonConvert.DeserializeObject<LORDADOR.selvinex.GSTR3B_GETTOTAL>(jsondata);
 					if (objgstr2b != null)
 					{
-						dtloader.gstin = GlobalVariable.GSTIN;
+						dtloader.gstin = GlobalVariable.Global_GSTN;
 						// The month is taken as stored in str_IntermonthV, while the service path
 						// takes the first two characters of ret_period. Both forms end up in the
 						// same monthly field, so they only match when str_IntermonthV holds
@@ -135,7 +135,7 @@ namespace LORDADOR
 				{
 					int infocode = 1;
 					string stateCode = "";
-					stateCode = Strings.Left(GlobalVariable.GSTIN, 2);
+					stateCode = Strings.Left(GlobalVariable.Global_GSTN, 2);
 					string FP = "";
 					// ISMONTHLY comes from app settings and is passed through
 					// DataTableValidationCheck before conversion. At zero or below, months with no
@@ -164,7 +164,7 @@ namespace LORDADOR
 						// This instance is overwritten by the next call's result at once;
 						// objgstres is a field, so after the loop it holds the last month fetched.
 						objgstres = new LORDADOR.selvinex.GSTNResultOfGSTR3B_GETTOTAL();
-						objgstres = GetGSTR3BSumData(GlobalVariable.APIUserData, GlobalVariable.GSTIN, Conversions.ToInteger(str_IntermonthV[i]), bcount, FP, stateCode, out infocode);
+						objgstres = GetGSTR3BSumData(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, Conversions.ToInteger(str_IntermonthV[i]), bcount, FP, stateCode, out infocode);
 						// The row is created again here after the fetch, so anything set on the
 						// earlier instance from the top of the loop does not carry over.
 						dtloader = new gst_ITCYearly3bReport();
@@ -178,7 +178,7 @@ namespace LORDADOR
 								loaddatagridvewrow(Utility.processstr(GsonGSTN.GetFieldObject(objgstres)), Strings.Mid(objgstres.ret_period, 1, 2), 0, 0, 0);
 								if (objgstres.data != null)
 								{
-									dtloader.gstin = GlobalVariable.GSTIN;
+									dtloader.gstin = GlobalVariable.Global_GSTN;
 									// The month for the report row comes from the response period,
 									// not from the requested month. A ret_period shorter than two
 									// characters yields a shorter or empty month, because Mid does

@@ -13,6 +13,7 @@ using TBUtility;
 using System.Drawing.Printing;
 using DataTable = System.Data.DataTable;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 
 #endregion

@@ -9,6 +9,7 @@ using System.Net.Http;
 using System.Text;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -9,6 +9,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using LORDADOR;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 
 using GSTBLL;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 #endregion
 

@@ -7,6 +7,7 @@ using Newtonsoft.Json;
 using Singletons;
 using WebControl;
 using webtelgstnapi = LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

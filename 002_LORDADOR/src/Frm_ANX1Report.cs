@@ -112,7 +112,7 @@ namespace LORDADOR
 
             LoadInvoices();
             LabelRow5.Text = GlobalVariable.DealerName;
-            LabelRow4.Text = GlobalVariable.GSTInNo;
+            LabelRow4.Text = GlobalVariable.Global_GSTN;
             // Financial year N is shown as "N N+1".
             LabelRow1.Text = CGlobal.FinancialYear.ToString() + " " + (CGlobal.FinancialYear + 1).ToString();
             bool periodShown = false;

@@ -8,6 +8,7 @@ using WebtelException;
 using WebControl;
 using GSTBLL;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -10,6 +10,7 @@ using Newtonsoft.Json.Linq;
 using GSTEntity;
 using Singletons;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class Frm_AdjustmentOfOffsetLiability : Form
@@ -105,7 +106,7 @@ namespace LORDADOR
                 Date = DateTime.Now;
                 Tperiod = Date.ToString("dd/MM/yyyy");
 
-                GSTNResultOfCashLedger objOutPut = WGSTOperation.GstincashbalanceDetails(GlobalVariable.APIUserData, GlobalVariable.GSTIN, Fperiod, Tperiod, Common.StaticVariable.GetMonthNumber, Common.StaticVariable.GetYearNumber, TaxPeriod, CashBalanceRefNo, out RefNo);
+                GSTNResultOfCashLedger objOutPut = WGSTOperation.GstincashbalanceDetails(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, Fperiod, Tperiod, Common.StaticVariable.GetMonthNumber, Common.StaticVariable.GetYearNumber, TaxPeriod, CashBalanceRefNo, out RefNo);
                 // Boxes are overwritten only when both the data and its cash balance part are
                 // present. Otherwise they keep their earlier values.
                 if (objOutPut.data != null)

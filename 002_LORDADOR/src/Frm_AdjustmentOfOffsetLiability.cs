@@ -12,6 +12,7 @@ using GSTBLL;
 using GSTDALC;
 using GSTEntity;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 #endregion
 
 namespace LORDADOR

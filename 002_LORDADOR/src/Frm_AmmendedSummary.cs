@@ -14,6 +14,7 @@ using Singletons;
 using WebControl;
 using WebControlCSGST;
 using WebtelException;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -8,6 +8,7 @@ using DevExpress.XtraPrinting;
 using LORDADOR.selvinex;
 using DevExpress.XtraEditors;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

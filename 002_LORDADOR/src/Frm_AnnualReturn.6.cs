@@ -161,7 +161,7 @@ namespace LORDADOR
             htmlelement = Find(doc, "gst_return");
             if (IsHtmlElementNotNULL(htmlelement))
             {
-                SetPropertyValue(htmlelement, INNERTEXT, GlobalVariable.ReturnPeriod);
+                SetPropertyValue(htmlelement, INNERTEXT, GlobalVariable.GlobalCurrentReturnPeriod);
 
             }
             htmlelement = Find(doc, "gst_reference_id");

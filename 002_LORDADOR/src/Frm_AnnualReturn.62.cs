@@ -40,6 +40,7 @@ using GSTUtility;
 
 using Singletons;
 using webtelgstnapi = LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 
 

@@ -6,6 +6,7 @@ using DevExpress.XtraPrinting;
 using Newtonsoft.Json;
 using HtmlAgilityPack;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

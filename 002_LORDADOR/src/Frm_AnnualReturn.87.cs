@@ -237,7 +237,7 @@ namespace LORDADOR
         }
         private void ShowCaptchaDialog()
         {
-            SaveGSTR9_Captcha gx = new SaveGSTR9_Captcha(Session.CompanyGSTN, Session.LegalName, Session.FinancialYear, GlobalVariable.UserID);
+            SaveGSTR9_Captcha gx = new SaveGSTR9_Captcha(Session.CompanyGSTN, Session.LegalName, Session.FinancialYear, GlobalVariable.Global_UserId);
             string out_strJSON = "";
             // The period here is "Y" plus the financial year index, not the retryCount-based value
             // used in SubmitAnnualReturn.

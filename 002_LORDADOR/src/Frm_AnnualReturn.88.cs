@@ -6,6 +6,7 @@ using Microsoft.Office.Interop.Excel;
 using Newtonsoft.Json;
 using Singletons;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class Frm_AnnualReturn : Form

@@ -13,6 +13,7 @@ using Newtonsoft.Json;
 using Singletons;
 using WebControl;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -368,20 +368,20 @@ namespace LORDADOR
             if (status > 0)
             {
                 status = 0;
-                string stateCode = CommonFunctions.GetStateCode(GlobalVariable.GSTIN);
-                searchResult = CommonFunctions.SearchTaxpayer(GlobalVariable.APIUserData, GlobalVariable.GSTIN, GlobalVariable.GSTIN, stateCode, out status);
+                string stateCode = CommonFunctions.GetStateCode(GlobalVariable.Global_GSTN);
+                searchResult = CommonFunctions.SearchTaxpayer(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, GlobalVariable.Global_GSTN, stateCode, out status);
                 if (searchResult != null)
                 {
                     if (searchResult.status_cd == "1")
                     {
-                        htGSTINDetailQueryParam.Add(1, GlobalVariable.GSTIN);
+                        htGSTINDetailQueryParam.Add(1, GlobalVariable.Global_GSTN);
                         if (searchResult.data != null && searchResult.data.tradeNam != null)
                         {
                             htGSTINDetailQueryParam.Add(3, Convert.ToString(searchResult.data.tradeNam));
                         }
                         else
                         {
-                            htGSTINDetailQueryParam.Add(3, GlobalVariable.TradeName);
+                            htGSTINDetailQueryParam.Add(3, GlobalVariable.Global_TradeName);
                         }
                         if (searchResult.data != null && searchResult.data.tradeNam != null)
                         {
@@ -389,9 +389,9 @@ namespace LORDADOR
                         }
                         else
                         {
-                            htGSTINDetailQueryParam.Add(2, GlobalVariable.LegalName);
+                            htGSTINDetailQueryParam.Add(2, GlobalVariable.Global_LegalName);
                         }
-                        htGSTINDetailQueryParam.Add(4, GlobalVariable.GetStateName(GlobalVariable.GSTIN));
+                        htGSTINDetailQueryParam.Add(4, GlobalVariable.GetStateName(GlobalVariable.Global_GSTN));
                         // Key 5 is set only when both stj and ctj are present, joined as "stj,
                         // ctj". Keys 5 to 8 are simply missing when the search returns no data for
                         // them.
@@ -417,17 +417,17 @@ namespace LORDADOR
                         return;
                     }
                 }
-                htGSTINDetailQueryParam.Add(1, GlobalVariable.GSTIN);
-                htGSTINDetailQueryParam.Add(2, GlobalVariable.LegalName);
-                htGSTINDetailQueryParam.Add(3, GlobalVariable.TradeName);
-                htGSTINDetailQueryParam.Add(4, GlobalVariable.GetStateName(GlobalVariable.GSTIN));
+                htGSTINDetailQueryParam.Add(1, GlobalVariable.Global_GSTN);
+                htGSTINDetailQueryParam.Add(2, GlobalVariable.Global_LegalName);
+                htGSTINDetailQueryParam.Add(3, GlobalVariable.Global_TradeName);
+                htGSTINDetailQueryParam.Add(4, GlobalVariable.GetStateName(GlobalVariable.Global_GSTN));
             }
             else
             {
-                htGSTINDetailQueryParam.Add(1, GlobalVariable.GSTIN);
-                htGSTINDetailQueryParam.Add(2, GlobalVariable.LegalName);
-                htGSTINDetailQueryParam.Add(3, GlobalVariable.TradeName);
-                htGSTINDetailQueryParam.Add(4, GlobalVariable.GetStateName(GlobalVariable.GSTIN));
+                htGSTINDetailQueryParam.Add(1, GlobalVariable.Global_GSTN);
+                htGSTINDetailQueryParam.Add(2, GlobalVariable.Global_LegalName);
+                htGSTINDetailQueryParam.Add(3, GlobalVariable.Global_TradeName);
+                htGSTINDetailQueryParam.Add(4, GlobalVariable.GetStateName(GlobalVariable.Global_GSTN));
             }
         }
 

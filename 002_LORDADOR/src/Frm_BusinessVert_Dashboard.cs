@@ -19,6 +19,7 @@ using System.Text;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
 using WebtelException;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class Frm_BusinessVert_Dashboard : Form

@@ -84,7 +84,7 @@ namespace LORDADOR
             AssesseeID = (long)_AsseesseID;
             PremiseID = (long)_PremiseID;
             FinancialYear = _FinancialYear;
-            txtAssessee.Text = GlobalVariable.AssesseeName;
+            txtAssessee.Text = GlobalVariable.Global_AsseesseName;
             txtPremise.Text = GlobalVariable.PremiseName;
             // 0 is passed as the default filter to load all distributions for this assessee and
             // premise.

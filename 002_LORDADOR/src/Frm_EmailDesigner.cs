@@ -16,6 +16,7 @@ using System.Diagnostics;
 using WebControlCSGST;
 using WebControlCSGST.WordControl;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     /// <summary>

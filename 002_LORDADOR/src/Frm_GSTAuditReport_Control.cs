@@ -6,6 +6,7 @@ using GSTEntity;
 using GSTN.API.GSTR9C;
 using Newtonsoft.Json;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

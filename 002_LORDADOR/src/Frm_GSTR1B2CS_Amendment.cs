@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.DataFormat;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

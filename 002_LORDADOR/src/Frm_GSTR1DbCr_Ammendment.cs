@@ -11,6 +11,7 @@ using WebtelException;
 using GSTEntity;
 using GSTUtility;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

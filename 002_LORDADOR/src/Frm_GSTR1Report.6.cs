@@ -14,6 +14,7 @@ using LORDADOR.GSTR1Report;
 using DevExpress.Utils;
 using EWayBill;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

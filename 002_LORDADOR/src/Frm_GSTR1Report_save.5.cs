@@ -11,6 +11,7 @@ using GSTAPIUtility;
 using RegistrationCommn;
 using Singletons;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -11,6 +11,7 @@ using Singletons;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Data.OleDb;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

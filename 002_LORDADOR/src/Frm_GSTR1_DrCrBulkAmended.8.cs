@@ -8,6 +8,7 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.Events;
 using unvell.ReoGrid.IO;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class Frm_GSTR1_DrCrBulkAmended : Form

@@ -9,6 +9,7 @@ using NPOI.SS.UserModel;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 
 namespace LORDADOR

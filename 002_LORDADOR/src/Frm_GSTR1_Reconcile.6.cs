@@ -8,6 +8,7 @@ using DevExpress.XtraPrinting;
 using Singletons;
 using LORDADOR.Forms;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
@@ -345,7 +346,7 @@ namespace LORDADOR
                             PartywiseSaleSummary psc = new PartywiseSaleSummary();
                             // Gstin holds the company's own GSTIN, and Party_Gstin holds the
                             // counterparty's.
-                            psc.Gstin = GlobalVariable.CompanyGstinNo;
+                            psc.Gstin = GlobalVariable.Global_GSTN;
                             psc.Party_Gstin = data.ctin;
                             psc.InvoiceNo = invData.nt_num;
                             psc.Invoice_Date = invData.nt_dt;
@@ -448,7 +449,7 @@ namespace LORDADOR
                 if (!arrExis.Contains(string.Concat(itm.Party_Gstin, "_", itm.InvoiceNo)))
                 {
                     PartywiseSaleSummary PSS = new PartywiseSaleSummary();
-                    PSS.Gstin = GlobalVariable.CompanyGstinNo;
+                    PSS.Gstin = GlobalVariable.Global_GSTN;
                     PSS.GunqidNo = itm.InvoiceNo;
                     PSS.Party_Gstin = itm.Party_Gstin;
                     PSS.Ledger_Name = itm.Ledger_Name;

@@ -11,6 +11,7 @@ using GSTBLL;
 using GSTEntity;
 using GSTUtility;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
@@ -55,8 +56,8 @@ namespace LORDADOR
                             int errorCount = 0;
                             if (searchCount > 0)
                             {
-                                string fromDate = GSTFormUtility.GetFromDate(GlobalVariable.strGSTIN);
-                                GSTNResultOfSearchTaxpayer output = GstReturnSchema.TaxpayerSearch(GlobalVariable.APIUserData, GlobalVariable.strGSTIN, gstin, fromDate, out errorCount);
+                                string fromDate = GSTFormUtility.GetFromDate(GlobalVariable.Global_GSTN);
+                                GSTNResultOfSearchTaxpayer output = GstReturnSchema.TaxpayerSearch(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, gstin, fromDate, out errorCount);
 
                                 if (output != null)
                                 {

@@ -14,6 +14,7 @@ using System.Data.SqlClient;
 using WebGSTUtil;
 #endregion
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
   public partial class Frm_GSTR1_Summary : Form

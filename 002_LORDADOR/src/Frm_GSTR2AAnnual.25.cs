@@ -6,6 +6,7 @@ using Microsoft.Office.Interop.Excel;
 using System.IO;
 using System.Diagnostics;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class Frm_GSTR2AAnnual : Form

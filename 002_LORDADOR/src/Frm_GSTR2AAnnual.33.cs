@@ -355,26 +355,26 @@ namespace LORDADOR
             /// The key pairs the invoice key with the party name, so the same invoice key under two
             /// party names forms two groups.
             /// </summary>
-            internal ControlFactory.PairKey<string, string> CompositeKeyOf(GSTR2AReconcile a)
+            internal Singletons.Pair<string, string> CompositeKeyOf(GSTR2AReconcile a)
             {
-                return new ControlFactory.PairKey<string, string>(SharedHolder3302.GetInvoiceKey(a), InstanceHost118.GetPartyName(a));
+                return new Singletons.Pair<string, string>(SharedHolder3302.GetInvoiceKey(a), InstanceHost118.GetPartyName(a));
             }
 
             /// <summary>
             /// Only the first record of each group is kept. The amounts of the other records in the
             /// group are not added in.
             /// </summary>
-            internal GSTR2AReconcile BuildSummaryA(IGrouping<ControlFactory.PairKey<string, string>, GSTR2AReconcile> a)
+            internal GSTR2AReconcile BuildSummaryA(IGrouping<Singletons.Pair<string, string>, GSTR2AReconcile> a)
             {
                 return a.First();
             }
 
-            internal ControlFactory.PairKey<string, string> CompositeKeyOfAlt(GSTR2AReconcile a)
+            internal Singletons.Pair<string, string> CompositeKeyOfAlt(GSTR2AReconcile a)
             {
-                return new ControlFactory.PairKey<string, string>(SharedHolder3302.GetInvoiceKey(a), InstanceHost118.GetPartyName(a));
+                return new Singletons.Pair<string, string>(SharedHolder3302.GetInvoiceKey(a), InstanceHost118.GetPartyName(a));
             }
 
-            internal GSTR2AReconcile BuildSummaryB(IGrouping<ControlFactory.PairKey<string, string>, GSTR2AReconcile> a)
+            internal GSTR2AReconcile BuildSummaryB(IGrouping<Singletons.Pair<string, string>, GSTR2AReconcile> a)
             {
                 return a.First();
             }
@@ -745,9 +745,9 @@ namespace LORDADOR
             /// The invoice key is wrapped in a SingleKey so it can serve as the grouping key for
             /// AggregateReconcileGroup.
             /// </summary>
-            internal ControlFactory.SingleKey<string> SingleKeyOf(GSTR2AReconcile a)
+            internal Singletons.SingleKey<string> SingleKeyOf(GSTR2AReconcile a)
             {
-                return new ControlFactory.SingleKey<string>(SharedHolder3302.GetInvoiceKey(a));
+                return new Singletons.SingleKey<string>(SharedHolder3302.GetInvoiceKey(a));
             }
 
             /// <summary>
@@ -759,7 +759,7 @@ namespace LORDADOR
             /// it passes. Enumerable.Sum returns 0 for a filter nothing passes, and throws
             /// OverflowException if the decimal total overflows.
             /// </summary>
-            internal GSTR2AReconcile AggregateReconcileGroup(IGrouping<ControlFactory.SingleKey<string>, GSTR2AReconcile> group)
+            internal GSTR2AReconcile AggregateReconcileGroup(IGrouping<Singletons.SingleKey<string>, GSTR2AReconcile> group)
             {
                 GSTR2AReconcile summary = SingletonHolder33.CreateReconcile();
                 // group.First() cannot fail here, because a GroupBy group always holds at least

@@ -10,6 +10,7 @@ using GSTUtility;
 using Singletons;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -62,17 +62,17 @@ namespace LORDADOR
             /// The three CompositeKey/FirstOfGroup pairs (A, B, C) group by invoice key plus party
             /// name and then keep one record per group.
             /// </summary>
-            public static Func<GSTR2AReconcile, ControlFactory.PairKey<string, string>> CompositeKeyFuncA;
+            public static Func<GSTR2AReconcile, Singletons.Pair<string, string>> CompositeKeyFuncA;
 
-            public static Func<IGrouping<ControlFactory.PairKey<string, string>, GSTR2AReconcile>, GSTR2AReconcile> FirstOfGroupFuncA;
+            public static Func<IGrouping<Singletons.Pair<string, string>, GSTR2AReconcile>, GSTR2AReconcile> FirstOfGroupFuncA;
 
-            public static Func<GSTR2AReconcile, ControlFactory.PairKey<string, string>> CompositeKeyFuncB;
+            public static Func<GSTR2AReconcile, Singletons.Pair<string, string>> CompositeKeyFuncB;
 
-            public static Func<IGrouping<ControlFactory.PairKey<string, string>, GSTR2AReconcile>, GSTR2AReconcile> FirstOfGroupFuncB;
+            public static Func<IGrouping<Singletons.Pair<string, string>, GSTR2AReconcile>, GSTR2AReconcile> FirstOfGroupFuncB;
 
-            public static Func<GSTR2AReconcile, ControlFactory.PairKey<string, string>> CompositeKeyFuncC;
+            public static Func<GSTR2AReconcile, Singletons.Pair<string, string>> CompositeKeyFuncC;
 
-            public static Func<IGrouping<ControlFactory.PairKey<string, string>, GSTR2AReconcile>, GSTR2AReconcile> FirstOfGroupFuncC;
+            public static Func<IGrouping<Singletons.Pair<string, string>, GSTR2AReconcile>, GSTR2AReconcile> FirstOfGroupFuncC;
 
             public static Func<GSTR2AReconcile, string> ReconcileKeyTextC;
 
@@ -110,25 +110,25 @@ namespace LORDADOR
             /// The SingleKey/FirstOfSingleGroup pairs group by invoice key alone, so records from
             /// different parties that share an invoice key collapse into one.
             /// </summary>
-            public static Func<GSTR2AReconcile, ControlFactory.SingleKey<string>> SingleKeySelectorA;
+            public static Func<GSTR2AReconcile, Singletons.SingleKey<string>> SingleKeySelectorA;
 
-            public static Func<IGrouping<ControlFactory.SingleKey<string>, GSTR2AReconcile>, GSTR2AReconcile> FirstOfSingleGroupFuncA;
+            public static Func<IGrouping<Singletons.SingleKey<string>, GSTR2AReconcile>, GSTR2AReconcile> FirstOfSingleGroupFuncA;
 
             public static Func<GSTR2AReconcile, bool> ReconcileFlagFuncC;
 
             public static Func<GSTR2AReconcile, bool> ReconcileFlagFuncD;
 
-            public static Func<GSTR2AReconcile, ControlFactory.SingleKey<string>> SingleKeySelectorB;
+            public static Func<GSTR2AReconcile, Singletons.SingleKey<string>> SingleKeySelectorB;
 
-            public static Func<IGrouping<ControlFactory.SingleKey<string>, GSTR2AReconcile>, GSTR2AReconcile> FirstOfSingleGroupFuncB;
+            public static Func<IGrouping<Singletons.SingleKey<string>, GSTR2AReconcile>, GSTR2AReconcile> FirstOfSingleGroupFuncB;
 
             public static Func<GSTR2AReconcile, bool> ReconcileFlagFuncE;
 
             public static Func<GSTR2AReconcile, bool> ReconcileFlagFuncF;
 
-            public static Func<GSTR2AReconcile, ControlFactory.SingleKey<string>> SingleKeySelectorC;
+            public static Func<GSTR2AReconcile, Singletons.SingleKey<string>> SingleKeySelectorC;
 
-            public static Func<IGrouping<ControlFactory.SingleKey<string>, GSTR2AReconcile>, GSTR2AReconcile> FirstOfSingleGroupFuncC;
+            public static Func<IGrouping<Singletons.SingleKey<string>, GSTR2AReconcile>, GSTR2AReconcile> FirstOfSingleGroupFuncC;
 
             public static Func<GSTR2AReconcile, bool> ReconcileFlagFuncG;
 
@@ -289,9 +289,9 @@ namespace LORDADOR
             /// Pairs invoice key with party name, so two parties using the same invoice key stay in
             /// separate groups. The Alt and B variants build the same pair.
             /// </summary>
-            internal ControlFactory.PairKey<string, string> CompositeKeyOf(GSTR2AReconcile reconcile)
+            internal Singletons.Pair<string, string> CompositeKeyOf(GSTR2AReconcile reconcile)
             {
-                return new ControlFactory.PairKey<string, string>(SharedHolder3302.GetInvoiceKey(reconcile), InstanceHost118.GetPartyName(reconcile));
+                return new Singletons.Pair<string, string>(SharedHolder3302.GetInvoiceKey(reconcile), InstanceHost118.GetPartyName(reconcile));
             }
 
             /// <summary>
@@ -299,29 +299,29 @@ namespace LORDADOR
             /// GroupBy keeps source order inside a group, so the record kept is the earliest one in
             /// the input.
             /// </summary>
-            internal GSTR2AReconcile FirstReconcileOfGroup(IGrouping<ControlFactory.PairKey<string, string>, GSTR2AReconcile> group)
+            internal GSTR2AReconcile FirstReconcileOfGroup(IGrouping<Singletons.Pair<string, string>, GSTR2AReconcile> group)
             {
                 GSTR2AReconcile first = Enumerable.First<GSTR2AReconcile>(System.Linq.Enumerable.AsEnumerable<GSTR2AReconcile>(group));
                 return first;
             }
 
-            internal ControlFactory.PairKey<string, string> CompositeKeyOfAlt(GSTR2AReconcile reconcile)
+            internal Singletons.Pair<string, string> CompositeKeyOfAlt(GSTR2AReconcile reconcile)
             {
-                return new ControlFactory.PairKey<string, string>(SharedHolder3302.GetInvoiceKey(reconcile), InstanceHost118.GetPartyName(reconcile));
+                return new Singletons.Pair<string, string>(SharedHolder3302.GetInvoiceKey(reconcile), InstanceHost118.GetPartyName(reconcile));
             }
 
-            internal GSTR2AReconcile FirstReconcileOfGroupAlt(IGrouping<ControlFactory.PairKey<string, string>, GSTR2AReconcile> group)
+            internal GSTR2AReconcile FirstReconcileOfGroupAlt(IGrouping<Singletons.Pair<string, string>, GSTR2AReconcile> group)
             {
                 GSTR2AReconcile first = Enumerable.First<GSTR2AReconcile>(System.Linq.Enumerable.AsEnumerable<GSTR2AReconcile>(group));
                 return first;
             }
 
-            internal ControlFactory.PairKey<string, string> CompositeKeyOfB(GSTR2AReconcile reconcile)
+            internal Singletons.Pair<string, string> CompositeKeyOfB(GSTR2AReconcile reconcile)
             {
-                return new ControlFactory.PairKey<string, string>(SharedHolder3302.GetInvoiceKey(reconcile), InstanceHost118.GetPartyName(reconcile));
+                return new Singletons.Pair<string, string>(SharedHolder3302.GetInvoiceKey(reconcile), InstanceHost118.GetPartyName(reconcile));
             }
 
-            internal GSTR2AReconcile FirstReconcileOfGroupB(IGrouping<ControlFactory.PairKey<string, string>, GSTR2AReconcile> group)
+            internal GSTR2AReconcile FirstReconcileOfGroupB(IGrouping<Singletons.Pair<string, string>, GSTR2AReconcile> group)
             {
                 GSTR2AReconcile first = Enumerable.First<GSTR2AReconcile>(System.Linq.Enumerable.AsEnumerable<GSTR2AReconcile>(group));
                 return first;
@@ -448,16 +448,16 @@ namespace LORDADOR
             /// Wraps only the invoice key, so grouping by it ignores party name. SingleKeyOfAlt and
             /// SingleKeyOfB build the same key.
             /// </summary>
-            internal ControlFactory.SingleKey<string> SingleKeyOf(GSTR2AReconcile reconcile)
+            internal Singletons.SingleKey<string> SingleKeyOf(GSTR2AReconcile reconcile)
             {
-                return new ControlFactory.SingleKey<string>(SharedHolder3302.GetInvoiceKey(reconcile));
+                return new Singletons.SingleKey<string>(SharedHolder3302.GetInvoiceKey(reconcile));
             }
 
             /// <summary>
             /// Overload for single-key groups. Groups are never empty, and the first record in
             /// input order is kept.
             /// </summary>
-            internal GSTR2AReconcile FirstReconcileOfGroup(IGrouping<ControlFactory.SingleKey<string>, GSTR2AReconcile> group)
+            internal GSTR2AReconcile FirstReconcileOfGroup(IGrouping<Singletons.SingleKey<string>, GSTR2AReconcile> group)
             {
                 GSTR2AReconcile first = Enumerable.First<GSTR2AReconcile>(System.Linq.Enumerable.AsEnumerable<GSTR2AReconcile>(group));
                 return first;
@@ -511,12 +511,12 @@ namespace LORDADOR
                 return ConstantLookup.ConstantLookup2(1737752) != 0;
             }
 
-            internal ControlFactory.SingleKey<string> SingleKeyOfAlt(GSTR2AReconcile reconcile)
+            internal Singletons.SingleKey<string> SingleKeyOfAlt(GSTR2AReconcile reconcile)
             {
-                return new ControlFactory.SingleKey<string>(SharedHolder3302.GetInvoiceKey(reconcile));
+                return new Singletons.SingleKey<string>(SharedHolder3302.GetInvoiceKey(reconcile));
             }
 
-            internal GSTR2AReconcile FirstReconcileOfGroupAlt(IGrouping<ControlFactory.SingleKey<string>, GSTR2AReconcile> group)
+            internal GSTR2AReconcile FirstReconcileOfGroupAlt(IGrouping<Singletons.SingleKey<string>, GSTR2AReconcile> group)
             {
                 GSTR2AReconcile first = Enumerable.First<GSTR2AReconcile>(System.Linq.Enumerable.AsEnumerable<GSTR2AReconcile>(group));
                 return first;
@@ -566,12 +566,12 @@ namespace LORDADOR
                 return ConstantLookup.ConstantLookup2(1737800) != 0;
             }
 
-            internal ControlFactory.SingleKey<string> SingleKeyOfB(GSTR2AReconcile reconcile)
+            internal Singletons.SingleKey<string> SingleKeyOfB(GSTR2AReconcile reconcile)
             {
-                return new ControlFactory.SingleKey<string>(SharedHolder3302.GetInvoiceKey(reconcile));
+                return new Singletons.SingleKey<string>(SharedHolder3302.GetInvoiceKey(reconcile));
             }
 
-            internal GSTR2AReconcile FirstReconcileOfGroupB(IGrouping<ControlFactory.SingleKey<string>, GSTR2AReconcile> group)
+            internal GSTR2AReconcile FirstReconcileOfGroupB(IGrouping<Singletons.SingleKey<string>, GSTR2AReconcile> group)
             {
                 GSTR2AReconcile first = System.Linq.Enumerable.First<GSTR2AReconcile>(System.Linq.Enumerable.AsEnumerable<GSTR2AReconcile>(group));
                 return first;

@@ -9,6 +9,7 @@ using GSTBLL;
 using System.Data;
 using System.Linq;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     /// <summary>

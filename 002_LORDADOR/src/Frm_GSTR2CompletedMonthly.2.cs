@@ -155,8 +155,8 @@ namespace LORDADOR
             this.sourceMonth = _PremiseId;
             this.gstinPeriod = _Fyear;
             this.gstinStateCode = _MonthId;
-            Ctrl._UCtrl.SetText(labelFooterA, GlobalVariable.AssesseName);
-            Ctrl._UCtrl.SetText(_GstinNo_TB, GlobalVariable.GstinNo);
+            Ctrl._UCtrl.SetText(labelFooterA, GlobalVariable.Global_AsseesseName);
+            Ctrl._UCtrl.SetText(_GstinNo_TB, GlobalVariable.Global_GSTN);
             Ctrl._UCtrl.SetText(labelFooterB, GlobalUtility.GetFinancialYear(this.gstinPeriod));
             Ctrl._UCtrl.SetText(labelTotalCount, GlobalUtility.GetStringMonth(this.gstinStateCode));
             ApplyReportAccess();
@@ -257,10 +257,10 @@ namespace LORDADOR
                                 if ((BllGeneralFun.GetValue(dataSetD.Tables[5], Constants._TableNamePreferredAlgo) != DBNull.Value))
                                 {
                                     purchaseComparisonBll = new GST_PurchageMonthlyComparison_BLL();
-                                    // The assessee id here comes from GlobalVariable.Assesse_Id,
+                                    // The assessee id here comes from GlobalVariable.Global_AsseesseID,
                                     // not from the value passed to SendOption. The algorithm name
                                     // is read from the same table as the check above.
-                                    purchaseComparisonBll.GetPreferredAlgo(GlobalVariable.Assesse_Id, BllGeneralFun.GetValue(dataSetD.Tables[5], Constants._colChoosenAlgorithmName).ToString());
+                                    purchaseComparisonBll.GetPreferredAlgo(GlobalVariable.Global_AsseesseID, BllGeneralFun.GetValue(dataSetD.Tables[5], Constants._colChoosenAlgorithmName).ToString());
                                 }
                             }
                             // Either source having rows is enough to continue. The nested checks

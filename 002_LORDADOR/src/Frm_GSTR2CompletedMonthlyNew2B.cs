@@ -20,6 +20,7 @@ using System.Net.Mail;
 using System.Net.Http;
 using Ionic.Zip;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
@@ -119,7 +120,7 @@ namespace LORDADOR
         {
             try
             {
-                string dateTime = GlobalVariable.ConvertTimeStampToString(GlobalVariable.GSTIN);
+                string dateTime = GlobalVariable.ConvertTimeStampToString(GlobalVariable.Global_GSTN);
 
                 int status_cd = 0;
 
@@ -131,9 +132,9 @@ namespace LORDADOR
 
                     StatusBar.SetStatusText(StringTable.LookupString(599451));
 
-                    LORDADOR.selvinex.GSTNResultOfStatusInfo result = GSTApiUtility.GSTNAPI.Get_GSTNResultOfStatus(GlobalVariable.APIUserData, GlobalVariable.GSTIN, GlobalVariable.ref_location_code, GlobalVariable.CFS, return_period, RefID, "", dateTime, out status_cd);
+                    LORDADOR.selvinex.GSTNResultOfStatusInfo result = GSTApiUtility.GSTNAPI.Get_GSTNResultOfStatus(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, GlobalVariable.ref_location_code, GlobalVariable.CFS, return_period, RefID, "", dateTime, out status_cd);
 
-                    filingStatusHelper = new DataTableHelper(GlobalVariable.iCompID, GlobalVariable.ibranchid, GlobalVariable.GSTIN, Name, GlobalVariable.iuserid, GlobalVariable.KeyStr);
+                    filingStatusHelper = new DataTableHelper(GlobalVariable.iCompID, GlobalVariable.ibranchid, GlobalVariable.Global_GSTN, Name, GlobalVariable.Global_UserId, GlobalVariable.KeyStr);
 
                     // "P" is matched without regard to case. "ER" below is matched exactly, so a
                     // lowercase "er" reaches the final branch, which handles it the same way.
@@ -370,7 +371,7 @@ namespace LORDADOR
         {
             GSTBLL.Print_GSTReport_BLL printReportBLL = new GSTBLL.Print_GSTReport_BLL();
 
-            reportDataSet = GSTBLL.Print_GSTReport_BLL.GetGSTReportDetails(printReportBLL, GlobalVariable.CFS, GlobalVariable.ref_location_code, GlobalVariable.iuserid, GlobalVariable.iCompID, GlobalVariable.ibranchid, StringTable.LookupString(600518), out LastException);
+            reportDataSet = GSTBLL.Print_GSTReport_BLL.GetGSTReportDetails(printReportBLL, GlobalVariable.CFS, GlobalVariable.ref_location_code, GlobalVariable.Global_UserId, GlobalVariable.iCompID, GlobalVariable.ibranchid, StringTable.LookupString(600518), out LastException);
 
             printReportBLL = null;
         }
@@ -404,7 +405,7 @@ namespace LORDADOR
         {
             jsonBuilder.Append(StringTable.LookupString(115845) + Environment.NewLine);
 
-            jsonBuilder.Append(StringTable.LookupString(600543) + GlobalVariable.GSTIN + StringTable.LookupString(144774) + Environment.NewLine);
+            jsonBuilder.Append(StringTable.LookupString(600543) + GlobalVariable.Global_GSTN + StringTable.LookupString(144774) + Environment.NewLine);
 
             string[] periodParts = new string[5];
 

@@ -7,6 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

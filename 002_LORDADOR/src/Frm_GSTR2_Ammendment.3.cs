@@ -14,6 +14,7 @@ using WebtelException;
 using WebtelDownload;
 using System.Linq;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 #endregion
 
 

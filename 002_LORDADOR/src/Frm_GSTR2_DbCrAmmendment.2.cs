@@ -8,6 +8,7 @@ using GSTBLL;
 using WebControl;
 using WebtelException;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using GSTBLL;
 using GSTUtility;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 #endregion
 namespace LORDADOR

@@ -4,6 +4,7 @@ namespace LORDADOR
     using System;
     using System.Data;
     using System.Windows.Forms;
+    using StatusBar = Singletons.StatusBar;
 
     public partial class Frm_GSTR2_IMPG : Form
     {

@@ -6,6 +6,7 @@ using GSTBLL;
 using Microsoft.Office.Interop;
 using Singletons;
 using webtelgstnapi = LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -9,6 +9,7 @@ using WebControlCS.WebDataGridView;
 using GSTUtility;
 using WebtelException;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class Frm_GSTR2_IMPGSEZ_Annually : Form

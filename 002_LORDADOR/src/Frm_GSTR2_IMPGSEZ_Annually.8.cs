@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Singletons;
 using webtelgstnapi = LORDADOR.selvinex;
 using Excel = Microsoft.Office.Interop.Excel;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

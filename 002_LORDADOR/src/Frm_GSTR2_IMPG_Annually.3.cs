@@ -10,6 +10,7 @@ using GSTUtility;
 using WebtelException;
 using WebControlCS.WebDataGridView;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

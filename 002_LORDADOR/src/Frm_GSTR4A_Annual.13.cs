@@ -7,6 +7,7 @@ using NPOI.SS.UserModel;
 using Singletons;
 using unvell.ReoGrid;
 using unvell.ReoGrid.IO;
+using StatusBar = Singletons.StatusBar;
 
 
 namespace LORDADOR

@@ -8,6 +8,7 @@ namespace LORDADOR
     using System.Windows.Forms;
     using TBUtility;
     using LORDADOR.selvinex;
+    using StatusBar = Singletons.StatusBar;
 
     public partial class Frm_GSTR4A_Annual : Form
     {

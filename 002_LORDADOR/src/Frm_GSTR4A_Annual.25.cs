@@ -8,6 +8,7 @@ using Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic.CompilerServices;
 using Singletons;
 using System.Text;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

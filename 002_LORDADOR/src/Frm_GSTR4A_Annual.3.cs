@@ -19,6 +19,7 @@ using LORDADOR;
 using System.Text.RegularExpressions;
 using System.Drawing.Drawing2D;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class Frm_GSTR4A_Annual : Form

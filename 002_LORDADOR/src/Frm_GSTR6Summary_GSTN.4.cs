@@ -10,6 +10,7 @@ namespace LORDADOR
     using Newtonsoft.Json;
     using Singletons;
     using LORDADOR.selvinex;
+    using StatusBar = Singletons.StatusBar;
 
     public partial class Frm_GSTR6Summary_GSTN : Form
     {

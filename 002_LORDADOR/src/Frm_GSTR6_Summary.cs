@@ -11,6 +11,7 @@ using GSTAPIUtility;
 using GSTEntity;
 using Singletons;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -13,6 +13,7 @@ using unvell.ReoGrid.DataFormat;
 using System.Linq;
 using Singletons;
 using ColumnHeader = System.Windows.Forms.ColumnHeader;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using GSTBLL;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

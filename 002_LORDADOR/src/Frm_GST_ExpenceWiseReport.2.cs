@@ -9,6 +9,7 @@ using TBUtility.Tally;
 using GSTEntity;
 using GSTBLL;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

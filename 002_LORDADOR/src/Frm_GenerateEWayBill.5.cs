@@ -34,6 +34,7 @@ using System.Net;
 using LORDADOR.Json.EwayBill;
 using Newtonsoft.Json;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -132,13 +132,13 @@ namespace LORDADOR
             fiscalYear = _Fyear;
             endNo = _MonthId;
             LabelGstin.Text = GlobalVariable.BusinessName;
-            LabelUserName.Text = GlobalVariable.GSTINNO;
+            LabelUserName.Text = GlobalVariable.Global_GSTN;
             LabelFiscalYear.Text = GeneralV.OnlyFirstYearToString(fiscalYear);
             LabelMonth.Text = GeneralV.ToMonthString(endNo);
             GeneralV.centerForm(this);
             // This sets a global used beyond this form: GSTINs starting with "24" get "HTTPS", all
             // others get "HTTP".
-            if (GlobalVariable.GSTINNO.StartsWith("24"))
+            if (GlobalVariable.Global_GSTN.StartsWith("24"))
             {
                 GlobalVariable.EWayServiceType = "HTTPS";
             }

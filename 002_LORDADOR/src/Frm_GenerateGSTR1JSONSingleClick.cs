@@ -11,6 +11,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using LORDADOR.tortaranapi;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

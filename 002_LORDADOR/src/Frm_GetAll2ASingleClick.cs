@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using GSTBLL;
 using Singletons;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

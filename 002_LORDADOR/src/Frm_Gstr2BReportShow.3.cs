@@ -17,6 +17,7 @@ using System.Collections;
 using System.Drawing.Drawing2D;
 using GSTAPIUtility;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 using static Singletons.ConstantLookup;
 using static Singletons.StringTable;
 

@@ -7,6 +7,7 @@ using Singletons;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.IO;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -16,6 +16,7 @@ using unvell.ReoGrid.IO;
 using static Singletons.ConstantLookup;
 using static Singletons.StringTable;
 using Excel = Microsoft.Office.Interop.Excel;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

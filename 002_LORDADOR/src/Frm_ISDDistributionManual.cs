@@ -12,6 +12,7 @@ using GSTUtility;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
@@ -199,7 +200,7 @@ namespace LORDADOR
             this._Fyear = _Fyear;
             this._MonthId = _MonthId;
             lblCompany.Text = GlobalVariable.ApplicationCompanyName;
-            lblGstin.Text = GlobalVariable.ApplicationPremiseGSTIN;
+            lblGstin.Text = GlobalVariable.Global_GSTN;
             lblMonth.Text = TextNormalizer.GetMonthName(this._MonthId);
             lblYear.Text = TextNormalizer.ShowFormDefaults(this._Fyear);
             _IsEligibleValue = _IsEligible;
@@ -234,7 +235,7 @@ namespace LORDADOR
             this._Fyear = _Fyear;
             this._MonthId = _MonthId;
             lblCompany.Text = GlobalVariable.ApplicationCompanyName;
-            lblGstin.Text = GlobalVariable.ApplicationPremiseGSTIN;
+            lblGstin.Text = GlobalVariable.Global_GSTN;
             lblMonth.Text = TextNormalizer.GetMonthName(this._MonthId);
             lblYear.Text = TextNormalizer.ShowFormDefaults(this._Fyear);
             _IsEligibleValue = _IsEligible;
@@ -514,7 +515,7 @@ namespace LORDADOR
             if (gstin.Length == Constant(1424028))
             {
                 dgvDistribution.Rows[rowIndex].DefaultCellStyle.BackColor = Alternate(rowIndex, 1424048, 1424036);
-                if (GlobalVariable.ApplicationPremiseGSTIN.Substring(0, 2) == gstin.Substring(0, 2))
+                if (GlobalVariable.Global_GSTN.Substring(0, 2) == gstin.Substring(0, 2))
                 {
                     GridCell(rowIndex, colCgstAsIgst).ReadOnly = Flag(1424076);
                     GridCell(rowIndex, colSgstAsIgst).ReadOnly = Flag(1424080);

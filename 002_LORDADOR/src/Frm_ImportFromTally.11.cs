@@ -12,6 +12,7 @@ using GSTEntity;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 #endregion
 
 namespace LORDADOR

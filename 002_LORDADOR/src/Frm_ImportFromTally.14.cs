@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using System.Xml;
 using GSTEntity;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -12,6 +12,7 @@ using System.Collections;
 using System.Xml;
 using System.Xml.Linq;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
 	public partial class Frm_ImportFromTally : Form

@@ -16,6 +16,7 @@ using System.Drawing.Imaging;
 using Ionic.Zip;
 using System.Net.NetworkInformation;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

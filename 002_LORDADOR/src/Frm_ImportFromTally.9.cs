@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Linq;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 
 namespace LORDADOR

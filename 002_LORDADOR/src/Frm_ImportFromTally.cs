@@ -13,6 +13,7 @@ using GSTUtility;
 using Singletons;
 using TBUtility.Tally;
 using WebControl;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -7,6 +7,7 @@ using GSTBLL;
 using GSTUtility;
 using GSTAPIUtility;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -99,7 +99,7 @@ namespace LORDADOR
             Fyear_ = _Fyear;
             MonthId_ = _MonthId;
             premiseNameLabel.Text = GlobalVariable.PremiseName;
-            gstinLabel.Text = GlobalVariable.GSTIN;
+            gstinLabel.Text = GlobalVariable.Global_GSTN;
             monthLabel.Text = CommFun.GetMonthName(MonthId_);
             yearLabel.Text = CommFun.GetYearName(Fyear_);
             // A nonzero value means the Eligible ITC type. It is shown in the title area and

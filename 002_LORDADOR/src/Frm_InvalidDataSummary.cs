@@ -232,7 +232,7 @@ namespace LORDADOR
             this.mMonth = _MonthId;
             // The names come from GlobalVariable, not from the ids passed in. They show whatever
             // assessee and premise are current globally.
-            this.assesseeLabel.Text = GlobalVariable.AssesseeName;
+            this.assesseeLabel.Text = GlobalVariable.Global_AsseesseName;
             this.premiseLabel.Text = GlobalVariable.PremiseName;
             this.monthValueLabel.Text = Months.GetMonthName(this.mMonth);
             this.yearValueLabel.Text = Months.GetFinancialYear(this.mfyear);

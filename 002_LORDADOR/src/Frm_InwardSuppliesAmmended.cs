@@ -8,6 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTBLL;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

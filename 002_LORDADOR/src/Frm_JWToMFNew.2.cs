@@ -19,6 +19,7 @@ using unvell.ReoGrid.IO;
 using WebControl;
 using WebControlCSGST;
 using WebtelException;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -13,6 +13,7 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.DataFormat;
 using WebtelException;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

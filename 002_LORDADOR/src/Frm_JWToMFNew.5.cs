@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using GSTEntity;
 using Singletons;
 using unvell.ReoGrid;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

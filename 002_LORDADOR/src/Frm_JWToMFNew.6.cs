@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Singletons;
 using unvell.ReoGrid;
 using webtelgstnapi = LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -11,6 +11,7 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 using WebtelException;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

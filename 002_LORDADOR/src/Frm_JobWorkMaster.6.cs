@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Singletons;
 using unvell.ReoGrid;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

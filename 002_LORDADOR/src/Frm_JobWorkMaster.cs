@@ -16,6 +16,7 @@ using unvell.ReoGrid.Rendering;
 using unvell.ReoGrid.DataFormat;
 using RegistrationCommn;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -105,7 +105,7 @@ namespace LORDADOR
 
 
             lblBusinessNameValue.Text = GlobalVariable.Global_CompanyName;
-            lblGSTINValue.Text = GlobalVariable.Global_CompanyGSTIN;
+            lblGSTINValue.Text = GlobalVariable.Global_GSTN;
             // Shows the financial year as a span, e.g. 2023 becomes "2023-2024".
             lblYearValue.Text = Fyear.ToString() + "-" + (Fyear + 1).ToString();
             // A month id with no name shows an empty label instead of null.
@@ -339,7 +339,7 @@ namespace LORDADOR
             {
 
                 V_Json.Append(StringTable.LookupString(115845));
-                V_Json.Append(StringTable.LookupString(882018) + GlobalVariable.Global_CompanyGSTIN + StringTable.LookupString(144774));
+                V_Json.Append(StringTable.LookupString(882018) + GlobalVariable.Global_GSTN + StringTable.LookupString(144774));
                 V_Json.Append(StringTable.LookupString(882039) + Arg_FYearId.ToString() + StringTable.LookupString(144774));
                 // The profile value follows the category boxes in the same order as the save. With
                 // no box ticked it falls back to the first lookup.

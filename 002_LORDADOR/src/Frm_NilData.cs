@@ -8,6 +8,7 @@ using GSTAPIUtility;
 using GSTEntity;
 using GSTBLL;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 
 namespace LORDADOR

@@ -14,6 +14,7 @@ using WebtelDownload;
 using WebControlCS.WebDataGridView;
 using GSTAPIUtility;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

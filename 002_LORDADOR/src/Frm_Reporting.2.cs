@@ -7,6 +7,7 @@ namespace LORDADOR
     using System.Windows.Forms;
     using Singletons;
     using WebControl;
+    using StatusBar = Singletons.StatusBar;
 
     public partial class Frm_Reporting : Form
     {

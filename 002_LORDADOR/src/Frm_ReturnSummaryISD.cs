@@ -11,6 +11,7 @@ using GSTUtility;
 using Newtonsoft.Json;
 using Singletons;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -10,6 +10,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using WebControl;
+using StatusBar = Singletons.StatusBar;
 using static Singletons.ConstantLookup;
 using static Singletons.StringTable;
 
@@ -156,7 +157,7 @@ namespace LORDADOR
             mPremiseId = _PremiseId;
             mAssesseeId = _AssesseeId;
             mReturnType = _objReturnType;
-            labelSummary3.Text = GlobalVariable.Global_AssesseeName;
+            labelSummary3.Text = GlobalVariable.Global_AsseesseName;
             labelSummary2.Text = Sentinel4173.CurrentSessionKey();
             labelFiscalYear.Text = TextNormalizer.ShowFormDefaults(mFyear);
             labelMonth.Text = TextNormalizer.GetMonthShortName(mMonthId);

@@ -192,7 +192,7 @@ namespace LORDADOR
             WinFormControl.Set_ComboList(cmbStateCode);
             WinFormControl.Set_ComboList(cmbPlaceOfSupply);
 
-            lblAssesseeName.Text = GlobalVariable.AssesseeName;
+            lblAssesseeName.Text = GlobalVariable.Global_AsseesseName;
             lblPremisesName.Text = GlobalVariable.PremisesName;
             lblFinancialYear.Text = GSTUtility.Tools.Get_Combo_FinancialYear_Desc_From_Code(m_Financial_Year);
             lblMonth.Text = GSTUtility.Tools.Get_Month_Name(m_month);

@@ -147,7 +147,7 @@ namespace LORDADOR
 
             lbl_Year.Text = UtilityModule.AccYearToString(accyear_id);
             lbl_CompanyName.Text = GlobalVariable.CompanyName;
-            lbl_CompanyGstin.Text = GlobalVariable.CompanyGSTIN;
+            lbl_CompanyGstin.Text = GlobalVariable.Global_GSTN;
             lbl_CompanyName.Text = GlobalVariable.CompanyName;
         }
 

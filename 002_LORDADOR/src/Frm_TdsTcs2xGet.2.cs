@@ -13,6 +13,7 @@ using Newtonsoft.Json;
 using Singletons;
 using LORDADOR.selvinex;
 using Excel = Microsoft.Office.Interop.Excel;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -10,6 +10,7 @@ using System.Linq;
 using System.Windows.Forms;
 using WebControl;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
@@ -82,8 +83,8 @@ namespace LORDADOR
             FYear = _Fyear;
             MonthId = _MonthId;
             //Set Assesee name
-            lblAssesseeValue.Text = GlobalVariable.AssesseeName;
-            lblGstinValue.Text = GlobalVariable.GSTIN;
+            lblAssesseeValue.Text = GlobalVariable.Global_AsseesseName;
+            lblGstinValue.Text = GlobalVariable.Global_GSTN;
             //Set Period
             lblFyearValue.Text = TextNormalizer.ShowFormDefaults(FYear);
             lblMonthValue.Text = TextNormalizer.GetMonthName(MonthId);
@@ -166,9 +167,9 @@ namespace LORDADOR
             // This period is built from the global month and year rather than the form's MonthId
             // and FYear, and the year is appended unchanged for every month. Month 2 with year
             // 2017 gives the formatted month followed by 2017.
-            int intPeriod = GlobalVariable.MonthId;
+            int intPeriod = GlobalVariable.Global_MonthId;
             string strMonth = intPeriod.ToString(StringTable.LookupString(73135));
-            intPeriod = GlobalVariable.FYear;
+            intPeriod = GlobalVariable.Global_Fyear;
             strPeriod = strMonth + intPeriod.ToString();
             objPortalUtility = new GSTINOnlinePortalUtility();
             // Without a portal session nothing is downloaded or saved.
@@ -251,7 +252,7 @@ namespace LORDADOR
             {
                 StatusBar.ShowWait();
                 StatusBar.SetWaitText("Initializing", StringTable.LookupString(53112) + TextNormalizer.GetMonthName(MonthId));
-                strGSTIN = clsApplicationSetting.GetPrepareGSTIN(GlobalVariable.GSTIN);
+                strGSTIN = clsApplicationSetting.GetPrepareGSTIN(GlobalVariable.Global_GSTN);
                 GSTNResultOfGSTR2X_Total objResult;
                 int intValue;
                 // Months 1 to 3 close the financial year, so their period carries the next
@@ -269,7 +270,7 @@ namespace LORDADOR
                     intValue = Convert.ToInt32(MonthId);
                     strPeriod = intValue.ToString(StringTable.LookupString(73135)) + FYear.ToString();
                 }
-                objResult = GSTINOnlinePortalUtility.OnlinePortalAPIUtility.DownloadGSTR2X_TdsTcs(GlobalVariable.APIUserData, GlobalVariable.GSTIN, MonthId, FYear,
+                objResult = GSTINOnlinePortalUtility.OnlinePortalAPIUtility.DownloadGSTR2X_TdsTcs(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, MonthId, FYear,
                     strPeriod, strGSTIN, "", ConstantLookup.ConstantLookup2(1475716), out Status, ConstantLookup.ConstantLookup2(1475720) != 0);
                 if (objResult != null)
                 {

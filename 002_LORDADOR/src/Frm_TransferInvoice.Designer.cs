@@ -6,6 +6,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using WebControl;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

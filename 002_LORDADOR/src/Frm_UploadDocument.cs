@@ -14,6 +14,7 @@ namespace LORDADOR
     using GSTDALC;
     using GSTEntity;
     using Singletons;
+    using StatusBar = Singletons.StatusBar;
 
     /// <summary>
     /// Upload window for the reconciliation documents. It has eight file slots in four two-slot

@@ -10,6 +10,7 @@ using unvell.ReoGrid.Events;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.CellTypes;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -10,6 +10,7 @@ using GSTAPIUtility;
 using GSTUtility;
 using WebControl;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -10,6 +10,7 @@ using GSTUtility;
 using WebGSTUtil;
 using LORDADOR.selvinex;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
@@ -118,7 +119,7 @@ namespace LORDADOR
             Res = CommonBLL.CheckInternet();
             if (Res > 0)
             {
-                string gstin = GSTNAuthenticate.CheckLogin(GlobalVariable.GSTN);
+                string gstin = GSTNAuthenticate.CheckLogin(GlobalVariable.Global_GSTN);
                 string strCaptchaDate = "";
                 string strSystemDate = "";
                 long intlCAY = 0;
@@ -139,7 +140,7 @@ namespace LORDADOR
                         // sent without asking.
                         if (CommonUtilityBLL.CurrentDBDate(GlobalVariable.APIUserData) > intlCAY)
                         {
-                            GSTNResultOfGSTR1Total apiRespGSTR1 = GSTNAPI.GetGSTR1Total(GlobalVariable.APIUserData, GlobalVariable.GSTN, "", "", "", GlobalVariable.AccountsMonthCode, Common.GetUserFinancialYear(), ret_period, gstin, lCookies, lMID, out Res, false);
+                            GSTNResultOfGSTR1Total apiRespGSTR1 = GSTNAPI.GetGSTR1Total(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, "", "", "", GlobalVariable.AccountsMonthCode, Common.GetUserFinancialYear(), ret_period, gstin, lCookies, lMID, out Res, false);
 
                             if (apiRespGSTR1 != null)
                             {
@@ -182,7 +183,7 @@ namespace LORDADOR
                                     StatusBar.Show();
                                     StatusBar.SetTitle("GSTR1 > " + SectionName + " Data");
                                     StatusBar.SetMessage("Please wait while data is being retrieved...");
-                                    GSTNResultOfGSTR1Total apiRespGSTR1 = GSTNAPI.GetGSTR1Total(GlobalVariable.APIUserData, GlobalVariable.GSTN, "", "", "", GlobalVariable.AccountsMonthCode, Common.GetUserFinancialYear(), ret_period, gstin, lCookies, lMID, out Res, false);
+                                    GSTNResultOfGSTR1Total apiRespGSTR1 = GSTNAPI.GetGSTR1Total(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, "", "", "", GlobalVariable.AccountsMonthCode, Common.GetUserFinancialYear(), ret_period, gstin, lCookies, lMID, out Res, false);
 
                                     if (apiRespGSTR1 != null)
                                     {
@@ -222,7 +223,7 @@ namespace LORDADOR
                                 StatusBar.Show();
                                 StatusBar.SetTitle("GSTR1 > " + SectionName + " Data");
                                 StatusBar.SetMessage("Please wait while data is being retrieved...");
-                                GSTNResultOfGSTR1Total apiRespGSTR1 = GSTNAPI.GetGSTR1Total(GlobalVariable.APIUserData, GlobalVariable.GSTN, "", "", "", GlobalVariable.AccountsMonthCode, Common.GetUserFinancialYear(), ret_period, gstin, lCookies, lMID, out Res, false);
+                                GSTNResultOfGSTR1Total apiRespGSTR1 = GSTNAPI.GetGSTR1Total(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, "", "", "", GlobalVariable.AccountsMonthCode, Common.GetUserFinancialYear(), ret_period, gstin, lCookies, lMID, out Res, false);
 
                                 if (apiRespGSTR1 != null)
                                 {
@@ -257,7 +258,7 @@ namespace LORDADOR
                     {
                         GSTNResultOfGSTR1Total apiRespGSTR1 = new GSTNResultOfGSTR1Total();
                         // This path passes whatever lCookies holds, which may be empty.
-                        apiRespGSTR1 = GSTNAPI.GetGSTR1Total(GlobalVariable.APIUserData, GlobalVariable.GSTN, "", "", "", GlobalVariable.AccountsMonthCode, Common.GetUserFinancialYear(), ret_period, gstin, lCookies, lMID, out Res, false);
+                        apiRespGSTR1 = GSTNAPI.GetGSTR1Total(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, "", "", "", GlobalVariable.AccountsMonthCode, Common.GetUserFinancialYear(), ret_period, gstin, lCookies, lMID, out Res, false);
                         if (apiRespGSTR1 != null)
                         {
                             if (apiRespGSTR1.data != null && apiRespGSTR1.data.HsnSummary != null)
@@ -302,7 +303,7 @@ namespace LORDADOR
                 else if (SectionName == "B2B Invoices")
                 {
                     // B2B
-                    GSTNResultOfGSTR1Total apiRespGSTR1B2B = GSTNAPI.GetGSTR1B2B(GlobalVariable.APIUserData, GlobalVariable.GSTN, GlobalVariable.AccountsMonthCode, Common.GetUserFinancialYear(), ret_period, "", "", gstin, out Res, false);
+                    GSTNResultOfGSTR1Total apiRespGSTR1B2B = GSTNAPI.GetGSTR1B2B(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, GlobalVariable.AccountsMonthCode, Common.GetUserFinancialYear(), ret_period, "", "", gstin, out Res, false);
                     if (apiRespGSTR1B2B != null)
                     {
                         if (apiRespGSTR1B2B.data != null && apiRespGSTR1B2B.data.b2b != null)
@@ -345,7 +346,7 @@ namespace LORDADOR
                 else if (SectionName == "B2CL Invoices")
                 {
                     // B2CL
-                    GSTNResultOfGSTR1Total apiRespGSTR1B2CL = GSTNAPI.GetGSTR1B2CL(GlobalVariable.APIUserData, GlobalVariable.GSTN, GlobalVariable.AccountsMonthCode, Common.GetUserFinancialYear(), ret_period, gstin, out Res, false);
+                    GSTNResultOfGSTR1Total apiRespGSTR1B2CL = GSTNAPI.GetGSTR1B2CL(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, GlobalVariable.AccountsMonthCode, Common.GetUserFinancialYear(), ret_period, gstin, out Res, false);
                     // Unlike HSN and B2B, the remaining sections do not hand a status "2" reply to
                     // PeriodLoader; the method returns false for it.
                     if (apiRespGSTR1B2CL != null)
@@ -382,7 +383,7 @@ namespace LORDADOR
                 else if (SectionName == "B2B Amended Invoices")
                 {
                     // B2BA
-                    GSTNResultOfGSTR1Total apiRespGSTR1B2BA = GSTNAPI.GetGSTR1B2BA(GlobalVariable.APIUserData, GlobalVariable.GSTN, GlobalVariable.AccountsMonthCode, Common.GetUserFinancialYear(), ret_period, gstin, out Res, false);
+                    GSTNResultOfGSTR1Total apiRespGSTR1B2BA = GSTNAPI.GetGSTR1B2BA(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, GlobalVariable.AccountsMonthCode, Common.GetUserFinancialYear(), ret_period, gstin, out Res, false);
                     if (apiRespGSTR1B2BA != null)
                     {
                         if (apiRespGSTR1B2BA.data != null && apiRespGSTR1B2BA.data.b2ba != null)
@@ -417,7 +418,7 @@ namespace LORDADOR
                 else if (SectionName == "B2CL Amended Invoices")
                 {
                     // B2CLA
-                    GSTNResultOfGSTR1Total apiRespGSTR1B2CLA = GSTNAPI.GetGSTR1B2CLA(GlobalVariable.APIUserData, GlobalVariable.GSTN, GlobalVariable.AccountsMonthCode, Common.GetUserFinancialYear(), ret_period, "", gstin, out Res, false);
+                    GSTNResultOfGSTR1Total apiRespGSTR1B2CLA = GSTNAPI.GetGSTR1B2CLA(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, GlobalVariable.AccountsMonthCode, Common.GetUserFinancialYear(), ret_period, "", gstin, out Res, false);
                     if (apiRespGSTR1B2CLA != null)
                     {
                         if (apiRespGSTR1B2CLA.data != null && apiRespGSTR1B2CLA.data.b2cla != null)
@@ -452,7 +453,7 @@ namespace LORDADOR
                 else if (SectionName == "B2C Invoices")
                 {
                     // B2CS
-                    GSTNResultOfGSTR1Total apiRespGSTR1B2CS = GSTNAPI.GetGSTR1B2CS(GlobalVariable.APIUserData, GlobalVariable.GSTN, GlobalVariable.AccountsMonthCode, Common.GetUserFinancialYear(), ret_period, "", gstin, out Res, false);
+                    GSTNResultOfGSTR1Total apiRespGSTR1B2CS = GSTNAPI.GetGSTR1B2CS(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, GlobalVariable.AccountsMonthCode, Common.GetUserFinancialYear(), ret_period, "", gstin, out Res, false);
                     if (apiRespGSTR1B2CS != null)
                     {
                         if (apiRespGSTR1B2CS.data != null && apiRespGSTR1B2CS.data.b2cs != null)

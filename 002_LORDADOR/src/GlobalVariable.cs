@@ -31,7 +31,7 @@ namespace LORDADOR
     /// Process-wide session state for the running tool. Every member is static, so there is one
     /// copy per process and every form reads and writes the same values.
     /// </summary>
-    public class GlobalVariable
+    public partial class GlobalVariable
     {
         
         public static string GSTServiceType = "API";

@@ -8,6 +8,7 @@ using GSTEntity;
 using GSTBLL;
 using Newtonsoft.Json;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -5,6 +5,7 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using webtelgstnapi = LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

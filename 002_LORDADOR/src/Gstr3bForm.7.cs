@@ -128,9 +128,9 @@ namespace LORDADOR
 			this.SubmitReturn(0);
 			if (this.CheckTotals())
 			{
-                if (Convert.ToString(GlobalVariable.Gstin) != "")
+                if (Convert.ToString(GlobalVariable.Global_GSTN) != "")
                 {
-                    if (Convert.ToString(GlobalVariable.UserName) != "")
+                    if (Convert.ToString(GlobalVariable.Global_UserName) != "")
                     {
                         this.cagr = "";
                         // A month of zero or less returns without any message.
@@ -153,7 +153,7 @@ namespace LORDADOR
                                 return;
                             }
                             string text = this.caib.Text.Trim();
-                            GstFilingReportBuilder builder = new GstFilingReportBuilder(GlobalVariable.CompanyId, GlobalVariable.FinYearId, GlobalVariable.SessionKey, GlobalVariable.UserId, GlobalVariable.Gstin);
+                            GstFilingReportBuilder builder = new GstFilingReportBuilder(GlobalVariable.CompanyId, GlobalVariable.FinYearId, GlobalVariable.SessionKey, GlobalVariable.Global_UserId, GlobalVariable.Global_GSTN);
                             // The first call sets cafw, and the second call reads it, so their
                             // order must stay.
                             builder.czcp(text, referenceId, ReturnType.GSTR3B.ToString(), out this.cafw, "", "");
@@ -184,9 +184,9 @@ namespace LORDADOR
 			this.SubmitReturn(0);
 			if (this.CheckTotals())
 			{
-                if (Convert.ToString(GlobalVariable.Gstin) != "")
+                if (Convert.ToString(GlobalVariable.Global_GSTN) != "")
                 {
-                    if (Convert.ToString(GlobalVariable.UserName) != "")
+                    if (Convert.ToString(GlobalVariable.Global_UserName) != "")
                     {
                         this.cagr = "";
                         if (GlobalVariable.ReturnMonth <= 0)

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Data;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class Gstr3bForm : Form

@@ -15,6 +15,7 @@ using WebControl;
 using GSTUtility;
 using Singletons;
 using Excel = Microsoft.Office.Interop.Excel;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -12,6 +12,7 @@ using unvell.ReoGrid.DataFormat;
 using GSTBLL;
 using GSTEntity;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 
 

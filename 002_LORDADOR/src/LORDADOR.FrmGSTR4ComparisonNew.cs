@@ -13,6 +13,7 @@ using System.Collections;
 using System.Diagnostics;
 using Singletons;
 using webtelgstnapi = LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
@@ -197,9 +198,9 @@ namespace LORDADOR
                     {
                         // The auth token is the Base64 form of the user id and is rebuilt for
                         // every row.
-                        string authtoken = GSTBLL.CommonBLL.GetBase64(GlobalVariable.UserId);
+                        string authtoken = GSTBLL.CommonBLL.GetBase64(GlobalVariable.Global_UserId);
                         int retcode = 0;
-                        getRP = new WebGSTUtil.MGSTR2().GSTNResultOfSearchTaxpayer(GlobalVariable.APIUserData, GlobalVariable.UserId, Convert.ToString(csay.Rows[i].Cells[ConstantLookup.ConstantLookup2(1344128)].Value), authtoken, out retcode);
+                        getRP = new WebGSTUtil.MGSTR2().GSTNResultOfSearchTaxpayer(GlobalVariable.APIUserData, GlobalVariable.Global_UserId, Convert.ToString(csay.Rows[i].Cells[ConstantLookup.ConstantLookup2(1344128)].Value), authtoken, out retcode);
                         // A null result or a Status other than "0" leaves the row unchanged and
                         // queues no statement. Such failures are not reported.
                         if ((getRP != null))

@@ -13,6 +13,7 @@ using GSTBLL;
 using WebtelException;
 using EWayBill;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

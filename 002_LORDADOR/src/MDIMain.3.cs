@@ -10,6 +10,7 @@ using GSTUtility;
 using System.ServiceModel;
 using System.Linq;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

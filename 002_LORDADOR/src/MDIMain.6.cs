@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Singletons;
 using GlobalVariable = LORDADOR.GlobalVariable;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

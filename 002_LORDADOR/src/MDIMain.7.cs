@@ -6,6 +6,7 @@ using GSTEntity;
 using GSTAPIUtility;
 using GSTDALC;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -33,7 +33,7 @@ namespace LORDADOR
 		private void GetOutwardSupplyDetails()
 		{
 			this.eway_OutwardSupply_BLL = new GSTBLL.GST_EwayOutwardSupply_BLL();
-			this.ds = (new GSTDALC.GST_EwayOutwardSupply_DALC()).Get_EwayOutwardSupply(this.eway_OutwardSupply_BLL, GlobalVariable.ASSESSEE_ID, GlobalVariable.PREMISES_ID, GlobalVariable.FYEAR, GlobalVariable.MONTH_ID, ref this.wex);
+			this.ds = (new GSTDALC.GST_EwayOutwardSupply_DALC()).Get_EwayOutwardSupply(this.eway_OutwardSupply_BLL, GlobalVariable.Global_AsseesseID, GlobalVariable.Global_PremiseID, GlobalVariable.Global_Fyear, GlobalVariable.Global_MonthId, ref this.wex);
 			this.eway_OutwardSupply_BLL = null;
 		}
 

@@ -833,7 +833,7 @@ namespace LORDADOR
             }
             GlobalVariable.LoadingMsg();
             DialogResult _DialogResult = HelpClass.ShowMsgBox(StringTable.LookupString(69879), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            GlobalVariable.InsertApiErrorLog(1, GlobalVariable.Global_PremiseId, GlobalVariable.Global_PremFinyear, 0L);
+            GlobalVariable.InsertApiErrorLog(1, GlobalVariable.Global_PremiseID, GlobalVariable.Global_PremFinyear, 0L);
             success = 3;
             errmsg = StringTable.LookupString(69879);
             return res;

@@ -13,6 +13,7 @@ using WebControl;
 using Newtonsoft.Json;
 using WebtelException;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -291,8 +291,8 @@ namespace LORDADOR
             // Every new attempt starts as "ORG". UpdateGSTRFillingStatus later replaces it with
             // the portal's status code.
             GstdetAdapter.DataEntGST_GSTRFilingStatus.status_cd = ("ORG");
-            GstdetAdapter.DataEntGST_GSTRFilingStatus.UPLOADED_BY = (GlobalVariable.gUserId);
-            GstdetAdapter.DataEntGST_GSTRFilingStatus.USER_NAME = (GlobalVariable.gUserName);
+            GstdetAdapter.DataEntGST_GSTRFilingStatus.UPLOADED_BY = (GlobalVariable.Global_UserId);
+            GstdetAdapter.DataEntGST_GSTRFilingStatus.USER_NAME = (GlobalVariable.Global_UserName);
             GstdetAdapter.DataEntGST_GSTRFilingStatus.GSTRF_FORM = (GSTRFormName);
             GstdetAdapter.DataEntGST_GSTRFilingStatus.DIV_CODE = (GlobalVariable.gDivCode);
             // Unlike the upload test, this check uses monthId and financialYear, and it maps the

@@ -8,6 +8,7 @@ using System.Net.Http.Headers;
 using System.Net;
 using Singletons;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -10,6 +10,7 @@ using WebControl;
 using GSTUtility;
 using GSTEntity;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

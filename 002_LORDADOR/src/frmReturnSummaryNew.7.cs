@@ -301,7 +301,7 @@ namespace LORDADOR
                 // Reached only when the GSTIN is empty. The saved step is reset to 0 and the
                 // screen goes back to the first tab.
                 MessageBox.Show(MessageString.GSPGstinNotConfigure, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                ClassMessageStaticMethod.SetCurrentStep(0, GlobalVariable.CompanyId, GlobalVariable.UserId, 0L);
+                ClassMessageStaticMethod.SetCurrentStep(0, GlobalVariable.CompanyId, GlobalVariable.Global_UserId, 0L);
                 ClassMessageStaticMethod.GoToFirstTab(this);
                 return;
             }
@@ -375,7 +375,7 @@ namespace LORDADOR
                 {
                     ClassMessageStaticMethod.SpashScreenCloseIfOpen();
                     MessageBox.Show(MessageString.GSPGstinNotConfigure, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    ClassMessageStaticMethod.SetCurrentStep(0, GlobalVariable.CompanyId, GlobalVariable.UserId, 0L);
+                    ClassMessageStaticMethod.SetCurrentStep(0, GlobalVariable.CompanyId, GlobalVariable.Global_UserId, 0L);
                     ClassMessageStaticMethod.GoToFirstTab(this);
                 }
             }

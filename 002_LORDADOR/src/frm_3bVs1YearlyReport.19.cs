@@ -10,6 +10,7 @@ using System.Net.Http.Headers;
 using System.Text;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

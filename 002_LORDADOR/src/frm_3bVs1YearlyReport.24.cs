@@ -12,6 +12,7 @@ using System.Linq;
 using GSTAPIUtility;
 using Singletons;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class frm_3bVs1YearlyReport : Form

@@ -114,7 +114,7 @@ namespace LORDADOR
                             if (!resflag)
                             {
                                 int returnCode = 0;
-                                GSTNResultOfGSTR1Total summary = GstrHelper.gstr1_getsummary(GlobalVariable.APIUserData, GlobalVariable.GSTIN, int.Parse((String)rlist1[m]), yr, dtfy, stateCode, out returnCode, isExceptionRequired: false);
+                                GSTNResultOfGSTR1Total summary = GstrHelper.gstr1_getsummary(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, int.Parse((String)rlist1[m]), yr, dtfy, stateCode, out returnCode, isExceptionRequired: false);
                                 if (summary != null && String.Equals(summary.Status, "NOT FOUND"))
                                 {
                                     WriteAuditEntry(summary.gstin, int.Parse(summary.fp.Substring(0, 2)), yr, 0, 0, 0);
@@ -134,7 +134,7 @@ namespace LORDADOR
                                 // Only a NOT FOUND on this second call is recorded and cached. Any
                                 // other outcome, including null, sets valfetch without adding
                                 // anything to response.
-                                summary = GstrHelper.gstr1_getsummary(GlobalVariable.APIUserData, GlobalVariable.GSTIN, int.Parse((String)rlist1[m]), yr, dtfy, stateCode, out returnCode, isExceptionRequired: false);
+                                summary = GstrHelper.gstr1_getsummary(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, int.Parse((String)rlist1[m]), yr, dtfy, stateCode, out returnCode, isExceptionRequired: false);
                                 if (summary != null && String.Equals(summary.Status, "NOT FOUND"))
                                 {
                                     WriteAuditEntry(summary.gstin, int.Parse(summary.fp.Substring(0, 2)), yr, 0, 0, 0);
@@ -222,7 +222,7 @@ namespace LORDADOR
                             if (!resflag)
                             {
                                 int returnCode = 0;
-                                GSTNResultOfGSTR1Total summary = GstrHelper.gstr1a_getsummary(GlobalVariable.APIUserData, GlobalVariable.GSTIN, int.Parse((String)rlist1[m]), yr, dtfy, stateCode, out returnCode, isExceptionRequired: false);
+                                GSTNResultOfGSTR1Total summary = GstrHelper.gstr1a_getsummary(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, int.Parse((String)rlist1[m]), yr, dtfy, stateCode, out returnCode, isExceptionRequired: false);
                                 if (summary != null && String.Equals(summary.Status, "NOT FOUND"))
                                 {
                                     WriteAuditEntry(summary.gstin, int.Parse(summary.fp.Substring(0, 2)), yr, 0, 0, 0);
@@ -235,7 +235,7 @@ namespace LORDADOR
                                     response.Add(summary);
                                     continue;
                                 }
-                                summary = GstrHelper.gstr1a_getsummary(GlobalVariable.APIUserData, GlobalVariable.GSTIN, int.Parse((String)rlist1[m]), yr, dtfy, stateCode, out returnCode, isExceptionRequired: false);
+                                summary = GstrHelper.gstr1a_getsummary(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, int.Parse((String)rlist1[m]), yr, dtfy, stateCode, out returnCode, isExceptionRequired: false);
                                 if (summary != null && String.Equals(summary.Status, "NOT FOUND"))
                                 {
                                     WriteAuditEntry(summary.gstin, int.Parse(summary.fp.Substring(0, 2)), yr, 0, 0, 0);
@@ -345,7 +345,7 @@ namespace LORDADOR
                             if (!resflag)
                             {
                                 int returnCode = 0;
-                                GSTNResultOfGSTR1Total summary = GstrHelper.gstr1_getsummarybysection(GlobalVariable.APIUserData, GlobalVariable.GSTIN, int.Parse((String)rlist1[m]), yr, dtfy, "", "", stateCode, out returnCode, false);
+                                GSTNResultOfGSTR1Total summary = GstrHelper.gstr1_getsummarybysection(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, int.Parse((String)rlist1[m]), yr, dtfy, "", "", stateCode, out returnCode, false);
                                 if (summary != null && String.Equals(summary.Status, "NOT FOUND"))
                                 {
                                     WriteAuditEntry(summary.gstin, int.Parse(summary.fp.Substring(0, 2)), yr, 0, 0, 0);
@@ -364,7 +364,7 @@ namespace LORDADOR
                                     // once more. A repeat NOT FOUND or INITIATED is handled as in
                                     // the other branches, and anything else sets valfetch. The
                                     // repeat result is never added to response.
-                                    summary = GstrHelper.gstr1_getsummarybysection(GlobalVariable.APIUserData, GlobalVariable.GSTIN, int.Parse((String)rlist1[m]), yr, dtfy, "", "", stateCode, out returnCode, false);
+                                    summary = GstrHelper.gstr1_getsummarybysection(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, int.Parse((String)rlist1[m]), yr, dtfy, "", "", stateCode, out returnCode, false);
                                     if (summary != null && String.Equals(summary.Status, "NOT FOUND"))
                                     {
                                         WriteAuditEntry(summary.gstin, int.Parse(summary.fp.Substring(0, 2)), yr, 0, 0, 0);

@@ -103,7 +103,7 @@ namespace LORDADOR
 								// The first attempt passes true. An "ER" result or a listed error
 								// code is appended to totals so the caller sees it. Any other
 								// outcome is retried with false.
-								GSTNResultOfGSTR1Total fetched = GSTNAuthAPI.GetGSTR1_TOTAL(GlobalVariable.APIUserData, GlobalVariable.gGSTNo, Convert.ToInt32(months[index]), i, filter.dypl, Module1.gGetFinStartDate(GlobalVariable.gGSTNo), out recordCount, true);
+								GSTNResultOfGSTR1Total fetched = GSTNAuthAPI.GetGSTR1_TOTAL(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, Convert.ToInt32(months[index]), i, filter.dypl, Module1.gGetFinStartDate(GlobalVariable.Global_GSTN), out recordCount, true);
 								if (fetched != null && Operators.CompareString(Conversions.ToString(fetched.status), "ER", false) == 0)
 								{
 									this.WriteAuditEntry(Conversions.ToString(fetched.inum), Convert.ToInt32(fetched.iamt), i, 1, 2, 20);
@@ -118,7 +118,7 @@ namespace LORDADOR
 								{
 									// Retry with false. Anything except "ER", including null, sets
 									// the method result.
-									fetched = GSTNAuthAPI.GetGSTR1_TOTAL(GlobalVariable.APIUserData, GlobalVariable.gGSTNo, Convert.ToInt32(months[index]), i, filter.dypl, Module1.gGetFinStartDate(GlobalVariable.gGSTNo), out recordCount, false);
+									fetched = GSTNAuthAPI.GetGSTR1_TOTAL(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, Convert.ToInt32(months[index]), i, filter.dypl, Module1.gGetFinStartDate(GlobalVariable.Global_GSTN), out recordCount, false);
 									if (fetched != null && Operators.CompareString(Conversions.ToString(fetched.status), "ER", false) == 0)
 									{
 										this.WriteAuditEntry(Conversions.ToString(fetched.inum), Convert.ToInt32(fetched.iamt), i, 3, 0, 14);
@@ -214,7 +214,7 @@ namespace LORDADOR
 								// The first attempt passes true. "ER" results and listed-code
 								// results are appended to summaries. Anything else is retried once
 								// with false.
-								GSTNResultOfGSTR1SummaryOutward fetched = GSTNAuthAPI.GetGSTR1_SUMMARY_OUTWARD(GlobalVariable.APIUserData, GlobalVariable.gGSTNo, Convert.ToInt32(months[index]), i, filter.dypo, Module1.gGetFinStartDate(GlobalVariable.gGSTNo), out recordCount, true);
+								GSTNResultOfGSTR1SummaryOutward fetched = GSTNAuthAPI.GetGSTR1_SUMMARY_OUTWARD(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, Convert.ToInt32(months[index]), i, filter.dypo, Module1.gGetFinStartDate(GlobalVariable.Global_GSTN), out recordCount, true);
 								if (fetched != null && Operators.CompareString(Conversions.ToString(fetched.status), "ER", false) == 0)
 								{
 									this.WriteAuditEntry(Conversions.ToString(fetched.chksum), Convert.ToInt32(fetched.docnum), i, 52, 2, 30);
@@ -227,7 +227,7 @@ namespace LORDADOR
 								}
 								else
 								{
-									fetched = GSTNAuthAPI.GetGSTR1_SUMMARY_OUTWARD(GlobalVariable.APIUserData, GlobalVariable.gGSTNo, Convert.ToInt32(months[index]), i, filter.dypo, Module1.gGetFinStartDate(GlobalVariable.gGSTNo), out recordCount, false);
+									fetched = GSTNAuthAPI.GetGSTR1_SUMMARY_OUTWARD(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, Convert.ToInt32(months[index]), i, filter.dypo, Module1.gGetFinStartDate(GlobalVariable.Global_GSTN), out recordCount, false);
 									if (fetched != null && Operators.CompareString(Conversions.ToString(fetched.status), "ER", false) == 0)
 									{
 										this.WriteAuditEntry(Conversions.ToString(fetched.chksum), Convert.ToInt32(fetched.docnum), i, 54, 0, 37);
@@ -346,7 +346,7 @@ namespace LORDADOR
 								int recordCount = 0;
 								// This overload takes an extra empty string and passes false on
 								// the first call too.
-								GSTNResultOfGSTR1Total fetched = GSTNAuthAPI.GetGSTR1_TOTAL(GlobalVariable.APIUserData, GlobalVariable.gGSTNo, Convert.ToInt32(months[index]), i, filter.dypr, "", Module1.gGetFinStartDate(GlobalVariable.gGSTNo), out recordCount, false);
+								GSTNResultOfGSTR1Total fetched = GSTNAuthAPI.GetGSTR1_TOTAL(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, Convert.ToInt32(months[index]), i, filter.dypr, "", Module1.gGetFinStartDate(GlobalVariable.Global_GSTN), out recordCount, false);
 								if (fetched != null && Operators.CompareString(Conversions.ToString(fetched.status), "ER", false) == 0)
 								{
 									this.WriteAuditEntry(Conversions.ToString(fetched.inum), Convert.ToInt32(fetched.iamt), i, 98, 2, 20);
@@ -364,7 +364,7 @@ namespace LORDADOR
 										// The repeat call is identical to the first one. Only "ER"
 										// and "PE" are acted on, and any other reply sets the
 										// result.
-										fetched = GSTNAuthAPI.GetGSTR1_TOTAL(GlobalVariable.APIUserData, GlobalVariable.gGSTNo, Convert.ToInt32(months[index]), i, filter.dypr, "", Module1.gGetFinStartDate(GlobalVariable.gGSTNo), out recordCount, false);
+										fetched = GSTNAuthAPI.GetGSTR1_TOTAL(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, Convert.ToInt32(months[index]), i, filter.dypr, "", Module1.gGetFinStartDate(GlobalVariable.Global_GSTN), out recordCount, false);
 										if (fetched != null && Operators.CompareString(Conversions.ToString(fetched.status), "ER", false) == 0)
 										{
 											this.WriteAuditEntry(Conversions.ToString(fetched.inum), Convert.ToInt32(fetched.iamt), i, 3, 2, 20);

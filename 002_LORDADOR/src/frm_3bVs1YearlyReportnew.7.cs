@@ -6,6 +6,7 @@ using Newtonsoft.Json;
 using GSTUtility;
 using Singletons;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

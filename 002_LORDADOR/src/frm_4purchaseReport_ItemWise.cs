@@ -11,6 +11,7 @@ using WebControl;
 using GSTUtility;
 using GSTEntity;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

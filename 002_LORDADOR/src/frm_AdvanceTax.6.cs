@@ -16,6 +16,7 @@ using System.Windows.Forms;
 using unvell.ReoGrid;
 using WebtelException;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -86,7 +86,7 @@ namespace LORDADOR
                         // as the supplier GSTIN.
                         if (Operators.CompareString(Common.cStr(new_JRegisterRow.SupplierDetail.HEADER_JSON), "", false) == 0)
                         {
-                            advanceTaxBll.Data_AdvanceTaxMaster.str_SupplierGSTIN = GlobalVariable.CompanyGSTIN;
+                            advanceTaxBll.Data_AdvanceTaxMaster.str_SupplierGSTIN = GlobalVariable.Global_GSTN;
                         }
                         else
                         {

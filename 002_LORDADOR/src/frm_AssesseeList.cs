@@ -19,6 +19,7 @@ using System.Linq;
 using NPOI.SS.UserModel;
 using System.Management;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

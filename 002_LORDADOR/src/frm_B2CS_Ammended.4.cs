@@ -4,6 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using unvell.ReoGrid;
 using unvell.ReoGrid.IO;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

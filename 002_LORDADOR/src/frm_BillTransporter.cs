@@ -12,6 +12,7 @@ using Singletons;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
@@ -112,7 +113,7 @@ namespace LORDADOR
             this._PremiseId = _PremiseId;
 
             assesseeNameLabel.Text = GlobalVariable.LedgerNameTransport;
-            premiseNameLabel.Text = GlobalVariable.GSTIN;
+            premiseNameLabel.Text = GlobalVariable.Global_GSTN;
 
             AddworksheetInReoGrid();
             panelError.Height = ConstantLookup.ConstantLookup2(693820);

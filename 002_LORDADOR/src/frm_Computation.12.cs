@@ -16,6 +16,7 @@ using WebtelException;
 using DevExpress.XtraGrid.Columns;
 using WebControlCSGST;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -16,6 +16,7 @@ using WebtelException;
 using GSTAPIUtility;
 using WebtelDownload;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using WebtelException;
 using DevExpress.XtraSplashScreen;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class frm_Computation : Form

@@ -40,7 +40,7 @@ namespace LORDADOR
             {
                 DataSet data = TaskStatusBal.DoComputation("portalComputation", DateBal.GetFinancialYearDate(year),
                              DateBal.GetToFinancialYearDate(year), GlobalVariable.SelectedGStr_Type, GlobalVariable.DataLocation,
-                             GlobalVariable.GSTIN, year, GlobalVariable.Carry2AData, GlobalVariable.GSTR2A_CarryForwardDate, GlobalVariable.IsYearEnabled);
+                             GlobalVariable.Global_GSTN, year, GlobalVariable.Carry2AData, GlobalVariable.GSTR2A_CarryForwardDate, GlobalVariable.IsYearEnabled);
                 // A null or table-less result skips merging but still returns the same code as a
                 // successful merge.
                 if (data != null && data.Tables.Count > 0)

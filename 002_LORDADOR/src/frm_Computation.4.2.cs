@@ -380,7 +380,7 @@ namespace LORDADOR
             if (zwy)
             {
                 SaveGSTR1AFromExcel frmExcel = new SaveGSTR1AFromExcel();
-                frmExcel.LoadData(GlobalVariable.CompanyId, GlobalVariable.YearId, GlobalVariable.GSTIN, GlobalVariable.UserId);
+                frmExcel.LoadData(GlobalVariable.CompanyId, GlobalVariable.YearId, GlobalVariable.Global_GSTN, GlobalVariable.Global_UserId);
                 frmExcel.ShowDialog();
                 // The refresh status is set to 1 after the import dialog closes, whether or not
                 // anything was imported.
@@ -404,7 +404,7 @@ namespace LORDADOR
                     IntegratedData.ForcedGC(this);
                     return;
                 }
-                ComputationReports.ShowChallanLedger(GlobalVariable.GSTIN, zxl, zxm);
+                ComputationReports.ShowChallanLedger(GlobalVariable.Global_GSTN, zxl, zxm);
                 return;
             }
             ShowNotRefreshedMessage();
@@ -505,7 +505,7 @@ namespace LORDADOR
         }
         void lnkPaymentHistory_Click(object sender, EventArgs e)
         {
-            ComputationReports.ShowPaymentHistory(GlobalVariable.CompanyId, GlobalVariable.YearId, GlobalVariable.GSTIN);
+            ComputationReports.ShowPaymentHistory(GlobalVariable.CompanyId, GlobalVariable.YearId, GlobalVariable.Global_GSTN);
         }
         void btnCalculation_Click(object sender, EventArgs e)
         {

@@ -29,7 +29,7 @@ namespace LORDADOR
             DataSet _dsBusinessGSTData = new DataSet();
 
             string loc_GSTStateCode = TextNormalizer.PeriodLoader();
-            string loc_GSTNo = GlobalVariable.GSTNo;
+            string loc_GSTNo = GlobalVariable.Global_GSTN;
 
             if ((int)GlobalVariable.AppOnlyFor == ConstantLookup.ConstantLookup2(1576440))
             {

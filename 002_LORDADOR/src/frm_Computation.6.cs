@@ -9,6 +9,7 @@ using System.Linq;
 using GSTBLL;
 using Microsoft.VisualBasic;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

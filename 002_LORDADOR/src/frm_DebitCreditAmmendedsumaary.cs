@@ -11,6 +11,7 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
 using WebtelException;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
@@ -154,7 +155,7 @@ namespace LORDADOR
             this._Fyear = _Fyear;
             this._MonthId = _MonthId;
 
-            LabelUserName.Text = GlobalVariable.GlobalGstIn;
+            LabelUserName.Text = GlobalVariable.Global_GSTN;
             LabelCompanyName.Text = Sentinel4173.CurrentSessionKey();
             lblfinancialyear.Text = TextNormalizer.ShowFormDefaults(this._Fyear);
             if (_MonthId == 0)

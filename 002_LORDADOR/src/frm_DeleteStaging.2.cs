@@ -11,6 +11,7 @@ using GSTEntity;
 using GSTUtility;
 using System.Linq;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

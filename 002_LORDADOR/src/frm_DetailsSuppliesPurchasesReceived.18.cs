@@ -10,6 +10,7 @@ using GSTEntity;
 using Singletons;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
+using StatusBar = Singletons.StatusBar;
 
 
 

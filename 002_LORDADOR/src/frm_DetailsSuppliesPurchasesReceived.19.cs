@@ -11,6 +11,7 @@ using DordaviaException;
 using Excel = Microsoft.Office.Interop.Excel;
 using GSTAPIUtility;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 
 namespace LORDADOR

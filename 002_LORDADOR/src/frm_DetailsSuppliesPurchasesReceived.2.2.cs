@@ -215,7 +215,7 @@ namespace LORDADOR
         private void FSetMonthYear()
         {
             zbi = GlobalVariable.Month;
-            zax = GlobalVariable.MonthID;
+            zax = GlobalVariable.Global_MonthId;
             zay = GlobalVariable.YearID;
             zcv.Text = Dealer_Details.CMPName;
             zcu.Text = Dealer_Details.CMPGSTN;

@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using DordaviaException;
 using Singletons;
 using System.Collections;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using unvell.ReoGrid;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -179,7 +179,7 @@ namespace LORDADOR
                 this.Assesseeid = _Assesseeid;
             };
 
-            LabelStartDate.Text = GlobalVariable.Global_GstNo;
+            LabelStartDate.Text = GlobalVariable.Global_GSTN;
 
             LabelBusinessName.Text = GlobalVariable.Global_BusinessName;
 

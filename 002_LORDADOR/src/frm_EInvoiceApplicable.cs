@@ -97,7 +97,7 @@ namespace LORDADOR {
             // or any later year.
             if((i_param_finyear == 2017 && (i_param_month_id == 7 || i_param_month_id == 8 || i_param_month_id == 9)) || i_param_finyear > 2017) {
                 // Uses the global ids, not the ones passed to SendOption.
-                string s_check_string = "asseeseeId#" + GlobalVariable.AsseeseeId + "#premiseId#" + GlobalVariable.PremiseId;
+                string s_check_string = "asseeseeId#" + GlobalVariable.Global_AsseesseID + "#premiseId#" + GlobalVariable.Global_PremiseID;
                 a_param.Add(s_check_string);
                 bllGST = new GST_SettingMaster_BLL();
                 ds = bllGST.GetData(a_param , ref w_error);
@@ -148,7 +148,7 @@ namespace LORDADOR {
             dsAssesseeInfo = new DataSet();
             a_param = new ArrayList();
             if((i_param_finyear == 2017 && (i_param_month_id == 7 || i_param_month_id == 8 || i_param_month_id == 9)) || i_param_finyear > 2017) {
-                a_param.Add("asseeseeId#" + GlobalVariable.AsseeseeId);
+                a_param.Add("asseeseeId#" + GlobalVariable.Global_AsseesseID);
                 bllGST = new GST_SettingMaster_BLL();
                 dsAssesseeInfo = bllGST.GetData(a_param , ref w_error);
                 bllGST.Dispose();
@@ -156,7 +156,7 @@ namespace LORDADOR {
                     if(dsAssesseeInfo.Tables.Count <= 0 || dsAssesseeInfo.Tables[0].Rows.Count <= 0) {
                         a_param = new ArrayList();
                         dsAssesseeInfo = new DataSet();
-                        a_param.Add("" + GlobalVariable.AsseeseeId);
+                        a_param.Add("" + GlobalVariable.Global_AsseesseID);
                         dsAssesseeInfo = bllGST.GetData(a_param , ref w_error);
                         bllGST.Dispose();
                         if(dsAssesseeInfo != null && dsAssesseeInfo.Tables.Count > 0) {
@@ -165,7 +165,7 @@ namespace LORDADOR {
                             // per row. For example, assessee 5 with premise 2, year 2018 and form
                             // type 1 gives
                             // "action#3#asseeseeId#5#premiseId#2#year#2018#FormType#1".
-                            a_param.Add("" + GlobalVariable.AsseeseeId);
+                            a_param.Add("" + GlobalVariable.Global_AsseesseID);
                             foreach(DataRow dr in dsAssesseeInfo.Tables[0].Rows) {
                                 a_param.Add(string.Format("action#3#asseeseeId#{0}#premiseId#{1}#year#{2}#FormType#{3}" , dr["asseeseeId"].ToString() , dr["premiseId"].ToString() , i_param_finyear , i_FormType));
                             }

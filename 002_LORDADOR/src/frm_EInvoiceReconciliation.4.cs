@@ -12,6 +12,7 @@ using unvell.ReoGrid.Graphics;
 using Singletons;
 using LORDADOR.selvinex;
 using LORDADOR;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

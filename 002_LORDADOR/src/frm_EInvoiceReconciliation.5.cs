@@ -10,6 +10,7 @@ using WebtelException;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Linq;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

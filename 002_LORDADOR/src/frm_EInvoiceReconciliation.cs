@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using GSTEntity;
 using Singletons;
 using webtelgstnapi = LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class frm_EInvoiceReconciliation : System.Windows.Forms.Form

@@ -7,6 +7,7 @@ using GSTEntity;
 using GSTUtility;
 using EWayBill;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -15,6 +15,7 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Singletons;
 using unvell.ReoGrid;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -10,6 +10,7 @@ using WebtelException;
 using unvell.ReoGrid;
 using DevExpress.XtraEditors;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -29,6 +29,7 @@ using WebtelDownload;
 using Singletons;
 
 using Excel = Microsoft.Office.Interop.Excel;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

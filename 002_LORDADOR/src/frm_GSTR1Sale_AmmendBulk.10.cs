@@ -333,9 +333,9 @@ namespace LORDADOR
             }
 
 
-            // Exact string comparison with GlobalVariable.GSTIN. A null gstin, or one that differs
+            // Exact string comparison with GlobalVariable.Global_GSTN. A null gstin, or one that differs
             // only in case, is flagged.
-            List<PartywiseSaleSummary> lstEmtyGstin = lstPartywiseSaleSummary.Where(x => x.gstin != GlobalVariable.GSTIN).ToList();
+            List<PartywiseSaleSummary> lstEmtyGstin = lstPartywiseSaleSummary.Where(x => x.gstin != GlobalVariable.Global_GSTN).ToList();
             if (lstEmtyGstin != null)
             {
                 if (lstEmtyGstin.Count > 0)
@@ -386,7 +386,7 @@ namespace LORDADOR
             // reported under this heading.
             if (chxDate.CheckState == CheckState.Checked)
             {
-                List<PartywiseSaleSummary> lstinvAftr0117 = lstPartywiseSaleSummary.Where(x => x.gstin != GlobalVariable.GSTIN).ToList();
+                List<PartywiseSaleSummary> lstinvAftr0117 = lstPartywiseSaleSummary.Where(x => x.gstin != GlobalVariable.Global_GSTN).ToList();
                 if (lstinvAftr0117 != null)
                 {
                     if (lstinvAftr0117.Count > 0)

@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Columns;
 using Microsoft.VisualBasic;
 using System.Runtime.CompilerServices;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class frm_GSTR2AVendorMail : Form

@@ -20,6 +20,7 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Rendering;
 using unvell.ReoGrid.Formula;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

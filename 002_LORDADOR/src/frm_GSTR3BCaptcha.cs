@@ -106,9 +106,9 @@ namespace LORDADOR
                 return;
             }
             string strSessionID = "";
-            // The captcha is checked against GlobalVariable.GSTIN and App.ReturnPeriod(), whatever
+            // The captcha is checked against GlobalVariable.Global_GSTN and App.ReturnPeriod(), whatever
             // period the chosen job uses.
-            if (WebTelGSTBAL.SendCaptcha(objForm3BUpload, GlobalVariable.GSTIN, App.ReturnPeriod(), this.txtCaptcha.Text, out strSessionID))
+            if (WebTelGSTBAL.SendCaptcha(objForm3BUpload, GlobalVariable.Global_GSTN, App.ReturnPeriod(), this.txtCaptcha.Text, out strSessionID))
             {
                 string strResult = "";
 
@@ -138,13 +138,13 @@ namespace LORDADOR
                         string strMonth;
                         // Pads single-digit months: 4 becomes "04" and 11 stays "11". The "S",
                         // "VT" and filing paths repeat the same padding.
-                        if (GlobalVariable.ActiveMonthId >= 10)
+                        if (GlobalVariable.Global_MonthId >= 10)
                         {
-                            strMonth = GlobalVariable.ActiveMonthId.ToString();
+                            strMonth = GlobalVariable.Global_MonthId.ToString();
                         }
                         else
                         {
-                            strMonth = "0" + GlobalVariable.ActiveMonthId.ToString();
+                            strMonth = "0" + GlobalVariable.Global_MonthId.ToString();
                         }
                         string strLink = WebTelGSTBAL.GetSaveLink(objForm3BUpload, strMonth, GlobalVariable.ActiveGSTYear.ToString());
                         // A link of five characters or fewer counts as no link, and the dialog
@@ -162,18 +162,18 @@ namespace LORDADOR
                     else if (OpenType == "S")
                     {
                         string strMonth;
-                        if (GlobalVariable.ActiveMonthId >= 10)
+                        if (GlobalVariable.Global_MonthId >= 10)
                         {
-                            strMonth = GlobalVariable.ActiveMonthId.ToString();
+                            strMonth = GlobalVariable.Global_MonthId.ToString();
                         }
                         else
                         {
-                            strMonth = "0" + GlobalVariable.ActiveMonthId.ToString();
+                            strMonth = "0" + GlobalVariable.Global_MonthId.ToString();
                         }
                         string strReturnPeriod = strMonth + GlobalVariable.ActiveGSTYear.ToString();
                         // The last argument is false here and true for "VT"; otherwise both paths
                         // build the same period.
-                        if (WebTelGSTBAL.DownloadForm3B(objForm3BUpload, strReturnPeriod, GlobalVariable.GSTIN, false))
+                        if (WebTelGSTBAL.DownloadForm3B(objForm3BUpload, strReturnPeriod, GlobalVariable.Global_GSTN, false))
                         {
                             if (objForm3BUpload.res != "")
                             {
@@ -194,19 +194,19 @@ namespace LORDADOR
                     else if (OpenType == "VT")
                     {
                         string strMonth;
-                        if (GlobalVariable.ActiveMonthId >= 10)
+                        if (GlobalVariable.Global_MonthId >= 10)
                         {
-                            strMonth = GlobalVariable.ActiveMonthId.ToString();
+                            strMonth = GlobalVariable.Global_MonthId.ToString();
                         }
                         else
                         {
-                            strMonth = "0" + GlobalVariable.ActiveMonthId.ToString();
+                            strMonth = "0" + GlobalVariable.Global_MonthId.ToString();
                         }
 
                         LORDADOR.selvinex.GSTNResultOfGSTR3B_GETTOTAL gSTNResultOfGSTR3B_GETTOTAL_OT;
                         string strReturnPeriod = strMonth + GlobalVariable.ActiveGSTYear.ToString();
 
-                        if (WebTelGSTBAL.DownloadForm3B(objForm3BUpload, strReturnPeriod, GlobalVariable.GSTIN, true))
+                        if (WebTelGSTBAL.DownloadForm3B(objForm3BUpload, strReturnPeriod, GlobalVariable.Global_GSTN, true))
                         {
                             if (objForm3BUpload.res != "")
                             {
@@ -239,7 +239,7 @@ namespace LORDADOR
                                         GSTNResultOfGSTR3B jsonGST = JsonConvert.DeserializeObject<GSTNResultOfGSTR3B>(objForm3BUpload.res);
 
                                         this.Hide();
-                                        DialogResult dg = WebMessageBox.Show(WebTelJson.JSONSerializer(jsonGST).Replace("{0}", GlobalVariable.GSTIN).Replace("{1}", strReturnPeriod),
+                                        DialogResult dg = WebMessageBox.Show(WebTelJson.JSONSerializer(jsonGST).Replace("{0}", GlobalVariable.Global_GSTN).Replace("{1}", strReturnPeriod),
                                             GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     }
                                     catch
@@ -256,7 +256,7 @@ namespace LORDADOR
                     else if (OpenType == "YT")
                     {
                         // MonthId 3 gives "03" followed by the year. This path uses GSTIN from
-                        // SendOption1, not GlobalVariable.GSTIN.
+                        // SendOption1, not GlobalVariable.Global_GSTN.
                         string returnperiodG = Convert.ToDouble(MonthId).ToString("00") + GSTYear.ToString();
                         if (WebTelGSTBAL.DownloadForm3B(objForm3BUpload, returnperiodG, GSTIN, false))
                         {
@@ -294,13 +294,13 @@ namespace LORDADOR
                 // SendGSTR3B after its loop. A failed send shows a message for every type except
                 // "X", where it stays silent.
                 string strFileMonth;
-                if (GlobalVariable.ActiveMonthId >= 10)
+                if (GlobalVariable.Global_MonthId >= 10)
                 {
-                    strFileMonth = GlobalVariable.ActiveMonthId.ToString();
+                    strFileMonth = GlobalVariable.Global_MonthId.ToString();
                 }
                 else
                 {
-                    strFileMonth = "0" + GlobalVariable.ActiveMonthId.ToString();
+                    strFileMonth = "0" + GlobalVariable.Global_MonthId.ToString();
                 }
                 // RefrenceID is copied only on success, so it stays empty after a failed send.
                 if (WebTelGSTBAL.SendGSTR3B(objForm3BUpload, strFileMonth, GlobalVariable.ActiveGSTYear.ToString(), OpenType))
@@ -600,7 +600,7 @@ namespace LORDADOR
             {
                 int ResponseCode = 0;
                 int ret = 1;
-                LORDADOR.selvinex.GSTNResultOfStatusInfo s = WebTelGSTBAL.GetStatusInformation(GlobalVariable.APIUserData, GlobalVariable.GSTIN, this.monthId, gstYear, return_period, refID, "", txnID, out ResponseCode);
+                LORDADOR.selvinex.GSTNResultOfStatusInfo s = WebTelGSTBAL.GetStatusInformation(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, this.monthId, gstYear, return_period, refID, "", txnID, out ResponseCode);
 
                 // ret is always 1, so this depends only on ResponseCode being positive.
                 if (ResponseCode > 0 && ret > 0)

@@ -134,7 +134,7 @@ namespace LORDADOR
             labelYear.Text = TextNormalizer.ShowFormDefaults(fromPeriod);
 
             labelStateCode.Text = Sentinel4173.CurrentSessionKey();
-            labelGstin.Text = GlobalVariable.GSTIN;
+            labelGstin.Text = GlobalVariable.Global_GSTN;
 
             BuildSheetLayout();
             InitializeDataTables();

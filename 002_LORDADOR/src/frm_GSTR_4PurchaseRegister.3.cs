@@ -67,7 +67,7 @@ namespace LORDADOR
                 reportSheet.Cells["Z" + r].Data = obj.INV_DT_WITH_TIME;
                 // Shading applies only in the GSTVersion view with no filter. Filtered rows keep
                 // whatever colour they already had.
-                if (viewMode == GlobalVariable.GSTVersion && !filterActive)
+                if (viewMode == GlobalVariable.Global_GSTVersion && !filterActive)
                 {
                     string previousKey = currentSectionKey;
                     string inum = obj.INV_NO;

@@ -17,6 +17,7 @@ using WebtelException;
 
 using WebtelDownload;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 
 

@@ -10,6 +10,7 @@ using GSTBLL;
 using WebtelException;
 using Singletons;
 using webtelgstnapi = LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class Frm_GSTR_Certification2 : Form

@@ -15,6 +15,7 @@ using Singletons;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 using M = GSTBLL.GST_CDNUR_BLL;
+using StatusBar = Singletons.StatusBar;
 using static Singletons.ConstantLookup;
 using static Singletons.StringTable;
 

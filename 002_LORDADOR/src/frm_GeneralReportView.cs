@@ -9,6 +9,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
@@ -400,12 +401,12 @@ namespace LORDADOR
                 reportGrid.TransactionId = transId;
                 reportGrid.TransactionAmount = transAmnt;
                 reportGrid.TransactionDate = transDate;
-                reportGrid.Headers.Add(StringTable.LookupString(237170), GlobalVariable.UserID);
+                reportGrid.Headers.Add(StringTable.LookupString(237170), GlobalVariable.Global_UserId);
                 reportGrid.Headers.Add(StringTable.LookupString(237197), GlobalVariable.CurrentSessionKey);
                 Dictionary<string, string> headers = reportGrid.Headers;
                 string yearKey = StringTable.LookupString(74352);
-                // The year header uses GlobalVariable.FYear, not the _Fyear passed to SendOption.
-                int financialYear = GlobalVariable.FYear;
+                // The year header uses GlobalVariable.Global_Fyear, not the _Fyear passed to SendOption.
+                int financialYear = GlobalVariable.Global_Fyear;
                 headers.Add(yearKey, financialYear.ToString());
                 // The month header is added only for a positive month. The same rule decides the
                 // month handling in the query text.
@@ -459,7 +460,7 @@ namespace LORDADOR
             // The sales report is opened with the global taxpayer, branch, year and month, not
             // with the values stored by SendOption.
             Frm_ReportSale frm_R_Sale = QueryFactory.GetSaveToExcelEditFormula();
-            frm_R_Sale.SendReportIdByQry_Id(GlobalVariable.AssesseeID, GlobalVariable.PremiseID, GlobalVariable.FYear, GlobalVariable.MonthID);
+            frm_R_Sale.SendReportIdByQry_Id(GlobalVariable.Global_AsseesseID, GlobalVariable.Global_PremiseID, GlobalVariable.Global_Fyear, GlobalVariable.Global_MonthId);
             // Only an OK result reloads the report names and the stored report data. Any other
             // result leaves the lists as they are.
             if (frm_R_Sale.ShowDialog() == DialogResult.OK)

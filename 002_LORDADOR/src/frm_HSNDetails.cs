@@ -13,6 +13,7 @@ using WebtelException;
 using GSTBLL;
 using GSTEntity;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR {
 	/// <summary>
@@ -163,7 +164,7 @@ namespace LORDADOR {
 			this.__PremiseId = _PremiseId;
 			this.__AssesseeId = _AssesseeId;
 			this.__objReturnType = _objReturnType;
-			this.lblAssesseeName.Text = GlobalVariable.AssessName;
+			this.lblAssesseeName.Text = GlobalVariable.Global_AsseesseName;
 			this.lblGSTIN.Text = Sentinel4173.CurrentSessionKey();
 			this.pGridResellerInfo.Text = TextNormalizer.ShowFormDefaults(this.__FinYear);
 

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Singletons;
 using unvell.ReoGrid;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class frm_HSN_summary_outwardsupplies : System.Windows.Forms.Form

@@ -15,6 +15,7 @@ using LORDADOR.selvinex;
 using Newtonsoft.Json;
 using Singletons;
 using Excel = Microsoft.Office.Interop.Excel;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -12,6 +12,7 @@ using GSTBLL;
 using WebtelException;
 using Singletons;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

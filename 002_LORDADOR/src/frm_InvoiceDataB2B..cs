@@ -186,7 +186,7 @@ namespace LORDADOR
                         functions.WriteStatus(Properties.Resources.VerifyingCaptcha);
                         // On failure, message holds the portal's text, which is shown in the else
                         // branch below.
-                        if (challan.Login(GlobalVariable.username, GlobalVariable.password, objcaptcha.strcaptcha, out message))
+                        if (challan.Login(GlobalVariable.Global_UserName, GlobalVariable.password, objcaptcha.strcaptcha, out message))
                         {
                             // The captcha form is disposed on every outcome: here after a
                             // successful login, and in both failure branches below.
@@ -394,7 +394,7 @@ namespace LORDADOR
 
                     // A fresh builder is made for each check and is released at the end of the try
                     // block.
-                    stateHolder = new GstFilingReportBuilder(functions.getUserName(), functions.DateCreated(), GlobalVariable.gstin, GlobalVariable.StoreID_API, GlobalVariable.username);
+                    stateHolder = new GstFilingReportBuilder(functions.getUserName(), functions.DateCreated(), GlobalVariable.gstin, GlobalVariable.StoreID_API, GlobalVariable.Global_UserName);
                     string statusCode = Convert.ToString(objStatusInfo.status_cd);
                     if (statusCode == Global.GetFilingStatusSubmitID())
                     {

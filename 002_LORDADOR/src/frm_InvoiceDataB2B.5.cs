@@ -14,6 +14,7 @@ using GSTEntity;
 using GSTUtility;
 using Singletons;
 using webtelgstnapi = LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class frm_InvoiceDataB2B : Form

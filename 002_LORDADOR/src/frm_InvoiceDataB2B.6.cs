@@ -50,7 +50,7 @@ namespace LORDADOR
                         // and the mail notice path follows.
                         if (CommonFuction.GetIntPara(334) > lngresult)
                         {
-                            GSTNResultOfGSTR1Total Result = webtelgstnapi.GetGSTR1UsingUserGSTForOffline(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), "", "", "", btun, DefaultPeriodMonth, GlobalVariable.UserName, APIReturnperiod, GSTLib.GSTN_RequestfFlag.Summary, out intResult, false);
+                            GSTNResultOfGSTR1Total Result = webtelgstnapi.GetGSTR1UsingUserGSTForOffline(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), "", "", "", btun, DefaultPeriodMonth, GlobalVariable.Global_UserName, APIReturnperiod, GSTLib.GSTN_RequestfFlag.Summary, out intResult, false);
                             if (Result != null)
                             {
                                 if (Result.DATA != null)
@@ -87,11 +87,11 @@ namespace LORDADOR
                             {
                                 // The transaction number is shown with an "R-" prefix, so an
                                 // lngresult of 4521 appears as "R-4521".
-                                string[] Message = { "Data has been downloaded from server on TransactionNo", " R-" + lngresult, ", But due to Big data. <br> Please wait it will be exported to your registered mail dd ", GlobalVariable.UserName, ", Please Check your inbox After Receiving Mail Data Pleae do the offline B2B" };
+                                string[] Message = { "Data has been downloaded from server on TransactionNo", " R-" + lngresult, ", But due to Big data. <br> Please wait it will be exported to your registered mail dd ", GlobalVariable.Global_UserName, ", Please Check your inbox After Receiving Mail Data Pleae do the offline B2B" };
                                 if (MessageBox.Show(string.Concat(Message), GlobalVariable.ApplicationName, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
                                     AnimationShow("Please wait for download..." + SectionName, "Please do not close window until exported", true);
-                                    GSTNResultOfGSTR1Total Result = webtelgstnapi.GetGSTR1UsingUserGSTForOffline(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), "", "", "", btun, DefaultPeriodMonth, GlobalVariable.UserName, APIReturnperiod, GSTLib.GSTN_RequestfFlag.Summary, out intResult, false);
+                                    GSTNResultOfGSTR1Total Result = webtelgstnapi.GetGSTR1UsingUserGSTForOffline(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), "", "", "", btun, DefaultPeriodMonth, GlobalVariable.Global_UserName, APIReturnperiod, GSTLib.GSTN_RequestfFlag.Summary, out intResult, false);
                                     if (Result != null)
                                     {
                                         if (Result.DATA != null)
@@ -127,7 +127,7 @@ namespace LORDADOR
                                 // Without a prompt, a big-data result is downloaded at once rather
                                 // than waiting for the user's choice.
                                 AnimationShow("Please wait for download..." + SectionName, "Please do not close window until exported", true);
-                                GSTNResultOfGSTR1Total Result = webtelgstnapi.GetGSTR1UsingUserGSTForOffline(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), "", "", "", btun, DefaultPeriodMonth, GlobalVariable.UserName, APIReturnperiod, GSTLib.GSTN_RequestfFlag.Summary, out intResult, false);
+                                GSTNResultOfGSTR1Total Result = webtelgstnapi.GetGSTR1UsingUserGSTForOffline(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), "", "", "", btun, DefaultPeriodMonth, GlobalVariable.Global_UserName, APIReturnperiod, GSTLib.GSTN_RequestfFlag.Summary, out intResult, false);
                                 if (Result != null)
                                 {
                                     if (Result.DATA != null)
@@ -156,7 +156,7 @@ namespace LORDADOR
                         // This path is reached when the summary returned a non-empty party-wise
                         // result or a transaction number of 0 or less.
                         GSTNResultOfGSTR1Total result = new GSTNResultOfGSTR1Total();
-                        result = webtelgstnapi.GetGSTR1UsingUserGSTForOffline(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), "", "", "", btun, DefaultPeriodMonth, GlobalVariable.UserName, APIReturnperiod, GSTLib.GSTN_RequestfFlag.Summary, out intResult, false);
+                        result = webtelgstnapi.GetGSTR1UsingUserGSTForOffline(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), "", "", "", btun, DefaultPeriodMonth, GlobalVariable.Global_UserName, APIReturnperiod, GSTLib.GSTN_RequestfFlag.Summary, out intResult, false);
                         if (result != null)
                         {
                             // Of the B2B paths, only this one checks STATUS_CD. The paths above
@@ -185,7 +185,7 @@ namespace LORDADOR
                                 // On an ERROR status, the service is asked again through
                                 // GetGSTR1UsingUserGST. No section data is stored here, so the B2B
                                 // list keeps whatever it held before this call.
-                                bool Result4 = ccsservice.GetGSTR1UsingUserGST(Sentinel4173.CurrentSessionKey(), GlobalVariable.UserName, APIReturnperiod, out lngresult, out Partywiseresult);
+                                bool Result4 = ccsservice.GetGSTR1UsingUserGST(Sentinel4173.CurrentSessionKey(), GlobalVariable.Global_UserName, APIReturnperiod, out lngresult, out Partywiseresult);
                             }
                         }
                         AnimationHide();
@@ -193,7 +193,7 @@ namespace LORDADOR
                 }
                 else if (SectionName == "CDNR")
                 {
-                    GSTNResultOfGSTR1Total result = webtelgstnapi.GetGSTR1DataCDNR(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), btun, DefaultPeriodMonth, GlobalVariable.UserName
+                    GSTNResultOfGSTR1Total result = webtelgstnapi.GetGSTR1DataCDNR(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), btun, DefaultPeriodMonth, GlobalVariable.Global_UserName
                         , "", "", APIReturnperiod, out intResult, false);
                     if (result != null)
                     {
@@ -220,7 +220,7 @@ namespace LORDADOR
                 }
                 else if (SectionName == "CDNUR")
                 {
-                    GSTNResultOfGSTR1Total result = webtelgstnapi.GetGSTR1DataCDNUR(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), btun, DefaultPeriodMonth, GlobalVariable.UserName
+                    GSTNResultOfGSTR1Total result = webtelgstnapi.GetGSTR1DataCDNUR(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), btun, DefaultPeriodMonth, GlobalVariable.Global_UserName
                         , APIReturnperiod, out intResult, false);
                     if (result != null)
                     {
@@ -247,7 +247,7 @@ namespace LORDADOR
                 }
                 else if (SectionName == "EXP")
                 {
-                    GSTNResultOfGSTR1Total result = webtelgstnapi.GetGSTR1DataEXP(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), btun, DefaultPeriodMonth, GlobalVariable.UserName
+                    GSTNResultOfGSTR1Total result = webtelgstnapi.GetGSTR1DataEXP(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), btun, DefaultPeriodMonth, GlobalVariable.Global_UserName
                         , APIReturnperiod, out intResult, false);
                     if (result != null)
                     {

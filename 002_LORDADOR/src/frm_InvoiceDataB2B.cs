@@ -204,7 +204,7 @@ namespace LORDADOR
             premiseId = PremiseID;
             financialYear = Fyear;
             DefaultPeriodMonth = MonthId;
-            GeneralFunc.SetText(LabelCgstAmount, GlobalVariable.GSTNNumber);
+            GeneralFunc.SetText(LabelCgstAmount, GlobalVariable.Global_GSTN);
             GeneralFunc.SetText(LabelIgstAmount, GlobalVariable.MonthName);
             GeneralFunc.SetText(LabelCessAmount, Generic.GetFYear(financialYear));
             GeneralFunc.SetText(LabelPeriod, Generic.GetMonthFullName(DefaultPeriodMonth));

@@ -6,6 +6,7 @@ using LORDADOR.selvinex;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.IO;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -9,6 +9,7 @@ using WebControlCSGST;
 using LORDADOR.selvinex;
 using GSTFormResizer;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class frm_InvoiceDetails : Form

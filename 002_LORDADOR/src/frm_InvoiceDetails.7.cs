@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using Singletons;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -8,6 +8,7 @@ using System.Text;
 using System.Windows.Forms;
 using Singletons;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class frm_InvoiceDetails : Form

@@ -11,6 +11,7 @@ using GSTEntity;
 using GSTUtility;
 using Singletons;
 using Excel = Microsoft.Office.Interop.Excel;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using GSTBLL;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     public partial class frm_InwardSuppliesReceived_Unregistered : Form

@@ -73,7 +73,7 @@ namespace LORDADOR
 
         private void LoadUserValues()
         {
-            createdby = GlobalVariable.UserID;
+            createdby = GlobalVariable.Global_UserId;
             MenuID = GlobalVariable.MenuID;
         }
 

@@ -13,6 +13,7 @@ using GSTAPIUtility;
 using GSTDALC;
 using GSTBLL;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -11,6 +11,7 @@ using GSTUtility;
 using Singletons;
 using WebControlCS.WebTreeGridView;
 using WebtelException;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

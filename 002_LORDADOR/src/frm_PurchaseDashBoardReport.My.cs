@@ -26,7 +26,7 @@ public partial class frm_PurchaseDashBoardReport : Form
         Cursor.Current = Cursors.WaitCursor;
         Sync_Functions.LogDetails("IN Function ", "ClickOnMonthlybtn()");
         C2GSUtility.Dordavia_Font(this);
-        C2GSUtility.ApplyingFont(lblassesseename, GlobalVariable._AssesseeName);
+        C2GSUtility.ApplyingFont(lblassesseename, GlobalVariable.Global_AsseesseName);
         C2GSUtility.ApplyingFont(PeriodLabel, GlobalVariable._PremiseName);
         C2GSUtility.ApplyingFont(lblfyear, C2GlobalVariablesDeclaration._FY);
         if (monthid > 12)

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Resources;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -95,7 +95,7 @@ namespace LORDADOR
 		{
 			SplashScreenManager.ShowSplashScreen();
 			SplashScreenManager.SetWaitFormDescription("Please wait...");
-			sgstLabel.Text = GlobalVariable.GSTNNO;
+			sgstLabel.Text = GlobalVariable.Global_GSTN;
 			cgstLabel.Text = GlobalVariable.GetLegalName();
 			gstinLabel.Text = GlobalVariable.GetFinancialYear(Fyear);
 			SelectedOptions = new string[3];

@@ -11,6 +11,7 @@ using LORDADOR.selvinex;
 using Newtonsoft.Json;
 using RegistrationCommn;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 #endregion
 
 namespace LORDADOR

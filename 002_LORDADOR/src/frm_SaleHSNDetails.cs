@@ -11,6 +11,7 @@ using System.Linq;
 using System.Windows.Forms;
 using WebControl;
 using WebtelException;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -10,6 +10,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using unvell.ReoGrid;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -14,6 +14,7 @@ using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.IO;
 using Excel = Microsoft.Office.Interop.Excel;
 using Type = System.Type;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -299,7 +299,7 @@ namespace LORDADOR
 
         private void RefreshDetails()
         {
-            lbl_Assessee.Text = GlobalVariable.AssesseeName;
+            lbl_Assessee.Text = GlobalVariable.Global_AsseesseName;
             lbl_Premise.Text = GlobalVariable.PremiseName;
             lbl_FinYear.Text = GlobalFunction.GetFinancialYear(FinYear_ID);
             lbl_MonthQrt.Text = GlobalFunction.GetMonthQuarter(QrtID);

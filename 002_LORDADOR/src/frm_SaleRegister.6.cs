@@ -16,6 +16,7 @@ using WebGSTUtil;
 using WebtelException;
 using LORDADOR.Properties;
 using unvell.ReoGrid;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

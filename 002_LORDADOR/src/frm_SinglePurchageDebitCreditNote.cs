@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using WebControl;
 using WebtelException;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -11,6 +11,7 @@ using GSTEntity;
 using GSTBLL;
 using WebtelException;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -14,6 +14,7 @@ using WebControl;
 using WebGSTUtil;
 using GSTDALC;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 
 namespace LORDADOR

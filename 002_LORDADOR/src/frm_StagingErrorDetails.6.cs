@@ -18,6 +18,7 @@ using WebControlCS;
 using WebControlCS.WebDataGridView;
 using WebControlCSGST;
 using WebtelException;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -9,6 +9,7 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
 using WebControl;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

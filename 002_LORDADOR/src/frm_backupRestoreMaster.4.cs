@@ -15,6 +15,7 @@ using TBUtility;
 using GSTBLL;
 using System.Net.Http.Headers;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

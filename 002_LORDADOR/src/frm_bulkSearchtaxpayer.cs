@@ -8,6 +8,7 @@ using WebtelException;
 using LORDADOR.selvinex;
 using GSTBLL;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

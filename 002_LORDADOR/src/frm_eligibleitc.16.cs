@@ -7,6 +7,7 @@ using LORDADOR.selvinex;
 using GSTUtility;
 using Newtonsoft.Json;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
 

@@ -18,6 +18,7 @@ using System.Data.Common;
 using FormContCS;
 using GSTUtility;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

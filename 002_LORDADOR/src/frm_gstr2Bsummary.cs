@@ -13,6 +13,7 @@ using GSTBLL;
 using WebtelException;
 using Singletons;
 using Excel = Microsoft.Office.Interop.Excel;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -95,7 +95,7 @@ namespace LORDADOR
             this._MonthID = MonthId;
 
             premiseLabel.Text = string.Concat(": ", GlobalVariable.PremiseName);
-            assesseeLabel.Text = string.Concat(": ", GlobalVariable.AssesseeName);
+            assesseeLabel.Text = string.Concat(": ", GlobalVariable.Global_AsseesseName);
             yearLabel.Text = string.Concat(": ", CommonFunction.GetFinancialYear(_FYID));
             monthLabel.Text = string.Concat(": ", CommonFunction.GetMonthId(_MonthID));
             ShowDetails();

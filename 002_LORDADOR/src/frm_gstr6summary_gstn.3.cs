@@ -578,7 +578,7 @@ namespace LORDADOR
 
             GST_GSTRFilingModuleSteps_BLL objModuleStepsBLL = new GST_GSTRFilingModuleSteps_BLL();
             objModuleStepsBLL.DataEntGST_GSTRFilingModuleSteps.StartYear = GlobalVariable.StartYear;
-            objModuleStepsBLL.DataEntGST_GSTRFilingModuleSteps.UserID = GlobalVariable.UserID;
+            objModuleStepsBLL.DataEntGST_GSTRFilingModuleSteps.UserID = GlobalVariable.Global_UserId;
             objModuleStepsBLL.DataEntGST_GSTRFilingModuleSteps.GSTRForm = GSTRForm;
             objModuleStepsBLL.DataEntGST_GSTRFilingModuleSteps.AssesseeID = assesseeId;
             objModuleStepsBLL.DataEntGST_GSTRFilingModuleSteps.BranchID = branchId;

@@ -1070,10 +1070,10 @@ namespace LORDADOR
         {
             // Uses the global company, premise and period, not this form's values; rows are
             // reloaded only when the summary reports a deletion.
-            if (GlobalVariable.Global_PremiseId > 0)
+            if (GlobalVariable.Global_PremiseID > 0)
             {
                 FrmGSTR7Summary summaryForm = new FrmGSTR7Summary();
-                summaryForm.Sendoption(GlobalVariable.Global_CompanyId, GlobalVariable.Global_PremiseId, GlobalVariable.Global_FinancialYear, GlobalVariable.Global_MonthId, Str(435975));
+                summaryForm.Sendoption(GlobalVariable.Global_CompanyId, GlobalVariable.Global_PremiseID, GlobalVariable.Global_FinancialYear, GlobalVariable.Global_MonthId, Str(435975));
                 summaryForm.ShowDialog();
                 if (summaryForm.RecordDeleteStatus)
                 {

@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Singletons;
 using TBUtility.Tally;
+using StatusBar = Singletons.StatusBar;
 #endregion
 
 namespace LORDADOR

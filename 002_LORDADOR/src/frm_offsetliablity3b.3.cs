@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Linq;
 using Singletons;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -101,7 +101,7 @@ namespace LORDADOR
             guid = ConstantLookup.ConstantLookup2(947604);
 
             LangChanger.ChangeControlLang(this);
-            LegendLabel5.Text = GlobalVariable.Global_GSTIN;
+            LegendLabel5.Text = GlobalVariable.Global_GSTN;
             LegendLabel4.Text = GlobalVariable.Global_LegalName;
             LegendLabel7.Text = TextNormalizer.ShowFormDefaults(Fyear);
             BL_AssessID = AsseessID;

@@ -96,7 +96,7 @@ namespace LORDADOR
                     if (!IsLastPageFound)
                     {
                         int status_cd = Convert.ToInt32(Int32Statuscd.Success);
-                        GSTNResultOfGSTR1Total objGSTR1ResTotal = WebRequestAndAPI.GetGSTR1DetailsForCDNRA(GlobalVariable.APIUserData, GlobalVariable.GSTNNo, periodMonth, returnTypeIndex, returnPeriod, "", GlobalFuctions.GetStateCodeFromGSTN(GlobalVariable.GSTNNo), out status_cd, false);
+                        GSTNResultOfGSTR1Total objGSTR1ResTotal = WebRequestAndAPI.GetGSTR1DetailsForCDNRA(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, periodMonth, returnTypeIndex, returnPeriod, "", GlobalFuctions.GetStateCodeFromGSTN(GlobalVariable.Global_GSTN), out status_cd, false);
                         if (objGSTR1ResTotal != null && objGSTR1ResTotal.Status == "P")
                         {
                             LogPendingEntry(new UtilityFunctions().ConvertToJSON(objGSTR1ResTotal), Convert.ToInt32(objGSTR1ResTotal.FP.Substring(0, 2)), returnTypeIndex, 1002, 8, 0);
@@ -113,7 +113,7 @@ namespace LORDADOR
                         }
                         // This is a single retry that only accepts a pending status. A known error
                         // code in this second answer still counts as a failure.
-                        objGSTR1ResTotal = WebRequestAndAPI.GetGSTR1DetailsForCDNRA(GlobalVariable.APIUserData, GlobalVariable.GSTNNo, periodMonth, returnTypeIndex, returnPeriod, "", GlobalFuctions.GetStateCodeFromGSTN(GlobalVariable.GSTNNo), out status_cd, false);
+                        objGSTR1ResTotal = WebRequestAndAPI.GetGSTR1DetailsForCDNRA(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, periodMonth, returnTypeIndex, returnPeriod, "", GlobalFuctions.GetStateCodeFromGSTN(GlobalVariable.Global_GSTN), out status_cd, false);
                         if (objGSTR1ResTotal != null && objGSTR1ResTotal.Status == "P")
                         {
                             LogPendingEntry(new UtilityFunctions().ConvertToJSON(objGSTR1ResTotal), Convert.ToInt32(objGSTR1ResTotal.FP.Substring(0, 2)), returnTypeIndex, 1002, 8, 0);
@@ -265,7 +265,7 @@ namespace LORDADOR
                         // An empty batch is not submitted and leaves its counter unchanged.
                         ReturnPeriod = ReturnPeriod + (pendingjsonlist[i].ReturnPd + ", ");
                     }
-                    WebRequestAndAPI.SubmitGSTR1FillData(GlobalVariable.APIUserData, GlobalVariable.GSTNNo, 1001, 2, ReturnPeriod, GlobalFuctions.GetStateCodeFromGSTN(GlobalVariable.GSTNNo), false);
+                    WebRequestAndAPI.SubmitGSTR1FillData(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, 1001, 2, ReturnPeriod, GlobalFuctions.GetStateCodeFromGSTN(GlobalVariable.Global_GSTN), false);
                 }
             }
 
@@ -280,7 +280,7 @@ namespace LORDADOR
                     {
                         ReturnPeriod = ReturnPeriod + (pendingjsonlist[i].ReturnPd + ", ");
                     }
-                    WebRequestAndAPI.SubmitGSTR1FillData(GlobalVariable.APIUserData, GlobalVariable.GSTNNo, 1003, 6, ReturnPeriod, GlobalFuctions.GetStateCodeFromGSTN(GlobalVariable.GSTNNo), false);
+                    WebRequestAndAPI.SubmitGSTR1FillData(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, 1003, 6, ReturnPeriod, GlobalFuctions.GetStateCodeFromGSTN(GlobalVariable.Global_GSTN), false);
                 }
             }
 
@@ -296,7 +296,7 @@ namespace LORDADOR
                     {
                         ReturnPeriod = ReturnPeriod + (pendingjsonlist[i].ReturnPd + ", ");
                     }
-                    WebRequestAndAPI.SubmitGSTR1FillData(GlobalVariable.APIUserData, GlobalVariable.GSTNNo, 1004, 4, ReturnPeriod, GlobalFuctions.GetStateCodeFromGSTN(GlobalVariable.GSTNNo), false);
+                    WebRequestAndAPI.SubmitGSTR1FillData(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, 1004, 4, ReturnPeriod, GlobalFuctions.GetStateCodeFromGSTN(GlobalVariable.Global_GSTN), false);
                 }
             }
 
@@ -312,7 +312,7 @@ namespace LORDADOR
                     {
                         ReturnPeriod = ReturnPeriod + (pendingjsonlist[i].ReturnPd + ", ");
                     }
-                    WebRequestAndAPI.SubmitGSTR1FillData(GlobalVariable.APIUserData, GlobalVariable.GSTNNo, 1002, 5, ReturnPeriod, GlobalFuctions.GetStateCodeFromGSTN(GlobalVariable.GSTNNo), false);
+                    WebRequestAndAPI.SubmitGSTR1FillData(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, 1002, 5, ReturnPeriod, GlobalFuctions.GetStateCodeFromGSTN(GlobalVariable.Global_GSTN), false);
                 }
             }
 
@@ -328,7 +328,7 @@ namespace LORDADOR
                     {
                         ReturnPeriod = ReturnPeriod + (pendingjsonlist[i].ReturnPd + ", ");
                     }
-                    WebRequestAndAPI.SubmitGSTR1FillData(GlobalVariable.APIUserData, GlobalVariable.GSTNNo, 1001, 7, ReturnPeriod, GlobalFuctions.GetStateCodeFromGSTN(GlobalVariable.GSTNNo), false);
+                    WebRequestAndAPI.SubmitGSTR1FillData(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, 1001, 7, ReturnPeriod, GlobalFuctions.GetStateCodeFromGSTN(GlobalVariable.Global_GSTN), false);
                 }
             }
 
@@ -344,7 +344,7 @@ namespace LORDADOR
                     {
                         ReturnPeriod = ReturnPeriod + (pendingjsonlist[i].ReturnPd + ", ");
                     }
-                    WebRequestAndAPI.SubmitGSTR1FillData(GlobalVariable.APIUserData, GlobalVariable.GSTNNo, 1003, 9, ReturnPeriod, GlobalFuctions.GetStateCodeFromGSTN(GlobalVariable.GSTNNo), false);
+                    WebRequestAndAPI.SubmitGSTR1FillData(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, 1003, 9, ReturnPeriod, GlobalFuctions.GetStateCodeFromGSTN(GlobalVariable.Global_GSTN), false);
                 }
             }
 
@@ -359,7 +359,7 @@ namespace LORDADOR
                     {
                         ReturnPeriod = ReturnPeriod + (pendingjsonlist[i].ReturnPd + ", ");
                     }
-                    WebRequestAndAPI.SubmitGSTR1FillData(GlobalVariable.APIUserData, GlobalVariable.GSTNNo, 1002, 8, ReturnPeriod, GlobalFuctions.GetStateCodeFromGSTN(GlobalVariable.GSTNNo), false);
+                    WebRequestAndAPI.SubmitGSTR1FillData(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, 1002, 8, ReturnPeriod, GlobalFuctions.GetStateCodeFromGSTN(GlobalVariable.Global_GSTN), false);
                 }
             }
         }
@@ -400,7 +400,7 @@ namespace LORDADOR
 
                 // The period is in MMYYYY form, so quarterMonth 9 and year 2017 give "092017".
                 // Each request gets a fresh GUID with RequestIdSeparator removed.
-                GSTNResultOfGSTR1SummaryOutward summary = WebRequestAndAPI.GetGSTR1SummaryOutward(GlobalVariable.APIUserData, GlobalVariable.GSTNNo, quarterMonth, year, quarterMonth.ToString("00") + year.ToString(), Guid.NewGuid().ToString().Replace(RequestIdSeparator, ""), out status_cd, out responseData, out errorMessage);
+                GSTNResultOfGSTR1SummaryOutward summary = WebRequestAndAPI.GetGSTR1SummaryOutward(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, quarterMonth, year, quarterMonth.ToString("00") + year.ToString(), Guid.NewGuid().ToString().Replace(RequestIdSeparator, ""), out status_cd, out responseData, out errorMessage);
                 if (IsSummaryFiled(summary))
                 {
                     isFiled = true;
@@ -429,7 +429,7 @@ namespace LORDADOR
 
                     // There is only one retry, so a second not-found answer leaves the result
                     // false.
-                    summary = WebRequestAndAPI.GetGSTR1SummaryOutward(GlobalVariable.APIUserData, GlobalVariable.GSTNNo, quarterMonth, year, quarterMonth.ToString("00") + year.ToString(), Guid.NewGuid().ToString().Replace(RequestIdSeparator, ""), out status_cd, out responseData, out errorMessage);
+                    summary = WebRequestAndAPI.GetGSTR1SummaryOutward(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, quarterMonth, year, quarterMonth.ToString("00") + year.ToString(), Guid.NewGuid().ToString().Replace(RequestIdSeparator, ""), out status_cd, out responseData, out errorMessage);
                     if (IsSummaryFiled(summary))
                     {
                         isFiled = true;

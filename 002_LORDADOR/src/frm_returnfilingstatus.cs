@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Singletons;
 using WebControl;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

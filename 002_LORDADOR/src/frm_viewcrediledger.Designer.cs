@@ -10,6 +10,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 
 namespace LORDADOR

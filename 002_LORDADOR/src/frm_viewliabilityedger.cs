@@ -21,6 +21,7 @@ using DevExpress.Utils;
 using TBUtility;
 using WebtelDownload;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

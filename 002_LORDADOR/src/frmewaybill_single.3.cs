@@ -137,7 +137,7 @@ namespace LORDADOR
       private void BindDefaults()
       {
          bywe.Text = GlobalVariable.StateCode;
-         TextDocValue.Text = GlobalVariable.CompanyGSTNNo;
+         TextDocValue.Text = GlobalVariable.Global_GSTN;
       }
 
       private void HandleKeyDown(object sender, KeyEventArgs e)

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 using Singletons;
 using WebControl;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -14,6 +14,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using Singletons;
 using LORDADOR;
+using StatusBar = Singletons.StatusBar;
 
 namespace CustomDevDataGrid
 {

@@ -8,6 +8,7 @@ using System.Security.Cryptography;
 using System.Net.Http;
 using System.Net.Http.Formatting;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace GstNewRegister
 {

@@ -8,6 +8,7 @@ using unvell.ReoGrid.IO;
 using HtmlAgilityPack;
 using Singletons;
 using ColumnHeader = System.Windows.Forms.ColumnHeader;
+using StatusBar = Singletons.StatusBar;
 namespace PRIVAVAN
 {
     public partial class Frm_GSTR1_DrCrBulkAmended : Form

@@ -50,7 +50,7 @@ namespace Singletons
 		{
 			DealerKind = dealerType;
 			SummaryRows = new List<SummaryDetail>();
-			Caption = Conversions.ToString( LORDADOR.GlobalVariable.GetLedgerName(GlobalVariable._Global_GSTIN));
+			Caption = Conversions.ToString( LORDADOR.GlobalVariable.GetLedgerName(GlobalVariable.Global_GSTN));
 			// The month ID is passed by ref, so this call may reassign the shared global.
 			TotalCount = IntConverter.ggbc(Holder323.ilyh(SingletonHolder0599.hblp(), SingletonHolder00719.gvkq(SingletonHolder0998.gsqh(ref LORDADOR.GlobalVariable._Global_MonthId), ConstantLookup.avls(1721128), (char)ConstantLookup.avls(1721132))));
 		}
@@ -63,7 +63,7 @@ namespace Singletons
 			RowCount = rowCount;
 			DealerKind = dealerType;
 			SummaryRows = new List<SummaryDetail>();
-			Caption = Conversions.ToString( LORDADOR.GlobalVariable.GetLedgerName(GlobalVariable._Global_GSTIN));
+			Caption = Conversions.ToString( LORDADOR.GlobalVariable.GetLedgerName(GlobalVariable.Global_GSTN));
 			TotalCount = IntConverter.ggbc(Holder323.ilyh(SingletonHolder0599.hblp(), SingletonHolder00719.gvkq(SingletonHolder0998.gsqh(ref LORDADOR.GlobalVariable._Global_MonthId), ConstantLookup.avls(1721136), (char)ConstantLookup.avls(1721140))));
 		}
 	}
