@@ -26,8 +26,8 @@ namespace LORDADOR
                 // zero at the end, so a repeat call does nothing until a new selection is made.
                 if (partyIndex > 0)
                 {
-                    Func<int, string> text = AppHelpers.StringTable.LookupString;
-                    Func<int, int> number = AppHelpers.ConstantLookup.ConstantLookup2;
+                    Func<int, string> text = Singletons.StringTable.LookupString;
+                    Func<int, int> number = Singletons.ConstantLookup.ConstantLookup2;
 
                     string purchaseFlagColumn = text(1072046);
                     string portalFlagColumn = text(1072021);
@@ -349,7 +349,7 @@ namespace LORDADOR
             {
                 // There is no rollback. Pairs handled before the exception keep their changes, and
                 // the indices are not reset.
-                MessageBox.Show("Error in get selected row records " + ex.Message, AppHelpers.StringTable.LookupString(54827));
+                MessageBox.Show("Error in get selected row records " + ex.Message, Singletons.StringTable.LookupString(54827));
             }
         }
     }

@@ -19,11 +19,11 @@ using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using unvell.ReoGrid.IO;
 using WebControl;
-using StringTable = AppHelpers.StringTable;
-using StatusBar = AppHelpers.StatusBar;
-using TextNormalizer = AppHelpers.TextNormalizer;
-using AppPaths = AppHelpers.AppPaths;
-using ReportOptions = AppHelpers.ReportOptions;
+using StringTable = Singletons.StringTable;
+using StatusBar = Singletons.StatusBar;
+using TextNormalizer = Singletons.TextNormalizer;
+using AppPaths = Singletons.AppPaths;
+using ReportOptions = Singletons.ReportOptions;
 using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR

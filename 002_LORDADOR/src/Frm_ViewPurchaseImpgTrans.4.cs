@@ -22,7 +22,7 @@ namespace LORDADOR
                 {
                     // The label swaps with the state. Checking ticks only the rows of the chosen
                     // type, and rows of other types keep their marks.
-                    this.SelectAllBox.Text = AppHelpers.StringTable.LookupString(1151375);
+                    this.SelectAllBox.Text = Singletons.StringTable.LookupString(1151375);
                     rowIndex = 1;
                     // Cell addresses join a column letter with the row number, so rows run from 1
                     // up to and including RowCount. A sheet of 5 rows gives addresses ending 1 to
@@ -35,23 +35,23 @@ namespace LORDADOR
                             // both kinds. Convert.ToInt32 turns a null cell into 0, which never
                             // matches because this block needs ExportedRowIndex above zero. A
                             // non-numeric cell throws instead.
-                            if ((Convert.ToInt32(this.GridSheet.Cells[AppHelpers.StringTable.LookupString(517939) + rowIndex.ToString()].Data) == this.ExportedRowIndex) || (Convert.ToInt32(this.GridSheet.Cells[AppHelpers.StringTable.LookupString(517939) + rowIndex.ToString()].Data) == 3))
+                            if ((Convert.ToInt32(this.GridSheet.Cells[Singletons.StringTable.LookupString(517939) + rowIndex.ToString()].Data) == this.ExportedRowIndex) || (Convert.ToInt32(this.GridSheet.Cells[Singletons.StringTable.LookupString(517939) + rowIndex.ToString()].Data) == 3))
                             {
-                                this.GridSheet.Cells[AppHelpers.StringTable.LookupString(485338) + rowIndex.ToString()].Data = true;
+                                this.GridSheet.Cells[Singletons.StringTable.LookupString(485338) + rowIndex.ToString()].Data = true;
                             }
                         }
                         else if (this.ExportedRowIndex == 2)
                         {
                             // Type 2 covers four stored types: 2, 4, 5 and 6. Any other chosen
                             // type matches only its own value.
-                            if ((Convert.ToInt32(this.GridSheet.Cells[AppHelpers.StringTable.LookupString(517939) + rowIndex.ToString()].Data) == 2) || (Convert.ToInt32(this.GridSheet.Cells[AppHelpers.StringTable.LookupString(517939) + rowIndex.ToString()].Data) == 4) || (Convert.ToInt32(this.GridSheet.Cells[AppHelpers.StringTable.LookupString(517939) + rowIndex.ToString()].Data) == 5) || (Convert.ToInt32(this.GridSheet.Cells[AppHelpers.StringTable.LookupString(517939) + rowIndex.ToString()].Data) == 6))
+                            if ((Convert.ToInt32(this.GridSheet.Cells[Singletons.StringTable.LookupString(517939) + rowIndex.ToString()].Data) == 2) || (Convert.ToInt32(this.GridSheet.Cells[Singletons.StringTable.LookupString(517939) + rowIndex.ToString()].Data) == 4) || (Convert.ToInt32(this.GridSheet.Cells[Singletons.StringTable.LookupString(517939) + rowIndex.ToString()].Data) == 5) || (Convert.ToInt32(this.GridSheet.Cells[Singletons.StringTable.LookupString(517939) + rowIndex.ToString()].Data) == 6))
                             {
-                                this.GridSheet.Cells[AppHelpers.StringTable.LookupString(485338) + rowIndex.ToString()].Data = true;
+                                this.GridSheet.Cells[Singletons.StringTable.LookupString(485338) + rowIndex.ToString()].Data = true;
                             }
                         }
-                        else if (Convert.ToInt32(this.GridSheet.Cells[AppHelpers.StringTable.LookupString(517939) + rowIndex.ToString()].Data) == this.ExportedRowIndex)
+                        else if (Convert.ToInt32(this.GridSheet.Cells[Singletons.StringTable.LookupString(517939) + rowIndex.ToString()].Data) == this.ExportedRowIndex)
                         {
-                            this.GridSheet.Cells[AppHelpers.StringTable.LookupString(485338) + rowIndex.ToString()].Data = true;
+                            this.GridSheet.Cells[Singletons.StringTable.LookupString(485338) + rowIndex.ToString()].Data = true;
                         }
                         rowIndex++;
                     }
@@ -60,7 +60,7 @@ namespace LORDADOR
                 {
                     // Unticking follows the same type rules, so only rows of the chosen type are
                     // cleared.
-                    this.SelectAllBox.Text = AppHelpers.StringTable.LookupString(1151428);
+                    this.SelectAllBox.Text = Singletons.StringTable.LookupString(1151428);
                     int rowNumber = 1;
                     while (rowNumber <= this.GridSheet.RowCount)
                     {
@@ -68,21 +68,21 @@ namespace LORDADOR
                         {
                             // This must match the checked branch's rules exactly. Otherwise
                             // unticking would leave rows ticked that ticking had set.
-                            if ((Convert.ToInt32(this.GridSheet.Cells[AppHelpers.StringTable.LookupString(517939) + rowNumber.ToString()].Data) == this.ExportedRowIndex) || (Convert.ToInt32(this.GridSheet.Cells[AppHelpers.StringTable.LookupString(517939) + rowNumber.ToString()].Data) == 3))
+                            if ((Convert.ToInt32(this.GridSheet.Cells[Singletons.StringTable.LookupString(517939) + rowNumber.ToString()].Data) == this.ExportedRowIndex) || (Convert.ToInt32(this.GridSheet.Cells[Singletons.StringTable.LookupString(517939) + rowNumber.ToString()].Data) == 3))
                             {
-                                this.GridSheet.Cells[AppHelpers.StringTable.LookupString(485338) + rowNumber.ToString()].Data = false;
+                                this.GridSheet.Cells[Singletons.StringTable.LookupString(485338) + rowNumber.ToString()].Data = false;
                             }
                         }
                         else if (this.ExportedRowIndex == 2)
                         {
-                            if ((Convert.ToInt32(this.GridSheet.Cells[AppHelpers.StringTable.LookupString(517939) + rowNumber.ToString()].Data) == 2) || (Convert.ToInt32(this.GridSheet.Cells[AppHelpers.StringTable.LookupString(517939) + rowNumber.ToString()].Data) == 4) || (Convert.ToInt32(this.GridSheet.Cells[AppHelpers.StringTable.LookupString(517939) + rowNumber.ToString()].Data) == 5) || (Convert.ToInt32(this.GridSheet.Cells[AppHelpers.StringTable.LookupString(517939) + rowNumber.ToString()].Data) == 6))
+                            if ((Convert.ToInt32(this.GridSheet.Cells[Singletons.StringTable.LookupString(517939) + rowNumber.ToString()].Data) == 2) || (Convert.ToInt32(this.GridSheet.Cells[Singletons.StringTable.LookupString(517939) + rowNumber.ToString()].Data) == 4) || (Convert.ToInt32(this.GridSheet.Cells[Singletons.StringTable.LookupString(517939) + rowNumber.ToString()].Data) == 5) || (Convert.ToInt32(this.GridSheet.Cells[Singletons.StringTable.LookupString(517939) + rowNumber.ToString()].Data) == 6))
                             {
-                                this.GridSheet.Cells[AppHelpers.StringTable.LookupString(485338) + rowNumber.ToString()].Data = false;
+                                this.GridSheet.Cells[Singletons.StringTable.LookupString(485338) + rowNumber.ToString()].Data = false;
                             }
                         }
-                        else if (Convert.ToInt32(this.GridSheet.Cells[AppHelpers.StringTable.LookupString(517939) + rowNumber.ToString()].Data) == this.ExportedRowIndex)
+                        else if (Convert.ToInt32(this.GridSheet.Cells[Singletons.StringTable.LookupString(517939) + rowNumber.ToString()].Data) == this.ExportedRowIndex)
                         {
-                            this.GridSheet.Cells[AppHelpers.StringTable.LookupString(485338) + rowNumber.ToString()].Data = false;
+                            this.GridSheet.Cells[Singletons.StringTable.LookupString(485338) + rowNumber.ToString()].Data = false;
                         }
                         rowNumber++;
                     }
@@ -93,8 +93,8 @@ namespace LORDADOR
         private void LoadImportData(int mode)
         {
             WebProgressBar.ShowProgress();
-            WebProgressBar.ProgressText(AppHelpers.StringTable.LookupString(1122924));
-            WebProgressBar.LoadingText(AppHelpers.StringTable.LookupString(53112));
+            WebProgressBar.ProgressText(Singletons.StringTable.LookupString(1122924));
+            WebProgressBar.LoadingText(Singletons.StringTable.LookupString(53112));
             // A new business object is made for each call and dropped right after, so no state
             // carries between the three fetches.
             this.ImpgBusiness = new GST_PurchaseIMPG_BLL();
@@ -103,7 +103,7 @@ namespace LORDADOR
             // Each fetch overwrites LastError through the ref argument, so the status is checked
             // right after each call. A match shows the description and ends the chain, so later
             // fetches never run on a failed earlier one.
-            if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
+            if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), Singletons.StringTable.LookupString(72797), false) == 0)
             {
                 DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -114,7 +114,7 @@ namespace LORDADOR
                 // after the dump succeeds.
                 this.DumpData = this.ImpgBusiness.ViewImpgMsaExcel(this.FirstKey, this.crso, this.ExpectedSerialNo, this.ExpectedPartyCode, ref this.LastError);
                 this.ImpgBusiness = null;
-                if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
+                if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), Singletons.StringTable.LookupString(72797), false) == 0)
                 {
                     DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
@@ -123,7 +123,7 @@ namespace LORDADOR
                     this.ImpgBusiness = new GST_PurchaseIMPG_BLL();
                     this.ImpgData = this.ImpgBusiness.ViewImpgInstExcel(this.FirstKey, this.crso, this.ExpectedSerialNo, this.ExpectedPartyCode, ref this.LastError);
                     this.ImpgBusiness = null;
-                    if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
+                    if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), Singletons.StringTable.LookupString(72797), false) == 0)
                     {
                         DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
@@ -135,13 +135,13 @@ namespace LORDADOR
                         // the summaries see them.
                         if (GlobalVariable.EInvoiceCompulsory() == 1)
                         {
-                            if (this.ImpgData.Tables[0].Rows[0][AppHelpers.StringTable.LookupString(399615)] != null)
+                            if (this.ImpgData.Tables[0].Rows[0][Singletons.StringTable.LookupString(399615)] != null)
                             {
-                                GlobalDatabaseManagement.UpdateIRN(this.ImpgData.Tables[0].Rows[0][AppHelpers.StringTable.LookupString(207640)], this.ImpgData.Tables[0].Rows[0][AppHelpers.StringTable.LookupString(399615)]);
+                                GlobalDatabaseManagement.UpdateIRN(this.ImpgData.Tables[0].Rows[0][Singletons.StringTable.LookupString(207640)], this.ImpgData.Tables[0].Rows[0][Singletons.StringTable.LookupString(399615)]);
                             }
-                            if (this.ImpgData.Tables[0].Rows[0][AppHelpers.StringTable.LookupString(1062895)] != null)
+                            if (this.ImpgData.Tables[0].Rows[0][Singletons.StringTable.LookupString(1062895)] != null)
                             {
-                                GlobalDatabaseManagement.UpdateIRN(this.ImpgData.Tables[0].Rows[0][AppHelpers.StringTable.LookupString(196622)], this.ImpgData.Tables[0].Rows[0][AppHelpers.StringTable.LookupString(1062895)]);
+                                GlobalDatabaseManagement.UpdateIRN(this.ImpgData.Tables[0].Rows[0][Singletons.StringTable.LookupString(196622)], this.ImpgData.Tables[0].Rows[0][Singletons.StringTable.LookupString(1062895)]);
                             }
                         }
                         this.LoadSummaries();
@@ -154,14 +154,14 @@ namespace LORDADOR
         private void LoadAlternateImportData(int mode)
         {
             WebProgressBar.ShowProgress();
-            WebProgressBar.ProgressText(AppHelpers.StringTable.LookupString(1122924));
-            WebProgressBar.LoadingText(AppHelpers.StringTable.LookupString(53112));
+            WebProgressBar.ProgressText(Singletons.StringTable.LookupString(1122924));
+            WebProgressBar.LoadingText(Singletons.StringTable.LookupString(53112));
             this.ImpgBusiness = new GST_PurchaseIMPG_BLL();
             // Same three-step chain as LoadImportData, with the instance fetches in a different
             // order and BuildSummaries at the end.
             this.PrimaryData = this.ImpgBusiness.ViewImpgInstWithExcel(this.FirstKey, this.crso, this.ExpectedSerialNo, this.ExpectedPartyCode, ref this.LastError);
             this.ImpgBusiness = null;
-            if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
+            if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), Singletons.StringTable.LookupString(72797), false) == 0)
             {
                 DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -170,7 +170,7 @@ namespace LORDADOR
                 this.ImpgBusiness = new GST_PurchaseIMPG_BLL();
                 this.DumpData = this.ImpgBusiness.ViewImpgInstMsaWithExcel(this.FirstKey, this.crso, this.ExpectedSerialNo, this.ExpectedPartyCode, ref this.LastError);
                 this.ImpgBusiness = null;
-                if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
+                if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), Singletons.StringTable.LookupString(72797), false) == 0)
                 {
                     DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
@@ -179,7 +179,7 @@ namespace LORDADOR
                     this.ImpgBusiness = new GST_PurchaseIMPG_BLL();
                     this.ImpgData = this.ImpgBusiness.ViewImpgWithExcel(this.FirstKey, this.crso, this.ExpectedSerialNo, this.ExpectedPartyCode, ref this.LastError);
                     this.ImpgBusiness = null;
-                    if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), AppHelpers.StringTable.LookupString(72797), false) == 0)
+                    if (Operators.CompareString(Conversions.ToString(this.LastError.StatusName), Singletons.StringTable.LookupString(72797), false) == 0)
                     {
                         DialogResult dialogResult = GSTUtility.GstUtility.MsgBx(Conversions.ToString(this.LastError.DescriptionInUserLanguage), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
@@ -188,13 +188,13 @@ namespace LORDADOR
                         // The same reference saves as the main load, done before BuildSummaries.
                         if (GlobalVariable.EInvoiceCompulsory() == 1)
                         {
-                            if (this.ImpgData.Tables[0].Rows[0][AppHelpers.StringTable.LookupString(399615)] != null)
+                            if (this.ImpgData.Tables[0].Rows[0][Singletons.StringTable.LookupString(399615)] != null)
                             {
-                                GlobalDatabaseManagement.UpdateIRN(this.ImpgData.Tables[0].Rows[0][AppHelpers.StringTable.LookupString(207640)], this.ImpgData.Tables[0].Rows[0][AppHelpers.StringTable.LookupString(399615)]);
+                                GlobalDatabaseManagement.UpdateIRN(this.ImpgData.Tables[0].Rows[0][Singletons.StringTable.LookupString(207640)], this.ImpgData.Tables[0].Rows[0][Singletons.StringTable.LookupString(399615)]);
                             }
-                            if (this.ImpgData.Tables[0].Rows[0][AppHelpers.StringTable.LookupString(1062895)] != null)
+                            if (this.ImpgData.Tables[0].Rows[0][Singletons.StringTable.LookupString(1062895)] != null)
                             {
-                                GlobalDatabaseManagement.UpdateIRN(this.ImpgData.Tables[0].Rows[0][AppHelpers.StringTable.LookupString(196622)], this.ImpgData.Tables[0].Rows[0][AppHelpers.StringTable.LookupString(1062895)]);
+                                GlobalDatabaseManagement.UpdateIRN(this.ImpgData.Tables[0].Rows[0][Singletons.StringTable.LookupString(196622)], this.ImpgData.Tables[0].Rows[0][Singletons.StringTable.LookupString(1062895)]);
                             }
                         }
                         this.BuildSummaries();

@@ -18,7 +18,6 @@ using System.Net.NetworkInformation;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using DevExpress.XtraEditors;
-using EWayBill.API20;
 using GSTAPIUtility;
 using Newtonsoft.Json;
 using System.ServiceModel.Dispatcher;
@@ -74,7 +73,6 @@ namespace LORDADOR
         public static string Docfilext = "*.doc,*.docx,*.pdf";
         public static bool IsMultiuser = true;
         public static bool LiveRemember = false;
-        public static DordaviaRound objRoundOff = new DordaviaRound();
         private static int global_ReturnMode = 0;
         private static int returnApplicableIFF = 0;
         private static int quarterlyComputation = 1;
@@ -115,24 +113,11 @@ namespace LORDADOR
         private static string global_OTPMailpassword = string.Empty;
         private static int global_OTPMailPort = 0;
         private static bool global_OTPMailSSL;
-        /// <summary>
-        /// Stays null until the first read of ExpHSNcodeDT, and stays null again if that read loads
-        /// nothing.
-        /// </summary>
-        private static Hashtable global_expHSNcodeDT = null;
         private static int global_AccountPkgID = 0;
         private static string global_AccountPkgName = "";
-        private static AcctPkgDatabaseType global_AccountPkgDBType = AcctPkgDatabaseType.None;
         private static int global_Computation_Type = 0;
-        private static Generatechalan global_Generatechalan = Generatechalan.Local;
         #endregion
 
-        /// <summary>
-        /// Both run as static initializers on first use of this class. If either throws, the error
-        /// surfaces as a TypeInitializationException on whatever member was touched first.
-        /// </summary>
-        public static webtelgstnapi.Users APIUserData = APIUserHelper.GetAPIUserData();
-        public static webtelewayapi.Users EWAYAPIUserData = APIUserHelper.GetEWAYAPIUserData();
         public static RoundOff Glb_Roundoff = (RoundOff)0;
         public static Color ReoGridHeaderForColor = ColorTranslator.FromHtml("#000000");
         public static Color ReoGridHeaderBackColor = ColorTranslator.FromHtml("#48D1CC");
@@ -745,48 +730,6 @@ namespace LORDADOR
             get { return global_OTPMailSSL; }
             set { global_OTPMailSSL = value; }
         }
-        /// <summary>
-        /// Filled lazily from the database on first read and cached for the rest of the process. If
-        /// the load yields no rows, the cache stays null, this getter returns null, and the next
-        /// read queries the database again.
-        /// </summary>
-        public static Hashtable ExpHSNcodeDT
-        {
-            get
-            {
-                if (global_expHSNcodeDT == null)
-                {
-                    string strhsnCode = "";
-                    DordaviaException.DordaviaException dordaviaException = new DordaviaException.DordaviaException();
-                    DataSet hsnSacListDs = HSN_SAC_DAL.HSNSacList_Retiving(DBConnection.SfBConnectionString(), ref dordaviaException);
-                    // Rows are read only when Err_HandlerMethod holds exactly this method name and
-                    // a DataSet was returned. Any other value leaves the cache unfilled.
-                    if (dordaviaException.Err_HandlerMethod == "HSN_SAC_DAL.HSNSacList_Retiving" && hsnSacListDs != null)
-                    {
-                        if (hsnSacListDs.Tables["tblCodeList"] != null)
-                        {
-                            if (hsnSacListDs.Tables["tblCodeList"].Rows.Count > 0)
-                            {
-                                global_expHSNcodeDT = new Hashtable();
-                                foreach (DataRow row in hsnSacListDs.Tables["tblCodeList"].Rows)
-                                {
-                                    strhsnCode = row["HSN_Code"].ToString();
-                                    // HSN codes are keyed by their string form, and a repeated
-                                    // code is added once. The value 0 is only a placeholder, so
-                                    // callers should rely on ContainsKey alone.
-                                    if (!global_expHSNcodeDT.ContainsKey(strhsnCode))
-                                    {
-                                        global_expHSNcodeDT.Add(strhsnCode,0);
-                                    }
-                                }
-                            }
-                        }
-                    }
-                    hsnSacListDs = null;
-                }
-                return global_expHSNcodeDT;
-            }
-        }
         public static int Global_AccountPkgID
         {
             get { return global_AccountPkgID; }
@@ -797,20 +740,10 @@ namespace LORDADOR
             get { return global_AccountPkgName; }
             set { global_AccountPkgName = value; }
         }
-        public static AcctPkgDatabaseType Global_AccountPkgDBType
-        {
-            get { return global_AccountPkgDBType; }
-            set { global_AccountPkgDBType = value; }
-        }
         public static int Global_Computation_Type
         {
             get { return global_Computation_Type; }
             set { global_Computation_Type = value; }
-        }
-        public static Generatechalan Global_Generatechalan
-        {
-            get { return global_Generatechalan; }
-            set { global_Generatechalan = value; }
         }
     }
 }

@@ -79,6 +79,7 @@ namespace LORDADOR
         WebVersion = 3,
         PremiumVersion = 4,
         GoldMine = 5,
+        GSTR = 6,
     }
 
     public enum TransactionType
@@ -96,5 +97,6 @@ namespace LORDADOR
     {
         Administrator = 1,
         User = 2,
+        GSTZone = 3,
     }
 }

@@ -32,7 +32,7 @@ namespace LORDADOR
                     + "sp_GST2_Tax_PurchaseRegister_Select_FOR_Export_DebitCreditNote_StateId" + maxRowId
                     + "sp_GST2_Tax_PurchaseRegister_Select_FOR_Export_DebitCreditNote_CompanyId" + partyCount
                     + "sp_GST2_Tax_PurchaseRegister_Select_FOR_Export_DebitCreditNote_UserId" + selectedMonth
-                    + "sp_GST2_Tax_PurchaseRegister_Select_FOR_Export_DebitCreditNote_DocTypeId" + AppHelpers.ConstantLookup.ConstantLookup2(1189564));
+                    + "sp_GST2_Tax_PurchaseRegister_Select_FOR_Export_DebitCreditNote_DocTypeId" + Singletons.ConstantLookup.ConstantLookup2(1189564));
             }
             else
             {
@@ -41,7 +41,7 @@ namespace LORDADOR
                     + "sp_GST2_Tax_PurchaseRegister_Select_FOR_Export_DebitCreditNote_CompanyId" + partyCount
                     + "sp_GST2_Tax_PurchaseRegister_Select_FOR_Export_DebitCreditNote_UserId" + selectedMonth
                     + "sp_GST2_Tax_PurchaseRegister_Select_FOR_Export_DebitCreditNote_PurchaseRegisterIds" + purchaseRegisterId
-                    + "sp_GST2_Tax_PurchaseRegister_Select_FOR_Export_DebitCreditNote_DocTypeId" + AppHelpers.ConstantLookup.ConstantLookup2(1189620));
+                    + "sp_GST2_Tax_PurchaseRegister_Select_FOR_Export_DebitCreditNote_DocTypeId" + Singletons.ConstantLookup.ConstantLookup2(1189620));
             }
 
             // exceptionLogger is passed by ref, and its ErrorCode is what decides success below.
@@ -116,9 +116,9 @@ namespace LORDADOR
                     // DateTime.ToString uses the current culture, so the logged time format
                     // follows the machine's settings.
                     logTransaction.TCLogTime = DateTime.Now.ToString();
-                    logTransaction.TCApplicationModule = AppHelpers.TextNormalizer.GetApplicationModule();
+                    logTransaction.TCApplicationModule = Singletons.TextNormalizer.GetApplicationModule();
                     logTransaction.TCActionDone = MessageCatalog.Common.ENTRY + ReturnType.GSTR2.ToString();
-                    logTransaction.TCActionDoneId = AppHelpers.ConstantLookup.ConstantLookup2(1189672);
+                    logTransaction.TCActionDoneId = Singletons.ConstantLookup.ConstantLookup2(1189672);
 
                     if (saleRegisterBll.SaveReturnRegister(selectedMonth, partyCount, returnSection, ReturnType.GSTR2.ToString(), lastRowId, maxRowId, registerIds, remarks, ref exceptionLogger, logTransaction))
                     {
@@ -145,13 +145,13 @@ namespace LORDADOR
         /// </summary>
         void ToggleHighlightColor()
         {
-            if (headerColor == Color.FromArgb(AppHelpers.ConstantLookup.ConstantLookup2(1189700), AppHelpers.ConstantLookup.ConstantLookup2(1189704), AppHelpers.ConstantLookup.ConstantLookup2(1189708)))
+            if (headerColor == Color.FromArgb(Singletons.ConstantLookup.ConstantLookup2(1189700), Singletons.ConstantLookup.ConstantLookup2(1189704), Singletons.ConstantLookup.ConstantLookup2(1189708)))
             {
-                headerColor = Color.FromArgb(AppHelpers.ConstantLookup.ConstantLookup2(1189712), AppHelpers.ConstantLookup.ConstantLookup2(1189716), AppHelpers.ConstantLookup.ConstantLookup2(1189720));
+                headerColor = Color.FromArgb(Singletons.ConstantLookup.ConstantLookup2(1189712), Singletons.ConstantLookup.ConstantLookup2(1189716), Singletons.ConstantLookup.ConstantLookup2(1189720));
             }
             else
             {
-                headerColor = Color.FromArgb(AppHelpers.ConstantLookup.ConstantLookup2(1189724), AppHelpers.ConstantLookup.ConstantLookup2(1189728), AppHelpers.ConstantLookup.ConstantLookup2(1189732));
+                headerColor = Color.FromArgb(Singletons.ConstantLookup.ConstantLookup2(1189724), Singletons.ConstantLookup.ConstantLookup2(1189728), Singletons.ConstantLookup.ConstantLookup2(1189732));
             }
         }
 
@@ -159,7 +159,7 @@ namespace LORDADOR
         {
             reportWorksheet.Cells[MessageCatalog.Common.GST_PURCHASEREGISTERID + row].Data = register.RegisterNo;
 
-            reportWorksheet.Cells[MessageCatalog.Common.DOCNO + row].Data = AppHelpers.TextNormalizer.PeriodLoader(register.DocumentNo);
+            reportWorksheet.Cells[MessageCatalog.Common.DOCNO + row].Data = Singletons.TextNormalizer.PeriodLoader(register.DocumentNo);
 
             string referenceNo = "";
 
@@ -168,17 +168,17 @@ namespace LORDADOR
             // discarded, and the raw reference is kept.
             if (Convert.ToString(register.ReferenceInvoiceNo) != MessageCatalog.Common.PURCHASE_PAYMENT_TYPE_INVOICE)
             {
-                referenceNo = AppHelpers.TextNormalizer.NormalizeInvoiceNo(Convert.ToString(register.ReferenceInvoiceNo));
+                referenceNo = Singletons.TextNormalizer.NormalizeInvoiceNo(Convert.ToString(register.ReferenceInvoiceNo));
 
                 if (referenceNo.Trim().Length == 0)
                 {
                     if (register.RegisterNo != "")
                     {
-                        referenceNo = AppHelpers.TextNormalizer.FormatRegisterNo(register.RegisterNo);
+                        referenceNo = Singletons.TextNormalizer.FormatRegisterNo(register.RegisterNo);
                     }
                     else
                     {
-                        referenceNo = AppHelpers.TextNormalizer.FormatReference(GlobalVariable.Global_CompanyName);
+                        referenceNo = Singletons.TextNormalizer.FormatReference(GlobalVariable.Global_CompanyName);
                     }
                 }
                 else
@@ -188,33 +188,33 @@ namespace LORDADOR
             }
             else
             {
-                referenceNo = AppHelpers.TextNormalizer.FormatReference(register.ReferenceInvoiceNo);
+                referenceNo = Singletons.TextNormalizer.FormatReference(register.ReferenceInvoiceNo);
             }
 
             reportWorksheet.Cells[MessageCatalog.Common.REF_INVOICE_NO + row].Data = referenceNo;
             // The cell is written twice: first the raw value, then that value read back and
             // formatted. The formatted text is what remains.
-            reportWorksheet.Cells[MessageCatalog.Common.REF_INVOICE_NO + row].Data = AppHelpers.TextNormalizer.FormatCellText(Convert.ToString(reportWorksheet.Cells[MessageCatalog.Common.REF_INVOICE_NO + row].Data));
+            reportWorksheet.Cells[MessageCatalog.Common.REF_INVOICE_NO + row].Data = Singletons.TextNormalizer.FormatCellText(Convert.ToString(reportWorksheet.Cells[MessageCatalog.Common.REF_INVOICE_NO + row].Data));
 
             reportWorksheet.Cells[MessageCatalog.Common.REF_VOUCHERNO + row].Data = register.ReferenceInvoiceDate;
             // The date is written and then reformatted from the cell, the same way as the
             // reference number above.
-            reportWorksheet.Cells[MessageCatalog.Common.REF_VOUCHERNO + row].Data = AppHelpers.TextNormalizer.FormatCellText(Convert.ToString(reportWorksheet.Cells[MessageCatalog.Common.REF_VOUCHERNO + row].Data));
+            reportWorksheet.Cells[MessageCatalog.Common.REF_VOUCHERNO + row].Data = Singletons.TextNormalizer.FormatCellText(Convert.ToString(reportWorksheet.Cells[MessageCatalog.Common.REF_VOUCHERNO + row].Data));
 
             // This truncation changes the record itself, so the headerMap key below and the record
             // stored in the Tag both carry the shortened date.
-            if (register.NoteDate.Length > AppHelpers.ConstantLookup.ConstantLookup2(1189736))
+            if (register.NoteDate.Length > Singletons.ConstantLookup.ConstantLookup2(1189736))
             {
-                register.NoteDate = register.NoteDate.Substring(AppHelpers.ConstantLookup.ConstantLookup2(1189740), AppHelpers.ConstantLookup.ConstantLookup2(1189744));
+                register.NoteDate = register.NoteDate.Substring(Singletons.ConstantLookup.ConstantLookup2(1189740), Singletons.ConstantLookup.ConstantLookup2(1189744));
             }
             reportWorksheet.Cells[MessageCatalog.Common.GSTIN_NO + row].Data = register.SupplierGstin;
             reportWorksheet.Cells[MessageCatalog.Common.DOCDATE + row].Data = register.NoteDate;
 
             // The shortened name is written back into the record, which is also the object later
             // stored in the row's Tag.
-            if (register.SupplierName.Length > AppHelpers.ConstantLookup.ConstantLookup2(1189748))
+            if (register.SupplierName.Length > Singletons.ConstantLookup.ConstantLookup2(1189748))
             {
-                register.SupplierName = register.SupplierName.Substring(AppHelpers.ConstantLookup.ConstantLookup2(1189752), AppHelpers.ConstantLookup.ConstantLookup2(1189756));
+                register.SupplierName = register.SupplierName.Substring(Singletons.ConstantLookup.ConstantLookup2(1189752), Singletons.ConstantLookup.ConstantLookup2(1189756));
             }
             reportWorksheet.Cells[MessageCatalog.Common.LEDGERID + row].Data = register.SupplierCode;
             reportWorksheet.Cells[MessageCatalog.Common.CUSTOMERNAME + row].Data = register.SupplierName;
@@ -277,7 +277,7 @@ namespace LORDADOR
                 reportWorksheet.Cells[MessageCatalog.Common.SACHSNCODE + row].Data = register.SupplyType;
             }
 
-            if (register.HsnCode.Trim().Length > AppHelpers.ConstantLookup.ConstantLookup2(1189760))
+            if (register.HsnCode.Trim().Length > Singletons.ConstantLookup.ConstantLookup2(1189760))
             {
                 reportWorksheet.Cells[MessageCatalog.Common.HSNSUMMARYCODE + row].Data = register.HsnCode;
             }
@@ -290,7 +290,7 @@ namespace LORDADOR
             // Keyed by register id as text, so a note spread over several rows is entered once.
             if (!columnMap.ContainsKey(Convert.ToString(register.PurchaseRegisterId)))
             {
-                columnMap.Add(Convert.ToString(register.PurchaseRegisterId), AppHelpers.ConstantLookup.ConstantLookup2(1189764));
+                columnMap.Add(Convert.ToString(register.PurchaseRegisterId), Singletons.ConstantLookup.ConstantLookup2(1189764));
             }
 
             // The key joins register number, GSTIN and the already truncated date. An entry is
@@ -302,24 +302,24 @@ namespace LORDADOR
                 {
                     if (Convert.ToString(register.ItcAvailed) != MessageCatalog.Common.NO_VALUE)
                     {
-                        headerMap.Add(register.RegisterNo + MessageCatalog.Common.KEY_SEPARATOR + register.SupplierGstin + MessageCatalog.Common.KEY_SEPARATOR + register.NoteDate, AppHelpers.ConstantLookup.ConstantLookup2(1189816));
+                        headerMap.Add(register.RegisterNo + MessageCatalog.Common.KEY_SEPARATOR + register.SupplierGstin + MessageCatalog.Common.KEY_SEPARATOR + register.NoteDate, Singletons.ConstantLookup.ConstantLookup2(1189816));
                     }
                 }
             }
 
-            if (sheetRowIndex == AppHelpers.ConstantLookup.ConstantLookup2(1189820))
+            if (sheetRowIndex == Singletons.ConstantLookup.ConstantLookup2(1189820))
             {
-                object[] selectFlags = new object[] { AppHelpers.ConstantLookup.ConstantLookup2(1189832) != 0 };
+                object[] selectFlags = new object[] { Singletons.ConstantLookup.ConstantLookup2(1189832) != 0 };
 
                 // A missing GSTIN or date takes precedence, so IsApplicableDate runs only when
                 // both are present.
                 if (register.SupplierGstin == "" || register.NoteDate == "")
                 {
-                    selectFlags = new object[] { AppHelpers.ConstantLookup.ConstantLookup2(1189844) != 0 };
+                    selectFlags = new object[] { Singletons.ConstantLookup.ConstantLookup2(1189844) != 0 };
                 }
                 else if (!IsApplicableDate(register.NoteDate))
                 {
-                    selectFlags = new object[] { AppHelpers.ConstantLookup.ConstantLookup2(1189856) != 0 };
+                    selectFlags = new object[] { Singletons.ConstantLookup.ConstantLookup2(1189856) != 0 };
                 }
 
                 reportWorksheet[MessageCatalog.Common.SELECTCOLUMN + row] = selectFlags;
@@ -327,7 +327,7 @@ namespace LORDADOR
 
             // SubmitRegister reads only tagged rows, so rows filled in these two sheet modes are
             // never submitted for the return.
-            if (sheetRowIndex != AppHelpers.ConstantLookup.ConstantLookup2(1189860) && sheetRowIndex != AppHelpers.ConstantLookup.ConstantLookup2(1189864))
+            if (sheetRowIndex != Singletons.ConstantLookup.ConstantLookup2(1189860) && sheetRowIndex != Singletons.ConstantLookup.ConstantLookup2(1189864))
             {
                 reportWorksheet.Cells[MessageCatalog.Common.GST_PURCHASEREGISTERID + row].Tag = register;
             }
@@ -335,7 +335,7 @@ namespace LORDADOR
             // The colour is toggled only when the key differs from the previous filled row's, so
             // rows in one run share a colour and the result depends on fill order. Nothing is
             // coloured while isDirty is set.
-            if (sheetRowIndex == AppHelpers.ConstantLookup.ConstantLookup2(1189868) && !isDirty)
+            if (sheetRowIndex == Singletons.ConstantLookup.ConstantLookup2(1189868) && !isDirty)
             {
                 if (gstin != register.SupplierGstin + register.DocType + register.ItemId.ToString())
                 {
@@ -353,7 +353,7 @@ namespace LORDADOR
         /// </summary>
         private void HandleStateChanged(object sender, EventArgs e)
         {
-            if (currentRow2 != AppHelpers.ConstantLookup.ConstantLookup2(1189872))
+            if (currentRow2 != Singletons.ConstantLookup.ConstantLookup2(1189872))
             {
                 RefreshPurchaseList();
             }

@@ -113,7 +113,7 @@ namespace LORDADOR
 
         private static string Str(int id)
         {
-            return global::AppHelpers.StringTable.LookupString(id);
+            return global::Singletons.StringTable.LookupString(id);
         }
 
         /// <summary>
@@ -148,8 +148,8 @@ namespace LORDADOR
 
             GstinValue.Text = keyclass.getRegistrationNo();
             TradeNameValue.Text = GlobalVariable.CurrentSessionKey;
-            YearValue.Text = AppHelpers.TextNormalizer.ShowFormDefaults(Fyear);
-            MonthValue.Text = AppHelpers.TextNormalizer.GetMonthName(Monthid);
+            YearValue.Text = Singletons.TextNormalizer.ShowFormDefaults(Fyear);
+            MonthValue.Text = Singletons.TextNormalizer.GetMonthName(Monthid);
             reoGridControl_GSTR8.CurrentWorksheet.CellMouseDown += ReoSheet_CellMouseDown;
 
             FormatGrid();
@@ -423,7 +423,7 @@ namespace LORDADOR
                     || Convert.ToString(CellData(ColRevisedIgst, row)).Length != 0)
                 {
                     SumDet.RowIndex = row;
-                    SumDet.OriginalMonth = AppHelpers.TextNormalizer.GetMonthId(Convert.ToString(CellData(ColOriginalMonth, row)));
+                    SumDet.OriginalMonth = Singletons.TextNormalizer.GetMonthId(Convert.ToString(CellData(ColOriginalMonth, row)));
                     SumDet.OriginalYear = GSTUtility.GSTUTIL.GetDefaultInteger(CellData(ColOriginalYear, row));
                     SumDet.OriginalGstin = Convert.ToString(CellData(ColOriginalGstin, row));
                     SumDet.OriginalTaxableValue = GSTUtility.GSTUTIL.GetDefault(CellData(ColOriginalTaxable, row));
@@ -488,7 +488,7 @@ namespace LORDADOR
                         // Blank original GSTINs are not checked here. A non-blank value must be 15
                         // characters after trimming and must also pass IsValidGstin on its
                         // upper-cased form.
-                        if (SumDet.OriginalGstin.Trim().Length != 15 || !AppHelpers.TextNormalizer.IsValidGstin(SumDet.OriginalGstin.ToUpper(), "", ""))
+                        if (SumDet.OriginalGstin.Trim().Length != 15 || !Singletons.TextNormalizer.IsValidGstin(SumDet.OriginalGstin.ToUpper(), "", ""))
                         {
                             invalidGstinRows.Add(SumDet.RowIndex);
                         }
@@ -592,9 +592,9 @@ namespace LORDADOR
 
         private void SubmitButton_Click(object sender, EventArgs e)
         {
-            AppHelpers.StatusBar.ShowProgress();
-            AppHelpers.StatusBar.SetTitle(Str(382832));
-            AppHelpers.StatusBar.SetMessage(Str(52926));
+            Singletons.StatusBar.ShowProgress();
+            Singletons.StatusBar.SetTitle(Str(382832));
+            Singletons.StatusBar.SetMessage(Str(52926));
             ToggleErrorPanel(true);
             // Old error cells are cleared before validation; otherwise marks from an earlier
             // submit would add to the new ones in CellList.
@@ -613,7 +613,7 @@ namespace LORDADOR
                 errorList1.ShowErrors();
                 ToggleErrorPanel(false);
             }
-            AppHelpers.StatusBar.HideProgress();
+            Singletons.StatusBar.HideProgress();
         }
 
         /// <summary>
@@ -659,17 +659,17 @@ namespace LORDADOR
                     // After a successful save the grid is reloaded from the database, so new rows
                     // get their saved Ids as Tags and a second submit does not add them again.
                     BindGrid();
-                    AppHelpers.StatusBar.HideProgress();
+                    Singletons.StatusBar.HideProgress();
                     MessageBox.Show(Str(163522), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
 
-                AppHelpers.StatusBar.HideProgress();
+                Singletons.StatusBar.HideProgress();
                 MessageBox.Show(WebtelEx.GetExceptionString, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
-            AppHelpers.StatusBar.HideProgress();
+            Singletons.StatusBar.HideProgress();
             MessageBox.Show(Str(1183523), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
@@ -728,7 +728,7 @@ namespace LORDADOR
                         // grid row, so shown rows stay contiguous from row 4.
                         if ((HstGstin.Count > 0 && HstGstin.ContainsKey(item.PremiseGstin)) || HstGstin.Count == 0)
                         {
-                            ReoSheet.Cells[ColOriginalMonth + row.ToString()].Data = AppHelpers.TextNormalizer.GetMonthName(item.OriginalMonth);
+                            ReoSheet.Cells[ColOriginalMonth + row.ToString()].Data = Singletons.TextNormalizer.GetMonthName(item.OriginalMonth);
                             ReoSheet.Cells[ColOriginalMonth + row.ToString()].Tag = Convert.ToString(item.OriginalMonth);
                             ReoSheet.Cells[ColOriginalYear + row.ToString()].Data = GSTUtility.GSTUTIL.GetDefault(item.OriginalYear);
                             ReoSheet.Cells[ColOriginalGstin + row.ToString()].Data = Convert.ToString(item.OriginalGstin);
@@ -818,7 +818,7 @@ namespace LORDADOR
                         // here shows a message but does not undo the delete or stop the grid row
                         // from being removed.
                         ArrayList queries = new ArrayList();
-                        string ipAddress = AppHelpers.TextNormalizer.GetIpAddress();
+                        string ipAddress = Singletons.TextNormalizer.GetIpAddress();
                         DateTime now = DateTime.Now;
                         string actionDate = now.ToString();
                         long userId = GlobalVariable.Global_UserId;
@@ -889,7 +889,7 @@ namespace LORDADOR
                         try
                         {
                             ArrayList queries = new ArrayList();
-                            string ipAddress = AppHelpers.TextNormalizer.GetIpAddress();
+                            string ipAddress = Singletons.TextNormalizer.GetIpAddress();
                             DateTime now = DateTime.Now;
                             string actionDate = now.ToString();
                             long userId = GlobalVariable.Global_UserId;
@@ -950,9 +950,9 @@ namespace LORDADOR
 
         private void ExportButton_Click(object sender, EventArgs e)
         {
-            AppHelpers.StatusBar.ShowProgress();
-            AppHelpers.StatusBar.SetTitle(Str(384157));
-            AppHelpers.StatusBar.SetMessage(Str(114449));
+            Singletons.StatusBar.ShowProgress();
+            Singletons.StatusBar.SetTitle(Str(384157));
+            Singletons.StatusBar.SetMessage(Str(114449));
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
 
             saveFileDialog1.Filter = "Excel files(*.xlsx)|*.xlsx";
@@ -989,7 +989,7 @@ namespace LORDADOR
                 {
                 }
             }
-            AppHelpers.StatusBar.HideProgress();
+            Singletons.StatusBar.HideProgress();
             MessageBox.Show("File Save Successfully!", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
@@ -1020,7 +1020,7 @@ namespace LORDADOR
 
         private void btnHelp_Click(object sender, EventArgs e)
         {
-            AppHelpers.StatusBar.ShowReturnHelp(int_F_Year, int_Month, Company_ID, Par_id, GSTUtility.ReturnType.GSTR7, 0);
+            Singletons.StatusBar.ShowReturnHelp(int_F_Year, int_Month, Company_ID, Par_id, GSTUtility.ReturnType.GSTR7, 0);
         }
 
         /// <summary>
@@ -1083,7 +1083,7 @@ namespace LORDADOR
             }
             else
             {
-                AppHelpers.StatusBar.ShowSelectGstinMessage();
+                Singletons.StatusBar.ShowSelectGstinMessage();
             }
         }
 

@@ -406,7 +406,7 @@ namespace Singletons
                 // This is true when the text form of one summary field equals fixed entry 163182.
                 // Matching checks B to E do the same test and must stay alike, or the report
                 // sections will filter differently.
-                return InstanceHolder27612.gwze(KeyText.ghlr(HolderThreeHundredEightySix.iwpv(item)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(HolderThreeHundredEightySix.iwpv(item)), StringTable.avly(163182));
             }
             internal decimal SumSaleByAnda(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> item)
             {
@@ -414,7 +414,7 @@ namespace Singletons
             }
             internal bool IsSaleMatchingB(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> item)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(HolderThreeHundredEightySix.iwpv(item)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(HolderThreeHundredEightySix.iwpv(item)), StringTable.avly(163182));
             }
             internal decimal SumSaleByAnep(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> item)
             {
@@ -422,7 +422,7 @@ namespace Singletons
             }
             internal bool IsSaleMatchingC(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> item)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(HolderThreeHundredEightySix.iwpv(item)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(HolderThreeHundredEightySix.iwpv(item)), StringTable.avly(163182));
             }
             internal decimal SumSaleByAngd(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> item)
             {
@@ -430,7 +430,7 @@ namespace Singletons
             }
             internal bool IsSaleMatchingD(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> item)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(HolderThreeHundredEightySix.iwpv(item)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(HolderThreeHundredEightySix.iwpv(item)), StringTable.avly(163182));
             }
             internal decimal SumSaleByAnhr(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> item)
             {
@@ -442,7 +442,7 @@ namespace Singletons
             }
             internal bool IsSaleMatchingE(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> item)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(HolderThreeHundredEightySix.iwpv(item)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(HolderThreeHundredEightySix.iwpv(item)), StringTable.avly(163182));
             }
             internal long GetSaleIdByAjdv(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> item)
             {
@@ -553,7 +553,7 @@ namespace Singletons
             {
                 // This is the same fixed-entry text comparison as IsSaleMatchingA, applied to a
                 // septet field.
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(item)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(item)), StringTable.avly(163182));
             }
             internal decimal GetSeptetValueByAsrx(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> item)
             {
@@ -561,7 +561,7 @@ namespace Singletons
             }
             internal bool IsSeptetMatchingB(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> item)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(item)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(item)), StringTable.avly(163182));
             }
             internal decimal GetSeptetValueByAvgn(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> item)
             {
@@ -569,7 +569,7 @@ namespace Singletons
             }
             internal bool IsSeptetMatchingC(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> item)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(item)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(item)), StringTable.avly(163182));
             }
             internal decimal GetSeptetValueByAnjg(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> item)
             {
@@ -577,7 +577,7 @@ namespace Singletons
             }
             internal bool IsSeptetMatchingD(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> item)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(item)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(item)), StringTable.avly(163182));
             }
             internal decimal GetSeptetValueByAnku(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> item)
             {

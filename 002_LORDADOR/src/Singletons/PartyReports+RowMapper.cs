@@ -32,7 +32,7 @@ namespace Singletons {
 			/// The B variant below uses the entry five positions earlier, so the A and B paths
 			/// split keys by that entry alone.
 			/// </summary>
-			internal bool IsKeyTripleMatchA(RowKey<long, string, string> key) => StringChecks.hgqr(KeyText.ghlr(KeyBuilder.irba(key)), StringTable.avly(163505));
+			internal bool IsKeyTripleMatchA(RowKey<long, string, string> key) => SharedHolder1042.hgqr(InstanceHolder19710.ghlr(KeyBuilder.irba(key)), StringTable.avly(163505));
 			/// <summary>
 			/// The A and B paths extract ids through the same RowIdExtractor call, so a key gives
 			/// one id whichever path matched it.
@@ -53,7 +53,7 @@ namespace Singletons {
 			/// The rule is the same as IsKeyTripleMatchA but with a different table entry. Swapping
 			/// the two entry numbers swaps which rows feed the A and B metric paths.
 			/// </summary>
-			internal bool IsKeyTripleMatchB(RowKey<long, string, string> key) => StringChecks.hgqr(KeyText.ghlr(KeyBuilder.irba(key)), StringTable.avly(163500));
+			internal bool IsKeyTripleMatchB(RowKey<long, string, string> key) => SharedHolder1042.hgqr(InstanceHolder19710.ghlr(KeyBuilder.irba(key)), StringTable.avly(163500));
 			internal long GetKeyIdB(RowKey<long, string, string> key) => RowIdExtractor.irek(key);
 			internal long GetRowIdB(System.Data.DataRow row) => row.Field<long>(StringTable.avly(182716));
 			/// <summary>

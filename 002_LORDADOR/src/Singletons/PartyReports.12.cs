@@ -25,10 +25,10 @@ namespace Singletons
             /// </summary>
             internal AdjustedAmountSet<decimal, decimal, decimal, decimal, decimal> ReadSaleAmounts(PartyRowPair<PartyRecord2<string, long, string, string, long, string, long, string>, DataRow> a) => new AdjustedAmountSet<decimal, decimal, decimal, decimal, decimal>(InstanceHolder3685.iytv(a).Field<decimal>(StringTable.avly(610836)), InstanceHolder3685.iytv(a).Field<decimal>(StringTable.avly(213592)), InstanceHolder3685.iytv(a).Field<decimal>(StringTable.avly(213332)), InstanceHolder3685.iytv(a).Field<decimal>(StringTable.avly(213351)), InstanceHolder3685.iytv(a).Field<decimal>(StringTable.avly(431483)));
             /// <summary>
-            /// The status text is passed through KeyText.ghlr before it is compared, so the result
+            /// The status text is passed through InstanceHolder19710.ghlr before it is compared, so the result
             /// depends on that step as well as on the fixed value it is checked against.
             /// </summary>
-            internal bool MatchesStatusCode(PartyRecord2<string, long, string, string, long, string, long, string> a) => StringChecks.hgqr(KeyText.ghlr(InstanceHolder3245.iynr(a)), StringTable.avly(163505));
+            internal bool MatchesStatusCode(PartyRecord2<string, long, string, string, long, string, long, string> a) => SharedHolder1042.hgqr(InstanceHolder19710.ghlr(InstanceHolder3245.iynr(a)), StringTable.avly(163505));
             internal long GetSaleRowId(PartyRecord2<string, long, string, string, long, string, long, string> a) => InstanceHolder3905.iywx(a);
             /// <summary>
             /// Field&lt;long&gt; throws on DBNull and when the stored type is not Int64, so the id
@@ -195,15 +195,15 @@ namespace Singletons
             /// The five checks below share one body: the same field, the same key step and the same
             /// fixed value. They always return the same result for a given party.
             /// </summary>
-            internal bool IsPartyActive2(PartyMaster a) => InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182));
+            internal bool IsPartyActive2(PartyMaster a) => InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182));
             internal decimal GetPartyOpening5(PartyMaster a) => InstanceHolder1255.ixlv(a);
-            internal bool IsPartyBlocked2(PartyMaster a) => InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182));
+            internal bool IsPartyBlocked2(PartyMaster a) => InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182));
             internal decimal GetPartyDebit5(PartyMaster a) => InstanceHolder1475.ixox(a);
-            internal bool IsPartyVerified(PartyMaster a) => InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182));
+            internal bool IsPartyVerified(PartyMaster a) => InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182));
             internal decimal GetPartyCreditLimit(PartyMaster a) => InstanceHolder1695.ixsb(a);
-            internal bool IsPartyPreferred(PartyMaster a) => InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182));
+            internal bool IsPartyPreferred(PartyMaster a) => InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182));
             internal decimal GetPartyReserve(PartyMaster a) => InstanceHolder1915.ixvd(a);
-            internal bool IsPartyExempt(PartyMaster a) => InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182));
+            internal bool IsPartyExempt(PartyMaster a) => InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182));
             /// <summary>
             /// Combines three party amounts as gsrv(gsrv(debit, limit), reserve), so the first two
             /// are combined before the reserve is applied.
@@ -242,13 +242,13 @@ namespace Singletons
             /// <summary>
             /// The four named checks share one body and always agree for the same amounts.
             /// </summary>
-            internal bool IsNamedActive(NamedAmounts<string, decimal, decimal, decimal, decimal, decimal> a) => InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder0395.iwzr(a)), StringTable.avly(163182));
+            internal bool IsNamedActive(NamedAmounts<string, decimal, decimal, decimal, decimal, decimal> a) => InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder0395.iwzr(a)), StringTable.avly(163182));
             internal decimal ComputeNamedTax(NamedAmounts<string, decimal, decimal, decimal, decimal, decimal> a) => InstanceHolder0615.ixct(a);
-            internal bool IsNamedBlocked(NamedAmounts<string, decimal, decimal, decimal, decimal, decimal> a) => InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder0395.iwzr(a)), StringTable.avly(163182));
+            internal bool IsNamedBlocked(NamedAmounts<string, decimal, decimal, decimal, decimal, decimal> a) => InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder0395.iwzr(a)), StringTable.avly(163182));
             internal decimal ComputeNamedDiscount(NamedAmounts<string, decimal, decimal, decimal, decimal, decimal> a) => ajea.iote(a);
-            internal bool IsNamedVerified(NamedAmounts<string, decimal, decimal, decimal, decimal, decimal> a) => InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder0395.iwzr(a)), StringTable.avly(163182));
+            internal bool IsNamedVerified(NamedAmounts<string, decimal, decimal, decimal, decimal, decimal> a) => InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder0395.iwzr(a)), StringTable.avly(163182));
             internal decimal ComputeNamedNet(NamedAmounts<string, decimal, decimal, decimal, decimal, decimal> a) => HolderTwoHundredSixtySeven.ivyd(a);
-            internal bool IsNamedPreferred(NamedAmounts<string, decimal, decimal, decimal, decimal, decimal> a) => InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder0395.iwzr(a)), StringTable.avly(163182));
+            internal bool IsNamedPreferred(NamedAmounts<string, decimal, decimal, decimal, decimal, decimal> a) => InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder0395.iwzr(a)), StringTable.avly(163182));
             internal decimal ComputeNamedTotal(NamedAmounts<string, decimal, decimal, decimal, decimal, decimal> a) => Token209.jcvb(a);
             /// <summary>
             /// This has the same body as CreatePartywiseSale, and the two must stay in step for

@@ -411,7 +411,7 @@ namespace Singletons
             /// in the entry they compare with.
             /// </summary>
             internal bool IsPartyFilterMatch(PartyRecord3<string, long, string, string, string, long, long, string, string> record) => 
-                StringChecks.hgqr(KeyText.ghlr(SingletonHolder0162.izdb(record)), StringTable.avly(163505));
+                SharedHolder1042.hgqr(InstanceHolder19710.ghlr(SingletonHolder0162.izdb(record)), StringTable.avly(163505));
 
             internal long GetPartyFilterId(PartyRecord3<string, long, string, string, string, long, long, string, string> record) => 
                 SingletonHolder0382.izgd(record);
@@ -463,7 +463,7 @@ namespace Singletons
             }
 
             internal bool IsPartyFilterActive(PartyRecord3<string, long, string, string, string, long, long, string, string> record) => 
-                StringChecks.hgqr(KeyText.ghlr(SingletonHolder0162.izdb(record)), StringTable.avly(163500));
+                SharedHolder1042.hgqr(InstanceHolder19710.ghlr(SingletonHolder0162.izdb(record)), StringTable.avly(163500));
 
             internal long GetFilterPartyCode(PartyRecord3<string, long, string, string, string, long, long, string, string> record) => 
                 SingletonHolder0382.izgd(record);
@@ -622,7 +622,7 @@ namespace Singletons
             /// through Token4212.jial.
             /// </summary>
             internal bool IsPartyLookupMatch(PartyLookupRecord<long, string, string, long, string, string> record) => 
-                StringChecks.hgqr(KeyText.ghlr(Token4212.jial(record)), StringTable.avly(163505));
+                SharedHolder1042.hgqr(InstanceHolder19710.ghlr(Token4212.jial(record)), StringTable.avly(163505));
 
             internal long GetPartyLookupId(PartyLookupRecord<long, string, string, long, string, string> record) => 
                 InstanceHolder1989.jnfh(record);
@@ -674,7 +674,7 @@ namespace Singletons
             }
 
             internal bool IsLookupActive(PartyLookupRecord<long, string, string, long, string, string> record) => 
-                StringChecks.hgqr(KeyText.ghlr(Token4212.jial(record)), StringTable.avly(163500));
+                SharedHolder1042.hgqr(InstanceHolder19710.ghlr(Token4212.jial(record)), StringTable.avly(163500));
 
             internal long GetLookupPartyCode(PartyLookupRecord<long, string, string, long, string, string> record) => 
                 InstanceHolder1989.jnfh(record);

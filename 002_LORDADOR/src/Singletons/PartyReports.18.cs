@@ -313,11 +313,11 @@ namespace Singletons {
 			}
 
 			/// <summary>
-			/// The label is passed through KeyText.ghlr before StringChecks.hgqr compares it with a
+			/// The label is passed through InstanceHolder19710.ghlr before SharedHolder1042.hgqr compares it with a
 			/// table text; HasPrimaryLabel makes the same check.
 			/// </summary>
 			internal bool IsPrimaryStatus(LabelledAmountSet<decimal, decimal, decimal, decimal, decimal, decimal, string> amounts) {
-				return StringChecks.hgqr(KeyText.ghlr(InstanceHolder1935.ixvh(amounts)), StringTable.avly(163500));
+				return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(InstanceHolder1935.ixvh(amounts)), StringTable.avly(163500));
 			}
 
 			/// <summary>
@@ -331,10 +331,10 @@ namespace Singletons {
 			/// <summary>
 			/// Same check against another table text; HasSecondaryLabel makes the same check.
 			/// Whether a label can pass both this and the primary check depends on
-			/// StringChecks.hgqr.
+			/// SharedHolder1042.hgqr.
 			/// </summary>
 			internal bool IsSecondaryStatus(LabelledAmountSet<decimal, decimal, decimal, decimal, decimal, decimal, string> amounts) {
-				return StringChecks.hgqr(KeyText.ghlr(InstanceHolder1935.ixvh(amounts)), StringTable.avly(163505));
+				return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(InstanceHolder1935.ixvh(amounts)), StringTable.avly(163505));
 			}
 
 			internal decimal GetLabelledTaxAmount(LabelledAmountSet<decimal, decimal, decimal, decimal, decimal, decimal, string> amounts) {
@@ -423,7 +423,7 @@ namespace Singletons {
 			}
 
 			internal bool HasPrimaryLabel(LabelledAmountSet<decimal, decimal, decimal, decimal, decimal, decimal, string> amounts) {
-				return StringChecks.hgqr(KeyText.ghlr(InstanceHolder1935.ixvh(amounts)), StringTable.avly(163500));
+				return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(InstanceHolder1935.ixvh(amounts)), StringTable.avly(163500));
 			}
 
 			internal decimal GetPrimaryLabelAmount(LabelledAmountSet<decimal, decimal, decimal, decimal, decimal, decimal, string> amounts) {
@@ -431,7 +431,7 @@ namespace Singletons {
 			}
 
 			internal bool HasSecondaryLabel(LabelledAmountSet<decimal, decimal, decimal, decimal, decimal, decimal, string> amounts) {
-				return StringChecks.hgqr(KeyText.ghlr(InstanceHolder1935.ixvh(amounts)), StringTable.avly(163505));
+				return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(InstanceHolder1935.ixvh(amounts)), StringTable.avly(163505));
 			}
 
 			internal decimal GetSecondaryLabelAmount(LabelledAmountSet<decimal, decimal, decimal, decimal, decimal, decimal, string> amounts) {
@@ -560,8 +560,8 @@ namespace Singletons {
 			/// IsLabelledMatchAlt is the same but reads a different stored constant.
 			/// </summary>
 			internal bool IsLabelledMatch(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts) {
-				if (!StringChecks.hgqr(KeyText.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163500))) {
-					return StringChecks.hgqr(KeyText.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163852));
+				if (!SharedHolder1042.hgqr(InstanceHolder19710.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163500))) {
+					return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163852));
 				}
 				return ConstantLookup.avls(1763096) != 0;
 			}
@@ -571,7 +571,7 @@ namespace Singletons {
 			}
 
 			internal bool HasLabelledStatus(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts) {
-				return StringChecks.hgqr(KeyText.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163505));
+				return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163505));
 			}
 
 			internal decimal GetLabelledNetAmount(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts) {
@@ -652,8 +652,8 @@ namespace Singletons {
 			}
 
 			internal bool IsLabelledMatchAlt(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts) {
-				if (!StringChecks.hgqr(KeyText.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163500))) {
-					return StringChecks.hgqr(KeyText.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163852));
+				if (!SharedHolder1042.hgqr(InstanceHolder19710.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163500))) {
+					return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163852));
 				}
 				return ConstantLookup.avls(1763108) != 0;
 			}
@@ -663,7 +663,7 @@ namespace Singletons {
 			}
 
 			internal bool HasLabelledStatusAlt(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts) {
-				return StringChecks.hgqr(KeyText.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163505));
+				return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163505));
 			}
 
 			internal decimal GetLabelledNetAmountAlt(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts) {

@@ -159,11 +159,11 @@ namespace Singletons
                 // The label is tested against one key first. If it does not match, the answer is a
                 // second key test. If it does match, the answer is a fixed flag from the constant
                 // lookup.
-                if (!StringChecks.hgqr(KeyText.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163852)))
+                if (!SharedHolder1042.hgqr(InstanceHolder19710.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163852)))
                 {
                     // A label that matches neither key yields false here, so the set is only
                     // eligible through this branch when it matches the second key.
-                    return StringChecks.hgqr(KeyText.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163500));
+                    return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163500));
                 }
                 // This result is fixed by the lookup, the same for every set whose label matched
                 // the first key.
@@ -177,7 +177,7 @@ namespace Singletons
 
             internal bool HasLabelMatch(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                return StringChecks.hgqr(KeyText.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163505));
+                return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163505));
             }
 
             internal decimal GetLabeledAmountAlt(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -280,9 +280,9 @@ namespace Singletons
                 // The branch order is the same as in IsEligibleForReport. Only the constant looked
                 // up in the matched case differs, so the two methods can disagree for the same
                 // input.
-                if (!StringChecks.hgqr(KeyText.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163852)))
+                if (!SharedHolder1042.hgqr(InstanceHolder19710.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163852)))
                 {
-                    return StringChecks.hgqr(KeyText.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163500));
+                    return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163500));
                 }
                 // This flag is read from a different lookup slot than the one in
                 // IsEligibleForReport.
@@ -296,7 +296,7 @@ namespace Singletons
 
             internal bool HasLabelMatchAlt(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                return StringChecks.hgqr(KeyText.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163505));
+                return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(InstanceHolder3425.iyql(amounts)), StringTable.avly(163505));
             }
 
             internal decimal GetLabeledAmountFourth(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -475,7 +475,7 @@ namespace Singletons
             {
                 // Compares the key text of the set against a single key. Every
                 // IsPartyAmountEligible variant uses this same key, so they always agree.
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
             }
 
             internal decimal GetPartyAmountB(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
@@ -485,7 +485,7 @@ namespace Singletons
 
             internal bool IsPartyAmountEligibleAlt(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
             }
 
             internal decimal GetPartyAmountC(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
@@ -495,7 +495,7 @@ namespace Singletons
 
             internal bool IsPartyAmountEligibleSecond(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
             }
 
             internal decimal GetPartyAmountD(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
@@ -505,7 +505,7 @@ namespace Singletons
 
             internal bool IsPartyAmountEligibleThird(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
             }
 
             internal decimal GetPartyAmountE(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
@@ -601,7 +601,7 @@ namespace Singletons
 
             internal bool IsPartyAmountEligibleFourth(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
             }
 
             internal decimal GetPartyAmountH(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
@@ -611,7 +611,7 @@ namespace Singletons
 
             internal bool IsPartyAmountEligibleFifth(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
             }
 
             internal decimal GetPartyAmountI(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
@@ -621,7 +621,7 @@ namespace Singletons
 
             internal bool IsPartyAmountEligibleSixth(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
             }
 
             internal decimal GetPartyAmountJ(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
@@ -631,7 +631,7 @@ namespace Singletons
 
             internal bool IsPartyAmountEligibleSeventh(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
             }
 
             internal decimal GetPartyAmountK(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
@@ -690,7 +690,7 @@ namespace Singletons
                 string partyCode = PairAccess.gcuk(InstanceHolder1593.iqpk(entry)).Field<string>(StringTable.avly(213540));
                 // This first test short-circuits: when it matches, the fixed flag is returned and
                 // the short-valued column of the detail row is never read.
-                if (StringChecks.hgqr(partyCode, StringTable.avly(163182)))
+                if (SharedHolder1042.hgqr(partyCode, StringTable.avly(163182)))
                 {
                     return ConstantLookup.avls(1763144) != 0;
                 }
@@ -793,7 +793,7 @@ namespace Singletons
 
             internal bool IsPartyAmountEligibleEighth(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
             }
 
             internal decimal GetPartyAmountN(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
@@ -803,7 +803,7 @@ namespace Singletons
 
             internal bool IsPartyAmountEligibleNinth(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
             }
 
             internal decimal GetPartyAmountO(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
@@ -813,7 +813,7 @@ namespace Singletons
 
             internal bool IsPartyAmountEligibleTenth(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(amounts)), StringTable.avly(163182));
             }
 
             internal decimal GetPartyAmountP(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> amounts)

@@ -29,7 +29,7 @@ namespace Singletons
             {
                 // The stored text is normalized before the comparison, so the match does not
                 // depend on the raw form kept in the record.
-                return StringChecks.AreEqual(KeyText.Normalize(Token4163.Get(record)), StringTable.Get(163500));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(Token4163.Get(record)), StringTable.Get(163500));
             }
 
             internal long GetSaleId(KeyedRecord<long, string, string, string> record)
@@ -57,7 +57,7 @@ namespace Singletons
             /// </summary>
             internal bool IsSaleVoided(KeyedRecord<long, string, string, string> record)
             {
-                return StringChecks.AreEqual(KeyText.Normalize(Token4163.Get(record)), StringTable.Get(163505));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(Token4163.Get(record)), StringTable.Get(163505));
             }
 
             internal long GetSaleNumber(KeyedRecord<long, string, string, string> record)
@@ -94,7 +94,7 @@ namespace Singletons
                 // Every Is*Positive method below runs this same comparison on the same getter.
                 // They all return the same answer for a given amounts value, whatever their names
                 // suggest.
-                return InstanceHolder27612.AreEqual(KeyText.Normalize(InstanceHolder1225.Get(amounts)), StringTable.Get(163182));
+                return InstanceHolder27612.AreEqual(InstanceHolder19710.Normalize(InstanceHolder1225.Get(amounts)), StringTable.Get(163182));
             }
 
             internal decimal GetNetTax(SaleAmounts<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -104,7 +104,7 @@ namespace Singletons
 
             internal bool IsNetTaxPositive(SaleAmounts<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                return InstanceHolder27612.AreEqual(KeyText.Normalize(InstanceHolder1225.Get(amounts)), StringTable.Get(163182));
+                return InstanceHolder27612.AreEqual(InstanceHolder19710.Normalize(InstanceHolder1225.Get(amounts)), StringTable.Get(163182));
             }
 
             internal decimal GetNetDiscount(SaleAmounts<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -114,7 +114,7 @@ namespace Singletons
 
             internal bool IsDiscountPositive(SaleAmounts<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                return InstanceHolder27612.AreEqual(KeyText.Normalize(InstanceHolder1225.Get(amounts)), StringTable.Get(163182));
+                return InstanceHolder27612.AreEqual(InstanceHolder19710.Normalize(InstanceHolder1225.Get(amounts)), StringTable.Get(163182));
             }
 
             internal decimal GetNetFreight(SaleAmounts<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -124,7 +124,7 @@ namespace Singletons
 
             internal bool IsFreightPositive(SaleAmounts<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                return InstanceHolder27612.AreEqual(KeyText.Normalize(InstanceHolder1225.Get(amounts)), StringTable.Get(163182));
+                return InstanceHolder27612.AreEqual(InstanceHolder19710.Normalize(InstanceHolder1225.Get(amounts)), StringTable.Get(163182));
             }
 
             internal decimal GetNetRoundOff(SaleAmounts<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -134,7 +134,7 @@ namespace Singletons
 
             internal bool IsRoundOffPositive(SaleAmounts<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                return InstanceHolder27612.AreEqual(KeyText.Normalize(InstanceHolder1225.Get(amounts)), StringTable.Get(163182));
+                return InstanceHolder27612.AreEqual(InstanceHolder19710.Normalize(InstanceHolder1225.Get(amounts)), StringTable.Get(163182));
             }
 
             internal decimal GetNetOther(SaleAmounts<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -144,7 +144,7 @@ namespace Singletons
 
             internal bool IsOtherPositive(SaleAmounts<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                return InstanceHolder27612.AreEqual(KeyText.Normalize(InstanceHolder1225.Get(amounts)), StringTable.Get(163182));
+                return InstanceHolder27612.AreEqual(InstanceHolder19710.Normalize(InstanceHolder1225.Get(amounts)), StringTable.Get(163182));
             }
 
             internal decimal GetNetAdjust(SaleAmounts<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -154,7 +154,7 @@ namespace Singletons
 
             internal bool IsAdjustPositive(SaleAmounts<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                return InstanceHolder27612.AreEqual(KeyText.Normalize(InstanceHolder1225.Get(amounts)), StringTable.Get(163182));
+                return InstanceHolder27612.AreEqual(InstanceHolder19710.Normalize(InstanceHolder1225.Get(amounts)), StringTable.Get(163182));
             }
 
             internal decimal GetNetExtra(SaleAmounts<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -164,7 +164,7 @@ namespace Singletons
 
             internal bool IsExtraPositive(SaleAmounts<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                return InstanceHolder27612.AreEqual(KeyText.Normalize(InstanceHolder1225.Get(amounts)), StringTable.Get(163182));
+                return InstanceHolder27612.AreEqual(InstanceHolder19710.Normalize(InstanceHolder1225.Get(amounts)), StringTable.Get(163182));
             }
 
             internal decimal GetNetFinal(SaleAmounts<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -195,7 +195,7 @@ namespace Singletons
                 // The summary flag is normalized before it is compared. The checks below that use
                 // entry 163500 agree with this one, and those that use 163505 agree with each
                 // other.
-                return StringChecks.AreEqual(KeyText.Normalize(Sentinel0812.Get(summary)), StringTable.Get(163500));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(Sentinel0812.Get(summary)), StringTable.Get(163500));
             }
 
             internal decimal GetSummaryTotalA(LORDADOR.PartywiseSaleSummary summary)
@@ -207,7 +207,7 @@ namespace Singletons
             {
                 // This check compares the flag exactly as stored, with no normalization, unlike
                 // the other flag checks in this class.
-                return StringChecks.AreEqual(Sentinel0812.Get(summary), StringTable.Get(163505));
+                return SharedHolder1042.AreEqual(Sentinel0812.Get(summary), StringTable.Get(163505));
             }
 
             internal decimal GetSummaryTotalB(LORDADOR.PartywiseSaleSummary summary)
@@ -217,7 +217,7 @@ namespace Singletons
 
             internal bool IsSummaryCharged(LORDADOR.PartywiseSaleSummary summary)
             {
-                return StringChecks.AreEqual(KeyText.Normalize(Sentinel0812.Get(summary)), StringTable.Get(163500));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(Sentinel0812.Get(summary)), StringTable.Get(163500));
             }
 
             internal decimal GetSummaryTotalC(LORDADOR.PartywiseSaleSummary summary)
@@ -227,7 +227,7 @@ namespace Singletons
 
             internal bool IsSummaryCancelled(LORDADOR.PartywiseSaleSummary summary)
             {
-                return StringChecks.AreEqual(KeyText.Normalize(Sentinel0812.Get(summary)), StringTable.Get(163505));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(Sentinel0812.Get(summary)), StringTable.Get(163505));
             }
 
             internal decimal GetSummaryTotalD(LORDADOR.PartywiseSaleSummary summary)
@@ -237,7 +237,7 @@ namespace Singletons
 
             internal bool IsSummaryPosted(LORDADOR.PartywiseSaleSummary summary)
             {
-                return StringChecks.AreEqual(KeyText.Normalize(Sentinel0812.Get(summary)), StringTable.Get(163500));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(Sentinel0812.Get(summary)), StringTable.Get(163500));
             }
 
             internal decimal GetSummaryTotalE(LORDADOR.PartywiseSaleSummary summary)
@@ -247,7 +247,7 @@ namespace Singletons
 
             internal bool IsSummaryLocked(LORDADOR.PartywiseSaleSummary summary)
             {
-                return StringChecks.AreEqual(KeyText.Normalize(Sentinel0812.Get(summary)), StringTable.Get(163505));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(Sentinel0812.Get(summary)), StringTable.Get(163505));
             }
 
             internal decimal GetSummaryTotalF(LORDADOR.PartywiseSaleSummary summary)
@@ -257,7 +257,7 @@ namespace Singletons
 
             internal bool IsSummaryApproved(LORDADOR.PartywiseSaleSummary summary)
             {
-                return StringChecks.AreEqual(KeyText.Normalize(Sentinel0812.Get(summary)), StringTable.Get(163500));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(Sentinel0812.Get(summary)), StringTable.Get(163500));
             }
 
             internal decimal GetSummaryTotalG(LORDADOR.PartywiseSaleSummary summary)
@@ -267,7 +267,7 @@ namespace Singletons
 
             internal bool IsSummaryReviewed(LORDADOR.PartywiseSaleSummary summary)
             {
-                return StringChecks.AreEqual(KeyText.Normalize(Sentinel0812.Get(summary)), StringTable.Get(163505));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(Sentinel0812.Get(summary)), StringTable.Get(163505));
             }
 
             internal decimal GetSummaryTotalH(LORDADOR.PartywiseSaleSummary summary)
@@ -277,7 +277,7 @@ namespace Singletons
 
             internal bool IsSummaryExported(LORDADOR.PartywiseSaleSummary summary)
             {
-                return StringChecks.AreEqual(KeyText.Normalize(Sentinel0812.Get(summary)), StringTable.Get(163500));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(Sentinel0812.Get(summary)), StringTable.Get(163500));
             }
 
             internal decimal GetSummaryTotalI(LORDADOR.PartywiseSaleSummary summary)
@@ -287,7 +287,7 @@ namespace Singletons
 
             internal bool IsSummaryArchived(LORDADOR.PartywiseSaleSummary summary)
             {
-                return StringChecks.AreEqual(KeyText.Normalize(Sentinel0812.Get(summary)), StringTable.Get(163505));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(Sentinel0812.Get(summary)), StringTable.Get(163505));
             }
 
             internal decimal GetSummaryTotalJ(LORDADOR.PartywiseSaleSummary summary)
@@ -338,10 +338,10 @@ namespace Singletons
                 decimal charge = row.Field<decimal>(StringTable.Get(573434));
                 // The same condition is tested separately for each of the four tax columns. Any
                 // change to it must be made on all four lines.
-                decimal first = StringChecks.AreEqual(KeyText.Normalize(InstanceHolder2545.Get(detail)), StringTable.Get(163182)) ? decimal.Zero : row.Field<decimal>(StringTable.Get(213592));
-                decimal second = StringChecks.AreEqual(KeyText.Normalize(InstanceHolder2545.Get(detail)), StringTable.Get(163182)) ? decimal.Zero : row.Field<decimal>(StringTable.Get(213332));
-                decimal third = StringChecks.AreEqual(KeyText.Normalize(InstanceHolder2545.Get(detail)), StringTable.Get(163182)) ? decimal.Zero : row.Field<decimal>(StringTable.Get(213351));
-                decimal fourth = StringChecks.AreEqual(KeyText.Normalize(InstanceHolder2545.Get(detail)), StringTable.Get(163182)) ? decimal.Zero : row.Field<decimal>(StringTable.Get(431483));
+                decimal first = SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder2545.Get(detail)), StringTable.Get(163182)) ? decimal.Zero : row.Field<decimal>(StringTable.Get(213592));
+                decimal second = SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder2545.Get(detail)), StringTable.Get(163182)) ? decimal.Zero : row.Field<decimal>(StringTable.Get(213332));
+                decimal third = SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder2545.Get(detail)), StringTable.Get(163182)) ? decimal.Zero : row.Field<decimal>(StringTable.Get(213351));
+                decimal fourth = SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder2545.Get(detail)), StringTable.Get(163182)) ? decimal.Zero : row.Field<decimal>(StringTable.Get(431483));
                 return new DecimalSextet<decimal, decimal, decimal, decimal, decimal, decimal>(assessable, charge, first, second, third, fourth);
             }
 
@@ -366,10 +366,10 @@ namespace Singletons
                 decimal charge = row.Field<decimal>(StringTable.Get(573434));
                 // Because of short-circuit evaluation, the tax column is read only when both tests
                 // pass. A DBNull tax column does not throw on rows that are zeroed.
-                decimal first = !StringChecks.AreEqual(KeyText.Normalize(row.Field<string>(StringTable.Get(213540))), StringTable.Get(163182)) && !StringChecks.AreEqual(KeyText.Normalize(InstanceHolder2545.Get(detail)), StringTable.Get(163182)) ? row.Field<decimal>(StringTable.Get(213592)) : decimal.Zero;
-                decimal second = !StringChecks.AreEqual(KeyText.Normalize(row.Field<string>(StringTable.Get(213540))), StringTable.Get(163182)) && !StringChecks.AreEqual(KeyText.Normalize(InstanceHolder2545.Get(detail)), StringTable.Get(163182)) ? row.Field<decimal>(StringTable.Get(213332)) : decimal.Zero;
-                decimal third = !StringChecks.AreEqual(KeyText.Normalize(row.Field<string>(StringTable.Get(213540))), StringTable.Get(163182)) && !StringChecks.AreEqual(KeyText.Normalize(InstanceHolder2545.Get(detail)), StringTable.Get(163182)) ? row.Field<decimal>(StringTable.Get(213351)) : decimal.Zero;
-                decimal fourth = !StringChecks.AreEqual(KeyText.Normalize(row.Field<string>(StringTable.Get(213540))), StringTable.Get(163182)) && !StringChecks.AreEqual(KeyText.Normalize(InstanceHolder2545.Get(detail)), StringTable.Get(163182)) ? row.Field<decimal>(StringTable.Get(431483)) : decimal.Zero;
+                decimal first = !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(row.Field<string>(StringTable.Get(213540))), StringTable.Get(163182)) && !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder2545.Get(detail)), StringTable.Get(163182)) ? row.Field<decimal>(StringTable.Get(213592)) : decimal.Zero;
+                decimal second = !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(row.Field<string>(StringTable.Get(213540))), StringTable.Get(163182)) && !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder2545.Get(detail)), StringTable.Get(163182)) ? row.Field<decimal>(StringTable.Get(213332)) : decimal.Zero;
+                decimal third = !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(row.Field<string>(StringTable.Get(213540))), StringTable.Get(163182)) && !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder2545.Get(detail)), StringTable.Get(163182)) ? row.Field<decimal>(StringTable.Get(213351)) : decimal.Zero;
+                decimal fourth = !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(row.Field<string>(StringTable.Get(213540))), StringTable.Get(163182)) && !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder2545.Get(detail)), StringTable.Get(163182)) ? row.Field<decimal>(StringTable.Get(431483)) : decimal.Zero;
                 return new DecimalSextet<decimal, decimal, decimal, decimal, decimal, decimal>(assessable, charge, first, second, third, fourth);
             }
 
@@ -489,9 +489,9 @@ namespace Singletons
             /// </summary>
             internal bool IsLedgerChecked(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                if (!StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163500)))
+                if (!SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163500)))
                 {
-                    return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163852));
+                    return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163852));
                 }
                 // Nonzero counts as true. The constant is fixed per method, so every
                 // 163500-labelled set gets the same answer.
@@ -505,9 +505,9 @@ namespace Singletons
 
             internal bool IsLedgerPosted(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                if (!StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163500)))
+                if (!SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163500)))
                 {
-                    return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163852));
+                    return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163852));
                 }
                 return ConstantLookup.Get(1762008) != 0;
             }
@@ -519,9 +519,9 @@ namespace Singletons
 
             internal bool IsLedgerLocked(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                if (!StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163500)))
+                if (!SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163500)))
                 {
-                    return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163852));
+                    return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163852));
                 }
                 return ConstantLookup.Get(1762012) != 0;
             }
@@ -533,9 +533,9 @@ namespace Singletons
 
             internal bool IsLedgerApproved(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                if (!StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163500)))
+                if (!SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163500)))
                 {
-                    return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163852));
+                    return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163852));
                 }
                 return ConstantLookup.Get(1762016) != 0;
             }
@@ -547,9 +547,9 @@ namespace Singletons
 
             internal bool IsLedgerReviewed(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                if (!StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163500)))
+                if (!SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163500)))
                 {
-                    return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163852));
+                    return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163852));
                 }
                 return ConstantLookup.Get(1762020) != 0;
             }
@@ -561,9 +561,9 @@ namespace Singletons
 
             internal bool IsLedgerExported(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                if (!StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163500)))
+                if (!SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163500)))
                 {
-                    return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163852));
+                    return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163852));
                 }
                 return ConstantLookup.Get(1762024) != 0;
             }
@@ -575,9 +575,9 @@ namespace Singletons
 
             internal bool IsLedgerArchived(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                if (!StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163500)))
+                if (!SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163500)))
                 {
-                    return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163852));
+                    return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163852));
                 }
                 return ConstantLookup.Get(1762028) != 0;
             }
@@ -589,9 +589,9 @@ namespace Singletons
 
             internal bool IsLedgerFrozen(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                if (!StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163500)))
+                if (!SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163500)))
                 {
-                    return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163852));
+                    return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163852));
                 }
                 return ConstantLookup.Get(1762032) != 0;
             }
@@ -603,9 +603,9 @@ namespace Singletons
 
             internal bool IsLedgerAudited(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                if (!StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163500)))
+                if (!SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163500)))
                 {
-                    return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163852));
+                    return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163852));
                 }
                 return ConstantLookup.Get(1762036) != 0;
             }
@@ -619,7 +619,7 @@ namespace Singletons
             {
                 // From here on the ledger checks test only entry 163505, with no constant
                 // fallback. They all return the same result for a given set.
-                return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
             }
 
             internal decimal GetLedgerSurplus(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -629,7 +629,7 @@ namespace Singletons
 
             internal bool IsLedgerSettled(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
             }
 
             internal decimal GetLedgerDeficit(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -639,7 +639,7 @@ namespace Singletons
 
             internal bool IsLedgerClosed(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
             }
 
             internal decimal GetLedgerMargin(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -649,7 +649,7 @@ namespace Singletons
 
             internal bool IsLedgerRated(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
             }
 
             internal decimal GetLedgerRate(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -659,7 +659,7 @@ namespace Singletons
 
             internal bool IsLedgerFeeCharged(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
             }
 
             internal decimal GetLedgerFee(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -669,7 +669,7 @@ namespace Singletons
 
             internal bool IsLedgerPenalized(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
             }
 
             internal decimal GetLedgerPenalty(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -679,7 +679,7 @@ namespace Singletons
 
             internal bool IsLedgerInterestCharged(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
             }
 
             internal decimal GetLedgerInterest(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -689,7 +689,7 @@ namespace Singletons
 
             internal bool IsLedgerInterestPaid(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
             }
 
             internal decimal GetLedgerInterestAlt(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -699,7 +699,7 @@ namespace Singletons
 
             internal bool IsLedgerDiscounted(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
             }
 
             internal decimal GetLedgerDiscountAlt(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
@@ -709,7 +709,7 @@ namespace Singletons
 
             internal bool IsLedgerWrittenOff(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)
             {
-                return StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
+                return SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3425.Get(amounts)), StringTable.Get(163505));
             }
 
             internal decimal GetLedgerDiscount(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> amounts)

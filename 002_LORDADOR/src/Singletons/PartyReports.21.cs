@@ -46,33 +46,33 @@ namespace Singletons
 			/// </summary>
 			internal decimal GetAmountA(PartyMaster a) { return InstanceHolder1035.ixit(a); }
 			/// <summary>
-			/// Reads a value from the record, passes it through KeyText.ghlr, and compares it with
+			/// Reads a value from the record, passes it through InstanceHolder19710.ghlr, and compares it with
 			/// one fixed table string. Every Has...Status method in this class runs this same
 			/// check, so all of them return the same result for a given record. Changing one does
 			/// not change the others.
 			/// </summary>
-			internal bool HasActiveStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasActiveStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			/// <summary>
 			/// Amount read through ixlv. GetTaxAmount2, GetPenaltyAmount and GetDebitAmount read
 			/// the same value.
 			/// </summary>
 			internal decimal GetAmountB(PartyMaster a) { return InstanceHolder1255.ixlv(a); }
-			internal bool HasPendingStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasPendingStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			/// <summary>
 			/// Amount read through ixox. It is one of the three inputs to GetNetTotal2.
 			/// </summary>
 			internal decimal GetAmountC(PartyMaster a) { return InstanceHolder1475.ixox(a); }
-			internal bool HasClosedStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasClosedStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			/// <summary>
 			/// Amount read through ixsb. It is one of the three inputs to GetNetTotal2.
 			/// </summary>
 			internal decimal GetAmountD(PartyMaster a) { return InstanceHolder1695.ixsb(a); }
-			internal bool HasHeldStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasHeldStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			/// <summary>
 			/// Amount read through ixvd. It is the last input combined in GetNetTotal2.
 			/// </summary>
 			internal decimal GetAmountE(PartyMaster a) { return InstanceHolder1915.ixvd(a); }
-			internal bool HasVoidedStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasVoidedStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			/// <summary>
 			/// Combines the amounts read by GetAmountC, GetAmountD and GetAmountE through two
 			/// nested gsrv calls. The first two are combined before the third is applied, so keep
@@ -124,15 +124,15 @@ namespace Singletons
 			/// </summary>
 			internal PartyRecord<string, long, string, string, string, string, long> ToPartyTuple3(PartyMaster a) { return new PartyRecord<string, long, string, string, string, string, long>(Singleton2332.ikcp(a), Singleton1292.ijov(a), InstanceHolder0032.ilap(a), Singleton2072.ijzf(a), Singleton1812.ijvr(a), Singleton1552.ijsh(a), Singleton3892.ikxf(a)); }
 			internal decimal GetBaseAmount2(PartyMaster a) { return InstanceHolder1035.ixit(a); }
-			internal bool HasDraftStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasDraftStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			internal decimal GetTaxAmount2(PartyMaster a) { return InstanceHolder1255.ixlv(a); }
-			internal bool HasLockedStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasLockedStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			internal decimal GetDiscountAmount2(PartyMaster a) { return InstanceHolder1475.ixox(a); }
-			internal bool HasArchivedStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasArchivedStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			internal decimal GetSurchargeAmount2(PartyMaster a) { return InstanceHolder1695.ixsb(a); }
-			internal bool HasExpiredStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasExpiredStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			internal decimal GetRoundingAmount(PartyMaster a) { return InstanceHolder1915.ixvd(a); }
-			internal bool HasRenewedStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasRenewedStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			/// <summary>
 			/// Same combination of the same three amounts as GetNetTotal2, in the same nesting.
 			/// </summary>
@@ -201,15 +201,15 @@ namespace Singletons
 			/// </summary>
 			internal PartyRecord<string, long, string, string, string, string, long> ToPartyRow(PartyMaster a) { return new PartyRecord<string, long, string, string, string, string, long>(Singleton2332.ikcp(a), Singleton1292.ijov(a), InstanceHolder0032.ilap(a), Singleton2072.ijzf(a), Singleton1812.ijvr(a), Singleton1552.ijsh(a), Singleton3892.ikxf(a)); }
 			internal decimal GetFeeAmount2(PartyMaster a) { return InstanceHolder1035.ixit(a); }
-			internal bool HasSuspendedStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasSuspendedStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			internal decimal GetPenaltyAmount(PartyMaster a) { return InstanceHolder1255.ixlv(a); }
-			internal bool HasOverdueStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasOverdueStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			internal decimal GetInterestAmount(PartyMaster a) { return InstanceHolder1475.ixox(a); }
-			internal bool HasFrozenStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasFrozenStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			internal decimal GetServiceAmount(PartyMaster a) { return InstanceHolder1695.ixsb(a); }
-			internal bool HasMergedStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasMergedStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			internal decimal GetHandlingAmount(PartyMaster a) { return InstanceHolder1915.ixvd(a); }
-			internal bool HasSplitStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasSplitStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			/// <summary>
 			/// Same combination of the same three amounts as GetNetTotal2.
 			/// </summary>
@@ -248,15 +248,15 @@ namespace Singletons
 			/// </summary>
 			internal PartyRecord<string, long, string, string, string, string, long> ToPartyValues(PartyMaster a) { return new PartyRecord<string, long, string, string, string, string, long>(Singleton2332.ikcp(a), Singleton1292.ijov(a), InstanceHolder0032.ilap(a), Singleton2072.ijzf(a), Singleton1812.ijvr(a), Singleton1552.ijsh(a), Singleton3892.ikxf(a)); }
 			internal decimal GetCreditAmount(PartyMaster a) { return InstanceHolder1035.ixit(a); }
-			internal bool HasCancelledStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasCancelledStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			internal decimal GetDebitAmount(PartyMaster a) { return InstanceHolder1255.ixlv(a); }
-			internal bool HasInvoicedStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasInvoicedStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			internal decimal GetWriteOffAmount(PartyMaster a) { return InstanceHolder1475.ixox(a); }
-			internal bool HasPaidStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasPaidStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			internal decimal GetAdjustmentAmount(PartyMaster a) { return InstanceHolder1695.ixsb(a); }
-			internal bool HasDisputedStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasDisputedStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			internal decimal GetCommissionAmount(PartyMaster a) { return InstanceHolder1915.ixvd(a); }
-			internal bool HasReviewedStatus(PartyMaster a) { return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
+			internal bool HasReviewedStatus(PartyMaster a) { return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(a)), StringTable.avly(163182)); }
 			/// <summary>
 			/// Same combination of the same three amounts as GetNetTotal2.
 			/// </summary>

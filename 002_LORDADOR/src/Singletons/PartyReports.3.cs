@@ -48,10 +48,10 @@ namespace Singletons
             /// </summary>
             internal bool IsPriceFlagged(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                // Compares the text KeyText.ghlr derives from the record against the fixed
+                // Compares the text InstanceHolder19710.ghlr derives from the record against the fixed
                 // StringTable entry 163182. The same entry is used by every flag check in this
                 // class.
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal GetPriceSpread(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -61,7 +61,7 @@ namespace Singletons
 
             internal bool IsSpreadFlagged(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal GetPriceMid(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -71,7 +71,7 @@ namespace Singletons
 
             internal bool IsMidFlagged(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal GetPriceOffset(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -81,7 +81,7 @@ namespace Singletons
 
             internal bool IsOffsetFlagged(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal GetPriceLimit(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -178,7 +178,7 @@ namespace Singletons
             /// </summary>
             internal bool IsDetailAmountFlagged(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(HolderThreeHundredEightySix.iwpv(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(HolderThreeHundredEightySix.iwpv(a)), StringTable.avly(163182));
             }
 
             internal decimal GetDetailSpread(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> a)
@@ -188,7 +188,7 @@ namespace Singletons
 
             internal bool IsDetailSpreadFlagged(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(HolderThreeHundredEightySix.iwpv(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(HolderThreeHundredEightySix.iwpv(a)), StringTable.avly(163182));
             }
 
             internal decimal GetDetailMid(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> a)
@@ -198,7 +198,7 @@ namespace Singletons
 
             internal bool IsDetailMidFlagged(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(HolderThreeHundredEightySix.iwpv(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(HolderThreeHundredEightySix.iwpv(a)), StringTable.avly(163182));
             }
 
             internal decimal GetDetailOffset(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> a)
@@ -208,7 +208,7 @@ namespace Singletons
 
             internal bool IsDetailOffsetFlagged(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(HolderThreeHundredEightySix.iwpv(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(HolderThreeHundredEightySix.iwpv(a)), StringTable.avly(163182));
             }
 
             internal decimal GetDetailLimit(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> a)
@@ -226,7 +226,7 @@ namespace Singletons
 
             internal bool IsDetailTotalFlagged(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(HolderThreeHundredEightySix.iwpv(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(HolderThreeHundredEightySix.iwpv(a)), StringTable.avly(163182));
             }
 
             internal long GetDetailKey(SaleSummary<string, decimal, decimal, decimal, decimal, decimal, decimal, decimal, long> a)

@@ -252,7 +252,7 @@ namespace Singletons
 			/// difference from IsTaggedKeyMatch2 is that string, so the two checks pick out
 			/// different tagged branches and are not interchangeable.
 			/// </summary>
-			internal bool IsTaggedKeyMatch1(RowKey<long, string, string> key)		{ return StringChecks.hgqr(KeyText.ghlr(KeyBuilder.irba(key)), StringTable.avly(163505)); }
+			internal bool IsTaggedKeyMatch1(RowKey<long, string, string> key)		{ return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(KeyBuilder.irba(key)), StringTable.avly(163505)); }
 			/// <summary>
 			/// Extracts the row id from a RowKey through irek. It is the tagged-key counterpart of
 			/// ReadLabelKey1 and works on RowKey, not HeaderTriple.
@@ -274,7 +274,7 @@ namespace Singletons
 			/// Counterpart of IsTaggedKeyMatch1 with a different comparison string. Rows that pass
 			/// this check are read with ReadBatchId2 and BuildDecimalQuintet11.
 			/// </summary>
-			internal bool IsTaggedKeyMatch2(RowKey<long, string, string> key)		{ return StringChecks.hgqr(KeyText.ghlr(KeyBuilder.irba(key)), StringTable.avly(163500)); }
+			internal bool IsTaggedKeyMatch2(RowKey<long, string, string> key)		{ return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(KeyBuilder.irba(key)), StringTable.avly(163500)); }
 			internal long ReadTaggedKey2(RowKey<long, string, string> key)		{ return RowIdExtractor.irek(key); }
 			/// <summary>
 			/// Same column as ReadBatchId1. Both tagged branches identify rows by the same id.

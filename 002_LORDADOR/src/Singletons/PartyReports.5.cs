@@ -151,7 +151,7 @@ namespace Singletons
             /// </summary>
             internal bool HasPrimaryFlag(wb::PartywiseSaleSummary summary)
             {
-                return StringChecks.hgqr(Sentinel0812.hhwv(summary),
+                return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary),
                            StringTable.avly(163500));
             }
 
@@ -167,7 +167,7 @@ namespace Singletons
             /// </summary>
             internal bool HasSecondaryFlag(wb::PartywiseSaleSummary summary)
             {
-                return StringChecks.hgqr(Sentinel0812.hhwv(summary),
+                return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary),
                            StringTable.avly(163505));
             }
 
@@ -178,7 +178,7 @@ namespace Singletons
 
             internal bool HasPrimaryStatus(wb::PartywiseSaleSummary summary)
             {
-                return StringChecks.hgqr(Sentinel0812.hhwv(summary),
+                return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary),
                            StringTable.avly(163500));
             }
 
@@ -189,7 +189,7 @@ namespace Singletons
 
             internal bool HasSecondaryStatus(wb::PartywiseSaleSummary summary)
             {
-                return StringChecks.hgqr(Sentinel0812.hhwv(summary),
+                return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary),
                            StringTable.avly(163505));
             }
 
@@ -200,7 +200,7 @@ namespace Singletons
 
             internal bool HasTertiaryStatus(wb::PartywiseSaleSummary summary)
             {
-                return StringChecks.hgqr(Sentinel0812.hhwv(summary),
+                return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary),
                            StringTable.avly(163500));
             }
 
@@ -211,7 +211,7 @@ namespace Singletons
 
             internal bool HasQuaternaryStatus(wb::PartywiseSaleSummary summary)
             {
-                return StringChecks.hgqr(Sentinel0812.hhwv(summary),
+                return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary),
                            StringTable.avly(163505));
             }
 
@@ -222,7 +222,7 @@ namespace Singletons
 
             internal bool HasFifthStatus(wb::PartywiseSaleSummary summary)
             {
-                return StringChecks.hgqr(Sentinel0812.hhwv(summary),
+                return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary),
                            StringTable.avly(163500));
             }
 
@@ -233,7 +233,7 @@ namespace Singletons
 
             internal bool HasSixthStatus(wb::PartywiseSaleSummary summary)
             {
-                return StringChecks.hgqr(Sentinel0812.hhwv(summary),
+                return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary),
                            StringTable.avly(163505));
             }
 
@@ -244,7 +244,7 @@ namespace Singletons
 
             internal bool HasSeventhStatus(wb::PartywiseSaleSummary summary)
             {
-                return StringChecks.hgqr(Sentinel0812.hhwv(summary),
+                return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary),
                            StringTable.avly(163500));
             }
 
@@ -255,7 +255,7 @@ namespace Singletons
 
             internal bool HasEighthStatus(wb::PartywiseSaleSummary summary)
             {
-                return StringChecks.hgqr(Sentinel0812.hhwv(summary),
+                return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary),
                            StringTable.avly(163505));
             }
 
@@ -266,7 +266,7 @@ namespace Singletons
 
             internal bool HasNinthStatus(wb::PartywiseSaleSummary summary)
             {
-                return StringChecks.hgqr(Sentinel0812.hhwv(summary),
+                return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary),
                            StringTable.avly(163500));
             }
 
@@ -277,7 +277,7 @@ namespace Singletons
 
             internal bool HasTenthStatus(wb::PartywiseSaleSummary summary)
             {
-                return StringChecks.hgqr(Sentinel0812.hhwv(summary),
+                return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary),
                            StringTable.avly(163505));
             }
 
@@ -390,13 +390,13 @@ namespace Singletons
             }
 
             /// <summary>
-            /// The key is turned into text in two steps, KeyBuilder.irba and then KeyText.ghlr,
+            /// The key is turned into text in two steps, KeyBuilder.irba and then InstanceHolder19710.ghlr,
             /// before the comparison with StringTable.avly(163500). HasKeyStatusC performs the
             /// identical test.
             /// </summary>
             internal bool HasKeyStatus(RowKey<long, string, string> key)
             {
-                return StringChecks.hgqr(KeyText.ghlr(KeyBuilder.irba(key)),
+                return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(KeyBuilder.irba(key)),
                            StringTable.avly(163500));
             }
 
@@ -441,7 +441,7 @@ namespace Singletons
             /// </summary>
             internal bool HasKeyStatusB(RowKey<long, string, string> key)
             {
-                return StringChecks.hgqr(KeyText.ghlr(KeyBuilder.irba(key)),
+                return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(KeyBuilder.irba(key)),
                            StringTable.avly(163505));
             }
 
@@ -753,7 +753,7 @@ namespace Singletons
 
             internal bool HasKeyStatusC(RowKey<long, string, string> key)
             {
-                return StringChecks.hgqr(KeyText.ghlr(KeyBuilder.irba(key)),
+                return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(KeyBuilder.irba(key)),
                            StringTable.avly(163500));
             }
 
@@ -780,7 +780,7 @@ namespace Singletons
 
             internal bool HasKeyStatusD(RowKey<long, string, string> key)
             {
-                return StringChecks.hgqr(KeyText.ghlr(KeyBuilder.irba(key)),
+                return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(KeyBuilder.irba(key)),
                            StringTable.avly(163505));
             }
 

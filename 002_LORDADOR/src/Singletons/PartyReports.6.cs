@@ -156,7 +156,7 @@ namespace Singletons {
                 // The record is turned into text and then tested against a fixed looked-up string.
                 // The alternate check below differs only in the string it tests against. A record
                 // can satisfy one, both or neither, depending on that string test.
-                return StringChecks.hgqr(KeyText.ghlr(KeyBuilder.irba(key)), StringTable.avly(163505));
+                return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(KeyBuilder.irba(key)), StringTable.avly(163505));
             }
             internal long CustomerIdOf(RowKey<long, string, string> key) {
                 // This returns the id held in the customer record. The same accessor serves the
@@ -177,7 +177,7 @@ namespace Singletons {
             internal bool IsCustomerMatchAlt(RowKey<long, string, string> key) {
                 // This is the same shape as IsCustomerMatch, but compares against a different
                 // looked-up string.
-                return StringChecks.hgqr(KeyText.ghlr(KeyBuilder.irba(key)), StringTable.avly(163500));
+                return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(KeyBuilder.irba(key)), StringTable.avly(163500));
             }
             internal long CustomerIdAlt(RowKey<long, string, string> key) {
                 return RowIdExtractor.irek(key);

@@ -104,13 +104,13 @@ namespace Singletons
 
             /// <summary>
             /// Active status is decided by InstanceHolder27612.gwze comparing the party's value,
-            /// after KeyText.ghlr, against one fixed StringTable.avly entry. Changing that entry
+            /// after InstanceHolder19710.ghlr, against one fixed StringTable.avly entry. Changing that entry
             /// changes which parties count as active everywhere this method or its matching methods
             /// are used.
             /// </summary>
             internal bool IsPartyActive(LORDADOR.Class.Computation.PartyMaster party)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
             }
 
             /// <summary>
@@ -306,7 +306,7 @@ namespace Singletons
             /// </summary>
             internal bool IsPartyActiveCopy2(LORDADOR.Class.Computation.PartyMaster party)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
             }
 
             /// <summary>
@@ -409,7 +409,7 @@ namespace Singletons
             /// </summary>
             internal bool IsPartyActiveCopy3(LORDADOR.Class.Computation.PartyMaster party)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
             }
 
             internal decimal ReadNetDueCopy3(LORDADOR.Class.Computation.PartyMaster party)
@@ -502,7 +502,7 @@ namespace Singletons
             /// </summary>
             internal bool IsPartyActiveCopy4(LORDADOR.Class.Computation.PartyMaster party)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
             }
 
             internal decimal ReadNetDueCopy4(LORDADOR.Class.Computation.PartyMaster party)
@@ -595,7 +595,7 @@ namespace Singletons
             /// </summary>
             internal bool IsPartyActiveCopy5(LORDADOR.Class.Computation.PartyMaster party)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
             }
 
             internal decimal ReadNetDueCopy5(LORDADOR.Class.Computation.PartyMaster party)
@@ -688,7 +688,7 @@ namespace Singletons
             /// </summary>
             internal bool IsPartyActiveCopy6(LORDADOR.Class.Computation.PartyMaster party)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
             }
 
             internal decimal ReadNetDueCopy6(LORDADOR.Class.Computation.PartyMaster party)

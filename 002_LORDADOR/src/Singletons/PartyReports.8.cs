@@ -230,12 +230,12 @@ namespace Singletons
             }
             /// <summary>
             /// The IsPartyCodeMatch methods all run the same test. They put the party's iyqr value
-            /// through KeyText.ghlr and compare the result with string table entry 163182. Their
+            /// through InstanceHolder19710.ghlr and compare the result with string table entry 163182. Their
             /// outcome depends only on that one party value.
             /// </summary>
             internal bool IsPartyCodeMatch1(LORDADOR.Class.Computation.PartyMaster party)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
             }
             internal decimal GetPartyDebit(LORDADOR.Class.Computation.PartyMaster party)
             {
@@ -243,7 +243,7 @@ namespace Singletons
             }
             internal bool IsPartyCodeMatch2(LORDADOR.Class.Computation.PartyMaster party)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
             }
             internal decimal GetPartyCredit(LORDADOR.Class.Computation.PartyMaster party)
             {
@@ -251,7 +251,7 @@ namespace Singletons
             }
             internal bool IsPartyCodeMatch3(LORDADOR.Class.Computation.PartyMaster party)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
             }
             internal decimal GetPartyBalance(LORDADOR.Class.Computation.PartyMaster party)
             {
@@ -259,7 +259,7 @@ namespace Singletons
             }
             internal bool IsPartyCodeMatch4(LORDADOR.Class.Computation.PartyMaster party)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
             }
             internal decimal GetPartyReceipt(LORDADOR.Class.Computation.PartyMaster party)
             {
@@ -267,7 +267,7 @@ namespace Singletons
             }
             internal bool IsPartyCodeMatch5(LORDADOR.Class.Computation.PartyMaster party)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
             }
             /// <summary>
             /// Nests SingletonHolder1199.gsrv twice over the values read by ixox, ixsb and ixvd.
@@ -341,7 +341,7 @@ namespace Singletons
             }
             internal bool IsPartyCodeMatch6(LORDADOR.Class.Computation.PartyMaster party)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
             }
             internal decimal GetPartyDebit2(LORDADOR.Class.Computation.PartyMaster party)
             {
@@ -349,7 +349,7 @@ namespace Singletons
             }
             internal bool IsPartyCodeMatch7(LORDADOR.Class.Computation.PartyMaster party)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
             }
             internal decimal GetPartyCredit2(LORDADOR.Class.Computation.PartyMaster party)
             {
@@ -357,7 +357,7 @@ namespace Singletons
             }
             internal bool IsPartyCodeMatch8(LORDADOR.Class.Computation.PartyMaster party)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
             }
             internal decimal GetPartyBalance2(LORDADOR.Class.Computation.PartyMaster party)
             {
@@ -365,7 +365,7 @@ namespace Singletons
             }
             internal bool IsPartyCodeMatch9(LORDADOR.Class.Computation.PartyMaster party)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
             }
             internal decimal GetPartyReceipt2(LORDADOR.Class.Computation.PartyMaster party)
             {
@@ -373,7 +373,7 @@ namespace Singletons
             }
             internal bool IsPartyCodeMatch10(LORDADOR.Class.Computation.PartyMaster party)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
             }
             /// <summary>
             /// Only two values go to gsrv here, the ixlv result and the ixvd result.
@@ -456,7 +456,7 @@ namespace Singletons
             }
             internal bool IsPartyCodeMatch11(LORDADOR.Class.Computation.PartyMaster party)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
             }
             /// <summary>
             /// The result is the gsrv of the ixlv and ixvd values, which is the same operand pair
@@ -540,7 +540,7 @@ namespace Singletons
             }
             internal bool IsPartyCodeMatch12(LORDADOR.Class.Computation.PartyMaster party)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(InstanceHolder3455.iyqr(party)), StringTable.avly(163182));
             }
             internal decimal GetPartyNetTotal4(LORDADOR.Class.Computation.PartyMaster party)
             {

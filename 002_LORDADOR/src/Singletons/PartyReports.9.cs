@@ -30,8 +30,8 @@ namespace Singletons
                 // Tax parts are kept only when neither the row's own type code nor the party's
                 // type matches the excluded type; a match on either side zeroes all four tax
                 // parts, while the taxable value is always read and kept.
-                bool charged = !StringChecks.AreEqual(KeyText.Normalize(row.Field<string>(StringTable.Get(213540))), StringTable.Get(163182))
-                    && !StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3455.Get(InstanceHolder1705.GetParty(pair))), StringTable.Get(163182));
+                bool charged = !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(row.Field<string>(StringTable.Get(213540))), StringTable.Get(163182))
+                    && !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3455.Get(InstanceHolder1705.GetParty(pair))), StringTable.Get(163182));
                 return new AmountSet<decimal, decimal, decimal, decimal, decimal>(
                     taxable,
                     charged ? row.Field<decimal>(StringTable.Get(213592)) : decimal.Zero,
@@ -168,7 +168,7 @@ namespace Singletons
                 // Unlike the party, invoice, debit and tax-row builders, this one tests only the
                 // party's type and ignores the row's type column, so a row whose own type matches
                 // the excluded type still keeps its tax parts here.
-                bool charged = !StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3455.Get(InstanceHolder1705.GetParty(pair))), StringTable.Get(163182));
+                bool charged = !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3455.Get(InstanceHolder1705.GetParty(pair))), StringTable.Get(163182));
                 return new AmountSet<decimal, decimal, decimal, decimal, decimal>(
                     taxable,
                     charged ? row.Field<decimal>(StringTable.Get(213592)) : decimal.Zero,
@@ -205,8 +205,8 @@ namespace Singletons
                 decimal taxable = row.Field<decimal>(StringTable.Get(573434));
                 // Same two-sided test as the party and debit builders: either the row type or the
                 // party type matching the excluded type zeroes the four tax parts.
-                bool charged = !StringChecks.AreEqual(KeyText.Normalize(row.Field<string>(StringTable.Get(213540))), StringTable.Get(163182))
-                    && !StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3455.Get(InstanceHolder1705.GetParty(pair))), StringTable.Get(163182));
+                bool charged = !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(row.Field<string>(StringTable.Get(213540))), StringTable.Get(163182))
+                    && !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3455.Get(InstanceHolder1705.GetParty(pair))), StringTable.Get(163182));
                 return new AmountSet<decimal, decimal, decimal, decimal, decimal>(
                     taxable,
                     charged ? row.Field<decimal>(StringTable.Get(213592)) : decimal.Zero,
@@ -316,7 +316,7 @@ namespace Singletons
                 // Only the party's type decides whether tax parts are kept; the row's type column
                 // is not consulted, matching the balance and ledger builders rather than the
                 // invoice ones.
-                bool charged = !StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3455.Get(InstanceHolder1705.GetParty(pair))), StringTable.Get(163182));
+                bool charged = !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3455.Get(InstanceHolder1705.GetParty(pair))), StringTable.Get(163182));
                 return new AmountSet<decimal, decimal, decimal, decimal, decimal>(
                     taxable,
                     charged ? row.Field<decimal>(StringTable.Get(213592)) : decimal.Zero,
@@ -346,8 +346,8 @@ namespace Singletons
                 decimal taxable = row.Field<decimal>(StringTable.Get(573434));
                 // Both the row type and the party type must differ from the excluded type for the
                 // tax columns to be read; otherwise each tax part is decimal.Zero.
-                bool charged = !StringChecks.AreEqual(KeyText.Normalize(row.Field<string>(StringTable.Get(213540))), StringTable.Get(163182))
-                    && !StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3455.Get(InstanceHolder1705.GetParty(pair))), StringTable.Get(163182));
+                bool charged = !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(row.Field<string>(StringTable.Get(213540))), StringTable.Get(163182))
+                    && !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3455.Get(InstanceHolder1705.GetParty(pair))), StringTable.Get(163182));
                 return new AmountSet<decimal, decimal, decimal, decimal, decimal>(
                     taxable,
                     charged ? row.Field<decimal>(StringTable.Get(213592)) : decimal.Zero,
@@ -456,7 +456,7 @@ namespace Singletons
                 decimal taxable = row.Field<decimal>(StringTable.Get(573434));
                 // Party-only test: the row's own type is not checked here, so ledger amounts can
                 // carry tax parts that the invoice and debit builders would zero for the same row.
-                bool charged = !StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3455.Get(InstanceHolder1705.GetParty(pair))), StringTable.Get(163182));
+                bool charged = !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3455.Get(InstanceHolder1705.GetParty(pair))), StringTable.Get(163182));
                 return new AmountSet<decimal, decimal, decimal, decimal, decimal>(
                     taxable,
                     charged ? row.Field<decimal>(StringTable.Get(213592)) : decimal.Zero,
@@ -486,8 +486,8 @@ namespace Singletons
                 decimal taxable = row.Field<decimal>(StringTable.Get(573434));
                 // Uses the two-sided test, so this builder zeroes tax parts in the same cases as
                 // the invoice builder, not the party-only ones.
-                bool charged = !StringChecks.AreEqual(KeyText.Normalize(row.Field<string>(StringTable.Get(213540))), StringTable.Get(163182))
-                    && !StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3455.Get(InstanceHolder1705.GetParty(pair))), StringTable.Get(163182));
+                bool charged = !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(row.Field<string>(StringTable.Get(213540))), StringTable.Get(163182))
+                    && !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3455.Get(InstanceHolder1705.GetParty(pair))), StringTable.Get(163182));
                 return new AmountSet<decimal, decimal, decimal, decimal, decimal>(
                     taxable,
                     charged ? row.Field<decimal>(StringTable.Get(213592)) : decimal.Zero,
@@ -596,7 +596,7 @@ namespace Singletons
                 decimal taxable = row.Field<decimal>(StringTable.Get(573434));
                 // Party-only test, as in the balance, credit and ledger builders; the row's type
                 // column plays no part in zeroing the tax parts.
-                bool charged = !StringChecks.AreEqual(KeyText.Normalize(InstanceHolder3455.Get(InstanceHolder1705.GetParty(pair))), StringTable.Get(163182));
+                bool charged = !SharedHolder1042.AreEqual(InstanceHolder19710.Normalize(InstanceHolder3455.Get(InstanceHolder1705.GetParty(pair))), StringTable.Get(163182));
                 return new AmountSet<decimal, decimal, decimal, decimal, decimal>(
                     taxable,
                     charged ? row.Field<decimal>(StringTable.Get(213592)) : decimal.Zero,

@@ -13,10 +13,10 @@ namespace Singletons
             internal bool IsApplicable1(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
                 // The category text is taken from the record through Token205.jcut and normalised
-                // by KeyText.ghlr. It is then tested against a fixed table entry. Every
+                // by InstanceHolder19710.ghlr. It is then tested against a fixed table entry. Every
                 // IsApplicable overload in this file uses this same test, so they select the same
                 // rows.
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             /// <summary>
@@ -98,7 +98,7 @@ namespace Singletons
 
             internal bool IsApplicable2(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal SelectSeptetAmount4(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -108,7 +108,7 @@ namespace Singletons
 
             internal bool IsApplicable3(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal SelectSeptetAmount5(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -118,7 +118,7 @@ namespace Singletons
 
             internal bool IsApplicable4(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal SelectSeptetAmount6(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -128,7 +128,7 @@ namespace Singletons
 
             internal bool IsApplicable5(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal SelectSeptetAmount7(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -178,7 +178,7 @@ namespace Singletons
 
             internal bool IsApplicable6(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal SelectSeptetAmount10(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -188,7 +188,7 @@ namespace Singletons
 
             internal bool IsApplicable7(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal SelectSeptetAmount11(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -198,7 +198,7 @@ namespace Singletons
 
             internal bool IsApplicable8(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal SelectSeptetAmount12(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -208,7 +208,7 @@ namespace Singletons
 
             internal bool IsApplicable9(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal SelectSeptetAmount13(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -258,7 +258,7 @@ namespace Singletons
 
             internal bool IsApplicable10(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal SelectSeptetAmount16(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -268,7 +268,7 @@ namespace Singletons
 
             internal bool IsApplicable11(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal SelectSeptetAmount17(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -278,7 +278,7 @@ namespace Singletons
 
             internal bool IsApplicable12(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal SelectSeptetAmount18(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -288,7 +288,7 @@ namespace Singletons
 
             internal bool IsApplicable13(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal SelectSeptetAmount19(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -338,7 +338,7 @@ namespace Singletons
 
             internal bool IsApplicable14(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal SelectSeptetAmount22(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -348,7 +348,7 @@ namespace Singletons
 
             internal bool IsApplicable15(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal SelectSeptetAmount23(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -358,7 +358,7 @@ namespace Singletons
 
             internal bool IsApplicable16(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal SelectSeptetAmount24(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -368,7 +368,7 @@ namespace Singletons
 
             internal bool IsApplicable17(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
             {
-                return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(a)), StringTable.avly(163182));
+                return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(a)), StringTable.avly(163182));
             }
 
             internal decimal SelectSeptetAmount25(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> a)
@@ -671,13 +671,13 @@ namespace Singletons
             }
 
             /// <summary>
-            /// The key text is compared to one fixed table entry through StringChecks.hgqr.
+            /// The key text is compared to one fixed table entry through SharedHolder1042.hgqr.
             /// IsRowKeyMatch2 does the same against a different entry, so the two filters pick out
             /// different categories.
             /// </summary>
             internal bool IsRowKeyMatch1(RowKey<long, string, string> a)
             {
-                return StringChecks.hgqr(KeyText.ghlr(KeyBuilder.irba(a)), StringTable.avly(163500));
+                return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(KeyBuilder.irba(a)), StringTable.avly(163500));
             }
 
             internal long GetRowKeyId1(RowKey<long, string, string> a)
@@ -707,7 +707,7 @@ namespace Singletons
 
             internal bool IsRowKeyMatch2(RowKey<long, string, string> a)
             {
-                return StringChecks.hgqr(KeyText.ghlr(KeyBuilder.irba(a)), StringTable.avly(163505));
+                return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(KeyBuilder.irba(a)), StringTable.avly(163505));
             }
 
             internal long GetRowKeyId2(RowKey<long, string, string> a)

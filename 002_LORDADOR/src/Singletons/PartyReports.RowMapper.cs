@@ -48,12 +48,12 @@ namespace Singletons {
         return new SeptetRecord<String, decimal, decimal, decimal, decimal, decimal, decimal>(KeyFormatter.iosw(record), row.Field<decimal>(StringTable.avly(636681)), row.Field<decimal>(StringTable.avly(573434)), row.Field<decimal>(StringTable.avly(213592)), row.Field<decimal>(StringTable.avly(213332)), row.Field<decimal>(StringTable.avly(213351)), row.Field<decimal>(StringTable.avly(431483)));
       }
       /// <summary>
-      /// True when the record's type text, run through KeyText.ghlr, passes StringChecks.hgqr
+      /// True when the record's type text, run through InstanceHolder19710.ghlr, passes SharedHolder1042.hgqr
       /// against table entry 163500. IsCreditSale makes the same test against 163505. A record can
       /// pass both tests only if those two entries compare equal under hgqr.
       /// </summary>
       internal bool IsCashSale(KeyedRecord<long, String, String, String> record) {
-        return StringChecks.hgqr(KeyText.ghlr(Token4163.jiab(record)), StringTable.avly(163500));
+        return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(Token4163.jiab(record)), StringTable.avly(163500));
       }
       /// <summary>
       /// GetRecordCode, GetCreditCode, GetRecordCodeB and GetCreditCodeB all go through
@@ -78,7 +78,7 @@ namespace Singletons {
       /// so the two predicates split records by that single key.
       /// </summary>
       internal bool IsCreditSale(KeyedRecord<long, String, String, String> record) {
-        return StringChecks.hgqr(KeyText.ghlr(Token4163.jiab(record)), StringTable.avly(163505));
+        return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(Token4163.jiab(record)), StringTable.avly(163505));
       }
       internal long GetCreditCode(KeyedRecord<long, String, String, String> record) {
         return InstanceHolder1939.jnex(record);
@@ -112,73 +112,73 @@ namespace Singletons {
       /// result, so which one a caller picks changes nothing.
       /// </summary>
       internal bool IsDetailTypeA(SeptetRecord<String, decimal, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(record)), StringTable.avly(163182));
       }
       internal decimal GetDetailAmountB(SeptetRecord<String, decimal, decimal, decimal, decimal, decimal, decimal> record) {
         return Token4173.jiad(record);
       }
       internal bool IsSummaryTypeA(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
       }
       internal decimal GetSummaryAmountC(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder1959.jnfb(record);
       }
       internal bool IsSummaryTypeB(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
       }
       internal decimal GetSummaryAmountD(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder1959.jnfb(record);
       }
       internal bool IsDetailTypeB(SeptetRecord<String, decimal, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(record)), StringTable.avly(163182));
       }
       internal decimal GetDetailAmountC(SeptetRecord<String, decimal, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder1949.jnez(record);
       }
       internal bool IsSummaryTypeC(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
       }
       internal decimal GetSummaryAmountE(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder0805.ixfp(record);
       }
       internal bool IsSummaryTypeD(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
       }
       internal decimal GetSummaryAmountF(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder0805.ixfp(record);
       }
       internal bool IsDetailTypeC(SeptetRecord<String, decimal, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(record)), StringTable.avly(163182));
       }
       internal decimal GetDetailAmountD(SeptetRecord<String, decimal, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder0795.ixfn(record);
       }
       internal bool IsSummaryTypeE(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
       }
       internal decimal GetSummaryAmountG(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder1025.ixir(record);
       }
       internal bool IsSummaryTypeF(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
       }
       internal decimal GetSummaryAmountH(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder1025.ixir(record);
       }
       internal bool IsDetailTypeD(SeptetRecord<String, decimal, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(record)), StringTable.avly(163182));
       }
       internal decimal GetDetailAmountE(SeptetRecord<String, decimal, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder1015.ixip(record);
       }
       internal bool IsSummaryTypeG(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
       }
       internal decimal GetSummaryAmountI(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder1245.ixlt(record);
       }
       internal bool IsSummaryTypeH(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
       }
       internal decimal GetSummaryAmountJ(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder1245.ixlt(record);
@@ -262,73 +262,73 @@ namespace Singletons {
       /// summary's own type text from Sentinel0812.hhwv.
       /// </summary>
       internal bool IsPartyTypeA(LORDADOR.PartywiseSaleSummary summary) {
-        return StringChecks.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163500));
+        return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163500));
       }
       internal decimal GetPartyTotalG(LORDADOR.PartywiseSaleSummary summary) {
         return Singleton3606.hdqd(summary);
       }
       internal bool IsPartyTypeB(LORDADOR.PartywiseSaleSummary summary) {
-        return StringChecks.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163505));
+        return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163505));
       }
       internal decimal GetPartyTotalH(LORDADOR.PartywiseSaleSummary summary) {
         return Singleton3606.hdqd(summary);
       }
       internal bool IsPartyTypeC(LORDADOR.PartywiseSaleSummary summary) {
-        return StringChecks.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163500));
+        return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163500));
       }
       internal decimal GetPartyTotalI(LORDADOR.PartywiseSaleSummary summary) {
         return DiscountAmountReader.gsil(summary);
       }
       internal bool IsPartyTypeD(LORDADOR.PartywiseSaleSummary summary) {
-        return StringChecks.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163505));
+        return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163505));
       }
       internal decimal GetPartyTotalJ(LORDADOR.PartywiseSaleSummary summary) {
         return DiscountAmountReader.gsil(summary);
       }
       internal bool IsPartyTypeE(LORDADOR.PartywiseSaleSummary summary) {
-        return StringChecks.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163500));
+        return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163500));
       }
       internal decimal GetPartyTotalK(LORDADOR.PartywiseSaleSummary summary) {
         return Token3714.gqxr(summary);
       }
       internal bool IsPartyTypeF(LORDADOR.PartywiseSaleSummary summary) {
-        return StringChecks.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163505));
+        return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163505));
       }
       internal decimal GetPartyTotalL(LORDADOR.PartywiseSaleSummary summary) {
         return Token3714.gqxr(summary);
       }
       internal bool IsPartyTypeG(LORDADOR.PartywiseSaleSummary summary) {
-        return StringChecks.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163500));
+        return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163500));
       }
       internal decimal GetPartyTotalM(LORDADOR.PartywiseSaleSummary summary) {
         return Sentinel3252.gpmr(summary);
       }
       internal bool IsPartyTypeH(LORDADOR.PartywiseSaleSummary summary) {
-        return StringChecks.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163505));
+        return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163505));
       }
       internal decimal GetPartyTotalN(LORDADOR.PartywiseSaleSummary summary) {
         return Sentinel3252.gpmr(summary);
       }
       internal bool IsPartyTypeI(LORDADOR.PartywiseSaleSummary summary) {
-        return StringChecks.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163500));
+        return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163500));
       }
       internal decimal GetPartyTotalO(LORDADOR.PartywiseSaleSummary summary) {
         return SingletonHolder1056.gcbm(summary);
       }
       internal bool IsPartyTypeJ(LORDADOR.PartywiseSaleSummary summary) {
-        return StringChecks.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163505));
+        return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163505));
       }
       internal decimal GetPartyTotalP(LORDADOR.PartywiseSaleSummary summary) {
         return SingletonHolder1056.gcbm(summary);
       }
       internal bool IsPartyTypeK(LORDADOR.PartywiseSaleSummary summary) {
-        return StringChecks.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163500));
+        return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163500));
       }
       internal decimal GetPartyTotalQ(LORDADOR.PartywiseSaleSummary summary) {
         return Singleton3606.hdqd(summary);
       }
       internal bool IsPartyTypeL(LORDADOR.PartywiseSaleSummary summary) {
-        return StringChecks.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163505));
+        return SharedHolder1042.hgqr(Sentinel0812.hhwv(summary), StringTable.avly(163505));
       }
       internal decimal GetPartyTotalR(LORDADOR.PartywiseSaleSummary summary) {
         return Singleton3606.hdqd(summary);
@@ -415,7 +415,7 @@ namespace Singletons {
         return new SeptetRecord<String, decimal, decimal, decimal, decimal, decimal, decimal>(KeyFormatter.iosw(record), row.Field<decimal>(StringTable.avly(636681)), row.Field<decimal>(StringTable.avly(573434)), row.Field<decimal>(StringTable.avly(213592)), row.Field<decimal>(StringTable.avly(213332)), row.Field<decimal>(StringTable.avly(213351)), row.Field<decimal>(StringTable.avly(431483)));
       }
       internal bool IsCashSaleB(KeyedRecord<long, String, String, String> record) {
-        return StringChecks.hgqr(KeyText.ghlr(Token4163.jiab(record)), StringTable.avly(163500));
+        return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(Token4163.jiab(record)), StringTable.avly(163500));
       }
       internal long GetRecordCodeB(KeyedRecord<long, String, String, String> record) {
         return InstanceHolder1939.jnex(record);
@@ -427,7 +427,7 @@ namespace Singletons {
         return new SaleSummary<String, decimal, decimal, decimal, decimal, decimal>(InstanceHolder0785.ixfl(record), row.Field<decimal>(StringTable.avly(573509)), row.Field<decimal>(StringTable.avly(213592)), row.Field<decimal>(StringTable.avly(213332)), row.Field<decimal>(StringTable.avly(213351)), row.Field<decimal>(StringTable.avly(431483)));
       }
       internal bool IsCreditSaleB(KeyedRecord<long, String, String, String> record) {
-        return StringChecks.hgqr(KeyText.ghlr(Token4163.jiab(record)), StringTable.avly(163505));
+        return SharedHolder1042.hgqr(InstanceHolder19710.ghlr(Token4163.jiab(record)), StringTable.avly(163505));
       }
       internal long GetCreditCodeB(KeyedRecord<long, String, String, String> record) {
         return InstanceHolder1939.jnex(record);
@@ -493,19 +493,19 @@ namespace Singletons {
         return InstanceHolder3655.iytp(record);
       }
       internal bool IsDetailTypeE(SeptetRecord<String, decimal, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(record)), StringTable.avly(163182));
       }
       internal decimal GetDetailAmountH(SeptetRecord<String, decimal, decimal, decimal, decimal, decimal, decimal> record) {
         return Token4173.jiad(record);
       }
       internal bool IsSummaryTypeI(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
       }
       internal decimal GetSummaryAmountO(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder1959.jnfb(record);
       }
       internal bool IsSummaryTypeJ(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
       }
       internal decimal GetSummaryAmountP(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder1959.jnfb(record);
@@ -526,19 +526,19 @@ namespace Singletons {
         return InstanceHolder3875.iywr(record);
       }
       internal bool IsDetailTypeF(SeptetRecord<String, decimal, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(record)), StringTable.avly(163182));
       }
       internal decimal GetDetailAmountI(SeptetRecord<String, decimal, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder1949.jnez(record);
       }
       internal bool IsSummaryTypeK(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
       }
       internal decimal GetSummaryAmountQ(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder0805.ixfp(record);
       }
       internal bool IsSummaryTypeL(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
       }
       internal decimal GetSummaryAmountR(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder0805.ixfp(record);
@@ -559,19 +559,19 @@ namespace Singletons {
         return InstanceHolder4095.iyzt(record);
       }
       internal bool IsDetailTypeG(SeptetRecord<String, decimal, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(record)), StringTable.avly(163182));
       }
       internal decimal GetDetailAmountJ(SeptetRecord<String, decimal, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder0795.ixfn(record);
       }
       internal bool IsSummaryTypeM(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
       }
       internal decimal GetSummaryAmountS(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder1025.ixir(record);
       }
       internal bool IsSummaryTypeN(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
       }
       internal decimal GetSummaryAmountT(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder1025.ixir(record);
@@ -592,19 +592,19 @@ namespace Singletons {
         return SingletonHolder0132.izcv(record);
       }
       internal bool IsDetailTypeH(SeptetRecord<String, decimal, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token205.jcut(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token205.jcut(record)), StringTable.avly(163182));
       }
       internal decimal GetDetailAmountK(SeptetRecord<String, decimal, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder1015.ixip(record);
       }
       internal bool IsSummaryTypeO(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
       }
       internal decimal GetSummaryAmountU(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder1245.ixlt(record);
       }
       internal bool IsSummaryTypeP(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
-        return InstanceHolder27612.gwze(KeyText.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
+        return InstanceHolder27612.gwze(InstanceHolder19710.ghlr(Token4183.jiaf(record)), StringTable.avly(163182));
       }
       internal decimal GetSummaryAmountV(SaleSummary<String, decimal, decimal, decimal, decimal, decimal> record) {
         return InstanceHolder1245.ixlt(record);

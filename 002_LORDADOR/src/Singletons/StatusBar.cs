@@ -28,7 +28,7 @@ namespace Singletons
     /// overwrites it, and nothing here locks. Windows Forms objects should only be touched from the
     /// UI thread that created them.
     /// </summary>
-    internal sealed class StatusBar
+    internal sealed partial class StatusBar
     {
         public static frm_refund RefundForm;
 
@@ -61,11 +61,6 @@ namespace Singletons
 
         public static frm_AdvanceTax AdvanceTaxForm;
 
-        /// <summary>
-        /// ShowWait and HideWait both read this field when they are called. If it is replaced
-        /// between the two calls, they act on different instances.
-        /// </summary>
-        public static frm_wait WaitForm;
 
         public static frm_SingleAdvanceTax SingleAdvanceTaxForm;
 
