@@ -18,7 +18,7 @@ namespace Singletons
     /// Stateless holder: the shown members are static caches, a row mapper and an enum of lookup
     /// codes.
     /// </summary>
-    internal sealed class TextNormalizer
+    internal sealed partial class TextNormalizer
     {
         private static WebtelException.WebtelException errorHandler;
         public static System.Collections.Hashtable cache;

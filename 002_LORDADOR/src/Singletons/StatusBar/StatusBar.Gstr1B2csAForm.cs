@@ -1,0 +1,9 @@
+using LORDADOR;
+
+namespace Singletons
+{
+    internal sealed partial class StatusBar
+    {
+        public static Gstr1bReturnForm Gstr1B2csAForm;
+    }
+}

@@ -1,0 +1,9 @@
+using LORDADOR;
+
+namespace Singletons
+{
+    internal sealed partial class StatusBar
+    {
+        public static Frm_GSTR2B2BEligibilityITC Gstr2B2bEligibilityItcForm;
+    }
+}

@@ -1,0 +1,120 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Windows.Forms;
+
+namespace Singletons
+{
+    /// <summary>
+    /// The text, period and log helpers that the forms call on TextNormalizer: trimming text
+    /// before it is compared or stored, the names of financial years and months, the program's
+    /// log files and the message boxes of the error paths.
+    /// </summary>
+    internal sealed partial class TextNormalizer
+    {
+        /// <summary>The text without the blanks around it; null gives an empty string.</summary>
+        public static string Normalize(string text)
+        {
+            return text == null ? string.Empty : text.Trim();
+        }
+
+        public static string ayxq(string text)
+        {
+            return Normalize(text);
+        }
+
+        public static string ayxv(string text)
+        {
+            return Normalize(text);
+        }
+
+        public static string ayxz(string text)
+        {
+            return Normalize(text);
+        }
+
+        public static string ayxm(string text)
+        {
+            return Normalize(text);
+        }
+
+        /// <summary>
+        /// Appends a line with the time to one of the program's log files (the second argument
+        /// names it) in the program's folder. A log that cannot be written is skipped.
+        /// </summary>
+        public static void ayxq(string text, string logFile)
+        {
+            try
+            {
+                File.AppendAllText(Path.Combine(Application.StartupPath, logFile),
+                    DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + " " + text + Environment.NewLine);
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
+            }
+        }
+
+        public static void WriteLog(string text, string logFile)
+        {
+            ayxq(text, logFile);
+        }
+
+        /// <summary>Shows an error message.</summary>
+        public static void ShowError(string text, string caption)
+        {
+            MessageBox.Show(text, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        /// <summary>Shows an information message.</summary>
+        public static void ShowInformation(string text, string caption)
+        {
+            MessageBox.Show(text, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>A financial year as the forms label it (GSTUtility.Common.GetYearName): 17 or 2017 give "2017-2018".</summary>
+        public static string ShowFormDefaults(int financialYear)
+        {
+            return GSTUtility.Common.GetYearName(financialYear < 100 ? 2000 + financialYear : financialYear);
+        }
+
+        /// <summary>
+        /// The name of a month of the financial year: month id 1 is April, 12 is March. Any other
+        /// id gives an empty string.
+        /// </summary>
+        public static string GetMonthName(int monthId)
+        {
+            if (monthId < 1 || monthId > 12) return string.Empty;
+            return GSTUtility.Common.GetMonthName((monthId + 2) % 12 + 1);
+        }
+
+        public static string MonthName(int monthId)
+        {
+            return GetMonthName(monthId);
+        }
+
+        public static string jnnp(int monthId)
+        {
+            return GetMonthName(monthId);
+        }
+
+        /// <summary>The name of this machine, which the start-up compares with the server's.</summary>
+        public static string jnor()
+        {
+            return System.Net.Dns.GetHostName();
+        }
+
+        /// <summary>The first IPv4 address of this machine, or an empty string when it has none.</summary>
+        public static string GetLocalIpAddress()
+        {
+            foreach (System.Net.IPAddress address in System.Net.Dns.GetHostAddresses(System.Net.Dns.GetHostName()))
+            {
+                if (address.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork)
+                    return address.ToString();
+            }
+            return string.Empty;
+        }
+    }
+}
