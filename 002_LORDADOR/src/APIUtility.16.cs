@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using LORDADOR.selvinex;
 using LORDADOR;
 using webtelgstnapi = LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -11,6 +11,7 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using StringTable = Singletons.StringTable;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -18,6 +18,7 @@ using WebtelException;
 using static GSTAPIUtility.Ax;
 using static GSTAPIUtility.WGSTAPI_AccountVerified;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 using static LORDADOR.selvinex.GstnAPi;
 
 namespace LORDADOR

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using FormContCS;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -30,6 +30,7 @@ using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using WebtelDownload;
 using WebtelDownload.Ext;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -3,6 +3,7 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
+using StatusBar = Singletons.StatusBar;
 
 
 namespace LORDADOR

@@ -12,6 +12,7 @@ namespace LORDADOR
 
     using GSTBLL;
     using GSTUtility;
+    using StatusBar = Singletons.StatusBar;
 
     /// <summary>
     /// class Frm_GSTR2InvoiceDetails

@@ -14,6 +14,7 @@ using WebControlCS;
 using WebControlCSGST;
 using WebtelDownload;
 using WebtelException;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -13,6 +13,7 @@ using GSTUtility;
 using TBUtility.Tally;
 using WebControl;
 using WebtelException;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
 	public partial class Frm_ImportFromTally : Form

@@ -32,6 +32,7 @@ using System.Security.Cryptography;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using Newtonsoft.Json;
+using StatusBar = Singletons.StatusBar;
 
 
 

@@ -9,6 +9,7 @@ using System.Linq;
 using System.Windows.Forms;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

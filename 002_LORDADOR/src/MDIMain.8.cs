@@ -43,6 +43,7 @@ using static LORDADOR.Classes.GSTR1_Validation.GSTR1ValidationCountClass;
 using LORDADOR.Class.AadhaarAuthentication;
 using LORDADOR.Class.GSTRReturnFactoryClass;
 using LORDADOR.Class.GSTRReturnFactoryClass.IGSTR2;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

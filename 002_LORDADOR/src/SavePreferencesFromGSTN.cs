@@ -5,6 +5,7 @@ using OpenQA.Selenium;
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using GSTUtility;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

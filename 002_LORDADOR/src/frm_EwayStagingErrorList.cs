@@ -10,6 +10,7 @@ using NPOI.SS.UserModel;
 using NPOI.HSSF.Util;
 using NPOI.HSSF.UserModel;
 using System.Xml.Serialization;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

@@ -12,6 +12,7 @@ using WebControlCS;
 using unvell.ReoGrid;
 using Excel = Microsoft.Office.Interop.Excel;
 using GSTAPIUtility;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

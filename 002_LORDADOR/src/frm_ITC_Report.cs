@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using WebtelException;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
 /// <summary>

@@ -5,6 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using GSTBLL;
 using unvell.ReoGrid;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

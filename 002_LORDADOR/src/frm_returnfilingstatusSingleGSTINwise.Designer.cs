@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

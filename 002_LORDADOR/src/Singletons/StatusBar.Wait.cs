@@ -114,6 +114,7 @@ namespace Singletons
         public static void SetText1(string text) { SetLine(text); }
 
         // heading and line together
+        public static void bbni(string caption, string text) { SetHeading(caption); SetLine(text); }
         public static void SetStatus(string caption, string text) { SetHeading(caption); SetLine(text); }
         public static void SetMessage(string caption, string text) { SetHeading(caption); SetLine(text); }
         public static void SetProgressMessage(string caption, string text) { SetHeading(caption); SetLine(text); }

@@ -116,5 +116,108 @@ namespace Singletons
             }
             return string.Empty;
         }
+
+        /// <summary>Paints the background of a range of the sheet; Color.Empty clears it.</summary>
+        public static void PeriodLoader(ref unvell.ReoGrid.Worksheet sheet, string range, System.Drawing.Color color)
+        {
+            sheet.SetRangeStyles(range, new unvell.ReoGrid.WorksheetRangeStyle { Flag = unvell.ReoGrid.PlainStyleFlag.BackColor, BackColor = color });
+        }
+
+        /// <summary>The whole number at the start of the text, as Val reads it; other text gives 0.</summary>
+        public static int ToNumber(string text)
+        {
+            double value = Microsoft.VisualBasic.Conversion.Val(text ?? string.Empty);
+            return value > int.MaxValue || value < int.MinValue ? 0 : (int)value;
+        }
+
+        public static int jnnu(string text)
+        {
+            return ToNumber(text);
+        }
+
+        public static short jnod(string text)
+        {
+            return (short)ToNumber(text);
+        }
+
+        public static int jnow(string text)
+        {
+            return ToNumber(text);
+        }
+
+        public static int jnnx(string text)
+        {
+            return ToNumber(text);
+        }
+
+        public static int ToInt(string text)
+        {
+            return ToNumber(text);
+        }
+
+        public static int ToInt(int value)
+        {
+            return value;
+        }
+
+        public static int ToInteger(string text)
+        {
+            return ToNumber(text);
+        }
+
+        public static int ToSupplyCode(string text)
+        {
+            return ToNumber(text);
+        }
+
+        /// <summary>The state code of a GSTIN: its first two characters.</summary>
+        public static string GetStateCode(string gstin)
+        {
+            string text = Normalize(gstin);
+            return text.Length < 2 ? text : text.Substring(0, 2);
+        }
+
+        public static string GetStateCode(long value)
+        {
+            return GetStateCode(value.ToString(CultureInfo.InvariantCulture));
+        }
+
+        public static string StateCode(string gstin)
+        {
+            return GetStateCode(gstin);
+        }
+
+        /// <summary>The state's name for a state code, or for the state code of a GSTIN.</summary>
+        public static string GetStateName(string codeOrGstin)
+        {
+            string text = Normalize(codeOrGstin);
+            return text.Length > 2 ? GSTUtility.Common.GetStateNameByGSTIN(text) : GSTUtility.Common.GetStateNameByCode(text);
+        }
+
+        public static string GetStateName(int stateCode)
+        {
+            return GSTUtility.Common.GetStateNameByCode(stateCode);
+        }
+
+        public static string StateFromCode(string stateCode)
+        {
+            return GSTUtility.Common.GetStateNameByCode(Normalize(stateCode));
+        }
+
+        public static string NormalizeText(string text)
+        {
+            return Normalize(text);
+        }
+
+        public static string FormatText(string text)
+        {
+            return Normalize(text);
+        }
+
+        /// <summary>Shows a message.</summary>
+        public static void ShowMessage(string text, string caption)
+        {
+            MessageBox.Show(text, caption);
+        }
     }
 }
