@@ -16,7 +16,6 @@ using System.Diagnostics;
 using WebControlCSGST;
 using WebControlCSGST.WordControl;
 using Singletons;
-using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     /// <summary>
