@@ -3098,7 +3098,7 @@ CREATE TABLE IF NOT EXISTS gst_assignform_touser (
     userid bigint
 );
 CREATE TABLE IF NOT EXISTS gst_auditormaster (
-    id bigserial PRIMARY KEY,
+    rowguid bigserial PRIMARY KEY,
     auditoraddress1 text,
     auditoraddress2 text,
     auditorcode text,

@@ -6,9 +6,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using GSTBLL.CommonBLL.Method;
-using GSTBLL.GSTR1BLL.Methods;
-using GSTDALC.GSTR8DALC.Methods;
 using Singletons;
 using unvell.ReoGrid;
 

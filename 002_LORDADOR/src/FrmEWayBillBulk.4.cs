@@ -22,8 +22,6 @@ using System.Net.Http.Formatting;
 using System.ServiceModel.Channels;
 using System.Media;
 using DevExpress.XtraPrinting;
-using GSTBLL.Transaction;
-using GSTBLL.Admin;
 using System.IO.Compression;
 using Ionic.Zip;
 using Singletons;

@@ -20,7 +20,6 @@ using LORDADOR.Entity.EInvClasses;
 using WebControlCS.WebDialogBox;
 using System.Data.SqlClient;
 using System.Security.Permissions;
-using GSTDAL.InvCommon;
 namespace LORDADOR
 {
     public partial class FrmGSTR1ComparisonNew : Form

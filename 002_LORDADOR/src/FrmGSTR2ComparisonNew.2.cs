@@ -7,7 +7,6 @@ using System.Data.Common;
 using System.Linq;
 using System.Windows.Forms;
 using GSTBLL;
-using GSTBLL.RegistrationBLL;
 using GSTEntity;
 using GSTUtility;
 using Microsoft.VisualBasic;

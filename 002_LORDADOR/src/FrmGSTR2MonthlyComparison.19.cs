@@ -1,12 +1,4 @@
 using GSTAPIUtility;
-using GSTBLL.B2B;
-using GSTBLL.Common;
-using GSTBLL.CompositonScheme;
-using GSTBLL.EInvoice;
-using GSTBLL.EWayBill;
-using GSTBLL.EWayBillEInvoice;
-using GSTBLL.Purchage;
-using GSTBLL.Sales;
 using GSTEntity;
 using GSTFormResizer;
 using GSTUtility;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using GSTDALC.GSTDataEntry;
 using GSTEntity;
 using System.Data;
 using System.Linq;

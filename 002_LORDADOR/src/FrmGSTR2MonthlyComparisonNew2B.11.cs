@@ -1,7 +1,5 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
-using GSTBLL.GSTR2_BLL;
-using GSTDALC.GSTR2.DALC;
 using Singletons;
 using System;
 using System.Data;

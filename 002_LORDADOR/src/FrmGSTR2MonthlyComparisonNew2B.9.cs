@@ -3,7 +3,6 @@
 using System.Collections;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
-using GSTBLL.BLL.GSTR2;
 using GSTDALC;
 using GSTEntity;
 using GSTUtility;

@@ -2,7 +2,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using GSTBLL.ReturnBLL;
 using System.Collections.Generic;
 using Singletons;
  

@@ -8,8 +8,6 @@ using System.Drawing.Drawing2D;
 using System.Security.Cryptography;
 using System.Net.Http;
 using LORDADOR.selvinex;
-using GSTBLL.GSTR1ReturnPrepration;
-using GSTBLL.Reports;
 using GSTUtility;
 
 namespace LORDADOR

@@ -5,7 +5,6 @@ namespace LORDADOR
 	using FormContCS;
 	using GSTAPIUtility;
 	using GSTBLL;
-	using GSTBLL.Common;
 	using GSTEntity;
 	using GSTUtility;
 	using Microsoft.VisualBasic;

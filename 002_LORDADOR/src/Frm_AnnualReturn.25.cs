@@ -8,7 +8,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DordaviaException;
 using LORDADOR.selvinex;
-using GSTBLL.EwayBill;
 
 namespace LORDADOR
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using GSTBLL.Account.Report;
 using DevExpress.XtraEditors;
 using GSTDALC;
 using System.Linq;
@@ -9,7 +8,6 @@ using GSTBLL;
 using Microsoft.Win32;
 using GSTEntity;
 using unvell.ReoGrid;
-using GSTBLL.Common;
 using Ionic.Zip;
 using Singletons;
 

@@ -3,7 +3,6 @@
 using System;
 using System.Windows.Forms;
 using GSTBLL;
-using GSTBLL.Collections;
 using GSTEntity;
 using GSTUtility;
 using Singletons;

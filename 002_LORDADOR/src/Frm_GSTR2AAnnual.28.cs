@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTUtility;
 using GSTAPIUtility;
-using GSTBLL.ReturnFiling;
 using Singletons;
 
 namespace LORDADOR

@@ -31,7 +31,6 @@ using System.DirectoryServices.AccountManagement;
 using System.Runtime.Serialization.Json;
 using Newtonsoft.Json;
 using System.Net.Http;
-using GSTBLL.GetGSTR2A;
 using EWayBill;
 using System.Net.Http.Headers;
 using GSTFormResizer;

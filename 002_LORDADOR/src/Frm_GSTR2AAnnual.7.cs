@@ -4,8 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using GSTBLL;
-using GSTBLL.AnnualGSTR;
-using GSTBLL.Json2b;
 using GSTEntity;
 using GSTUtility;
 using Singletons;

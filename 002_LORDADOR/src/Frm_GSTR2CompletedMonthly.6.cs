@@ -1,4 +1,3 @@
-using GSTBLL.Download;
 using Singletons;
 using System;
 using System.Collections;

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using GSTBLL;
-using GSTBLL.GST2Entry;
-using GSTBLL.GST2Report;
 using GSTEntity;
 using GSTFormResizer;
 using GSTUtility;

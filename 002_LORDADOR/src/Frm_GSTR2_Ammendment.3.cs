@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using GSTAPIUtility;
 using GSTBLL;
-using GSTBLL.CommonMethod;
 using GSTEntity;
 using GSTUtility;
 using WebControl;

@@ -1,7 +1,6 @@
 using FormContCS;
 using FormContCS.Class;
 using GSTBLL;
-using GSTBLL.GSTR2_IMPG;
 using GSTEntity;
 using System;
 using System.Drawing;

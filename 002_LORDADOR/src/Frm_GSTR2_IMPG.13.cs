@@ -6,7 +6,6 @@ using WebControlCSGST;
 using WebControlCSGST.Definition.Factory;
 using GSTBLL;
 using GSTEntity;
-using GSTDALC.Definition;
 using WebControlCSGST.Definition;
 using WebtelException;
 using WebGSTUtil;

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTAPIUtility;
 using GSTBLL;
-using GSTBLL.Annual_Reconciliation;
 using GSTEntity;
 using GSTUtility;
 using Singletons;

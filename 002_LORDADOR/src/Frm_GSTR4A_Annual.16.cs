@@ -10,12 +10,8 @@ using GSTBLL;
 using Microsoft.Office.Interop.Excel;
 using DataTable = System.Data.DataTable;
 
-using GSTBLL.EW_Bill;
-using GSTBLL.GSTR1;
 
 using GSTEntity;
-using GSTBLL.GSTR4;
-using GSTBLL.ITC;
 using Singletons;
 
 namespace LORDADOR

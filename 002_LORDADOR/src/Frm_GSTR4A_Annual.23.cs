@@ -25,8 +25,6 @@ using System.Xml;
 using System.Text;
 using System.Runtime.Remoting.Contexts;
 using System.Data.OleDb;
-using GSTDALC.GSTPortal;
-using GSTDALC.GSTPortalData;
 
 namespace LORDADOR
 {

@@ -2,7 +2,6 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using GSTBLL;
-using GSTBLL.GSTR4A;
 using GSTEntity;
 using GSTUtility;
 using Singletons;

@@ -3,7 +3,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using FormContCS;
 using GSTAPIUtility.Helper;
 using GSTBLL;
-using GSTBLL.Helper;
 using GSTEntity;
 using Singletons;
 using System;

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using GSTUtility;
-using GSTBLL.GSTR_1;
 using WebtelException;
 using GSTEntity;
 using System.Linq;

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using GSTBLL.GSTR9;
 using LORDADOR.selvinex;
 using webtelgstnapi = LORDADOR.selvinex;
 

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using GSTUtility;
 using WebControlCS.WebTreeGridView;
-using GSTBLL.GST2a;
-using GSTBLL.Normal;
 using Singletons;
 namespace LORDADOR
 {

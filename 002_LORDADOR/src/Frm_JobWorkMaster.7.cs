@@ -13,7 +13,6 @@ using System.Net.Http.Formatting;
 using GSTEntity;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using GSTBLL.ReportOperation;
 using GSTFormResizer.Class.Reports;
 using Singletons;
 

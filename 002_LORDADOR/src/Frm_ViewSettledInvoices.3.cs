@@ -4,16 +4,10 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using GSTBLL.DataSources.SR.DataSetSaleReportTableAdapters;
 using System.Data;
 using GSTEntity;
 using GSTUtility;
-using GSTBLL.DataSources.TAC;
-using GSTBLL.DataSources.PR.DataSetPRTableAdapters;
-using GSTBLL.DataSources.PR;
 using System.IO;
-using GSTBLL.DataSources.TC.DataSetPurchaseTableAdapters.PR2ATableAdapter;
-using GSTBLL.DataSources.PR.PR2ATableAdapters;
 using Singletons;
 
 namespace LORDADOR

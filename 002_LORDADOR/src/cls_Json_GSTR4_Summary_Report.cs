@@ -5,7 +5,6 @@ using GSTBLL;
 using System.Management;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
-using GSTBLL.WS;
 using GSTUtility;
 using System.Linq.Expressions;
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using GSTBLL;
-using GSTBLL.UTILITY.Alert;
 using GSTEntity;
 using GSTFormResizer;
 using GSTUtility;

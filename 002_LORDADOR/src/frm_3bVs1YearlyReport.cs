@@ -9,7 +9,6 @@ using System.Timers;
 using System.Windows.Forms;
 using Singletons;
 using GSTBLL;
-using GSTBLL.Email_BLL;
 using GSTDALC;
 using GSTN.API;
 using GSTN.API.GSTR1;

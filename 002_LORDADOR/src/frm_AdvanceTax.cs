@@ -7,7 +7,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using GSTBLL;
-using GSTBLL.ADD_EDIT;
 using GSTUtility;
 using Singletons;
 using unvell.ReoGrid;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using GSTBLL.All_CommonFrm;
-using GSTBLL.Reports;
 using GSTDAL;
 using GSTUtility;
 using DevExpress.XtraEditors;

@@ -1,5 +1,4 @@
 using GSTBLL;
-using GSTBLL.GSTR4;
 using GSTEntity;
 using GSTUtility;
 using Singletons;

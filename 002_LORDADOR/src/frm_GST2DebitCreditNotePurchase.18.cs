@@ -5,24 +5,13 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using GSTBLL.DataBase;
 using GSTUtility;
-using GSTBLL.Authentication;
-using GSTBLL.Authentication.Login;
-using GSTBLL.EGST;
-using GSTBLL.Entity;
-using GSTBLL.Entity.EGST;
-using GSTBLL.News;
-using GSTBLL.PendingWorks;
-using GSTBLL.Q3Return;
-using GSTBLL.Ucctype;
 using GSTEntity;
 using GSTAPIUtility.Models.Tally;
 using GSTAPIUtility.Models.Tally.Request;
 
 using HtmlAgilityPack;
 
-using GSTDALC.DataBase;
 
 using WebtelDownload;
 

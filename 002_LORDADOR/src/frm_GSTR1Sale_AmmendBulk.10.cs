@@ -6,7 +6,6 @@ using FormCont;
 using System.Linq;
 using WebGSTUtil;
 using GSTEntity;
-using GSTBLL.UpdateGSTDetail;
 using GSTAPIUtility;
 using GSTBLL;
 using static GSTUtility.UtilityFunction;

@@ -10,7 +10,6 @@ using GSTEntity;
 using WebControl;
 using GSTUtility;
 using GSTAPIUtility;
-using GSTBLL.GSTR_Download;
 using System.Runtime.Serialization.Json;
 using WebtelException;
 

@@ -4,7 +4,6 @@ namespace LORDADOR
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
     using GSTBLL;
-    using GSTDALC.GSTR2B;
     using GSTEntity;
     using GSTFormResizer;
     using GSTUtility;

@@ -3,7 +3,6 @@ using DevExpress.XtraPrinting;
 using GSTAPIUtility;
 using GSTAPIUtility.Common;
 using GSTBLL;
-using GSTBLL.Common;
 using GSTEntity;
 using Singletons;
 using System;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using GSTBLL.DataManagerService.SQLServices;
 using FormContCS;
 using TBUtility;
 

@@ -19,6 +19,8 @@ namespace GSTBLL
         {
             if (error == null) error = new global::DordaviaException.DordaviaException();
             error.SetError(e);
+            // the id under which the callers recognise a failed call (webtelEx.ErrorCode == "ERROR")
+            error.SetError(FailureId, e.Message);
         }
     }
 }

@@ -17,11 +17,16 @@ namespace GSTBLL
             error.SetSuccess(returnValue);
         }
 
+        /// <summary>The id of a failed call; a call that went through has WebtelException.SUCC, "0".</summary>
+        public const string FailureId = "ERROR";
+
         /// <summary>Puts a caught failure into the error object.</summary>
         public static void Fail(ref global::WebtelException.WebtelException error, Exception e)
         {
             if (error == null) error = new global::WebtelException.WebtelException();
             error.SetError(e);
+            // the id under which the callers recognise a failed call (webtelEx.ErrorCode == "ERROR")
+            error.SetError(FailureId, e.Message);
         }
 
         /// <summary>Runs SQL that a caller passes in, as it is: a query gives its rows, any other statement the count of rows it changed.</summary>

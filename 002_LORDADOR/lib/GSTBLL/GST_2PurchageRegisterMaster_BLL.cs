@@ -318,6 +318,63 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>The invoice headers and lines that AddMasterRow and AddItemRow keep until Save.</summary>
+        private readonly RegisterBatch batch = new RegisterBatch("MasterId");
+
+        /// <summary>Keeps a copy of the invoice header as the screen has filled it.</summary>
+        public void AddMasterRow()
+        {
+            batch.AddMaster(DataGST_2PurchageRegisterMaster);
+        }
+
+        /// <summary>Keeps a copy of an invoice line (a line marked DeleteRow is deleted by Save).</summary>
+        public void AddItemRow()
+        {
+            batch.AddItem(DataGST_2ItemwisepurchaseRegister);
+        }
+
+        /// <summary>Links the lines of an invoice being edited to its key.</summary>
+        public void PrepareSave()
+        {
+            batch.Prepare();
+        }
+
+        /// <summary>Stores the kept invoices; the error object returns the first invoice's key.</summary>
+        public bool Save(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                BLLResult.Succeed(ref error, batch.Save());
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// One invoice of the register (InvoiceID is its key): its header, its lines and the ITC
+        /// shortfall record kept for it, one table each, named after their tables.
+        /// </summary>
+        public System.Data.DataSet GetData(long GstinId, long Month, int Year, int SubVendorReportId, long InvoiceID, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("id", InvoiceID));
+                data.Merge(EntityStore.Select("GST_2itemwisepurchaseregister", EntityStore.Named("MasterId", InvoiceID)));
+                data.Merge(EntityStore.Select("GST_2Intermediate4ITCReceived", EntityStore.Named("PurchaseRegisterId", InvoiceID)));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
         public bool Save(ref object zbo)
         {
             long result = 0;

@@ -10,6 +10,9 @@ namespace GSTBLL
     {
         public GSTEntity.GST_ISDCredit DataGST_ISDCredit { get; set; } = new GSTEntity.GST_ISDCredit();
 
+        /// <summary>The rows that GSTDAL.GST_ISDCredit_DAL.Add keeps until its Save.</summary>
+        internal readonly List<GSTEntity.GST_ISDCredit> Pending = new List<GSTEntity.GST_ISDCredit>();
+
         public System.Data.DataSet GetGSTR2UnclmRed(long _assessesId, long _premiseId, int currentRowIndex, object _strSection, out global::WebtelException.WebtelException error)
         {
             error = null;

@@ -18,6 +18,7 @@ namespace GSTEntity
         public int Designation { get; set; }
         public string Experience { get; set; }
         public int Pincode { get; set; }
+        public long rowguid { get; set; }
         public string State { get; set; }
     }
 }

@@ -1,6 +1,5 @@
 using System.Data;
 using GSTBLL;
-using GSTBLL.WS;
 using GSTEntity;
 using GSTUtility;
 using DordaviaException;

@@ -8,19 +8,6 @@ using LORDADOR.Class.GstrOffline;
 using Newtonsoft.Json;
 using LORDADOR.Class.Recoupment;
 using LORDADOR.Class.WOfflineD;
-using GSTDALC.DAL;
-using GSTDALC.Class;
-using GSTDALC.Class.AutoReq;
-using GSTDALC.Class.AutoReq.Model;
-using GSTDALC.Class.CachedFile;
-using GSTDALC.Class.Default;
-using GSTDALC.Class.Default.Model;
-using GSTDALC.Class.ListObject;
-using GSTDALC.Class.Print;
-using GSTDALC.Class.Recoupment;
-using GSTDALC.Class.Respone;
-using GSTDALC.Class.WGSTMaster;
-using GSTDALC.Class.WGSTTool.Network;
 
 namespace LORDADOR.Class.AutoReq
 {

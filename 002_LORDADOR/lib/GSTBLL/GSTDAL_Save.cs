@@ -1,0 +1,23 @@
+using System;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    /// <summary>Stores the record that a master screen filled (a record marked DeleteRow is deleted).</summary>
+    public static class GSTDAL_Save
+    {
+        public static bool SaveData(GST_AuditorMaster_BLL bll, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                BLLResult.Succeed(ref error, EntityStore.Save(bll.Data_GST_AuditorMaster));
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+    }
+}

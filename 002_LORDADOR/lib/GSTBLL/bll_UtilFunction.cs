@@ -1,0 +1,11 @@
+namespace GSTBLL
+{
+    public static class bll_UtilFunction
+    {
+        /// <summary>The name of the client's database (the Database of the connection string).</summary>
+        public static string ClientDBName
+        {
+            get { return new Npgsql.NpgsqlConnectionStringBuilder(GSTDALC.DALC.ConnectionString).Database ?? string.Empty; }
+        }
+    }
+}
