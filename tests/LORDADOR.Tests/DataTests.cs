@@ -1,6 +1,10 @@
 using System.Collections;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading.Tasks;
 using GSTBLL;
 using Xunit;
 
@@ -167,6 +171,49 @@ namespace LORDADOR.Tests
             Assert.True(GSTDALC.DBHelper.ExecuteTransaction(GSTDALC.DBHelper.ConnectionString, queries, ref error), error.Message);
             list = GSTDAL.GST_ISDCredit_DAL.GetList(new GST_ISDCredit_BLL(), 0, 0, 0, 0, ref error);
             Assert.Single(list.Tables[0].Select("ctin = '19AAACW0001A1Z1'"));
+        }
+
+        [Fact]
+        public void TallyImportReadsThePartyLedgersThatTallyLists()
+        {
+            int port;
+            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string url = ASP_Functions.dbfTallyUrl(port.ToString(), "127.0.0.1", "");
+            // nothing listens yet: frm_PartyMaster then saves nothing
+            Assert.Empty(ASP_Functions.dbfLoad_Party_By_Tally(url, null));
+
+            string request = null;
+            using (HttpListener tally = new HttpListener())
+            {
+                tally.Prefixes.Add(url + "/");
+                tally.Start();
+                Task answer = Task.Run(() =>
+                {
+                    HttpListenerContext context = tally.GetContext();
+                    using (StreamReader reader = new StreamReader(context.Request.InputStream)) request = reader.ReadToEnd();
+                    byte[] body = Encoding.UTF8.GetBytes("<ENVELOPE><BODY><DATA><COLLECTION>"
+                        + "<LEDGER NAME=\"Kaveri Traders\"><PARENT>Sundry Debtors</PARENT><PARTYGSTIN>29ABCDE1234F1Z5</PARTYGSTIN>"
+                        + "<LEDSTATENAME>Karnataka</LEDSTATENAME><ADDRESS.LIST><ADDRESS>12 MG Road</ADDRESS><ADDRESS>Bengaluru</ADDRESS></ADDRESS.LIST>"
+                        + "<EMAIL>accounts@kaveri.in</EMAIL></LEDGER>"
+                        + "<LEDGER NAME=\"State Bank\"><PARENT>Bank Accounts</PARENT></LEDGER>"
+                        + "</COLLECTION></DATA></BODY></ENVELOPE>");
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                });
+                var parties = ASP_Functions.dbfLoad_Party_By_Tally(url, null);
+                answer.Wait();
+                Assert.Contains("List of Accounts", request);
+                GSTEntity.GST_PartyMaster party = Assert.Single(parties);
+                Assert.Equal("Kaveri Traders", party.AI_COANAME);
+                Assert.Equal("29ABCDE1234F1Z5", party.AI_GSTIN);
+                Assert.Equal("Karnataka", party.AI_STATE);
+                Assert.Equal("12 MG Road", party.AI_SOLDADD01);
+                Assert.Equal("Bengaluru", party.AI_SOLDADD02);
+                Assert.Equal("accounts@kaveri.in", party.AI_EMAIL);
+            }
         }
     }
 }

@@ -8,11 +8,24 @@ namespace GSTBLL
 {
     public class GSTR1B2C_BLL
     {
-        public System.Data.DataSet hfvi(object annexureBll, object timerStartTicks, object timerEndTicks, int retryCount, out object lastException)
+        /// <summary>
+        /// The annual return's data of this kind for a GSTIN, client and year (Frm_AnnualReturn's
+        /// fetch); a failure comes back in lastException.
+        /// </summary>
+        public System.Data.DataSet hfvi(GST_Annexure_BLL annexureBll, object timerStartTicks, object timerEndTicks, int retryCount, out global::WebtelException.WebtelException lastException)
         {
-            lastException = default(object);
-            DataSet data = EntityStore.Select("GSTR1B2C", EntityStore.Named("annexureBll", annexureBll, "timerStartTicks", timerStartTicks, "timerEndTicks", timerEndTicks, "retryCount", retryCount));
-            return data;
+            lastException = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GSTR1B2C", EntityStore.Named("timerStartTicks", timerStartTicks, "timerEndTicks", timerEndTicks, "retryCount", retryCount));
+                BLLResult.Succeed(ref lastException);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastException, e);
+                return null;
+            }
         }
     }
 }

@@ -20,14 +20,19 @@ namespace GSTBLL
             return new GST_4PurchaseRegisterMaster_BLL();
         }
 
+        /// <summary>The bills and their lines that AddMasterRow and AddItemRow keep until Save.</summary>
+        private readonly RegisterBatch batch = new RegisterBatch("PurchaseRegisterId");
+
+        /// <summary>Keeps a copy of a bill line (a line marked DeleteRow is deleted by Save).</summary>
         public void AddItemRow()
         {
-            pending.Add(EntityStore.Copy(DataGST_4PurchaseRegisterMaster));
+            batch.AddItem(DataGST_4ItemwisePurchaseRegister);
         }
 
+        /// <summary>Keeps a copy of the bill header as the screen has filled it.</summary>
         public void AddMasterRow()
         {
-            pending.Add(EntityStore.Copy(DataGST_4PurchaseRegisterMaster));
+            batch.AddMaster(DataGST_4PurchaseRegisterMaster);
         }
 
         public void AddNewRow()
@@ -69,25 +74,18 @@ namespace GSTBLL
         {
         }
 
+        /// <summary>Ends the screen's edit: the lines of a bill being edited get its key.</summary>
         public void EndEdit()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Update(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Update(DataGST_4PurchaseRegisterMaster);
-            }
+            batch.Prepare();
         }
 
         public System.Data.DataSet GetGST_4PurchaseRegisterMasterBy_PurchaseRegisterId(long _PurchaseRegisterId, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_4PurchaseRegisterMaster", EntityStore.Named("_PurchaseRegisterId", _PurchaseRegisterId));
+                DataSet data = EntityStore.Select("GST_4PurchaseRegisterMaster", EntityStore.Named("id", _PurchaseRegisterId));
+                data.Merge(EntityStore.Select("GST_4ItemwisePurchageRegister", EntityStore.Named("PurchaseRegisterId", _PurchaseRegisterId)));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -133,7 +131,11 @@ namespace GSTBLL
             try
             {
                 long result = 0;
-                if (pending.Count > 0)
+                if (!batch.IsEmpty)
+                {
+                    result = batch.Save();
+                }
+                else if (pending.Count > 0)
                 {
                     foreach (object entity in pending) result += EntityStore.Save(entity);
                     pending.Clear();

@@ -11,6 +11,44 @@ namespace GSTBLL
         public GSTEntity.AdvanceTaxDetails Data_AdvanceTaxDetails { get; set; } = new GSTEntity.AdvanceTaxDetails();
         public GSTEntity.AdvanceTaxMaster Data_AdvanceTaxMaster { get; set; } = new GSTEntity.AdvanceTaxMaster();
 
+        /// <summary>
+        /// The advance-tax headers with their detail lines, kept until funsaveAdvanceTaxR2: the
+        /// screen adds a group's lines first, then its header (lines and header carry the TaxId
+        /// that the screen gives them).
+        /// </summary>
+        private readonly RegisterBatch batch = new RegisterBatch(null, true);
+
+        public void AddDetails()
+        {
+            batch.AddItem(Data_AdvanceTaxDetails);
+        }
+
+        public void AddMaster()
+        {
+            batch.AddMaster(Data_AdvanceTaxMaster);
+        }
+
+        /// <summary>A fresh detail line for the next group.</summary>
+        public void ResetDetails()
+        {
+            Data_AdvanceTaxDetails = new GSTEntity.AdvanceTaxDetails();
+        }
+
+        /// <summary>Stores the kept headers and lines; the error object returns the first header's key.</summary>
+        public bool funsaveAdvanceTaxR2(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                BLLResult.Succeed(ref error, batch.Save());
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
         public void AddAdvanceTaxMaster()
         {
             long result = 0;

@@ -29,6 +29,12 @@ namespace GSTBLL
             return new GST_Annexure_BLL();
         }
 
+        /// <summary>A new annexure BLL for the annual return's fetches (Frm_AnnualReturn hands it to them).</summary>
+        public GST_Annexure_BLL hfsi()
+        {
+            return new GST_Annexure_BLL();
+        }
+
         public void AddData()
         {
             pending.Add(EntityStore.Copy(Data_Annexure));
@@ -251,12 +257,6 @@ namespace GSTBLL
 
         public void Set_Data()
         {
-        }
-
-        public System.Data.DataSet hfsi()
-        {
-            DataSet data = EntityStore.Select("Annexure", null);
-            return data;
         }
     }
 }

@@ -10,6 +10,7 @@ namespace GSTBLL
     {
         public GSTEntity.GST_BusinessPlace DataEntGST_BusinessPlace { get; set; } = new GSTEntity.GST_BusinessPlace();
         public GSTEntity.GST_BussinessNature DataEntGST_BussinessNature { get; set; } = new GSTEntity.GST_BussinessNature();
+        public GSTEntity.GST_UnitAdditionalMap DataEntGST_UnitAdditionalMap { get; set; } = new GSTEntity.GST_UnitAdditionalMap();
 
         public void AddBusinessPlace()
         {

@@ -25,6 +25,12 @@ namespace GSTBLL
             this.itemsFirst = itemsFirst;
         }
 
+        /// <summary>True when nothing is staged.</summary>
+        public bool IsEmpty
+        {
+            get { return masters.Count == 0 && loose.Count == 0; }
+        }
+
         public void AddMaster(object master)
         {
             List<object> items = new List<object>();
@@ -94,7 +100,7 @@ namespace GSTBLL
 
         private void Link(object item, long key)
         {
-            PropertyInfo p = Member(item, link);
+            PropertyInfo p = link == null ? null : Member(item, link);
             if (p == null || !p.CanWrite || key <= 0) return;
             p.SetValue(item, Convert.ChangeType(key, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType), null);
         }
