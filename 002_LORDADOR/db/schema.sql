@@ -4414,6 +4414,7 @@ CREATE TABLE IF NOT EXISTS gst_ecomitemwisesaleregister (
     cgstrate numeric,
     companyid bigint,
     companypartyid bigint,
+    masterid bigint,
     ecommercegstin text,
     gst_ecomitemwisesaleregisterbr_id bigint,
     gst_ecomitemwisesaleregistercategorycode text,

@@ -83,6 +83,59 @@ namespace LORDADOR.Tests
         }
 
         [Fact]
+        public void SalesImportStoresEachVoucherWithItsLinesAndTheInvoiceReadsBack()
+        {
+            // as Frm_GSTR1Report_save collects vouchers: lines first, then the header, one SaveData
+            GST_SaleRegisterMaster_BLL sales = new GST_SaleRegisterMaster_BLL();
+            foreach (string hsn in new[] { "8471", "8473" })
+            {
+                sales.DataGST_ItemwiseSaleRegister.HSN_SAC = hsn;
+                sales.DataGST_ItemwiseSaleRegister.Qty = 2;
+                sales.AddItem();
+            }
+            sales.DataGST_SaleRegisterMaster.InvoiceNo = "INV-1";
+            sales.DataGST_SaleRegisterMaster.LegalName = "Nilgiri Stores";
+            sales.DataGST_SaleRegisterMaster.TotalInvoiceValue = 5900m;
+            sales.AddMaster();
+            sales.ClearCurrentData();
+            sales.DataGST_ItemwiseSaleRegister.HSN_SAC = "8528";
+            sales.AddItem();
+            sales.DataGST_SaleRegisterMaster.InvoiceNo = "INV-2";
+            sales.AddMaster();
+            sales.ClearCurrentData();
+            DordaviaException.DordaviaException error = null;
+            Assert.True(sales.SaveData(ref error), error == null ? "" : error.Message);
+            Assert.Equal("OK", error.Message);
+            long first = error.ReturnValue;
+
+            // as frm_SingleSaleRegister.ModView reads an invoice: header, details, lines
+            WebtelException.WebtelException readError;
+            DataSet invoice = new GST_SaleRegisterMaster_BLL().Select_GST_Sale_Register_Master(first, out readError);
+            Assert.Equal("INV-1", invoice.Tables[0].Rows[0]["InvoiceNo"]);
+            Assert.Equal("Nilgiri Stores", invoice.Tables[1].Rows[0]["LegalName"]);
+            Assert.Equal(new[] { "8471", "8473" }, invoice.Tables[2].Select("", "id").Select(r => (string)r["HSN_SAC"]));
+
+            // as frm_SingleSaleRegister saves an edit of it through BLLSales: the kept line
+            // changes, the removed one goes as a delete row
+            GST_SaleRegisterMaster_BLL edit = BLLSales.SaleRegisterMasterItemDS();
+            edit.DataGST_SaleRegisterMaster.SaleRegisterID = first;
+            edit.DataGST_SaleRegisterMaster.InvoiceNo = "INV-1A";
+            edit.AddMasterRow();
+            DataRow[] lines = invoice.Tables[2].Select("", "id");
+            edit.DataGST_ItemwiseSaleRegister.ItemwiseID = (int)(long)lines[0]["id"];
+            edit.DataGST_ItemwiseSaleRegister.Qty = 3;
+            edit.AddItemRow();
+            edit.DataGST_ItemwiseSaleRegister = new GSTEntity.GST_ItemwiseSaleRegister { ItemwiseID = (int)(long)lines[1]["id"], DeleteRow = 1 };
+            edit.AddItemRow();
+            WebtelException.WebtelException saveError = null;
+            Assert.True(BLLSales.AddSaleItems(edit, ref saveError), saveError == null ? "" : saveError.Message);
+            Assert.Equal(first, saveError.ReturnValue);
+            invoice = new GST_SaleRegisterMaster_BLL().Select_GST_Sale_Register_Master(first, out readError);
+            Assert.Equal("INV-1A", invoice.Tables[0].Rows[0]["InvoiceNo"]);
+            Assert.Equal(3m, Assert.Single(invoice.Tables[2].Rows.Cast<DataRow>())["Qty"]);
+        }
+
+        [Fact]
         public void AFailedSaveReachesTheScreenAsError()
         {
             string connection = GSTDALC.DALC.ConnectionString;

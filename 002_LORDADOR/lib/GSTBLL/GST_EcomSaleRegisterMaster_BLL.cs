@@ -28,9 +28,16 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>
+        /// The invoices of the e-commerce sale sheet: the screen adds an invoice's lines, then its
+        /// header; Save stores each header and its lines with the header's key (MasterId).
+        /// </summary>
+        private readonly RegisterBatch batch = new RegisterBatch("MasterId", true);
+
+        /// <summary>Keeps a copy of an invoice line.</summary>
         public void AddItemRow()
         {
-            pending.Add(EntityStore.Copy(DataGST_EcomSaleRegisterMaster));
+            batch.AddItem(DataGST_EcomItemwiseSaleRegister);
         }
 
         public void AddItemwiseSaleRegister()
@@ -47,9 +54,10 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>Keeps a copy of the invoice header with the lines added before it.</summary>
         public void AddMasterRow()
         {
-            pending.Add(EntityStore.Copy(DataGST_EcomSaleRegisterMaster));
+            batch.AddMaster(DataGST_EcomSaleRegisterMaster);
         }
 
         public bool InsertGST_EcomSaleRegister(ref global::WebtelException.WebtelException error)
@@ -57,7 +65,11 @@ namespace GSTBLL
             try
             {
                 long result = 0;
-                if (pending.Count > 0)
+                if (!batch.IsEmpty)
+                {
+                    result = batch.Save();
+                }
+                else if (pending.Count > 0)
                 {
                     foreach (object entity in pending) result += EntityStore.Save(entity);
                     pending.Clear();
@@ -82,9 +94,10 @@ namespace GSTBLL
             DataGST_EcomSaleRegisterMaster = new GSTEntity.GST_EcomSaleRegisterMaster();
         }
 
+        /// <summary>A fresh header for the next invoice (the one added stays kept).</summary>
         public void NewMasterRow()
         {
-            pending.Add(EntityStore.Copy(DataGST_EcomSaleRegisterMaster));
+            DataGST_EcomSaleRegisterMaster = new GSTEntity.GST_EcomSaleRegisterMaster();
         }
 
         public System.Data.DataSet SelectGST_EcomSaleRegisterMaster(ref global::WebtelException.WebtelException error)

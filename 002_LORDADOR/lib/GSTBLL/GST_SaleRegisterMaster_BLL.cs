@@ -36,32 +36,51 @@ namespace GSTBLL
             return new GST_SaleRegisterMaster_BLL();
         }
 
+        /// <summary>
+        /// The vouchers of the GSTR-1 sales import (Frm_GSTR1Report_save): a voucher's lines are
+        /// added first, then its header; SaveData stores each header and its lines with the
+        /// header's key (InvoiceId).
+        /// </summary>
+        private readonly RegisterBatch vouchers = new RegisterBatch("InvoiceId", true);
+
+        /// <summary>
+        /// The invoice of the sale register screen: its header, then its lines (lines marked
+        /// DeleteRow are deleted); BLLSales.AddSaleItems stores them.
+        /// </summary>
+        private readonly RegisterBatch invoice = new RegisterBatch("InvoiceId");
+
+        /// <summary>Keeps a copy of an advance line of the current voucher.</summary>
         public void AddAdvanceItem()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_SaleRegisterMaster);
-            }
+            vouchers.AddItem(DataGST_ItemwiseSaleRegister);
         }
 
+        /// <summary>Keeps a copy of the header of an advance voucher with its lines.</summary>
         public void AddAdvanceMaster()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_SaleRegisterMaster);
-            }
+            vouchers.AddMaster(DataGST_SaleRegisterMaster);
+        }
+
+        /// <summary>Keeps a copy of the invoice header (the screen's SaleRegisterID is its key).</summary>
+        public void AddMasterRow()
+        {
+            if (DataGST_SaleRegisterMaster.Id == 0 && DataGST_SaleRegisterMaster.SaleRegisterID > 0) DataGST_SaleRegisterMaster.Id = DataGST_SaleRegisterMaster.SaleRegisterID;
+            invoice.AddMaster(DataGST_SaleRegisterMaster);
+        }
+
+        /// <summary>Keeps a copy of an invoice line (the screen's ItemwiseID is its key).</summary>
+        public void AddItemRow()
+        {
+            if (DataGST_ItemwiseSaleRegister.Id == 0 && DataGST_ItemwiseSaleRegister.ItemwiseID > 0) DataGST_ItemwiseSaleRegister.Id = DataGST_ItemwiseSaleRegister.ItemwiseID;
+            invoice.AddItem(DataGST_ItemwiseSaleRegister);
+        }
+
+        /// <summary>Stores the invoice kept by AddMasterRow/AddItemRow (else the header alone); returns its key.</summary>
+        internal long SaveInvoice()
+        {
+            if (invoice.IsEmpty) invoice.AddMaster(DataGST_SaleRegisterMaster);
+            invoice.Prepare();
+            return invoice.Save();
         }
 
         public void AddDetail()
@@ -69,23 +88,16 @@ namespace GSTBLL
             pending.Add(EntityStore.Copy(DataGST_SaleRegisterMaster));
         }
 
+        /// <summary>Keeps a copy of a line of the current voucher.</summary>
         public void AddItem()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_SaleRegisterMaster);
-            }
+            vouchers.AddItem(DataGST_ItemwiseSaleRegister);
         }
 
+        /// <summary>Keeps a copy of the voucher's header with the lines added before it.</summary>
         public void AddMaster()
         {
-            pending.Add(EntityStore.Copy(DataGST_SaleRegisterMaster));
+            vouchers.AddMaster(DataGST_SaleRegisterMaster);
         }
 
         public void AddToList()
@@ -1433,7 +1445,11 @@ namespace GSTBLL
             try
             {
                 long result = 0;
-                if (pending.Count > 0)
+                if (!vouchers.IsEmpty)
+                {
+                    result = vouchers.Save();
+                }
+                else if (pending.Count > 0)
                 {
                     foreach (object entity in pending) result += EntityStore.Save(entity);
                     pending.Clear();
@@ -1619,7 +1635,12 @@ namespace GSTBLL
             error = null;
             try
             {
-                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("lngInvoiceId", lngInvoiceId));
+                // the header, the header again as the invoice's details, and its lines
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("id", lngInvoiceId));
+                DataTable details = data.Tables[0].Copy();
+                details.TableName = "GST_SaleRegisterMaster_Details";
+                data.Tables.Add(details);
+                data.Merge(EntityStore.Select("GST_ItemwiseSaleRegister", EntityStore.Named("InvoiceId", lngInvoiceId)));
                 BLLResult.Succeed(ref error);
                 return data;
             }

@@ -6,6 +6,8 @@ namespace GSTEntity
         public decimal CgstRate { get; set; }
         public long CompanyId { get; set; }
         public long CompanyPartyId { get; set; }
+        /// <summary>The key of the invoice header (GST_EcomSaleRegisterMaster) the line belongs to.</summary>
+        public long MasterId { get; set; }
         public string ECommerceGSTIN { get; set; }
         public long GST_EcomItemwiseSaleRegisterBr_ID { get; set; }
         public string GST_EcomItemwiseSaleRegisterCategoryCode { get; set; }
