@@ -136,6 +136,40 @@ namespace LORDADOR.Tests
         }
 
         [Fact]
+        public void NotesRegisterDeletesTheBatchedNotesWithTheirLines()
+        {
+            // two stored notes with a line each
+            long[] notes = new long[2], lines = new long[2];
+            for (int n = 0; n < 2; n++)
+            {
+                notes[n] = GSTDALC.EntityStore.Insert(new GSTEntity.GST2_DbCrPurchaseRegister { DeleteRow = 0 });
+                lines[n] = GSTDALC.EntityStore.Insert(new GSTEntity.GST2_DbCrPurchaseDetails { MasterId = notes[n] });
+            }
+
+            // as frm_GST2DebitCreditNotePurchase.DeleteSelectedNotes: each note with its lines
+            // marked DeleteRow, handed to the batch; a note without lines is not batched
+            GSTR2_DebitCreditNoteRegister_BLL bll = new GSTR2_DebitCreditNoteRegister_BLL();
+            bll.DataGST2_DbCrPurchaseMaster.GSTR2_DbCrPMasterID = notes[0];
+            bll.DataGST2_DbCrPurchaseMaster.DeleteRow = 1;
+            bll.AddMasterRow();
+            bll.DataGST2_DbCrPurchaseDetails.GSTR2_DbCrPDetailID = lines[0];
+            bll.DataGST2_DbCrPurchaseDetails.DeleteRow = 1;
+            bll.AddDetailRow();
+            bll.AddNoteToBatch();
+            bll.DataGST2_DbCrPurchaseMaster = new GSTEntity.GST2_DbCrPurchaseRegister { GSTR2_DbCrPMasterID = notes[1], DeleteRow = 1 };
+            bll.AddMasterRow();
+            WebtelException.WebtelException error = null;
+            Assert.True(bll.DeleteBatch(ref error), error == null ? "" : error.Message);
+
+            DataTable left = GSTDALC.EntityStore.Select("GST2_DbCrPurchaseRegister").Tables[0];
+            Assert.Empty(left.Select("id = " + notes[0]));
+            Assert.Single(left.Select("id = " + notes[1]));
+            DataTable leftLines = GSTDALC.EntityStore.Select("GST2_DbCrPurchaseDetails").Tables[0];
+            Assert.Empty(leftLines.Select("id = " + lines[0]));
+            Assert.Single(leftLines.Select("id = " + lines[1]));
+        }
+
+        [Fact]
         public void AFailedSaveReachesTheScreenAsError()
         {
             string connection = GSTDALC.DALC.ConnectionString;

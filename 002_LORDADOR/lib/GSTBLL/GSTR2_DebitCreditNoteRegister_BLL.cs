@@ -24,18 +24,18 @@ namespace GSTBLL
             pending.Add(EntityStore.Copy(DataGST2_DbCrPurchaseDetails));
         }
 
+        /// <summary>The note being built (its header and lines) until AddNoteToBatch.</summary>
+        private GSTEntity.GST2_DbCrPurchaseRegister note;
+        private readonly List<GSTEntity.GST2_DbCrPurchaseDetails> noteLines = new List<GSTEntity.GST2_DbCrPurchaseDetails>();
+
+        /// <summary>The notes handed over by AddNoteToBatch; lines are stored with their note's key (MasterId).</summary>
+        private readonly RegisterBatch notes = new RegisterBatch("MasterId");
+
+        /// <summary>Keeps a copy of a line of the current note (the screen's GSTR2_DbCrPDetailID is its key).</summary>
         public void AddDetailRow()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST2_DbCrPurchaseDetails);
-            }
+            if (DataGST2_DbCrPurchaseDetails.Id == 0) DataGST2_DbCrPurchaseDetails.Id = DataGST2_DbCrPurchaseDetails.GSTR2_DbCrPDetailID;
+            noteLines.Add((GSTEntity.GST2_DbCrPurchaseDetails)EntityStore.Copy(DataGST2_DbCrPurchaseDetails));
         }
 
         public void AddDetails()
@@ -45,12 +45,15 @@ namespace GSTBLL
 
         public void AddMaster()
         {
-            pending.Add(EntityStore.Copy(DataGST2_DbCrPurchaseDetails));
+            pending.Add(EntityStore.Copy(DataGST2_DbCrPurchaseMaster));
         }
 
+        /// <summary>Starts a note with a copy of its header (the screen's GSTR2_DbCrPMasterID is its key).</summary>
         public void AddMasterRow()
         {
-            pending.Add(EntityStore.Copy(DataGST2_DbCrPurchaseDetails));
+            if (DataGST2_DbCrPurchaseMaster.Id == 0) DataGST2_DbCrPurchaseMaster.Id = DataGST2_DbCrPurchaseMaster.GSTR2_DbCrPMasterID;
+            note = (GSTEntity.GST2_DbCrPurchaseRegister)EntityStore.Copy(DataGST2_DbCrPurchaseMaster);
+            noteLines.Clear();
         }
 
         public void AddNew_DataGST2_DbCrPurchaseDetails()
@@ -81,18 +84,14 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>Hands the current note, header and lines, to the batch that DeleteBatch stores.</summary>
         public void AddNoteToBatch()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST2_DbCrPurchaseDetails);
-            }
+            if (note == null) return;
+            notes.AddMaster(note);
+            foreach (GSTEntity.GST2_DbCrPurchaseDetails line in noteLines) notes.AddItem(line);
+            note = null;
+            noteLines.Clear();
         }
 
         public System.Data.DataSet Bind_GSTR2_CrDbPurchaseRegister_Invoices(double gyear, double gPremise, int year, int month, ref global::WebtelException.WebtelException error)
@@ -179,7 +178,12 @@ namespace GSTBLL
             try
             {
                 long result = 0;
-                if (pending.Count > 0)
+                if (!notes.IsEmpty)
+                {
+                    // the batched notes and lines are marked DeleteRow, so storing them deletes them
+                    notes.Save();
+                }
+                else if (pending.Count > 0)
                 {
                     foreach (object entity in pending) result += EntityStore.Delete(entity);
                     pending.Clear();
