@@ -30,7 +30,7 @@ namespace GSTBLL
 
         public void AddMaster()
         {
-            pending.Add(EntityStore.Copy(Data_AdvanceTaxDetails));
+            pending.Add(EntityStore.Copy(Data_AdvanceTaxMaster));
         }
 
         public void AddRecord()

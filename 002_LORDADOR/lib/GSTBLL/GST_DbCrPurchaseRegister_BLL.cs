@@ -35,12 +35,12 @@ namespace GSTBLL
 
         public void AddMaster()
         {
-            pending.Add(EntityStore.Copy(DataGST_DbCrPurchaseDetails));
+            pending.Add(EntityStore.Copy(DataGST_DbCrPurchaseMaster));
         }
 
         public void AddMasterRow()
         {
-            pending.Add(EntityStore.Copy(DataGST_DbCrPurchaseDetails));
+            pending.Add(EntityStore.Copy(DataGST_DbCrPurchaseMaster));
         }
 
         public void AddPurchaseMaster()

@@ -65,7 +65,7 @@ namespace GSTBLL
 
         public void AddMaster()
         {
-            pending.Add(EntityStore.Copy(Data_GST_InputDistributionDetails));
+            pending.Add(EntityStore.Copy(Data_GST_InputDistributionMaster));
         }
 
         public bool AddNew(ref global::WebtelException.WebtelException error)
@@ -192,9 +192,10 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>A fresh header for the next distribution (the one added stays kept).</summary>
         public void NewMaster()
         {
-            pending.Add(EntityStore.Copy(Data_GST_InputDistributionDetails));
+            Data_GST_InputDistributionMaster = new GSTEntity.GST_InputDistributionMaster();
         }
 
         public System.Data.DataSet SP_GST_6ISD_DocDetails_Select(long str_AssesseeId, long str_PremiseId, int str_Fyear, int str_MonthId, int isEligible, ref global::WebtelException.WebtelException error)

@@ -10,7 +10,7 @@ namespace GSTBLL
     /// a copy of each header with the copies of its lines. A line belongs to the header added
     /// before it, or, where the screen adds the lines first (itemsFirst), to the header added
     /// after them. Save stores each header, then its lines with the header's key in the link
-    /// column; a line (or header) marked DeleteRow is deleted.
+    /// column (unless the line names one already); a line (or header) marked DeleteRow is deleted.
     /// </summary>
     internal class RegisterBatch
     {
@@ -101,7 +101,8 @@ namespace GSTBLL
         private void Link(object item, long key)
         {
             PropertyInfo p = link == null ? null : Member(item, link);
-            if (p == null || !p.CanWrite || key <= 0) return;
+            // a line that already names its header (the screen set it) keeps it
+            if (p == null || !p.CanWrite || key <= 0 || Convert.ToInt64(p.GetValue(item, null) ?? 0L) != 0) return;
             p.SetValue(item, Convert.ChangeType(key, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType), null);
         }
     }
