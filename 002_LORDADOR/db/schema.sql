@@ -4925,6 +4925,28 @@ CREATE TABLE IF NOT EXISTS gst_gstr6deletelog (
     intstatus text,
     systemname text
 );
+CREATE TABLE IF NOT EXISTS gst_gstr7amd (
+    id bigserial PRIMARY KEY,
+    deleterow integer,
+    financialyear integer,
+    gstp_id bigint,
+    monthid integer,
+    originalcgst numeric,
+    originalgstin text,
+    originaligst numeric,
+    originalmonth integer,
+    originalsgst numeric,
+    originaltaxablevalue numeric,
+    originalyear integer,
+    premisegstin text,
+    revisedcgst numeric,
+    revisedgstin text,
+    revisedigst numeric,
+    revisedsgst numeric,
+    revisedtaxablevalue numeric,
+    sac_id bigint,
+    status text
+);
 CREATE TABLE IF NOT EXISTS gst_gstr7 (
     id bigserial PRIMARY KEY
 );

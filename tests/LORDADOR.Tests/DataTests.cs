@@ -170,6 +170,42 @@ namespace LORDADOR.Tests
         }
 
         [Fact]
+        public void Gstr7AmendmentsAreSavedReadBackAndChanged()
+        {
+            // as frm_gstr7_Ammendment.SaveDetails: one row a deductee, AddEntity/ResetEntity, one save
+            Gst_GSTR7AMD_BLL bll = new Gst_GSTR7AMD_BLL();
+            foreach (string gstin in new[] { "07AAACN0001A1ZT", "07AAACN0002A1ZR" })
+            {
+                bll._GST_Gstr7AMD.GSTP_Id = 31;
+                bll._GST_Gstr7AMD.SAC_Id = 2;
+                bll._GST_Gstr7AMD.FinancialYear = 2024;
+                bll._GST_Gstr7AMD.MonthId = 6;
+                bll._GST_Gstr7AMD.OriginalGstin = gstin;
+                bll._GST_Gstr7AMD.RevisedTaxableValue = 50000m;
+                bll._GST_Gstr7AMD.RevisedIgst = 1000m;
+                bll.AddEntity();
+                bll.ResetEntity();
+            }
+            WebtelException.WebtelException error = null;
+            Assert.True(Gst_GSTR7AMD_BLL.SaveGstr7AmdSummaryAndDetail(bll, ref error), error == null ? "" : error.Message);
+
+            // as BindGrid reloads them: the rows of this deductor and period only
+            DataTable rows = new Gst_GSTR7AMD_BLL().GetGstr7AmdDetails(31, 2, 2024, 6, ref error).Tables[0];
+            Assert.Equal(new[] { "07AAACN0001A1ZT", "07AAACN0002A1ZR" }, rows.Select("", "OriginalGstin").Select(r => (string)r["OriginalGstin"]));
+            Assert.Empty(new Gst_GSTR7AMD_BLL().GetGstr7AmdDetails(31, 2, 2024, 7, ref error).Tables[0].Rows);
+
+            // a loaded row (its Id in the Tag) is saved again with a new value, not added
+            Gst_GSTR7AMD_BLL again = new Gst_GSTR7AMD_BLL();
+            again._GST_Gstr7AMD.Id = (long)rows.Select("", "OriginalGstin")[0]["id"];
+            again._GST_Gstr7AMD.RevisedIgst = 1200m;
+            again.AddEntity();
+            Assert.True(Gst_GSTR7AMD_BLL.SaveGstr7AmdSummaryAndDetail(again, ref error), error.Message);
+            rows = new Gst_GSTR7AMD_BLL().GetGstr7AmdDetails(31, 2, 2024, 6, ref error).Tables[0];
+            Assert.Equal(2, rows.Rows.Count);
+            Assert.Equal(1200m, rows.Select("OriginalGstin = '07AAACN0001A1ZT'")[0]["RevisedIgst"]);
+        }
+
+        [Fact]
         public void AFailedSaveReachesTheScreenAsError()
         {
             string connection = GSTDALC.DALC.ConnectionString;

@@ -11,18 +11,40 @@ namespace GSTBLL
         /// <summary>The records that the Add calls keep until the next save.</summary>
         private readonly List<object> pending = new List<object>();
 
-        public string _GST_Gstr7AMD { get; set; }
+        public GSTEntity.Gst_GSTR7AMD _GST_Gstr7AMD { get; set; } = new GSTEntity.Gst_GSTR7AMD();
 
+        /// <summary>Keeps a copy of the amendment row as the screen has filled it.</summary>
         public void AddEntity()
         {
-            DataSet data = EntityStore.Select("Gst_GSTR7AMD", null);
+            pending.Add(EntityStore.Copy(_GST_Gstr7AMD));
+        }
+
+        /// <summary>
+        /// Stores the rows kept by AddEntity: a row with an Id updates it, one without is added,
+        /// one marked DeleteRow is deleted.
+        /// </summary>
+        public static bool SaveGstr7AmdSummaryAndDetail(Gst_GSTR7AMD_BLL bll, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long count = 0;
+                foreach (object row in bll.pending) { EntityStore.Save(row); count++; }
+                bll.pending.Clear();
+                BLLResult.Succeed(ref error, count);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
         }
 
         public System.Data.DataSet GetGstr7AmdDetails(long company_ID, long par_id, int int_F_Year, int int_Month, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("Gst_GSTR7AMD", EntityStore.Named("company_ID", company_ID, "par_id", par_id, "int_F_Year", int_F_Year, "int_Month", int_Month));
+                DataSet data = EntityStore.Select("Gst_GSTR7AMD", EntityStore.Named("GSTP_Id", company_ID, "SAC_Id", par_id, "FinancialYear", int_F_Year, "MonthId", int_Month));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -33,8 +55,10 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>A fresh row for the next amendment.</summary>
         public void ResetEntity()
         {
+            _GST_Gstr7AMD = new GSTEntity.Gst_GSTR7AMD();
         }
     }
 }
