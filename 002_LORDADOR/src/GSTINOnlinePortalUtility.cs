@@ -10,7 +10,6 @@ using Newtonsoft.Json.Linq;
 using System.Xml.Serialization;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
-using TB = GSTBLL.AutopopupEinvPrintWEB;
 namespace LORDADOR
 {
     /// <summary>
