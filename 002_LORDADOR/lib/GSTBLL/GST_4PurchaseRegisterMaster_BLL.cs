@@ -26,6 +26,7 @@ namespace GSTBLL
         /// <summary>Keeps a copy of a bill line (a line marked DeleteRow is deleted by Save).</summary>
         public void AddItemRow()
         {
+            if (DataGST_4ItemwisePurchaseRegister.Id == 0 && DataGST_4ItemwisePurchaseRegister.PurchaseItemID > 0) DataGST_4ItemwisePurchaseRegister.Id = DataGST_4ItemwisePurchaseRegister.PurchaseItemID;
             batch.AddItem(DataGST_4ItemwisePurchaseRegister);
         }
 
@@ -35,18 +36,10 @@ namespace GSTBLL
             batch.AddMaster(DataGST_4PurchaseRegisterMaster);
         }
 
+        /// <summary>Keeps a copy of a bill line (the other entry screen's name for AddItemRow).</summary>
         public void AddNewRow()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_4PurchaseRegisterMaster);
-            }
+            AddItemRow();
         }
 
         public bool CheckFor_SingleRegister_Bill(long defaultMenuId, long financialYearId, string p2, long assesseeId, long pageNumber, object periodId, ref global::WebtelException.WebtelException error)
@@ -100,7 +93,8 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_4PurchaseRegisterMaster", EntityStore.Named("invoiceId", invoiceId));
+                DataSet data = EntityStore.Select("GST_4PurchaseRegisterMaster", EntityStore.Named("id", invoiceId));
+                data.Merge(EntityStore.Select("GST_4ItemwisePurchageRegister", EntityStore.Named("PurchaseRegisterId", invoiceId)));
                 BLLResult.Succeed(ref error);
                 return data;
             }

@@ -14,6 +14,11 @@ namespace GSTBLL
         public GSTEntity.GST_GSTRFilingErrorMaster DataEntGST_GSTRFilingErrorMaster { get; set; } = new GSTEntity.GST_GSTRFilingErrorMaster();
         public GSTEntity.GST_GST_GSTRFilingErrorList DataEntGST_GST_GSTRFilingErrorList { get; set; } = new GSTEntity.GST_GST_GSTRFilingErrorList();
 
+        public GST_GSTRFilingErrorMaster_BLL()
+        {
+        }
+
+        /// <summary>The connection strings that callers hand in are not used: every call opens GSTDALC.DALC's connection.</summary>
         public GST_GSTRFilingErrorMaster_BLL(object _ConnectionStringError, object _ConnectionString)
         {
         }

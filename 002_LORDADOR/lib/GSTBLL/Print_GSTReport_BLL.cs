@@ -8,6 +8,10 @@ namespace GSTBLL
 {
     public class Print_GSTReport_BLL
     {
+        public Print_GSTReport_BLL()
+        {
+        }
+
         public Print_GSTReport_BLL(object cloudMode)
         {
         }

@@ -6,7 +6,8 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class PurchaseRegisterBLL
+    /// <summary>The purchase register's BLL under the name frm_DetailsSuppliesPurchasesReceivedANX1 uses.</summary>
+    public class PurchaseRegisterBLL : GST_2PurchageRegisterMaster_BLL
     {
     }
 }
