@@ -7,6 +7,7 @@ using GSTDALC;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
+using LORDADOR.selvinex;
 
 
 namespace LORDADOR

@@ -1,4 +1,5 @@
 using System;
+using LORDADOR.selvinex;
 using System.Windows.Forms;
 using GSTUtility;
 using WebControlCS.WebTreeGridView;

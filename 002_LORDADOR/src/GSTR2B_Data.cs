@@ -1,3 +1,5 @@
+using LORDADOR.selvinex;
+
 namespace LORDADOR
 {
     /// <summary>

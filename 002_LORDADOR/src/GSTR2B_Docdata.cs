@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -9,6 +9,13 @@ namespace LORDADOR
             get { return data1; }
             set { data1 = value; }
         }
+
+        /// <summary>The same statement under the name that the report screens read.</summary>
+        public GSTR2B_Data data
+        {
+            get { return data1; }
+            set { data1 = value; }
+        }
         private string chksum1;
 
         /// <summary>

@@ -15,7 +15,20 @@ calls and which can't be had here. It listens on the address of the GSTPortalUrl
                                         to the user's phone
 
 Every returns call needs the headers gstin and auth-token of a session of that GSTIN (401
-otherwise). Usage: gst_portal.py [path/to/App.config]
+otherwise).
+
+It also stands in for the maker's GST return filing web service (the SOAP 1.1 service that
+selvinex.GSTReturnFileSoapClient calls, at the address of the client endpoint "API" in App.config,
+POST <path>.asmx), answering from the same store:
+  LoginGSTN_2 (user) sends an OTP to the user (see /stub/sms; username is the user's GSTINUserID,
+  else UserName); GSTNOTP_3 (user, otp) opens the session of user.GSTIN, a wrong OTP is refused
+  (status_cd 0); IsGSTNLogin_1 (user) tells whether that session is open.
+  <RTN>_Save (jsndata, ret_period), <RTN>_Submit, <RTN>_File/_FileByEVC, <RTN>_GetStatus
+  (reference_id), <RTN>_GetSummary (sec_sum computed from what was saved), <RTN>_Get<SECTION>
+  (e.g. GSTR1_GetB2B: the saved section), GSTR3B_GetGSTR3BDetails (the saved return), each for
+  user.GSTIN and the period; without an open session of that GSTIN the result is an error
+  (HttpStatusCode 401, AUTH4037). Other operations get a SOAP fault.
+Usage: gst_portal.py [path/to/App.config]
 """
 import hashlib
 import json
@@ -56,8 +69,137 @@ def summary(ret):
     sec = []
     for name, items in sorted(ret["sections"].items()):
         sums = totals(items, {k: 0 for k in AMOUNTS})
-        sec.append(dict(sec_nm=name.upper(), ttl_rec=len(items), **{"ttl_" + k: v for k, v in sums.items()}))
+        sec.append(dict(sec_nm=name.upper(), ttl_rec=len(items) if isinstance(items, list) else 1,
+                        **{"ttl_" + k: v for k, v in sums.items()}))
     return {"sec_sum": sec, "status": ret["status"]}
+
+
+def save(ret, rtn, data):
+    """Keeps each section (list or object) of a return's data; gives the reference id."""
+    saved = {k: v for k, v in data.items() if isinstance(v, (list, dict))}
+    ret["sections"].update(saved)
+    ret["status"] = "saved"
+    ref = secrets.token_hex(8)
+    ret["refs"][ref] = {"status_cd": "P" if saved else "ER", "action": "SAVE", "form_typ": rtn,
+                        "processed_records": sum(len(v) if isinstance(v, list) else 1 for v in saved.values())}
+    return ref
+
+
+def advance(ret, key, step):
+    """SUBMIT a saved return or FILE a submitted one: the answer's fields, or why not (a str)."""
+    need, new = ("saved", "submitted") if step == "SUBMIT" else ("submitted", "filed")
+    if ret["status"] != need:
+        return "The return is %s, not %s" % (ret["status"], need)
+    ret["status"] = new
+    ref = secrets.token_hex(8)
+    ret["refs"][ref] = {"status_cd": "P", "action": step, "form_typ": key[1]}
+    done = {"reference_id": ref}
+    if new == "filed":
+        ret["ack_num"] = hashlib.sha1(json.dumps([key, ret["sections"]], sort_keys=True).encode()).hexdigest()[:15].upper()
+        done["ack_num"] = ret["ack_num"]
+    return done
+
+
+# --- the maker's return filing web service (SOAP 1.1, as selvinex.GSTReturnFileSoapClient sends it)
+SOAP_ENV = "http://schemas.xmlsoap.org/soap/envelope/"
+TNS = "http://tempuri.org/"
+# The element name of an array's items, as the client's data contracts name their types.
+ITEMS = {"b2b": "GSTR1B2BInvoiceData", "inv": "GSTR1GSTR1B2BInv", "itms": "GSTR1B2Bitem",
+         "sec_sum": "GSTR1SecSum", "unreg_details": "GSTR3B_GET_UnregDetail",
+         "comp_details": "GSTR3B_GET_CompDetail", "uin_details": "GSTR3B_GET_UinDetail",
+         "itc_avl": "GSTR3B_GET_ItcAvl", "itc_rev": "GSTR3B_GET_ItcRev", "itc_inelg": "GSTR3B_GET_ItcInelg",
+         "isup_details": "GSTR3B_GET_IsupDetail", "tx_py": "GSTR3B_GET_TxPy", "pdcash": "GSTR3B_GET_Pdcash"}
+soap_sessions = {}  # gstin -> token of the session opened through GSTNOTP_3
+
+
+def local(tag):
+    return tag.rsplit("}", 1)[-1]
+
+
+def to_xml(parent, name, value):
+    e = ET.SubElement(parent, name)
+    if isinstance(value, dict):
+        for k, v in value.items():
+            if v is not None:
+                to_xml(e, k, v)
+    elif isinstance(value, list):
+        for v in value:
+            to_xml(e, ITEMS.get(name, name), v)
+    elif isinstance(value, bool):
+        e.text = "true" if value else "false"
+    else:
+        e.text = str(value)
+    return e
+
+
+def result(gstin, period, data=None, err=None, http=200):
+    """A GSTNResultOf... of the service, its fields in the order of the client's data contract."""
+    return {"retperiod": period, "HttpStatusCode": http, "Data": data, "Message": err[1] if err else None,
+            "Status": "0" if err else "1", "Error": {"error_cd": err[0], "message": err[1]} if err else None,
+            "gstin": gstin}
+
+
+def soap_call(op, args):
+    """The result of one operation of the filing service, as a dict (None: not served)."""
+    user = {local(c.tag): (c.text or "") for c in args.get("user", [])}
+    gstin = user.get("GSTIN", "")
+    name = user.get("GSTINUserID") or user.get("UserName") or ""
+    text = {k: (v.text or "") for k, v in args.items()}
+    with lock:
+        token = soap_sessions.get(gstin)
+        live = token in sessions and sessions[token][2] > time.time()
+        if op == "LoginGSTN_2":
+            otps[(gstin, name)] = "%06d" % secrets.randbelow(1000000)
+            return {"status_cd": "1", "State": "OTP", "GSTN": gstin}
+        if op == "GSTNOTP_3":
+            if not gstin or otps.get((gstin, name)) != text.get("otp"):
+                return {"status_cd": "0", "State": "0", "GSTN": gstin}
+            del otps[(gstin, name)]
+            token = secrets.token_hex(16)
+            sessions[token] = (gstin, name, time.time() + 6 * 3600)
+            soap_sessions[gstin] = token
+            return {"status_cd": "1", "State": "1", "GSTN": gstin, "Token": token}
+        if op == "IsGSTNLogin_1":
+            return {"status_cd": "1" if live else "0", "State": "1" if live else "0", "GSTN": gstin,
+                    "Token": token if live else None}
+        if "_" not in op:
+            return None
+        rtn, verb = op.split("_", 1)
+        period = text.get("ret_period") or text.get("ret_prd") or ""
+        if not live:
+            return result(gstin, period, err=("AUTH4037", "No open session for this GSTIN"), http=401)
+        key = (gstin, rtn.upper(), period)
+        ret = returns.setdefault(key, {"sections": {}, "status": "new", "refs": {}})
+        if verb == "Save":
+            if ret["status"] in ("submitted", "filed"):
+                return result(gstin, period, err=("RET13506", "The return is already " + ret["status"]), http=409)
+            try:
+                data = json.loads(text.get("jsndata") or "{}")
+            except ValueError:
+                return result(gstin, period, err=("RET11402", "jsndata is not JSON"), http=400)
+            return result(gstin, period, {"reference_id": save(ret, key[1], data)})
+        if verb in ("Submit", "File", "FileByEVC"):
+            done = advance(ret, key, "SUBMIT" if verb == "Submit" else "FILE")
+            if isinstance(done, str):
+                return result(gstin, period, err=("RET13509", done), http=409)
+            return result(gstin, period, done)
+        if verb == "GetStatus":
+            ref = ret["refs"].get(text.get("reference_id"))
+            if ref is None:
+                return result(gstin, period, err=("RET191106", "No such reference id"), http=404)
+            return result(gstin, period, {"status_cd": ref["status_cd"]})
+        if verb == "GetSummary":
+            sums = summary(ret)["sec_sum"]
+            return result(gstin, period, {"gstin": gstin, "fp": period, "sec_sum": [
+                {"sec_nm": x["sec_nm"], "ttl_igst": x["ttl_iamt"], "ttl_cgst": x["ttl_camt"],
+                 "ttl_sgst": x["ttl_samt"], "ttl_cess": x["ttl_csamt"]} for x in sums]})
+        if verb == "GetGSTR3BDetails":
+            return result(gstin, period, dict(ret["sections"], gstin=gstin, ret_period=period))
+        if verb.startswith("Get") and verb[3:].lower() in ret["sections"]:
+            return result(gstin, period, {"gstin": gstin, verb[3:].lower(): ret["sections"][verb[3:].lower()]})
+        if verb.startswith("Get"):
+            return result(gstin, period, err=("RET13510", "No data saved for " + verb[3:]), http=404)
+    return None
 
 
 class Handler(BaseHTTPRequestHandler):
@@ -99,10 +241,34 @@ class Handler(BaseHTTPRequestHandler):
 
     def do_POST(self):
         path = urlparse(self.path).path
+        if path.endswith(".asmx"):
+            return self.soap()
         body = self.body()
         if path == "/taxpayerapi/v1.0/authenticate":
             return self.authenticate(body)
         self.returns_call("POST", path, {}, body)
+
+    def soap(self):
+        length = int(self.headers.get("Content-Length") or 0)
+        call = ET.fromstring(self.rfile.read(length)).find("{%s}Body" % SOAP_ENV)[0]
+        op = local(call.tag)
+        answer = soap_call(op, {local(c.tag): c for c in call})
+        ET.register_namespace("s", SOAP_ENV)
+        env = ET.Element("{%s}Envelope" % SOAP_ENV)
+        body = ET.SubElement(env, "{%s}Body" % SOAP_ENV)
+        if answer is None:
+            fault = ET.SubElement(body, "{%s}Fault" % SOAP_ENV)
+            ET.SubElement(fault, "faultcode").text = "s:Client"
+            ET.SubElement(fault, "faultstring").text = op + " is not served by the stand-in"
+        else:
+            resp = ET.SubElement(body, op + "Response", xmlns=TNS)
+            to_xml(resp, op + "Result", answer)
+        data = ET.tostring(env, encoding="utf-8")
+        self.send_response(500 if answer is None else 200)
+        self.send_header("Content-Type", "text/xml; charset=utf-8")
+        self.send_header("Content-Length", str(len(data)))
+        self.end_headers()
+        self.wfile.write(data)
 
     def authenticate(self, body):
         key = (body.get("gstin"), body.get("username"))
@@ -138,26 +304,12 @@ class Handler(BaseHTTPRequestHandler):
             if method == "PUT" and action == "RETSAVE":
                 if ret["status"] in ("submitted", "filed"):
                     return self.answer(409, error("RET13506", "The return is already " + ret["status"]))
-                data = body.get("data") or {}
-                saved = {k: v for k, v in data.items() if isinstance(v, list)}
-                ret["sections"].update(saved)
-                ret["status"] = "saved"
-                ref = secrets.token_hex(8)
-                ret["refs"][ref] = {"status_cd": "P" if saved else "ER", "action": "SAVE", "form_typ": rtn,
-                                    "processed_records": sum(len(v) for v in saved.values())}
-                return self.answer(200, {"status_cd": "1", "reference_id": ref})
+                return self.answer(200, {"status_cd": "1", "reference_id": save(ret, rtn, body.get("data") or {})})
             if method == "POST" and action in ("RETSUBMIT", "RETFILE"):
-                need, new = ("saved", "submitted") if action == "RETSUBMIT" else ("submitted", "filed")
-                if ret["status"] != need:
-                    return self.answer(409, error("RET13509", "The return is %s, not %s" % (ret["status"], need)))
-                ret["status"] = new
-                ref = secrets.token_hex(8)
-                ret["refs"][ref] = {"status_cd": "P", "action": action[3:], "form_typ": rtn}
-                answer = {"status_cd": "1", "reference_id": ref}
-                if new == "filed":
-                    ret["ack_num"] = hashlib.sha1(json.dumps([key, ret["sections"]], sort_keys=True).encode()).hexdigest()[:15].upper()
-                    answer["ack_num"] = ret["ack_num"]
-                return self.answer(200, answer)
+                done = advance(ret, key, action[3:])
+                if isinstance(done, str):
+                    return self.answer(409, error("RET13509", done))
+                return self.answer(200, dict(status_cd="1", **done))
             if method == "GET" and action == "RETSTATUS":
                 ref = q.get("ref_id")
                 if ref:

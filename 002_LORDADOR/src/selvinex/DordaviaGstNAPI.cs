@@ -419,7 +419,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute("GSTR2B_ISD", Namespace="http://tempuri.org/")]
-    public class Gstr2bIsdReport : object, System.ComponentModel.INotifyPropertyChanged {
+    public class GSTR2B_ISD : object, System.ComponentModel.INotifyPropertyChanged {
         
         private GSTR2B_ISDData[] doclistField;
         
@@ -609,7 +609,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute("GSTR2B_CdnraNt", Namespace="http://tempuri.org/")]
-    public class Gstr2bCdnraNote : object, System.ComponentModel.INotifyPropertyChanged {
+    public class GSTR2B_CdnraNt : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string ontnumField;
         
@@ -808,7 +808,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute("GSTR2B_Cdnra", Namespace="http://tempuri.org/")]
-    public class Gstr2bCdnraReport : object, System.ComponentModel.INotifyPropertyChanged {
+    public class GSTR2B_Cdnra : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string trdnmField;
         
@@ -816,7 +816,7 @@ namespace LORDADOR.selvinex {
         
         private string supprdField;
         
-        private Gstr2bCdnraNote[] ntField;
+        private GSTR2B_CdnraNt[] ntField;
         
         private string ctinField;
         
@@ -854,7 +854,7 @@ namespace LORDADOR.selvinex {
         }
         
         [System.Xml.Serialization.XmlArrayAttribute("nt", Order=3)]
-        public Gstr2bCdnraNote[] Notes {
+        public GSTR2B_CdnraNt[] Notes {
             get {
                 return this.ntField;
             }

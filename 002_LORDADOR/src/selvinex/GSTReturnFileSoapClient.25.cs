@@ -7,13 +7,13 @@ namespace LORDADOR.selvinex {
             // Later calls through this client reuse the same instances instead of allocating new
             // ones.
             if ((this.BeginGSTR4X_GetTXIOSDelegate == null)) {
-                this.BeginGSTR4X_GetTXIOSDelegate = new BeginOperationDelegate(this.OnBeginGSTR4X_GetTXIOSAsync);
+                this.BeginGSTR4X_GetTXIOSDelegate = new BeginOperationDelegate(this.OnBeginGSTR4X_GetTXIOS);
             }
             if ((this.EndGSTR4X_GetTXIOSDelegate == null)) {
-                this.EndGSTR4X_GetTXIOSDelegate = new EndOperationDelegate(this.OnEndGSTR4X_GetTXIOSAsync);
+                this.EndGSTR4X_GetTXIOSDelegate = new EndOperationDelegate(this.OnEndGSTR4X_GetTXIOS);
             }
             if ((this.OnGSTR4X_GetTXIOSCompletedDelegate == null)) {
-                this.OnGSTR4X_GetTXIOSCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGSTR4X_GetTXIOSCompletedAsync);
+                this.OnGSTR4X_GetTXIOSCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGSTR4X_GetTXIOSCompleted);
             }
             // The values are packed as user, month, Fyear, TransID, ret_prd, PartyTIN, from_time,
             // action_required, at indices 0 to 7. The begin handler receives this array as it is,

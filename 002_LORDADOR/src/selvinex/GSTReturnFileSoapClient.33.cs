@@ -131,12 +131,12 @@ namespace LORDADOR.selvinex {
         
         /// <summary>
         /// Posted to the captured context like the other completion reports. It raises nothing when
-        /// itc04GetFiledetCompleted has no handlers.
+        /// ITC04_GetFILEDETCompleted has no handlers.
         /// </summary>
         private void ReportITC04_GetFILEDETCompleted(object state) {
-            if ((this.itc04GetFiledetCompleted != null)) {
+            if ((this.ITC04_GetFILEDETCompleted != null)) {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.itc04GetFiledetCompleted(this, new ITC04_GetFILEDETCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ITC04_GetFILEDETCompleted(this, new ITC04_GetFILEDETCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -716,10 +716,10 @@ namespace LORDADOR.selvinex
         /// </summary>
         private void OnGSTR7TDSCheckSumCompleted(object state)
         {
-            if ((this.gstr7TdsCheckSumCompleted != null))
+            if ((this.gstr7TdsChecksumCompleted != null))
             {
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.gstr7TdsCheckSumCompleted(this, new GSTR7_TDSCHECKSUMCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gstr7TdsChecksumCompleted(this, new GSTR7_TDSCHECKSUMCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -18,7 +18,7 @@ namespace LORDADOR.selvinex
                 this.EndGSTR2_GetCDNOperationCompleted = new System.ServiceModel.ClientBase<GSTReturnFileSoap>.EndOperationDelegate(this.OnEndGSTR2_GetCDN);
             }
             if ((this.onBeginGSTR2_GetCDNOperationCompletedDelegate == null)) {
-                this.onBeginGSTR2_GetCDNOperationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnBeginGSTR2_GetCDNOperationCompleted);
+                this.onBeginGSTR2_GetCDNOperationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGSTR2_GetCDNCompleted);
             }
             // InvokeAsync runs the begin delegate, then the end delegate when the reply arrives.
             // It posts the completion callback through the SynchronizationContext that was current

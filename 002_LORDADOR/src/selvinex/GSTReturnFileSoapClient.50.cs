@@ -5,7 +5,7 @@ namespace LORDADOR.selvinex
         /// <summary>
         /// Starts the CDNA fetch without blocking the caller. The result, any error and the
         /// cancelled flag come back only through the completion event raised by
-        /// OnGSTR2CDNACompleted.
+        /// OnBeginGSTR2_GetCDNAOperationCompleted.
         /// </summary>
         public void GSTR2_GetCDNAAsync(Users user, int month, int Fyear, string TransID, string ret_prd, string PARTY_TIN, string action_required, object userState) {
             // Each of the three delegates is built on the first async call on this client and then
@@ -13,18 +13,18 @@ namespace LORDADOR.selvinex
             // the begin-operation delegate, which is the one InvokeAsync runs first to start the
             // request.
             if ((this.EndGSTR2_GetCDNADelegate == null)) {
-                this.EndGSTR2_GetCDNADelegate = new System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.BeginOperationDelegate(this.BeginGSTR2CDNAInvoke);
+                this.EndGSTR2_GetCDNADelegate = new System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.BeginOperationDelegate(this.OnBeginGSTR2_GetCDNA);
             }
             // The end delegate runs when the request finishes. It turns the channel result into
             // the object array that becomes e.Results.
             if ((this.OnEndGSTR2_GetCDNADelegate == null)) {
-                this.OnEndGSTR2_GetCDNADelegate = new System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.EndOperationDelegate(this.EndGSTR2CDNAInvoke);
+                this.OnEndGSTR2_GetCDNADelegate = new System.ServiceModel.ClientBase<LORDADOR.selvinex.GSTReturnFileSoap>.EndOperationDelegate(this.OnEndGSTR2_GetCDNA);
             }
             // InvokeAsync posts this callback to the synchronization context that was current when
             // the call started. Started from a UI thread, the completion event is therefore raised
             // on that thread.
             if ((this.onGSTR2_GetCDNACompletedDelegate == null)) {
-                this.onGSTR2_GetCDNACompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGSTR2CDNACompleted);
+                this.onGSTR2_GetCDNACompletedDelegate = new System.Threading.SendOrPostCallback(this.OnBeginGSTR2_GetCDNAOperationCompleted);
             }
             // The array order here is the contract with the begin delegate. That delegate reads
             // each argument back by position and casts it, so reordering, adding or dropping a

@@ -42,7 +42,7 @@ namespace LORDADOR.selvinex {
             // Each delegate is created on the first async call and then cached on this client
             // instance. Later calls reuse it instead of allocating a new one.
             if ((this.onBeginGSTR3B_OffsetLiabilityDelegate == null)) {
-                this.onBeginGSTR3B_OffsetLiabilityDelegate = new System.ServiceModel.ClientBase<GSTReturnFileSoap>.BeginOperationDelegate(this.GSTR3B_OffsetLiabilityInvoke);
+                this.onBeginGSTR3B_OffsetLiabilityDelegate = new System.ServiceModel.ClientBase<GSTReturnFileSoap>.BeginOperationDelegate(this.GSTR3BOffsetLiabilityInvoke);
             }
             if ((this.onEndGSTR3B_OffsetLiabilityDelegate == null)) {
                 // The three same-named overloads are told apart only by the delegate type each

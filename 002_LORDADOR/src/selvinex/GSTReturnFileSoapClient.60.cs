@@ -4,11 +4,11 @@ namespace LORDADOR.selvinex {
         private void OnGetCdnUraCompleted(object state) {
             // With no subscriber, the result and any error are dropped without notice. Failures of
             // the background call are never thrown here; they arrive only in e.Error.
-            if ((this.divt != null)) {
+            if ((this.getCDNURACompletedHandler != null)) {
                 // ClientBase always passes its own InvokeAsyncCompletedEventArgs as state. Results
                 // holds the array produced by the end delegate.
                 System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<GSTReturnFileSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.divt(this, new GSTR1_GetCDNURACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getCDNURACompletedHandler(this, new GSTR1_GetCDNURACompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -287,7 +287,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="GSTR2B_B2ba", Namespace="http://tempuri.org/")]
-    public class Gstr2bB2baSupplier : object, System.ComponentModel.INotifyPropertyChanged {
+    public class GSTR2B_B2ba : object, System.ComponentModel.INotifyPropertyChanged {
         
         private GSTR2B_B2BAInv[] invField;
         
@@ -477,7 +477,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="GSTR2B_CdnrNt", Namespace="http://tempuri.org/")]
-    public class Gstr2bCdnrNote : object, System.ComponentModel.INotifyPropertyChanged {
+    public class GSTR2B_CdnrNt : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string dtField;
         
@@ -598,7 +598,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="GSTR2B_Cdnr2", Namespace="http://tempuri.org/")]
-    public class Gstr2bCdnrSupplier : object, System.ComponentModel.INotifyPropertyChanged {
+    public class GSTR2B_Cdnr2 : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string trdnmField;
         
@@ -606,7 +606,7 @@ namespace LORDADOR.selvinex {
         
         private string supprdField;
         
-        private Gstr2bCdnrNote[] ntField;
+        private GSTR2B_CdnrNt[] ntField;
         
         private string ctinField;
         
@@ -644,7 +644,7 @@ namespace LORDADOR.selvinex {
         }
         
         [System.Xml.Serialization.XmlArrayAttribute(ElementName="nt", Order=3)]
-        public Gstr2bCdnrNote[] Notes {
+        public GSTR2B_CdnrNt[] Notes {
             get {
                 return this.ntField;
             }

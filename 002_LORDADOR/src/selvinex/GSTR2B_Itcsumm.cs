@@ -1,0 +1,49 @@
+// The ITC summary of a GSTR-2B statement of the filing service: the credit available and the
+// credit not available, each split into the statement's supply sections, each section with its
+// tax amounts. GSTR2B_Cpsumm is the statement's counterparty summary, which no caller reads
+// beyond holding it.
+namespace LORDADOR.selvinex
+{
+    using System.Xml.Serialization;
+
+    [System.Serializable]
+    [XmlType(TypeName = "GSTR2B_TaxItems", Namespace = "http://tempuri.org/")]
+    public class GSTR2B_TaxItems
+    {
+        [XmlElement(Order = 0)] public double igst { get; set; }
+        [XmlElement(Order = 1)] public double cgst { get; set; }
+        [XmlElement(Order = 2)] public double sgst { get; set; }
+        [XmlElement(Order = 3)] public double cess { get; set; }
+    }
+
+    [System.Serializable]
+    [XmlType(TypeName = "GSTR2B_Itcunavl", Namespace = "http://tempuri.org/")]
+    public class GSTR2B_Itcunavl
+    {
+        [XmlElement(Order = 0)] public GSTR2B_TaxItems nonrevsup { get; set; }
+        [XmlElement(Order = 1)] public GSTR2B_TaxItems isdsup { get; set; }
+        [XmlElement(Order = 2)] public GSTR2B_TaxItems revsup { get; set; }
+        [XmlElement(Order = 3)] public GSTR2B_TaxItems imports { get; set; }
+        [XmlElement(Order = 4)] public GSTR2B_TaxItems othersup { get; set; }
+    }
+
+    [System.Serializable]
+    [XmlType(TypeName = "GSTR2B_Itcavl", Namespace = "http://tempuri.org/")]
+    public class GSTR2B_Itcavl : GSTR2B_Itcunavl
+    {
+    }
+
+    [System.Serializable]
+    [XmlType(TypeName = "GSTR2B_Itcsumm", Namespace = "http://tempuri.org/")]
+    public class GSTR2B_Itcsumm
+    {
+        [XmlElement(Order = 0)] public GSTR2B_Itcavl itcavl { get; set; }
+        [XmlElement(Order = 1)] public GSTR2B_Itcunavl itcunavl { get; set; }
+    }
+
+    [System.Serializable]
+    [XmlType(TypeName = "GSTR2B_Cpsumm", Namespace = "http://tempuri.org/")]
+    public class GSTR2B_Cpsumm
+    {
+    }
+}
