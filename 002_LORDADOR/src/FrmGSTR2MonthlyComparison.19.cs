@@ -20,7 +20,6 @@ using System.Windows.Forms;
 using TBUtility;
 using HtmlAgilityPack;
 using DevExpress.XtraGrid;
-using EWayBill;
 using DataTable = System.Data.DataTable;
 using System.Runtime.Remoting.Messaging;
 

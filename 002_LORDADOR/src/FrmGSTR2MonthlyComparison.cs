@@ -12,7 +12,6 @@ using NPOI.SS.UserModel;
 using NPOI.HSSF.Util;
 using Ionic.Zip;
 using System.Data.OleDb;
-using EWayBill;
 using unvell.ReoGrid;
 
 using System.Data.SqlClient;

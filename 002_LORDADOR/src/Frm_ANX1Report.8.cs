@@ -18,7 +18,6 @@ using GSTUtility;
 using RegistrationCommn;
 using WebControl;
 using WebtelException;
-using WebtelDownload;
 using LORDADOR.selvinex;
 namespace LORDADOR
 {

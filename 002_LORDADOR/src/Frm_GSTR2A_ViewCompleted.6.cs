@@ -8,7 +8,6 @@ using GSTAPIUtility;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using WebtelDownload.Ext;
 using System.Xml.XPath;
 using Singletons;
 #endregion

@@ -9,7 +9,6 @@ using WebControl;
 using WebControlCS.WebDataGridView;
 using WebtelException;
 using Newtonsoft.Json;
-using WebtelDownload;
 using HtmlAgilityPack;
 using TBUtility;
 using GSTUtility;

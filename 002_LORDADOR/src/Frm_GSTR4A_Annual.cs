@@ -1,4 +1,3 @@
-using EWayBill;
 using FormContCS;
 using GSTAPIUtility;
 using GSTBLL;

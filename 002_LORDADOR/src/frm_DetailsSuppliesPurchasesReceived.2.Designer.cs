@@ -3,7 +3,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
-using WebtelDownload;
 using Microsoft.VisualBasic;
 using Ionic.Zip;
 using FormWindowState = System.Windows.Forms.FormWindowState;

@@ -196,7 +196,11 @@ def soap_call(op, args):
         if verb == "GetGSTR3BDetails":
             return result(gstin, period, dict(ret["sections"], gstin=gstin, ret_period=period))
         if verb.startswith("Get") and verb[3:].lower() in ret["sections"]:
-            return result(gstin, period, {"gstin": gstin, verb[3:].lower(): ret["sections"][verb[3:].lower()]})
+            items = ret["sections"][verb[3:].lower()]
+            party = text.get("PartyTIN") or text.get("CTIN")
+            if party and isinstance(items, list):
+                items = [x for x in items if isinstance(x, dict) and x.get("ctin") == party]
+            return result(gstin, period, {"gstin": gstin, verb[3:].lower(): items})
         if verb.startswith("Get"):
             return result(gstin, period, err=("RET13510", "No data saved for " + verb[3:]), http=404)
     return None

@@ -434,7 +434,7 @@ namespace LORDADOR.selvinex
 	[DebuggerStepThrough]
 	[XmlType(Namespace = "http://tempuri.org/")]
 	[Serializable]
-	public class Users : INotifyPropertyChanged
+	public partial class Users : INotifyPropertyChanged
 	{
 		private int upsersonalIdField;
 

@@ -9,7 +9,6 @@ using DevExpress.XtraPrinting;
 using System.Data.OleDb;
 using System.Management;
 using System.Timers;
-using WebtelDownload;
 
 namespace Singletons
 {
