@@ -67,8 +67,8 @@ namespace LORDADOR.CDBlock
             // Both accessors must name the same field. If remove pointed at a different one,
             // handlers could never be detached and would keep their subscribers reachable from
             // this client.
-            add { ddne += value; }
-            remove { ddne -= value; }
+            add { getAllDndActivatedCompanyCompletedHandler += value; }
+            remove { getAllDndActivatedCompanyCompletedHandler -= value; }
         }
         
         /// <remarks/>

@@ -99,27 +99,27 @@ namespace LORDADOR.CDBlock {
         /// </summary>
         public event CdkeyBlockCompletedEventHandler CdkeyBlockCompleted {
             // Handlers run in the order they were combined, so a handler added here runs after
-            // every handler already stored in ddoa.
+            // every handler already stored in cdkeyBlockCompletedHandler.
             add {
-                global::System.Delegate eventHandler = ddoa;
+                global::System.Delegate eventHandler = cdkeyBlockCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddoa, (CdkeyBlockCompletedEventHandler)value2, (CdkeyBlockCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref cdkeyBlockCompletedHandler, (CdkeyBlockCompletedEventHandler)value2, (CdkeyBlockCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
             // An anonymous method written out again at the unsubscribe site is a different method,
-            // so it matches nothing and the handler stays in ddoa.
+            // so it matches nothing and the handler stays in cdkeyBlockCompletedHandler.
             remove {
-                global::System.Delegate eventHandler = ddoa;
+                global::System.Delegate eventHandler = cdkeyBlockCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddoa, (CdkeyBlockCompletedEventHandler)value2, (CdkeyBlockCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref cdkeyBlockCompletedHandler, (CdkeyBlockCompletedEventHandler)value2, (CdkeyBlockCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -132,25 +132,25 @@ namespace LORDADOR.CDBlock {
             // Combine runs no handler code, so a retry here only rebuilds the list and never
             // triggers a subscriber twice.
             add {
-                global::System.Delegate eventHandler = ddob;
+                global::System.Delegate eventHandler = getPublicPortCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddob, (GetPublicPortCompletedEventHandler)value2, (GetPublicPortCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref getPublicPortCompletedHandler, (GetPublicPortCompletedEventHandler)value2, (GetPublicPortCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // When a handler appears twice in ddob, the later copy goes first, and the earlier
+            // When a handler appears twice in getPublicPortCompletedHandler, the later copy goes first, and the earlier
             // copy keeps its place in the invocation order.
             remove {
-                global::System.Delegate eventHandler = ddob;
+                global::System.Delegate eventHandler = getPublicPortCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddob, (GetPublicPortCompletedEventHandler)value2, (GetPublicPortCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref getPublicPortCompletedHandler, (GetPublicPortCompletedEventHandler)value2, (GetPublicPortCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -160,28 +160,28 @@ namespace LORDADOR.CDBlock {
         /// An event that is raised when the UpdatePublicIP operation completes.
         /// </summary>
         public event UpdatePublicIPCompletedEventHandler UpdatePublicIPCompleted {
-            // A subscription made while ddoc's current list is being invoked only takes effect for
+            // A subscription made while updatePublicIpCompletedHandler's current list is being invoked only takes effect for
             // later reads of the field.
             add {
-                global::System.Delegate eventHandler = ddoc;
+                global::System.Delegate eventHandler = updatePublicIpCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddoc, (UpdatePublicIPCompletedEventHandler)value2, (UpdatePublicIPCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref updatePublicIpCompletedHandler, (UpdatePublicIPCompletedEventHandler)value2, (UpdatePublicIPCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // A handler removed while ddoc's list is running can still be called by that run,
+            // A handler removed while updatePublicIpCompletedHandler's list is running can still be called by that run,
             // because the run holds the older list.
             remove {
-                global::System.Delegate eventHandler = ddoc;
+                global::System.Delegate eventHandler = updatePublicIpCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddoc, (UpdatePublicIPCompletedEventHandler)value2, (UpdatePublicIPCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref updatePublicIpCompletedHandler, (UpdatePublicIPCompletedEventHandler)value2, (UpdatePublicIPCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -194,25 +194,25 @@ namespace LORDADOR.CDBlock {
             // Each pass of the loop costs time proportional to the length of the list, because
             // Combine copies the whole list into a new one.
             add {
-                global::System.Delegate eventHandler = ddod;
+                global::System.Delegate eventHandler = chkstCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddod, (CHKSTCompletedEventHandler)value2, (CHKSTCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref chkstCompletedHandler, (CHKSTCompletedEventHandler)value2, (CHKSTCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // If ddod is already null, Remove returns null and the exchange writes null back, so
+            // If chkstCompletedHandler is already null, Remove returns null and the exchange writes null back, so
             // the loop ends after one pass.
             remove {
-                global::System.Delegate eventHandler = ddod;
+                global::System.Delegate eventHandler = chkstCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddod, (CHKSTCompletedEventHandler)value2, (CHKSTCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref chkstCompletedHandler, (CHKSTCompletedEventHandler)value2, (CHKSTCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -222,28 +222,28 @@ namespace LORDADOR.CDBlock {
         /// An event that is raised when the GetOG operation completes.
         /// </summary>
         public event GetOGCompletedEventHandler GetOGCompleted {
-            // No lock is taken, so a subscriber on another thread never blocks while ddoe is being
+            // No lock is taken, so a subscriber on another thread never blocks while getOgCompletedHandler is being
             // updated; under contention the loop may only take extra passes.
             add {
-                global::System.Delegate eventHandler = ddoe;
+                global::System.Delegate eventHandler = getOgCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddoe, (GetOGCompletedEventHandler)value2, (GetOGCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref getOgCompletedHandler, (GetOGCompletedEventHandler)value2, (GetOGCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // Removal from ddoe builds a fresh list, so any reference already copied from the
+            // Removal from getOgCompletedHandler builds a fresh list, so any reference already copied from the
             // field keeps its full set of handlers.
             remove {
-                global::System.Delegate eventHandler = ddoe;
+                global::System.Delegate eventHandler = getOgCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddoe, (GetOGCompletedEventHandler)value2, (GetOGCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref getOgCompletedHandler, (GetOGCompletedEventHandler)value2, (GetOGCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -253,28 +253,28 @@ namespace LORDADOR.CDBlock {
         /// An event that is raised when the CheckCDKeyGST operation completes.
         /// </summary>
         public event CheckCDKeyGSTCompletedEventHandler CheckCDKeyGSTCompleted {
-            // Passing a multicast delegate adds each of its handlers to ddof in their existing
+            // Passing a multicast delegate adds each of its handlers to checkCdKeyGstCompletedHandler in their existing
             // order.
             add {
-                global::System.Delegate eventHandler = ddof;
+                global::System.Delegate eventHandler = checkCdKeyGstCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddof, (CheckCDKeyGSTCompletedEventHandler)value2, (CheckCDKeyGSTCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref checkCdKeyGstCompletedHandler, (CheckCDKeyGSTCompletedEventHandler)value2, (CheckCDKeyGSTCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
             // Passing a multicast delegate removes it only if its whole list appears as a
-            // contiguous run inside ddof; otherwise ddof stays as it is.
+            // contiguous run inside checkCdKeyGstCompletedHandler; otherwise checkCdKeyGstCompletedHandler stays as it is.
             remove {
-                global::System.Delegate eventHandler = ddof;
+                global::System.Delegate eventHandler = checkCdKeyGstCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddof, (CheckCDKeyGSTCompletedEventHandler)value2, (CheckCDKeyGSTCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref checkCdKeyGstCompletedHandler, (CheckCDKeyGSTCompletedEventHandler)value2, (CheckCDKeyGSTCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -284,28 +284,28 @@ namespace LORDADOR.CDBlock {
         /// An event that is raised when the SendMailwithAttachment operation completes.
         /// </summary>
         public event SendMailwithAttachmentCompletedEventHandler SendMailwithAttachmentCompleted {
-            // The first subscriber to ddog becomes the field's value directly, because Combine of
+            // The first subscriber to sendMailWithAttachmentCompletedHandler becomes the field's value directly, because Combine of
             // null and value returns value.
             add {
-                global::System.Delegate eventHandler = ddog;
+                global::System.Delegate eventHandler = sendMailWithAttachmentCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddog, (SendMailwithAttachmentCompletedEventHandler)value2, (SendMailwithAttachmentCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref sendMailWithAttachmentCompletedHandler, (SendMailwithAttachmentCompletedEventHandler)value2, (SendMailwithAttachmentCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // Once the last handler leaves ddog, the field is null again, and the next add starts
+            // Once the last handler leaves sendMailWithAttachmentCompletedHandler, the field is null again, and the next add starts
             // a new list.
             remove {
-                global::System.Delegate eventHandler = ddog;
+                global::System.Delegate eventHandler = sendMailWithAttachmentCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddog, (SendMailwithAttachmentCompletedEventHandler)value2, (SendMailwithAttachmentCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref sendMailWithAttachmentCompletedHandler, (SendMailwithAttachmentCompletedEventHandler)value2, (SendMailwithAttachmentCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -410,27 +410,27 @@ namespace LORDADOR.CDBlock {
         /// </summary>
         public event SaveDetailExtCompletedEventHandler SaveDetailExtCompleted {
             // A subscriber that holds an instance method keeps that instance reachable for as long
-            // as it stays in ddok.
+            // as it stays in saveDetailExtCompletedHandler.
             add {
-                global::System.Delegate eventHandler = ddok;
+                global::System.Delegate eventHandler = saveDetailExtCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddok, (SaveDetailExtCompletedEventHandler)value2, (SaveDetailExtCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref saveDetailExtCompletedHandler, (SaveDetailExtCompletedEventHandler)value2, (SaveDetailExtCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // Subscribers must unsubscribe from ddok to let their instance be collected while this
+            // Subscribers must unsubscribe from saveDetailExtCompletedHandler to let their instance be collected while this
             // client object lives on.
             remove {
-                global::System.Delegate eventHandler = ddok;
+                global::System.Delegate eventHandler = saveDetailExtCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddok, (SaveDetailExtCompletedEventHandler)value2, (SaveDetailExtCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref saveDetailExtCompletedHandler, (SaveDetailExtCompletedEventHandler)value2, (SaveDetailExtCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -440,28 +440,28 @@ namespace LORDADOR.CDBlock {
         /// An event that is raised when the SaveDetail operation completes.
         /// </summary>
         public event SaveDetailCompletedEventHandler SaveDetailCompleted {
-            // When another thread wins the race on ddol, this pass's list is discarded and rebuilt
+            // When another thread wins the race on saveDetailCompletedHandler, this pass's list is discarded and rebuilt
             // from the value it installed.
             add {
-                global::System.Delegate eventHandler = ddol;
+                global::System.Delegate eventHandler = saveDetailCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddol, (SaveDetailCompletedEventHandler)value2, (SaveDetailCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref saveDetailCompletedHandler, (SaveDetailCompletedEventHandler)value2, (SaveDetailCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // The value handed back by a failed exchange on ddol becomes the next snapshot, so no
+            // The value handed back by a failed exchange on saveDetailCompletedHandler becomes the next snapshot, so no
             // extra read of the field is needed.
             remove {
-                global::System.Delegate eventHandler = ddol;
+                global::System.Delegate eventHandler = saveDetailCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddol, (SaveDetailCompletedEventHandler)value2, (SaveDetailCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref saveDetailCompletedHandler, (SaveDetailCompletedEventHandler)value2, (SaveDetailCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -471,28 +471,28 @@ namespace LORDADOR.CDBlock {
         /// An event that is raised when the LogTdsDetail operation completes.
         /// </summary>
         public event LogTdsDetailCompletedEventHandler LogTdsDetailCompleted {
-            // Order matters on ddom only through the sequence of successful exchanges, not through
+            // Order matters on logTdsDetailCompletedHandler only through the sequence of successful exchanges, not through
             // the order in which threads call add.
             add {
-                global::System.Delegate eventHandler = ddom;
+                global::System.Delegate eventHandler = logTdsDetailCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddom, (LogTdsDetailCompletedEventHandler)value2, (LogTdsDetailCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref logTdsDetailCompletedHandler, (LogTdsDetailCompletedEventHandler)value2, (LogTdsDetailCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // Removing from ddom matches the last occurrence, which can differ from the copy a
+            // Removing from logTdsDetailCompletedHandler matches the last occurrence, which can differ from the copy a
             // caller expects when one handler was added twice.
             remove {
-                global::System.Delegate eventHandler = ddom;
+                global::System.Delegate eventHandler = logTdsDetailCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddom, (LogTdsDetailCompletedEventHandler)value2, (LogTdsDetailCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref logTdsDetailCompletedHandler, (LogTdsDetailCompletedEventHandler)value2, (LogTdsDetailCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -502,28 +502,28 @@ namespace LORDADOR.CDBlock {
         /// An event that is raised when the CheckD operation completes.
         /// </summary>
         public event CheckDCompletedEventHandler CheckDCompleted {
-            // ddon is read once before the loop; every later pass starts from the exchange result,
+            // checkDCompletedHandler is read once before the loop; every later pass starts from the exchange result,
             // never from a fresh read.
             add {
-                global::System.Delegate eventHandler = ddon;
+                global::System.Delegate eventHandler = checkDCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddon, (CheckDCompletedEventHandler)value2, (CheckDCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref checkDCompletedHandler, (CheckDCompletedEventHandler)value2, (CheckDCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // Each remove from ddon is atomic, so a raiser that copies the field to a local sees
+            // Each remove from checkDCompletedHandler is atomic, so a raiser that copies the field to a local sees
             // the list either entirely before or entirely after it.
             remove {
-                global::System.Delegate eventHandler = ddon;
+                global::System.Delegate eventHandler = checkDCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddon, (CheckDCompletedEventHandler)value2, (CheckDCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref checkDCompletedHandler, (CheckDCompletedEventHandler)value2, (CheckDCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -533,27 +533,27 @@ namespace LORDADOR.CDBlock {
         /// An event that is raised when the CreateSetupDownloadRequest operation completes.
         /// </summary>
         public event CreateSetupDownloadRequestCompletedEventHandler CreateSetupDownloadRequestCompleted {
-            // Adding to ddoo never fails because of contention; the loop only repeats until its
+            // Adding to createSetupDownloadRequestCompletedHandler never fails because of contention; the loop only repeats until its
             // exchange succeeds.
             add {
-                global::System.Delegate eventHandler = ddoo;
+                global::System.Delegate eventHandler = createSetupDownloadRequestCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddoo, (CreateSetupDownloadRequestCompletedEventHandler)value2, (CreateSetupDownloadRequestCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref createSetupDownloadRequestCompletedHandler, (CreateSetupDownloadRequestCompletedEventHandler)value2, (CreateSetupDownloadRequestCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // Removal from ddoo leaves the other handlers in their original relative order.
+            // Removal from createSetupDownloadRequestCompletedHandler leaves the other handlers in their original relative order.
             remove {
-                global::System.Delegate eventHandler = ddoo;
+                global::System.Delegate eventHandler = createSetupDownloadRequestCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddoo, (CreateSetupDownloadRequestCompletedEventHandler)value2, (CreateSetupDownloadRequestCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref createSetupDownloadRequestCompletedHandler, (CreateSetupDownloadRequestCompletedEventHandler)value2, (CreateSetupDownloadRequestCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -563,28 +563,28 @@ namespace LORDADOR.CDBlock {
         /// An event that is raised when the CheckRequest operation completes.
         /// </summary>
         public event CheckRequestCompletedEventHandler CheckRequestCompleted {
-            // A new delegate is stored in ddop even when value duplicates a handler already
+            // A new delegate is stored in checkRequestCompletedHandler even when value duplicates a handler already
             // present.
             add {
-                global::System.Delegate eventHandler = ddop;
+                global::System.Delegate eventHandler = checkRequestCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddop, (CheckRequestCompletedEventHandler)value2, (CheckRequestCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref checkRequestCompletedHandler, (CheckRequestCompletedEventHandler)value2, (CheckRequestCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // Removing the handler from ddop that was added last restores exactly the list that
+            // Removing the handler from checkRequestCompletedHandler that was added last restores exactly the list that
             // existed before that add.
             remove {
-                global::System.Delegate eventHandler = ddop;
+                global::System.Delegate eventHandler = checkRequestCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddop, (CheckRequestCompletedEventHandler)value2, (CheckRequestCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref checkRequestCompletedHandler, (CheckRequestCompletedEventHandler)value2, (CheckRequestCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -625,28 +625,28 @@ namespace LORDADOR.CDBlock {
         /// An event that is raised when the Getnews operation completes.
         /// </summary>
         public event GetnewsCompletedEventHandler GetnewsCompleted {
-            // Each add on ddor allocates one new delegate per successful pass, and none when value
+            // Each add on getNewsCompletedHandler allocates one new delegate per successful pass, and none when value
             // is null.
             add {
-                global::System.Delegate eventHandler = ddor;
+                global::System.Delegate eventHandler = getNewsCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddor, (GetnewsCompletedEventHandler)value2, (GetnewsCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref getNewsCompletedHandler, (GetnewsCompletedEventHandler)value2, (GetnewsCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // When nothing in ddor matches value, the exchange writes the same reference back,
+            // When nothing in getNewsCompletedHandler matches value, the exchange writes the same reference back,
             // which counts as success and ends the loop.
             remove {
-                global::System.Delegate eventHandler = ddor;
+                global::System.Delegate eventHandler = getNewsCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddor, (GetnewsCompletedEventHandler)value2, (GetnewsCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref getNewsCompletedHandler, (GetnewsCompletedEventHandler)value2, (GetnewsCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -656,28 +656,28 @@ namespace LORDADOR.CDBlock {
         /// An event that is raised when the GetHash operation completes.
         /// </summary>
         public event GetHashCompletedEventHandler GetHashCompleted {
-            // Two subscribers racing on ddos both end up stored; only their relative order depends
+            // Two subscribers racing on getHashCompletedHandler both end up stored; only their relative order depends
             // on which exchange lands first.
             add {
-                global::System.Delegate eventHandler = ddos;
+                global::System.Delegate eventHandler = getHashCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddos, (GetHashCompletedEventHandler)value2, (GetHashCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref getHashCompletedHandler, (GetHashCompletedEventHandler)value2, (GetHashCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // A remove racing an add on ddos retries against the list that includes the new
+            // A remove racing an add on getHashCompletedHandler retries against the list that includes the new
             // handler, so the new handler survives.
             remove {
-                global::System.Delegate eventHandler = ddos;
+                global::System.Delegate eventHandler = getHashCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddos, (GetHashCompletedEventHandler)value2, (GetHashCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref getHashCompletedHandler, (GetHashCompletedEventHandler)value2, (GetHashCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -687,28 +687,28 @@ namespace LORDADOR.CDBlock {
         /// An event that is raised when the CheckLicPeriod operation completes.
         /// </summary>
         public event CheckLicPeriodCompletedEventHandler CheckLicPeriodCompleted {
-            // Handlers on ddot run in subscription order, one after another, each on the thread
+            // Handlers on checkLicPeriodCompletedHandler run in subscription order, one after another, each on the thread
             // that invokes the field.
             add {
-                global::System.Delegate eventHandler = ddot;
+                global::System.Delegate eventHandler = checkLicPeriodCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddot, (CheckLicPeriodCompletedEventHandler)value2, (CheckLicPeriodCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref checkLicPeriodCompletedHandler, (CheckLicPeriodCompletedEventHandler)value2, (CheckLicPeriodCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // After the last remove, ddot is null, so code that invokes it has to expect no
+            // After the last remove, checkLicPeriodCompletedHandler is null, so code that invokes it has to expect no
             // subscribers.
             remove {
-                global::System.Delegate eventHandler = ddot;
+                global::System.Delegate eventHandler = checkLicPeriodCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddot, (CheckLicPeriodCompletedEventHandler)value2, (CheckLicPeriodCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref checkLicPeriodCompletedHandler, (CheckLicPeriodCompletedEventHandler)value2, (CheckLicPeriodCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -718,28 +718,28 @@ namespace LORDADOR.CDBlock {
         /// An event that is raised when the CheckModule operation completes.
         /// </summary>
         public event CheckModuleCompletedEventHandler CheckModuleCompleted {
-            // Repeated adds of one handler to ddou grow the list each time, and each copy is
+            // Repeated adds of one handler to checkModuleCompletedHandler grow the list each time, and each copy is
             // invoked.
             add {
-                global::System.Delegate eventHandler = ddou;
+                global::System.Delegate eventHandler = checkModuleCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddou, (CheckModuleCompletedEventHandler)value2, (CheckModuleCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref checkModuleCompletedHandler, (CheckModuleCompletedEventHandler)value2, (CheckModuleCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // Removing from ddou never throws for a missing handler; the list simply stays as it
+            // Removing from checkModuleCompletedHandler never throws for a missing handler; the list simply stays as it
             // is.
             remove {
-                global::System.Delegate eventHandler = ddou;
+                global::System.Delegate eventHandler = checkModuleCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddou, (CheckModuleCompletedEventHandler)value2, (CheckModuleCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref checkModuleCompletedHandler, (CheckModuleCompletedEventHandler)value2, (CheckModuleCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -749,28 +749,28 @@ namespace LORDADOR.CDBlock {
         /// An event that is raised when the CheckSrvNew operation completes.
         /// </summary>
         public event CheckSrvNewCompletedEventHandler CheckSrvNewCompleted {
-            // A handler added to ddov is stored by reference, so later changes to that handler's
+            // A handler added to checkSrvNewCompletedHandler is stored by reference, so later changes to that handler's
             // target object are visible when it runs.
             add {
-                global::System.Delegate eventHandler = ddov;
+                global::System.Delegate eventHandler = checkSrvNewCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddov, (CheckSrvNewCompletedEventHandler)value2, (CheckSrvNewCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref checkSrvNewCompletedHandler, (CheckSrvNewCompletedEventHandler)value2, (CheckSrvNewCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // The retry on ddov ends as soon as the field held the exact snapshot this pass
+            // The retry on checkSrvNewCompletedHandler ends as soon as the field held the exact snapshot this pass
             // started from.
             remove {
-                global::System.Delegate eventHandler = ddov;
+                global::System.Delegate eventHandler = checkSrvNewCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddov, (CheckSrvNewCompletedEventHandler)value2, (CheckSrvNewCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref checkSrvNewCompletedHandler, (CheckSrvNewCompletedEventHandler)value2, (CheckSrvNewCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -780,28 +780,28 @@ namespace LORDADOR.CDBlock {
         /// An event that is raised when the CheckvalidityForTDNew operation completes.
         /// </summary>
         public event CheckvalidityForTDNewCompletedEventHandler CheckvalidityForTDNewCompleted {
-            // Concurrent adds to ddow never lose a subscriber, because a failed exchange always
+            // Concurrent adds to checkValidityForTdNewCompletedHandler never lose a subscriber, because a failed exchange always
             // triggers a rebuild from the latest list.
             add {
-                global::System.Delegate eventHandler = ddow;
+                global::System.Delegate eventHandler = checkValidityForTdNewCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddow, (CheckvalidityForTDNewCompletedEventHandler)value2, (CheckvalidityForTDNewCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref checkValidityForTdNewCompletedHandler, (CheckvalidityForTDNewCompletedEventHandler)value2, (CheckvalidityForTDNewCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // Concurrent removes from ddow of one handler added once leave the list without it;
+            // Concurrent removes from checkValidityForTdNewCompletedHandler of one handler added once leave the list without it;
             // the remove that comes second finds nothing and returns the list unchanged.
             remove {
-                global::System.Delegate eventHandler = ddow;
+                global::System.Delegate eventHandler = checkValidityForTdNewCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddow, (CheckvalidityForTDNewCompletedEventHandler)value2, (CheckvalidityForTDNewCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref checkValidityForTdNewCompletedHandler, (CheckvalidityForTDNewCompletedEventHandler)value2, (CheckvalidityForTDNewCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -811,27 +811,27 @@ namespace LORDADOR.CDBlock {
         /// An event that is raised when the CheckvalidityForTD operation completes.
         /// </summary>
         public event CheckvalidityForTDCompletedEventHandler CheckvalidityForTDCompleted {
-            // Adding to ddox leaves any list already copied out by a raiser unchanged, because
+            // Adding to checkValidityForTdCompletedHandler leaves any list already copied out by a raiser unchanged, because
             // Combine returns a new list.
             add {
-                global::System.Delegate eventHandler = ddox;
+                global::System.Delegate eventHandler = checkValidityForTdCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddox, (CheckvalidityForTDCompletedEventHandler)value2, (CheckvalidityForTDCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref checkValidityForTdCompletedHandler, (CheckvalidityForTDCompletedEventHandler)value2, (CheckvalidityForTDCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // After ddox loses its last handler it holds null, not an empty delegate.
+            // After checkValidityForTdCompletedHandler loses its last handler it holds null, not an empty delegate.
             remove {
-                global::System.Delegate eventHandler = ddox;
+                global::System.Delegate eventHandler = checkValidityForTdCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddox, (CheckvalidityForTDCompletedEventHandler)value2, (CheckvalidityForTDCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref checkValidityForTdCompletedHandler, (CheckvalidityForTDCompletedEventHandler)value2, (CheckvalidityForTDCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -841,28 +841,28 @@ namespace LORDADOR.CDBlock {
         /// An event that is raised when the updatevalidityForTD operation completes.
         /// </summary>
         public event updatevalidityForTDCompletedEventHandler updatevalidityForTDCompleted {
-            // ddoy follows the same exchange-and-retry rule as every other event here, so adds
+            // updateValidityForTdCompletedHandler follows the same exchange-and-retry rule as every other event here, so adds
             // from any thread land without a lock.
             add {
-                global::System.Delegate eventHandler = ddoy;
+                global::System.Delegate eventHandler = updateValidityForTdCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddoy, (updatevalidityForTDCompletedEventHandler)value2, (updatevalidityForTDCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref updateValidityForTdCompletedHandler, (updatevalidityForTDCompletedEventHandler)value2, (updatevalidityForTDCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
 
-            // The loop on ddoy ends only when the exchange returns this pass's own snapshot, by
+            // The loop on updateValidityForTdCompletedHandler ends only when the exchange returns this pass's own snapshot, by
             // reference.
             remove {
-                global::System.Delegate eventHandler = ddoy;
+                global::System.Delegate eventHandler = updateValidityForTdCompletedHandler;
                 global::System.Delegate eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     global::System.Delegate value2 = global::System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref ddoy, (updatevalidityForTDCompletedEventHandler)value2, (updatevalidityForTDCompletedEventHandler)eventHandler2);
+                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref updateValidityForTdCompletedHandler, (updatevalidityForTDCompletedEventHandler)value2, (updatevalidityForTDCompletedEventHandler)eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }

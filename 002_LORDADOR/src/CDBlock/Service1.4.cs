@@ -20,8 +20,8 @@ namespace LORDADOR.CDBlock
 		
 		/// <remarks/>
 		public event CheckSrvCompletedEventHandler CheckSrvCompleted {
-			add { CombineEventHandler(ref ddpa, value); }
-			remove { RemoveEventHandler(ref ddpa, value); }
+			add { CombineEventHandler(ref checkSrvCompletedHandler, value); }
+			remove { RemoveEventHandler(ref checkSrvCompletedHandler, value); }
 		}
 		
 		/// <remarks/>
@@ -44,8 +44,8 @@ namespace LORDADOR.CDBlock
 		
 		/// <remarks/>
 		public event GetVerDetailCompletedEventHandler GetVerDetailCompleted {
-			add { CombineEventHandler(ref ddpe, value); }
-			remove { RemoveEventHandler(ref ddpe, value); }
+			add { CombineEventHandler(ref getVerDetailCompletedHandler, value); }
+			remove { RemoveEventHandler(ref getVerDetailCompletedHandler, value); }
 		}
 		
 		/// <remarks/>
@@ -104,8 +104,8 @@ namespace LORDADOR.CDBlock
 		
 		/// <remarks/>
 		public event CheckFinSysDSCStatusCompletedEventHandler CheckFinSysDSCStatusCompleted {
-			add { CombineEventHandler(ref ddpo, value); }
-			remove { RemoveEventHandler(ref ddpo, value); }
+			add { CombineEventHandler(ref checkFinSysDscStatusCompletedHandler, value); }
+			remove { RemoveEventHandler(ref checkFinSysDscStatusCompletedHandler, value); }
 		}
 		
 		/// <remarks/>

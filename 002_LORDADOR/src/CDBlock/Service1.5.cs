@@ -92,9 +92,9 @@ namespace LORDADOR.CDBlock
         {
             // The SendOrPostCallback is built on first use and kept in a field, so later calls
             // reuse it rather than create a new delegate each time.
-            if ((this.ddip == null))
+            if ((this.operationCallback1 == null))
             {
-                this.ddip = new System.Threading.SendOrPostCallback(this.UpdateSMSCreditCompletedCallback);
+                this.operationCallback1 = new System.Threading.SendOrPostCallback(this.UpdateSMSCreditCompletedCallback);
             }
             // InvokeAsync returns at once. Completion is posted through the SynchronizationContext
             // captured at this call, so a call started on the UI thread raises its completed event
@@ -103,7 +103,7 @@ namespace LORDADOR.CDBlock
             this.InvokeAsync("UpdateSMSCredit", new object[] {
                         CompanyID,
                         CreditedValue,
-                        CreditedBy}, this.ddip, userState);
+                        CreditedBy}, this.operationCallback1, userState);
         }
 
         private void UpdateSMSCreditCompletedCallback(object arg)
@@ -200,24 +200,24 @@ namespace LORDADOR.CDBlock
         /// <remarks/>
         public void getReportDateWise1Async(double CompanyID, double Fromdate, double Todate, object userState)
         {
-            if ((this.ddir == null))
+            if ((this.operationCallback3 == null))
             {
-                this.ddir = new System.Threading.SendOrPostCallback(this.getReportDateWise1CompletedCallback);
+                this.operationCallback3 = new System.Threading.SendOrPostCallback(this.getReportDateWise1CompletedCallback);
             }
             // The key "getReportDateWise1" must match the synchronous overload's MessageName.
             // Otherwise the reply is read against the four-parameter method.
             this.InvokeAsync("getReportDateWise1", new object[] {
                         CompanyID,
                         Fromdate,
-                        Todate}, this.ddir, userState);
+                        Todate}, this.operationCallback3, userState);
         }
 
         private void getReportDateWise1CompletedCallback(object arg)
         {
-            if ((this.ddmo != null))
+            if ((this.getReportDateWise1CompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ddmo(this, new getReportDateWise1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getReportDateWise1CompletedHandler(this, new getReportDateWise1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -244,14 +244,14 @@ namespace LORDADOR.CDBlock
         /// <remarks/>
         public void getReportMobileNumberwiseAsync(double CompanyID, string MobileNumber, short Place, object userState)
         {
-            if ((this.ddis == null))
+            if ((this.operationCallback4 == null))
             {
-                this.ddis = new System.Threading.SendOrPostCallback(this.getReportMobileNumberwiseCompletedCallback);
+                this.operationCallback4 = new System.Threading.SendOrPostCallback(this.getReportMobileNumberwiseCompletedCallback);
             }
             this.InvokeAsync("getReportMobileNumberwise", new object[] {
                         CompanyID,
                         MobileNumber,
-                        Place}, this.ddis, userState);
+                        Place}, this.operationCallback4, userState);
         }
 
         private void getReportMobileNumberwiseCompletedCallback(object arg)
@@ -288,15 +288,15 @@ namespace LORDADOR.CDBlock
         /// <remarks/>
         public void getReportMobileNumberwise1Async(double CompanyID, string MobileNumber, object userState)
         {
-            if ((this.ddit == null))
+            if ((this.operationCallback5 == null))
             {
-                this.ddit = new System.Threading.SendOrPostCallback(this.getReportMobileNumberwise1CompletedCallback);
+                this.operationCallback5 = new System.Threading.SendOrPostCallback(this.getReportMobileNumberwise1CompletedCallback);
             }
             // Uses the same MessageName key as the synchronous two-argument overload, so both
             // reach the "oldgetReportMobileNumberwise" element.
             this.InvokeAsync("getReportMobileNumberwise1", new object[] {
                         CompanyID,
-                        MobileNumber}, this.ddit, userState);
+                        MobileNumber}, this.operationCallback5, userState);
         }
 
         private void getReportMobileNumberwise1CompletedCallback(object arg)
@@ -371,14 +371,14 @@ namespace LORDADOR.CDBlock
         /// <remarks/>
         public void getReportTextwise1Async(double CompanyID, string Text, object userState)
         {
-            if ((this.ddiv == null))
+            if ((this.operationCallback7 == null))
             {
-                this.ddiv = new System.Threading.SendOrPostCallback(this.getReportTextwise1CompletedCallback);
+                this.operationCallback7 = new System.Threading.SendOrPostCallback(this.getReportTextwise1CompletedCallback);
             }
             // Uses the same MessageName key as the synchronous two-argument text overload.
             this.InvokeAsync("getReportTextwise1", new object[] {
                         CompanyID,
-                        Text}, this.ddiv, userState);
+                        Text}, this.operationCallback7, userState);
         }
 
         private void getReportTextwise1CompletedCallback(object arg)
@@ -453,14 +453,14 @@ namespace LORDADOR.CDBlock
         /// <remarks/>
         public void getReportNameWise1Async(double CompanyID, string Name, object userState)
         {
-            if ((this.ddix == null))
+            if ((this.operationCallback9 == null))
             {
-                this.ddix = new System.Threading.SendOrPostCallback(this.getReportNameWise1CompletedCallback);
+                this.operationCallback9 = new System.Threading.SendOrPostCallback(this.getReportNameWise1CompletedCallback);
             }
             // Uses the same MessageName key as the synchronous two-argument name overload.
             this.InvokeAsync("getReportNameWise1", new object[] {
                         CompanyID,
-                        Name}, this.ddix, userState);
+                        Name}, this.operationCallback9, userState);
         }
 
         private void getReportNameWise1CompletedCallback(object arg)
@@ -495,16 +495,16 @@ namespace LORDADOR.CDBlock
         /// <remarks/>
         public void IsValidUserAsync(short CompanyID, string AdminUserName, string AdminPassword, object userState)
         {
-            if ((this.ddiy == null))
+            if ((this.operationCallback10 == null))
             {
-                this.ddiy = new System.Threading.SendOrPostCallback(this.IsValidUserCompletedCallback);
+                this.operationCallback10 = new System.Threading.SendOrPostCallback(this.IsValidUserCompletedCallback);
             }
             // As with the other async calls, a non-null userState must be unique among pending
             // calls. The completed event carries it back unchanged.
             this.InvokeAsync("IsValidUser", new object[] {
                         CompanyID,
                         AdminUserName,
-                        AdminPassword}, this.ddiy, userState);
+                        AdminPassword}, this.operationCallback10, userState);
         }
 
         private void IsValidUserCompletedCallback(object arg)
@@ -538,16 +538,16 @@ namespace LORDADOR.CDBlock
         /// <remarks/>
         public void IsValidUserDVATAsync(short CompanyID, string AdminUserName, string AdminPassword, object userState)
         {
-            if ((this.ddiz == null))
+            if ((this.operationCallback11 == null))
             {
-                this.ddiz = new System.Threading.SendOrPostCallback(this.IsValidUserDVATCompletedCallback);
+                this.operationCallback11 = new System.Threading.SendOrPostCallback(this.IsValidUserDVATCompletedCallback);
             }
             // Starts the DVAT check without blocking. Its result reaches only subscribers of the
             // IsValidUserDVAT completed event.
             this.InvokeAsync("IsValidUserDVAT", new object[] {
                         CompanyID,
                         AdminUserName,
-                        AdminPassword}, this.ddiz, userState);
+                        AdminPassword}, this.operationCallback11, userState);
         }
 
         private void IsValidUserDVATCompletedCallback(object arg)
