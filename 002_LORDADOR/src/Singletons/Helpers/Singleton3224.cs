@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Xml.XmlElement.HasAttributes (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Xml.XmlNode.Attributes (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton3224
     {
-        public static bool itmn(System.Xml.XmlElement xmlElement)
+        public static System.Xml.XmlAttributeCollection itmn(System.Xml.XmlElement xmlElement)
         {
-            return xmlElement.HasAttributes;
+            return xmlElement.Attributes;
         }
     }
 }

@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Web.UI.WebControls.WebParts.PersonalizationAdministration.GetCountOfUserState(string); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.ToInt64(string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1529
     {
-        public static int GetLength(string usernameToMatch)
+        public static long GetLength(string value)
         {
-            return System.Web.UI.WebControls.WebParts.PersonalizationAdministration.GetCountOfUserState(usernameToMatch);
+            return System.Convert.ToInt64(value);
         }
 
-        public static int ToNumber(string usernameToMatch)
+        public static long ToNumber(string value)
         {
-            return System.Web.UI.WebControls.WebParts.PersonalizationAdministration.GetCountOfUserState(usernameToMatch);
+            return System.Convert.ToInt64(value);
         }
 
-        public static int gmkm(string usernameToMatch)
+        public static long gmkm(string value)
         {
-            return System.Web.UI.WebControls.WebParts.PersonalizationAdministration.GetCountOfUserState(usernameToMatch);
+            return System.Convert.ToInt64(value);
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Runtime.InteropServices.Marshal.SetComObjectData(object, object, object); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.CDBlock.Service1.CheckLastRegistration(string, string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder3184
     {
-        public static bool jdjv(object obj, object key, object data)
+        public static bool jdjv(LORDADOR.CDBlock.Service1 service, string cdId, string regId)
         {
-            return System.Runtime.InteropServices.Marshal.SetComObjectData(obj, key, data);
+            return service.CheckLastRegistration(cdId, regId);
         }
     }
 }

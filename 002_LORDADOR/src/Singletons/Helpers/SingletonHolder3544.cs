@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls string.Concat(object, object); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.CDBlock.Service1.CdkeyBlock(string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder3544
     {
-        public static string jdmr(object arg0, object arg1)
+        public static string jdmr(LORDADOR.CDBlock.Service1 service, string cdId)
         {
-            return string.Concat(arg0, arg1);
+            return service.CdkeyBlock(cdId);
         }
     }
 }

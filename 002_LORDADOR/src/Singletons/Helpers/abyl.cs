@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls string.Concat(object, object, object, object); every member below is that one call under the name a caller uses.
+    /// Calls Microsoft.Win32.RegistryKey.SetValue(string, object, Microsoft.Win32.RegistryValueKind); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class abyl
     {
-        public static string iadk(object arg0, object arg1, object arg2, object arg3)
+        public static void iadk(Microsoft.Win32.RegistryKey registryKey, string name, object value, Microsoft.Win32.RegistryValueKind valueKind)
         {
-            return string.Concat(arg0, arg1, arg2, arg3);
+            registryKey.SetValue(name, value, valueKind);
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Microsoft.Win32.RegistryKey.GetValue(string); every member below is that one call under the name a caller uses.
+    /// Calls Microsoft.Win32.RegistryKey.CreateSubKey(string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class aeyi
     {
-        public static object igep(Microsoft.Win32.RegistryKey registryKey, string name)
+        public static Microsoft.Win32.RegistryKey igep(Microsoft.Win32.RegistryKey registryKey, string subkey)
         {
-            return registryKey.GetValue(name);
+            return registryKey.CreateSubKey(subkey);
         }
     }
 }

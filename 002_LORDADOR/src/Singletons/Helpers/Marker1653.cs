@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the System.DateTime(int, int, int) constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Marker1653
+    {
+        public static void glec(ref System.DateTime date, int year, int month, int day)
+        {
+            date = new System.DateTime(year, month, day);
+        }
+    }
+}

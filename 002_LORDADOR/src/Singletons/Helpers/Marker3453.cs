@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls WebGSTUtil.ClsMain.RegId (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Marker3453
+    {
+        public static string glsa(WebGSTUtil.ClsMain main)
+        {
+            return main.RegId;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls WebGSTUtil.ClsMain.CDKey (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder3859
+    {
+        public static string gnco(WebGSTUtil.ClsMain main)
+        {
+            return main.CDKey;
+        }
+    }
+}
