@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Activator.GetObject(System.Type, string); every member below is that one call under the name a caller uses.
+    /// Calls System.Runtime.Remoting.RemotingConfiguration.RegisterWellKnownClientType(System.Type, string); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2853
     {
-        public static object jblj(System.Type type, string url)
+        public static void jblj(System.Type type, string objectUrl)
         {
-            return System.Activator.GetObject(type, url);
+            System.Runtime.Remoting.RemotingConfiguration.RegisterWellKnownClientType(type, objectUrl);
         }
     }
 }
