@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the LessThan operator of decimal; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder710
+    {
+        public static bool gjle(decimal d1, decimal d2)
+        {
+            return d1 < d2;
+        }
+    }
+}
