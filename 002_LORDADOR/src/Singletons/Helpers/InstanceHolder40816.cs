@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Drawing.SystemColors.ControlText; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder40816
+    {
+        public static System.Drawing.Color halg()
+        {
+            return System.Drawing.SystemColors.ControlText;
+        }
+    }
+}
