@@ -7,7 +7,10 @@ dotnet build 002_LORDADOR/LORDADOR.csproj -v q -nologo
 002_LORDADOR/db/setup.sh
 # The stand-in for the GST portal's API (stubs/GstPortal), on the GSTPortalUrl of App.config.
 python3 stubs/GstPortal/gst_portal.py 002_LORDADOR/App.config & portal=$!
-trap 'kill $portal 2>/dev/null' EXIT
+# The stand-in for the maker's registration service (stubs/Registration), on the
+# LORDADOR_CDBlock_Service1 setting of App.config; it refuses every check.
+python3 stubs/Registration/registration_service.py 002_LORDADOR/App.config & registration=$!
+trap 'kill $portal $registration 2>/dev/null' EXIT
 exe=002_LORDADOR/bin/Debug/net48/LORDADOR.exe
 if [ ! -f "$exe" ]; then
   echo "LORDADOR.exe is not built yet: src/Program.cs still waits for its chain (see 002_LORDADOR/NotBuilt.props)." >&2
