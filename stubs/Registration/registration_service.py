@@ -2,8 +2,8 @@
 """Stand-in for the maker's registration and licence web service (the SOAP service that the
 program's client LORDADOR.CDBlock.Service1 calls). That service can't be had, and a licence
 server's stand-in always refuses: every operation that answers yes or no answers no
-(CheckLastRegistration, CheckCDKeyGST, UpdateSMSCredit), every other operation answers an empty
-result. Nothing a caller sends changes that.
+(CheckLastRegistration, CheckCDKeyGST, UpdateSMSCredit), the key change (ChangeCDKeyGST) answers
+0, every other operation answers an empty result. Nothing a caller sends changes that.
 
 It listens on the address of the LORDADOR_CDBlock_Service1 setting in 002_LORDADOR/App.config
 (SOAP 1.1, document/literal, namespace http://tempuri.org/).
@@ -18,6 +18,8 @@ from urllib.parse import urlparse
 NS = "http://tempuri.org/"
 # The operations the client reads as a yes or no (bool in LORDADOR.CDBlock.Service1).
 BOOLEAN = {"CheckLastRegistration", "CheckCDKeyGST", "UpdateSMSCredit"}
+# The operations the client reads as a number; 0 is no change made.
+NUMBER = {"ChangeCDKeyGST"}
 
 
 class Handler(BaseHTTPRequestHandler):
@@ -29,7 +31,9 @@ class Handler(BaseHTTPRequestHandler):
             action = match.group(1).decode() if match else ""
         if not re.fullmatch(r"\w+", action):
             return self.reply(400, fault("No operation named in the request"))
-        result = "<%sResult>false</%sResult>" % (action, action) if action in BOOLEAN else ""
+        result = ""
+        if action in BOOLEAN or action in NUMBER:
+            result = "<%sResult>%s</%sResult>" % (action, "false" if action in BOOLEAN else "0", action)
         self.reply(200, envelope('<%sResponse xmlns="%s">%s</%sResponse>' % (action, NS, result, action)))
 
     def do_GET(self):

@@ -2,7 +2,8 @@ namespace LORDADOR.CDBlock
 {
     /// <summary>
     /// The Service1 operations that the registration checks of the splash and of MDIMain call
-    /// (through SingletonHolder3184.jdjv, SingletonHolder3004.jdil and SingletonHolder3544.jdmr)
+    /// (through SingletonHolder3184.jdjv, SingletonHolder3004.jdil, SingletonHolder3544.jdmr and
+    /// InstanceHolder3474.iwbd)
     /// and that no part of the proxy holds, and the URL test its constructor uses.
     /// </summary>
     public partial class Service1
@@ -44,6 +45,24 @@ namespace LORDADOR.CDBlock
             object[] results = this.Invoke("CdkeyBlock", new object[] {
                         CDId});
             return ((string)(results[0]));
+        }
+
+        /// <summary>
+        /// Asks the service to move the licence of this installation to a new key; the answer is
+        /// the service's result code.
+        /// </summary>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChangeCDKeyGST", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int ChangeCDKeyGST(string UserID, string Pass, string email, string OldCdey, string FullCDkey, string RegID)
+        {
+            object[] results = this.Invoke("ChangeCDKeyGST", new object[] {
+                        UserID,
+                        Pass,
+                        email,
+                        OldCdey,
+                        FullCDkey,
+                        RegID});
+            return ((int)(results[0]));
         }
 
         /// <summary>
