@@ -14,5 +14,10 @@ namespace Singletons
         {
             control.Hide();
         }
+
+        public static void hjpq(System.Windows.Forms.Control control)
+        {
+            control.Hide();
+        }
     }
 }
