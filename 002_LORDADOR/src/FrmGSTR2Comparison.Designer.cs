@@ -594,7 +594,7 @@ namespace LORDADOR
             this.legendT.Location = new global::System.Drawing.Point(1153, 25);
             this.legendT.Name = "legendT";
             this.legendT.PictureAlignment = global::WebControl.WebPictureLabel3D.Alignment.Left;
-            this.legendT.ShadowAlign = global::WebControl.WebLabel3D.ShadowAlign.BottomRight;
+            this.legendT.ShadowAlignment = global::WebControl.WebLabel3D.ShadowAlign.BottomRight;
             this.legendT.Size = new global::System.Drawing.Size(128, 25);
             this.legendT.TabIndex = 103;
             this.legendT.Text = "Legends";

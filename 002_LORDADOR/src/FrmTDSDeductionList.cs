@@ -606,7 +606,7 @@ namespace LORDADOR {
 			InstanceHolder382.SetColor(this.titleLabel, Color.Black);
 			this.titleLabel.Location = new Point(248, -15);
 			this.titleLabel.Name = "label1";
-			this.titleLabel.ShadowAlign = WebLabel3D.ShadowAlign.BOTTOM_LEFT;
+			this.titleLabel.ShadowAlignment = WebLabel3D.ShadowAlign.BOTTOM_LEFT;
 			this.titleLabel.Size = new Size(240, 32);
 			this.titleLabel.TabIndex = ConstantLookup.ConstantLookup2(1644468);
 			this.titleLabel.Text = "TDS Deduction List";

@@ -1472,7 +1472,7 @@ namespace LORDADOR
             InstanceHolder382.Apply(periodLabel, Sentinel2373.Value());
             periodLabel.Location = new Point(ConstantLookup.ConstantLookup2(701880), ConstantLookup.ConstantLookup2(701884));
             periodLabel.Name = StringTable.LookupString(765314);
-            periodLabel.ShadowAlign = (WebLabel3D.ShadowAlign)ConstantLookup.ConstantLookup2(701888);
+            periodLabel.ShadowAlignment = (WebLabel3D.ShadowAlign)ConstantLookup.ConstantLookup2(701888);
             periodLabel.Size = new Size(ConstantLookup.ConstantLookup2(701892), ConstantLookup.ConstantLookup2(701896));
             periodLabel.TabIndex = ConstantLookup.ConstantLookup2(701900);
             periodLabel.Text = StringTable.LookupString(237208);
@@ -1507,7 +1507,7 @@ namespace LORDADOR
             InstanceHolder382.Apply(validityLabel, Sentinel2373.Value());
             validityLabel.Location = new Point(ConstantLookup.ConstantLookup2(702020), ConstantLookup.ConstantLookup2(702024));
             validityLabel.Name = StringTable.LookupString(287620);
-            validityLabel.ShadowAlign = (WebLabel3D.ShadowAlign)ConstantLookup.ConstantLookup2(702028);
+            validityLabel.ShadowAlignment = (WebLabel3D.ShadowAlign)ConstantLookup.ConstantLookup2(702028);
             validityLabel.Size = new Size(ConstantLookup.ConstantLookup2(702032), ConstantLookup.ConstantLookup2(702036));
             validityLabel.TabIndex = ConstantLookup.ConstantLookup2(702040);
             validityLabel.Text = StringTable.LookupString(286701);

@@ -1080,7 +1080,7 @@ namespace LORDADOR
             this.lblTitle.ShadowColor = Color.Black;
             this.lblTitle.Location = new Point(6, 12);
             this.lblTitle.Name = "lblTitle";
-            this.lblTitle.ShadowAlign = WebLabel3D.ShadowAlign.BottomRight;
+            this.lblTitle.ShadowAlignment = WebLabel3D.ShadowAlign.BottomRight;
             this.lblTitle.Size = new Size(380, 32);
             this.lblTitle.TabIndex = 3;
             this.lblTitle.Text = "GSTR-1 / GSTR-1A Sale Comparison";

@@ -305,7 +305,7 @@ namespace LORDADOR
             this.WebLabel3D_Title_Main.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Horizontal;
             this.WebLabel3D_Title_Main.Location = new System.Drawing.Point(8, 14);
             this.WebLabel3D_Title_Main.Name = "WebLabel3D_Title_Main";
-            this.WebLabel3D_Title_Main.ShadowAlign = WebControl.WebLabel3D.ShadowAlign.All;
+            this.WebLabel3D_Title_Main.ShadowAlignment = WebControl.WebLabel3D.ShadowAlign.All;
             this.WebLabel3D_Title_Main.Size = new System.Drawing.Size(984, 36);
             this.WebLabel3D_Title_Main.TabIndex = 0;
             this.WebLabel3D_Title_Main.Text = "Amendment Panel";

@@ -425,7 +425,7 @@ namespace LORDADOR
             this.titleWatermark.ShadowColor = Color.Navy;
             this.titleWatermark.Location = new Point(ConstantLookup.ConstantLookup2(522312), ConstantLookup.ConstantLookup2(522316));
             this.titleWatermark.Name = StringTable.LookupString(287620);
-            this.titleWatermark.ShadowAlign = (WebControl.WebLabel3D.ShadowAlign)ConstantLookup.ConstantLookup2(522320);
+            this.titleWatermark.ShadowAlignment = (WebControl.WebLabel3D.ShadowAlign)ConstantLookup.ConstantLookup2(522320);
             this.titleWatermark.Size = new Size(ConstantLookup.ConstantLookup2(522324), ConstantLookup.ConstantLookup2(522328));
             this.titleWatermark.TabIndex = ConstantLookup.ConstantLookup2(522332);
             this.titleWatermark.Text = StringTable.LookupString(286701);

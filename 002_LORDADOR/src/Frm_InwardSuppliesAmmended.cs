@@ -1047,7 +1047,7 @@ namespace LORDADOR
             this.HeaderShadow.LabelShadowColor = System.Drawing.Color.Black;
             this.HeaderShadow.Location = new System.Drawing.Point(0, 8);
             this.HeaderShadow.Name = "HeaderShadow";
-            this.HeaderShadow.ShadowAlign = WebControl.WebLabel3D.ShadowAlign.SouthEast;
+            this.HeaderShadow.ShadowAlignment = WebControl.WebLabel3D.ShadowAlign.SouthEast;
             this.HeaderShadow.Size = new System.Drawing.Size(1008, 62);
             this.HeaderShadow.TabIndex = 5;
             this.HeaderShadow.Text = StringTable.LookupString(286701);

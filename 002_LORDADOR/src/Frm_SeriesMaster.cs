@@ -611,7 +611,7 @@ namespace LORDADOR
             this.titleLabel.LightColor = Color.Gray;
             this.titleLabel.Location = new Point(ConstantLookup.ConstantLookup2(214476), ConstantLookup.ConstantLookup2(214480));
             this.titleLabel.Name = StringTable.LookupString(287620);
-            this.titleLabel.ShadowAlign = (WebControl.WebLabel3D.ShadowAlign)ConstantLookup.ConstantLookup2(214484);
+            this.titleLabel.ShadowAlignment = (WebControl.WebLabel3D.ShadowAlign)ConstantLookup.ConstantLookup2(214484);
             this.titleLabel.Size = new Size(ConstantLookup.ConstantLookup2(214488), ConstantLookup.ConstantLookup2(214492));
             this.titleLabel.TabIndex = ConstantLookup.ConstantLookup2(214496);
             this.titleLabel.Text = StringTable.LookupString(286701);

@@ -22,7 +22,7 @@ namespace LORDADOR {
          MessageLabel.GradientWordColor = System.Drawing.Color.Black;
          MessageLabel.Location = new System.Drawing.Point(4, 6);
          MessageLabel.Name = "lblMessage";
-         MessageLabel.ShadowAlign = WebControl.WebLabel3D.ShadowAlign.LeftBottom;
+         MessageLabel.ShadowAlignment = WebControl.WebLabel3D.ShadowAlign.LeftBottom;
          MessageLabel.Size = new System.Drawing.Size(530, 74);
          MessageLabel.TabIndex = 11;
          MessageLabel.Text = "Your message is send successfully!!!";

@@ -117,7 +117,7 @@ namespace LORDADOR
             titleLabel.GradientMode = LinearGradientMode.Horizontal;
             titleLabel.Location = new Point(513, 2);
             titleLabel.Name = "WLblGSTR2BDownload";
-            titleLabel.ShadowAlign = WebLabel3D.ShadowAlign.BottomRight;
+            titleLabel.ShadowAlignment = WebLabel3D.ShadowAlign.BottomRight;
             titleLabel.Size = new Size(50, 13);
             titleLabel.StartColor = Color.White;
             titleLabel.TabIndex = 200006;

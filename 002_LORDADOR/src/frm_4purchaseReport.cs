@@ -662,7 +662,7 @@ namespace LORDADOR
             wL3DAssessee.Highlight = System.Drawing.Color.FromArgb(((int)((byte)255)), ((int)((byte)128)), ((int)((byte)128)));
             wL3DAssessee.Location = new System.Drawing.Point(4, 8);
             wL3DAssessee.Name = "wL3DAssessee";
-            wL3DAssessee.ShadowAlign = WebControl.WebLabel3D.ShadowAlign.RightBottom;
+            wL3DAssessee.ShadowAlignment = WebControl.WebLabel3D.ShadowAlign.RightBottom;
             wL3DAssessee.Size = new System.Drawing.Size(150, 20);
             wL3DAssessee.TabIndex = 0;
             wL3DAssessee.Text = "{0}, {1} GST Purchase Register {2}/{3} for the Period of {4} {5}";

@@ -152,7 +152,7 @@ namespace LORDADOR
             this.lblHeading3D.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblHeading3D.Location = new System.Drawing.Point(230, 32);
             this.lblHeading3D.Name = "lblHeading3D";
-            this.lblHeading3D.ShadowAlign = WebControl.WebLabel3D.ShadowAlign.RightBottom;
+            this.lblHeading3D.ShadowAlignment = WebControl.WebLabel3D.ShadowAlign.RightBottom;
             this.lblHeading3D.Size = new System.Drawing.Size(324, 30);
             this.lblHeading3D.TabIndex = 3;
             this.lblHeading3D.Text = "Challan Tax Paid";
@@ -248,7 +248,7 @@ namespace LORDADOR
             // 
             // WebtelToolTip1
             // 
-            WebtelToolTip1.ttIconType = WebControl.NewCBToolTip.ttIconType.None;
+            WebtelToolTip1.IconType = WebControl.NewCBToolTip.ttIconType.None;
             WebtelToolTip1.ttShowBalloonTip = false;
             WebtelToolTip1.ttStyle = WebControl.NewCBToolTip.ttStyleEnum.neStrongOraneBorderMagenta;
             WebtelToolTip1.ttImageKey = null;

@@ -184,7 +184,7 @@ namespace LORDADOR
             this.titleLabel.LightColor = Sentinel2373.GetColor();
             this.titleLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(348808), ConstantLookup.ConstantLookup2(348812));
             this.titleLabel.Name = StringTable.LookupString(287620);
-            this.titleLabel.ShadowAlign = (WebControl.WebLabel3D.ShadowAlign)ConstantLookup.ConstantLookup2(348816);
+            this.titleLabel.ShadowAlignment = (WebControl.WebLabel3D.ShadowAlign)ConstantLookup.ConstantLookup2(348816);
             this.titleLabel.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(348820), ConstantLookup.ConstantLookup2(348824));
             this.titleLabel.TabIndex = ConstantLookup.ConstantLookup2(348828);
             this.titleLabel.Text = StringTable.LookupString(286701);

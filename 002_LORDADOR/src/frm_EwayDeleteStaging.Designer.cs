@@ -73,7 +73,7 @@ namespace LORDADOR
             // 
             // wWGUnit
             // 
-            this.wWGUnit.AUTOFORMAT_SETTINGS = WebControl.WebCombo.AUTOFORMAT_SETTINGS.AUTO_EXPAND;
+            this.wWGUnit.AutoFormat = WebControl.WebCombo.AUTOFORMAT_SETTINGS.AUTO_EXPAND;
             this.wWGUnit.BackCol = System.Drawing.Color.Empty;
             newCBToolTip1.AutomaticDelay = 500;
             newCBToolTip1.Enabled = true;
@@ -111,7 +111,7 @@ namespace LORDADOR
             // 
             // wWGStatus
             // 
-            this.wWGStatus.AUTOFORMAT_SETTINGS = WebControl.WebCombo.AUTOFORMAT_SETTINGS.AUTO_EXPAND;
+            this.wWGStatus.AutoFormat = WebControl.WebCombo.AUTOFORMAT_SETTINGS.AUTO_EXPAND;
             this.wWGStatus.BackCol = System.Drawing.Color.Empty;
             newCBToolTip2.AutomaticDelay = 500;
             newCBToolTip2.Enabled = true;
@@ -139,7 +139,7 @@ namespace LORDADOR
             // 
             // wWGFinyearFrom
             // 
-            this.wWGFinyearFrom.AUTOFORMAT_SETTINGS = WebControl.WebCombo.AUTOFORMAT_SETTINGS.AUTO_SIZE_COMBO_TEXTBOX_EXPAND;
+            this.wWGFinyearFrom.AutoFormat = WebControl.WebCombo.AUTOFORMAT_SETTINGS.AUTO_SIZE_COMBO_TEXTBOX_EXPAND;
             this.wWGFinyearFrom.BackCol = System.Drawing.Color.Empty;
             newCBToolTip3.AutomaticDelay = 500;
             newCBToolTip3.Enabled = true;
@@ -168,7 +168,7 @@ namespace LORDADOR
             // 
             // wWGMonth
             // 
-            this.wWGMonth.AUTOFORMAT_SETTINGS = WebControl.WebCombo.AUTOFORMAT_SETTINGS.AUTO_SIZE_COMBO_TEXTBOX_EXPAND;
+            this.wWGMonth.AutoFormat = WebControl.WebCombo.AUTOFORMAT_SETTINGS.AUTO_SIZE_COMBO_TEXTBOX_EXPAND;
             this.wWGMonth.BackCol = System.Drawing.Color.Empty;
             newCBToolTip4.AutomaticDelay = 500;
             newCBToolTip4.Enabled = true;
@@ -197,7 +197,7 @@ namespace LORDADOR
             // 
             // wWGGSTNNo
             // 
-            this.wWGGSTNNo.AUTOFORMAT_SETTINGS = WebControl.WebCombo.AUTOFORMAT_SETTINGS.AUTO_EXPAND;
+            this.wWGGSTNNo.AutoFormat = WebControl.WebCombo.AUTOFORMAT_SETTINGS.AUTO_EXPAND;
             this.wWGGSTNNo.BackCol = System.Drawing.Color.Empty;
             newCBToolTip5.AutomaticDelay = 500;
             newCBToolTip5.Enabled = true;

@@ -629,7 +629,7 @@ namespace LORDADOR
             WebLabel3D1.LabelForeColor = System.Drawing.Color.Black;
             WebLabel3D1.Location = new System.Drawing.Point(450, 12);
             WebLabel3D1.Name = "WebLabel3D1";
-            WebLabel3D1.ShadowAlign = WebControl.WebLabel3D.ShadowAlign.BOTTOM_RIGHT;
+            WebLabel3D1.ShadowAlignment = WebControl.WebLabel3D.ShadowAlign.BOTTOM_RIGHT;
             WebLabel3D1.Size = new System.Drawing.Size(480, 24);
             WebLabel3D1.TabIndex = 12;
             WebLabel3D1.Text = "WebLabel3D1";

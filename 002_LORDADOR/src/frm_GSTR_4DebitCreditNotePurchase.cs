@@ -119,7 +119,7 @@ namespace LORDADOR
         private System.Windows.Forms.Label noteTypeLabel;
         private System.Windows.Forms.Label reasonLabel;
         private System.Windows.Forms.Label remarksLabel;
-        private WebControl.WebTextBox detailNoBox;
+        private WebControl.WebTextBoxEx detailNoBox;
         private WebControl.WebTextBox detailDateBox;
         private System.Windows.Forms.Label recordCountLabel;
         private System.Windows.Forms.Button addButton;

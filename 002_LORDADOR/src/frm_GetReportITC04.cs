@@ -961,7 +961,7 @@ namespace LORDADOR
             lblHeading3D.LineColor = System.Drawing.Color.Black;
             lblHeading3D.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(359192), ConstantLookup.ConstantLookup2(359196));
             lblHeading3D.Name = "lblHeading3D";
-            lblHeading3D.ShadowAlign = WebControl.WebLabel3D.ShadowAlign.BottomLeft;
+            lblHeading3D.ShadowAlignment = WebControl.WebLabel3D.ShadowAlign.BottomLeft;
             lblHeading3D.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(359204), ConstantLookup.ConstantLookup2(359208));
             lblHeading3D.TabIndex = ConstantLookup.ConstantLookup2(359212);
             lblHeading3D.Text = "GST Portal";

@@ -211,7 +211,7 @@ namespace LORDADOR
             this.HeaderLabel.HintColor = System.Drawing.Color.White;
             this.HeaderLabel.Location = new System.Drawing.Point(5, 0);
             this.HeaderLabel.Name = "weblabel3D7";
-            this.HeaderLabel.ShadowAlign = WebControl.WebLabel3D.ShadowAlign.TopLeft;
+            this.HeaderLabel.ShadowAlignment = WebControl.WebLabel3D.ShadowAlign.TopLeft;
             this.HeaderLabel.Size = new System.Drawing.Size(1017, 2);
             this.HeaderLabel.TabIndex = ConstantLookup.ConstantLookup2(1051168);
             this.HeaderLabel.Text = StringTable.LookupString(286701);

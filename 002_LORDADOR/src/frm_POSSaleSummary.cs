@@ -445,7 +445,7 @@ namespace LORDADOR
             this.label16.Location = new Point(250, 13);
             this.label16.Name = "label16";
             this.label16.RotateTextAngle = 0;
-            this.label16.ShadowAlign = WebControl.WebLabel3D.ShadowAlign.br;
+            this.label16.ShadowAlignment = WebControl.WebLabel3D.ShadowAlign.br;
             this.label16.Size = new Size(485, 27);
             this.label16.TabIndex = 1012;
             this.label16.Tag = Singletons.StringTable.LookupString(88065);

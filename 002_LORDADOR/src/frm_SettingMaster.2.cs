@@ -788,7 +788,7 @@ namespace LORDADOR
             this.label12.LineColor = System.Drawing.Color.Black;
             this.label12.Location = new System.Drawing.Point(Singletons.ConstantLookup.Get(256604), Singletons.ConstantLookup.Get(256608));
             this.label12.Name = Singletons.StringTable.LookupString(173991);
-            this.label12.ShadowAlign = (WebControl.WebLabel3D.ShadowAlign)Singletons.ConstantLookup.Get(256612);
+            this.label12.ShadowAlignment = (WebControl.WebLabel3D.ShadowAlign)Singletons.ConstantLookup.Get(256612);
             this.label12.Size = new System.Drawing.Size(Singletons.ConstantLookup.Get(256616), Singletons.ConstantLookup.Get(256620));
             this.label12.TabIndex = Singletons.ConstantLookup.Get(256624);
             this.label12.Text = Singletons.StringTable.LookupString(85069);

@@ -1131,7 +1131,7 @@ namespace LORDADOR
             this.lblTitle3D.Location = new Point(Num.ConstantLookup2(1611992), Num.ConstantLookup2(1611996));
             this.lblTitle3D.Margin = new Padding(Num.ConstantLookup2(1612000), Num.ConstantLookup2(1612004), Num.ConstantLookup2(1612008), Num.ConstantLookup2(1612012));
             this.lblTitle3D.Name = Str.LookupString(287620);
-            this.lblTitle3D.ShadowAlign = (WebControl.WebLabel3D.ShadowAlign)Num.ConstantLookup2(1612016);
+            this.lblTitle3D.ShadowAlignment = (WebControl.WebLabel3D.ShadowAlign)Num.ConstantLookup2(1612016);
             this.lblTitle3D.Size = new Size(Num.ConstantLookup2(1612020), Num.ConstantLookup2(1612024));
             this.lblTitle3D.TabIndex = Num.ConstantLookup2(1612028);
             this.lblTitle3D.Text = Str.LookupString(286701);

@@ -379,7 +379,7 @@ namespace LORDADOR
             TitleLabel.GradientColor = Color.Silver;
             TitleLabel.Location = new Point(13, 5);
             TitleLabel.Name = "lblDistrictGrid";
-            TitleLabel.ShadowAlign = WebLabel3D.ShadowAlign.BottomRight;
+            TitleLabel.ShadowAlignment = WebLabel3D.ShadowAlign.BottomRight;
             TitleLabel.Size = new Size(290, 31);
             TitleLabel.TabIndex = 29;
             TitleLabel.Text = "Unregistered Dealers Purchase";
