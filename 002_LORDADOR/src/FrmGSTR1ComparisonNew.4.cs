@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Singletons;
 using WebControlCS.WebDataGridView;
 using WebControlCSGST;
-using WebControlCSGST.TextBoxFilterCellType;
 using static WebsiteRegistration.WebGST.Dashboards.FrmComprisonModel;
 
 namespace LORDADOR

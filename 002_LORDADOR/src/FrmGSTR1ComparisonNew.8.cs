@@ -17,7 +17,6 @@ using LORDADOR.Entity.CommonData;
 using LORDADOR.Entity.InvoiceData;
 using LORDADOR.Connection.Constants;
 using LORDADOR.Entity.EInvClasses;
-using WebControlCS.WebDialogBox;
 using System.Data.SqlClient;
 using System.Security.Permissions;
 using GSTDAL.InvCommon;

@@ -10,7 +10,6 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using WebControl;
 using WebControlCS;
-using WebControlCS.ReoGrid;
 using WebControlCS.WebDataGridView;
 using Singletons;
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using WebControl;
-using WebControl.Bandwidth;
 using WebControlCS;
 using GSTBLL;
 using WebControlCS.WebDataGridView;

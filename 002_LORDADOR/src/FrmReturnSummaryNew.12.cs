@@ -6,7 +6,6 @@ using GSTAPIUtility;
 using GSTUtility;
 using Newtonsoft.Json.Linq;
 using System.Net.Http;
-using FormCont.Model;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using NPOI.SS.UserModel;

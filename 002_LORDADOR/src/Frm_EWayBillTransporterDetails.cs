@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using GSTBLL;
-using WebControl.helper;
 using WebtelException;
 using GSTUtility;
 using WebControl;

@@ -14,7 +14,6 @@ using GSTEntity;
 using GSTAPIUtility;
 using System.Diagnostics;
 using WebControlCSGST;
-using WebControlCSGST.WordControl;
 using Singletons;
 namespace LORDADOR
 {

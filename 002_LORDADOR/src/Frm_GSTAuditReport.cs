@@ -6,7 +6,6 @@ using System.IO;
 using System.Security.Policy;
 using System.Windows.Forms;
 using FormContCS;
-using FormContCS.Entity;
 using GSTAPIUtility;
 using GSTBLL;
 using GSTEntity;

@@ -18,7 +18,6 @@ using GSTBLL.Mst;
 using GSTBLL.VM;
 using GSTBLL.Util;
 using WebControlCSGST;
-using FormContCS.OddsFn;
 using Singletons;
 
 namespace LORDADOR

@@ -11,7 +11,6 @@ using DevExpress.XtraPrinting;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using WebControl.Themes;
 #endregion
 
 namespace LORDADOR

@@ -7,8 +7,6 @@ using System.Data;
 using WebControlCS;
 using WebControlCS.WebDataGridView;
 using System.Data.SqlClient;
-using FormContCS.SCUtility;
-using WebControlCS.IPTExcelCustomControl;
 using System.Data.OleDb;
 using System.Web.UI;
 using TBUtility;

@@ -1,5 +1,4 @@
 using FormContCS;
-using FormContCS.Class;
 using GSTBLL;
 using GSTBLL.GSTR2_IMPG;
 using GSTEntity;

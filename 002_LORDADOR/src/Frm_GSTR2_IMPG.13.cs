@@ -3,11 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 using WebControlCS.WebDataGridView;
 using WebControlCSGST;
-using WebControlCSGST.Definition.Factory;
 using GSTBLL;
 using GSTEntity;
 using GSTDALC.Definition;
-using WebControlCSGST.Definition;
 using WebtelException;
 using WebGSTUtil;
 

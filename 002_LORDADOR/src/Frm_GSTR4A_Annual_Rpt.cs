@@ -16,7 +16,6 @@ using System.IO.Compression;
 using Ionic.Zip;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
-using WebControlCS.WebDataGridView.Column;
 using unvell.ReoGrid.DataFormat;
 using WebtelDownload.Browser;
 using Singletons;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using GSTBLL;
 using GSTEntity;
-using WebControlCS.WebDataGrid;
 using WebControlCS.WebDataGridView;
 using WebControlCSGST;
 using WebtelDownload;

@@ -14,7 +14,6 @@ using GSTEntity;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using GSTBLL.ReportOperation;
-using GSTFormResizer.Class.Reports;
 using Singletons;
 
 namespace LORDADOR

@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using System.Drawing;
 using WebControl;
-using FormCont.BLL;
 using WebtelException;
 using System.IO;
 using Microsoft.Office.Interop.Excel;

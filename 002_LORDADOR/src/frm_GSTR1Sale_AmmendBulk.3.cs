@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using FormCont.Common;
 using GSTBLL;
 using GSTDALC;
 using GSTUtility;

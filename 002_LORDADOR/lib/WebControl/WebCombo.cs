@@ -185,6 +185,7 @@ namespace WebControl
         {
             Items.Clear();
             ItemData.Clear();
+            loadedTable = table;
             if (table == null) return;
             foreach (System.Data.DataRow row in table.Rows)
             {
@@ -192,6 +193,16 @@ namespace WebControl
                 ItemData.Add(table.Columns.Count > 1 ? Convert.ToString(row[1]) : Convert.ToString(row[0]));
             }
             ApplyAutoFormat();
+        }
+
+        private System.Data.DataTable loadedTable;
+
+        /// <summary>Shows the named column of the table that LoadRecords took as the items' text (the item data stay).</summary>
+        public void ColumnSelectText(string column)
+        {
+            if (loadedTable == null || !loadedTable.Columns.Contains(column)) return;
+            Items.Clear();
+            foreach (System.Data.DataRow row in loadedTable.Rows) Items.Add(Convert.ToString(row[column]));
         }
 
         /// <summary>Leaves the combo for the next control in the tab order.</summary>

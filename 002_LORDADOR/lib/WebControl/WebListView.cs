@@ -49,6 +49,8 @@ namespace WebControl
         public bool ShowHorizontalScroll { get { return Scrollable; } set { Scrollable = value || View == View.Details; } }
 
         /// <summary>The column whose text goes to TargetControl when an item is activated.</summary>
+        /// <summary>The list itself (forms reach its columns through it).</summary>
+        public ListView ListView { get { return this; } }
         public int DisplayColumn { get; set; }
         public Control TargetControl { get; set; }
         public Control TargetTextBox { get { return TargetControl; } set { TargetControl = value; } }

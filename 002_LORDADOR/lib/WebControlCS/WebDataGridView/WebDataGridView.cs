@@ -30,6 +30,23 @@ namespace WebControlCS.WebDataGridView
         public object ListToFill { get; set; }
         public object IndexOfModifiedField { get; set; }
 
+        /// <summary>Removes every row; the columns stay.</summary>
+        public void ClearRow()
+        {
+            Rows.Clear();
+        }
+
+        /// <summary>The number of rows (the new row aside); setting it empties the grid and gives it that many blank rows, to be filled by index.</summary>
+        public int TotalRecords
+        {
+            get { return Rows.Count - (AllowUserToAddRows ? 1 : 0); }
+            set
+            {
+                Rows.Clear();
+                if (value > 0) Rows.Add(value);
+            }
+        }
+
         /// <summary>
         /// The maker's look: bold headers, light alternate rows, numbers right-aligned with two places,
         /// dates dd/MM/yyyy.
