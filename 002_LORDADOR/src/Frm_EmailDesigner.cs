@@ -15,6 +15,7 @@ using GSTAPIUtility;
 using System.Diagnostics;
 using WebControlCSGST;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     /// <summary>
