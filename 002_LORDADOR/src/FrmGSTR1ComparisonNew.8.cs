@@ -19,7 +19,6 @@ using LORDADOR.Connection.Constants;
 using LORDADOR.Entity.EInvClasses;
 using System.Data.SqlClient;
 using System.Security.Permissions;
-using GSTDAL.InvCommon;
 namespace LORDADOR
 {
     public partial class FrmGSTR1ComparisonNew : Form

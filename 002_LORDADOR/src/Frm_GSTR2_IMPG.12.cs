@@ -1,6 +1,5 @@
 using FormContCS;
 using GSTBLL;
-using GSTBLL.GSTR2_IMPG;
 using GSTEntity;
 using System;
 using System.Drawing;

@@ -5,7 +5,6 @@ using WebControlCS.WebDataGridView;
 using WebControlCSGST;
 using GSTBLL;
 using GSTEntity;
-using GSTDALC.Definition;
 using WebtelException;
 using WebGSTUtil;
 
