@@ -1066,7 +1066,7 @@ namespace LORDADOR
             MyToolTip.ToolTipTitle = null;
             MyToolTip.MaxWidth = 300;
             this.CmbPayMode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.CmbPayMode.AutoCompleteMode = WebControl.WebCombo.AUTOFORMAT_SETTINGS.LowerCase;
+            this.CmbPayMode.AutoFormat = WebControl.WebCombo.AUTOFORMAT_SETTINGS.LowerCase;
             this.CmbPayMode.BackColor = System.Drawing.Color.White;
             this.CmbPayMode.ToolTip = MyToolTip;
             this.CmbPayMode.ComboDropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;

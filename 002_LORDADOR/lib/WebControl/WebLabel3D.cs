@@ -56,7 +56,7 @@ namespace WebControl
         public bool No3D { get { return !ShowShadow; } set { ShowShadow = !value; } }
         public bool BlurText { get; set; }
         public bool Enable3D { get { return ShowShadow; } set { ShowShadow = value; } }
-        public bool Shadow { get { return ShowShadow; } set { ShowShadow = value; } }
+        public ShadowAlign Shadow { get { return ShadowAlignment; } set { ShadowAlignment = value; } }
 
         public Color GradientStartColor { get { return gradientStart; } set { gradientStart = value; Invalidate(); } }
         public Color GradientColor1 { get { return GradientStartColor; } set { GradientStartColor = value; } }
