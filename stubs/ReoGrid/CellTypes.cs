@@ -133,4 +133,44 @@ namespace unvell.ReoGrid.CellTypes
             return true;
         }
     }
+
+    /// <summary>A cell that drops a list of its candidates down on a click; the picked item becomes the cell's value.</summary>
+    public class DropdownListCell : CellBody
+    {
+        public DropdownListCell() { }
+        public DropdownListCell(System.Collections.Generic.IEnumerable<object> candidates) { if (candidates != null) Items.AddRange(candidates); }
+
+        /// <summary>The candidates shown in the list.</summary>
+        public System.Collections.Generic.List<object> Items { get; } = new System.Collections.Generic.List<object>();
+        public int DropdownWidth { get; set; }
+        public int DropdownHeight { get; set; } = 200;
+        public object SelectedItem => Cell?.Data;
+        public event EventHandler SelectedItemChanged;
+
+        internal override bool Editable => false;
+
+        /// <summary>Puts the item into the cell and raises SelectedItemChanged.</summary>
+        public void SelectItem(object item)
+        {
+            if (Cell == null) return;
+            Cell.Data = item;
+            SelectedItemChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        internal override bool OnMouseDown(CellMouseEventArgs e)
+        {
+            if (Cell.IsReadOnly || Cell.Worksheet.HasSettings(WorksheetSettings.Edit_Readonly)) return false;
+            var control = Cell.Worksheet.control;
+            if (control == null) return false;
+            var r = control.GetCellBounds(Cell.Row, Cell.Column);
+            var list = new ListBox { IntegralHeight = false, Width = Math.Max(r.Width, DropdownWidth), Height = DropdownHeight };
+            list.Items.AddRange(Items.ToArray());
+            if (Cell.Data != null) list.SelectedItem = Items.Find(i => Equals(Convert.ToString(i), Convert.ToString(Cell.Data)));
+            var drop = new ToolStripDropDown { Padding = Padding.Empty };
+            drop.Items.Add(new ToolStripControlHost(list) { Padding = Padding.Empty });
+            list.Click += (o, a) => { if (list.SelectedItem != null) SelectItem(list.SelectedItem); drop.Close(); };
+            drop.Show(control, new System.Drawing.Point(r.Left, r.Bottom));
+            return true;
+        }
+    }
 }
