@@ -4,7 +4,7 @@ namespace LORDADOR
     /// txval and Rate read 0 when unset, while the tax amounts are nullable. A sum such as txval
     /// plus Igst is therefore null whenever Igst is null, e.g. 500 plus null gives null.
     /// </summary>
-    public class ANX1_B2c_Item
+    public partial class ANX1_B2c_Item
     {
         #region variable
 

@@ -4,7 +4,7 @@ namespace LORDADOR
     /// Line item for Annex1Import. Amounts are nullable: null means not supplied and is kept apart
     /// from 0. A total built with + becomes null if any term is null.
     /// </summary>
-    public class ANX1_Imp_Item
+    public partial class ANX1_Imp_Item
     {
         /// <summary>
         /// itm_det.hsn_cd

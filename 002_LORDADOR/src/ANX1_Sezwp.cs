@@ -94,7 +94,7 @@ namespace LORDADOR
     /// <summary>
     /// A with-payment document plus its items and the service's error details.
     /// </summary>
-    public class ANX1_Sezwp_Doc
+    public partial class ANX1_Sezwp_Doc
     {
         /// <summary>
         /// Nullable, so a missing diffprcnt stays null and is not confused with 0, unlike the
@@ -190,7 +190,7 @@ namespace LORDADOR
     /// <summary>
     /// One supplier's with-payment documents; Documents is null until assigned or deserialized.
     /// </summary>
-    public class SezWithPaymentSupplier
+    public partial class SezWithPaymentSupplier
     {
         private string supplierGstin;
         private List<ANX1_Sezwp_Doc> documents;

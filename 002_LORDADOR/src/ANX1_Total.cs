@@ -7,7 +7,7 @@ namespace LORDADOR
     /// rather than empty. A section never assigned stays null, and code that reads it must check
     /// for null before enumerating or adding.
     /// </summary>
-    public class ANX1_Total
+    public partial class ANX1_Total
     {
         #region variable
 

@@ -4,7 +4,7 @@ namespace LORDADOR
 	/// Reverse-charge line item. txval is a plain double, so it is 0 when unset, while rate and the
 	/// tax amounts are nullable and stay null. Totals must treat null and 0 separately.
 	/// </summary>
-	public class ANX1_Rev_Item
+	public partial class ANX1_Rev_Item
 	{
 		/// <summary>
 		///      itm_det.hsn_cd

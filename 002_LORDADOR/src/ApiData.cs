@@ -59,7 +59,7 @@ namespace LORDADOR
         /// here parses or range-checks them. ComputationHtml is carried as raw text with no
         /// encoding applied.
         /// </summary>
-        public class ComputationRequestData
+        public partial class ComputationRequestData
         {
             private string _computationHtml;
             private string _dYear;

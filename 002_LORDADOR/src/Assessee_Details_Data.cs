@@ -4,7 +4,7 @@ namespace LORDADOR
     /// Taxpayer details for one return period. Every value, dates and flags included, is a string
     /// with no parsing or checks, so null and empty pass through unchanged.
     /// </summary>
-    public class Assessee_Details_Data
+    public partial class Assessee_Details_Data
     {
         private string taxpayerGstin;
 

@@ -26,7 +26,7 @@ namespace LORDADOR
     /// spreads null: txval 1000 plus a null Igst gives null, not 1000. Use GetValueOrDefault or a
     /// null check when totalling. Rate is not nullable and reads 0 when unset.
     /// </summary>
-    public class ANX1_B2b_Item
+    public partial class ANX1_B2b_Item
     {
         #region variable
 
@@ -62,7 +62,7 @@ namespace LORDADOR
     /// One outward document for a counterparty. items, OriginalDocument and errorDetails are null
     /// until assigned. DifferentialPercent is nullable, so an absent value stays distinct from 0.
     /// </summary>
-    public class ANX1_B2b_Doc
+    public partial class ANX1_B2b_Doc
     {
         #region variable
 
@@ -115,7 +115,7 @@ namespace LORDADOR
     /// Groups documents under one Ctin. Nothing here prevents two suppliers with the same Ctin, and
     /// Documents is null until assigned.
     /// </summary>
-    public class B2bSupplier
+    public partial class B2bSupplier
     {
         #region variable
 

@@ -12,7 +12,7 @@ namespace LORDADOR
     /// IsDiffCess_org. Setters never copy one into the other, so loading a row must fill both sets.
     /// Editing the current values leaves the originals untouched.
     /// </summary>
-    public class B2csaSaleRegisterList : BaseObjectClone
+    public partial class B2csaSaleRegisterList : BaseObjectClone
     {
         /// <summary>
         /// Id, AssesseID, PremiseId, TxnID, UnitCode and the status flags have no _org twin. They

@@ -6,7 +6,7 @@ namespace LORDADOR
     /// One row of the comparison. Every amount is held as text, so any summing or difference must
     /// first parse these values.
     /// </summary>
-    public class Class3Bvs3bvsAcct
+    public partial class Class3Bvs3bvsAcct
     {
         /// <summary>
         /// Each source (3B, 2B, Acct) has the same four tax heads plus a total, and the properties

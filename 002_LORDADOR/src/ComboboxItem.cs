@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-   public class ComboboxItem
+   public partial class ComboboxItem
     {
         private string text = null;
         private object value = null;

@@ -3,7 +3,7 @@ namespace LORDADOR
     /// <summary>
     /// Pairs an error message and code with the MainItc04 they belong to. All three start null.
     /// </summary>
-    public class ErrorReport
+    public partial class ErrorReport
     {
         MainItc04 itc04Return;
         string errorMessage;

@@ -95,7 +95,7 @@ namespace LORDADOR
     /// Holds one e-invoice return response: period, status and HTTP code, parsed data, error parts,
     /// raw JSON text and bytes, token and request header.
     /// </summary>
-    public class E_InvoiceTotal
+    public partial class E_InvoiceTotal
     {
         string _retperiod;
         int _httpStatusCode;
@@ -127,7 +127,7 @@ namespace LORDADOR
     /// JsonProperty maps the short JSON keys to longer property names. Properties can be renamed
     /// freely, but changing the attribute strings breaks reading the JSON.
     /// </summary>
-    public class GSTR1Einv_Data
+    public partial class GSTR1Einv_Data
     {
         string _gstin;
         string _fp;

@@ -12,7 +12,7 @@ using Microsoft.VisualBasic;
 
 namespace LORDADOR
 {
-	public class FrmCrDbDetails : Form
+	public partial class FrmCrDbDetails : Form
 	{
 		private Computation_BLL objNoteBLL;
 		private WebtelException.WebtelException objEx;

@@ -8,7 +8,7 @@ using WebControl;
 
 namespace LORDADOR
 {
-    public class FrmSelect2AOption : Form
+    public partial class FrmSelect2AOption : Form
     {
         public FrmSelect2AOption()
         {

@@ -14,7 +14,7 @@ using StringTable = Singletons.StringTable;
 
 namespace LORDADOR
 {
-    public class FrmTallyParty : Form
+    public partial class FrmTallyParty : Form
     {
 
         #region     //Varibales

@@ -14,7 +14,7 @@ namespace LORDADOR
     /// <summary>
     ///  Frm_AdjustmentOfITC Form
     /// </summary>
-    public class Frm_AdjustmentOfITC : Form
+    public partial class Frm_AdjustmentOfITC : Form
     {
         #region Private Field Section
 

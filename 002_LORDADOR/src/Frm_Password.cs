@@ -16,7 +16,7 @@ using System.Net.Http;
 
 namespace LORDADOR
 {
-    public class Frm_Password : Form
+    public partial class Frm_Password : Form
     {
         private string FormName = null;
         private string CustomKey = null;

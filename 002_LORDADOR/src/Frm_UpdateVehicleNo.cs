@@ -20,7 +20,7 @@ namespace LORDADOR
     /// 1 sends each bill to the service. Run status 3 records the change and writes bulk request
     /// files.
     /// </summary>
-    public class Frm_UpdateVehicleNo : Form
+    public partial class Frm_UpdateVehicleNo : Form
     {
         /// <summary>
         /// Holds 1 road, 2 rail, 3 air or 4 ship, the same numbers stored as transmode_id. It stays

@@ -8,7 +8,7 @@ namespace LORDADOR
     /// being compared. The remaining fields hold the match result, the status and the follow-up
     /// action. It implements IDisposable, but disposing only records a flag.
     /// </summary>
-    public class GSTR4AReconcile : BaseObjectClone, IDisposable
+    public partial class GSTR4AReconcile : BaseObjectClone, IDisposable
     {
         private string _PartyGSTIN;
         private string _PartyName;

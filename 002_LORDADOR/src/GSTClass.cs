@@ -6,7 +6,7 @@ namespace LORDADOR
     /// <summary>
     /// Plain field holder with no checks: unset strings stay null and unset amounts stay zero.
     /// </summary>
-    public class GSTClass
+    public partial class GSTClass
     {
         public long ID;
         public long ChildID;

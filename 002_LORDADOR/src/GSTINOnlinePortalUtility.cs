@@ -426,7 +426,7 @@ namespace LORDADOR
     /// Root of the TDS/TCS response: status plus data.summary. Property names match the JSON keys
     /// for Newtonsoft.
     /// </summary>
-    public class GSTR2XTdsTcsNew
+    public partial class GSTR2XTdsTcsNew
     {
         int _status;
         TdsTcsData _data;

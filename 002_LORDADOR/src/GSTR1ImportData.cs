@@ -12,7 +12,7 @@ namespace LORDADOR
     /// DateTime.MinValue, so a zero count alone does not show that a section was imported and found
     /// empty.
     /// </summary>
-    public class GSTR1ImportData
+    public partial class GSTR1ImportData
     {
         #region Public Static Variables
         public static List<GSTR1ImportData> ImportList = new List<GSTR1ImportData>()

@@ -9,7 +9,7 @@ namespace LORDADOR
     /// amounts, flags, financial year and premise. This class stores values only and compares
     /// nothing itself.
     /// </summary>
-    public class GSTR2AReconcile:BaseObjectClone,IDisposable
+    public partial class GSTR2AReconcile:BaseObjectClone,IDisposable
     {
         #region Private Variables
 

@@ -7,7 +7,7 @@ namespace LORDADOR
     /// RecordCount is set apart from Parties, so it can differ from Parties.Count. Parties is null
     /// until assigned.
     /// </summary>
-    public class GSTR2A_PartyList
+    public partial class GSTR2A_PartyList
     {
         private int recordCount;
 

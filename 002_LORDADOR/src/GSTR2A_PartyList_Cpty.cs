@@ -6,7 +6,7 @@ namespace LORDADOR
     /// One counterparty entry. RecordCount is a stored number, not counted from any list here, and
     /// it starts at 0.
     /// </summary>
-    public class GSTR2A_PartyList_Cpty
+    public partial class GSTR2A_PartyList_Cpty
     {
         private string gstin;
 

@@ -4,7 +4,7 @@ namespace LORDADOR
     /// Plain public fields with no checks. Unset strings stay null and unset numbers stay zero, so
     /// a missing amount looks the same as a real zero.
     /// </summary>
-    public class GSTRClass
+    public partial class GSTRClass
     {
         /// <summary>
         /// b2b,b2ba

@@ -5,7 +5,7 @@ namespace LORDADOR
 {
     [Serializable]
     [DataContract]
-    public class GST_R2R2A_Report_Qry
+    public partial class GST_R2R2A_Report_Qry
     {
         public GST_R2R2A_Report_Qry()
         {

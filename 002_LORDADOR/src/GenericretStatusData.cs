@@ -4,7 +4,7 @@ namespace LORDADOR
     /// Monthid, Fyear, ShowYear and returnPrd are independent; nothing keeps them consistent, and
     /// the ints default to 0 with no range check.
     /// </summary>
-    public class GenericretStatusData
+    public partial class GenericretStatusData
     {
         private int _monthid;
 

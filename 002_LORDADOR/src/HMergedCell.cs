@@ -10,7 +10,7 @@ namespace LORDADOR
 /// Each cell from LeftColumn to RightColumn paints its own slice of one centred text, so the span
 /// reads as a single cell.
 /// </summary>
-public class HMergedCell : DataGridViewTextBoxCell
+public partial class HMergedCell : DataGridViewTextBoxCell
 {
   private int leftColumn;
   private int rightColumn;

@@ -279,7 +279,7 @@ namespace LORDADOR
     /// Groups the refund and demand details. Each reference property stays null until assigned, so
     /// callers must check it before reading amounts through it.
     /// </summary>
-    public class Table15
+    public partial class Table15
     {
         /// <summary>
         /// Stored as given. Nothing in this class computes it or checks it against the other

@@ -8,7 +8,7 @@ namespace LORDADOR
     /// Holds one amount per tax head. JsonProperty fixes the wire keys (iamt, camt, samt, csamt),
     /// so the C# property names can be renamed without changing the JSON.
     /// </summary>
-    public class Rule39
+    public partial class Rule39
     {
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace LORDADOR
     /// Same shape and keys as Rule39. The types are separate, so a value of one cannot be assigned
     /// where the other is expected.
     /// </summary>
-    public class Rule42
+    public partial class Rule42
     {
 
         decimal _iamt;
@@ -70,7 +70,7 @@ namespace LORDADOR
         public decimal CessAmount { get { return _csamt; } set { _csamt = value; } }
     }
 
-    public class Rule43
+    public partial class Rule43
     {
 
         decimal _iamt;
@@ -124,7 +124,7 @@ namespace LORDADOR
     /// Carries only central and state amounts. With default settings, any iamt or csamt in the
     /// incoming JSON is skipped and is never written back out.
     /// </summary>
-    public class RevslTran1
+    public partial class RevslTran1
     {
 
         decimal _camt;
@@ -144,7 +144,7 @@ namespace LORDADOR
     /// <summary>
     /// Same two-field shape as RevslTran1. Extra keys are dropped in the same way.
     /// </summary>
-    public class RevslTran2
+    public partial class RevslTran2
     {
 
         decimal _camt;
@@ -164,7 +164,7 @@ namespace LORDADOR
     /// Description defaults to null. With default serializer settings it is written as "desc": null
     /// rather than left out.
     /// </summary>
-    public class Other2
+    public partial class Other2
     {
         string _desc;
         decimal _iamt;
@@ -195,7 +195,7 @@ namespace LORDADOR
     /// Only stores the values it is given. Nothing in this type adds up the other Table7 sections,
     /// so whoever fills it must keep it in step with them.
     /// </summary>
-    public class TotItcRevd
+    public partial class TotItcRevd
     {
 
         decimal _iamt;
@@ -223,7 +223,7 @@ namespace LORDADOR
     /// <summary>
     /// Stored as given, like TotItcRevd. No amount here is computed from the other sections.
     /// </summary>
-    public class NetItcAval
+    public partial class NetItcAval
     {
 
         decimal _iamt;
@@ -254,7 +254,7 @@ namespace LORDADOR
     /// revsl_tran1, other, tot_itc_revd and net_itc_aval must keep that spelling, or the emitted
     /// keys change. On read, Json.NET falls back to a case-insensitive name match.
     /// </summary>
-    public class Table7
+    public partial class Table7
     {
 
         /// <summary>
@@ -372,7 +372,7 @@ namespace LORDADOR
         public decimal CessAmount { get { return _csamt; } set { _csamt = value; } }
     }
     
-    public class ItcInwdSupp
+    public partial class ItcInwdSupp
     {
         decimal _iamt;
 
@@ -396,7 +396,7 @@ namespace LORDADOR
         public decimal CessAmount { get { return _csamt; } set { _csamt = value; } }
     }
 
-    public class ItcNtAvaild
+    public partial class ItcNtAvaild
     {
         decimal _iamt;
 
@@ -420,7 +420,7 @@ namespace LORDADOR
         public decimal CessAmount { get { return _csamt; } set { _csamt = value; } }
     }
 
-    public class ItcNtEleg
+    public partial class ItcNtEleg
     {
         decimal _iamt;
 
@@ -444,7 +444,7 @@ namespace LORDADOR
         public decimal CessAmount { get { return _csamt; } set { _csamt = value; } }
     }
 
-    public class IogTaxpaid
+    public partial class IogTaxpaid
     {
         decimal _iamt;
 
@@ -469,7 +469,7 @@ namespace LORDADOR
     }
 
 
-    public class IogItcAvaild
+    public partial class IogItcAvaild
     {
         decimal _iamt;
 
@@ -493,7 +493,7 @@ namespace LORDADOR
         public decimal CessAmount { get { return _csamt; } set { _csamt = value; } }
     }
 
-    public class IogItcNtavaild
+    public partial class IogItcNtavaild
     {
         decimal _iamt;
 

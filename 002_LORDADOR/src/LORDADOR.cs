@@ -21,7 +21,7 @@ namespace LORDADOR
     /// field not filled stays null, so code that sums, compares or sorts amounts has to parse them
     /// first.
     /// </summary>
-    public class EInvoiceReconcile
+    public partial class EInvoiceReconcile
     {
         private long _SNO;
 

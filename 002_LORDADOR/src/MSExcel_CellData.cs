@@ -9,7 +9,7 @@ namespace LORDADOR
     /// no bold weight, vertical alignment None, white back colour, black fore colour, Text format,
     /// column index 0 and no merge.
     /// </summary>
-    public class MSExcel_CellData
+    public partial class MSExcel_CellData
     {
         /// <summary>
         /// This is the only constructor that sets horizontal alignment to General and the font to

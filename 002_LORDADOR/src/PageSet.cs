@@ -4,7 +4,7 @@ namespace LORDADOR
   /// Plain paging counters with no checks. Each starts at zero, the int default, and any value is
   /// accepted, negatives included.
   /// </summary>
-  public class PageSet
+  public partial class PageSet
   {
     private int prvConnt;
     private int lastIdx;

@@ -9,7 +9,7 @@ namespace LORDADOR
     /// available amounts and the 2A/2B amounts therefore hold exactly what the caller assigned,
     /// including negative amounts and null text.
     /// </summary>
-    public class PartywisePurchageSummary : BaseObjectClone, IDisposable
+    public partial class PartywisePurchageSummary : BaseObjectClone, IDisposable
     {
         private string tinNo;
         private string partyName;

@@ -9,7 +9,7 @@ namespace LORDADOR
     /// Nothing checks that the amounts agree with each other, that rates lie in any range, or that
     /// required fields are present.
     /// </summary>
-    public class PartywiseSaleSummary : BaseObjectClone, IDisposable
+    public partial class PartywiseSaleSummary : BaseObjectClone, IDisposable
     {
         /// <summary>
         /// The long ids default to 0 when unset. A row cannot tell a real id of 0 apart from one
@@ -852,7 +852,7 @@ namespace LORDADOR
     /// This holds one message with a row number for reporting the results of a spreadsheet export.
     /// Both values are stored exactly as given.
     /// </summary>
-    public class ExportToExcel : BaseObjectClone
+    public partial class ExportToExcel : BaseObjectClone
     {
         string message;
         int rowIndex;

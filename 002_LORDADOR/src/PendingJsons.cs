@@ -5,7 +5,7 @@ namespace LORDADOR
     /// <summary>
     /// No constructor, so ReturnPd starts null and every field must be set explicitly.
     /// </summary>
-    public class PendingJsons
+    public partial class PendingJsons
     {
         // Fields
         public int Fyear;

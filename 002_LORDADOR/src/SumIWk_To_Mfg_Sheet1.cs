@@ -4,7 +4,7 @@ namespace LORDADOR
     /// One row of the first summary sheet. Unlike the other three sheets, it carries a taxable
     /// value and tax rates instead of loss or waste figures.
     /// </summary>
-    public class SumIWk_To_Mfg_Sheet1
+    public partial class SumIWk_To_Mfg_Sheet1
     {
         private string _GSTINJobWorker;
         private string _PartyName;
@@ -55,7 +55,7 @@ namespace LORDADOR
     /// Second summary sheet. Each row pairs the ByPrin challan number and date with the ByJW
     /// challan number and date for the same goods.
     /// </summary>
-    public class SumIWk_To_Mfg_Sheet2
+    public partial class SumIWk_To_Mfg_Sheet2
     {
         private string _GSTINJobWorker;
         private string _PartyName;
@@ -95,7 +95,7 @@ namespace LORDADOR
     /// Third sheet. It has the same fields as the second, with ByJW_CDetNo and ByJW_CDetDate in
     /// place of the ByJW challan pair. Keep the shared columns in step when changing either class.
     /// </summary>
-    public class SumIWk_To_Mfg_Sheet3
+    public partial class SumIWk_To_Mfg_Sheet3
     {
         private string _GSTINJobWorker;
         private string _PartyName;
@@ -130,7 +130,7 @@ namespace LORDADOR
     /// Fourth sheet, same layout again. InvDetByPrin_No and InvDetByPrin_Date take the place of the
     /// second document pair. Quantities default to 0 like the other sheets.
     /// </summary>
-    public class SumIWk_To_Mfg_Sheet4
+    public partial class SumIWk_To_Mfg_Sheet4
     {
         private string _GSTINJobWorker;
         private string _PartyName;

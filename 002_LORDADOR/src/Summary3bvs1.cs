@@ -4,7 +4,7 @@ namespace LORDADOR
     /// Each tax head has a 3B amount and a 1 amount for the same Particular row; any amount never
     /// set stays 0.
     /// </summary>
-    public class Summary3bvs1
+    public partial class Summary3bvs1
     {
         public string Particular { get; set; }
         public decimal TaxableValue3B { get; set; }

@@ -5,7 +5,7 @@ namespace LORDADOR
     /// until a caller assigns it, so readers must null-check a section before reaching its nested
     /// amounts.
     /// </summary>
-    public class Table5
+    public partial class Table5
     {
         /// <summary>
         /// Stored exactly as given. Nothing here computes it or refreshes it when a section is

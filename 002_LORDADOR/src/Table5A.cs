@@ -6,7 +6,7 @@ namespace LORDADOR
     /// Groups items under one counterparty GSTIN and state code, with a flag and error message.
     /// items starts null, so assign a list before adding to it.
     /// </summary>
-    public class Table5A
+    public partial class Table5A
     {
         string counterpartyGstin;
         string jobWorkStateCode;

@@ -5,7 +5,7 @@ namespace LORDADOR
     /// <summary>
     /// Groups Item2 rows under one ctin.
     /// </summary>
-    public class Table5B
+    public partial class Table5B
     {
         private string _ctin;
         private string _jw_stcd;

@@ -5,7 +5,7 @@ namespace LORDADOR
     /// <summary>
     /// Groups Item3 rows under one ctin.
     /// </summary>
-    public class Table5C
+    public partial class Table5C
     {
         private string _ctin;
         private string _jw_stcd;

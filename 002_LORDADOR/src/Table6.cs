@@ -6,7 +6,7 @@ namespace LORDADOR
     /// Credit summary with three row lists, one goods import list, and single objects for the rest.
     /// All of them, and chksum, are null on a new instance.
     /// </summary>
-    public class Table6
+    public partial class Table6
     {
         private string checksum; 
         private ItcSummary itcThreeB; 

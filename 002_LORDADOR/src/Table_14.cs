@@ -154,7 +154,7 @@ namespace LORDADOR
     /// code that walks every property must tolerate absent heads. chksum is kept as given and does
     /// not follow changes to the figures.
     /// </summary>
-    public class Table14
+    public partial class Table14
     {
         #region Data
         private string chksum_14;

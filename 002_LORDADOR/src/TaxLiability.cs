@@ -10,7 +10,7 @@ namespace LORDADOR
     /// split into IGST, CGST, SGST and cess. No setter validates, so every decimal stays 0 and
     /// every string null until assigned.
     /// </summary>
-    public class TaxLiability
+    public partial class TaxLiability
     {
         private long _id;
         private decimal _partyID;

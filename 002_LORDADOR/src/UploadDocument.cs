@@ -14,7 +14,7 @@ using WebtelException;
 
 namespace LORDADOR
 {
-	public class UploadDocument : Form
+	public partial class UploadDocument : Form
 	{
 		private int fileSize;
 

@@ -187,7 +187,7 @@ namespace LORDADOR
     /// Statement for one taxpayer over FromDate to ToDate. The range bounds are plain strings and
     /// are not validated or ordered.
     /// </summary>
-    public class cashledger
+    public partial class cashledger
     {
         string fromDate;
         string toDate;

@@ -8,7 +8,7 @@ namespace LORDADOR
     /// Plain holder for one filing's status, date and amounts. The setters store whatever they are
     /// given, so any sign, range or format rules fall to the callers.
     /// </summary>
-    public class clsFilingData
+    public partial class clsFilingData
     {
         private long premId;
         /// <summary>

@@ -5,7 +5,7 @@ namespace LORDADOR
     /// start at zero, unlike PartywisePurchageSummary2A. Equals is not overridden, so Distinct
     /// compares by reference unless AdvanceTaxRegisterComparer is passed.
     /// </summary>
-    public class cls_AdvanceTaxRegister
+    public partial class cls_AdvanceTaxRegister
     {
         private string _State;
         private string _Tin;

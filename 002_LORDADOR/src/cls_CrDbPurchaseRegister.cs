@@ -9,7 +9,7 @@ namespace LORDADOR
     /// must be kept by whoever fills the row. A new instance starts with null strings, zero numbers
     /// and a null AspdValue.
     /// </summary>
-    public class cls_CrDbPurchaseRegister : BaseObjectClone
+    public partial class cls_CrDbPurchaseRegister : BaseObjectClone
     {
         /// <summary>
         /// String fields start as null, not empty, so test for null before calling string members

@@ -5,7 +5,7 @@ namespace LORDADOR
     /// directly, with no validation, trimming or conversion. Values are stored exactly as set, and
     /// setting one property never changes another.
     /// </summary>
-    public class cls_CreditDebitNoteRegister : Class.Computation.Basecomparer
+    public partial class cls_CreditDebitNoteRegister : Class.Computation.Basecomparer
     {
         string _TINNo, _PartyName, _SupplyType, _POS, _NoteType, _NoteNum, _Crdbdate, _Reasoncode, _PreGSTRegime, _ReverseCharge, _InvoiceNo, _InvoiceDate, _ActionFlag, _chksum, _State,
              _EcomGSTIN, _VoucherNo, _VoucherDate, _PartyUIN, _ItemName, _ItemHead, _PartyCode, _PartyUnitCode, _UnitCode;

@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 
 namespace LORDADOR
 {
-    public class cls_Error : GSTUtility.BaseObjectClone
+    public partial class cls_Error : GSTUtility.BaseObjectClone
     {
         private string _Cell;
 

@@ -10,7 +10,7 @@ namespace LORDADOR
     /// or recomputes anything. A new instance holds zero amounts and rates, zero flags and null
     /// strings until a caller fills it.
     /// </summary>
-    public class cls_HSN_summary_outwardsupplies
+    public partial class cls_HSN_summary_outwardsupplies
     {
         long _id;
         long _gstinid;

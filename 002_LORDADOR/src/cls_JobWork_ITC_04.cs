@@ -12,7 +12,7 @@ namespace LORDADOR
     /// One job-work challan item row, with party, challan, quantity, value and rates. The challan
     /// date is kept as text, so nothing here checks its format.
     /// </summary>
-    public class cls_JobWork_ITC_04
+    public partial class cls_JobWork_ITC_04
     {
         private string _GSTIN;
 

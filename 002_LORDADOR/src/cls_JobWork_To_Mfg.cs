@@ -4,7 +4,7 @@ namespace LORDADOR
     /// A plain holder for one job-work entry. Setters store values as given, with no trimming or
     /// format or range checks.
     /// </summary>
-    public class cls_JobWork_To_Mfg
+    public partial class cls_JobWork_To_Mfg
     {
         string gstin;
         string state;

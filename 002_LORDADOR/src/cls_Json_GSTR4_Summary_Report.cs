@@ -16,7 +16,7 @@ namespace LORDADOR
     /// stored apart and nothing recomputes one from the other. A row with TaxableValue 1000 and
     /// CGSTRate 9 can hold any CGSTValue.
     /// </summary>
-    public class GSTR4PartywisePurchaseSummary
+    public partial class GSTR4PartywisePurchaseSummary
     {
         #region AtributeDeclaration
 

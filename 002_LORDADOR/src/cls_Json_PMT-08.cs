@@ -10,7 +10,7 @@ namespace LORDADOR
     /// </summary>
     [Serializable]
     [DataContract]
-    public class Json_CMP08
+    public partial class Json_CMP08
     {
         public Json_CMP08()
         {

@@ -22,7 +22,7 @@ using Singletons;
 
 namespace LORDADOR
 {
-    public class frm_AssesseeList : Form
+    public partial class frm_AssesseeList : Form
     {
         public frm_AssesseeList()
         {

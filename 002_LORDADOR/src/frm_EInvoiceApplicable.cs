@@ -13,7 +13,7 @@ using System.Data.Odbc;
 using WebControl;
 
 namespace LORDADOR {
-    public class frm_EInvoiceApplicable:Form {
+    public partial class frm_EInvoiceApplicable:Form {
         private double d_param_wgst_asseeseeId;
         private double d_param_wgst_premiseId;
         private int i_param_finyear;

@@ -133,7 +133,7 @@ namespace LORDADOR
     /// Same five amounts as B2cSummary, kept in a separate type so it cannot be swapped with
     /// another section by mistake.
     /// </summary>
-    public class Deemed
+    public partial class Deemed
     {
         private decimal _txval;
         private decimal _iamt;
@@ -308,7 +308,7 @@ namespace LORDADOR
         }
     }
 
-    public class AmdPos
+    public partial class AmdPos
     {
         private decimal _txval;
         private decimal _iamt;
@@ -347,7 +347,7 @@ namespace LORDADOR
     /// Any value is accepted here, positive or negative. A caller that combines this with AmdPos
     /// has to apply whatever sign convention it relies on.
     /// </summary>
-    public class AmdNeg
+    public partial class AmdNeg
     {
         private decimal _txval;
         private decimal _iamt;
@@ -388,7 +388,7 @@ namespace LORDADOR
     /// 0.30, where double would not. A sum past about 7.9e28 throws OverflowException rather than
     /// wrapping.
     /// </summary>
-    public class SubTotalAG
+    public partial class SubTotalAG
     {
         private decimal _txval;
         private decimal _iamt;
@@ -503,7 +503,7 @@ namespace LORDADOR
     /// types even where their members match, so one cannot be assigned to another's property;
     /// moving figures between them means copying each amount.
     /// </summary>
-    public class Table4
+    public partial class Table4
     {
         private string _chksum;
         private B2cSummary _b2c;

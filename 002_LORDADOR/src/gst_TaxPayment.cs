@@ -7,7 +7,7 @@ namespace LORDADOR
     /// the figures agree with each other: the per-head parts and the in-cash amount are stored
     /// exactly as set.
     /// </summary>
-    public class gst_TaxPayment
+    public partial class gst_TaxPayment
     {
 
         private string month;
@@ -135,7 +135,7 @@ namespace LORDADOR
     /// One row of inter-state supply totals. Pos is free text, so nothing here enforces a valid
     /// place of supply.
     /// </summary>
-    public class detailsofinterstatesupplies
+    public partial class detailsofinterstatesupplies
     {
         private string particular;
         private string pos;
@@ -156,7 +156,7 @@ namespace LORDADOR
     /// One credit or debit note amount for a year, month and type. DrCr is a plain string and is
     /// not limited to fixed values here.
     /// </summary>
-    public class CreditDebitNote
+    public partial class CreditDebitNote
     {
         /// <summary>
         /// The year is an int, but monthid is a string. Compare months as text, not as numbers.

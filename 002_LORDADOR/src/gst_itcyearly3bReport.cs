@@ -5,7 +5,7 @@ namespace LORDADOR
    /// Cgst, Sgst and Cess suffixes. The class neither totals nor cross-checks them, so any sum
    /// within or across groups is left to the code that reads these rows.
    /// </summary>
-   public class gst_ITCYearly3bReport
+   public partial class gst_ITCYearly3bReport
     {
         public gst_ITCYearly3bReport()
         { }

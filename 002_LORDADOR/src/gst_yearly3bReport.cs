@@ -5,7 +5,7 @@ namespace LORDADOR
    /// validation, defaulting or rounding, so whatever the loader assigns is exactly what the report
    /// screen shows.
    /// </summary>
-   public class gst_Yearly3bReport
+   public partial class gst_Yearly3bReport
     {
         public gst_Yearly3bReport()
         { }

@@ -4,7 +4,7 @@ namespace LORDADOR
     /// One invoice-level detail row behind the yearly summary. Like the summary row, it stores
     /// values exactly as assigned and checks nothing.
     /// </summary>
-    public class gst_Yearly3bReportInvoice
+    public partial class gst_Yearly3bReportInvoice
     {
         public gst_Yearly3bReportInvoice()
         { }

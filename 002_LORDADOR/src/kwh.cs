@@ -8,7 +8,7 @@ namespace LORDADOR
     /// instance fails.
     /// </summary>
     [Serializable]
-    public class SummaryDetail : GSTUtility.BaseObjectClone
+    public partial class SummaryDetail : GSTUtility.BaseObjectClone
     {
         public SummaryDetail()
         {
@@ -43,7 +43,7 @@ namespace LORDADOR
     }
 
     [Serializable]
-    public class PartyWiseSaleSummaryDetail : GSTUtility.BaseObjectClone
+    public partial class PartyWiseSaleSummaryDetail : GSTUtility.BaseObjectClone
     {
         public PartyWiseSaleSummaryDetail()
         {

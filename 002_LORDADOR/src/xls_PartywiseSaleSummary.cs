@@ -7,7 +7,7 @@ namespace LORDADOR
     /// One spreadsheet row of the party-wise sales summary. Amounts are decimal, so rates and tax
     /// values add up without binary rounding.
     /// </summary>
-    public class xls_PartywiseSaleSummary : IDisposable
+    public partial class xls_PartywiseSaleSummary : IDisposable
     {
         /// <summary>
         /// Text fields start empty rather than null, so a row with missing cells can still be

@@ -11,7 +11,7 @@ using Singletons;
 
 namespace GstNewRegister
 {
-    public class EwaybillConsolidated
+    public partial class EwaybillConsolidated
     {
         private string vechileNo;
         private string place;

@@ -6,7 +6,7 @@ namespace LORDADOR.Json.EwayBill {
     
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Json_EwayBill {
+    public partial class Json_EwayBill {
         
         /// <summary>
         /// Newtonsoft writes the JsonProperty names such as "CDKey", while DataContractSerializer

@@ -1,0 +1,13 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class ANX1_B2c_Item
+    {
+        internal double? cess { get => Cess; set => Cess = value; }
+        internal double rate { get => Rate; set => Rate = value; }
+        internal double camt;
+        internal double iamt;
+        internal double samt;
+    }
+}

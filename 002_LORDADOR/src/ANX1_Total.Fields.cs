@@ -1,0 +1,13 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class ANX1_Total
+    {
+        public global::System.Collections.Generic.List<global::LORDADOR.B2bSupplier> B2B { get; set; }
+        internal string fil_dt;
+        internal string gt;
+        internal global::System.Collections.Generic.List<global::LORDADOR.ANX1_Impg> impg;
+        internal global::System.Collections.Generic.List<global::LORDADOR.SezWithPaymentSupplier> sezwp;
+    }
+}

@@ -1,0 +1,31 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class Frm_3bComparison2B
+    {
+        private global::System.Collections.Generic.List<global::LORDADOR.gst_ITCYearly3bReport> _itc3bReports;
+        private global::LORDADOR.gst_ITCYearly3bReport _itc3bTotal;
+        private string caoy;
+        private global::System.Data.DataSet capb;
+        private string cape;
+        private global::System.Collections.ArrayList caph;
+        private string capl;
+        private string capm;
+        internal global::System.Windows.Forms.Control caql;
+        private global::System.Windows.Forms.Control care;
+        private global::System.Windows.Forms.Control carh;
+        internal global::WebControl.WebTextBox caru;
+        private long companyId;
+        internal global::LORDADOR.gst_ITCYearly3bReport currentRow;
+        private global::System.Data.DataSet dt_Party_DtsL;
+        private int financialYear;
+        internal int gstin;
+        private string gstinGSTR2blist;
+        internal global::System.Collections.Generic.List<global::LORDADOR.gst_ITCYearly3bReport> resultTable;
+        internal string returnPeriod2;
+        internal string returnPeriods;
+        internal global::System.Data.DataSet sourceData;
+        private global::System.Data.DataSet transactionData;
+    }
+}

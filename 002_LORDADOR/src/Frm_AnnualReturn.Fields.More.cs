@@ -1,0 +1,12 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class Frm_AnnualReturn
+    {
+        private global::System.Collections.Generic.List<global::Singletons.GstRecord> _lstYear;
+        private global::LORDADOR.frm_backupRestoreMaster clsWriteLog;
+        private global::LORDADOR.Frm_ImportFromTally debug;
+        private global::GSTUtility.PartyMasterType tortaranapi;
+    }
+}

@@ -1,0 +1,20 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class Frm_GSTR1_Reconcile
+    {
+        private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> Filepartyexpworldlst;
+        private global::System.Windows.Forms.Label LblOptionsTitle;
+        private global::System.Windows.Forms.RadioButton RadioReportAll;
+        private global::LORDADOR.selvinex.GSTNResultOfGSTR1Total bpai;
+        private global::LORDADOR.selvinex.GSTNResultOfGSTR1Total bpak;
+        private global::LORDADOR.selvinex.GSTNResultOfGSTR1Total bpal;
+        private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> bpar;
+        private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> bpat;
+        private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> bpav;
+        private global::System.Windows.Forms.DataGridView bpce;
+        private global::System.Windows.Forms.RadioButton bpde;
+        private global::System.Windows.Forms.ToolStripItem bpea;
+    }
+}

@@ -1,0 +1,26 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class Frm_GSTR2SettledCDN
+    {
+        private global::System.Collections.ArrayList coiz;
+        private bool cojn;
+        private int cojo;
+        private global::System.Collections.ArrayList cojp;
+        private global::System.Windows.Forms.DataGridView cokv;
+        private global::System.Windows.Forms.DataGridView cokw;
+        internal global::System.Collections.Generic.List<global::GSTEntity.GST2_DbCrPurchaseDetails> gst2PurchaseDetails;
+        internal global::System.Data.DataSet gstr2Source;
+        internal global::System.Collections.Generic.List<global::GSTEntity.GST_DbCrPurchaseDetails> llistcDbCrPurchaseDetails;
+        internal global::System.Collections.Generic.List<global::GSTEntity.GST_2DbCrPurchaseDetails_Dump> llistcDbCrPurchaseDetailsDump;
+        internal global::System.Collections.Generic.List<global::GSTEntity.GST_DbCrPurchaseMaster> llistcDbCrPurchaseMaster;
+        internal global::System.Collections.ArrayList matchedKeys;
+        internal global::System.Collections.Generic.List<global::LORDADOR.cls_CrDbPurchaseRegister> myppnsupp_Dump;
+        internal global::System.Collections.Generic.List<global::LORDADOR.cls_CrDbPurchaseRegister> myppnsuppdetails;
+        internal global::System.Collections.Generic.List<global::LORDADOR.cls_CrDbPurchaseRegister> myppnsuppdetails2;
+        internal global::System.Collections.ArrayList pendingKeys;
+        internal global::System.Data.DataSet purchaseSource;
+        internal global::System.Collections.ArrayList settledKeys;
+    }
+}

@@ -1,0 +1,54 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class Frm_GSTR2_DbCrAmmendment
+    {
+        private global::GSTBLL.GSTR2_DebitCreditNoteRegister_BLL covc;
+        private global::System.Data.DataSet cove;
+        private global::System.Data.DataSet covg;
+        private global::System.Collections.Generic.List<global::LORDADOR.cls_CrDbPurchaseRegister> covh;
+        private string covn;
+        private string covp;
+        private global::System.Windows.Forms.ListView covq;
+        private global::System.Windows.Forms.ListViewItem covr;
+        private global::System.Windows.Forms.ListView covs;
+        private int covt;
+        private bool covu;
+        private global::System.IDisposable covw;
+        private global::System.Windows.Forms.Control cowf;
+        private global::System.Windows.Forms.ListView cowg;
+        private global::System.Windows.Forms.Control cowq;
+        private global::System.Windows.Forms.Control cows;
+        private global::System.Windows.Forms.ListView cowt;
+        private global::System.Windows.Forms.Control cowy;
+        private global::System.Windows.Forms.Control coxa;
+        private global::System.Windows.Forms.Control coxc;
+        private global::System.Windows.Forms.ComboBox coxe;
+        private global::System.Windows.Forms.ListView coxf;
+        private global::System.Windows.Forms.ListView coxp;
+        private global::System.Windows.Forms.Control coym;
+        private global::System.Windows.Forms.Control coyn;
+        private global::System.Windows.Forms.Control coyu;
+        private global::System.Windows.Forms.ListView coyx;
+        private global::GSTBLL.GSTR2_DebitCreditNoteRegister_BLL wjy;
+        private global::System.Data.DataSet wka;
+        private global::System.Data.DataSet wkc;
+        private global::System.Windows.Forms.ListView wkm;
+        private global::System.Windows.Forms.ListViewItem wkn;
+        private global::System.Windows.Forms.ListView wko;
+        private bool wkq;
+        private bool wkr;
+        private global::System.Windows.Forms.ListView wlc;
+        private global::System.Windows.Forms.Control wlm;
+        private global::System.Windows.Forms.ListBox wlp;
+        private global::System.Windows.Forms.Control wly;
+        private global::System.Windows.Forms.ListControl wma;
+        private global::System.Windows.Forms.ListView wmb;
+        private global::System.Windows.Forms.ListBox wml;
+        private global::System.Windows.Forms.ListView wnb;
+        private global::System.Windows.Forms.Control wnq;
+        private global::System.Windows.Forms.MouseEventArgs wnt;
+        private global::System.Windows.Forms.ListControl woc;
+    }
+}

@@ -1,0 +1,19 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class Frm_GSTR2_IMPGSEZ_Annually
+    {
+        internal global::System.Windows.Forms.Label LabelTotalInvoice;
+        private global::System.Data.DataSet MonthlyJson;
+        internal global::System.Windows.Forms.DataGridViewTextBoxColumn SelectionColumnA;
+        internal global::System.Windows.Forms.DataGridViewTextBoxColumn SelectionColumnB;
+        private long StateCode;
+        internal global::WebControlCS.WebDataGridView.WebDataGridView SupplierGrid;
+        private int cpiz;
+        private global::System.Windows.Forms.DataGridView cplo;
+        private global::WebControl.NewCBToolTip cpme;
+        private int currentHeaderColumnselection;
+        private long entityid;
+    }
+}

@@ -1,0 +1,51 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class Frm_GSTR4A_Annual
+    {
+        private int activeRow;
+        private string brgi;
+        private bool brgo;
+        private global::System.Collections.ArrayList brgu;
+        internal global::System.Data.DataSet brha;
+        internal global::System.Collections.Hashtable brhe;
+        internal int brho;
+        internal bool brhy;
+        internal int bria;
+        private int brib;
+        internal global::System.Collections.Hashtable bric;
+        internal int brid;
+        internal global::System.Collections.Hashtable brie;
+        private global::System.Windows.Forms.Control brin;
+        internal global::System.Windows.Forms.DataGridView briv;
+        private global::System.Windows.Forms.DataGridView briw;
+        private global::System.Windows.Forms.RadioButton brke;
+        internal global::System.Windows.Forms.CheckBox brla;
+        internal global::System.Windows.Forms.Control brlo;
+        private global::System.Windows.Forms.ToolStripItem brme;
+        internal global::System.Windows.Forms.Control brmo;
+        private global::System.Windows.Forms.CheckBox brna;
+        private bool compareEnabled;
+        private int csCGST;
+        private int csInvoiceVal;
+        private int csIsVchNoMatched;
+        private int csSGST;
+        private int csTaxableVal;
+        private int csVchGstno;
+        private int csVoucherNo;
+        private bool exportPartyWise;
+        private bool isRowMarked;
+        private bool isSelectionPending;
+        private int lastRowIndex;
+        private global::System.Windows.Forms.DataGridView mainGridView;
+        private global::System.Collections.Hashtable matchedPurchaseKeys;
+        private int pageNumber;
+        private int partyCount;
+        internal global::System.Collections.Hashtable purchaseKeyLookup;
+        private int rowShiftCount;
+        private int selectedRow;
+        private int selectedRowIndex;
+        internal global::System.Data.DataSet sourceDataSet;
+    }
+}

@@ -1,0 +1,16 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class Frm_JWToMFNew
+    {
+        private global::GSTBLL.PartyMaster_BLL cwag;
+        private global::System.Collections.Generic.List<global::LORDADOR.cls_JobWork_To_Mfg> cwak;
+        private global::GSTBLL.gst_jobwork_to_mfgmaster_BLL cwal;
+        private global::System.Collections.Generic.List<int> cwar;
+        private global::System.Collections.Generic.List<int> cwas;
+        private global::System.Collections.Generic.List<int> cwat;
+        private global::System.Collections.Generic.List<int> cway;
+        private global::GSTBLL.gst_jobwork_to_mfgmaster_BLL jobwork_to_mfg_BLL;
+    }
+}

@@ -1,0 +1,12 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class GenericretStatusData
+    {
+        public int Year { get => _year; set => _year = value; }
+        public int Month { get; set; }
+        internal int retFinYear;
+        internal int retUserData;
+    }
+}

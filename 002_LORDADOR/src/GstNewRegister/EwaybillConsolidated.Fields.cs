@@ -1,0 +1,11 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace GstNewRegister
+{
+    partial class EwaybillConsolidated
+    {
+        public string Ewaybillno { get; set; }
+        internal string error;
+        internal string status;
+    }
+}

@@ -1,0 +1,14 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR.Json.EwayBill
+{
+    partial class Json_EwayBill
+    {
+        public string AuthToken { get; set; }
+        public int EndNo { get; set; }
+        public long EwayBillNo { get; set; }
+        public int FiscalYear { get; set; }
+        public string Sek { get; set; }
+        public long UserSanno { get; set; }
+    }
+}

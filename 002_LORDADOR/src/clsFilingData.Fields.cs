@@ -1,0 +1,25 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class clsFilingData
+    {
+        public string GSTIN { get; set; }
+        internal string aspid;
+        internal string elpagstin;
+        internal string elpasp;
+        internal string espagstin;
+        internal string espasp;
+        internal int filed;
+        internal string luoptn;
+        internal string message;
+        internal long nividorgstin;
+        internal string publickeygstin;
+        internal string sek;
+        internal string sessionkey;
+        internal string ssid;
+        internal int success;
+        internal string txn;
+        internal string useridpassword;
+    }
+}

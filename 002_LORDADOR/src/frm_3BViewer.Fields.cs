@@ -1,0 +1,17 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class frm_3BViewer
+    {
+        private string caxe;
+        private string caxf;
+        private string caxg;
+        private string caxh;
+        private string caxo;
+        private global::System.IDisposable caxt;
+        private global::System.Windows.Forms.Control cayi;
+        private global::System.Windows.Forms.Control cayl;
+        private global::System.Windows.Forms.DataGridViewBand cayp;
+    }
+}

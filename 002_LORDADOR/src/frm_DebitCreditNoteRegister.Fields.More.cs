@@ -1,0 +1,20 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class frm_DebitCreditNoteRegister
+    {
+        internal global::Excel._Worksheet worksheet { get => workSheet; set => workSheet = value; }
+        private global::System.Collections.Generic.List<global::LORDADOR.cls_CreditDebitNoteRegister> dabu;
+        private global::unvell.ReoGrid.Worksheet dadg;
+        internal global::unvell.ReoGrid.ReoGridControl dadk;
+        private global::System.Collections.Generic.List<global::LORDADOR.cls_CreditDebitNoteRegister> lstDebitCreditNote;
+        private global::System.Collections.Generic.List<global::LORDADOR.cls_CreditDebitNoteRegister> noteList;
+        private global::System.Collections.Generic.List<global::LORDADOR.cls_CreditDebitNoteRegister> noteRecords;
+        internal global::unvell.ReoGrid.Worksheet reportHeader;
+        private global::unvell.ReoGrid.Worksheet ss;
+        private global::System.Collections.Generic.IEnumerable<global::LORDADOR.cls_CreditDebitNoteRegister> zpm;
+        private global::unvell.ReoGrid.Worksheet zqh;
+        private global::unvell.ReoGrid.ReoGridControl zql;
+    }
+}

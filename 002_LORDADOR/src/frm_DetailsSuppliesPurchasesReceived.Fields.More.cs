@@ -1,0 +1,12 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class frm_DetailsSuppliesPurchasesReceived
+    {
+        private global::unvell.ReoGrid.ReoGridControl _reogridControl1;
+        private global::unvell.ReoGrid.Worksheet mReoGridWorksheet;
+        private global::unvell.ReoGrid.Worksheet zbn;
+        internal global::GSTUtility.DealerType zcb;
+    }
+}

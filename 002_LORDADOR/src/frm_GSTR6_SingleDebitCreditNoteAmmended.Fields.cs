@@ -1,0 +1,54 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class frm_GSTR6_SingleDebitCreditNoteAmmended
+    {
+        private global::GSTBLL.PartyMaster_BLL curo;
+        internal global::GSTBLL.GSTR2_DebitCreditNoteRegister_BLL curp;
+        private global::WebtelException.WebtelException curr;
+        internal int curu;
+        internal bool curv;
+        private int curw;
+        private int curx;
+        private long cury;
+        private global::System.Data.DataSet cusa;
+        private global::System.Data.DataSet cusb;
+        private int cusc;
+        private int cusd;
+        private int cuse;
+        internal int cusf;
+        internal bool cusg;
+        private int cush;
+        private int cusi;
+        private string cusk;
+        private string cusl;
+        private bool cuso;
+        private long cusq;
+        internal global::System.Windows.Forms.DateTimePicker cutb;
+        internal global::System.Windows.Forms.Control cutd;
+        internal global::System.Windows.Forms.DateTimePicker cutf;
+        internal global::System.Windows.Forms.Control cuth;
+        internal global::System.Windows.Forms.RadioButton cutl;
+        internal global::System.Windows.Forms.RadioButton cutm;
+        internal global::System.Windows.Forms.Control cuto;
+        private global::System.Windows.Forms.ListBox cutu;
+        internal global::System.Windows.Forms.Control cutx;
+        internal global::System.Windows.Forms.ListView cuty;
+        internal global::System.Windows.Forms.Control cuud;
+        internal global::System.Windows.Forms.Control cuus;
+        internal global::System.Windows.Forms.Control cuut;
+        internal global::System.Windows.Forms.Control cuva;
+        internal global::System.Windows.Forms.CheckBox cuve;
+        internal global::System.Windows.Forms.Control cuvi;
+        internal global::System.Windows.Forms.Control cuvo;
+        internal global::System.Windows.Forms.Control cuvs;
+        internal global::System.Windows.Forms.Control cuxs;
+        private global::System.Windows.Forms.ListBox cuxx;
+        private global::LORDADOR.ComboboxItem lblExceeingTot;
+        private global::LORDADOR.ComboboxItem lblPartly;
+        private global::LORDADOR.ComboboxItem lblSaveChange;
+        private global::LORDADOR.ComboboxItem lblSaveDelCancel;
+        private global::LORDADOR.ComboboxItem lblSavedartAgain;
+    }
+}

@@ -1,0 +1,26 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class frm_GSTR_4SingleDebitCreditNote
+    {
+        private long ctdy;
+        private global::System.Data.DataSet ctea;
+        private long ctec;
+        private long cted;
+        private int ctef;
+        private bool cteg;
+        private long cteh;
+        private long ctei;
+        private string ctej;
+        private string ctek;
+        private string ctel;
+        private string ctem;
+        private global::System.Windows.Forms.DateTimePicker ctew;
+        private global::System.Windows.Forms.Control ctfy;
+        private int editgridrowno;
+        private int noteId;
+        private int openMode;
+        private bool refreshOnClose;
+    }
+}

@@ -1,0 +1,17 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class frm_SaleRegister
+    {
+        private global::System.EventHandler<global::unvell.ReoGrid.Events.BeforeRangeOperationEventArgs> Worksheet_BeforePaste;
+        private global::unvell.ReoGrid.Graphics.SolidColor _colorSelectedRow;
+        private global::unvell.ReoGrid.Worksheet aagm;
+        private global::unvell.ReoGrid.Worksheet aagr;
+        private global::unvell.ReoGrid.Worksheet dayl;
+        private global::unvell.ReoGrid.Worksheet dayr;
+        private global::unvell.ReoGrid.ReoGridControl dbbo;
+        private global::unvell.ReoGrid.ReoGridControl gridControl;
+        internal global::unvell.ReoGrid.ReoGridControl registerGrid;
+    }
+}

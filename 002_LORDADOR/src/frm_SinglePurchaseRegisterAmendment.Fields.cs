@@ -1,0 +1,27 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class frm_SinglePurchaseRegisterAmendment
+    {
+        private global::System.Windows.Forms.Control cqua;
+        private global::System.Windows.Forms.Control cquc;
+        private global::System.Windows.Forms.Control cque;
+        private global::System.Windows.Forms.Control cqug;
+        private global::System.Windows.Forms.Control cqur;
+        private global::System.Windows.Forms.ListView cquy;
+        internal global::WebControl.WebTextBox crac;
+        private global::WebControl.WebTextBox crad;
+        internal global::WebControl.NewCBToolTip crah;
+        private global::System.Windows.Forms.Control crai;
+        private global::WebControl.WebTextBox crao;
+        private global::WebControl.WebTextBox crap;
+        private global::System.Windows.Forms.Control craq;
+        private global::System.Windows.Forms.Control crar;
+        private global::System.Windows.Forms.Control cras;
+        private global::System.Windows.Forms.Control crat;
+        private global::System.Windows.Forms.Control crau;
+        private global::System.Windows.Forms.Control crav;
+        private long stateRecordCode;
+    }
+}

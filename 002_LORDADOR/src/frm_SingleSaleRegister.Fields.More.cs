@@ -1,0 +1,12 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class frm_SingleSaleRegister
+    {
+        internal global::LORDADOR.Frm_Add_HSN_SAC FrmRef_AddHSN;
+        private global::LORDADOR.Frm_Add_HSN_SAC abgj;
+        private global::LORDADOR.B2csReportForm abhx;
+        private global::LORDADOR.B2csReportForm abjp;
+    }
+}

@@ -1,0 +1,36 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class frm_UnRegisteredDealerPurchase
+    {
+        private string GoodsHSN;
+        private string ToolFrom;
+        private string _nTWC;
+        private global::GSTBLL.PartyMaster_BLL _objPtyCls;
+        private string crol;
+        private long crom;
+        internal bool cron;
+        private int crov;
+        private int crow;
+        private int crox;
+        private int croz;
+        internal global::System.Data.DataSet crpe;
+        internal global::System.Data.DataSet crpi;
+        internal global::System.Windows.Forms.Control crpu;
+        internal global::System.Windows.Forms.SplitContainer crpy;
+        private global::System.Windows.Forms.Label crqu;
+        private int drlimit;
+        private global::System.Data.DataSet dsGetassesseList;
+        private bool isValid;
+        private bool isvalidfromdate;
+        private global::System.Collections.Generic.List<global::LORDADOR.PartywisePurchageSummary> lstPartyWisePurchaseDetails_unregistered;
+        private global::GSTBLL.PartyMaster_BLL objBLL;
+        private global::System.Windows.Forms.SplitContainer pnlMainContainer;
+        private bool xkn;
+        private global::System.Windows.Forms.ErrorProvider xlb;
+        private global::GSTBLL.GST_2PurchageRegisterMaster_BLL xlc;
+        private int xll;
+        private int xlp;
+    }
+}

@@ -1,0 +1,67 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class frm_eligibleitc
+    {
+        private int StateCode;
+        private string amountDecimals;
+        internal string app_locale;
+        private global::WebControl.WebTextBox availedCessTextBox;
+        private global::WebControl.WebTextBox availedCgstTextBox;
+        private int cazx;
+        private double cazy;
+        private double cazz;
+        private global::System.Data.DataTable cbaf;
+        private global::System.Data.DataTable cbag;
+        private global::System.Data.DataSet cbai;
+        private global::GSTBLL.GST_AdjustmentOfITC_BLL cbak;
+        private global::System.Data.DataSet cbal;
+        private global::System.Data.DataSet cbam;
+        private int cbap;
+        private string cbav;
+        private bool cbay;
+        internal decimal cbbo;
+        private global::System.Windows.Forms.Control cbce;
+        private global::System.Windows.Forms.Control cbco;
+        private global::System.Windows.Forms.Control cbde;
+        private global::System.Windows.Forms.CheckBox cbes;
+        private global::System.Windows.Forms.CheckBox chkInput;
+        private global::System.Windows.Forms.CheckBox chkInputService;
+        internal global::System.Windows.Forms.DataGridViewTextBoxColumn dataColumn2;
+        internal global::System.Windows.Forms.DataGridViewTextBoxColumn dataColumn4;
+        internal global::System.Windows.Forms.DataGridViewTextBoxColumn dataColumn5;
+        internal global::System.Windows.Forms.DataGridViewTextBoxColumn dataColumn6;
+        internal global::System.Windows.Forms.DataGridViewTextBoxColumn dataColumn7;
+        internal global::System.Windows.Forms.DataGridViewTextBoxColumn dataColumn8;
+        private global::System.Data.DataSet dstIneligibleBarCode;
+        internal global::System.Windows.Forms.CheckBox enableFieldsCheckBox;
+        internal global::System.Windows.Forms.Label infoLabel;
+        internal global::System.Windows.Forms.CheckBox integratedTaxCheckBox;
+        internal global::System.Windows.Forms.CheckBox intraCheckBox;
+        private bool isImported;
+        internal bool isnext;
+        internal int ispfvisible;
+        private global::System.Data.DataSet itcDataSet;
+        private global::System.Data.DataTable itcTable;
+        internal global::System.Windows.Forms.CheckBox manualCheckBox;
+        private global::GSTBLL.InwsupfromISD_BLL objInwsupisdBLL;
+        internal global::WebControl.WebTextBox otherCessTextBox;
+        internal global::WebControl.WebTextBox otherCgstTextBox;
+        internal global::System.Windows.Forms.Button otherSaveButton;
+        internal global::WebControl.WebTextBox otherSgstTextBox;
+        internal string periodCode;
+        private global::System.Data.DataSet reportDataSet;
+        private int returnPeriodDate;
+        internal global::System.Windows.Forms.Button saveActionButton;
+        internal global::System.Windows.Forms.Button secondaryButton;
+        internal global::System.Windows.Forms.Control selectedCgstTextBox;
+        internal global::System.Windows.Forms.Control selectedIgstTextBox;
+        internal global::System.Windows.Forms.Control selectedSgstTextBox;
+        private string strtbl9rf;
+        internal global::System.Windows.Forms.Label summaryNoteLabel;
+        private global::System.Data.DataTable summaryTable;
+        private global::System.Windows.Forms.Control txtCapitalCessIpDoc;
+        private global::System.Windows.Forms.Control txtCapitalSgstIpDoc;
+    }
+}

@@ -1,0 +1,12 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class frm_ratewiseReport
+    {
+        internal global::System.Windows.Forms.Label cezg;
+        internal global::System.Windows.Forms.Label cezh;
+        internal global::System.Windows.Forms.Label cezi;
+        internal global::System.Windows.Forms.Button cezr;
+    }
+}

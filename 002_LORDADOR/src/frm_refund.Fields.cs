@@ -1,0 +1,25 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class frm_refund
+    {
+        private string KnownErrorCode1;
+        private string KnownErrorCode2;
+        private string KnownErrorCode3;
+        private string KnownErrorCode4;
+        private string KnownErrorCode5;
+        private string KnownErrorCode6;
+        private string KnownErrorCode7;
+        private string LogCategory;
+        private string Report_Common;
+        private string StatusError;
+        internal global::WebControl.WebCombo TypeCombo;
+        private global::System.Collections.ArrayList arrRes;
+        private global::System.Data.DataSet ccfe;
+        private int ccfo;
+        internal global::System.Collections.ArrayList ccge;
+        private global::System.Windows.Forms.ComboBox ccha;
+        private string gstr1_SentForProcessing;
+    }
+}
