@@ -23,7 +23,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    public class frm_AssesseeList : Form
+    public partial class frm_AssesseeList : Form
     {
         public frm_AssesseeList()
         {
