@@ -1,6 +1,10 @@
 using System.Collections;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading.Tasks;
 using GSTBLL;
 using Xunit;
 
@@ -76,6 +80,93 @@ namespace LORDADOR.Tests
             read = new GST_2PurchageRegisterMaster_BLL().GetData(9, 5, 2024, 0, invoiceId, ref status);
             Assert.Equal(1180m, Assert.Single(read.Tables["GST_2purchaseregistermaster"].Rows.Cast<DataRow>())["InvoiceValue"]);
             Assert.Equal("7208", Assert.Single(read.Tables["GST_2itemwisepurchaseregister"].Rows.Cast<DataRow>())["hsncode"]);
+        }
+
+        [Fact]
+        public void SalesImportStoresEachVoucherWithItsLinesAndTheInvoiceReadsBack()
+        {
+            // as Frm_GSTR1Report_save collects vouchers: lines first, then the header, one SaveData
+            GST_SaleRegisterMaster_BLL sales = new GST_SaleRegisterMaster_BLL();
+            foreach (string hsn in new[] { "8471", "8473" })
+            {
+                sales.DataGST_ItemwiseSaleRegister.HSN_SAC = hsn;
+                sales.DataGST_ItemwiseSaleRegister.Qty = 2;
+                sales.AddItem();
+            }
+            sales.DataGST_SaleRegisterMaster.InvoiceNo = "INV-1";
+            sales.DataGST_SaleRegisterMaster.LegalName = "Nilgiri Stores";
+            sales.DataGST_SaleRegisterMaster.TotalInvoiceValue = 5900m;
+            sales.AddMaster();
+            sales.ClearCurrentData();
+            sales.DataGST_ItemwiseSaleRegister.HSN_SAC = "8528";
+            sales.AddItem();
+            sales.DataGST_SaleRegisterMaster.InvoiceNo = "INV-2";
+            sales.AddMaster();
+            sales.ClearCurrentData();
+            DordaviaException.DordaviaException error = null;
+            Assert.True(sales.SaveData(ref error), error == null ? "" : error.Message);
+            Assert.Equal("OK", error.Message);
+            long first = error.ReturnValue;
+
+            // as frm_SingleSaleRegister.ModView reads an invoice: header, details, lines
+            WebtelException.WebtelException readError;
+            DataSet invoice = new GST_SaleRegisterMaster_BLL().Select_GST_Sale_Register_Master(first, out readError);
+            Assert.Equal("INV-1", invoice.Tables[0].Rows[0]["InvoiceNo"]);
+            Assert.Equal("Nilgiri Stores", invoice.Tables[1].Rows[0]["LegalName"]);
+            Assert.Equal(new[] { "8471", "8473" }, invoice.Tables[2].Select("", "id").Select(r => (string)r["HSN_SAC"]));
+
+            // as frm_SingleSaleRegister saves an edit of it through BLLSales: the kept line
+            // changes, the removed one goes as a delete row
+            GST_SaleRegisterMaster_BLL edit = BLLSales.SaleRegisterMasterItemDS();
+            edit.DataGST_SaleRegisterMaster.SaleRegisterID = first;
+            edit.DataGST_SaleRegisterMaster.InvoiceNo = "INV-1A";
+            edit.AddMasterRow();
+            DataRow[] lines = invoice.Tables[2].Select("", "id");
+            edit.DataGST_ItemwiseSaleRegister.ItemwiseID = (int)(long)lines[0]["id"];
+            edit.DataGST_ItemwiseSaleRegister.Qty = 3;
+            edit.AddItemRow();
+            edit.DataGST_ItemwiseSaleRegister = new GSTEntity.GST_ItemwiseSaleRegister { ItemwiseID = (int)(long)lines[1]["id"], DeleteRow = 1 };
+            edit.AddItemRow();
+            WebtelException.WebtelException saveError = null;
+            Assert.True(BLLSales.AddSaleItems(edit, ref saveError), saveError == null ? "" : saveError.Message);
+            Assert.Equal(first, saveError.ReturnValue);
+            invoice = new GST_SaleRegisterMaster_BLL().Select_GST_Sale_Register_Master(first, out readError);
+            Assert.Equal("INV-1A", invoice.Tables[0].Rows[0]["InvoiceNo"]);
+            Assert.Equal(3m, Assert.Single(invoice.Tables[2].Rows.Cast<DataRow>())["Qty"]);
+        }
+
+        [Fact]
+        public void NotesRegisterDeletesTheBatchedNotesWithTheirLines()
+        {
+            // two stored notes with a line each
+            long[] notes = new long[2], lines = new long[2];
+            for (int n = 0; n < 2; n++)
+            {
+                notes[n] = GSTDALC.EntityStore.Insert(new GSTEntity.GST2_DbCrPurchaseRegister { DeleteRow = 0 });
+                lines[n] = GSTDALC.EntityStore.Insert(new GSTEntity.GST2_DbCrPurchaseDetails { MasterId = notes[n] });
+            }
+
+            // as frm_GST2DebitCreditNotePurchase.DeleteSelectedNotes: each note with its lines
+            // marked DeleteRow, handed to the batch; a note without lines is not batched
+            GSTR2_DebitCreditNoteRegister_BLL bll = new GSTR2_DebitCreditNoteRegister_BLL();
+            bll.DataGST2_DbCrPurchaseMaster.GSTR2_DbCrPMasterID = notes[0];
+            bll.DataGST2_DbCrPurchaseMaster.DeleteRow = 1;
+            bll.AddMasterRow();
+            bll.DataGST2_DbCrPurchaseDetails.GSTR2_DbCrPDetailID = lines[0];
+            bll.DataGST2_DbCrPurchaseDetails.DeleteRow = 1;
+            bll.AddDetailRow();
+            bll.AddNoteToBatch();
+            bll.DataGST2_DbCrPurchaseMaster = new GSTEntity.GST2_DbCrPurchaseRegister { GSTR2_DbCrPMasterID = notes[1], DeleteRow = 1 };
+            bll.AddMasterRow();
+            WebtelException.WebtelException error = null;
+            Assert.True(bll.DeleteBatch(ref error), error == null ? "" : error.Message);
+
+            DataTable left = GSTDALC.EntityStore.Select("GST2_DbCrPurchaseRegister").Tables[0];
+            Assert.Empty(left.Select("id = " + notes[0]));
+            Assert.Single(left.Select("id = " + notes[1]));
+            DataTable leftLines = GSTDALC.EntityStore.Select("GST2_DbCrPurchaseDetails").Tables[0];
+            Assert.Empty(leftLines.Select("id = " + lines[0]));
+            Assert.Single(leftLines.Select("id = " + lines[1]));
         }
 
         [Fact]
@@ -167,6 +258,49 @@ namespace LORDADOR.Tests
             Assert.True(GSTDALC.DBHelper.ExecuteTransaction(GSTDALC.DBHelper.ConnectionString, queries, ref error), error.Message);
             list = GSTDAL.GST_ISDCredit_DAL.GetList(new GST_ISDCredit_BLL(), 0, 0, 0, 0, ref error);
             Assert.Single(list.Tables[0].Select("ctin = '19AAACW0001A1Z1'"));
+        }
+
+        [Fact]
+        public void TallyImportReadsThePartyLedgersThatTallyLists()
+        {
+            int port;
+            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string url = ASP_Functions.dbfTallyUrl(port.ToString(), "127.0.0.1", "");
+            // nothing listens yet: frm_PartyMaster then saves nothing
+            Assert.Empty(ASP_Functions.dbfLoad_Party_By_Tally(url, null));
+
+            string request = null;
+            using (HttpListener tally = new HttpListener())
+            {
+                tally.Prefixes.Add(url + "/");
+                tally.Start();
+                Task answer = Task.Run(() =>
+                {
+                    HttpListenerContext context = tally.GetContext();
+                    using (StreamReader reader = new StreamReader(context.Request.InputStream)) request = reader.ReadToEnd();
+                    byte[] body = Encoding.UTF8.GetBytes("<ENVELOPE><BODY><DATA><COLLECTION>"
+                        + "<LEDGER NAME=\"Kaveri Traders\"><PARENT>Sundry Debtors</PARENT><PARTYGSTIN>29ABCDE1234F1Z5</PARTYGSTIN>"
+                        + "<LEDSTATENAME>Karnataka</LEDSTATENAME><ADDRESS.LIST><ADDRESS>12 MG Road</ADDRESS><ADDRESS>Bengaluru</ADDRESS></ADDRESS.LIST>"
+                        + "<EMAIL>accounts@kaveri.in</EMAIL></LEDGER>"
+                        + "<LEDGER NAME=\"State Bank\"><PARENT>Bank Accounts</PARENT></LEDGER>"
+                        + "</COLLECTION></DATA></BODY></ENVELOPE>");
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                });
+                var parties = ASP_Functions.dbfLoad_Party_By_Tally(url, null);
+                answer.Wait();
+                Assert.Contains("List of Accounts", request);
+                GSTEntity.GST_PartyMaster party = Assert.Single(parties);
+                Assert.Equal("Kaveri Traders", party.AI_COANAME);
+                Assert.Equal("29ABCDE1234F1Z5", party.AI_GSTIN);
+                Assert.Equal("Karnataka", party.AI_STATE);
+                Assert.Equal("12 MG Road", party.AI_SOLDADD01);
+                Assert.Equal("Bengaluru", party.AI_SOLDADD02);
+                Assert.Equal("accounts@kaveri.in", party.AI_EMAIL);
+            }
         }
     }
 }
