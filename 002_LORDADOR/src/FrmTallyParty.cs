@@ -15,7 +15,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    public class FrmTallyParty : Form
+    public partial class FrmTallyParty : Form
     {
 
         #region     //Varibales

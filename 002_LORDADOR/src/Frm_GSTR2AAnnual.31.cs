@@ -9,7 +9,6 @@ using GSTEntity;
 using GSTUtility;
 using System.Management;
 using WebControlCSGST;
-using FormContCS.OddsFn;
 using Singletons;
 
 namespace LORDADOR

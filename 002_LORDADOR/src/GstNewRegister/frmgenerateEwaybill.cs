@@ -12,7 +12,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace GstNewRegister
 {
-    public class EwaybillConsolidated
+    public partial class EwaybillConsolidated
     {
         private string vechileNo;
         private string place;
