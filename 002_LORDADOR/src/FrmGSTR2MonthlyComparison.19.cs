@@ -1,12 +1,4 @@
 using GSTAPIUtility;
-using GSTBLL.B2B;
-using GSTBLL.Common;
-using GSTBLL.CompositonScheme;
-using GSTBLL.EInvoice;
-using GSTBLL.EWayBill;
-using GSTBLL.EWayBillEInvoice;
-using GSTBLL.Purchage;
-using GSTBLL.Sales;
 using GSTEntity;
 using GSTFormResizer;
 using GSTUtility;
@@ -19,7 +11,6 @@ using System.Windows.Forms;
 using TBUtility;
 using HtmlAgilityPack;
 using DevExpress.XtraGrid;
-using EWayBill;
 using DataTable = System.Data.DataTable;
 using System.Runtime.Remoting.Messaging;
 

@@ -11,10 +11,11 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using StringTable = Singletons.StringTable;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    public class FrmTallyParty : Form
+    public partial class FrmTallyParty : Form
     {
 
         #region     //Varibales

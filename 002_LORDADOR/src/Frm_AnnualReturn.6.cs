@@ -17,6 +17,7 @@ using WebtelException;
 using static GSTAPIUtility.Ax;
 using static GSTAPIUtility.WGSTAPI_AccountVerified;
 using LORDADOR.selvinex;
+using StatusBar = Singletons.StatusBar;
 using static LORDADOR.selvinex.GstnAPi;
 
 namespace LORDADOR
@@ -160,7 +161,7 @@ namespace LORDADOR
             htmlelement = Find(doc, "gst_return");
             if (IsHtmlElementNotNULL(htmlelement))
             {
-                SetPropertyValue(htmlelement, INNERTEXT, GlobalVariable.ReturnPeriod);
+                SetPropertyValue(htmlelement, INNERTEXT, GlobalVariable.GlobalCurrentReturnPeriod);
 
             }
             htmlelement = Find(doc, "gst_reference_id");

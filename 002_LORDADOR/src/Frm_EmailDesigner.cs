@@ -14,9 +14,7 @@ using GSTEntity;
 using GSTAPIUtility;
 using System.Diagnostics;
 using WebControlCSGST;
-using WebControlCSGST.WordControl;
 using Singletons;
-using Word = Microsoft.Office.Interop.Word;
 namespace LORDADOR
 {
     /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using LORDADOR.selvinex;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
@@ -17,6 +18,7 @@ using System.Collections;
 using System.Drawing.Drawing2D;
 using GSTAPIUtility;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

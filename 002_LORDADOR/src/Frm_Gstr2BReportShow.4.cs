@@ -1,9 +1,11 @@
 using System;
+using LORDADOR.selvinex;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 using static Singletons.ConstantLookup;
 using static Singletons.StringTable;
 

@@ -5,7 +5,6 @@ using GSTBLL;
 using System.Management;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
-using GSTBLL.WS;
 using GSTUtility;
 using System.Linq.Expressions;
 
@@ -16,7 +15,7 @@ namespace LORDADOR
     /// stored apart and nothing recomputes one from the other. A row with TaxableValue 1000 and
     /// CGSTRate 9 can hold any CGSTValue.
     /// </summary>
-    public class GSTR4PartywisePurchaseSummary
+    public partial class GSTR4PartywisePurchaseSummary
     {
         #region AtributeDeclaration
 

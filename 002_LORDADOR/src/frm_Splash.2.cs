@@ -2190,7 +2190,7 @@ namespace LORDADOR
                     Singletons.SingletonHolder16613.hjll(components);
                 }
             }
-            Singletons.Holder001.ijen(this, disposing);
+            base.Dispose(disposing);
         }
 
 

@@ -3,7 +3,6 @@ using DevExpress.XtraPrinting;
 using GSTAPIUtility;
 using GSTAPIUtility.Common;
 using GSTBLL;
-using GSTBLL.Common;
 using GSTEntity;
 using Singletons;
 using System;
@@ -18,6 +17,7 @@ using WebControlCS;
 using WebControlCS.WebDataGridView;
 using WebControlCSGST;
 using WebtelException;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

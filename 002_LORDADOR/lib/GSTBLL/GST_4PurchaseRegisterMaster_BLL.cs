@@ -20,28 +20,26 @@ namespace GSTBLL
             return new GST_4PurchaseRegisterMaster_BLL();
         }
 
+        /// <summary>The bills and their lines that AddMasterRow and AddItemRow keep until Save.</summary>
+        private readonly RegisterBatch batch = new RegisterBatch("PurchaseRegisterId");
+
+        /// <summary>Keeps a copy of a bill line (a line marked DeleteRow is deleted by Save).</summary>
         public void AddItemRow()
         {
-            pending.Add(EntityStore.Copy(DataGST_4PurchaseRegisterMaster));
+            if (DataGST_4ItemwisePurchaseRegister.Id == 0 && DataGST_4ItemwisePurchaseRegister.PurchaseItemID > 0) DataGST_4ItemwisePurchaseRegister.Id = DataGST_4ItemwisePurchaseRegister.PurchaseItemID;
+            batch.AddItem(DataGST_4ItemwisePurchaseRegister);
         }
 
+        /// <summary>Keeps a copy of the bill header as the screen has filled it.</summary>
         public void AddMasterRow()
         {
-            pending.Add(EntityStore.Copy(DataGST_4PurchaseRegisterMaster));
+            batch.AddMaster(DataGST_4PurchaseRegisterMaster);
         }
 
+        /// <summary>Keeps a copy of a bill line (the other entry screen's name for AddItemRow).</summary>
         public void AddNewRow()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_4PurchaseRegisterMaster);
-            }
+            AddItemRow();
         }
 
         public bool CheckFor_SingleRegister_Bill(long defaultMenuId, long financialYearId, string p2, long assesseeId, long pageNumber, object periodId, ref global::WebtelException.WebtelException error)
@@ -69,25 +67,18 @@ namespace GSTBLL
         {
         }
 
+        /// <summary>Ends the screen's edit: the lines of a bill being edited get its key.</summary>
         public void EndEdit()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Update(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Update(DataGST_4PurchaseRegisterMaster);
-            }
+            batch.Prepare();
         }
 
         public System.Data.DataSet GetGST_4PurchaseRegisterMasterBy_PurchaseRegisterId(long _PurchaseRegisterId, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_4PurchaseRegisterMaster", EntityStore.Named("_PurchaseRegisterId", _PurchaseRegisterId));
+                DataSet data = EntityStore.Select("GST_4PurchaseRegisterMaster", EntityStore.Named("id", _PurchaseRegisterId));
+                data.Merge(EntityStore.Select("GST_4ItemwisePurchageRegister", EntityStore.Named("PurchaseRegisterId", _PurchaseRegisterId)));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -102,7 +93,8 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_4PurchaseRegisterMaster", EntityStore.Named("invoiceId", invoiceId));
+                DataSet data = EntityStore.Select("GST_4PurchaseRegisterMaster", EntityStore.Named("id", invoiceId));
+                data.Merge(EntityStore.Select("GST_4ItemwisePurchageRegister", EntityStore.Named("PurchaseRegisterId", invoiceId)));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -133,7 +125,11 @@ namespace GSTBLL
             try
             {
                 long result = 0;
-                if (pending.Count > 0)
+                if (!batch.IsEmpty)
+                {
+                    result = batch.Save();
+                }
+                else if (pending.Count > 0)
                 {
                     foreach (object entity in pending) result += EntityStore.Save(entity);
                     pending.Clear();
