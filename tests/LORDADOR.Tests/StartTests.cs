@@ -1,0 +1,52 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    public class StartTests
+    {
+        private static ToolStripItem Menu(Form main, string name)
+        {
+            return Find(main.MainMenuStrip.Items, name);
+        }
+
+        private static ToolStripItem Find(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                if (item.Name == name) return item;
+                ToolStripMenuItem menu = item as ToolStripMenuItem;
+                ToolStripItem found = menu == null ? null : Find(menu.DropDownItems, name);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void MainWindowShowsReportsToAdministratorsOnly()
+        {
+            // the splash opens the main window once the login has set the user's type
+            GlobalVariable.Global_UserType = UserType.Administrator;
+            GlobalVariable.LoginType = 1;
+            using (MDIMain main = new MDIMain())
+            {
+                Assert.True(Menu(main, "ReportsMenu").Available);
+                Assert.True(Menu(main, "userManagementToolStripMenuItem").Available);
+            }
+
+            // an ordinary user of login type 1 gets neither reports nor live messages, and role
+            // assignment only while the lock permission is 0
+            GlobalVariable.Global_UserType = UserType.User;
+            GlobalVariable.UserLockPermission = 1;
+            using (MDIMain main = new MDIMain())
+            {
+                Assert.False(Menu(main, "ReportsMenu").Available);
+                Assert.False(Menu(main, "LiveMsg").Available);
+                Assert.False(Menu(main, "AssignRolemenuItem").Available);
+            }
+            GlobalVariable.UserLockPermission = 0;
+            using (MDIMain main = new MDIMain())
+                Assert.True(Menu(main, "AssignRolemenuItem").Available);
+        }
+    }
+}
