@@ -201,5 +201,39 @@ namespace LORDADOR
         {
             return HtmlAgilityPack.HtmlNode.CreateNode(html);
         }
+
+        /// <summary>The text of an entry box or list.</summary>
+        public static string StringNet(Control control)
+        {
+            return control == null ? string.Empty : control.Text;
+        }
+
+        /// <summary>The whole number at the start of the value, as Val reads it; other values give 0.</summary>
+        public static int GetGeneralInt(object value)
+        {
+            return TextNormalizer.ToNumber(NullToString(value));
+        }
+
+        /// <summary>The name of a month of the financial year (1 is April).</summary>
+        public static string MonthNameByEng(int monthId)
+        {
+            return TextNormalizer.GetMonthName(monthId);
+        }
+
+        public static string MonthNameByEng(string monthId)
+        {
+            return TextNormalizer.GetMonthName(TextNormalizer.ToNumber(monthId));
+        }
+
+        /// <summary>The state's name for a state code or for the state code of a GSTIN.</summary>
+        public static string GetStateName(string codeOrGstin)
+        {
+            return TextNormalizer.GetStateName(codeOrGstin);
+        }
+
+        public static string GetStateNameFromGSTIN(string gstin)
+        {
+            return GSTUtility.Common.GetStateNameByGSTIN(gstin);
+        }
     }
 }

@@ -827,5 +827,100 @@ namespace LORDADOR.Properties
         {
             get { return Blank(); }
         }
+
+        internal static Bitmap back
+        {
+            get { return Blank(); }
+        }
+
+        internal static Bitmap button_grey
+        {
+            get { return Blank(); }
+        }
+
+        internal static string CellMessage
+        {
+            get { return "CellMessage"; }
+        }
+
+        internal static string Cess_Specific_Paid
+        {
+            get { return "Cess_Specific_Paid"; }
+        }
+
+        internal static string DocDate
+        {
+            get { return "DocDate"; }
+        }
+
+        internal static string DocType
+        {
+            get { return "DocType"; }
+        }
+
+        internal static string DocumentNumber
+        {
+            get { return "DocumentNumber"; }
+        }
+
+        internal static string DocValue
+        {
+            get { return "DocValue"; }
+        }
+
+        internal static string Excel_MessageBox
+        {
+            get { return "Excel_MessageBox"; }
+        }
+
+        internal static string ExcelTable
+        {
+            get { return "ExcelTable"; }
+        }
+
+        internal static string GSTSOUTBTNNextOtherRate
+        {
+            get { return "GSTSOUTBTNNextOtherRate"; }
+        }
+
+        internal static string GSTSOUTErrorMultiGSTR1
+        {
+            get { return "GSTSOUTErrorMultiGSTR1"; }
+        }
+
+        internal static Bitmap menu_slice
+        {
+            get { return Blank(); }
+        }
+
+        internal static string MethodName
+        {
+            get { return "MethodName"; }
+        }
+
+        internal static string PartyGSTN
+        {
+            get { return "PartyGSTN"; }
+        }
+
+        internal static string SelectCmd
+        {
+            get { return "SelectCmd"; }
+        }
+
+        internal static string SGSTTaxPaid
+        {
+            get { return "SGSTTaxPaid"; }
+        }
+
+        internal static string ShipbillDate
+        {
+            get { return "ShipbillDate"; }
+        }
+
+        internal static string TaxValue
+        {
+            get { return "TaxValue"; }
+        }
     }
 }
