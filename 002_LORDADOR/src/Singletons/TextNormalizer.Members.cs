@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
+using LORDADOR;
 
 namespace Singletons
 {
@@ -218,6 +219,94 @@ namespace Singletons
         public static void ShowMessage(string text, string caption)
         {
             MessageBox.Show(text, caption);
+        }
+
+        // The start-up steps of frm_Splash.2.cs; frm_Splash.3.cs (LeftOut) shows them under
+        // their plain names.
+
+        /// <summary>
+        /// IsApplicationRegistered: whether this installation holds a licence. It asks the
+        /// registration record, which always refuses (GeneralFunctions.isLicencedUser).
+        /// </summary>
+        public static bool jnnl()
+        {
+            return LORDADOR.GeneralFunctions.isLicencedUser(LORDADOR.GeneralFunctions.InitialiseObjectDatabase(GlobalVariable.IsGoldMine));
+        }
+
+        /// <summary>ReadRegistrationInfo: the CD key and ids of the registration record, into GlobalVariable.</summary>
+        public static void ayxt()
+        {
+            WebGSTUtil.ClsMain registration = LORDADOR.GeneralFunctions.InitialiseObjectDatabase(GlobalVariable.IsGoldMine);
+            GlobalVariable.Glb_CDKey = registration.CDKey;
+            GlobalVariable.RegId = registration.RegId;
+            GlobalVariable.CDId = registration.CDId;
+        }
+
+        /// <summary>CreateApplicationFolders: the report, template and data folders beside the program.</summary>
+        public static void ayxw()
+        {
+            Directory.CreateDirectory(GlobalVariable.tempRptfolderpath);
+            Directory.CreateDirectory(GlobalVariable.TemplateRptfolderpath);
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "MDB"));
+        }
+
+        /// <summary>
+        /// UpdateRegSetting with four arguments: stores a setting of the application's section in
+        /// the registry (Interaction.SaveSetting). False when the registry can't be written.
+        /// </summary>
+        public static bool ayxm(string appName, string section, string key, string value)
+        {
+            try
+            {
+                Microsoft.VisualBasic.Interaction.SaveSetting(appName, section, key, value);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// UpdateRegSetting with two arguments: stores a named value in the program's own
+        /// registry key. False when the registry can't be written.
+        /// </summary>
+        public static bool ShowFormDefaults(string name, string value)
+        {
+            try
+            {
+                Application.UserAppDataRegistry.SetValue(name, value ?? string.Empty);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>getLastUser: the user who logged in last on this machine, or an empty string.</summary>
+        public static string jnog()
+        {
+            try
+            {
+                return Convert.ToString(Application.UserAppDataRegistry.GetValue("LastUser", string.Empty), CultureInfo.InvariantCulture);
+            }
+            catch (Exception)
+            {
+                return string.Empty;
+            }
+        }
+
+        /// <summary>setLastUser: remembers the user who logged in.</summary>
+        public static void jnnv(string user)
+        {
+            ShowFormDefaults("LastUser", user);
+        }
+
+        /// <summary>CreateUserFolder: the user's data folder under the program's MDB folder.</summary>
+        public static void jnny(string user)
+        {
+            Directory.CreateDirectory(Path.Combine(Path.Combine(Application.StartupPath, "MDB"), user ?? string.Empty));
         }
     }
 }
