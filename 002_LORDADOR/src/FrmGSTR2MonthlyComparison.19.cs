@@ -5,14 +5,12 @@ using GSTUtility;
 using Ionic.Zip;
 using MimeKit;
 using Newtonsoft.Json;
-using nrtftree.Library;
 using RegistrationCommn;
 using System.Data;
 using System.Windows.Forms;
 using TBUtility;
 using HtmlAgilityPack;
 using DevExpress.XtraGrid;
-using EWayBill;
 using DataTable = System.Data.DataTable;
 using System.Runtime.Remoting.Messaging;
 

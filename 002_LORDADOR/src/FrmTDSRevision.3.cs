@@ -9,8 +9,6 @@ using GSTBLL;
 using WebControl;
 using WebtelDataGrid;
 using System.Drawing;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Chrome;
 using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Description;
@@ -134,8 +132,8 @@ namespace LORDADOR
         //Load Assessee Details
         private void LoadAsseseeDetails()
         {            
-            Assessee_ID = GlobalVariable.Selected_AssesseeID;
-            PremiseID = GlobalVariable.Selected_PremiseID;
+            Assessee_ID = GlobalVariable.Global_AsseesseID;
+            PremiseID = GlobalVariable.Global_PremiseID;
 
             // This overwrites the FYear set in SendOption. Every later use (revision period, save)
             // takes the global year.

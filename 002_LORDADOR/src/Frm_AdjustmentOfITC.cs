@@ -8,13 +8,14 @@ using WebtelException;
 using WebControl;
 using GSTBLL;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
     /// <summary>
     ///  Frm_AdjustmentOfITC Form
     /// </summary>
-    public class Frm_AdjustmentOfITC : Form
+    public partial class Frm_AdjustmentOfITC : Form
     {
         #region Private Field Section
 

@@ -3,10 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using WebControlCS.WebDataGridView;
 using WebControlCSGST;
-using WebControlCSGST.Definition.Factory;
 using GSTBLL;
 using GSTEntity;
-using WebControlCSGST.Definition;
 using WebtelException;
 using WebGSTUtil;
 

@@ -19,10 +19,11 @@ using System.Linq;
 using NPOI.SS.UserModel;
 using System.Management;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    public class frm_AssesseeList : Form
+    public partial class frm_AssesseeList : Form
     {
         public frm_AssesseeList()
         {

@@ -19,7 +19,6 @@ using GSTUtility;
 
 using WebControl;
 
-using WebGSTUtil;
 using TBUtility;
 
 using System.Net.Http;
@@ -299,7 +298,7 @@ namespace LORDADOR
 
         private void RefreshDetails()
         {
-            lbl_Assessee.Text = GlobalVariable.AssesseeName;
+            lbl_Assessee.Text = GlobalVariable.Global_AsseesseName;
             lbl_Premise.Text = GlobalVariable.PremiseName;
             lbl_FinYear.Text = GlobalFunction.GetFinancialYear(FinYear_ID);
             lbl_MonthQrt.Text = GlobalFunction.GetMonthQuarter(QrtID);

@@ -9,7 +9,6 @@ using TBUtility;
 
 using System.IO;
 
-using nrtftree;
 
 
 namespace LORDADOR

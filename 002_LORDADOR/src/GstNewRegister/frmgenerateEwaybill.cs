@@ -8,10 +8,11 @@ using System.Security.Cryptography;
 using System.Net.Http;
 using System.Net.Http.Formatting;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace GstNewRegister
 {
-    public class EwaybillConsolidated
+    public partial class EwaybillConsolidated
     {
         private string vechileNo;
         private string place;
