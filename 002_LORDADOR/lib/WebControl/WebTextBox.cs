@@ -807,7 +807,7 @@ namespace WebControl
             char c = e.KeyChar;
             if (!IsAllowedChar(c)
                 || (c == '.' && Text.IndexOf('.') >= 0 && SelectedText.IndexOf('.') < 0 && (inputType & INPUTTYPES_SETTINGS.DECIMAL) != 0)
-                || (c == '-' && (SelectionStart > 0 || Text.IndexOf('-') >= 0) && !DateSeparatorsAllowed && IsNumberBox))
+                || (c == '-' && (SelectionStart > 0 || Text.IndexOf('-') >= 0 || !negativeAllowed) && !DateSeparatorsAllowed && IsNumberBox))
             {
                 e.Handled = true;
                 if (BeepInvalid) System.Media.SystemSounds.Beep.Play();
