@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.ArrayList.Repeat(object, int); every member below is that one call under the name a caller uses.
+    /// Calls System.Web.Services.Protocols.WebClientProtocol.Timeout (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel1082
     {
-        public static System.Collections.ArrayList SetTimeout(object value, int count)
+        public static void SetTimeout(System.Web.Services.Protocols.WebClientProtocol webClientProtocol, int newValue)
         {
-            return System.Collections.ArrayList.Repeat(value, count);
+            webClientProtocol.Timeout = newValue;
         }
     }
 }

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.IO.Path.GetExtension(string); every member below is that one call under the name a caller uses.
+    /// Calls unvell.ReoGrid.Cell.Style (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder001
     {
-        public static string GetStyle(string path)
+        public static unvell.ReoGrid.RangeStyle GetStyle(unvell.ReoGrid.Cell cell)
         {
-            return System.IO.Path.GetExtension(path);
+            return cell.Style;
         }
 
-        public static string imeh(string path)
+        public static unvell.ReoGrid.RangeStyle imeh(unvell.ReoGrid.Cell cell)
         {
-            return System.IO.Path.GetExtension(path);
+            return cell.Style;
         }
     }
 }

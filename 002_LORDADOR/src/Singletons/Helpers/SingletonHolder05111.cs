@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Net.ServicePointManager.SetTcpKeepAlive(bool, int, int); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.DataGridViewRowCollection.Insert(int, int); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder05111
     {
-        public static void Insert(bool enabled, int keepAliveTime, int keepAliveInterval)
+        public static void Insert(System.Windows.Forms.DataGridViewRowCollection dataGridViewRowCollection, int rowIndex, int count)
         {
-            System.Net.ServicePointManager.SetTcpKeepAlive(enabled, keepAliveTime, keepAliveInterval);
+            dataGridViewRowCollection.Insert(rowIndex, count);
         }
 
-        public static void hkjj(bool enabled, int keepAliveTime, int keepAliveInterval)
+        public static void hkjj(System.Windows.Forms.DataGridViewRowCollection dataGridViewRowCollection, int rowIndex, int count)
         {
-            System.Net.ServicePointManager.SetTcpKeepAlive(enabled, keepAliveTime, keepAliveInterval);
+            dataGridViewRowCollection.Insert(rowIndex, count);
         }
     }
 }

@@ -1,33 +1,33 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.ListBindingHelper.GetList(object); every member below is that one call under the name a caller uses.
+    /// Calls System.ICloneable.Clone(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder11613
     {
-        public static object Apply(object list)
+        public static object Apply(System.ICloneable iCloneable)
         {
-            return System.Windows.Forms.ListBindingHelper.GetList(list);
+            return iCloneable.Clone();
         }
 
-        public static object CloneObject(object list)
+        public static object CloneObject(System.ICloneable iCloneable)
         {
-            return System.Windows.Forms.ListBindingHelper.GetList(list);
+            return iCloneable.Clone();
         }
 
-        public static object Get(object list)
+        public static object Get(System.ICloneable iCloneable)
         {
-            return System.Windows.Forms.ListBindingHelper.GetList(list);
+            return iCloneable.Clone();
         }
 
-        public static object Invoke(object list)
+        public static object Invoke(System.ICloneable iCloneable)
         {
-            return System.Windows.Forms.ListBindingHelper.GetList(list);
+            return iCloneable.Clone();
         }
 
-        public static object hkol(object list)
+        public static object hkol(System.ICloneable iCloneable)
         {
-            return System.Windows.Forms.ListBindingHelper.GetList(list);
+            return iCloneable.Clone();
         }
     }
 }

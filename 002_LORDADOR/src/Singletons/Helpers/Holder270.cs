@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary.InvoiceValue (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Holder270
+    {
+        public static void Set(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        {
+            partywisePurchageSummary.InvoiceValue = newValue;
+        }
+
+        public static void ilcd(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
+        {
+            partywisePurchageSummary.InvoiceValue = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls DevExpress.XtraGrid.Views.Grid.GridView.BestFitColumns(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder1916
+    {
+        public static void jamj(DevExpress.XtraGrid.Views.Grid.GridView gridView)
+        {
+            gridView.BestFitColumns();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTBLL.GST_DebitCreditNoteRegister_BLL.SaveProcess(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder25410
+    {
+        public static void Apply(GSTBLL.GST_DebitCreditNoteRegister_BLL gST_DebitCreditNoteRegister_BLL)
+        {
+            gST_DebitCreditNoteRegister_BLL.SaveProcess();
+        }
+
+        public static void Save(GSTBLL.GST_DebitCreditNoteRegister_BLL gST_DebitCreditNoteRegister_BLL)
+        {
+            gST_DebitCreditNoteRegister_BLL.SaveProcess();
+        }
+
+        public static void ghqk(GSTBLL.GST_DebitCreditNoteRegister_BLL gST_DebitCreditNoteRegister_BLL)
+        {
+            gST_DebitCreditNoteRegister_BLL.SaveProcess();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List&lt;GSTEntity.GST_DebitCreditNoteDetails&gt;.GetEnumerator(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder3062
+    {
+        public static System.Collections.Generic.List<GSTEntity.GST_DebitCreditNoteDetails>.Enumerator inls(System.Collections.Generic.List<GSTEntity.GST_DebitCreditNoteDetails> list)
+        {
+            return list.GetEnumerator();
+        }
+    }
+}

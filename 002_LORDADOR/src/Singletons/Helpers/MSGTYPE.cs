@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls Newtonsoft.Json.JsonConvert.ToString(System.Enum); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class MSGTYPE
+    {
+        public static string gsws(System.Enum value)
+        {
+            return Newtonsoft.Json.JsonConvert.ToString(value);
+        }
+    }
+}

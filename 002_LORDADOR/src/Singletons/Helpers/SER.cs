@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the GSTBLL.GST_SaleRegisterMaster_BLL() constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SER
+    {
+        public static GSTBLL.GST_SaleRegisterMaster_BLL gwgc()
+        {
+            return new GSTBLL.GST_SaleRegisterMaster_BLL();
+        }
+    }
+}

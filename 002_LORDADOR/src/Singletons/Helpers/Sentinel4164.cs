@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Tuple&lt;long, string, string&gt;.Item1 (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel4164
+    {
+        public static long ione(System.Tuple<long, string, string> tuple)
+        {
+            return tuple.Item1;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTEntity.GST_DbCrPurchaseMaster.BranchID (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedHolder159
+    {
+        public static void Set(GSTEntity.GST_DbCrPurchaseMaster gST_DbCrPurchaseMaster, long newValue)
+        {
+            gST_DbCrPurchaseMaster.BranchID = newValue;
+        }
+
+        public static void imrc(GSTEntity.GST_DbCrPurchaseMaster gST_DbCrPurchaseMaster, long newValue)
+        {
+            gST_DbCrPurchaseMaster.BranchID = newValue;
+        }
+    }
+}

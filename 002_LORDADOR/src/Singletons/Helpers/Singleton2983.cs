@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTEntity.gst_ewaybillbulkmaster.BillDate (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton2983
+    {
+        public static void SetValue(GSTEntity.gst_ewaybillbulkmaster gst_ewaybillbulkmaster, string newValue)
+        {
+            gst_ewaybillbulkmaster.BillDate = newValue;
+        }
+
+        public static void iqli(GSTEntity.gst_ewaybillbulkmaster gst_ewaybillbulkmaster, string newValue)
+        {
+            gst_ewaybillbulkmaster.BillDate = newValue;
+        }
+    }
+}

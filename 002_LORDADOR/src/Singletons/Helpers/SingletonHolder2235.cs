@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.selvinex.GstnResultGstr2aB2bList&gt;.Remove(LORDADOR.selvinex.GstnResultGstr2aB2bList); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder2235
+    {
+        public static bool Remove(System.Collections.Generic.List<LORDADOR.selvinex.GstnResultGstr2aB2bList> list, LORDADOR.selvinex.GstnResultGstr2aB2bList item)
+        {
+            return list.Remove(item);
+        }
+    }
+}

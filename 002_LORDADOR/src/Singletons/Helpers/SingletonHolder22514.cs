@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Collections.Generic.List&lt;GSTEntity.GST_4DbCrPurchaseRegister&gt;.Count (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder22514
+    {
+        public static int Count(System.Collections.Generic.List<GSTEntity.GST_4DbCrPurchaseRegister> list)
+        {
+            return list.Count;
+        }
+    }
+}

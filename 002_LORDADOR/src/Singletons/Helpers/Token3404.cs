@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Windows.Forms.DataGridView.CellClick (adds a handler); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Token3404
+    {
+        public static void AddHandler(System.Windows.Forms.DataGridView dataGridView, System.Windows.Forms.DataGridViewCellEventHandler handler)
+        {
+            dataGridView.CellClick += handler;
+        }
+
+        public static void gqvf(System.Windows.Forms.DataGridView dataGridView, System.Windows.Forms.DataGridViewCellEventHandler handler)
+        {
+            dataGridView.CellClick += handler;
+        }
+    }
+}
