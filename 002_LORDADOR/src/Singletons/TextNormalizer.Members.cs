@@ -308,5 +308,24 @@ namespace Singletons
         {
             Directory.CreateDirectory(Path.Combine(Path.Combine(Application.StartupPath, "MDB"), user ?? string.Empty));
         }
+
+        /// <summary>
+        /// IsServiceRunning: whether the database service answers, that is, whether a connection
+        /// to the program's database (the GSTDB setting) opens.
+        /// </summary>
+        public static bool ayxq()
+        {
+            try
+            {
+                using (GSTDALC.DALC.Open())
+                {
+                    return true;
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
     }
 }
