@@ -59,8 +59,8 @@ namespace LORDADOR
 
         private void Initialize()
         {
-            txt_gstin.Text = Global.GSTIN;
-            txtName.Text = Global.CompanyName;
+            txt_gstin.Text = GlobalVariable.Global_GSTN;
+            txtName.Text = GlobalVariable.Global_AsseesseName;
             txt_PeriodM.Text = Global.GetMonthName(_trans_periodid);
             // _fyear is passed by ref, so GetFinancialYear may change the stored year.
             txt_PeriodY.Text = Global.GetFinancialYear(ref _fyear);

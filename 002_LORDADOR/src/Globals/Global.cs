@@ -24,5 +24,17 @@ namespace LORDADOR
         {
             return MessageBox.Show(text, caption, buttons, icon, defaultButton);
         }
+
+        /// <summary>The name of a month of the financial year (1 is April).</summary>
+        public static string GetMonthName(int monthId)
+        {
+            return Singletons.TextNormalizer.GetMonthName(monthId);
+        }
+
+        /// <summary>The financial year as the forms label it: 17 or 2017 give "2017-2018".</summary>
+        public static string GetFinancialYear(ref int financialYear)
+        {
+            return Singletons.TextNormalizer.ShowFormDefaults(financialYear);
+        }
     }
 }

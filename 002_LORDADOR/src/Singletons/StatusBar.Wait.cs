@@ -36,6 +36,7 @@ namespace Singletons
         public static void BusyForm() { ShowScreen(); }
         public static void Wait_InitProgressBar() { ShowScreen(); }
         public static void ExecutionStart() { ShowScreen(); }
+        public static void ShowLoader() { ShowScreen(); }
 
         // close the wait screen
         public static void bbnj() { HideScreen(); }
@@ -65,6 +66,7 @@ namespace Singletons
         public static void ExecutionEnd() { HideScreen(); }
         public static void HideStatus() { HideScreen(); }
         public static void BatchStatusHide() { HideScreen(); }
+        public static void HideLoader() { HideScreen(); }
 
         // the heading of the wait screen
         public static void bbik(string text) { SetHeading(text); }
