@@ -4,11 +4,11 @@ namespace LORDADOR
 {
     partial class APIUtility
     {
-        private bool IsDownloadMessage;
-        private int ResultStatus_S;
-        private bool ShowErrorMessage;
-        private global::System.Collections.Generic.List<global::LORDADOR.selvinex.Gstr2aB2bSupplier> aywy;
-        private global::System.Data.SqlClient.SqlConnectionStringBuilder clsEWAY;
-        private global::System.Data.SqlClient.SqlConnectionStringBuilder clsGSTNCrypto;
+        private static bool IsDownloadMessage;
+        private static int ResultStatus_S;
+        private static bool ShowErrorMessage;
+        private static global::System.Collections.Generic.List<global::LORDADOR.selvinex.Gstr2aB2bSupplier> aywy;
+        private static global::System.Data.SqlClient.SqlConnectionStringBuilder clsEWAY;
+        private static global::System.Data.SqlClient.SqlConnectionStringBuilder clsGSTNCrypto;
     }
 }

@@ -4,7 +4,6 @@ namespace LORDADOR
 {
     partial class B2csaSaleRegisterList
     {
-        public string Pos { get => POS; set => POS = value; }
         public decimal Action { get; set; }
         public int AllowUploadApi { get; set; }
         public int AllowUploadApiType { get; set; }
@@ -42,7 +41,7 @@ namespace LORDADOR
         public decimal IGSTAmt { get; set; }
         public string IRN { get; set; }
         public int InternalID { get; set; }
-        public int Month { get; set; }
+        public string Month { get; set; }
         public int OriginalDifferentialFlag { get; set; }
         public string OriginalEcomGstin { get; set; }
         public string OriginalMonth { get; set; }

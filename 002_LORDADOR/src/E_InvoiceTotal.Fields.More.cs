@@ -5,5 +5,6 @@ namespace LORDADOR
     partial class E_InvoiceTotal
     {
         internal global::LORDADOR.GSTR1Einv_Data data { get => Data; set => Data = value; }
+        internal string message { get => Message; set => Message = value; }
     }
 }

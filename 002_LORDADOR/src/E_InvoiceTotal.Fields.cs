@@ -4,7 +4,6 @@ namespace LORDADOR
 {
     partial class E_InvoiceTotal
     {
-        internal string message { get => Message; set => Message = value; }
         internal string data_string;
         internal string status_cd;
     }

@@ -4,7 +4,6 @@ namespace LORDADOR
 {
     partial class FrmEWayBillBulk
     {
-        internal global::GSTBLL.GST_EwayBillNBulk_BLL _EWayBillBll { get => objewaybillbll; set => objewaybillbll = value; }
         private global::System.Windows.Forms.GroupBox buttonsGroupBox;
         private bool byfl;
         private string byfr;

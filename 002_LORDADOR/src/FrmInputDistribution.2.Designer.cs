@@ -396,7 +396,7 @@ namespace LORDADOR
             this.btn_Back.Size = new System.Drawing.Size(75, 28);
             this.btn_Back.TabIndex = 14;
             this.btn_Back.UseVisualStyleBackColor = true;
-            this.btn_Back.Click += new System.EventHandler(this.btn_Back_Click);
+            this.btn_Back.Click += new System.EventHandler(this.btnBack_Click);
             // 
             // btn_Distribute
             // 
@@ -405,7 +405,7 @@ namespace LORDADOR
             this.btn_Distribute.Size = new System.Drawing.Size(75, 28);
             this.btn_Distribute.TabIndex = 13;
             this.btn_Distribute.UseVisualStyleBackColor = true;
-            this.btn_Distribute.Click += new System.EventHandler(this.btn_Distribute_Click);
+            this.btn_Distribute.Click += new System.EventHandler(this.btnDistribute_Click);
             // 
             // grp_ViewSummary
             // 
@@ -607,7 +607,7 @@ namespace LORDADOR
             this.btn_Close.Size = new System.Drawing.Size(75, 28);
             this.btn_Close.TabIndex = 3;
             this.btn_Close.UseVisualStyleBackColor = true;
-            this.btn_Close.Click += new System.EventHandler(this.btn_Close_Click);
+            this.btn_Close.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // lv_CreditDistribution
             // 

@@ -4,7 +4,6 @@ namespace LORDADOR
 {
     partial class FrmInputDistribution
     {
-        internal global::System.Windows.Forms.Button btnBack { get => btn_Back; set => btn_Back = value; }
         internal global::System.Windows.Forms.Control grpArn;
         internal global::System.Windows.Forms.Control grpInvoices;
         internal global::System.Windows.Forms.Control grpPartywise;

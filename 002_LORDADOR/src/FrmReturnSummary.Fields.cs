@@ -4,9 +4,6 @@ namespace LORDADOR
 {
     partial class FrmReturnSummary
     {
-        public global::System.Windows.Forms.Button CloseButton { get => closeButton; set => closeButton = value; }
-        public global::System.Windows.Forms.Button ExportButton { get => exportButton; set => exportButton = value; }
-        public global::System.Windows.Forms.ListView SummaryListView { get => summaryListView; set => summaryListView = value; }
         internal global::WebControl.WebLabel DetailLabel1;
         internal global::WebControl.WebLabel DetailLabel2;
         internal global::WebControl.WebLabel DetailLabel3;

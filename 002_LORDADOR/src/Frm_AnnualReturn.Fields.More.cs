@@ -4,6 +4,7 @@ namespace LORDADOR
 {
     partial class Frm_AnnualReturn
     {
+        internal int _RetryCount { get => retryCount; set => retryCount = value; }
         private global::System.Collections.Generic.List<global::Singletons.GstRecord> _lstYear;
         private global::LORDADOR.frm_backupRestoreMaster clsWriteLog;
         private global::LORDADOR.Frm_ImportFromTally debug;

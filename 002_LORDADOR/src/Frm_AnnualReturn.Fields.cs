@@ -4,13 +4,13 @@ namespace LORDADOR
 {
     partial class Frm_AnnualReturn
     {
-        internal int _RetryCount { get => retryCount; set => retryCount = value; }
         private global::System.Collections.Generic.List<global::LORDADOR.selvinex.GSTNResultOfGSTR1Total> B2BAInvoices;
         private global::System.Collections.Generic.List<global::LORDADOR.selvinex.GSTNResultOfGSTR1Total> B2CSAInvoices;
         private global::System.Collections.Generic.List<global::LORDADOR.selvinex.GSTNResultOfGSTR1Total> CDNRAInvoices;
         private global::System.Collections.Generic.List<global::LORDADOR.selvinex.GSTNResultOfGSTR1Total> CDNRInvoices;
         private global::System.Collections.Generic.List<global::LORDADOR.selvinex.GSTNResultOfGSTR1Total> CDNURInvoices;
         private global::System.Collections.Generic.List<global::LORDADOR.selvinex.GSTNResultOfGSTR1Total> EXPInvoices;
+        private int FIRSTLIST;
         private int GSTR1ATAAPICount;
         private int GSTR1ATAPICount;
         private string GSTR1B2BAAPICount;

@@ -4,8 +4,6 @@ namespace LORDADOR
 {
     partial class Frm_EwayBill
     {
-        internal global::System.Windows.Forms.ColumnHeader colTransporterId { get => ColTransporterId; set => ColTransporterId = value; }
-        internal global::System.Windows.Forms.ColumnHeader colVehicleNo { get => ColVehicleNo; set => ColVehicleNo = value; }
         private global::System.Windows.Forms.Label actionLabel1;
         private global::System.Windows.Forms.Label actionLabel2;
         private bool bzed;

@@ -371,7 +371,7 @@ namespace LORDADOR
 				if (buttonId == "")
 				{
 					frm_ratewiseReport rateReport = new frm_ratewiseReport();
-					rateReport.SendOption(FinancialYear, ClientId, FilingPeriod);
+					rateReport.Sendoption(FinancialYear, ClientId, FilingPeriod);
 					if (rateReport.ShowDialog() == DialogResult.OK)
 					{
 						// After the rate-wise dialog confirms, the report reloads from the last
@@ -389,7 +389,7 @@ namespace LORDADOR
 				else if (buttonId == "")
 				{
 					frm_reconcilationofratewise reconciliation = new frm_reconcilationofratewise();
-					reconciliation.SendOption(FinancialYear, ClientId, FilingPeriod, FormType.GSTR9C);
+					reconciliation.Sendoption(FinancialYear, ClientId, FilingPeriod, FormType.GSTR9C);
 					// The audit step and save also run when the dialog was closed without OK but
 					// reports that it saved.
 					if (reconciliation.ShowDialog() == DialogResult.OK || reconciliation.issaved)

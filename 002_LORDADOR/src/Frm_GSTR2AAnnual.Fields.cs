@@ -4,8 +4,6 @@ namespace LORDADOR
 {
     partial class Frm_GSTR2AAnnual
     {
-        internal global::System.Windows.Forms.Label periodLabel { get => PeriodLabel; set => PeriodLabel = value; }
-        internal global::System.Windows.Forms.Label supplierLabel { get => SupplierLabel; set => SupplierLabel = value; }
         private bool IsAckmtIncluded;
         internal global::System.Windows.Forms.Label actionLabel;
         internal global::System.Windows.Forms.Button actionSearchButton;

@@ -4,7 +4,6 @@ namespace LORDADOR
 {
     partial class Frm_ImportFromTally
     {
-        internal global::System.Windows.Forms.DateTimePicker fromDatePicker { get => FromDatePicker; set => FromDatePicker = value; }
         private global::System.Windows.Forms.Control StatusCombo;
         internal global::WebControl.WebTextBox addressBox;
         private string bwme;

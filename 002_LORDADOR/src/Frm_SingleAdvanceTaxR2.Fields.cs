@@ -4,10 +4,6 @@ namespace LORDADOR
 {
     partial class Frm_SingleAdvanceTaxR2
     {
-        internal long assesseeId { get => m_Assessee_Id; set => m_Assessee_Id = value; }
-        internal global::System.Windows.Forms.Button btnRefresh { get => btn_Refresh; set => btn_Refresh = value; }
-        internal long invoiceId { get => m_InvoiceId; set => m_InvoiceId = value; }
-        internal global::GSTBLL.PartyMaster_BLL partyBll { get => objPartyBLL; set => objPartyBLL = value; }
         private long advanceAmount;
         private global::GSTBLL.GST_AdvanceTaxR2_BLL advanceTaxBll;
         private global::System.Data.DataSet advanceTaxData;
@@ -34,6 +30,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control igstAmountBox;
         private global::System.Windows.Forms.Control igstBox;
         private global::System.Windows.Forms.Control invoiceNoBox;
+        private bool isLoaded;
         private long lastTaxValue;
         private global::System.Windows.Forms.ListView lvImported;
         private int operationMode;

@@ -4,8 +4,6 @@ namespace LORDADOR
 {
     partial class GSTR4PartywisePurchaseSummary
     {
-        public decimal CessRate { get => CESSRate; set => CESSRate = value; }
-        internal string gstin { get => GSTIN; set => GSTIN = value; }
         public string B2B_CDNR_Bifurcation { get; set; }
         public decimal CGSTAmount { get; set; }
         public decimal CentralTaxPaid { get; set; }

@@ -5,7 +5,7 @@ namespace LORDADOR
     partial class GenericretStatusData
     {
         public int Year { get => _year; set => _year = value; }
-        public int Month { get; set; }
+        public string Month { get; set; }
         internal int retFinYear;
         internal int retUserData;
     }

@@ -10,6 +10,5 @@ namespace LORDADOR
         private global::LORDADOR.GSTR2B_GetAllDetails cagn;
         private global::LORDADOR.cashledger cags;
         private global::LORDADOR.frm_viewcrediledger.creditledger cagt;
-        internal global::LORDADOR.B2csReportForm cagw;
     }
 }

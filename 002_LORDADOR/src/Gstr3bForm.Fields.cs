@@ -21,6 +21,7 @@ namespace LORDADOR
         internal string cagi;
         private string cago;
         internal string cagr;
+        internal global::System.Windows.Forms.TabControl cagw;
         internal global::System.Windows.Forms.DataGridView cagz;
         internal global::System.Windows.Forms.DataGridView cahi;
         private global::System.Windows.Forms.Control caib;

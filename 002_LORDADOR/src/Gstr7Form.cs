@@ -1168,7 +1168,7 @@ namespace LORDADOR
         private void sectionSummaryButton_Click(object sender, EventArgs e)
         {
             frm_Gstr7_SecwiseSummary summaryForm = new frm_Gstr7_SecwiseSummary();
-            summaryForm.Sendoption(asseessid, promiseid, monthId, fYear);
+            summaryForm.SendOption(asseessid, promiseid, monthId, fYear);
             summaryForm.ShowDialog();
         }
 

@@ -9,7 +9,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control localityCombo;
         private global::System.Windows.Forms.ToolStrip memberContextMenu;
         private global::System.Windows.Forms.ListView memberListView;
-        private long recordId;
+        private int recordId;
         private global::System.Windows.Forms.Control updateSignatoryForm;
     }
 }

@@ -47,7 +47,7 @@ namespace LORDADOR
         public int ADJ_OTHER_NET_AMOUNT { get; set; }
         public string AcMasterName { get; set; }
         public string AccountName { get; set; }
-        public long ActionStatus { get; set; }
+        public int ActionStatus { get; set; }
         public string Address { get; set; }
         public short After { get; set; }
         public int AmendStatus { get; set; }
@@ -554,7 +554,7 @@ namespace LORDADOR
         public global::System.DateTime PurchaseOrderDate { get; set; }
         public long PurchaseRegisterMasterId { get; set; }
         public string PurchaseType { get; set; }
-        public decimal Quantity { get; set; }
+        public string Quantity { get; set; }
         public decimal RATE { get; set; }
         public string RECO_STATUS { get; set; }
         public decimal Rate { get; set; }

@@ -257,6 +257,7 @@ namespace LORDADOR
         public string Inv_POS { get; set; }
         public string InvoiceCategory { get; set; }
         public string InvoiceDate { get; set; }
+        public long InvoiceLineId { get; set; }
         public string InvoiceNumber { get; set; }
         public string InvoicePrefix { get; set; }
         public string InvoiceSerial { get; set; }

@@ -214,7 +214,7 @@ namespace LORDADOR
         public int ReturnInvValue { get; set; }
         public string ReturnPeriod { get; set; }
         public int ReturnSGST { get; set; }
-        public int ReturnStatus { get; set; }
+        public string ReturnStatus { get; set; }
         public int ReturnTaxableValue { get; set; }
         public string ReturnType { get; set; }
         public int ReverseChargeAmount { get; set; }

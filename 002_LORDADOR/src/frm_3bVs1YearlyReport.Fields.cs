@@ -4,9 +4,6 @@ namespace LORDADOR
 {
     partial class frm_3bVs1YearlyReport
     {
-        public global::System.Windows.Forms.Label MessageLabel { get => messageLabel; set => messageLabel = value; }
-        public global::System.Windows.Forms.Button RefreshButton { get => refreshButton; set => refreshButton = value; }
-        public global::System.Windows.Forms.CheckBox SelectAllCheckBox { get => selectAllCheckBox; set => selectAllCheckBox = value; }
         private global::LORDADOR.gst_Yearly3bReportInvoice AdvGstYearly3bReportInvoice;
         internal global::System.Windows.Forms.RadioButton FirstOptionRadioButton;
         internal global::System.Windows.Forms.Label FirstTotalLabel;

@@ -336,7 +336,7 @@ namespace LORDADOR
                     StatusBar.SetCaption(StringTable.LookupString(474198));
                     StatusBar.SetMessage(StringTable.LookupString(53112));
                     frm_GSTR_4SinglePurchaseRegister frm = new frm_GSTR_4SinglePurchaseRegister();
-                    frm.Sendoption(id, commonMonthid, commonFanicalYear, commonAssesseeId, commonOfficeID, ConstantLookup.ConstantLookup2(317196));
+                    frm.SendOption(id, commonMonthid, commonFanicalYear, commonAssesseeId, commonOfficeID, ConstantLookup.ConstantLookup2(317196));
                     StatusBar.Hide();
                     // Modal. The reload after it returns shows any edits made in the
                     // single-invoice form.

@@ -4,6 +4,7 @@ namespace LORDADOR
 {
     partial class frm_AdvanceAdjustment
     {
+        internal string amountFormat { get => _AmountFormat; set => _AmountFormat = value; }
         private global::unvell.ReoGrid.Worksheet currRow;
         private global::unvell.ReoGrid.Worksheet dgv_AdvanceBalance;
     }

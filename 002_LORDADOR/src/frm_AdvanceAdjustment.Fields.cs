@@ -4,7 +4,6 @@ namespace LORDADOR
 {
     partial class frm_AdvanceAdjustment
     {
-        internal string amountFormat { get => _AmountFormat; set => _AmountFormat = value; }
         private int AdjustmentAmount;
         internal global::System.Windows.Forms.Label AdjustmentDateLabel;
         internal global::System.Windows.Forms.Label AdjustmentNoLabel;

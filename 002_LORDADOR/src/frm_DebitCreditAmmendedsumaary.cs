@@ -578,7 +578,7 @@ namespace LORDADOR
                             StatusBar.SetText(StringTable.LookupString(52963), StringTable.LookupString(53014));
                             frm_SingleDebitCreditNoteRegister frm;
                             frm = new frm_SingleDebitCreditNoteRegister();
-                            frm.Send_Option(IGlobal.obj2long(lstvRecord.SelectedItems[ConstantLookup.ConstantLookup2(340804)].SubItems[ConstantLookup.ConstantLookup2(340808)].Text), (short)_MonthId, ConstantLookup.ConstantLookup2(340812), ConstantLookup.ConstantLookup2(340816) != 0);
+                            frm.SendOption(IGlobal.obj2long(lstvRecord.SelectedItems[ConstantLookup.ConstantLookup2(340804)].SubItems[ConstantLookup.ConstantLookup2(340808)].Text), (short)_MonthId, ConstantLookup.ConstantLookup2(340812), ConstantLookup.ConstantLookup2(340816) != 0);
                             StatusBar.Hide();
                             if (frm.ShowDialog() == DialogResult.OK)
                             {
@@ -608,7 +608,7 @@ namespace LORDADOR
                         Frm_GSTR1DrCr_Ammend objfrm = new Frm_GSTR1DrCr_Ammend();
                         // Both keys come from the row's subitems, so they follow the column order
                         // set in AddItemInListview.
-                        objfrm.Send_Option(_AssesseeId, _PremiseId, _Fyear, _MonthId, IGlobal.obj2long(lstvRecord.SelectedItems[ConstantLookup.ConstantLookup2(340852)].SubItems[ConstantLookup.ConstantLookup2(340856)].Text), IGlobal.obj2long(lstvRecord.SelectedItems[ConstantLookup.ConstantLookup2(340860)].SubItems[ConstantLookup.ConstantLookup2(340864)].Text));
+                        objfrm.SendOption(_AssesseeId, _PremiseId, _Fyear, _MonthId, IGlobal.obj2long(lstvRecord.SelectedItems[ConstantLookup.ConstantLookup2(340852)].SubItems[ConstantLookup.ConstantLookup2(340856)].Text), IGlobal.obj2long(lstvRecord.SelectedItems[ConstantLookup.ConstantLookup2(340860)].SubItems[ConstantLookup.ConstantLookup2(340864)].Text));
                         StatusBar.Hide();
                         if (objfrm.ShowDialog() == DialogResult.OK)
                         {

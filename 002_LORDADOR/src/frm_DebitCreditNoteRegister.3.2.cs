@@ -43,15 +43,15 @@ namespace LORDADOR
             zqh.Cells["B" + p1.ToString()].Data = Convert.ToString(cvParams.GetProcessType());
             zqh.Cells["C" + p1.ToString()].Data = Convert.ToString(cvParams.GetVoucherType());
             zqh.Cells["D" + p1.ToString()].Data = StringManipulation.XmlDecode(cvParams.GetVoucherNumberAsString());
-            zqh.Cells["E" + p1.ToString()].Data = cvParams.GetVoucherDate();
+            zqh.Cells["E" + p1.ToString()].Data = cvParams.VoucherDate;
             zqh.Cells["F" + p1.ToString()].Data = cvParams.GetFirmGstNo();
             // Party name, firm name and update date are cut to 10 characters on the entry object
             // itself, so the change persists in the object stored in the Tag below.
-            if (cvParams.GetPartyName().Length > 10)
+            if (cvParams.PartyName.Length > 10)
             {
-                cvParams.SetPartyName(cvParams.GetPartyName().Substring(0, 10));
+                cvParams.PartyName = cvParams.PartyName.Substring(0, 10);
             }
-            zqh.Cells["G" + p1.ToString()].Data = cvParams.GetPartyName();
+            zqh.Cells["G" + p1.ToString()].Data = cvParams.PartyName;
             zqh.Cells["H" + p1.ToString()].Data = cvParams.GetPartyGstNo();
             if (cvParams.GetFirmName().Length > 10)
             {
@@ -128,9 +128,9 @@ namespace LORDADOR
             }
             zqh.Cells["O" + p1.ToString()].Data = igst;
             string othCharges;
-            if (cvParams.GetOtherCharges() != decimal.Zero)
+            if (cvParams.OtherCharges != decimal.Zero)
             {
-                setInDecimal = cvParams.GetOtherCharges();
+                setInDecimal = cvParams.OtherCharges;
                 othCharges = setInDecimal.ToString();
             }
             else

@@ -212,7 +212,7 @@ namespace LORDADOR
                     }
                 }
             }
-            reportHeader.Cells[StringTable.LookupString(483133) + intRowNumber].Data = Convert.ToString(objDetails.Get_ecom_gstin());
+            reportHeader.Cells[StringTable.LookupString(483133) + intRowNumber].Data = Convert.ToString(objDetails.EcomGSTIN);
             // Three-way mapping: either recognised flag value is translated, and anything else
             // gives an empty cell.
             reportHeader.Cells[StringTable.LookupString(483286) + intRowNumber].Data = (Convert.ToString(objDetails.Get_is_export()) == StringTable.LookupString(163182) ? StringTable.LookupString(293796) : (Convert.ToString(objDetails.Get_is_export()) == StringTable.LookupString(74216) ? StringTable.LookupString(293818) : ""));

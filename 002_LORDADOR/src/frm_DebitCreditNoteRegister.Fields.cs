@@ -4,7 +4,6 @@ namespace LORDADOR
 {
     partial class frm_DebitCreditNoteRegister
     {
-        internal global::GSTBLL.PartyMaster_BLL partyMasterBll { get => objPartyMasterBLL; set => objPartyMasterBLL = value; }
         private bool bFlag;
         private bool blnErrDetail;
         private global::GSTBLL.GST_DebitCreditNoteRegister_BLL clGstNRB;

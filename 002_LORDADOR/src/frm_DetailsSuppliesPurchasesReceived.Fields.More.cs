@@ -4,6 +4,10 @@ namespace LORDADOR
 {
     partial class frm_DetailsSuppliesPurchasesReceived
     {
+        internal global::System.DateTime _FromDate { get => fromDate; set => fromDate = value; }
+        internal global::System.DateTime _ToDate { get => toDate; set => toDate = value; }
+        internal int _currentRow { get => currentRow; set => currentRow = value; }
+        internal global::System.Windows.Forms.Button btn_Save { get => btnSave; set => btnSave = value; }
         private global::unvell.ReoGrid.ReoGridControl _reogridControl1;
         private global::unvell.ReoGrid.Worksheet mReoGridWorksheet;
         private global::unvell.ReoGrid.Worksheet zbn;

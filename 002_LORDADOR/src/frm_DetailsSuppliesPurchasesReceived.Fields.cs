@@ -4,10 +4,6 @@ namespace LORDADOR
 {
     partial class frm_DetailsSuppliesPurchasesReceived
     {
-        internal global::System.DateTime _FromDate { get => fromDate; set => fromDate = value; }
-        internal global::System.DateTime _ToDate { get => toDate; set => toDate = value; }
-        internal int _currentRow { get => currentRow; set => currentRow = value; }
-        internal global::System.Windows.Forms.Button btn_Save { get => btnSave; set => btnSave = value; }
         private decimal EnableRuleService_168_DecimalValue_Zero_Point_Zero_One;
         private decimal EnableRuleService_169_DecimalValue_Twelve_Three_One_Decimal;
         private decimal EnableRuleService_170_DecimalValue_Six_Decimal;

@@ -4,6 +4,7 @@ namespace LORDADOR
 {
     partial class frm_HSN_summary_outwardsupplies
     {
+        internal global::System.Windows.Forms.Button btnSave { get => btn_Save; set => btn_Save = value; }
         internal global::unvell.ReoGrid.Worksheet ciql;
         internal global::unvell.ReoGrid.ReoGridControl cirp;
         private global::unvell.ReoGrid.Worksheet summarySheet;

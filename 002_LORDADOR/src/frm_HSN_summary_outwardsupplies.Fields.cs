@@ -4,7 +4,6 @@ namespace LORDADOR
 {
     partial class frm_HSN_summary_outwardsupplies
     {
-        internal global::System.Windows.Forms.Button btnSave { get => btn_Save; set => btn_Save = value; }
         internal int CurrentRow;
         private global::System.EventHandler HandleFormLoad;
         internal bool HasErrors;

@@ -225,7 +225,7 @@ namespace LORDADOR
                 if (InvoiceDiscription.Trim() == enmGSTR11.PERSONAL_BLNC.ToString())
                 {
                     frm_GSTR11ErrorList Fm = new frm_GSTR11ErrorList();
-                    Fm.Sendoption(intAsseeseeId, objPremiseId, objFYear, objMonthId, datarowIndex);
+                    Fm.SendOption(intAsseeseeId, objPremiseId, objFYear, objMonthId, datarowIndex);
                     // The error list opens only if its first table has rows. In every other case
                     // the user sees the DataNotMapped message.
                     if (Fm.DSGSTR1 != null)

@@ -4,6 +4,9 @@ namespace LORDADOR
 {
     partial class frm_SaleRegister
     {
+        internal global::System.Windows.Forms.Button btnClose { get => btn_Close; set => btn_Close = value; }
+        internal global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> lstpartywisesalesummary { get => Partywisesalesummary; set => Partywisesalesummary = value; }
+        internal global::GSTBLL.PartyMaster_BLL objPartyBLL { get => Party_BLL; set => Party_BLL = value; }
         private global::System.EventHandler<global::unvell.ReoGrid.Events.BeforeRangeOperationEventArgs> Worksheet_BeforePaste;
         private global::unvell.ReoGrid.Graphics.SolidColor _colorSelectedRow;
         private global::unvell.ReoGrid.Worksheet aagm;
@@ -12,6 +15,7 @@ namespace LORDADOR
         private global::unvell.ReoGrid.Worksheet dayr;
         private global::unvell.ReoGrid.ReoGridControl dbbo;
         private global::unvell.ReoGrid.ReoGridControl gridControl;
+        private global::unvell.ReoGrid.Worksheet objSheet;
         internal global::unvell.ReoGrid.ReoGridControl registerGrid;
     }
 }

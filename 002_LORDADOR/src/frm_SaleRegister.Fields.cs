@@ -4,9 +4,6 @@ namespace LORDADOR
 {
     partial class frm_SaleRegister
     {
-        internal global::System.Windows.Forms.Button btnClose { get => btn_Close; set => btn_Close = value; }
-        internal global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> lstpartywisesalesummary { get => Partywisesalesummary; set => Partywisesalesummary = value; }
-        internal global::GSTBLL.PartyMaster_BLL objPartyBLL { get => Party_BLL; set => Party_BLL = value; }
         private global::GSTBLL.PartyMaster_BLL BLLPartyMaster;
         private int CompanyCode;
         private int HeaderRowCount;
@@ -150,6 +147,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.ToolStripMenuItem menuItemGstinRow;
         internal global::System.Windows.Forms.ToolStripMenuItem menuItemPaste;
         internal global::System.Windows.Forms.ToolStripMenuItem menuItemSave;
+        private global::LORDADOR.ExportToExcel objExportToExcel;
         private global::GSTBLL.PartyMaster_BLL objPartyMaster_BLL;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> partywiseSaleListFiltered;
         private int periodMonth;

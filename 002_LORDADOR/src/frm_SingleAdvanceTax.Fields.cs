@@ -4,7 +4,6 @@ namespace LORDADOR
 {
     partial class frm_SingleAdvanceTax
     {
-        internal global::System.Windows.Forms.DateTimePicker dtpInvoiceDate { get => dtpInvoicedate; set => dtpInvoicedate = value; }
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn ASSESSMENT_VALUE;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn BUYR_STATE_CODE;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn BUYR_STATE_NAME;

@@ -4,6 +4,9 @@ namespace LORDADOR
 {
     partial class frm_SingleSaleRegister
     {
+        internal global::WebControl.WebCombo cmbPlaceOfSupply { get => cmb_PlaceofSupply; set => cmb_PlaceofSupply = value; }
+        internal global::System.Windows.Forms.DateTimePicker dtpInvoiceDate { get => dtpInvoice_Date; set => dtpInvoice_Date = value; }
+        internal global::System.Windows.Forms.DateTimePicker dtp_invoicedate { get => dtpInvoice_Date; set => dtpInvoice_Date = value; }
         internal global::LORDADOR.Frm_Add_HSN_SAC FrmRef_AddHSN;
         private global::LORDADOR.Frm_Add_HSN_SAC abgj;
         private global::LORDADOR.B2csReportForm abhx;

@@ -4,9 +4,6 @@ namespace LORDADOR
 {
     partial class frm_SingleSaleRegister
     {
-        internal global::WebControl.WebCombo cmbPlaceOfSupply { get => cmb_PlaceofSupply; set => cmb_PlaceofSupply = value; }
-        internal global::System.Windows.Forms.DateTimePicker dtpInvoiceDate { get => dtpInvoice_Date; set => dtpInvoice_Date = value; }
-        internal global::System.Windows.Forms.DateTimePicker dtp_invoicedate { get => dtpInvoice_Date; set => dtpInvoice_Date = value; }
         private int ID;
         private global::System.Data.DataSet _DS_GST_Item;
         private global::System.Data.DataSet _InvoiceTerms;

@@ -933,7 +933,7 @@ namespace LORDADOR
         private void SummaryButton_Click(object sender, EventArgs e)
         {
             frm_gst7ReturnSummary summaryForm = new frm_gst7ReturnSummary();
-            summaryForm.Sendoption(Company_ID, Par_id, int_F_Year, int_Month);
+            summaryForm.SendOption(Company_ID, Par_id, int_F_Year, int_Month);
             summaryForm.ShowDialog();
         }
 
@@ -1073,7 +1073,7 @@ namespace LORDADOR
             if (GlobalVariable.Global_PremiseId > 0)
             {
                 FrmGSTR7Summary summaryForm = new FrmGSTR7Summary();
-                summaryForm.Sendoption(GlobalVariable.Global_CompanyId, GlobalVariable.Global_PremiseId, GlobalVariable.Global_FinancialYear, GlobalVariable.Global_MonthId, Str(435975));
+                summaryForm.SendOption(GlobalVariable.Global_CompanyId, GlobalVariable.Global_PremiseId, GlobalVariable.Global_FinancialYear, GlobalVariable.Global_MonthId, Str(435975));
                 summaryForm.ShowDialog();
                 if (summaryForm.RecordDeleteStatus)
                 {

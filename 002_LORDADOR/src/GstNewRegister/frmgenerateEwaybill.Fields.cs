@@ -4,8 +4,6 @@ namespace GstNewRegister
 {
     partial class frmgenerateEwaybill
     {
-        public string UserId { get => userId; set => userId = value; }
-        public string UserPassword { get => userPassword; set => userPassword = value; }
         internal global::System.DateTime SFromDate;
         internal global::System.DateTime SToDate;
     }

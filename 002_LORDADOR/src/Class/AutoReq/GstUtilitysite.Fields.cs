@@ -6,7 +6,7 @@ namespace LORDADOR.Class.AutoReq
     {
         private string acvv;
         internal string batchState;
-        private int dkag;
+        private string dkag;
         internal global::System.Collections.Generic.Dictionary<string, string> errors;
     }
 }
