@@ -64,6 +64,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.RichTextBox txtDebitNote;
         private global::System.Collections.ArrayList uma;
         private string umb;
+        internal string uml;
         internal int ump;
         private int umt;
         internal string umv;

@@ -158,6 +158,7 @@ namespace LORDADOR
         private global::System.Data.DataSet usy;
         private global::System.Data.DataSet usz;
         private global::System.Data.DataSet uta;
+        private string utc;
         private long uth;
         private long uti;
         private long utj;

@@ -9,6 +9,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Button applyButton;
         internal global::System.Windows.Forms.Label captionLabel;
         internal global::System.Windows.Forms.Button closeButton;
+        private string companyTitle;
         internal global::System.ComponentModel.Container components;
         internal global::System.Windows.Forms.Label countLabel;
         internal global::System.Collections.Generic.List<global::LORDADOR.cls_CrDbPurchaseRegister> crDbRegisterFilteredRows;

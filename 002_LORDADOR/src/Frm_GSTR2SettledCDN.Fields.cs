@@ -5,6 +5,7 @@ namespace LORDADOR
     partial class Frm_GSTR2SettledCDN
     {
         private global::System.Collections.ArrayList coiz;
+        private string cojh;
         private bool cojn;
         private int cojo;
         private global::System.Collections.ArrayList cojp;

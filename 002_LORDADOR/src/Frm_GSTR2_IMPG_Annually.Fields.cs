@@ -41,6 +41,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.TableLayoutPanel actionLayout;
         internal global::System.Windows.Forms.Button adjustButton;
         private global::System.Collections.Hashtable alternateDocs;
+        private string amountFormat;
         internal global::System.Windows.Forms.Label amountLabel;
         internal global::System.Windows.Forms.Button applyFilterButton;
         internal global::System.Windows.Forms.Label cessLabel;

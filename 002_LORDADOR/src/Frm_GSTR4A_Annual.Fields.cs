@@ -40,6 +40,7 @@ namespace LORDADOR
         private int lastRowIndex;
         private global::System.Windows.Forms.DataGridView mainGridView;
         private global::System.Collections.Hashtable matchedPurchaseKeys;
+        private string modifiedDateFormat;
         private int pageNumber;
         private int partyCount;
         internal global::System.Collections.Hashtable purchaseKeyLookup;

@@ -7,6 +7,7 @@ namespace LORDADOR
         private long advanceAmount;
         private global::GSTBLL.GST_AdvanceTaxR2_BLL advanceTaxBll;
         private global::System.Data.DataSet advanceTaxData;
+        private string amountFormat;
         private string bankReference;
         private long baseAmount;
         private global::System.Windows.Forms.ListControl categoryCombo;

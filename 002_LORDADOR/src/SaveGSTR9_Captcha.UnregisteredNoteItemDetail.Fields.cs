@@ -6,6 +6,7 @@ namespace LORDADOR
     {
         partial class UnregisteredNoteItemDetail
         {
+            internal double cessAmount { get => CessAmount; set => CessAmount = value; }
             private double dste;
             private double igstAmount;
             private double sgstAmount;

@@ -59,6 +59,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.ContextMenuStrip contextMenu;
         private bool contextMenuEnabled;
         internal global::System.Windows.Forms.Label countLabel;
+        private int currentDTindex;
         internal global::System.Windows.Forms.Label dateValueLabel;
         internal global::System.Windows.Forms.ToolStripMenuItem deleteMenuItem;
         internal global::System.Windows.Forms.Label detailCgstLabel;

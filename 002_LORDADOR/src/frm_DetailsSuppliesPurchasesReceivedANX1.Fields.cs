@@ -8,6 +8,7 @@ namespace LORDADOR
         private decimal clyx;
         private decimal clyy;
         private global::System.Data.DataTable clze;
+        private string cmab;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywisePurchageSummary> cmac;
         private int cmad;
         private int cmag;
@@ -19,6 +20,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Control cmbu;
         private global::System.Windows.Forms.Control cmby;
         private global::LORDADOR.ExportToExcel errorItem;
+        private global::LORDADOR.PartywisePurchageSummary objPartywisePurchageSummary;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywisePurchageSummary> savedSummaries;
         private int selectedYear;
         private int tableType;

@@ -51,6 +51,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.GroupBox filterGroup;
         private int firstSerialNumber;
         private decimal grandTotal;
+        private string gs_AmountFormat;
         private string gs_Companyno;
         internal global::System.Windows.Forms.RadioButton gstrOneRadio;
         internal global::System.Windows.Forms.RadioButton gstrThreeRadio;

@@ -22,6 +22,7 @@ namespace LORDADOR
         private global::GSTBLL.GST_SaleRegisterMaster_BLL aafu;
         private global::GSTBLL.PartyMaster_BLL aafv;
         private global::WebtelException.WebtelException aafw;
+        private global::System.Data.DataSet aafx;
         internal global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> aafz;
         private bool aagf;
         private bool aagj;
@@ -149,6 +150,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.ToolStripMenuItem menuItemSave;
         private global::LORDADOR.ExportToExcel objExportToExcel;
         private global::GSTBLL.PartyMaster_BLL objPartyMaster_BLL;
+        private global::System.Collections.Generic.List<global::LORDADOR.xls_PartywiseSaleSummary> partySummaries;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> partywiseSaleListFiltered;
         private int periodMonth;
         private int reportKind;

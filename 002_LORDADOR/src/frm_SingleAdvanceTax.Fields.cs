@@ -40,6 +40,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn TOTAL_SGST_AMT;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn TOT_INVOICE_VALUE;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn UPLD_SRC_FILE_ID;
+        internal string aatu;
         internal global::GSTBLL.GST_AdvanceTaxImp_BLL aatv;
         internal int aauc;
         internal int aauj;

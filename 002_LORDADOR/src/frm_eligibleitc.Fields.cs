@@ -6,6 +6,7 @@ namespace LORDADOR
     {
         private int StateCode;
         private string amountDecimals;
+        private string amountFormat;
         internal string app_locale;
         private global::WebControl.WebTextBox availedCessTextBox;
         private global::WebControl.WebTextBox availedCgstTextBox;
