@@ -27,7 +27,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control cksy;
         private string clPartyGSTIN;
         private string clWAITRESULT;
-        private global::System.Windows.Forms.Control compareGrid;
+        private global::System.Windows.Forms.DataGridView compareGrid;
         private string drS2B;
         private global::System.Data.IDataRecord gnm;
         private global::System.Data.DataSet registerDataSet;

@@ -22,7 +22,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.DataGridView briw;
         private global::System.Windows.Forms.RadioButton brke;
         internal global::System.Windows.Forms.CheckBox brla;
-        internal global::System.Windows.Forms.Control brlo;
+        internal global::System.Windows.Forms.ComboBox brlo;
         private global::System.Windows.Forms.ToolStripItem brme;
         internal global::System.Windows.Forms.Control brmo;
         private global::System.Windows.Forms.CheckBox brna;

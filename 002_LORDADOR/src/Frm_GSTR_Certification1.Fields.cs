@@ -10,7 +10,7 @@ namespace LORDADOR
         private long celc;
         private global::System.Data.DataSet celd;
         private string celf;
-        private global::System.Windows.Forms.Control celj;
+        private global::System.Windows.Forms.DataGridView celj;
         private global::System.Windows.Forms.Control celo;
         private global::System.Windows.Forms.DateTimePicker celq;
         private global::System.Windows.Forms.DateTimePicker celr;

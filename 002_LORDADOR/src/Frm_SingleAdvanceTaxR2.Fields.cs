@@ -10,7 +10,7 @@ namespace LORDADOR
         private string amountFormat;
         private string bankReference;
         private long baseAmount;
-        private global::System.Windows.Forms.ListControl categoryCombo;
+        private global::System.Windows.Forms.ComboBox categoryCombo;
         private global::System.Windows.Forms.Control cessAmountBox;
         private global::System.Windows.Forms.Control cessBox;
         private global::System.Windows.Forms.Control cgstAmountBox;

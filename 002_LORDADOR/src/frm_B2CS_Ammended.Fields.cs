@@ -14,7 +14,7 @@ namespace LORDADOR
         internal bool autoSaveEnabled;
         internal global::System.Data.DataTable balanceTable;
         internal global::System.Windows.Forms.Panel buttonPanel;
-        internal global::System.Windows.Forms.Control categoryBox;
+        internal global::System.Windows.Forms.ComboBox categoryBox;
         private decimal cbotaxtype;
         internal global::System.Collections.Hashtable cellCache;
         internal global::System.Windows.Forms.Button cfod;

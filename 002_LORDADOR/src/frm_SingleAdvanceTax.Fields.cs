@@ -60,7 +60,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control aayk;
         private global::System.Windows.Forms.Control aayp;
         private global::System.Windows.Forms.Control aayu;
-        private global::System.Windows.Forms.Control actionBar;
+        private global::System.Windows.Forms.ListView actionBar;
         internal global::System.Windows.Forms.Button btnAmend;
         internal global::System.Windows.Forms.Button btnBrowse1;
         internal global::System.Windows.Forms.Button btnDetailTAL;

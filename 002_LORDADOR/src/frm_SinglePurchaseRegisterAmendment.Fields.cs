@@ -8,7 +8,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control cquc;
         private global::System.Windows.Forms.Control cque;
         private global::System.Windows.Forms.Control cqug;
-        private global::System.Windows.Forms.Control cqur;
+        private global::System.Windows.Forms.ComboBox cqur;
         private global::System.Windows.Forms.ListView cquy;
         internal global::WebControl.WebTextBox crac;
         private global::WebControl.WebTextBox crad;

@@ -61,7 +61,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.DateTimePicker dcce;
         private global::System.Windows.Forms.ListControl dccy;
         private global::System.Windows.Forms.Control dcec;
-        private global::System.Windows.Forms.ListControl dcep;
+        private global::System.Windows.Forms.ComboBox dcep;
         private global::System.Windows.Forms.Control dcey;
         private global::GSTBLL.GST_SaleRegister_Rep_BLL dsexcel;
         private global::System.Windows.Forms.DateTimePicker dtpBillDate;
