@@ -5,20 +5,10 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTAPIUtility.GSTR2AAnnualResponse;
 using GSTBLL;
-using GSTBLL.GSTANXSummaryRptBLL;
-using GSTBLL.MstBLL;
-using GSTBLL.GSTR2AMonthlyBLL;
 using GSTEntity;
 using GSTUtility;
-using GSTBLL.Common;
 using System.Management;
-using GSTBLL.GSTR3BBLL;
-using GSTBLL.Mst.GSTINRegBLL;
-using GSTBLL.Mst;
-using GSTBLL.VM;
-using GSTBLL.Util;
 using WebControlCSGST;
-using FormContCS.OddsFn;
 using Singletons;
 
 namespace LORDADOR

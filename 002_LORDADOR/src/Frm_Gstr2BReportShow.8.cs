@@ -1,4 +1,5 @@
 using System;
+using LORDADOR.selvinex;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -6,6 +7,7 @@ using System.Windows.Forms;
 using GSTBLL;
 using WebControl;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {

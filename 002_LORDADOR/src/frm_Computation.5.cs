@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using GSTBLL;
-using LORDADOR.Utility;
+using static LORDADOR.Utility;
 using GSTUtility;
 using WebtelException;
 using GSTDALL;
@@ -29,7 +29,7 @@ namespace LORDADOR
             DataSet _dsBusinessGSTData = new DataSet();
 
             string loc_GSTStateCode = TextNormalizer.PeriodLoader();
-            string loc_GSTNo = GlobalVariable.GSTNo;
+            string loc_GSTNo = GlobalVariable.Global_GSTN;
 
             if ((int)GlobalVariable.AppOnlyFor == ConstantLookup.ConstantLookup2(1576440))
             {

@@ -4,13 +4,11 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using GSTBLL.DataManagerService.SQLServices;
 using FormContCS;
 using TBUtility;
 
 using System.IO;
 
-using nrtftree;
 
 
 namespace LORDADOR

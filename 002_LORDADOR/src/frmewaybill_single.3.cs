@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using GlobalVariable = GSTBLL.GlobalVariable;
 
 namespace LORDADOR
 {
@@ -137,7 +136,7 @@ namespace LORDADOR
       private void BindDefaults()
       {
          bywe.Text = GlobalVariable.StateCode;
-         TextDocValue.Text = GlobalVariable.CompanyGSTNNo;
+         TextDocValue.Text = GlobalVariable.Global_GSTN;
       }
 
       private void HandleKeyDown(object sender, KeyEventArgs e)
