@@ -22,7 +22,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.DataGridView briw;
         private global::System.Windows.Forms.RadioButton brke;
         internal global::System.Windows.Forms.CheckBox brla;
-        internal global::System.Windows.Forms.Control brlo;
+        internal global::System.Windows.Forms.ComboBox brlo;
         private global::System.Windows.Forms.ToolStripItem brme;
         internal global::System.Windows.Forms.Control brmo;
         private global::System.Windows.Forms.CheckBox brna;
@@ -40,6 +40,7 @@ namespace LORDADOR
         private int lastRowIndex;
         private global::System.Windows.Forms.DataGridView mainGridView;
         private global::System.Collections.Hashtable matchedPurchaseKeys;
+        private string modifiedDateFormat;
         private int pageNumber;
         private int partyCount;
         internal global::System.Collections.Hashtable purchaseKeyLookup;

@@ -4,7 +4,6 @@ namespace LORDADOR
 {
     partial class frm_AdvanceAdjustment
     {
-        internal string amountFormat { get => _AmountFormat; set => _AmountFormat = value; }
         private int AdjustmentAmount;
         internal global::System.Windows.Forms.Label AdjustmentDateLabel;
         internal global::System.Windows.Forms.Label AdjustmentNoLabel;
@@ -60,6 +59,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.ContextMenuStrip contextMenu;
         private bool contextMenuEnabled;
         internal global::System.Windows.Forms.Label countLabel;
+        private int currentDTindex;
         internal global::System.Windows.Forms.Label dateValueLabel;
         internal global::System.Windows.Forms.ToolStripMenuItem deleteMenuItem;
         internal global::System.Windows.Forms.Label detailCgstLabel;

@@ -4,7 +4,6 @@ namespace LORDADOR
 {
     partial class frm_SingleAdvanceTax
     {
-        internal global::System.Windows.Forms.DateTimePicker dtpInvoiceDate { get => dtpInvoicedate; set => dtpInvoicedate = value; }
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn ASSESSMENT_VALUE;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn BUYR_STATE_CODE;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn BUYR_STATE_NAME;
@@ -41,6 +40,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn TOTAL_SGST_AMT;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn TOT_INVOICE_VALUE;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn UPLD_SRC_FILE_ID;
+        internal string aatu;
         internal global::GSTBLL.GST_AdvanceTaxImp_BLL aatv;
         internal int aauc;
         internal int aauj;
@@ -60,7 +60,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control aayk;
         private global::System.Windows.Forms.Control aayp;
         private global::System.Windows.Forms.Control aayu;
-        private global::System.Windows.Forms.Control actionBar;
+        private global::System.Windows.Forms.ListView actionBar;
         internal global::System.Windows.Forms.Button btnAmend;
         internal global::System.Windows.Forms.Button btnBrowse1;
         internal global::System.Windows.Forms.Button btnDetailTAL;

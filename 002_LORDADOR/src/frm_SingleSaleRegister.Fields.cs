@@ -4,9 +4,6 @@ namespace LORDADOR
 {
     partial class frm_SingleSaleRegister
     {
-        internal global::WebControl.WebCombo cmbPlaceOfSupply { get => cmb_PlaceofSupply; set => cmb_PlaceofSupply = value; }
-        internal global::System.Windows.Forms.DateTimePicker dtpInvoiceDate { get => dtpInvoice_Date; set => dtpInvoice_Date = value; }
-        internal global::System.Windows.Forms.DateTimePicker dtp_invoicedate { get => dtpInvoice_Date; set => dtpInvoice_Date = value; }
         private int ID;
         private global::System.Data.DataSet _DS_GST_Item;
         private global::System.Data.DataSet _InvoiceTerms;
@@ -64,7 +61,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.DateTimePicker dcce;
         private global::System.Windows.Forms.ListControl dccy;
         private global::System.Windows.Forms.Control dcec;
-        private global::System.Windows.Forms.ListControl dcep;
+        private global::System.Windows.Forms.ComboBox dcep;
         private global::System.Windows.Forms.Control dcey;
         private global::GSTBLL.GST_SaleRegister_Rep_BLL dsexcel;
         private global::System.Windows.Forms.DateTimePicker dtpBillDate;

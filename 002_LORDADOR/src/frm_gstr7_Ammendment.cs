@@ -934,7 +934,7 @@ namespace LORDADOR
         private void SummaryButton_Click(object sender, EventArgs e)
         {
             frm_gst7ReturnSummary summaryForm = new frm_gst7ReturnSummary();
-            summaryForm.Sendoption(Company_ID, Par_id, int_F_Year, int_Month);
+            summaryForm.SendOption(Company_ID, Par_id, int_F_Year, int_Month);
             summaryForm.ShowDialog();
         }
 
@@ -1074,7 +1074,7 @@ namespace LORDADOR
             if (GlobalVariable.Global_PremiseID > 0)
             {
                 FrmGSTR7Summary summaryForm = new FrmGSTR7Summary();
-                summaryForm.Sendoption(GlobalVariable.Global_CompanyId, GlobalVariable.Global_PremiseID, GlobalVariable.Global_FinancialYear, GlobalVariable.Global_MonthId, Str(435975));
+                summaryForm.SendOption(GlobalVariable.Global_CompanyId, GlobalVariable.Global_PremiseID, GlobalVariable.Global_FinancialYear, GlobalVariable.Global_MonthId, Str(435975));
                 summaryForm.ShowDialog();
                 if (summaryForm.RecordDeleteStatus)
                 {
