@@ -14,9 +14,7 @@ using GSTEntity;
 using GSTAPIUtility;
 using System.Diagnostics;
 using WebControlCSGST;
-using WebControlCSGST.WordControl;
 using Singletons;
-using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     /// <summary>

@@ -1,9 +1,8 @@
 using System;
+using LORDADOR.selvinex;
 using System.Windows.Forms;
 using GSTUtility;
 using WebControlCS.WebTreeGridView;
-using GSTBLL.GST2a;
-using GSTBLL.Normal;
 using Singletons;
 namespace LORDADOR
 {
