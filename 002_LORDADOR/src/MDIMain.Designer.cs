@@ -507,6 +507,8 @@ namespace LORDADOR
             this.companyConfigurationMenu = new ToolStripMenuItem();
             this.companyAuthenticationMenu = new ToolStripMenuItem();
             this.statusTimer = new System.Windows.Forms.Timer(this.components);
+            this.bebu = new System.Windows.Forms.Timer(this.components);
+            this.bdxv = new ToolStripMenuItem();
             this.startupControl = new Panel();
             this.mainMenuStrip.SuspendLayout();
             this.SuspendLayout();
@@ -1350,6 +1352,8 @@ namespace LORDADOR
             this.userManagementToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.AssignRolemenuItem, this.userMenu1, this.userMenu2, this.userMenu3, this.multiUserMenu });
             this.ConfigMenu.DropDownItems.AddRange(new ToolStripItem[] { this.companyConfigurationMenu, this.companyAuthenticationMenu, this.Compostion_Dealer, this.Import_User_Details });
             this.ReportsMenu.DropDownItems.AddRange(new ToolStripItem[] { this.reportMenuItem });
+            this.bdxv.Name = "bdxv";
+            this.bdxv.Text = "bdxv";
             this.mainMenuStrip.Items.AddRange(new ToolStripItem[] { this.OptionsMenu, this.ImportMenu, this.ExportMenu, this.PrintMenu, this.ReportsMenu, this.BackupMenu, this.ArchiveMenu, this.ConfigMenu, this.premiumMenu, this.auditorMenu, this.activation2018Menu, this.userManagementToolStripMenuItem, this.LiveMsg, this.Test });
             this.mainMenuStrip.Location = new Point(0, 0);
             this.mainMenuStrip.Name = "mainMenuStrip";
