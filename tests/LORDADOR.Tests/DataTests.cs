@@ -206,6 +206,21 @@ namespace LORDADOR.Tests
         }
 
         [Fact]
+        public void StartChecksFindTheDatabaseAndCreateMissingTables()
+        {
+            // as frm_Splash checks the database at the start
+            GSTApplicatationClass app = new GSTApplicatationClass();
+            Assert.True(app.IsServiceInstalled());
+            Assert.True(app.CheckDatabaseVersion());
+            Assert.True(app.CheckApplicationTables());
+
+            GSTDALC.DALC.Execute("DROP TABLE gst_gstr7amd");
+            Assert.False(app.CheckApplicationTables());
+            Assert.True(app.CreateApplicationTables());
+            Assert.True(app.CheckApplicationTables());
+        }
+
+        [Fact]
         public void AFailedSaveReachesTheScreenAsError()
         {
             string connection = GSTDALC.DALC.ConnectionString;
