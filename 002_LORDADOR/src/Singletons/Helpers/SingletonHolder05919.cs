@@ -5,7 +5,72 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder05919
     {
-        public static string gvoq()
+        public static string ApplicationPath()
+        {
+            return System.Windows.Forms.Application.StartupPath;
+        }
+
+        public static string GetAppPath()
+        {
+            return System.Windows.Forms.Application.StartupPath;
+        }
+
+        public static string GetApplicationPath()
+        {
+            return System.Windows.Forms.Application.StartupPath;
+        }
+
+        public static string GetBaseDirectory()
+        {
+            return System.Windows.Forms.Application.StartupPath;
+        }
+
+        public static string GetBaseFolder()
+        {
+            return System.Windows.Forms.Application.StartupPath;
+        }
+
+        public static string GetBasePath()
+        {
+            return System.Windows.Forms.Application.StartupPath;
+        }
+
+        public static string GetDataFolder()
+        {
+            return System.Windows.Forms.Application.StartupPath;
+        }
+
+        public static string GetDirectory()
+        {
+            return System.Windows.Forms.Application.StartupPath;
+        }
+
+        public static string GetDocumentsPath()
+        {
+            return System.Windows.Forms.Application.StartupPath;
+        }
+
+        public static string GetFolder()
+        {
+            return System.Windows.Forms.Application.StartupPath;
+        }
+
+        public static string GetGstin()
+        {
+            return System.Windows.Forms.Application.StartupPath;
+        }
+
+        public static string GetLabelDir()
+        {
+            return System.Windows.Forms.Application.StartupPath;
+        }
+
+        public static string GetPath()
+        {
+            return System.Windows.Forms.Application.StartupPath;
+        }
+
+        public static string GetRootPath()
         {
             return System.Windows.Forms.Application.StartupPath;
         }
@@ -15,7 +80,22 @@ namespace Singletons
             return System.Windows.Forms.Application.StartupPath;
         }
 
-        public static string GetAppPath()
+        public static string GetTempFolder()
+        {
+            return System.Windows.Forms.Application.StartupPath;
+        }
+
+        public static string GetWorkingFolder()
+        {
+            return System.Windows.Forms.Application.StartupPath;
+        }
+
+        public static string StartupPath()
+        {
+            return System.Windows.Forms.Application.StartupPath;
+        }
+
+        public static string gvoq()
         {
             return System.Windows.Forms.Application.StartupPath;
         }
