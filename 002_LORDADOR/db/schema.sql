@@ -7313,7 +7313,11 @@ CREATE TABLE IF NOT EXISTS gst_settingmaster (
     waterchargesnwc text
 );
 CREATE TABLE IF NOT EXISTS gst_smaster (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    cdid text,
+    regid text,
+    remarks text,
+    status integer
 );
 CREATE TABLE IF NOT EXISTS gst_staginglog (
     id bigserial PRIMARY KEY

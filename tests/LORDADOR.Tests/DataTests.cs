@@ -221,6 +221,29 @@ namespace LORDADOR.Tests
         }
 
         [Fact]
+        public void StartKeepsOneRecordOfTheInstallation()
+        {
+            // as frm_Splash.SaveMasterInfo: read the record of these ids, then store it again
+            WebtelException.WebtelException error = null;
+            GST_smaster_BLL first = new GST_smaster_BLL();
+            Assert.Empty(first.GetData("CD-11", "REG-7", ref error).Tables[0].Rows);
+            first.DataGST_smaster.CDId = "CD-11";
+            first.DataGST_smaster.RegId = "REG-7";
+            first.DataGST_smaster.Remarks = " started ";
+            first.SetDefaults();
+            first.Validate();
+            Assert.True(first.Insert(ref error), error == null ? "" : error.Message);
+            long id = (long)Assert.Single(new GST_smaster_BLL().GetData("CD-11", "REG-7", ref error).Tables[0].Rows.Cast<DataRow>())["id"];
+
+            GST_smaster_BLL again = new GST_smaster_BLL();
+            again.DataGST_smaster.Id = id;
+            again.DataGST_smaster.Remarks = "closed";
+            Assert.True(again.Insert(ref error), error.Message);
+            DataRow row = Assert.Single(new GST_smaster_BLL().GetData("CD-11", "REG-7", ref error).Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal("closed", row["Remarks"]);
+        }
+
+        [Fact]
         public void AFailedSaveReachesTheScreenAsError()
         {
             string connection = GSTDALC.DALC.ConnectionString;
