@@ -16,6 +16,7 @@ namespace GSTBLL
         public GSTEntity.AnnexureFile Data_AnnexureFile { get; set; } = new GSTEntity.AnnexureFile();
         public GSTEntity.GST_9OtherReversals Data_GST_9OtherReversals { get; set; } = new GSTEntity.GST_9OtherReversals();
         public GSTEntity.GST_AnnexureAuto Data_GST_AnnexureAuto { get; set; } = new GSTEntity.GST_AnnexureAuto();
+        public GSTEntity.GST_AnnexureMonthly Data_GST_AnnexureMonthly { get; set; } = new GSTEntity.GST_AnnexureMonthly();
 
         /// <summary>A new GST_Annexure_BLL.</summary>
         public static GST_Annexure_BLL GetInstant()
