@@ -183,7 +183,10 @@ CREATE TABLE IF NOT EXISTS annexurefile (
 );
 CREATE TABLE IF NOT EXISTS application_setting (
     id bigserial PRIMARY KEY,
-    regdate text
+    regdate text,
+    cdid text,
+    regid text,
+    osidx integer
 );
 CREATE TABLE IF NOT EXISTS assigngstin_touser (
     id bigserial PRIMARY KEY,
@@ -7317,7 +7320,8 @@ CREATE TABLE IF NOT EXISTS gst_smaster (
     cdid text,
     regid text,
     remarks text,
-    status integer
+    status integer,
+    entrydate integer
 );
 CREATE TABLE IF NOT EXISTS gst_staginglog (
     id bigserial PRIMARY KEY
@@ -8378,5 +8382,8 @@ CREATE TABLE IF NOT EXISTS tbl_reporting_coveringletter (
     id bigserial PRIMARY KEY
 );
 CREATE TABLE IF NOT EXISTS userloginlog (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    username text,
+    logintime timestamp,
+    logouttime timestamp
 );

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class ApplicationRegistration_BLL
+    public partial class ApplicationRegistration_BLL
     {
         public string webex { get; set; }
 

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class LocalUpdate_BLL
+    public partial class LocalUpdate_BLL
     {
     }
 }

@@ -1,7 +1,7 @@
 namespace GSTEntity
 {
     /// <summary>The start's record of this installation (frm_Splash.SaveMasterInfo): its ids, status and the information it sent.</summary>
-    public class GST_smaster : EntityBaseNew
+    public partial class GST_smaster : EntityBaseNew
     {
         public long Id { get; set; }
         public int Status { get; set; }
