@@ -20,7 +20,7 @@ namespace LORDADOR.Tests
             AppDomain program = AppDomain.CreateDomain("program", null, new AppDomainSetup
             {
                 ApplicationBase = dir,
-                ConfigurationFile = Path.Combine(dir, "LORDADOR.dll.config"),
+                ConfigurationFile = Path.Combine(dir, "LORDADOR.exe.config"),
             });
             try
             {

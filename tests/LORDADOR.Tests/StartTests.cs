@@ -48,5 +48,17 @@ namespace LORDADOR.Tests
             using (MDIMain main = new MDIMain())
                 Assert.True(Menu(main, "AssignRolemenuItem").Available);
         }
+
+        [Fact]
+        public void LogoutClosesTheUsersOpenLoginOnce()
+        {
+            // the splash writes the login time after the database check and the logout time when it ends
+            GSTBLL.ApplicationRegistration_BLL registration = new GSTBLL.ApplicationRegistration_BLL();
+            string user = "start-" + System.Guid.NewGuid().ToString("N");
+            Assert.False(Singletons.InstanceHolder4006.jbdb(registration, user));
+            Assert.True(Singletons.InstanceHolder1424.iuge(registration, user));
+            Assert.True(Singletons.InstanceHolder4006.jbdb(registration, user));
+            Assert.False(Singletons.InstanceHolder4006.jbdb(registration, user));
+        }
     }
 }
