@@ -1,6 +1,7 @@
 // Stand-in for the product's protected table of numbers, which the source does not hold.
 // It decodes nothing: every id of one type gets the same value, chosen so that the code runs on
-// (a loop that steps by it ends, a font made with it can be read).
+// (a loop that steps by it ends; cast to an enum it names a member that a control or font
+// accepts: 2 is GraphicsUnit.Pixel, FontStyle.Italic, ContentAlignment.TopCenter).
 namespace Singletons
 {
     /// <summary>
@@ -9,7 +10,7 @@ namespace Singletons
     /// </summary>
     public static class ConstantLookup
     {
-        private const int IntValue = 1;
+        private const int IntValue = 2;
         private const long LongValue = 1L;
         private const float SingleNumber = 9F;
         private const double DoubleNumber = 1D;
