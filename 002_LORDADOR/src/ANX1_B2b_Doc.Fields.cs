@@ -8,5 +8,6 @@ namespace LORDADOR
         internal string idt;
         internal string pos;
         internal string rchrg;
+        internal decimal val;
     }
 }

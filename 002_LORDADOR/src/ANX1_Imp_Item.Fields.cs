@@ -5,5 +5,6 @@ namespace LORDADOR
     partial class ANX1_Imp_Item
     {
         internal double iamt;
+        internal string hsn_sc;
     }
 }

@@ -7,5 +7,6 @@ namespace LORDADOR
         internal double camt;
         internal double iamt;
         internal double samt;
+        internal string hsn_sc;
     }
 }

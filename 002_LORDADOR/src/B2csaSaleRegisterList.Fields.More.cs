@@ -5,5 +5,6 @@ namespace LORDADOR
     partial class B2csaSaleRegisterList
     {
         public string Pos { get => POS; set => POS = value; }
+        public decimal Taxable_Value { get => TaxableValue; set => TaxableValue = value; }
     }
 }

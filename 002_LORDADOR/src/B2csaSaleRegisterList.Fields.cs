@@ -64,5 +64,16 @@ namespace LORDADOR
         public decimal UploadStatus { get; set; }
         public string UploadTaxableValue { get; set; }
         public int Year { get; set; }
+        public string CGST { get; set; }
+        public string GSTN { get; set; }
+        public string GSTN_Receiver { get; set; }
+        public string HSN { get; set; }
+        public string IGST { get; set; }
+        public string InvoiceNo { get; set; }
+        public decimal NetAmount { get; set; }
+        public string OriginalInvoiceNo { get; set; }
+        public string PlaceOfSupplyStateName { get; set; }
+        public string SGST { get; set; }
+        public decimal Taxable { get; set; }
     }
 }

@@ -14,5 +14,6 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label caey;
         internal global::System.Windows.Forms.TabPage cafa;
         internal global::System.Windows.Forms.TabControl cafc;
+        private int caea;
     }
 }

@@ -40,5 +40,8 @@ namespace LORDADOR
         public int STATE { get; set; }
         public string TOTALTAXABLEVALUE { get; set; }
         public string TransactionDate { get; set; }
+        public string EINV_BUYERGSTIN { get; set; }
+        public string EInvDocumentNo { get; set; }
+        public string EInvFormNo { get; set; }
     }
 }

@@ -6,5 +6,9 @@ namespace LORDADOR
     {
         public int RowIndex { get => Rowindex; set => Rowindex = value; }
         public string ColumnName { get; set; }
+        public string ErrorCode { get; set; }
+        public int ErrorNumber { get; set; }
+        public int RowNo { get; set; }
+        public string RowNum { get; set; }
     }
 }

@@ -25,5 +25,6 @@ namespace LORDADOR
         internal global::System.Windows.Forms.DataGridView dgvHSNSummary;
         internal global::System.Windows.Forms.DataGridView dgvHSNSummaryECommerceRate1E;
         private global::System.Collections.Generic.List<global::GSTEntity.GST_SaleRegisterMaster_GSTN> gstnSaleMasters;
+        internal string filterTo;
     }
 }

@@ -70,5 +70,9 @@ namespace LORDADOR
         internal string umv;
         internal global::WebControl.WebLabel webLabel1;
         internal global::WebControl.WebTextBox webTextBox1;
+        private global::System.Collections.Generic.List<global::GSTEntity.GST_2purchaseregistermaster> gstr2qrty;
+        private global::System.Collections.Generic.List<global::GSTEntity.GST_2purchaseregistermaster> gstr2typey;
+        private global::System.Collections.Generic.List<global::GSTEntity.GST_2itemwisepurchaseregister> itembygstr2qry;
+        private global::System.Collections.Generic.List<global::GSTEntity.GST_ItemwisePurchageRegister> itembyqry;
     }
 }

@@ -5,5 +5,6 @@ namespace LORDADOR
     partial class FrmGSTR2MonthlyComparison
     {
         private global::unvell.ReoGrid.ReoGridControl reoGridControl;
+        private global::unvell.ReoGrid.Worksheet ckcu;
     }
 }

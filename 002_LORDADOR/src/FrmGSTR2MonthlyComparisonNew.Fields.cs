@@ -31,5 +31,6 @@ namespace LORDADOR
         private string drS2B;
         private global::System.Data.IDataRecord gnm;
         private global::System.Data.DataSet registerDataSet;
+        private global::System.Windows.Forms.DataGridView returnGrid;
     }
 }

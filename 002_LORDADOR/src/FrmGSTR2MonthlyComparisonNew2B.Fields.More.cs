@@ -6,5 +6,6 @@ namespace LORDADOR
     {
         private global::unvell.ReoGrid.Worksheet ckya;
         private global::unvell.ReoGrid.ReoGridControl clco;
+        private global::unvell.ReoGrid.Worksheet iYear;
     }
 }

@@ -103,5 +103,9 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label viewPendingLabel;
         internal global::System.Windows.Forms.Button viewUnmatchedButton;
         internal global::System.Windows.Forms.Label viewUnmatchedLabel;
+        private int ckyc;
+        private int ckyk;
+        internal global::System.Windows.Forms.DataGridViewTextBoxColumn colMainGstin;
+        internal global::System.Windows.Forms.DataGridViewTextBoxColumn colMainPartyName;
     }
 }

@@ -79,5 +79,6 @@ namespace LORDADOR
         private global::System.Windows.Forms.Label titleLabel2;
         private global::System.Windows.Forms.Label titleLabel3;
         private global::System.Windows.Forms.Label titleLabel4;
+        private global::GSTBLL.GST_PurchageRegisterMaster_BLL objComparison;
     }
 }

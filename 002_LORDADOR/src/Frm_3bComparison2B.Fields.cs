@@ -27,5 +27,6 @@ namespace LORDADOR
         internal string returnPeriods;
         internal global::System.Data.DataSet sourceData;
         private global::System.Data.DataSet transactionData;
+        private string caow;
     }
 }

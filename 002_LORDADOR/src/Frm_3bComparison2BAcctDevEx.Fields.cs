@@ -24,5 +24,7 @@ namespace LORDADOR
         private int selectedYear;
         private global::System.Data.DataSet sourceData;
         private global::System.Data.DataSet transactionData;
+        private global::System.Drawing.Color casu;
+        private string casx;
     }
 }

@@ -174,5 +174,6 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control uuk;
         private global::System.Windows.Forms.DataGridView uul;
         private global::System.Windows.Forms.Label yearLabel;
+        private global::GSTBLL.GST_AdvanceTaxR2_BLL invoiceBll;
     }
 }

@@ -9,5 +9,6 @@ namespace LORDADOR
         private global::LORDADOR.frm_backupRestoreMaster clsWriteLog;
         private global::LORDADOR.Frm_ImportFromTally debug;
         private global::GSTUtility.PartyMasterType tortaranapi;
+        private global::mshtml.HTMLInputElement captchaInput;
     }
 }

@@ -244,5 +244,28 @@ namespace LORDADOR
         private global::System.Windows.Forms.Button viewButton;
         private global::System.Windows.Forms.DataGridViewButtonColumn viewColumn;
         private global::System.Windows.Forms.WebBrowser webBrowser;
+        internal int GSTR1ATACount;
+        internal int GSTR1ATCount;
+        internal int GSTR1B2BACountSep;
+        internal int GSTR1B2BCountSep;
+        internal int GSTR1B2CLACount;
+        internal int GSTR1B2CLCount;
+        internal int GSTR1B2CSACount;
+        internal int GSTR1B2CSCount;
+        internal int GSTR1CDNRACountSep;
+        private int GSTR1CDNRCountSep;
+        internal int GSTR1CDNURCountSep;
+        internal int GSTR1EXPCountSep;
+        internal int GSTR1SumCount;
+        internal int GSTR1TXPDACount;
+        internal int GSTR1TXPDCount;
+        internal int GSTR2AB2BASepCount;
+        internal int GSTR2AB2BSepCount;
+        internal int GSTR2ACDNACount;
+        internal int GSTR2ACDNASepCount;
+        internal int GSTR2ACDNSepCount;
+        internal int GSTR3BCount;
+        internal int GSTR8ACount;
+        private decimal totalCgstAmount;
     }
 }

@@ -36,5 +36,6 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Button bopx;
         internal global::System.Windows.Forms.Label bopy;
         internal string gstn_Month;
+        private global::LORDADOR.selvinex.GSTR1SummaryOutward boor;
     }
 }

@@ -8,5 +8,6 @@ namespace LORDADOR
         private global::System.Collections.Generic.List<global::LORDADOR.cls_CreditDebitNoteRegister> boux;
         private global::unvell.ReoGrid.ReoGridControl boxd;
         internal global::unvell.ReoGrid.Worksheet validationSource;
+        private global::unvell.ReoGrid.Worksheet boul;
     }
 }

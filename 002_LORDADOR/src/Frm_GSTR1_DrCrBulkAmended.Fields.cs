@@ -29,5 +29,7 @@ namespace LORDADOR
         private string cof_ExcelFileName;
         internal int selectedVersion;
         internal string validatediag;
+        private long botx;
+        private global::GSTBLL.GST_DebitCreditNoteRegister_BLL bouk;
     }
 }

@@ -149,5 +149,8 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Control taxableLabel;
         internal global::WebControl.WebLabel3D titleLabel3D;
         internal global::System.Windows.Forms.Control totalLabelA;
+        private string assesseeId;
+        private string documentType;
+        internal int fiscalYearSetting;
     }
 }

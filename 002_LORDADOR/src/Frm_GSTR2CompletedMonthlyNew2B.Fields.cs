@@ -36,5 +36,7 @@ namespace LORDADOR
         private global::System.Data.DataSet registerDataSet;
         private global::System.Collections.Generic.List<global::LORDADOR.cls_CrDbPurchaseRegister> registerRows;
         private global::System.Collections.ArrayList taggedRows;
+        private global::GSTBLL.GST_PurchageRegisterMaster2B_BLL cobn;
+        internal global::GSTBLL.GST_PurchageMonthlyComparisonNew_BLL cobo;
     }
 }

@@ -23,5 +23,10 @@ namespace LORDADOR
         internal global::System.Collections.ArrayList pendingKeys;
         internal global::System.Data.DataSet purchaseSource;
         internal global::System.Collections.ArrayList settledKeys;
+        private string AccountingStatus;
+        private global::System.Windows.Forms.DataGridView Asitvw;
+        private global::GSTBLL.GSTR2_DebitCreditNoteRegister_BLL Con;
+        private short ReconsiledStatus;
+        private global::System.Windows.Forms.DataGridView gstr2Grid;
     }
 }

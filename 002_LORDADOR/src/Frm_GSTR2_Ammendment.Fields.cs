@@ -170,5 +170,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control wgt;
         private global::System.Windows.Forms.ListBox wgw;
         private global::System.Windows.Forms.ListControl whf;
+        private string cooq;
+        private int wds;
     }
 }

@@ -50,5 +50,6 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control wnq;
         private global::System.Windows.Forms.MouseEventArgs wnt;
         private global::System.Windows.Forms.ListControl woc;
+        private int wkp;
     }
 }

@@ -15,5 +15,6 @@ namespace LORDADOR
         private global::WebControl.NewCBToolTip cpme;
         private int currentHeaderColumnselection;
         private long entityid;
+        private global::System.Windows.Forms.DataGridView DataGridView1;
     }
 }

@@ -147,5 +147,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label totalLabel;
         internal global::System.Windows.Forms.Button validateButton;
         internal global::System.Windows.Forms.Button viewCompletedButton;
+        internal global::System.ComponentModel.IContainer components;
+        private global::GSTBLL.GST_PurchaseIMPG_BLL purchaseBll;
     }
 }

@@ -48,5 +48,6 @@ namespace LORDADOR
         private int selectedRow;
         private int selectedRowIndex;
         internal global::System.Data.DataSet sourceDataSet;
+        private string csCheckItems;
     }
 }

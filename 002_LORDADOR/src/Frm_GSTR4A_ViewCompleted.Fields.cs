@@ -16,5 +16,6 @@ namespace LORDADOR
         internal global::System.Windows.Forms.ToolStripMenuItem secondItem;
         internal global::System.Windows.Forms.Label statusCaptionLabel;
         internal global::System.Windows.Forms.Panel statusPanel;
+        internal int bruk;
     }
 }

@@ -37,5 +37,9 @@ namespace LORDADOR
         private global::System.Windows.Forms.Label lblFilter6;
         private global::System.Windows.Forms.Label lblHeaderDetail;
         private global::System.Windows.Forms.Label lblMainGrid;
+        private string ctta;
+        private global::System.Windows.Forms.DataGridView gridMain;
+        private global::System.Windows.Forms.DataGridView selectedRows;
+        private global::System.Windows.Forms.DataGridView sourceRows;
     }
 }

@@ -62,5 +62,7 @@ namespace LORDADOR
         private int ctxa;
         internal global::System.Windows.Forms.Control ctyx;
         internal global::System.Windows.Forms.Control ctyy;
+        private long AssesseeId;
+        private string EndKey;
     }
 }

@@ -27,5 +27,6 @@ namespace LORDADOR
         private global::LORDADOR.selvinex.GSTR8_SUMMARY objSummaryResponse;
         private global::System.Windows.Forms.Button resizeListButton;
         private string strMessage;
+        private string strChecksum;
     }
 }

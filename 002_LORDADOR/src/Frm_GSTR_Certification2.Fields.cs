@@ -17,5 +17,6 @@ namespace LORDADOR
         internal global::System.Windows.Forms.DateTimePicker cexh;
         internal global::System.Windows.Forms.DateTimePicker cexp;
         internal global::System.Windows.Forms.DateTimePicker cexq;
+        private string ceyg;
     }
 }

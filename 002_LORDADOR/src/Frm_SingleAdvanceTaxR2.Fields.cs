@@ -58,5 +58,11 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control xco;
         private global::System.Windows.Forms.Control xct;
         private global::System.Windows.Forms.Control xcy;
+        private global::WebtelException.WebtelException webtelError;
+        private string wyl;
+        private string wym;
+        private string wyn;
+        private global::System.DateTime wyq;
+        private global::System.DateTime wyr;
     }
 }

@@ -411,7 +411,7 @@ namespace LORDADOR
         public string chksum { get => _chksum; set => _chksum = value; }
     }
 
-    public class TdsTcsData
+    public partial class TdsTcsData
     {
         TdsTcsSummary _summary;
         public TdsTcsSummary summary

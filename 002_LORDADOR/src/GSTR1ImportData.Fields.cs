@@ -6,5 +6,6 @@ namespace LORDADOR
     {
         public int PageIndex { get; set; }
         internal string gstincode;
+        internal string ret_period;
     }
 }

@@ -48,5 +48,20 @@ namespace LORDADOR
         public int StatusEx { get; set; }
         public decimal TaxableValue { get; set; }
         public string USERID { get; set; }
+        public string Bill_No { get; set; }
+        public string Cfs { get; set; }
+        public string DocType2 { get; set; }
+        public string FilingStatus { get; set; }
+        public string GSTIN { get; set; }
+        public string Inv_no { get; set; }
+        public string Inv_no2 { get; set; }
+        public string POS { get; set; }
+        public string Period { get; set; }
+        public string Recipient_GSTIN { get; set; }
+        public string Supplier { get; set; }
+        public string Supplier_GSTIN { get; set; }
+        public string Trd_name { get; set; }
+        internal int sttsCD;
+        internal string trdNM;
     }
 }

@@ -6,7 +6,7 @@ namespace LORDADOR
     /// Header and summaries of one statement; every reference and string here stays null until
     /// assigned.
     /// </summary>
-    public class GSTR2B_Data
+    public partial class GSTR2B_Data
     {
         private GSTR2B_Itcsumm itcsumm1;
 

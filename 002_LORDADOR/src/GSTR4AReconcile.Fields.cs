@@ -58,5 +58,26 @@ namespace LORDADOR
         internal string trdnm;
         internal decimal txval;
         internal decimal val;
+        internal string trade_name { get => TradeName; set => TradeName = value; }
+        public string BillFilingPeriod { get; set; }
+        public string BillInvoiceNumber { get; set; }
+        public string BillTaxRate { get; set; }
+        public decimal ClaimCGSTAmt { get; set; }
+        public string Description { get; set; }
+        public decimal EligiblecreditCGSTAmt { get; set; }
+        public string GSTR4InvoiceNumber { get; set; }
+        public string GSTR4TaxRate { get; set; }
+        internal int bookbranchid;
+        internal decimal bookcamt;
+        internal decimal bookcsamt;
+        internal decimal bookiamt;
+        internal long bookid;
+        internal string bookidt;
+        internal string bookinum;
+        internal int bookperiod;
+        internal int bookrt;
+        internal decimal booksamt;
+        internal decimal booktxval;
+        internal decimal bookval;
     }
 }

@@ -42,5 +42,9 @@ namespace LORDADOR
         internal string supplier_GSTIN;
         internal string supplier_GST_State_Code;
         internal string supplier_Name;
+        public int SR { get => sr; set => sr = value; }
+        public string SupplierName { get => supplier_Name; set => supplier_Name = value; }
+        public string CustID { get; set; }
+        public int UpdatedRow { get; set; }
     }
 }

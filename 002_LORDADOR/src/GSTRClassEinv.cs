@@ -30,7 +30,7 @@ namespace LORDADOR
         public GSTR1_Einv[] inv { get; set; }
     }
 
-    public class GSTR1_Einv
+    public partial class GSTR1_Einv
     {
         public string chksum { get; set; }
         public string inum { get; set; }
@@ -87,7 +87,7 @@ namespace LORDADOR
         public double csamt { get; set; }
     }
 
-    public class GSTR1_EinvCdnur
+    public partial class GSTR1_EinvCdnur
     {
         public string chksum { get; set; }
         public string typ { get; set; }

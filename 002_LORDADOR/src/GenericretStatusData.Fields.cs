@@ -8,5 +8,8 @@ namespace LORDADOR
         public string Month { get; set; }
         internal int retFinYear;
         internal int retUserData;
+        public int FinYear { get; set; }
+        public int FinancialYear { get; set; }
+        internal int retYear;
     }
 }

@@ -82,5 +82,6 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Button submitButton;
         internal global::System.Windows.Forms.Button summaryButton;
         internal global::System.Windows.Forms.Button taxSummaryButton;
+        private global::LORDADOR.PartywisePurchageSummary session;
     }
 }

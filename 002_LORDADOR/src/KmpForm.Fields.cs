@@ -11,5 +11,6 @@ namespace LORDADOR
         private global::System.Windows.Forms.ListView memberListView;
         private int recordId;
         private global::System.Windows.Forms.Control updateSignatoryForm;
+        private global::WebtelException.WebtelException errorMessage;
     }
 }

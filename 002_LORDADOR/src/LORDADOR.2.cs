@@ -95,7 +95,7 @@ namespace LORDADOR
         public decimal CessAmount { get { return _csamt; } set { _csamt = value; } }
     }
 
-    public class Sec17
+    public partial class Sec17
     {
 
         decimal _iamt;

@@ -804,5 +804,135 @@ namespace LORDADOR
         internal decimal val;
         internal short vchType;
         internal string voucher_type;
+        public decimal Assessable_Value { get => AssessableValue; set => AssessableValue = value; }
+        public int BranchId { get => branchid; set => branchid = value; }
+        public decimal CESS2B { get => Cess2B; set => Cess2B = value; }
+        public decimal CESS_AMT { get => CESSAmt; set => CESSAmt = value; }
+        public decimal CGSTamount { get => CGSTAmount; set => CGSTAmount = value; }
+        public decimal CGst { get => CGST; set => CGST = value; }
+        public decimal CessAmount2B { get => CESSAmount2B; set => CESSAmount2B = value; }
+        public decimal Cessamount { get => CESSAmount; set => CESSAmount = value; }
+        public decimal Cgst { get => CGST; set => CGST = value; }
+        public decimal Cgstamount { get => CGSTAmount; set => CGSTAmount = value; }
+        public int DOCTYPE { get => DocType; set => DocType = value; }
+        public string DocumentNO { get => DocumentNo; set => DocumentNo = value; }
+        public decimal ExemptedValue { get => Exemptedvalue; set => Exemptedvalue = value; }
+        public string GSTINNO { get => gstin_no; set => gstin_no = value; }
+        public decimal IGst { get => IGST; set => IGST = value; }
+        public string ITCType { get => itc_type; set => itc_type = value; }
+        public decimal ITEMAMT { get => Item_AMT; set => Item_AMT = value; }
+        public decimal Igst { get => IGST; set => IGST = value; }
+        public string InvNo { get => INV_NO; set => INV_NO = value; }
+        public string Invoicedate { get => invoice_date; set => invoice_date = value; }
+        public string Invoicenumber { get => InvoiceNumber; set => InvoiceNumber = value; }
+        public string ItcAvailability { get => ITCAvailability; set => ITCAvailability = value; }
+        public decimal ItcCGST { get => ITCCGST; set => ITCCGST = value; }
+        public string ItcEligibility { get => ITCEligibility; set => ITCEligibility = value; }
+        public decimal ItcIGST { get => ITCIGST; set => ITCIGST = value; }
+        public decimal ItcSGST { get => ITCSGST; set => ITCSGST = value; }
+        public decimal ItemAmt { get => Item_AMT; set => Item_AMT = value; }
+        public long LedgerID { get => LedgerId; set => LedgerId = value; }
+        public string Originaldocumentdate { get => OriginalDocumentDate; set => OriginalDocumentDate = value; }
+        public string Originaldocumentno { get => OriginalDocumentNo; set => OriginalDocumentNo = value; }
+        public string PARTY_GSTIN { get => PartyGSTIN; set => PartyGSTIN = value; }
+        public string PartyGST_No { get => PartyGSTNO; set => PartyGSTNO = value; }
+        public string PartyGstin { get => PartyGSTIN; set => PartyGSTIN = value; }
+        public long Party_ID { get => PARTYID; set => PARTYID = value; }
+        public string PlaceOFSupply { get => PlaceOfSupply; set => PlaceOfSupply = value; }
+        public string PlaceofSupply { get => PlaceOfSupply; set => PlaceOfSupply = value; }
+        public decimal Sgst { get => SGST; set => SGST = value; }
+        public string Statename { get => STATE_NAME; set => STATE_NAME = value; }
+        public decimal Strcessamt { get => CESSAmt; set => CESSAmt = value; }
+        public decimal TAXABLE { get => Taxable; set => Taxable = value; }
+        public decimal Taxableamount { get => TaxableAmount; set => TaxableAmount = value; }
+        public string Taxrate { get => TaxRate; set => TaxRate = value; }
+        public int TotalCESSAmount { get => Totalcessamount; set => Totalcessamount = value; }
+        public int TotalInvoice { get => TOTALINVOICE; set => TOTALINVOICE = value; }
+        public string TotalInvoiceValue { get => Total_Invoice_Value; set => Total_Invoice_Value = value; }
+        public int TotaltaxableAmount { get => Totaltaxableamount; set => Totaltaxableamount = value; }
+        public string Voucher_Type { get => VoucherType; set => VoucherType = value; }
+        internal decimal cess { get => CESS; set => CESS = value; }
+        internal decimal cessAmount { get => CESSAmount; set => CESSAmount = value; }
+        internal decimal cgstAmount { get => CGSTAmount; set => CGSTAmount = value; }
+        internal decimal cgstAmt { get => CGSTAmt; set => CGSTAmt = value; }
+        internal string code { get => Code; set => Code = value; }
+        internal int doctype { get => DocType; set => DocType = value; }
+        internal string gstin { get => GSTIN; set => GSTIN = value; }
+        internal string invoiceDate { get => invoice_date; set => invoice_date = value; }
+        internal string invoiceNumber { get => InvoiceNumber; set => InvoiceNumber = value; }
+        internal string invoiceType { get => InvoiceType; set => InvoiceType = value; }
+        internal string partyGstin { get => PartyGSTIN; set => PartyGSTIN = value; }
+        internal string remarks { get => Remarks; set => Remarks = value; }
+        internal decimal sgstAmount { get => SGSTAmount; set => SGSTAmount = value; }
+        internal decimal sgstAmt { get => SGSTAmt; set => SGSTAmt = value; }
+        internal string supplyType { get => SupplyType; set => SupplyType = value; }
+        public decimal AMOUNT2 { get; set; }
+        public string AfterPlaceofSupply { get; set; }
+        public decimal AmountCGST { get; set; }
+        public decimal AmountSGST { get; set; }
+        public decimal Bill_of_entry_value { get; set; }
+        public string BookBillNo { get; set; }
+        public long BookPartyId { get; set; }
+        public string BooksPlaceOfSupply { get; set; }
+        public string BranchName { get; set; }
+        public int CES { get; set; }
+        public decimal CGSTPAID { get; set; }
+        public decimal CessOthers { get; set; }
+        public decimal Csrt { get; set; }
+        public global::System.DateTime DUMP_ApprovedOn { get; set; }
+        public long DumpGstr4Year { get; set; }
+        public long DumpPurchageMasterId { get; set; }
+        public int Exampt55554 { get; set; }
+        public int ExemptNature { get; set; }
+        public long GSTID { get; set; }
+        public string GSTName { get; set; }
+        public global::System.DateTime GSTR2AFromDate { get; set; }
+        public long GSTR3BSectionID { get; set; }
+        public string GSTRCaption { get; set; }
+        public string GSTTNO { get; set; }
+        public decimal GST_CESSAmount { get; set; }
+        public decimal GST_IGSTAmount { get; set; }
+        public decimal GST_TaxableValue { get; set; }
+        public decimal IGSTPaid { get; set; }
+        public int ImportCode { get; set; }
+        public string InputTaxType { get; set; }
+        public string MatchedPartyCode { get; set; }
+        public string MatchedPartyName { get; set; }
+        public int P_StateCode { get; set; }
+        public string P_TranNo { get; set; }
+        public string PartyGSTId { get; set; }
+        public string PartyGSTIds { get; set; }
+        public string PartyInvoiceDate { get; set; }
+        public global::System.Data.SqlTypes.SqlMoney PartysItemCOUNT { get; set; }
+        public string PayableBasedOn { get; set; }
+        public string PortalDocumentNumber { get; set; }
+        public long PortalId { get; set; }
+        public decimal PortalItcIgstAmount { get; set; }
+        public string PortalPlaceOfSupply { get; set; }
+        public string PortalReferenceKey { get; set; }
+        public string PortalRemarks { get; set; }
+        public int PortalRowId { get; set; }
+        public string PurchaseOrderNo { get; set; }
+        public decimal QTY2 { get; set; }
+        public decimal RATE2 { get; set; }
+        public int RCMApplicable { get; set; }
+        public string RCMCaption { get; set; }
+        public string RecipientGSTIN { get; set; }
+        public string RefNumber { get; set; }
+        public int ReferenceInvoiceNo { get; set; }
+        public global::System.DateTime RegisterPurchaseDate { get; set; }
+        public bool ReverseChargeCurrent { get; set; }
+        public string ReverseChargeOption { get; set; }
+        public long ReverseChargeType { get; set; }
+        public decimal SGSTPAID { get; set; }
+        public string Series { get; set; }
+        public string TAXDESCRIPTION { get; set; }
+        public string TAXINVNO { get; set; }
+        public string TRANSPORT { get; set; }
+        public int TransactionNo { get; set; }
+        public string UniqueKey { get; set; }
+        public int UpdatedRow { get; set; }
+        public string VCHNO { get; set; }
+        public string VESSELNO { get; set; }
     }
 }

@@ -589,5 +589,90 @@ namespace LORDADOR
         internal double val;
         internal string weeknumber;
         internal int year;
+        public decimal CESS_AMOUNT { get => CESSAmount; set => CESSAmount = value; }
+        public decimal CGSTAMOUNT { get => CGSTAmount; set => CGSTAmount = value; }
+        public decimal CGSTAMT { get => CGSTAmt; set => CGSTAmt = value; }
+        public decimal CGstAmount { get => CGSTAmount; set => CGSTAmount = value; }
+        public string CODE { get => Code; set => Code = value; }
+        public string CTIN { get => CTin; set => CTin = value; }
+        public decimal Cessamount { get => CESSAmount; set => CESSAmount = value; }
+        public decimal Cessamt { get => CESS_AMT; set => CESS_AMT = value; }
+        public decimal Cgstamount { get => CGSTAmount; set => CGSTAmount = value; }
+        public string CustomerGstin { get => CustomerGSTIN; set => CustomerGSTIN = value; }
+        public decimal DISCOUNT { get => Discount; set => Discount = value; }
+        public string DOCUMENT_DATE { get => DocumentDate; set => DocumentDate = value; }
+        public string DocumentType { get => Document_Type; set => Document_Type = value; }
+        public string EcommerceGSTIN { get => ECommerceGSTIN; set => ECommerceGSTIN = value; }
+        public string FP { get => fp; set => fp = value; }
+        public string GSTIN_UIN { get => GSTINUIN; set => GSTINUIN = value; }
+        public string GSTN { get => Gstn; set => Gstn = value; }
+        public string GST_Type { get => gsttype; set => gsttype = value; }
+        public string GstNo { get => GSTNO; set => GSTNO = value; }
+        public decimal IGSTAMOUNT { get => IGSTAmount; set => IGSTAmount = value; }
+        public decimal IGSTAMT { get => IGSTAmt; set => IGSTAmt = value; }
+        public decimal INVTYP { get => inv_typ; set => inv_typ = value; }
+        public decimal Igstamount { get => IGSTAmount; set => IGSTAmount = value; }
+        public string Invno { get => INVNO; set => INVNO = value; }
+        public decimal InvoiceAmount { get => Invoice_Amount; set => Invoice_Amount = value; }
+        public long InvoiceID { get => InvoiceId; set => InvoiceId = value; }
+        public string Invoicenumber { get => InvoiceNumber; set => InvoiceNumber = value; }
+        public string Ledger_Name { get => LedgerName; set => LedgerName = value; }
+        public string PARTY_GST_NO { get => PartyGSTNo; set => PartyGSTNo = value; }
+        public string PLACE_OF_SUPPLY { get => PlaceOfSupply; set => PlaceOfSupply = value; }
+        public string Party_Ledger { get => PartyLedger; set => PartyLedger = value; }
+        public decimal QUANTITY { get => Quantity; set => Quantity = value; }
+        public decimal SGSTAMT { get => SGSTAmt; set => SGSTAmt = value; }
+        public decimal Sgstamount { get => SGSTAmount; set => SGSTAmount = value; }
+        public decimal Taxable_Amount { get => TaxableAmount; set => TaxableAmount = value; }
+        public decimal Taxableamount { get => TaxableAmount; set => TaxableAmount = value; }
+        public int YEAR { get => year; set => year = value; }
+        internal decimal cess { get => CESS; set => CESS = value; }
+        internal decimal cessAmount { get => CESSAmount; set => CESSAmount = value; }
+        internal decimal cess_amt { get => CESS_AMT; set => CESS_AMT = value; }
+        internal decimal cgstAmount { get => CGSTAmount; set => CGSTAmount = value; }
+        internal decimal igstAmount { get => IGSTAmount; set => IGSTAmount = value; }
+        internal string invoiceNumber { get => InvoiceNumber; set => InvoiceNumber = value; }
+        internal string invoicetype { get => InvoiceType; set => InvoiceType = value; }
+        internal decimal netRate { get => NetRate; set => NetRate = value; }
+        internal decimal sgstAmount { get => SGSTAmount; set => SGSTAmount = value; }
+        internal string status { get => Status; set => Status = value; }
+        internal string strSupplyType { get => SupplyType; set => SupplyType = value; }
+        internal decimal taxableAmount { get => TaxableAmount; set => TaxableAmount = value; }
+        internal decimal totalTaxAmount { get => TotalTaxAmount; set => TotalTaxAmount = value; }
+        public decimal AmountCGST { get; set; }
+        public decimal AmountSGST { get; set; }
+        public decimal AvailableCGSTAmount { get; set; }
+        public decimal AvailableSGSTAmount { get; set; }
+        public decimal BSO_VALUE { get; set; }
+        public string Billto_GSTIN { get; set; }
+        public string BuyerGSTIN { get; set; }
+        public decimal CGSTTaxRate { get; set; }
+        public decimal CSGST_AMT { get; set; }
+        public decimal CSGST_Rate { get; set; }
+        public string CorePartyID { get; set; }
+        public decimal DISCOUNT_AMT { get; set; }
+        public string DocType { get; set; }
+        public string ErrorList { get; set; }
+        public string FIN_YEAR { get; set; }
+        public string HSNDescription { get; set; }
+        public decimal IGSTTaxRate { get; set; }
+        public string ITEM { get; set; }
+        public string MyKey { get; set; }
+        public decimal OTHER_AMT { get; set; }
+        public string OtherAmt { get; set; }
+        public string PartyKey { get; set; }
+        public decimal REASONOFTAX { get; set; }
+        public decimal SGSTTaxRate { get; set; }
+        public int SaleBillNo { get; set; }
+        public string SellerGSTIN { get; set; }
+        public int Sender_State_Code { get; set; }
+        public decimal TOTAL_INVOICE_VAL { get; set; }
+        public double Taxamount { get; set; }
+        public decimal TotalInvoiceAmount { get; set; }
+        public string TranType { get; set; }
+        public string Trans_Date { get; set; }
+        public string WEBTELGSTINNO { get; set; }
+        internal string conttype;
+        internal string gsthsncode;
     }
 }

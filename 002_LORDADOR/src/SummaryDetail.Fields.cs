@@ -26,5 +26,9 @@ namespace LORDADOR
         public int SummaryID { get; set; }
         public decimal Total { get; set; }
         internal string displayRowText;
+        public int IS_INTRA_STATE { get; set; }
+        public int NRIRateType { get; set; }
+        public string Table { get; set; }
+        public int TransType { get; set; }
     }
 }

@@ -21,5 +21,17 @@ namespace LORDADOR
         internal int success;
         internal string txn;
         internal string useridpassword;
+        public decimal BalCGSTAmount { get; set; }
+        public decimal BalCessAmount { get; set; }
+        public decimal BalIGSTAmount { get; set; }
+        public decimal BalSGSTAmount { get; set; }
+        public decimal OBCGSTAmount { get; set; }
+        public decimal OBCashCGSTAmount { get; set; }
+        public decimal OBCashCessAmount { get; set; }
+        public decimal OBCashIGSTAmount { get; set; }
+        public decimal OBCashSGSTAmount { get; set; }
+        public decimal OBCessAmount { get; set; }
+        public decimal OBIGSTAmount { get; set; }
+        public decimal OBSGSTAmount { get; set; }
     }
 }

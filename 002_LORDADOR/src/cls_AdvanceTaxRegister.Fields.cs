@@ -179,5 +179,39 @@ namespace LORDADOR
         internal string str_TransactionType;
         internal string voucherDate;
         internal string voucherNumber;
+        public decimal CESS_Amount { get => CessAmount; set => CessAmount = value; }
+        public decimal CGST_Amt { get => CGSTAmt; set => CGSTAmt = value; }
+        public string CustomerName { get => customerName; set => customerName = value; }
+        public decimal IGST_Amt { get => IGSTAmt; set => IGSTAmt = value; }
+        public string Pan { get => PAN; set => PAN = value; }
+        public double SGST_Amt { get => SGSTAmt; set => SGSTAmt = value; }
+        public string StateCode { get => str_StateCode; set => str_StateCode = value; }
+        public string State_Name { get => stateName; set => stateName = value; }
+        public decimal TAXABLE_AMOUNT { get => TaxableAmount; set => TaxableAmount = value; }
+        public string TaxType { get => Tax_Type; set => Tax_Type = value; }
+        internal string gstin { get => GSTIN; set => GSTIN = value; }
+        internal string int_TaxRate { get => Tax_Rate; set => Tax_Rate = value; }
+        internal string invoiceDate { get => InvoiceDate; set => InvoiceDate = value; }
+        internal string invoiceNo { get => InvoiceNo; set => InvoiceNo = value; }
+        internal long partyID { get => PartyId; set => PartyId = value; }
+        internal decimal sgst { get => SGST; set => SGST = value; }
+        internal string statecode { get => str_StateCode; set => str_StateCode = value; }
+        public string CentralTax { get; set; }
+        public string ChalanNo { get; set; }
+        public string DepositSlipNo { get; set; }
+        public string Fines { get; set; }
+        public decimal GSTCess { get; set; }
+        public decimal GSTIN_ID { get; set; }
+        public string IntegratedTax { get; set; }
+        public decimal IntegratedTaxPaid { get; set; }
+        public string Interest { get; set; }
+        public string OtherCharges { get; set; }
+        public string Others { get; set; }
+        public string Penalty { get; set; }
+        public string StateTax { get; set; }
+        public string Status { get; set; }
+        public int TCS { get; set; }
+        public string TypeOfInvoice { get; set; }
+        internal string invoiceDueOn;
     }
 }

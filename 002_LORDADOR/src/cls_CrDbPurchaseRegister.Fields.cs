@@ -319,5 +319,59 @@ namespace LORDADOR
         internal string invoice_number;
         internal string note_date;
         internal int note_value;
+        public string CrdbType { get => CRDBTYPE; set => CRDBTYPE = value; }
+        public string DOCTYPE { get => DocType; set => DocType = value; }
+        public string DocumentNO { get => DocumentNo; set => DocumentNo = value; }
+        public long Id { get => ID; set => ID = value; }
+        public string LEGALNAME { get => LegalName; set => LegalName = value; }
+        public string Note_date { get => NoteDate; set => NoteDate = value; }
+        public string Note_no { get => NoteNo; set => NoteNo = value; }
+        public int PosStateCode { get => POSStateCode; set => POSStateCode = value; }
+        internal string intHSNCode { get => HSNCode; set => HSNCode = value; }
+        internal string objLegalName { get => LegalName; set => LegalName = value; }
+        public int AccountingVoucherTypeReference { get; set; }
+        public int AddType { get; set; }
+        public string BillDate_Dtm { get; set; }
+        public string BillNo { get; set; }
+        public int CGSTValue_GSTR2 { get; set; }
+        public int CessValue_GSTR2 { get; set; }
+        public string ConsignedToLedgerName { get; set; }
+        public decimal Csrt { get; set; }
+        public string CustomerGSTIN2B { get; set; }
+        public string DateOfOriginalInvoice { get; set; }
+        public string Distance { get; set; }
+        public string DocType_2 { get; set; }
+        public string DocumentDate { get; set; }
+        public decimal GSTCessValue { get; set; }
+        public string GSTNNo { get; set; }
+        public long GSTR2_DbCrPDetailID { get; set; }
+        public int GSTRNo { get; set; }
+        public string GstinNo { get; set; }
+        public int IGSTValue_GSTR2 { get; set; }
+        public string InvoiceDateText { get; set; }
+        public int Invoice_Month { get; set; }
+        public string LedgerName { get; set; }
+        public string LegalName2B { get; set; }
+        public string MatchedVoucherType { get; set; }
+        public string NatureofDocument { get; set; }
+        public string OriginalBillNoorDebitNoorCreditInvoiceNo { get; set; }
+        public string PANNumber2B { get; set; }
+        public string POSCode2B { get; set; }
+        public string PartyName2B { get; set; }
+        public int ReconcileType { get; set; }
+        public string RegisterFrom2B { get; set; }
+        public int ReturnMonth { get; set; }
+        public int SGSTValue_GSTR2 { get; set; }
+        public string Series { get; set; }
+        public string SupplierCode { get; set; }
+        public string SupplierStateCode { get; set; }
+        public string TradeName2B { get; set; }
+        public string TransactionNo2B { get; set; }
+        public string TransportationMode { get; set; }
+        internal string fcSupplierGSTIN2A;
+        internal decimal fnIGSTAmt;
+        internal int intIncludeCESS;
+        internal string isExports;
+        internal string strItemDescription;
     }
 }

@@ -30,5 +30,6 @@ namespace LORDADOR
         internal string pos { get => POS; set => POS = value; }
         internal decimal sgstrate { get => SGSTRate; set => SGSTRate = value; }
         internal string state { get => State; set => State = value; }
+        public global::unvell.ReoGrid.Worksheet ORIGINALDT { get; set; }
     }
 }

@@ -141,5 +141,67 @@ namespace LORDADOR
         internal decimal t;
         internal string transactiontype;
         internal long typ;
+        public decimal CESSRate { get => CessRate; set => CessRate = value; }
+        public decimal CGST_AMT { get => CGSTAMT; set => CGSTAMT = value; }
+        public decimal CGST_Amt { get => CGSTAMT; set => CGSTAMT = value; }
+        public string DEBIT_NOTE_DATE { get => DebitNoteDate; set => DebitNoteDate = value; }
+        public string Doc_Type { get => DocType; set => DocType = value; }
+        public string HsnSacCode { get => HSNSACCode; set => HSNSACCode = value; }
+        public decimal IGST_AMT { get => IGSTAMT; set => IGSTAMT = value; }
+        public decimal IGST_Amt { get => IGSTAMT; set => IGSTAMT = value; }
+        public string INVOICE_TYPE { get => InvoiceType; set => InvoiceType = value; }
+        public int PARTYID { get => PARTY_ID; set => PARTY_ID = value; }
+        public string PLACEOFSUPPLY { get => Place_Of_Supply; set => Place_Of_Supply = value; }
+        public string Party_Code { get => PartyCode; set => PartyCode = value; }
+        public string PlaceOfSupply { get => Place_Of_Supply; set => Place_Of_Supply = value; }
+        public string PlaceofSupply { get => Place_Of_Supply; set => Place_Of_Supply = value; }
+        public string REMARKS { get => remarks; set => remarks = value; }
+        public string Remarks { get => remarks; set => remarks = value; }
+        public decimal SGST_AMT { get => SGSTAMT; set => SGSTAMT = value; }
+        public decimal SGST_Amt { get => SGSTAMT; set => SGSTAMT = value; }
+        public decimal TAXABLEVALUE { get => TaxableValue; set => TaxableValue = value; }
+        public string TRANSACTIONTYPE { get => transactiontype; set => transactiontype = value; }
+        public decimal Taxable_Value { get => TaxableValue; set => TaxableValue = value; }
+        internal string docType { get => DocType; set => DocType = value; }
+        internal string gstin { get => GSTIN; set => GSTIN = value; }
+        internal string pan { get => PAN; set => PAN = value; }
+        internal decimal taxablevalue { get => TaxableValue; set => TaxableValue = value; }
+        public string BillNo { get; set; }
+        public string Branch { get; set; }
+        public decimal CGSTTaxValue { get; set; }
+        public string CRDR { get; set; }
+        public string CRDRDSTATECODE { get; set; }
+        public decimal CessTaxValue { get; set; }
+        public string Cuscode { get; set; }
+        public string CustomFieldDetails_Master { get; set; }
+        public string CustomFieldMasterIds { get; set; }
+        public string Description { get; set; }
+        public string DocTypeforRIONS { get; set; }
+        public string Event { get; set; }
+        public string HSNCode { get; set; }
+        public decimal IGSTTaxValue { get; set; }
+        public string Invoice_POS { get; set; }
+        public string LedgerName { get; set; }
+        public string NOTEDATE { get; set; }
+        public string Narration { get; set; }
+        public string ORIGINALINVOICENO { get; set; }
+        public string ORIGINALNOTE { get; set; }
+        public string OriginalInvoiceNo { get; set; }
+        public string OriginalReferences { get; set; }
+        public string OriginalVoucherNo { get; set; }
+        public int ParentRowNo { get; set; }
+        public string ProductDescription { get; set; }
+        public decimal Quantity { get; set; }
+        public string REFERENCEDOCID { get; set; }
+        public decimal Rate { get; set; }
+        public decimal SGSTTaxValue { get; set; }
+        public int SerialNo { get; set; }
+        public string StateCode { get; set; }
+        public string Suppliertype { get; set; }
+        public long TaxableAmount { get; set; }
+        public decimal TotalTaxValue { get; set; }
+        public long TransactionMode { get; set; }
+        public string TypeOfInvoice { get; set; }
+        public string UQC { get; set; }
     }
 }

@@ -16,5 +16,8 @@ namespace LORDADOR
         public string Message { get; set; }
         public global::DordaviaException.DordaviaException Status_1 { get; set; }
         internal string check;
+        internal int col { get => Col; set => Col = value; }
+        internal string message { get => Message; set => Message = value; }
+        public string Err_Message { get; set; }
     }
 }

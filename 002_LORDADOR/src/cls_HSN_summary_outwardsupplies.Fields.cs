@@ -40,5 +40,7 @@ namespace LORDADOR
         internal decimal srt;
         internal string txval;
         internal decimal val;
+        public string HSN_SC { get => hsn_sc; set => hsn_sc = value; }
+        internal string suppliestype;
     }
 }

@@ -24,5 +24,6 @@ namespace LORDADOR
         public decimal SGSTAmount { get; set; }
         public int SrNo { get; set; }
         public int Table { get; set; }
+        public decimal InvoiceTotal { get; set; }
     }
 }

@@ -13,5 +13,8 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control cayi;
         private global::System.Windows.Forms.Control cayl;
         private global::System.Windows.Forms.DataGridViewBand cayp;
+        private global::GSTBLL.GST_GSTRFilingModuleSteps_BLL caxi;
+        private global::System.Windows.Forms.DataGridView cayc;
+        private global::System.Windows.Forms.DataGridView cayv;
     }
 }

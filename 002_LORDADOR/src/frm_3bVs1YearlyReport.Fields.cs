@@ -46,5 +46,6 @@ namespace LORDADOR
         internal global::System.Windows.Forms.GroupBox selectionGroupBox;
         internal global::System.Windows.Forms.TableLayoutPanel totalsTableLayout;
         private int yearIndex;
+        private global::System.Windows.Forms.DataGridView blze;
     }
 }

@@ -5,5 +5,6 @@ namespace LORDADOR
     partial class frm_3bVs1YearlyReportnew
     {
         private global::unvell.ReoGrid.Worksheet workSheet;
+        private global::unvell.ReoGrid.Worksheet bmai;
     }
 }

@@ -23,5 +23,8 @@ namespace LORDADOR
         private global::LORDADOR.gst_Yearly3bReport returnData;
         private int sheetMode;
         private global::System.Windows.Forms.Label summaryStatusLabel;
+        private int filePeriodType;
+        internal global::System.Windows.Forms.DataGridView reportGrid;
+        private global::GSTBLL.InwsupfromISD_BLL returnBll;
     }
 }

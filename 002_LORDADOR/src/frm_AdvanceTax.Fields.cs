@@ -41,5 +41,11 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control tvz;
         private global::System.Windows.Forms.Control twi;
         internal global::System.Windows.Forms.Label warningLabel;
+        private long chud;
+        private string chuw;
+        private long tum;
+        private int tun;
+        private string tuo;
+        private string tup;
     }
 }

@@ -106,5 +106,7 @@ namespace LORDADOR
         private global::WebControl.WebLabel vbv;
         private global::System.Windows.Forms.ToolStripMenuItem vbw;
         private global::System.Windows.Forms.ToolStripMenuItem vbx;
+        private int cRcnmGRIDRANGE;
+        private int cRcnmROWEND;
     }
 }

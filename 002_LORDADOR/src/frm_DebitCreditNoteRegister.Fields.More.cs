@@ -17,5 +17,8 @@ namespace LORDADOR
         private global::System.Collections.Generic.IEnumerable<global::LORDADOR.cls_CreditDebitNoteRegister> zpm;
         private global::unvell.ReoGrid.Worksheet zqh;
         private global::unvell.ReoGrid.ReoGridControl zql;
+        private global::unvell.ReoGrid.Worksheet dacx;
+        private global::unvell.ReoGrid.ReoGridControl gridControl;
+        private global::unvell.ReoGrid.Worksheet zqb;
     }
 }

@@ -63,5 +63,11 @@ namespace LORDADOR
         private global::System.Data.DataTable zqg;
         private string zqi;
         private global::System.Windows.Forms.SplitContainer zrc;
+        private string clPartyMaster;
+        private long iCompanyState;
+        private long iFinanceYearId;
+        private global::GSTBLL.GST_DebitCreditNoteRegister_BLL importData;
+        private global::WebtelException.WebtelException webEx;
+        private global::System.Collections.Generic.IEnumerable<global::LORDADOR.cls_CreditDebitNoteRegister> zpl;
     }
 }

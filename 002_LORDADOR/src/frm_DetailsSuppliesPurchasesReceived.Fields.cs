@@ -103,5 +103,14 @@ namespace LORDADOR
         private global::System.Windows.Forms.Panel zew;
         private global::System.Windows.Forms.Panel zex;
         private global::System.Windows.Forms.ToolStripMenuItem zey;
+        private string GIN;
+        private long zax;
+        private string zay;
+        private long zbi;
+        private int zbl;
+        private global::WebtelException.WebtelException zbo;
+        private global::System.Collections.Generic.List<global::LORDADOR.PartywisePurchageSummary> zbt;
+        private global::WebControl.WebTextBox zds;
+        private global::WebControl.WebTextBox zdt;
     }
 }

@@ -22,7 +22,7 @@ namespace LORDADOR
     /// job through one of the Send methods before showing it. Some jobs return results only through
     /// public fields.
     /// </summary>
-    public class frm_GSTR3BCaptcha : Form
+    public partial class frm_GSTR3BCaptcha : Form
     {
         private DataSet ds_Reconcile;
         InwsupfromISD_BLL barbal;

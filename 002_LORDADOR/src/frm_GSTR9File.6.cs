@@ -6,7 +6,7 @@ namespace LORDADOR
     /// All five amounts are decimal and default to 0, so an amount never set reads the same as an
     /// explicit zero. No setter validates, rounds or rejects negative input.
     /// </summary>
-    public class B2cSummary
+    public partial class B2cSummary
     {
         private decimal _txval;
         private decimal _iamt;
@@ -41,7 +41,7 @@ namespace LORDADOR
         }
     }
 
-    public class B2bSummary
+    public partial class B2bSummary
     {
         private decimal _txval;
         private decimal _iamt;
@@ -80,7 +80,7 @@ namespace LORDADOR
     /// Holds only integrated tax and cess. There is no central or state amount, so code that
     /// handles every section alike must not expect those members here.
     /// </summary>
-    public class Exp
+    public partial class Exp
     {
         private decimal _txval;
         private decimal _iamt;
@@ -106,7 +106,7 @@ namespace LORDADOR
     /// <summary>
     /// Same shape as Exp: taxable value, integrated tax and cess only.
     /// </summary>
-    public class SezSummary
+    public partial class SezSummary
     {
         private decimal _txval;
         private decimal _iamt;
@@ -168,7 +168,7 @@ namespace LORDADOR
         }
     }
 
-    public class AdvanceReceiptSummary
+    public partial class AdvanceReceiptSummary
     {
         private decimal _txval;
         private decimal _iamt;
@@ -203,7 +203,7 @@ namespace LORDADOR
         }
     }
 
-    public class ReverseChargeSummary
+    public partial class ReverseChargeSummary
     {
         private decimal _txval;
         private decimal _iamt;
@@ -238,7 +238,7 @@ namespace LORDADOR
         }
     }
 
-    public class CreditNoteSummary
+    public partial class CreditNoteSummary
     {
         private decimal _txval;
         private decimal _iamt;
@@ -273,7 +273,7 @@ namespace LORDADOR
         }
     }
 
-    public class DebitNoteSummary
+    public partial class DebitNoteSummary
     {
         private decimal _txval;
         private decimal _iamt;
@@ -462,7 +462,7 @@ namespace LORDADOR
     /// <summary>
     /// Stored apart from AdvanceSection. Amounts set on one are never reflected in the other.
     /// </summary>
-    public class SupplierAdvanceSummary
+    public partial class SupplierAdvanceSummary
     {
         private decimal _txval;
         private decimal _iamt;

@@ -83,5 +83,9 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control vqn;
         private global::System.Windows.Forms.Control vqr;
         private global::System.Windows.Forms.ListBox vre;
+        private int vnf;
+        private short vng;
+        private long vnh;
+        private long vni;
     }
 }

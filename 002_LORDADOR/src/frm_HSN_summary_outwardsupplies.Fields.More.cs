@@ -8,5 +8,7 @@ namespace LORDADOR
         internal global::unvell.ReoGrid.Worksheet ciql;
         internal global::unvell.ReoGrid.ReoGridControl cirp;
         private global::unvell.ReoGrid.Worksheet summarySheet;
+        internal global::unvell.ReoGrid.Worksheet ciqr;
+        private global::unvell.ReoGrid.Graphics.SolidColor rowHighlightColor;
     }
 }

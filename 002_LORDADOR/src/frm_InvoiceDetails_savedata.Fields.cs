@@ -33,5 +33,7 @@ namespace LORDADOR
         internal global::System.Collections.Generic.List<global::LORDADOR.selvinex.B2BInvoice> lstinvoices;
         private string sectionName;
         private int selectedRowCount;
+        private long bubp;
+        private long budb;
     }
 }

@@ -84,5 +84,8 @@ namespace LORDADOR
         private int totalRowCount;
         private global::System.Windows.Forms.Control totalsPanel;
         private int viewMode;
+        private decimal previousCentralTaxTotal;
+        private decimal previousIntegratedTaxTotal;
+        private decimal previousTaxableValueTotal;
     }
 }

@@ -17,5 +17,6 @@ namespace LORDADOR
         private global::unvell.ReoGrid.ReoGridControl gridControl;
         private global::unvell.ReoGrid.Worksheet objSheet;
         internal global::unvell.ReoGrid.ReoGridControl registerGrid;
+        private global::unvell.ReoGrid.ReoGridControl sheetControl;
     }
 }

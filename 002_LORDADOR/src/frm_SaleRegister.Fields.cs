@@ -160,5 +160,14 @@ namespace LORDADOR
         internal global::System.Windows.Forms.GroupBox summaryGroupBox;
         internal global::System.Windows.Forms.Panel totalsPanel;
         private global::WebtelException.WebtelException webtelError;
+        private long LogedInGodownID;
+        private long LogedInSoftwareCompanyID;
+        private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> PartyWiseSaleSummaryList1;
+        private string _strSelectedPartyGSTIN;
+        private string aaga;
+        private string aagb;
+        private string aagc;
+        private string aagd;
+        private int aagl;
     }
 }

@@ -141,5 +141,10 @@ namespace LORDADOR
         internal global::WebControl.WebTextBox txt_TYPE;
         internal global::WebControl.WebTextBox txtgstnremarks;
         internal global::WebControl.WebTextBox txtuploadcredrdFileRemarks;
+        internal string aaty;
+        internal string aatz;
+        internal string aaua;
+        internal global::System.DateTime aaud;
+        internal global::System.DateTime aaue;
     }
 }

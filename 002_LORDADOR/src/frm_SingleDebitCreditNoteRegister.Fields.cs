@@ -37,5 +37,10 @@ namespace LORDADOR
         private double referenceId;
         private global::System.Windows.Forms.Control stateBox;
         private global::System.Windows.Forms.Control transportBox;
+        private long Jur_OcmAutoID;
+        private long OcmPartyCityAutoID;
+        private long OcmSeriesAutoID;
+        private long TrnAutoID;
+        private long TrnID;
     }
 }

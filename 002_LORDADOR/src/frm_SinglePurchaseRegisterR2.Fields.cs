@@ -80,5 +80,9 @@ namespace LORDADOR
         private int subCategoryId;
         private string supplyType;
         private long yearId;
+        private global::WebtelException.WebtelException errorMessage;
+        private long originalPartyId;
+        private global::WebtelException.WebtelException saveStatus;
+        internal global::WebControl.WebCombo typeCombo;
     }
 }

@@ -148,5 +148,14 @@ namespace LORDADOR
         internal global::WebControl.WebTextBox txtTotalInvoice;
         internal global::WebControl.WebTextBox txtTotalSgst;
         internal global::WebControl.WebTextBox txtTotalTaxable;
+        private long abfx;
+        private long abfy;
+        private long abfz;
+        private long abga;
+        private string abgl;
+        private int dcam;
+        private string financialYear;
+        private string returnMonth;
+        private string returnYear;
     }
 }

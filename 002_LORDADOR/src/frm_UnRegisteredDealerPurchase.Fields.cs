@@ -32,5 +32,11 @@ namespace LORDADOR
         private global::GSTBLL.GST_2PurchageRegisterMaster_BLL xlc;
         private int xll;
         private int xlp;
+        private global::System.Collections.Generic.List<global::LORDADOR.PartywisePurchageSummary> lstPartyWisePurchaseDetails;
+        private decimal xkl;
+        private decimal xkm;
+        private long xkv;
+        private long xkw;
+        private global::GSTBLL.GST_2PurchageRegisterMaster_BLL xlg;
     }
 }

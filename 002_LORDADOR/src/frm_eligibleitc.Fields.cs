@@ -64,5 +64,7 @@ namespace LORDADOR
         private global::System.Data.DataTable summaryTable;
         private global::System.Windows.Forms.Control txtCapitalCessIpDoc;
         private global::System.Windows.Forms.Control txtCapitalSgstIpDoc;
+        private global::GSTBLL.GST_GSTRFilingModuleSteps_BLL cazs;
+        internal global::GSTBLL.InwsupfromISD_BLL entity;
     }
 }

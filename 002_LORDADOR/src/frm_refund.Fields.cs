@@ -21,5 +21,6 @@ namespace LORDADOR
         internal global::System.Collections.ArrayList ccge;
         private global::System.Windows.Forms.ComboBox ccha;
         private string gstr1_SentForProcessing;
+        private string gstr1_SentForProcessingSuffix;
     }
 }

@@ -38,5 +38,9 @@ namespace LORDADOR
         private global::WebControl.NewCBToolTip txt_billto_state;
         private global::System.Windows.Forms.TextBox txt_shipto_name;
         private global::System.Windows.Forms.Control txt_trans;
+        private long byny;
+        private string byod;
+        private string byoe;
+        private string bypp;
     }
 }

@@ -113,5 +113,116 @@ namespace LORDADOR
         internal double rev_netIgst;
         internal double rev_netSgst;
         internal string type;
+        public double REVCESS { get => rev_Cess; set => rev_Cess = value; }
+        public double REVCGST { get => rev_Cgst; set => rev_Cgst = value; }
+        public double REVIGST { get => rev_Igst; set => rev_Igst = value; }
+        public double REVSGST { get => rev_Sgst; set => rev_Sgst = value; }
+        internal string gstin { get => GSTIN; set => GSTIN = value; }
+        public double ACGST { get; set; }
+        public double ACess { get; set; }
+        public double AIGST { get; set; }
+        public double ALGST { get; set; }
+        public double ANCGST { get; set; }
+        public double ANCess { get; set; }
+        public double ANIGST { get; set; }
+        public double ANLGST { get; set; }
+        public double ARCGST { get; set; }
+        public double ARCess { get; set; }
+        public double ARIGST { get; set; }
+        public double ARSGST { get; set; }
+        public double Avl2Cess { get; set; }
+        public double Avl2Cgst { get; set; }
+        public double CESS_AMT { get; set; }
+        public double CGST_AMT { get; set; }
+        public double DCGST { get; set; }
+        public double DCess { get; set; }
+        public double DIGST { get; set; }
+        public double DSGST { get; set; }
+        public double IGST_AMT { get; set; }
+        public double RCGST { get; set; }
+        public double RCess { get; set; }
+        public double RIGST { get; set; }
+        public double RNCGST { get; set; }
+        public double RNCess { get; set; }
+        public double RNIGST { get; set; }
+        public double RNLGST { get; set; }
+        public double RRCGST { get; set; }
+        public double RRCess { get; set; }
+        public double RRIGST { get; set; }
+        public double RRSGST { get; set; }
+        public double RSGST { get; set; }
+        public int RowNum { get; set; }
+        public double SCGST { get; set; }
+        public double SCess { get; set; }
+        public int SECTION_DESCRIPTION { get; set; }
+        public double SGST_AMT { get; set; }
+        public double SIGST { get; set; }
+        public double SSGST { get; set; }
+        public int SecCode { get; set; }
+        internal decimal icessavl;
+        internal decimal icessdifference;
+        internal decimal icessreceived;
+        internal decimal igstavl;
+        internal decimal igstdifference;
+        internal decimal igstreceived;
+        internal decimal iicessavl;
+        internal decimal iicessdifference;
+        internal decimal iicessreceived;
+        internal decimal iigstavl;
+        internal decimal iigstdifference;
+        internal decimal iigstreceived;
+        internal decimal iisgstavl;
+        internal decimal iisgstdifference;
+        internal decimal iisgstreceived;
+        internal decimal isgstavl;
+        internal decimal isgstdifference;
+        internal decimal isgstreceived;
+        internal decimal itc_avl_CESSD;
+        internal decimal itc_avl_CESSIMP;
+        internal decimal itc_avl_CESSOTH;
+        internal decimal itc_avl_CESSOTHP;
+        internal decimal itc_avl_CESSRC;
+        internal decimal itc_avl_CSD;
+        internal decimal itc_avl_CSIMP;
+        internal decimal itc_avl_CSOTH;
+        internal decimal itc_avl_CSOTHP;
+        internal decimal itc_avl_CSRC;
+        internal decimal itc_avl_IMPG;
+        internal decimal itc_avl_IMPS;
+        internal decimal itc_avl_ISD;
+        internal decimal itc_avl_ISRC;
+        internal decimal itc_avl_OTHR;
+        internal decimal itc_avl_OTHRP;
+        internal decimal itc_avl_SGSTD;
+        internal decimal itc_avl_SGSTOTH;
+        internal decimal itc_avl_SGSTOTHP;
+        internal decimal itc_avl_SGSTRC;
+        internal decimal itc_rev_CESSOTH;
+        internal decimal itc_rev_CESSRUL;
+        internal decimal itc_rev_CSOTH;
+        internal decimal itc_rev_CSRUL;
+        internal decimal itc_rev_OTHR;
+        internal decimal itc_rev_RUL;
+        internal decimal itc_rev_SGSTOTH;
+        internal decimal itc_rev_SGSTRUL;
+        internal decimal notcessavl;
+        internal decimal notcessreceived;
+        internal decimal notigstavl;
+        internal decimal notigstdifference;
+        internal decimal notigstreceived;
+        internal decimal notisgstavl;
+        internal decimal notisgstdifference;
+        internal decimal notisgstreceived;
+        internal decimal othercessavl;
+        internal decimal othercessreceived;
+        internal decimal otherigstavl;
+        internal decimal otherigstdifference;
+        internal decimal otherigstreceived;
+        internal decimal otherisgstavl;
+        internal decimal otherisgstdifference;
+        internal decimal otherisgstreceived;
+        internal decimal rcmigstavl;
+        internal decimal rcmigstreceived;
+        internal int stateID;
     }
 }

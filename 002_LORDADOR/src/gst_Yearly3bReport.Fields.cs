@@ -86,5 +86,83 @@ namespace LORDADOR
         internal string gFilenameDashSep;
         internal int intYear;
         internal string strReturn;
+        public double CGSTAmount { get => CgstAmount; set => CgstAmount = value; }
+        public decimal Cgst { get => CGST; set => CGST = value; }
+        public double IGSTAmount { get => IgstAmount; set => IgstAmount = value; }
+        public decimal Igst { get => IGST; set => IGST = value; }
+        public string NoteType { get => noteType; set => noteType = value; }
+        public double SGSTAmount { get => SgstAmount; set => SgstAmount = value; }
+        public decimal Sgst { get => SGST; set => SGST = value; }
+        internal string month { get => Month; set => Month = value; }
+        internal int year { get => Year; set => Year = value; }
+        public string ActionFlag { get; set; }
+        public decimal CDNR9CESSValue { get; set; }
+        public decimal CDNR9CGSTValue { get; set; }
+        public decimal CDNR9SGSTValue { get; set; }
+        public decimal CDNR9TaxableAmtVal { get; set; }
+        public decimal CDNR9Value { get; set; }
+        public decimal CDNUR9ExpCESSValue { get; set; }
+        public decimal CDNUR9ExpTaxableAmtVal { get; set; }
+        public decimal CDNUR9ExpValue { get; set; }
+        public string Colhed { get; set; }
+        public double Diffcgst { get; set; }
+        public double Diffigst { get; set; }
+        public double Diffinv { get; set; }
+        public double Diffsgst { get; set; }
+        public double Difftax { get; set; }
+        public float ExportWithPayment { get; set; }
+        public float ExportWithPaymentCGSTAmount { get; set; }
+        public float ExportWithPaymentSGSTAmount { get; set; }
+        public string FinYear { get; set; }
+        public string Fp { get; set; }
+        public string GSTIN { get; set; }
+        public string GSTR1Category { get; set; }
+        public string InvDate { get; set; }
+        public string Particulars { get; set; }
+        public string RFiledMonth { get; set; }
+        public int RFiledYear { get; set; }
+        public string Return_Month { get; set; }
+        public int Return_Year { get; set; }
+        public double TaxableValue { get; set; }
+        public float TotalTaxableValue { get; set; }
+        public double Yearly3bReport_Cess { get; set; }
+        public string Yearly3bReport_FromDT { get; set; }
+        public string Yearly3bReport_GSTIN { get; set; }
+        public int Yearly3bReport_INum { get; set; }
+        public double Yearly3bReport_Tax { get; set; }
+        public double Yearly3bReport_TaxableValue { get; set; }
+        internal decimal cpdFlag;
+        internal decimal crdflag;
+        internal decimal cumFlag;
+        internal decimal cumFlag1;
+        internal decimal deflag;
+        internal decimal eCashFlag;
+        internal decimal eCashFlag1;
+        internal decimal eCashFlag2;
+        internal decimal eCashFlag3;
+        internal decimal eCashFlag4;
+        internal double gst_sales_centraltax;
+        internal double gst_sales_cess;
+        internal string gst_sales_description;
+        internal double gst_sales_integratedtax;
+        internal string gst_sales_section;
+        internal string gst_sales_state_code;
+        internal int gst_sales_state_id;
+        internal double gst_sales_statetax;
+        internal double gst_sales_taxablevalue;
+        internal string gstrMonth;
+        internal decimal iCashFlag;
+        internal decimal iCashFlag1;
+        internal decimal iCashFlag2;
+        internal decimal iCashFlag3;
+        internal string staGstin;
+        internal int submit_status;
+        internal double totalcamt;
+        internal double totalcsamt;
+        internal double totaliamt;
+        internal double totalsamt;
+        internal double totaltxval;
+        internal string tr_id;
+        internal string trans_type;
     }
 }

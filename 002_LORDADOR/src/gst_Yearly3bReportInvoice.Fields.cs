@@ -33,5 +33,40 @@ namespace LORDADOR
         internal double douTaxableValue;
         internal int intYear;
         internal string tableType;
+        public decimal Cgst { get => CGST; set => CGST = value; }
+        public decimal Igst { get => IGST; set => IGST = value; }
+        public decimal Sgst { get => SGST; set => SGST = value; }
+        internal string gstin { get => GSTIN; set => GSTIN = value; }
+        internal string invoiceno { get => Invoice_no; set => Invoice_no = value; }
+        public double BillAmount { get; set; }
+        public double CESS11 { get; set; }
+        public double CGST11 { get; set; }
+        public double CGSTAmount { get; set; }
+        public string CGSTIN { get; set; }
+        public double Cess { get; set; }
+        public double CessAmount { get; set; }
+        public string ExpeseLedgerName { get; set; }
+        public double IGST11 { get; set; }
+        public double IGSTAmount { get; set; }
+        public string Inv_Date { get; set; }
+        public string Inv_Num { get; set; }
+        public string RGST_Gstin { get; set; }
+        public string ReturnType { get; set; }
+        public double SGST11 { get; set; }
+        public double SGSTAmount { get; set; }
+        public string StateCode { get; set; }
+        public double TAXABLE11 { get; set; }
+        public double Taxable { get; set; }
+        public string UplodedFrom { get; set; }
+        internal double gst_sales_centraltax;
+        internal double gst_sales_cess;
+        internal double gst_sales_integratedtax;
+        internal double gst_sales_invoicevalue;
+        internal string gst_sales_section;
+        internal double gst_sales_statetax;
+        internal double gst_sales_taxablevalue;
+        internal string gstrMonth;
+        internal string state_code;
+        internal int state_id;
     }
 }

@@ -56,5 +56,31 @@ namespace LORDADOR
         public int SupplyType { get; set; }
         public int VoucherType { get; set; }
         internal string strGSTTIN;
+        public decimal CGST_Amt { get => CGSTAmt; set => CGSTAmt = value; }
+        public decimal Cess_Amt { get => CessAmt; set => CessAmt = value; }
+        public decimal IGST_Amt { get => IGSTAmt; set => IGSTAmt = value; }
+        public string PlaceofSupply { get => PlaceOfSupply; set => PlaceOfSupply = value; }
+        public decimal SGST_Amt { get => SGSTAmt; set => SGSTAmt = value; }
+        public string BillToAddress { get; set; }
+        public string BillToCountry { get; set; }
+        public string BillToPinCode { get; set; }
+        public string BillToState { get; set; }
+        public decimal CGSTDetail { get; set; }
+        public decimal CGSTPercentage { get; set; }
+        public decimal CessAmount { get; set; }
+        public decimal CessPercentage { get; set; }
+        public string ECommerceGSTIN { get; set; }
+        public string Gstnno { get; set; }
+        public decimal IGSTDetail { get; set; }
+        public decimal IGSTPercentage { get; set; }
+        public decimal InvoiceValue { get; set; }
+        public decimal ItemAmount { get; set; }
+        public string ItemDescriptionName { get; set; }
+        public string ItemName { get; set; }
+        public string OriginalInvoiceNo { get; set; }
+        public decimal SGSTDetail { get; set; }
+        public decimal SGSTPercentage { get; set; }
+        public decimal TaxableAmount { get; set; }
+        public decimal TxbValue { get; set; }
     }
 }

@@ -19,5 +19,6 @@ namespace PRIVAVAN
         private int rowOffset;
         private int selectedRowIndex;
         private global::System.Windows.Forms.Control undoButton;
+        private int ckyk;
     }
 }

@@ -1,0 +1,12 @@
+// Members that the other parts of this class use and that no part of the first commit declares;
+// each has the type its uses show (written by tools/fields-gen from the call sites).
+namespace LORDADOR
+{
+    partial class SupplierAdvanceSummary
+    {
+        internal decimal camt { get => _camt; set => _camt = value; }
+        internal decimal csamt { get => _csamt; set => _csamt = value; }
+        internal decimal iamt { get => _iamt; set => _iamt = value; }
+        internal decimal samt { get => _samt; set => _samt = value; }
+    }
+}
