@@ -10,5 +10,6 @@ namespace LORDADOR
         public int ErrorNumber { get; set; }
         public int RowNo { get; set; }
         public string RowNum { get; set; }
+        public string ExcelPartytyGsttinNo { get; set; }
     }
 }

@@ -267,5 +267,6 @@ namespace LORDADOR
         internal int GSTR3BCount;
         internal int GSTR8ACount;
         private decimal totalCgstAmount;
+        private decimal totalIgstAmount;
     }
 }

@@ -79,5 +79,7 @@ namespace LORDADOR
         internal decimal booksamt;
         internal decimal booktxval;
         internal decimal bookval;
+        public decimal ClaimSGSTAmt { get; set; }
+        public decimal EligiblecreditSGSTAmt { get; set; }
     }
 }

@@ -11,5 +11,6 @@ namespace LORDADOR
         public int FinYear { get; set; }
         public int FinancialYear { get; set; }
         internal int retYear;
+        internal string retPrdTillDate;
     }
 }

@@ -934,5 +934,23 @@ namespace LORDADOR
         public int UpdatedRow { get; set; }
         public string VCHNO { get; set; }
         public string VESSELNO { get; set; }
+        public decimal ADDDEDTAX { get; set; }
+        public decimal ADDDEDTAX2 { get; set; }
+        public decimal AmountIGST { get; set; }
+        public decimal CessAdvol { get; set; }
+        public decimal CessLumpsum { get; set; }
+        public decimal CessSpecific { get; set; }
+        public string GSTINNO_R2 { get; set; }
+        public decimal ITEMAMT2 { get; set; }
+        public string PTRN { get; set; }
+        public string PTRNDate { get; set; }
+        public decimal PayableonAccrual { get; set; }
+        public long PlaceOfSupplyeID { get; set; }
+        public decimal SGSTUTGSTRate { get; set; }
+        public decimal Strcessamt_R2 { get; set; }
+        public decimal TAX { get; set; }
+        public decimal TAX2 { get; set; }
+        public string TAXDESCRIPTION2 { get; set; }
+        public int TotalInvoice_IGST { get; set; }
     }
 }

@@ -674,5 +674,14 @@ namespace LORDADOR
         public string WEBTELGSTINNO { get; set; }
         internal string conttype;
         internal string gsthsncode;
+        public string Doc_Type { get => DocType; set => DocType = value; }
+        public decimal AmountIGST { get; set; }
+        public decimal CDNURCGSTAMT { get; set; }
+        public decimal CDNURIGSTAMT { get; set; }
+        public decimal CDNURSGSTAMT { get; set; }
+        public string GstNoMark { get; set; }
+        public decimal TOTALAMT { get; set; }
+        public string YearCode { get; set; }
+        internal int lngPartyID;
     }
 }

@@ -213,5 +213,8 @@ namespace LORDADOR
         public int TCS { get; set; }
         public string TypeOfInvoice { get; set; }
         internal string invoiceDueOn;
+        public string BILL_DATE { get; set; }
+        public decimal StateTaxPaid { get; set; }
+        internal string referenceDate;
     }
 }

@@ -373,5 +373,13 @@ namespace LORDADOR
         internal int intIncludeCESS;
         internal string isExports;
         internal string strItemDescription;
+        public string DOCUMENT_DATE { get => DocumentDate; set => DocumentDate = value; }
+        public decimal GSTCessValue2B { get; set; }
+        public string GST_TransType { get; set; }
+        public string GrandTotalString { get; set; }
+        public string PurchaseNotesReason { get; set; }
+        public string VendorInvDateString { get; set; }
+        public string VendorInvNo { get; set; }
+        internal decimal fnCGSTAmt;
     }
 }

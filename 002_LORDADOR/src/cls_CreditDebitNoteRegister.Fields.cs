@@ -203,5 +203,15 @@ namespace LORDADOR
         public long TransactionMode { get; set; }
         public string TypeOfInvoice { get; set; }
         public string UQC { get; set; }
+        public string ITCEligibility { get => ItcEligibility; set => ItcEligibility = value; }
+        public decimal RATE { get => Rate; set => Rate = value; }
+        public long TAXABLE_AMOUNT { get => TaxableAmount; set => TaxableAmount = value; }
+        internal string hsncode { get => HSNCode; set => HSNCode = value; }
+        internal string statecode { get => StateCode; set => StateCode = value; }
+        public string DEBIT_NOTE_NO { get; set; }
+        public bool IsThere { get; set; }
+        public string RECONCustomUniqueKey { get; set; }
+        public string RECONOtherThanGSTNUniqueKey { get; set; }
+        public string SuplyType { get; set; }
     }
 }

@@ -19,5 +19,7 @@ namespace LORDADOR
         public string Supplier_Gstin { get; set; }
         public decimal Tax_Rate { get; set; }
         public string Unit { get; set; }
+        public string Invoice_Date { get => InvoiceDate; set => InvoiceDate = value; }
+        public int Sequence { get; set; }
     }
 }

@@ -83,5 +83,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label titleLabel;
         private int userType;
         internal global::System.Windows.Forms.Label yearLabel;
+        private string GSTR1ExportHSNCode;
+        private string GSTR1ExportHSNCode1;
     }
 }

@@ -164,5 +164,8 @@ namespace LORDADOR
         internal double totaltxval;
         internal string tr_id;
         internal string trans_type;
+        internal double taxable_value { get => TaxableValue; set => TaxableValue = value; }
+        public string GSTINNo { get; set; }
+        public string RefNo { get; set; }
     }
 }

@@ -68,5 +68,10 @@ namespace LORDADOR
         internal string gstrMonth;
         internal string state_code;
         internal int state_id;
+        public double CgstAmount { get => CGSTAmount; set => CGSTAmount = value; }
+        public double IgstAmount { get => IGSTAmount; set => IGSTAmount = value; }
+        public string InvDate { get => Inv_Date; set => Inv_Date = value; }
+        public string Invdate { get => Inv_Date; set => Inv_Date = value; }
+        public double SgstAmount { get => SGSTAmount; set => SGSTAmount = value; }
     }
 }

@@ -82,5 +82,6 @@ namespace LORDADOR
         public decimal SGSTPercentage { get; set; }
         public decimal TaxableAmount { get; set; }
         public decimal TxbValue { get; set; }
+        public decimal CESTAmt { get; set; }
     }
 }
