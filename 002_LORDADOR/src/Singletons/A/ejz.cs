@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// Calls the System.Windows.Forms.Button() constructor; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class ejz
+    {
+        public static System.Windows.Forms.Button bbuy()
+        {
+            return new System.Windows.Forms.Button();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary.Period (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHost092
+    {
+        public static void Set(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, string newValue)
+        {
+            partywisePurchageSummary.Period = newValue;
+        }
+
+        public static void SetPeriod(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, string newValue)
+        {
+            partywisePurchageSummary.Period = newValue;
+        }
+
+        public static void gatq(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, string newValue)
+        {
+            partywisePurchageSummary.Period = newValue;
+        }
+    }
+}
