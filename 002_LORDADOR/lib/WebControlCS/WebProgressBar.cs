@@ -2,9 +2,15 @@ using System.Windows.Forms;
 
 namespace WebControlCS
 {
-    /// <summary>The maker's progress bar; a value beyond Maximum stops at Maximum.</summary>
+    /// <summary>The maker's progress bar; a value beyond Maximum stops at Maximum. It takes a
+    /// transparent background, as the splash's designer code gives it.</summary>
     public class WebProgressBar : ProgressBar
     {
+        public WebProgressBar()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public new int Value
         {
             get { return base.Value; }
