@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Globalization.CultureInfo.GetCultureInfoByIetfLanguageTag(string); every member below is that one call under the name a caller uses.
+    /// Calls unvell.ReoGrid.Cell.Tag (read): the callers cast the result to the register record that the sheet's row was filled from (cls_AdvanceTaxRegister, cls_CrDbPurchaseRegister, ...); every member below is that one call under the name a caller uses. (It was CultureInfo.GetCultureInfoByIetfLanguageTag before, which no caller's argument fits.)
     /// </summary>
     public static class InstanceHolder1186
     {
-        public static System.Globalization.CultureInfo GetCellTag(string name)
+        public static object GetCellTag(unvell.ReoGrid.Cell cell)
         {
-            return System.Globalization.CultureInfo.GetCultureInfoByIetfLanguageTag(name);
+            return cell.Tag;
         }
 
-        public static System.Globalization.CultureInfo GetTag(string name)
+        public static object GetTag(unvell.ReoGrid.Cell cell)
         {
-            return System.Globalization.CultureInfo.GetCultureInfoByIetfLanguageTag(name);
+            return cell.Tag;
         }
 
-        public static System.Globalization.CultureInfo Tag(string name)
+        public static object Tag(unvell.ReoGrid.Cell cell)
         {
-            return System.Globalization.CultureInfo.GetCultureInfoByIetfLanguageTag(name);
+            return cell.Tag;
         }
 
-        public static System.Globalization.CultureInfo jagp(string name)
+        public static object jagp(unvell.ReoGrid.Cell cell)
         {
-            return System.Globalization.CultureInfo.GetCultureInfoByIetfLanguageTag(name);
+            return cell.Tag;
         }
     }
 }

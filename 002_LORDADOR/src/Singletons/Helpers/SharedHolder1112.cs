@@ -1,33 +1,33 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.AppContext.GetData(string); every member below is that one call under the name a caller uses.
+    /// Calls unvell.ReoGrid.Cell.Data (read): every caller passes a cell that PebbleKettleHolder gives and turns its value into text or a number; every member below is that one call under the name a caller uses. (It was System.AppContext.GetData(string) before, which no caller's argument fits.)
     /// </summary>
     public static class SharedHolder1112
     {
-        public static object Data(string name)
+        public static object Data(unvell.ReoGrid.Cell cell)
         {
-            return System.AppContext.GetData(name);
+            return cell.Data;
         }
 
-        public static object Get(string name)
+        public static object Get(unvell.ReoGrid.Cell cell)
         {
-            return System.AppContext.GetData(name);
+            return cell.Data;
         }
 
-        public static object GetData(string name)
+        public static object GetData(unvell.ReoGrid.Cell cell)
         {
-            return System.AppContext.GetData(name);
+            return cell.Data;
         }
 
-        public static object Invoke(string name)
+        public static object Invoke(unvell.ReoGrid.Cell cell)
         {
-            return System.AppContext.GetData(name);
+            return cell.Data;
         }
 
-        public static object hgrh(string name)
+        public static object hgrh(unvell.ReoGrid.Cell cell)
         {
-            return System.AppContext.GetData(name);
+            return cell.Data;
         }
     }
 }
