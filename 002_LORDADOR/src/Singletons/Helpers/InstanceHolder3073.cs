@@ -3,33 +3,33 @@ using System;
 namespace Singletons
 {
     /// <summary>
-    /// Reads the first value of a five-value record (AmountSet, AmountSet3, ...); every member below is that one read under the name a caller uses. The five readers irhw, irlg, iroq, irsa, irvm (FeeCalculator/InstanceHolder3073, TaxCalculator/InstanceHolder3333, DiscountCalculator/InstanceHolder3593, NetCalculator/InstanceHolder3853, TotalCalculator) are taken as Item1..Item5 in the order of their names, which is the order the five amounts are built in; the callers do not tell them apart otherwise.
+    /// Reads the second value of a five-value record (AmountSet, AmountSet3, ...); every member below is that one read under the name a caller uses. The five readers irvm, irhw, irlg, iroq, irsa (TotalCalculator, FeeCalculator/InstanceHolder3073, TaxCalculator/InstanceHolder3333, DiscountCalculator/InstanceHolder3593, NetCalculator/InstanceHolder3853) are taken as Item1..Item5 in the order in which the compiler-made lambdas call them (PartyReports.11.cs GetScoreOne..Five, PartyReports.12.cs ComputeOpeningTotal.., PartyReports+RowMapper.cs ConvertMetricsB..K); the callers do not tell them apart otherwise.
     /// </summary>
     public static class InstanceHolder3073
     {
-        public static T1 Calculate<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
+        public static T2 Calculate<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
         {
-            return values.Item1;
+            return values.Item2;
         }
 
-        public static T1 CalculateFee<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
+        public static T2 CalculateFee<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
         {
-            return values.Item1;
+            return values.Item2;
         }
 
-        public static T1 Compute<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
+        public static T2 Compute<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
         {
-            return values.Item1;
+            return values.Item2;
         }
 
-        public static T1 GetFee<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
+        public static T2 GetFee<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
         {
-            return values.Item1;
+            return values.Item2;
         }
 
-        public static T1 irhw<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
+        public static T2 irhw<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
         {
-            return values.Item1;
+            return values.Item2;
         }
     }
 }

@@ -3,33 +3,33 @@ using System;
 namespace Singletons
 {
     /// <summary>
-    /// Reads the third value of a five-value record (AmountSet, AmountSet3, ...); every member below is that one read under the name a caller uses. The five readers irhw, irlg, iroq, irsa, irvm (FeeCalculator/InstanceHolder3073, TaxCalculator/InstanceHolder3333, DiscountCalculator/InstanceHolder3593, NetCalculator/InstanceHolder3853, TotalCalculator) are taken as Item1..Item5 in the order of their names, which is the order the five amounts are built in; the callers do not tell them apart otherwise.
+    /// Reads the fourth value of a five-value record (AmountSet, AmountSet3, ...); every member below is that one read under the name a caller uses. The five readers irvm, irhw, irlg, iroq, irsa (TotalCalculator, FeeCalculator/InstanceHolder3073, TaxCalculator/InstanceHolder3333, DiscountCalculator/InstanceHolder3593, NetCalculator/InstanceHolder3853) are taken as Item1..Item5 in the order in which the compiler-made lambdas call them (PartyReports.11.cs GetScoreOne..Five, PartyReports.12.cs ComputeOpeningTotal.., PartyReports+RowMapper.cs ConvertMetricsB..K); the callers do not tell them apart otherwise.
     /// </summary>
     public static class InstanceHolder3593
     {
-        public static T3 Calculate<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
+        public static T4 Calculate<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
         {
-            return values.Item3;
+            return values.Item4;
         }
 
-        public static T3 CalculateDiscount<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
+        public static T4 CalculateDiscount<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
         {
-            return values.Item3;
+            return values.Item4;
         }
 
-        public static T3 Compute<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
+        public static T4 Compute<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
         {
-            return values.Item3;
+            return values.Item4;
         }
 
-        public static T3 GetDiscount<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
+        public static T4 GetDiscount<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
         {
-            return values.Item3;
+            return values.Item4;
         }
 
-        public static T3 iroq<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
+        public static T4 iroq<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
         {
-            return values.Item3;
+            return values.Item4;
         }
     }
 }

@@ -1,48 +1,48 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.IGSTValue (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.CGSTValue (read; it was IGSTValue before): PRIVAVAN/frm_UnRegisteredDealerPurchase.cs sums it over a group into SingletonHolder812 (CGSTValue write), and one caller names it GetPortalCgst; every member below is that one read under the name a caller uses.
     /// </summary>
     public static class ItcIgstReader
     {
         public static decimal Get(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.IGSTValue;
+            return partywisePurchageSummary.CGSTValue;
         }
 
         public static decimal GetAmount(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.IGSTValue;
+            return partywisePurchageSummary.CGSTValue;
         }
 
         public static decimal GetItcIgst(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.IGSTValue;
+            return partywisePurchageSummary.CGSTValue;
         }
 
         public static decimal GetPortalCgst(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.IGSTValue;
+            return partywisePurchageSummary.CGSTValue;
         }
 
         public static decimal GetValue(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.IGSTValue;
+            return partywisePurchageSummary.CGSTValue;
         }
 
         public static decimal Read(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.IGSTValue;
+            return partywisePurchageSummary.CGSTValue;
         }
 
         public static decimal ReadAmount(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.IGSTValue;
+            return partywisePurchageSummary.CGSTValue;
         }
 
         public static decimal harw(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.IGSTValue;
+            return partywisePurchageSummary.CGSTValue;
         }
     }
 }

@@ -3,18 +3,18 @@ using System;
 namespace Singletons
 {
     /// <summary>
-    /// Reads the fifth value of a five-value record (AmountSet, RateInputs, ...); every member below is that one read under the name a caller uses. The five readers irhw, irlg, iroq, irsa, irvm (FeeCalculator/InstanceHolder3073, TaxCalculator/InstanceHolder3333, DiscountCalculator/InstanceHolder3593, NetCalculator/InstanceHolder3853, TotalCalculator) are taken as Item1..Item5 in the order of their names, which is the order the five amounts are built in; the callers do not tell them apart otherwise.
+    /// Reads the first value of a five-value record (AmountSet, RateInputs, ...: the taxable value, the first column of ToScoreTupleA); every member below is that one read under the name a caller uses. The five readers irvm, irhw, irlg, iroq, irsa (TotalCalculator, FeeCalculator/InstanceHolder3073, TaxCalculator/InstanceHolder3333, DiscountCalculator/InstanceHolder3593, NetCalculator/InstanceHolder3853) are taken as Item1..Item5 in the order in which the compiler-made lambdas call them (PartyReports.11.cs GetScoreOne..Five, PartyReports.12.cs ComputeOpeningTotal.., PartyReports+RowMapper.cs ConvertMetricsB..K); the callers do not tell them apart otherwise.
     /// </summary>
     public static class TotalCalculator
     {
-        public static T5 Calculate<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
+        public static T1 Calculate<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
         {
-            return values.Item5;
+            return values.Item1;
         }
 
-        public static T5 irvm<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
+        public static T1 irvm<T1, T2, T3, T4, T5>(Tuple<T1, T2, T3, T4, T5> values)
         {
-            return values.Item5;
+            return values.Item1;
         }
     }
 }
