@@ -9,7 +9,7 @@ namespace LORDADOR
     /// <summary>
     /// Extension methods used by the forms.
     /// </summary>
-    public static class Extension
+    public static partial class Extension
     {
         /// <summary>
         /// Writes column names to sheet row 1 and data from row 2. With a path, it saves and quits

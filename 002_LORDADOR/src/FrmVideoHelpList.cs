@@ -91,7 +91,7 @@ namespace LORDADOR
             }
             else
             {
-                DialogResult dlgResult = MessageBox.Show(CommonFuction.GetErrorDescription(Weber), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult dlgResult = MessageBox.Show(WebtelException.WebtelException.GetErrorDescription(Weber), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             dsVideoData = null;
         }

@@ -64,7 +64,7 @@ namespace LORDADOR {
             } else if(i_param_FormOpenType == 0 || i_param_FormOpenType == 2) {
                 ReLogin(1);
             }
-            gmfuncgen.funcCloseForm(this);
+            Singletons.WindowParser.CloseForm(this);
         }
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace LORDADOR {
                 DialogResult dresult = Common.funcShowFormDialog(f);
             }
             resultSelected = 1;
-            gmfuncgen.funcCloseForm(this);
+            Singletons.WindowParser.CloseForm(this);
 
         }
 

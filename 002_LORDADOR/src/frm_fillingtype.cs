@@ -30,16 +30,16 @@ namespace LORDADOR {
             } else if(rdbtnTypeTwo.Checked == true) {
                 intFillingTp = 2;
             }
-            gmfuncgen.funcCloseForm(this);
+            Singletons.WindowParser.CloseForm(this);
         }
         /// <summary>
         /// KeyPreview routes these keys here first, so Escape closes with the value still 0.
         /// </summary>
         void frm_fillingtype_KeyDown(object sender , System.Windows.Forms.KeyEventArgs e) {
-            Keys key = gmKeyPress.KeyPressed(e);
+            Keys key = Singletons.InstanceHolder27213.GetKeyCode(e);
             switch(key) {
                 case Keys.Escape:
-                    gmfuncgen.funcCloseForm(this);
+                    Singletons.WindowParser.CloseForm(this);
                     break;
 
                 case Keys.Enter:

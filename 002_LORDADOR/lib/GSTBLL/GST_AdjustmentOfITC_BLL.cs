@@ -47,7 +47,7 @@ namespace GSTBLL
             DataSet data = EntityStore.Select("GST_AdjustmentOfITC", null);
         }
 
-        public bool Save(out global::WebtelException.WebtelException error)
+        public bool Save(ref global::WebtelException.WebtelException error)
         {
             error = null;
             try

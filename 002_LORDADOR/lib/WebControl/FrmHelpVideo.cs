@@ -9,7 +9,7 @@ namespace WebControl
     /// The maker's help-video window: it names a video and opens it (a file or a web address) with
     /// the program that the system has for it when the link is clicked.
     /// </summary>
-    public class FrmHelpVideo : Form
+    public partial class FrmHelpVideo : Form
     {
         private readonly LinkLabel link;
 

@@ -1,0 +1,12 @@
+namespace WebControl
+{
+    public partial class FrmHelpVideo
+    {
+        /// <summary>Names the video to open: its file or address, and the caption of its link.</summary>
+        public void SendOption(string videoPath, string title)
+        {
+            VideoPath = videoPath;
+            VideoTitle = title;
+        }
+    }
+}
