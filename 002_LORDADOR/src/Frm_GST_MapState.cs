@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using GSTBLL;
 using GSTEntity;
 using Singletons;
+using Functions = GSTUtility.Functions;
 
 namespace LORDADOR
 {

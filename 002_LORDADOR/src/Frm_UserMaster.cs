@@ -20,7 +20,7 @@ namespace LORDADOR
 
         public void SendOption(UserType userType, int LoginOpentype = 0)
         {
-            L.oo.Scale((Form)this);
+            GSTFormResizer.FormResizer.ResizeForm((Form)this);
             UserTaype = (int)userType;
             FormOpenType = LoginOpentype;
         }

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace GSTUtility
 {
     /// <summary>Conversions of the portal's values and of grid cells.</summary>
-    public static class Functions
+    public static partial class Functions
     {
         /// <summary>What a line break of pasted text becomes while its cells are split.</summary>
         public const string NewLineMarker = "\u0001";

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>The message boxes and message texts of the user and portal forms.</summary>
-    public static class HelpClass
+    public static partial class HelpClass
     {
         public static DialogResult ShowMsgBox(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
