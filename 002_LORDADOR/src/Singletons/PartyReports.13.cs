@@ -2,7 +2,7 @@ namespace Singletons
 {
     using System.Data;
     using PRIVAVAN;
-    using PRIVAVAN.Class.Computation;
+    using LORDADOR.Class.Computation;
 
     internal partial class PartyReports
     {

@@ -3,6 +3,7 @@ using WebtelException;
 using System.Collections.Generic;
 using System.Data;
 using LORDADOR;
+using LORDADOR.Class.Computation;
 
 namespace Singletons
 {

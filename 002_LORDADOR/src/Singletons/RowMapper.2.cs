@@ -1,5 +1,5 @@
 using System.Data;
-using PRIVAVAN.Class.Computation;
+using LORDADOR.Class.Computation;
 
 namespace Singletons
 {

@@ -1,53 +1,53 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Drawing.ColorTranslator.ToHtml(System.Drawing.Color); every member below is that one call under the name a caller uses.
+    /// Turns a System.Drawing.Color into the sheet's SolidColor (the implicit conversion of unvell.ReoGrid.Graphics.SolidColor): the callers set a range's TextColor/BackColor from it; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton2525
     {
-        public static string ConvertColor(System.Drawing.Color c)
+        public static unvell.ReoGrid.Graphics.SolidColor ConvertColor(System.Drawing.Color color)
         {
-            return System.Drawing.ColorTranslator.ToHtml(c);
+            return color;
         }
 
-        public static string FromHtml(System.Drawing.Color c)
+        public static unvell.ReoGrid.Graphics.SolidColor FromHtml(System.Drawing.Color color)
         {
-            return System.Drawing.ColorTranslator.ToHtml(c);
+            return color;
         }
 
-        public static string FromName(System.Drawing.Color c)
+        public static unvell.ReoGrid.Graphics.SolidColor FromName(System.Drawing.Color color)
         {
-            return System.Drawing.ColorTranslator.ToHtml(c);
+            return color;
         }
 
-        public static string GetColorFromRgb(System.Drawing.Color c)
+        public static unvell.ReoGrid.Graphics.SolidColor GetColorFromRgb(System.Drawing.Color color)
         {
-            return System.Drawing.ColorTranslator.ToHtml(c);
+            return color;
         }
 
-        public static string ToCellColor(System.Drawing.Color c)
+        public static unvell.ReoGrid.Graphics.SolidColor ToCellColor(System.Drawing.Color color)
         {
-            return System.Drawing.ColorTranslator.ToHtml(c);
+            return color;
         }
 
-        public static string ToColor(System.Drawing.Color c)
+        public static unvell.ReoGrid.Graphics.SolidColor ToColor(System.Drawing.Color color)
         {
-            return System.Drawing.ColorTranslator.ToHtml(c);
+            return color;
         }
 
-        public static string ToFill(System.Drawing.Color c)
+        public static unvell.ReoGrid.Graphics.SolidColor ToFill(System.Drawing.Color color)
         {
-            return System.Drawing.ColorTranslator.ToHtml(c);
+            return color;
         }
 
-        public static string ToSolidColor(System.Drawing.Color c)
+        public static unvell.ReoGrid.Graphics.SolidColor ToSolidColor(System.Drawing.Color color)
         {
-            return System.Drawing.ColorTranslator.ToHtml(c);
+            return color;
         }
 
-        public static string gdum(System.Drawing.Color c)
+        public static unvell.ReoGrid.Graphics.SolidColor gdum(System.Drawing.Color color)
         {
-            return System.Drawing.ColorTranslator.ToHtml(c);
+            return color;
         }
     }
 }
