@@ -1,38 +1,38 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.IO.Path.Combine(string, string); every member below is that one call under the name a caller uses.
+    /// Reads a sheet cell by its address (the indexer of unvell.ReoGrid.Worksheet.CellCollection); the callers pass a sheet's Cells and a column name followed by a row number; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class PebbleKettleHolder
     {
-        public static string Cell(string path1, string path2)
+        public static unvell.ReoGrid.Cell Cell(unvell.ReoGrid.Worksheet.CellCollection cells, string address)
         {
-            return System.IO.Path.Combine(path1, path2);
+            return cells[address];
         }
 
-        public static string Combine(string path1, string path2)
+        public static unvell.ReoGrid.Cell Combine(unvell.ReoGrid.Worksheet.CellCollection cells, string address)
         {
-            return System.IO.Path.Combine(path1, path2);
+            return cells[address];
         }
 
-        public static string GetCell(string path1, string path2)
+        public static unvell.ReoGrid.Cell GetCell(unvell.ReoGrid.Worksheet.CellCollection cells, string address)
         {
-            return System.IO.Path.Combine(path1, path2);
+            return cells[address];
         }
 
-        public static string GetRange(string path1, string path2)
+        public static unvell.ReoGrid.Cell GetRange(unvell.ReoGrid.Worksheet.CellCollection cells, string address)
         {
-            return System.IO.Path.Combine(path1, path2);
+            return cells[address];
         }
 
-        public static string Invoke(string path1, string path2)
+        public static unvell.ReoGrid.Cell Invoke(unvell.ReoGrid.Worksheet.CellCollection cells, string address)
         {
-            return System.IO.Path.Combine(path1, path2);
+            return cells[address];
         }
 
-        public static string hfsx(string path1, string path2)
+        public static unvell.ReoGrid.Cell hfsx(unvell.ReoGrid.Worksheet.CellCollection cells, string address)
         {
-            return System.IO.Path.Combine(path1, path2);
+            return cells[address];
         }
     }
 }

@@ -1,33 +1,33 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls unvell.ReoGrid.ReferenceRange.BorderAll (read); every member below is that one call under the name a caller uses.
+    /// Reads a range's borders (unvell.ReoGrid.ReferenceRange.Border), on which the callers then set a border style; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel3802
     {
-        public static unvell.ReoGrid.RangeBorderStyle GetBorder(unvell.ReoGrid.ReferenceRange referenceRange)
+        public static unvell.ReoGrid.RangeBorderInfo GetBorder(unvell.ReoGrid.ReferenceRange range)
         {
-            return referenceRange.BorderAll;
+            return range.Border;
         }
 
-        public static unvell.ReoGrid.RangeBorderStyle GetBorderAll(unvell.ReoGrid.ReferenceRange referenceRange)
+        public static unvell.ReoGrid.RangeBorderInfo GetBorderAll(unvell.ReoGrid.ReferenceRange range)
         {
-            return referenceRange.BorderAll;
+            return range.Border;
         }
 
-        public static unvell.ReoGrid.RangeBorderStyle GetBorders(unvell.ReoGrid.ReferenceRange referenceRange)
+        public static unvell.ReoGrid.RangeBorderInfo GetBorders(unvell.ReoGrid.ReferenceRange range)
         {
-            return referenceRange.BorderAll;
+            return range.Border;
         }
 
-        public static unvell.ReoGrid.RangeBorderStyle ToRange(unvell.ReoGrid.ReferenceRange referenceRange)
+        public static unvell.ReoGrid.RangeBorderInfo ToRange(unvell.ReoGrid.ReferenceRange range)
         {
-            return referenceRange.BorderAll;
+            return range.Border;
         }
 
-        public static unvell.ReoGrid.RangeBorderStyle gpqx(unvell.ReoGrid.ReferenceRange referenceRange)
+        public static unvell.ReoGrid.RangeBorderInfo gpqx(unvell.ReoGrid.ReferenceRange range)
         {
-            return referenceRange.BorderAll;
+            return range.Border;
         }
     }
 }
