@@ -6,6 +6,6 @@ namespace LORDADOR
     {
         private global::GSTBLL.GST_CashPayable_BLL bmus;
         internal global::System.Data.DataSet bmut;
-        private string bmve;
+        private int bmve;
     }
 }
