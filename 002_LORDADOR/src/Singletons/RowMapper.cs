@@ -820,7 +820,7 @@ namespace Singletons
 				{
 					return InstanceHolder27612.gwze(SingletonHolder1307.ginc(summary), Singleton0054.irfo(summary));
 				}
-				return ConstantTable.avls(1763064) != 0;
+				return ConstantLookup.avls(1763064) != 0;
 			}
 
 			/// <summary>
@@ -838,7 +838,7 @@ namespace Singletons
 				{
 					return InstanceHolder27612.gwze(SingletonHolder1307.ginc(summary), Singleton0054.irfo(summary));
 				}
-				return ConstantTable.avls(1763068) != 0;
+				return ConstantLookup.avls(1763068) != 0;
 			}
 
 			internal decimal ComputeSummaryAmount2(LORDADOR.PartywiseSaleSummary summary)
@@ -852,7 +852,7 @@ namespace Singletons
 				{
 					return InstanceHolder27612.gwze(SingletonHolder1307.ginc(summary), Singleton0054.irfo(summary));
 				}
-				return ConstantTable.avls(1763072) != 0;
+				return ConstantLookup.avls(1763072) != 0;
 			}
 
 			internal decimal ComputeSummaryAmount3(LORDADOR.PartywiseSaleSummary summary)
@@ -866,7 +866,7 @@ namespace Singletons
 				{
 					return InstanceHolder27612.gwze(SingletonHolder1307.ginc(summary), Singleton0054.irfo(summary));
 				}
-				return ConstantTable.avls(1763076) != 0;
+				return ConstantLookup.avls(1763076) != 0;
 			}
 
 			internal decimal ComputeSummaryAmount4(LORDADOR.PartywiseSaleSummary summary)
@@ -884,7 +884,7 @@ namespace Singletons
 				{
 					return SharedHolder1042.hgqr(SingletonHolder1307.ginc(summary), Singleton0054.irfo(summary));
 				}
-				return ConstantTable.avls(1763080) != 0;
+				return ConstantLookup.avls(1763080) != 0;
 			}
 
 			internal decimal ComputeSummaryAmount5(LORDADOR.PartywiseSaleSummary summary)
@@ -898,7 +898,7 @@ namespace Singletons
 				{
 					return SharedHolder1042.hgqr(SingletonHolder1307.ginc(summary), Singleton0054.irfo(summary));
 				}
-				return ConstantTable.avls(1763084) != 0;
+				return ConstantLookup.avls(1763084) != 0;
 			}
 
 			internal decimal ComputeSummaryAmount6(LORDADOR.PartywiseSaleSummary summary)
@@ -912,7 +912,7 @@ namespace Singletons
 				{
 					return SharedHolder1042.hgqr(SingletonHolder1307.ginc(summary), Singleton0054.irfo(summary));
 				}
-				return ConstantTable.avls(1763088) != 0;
+				return ConstantLookup.avls(1763088) != 0;
 			}
 
 			internal decimal ComputeSummaryAmount7(LORDADOR.PartywiseSaleSummary summary)
@@ -926,7 +926,7 @@ namespace Singletons
 				{
 					return SharedHolder1042.hgqr(SingletonHolder1307.ginc(summary), Singleton0054.irfo(summary));
 				}
-				return ConstantTable.avls(1763092) != 0;
+				return ConstantLookup.avls(1763092) != 0;
 			}
 
 			internal decimal ComputeSummaryAmount8(LORDADOR.PartywiseSaleSummary summary)
