@@ -42,18 +42,18 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Rset must not be null here, or Where throws. When no row matches the filter, the sum is
+        /// objListgst_ITCYearly3bReport must not be null here, or Where throws. When no row matches the filter, the sum is
         /// 0. The double sum is converted to decimal at the end. That conversion keeps at most 15
         /// significant digits, and it throws OverflowException for NaN, infinity or a sum outside
         /// the decimal range.
         /// </summary>
         private decimal Total(Func<gst_ITCYearly3bReport, bool> filter, Func<gst_ITCYearly3bReport, double> selector)
         {
-            return Convert.ToDecimal(Rset.Where(filter).Sum(selector));
+            return Convert.ToDecimal(objListgst_ITCYearly3bReport.Where(filter).Sum(selector));
         }
 
         /// <summary>
-        /// Fills dgv2 and dgv3 in one pass. Per-head cells come from Total over Rset, row totals
+        /// Fills dgv2 and dgv3 in one pass. Per-head cells come from Total over objListgst_ITCYearly3bReport, row totals
         /// are read back from the grids, and tooltips are set where a breakdown is shown instead of
         /// a value.
         /// </summary>
@@ -62,15 +62,15 @@ namespace LORDADOR
             // The status text is set before the null and count checks, so it shows even when no
             // cell below is filled.
             StatusBar.SetText(StringTable.LookupString(438629));
-            if (Rset != null)
+            if (objListgst_ITCYearly3bReport != null)
             {
-                // Nothing is filled unless Rset has more rows than Idx(737280). Otherwise every
+                // Nothing is filled unless objListgst_ITCYearly3bReport has more rows than Idx(737280). Otherwise every
                 // cell keeps whatever it held before this call.
-                if (Rset.Count > Idx(737280))
+                if (objListgst_ITCYearly3bReport.Count > Idx(737280))
                 {
-                    // Each Total call below makes its own full pass over Rset with one filter and
+                    // Each Total call below makes its own full pass over objListgst_ITCYearly3bReport with one filter and
                     // selector pair from this cache. The cost of this method grows with the number
-                    // of Total calls times the size of Rset.
+                    // of Total calls times the size of objListgst_ITCYearly3bReport.
                     DelegateCache cache = DelegateCache.Instance;
 
                     Cell(dgv2, 737284, 737288).Value = Total(cache.CheckItcYearly01, cache.ComputeItcYearlyAmount01);

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class IndexProfile
     {
-        public static bool hnyh(ref System.Collections.Generic.List<GST_DebitCreditNoteDetails>.Enumerator enumerator)
+        public static bool hnyh(ref System.Collections.Generic.List<GSTEntity.GST_DebitCreditNoteDetails>.Enumerator enumerator)
         {
             return enumerator.MoveNext();
         }

@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder430
     {
-        public static GSTR1_CDNRA[] GetCdnraEntries(LORDADOR.selvinex.GSTR1Total gSTR1Total)
+        public static LORDADOR.selvinex.GSTR1_CDNRA[] GetCdnraEntries(LORDADOR.selvinex.GSTR1Total gSTR1Total)
         {
             return gSTR1Total.cdnra;
         }
 
-        public static GSTR1_CDNRA[] ieal(LORDADOR.selvinex.GSTR1Total gSTR1Total)
+        public static LORDADOR.selvinex.GSTR1_CDNRA[] ieal(LORDADOR.selvinex.GSTR1Total gSTR1Total)
         {
             return gSTR1Total.cdnra;
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class SharedHolder3372
     {
-        public static GST2_DbCrPurchaseDetails hhjx(ref System.Collections.Generic.List<GST2_DbCrPurchaseDetails>.Enumerator enumerator)
+        public static GSTEntity.GST2_DbCrPurchaseDetails hhjx(ref System.Collections.Generic.List<GSTEntity.GST2_DbCrPurchaseDetails>.Enumerator enumerator)
         {
             return enumerator.Current;
         }

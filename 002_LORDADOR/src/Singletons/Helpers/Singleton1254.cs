@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Singleton1254
     {
-        public static GSTR2AB2bInv[] GetInvoices(LORDADOR.selvinex.Gstr2aB2bSupplier gstr2aB2bSupplier)
+        public static LORDADOR.selvinex.GSTR2AB2bInv[] GetInvoices(LORDADOR.selvinex.Gstr2aB2bSupplier gstr2aB2bSupplier)
         {
             return gstr2aB2bSupplier.inv;
         }

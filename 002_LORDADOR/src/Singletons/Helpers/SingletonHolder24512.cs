@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder24512
     {
-        public static bool henz(ref System.Collections.Generic.List<GST2_DbCrPurchaseDetails>.Enumerator enumerator)
+        public static bool henz(ref System.Collections.Generic.List<GSTEntity.GST2_DbCrPurchaseDetails>.Enumerator enumerator)
         {
             return enumerator.MoveNext();
         }

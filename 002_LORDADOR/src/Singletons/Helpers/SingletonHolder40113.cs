@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder40113
     {
-        public static GST_DebitCreditNoteDetails hpeh(ref System.Collections.Generic.List<GST_DebitCreditNoteDetails>.Enumerator enumerator)
+        public static GSTEntity.GST_DebitCreditNoteDetails hpeh(ref System.Collections.Generic.List<GSTEntity.GST_DebitCreditNoteDetails>.Enumerator enumerator)
         {
             return enumerator.Current;
         }
