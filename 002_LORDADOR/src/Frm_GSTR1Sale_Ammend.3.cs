@@ -40,7 +40,7 @@ namespace LORDADOR
             {
                 stateCode = PartyCombo.Text.Substring(ConstantLookup.ConstantLookup2(979048), ConstantLookup.ConstantLookup2(979052));
             }
-            ReportDataSet = SaleRegisterBll.GST_SaleRegisterMaster_Get(AssesseeId, BatchToId, FinancialYear, FinancialMonthId, TaxPeriodBox.Text, AppConvert.ToInt32(stateCode), AppConvert.ToInt32(PlaceCombo.SelectedValue), ref ErrorInfo, AmendmentId);
+            ReportDataSet = SaleRegisterBll.GST_SaleRegisterMaster_Get(AssesseeId, BatchToId, FinancialYear, FinancialMonthId, TaxPeriodBox.Text, Utility.ToInteger(stateCode), Utility.ToInteger(PlaceCombo.SelectedValue), ref ErrorInfo, AmendmentId);
 
             // The BLL instance serves this one call only; each load creates a new one.
             SaleRegisterBll = null;
@@ -66,7 +66,7 @@ namespace LORDADOR
                 {
                     // Read before the invoice table because the AmendedNoteNo branch depends on
                     // it; with no status row the flag keeps its previous value.
-                    InvoiceTypeFlag = AppConvert.ToInt32(statusTable.Rows[0][StringTable.LookupString(535902)]);
+                    InvoiceTypeFlag = Utility.ToInteger(statusTable.Rows[0][StringTable.LookupString(535902)]);
                 }
 
                 if (invoiceTable.Rows.Count > 0)
@@ -74,16 +74,16 @@ namespace LORDADOR
                     DataRow firstInvoiceRow = invoiceTable.Rows[0];
                     if (InvoiceTypeFlag != 0)
                     {
-                        AmendedNoteNo = AppConvert.ToInt64(firstInvoiceRow[StringTable.LookupString(52876)]);
+                        AmendedNoteNo = Utility.CastObjectToLong(firstInvoiceRow[StringTable.LookupString(52876)]);
                     }
-                    EditedInvoiceId = AppConvert.ToInt64(firstInvoiceRow[StringTable.LookupString(52876)]);
-                    OriginalTaxAmount = AppConvert.ToInt64(firstInvoiceRow[StringTable.LookupString(1017765)]);
-                    DocumentType = AppConvert.ToInt32(firstInvoiceRow[StringTable.LookupString(442409)]);
+                    EditedInvoiceId = Utility.CastObjectToLong(firstInvoiceRow[StringTable.LookupString(52876)]);
+                    OriginalTaxAmount = Utility.CastObjectToLong(firstInvoiceRow[StringTable.LookupString(1017765)]);
+                    DocumentType = Utility.ToInteger(firstInvoiceRow[StringTable.LookupString(442409)]);
                     // An invoice from the current financial year and month cannot start a new
                     // amendment (AmendmentId 0); an existing amendment still loads.
-                    if (AppConvert.ToInt32(firstInvoiceRow[StringTable.LookupString(74352)]) == FinancialYear)
+                    if (Utility.ToInteger(firstInvoiceRow[StringTable.LookupString(74352)]) == FinancialYear)
                     {
-                        if (AppConvert.ToInt32(firstInvoiceRow[StringTable.LookupString(116696)]) == FinancialMonthId && AmendmentId == 0)
+                        if (Utility.ToInteger(firstInvoiceRow[StringTable.LookupString(116696)]) == FinancialMonthId && AmendmentId == 0)
                         {
                             GlobalVariable.CloseProgress();
                             MessageBox.Show(StringTable.LookupString(1017792), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -104,7 +104,7 @@ namespace LORDADOR
                 // stops. Only a new amendment is refused; an existing amendment continues loading.
                 if (statusTable.Rows.Count > 0)
                 {
-                    int status = AppConvert.ToInt32(statusTable.Rows[0][StringTable.LookupString(535902)]);
+                    int status = Utility.ToInteger(statusTable.Rows[0][StringTable.LookupString(535902)]);
                     if (status == ConstantLookup.ConstantLookup2(979124) || status == ConstantLookup.ConstantLookup2(979132))
                     {
                         GlobalVariable.CloseProgress();
@@ -139,14 +139,14 @@ namespace LORDADOR
                 if (originalTable.Rows.Count > 0)
                 {
                     DataRow originalRow = originalTable.Rows[0];
-                    if (AppConvert.ToString(originalRow[StringTable.LookupString(100331)]) == "")
+                    if (Utility.ToString(originalRow[StringTable.LookupString(100331)]) == "")
                     {
-                        if (AppConvert.ToString(originalRow[StringTable.LookupString(109018)]) == "")
+                        if (Utility.ToString(originalRow[StringTable.LookupString(109018)]) == "")
                         {
-                            if (AppConvert.ToDecimal(invoiceRow[StringTable.LookupString(208035)]) < new decimal(ConstantLookup.ConstantLookup2(979180))
-                                || AppConvert.ToString(invoiceRow[StringTable.LookupString(177083)]) == UomLabel.Text.Trim())
+                            if (Utility.ToDecimal(invoiceRow[StringTable.LookupString(208035)]) < new decimal(ConstantLookup.ConstantLookup2(979180))
+                                || Utility.ToString(invoiceRow[StringTable.LookupString(177083)]) == UomLabel.Text.Trim())
                             {
-                                if (AppConvert.ToString(invoiceRow[StringTable.LookupString(177083)]) != StringTable.LookupString(293803))
+                                if (Utility.ToString(invoiceRow[StringTable.LookupString(177083)]) != StringTable.LookupString(293803))
                                 {
                                     GlobalVariable.CloseProgress();
                                     MessageBox.Show(StringTable.LookupString(1018149), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -156,11 +156,11 @@ namespace LORDADOR
                         }
                     }
                     // CurrentRate is taken from the same original row again further down.
-                    CurrentRate = AppConvert.ToInt64(originalRow[StringTable.LookupString(69729)]);
-                    InvoiceNoBox.Text = AppConvert.ToString(originalRow[StringTable.LookupString(101712)]);
-                    InvoiceDateBox.Text = AppConvert.ToString(originalRow[StringTable.LookupString(100331)]);
-                    BuyerGstinBox.Text = AppConvert.ToString(originalRow[StringTable.LookupString(109018)]);
-                    SupplyCategoryCombo.Text = AppConvert.ToString(originalRow[StringTable.LookupString(301106)]).Trim();
+                    CurrentRate = Utility.CastObjectToLong(originalRow[StringTable.LookupString(69729)]);
+                    InvoiceNoBox.Text = Utility.ToString(originalRow[StringTable.LookupString(101712)]);
+                    InvoiceDateBox.Text = Utility.ToString(originalRow[StringTable.LookupString(100331)]);
+                    BuyerGstinBox.Text = Utility.ToString(originalRow[StringTable.LookupString(109018)]);
+                    SupplyCategoryCombo.Text = Utility.ToString(originalRow[StringTable.LookupString(301106)]).Trim();
                 }
 
                 // Remarks are picked in priority order: original date or GSTIN first, then the
@@ -170,39 +170,39 @@ namespace LORDADOR
                 {
                     Remarks = StringTable.LookupString(100572);
                 }
-                else if (AppConvert.ToString(invoiceRow[StringTable.LookupString(177083)]) == StringTable.LookupString(293803))
+                else if (Utility.ToString(invoiceRow[StringTable.LookupString(177083)]) == StringTable.LookupString(293803))
                 {
                     Remarks = StringTable.LookupString(159411);
                 }
-                else if (AppConvert.ToDecimal(invoiceRow[StringTable.LookupString(208035)]) > new decimal(ConstantLookup.ConstantLookup2(979232)))
+                else if (Utility.ToDecimal(invoiceRow[StringTable.LookupString(208035)]) > new decimal(ConstantLookup.ConstantLookup2(979232)))
                 {
-                    if (AppConvert.ToString(invoiceRow[StringTable.LookupString(177083)]) != UomLabel.Text.Trim())
+                    if (Utility.ToString(invoiceRow[StringTable.LookupString(177083)]) != UomLabel.Text.Trim())
                     {
                         Remarks = StringTable.LookupString(100586);
                     }
                 }
 
-                HsnCode = AppConvert.ToString(invoiceRow[StringTable.LookupString(400481)]);
-                OriginalInvoiceId = AppConvert.ToInt64(invoiceRow[StringTable.LookupString(52876)]);
-                ItemCount = AppConvert.ToInt32(invoiceRow[StringTable.LookupString(400500)]);
+                HsnCode = Utility.ToString(invoiceRow[StringTable.LookupString(400481)]);
+                OriginalInvoiceId = Utility.CastObjectToLong(invoiceRow[StringTable.LookupString(52876)]);
+                ItemCount = Utility.ToInteger(invoiceRow[StringTable.LookupString(400500)]);
                 // For this invoice type the HSN, original id and item count come from alternate
                 // columns and override the defaults set just above.
                 if (InvoiceTypeFlag == ConstantLookup.ConstantLookup2(979252))
                 {
-                    HsnCode = AppConvert.ToString(invoiceRow[StringTable.LookupString(1018272)]);
-                    OriginalInvoiceId = AppConvert.ToInt64(invoiceRow[StringTable.LookupString(339164)]);
-                    ItemCount = AppConvert.ToInt32(invoiceRow[StringTable.LookupString(1018299)]);
+                    HsnCode = Utility.ToString(invoiceRow[StringTable.LookupString(1018272)]);
+                    OriginalInvoiceId = Utility.CastObjectToLong(invoiceRow[StringTable.LookupString(339164)]);
+                    ItemCount = Utility.ToInteger(invoiceRow[StringTable.LookupString(1018299)]);
                 }
-                DocumentTypeCode = AppConvert.ToInt32(invoiceRow[StringTable.LookupString(213042)]);
-                OriginalDateBox.Text = AppConvert.ToString(invoiceRow[StringTable.LookupString(400481)]);
-                GstRateCombo.Text = AppConvert.ToString(invoiceRow[StringTable.LookupString(177083)]).Trim();
-                chkReverseCharge.Checked = AppConvert.ToString(invoiceRow[StringTable.LookupString(213540)]).ToUpper() == StringTable.LookupString(163182);
-                ItemCodeBox.Text = AppConvert.ToString(invoiceRow[StringTable.LookupString(441271)]);
-                chkDiffPer.Checked = AppConvert.ToInt32(invoiceRow[StringTable.LookupString(1014909)]) == ConstantLookup.ConstantLookup2(979300);
+                DocumentTypeCode = Utility.ToInteger(invoiceRow[StringTable.LookupString(213042)]);
+                OriginalDateBox.Text = Utility.ToString(invoiceRow[StringTable.LookupString(400481)]);
+                GstRateCombo.Text = Utility.ToString(invoiceRow[StringTable.LookupString(177083)]).Trim();
+                chkReverseCharge.Checked = Utility.ToString(invoiceRow[StringTable.LookupString(213540)]).ToUpper() == StringTable.LookupString(163182);
+                ItemCodeBox.Text = Utility.ToString(invoiceRow[StringTable.LookupString(441271)]);
+                chkDiffPer.Checked = Utility.ToInteger(invoiceRow[StringTable.LookupString(1014909)]) == ConstantLookup.ConstantLookup2(979300);
 
                 // Any export type other than the two radio options resets the picker to now and
                 // unchecks it, so it shows no date unless the stored date below is nonzero.
-                int exportType = AppConvert.ToInt32(invoiceRow[StringTable.LookupString(441410)]);
+                int exportType = Utility.ToInteger(invoiceRow[StringTable.LookupString(441410)]);
                 if (exportType == ConstantLookup.ConstantLookup2(979316))
                 {
                     rdbExport.Checked = true;
@@ -216,20 +216,20 @@ namespace LORDADOR
                     dtpInvoiceDate.Value = DateTime.Now;
                     dtpInvoiceDate.Checked = false;
                 }
-                cgid.Text = AppConvert.ToString(invoiceRow[StringTable.LookupString(96321)]);
-                ItemCodeBox.Text = AppConvert.ToString(invoiceRow[StringTable.LookupString(441271)]);
+                cgid.Text = Utility.ToString(invoiceRow[StringTable.LookupString(96321)]);
+                ItemCodeBox.Text = Utility.ToString(invoiceRow[StringTable.LookupString(441271)]);
 
                 // The date is stored as an integer, and zero means no date, so the picker keeps
                 // the state set above.
-                if (AppConvert.ToInt64(invoiceRow[StringTable.LookupString(441300)]) != 0)
+                if (Utility.CastObjectToLong(invoiceRow[StringTable.LookupString(441300)]) != 0)
                 {
-                    string invoiceDate = WebtelGenral.FormatDateString(AppConvert.ToString(AppConvert.ToInt64(invoiceRow[StringTable.LookupString(441300)])));
+                    string invoiceDate = WebtelGenral.FormatDateString(Utility.ToString(Utility.CastObjectToLong(invoiceRow[StringTable.LookupString(441300)])));
                     dtpInvoiceDate.Value = Convert.ToDateTime(invoiceDate);
                     dtpInvoiceDate.Checked = true;
                 }
 
                 // A value that fails to convert leaves the original date picker unchanged.
-                string originalDate = WebtelGenral.FormatDateString(AppConvert.ToString(AppConvert.ToInt64(invoiceRow[StringTable.LookupString(400500)])));
+                string originalDate = WebtelGenral.FormatDateString(Utility.ToString(Utility.CastObjectToLong(invoiceRow[StringTable.LookupString(400500)])));
                 if (originalDate != "")
                 {
                     try
@@ -252,25 +252,25 @@ namespace LORDADOR
                     }
                 }
 
-                PlaceBox.Text = AppConvert.ToString(invoiceRow[StringTable.LookupString(175161)]);
-                CurrentRate = AppConvert.ToInt64(originalTable.Rows[0][StringTable.LookupString(69729)]);
-                DiscountAmount = AppConvert.ToInt64(invoiceRow[StringTable.LookupString(123091)]);
-                LastInvoiceNo = AppConvert.ToInt64(invoiceRow[StringTable.LookupString(123126)]);
-                cgge = AppConvert.ToString(invoiceRow[StringTable.LookupString(1014955)]);
-                BuyerName = AppConvert.ToString(invoiceRow[StringTable.LookupString(100181)]);
-                BuyerStateCode = AppConvert.ToString(invoiceRow[StringTable.LookupString(438834)]);
-                InvoiceNumber = AppConvert.ToString(invoiceRow[StringTable.LookupString(379415)]);
+                PlaceBox.Text = Utility.ToString(invoiceRow[StringTable.LookupString(175161)]);
+                CurrentRate = Utility.CastObjectToLong(originalTable.Rows[0][StringTable.LookupString(69729)]);
+                DiscountAmount = Utility.CastObjectToLong(invoiceRow[StringTable.LookupString(123091)]);
+                LastInvoiceNo = Utility.CastObjectToLong(invoiceRow[StringTable.LookupString(123126)]);
+                cgge = Utility.ToString(invoiceRow[StringTable.LookupString(1014955)]);
+                BuyerName = Utility.ToString(invoiceRow[StringTable.LookupString(100181)]);
+                BuyerStateCode = Utility.ToString(invoiceRow[StringTable.LookupString(438834)]);
+                InvoiceNumber = Utility.ToString(invoiceRow[StringTable.LookupString(379415)]);
 
-                CalculationValueBox.Text = AppConvert.ToString(invoiceRow[StringTable.LookupString(427726)]);
+                CalculationValueBox.Text = Utility.ToString(invoiceRow[StringTable.LookupString(427726)]);
                 // Zero takes the stored value column. Any other setting takes the invoice value
                 // column used in the threshold checks above.
                 if (GlobalVariable.IsInvoiceValCal == 0)
                 {
-                    CalculatedValueBox.Text = AppConvert.ToString(invoiceRow[StringTable.LookupString(441202)]);
+                    CalculatedValueBox.Text = Utility.ToString(invoiceRow[StringTable.LookupString(441202)]);
                 }
                 else
                 {
-                    CalculatedValueBox.Text = AppConvert.ToString(invoiceRow[StringTable.LookupString(208035)]);
+                    CalculatedValueBox.Text = Utility.ToString(invoiceRow[StringTable.LookupString(208035)]);
                 }
 
                 if (itemTable.Rows.Count > 0)

@@ -19,12 +19,12 @@ namespace LORDADOR
             // own user id.
             DataSet userinfo = objPremiseBLL.GetComboInfo
                 (premiseId,
-                Convert.ToInt64((int)GlobalVariable.Global_UserType == (int)UserType_Enum.Admin ? (int)UserType_Enum.Admin : GlobalVariable.Global_UserId), //UserId                      
+                Convert.ToInt64((int)GlobalVariable.Global_UserType == (int)UserType.Administrator ? (int)UserType.Administrator : GlobalVariable.Global_UserId), //UserId                      
                 out bllException);
 
             // The error code is compared as text against the Success value; any other code skips
             // the rebind and leaves the combo's current items untouched.
-            if (bllException.strErrorCode.Equals(((int)WebtelErrorList_Enum.Success).ToString()))
+            if (bllException.strErrorCode.Equals(WebtelException.WebtelException.SUCC))
             {
                 // Clearing first keeps a reload from appending duplicate premises.
                 itemComboBox.Items.Clear();
@@ -39,7 +39,7 @@ namespace LORDADOR
             }
             else
             {
-                System.Windows.Forms.DialogResult result = System.Windows.Forms.MessageBox.Show(GetErrorMessage.GetErrorMessageDescription(bllException), GlobalVariable.ApplicationName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                System.Windows.Forms.DialogResult result = System.Windows.Forms.MessageBox.Show(WebtelException.WebtelException.GetException(bllException), GlobalVariable.ApplicationName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
         }
 

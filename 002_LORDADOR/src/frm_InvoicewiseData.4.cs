@@ -53,7 +53,7 @@ namespace LORDADOR
                         // cleared, so it shows no rows and no footer.
                         if ((((this.bufu == null) || (this.bufu.Tables.Count <= 0)))) { return; }
 
-                        index = CVT.ToInteger(row["StateCode"]);
+                        index = Utility.ToInteger(row["StateCode"]);
                         // The serial number is taken before the increment, so the first row reads
                         // 0.
                         ListViewItem new_Item_Function = this.invoiceListView.Items.Add(num.ToString());
@@ -61,11 +61,11 @@ namespace LORDADOR
 
                         // The filter is built from the integer code, e.g. "StateCode = 27", so it
                         // compares numerically and sums only that state's invoices.
-                        num2 = CVT.ToDecimal(this.bufu.Tables[0].Compute("Sum(IGSTCal)", "StateCode = " + index));
-                        num3 = CVT.ToDecimal(this.bufu.Tables[0].Compute("Sum(CGSTCal)", "StateCode = " + index));
-                        num4 = CVT.ToDecimal(this.bufu.Tables[0].Compute("Sum(SGSTCal)", "StateCode = " + index));
-                        num5 = CVT.ToDecimal(this.bufu.Tables[0].Compute("Sum(CESSCal)", "StateCode = " + index));
-                        num6 = CVT.ToDecimal(this.bufu.Tables[0].Compute("Sum(TotalAmt)", "StateCode = " + index));
+                        num2 = Utility.ToDecimal(this.bufu.Tables[0].Compute("Sum(IGSTCal)", "StateCode = " + index));
+                        num3 = Utility.ToDecimal(this.bufu.Tables[0].Compute("Sum(CGSTCal)", "StateCode = " + index));
+                        num4 = Utility.ToDecimal(this.bufu.Tables[0].Compute("Sum(SGSTCal)", "StateCode = " + index));
+                        num5 = Utility.ToDecimal(this.bufu.Tables[0].Compute("Sum(CESSCal)", "StateCode = " + index));
+                        num6 = Utility.ToDecimal(this.bufu.Tables[0].Compute("Sum(TotalAmt)", "StateCode = " + index));
 
                         ListViewItem.ListViewSubItem item2 = new_Item_Function.SubItems.Add(num2.ToString(this.bufx));
 
@@ -113,11 +113,11 @@ namespace LORDADOR
 
                     ListViewExtend.AddFooterTotals(this.invoiceListView, list);
                     // Reads the second-to-last row, so the list must hold at least two items.
-                    num2 = CVT.ToDecimal(this.invoiceListView.Items[(this.invoiceListView.Items.Count - 2)].SubItems[2].Text);
-                    num3 = CVT.ToDecimal(this.invoiceListView.Items[(this.invoiceListView.Items.Count - 2)].SubItems[3].Text);
-                    num4 = CVT.ToDecimal(this.invoiceListView.Items[(this.invoiceListView.Items.Count - 2)].SubItems[4].Text);
-                    num5 = CVT.ToDecimal(this.invoiceListView.Items[(this.invoiceListView.Items.Count - 2)].SubItems[5].Text);
-                    num6 = CVT.ToDecimal(this.invoiceListView.Items[(this.invoiceListView.Items.Count - 2)].SubItems[6].Text);
+                    num2 = Utility.ToDecimal(this.invoiceListView.Items[(this.invoiceListView.Items.Count - 2)].SubItems[2].Text);
+                    num3 = Utility.ToDecimal(this.invoiceListView.Items[(this.invoiceListView.Items.Count - 2)].SubItems[3].Text);
+                    num4 = Utility.ToDecimal(this.invoiceListView.Items[(this.invoiceListView.Items.Count - 2)].SubItems[4].Text);
+                    num5 = Utility.ToDecimal(this.invoiceListView.Items[(this.invoiceListView.Items.Count - 2)].SubItems[5].Text);
+                    num6 = Utility.ToDecimal(this.invoiceListView.Items[(this.invoiceListView.Items.Count - 2)].SubItems[6].Text);
                 }
             }
         }

@@ -1,13 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.Entity.Migrations;
 using LORDADOR.Class;
-using LORDADOR.Class.Autobackup;
-using LORDADOR.Class.GstrOffline;
 using Newtonsoft.Json;
-using LORDADOR.Class.Recoupment;
-using LORDADOR.Class.WOfflineD;
 
 namespace LORDADOR.Class.AutoReq
 {

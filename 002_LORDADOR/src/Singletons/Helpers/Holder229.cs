@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Singletons.ExportRecord.CESSValue (read); every member below is that one call under the name a caller uses.
+    /// Calls Singletons.ExportRecord.totalval (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder229
     {
         internal static decimal GetCess(Singletons.ExportRecord exportRecord)
         {
-            return exportRecord.CESSValue;
+            return exportRecord.totalval;
         }
 
         internal static decimal ikux(Singletons.ExportRecord exportRecord)
         {
-            return exportRecord.CESSValue;
+            return exportRecord.totalval;
         }
     }
 }
