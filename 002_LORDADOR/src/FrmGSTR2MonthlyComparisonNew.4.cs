@@ -47,7 +47,7 @@ namespace LORDADOR
                                     {
                                         if (Convert.ToString(this.ckoa.Rows[this.gstinIndex].Cells["2p_Slab_Rule_ID"].Value) == "0" || Convert.ToString(this.ckoa.Rows[this.gstinIndex].Cells["2p_Slab_Rule_ID"].Value) == "")
                                         {
-                                            if (EBMsgBox.Show("Merge below row in upper row", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                                            if (WebControl.WebMessageBox.Show("Merge below row in upper row", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                             {
                                                 int rowIndex = 0;
                                                 // Inserting at gstinIndex + 1 pushes every later row

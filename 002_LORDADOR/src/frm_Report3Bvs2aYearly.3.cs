@@ -235,9 +235,9 @@ namespace LORDADOR
         {
             // The wait form is shown before the file dialog and closed at the end whether the user
             // confirms or cancels.
-            WaitFormHelper.ShowWaitForm();
-            WaitFormHelper.SetWaitFormCaption("Exporting to Excel Started");
-            WaitFormHelper.SetWaitFormDescription("Please Wait...");
+            Singletons.StatusBar.ShowWaitForm();
+            Singletons.StatusBar.SetWaitFormCaption("Exporting to Excel Started");
+            Singletons.StatusBar.SetWaitFormDescription("Please Wait...");
 
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
 
@@ -275,7 +275,7 @@ namespace LORDADOR
                 }
             }
 
-            WaitFormHelper.CloseWaitForm();
+            Singletons.StatusBar.CloseWaitForm();
         }
     }
 }

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Singletons;
+using Properties = LORDADOR.Properties;
 
 namespace GstNewRegister
 {

@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class Tag107
     {
-        public static GSTUserData GSTNGetServiceUsers(LORDADOR.selvinex.GSTReturnFileSoapClient gSTReturnFileSoapClient, LORDADOR.selvinex.Users User)
+        public static LORDADOR.selvinex.GSTUserData GSTNGetServiceUsers(LORDADOR.selvinex.GSTReturnFileSoapClient gSTReturnFileSoapClient, LORDADOR.selvinex.Users User)
         {
             return gSTReturnFileSoapClient.IsUserRegister(User);
         }
 
-        public static GSTUserData gzaa(LORDADOR.selvinex.GSTReturnFileSoapClient gSTReturnFileSoapClient, LORDADOR.selvinex.Users User)
+        public static LORDADOR.selvinex.GSTUserData gzaa(LORDADOR.selvinex.GSTReturnFileSoapClient gSTReturnFileSoapClient, LORDADOR.selvinex.Users User)
         {
             return gSTReturnFileSoapClient.IsUserRegister(User);
         }
