@@ -28,9 +28,9 @@ namespace LORDADOR
                 {
                     objArrayList.Add("Insert Into consolidated_hsn(ccode,fcode,mmonth,myear,rtype,rate) Values(" + cmpcode + "," + fcode + "," + month + "," + year + ",'" + safeRtype + "','" + safeRate + "')");
                 }
-                if (!BusinessProcess.ProcessSave(GlobalVariable.ConnectionString, objArrayList, ref caca))
+                if (!GSTDALC.DBHelper.ExecuteTransaction(GlobalVariable.ConnectionString, objArrayList, ref caca))
                 {
-                    DialogResult drr = Dialog.ShowMessage(ErrorTranslate.ToUserMessage(caca), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DialogResult drr = MessageBox.Show(WebtelException.ExceptionUtility.convertNativeMessage(caca), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 };
                 objArrayList = null;
             }

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using WebtelException;
 
 using GSTBLL;
-using LORDADOR.Forms.Transaction_Form.Records;
 
 namespace LORDADOR.Forms.Transaction_Form.Challan_Forms
 {
