@@ -183,11 +183,11 @@ namespace Singletons {
         }
 
         /// <summary>
-        /// Holds a key string together with an oe.btj value, captured by the same lambda.
+        /// Holds a key string together with the InvoiceTextState that the same lambda captured.
         /// </summary>
         private sealed class InvoiceKeyState {
             public string Key;
-            public oe.btj Text;
+            public InvoiceTextState Text;
 
             // Methods
             public InvoiceKeyState() { }
@@ -205,11 +205,11 @@ namespace Singletons {
         }
 
         /// <summary>
-        /// Holds an od table and an oe.btl value captured together.
+        /// Holds the builder and the ClassListState captured together.
         /// </summary>
         private sealed class ClassListHolder {
-            public od Table;
-            public oe.btl Classes;
+            public SaleSummaryBuilder Table;
+            public ClassListState Classes;
 
             // Methods
             public ClassListHolder() { }
@@ -435,7 +435,7 @@ namespace Singletons {
                     decimal, decimal, decimal, decimal, decimal, string, string, string, string, string, decimal, decimal, decimal, string>> BuildTotalRecord;
             public static System.Func<SaleGroupTuple<long, string, string, string, string, decimal,
                     decimal, decimal, decimal, decimal, decimal, string, string, string, string, string, decimal, decimal, decimal, string>, string> TotalTextOf;
-            public static readonly of.bxj Instance = HolderThreeHundredSixtyOne.iwmn();
+            public static readonly GstRowFactory Instance = HolderThreeHundredSixtyOne.iwmn();
 
             // Methods
             public GstRowFactory() { }

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls Singletons.RecordPair&lt;T1, T2&gt;.Item2 (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class HolderThreeHundredEightyOne
+    {
+        public static T2 GetSecond<T1, T2>(RecordPair<T1, T2> pair)
+        {
+            return pair.Item2;
+        }
+    }
+}

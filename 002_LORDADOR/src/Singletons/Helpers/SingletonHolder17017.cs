@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls new LORDADOR.GSTClass(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder17017
+    {
+        public static LORDADOR.GSTClass hshm()
+        {
+            return new LORDADOR.GSTClass();
+        }
+    }
+}
