@@ -341,7 +341,7 @@ namespace LORDADOR
             lblTransactionID.Text = Sentinel4173.CurrentSessionKey();
             lblEntityType.Text = TextNormalizer.ShowFormDefaults(entity_type);
             lblMessage.Text = "";
-            FormHandler.setFormPosition(this);
+            GSTUtility.Common.SetLocation(this);
 
             // LoadCertificateData fetches its own BLL object and overwrites this one.
             objGSTCertificateB2 = GSTClientFactory.getBLLObject();
@@ -398,7 +398,7 @@ namespace LORDADOR
             }
             else
             {
-                DialogResult objDialogResult = DialogBox.Show(QueryResult.getMessage(objGSTCertificateB2_BLLWE), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult objDialogResult = MessageBox.Show(QueryResult.getMessage(objGSTCertificateB2_BLLWE), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
@@ -413,45 +413,45 @@ namespace LORDADOR
         {
             if (cmbMembershipType.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Enter Membership Type !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult objDialogResult = MessageBox.Show("Enter Membership Type !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 cmbMembershipType.Select();
                 return false;
             }
             if (cmbAuditType.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Enter Audit Type !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult objDialogResult = MessageBox.Show("Enter Audit Type !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 cmbAuditType.Select();
                 return false;
             }
             if (cmbFinancialYear.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Enter Financial Year of Audit !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult objDialogResult = MessageBox.Show("Enter Financial Year of Audit !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 cmbFinancialYear.Select();
                 return false;
             }
             if (txtAuditAccountType.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Enter Audit A/c Type !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult objDialogResult = MessageBox.Show("Enter Audit A/c Type !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 txtAuditAccountType.Select();
                 return false;
             }
 
             if (txtNatureOfAudit.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Enter Nature of Audit !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult objDialogResult = MessageBox.Show("Enter Nature of Audit !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 txtNatureOfAudit.Select();
                 return false;
             }
             if (!dtpReportDate.Checked)
             {
-                DialogResult objDialogResult = DialogBox.Show("Enter Job Report Date !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult objDialogResult = MessageBox.Show("Enter Job Report Date !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 dtpReportDate.Select();
                 return false;
             }
 
             if (!dtpAuditStartDate.Checked)
             {
-                DialogResult objDialogResult = DialogBox.Show("Enter Audit Start Date !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult objDialogResult = MessageBox.Show("Enter Audit Start Date !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 dtpAuditStartDate.Select();
                 return false;
             }
@@ -460,13 +460,13 @@ namespace LORDADOR
                 // cmbFinancialYear has already passed its empty check above, so this message
                 // always includes a year. Moving that check below this one could leave the year
                 // out of the text.
-                DialogResult objDialogResult = DialogBox.Show(string.Concat("Enter ", cmbFinancialYear.Text, " Audit End Date !"), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult objDialogResult = MessageBox.Show(string.Concat("Enter ", cmbFinancialYear.Text, " Audit End Date !"), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 dtpAuditEndDate.Select();
                 return false;
             }
             if (!dtpJobReportDate.Checked)
             {
-                DialogResult objDialogResult = DialogBox.Show(string.Concat("Enter ", cmbFinancialYear.Text, " Job Report Date !"), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult objDialogResult = MessageBox.Show(string.Concat("Enter ", cmbFinancialYear.Text, " Job Report Date !"), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 dtpJobReportDate.Select();
                 return false;
             }
@@ -477,133 +477,133 @@ namespace LORDADOR
             // hint to which field is empty.
             if (textBox14.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 textBox14.Select();
                 return false;
             }
             if (rpBox.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 rpBox.Select();
                 return false;
             }
             if (textBox9.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 textBox9.Select();
                 return false;
             }
             if (wdBox.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 wdBox.Select();
                 return false;
             }
             if (textBox7.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 textBox7.Select();
                 return false;
             }
             if (textBox1.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 textBox1.Select();
                 return false;
             }
             if (clearanceBox.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 clearanceBox.Select();
                 return false;
             }
             if (textBox13.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 textBox13.Select();
                 return false;
             }
             if (textBox8.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 textBox8.Select();
                 return false;
             }
             if (importBox.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 importBox.Select();
                 return false;
             }
             if (isdBox.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 isdBox.Select();
                 return false;
             }
             if (cmbFirm.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 cmbFirm.Select();
                 return false;
             }
             if (txtFirmAddress.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtFirmAddress.Select();
                 return false;
             }
             if (textBox4.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 textBox4.Select();
                 return false;
             }
             if (textBox3.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Please fill required details !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 textBox3.Select();
                 return false;
             }
             if (!dtpReportingDate.Checked)
             {
-                DialogResult objDialogResult = DialogBox.Show("Enter Reporting Date !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Enter Reporting Date !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 dtpReportingDate.Select();
                 return false;
             }
             if (txtFirmPan.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Enter Firm Name !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Enter Firm Name !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtFirmPan.Select();
                 return false;
             }
             if (paymentBox.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Enter GST Reg.Multiple entities having same PAN !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Enter GST Reg.Multiple entities having same PAN !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 paymentBox.Select();
                 return false;
             }
             if (txtFirmName.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Enter Firm Registration No !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Enter Firm Registration No !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtFirmName.Select();
                 return false;
             }
             if (txtMembershipNo.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Enter Membership No with Firm !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Enter Membership No with Firm !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtMembershipNo.Select();
                 return false;
             }
             if (txtAuditorFatherName.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Enter Job Partener's / Director's Father Name !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Enter Job Partener's / Director's Father Name !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtAuditorFatherName.Select();
                 return false;
             }
             if (txtAuditorName.Text == "")
             {
-                DialogResult objDialogResult = DialogBox.Show("Enter Job Partner's / Director's Name !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult objDialogResult = MessageBox.Show("Enter Job Partner's / Director's Name !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtAuditorName.Select();
                 return false;
             }
@@ -629,7 +629,7 @@ namespace LORDADOR
                 {
                     if (Convert.ToString(row.Cells[colRemarks.Index].Value) == "")
                     {
-                        DialogResult objDialogResult = DialogBox.Show("Remarks Cannot Empty !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        DialogResult objDialogResult = MessageBox.Show("Remarks Cannot Empty !", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         dgvRemarks.Rows[row.Index].Cells[colRemarks.Index].Selected = true;
                         dgvRemarks.CurrentCell = row.Cells[colRemarks.Index];
                         return false;
@@ -639,7 +639,7 @@ namespace LORDADOR
                 {
                     if (Convert.ToString(row.Cells[colCategory.Index].Value) == "")
                     {
-                        DialogResult objDialogResult = DialogBox.Show("Nature Of Inquiry Cannot Empty ! ", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        DialogResult objDialogResult = MessageBox.Show("Nature Of Inquiry Cannot Empty ! ", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         dgvRemarks.Rows[row.Index].Cells[colRemarks.Index].Selected = true;
                         dgvRemarks.CurrentCell = row.Cells[colRemarks.Index];
                         return false;

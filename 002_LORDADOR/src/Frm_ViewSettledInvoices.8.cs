@@ -364,7 +364,7 @@ namespace LORDADOR
                 // header rows and reloads, so the grid shows the saved statuses.
                 if (CellValue == GlobalVariable.Integer_ZERO_VALUE)
                 {
-                    ApplicationMemoryManagement.FormClose_DialogResult(this, DialogResult.OK);
+                    GSTUtility.Common.SetDialogResult(this, DialogResult.OK);
                     UTILITIES_COMMON.FormCloseWithMemory(this);
                     return;
                 }

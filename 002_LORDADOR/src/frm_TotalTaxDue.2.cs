@@ -20,42 +20,42 @@ namespace LORDADOR
             {
                 lValue = lValue + Convert.ToDouble(lRows[i].Cells[ConstantLookup.ConstantLookup2(642852)].Value);
             }
-            lRows[ConstantLookup.ConstantLookup2(642864)].Cells[ConstantLookup.ConstantLookup2(642868)].Value = CTypeConversion.CToD(lValue);
+            lRows[ConstantLookup.ConstantLookup2(642864)].Cells[ConstantLookup.ConstantLookup2(642868)].Value = GSTUtility.Common.ToDecimal(lValue);
 
             lValue = 0;
             for (int i = ConstantLookup.ConstantLookup2(642880); i < ConstantLookup.ConstantLookup2(642892); i += ConstantLookup.ConstantLookup2(642888))
             {
                 lValue = lValue + Convert.ToDouble(lRows[i].Cells[ConstantLookup.ConstantLookup2(642884)].Value);
             }
-            lRows[ConstantLookup.ConstantLookup2(642896)].Cells[ConstantLookup.ConstantLookup2(642900)].Value = CTypeConversion.CToD(lValue);
+            lRows[ConstantLookup.ConstantLookup2(642896)].Cells[ConstantLookup.ConstantLookup2(642900)].Value = GSTUtility.Common.ToDecimal(lValue);
 
             lValue = 0;
             for (int i = ConstantLookup.ConstantLookup2(642912); i < ConstantLookup.ConstantLookup2(642924); i += ConstantLookup.ConstantLookup2(642920))
             {
                 lValue = lValue + Convert.ToDouble(lRows[i].Cells[ConstantLookup.ConstantLookup2(642916)].Value);
             }
-            lRows[ConstantLookup.ConstantLookup2(642928)].Cells[ConstantLookup.ConstantLookup2(642932)].Value = CTypeConversion.CToD(lValue);
+            lRows[ConstantLookup.ConstantLookup2(642928)].Cells[ConstantLookup.ConstantLookup2(642932)].Value = GSTUtility.Common.ToDecimal(lValue);
 
             lValue = 0;
             for (int i = ConstantLookup.ConstantLookup2(642944); i < ConstantLookup.ConstantLookup2(642956); i += ConstantLookup.ConstantLookup2(642952))
             {
                 lValue = lValue + Convert.ToDouble(lRows[i].Cells[ConstantLookup.ConstantLookup2(642948)].Value);
             }
-            lRows[ConstantLookup.ConstantLookup2(642960)].Cells[ConstantLookup.ConstantLookup2(642964)].Value = CTypeConversion.CToD(lValue);
+            lRows[ConstantLookup.ConstantLookup2(642960)].Cells[ConstantLookup.ConstantLookup2(642964)].Value = GSTUtility.Common.ToDecimal(lValue);
 
             lValue = 0;
             for (int i = ConstantLookup.ConstantLookup2(642976); i < ConstantLookup.ConstantLookup2(642988); i += ConstantLookup.ConstantLookup2(642984))
             {
                 lValue = lValue + Convert.ToDouble(lRows[i].Cells[ConstantLookup.ConstantLookup2(642980)].Value);
             }
-            lRows[ConstantLookup.ConstantLookup2(642992)].Cells[ConstantLookup.ConstantLookup2(642996)].Value = CTypeConversion.CToD(lValue);
+            lRows[ConstantLookup.ConstantLookup2(642992)].Cells[ConstantLookup.ConstantLookup2(642996)].Value = GSTUtility.Common.ToDecimal(lValue);
 
             lValue = 0;
             for (int i = ConstantLookup.ConstantLookup2(643008); i < ConstantLookup.ConstantLookup2(643020); i += ConstantLookup.ConstantLookup2(643016))
             {
                 lValue = lValue + Convert.ToDouble(lRows[i].Cells[ConstantLookup.ConstantLookup2(643012)].Value);
             }
-            lRows[ConstantLookup.ConstantLookup2(643024)].Cells[ConstantLookup.ConstantLookup2(643028)].Value = CTypeConversion.CToD(lValue);
+            lRows[ConstantLookup.ConstantLookup2(643024)].Cells[ConstantLookup.ConstantLookup2(643028)].Value = GSTUtility.Common.ToDecimal(lValue);
 
             // Row totals run after the column totals, so any cell they read that was written above
             // already holds its new value. They are stored as double, not passed through CToD.
@@ -117,7 +117,7 @@ namespace LORDADOR
         private void OnAmountKeyPress(object sender, KeyPressEventArgs e)
         {
             // Keys typed in the first row are never filtered.
-            if (CTypeConversion.CToI(itemsGrid.CurrentRow.Index) == 0)
+            if (GSTUtility.Common.ToInt(itemsGrid.CurrentRow.Index) == 0)
             {
                 return;
             }
@@ -212,7 +212,7 @@ namespace LORDADOR
 
             foreach (DataGridViewRow oRow in itemsGrid.Rows)
             {
-                if (CTypeConversion.CToD(oRow.Cells[summaryColumn7.Index].Value) == decimal.Zero)
+                if (GSTUtility.Common.ToDecimal(oRow.Cells[summaryColumn7.Index].Value) == decimal.Zero)
                 {
                     lIsValid = false;
                 }
@@ -226,7 +226,7 @@ namespace LORDADOR
         /// </summary>
         public bool ValidatePayment()
         {
-            if (CTypeConversion.CToS(comboChallanType.Text).Equals(""))
+            if (GSTUtility.Common.CheckStr(comboChallanType.Text).Equals(""))
             {
                 DialogResult lResult = MessageBox.Show("Choose Mode of Payment", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 comboChallanType.Focus();
@@ -272,19 +272,19 @@ namespace LORDADOR
                     // amount panel is visible. amountTextBox2 is saved but never required.
                     if (amountPanel.Visible)
                     {
-                        if (CTypeConversion.CToS(amountTextBox4.Text).Equals(""))
+                        if (GSTUtility.Common.CheckStr(amountTextBox4.Text).Equals(""))
                         {
                             DialogResult lResult = MessageBox.Show("Transaction ID is Required", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             amountTextBox4.Focus();
                             return false;
                         }
-                        if (CTypeConversion.CToS(amountTextBox3.Text).Equals(""))
+                        if (GSTUtility.Common.CheckStr(amountTextBox3.Text).Equals(""))
                         {
                             DialogResult lResult = MessageBox.Show("Receipt No is Required", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             amountTextBox3.Focus();
                             return false;
                         }
-                        if (CTypeConversion.CToS(amountTextBox1.Text).Equals(""))
+                        if (GSTUtility.Common.CheckStr(amountTextBox1.Text).Equals(""))
                         {
                             DialogResult lResult = MessageBox.Show("Reference No is Required", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             amountTextBox1.Focus();
@@ -303,9 +303,9 @@ namespace LORDADOR
                 rowAmountSum = 0;
                 foreach (DataGridViewRow r in itemsGrid.Rows)
                 {
-                    if (CTypeConversion.CToS(r.Cells[selectColumn.Index].Value) != StringTable.LookupString(273667))
+                    if (GSTUtility.Common.CheckStr(r.Cells[selectColumn.Index].Value) != StringTable.LookupString(273667))
                     {
-                        rowAmountSum = rowAmountSum + CTypeConversion.CToD(r.Cells[summaryColumn7.Index].Value);
+                        rowAmountSum = rowAmountSum + GSTUtility.Common.ToDecimal(r.Cells[summaryColumn7.Index].Value);
                     }
                 }
                 if (selectedAmount < rowAmountSum)
@@ -336,11 +336,11 @@ namespace LORDADOR
 
             if (StringTable.LookupString(718549).Equals(comboChallanType.Text))
             {
-                challanBll.DataGST_Challan.Bank_Name = CTypeConversion.CToS(amountBox.Text);
+                challanBll.DataGST_Challan.Bank_Name = GSTUtility.Common.CheckStr(amountBox.Text);
             }
             else if (StringTable.LookupString(718575).Equals(comboChallanType.Text))
             {
-                challanBll.DataGST_Challan.Bank_Name = CTypeConversion.CToS(amountBox.Text);
+                challanBll.DataGST_Challan.Bank_Name = GSTUtility.Common.CheckStr(amountBox.Text);
                 if (bankRadioButton.Checked)
                 {
                     challanBll.DataGST_Challan.Cheque_Type = bankRadioButton.Text;
@@ -356,11 +356,11 @@ namespace LORDADOR
             }
             else if (StringTable.LookupString(718615).Equals(comboChallanType.Text))
             {
-                challanBll.DataGST_Challan.Transaction_ID = CTypeConversion.CToS(amountTextBox4.Text);
-                challanBll.DataGST_Challan.Receipt_No = CTypeConversion.CToS(amountTextBox3.Text);
-                challanBll.DataGST_Challan.Cheque_No = CTypeConversion.CToS(amountTextBox2.Text);
-                challanBll.DataGST_Challan.Reference_No = CTypeConversion.CToS(amountTextBox1.Text);
-                challanBll.DataGST_Challan.Bank_Name = CTypeConversion.CToS(amountBox.Text);
+                challanBll.DataGST_Challan.Transaction_ID = GSTUtility.Common.CheckStr(amountTextBox4.Text);
+                challanBll.DataGST_Challan.Receipt_No = GSTUtility.Common.CheckStr(amountTextBox3.Text);
+                challanBll.DataGST_Challan.Cheque_No = GSTUtility.Common.CheckStr(amountTextBox2.Text);
+                challanBll.DataGST_Challan.Reference_No = GSTUtility.Common.CheckStr(amountTextBox1.Text);
+                challanBll.DataGST_Challan.Bank_Name = GSTUtility.Common.CheckStr(amountBox.Text);
             }
 
             DateTime lDate;
@@ -376,17 +376,17 @@ namespace LORDADOR
                     // cannot read. The date is then formatted with a looked-up pattern and stored
                     // as an integer. An empty field leaves the property unset.
                     lDate = Convert.ToDateTime(creditDateText);
-                    challanBll.DataGST_Challan.GST_Challan_Date = CTypeConversion.CToI(CTypeConversion.CToS(lDate.ToString(StringTable.LookupString(69130))));
+                    challanBll.DataGST_Challan.GST_Challan_Date = GSTUtility.Common.ToInt(GSTUtility.Common.CheckStr(lDate.ToString(StringTable.LookupString(69130))));
                 }
                 if (dueDateText != "")
                 {
                     lDate = Convert.ToDateTime(dueDateText);
-                    challanBll.DataGST_Challan.Payment_Date = CTypeConversion.CToI(CTypeConversion.CToS(lDate.ToString(StringTable.LookupString(69130))));
+                    challanBll.DataGST_Challan.Payment_Date = GSTUtility.Common.ToInt(GSTUtility.Common.CheckStr(lDate.ToString(StringTable.LookupString(69130))));
                 }
                 if (pendingPeriod != "")
                 {
                     lDate = Convert.ToDateTime(pendingPeriod);
-                    challanBll.DataGST_Challan.Century_Code = CTypeConversion.CToI(CTypeConversion.CToS(lDate.ToString(StringTable.LookupString(69130))));
+                    challanBll.DataGST_Challan.Century_Code = GSTUtility.Common.ToInt(GSTUtility.Common.CheckStr(lDate.ToString(StringTable.LookupString(69130))));
                 }
             }
             else
@@ -403,21 +403,21 @@ namespace LORDADOR
             {
                 // Rows whose select cell equals the looked-up string are left out of both the
                 // saved lines and the total.
-                if (CTypeConversion.CToS(oRow.Cells[selectColumn.Index].Value) != StringTable.LookupString(273667))
+                if (GSTUtility.Common.CheckStr(oRow.Cells[selectColumn.Index].Value) != StringTable.LookupString(273667))
                 {
                     challanBll.DataGST_ChallanDetails.GST_Dealer_ID = (long)fromAmount;
                     challanBll.DataGST_ChallanDetails.GST_Customer_ID = (long)penaltyAmount;
                     challanBll.DataGST_ChallanDetails.Bank_Code = challanType;
                     challanBll.DataGST_ChallanDetails.Month_Code = fiscalYear;
-                    challanBll.DataGST_ChallanDetails.Account_Head_ID = CTypeConversion.CToI(oRow.Cells[colTaxDescription.Index].Value);
-                    challanBll.DataGST_ChallanDetails.Tax_Type_ID = CTypeConversion.CToS(oRow.Cells[selectColumn.Index].Value);
-                    challanBll.DataGST_ChallanDetails.IGST_Amount = CTypeConversion.CToD(oRow.Cells[colTaxAmountOne.Index].Value);
-                    challanBll.DataGST_ChallanDetails.CGST_Amount = CTypeConversion.CToD(oRow.Cells[cgstColumn.Index].Value);
-                    challanBll.DataGST_ChallanDetails.SGST_Amount = CTypeConversion.CToD(oRow.Cells[colTaxAmountThree.Index].Value);
-                    challanBll.DataGST_ChallanDetails.UTGST_Amount = CTypeConversion.CToD(oRow.Cells[colTaxAmountFour.Index].Value);
-                    challanBll.DataGST_ChallanDetails.Cess_Amount = CTypeConversion.CToD(oRow.Cells[cessColumn.Index].Value);
-                    challanBll.DataGST_ChallanDetails.Tax_Amount = CTypeConversion.CToD(oRow.Cells[summaryColumn7.Index].Value);
-                    rowAmountSum = rowAmountSum + CTypeConversion.CToD(oRow.Cells[summaryColumn7.Index].Value);
+                    challanBll.DataGST_ChallanDetails.Account_Head_ID = GSTUtility.Common.ToInt(oRow.Cells[colTaxDescription.Index].Value);
+                    challanBll.DataGST_ChallanDetails.Tax_Type_ID = GSTUtility.Common.CheckStr(oRow.Cells[selectColumn.Index].Value);
+                    challanBll.DataGST_ChallanDetails.IGST_Amount = GSTUtility.Common.ToDecimal(oRow.Cells[colTaxAmountOne.Index].Value);
+                    challanBll.DataGST_ChallanDetails.CGST_Amount = GSTUtility.Common.ToDecimal(oRow.Cells[cgstColumn.Index].Value);
+                    challanBll.DataGST_ChallanDetails.SGST_Amount = GSTUtility.Common.ToDecimal(oRow.Cells[colTaxAmountThree.Index].Value);
+                    challanBll.DataGST_ChallanDetails.UTGST_Amount = GSTUtility.Common.ToDecimal(oRow.Cells[colTaxAmountFour.Index].Value);
+                    challanBll.DataGST_ChallanDetails.Cess_Amount = GSTUtility.Common.ToDecimal(oRow.Cells[cessColumn.Index].Value);
+                    challanBll.DataGST_ChallanDetails.Tax_Amount = GSTUtility.Common.ToDecimal(oRow.Cells[summaryColumn7.Index].Value);
+                    rowAmountSum = rowAmountSum + GSTUtility.Common.ToDecimal(oRow.Cells[summaryColumn7.Index].Value);
                     challanBll.AddChallanDetails();
                 }
             }
