@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using DL = GSTDLL;
-using BL = ReportLayout;
 using Newtonsoft.Json;
 using System.Runtime.Serialization.Json;
 using System.Web;

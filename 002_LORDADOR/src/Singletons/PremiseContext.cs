@@ -1,4 +1,3 @@
-using System.Miscellaneous;
 using DordaviaException;
 using System.Data;
 using GSTBLL;

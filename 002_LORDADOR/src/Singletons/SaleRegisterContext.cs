@@ -4,7 +4,6 @@ using GSTEntity;
 using GSTUtility;
 using DordaviaException;
 using System.Windows.Forms;
-using System.Miscellaneous;
 
 namespace Singletons
 {

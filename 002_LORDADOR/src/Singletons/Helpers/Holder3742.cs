@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Holder3742
     {
-        public static bool MoveNext(ref System.Collections.Generic.List<GST_4DbCrPurchaseDetails_Dump>.Enumerator enumerator)
+        public static bool MoveNext(ref System.Collections.Generic.List<GSTEntity.GST_4DbCrPurchaseDetails_Dump>.Enumerator enumerator)
         {
             return enumerator.MoveNext();
         }

@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder0854
     {
-        public static bool MoveNext(ref System.Collections.Generic.List<GST_DbCrPurchaseDetails>.Enumerator enumerator)
+        public static bool MoveNext(ref System.Collections.Generic.List<GSTEntity.GST_DbCrPurchaseDetails>.Enumerator enumerator)
         {
             return enumerator.MoveNext();
         }
 
-        public static bool iubu(ref System.Collections.Generic.List<GST_DbCrPurchaseDetails>.Enumerator enumerator)
+        public static bool iubu(ref System.Collections.Generic.List<GSTEntity.GST_DbCrPurchaseDetails>.Enumerator enumerator)
         {
             return enumerator.MoveNext();
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder416
     {
-        public static bool idzj(ref System.Collections.Generic.List<B2bInvoiceRecord>.Enumerator enumerator)
+        public static bool idzj(ref System.Collections.Generic.List<LORDADOR.selvinex.B2bInvoiceRecord>.Enumerator enumerator)
         {
             return enumerator.MoveNext();
         }

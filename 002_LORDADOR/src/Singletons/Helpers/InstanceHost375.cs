@@ -1,18 +1,19 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Web.HttpServerUtility.UrlTokenEncode(byte[]); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.ToBase64String(byte[]); every member below is that one call under the name a caller uses.
+    /// Its callers encode a salted hash and a packed mail body, which the other side reads back with FromBase64String.
     /// </summary>
     public static class InstanceHost375
     {
         public static string Encode(byte[] input)
         {
-            return System.Web.HttpServerUtility.UrlTokenEncode(input);
+            return System.Convert.ToBase64String(input);
         }
 
         public static string gbpq(byte[] input)
         {
-            return System.Web.HttpServerUtility.UrlTokenEncode(input);
+            return System.Convert.ToBase64String(input);
         }
     }
 }

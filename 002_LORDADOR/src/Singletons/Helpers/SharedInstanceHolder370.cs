@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class SharedInstanceHolder370
     {
-        public static ErrorInfo GetError(LORDADOR.selvinex.GstnResultGstr2aB2bAmendedList gstnResultGstr2aB2bAmendedList)
+        public static LORDADOR.selvinex.ErrorInfo GetError(LORDADOR.selvinex.GstnResultGstr2aB2bAmendedList gstnResultGstr2aB2bAmendedList)
         {
             return gstnResultGstr2aB2bAmendedList.Error;
         }
 
-        public static ErrorInfo GetMessageInfo(LORDADOR.selvinex.GstnResultGstr2aB2bAmendedList gstnResultGstr2aB2bAmendedList)
+        public static LORDADOR.selvinex.ErrorInfo GetMessageInfo(LORDADOR.selvinex.GstnResultGstr2aB2bAmendedList gstnResultGstr2aB2bAmendedList)
         {
             return gstnResultGstr2aB2bAmendedList.Error;
         }

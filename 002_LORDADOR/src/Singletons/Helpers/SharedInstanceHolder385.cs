@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class SharedInstanceHolder385
     {
-        public static ErrorInfo GetError(LORDADOR.selvinex.GSTNResultOfGSTR4Total gSTNResultOfGSTR4Total)
+        public static LORDADOR.selvinex.ErrorInfo GetError(LORDADOR.selvinex.GSTNResultOfGSTR4Total gSTNResultOfGSTR4Total)
         {
             return gSTNResultOfGSTR4Total.Error;
         }

@@ -1,13 +1,14 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.IO.File.ReadAllBytes(string); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.FromBase64String(string); every member below is that one call under the name a caller uses.
+    /// Its callers decode a stored salted hash and a stored mail template (both kept as Base64 text).
     /// </summary>
     public static class Singleton2634
     {
-        public static byte[] ithx(string path)
+        public static byte[] ithx(string text)
         {
-            return System.IO.File.ReadAllBytes(path);
+            return System.Convert.FromBase64String(text);
         }
     }
 }

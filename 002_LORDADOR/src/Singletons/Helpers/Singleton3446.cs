@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Singleton3446
     {
-        public static B2bInvoiceRecord hdox(ref System.Collections.Generic.List<B2bInvoiceRecord>.Enumerator enumerator)
+        public static LORDADOR.selvinex.B2bInvoiceRecord hdox(ref System.Collections.Generic.List<LORDADOR.selvinex.B2bInvoiceRecord>.Enumerator enumerator)
         {
             return enumerator.Current;
         }

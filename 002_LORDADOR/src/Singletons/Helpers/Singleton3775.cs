@@ -5,27 +5,27 @@ namespace Singletons
     /// </summary>
     public static class Singleton3775
     {
-        public static GSTR1_Cdnr[] Get(LORDADOR.selvinex.GSTR1Total gSTR1Total)
+        public static LORDADOR.selvinex.GSTR1_Cdnr[] Get(LORDADOR.selvinex.GSTR1Total gSTR1Total)
         {
             return gSTR1Total.cdnr;
         }
 
-        public static GSTR1_Cdnr[] GetCdnr(LORDADOR.selvinex.GSTR1Total gSTR1Total)
+        public static LORDADOR.selvinex.GSTR1_Cdnr[] GetCdnr(LORDADOR.selvinex.GSTR1Total gSTR1Total)
         {
             return gSTR1Total.cdnr;
         }
 
-        public static GSTR1_Cdnr[] GetCdnrEntries(LORDADOR.selvinex.GSTR1Total gSTR1Total)
+        public static LORDADOR.selvinex.GSTR1_Cdnr[] GetCdnrEntries(LORDADOR.selvinex.GSTR1Total gSTR1Total)
         {
             return gSTR1Total.cdnr;
         }
 
-        public static GSTR1_Cdnr[] GetSection(LORDADOR.selvinex.GSTR1Total gSTR1Total)
+        public static LORDADOR.selvinex.GSTR1_Cdnr[] GetSection(LORDADOR.selvinex.GSTR1Total gSTR1Total)
         {
             return gSTR1Total.cdnr;
         }
 
-        public static GSTR1_Cdnr[] geei(LORDADOR.selvinex.GSTR1Total gSTR1Total)
+        public static LORDADOR.selvinex.GSTR1_Cdnr[] geei(LORDADOR.selvinex.GSTR1Total gSTR1Total)
         {
             return gSTR1Total.cdnr;
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder12615
     {
-        public static GST_4DbCrPurchaseDetails Current(ref System.Collections.Generic.List<GST_4DbCrPurchaseDetails>.Enumerator enumerator)
+        public static GSTEntity.GST_4DbCrPurchaseDetails Current(ref System.Collections.Generic.List<GSTEntity.GST_4DbCrPurchaseDetails>.Enumerator enumerator)
         {
             return enumerator.Current;
         }

@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder2255
     {
-        public static GST_DbCrPurchaseDetails Current(ref System.Collections.Generic.List<GST_DbCrPurchaseDetails>.Enumerator enumerator)
+        public static GSTEntity.GST_DbCrPurchaseDetails Current(ref System.Collections.Generic.List<GSTEntity.GST_DbCrPurchaseDetails>.Enumerator enumerator)
         {
             return enumerator.Current;
         }
 
-        public static GST_DbCrPurchaseDetails jgdx(ref System.Collections.Generic.List<GST_DbCrPurchaseDetails>.Enumerator enumerator)
+        public static GSTEntity.GST_DbCrPurchaseDetails jgdx(ref System.Collections.Generic.List<GSTEntity.GST_DbCrPurchaseDetails>.Enumerator enumerator)
         {
             return enumerator.Current;
         }
