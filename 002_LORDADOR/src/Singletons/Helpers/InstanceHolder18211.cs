@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.IO.Directory.GetCurrentDirectory(); every member below is that one call under the name a caller uses.
+    /// Calls new LORDADOR.selvinex.ErrorInfo() (the error object that a rebuilt result gets); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder18211
     {
-        public static string CreateError()
+        public static LORDADOR.selvinex.ErrorInfo CreateError()
         {
-            return System.IO.Directory.GetCurrentDirectory();
+            return new LORDADOR.selvinex.ErrorInfo();
         }
 
-        public static string CreateMessageInfo()
+        public static LORDADOR.selvinex.ErrorInfo CreateMessageInfo()
         {
-            return System.IO.Directory.GetCurrentDirectory();
+            return new LORDADOR.selvinex.ErrorInfo();
         }
 
-        public static string GetCurrent()
+        public static LORDADOR.selvinex.ErrorInfo GetCurrent()
         {
-            return System.IO.Directory.GetCurrentDirectory();
+            return new LORDADOR.selvinex.ErrorInfo();
         }
 
-        public static string gjyq()
+        public static LORDADOR.selvinex.ErrorInfo gjyq()
         {
-            return System.IO.Directory.GetCurrentDirectory();
+            return new LORDADOR.selvinex.ErrorInfo();
         }
     }
 }

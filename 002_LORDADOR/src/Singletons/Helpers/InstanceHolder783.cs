@@ -2,6 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls System.Convert.ToString(object); every member below is that one call under the name a caller uses.
+    /// Given a portal result's error object, it reads its code (LORDADOR.selvinex.ErrorInfo.error_cd), which the callers compare with the portal's error codes.
     /// </summary>
     public static class InstanceHolder783
     {
@@ -48,6 +49,51 @@ namespace Singletons
         public static string gxqu(object value)
         {
             return System.Convert.ToString(value);
+        }
+
+        public static string Code(LORDADOR.selvinex.ErrorInfo error)
+        {
+            return error.error_cd;
+        }
+
+        public static string Get(LORDADOR.selvinex.ErrorInfo error)
+        {
+            return error.error_cd;
+        }
+
+        public static string GetAuthErrorDescription(LORDADOR.selvinex.ErrorInfo error)
+        {
+            return error.error_cd;
+        }
+
+        public static string GetCode(LORDADOR.selvinex.ErrorInfo error)
+        {
+            return error.error_cd;
+        }
+
+        public static string GetErrorCode(LORDADOR.selvinex.ErrorInfo error)
+        {
+            return error.error_cd;
+        }
+
+        public static string GetFirstValue(LORDADOR.selvinex.ErrorInfo error)
+        {
+            return error.error_cd;
+        }
+
+        public static string GetText(LORDADOR.selvinex.ErrorInfo error)
+        {
+            return error.error_cd;
+        }
+
+        public static string ToText(LORDADOR.selvinex.ErrorInfo error)
+        {
+            return error.error_cd;
+        }
+
+        public static string gxqu(LORDADOR.selvinex.ErrorInfo error)
+        {
+            return error.error_cd;
         }
     }
 }

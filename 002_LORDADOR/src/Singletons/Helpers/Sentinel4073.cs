@@ -1,33 +1,33 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.GSTNResultOfGSTR1Total.Message (read); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.selvinex.GSTNResultOfGSTR1Total.Error (its callers read the error code from the result and compare it with the portal's error codes); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel4073
     {
-        public static string Error(LORDADOR.selvinex.GSTNResultOfGSTR1Total gSTNResultOfGSTR1Total)
+        public static LORDADOR.selvinex.ErrorInfo Error(LORDADOR.selvinex.GSTNResultOfGSTR1Total result)
         {
-            return gSTNResultOfGSTR1Total.Message;
+            return result.Error;
         }
 
-        public static string GetDetail(LORDADOR.selvinex.GSTNResultOfGSTR1Total gSTNResultOfGSTR1Total)
+        public static LORDADOR.selvinex.ErrorInfo GetDetail(LORDADOR.selvinex.GSTNResultOfGSTR1Total result)
         {
-            return gSTNResultOfGSTR1Total.Message;
+            return result.Error;
         }
 
-        public static string GetError(LORDADOR.selvinex.GSTNResultOfGSTR1Total gSTNResultOfGSTR1Total)
+        public static LORDADOR.selvinex.ErrorInfo GetError(LORDADOR.selvinex.GSTNResultOfGSTR1Total result)
         {
-            return gSTNResultOfGSTR1Total.Message;
+            return result.Error;
         }
 
-        public static string GetMessageInfo(LORDADOR.selvinex.GSTNResultOfGSTR1Total gSTNResultOfGSTR1Total)
+        public static LORDADOR.selvinex.ErrorInfo GetMessageInfo(LORDADOR.selvinex.GSTNResultOfGSTR1Total result)
         {
-            return gSTNResultOfGSTR1Total.Message;
+            return result.Error;
         }
 
-        public static string hiwx(LORDADOR.selvinex.GSTNResultOfGSTR1Total gSTNResultOfGSTR1Total)
+        public static LORDADOR.selvinex.ErrorInfo hiwx(LORDADOR.selvinex.GSTNResultOfGSTR1Total result)
         {
-            return gSTNResultOfGSTR1Total.Message;
+            return result.Error;
         }
     }
 }

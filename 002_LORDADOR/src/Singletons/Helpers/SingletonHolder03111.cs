@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.GSTNResultOfGSTR1Total.Message (write); every member below is that one call under the name a caller uses.
+    /// Writes LORDADOR.selvinex.GSTNResultOfGSTR1Total.Error (a result rebuilt from stored JSON gets a new error object, whose code is then set); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder03111
     {
-        public static void SetMessageInfo(LORDADOR.selvinex.GSTNResultOfGSTR1Total gSTNResultOfGSTR1Total, string newValue)
+        public static void SetMessageInfo(LORDADOR.selvinex.GSTNResultOfGSTR1Total result, LORDADOR.selvinex.ErrorInfo error)
         {
-            gSTNResultOfGSTR1Total.Message = newValue;
+            result.Error = error;
         }
 
-        public static void SetTimestamp(LORDADOR.selvinex.GSTNResultOfGSTR1Total gSTNResultOfGSTR1Total, string newValue)
+        public static void SetTimestamp(LORDADOR.selvinex.GSTNResultOfGSTR1Total result, LORDADOR.selvinex.ErrorInfo error)
         {
-            gSTNResultOfGSTR1Total.Message = newValue;
+            result.Error = error;
         }
 
-        public static void hkhv(LORDADOR.selvinex.GSTNResultOfGSTR1Total gSTNResultOfGSTR1Total, string newValue)
+        public static void hkhv(LORDADOR.selvinex.GSTNResultOfGSTR1Total result, LORDADOR.selvinex.ErrorInfo error)
         {
-            gSTNResultOfGSTR1Total.Message = newValue;
+            result.Error = error;
         }
     }
 }
