@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder14215
     {
-        public static GST_4DbCrPurchaseDetails_Dump Current(ref System.Collections.Generic.List<GSTEntity.GST_4DbCrPurchaseDetails_Dump>.Enumerator enumerator)
+        public static GSTEntity.GST_4DbCrPurchaseDetails_Dump Current(ref System.Collections.Generic.List<GSTEntity.GST_4DbCrPurchaseDetails_Dump>.Enumerator enumerator)
         {
             return enumerator.Current;
         }
