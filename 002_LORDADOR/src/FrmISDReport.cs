@@ -5,7 +5,6 @@ using GSTDALC;
 using GSTEntity;
 using System.Windows.Forms;
 using WebGSTUtil;
-using GSTAPIUtility.Generic_SAP;
 using GSTUtility;
 using System.IO.Compression;
 using Ionic.Zip;

@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Singletons;
-using gba = GSTAPIUtility.GSTAPICommonUtility;
 using GSTBLL;
 
 namespace LORDADOR

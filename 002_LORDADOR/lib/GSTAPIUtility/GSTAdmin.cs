@@ -1,3 +1,4 @@
+using webtelgstnapi = LORDADOR.selvinex;
 using Newtonsoft.Json.Linq;
 
 namespace GSTAPIUtility

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder2178
     {
-        public static bool MoveNext(ref System.Collections.Generic.List<GST_ItemwiseSaleRegister_GSTN>.Enumerator enumerator)
+        public static bool MoveNext(ref System.Collections.Generic.List<GSTEntity.GST_ItemwiseSaleRegister_GSTN>.Enumerator enumerator)
         {
             return enumerator.MoveNext();
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder2647
     {
-        public static bool MoveNext(ref System.Collections.Generic.List<GSTNResultOfGSTR9_GET_8A_DETAILS>.Enumerator enumerator)
+        public static bool MoveNext(ref System.Collections.Generic.List<LORDADOR.selvinex.GSTNResultOfGSTR9_GET_8A_DETAILS>.Enumerator enumerator)
         {
             return enumerator.MoveNext();
         }

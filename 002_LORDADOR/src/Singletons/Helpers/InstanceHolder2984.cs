@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder2984
     {
-        public static GSTNResult<LORDADOR.selvinex.GSTR1Total> ivnd(ref System.Collections.Generic.List<GSTNResult<LORDADOR.selvinex.GSTR1Total>>.Enumerator enumerator)
+        public static GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total> ivnd(ref System.Collections.Generic.List<GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total>>.Enumerator enumerator)
         {
             return enumerator.Current;
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class SelfHolder172
     {
-        public static GSTNResultOfGSTR9_GET_8A_DETAILS Current(ref System.Collections.Generic.List<GSTNResultOfGSTR9_GET_8A_DETAILS>.Enumerator enumerator)
+        public static LORDADOR.selvinex.GSTNResultOfGSTR9_GET_8A_DETAILS Current(ref System.Collections.Generic.List<LORDADOR.selvinex.GSTNResultOfGSTR9_GET_8A_DETAILS>.Enumerator enumerator)
         {
             return enumerator.Current;
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Sentinel1973
     {
-        public static bool hifv(ref System.Collections.Generic.List<GSTNResult<LORDADOR.selvinex.GSTR1Total>>.Enumerator enumerator)
+        public static bool hifv(ref System.Collections.Generic.List<GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total>>.Enumerator enumerator)
         {
             return enumerator.MoveNext();
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Sentinel2203
     {
-        public static GSTNResultOfDocumentData GetDownloadDocument(LORDADOR.selvinex.GSTReturnFileSoapClient gSTReturnFileSoapClient, LORDADOR.selvinex.Users user, int month, int Fyear, string TransID, string ret_form, string documentid)
+        public static LORDADOR.selvinex.GSTNResultOfDocumentData GetDownloadDocument(LORDADOR.selvinex.GSTReturnFileSoapClient gSTReturnFileSoapClient, LORDADOR.selvinex.Users user, int month, int Fyear, string TransID, string ret_form, string documentid)
         {
             return gSTReturnFileSoapClient.Document_Download(user, month, Fyear, TransID, ret_form, documentid);
         }

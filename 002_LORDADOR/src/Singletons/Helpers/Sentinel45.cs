@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Sentinel45
     {
-        public static GSTNResult<System.Collections.Generic.List<GSTR2ACdn>> iwuv(ref System.Collections.Generic.List<GSTNResult<System.Collections.Generic.List<GSTR2ACdn>>>.Enumerator enumerator)
+        public static GSTN.API.GSTNResult<System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2ACdn>> iwuv(ref System.Collections.Generic.List<GSTN.API.GSTNResult<System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2ACdn>>>.Enumerator enumerator)
         {
             return enumerator.Current;
         }

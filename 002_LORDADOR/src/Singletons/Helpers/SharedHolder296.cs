@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class SharedHolder296
     {
-        public static bool MoveNext(ref System.Collections.Generic.List<GSTNResultOfGSTR4_SUMMARY>.Enumerator enumerator)
+        public static bool MoveNext(ref System.Collections.Generic.List<LORDADOR.selvinex.GSTNResultOfGSTR4_SUMMARY>.Enumerator enumerator)
         {
             return enumerator.MoveNext();
         }

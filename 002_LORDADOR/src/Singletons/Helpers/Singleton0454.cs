@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Singleton0454
     {
-        public static GSTNResult<System.Collections.Generic.List<GSTR2AB2b>> irmq(ref System.Collections.Generic.List<GSTNResult<System.Collections.Generic.List<GSTR2AB2b>>>.Enumerator enumerator)
+        public static GSTN.API.GSTNResult<System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2AB2b>> irmq(ref System.Collections.Generic.List<GSTN.API.GSTNResult<System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2AB2b>>>.Enumerator enumerator)
         {
             return enumerator.Current;
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Singleton1174
     {
-        public static bool isag(ref System.Collections.Generic.List<GSTNResult<System.Collections.Generic.List<GSTR2ACdn>>>.Enumerator enumerator)
+        public static bool isag(ref System.Collections.Generic.List<GSTN.API.GSTNResult<System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2ACdn>>>.Enumerator enumerator)
         {
             return enumerator.MoveNext();
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Singleton2564
     {
-        public static bool MoveNext(ref System.Collections.Generic.List<Singletons.EWayBillRecord>.Enumerator enumerator)
+        internal static bool MoveNext(ref System.Collections.Generic.List<Singletons.EWayBillRecord>.Enumerator enumerator)
         {
             return enumerator.MoveNext();
         }

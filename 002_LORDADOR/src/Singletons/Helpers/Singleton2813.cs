@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Singleton2813
     {
-        public static bool iqia(ref System.Collections.Generic.List<GSTNResult<System.Collections.Generic.List<GSTR2AB2b>>>.Enumerator enumerator)
+        public static bool iqia(ref System.Collections.Generic.List<GSTN.API.GSTNResult<System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2AB2b>>>.Enumerator enumerator)
         {
             return enumerator.MoveNext();
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder0757
     {
-        public static GSTNResultOfOTPResponseModel CheckPANVerificationUploadEVC(LORDADOR.selvinex.GSTReturnFileSoapClient gSTReturnFileSoapClient, LORDADOR.selvinex.Users user, string PAN, string Form_Type, string TransID)
+        public static LORDADOR.selvinex.GSTNResultOfOTPResponseModel CheckPANVerificationUploadEVC(LORDADOR.selvinex.GSTReturnFileSoapClient gSTReturnFileSoapClient, LORDADOR.selvinex.Users user, string PAN, string Form_Type, string TransID)
         {
             return gSTReturnFileSoapClient.EvcOtpRequest(user, PAN, Form_Type, TransID);
         }

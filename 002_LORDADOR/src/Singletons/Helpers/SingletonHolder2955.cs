@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder2955
     {
-        public static GSTNResultOfGSTR4_SUMMARY GetCurrent(ref System.Collections.Generic.List<GSTNResultOfGSTR4_SUMMARY>.Enumerator enumerator)
+        public static LORDADOR.selvinex.GSTNResultOfGSTR4_SUMMARY GetCurrent(ref System.Collections.Generic.List<LORDADOR.selvinex.GSTNResultOfGSTR4_SUMMARY>.Enumerator enumerator)
         {
             return enumerator.Current;
         }

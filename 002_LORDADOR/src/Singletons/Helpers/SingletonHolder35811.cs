@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder35811
     {
-        public static GST_ItemwiseSaleRegister_GSTN GetCurrent(ref System.Collections.Generic.List<GST_ItemwiseSaleRegister_GSTN>.Enumerator enumerator)
+        public static GSTEntity.GST_ItemwiseSaleRegister_GSTN GetCurrent(ref System.Collections.Generic.List<GSTEntity.GST_ItemwiseSaleRegister_GSTN>.Enumerator enumerator)
         {
             return enumerator.Current;
         }

@@ -5,12 +5,12 @@ namespace Singletons
     /// </summary>
     public static class Token2974
     {
-        public static System.Threading.Tasks.Task<GSTNAuthClient> CheckUserSession(LORDADOR.selvinex.GSTReturnFileSoapClient gSTReturnFileSoapClient, LORDADOR.selvinex.Users user, string TxnID)
+        public static System.Threading.Tasks.Task<LORDADOR.selvinex.GSTNAuthClient> CheckUserSession(LORDADOR.selvinex.GSTReturnFileSoapClient gSTReturnFileSoapClient, LORDADOR.selvinex.Users user, string TxnID)
         {
             return gSTReturnFileSoapClient.LoginGSTN_2Async(user, TxnID);
         }
 
-        public static System.Threading.Tasks.Task<GSTNAuthClient> GetGSTLoginAsync(LORDADOR.selvinex.GSTReturnFileSoapClient gSTReturnFileSoapClient, LORDADOR.selvinex.Users user, string TxnID)
+        public static System.Threading.Tasks.Task<LORDADOR.selvinex.GSTNAuthClient> GetGSTLoginAsync(LORDADOR.selvinex.GSTReturnFileSoapClient gSTReturnFileSoapClient, LORDADOR.selvinex.Users user, string TxnID)
         {
             return gSTReturnFileSoapClient.LoginGSTN_2Async(user, TxnID);
         }

@@ -1,0 +1,10 @@
+namespace GSTN.API.GSTR3B
+{
+    /// <summary>
+    /// A GSTR-3B as the portal's JSON has it.
+    /// </summary>
+    [System.Serializable]
+    public class GSTR3B_GETTOTAL
+    {
+    }
+}
