@@ -9,7 +9,7 @@ namespace LORDADOR
         [Serializable]
         internal sealed class SummaryDetailSelector
         {
-            public static global::System.Func<global::GSTAPIUtility.SummaryDetail, long> ValueSelector;
+            public static global::System.Func<global::LORDADOR.SummaryDetail, long> ValueSelector;
 
             /// <summary>
             /// Shared single instance; SelectValue reads no instance state, so this one object can
@@ -17,7 +17,7 @@ namespace LORDADOR
             /// </summary>
             public static readonly frm_offsetliablity3b.SummaryDetailSelector Instance = new frm_offsetliablity3b.SummaryDetailSelector();
 
-            internal long SelectValue(global::GSTAPIUtility.SummaryDetail a)
+            internal long SelectValue(global::LORDADOR.SummaryDetail a)
             {
                 return global::Singletons.InstanceHolder3118.jkur(a);
             }

@@ -28,6 +28,13 @@ POST <path>.asmx), answering from the same store:
   (e.g. GSTR1_GetB2B: the saved section), GSTR3B_GetGSTR3BDetails (the saved return), each for
   user.GSTIN and the period; without an open session of that GSTIN the result is an error
   (HttpStatusCode 401, AUTH4037). Other operations get a SOAP fault.
+And for the maker's e-way bill web service (webtelewayapi.GSTReturnFile_V1_3SoapClient, POST
+.../EWayBill.asmx): EWAY_BILL_Login (user: EWGstin, EWUserName, EWPassword) opens the session of
+that GSTIN (status 0 without them); Eway_bill_Generation (json: the bill, fromGstin the user's)
+keeps the bill and gives its number, date and validity (one day a 200 km begun; refused for a
+document that has a bill already); EWAY_BILL_GET_DETAILS (EWBILLNO) gives the kept bill;
+Eway_BILL_CANCELLATION and EWAY_BILL_VEHICLE_NUMBER_UPDATION (json with ewbNo) change it. Without
+a session of the user's GSTIN each answers errorCodes 238.
 Usage: gst_portal.py [path/to/App.config]
 """
 import hashlib
@@ -40,7 +47,7 @@ import xml.etree.ElementTree as ET
 from http.server import ThreadingHTTPServer, BaseHTTPRequestHandler
 from urllib.parse import urlparse, parse_qs
 
-AMOUNTS = ("txval", "iamt", "camt", "samt", "csamt")
+AMOUNTS = ("val", "txval", "iamt", "camt", "samt", "csamt")
 lock = threading.Lock()
 otps = {}      # (gstin, username) -> otp
 sessions = {}  # token -> (gstin, username, expiry)
@@ -192,7 +199,8 @@ def soap_call(op, args):
             sums = summary(ret)["sec_sum"]
             return result(gstin, period, {"gstin": gstin, "fp": period, "sec_sum": [
                 {"sec_nm": x["sec_nm"], "ttl_igst": x["ttl_iamt"], "ttl_cgst": x["ttl_camt"],
-                 "ttl_sgst": x["ttl_samt"], "ttl_cess": x["ttl_csamt"]} for x in sums]})
+                 "ttl_sgst": x["ttl_samt"], "ttl_cess": x["ttl_csamt"], "totalInvoice": x["ttl_val"],
+                 "taxableAmt": x["ttl_txval"]} for x in sums]})
         if verb == "GetGSTR3BDetails":
             return result(gstin, period, dict(ret["sections"], gstin=gstin, ret_period=period))
         if verb.startswith("Get") and verb[3:].lower() in ret["sections"]:
@@ -204,6 +212,92 @@ def soap_call(op, args):
         if verb.startswith("Get"):
             return result(gstin, period, err=("RET13510", "No data saved for " + verb[3:]), http=404)
     return None
+
+
+# --- the maker's e-way bill web service (SOAP 1.1, as webtelewayapi.GSTReturnFile_V1_3SoapClient
+# sends it, at the address of its client endpoint in App.config, POST .../EWayBill.asmx)
+eway_sessions = {}  # EWGstin -> (token, expiry) of the session opened by EWAY_BILL_Login
+eway_bills = {}     # e-way bill number -> the bill as generated, with its status and vehicles
+EWAY_TIME = "%d/%m/%Y %I:%M:%S %p"
+
+
+def eway_result(data=None, err=None, http=200):
+    """An ApiResultOf... of the e-way bill service, in the order of the client's data contract."""
+    return {"HttpStatusCode": 401 if err and err[0] == "238" else (400 if err else http), "Data": data,
+            "Message": err[1] if err else None, "Status": "0" if err else "1",
+            "errorCodes": err[0] if err else None, "errorDesc": err[1] if err else None,
+            "ResJson": json.dumps(data) if data is not None else None}
+
+
+def valid_upto(start, km):
+    """The e-way bill's validity: one day for each 200 km begun, to the end of the last day."""
+    days = max(1, -(-int(km or 0) // 200))
+    end = time.localtime(start + days * 86400)
+    return time.strftime("%d/%m/%Y 11:59:00 PM", end)
+
+
+def eway_call(op, args):
+    user = {local(c.tag): (c.text or "") for c in args.get("user", [])}
+    gstin = user.get("EWGstin", "")
+    text = {k: (v.text or "") for k, v in args.items()}
+    now = time.time()
+    with lock:
+        if op == "EWAY_BILL_Login":
+            if not (gstin and user.get("EWUserName") and user.get("EWPassword")):
+                return {"status": "0", "errorCodes": "108", "errorDesc": "Invalid login credentials",
+                        "GSTIN": gstin, "IsLogin": 0}
+            token = secrets.token_hex(16)
+            eway_sessions[gstin] = (token, now + 6 * 3600)
+            return {"status": "1", "AuthToken": token, "userid": user["EWUserName"], "GSTIN": gstin,
+                    "IsLogin": 1, "LoginExpireTimeNum": int(now + 6 * 3600),
+                    "LoginExpireTimeDate": time.strftime("%Y-%m-%dT%H:%M:%S", time.localtime(now + 6 * 3600))}
+        if op not in ("Eway_bill_Generation", "EWAY_BILL_GET_DETAILS", "Eway_BILL_CANCELLATION",
+                      "EWAY_BILL_VEHICLE_NUMBER_UPDATION"):
+            return None
+        session = eway_sessions.get(gstin)
+        if session is None or session[1] < now:
+            return eway_result(err=("238", "Invalid auth token"))
+        if op == "EWAY_BILL_GET_DETAILS":
+            bill = eway_bills.get(text.get("EWBILLNO"))
+            if bill is None or gstin not in (bill.get("fromGstin"), bill.get("toGstin")):
+                return eway_result(err=("325", "Could not retrieve data"))
+            return dict(eway_result(), ResJson=json.dumps(bill))
+        try:
+            req = json.loads(text.get("json") or "")
+        except ValueError:
+            return eway_result(err=("100", "Invalid json"))
+        if op == "Eway_bill_Generation":
+            if req.get("fromGstin") != gstin:
+                return eway_result(err=("210", "The consignor GSTIN is not the GSTIN of the user"))
+            if not req.get("docNo") or not req.get("docDate"):
+                return eway_result(err=("203", "Document number and date are required"))
+            key = [req.get("docType", "INV"), req["docNo"], gstin]
+            if any([b.get("docType", "INV"), b["docNo"], b["fromGstin"]] == key for b in eway_bills.values()):
+                return eway_result(err=("604", "An e-way bill is already generated for this document"))
+            number = str(10 ** 11 + int(hashlib.sha1("|".join(key).encode()).hexdigest(), 16) % (9 * 10 ** 11))
+            upto = valid_upto(now, req.get("transDistance")) if req.get("vehicleNo") else None
+            eway_bills[number] = dict(req, ewbNo=number, ewayBillDate=time.strftime(EWAY_TIME, time.localtime(now)),
+                                      validUpto=upto, status="ACT", VehiclListDetails=[])
+            return eway_result({"ewayBillNo": int(number), "ewayBillDate": eway_bills[number]["ewayBillDate"],
+                                "validUpto": upto})
+        bill = eway_bills.get(str(req.get("ewbNo")))
+        if bill is None or bill["fromGstin"] != gstin:
+            return eway_result(err=("325", "Could not retrieve data"))
+        if bill["status"] == "CNL":
+            return eway_result(err=("312", "This e-way bill is cancelled"))
+        if op == "Eway_BILL_CANCELLATION":
+            bill.update(status="CNL", cancelDate=time.strftime(EWAY_TIME, time.localtime(now)),
+                        cancelRsnCode=req.get("cancelRsnCode"), cancelRmrk=req.get("cancelRmrk"))
+            return dict(eway_result(), ResJson=json.dumps({"ewayBillNo": bill["ewbNo"], "cancelDate": bill["cancelDate"]}))
+        if not req.get("vehicleNo"):
+            return eway_result(err=("205", "Vehicle number is required"))
+        stamp = time.strftime(EWAY_TIME, time.localtime(now))
+        bill["VehiclListDetails"].append({"vehicleNo": req["vehicleNo"], "fromPlace": req.get("fromPlace"),
+                                          "enteredDate": stamp, "reasonCode": req.get("reasonCode")})
+        if bill["validUpto"] is None:
+            bill["validUpto"] = valid_upto(now, bill.get("transDistance"))
+        bill["vehicleNo"] = req["vehicleNo"]
+        return eway_result({"Updatedate": stamp, "Validupto": bill["validUpto"]})
 
 
 class Handler(BaseHTTPRequestHandler):
@@ -246,17 +340,17 @@ class Handler(BaseHTTPRequestHandler):
     def do_POST(self):
         path = urlparse(self.path).path
         if path.endswith(".asmx"):
-            return self.soap()
+            return self.soap(path)
         body = self.body()
         if path == "/taxpayerapi/v1.0/authenticate":
             return self.authenticate(body)
         self.returns_call("POST", path, {}, body)
 
-    def soap(self):
+    def soap(self, path):
         length = int(self.headers.get("Content-Length") or 0)
         call = ET.fromstring(self.rfile.read(length)).find("{%s}Body" % SOAP_ENV)[0]
         op = local(call.tag)
-        answer = soap_call(op, {local(c.tag): c for c in call})
+        answer = (eway_call if path.endswith("EWayBill.asmx") else soap_call)(op, {local(c.tag): c for c in call})
         ET.register_namespace("s", SOAP_ENV)
         env = ET.Element("{%s}Envelope" % SOAP_ENV)
         body = ET.SubElement(env, "{%s}Body" % SOAP_ENV)

@@ -43,6 +43,77 @@ namespace LORDADOR.Tests
         }
     }
 
+    public class EWayBillTests
+    {
+        [Fact]
+        public void EWayBillServiceLogsInThenGeneratesUpdatesAndCancelsABill()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            AppDomain program = AppDomain.CreateDomain("program", null, new AppDomainSetup
+            {
+                ApplicationBase = dir,
+                ConfigurationFile = Path.Combine(dir, "LORDADOR.exe.config"),
+            });
+            try
+            {
+                EWayBillJob job = (EWayBillJob)program.CreateInstanceAndUnwrap(typeof(EWayBillJob).Assembly.FullName, typeof(EWayBillJob).FullName);
+                Assert.Equal(new[]
+                {
+                    "generate without login: 0 238",
+                    "login without password: 0 108",
+                    "login: 1 07CCCCC2222C1Z2",
+                    "generate: 1 12 days 3",
+                    "same document again: 0 604",
+                    "vehicle: 1 same validity",
+                    "details: ACT DL01AB1234",
+                    "cancel: 1",
+                    "vehicle after cancel: 0 312",
+                }, job.Run("07CCCCC2222C1Z2"));
+            }
+            finally
+            {
+                AppDomain.Unload(program);
+            }
+        }
+    }
+
+    public class EWayBillJob : MarshalByRefObject
+    {
+        public string[] Run(string gstin)
+        {
+            // as the program makes its client: GlobalFunctions.getewayConnectClient(GlobalVariable.EWayServiceType)
+            var client = new LORDADOR.webtelewayapi.GSTReturnFile_V1_3SoapClient("API");
+            var user = new LORDADOR.webtelewayapi.Users { EWGstin = gstin, EWUserName = "ewbuser" };
+            string bill = "{\"supplyType\":\"O\",\"docType\":\"INV\",\"docNo\":\"EW/1\",\"docDate\":\"02/04/2019\",\"fromGstin\":\"" + gstin
+                + "\",\"toGstin\":\"29BBBBB1111B1Z1\",\"totInvValue\":1180,\"transDistance\":450,\"vehicleNo\":\"DL01AB1234\"}";
+            var seen = new System.Collections.Generic.List<string>();
+
+            var refused = client.Eway_bill_Generation(user, bill, "E1");
+            seen.Add("generate without login: " + refused.Status + " " + refused.errorCodes);
+            seen.Add("login without password: " + client.EWAY_BILL_Login(user, "E2").status + " " + client.EWAY_BILL_Login(user, "E2").errorCodes);
+            user.EWPassword = "secret";
+            var login = client.EWAY_BILL_Login(user, "E3");
+            seen.Add("login: " + login.status + " " + login.GSTIN);
+
+            var made = client.Eway_bill_Generation(user, bill, "E4");
+            DateTime on = DateTime.ParseExact(made.Data.ewayBillDate.Substring(0, 10), "dd/MM/yyyy", null);
+            DateTime upto = DateTime.ParseExact(made.Data.validUpto.Substring(0, 10), "dd/MM/yyyy", null);
+            seen.Add("generate: " + made.Status + " " + made.Data.ewayBillNo.ToString().Length + " days " + (upto - on).TotalDays);
+            var again = client.Eway_bill_Generation(user, bill, "E5");
+            seen.Add("same document again: " + again.Status + " " + again.errorCodes);
+
+            string number = made.Data.ewayBillNo.ToString();
+            var moved = client.EWAY_BILL_VEHICLE_NUMBER_UPDATION(user, "{\"ewbNo\":" + number + ",\"vehicleNo\":\"DL01AB1234\",\"fromPlace\":\"Delhi\",\"reasonCode\":\"1\"}", "E6");
+            seen.Add("vehicle: " + moved.Status + (moved.Data.Validupto == made.Data.validUpto ? " same validity" : " " + moved.Data.Validupto));
+            var details = Newtonsoft.Json.Linq.JObject.Parse(client.EWAY_BILL_GET_DETAILS(user, number, "E7").ResJson);
+            seen.Add("details: " + details["status"] + " " + details["vehicleNo"]);
+            seen.Add("cancel: " + client.Eway_BILL_CANCELLATION(user, "{\"ewbNo\":" + number + ",\"cancelRsnCode\":2}", "E8").Status);
+            var late = client.EWAY_BILL_VEHICLE_NUMBER_UPDATION(user, "{\"ewbNo\":" + number + ",\"vehicleNo\":\"DL01AB9999\"}", "E9");
+            seen.Add("vehicle after cancel: " + late.Status + " " + late.errorCodes);
+            return seen.ToArray();
+        }
+    }
+
     public class FilingJob : MarshalByRefObject
     {
         public string[] Run(string gstin, string period)

@@ -23,8 +23,10 @@ namespace LORDADOR.selvinex
         [XmlIgnore] public string Returnperiod { get { return retperiod; } set { retperiod = value; } }
         [XmlIgnore] public string RetPeriod { get { return retperiod; } set { retperiod = value; } }
         [XmlIgnore] public string Ret_period { get { return retperiod; } set { retperiod = value; } }
+        [XmlIgnore] public string taxp { get { return retperiod; } set { retperiod = value; } }
 
         [XmlIgnore] public string fillingdate { get; set; }
+        [XmlIgnore] public string ResponseJson { get; set; }
         [XmlIgnore] public string fp { get; set; }
         [XmlIgnore] public string status_cd { get; set; }
         [XmlIgnore] public string Token { get; set; }
