@@ -15,7 +15,6 @@ using unvell.ReoGrid.Rendering;
 using WebControl;
 using WebtelException;
 using WebtelDownload;
-using WebtelDownload.Ext;
 using System.Net.Http;
 using GSTAPIUtility;
 using MimeKit;
