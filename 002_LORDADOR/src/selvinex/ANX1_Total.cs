@@ -4,7 +4,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    public class ANX1_Total : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class ANX1_Total : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string gstinField;
         

@@ -7,7 +7,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="GSTR1GSTR1B2BInv", Namespace="http://tempuri.org/")]
-    public class B2BInvoice : System.ComponentModel.INotifyPropertyChanged {
+    public partial class B2BInvoice : System.ComponentModel.INotifyPropertyChanged {
         
         private string cflagField;
         

@@ -7,7 +7,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTNResultOfSearchTaxpayer : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTNResultOfSearchTaxpayer : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string retperiodField;
         

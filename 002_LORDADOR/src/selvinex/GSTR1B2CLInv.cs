@@ -186,7 +186,7 @@ namespace LORDADOR.selvinex {
     [global::System.SerializableAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR1B2CLInv : object, global::System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR1B2CLInv : object, global::System.ComponentModel.INotifyPropertyChanged {
         
         private string flagField;
         

@@ -102,7 +102,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR1Total : System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR1Total : System.ComponentModel.INotifyPropertyChanged {
         
         private string gstinField;
         

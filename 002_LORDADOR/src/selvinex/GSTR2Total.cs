@@ -539,7 +539,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR2Total : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR2Total : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string gstinField;
         

@@ -12,7 +12,7 @@ namespace LORDADOR.selvinex
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName = "GSTR6_B2b", Namespace = "http://tempuri.org/")]
-    public class GstR6B2bBatch : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GstR6B2bBatch : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string error_msgField;
         

@@ -1,0 +1,13 @@
+// The values of GSTNResultOfITCLedger under the other names that the screens read: the portal's names of its
+// members (the contract's XML element names) or the same name in another case. Not sent.
+namespace LORDADOR.selvinex
+{
+    using System.Xml.Serialization;
+    using Newtonsoft.Json;
+
+    public partial class GSTNResultOfITCLedger
+    {
+        [XmlIgnore, JsonIgnore] public ITCLedger data { get { return Data; } set { Data = value; } }
+        [XmlIgnore, JsonIgnore] public ErrorInfo error { get { return Error; } set { Error = value; } }
+    }
+}
