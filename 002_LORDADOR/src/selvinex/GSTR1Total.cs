@@ -7,7 +7,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR1GSTR1ItmDet : System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR1GSTR1ItmDet : System.ComponentModel.INotifyPropertyChanged {
         
         private double rtField;
         
