@@ -1057,13 +1057,6 @@ namespace LORDADOR
             }
         }
 
-        private void OpenUserManagement(object a, EventArgs b)
-        {
-            Frm_UserManagement frm_UserManagement = InstanceHolder1896.Create();
-            Singleton3574.Usermgmntload(frm_UserManagement);
-            DialogResult dr = SelfHolder140.AddChildForm(frm_UserManagement);
-        }
-
         private void ShowLicenseInfo(object a, EventArgs b)
         {
             DialogResult dr = SelfHolder140.AddChildForm(SingletonHolder0714.Create());

@@ -70,6 +70,12 @@ namespace LORDADOR
         /// </summary>
         partial void WireEvents();
 
+        /// <summary>
+        /// Joins a menu item to the handler that opens its form (MDIMain.UserManagement.cs); left
+        /// out while that form waits.
+        /// </summary>
+        partial void JoinUserManagement();
+
         private void InitializeComponent()
         {
             this.components = new Container();
@@ -1399,6 +1405,7 @@ namespace LORDADOR
             this.Name = "MDIMain";
             this.WindowState = FormWindowState.Maximized;
             this.WireEvents();
+            this.JoinUserManagement();
             this.mainMenuStrip.ResumeLayout(false);
             this.mainMenuStrip.PerformLayout();
             this.ResumeLayout(false);
