@@ -8387,3 +8387,12 @@ CREATE TABLE IF NOT EXISTS userloginlog (
     logintime timestamp,
     logouttime timestamp
 );
+-- The maker's help videos that the video help list (FrmVideoHelpList) shows: topic, summary,
+-- the video file and its address.
+CREATE TABLE IF NOT EXISTS video (
+    trnid bigserial PRIMARY KEY,
+    trntopic text,
+    trnsummary text,
+    trnvideofilename text,
+    colvideourl text
+);

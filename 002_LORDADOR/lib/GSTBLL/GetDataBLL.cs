@@ -12,7 +12,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GetDataBLL", null);
+                DataSet data = EntityStore.Select("Video", null);
                 BLLResult.Succeed(ref error);
                 return data;
             }

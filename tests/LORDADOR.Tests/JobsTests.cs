@@ -1,0 +1,49 @@
+using System.Windows.Forms;
+using GSTDALC;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    // Opens the forms that the main window's menu opens, the way its handlers open them, under Xvfb.
+    public class JobsTests
+    {
+        private static void AddVideo(string topic, string summary, string file, string url)
+        {
+            DALC.Execute("INSERT INTO video (trntopic, trnsummary, trnvideofilename, colvideourl) VALUES (@p0, @p1, @p2, @p3)",
+                DALC.Params(topic, summary, file, url));
+        }
+
+        [Fact]
+        public void VideoHelpListShowsTheHelpVideosAndPicksTheScreensOwn()
+        {
+            DALC.Execute("DELETE FROM video");
+            AddVideo("Sale register", "Importing sales from Excel", "sales.mp4", "http://127.0.0.1/v/sales");
+            AddVideo("GSTR-3B", "Filing the monthly return", "", "http://127.0.0.1/v/3b");
+
+            // as MDIMain's video help handler opens it (OnShowVideoHelpClick)
+            FrmVideoHelpList form = Singletons.InstanceHolder27611.GetVideoHelpForm();
+            Singletons.SingletonHolder2388.InitialiseVideoHelp(form);
+            form.Show();
+            Application.DoEvents();
+            Control list = form.Controls["grpVideoList"];
+            var grid = Assert.IsType<WebtelDataGrid.WebtelDataGridView>(list.Controls["wdgVideoHelpList"]);
+            Assert.True(grid.Visible && list.ClientRectangle.Contains(grid.Bounds));
+            Assert.Equal(2, grid.Rows.Count);
+            Assert.Equal("GSTR-3B", grid.Rows[1].Cells["colTopic"].Value);
+            Assert.Equal("Filing the monthly return", grid.Rows[1].Cells["TrnSummary"].Value);
+            Assert.Equal("Show", grid.Rows[0].Cells[3].Value);
+            Assert.Equal("sales.mp4", grid.Rows[0].Cells[3].Tag);
+            Assert.Equal("http://127.0.0.1/v/3b", grid.Rows[1].Cells[4].Tag);
+            form.Close();
+
+            // a screen's help opens on its own video: the topic in full, the summary in part (the
+            // row is made current before the form shows; Mono's grid goes back to the first row
+            // when its window is made, Windows' keeps it)
+            form = new FrmVideoHelpList();
+            form.SendOption("GSTR-3B", "monthly");
+            grid = (WebtelDataGrid.WebtelDataGridView)form.Controls["grpVideoList"].Controls["wdgVideoHelpList"];
+            Assert.Equal(1, grid.CurrentCell.RowIndex);
+            form.Close();
+        }
+    }
+}
