@@ -1,5 +1,11 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using GSTDALC;
+using unvell.ReoGrid;
+using unvell.ReoGrid.IO;
 using Xunit;
 
 namespace LORDADOR.Tests
@@ -43,6 +49,49 @@ namespace LORDADOR.Tests
             form.SendOption("GSTR-3B", "monthly");
             grid = (WebtelDataGrid.WebtelDataGridView)form.Controls["grpVideoList"].Controls["wdgVideoHelpList"];
             Assert.Equal(1, grid.CurrentCell.RowIndex);
+            form.Close();
+        }
+
+        private static void Invoke(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null)
+                .Invoke(control, new object[] { e });
+        }
+
+        // types into a cell of the sheet as a user does: the first key opens the cell's box, Enter stores it
+        private static void TypeInto(ReoGridControl grid, CellPosition cell, string text)
+        {
+            grid.CurrentWorksheet.FocusPos = cell;
+            Invoke(grid, "OnKeyPress", new KeyPressEventArgs(text[0]));
+            TextBox box = grid.Controls.OfType<TextBox>().Single();
+            box.SelectionStart = box.Text.Length;
+            box.SelectedText = text.Substring(1);
+            Invoke(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+        }
+
+        [Fact]
+        public void Gstr9MonthlySheetKeepsTheTypedFiguresInTheWorkbookItSaves()
+        {
+            // as the annual return opens it: assessee, premise and year first, then the form
+            Frm_Gstr9Monthly form = new Frm_Gstr9Monthly();
+            form.Sendoption(1, 1, 2023);
+            form.Show();
+            Application.DoEvents();
+            ReoGridControl grid = form.Controls.OfType<ReoGridControl>().Single();
+            Worksheet sheet = grid.CurrentWorksheet;
+            TypeInto(grid, new CellPosition(1, 0), "Outward supplies");
+            TypeInto(grid, new CellPosition(1, 1), "1234.50");
+            Assert.Equal("Outward supplies", sheet["A2"]);
+            Assert.Equal(1234.5, sheet["B2"]);
+
+            // the workbook the form's Save writes (ReoGridControl.Save) reads back the same
+            string path = Path.Combine(Path.GetTempPath(), "gstr9-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            grid.Save(path, (FileFormat)Singletons.ConstantLookup.ConstantLookup2(920032));
+            ReoGridControl back = new ReoGridControl();
+            back.Load(path);
+            Assert.Equal("Outward supplies", back.Worksheets[0]["A2"]);
+            Assert.Equal(1234.5, back.Worksheets[0]["B2"]);
+            File.Delete(path);
             form.Close();
         }
     }
