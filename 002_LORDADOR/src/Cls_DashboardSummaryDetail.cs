@@ -5,7 +5,7 @@ namespace LORDADOR
     /// so unset numbers read 0 and unset strings read null. Which members carry data depends on the
     /// builder that made the instance, so a zero may mean "not read" as well as a real zero.
     /// </summary>
-    public class Cls_DashboardSummaryDetail : GSTUtility.BaseObjectClone
+    public partial class Cls_DashboardSummaryDetail : GSTUtility.BaseObjectClone
     {
         public Cls_DashboardSummaryDetail() { 
            

@@ -71,5 +71,48 @@ namespace Singletons
             }
             GlobalVariable.GST_MappedState = mapped;
         }
+        public static string GetMachineName()
+        {
+            return Environment.MachineName;
+        }
+
+        /// <summary>The text without the blanks around it.</summary>
+        public static string Clean(string text)
+        {
+            return Normalize(text);
+        }
+
+        /// <summary>The whole number that the value starts with, as ToNumber reads text.</summary>
+        public static int ToInt32(object value)
+        {
+            return ToNumber(Convert.ToString(value, CultureInfo.InvariantCulture));
+        }
+
+        public static int ParseInt(string text)
+        {
+            return ToNumber(text);
+        }
+
+        // the message boxes that the forms show under these names (the same texts go to ShowInfo
+        // and LogMessage, and to MessageBox.Show elsewhere)
+        public static void ShowInfo(string text, string caption)
+        {
+            ShowInformation(text, caption);
+        }
+
+        public static void LogMessage(string text, string caption)
+        {
+            ShowInformation(text, caption);
+        }
+
+        public static void ShowStatus(string text, string caption)
+        {
+            ShowInformation(text, caption);
+        }
+
+        public static void ShowAlert(string text, string caption)
+        {
+            MessageBox.Show(text, caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
     }
 }

@@ -1,0 +1,14 @@
+namespace LORDADOR
+{
+    /// <summary>
+    /// More members that the callers read and write on PartyWiseSaleSummaryDetail, typed as their uses show; a name that
+    /// differs from a declared member only in case or "_" reads and writes that member.
+    /// </summary>
+    public partial class PartyWiseSaleSummaryDetail
+    {
+        public string Description { get => Description; set => Description = value; }
+        public string GSTINOfSupplier { get; set; }
+        public decimal OtherCharges { get => OtherCharges; set => OtherCharges = value; }
+        public string Remarks { get; set; }
+    }
+}
