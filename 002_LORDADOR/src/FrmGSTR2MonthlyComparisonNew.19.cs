@@ -77,10 +77,10 @@ namespace LORDADOR
 
         private void OpenBSummary(object sender, EventArgs e)
         {
-            // Becomes a child of whichever form MainForm.ActiveForm returns, and is set up before
+            // Becomes a child of whichever form MDIMain.ActiveForm returns, and is set up before
             // Show so it first appears already configured.
             frm_gstr2Bsummary objfrm_gstr2Bsummary = new frm_gstr2Bsummary();
-            objfrm_gstr2Bsummary.MdiParent = MainForm.ActiveForm;
+            objfrm_gstr2Bsummary.MdiParent = MDIMain.ActiveForm;
             Sentinel156.ixnn(objfrm_gstr2Bsummary, SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), SharedInstanceHolder294.iigm(), Marker3943.glvw());
             objfrm_gstr2Bsummary.Show();
         }

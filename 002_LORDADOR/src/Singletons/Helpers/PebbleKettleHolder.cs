@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads a sheet cell by its address (the indexer of unvell.ReoGrid.Worksheet.CellCollection); the callers pass a sheet's Cells and a column name followed by a row number; every member below is that one call under the name a caller uses.
+    /// Calls unvell.ReoGrid.Worksheet.CellCollection[string] (read): every caller passes a sheet's Cells (SharedHolder2672) and an address built from a column letter and a row number, and reads or sets the cell it gives (its Data, Tag, Style); every member below is that one call under the name a caller uses. (It was System.IO.Path.Combine before, which no caller's arguments fit.)
     /// </summary>
     public static class PebbleKettleHolder
     {
