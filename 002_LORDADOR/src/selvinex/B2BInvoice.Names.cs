@@ -21,5 +21,12 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public string flag { get { return Flag; } set { Flag = value; } }
         [XmlIgnore, JsonIgnore] public string etin { get { return ETIN; } set { ETIN = value; } }
         [XmlIgnore, JsonIgnore] public string Inv_Typ { get { return inv_typ; } set { inv_typ = value; } }
+        [XmlIgnore, JsonIgnore] public GSTR1B2Bitem[] Itms { get { return itms; } set { itms = value; } }
+        [XmlIgnore, JsonIgnore] public string Inum { get { return inum; } set { inum = value; } }
+        [XmlIgnore, JsonIgnore] public string Pos { get { return pos; } set { pos = value; } }
+        [XmlIgnore, JsonIgnore] public double Val { get { return val; } set { val = value; } }
+        [XmlIgnore, JsonIgnore] public string Rchrg { get { return rchrg; } set { rchrg = value; } }
+        [XmlIgnore, JsonIgnore] public string Idt { get { return idt; } set { idt = value; } }
+        [XmlIgnore, JsonIgnore] public string Updby { get { return updby; } set { updby = value; } }
     }
 }

@@ -9,5 +9,7 @@ namespace LORDADOR.selvinex
     {
         [XmlIgnore, JsonIgnore] public SearchTaxpayer data { get { return Data; } set { Data = value; } }
         [XmlIgnore, JsonIgnore] public SearchTaxpayer DATA { get { return Data; } set { Data = value; } }
+        [XmlIgnore, JsonIgnore] public SearchTaxpayer Result { get { return Data; } set { Data = value; } }
+        [XmlIgnore, JsonIgnore] public SearchTaxpayer result { get { return Data; } set { Data = value; } }
     }
 }

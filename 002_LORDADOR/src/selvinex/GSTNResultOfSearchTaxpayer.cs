@@ -180,7 +180,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class SearchTaxpayer : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class SearchTaxpayer : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string status_codeField;
         

@@ -10,5 +10,6 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public ErrorInfo error { get { return Error; } set { Error = value; } }
         [XmlIgnore, JsonIgnore] public StatusInfo data { get { return Data; } set { Data = value; } }
         [XmlIgnore, JsonIgnore] public string message { get { return Message; } set { Message = value; } }
+        [XmlIgnore, JsonIgnore] public StatusInfo Result { get { return Data; } set { Data = value; } }
     }
 }

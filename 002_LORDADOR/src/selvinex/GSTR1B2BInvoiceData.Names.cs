@@ -9,5 +9,8 @@ namespace LORDADOR.selvinex
     {
         [XmlIgnore, JsonIgnore] public B2BInvoice[] inv { get { return Invoices; } set { Invoices = value; } }
         [XmlIgnore, JsonIgnore] public string ctin { get { return SupplierGstin; } set { SupplierGstin = value; } }
+        [XmlIgnore, JsonIgnore] public B2BInvoice[] INV { get { return inv; } set { inv = value; } }
+        [XmlIgnore, JsonIgnore] public B2BInvoice[] Inv { get { return inv; } set { inv = value; } }
+        [XmlIgnore, JsonIgnore] public string Ctin { get { return ctin; } set { ctin = value; } }
     }
 }

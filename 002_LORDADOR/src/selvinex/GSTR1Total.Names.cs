@@ -24,5 +24,6 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public GSTR1B2BAInvoiceData[] B2ba { get { return b2ba; } set { b2ba = value; } }
         [XmlIgnore, JsonIgnore] public GSTR1_Ata[] Ata { get { return ata; } set { ata = value; } }
         [XmlIgnore, JsonIgnore] public GSTR1B2CSInvoiceData[] B2CS { get { return b2cs; } set { b2cs = value; } }
+        [XmlIgnore, JsonIgnore] public GSTR1Hsnsum Hsn { get { return hsn; } set { hsn = value; } }
     }
 }

@@ -10,5 +10,8 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public double Txval { get { return txval; } set { txval = value; } }
         [XmlIgnore, JsonIgnore] public double Rt { get { return rt; } set { rt = value; } }
         [XmlIgnore, JsonIgnore] public double Iamt { get { return iamt; } set { iamt = value; } }
+        [XmlIgnore, JsonIgnore] public double Csamt { get { return csamt; } set { csamt = value; } }
+        [XmlIgnore, JsonIgnore] public double Samt { get { return samt; } set { samt = value; } }
+        [XmlIgnore, JsonIgnore] public double Camt { get { return camt; } set { camt = value; } }
     }
 }
