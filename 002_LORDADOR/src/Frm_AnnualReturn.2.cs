@@ -98,7 +98,7 @@ namespace LORDADOR
                                         // depends only on this pair's postings.
                                         blnCurrProd = false;
                                         blnPrevProd = false;
-                                        GSTR1_CDNRNt currCdnr = cdnr[0];
+                                        CreditNoteNote currCdnr = cdnr[0];
                                         cdnraggtotalvl = currCdnr.itms.Sum(c => c.itm_det.txval);
                                         cdnraggigstamt = currCdnr.itms.Sum(c => c.itm_det.iamt);
                                         cdnraggcgstamt = currCdnr.itms.Sum(c => c.itm_det.camt);

@@ -17,8 +17,11 @@ namespace LORDADOR.selvinex
         [XmlElement("nt", Order = 1)] public GSTR1_CDNRANt[] nt { get; set; }
     }
 
+    /// <summary>
+    /// A note of a party's CDNR entry; its service type name is GSTR1_CDNRNt, which some screens use.
+    /// </summary>
     [System.Serializable]
-    [XmlType(Namespace = "http://tempuri.org/")]
+    [XmlType(TypeName = "GSTR1_CDNRNt", Namespace = "http://tempuri.org/")]
     public class CreditNoteNote
     {
         [XmlElement(Order = 0)] public string flag { get; set; }
