@@ -3,6 +3,7 @@ using System.Web;
 using System.Windows.Forms;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
+using ColumnHeader = unvell.ReoGrid.ColumnHeader;
 using LORDADOR;
 using static LORDADOR.Utility;
 using LORDADOR.BLL;

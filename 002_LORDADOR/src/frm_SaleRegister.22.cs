@@ -23,6 +23,7 @@ using TBUtility;
 
 using System.Net.Http;
 using System.Windows.Forms.VisualStyles;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {
