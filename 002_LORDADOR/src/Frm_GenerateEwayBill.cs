@@ -223,7 +223,7 @@ namespace LORDADOR
                     // An empty table leaves the list empty and shows no message.
                     if (billDataSet.Tables["Table"].Rows.Count > 0)
                     {
-                        DisplayListView();
+                        LoadPartyGSTNCMB();
                     }
                 }
             }
