@@ -422,7 +422,8 @@ namespace LORDADOR
         public static string RegGSTN = string.Empty;
         public static string Registration_StateCode = string.Empty;
         public static string ReoGridCellReadOnlyColorOnCellSelect = string.Empty;
-        public static unvell.ReoGrid.ControlAppearanceStyle ReoGridControlStyle;
+        // the sheets' look, as the other version of frm_GST2TDSDetailsofTdsCreadit sets it on its sheet
+        public static unvell.ReoGrid.ControlAppearanceStyle ReoGridControlStyle = new unvell.ReoGrid.ControlAppearanceStyle(System.Drawing.SystemColors.Highlight, System.Drawing.SystemColors.Window, false);
         public static unvell.ReoGrid.WorksheetRangeStyle ReoGridDefaultCellStyle;
         public static ushort ReoGridDefaultColumnWidth;
         public static ushort ReoGridDefaultRowHeight;
