@@ -35,7 +35,7 @@ namespace LORDADOR
         public decimal TAXABLEValue { get => TaxableValue; set => TaxableValue = value; }
         public decimal TAXABLE_VALUE { get => TaxableValue; set => TaxableValue = value; }
         public string Uqc { get => UQC; set => UQC = value; }
-        public decimal Value { get => value; set => value = value; }
+        public decimal Value { get => this.value; set => this.value = value; }
         internal decimal invoice_value { get => InvoiceValue; set => InvoiceValue = value; }
         internal string partyname { get => PartyName; set => PartyName = value; }
         internal string portcode { get => PortCode; set => PortCode = value; }
