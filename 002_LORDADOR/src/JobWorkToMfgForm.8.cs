@@ -36,7 +36,7 @@ namespace LORDADOR
             this.leftPanel = new System.Windows.Forms.Panel();
             this.gridControl = new unvell.ReoGrid.ReoGridControl();
             this.detailPanel = new System.Windows.Forms.Panel();
-            this.ErrorListView = new ErrorListControl();
+            this.ErrorListView = new ErrorList();
             this.footerPanel = new System.Windows.Forms.Panel();
             this.helpLink = new System.Windows.Forms.LinkLabel();
             this.statusLink = new System.Windows.Forms.LinkLabel();
