@@ -77,7 +77,7 @@ namespace LORDADOR
         internal int rowCounter;
         internal global::System.Data.DataSet saleDataSet;
         internal global::System.Windows.Forms.LinkLabel secondLinkLabel;
-        internal global::System.Windows.Forms.Control sheetControl;
+        internal ErrorList sheetControl;
         internal global::System.Windows.Forms.Label statusLabel;
         internal global::System.Windows.Forms.LinkLabel thirdLinkLabel;
         internal global::System.Windows.Forms.Label titleLabel;
