@@ -113,7 +113,7 @@ namespace LORDADOR
     			
     			if (this.IsSalted)
     			{
-    				this.UserMasterBLL.DataGST_UserMaster.password = cls_EncriptSalted.Encript_Salted("<DEFAULT_PASSWORD>", "", null);
+    				this.UserMasterBLL.DataGST_UserMaster.password = cls_EncriptSalted.ComputeHash("<DEFAULT_PASSWORD>", "", null);
     			}
     			else
     			{
@@ -384,7 +384,7 @@ namespace LORDADOR
     			// login check expects.
     			if (this.IsSalted)
     			{
-    				this.UserMasterBLL.DataGST_UserMaster.password = cls_EncriptSalted.Encript_Salted(Conversions.ToString(WebtelDataGridView.Rows[i].Cells[1].Value), "", null);
+    				this.UserMasterBLL.DataGST_UserMaster.password = cls_EncriptSalted.ComputeHash(Conversions.ToString(WebtelDataGridView.Rows[i].Cells[1].Value), "", null);
     			}
     			else
     			{

@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using GSTBLL;
+using LORDADOR.Properties;
 using Singletons;
 using WebControl;
 
@@ -139,7 +140,8 @@ namespace LORDADOR
             bool ReturnValue = true;
             DialogResult dlgRes = MessageBox.Show(StringTable.LookupString(1252855));
 
-            Frm_UpdatePassword frmObj = new Frm_UpdatePassword(Convert.ToInt32(limitTextBox.Text), asUserYesRadio.Checked, rentYesRadio.Checked, monthlyYesRadio.Checked, fiscalYearYesRadio.Checked);
+            Frm_UpdatePassword frmObj = new Frm_UpdatePassword();
+            frmObj.SendOption(Convert.ToInt32(limitTextBox.Text), asUserYesRadio.Checked, rentYesRadio.Checked, monthlyYesRadio.Checked, fiscalYearYesRadio.Checked);
 
             if (frmObj.ShowDialog() == DialogResult.Cancel)
             {
@@ -438,8 +440,8 @@ namespace LORDADOR
             this.limitTextBox.Location = new Point(ConstantLookup.ConstantLookup2(1516812), ConstantLookup.ConstantLookup2(1516816));
             this.limitTextBox.HighlightColor = Color.LightYellow;
             this.limitTextBox.AllowZero = ConstantLookup.ConstantLookup2(1516820) != 0;
-            this.limitTextBox.MaxValue = ConstantLookup.DecimalValue(1516824);
-            this.limitTextBox.MinValue = ConstantLookup.DecimalValue(1516832);
+            this.limitTextBox.MaxValue = (double)ConstantLookup.DecimalValue(1516824);
+            this.limitTextBox.MinValue = (double)ConstantLookup.DecimalValue(1516832);
             this.limitTextBox.Name = StringTable.LookupString(1253478);
             this.limitTextBox.ShowThousandSeparator = ConstantLookup.ConstantLookup2(1516840) != 0;
             this.limitTextBox.SelectAllOnEnter = ConstantLookup.ConstantLookup2(1516844) != 0;
@@ -662,8 +664,8 @@ namespace LORDADOR
             this.countTextBox.Location = new Point(ConstantLookup.ConstantLookup2(1517412), ConstantLookup.ConstantLookup2(1517416));
             this.countTextBox.HighlightColor = Color.LightYellow;
             this.countTextBox.AllowZero = ConstantLookup.ConstantLookup2(1517420) != 0;
-            this.countTextBox.MaxValue = ConstantLookup.DecimalValue(1517424);
-            this.countTextBox.MinValue = ConstantLookup.DecimalValue(1517432);
+            this.countTextBox.MaxValue = (double)ConstantLookup.DecimalValue(1517424);
+            this.countTextBox.MinValue = (double)ConstantLookup.DecimalValue(1517432);
             this.countTextBox.Name = StringTable.LookupString(1254119);
             this.countTextBox.ShowThousandSeparator = ConstantLookup.ConstantLookup2(1517440) != 0;
             this.countTextBox.SelectAllOnEnter = ConstantLookup.ConstantLookup2(1517444) != 0;
