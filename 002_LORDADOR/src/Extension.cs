@@ -63,12 +63,12 @@ namespace LORDADOR
 
                         GlobalVariable.FormRefresh(false);
 
-                        DialogResult result = Helper.ShowMessage("Excel file created , you can find the file at\n");
+                        DialogResult result = Global.ShowMessage("Excel file created , you can find the file at\n");
 
                     }
                     catch (Exception ex)
                     {
-                        DialogResult result = MessageBox.Show("Excel file could not be saved! " + (Helper.GetExMsg(ex)), GlobalVariable.ApplicationName, MessageBoxButtons.OK,
+                        DialogResult result = MessageBox.Show("Excel file could not be saved! " + (GlobalVariable.GetExceptionText(ex)), GlobalVariable.ApplicationName, MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);
                     }
                 }
@@ -83,7 +83,7 @@ namespace LORDADOR
             catch (Exception ex)
             {
                 GlobalVariable.FormRefresh(false);
-                DialogResult result = MessageBox.Show("Could not export Excel report! " + (Helper.GetExMsg(ex)), GlobalVariable.ApplicationName, MessageBoxButtons.OK,
+                DialogResult result = MessageBox.Show("Could not export Excel report! " + (GlobalVariable.GetExceptionText(ex)), GlobalVariable.ApplicationName, MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
             }
         }

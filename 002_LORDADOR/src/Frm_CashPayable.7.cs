@@ -53,13 +53,13 @@ namespace LORDADOR
                 sheet.Cells[StringTable.LookupString(166713) + rowindex.ToString()].Data = (rowindex - ConstantLookup.ConstantLookup2(331888)).ToString();
                 sheet.Cells[StringTable.LookupString(166716) + rowindex.ToString()].Data = Convert.ToString(DR[StringTable.LookupString(358513)]);
                 sheet.Cells[StringTable.LookupString(96867) + rowindex.ToString()].Data = Convert.ToString(DR[StringTable.LookupString(237159)]);
-                sheet.Cells[StringTable.LookupString(163497) + rowindex.ToString()].Data = clsCommFun.AddCommas(ref Amt1, numberFormat);
-                sheet.Cells[StringTable.LookupString(166719) + rowindex.ToString()].Data = clsCommFun.AddCommas(ref Amt2, numberFormat);
-                sheet.Cells[StringTable.LookupString(122602) + rowindex.ToString()].Data = clsCommFun.AddCommas(ref Amt3, numberFormat);
-                sheet.Cells[StringTable.LookupString(204855) + rowindex.ToString()].Data = clsCommFun.AddCommas(ref Amt4, numberFormat);
+                sheet.Cells[StringTable.LookupString(163497) + rowindex.ToString()].Data = AmountFormatter.FormatAmount(ref Amt1, numberFormat);
+                sheet.Cells[StringTable.LookupString(166719) + rowindex.ToString()].Data = AmountFormatter.FormatAmount(ref Amt2, numberFormat);
+                sheet.Cells[StringTable.LookupString(122602) + rowindex.ToString()].Data = AmountFormatter.FormatAmount(ref Amt3, numberFormat);
+                sheet.Cells[StringTable.LookupString(204855) + rowindex.ToString()].Data = AmountFormatter.FormatAmount(ref Amt4, numberFormat);
 
                 decimal Total = Amt1 + Amt2 + Amt3 + Amt4;
-                sheet.Cells[StringTable.LookupString(293787) + rowindex.ToString()].Data = clsCommFun.AddCommas(ref Total, numberFormat);
+                sheet.Cells[StringTable.LookupString(293787) + rowindex.ToString()].Data = AmountFormatter.FormatAmount(ref Total, numberFormat);
 
                 // Amt1 to Amt4 and Total are reused, so the liability values must be written to
                 // the row and sheet before this point.
@@ -73,16 +73,16 @@ namespace LORDADOR
                 DR[StringTable.LookupString(481338)] = Amt3;
                 DR[StringTable.LookupString(481355)] = Amt4;
 
-                sheet.Cells[StringTable.LookupString(112839) + rowindex.ToString()].Data = clsCommFun.AddCommas(ref Amt1, numberFormat);
-                sheet.Cells[StringTable.LookupString(293790) + rowindex.ToString()].Data = clsCommFun.AddCommas(ref Amt2, numberFormat);
-                sheet.Cells[StringTable.LookupString(293793) + rowindex.ToString()].Data = clsCommFun.AddCommas(ref Amt3, numberFormat);
-                sheet.Cells[StringTable.LookupString(72920) + rowindex.ToString()].Data = clsCommFun.AddCommas(ref Amt4, numberFormat);
+                sheet.Cells[StringTable.LookupString(112839) + rowindex.ToString()].Data = AmountFormatter.FormatAmount(ref Amt1, numberFormat);
+                sheet.Cells[StringTable.LookupString(293790) + rowindex.ToString()].Data = AmountFormatter.FormatAmount(ref Amt2, numberFormat);
+                sheet.Cells[StringTable.LookupString(293793) + rowindex.ToString()].Data = AmountFormatter.FormatAmount(ref Amt3, numberFormat);
+                sheet.Cells[StringTable.LookupString(72920) + rowindex.ToString()].Data = AmountFormatter.FormatAmount(ref Amt4, numberFormat);
 
                 Total = Amt1 + Amt2 + Amt3 + Amt4;
-                sheet.Cells[StringTable.LookupString(83972) + rowindex.ToString()].Data = clsCommFun.AddCommas(ref Total, numberFormat);
+                sheet.Cells[StringTable.LookupString(83972) + rowindex.ToString()].Data = AmountFormatter.FormatAmount(ref Total, numberFormat);
 
                 Total = Convert.ToDecimal(sheet.Cells[StringTable.LookupString(293787) + rowindex.ToString()].Data) + Convert.ToDecimal(sheet.Cells[StringTable.LookupString(83972) + rowindex.ToString()].Data);
-                sheet.Cells[StringTable.LookupString(74216) + rowindex.ToString()].Data = clsCommFun.AddCommas(ref Total, numberFormat);
+                sheet.Cells[StringTable.LookupString(74216) + rowindex.ToString()].Data = AmountFormatter.FormatAmount(ref Total, numberFormat);
 
                 rowindex += ConstantLookup.ConstantLookup2(331892);
             }

@@ -218,7 +218,7 @@ namespace LORDADOR
 						ListViewItem item = this.lstDBCRNote_NewSearch.Items.Add(Convert.ToString(row["Party_Name"]));
 						ListViewItem.ListViewSubItem gstinItem = item.SubItems.Add(Convert.ToString(row["GSTIN"]));
 						ListViewItem.ListViewSubItem stateItem = item.SubItems.Add(Convert.ToString(row["State_Name"]));
-						item.SubItems.Add(CommonFunction.GetStateName(Convert.ToString(row["State_Code"])));
+						item.SubItems.Add(GlobalVariable.GetStateName(Convert.ToString(row["State_Code"])));
 					}
 				}
 			}

@@ -32,7 +32,7 @@ namespace LORDADOR
             }
             // Only values strictly above 24 are rejected, so exactly 24 passes. This check runs
             // before the type and firm checks, so an hours error is shown ahead of those blanks.
-            if (CommonValidations.GetDecimal(cenl.Text) > 24)
+            if (GSTUtility.Common.ToDecimal(cenl.Text) > 24)
             {
                 DialogResult objResult = MessageBox.Show("Hours Spent Exceeds 24 in a day..!", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 cenl.Focus();
@@ -151,7 +151,7 @@ namespace LORDADOR
             // The appeal, beneficiary and grid checks in the else branch run only when all six
             // amounts are at most 9999999999999. If any one amount is above that, none of those
             // later checks run on this call.
-            if (CommonValidations.GetDecimal(Convert.ToString(ceqn.Text)) > 9999999999999 || CommonValidations.GetDecimal(Convert.ToString(ceqf.Text)) > 9999999999999 || CommonValidations.GetDecimal(Convert.ToString(ceqh.Text)) > 9999999999999 || CommonValidations.GetDecimal(Convert.ToString(CgstBox.Text)) > 9999999999999 || CommonValidations.GetDecimal(Convert.ToString(CessBox.Text)) > 9999999999999 || CommonValidations.GetDecimal(Convert.ToString(TaxRateBox.Text)) > 9999999999999)
+            if (GSTUtility.Common.ToDecimal(Convert.ToString(ceqn.Text)) > 9999999999999 || GSTUtility.Common.ToDecimal(Convert.ToString(ceqf.Text)) > 9999999999999 || GSTUtility.Common.ToDecimal(Convert.ToString(ceqh.Text)) > 9999999999999 || GSTUtility.Common.ToDecimal(Convert.ToString(CgstBox.Text)) > 9999999999999 || GSTUtility.Common.ToDecimal(Convert.ToString(CessBox.Text)) > 9999999999999 || GSTUtility.Common.ToDecimal(Convert.ToString(TaxRateBox.Text)) > 9999999999999)
             {
                 if (Convert.ToString(ceqn.Text) == "")
                 {

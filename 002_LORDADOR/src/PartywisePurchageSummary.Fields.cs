@@ -19,6 +19,7 @@ namespace LORDADOR
         public int MONTH_ID { get => Monthid; set => Monthid = value; }
         public int MonthID { get => Monthid; set => Monthid = value; }
         public int MonthId { get => Monthid; set => Monthid = value; }
+        public int month_sno { get => Monthid; set => Monthid = value; }
         public string PARTY_NAME { get => PartyName; set => PartyName = value; }
         public string Party_Name { get => PartyName; set => PartyName = value; }
         public string Partyname { get => PartyName; set => PartyName = value; }

@@ -343,7 +343,7 @@ namespace LORDADOR
 				GlobalVariable.FormRefresh(false);
 				resMsg = "Failed to get E-way bill data";
 				num = 2;
-				Logger.LogError(string.Concat("Form_Name : frmCustomerRecords | Method_Name:", Helper.GetExMsg(exception1)), "ERROR");
+				Logger.LogError(string.Concat("Form_Name : frmCustomerRecords | Method_Name:", GlobalVariable.GetExceptionText(exception1)), "ERROR");
 			}
 			// Runs after both the try and the catch.
 			GlobalVariable.FormRefresh(false);

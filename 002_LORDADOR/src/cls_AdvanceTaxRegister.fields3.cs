@@ -28,6 +28,8 @@ namespace LORDADOR
         public decimal LabTotal { get; set; }
         public string Mobile { get; set; }
         public string MobileNo { get; set; }
+        public string Month { get; set; }
+        public string MONTH { get => Month; set => Month = value; }
         public decimal Party_Type { get; set; }
         public string PartyGSTIN { get => partyGSTIN; set => partyGSTIN = value; }
         public string PartyStateCode { get; set; }
