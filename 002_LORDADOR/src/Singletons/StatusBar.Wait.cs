@@ -37,6 +37,7 @@ namespace Singletons
         public static void Wait_InitProgressBar() { ShowScreen(); }
         public static void ExecutionStart() { ShowScreen(); }
         public static void ShowLoader() { ShowScreen(); }
+        public static void Open() { ShowScreen(); }
 
         // close the wait screen
         public static void bbnj() { HideScreen(); }

@@ -1,0 +1,14 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls System.Diagnostics.Process.Start(string): Frm_GSTR2CompletedMonthly.7.cs opens the exported
+    /// file once File.Exists says it is there.
+    /// </summary>
+    public static class InstanceHolder375
+    {
+        public static void imcj(string fileName)
+        {
+            System.Diagnostics.Process.Start(fileName);
+        }
+    }
+}
