@@ -9,5 +9,15 @@ namespace Singletons
         {
             return System.Drawing.SystemColors.ControlText;
         }
+
+        public static System.Drawing.Color GetColor()
+        {
+            return System.Drawing.SystemColors.ControlText;
+        }
+
+        public static System.Drawing.Color Get()
+        {
+            return System.Drawing.SystemColors.ControlText;
+        }
     }
 }
