@@ -254,8 +254,7 @@ CREATE TABLE IF NOT EXISTS consolidated_hsn (
     rate text
 );
 CREATE TABLE IF NOT EXISTS data_gst_mapstate (
-    id bigserial PRIMARY KEY,
-    code integer,
+    code serial PRIMARY KEY,
     deleterow integer,
     localcode text,
     statecode text

@@ -10,12 +10,17 @@ namespace GSTBLL
     {
         public GSTEntity.Data_GST_MapState Data_gst_MapState { get; set; } = new GSTEntity.Data_GST_MapState();
 
+        // the rows that SP_GST_MapState_IUD took and SP_GST_MapState_INS stores (Frm_GST_MapState
+        // calls IUD once a row, then INS once)
+        private readonly List<GSTEntity.Data_GST_MapState> rows = new List<GSTEntity.Data_GST_MapState>();
+
         public bool SP_GST_MapState_INS(ref global::WebtelException.WebtelException error)
         {
             try
             {
                 long result = 0;
-                result += EntityStore.Save(Data_gst_MapState);
+                foreach (GSTEntity.Data_GST_MapState row in rows) result += EntityStore.Save(row);
+                rows.Clear();
                 BLLResult.Succeed(ref error, result);
                 return true;
             }
@@ -28,15 +33,15 @@ namespace GSTBLL
 
         public void SP_GST_MapState_IUD()
         {
-            long result = 0;
-            result += EntityStore.Save(Data_gst_MapState);
+            rows.Add(Data_gst_MapState);
         }
 
+        /// <summary>The stored rows, then the saved mappings as the form reads them (CODE, DESCRIPTION, STATECODE).</summary>
         public System.Data.DataSet SP_GST_MapState_SEL(ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("Data_GST_MapState", null);
+                DataSet data = DALC.Fill("SELECT * FROM data_gst_mapstate ORDER BY code; SELECT code, localcode AS description, statecode FROM data_gst_mapstate ORDER BY code", "Data_GST_MapState");
                 BLLResult.Succeed(ref error);
                 return data;
             }

@@ -100,7 +100,6 @@ namespace WebtelException
         public string ErrorNumber { get { return ExceptionId; } }
         public string ExceptionCode { get { return ExceptionId; } }
         public string ReturnCode { get { return ExceptionId; } }
-        public string code { get { return ExceptionId; } }
         public string Code { get { return ExceptionId; } }
         public string strErrorCode { get { return ExceptionId; } }
         public string StrErrorType { get { return ExceptionId; } }
@@ -209,6 +208,8 @@ namespace WebtelException
         /// <summary>"1" when the last call went through, else "0".</summary>
         public string IsSuccess { get { return HasError ? "0" : "1"; } }
         public string ApplicationException { get { return HasError ? "0" : "1"; } }
+        /// <summary>"1" when the last call went through, else the id of the failure (Frm_GST_MapState).</summary>
+        public string code { get { return HasError ? ExceptionId : "1"; } }
 
         /// <summary>"Error" when the last call failed.</summary>
         public string ExcpType { get { return HasError ? "Error" : "Success"; } }

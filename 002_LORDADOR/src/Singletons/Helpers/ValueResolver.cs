@@ -35,9 +35,14 @@ namespace Singletons
             return new System.Data.DataTable();
         }
 
+        /// <summary>The state list, STATECODE and "State Name" (Frm_GST_MapState binds its combo to them).</summary>
         public static System.Data.DataTable guoi()
         {
-            return new System.Data.DataTable();
+            System.Data.DataTable states = new System.Data.DataTable();
+            states.Columns.Add("STATECODE");
+            states.Columns.Add("State Name");
+            foreach (System.Collections.Generic.KeyValuePair<string, string> state in GSTUtility.States.ByCode) states.Rows.Add(state.Key, state.Value);
+            return states;
         }
     }
 }
