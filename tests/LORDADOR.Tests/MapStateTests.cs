@@ -29,7 +29,7 @@ namespace LORDADOR.Tests
             close.Tick += (s, e) =>
             {
                 foreach (Form open in Application.OpenForms)
-                    if (open != form) { close.Stop(); open.Close(); break; }
+                    if (open != form && open.Modal) { close.Stop(); open.Close(); break; }
             };
             close.Start();
             typeof(Frm_GST_MapState).GetMethod("Cmd_Save_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, System.EventArgs.Empty });
