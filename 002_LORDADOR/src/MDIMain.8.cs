@@ -196,13 +196,6 @@ namespace LORDADOR
       }
     }
 
-    private void OnMapStateClick (object a, EventArgs b)
-    {
-      Frm_GST_MapState v = Singletons.InstanceHolder2076.janr();
-      Singletons.Singleton3754.itqu(v);
-      DialogResult w = Singletons.SelfHolder140.ifbh(v);
-    }
-
     private void OnClientSecretClick (object a, EventArgs b)
     {
       Frm_ClientSecret v = Singletons.InstanceHolder3518.jkxx();

@@ -1,0 +1,19 @@
+using System;
+using System.Windows.Forms;
+
+namespace LORDADOR
+{
+    /// <summary>
+    /// The main window's handler that opens the state mapping master (moved here from MDIMain.8.cs,
+    /// whose other handlers wait for many other forms). No part names the menu item it belongs to.
+    /// </summary>
+    public partial class MDIMain
+    {
+    private void OnMapStateClick (object a, EventArgs b)
+    {
+      Frm_GST_MapState v = Singletons.InstanceHolder2076.janr();
+      Singletons.Singleton3754.itqu(v);
+      DialogResult w = Singletons.SelfHolder140.ifbh(v);
+    }
+    }
+}
