@@ -122,13 +122,6 @@ namespace LORDADOR
       Singletons.StatusBar.bbkm();
     }
 
-    private void OnAuditorMasterClick (object a, EventArgs b)
-    {
-      Frm_AuditorMaster v = Singletons.SharedHolder090.imlh();
-      Singletons.InstanceHolder33011.gkkg(v, Singletons.ConstantLookup.ConstantLookup2(119152));
-      DialogResult w = Singletons.SelfHolder140.ifbh(v);
-    }
-
     private void OnMonthlyReportExportClick (object a, EventArgs b)
     {
       if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119156))
@@ -571,13 +564,6 @@ namespace LORDADOR
       }
     }
 
-    private void OnPremiumServicesClick (object a, EventArgs b)
-    {
-      Frm_ManagePremiumUserServices v = Singletons.Tag415.gzyc();
-      Singletons.InstanceHolder36813.gyni(v);
-      DialogResult w = Singletons.SelfHolder140.ifbh(v);
-    }
-
     /// <summary>
     /// In demo mode only the form from itml() is shown, and bbim is never reached. Outside demo
     /// mode, iida() and ihzq() are widened to double for bbim.
@@ -847,13 +833,6 @@ namespace LORDADOR
       }
 
       Singletons.StatusBar.bbkm();
-    }
-
-    private void OnEInvoiceApplicableClick (object a, EventArgs b)
-    {
-      frm_EInvoiceApplicable v = Singletons.GraniteIslandHolder.hfov();
-      Singletons.SingletonHolder12611.heef (v, Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw(), Singletons.ConstantLookup.ConstantLookup2(119608));
-      DialogResult w = Singletons.SelfHolder140.ifbh(v);
     }
 
     private void OnReconciliationClick (object a, EventArgs b)
