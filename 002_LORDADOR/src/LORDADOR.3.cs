@@ -13,6 +13,8 @@ namespace LORDADOR
         SingleEntry = 2,
         GSTNService = 3,
         Tally = 4,
+        EditDownloadNewInvoice = 5,
+        ViewOnlyLastInvoice = 6,
     }
 
     public enum Gender

@@ -44,7 +44,7 @@ namespace LORDADOR
             txtSearch.SuggestColumnIndex = cHPremise.Index;
             // A non-administrator whose login detail has cols1 equal to 0 never sees the OK button
             // and so cannot delete. Only the innermost if is governed by this chain.
-            if ((int)GlobalVariable.Global_UserType != (int)GlobalVariable.Global_UserType.Administrator)
+            if ((int)GlobalVariable.Global_UserType != (int)UserType.Administrator)
             {
                 DataSet ds_Login = new GSTBLL.GST_Login_BLL().Get_LoginDetail(GlobalVariable.Global_UserId, out moErr);
                 if (ds_Login != null)
@@ -99,7 +99,7 @@ namespace LORDADOR
             WebtelException.WebtelException obj_Err = null;
             // Only UserType.User gets the user-wise premise list. Every other user type gets all
             // premises.
-            if ((int)GlobalVariable.Global_UserType == (int)GlobalVariable.Global_UserType.User)
+            if ((int)GlobalVariable.Global_UserType == (int)UserType.User)
             {
                 lds = obj_Premise.Get_UserWisePremise(GlobalVariable.Global_UserId, out obj_Err);
             }
