@@ -1,0 +1,23 @@
+using System.Data;
+using System.Windows.Forms;
+
+namespace LORDADOR
+{
+    /// <summary>The period list of an amendment dialog (frm_SelectAmmendMonth).</summary>
+    internal static class HtForms
+    {
+        /// <summary>The months of the financial year (Value 1 is April).</summary>
+        public static void FillPeriodCombo(ComboBox combo)
+        {
+            FillPeriodCombo(combo, 13);
+        }
+
+        /// <summary>The months of the financial year before the given period, which alone can be amended in it.</summary>
+        public static void FillPeriodCombo(ComboBox combo, int periodId)
+        {
+            Singletons.TextNormalizer.PeriodLoader(combo, 0);
+            DataTable periods = (DataTable)combo.DataSource;
+            foreach (DataRow row in periods.Select("Value >= " + periodId)) periods.Rows.Remove(row);
+        }
+    }
+}
