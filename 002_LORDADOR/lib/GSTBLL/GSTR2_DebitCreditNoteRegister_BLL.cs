@@ -337,19 +337,27 @@ namespace GSTBLL
             Data_GST_DbCrPurchaseMaster = new GSTEntity.GST_DbCrPurchaseMaster();
         }
 
-        public bool InsertPurchageDebitCreditNoteMasterFinal(ref object ckli)
+        public bool InsertPurchageDebitCreditNoteMasterFinal(ref global::WebtelException.WebtelException ckli)
         {
-            long result = 0;
-            if (pending.Count > 0)
+            try
             {
-                foreach (object entity in pending) result += EntityStore.Update(entity);
-                pending.Clear();
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST2_DbCrPurchaseDetails);
+                }
+                { BLLResult.Succeed(ref ckli); return true; }
             }
-            else
+            catch (Exception e)
             {
-                result += EntityStore.Update(DataGST2_DbCrPurchaseDetails);
+                BLLResult.Fail(ref ckli, e);
+                return default(bool);
             }
-            return true;
         }
 
         public void InsertUpdateDetail()

@@ -52,17 +52,33 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetAll(ref object lastException)
+        public System.Data.DataSet GetAll(ref global::WebtelException.WebtelException lastException)
         {
-            DataSet data = EntityStore.Select("GST_4DbCrPurchaseDetails", null);
-            return data;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_4DbCrPurchaseDetails", null);
+                { BLLResult.Succeed(ref lastException); return data; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastException, e);
+                return default(System.Data.DataSet);
+            }
         }
 
-        public System.Data.DataSet GetGSTR_4DebitCreditNoteRegister(object csoo, object csop, object registerNumber, out object lastException)
+        public System.Data.DataSet GetGSTR_4DebitCreditNoteRegister(object csoo, object csop, object registerNumber, out global::WebtelException.WebtelException lastException)
         {
-            lastException = default(object);
-            DataSet data = EntityStore.Select("GST_4DbCrPurchaseRegister", EntityStore.Named("csoo", csoo, "csop", csop, "registerNumber", registerNumber));
-            return data;
+            lastException = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_4DbCrPurchaseRegister", EntityStore.Named("csoo", csoo, "csop", csop, "registerNumber", registerNumber));
+                { BLLResult.Succeed(ref lastException); return data; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastException, e);
+                return default(System.Data.DataSet);
+            }
         }
 
         public void InsertGST_4DbCrPurchaseDetailsData()
@@ -124,10 +140,18 @@ namespace GSTBLL
             DataSet data = EntityStore.Select("GST_4DbCrPurchaseDetails", null);
         }
 
-        public bool ValidateList(ref object lastException)
+        public bool ValidateList(ref global::WebtelException.WebtelException lastException)
         {
-            DataSet data = EntityStore.Select("GST_4DbCrPurchaseDetails", null);
-            return BLLResult.Any(data);
+            try
+            {
+                DataSet data = EntityStore.Select("GST_4DbCrPurchaseDetails", null);
+                { BLLResult.Succeed(ref lastException); return BLLResult.Any(data); }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastException, e);
+                return default(bool);
+            }
         }
 
         public System.Data.DataSet missingPurchaseReg4Bll(long lngAssesseeId, long premiseId, int financialYear, int monthId, out global::DordaviaException.DordaviaException error)

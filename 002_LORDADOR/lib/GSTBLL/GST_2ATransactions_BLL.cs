@@ -31,10 +31,18 @@ namespace GSTBLL
             result += EntityStore.Delete(DataGST_GST_2ATransactions);
         }
 
-        public void SaveGST_GST_2ATransactions(ref object lastException)
+        public void SaveGST_GST_2ATransactions(ref global::WebtelException.WebtelException lastException)
         {
-            long result = 0;
-            result += EntityStore.Save(DataGST_GST_2ATransactions);
+            try
+            {
+                long result = 0;
+                result += EntityStore.Save(DataGST_GST_2ATransactions);
+                BLLResult.Succeed(ref lastException);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastException, e);
+            }
         }
 
         public System.Data.DataSet Save_GST_2ATransactions(ref global::DordaviaException.DordaviaException error)

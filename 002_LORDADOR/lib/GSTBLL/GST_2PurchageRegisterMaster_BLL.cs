@@ -375,13 +375,6 @@ namespace GSTBLL
             }
         }
 
-        public bool Save(ref object zbo)
-        {
-            long result = 0;
-            result += EntityStore.Save(DataGST_2PurchageRegisterMaster);
-            return true;
-        }
-
         public System.Data.DataSet SavePartywisePurchaseDataForUnRegisteredDealer(object crom, object crol, object crov, object crow, ref global::WebtelException.WebtelException error)
         {
             try

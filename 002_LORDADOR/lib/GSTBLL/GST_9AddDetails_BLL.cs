@@ -99,10 +99,18 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet SelectGSTR9AForSubmission(object timerStartTicks, object timerEndTicks, int retryCount, global::GSTUtility.ReturnType _enumRtnType, global::GSTUtility.ReturnModule _enumRtnModule, ref object lastException)
+        public System.Data.DataSet SelectGSTR9AForSubmission(object timerStartTicks, object timerEndTicks, int retryCount, global::GSTUtility.ReturnType _enumRtnType, global::GSTUtility.ReturnModule _enumRtnModule, ref global::WebtelException.WebtelException lastException)
         {
-            DataSet data = EntityStore.Select("GST_9AddDetails", EntityStore.Named("timerStartTicks", timerStartTicks, "timerEndTicks", timerEndTicks, "retryCount", retryCount));
-            return data;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_9AddDetails", EntityStore.Named("timerStartTicks", timerStartTicks, "timerEndTicks", timerEndTicks, "retryCount", retryCount));
+                { BLLResult.Succeed(ref lastException); return data; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastException, e);
+                return default(System.Data.DataSet);
+            }
         }
 
         public bool UploadFile(string p0, byte[] fileData, ref global::WebtelException.WebtelException error)

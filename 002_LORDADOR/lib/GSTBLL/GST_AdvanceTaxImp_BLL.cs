@@ -69,19 +69,27 @@ namespace GSTBLL
             }
         }
 
-        public bool Save(ref object tug)
+        public bool Save(ref global::WebtelException.WebtelException tug)
         {
-            long result = 0;
-            if (pending.Count > 0)
+            try
             {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(Data_AdvanceTaxDetails);
+                }
+                { BLLResult.Succeed(ref tug); return true; }
             }
-            else
+            catch (Exception e)
             {
-                result += EntityStore.Save(Data_AdvanceTaxDetails);
+                BLLResult.Fail(ref tug, e);
+                return default(bool);
             }
-            return true;
         }
     }
 }

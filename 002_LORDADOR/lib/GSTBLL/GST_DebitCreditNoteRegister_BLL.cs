@@ -72,12 +72,20 @@ namespace GSTBLL
             }
         }
 
-        public bool GST_DebitCreditRegister_Update(out object zpi)
+        public bool GST_DebitCreditRegister_Update(out global::WebtelException.WebtelException zpi)
         {
-            zpi = default(object);
-            long result = 0;
-            result += EntityStore.Update(DataGST_DebitCreditNoteRegisterDetails);
-            return true;
+            zpi = null;
+            try
+            {
+                long result = 0;
+                result += EntityStore.Update(DataGST_DebitCreditNoteRegisterDetails);
+                { BLLResult.Succeed(ref zpi); return true; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref zpi, e);
+                return default(bool);
+            }
         }
 
         public System.Data.DataSet Get_Whole(double _AssesseeID, double _PremiseID, int _Year, int _Month, ref global::WebtelException.WebtelException error)
@@ -134,12 +142,20 @@ namespace GSTBLL
             result += EntityStore.Save(DataGST_DebitCreditNoteRegisterDetails);
         }
 
-        public bool UpdateProcess(out object lastError)
+        public bool UpdateProcess(out global::WebtelException.WebtelException lastError)
         {
-            lastError = default(object);
-            long result = 0;
-            result += EntityStore.Update(DataGST_DebitCreditNoteRegisterDetails);
-            return true;
+            lastError = null;
+            try
+            {
+                long result = 0;
+                result += EntityStore.Update(DataGST_DebitCreditNoteRegisterDetails);
+                { BLLResult.Succeed(ref lastError); return true; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastError, e);
+                return default(bool);
+            }
         }
     }
 }

@@ -23,25 +23,41 @@ namespace GSTBLL
             DataGST_ExpensiveWiseReport = new GSTEntity.Gst_ExpensiveWiseReport();
         }
 
-        public System.Data.DataSet GetExpensiveWiseReport(object bste, long toPeriod, object companyId, ref object bsti)
+        public System.Data.DataSet GetExpensiveWiseReport(object bste, long toPeriod, object companyId, ref global::WebtelException.WebtelException bsti)
         {
-            DataSet data = EntityStore.Select("Gst_ExpensiveWiseReport", EntityStore.Named("bste", bste, "toPeriod", toPeriod, "companyId", companyId));
-            return data;
+            try
+            {
+                DataSet data = EntityStore.Select("Gst_ExpensiveWiseReport", EntityStore.Named("bste", bste, "toPeriod", toPeriod, "companyId", companyId));
+                { BLLResult.Succeed(ref bsti); return data; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref bsti, e);
+                return default(System.Data.DataSet);
+            }
         }
 
-        public bool SaveData(ref object bsti)
+        public bool SaveData(ref global::WebtelException.WebtelException bsti)
         {
-            long result = 0;
-            if (pending.Count > 0)
+            try
             {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_ExpensiveWiseReport);
+                }
+                { BLLResult.Succeed(ref bsti); return true; }
             }
-            else
+            catch (Exception e)
             {
-                result += EntityStore.Save(DataGST_ExpensiveWiseReport);
+                BLLResult.Fail(ref bsti, e);
+                return default(bool);
             }
-            return true;
         }
     }
 }

@@ -28,18 +28,34 @@ namespace GSTBLL
             result += EntityStore.Save(Data_GST_FileTokenMaster);
         }
 
-        public void Edit_FileTokenMaster(ref object lastError)
+        public void Edit_FileTokenMaster(ref global::WebtelException.WebtelException lastError)
         {
-            long result = 0;
-            result += EntityStore.Update(Data_GST_FileTokenMaster);
+            try
+            {
+                long result = 0;
+                result += EntityStore.Update(Data_GST_FileTokenMaster);
+                BLLResult.Succeed(ref lastError);
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastError, e);
+            }
         }
 
-        public bool Execute(out object lastError)
+        public bool Execute(out global::WebtelException.WebtelException lastError)
         {
-            lastError = default(object);
-            long result = 0;
-            result += EntityStore.Save(Data_GST_FileTokenMaster);
-            return true;
+            lastError = null;
+            try
+            {
+                long result = 0;
+                result += EntityStore.Save(Data_GST_FileTokenMaster);
+                { BLLResult.Succeed(ref lastError); return true; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastError, e);
+                return default(bool);
+            }
         }
 
         public void ExecuteData(object uPDATE_TOKEN)
@@ -54,10 +70,18 @@ namespace GSTBLL
             result += EntityStore.Save(Data_GST_FileTokenMaster);
         }
 
-        public bool GETData_GST_FileToken_Master(ref object lastError)
+        public bool GETData_GST_FileToken_Master(ref global::WebtelException.WebtelException lastError)
         {
-            DataSet data = EntityStore.Select("GST_FileTokenMaster", null);
-            return BLLResult.Any(data);
+            try
+            {
+                DataSet data = EntityStore.Select("GST_FileTokenMaster", null);
+                { BLLResult.Succeed(ref lastError); return BLLResult.Any(data); }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastError, e);
+                return default(bool);
+            }
         }
 
         public System.Data.DataSet GetFileToken(long assesseeCode, long premisesCode, int fyear, global::GSTUtility.ReturnType gSTR4A, out global::WebtelException.WebtelException error)
@@ -76,10 +100,18 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetReturnStatus(object timerStartTicks, object timerEndTicks, int retryCount, global::GSTUtility.ReturnType returnStatus, ref object lastException)
+        public System.Data.DataSet GetReturnStatus(object timerStartTicks, object timerEndTicks, int retryCount, global::GSTUtility.ReturnType returnStatus, ref global::WebtelException.WebtelException lastException)
         {
-            DataSet data = EntityStore.Select("GST_FileTokenMaster", EntityStore.Named("timerStartTicks", timerStartTicks, "timerEndTicks", timerEndTicks, "retryCount", retryCount));
-            return data;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_FileTokenMaster", EntityStore.Named("timerStartTicks", timerStartTicks, "timerEndTicks", timerEndTicks, "retryCount", retryCount));
+                { BLLResult.Succeed(ref lastException); return data; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastException, e);
+                return default(System.Data.DataSet);
+            }
         }
 
         public void InsertFromResponseObject(LORDADOR.E_InvoiceTotal invoiceTotal)
@@ -99,18 +131,34 @@ namespace GSTBLL
             result += EntityStore.Save(Data_GST_FileTokenMaster);
         }
 
-        public bool Save(ref object lastError)
+        public bool Save(ref global::WebtelException.WebtelException lastError)
         {
-            long result = 0;
-            result += EntityStore.Save(Data_GST_FileTokenMaster);
-            return true;
+            try
+            {
+                long result = 0;
+                result += EntityStore.Save(Data_GST_FileTokenMaster);
+                { BLLResult.Succeed(ref lastError); return true; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastError, e);
+                return default(bool);
+            }
         }
 
-        public bool SaveData(ref object lastError)
+        public bool SaveData(ref global::WebtelException.WebtelException lastError)
         {
-            long result = 0;
-            result += EntityStore.Save(Data_GST_FileTokenMaster);
-            return true;
+            try
+            {
+                long result = 0;
+                result += EntityStore.Save(Data_GST_FileTokenMaster);
+                { BLLResult.Succeed(ref lastError); return true; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastError, e);
+                return default(bool);
+            }
         }
 
         public void SetGST_UpdateForFileTokenMaster()
@@ -136,11 +184,19 @@ namespace GSTBLL
             result += EntityStore.Update(Data_GST_FileTokenMaster);
         }
 
-        public bool update_Data_GST_FileToken(ref object lastError)
+        public bool update_Data_GST_FileToken(ref global::WebtelException.WebtelException lastError)
         {
-            long result = 0;
-            result += EntityStore.Update(Data_GST_FileTokenMaster);
-            return true;
+            try
+            {
+                long result = 0;
+                result += EntityStore.Update(Data_GST_FileTokenMaster);
+                { BLLResult.Succeed(ref lastError); return true; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastError, e);
+                return default(bool);
+            }
         }
 
         public static bool GetByTokenId(GST_FileToken_BLL GST_FileToken_Obj, ref global::WebtelException.WebtelException error)

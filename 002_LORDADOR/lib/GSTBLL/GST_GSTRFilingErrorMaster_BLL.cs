@@ -275,19 +275,27 @@ namespace GSTBLL
             }
         }
 
-        public bool UpdateGST_GSTRFilingErrorMaster(ref object lastException)
+        public bool UpdateGST_GSTRFilingErrorMaster(ref global::WebtelException.WebtelException lastException)
         {
-            long result = 0;
-            if (pending.Count > 0)
+            try
             {
-                foreach (object entity in pending) result += EntityStore.Update(entity);
-                pending.Clear();
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataEntGST_GSTRFilingErrorMaster);
+                }
+                { BLLResult.Succeed(ref lastException); return true; }
             }
-            else
+            catch (Exception e)
             {
-                result += EntityStore.Update(DataEntGST_GSTRFilingErrorMaster);
+                BLLResult.Fail(ref lastException, e);
+                return default(bool);
             }
-            return true;
         }
 
         public void Update_GST_GSTRFilingErrorSummary(object objGstrErrors)

@@ -39,17 +39,25 @@ namespace GSTBLL
             }
         }
 
-        public void AddGST_GSTRFilingStatus(ref object lastException)
+        public void AddGST_GSTRFilingStatus(ref global::WebtelException.WebtelException lastException)
         {
-            long result = 0;
-            if (pending.Count > 0)
+            try
             {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+                }
+                BLLResult.Succeed(ref lastException);
             }
-            else
+            catch (Exception e)
             {
-                result += EntityStore.Save(DataEntGST_GSTRFilingStatus);
+                BLLResult.Fail(ref lastException, e);
             }
         }
 
@@ -153,15 +161,23 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetGSTR9Data(object timerStartTicks, object timerEndTicks, int retryCount, int p3, string p4, ref object lastException)
+        public System.Data.DataSet GetGSTR9Data(object timerStartTicks, object timerEndTicks, int retryCount, int p3, string p4, ref global::WebtelException.WebtelException lastException)
         {
-            if (DALC.IsSql(p4))
+            try
             {
-                DataSet given = BLLResult.Run(p4);
-                return given;
+                if (DALC.IsSql(p4))
+                {
+                    DataSet given = BLLResult.Run(p4);
+                    { BLLResult.Succeed(ref lastException); return given; }
+                }
+                DataSet data = EntityStore.Select("GST_GSTRFilingStatus", EntityStore.Named("timerStartTicks", timerStartTicks, "timerEndTicks", timerEndTicks, "retryCount", retryCount, "p3", p3, "p4", p4));
+                { BLLResult.Succeed(ref lastException); return data; }
             }
-            DataSet data = EntityStore.Select("GST_GSTRFilingStatus", EntityStore.Named("timerStartTicks", timerStartTicks, "timerEndTicks", timerEndTicks, "retryCount", retryCount, "p3", p3, "p4", p4));
-            return data;
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastException, e);
+                return default(System.Data.DataSet);
+            }
         }
 
         public void Initialize()

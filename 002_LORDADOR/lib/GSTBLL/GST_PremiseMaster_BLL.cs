@@ -152,10 +152,18 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetGSTR1_PremiseMaster_GroupNatureofbusiness(long int64, long userId, ref object lastError)
+        public System.Data.DataSet GetGSTR1_PremiseMaster_GroupNatureofbusiness(long int64, long userId, ref global::WebtelException.WebtelException lastError)
         {
-            DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("int64", int64, "userId", userId));
-            return data;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("int64", int64, "userId", userId));
+                { BLLResult.Succeed(ref lastError); return data; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastError, e);
+                return default(System.Data.DataSet);
+            }
         }
 
         public System.Data.DataSet GetPremiseByGSTIN(string _strBusinessGSTIN, ref global::WebtelException.WebtelException error)
@@ -568,10 +576,18 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet SelectAll0_Search(long iD, long num, ref object dble)
+        public System.Data.DataSet SelectAll0_Search(long iD, long num, ref global::WebtelException.WebtelException dble)
         {
-            DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("iD", iD, "num", num));
-            return data;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("iD", iD, "num", num));
+                { BLLResult.Succeed(ref dble); return data; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref dble, e);
+                return default(System.Data.DataSet);
+            }
         }
 
         public System.Data.DataSet SelectPremise(ref global::WebtelException.WebtelException error)
@@ -631,11 +647,19 @@ namespace GSTBLL
             DataSet data = EntityStore.Select("GST_PremiseMaster", null);
         }
 
-        public System.Data.DataSet getGST_PremiseMaster(object maxAmount, object p1, out object webtelError)
+        public System.Data.DataSet getGST_PremiseMaster(object maxAmount, object p1, out global::WebtelException.WebtelException webtelError)
         {
-            webtelError = default(object);
-            DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("maxAmount", maxAmount, "p1", p1));
-            return data;
+            webtelError = null;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("maxAmount", maxAmount, "p1", p1));
+                { BLLResult.Succeed(ref webtelError); return data; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref webtelError, e);
+                return default(System.Data.DataSet);
+            }
         }
 
         public static System.Data.DataSet GetBusinessVerticalList(GST_PremiseMaster_BLL objPremiseMaster_BLL, ref global::WebtelException.WebtelException error)

@@ -73,10 +73,18 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet Get_GSTR2A_SYN_Data(long _AssesseeId, long _Premiseid, int _fyear, ref object dali)
+        public System.Data.DataSet Get_GSTR2A_SYN_Data(long _AssesseeId, long _Premiseid, int _fyear, ref global::WebtelException.WebtelException dali)
         {
-            DataSet data = EntityStore.Select("GST_PurchageRegisterMaster2B", EntityStore.Named("_AssesseeId", _AssesseeId, "_Premiseid", _Premiseid, "_fyear", _fyear));
-            return data;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PurchageRegisterMaster2B", EntityStore.Named("_AssesseeId", _AssesseeId, "_Premiseid", _Premiseid, "_fyear", _fyear));
+                { BLLResult.Succeed(ref dali); return data; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref dali, e);
+                return default(System.Data.DataSet);
+            }
         }
 
         public void InsertUpdateMaster()

@@ -256,19 +256,27 @@ namespace GSTBLL
             DataSet data = EntityStore.Select("GST_PurchageRegisterMaster", EntityStore.Named("startInvoiceNumber", startInvoiceNumber, "endInvoiceNumber", endInvoiceNumber, "toMonth", toMonth, "fromMonth", fromMonth, "p4", p4));
         }
 
-        public bool InsertGST_PurchageRegisterMasterFinal(ref object ckli)
+        public bool InsertGST_PurchageRegisterMasterFinal(ref global::WebtelException.WebtelException ckli)
         {
-            long result = 0;
-            if (pending.Count > 0)
+            try
             {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PurchageRegisterMaster);
+                }
+                { BLLResult.Succeed(ref ckli); return true; }
             }
-            else
+            catch (Exception e)
             {
-                result += EntityStore.Save(DataGST_PurchageRegisterMaster);
+                BLLResult.Fail(ref ckli, e);
+                return default(bool);
             }
-            return true;
         }
 
         public void NewRecord()

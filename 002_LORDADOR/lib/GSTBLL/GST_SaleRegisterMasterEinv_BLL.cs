@@ -29,11 +29,19 @@ namespace GSTBLL
             result += EntityStore.Save(DataGST_SaleRegisterMasterEinv);
         }
 
-        public bool Save_GST_SaleRegisterMasterEinv_Update(ref object btup)
+        public bool Save_GST_SaleRegisterMasterEinv_Update(ref global::WebtelException.WebtelException btup)
         {
-            long result = 0;
-            result += EntityStore.Update(DataGST_SaleRegisterMasterEinv);
-            return true;
+            try
+            {
+                long result = 0;
+                result += EntityStore.Update(DataGST_SaleRegisterMasterEinv);
+                { BLLResult.Succeed(ref btup); return true; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref btup, e);
+                return default(bool);
+            }
         }
     }
 }

@@ -145,19 +145,27 @@ namespace GSTBLL
             }
         }
 
-        public bool DataBaseUpdate(ref object aafw)
+        public bool DataBaseUpdate(ref global::WebtelException.WebtelException aafw)
         {
-            long result = 0;
-            if (pending.Count > 0)
+            try
             {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_SaleRegisterMaster);
+                }
+                { BLLResult.Succeed(ref aafw); return true; }
             }
-            else
+            catch (Exception e)
             {
-                result += EntityStore.Save(DataGST_SaleRegisterMaster);
+                BLLResult.Fail(ref aafw, e);
+                return default(bool);
             }
-            return true;
         }
 
         public bool DeleteData(int fiscalMonthId, object clsa, string tableName, string p3, long amountFrom, long amountTo, System.Collections.ArrayList arrGUID_GST, string remarks, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTransaction)
@@ -280,31 +288,39 @@ namespace GSTBLL
             }
         }
 
-        public bool DeleteRegisterMaster(object dacb, int financialYear, string p2, string p3, object dacc, object dacd, System.Collections.ArrayList saleStamp, string comment, ref object dabr, global::GSTEntity.LogTransaction lgTran)
+        public bool DeleteRegisterMaster(object dacb, int financialYear, string p2, string p3, object dacc, object dacd, System.Collections.ArrayList saleStamp, string comment, ref global::WebtelException.WebtelException dabr, global::GSTEntity.LogTransaction lgTran)
         {
-            if (BLLResult.AllSql(saleStamp))
+            try
             {
-                DataSet given = BLLResult.RunAll(saleStamp);
-                return BLLResult.Any(given);
+                if (BLLResult.AllSql(saleStamp))
+                {
+                    DataSet given = BLLResult.RunAll(saleStamp);
+                    { BLLResult.Succeed(ref dabr); return BLLResult.Any(given); }
+                }
+                if (DALC.IsSql(p2))
+                {
+                    DataSet given = BLLResult.Run(p2);
+                    { BLLResult.Succeed(ref dabr); return BLLResult.Any(given); }
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
+                    { BLLResult.Succeed(ref dabr); return BLLResult.Any(given); }
+                }
+                if (DALC.IsSql(comment))
+                {
+                    DataSet given = BLLResult.Run(comment);
+                    { BLLResult.Succeed(ref dabr); return BLLResult.Any(given); }
+                }
+                long result = 0;
+                result += EntityStore.Delete(lgTran);
+                { BLLResult.Succeed(ref dabr); return true; }
             }
-            if (DALC.IsSql(p2))
+            catch (Exception e)
             {
-                DataSet given = BLLResult.Run(p2);
-                return BLLResult.Any(given);
+                BLLResult.Fail(ref dabr, e);
+                return default(bool);
             }
-            if (DALC.IsSql(p3))
-            {
-                DataSet given = BLLResult.Run(p3);
-                return BLLResult.Any(given);
-            }
-            if (DALC.IsSql(comment))
-            {
-                DataSet given = BLLResult.Run(comment);
-                return BLLResult.Any(given);
-            }
-            long result = 0;
-            result += EntityStore.Delete(lgTran);
-            return true;
         }
 
         public bool DeleteSaleRegister(int monthId, int financialYear, string p2, string p3, long assesseid, long premiseid, System.Collections.ArrayList invoiceIds, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction oLog)
@@ -347,31 +363,39 @@ namespace GSTBLL
             }
         }
 
-        public bool DeleteTransaction(object monthId, object yearId, string sectionName, string p3, object assesseeId, object premiseId, System.Collections.ArrayList invoiceIds, string tableName, ref object saveStatus, global::GSTEntity.LogTransaction log)
+        public bool DeleteTransaction(object monthId, object yearId, string sectionName, string p3, object assesseeId, object premiseId, System.Collections.ArrayList invoiceIds, string tableName, ref global::WebtelException.WebtelException saveStatus, global::GSTEntity.LogTransaction log)
         {
-            if (BLLResult.AllSql(invoiceIds))
+            try
             {
-                DataSet given = BLLResult.RunAll(invoiceIds);
-                return BLLResult.Any(given);
+                if (BLLResult.AllSql(invoiceIds))
+                {
+                    DataSet given = BLLResult.RunAll(invoiceIds);
+                    { BLLResult.Succeed(ref saveStatus); return BLLResult.Any(given); }
+                }
+                if (DALC.IsSql(sectionName))
+                {
+                    DataSet given = BLLResult.Run(sectionName);
+                    { BLLResult.Succeed(ref saveStatus); return BLLResult.Any(given); }
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
+                    { BLLResult.Succeed(ref saveStatus); return BLLResult.Any(given); }
+                }
+                if (DALC.IsSql(tableName))
+                {
+                    DataSet given = BLLResult.Run(tableName);
+                    { BLLResult.Succeed(ref saveStatus); return BLLResult.Any(given); }
+                }
+                long result = 0;
+                result += EntityStore.Delete(log);
+                { BLLResult.Succeed(ref saveStatus); return true; }
             }
-            if (DALC.IsSql(sectionName))
+            catch (Exception e)
             {
-                DataSet given = BLLResult.Run(sectionName);
-                return BLLResult.Any(given);
+                BLLResult.Fail(ref saveStatus, e);
+                return default(bool);
             }
-            if (DALC.IsSql(p3))
-            {
-                DataSet given = BLLResult.Run(p3);
-                return BLLResult.Any(given);
-            }
-            if (DALC.IsSql(tableName))
-            {
-                DataSet given = BLLResult.Run(tableName);
-                return BLLResult.Any(given);
-            }
-            long result = 0;
-            result += EntityStore.Delete(log);
-            return true;
         }
 
         public System.Data.DataSet Delete_PremiseData(long _mlAssesseeId, long _mlPremiseId, int _mnFyear, int _mnMonth, string str_DeleteType, out global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTran)
@@ -552,15 +576,23 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GSTR3_GetSupplyType(object daxp, object maxAmount, object daxm, object companyCode, System.Collections.ArrayList parameters, ref object webtelError)
+        public System.Data.DataSet GSTR3_GetSupplyType(object daxp, object maxAmount, object daxm, object companyCode, System.Collections.ArrayList parameters, ref global::WebtelException.WebtelException webtelError)
         {
-            if (BLLResult.AllSql(parameters))
+            try
             {
-                DataSet given = BLLResult.RunAll(parameters);
-                return given;
+                if (BLLResult.AllSql(parameters))
+                {
+                    DataSet given = BLLResult.RunAll(parameters);
+                    { BLLResult.Succeed(ref webtelError); return given; }
+                }
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("daxp", daxp, "maxAmount", maxAmount, "daxm", daxm, "companyCode", companyCode));
+                { BLLResult.Succeed(ref webtelError); return data; }
             }
-            DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("daxp", daxp, "maxAmount", maxAmount, "daxm", daxm, "companyCode", companyCode));
-            return data;
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref webtelError, e);
+                return default(System.Data.DataSet);
+            }
         }
 
         public bool GST_DeleteInvoiceWise(short lowerDayLimit, int documentType, string formName, string p3, long assesseeId, long premiseId, System.Collections.ArrayList m_ListOfInvoiceId, string section, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTransaction)
@@ -1185,19 +1217,27 @@ namespace GSTBLL
             }
         }
 
-        public bool Postdata2(ref object btup)
+        public bool Postdata2(ref global::WebtelException.WebtelException btup)
         {
-            long result = 0;
-            if (pending.Count > 0)
+            try
             {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_SaleRegisterMaster);
+                }
+                { BLLResult.Succeed(ref btup); return true; }
             }
-            else
+            catch (Exception e)
             {
-                result += EntityStore.Save(DataGST_SaleRegisterMaster);
+                BLLResult.Fail(ref btup, e);
+                return default(bool);
             }
-            return true;
         }
 
         public void Postings()
@@ -1320,40 +1360,48 @@ namespace GSTBLL
             }
         }
 
-        public bool Save(object pendingAction, object tableType, string p2, string p3, object taxableValue, object igstValue, System.Collections.ArrayList arlTemp, string strTemp, out object cipy, object p9)
+        public bool Save(object pendingAction, object tableType, string p2, string p3, object taxableValue, object igstValue, System.Collections.ArrayList arlTemp, string strTemp, out global::WebtelException.WebtelException cipy, object p9)
         {
-            cipy = default(object);
-            if (BLLResult.AllSql(arlTemp))
+            cipy = null;
+            try
             {
-                DataSet given = BLLResult.RunAll(arlTemp);
-                return BLLResult.Any(given);
+                if (BLLResult.AllSql(arlTemp))
+                {
+                    DataSet given = BLLResult.RunAll(arlTemp);
+                    { BLLResult.Succeed(ref cipy); return BLLResult.Any(given); }
+                }
+                if (DALC.IsSql(p2))
+                {
+                    DataSet given = BLLResult.Run(p2);
+                    { BLLResult.Succeed(ref cipy); return BLLResult.Any(given); }
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
+                    { BLLResult.Succeed(ref cipy); return BLLResult.Any(given); }
+                }
+                if (DALC.IsSql(strTemp))
+                {
+                    DataSet given = BLLResult.Run(strTemp);
+                    { BLLResult.Succeed(ref cipy); return BLLResult.Any(given); }
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_SaleRegisterMaster);
+                }
+                { BLLResult.Succeed(ref cipy); return true; }
             }
-            if (DALC.IsSql(p2))
+            catch (Exception e)
             {
-                DataSet given = BLLResult.Run(p2);
-                return BLLResult.Any(given);
+                BLLResult.Fail(ref cipy, e);
+                return default(bool);
             }
-            if (DALC.IsSql(p3))
-            {
-                DataSet given = BLLResult.Run(p3);
-                return BLLResult.Any(given);
-            }
-            if (DALC.IsSql(strTemp))
-            {
-                DataSet given = BLLResult.Run(strTemp);
-                return BLLResult.Any(given);
-            }
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_SaleRegisterMaster);
-            }
-            return true;
         }
 
         public bool Save(ref global::DordaviaException.DordaviaException error)
@@ -1651,20 +1699,28 @@ namespace GSTBLL
             }
         }
 
-        public bool UPDATE_ALL_TABLES(out object lastError)
+        public bool UPDATE_ALL_TABLES(out global::WebtelException.WebtelException lastError)
         {
-            lastError = default(object);
-            long result = 0;
-            if (pending.Count > 0)
+            lastError = null;
+            try
             {
-                foreach (object entity in pending) result += EntityStore.Update(entity);
-                pending.Clear();
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST_SaleRegisterMaster);
+                }
+                { BLLResult.Succeed(ref lastError); return true; }
             }
-            else
+            catch (Exception e)
             {
-                result += EntityStore.Update(DataGST_SaleRegisterMaster);
+                BLLResult.Fail(ref lastError, e);
+                return default(bool);
             }
-            return true;
         }
 
         public bool UpdateAmendment(ref global::WebtelException.WebtelException error)
@@ -1691,31 +1747,39 @@ namespace GSTBLL
             }
         }
 
-        public bool UpdateInactiveRowInRecordset(object returnMonth, object registerNumber, string str_TableName, string p3, object csoo, object csop, System.Collections.ArrayList list_TransId, string str_KeyColumn, ref object lastException, global::GSTEntity.LogTransaction objLogTransaction)
+        public bool UpdateInactiveRowInRecordset(object returnMonth, object registerNumber, string str_TableName, string p3, object csoo, object csop, System.Collections.ArrayList list_TransId, string str_KeyColumn, ref global::WebtelException.WebtelException lastException, global::GSTEntity.LogTransaction objLogTransaction)
         {
-            if (BLLResult.AllSql(list_TransId))
+            try
             {
-                DataSet given = BLLResult.RunAll(list_TransId);
-                return BLLResult.Any(given);
+                if (BLLResult.AllSql(list_TransId))
+                {
+                    DataSet given = BLLResult.RunAll(list_TransId);
+                    { BLLResult.Succeed(ref lastException); return BLLResult.Any(given); }
+                }
+                if (DALC.IsSql(str_TableName))
+                {
+                    DataSet given = BLLResult.Run(str_TableName);
+                    { BLLResult.Succeed(ref lastException); return BLLResult.Any(given); }
+                }
+                if (DALC.IsSql(p3))
+                {
+                    DataSet given = BLLResult.Run(p3);
+                    { BLLResult.Succeed(ref lastException); return BLLResult.Any(given); }
+                }
+                if (DALC.IsSql(str_KeyColumn))
+                {
+                    DataSet given = BLLResult.Run(str_KeyColumn);
+                    { BLLResult.Succeed(ref lastException); return BLLResult.Any(given); }
+                }
+                long result = 0;
+                result += EntityStore.Update(objLogTransaction);
+                { BLLResult.Succeed(ref lastException); return true; }
             }
-            if (DALC.IsSql(str_TableName))
+            catch (Exception e)
             {
-                DataSet given = BLLResult.Run(str_TableName);
-                return BLLResult.Any(given);
+                BLLResult.Fail(ref lastException, e);
+                return default(bool);
             }
-            if (DALC.IsSql(p3))
-            {
-                DataSet given = BLLResult.Run(p3);
-                return BLLResult.Any(given);
-            }
-            if (DALC.IsSql(str_KeyColumn))
-            {
-                DataSet given = BLLResult.Run(str_KeyColumn);
-                return BLLResult.Any(given);
-            }
-            long result = 0;
-            result += EntityStore.Update(objLogTransaction);
-            return true;
         }
 
         public bool UpdatePurchaseStatus(int branchId, int financialMonth, string columnName, string p3, long assesseeId, long companyId, System.Collections.ArrayList purchaseIds, string tableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction logTransaction)
@@ -1890,19 +1954,27 @@ namespace GSTBLL
             }
         }
 
-        public bool Update_SaleRegister(ref object webtelError)
+        public bool Update_SaleRegister(ref global::WebtelException.WebtelException webtelError)
         {
-            long result = 0;
-            if (pending.Count > 0)
+            try
             {
-                foreach (object entity in pending) result += EntityStore.Update(entity);
-                pending.Clear();
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST_SaleRegisterMaster);
+                }
+                { BLLResult.Succeed(ref webtelError); return true; }
             }
-            else
+            catch (Exception e)
             {
-                result += EntityStore.Update(DataGST_SaleRegisterMaster);
+                BLLResult.Fail(ref webtelError, e);
+                return default(bool);
             }
-            return true;
         }
     }
 }

@@ -104,16 +104,24 @@ namespace GSTBLL
             }
         }
 
-        public bool Expensivewise_Report_SaveOrUpdate(System.Collections.ArrayList p0, ref object bsti)
+        public bool Expensivewise_Report_SaveOrUpdate(System.Collections.ArrayList p0, ref global::WebtelException.WebtelException bsti)
         {
-            if (BLLResult.AllSql(p0))
+            try
             {
-                DataSet given = BLLResult.RunAll(p0);
-                return BLLResult.Any(given);
+                if (BLLResult.AllSql(p0))
+                {
+                    DataSet given = BLLResult.RunAll(p0);
+                    { BLLResult.Succeed(ref bsti); return BLLResult.Any(given); }
+                }
+                long result = 0;
+                result += EntityStore.Update(DataEntGST_SettingMaster);
+                { BLLResult.Succeed(ref bsti); return true; }
             }
-            long result = 0;
-            result += EntityStore.Update(DataEntGST_SettingMaster);
-            return true;
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref bsti, e);
+                return default(bool);
+            }
         }
 
         public System.Data.DataSet FetchSettings(System.Collections.ArrayList arrQueries, ref global::WebtelException.WebtelException error)
@@ -448,16 +456,24 @@ namespace GSTBLL
             }
         }
 
-        public bool SaveReturnType(System.Collections.ArrayList objArrayList, ref object lastException)
+        public bool SaveReturnType(System.Collections.ArrayList objArrayList, ref global::WebtelException.WebtelException lastException)
         {
-            if (BLLResult.AllSql(objArrayList))
+            try
             {
-                DataSet given = BLLResult.RunAll(objArrayList);
-                return BLLResult.Any(given);
+                if (BLLResult.AllSql(objArrayList))
+                {
+                    DataSet given = BLLResult.RunAll(objArrayList);
+                    { BLLResult.Succeed(ref lastException); return BLLResult.Any(given); }
+                }
+                long result = 0;
+                result += EntityStore.Save(DataEntGST_SettingMaster);
+                { BLLResult.Succeed(ref lastException); return true; }
             }
-            long result = 0;
-            result += EntityStore.Save(DataEntGST_SettingMaster);
-            return true;
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastException, e);
+                return default(bool);
+            }
         }
 
         public System.Data.DataSet Search_GSTR_Return_Files(System.DateTime p0, System.DateTime p1, int _FYear, int _Month, long _AssesseeId, long _PremiseId, out global::WebtelException.WebtelException error)
@@ -542,15 +558,23 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet funGSTR6_getGstSetting(System.Collections.ArrayList _arrGst, ref object curr)
+        public System.Data.DataSet funGSTR6_getGstSetting(System.Collections.ArrayList _arrGst, ref global::WebtelException.WebtelException curr)
         {
-            if (BLLResult.AllSql(_arrGst))
+            try
             {
-                DataSet given = BLLResult.RunAll(_arrGst);
-                return given;
+                if (BLLResult.AllSql(_arrGst))
+                {
+                    DataSet given = BLLResult.RunAll(_arrGst);
+                    { BLLResult.Succeed(ref curr); return given; }
+                }
+                DataSet data = EntityStore.Select("GST_SettingMaster", null);
+                { BLLResult.Succeed(ref curr); return data; }
             }
-            DataSet data = EntityStore.Select("GST_SettingMaster", null);
-            return data;
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref curr, e);
+                return default(System.Data.DataSet);
+            }
         }
     }
 }

@@ -8,10 +8,18 @@ namespace GSTBLL
 {
     public class PartyBLL
     {
-        public System.Data.DataSet GetPartyDetails(int p0, ref object errorMessage)
+        public System.Data.DataSet GetPartyDetails(int p0, ref global::WebtelException.WebtelException errorMessage)
         {
-            DataSet data = EntityStore.Select("PartyBLL", EntityStore.Named("p0", p0));
-            return data;
+            try
+            {
+                DataSet data = EntityStore.Select("PartyBLL", EntityStore.Named("p0", p0));
+                { BLLResult.Succeed(ref errorMessage); return data; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref errorMessage, e);
+                return default(System.Data.DataSet);
+            }
         }
     }
 }

@@ -45,24 +45,32 @@ namespace GSTBLL
             DataSet data = EntityStore.Select("GST_PartyMaster", null);
         }
 
-        public bool APISaveGSTR2PartyMaster(System.Collections.Generic.List<string> dataCollection, ref object ckli)
+        public bool APISaveGSTR2PartyMaster(System.Collections.Generic.List<string> dataCollection, ref global::WebtelException.WebtelException ckli)
         {
-            if (BLLResult.AllSql(dataCollection))
+            try
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(dataCollection));
-                return true;
+                if (BLLResult.AllSql(dataCollection))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(dataCollection));
+                    { BLLResult.Succeed(ref ckli); return true; }
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                { BLLResult.Succeed(ref ckli); return true; }
             }
-            long result = 0;
-            if (pending.Count > 0)
+            catch (Exception e)
             {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
+                BLLResult.Fail(ref ckli, e);
+                return default(bool);
             }
-            else
-            {
-                result += EntityStore.Save(DataGST_PartyMaster);
-            }
-            return true;
         }
 
         public void AddEntityToList()
@@ -800,10 +808,18 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetPartyDetailsData(long totalGstrValue, long totalPurchaseValue, int unmatchedCount, ref object ckli)
+        public System.Data.DataSet GetPartyDetailsData(long totalGstrValue, long totalPurchaseValue, int unmatchedCount, ref global::WebtelException.WebtelException ckli)
         {
-            DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("totalGstrValue", totalGstrValue, "totalPurchaseValue", totalPurchaseValue, "unmatchedCount", unmatchedCount));
-            return data;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("totalGstrValue", totalGstrValue, "totalPurchaseValue", totalPurchaseValue, "unmatchedCount", unmatchedCount));
+                { BLLResult.Succeed(ref ckli); return data; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref ckli, e);
+                return default(System.Data.DataSet);
+            }
         }
 
         public System.Data.DataSet GetPartyDetailsFromPartyNoUncheck(long m_Assessee_Id, long m_Premises_Id, ref global::WebtelException.WebtelException error)
@@ -2212,24 +2228,32 @@ namespace GSTBLL
             }
         }
 
-        public bool UpdatePartyDetails(System.Collections.Generic.List<string> lstQuery, ref object ckli)
+        public bool UpdatePartyDetails(System.Collections.Generic.List<string> lstQuery, ref global::WebtelException.WebtelException ckli)
         {
-            if (BLLResult.AllSql(lstQuery))
+            try
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(lstQuery));
-                return true;
+                if (BLLResult.AllSql(lstQuery))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(lstQuery));
+                    { BLLResult.Succeed(ref ckli); return true; }
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST_PartyMaster);
+                }
+                { BLLResult.Succeed(ref ckli); return true; }
             }
-            long result = 0;
-            if (pending.Count > 0)
+            catch (Exception e)
             {
-                foreach (object entity in pending) result += EntityStore.Update(entity);
-                pending.Clear();
+                BLLResult.Fail(ref ckli, e);
+                return default(bool);
             }
-            else
-            {
-                result += EntityStore.Update(DataGST_PartyMaster);
-            }
-            return true;
         }
 
         public bool UpdatePartyGSTIN(System.Collections.Generic.List<string> queries, ref global::WebtelException.WebtelException error)
@@ -2508,23 +2532,31 @@ namespace GSTBLL
             return data;
         }
 
-        public void mUpdate(System.Collections.Generic.List<string> list, out object btup)
+        public void mUpdate(System.Collections.Generic.List<string> list, out global::WebtelException.WebtelException btup)
         {
-            btup = default(object);
-            if (BLLResult.AllSql(list))
+            btup = null;
+            try
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(list));
-                return;
+                if (BLLResult.AllSql(list))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(list));
+                    return;
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref btup);
             }
-            long result = 0;
-            if (pending.Count > 0)
+            catch (Exception e)
             {
-                foreach (object entity in pending) result += EntityStore.Update(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Update(DataGST_PartyMaster);
+                BLLResult.Fail(ref btup, e);
             }
         }
 

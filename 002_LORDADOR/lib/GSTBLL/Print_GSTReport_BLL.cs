@@ -90,16 +90,24 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetHeaderDetails(object year, object month, object entryYear, object entryMonth, string p4, out object lastError)
+        public System.Data.DataSet GetHeaderDetails(object year, object month, object entryYear, object entryMonth, string p4, out global::WebtelException.WebtelException lastError)
         {
-            lastError = default(object);
-            if (DALC.IsSql(p4))
+            lastError = null;
+            try
             {
-                DataSet given = BLLResult.Run(p4);
-                return given;
+                if (DALC.IsSql(p4))
+                {
+                    DataSet given = BLLResult.Run(p4);
+                    { BLLResult.Succeed(ref lastError); return given; }
+                }
+                DataSet data = EntityStore.Select("Print_GSTReport", EntityStore.Named("year", year, "month", month, "entryYear", entryYear, "entryMonth", entryMonth, "p4", p4));
+                { BLLResult.Succeed(ref lastError); return data; }
             }
-            DataSet data = EntityStore.Select("Print_GSTReport", EntityStore.Named("year", year, "month", month, "entryYear", entryYear, "entryMonth", entryMonth, "p4", p4));
-            return data;
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastError, e);
+                return default(System.Data.DataSet);
+            }
         }
 
         public System.Data.DataSet GetReturnUploadingSummary(int _Fyear, int fmonth, int tmonth, long _PremiseId, ref global::DordaviaException.DordaviaException error)
@@ -117,15 +125,23 @@ namespace GSTBLL
             }
         }
 
-        public bool UpdateIsFiled(string txnID, int isFiled, int isError, ref object btup)
+        public bool UpdateIsFiled(string txnID, int isFiled, int isError, ref global::WebtelException.WebtelException btup)
         {
-            if (DALC.IsSql(txnID))
+            try
             {
-                DataSet given = BLLResult.Run(txnID);
-                return BLLResult.Any(given);
+                if (DALC.IsSql(txnID))
+                {
+                    DataSet given = BLLResult.Run(txnID);
+                    { BLLResult.Succeed(ref btup); return BLLResult.Any(given); }
+                }
+                DataSet data = EntityStore.Select("Print_GSTReport", EntityStore.Named("txnID", txnID, "isFiled", isFiled, "isError", isError));
+                { BLLResult.Succeed(ref btup); return BLLResult.Any(data); }
             }
-            DataSet data = EntityStore.Select("Print_GSTReport", EntityStore.Named("txnID", txnID, "isFiled", isFiled, "isError", isError));
-            return BLLResult.Any(data);
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref btup, e);
+                return default(bool);
+            }
         }
 
         public static System.Data.DataSet GetGST2PurchageRegisterDetails(GST_2PurchageRegisterMaster_BLL GST2PurchageRegist, Print_GSTReport_BLL iCompID, Print_GSTReport_BLL ibranchid, Print_GSTReport_BLL CFS, Print_GSTReport_BLL ref_location_code, out global::WebtelException.WebtelException error)

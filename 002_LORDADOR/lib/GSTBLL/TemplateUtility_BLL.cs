@@ -272,10 +272,18 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet Proc_GetForReadon(ref object byoo)
+        public System.Data.DataSet Proc_GetForReadon(ref global::WebtelException.WebtelException byoo)
         {
-            DataSet data = EntityStore.Select("TemplateUtility", null);
-            return data;
+            try
+            {
+                DataSet data = EntityStore.Select("TemplateUtility", null);
+                { BLLResult.Succeed(ref byoo); return data; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref byoo, e);
+                return default(System.Data.DataSet);
+            }
         }
 
         public System.Data.DataSet findFYMonthFromCurrentData(out global::WebtelException.WebtelException error)
