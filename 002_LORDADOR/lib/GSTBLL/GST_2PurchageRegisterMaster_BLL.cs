@@ -11,6 +11,7 @@ namespace GSTBLL
         public GSTEntity.GST_2itemwisepurchaseregister DataGST_2ItemwisepurchaseRegister { get; set; } = new GSTEntity.GST_2itemwisepurchaseregister();
         public GSTEntity.GST_2purchaseregistermaster DataGST_2PurchageRegisterMaster { get; set; } = new GSTEntity.GST_2purchaseregistermaster();
         public GSTEntity.GST_2ItemwisePurchaseRegister_Rep Data_GST_2ItemwisePurchaseRegister_Rep { get; set; } = new GSTEntity.GST_2ItemwisePurchaseRegister_Rep();
+        public GSTEntity.GST_2ItemwisePurchaseRegister_Rep Data_GST_2ItemWisePurchaseRegister_Rep { get { return Data_GST_2ItemwisePurchaseRegister_Rep; } set { Data_GST_2ItemwisePurchaseRegister_Rep = value; } }
         public GSTEntity.GST_2PurchaseRegisterMaster_Rep Data_GST_2PurchaseRegisterMaster_Rep { get; set; } = new GSTEntity.GST_2PurchaseRegisterMaster_Rep();
 
         /// <summary>A new GST_2PurchageRegisterMaster_BLL.</summary>

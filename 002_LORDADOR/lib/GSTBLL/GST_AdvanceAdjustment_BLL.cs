@@ -28,5 +28,11 @@ namespace GSTBLL
                 return default(System.Data.DataSet);
             }
         }
+
+        public GSTEntity.gst_advanceadjustmentMaster DataEntgst_advanceadjustmentMaster { get; set; } = new GSTEntity.gst_advanceadjustmentMaster();
+        public GSTEntity.gst_advanceadjustmentMaster_Add DataEntgst_advanceadjustmentMaster_Add { get; set; } = new GSTEntity.gst_advanceadjustmentMaster_Add();
+        public GSTEntity.GST_AdvanceAdjustment DataEntgst_advanceadjustment { get; set; } = new GSTEntity.GST_AdvanceAdjustment();
+        public GSTEntity.gst_advanceadjustment_Insert_Update_Delete DataEntgst_advanceadjustment_Insert_Update_Delete { get; set; } = new GSTEntity.gst_advanceadjustment_Insert_Update_Delete();
+        public GSTEntity.gst_advanceadjustment_Update_TranCode DataEntgst_advanceadjustment_Update_TranCode { get; set; } = new GSTEntity.gst_advanceadjustment_Update_TranCode();
     }
 }

@@ -8,5 +8,29 @@ namespace GSTBLL
 {
     public class GST_CashPayable_BLL
     {
+        public GSTEntity.CashPayable Data_CashPayable { get; set; } = new GSTEntity.CashPayable();
+
+        /// <summary>The records added since the last UpdateRecord.</summary>
+        private readonly RegisterBatch records = new RegisterBatch(null);
+
+        public void AddRecord()
+        {
+            records.AddItem(Data_CashPayable);
+        }
+
+        public bool UpdateRecord(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long key = records.Save();
+                BLLResult.Succeed(ref error, key);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }

@@ -8,5 +8,8 @@ namespace GSTBLL
 {
     public class GST_CertificateB1_BLL
     {
+        public GSTEntity.GST_CertificateB1MasterDetails DataGST_CertificateB1MasterDetails { get; set; } = new GSTEntity.GST_CertificateB1MasterDetails();
+
+        public GSTEntity.GST_CertificateB1Master DataGST_CertificateB1Master { get; set; } = new GSTEntity.GST_CertificateB1Master();
     }
 }

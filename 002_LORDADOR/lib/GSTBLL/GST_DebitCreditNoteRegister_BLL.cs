@@ -157,5 +157,8 @@ namespace GSTBLL
                 return default(bool);
             }
         }
+
+        public GSTEntity.GST_DebitCreditNoteRegisterMaster_dup DataGST_DebitCreditNoteRegisterMaster_dup { get; set; } = new GSTEntity.GST_DebitCreditNoteRegisterMaster_dup();
+        public GSTEntity.GST_DebitCreditNoteRegisterDetails_dup DataGST_DebitCreditNoteRegisterDetails_dup { get; set; } = new GSTEntity.GST_DebitCreditNoteRegisterDetails_dup();
     }
 }

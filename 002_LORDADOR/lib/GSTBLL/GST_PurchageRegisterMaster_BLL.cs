@@ -437,5 +437,38 @@ namespace GSTBLL
         {
             long result = EntityStore.Save(masterBll.DataGST_PurchageRegisterMaster);
         }
+
+        /// <summary>Queues the GSTR-2A action on screen (a row marked DeleteRow is deleted by SaveReconciliation).</summary>
+        public void Datatable_GST_2AnnualAction()
+        {
+            pending.Add(EntityStore.Copy(DataGST_2AnnualAction));
+            DataGST_2AnnualAction = new GSTEntity.GST_2AnnualAction();
+        }
+
+        /// <summary>Queues the PAN-level action on screen.</summary>
+        public void Datatable_GST_2AnnualactionsPAN()
+        {
+            pending.Add(EntityStore.Copy(DataGST_2AnnualactionsPAN));
+            DataGST_2AnnualactionsPAN = new GSTEntity.GST_2AnnualactionsPAN();
+        }
+
+        /// <summary>Stores the queued actions.</summary>
+        public bool SaveReconciliation(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                pending.Clear();
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }

@@ -56,5 +56,7 @@ namespace GSTBLL
                 return default(System.Data.DataSet);
             }
         }
+
+        public GSTEntity.GST_InwsupfromISD DataGST_InwsupfromISD { get; set; } = new GSTEntity.GST_InwsupfromISD();
     }
 }

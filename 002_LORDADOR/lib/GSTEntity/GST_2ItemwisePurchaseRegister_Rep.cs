@@ -95,5 +95,34 @@ namespace GSTEntity
         public decimal TotalRate { get; set; }
         public string Type { get; set; }
         public string UOM { get; set; }
+        public decimal CessAdvol { get; set; }
+        public decimal CessLumpsum { get; set; }
+        public decimal CessOthers { get; set; }
+        public decimal CessSpecific { get; set; }
+        public decimal CGst { get; set; }
+        public decimal ConversionFactor { get; set; }
+        public string CreatedBy { get; set; }
+        public int GSTRCaseNo { get; set; }
+        public long GSTRMonthID { get; set; }
+        public decimal IGST { get; set; }
+        public string InputTaxType { get; set; }
+        public decimal InvoiceAmount { get; set; }
+        public int IsAmended { get; set; }
+        public int IsDeleted { get; set; }
+        public long LedgerId { get; set; }
+        public string LedgerName { get; set; }
+        public string Msme { get; set; }
+        public int NatureOfSupplyId { get; set; }
+        public decimal PayableonAccrual { get; set; }
+        public long PlaceOfSupplyeID { get; set; }
+        public string PlaceOfSupplyeName { get; set; }
+        public string PTRN { get; set; }
+        public string PTRNDate { get; set; }
+        public string RemarksValue { get; set; }
+        public decimal SGST { get; set; }
+        public string SourceName { get; set; }
+        public decimal TaxAmount { get; set; }
+        public decimal TotalTaxableValue { get; set; }
+        public string UploadSummaryId { get; set; }
     }
 }

@@ -153,5 +153,7 @@ namespace GSTEntity
         public decimal IGSTCess { get; set; }
         public long InvoiceType { get; set; }
         public decimal SGSTCess { get; set; }
+        public string DocumentNo { get; set; }
+        public long StateCode { get; set; }
     }
 }

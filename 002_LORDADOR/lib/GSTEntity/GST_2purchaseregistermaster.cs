@@ -640,5 +640,6 @@ namespace GSTEntity
         public decimal Total { get; set; }
         public long TransactionTypeId { get; set; }
         public string UploadSummaryId { get; set; }
+        public long CompanyId { get; set; }
     }
 }

@@ -211,5 +211,10 @@ namespace GSTEntity
         public string VoucherDate { get; set; }
         public long VoucherId { get; set; }
         public string Year { get; set; }
+        public string FullTaxInvocieDate { get; set; }
+        public string FullTaxInvoiceNo { get; set; }
+        public string GSTNo { get; set; }
+        public string GSTReturnPeriod { get; set; }
+        public string UploadType { get; set; }
     }
 }

@@ -22,5 +22,28 @@ namespace GSTEntity
         public decimal SGSTAmount { get; set; }
         public decimal TaxRate { get; set; }
         public decimal TotalAmount { get; set; }
+        public int accountCode { get; set; }
+        public string accountHead { get; set; }
+        public short adjustentryType { get; set; }
+        public string adjustmentCode { get; set; }
+        public long advanceReceiptSerialNo { get; set; }
+        public string companyCode { get; set; }
+        public int DeleteRow { get; set; }
+        public string docDate { get; set; }
+        public string docNo { get; set; }
+        public int entryType { get; set; }
+        public long fkSalesCode { get; set; }
+        public int fkSalesDetailCode { get; set; }
+        public decimal InvAdjAmt { get; set; }
+        public decimal InvAmt { get; set; }
+        public decimal InvCGSTAdjAmt { get; set; }
+        public decimal InvIGSTAdjAmt { get; set; }
+        public string invoiceNo { get; set; }
+        public decimal InvPending { get; set; }
+        public decimal InvSGSTAdjAmt { get; set; }
+        public string partyName { get; set; }
+        public long referenceCode { get; set; }
+        public string voucherCode { get; set; }
+        public short yearCode { get; set; }
     }
 }

@@ -11,5 +11,27 @@ namespace GSTEntity
         public int TotalCGST { get; set; }
         public int TotalIGST { get; set; }
         public int TotalSGST { get; set; }
+        public long AdvanceTaxID { get; set; }
+        public int DeleteRow { get; set; }
+        public long FinancialYearID { get; set; }
+        public double GrossAmount { get; set; }
+        public int GSTCategory { get; set; }
+        public string GSTType { get; set; }
+        public long ID { get; set; }
+        public string InvoiceNo { get; set; }
+        public long PartyId { get; set; }
+        public string PartyName { get; set; }
+        public int RefBillNo { get; set; }
+        public System.DateTime ReferenceDate { get; set; }
+        public int ReferenceDateAvailble { get; set; }
+        public string ReferenceNo { get; set; }
+        public long SectionID { get; set; }
+        public short SectionType { get; set; }
+        public long SubLocationID { get; set; }
+        public long TransactionNo { get; set; }
+        public decimal TransferedCessAmount { get; set; }
+        public decimal TransferedCGSTAmount { get; set; }
+        public decimal TransferedIGSTAmount { get; set; }
+        public decimal TransferedSGSTAmount { get; set; }
     }
 }

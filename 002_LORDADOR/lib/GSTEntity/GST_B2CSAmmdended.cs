@@ -44,5 +44,6 @@ namespace GSTEntity
         public decimal RevisedTotalTax { get; set; }
         public string RevisedType { get; set; }
         public int Year { get; set; }
+        public int DeleteRow { get; set; }
     }
 }

@@ -123,5 +123,14 @@ namespace GSTEntity
         public string UPDATEDBY { get; set; }
         public string UQC { get; set; }
         public string VoucherNo { get; set; }
+        public long BranchId { get; set; }
+        public int CESSAMOUNT { get; set; }
+        public decimal CGSTAMOUNT { get; set; }
+        public decimal CGSTRATE { get; set; }
+        public string CreatedBy { get; set; }
+        public decimal IGSTAMOUNT { get; set; }
+        public decimal IGSTRATE { get; set; }
+        public decimal SGSTAMOUNT { get; set; }
+        public decimal SGSTRATE { get; set; }
     }
 }

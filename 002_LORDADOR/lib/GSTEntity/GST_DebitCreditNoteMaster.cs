@@ -122,5 +122,13 @@ namespace GSTEntity
         public long VoucherNo { get; set; }
         public int VoucherStatus { get; set; }
         public int VoucherTypeId { get; set; }
+        public long BranchId { get; set; }
+        public string CreatedBy { get; set; }
+        public int PARTYID { get; set; }
+        public string PARTYNAME { get; set; }
+        public string REMARKS { get; set; }
+        public string InvoiceNo { get; set; }
+        public string NoteNo { get; set; }
+        public string NoteType { get; set; }
     }
 }

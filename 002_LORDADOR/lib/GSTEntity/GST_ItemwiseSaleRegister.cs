@@ -339,5 +339,6 @@ namespace GSTEntity
         public decimal TotalValue { get; set; }
         public short UpdateFlag { get; set; }
         public int Year { get; set; }
+        public short Status { get; set; }
     }
 }

@@ -310,5 +310,7 @@ namespace GSTEntity
         {
             GSTINNo = value;
         }
+        public string intTypeOfSupply { get; set; }
+        public string strGSTNo { get; set; }
     }
 }

@@ -285,5 +285,9 @@ namespace GSTEntity
             RowKey = key;
         }
         public int YearMonth { get; set; }
+        public string ApprovedOn { get; set; }
+        public string F_STATUS { get; set; }
+        public string GSTNo { get; set; }
+        public string UploadType { get; set; }
     }
 }

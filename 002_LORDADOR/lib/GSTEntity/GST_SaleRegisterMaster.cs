@@ -371,5 +371,6 @@ namespace GSTEntity
         public string UploadSource { get; set; }
         public short VoucherType_TCSApplicable { get; set; }
         public string WitUdtxp { get; set; }
+        public short Status { get; set; }
     }
 }

@@ -44,5 +44,9 @@ namespace GSTEntity
         public decimal StOTHERAMOUNT { get; set; }
         public decimal taxable_amount { get; set; }
         public string TotalAmount1 { get; set; }
+        public decimal cess_rate { get; set; }
+        public decimal cgst_rate { get; set; }
+        public decimal igst_rate { get; set; }
+        public decimal sgst_rate { get; set; }
     }
 }

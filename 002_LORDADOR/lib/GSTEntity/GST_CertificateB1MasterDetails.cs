@@ -1,0 +1,6 @@
+namespace GSTEntity
+{
+    public class GST_CertificateB1MasterDetails : EntityBaseNew
+    {
+    }
+}

@@ -1,0 +1,25 @@
+namespace GSTEntity
+{
+    public class gst_advanceadjustmentMasterR2 : EntityBaseNew
+    {
+        public long FinancialYearID { get; set; }
+        public int GSTCategory { get; set; }
+        public string GSTType { get; set; }
+        public long LocationCode { get; set; }
+        public double NetAmount { get; set; }
+        public long PartyId { get; set; }
+        public string PartyName { get; set; }
+        public System.DateTime ReferenceDate { get; set; }
+        public int ReferenceDateAvailble { get; set; }
+        public string ReferenceNo { get; set; }
+        public long SectionID { get; set; }
+        public short SectionType { get; set; }
+        public long SubLocationID { get; set; }
+        public double TotalGrossAmount { get; set; }
+        public decimal TotalTransferedCessAmount { get; set; }
+        public decimal TotalTransferedCGSTAmount { get; set; }
+        public decimal TotalTransferedIGSTAmount { get; set; }
+        public decimal TotalTransferedSGSTAmount { get; set; }
+        public long TransactionNo { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace GSTEntity
+{
+    public class gst_advanceadjustmentMaster_Add : EntityBaseNew
+    {
+    }
+}

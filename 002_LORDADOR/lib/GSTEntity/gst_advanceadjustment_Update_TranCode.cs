@@ -1,0 +1,6 @@
+namespace GSTEntity
+{
+    public class gst_advanceadjustment_Update_TranCode : EntityBaseNew
+    {
+    }
+}
