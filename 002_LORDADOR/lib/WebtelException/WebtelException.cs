@@ -204,12 +204,33 @@ namespace WebtelException
         public string m_PublicMsg { get { return Message; } }
         public string ExcpMessage { get { return Message; } }
         public string HelpLink { get { return Message; } }
+        public string StatusMessage { get { return Message; } }
+        public string ErrorString1 { get { return Message; } }
+        public string exceptionMsg { get { return Message; } }
+        public string ErrorText { get { return Message; } }
+        public string Show() { return Message; }
+        public string GetExceptionMesage() { return Message; }
+        public string StandardMessage() { return Message; }
+        public string getExceptionMessage() { return Message; }
+        public string GetException() { return Message; }
+        public string WEXGetErrorMessageAll() { return GetFullMessage(); }
+        public string Msg_Response { get { return ToString(); } }
+        public string Errorcode { get { return ExceptionId; } }
+        public string CurrentException { get { return ExceptionId; } }
+        public string GetCode() { return ExceptionId; }
+        public string GetErrorCode() { return ExceptionId; }
 
         /// <summary>"1" when the last call went through, else "0".</summary>
         public string IsSuccess { get { return HasError ? "0" : "1"; } }
         public string ApplicationException { get { return HasError ? "0" : "1"; } }
         /// <summary>"1" when the last call went through, else the id of the failure (Frm_GST_MapState).</summary>
         public string code { get { return HasError ? ExceptionId : "1"; } }
+        /// <summary>"00" when the last call went through, else the id of the failure (frm_B2CS_Ammended).</summary>
+        public string ErrorString01 { get { return HasError ? ExceptionId : "00"; } }
+        /// <summary>"00000000" when the last call went through, else the id of the failure (Frm_AnnualReturn).</summary>
+        public string hdkl() { return HasError ? ExceptionId : "00000000"; }
+        /// <summary>"True" when the last call went through (frm_GSTR6_SingleDebitCreditNoteAmmended).</summary>
+        public string FunPubGetFlag() { return HasError ? "False" : "True"; }
 
         /// <summary>"Error" when the last call failed.</summary>
         public string ExcpType { get { return HasError ? "Error" : "Success"; } }
@@ -219,6 +240,8 @@ namespace WebtelException
         public long InsertedID { get { return ReturnValue; } }
         public long Amount { get { return ReturnValue; } }
         public long GetBussinessPlace() { return ReturnValue; }
+        public long ReturnID { get { return ReturnValue; } }
+        public long RecordId { get { return ReturnValue; } }
 
         // Static readers that take the error object.
         public static string GetException(WebtelException e) { return e == null ? string.Empty : e.Message; }
@@ -227,6 +250,7 @@ namespace WebtelException
         public static string GetExceptionDescription(WebtelException e) { return GetException(e); }
         public static string GetErrorDescription(WebtelException e) { return GetException(e); }
         public static string getExceptionMessage(WebtelException e) { return GetException(e); }
+        public string getExceptionMessage(Exception e) { return GetAllException(e); }
         public static string getExceptionMsg(WebtelException e) { return GetException(e); }
         public static string GetMessage(WebtelException e) { return GetException(e); }
         public static string Get_GSTErrorMessage(WebtelException e) { return GetException(e); }
