@@ -2580,5 +2580,93 @@ namespace GSTBLL
                 return default(System.Data.DataSet);
             }
         }
+
+        // Parties queued by the sale and note screens, stored by their save calls (SaveAll).
+        public void AddPartyMasterToList()
+        {
+            pending.Add(EntityStore.Copy(DataGST_PartyMaster));
+        }
+
+        public void AddToList()
+        {
+            AddPartyMasterToList();
+        }
+
+        public void ResetData()
+        {
+            DataGST_PartyMaster = new GSTEntity.GST_PartyMaster();
+        }
+
+        public bool addPartyMasterForApi(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            return SaveAll(ref error);
+        }
+
+        public bool CommitLocalLatest(ref global::WebtelException.WebtelException error)
+        {
+            return SaveAll(ref error);
+        }
+
+        public bool SaveFromSaleRegister(ref global::WebtelException.WebtelException error)
+        {
+            return SaveAll(ref error);
+        }
+
+        /// <summary>Stores the party on screen (inserted, updated, or deleted when marked DeleteRow).</summary>
+        public bool IUD_DataGST_PartyMaster(ref global::WebtelException.WebtelException error)
+        {
+            return StoreParties(new[] { DataGST_PartyMaster }, ref error);
+        }
+
+        public bool SP_GST_CustCrtIns(ref global::WebtelException.WebtelException error)
+        {
+            return StoreParties(new[] { DataGST_PartyMaster }, ref error);
+        }
+
+        public bool GSTAddUpdate(ref global::WebtelException.WebtelException error)
+        {
+            return StoreParties(new[] { DataGST_PartyMaster }, ref error);
+        }
+
+        public bool save_BillPartyDetail(GSTEntity.GST_PartyMaster party, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            return StoreParties(new[] { party }, ref error);
+        }
+
+        public bool editPartyMaster(System.Collections.IEnumerable parties, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            return StoreParties(parties, ref error);
+        }
+
+        public bool Set_PartyMaster(System.Collections.IEnumerable parties, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            return StoreParties(parties, ref error);
+        }
+
+        /// <summary>Tells the user how the work stands.</summary>
+        public static void RecordOK(string message, string caption)
+        {
+            System.Windows.Forms.MessageBox.Show(message, caption);
+        }
+
+        private static bool StoreParties(System.Collections.IEnumerable parties, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                foreach (object party in parties) result += EntityStore.Save(party);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }
