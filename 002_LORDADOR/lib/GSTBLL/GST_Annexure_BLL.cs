@@ -259,5 +259,25 @@ namespace GSTBLL
         public void Set_Data()
         {
         }
+
+        /// <summary>
+        /// The stored annexure rows of the annual return (table "Table"), read before the return
+        /// is checked. The timer and retry values only bound the caller's waiting.
+        /// </summary>
+        public System.Data.DataSet GetAnnualReturn(object timerStartTicks, object timerEndTicks, object retryCount, global::GSTUtility.FormType formType, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_AnnexureMonthly", null);
+                data.Tables[0].TableName = "Table";
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
     }
 }
