@@ -279,5 +279,56 @@ namespace GSTBLL
                 return default(System.Data.DataSet);
             }
         }
+
+
+        // The monthly annexure rows of the annual return: each row is filled, queued and cleared;
+        // Save or SaveUpdateGSTRAnnex stores the queued rows.
+        public void Insert()
+        {
+            pending.Add(EntityStore.Copy(Data_GST_AnnexureMonthly));
+        }
+
+        public void InsertAnnexureMonthly()
+        {
+            Insert();
+        }
+
+        public void InsertData()
+        {
+            Insert();
+        }
+
+        public void ADD_Data_GST_AnnexureMonthly()
+        {
+            Insert();
+        }
+
+        public void Clear()
+        {
+            Data_GST_AnnexureMonthly = new GSTEntity.GST_AnnexureMonthly();
+        }
+
+        public void ClearAnnexureMonthly()
+        {
+            Clear();
+        }
+
+        public void ClearData()
+        {
+            Clear();
+        }
+
+        /// <summary>Stores the queued monthly rows, or the given row when none is queued.</summary>
+        public bool SaveUpdateGSTRAnnex(GSTEntity.GST_AnnexureMonthly current, ref global::WebtelException.WebtelException error)
+        {
+            if (pending.Count == 0) pending.Add(EntityStore.Copy(current));
+            return Save(ref error);
+        }
+
+        /// <summary>Stores the monthly row on screen at once.</summary>
+        public void SaveData_AnanxureOneTwo()
+        {
+            EntityStore.Save(Data_GST_AnnexureMonthly);
+        }
     }
 }

@@ -2156,6 +2156,7 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>Stores the queued parties (new ones are inserted, known ones updated), or the party on screen.</summary>
         public bool Update(ref global::WebtelException.WebtelException error)
         {
             try
@@ -2163,12 +2164,12 @@ namespace GSTBLL
                 long result = 0;
                 if (pending.Count > 0)
                 {
-                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
                     pending.Clear();
                 }
                 else
                 {
-                    result += EntityStore.Update(DataGST_PartyMaster);
+                    result += EntityStore.Save(DataGST_PartyMaster);
                 }
                 BLLResult.Succeed(ref error, result);
                 return true;
@@ -2667,6 +2668,19 @@ namespace GSTBLL
                 BLLResult.Fail(ref error, e);
                 return false;
             }
+        }
+
+
+        /// <summary>Adds the party on screen to the parties that Update stores.</summary>
+        public void AddNewRow()
+        {
+            AddPartyMasterToList();
+        }
+
+        /// <summary>Ends the party on screen: the next one starts from an empty record.</summary>
+        public void AcceptRow()
+        {
+            ResetData();
         }
     }
 }
