@@ -16,8 +16,10 @@ namespace LORDADOR.Tests
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
+        private const string NewPassword = "Abcdefgh#123";
+
         [Fact]
-        public void UserManagementMenuOpensTheFormWhosePasswordListShowsTheStoredUsers()
+        public void UserManagementMenuChangesThePasswordsOfTheListedUsers()
         {
             string[] users = { "um-" + Guid.NewGuid().ToString("N"), "um-" + Guid.NewGuid().ToString("N") };
             foreach (string user in users)
@@ -33,6 +35,7 @@ namespace LORDADOR.Tests
             // the dialogs open modally: a timer answers them (the message boxes on the way are closed)
             bool opened = false;
             List<string> listed = null;
+            bool salted = false;
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
@@ -41,13 +44,19 @@ namespace LORDADOR.Tests
                     if (form is MDIMain) continue;
                     Frm_UserManagement management = form as Frm_UserManagement;
                     Frm_UpdatePassword passwords = form as Frm_UpdatePassword;
-                    if (passwords != null)
+                    if (passwords != null && listed == null)
                     {
-                        listed = Field<DataGridView>(passwords, "WebtelDataGridView").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)).ToList();
-                        passwords.DialogResult = DialogResult.Cancel;
+                        // a new password for every listed user (as typed twice), then Save
+                        DataGridView grid = Field<DataGridView>(passwords, "WebtelDataGridView");
+                        listed = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)).ToList();
+                        salted = Field<bool>(passwords, "IsSalted");
+                        foreach (DataGridViewRow row in grid.Rows)
+                            row.Cells[1].Value = row.Cells[2].Value = NewPassword;
+                        passwords.BeginInvoke((MethodInvoker)Field<Button>(passwords, "btnSave").PerformClick);
                     }
+                    else if (passwords != null) continue;
                     else if (management == null) form.Close();
-                    else if (listed != null) management.Close();
+                    else if (listed != null && !Application.OpenForms.OfType<Frm_UpdatePassword>().Any()) management.Close();
                     else if (!opened && management.Visible)
                     {
                         // Save with a password length of 12 opens the password list
@@ -71,6 +80,12 @@ namespace LORDADOR.Tests
             Assert.True(opened);
             Assert.NotNull(listed);
             Assert.Subset(new HashSet<string>(listed), new HashSet<string>(users));
+            // the stored passwords are the new one, in the form the dialog stores it
+            foreach (string user in users)
+            {
+                string stored = Convert.ToString(GSTDALC.DALC.Fill("SELECT password FROM gst_usermaster WHERE username = @p0", "u", GSTDALC.DALC.Params(user)).Tables[0].Rows[0][0]);
+                Assert.Equal(salted ? cls_EncriptSalted.VerifyHash(NewPassword, "", stored) : cls_Encript.Encript(NewPassword), stored);
+            }
         }
     }
 }
