@@ -232,14 +232,6 @@ namespace LORDADOR
         {
         }
 
-        private void OnShowVideoHelpClick(object sender, EventArgs e)
-        {
-            // The help list is initialised before it is shown, so it opens already filled.
-            FrmVideoHelpList videoHelpForm = InstanceHolder27611.GetVideoHelpForm();
-            SingletonHolder2388.InitialiseVideoHelp(videoHelpForm);
-            DialogResult obj = SelfHolder140.ShowForm(videoHelpForm);
-        }
-
         /// <summary>
         /// In demo mode the disabled form is shown instead. LoadCreateUser reports back through
         /// result; when it equals the looked-up value, an information message is shown in place of

@@ -26,28 +26,41 @@ namespace LORDADOR.Tests
             AddVideo("Sale register", "Importing sales from Excel", "sales.mp4", "http://127.0.0.1/v/sales");
             AddVideo("GSTR-3B", "Filing the monthly return", "", "http://127.0.0.1/v/3b");
 
-            // as MDIMain's video help handler opens it (OnShowVideoHelpClick)
-            FrmVideoHelpList form = Singletons.InstanceHolder27611.GetVideoHelpForm();
-            Singletons.SingletonHolder2388.InitialiseVideoHelp(form);
-            form.Show();
-            Application.DoEvents();
-            Control list = form.Controls["grpVideoList"];
-            var grid = Assert.IsType<WebtelDataGrid.WebtelDataGridView>(list.Controls["wdgVideoHelpList"]);
-            Assert.True(grid.Visible && list.ClientRectangle.Contains(grid.Bounds));
-            Assert.Equal(2, grid.Rows.Count);
-            Assert.Equal("GSTR-3B", grid.Rows[1].Cells["colTopic"].Value);
-            Assert.Equal("Filing the monthly return", grid.Rows[1].Cells["TrnSummary"].Value);
-            Assert.Equal("Show", grid.Rows[0].Cells[3].Value);
-            Assert.Equal("sales.mp4", grid.Rows[0].Cells[3].Tag);
-            Assert.Equal("http://127.0.0.1/v/3b", grid.Rows[1].Cells[4].Tag);
-            form.Close();
+            // the main window's video help handler (OnShowVideoHelpClick) shows the list as a dialog;
+            // a timer reads it once it shows and closes it
+            bool placed = false;
+            object[][] rows = null;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                FrmVideoHelpList shown = Application.OpenForms.OfType<FrmVideoHelpList>().FirstOrDefault(f => f.Visible);
+                if (shown == null) return;
+                Control list = shown.Controls["grpVideoList"];
+                var shownGrid = (WebtelDataGrid.WebtelDataGridView)list.Controls["wdgVideoHelpList"];
+                placed = shownGrid.Visible && list.ClientRectangle.Contains(shownGrid.Bounds);
+                rows = shownGrid.Rows.Cast<DataGridViewRow>().Select(r => new[] { r.Cells["colTopic"].Value, r.Cells["TrnSummary"].Value, r.Cells[3].Value, r.Cells[3].Tag, r.Cells[4].Tag }).ToArray();
+                shown.Close();
+            };
+            using (MDIMain main = new MDIMain())
+            {
+                timer.Start();
+                typeof(MDIMain).GetMethod("OnShowVideoHelpClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { main, EventArgs.Empty });
+                timer.Stop();
+            }
+            Assert.True(placed);
+            Assert.Equal(2, rows.Length);
+            Assert.Equal("GSTR-3B", rows[1][0]);
+            Assert.Equal("Filing the monthly return", rows[1][1]);
+            Assert.Equal("Show", rows[0][2]);
+            Assert.Equal("sales.mp4", rows[0][3]);
+            Assert.Equal("http://127.0.0.1/v/3b", rows[1][4]);
 
             // a screen's help opens on its own video: the topic in full, the summary in part (the
             // row is made current before the form shows; Mono's grid goes back to the first row
             // when its window is made, Windows' keeps it)
-            form = new FrmVideoHelpList();
+            FrmVideoHelpList form = new FrmVideoHelpList();
             form.SendOption("GSTR-3B", "monthly");
-            grid = (WebtelDataGrid.WebtelDataGridView)form.Controls["grpVideoList"].Controls["wdgVideoHelpList"];
+            var grid = (WebtelDataGrid.WebtelDataGridView)form.Controls["grpVideoList"].Controls["wdgVideoHelpList"];
             Assert.Equal(1, grid.CurrentCell.RowIndex);
             form.Close();
         }
