@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>The message boxes of the return and portal forms.</summary>
-    public static class Global
+    public static partial class Global
     {
         public static DialogResult ShowMessage(string text)
         {
