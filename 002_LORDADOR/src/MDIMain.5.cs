@@ -832,13 +832,6 @@ namespace LORDADOR
             }
         }
 
-        private void OnUqcMappingClick(object sender, EventArgs e)
-        {
-            Frm_UqcMapping UqcMappingFrmOBJ = Singleton0775.GetUqcMappingForm();
-            SingletonHolder0316.InitialiseUqcMapping(UqcMappingFrmOBJ);
-            DialogResult obj = SelfHolder140.ShowForm(UqcMappingFrmOBJ);
-        }
-
         private void OnBlankItemSixClick(object sender, EventArgs e)
         {
         }
