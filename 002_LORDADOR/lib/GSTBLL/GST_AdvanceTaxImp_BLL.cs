@@ -91,5 +91,35 @@ namespace GSTBLL
                 return default(bool);
             }
         }
+
+
+        /// <summary>The advance-tax payments of the GSTR-1 import: each payment's lines, then its header.</summary>
+        private readonly RegisterBatch payments = new RegisterBatch(null, true);
+
+        public void Save_AdvanceTaxID_Details()
+        {
+            payments.AddItem(Data_AdvanceTaxDetails);
+            Data_AdvanceTaxDetails = new GSTEntity.AdvanceTaxDetails();
+        }
+
+        public void Save_AdvanceTaxID_Master()
+        {
+            payments.AddMaster(Data_AdvanceTaxMaster);
+        }
+
+        public bool Save_Data_AdvanceTax(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long key = payments.Save();
+                BLLResult.Succeed(ref error, key);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }

@@ -61,5 +61,34 @@ namespace GSTBLL
                 return false;
             }
         }
+
+
+        /// <summary>The unregistered credit/debit notes queued by FuncAddGST_CDNUR, stored by FuncSaveCreditDebitNoteRegister.</summary>
+        private readonly RegisterBatch notes = new RegisterBatch(null);
+
+        public void FuncAddGST_CDNUR()
+        {
+            notes.AddItem(DataGST_cdnur);
+        }
+
+        public void FuncNewGST_CDNUR()
+        {
+            DataGST_cdnur = new GSTEntity.GST_cdnur();
+        }
+
+        public bool FuncSaveCreditDebitNoteRegister(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long key = notes.Save();
+                BLLResult.Succeed(ref error, key);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }

@@ -160,5 +160,46 @@ namespace GSTBLL
 
         public GSTEntity.GST_DebitCreditNoteRegisterMaster_dup DataGST_DebitCreditNoteRegisterMaster_dup { get; set; } = new GSTEntity.GST_DebitCreditNoteRegisterMaster_dup();
         public GSTEntity.GST_DebitCreditNoteRegisterDetails_dup DataGST_DebitCreditNoteRegisterDetails_dup { get; set; } = new GSTEntity.GST_DebitCreditNoteRegisterDetails_dup();
+
+
+        /// <summary>
+        /// The notes of the GSTR-1 invoice import (frm_InvoiceDetails_savedata): a note's lines are
+        /// added first, then its header; FuncSaveCreditDebitNoteRegister stores each header and its
+        /// lines linked by DebitCreditID.
+        /// </summary>
+        private readonly RegisterBatch importedNotes = new RegisterBatch("DebitCreditID", true);
+
+        public void FuncAddGST_DebitCreditNoteRegister()
+        {
+            importedNotes.AddItem(DataGST_DebitCreditNoteRegisterDetails);
+            DataGST_DebitCreditNoteRegisterDetails = new GSTEntity.GST_DebitCreditNoteDetails();
+        }
+
+        public void FuncAddGST_DebitCreditNoteRegisterMaster()
+        {
+            importedNotes.AddMaster(DataGST_DebitCreditNoteRegisterMaster);
+        }
+
+        public void FuncNewGST_DebitCreditNoteRegister()
+        {
+            DataGST_DebitCreditNoteRegisterMaster = new GSTEntity.GST_DebitCreditNoteMaster();
+            DataGST_DebitCreditNoteRegisterDetails = new GSTEntity.GST_DebitCreditNoteDetails();
+        }
+
+        public bool FuncSaveCreditDebitNoteRegister(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                importedNotes.Prepare();
+                long key = importedNotes.Save();
+                BLLResult.Succeed(ref error, key);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }

@@ -1976,5 +1976,64 @@ namespace GSTBLL
                 return default(bool);
             }
         }
+
+
+        // The single sale register screen (frm_SingleSaleRegister): its header and lines are added,
+        // ExecuteGST_SaleRegisterMaster stores them and ExecuteByBoolean reports how that went.
+        private Exception executeFailure;
+        private long executeKey;
+
+        public void AddGST_SaleRegisterMaster()
+        {
+            if (DataGST_SaleRegisterMaster.Id == 0 && DataGST_SaleRegisterMaster.GST_SaleRegisterMasterId > 0) DataGST_SaleRegisterMaster.Id = DataGST_SaleRegisterMaster.GST_SaleRegisterMasterId;
+            AddMasterRow();
+        }
+
+        public void AddGST_ItemwiseSaleRegister()
+        {
+            if (DataGST_ItemwiseSaleRegister.Id == 0 && DataGST_ItemwiseSaleRegister.GST_ItemwiseSaleRegisterId > 0) DataGST_ItemwiseSaleRegister.Id = DataGST_ItemwiseSaleRegister.GST_ItemwiseSaleRegisterId;
+            AddItemRow();
+        }
+
+        public void ExecuteGST_SaleRegisterMaster()
+        {
+            try
+            {
+                executeKey = SaveInvoice();
+                executeFailure = null;
+            }
+            catch (Exception e)
+            {
+                executeFailure = e;
+            }
+        }
+
+        public bool ExecuteByBoolean(ref global::WebtelException.WebtelException error)
+        {
+            if (executeFailure != null)
+            {
+                BLLResult.Fail(ref error, executeFailure);
+                return false;
+            }
+            BLLResult.Succeed(ref error, executeKey);
+            return true;
+        }
+
+        /// <summary>True when another invoice of the company, branch and application has the invoice number.</summary>
+        public bool CheckDuplicateInvoiceNo(object compId, object branchId, object appId, object invoiceId, string invoiceNo, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                object count = DALC.Scalar("select count(*) from gst_saleregistermaster where compid = @p0 and branchid = @p1 and appid = @p2 and saleinvoiceno = @p3 and id <> @p4",
+                    DALC.Params(Convert.ToInt64(compId), Convert.ToInt64(branchId), Convert.ToInt64(appId), invoiceNo.Trim(), Convert.ToInt64(invoiceId)));
+                BLLResult.Succeed(ref error);
+                return Convert.ToInt64(count) > 0;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }
