@@ -144,6 +144,12 @@ namespace GSTDALC
             return null;
         }
 
+        /// <summary>A column name as SQL (quoted, so that a column named like a keyword, such as "references", works).</summary>
+        private static string Q(string column)
+        {
+            return "\"" + column + "\"";
+        }
+
         private static string TableName(object entity, string table)
         {
             return string.IsNullOrEmpty(table) ? entity.GetType().Name : table;
@@ -157,8 +163,8 @@ namespace GSTDALC
             values.RemoveAll(v => v.Key == t.Key && IsUnset(v.Value));
             string sql = values.Count == 0
                 ? "INSERT INTO " + t.Name + " DEFAULT VALUES"
-                : "INSERT INTO " + t.Name + " (" + string.Join(", ", values.Select(v => v.Key)) + ") VALUES (" + string.Join(", ", values.Select(v => "@" + v.Key)) + ")";
-            if (t.Key != null) sql += " RETURNING " + t.Key;
+                : "INSERT INTO " + t.Name + " (" + string.Join(", ", values.Select(v => Q(v.Key))) + ") VALUES (" + string.Join(", ", values.Select(v => "@" + v.Key)) + ")";
+            if (t.Key != null) sql += " RETURNING " + Q(t.Key);
             object key = DALC.Scalar(sql, values);
             SetKey(entity, t, key);
             return key == null ? 0 : Convert.ToInt64(key);
@@ -178,7 +184,7 @@ namespace GSTDALC
             List<KeyValuePair<string, object>> set = values.Where(v => v.Key != t.Key && !unset.Contains(v.Key)).ToList();
             if (set.Count == 0) return 0;
             set.Add(new KeyValuePair<string, object>("key", key));
-            return DALC.Execute("UPDATE " + t.Name + " SET " + string.Join(", ", set.Where(v => v.Key != "key").Select(v => v.Key + " = @" + v.Key)) + " WHERE " + t.Key + " = @key", set);
+            return DALC.Execute("UPDATE " + t.Name + " SET " + string.Join(", ", set.Where(v => v.Key != "key").Select(v => Q(v.Key) + " = @" + v.Key)) + " WHERE " + Q(t.Key) + " = @key", set);
         }
 
         /// <summary>
@@ -217,7 +223,7 @@ namespace GSTDALC
             Table t = Describe(TableName(entity, table));
             object key = KeyOf(entity, t, Values(entity, t));
             if (key == null) return 0;
-            return DALC.Execute("DELETE FROM " + t.Name + " WHERE " + t.Key + " = @p0", DALC.Params(key));
+            return DALC.Execute("DELETE FROM " + t.Name + " WHERE " + Q(t.Key) + " = @p0", DALC.Params(key));
         }
 
         /// <summary>Deletes the rows whose columns hold the given values (names that are no column are ignored).</summary>
@@ -252,7 +258,7 @@ namespace GSTDALC
 
         private static string Where(List<KeyValuePair<string, object>> where)
         {
-            return where.Count == 0 ? "" : " WHERE " + string.Join(" AND ", where.Select(w => w.Key + " = @" + w.Key));
+            return where.Count == 0 ? "" : " WHERE " + string.Join(" AND ", where.Select(w => Q(w.Key) + " = @" + w.Key));
         }
 
         /// <summary>
