@@ -9,7 +9,7 @@ namespace GSTBLL
     public class GST_AdvanceTaxR2_BLL
     {
         public GSTEntity.AdvanceTaxDetails Data_AdvanceTaxDetails { get; set; } = new GSTEntity.AdvanceTaxDetails();
-        public GSTEntity.AdvanceTaxMaster Data_AdvanceTaxMaster { get; set; } = new GSTEntity.AdvanceTaxMaster();
+        public GSTEntity.GST_AdvanceTaxMasterR2 Data_AdvanceTaxMaster { get; set; } = new GSTEntity.GST_AdvanceTaxMasterR2();
 
         /// <summary>
         /// The advance-tax headers with their detail lines, kept until funsaveAdvanceTaxR2: the
@@ -85,7 +85,7 @@ namespace GSTBLL
         public void NewAdvanceTaxMaster()
         {
             Data_AdvanceTaxDetails = new GSTEntity.AdvanceTaxDetails();
-            Data_AdvanceTaxMaster = new GSTEntity.AdvanceTaxMaster();
+            Data_AdvanceTaxMaster = new GSTEntity.GST_AdvanceTaxMasterR2();
         }
 
         public bool Save(ref global::WebtelException.WebtelException error)
