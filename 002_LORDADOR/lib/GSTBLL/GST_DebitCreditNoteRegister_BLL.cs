@@ -201,5 +201,22 @@ namespace GSTBLL
                 return false;
             }
         }
+
+
+        // The notes of the import sheet (frm_DebitCreditNoteRegister): each note's lines, then its header.
+        public void AddDebitCreditNoteDetailsRow()
+        {
+            FuncAddGST_DebitCreditNoteRegister();
+        }
+
+        public void AddGstTransactionMaster()
+        {
+            FuncAddGST_DebitCreditNoteRegisterMaster();
+        }
+
+        public bool UpdateRecord(ref global::WebtelException.WebtelException error)
+        {
+            return FuncSaveCreditDebitNoteRegister(ref error);
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 namespace GSTEntity
 {
     public class GST_DebitCreditNoteDetails : EntityBaseNew
@@ -132,5 +133,53 @@ namespace GSTEntity
         public decimal IGSTRATE { get; set; }
         public decimal SGSTAMOUNT { get; set; }
         public decimal SGSTRATE { get; set; }
+
+        // The import sheet's setters (frm_DebitCreditNoteRegister): AddX_Master(value) / AddX_details(value) set X.
+        public string debitCreditNotecgstamt { get; set; }
+        public void AdddebitCreditNotecgstamt_details(object value) { debitCreditNotecgstamt = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string debitCreditNotecgstrate { get; set; }
+        public void AdddebitCreditNotecgstrate_details(object value) { debitCreditNotecgstrate = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string debitCreditNoteCompanycode { get; set; }
+        public void AdddebitCreditNoteCompanycode_details(object value) { debitCreditNoteCompanycode = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string DebitCreditNotecslabId { get; set; }
+        public void AddDebitCreditNotecslabId_details(object value) { DebitCreditNotecslabId = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string debitCreditNotedivisioncode { get; set; }
+        public void AdddebitCreditNotedivisioncode_details(object value) { debitCreditNotedivisioncode = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string debitCreditNoteGstAmount { get; set; }
+        public void AdddebitCreditNoteGstAmount_details(object value) { debitCreditNoteGstAmount = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string DebitCreditNotehsncode { get; set; }
+        public void AddDebitCreditNotehsncode_details(string value) { DebitCreditNotehsncode = value; }
+        public string debitCreditNoteigstamt { get; set; }
+        public void AdddebitCreditNoteigstamt_details(object value) { debitCreditNoteigstamt = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string debitCreditNoteigstrate { get; set; }
+        public void AdddebitCreditNoteigstrate_details(object value) { debitCreditNoteigstrate = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public int debitCreditNoteInsfId { get; set; }
+        public void AdddebitCreditNoteInsfId_details(int value) { debitCreditNoteInsfId = value; }
+        public string debitCreditNoteLedgerCode { get; set; }
+        public void AdddebitCreditNoteLedgerCode_details(object value) { debitCreditNoteLedgerCode = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string debitCreditNoteMasterSheetNo { get; set; }
+        public void AdddebitCreditNoteMasterSheetNo_details(object value) { debitCreditNoteMasterSheetNo = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string debitCreditNoteMonth { get; set; }
+        public void AdddebitCreditNoteMonth_details(object value) { debitCreditNoteMonth = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string debitCreditNotePercentage { get; set; }
+        public void AdddebitCreditNotePercentage_details(object value) { debitCreditNotePercentage = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string debitCreditNoteProductCode { get; set; }
+        public void AdddebitCreditNoteProductCode_details(object value) { debitCreditNoteProductCode = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string debitCreditNoteRepId { get; set; }
+        public void AdddebitCreditNoteRepId_details(object value) { debitCreditNoteRepId = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string debitCreditNotesgstamt { get; set; }
+        public void AdddebitCreditNotesgstamt_details(object value) { debitCreditNotesgstamt = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string debitCreditNotesgstrate { get; set; }
+        public void AdddebitCreditNotesgstrate_details(object value) { debitCreditNotesgstrate = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public int debitCreditNoteState { get; set; }
+        public void AdddebitCreditNoteState_details(int value) { debitCreditNoteState = value; }
+        public string debitCreditNoteTransCode { get; set; }
+        public void AdddebitCreditNoteTransCode_details(object value) { debitCreditNoteTransCode = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public decimal debitCreditNoteYear { get; set; }
+        public void AdddebitCreditNoteYear_details(decimal value) { debitCreditNoteYear = value; }
+        public string DebitCreditNote_RegType { get; set; }
+        public void AddDebitCreditNote_RegType_details(object value) { DebitCreditNote_RegType = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string DebitCreditNote_sheetno { get; set; }
+        public void AddDebitCreditNote_sheetno_details(object value) { DebitCreditNote_sheetno = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
     }
 }

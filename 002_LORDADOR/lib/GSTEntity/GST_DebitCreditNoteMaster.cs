@@ -1,3 +1,4 @@
+using System;
 namespace GSTEntity
 {
     public class GST_DebitCreditNoteMaster : EntityBaseNew
@@ -130,5 +131,60 @@ namespace GSTEntity
         public string InvoiceNo { get; set; }
         public string NoteNo { get; set; }
         public string NoteType { get; set; }
+
+        // The import sheet's setters (frm_DebitCreditNoteRegister): AddX_Master(value) / AddX_details(value) set X.
+        public string DebitCreditNoteCompanycode { get; set; }
+        public void AddDebitCreditNoteCompanycode_Master(object value) { DebitCreditNoteCompanycode = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string DebitCreditNoteContractNo { get; set; }
+        public void AddDebitCreditNoteContractNo_Master(object value) { DebitCreditNoteContractNo = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string DebitCreditNoteCuscode { get; set; }
+        public void AddDebitCreditNoteCuscode_Master(string value) { DebitCreditNoteCuscode = value; }
+        public short DebitCreditNoteCusType { get; set; }
+        public void AddDebitCreditNoteCusType_Master(short value) { DebitCreditNoteCusType = value; }
+        public string DebitCreditNotedivisioncode { get; set; }
+        public void AddDebitCreditNotedivisioncode_Master(object value) { DebitCreditNotedivisioncode = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string DebitCreditNoteDocType { get; set; }
+        public void AddDebitCreditNoteDocType_Master(object value) { DebitCreditNoteDocType = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string DebitCreditNotehsncode { get; set; }
+        public void AddDebitCreditNotehsncode_Master(string value) { DebitCreditNotehsncode = value; }
+        public int DebitCreditNoteInsfId { get; set; }
+        public void AddDebitCreditNoteInsfId_Master(int value) { DebitCreditNoteInsfId = value; }
+        public short DebitCreditNotemodvat { get; set; }
+        public void AddDebitCreditNotemodvat_Master(short value) { DebitCreditNotemodvat = value; }
+        public string DebitCreditNoteMonth { get; set; }
+        public void AddDebitCreditNoteMonth_Master(object value) { DebitCreditNoteMonth = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public int DebitCreditNoteOsNo { get; set; }
+        public void AddDebitCreditNoteOsNo_Master(int value) { DebitCreditNoteOsNo = value; }
+        public string DebitCreditNoteOtherRefChallan { get; set; }
+        public void AddDebitCreditNoteOtherRefChallan_Master(object value) { DebitCreditNoteOtherRefChallan = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string DebitCreditNotePartyCode { get; set; }
+        public void AddDebitCreditNotePartyCode_Master(string value) { DebitCreditNotePartyCode = value; }
+        public string DebitCreditNoteproduct_code { get; set; }
+        public void AddDebitCreditNoteproduct_code_Master(object value) { DebitCreditNoteproduct_code = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string DebitCreditNoteRepId { get; set; }
+        public void AddDebitCreditNoteRepId_Master(object value) { DebitCreditNoteRepId = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public void AddDebitCreditNoteSalesrions_Master(string value) { DebitCreditNoteSalesrions = value; }
+        public string DebitCreditNoteSalesTransSubType { get; set; }
+        public void AddDebitCreditNoteSalesTransSubType_Master(object value) { DebitCreditNoteSalesTransSubType = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string DebitCreditNoteSalesTransType { get; set; }
+        public void AddDebitCreditNoteSalesTransType_Master(object value) { DebitCreditNoteSalesTransType = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public int debitCreditNoteServiceNo { get; set; }
+        public void AdddebitCreditNoteServiceNo_Master(int value) { debitCreditNoteServiceNo = value; }
+        public string DebitCreditNoteSheetNo { get; set; }
+        public void AddDebitCreditNoteSheetNo_Master(object value) { DebitCreditNoteSheetNo = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public int DebitCreditNoteState { get; set; }
+        public void AddDebitCreditNoteState_Master(int value) { DebitCreditNoteState = value; }
+        public string DebitCreditNoteunitcode { get; set; }
+        public void AddDebitCreditNoteunitcode_Master(object value) { DebitCreditNoteunitcode = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string DebitCreditNoteUserId { get; set; }
+        public void AddDebitCreditNoteUserId_Master(object value) { DebitCreditNoteUserId = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public decimal DebitCreditNoteYear { get; set; }
+        public void AddDebitCreditNoteYear_Master(decimal value) { DebitCreditNoteYear = value; }
+        public string DebitCreditNote_cusname { get; set; }
+        public void AddDebitCreditNote_cusname(object value) { DebitCreditNote_cusname = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string debitCreditNote_districtcode_recipient { get; set; }
+        public void AdddebitCreditNote_districtcode_recipient(object value) { debitCreditNote_districtcode_recipient = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+        public string DebitCreditNote_RegType { get; set; }
+        public void AddDebitCreditNote_RegType(object value) { DebitCreditNote_RegType = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
     }
 }
