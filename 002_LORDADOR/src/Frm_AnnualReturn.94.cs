@@ -8,7 +8,6 @@ using LORDADOR.WSGST.GSTR3B;
 using Ionic.Zip;
 using GSTAPIUtility;
 using DataTable = System.Data.DataTable;
-using LORDADOR.CSGST_BLL;
 using Exception = System.Exception;
 using DataRow = System.Data.DataRow;
 using DataColumn = System.Data.DataColumn;

@@ -17,7 +17,6 @@ using HtmlAgilityPack;
 using System.IO.Compression;
 using Newtonsoft.Json;
 using System.Collections.Concurrent;
-using LORDADOR.WGSTAPI;
 using LORDADOR.Common;
 using System.Data.SqlTypes;
 

@@ -20,7 +20,6 @@ using RegistrationCommn;
 using DordaviaDownload;
 using Excel = Microsoft.Office.Interop.Excel;
 using LORDADOR.LORDADOREntity.GSTR;
-using LORDADOR.WGSTBLL;
 
 namespace LORDADOR
 {
