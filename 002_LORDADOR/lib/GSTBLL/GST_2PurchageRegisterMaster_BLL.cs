@@ -464,5 +464,57 @@ namespace GSTBLL
         {
             long result = EntityStore.Save(GST2PurchageRegist.DataGST_2PurchageRegisterMaster);
         }
+
+
+        /// <summary>
+        /// The sections of the GSTR-2 purchase summary (frm_DetailsSuppliesPurchasesReceived): each
+        /// section's lines, then its header (lines linked by MasterId); SaveDataPurchageRegisterSummary
+        /// stores them all.
+        /// </summary>
+        private readonly RegisterBatch summary = new RegisterBatch("MasterId", true);
+
+        public void SaveDataPurchageRegister()
+        {
+            summary.AddItem(DataGST_2ItemwisepurchaseRegister);
+        }
+
+        public void SaveDataPurchageRegisterMaster()
+        {
+            summary.AddMaster(DataGST_2PurchageRegisterMaster);
+        }
+
+        public void SaveDataPurchaseRegisterRep()
+        {
+            summary.AddItem(Data_GST_2ItemwisePurchaseRegister_Rep);
+        }
+
+        public void SaveDataPurchaseRegisterMasterRep()
+        {
+            summary.AddMaster(Data_GST_2PurchaseRegisterMaster_Rep);
+        }
+
+        /// <summary>Empties the records on screen, so that the next section starts from nothing.</summary>
+        public void ClearData()
+        {
+            DataGST_2ItemwisepurchaseRegister = new GSTEntity.GST_2itemwisepurchaseregister();
+            DataGST_2PurchageRegisterMaster = new GSTEntity.GST_2purchaseregistermaster();
+            Data_GST_2ItemwisePurchaseRegister_Rep = new GSTEntity.GST_2ItemwisePurchaseRegister_Rep();
+            Data_GST_2PurchaseRegisterMaster_Rep = new GSTEntity.GST_2PurchaseRegisterMaster_Rep();
+        }
+
+        public bool SaveDataPurchageRegisterSummary(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long key = summary.Save();
+                BLLResult.Succeed(ref error, key);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }

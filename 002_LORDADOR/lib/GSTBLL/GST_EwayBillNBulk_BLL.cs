@@ -70,12 +70,14 @@ namespace GSTBLL
             result += EntityStore.Save(Data_gst_ewaybillbulkitem);
         }
 
+        /// <summary>Stores the bills added by AddRow_... with their items, else the item on screen.</summary>
         public bool Save(ref global::WebtelException.WebtelException error)
         {
             try
             {
                 long result = 0;
-                result += EntityStore.Save(Data_gst_ewaybillbulkitem);
+                if (!bills.IsEmpty) result = bills.Save();
+                else result += EntityStore.Save(Data_gst_ewaybillbulkitem);
                 BLLResult.Succeed(ref error, result);
                 return true;
             }
@@ -187,6 +189,54 @@ namespace GSTBLL
                 long result = 0;
                 result += EntityStore.Update(Data_gst_ewaybillbulkitem);
                 BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+
+        /// <summary>The bills of the single e-way bill screen: each bill, then its items (linked by gst_ewaybillbulkmaster_id).</summary>
+        private readonly RegisterBatch bills = new RegisterBatch("gst_ewaybillbulkmaster_id");
+
+        /// <summary>The bills of the bulk upload: each bill's items, then the bill.</summary>
+        private readonly RegisterBatch bulk = new RegisterBatch("gst_ewaybillbulkmaster_id", true);
+
+        public void AddRow_gst_ewaybillbulkmaster()
+        {
+            bills.AddMaster(Data_gst_ewaybillbulkmaster);
+        }
+
+        public void AddRow_gst_ewaybillbulkitem()
+        {
+            bills.AddItem(Data_gst_ewaybillbulkitem);
+        }
+
+        /// <summary>Links the items of a bill being edited to its key.</summary>
+        public void PrepareSave()
+        {
+            bills.Prepare();
+        }
+
+        public void UploadBulkEWayBillBLL()
+        {
+            bulk.AddItem(Data_gst_ewaybillbulkitem);
+        }
+
+        public void UpdateBLLForBulk()
+        {
+            bulk.AddMaster(Data_gst_ewaybillbulkmaster);
+        }
+
+        public bool PushMasterBulk(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long key = bulk.Save();
+                BLLResult.Succeed(ref error, key);
                 return true;
             }
             catch (Exception e)
