@@ -330,5 +330,31 @@ namespace GSTBLL
         {
             EntityStore.Save(Data_GST_AnnexureMonthly);
         }
+
+
+        /// <summary>The automatic annexure rows of the annual return, stored by ArlAutoInsert.</summary>
+        public EntityList arlGST_AnnualReturn_Auto { get; } = new EntityList();
+
+        public void NewAutoRow()
+        {
+            Data_GST_AnnexureAuto = new GSTEntity.GST_AnnexureAuto();
+        }
+
+        public bool ArlAutoInsert(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                foreach (object row in arlGST_AnnualReturn_Auto) result += EntityStore.Save(row);
+                arlGST_AnnualReturn_Auto.Clear();
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }
