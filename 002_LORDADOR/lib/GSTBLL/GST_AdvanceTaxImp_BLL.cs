@@ -121,5 +121,34 @@ namespace GSTBLL
                 return false;
             }
         }
+
+
+        /// <summary>The advance-tax entry of the single screen (frm_SingleAdvanceTax): its header, then its lines.</summary>
+        private readonly RegisterBatch entry = new RegisterBatch(null);
+
+        public void Insert_AdvanceTax_Data()
+        {
+            entry.AddMaster(Data_AdvanceTaxMaster);
+        }
+
+        public void Insert_AdvanceTax_DetailData()
+        {
+            entry.AddItem(Data_AdvanceTaxDetails);
+        }
+
+        public bool Insert_AdvanceTax_Data(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long key = entry.Save();
+                BLLResult.Succeed(ref error, key);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }
