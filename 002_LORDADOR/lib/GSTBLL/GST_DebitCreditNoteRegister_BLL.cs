@@ -218,5 +218,47 @@ namespace GSTBLL
         {
             return FuncSaveCreditDebitNoteRegister(ref error);
         }
+
+
+        /// <summary>
+        /// The note of the single note screen (frm_SingleDebitCreditNoteRegister): its header, then its
+        /// lines and the lines removed (DeleteRow = 1); the stored ids (OcmAutoID, OCDAutoID) make an
+        /// edit update the rows it loaded.
+        /// </summary>
+        private readonly RegisterBatch note = new RegisterBatch("DebitCreditID");
+
+        public void AddData()
+        {
+            if (DataGST_DebitCreditNoteRegisterMaster.ID == 0 && DataGST_DebitCreditNoteRegisterMaster.OcmAutoID > 0) DataGST_DebitCreditNoteRegisterMaster.ID = DataGST_DebitCreditNoteRegisterMaster.OcmAutoID;
+            note.AddMaster(DataGST_DebitCreditNoteRegisterMaster);
+        }
+
+        public void AddDetails()
+        {
+            if (DataGST_DebitCreditNoteRegisterDetails.ID == 0 && DataGST_DebitCreditNoteRegisterDetails.OCDAutoID > 0) DataGST_DebitCreditNoteRegisterDetails.ID = DataGST_DebitCreditNoteRegisterDetails.OCDAutoID;
+            note.AddItem(DataGST_DebitCreditNoteRegisterDetails);
+        }
+
+        /// <summary>Gives the lines of a note being edited its key, before SaveData.</summary>
+        public void EditJurnal()
+        {
+            note.Prepare();
+        }
+
+        public bool SaveData(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                long key = note.Save();
+                BLLResult.Succeed(ref error, key);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }
