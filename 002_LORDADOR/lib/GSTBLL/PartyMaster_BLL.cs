@@ -2682,5 +2682,12 @@ namespace GSTBLL
         {
             ResetData();
         }
+
+
+        /// <summary>The party-master kinds that this BLL keeps apart (the vendor GSTIN master: DataGST_VendorGSTINMaster).</summary>
+        public static class PartyMaster
+        {
+            public const GSTUtility.PartyMasterType GST_VendorGSTINMaster = GSTUtility.PartyMasterType.GST_VendorGSTINMaster;
+        }
     }
 }

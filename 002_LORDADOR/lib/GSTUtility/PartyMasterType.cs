@@ -40,6 +40,7 @@ namespace GSTUtility
         LedgerMaster,
         SupplierMaster,
         UnRegister,
-        UnRegisterByLault
+        UnRegisterByLault,
+        GST_VendorGSTINMaster
     }
 }
