@@ -2156,6 +2156,7 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>Stores the queued parties (new ones are inserted, known ones updated), or the party on screen.</summary>
         public bool Update(ref global::WebtelException.WebtelException error)
         {
             try
@@ -2163,12 +2164,12 @@ namespace GSTBLL
                 long result = 0;
                 if (pending.Count > 0)
                 {
-                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
                     pending.Clear();
                 }
                 else
                 {
-                    result += EntityStore.Update(DataGST_PartyMaster);
+                    result += EntityStore.Save(DataGST_PartyMaster);
                 }
                 BLLResult.Succeed(ref error, result);
                 return true;
@@ -2579,6 +2580,114 @@ namespace GSTBLL
                 BLLResult.Fail(ref error, e);
                 return default(System.Data.DataSet);
             }
+        }
+
+        // Parties queued by the sale and note screens, stored by their save calls (SaveAll).
+        public void AddPartyMasterToList()
+        {
+            pending.Add(EntityStore.Copy(DataGST_PartyMaster));
+        }
+
+        public void AddToList()
+        {
+            AddPartyMasterToList();
+        }
+
+        public void ResetData()
+        {
+            DataGST_PartyMaster = new GSTEntity.GST_PartyMaster();
+        }
+
+        public bool addPartyMasterForApi(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            return SaveAll(ref error);
+        }
+
+        public bool CommitLocalLatest(ref global::WebtelException.WebtelException error)
+        {
+            return SaveAll(ref error);
+        }
+
+        public bool SaveFromSaleRegister(ref global::WebtelException.WebtelException error)
+        {
+            return SaveAll(ref error);
+        }
+
+        /// <summary>Stores the party on screen (inserted, updated, or deleted when marked DeleteRow).</summary>
+        public bool IUD_DataGST_PartyMaster(ref global::WebtelException.WebtelException error)
+        {
+            return StoreParties(new[] { DataGST_PartyMaster }, ref error);
+        }
+
+        public bool SP_GST_CustCrtIns(ref global::WebtelException.WebtelException error)
+        {
+            return StoreParties(new[] { DataGST_PartyMaster }, ref error);
+        }
+
+        public bool GSTAddUpdate(ref global::WebtelException.WebtelException error)
+        {
+            return StoreParties(new[] { DataGST_PartyMaster }, ref error);
+        }
+
+        public bool save_BillPartyDetail(GSTEntity.GST_PartyMaster party, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            return StoreParties(new[] { party }, ref error);
+        }
+
+        public bool editPartyMaster(System.Collections.IEnumerable parties, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            return StoreParties(parties, ref error);
+        }
+
+        public bool Set_PartyMaster(System.Collections.IEnumerable parties, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            return StoreParties(parties, ref error);
+        }
+
+        /// <summary>Tells the user how the work stands.</summary>
+        public static void RecordOK(string message, string caption)
+        {
+            System.Windows.Forms.MessageBox.Show(message, caption);
+        }
+
+        private static bool StoreParties(System.Collections.IEnumerable parties, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                foreach (object party in parties) result += EntityStore.Save(party);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+
+        /// <summary>Adds the party on screen to the parties that Update stores.</summary>
+        public void AddNewRow()
+        {
+            AddPartyMasterToList();
+        }
+
+        /// <summary>Ends the party on screen: the next one starts from an empty record.</summary>
+        public void AcceptRow()
+        {
+            ResetData();
+        }
+
+
+        /// <summary>The party-master kinds that this BLL keeps apart (the vendor GSTIN master: DataGST_VendorGSTINMaster).</summary>
+        public static class PartyMaster
+        {
+            public const GSTUtility.PartyMasterType GST_VendorGSTINMaster = GSTUtility.PartyMasterType.GST_VendorGSTINMaster;
         }
     }
 }
