@@ -1,0 +1,43 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTBLL.GST_PremiseMaster_BLL.LoadPremiseGSTIN(premiseId, userId, ref error) (the premises' units and GSTINs; the plain file frm_HSNDetails.cs calls it where the others call this, and reads the same table and column); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel273
+    {
+        public static System.Data.DataSet Fetch(GSTBLL.GST_PremiseMaster_BLL premiseBll, long premiseId, long userId, ref WebtelException.WebtelException error)
+        {
+            return premiseBll.LoadPremiseGSTIN(premiseId, userId, ref error);
+        }
+
+        public static System.Data.DataSet FetchUserUnits(GSTBLL.GST_PremiseMaster_BLL premiseBll, long premiseId, long userId, ref WebtelException.WebtelException error)
+        {
+            return premiseBll.LoadPremiseGSTIN(premiseId, userId, ref error);
+        }
+
+        public static System.Data.DataSet Find(GSTBLL.GST_PremiseMaster_BLL premiseBll, long premiseId, long userId, ref WebtelException.WebtelException error)
+        {
+            return premiseBll.LoadPremiseGSTIN(premiseId, userId, ref error);
+        }
+
+        public static System.Data.DataSet GetSummaryData(GSTBLL.GST_PremiseMaster_BLL premiseBll, long premiseId, long userId, ref WebtelException.WebtelException error)
+        {
+            return premiseBll.LoadPremiseGSTIN(premiseId, userId, ref error);
+        }
+
+        public static System.Data.DataSet Invoke(GSTBLL.GST_PremiseMaster_BLL premiseBll, long premiseId, long userId, ref WebtelException.WebtelException error)
+        {
+            return premiseBll.LoadPremiseGSTIN(premiseId, userId, ref error);
+        }
+
+        public static System.Data.DataSet SelectUnits(GSTBLL.GST_PremiseMaster_BLL premiseBll, long premiseId, long userId, ref WebtelException.WebtelException error)
+        {
+            return premiseBll.LoadPremiseGSTIN(premiseId, userId, ref error);
+        }
+
+        public static System.Data.DataSet iyil(GSTBLL.GST_PremiseMaster_BLL premiseBll, long premiseId, long userId, ref WebtelException.WebtelException error)
+        {
+            return premiseBll.LoadPremiseGSTIN(premiseId, userId, ref error);
+        }
+    }
+}
