@@ -7,8 +7,9 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The general functions that the party master and the e-way bill forms call as CommonFunctions:
-    /// form placing and clearing, text checks, state names and codes, tolerant conversions.
+    /// The general functions that the party master, the e-way bill and other forms call as
+    /// CommonFunctions: form placing, clearing and closing by Escape, text checks, state names and
+    /// codes, tolerant conversions. Only the members whose work the callers show.
     /// </summary>
     public static partial class CommonFunctions
     {
@@ -67,6 +68,27 @@ namespace LORDADOR
         public static string dbfGetStateName(string stateCode)
         {
             return TextNormalizer.GetStateName(stateCode);
+        }
+
+        public static string GetStateCode(string gstin)
+        {
+            return TextNormalizer.GetStateCode(gstin);
+        }
+
+        /// <summary>The state's name for a state code.</summary>
+        public static string GetStateName(long stateCode)
+        {
+            return GSTUtility.Common.GetStateNameByCode(stateCode);
+        }
+
+        /// <summary>Lets the Escape key close the form.</summary>
+        public static void AddEscapeKeyEventHandler(Form form)
+        {
+            form.KeyPreview = true;
+            form.KeyDown += delegate (object sender, KeyEventArgs e)
+            {
+                if (e.KeyCode == Keys.Escape) form.Close();
+            };
         }
 
         /// <summary>A state as another program writes it (a code, "07-Delhi" or a name in any case) in the program's spelling; empty when it names no state.</summary>
