@@ -24,6 +24,8 @@ namespace Automation
     public enum ShowHide
     {
         Show,
-        Hide
+        Hide,
+        SW_HIDE = Hide,
+        SW_SHOW = Show
     }
 }

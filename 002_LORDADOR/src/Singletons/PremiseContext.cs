@@ -4,7 +4,7 @@ using GSTBLL;
 
 namespace Singletons
 {
-    internal sealed class PremiseContext
+    internal sealed partial class PremiseContext
     {
         private long _AsseesseID;
         private long _PremiseID;
