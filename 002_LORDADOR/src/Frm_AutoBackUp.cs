@@ -138,8 +138,8 @@ namespace LORDADOR
             txt_BackupLocation.Location = new Point(0, 0);
             txt_BackupLocation.MaskColor = Color.Gray;
             txt_BackupLocation.MaskTabAsEnabled = true;
-            txt_BackupLocation.MaxValue = 0M;
-            txt_BackupLocation.MinValue = 0M;
+            txt_BackupLocation.MaxValue = 0D;
+            txt_BackupLocation.MinValue = 0D;
             txt_BackupLocation.Name = "txt_BackupLocation";
             txt_BackupLocation.NumericOnly = false;
             txt_BackupLocation.OnlyPositive = false;
