@@ -194,7 +194,9 @@ namespace LORDADOR
         {
             DORDAVIA = 0,
             Other = 1,
-            None = 2
+            None = 2,
+            Webtel = DORDAVIA,
+            GSP = Other
         }
 
         public static AutoOTPType Global_OTPServiceType = AutoOTPType.DORDAVIA;
