@@ -1,0 +1,13 @@
+namespace LORDADOR
+{
+    /// <summary>
+    /// The name of a month of the financial year (1 is April), as the HSN summary forms label it.
+    /// </summary>
+    public static class BaseFramework
+    {
+        public static string GetStringMonth(int monthId)
+        {
+            return Singletons.TextNormalizer.GetMonthName(monthId);
+        }
+    }
+}
