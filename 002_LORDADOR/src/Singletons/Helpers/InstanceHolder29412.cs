@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls sets WebControl.WebTextBox.MinValue; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder29412
+    public static partial class InstanceHolder29412
     {
         public static void Apply(WebControl.WebTextBox webTextBox, double newValue)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls sets WebControl.WebTextBox.MaxValue; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Tag391
+    public static partial class Tag391
     {
         public static void Apply(WebControl.WebTextBox webTextBox, double newValue)
         {
