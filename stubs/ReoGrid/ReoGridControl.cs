@@ -96,6 +96,7 @@ namespace unvell.ReoGrid
         internal bool HasSettings(WorkbookSettings flags) => (settings & flags) == flags;
 
         public bool Readonly { get; set; }
+        public bool ReadOnly { get => Readonly; set => Readonly = value; }
         public bool SheetTabVisible { get => HasSettings(WorkbookSettings.View_ShowSheetTabControl); set => SetSettings(WorkbookSettings.View_ShowSheetTabControl, value); }
         public bool SheetTabNewButtonVisible { get; set; } = true;
         public int SheetTabWidth { get; set; } = 400;
@@ -115,6 +116,7 @@ namespace unvell.ReoGrid
         public ushort DefaultRowHeight { get; set; } = 20;
 
         public event EventHandler<ExceptionHappenEventArgs> ExceptionHappened;
+        public event EventHandler<ExceptionHappenEventArgs> ExceptionHappen { add => ExceptionHappened += value; remove => ExceptionHappened -= value; }
 
         internal void OnException(Exception ex) { if (ExceptionHappened != null) ExceptionHappened(this, new ExceptionHappenEventArgs(current, ex)); else throw ex; }
         #endregion

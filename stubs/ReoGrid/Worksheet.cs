@@ -124,6 +124,7 @@ namespace unvell.ReoGrid
         public void SetRows(int rows) => RowCount = rows;
         public void SetCols(int cols) => ColumnCount = cols;
         public void AppendRows(int count) => RowCount += count;
+        public void AppendColumns(int count) => ColumnCount += count;
 
         /// <summary>The last row that holds a value (zero-based), or 0.</summary>
         public int MaxContentRow => ContentBounds().Row;
@@ -218,12 +219,14 @@ namespace unvell.ReoGrid
         public void SetCellData(string address, object data) => SetCellData(new CellPosition(address), data);
 
         /// <summary>Writes the value into every cell of the range.</summary>
-        internal void SetRangeData(RangePosition range, object data)
+        public void SetRangeData(RangePosition range, object data)
         {
             if (data is Array) { SetCellData(range.Row, range.Col, data); return; }
             ForEachFixedCell(range, true, c => { if (!c.IsHiddenByMerge) SetCellData(c.Row, c.Column, data); });
         }
 
+
+        public void SetRangeData(string address, object data) => SetRangeData(new RangePosition(address), data);
 
         public object this[int row, int col] { get => GetCellData(row, col); set => SetCellData(row, col, value); }
         public object this[string address] { get => GetCellData(new CellPosition(address)); set => SetRangeData(new RangePosition(address), value); }
@@ -495,6 +498,7 @@ namespace unvell.ReoGrid
         public void SelectRange(int row, int col, int rows, int cols) => SelectionRange = new RangePosition(row, col, rows, cols);
 
         public void ScrollToCell(int row, int col) => control?.ScrollToCell(row, col);
+        public void ScrollToCell(string address) { var pos = new CellPosition(address); ScrollToCell(pos.Row, pos.Col); }
 
         /// <summary>Starts editing the focused cell in the control, if there is one.</summary>
         internal bool StartEdit() => control != null && control.StartEdit(focus, null);

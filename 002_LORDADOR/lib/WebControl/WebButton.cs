@@ -9,7 +9,7 @@ namespace WebControl
     /// The maker's button: a colour scheme (ButtonColor), rounded corners with a border, and a
     /// font of its own for the mouse-over state.
     /// </summary>
-    public class WebButton : Button
+    public partial class WebButton : Button
     {
         public enum ButtonColors { Default, Blue, DarkGreen, Red, Gray }
 

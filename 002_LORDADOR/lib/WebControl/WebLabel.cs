@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace WebControl
 {
     /// <summary>The maker's plain label.</summary>
-    public class WebLabel : Label
+    public partial class WebLabel : Label
     {
     }
 }

@@ -9,7 +9,7 @@ namespace WebControl
     /// The maker's 3D label: a Label that paints a gradient background, a shadow of its text
     /// (ShadowColor, ShadowDepth, ShadowAlign), a border and a hover colour.
     /// </summary>
-    public class WebLabel3D : Label
+    public partial class WebLabel3D : Label
     {
         public enum ShadowAlign
         {

@@ -14,7 +14,7 @@ namespace WebControl
     /// states, a border colour, a watermark, Enter as Tab, and a linked list view that follows
     /// the typed text. Many properties have several names; the names of one setting share a field.
     /// </summary>
-    public class WebTextBox : TextBox
+    public partial class WebTextBox : TextBox
     {
         [Flags]
         public enum INPUTTYPES_SETTINGS : long
@@ -915,6 +915,7 @@ namespace WebControl
         protected override void OnEnter(EventArgs e)
         {
             hasFocus = true;
+            if (ClearOnFocus && !ReadOnly) Text = "";
             if (IsNumberBox && (autoFormat & AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR) != 0 && !ReadOnly)
             {
                 formatting = true;

@@ -1,0 +1,10 @@
+using System.Drawing;
+
+namespace WebControl
+{
+    public partial class WebLabel3D
+    {
+        public Color HighlightForeColor { get { return HighlightColor; } set { HighlightColor = value; } }
+        public Color InnerShadowColor { get { return ShadowColor; } set { ShadowColor = value; } }
+    }
+}
