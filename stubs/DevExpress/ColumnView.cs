@@ -206,15 +206,21 @@ namespace DevExpress.XtraGrid.Views.Base
             using (var fs = File.Create(xmlFile)) SaveLayoutToStream(fs);
         }
 
-        /// <summary>Puts back the columns' captions, order, widths, visibility, formats and summaries from a saved layout.</summary>
+        /// <summary>Puts back the columns (making those the view lacks) and their captions, order, widths, visibility, formats and summaries from a saved layout.</summary>
         public void RestoreLayoutFromStream(Stream stream)
         {
             var doc = XDocument.Load(stream);
             var sorts = new List<GridColumnSortInfo>();
             foreach (var el in doc.Root.Elements("Column"))
             {
-                var col = Columns[(string)el.Attribute("FieldName")];
-                if (col == null) continue;
+                string field = (string)el.Attribute("FieldName");
+                var col = Columns[field];
+                if (col == null)
+                {
+                    // The layout holds its columns: one that the view lacks yet is made from it.
+                    col = new GridColumn { FieldName = field, Name = "col" + field };
+                    Columns.Add(col);
+                }
                 col.Caption = (string)el.Attribute("Caption");
                 col.Width = (int)el.Attribute("Width");
                 col.VisibleIndex = (int)el.Attribute("VisibleIndex");

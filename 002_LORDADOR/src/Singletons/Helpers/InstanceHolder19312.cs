@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls System.Threading.Thread.SetData(System.LocalDataStoreSlot, object); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder19312
+    public static partial class InstanceHolder19312
     {
         public static void SetData(System.LocalDataStoreSlot slot, object data)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls string.Equals(string, string); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder24111
+    public static partial class InstanceHolder24111
     {
         public static bool gkdg(string a, string b)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls string.Format(string, object); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Sentinel3433
+    public static partial class Sentinel3433
     {
         public static string hirx(string format, object arg0)
         {
