@@ -20,7 +20,7 @@ namespace LORDADOR
         private global::System.Collections.Generic.List<global::GSTEntity.GST_PartyMaster> borz;
         private global::System.Windows.Forms.GroupBox bosc;
         private global::System.Windows.Forms.GroupBox bosd;
-        internal global::System.Windows.Forms.ListView bose;
+        internal global::WebControl.WebListView bose;
         private global::System.Windows.Forms.ColumnHeader bosf;
         private global::System.Windows.Forms.ColumnHeader bosg;
         private global::System.Windows.Forms.ColumnHeader bosh;

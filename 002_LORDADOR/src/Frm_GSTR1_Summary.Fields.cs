@@ -7,7 +7,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.ColumnHeader cika;
         internal global::System.Windows.Forms.Panel cikd;
         internal global::System.Windows.Forms.Button cike;
-        internal global::System.Windows.Forms.ListView cikg;
+        internal global::WebControl.WebListView cikg;
         internal global::System.Windows.Forms.ColumnHeader ciki;
         internal global::System.Windows.Forms.ColumnHeader cikl;
         internal global::System.Windows.Forms.Button cikn;

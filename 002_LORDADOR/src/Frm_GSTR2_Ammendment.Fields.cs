@@ -164,12 +164,12 @@ namespace LORDADOR
         private bool wdt;
         internal bool wdu;
         private global::System.Windows.Forms.ListBox wef;
-        private global::System.Windows.Forms.Control wep;
-        private global::System.Windows.Forms.ListControl wfd;
+        private global::WebControl.WebTextBox wep;
+        private global::WebControl.WebCombo wfd;
         private global::System.Windows.Forms.ListBox wfo;
-        private global::System.Windows.Forms.Control wgt;
+        private global::WebControl.WebPanel wgt;
         private global::System.Windows.Forms.ListBox wgw;
-        private global::System.Windows.Forms.ListControl whf;
+        private global::WebControl.WebCombo whf;
         private string cooq;
         private int wds;
     }

@@ -113,7 +113,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label lblSalesAccount;
         internal global::System.Windows.Forms.Label lblShippingBillNo;
         private global::System.Windows.Forms.Label lblStateCode;
-        internal global::System.Windows.Forms.Label lblTitle;
+        internal global::WebControl.WebLabel3D lblTitle;
         private global::System.Windows.Forms.Label lblTotalAmount;
         private global::System.Windows.Forms.Label lblTotalCaption;
         internal global::System.Windows.Forms.Label lblTotalCess;
@@ -141,7 +141,7 @@ namespace LORDADOR
         internal global::WebControl.WebTextBox txtParty;
         private global::WebControl.WebTextBox txtPortCode;
         internal global::WebControl.WebTextBox txtSalesAccount;
-        internal global::System.Windows.Forms.Control txtShippingBillNo;
+        internal global::WebControl.WebTextBox txtShippingBillNo;
         internal global::WebControl.WebTextBox txtTotalCess;
         internal global::WebControl.WebTextBox txtTotalCgst;
         internal global::WebControl.WebTextBox txtTotalIgst;

@@ -1,16 +1,16 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls reads WebControlCS.WebDataGridView.WebDataGridView.IsCurrentCellDirty; every member below is that one call under the name a caller uses.
+    /// Calls reads System.Windows.Forms.DataGridView.IsCurrentCellDirty; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Marker4182
     {
-        public static bool IsCurrentCellDirty(WebControlCS.WebDataGridView.WebDataGridView webDataGridView)
+        public static bool IsCurrentCellDirty(System.Windows.Forms.DataGridView webDataGridView)
         {
             return webDataGridView.IsCurrentCellDirty;
         }
 
-        public static bool glxy(WebControlCS.WebDataGridView.WebDataGridView webDataGridView)
+        public static bool glxy(System.Windows.Forms.DataGridView webDataGridView)
         {
             return webDataGridView.IsCurrentCellDirty;
         }

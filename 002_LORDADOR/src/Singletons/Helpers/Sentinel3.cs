@@ -1,16 +1,16 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls sets WebtelDataGrid.WebtelDataGridView.BackgroundColor; every member below is that one call under the name a caller uses.
+    /// Calls sets System.Windows.Forms.DataGridView.BackgroundColor; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel3
     {
-        public static void SetBackgroundColor(WebtelDataGrid.WebtelDataGridView webtelDataGridView, System.Drawing.Color newValue)
+        public static void SetBackgroundColor(System.Windows.Forms.DataGridView webtelDataGridView, System.Drawing.Color newValue)
         {
             webtelDataGridView.BackgroundColor = newValue;
         }
 
-        public static void iwnz(WebtelDataGrid.WebtelDataGridView webtelDataGridView, System.Drawing.Color newValue)
+        public static void iwnz(System.Windows.Forms.DataGridView webtelDataGridView, System.Drawing.Color newValue)
         {
             webtelDataGridView.BackgroundColor = newValue;
         }

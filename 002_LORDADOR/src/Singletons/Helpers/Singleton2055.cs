@@ -1,16 +1,16 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls sets WebtelDataGrid.WebtelDataGridView.RowHeadersWidthSizeMode; every member below is that one call under the name a caller uses.
+    /// Calls sets System.Windows.Forms.DataGridView.RowHeadersWidthSizeMode; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton2055
     {
-        public static void SetRowHeadersWidthSizeMode(WebtelDataGrid.WebtelDataGridView webtelDataGridView, System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode newValue)
+        public static void SetRowHeadersWidthSizeMode(System.Windows.Forms.DataGridView webtelDataGridView, System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode newValue)
         {
             webtelDataGridView.RowHeadersWidthSizeMode = newValue;
         }
 
-        public static void gdqu(WebtelDataGrid.WebtelDataGridView webtelDataGridView, System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode newValue)
+        public static void gdqu(System.Windows.Forms.DataGridView webtelDataGridView, System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode newValue)
         {
             webtelDataGridView.RowHeadersWidthSizeMode = newValue;
         }
