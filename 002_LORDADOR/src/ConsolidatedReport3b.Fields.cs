@@ -15,7 +15,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Control caco;
         internal global::System.Windows.Forms.Button cacp;
         internal global::System.Windows.Forms.Control cacq;
-        internal global::System.Windows.Forms.Control cacr;
+        internal global::unvell.ReoGrid.ReoGridControl cacr;
         internal global::System.Windows.Forms.Label cacs;
         internal global::System.Windows.Forms.Label cact;
         internal global::System.Windows.Forms.Label cacu;
@@ -24,7 +24,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label cacx;
         internal global::System.Windows.Forms.Label cacy;
         internal global::System.Windows.Forms.Control cada;
-        internal global::System.Windows.Forms.Control cadb;
+        internal global::unvell.ReoGrid.ReoGridControl cadb;
         internal global::System.Windows.Forms.Button cadc;
         internal global::System.Windows.Forms.Button cadd;
         internal global::System.Windows.Forms.Label cade;

@@ -22,7 +22,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.RadioButton ckga;
         private global::System.Windows.Forms.Control ckie;
         private global::System.Windows.Forms.Control ckih;
-        private global::System.Windows.Forms.Control ckii;
+        private global::unvell.ReoGrid.ReoGridControl ckii;
         private global::System.Windows.Forms.Control ckir;
         private global::System.Windows.Forms.Control ckit;
         private global::System.Windows.Forms.Control ckix;

@@ -18,7 +18,7 @@ namespace LORDADOR
         internal int chuq;
         private bool chus;
         private global::System.Drawing.Color chuv;
-        private global::System.Windows.Forms.Control chuz;
+        private global::unvell.ReoGrid.ReoGridControl chuz;
         private global::System.Windows.Forms.Control chvi;
         internal global::System.Windows.Forms.ToolStripMenuItem clearMenuItem;
         internal global::System.Windows.Forms.Label codeRangeLabel;

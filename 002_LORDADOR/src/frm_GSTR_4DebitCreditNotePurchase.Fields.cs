@@ -14,6 +14,6 @@ namespace LORDADOR
         private bool csor;
         private int csot;
         private bool csov;
-        private global::System.Windows.Forms.Control cspi;
+        private global::unvell.ReoGrid.ReoGridControl cspi;
     }
 }

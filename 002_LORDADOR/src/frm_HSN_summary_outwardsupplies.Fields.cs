@@ -35,7 +35,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Control cisa;
         private global::System.Windows.Forms.Control cisd;
         private global::System.Windows.Forms.ListControl cisi;
-        private global::System.Windows.Forms.Control ciso;
+        private global::unvell.ReoGrid.ReoGridControl ciso;
         private global::System.Windows.Forms.ComboBox cmbSearch;
         internal global::System.Data.DataSet detailData;
         internal string editedCellText;
