@@ -11,7 +11,7 @@ namespace WebControl
     /// height, a tool tip, the columns that a search looks in, and the text box that the chosen
     /// item's DisplayColumn goes to.
     /// </summary>
-    public class WebListView : ListView
+    public partial class WebListView : ListView
     {
         private int sortColumn = -1;
         private bool ascending = true;

@@ -4,7 +4,7 @@ namespace WebControlCS
 {
     /// <summary>The maker's progress bar; a value beyond Maximum stops at Maximum. It takes a
     /// transparent background, as the splash's designer code gives it.</summary>
-    public class WebProgressBar : ProgressBar
+    public partial class WebProgressBar : ProgressBar
     {
         public WebProgressBar()
         {
