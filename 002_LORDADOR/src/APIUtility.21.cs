@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Net;
 using System.Windows.Forms;
-using DordaviaDownload;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using webtelgstnapi = LORDADOR.selvinex;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DordaviaDownload;
 using WebControl;
 using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;

@@ -9,7 +9,6 @@ using GSTBLL;
 using GSTDALC;
 using System.Collections;
 using WebControlCS.WebDataGridView;
-using EWayBill;
 using WebControlCS;
 using DevExpress.XtraGrid.Views.Grid;
 using Singletons;

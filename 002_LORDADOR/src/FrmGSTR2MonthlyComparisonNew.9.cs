@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using GSTBLL;
 using WebControlCSGST;
 using WebtelDownload;
-using WebtelDownload.Ext;
 using WebtelException;
 using OpenQA.Selenium.Support.UI;
 using System.Data;

@@ -14,7 +14,6 @@ using DordaviaException;
 using GSTAPIUtility;
 using Newtonsoft.Json.Linq;
 using Ionic.Zip;
-using GSTAPIUtility.Lib;
 using System.Diagnostics;
 using GSTDALC;
 using Singletons;

@@ -4,13 +4,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using EWayBill;
 using GSTAPIUtility;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
 using RegistrationCommn;
-using DordaviaDownload.Ext;
 using DordaviaException;
 using LORDADOR.selvinex;
 

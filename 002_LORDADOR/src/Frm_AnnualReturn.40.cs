@@ -12,7 +12,6 @@ using Newtonsoft.Json.Linq;
 using WebControl;
 using OpenQA.Selenium.Support.UI;
 using OpenQA.Selenium;
-using DordaviaDownload.BL;
 using GSTFormResizer;
 using GSTUtility;
 using System.DirectoryServices.AccountManagement;

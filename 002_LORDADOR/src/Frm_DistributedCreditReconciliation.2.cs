@@ -11,7 +11,6 @@ using GSTUtility;
 using GSTDALC;
 using System.Collections;
 using static GSTUtility.GSTR_Enum;
-using GSTAPIUtility.GSTN;
 using Newtonsoft.Json;
 using static LORDADOR.Frm_GSTR2AReconciliation;
 using Singletons;

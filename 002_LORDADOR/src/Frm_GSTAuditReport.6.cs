@@ -7,7 +7,6 @@ using System.Data.OleDb;
 
 using GSTBLL;
 using GSTUtility;
-using DordaviaDownload;
 using WebControl;
 using Singletons;
 

@@ -12,7 +12,6 @@ using LORDADOR.Properties;
 using LORDADOR;
 using LORDADOR.GSTR1Report;
 using DevExpress.Utils;
-using EWayBill;
 using Singletons;
 using StatusBar = Singletons.StatusBar;
 

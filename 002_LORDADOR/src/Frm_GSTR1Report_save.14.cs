@@ -16,7 +16,6 @@ using GSTAPIUtility;
 using OpenQA.Selenium;
 using OpenQA.Selenium.IE;
 using OpenQA.Selenium.Support.UI;
-using DordaviaDownload;
 using System.Text;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;

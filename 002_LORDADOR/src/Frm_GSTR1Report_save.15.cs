@@ -16,9 +16,6 @@ using System.Linq;
 using System.Windows.Forms;
 using WebControlCSGST;
 using WebGSTUtil;
-using DordaviaDownload;
-using DordaviaDownload.Class;
-using DordaviaDownload.WebDownloader;
 using DordaviaException;
 using LORDADOR.selvinex;
 

@@ -4,14 +4,12 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using WebtelDownload;
-using WebtelDownload.Entity;
 using GSTAPIUtility;
 using LORDADOR.webConfig;
 using GSTDAL;
 using LORDADOR.selvinex;
 using WebtelException;
 using GSTUtility;
-using EWayBill;
 using webtelgstnapi = LORDADOR.selvinex;
 
 

@@ -1,5 +1,3 @@
-using GSTN.APIRequest;
-using GSTN.Utility;
 using System;
 using System.Data.OleDb;
 using System.Drawing.Printing;

@@ -10,7 +10,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using GSTAPIUtility.BO;
 using GSTBLL;
 using GSTDALC;
 using GSTEntity;
@@ -29,7 +28,6 @@ using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using WebtelDownload;
-using WebtelDownload.Ext;
 using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR

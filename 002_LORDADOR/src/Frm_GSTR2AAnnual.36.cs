@@ -19,10 +19,8 @@ using NPOI.XSSF.UserModel;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using WebtelDownload;
-using WebtelDownload.WebCommand.ExceptionHandling;
 using TBUtility;
 using WebGSTUtil;
-using WebtelDownload.Ext.CaptchaFacilitator;
 using Singletons;
 
 namespace LORDADOR

@@ -18,7 +18,6 @@ using OpenQA.Selenium.Interactions;
 using Microsoft.Office.Interop.Excel;
 using RegistrationCommn;
 using OpenQA.Selenium.PhantomJS;
-using GSTAPIUtility.JsonEntity;
 using GSTAPIUtility;
 using GSTDALC;
 using System.Xml;

@@ -11,13 +11,11 @@ using System.Linq;
 using Newtonsoft.Json;
 using GSTAPIUtility;
 using System.Windows.Forms;
-using GSTAPIUtility.Response;
 using System.IO.Compression;
 using Ionic.Zip;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using unvell.ReoGrid.DataFormat;
-using WebtelDownload.Browser;
 using Singletons;
 
 namespace LORDADOR

@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Collections;
 using System.Windows.Forms;
-using DordaviaDownload;
 using DordaviaException;
 using WebControlCSGST;
 using WebControl;
 using RegistrationCommn;
 using GSTEntity;
 using GSTBLL;
-using DordaviaDownload.Ext;
 using GSTUtility;
 using Singletons;
 namespace LORDADOR

@@ -24,7 +24,6 @@ using iTextSharp.text;
 using iTextSharp.text.pdf;
 using LORDADOR;
 using EWayBill;
-using EWayBill.Response;
 using WebGSTUtil;
 using Ionic.Zip;
 using LORDADOR.Forms.Transaction_Form.E_WAY_BILLS;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using WebControl;
 using WebControlCSGST;
 using GSTAPIUtility;
-using EWayBill;
 using GSTUtility;
 using Singletons;
 			

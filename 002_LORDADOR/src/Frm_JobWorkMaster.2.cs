@@ -6,7 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections;
 using System.Collections.Generic;
-using DordaviaDownload.classes;
 
 namespace LORDADOR
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using GSTBLL;
 using System.Data.SqlClient;
 using System.Linq;
-using DordaviaDownload;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using NPOI.HSSF.UserModel;

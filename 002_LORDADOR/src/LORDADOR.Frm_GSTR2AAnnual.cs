@@ -11,7 +11,6 @@ using GSTUtility;
 using GSTDALC;
 using GSTBLL;
 using WebtelException;
-using EWayBill;
 using Singletons;
 using StatusBar = Singletons.StatusBar;
 

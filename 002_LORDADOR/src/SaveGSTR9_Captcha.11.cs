@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using HtmlAgilityPack;
 using GSTEntity;
 using GSTUtility;
-using EWayBill;
 using GSTAPIUtility;
 using WebControl;
 using Newtonsoft.Json;

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Runtime;
 using GSTUtility;
-using DordaviaDownload;
 using GSTBLL;
 using System.Linq;
 using System.Xml.Serialization;

@@ -12,7 +12,6 @@ using System.Net.Http;
 using GSTUtility;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using DordaviaDownload;
 using LORDADOR.GSTLogHandler;
 using System.Security.Cryptography;
 using System.Net.Http.Headers;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using GSTAPIUtility.Utilities;
 using GSTUtility;
 using Newtonsoft.Json;
 using WebControl;

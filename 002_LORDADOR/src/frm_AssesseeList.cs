@@ -9,7 +9,6 @@ using GSTAPIUtility;
 using GSTUtility;
 using WebtelException;
 using WebtelDownload;
-using WebtelDownload.Ext;
 using GSTBLL;
 using GSTEntity;
 using System.Collections.Generic;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using GSTAPIUtility;
 using LORDADOR.core;
 using p = GSTAPIUtility.GSTApiSetting;
-using GSTAPIUtility.Properties;
 using GSTUtility;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Support.UI;

@@ -9,7 +9,6 @@ using GSTEntity;
 using FormContCS;
 using GSTUtility;
 
-using WebtelDownload.Ext;
 
 using WebtelException;
 

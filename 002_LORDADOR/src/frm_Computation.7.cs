@@ -1,6 +1,4 @@
-using EWayBill;
 using GSTAPIUtility;
-using GSTAPIUtility.Response;
 using GSTBLL;
 using GSTDALC;
 using GSTEntity;

@@ -9,7 +9,6 @@ using unvell.ReoGrid.DataFormat;
 using System.Net.Http;
 using System.Security.Cryptography;
 using OpenQA.Selenium;
-using GSTAPIUtility.Authentication;
 
 
 namespace LORDADOR

@@ -6,8 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTEntity;
 using OpenQA.Selenium;
-using GSTAPIUtility.GET_2A;
-using GSTAPIUtility.GSTR2B;
 
 namespace LORDADOR
 {

@@ -16,7 +16,6 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using LORDADOR;
 using unvell.ReoGrid.Data;
-using EWayBill;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Net.Http.Headers;

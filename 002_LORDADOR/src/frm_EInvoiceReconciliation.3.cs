@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using GSTAPIUtility;
-using GSTAPIUtility.Master;
 using GSTDALC;
 using GSTEntity;
 using GSTUtility;
@@ -10,7 +9,6 @@ using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using GSTBLL;
 using WebtelDownload;
-using GSTAPIUtility.Taxpayers;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;

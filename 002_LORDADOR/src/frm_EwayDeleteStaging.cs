@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
-using EWayBill;
 using Singletons;
 using StatusBar = Singletons.StatusBar;
 

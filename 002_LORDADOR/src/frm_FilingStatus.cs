@@ -1,5 +1,4 @@
 using DevExpress.XtraGrid;
-using GSTAPIUtility.BaseAPI;
 using GSTEntity;
 using GSTUtility;
 using WebControlCSGST;

@@ -5,7 +5,6 @@ using GSTAPIUtility;
 using GSTBLL;
 using GSTDALC;
 using GSTEntity;
-using EWayBill.BLL;
 using HtmlAgilityPack;
 using Ionic.Zip;
 using System;
@@ -21,7 +20,6 @@ using System.Data.Odbc;
 using System.Dynamic;
 using System.Security.Permissions;
 using System.Security.Principal;
-using EWayBill;
 using WebGSTUtil;
 using Singletons;
 

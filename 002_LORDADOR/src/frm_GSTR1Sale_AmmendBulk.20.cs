@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using GSTAPIUtility.GSTAPIUtility;
 using GSTBLL;
 using GSTUtility;
 using WebtelException;

@@ -7,7 +7,6 @@ using GSTAPIUtility;
 using GSTBLL;
 using GSTUtility;
 using Singletons;
-using DordaviaDownload;
 
 namespace LORDADOR
 {

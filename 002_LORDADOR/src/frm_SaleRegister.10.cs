@@ -15,9 +15,7 @@ using GSTBLL;
 using GSTEntity;
 using GSTUtility;
 using WebControlCSGST;
-using DordaviaDownload;
 using DordaviaException;
-using DordaviaDownload.Ext;
 using GSTDALC;
 
 using Singletons;

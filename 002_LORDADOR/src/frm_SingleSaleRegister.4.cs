@@ -5,12 +5,8 @@ using GSTBLL;
 using GSTUtility;
 using GSTAPIUtility;
 using GSTEntity;
-using GSTAPIUtility.GSTAppClass;
-using GSTAPIUtility.GSTAPP;
 using LORDADOR;
 using System.Linq;
-using GSTAPIUtility.Entity;
-using GSTAPIUtility.Common;
 using WebtelException;
 using System.Dynamic;
 

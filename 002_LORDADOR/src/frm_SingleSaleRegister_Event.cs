@@ -8,7 +8,6 @@ using GSTEntity;
 using GSTUtility;
 using HtmlAgilityPack;
 using TBUtility;
-using DordaviaDownload;
 using DordaviaException;
 using Ionic.Zip;
 using GSTAPIUtility;

@@ -1,7 +1,6 @@
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using GSTAPIUtility;
-using GSTAPIUtility.Common;
 using GSTBLL;
 using GSTEntity;
 using Singletons;

@@ -9,8 +9,6 @@ namespace Automation
 	using System.Security.Cryptography;
 	using System.Threading;
 	using System.Windows.Forms;
-	using DordaviaDownload;
-	using DordaviaDownload.Ext;
 
 	public partial class chalan
 	{

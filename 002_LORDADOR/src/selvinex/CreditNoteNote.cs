@@ -22,7 +22,7 @@ namespace LORDADOR.selvinex
     /// </summary>
     [System.Serializable]
     [XmlType(TypeName = "GSTR1_CDNRNt", Namespace = "http://tempuri.org/")]
-    public class CreditNoteNote
+    public partial class CreditNoteNote
     {
         [XmlElement(Order = 0)] public string flag { get; set; }
         [XmlElement(Order = 1)] public string chksum { get; set; }
@@ -56,7 +56,7 @@ namespace LORDADOR.selvinex
 
     [System.Serializable]
     [XmlType(Namespace = "http://tempuri.org/")]
-    public class CreditNoteItem
+    public partial class CreditNoteItem
     {
         [XmlElement(Order = 0)] public int num { get; set; }
         [XmlElement(Order = 1)] public GSTR1GSTR1ItmDet itm_det { get; set; }

@@ -1,0 +1,55 @@
+// The values that the yearly GSTR-3B / GSTR-1 reports keep on a GSTR-1 result while they work:
+// the service's data under the names they read (Result, itemdata), the return as saved earlier
+// (SavedData, read back from the stored JSON), its stored error code and validation time, and the
+// recipient's GSTIN of a grouped row. None of them goes over the wire.
+namespace LORDADOR.selvinex
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Xml.Serialization;
+    using Newtonsoft.Json;
+
+    public partial class GSTNResultOfGSTR1Total
+    {
+        [XmlIgnore, JsonIgnore] public GSTR1Total Result { get { return Data; } set { Data = value; } }
+        [XmlIgnore, JsonIgnore] public GSTR1Total itemdata { get { return Data; } set { Data = value; } }
+        [XmlIgnore] public GSTR1Total SavedData { get; set; }
+        [XmlIgnore] public string ErrorCode { get; set; }
+        [XmlIgnore] public DateTime ValidationDoneOnServer { get; set; }
+        /// <summary>The names of the kept values that go into the stored JSON besides the data.</summary>
+        [XmlIgnore] public List<string> SerializeProperties { get; } = new List<string>();
+        [XmlIgnore] public string gstin_of_recipient { get; set; }
+    }
+
+    public partial class GSTR1Total
+    {
+        [XmlIgnore, JsonIgnore] public GSTR1_Cdnr[] CDNR { get { return cdnr; } set { cdnr = value; } }
+        [XmlIgnore, JsonIgnore] public GSTR1B2BInvoiceData[] B2Binvoice { get { return b2b; } set { b2b = value; } }
+        [XmlIgnore, JsonIgnore] public GSTR1B2BAInvoiceData[] B2BAinvoice { get { return b2ba; } set { b2ba = value; } }
+    }
+
+    public partial class GSTR1_Cdnr
+    {
+        [XmlIgnore, JsonIgnore] public CreditNoteNote[] NT { get { return nt; } set { nt = value; } }
+    }
+
+    public partial class CreditNoteNote
+    {
+        [XmlIgnore, JsonIgnore] public string NTTY { get { return ntty; } set { ntty = value; } }
+        [XmlIgnore, JsonIgnore] public CreditNoteItem[] ITMS { get { return itms; } set { itms = value; } }
+    }
+
+    public partial class CreditNoteItem
+    {
+        [XmlIgnore, JsonIgnore] public GSTR1GSTR1ItmDet ITM_DET { get { return itm_det; } set { itm_det = value; } }
+    }
+
+    public partial class GSTR1GSTR1ItmDet
+    {
+        [XmlIgnore, JsonIgnore] public double TXVAL { get { return txval; } set { txval = value; } }
+        [XmlIgnore, JsonIgnore] public double IAMT { get { return iamt; } set { iamt = value; } }
+        [XmlIgnore, JsonIgnore] public double CAMT { get { return camt; } set { camt = value; } }
+        [XmlIgnore, JsonIgnore] public double SAMT { get { return samt; } set { samt = value; } }
+        [XmlIgnore, JsonIgnore] public double CSAMT { get { return csamt; } set { csamt = value; } }
+    }
+}
