@@ -753,7 +753,7 @@ namespace LORDADOR.selvinex {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    public class GSTNResultOfCashLedger : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTNResultOfCashLedger : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string retperiodField;
         

@@ -19,6 +19,24 @@ namespace LORDADOR.selvinex
         /// <summary>The names of the kept values that go into the stored JSON besides the data.</summary>
         [XmlIgnore] public List<string> SerializeProperties { get; } = new List<string>();
         [XmlIgnore] public string gstin_of_recipient { get; set; }
+        [XmlIgnore, JsonIgnore] public string ErrorMessage { get { return Message; } set { Message = value; } }
+        [XmlIgnore, JsonIgnore] public string Error_Message { get { return Message; } set { Message = value; } }
+        [XmlIgnore, JsonIgnore] public string StatusCd { get { return Status; } set { Status = value; } }
+        [XmlIgnore, JsonIgnore] public GSTR1Total result { get { return Data; } set { Data = value; } }
+        [XmlIgnore, JsonIgnore] public string rtn_prd { get { return retperiod; } set { retperiod = value; } }
+        [XmlIgnore, JsonIgnore] public string strGSTIN { get { return gstin; } set { gstin = value; } }
+        [XmlIgnore, JsonIgnore] public GSTR1Total gstn_result { get { return Data; } set { Data = value; } }
+        /// <summary>The return's filing state and date as the reports keep them (Filed, Submitted ...).</summary>
+        [XmlIgnore] public string ReturnStatus { get; set; }
+        [XmlIgnore] public string state { get; set; }
+        [XmlIgnore] public string filedt { get; set; }
+        [XmlIgnore] public GSTNHeader Header { get; set; }
+    }
+
+    /// <summary>The header that a report puts on a stored result (additionalProp1: the outcome).</summary>
+    public class GSTNHeader
+    {
+        public string additionalProp1 { get; set; }
     }
 
     public partial class GSTR1Total

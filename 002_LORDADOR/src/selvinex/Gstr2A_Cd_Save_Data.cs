@@ -128,7 +128,7 @@ namespace LORDADOR.selvinex
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace = "http://tempuri.org/")]
-    public class GSTNResultOfListOfGSTR2ACdna : INotifyPropertyChanged
+    public partial class GSTNResultOfListOfGSTR2ACdna : INotifyPropertyChanged
     {
         private string retperiodField;
 
@@ -340,7 +340,7 @@ namespace LORDADOR.selvinex
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace = "http://tempuri.org/")]
-    public class GSTNResultOfListOfGSTR2ACdn : INotifyPropertyChanged
+    public partial class GSTNResultOfListOfGSTR2ACdn : INotifyPropertyChanged
     {
         private string retperiodField;
 

@@ -12,7 +12,7 @@ namespace LORDADOR.selvinex
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(TypeName = "GSTNResultOfListOfGSTR2AB2ba", Namespace = "http://tempuri.org/")]
-    public class GstnResultGstr2aB2bAmendedList : INotifyPropertyChanged
+    public partial class GstnResultGstr2aB2bAmendedList : INotifyPropertyChanged
     {
         private string retperiodField;
 
@@ -224,7 +224,7 @@ namespace LORDADOR.selvinex
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(TypeName = "GSTNResultOfListOfGSTR2AB2b", Namespace = "http://tempuri.org/")]
-    public class GstnResultGstr2aB2bList : INotifyPropertyChanged
+    public partial class GstnResultGstr2aB2bList : INotifyPropertyChanged
     {
         private string retperiodField;
 

@@ -892,7 +892,7 @@ namespace LORDADOR.selvinex {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTNResultOfGSTR4Total : System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTNResultOfGSTR4Total : System.ComponentModel.INotifyPropertyChanged {
         /// <summary>
         /// The service's reply: HTTP status, parsed totals, status and error details, and the raw
         /// payload. Data, Error and reserror are independent properties, and nothing here makes

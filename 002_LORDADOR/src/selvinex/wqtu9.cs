@@ -124,7 +124,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="GSTR1_cdnur", Namespace="http://tempuri.org/")]
-    public class Gstr1CdnurRecord : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class Gstr1CdnurRecord : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string chksumField;
         

@@ -1,0 +1,14 @@
+// The values of GSTNResultOfGSTR9_GET_8A_DETAILS under the other names that the screens read and set (its status, data,
+// period, GSTIN, error and message). Not sent.
+namespace LORDADOR.selvinex
+{
+    using System.Xml.Serialization;
+    using Newtonsoft.Json;
+
+    public partial class GSTNResultOfGSTR9_GET_8A_DETAILS
+    {
+        [XmlIgnore, JsonIgnore] public string Ret_period { get { return retperiod; } set { retperiod = value; } }
+        [XmlIgnore, JsonIgnore] public string ret_period { get { return retperiod; } set { retperiod = value; } }
+        [XmlIgnore, JsonIgnore] public string status_cd { get { return Status; } set { Status = value; } }
+    }
+}

@@ -1,0 +1,22 @@
+// The values of GstnResultGstr2aB2bList under the other names that the screens read and set (its status, data,
+// period, GSTIN, error and message). Not sent.
+namespace LORDADOR.selvinex
+{
+    using System.Xml.Serialization;
+    using Newtonsoft.Json;
+
+    public partial class GstnResultGstr2aB2bList
+    {
+        [XmlIgnore, JsonIgnore] public string Gstin { get { return gstin; } set { gstin = value; } }
+        [XmlIgnore, JsonIgnore] public Gstr2aB2bSupplier[] Resdata { get { return Data; } set { Data = value; } }
+        [XmlIgnore, JsonIgnore] public Gstr2aB2bSupplier[] Result { get { return Data; } set { Data = value; } }
+        [XmlIgnore, JsonIgnore] public string TaxPeriod { get { return retperiod; } set { retperiod = value; } }
+        [XmlIgnore, JsonIgnore] public Gstr2aB2bSupplier[] data { get { return Data; } set { Data = value; } }
+        [XmlIgnore, JsonIgnore] public ErrorInfo error { get { return Error; } set { Error = value; } }
+        [XmlIgnore, JsonIgnore] public Gstr2aB2bSupplier[] retdata { get { return Data; } set { Data = value; } }
+        [XmlIgnore, JsonIgnore] public string rtn_prd { get { return retperiod; } set { retperiod = value; } }
+        [XmlIgnore, JsonIgnore] public string rtnprd { get { return retperiod; } set { retperiod = value; } }
+        [XmlIgnore, JsonIgnore] public string status_cd { get { return Status; } set { Status = value; } }
+        [XmlIgnore, JsonIgnore] public string strGSTIN { get { return gstin; } set { gstin = value; } }
+    }
+}
