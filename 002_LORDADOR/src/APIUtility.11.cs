@@ -21,19 +21,14 @@ using GSTN.API.GSTR1;
 using GSTN.API.GSTR2;
 using GSTN.API.GSTR2A;
 using GSTN.API.GSTR3B;
-using GSTN.API.GSTR3;
-using GSTN.API.GSTR4;
-using GSTN.API.GSTR6;
 using GSTN.API.GSTR9;
-using GSTN.API.GENSUM;
-using GSTN.API.ANX1;
-using GSTN.API.ANX2;
 using GSTEntity;
 using Newtonsoft.Json.Bson;
 using System.Runtime.Serialization.Formatters.Binary;
 using Web.Ziper.BZip2;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
 using GSTR1Total = GSTN.API.GSTR1.GSTR1Total;
+using GSTR1B2BAInvoiceData = GSTN.API.GSTR1.GSTR1B2BAInvoiceData;
 
 namespace LORDADOR
 {

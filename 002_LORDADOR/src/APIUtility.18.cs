@@ -16,16 +16,16 @@ namespace LORDADOR
         /// encryption fails or an exception is thrown before the save result is handled. refid is
         /// empty except on success.
         /// </summary>
-        public static int GSTR6_Save(LORDADOR.torvotixapi.Users userData, string GSTIN, string jsondata, string ret_period, int month, int Fyear, string TxnID, out string refid)
+        public static int GSTR6_Save(LORDADOR.selvinex.Users userData, string GSTIN, string jsondata, string ret_period, int month, int Fyear, string TxnID, out string refid)
         {
             int res = 0;
             string ErrMsg = "";
             int RefIdStk = 0;
-            LORDADOR.torvotixapi.GSTNResultOfPutInfo PutOut = null;
+            LORDADOR.selvinex.GSTNResultOfPutInfo PutOut = null;
             refid = "";
             // The client is created outside the try block, so a failure here reaches the caller
             // instead of the error dialog below.
-            LORDADOR.torvotixapi.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
+            LORDADOR.selvinex.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
             try
             {
                 if(userData!=null)
@@ -35,7 +35,7 @@ namespace LORDADOR
                     // CheckExpiryNotice returns true, a fresh authentication succeeds and the OTP
                     // step returns 1. When CheckExpiryNotice returns false, nothing is sent and
                     // the defaults set above are returned.
-                    LORDADOR.torvotixapi.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
+                    LORDADOR.selvinex.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
                     if (AuthStatus.IsAuthActive(auth))
                     {
                         // The app key is read from the current auth session, so encryption has to
@@ -114,17 +114,17 @@ namespace LORDADOR
         /// Submits the return for ret_period. No payload is sent, so there is no encryption step.
         /// Returns res, and sets refid only when res is 1.
         /// </summary>
-        public static int GSTR6_Submit(LORDADOR.torvotixapi.Users userData, string GSTIN, string ret_period, int month, int Fyear, string TxnID, out string refid)
+        public static int GSTR6_Submit(LORDADOR.selvinex.Users userData, string GSTIN, string ret_period, int month, int Fyear, string TxnID, out string refid)
         {
             int res = 0;
-            LORDADOR.torvotixapi.GSTNResultOfPostInfo PutOut = null;
+            LORDADOR.selvinex.GSTNResultOfPostInfo PutOut = null;
             refid = "";
-            LORDADOR.torvotixapi.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
+            LORDADOR.selvinex.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
             try
             {
                 if (userData != null)
                 {
-                    LORDADOR.torvotixapi.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
+                    LORDADOR.selvinex.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
                     if (AuthStatus.IsAuthActive(auth))
                     {
                         PutOut = Return.Submit(client, userData, month, Fyear, TxnID, ret_period);
@@ -169,19 +169,19 @@ namespace LORDADOR
         /// key of the session in use. Returns 1 on success, with refid taken from the file result.
         /// Returns 0 on every failure path, including a failed conversion or encryption.
         /// </summary>
-        public static int GSTR6_File(LORDADOR.torvotixapi.Users userData, string GSTIN, string ret_period, int month, int Fyear, string JSN, byte[]jsonbyte ,LORDADOR.torvotixapi.JSNSignType st, string PAN, string TxnID, out string refid)
+        public static int GSTR6_File(LORDADOR.selvinex.Users userData, string GSTIN, string ret_period, int month, int Fyear, string JSN, byte[]jsonbyte ,LORDADOR.selvinex.JSNSignType st, string PAN, string TxnID, out string refid)
         {
             int res = 0;
             int size = 0;
             string ErrMsg = "";
-            LORDADOR.torvotixapi.GSTNResultOfFileInfo PostOut = null;
+            LORDADOR.selvinex.GSTNResultOfFileInfo PostOut = null;
             refid = "";
-            LORDADOR.torvotixapi.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
+            LORDADOR.selvinex.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
             try
             {
                 if (userData != null)
                 {
-                    LORDADOR.torvotixapi.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
+                    LORDADOR.selvinex.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
                     if (AuthStatus.IsAuthActive(auth))
                     {
                         // The signed byte payload is first turned into a JSON string. A size of
@@ -273,16 +273,16 @@ namespace LORDADOR
         /// Returns the status result for RefId and PartyGSTIN, or null when no call was made. res
         /// carries the HandleErrorPrompt outcome and is 0 when nothing was sent.
         /// </summary>
-        public static LORDADOR.torvotixapi.GSTNResultOfStatusInfo GSTR6_GetStatus(LORDADOR.torvotixapi.Users userData, string GSTIN, int month, int Fyear, string ret_period, string RefId, string PartyGSTIN, string TxnID, out int res)
+        public static LORDADOR.selvinex.GSTNResultOfStatusInfo GSTR6_GetStatus(LORDADOR.selvinex.Users userData, string GSTIN, int month, int Fyear, string ret_period, string RefId, string PartyGSTIN, string TxnID, out int res)
         {
             res = 0;
-            LORDADOR.torvotixapi.GSTNResultOfStatusInfo StatusOut = null;
-            LORDADOR.torvotixapi.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
+            LORDADOR.selvinex.GSTNResultOfStatusInfo StatusOut = null;
+            LORDADOR.selvinex.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
             try
             {
                 if (userData != null)
                 {
-                    LORDADOR.torvotixapi.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
+                    LORDADOR.selvinex.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
                     if (AuthStatus.IsAuthActive(auth))
                     {
                         StatusOut = Return.GetStatus(client, userData, month, Fyear, TxnID, ret_period, RefId,PartyGSTIN);
@@ -318,19 +318,19 @@ namespace LORDADOR
         /// token-based result when Token is set. Returns the prepared empty result when no call is
         /// made.
         /// </summary>
-        public static LORDADOR.torvotixapi.GSTNResultOfGSTR6Total GSTR6_GetB2B(LORDADOR.torvotixapi.Users userData, string GSTIN,string action_required, string PartyTIN, string from_time, int month, int Fyear, string ret_period, string TxnID,string Token,long TokenId,out int res)
+        public static LORDADOR.selvinex.GSTNResultOfGSTR6Total GSTR6_GetB2B(LORDADOR.selvinex.Users userData, string GSTIN,string action_required, string PartyTIN, string from_time, int month, int Fyear, string ret_period, string TxnID,string Token,long TokenId,out int res)
         {
             res = 0;
             // The result is created before any call so that ProcessFileStatusResult has an object
             // to fill by ref. When no call is made, this empty object is returned instead of null.
-            LORDADOR.torvotixapi.GSTNResultOfGSTR6Total Get3bOut = new LORDADOR.torvotixapi.GSTNResultOfGSTR6Total();
+            LORDADOR.selvinex.GSTNResultOfGSTR6Total Get3bOut = new LORDADOR.selvinex.GSTNResultOfGSTR6Total();
             InstanceHolder2388.Initialize(Get3bOut, Marker2683.CreateDefault());
-            LORDADOR.torvotixapi.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
+            LORDADOR.selvinex.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
             try
             {
                 if (userData != null)
                 {
-                    LORDADOR.torvotixapi.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
+                    LORDADOR.selvinex.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
                     if (AuthStatus.IsAuthActive(auth))
                     {
                         // A non-empty Token selects the token route, where ProcessFileStatusResult
@@ -384,19 +384,19 @@ namespace LORDADOR
         /// Works like GSTR6_GetB2B for the amended section, without a from_time filter on the
         /// direct route.
         /// </summary>
-        public static LORDADOR.torvotixapi.GSTNResultOfGSTR6Total GSTR6_GetB2BA(LORDADOR.torvotixapi.Users userData, string GSTIN,string action_required, string PartyTIN, int month, int Fyear, string ret_period, string TxnID,string Token,long TokenId, out int res)
+        public static LORDADOR.selvinex.GSTNResultOfGSTR6Total GSTR6_GetB2BA(LORDADOR.selvinex.Users userData, string GSTIN,string action_required, string PartyTIN, int month, int Fyear, string ret_period, string TxnID,string Token,long TokenId, out int res)
         {
             res = 0;
             // Created up front for the same reason as in GSTR6_GetB2B: the token route fills it by
             // ref, and it is returned as is when no call is made.
-            LORDADOR.torvotixapi.GSTNResultOfGSTR6Total Get3bOut = new LORDADOR.torvotixapi.GSTNResultOfGSTR6Total();
+            LORDADOR.selvinex.GSTNResultOfGSTR6Total Get3bOut = new LORDADOR.selvinex.GSTNResultOfGSTR6Total();
             InstanceHolder2388.Initialize(Get3bOut, Marker2683.CreateDefault());
-            LORDADOR.torvotixapi.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
+            LORDADOR.selvinex.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
             try
             {
                 if (userData != null)
                 {
-                    LORDADOR.torvotixapi.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
+                    LORDADOR.selvinex.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
                     if (AuthStatus.IsAuthActive(auth))
                     {
                         if (Token != "")
@@ -447,19 +447,19 @@ namespace LORDADOR
         /// There is no token route here, so res always comes from HandleErrorPrompt when a call is
         /// made.
         /// </summary>
-        public static LORDADOR.torvotixapi.GSTNResultOfGSTR6Total GSTR6_GetCDN(LORDADOR.torvotixapi.Users userData, string GSTIN,string action_required, string PartyTIN, string from_time, int month, int Fyear, string ret_period, string TxnID, out int res)
+        public static LORDADOR.selvinex.GSTNResultOfGSTR6Total GSTR6_GetCDN(LORDADOR.selvinex.Users userData, string GSTIN,string action_required, string PartyTIN, string from_time, int month, int Fyear, string ret_period, string TxnID, out int res)
         {
             res = 0;
             // Unlike the B2B fetches, this starts as null. The caller gets null when the user is
             // null, when the session is inactive and re-login does not happen, or when an
             // exception is thrown before assignment.
-            LORDADOR.torvotixapi.GSTNResultOfGSTR6Total Get3bOut =null;
-            LORDADOR.torvotixapi.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
+            LORDADOR.selvinex.GSTNResultOfGSTR6Total Get3bOut =null;
+            LORDADOR.selvinex.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
             try
             {
                 if (userData != null)
                 {
-                    LORDADOR.torvotixapi.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
+                    LORDADOR.selvinex.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
                     if (AuthStatus.IsAuthActive(auth))
                     {
                         Get3bOut = Return.GetCDN(client, userData, month, Fyear, TxnID, ret_period, PartyTIN, from_time, action_required);
@@ -495,16 +495,16 @@ namespace LORDADOR
         /// Fetches the CDNA section. There is no token route, and the result is null whenever no
         /// call is made.
         /// </summary>
-        public static LORDADOR.torvotixapi.GSTNResultOfGSTR6Total GSTR6_GetCDNA(LORDADOR.torvotixapi.Users userData, string GSTIN,string action_required, string PartyTIN, string from_time, int month, int Fyear, string ret_period, string TxnID, out int res)
+        public static LORDADOR.selvinex.GSTNResultOfGSTR6Total GSTR6_GetCDNA(LORDADOR.selvinex.Users userData, string GSTIN,string action_required, string PartyTIN, string from_time, int month, int Fyear, string ret_period, string TxnID, out int res)
         {
             res = 0;
-            LORDADOR.torvotixapi.GSTNResultOfGSTR6Total Get3bOut = null;
-            LORDADOR.torvotixapi.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
+            LORDADOR.selvinex.GSTNResultOfGSTR6Total Get3bOut = null;
+            LORDADOR.selvinex.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
             try
             {
                 if (userData != null)
                 {
-                    LORDADOR.torvotixapi.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
+                    LORDADOR.selvinex.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
                     if (AuthStatus.IsAuthActive(auth))
                     {
                         Get3bOut = Return.GetCDNA(client, userData, month, Fyear, TxnID, ret_period, PartyTIN, action_required);
@@ -542,16 +542,16 @@ namespace LORDADOR
         /// HandleErrorPrompt outcome, and the returned object is null when the user is null, the
         /// session is not restored or the call throws.
         /// </summary>
-        public static LORDADOR.torvotixapi.GSTNResultOfGSTR6Total GSTR6_GetISD(LORDADOR.torvotixapi.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, out int res)
+        public static LORDADOR.selvinex.GSTNResultOfGSTR6Total GSTR6_GetISD(LORDADOR.selvinex.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, out int res)
         {
             res = 0;
-            LORDADOR.torvotixapi.GSTNResultOfGSTR6Total Get3bOut =null;
-            LORDADOR.torvotixapi.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
+            LORDADOR.selvinex.GSTNResultOfGSTR6Total Get3bOut =null;
+            LORDADOR.selvinex.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
             try
             {
                 if (userData != null)
                 {
-                    LORDADOR.torvotixapi.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
+                    LORDADOR.selvinex.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
                     if (AuthStatus.IsAuthActive(auth))
                     {
                         Get3bOut = Return.GetISD(client, userData, month, Fyear, TxnID, ret_period);
@@ -585,17 +585,17 @@ namespace LORDADOR
         /// Returns the section summary for ret_period, and the same summary as a JSON string
         /// through JsonData. The action sent is always GlobalVariable.Action_Required_Summary.
         /// </summary>
-        public static LORDADOR.torvotixapi.GSTNResultOfListOfGSTR6_SectionSummary GSTR6_GetSummary(LORDADOR.torvotixapi.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, out int res, out string JsonData)
+        public static LORDADOR.selvinex.GSTNResultOfListOfGSTR6_SectionSummary GSTR6_GetSummary(LORDADOR.selvinex.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, out int res, out string JsonData)
         {
             JsonData = "";
             res = 0;
-            LORDADOR.torvotixapi.GSTNResultOfListOfGSTR6_SectionSummary Get3bOut = null;
-            LORDADOR.torvotixapi.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
+            LORDADOR.selvinex.GSTNResultOfListOfGSTR6_SectionSummary Get3bOut = null;
+            LORDADOR.selvinex.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
             try
             {
                 if (userData != null)
                 {
-                    LORDADOR.torvotixapi.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
+                    LORDADOR.selvinex.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
                     if (AuthStatus.IsAuthActive(auth))
                     {
                        
@@ -639,16 +639,16 @@ namespace LORDADOR
         /// Fetches the late fee data for the period. The null-return rules are the same as for
         /// GSTR6_GetISD.
         /// </summary>
-        public static LORDADOR.torvotixapi.GSTNResultOfGSTR6Total GSTR6_GetLatefee(LORDADOR.torvotixapi.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, out int res)
+        public static LORDADOR.selvinex.GSTNResultOfGSTR6Total GSTR6_GetLatefee(LORDADOR.selvinex.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, out int res)
         {
             res = 0;
-            LORDADOR.torvotixapi.GSTNResultOfGSTR6Total Get3bOut =null;
-            LORDADOR.torvotixapi.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
+            LORDADOR.selvinex.GSTNResultOfGSTR6Total Get3bOut =null;
+            LORDADOR.selvinex.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
             try
             {
                 if (userData != null)
                 {
-                    LORDADOR.torvotixapi.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
+                    LORDADOR.selvinex.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
                     if (AuthStatus.IsAuthActive(auth))
                     {
                         Get3bOut = Return.GetLateFee(client, userData, month, Fyear, TxnID, ret_period);
@@ -682,16 +682,16 @@ namespace LORDADOR
         /// Fetches the ITC details for the period into their own result type. The null-return rules
         /// are the same as for the other period-only fetches.
         /// </summary>
-        public static LORDADOR.torvotixapi.GSTNResultOfGSTR6_ItcDetails GSTR6_GetITC(LORDADOR.torvotixapi.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, out int res)
+        public static LORDADOR.selvinex.GSTNResultOfGSTR6_ItcDetails GSTR6_GetITC(LORDADOR.selvinex.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, out int res)
         {
             res = 0;
-            LORDADOR.torvotixapi.GSTNResultOfGSTR6_ItcDetails Get3bOut =null;
-            LORDADOR.torvotixapi.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
+            LORDADOR.selvinex.GSTNResultOfGSTR6_ItcDetails Get3bOut =null;
+            LORDADOR.selvinex.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
             try
             {
                 if (userData != null)
                 {
-                    LORDADOR.torvotixapi.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
+                    LORDADOR.selvinex.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
                     if (AuthStatus.IsAuthActive(auth))
                     {
                         Get3bOut = Return.GetItc(client, userData, month, Fyear, TxnID, ret_period);
@@ -726,16 +726,16 @@ namespace LORDADOR
         /// <summary>
         /// Fetches mismatch data for the period. The result is null whenever no call is made.
         /// </summary>
-        public static LORDADOR.torvotixapi.GSTNResultOfGSTR6Total GSTR6_GetMISMATCH(LORDADOR.torvotixapi.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, out int res)
+        public static LORDADOR.selvinex.GSTNResultOfGSTR6Total GSTR6_GetMISMATCH(LORDADOR.selvinex.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, out int res)
         {
             res = 0;
-            LORDADOR.torvotixapi.GSTNResultOfGSTR6Total Get3bOut = null;
-            LORDADOR.torvotixapi.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
+            LORDADOR.selvinex.GSTNResultOfGSTR6Total Get3bOut = null;
+            LORDADOR.selvinex.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
             try
             {
                 if (userData != null)
                 {
-                    LORDADOR.torvotixapi.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
+                    LORDADOR.selvinex.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
                     if (AuthStatus.IsAuthActive(auth))
                     {
                         Get3bOut = Return.GetMismatch(client, userData, month, Fyear, TxnID, ret_period);
@@ -769,18 +769,18 @@ namespace LORDADOR
             return Get3bOut;
         }
         //GSTR6_GetRefClaim
-        public static LORDADOR.torvotixapi.GSTNResultOfGSTR6Total GSTR6_GetRefClaim(LORDADOR.torvotixapi.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, out int res)
+        public static LORDADOR.selvinex.GSTNResultOfGSTR6Total GSTR6_GetRefClaim(LORDADOR.selvinex.Users userData, string GSTIN, int month, int Fyear, string ret_period, string TxnID, out int res)
         {
             // Fetches refund claim data for the period, following the same authentication and
             // null-return rules as the other period-only fetches.
             res = 0;
-            LORDADOR.torvotixapi.GSTNResultOfGSTR6Total Get3bOut = null;
-            LORDADOR.torvotixapi.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
+            LORDADOR.selvinex.GSTNResultOfGSTR6Total Get3bOut = null;
+            LORDADOR.selvinex.GSTReturnFileSoapClient client = Api.GetWebServiceType(GlobalVariable.GSTServiceType);
             try
             {
                 if (userData != null)
                 {
-                    LORDADOR.torvotixapi.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
+                    LORDADOR.selvinex.GSTNAuthClient auth = AuthenticateIfRequired(client, userData, TxnID);
                     if (AuthStatus.IsAuthActive(auth))
                     {
                         Get3bOut = Return.GetRefClaim(client, userData, month, Fyear, TxnID, ret_period);

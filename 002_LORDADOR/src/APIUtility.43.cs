@@ -2173,11 +2173,11 @@ namespace LORDADOR
         /// PARTY_TIN comes before ret_period, both in this signature and in the service call,
         /// unlike the other getters.
         /// </summary>
-        public static GSTNResultOfListOfGSTR2AB2b GSTR2A_GetB2BInvoices(Users userData, string GSTIN, int month, int Fyear, string PARTY_TIN
+        public static GstnResultGstr2aB2bList GSTR2A_GetB2BInvoices(Users userData, string GSTIN, int month, int Fyear, string PARTY_TIN
                                                         , string ret_period, out int res)
         {
             res = 1;
-            GSTNResultOfListOfGSTR2AB2b objB2Bdata = null;
+            GstnResultGstr2aB2bList objB2Bdata = null;
             string TXNID = getTxnID(GSTIN);
             GSTReturnFileSoapClient wr = GSTReturnFileService.getGSTReturnFileSoapClient();
             if (userData != null)

@@ -186,7 +186,7 @@ namespace LORDADOR
         /// Handles supplier invoices for every period in PeriodList. result is never reset inside
         /// the loop, so a single period that ends without a row makes the whole call return true.
         /// </summary>
-        bool ProcessReturnEntries(List<GSTNResultOfListOfGSTR2AB2b> results, ref bool isPending, ref int maxLiability)
+        bool ProcessReturnEntries(List<GstnResultGstr2aB2bList> results, ref bool isPending, ref int maxLiability)
         {
             bool needsFetch = false;
             bool result = false;
@@ -214,7 +214,7 @@ namespace LORDADOR
                     monthNo = this.PeriodList[index].ToInt32();
                     periodKey = monthNo.ToString(StringTable.LookupString(73135)) + this.retryCount.ToTrimString();
                 }
-                List<GSTNResultOfListOfGSTR2AB2b> matches = results.Where(item => item.rtnprd == periodKey).ToList();
+                List<GstnResultGstr2aB2bList> matches = results.Where(item => item.rtnprd == periodKey).ToList();
                 if (matches != null)
                 {
                     if (matches.Count > 0)
@@ -267,7 +267,7 @@ namespace LORDADOR
                     int statusCode = ConstantLookup.ConstantLookup2(882048);
                     // The numeric argument differs between this call and the retry at 238. Both
                     // pass empty strings for the two text arguments.
-                    GSTNResultOfListOfGSTR2AB2b fetched = GSTCall.GSTR2BRETRIVEFILEDSummary(GlobalVariable.APIUserData, this.gstinLabel.Text.Trim(), this.PeriodList[index].ToInt32(), this.retryCount, "", periodKey, GlobalMethod.GSTStateCode(this.gstinLabel.Text.Trim()), "", ConstantLookup.ConstantLookup2(882052), out statusCode, false);
+                    GstnResultGstr2aB2bList fetched = GSTCall.GSTR2BRETRIVEFILEDSummary(GlobalVariable.APIUserData, this.gstinLabel.Text.Trim(), this.PeriodList[index].ToInt32(), this.retryCount, "", periodKey, GlobalMethod.GSTStateCode(this.gstinLabel.Text.Trim()), "", ConstantLookup.ConstantLookup2(882052), out statusCode, false);
                     if (fetched != null)
                     {
                         if (fetched.status_cd == StringTable.LookupString(65617))
@@ -359,7 +359,7 @@ namespace LORDADOR
         /// entry whose status is neither of the two handled adds no row and is not fetched again. A
         /// fetched pending answer only flags the call.
         /// </summary>
-        bool ProcessReturnEntries(List<GSTNResultOfListOfGSTR2AB2ba> results, ref bool isPending, ref int maxLiability)
+        bool ProcessReturnEntries(List<GstnResultGstr2aB2bAmendedList> results, ref bool isPending, ref int maxLiability)
         {
             bool needsFetch = false;
             bool result = false;
@@ -384,7 +384,7 @@ namespace LORDADOR
                     monthNo = this.PeriodList[index].ToInt32();
                     periodKey = monthNo.ToString(StringTable.LookupString(73135)) + this.retryCount.ToTrimString();
                 }
-                List<GSTNResultOfListOfGSTR2AB2ba> matches = results.Where(item => item.rtnprd == periodKey).ToList();
+                List<GstnResultGstr2aB2bAmendedList> matches = results.Where(item => item.rtnprd == periodKey).ToList();
                 if (matches != null)
                 {
                     if (matches.Count > 0)
@@ -421,7 +421,7 @@ namespace LORDADOR
                 {
                     int statusCode = ConstantLookup.ConstantLookup2(882344);
                     // The first fetch and the retry at 364 differ only in their numeric argument.
-                    GSTNResultOfListOfGSTR2AB2ba fetched = GSTCall.GetB2BA(GlobalVariable.APIUserData, this.gstinLabel.Text.Trim(), this.PeriodList[index].ToInt32(), this.retryCount, "", periodKey, GlobalMethod.GSTStateCode(this.gstinLabel.Text.Trim()), "", ConstantLookup.ConstantLookup2(882348), out statusCode, false);
+                    GstnResultGstr2aB2bAmendedList fetched = GSTCall.GetB2BA(GlobalVariable.APIUserData, this.gstinLabel.Text.Trim(), this.PeriodList[index].ToInt32(), this.retryCount, "", periodKey, GlobalMethod.GSTStateCode(this.gstinLabel.Text.Trim()), "", ConstantLookup.ConstantLookup2(882348), out statusCode, false);
                     if (fetched != null)
                     {
                         if (fetched.status_cd == StringTable.LookupString(65617))

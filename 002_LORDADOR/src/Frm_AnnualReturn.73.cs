@@ -7,6 +7,7 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Linq;
+using tortaranapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {

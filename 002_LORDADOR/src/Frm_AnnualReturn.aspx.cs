@@ -83,9 +83,9 @@ namespace LORDADOR
                     // Both flags start false, so a month with no B2B record is left unmarked and
                     // the later sections are never looked at.
                     bool isPartialInGstr2A = false, isErrorInGstr2A = false;
-                    List<GSTNResultOfListOfGSTR2AB2b> gstr2ab2b = LstGSTR2AB2B.Where(P => P.monthyearstring == RKey).ToList();
+                    List<GstnResultGstr2aB2bList> gstr2ab2b = LstGSTR2AB2B.Where(P => P.monthyearstring == RKey).ToList();
                     List<GSTNResultOfListOfGSTR2ACdn> gstr2acdn = LstGSTR2ACDN.Where(P => P.monthyearstring == RKey).ToList();
-                    List<GSTNResultOfListOfGSTR2AB2ba> gstr2ab2ba = LstGSTR2AB2BA.Where(P => P.monthyearstring == RKey).ToList();
+                    List<GstnResultGstr2aB2bAmendedList> gstr2ab2ba = LstGSTR2AB2BA.Where(P => P.monthyearstring == RKey).ToList();
                     List<GSTNResultOfListOfGSTR2ACdna> gstr2acdna = LstGSTR2ACDNA.Where(P => P.monthyearstring == RKey).ToList();
 
                     if (gstr2ab2b != null && gstr2ab2b.Count > 0 &&
@@ -810,7 +810,7 @@ namespace LORDADOR
 
                 // For following months the GSTR2A order is B2B, CDN, B2BA, CDNA. This differs from
                 // the first loop, and the order decides which partial section is met first.
-                List<GSTNResultOfListOfGSTR2AB2b> gstr2ab2bSep = LstGSTR2AB2BSep.Where(P => P.monthyearstring == RKey).ToList();
+                List<GstnResultGstr2aB2bList> gstr2ab2bSep = LstGSTR2AB2BSep.Where(P => P.monthyearstring == RKey).ToList();
                 if (gstr2ab2bSep != null && gstr2ab2bSep.Count > 0 &&
                     (gstr2ab2bSep[0].status == "ERROR" ||
                      (gstr2ab2bSep[0].status == "P" && gstr2ab2bSep[0].fillingdate != null &&
@@ -859,7 +859,7 @@ namespace LORDADOR
 
                 if (isErrorSep && !isPartialSep)
                 {
-                    List<GSTNResultOfListOfGSTR2AB2ba> gstr2ab2baSep = LstGSTR2AB2BASep.Where(P => P.monthyearstring == RKey).ToList();
+                    List<GstnResultGstr2aB2bAmendedList> gstr2ab2baSep = LstGSTR2AB2BASep.Where(P => P.monthyearstring == RKey).ToList();
                     if (gstr2ab2baSep != null && gstr2ab2baSep.Count > 0 &&
                         (gstr2ab2baSep[0].status == "ERROR" ||
                          (gstr2ab2baSep[0].status == "P" && gstr2ab2baSep[0].fillingdate != null &&

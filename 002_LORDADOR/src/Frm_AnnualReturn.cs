@@ -112,12 +112,12 @@ namespace LORDADOR
                             for (int originalIndex = 0; originalIndex < originalGroups.Length; originalIndex++)
                             {
                                 GSTR1B2BInvoiceData originalGroup = originalGroups[originalIndex];
-                                GSTR1GSTR1B2BInv[] originalInvoices = originalGroup.inv;
+                                B2BInvoice[] originalInvoices = originalGroup.inv;
                                 // The amended invoice is linked to its original only by matching
                                 // the original invoice number (oinum) against inum. Customer GSTIN
                                 // and date play no part in the match, and only the first match is
                                 // used further down.
-                                List<GSTR1GSTR1B2BInv> matchingInvoices = originalInvoices.Where(d2 => d2.inum == amendedInvoice.oinum).ToList();
+                                List<B2BInvoice> matchingInvoices = originalInvoices.Where(d2 => d2.inum == amendedInvoice.oinum).ToList();
 
                                 if (matchingInvoices != null && matchingInvoices.Count > 0)
                                 {
@@ -126,7 +126,7 @@ namespace LORDADOR
                                     bool writeAmendedReverse = false;
                                     bool writeOriginalReverse = false;
 
-                                    GSTR1GSTR1B2BInv originalInvoice = matchingInvoices[0];
+                                    B2BInvoice originalInvoice = matchingInvoices[0];
 
                                     // Invoice totals are summed as double and then compared with
                                     // exact equality. A difference that comes only from

@@ -104,7 +104,7 @@ namespace LORDADOR
 
                 Singletons.StatusBar.bbni(StringTable.LookupString(1169054), StringTable.LookupString(1169193));
                 // resulttype is an out parameter, so its initial value is always overwritten here.
-                LORDADOR.tortaranapi.GSTNResultOfGSTR6_ItcDetails _dreditdetaildtata = SingletonSlot283.isyq(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), monthid, fyear, return_period, _suserAuthentication, out resulttype);
+                LORDADOR.selvinex.GSTNResultOfGSTR6_ItcDetails _dreditdetaildtata = SingletonSlot283.isyq(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), monthid, fyear, return_period, _suserAuthentication, out resulttype);
                 if (resulttype > ConstantLookup.ConstantLookup2(1405184) && _dreditdetaildtata != null)
                 {
                     if (SingletonSlot251.iswe(_dreditdetaildtata) != null)

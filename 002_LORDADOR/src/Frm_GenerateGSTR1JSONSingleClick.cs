@@ -10,7 +10,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using LORDADOR.tortaranapi;
+using LORDADOR.selvinex;
 using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR

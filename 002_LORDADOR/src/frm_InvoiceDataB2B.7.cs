@@ -184,7 +184,7 @@ namespace LORDADOR
                                 {
                                     if (Token0272.gpwa(SingletonHolder714.ggde(objGSTR1_B2BInvoiceData)) > ConstantLookup.ConstantLookup2(534144))
                                     {
-                                        foreach (webtelgstnapi.GSTR1_CDNRNt objGSTR1_curItmGSTR1_CDNRInvoice in Marker3473.glse(objGSTR1_B2BInvoiceData))
+                                        foreach (webtelgstnapi.CreditNoteNote objGSTR1_curItmGSTR1_CDNRInvoice in Marker3473.glse(objGSTR1_B2BInvoiceData))
                                         {
                                             CdnrNoteScopeC objNoteScope = new CdnrNoteScopeC();
                                             objNoteScope.Note = objGSTR1_curItmGSTR1_CDNRInvoice;
@@ -236,7 +236,7 @@ namespace LORDADOR
 
                                                     if (lnEnt_DebitCreditNoteRegisterID <= ConstantLookup.ConstantLookup2(534192))
                                                     {
-                                                        foreach (webtelgstnapi.GSTR1_CDNRItm objGSTR1_curItmGSTR1_CDNRItem in SingletonHolder3879.gncs(objNoteScope.Note))
+                                                        foreach (webtelgstnapi.CreditNoteItem objGSTR1_curItmGSTR1_CDNRItem in SingletonHolder3879.gncs(objNoteScope.Note))
                                                         {
                                                             InstanceHolder3139.gaeo(objGST_DebitCreditNoteRegisterMasterEinv_BLL.DataGST_DebitCreditNoteRegisterDetailsEinv, ConstantLookup.ConstantLookup2(534200));
                                                             SelfHolder080.iewp(objGST_DebitCreditNoteRegisterMasterEinv_BLL.DataGST_DebitCreditNoteRegisterDetailsEinv, btul);
@@ -308,7 +308,7 @@ namespace LORDADOR
                     {
                         if (Sentinel002.gomu(InstanceHolder358.idux(objGSTNResultOfGSTR1Total)).Length > 0)
                         {
-                            foreach (webtelgstnapi.GSTR1_cdnur objGSTR1_B2BInvoiceData in Sentinel002.gomu(InstanceHolder358.idux(objGSTNResultOfGSTR1Total)))
+                            foreach (webtelgstnapi.Gstr1CdnurRecord objGSTR1_B2BInvoiceData in Sentinel002.gomu(InstanceHolder358.idux(objGSTNResultOfGSTR1Total)))
                             {
                                 CdnurRowFilter objCdnurScope = new CdnurRowFilter();
                                 objCdnurScope.Note = objGSTR1_B2BInvoiceData;
@@ -365,7 +365,7 @@ namespace LORDADOR
 
                                         if (lnEnt_NoteNumber <= ConstantLookup.ConstantLookup2(534304))
                                         {
-                                            foreach (webtelgstnapi.GSTR1_cdnur_Itm objGSTR1_curItmGSTR1_CDNRItem in InstanceHolder08410.grhn(objCdnurScope.Note))
+                                            foreach (webtelgstnapi.Gstr1CdnurItem objGSTR1_curItmGSTR1_CDNRItem in InstanceHolder08410.grhn(objCdnurScope.Note))
                                             {
                                                 InstanceHolder3139.gaeo(objGST_DebitCreditNoteRegisterMasterEinv_BLL.DataGST_DebitCreditNoteRegisterDetailsEinv, ConstantLookup.ConstantLookup2(534312));
                                                 SelfHolder080.iewp(objGST_DebitCreditNoteRegisterMasterEinv_BLL.DataGST_DebitCreditNoteRegisterDetailsEinv, btul);

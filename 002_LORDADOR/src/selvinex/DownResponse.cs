@@ -8,7 +8,7 @@ namespace LORDADOR.selvinex
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
-    public class GSTR3B_GET_IntrDetails : object, System.ComponentModel.INotifyPropertyChanged
+    public partial class GSTR3B_GET_IntrDetails : object, System.ComponentModel.INotifyPropertyChanged
     {
 
         private double iamtField;
@@ -176,7 +176,7 @@ namespace LORDADOR.selvinex
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
-    public class GSTR3B_GET_Pditc : object, System.ComponentModel.INotifyPropertyChanged
+    public partial class GSTR3B_GET_Pditc : object, System.ComponentModel.INotifyPropertyChanged
     {
 
         private string error_msgField;
@@ -388,7 +388,7 @@ namespace LORDADOR.selvinex
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
-    public class GSTR3B_GET_Pdcash : object, System.ComponentModel.INotifyPropertyChanged
+    public partial class GSTR3B_GET_Pdcash : object, System.ComponentModel.INotifyPropertyChanged
     {
 
         private string error_msgField;
@@ -632,7 +632,7 @@ namespace LORDADOR.selvinex
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
-    public class GSTR3B_GET_Igst : object, System.ComponentModel.INotifyPropertyChanged
+    public partial class GSTR3B_GET_Igst : object, System.ComponentModel.INotifyPropertyChanged
     {
 
         private double intrField;
@@ -684,7 +684,7 @@ namespace LORDADOR.selvinex
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
-    public class GSTR3B_GET_Cess : object, System.ComponentModel.INotifyPropertyChanged
+    public partial class GSTR3B_GET_Cess : object, System.ComponentModel.INotifyPropertyChanged
     {
 
         private double intrField;
@@ -736,7 +736,7 @@ namespace LORDADOR.selvinex
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
-    public class GSTR3B_GET_Cgst : object, System.ComponentModel.INotifyPropertyChanged
+    public partial class GSTR3B_GET_Cgst : object, System.ComponentModel.INotifyPropertyChanged
     {
 
         private double intrField;
@@ -804,7 +804,7 @@ namespace LORDADOR.selvinex
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
-    public class GSTR3B_GET_Sgst : object, System.ComponentModel.INotifyPropertyChanged
+    public partial class GSTR3B_GET_Sgst : object, System.ComponentModel.INotifyPropertyChanged
     {
 
         private double intrField;

@@ -31,6 +31,9 @@ namespace LORDADOR.selvinex
         [XmlIgnore] public string state { get; set; }
         [XmlIgnore] public string filedt { get; set; }
         [XmlIgnore] public GSTNHeader Header { get; set; }
+        [XmlIgnore, JsonIgnore] public string STATUS { get { return status; } set { status = value; } }
+        [XmlIgnore, JsonIgnore] public string errorCode { get { return ErrorCode; } set { ErrorCode = value; } }
+        [XmlIgnore, JsonIgnore] public GSTNHeader header { get { return Header; } set { Header = value; } }
     }
 
     /// <summary>The header that a report puts on a stored result (additionalProp1: the outcome).</summary>

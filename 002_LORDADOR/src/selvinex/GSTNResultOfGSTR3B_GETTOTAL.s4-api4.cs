@@ -9,5 +9,6 @@ namespace LORDADOR.selvinex
     {
         [XmlIgnore, JsonIgnore] public GSTR3B_GETTOTAL odata { get { return Data; } set { Data = value; } }
         [XmlIgnore, JsonIgnore] public string rtnprd { get { return retperiod; } set { retperiod = value; } }
+        [XmlIgnore, JsonIgnore] public string errorCode { get { return ErrorCode; } set { ErrorCode = value; } }
     }
 }

@@ -751,7 +751,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class SearchTaxPayer_Pradr : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class SearchTaxPayer_Pradr : object, System.ComponentModel.INotifyPropertyChanged {
         
         private SearchTaxPayer_Addr2 addrField;
         
@@ -794,7 +794,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class SearchTaxPayer_Addr2 : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class SearchTaxPayer_Addr2 : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string bnmField;
         

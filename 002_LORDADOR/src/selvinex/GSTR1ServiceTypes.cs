@@ -383,7 +383,7 @@ namespace LORDADOR.selvinex
     [XmlType(Namespace = "http://tempuri.org/")]
     [DebuggerStepThrough]
     [DesignerCategory("code")]
-    public class GSTR1_Expa : INotifyPropertyChanged
+    public partial class GSTR1_Expa : INotifyPropertyChanged
     {
         private string ex_tpField;
         private GSTR1_EXPAInv[] invField;

@@ -7,7 +7,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="GSTR2AB2ba", Namespace="http://tempuri.org/")]
-    public class Gstr2aB2bReturn : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class Gstr2aB2bReturn : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string ctinField;
         
@@ -141,7 +141,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR2AB2ba_Inv : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR2AB2ba_Inv : object, System.ComponentModel.INotifyPropertyChanged {
         
         private Gstr2aB2bItem[] itmsField;
         

@@ -478,7 +478,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR2ATotal : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR2ATotal : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string gstinField;
         
@@ -692,7 +692,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="GSTR2AB2b", Namespace="http://tempuri.org/")]
-    public class Gstr2aB2bSupplier : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class Gstr2aB2bSupplier : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string ctinField;
         

@@ -5,7 +5,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="GSTR2ItmDet", Namespace="http://tempuri.org/")]
-    public class Gstr2ItemDetail : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class Gstr2ItemDetail : object, System.ComponentModel.INotifyPropertyChanged {
         
         private double rtField;
         
@@ -199,7 +199,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="Itm", Namespace="http://tempuri.org/")]
-    public class InvoiceItem2 : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class InvoiceItem2 : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int numField;
         
@@ -261,7 +261,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR2B2bInv : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR2B2bInv : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string updbyField;
         
@@ -449,7 +449,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class B2bInward : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class B2bInward : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string ctinField;
         

@@ -12,7 +12,7 @@ namespace LORDADOR.selvinex
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace = "http://tempuri.org/")]
-    public class GSTR2_HsnsumDet : INotifyPropertyChanged
+    public partial class GSTR2_HsnsumDet : INotifyPropertyChanged
     {
         private int numField;
 

@@ -9,5 +9,14 @@ namespace LORDADOR.selvinex
     {
         [XmlIgnore, JsonIgnore] public string NTTY { get { return NoteType; } set { NoteType = value; } }
         [XmlIgnore, JsonIgnore] public string TYP { get { return DocumentType; } set { DocumentType = value; } }
+        [XmlIgnore, JsonIgnore] public string idt { get { return InvoiceDate; } set { InvoiceDate = value; } }
+        [XmlIgnore, JsonIgnore] public string inum { get { return InvoiceNumber; } set { InvoiceNumber = value; } }
+        [XmlIgnore, JsonIgnore] public string nt_dt { get { return NoteDate; } set { NoteDate = value; } }
+        [XmlIgnore, JsonIgnore] public string ntty { get { return NoteType; } set { NoteType = value; } }
+        [XmlIgnore, JsonIgnore] public string p_gst { get { return PartyGstin; } set { PartyGstin = value; } }
+        [XmlIgnore, JsonIgnore] public string pos { get { return PlaceOfSupply; } set { PlaceOfSupply = value; } }
+        [XmlIgnore, JsonIgnore] public string rsn { get { return Reason; } set { Reason = value; } }
+        [XmlIgnore, JsonIgnore] public string typ { get { return DocumentType; } set { DocumentType = value; } }
+        [XmlIgnore, JsonIgnore] public double val { get { return InvoiceValue; } set { InvoiceValue = value; } }
     }
 }

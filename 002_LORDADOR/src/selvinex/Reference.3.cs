@@ -106,7 +106,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class CashLedger_Tr : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class CashLedger_Tr : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string error_msgField;
         
@@ -370,7 +370,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class CashLedger_Cessbal2 : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class CashLedger_Cessbal2 : object, System.ComponentModel.INotifyPropertyChanged {
         
         private double txField;
         
@@ -465,7 +465,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class CashLedger_Sgstbal2 : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class CashLedger_Sgstbal2 : object, System.ComponentModel.INotifyPropertyChanged {
         
         private double txField;
         
@@ -560,7 +560,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class CashLedger_Cgstbal2 : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class CashLedger_Cgstbal2 : object, System.ComponentModel.INotifyPropertyChanged {
         
         private double txField;
         
@@ -655,7 +655,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class CashLedger_Igstbal2 : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class CashLedger_Igstbal2 : object, System.ComponentModel.INotifyPropertyChanged {
         
         private double txField;
         

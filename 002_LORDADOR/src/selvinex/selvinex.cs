@@ -7,7 +7,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="GSTR1_B2csa_Itm", Namespace="http://tempuri.org/")]
-    public class B2csItem : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class B2csItem : object, System.ComponentModel.INotifyPropertyChanged {
         
         private double rtField;
         
@@ -102,7 +102,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="GSTR1_B2csa", Namespace="http://tempuri.org/")]
-    public class B2csSummary : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class B2csSummary : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string flagField;
         
@@ -249,7 +249,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR1B2CSInvoiceData : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR1B2CSInvoiceData : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string flagField;
         
@@ -543,7 +543,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="GSTR1_Itm", Namespace="http://tempuri.org/")]
-    public class InvoiceItem : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class InvoiceItem : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int numField;
         
@@ -586,7 +586,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR1_Inv : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR1_Inv : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string chksumField;
         

@@ -6,7 +6,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="GSTR1_cdnurNt", Namespace="http://tempuri.org/")]
-    public class Gstr1TaxDetail : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class Gstr1TaxDetail : object, System.ComponentModel.INotifyPropertyChanged {
         
         private double rtField;
         
@@ -78,7 +78,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="GSTR1_cdnur_Itm", Namespace="http://tempuri.org/")]
-    public class Gstr1CdnurItem : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class Gstr1CdnurItem : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int numField;
         
@@ -404,7 +404,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR1GSTR1HsnSumDet : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR1GSTR1HsnSumDet : object, System.ComponentModel.INotifyPropertyChanged {
         
         private double valField;
         
@@ -580,7 +580,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR1Hsnsum : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR1Hsnsum : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string error_msgField;
         
@@ -861,7 +861,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR1itmsTxp : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR1itmsTxp : object, System.ComponentModel.INotifyPropertyChanged {
         
         private double rtField;
         

@@ -1,0 +1,16 @@
+// The values of B2csItem under the other names that the screens read: the portal's names of its
+// members (the contract's XML element names) or the same name in another case. Not sent.
+namespace LORDADOR.selvinex
+{
+    using System.Xml.Serialization;
+    using Newtonsoft.Json;
+
+    public partial class B2csItem
+    {
+        [XmlIgnore, JsonIgnore] public double camt { get { return CentralTaxAmount; } set { CentralTaxAmount = value; } }
+        [XmlIgnore, JsonIgnore] public double csamt { get { return CessAmount; } set { CessAmount = value; } }
+        [XmlIgnore, JsonIgnore] public double iamt { get { return IntegratedTaxAmount; } set { IntegratedTaxAmount = value; } }
+        [XmlIgnore, JsonIgnore] public double rt { get { return Rate; } set { Rate = value; } }
+        [XmlIgnore, JsonIgnore] public double samt { get { return StateTaxAmount; } set { StateTaxAmount = value; } }
+    }
+}
