@@ -717,7 +717,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class CashLedger_Cess : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class CashLedger_Cess : object, System.ComponentModel.INotifyPropertyChanged {
         private double txField;
         
         private double intrField;
@@ -842,7 +842,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class CashLedger_Sgst : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class CashLedger_Sgst : object, System.ComponentModel.INotifyPropertyChanged {
         private double txField;
         
         private double intrField;
@@ -967,7 +967,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class CashLedger_Cgst : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class CashLedger_Cgst : object, System.ComponentModel.INotifyPropertyChanged {
         private double txField;
         
         private double intrField;

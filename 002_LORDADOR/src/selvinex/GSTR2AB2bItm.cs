@@ -14,7 +14,7 @@ namespace LORDADOR.selvinex
     }
 
     [XmlType(TypeName = "GSTR2ACdn_Nt", Namespace = "http://tempuri.org/")]
-    public class Gstr2aCdnNote
+    public partial class Gstr2aCdnNote
     {
         [XmlElement(Order = 0)] public string chksum { get; set; }
         [XmlElement(Order = 1)] public string ntty { get; set; }

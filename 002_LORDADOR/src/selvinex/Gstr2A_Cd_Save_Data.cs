@@ -12,7 +12,7 @@ namespace LORDADOR.selvinex
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(TypeName = "GSTR2ACdna_ItmDet", Namespace = "http://tempuri.org/")]
-    public class Gstr2aCdnaItemDetail : INotifyPropertyChanged
+    public partial class Gstr2aCdnaItemDetail : INotifyPropertyChanged
     {
         private double rtField;
 

@@ -11,7 +11,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class CashLedger_Igst : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class CashLedger_Igst : object, System.ComponentModel.INotifyPropertyChanged {
         
         private double txField;
         
