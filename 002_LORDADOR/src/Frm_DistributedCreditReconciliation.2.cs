@@ -11,7 +11,6 @@ using GSTUtility;
 using GSTDALC;
 using System.Collections;
 using static GSTUtility.GSTR_Enum;
-using GSTAPIUtility.GSTN;
 using Newtonsoft.Json;
 using static LORDADOR.Frm_GSTR2AReconciliation;
 using Singletons;
@@ -105,7 +104,7 @@ namespace LORDADOR
 
                 Singletons.StatusBar.bbni(StringTable.LookupString(1169054), StringTable.LookupString(1169193));
                 // resulttype is an out parameter, so its initial value is always overwritten here.
-                LORDADOR.tortaranapi.GSTNResultOfGSTR6_ItcDetails _dreditdetaildtata = SingletonSlot283.isyq(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), monthid, fyear, return_period, _suserAuthentication, out resulttype);
+                LORDADOR.selvinex.GSTNResultOfGSTR6_ItcDetails _dreditdetaildtata = SingletonSlot283.isyq(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), monthid, fyear, return_period, _suserAuthentication, out resulttype);
                 if (resulttype > ConstantLookup.ConstantLookup2(1405184) && _dreditdetaildtata != null)
                 {
                     if (SingletonSlot251.iswe(_dreditdetaildtata) != null)

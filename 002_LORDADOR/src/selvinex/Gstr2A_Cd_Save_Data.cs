@@ -12,7 +12,7 @@ namespace LORDADOR.selvinex
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(TypeName = "GSTR2ACdna_ItmDet", Namespace = "http://tempuri.org/")]
-    public class Gstr2aCdnaItemDetail : INotifyPropertyChanged
+    public partial class Gstr2aCdnaItemDetail : INotifyPropertyChanged
     {
         private double rtField;
 
@@ -128,7 +128,7 @@ namespace LORDADOR.selvinex
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace = "http://tempuri.org/")]
-    public class GSTNResultOfListOfGSTR2ACdna : INotifyPropertyChanged
+    public partial class GSTNResultOfListOfGSTR2ACdna : INotifyPropertyChanged
     {
         private string retperiodField;
 
@@ -340,7 +340,7 @@ namespace LORDADOR.selvinex
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace = "http://tempuri.org/")]
-    public class GSTNResultOfListOfGSTR2ACdn : INotifyPropertyChanged
+    public partial class GSTNResultOfListOfGSTR2ACdn : INotifyPropertyChanged
     {
         private string retperiodField;
 
