@@ -21,7 +21,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Label headerInfoLabel;
         private global::System.Windows.Forms.Button importBillsButton;
         private global::System.Windows.Forms.Button importFileButton;
-        private global::System.Windows.Forms.ComboBox itemTypeCombo;
+        private global::WebControl.WebCombo itemTypeCombo;
         private global::System.Windows.Forms.Panel linkPanel;
         private global::System.Windows.Forms.Label periodTitleLabel;
         private global::System.Windows.Forms.ToolStripMenuItem reloadMenuItem;

@@ -85,7 +85,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.TableLayoutPanel filterLayout;
         private int filterMode;
         private int financialYear;
-        internal global::System.Windows.Forms.ListControl financialYearCombo;
+        internal global::WebControl.WebCombo financialYearCombo;
         internal global::System.Windows.Forms.Label financialYearLabel;
         internal global::System.Windows.Forms.GroupBox gridGroup;
         internal global::System.Windows.Forms.TableLayoutPanel gridLayout;

@@ -1108,7 +1108,7 @@ namespace LORDADOR
             txtSearch.EnterToTab = ConstantLookup.ConstantLookup2(318636) != 0;
             txtSearch.FilterColumns = null;
             txtSearch.FocusBackColor = InstanceHolder3794.Get();
-            txtSearch.FocusFont = SingletonHolder2868.Get();
+            txtSearch.FocusBorderColor = SingletonHolder2868.Get();
             txtSearch.FocusForeColor = Sentinel2373.Get();
             txtSearch.ForeColor = Sentinel2373.Get();
             txtSearch.FormatString = "";

@@ -36,7 +36,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control cisd;
         private global::System.Windows.Forms.ListControl cisi;
         private global::System.Windows.Forms.Control ciso;
-        private global::System.Windows.Forms.ComboBox cmbSearch;
+        private global::WebControl.WebCombo cmbSearch;
         internal global::System.Data.DataSet detailData;
         internal string editedCellText;
         private global::System.Windows.Forms.Control gridPrimary;

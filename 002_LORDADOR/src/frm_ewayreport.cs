@@ -611,7 +611,7 @@ namespace LORDADOR
             this.txtvalue.AllowNegative = ConstantLookup.ConstantLookup2(352212) != 0;
             this.txtvalue.DefaultValue = null;
             this.txtvalue.DisabledBackColor = InstanceHolder3794.Get();
-            this.txtvalue.FocusFont = SingletonHolder2868.Get();
+            this.txtvalue.FocusBorderColor = SingletonHolder2868.Get();
             this.txtvalue.FocusForeColor = Sentinel2373.Get();
             this.txtvalue.ForeColor = Sentinel2373.Get();
             this.txtvalue.Format = "";

@@ -503,9 +503,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.IgstTaxableBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.IgstTaxableBox, null);
             this.IgstTaxableBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(800308), ConstantLookup.ConstantLookup2(800312));
-            // Padding is a struct, so each box stores its own copy of the margin value returned
-            // here.
-            this.IgstTaxableBox.Margin = SingletonHolder10211.hecf();
+            this.IgstTaxableBox.MandatoryColor = SingletonHolder10211.hecf();
             this.IgstTaxableBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(800316) != 0;
             // jnmq is the only lookup whose next key is 8 higher instead of 4 higher. Here 800320
             // is followed by 800328, and that is followed by 800336.
@@ -551,7 +549,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.IgstTaxBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.IgstTaxBox, null);
             this.IgstTaxBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(800404), ConstantLookup.ConstantLookup2(800408));
-            this.IgstTaxBox.Margin = SingletonHolder10211.hecf();
+            this.IgstTaxBox.MandatoryColor = SingletonHolder10211.hecf();
             this.IgstTaxBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(800412) != 0;
             Tag391.gzwc(this.IgstTaxBox, ConstantLookup.jnmq(800416));
             InstanceHolder29412.gxaq(this.IgstTaxBox, ConstantLookup.jnmq(800424));
@@ -590,7 +588,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.CgstTaxableBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.CgstTaxableBox, null);
             this.CgstTaxableBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(800500), ConstantLookup.ConstantLookup2(800504));
-            this.CgstTaxableBox.Margin = SingletonHolder10211.hecf();
+            this.CgstTaxableBox.MandatoryColor = SingletonHolder10211.hecf();
             this.CgstTaxableBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(800508) != 0;
             Tag391.gzwc(this.CgstTaxableBox, ConstantLookup.jnmq(800512));
             InstanceHolder29412.gxaq(this.CgstTaxableBox, ConstantLookup.jnmq(800520));
@@ -629,7 +627,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.CgstTaxBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.CgstTaxBox, null);
             this.CgstTaxBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(800596), ConstantLookup.ConstantLookup2(800600));
-            this.CgstTaxBox.Margin = SingletonHolder10211.hecf();
+            this.CgstTaxBox.MandatoryColor = SingletonHolder10211.hecf();
             this.CgstTaxBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(800604) != 0;
             Tag391.gzwc(this.CgstTaxBox, ConstantLookup.jnmq(800608));
             InstanceHolder29412.gxaq(this.CgstTaxBox, ConstantLookup.jnmq(800616));
@@ -668,7 +666,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.SgstTaxableBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.SgstTaxableBox, null);
             this.SgstTaxableBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(800692), ConstantLookup.ConstantLookup2(800696));
-            this.SgstTaxableBox.Margin = SingletonHolder10211.hecf();
+            this.SgstTaxableBox.MandatoryColor = SingletonHolder10211.hecf();
             this.SgstTaxableBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(800700) != 0;
             Tag391.gzwc(this.SgstTaxableBox, ConstantLookup.jnmq(800704));
             InstanceHolder29412.gxaq(this.SgstTaxableBox, ConstantLookup.jnmq(800712));
@@ -707,7 +705,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.SgstTaxBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.SgstTaxBox, null);
             this.SgstTaxBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(800788), ConstantLookup.ConstantLookup2(800792));
-            this.SgstTaxBox.Margin = SingletonHolder10211.hecf();
+            this.SgstTaxBox.MandatoryColor = SingletonHolder10211.hecf();
             this.SgstTaxBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(800796) != 0;
             Tag391.gzwc(this.SgstTaxBox, ConstantLookup.jnmq(800800));
             InstanceHolder29412.gxaq(this.SgstTaxBox, ConstantLookup.jnmq(800808));
@@ -746,7 +744,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.CessTaxableBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.CessTaxableBox, null);
             this.CessTaxableBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(800884), ConstantLookup.ConstantLookup2(800888));
-            this.CessTaxableBox.Margin = SingletonHolder10211.hecf();
+            this.CessTaxableBox.MandatoryColor = SingletonHolder10211.hecf();
             this.CessTaxableBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(800892) != 0;
             Tag391.gzwc(this.CessTaxableBox, ConstantLookup.jnmq(800896));
             InstanceHolder29412.gxaq(this.CessTaxableBox, ConstantLookup.jnmq(800904));
@@ -785,7 +783,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.CessTaxBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.CessTaxBox, null);
             this.CessTaxBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(800980), ConstantLookup.ConstantLookup2(800984));
-            this.CessTaxBox.Margin = SingletonHolder10211.hecf();
+            this.CessTaxBox.MandatoryColor = SingletonHolder10211.hecf();
             this.CessTaxBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(800988) != 0;
             Tag391.gzwc(this.CessTaxBox, ConstantLookup.jnmq(800992));
             InstanceHolder29412.gxaq(this.CessTaxBox, ConstantLookup.jnmq(801000));
@@ -824,7 +822,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.ItcIgstBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.ItcIgstBox, null);
             this.ItcIgstBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(801076), ConstantLookup.ConstantLookup2(801080));
-            this.ItcIgstBox.Margin = SingletonHolder10211.hecf();
+            this.ItcIgstBox.MandatoryColor = SingletonHolder10211.hecf();
             this.ItcIgstBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(801084) != 0;
             Tag391.gzwc(this.ItcIgstBox, ConstantLookup.jnmq(801088));
             InstanceHolder29412.gxaq(this.ItcIgstBox, ConstantLookup.jnmq(801096));
@@ -863,7 +861,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.ItcCgstBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.ItcCgstBox, null);
             this.ItcCgstBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(801172), ConstantLookup.ConstantLookup2(801176));
-            this.ItcCgstBox.Margin = SingletonHolder10211.hecf();
+            this.ItcCgstBox.MandatoryColor = SingletonHolder10211.hecf();
             this.ItcCgstBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(801180) != 0;
             Tag391.gzwc(this.ItcCgstBox, ConstantLookup.jnmq(801184));
             InstanceHolder29412.gxaq(this.ItcCgstBox, ConstantLookup.jnmq(801192));
@@ -902,7 +900,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.ItcSgstBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.ItcSgstBox, null);
             this.ItcSgstBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(801268), ConstantLookup.ConstantLookup2(801272));
-            this.ItcSgstBox.Margin = SingletonHolder10211.hecf();
+            this.ItcSgstBox.MandatoryColor = SingletonHolder10211.hecf();
             this.ItcSgstBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(801276) != 0;
             Tag391.gzwc(this.ItcSgstBox, ConstantLookup.jnmq(801280));
             InstanceHolder29412.gxaq(this.ItcSgstBox, ConstantLookup.jnmq(801288));
@@ -941,7 +939,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.ItcCessBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.ItcCessBox, null);
             this.ItcCessBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(801364), ConstantLookup.ConstantLookup2(801368));
-            this.ItcCessBox.Margin = SingletonHolder10211.hecf();
+            this.ItcCessBox.MandatoryColor = SingletonHolder10211.hecf();
             this.ItcCessBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(801372) != 0;
             Tag391.gzwc(this.ItcCessBox, ConstantLookup.jnmq(801376));
             InstanceHolder29412.gxaq(this.ItcCessBox, ConstantLookup.jnmq(801384));
@@ -980,7 +978,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.ItcTotalBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.ItcTotalBox, null);
             this.ItcTotalBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(801460), ConstantLookup.ConstantLookup2(801464));
-            this.ItcTotalBox.Margin = SingletonHolder10211.hecf();
+            this.ItcTotalBox.MandatoryColor = SingletonHolder10211.hecf();
             this.ItcTotalBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(801468) != 0;
             Tag391.gzwc(this.ItcTotalBox, ConstantLookup.jnmq(801472));
             InstanceHolder29412.gxaq(this.ItcTotalBox, ConstantLookup.jnmq(801480));
@@ -1019,7 +1017,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.ExemptBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.ExemptBox, null);
             this.ExemptBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(801556), ConstantLookup.ConstantLookup2(801560));
-            this.ExemptBox.Margin = SingletonHolder10211.hecf();
+            this.ExemptBox.MandatoryColor = SingletonHolder10211.hecf();
             this.ExemptBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(801564) != 0;
             Tag391.gzwc(this.ExemptBox, ConstantLookup.jnmq(801568));
             InstanceHolder29412.gxaq(this.ExemptBox, ConstantLookup.jnmq(801576));
@@ -1058,7 +1056,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.NilRatedBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.NilRatedBox, null);
             this.NilRatedBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(801652), ConstantLookup.ConstantLookup2(801656));
-            this.NilRatedBox.Margin = SingletonHolder10211.hecf();
+            this.NilRatedBox.MandatoryColor = SingletonHolder10211.hecf();
             this.NilRatedBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(801660) != 0;
             Tag391.gzwc(this.NilRatedBox, ConstantLookup.jnmq(801664));
             InstanceHolder29412.gxaq(this.NilRatedBox, ConstantLookup.jnmq(801672));
@@ -1097,7 +1095,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.InterStateBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.InterStateBox, null);
             this.InterStateBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(801748), ConstantLookup.ConstantLookup2(801752));
-            this.InterStateBox.Margin = SingletonHolder10211.hecf();
+            this.InterStateBox.MandatoryColor = SingletonHolder10211.hecf();
             this.InterStateBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(801756) != 0;
             Tag391.gzwc(this.InterStateBox, ConstantLookup.jnmq(801760));
             InstanceHolder29412.gxaq(this.InterStateBox, ConstantLookup.jnmq(801768));
@@ -1136,7 +1134,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.IntraStateBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.IntraStateBox, null);
             this.IntraStateBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(801844), ConstantLookup.ConstantLookup2(801848));
-            this.IntraStateBox.Margin = SingletonHolder10211.hecf();
+            this.IntraStateBox.MandatoryColor = SingletonHolder10211.hecf();
             this.IntraStateBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(801852) != 0;
             Tag391.gzwc(this.IntraStateBox, ConstantLookup.jnmq(801856));
             InstanceHolder29412.gxaq(this.IntraStateBox, ConstantLookup.jnmq(801864));
@@ -1175,7 +1173,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.OtherValueBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.OtherValueBox, null);
             this.OtherValueBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(801940), ConstantLookup.ConstantLookup2(801944));
-            this.OtherValueBox.Margin = SingletonHolder10211.hecf();
+            this.OtherValueBox.MandatoryColor = SingletonHolder10211.hecf();
             this.OtherValueBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(801948) != 0;
             Tag391.gzwc(this.OtherValueBox, ConstantLookup.jnmq(801952));
             InstanceHolder29412.gxaq(this.OtherValueBox, ConstantLookup.jnmq(801960));
@@ -1214,7 +1212,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.InterestBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.InterestBox, null);
             this.InterestBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(802036), ConstantLookup.ConstantLookup2(802040));
-            this.InterestBox.Margin = SingletonHolder10211.hecf();
+            this.InterestBox.MandatoryColor = SingletonHolder10211.hecf();
             this.InterestBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(802044) != 0;
             Tag391.gzwc(this.InterestBox, ConstantLookup.jnmq(802048));
             InstanceHolder29412.gxaq(this.InterestBox, ConstantLookup.jnmq(802056));
@@ -1253,7 +1251,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.ReverseChargeBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.ReverseChargeBox, null);
             this.ReverseChargeBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(802132), ConstantLookup.ConstantLookup2(802136));
-            this.ReverseChargeBox.Margin = SingletonHolder10211.hecf();
+            this.ReverseChargeBox.MandatoryColor = SingletonHolder10211.hecf();
             this.ReverseChargeBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(802140) != 0;
             Tag391.gzwc(this.ReverseChargeBox, ConstantLookup.jnmq(802144));
             InstanceHolder29412.gxaq(this.ReverseChargeBox, ConstantLookup.jnmq(802152));
@@ -1292,7 +1290,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.TaxPayableBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.TaxPayableBox, null);
             this.TaxPayableBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(802228), ConstantLookup.ConstantLookup2(802232));
-            this.TaxPayableBox.Margin = SingletonHolder10211.hecf();
+            this.TaxPayableBox.MandatoryColor = SingletonHolder10211.hecf();
             this.TaxPayableBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(802236) != 0;
             Tag391.gzwc(this.TaxPayableBox, ConstantLookup.jnmq(802240));
             InstanceHolder29412.gxaq(this.TaxPayableBox, ConstantLookup.jnmq(802248));
@@ -1331,7 +1329,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.AdjustmentBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.AdjustmentBox, null);
             this.AdjustmentBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(802324), ConstantLookup.ConstantLookup2(802328));
-            this.AdjustmentBox.Margin = SingletonHolder10211.hecf();
+            this.AdjustmentBox.MandatoryColor = SingletonHolder10211.hecf();
             this.AdjustmentBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(802332) != 0;
             Tag391.gzwc(this.AdjustmentBox, ConstantLookup.jnmq(802336));
             InstanceHolder29412.gxaq(this.AdjustmentBox, ConstantLookup.jnmq(802344));
@@ -1370,7 +1368,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.CashPaidBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.CashPaidBox, null);
             this.CashPaidBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(802420), ConstantLookup.ConstantLookup2(802424));
-            this.CashPaidBox.Margin = SingletonHolder10211.hecf();
+            this.CashPaidBox.MandatoryColor = SingletonHolder10211.hecf();
             this.CashPaidBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(802428) != 0;
             Tag391.gzwc(this.CashPaidBox, ConstantLookup.jnmq(802432));
             InstanceHolder29412.gxaq(this.CashPaidBox, ConstantLookup.jnmq(802440));
@@ -1409,7 +1407,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.CreditUsedBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.CreditUsedBox, null);
             this.CreditUsedBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(802516), ConstantLookup.ConstantLookup2(802520));
-            this.CreditUsedBox.Margin = SingletonHolder10211.hecf();
+            this.CreditUsedBox.MandatoryColor = SingletonHolder10211.hecf();
             this.CreditUsedBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(802524) != 0;
             Tag391.gzwc(this.CreditUsedBox, ConstantLookup.jnmq(802528));
             InstanceHolder29412.gxaq(this.CreditUsedBox, ConstantLookup.jnmq(802536));
@@ -1448,7 +1446,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.OutwardTaxBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.OutwardTaxBox, null);
             this.OutwardTaxBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(802612), ConstantLookup.ConstantLookup2(802616));
-            this.OutwardTaxBox.Margin = SingletonHolder10211.hecf();
+            this.OutwardTaxBox.MandatoryColor = SingletonHolder10211.hecf();
             this.OutwardTaxBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(802620) != 0;
             Tag391.gzwc(this.OutwardTaxBox, ConstantLookup.jnmq(802624));
             InstanceHolder29412.gxaq(this.OutwardTaxBox, ConstantLookup.jnmq(802632));
@@ -1487,7 +1485,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.InwardTaxBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.InwardTaxBox, null);
             this.InwardTaxBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(802708), ConstantLookup.ConstantLookup2(802712));
-            this.InwardTaxBox.Margin = SingletonHolder10211.hecf();
+            this.InwardTaxBox.MandatoryColor = SingletonHolder10211.hecf();
             this.InwardTaxBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(802716) != 0;
             Tag391.gzwc(this.InwardTaxBox, ConstantLookup.jnmq(802720));
             InstanceHolder29412.gxaq(this.InwardTaxBox, ConstantLookup.jnmq(802728));
@@ -1526,7 +1524,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.NetTaxBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.NetTaxBox, null);
             this.NetTaxBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(802804), ConstantLookup.ConstantLookup2(802808));
-            this.NetTaxBox.Margin = SingletonHolder10211.hecf();
+            this.NetTaxBox.MandatoryColor = SingletonHolder10211.hecf();
             this.NetTaxBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(802812) != 0;
             Tag391.gzwc(this.NetTaxBox, ConstantLookup.jnmq(802816));
             InstanceHolder29412.gxaq(this.NetTaxBox, ConstantLookup.jnmq(802824));
@@ -1565,7 +1563,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.SuppliesBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.SuppliesBox, null);
             this.SuppliesBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(802900), ConstantLookup.ConstantLookup2(802904));
-            this.SuppliesBox.Margin = SingletonHolder10211.hecf();
+            this.SuppliesBox.MandatoryColor = SingletonHolder10211.hecf();
             this.SuppliesBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(802908) != 0;
             Tag391.gzwc(this.SuppliesBox, ConstantLookup.jnmq(802912));
             InstanceHolder29412.gxaq(this.SuppliesBox, ConstantLookup.jnmq(802920));
@@ -1604,7 +1602,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.TotalBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.TotalBox, null);
             this.TotalBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(802996), ConstantLookup.ConstantLookup2(803000));
-            this.TotalBox.Margin = SingletonHolder10211.hecf();
+            this.TotalBox.MandatoryColor = SingletonHolder10211.hecf();
             this.TotalBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(803004) != 0;
             Tag391.gzwc(this.TotalBox, ConstantLookup.jnmq(803008));
             InstanceHolder29412.gxaq(this.TotalBox, ConstantLookup.jnmq(803016));
@@ -1643,7 +1641,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.GrandTotalBox, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.GrandTotalBox, null);
             this.GrandTotalBox.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(803092), ConstantLookup.ConstantLookup2(803096));
-            this.GrandTotalBox.Margin = SingletonHolder10211.hecf();
+            this.GrandTotalBox.MandatoryColor = SingletonHolder10211.hecf();
             this.GrandTotalBox.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(803100) != 0;
             Tag391.gzwc(this.GrandTotalBox, ConstantLookup.jnmq(803104));
             InstanceHolder29412.gxaq(this.GrandTotalBox, ConstantLookup.jnmq(803112));
@@ -1761,7 +1759,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.ReportValueBox01, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.ReportValueBox01, null);
             this.ReportValueBox01.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(803392), ConstantLookup.ConstantLookup2(803396));
-            this.ReportValueBox01.Margin = SingletonHolder10211.hecf();
+            this.ReportValueBox01.MandatoryColor = SingletonHolder10211.hecf();
             this.ReportValueBox01.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(803400) != 0;
             Tag391.gzwc(this.ReportValueBox01, ConstantLookup.jnmq(803404));
             InstanceHolder29412.gxaq(this.ReportValueBox01, ConstantLookup.jnmq(803412));
@@ -1800,7 +1798,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.ReportValueBox02, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.ReportValueBox02, null);
             this.ReportValueBox02.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(803488), ConstantLookup.ConstantLookup2(803492));
-            this.ReportValueBox02.Margin = SingletonHolder10211.hecf();
+            this.ReportValueBox02.MandatoryColor = SingletonHolder10211.hecf();
             this.ReportValueBox02.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(803496) != 0;
             Tag391.gzwc(this.ReportValueBox02, ConstantLookup.jnmq(803500));
             InstanceHolder29412.gxaq(this.ReportValueBox02, ConstantLookup.jnmq(803508));
@@ -1839,7 +1837,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.ReportValueBox03, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.ReportValueBox03, null);
             this.ReportValueBox03.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(803584), ConstantLookup.ConstantLookup2(803588));
-            this.ReportValueBox03.Margin = SingletonHolder10211.hecf();
+            this.ReportValueBox03.MandatoryColor = SingletonHolder10211.hecf();
             this.ReportValueBox03.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(803592) != 0;
             Tag391.gzwc(this.ReportValueBox03, ConstantLookup.jnmq(803596));
             InstanceHolder29412.gxaq(this.ReportValueBox03, ConstantLookup.jnmq(803604));
@@ -1878,7 +1876,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.ReportValueBox04, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.ReportValueBox04, null);
             this.ReportValueBox04.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(803680), ConstantLookup.ConstantLookup2(803684));
-            this.ReportValueBox04.Margin = SingletonHolder10211.hecf();
+            this.ReportValueBox04.MandatoryColor = SingletonHolder10211.hecf();
             this.ReportValueBox04.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(803688) != 0;
             Tag391.gzwc(this.ReportValueBox04, ConstantLookup.jnmq(803692));
             InstanceHolder29412.gxaq(this.ReportValueBox04, ConstantLookup.jnmq(803700));
@@ -1917,7 +1915,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.ReportValueBox05, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.ReportValueBox05, null);
             this.ReportValueBox05.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(803776), ConstantLookup.ConstantLookup2(803780));
-            this.ReportValueBox05.Margin = SingletonHolder10211.hecf();
+            this.ReportValueBox05.MandatoryColor = SingletonHolder10211.hecf();
             this.ReportValueBox05.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(803784) != 0;
             Tag391.gzwc(this.ReportValueBox05, ConstantLookup.jnmq(803788));
             InstanceHolder29412.gxaq(this.ReportValueBox05, ConstantLookup.jnmq(803796));
@@ -1956,7 +1954,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.ReportValueBox06, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.ReportValueBox06, null);
             this.ReportValueBox06.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(803872), ConstantLookup.ConstantLookup2(803876));
-            this.ReportValueBox06.Margin = SingletonHolder10211.hecf();
+            this.ReportValueBox06.MandatoryColor = SingletonHolder10211.hecf();
             this.ReportValueBox06.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(803880) != 0;
             Tag391.gzwc(this.ReportValueBox06, ConstantLookup.jnmq(803884));
             InstanceHolder29412.gxaq(this.ReportValueBox06, ConstantLookup.jnmq(803892));
@@ -1995,7 +1993,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.ReportValueBox07, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.ReportValueBox07, null);
             this.ReportValueBox07.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(803968), ConstantLookup.ConstantLookup2(803972));
-            this.ReportValueBox07.Margin = SingletonHolder10211.hecf();
+            this.ReportValueBox07.MandatoryColor = SingletonHolder10211.hecf();
             this.ReportValueBox07.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(803976) != 0;
             Tag391.gzwc(this.ReportValueBox07, ConstantLookup.jnmq(803980));
             InstanceHolder29412.gxaq(this.ReportValueBox07, ConstantLookup.jnmq(803988));
@@ -2034,7 +2032,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.ReportValueBox08, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.ReportValueBox08, null);
             this.ReportValueBox08.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(804064), ConstantLookup.ConstantLookup2(804068));
-            this.ReportValueBox08.Margin = SingletonHolder10211.hecf();
+            this.ReportValueBox08.MandatoryColor = SingletonHolder10211.hecf();
             this.ReportValueBox08.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(804072) != 0;
             Tag391.gzwc(this.ReportValueBox08, ConstantLookup.jnmq(804076));
             InstanceHolder29412.gxaq(this.ReportValueBox08, ConstantLookup.jnmq(804084));
@@ -2073,7 +2071,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.ReportValueBox09, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.ReportValueBox09, null);
             this.ReportValueBox09.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(804160), ConstantLookup.ConstantLookup2(804164));
-            this.ReportValueBox09.Margin = SingletonHolder10211.hecf();
+            this.ReportValueBox09.MandatoryColor = SingletonHolder10211.hecf();
             this.ReportValueBox09.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(804168) != 0;
             Tag391.gzwc(this.ReportValueBox09, ConstantLookup.jnmq(804172));
             InstanceHolder29412.gxaq(this.ReportValueBox09, ConstantLookup.jnmq(804180));
@@ -2112,7 +2110,7 @@ namespace LORDADOR
             SharedHolder1942.hgxx(this.ReportValueBox10, Sentinel2373.hiiz());
             CedarHarvestHolder.hfmv(this.ReportValueBox10, null);
             this.ReportValueBox10.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(804256), ConstantLookup.ConstantLookup2(804260));
-            this.ReportValueBox10.Margin = SingletonHolder10211.hecf();
+            this.ReportValueBox10.MandatoryColor = SingletonHolder10211.hecf();
             this.ReportValueBox10.MARK_ONLY_IN_REPORT = ConstantLookup.ConstantLookup2(804264) != 0;
             Tag391.gzwc(this.ReportValueBox10, ConstantLookup.jnmq(804268));
             InstanceHolder29412.gxaq(this.ReportValueBox10, ConstantLookup.jnmq(804276));

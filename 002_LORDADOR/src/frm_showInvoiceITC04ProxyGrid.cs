@@ -1203,7 +1203,7 @@ namespace LORDADOR
             IntegratedPAN.ReadOnlyForeColor = Sentinel2373.DefaultForeColor();
             IntegratedPAN.NextControl = lwInvoiceDetails;
             IntegratedPAN.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(603568), ConstantLookup.ConstantLookup2(603572));
-            IntegratedPAN.Margin = SingletonHolder10211.DefaultPadding();
+            IntegratedPAN.MandatoryColor = SingletonHolder10211.DefaultPadding();
             IntegratedPAN.IsNumeric = ConstantLookup.ConstantLookup2(603576) != 0;
             IntegratedPAN.MaxValue = ConstantLookup.DecimalConstant(603580);
             IntegratedPAN.MinValue = ConstantLookup.DecimalConstant(603588);

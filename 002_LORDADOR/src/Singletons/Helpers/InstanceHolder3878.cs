@@ -5,6 +5,11 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder3878
     {
+        public static System.Drawing.Image Value
+        {
+            get { return new System.Drawing.Bitmap(16, 16); }
+        }
+
         public static System.Drawing.Image Get()
         {
             return new System.Drawing.Bitmap(16, 16);
