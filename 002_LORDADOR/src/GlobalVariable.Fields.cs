@@ -290,7 +290,7 @@ namespace LORDADOR
         public static int GstReturnType;
         public static int Gstfor;
         public static string GstinId = string.Empty;
-        public static string GstnGspObjOutward = string.Empty;
+        public static Generatechalan GstnGspObjOutward;
         public static string GuestID = string.Empty;
         public static string HSNCodeGroupID = string.Empty;
         public static string HSNData = string.Empty;
