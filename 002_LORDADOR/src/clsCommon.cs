@@ -57,6 +57,18 @@ namespace LORDADOR
             return TextNormalizer.GetMonthName(monthId);
         }
 
+        /// <summary>The name of a calendar month (1 is January).</summary>
+        public static string GetCalendarMonthName(int month)
+        {
+            return GSTUtility.Common.GetMonthName(month);
+        }
+
+        /// <summary>The name of the user who signed in.</summary>
+        public static string LoginName()
+        {
+            return GlobalVariable.Global_UserName;
+        }
+
         /// <summary>A financial year as the forms label it ("2017-2018").</summary>
         public static string Get_FinancialYear(int financialYear)
         {
