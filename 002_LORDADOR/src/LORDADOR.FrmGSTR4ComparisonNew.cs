@@ -6,7 +6,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Linq;
-using GlobalClass;
 using GSTUtility;
 using System.IO;
 using System.Collections;

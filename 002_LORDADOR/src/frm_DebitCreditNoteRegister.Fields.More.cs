@@ -5,7 +5,7 @@ namespace LORDADOR
     partial class frm_DebitCreditNoteRegister
     {
         internal global::GSTBLL.PartyMaster_BLL partyMasterBll { get => PartyMaster_BLL; set => PartyMaster_BLL = value; }
-        internal global::Excel._Worksheet worksheet { get => workSheet; set => workSheet = value; }
+        internal global::unvell.ReoGrid.Worksheet worksheet { get => workSheet; set => workSheet = value; }
         private global::System.Collections.Generic.List<global::LORDADOR.cls_CreditDebitNoteRegister> dabu;
         private global::unvell.ReoGrid.Worksheet dadg;
         internal global::unvell.ReoGrid.ReoGridControl dadk;

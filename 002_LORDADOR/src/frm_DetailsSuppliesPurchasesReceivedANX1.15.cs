@@ -24,7 +24,6 @@ using System.ServiceModel;
 using RegistrationCommn;
 using DataTable = System.Data.DataTable;
 using DataRow = System.Data.DataRow;
-using LORDADOR.Constants;
 using Singletons;
 
 namespace LORDADOR

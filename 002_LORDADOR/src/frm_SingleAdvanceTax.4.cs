@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
+using GSTConstants = GSTUtility.GSTConstants;
 using WebControl;
 
 namespace LORDADOR

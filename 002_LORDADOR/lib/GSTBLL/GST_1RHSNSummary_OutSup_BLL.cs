@@ -87,5 +87,52 @@ namespace GSTBLL
             long result = 0;
             result += EntityStore.Update(DataEntGST_1RHSNSummary_OutSup);
         }
+
+
+        /// <summary>The HSN summary rows queued by AddRecord/FuncAddGST_1RHSNSummary_OutSup, stored together by the next save.</summary>
+        private readonly RegisterBatch rows = new RegisterBatch(null);
+
+        public void AddRecord()
+        {
+            rows.AddItem(DataEntGST_1RHSNSummary_OutSup);
+        }
+
+        public void FuncAddGST_1RHSNSummary_OutSup()
+        {
+            AddRecord();
+        }
+
+        public void FuncNewGST_1RHSNSummary_OutSup()
+        {
+            DataEntGST_1RHSNSummary_OutSup = new GSTEntity.GST_1RHSNSummary_OutSup();
+        }
+
+        public bool Save(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            return SaveRows(ref error);
+        }
+
+        /// <summary>Stores the queued rows, or the given row when none is queued.</summary>
+        public bool FuncSaveB2BInvoice(GSTEntity.GST_1RHSNSummary_OutSup current, ref global::WebtelException.WebtelException error)
+        {
+            if (rows.IsEmpty) rows.AddItem(current);
+            return SaveRows(ref error);
+        }
+
+        private bool SaveRows(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long key = rows.Save();
+                BLLResult.Succeed(ref error, key);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }

@@ -46,5 +46,54 @@ namespace GSTBLL
                 return false;
             }
         }
+
+
+        /// <summary>The job-work rows added since the last Update.</summary>
+        private readonly RegisterBatch rows = new RegisterBatch(null);
+
+        /// <summary>Adds the row on screen to the rows that Update stores.</summary>
+        public void AddNewRow()
+        {
+            rows.AddItem(DataEntgst_jobwork_to_mfgmaster);
+        }
+
+        /// <summary>Ends the row on screen: the next row starts from an empty record.</summary>
+        public void AcceptRow()
+        {
+            DataEntgst_jobwork_to_mfgmaster = new GSTEntity.gst_jobwork_to_mfgmaster();
+        }
+
+        public bool Update(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long key = rows.Save();
+                BLLResult.Succeed(ref error, key);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        /// <summary>Deletes the job-work rows whose ids the list holds.</summary>
+        public bool Save_Delete_JobWork_To_MfgToMFG(object companyCode, object lastRecordId, object period, object quarter, System.Collections.ArrayList ids, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                int deleted = 0;
+                foreach (object id in ids)
+                    deleted += EntityStore.DeleteWhere("gst_jobwork_to_mfgmaster", EntityStore.Named("id", Convert.ToInt64(id)));
+                BLLResult.Succeed(ref error, deleted);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }
