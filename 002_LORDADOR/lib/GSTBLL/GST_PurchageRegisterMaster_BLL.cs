@@ -256,19 +256,27 @@ namespace GSTBLL
             DataSet data = EntityStore.Select("GST_PurchageRegisterMaster", EntityStore.Named("startInvoiceNumber", startInvoiceNumber, "endInvoiceNumber", endInvoiceNumber, "toMonth", toMonth, "fromMonth", fromMonth, "p4", p4));
         }
 
-        public bool InsertGST_PurchageRegisterMasterFinal(ref object ckli)
+        public bool InsertGST_PurchageRegisterMasterFinal(ref global::WebtelException.WebtelException ckli)
         {
-            long result = 0;
-            if (pending.Count > 0)
+            try
             {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PurchageRegisterMaster);
+                }
+                { BLLResult.Succeed(ref ckli); return true; }
             }
-            else
+            catch (Exception e)
             {
-                result += EntityStore.Save(DataGST_PurchageRegisterMaster);
+                BLLResult.Fail(ref ckli, e);
+                return default(bool);
             }
-            return true;
         }
 
         public void NewRecord()
@@ -428,6 +436,39 @@ namespace GSTBLL
         public static void Save_GST_PurchageRegisterMasterData(GST_PurchageRegisterMaster_BLL masterBll)
         {
             long result = EntityStore.Save(masterBll.DataGST_PurchageRegisterMaster);
+        }
+
+        /// <summary>Queues the GSTR-2A action on screen (a row marked DeleteRow is deleted by SaveReconciliation).</summary>
+        public void Datatable_GST_2AnnualAction()
+        {
+            pending.Add(EntityStore.Copy(DataGST_2AnnualAction));
+            DataGST_2AnnualAction = new GSTEntity.GST_2AnnualAction();
+        }
+
+        /// <summary>Queues the PAN-level action on screen.</summary>
+        public void Datatable_GST_2AnnualactionsPAN()
+        {
+            pending.Add(EntityStore.Copy(DataGST_2AnnualactionsPAN));
+            DataGST_2AnnualactionsPAN = new GSTEntity.GST_2AnnualactionsPAN();
+        }
+
+        /// <summary>Stores the queued actions.</summary>
+        public bool SaveReconciliation(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                pending.Clear();
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
         }
     }
 }
