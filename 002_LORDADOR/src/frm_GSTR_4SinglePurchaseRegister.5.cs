@@ -274,7 +274,7 @@ namespace LORDADOR
 
                 strStateCode = CommonFuction.GetStateCode(cmb_PartyStateName.Text);
 
-                F_Add_HSN.LoadItem(strStateCode, CommonFuction.GetAssesseeStateCode(), this);
+                F_Add_HSN.FunForSinglePurchaseRegister4(strStateCode, CommonFuction.GetAssesseeStateCode(), this);
 
                 grp_Item.Controls.Add(F_Add_HSN.panelMain);
 
@@ -567,7 +567,7 @@ namespace LORDADOR
                 // Throws when nothing is selected, and the catch below leaves _ItemPK at -1.
                 GST_4ItemwisePurchageRegister obj_GST_4ItemwisePurchaseRegister = (GST_4ItemwisePurchageRegister)lst_ItemRegister.SelectedItems[0].Tag;
 
-                F_Add_HSN.EditItem(obj_GST_4ItemwisePurchaseRegister);
+                F_Add_HSN.setvalueoflistview_ItemwisePurchageRegister4(obj_GST_4ItemwisePurchaseRegister);
 
                 // Remembered only after the item form has accepted the line, so the returning line
                 // replaces this row.
