@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using GSTUtility;
 
@@ -14,10 +15,16 @@ namespace LORDADOR
             foreach (string name in States.ByCode.Values) combo.Items.Add(name);
         }
 
-        /// <summary>The months of the financial year (Value 1 is April).</summary>
+        /// <summary>The months of the financial year by name; the SelectedValue is the month id (1 is April), as GetMonthName and GetMonthStartEndDate take it.</summary>
         public static void FillMonth(ComboBox combo)
         {
-            Singletons.TextNormalizer.PeriodLoader(combo, 0);
+            DataTable months = new DataTable();
+            months.Columns.Add("Value", typeof(int));
+            months.Columns.Add("Text", typeof(string));
+            for (int month = 1; month <= 12; month++) months.Rows.Add(month, GetMonthName(month));
+            combo.DisplayMember = "Text";
+            combo.ValueMember = "Value";
+            combo.DataSource = months;
         }
 
         public static string GetMonthName(int monthId)
