@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls System.Data.DataRow.RowError (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder144
+    public static partial class InstanceHolder144
     {
         public static string GetEntry(System.Data.DataRow dataRow)
         {

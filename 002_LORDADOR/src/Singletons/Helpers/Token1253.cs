@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls string.Format(string, object); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Token1253
+    public static partial class Token1253
     {
         public static string gqeb(string format, object arg0)
         {
