@@ -13,14 +13,10 @@ using OpenQA.Selenium.Support.UI;
 using OpenQA.Selenium.IE;
 using WebControl;
 using GSTAPIUtility;
-using GSTAPIUtility.Request;
-using GSTAPIUtility.Response;
 using System.Net.Http;
 using RegistrationCommn;
-using DordaviaDownload;
 using Excel = Microsoft.Office.Interop.Excel;
 using LORDADOR.LORDADOREntity.GSTR;
-using LORDADOR.WGSTBLL;
 
 namespace LORDADOR
 {
