@@ -33,26 +33,6 @@ namespace Singletons
         }
 
         /// <summary>
-        /// Fills a month combo with the months of a financial year, April to March: the month's
-        /// name is shown and its calendar number (1 to 12) is the SelectedValue. The months are the
-        /// same for every year, so the year the callers pass does not change the list.
-        /// </summary>
-        public static void PeriodLoader(ComboBox combo, int year)
-        {
-            DataTable months = new DataTable();
-            months.Columns.Add("Name", typeof(string));
-            months.Columns.Add("Month", typeof(int));
-            for (int monthId = 1; monthId <= 12; monthId++)
-            {
-                months.Rows.Add(GetMonthName(monthId), (monthId + 2) % 12 + 1);
-            }
-            combo.DataSource = null;
-            combo.DisplayMember = "Name";
-            combo.ValueMember = "Month";
-            combo.DataSource = months;
-        }
-
-        /// <summary>
         /// The status text that an invoice screen shows for what it was opened for, and (out) the
         /// tooltip beside it. The source does not hold these texts: both are placeholders that hold
         /// the action's name.
