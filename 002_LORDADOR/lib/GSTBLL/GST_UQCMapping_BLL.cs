@@ -31,5 +31,22 @@ namespace GSTBLL
                 return default(System.Data.DataSet);
             }
         }
+
+
+        /// <summary>The units of the accounting system mapped to the portal's UQC codes (the stored mapping).</summary>
+        public System.Data.DataSet GetErpMappedExcelHSNDetail(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_UqcMapping", null);
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
     }
 }
