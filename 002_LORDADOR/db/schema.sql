@@ -8722,14 +8722,6 @@ CREATE TABLE IF NOT EXISTS cashpayable (
     transactiontype integer
 );
 
-CREATE TABLE IF NOT EXISTS gst_advanceadjustment_insert_update_delete (
-    id bigserial PRIMARY KEY
-);
-
-CREATE TABLE IF NOT EXISTS gst_advanceadjustment_update_trancode (
-    id bigserial PRIMARY KEY
-);
-
 CREATE TABLE IF NOT EXISTS gst_advanceadjustmentmaster (
     id bigserial PRIMARY KEY,
     accountcode integer,
@@ -8754,10 +8746,6 @@ CREATE TABLE IF NOT EXISTS gst_advanceadjustmentmaster (
     status text,
     vouchercode text,
     yearcode integer
-);
-
-CREATE TABLE IF NOT EXISTS gst_advanceadjustmentmaster_add (
-    id bigserial PRIMARY KEY
 );
 
 CREATE TABLE IF NOT EXISTS gst_advanceadjustmentmasterr2 (

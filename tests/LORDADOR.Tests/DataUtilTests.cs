@@ -15,7 +15,7 @@ namespace LORDADOR.Tests
             // as Frm_GSTR1Report_save imports the GSTR-1 credit notes: AddMaster, AddDetail per
             // line, EndEntry per note, one Save for all
             GST_DebitCreditNoteRegisterMaster_BLL bll = new GST_DebitCreditNoteRegisterMaster_BLL();
-            WebtelException.WebtelException error = null;
+            DordaviaException.DordaviaException error = null;
             Assert.Empty(bll.GetNoteData(7701L, 2025L, 3, 11, ref error).Tables[0].Rows);
 
             foreach (string number in new[] { "CN-71", "CN-72" })

@@ -30,9 +30,35 @@ namespace GSTBLL
         }
 
         public GSTEntity.gst_advanceadjustmentMaster DataEntgst_advanceadjustmentMaster { get; set; } = new GSTEntity.gst_advanceadjustmentMaster();
-        public GSTEntity.gst_advanceadjustmentMaster_Add DataEntgst_advanceadjustmentMaster_Add { get; set; } = new GSTEntity.gst_advanceadjustmentMaster_Add();
         public GSTEntity.GST_AdvanceAdjustment DataEntgst_advanceadjustment { get; set; } = new GSTEntity.GST_AdvanceAdjustment();
-        public GSTEntity.gst_advanceadjustment_Insert_Update_Delete DataEntgst_advanceadjustment_Insert_Update_Delete { get; set; } = new GSTEntity.gst_advanceadjustment_Insert_Update_Delete();
-        public GSTEntity.gst_advanceadjustment_Update_TranCode DataEntgst_advanceadjustment_Update_TranCode { get; set; } = new GSTEntity.gst_advanceadjustment_Update_TranCode();
+
+
+        /// <summary>The adjustment of frm_AdvanceAdjustment: its header, then its lines; fGetAdvanceAdjustment_Save stores them.</summary>
+        private readonly RegisterBatch adjustment = new RegisterBatch(null);
+
+        public void DataEntgst_advanceadjustmentMaster_Add()
+        {
+            adjustment.AddMaster(DataEntgst_advanceadjustmentMaster);
+        }
+
+        public void DataEntgst_advanceadjustment_Insert_Update_Delete()
+        {
+            adjustment.AddItem(DataEntgst_advanceadjustment);
+        }
+
+        public bool fGetAdvanceAdjustment_Save(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long key = adjustment.Save();
+                BLLResult.Succeed(ref error, key);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }

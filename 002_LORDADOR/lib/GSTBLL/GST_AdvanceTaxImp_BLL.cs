@@ -107,7 +107,7 @@ namespace GSTBLL
             payments.AddMaster(Data_AdvanceTaxMaster);
         }
 
-        public bool Save_Data_AdvanceTax(ref global::WebtelException.WebtelException error)
+        public bool Save_Data_AdvanceTax(ref global::DordaviaException.DordaviaException error)
         {
             try
             {

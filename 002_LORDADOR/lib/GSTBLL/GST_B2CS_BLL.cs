@@ -29,25 +29,25 @@ namespace GSTBLL
             DataGST_b2cs = new GSTEntity.GST_b2cs();
         }
 
-        public bool SaveFromSaleRegister(ref global::WebtelException.WebtelException error)
+        public bool SaveFromSaleRegister(ref global::DordaviaException.DordaviaException error)
         {
             return SaveQueued(ref error);
         }
 
-        public bool SaveAndDisplayError(ref global::WebtelException.WebtelException error)
+        public bool SaveAndDisplayError(ref global::DordaviaException.DordaviaException error)
         {
             return SaveQueued(ref error);
         }
 
         /// <summary>Stores the row on screen (a row marked DeleteRow is deleted), or the queued rows when there are any.</summary>
-        public bool Execute(out global::WebtelException.WebtelException error)
+        public bool Execute(out global::DordaviaException.DordaviaException error)
         {
             error = null;
             if (rows.IsEmpty) AddToList();
             return SaveQueued(ref error);
         }
 
-        private bool SaveQueued(ref global::WebtelException.WebtelException error)
+        private bool SaveQueued(ref global::DordaviaException.DordaviaException error)
         {
             try
             {

@@ -31,7 +31,7 @@ namespace GSTBLL
             DataGST_DebitCreditNoteRegisterDetails = new GSTEntity.GST_DebitCreditNoteDetails();
         }
 
-        public bool Save(ref global::WebtelException.WebtelException error)
+        public bool Save(ref global::DordaviaException.DordaviaException error)
         {
             try
             {
@@ -48,7 +48,7 @@ namespace GSTBLL
         }
 
         /// <summary>The notes stored under the four keys that AddMaster's notes carry.</summary>
-        public System.Data.DataSet GetNoteData(object firstLongValue, object secondLongValue, object rowIndex, object pageIndex, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet GetNoteData(object firstLongValue, object secondLongValue, object rowIndex, object pageIndex, ref global::DordaviaException.DordaviaException error)
         {
             try
             {

@@ -2609,9 +2609,21 @@ namespace GSTBLL
             return SaveAll(ref error);
         }
 
-        public bool SaveFromSaleRegister(ref global::WebtelException.WebtelException error)
+        public bool SaveFromSaleRegister(ref global::DordaviaException.DordaviaException error)
         {
-            return SaveAll(ref error);
+            try
+            {
+                long result = 0;
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
         }
 
         /// <summary>Stores the party on screen (inserted, updated, or deleted when marked DeleteRow).</summary>

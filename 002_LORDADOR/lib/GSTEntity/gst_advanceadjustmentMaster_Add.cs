@@ -1,6 +1,0 @@
-namespace GSTEntity
-{
-    public class gst_advanceadjustmentMaster_Add : EntityBaseNew
-    {
-    }
-}
