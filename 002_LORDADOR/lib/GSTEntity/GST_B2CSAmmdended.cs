@@ -45,5 +45,12 @@ namespace GSTEntity
         public string RevisedType { get; set; }
         public int Year { get; set; }
         public int DeleteRow { get; set; }
+
+
+        /// <summary>Names the stored row that this record edits (frm_B2CS_Ammended passes the row's InternalID).</summary>
+        public void Add(long id)
+        {
+            Id = id;
+        }
     }
 }
