@@ -14,7 +14,7 @@ namespace LORDADOR
     /// error in the list selects its cells in Grid. Several forms use other names for the same
     /// members; each of those names is the member it stands beside.
     /// </summary>
-    public partial class ErrorList : UserControl
+    public class ErrorList : UserControl
     {
         private readonly ListView lvError = new ListView();
         private List<string> cellList = new List<string>();

@@ -226,7 +226,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Label statusLabel;
         internal global::System.Collections.Hashtable summaryCache;
         internal global::System.Data.DataSet summaryDataSet;
-        private global::System.Windows.Forms.DataGridView summaryGrid;
+        private global::WebtelDataGrid.WebtelDataGridView summaryGrid;
         private global::System.Windows.Forms.RadioButton summaryRadio;
         private global::System.Collections.ArrayList summaryRows;
         private global::System.Data.DataTable summaryTable;

@@ -24,7 +24,7 @@ namespace LORDADOR
         private int sheetMode;
         private global::System.Windows.Forms.Label summaryStatusLabel;
         private int filePeriodType;
-        internal global::System.Windows.Forms.DataGridView reportGrid;
+        internal global::WebtelDataGrid.WebtelDataGridView reportGrid;
         private global::GSTBLL.InwsupfromISD_BLL returnBll;
     }
 }

@@ -113,7 +113,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label lblSalesAccount;
         internal global::System.Windows.Forms.Label lblShippingBillNo;
         private global::System.Windows.Forms.Label lblStateCode;
-        internal global::WebControl.WebLabel3D lblTitle;
+        internal global::System.Windows.Forms.Label lblTitle;
         private global::System.Windows.Forms.Label lblTotalAmount;
         private global::System.Windows.Forms.Label lblTotalCaption;
         internal global::System.Windows.Forms.Label lblTotalCess;

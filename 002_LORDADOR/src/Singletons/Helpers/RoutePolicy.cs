@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.ComponentModel.AsyncOperationManager.CreateOperation(object); every member below is that one call under the name a caller uses.
+    /// Makes the maker's grid (WebtelDataGrid.WebtelDataGridView) in the form's component container,
+    /// as the Designer parts that declare their grids as WebtelDataGridView create them; every
+    /// member below is that one call under the name a caller uses.
     /// </summary>
     public static class RoutePolicy
     {
-        public static System.ComponentModel.AsyncOperation Create(object userSuppliedState)
+        public static WebtelDataGrid.WebtelDataGridView Create(System.ComponentModel.IContainer container)
         {
-            return System.ComponentModel.AsyncOperationManager.CreateOperation(userSuppliedState);
+            return new WebtelDataGrid.WebtelDataGridView(container);
         }
-
-        public static System.ComponentModel.AsyncOperation CreateGrid(object userSuppliedState)
+        public static WebtelDataGrid.WebtelDataGridView CreateGrid(System.ComponentModel.IContainer container)
         {
-            return System.ComponentModel.AsyncOperationManager.CreateOperation(userSuppliedState);
+            return new WebtelDataGrid.WebtelDataGridView(container);
         }
-
-        public static System.ComponentModel.AsyncOperation gulw(object userSuppliedState)
+        public static WebtelDataGrid.WebtelDataGridView gulw(System.ComponentModel.IContainer container)
         {
-            return System.ComponentModel.AsyncOperationManager.CreateOperation(userSuppliedState);
+            return new WebtelDataGrid.WebtelDataGridView(container);
         }
     }
 }
