@@ -7,7 +7,7 @@ namespace LORDADOR
         private global::System.Collections.ArrayList _PanelsCol_index_arraylist;
         internal global::System.Windows.Forms.GroupBox buttonPanel;
         private int check;
-        internal global::System.Windows.Forms.DataGridView comparisonGrid;
+        internal global::WebControlCS.WebDataGridView.WebDataGridView comparisonGrid;
         private bool csab;
         private bool csac;
         private bool csad;
@@ -31,7 +31,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.RadioButton quarterlyRadio;
         internal global::System.Windows.Forms.DataGridViewComboBoxColumn reportCheckColumn;
         internal global::System.Windows.Forms.Label returnLabel;
-        internal global::System.Windows.Forms.DataGridView summaryGrid;
+        internal global::WebControlCS.WebDataGridView.WebDataGridView summaryGrid;
         internal global::System.Windows.Forms.Label tabCaptionLabel;
     }
 }

@@ -154,7 +154,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Label dateLabel;
         private global::System.Windows.Forms.Button deleteButton;
         private global::System.Windows.Forms.DataGridViewTextBoxColumn detailDateColumn;
-        private global::System.Windows.Forms.DataGridView detailGrid;
+        private global::WebControlCS.WebDataGridView.WebDataGridView detailGrid;
         private global::System.Windows.Forms.DataGridViewTextBoxColumn detailInvoiceColumn;
         private global::System.Windows.Forms.Panel detailPanel;
         private global::System.Windows.Forms.DataGridViewTextBoxColumn detailQtyColumn;

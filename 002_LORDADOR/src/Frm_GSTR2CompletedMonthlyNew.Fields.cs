@@ -39,7 +39,7 @@ namespace LORDADOR
         internal int lastRowIndex;
         internal global::System.Windows.Forms.TableLayoutPanel layoutPanel;
         internal global::System.Collections.ArrayList loadedRecords;
-        internal global::System.Windows.Forms.DataGridView mainGrid;
+        internal global::WebControlCS.WebDataGridView.WebDataGridView mainGrid;
         internal global::System.Windows.Forms.Label pageLabel;
         internal global::System.Windows.Forms.RadioButton partialRadioButton;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywisePurchageSummary> partySummaries;
@@ -88,7 +88,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn registerColumn28;
         internal global::System.Data.DataSet registerDataSet;
         private global::System.Data.DataSet registerDetailDataSet;
-        internal global::System.Windows.Forms.DataGridView registerGrid;
+        internal global::WebControlCS.WebDataGridView.WebDataGridView registerGrid;
         internal global::System.Windows.Forms.Button resetButton;
         internal global::System.Windows.Forms.Label rowCountLabel;
         internal global::System.Windows.Forms.Button saveButton;

@@ -52,7 +52,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.ColumnHeader itemColumn1;
         internal global::System.Windows.Forms.ColumnHeader itemColumn2;
         internal global::System.Windows.Forms.ColumnHeader itemColumn3;
-        internal global::System.Windows.Forms.ListView itemList;
+        internal global::WebControl.WebListView itemList;
         internal global::System.Windows.Forms.Button loadButton;
         private global::System.Windows.Forms.ListBox lvwHeader;
         private bool m_bBuyerFound;
@@ -76,7 +76,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label matchedTotalLabel;
         private global::System.Data.DataSet mds_ds;
         internal global::System.Windows.Forms.Button monthButton;
-        internal global::System.Windows.Forms.ComboBox monthCombo;
+        internal global::WebControl.WebCombo monthCombo;
         internal global::System.Windows.Forms.GroupBox monthGroup;
         internal global::System.Windows.Forms.Label monthLabel;
         internal global::System.Windows.Forms.Label noticeLabel;
@@ -95,7 +95,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.ColumnHeader partyColumn7;
         internal global::System.Windows.Forms.ColumnHeader partyColumn8;
         internal global::System.Windows.Forms.ColumnHeader partyColumn9;
-        internal global::System.Windows.Forms.ComboBox partyCombo;
+        internal global::WebControl.WebCombo partyCombo;
         internal global::System.Windows.Forms.ListView partyList;
         internal global::System.Windows.Forms.Button periodButton;
         internal global::System.Windows.Forms.ColumnHeader reviewColumn10;

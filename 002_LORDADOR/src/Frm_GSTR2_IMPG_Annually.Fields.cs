@@ -27,7 +27,7 @@ namespace LORDADOR
         private int RangeEnd;
         private int RangeStart;
         internal global::System.Windows.Forms.ToolStripItem RefreshItem;
-        internal global::System.Windows.Forms.DataGridView ResultGrid;
+        internal global::WebControlCS.WebDataGridView.WebDataGridView ResultGrid;
         private bool RowChanged;
         internal global::System.Windows.Forms.ContextMenuStrip RowContextMenu;
         internal global::System.Windows.Forms.ToolStripMenuItem SelectAllItem;

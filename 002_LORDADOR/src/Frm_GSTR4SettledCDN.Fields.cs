@@ -26,7 +26,7 @@ namespace LORDADOR
         private global::System.Collections.ArrayList ctti;
         private global::System.Windows.Forms.DataGridView ctuo;
         private global::System.Windows.Forms.DataGridView ctup;
-        private global::System.Windows.Forms.DataGridView gridDetail;
+        private global::WebControlCS.WebDataGridView.WebDataGridView gridDetail;
         private global::System.Windows.Forms.Label lblActionInfo;
         private global::System.Windows.Forms.Label lblDetailGrid;
         private global::System.Windows.Forms.Label lblFilter1;
@@ -38,7 +38,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Label lblHeaderDetail;
         private global::System.Windows.Forms.Label lblMainGrid;
         private string ctta;
-        private global::System.Windows.Forms.DataGridView gridMain;
+        private global::WebControlCS.WebDataGridView.WebDataGridView gridMain;
         private global::System.Windows.Forms.DataGridView selectedRows;
         private global::System.Windows.Forms.DataGridView sourceRows;
     }

@@ -110,7 +110,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label rowIgstLabel;
         internal global::System.Windows.Forms.Label rowTotalLabel;
         internal global::WebControl.WebTextBox searchBox;
-        internal global::System.Windows.Forms.CheckBox selectAllCheckBox;
+        internal global::WebControl.WebCheckBox selectAllCheckBox;
         internal global::System.Windows.Forms.DataGridViewCheckBoxColumn selectColumn;
         internal global::System.Windows.Forms.DataGridViewColumn sgstColumn;
         internal global::System.Windows.Forms.Label stateLabel;

@@ -62,7 +62,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.GroupBox danm;
         private global::System.Windows.Forms.ColumnHeader dann;
         internal global::System.Windows.Forms.Control dano;
-        internal global::System.Windows.Forms.Control danp;
+        internal global::WebControl.WebCombo danp;
         internal global::System.Windows.Forms.Control danq;
         internal global::System.Windows.Forms.Control danr;
         internal global::System.Windows.Forms.Control dans;
@@ -105,7 +105,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Button dapp;
         private global::System.Windows.Forms.Button dapr;
         internal global::System.Windows.Forms.Control daps;
-        private global::System.Windows.Forms.ListView dapt;
+        private global::WebControl.WebListView dapt;
         private global::System.Windows.Forms.ColumnHeader dapu;
         private global::System.Windows.Forms.ColumnHeader dapv;
         private global::System.Windows.Forms.ColumnHeader dapw;

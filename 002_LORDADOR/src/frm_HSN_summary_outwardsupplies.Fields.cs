@@ -36,11 +36,11 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control cisd;
         private global::System.Windows.Forms.ListControl cisi;
         private global::unvell.ReoGrid.ReoGridControl ciso;
-        private global::System.Windows.Forms.ComboBox cmbSearch;
+        private global::WebControl.WebCombo cmbSearch;
         internal global::System.Data.DataSet detailData;
         internal string editedCellText;
-        private global::System.Windows.Forms.Control gridPrimary;
-        private global::System.Windows.Forms.Control gridSecondary;
+        private global::unvell.ReoGrid.ReoGridControl gridPrimary;
+        private global::unvell.ReoGrid.ReoGridControl gridSecondary;
         internal bool hasSavedRecord;
         private int headerRowCount;
         internal int lastSavedId;

@@ -26,7 +26,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Button btnExit;
         private global::System.Windows.Forms.Button btnReset;
         internal global::System.Windows.Forms.CheckBox chkWithPayment;
-        private global::System.Windows.Forms.ComboBox cmbDocumentType;
+        private global::WebControl.WebCombo cmbDocumentType;
         internal global::WebControl.WebCombo cmbExportType;
         internal global::System.Windows.Forms.ColumnHeader colAccountId;
         internal global::System.Windows.Forms.ColumnHeader colCess;

@@ -11,10 +11,10 @@ namespace PRIVAVAN
         private int ckyo;
         private global::System.Windows.Forms.Control clcy;
         private int columnOffset;
-        private global::System.Windows.Forms.DataGridView detailGrid;
+        private global::WebControlCS.WebDataGridView.WebDataGridView detailGrid;
         private bool isBusy;
         private bool isFiltered;
-        private global::System.Windows.Forms.DataGridView mainGrid;
+        private global::WebControlCS.WebDataGridView.WebDataGridView mainGrid;
         private int matchCount;
         private int rowOffset;
         private int selectedRowIndex;
