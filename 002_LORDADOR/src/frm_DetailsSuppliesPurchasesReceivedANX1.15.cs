@@ -16,7 +16,6 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
 using LORDADOR;
 using unvell.ReoGrid.Data;
-using EWayBill;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Net.Http.Headers;
@@ -25,6 +24,7 @@ using System.ServiceModel;
 using RegistrationCommn;
 using DataTable = System.Data.DataTable;
 using DataRow = System.Data.DataRow;
+using LORDADOR.Constants;
 using Singletons;
 
 namespace LORDADOR

@@ -11,6 +11,7 @@ namespace GSTBLL
         public GSTEntity.GST_2itemwisepurchaseregister DataGST_2ItemwisepurchaseRegister { get; set; } = new GSTEntity.GST_2itemwisepurchaseregister();
         public GSTEntity.GST_2purchaseregistermaster DataGST_2PurchageRegisterMaster { get; set; } = new GSTEntity.GST_2purchaseregistermaster();
         public GSTEntity.GST_2ItemwisePurchaseRegister_Rep Data_GST_2ItemwisePurchaseRegister_Rep { get; set; } = new GSTEntity.GST_2ItemwisePurchaseRegister_Rep();
+        public GSTEntity.GST_2ItemwisePurchaseRegister_Rep Data_GST_2ItemWisePurchaseRegister_Rep { get { return Data_GST_2ItemwisePurchaseRegister_Rep; } set { Data_GST_2ItemwisePurchaseRegister_Rep = value; } }
         public GSTEntity.GST_2PurchaseRegisterMaster_Rep Data_GST_2PurchaseRegisterMaster_Rep { get; set; } = new GSTEntity.GST_2PurchaseRegisterMaster_Rep();
 
         /// <summary>A new GST_2PurchageRegisterMaster_BLL.</summary>
@@ -375,13 +376,6 @@ namespace GSTBLL
             }
         }
 
-        public bool Save(ref object zbo)
-        {
-            long result = 0;
-            result += EntityStore.Save(DataGST_2PurchageRegisterMaster);
-            return true;
-        }
-
         public System.Data.DataSet SavePartywisePurchaseDataForUnRegisteredDealer(object crom, object crol, object crov, object crow, ref global::WebtelException.WebtelException error)
         {
             try
@@ -469,6 +463,58 @@ namespace GSTBLL
         public static void SaveDataToDB(GST_2PurchageRegisterMaster_BLL GST2PurchageRegist)
         {
             long result = EntityStore.Save(GST2PurchageRegist.DataGST_2PurchageRegisterMaster);
+        }
+
+
+        /// <summary>
+        /// The sections of the GSTR-2 purchase summary (frm_DetailsSuppliesPurchasesReceived): each
+        /// section's lines, then its header (lines linked by MasterId); SaveDataPurchageRegisterSummary
+        /// stores them all.
+        /// </summary>
+        private readonly RegisterBatch summary = new RegisterBatch("MasterId", true);
+
+        public void SaveDataPurchageRegister()
+        {
+            summary.AddItem(DataGST_2ItemwisepurchaseRegister);
+        }
+
+        public void SaveDataPurchageRegisterMaster()
+        {
+            summary.AddMaster(DataGST_2PurchageRegisterMaster);
+        }
+
+        public void SaveDataPurchaseRegisterRep()
+        {
+            summary.AddItem(Data_GST_2ItemwisePurchaseRegister_Rep);
+        }
+
+        public void SaveDataPurchaseRegisterMasterRep()
+        {
+            summary.AddMaster(Data_GST_2PurchaseRegisterMaster_Rep);
+        }
+
+        /// <summary>Empties the records on screen, so that the next section starts from nothing.</summary>
+        public void ClearData()
+        {
+            DataGST_2ItemwisepurchaseRegister = new GSTEntity.GST_2itemwisepurchaseregister();
+            DataGST_2PurchageRegisterMaster = new GSTEntity.GST_2purchaseregistermaster();
+            Data_GST_2ItemwisePurchaseRegister_Rep = new GSTEntity.GST_2ItemwisePurchaseRegister_Rep();
+            Data_GST_2PurchaseRegisterMaster_Rep = new GSTEntity.GST_2PurchaseRegisterMaster_Rep();
+        }
+
+        public bool SaveDataPurchageRegisterSummary(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long key = summary.Save();
+                BLLResult.Succeed(ref error, key);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
         }
     }
 }

@@ -1,9 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Makes the maker's grid (WebtelDataGrid.WebtelDataGridView) in the form's component container,
-    /// as the Designer parts that declare their grids as WebtelDataGridView create them; every
-    /// member below is that one call under the name a caller uses.
+    /// Calls the WebtelDataGrid.WebtelDataGridView(IContainer) constructor (it was AsyncOperationManager.CreateOperation): the designer code stores the result in the form's grid fields, which the files declare as WebtelDataGridView; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class RoutePolicy
     {
@@ -11,10 +9,12 @@ namespace Singletons
         {
             return new WebtelDataGrid.WebtelDataGridView(container);
         }
+
         public static WebtelDataGrid.WebtelDataGridView CreateGrid(System.ComponentModel.IContainer container)
         {
             return new WebtelDataGrid.WebtelDataGridView(container);
         }
+
         public static WebtelDataGrid.WebtelDataGridView gulw(System.ComponentModel.IContainer container)
         {
             return new WebtelDataGrid.WebtelDataGridView(container);
