@@ -5,6 +5,6 @@ namespace LORDADOR
     partial class Frm_GSTR4A_Annual
     {
         private global::unvell.ReoGrid.Worksheet brga;
-        private global::unvell.ReoGrid.Worksheet brky;
+        private global::System.Windows.Forms.DataGridView brky;
     }
 }
