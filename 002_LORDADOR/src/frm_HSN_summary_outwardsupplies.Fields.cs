@@ -39,8 +39,8 @@ namespace LORDADOR
         private global::WebControl.WebCombo cmbSearch;
         internal global::System.Data.DataSet detailData;
         internal string editedCellText;
-        private global::System.Windows.Forms.Control gridPrimary;
-        private global::System.Windows.Forms.Control gridSecondary;
+        private global::unvell.ReoGrid.ReoGridControl gridPrimary;
+        private global::unvell.ReoGrid.ReoGridControl gridSecondary;
         internal bool hasSavedRecord;
         private int headerRowCount;
         internal int lastSavedId;
