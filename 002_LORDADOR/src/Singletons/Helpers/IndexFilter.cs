@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.SummaryDetail.Amount (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class IndexFilter
+    public static partial class IndexFilter
     {
         public static decimal ReadAmount(LORDADOR.SummaryDetail summaryDetail)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.PartywiseSaleSummary.DiffTax (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder2886
+    public static partial class InstanceHolder2886
     {
         public static decimal GetDiffPercent(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls System.Drawing.SystemColors.ControlText; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder40816
+    public static partial class InstanceHolder40816
     {
         public static System.Drawing.Color halg()
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls the System.DateTime(int, int, int) constructor; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Marker1653
+    public static partial class Marker1653
     {
         public static void glec(ref System.DateTime date, int year, int month, int day)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls System.Convert.ToInt64(object); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SharedInstanceHolder330
+    public static partial class SharedInstanceHolder330
     {
         public static long Apply(object value)
         {

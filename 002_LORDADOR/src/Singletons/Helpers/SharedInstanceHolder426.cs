@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.PartywiseSaleSummary.PartyName (write); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SharedInstanceHolder426
+    public static partial class SharedInstanceHolder426
     {
         public static void SetPartyName(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, string newValue)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.Properties.Resources.Clear (read), the image of the reset and clear buttons (resetButton, btnClearErrors and the others its callers give it; a blank placeholder); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder06917
+    public static partial class SingletonHolder06917
     {
         public static System.Drawing.Bitmap GetHelpImage()
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.PartywiseSaleSummary.Id (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder1076
+    public static partial class SingletonHolder1076
     {
         public static long GetId(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
         {

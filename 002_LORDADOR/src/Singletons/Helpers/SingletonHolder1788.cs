@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls System.Windows.Forms.Application.ExecutablePath; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder1788
+    public static partial class SingletonHolder1788
     {
         public static string giqu()
         {

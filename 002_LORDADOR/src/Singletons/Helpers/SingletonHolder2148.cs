@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls string.IsNullOrEmpty(string); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder2148
+    public static partial class SingletonHolder2148
     {
         public static bool CheckTaxableText(string value)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.PartywiseSaleSummary.value (write); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder32013
+    public static partial class SingletonHolder32013
     {
         public static void SetLocalInvoiceValue(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, decimal newValue)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.PartywiseSaleSummary.PartyGSTIN (write); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder4086
+    public static partial class SingletonHolder4086
     {
         public static void SetPartyGstin(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, string newValue)
         {

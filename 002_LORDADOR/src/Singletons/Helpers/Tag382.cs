@@ -5,7 +5,7 @@ namespace Singletons
     /// compares it with the party's GSTIN read the same way (InstanceHolder17111), and
     /// frm_GST2DebitCreditNotePurchase.12.cs with vendorGstin.
     /// </summary>
-    public static class Tag382
+    public static partial class Tag382
     {
         public static string gzvk(LORDADOR.cls_CrDbPurchaseRegister register)
         {
