@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using GSTAPIUtility;
 using LORDADOR.core;
 using p = GSTAPIUtility.GSTApiSetting;
-using GSTAPIUtility.Properties;
 using GSTUtility;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Support.UI;
@@ -17,7 +16,6 @@ using HtmlAgilityPack;
 using System.IO.Compression;
 using Newtonsoft.Json;
 using System.Collections.Concurrent;
-using LORDADOR.WGSTAPI;
 using LORDADOR.Common;
 using System.Data.SqlTypes;
 

@@ -69,19 +69,86 @@ namespace GSTBLL
             }
         }
 
-        public bool Save(ref object tug)
+        public bool Save(ref global::WebtelException.WebtelException tug)
         {
-            long result = 0;
-            if (pending.Count > 0)
+            try
             {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(Data_AdvanceTaxDetails);
+                }
+                { BLLResult.Succeed(ref tug); return true; }
             }
-            else
+            catch (Exception e)
             {
-                result += EntityStore.Save(Data_AdvanceTaxDetails);
+                BLLResult.Fail(ref tug, e);
+                return default(bool);
             }
-            return true;
+        }
+
+
+        /// <summary>The advance-tax payments of the GSTR-1 import: each payment's lines, then its header.</summary>
+        private readonly RegisterBatch payments = new RegisterBatch(null, true);
+
+        public void Save_AdvanceTaxID_Details()
+        {
+            payments.AddItem(Data_AdvanceTaxDetails);
+            Data_AdvanceTaxDetails = new GSTEntity.AdvanceTaxDetails();
+        }
+
+        public void Save_AdvanceTaxID_Master()
+        {
+            payments.AddMaster(Data_AdvanceTaxMaster);
+        }
+
+        public bool Save_Data_AdvanceTax(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long key = payments.Save();
+                BLLResult.Succeed(ref error, key);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+
+        /// <summary>The advance-tax entry of the single screen (frm_SingleAdvanceTax): its header, then its lines.</summary>
+        private readonly RegisterBatch entry = new RegisterBatch(null);
+
+        public void Insert_AdvanceTax_Data()
+        {
+            entry.AddMaster(Data_AdvanceTaxMaster);
+        }
+
+        public void Insert_AdvanceTax_DetailData()
+        {
+            entry.AddItem(Data_AdvanceTaxDetails);
+        }
+
+        public bool Insert_AdvanceTax_Data(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long key = entry.Save();
+                BLLResult.Succeed(ref error, key);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
         }
     }
 }

@@ -45,24 +45,32 @@ namespace GSTBLL
             DataSet data = EntityStore.Select("GST_PartyMaster", null);
         }
 
-        public bool APISaveGSTR2PartyMaster(System.Collections.Generic.List<string> dataCollection, ref object ckli)
+        public bool APISaveGSTR2PartyMaster(System.Collections.Generic.List<string> dataCollection, ref global::WebtelException.WebtelException ckli)
         {
-            if (BLLResult.AllSql(dataCollection))
+            try
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(dataCollection));
-                return true;
+                if (BLLResult.AllSql(dataCollection))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(dataCollection));
+                    { BLLResult.Succeed(ref ckli); return true; }
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Save(DataGST_PartyMaster);
+                }
+                { BLLResult.Succeed(ref ckli); return true; }
             }
-            long result = 0;
-            if (pending.Count > 0)
+            catch (Exception e)
             {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
+                BLLResult.Fail(ref ckli, e);
+                return default(bool);
             }
-            else
-            {
-                result += EntityStore.Save(DataGST_PartyMaster);
-            }
-            return true;
         }
 
         public void AddEntityToList()
@@ -800,10 +808,18 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetPartyDetailsData(long totalGstrValue, long totalPurchaseValue, int unmatchedCount, ref object ckli)
+        public System.Data.DataSet GetPartyDetailsData(long totalGstrValue, long totalPurchaseValue, int unmatchedCount, ref global::WebtelException.WebtelException ckli)
         {
-            DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("totalGstrValue", totalGstrValue, "totalPurchaseValue", totalPurchaseValue, "unmatchedCount", unmatchedCount));
-            return data;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("totalGstrValue", totalGstrValue, "totalPurchaseValue", totalPurchaseValue, "unmatchedCount", unmatchedCount));
+                { BLLResult.Succeed(ref ckli); return data; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref ckli, e);
+                return default(System.Data.DataSet);
+            }
         }
 
         public System.Data.DataSet GetPartyDetailsFromPartyNoUncheck(long m_Assessee_Id, long m_Premises_Id, ref global::WebtelException.WebtelException error)
@@ -2140,6 +2156,7 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>Stores the queued parties (new ones are inserted, known ones updated), or the party on screen.</summary>
         public bool Update(ref global::WebtelException.WebtelException error)
         {
             try
@@ -2147,12 +2164,12 @@ namespace GSTBLL
                 long result = 0;
                 if (pending.Count > 0)
                 {
-                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
                     pending.Clear();
                 }
                 else
                 {
-                    result += EntityStore.Update(DataGST_PartyMaster);
+                    result += EntityStore.Save(DataGST_PartyMaster);
                 }
                 BLLResult.Succeed(ref error, result);
                 return true;
@@ -2212,24 +2229,32 @@ namespace GSTBLL
             }
         }
 
-        public bool UpdatePartyDetails(System.Collections.Generic.List<string> lstQuery, ref object ckli)
+        public bool UpdatePartyDetails(System.Collections.Generic.List<string> lstQuery, ref global::WebtelException.WebtelException ckli)
         {
-            if (BLLResult.AllSql(lstQuery))
+            try
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(lstQuery));
-                return true;
+                if (BLLResult.AllSql(lstQuery))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(lstQuery));
+                    { BLLResult.Succeed(ref ckli); return true; }
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST_PartyMaster);
+                }
+                { BLLResult.Succeed(ref ckli); return true; }
             }
-            long result = 0;
-            if (pending.Count > 0)
+            catch (Exception e)
             {
-                foreach (object entity in pending) result += EntityStore.Update(entity);
-                pending.Clear();
+                BLLResult.Fail(ref ckli, e);
+                return default(bool);
             }
-            else
-            {
-                result += EntityStore.Update(DataGST_PartyMaster);
-            }
-            return true;
         }
 
         public bool UpdatePartyGSTIN(System.Collections.Generic.List<string> queries, ref global::WebtelException.WebtelException error)
@@ -2508,23 +2533,31 @@ namespace GSTBLL
             return data;
         }
 
-        public void mUpdate(System.Collections.Generic.List<string> list, out object btup)
+        public void mUpdate(System.Collections.Generic.List<string> list, out global::WebtelException.WebtelException btup)
         {
-            btup = default(object);
-            if (BLLResult.AllSql(list))
+            btup = null;
+            try
             {
-                long changed = DALC.ExecuteAll(BLLResult.Texts(list));
-                return;
+                if (BLLResult.AllSql(list))
+                {
+                    long changed = DALC.ExecuteAll(BLLResult.Texts(list));
+                    return;
+                }
+                long result = 0;
+                if (pending.Count > 0)
+                {
+                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    pending.Clear();
+                }
+                else
+                {
+                    result += EntityStore.Update(DataGST_PartyMaster);
+                }
+                BLLResult.Succeed(ref btup);
             }
-            long result = 0;
-            if (pending.Count > 0)
+            catch (Exception e)
             {
-                foreach (object entity in pending) result += EntityStore.Update(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Update(DataGST_PartyMaster);
+                BLLResult.Fail(ref btup, e);
             }
         }
 
@@ -2547,6 +2580,114 @@ namespace GSTBLL
                 BLLResult.Fail(ref error, e);
                 return default(System.Data.DataSet);
             }
+        }
+
+        // Parties queued by the sale and note screens, stored by their save calls (SaveAll).
+        public void AddPartyMasterToList()
+        {
+            pending.Add(EntityStore.Copy(DataGST_PartyMaster));
+        }
+
+        public void AddToList()
+        {
+            AddPartyMasterToList();
+        }
+
+        public void ResetData()
+        {
+            DataGST_PartyMaster = new GSTEntity.GST_PartyMaster();
+        }
+
+        public bool addPartyMasterForApi(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            return SaveAll(ref error);
+        }
+
+        public bool CommitLocalLatest(ref global::WebtelException.WebtelException error)
+        {
+            return SaveAll(ref error);
+        }
+
+        public bool SaveFromSaleRegister(ref global::WebtelException.WebtelException error)
+        {
+            return SaveAll(ref error);
+        }
+
+        /// <summary>Stores the party on screen (inserted, updated, or deleted when marked DeleteRow).</summary>
+        public bool IUD_DataGST_PartyMaster(ref global::WebtelException.WebtelException error)
+        {
+            return StoreParties(new[] { DataGST_PartyMaster }, ref error);
+        }
+
+        public bool SP_GST_CustCrtIns(ref global::WebtelException.WebtelException error)
+        {
+            return StoreParties(new[] { DataGST_PartyMaster }, ref error);
+        }
+
+        public bool GSTAddUpdate(ref global::WebtelException.WebtelException error)
+        {
+            return StoreParties(new[] { DataGST_PartyMaster }, ref error);
+        }
+
+        public bool save_BillPartyDetail(GSTEntity.GST_PartyMaster party, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            return StoreParties(new[] { party }, ref error);
+        }
+
+        public bool editPartyMaster(System.Collections.IEnumerable parties, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            return StoreParties(parties, ref error);
+        }
+
+        public bool Set_PartyMaster(System.Collections.IEnumerable parties, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            return StoreParties(parties, ref error);
+        }
+
+        /// <summary>Tells the user how the work stands.</summary>
+        public static void RecordOK(string message, string caption)
+        {
+            System.Windows.Forms.MessageBox.Show(message, caption);
+        }
+
+        private static bool StoreParties(System.Collections.IEnumerable parties, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                foreach (object party in parties) result += EntityStore.Save(party);
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+
+        /// <summary>Adds the party on screen to the parties that Update stores.</summary>
+        public void AddNewRow()
+        {
+            AddPartyMasterToList();
+        }
+
+        /// <summary>Ends the party on screen: the next one starts from an empty record.</summary>
+        public void AcceptRow()
+        {
+            ResetData();
+        }
+
+
+        /// <summary>The party-master kinds that this BLL keeps apart (the vendor GSTIN master: DataGST_VendorGSTINMaster).</summary>
+        public static class PartyMaster
+        {
+            public const GSTUtility.PartyMasterType GST_VendorGSTINMaster = GSTUtility.PartyMasterType.GST_VendorGSTINMaster;
         }
     }
 }
