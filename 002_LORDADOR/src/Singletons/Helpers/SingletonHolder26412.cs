@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls System.DateTime.ToString(); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder26412
+    public static partial class SingletonHolder26412
     {
         public static string hepl(ref System.DateTime dateTime)
         {
