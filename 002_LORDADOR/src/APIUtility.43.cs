@@ -1,6 +1,7 @@
 namespace LORDADOR
 {
     using System;
+    using LORDADOR.selvinex;
     using System.IO;
     using System.Windows.Forms;
     using System.Security.Cryptography;

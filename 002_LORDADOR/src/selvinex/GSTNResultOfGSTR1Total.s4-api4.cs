@@ -36,10 +36,16 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public GSTNHeader header { get { return Header; } set { Header = value; } }
     }
 
-    /// <summary>The header that a report puts on a stored result (additionalProp1: the outcome).</summary>
+    /// <summary>
+    /// The header that the screens keep on a result: the outcome (additionalProp1), the download's
+    /// status code (RETRY, RETRYSUCCESS ...) and the file token with its expiry.
+    /// </summary>
     public class GSTNHeader
     {
         public string additionalProp1 { get; set; }
+        public string StatusCode { get; set; }
+        public string token { get; set; }
+        public string expiry { get; set; }
     }
 
     public partial class GSTR1Total
