@@ -28,6 +28,7 @@ using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using WebtelDownload;
+using LORDADOR.selvinex;
 using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using GSTEntity;
 using GSTUtility;
 using WebControlCS;
+using LORDADOR.selvinex;
 
 namespace LORDADOR
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Singletons;
+using LORDADOR.selvinex;
 
 namespace LORDADOR
 {

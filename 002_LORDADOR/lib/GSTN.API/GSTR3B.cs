@@ -4,7 +4,7 @@ namespace GSTN.API.GSTR3B
     /// A GSTR-3B as the portal's JSON has it.
     /// </summary>
     [System.Serializable]
-    public class GSTR3B_GETTOTAL
+    public partial class GSTR3B_GETTOTAL
     {
     }
 }
