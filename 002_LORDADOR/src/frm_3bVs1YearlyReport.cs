@@ -28,6 +28,8 @@ using WebtelException;
 using WebtelDataGrid;
 using Application = System.Windows.Forms.Application;
 using Clipboard = System.Windows.Forms.Clipboard;
+using GSTR3B_GETTOTAL = GSTN.API.GSTR3B.GSTR3B_GETTOTAL;
+using GSTR1SummaryOutward = GSTN.API.GSTR1.GSTR1SummaryOutward;
 using DataTable = System.Data.DataTable;
 using MessageBox = System.Windows.Forms.MessageBox;
 using Timer = System.Timers.Timer;

@@ -34,6 +34,8 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public string STATUS { get { return status; } set { status = value; } }
         [XmlIgnore, JsonIgnore] public string errorCode { get { return ErrorCode; } set { ErrorCode = value; } }
         [XmlIgnore, JsonIgnore] public GSTNHeader header { get { return Header; } set { Header = value; } }
+        [XmlIgnore, JsonIgnore] public GSTR1Total ResultDataGSTR1Detail { get { return Data; } set { Data = value; } }
+        [XmlIgnore, JsonIgnore] public string resultstring { get { return ResponseJSN; } set { ResponseJSN = value; } }
     }
 
     /// <summary>

@@ -19,5 +19,6 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public string status_cd { get { return Status; } set { Status = value; } }
         [XmlIgnore, JsonIgnore] public string strGSTIN { get { return gstin; } set { gstin = value; } }
         [XmlIgnore, JsonIgnore] public string status { get { return Status; } set { Status = value; } }
+        [XmlIgnore, JsonIgnore] public string resultstring { get { return ResponseJSN; } set { ResponseJSN = value; } }
     }
 }
