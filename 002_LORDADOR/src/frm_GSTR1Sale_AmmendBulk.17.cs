@@ -17,7 +17,6 @@ using System.Net.Http;
 using RegistrationCommn;
 using Excel = Microsoft.Office.Interop.Excel;
 using LORDADOR.LORDADOREntity.GSTR;
-using LORDADOR.WGSTBLL;
 
 namespace LORDADOR
 {

@@ -35,8 +35,8 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Control cisa;
         private global::System.Windows.Forms.Control cisd;
         private global::System.Windows.Forms.ListControl cisi;
-        private global::System.Windows.Forms.Control ciso;
-        private global::System.Windows.Forms.ComboBox cmbSearch;
+        private global::unvell.ReoGrid.ReoGridControl ciso;
+        private global::WebControl.WebCombo cmbSearch;
         internal global::System.Data.DataSet detailData;
         internal string editedCellText;
         private global::System.Windows.Forms.Control gridPrimary;

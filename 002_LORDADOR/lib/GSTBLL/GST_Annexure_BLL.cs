@@ -259,5 +259,102 @@ namespace GSTBLL
         public void Set_Data()
         {
         }
+
+        /// <summary>
+        /// The stored annexure rows of the annual return (table "Table"), read before the return
+        /// is checked. The timer and retry values only bound the caller's waiting.
+        /// </summary>
+        public System.Data.DataSet GetAnnualReturn(object timerStartTicks, object timerEndTicks, object retryCount, global::GSTUtility.FormType formType, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_AnnexureMonthly", null);
+                data.Tables[0].TableName = "Table";
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(System.Data.DataSet);
+            }
+        }
+
+
+        // The monthly annexure rows of the annual return: each row is filled, queued and cleared;
+        // Save or SaveUpdateGSTRAnnex stores the queued rows.
+        public void Insert()
+        {
+            pending.Add(EntityStore.Copy(Data_GST_AnnexureMonthly));
+        }
+
+        public void InsertAnnexureMonthly()
+        {
+            Insert();
+        }
+
+        public void InsertData()
+        {
+            Insert();
+        }
+
+        public void ADD_Data_GST_AnnexureMonthly()
+        {
+            Insert();
+        }
+
+        public void Clear()
+        {
+            Data_GST_AnnexureMonthly = new GSTEntity.GST_AnnexureMonthly();
+        }
+
+        public void ClearAnnexureMonthly()
+        {
+            Clear();
+        }
+
+        public void ClearData()
+        {
+            Clear();
+        }
+
+        /// <summary>Stores the queued monthly rows, or the given row when none is queued.</summary>
+        public bool SaveUpdateGSTRAnnex(GSTEntity.GST_AnnexureMonthly current, ref global::WebtelException.WebtelException error)
+        {
+            if (pending.Count == 0) pending.Add(EntityStore.Copy(current));
+            return Save(ref error);
+        }
+
+        /// <summary>Stores the monthly row on screen at once.</summary>
+        public void SaveData_AnanxureOneTwo()
+        {
+            EntityStore.Save(Data_GST_AnnexureMonthly);
+        }
+
+
+        /// <summary>The automatic annexure rows of the annual return, stored by ArlAutoInsert.</summary>
+        public EntityList arlGST_AnnualReturn_Auto { get; } = new EntityList();
+
+        public void NewAutoRow()
+        {
+            Data_GST_AnnexureAuto = new GSTEntity.GST_AnnexureAuto();
+        }
+
+        public bool ArlAutoInsert(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                foreach (object row in arlGST_AnnualReturn_Auto) result += EntityStore.Save(row);
+                arlGST_AnnualReturn_Auto.Clear();
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }

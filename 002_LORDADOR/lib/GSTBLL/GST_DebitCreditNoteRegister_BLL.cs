@@ -72,12 +72,20 @@ namespace GSTBLL
             }
         }
 
-        public bool GST_DebitCreditRegister_Update(out object zpi)
+        public bool GST_DebitCreditRegister_Update(out global::WebtelException.WebtelException zpi)
         {
-            zpi = default(object);
-            long result = 0;
-            result += EntityStore.Update(DataGST_DebitCreditNoteRegisterDetails);
-            return true;
+            zpi = null;
+            try
+            {
+                long result = 0;
+                result += EntityStore.Update(DataGST_DebitCreditNoteRegisterDetails);
+                { BLLResult.Succeed(ref zpi); return true; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref zpi, e);
+                return default(bool);
+            }
         }
 
         public System.Data.DataSet Get_Whole(double _AssesseeID, double _PremiseID, int _Year, int _Month, ref global::WebtelException.WebtelException error)
@@ -134,12 +142,123 @@ namespace GSTBLL
             result += EntityStore.Save(DataGST_DebitCreditNoteRegisterDetails);
         }
 
-        public bool UpdateProcess(out object lastError)
+        public bool UpdateProcess(out global::WebtelException.WebtelException lastError)
         {
-            lastError = default(object);
-            long result = 0;
-            result += EntityStore.Update(DataGST_DebitCreditNoteRegisterDetails);
-            return true;
+            lastError = null;
+            try
+            {
+                long result = 0;
+                result += EntityStore.Update(DataGST_DebitCreditNoteRegisterDetails);
+                { BLLResult.Succeed(ref lastError); return true; }
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref lastError, e);
+                return default(bool);
+            }
+        }
+
+        public GSTEntity.GST_DebitCreditNoteRegisterMaster_dup DataGST_DebitCreditNoteRegisterMaster_dup { get; set; } = new GSTEntity.GST_DebitCreditNoteRegisterMaster_dup();
+        public GSTEntity.GST_DebitCreditNoteRegisterDetails_dup DataGST_DebitCreditNoteRegisterDetails_dup { get; set; } = new GSTEntity.GST_DebitCreditNoteRegisterDetails_dup();
+
+
+        /// <summary>
+        /// The notes of the GSTR-1 invoice import (frm_InvoiceDetails_savedata): a note's lines are
+        /// added first, then its header; FuncSaveCreditDebitNoteRegister stores each header and its
+        /// lines linked by DebitCreditID.
+        /// </summary>
+        private readonly RegisterBatch importedNotes = new RegisterBatch("DebitCreditID", true);
+
+        public void FuncAddGST_DebitCreditNoteRegister()
+        {
+            importedNotes.AddItem(DataGST_DebitCreditNoteRegisterDetails);
+            DataGST_DebitCreditNoteRegisterDetails = new GSTEntity.GST_DebitCreditNoteDetails();
+        }
+
+        public void FuncAddGST_DebitCreditNoteRegisterMaster()
+        {
+            importedNotes.AddMaster(DataGST_DebitCreditNoteRegisterMaster);
+        }
+
+        public void FuncNewGST_DebitCreditNoteRegister()
+        {
+            DataGST_DebitCreditNoteRegisterMaster = new GSTEntity.GST_DebitCreditNoteMaster();
+            DataGST_DebitCreditNoteRegisterDetails = new GSTEntity.GST_DebitCreditNoteDetails();
+        }
+
+        public bool FuncSaveCreditDebitNoteRegister(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                importedNotes.Prepare();
+                long key = importedNotes.Save();
+                BLLResult.Succeed(ref error, key);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+
+        // The notes of the import sheet (frm_DebitCreditNoteRegister): each note's lines, then its header.
+        public void AddDebitCreditNoteDetailsRow()
+        {
+            FuncAddGST_DebitCreditNoteRegister();
+        }
+
+        public void AddGstTransactionMaster()
+        {
+            FuncAddGST_DebitCreditNoteRegisterMaster();
+        }
+
+        public bool UpdateRecord(ref global::WebtelException.WebtelException error)
+        {
+            return FuncSaveCreditDebitNoteRegister(ref error);
+        }
+
+
+        /// <summary>
+        /// The note of the single note screen (frm_SingleDebitCreditNoteRegister): its header, then its
+        /// lines and the lines removed (DeleteRow = 1); the stored ids (OcmAutoID, OCDAutoID) make an
+        /// edit update the rows it loaded.
+        /// </summary>
+        private readonly RegisterBatch note = new RegisterBatch("DebitCreditID");
+
+        public void AddData()
+        {
+            if (DataGST_DebitCreditNoteRegisterMaster.ID == 0 && DataGST_DebitCreditNoteRegisterMaster.OcmAutoID > 0) DataGST_DebitCreditNoteRegisterMaster.ID = DataGST_DebitCreditNoteRegisterMaster.OcmAutoID;
+            note.AddMaster(DataGST_DebitCreditNoteRegisterMaster);
+        }
+
+        public void AddDetails()
+        {
+            if (DataGST_DebitCreditNoteRegisterDetails.ID == 0 && DataGST_DebitCreditNoteRegisterDetails.OCDAutoID > 0) DataGST_DebitCreditNoteRegisterDetails.ID = DataGST_DebitCreditNoteRegisterDetails.OCDAutoID;
+            note.AddItem(DataGST_DebitCreditNoteRegisterDetails);
+        }
+
+        /// <summary>Gives the lines of a note being edited its key, before SaveData.</summary>
+        public void EditJurnal()
+        {
+            note.Prepare();
+        }
+
+        public bool SaveData(out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                long key = note.Save();
+                BLLResult.Succeed(ref error, key);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
         }
     }
 }
