@@ -11,5 +11,7 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public string omon { get { return ReturnMonth; } set { ReturnMonth = value; } }
         [XmlIgnore, JsonIgnore] public string pos { get { return PlaceOfSupply; } set { PlaceOfSupply = value; } }
         [XmlIgnore, JsonIgnore] public string typ { get { return InvoiceType; } set { InvoiceType = value; } }
+        [XmlIgnore, JsonIgnore] public B2csItem[] Itms { get { return Items; } set { Items = value; } }
+        [XmlIgnore, JsonIgnore] public B2csItem[] itms { get { return Items; } set { Items = value; } }
     }
 }

@@ -8,5 +8,6 @@ namespace LORDADOR.selvinex
     public partial class GSTR1Total
     {
         [XmlIgnore, JsonIgnore] public GSTR1B2CLInvoicedata[] B2CL { get { return b2cl; } set { b2cl = value; } }
+        [XmlIgnore, JsonIgnore] public B2csSummary[] B2CSA { get { return b2csa; } set { b2csa = value; } }
     }
 }

@@ -11,5 +11,6 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public string inum { get { return InvoiceNumber; } set { InvoiceNumber = value; } }
         [XmlIgnore, JsonIgnore] public string pos { get { return PlaceOfSupply; } set { PlaceOfSupply = value; } }
         [XmlIgnore, JsonIgnore] public double val { get { return InvoiceValue; } set { InvoiceValue = value; } }
+        [XmlIgnore, JsonIgnore] public InvoiceItem[] itms { get { return Items; } set { Items = value; } }
     }
 }

@@ -10,5 +10,6 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public string idt { get { return InvoiceDate; } set { InvoiceDate = value; } }
         [XmlIgnore, JsonIgnore] public string inum { get { return InvoiceNumber; } set { InvoiceNumber = value; } }
         [XmlIgnore, JsonIgnore] public string pos { get { return PlaceOfSupply; } set { PlaceOfSupply = value; } }
+        [XmlIgnore, JsonIgnore] public InvoiceItem2[] Itms { get { return Items; } set { Items = value; } }
     }
 }

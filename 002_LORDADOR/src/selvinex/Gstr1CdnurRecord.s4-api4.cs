@@ -18,5 +18,7 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public string rsn { get { return Reason; } set { Reason = value; } }
         [XmlIgnore, JsonIgnore] public string typ { get { return DocumentType; } set { DocumentType = value; } }
         [XmlIgnore, JsonIgnore] public double val { get { return InvoiceValue; } set { InvoiceValue = value; } }
+        [XmlIgnore, JsonIgnore] public Gstr1CdnurItem[] Itms { get { return Items; } set { Items = value; } }
+        [XmlIgnore, JsonIgnore] public Gstr1CdnurItem[] itms { get { return Items; } set { Items = value; } }
     }
 }

@@ -824,7 +824,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="GSTR1_B2cla", Namespace="http://tempuri.org/")]
-    public class B2clSection : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class B2clSection : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string state_cdField;
         
