@@ -14,6 +14,7 @@ using WebControl;
 using WebtelDataGrid;
 using WebtelException;
 using LORDADOR.selvinex;
+using GSTR3B_GETTOTAL = GSTN.API.GSTR3B.GSTR3B_GETTOTAL;
 
 namespace LORDADOR
 {

@@ -9,6 +9,7 @@ using LORDADOR.selvinex;
 using WebtelException;
 using Newtonsoft.Json;
 using Ionic.Zip;
+using FileInfo = System.IO.FileInfo;
 namespace LORDADOR
 {
     public partial class Frm_ANX1Report : Form

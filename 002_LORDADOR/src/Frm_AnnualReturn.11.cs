@@ -6,6 +6,7 @@ using GSTN.API.GSTR2A;
 using GSTUtility;
 using LORDADOR.selvinex;
 using Singletons;
+using GSTR1Total = GSTN.API.GSTR1.GSTR1Total;
 
 namespace LORDADOR
 {

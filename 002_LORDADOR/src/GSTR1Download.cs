@@ -11,6 +11,7 @@ using WebGSTUtil;
 using LORDADOR.selvinex;
 using Singletons;
 using StatusBar = Singletons.StatusBar;
+using FileInfo = System.IO.FileInfo;
 
 namespace LORDADOR
 {

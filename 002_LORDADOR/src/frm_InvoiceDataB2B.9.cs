@@ -12,6 +12,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using Newtonsoft.Json;
 using WebtelDownload;
 using LORDADOR.selvinex;
+using FileInfo = System.IO.FileInfo;
 
 namespace LORDADOR
 {
