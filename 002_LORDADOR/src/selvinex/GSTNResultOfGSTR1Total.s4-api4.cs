@@ -34,12 +34,20 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public string STATUS { get { return status; } set { status = value; } }
         [XmlIgnore, JsonIgnore] public string errorCode { get { return ErrorCode; } set { ErrorCode = value; } }
         [XmlIgnore, JsonIgnore] public GSTNHeader header { get { return Header; } set { Header = value; } }
+        [XmlIgnore, JsonIgnore] public GSTR1Total ResultDataGSTR1Detail { get { return Data; } set { Data = value; } }
+        [XmlIgnore, JsonIgnore] public string resultstring { get { return ResponseJSN; } set { ResponseJSN = value; } }
     }
 
-    /// <summary>The header that a report puts on a stored result (additionalProp1: the outcome).</summary>
+    /// <summary>
+    /// The header that the screens keep on a result: the outcome (additionalProp1), the download's
+    /// status code (RETRY, RETRYSUCCESS ...) and the file token with its expiry.
+    /// </summary>
     public class GSTNHeader
     {
         public string additionalProp1 { get; set; }
+        public string StatusCode { get; set; }
+        public string token { get; set; }
+        public string expiry { get; set; }
     }
 
     public partial class GSTR1Total
