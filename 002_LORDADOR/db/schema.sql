@@ -8069,6 +8069,20 @@ CREATE TABLE IF NOT EXISTS gst_uqcmapping (
     deleterow integer,
     itemid integer
 );
+-- Frm_UqcMapping: the ERP's items and unit codes, and the items that wait for a unit code
+CREATE TABLE IF NOT EXISTS erp_items (
+    doc_no text,
+    item_name text,
+    hsn_type text
+);
+CREATE TABLE IF NOT EXISTS uqc_code (
+    doc_no text,
+    comp_prefix text,
+    uqc_name text
+);
+CREATE TABLE IF NOT EXISTS savedmapping (
+    item text
+);
 CREATE TABLE IF NOT EXISTS gst_userlockmaster (
     id bigserial PRIMARY KEY,
     deleterow integer,

@@ -16,12 +16,15 @@ namespace GSTBLL
             return new GST_UQCMapping_BLL();
         }
 
+        /// <summary>The tables "NewMapping" and "SavedMapping" that Frm_UqcMapping reads.</summary>
         public System.Data.DataSet GetSavedUnitCode(out global::WebtelException.WebtelException error)
         {
             error = null;
             try
             {
-                DataSet data = EntityStore.Select("GST_UqcMapping", null);
+                // the stored links ("NewMapping") and the items that wait for a link ("SavedMapping")
+                DataSet data = DALC.Fill("SELECT CAST(itemid AS text) AS \"Item Name\", c_item AS \"UQC Code\", itemid AS \"ItemId\" FROM gst_uqcmapping ORDER BY id", "NewMapping");
+                data.Merge(DALC.Fill("SELECT item AS \"Item\" FROM savedmapping ORDER BY item", "SavedMapping"));
                 BLLResult.Succeed(ref error);
                 return data;
             }

@@ -166,12 +166,14 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>The ERP's items ("ERP Items") and its quantity unit codes ("UQC CODE"), as Frm_UqcMapping reads them.</summary>
         public System.Data.DataSet GetQuntityUnitCodeFromERP(out global::WebtelException.WebtelException error)
         {
             error = null;
             try
             {
-                DataSet data = EntityStore.Select("TemplateUtility", null);
+                DataSet data = DALC.Fill("SELECT doc_no AS \"Doc_No\", item_name AS \"Item Name\", hsn_type AS \"HSN Type\" FROM erp_items ORDER BY doc_no", "ERP Items");
+                data.Merge(DALC.Fill("SELECT doc_no AS \"Doc_No\", comp_prefix AS \"Comp_Prefix\", uqc_name AS \"UQC Name\" FROM uqc_code ORDER BY doc_no", "UQC CODE"));
                 BLLResult.Succeed(ref error);
                 return data;
             }
