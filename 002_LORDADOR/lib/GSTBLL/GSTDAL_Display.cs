@@ -15,6 +15,7 @@ namespace GSTBLL
                 DataSet data = EntityStore.Select("GST_AuditorMaster");
                 data.Tables[0].TableName = "AuditorInfo";
                 BLLResult.Succeed(ref error, data.Tables[0].Rows.Count);
+                error.Exception = bll.GetType().Name;
                 return data;
             }
             catch (Exception e)

@@ -115,7 +115,6 @@ namespace WebtelException
         public string Identifier { get { return ExceptionId; } }
         public string _Result { get { return ExceptionId; } }
         public string MessageInfo { get { return ExceptionId; } }
-        public string Exception { get { return ExceptionId; } }
         public string GetError_ID() { return ExceptionId; }
         public string GetStatusErrorNumber() { return ExceptionId; }
         public string GetExceptionCode() { return ExceptionId; }
@@ -225,6 +224,9 @@ namespace WebtelException
         public string ApplicationException { get { return HasError ? "0" : "1"; } }
         /// <summary>"1" when the last call went through, else the id of the failure (Frm_GST_MapState).</summary>
         public string code { get { return HasError ? ExceptionId : "1"; } }
+        /// <summary>The name of the business class whose call went through, else the id of the failure (Frm_AuditorMaster).</summary>
+        public string Exception { get { return HasError || exception == null ? ExceptionId : exception; } set { exception = value; } }
+        private string exception;
         /// <summary>"00" when the last call went through, else the id of the failure (frm_B2CS_Ammended).</summary>
         public string ErrorString01 { get { return HasError ? ExceptionId : "00"; } }
         /// <summary>"00000000" when the last call went through, else the id of the failure (Frm_AnnualReturn).</summary>
