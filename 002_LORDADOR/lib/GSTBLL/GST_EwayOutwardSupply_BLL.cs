@@ -18,9 +18,10 @@ namespace GSTBLL
             pending.Add(EntityStore.Copy(DataGST_EwayOutwardSupply));
         }
 
+        /// <summary>Starts the next record; the one before it was queued by Add.</summary>
         public void New()
         {
-            pending.Add(EntityStore.Copy(DataGST_EwayOutwardSupply));
+            DataGST_EwayOutwardSupply = new GSTEntity.GST_EwayOutwardSupply();
         }
     }
 }
