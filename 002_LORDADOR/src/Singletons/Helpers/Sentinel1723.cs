@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Sets unvell.ReoGrid.ReoGridControl.ColumnHeaderContextMenuStrip: the designer code sets a ReoGridControl's properties in name order; the plain designer files set, in this order, ColumnHeaderContextMenuStrip, LeadHeaderContextMenuStrip, RowHeaderContextMenuStrip, Script, SheetTabContextMenuStrip (null), SheetTabNewButtonVisible, SheetTabVisible, SheetTabWidth, ShowScrollEndSpacing; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel1723
+    {
+        public static void hidv(unvell.ReoGrid.ReoGridControl grid, System.Windows.Forms.ContextMenuStrip value)
+        {
+            grid.ColumnHeaderContextMenuStrip = value;
+        }
+
+        public static void SetValue(unvell.ReoGrid.ReoGridControl grid, System.Windows.Forms.ContextMenuStrip value)
+        {
+            grid.ColumnHeaderContextMenuStrip = value;
+        }
+    }
+}
