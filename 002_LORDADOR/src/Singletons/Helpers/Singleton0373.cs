@@ -19,5 +19,20 @@ namespace Singletons
         {
             grid.StandardTab = value;
         }
+
+        public static void iooa(object grid, bool value)
+        {
+            ((System.Windows.Forms.DataGridView)grid).StandardTab = value;
+        }
+
+        public static void Set(object grid, bool value)
+        {
+            ((System.Windows.Forms.DataGridView)grid).StandardTab = value;
+        }
+
+        public static void SetState(object grid, bool value)
+        {
+            ((System.Windows.Forms.DataGridView)grid).StandardTab = value;
+        }
     }
 }

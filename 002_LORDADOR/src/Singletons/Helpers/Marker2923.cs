@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Sets LORDADOR.ErrorList.SHOWCOLUMNS: the designer code sets an ErrorList's properties in name order, and the plain designer code of frm_GSTR_4DebitCreditNotePurchase.Designer.cs sets, after Name, NEXTCONTROL (a button), PARENTCONTROL (the sheet), PREVCONTROL (null), ROWCOLOR, SHEETNAME, SHOWCOLUMNS and SHOWROWS in the same places; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Marker2923
+    {
+        public static void Apply(LORDADOR.ErrorList errorList, int value)
+        {
+            errorList.SHOWCOLUMNS = value;
+        }
+
+        public static void glnw(LORDADOR.ErrorList errorList, int value)
+        {
+            errorList.SHOWCOLUMNS = value;
+        }
+
+        public static void SetValue(LORDADOR.ErrorList errorList, int value)
+        {
+            errorList.SHOWCOLUMNS = value;
+        }
+    }
+}
