@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Threading.Thread.GetData(System.LocalDataStoreSlot); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.selvinex.GSTNResultOfStatusInfo.Data, the status of a filed request (every caller passes the portal's GSTNResultOfStatusInfo and hands the result to the status-code and error-report readers InstanceHolder14811 and InstanceHolder40411; the earlier pick, Thread.GetData(LocalDataStoreSlot), fitted no caller); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder306
     {
-        public static object GetData(System.LocalDataStoreSlot slot)
+        public static LORDADOR.selvinex.StatusInfo GetData(LORDADOR.selvinex.GSTNResultOfStatusInfo result)
         {
-            return System.Threading.Thread.GetData(slot);
+            return result.Data;
         }
 
-        public static object GetStatusInfo(System.LocalDataStoreSlot slot)
+        public static LORDADOR.selvinex.StatusInfo GetStatusInfo(LORDADOR.selvinex.GSTNResultOfStatusInfo result)
         {
-            return System.Threading.Thread.GetData(slot);
+            return result.Data;
         }
 
-        public static object StatusInfo(System.LocalDataStoreSlot slot)
+        public static LORDADOR.selvinex.StatusInfo ilwz(LORDADOR.selvinex.GSTNResultOfStatusInfo result)
         {
-            return System.Threading.Thread.GetData(slot);
+            return result.Data;
         }
 
-        public static object ilwz(System.LocalDataStoreSlot slot)
+        public static LORDADOR.selvinex.StatusInfo StatusInfo(LORDADOR.selvinex.GSTNResultOfStatusInfo result)
         {
-            return System.Threading.Thread.GetData(slot);
+            return result.Data;
         }
     }
 }
