@@ -807,8 +807,8 @@ namespace LORDADOR
 			this.textbox1.Location = new System.Drawing.Point(10, 13);
 			Singletons.Singleton0526.hcrt(this.textbox1, Singletons.SingletonHolder10211.hecf());
 			Singletons.SingletonHolder0049.hbgz(this.textbox1, false);
-			Singletons.Tag391.gzwc(this.textbox1, 0M);
-			Singletons.InstanceHolder29412.gxaq(this.textbox1, 0M);
+			Singletons.Tag391.gzwc(this.textbox1, 0D);
+			Singletons.InstanceHolder29412.gxaq(this.textbox1, 0D);
 			this.textbox1.Name = "textbox1";
 			Singletons.SingletonHolder07719.gvqa(this.textbox1, false);
 			Singletons.QueueFactory.gufg(this.textbox1, false);

@@ -4,7 +4,7 @@ namespace Singletons
     /// Reads the sale register's rows for a company, premise, year and month, or runs the caller's query list
     /// (GSTBLL.GST_SaleRegisterMaster_BLL.GetSaleRegister); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class HashCursor
+    public static partial class HashCursor
     {
         public static System.Data.DataSet GetDataSet(GSTBLL.GST_SaleRegisterMaster_BLL bll, long assesseeId, long premiseId, int financialYear, int monthId, System.Collections.ArrayList conditions, ref WebtelException.WebtelException error)
         {

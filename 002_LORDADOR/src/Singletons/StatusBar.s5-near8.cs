@@ -1,0 +1,9 @@
+namespace Singletons
+{
+    /// <summary>The wait screen's steps under the names the near8 files use.</summary>
+    internal sealed partial class StatusBar
+    {
+        // the line under the animation
+        public static void WriteProgressLog(string text) { SetLine(text); }
+    }
+}
