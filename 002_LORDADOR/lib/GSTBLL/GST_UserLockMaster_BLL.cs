@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_UserLockMaster_BLL
+    public partial class GST_UserLockMaster_BLL
     {
         public GSTEntity.GST_UserLockMaster DataEntGST_UserLockMaster { get; set; } = new GSTEntity.GST_UserLockMaster();
     }

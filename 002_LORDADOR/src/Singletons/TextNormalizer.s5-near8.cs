@@ -35,5 +35,21 @@ namespace Singletons
                 }
             }
         }
+        /// <summary>
+        /// Reads the signed-in user's lock of a month (open assessee, premise and year) into
+        /// GlobalVariable.UserSaleLock / UserPurchaseLock / UserGSTR7Lock; false when the user has
+        /// no lock stored for that month (the values then stay as they were).
+        /// </summary>
+        public static bool ayxm(int month)
+        {
+            WebtelException.WebtelException error = null;
+            System.Data.DataSet data = new GSTBLL.GST_UserLockMaster_BLL().SelectUserLockMaster(GlobalVariable.Global_UserId, GlobalVariable.Global_AsseesseID, GlobalVariable.Global_PremiseID, GlobalVariable.Global_Fyear, month, ref error);
+            if (data == null || data.Tables.Count == 0 || data.Tables[0].Rows.Count == 0) return false;
+            System.Data.DataRow row = data.Tables[0].Rows[data.Tables[0].Rows.Count - 1];
+            GlobalVariable.UserSaleLock = System.Convert.ToInt32(row["SaleLock"]);
+            GlobalVariable.UserPurchaseLock = System.Convert.ToInt32(row["GSTR2"]);
+            GlobalVariable.UserGSTR7Lock = System.Convert.ToInt32(row["GSTR7"]);
+            return true;
+        }
     }
 }
