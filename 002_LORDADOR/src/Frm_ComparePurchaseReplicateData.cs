@@ -24,7 +24,7 @@ namespace LORDADOR
     /// numbers. The handlers address cells by these indices, so the AddRange order in
     /// InitializeComponent must stay as it is.
     /// </summary>
-    public class Frm_ComparePurchaseReplicateData : Form
+    public partial class Frm_ComparePurchaseReplicateData : Form
     {
         long Assetid = 0;
         long assetpremiseid = 0;
