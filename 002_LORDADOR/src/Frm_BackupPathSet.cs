@@ -304,8 +304,8 @@ namespace LORDADOR
             txtpathb.Location = new Point(13, 168);
             txtpathb.MaskColor = Color.Gray;
             txtpathb.MaskTabAsEnabled = true;
-            txtpathb.MaxValue = 0M;
-            txtpathb.MinValue = 0M;
+            txtpathb.MaxValue = 0D;
+            txtpathb.MinValue = 0D;
             txtpathb.Name = "txtpathb";
             txtpathb.NumericOnly = false;
             txtpathb.OnlyPositive = false;

@@ -186,7 +186,7 @@ namespace LORDADOR
         #endregion
     }
 
-    public class DocIssue
+    public partial class DocIssue
     {
         public DocIssue()
         {
