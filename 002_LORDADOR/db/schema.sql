@@ -5573,7 +5573,23 @@ CREATE TABLE IF NOT EXISTS gst_itcreversal (
     tagname text
 );
 CREATE TABLE IF NOT EXISTS gst_itcreversecompute (
-    id bigserial PRIMARY KEY
+    itcreversecomputeid bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    totalinput numeric,
+    totalinputservice numeric,
+    totalcapitalgoods numeric,
+    totaligstpayablercm numeric,
+    stockbeforeshift numeric,
+    stockaftershift numeric,
+    stockofcapitalgoodsvaluebeforeshift numeric,
+    stockofcapitalgoodsvalueaftershift numeric,
+    change_in_itc_on_input numeric,
+    change_in_itc_on_input_services numeric,
+    change_in_itc_on_capital_goods numeric,
+    excessitcreversalnoticercm numeric
 );
 CREATE TABLE IF NOT EXISTS gst_itcsharemaster (
     id bigserial PRIMARY KEY
@@ -7101,6 +7117,23 @@ CREATE TABLE IF NOT EXISTS gst_r2r2a_report (
     suppliergstin text,
     suppliername text,
     txval numeric
+);
+CREATE TABLE IF NOT EXISTS gst_ratewisedata (
+    ratewisedataid bigserial PRIMARY KEY,
+    s_clientid bigint,
+    s_premisesid bigint,
+    returnyear integer,
+    status integer,
+    rate numeric,
+    taxablevalue numeric,
+    statetax numeric,
+    integratedtax numeric,
+    centraltax numeric,
+    cesstax numeric,
+    totalvalue numeric,
+    supplytype text,
+    rowno integer,
+    sortorder integer
 );
 CREATE TABLE IF NOT EXISTS gst_reporttemplate (
     assesseeid bigint,

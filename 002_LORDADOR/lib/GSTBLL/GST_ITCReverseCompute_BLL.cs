@@ -9,5 +9,49 @@ namespace GSTBLL
     public class GST_ITCReverseCompute_BLL
     {
         public GSTEntity.GST_ITCReverseCompute Data_GST_ITCReverseCompute { get; set; } = new GSTEntity.GST_ITCReverseCompute();
+
+        private readonly List<GSTEntity.GST_ITCReverseCompute> pending = new List<GSTEntity.GST_ITCReverseCompute>();
+
+        /// <summary>The stored computation of one assessee, premise, year and month, in the table "Table".</summary>
+        public DataSet GetITCReverseCompute(long assesseeId, long premiseId, int fyear, int monthId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_ITCReverseCompute", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "fyear", fyear, "monthId", monthId));
+                if (data != null && data.Tables.Count > 0) data.Tables[0].TableName = "Table";
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(DataSet);
+            }
+        }
+
+        /// <summary>Queues the filled record for the next Save and starts a new one.</summary>
+        public void AddITCReverseCompute()
+        {
+            pending.Add(Data_GST_ITCReverseCompute);
+            Data_GST_ITCReverseCompute = new GSTEntity.GST_ITCReverseCompute();
+        }
+
+        /// <summary>Stores the queued records (an id of 0 adds a record, another id updates it).</summary>
+        public bool Save(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                foreach (GSTEntity.GST_ITCReverseCompute record in pending) result += EntityStore.Save(record);
+                pending.Clear();
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
     }
 }

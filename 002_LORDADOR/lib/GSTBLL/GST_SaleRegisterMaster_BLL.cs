@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_SaleRegisterMaster_BLL : IDisposable
+    public partial class GST_SaleRegisterMaster_BLL : IDisposable
     {
         private string mode;
 

@@ -11,7 +11,7 @@ namespace WebGSTUtil
     /// number mode (DecimalAllowed) with its decimal places, digits and range, a text limit, a
     /// linked control that Enter moves to, and a balloon tip.
     /// </summary>
-    public class WebTextBox : TextBox
+    public partial class WebTextBox : TextBox
     {
         private Color normalBack, normalFore;
         private bool focused;
@@ -108,10 +108,15 @@ namespace WebGSTUtil
                 LinkedControl.Focus();
                 e.Handled = true;
             }
+            else if (e.KeyCode == Keys.Enter && !Multiline && NextOnEnter && Parent != null)
+            {
+                Parent.SelectNextControl(this, true, true, true, true);
+                e.Handled = true;
+            }
             base.OnKeyDown(e);
         }
 
-        /// <summary>In the number mode only digits, one decimal point (within DecimalPlaces) and a leading minus (when MinValue is below 0) are typed.</summary>
+        /// <summary>In the number mode only digits, one decimal point (within DecimalPlaces) and a leading minus (when MinValue is below 0 or NegativeAllowed) are typed.</summary>
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             if (DecimalAllowed && !char.IsControl(e.KeyChar))
@@ -122,7 +127,7 @@ namespace WebGSTUtil
                 string whole = (at < 0 ? next : next.Substring(0, at)).TrimStart('-');
                 bool ok = char.IsDigit(e.KeyChar)
                     || (e.KeyChar.ToString() == point && DecimalPlaces > 0 && Text.IndexOf(point, StringComparison.Ordinal) < 0)
-                    || (e.KeyChar == '-' && MinValue < 0 && SelectionStart == 0 && !Text.StartsWith("-", StringComparison.Ordinal));
+                    || (e.KeyChar == '-' && (MinValue < 0 || NegativeAllowed) && SelectionStart == 0 && !Text.StartsWith("-", StringComparison.Ordinal));
                 if (ok && at >= 0 && next.Length - at - 1 > DecimalPlaces) ok = false;
                 if (ok && Precision > 0 && whole.Length > Precision) ok = false;
                 e.Handled = !ok;
