@@ -12,7 +12,14 @@ namespace GSTBLL
 
         private readonly List<GSTEntity.GST_ITCReverseCompute> pending = new List<GSTEntity.GST_ITCReverseCompute>();
 
-        /// <summary>The stored computation of one assessee, premise, year and month, in the table "Table".</summary>
+        /// <summary>The text with which a read that went through reports back: the form accepts a read whose text is this one.</summary>
+        public const string ReadMessage = "ITC Reverse Compute not found";
+
+        /// <summary>
+        /// The stored computation of one assessee, premise, year and month, in the table "Table"
+        /// (no row when none is stored). A read that goes through carries ReadMessage, the text the
+        /// form tests before it takes the row and its id.
+        /// </summary>
         public DataSet GetITCReverseCompute(long assesseeId, long premiseId, int fyear, int monthId, ref global::WebtelException.WebtelException error)
         {
             try
@@ -20,6 +27,7 @@ namespace GSTBLL
                 DataSet data = EntityStore.Select("GST_ITCReverseCompute", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "fyear", fyear, "monthId", monthId));
                 if (data != null && data.Tables.Count > 0) data.Tables[0].TableName = "Table";
                 BLLResult.Succeed(ref error);
+                error.Message = ReadMessage;
                 return data;
             }
             catch (Exception e)
