@@ -1,10 +1,10 @@
-// Members that the other parts of this class use and that no part of the first commit declares;
-// each has the type its uses show (written by tools/fields-gen from the call sites).
+// Members that MSExcel reads and writes under other names than the ones this class declares
+// (see MSExcel_CellData.Fields.cs).
 namespace LORDADOR
 {
     partial class MSExcel_CellData
     {
-        public global::NPOI.SS.UserModel.FontBoldWeight FontBoldWeight { get; set; }
-        internal global::NPOI.SS.UserModel.HorizontalAlignment hAlignment;
+        public global::NPOI.SS.UserModel.FontBoldWeight FontBoldWeight { get { return FontStyle; } set { FontStyle = value; } }
+        internal global::NPOI.SS.UserModel.HorizontalAlignment hAlignment { get { return hHorizontalAlignment; } set { hHorizontalAlignment = value; } }
     }
 }

@@ -164,7 +164,7 @@ namespace LORDADOR
 
         private void ReoGridControl1_CellMouseDown(object sender, CellMouseEventArgs e)
         {
-            Boolean Check = e.Buttons == MouseButtons.Right;
+            Boolean Check = e.Buttons == unvell.ReoGrid.Interaction.MouseButtons.Right;
             if (Check)
             {
                 unvell.ReoGrid.CellPosition xAl = e.CellPosition;

@@ -3,12 +3,12 @@ namespace GSTEntity
     public class GSTR2TCSCreditReceived : EntityBaseNew
     {
         public decimal CGSTAmount { get; set; }
-        public int CGSTRate { get; set; }
+        public decimal CGSTRate { get; set; }
         public int Id { get; set; }
         public decimal IGSTAmount { get; set; }
-        public int IGSTRate { get; set; }
+        public decimal IGSTRate { get; set; }
         public decimal SGSTAmount { get; set; }
-        public int SGSTRate { get; set; }
+        public decimal SGSTRate { get; set; }
         public decimal ValueOfSuppliesMade { get; set; }
         public decimal ValueOfSuppliesReturned { get; set; }
     }
