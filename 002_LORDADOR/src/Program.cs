@@ -6,7 +6,7 @@ namespace LORDADOR
     /// <summary>
     /// The program's start: opens the splash, which runs the start-up checks and the main window.
     /// </summary>
-    internal static class Program
+    internal static partial class Program
     {
         [STAThread]
         private static void Main()

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return summaryDetail.Total;
         }
+
+        public static decimal GetAmount(LORDADOR.SummaryDetail summaryDetail)
+        {
+            return summaryDetail.Total;
+        }
     }
 }
