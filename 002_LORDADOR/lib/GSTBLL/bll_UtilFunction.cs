@@ -1,6 +1,6 @@
 namespace GSTBLL
 {
-    public static class bll_UtilFunction
+    public static partial class bll_UtilFunction
     {
         /// <summary>The name of the client's database (the Database of the connection string).</summary>
         public static string ClientDBName
