@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_PremiseMaster_BLL
+    public partial class GST_PremiseMaster_BLL
     {
         public GSTEntity.GST_PremiseMaster DataEnt_PremiseMaster { get; set; } = new GSTEntity.GST_PremiseMaster();
 
