@@ -8888,3 +8888,14 @@ CREATE TABLE IF NOT EXISTS gst_debitcreditnoteregistermaster_dup (
 CREATE TABLE IF NOT EXISTS gst_inwsupfromisd (
     id bigserial PRIMARY KEY
 );
+
+-- The portal API logins of an assessee's premises (Frm_ApiLoginDetail); IsApi names the API.
+CREATE SCHEMA IF NOT EXISTS cms;
+CREATE TABLE IF NOT EXISTS cms.gst_ewayassesspremdtls (
+    id bigserial PRIMARY KEY,
+    assessee_id bigint,
+    premises_id bigint,
+    username text,
+    userpassword text,
+    isapi integer
+);

@@ -7,6 +7,7 @@ using GSTEntity;
 using WebtelException;
 using System.Collections;
 using System.Data;
+using GSTUtility;
 using FormCont;
 
 namespace LORDADOR

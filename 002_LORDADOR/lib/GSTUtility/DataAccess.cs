@@ -10,7 +10,7 @@ using System.Windows.Forms;
 namespace GSTUtility
 {
     /// <summary>Reads field values and turns tables into lists of rows.</summary>
-    public static class DataAccess
+    public static partial class DataAccess
     {
         public static string ConvertStringTOString(object value) { return Common.CheckStr(value); }
         public static string ConvertToString(object value) { return Common.CheckStr(value); }

@@ -710,11 +710,12 @@ namespace WebControl
         /// <summary>The largest date a picker may take: no limit.</summary>
         public static readonly DateTime InvalidDate = DateTimePicker.MaximumDateTime;
 
-        /// <summary>Puts the focus on the box with its text selected.</summary>
-        public void TextFocus()
+        /// <summary>Puts the focus on the box with its text selected; whether the box took the focus.</summary>
+        public bool TextFocus()
         {
-            Focus();
+            bool focused = Focus();
             SelectAll();
+            return focused;
         }
 
         public string TextToString() { return RawText; }
