@@ -8398,7 +8398,7 @@ CREATE TABLE IF NOT EXISTS gstr2 (
 );
 CREATE TABLE IF NOT EXISTS gstr2_tdscredit (
     id bigserial PRIMARY KEY,
-    amountpaid text,
+    amountpaid numeric,
     branchid bigint,
     cgstamount numeric,
     cgstcredit numeric,
@@ -8412,11 +8412,11 @@ CREATE TABLE IF NOT EXISTS gstr2_tdscredit (
     igstrate numeric,
     invoiceno text,
     invoicevalue numeric,
-    month text,
+    month integer,
     monthqrtid integer,
     monthqtrcode integer,
     partyid bigint,
-    partymastercode text,
+    partymastercode bigint,
     paymentmonth integer,
     paymentyear integer,
     returnid integer,
@@ -8428,7 +8428,7 @@ CREATE TABLE IF NOT EXISTS gstr2_tdscredit (
     taxablevalue numeric,
     tdsnumber text,
     totalamount numeric,
-    year text,
+    year integer,
     yearid integer
 );
 CREATE TABLE IF NOT EXISTS gstr2asummary (

@@ -33,7 +33,7 @@ namespace LORDADOR
         public void SendOpiton(long _AssesseeId, long _PremiseId)
         {
             _AssessseeId =  _AssesseeId;
-            _PremiseId =  _PremiseId;
+            this._PremiseId =  _PremiseId;
             ApiDetail = (EwayApi)StaticObjects.Get_ApiOption;
             _Option = StaticObjects.GetOption;
             if (_Option ==0)

@@ -272,8 +272,8 @@ namespace LORDADOR
             Range.Style.TextWrap = (TextWrapMode)ConstantLookup2(1031420);
             Range.Style.Bold = ConstantLookup2(1031424) != 0;
             Range.IsReadonly = ConstantLookup2(1031428) != 0;
-            Range.Style.TextColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderForColor);
-            Range.Style.BackColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderBackColor);
+            Range.Style.TextColor = GlobalVariable.ReoGridHeaderForColor;
+            Range.Style.BackColor = GlobalVariable.ReoGridHeaderBackColor;
             Range.Border.All = RangeBorderStyle.GraySolid;
         }
         /// <summary>
@@ -456,7 +456,7 @@ namespace LORDADOR
 
                     foreach (TaxLineItem Item in Data_GST2)
                     {
-                        ArrayGSTR.DataGST_1B2CSA.FinancialYear = Item.FinancialYear;
+                        ArrayGSTR.DataGST_1B2CSA.FinancialYear = Convert.ToInt32(Item.FinancialYear);
                         ArrayGSTR.DataGST_1B2CSA.OriginalMonth = Convert.ToInt32(Item.OriginalMonth);
                         ArrayGSTR.DataGST_1B2CSA.SupplyType = Item.SupplyType;
                         ArrayGSTR.DataGST_1B2CSA.PlaceOfSupply = Item.PlaceOfSupply;

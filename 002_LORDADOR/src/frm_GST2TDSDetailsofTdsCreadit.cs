@@ -13,7 +13,7 @@ using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using WebControl;
-using static GlobalVariable;
+using static LORDADOR.GlobalVariable;
 using static Singletons.ConstantLookup;
 using static Singletons.StringTable;
 
@@ -622,7 +622,7 @@ namespace LORDADOR
                         partymasterobj.DataGST_PartyMaster.PartyName = item.PartyName;
                         partymasterobj.DataGST_PartyMaster.PrintName = item.PartyName;
                         partymasterobj.DataGST_PartyMaster.GSTIN = item.GSTIN;
-                        partymasterobj.DataGST_PartyMaster.StateCode = TextNormalizer.FormatStateCode(item.StateCode);
+                        partymasterobj.DataGST_PartyMaster.StateCode = GSTUtility.Common.ToInt(TextNormalizer.FormatStateCode(item.StateCode));
                         // Add the filled entity and then start a new one. Without NewEntity the
                         // next item would overwrite the entity already queued.
                         partymasterobj.AddEntityToList();

@@ -2,7 +2,7 @@ namespace GSTEntity
 {
     public class gstr2_tdscredit : EntityBaseNew
     {
-        public string AmountPaid { get; set; }
+        public decimal AmountPaid { get; set; }
         public long BranchId { get; set; }
         public decimal CgstAmount { get; set; }
         public decimal CgstCredit { get; set; }
@@ -16,11 +16,11 @@ namespace GSTEntity
         public decimal IgstRate { get; set; }
         public string InvoiceNo { get; set; }
         public decimal InvoiceValue { get; set; }
-        public string Month { get; set; }
+        public int Month { get; set; }
         public short MonthQrtId { get; set; }
         public short MonthQtrCode { get; set; }
         public long PartyId { get; set; }
-        public string PartyMasterCode { get; set; }
+        public long PartyMasterCode { get; set; }
         public int PaymentMonth { get; set; }
         public int PaymentYear { get; set; }
         public int ReturnId { get; set; }
@@ -32,7 +32,7 @@ namespace GSTEntity
         public decimal TaxableValue { get; set; }
         public string TDSNumber { get; set; }
         public decimal TotalAmount { get; set; }
-        public string Year { get; set; }
+        public int Year { get; set; }
         public int YearId { get; set; }
     }
 }

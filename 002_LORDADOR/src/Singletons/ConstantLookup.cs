@@ -8,7 +8,7 @@ namespace Singletons
     /// Looks up the program's protected numbers by id. This stand-in holds no table; it answers
     /// every id with the one value of the asked type.
     /// </summary>
-    public static class ConstantLookup
+    public static partial class ConstantLookup
     {
         private const int IntValue = 2;
         private const long LongValue = 1L;

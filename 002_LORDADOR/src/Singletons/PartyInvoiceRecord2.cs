@@ -7,7 +7,7 @@ namespace Singletons
     /// Like PurchaseRecord it extends Basecomparer and has no JsonProperty attributes. Its
     /// serialized names are therefore the property names, underscores included.
     /// </summary>
-    sealed class PartyInvoiceRecord2 : Basecomparer
+    sealed partial class PartyInvoiceRecord2 : Basecomparer
     {
         private double _assesseeid;
 

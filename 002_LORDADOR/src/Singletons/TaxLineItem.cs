@@ -6,7 +6,7 @@ namespace Singletons
     /// code. An edit can change the current values while the original ones keep what was first set.
     /// The class is visible only inside its assembly and cannot be subclassed.
     /// </summary>
-    internal sealed class TaxLineItem : BaseObjectClone
+    internal sealed partial class TaxLineItem : BaseObjectClone
     {
         string _statecode;
         /// <summary>
