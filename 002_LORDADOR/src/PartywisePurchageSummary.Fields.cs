@@ -602,7 +602,7 @@ namespace LORDADOR
         public int RowId { get; set; }
         public string RowNo { get; set; }
         public int Rowid { get; set; }
-        public string SALE_REGISTER_MASTER_UNIQUE_ID { get; set; }
+        public long SALE_REGISTER_MASTER_UNIQUE_ID { get; set; }
         public int SEGMENT_NO { get; set; }
         public decimal SGST { get; set; }
         public decimal SGST2B { get; set; }

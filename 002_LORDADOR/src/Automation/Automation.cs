@@ -11,8 +11,10 @@ namespace Automation
         TagName = 3,
         LinkText = 4,
         FindElements = 5,
-        CssSelector = 6
-
+        CssSelector = 6,
+        XPath = 7,
+        CLASSNAME = ClassName,
+        ByCss = CssSelector
     }
     public enum BrowserType
     {

@@ -49,5 +49,18 @@ namespace Singletons
         {
             return GetMonthName(monthQuarterId);
         }
+
+        /// <summary>
+        /// The period as the portal's list of a financial year shows it: the name of the month
+        /// (a calendar month number gives its name; a name stays as it is). The year does not change it.
+        /// </summary>
+        public static string ShowFormDefaults(int financialYear, string month)
+        {
+            int number;
+            string text = (month ?? string.Empty).Trim();
+            return int.TryParse(text, out number) && number >= 1 && number <= 12
+                ? System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat.GetMonthName(number)
+                : text;
+        }
     }
 }
