@@ -8431,7 +8431,7 @@ CREATE TABLE IF NOT EXISTS gstr2 (
 );
 CREATE TABLE IF NOT EXISTS gstr2_tdscredit (
     id bigserial PRIMARY KEY,
-    amountpaid text,
+    amountpaid numeric,
     branchid bigint,
     cgstamount numeric,
     cgstcredit numeric,
@@ -8445,11 +8445,11 @@ CREATE TABLE IF NOT EXISTS gstr2_tdscredit (
     igstrate numeric,
     invoiceno text,
     invoicevalue numeric,
-    month text,
+    month integer,
     monthqrtid integer,
     monthqtrcode integer,
     partyid bigint,
-    partymastercode text,
+    partymastercode bigint,
     paymentmonth integer,
     paymentyear integer,
     returnid integer,
@@ -8461,7 +8461,7 @@ CREATE TABLE IF NOT EXISTS gstr2_tdscredit (
     taxablevalue numeric,
     tdsnumber text,
     totalamount numeric,
-    year text,
+    year integer,
     yearid integer
 );
 CREATE TABLE IF NOT EXISTS gstr2asummary (
@@ -8920,4 +8920,15 @@ CREATE TABLE IF NOT EXISTS gst_debitcreditnoteregistermaster_dup (
 
 CREATE TABLE IF NOT EXISTS gst_inwsupfromisd (
     id bigserial PRIMARY KEY
+);
+
+-- The portal API logins of an assessee's premises (Frm_ApiLoginDetail); IsApi names the API.
+CREATE SCHEMA IF NOT EXISTS cms;
+CREATE TABLE IF NOT EXISTS cms.gst_ewayassesspremdtls (
+    id bigserial PRIMARY KEY,
+    assessee_id bigint,
+    premises_id bigint,
+    username text,
+    userpassword text,
+    isapi integer
 );
