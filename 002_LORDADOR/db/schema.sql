@@ -6622,7 +6622,14 @@ CREATE TABLE IF NOT EXISTS gst_partywisereport (
     taxablevalue numeric
 );
 CREATE TABLE IF NOT EXISTS gst_pendingdetails (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    fyear integer,
+    head text,
+    monthid integer,
+    premiseid bigint,
+    rowflag integer,
+    status integer
 );
 CREATE TABLE IF NOT EXISTS gst_pendingmaster (
     id bigserial PRIMARY KEY,

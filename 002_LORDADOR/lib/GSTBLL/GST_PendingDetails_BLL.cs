@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_PendingDetails_BLL
+    public partial class GST_PendingDetails_BLL
     {
         public GSTEntity.GST_PendingDetails DataGST_PendingDetails { get; set; } = new GSTEntity.GST_PendingDetails();
 

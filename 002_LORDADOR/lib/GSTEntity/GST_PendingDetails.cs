@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_PendingDetails : EntityBaseNew
+    public partial class GST_PendingDetails : EntityBaseNew
     {
     }
 }
