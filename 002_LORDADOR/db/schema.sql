@@ -4663,7 +4663,9 @@ CREATE TABLE IF NOT EXISTS gst_debitcreditnotemaster (
     debitcreditnoteyear numeric,
     debitcreditnote_cusname text,
     debitcreditnote_districtcode_recipient text,
-    debitcreditnote_regtype text
+    debitcreditnote_regtype text,
+    diffpercentapplicable integer,
+    diffpercent numeric
 );
 CREATE TABLE IF NOT EXISTS gst_debitcreditnoteregisterdetails (
     id bigserial PRIMARY KEY,

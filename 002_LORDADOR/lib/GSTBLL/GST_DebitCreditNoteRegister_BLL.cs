@@ -6,15 +6,16 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_DebitCreditNoteRegister_BLL
+    public partial class GST_DebitCreditNoteRegister_BLL
     {
         public GSTEntity.GST_DebitCreditNoteDetails DataGST_DebitCreditNoteRegisterDetails { get; set; } = new GSTEntity.GST_DebitCreditNoteDetails();
         public GSTEntity.GST_DebitCreditNoteMaster DataGST_DebitCreditNoteRegisterMaster { get; set; } = new GSTEntity.GST_DebitCreditNoteMaster();
 
+        /// <summary>Stages the note's header (Debit_Credit_Id names a stored note, which is then written over) until Save.</summary>
         public void Add_Actions()
         {
-            long result = 0;
-            result += EntityStore.Save(DataGST_DebitCreditNoteRegisterDetails);
+            if (DataGST_DebitCreditNoteRegisterMaster.ID == 0 && DataGST_DebitCreditNoteRegisterMaster.Debit_Credit_Id > 0) DataGST_DebitCreditNoteRegisterMaster.ID = DataGST_DebitCreditNoteRegisterMaster.Debit_Credit_Id;
+            note.AddMaster(DataGST_DebitCreditNoteRegisterMaster);
         }
 
         public void AdjustmentGST_DebitCreditNoteRegister()
@@ -119,7 +120,9 @@ namespace GSTBLL
             try
             {
                 long result = 0;
-                result += EntityStore.Save(DataGST_DebitCreditNoteRegisterDetails);
+                // the notes and lines staged by Add_Actions and AddDetails
+                if (!note.IsEmpty) result = note.Save();
+                else result += EntityStore.Save(DataGST_DebitCreditNoteRegisterDetails);
                 BLLResult.Succeed(ref error, result);
                 return true;
             }

@@ -1,7 +1,7 @@
 using System;
 namespace GSTEntity
 {
-    public class GST_DebitCreditNoteMaster : EntityBaseNew
+    public partial class GST_DebitCreditNoteMaster : EntityBaseNew
     {
         public long Debit_Credit_Id { get; set; }
         public int DeleteRow { get; set; }

@@ -1,0 +1,10 @@
+namespace GSTEntity
+{
+    public partial class GST_DebitCreditNoteMaster
+    {
+        /// <summary>The code of the note screens' differential-percentage box (chkDiffPer), ticked or not.</summary>
+        public int DiffPercentApplicable { get; set; }
+        /// <summary>The rate share that goes with that box.</summary>
+        public decimal DiffPercent { get; set; }
+    }
+}

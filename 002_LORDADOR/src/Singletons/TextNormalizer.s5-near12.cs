@@ -1,0 +1,90 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using GSTUtility;
+
+namespace Singletons
+{
+    internal sealed partial class TextNormalizer
+    {
+        /// <summary>Fills a state list with the names of the states, in the order of their codes.</summary>
+        public static void PeriodLoader(ComboBox combo)
+        {
+            combo.Items.Clear();
+            foreach (string name in States.ByCode.Values) combo.Items.Add(name);
+        }
+
+        /// <summary>The code of the state that a state list shows (a name or "07-Delhi").</summary>
+        public static string ayxu(string state)
+        {
+            return States.CodeOf(state);
+        }
+
+        /// <summary>The code of the state that a state list shows (a name or "07-Delhi").</summary>
+        public static string ExtractCode(string state)
+        {
+            return States.CodeOf(state);
+        }
+
+        /// <summary>The name of a state given by its code, name or "07-Delhi", as the state lists show it.</summary>
+        public static string ayxt(string state)
+        {
+            return States.NameOfCode(States.CodeOf(state));
+        }
+
+        /// <summary>The name of a state given by its code, name or "07-Delhi", as the state lists show it.</summary>
+        public static string ExtractName(string state)
+        {
+            return States.NameOfCode(States.CodeOf(state));
+        }
+
+        /// <summary>An amount as the lists show it, with two decimals (0.00 for a text that is no number).</summary>
+        public static string FormatAmount(string amount)
+        {
+            decimal value;
+            decimal.TryParse(amount, NumberStyles.Number, CultureInfo.InvariantCulture, out value);
+            return value.ToString("0.00", CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>True for a document number as GST returns take it: up to 16 letters, digits, '/' and '-'.</summary>
+        public static bool CheckPattern(string number)
+        {
+            return number != null && Regex.IsMatch(number, "^[A-Za-z0-9/-]{1,16}$");
+        }
+
+        /// <summary>True for a well-formed GSTIN (state code, PAN, entity number, Z, check character).</summary>
+        public static bool CheckFormat(string gstin)
+        {
+            return gstin != null && Regex.IsMatch(gstin.ToUpperInvariant(), "^[0-9]{2}[A-Z]{5}[0-9]{4}[A-Z][1-9A-Z]Z[0-9A-Z]$");
+        }
+
+        /// <summary>
+        /// Lists the months of a year of return periods by name (the value is the month id, 1 is
+        /// April): up to the current month when the year is the current financial year, else all twelve.
+        /// </summary>
+        public static void ShowFormDefaults(ComboBox combo, int monthId, int year, int financialYear)
+        {
+            DataTable months = new DataTable();
+            months.Columns.Add("Value", typeof(int));
+            months.Columns.Add("Text", typeof(string));
+            int last = year == financialYear ? monthId : 12;
+            for (int month = 1; month <= last; month++) months.Rows.Add(month, GetMonthName(month));
+            combo.DataSource = null;
+            combo.DisplayMember = "Text";
+            combo.ValueMember = "Value";
+            combo.DataSource = months;
+        }
+
+        /// <summary>Shows the help videos of a topic (the help list of the program).</summary>
+        public static void PeriodLoader(int topic)
+        {
+            using (LORDADOR.FrmVideoHelpList help = new LORDADOR.FrmVideoHelpList())
+            {
+                help.SendOption(topic.ToString(CultureInfo.InvariantCulture), string.Empty);
+                help.ShowDialog();
+            }
+        }
+    }
+}
