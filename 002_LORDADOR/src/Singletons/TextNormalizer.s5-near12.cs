@@ -86,5 +86,11 @@ namespace Singletons
                 help.ShowDialog();
             }
         }
+
+        /// <summary>Appends a line to one of the program's log files (the second argument names it).</summary>
+        public static void Write(string text, string logFile)
+        {
+            ayxq(text, logFile);
+        }
     }
 }

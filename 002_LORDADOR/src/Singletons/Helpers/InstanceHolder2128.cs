@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.GSTR2B_TaxItems.igst (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder2128
+    {
+        public static double GetIgst(LORDADOR.selvinex.GSTR2B_TaxItems group)
+        {
+            return group.igst;
+        }
+    }
+}

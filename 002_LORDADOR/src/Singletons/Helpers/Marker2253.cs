@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.GSTR2B_Itcunavl.isdsup (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Marker2253
+    {
+        public static LORDADOR.selvinex.GSTR2B_TaxItems GetGroupB(LORDADOR.selvinex.GSTR2B_Itcunavl credit)
+        {
+            return credit.isdsup;
+        }
+    }
+}

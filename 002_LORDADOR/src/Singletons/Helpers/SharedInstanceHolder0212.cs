@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.GSTR2B_TaxItems.cgst (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder0212
+    {
+        public static double GetCgst(LORDADOR.selvinex.GSTR2B_TaxItems group)
+        {
+            return group.cgst;
+        }
+    }
+}
