@@ -4663,7 +4663,9 @@ CREATE TABLE IF NOT EXISTS gst_debitcreditnotemaster (
     debitcreditnoteyear numeric,
     debitcreditnote_cusname text,
     debitcreditnote_districtcode_recipient text,
-    debitcreditnote_regtype text
+    debitcreditnote_regtype text,
+    diffpercentapplicable integer,
+    diffpercent numeric
 );
 CREATE TABLE IF NOT EXISTS gst_debitcreditnoteregisterdetails (
     id bigserial PRIMARY KEY,
@@ -6638,7 +6640,14 @@ CREATE TABLE IF NOT EXISTS gst_partywisereport (
     taxablevalue numeric
 );
 CREATE TABLE IF NOT EXISTS gst_pendingdetails (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    fyear integer,
+    head text,
+    monthid integer,
+    premiseid bigint,
+    rowflag integer,
+    status integer
 );
 CREATE TABLE IF NOT EXISTS gst_pendingmaster (
     id bigserial PRIMARY KEY,
