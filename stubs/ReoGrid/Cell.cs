@@ -68,7 +68,7 @@ namespace unvell.ReoGrid
 
         internal ReferenceRange(Worksheet sheet, RangePosition pos) { this.sheet = sheet; Position = pos; }
 
-        internal Worksheet Worksheet => sheet;
+        public Worksheet Worksheet => sheet;
         public int Row => Position.Row;
         public int Col => Position.Col;
         public int Rows => Position.Rows;

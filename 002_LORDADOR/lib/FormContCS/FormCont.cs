@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace FormContCS
 {
     /// <summary>The maker's form settings.</summary>
-    public class FormCont
+    public partial class FormCont
     {
         /// <summary>The font that the forms use.</summary>
         private static readonly Font FormFont = new Font("Microsoft Sans Serif", 8.25F);

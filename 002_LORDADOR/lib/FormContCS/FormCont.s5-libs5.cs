@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace FormContCS
+{
+    public partial class FormCont
+    {
+        /// <summary>Opens the form as a dialog and returns how it was closed.</summary>
+        public DialogResult ShowFormContindialog(Form form)
+        {
+            return form.ShowDialog();
+        }
+    }
+}
