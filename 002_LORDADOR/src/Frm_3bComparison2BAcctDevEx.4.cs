@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using unvell.ReoGrid;
 using System.Runtime.Remoting;
 using HtmlAgilityPack;
-using iTextSharp.text.pdf;
 using LORDADOR;
 using LORDADOR.selvinex;
 

@@ -20,8 +20,6 @@ using GSTEntity;
 using GSTFormResizer;
 using GSTAPIUtility;
 using WebtelException;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using LORDADOR;
 using EWayBill;
 using WebGSTUtil;

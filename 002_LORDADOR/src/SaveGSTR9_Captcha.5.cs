@@ -11,7 +11,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using iTextSharp.text;
 using DevExpress.XtraGrid.Columns;
 using System.Management;
 using System.Data.SqlTypes;
