@@ -6313,6 +6313,14 @@ CREATE TABLE IF NOT EXISTS gst_kmp (
     stdcode text,
     telephoneno text
 );
+CREATE TABLE IF NOT EXISTS gst_managepremiumuser (
+    preference_id bigserial PRIMARY KEY,
+    service_id integer,
+    premium_service_name text,
+    editservice1 integer DEFAULT 0,
+    editservice2 integer DEFAULT 0,
+    editservice3 integer DEFAULT 0
+);
 CREATE TABLE IF NOT EXISTS gst_managereturnprofile (
     assesseeid bigint,
     categoryoffiling integer,

@@ -234,31 +234,6 @@ namespace LORDADOR
             }
         }
 
-        private void ShowConfirmPrompt(object a, EventArgs b)
-        {
-            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118016))
-            {
-                // The return selection form opens only while no computation form exists. Otherwise
-                // message 235342 is shown instead.
-                if (StatusBar.ComputationForm == null)
-                {
-                    Frm_ReturnSelection frm_ReturnSelection = Tag126.Create();
-                    InstanceHolder793.FormLoadKeyDown(frm_ReturnSelection, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
-                    DialogResult dr = SelfHolder140.AddChildForm(frm_ReturnSelection);
-                    // Returning here keeps the message below from appearing after the form has
-                    // been added.
-                    return;
-                }
-                DialogResult dr2 = SingletonHolder0436.ShowMessage(StringTable.LookupString(235342), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(118020), (MessageBoxIcon)ConstantLookup.ConstantLookup2(118024));
-            }
-            else
-            {
-                // When the registration gate fails, this handler shows a message instead of the
-                // common form used by the other handlers.
-                DialogResult dr3 = SingletonHolder0436.ShowMessage(StringTable.LookupString(235405), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(118028), (MessageBoxIcon)ConstantLookup.ConstantLookup2(118032));
-            }
-        }
-
         private void HandleBlankAction2(object a, EventArgs b)
         {
         }

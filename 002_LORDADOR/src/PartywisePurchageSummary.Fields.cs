@@ -848,7 +848,7 @@ namespace LORDADOR
         public decimal Taxableamount { get => TaxableAmount; set => TaxableAmount = value; }
         public string Taxrate { get => TaxRate; set => TaxRate = value; }
         public int TotalCESSAmount { get => Totalcessamount; set => Totalcessamount = value; }
-        public int TotalInvoice { get => TOTALINVOICE; set => TOTALINVOICE = value; }
+        public decimal TotalInvoice { get; set; }
         public string TotalInvoiceValue { get => Total_Invoice_Value; set => Total_Invoice_Value = value; }
         public int TotaltaxableAmount { get => Totaltaxableamount; set => Totaltaxableamount = value; }
         public string Voucher_Type { get => VoucherType; set => VoucherType = value; }
@@ -952,6 +952,6 @@ namespace LORDADOR
         public decimal TAX { get; set; }
         public decimal TAX2 { get; set; }
         public string TAXDESCRIPTION2 { get; set; }
-        public int TotalInvoice_IGST { get; set; }
+        public decimal TotalInvoice_IGST { get; set; }
     }
 }

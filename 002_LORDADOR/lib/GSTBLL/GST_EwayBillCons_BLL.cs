@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_EwayBillCons_BLL
+    public partial class GST_EwayBillCons_BLL
     {
     }
 }

@@ -1,0 +1,8 @@
+namespace Singletons
+{
+    internal sealed partial class StatusBar
+    {
+        /// <summary>The wait screen's heading names the form that shows it (frm_ITC_Report).</summary>
+        public static void SetFormName(string text) { SetHeading(text); }
+    }
+}
