@@ -5,6 +5,5 @@ namespace LORDADOR
     partial class frm_EInvoiceApplicable
     {
         internal int ApplicableStatus;
-        private global::System.Windows.Forms.MainMenu frm_PreferencesGSTN_BLL;
     }
 }
