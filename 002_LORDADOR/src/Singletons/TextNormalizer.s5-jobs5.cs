@@ -6,5 +6,14 @@ namespace Singletons
     {
         /// <summary>The theme step of a form's SendOption (frm_ewayreport), as ShowFormDefaults.</summary>
         public static void FormatControls(Form form) { ShowFormDefaults(form); }
+
+        /// <summary>The theme step of a form's SendOption (frm_GstnMailDetails), as ShowFormDefaults.</summary>
+        public static void ApplyTo(Form form) { ShowFormDefaults(form); }
+
+        /// <summary>The theme step of a form's SendOption (frm_GST_CDNUR), as ShowFormDefaults.</summary>
+        public static void SetFormDefaults(Form form) { ShowFormDefaults(form); }
+
+        /// <summary>The name of the return period's month (frm_GST_CDNUR's header), as MonthName.</summary>
+        public static string GetReturnPeriodText(int monthId) { return MonthName(monthId); }
     }
 }
