@@ -3990,7 +3990,7 @@ CREATE TABLE IF NOT EXISTS gst_cdnur (
     igstamount numeric,
     igstrate numeric,
     monthqrtid integer,
-    placeofsupply integer,
+    placeofsupply text,
     premisesid bigint,
     sgstamount numeric,
     sgstrate numeric,

@@ -505,8 +505,8 @@ namespace LORDADOR
             range.Style.TextWrap = (TextWrapMode)ConstantLookup2(1039104);
             range.Style.Bold = ConstantLookup2(1039108) != 0;
             range.IsReadonly = ConstantLookup2(1039112) != 0;
-            range.Style.TextColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderForColor);
-            range.Style.BackColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderBackColor);
+            range.Style.TextColor = GlobalVariable.ReoGridHeaderForColor;
+            range.Style.BackColor = GlobalVariable.ReoGridHeaderBackColor;
             range.Border.All = RangeBorderStyle.GraySolid;
         }
 

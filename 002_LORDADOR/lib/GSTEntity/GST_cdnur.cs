@@ -15,7 +15,7 @@ namespace GSTEntity
         public decimal IgstAmount { get; set; }
         public decimal IgstRate { get; set; }
         public int MonthQrtID { get; set; }
-        public int PlaceOfSupply { get; set; }
+        public string PlaceOfSupply { get; set; }
         public long PremisesID { get; set; }
         public decimal SgstAmount { get; set; }
         public decimal SgstRate { get; set; }
