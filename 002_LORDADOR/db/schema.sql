@@ -3990,7 +3990,7 @@ CREATE TABLE IF NOT EXISTS gst_cdnur (
     igstamount numeric,
     igstrate numeric,
     monthqrtid integer,
-    placeofsupply integer,
+    placeofsupply text,
     premisesid bigint,
     sgstamount numeric,
     sgstrate numeric,
@@ -6330,6 +6330,14 @@ CREATE TABLE IF NOT EXISTS gst_kmp (
     statecode text,
     stdcode text,
     telephoneno text
+);
+CREATE TABLE IF NOT EXISTS gst_managepremiumuser (
+    preference_id bigserial PRIMARY KEY,
+    service_id integer,
+    premium_service_name text,
+    editservice1 integer DEFAULT 0,
+    editservice2 integer DEFAULT 0,
+    editservice3 integer DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS gst_managereturnprofile (
     assesseeid bigint,
