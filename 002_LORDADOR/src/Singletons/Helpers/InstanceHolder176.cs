@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads LORDADOR.cls_CrDbPurchaseRegister.SGSTValue, the register-side IGST/CGST/SGST triple of a note: the callers write these readers into a debit/credit detail's IGST, CGST and SGST (SingletonHolder22810, Token1383, Holder3033), add them with the taxable value into the note value, and subtract the 2A side from them; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder176
+    {
+        public static decimal Get(LORDADOR.cls_CrDbPurchaseRegister register)
+        {
+            return register.SGSTValue;
+        }
+
+        public static decimal idgx(LORDADOR.cls_CrDbPurchaseRegister register)
+        {
+            return register.SGSTValue;
+        }
+
+        public static decimal Invoke(LORDADOR.cls_CrDbPurchaseRegister register)
+        {
+            return register.SGSTValue;
+        }
+    }
+}
