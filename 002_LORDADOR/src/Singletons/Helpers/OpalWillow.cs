@@ -1,33 +1,33 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_2itemwisepurchaseregister.cess_amount (read); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_2itemwisepurchaseregister.SgstAmount (read), an item line's SGST amount (the fifth of the line amounts that FrmGSTR2MonthlyComparisonNew2B.16.cs adjusts beside the IGST and CGST readers SingletonHolder1167 and InstanceHolder0639; the ITC share copies it into ItcSgst); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class OpalWillow
     {
         public static int Get(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
         {
-            return gST_2itemwisepurchaseregister.cess_amount;
+            return gST_2itemwisepurchaseregister.SgstAmount;
         }
 
         public static int GetCessAmount(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
         {
-            return gST_2itemwisepurchaseregister.cess_amount;
+            return gST_2itemwisepurchaseregister.SgstAmount;
         }
 
         public static int Invoke(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
         {
-            return gST_2itemwisepurchaseregister.cess_amount;
+            return gST_2itemwisepurchaseregister.SgstAmount;
         }
 
         public static int Read(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
         {
-            return gST_2itemwisepurchaseregister.cess_amount;
+            return gST_2itemwisepurchaseregister.SgstAmount;
         }
 
         public static int gfqu(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
         {
-            return gST_2itemwisepurchaseregister.cess_amount;
+            return gST_2itemwisepurchaseregister.SgstAmount;
         }
     }
 }
