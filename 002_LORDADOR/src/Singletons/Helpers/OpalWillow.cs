@@ -5,27 +5,27 @@ namespace Singletons
     /// </summary>
     public static class OpalWillow
     {
-        public static int Get(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        public static decimal Get(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
         {
             return gST_2itemwisepurchaseregister.SgstAmount;
         }
 
-        public static int GetCessAmount(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        public static decimal GetCessAmount(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
         {
             return gST_2itemwisepurchaseregister.SgstAmount;
         }
 
-        public static int Invoke(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        public static decimal Invoke(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
         {
             return gST_2itemwisepurchaseregister.SgstAmount;
         }
 
-        public static int Read(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        public static decimal Read(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
         {
             return gST_2itemwisepurchaseregister.SgstAmount;
         }
 
-        public static int gfqu(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        public static decimal gfqu(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
         {
             return gST_2itemwisepurchaseregister.SgstAmount;
         }
