@@ -4729,7 +4729,7 @@ CREATE TABLE IF NOT EXISTS gst_ecomitemwisesaleregister (
     gst_ecomitemwisesaleregisterrcm_flag integer,
     gst_ecomitemwisesaleregistersgst numeric,
     gst_ecomitemwisesaleregistersgst_rate numeric,
-    gst_ecomitemwisesaleregistertaxable_val text,
+    gst_ecomitemwisesaleregistertaxable_val numeric,
     igst numeric,
     igstrate numeric,
     invoicetype text,

@@ -6,7 +6,7 @@ using GSTUtility;
 namespace LORDADOR
 {
     /// <summary>The state and month lists and look-ups of a single-invoice entry form (frm_GSTR_4SinglePurchaseRegister).</summary>
-    internal static class CommonFuction
+    internal static partial class CommonFuction
     {
         /// <summary>The names of the states, in the order of their codes.</summary>
         public static void FillState(ComboBox combo)

@@ -25,7 +25,7 @@ namespace GSTEntity
         public short GST_EcomItemwiseSaleRegisterRCM_FLAG { get; set; }
         public decimal GST_EcomItemwiseSaleRegisterSgst { get; set; }
         public decimal GST_EcomItemwiseSaleRegisterSGST_RATE { get; set; }
-        public string GST_EcomItemwiseSaleRegisterTAXABLE_VAL { get; set; }
+        public decimal GST_EcomItemwiseSaleRegisterTAXABLE_VAL { get; set; }
         public decimal Igst { get; set; }
         public decimal IgstRate { get; set; }
         public string InvoiceType { get; set; }

@@ -51,5 +51,10 @@ namespace Singletons
             GlobalVariable.UserGSTR7Lock = System.Convert.ToInt32(row["GSTR7"]);
             return true;
         }
+        /// <summary>The header label of a month or quarter period: the month's name (its other version calls GetMonthQrtName).</summary>
+        public static string GetMonthQuaterType(int monthId)
+        {
+            return GetMonthName(monthId);
+        }
     }
 }
