@@ -24,6 +24,38 @@ namespace GSTBLL
             return bll.InsertUpdate(ref error);
         }
 
+        /// <summary>The program's users whose locks the unlock screen sets (id, name, login).</summary>
+        public static System.Data.DataSet DataSelect(GST_UserLockMaster_BLL bll, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                System.Data.DataSet data = GSTDALC.DALC.Fill("SELECT userid, username, login FROM gst_usermaster ORDER BY username", "Table");
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (System.Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return null;
+            }
+        }
+
+        /// <summary>The process permission rows stored for a user, year and month (gst_userlockmaster, process set).</summary>
+        public static System.Data.DataSet EmplLockingEmployeeSelect(GST_UserLockMaster_BLL bll, long userId, int financialYear, int month, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                System.Data.DataSet data = GSTDALC.DALC.Fill("SELECT * FROM gst_userlockmaster WHERE userlockmaster_userid = @p0 AND userlockmaster_financialyear = @p1 AND userlockmaster_month = @p2 AND COALESCE(processid, 0) <> 0 ORDER BY processid", "Table", GSTDALC.DALC.Params(userId, financialYear, month));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (System.Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return null;
+            }
+        }
+
         private static void Stage(GST_UserLockMaster_BLL bll)
         {
             bll.Staged.Add((GSTEntity.GST_UserLockMaster)GSTDALC.EntityStore.Copy(bll.DataEntGST_UserLockMaster));

@@ -56,5 +56,16 @@ namespace Singletons
         {
             return GetMonthName(monthId);
         }
+        /// <summary>Fills a year combo with the financial years (as ayxp / LoadYears).</summary>
+        public static void PrepareYearCombo(ComboBox combo)
+        {
+            LoadYears(combo);
+        }
+
+        /// <summary>Selects the open financial year in a year combo (as ayxq).</summary>
+        public static void SelectYear(ComboBox combo)
+        {
+            ayxq(combo);
+        }
     }
 }
