@@ -18,31 +18,44 @@ namespace LORDADOR.Tests
         public void UserLockSettingStoresTheMonthLockAndAppliesIt()
         {
             long user = new Random().Next(100000000, 999999999);
-            GlobalVariable.Global_UserId = user;
-            GlobalVariable.Global_Fyear = 2024;
-            GlobalVariable._Global_MonthId = 5;
-            GlobalVariable.UserSaleLock = 0;
-            GlobalVariable.GSTR1 = 0;
-            using (frm_UserLockSettingMaster form = new frm_UserLockSettingMaster())
+            long userBefore = GlobalVariable.Global_UserId, assesseeBefore = GlobalVariable.Global_AsseesseID, premiseBefore = GlobalVariable.Global_PremiseID;
+            int yearBefore = GlobalVariable.Global_Fyear, monthBefore = GlobalVariable._Global_MonthId;
+            try
             {
-                form.SendOption(7001, 7002);
-                GlobalVariable.Global_AsseesseID = 7001;
-                GlobalVariable.Global_PremiseID = 7002;
-                ((RadioButton)form.GetType().GetField("rbtnSettingGSTR1LockYes", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Checked = true;
-                Timer timer = new Timer { Interval = 200 };
-                timer.Tick += delegate
+                GlobalVariable.Global_UserId = user;
+                GlobalVariable.Global_Fyear = 2024;
+                GlobalVariable._Global_MonthId = 5;
+                GlobalVariable.UserSaleLock = 0;
+                GlobalVariable.GSTR1 = 0;
+                using (frm_UserLockSettingMaster form = new frm_UserLockSettingMaster())
                 {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()) open.Close();
-                };
-                timer.Start();
-                form.GetType().GetMethod("btnSettingUpdate_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
-                timer.Stop();
-            }
+                    form.SendOption(7001, 7002);
+                    GlobalVariable.Global_AsseesseID = 7001;
+                    GlobalVariable.Global_PremiseID = 7002;
+                    ((RadioButton)form.GetType().GetField("rbtnSettingGSTR1LockYes", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Checked = true;
+                    Timer timer = new Timer { Interval = 200 };
+                    timer.Tick += delegate
+                    {
+                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()) open.Close();
+                    };
+                    timer.Start();
+                    form.GetType().GetMethod("btnSettingUpdate_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+                    timer.Stop();
+                }
 
-            object stored = DALC.Scalar("SELECT userlockmaster_salelock FROM gst_userlockmaster WHERE userlockmaster_userid = @p0 AND userlockmaster_assesseeid = 7001 AND userlockmaster_premiseid = 7002 AND userlockmaster_financialyear = 2024 AND userlockmaster_month = 5", DALC.Params(user));
-            Assert.NotNull(stored);
-            Assert.Equal(Convert.ToInt32(stored), GlobalVariable.UserSaleLock);
-            Assert.Equal((GlobalVariable.UsePermission)Singletons.ConstantLookup.ConstantLookup2(1515668), GlobalVariable.GSTR1);
+                object stored = DALC.Scalar("SELECT userlockmaster_salelock FROM gst_userlockmaster WHERE userlockmaster_userid = @p0 AND userlockmaster_assesseeid = 7001 AND userlockmaster_premiseid = 7002 AND userlockmaster_financialyear = 2024 AND userlockmaster_month = 5", DALC.Params(user));
+                Assert.NotNull(stored);
+                Assert.Equal(Convert.ToInt32(stored), GlobalVariable.UserSaleLock);
+                Assert.Equal((GlobalVariable.UsePermission)Singletons.ConstantLookup.ConstantLookup2(1515668), GlobalVariable.GSTR1);
+            }
+            finally
+            {
+                GlobalVariable.Global_UserId = userBefore;
+                GlobalVariable.Global_AsseesseID = assesseeBefore;
+                GlobalVariable.Global_PremiseID = premiseBefore;
+                GlobalVariable.Global_Fyear = yearBefore;
+                GlobalVariable._Global_MonthId = monthBefore;
+            }
         }
     }
 }
