@@ -60,6 +60,11 @@ namespace LORDADOR
                 this.descriptionColumn,
                 this.countColumn});
                 this.lstPartyList.FullRowSelect = true;
+                this.lstPartyList.Items.AddRange(new ListViewItem[] {
+                new ListViewItem("Total Parties") { Name = "itemAll" },
+                new ListViewItem("Active Parties (Sale)") { Name = "itemSale" },
+                new ListViewItem("Active Parties (Purchase)") { Name = "itemPurchase" },
+                new ListViewItem("Deactivated Parties") { Name = "itemDeactivate" }});
                 this.lstPartyList.Location = new Point(12, 36);
                 this.lstPartyList.Name = "lstPartyList";
                 this.lstPartyList.Size = new Size(360, 150);
