@@ -51,5 +51,21 @@ namespace Singletons
             GlobalVariable.UserGSTR7Lock = System.Convert.ToInt32(row["GSTR7"]);
             return true;
         }
+        /// <summary>The header label of a month or quarter period: the month's name (its other version calls GetMonthQrtName).</summary>
+        public static string GetMonthQuaterType(int monthId)
+        {
+            return GetMonthName(monthId);
+        }
+        /// <summary>Fills a year combo with the financial years (as ayxp / LoadYears).</summary>
+        public static void PrepareYearCombo(ComboBox combo)
+        {
+            LoadYears(combo);
+        }
+
+        /// <summary>Selects the open financial year in a year combo (as ayxq).</summary>
+        public static void SelectYear(ComboBox combo)
+        {
+            ayxq(combo);
+        }
     }
 }
