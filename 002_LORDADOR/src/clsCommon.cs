@@ -11,7 +11,7 @@ namespace LORDADOR
     /// StatusBar), messages, the error log, period labels, the states table and a tolerant number
     /// conversion. Only the members whose work the callers show.
     /// </summary>
-    public static class clsCommon
+    public static partial class clsCommon
     {
         public static void ShowMessageBoxWait()
         {
