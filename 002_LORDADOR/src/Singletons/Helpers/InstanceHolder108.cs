@@ -14,5 +14,10 @@ namespace Singletons
         {
             return propertyDescriptorCollection.GetEnumerator();
         }
+
+        public static System.Collections.IEnumerator idbr(System.Windows.Forms.DataGridViewRowCollection rows)
+        {
+            return ((System.Collections.IEnumerable)rows).GetEnumerator();
+        }
     }
 }

@@ -8,7 +8,7 @@ namespace Singletons
     /// InstanceHolder32910.Export (column headers and the items' texts to an Excel file). Every member
     /// below is that one call under the name a caller uses.
     /// </summary>
-    public class SharedHelpers
+    public partial class SharedHelpers
     {
         public void AutoSizeListColumns(ListView listView, bool firstFlag, bool openFile)
         {
