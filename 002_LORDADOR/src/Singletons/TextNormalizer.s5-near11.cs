@@ -1,17 +1,10 @@
 using System;
 using System.Data;
-using System.Windows.Forms;
 
 namespace Singletons
 {
     internal sealed partial class TextNormalizer
     {
-        /// <summary>Gives the form the colours of the chosen theme (as ShowFormDefaults).</summary>
-        public static void PeriodLoader(Form form)
-        {
-            ShowFormDefaults(form);
-        }
-
         /// <summary>
         /// The code (id) of a party of the party master's rows: the one with the GSTIN when one is
         /// given, else the one with the name (and the state code, when the row has one); 0 when none.
