@@ -4796,6 +4796,16 @@ CREATE TABLE IF NOT EXISTS gst_erp (
 CREATE TABLE IF NOT EXISTS gst_ers (
     id bigserial PRIMARY KEY
 );
+-- The portal API logins of an assessee's premises (Frm_ApiLoginDetail); IsApi names the API.
+CREATE SCHEMA IF NOT EXISTS cms;
+CREATE TABLE IF NOT EXISTS cms.gst_ewayassesspremdtls (
+    id bigserial PRIMARY KEY,
+    assessee_id bigint,
+    premises_id bigint,
+    username text,
+    userpassword text,
+    isapi integer
+);
 CREATE TABLE IF NOT EXISTS gst_ewaybill (
     id bigserial PRIMARY KEY,
     actfromstatecode integer,
@@ -8887,15 +8897,4 @@ CREATE TABLE IF NOT EXISTS gst_debitcreditnoteregistermaster_dup (
 
 CREATE TABLE IF NOT EXISTS gst_inwsupfromisd (
     id bigserial PRIMARY KEY
-);
-
--- The portal API logins of an assessee's premises (Frm_ApiLoginDetail); IsApi names the API.
-CREATE SCHEMA IF NOT EXISTS cms;
-CREATE TABLE IF NOT EXISTS cms.gst_ewayassesspremdtls (
-    id bigserial PRIMARY KEY,
-    assessee_id bigint,
-    premises_id bigint,
-    username text,
-    userpassword text,
-    isapi integer
 );
