@@ -3990,7 +3990,7 @@ CREATE TABLE IF NOT EXISTS gst_cdnur (
     igstamount numeric,
     igstrate numeric,
     monthqrtid integer,
-    placeofsupply integer,
+    placeofsupply text,
     premisesid bigint,
     sgstamount numeric,
     sgstrate numeric,
@@ -4663,7 +4663,9 @@ CREATE TABLE IF NOT EXISTS gst_debitcreditnotemaster (
     debitcreditnoteyear numeric,
     debitcreditnote_cusname text,
     debitcreditnote_districtcode_recipient text,
-    debitcreditnote_regtype text
+    debitcreditnote_regtype text,
+    diffpercentapplicable integer,
+    diffpercent numeric
 );
 CREATE TABLE IF NOT EXISTS gst_debitcreditnoteregisterdetails (
     id bigserial PRIMARY KEY,
@@ -5583,7 +5585,23 @@ CREATE TABLE IF NOT EXISTS gst_itcreversal (
     tagname text
 );
 CREATE TABLE IF NOT EXISTS gst_itcreversecompute (
-    id bigserial PRIMARY KEY
+    itcreversecomputeid bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    totalinput numeric,
+    totalinputservice numeric,
+    totalcapitalgoods numeric,
+    totaligstpayablercm numeric,
+    stockbeforeshift numeric,
+    stockaftershift numeric,
+    stockofcapitalgoodsvaluebeforeshift numeric,
+    stockofcapitalgoodsvalueaftershift numeric,
+    change_in_itc_on_input numeric,
+    change_in_itc_on_input_services numeric,
+    change_in_itc_on_capital_goods numeric,
+    excessitcreversalnoticercm numeric
 );
 CREATE TABLE IF NOT EXISTS gst_itcsharemaster (
     id bigserial PRIMARY KEY
@@ -6323,6 +6341,14 @@ CREATE TABLE IF NOT EXISTS gst_kmp (
     stdcode text,
     telephoneno text
 );
+CREATE TABLE IF NOT EXISTS gst_managepremiumuser (
+    preference_id bigserial PRIMARY KEY,
+    service_id integer,
+    premium_service_name text,
+    editservice1 integer DEFAULT 0,
+    editservice2 integer DEFAULT 0,
+    editservice3 integer DEFAULT 0
+);
 CREATE TABLE IF NOT EXISTS gst_managereturnprofile (
     assesseeid bigint,
     categoryoffiling integer,
@@ -6632,7 +6658,14 @@ CREATE TABLE IF NOT EXISTS gst_partywisereport (
     taxablevalue numeric
 );
 CREATE TABLE IF NOT EXISTS gst_pendingdetails (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    fyear integer,
+    head text,
+    monthid integer,
+    premiseid bigint,
+    rowflag integer,
+    status integer
 );
 CREATE TABLE IF NOT EXISTS gst_pendingmaster (
     id bigserial PRIMARY KEY,
@@ -7111,6 +7144,23 @@ CREATE TABLE IF NOT EXISTS gst_r2r2a_report (
     suppliergstin text,
     suppliername text,
     txval numeric
+);
+CREATE TABLE IF NOT EXISTS gst_ratewisedata (
+    ratewisedataid bigserial PRIMARY KEY,
+    s_clientid bigint,
+    s_premisesid bigint,
+    returnyear integer,
+    status integer,
+    rate numeric,
+    taxablevalue numeric,
+    statetax numeric,
+    integratedtax numeric,
+    centraltax numeric,
+    cesstax numeric,
+    totalvalue numeric,
+    supplytype text,
+    rowno integer,
+    sortorder integer
 );
 CREATE TABLE IF NOT EXISTS gst_reporttemplate (
     assesseeid bigint,
