@@ -5,7 +5,7 @@ namespace LORDADOR
     partial class CreditDebitNote
     {
         public decimal AmendedCgst { get; set; }
-        public string AmendedId { get; set; }
+        public long AmendedId { get; set; }
         public decimal AmendedIgst { get; set; }
         public decimal AmendedSgst { get; set; }
         public int AmendedTypeId { get; set; }
@@ -14,7 +14,7 @@ namespace LORDADOR
         public decimal IgstDifference { get; set; }
         public string NoteType { get; set; }
         public decimal OriginalCgst { get; set; }
-        public string OriginalId { get; set; }
+        public long OriginalId { get; set; }
         public decimal OriginalIgst { get; set; }
         public decimal OriginalSgst { get; set; }
         public int OriginalTypeId { get; set; }

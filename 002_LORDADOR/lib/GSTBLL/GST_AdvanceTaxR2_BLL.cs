@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_AdvanceTaxR2_BLL
+    public partial class GST_AdvanceTaxR2_BLL
     {
         public GSTEntity.AdvanceTaxDetails Data_AdvanceTaxDetails { get; set; } = new GSTEntity.AdvanceTaxDetails();
         public GSTEntity.GST_AdvanceTaxMasterR2 Data_AdvanceTaxMaster { get; set; } = new GSTEntity.GST_AdvanceTaxMasterR2();

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_AdvanceTaxImpMaster : EntityBaseNew
+    public partial class GST_AdvanceTaxImpMaster : EntityBaseNew
     {
         public int DeleteRow { get; set; }
         public string OrganizationCode { get; set; }

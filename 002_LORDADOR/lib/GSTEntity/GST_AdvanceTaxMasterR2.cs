@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_AdvanceTaxMasterR2 : EntityBaseNew
+    public partial class GST_AdvanceTaxMasterR2 : EntityBaseNew
     {
         public System.DateTime BillDate { get; set; }
         public long advtaxid { get; set; }

@@ -20,7 +20,7 @@ namespace GSTEntity
         public string iUserId { get; set; }
         public string Logdate { get { return LogDate; } set { LogDate = value; } }
         public string LogDate { get; set; }
-        public System.DateTime LogDateTime { get; set; }
+        public string LogDateTime { get; set; }
         public string LogDesc { get; set; }
         public string LoginDate { get; set; }
         public string LogMACAddress { get; set; }

@@ -1,0 +1,8 @@
+namespace GSTEntity
+{
+    public partial class GST_AdvanceTaxMasterR2
+    {
+        /// <summary>The stored row's id (the amendment summary loads a row by it to change its status).</summary>
+        public long Id { get; set; }
+    }
+}

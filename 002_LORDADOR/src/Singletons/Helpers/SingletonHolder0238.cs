@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTEntity.GST_2purchaseregistermaster.Status (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder0238
+    {
+        public static void UpdateStatus(GSTEntity.GST_2purchaseregistermaster entity, short value)
+        {
+            entity.Status = value;
+        }
+    }
+}

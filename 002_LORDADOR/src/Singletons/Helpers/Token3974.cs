@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTEntity.GST2_DbCrPurchaseRegister.Status (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Token3974
+    {
+        public static void UpdateStatus(GSTEntity.GST2_DbCrPurchaseRegister entity, int value)
+        {
+            entity.Status = (short)value;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTEntity.GST_AdvanceTaxImpMaster.Id (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class UmberMeadow
+    {
+        public static void LoadById(GSTEntity.GST_AdvanceTaxImpMaster entity, long value)
+        {
+            entity.Id = value;
+        }
+    }
+}

@@ -1,0 +1,45 @@
+namespace Singletons
+{
+    internal sealed partial class StatusBar
+    {
+        /// <summary>Opens a sale invoice's amendment (the original and the amended invoice) on its screen.</summary>
+        public static void OpenSaleAmendment(long financialYear, long assesseeId, long premiseId, int monthId, long originalId, long amendedId)
+        {
+            using (LORDADOR.Frm_GSTR1Sale_Ammend form = new LORDADOR.Frm_GSTR1Sale_Ammend())
+            {
+                form.SendOption(assesseeId, premiseId, (int)financialYear, monthId, amendedId, originalId);
+                form.ShowDialog();
+            }
+        }
+
+        /// <summary>Opens a debit/credit note's amendment (the original and the amended note) on its screen.</summary>
+        public static void OpenNoteAmendment(long financialYear, long assesseeId, long premiseId, int monthId, long originalId, long amendedId)
+        {
+            using (LORDADOR.Frm_GSTR1DrCr_Ammend form = new LORDADOR.Frm_GSTR1DrCr_Ammend())
+            {
+                form.SendOption(assesseeId, premiseId, (int)financialYear, monthId, amendedId, originalId);
+                form.ShowDialog();
+            }
+        }
+
+        /// <summary>Opens a sale invoice on the single invoice screen.</summary>
+        public static void OpenEntry(int financialYear, int monthId, double assesseeId, double premiseId, long invoiceId, int formOpenType, bool isEnable = true)
+        {
+            using (LORDADOR.frm_SingleSaleRegister form = new LORDADOR.frm_SingleSaleRegister())
+            {
+                form.SendOption(invoiceId, monthId, financialYear, assesseeId, premiseId, formOpenType, isEnable);
+                form.ShowDialog();
+            }
+        }
+
+        /// <summary>Opens a debit/credit note on the single note screen.</summary>
+        public static void OpenNote(int monthId, int formOpenType, long noteId, bool isEnable)
+        {
+            using (LORDADOR.frm_SingleDebitCreditNoteRegister form = new LORDADOR.frm_SingleDebitCreditNoteRegister())
+            {
+                form.SendOption(noteId, (short)monthId, formOpenType, isEnable);
+                form.ShowDialog();
+            }
+        }
+    }
+}
