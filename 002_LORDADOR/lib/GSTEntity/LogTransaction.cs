@@ -65,9 +65,9 @@ namespace GSTEntity
         public string Transaction_Status { get; set; }
         public string TransTime { get; set; }
         public string UserCode { get; set; }
-        public string Userid { get { return UserId; } set { UserId = value; } }
-        public string UserId { get; set; }
-        public string UserID { get { return UserId; } set { UserId = value; } }
+        public long Userid { get { return UserId; } set { UserId = value; } }
+        public long UserId { get; set; }
+        public long UserID { get { return UserId; } set { UserId = value; } }
         public string Username { get { return UserName; } set { UserName = value; } }
         public string UserName { get; set; }
         public long User_ID { get; set; }

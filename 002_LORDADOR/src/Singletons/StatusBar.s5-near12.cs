@@ -23,7 +23,7 @@ namespace Singletons
         }
 
         /// <summary>Opens a sale invoice on the single invoice screen.</summary>
-        public static void OpenEntry(int financialYear, int monthId, double assesseeId, double premiseId, long invoiceId, int formOpenType, bool isEnable = true)
+        public static void OpenEntry(int financialYear, int monthId, double assesseeId, double premiseId, long invoiceId, int formOpenType, bool isEnable)
         {
             using (LORDADOR.frm_SingleSaleRegister form = new LORDADOR.frm_SingleSaleRegister())
             {
