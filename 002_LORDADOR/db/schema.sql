@@ -3307,6 +3307,27 @@ CREATE TABLE IF NOT EXISTS gst_9otherreversals (
     sez_total numeric,
     year integer
 );
+CREATE TABLE IF NOT EXISTS gst_6isddocdetails (
+    slno bigserial PRIMARY KEY,
+    assessable numeric,
+    assesseeid bigint,
+    cess numeric,
+    cgst numeric,
+    docnumber text,
+    docyear integer,
+    eligibility integer,
+    fmonth integer,
+    fyear integer,
+    igst numeric,
+    isddoctype integer,
+    isdstatus integer,
+    partyid bigint,
+    premiseid bigint,
+    sgst numeric,
+    statecode integer,
+    suppliergstin text,
+    taxable numeric
+);
 CREATE TABLE IF NOT EXISTS gst_addtionreductionmismatch (
     id bigserial PRIMARY KEY
 );

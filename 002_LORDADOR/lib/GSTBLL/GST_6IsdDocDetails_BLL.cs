@@ -8,15 +8,21 @@ namespace GSTBLL
 {
     public class GST_6IsdDocDetails_BLL
     {
-        public string Data { get; set; }
+        public GSTEntity.GST_6IsdDocDetails Data { get; set; } = new GSTEntity.GST_6IsdDocDetails();
 
+        /// <summary>The documents that UpdateRecord keeps until Save.</summary>
+        private readonly List<GSTEntity.GST_6IsdDocDetails> pending = new List<GSTEntity.GST_6IsdDocDetails>();
+
+        /// <summary>Stores the kept documents (one marked DeleteRow is deleted by its Slno); true when all went through.</summary>
         public bool Save(ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_6IsdDocDetails", null);
-                BLLResult.Succeed(ref error);
-                return BLLResult.Any(data);
+                long result = 0;
+                foreach (GSTEntity.GST_6IsdDocDetails document in pending) result += EntityStore.Save(document);
+                pending.Clear();
+                BLLResult.Succeed(ref error, result);
+                return true;
             }
             catch (Exception e)
             {
@@ -25,9 +31,11 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>Keeps a copy of the document filled so far for Save and starts the next one.</summary>
         public void UpdateRecord()
         {
-            DataSet data = EntityStore.Select("GST_6IsdDocDetails", null);
+            pending.Add((GSTEntity.GST_6IsdDocDetails)EntityStore.Copy(Data));
+            Data = new GSTEntity.GST_6IsdDocDetails();
         }
     }
 }

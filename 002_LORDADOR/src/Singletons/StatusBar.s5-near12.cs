@@ -41,5 +41,25 @@ namespace Singletons
                 form.ShowDialog();
             }
         }
+
+        /// <summary>Opens a purchase debit/credit note on its single note screen.</summary>
+        public static void OpenNote(int financialYear, int monthId, double assesseeId, double premiseId, long noteId, int formOpenType, bool isEnable)
+        {
+            using (LORDADOR.frm_GSTR_2SingleDebitCreditNote form = new LORDADOR.frm_GSTR_2SingleDebitCreditNote())
+            {
+                form.SendOption(noteId, monthId, financialYear, assesseeId, premiseId, isEnable, formOpenType);
+                form.ShowDialog();
+            }
+        }
+
+        /// <summary>Opens a purchase invoice on the single purchase screen.</summary>
+        public static void OpenEntry(int financialYear, int monthId, double assesseeId, double premiseId, long invoiceId, int formOpenType)
+        {
+            using (LORDADOR.frm_SinglePurchaseRegisterR2 form = new LORDADOR.frm_SinglePurchaseRegisterR2())
+            {
+                form.SendOption(invoiceId, monthId, financialYear, assesseeId, premiseId, formOpenType);
+                form.ShowDialog();
+            }
+        }
     }
 }
