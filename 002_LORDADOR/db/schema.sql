@@ -4011,7 +4011,7 @@ CREATE TABLE IF NOT EXISTS gst_cdnur (
     igstamount numeric,
     igstrate numeric,
     monthqrtid integer,
-    placeofsupply integer,
+    placeofsupply text,
     premisesid bigint,
     sgstamount numeric,
     sgstrate numeric,
@@ -5596,7 +5596,23 @@ CREATE TABLE IF NOT EXISTS gst_itcreversal (
     tagname text
 );
 CREATE TABLE IF NOT EXISTS gst_itcreversecompute (
-    id bigserial PRIMARY KEY
+    itcreversecomputeid bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    totalinput numeric,
+    totalinputservice numeric,
+    totalcapitalgoods numeric,
+    totaligstpayablercm numeric,
+    stockbeforeshift numeric,
+    stockaftershift numeric,
+    stockofcapitalgoodsvaluebeforeshift numeric,
+    stockofcapitalgoodsvalueaftershift numeric,
+    change_in_itc_on_input numeric,
+    change_in_itc_on_input_services numeric,
+    change_in_itc_on_capital_goods numeric,
+    excessitcreversalnoticercm numeric
 );
 CREATE TABLE IF NOT EXISTS gst_itcsharemaster (
     id bigserial PRIMARY KEY
@@ -6335,6 +6351,14 @@ CREATE TABLE IF NOT EXISTS gst_kmp (
     statecode text,
     stdcode text,
     telephoneno text
+);
+CREATE TABLE IF NOT EXISTS gst_managepremiumuser (
+    preference_id bigserial PRIMARY KEY,
+    service_id integer,
+    premium_service_name text,
+    editservice1 integer DEFAULT 0,
+    editservice2 integer DEFAULT 0,
+    editservice3 integer DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS gst_managereturnprofile (
     assesseeid bigint,
@@ -7131,6 +7155,23 @@ CREATE TABLE IF NOT EXISTS gst_r2r2a_report (
     suppliergstin text,
     suppliername text,
     txval numeric
+);
+CREATE TABLE IF NOT EXISTS gst_ratewisedata (
+    ratewisedataid bigserial PRIMARY KEY,
+    s_clientid bigint,
+    s_premisesid bigint,
+    returnyear integer,
+    status integer,
+    rate numeric,
+    taxablevalue numeric,
+    statetax numeric,
+    integratedtax numeric,
+    centraltax numeric,
+    cesstax numeric,
+    totalvalue numeric,
+    supplytype text,
+    rowno integer,
+    sortorder integer
 );
 CREATE TABLE IF NOT EXISTS gst_reporttemplate (
     assesseeid bigint,
@@ -8428,7 +8469,7 @@ CREATE TABLE IF NOT EXISTS gstr2 (
 );
 CREATE TABLE IF NOT EXISTS gstr2_tdscredit (
     id bigserial PRIMARY KEY,
-    amountpaid text,
+    amountpaid numeric,
     branchid bigint,
     cgstamount numeric,
     cgstcredit numeric,
@@ -8442,11 +8483,11 @@ CREATE TABLE IF NOT EXISTS gstr2_tdscredit (
     igstrate numeric,
     invoiceno text,
     invoicevalue numeric,
-    month text,
+    month integer,
     monthqrtid integer,
     monthqtrcode integer,
     partyid bigint,
-    partymastercode text,
+    partymastercode bigint,
     paymentmonth integer,
     paymentyear integer,
     returnid integer,
@@ -8458,7 +8499,7 @@ CREATE TABLE IF NOT EXISTS gstr2_tdscredit (
     taxablevalue numeric,
     tdsnumber text,
     totalamount numeric,
-    year text,
+    year integer,
     yearid integer
 );
 CREATE TABLE IF NOT EXISTS gstr2asummary (
@@ -8917,4 +8958,15 @@ CREATE TABLE IF NOT EXISTS gst_debitcreditnoteregistermaster_dup (
 
 CREATE TABLE IF NOT EXISTS gst_inwsupfromisd (
     id bigserial PRIMARY KEY
+);
+
+-- The portal API logins of an assessee's premises (Frm_ApiLoginDetail); IsApi names the API.
+CREATE SCHEMA IF NOT EXISTS cms;
+CREATE TABLE IF NOT EXISTS cms.gst_ewayassesspremdtls (
+    id bigserial PRIMARY KEY,
+    assessee_id bigint,
+    premises_id bigint,
+    username text,
+    userpassword text,
+    isapi integer
 );
