@@ -63,7 +63,7 @@ namespace LORDADOR
             this.txtGstRate = new WebControl.WebTextBox();
             this.lblShippingBillNo = new Label();
             this.txtShippingBillNo = new WebControl.WebTextBox();
-            this.chkExport = new CheckBox();
+            this.chkExport = new WebControl.WebCheckBox();
             this.lblRequiredSalesAccount = new Label();
             this.lblRequiredPlaceOfSupply = new Label();
             this.cmbExportType = new WebControl.WebCombo();
@@ -80,7 +80,7 @@ namespace LORDADOR
             this.lblInfo4 = new Label();
             this.lblInfo5 = new Label();
             this.lblInfo6 = new Label();
-            this.chkReverseCharge = new CheckBox();
+            this.chkReverseCharge = new WebControl.WebCheckBox();
             this.lblLine2 = new Label();
             this.cmbPlaceOfSupply = new WebControl.WebCombo();
             this.txtParty = new WebControl.WebTextBox();

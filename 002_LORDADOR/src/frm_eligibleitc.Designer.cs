@@ -102,7 +102,7 @@ namespace LORDADOR
             this.statusLabel = new System.Windows.Forms.Label();
             this.dateInfoLabel = new System.Windows.Forms.Label();
             this.totalLabel = new System.Windows.Forms.Label();
-            this.itcGrid = new System.Windows.Forms.DataGridView();
+            this.itcGrid = new WebtelDataGrid.WebtelDataGridView();
             this.invoiceNoColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.supplierGstinColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
