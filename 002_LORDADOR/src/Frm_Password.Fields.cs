@@ -4,6 +4,5 @@ namespace LORDADOR
 {
     partial class Frm_Password
     {
-        private global::System.Data.SqlClient.SqlConnectionStringBuilder cls_Encription;
     }
 }

@@ -218,7 +218,7 @@ namespace LORDADOR
                         DataRow dr = MainDataSet.Tables["GST_UserMaster"].Rows[0];
                         if (GlobalVariable.Pwd_IsApplicable == GSTUtility.GlobalFunc.NormalYesOrNoType.Yes)
                         {
-                            if (String.Compare(GSTAPIUtility.GlobalFunc.TrimOrDBNull(dr["Password"]), cls_EncriptSalted.ComputeHash(GSTAPIUtility.GlobalFunc.TrimOrDBNull(wbTxtxt1.Text), "MD5", GSTAPIUtility.GlobalFunc.TrimOrDBNull(dr["Password"]))) == 0)
+                            if (String.Compare(GSTAPIUtility.GlobalFunc.TrimOrDBNull(dr["Password"]), cls_EncriptSalted.VerifyHash(GSTAPIUtility.GlobalFunc.TrimOrDBNull(wbTxtxt1.Text), "MD5", GSTAPIUtility.GlobalFunc.TrimOrDBNull(dr["Password"]))) == 0)
                             {
                                 System.Windows.Forms.DialogResult Result = System.Windows.Forms.MessageBox.Show("The new password cannot match your current password.", LORDADOR.GlobalVariable.ApplicationName,
                                     MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -229,7 +229,7 @@ namespace LORDADOR
                         }
                         else
                         {
-                            if (String.Compare(GSTAPIUtility.GlobalFunc.TrimOrDBNull(dr["Password"]), cls_Encription.Encrypt(GSTAPIUtility.GlobalFunc.TrimOrDBNull(wbTxtxt1.Text))) == 0)
+                            if (String.Compare(GSTAPIUtility.GlobalFunc.TrimOrDBNull(dr["Password"]), cls_Encript.Encript(GSTAPIUtility.GlobalFunc.TrimOrDBNull(wbTxtxt1.Text))) == 0)
                             {
                                 System.Windows.Forms.DialogResult Result = System.Windows.Forms.MessageBox.Show("The new password cannot match your current password.", LORDADOR.GlobalVariable.ApplicationName,
                                     MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -258,11 +258,11 @@ namespace LORDADOR
             }
             else
             {
-                MainBL.DataGST_UserMaster.Password = cls_Encription.Encrypt(GSTAPIUtility.GlobalFunc.TrimOrDBNull(wbTxtxt1.Text));
+                MainBL.DataGST_UserMaster.Password = cls_Encript.Encript(GSTAPIUtility.GlobalFunc.TrimOrDBNull(wbTxtxt1.Text));
             }
 
             MainBL.DataGST_UserMaster.ChangePwdOnNxtLogin = false;
-            MainBL.DataGST_UserMaster.DeleteRow = false;
+            MainBL.DataGST_UserMaster.DeleteRow = 0;
 
             if (MainBL.UpdateGST_UserMaster(ref MyContException))
             {

@@ -10,5 +10,11 @@ namespace LORDADOR
         {
             return DefaultSettings;
         }
+
+        /// <summary>True when the text holds one of the characters of the set (Frm_Password's password rules).</summary>
+        public static bool GetInString(string text, string characters)
+        {
+            return !string.IsNullOrEmpty(text) && !string.IsNullOrEmpty(characters) && text.IndexOfAny(characters.ToCharArray()) >= 0;
+        }
     }
 }

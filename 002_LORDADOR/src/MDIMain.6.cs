@@ -1042,13 +1042,5 @@ namespace LORDADOR
             DialogResult dr = SelfHolder140.AddChildForm(InstanceHolder3338.Create());
         }
 
-        private void OpenPasswordChange(object a, EventArgs b)
-        {
-            Frm_Password frm_Password = SingletonHolder4038.Create();
-            // The reset is tied to the current global user name and id, so the form works on the
-            // logged-in user.
-            Marker3633.PasswordReset(frm_Password, GlobalVariable.Global_UserName, GlobalVariable.Global_UserId, ConstantLookup.ConstantLookup2(118500));
-            DialogResult dr = SelfHolder140.AddChildForm(frm_Password);
-        }
     }
 }

@@ -79,5 +79,35 @@ namespace LORDADOR.Tests
                 Assert.Equal("-a:True/False,-b:False/True", ticked);
             }
         }
+
+        [Fact]
+        public void PasswordChangeOfTheLoggedInUserStoresTheNewPassword()
+        {
+            string user = "pw" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            long id = Convert.ToInt64(DALC.Scalar("INSERT INTO gst_usermaster (username, password) VALUES (@p0, @p1) RETURNING userid", DALC.Params(user, cls_Encript.Encript("Old#pass1"))));
+            GlobalVariable.Global_UserName = user;
+            GlobalVariable.Global_UserId = id;
+            GlobalVariable.Pwd_IsApplicable = 0;
+            using (MDIMain main = new MDIMain())
+            {
+                // a new password that the confirmation doesn't repeat is refused
+                OpenFromMainWindow<Frm_Password>(main, "OpenPasswordChange", form =>
+                {
+                    Field<WebControl.WebTextBox>(form, "wbTxtxt1").Text = "New#pass2";
+                    Field<WebControl.WebTextBox>(form, "wbTxtxt2").Text = "New#pass3";
+                    Field<Button>(form, "okButton").PerformClick();
+                });
+                Assert.Equal(cls_Encript.Encript("Old#pass1"), DALC.Scalar("SELECT password FROM gst_usermaster WHERE userid = @p0", DALC.Params(id)));
+
+                OpenFromMainWindow<Frm_Password>(main, "OpenPasswordChange", form =>
+                {
+                    Assert.Equal(user, Field<WebControl.WebTextBox>(form, "wbTxtUserNm").Text);
+                    Field<WebControl.WebTextBox>(form, "wbTxtxt1").Text = "New#pass2";
+                    Field<WebControl.WebTextBox>(form, "wbTxtxt2").Text = "New#pass2";
+                    Field<Button>(form, "okButton").PerformClick();
+                });
+            }
+            Assert.Equal(cls_Encript.Encript("New#pass2"), DALC.Scalar("SELECT password FROM gst_usermaster WHERE userid = @p0", DALC.Params(id)));
+        }
     }
 }

@@ -5,7 +5,7 @@ namespace GSTAPIUtility
     /// <summary>
     /// Small value helpers of the API library that the forms call.
     /// </summary>
-    public static class GlobalFunc
+    public static partial class GlobalFunc
     {
         /// <summary>A cell or text as trimmed text; null and DBNull give "".</summary>
         public static string TrimOrDBNull(object value)
