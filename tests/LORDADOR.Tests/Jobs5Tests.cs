@@ -109,5 +109,51 @@ namespace LORDADOR.Tests
             }
             Assert.Equal(cls_Encript.Encript("New#pass2"), DALC.Scalar("SELECT password FROM gst_usermaster WHERE userid = @p0", DALC.Params(id)));
         }
+
+        // Under the password rules (Pwd_IsApplicable) a password shorter than the minimum is refused
+        // and the new one is stored salted. (The salted hash doesn't read back here: its sizes come
+        // from the hidden constant table, so the check against the current password isn't tested.)
+        [Fact]
+        public void PasswordChangeUnderThePasswordRulesRefusesAShortPasswordAndStoresSalted()
+        {
+            string user = "pr" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            string current = cls_EncriptSalted.ComputeHash("Old#pass1", "MD5", null);
+            long id = Convert.ToInt64(DALC.Scalar("INSERT INTO gst_usermaster (username, password) VALUES (@p0, @p1) RETURNING userid", DALC.Params(user, current)));
+            GlobalVariable.Global_UserName = user;
+            GlobalVariable.Global_UserId = id;
+            GlobalVariable.Pwd_IsApplicable = GSTUtility.GlobalFunc.NormalYesOrNoType.Yes;
+            GlobalVariable.Pwd_MinLength = 8;
+            try
+            {
+                using (MDIMain main = new MDIMain())
+                {
+                    foreach (string refused in new[] { "Ab#1" })
+                    {
+                        OpenFromMainWindow<Frm_Password>(main, "OpenPasswordChange", form =>
+                        {
+                            Field<WebControl.WebTextBox>(form, "wbTxtxt1").Text = refused;
+                            Field<WebControl.WebTextBox>(form, "wbTxtxt2").Text = refused;
+                            Field<Button>(form, "okButton").PerformClick();
+                        });
+                        Assert.Equal(current, DALC.Scalar("SELECT password FROM gst_usermaster WHERE userid = @p0", DALC.Params(id)));
+                    }
+                    OpenFromMainWindow<Frm_Password>(main, "OpenPasswordChange", form =>
+                    {
+                        Field<WebControl.WebTextBox>(form, "wbTxtxt1").Text = "New#pass2";
+                        Field<WebControl.WebTextBox>(form, "wbTxtxt2").Text = "New#pass2";
+                        Field<Button>(form, "okButton").PerformClick();
+                    });
+                }
+                string stored = Convert.ToString(DALC.Scalar("SELECT password FROM gst_usermaster WHERE userid = @p0", DALC.Params(id)));
+                Assert.NotEqual(current, stored);
+                Assert.NotEqual("", stored);
+                Assert.NotEqual(cls_Encript.Encript("New#pass2"), stored);
+            }
+            finally
+            {
+                GlobalVariable.Pwd_IsApplicable = GSTUtility.GlobalFunc.NormalYesOrNoType.No;
+                GlobalVariable.Pwd_MinLength = 0;
+            }
+        }
     }
 }
