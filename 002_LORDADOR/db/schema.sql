@@ -4663,7 +4663,9 @@ CREATE TABLE IF NOT EXISTS gst_debitcreditnotemaster (
     debitcreditnoteyear numeric,
     debitcreditnote_cusname text,
     debitcreditnote_districtcode_recipient text,
-    debitcreditnote_regtype text
+    debitcreditnote_regtype text,
+    diffpercentapplicable integer,
+    diffpercent numeric
 );
 CREATE TABLE IF NOT EXISTS gst_debitcreditnoteregisterdetails (
     id bigserial PRIMARY KEY,
@@ -5573,7 +5575,23 @@ CREATE TABLE IF NOT EXISTS gst_itcreversal (
     tagname text
 );
 CREATE TABLE IF NOT EXISTS gst_itcreversecompute (
-    id bigserial PRIMARY KEY
+    itcreversecomputeid bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    totalinput numeric,
+    totalinputservice numeric,
+    totalcapitalgoods numeric,
+    totaligstpayablercm numeric,
+    stockbeforeshift numeric,
+    stockaftershift numeric,
+    stockofcapitalgoodsvaluebeforeshift numeric,
+    stockofcapitalgoodsvalueaftershift numeric,
+    change_in_itc_on_input numeric,
+    change_in_itc_on_input_services numeric,
+    change_in_itc_on_capital_goods numeric,
+    excessitcreversalnoticercm numeric
 );
 CREATE TABLE IF NOT EXISTS gst_itcsharemaster (
     id bigserial PRIMARY KEY
@@ -6630,7 +6648,14 @@ CREATE TABLE IF NOT EXISTS gst_partywisereport (
     taxablevalue numeric
 );
 CREATE TABLE IF NOT EXISTS gst_pendingdetails (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    fyear integer,
+    head text,
+    monthid integer,
+    premiseid bigint,
+    rowflag integer,
+    status integer
 );
 CREATE TABLE IF NOT EXISTS gst_pendingmaster (
     id bigserial PRIMARY KEY,
@@ -7109,6 +7134,23 @@ CREATE TABLE IF NOT EXISTS gst_r2r2a_report (
     suppliergstin text,
     suppliername text,
     txval numeric
+);
+CREATE TABLE IF NOT EXISTS gst_ratewisedata (
+    ratewisedataid bigserial PRIMARY KEY,
+    s_clientid bigint,
+    s_premisesid bigint,
+    returnyear integer,
+    status integer,
+    rate numeric,
+    taxablevalue numeric,
+    statetax numeric,
+    integratedtax numeric,
+    centraltax numeric,
+    cesstax numeric,
+    totalvalue numeric,
+    supplytype text,
+    rowno integer,
+    sortorder integer
 );
 CREATE TABLE IF NOT EXISTS gst_reporttemplate (
     assesseeid bigint,
@@ -8406,7 +8448,7 @@ CREATE TABLE IF NOT EXISTS gstr2 (
 );
 CREATE TABLE IF NOT EXISTS gstr2_tdscredit (
     id bigserial PRIMARY KEY,
-    amountpaid text,
+    amountpaid numeric,
     branchid bigint,
     cgstamount numeric,
     cgstcredit numeric,
@@ -8420,11 +8462,11 @@ CREATE TABLE IF NOT EXISTS gstr2_tdscredit (
     igstrate numeric,
     invoiceno text,
     invoicevalue numeric,
-    month text,
+    month integer,
     monthqrtid integer,
     monthqtrcode integer,
     partyid bigint,
-    partymastercode text,
+    partymastercode bigint,
     paymentmonth integer,
     paymentyear integer,
     returnid integer,
@@ -8436,7 +8478,7 @@ CREATE TABLE IF NOT EXISTS gstr2_tdscredit (
     taxablevalue numeric,
     tdsnumber text,
     totalamount numeric,
-    year text,
+    year integer,
     yearid integer
 );
 CREATE TABLE IF NOT EXISTS gstr2asummary (
@@ -8895,4 +8937,15 @@ CREATE TABLE IF NOT EXISTS gst_debitcreditnoteregistermaster_dup (
 
 CREATE TABLE IF NOT EXISTS gst_inwsupfromisd (
     id bigserial PRIMARY KEY
+);
+
+-- The portal API logins of an assessee's premises (Frm_ApiLoginDetail); IsApi names the API.
+CREATE SCHEMA IF NOT EXISTS cms;
+CREATE TABLE IF NOT EXISTS cms.gst_ewayassesspremdtls (
+    id bigserial PRIMARY KEY,
+    assessee_id bigint,
+    premises_id bigint,
+    username text,
+    userpassword text,
+    isapi integer
 );
