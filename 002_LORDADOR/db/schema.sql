@@ -8692,7 +8692,12 @@ CREATE TABLE IF NOT EXISTS nil (
     noninv_nilintb2c double precision,
     noninv_niluncomp double precision,
     to_date bigint,
-    tran_type integer
+    tran_type integer,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    gsttype text
 );
 CREATE TABLE IF NOT EXISTS partymaster (
     id bigserial PRIMARY KEY,

@@ -31,11 +31,17 @@ namespace GSTBLL
             DataSet data = EntityStore.Select("NIL", null);
         }
 
-        public static System.Data.DataSet GetData(GST_NilData_BLL bLLObject, GST_NilData_BLL _AssesseeId, GST_NilData_BLL _PremiseId, GST_NilData_BLL _Fyear, GST_NilData_BLL _MonthId, ref global::WebtelException.WebtelException error)
+        /// <summary>The result of the last SaveUpdateDeleteData of this object, which GetFlag hands on.</summary>
+        private bool saved;
+        private global::WebtelException.WebtelException saveError;
+
+        /// <summary>The period's row of the premises, in table "Data_NIL".</summary>
+        public static System.Data.DataSet GetData(GST_NilData_BLL bLLObject, long _AssesseeId, long _PremiseId, int _Fyear, int _MonthId, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("NIL", null);
+                DataSet data = EntityStore.Select("NIL", EntityStore.Named("AssesseeId", _AssesseeId, "PremiseId", _PremiseId, "Fyear", _Fyear, "MonthId", _MonthId));
+                data.Tables[0].TableName = "Data_NIL";
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -46,24 +52,29 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>Whether the last SaveUpdateDeleteData of the object went through; error is its result.</summary>
         public static bool GetFlag(GST_NilData_BLL bLLObject, ref global::WebtelException.WebtelException error)
         {
+            error = bLLObject.saveError ?? error;
+            return bLLObject.saved;
+        }
+
+        /// <summary>Stores Data_NIL: a new row, an update of the row its Id names, or its deletion when DeleteRow is set.</summary>
+        public static void SaveUpdateDeleteData(GST_NilData_BLL bLLObject)
+        {
+            global::WebtelException.WebtelException error = null;
             try
             {
-                DataSet data = EntityStore.Select("NIL", null);
-                BLLResult.Succeed(ref error);
-                return BLLResult.Any(data);
+                long result = EntityStore.Save(bLLObject.Data_NIL);
+                BLLResult.Succeed(ref error, result);
+                bLLObject.saved = true;
             }
             catch (Exception e)
             {
                 BLLResult.Fail(ref error, e);
-                return false;
+                bLLObject.saved = false;
             }
-        }
-
-        public static void SaveUpdateDeleteData(GST_NilData_BLL bLLObject)
-        {
-            long result = EntityStore.Delete(bLLObject.Data_NIL);
+            bLLObject.saveError = error;
         }
     }
 }

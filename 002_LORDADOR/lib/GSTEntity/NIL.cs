@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class NIL : EntityBaseNew
+    public partial class NIL : EntityBaseNew
     {
         public int Cmpy_Gstin { get; set; }
         public int DeleteRow { get; set; }

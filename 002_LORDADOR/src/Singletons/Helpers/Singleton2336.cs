@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Reads LORDADOR.GlobalVariable.Global_AsseesseName, the name of the assessee that is open (shown in the forms' header labels beside the GSTIN, used in saved file names); every member below is that one read under the name a caller uses.
     /// </summary>
-    public static class Singleton2336
+    public static partial class Singleton2336
     {
         public static string AssesseeName()
         {
