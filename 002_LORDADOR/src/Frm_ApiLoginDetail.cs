@@ -7,6 +7,7 @@ using GSTEntity;
 using WebtelException;
 using System.Collections;
 using System.Data;
+using GSTUtility;
 using FormCont;
 
 namespace LORDADOR
@@ -32,7 +33,7 @@ namespace LORDADOR
         public void SendOpiton(long _AssesseeId, long _PremiseId)
         {
             _AssessseeId =  _AssesseeId;
-            _PremiseId =  _PremiseId;
+            this._PremiseId =  _PremiseId;
             ApiDetail = (EwayApi)StaticObjects.Get_ApiOption;
             _Option = StaticObjects.GetOption;
             if (_Option ==0)
