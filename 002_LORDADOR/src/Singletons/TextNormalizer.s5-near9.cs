@@ -33,5 +33,30 @@ namespace Singletons
         {
             return Regex.IsMatch(serialNo ?? string.Empty, "^[A-Za-z0-9/-]+$");
         }
+
+        /// <summary>
+        /// The financial-year month id (April is 1, March is 12) of a month shown by its name
+        /// ("April" or "Apr") or by that id; 0 when the text is neither.
+        /// </summary>
+        public static int GetMonthId(string month)
+        {
+            string text = (month ?? string.Empty).Trim();
+            int id;
+            if (int.TryParse(text, out id)) return id >= 1 && id <= 12 ? id : 0;
+            System.Globalization.DateTimeFormatInfo names = System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat;
+            for (int m = 1; m <= 12; m++)
+            {
+                if (string.Equals(text, names.GetMonthName(m), StringComparison.OrdinalIgnoreCase)
+                    || string.Equals(text, names.GetAbbreviatedMonthName(m), StringComparison.OrdinalIgnoreCase))
+                    return (m + 8) % 12 + 1;
+            }
+            return 0;
+        }
+
+        /// <summary>This machine's IP address (as GetLocalIpAddress), sent with the portal requests.</summary>
+        public static string GetIpAddress()
+        {
+            return GetLocalIpAddress();
+        }
     }
 }
