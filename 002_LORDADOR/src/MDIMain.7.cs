@@ -519,12 +519,6 @@ namespace LORDADOR
             }
         }
 
-        void ExportReportExcel(object a, EventArgs b) {
-            var reportForm = SelfHolder200.CreateReportExcel();
-            SingletonHolder28013.Open(reportForm, SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), SharedInstanceHolder294.GetValue(), Marker3943.GetValue());
-            var reportResult = SelfHolder140.ShowForm(reportForm);
-        }
-
         /// <summary>
         /// Matches the purchase import without the form-version check: the content always goes into
         /// the purchases form.
@@ -630,21 +624,6 @@ namespace LORDADOR
             StatusBar.Fallback();
         }
 
-        void OpenTransportMaster(object a, EventArgs b) {
-            if (SharedInstanceHolder258.GetValue() > ConstantLookup.ConstantLookup2(118840))
-            {
-                if (SharedInstanceHolder276.GetValue() > ConstantLookup.ConstantLookup2(118844))
-                {
-                    var S8 = SingletonHolder0676.CreateTransportMaster();
-                    // Open receives both guarded values before the form is shown.
-                    InstanceHost024.Open(S8, SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue());
-                    var S9 = SelfHolder140.ShowForm(S8);
-                    return;
-                }
-            }
-            StatusBar.Fallback();
-        }
-
         void ShowMonthlyRegister(object a, EventArgs b) {
             // No guard here: the register is requested whatever the stored values are.
             StatusBar.ShowMonthlyRegister(SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), SharedInstanceHolder294.GetValue(), Marker3943.GetValue(), ConstantLookup.ConstantLookup2(118848));
@@ -719,12 +698,6 @@ namespace LORDADOR
                 }
             }
             StatusBar.Fallback();
-        }
-
-        void OpenEwayDeleteStaging(object a, EventArgs b) {
-            var stagingForm = SharedInstanceHolder1592.CreateForm();
-            var loaded = Singleton1135.LoadDefault(stagingForm);
-            var S2 = SelfHolder140.ShowForm(stagingForm);
         }
 
         void ShowEwayStatus(object a, EventArgs b) {

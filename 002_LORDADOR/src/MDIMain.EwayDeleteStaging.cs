@@ -1,0 +1,18 @@
+using System;
+using Singletons;
+
+namespace LORDADOR
+{
+    /// <summary>
+    /// The main window's handler that opens the deletion of staged e-way bills (frm_EwayDeleteStaging),
+    /// moved here from MDIMain.7.cs (whose other handlers wait for many other forms). No part names its menu item.
+    /// </summary>
+    public partial class MDIMain
+    {
+        void OpenEwayDeleteStaging(object a, EventArgs b) {
+            var stagingForm = SharedInstanceHolder1592.CreateForm();
+            var loaded = Singleton1135.LoadDefault(stagingForm);
+            var S2 = SelfHolder140.ShowForm(stagingForm);
+        }
+    }
+}

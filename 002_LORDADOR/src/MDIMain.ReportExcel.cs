@@ -1,0 +1,18 @@
+using System;
+using Singletons;
+
+namespace LORDADOR
+{
+    /// <summary>
+    /// The main window's handler that opens the report of the open period exported to Excel (frm_ReportExcel),
+    /// moved here from MDIMain.7.cs (whose other handlers wait for many other forms). No part names its menu item.
+    /// </summary>
+    public partial class MDIMain
+    {
+        void ExportReportExcel(object a, EventArgs b) {
+            var reportForm = SelfHolder200.CreateReportExcel();
+            SingletonHolder28013.Open(reportForm, SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), SharedInstanceHolder294.GetValue(), Marker3943.GetValue());
+            var reportResult = SelfHolder140.ShowForm(reportForm);
+        }
+    }
+}
