@@ -194,15 +194,6 @@ namespace LORDADOR
             StatusBar.Fallback();
         }
 
-        void OpenJsonMapping(object a, EventArgs b) {
-            // The command is set before the form is shown, and the form is brought to front only
-            // after ShowForm.
-            var jsonMapping = InstanceHolder35013.CreateJsonMapping();
-            InstanceHolder342.SetCommand(jsonMapping, SingletonHolder28312.GetCommand());
-            InstanceHolder30012.ShowForm(jsonMapping);
-            Tag108.BringToFront(jsonMapping);
-        }
-
         /// <summary>
         /// Inside the guard there are two outcomes. If SharedInstanceHolder294's value is above its
         /// constant, a message blocks the register; otherwise the register opens. Fallback runs

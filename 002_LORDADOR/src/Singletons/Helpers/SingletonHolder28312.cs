@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls Singletons.StatusBar.objMDIMain (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder28312
+    public static partial class SingletonHolder28312
     {
         public static LORDADOR.MDIMain heqx()
         {
