@@ -3307,6 +3307,27 @@ CREATE TABLE IF NOT EXISTS gst_9otherreversals (
     sez_total numeric,
     year integer
 );
+CREATE TABLE IF NOT EXISTS gst_6isddocdetails (
+    slno bigserial PRIMARY KEY,
+    assessable numeric,
+    assesseeid bigint,
+    cess numeric,
+    cgst numeric,
+    docnumber text,
+    docyear integer,
+    eligibility integer,
+    fmonth integer,
+    fyear integer,
+    igst numeric,
+    isddoctype integer,
+    isdstatus integer,
+    partyid bigint,
+    premiseid bigint,
+    sgst numeric,
+    statecode integer,
+    suppliergstin text,
+    taxable numeric
+);
 CREATE TABLE IF NOT EXISTS gst_addtionreductionmismatch (
     id bigserial PRIMARY KEY
 );
@@ -3990,7 +4011,7 @@ CREATE TABLE IF NOT EXISTS gst_cdnur (
     igstamount numeric,
     igstrate numeric,
     monthqrtid integer,
-    placeofsupply integer,
+    placeofsupply text,
     premisesid bigint,
     sgstamount numeric,
     sgstrate numeric,
@@ -4663,7 +4684,9 @@ CREATE TABLE IF NOT EXISTS gst_debitcreditnotemaster (
     debitcreditnoteyear numeric,
     debitcreditnote_cusname text,
     debitcreditnote_districtcode_recipient text,
-    debitcreditnote_regtype text
+    debitcreditnote_regtype text,
+    diffpercentapplicable integer,
+    diffpercent numeric
 );
 CREATE TABLE IF NOT EXISTS gst_debitcreditnoteregisterdetails (
     id bigserial PRIMARY KEY,
@@ -4729,7 +4752,7 @@ CREATE TABLE IF NOT EXISTS gst_ecomitemwisesaleregister (
     gst_ecomitemwisesaleregisterrcm_flag integer,
     gst_ecomitemwisesaleregistersgst numeric,
     gst_ecomitemwisesaleregistersgst_rate numeric,
-    gst_ecomitemwisesaleregistertaxable_val text,
+    gst_ecomitemwisesaleregistertaxable_val numeric,
     igst numeric,
     igstrate numeric,
     invoicetype text,
@@ -4795,6 +4818,16 @@ CREATE TABLE IF NOT EXISTS gst_erp (
 );
 CREATE TABLE IF NOT EXISTS gst_ers (
     id bigserial PRIMARY KEY
+);
+-- The portal API logins of an assessee's premises (Frm_ApiLoginDetail); IsApi names the API.
+CREATE SCHEMA IF NOT EXISTS cms;
+CREATE TABLE IF NOT EXISTS cms.gst_ewayassesspremdtls (
+    id bigserial PRIMARY KEY,
+    assessee_id bigint,
+    premises_id bigint,
+    username text,
+    userpassword text,
+    isapi integer
 );
 CREATE TABLE IF NOT EXISTS gst_ewaybill (
     id bigserial PRIMARY KEY,
@@ -5573,7 +5606,23 @@ CREATE TABLE IF NOT EXISTS gst_itcreversal (
     tagname text
 );
 CREATE TABLE IF NOT EXISTS gst_itcreversecompute (
-    id bigserial PRIMARY KEY
+    itcreversecomputeid bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    totalinput numeric,
+    totalinputservice numeric,
+    totalcapitalgoods numeric,
+    totaligstpayablercm numeric,
+    stockbeforeshift numeric,
+    stockaftershift numeric,
+    stockofcapitalgoodsvaluebeforeshift numeric,
+    stockofcapitalgoodsvalueaftershift numeric,
+    change_in_itc_on_input numeric,
+    change_in_itc_on_input_services numeric,
+    change_in_itc_on_capital_goods numeric,
+    excessitcreversalnoticercm numeric
 );
 CREATE TABLE IF NOT EXISTS gst_itcsharemaster (
     id bigserial PRIMARY KEY
@@ -6313,6 +6362,14 @@ CREATE TABLE IF NOT EXISTS gst_kmp (
     stdcode text,
     telephoneno text
 );
+CREATE TABLE IF NOT EXISTS gst_managepremiumuser (
+    preference_id bigserial PRIMARY KEY,
+    service_id integer,
+    premium_service_name text,
+    editservice1 integer DEFAULT 0,
+    editservice2 integer DEFAULT 0,
+    editservice3 integer DEFAULT 0
+);
 CREATE TABLE IF NOT EXISTS gst_managereturnprofile (
     assesseeid bigint,
     categoryoffiling integer,
@@ -6622,7 +6679,14 @@ CREATE TABLE IF NOT EXISTS gst_partywisereport (
     taxablevalue numeric
 );
 CREATE TABLE IF NOT EXISTS gst_pendingdetails (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    fyear integer,
+    head text,
+    monthid integer,
+    premiseid bigint,
+    rowflag integer,
+    status integer
 );
 CREATE TABLE IF NOT EXISTS gst_pendingmaster (
     id bigserial PRIMARY KEY,
@@ -7101,6 +7165,23 @@ CREATE TABLE IF NOT EXISTS gst_r2r2a_report (
     suppliergstin text,
     suppliername text,
     txval numeric
+);
+CREATE TABLE IF NOT EXISTS gst_ratewisedata (
+    ratewisedataid bigserial PRIMARY KEY,
+    s_clientid bigint,
+    s_premisesid bigint,
+    returnyear integer,
+    status integer,
+    rate numeric,
+    taxablevalue numeric,
+    statetax numeric,
+    integratedtax numeric,
+    centraltax numeric,
+    cesstax numeric,
+    totalvalue numeric,
+    supplytype text,
+    rowno integer,
+    sortorder integer
 );
 CREATE TABLE IF NOT EXISTS gst_reporttemplate (
     assesseeid bigint,
@@ -8398,7 +8479,7 @@ CREATE TABLE IF NOT EXISTS gstr2 (
 );
 CREATE TABLE IF NOT EXISTS gstr2_tdscredit (
     id bigserial PRIMARY KEY,
-    amountpaid text,
+    amountpaid numeric,
     branchid bigint,
     cgstamount numeric,
     cgstcredit numeric,
@@ -8412,11 +8493,11 @@ CREATE TABLE IF NOT EXISTS gstr2_tdscredit (
     igstrate numeric,
     invoiceno text,
     invoicevalue numeric,
-    month text,
+    month integer,
     monthqrtid integer,
     monthqtrcode integer,
     partyid bigint,
-    partymastercode text,
+    partymastercode bigint,
     paymentmonth integer,
     paymentyear integer,
     returnid integer,
@@ -8428,7 +8509,7 @@ CREATE TABLE IF NOT EXISTS gstr2_tdscredit (
     taxablevalue numeric,
     tdsnumber text,
     totalamount numeric,
-    year text,
+    year integer,
     yearid integer
 );
 CREATE TABLE IF NOT EXISTS gstr2asummary (
