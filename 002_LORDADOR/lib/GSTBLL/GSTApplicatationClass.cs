@@ -52,8 +52,8 @@ namespace GSTBLL
         {
             try
             {
-                List<string> wanted = Regex.Matches(Schema(), @"CREATE TABLE IF NOT EXISTS (\w+)").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
-                DataSet present = DALC.Fill("SELECT table_name FROM information_schema.tables WHERE table_schema = current_schema()", "tables");
+                List<string> wanted = Regex.Matches(Schema(), @"CREATE TABLE IF NOT EXISTS ([\w.]+)").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+                DataSet present = DALC.Fill("SELECT CASE WHEN table_schema = current_schema() THEN table_name ELSE table_schema || '.' || table_name END FROM information_schema.tables", "tables");
                 HashSet<string> names = new HashSet<string>(present.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r[0]));
                 return wanted.Count > 0 && wanted.All(names.Contains);
             }
