@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls System.Windows.Forms.Application.DoEvents(); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder4127
+    public static partial class InstanceHolder4127
     {
         public static void jjfr()
         {
