@@ -521,23 +521,6 @@ namespace LORDADOR
     }
 
     /// <summary>
-    /// Only ihzq() is checked. Open gets iida() and ihzq() cast to int, along with
-    /// GlobalVariable.Global_UserId.
-    /// </summary>
-    private void OnMailSettingClick (object a, EventArgs b)
-    {
-      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119404))
-      {
-        FrmMailSetting v = Singletons.InstanceHolder31812.gxcq();
-        v.Open((int)Singletons.SharedInstanceHolder276.iida(), (int)Singletons.SharedInstanceHolder258.ihzq(), GlobalVariable.Global_UserId);
-        DialogResult w = Singletons.SelfHolder140.ifbh(v);
-        return;
-      }
-
-      Singletons.StatusBar.bbkm();
-    }
-
-    /// <summary>
     /// An iigm() of 0 ends here with bbiy. Neither ihzq() nor iida() is checked in this handler.
     /// </summary>
     private void OnBulkMailClick (object a, EventArgs b)
