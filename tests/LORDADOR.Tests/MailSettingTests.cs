@@ -1,0 +1,52 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LORDADOR.Forms.Utility_Form;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    public class MailSettingTests
+    {
+        // The main window's handler (MDIMain.OnMailSettingClick) opens the mail settings only for an
+        // open premise; with none open it shows one message and opens no settings dialog. (With a
+        // premise open, FrmMailSetting's InitializeComponent sets SplitContainer.Orientation from
+        // the hidden-number stand-in, which no Orientation value answers: see the notes.)
+        [Fact]
+        public void MailSettingWithNoPremiseOpenShowsOneMessageAndNoDialog()
+        {
+            long assesseeBefore = GlobalVariable.Global_AsseesseID, premiseBefore = GlobalVariable.Global_PremiseID;
+            int boxes = 0, settings = 0;
+            try
+            {
+                GlobalVariable.Global_AsseesseID = 0;
+                GlobalVariable.Global_PremiseID = 0;
+                using (MDIMain main = new MDIMain())
+                {
+                    Timer timer = new Timer { Interval = 200 };
+                    timer.Tick += delegate
+                    {
+                        foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                        {
+                            if (open is MDIMain) continue;
+                            if (open is FrmMailSetting) settings++; else boxes++;
+                            open.Close();
+                        }
+                    };
+                    timer.Start();
+                    typeof(MDIMain).GetMethod("OnMailSettingClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { main, EventArgs.Empty });
+                    timer.Stop();
+                }
+            }
+            finally
+            {
+                GlobalVariable.Global_AsseesseID = assesseeBefore;
+                GlobalVariable.Global_PremiseID = premiseBefore;
+            }
+
+            Assert.Equal(1, boxes);
+            Assert.Equal(0, settings);
+        }
+    }
+}
