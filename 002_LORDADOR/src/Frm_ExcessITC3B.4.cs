@@ -5,6 +5,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 
+using GSTUtility;
+
 using Singletons;
 
 using System;

@@ -1,0 +1,8 @@
+namespace GSTUtility
+{
+    public static partial class General
+    {
+        /// <summary>A cell's amount (empty or DBNull is 0), as the other utility classes convert it.</summary>
+        public static decimal ConvertToDecimal(object value) { return Common.ToDecimal(value); }
+    }
+}
