@@ -1,0 +1,37 @@
+using System;
+
+namespace GSTBLL
+{
+    public partial class GST_SaleRegisterMaster_BLL
+    {
+        private readonly StatusUpdates statusUpdates = new StatusUpdates();
+
+        /// <summary>Stages the header's status change (Frm_AmmendedSummary).</summary>
+        public void AddStatusUpdate()
+        {
+            statusUpdates.Add(DataGST_SaleRegisterMaster);
+        }
+
+        /// <summary>Stores the staged status changes.</summary>
+        public void StoreStatusUpdates()
+        {
+            statusUpdates.Store();
+        }
+
+        /// <summary>Stores the staged status changes; true when that went through.</summary>
+        public bool StoreStatusUpdates(ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = statusUpdates.Store();
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+    }
+}
