@@ -8974,3 +8974,10 @@ CREATE TABLE IF NOT EXISTS gst_debitcreditnoteregistermaster_dup (
 CREATE TABLE IF NOT EXISTS gst_inwsupfromisd (
     id bigserial PRIMARY KEY
 );
+
+CREATE TABLE IF NOT EXISTS gst_unitcode (
+    id bigserial PRIMARY KEY,
+    unitcode text,
+    gst_gstnno text,
+    userid bigint
+);

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_AssignEwaybillUnit_BLL
+    public partial class GST_AssignEwaybillUnit_BLL
     {
         public string assignedUnit { get; set; }
 

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_Unit_BLL
+    public partial class GST_Unit_BLL
     {
     }
 }

@@ -1,0 +1,11 @@
+namespace GSTBLL
+{
+    public partial class GST_AssignEwaybillUnit_BLL
+    {
+        /// <summary>Releases the object once its unit list has been read (frm_EwayDeleteStaging.LoadGSTIN).</summary>
+        public static void Delete(GST_AssignEwaybillUnit_BLL unit)
+        {
+            if (unit != null) unit.Dispose();
+        }
+    }
+}
