@@ -763,7 +763,7 @@ namespace LORDADOR
                         oBillTo.DataEntgst_TransporterMaster.PremiseID = lPremiseID;
                         oBillTo.DataEntgst_TransporterMaster.GSTIN = item.GSTIN;
                         oBillTo.DataEntgst_TransporterMaster.TransporterName = item.TransporterName;
-                        oBillTo.DataEntgst_TransporterMaster.TransporterID = item.TransporterID;
+                        oBillTo.DataEntgst_TransporterMaster.TransporterID = Convert.ToInt64(item.TransporterID);
                         oBillTo.DataEntgst_TransporterMaster.MobileNo = item.MobileNo;
                         oBillTo.DataEntgst_TransporterMaster.EmailID = item.EmailID;
                         oBillTo.DataEntgst_TransporterMaster.Address1 = item.Address1;
