@@ -24,12 +24,13 @@ namespace LORDADOR.Tests
                 GlobalVariable.Global_PremiseID = 0;
                 using (MDIMain main = new MDIMain())
                 {
+                    var openBefore = Application.OpenForms.Cast<Form>().ToList();
                     Timer timer = new Timer { Interval = 200 };
                     timer.Tick += delegate
                     {
                         foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                         {
-                            if (open is MDIMain) continue;
+                            if (open is MDIMain || openBefore.Contains(open)) continue;
                             if (open is FrmMailSetting) settings++; else boxes++;
                             open.Close();
                         }
