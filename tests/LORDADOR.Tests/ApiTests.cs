@@ -15,31 +15,25 @@ namespace LORDADOR.Tests
         public void FilingServiceLogsInWithTheOtpThenSavesAndSummarisesAGstr1()
         {
             // The client reads its endpoint from the program's configuration (LORDADOR.exe.config),
-            // so the job runs in a domain that has it, as the program does.
+            // so the job runs in a domain that has it, as the program does. The domain is not unloaded:
+            // Mono's domain unload now and then corrupts its heap and ends the test run.
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             AppDomain program = AppDomain.CreateDomain("program", null, new AppDomainSetup
             {
                 ApplicationBase = dir,
                 ConfigurationFile = Path.Combine(dir, "LORDADOR.exe.config"),
             });
-            try
+            FilingJob job = (FilingJob)program.CreateInstanceAndUnwrap(typeof(FilingJob).Assembly.FullName, typeof(FilingJob).FullName);
+            string[] seen = job.Run("27AAAAA0000A1Z5", "042019");
+            Assert.Equal(new[]
             {
-                FilingJob job = (FilingJob)program.CreateInstanceAndUnwrap(typeof(FilingJob).Assembly.FullName, typeof(FilingJob).FullName);
-                string[] seen = job.Run("27AAAAA0000A1Z5", "042019");
-                Assert.Equal(new[]
-                {
-                    "save without login: 0 AUTH4037",
-                    "wrong otp: 0",
-                    "otp: 1 27AAAAA0000A1Z5",
-                    "save: 1 ref",
-                    "summary: B2B 270.09",
-                    "b2b: 29BBBBB1111B1Z1 2",
-                }, seen);
-            }
-            finally
-            {
-                AppDomain.Unload(program);
-            }
+                "save without login: 0 AUTH4037",
+                "wrong otp: 0",
+                "otp: 1 27AAAAA0000A1Z5",
+                "save: 1 ref",
+                "summary: B2B 270.09",
+                "b2b: 29BBBBB1111B1Z1 2",
+            }, seen);
         }
     }
 
@@ -54,26 +48,19 @@ namespace LORDADOR.Tests
                 ApplicationBase = dir,
                 ConfigurationFile = Path.Combine(dir, "LORDADOR.exe.config"),
             });
-            try
+            EWayBillJob job = (EWayBillJob)program.CreateInstanceAndUnwrap(typeof(EWayBillJob).Assembly.FullName, typeof(EWayBillJob).FullName);
+            Assert.Equal(new[]
             {
-                EWayBillJob job = (EWayBillJob)program.CreateInstanceAndUnwrap(typeof(EWayBillJob).Assembly.FullName, typeof(EWayBillJob).FullName);
-                Assert.Equal(new[]
-                {
-                    "generate without login: 0 238",
-                    "login without password: 0 108",
-                    "login: 1 07CCCCC2222C1Z2",
-                    "generate: 1 12 days 3",
-                    "same document again: 0 604",
-                    "vehicle: 1 same validity",
-                    "details: ACT DL01AB1234",
-                    "cancel: 1",
-                    "vehicle after cancel: 0 312",
-                }, job.Run("07CCCCC2222C1Z2"));
-            }
-            finally
-            {
-                AppDomain.Unload(program);
-            }
+                "generate without login: 0 238",
+                "login without password: 0 108",
+                "login: 1 07CCCCC2222C1Z2",
+                "generate: 1 12 days 3",
+                "same document again: 0 604",
+                "vehicle: 1 same validity",
+                "details: ACT DL01AB1234",
+                "cancel: 1",
+                "vehicle after cancel: 0 312",
+            }, job.Run("07CCCCC2222C1Z2"));
         }
     }
 
