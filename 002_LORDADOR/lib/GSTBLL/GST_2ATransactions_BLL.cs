@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_2ATransactions_BLL
+    public partial class GST_2ATransactions_BLL
     {
         public GSTEntity.GST_2ATransactions DataGST_GST_2ATransactions { get; set; } = new GSTEntity.GST_2ATransactions();
 
