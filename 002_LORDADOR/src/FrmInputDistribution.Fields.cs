@@ -9,6 +9,6 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Control grpPartywise;
         internal global::System.Windows.Forms.ListView lvwArn;
         internal global::System.Windows.Forms.ListView lvwInvoices;
-        internal global::System.Windows.Forms.ListBox lvwPartywise;
+        internal global::System.Windows.Forms.ListView lvwPartywise;
     }
 }

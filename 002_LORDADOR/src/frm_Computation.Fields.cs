@@ -136,7 +136,7 @@ namespace LORDADOR
         private string zxk;
         private long zxo;
         private int zxp;
-        private global::System.Windows.Forms.ListBox zxz;
+        private global::System.Windows.Forms.ListView zxz;
         private global::System.Windows.Forms.ListView zye;
         private global::System.Windows.Forms.ListBox zzi;
     }

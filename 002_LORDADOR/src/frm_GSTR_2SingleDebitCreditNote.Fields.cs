@@ -82,7 +82,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control vqj;
         private global::System.Windows.Forms.Control vqn;
         private global::System.Windows.Forms.Control vqr;
-        private global::System.Windows.Forms.ListBox vre;
+        private global::System.Windows.Forms.ListView vre;
         private int vnf;
         private short vng;
         private long vnh;

@@ -14,7 +14,7 @@ namespace LORDADOR
         private double abag;
         internal int abam;
         internal global::System.Windows.Forms.DateTimePicker abbb;
-        private global::System.Windows.Forms.ListBox abdi;
+        private global::System.Windows.Forms.ListView abdi;
         private global::GSTBLL.PartyMaster_BLL dbry;
         internal int dbsi;
         internal bool dbso;

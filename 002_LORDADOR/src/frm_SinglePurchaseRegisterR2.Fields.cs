@@ -60,7 +60,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label itemCaptionLabel4;
         internal global::System.Windows.Forms.Label itemCaptionLabel5;
         private int itemEntryMode;
-        private global::System.Windows.Forms.ListBox itemsListView;
+        private global::System.Windows.Forms.ListView itemsListView;
         private bool keepInvoiceDate;
         private global::System.Windows.Forms.Button newButton;
         private string noteType;

@@ -17,7 +17,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control abha;
         private global::System.Windows.Forms.Control abhc;
         private global::System.Windows.Forms.DateTimePicker abhd;
-        private global::System.Windows.Forms.ListBox abie;
+        private global::System.Windows.Forms.ListView abie;
         private global::System.Windows.Forms.ListBox abiq;
         private global::System.Windows.Forms.DateTimePicker abjb;
         private global::System.Windows.Forms.DateTimePicker abjw;
