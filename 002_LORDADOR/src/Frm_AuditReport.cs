@@ -296,7 +296,7 @@ namespace LORDADOR
                 else
                 {
                     Frm_Annexure frmAnnexure = new Frm_Annexure();
-                    frmAnnexure.SendOption(globalAssesseeId, globalGSTPremisesid, globalRegYear, Convert.ToString(drAnnexures[0]["Cat_Id"]), FormType.Reports);
+                    frmAnnexure.SendOption(globalAssesseeId, globalGSTPremisesid, globalRegYear, Convert.ToInt32(drAnnexures[0]["Cat_Id"]), FormType.Reports);
                     DialogResult DRes = frmAnnexure.ShowDialog();
                 }
             }
@@ -335,7 +335,7 @@ namespace LORDADOR
             Frm_Annexure frmAnnexure = new Frm_Annexure();
             // Items picked from the menu open as FormType.Annexures, unlike the direct
             // single-match case, which uses FormType.Reports.
-            frmAnnexure.SendOption(globalAssesseeId, globalGSTPremisesid, globalRegYear, Convert.ToString(ctxtMenuStrip.Tag), FormType.Annexures);
+            frmAnnexure.SendOption(globalAssesseeId, globalGSTPremisesid, globalRegYear, Convert.ToInt32(ctxtMenuStrip.Tag), FormType.Annexures);
             DialogResult DRes = frmAnnexure.ShowDialog();
         }
 

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_EwayBillNBulk_BLL
+    public partial class GST_EwayBillNBulk_BLL
     {
         public string DBCONSTRING { get; set; }
         public GSTEntity.gst_ewaybillbulkitem Data_gst_ewaybillbulkitem { get; set; } = new GSTEntity.gst_ewaybillbulkitem();
@@ -22,7 +22,9 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("gst_ewaybillbulkitem", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId));
+                // The premises' e-way bill login as frmBussinessverticalusernamePassword stores it.
+                DataSet data = DALC.Fill("SELECT username AS \"EWAYUSERNAME\", userpassword AS \"EWAYPASSWORD\" FROM cms.gst_ewayassesspremdtls WHERE assessee_id = @p0 AND premises_id = @p1 AND isapi = @p2 ORDER BY id DESC",
+                    "Table", DALC.Params(assesseeId, premiseId, EwayPortalLogin));
                 BLLResult.Succeed(ref error);
                 return data;
             }
