@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls the System.Windows.Forms.GroupBox() constructor; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Token0812
+    public static partial class Token0812
     {
         public static System.Windows.Forms.GroupBox Create()
         {
