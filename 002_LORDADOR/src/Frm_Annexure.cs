@@ -1317,7 +1317,7 @@ namespace LORDADOR
 
         private void Worksheet_CellMouseDown(object sender, unvell.ReoGrid.Events.CellMouseEventArgs e)
         {
-            if (e.Buttons == MouseButtons.Right)
+            if (e.Buttons == unvell.ReoGrid.Interaction.MouseButtons.Right)
             {
                 selectedCell = "";
                 unvell.ReoGrid.Cell cell = worksheet.CreateAndGetCell(e.CellPosition);
@@ -1352,7 +1352,7 @@ namespace LORDADOR
                     }
                 }
             }
-            else if (e.Buttons == MouseButtons.Left)
+            else if (e.Buttons == unvell.ReoGrid.Interaction.MouseButtons.Left)
             {
                 if (tableId == 28 || tableId == 27)
                 {
