@@ -1121,8 +1121,8 @@ namespace LORDADOR
             txtSearch.Location = new Point(ConstantLookup.ConstantLookup2(318648), ConstantLookup.ConstantLookup2(318652));
             txtSearch.MandatoryColor = SingletonHolder10211.Get();
             txtSearch.MaxLimit = ConstantLookup.ConstantLookup2(318656) != 0;
-            txtSearch.MaxValue = ConstantLookup.NumberValue(318660);
-            txtSearch.MinValue = ConstantLookup.NumberValue(318668);
+            txtSearch.MaxValue = (double)ConstantLookup.NumberValue(318660);
+            txtSearch.MinValue = (double)ConstantLookup.NumberValue(318668);
             txtSearch.Name = StringTable.LookupString(279062);
             txtSearch.NegativeAllowed = ConstantLookup.ConstantLookup2(318676) != 0;
             txtSearch.NumericOnly = ConstantLookup.ConstantLookup2(318680) != 0;
