@@ -5,6 +5,12 @@ namespace LORDADOR
 {
     public partial class GlobalVariable
     {
+        /// <summary>The GSTIN of the open premises (the report headers' taxpayer label).</summary>
+        public static string AsseesseGSTNo
+        {
+            get { return Global_GSTN; }
+        }
+
         /// <summary>Opens the dialog in the middle of the screen.</summary>
         public static void SetDialogPosition(Form form)
         {
