@@ -413,15 +413,15 @@ namespace LORDADOR
 
                 if (cmbstatus.Text.ToUpper().Trim() == "INFORMATION")
                 {
-                    ginf.SentOption(iMnthId, iYear, Convert.ToString(cmb_State.SelectedItem), sUnit, sgst, sgst1, "INFORMATION");
+                    ginf.SendOption(iMnthId, iYear, Convert.ToString(cmb_State.SelectedItem), sUnit, sgst, sgst1, "INFORMATION");
                 }
                 else if (cmbstatus.Text.ToUpper().Trim() == "ERROR")
                 {
-                    ginf.SentOption(iMnthId, iYear, Convert.ToString(cmb_State.SelectedItem), sUnit, sgst, sgst1, "ERROR");
+                    ginf.SendOption(iMnthId, iYear, Convert.ToString(cmb_State.SelectedItem), sUnit, sgst, sgst1, "ERROR");
                 }
                 else if (cmbstatus.Text.ToUpper().Trim() == "SUCCESS")
                 {
-                    ginf.SentOption(iMnthId, iYear, Convert.ToString(cmb_State.SelectedItem), sUnit, sgst, sgst1, "SUCCESS");
+                    ginf.SendOption(iMnthId, iYear, Convert.ToString(cmb_State.SelectedItem), sUnit, sgst, sgst1, "SUCCESS");
                 }
 
                 ginf.MdiParent = ActiveForm;

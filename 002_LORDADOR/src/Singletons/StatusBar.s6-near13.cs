@@ -6,5 +6,12 @@ namespace Singletons
         public static void CloseMeter() { HideScreen(); }
 
         public static void EndStatus() { HideScreen(); }
+
+        // show the wait screen under a heading (frm_EwayStagingErrorList)
+        public static void Show(string heading) { ShowScreen(); SetHeading(heading); }
+
+        /// <summary>The wait screen (frm_wait) carries no progress bar, so there is none to turn off
+        /// before frm_EwayStagingErrorList shows it.</summary>
+        public static void DisableProgressBar() { }
     }
 }
