@@ -3,7 +3,7 @@ using System;
 namespace LORDADOR
 {
     /// <summary>Reads and pads text.</summary>
-    public static class StringExtension
+    public static partial class StringExtension
     {
         public static readonly StringValues ID = new StringValues();
 

@@ -5,7 +5,7 @@ using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     /// <summary>Conversions and the wait screen, as the return forms call them.</summary>
-    public static class GlobalFunctions
+    public static partial class GlobalFunctions
     {
         /// <summary>The value as a number; null, DBNull and text that is not a number give 0.</summary>
         public static double ToDouble(object value)
