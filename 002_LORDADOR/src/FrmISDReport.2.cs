@@ -158,7 +158,7 @@ namespace LORDADOR
                     .Join(_GstISDSummary_Ds.Tables["ISD3Summary"].AsEnumerable(), partymasterrow => partymasterrow.Field<long>("SupplierAssesseeId"), summaryrow => summaryrow.Field<long>("Assessee_Id"), (partymaster, isdsummary) => new PartywisePurchageSummary
                     {
                         PartyMasterAddress = partymaster.Field<string>("Party_Address"),
-                        PartyStateCode = Convert.ToInt32(partymaster.Field<int>("StateCode")),
+                        PartyStateCode = Convert.ToString(partymaster.Field<int>("StateCode")),
                         PartyRegisteredPremisesId = Convert.ToInt32(isdsummary.Field<int>("ProductOwnerPremisesId")),
                         PartyRegisteredPremisesName = isdsummary.Field<string>("ProductOwnerTradeName"),
                         PartyGSTTIN = partymaster.Field<string>("PartyGSTIN"),
@@ -215,7 +215,7 @@ namespace LORDADOR
                     .Join(_GstISDSummary_Ds.Tables["ISD3Summary"].AsEnumerable(), partymasterrow => partymasterrow.Field<long>("SupplierAssesseeId"), summaryrow => summaryrow.Field<long>("Assessee_Id"), (partymaster, isdsummary) => new PartywisePurchageSummary
                     {
                         PartyMasterAddress = partymaster.Field<string>("Party_Address"),
-                        PartyStateCode = Convert.ToInt32(partymaster.Field<int>("StateCode")),
+                        PartyStateCode = Convert.ToString(partymaster.Field<int>("StateCode")),
                         PartyRegisteredPremisesId = Convert.ToInt32(isdsummary.Field<int>("ProductOwnerPremisesId")),
                         PartyRegisteredPremisesName = isdsummary.Field<string>("ProductOwnerTradeName"),
                         PartyGSTTIN = partymaster.Field<string>("PartyGSTIN"),

@@ -29,5 +29,51 @@ namespace LORDADOR
                 return word.value.ToString();
             }
         }
+
+        /// <summary>Number texts of the ISD report.</summary>
+        public static readonly FieldTexts fd = new FieldTexts();
+
+        /// <summary>Year and month texts of the ISD report's header.</summary>
+        public static readonly PeriodTexts fnf = new PeriodTexts();
+
+        /// <summary>The form's background takes the colour the style names (a colour name or #RRGGBB); an empty or unknown style leaves it.</summary>
+        public static void SetControlBackgroundColor(System.Windows.Forms.Form form, string style)
+        {
+            if (string.IsNullOrEmpty(style)) return;
+            System.Drawing.Color color;
+            try
+            {
+                color = System.Drawing.ColorTranslator.FromHtml(style);
+            }
+            catch (System.Exception)
+            {
+                return;
+            }
+            if (!color.IsEmpty && (color.A != 0 || color.IsKnownColor)) form.BackColor = color;
+        }
+
+        public sealed class FieldTexts
+        {
+            /// <summary>The number as text ("0" for zero).</summary>
+            public string ToStringZeroDefault(long value)
+            {
+                return value.ToString();
+            }
+        }
+
+        public sealed class PeriodTexts
+        {
+            /// <summary>The financial year as the forms label it ("2017-2018").</summary>
+            public string To_String(int financialYear)
+            {
+                return Global.GetFinancialYear(ref financialYear);
+            }
+
+            /// <summary>The name of a month of the financial year (1 is April).</summary>
+            public string ToMonthname(int monthId)
+            {
+                return Global.GetMonthName(monthId);
+            }
+        }
     }
 }

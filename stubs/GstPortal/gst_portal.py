@@ -10,6 +10,9 @@ calls and which can't be had here. It listens on the address of the GSTPortalUrl
                                         of the data per GSTIN, return and period (header ret_period)
   POST /taxpayerapi/v1.0/returns/<rtn>  {"action":"RETSUBMIT"} or {"action":"RETFILE"}
   GET  /taxpayerapi/v1.0/returns/<rtn>?action=RETSTATUS[&ref_id=..] | RETSUM | <SECTION, e.g. B2B>
+  GET  /taxpayerapi/v1.0/returns/track?action=RETTRACK&from_date=..&to_date=..  (dd-mm-yyyy or
+                                        dd/mm/yyyy) the GSTIN's returns submitted or filed on those
+                                        days: EFiledlist of rtntype, ret_prd, arn, dof, mof, status, valid
   GET  /                                 answers while the server is up (the connection check)
   GET  /stub/sms?gstin=..&username=..   the stand-in's outbox of OTPs: what the portal would send
                                         to the user's phone
@@ -98,6 +101,7 @@ def advance(ret, key, step):
     if ret["status"] != need:
         return "The return is %s, not %s" % (ret["status"], need)
     ret["status"] = new
+    ret["on"] = time.strftime("%d-%m-%Y")
     ref = secrets.token_hex(8)
     ret["refs"][ref] = {"status_cd": "P", "action": step, "form_typ": key[1]}
     done = {"reference_id": ref}
@@ -392,6 +396,8 @@ class Handler(BaseHTTPRequestHandler):
         if self.session() is None:
             return self.answer(401, error("AUTH4037", "Missing or invalid auth-token for this GSTIN"))
         rtn = path[len(prefix):].upper()
+        if rtn == "TRACK":
+            return self.track(method, q)
         period = self.headers.get("ret_period") or q.get("ret_period")
         if not period:
             return self.answer(400, error("RET11401", "ret_period is required"))
@@ -423,6 +429,22 @@ class Handler(BaseHTTPRequestHandler):
                     return self.answer(404, error("RET13510", "No data saved for " + action))
                 return self.answer(200, {"status_cd": "1", "data": {action.lower(): items}})
         self.answer(400, error("RET400", "Unknown action " + action))
+
+    def track(self, method, q):
+        """The returns of the header GSTIN submitted or filed between from_date and to_date."""
+        if method != "GET" or (q.get("action") or "").upper() != "RETTRACK":
+            return self.answer(400, error("RET400", "Unknown action"))
+        try:
+            lo, hi = (time.strptime((q.get(k) or "").replace("/", "-"), "%d-%m-%Y") for k in ("from_date", "to_date"))
+        except ValueError:
+            return self.answer(400, error("RET11403", "from_date and to_date are dd-mm-yyyy"))
+        gstin = self.headers.get("gstin")
+        with lock:
+            done = [(k, r) for k, r in returns.items() if k[0] == gstin and r["status"] in ("submitted", "filed")
+                    and lo <= time.strptime(r["on"], "%d-%m-%Y") <= hi]
+            found = [{"rtntype": k[1], "ret_prd": k[2], "arn": r.get("ack_num") or "", "dof": r["on"],
+                      "mof": "ONLINE", "status": r["status"].title(), "valid": "Y"} for k, r in done]
+        self.answer(200, {"status_cd": "1", "data": {"EFiledlist": found}})
 
     def log_message(self, fmt, *args):
         sys.stderr.write("gst_portal: " + fmt % args + "\n")
