@@ -1,4 +1,5 @@
 using GSTBLL;
+using GSTUtility;
 using Singletons;
 using System;
 using System.Collections.Generic;
