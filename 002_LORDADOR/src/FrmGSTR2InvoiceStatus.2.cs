@@ -239,7 +239,7 @@ namespace LORDADOR
                         TransactionMasterID = a.Field<long>("TransactionMasterID"),
                         LedgerMasterID = a.Field<long>("LedgerMasterID"),
                         MyDay = a.Field<int>("MyDay"),
-                        InvoiceType = a.Field<short>("InvoiceType"),
+                        InvoiceType = Convert.ToString(a.Field<short>("InvoiceType")),
                         Amount = (long)a.Field<double>(StringTable.LookupString(52876)),
                         PartyName = a.Field<string>(StringTable.LookupString(636602)),
                         VoucherLedgerID = a.Field<long>("VoucherLedgerID"),
@@ -291,7 +291,7 @@ namespace LORDADOR
                 objsummary.PartyGSTNO = prmaster.PartyGSTNO;
                 objsummary.GSTState = prmaster.PartyGSTTaxType;
                 objsummary.Gst_classification = prmaster.Gst_classification;
-                objsummary.BillDate = prmaster.voucherDate;
+                objsummary.BillDate = Convert.ToDateTime(prmaster.voucherDate);
                 objsummary.PartyState = prmaster.PartyState;
                 objsummary.vchType = prmaster.InvoiceTypeCode;
                 objsummary.TotalTax = prmaster.TotalTax;
