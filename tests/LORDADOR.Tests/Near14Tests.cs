@@ -1,0 +1,109 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Windows.Forms;
+using GSTAPIUtility;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    // Runs against the GST portal stand-in that test.sh starts (stubs/GstPortal).
+    public class Near14Tests
+    {
+        [Fact]
+        public void FilingStatusListsTheReturnsTheGstinFiledOnThePortalInTheChosenDays()
+        {
+            // The portal client reads its address from the program's configuration, so the job
+            // runs in a domain that has it, as the program does (not unloaded: see ApiTests).
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            AppDomain program = AppDomain.CreateDomain("near14", null, new AppDomainSetup
+            {
+                ApplicationBase = dir,
+                ConfigurationFile = Path.Combine(dir, "LORDADOR.exe.config"),
+            });
+            FilingStatusJob job = (FilingStatusJob)program.CreateInstanceAndUnwrap(typeof(FilingStatusJob).Assembly.FullName, typeof(FilingStatusJob).FullName);
+            string gstin = "27NEARF" + new Random().Next(1000, 9999) + "A1Z5";
+            Assert.Equal(new[]
+            {
+                "today: 052019 GSTR3B 052019 filed today, ack 15",
+                "other days: 0",
+            }, job.Run(gstin));
+        }
+    }
+
+    public class FilingStatusJob : MarshalByRefObject
+    {
+        public string[] Run(string gstin)
+        {
+            string error;
+            if (!GSTNSession.RequestOtp(gstin, "near14", out error) || !GSTNSession.Authenticate(gstin, "near14", Otp(gstin, "near14"), out error))
+            {
+                throw new InvalidOperationException("portal session: " + error);
+            }
+            // A GSTR-3B of May 2019 filed today; a GSTR-1 of the same month only saved.
+            Call("PUT", "gstr3b", gstin, "052019", new JObject { ["action"] = "RETSAVE", ["data"] = JObject.Parse("{\"sup_details\":{\"osup_det\":{\"txval\":100,\"iamt\":18}}}") });
+            Call("POST", "gstr3b", gstin, "052019", new JObject { ["action"] = "RETSUBMIT" });
+            Call("POST", "gstr3b", gstin, "052019", new JObject { ["action"] = "RETFILE" });
+            Call("PUT", "gstr1", gstin, "052019", new JObject { ["action"] = "RETSAVE", ["data"] = JObject.Parse("{\"b2b\":[]}") });
+
+            // The screen queries only for a signed-in user (the TB user data) and the open GSTIN.
+            DataSet user = new DataSet();
+            DataTable table = user.Tables.Add("userdata");
+            table.Columns.Add("fname");
+            table.Columns.Add("mobile");
+            table.Rows.Add("Near", "9000000000");
+            GlobalVariable.TBUserData = user;
+            GlobalVariable.Global_GSTN = gstin;
+
+            ListView today = Find(DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
+            ListView other = Find(DateTime.Today.AddDays(2), DateTime.Today.AddDays(9));
+            ListViewItem row = today.Items.Cast<ListViewItem>().Single();
+            return new[]
+            {
+                "today: " + string.Join(" ", row.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Take(3).Select(s => s.Text)) 
+                    + (row.SubItems[6].Text == DateTime.Today.ToString("dd-MM-yyyy") ? " filed today" : " filed " + row.SubItems[6].Text) + ", ack " + row.SubItems[7].Text.Length,
+                "other days: " + other.Items.Count,
+            };
+        }
+
+        // Opens the screen, sets the days and presses Find; gives the list of filed returns.
+        private static ListView Find(DateTime from, DateTime to)
+        {
+            frm_FilingStatus form = new frm_FilingStatus();
+            form.SendOption(0, 0, 2019);
+            form.Show();
+            Field<DateTimePicker>(form, "FromDatePicker").Value = from;
+            Field<DateTimePicker>(form, "ToDatePicker").Value = to;
+            form.GetType().GetMethod("FillData", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(EventArgs) }, null)
+                .Invoke(form, new object[] { form, EventArgs.Empty });
+            ListView list = Field<ListView>(form, "ReportListView");
+            form.Hide();
+            return list;
+        }
+
+        private static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void Call(string method, string rtn, string gstin, string period, JObject body)
+        {
+            int status;
+            JObject answer = GSTNPortal.Call(method, "taxpayerapi/v1.0/returns/" + rtn, gstin, period, "near14", GSTNSession.Token(gstin), body, out status);
+            if (!GSTNPortal.IsSuccess(answer)) throw new InvalidOperationException(rtn + ": " + answer);
+        }
+
+        // The stand-in's outbox: the OTP that the portal would send to the user's phone.
+        private static string Otp(string gstin, string username)
+        {
+            using (WebClient web = new WebClient())
+            {
+                return web.DownloadString(GSTNPortal.BaseUrl + "stub/sms?gstin=" + gstin + "&username=" + username).Split('"')[3];
+            }
+        }
+    }
+}
