@@ -3307,6 +3307,23 @@ CREATE TABLE IF NOT EXISTS gst_9otherreversals (
     sez_total numeric,
     year integer
 );
+CREATE TABLE IF NOT EXISTS gst_6isdadjustment (
+    adjustmentid bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    documentid bigint,
+    igstamount numeric,
+    cgstamount numeric,
+    trnsfreligcrdncgst numeric,
+    sgstamount numeric,
+    trnsfreligcrdnsgst numeric,
+    cess numeric,
+    iseligible integer,
+    adjustmenttype integer
+);
+
 CREATE TABLE IF NOT EXISTS gst_6isddocdetails (
     slno bigserial PRIMARY KEY,
     assessable numeric,

@@ -55,5 +55,41 @@ namespace LORDADOR
                 tip.Active = true;
             }
         }
+
+        /// <summary>The name of the open client (the firm the reports are made for).</summary>
+        public static string GlobalFirmName
+        {
+            get { return GlobalVariable.Global_AsseesseName; }
+        }
+
+        /// <summary>The GSTIN of the open premises.</summary>
+        public static string GlobalGSTIN
+        {
+            get { return GlobalVariable.Global_GSTN; }
+        }
+
+        /// <summary>The calendar years a financial year spans ("2017-2018" for 2017 or 17).</summary>
+        public static string GetCalendarYearFromFinancialYear(int financialYear)
+        {
+            return GetFinancialYear(ref financialYear);
+        }
+
+        /// <summary>A field's value as text; empty for null and DBNull.</summary>
+        public static string CorrectSting(object value)
+        {
+            return value == null || value is DBNull ? string.Empty : Convert.ToString(value);
+        }
+
+        /// <summary>The name of a calendar month (1 is January), as a return period's month digits give it.</summary>
+        public static string GetMonth(int month)
+        {
+            return CultureInfo.InvariantCulture.DateTimeFormat.GetMonthName(month);
+        }
+
+        /// <summary>Runs the setting queries of a report (the settings business layer's GetData).</summary>
+        public static System.Data.DataSet SelectRecord(GSTBLL.GST_SettingMaster_BLL settings, System.Collections.ArrayList queries, ref DordaviaException.DordaviaException error)
+        {
+            return settings.GetData(queries, ref error);
+        }
     }
 }
