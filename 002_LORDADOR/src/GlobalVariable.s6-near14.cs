@@ -75,5 +75,19 @@ namespace LORDADOR
                 return Global.GetMonthName(monthId);
             }
         }
+
+        /// <summary>The submit state of a return as GlobalVariable.GSTR1Submit and the like keep it (1: submitted).</summary>
+        public enum ReturnSubmitMode
+        {
+            None = 0,
+            Submit = 1,
+        }
+
+        /// <summary>The filing state of a return as GlobalVariable.GSTR1File and the like keep it (1: filed).</summary>
+        public enum ReturnFileMode
+        {
+            None = 0,
+            File = 1,
+        }
     }
 }
