@@ -4,8 +4,10 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using GSTAPIUtility;
+using GSTEntity;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -32,6 +34,63 @@ namespace LORDADOR.Tests
                 "today: 052019 GSTR3B 052019 filed today, ack 15",
                 "other days: 0",
             }, job.Run(gstin));
+        }
+
+        // Shows the vendor unit dialog with the units (as the party screen passes them) and presses
+        // Save once it shows; message boxes are closed and counted on the way.
+        private static List<gst_VendorUnitMaster> SaveUnits(List<gst_VendorUnitMaster> units, out int messages)
+        {
+            UnitMaster form = new UnitMaster();
+            form.SendOption(0, units);
+            bool started = false;
+            int shown = 0;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (open != form) { shown++; open.Close(); }
+                    else if (!started && form.Visible)
+                    {
+                        started = true;
+                        form.BeginInvoke((MethodInvoker)delegate
+                        {
+                            form.GetType().GetMethod("btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+                            if (!form.IsDisposed) form.Close();
+                        });
+                    }
+                }
+            };
+            timer.Start();
+            form.ShowDialog();
+            timer.Stop();
+            messages = shown;
+            return form.objlstUnitMaster;
+        }
+
+        private static gst_VendorUnitMaster Unit(string name, string sapVendorId)
+        {
+            return new gst_VendorUnitMaster { UnitName = name, UnitDesc = name + " works", SAPVendorId = sapVendorId };
+        }
+
+        [Fact]
+        public void VendorUnitsAreSavedOnlyWithKnownStateCodesAndNoRepeatedUnit()
+        {
+            int messages;
+            var given = new List<gst_VendorUnitMaster> { Unit("U1", "07_29"), Unit("U2", "27") };
+            List<gst_VendorUnitMaster> saved = SaveUnits(given, out messages);
+            Assert.Equal(0, messages);
+            Assert.NotSame(given, saved);
+            Assert.Equal(new[] { "U1 07_29", "U2 27" }, saved.Select(u => u.UnitName + " " + u.SAPVendorId).ToArray());
+
+            // 55 is no state code: refused with a message, the caller's list is given back.
+            given = new List<gst_VendorUnitMaster> { Unit("U1", "07_55") };
+            Assert.Same(given, SaveUnits(given, out messages));
+            Assert.Equal(1, messages);
+
+            given = new List<gst_VendorUnitMaster> { Unit("U1", "07"), Unit("U1", "29") };
+            Assert.Same(given, SaveUnits(given, out messages));
+            Assert.Equal(1, messages);
         }
     }
 
