@@ -106,7 +106,7 @@ namespace LORDADOR
         /// </summary>
         private void Sheet_CellMouseDown(object sender, CellMouseEventArgs e)
         {
-            if (e.Buttons == MouseButtons.Right)
+            if (e.Buttons == unvell.ReoGrid.Interaction.MouseButtons.Right)
             {
                 // Rows 0 and 1 are the headers, so right-clicking them never offers deletion.
                 if (e.CellPosition.Row > 1)
@@ -116,7 +116,7 @@ namespace LORDADOR
                     return;
                 }
             }
-            else if (e.Buttons == MouseButtons.Left)
+            else if (e.Buttons == unvell.ReoGrid.Interaction.MouseButtons.Left)
             {
                 Cell _cell_1 = _Sheet_Of_B2CSA.Cells[e.CellPosition];
                 // Turns the previously edited cell back into a plain cell before a new editor is
@@ -246,8 +246,8 @@ namespace LORDADOR
             _range.Style.TextWrap = TextWrapMode.WordBreak;
             _range.Style.Bold = true;
             _range.IsReadonly = true;
-            _range.Style.TextColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderForColor);
-            _range.Style.BackColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderBackColor);
+            _range.Style.TextColor = GlobalVariable.ReoGridHeaderForColor;
+            _range.Style.BackColor = GlobalVariable.ReoGridHeaderBackColor;
             _range.Border.All = RangeBorderStyle.GraySolid;
         }
         private void Set_Number_Format(string address)
@@ -425,7 +425,7 @@ namespace LORDADOR
                         _Set_GST_1B2CSA.DataGST_1B2CSA.Gstin = dt.Gstin;
                         // Dashes are stripped from the month. For example, "04-2018" becomes
                         // "042018".
-                        _Set_GST_1B2CSA.DataGST_1B2CSA.OriginalMonth = Convert.ToString(dt.OriginalMonth).Replace("-", "");
+                        _Set_GST_1B2CSA.DataGST_1B2CSA.OriginalMonth = Convert.ToInt32(Convert.ToString(dt.OriginalMonth).Replace("-", ""));
                         _Set_GST_1B2CSA.DataGST_1B2CSA.SupplyType = dt.SupplyType;
                         _Set_GST_1B2CSA.DataGST_1B2CSA.PlaceOfSupply = dt.PlaceOfSupply;
                         _Set_GST_1B2CSA.DataGST_1B2CSA.ItemType = dt.ItemType;

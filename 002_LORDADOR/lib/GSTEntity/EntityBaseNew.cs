@@ -10,7 +10,7 @@ namespace GSTEntity
     /// write, the child records staged with it, and the row the caller moved to. These are fields
     /// and methods, not properties, so that a mapper that reads the properties sees columns only.
     /// </summary>
-    public class EntityBaseNew
+    public partial class EntityBaseNew
     {
         /// <summary>Columns an update writes; when empty, an update writes every column.</summary>
         public List<string> UpdateColumns = new List<string>();

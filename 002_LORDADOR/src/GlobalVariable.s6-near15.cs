@@ -1,0 +1,34 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace LORDADOR
+{
+    public partial class GlobalVariable
+    {
+        /// <summary>The program's main window (the one StatusBar works on).</summary>
+        public static MDIMain TopMDI
+        {
+            get { return Singletons.StatusBar.objMDIMain; }
+        }
+    }
+
+    internal static class MDIMainChildForms
+    {
+        /// <summary>
+        /// Fits a form that the main window opens into the main window's client area and centres it there;
+        /// with no main window the form keeps its size and is centred on the screen.
+        /// </summary>
+        public static void SetChildFormSize(this MDIMain mdi, Form child)
+        {
+            if (mdi == null)
+            {
+                child.StartPosition = FormStartPosition.CenterScreen;
+                return;
+            }
+            Rectangle area = mdi.RectangleToScreen(mdi.ClientRectangle);
+            child.StartPosition = FormStartPosition.Manual;
+            child.Size = new Size(System.Math.Min(child.Width, area.Width), System.Math.Min(child.Height, area.Height));
+            child.Location = new Point(area.Left + (area.Width - child.Width) / 2, area.Top + (area.Height - child.Height) / 2);
+        }
+    }
+}
