@@ -22,12 +22,15 @@ namespace Automation
         Chrome,
         Firefix,
         Fast,
+        Firefox = Firefix,
     }
     public enum ShowHide
     {
         Show,
         Hide,
         SW_HIDE = Hide,
-        SW_SHOW = Show
+        SW_SHOW = Show,
+        Bit0_Hide = Hide,
+        Bit1_Show = Show
     }
 }
