@@ -290,7 +290,7 @@ namespace LORDADOR
                    {
                        RowId = taxr.Field<long>("row_id"),
                        PartyGSTN = taxr.Field<string>("gstnno"),
-                       PlaceOfSupply = taxr.Field<int>("poscode"),
+                       PlaceOfSupply = Convert.ToString(taxr.Field<int>("poscode")),
                        PartyRefNo = taxr.Field<long>("carrefno"),
                        PartyName = party.Field<string>("tradename"),
                        PartyState = party.Field<string>("state"),
@@ -307,7 +307,7 @@ namespace LORDADOR
                        ModifyBy = taxr.Field<short>("modifyby"),
                        PartyPanNo = taxr.Field<long>("pan_aadhaarno"),
                        InvoiceCode = taxr.Field<int>("tinvcode"),
-                       SupplyType = taxr.Field<int>("supplytype"),
+                       SupplyType = Convert.ToString(taxr.Field<int>("supplytype")),
                        ArnNo = taxr.Field<string>("arnno"),
                        RegisterationType = taxr.Field<int>("regtype"),
                        Remarks = taxr.Field<string>("remarks"),
@@ -325,7 +325,7 @@ namespace LORDADOR
                      SNo = details.Field<int>("sno"),
                      InvoiceNo = details.Field<string>("invno"),
                      Description = details.Field<string>("description"),
-                     HSNCode = details.Field<long>("hsncode"),
+                     HSNCode = Convert.ToString(details.Field<long>("hsncode")),
                      IGSTRate = details.Field<decimal>("igst_rate"),
                      IntegratedTaxAmount = details.Field<decimal>("i_tax_amt"),
                      CGSTRate = details.Field<decimal>("cgst_rate"),
@@ -394,7 +394,7 @@ namespace LORDADOR
                 SNo = details.Field<int>("sno"),
                 InvoiceNo = details.Field<string>("invno"),
                 Description = details.Field<string>("description"),
-                HSNCode = details.Field<long>("hsncode"),
+                HSNCode = Convert.ToString(details.Field<long>("hsncode")),
                 IGSTRate = details.Field<decimal>("igst_rate"),
                 IntegratedTaxAmount = details.Field<decimal>("i_tax_amt"),
                 CGSTRate = details.Field<decimal>("cgst_rate"),
@@ -711,7 +711,7 @@ namespace LORDADOR
                             SaleRegister_BLL.DataGST_SaleRegisterMaster.MonthId = MonthId;
 
                             SaleRegister_BLL.DataGST_SaleRegisterMaster.PartyGSTN = replicate_row.PartyGSTN;
-                            SaleRegister_BLL.DataGST_SaleRegisterMaster.PlaceOfSupply = replicate_row.PlaceOfSupply;
+                            SaleRegister_BLL.DataGST_SaleRegisterMaster.PlaceOfSupply = Convert.ToString(replicate_row.PlaceOfSupply);
                             SaleRegister_BLL.DataGST_SaleRegisterMaster.PartyRefNo = replicate_row.PartyRefNo;
                             SaleRegister_BLL.DataGST_SaleRegisterMaster.InvoiceType = replicate_row.InvoiceType;
                             SaleRegister_BLL.DataGST_SaleRegisterMaster.PartyMobileNo = replicate_row.PartyMobileNo;

@@ -10,6 +10,12 @@ namespace LORDADOR
         {
             get { return Singletons.StatusBar.objMDIMain; }
         }
+
+        /// <summary>True when the party has a regular GST registration: its GSTIN is a well-formed GSTIN (else it is unregistered).</summary>
+        public static bool CompanyIsRegularForGST(string gstin)
+        {
+            return Singletons.TextNormalizer.CheckFormat(gstin);
+        }
     }
 
     internal static class MDIMainChildForms
