@@ -1,5 +1,5 @@
 /// <summary>
-/// The logs that the automation files (Browser, cls_ChromeDownload) and the TDS/TCS download form write
+/// The logs that the automation files (Browser, cls_ChromeDownload), the TDS/TCS download form and SaveGSTR9_Captcha write
 /// (in the global namespace, beside Methods, since both namespaces call it unqualified).
 /// </summary>
 public static class Logs
@@ -14,5 +14,11 @@ public static class Logs
     public static void WriteErrorLog(string message)
     {
         LORDADOR.Utility.WriteErrorLog(message);
+    }
+
+    /// <summary>Writes an exception's message and stack trace to the program's error log.</summary>
+    public static void AddExceptionLogs(string message, string stackTrace)
+    {
+        LORDADOR.Utility.WriteErrorLog(message + System.Environment.NewLine + stackTrace);
     }
 }

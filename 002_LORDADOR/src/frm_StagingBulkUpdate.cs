@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>
-    /// The bulk update dialog of the staging error grid (frm_EwayStagingErrorDetails): shows the value of
+    /// The bulk update dialog of the staging error grid (frm_EwayStagingErrorDetails, frm_StagingErrorDetails): shows the value of
     /// the chosen cell (oldvar) and takes the value that every cell of that column holding it gets
     /// (_newvar). Cancel leaves _newvar as the old value, so nothing changes.
     /// </summary>
@@ -29,6 +29,13 @@ namespace LORDADOR
                 lblOld.Text = "Old value: " + _oldvar;
                 txtNew.Text = _oldvar;
             }
+        }
+
+        /// <summary>The value of the chosen cell, as frm_StagingErrorDetails names it.</summary>
+        public string OldValue
+        {
+            get { return oldvar; }
+            set { oldvar = value; }
         }
 
         public frm_StagingBulkUpdate()
