@@ -49,10 +49,10 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>Keeps a copy of the header's changed columns until UpdateAdvanceTax (Frm_GSTR2AdvTax_Ammendment).</summary>
         public void AddAdvanceTaxMaster()
         {
-            long result = 0;
-            result += EntityStore.Save(Data_AdvanceTaxDetails);
+            stagedMasters.Add(EntityStore.Copy(Data_AdvanceTaxMaster));
         }
 
         public System.Data.DataSet GetAdvanceTaxDetailsByID(long iD, ref global::WebtelException.WebtelException error)

@@ -44,5 +44,11 @@ namespace Singletons
         {
             return GetStateName(stateCode);
         }
+
+        /// <summary>Fits each column of the list to the wider of its header and its contents (FormLogic.clsFormLogic.ResizeColumns).</summary>
+        public static void AutoSizeAndStretchColumns(System.Windows.Forms.ListView list)
+        {
+            FormLogic.clsFormLogic.ResizeColumns(list);
+        }
     }
 }
