@@ -384,7 +384,7 @@ namespace LORDADOR
         public decimal InvoiceAmount { get; set; }
         public decimal InvoiceAmt { get; set; }
         public long InvoiceCount { get; set; }
-        public global::System.DateTime InvoiceDate { get; set; }
+        public string InvoiceDate { get; set; }
         public string InvoiceKey { get; set; }
         public string InvoiceMonth { get; set; }
         public string InvoiceNumber { get; set; }
