@@ -277,7 +277,7 @@ namespace LORDADOR
             // non-null in both summary tables.
             List<PartywisePurchageSummary> purchaseList = _dataset.Tables["PURCHASESUMMARY"].AsEnumerable().Select(r => new PartywisePurchageSummary
             {
-                Eligibility = r.Field<int>("ELIGIBILITY"),
+                Eligibility = r.Field<int>("ELIGIBILITY").ToString(),
                 PartyName = r.Field<string>("PARTYNAME"),
                 PartyId = r.Field<long>("PARTYID"),
                 InvoiceValue = r.Field<decimal>("INVOICEVALUE"),
@@ -290,7 +290,7 @@ namespace LORDADOR
 
             List<PartywisePurchageSummary> importList = _dataset.Tables["IMPORTSUMMARY"].AsEnumerable().Select(r => new PartywisePurchageSummary
             {
-                Eligibility = r.Field<int>("ITCELIGIBILITY"),
+                Eligibility = r.Field<int>("ITCELIGIBILITY").ToString(),
                 PartyName = r.Field<string>("Name"),
                 PartyId = r.Field<long>("PARTYID"),
                 InvoiceValue = r.Field<decimal>("Invoice"),
@@ -539,7 +539,7 @@ namespace LORDADOR
 
         private void worksheet_CellMouseDown(object sender, CellMouseEventArgs e)
         {
-            if (e.Buttons == MouseButtons.Left)
+            if (e.Buttons == unvell.ReoGrid.Interaction.MouseButtons.Left)
             {
                 Worksheet wsheet = sgrdView.CurrentWorksheet;
                 Cell UCell = wsheet.Cells[e.CellPosition];
@@ -564,7 +564,7 @@ namespace LORDADOR
                     }
                 }
             }
-            else if (e.Buttons == MouseButtons.Right)
+            else if (e.Buttons == unvell.ReoGrid.Interaction.MouseButtons.Right)
             {
                 Worksheet wsheet = sgrdView.CurrentWorksheet;
                 Cell UCell = wsheet.Cells[e.CellPosition];

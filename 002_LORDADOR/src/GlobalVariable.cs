@@ -244,7 +244,7 @@ namespace LORDADOR
         public static int CheckRateCalc = 0;
         public static int IsInvoiceValCal = 0;
         public static int DefaultBusyDB = 0;
-        public static int ISDDocNo = 0;
+        public static string ISDDocNo = "";
         public static int ISDFyear = 0;
         public static int ISDMonth = 0;       
         public static int ISDPrefix = 0;
