@@ -5483,6 +5483,7 @@ CREATE TABLE IF NOT EXISTS gst_inputdistributiondetails (
     date timestamp,
     deleterow integer,
     detailvoucherid bigint,
+    distributiondate integer,
     documentdate timestamp,
     documenttype integer,
     financialyearid integer,
@@ -5516,6 +5517,7 @@ CREATE TABLE IF NOT EXISTS gst_inputdistributionmaster (
     date timestamp,
     deleterow integer,
     distributionbase numeric,
+    distributiondate integer,
     documentdate timestamp,
     documenttype integer,
     financialyearid integer,
@@ -5525,6 +5527,7 @@ CREATE TABLE IF NOT EXISTS gst_inputdistributionmaster (
     opentype integer,
     premiseid bigint,
     premisesid bigint,
+    remarks text,
     statusid integer
 );
 CREATE TABLE IF NOT EXISTS gst_invoiceissued (

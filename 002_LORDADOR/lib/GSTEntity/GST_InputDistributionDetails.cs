@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_InputDistributionDetails : EntityBaseNew
+    public partial class GST_InputDistributionDetails : EntityBaseNew
     {
         public decimal AssessableAmount { get; set; }
         public long AssesseeId { get; set; }

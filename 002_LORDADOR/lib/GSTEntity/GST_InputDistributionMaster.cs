@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_InputDistributionMaster : EntityBaseNew
+    public partial class GST_InputDistributionMaster : EntityBaseNew
     {
         public long ArnId { get; set; }
         public long AssesseeId { get { return AssesseeID; } set { AssesseeID = value; } }
