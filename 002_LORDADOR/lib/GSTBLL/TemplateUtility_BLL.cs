@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class TemplateUtility_BLL
+    public partial class TemplateUtility_BLL
     {
         /// <summary>A new TemplateUtility_BLL.</summary>
         public static TemplateUtility_BLL GetInstance()
