@@ -1,33 +1,33 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.value (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.VoucherId (read: the document's id, which SharedHolder407 writes; Frm_DrCrDistribution makes one batch row per value); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder2664
     {
         public static decimal Get(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.value;
+            return partywisePurchageSummary.VoucherId;
         }
 
         public static decimal GetAmount(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.value;
+            return partywisePurchageSummary.VoucherId;
         }
 
         public static decimal GetValue(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.value;
+            return partywisePurchageSummary.VoucherId;
         }
 
         public static decimal Read(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.value;
+            return partywisePurchageSummary.VoucherId;
         }
 
         public static decimal ivfx(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.value;
+            return partywisePurchageSummary.VoucherId;
         }
     }
 }
