@@ -531,15 +531,6 @@ namespace LORDADOR
             }
         }
 
-        private void OpenApiLoginDetail(object a, EventArgs b)
-        {
-            Frm_ApiLoginDetail frm_ApiLoginDetail = SingletonHolder2777.Create();
-            // Only year and registration type are passed. Month and calculation type are not given
-            // to this loader.
-            InstanceHost234.FormLoadKeydown(frm_ApiLoginDetail, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType());
-            DialogResult dr = SelfHolder140.AddChildForm(frm_ApiLoginDetail);
-        }
-
         private void OpenAdvanceTaxAmendment(object a, EventArgs b)
         {
             bool flag = ConstantLookup.ConstantLookup2(118216) != 0;
