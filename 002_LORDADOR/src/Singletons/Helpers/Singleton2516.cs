@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Runs a list of queries through the sale register's business object (GSTBLL.GST_SaleRegisterMaster_BLL.ExecuteQueryList), true when it succeeded; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Singleton2516
+    public static partial class Singleton2516
     {
         public static bool Execute(GSTBLL.GST_SaleRegisterMaster_BLL bll, System.Collections.ArrayList queries, ref WebtelException.WebtelException error)
         {

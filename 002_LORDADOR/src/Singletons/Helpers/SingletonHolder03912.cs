@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads LORDADOR.Quarters_pref.Value5, the fifth value of a quarter of the GSTN preference (frm_PreferencesGSTN); every member below is that one read under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder03912
+    {
+        public static string Get(LORDADOR.Quarters_pref quarter)
+        {
+            return quarter.Value5;
+        }
+    }
+}

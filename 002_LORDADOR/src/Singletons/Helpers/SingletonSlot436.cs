@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads LORDADOR.Quarters_pref.Value1, the first value of a quarter of the GSTN preference (frm_PreferencesGSTN); every member below is that one read under the name a caller uses.
+    /// </summary>
+    public static class SingletonSlot436
+    {
+        public static string Get(LORDADOR.Quarters_pref quarter)
+        {
+            return quarter.Value1;
+        }
+    }
+}
