@@ -5,7 +5,6 @@ namespace LORDADOR
     partial class frm_Computation
     {
         internal global::GSTUtility.DealerType _dealerType { get => dealerType; set => dealerType = value; }
-        internal global::GSTUtility.DealerType dalq;
         private global::GSTUtility.DealerType zxn;
     }
 }

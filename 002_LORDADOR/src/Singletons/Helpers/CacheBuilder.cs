@@ -1,13 +1,15 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the System.Windows.Forms.Button() constructor; every member below is that one call under the name a caller uses.
+    /// Calls the WebControl.WebButton() constructor: its one caller, frm_Computation.16.cs, stores the result in
+    /// the form's webButton field (a WebButton) and sets WebButton properties on it; every member below is that
+    /// one call under the name a caller uses.
     /// </summary>
     public static class CacheBuilder
     {
-        public static System.Windows.Forms.Button gtwc()
+        public static WebControl.WebButton gtwc()
         {
-            return new System.Windows.Forms.Button();
+            return new WebControl.WebButton();
         }
     }
 }

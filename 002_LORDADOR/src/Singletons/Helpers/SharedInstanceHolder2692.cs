@@ -1,18 +1,20 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the Addition operator of System.DateTime; every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;GSTUtility.ListViewSummary&gt;.Add: every caller passes the
+    /// summary list of a list view (InstanceHolder34910's new list) and a new ListViewSummary
+    /// (SingletonHolder13321); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder2692
     {
-        public static System.DateTime Add(System.DateTime d, System.TimeSpan t)
+        public static void Add(System.Collections.Generic.List<GSTUtility.ListViewSummary> list, GSTUtility.ListViewSummary item)
         {
-            return d + t;
+            list.Add(item);
         }
 
-        public static System.DateTime gfda(System.DateTime d, System.TimeSpan t)
+        public static void gfda(System.Collections.Generic.List<GSTUtility.ListViewSummary> list, GSTUtility.ListViewSummary item)
         {
-            return d + t;
+            list.Add(item);
         }
     }
 }
