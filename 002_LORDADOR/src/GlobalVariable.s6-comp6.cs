@@ -13,5 +13,13 @@ namespace LORDADOR
             if (!string.IsNullOrEmpty(Global_LegalName)) return Global_LegalName;
             return Global_CompanyName ?? string.Empty;
         }
+
+        /// <summary>The current time stamp as text for a portal request about a GSTIN (the status, search and
+        /// download calls pass it with the GSTIN; Frm_GSTR2InvoiceDetails.7.cs keeps it as "dateTime"): the GSTIN
+        /// followed by the local date and time to the millisecond.</summary>
+        public static string ConvertTimeStampToString(string gstin)
+        {
+            return (gstin ?? string.Empty).Trim() + System.DateTime.Now.ToString("yyyyMMddHHmmssfff", System.Globalization.CultureInfo.InvariantCulture);
+        }
     }
 }
