@@ -4,7 +4,9 @@ namespace LORDADOR
 {
     partial class Frm_AdjustmentOfITC
     {
-        internal global::GSTEntity.GST_AdjustmentOfITC AdjustmentOfITC;
-        internal global::GSTEntity.GST_AdjustmentOfITC _GST_AdjustmentOfITC;
+        // frm_Computation hands the adjustment record to the form under these two names before
+        // ShowDialog; the form takes its record through SendOption (which stores it and binds it).
+        internal global::GSTEntity.GST_AdjustmentOfITC AdjustmentOfITC { get => _objGSTEntity; set => SendOption(value); }
+        internal global::GSTEntity.GST_AdjustmentOfITC _GST_AdjustmentOfITC { get => _objGSTEntity; set => SendOption(value); }
     }
 }

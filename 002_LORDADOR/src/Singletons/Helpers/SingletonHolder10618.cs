@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls System.Windows.Forms.Form.DialogResult (write); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder10618
+    public static partial class SingletonHolder10618
     {
         public static void hurc(System.Windows.Forms.Form form, System.Windows.Forms.DialogResult newValue)
         {
