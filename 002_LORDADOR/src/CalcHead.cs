@@ -1,0 +1,10 @@
+namespace LORDADOR
+{
+    /// <summary>The computation head of a summary row's TransType (frm_Computation.9.cs: sales, and debit notes
+    /// whose amounts the ITC adjustment sums).</summary>
+    public enum CalcHead
+    {
+        Sales,
+        DN
+    }
+}

@@ -1,0 +1,10 @@
+namespace LORDADOR
+{
+    /// <summary>The kind of transaction a computation screen shows: frm_Computation.9.cs compares its mode with SALE,
+    /// FrmReturnSummaryNew.2.cs compares a row's name with Purchase.</summary>
+    public enum TransType
+    {
+        SALE,
+        Purchase
+    }
+}
