@@ -9,5 +9,23 @@ namespace Singletons
         {
             form.Cursor = Cursors.Default;
         }
+
+        /// <summary>The form's look, the first step of a screen's SendOption (as ShowFormDefaults).</summary>
+        public static void FormUniqueKeyEntry(Form form)
+        {
+            ShowFormDefaults(form);
+        }
+
+        /// <summary>The time of day now, as the logs keep it (HH:mm:ss).</summary>
+        public static string Get_SystemTime()
+        {
+            return System.DateTime.Now.ToString("HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>The name of a month of the financial year (1 is April).</summary>
+        public static string GetMonthInfo(int monthId)
+        {
+            return GetMonthName(monthId);
+        }
     }
 }
