@@ -5500,6 +5500,7 @@ CREATE TABLE IF NOT EXISTS gst_inputdistributiondetails (
     date timestamp,
     deleterow integer,
     detailvoucherid bigint,
+    distributiondate integer,
     documentdate timestamp,
     documenttype integer,
     financialyearid integer,
@@ -5533,6 +5534,7 @@ CREATE TABLE IF NOT EXISTS gst_inputdistributionmaster (
     date timestamp,
     deleterow integer,
     distributionbase numeric,
+    distributiondate integer,
     documentdate timestamp,
     documenttype integer,
     financialyearid integer,
@@ -5542,6 +5544,7 @@ CREATE TABLE IF NOT EXISTS gst_inputdistributionmaster (
     opentype integer,
     premiseid bigint,
     premisesid bigint,
+    remarks text,
     statusid integer
 );
 CREATE TABLE IF NOT EXISTS gst_invoiceissued (
