@@ -11,5 +11,10 @@ namespace Singletons
             year = financialYear;
             month = monthId > 1 ? monthId - 1 : 0;
         }
+
+        // the same step under the names of the GSTR-1 note and tax-liability amendment screens
+        public static void GetPeriod(int financialYear, int monthId, out int year, out int month) { GetAmendmentPeriod(financialYear, monthId, out year, out month); }
+
+        public static void GetMonthIndex(int financialYear, int monthId, out int year, out int month) { GetAmendmentPeriod(financialYear, monthId, out year, out month); }
     }
 }
