@@ -993,8 +993,8 @@ namespace LORDADOR
         /// </summary>
         private void GetRecordData()
         {
-            Marker2563.Apply(_ReoGridControl, SingletonHolder2969.Value);
-            SingletonHolder31013.Apply(_ReoGridControl, InstanceHolder2268.Value);
+            Marker2563.Apply(_ReoGridControl, SingletonHolder2969.Value());
+            SingletonHolder31013.Apply(_ReoGridControl, InstanceHolder2268.Value());
             _Worksheet = _ReoGridControl.CurrentWorksheet;
             WorksheetRangeStyle _RangeStyle = new WorksheetRangeStyle();
             _RangeStyle.FontName = StringTable.LookupString(227289);
@@ -1111,7 +1111,7 @@ namespace LORDADOR
             List<SummaryRecord> _Records = new List<SummaryRecord>();
             // Months come from a shared table, filtered and sorted. The sort order fixes the row
             // order in the worksheet.
-            DataRow[] _MonthRows = SingletonHolder60.Value.Select(_MonthFilter, StringTable.LookupString(464414));
+            DataRow[] _MonthRows = SingletonHolder60.Value().Select(_MonthFilter, StringTable.LookupString(464414));
             for (int _Counter = ConstantLookup.ConstantLookup2(926760); _Counter < _MonthRows.Length; _Counter += ConstantLookup.ConstantLookup2(929476))
             {
                 DataRow _MonthRow = _MonthRows[_Counter];
@@ -1432,9 +1432,9 @@ namespace LORDADOR
             // lblCaption
             // 
             this.lblCaption.AutoSize = ConstantLookup.ConstantLookup2(929644) != 0;
-            this.lblCaption.BackColor = InstanceHolder36011.Value;
+            this.lblCaption.BackColor = InstanceHolder36011.Value();
             this.lblCaption.Font = new Font(StringTable.LookupString(227289), ConstantLookup.SingleConstant(929648), (FontStyle)ConstantLookup.ConstantLookup2(929652));
-            this.lblCaption.ForeColor = InstanceHolder3284.Value;
+            this.lblCaption.ForeColor = InstanceHolder3284.Value();
             this.lblCaption.Location = new Point(ConstantLookup.ConstantLookup2(929656), ConstantLookup.ConstantLookup2(929660));
             this.lblCaption.Name = StringTable.LookupString(57870);
             this.lblCaption.Size = new Size(ConstantLookup.ConstantLookup2(929664), ConstantLookup.ConstantLookup2(929668));
@@ -1447,12 +1447,12 @@ namespace LORDADOR
             this.TitleLabel.Angle = ConstantLookup.ConstantLookup2(929680);
             this.TitleLabel.AutoSize = ConstantLookup.ConstantLookup2(929684) != 0;
             this.TitleLabel.Font = new Font(StringTable.LookupString(53298), ConstantLookup.SingleConstant(929688), (FontStyle)ConstantLookup.ConstantLookup2(929692), (GraphicsUnit)ConstantLookup.ConstantLookup2(929696), (byte)ConstantLookup.ConstantLookup2(929700));
-            this.TitleLabel.ForeColor = InstanceHolder3284.Value;
+            this.TitleLabel.ForeColor = InstanceHolder3284.Value();
             this.TitleLabel.GradientMode = (System.Drawing.Drawing2D.LinearGradientMode)ConstantLookup.ConstantLookup2(929704);
-            this.TitleLabel.GradientStartColor = SharedInstanceHolder132.Value;
-            this.TitleLabel.GradientStopColor = Sentinel163.Value;
-            this.TitleLabel.LabelColor = InstanceHolder3794.Value;
-            this.TitleLabel.LabelShadowColor = Sentinel2373.Value;
+            this.TitleLabel.GradientStartColor = SharedInstanceHolder132.Value();
+            this.TitleLabel.GradientStopColor = Sentinel163.Value();
+            this.TitleLabel.LabelColor = InstanceHolder3794.Value();
+            this.TitleLabel.LabelShadowColor = Sentinel2373.Value();
             this.TitleLabel.Location = new Point(ConstantLookup.ConstantLookup2(929708), ConstantLookup.ConstantLookup2(929712));
             this.TitleLabel.Name = StringTable.LookupString(287620);
             this.TitleLabel.ShadowAlignment = (WebControl.WebLabel3D.ShadowAlign)ConstantLookup.ConstantLookup2(929716);
@@ -1464,9 +1464,9 @@ namespace LORDADOR
             // 
             this.lblBillingPeriod.Anchor = (AnchorStyles)ConstantLookup.ConstantLookup2(929732);
             this.lblBillingPeriod.AutoSize = ConstantLookup.ConstantLookup2(929736) != 0;
-            this.lblBillingPeriod.BackColor = InstanceHolder36011.Value;
+            this.lblBillingPeriod.BackColor = InstanceHolder36011.Value();
             this.lblBillingPeriod.Font = new Font(StringTable.LookupString(227289), ConstantLookup.SingleConstant(929740), (FontStyle)ConstantLookup.ConstantLookup2(929744), (GraphicsUnit)ConstantLookup.ConstantLookup2(929748), (byte)ConstantLookup.ConstantLookup2(929752));
-            this.lblBillingPeriod.ForeColor = InstanceHolder3284.Value;
+            this.lblBillingPeriod.ForeColor = InstanceHolder3284.Value();
             this.lblBillingPeriod.Location = new Point(ConstantLookup.ConstantLookup2(929756), ConstantLookup.ConstantLookup2(929760));
             this.lblBillingPeriod.Name = StringTable.LookupString(287658);
             this.lblBillingPeriod.Size = new Size(ConstantLookup.ConstantLookup2(929764), ConstantLookup.ConstantLookup2(929768));
@@ -1476,9 +1476,9 @@ namespace LORDADOR
             // lblBillingPeriodCaption
             // 
             this.lblBillingPeriodCaption.AutoSize = ConstantLookup.ConstantLookup2(929776) != 0;
-            this.lblBillingPeriodCaption.BackColor = InstanceHolder36011.Value;
+            this.lblBillingPeriodCaption.BackColor = InstanceHolder36011.Value();
             this.lblBillingPeriodCaption.Font = new Font(StringTable.LookupString(227289), ConstantLookup.SingleConstant(929780), (FontStyle)ConstantLookup.ConstantLookup2(929784), (GraphicsUnit)ConstantLookup.ConstantLookup2(929788), (byte)ConstantLookup.ConstantLookup2(929792));
-            this.lblBillingPeriodCaption.ForeColor = InstanceHolder3284.Value;
+            this.lblBillingPeriodCaption.ForeColor = InstanceHolder3284.Value();
             this.lblBillingPeriodCaption.Location = new Point(ConstantLookup.ConstantLookup2(929796), ConstantLookup.ConstantLookup2(929800));
             this.lblBillingPeriodCaption.Name = StringTable.LookupString(227765);
             this.lblBillingPeriodCaption.Size = new Size(ConstantLookup.ConstantLookup2(929804), ConstantLookup.ConstantLookup2(929808));
@@ -1488,9 +1488,9 @@ namespace LORDADOR
             // lblPremise
             // 
             this.lblPremise.AutoSize = ConstantLookup.ConstantLookup2(929816) != 0;
-            this.lblPremise.BackColor = InstanceHolder36011.Value;
+            this.lblPremise.BackColor = InstanceHolder36011.Value();
             this.lblPremise.Font = new Font(StringTable.LookupString(227289), ConstantLookup.SingleConstant(929820), (FontStyle)ConstantLookup.ConstantLookup2(929824), (GraphicsUnit)ConstantLookup.ConstantLookup2(929828), (byte)ConstantLookup.ConstantLookup2(929832));
-            this.lblPremise.ForeColor = InstanceHolder3284.Value;
+            this.lblPremise.ForeColor = InstanceHolder3284.Value();
             this.lblPremise.Location = new Point(ConstantLookup.ConstantLookup2(929836), ConstantLookup.ConstantLookup2(929840));
             this.lblPremise.Name = StringTable.LookupString(287714);
             this.lblPremise.Size = new Size(ConstantLookup.ConstantLookup2(929844), ConstantLookup.ConstantLookup2(929848));
@@ -1500,9 +1500,9 @@ namespace LORDADOR
             // lblPremiseCaption
             // 
             this.lblPremiseCaption.AutoSize = ConstantLookup.ConstantLookup2(929856) != 0;
-            this.lblPremiseCaption.BackColor = InstanceHolder36011.Value;
+            this.lblPremiseCaption.BackColor = InstanceHolder36011.Value();
             this.lblPremiseCaption.Font = new Font(StringTable.LookupString(227289), ConstantLookup.SingleConstant(929860), (FontStyle)ConstantLookup.ConstantLookup2(929864), (GraphicsUnit)ConstantLookup.ConstantLookup2(929868), (byte)ConstantLookup.ConstantLookup2(929872));
-            this.lblPremiseCaption.ForeColor = InstanceHolder3284.Value;
+            this.lblPremiseCaption.ForeColor = InstanceHolder3284.Value();
             this.lblPremiseCaption.Location = new Point(ConstantLookup.ConstantLookup2(929876), ConstantLookup.ConstantLookup2(929880));
             this.lblPremiseCaption.Name = StringTable.LookupString(57972);
             this.lblPremiseCaption.Size = new Size(ConstantLookup.ConstantLookup2(929884), ConstantLookup.ConstantLookup2(929888));
@@ -1512,9 +1512,9 @@ namespace LORDADOR
             // lblCompanyName
             // 
             this.lblCompanyName.AutoSize = ConstantLookup.ConstantLookup2(929896) != 0;
-            this.lblCompanyName.BackColor = InstanceHolder36011.Value;
+            this.lblCompanyName.BackColor = InstanceHolder36011.Value();
             this.lblCompanyName.Font = new Font(StringTable.LookupString(227289), ConstantLookup.SingleConstant(929900), (FontStyle)ConstantLookup.ConstantLookup2(929904), (GraphicsUnit)ConstantLookup.ConstantLookup2(929908), (byte)ConstantLookup.ConstantLookup2(929912));
-            this.lblCompanyName.ForeColor = InstanceHolder3284.Value;
+            this.lblCompanyName.ForeColor = InstanceHolder3284.Value();
             this.lblCompanyName.Location = new Point(ConstantLookup.ConstantLookup2(929916), ConstantLookup.ConstantLookup2(929920));
             this.lblCompanyName.Name = StringTable.LookupString(287680);
             this.lblCompanyName.Size = new Size(ConstantLookup.ConstantLookup2(929924), ConstantLookup.ConstantLookup2(929928));
@@ -1539,7 +1539,7 @@ namespace LORDADOR
             // 
             // lblInfo
             // 
-            this.lblInfo.ForeColor = SingletonHolder05217.Value;
+            this.lblInfo.ForeColor = SingletonHolder05217.Value();
             this.lblInfo.Location = new Point(ConstantLookup.ConstantLookup2(929964), ConstantLookup.ConstantLookup2(929968));
             this.lblInfo.Name = StringTable.LookupString(275613);
             this.lblInfo.Size = new Size(ConstantLookup.ConstantLookup2(929972), ConstantLookup.ConstantLookup2(929976));
@@ -1549,9 +1549,9 @@ namespace LORDADOR
             // 
             // btnBack
             // 
-            this.btnBack.BackColor = InstanceHolder36011.Value;
+            this.btnBack.BackColor = InstanceHolder36011.Value();
             this.btnBack.Font = new Font(StringTable.LookupString(227289), ConstantLookup.SingleConstant(929984), (FontStyle)ConstantLookup.ConstantLookup2(929988), (GraphicsUnit)ConstantLookup.ConstantLookup2(929992), (byte)ConstantLookup.ConstantLookup2(929996));
-            this.btnBack.Image = InstanceHolder3211.Value;
+            this.btnBack.Image = InstanceHolder3211.Value();
             this.btnBack.ImageAlign = (ContentAlignment)ConstantLookup.ConstantLookup2(930000);
             this.btnBack.Location = new Point(ConstantLookup.ConstantLookup2(930004), ConstantLookup.ConstantLookup2(930008));
             this.btnBack.Name = StringTable.LookupString(575616);
@@ -1565,9 +1565,9 @@ namespace LORDADOR
             // 
             // btnExport
             // 
-            this.btnExport.BackColor = InstanceHolder36011.Value;
+            this.btnExport.BackColor = InstanceHolder36011.Value();
             this.btnExport.Font = new Font(StringTable.LookupString(227289), ConstantLookup.SingleConstant(930036), (FontStyle)ConstantLookup.ConstantLookup2(930040), (GraphicsUnit)ConstantLookup.ConstantLookup2(930044), (byte)ConstantLookup.ConstantLookup2(930048));
-            this.btnExport.Image = SingletonHolder3468.Value;
+            this.btnExport.Image = SingletonHolder3468.Value();
             this.btnExport.ImageAlign = (ContentAlignment)ConstantLookup.ConstantLookup2(930052);
             this.btnExport.Location = new Point(ConstantLookup.ConstantLookup2(930056), ConstantLookup.ConstantLookup2(930060));
             this.btnExport.Name = StringTable.LookupString(53374);
@@ -1580,7 +1580,7 @@ namespace LORDADOR
             // 
             // btnDetails
             // 
-            this.btnDetails.BackColor = InstanceHolder36011.Value;
+            this.btnDetails.BackColor = InstanceHolder36011.Value();
             this.btnDetails.Font = new Font(StringTable.LookupString(227289), ConstantLookup.SingleConstant(930084), (FontStyle)ConstantLookup.ConstantLookup2(930088), (GraphicsUnit)ConstantLookup.ConstantLookup2(930092), (byte)ConstantLookup.ConstantLookup2(930096));
             this.btnDetails.Image = InstanceHolder3878.Value;
             this.btnDetails.ImageAlign = (ContentAlignment)ConstantLookup.ConstantLookup2(930100);
@@ -1595,10 +1595,10 @@ namespace LORDADOR
             // 
             // btnCancel
             // 
-            this.btnCancel.BackColor = InstanceHolder36011.Value;
+            this.btnCancel.BackColor = InstanceHolder36011.Value();
             this.btnCancel.Dock = (DockStyle)ConstantLookup.ConstantLookup2(930132);
             this.btnCancel.Font = new Font(StringTable.LookupString(227289), ConstantLookup.SingleConstant(930136), (FontStyle)ConstantLookup.ConstantLookup2(930140), (GraphicsUnit)ConstantLookup.ConstantLookup2(930144), (byte)ConstantLookup.ConstantLookup2(930148));
-            this.btnCancel.Image = SingletonHolder1294.Value;
+            this.btnCancel.Image = SingletonHolder1294.Value();
             this.btnCancel.ImageAlign = (ContentAlignment)ConstantLookup.ConstantLookup2(930152);
             this.btnCancel.Location = new Point(ConstantLookup.ConstantLookup2(930156), ConstantLookup.ConstantLookup2(930160));
             this.btnCancel.Name = StringTable.LookupString(291093);
@@ -1611,7 +1611,7 @@ namespace LORDADOR
             // 
             // CloseButton
             // 
-            this.CloseButton.BackColor = InstanceHolder36011.Value;
+            this.CloseButton.BackColor = InstanceHolder36011.Value();
             this.CloseButton.Dock = (DockStyle)ConstantLookup.ConstantLookup2(930184);
             this.CloseButton.Font = new Font(StringTable.LookupString(227289), ConstantLookup.SingleConstant(930188), (FontStyle)ConstantLookup.ConstantLookup2(930192), (GraphicsUnit)ConstantLookup.ConstantLookup2(930196), (byte)ConstantLookup.ConstantLookup2(930200));
             this.CloseButton.Image = (Image)resources.GetObject(StringTable.LookupString(398912));
@@ -1710,7 +1710,7 @@ namespace LORDADOR
             // 
             // _ReoGridControl
             // 
-            this._ReoGridControl.BackColor = InstanceHolder3794.Value;
+            this._ReoGridControl.BackColor = InstanceHolder3794.Value();
             this._ReoGridControl.ColumnHeaderContextMenuStrip = null;
             this._ReoGridControl.Dock = (DockStyle)ConstantLookup.ConstantLookup2(930408);
             this._ReoGridControl.LeadHeaderContextMenuStrip = null;
@@ -1729,10 +1729,10 @@ namespace LORDADOR
             // 
             // HelpButton
             // 
-            this.HelpButton.BackColor = InstanceHolder36011.Value;
+            this.HelpButton.BackColor = InstanceHolder36011.Value();
             this.HelpButton.Dock = (DockStyle)ConstantLookup.ConstantLookup2(930448);
             this.HelpButton.Font = new Font(StringTable.LookupString(227289), ConstantLookup.SingleConstant(930452), (FontStyle)ConstantLookup.ConstantLookup2(930456), (GraphicsUnit)ConstantLookup.ConstantLookup2(930460), (byte)ConstantLookup.ConstantLookup2(930464));
-            this.HelpButton.Image = SingletonHolder1294.Value;
+            this.HelpButton.Image = SingletonHolder1294.Value();
             this.HelpButton.ImageAlign = (ContentAlignment)ConstantLookup.ConstantLookup2(930468);
             this.HelpButton.Location = new Point(ConstantLookup.ConstantLookup2(930472), ConstantLookup.ConstantLookup2(930476));
             this.HelpButton.Name = StringTable.LookupString(967729);

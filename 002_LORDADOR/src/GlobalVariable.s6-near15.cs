@@ -11,6 +11,12 @@ namespace LORDADOR
             get { return Singletons.StatusBar.objMDIMain; }
         }
 
+        /// <summary>The taxpayer worked on as a company record (Frm_GSTR9Summary shows its name: CompanyName).</summary>
+        public static GSTEntity.CompanyMaster _CompanyEntity
+        {
+            get { return new GSTEntity.CompanyMaster { Company_Name = CompanyName }; }
+        }
+
         /// <summary>True when the party has a regular GST registration: its GSTIN is a well-formed GSTIN (else it is unregistered).</summary>
         public static bool CompanyIsRegularForGST(string gstin)
         {

@@ -4,7 +4,7 @@ namespace Singletons
 	/// One report row; decimal keeps the twenty-five money totals exact in base ten, free of
 	/// floating-point rounding.
 	/// </summary>
-	internal sealed class SummaryRecord
+	internal sealed partial class SummaryRecord
 	{
 		public int Id;
 

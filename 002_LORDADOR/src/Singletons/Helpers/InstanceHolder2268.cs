@@ -74,5 +74,10 @@ namespace Singletons
         {
             return System.Windows.Forms.Cursors.Default;
         }
+
+        public static System.Windows.Forms.Cursor Value()
+        {
+            return System.Windows.Forms.Cursors.Default;
+        }
     }
 }

@@ -19,5 +19,10 @@ namespace Singletons
         {
             return LORDADOR.Properties.Resources.Back;
         }
+
+        public static System.Drawing.Image Value()
+        {
+            return LORDADOR.Properties.Resources.Back;
+        }
     }
 }

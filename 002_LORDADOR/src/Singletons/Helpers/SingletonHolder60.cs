@@ -39,5 +39,10 @@ namespace Singletons
         {
             return new System.Data.DataTable();
         }
+
+        public static System.Data.DataTable Value()
+        {
+            return new System.Data.DataTable();
+        }
     }
 }
