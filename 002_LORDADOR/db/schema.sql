@@ -3307,6 +3307,23 @@ CREATE TABLE IF NOT EXISTS gst_9otherreversals (
     sez_total numeric,
     year integer
 );
+CREATE TABLE IF NOT EXISTS gst_6isdadjustment (
+    adjustmentid bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    documentid bigint,
+    igstamount numeric,
+    cgstamount numeric,
+    trnsfreligcrdncgst numeric,
+    sgstamount numeric,
+    trnsfreligcrdnsgst numeric,
+    cess numeric,
+    iseligible integer,
+    adjustmenttype integer
+);
+
 CREATE TABLE IF NOT EXISTS gst_6isddocdetails (
     slno bigserial PRIMARY KEY,
     assessable numeric,
@@ -5483,6 +5500,7 @@ CREATE TABLE IF NOT EXISTS gst_inputdistributiondetails (
     date timestamp,
     deleterow integer,
     detailvoucherid bigint,
+    distributiondate integer,
     documentdate timestamp,
     documenttype integer,
     financialyearid integer,
@@ -5516,6 +5534,7 @@ CREATE TABLE IF NOT EXISTS gst_inputdistributionmaster (
     date timestamp,
     deleterow integer,
     distributionbase numeric,
+    distributiondate integer,
     documentdate timestamp,
     documenttype integer,
     financialyearid integer,
@@ -5525,6 +5544,7 @@ CREATE TABLE IF NOT EXISTS gst_inputdistributionmaster (
     opentype integer,
     premiseid bigint,
     premisesid bigint,
+    remarks text,
     statusid integer
 );
 CREATE TABLE IF NOT EXISTS gst_invoiceissued (
