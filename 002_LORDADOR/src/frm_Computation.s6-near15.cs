@@ -2,23 +2,22 @@ namespace LORDADOR
 {
     public partial class frm_Computation
     {
-        // The summary reload (RefreshData, as frm_Computation.s5-jobs5.cs's RefreshSummary) under the names that
-        // Frm_GSTR2AdvTax_Ammendment (ShowStatus), Frm_TdsTcsCreditReceived (UpdateStatus) and
-        // Frm_AdjustmentOfOffsetLiability (FromForm) call after a save;
-        // the two numbers and the flag are not needed.
+        // The reload after another form saved (RefreshSummary, frm_Computation.s5-jobs5.cs: LoadComputationData with
+        // the two numbers and the flag) under the names that Frm_GSTR2AdvTax_Ammendment (ShowStatus),
+        // Frm_TdsTcsCreditReceived (UpdateStatus) and Frm_AdjustmentOfOffsetLiability (FromForm) call.
         public void ShowStatus(int first, int second, bool flag)
         {
-            RefreshData();
+            RefreshSummary(first, second, flag);
         }
 
         public void UpdateStatus(int first, int second, bool flag)
         {
-            RefreshData();
+            RefreshSummary(first, second, flag);
         }
 
         public void FromForm(int first, int second, bool flag)
         {
-            RefreshData();
+            RefreshSummary(first, second, flag);
         }
     }
 }
