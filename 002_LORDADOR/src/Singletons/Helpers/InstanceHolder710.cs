@@ -9,5 +9,10 @@ namespace Singletons
         {
             return d1 < d2;
         }
+
+        public static bool Test(decimal d1, decimal d2)
+        {
+            return d1 < d2;
+        }
     }
 }
