@@ -4,8 +4,6 @@ namespace LORDADOR
 {
     partial class frm_Computation
     {
-        private int CrNo;
-        private int YearID;
         private int _ReturnStatus;
         private global::System.Windows.Forms.ListView aaad;
         private bool zwy;
@@ -148,5 +146,13 @@ namespace LORDADOR
         private ref global::System.Windows.Forms.Button darg => ref btnOption28;
         private ref global::System.Windows.Forms.Label darh => ref captionLabel2;
         private ref global::System.Windows.Forms.Label dari => ref formattedValueLabel2;
+        // Part 13 passes the same four values as (long)_AssesseeId, (long)_Premiseid, YearID, CrNo where every other
+        // part passes (long)dalo, (long)dalp, dall, dalm (assessee, premise, year, month), and its errors come back
+        // through ref _wex where the others use ref dali: the same fields under a third set of names.
+        private ref double _AssesseeId => ref firstAmount;
+        private ref double _Premiseid => ref secondAmount;
+        private ref int YearID => ref periodCode;
+        private ref int CrNo => ref selectedYear;
+        private ref global::WebtelException.WebtelException _wex => ref exceptionHandler;
     }
 }
