@@ -1,13 +1,17 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.Frm_AmmendedSummary.SendOption(LORDADOR.TransactionType, int, int, double, double, System.Data.DataSet, double); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.Frm_AmmendedSummary.SendOption(TransactionType, int, int, double, double, DataSet, double):
+    /// frm_Computation.11.cs passes the new amended-summary form, a transaction type, the year, month, assessee,
+    /// premise, the computation data set and the row's party, the arguments of SendOption in its order (part 4.2
+    /// makes the same step with YearlyMonthlyReturns.ShowAmmendedSummary); every member below is that one call
+    /// under the name a caller uses.
     /// </summary>
     public static class InstanceHolder34214
     {
-        public static void hubs(LORDADOR.Frm_AmmendedSummary frm_AmmendedSummary, LORDADOR.TransactionType T_Type, int _Fyear, int _MonthId, double _AssesseeId, double _PremiseId, System.Data.DataSet DS, double _PartyId)
+        public static void hubs(LORDADOR.Frm_AmmendedSummary form, LORDADOR.TransactionType transactionType, int fyear, int monthId, double assesseeId, double premiseId, System.Data.DataSet computation, double partyId)
         {
-            frm_AmmendedSummary.SendOption(T_Type, _Fyear, _MonthId, _AssesseeId, _PremiseId, DS, _PartyId);
+            form.SendOption(transactionType, fyear, monthId, assesseeId, premiseId, computation, partyId);
         }
     }
 }
