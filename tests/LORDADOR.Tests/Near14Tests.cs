@@ -44,12 +44,13 @@ namespace LORDADOR.Tests
             form.SendOption(0, units);
             bool started = false;
             int shown = 0;
+            List<Form> before = Application.OpenForms.Cast<Form>().ToList();
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (open != form) { shown++; open.Close(); }
+                    if (open != form && !before.Contains(open)) { shown++; open.Close(); }
                     else if (!started && form.Visible)
                     {
                         started = true;
