@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>Results of a data layer call as CommFun.GetErrorCode gives them, and the export's file type.</summary>
-    public static class AppConstant
+    public static partial class AppConstant
     {
         public const int SuccessResult = 0;
         public const int ErrorResult = -1;

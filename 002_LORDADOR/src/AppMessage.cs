@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>The messages of the input distribution register.</summary>
-    public static class AppMessage
+    public static partial class AppMessage
     {
         public const string QueryDelete = "Delete the selected row?";
         public const string ConfirmResetOrder = "Reset the distribution of the selected row?";

@@ -12,7 +12,7 @@ namespace LORDADOR
     /// the result and text of a data layer call, the period's labels and the look of the form
     /// and its sheet rows.
     /// </summary>
-    public static class CommFun
+    public static partial class CommFun
     {
         /// <summary>The value as a decimal; 0 for an empty, missing or non-numeric value.</summary>
         public static decimal IsDecimal(object value)
