@@ -376,7 +376,7 @@ namespace LORDADOR
                 {
                     DialogResult r = GlobalVariable.MsgHandler(wgstresources.HavenotusernameandPassword, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     frmBussinessverticalusernamePassword frmbusunp = new frmBussinessverticalusernamePassword();
-                    frmbusunp.LoadCredentials(assesseeId, premiseId);
+                    frmbusunp.SendOption(assesseeId, premiseId);
                     DialogResult r1 = frmbusunp.ShowDialog();
                     // Only issuccess decides the outcome, whatever ShowDialog returned. The
                     // entered values are trimmed before being stored.

@@ -1553,12 +1553,12 @@ namespace GSTBLL
             }
         }
 
-        /// <summary>One party with the names that the party form reads (Email, Website, Pincode, Mobile, PAN), in table "Table".</summary>
+        /// <summary>One party with the names that the party form reads (Email, Website, Pincode, Mobile, PAN), from the columns that it stores them in (getPartyDetails: AI_PINCODE, AI_STAXNO, PUR_LONGNAME), in table "Table".</summary>
         public System.Data.DataSet LoadByID(int intID, ref global::DordaviaException.DordaviaException error)
         {
             try
             {
-                DataSet data = DALC.Fill("SELECT *, ai_email AS email, ai_phone02 AS mobile, panno AS pan FROM gst_partymaster WHERE id = @p0", "Table", DALC.Params(intID));
+                DataSet data = DALC.Fill("SELECT id, ai_coaname, ai_coacode, ai_gstin, ai_email, ai_email AS email, website, ai_soldadd02, ai_state, ai_pincode AS pincode, ai_staxno AS mobile, ai_phone01, pur_longname AS pan, clntyp, activests FROM gst_partymaster WHERE id = @p0", "Table", DALC.Params(intID));
                 BLLResult.Succeed(ref error);
                 return data;
             }
