@@ -141,6 +141,7 @@ namespace GSTBLL
             try
             {
                 DataSet data = EntityStore.Select("GST_TdsDetails", EntityStore.Named("assessee_ID", assessee_ID, "premiseID", premiseID, "iStateID", iStateID, "iCityID", iCityID));
+                data.Tables[0].TableName = "TdsDetails";
                 BLLResult.Succeed(ref error);
                 return data;
             }
