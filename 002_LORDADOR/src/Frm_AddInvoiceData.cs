@@ -131,7 +131,7 @@ namespace LORDADOR
 				GST_TdsDetails2.SGST_Amount = Utility.ToDecimal(WebCommonUtility.Value(txtSGSTValue));
 				GST_TdsDetails2.Seller_State_ReverseChg_Bfr_31_10_24 = seller_State_ReverseChg_Bfr_31_10_24;
 				GST_TdsDetails2.Buyer_State_ReverseChg_Bfr_31_10_24 = buyer_State_ReverseChg_Bfr_31_10_24;
-				obj_Frm_TdsDetailsSingleEntry.AddDataToGrid(GST_TdsDetails2);
+				obj_Frm_TdsDetailsSingleEntry.AddDataToList(GST_TdsDetails2);
 				GST_TdsDetails2 = null;
 				// The flags are reset after the hand-off, so the next entry starts at 0. Only the
 				// TDS value is cleared; the invoice fields and rates stay for the next line.

@@ -233,7 +233,7 @@ namespace LORDADOR
         void Create_Transaction_Page()
         {
             additionmode = -1;
-            ob_TransForAddNew.SendOption(UtilityModule.GetCompanyStateCode(), UtilityModule.GetStateCode(txt_State.Text), accyear_id, Month_Id, this);
+            ob_TransForAddNew.TdsDetails(UtilityModule.GetCompanyStateCode(), UtilityModule.GetStateCode(txt_State.Text), accyear_id, Month_Id, this);
             grp_Transaction.Controls.Add(ob_TransForAddNew.PnlMain);
             grp_Transaction.Height = 260;
         }
@@ -319,7 +319,7 @@ namespace LORDADOR
                 {
                     additionmode = lst_Invoices.SelectedItems[0].Index;
                     lst_Invoices.SelectedItems[0].BackColor = Color.LightBlue;
-                    ob_TransForAddNew.Fill_TdsDetails(ob_tds);
+                    ob_TransForAddNew.AddListDataToForm(ob_tds);
                 }
             }
         }
