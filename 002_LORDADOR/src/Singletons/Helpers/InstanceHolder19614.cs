@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder19614
     {
-        public static GSTnPreference GetPreferences(LORDADOR.SavePreferencesFromGSTN savePreferencesFromGSTN, long FYEAR, string GSTIN, out string JSON, bool isShowErrorMsg)
+        public static LORDADOR.GSTnPreference GetPreferences(LORDADOR.SavePreferencesFromGSTN savePreferencesFromGSTN, long FYEAR, string GSTIN, out string JSON, bool isShowErrorMsg)
         {
             return savePreferencesFromGSTN.GetPreference(FYEAR, GSTIN, out JSON, isShowErrorMsg);
         }

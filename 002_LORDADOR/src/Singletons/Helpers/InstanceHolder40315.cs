@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls System.Threading.Thread.GetData(System.LocalDataStoreSlot); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder40315
+    public static partial class InstanceHolder40315
     {
         public static object GetData(System.LocalDataStoreSlot slot)
         {
