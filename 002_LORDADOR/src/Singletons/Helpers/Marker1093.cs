@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls string.Concat(object, object, object); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Marker1093
+    public static partial class Marker1093
     {
         public static string gkzs(object arg0, object arg1, object arg2)
         {

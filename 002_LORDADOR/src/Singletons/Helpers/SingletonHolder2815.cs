@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls string.Concat(object, object, object, object); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder2815
+    public static partial class SingletonHolder2815
     {
         public static string jgif(object arg0, object arg1, object arg2, object arg3)
         {
