@@ -1,33 +1,33 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Environment.UserName; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.GlobalVariable.PortalUserName, the GST portal user of the session (the user name that frm_InvoiceDetails.3 signs in with beside GlobalVariable.PortalPassword, where the other files call this helper beside SingletonHolder02311); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SelfHolder356
     {
         public static string GetAuthToken()
         {
-            return System.Environment.UserName;
+            return LORDADOR.GlobalVariable.PortalUserName;
         }
 
         public static string GetPortalUserName()
         {
-            return System.Environment.UserName;
+            return LORDADOR.GlobalVariable.PortalUserName;
         }
 
         public static string GetUserId()
         {
-            return System.Environment.UserName;
+            return LORDADOR.GlobalVariable.PortalUserName;
         }
 
         public static string GetUserName()
         {
-            return System.Environment.UserName;
+            return LORDADOR.GlobalVariable.PortalUserName;
         }
 
         public static string ifsr()
         {
-            return System.Environment.UserName;
+            return LORDADOR.GlobalVariable.PortalUserName;
         }
     }
 }
