@@ -5295,7 +5295,20 @@ CREATE TABLE IF NOT EXISTS gst_gstr7amd (
     status text
 );
 CREATE TABLE IF NOT EXISTS gst_gstr7 (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    gstin text,
+    amount numeric,
+    igst numeric,
+    cgst numeric,
+    sgst numeric,
+    documentno text,
+    documentdate timestamp,
+    unitcode text,
+    status integer
 );
 CREATE TABLE IF NOT EXISTS gst_gstrfilingerrormaster (
     id bigserial PRIMARY KEY,

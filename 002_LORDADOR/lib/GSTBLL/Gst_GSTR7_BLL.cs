@@ -11,18 +11,19 @@ namespace GSTBLL
         /// <summary>The records that the Add calls keep until the next save.</summary>
         private readonly List<object> pending = new List<object>();
 
-        public string _GST_Gstr7 { get; set; }
+        public GSTEntity.GST_GSTR7 _GST_Gstr7 { get; set; } = new GSTEntity.GST_GSTR7();
 
+        /// <summary>Keeps a copy of the GSTR-7 row as the screen has filled it.</summary>
         public void AddRecord()
         {
-            DataSet data = EntityStore.Select("Gst_GSTR7", null);
+            pending.Add(EntityStore.Copy(_GST_Gstr7));
         }
 
         public System.Data.DataSet GetGstr7Details(long asseessid, long promiseid, int fYear, int monthId, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("Gst_GSTR7", EntityStore.Named("asseessid", asseessid, "promiseid", promiseid, "fYear", fYear, "monthId", monthId));
+                DataSet data = EntityStore.Select("Gst_GSTR7", EntityStore.Named("AssesseeID", asseessid, "PremiseID", promiseid, "FYear", fYear, "MonthID", monthId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -33,17 +34,25 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>A fresh row for the next one.</summary>
         public void ResetRecord()
         {
+            _GST_Gstr7 = new GSTEntity.GST_GSTR7();
         }
 
+        /// <summary>
+        /// Stores the rows kept by AddRecord: a row with an ID updates it, one without is added,
+        /// one marked DeleteRow is deleted.
+        /// </summary>
         public bool SaveRecords(ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("Gst_GSTR7", null);
-                BLLResult.Succeed(ref error);
-                return BLLResult.Any(data);
+                long count = 0;
+                foreach (object row in pending) { EntityStore.Save(row); count++; }
+                pending.Clear();
+                BLLResult.Succeed(ref error, count);
+                return true;
             }
             catch (Exception e)
             {
