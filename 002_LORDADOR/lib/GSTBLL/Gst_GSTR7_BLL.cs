@@ -9,14 +9,14 @@ namespace GSTBLL
     public class Gst_GSTR7_BLL
     {
         /// <summary>The records that the Add calls keep until the next save.</summary>
-        private readonly List<object> pending = new List<object>();
+        private readonly List<GSTEntity.GST_GSTR7> pending = new List<GSTEntity.GST_GSTR7>();
 
         public GSTEntity.GST_GSTR7 _GST_Gstr7 { get; set; } = new GSTEntity.GST_GSTR7();
 
         /// <summary>Keeps a copy of the GSTR-7 row as the screen has filled it.</summary>
         public void AddRecord()
         {
-            pending.Add(EntityStore.Copy(_GST_Gstr7));
+            pending.Add((GSTEntity.GST_GSTR7)EntityStore.Copy(_GST_Gstr7));
         }
 
         public System.Data.DataSet GetGstr7Details(long asseessid, long promiseid, int fYear, int monthId, ref global::WebtelException.WebtelException error)
@@ -42,14 +42,14 @@ namespace GSTBLL
 
         /// <summary>
         /// Stores the rows kept by AddRecord: a row with an ID updates it, one without is added,
-        /// one marked DeleteRow is deleted.
+        /// one marked DeleteRow is deleted (every caller sets DeleteRow only on its delete path).
         /// </summary>
         public bool SaveRecords(ref global::WebtelException.WebtelException error)
         {
             try
             {
                 long count = 0;
-                foreach (object row in pending) { EntityStore.Save(row); count++; }
+                foreach (GSTEntity.GST_GSTR7 row in pending) { if (row.DeleteRow != 0) EntityStore.Delete(row); else EntityStore.Save(row); count++; }
                 pending.Clear();
                 BLLResult.Succeed(ref error, count);
                 return true;
