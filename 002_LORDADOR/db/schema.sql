@@ -6432,7 +6432,13 @@ CREATE TABLE IF NOT EXISTS gst_openingbal (
     gst_sgst numeric,
     gst_year text,
     opening_amount bigint,
-    payment_mode integer
+    payment_mode integer,
+    assesseeid bigint,
+    premiseid bigint,
+    adj_igst numeric,
+    adj_cgst numeric,
+    adj_sgst numeric,
+    adj_cess numeric
 );
 CREATE TABLE IF NOT EXISTS gst_partner (
     id bigserial PRIMARY KEY,

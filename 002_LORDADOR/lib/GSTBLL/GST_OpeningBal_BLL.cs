@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_OpeningBal_BLL
+    public partial class GST_OpeningBal_BLL
     {
         public GSTEntity.GST_OpeningBal Data_GST_OpeningBal { get; set; } = new GSTEntity.GST_OpeningBal();
 

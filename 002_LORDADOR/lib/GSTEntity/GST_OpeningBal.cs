@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_OpeningBal : EntityBaseNew
+    public partial class GST_OpeningBal : EntityBaseNew
     {
         public long Closing_Amount { get; set; }
         public int DeleteRow { get; set; }
