@@ -9,26 +9,26 @@ namespace GSTBLL
     public class Gst_GSTR7AMD_BLL
     {
         /// <summary>The records that the Add calls keep until the next save.</summary>
-        private readonly List<object> pending = new List<object>();
+        private readonly List<GSTEntity.Gst_GSTR7AMD> pending = new List<GSTEntity.Gst_GSTR7AMD>();
 
         public GSTEntity.Gst_GSTR7AMD _GST_Gstr7AMD { get; set; } = new GSTEntity.Gst_GSTR7AMD();
 
         /// <summary>Keeps a copy of the amendment row as the screen has filled it.</summary>
         public void AddEntity()
         {
-            pending.Add(EntityStore.Copy(_GST_Gstr7AMD));
+            pending.Add((GSTEntity.Gst_GSTR7AMD)EntityStore.Copy(_GST_Gstr7AMD));
         }
 
         /// <summary>
         /// Stores the rows kept by AddEntity: a row with an Id updates it, one without is added,
-        /// one marked DeleteRow is deleted.
+        /// one marked DeleteRow is deleted (its callers set DeleteRow only on their delete paths).
         /// </summary>
         public static bool SaveGstr7AmdSummaryAndDetail(Gst_GSTR7AMD_BLL bll, ref global::WebtelException.WebtelException error)
         {
             try
             {
                 long count = 0;
-                foreach (object row in bll.pending) { EntityStore.Save(row); count++; }
+                foreach (GSTEntity.Gst_GSTR7AMD row in bll.pending) { if (row.DeleteRow != 0) EntityStore.Delete(row); else EntityStore.Save(row); count++; }
                 bll.pending.Clear();
                 BLLResult.Succeed(ref error, count);
                 return true;
