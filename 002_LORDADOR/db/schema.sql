@@ -5295,7 +5295,20 @@ CREATE TABLE IF NOT EXISTS gst_gstr7amd (
     status text
 );
 CREATE TABLE IF NOT EXISTS gst_gstr7 (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    gstin text,
+    amount numeric,
+    igst numeric,
+    cgst numeric,
+    sgst numeric,
+    documentno text,
+    documentdate timestamp,
+    unitcode text,
+    status integer
 );
 CREATE TABLE IF NOT EXISTS gst_gstrfilingerrormaster (
     id bigserial PRIMARY KEY,
@@ -6419,7 +6432,13 @@ CREATE TABLE IF NOT EXISTS gst_openingbal (
     gst_sgst numeric,
     gst_year text,
     opening_amount bigint,
-    payment_mode integer
+    payment_mode integer,
+    assesseeid bigint,
+    premiseid bigint,
+    adj_igst numeric,
+    adj_cgst numeric,
+    adj_sgst numeric,
+    adj_cess numeric
 );
 CREATE TABLE IF NOT EXISTS gst_partner (
     id bigserial PRIMARY KEY,
