@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using webtelgstnapi = LORDADOR.selvinex;
+using WebClient = Singletons.SingletonHolder18411;
 
 namespace LORDADOR
 {

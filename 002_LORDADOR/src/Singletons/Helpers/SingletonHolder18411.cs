@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls the LORDADOR.selvinex.GSTReturnFileSoapClient(string) constructor; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder18411
+    public static partial class SingletonHolder18411
     {
         public static LORDADOR.selvinex.GSTReturnFileSoapClient GSTServiceClientObject(string endpointConfigurationName)
         {
