@@ -6,7 +6,7 @@ namespace LORDADOR.selvinex
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
-    public class EFiledlist
+    public partial class EFiledlist
     {
         public string rtntype { get; set; }
         public string ret_prd { get; set; }
