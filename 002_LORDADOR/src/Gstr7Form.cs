@@ -1217,7 +1217,7 @@ namespace LORDADOR
             if (SharedInstanceHolder258.PremiseId() > ConstantLookup.ConstantLookup2(1428628))
             {
                 FrmGSTR7Summary summaryForm = new FrmGSTR7Summary();
-                summaryForm.LoadSummary(SharedInstanceHolder276.AssesseeId(), SharedInstanceHolder258.PremiseId(), SharedInstanceHolder294.FinancialYear(), Marker3943.MonthId(), StringTable.LookupString(118073));
+                summaryForm.SendOption(SharedInstanceHolder276.AssesseeId(), SharedInstanceHolder258.PremiseId(), SharedInstanceHolder294.FinancialYear(), Marker3943.MonthId(), StringTable.LookupString(118073));
                 summaryForm.ShowDialog();
                 // The grid is reloaded only when the summary dialog reports a deletion. A reload
                 // discards unsaved grid edits.
