@@ -1059,7 +1059,7 @@ namespace LORDADOR
         private void btngstr7_D_Click(object sender, EventArgs e)
         {
             frm_gst7ReturnSummary summaryForm = new frm_gst7ReturnSummary();
-            summaryForm.ShowReturnSummary(asseessid, promiseid, fYear, monthId);
+            summaryForm.SendOption(asseessid, promiseid, fYear, monthId);
             summaryForm.ShowDialog();
         }
 
