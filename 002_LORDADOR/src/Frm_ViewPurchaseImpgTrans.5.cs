@@ -181,7 +181,7 @@ namespace LORDADOR
                 _PartywisePurchageSummary.TaxableValue = Convert.ToDecimal(item.TAXABLEAMT);
                 _PartywisePurchageSummary.GSTAmount = Convert.ToDecimal(item.GstAmt);
                 _PartywisePurchageSummary.PurchaseBillNo = item.RefNo;
-                _PartywisePurchageSummary.InvoiceDate = item.RefDate;
+                _PartywisePurchageSummary.InvoiceDate = Convert.ToString(item.RefDate);
                 _PartywisePurchageSummary.Remark = item.SalesType;
                 _PartywisePurchageSummary.State = item.State;
                 // PartyKey is the GST number followed directly by the taxable amount as decimal

@@ -65,9 +65,10 @@ namespace Singletons
             return System.Convert.ToInt64(value);
         }
 
-        public static long SetNullValue(object value)
+        /// <summary>The text as it is (a GSTIN such as ctin), never parsed as a number.</summary>
+        public static string SetNullValue(object value)
         {
-            return System.Convert.ToInt64(value);
+            return System.Convert.ToString(value);
         }
 
         public static long ToDate(object value)
