@@ -174,25 +174,19 @@ namespace GSTBLL
             }
         }
 
-        public bool saveUpdateEwayDetails(long vAssesseeId, long vPremiseId, int vFyear, int vMonthId, string p4, string p5, long vId, ref global::WebtelException.WebtelException error)
+        /// <summary>
+        /// Stores the e-way bill number and GSTIN that frm_updateEwayBillNoAndDate takes on the bill
+        /// vId of the assessee's premise (gst_ewaybillbulkmaster, the bills of the e-way bill screen);
+        /// false (with the error) when no such bill is stored.
+        /// </summary>
+        public bool saveUpdateEwayDetails(long vAssesseeId, long vPremiseId, int vFyear, int vMonthId, string ewayBillNo, string gstin, long vId, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                if (DALC.IsSql(p4))
-                {
-                    DataSet given = BLLResult.Run(p4);
-                    BLLResult.Succeed(ref error);
-                    return BLLResult.Any(given);
-                }
-                if (DALC.IsSql(p5))
-                {
-                    DataSet given = BLLResult.Run(p5);
-                    BLLResult.Succeed(ref error);
-                    return BLLResult.Any(given);
-                }
-                long result = 0;
-                result += EntityStore.Update(Data_gst_ewaybillbulkitem);
-                BLLResult.Succeed(ref error, result);
+                int changed = DALC.Execute("UPDATE gst_ewaybillbulkmaster SET eway_bill_no = @p0, user_gstin = @p1 WHERE id = @p2 AND asses_id = @p3 AND business_place_id = @p4",
+                    DALC.Params(ewayBillNo, gstin, vId, vAssesseeId, vPremiseId));
+                if (changed == 0) throw new InvalidOperationException("No e-way bill " + vId + " is stored.");
+                BLLResult.Succeed(ref error, changed);
                 return true;
             }
             catch (Exception e)
@@ -201,7 +195,6 @@ namespace GSTBLL
                 return false;
             }
         }
-
 
         /// <summary>The bills of the single e-way bill screen: each bill, then its items (linked by gst_ewaybillbulkmaster_id).</summary>
         private readonly RegisterBatch bills = new RegisterBatch("gst_ewaybillbulkmaster_id");
