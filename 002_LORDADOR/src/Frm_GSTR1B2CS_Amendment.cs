@@ -427,7 +427,7 @@ namespace LORDADOR
         private void reoGridControl1_CellMouseDown(object sender, unvell.ReoGrid.Events.CellMouseEventArgs e)
         {
             // check mouse single left click
-            if (e.Buttons == MouseButtons.Left)
+            if (e.Buttons == unvell.ReoGrid.Interaction.MouseButtons.Left)
             {
                 Worksheet _gridDetail = reoGridControl1.CurrentWorksheet;
 
@@ -490,7 +490,7 @@ namespace LORDADOR
                     }
                 }
             }
-            else if (e.Buttons == MouseButtons.Right)
+            else if (e.Buttons == unvell.ReoGrid.Interaction.MouseButtons.Right)
             {
                 Worksheet _gridDetail = reoGridControl1.CurrentWorksheet;
 

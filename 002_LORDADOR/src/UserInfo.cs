@@ -4,7 +4,7 @@ namespace LORDADOR
     /// What the settings forms pass to the business layer about the session: the database's
     /// connection string (the GSTDB setting of App.config).
     /// </summary>
-    public static class UserInfo
+    public static partial class UserInfo
     {
         public static string ConnectionString
         {
