@@ -232,7 +232,7 @@ namespace LORDADOR
                     _objGST_AdvanceTaxImpDetails.SGSTRate = NConvert.ToDecimal(txtSGSTRate.Text);
                     _objGST_AdvanceTaxImpDetails.CESSRate = NConvert.ToDecimal(txtCessRate.Text);
                     _objGST_AdvanceTaxImpDetails.CESSAMT = NConvert.ToDecimal(txtCESSAMT.Text);
-                    frmSngleAdvTax.AddAdvanceSingle(_objGST_AdvanceTaxImpDetails);
+                    frmSngleAdvTax.AddInListview(_objGST_AdvanceTaxImpDetails);
                     _objGST_AdvanceTaxImpDetails = null;
                 }
                 else if (ViewModes == AdvanceModeR2)
@@ -250,7 +250,7 @@ namespace LORDADOR
                     _objGST_AdvanceTaxDetailsR2.SGSTRate = NConvert.ToDecimal(txtSGSTRate.Text);
                     _objGST_AdvanceTaxDetailsR2.CessAmt = NConvert.ToDecimal(txtCESSAMT.Text);
                     _objGST_AdvanceTaxDetailsR2.CessRate = NConvert.ToDecimal(txtCessRate.Text);
-                    frmSngleAdvTaxR2.AddAdvanceSingle(_objGST_AdvanceTaxDetailsR2);
+                    frmSngleAdvTaxR2.AddInListview(_objGST_AdvanceTaxDetailsR2);
                     _objGST_AdvanceTaxDetailsR2 = null;
                 }
                 // Clearing and then recomputing keeps the rates and taxable value for the next

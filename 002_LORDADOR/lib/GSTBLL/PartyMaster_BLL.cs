@@ -1620,6 +1620,7 @@ namespace GSTBLL
             try
             {
                 DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("iAssessee_ID", iAssessee_ID, "iPermnasit1_ID", iPermnasit1_ID));
+                data.Tables[0].TableName = "VwPartyMaster";
                 BLLResult.Succeed(ref error);
                 return data;
             }

@@ -1,0 +1,23 @@
+namespace LORDADOR
+{
+    public static partial class GeneralFunctions
+    {
+        /// <summary>
+        /// The period that a revision in a month of the financial year revises: the month before it
+        /// (month id 1 is April; April goes back to March, month 12, of the year before).
+        /// </summary>
+        public static void GetRevisionPeriod(int fyear, int monthId, out int revisedYear, out int revisedMonthId)
+        {
+            if (monthId > 1)
+            {
+                revisedYear = fyear;
+                revisedMonthId = monthId - 1;
+            }
+            else
+            {
+                revisedYear = fyear - 1;
+                revisedMonthId = 12;
+            }
+        }
+    }
+}
