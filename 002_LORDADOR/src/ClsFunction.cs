@@ -3,7 +3,7 @@ using System.Drawing;
 namespace LORDADOR
 {
     /// <summary>Header, colour and log helpers of the GSTR-1 e-commerce register and the GSTR-4 note summary.</summary>
-    public static class ClsFunction
+    public static partial class ClsFunction
     {
         /// <summary>A theme colour of the grids (GlobalVariable.ReoGridHeader...), as it is set.</summary>
         public static Color GetColor(Color color)

@@ -202,7 +202,7 @@ namespace LORDADOR {
                     Singletons.StatusBar.SetStatusCaption("Opening a Debit/Credit Note form to view......");
                     Singletons.StatusBar.SetStatusDescription("Loading form...");
                     frm_GSTR_4SingleDebitCreditNote objSingleDrCr = new frm_GSTR_4SingleDebitCreditNote();
-                    objSingleDrCr.Recieveparam(Noteid, _MONTH, _YEAR, _ASSIID, _PRID, false, 0);
+                    objSingleDrCr.SendOption(Noteid, _MONTH, _YEAR, _ASSIID, _PRID, false, 0);
                     Singletons.StatusBar.HideStatus();
                     DialogResult SDel = frm_GSTR_CommonForm.Show(objSingleDrCr);
                     // Reloads after the viewer closes, so any change made to the note shows in the

@@ -7,7 +7,7 @@ using System.Xml;
 /// global namespace, as Frm_AddInvoiceData's "using static global::Methods" names it): tolerant
 /// conversions, text comparison, XML node text, error text and the program's log.
 /// </summary>
-public static class Methods
+public static partial class Methods
 {
     /// <summary>The value as text; null and DBNull give "".</summary>
     public static string GetValueString(object value)

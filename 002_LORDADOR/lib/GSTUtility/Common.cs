@@ -10,7 +10,7 @@ namespace GSTUtility
     /// Shared helpers of the return screens: conversions of cell and field values, the month and
     /// year forms of the portal, list view lines and totals.
     /// </summary>
-    public static class Common
+    public static partial class Common
     {
         /// <summary>Numbers that the screens compare counts and indexes with.</summary>
         public static class Numbers
