@@ -109,7 +109,7 @@ namespace LORDADOR
             // 
             // TxtBoxPropreitorName
             // 
-            this.TxtBoxPropreitorName.AUTOFORMAT = new WebControl.WebTextBox.AUTOFORMAT_SETTINGS('\0');
+            this.TxtBoxPropreitorName.AUTOFORMAT = WebControl.WebTextBox.AUTOFORMAT_SETTINGS.NONE;
             this.TxtBoxPropreitorName.AUTOFORMAT_DATETIME = null;
             this.TxtBoxPropreitorName.AUTOFORMAT_ENABLED = null;
             this.TxtBoxPropreitorName.AUTOFORMAT_NUMERIC_DECIMAL_DIGITS = null;
@@ -120,7 +120,7 @@ namespace LORDADOR
             this.TxtBoxPropreitorName.AUTOFORMAT_NUMERIC_ROUND_OFF_TYPE = null;
             this.TxtBoxPropreitorName.AUTOFORMAT_NUMERIC_UPPER_EQUAL_TO_AMOUNT = null;
             this.TxtBoxPropreitorName.EMPTY_STRING_IRRESPECTIVE_OF_DECIMALPLACES = true;
-            this.TxtBoxPropreitorName.INPUTTYPE = null;
+            this.TxtBoxPropreitorName.INPUTTYPE = WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE;
             this.TxtBoxPropreitorName.Location = new System.Drawing.Point(114, 10);
             this.TxtBoxPropreitorName.Name = "TxtBoxPropreitorName";
             this.TxtBoxPropreitorName.ReadOnly = true;
