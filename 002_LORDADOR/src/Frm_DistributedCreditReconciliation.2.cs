@@ -10,9 +10,7 @@ using WebtelException;
 using GSTUtility;
 using GSTDALC;
 using System.Collections;
-using static GSTUtility.GSTR_Enum;
 using Newtonsoft.Json;
-using static LORDADOR.Frm_GSTR2AReconciliation;
 using Singletons;
 
 namespace LORDADOR
