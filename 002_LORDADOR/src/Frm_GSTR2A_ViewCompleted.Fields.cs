@@ -5,6 +5,9 @@ namespace LORDADOR
     partial class Frm_GSTR2A_ViewCompleted
     {
         private bool IsRefresh;
+        private global::System.ComponentModel.IContainer components;
+        private global::System.Collections.Generic.List<PartywisePurchageSummary> partySummaries;
+        private global::System.Collections.Generic.List<PartywisePurchageSummary> creditPartySummaries;
         internal global::System.Windows.Forms.Label LabelFirstTotal;
         internal global::System.Windows.Forms.Label LabelSecondTotal;
         internal global::System.Windows.Forms.Label LabelThirdTotal;
@@ -12,13 +15,13 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Button acceptButton;
         internal global::System.Windows.Forms.ToolStripMenuItem acceptItem;
         internal global::System.Windows.Forms.GroupBox actionGroup;
-        internal global::System.Windows.Forms.Control actionLabelA;
-        internal global::System.Windows.Forms.Control actionLabelB;
-        internal global::System.Windows.Forms.Control actionLabelC;
+        internal global::System.Windows.Forms.Label actionLabelA;
+        internal global::System.Windows.Forms.Label actionLabelB;
+        internal global::System.Windows.Forms.Label actionLabelC;
         internal global::System.Windows.Forms.RadioButton allRadio;
         internal global::System.Collections.Generic.List<global::LORDADOR.GSTR2AReconcile> allRecords;
         private global::System.Data.DataSet b2bDataSet;
-        internal global::System.Windows.Forms.Control cgstLabel;
+        internal global::System.Windows.Forms.Label cgstLabel;
         internal global::System.Windows.Forms.CheckBox checkAll;
         internal global::System.Windows.Forms.CheckBox checkSectionA;
         internal global::System.Windows.Forms.CheckBox checkSectionB;
@@ -34,7 +37,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.CheckBox checkSectionL;
         internal global::System.Windows.Forms.Button closeButton;
         internal global::System.Windows.Forms.Button columnsApplyButton;
-        internal global::System.Windows.Forms.Control columnsGroup;
+        internal global::System.Windows.Forms.GroupBox columnsGroup;
         internal global::System.Windows.Forms.Button columnsResetButton;
         private global::System.Data.DataSet creditDataSet;
         private string currencyFormat;
@@ -116,15 +119,15 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Button helpButton;
         internal global::System.Windows.Forms.ToolStripMenuItem ignoreItem;
         internal global::System.Collections.Hashtable ignoredEntries;
-        internal global::System.Windows.Forms.Control invoiceInfoLabel;
+        internal global::System.Windows.Forms.Label invoiceInfoLabel;
         internal global::System.Windows.Forms.DataGridView itemGrid;
-        internal global::System.Windows.Forms.Control itemsLabel;
+        internal global::System.Windows.Forms.Label itemsLabel;
         private global::WebtelException.WebtelException lastError;
         private global::System.Collections.Hashtable lookupTable;
         internal int matchedCount;
         private global::System.Collections.Hashtable matchedEntries;
         internal global::System.Windows.Forms.RadioButton matchedRadio;
-        internal global::System.Windows.Forms.Control nextButton;
+        internal global::System.Windows.Forms.Button nextButton;
         internal global::System.Windows.Forms.GroupBox optionsGroup;
         private global::System.Collections.Generic.List<global::LORDADOR.GSTR2AReconcile> pageRows;
         internal int pageStart;
@@ -142,13 +145,13 @@ namespace LORDADOR
         internal global::WebControl.WebTextBox searchBox;
         internal global::System.Windows.Forms.Button searchButton;
         internal global::System.Windows.Forms.CheckBox selectAllCheckBox;
-        internal global::System.Windows.Forms.Control sgstLabel;
+        internal global::System.Windows.Forms.Label sgstLabel;
         internal global::System.Windows.Forms.Label summaryLabelA;
         internal global::System.Windows.Forms.Label summaryLabelB;
         internal global::System.Windows.Forms.Panel summaryPanel;
-        internal global::System.Windows.Forms.Control taxableLabel;
+        internal global::System.Windows.Forms.Label taxableLabel;
         internal global::WebControl.WebLabel3D titleLabel3D;
-        internal global::System.Windows.Forms.Control totalLabelA;
+        internal global::System.Windows.Forms.Label totalLabelA;
         private string assesseeId;
         private string documentType;
         internal int fiscalYearSetting;
