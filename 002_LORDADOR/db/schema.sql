@@ -7719,7 +7719,17 @@ CREATE TABLE IF NOT EXISTS gst_saleregistermastereinv (
     yr text
 );
 CREATE TABLE IF NOT EXISTS gst_settinglog (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    financialyear integer,
+    summarycode integer,
+    tds text,
+    tdsselection text,
+    tdspercentage text,
+    tdsalert text,
+    gstr3balert text,
+    tdsvalue text
 );
 CREATE TABLE IF NOT EXISTS gst_settingmaster (
     id bigserial PRIMARY KEY,
@@ -7733,7 +7743,41 @@ CREATE TABLE IF NOT EXISTS gst_settingmaster (
     satmonth integer,
     satyear bigint,
     waterchargesnnwc text,
-    waterchargesnwc text
+    waterchargesnwc text,
+    assesseeid bigint,
+    financialyear integer,
+    summarycode integer,
+    userid bigint,
+    usertype text,
+    username text,
+    sessionkey text,
+    roundoff integer,
+    itemtracking integer,
+    purchasevalue integer,
+    status integer,
+    form3bpay integer,
+    auto integer,
+    cess integer,
+    tds integer,
+    tdsselection integer,
+    tdsalert integer,
+    gstr3balert integer,
+    summary integer,
+    vid numeric,
+    tdspercentage text,
+    tdsvalue text,
+    pd numeric,
+    allowbackdatebillno numeric,
+    issue numeric,
+    menu integer,
+    blocked integer,
+    allowdupbillno numeric,
+    resetsrnobackdate integer,
+    periodoption1 integer,
+    periodoption2 integer,
+    returnperiod integer,
+    hsndigit integer,
+    sectionoption integer
 );
 CREATE TABLE IF NOT EXISTS gst_smaster (
     id bigserial PRIMARY KEY,
@@ -8792,7 +8836,8 @@ CREATE TABLE IF NOT EXISTS seriesmaster (
     seriesmasterid bigserial PRIMARY KEY
 );
 CREATE TABLE IF NOT EXISTS settinggeneral (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    generaloption integer
 );
 CREATE TABLE IF NOT EXISTS stax_formmapp (
     id bigserial PRIMARY KEY,

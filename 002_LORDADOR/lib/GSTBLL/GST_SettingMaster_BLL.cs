@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_SettingMaster_BLL
+    public partial class GST_SettingMaster_BLL
     {
         public GSTEntity.GST_SettingMaster DataEntGST_SettingMaster { get; set; } = new GSTEntity.GST_SettingMaster();
         public GSTEntity.GST_SettingLog Data_GST_SettingLog { get; set; } = new GSTEntity.GST_SettingLog();

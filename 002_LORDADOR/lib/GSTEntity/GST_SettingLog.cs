@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_SettingLog : EntityBaseNew
+    public partial class GST_SettingLog : EntityBaseNew
     {
     }
 }

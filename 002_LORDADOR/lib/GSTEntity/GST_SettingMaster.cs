@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_SettingMaster : EntityBaseNew
+    public partial class GST_SettingMaster : EntityBaseNew
     {
         public long DatAssesseeCode { get; set; }
         public long DatCompId { get; set; }

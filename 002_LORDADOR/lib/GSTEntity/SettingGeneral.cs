@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class SettingGeneral : EntityBaseNew
+    public partial class SettingGeneral : EntityBaseNew
     {
     }
 }
