@@ -7788,7 +7788,9 @@ CREATE TABLE IF NOT EXISTS gst_smaster (
     entrydate integer
 );
 CREATE TABLE IF NOT EXISTS gst_staginglog (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    gstin text,
+    ctin text
 );
 CREATE TABLE IF NOT EXISTS gst_tallycomplist (
     id bigserial PRIMARY KEY,
@@ -8298,7 +8300,8 @@ CREATE TABLE IF NOT EXISTS gst_usermaster (
     username text,
     usertype integer,
     usertypeid integer,
-    user_id bigint
+    user_id bigint,
+    userscheme integer
 );
 CREATE TABLE IF NOT EXISTS gst_usermaster_log (
     id bigserial PRIMARY KEY,

@@ -77,7 +77,7 @@ namespace GSTEntity
         public string WDocDate { get; set; }
         public string WRemarks { get; set; }
         public string WStatus { get; set; }
-        public string WUserId { get; set; }
+        public long WUserId { get; set; }
         public string WUserName { get; set; }
     }
 }
