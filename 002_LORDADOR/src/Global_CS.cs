@@ -108,7 +108,7 @@ namespace LORDADOR
         public static string ColGSTIN = "GSTIN";
         public static string ColCTIN = "CTIN";
         /// <summary>The GSTIN argument that stands for every row.</summary>
-        public static string all = "ALL";
+        public static string all = GSTBLL.GST_StagingErrorList_BLL.AllGstins;
         /// <summary>The second column of a GSTIN-only row.</summary>
         public static string context = "";
 

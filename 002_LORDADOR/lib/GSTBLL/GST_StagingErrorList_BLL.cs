@@ -24,32 +24,22 @@ namespace GSTBLL
         public GSTEntity.Gst_InvoiceIssued DataGst_InvoiceIssued { get; set; } = new GSTEntity.Gst_InvoiceIssued();
         public GSTEntity.Gst_WindowServiceLog DataGst_WindowServiceLog { get; set; } = new GSTEntity.Gst_WindowServiceLog();
 
+        /// <summary>The GSTIN that Delete takes for every staging row.</summary>
+        public const string AllGstins = "ALL";
+
+        /// <summary>
+        /// Deletes the staging rows of the GSTIN (every row for AllGstins), of that counterparty
+        /// only when a CTIN is given, and records the delete in the log (logex); the return type,
+        /// period and delete type travel with the call but the staging rows carry none of them.
+        /// </summary>
         public bool Delete(string gstin, string return_type, int returntype, int returnagainst, int newReturntype, int newReturnagainst, global::GSTEntity.LogTransaction logex, out global::WebtelException.WebtelException error, string ctin)
         {
             error = null;
             try
             {
-                if (DALC.IsSql(gstin))
-                {
-                    DataSet given = BLLResult.Run(gstin);
-                    BLLResult.Succeed(ref error);
-                    return BLLResult.Any(given);
-                }
-                if (DALC.IsSql(return_type))
-                {
-                    DataSet given = BLLResult.Run(return_type);
-                    BLLResult.Succeed(ref error);
-                    return BLLResult.Any(given);
-                }
-                if (DALC.IsSql(ctin))
-                {
-                    DataSet given = BLLResult.Run(ctin);
-                    BLLResult.Succeed(ref error);
-                    return BLLResult.Any(given);
-                }
-                long result = 0;
-                result += EntityStore.Delete(logex);
-                BLLResult.Succeed(ref error, result);
+                int rows = DALC.Execute("DELETE FROM gst_staginglog WHERE (@p0 = @p1 OR gstin = @p0) AND (@p2 = '' OR ctin = @p2)", DALC.Params(gstin ?? string.Empty, AllGstins, ctin ?? string.Empty));
+                EntityStore.Insert(logex);
+                BLLResult.Succeed(ref error, rows);
                 return true;
             }
             catch (Exception e)
