@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls System.Windows.Forms.Button.DoubleClick (adds a handler); every member below is that one call under the name a caller uses.
+    /// Adds a handler to System.Windows.Forms.Control.Click (the handlers are named *_Click); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class dmp
     {
-        public static void azzm(System.Windows.Forms.Button button, System.EventHandler handler)
+        public static void azzm(System.Windows.Forms.Control control, System.EventHandler handler)
         {
-            button.DoubleClick += handler;
+            control.Click += handler;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls System.Windows.Forms.Button.NotifyDefault(bool); every member below is that one call under the name a caller uses.
+    /// Sets System.Windows.Forms.ButtonBase.UseVisualStyleBackColor (the designer's last property of a button); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class dwm
     {
-        public static void batk(System.Windows.Forms.Button button, bool value)
+        public static void batk(System.Windows.Forms.ButtonBase button, bool newValue)
         {
-            button.NotifyDefault(value);
+            button.UseVisualStyleBackColor = newValue;
         }
     }
 }

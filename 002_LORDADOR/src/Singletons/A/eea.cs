@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls System.Windows.Forms.Label.ImageKey (write); every member below is that one call under the name a caller uses.
+    /// Sets System.Windows.Forms.Control.Font (the callers pass a new Font); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class eea
     {
-        public static void bbiw(System.Windows.Forms.Label label, string newValue)
+        public static void bbiw(System.Windows.Forms.Control control, System.Drawing.Font newValue)
         {
-            label.ImageKey = newValue;
+            control.Font = newValue;
         }
     }
 }
