@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls System.Data.DataTableCollection.Add(string); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Marker1703
+    public static partial class Marker1703
     {
         public static System.Data.DataTable AddTable(System.Data.DataTableCollection dataTableCollection, string name)
         {
