@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls string.Format(string, object); every member below is that one call under the name a caller uses.
+    /// Calls the System.Drawing.Font(string, float) constructor (the designer parts pass a family name and a size to a Font setter); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class hro
     {
-        public static string bimg(string format, object arg0)
+        public static System.Drawing.Font bimg(string familyName, float emSize)
         {
-            return string.Format(format, arg0);
+            return new System.Drawing.Font(familyName, emSize);
         }
     }
 }
