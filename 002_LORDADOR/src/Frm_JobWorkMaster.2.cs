@@ -1,4 +1,5 @@
 using FormContCS;
+using GSTUtility;
 using GSTEntity;
 using System;
 using System.Linq;
