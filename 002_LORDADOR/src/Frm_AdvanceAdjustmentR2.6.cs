@@ -118,7 +118,7 @@ namespace LORDADOR
             summaryLabel11 = new System.Windows.Forms.Label();
             summaryLabel12 = new System.Windows.Forms.Label();
             selectAllCheckBox = new System.Windows.Forms.CheckBox();
-            detailGrid = new System.Windows.Forms.DataGridView();
+            detailGrid = new WebtelDataGrid.WebtelDataGridView();
             selectColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             invoiceColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             dateColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_AdvanceAdjustmentR2_BLL
+    public partial class GST_AdvanceAdjustmentR2_BLL
     {
         public GSTEntity.gst_advanceadjustmentMasterR2 DataEntgst_advanceadjustmentMasterR2 { get; set; } = new GSTEntity.gst_advanceadjustmentMasterR2();
         public GSTEntity.GST_AdvanceAdjustmentR2 DataEntgst_advanceadjustmentR2 { get; set; } = new GSTEntity.GST_AdvanceAdjustmentR2();
