@@ -175,9 +175,9 @@ namespace LORDADOR
 				}
 				else if (Singletons.SharedHolder3562.hhlj(a, text2, text3, frmcaptcha.strcaptcha, out text))
 				{
-					// Only these three transfer types fetch the preference. For any other type,
+					// Only these three dealer types fetch the preference. For any other type,
 					// login still happens but result stays null and no message is shown.
-					if (Singletons.SingletonHolder15712.hegt() == (GlobalVariable.htmlTransfType)Singletons.ConstantLookup.ConstantLookup2(114640) || Singletons.SingletonHolder15712.hegt() == (GlobalVariable.htmlTransfType)Singletons.ConstantLookup.ConstantLookup2(114644) || Singletons.SingletonHolder15712.hegt() == (GlobalVariable.htmlTransfType)Singletons.ConstantLookup.ConstantLookup2(114648))
+					if (Singletons.SingletonHolder15712.hegt() == (GSTUtility.DealerType)Singletons.ConstantLookup.ConstantLookup2(114640) || Singletons.SingletonHolder15712.hegt() == (GSTUtility.DealerType)Singletons.ConstantLookup.ConstantLookup2(114644) || Singletons.SingletonHolder15712.hegt() == (GSTUtility.DealerType)Singletons.ConstantLookup.ConstantLookup2(114648))
 					{
 						text4 = GetPreferenceJson(a, FYEAR, GSTIN, out num, out msg);
 						a = null;
