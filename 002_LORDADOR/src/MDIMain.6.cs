@@ -964,35 +964,6 @@ namespace LORDADOR
         {
         }
 
-        private void ShowItcDetails(object a, EventArgs b)
-        {
-            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118476))
-            {
-                int num;
-                if (Marker3943.GetCalType() > ConstantLookup.ConstantLookup2(118480))
-                {
-                    num = Marker3943.GetCalType();
-                }
-                else
-                {
-                    // The fallback is the same as in ProcessCheck. The form still receives
-                    // Marker3943.GetCalType().
-                    num = StatusBar.tax_getCalType();
-                }
-                if (num > ConstantLookup.ConstantLookup2(118484))
-                {
-                    frm_ITC_Report frm_ITC_Report = SharedHolder072.Create();
-                    InstanceHolder31211.LoadKeyDown(frm_ITC_Report, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
-                    DialogResult dr = SelfHolder140.AddChildForm(frm_ITC_Report);
-                    return;
-                }
-            }
-            else
-            {
-                StatusBar.activateCommonForm();
-            }
-        }
-
         private void HandleBlankAction11(object a, EventArgs b)
         {
         }

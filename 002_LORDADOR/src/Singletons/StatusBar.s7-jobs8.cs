@@ -1,0 +1,34 @@
+namespace Singletons
+{
+    internal sealed partial class StatusBar
+    {
+        /// <summary>
+        /// What the main window's handlers of MDIMain.6 do when no premise is open: at that same
+        /// point the single-guard handlers of MDIMain.7 call Fallback and their two-guard neighbours
+        /// show its "select the assessee and premise" message, so this is that step.
+        /// </summary>
+        public static void activateCommonForm()
+        {
+            Fallback();
+        }
+
+        /// <summary>
+        /// What MDIMain.6's handlers call when no return month is open (Marker3943.GetCalType, the
+        /// open month GlobalVariable.Global_MonthId, not above its bound): the month is asked with the
+        /// program's month selection, frm_SelectMonth (as frm_Computation's "select month" asks it),
+        /// kept as the open month (DuneRidgeHolder; CreateAdvanceAdjustment reads it again after the
+        /// call) and returned.
+        /// </summary>
+        public static int tax_getCalType()
+        {
+            LORDADOR.frm_SelectMonth selectMonth = new LORDADOR.frm_SelectMonth();
+            selectMonth.SendOption();
+            selectMonth.ShowDialog();
+            if (selectMonth.SelectedMonthQuarterID > 0)
+            {
+                DuneRidgeHolder.hgbn(selectMonth.SelectedMonthQuarterID);
+            }
+            return LORDADOR.GlobalVariable.Global_MonthId;
+        }
+    }
+}
