@@ -18,10 +18,10 @@ namespace GSTUtility
 
         public static long ConvertTo_LONG(object value) { return Common.ToLong(value); }
 
-        /// <summary>The full English name of a month, 1 to 12.</summary>
-        public static string getMonth(int month) { return Common.GetMonthName(month); }
+        /// <summary>The financial year's name, 2024-2025 (its one caller, the ITC report, passes the open year, two or four digits).</summary>
+        public static string getMonth(int year) { return Common.GetYearName(year < 100 ? 2000 + year : year); }
 
-        /// <summary>The short English name of a month, 1 to 12.</summary>
-        public static string getmonth(int month) { return System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat.GetAbbreviatedMonthName(month); }
+        /// <summary>The short English name of a month of the financial year: month id 1 is April, 12 is March.</summary>
+        public static string getmonth(int month) { return System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat.GetAbbreviatedMonthName((month + 2) % 12 + 1); }
     }
 }
