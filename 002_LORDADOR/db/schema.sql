@@ -3835,7 +3835,29 @@ CREATE TABLE IF NOT EXISTS gst_annexuremonthly (
 );
 CREATE TABLE IF NOT EXISTS gst_apiloginmaster (
     id bigserial PRIMARY KEY,
-    globalservertoken text
+    globalservertoken text,
+    apilogintype text,
+    apiusername text,
+    apipwd text,
+    apiuserpwdtype text,
+    apisessiontimeout integer,
+    apiisauthorization text,
+    authtoken text,
+    message text,
+    expiry text,
+    status text,
+    userid bigint,
+    premiseid bigint,
+    cdkeyuserid text,
+    cdkey text
+);
+-- The challan (CPIN) of a premise and whether it is paid (APIUtility.SetAPIEnable).
+CREATE TABLE IF NOT EXISTS chellan_paymentdetailsmaster (
+    id bigserial PRIMARY KEY,
+    premiseid bigint,
+    challanno text,
+    ise_challan integer,
+    userid bigint
 );
 CREATE TABLE IF NOT EXISTS gst_assignform_touser (
     id bigserial PRIMARY KEY,

@@ -14,6 +14,8 @@ using Singletons;
 
 namespace LORDADOR
 {
+    using FormContCS = global::FormContCS.ContactSupport;
+
     public partial class APIUtility
     {
         public static int AsyncCallType = ConstantLookup.ConstantLookup2(48600);

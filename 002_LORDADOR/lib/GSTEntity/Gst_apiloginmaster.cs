@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class Gst_apiloginmaster : EntityBaseNew
+    public partial class Gst_apiloginmaster : EntityBaseNew
     {
         public string GlobalServerToken { get; set; }
     }

@@ -10,7 +10,7 @@ namespace LORDADOR.selvinex
     using System.ServiceModel;
 
     [ServiceContract(ConfigurationName = "selvinex.GSTReturnFileSoap")]
-    public interface GSTReturnFileSoap
+    public partial interface GSTReturnFileSoap
     {
         [OperationContract(Action = "http://tempuri.org/AnnualReturnStatus", ReplyAction = "*")]
         [XmlSerializerFormat(SupportFaults = true)]

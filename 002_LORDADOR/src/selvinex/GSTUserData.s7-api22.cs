@@ -1,0 +1,12 @@
+namespace LORDADOR.selvinex
+{
+    /// <summary>The answer of CheckLogin: an error code (0 when the CD key is taken), its message, and the session's token, expiry and status.</summary>
+    public partial class GSTUserData
+    {
+        public int ErrorCode { get; set; }
+        public string Message { get; set; }
+        public string authtoken { get; set; }
+        public string expiry { get; set; }
+        public string status { get; set; }
+    }
+}
