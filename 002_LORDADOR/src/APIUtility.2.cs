@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using LORDADOR.Entity;
 using LORDADOR.selvinex;
 
 namespace LORDADOR

@@ -7,5 +7,17 @@ namespace LORDADOR
         {
             return Singletons.SingletonHolder18411.GetGSTReturnFileClient(serviceType);
         }
+
+        /// <summary>The State of a GSTN session as a number (GenUtil.GetStateType).</summary>
+        public enum GSTNStateType { Failed = 0, LoggedIn = 1, UserBlocked = 2 }
+
+        /// <summary>How a step that asks the user ended.</summary>
+        public enum Return { Success = 0, Failed = 1, Cancel = 2 }
+
+        /// <summary>The download folders of the portal settings (nameofFolder).</summary>
+        public static class DownloadType
+        {
+            public const string Taxpayer = "Taxpayer";
+        }
     }
 }
