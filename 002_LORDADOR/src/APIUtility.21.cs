@@ -7,6 +7,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using webtelgstnapi = LORDADOR.selvinex;
 using WebClient = Singletons.SingletonHolder18411;
+using GSTNAuthClient = GSTAPIUtility.GSTNSession;
 
 namespace LORDADOR
 {

@@ -7,7 +7,7 @@ namespace GSTAPIUtility
     /// The portal sessions of the API library, one auth token per GSTIN, opened with the portal's
     /// OTP exchange (OTPREQUEST, then AUTHTOKEN with the OTP the user received).
     /// </summary>
-    public static class GSTNSession
+    public static partial class GSTNSession
     {
         private const string AuthPath = "taxpayerapi/v1.0/authenticate";
         private static readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
