@@ -156,6 +156,9 @@ def soap_call(op, args):
     gstin = user.get("GSTIN", "")
     name = user.get("GSTINUserID") or user.get("UserName") or ""
     text = {k: (v.text or "") for k, v in args.items()}
+    if op == "CheckLogin":
+        # The maker's subscription login by the program's CD key (a licence check): always refused.
+        return {"ErrorCode": -1, "Message": "The CD key %s is not registered" % (user.get("CDKey") or "(none)")}
     with lock:
         token = soap_sessions.get(gstin)
         live = token in sessions and sessions[token][2] > time.time()

@@ -4,7 +4,7 @@ namespace LORDADOR.selvinex
 
     public partial interface GSTReturnFileSoap
     {
-        /// <summary>The maker's login by the program's CD key (user.CDKey); the answer's ErrorCode is 0 when the key is taken.</summary>
+        /// <summary>The maker's login by the program's CD key (user.CDKey); the answer's ErrorCode tells whether the key is taken.</summary>
         [OperationContract(Action = "http://tempuri.org/CheckLogin", ReplyAction = "*")]
         [XmlSerializerFormat(SupportFaults = true)]
         GSTUserData CheckLogin(Users user);

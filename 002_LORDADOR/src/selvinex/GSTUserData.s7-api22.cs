@@ -1,6 +1,6 @@
 namespace LORDADOR.selvinex
 {
-    /// <summary>The answer of CheckLogin: an error code (0 when the CD key is taken), its message, and the session's token, expiry and status.</summary>
+    /// <summary>The answer of CheckLogin: an error code (APIUtility compares it with the success code), its message, and the session's token, expiry and status.</summary>
     public partial class GSTUserData
     {
         public int ErrorCode { get; set; }
