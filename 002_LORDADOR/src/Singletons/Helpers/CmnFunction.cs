@@ -5,9 +5,10 @@ namespace Singletons
     /// </summary>
     public static class CmnFunction
     {
-        public static string Dec(object value)
+        /// <summary>A column's amount as a decimal (Frm_Reporting.4 sums them); an empty column is 0.</summary>
+        public static decimal Dec(object value)
         {
-            return System.Convert.ToString(value);
+            return value == null || value is System.DBNull ? 0m : System.Convert.ToDecimal(value);
         }
 
         public static string GetErrorDetailMessage(object value)
