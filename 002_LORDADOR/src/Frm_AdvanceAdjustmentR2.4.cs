@@ -202,7 +202,7 @@ namespace LORDADOR
 			SingletonHolder1349.gssz(adjustmentBll.DataEntgst_advanceadjustmentMasterR2, partyFilterId);
 			Token4034.grad(adjustmentBll.DataEntgst_advanceadjustmentMasterR2, assesseeId);
 			Sentinel3572.gppd(adjustmentBll.DataEntgst_advanceadjustmentMasterR2, premiseId);
-			SingletonHolder15222.goek(adjustmentBll.DataEntgst_advanceadjustmentMasterR2, (short)yearId);
+			SingletonHolder15222.goek(adjustmentBll.DataEntgst_advanceadjustmentMasterR2, (short)monthId);
 			SingletonHolder2739.gmtu(adjustmentBll.DataEntgst_advanceadjustmentMasterR2, companyId);
 			Marker2333.glji(adjustmentBll.DataEntgst_advanceadjustmentMasterR2, rangeToSeq);
 			// These label texts are the ones ReadHeaderFields wrote.
@@ -248,7 +248,7 @@ namespace LORDADOR
                 {
                     Sentinel0962.hhxz(adjustmentBll.DataEntgst_advanceadjustmentR2, assesseeId);
                     SharedHolder0532.hgmt(adjustmentBll.DataEntgst_advanceadjustmentR2, premiseId);
-                    BirchAnchorHolder.hfbz(adjustmentBll.DataEntgst_advanceadjustmentR2, (short)yearId);
+                    BirchAnchorHolder.hfbz(adjustmentBll.DataEntgst_advanceadjustmentR2, (short)monthId);
                     Singleton3756.hdrj(adjustmentBll.DataEntgst_advanceadjustmentR2, companyId);
                     SingletonHolder32711.hcgv(adjustmentBll.DataEntgst_advanceadjustmentR2, rangeToSeq);
                     InstanceHolder12216.havz(adjustmentBll.DataEntgst_advanceadjustmentR2, InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw(lblGstNo)));
@@ -343,7 +343,7 @@ namespace LORDADOR
         private void LoadAdjustmentData()
         {
             adjustmentBll = PaleBeacon.gfrs();
-            summaryDataSet = XmlFilter.gudu(adjustmentBll, companyId, yearId, assesseeId, premiseId, rangeToSeq, ref lastException);
+            summaryDataSet = XmlFilter.gudu(adjustmentBll, companyId, monthId, assesseeId, premiseId, rangeToSeq, ref lastException);
 			// adjustmentBll is dropped after each fetch. Every method here assigns a fresh one
 			// before using it, and a new caller has to do the same.
 			adjustmentBll = null;
@@ -462,7 +462,7 @@ namespace LORDADOR
 					group.UTGSTAmount = data.Sum(c => c.UTGSTAmount);
 
                     adjustmentBll = PaleBeacon.gfrs();
-                    usedAmounts = SingletonHolder05819.gvoo(adjustmentBll, InstanceHolder23015.gsgz(Id), companyId, yearId, assesseeId, premiseId, ref lastException);
+                    usedAmounts = SingletonHolder05819.gvoo(adjustmentBll, InstanceHolder23015.gsgz(Id), companyId, monthId, assesseeId, premiseId, ref lastException);
                     adjustmentBll = null;
 
                     var queryParterWiseSale1 = from data_1 in SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(usedAmounts), StringTable.LookupString(308196)))

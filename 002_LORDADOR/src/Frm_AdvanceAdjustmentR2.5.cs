@@ -34,10 +34,10 @@ namespace LORDADOR
             // Each fetch here gets its own BLL instance, while RefreshData reuses one instance for
             // both.
             adjustmentBll = new GST_AdvanceAdjustmentR2_BLL();
-            adjustmentDataSet = InstanceHolder0759.ghcg(adjustmentBll, companyId, clmi, assesseeId, premiseId, rangeToSeq, ref lastException);
+            adjustmentDataSet = InstanceHolder0759.ghcg(adjustmentBll, companyId, monthId, assesseeId, premiseId, rangeToSeq, ref lastException);
             adjustmentBll = null;
             adjustmentBll = new GST_AdvanceAdjustmentR2_BLL();
-            summaryDataSet = XmlFilter.gudu(adjustmentBll, companyId, clmi, assesseeId, premiseId, rangeToSeq, ref lastException);
+            summaryDataSet = XmlFilter.gudu(adjustmentBll, companyId, monthId, assesseeId, premiseId, rangeToSeq, ref lastException);
             adjustmentBll = null;
             // With rows, the grid and labels are filled and the method returns. With an empty
             // table, the user is warned and the form closes. If the set is null or has no tables,
@@ -64,7 +64,7 @@ namespace LORDADOR
         private void LoadAdjustments()
         {
             adjustmentBll = new GST_AdvanceAdjustmentR2_BLL();
-            clme = SingletonHolder05819.gvoo(adjustmentBll, partyFilterId, companyId, clmi, assesseeId, premiseId, ref lastException);
+            clme = SingletonHolder05819.gvoo(adjustmentBll, partyFilterId, companyId, monthId, assesseeId, premiseId, ref lastException);
             adjustmentBll = null;
             if (clme != null)
             {
@@ -162,8 +162,8 @@ namespace LORDADOR
             adjustmentBll = new GST_AdvanceAdjustmentR2_BLL();
             // adjustmentDataSet must be fetched before UpdateBalanceLabels, which reads its tables
             // with no null check.
-            adjustmentDataSet = InstanceHolder0759.ghcg(adjustmentBll, companyId, clmi, assesseeId, premiseId, rangeToSeq, ref lastException);
-            summaryDataSet = XmlFilter.gudu(adjustmentBll, companyId, clmi, assesseeId, premiseId, rangeToSeq, ref lastException);
+            adjustmentDataSet = InstanceHolder0759.ghcg(adjustmentBll, companyId, monthId, assesseeId, premiseId, rangeToSeq, ref lastException);
+            summaryDataSet = XmlFilter.gudu(adjustmentBll, companyId, monthId, assesseeId, premiseId, rangeToSeq, ref lastException);
             adjustmentBll = null;
             UpdateBalanceLabels();
             FillGridRows();

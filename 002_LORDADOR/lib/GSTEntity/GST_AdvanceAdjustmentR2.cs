@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_AdvanceAdjustmentR2 : EntityBaseNew
+    public partial class GST_AdvanceAdjustmentR2 : EntityBaseNew
     {
         public decimal AmmendmentValue { get; set; }
         public string AmmendmentValueGreater { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class gst_advanceadjustmentMasterR2 : EntityBaseNew
+    public partial class gst_advanceadjustmentMasterR2 : EntityBaseNew
     {
         public long FinancialYearID { get; set; }
         public int GSTCategory { get; set; }

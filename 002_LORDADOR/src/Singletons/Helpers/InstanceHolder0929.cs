@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Sets GSTEntity.gst_advanceadjustmentMasterR2.TransactionNo, the header's TransactionNo: Frm_AdvanceAdjustmentR2.4.cs's save sets the fields in the order that Frm_AdvanceAdjustmentR2.4.2.cs names them; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder0929
+    {
+        public static void ghdo(GSTEntity.gst_advanceadjustmentMasterR2 entity, long value)
+        {
+            entity.TransactionNo = value;
+        }
+    }
+}

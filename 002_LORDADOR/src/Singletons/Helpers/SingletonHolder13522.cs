@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Sets GSTEntity.GST_AdvanceAdjustmentR2.GrossAmount, an adjustment line's GrossAmount: Frm_AdvanceAdjustmentR2.4.cs's save sets the fields in the order that Frm_AdvanceAdjustmentR2.4.2.cs names them; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder13522
+    {
+        public static void godc(GSTEntity.GST_AdvanceAdjustmentR2 entity, double value)
+        {
+            entity.GrossAmount = value;
+        }
+    }
+}
