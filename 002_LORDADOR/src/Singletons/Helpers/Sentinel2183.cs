@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads GSTEntity.GST_AdvanceAdjustmentR2.SupplierCode, a line's supplier code: Frm_AdvanceAdjustmentR2.5.cs fills a grid row from a saved line in the column order that Frm_AdvanceAdjustmentR2.5.2.cs names; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel2183
+    {
+        public static string hihl(GSTEntity.GST_AdvanceAdjustmentR2 entity)
+        {
+            return entity.SupplierCode;
+        }
+    }
+}
