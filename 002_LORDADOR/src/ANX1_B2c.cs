@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Newtonsoft.Json;
 
 namespace LORDADOR
 {
@@ -20,6 +21,7 @@ namespace LORDADOR
         /// Nullable, so a record with no differential percentage stays null rather than 0.
         /// </summary>
         private Nullable<double> _diffprcnt;
+        [JsonProperty("diffprcnt")]
         public Nullable<double> DifferencePercent
         {
             get { return _diffprcnt; }
@@ -34,6 +36,7 @@ namespace LORDADOR
         }
 
         private string _pos;
+        [JsonProperty("pos")]
         public string PlaceOfSupply
         {
             get { return _pos; }
@@ -41,6 +44,7 @@ namespace LORDADOR
         }
 
         private string _rfndelg;
+        [JsonProperty("rfndelg")]
         public string RefundDelegated
         {
             get { return _rfndelg; }

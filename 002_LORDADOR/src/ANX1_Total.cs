@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Newtonsoft.Json;
 
 namespace LORDADOR
 {
@@ -57,6 +58,7 @@ namespace LORDADOR
 
         public List<B2baSupplier> B2baSuppliers { get { return _b2baSuppliers; } set { _b2baSuppliers = value; } }
 
+        [JsonProperty("b2c")]
         public List<B2cSalesSection> B2cItems { get { return _b2cItems; } set { _b2cItems = value; } }
 
         public List<DeemedExportSection> DeemedSupplies { get { return _deemedSupplies; } set { _deemedSupplies = value; } }
@@ -71,8 +73,10 @@ namespace LORDADOR
 
         public List<ANX1_Impg> ImportGoods { get { return _importGoods; } set { _importGoods = value; } }
 
+        [JsonProperty("impgsez")]
         public List<Annex1ImportSez> ImportGoodsSez { get { return _importGoodsSez; } set { _importGoodsSez = value; } }
 
+        [JsonProperty("imps")]
         public List<Annex1Import> ImportServices { get { return _importServices; } set { _importServices = value; } }
 
         public List<Annex1Mismatch> Miscellaneous { get { return _miscellaneous; } set { _miscellaneous = value; } }

@@ -71,25 +71,25 @@ namespace LORDADOR
                         {
                             // The section is only assigned when at least one group exists.
                             // Otherwise report.b2c is left as it was.
-                            report.b2c = new List<ANX1_B2c>();
+                            report.B2cItems = new List<B2cSalesSection>();
                             foreach (PartywiseSaleSummary _saleDocNature in sale_doc_nature)
                             {
                                 PartyGroupContext context = new PartyGroupContext();
                                 context.Summary = _saleDocNature;
-                                ANX1_B2c anx1_b2c = new ANX1_B2c();
+                                B2cSalesSection anx1_b2c = new B2cSalesSection();
                                 // Zero or a negative percent leaves diffprcnt at its default. For
                                 // example, 65 becomes 0.65.
                                 if (Convert.ToDouble(context.Summary.applicable_percent) > 0)
                                 {
-                                    anx1_b2c.diffprcnt = Convert.ToDouble(context.Summary.applicable_percent) / 100;
+                                    anx1_b2c.DifferencePercent = Convert.ToDouble(context.Summary.applicable_percent) / 100;
                                 }
-                                anx1_b2c.pos = context.Summary.place_of_supply;
+                                anx1_b2c.PlaceOfSupply = context.Summary.place_of_supply;
                                 // This is the default flag, which a non-empty refund_eligible on
                                 // the summary replaces.
-                                anx1_b2c.rfndelg = StringTable.LookupString(163182);
+                                anx1_b2c.RefundDelegated = StringTable.LookupString(163182);
                                 if (context.Summary.refund_eligible != "")
                                 {
-                                    anx1_b2c.rfndelg = context.Summary.refund_eligible;
+                                    anx1_b2c.RefundDelegated = context.Summary.refund_eligible;
                                 }
                                 // A null sec7act is not equal to "", so it is copied as null
                                 // instead of taking the default.
@@ -138,7 +138,7 @@ namespace LORDADOR
                                         }
                                     }
                                 }
-                                report.b2c.Add(anx1_b2c);
+                                report.B2cItems.Add(anx1_b2c);
                             }
                         }
                     }
@@ -276,7 +276,7 @@ namespace LORDADOR
                 if (import_pur.Count > 0)
                 {
                     // report.imps is only assigned when the import table has rows.
-                    report.imps = new List<ANX1_Imp>();
+                    report.ImportServices = new List<Annex1Import>();
                     // Only the first summary of each group is kept as the header. That means
                     // place_of_supply comes from the first row alone.
                     var imp_doc = import_pur.GroupBy(SaleSummaryMappers.Instance.ProjectNameText1).Select(SaleSummaryMappers.Instance.FirstSummaryInTextGroup13).ToList();
@@ -284,7 +284,7 @@ namespace LORDADOR
                     {
                         ImportContext importContext = new ImportContext();
                         importContext.Summary = _saleDoc;
-                        ANX1_Imp import_of_serivces = new ANX1_Imp();
+                        Annex1Import import_of_serivces = new Annex1Import();
                         import_of_serivces.pos = importContext.Summary.place_of_supply;
                         import_of_serivces.rfndelg = StringTable.LookupString(163182);
                         // Item lines come from the ungrouped rows, so each source row becomes its
@@ -318,7 +318,7 @@ namespace LORDADOR
                                 }
                             }
                         }
-                        report.imps.Add(import_of_serivces);
+                        report.ImportServices.Add(import_of_serivces);
                     }
                 }
             }

@@ -166,11 +166,11 @@ namespace LORDADOR
                     if (suppliers.Count > 0)
                     {
                         // This list is left unassigned when no SEZ rows match.
-                        report.impgsez = new List<ANX1_Impgsez>();
+                        report.ImportGoodsSez = new List<Annex1ImportSez>();
 
                         foreach (PartywiseSaleSummary supplierrow in suppliers)
                         {
-                            ANX1_Impgsez impgsez = new ANX1_Impgsez();
+                            Annex1ImportSez impgsez = new Annex1ImportSez();
                             impgsez.ctin = supplierrow.CustomerGSTNo;
 
                             var supplierInvoices = invoices.Where(a => a.CustomerGSTNo == supplierrow.CustomerGSTNo).ToList();
@@ -183,7 +183,7 @@ namespace LORDADOR
                                     foreach (PartywiseSaleSummary invrow in supplierInvoices)
                                     {
                                         ANX1_Impgsez_Doc impgsez_doc = new ANX1_Impgsez_Doc();
-                                        impgsez_doc.boe = new ANX1_Impgsez_Boe();
+                                        impgsez_doc.boe = new Annex1ImportSezBillOfEntry();
                                         impgsez_doc.boe.num = invrow.InvoiceNo;
                                         impgsez_doc.boe.dt = Convert.ToString(invrow.TransactionDate);
                                         // Every SEZ document gets the same fixed port code from
@@ -231,7 +231,7 @@ namespace LORDADOR
                                     }
                                 }
                             }
-                            report.impgsez.Add(impgsez);
+                            report.ImportGoodsSez.Add(impgsez);
                         }
                     }
                 }
