@@ -81,6 +81,7 @@ namespace LORDADOR
 
         public List<Annex1Mismatch> Miscellaneous { get { return _miscellaneous; } set { _miscellaneous = value; } }
 
+        [JsonProperty("rev")]
         public List<RevisedSupplierReturn> ReverseCharge { get { return _reverseCharge; } set { _reverseCharge = value; } }
 
         public List<SezWithoutPaymentSupplier> SezWithoutPayment { get { return _sezWithoutPayment; } set { _sezWithoutPayment = value; } }

@@ -164,7 +164,7 @@ namespace LORDADOR
             {
                 if (_objSaleDebitCreditRegNote.Count > 0)
                 {
-                    report.rev = new List<ANX1_Rev>();
+                    report.ReverseCharge = new List<RevisedSupplierReturn>();
                     // The same combined list is grouped three ways. purchase_group_cdnur gives one
                     // return entry per party, the document grouping gives one doc per document,
                     // and the ungrouped list supplies the item lines.
@@ -174,21 +174,21 @@ namespace LORDADOR
                     {
                         InvoiceContext invoiceContext = new InvoiceContext();
                         invoiceContext.Summary = _saleDebitCreditRegNote;
-                        ANX1_Rev listcdnrDat = new ANX1_Rev();
+                        RevisedSupplierReturn listcdnrDat = new RevisedSupplierReturn();
                         // The GSTIN is preferred and the PAN is the fallback. When both are empty,
                         // neither gstin_of_supplier nor supplier_type is set. A null value is not
                         // equal to "", so it is copied through.
                         if (invoiceContext.Summary.supplier_gstin != "")
                         {
-                            listcdnrDat.gstin_of_supplier = invoiceContext.Summary.supplier_gstin;
-                            listcdnrDat.supplier_type = StringTable.LookupString(204855);
+                            listcdnrDat.SupplierGstin = invoiceContext.Summary.supplier_gstin;
+                            listcdnrDat.ReturnType = StringTable.LookupString(204855);
                         }
                         else if (invoiceContext.Summary.supplier_pan != "")
                         {
-                            listcdnrDat.gstin_of_supplier = invoiceContext.Summary.supplier_pan;
-                            listcdnrDat.supplier_type = StringTable.LookupString(73142);
+                            listcdnrDat.SupplierGstin = invoiceContext.Summary.supplier_pan;
+                            listcdnrDat.ReturnType = StringTable.LookupString(73142);
                         }
-                        listcdnrDat.docs = new List<ANX1_Rev_Doc>();
+                        listcdnrDat.Documents = new List<ANX1_Rev_Doc>();
                         List<PartywiseSaleSummary> _objSaleDebitCreditRegNoteGetGroupRev = _objSaleDebitCreditRegNoteGetGroup.Where(invoiceContext.Matches).ToList();
                         if (_objSaleDebitCreditRegNoteGetGroupRev != null)
                         {
@@ -253,11 +253,11 @@ namespace LORDADOR
                                         }
                                     }
 
-                                    listcdnrDat.docs.Add(items_rev);
+                                    listcdnrDat.Documents.Add(items_rev);
                                 }
                             }
                         }
-                        report.rev.Add(listcdnrDat);
+                        report.ReverseCharge.Add(listcdnrDat);
                     }
                 }
             }
