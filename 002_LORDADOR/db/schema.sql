@@ -3835,7 +3835,29 @@ CREATE TABLE IF NOT EXISTS gst_annexuremonthly (
 );
 CREATE TABLE IF NOT EXISTS gst_apiloginmaster (
     id bigserial PRIMARY KEY,
-    globalservertoken text
+    globalservertoken text,
+    apilogintype text,
+    apiusername text,
+    apipwd text,
+    apiuserpwdtype text,
+    apisessiontimeout integer,
+    apiisauthorization text,
+    authtoken text,
+    message text,
+    expiry text,
+    status text,
+    userid bigint,
+    premiseid bigint,
+    cdkeyuserid text,
+    cdkey text
+);
+-- The challan (CPIN) of a premise and whether it is paid (APIUtility.SetAPIEnable).
+CREATE TABLE IF NOT EXISTS chellan_paymentdetailsmaster (
+    id bigserial PRIMARY KEY,
+    premiseid bigint,
+    challanno text,
+    ise_challan integer,
+    userid bigint
 );
 CREATE TABLE IF NOT EXISTS gst_assignform_touser (
     id bigserial PRIMARY KEY,
@@ -7719,7 +7741,17 @@ CREATE TABLE IF NOT EXISTS gst_saleregistermastereinv (
     yr text
 );
 CREATE TABLE IF NOT EXISTS gst_settinglog (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    financialyear integer,
+    summarycode integer,
+    tds text,
+    tdsselection text,
+    tdspercentage text,
+    tdsalert text,
+    gstr3balert text,
+    tdsvalue text
 );
 CREATE TABLE IF NOT EXISTS gst_settingmaster (
     id bigserial PRIMARY KEY,
@@ -7733,7 +7765,41 @@ CREATE TABLE IF NOT EXISTS gst_settingmaster (
     satmonth integer,
     satyear bigint,
     waterchargesnnwc text,
-    waterchargesnwc text
+    waterchargesnwc text,
+    assesseeid bigint,
+    financialyear integer,
+    summarycode integer,
+    userid bigint,
+    usertype text,
+    username text,
+    sessionkey text,
+    roundoff integer,
+    itemtracking integer,
+    purchasevalue integer,
+    status integer,
+    form3bpay integer,
+    auto integer,
+    cess integer,
+    tds integer,
+    tdsselection integer,
+    tdsalert integer,
+    gstr3balert integer,
+    summary integer,
+    vid numeric,
+    tdspercentage text,
+    tdsvalue text,
+    pd numeric,
+    allowbackdatebillno numeric,
+    issue numeric,
+    menu integer,
+    blocked integer,
+    allowdupbillno numeric,
+    resetsrnobackdate integer,
+    periodoption1 integer,
+    periodoption2 integer,
+    returnperiod integer,
+    hsndigit integer,
+    sectionoption integer
 );
 CREATE TABLE IF NOT EXISTS gst_smaster (
     id bigserial PRIMARY KEY,
@@ -7744,7 +7810,9 @@ CREATE TABLE IF NOT EXISTS gst_smaster (
     entrydate integer
 );
 CREATE TABLE IF NOT EXISTS gst_staginglog (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    gstin text,
+    ctin text
 );
 CREATE TABLE IF NOT EXISTS gst_tallycomplist (
     id bigserial PRIMARY KEY,
@@ -8254,7 +8322,8 @@ CREATE TABLE IF NOT EXISTS gst_usermaster (
     username text,
     usertype integer,
     usertypeid integer,
-    user_id bigint
+    user_id bigint,
+    userscheme integer
 );
 CREATE TABLE IF NOT EXISTS gst_usermaster_log (
     id bigserial PRIMARY KEY,
@@ -8792,7 +8861,8 @@ CREATE TABLE IF NOT EXISTS seriesmaster (
     seriesmasterid bigserial PRIMARY KEY
 );
 CREATE TABLE IF NOT EXISTS settinggeneral (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    generaloption integer
 );
 CREATE TABLE IF NOT EXISTS stax_formmapp (
     id bigserial PRIMARY KEY,
