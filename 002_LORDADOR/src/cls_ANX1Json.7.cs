@@ -205,7 +205,7 @@ namespace LORDADOR
                                     // example, 65 is stored as 0.65.
                                     if (documentContext.Document.diff_percent != 0)
                                     {
-                                        items_rev.doc_fy = Convert.ToDouble(documentContext.Document.diff_percent) / 100;
+                                        items_rev.diffprcnt = Convert.ToDouble(documentContext.Document.diff_percent) / 100;
                                     }
                                     items_rev.pos = documentContext.Document.place_of_supply;
                                     items_rev.rfndelg = StringTable.LookupString(163182);
