@@ -8,5 +8,12 @@ namespace Singletons
         {
             return IsValidGstin(gstin, stateCode, panNo);
         }
+
+        /// <summary>The PAN within a GSTIN: its ten characters after the two-digit state code
+        /// (Frm_ImportGSTNData keeps it as the imported premise's PAN).</summary>
+        public static string GetPANFromGSTIN(string gstin)
+        {
+            return gstin.Substring(2, 10);
+        }
     }
 }
