@@ -32,12 +32,12 @@ namespace LORDADOR
         {
             public List<Datum> data { get; set; }
         }
-        public class Datum
+        public partial class Datum
         {
             public string c { get; set; }
             public List<N> n { get; set; }
         }
-        public class N
+        public partial class N
         {
             public string c { get; set; }
             public string n { get; set; }
