@@ -30,5 +30,15 @@ namespace Singletons
             }
             return LORDADOR.GlobalVariable.Global_MonthId;
         }
+
+        /// <summary>
+        /// The same step under the name MDIMain.8's handlers call when no month is open (Marker3943.glvw,
+        /// the open month, is 0): they read the month again after the call, or keep its result
+        /// (DuneRidgeHolder.hgbn), as MDIMain.6's do with tax_getCalType.
+        /// </summary>
+        public static int bbij()
+        {
+            return tax_getCalType();
+        }
     }
 }
