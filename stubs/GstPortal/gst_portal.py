@@ -25,7 +25,10 @@ selvinex.GSTReturnFileSoapClient calls, at the address of the client endpoint "A
 POST <path>.asmx), answering from the same store:
   LoginGSTN_2 (user) sends an OTP to the user (see /stub/sms; username is the user's GSTINUserID,
   else UserName); GSTNOTP_3 (user, otp) opens the session of user.GSTIN, a wrong OTP is refused
-  (status_cd 0); IsGSTNLogin_1 (user) tells whether that session is open.
+  (status_cd 0); IsGSTNLogin_1 (user) tells whether that session is open. CheckLogin (user.CDKey),
+  the maker's subscription login by the program's CD key, is a licence check: always refused
+  (ErrorCode -1). SearchTaxpayer (sgstin) finds a GSTIN that has opened a session here (its first
+  day, Active, state code).
   <RTN>_Save (jsndata, ret_period), <RTN>_Submit, <RTN>_File/_FileByEVC, <RTN>_GetStatus
   (reference_id), <RTN>_GetSummary (sec_sum computed from what was saved), <RTN>_Get<SECTION>
   (e.g. GSTR1_GetB2B: the saved section), GSTR3B_GetGSTR3BDetails (the saved return), each for
@@ -121,6 +124,7 @@ ITEMS = {"b2b": "GSTR1B2BInvoiceData", "inv": "GSTR1GSTR1B2BInv", "itms": "GSTR1
          "itc_avl": "GSTR3B_GET_ItcAvl", "itc_rev": "GSTR3B_GET_ItcRev", "itc_inelg": "GSTR3B_GET_ItcInelg",
          "isup_details": "GSTR3B_GET_IsupDetail", "tx_py": "GSTR3B_GET_TxPy", "pdcash": "GSTR3B_GET_Pdcash"}
 soap_sessions = {}  # gstin -> token of the session opened through GSTNOTP_3
+registered = {}     # gstin -> the day its first session was opened (what SearchTaxpayer finds)
 
 
 def local(tag):
@@ -172,10 +176,20 @@ def soap_call(op, args):
             token = secrets.token_hex(16)
             sessions[token] = (gstin, name, time.time() + 6 * 3600)
             soap_sessions[gstin] = token
+            registered.setdefault(gstin, time.strftime("%d/%m/%Y"))
             return {"status_cd": "1", "State": "1", "GSTN": gstin, "Token": token}
         if op == "IsGSTNLogin_1":
             return {"status_cd": "1" if live else "0", "State": "1" if live else "0", "GSTN": gstin,
                     "Token": token if live else None}
+        if op == "SearchTaxpayer":
+            # a taxpayer is known once it has opened a session with the portal (registered)
+            sgstin = text.get("sgstin", "").strip().upper()
+            if not live:
+                return result(gstin, "", err=("AUTH4037", "No open session for this GSTIN"), http=401)
+            if sgstin not in registered:
+                return result(gstin, "", err=("SWEB_9035", "No taxpayer with GSTIN " + sgstin), http=404)
+            return result(gstin, "", {"status_code": "1", "registrationDate": registered[sgstin], "sts": "Active",
+                                      "state": sgstin[:2], "gstin": sgstin})
         if "_" not in op:
             return None
         rtn, verb = op.split("_", 1)
