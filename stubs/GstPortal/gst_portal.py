@@ -28,7 +28,9 @@ POST <path>.asmx), answering from the same store:
   (status_cd 0); IsGSTNLogin_1 (user) tells whether that session is open. CheckLogin (user.CDKey),
   the maker's subscription login by the program's CD key, is a licence check: always refused
   (ErrorCode -1). SearchTaxpayer (sgstin) finds a GSTIN that has opened a session here (its first
-  day, Active, state code).
+  day, Active, state code). LEDGER_GetITCLedgerDetails (fr_dt, to_dt: dd-mm-yyyy) gives the credit
+  ledger of the GSTIN computed from its filed GSTR-3B returns (ITC available less reversed, on the
+  filing day): opening balance before fr_dt, the filings up to to_dt, closing balance.
   <RTN>_Save (jsndata, ret_period), <RTN>_Submit, <RTN>_File/_FileByEVC, <RTN>_GetStatus
   (reference_id), <RTN>_GetSummary (sec_sum computed from what was saved), <RTN>_Get<SECTION>
   (e.g. GSTR1_GetB2B: the saved section), GSTR3B_GetGSTR3BDetails (the saved return), each for
@@ -122,7 +124,8 @@ ITEMS = {"b2b": "GSTR1B2BInvoiceData", "inv": "GSTR1GSTR1B2BInv", "itms": "GSTR1
          "sec_sum": "GSTR1SecSum", "unreg_details": "GSTR3B_GET_UnregDetail",
          "comp_details": "GSTR3B_GET_CompDetail", "uin_details": "GSTR3B_GET_UinDetail",
          "itc_avl": "GSTR3B_GET_ItcAvl", "itc_rev": "GSTR3B_GET_ItcRev", "itc_inelg": "GSTR3B_GET_ItcInelg",
-         "isup_details": "GSTR3B_GET_IsupDetail", "tx_py": "GSTR3B_GET_TxPy", "pdcash": "GSTR3B_GET_Pdcash"}
+         "isup_details": "GSTR3B_GET_IsupDetail", "tx_py": "GSTR3B_GET_TxPy", "pdcash": "GSTR3B_GET_Pdcash",
+         "tr": "ITCLedger_Tr"}
 soap_sessions = {}  # gstin -> token of the session opened through GSTNOTP_3
 registered = {}     # gstin -> the day its first session was opened (what SearchTaxpayer finds)
 
@@ -152,6 +155,42 @@ def result(gstin, period, data=None, err=None, http=200):
     return {"retperiod": period, "HttpStatusCode": http, "Data": data, "Message": err[1] if err else None,
             "Status": "0" if err else "1", "Error": {"error_cd": err[0], "message": err[1]} if err else None,
             "gstin": gstin}
+
+
+def itc_ledger(gstin, lo, hi, text):
+    """The GSTIN's electronic credit ledger: each filed GSTR-3B credits its ITC available less ITC
+    reversed (itc_elg), on its filing day; balances before fr_dt open, those up to to_dt close."""
+    heads = (("igst", "iamt"), ("cgst", "camt"), ("sgst", "samt"), ("cess", "csamt"))
+    bal = {h: 0.0 for h, _ in heads}
+    tr = []
+    filed = sorted(((time.strptime(r["on"], "%d-%m-%Y"), k, r) for k, r in returns.items()
+                    if k[0] == gstin and k[1] == "GSTR3B" and r["status"] == "filed"), key=lambda x: x[0])
+    opening = None
+    for day, key, ret in filed:
+        if day > hi:
+            break
+        if day >= lo and opening is None:
+            opening = dict(bal)
+        elg = ret["sections"].get("itc_elg") or {}
+        amt = {h: round(sum(float(x.get(f) or 0) for x in elg.get("itc_avl") or [])
+                        - sum(float(x.get(f) or 0) for x in elg.get("itc_rev") or []), 2) for h, f in heads}
+        for h, _ in heads:
+            bal[h] = round(bal[h] + amt[h], 2)
+        if day >= lo:
+            tr.append({"dt": ret["on"], "desc": "Filing of GSTR-3B", "ref_no": ret.get("ack_num") or "",
+                       "ret_period": key[2], "sgstTaxAmt": amt["sgst"], "cgstTaxAmt": amt["cgst"],
+                       "igstTaxAmt": amt["igst"], "cessTaxAmt": amt["cess"], "igstTaxBal": bal["igst"],
+                       "cgstTaxBal": bal["cgst"], "sgstTaxBal": bal["sgst"], "cessTaxBal": bal["cess"],
+                       "tot_rng_bal": round(sum(bal.values()), 2), "tot_tr_amt": round(sum(amt.values()), 2),
+                       "tr_typ": "Cr"})
+    opening = opening if opening is not None else dict(bal)
+
+    def balance(b, day, desc):
+        return {"dt": day, "desc": desc, "igstTaxBal": b["igst"], "cgstTaxBal": b["cgst"],
+                "sgstTaxBal": b["sgst"], "cessTaxBal": b["cess"], "tot_rng_bal": round(sum(b.values()), 2)}
+    return {"gstin": gstin, "fr_dt": text.get("fr_dt"), "to_dt": text.get("to_dt"),
+            "op_bal": balance(opening, text.get("fr_dt"), "Opening Balance"), "tr": tr,
+            "cl_bal": balance(bal, text.get("to_dt"), "Closing Balance")}
 
 
 def soap_call(op, args):
@@ -190,6 +229,14 @@ def soap_call(op, args):
                 return result(gstin, "", err=("SWEB_9035", "No taxpayer with GSTIN " + sgstin), http=404)
             return result(gstin, "", {"status_code": "1", "registrationDate": registered[sgstin], "sts": "Active",
                                       "state": sgstin[:2], "gstin": sgstin})
+        if op == "LEDGER_GetITCLedgerDetails":
+            if not live:
+                return result(gstin, "", err=("AUTH4037", "No open session for this GSTIN"), http=401)
+            try:
+                lo, hi = (time.strptime(text.get(k, "").replace("/", "-"), "%d-%m-%Y") for k in ("fr_dt", "to_dt"))
+            except ValueError:
+                return result(gstin, "", err=("LG9001", "fr_dt and to_dt are dd-mm-yyyy"), http=400)
+            return result(gstin, text.get("ret_prd", ""), {"itcLdgDtls": itc_ledger(gstin, lo, hi, text)})
         if "_" not in op:
             return None
         rtn, verb = op.split("_", 1)
