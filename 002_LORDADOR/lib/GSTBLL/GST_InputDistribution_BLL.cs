@@ -121,7 +121,19 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_InputDistributionDetails", EntityStore.Named("assesseeId_", assesseeId_, "premiseId_", premiseId_, "fyear_", fyear_, "monthId_", monthId_, "yearly_", yearly_));
+                // The premise's purchases of the month by party (imports, with a bill of entry, apart) under the ITC type
+                // asked for, and the distribution documents that the report saved (GST_6IsdDocDetails_BLL) for the same month.
+                const string purchases = " FROM gst_2purchaseregistermaster WHERE assesseeid = @p0 AND premiseid = @p1 AND fyear = @p2 AND monthid = @p3 AND partyid IS NOT NULL AND ";
+                DataSet data = DALC.Fill(
+                    "SELECT @p4 AS \"ELIGIBILITY\", MAX(partyname) AS \"PARTYNAME\", partyid AS \"PARTYID\", COALESCE(SUM(invoicevalue), 0) AS \"INVOICEVALUE\", COALESCE(SUM(taxablevalue), 0) AS \"TAXABLEVALUE\", "
+                    + "COALESCE(SUM(igst), 0) AS \"IGST\", COALESCE(SUM(cgst), 0) AS \"CGST\", COALESCE(SUM(sgst), 0) AS \"SGST\", COALESCE(SUM(cess), 0) AS \"CESS\"" + purchases + "COALESCE(billofentryno, '') = '' GROUP BY partyid ORDER BY partyid; "
+                    + "SELECT @p4 AS \"ITCELIGIBILITY\", MAX(partyname) AS \"Name\", partyid AS \"PARTYID\", COALESCE(SUM(invoicevalue), 0) AS \"Invoice\", COALESCE(SUM(taxablevalue), 0) AS \"Taxable\", "
+                    + "COALESCE(SUM(igst), 0) AS \"IGSTAmt\", COALESCE(SUM(cgst), 0) AS \"CGSTAmt\", COALESCE(SUM(sgst), 0) AS \"SGSTAmt\", COALESCE(SUM(cess), 0) AS \"CessAmt\"" + purchases + "COALESCE(billofentryno, '') <> '' GROUP BY partyid ORDER BY partyid; "
+                    + "SELECT slno AS \"ID\", partyid AS \"PARTYID\", eligibility AS \"ELIGIBILITY\", docnumber AS \"DOCNUMBER\", docyear AS \"DOCMONTH\", isddoctype AS \"DOCTYPE\", suppliergstin AS \"RECIPIENTGSTIN\", statecode AS \"STATECODE\", "
+                    + "assessable AS \"Invoice\", taxable AS \"Taxable\", igst AS \"IGSTAmt\", cgst AS \"CGSTAmt\", sgst AS \"SGSTAmt\", cess AS \"Cess\" FROM gst_6isddocdetails WHERE assesseeid = @p0 AND premiseid = @p1 AND fyear = @p2 AND fmonth = @p3 ORDER BY slno",
+                    "PURCHASESUMMARY", DALC.Params(assesseeId_, premiseId_, fyear_, monthId_, yearly_));
+                data.Tables[1].TableName = "IMPORTSUMMARY";
+                data.Tables[2].TableName = "DISTRIBUTION";
                 BLLResult.Succeed(ref error);
                 return data;
             }
