@@ -62,5 +62,35 @@ namespace LORDADOR.Tests
                 Assert.Equal("90.00", Convert.ToString(sheet.Cells["J4"].Data));
             }
         }
+        // The delete screen's sale delete removes the premise's sales of the chosen month (items
+        // with them), keeps its other months, logs the deletion and reports DELETED.
+        [Fact]
+        public void DeletePremiseDataDeletesTheMonthsSalesOnly()
+        {
+            long assessee = 780000000 + new Random().Next(9999999), premise = assessee + 1;
+            foreach (int month in new[] { 6, 7 })
+            {
+                GSTDALC.EntityStore.Insert(new GSTEntity.GST_SaleRegisterMaster { AssesseeId = assessee, PremiseId = premise, FYear = 2026, MonthId = month, InvoiceNo = "DEL/" + month });
+                GSTDALC.EntityStore.Insert(new GSTEntity.GST_ItemwiseSaleRegister { AssesseeId = assessee, PremiseId = premise, FYear = 2026, MonthId = month });
+            }
+
+            using (frm_DeletePremium form = new frm_DeletePremium())
+            {
+                // the ids, year and month as btnOk_Click leaves them for the premise ticked
+                Action<string, object> set = (name, value) => typeof(frm_DeletePremium).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, value);
+                set("_mlAssesseeId", assessee);
+                set("_mlPremiseId", premise);
+                set("_mnFyear", 2026);
+                set("_mnMonth", 6);
+                typeof(frm_DeletePremium).GetMethod("funDeleteSale", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                Assert.True((bool)typeof(frm_DeletePremium).GetField("mbStatus", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+            }
+            Func<string, int, long> count = (table, month) => Convert.ToInt64(GSTDALC.DALC.Scalar("SELECT COUNT(*) FROM " + table + " WHERE assesseeid = @p0 AND monthid = @p1", GSTDALC.DALC.Params(assessee, month)));
+            Assert.Equal(0, count("gst_saleregistermaster", 6));
+            Assert.Equal(0, count("gst_itemwisesaleregister", 6));
+            Assert.Equal(1, count("gst_saleregistermaster", 7));
+            Assert.Equal(1, count("gst_itemwisesaleregister", 7));
+            Assert.NotNull(GSTDALC.DALC.Scalar("SELECT id FROM logtransaction WHERE transaction_status = 'DELETE SALE-Web'"));
+        }
     }
 }

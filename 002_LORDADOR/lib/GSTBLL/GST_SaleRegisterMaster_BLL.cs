@@ -398,6 +398,13 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>The tables that hold each type of data that Delete_PremiseData deletes for a premise and month (frm_DeletePremium's types).</summary>
+        private static readonly Dictionary<string, string[]> PremiseDataTables = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "SALE", new[] { "gst_itemwisesaleregister", "gst_saleregistermaster" } },
+            { "PURCHASE", new[] { "gst_2itemwisepurchaseregister", "gst_2purchaseregistermaster" } },
+        };
+
         public System.Data.DataSet Delete_PremiseData(long _mlAssesseeId, long _mlPremiseId, int _mnFyear, int _mnMonth, string str_DeleteType, out global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTran)
         {
             error = null;
@@ -409,10 +416,22 @@ namespace GSTBLL
                     BLLResult.Succeed(ref error);
                     return given;
                 }
+                // The premise's data of the month of the type asked for (items before their masters), then the log entry.
+                string[] tables;
+                string outcome = "No table holds the data of type " + str_DeleteType;
                 long result = 0;
-                result += EntityStore.Delete(objLogTran);
+                if (PremiseDataTables.TryGetValue(str_DeleteType ?? "", out tables))
+                {
+                    result = DALC.Execute(string.Join("; ", Array.ConvertAll(tables, t => "DELETE FROM " + t + " WHERE assesseeid = @p0 AND premiseid = @p1 AND fyear = @p2 AND monthid = @p3")),
+                        DALC.Params(_mlAssesseeId, _mlPremiseId, _mnFyear, _mnMonth));
+                    outcome = "DELETED";
+                }
+                if (objLogTran != null) EntityStore.Insert(objLogTran);
+                DataSet data = new DataSet();
+                data.Tables.Add("Result").Columns.Add("Result");
+                data.Tables[0].Rows.Add(outcome);
                 BLLResult.Succeed(ref error, result);
-                return default(System.Data.DataSet);
+                return data;
             }
             catch (Exception e)
             {

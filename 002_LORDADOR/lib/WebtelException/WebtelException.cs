@@ -104,7 +104,7 @@ namespace WebtelException
         public string strErrorCode { get { return ExceptionId; } }
         public string StrErrorType { get { return ExceptionId; } }
         public string MessageType { get { return ExceptionId; } }
-        public string ErrorStatus { get { return ExceptionId; } }
+        public string ErrorStatus { get { return ExceptionId == SUCC ? "Success" : ExceptionId; } }
         public string ExceptionStatus { get { return ExceptionId; } }
         public string Status { get { return ExceptionId; } }
         public string WebMessageID { get { return ExceptionId; } }
