@@ -50,7 +50,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_1RHSNSummary_OutSup", EntityStore.Named("assesseeid", assesseeid, "premiseid", premiseid, "fyear", fyear));
+                DataSet data = EntityStore.Select("GST_1RHSNSummary_OutSup", EntityStore.Named("UIDAssessee", assesseeid, "premiseid", premiseid, "TaxYear", fyear));
                 BLLResult.Succeed(ref error);
                 return data;
             }

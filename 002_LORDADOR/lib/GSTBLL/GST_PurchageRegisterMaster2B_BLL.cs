@@ -32,7 +32,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_PurchageRegisterMaster2B", EntityStore.Named("invoiceId", invoiceId));
+                DataSet data = EntityStore.Select("GST_PurchageRegisterMaster2B", EntityStore.Named("id", invoiceId));
                 BLLResult.Succeed(ref error);
                 return data;
             }

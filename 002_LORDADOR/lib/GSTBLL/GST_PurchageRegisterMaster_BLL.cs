@@ -225,7 +225,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_PurchageRegisterMaster", EntityStore.Named("invoiceId", invoiceId));
+                DataSet data = EntityStore.Select("GST_PurchageRegisterMaster", EntityStore.Named("id", invoiceId));
                 BLLResult.Succeed(ref error);
                 return data;
             }

@@ -14,7 +14,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_PurchaseIMPG", EntityStore.Named("invoiceId", invoiceId));
+                DataSet data = EntityStore.Select("GST_PurchaseIMPG", EntityStore.Named("id", invoiceId));
                 BLLResult.Succeed(ref error);
                 return data;
             }

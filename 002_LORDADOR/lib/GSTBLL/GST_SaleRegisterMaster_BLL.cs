@@ -869,7 +869,7 @@ namespace GSTBLL
                     BLLResult.Succeed(ref error);
                     return given;
                 }
-                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("filterAssesseeId", filterAssesseeId, "filterPremiumId", filterPremiumId, "_iFYear", _iFYear, "_iMonthId", _iMonthId));
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("assesseeid", filterAssesseeId, "premiseid", filterPremiumId, "fyear", _iFYear, "monthid", _iMonthId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -884,7 +884,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("lAssessee_ID", lAssessee_ID, "lPremise_ID", lPremise_ID, "fYrId", fYrId, "liMonth_ID", liMonth_ID));
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("assesseeid", lAssessee_ID, "premiseid", lPremise_ID, "fyear", fYrId, "monthid", liMonth_ID));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -920,7 +920,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("filterAssesseeId", filterAssesseeId, "filterPremiumId", filterPremiumId));
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("assesseeid", filterAssesseeId, "premiseid", filterPremiumId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -1354,7 +1354,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("filterAssesseeId", filterAssesseeId, "filterPremiumId", filterPremiumId, "_iFYear", _iFYear, "_iMonthId", _iMonthId));
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("assesseeid", filterAssesseeId, "premiseid", filterPremiumId, "fyear", _iFYear, "monthid", _iMonthId));
                 BLLResult.Succeed(ref error);
                 return data;
             }

@@ -5,7 +5,7 @@ namespace GSTEntity
         public long FYID { get; set; }
         public string GSTIN { get; set; }
         public long GSTRID { get; set; }
-        public System.Collections.Generic.List<GSTEntity.gst_vendorGSTINMaster> Listgst_vendorGSTINMaster { get; set; }
+        public System.Collections.ArrayList Listgst_vendorGSTINMaster { get; set; } = new System.Collections.ArrayList();
         public string PAN { get; set; }
         public string TradeName { get; set; }
         public long VendorID { get; set; }

@@ -16,7 +16,7 @@ namespace GSTEntity
         public int intreversecharges { get; set; }
         public int IsGSTReg { get; set; }
         public int IsVerify { get; set; }
-        public System.Collections.Generic.List<GSTEntity.gst_VendorUnitMaster> listgst_VendorUnitMaster { get; set; }
+        public System.Collections.ArrayList listgst_VendorUnitMaster { get; set; } = new System.Collections.ArrayList();
         public string Party_GSTIN { get; set; }
         public string Reference { get; set; }
         public string State { get; set; }
