@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using unvell.ReoGrid;
 using Xunit;
@@ -63,7 +64,7 @@ namespace LORDADOR.Tests
             }
         }
         // The delete screen's sale delete removes the premise's sales of the chosen month (items
-        // with them), keeps its other months, logs the deletion and reports DELETED.
+        // with them), keeps its other months, logs the deletion and reports DELETED; the delete log lists it.
         [Fact]
         public void DeletePremiseDataDeletesTheMonthsSalesOnly()
         {
@@ -90,7 +91,40 @@ namespace LORDADOR.Tests
             Assert.Equal(0, count("gst_itemwisesaleregister", 6));
             Assert.Equal(1, count("gst_saleregistermaster", 7));
             Assert.Equal(1, count("gst_itemwisesaleregister", 7));
-            Assert.NotNull(GSTDALC.DALC.Scalar("SELECT id FROM logtransaction WHERE transaction_status = 'DELETE SALE-Web'"));
+            // the delete log screen (frm_DeleteLog, temp mode) lists today's deletion and deletes nothing itself
+            WebtelException.WebtelException error;
+            string today = DateTime.Now.ToShortDateString();
+            System.Data.DataSet log = new GSTBLL.GST_SaleRegisterMaster_BLL().GetDeleteLog_ForSupplies(today, today, 2026, 7, assessee, premise, out error, "");
+            Assert.Contains(log.Tables[0].Select(), r => Convert.ToString(r["transaction_status"]) == "DELETE SALE-Web");
+            Assert.Equal(1, count("gst_saleregistermaster", 7));
+        }
+        // The series screen queues each grid row with GSTSeriesMasters and saves the batch with
+        // AddGSTSeriesMasters; every row is stored, and a row marked deleted is removed.
+        [Fact]
+        public void SeriesMasterSavesEveryQueuedRow()
+        {
+            long assessee = 790000000 + new Random().Next(9999999), premise = assessee + 1;
+            DordaviaException.DordaviaException error = null;
+            GSTBLL.GST_SeriesMaster_BLL bll = new GSTBLL.GST_SeriesMaster_BLL();
+            foreach (string first in new[] { "A/001", "B/001" })
+            {
+                bll.DataEnt_SeriesMaster.AssesseeID = assessee;
+                bll.DataEnt_SeriesMaster.PremiseID = premise;
+                bll.DataEnt_SeriesMaster.FYear = 2026;
+                bll.DataEnt_SeriesMaster.FirstNumber = first;
+                bll.DataEnt_SeriesMaster.LastNumber = first.Replace("001", "099");
+                bll.GSTSeriesMasters();
+            }
+            Assert.True(bll.AddGSTSeriesMasters(ref error));
+            System.Data.DataTable stored = new GSTBLL.GST_SeriesMaster_BLL().GSTSeriesMasterView(assessee, premise, 2026, ref error).Tables[0];
+            Assert.Equal(new[] { "A/001", "B/001" }, stored.Select("", "firstnumber").Select(r => Convert.ToString(r["firstnumber"])).ToArray());
+
+            bll = new GSTBLL.GST_SeriesMaster_BLL();
+            bll.DataEnt_SeriesMaster.SeriesMasterID = Convert.ToInt64(stored.Rows[0]["seriesmasterid"]);
+            bll.DataEnt_SeriesMaster.DeleteRow = 1;
+            bll.GSTSeriesMasters();
+            Assert.True(bll.AddGSTSeriesMasters(ref error));
+            Assert.Equal(1, new GSTBLL.GST_SeriesMaster_BLL().GSTSeriesMasterView(assessee, premise, 2026, ref error).Tables[0].Rows.Count);
         }
     }
 }

@@ -74,10 +74,9 @@ namespace GSTBLL
         {
             try
             {
-                long result = 0;
-                result += EntityStore.Save(DataEntGST_InvoicesIssued);
-                BLLResult.Succeed(ref error, result);
-                return default(System.Data.DataSet);
+                DataSet data = EntityStore.Select("GST_InvoicesIssued", EntityStore.Named("assesseeid", assesseid, "premiseid", premiseid, "financialyear", financialYear, "monthid", monthId));
+                BLLResult.Succeed(ref error);
+                return data;
             }
             catch (Exception e)
             {
@@ -96,10 +95,10 @@ namespace GSTBLL
                     BLLResult.Succeed(ref error);
                     return given;
                 }
-                long result = 0;
-                result += EntityStore.Save(DataEntGST_InvoicesIssued);
-                BLLResult.Succeed(ref error, result);
-                return default(System.Data.DataSet);
+                // the year's documents of the assessee and premise (p3, the earlier months as a hidden text, is not applied)
+                DataSet data = EntityStore.Select("GST_InvoicesIssued", EntityStore.Named("assesseeid", assesseid, "premiseid", premiseid, "financialyear", financialYear));
+                BLLResult.Succeed(ref error);
+                return data;
             }
             catch (Exception e)
             {

@@ -713,9 +713,14 @@ namespace GSTBLL
                     BLLResult.Succeed(ref error);
                     return given;
                 }
-                long result = EntityStore.DeleteWhere("GST_SaleRegisterMaster", EntityStore.Named("fromDate", fromDate, "toDate", toDate, "_FYear", _FYear, "_Month", _Month, "_AssesseeId", _AssesseeId, "_PremiseId", _PremiseId, "_ReturnTypeFilter", _ReturnTypeFilter));
-                BLLResult.Succeed(ref error, result);
-                return default(System.Data.DataSet);
+                // The deletions that Delete_PremiseData logged (frm_DeletePremium's "DELETE ..." entries) between the two dates.
+                DataSet data = DALC.Fill("SELECT * FROM logtransaction WHERE transaction_status LIKE 'DELETE%' ORDER BY id", "LogTransaction");
+                DateTime from = DateTime.Parse(fromDate).Date, to = DateTime.Parse(toDate).Date.AddDays(1), at;
+                foreach (DataRow row in data.Tables[0].Select())
+                    if (!DateTime.TryParse(Convert.ToString(row["report_datetime"]), out at) || at < from || at >= to) row.Delete();
+                data.AcceptChanges();
+                BLLResult.Succeed(ref error);
+                return data;
             }
             catch (Exception e)
             {

@@ -15,7 +15,9 @@ namespace GSTBLL
             try
             {
                 long result = 0;
-                result += EntityStore.Save(DataEnt_SeriesMaster);
+                if (pending.Count == 0) pending.Add(DataEnt_SeriesMaster);
+                foreach (GSTEntity.SeriesMaster series in pending) result += EntityStore.Save(series);
+                pending.Clear();
                 BLLResult.Succeed(ref error, result);
                 return true;
             }
@@ -63,9 +65,14 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>The series rows that GSTSeriesMasters keeps until AddGSTSeriesMasters.</summary>
+        private readonly List<GSTEntity.SeriesMaster> pending = new List<GSTEntity.SeriesMaster>();
+
+        /// <summary>Keeps the series row filled so far for AddGSTSeriesMasters and starts the next one.</summary>
         public void GSTSeriesMasters()
         {
-            DataSet data = EntityStore.Select("SeriesMaster", null);
+            pending.Add(DataEnt_SeriesMaster);
+            DataEnt_SeriesMaster = new GSTEntity.SeriesMaster();
         }
     }
 }
