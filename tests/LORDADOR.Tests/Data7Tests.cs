@@ -126,5 +126,35 @@ namespace LORDADOR.Tests
             Assert.True(bll.AddGSTSeriesMasters(ref error));
             Assert.Equal(1, new GSTBLL.GST_SeriesMaster_BLL().GSTSeriesMasterView(assessee, premise, 2026, ref error).Tables[0].Rows.Count);
         }
+        // The TCS credit sheet sends its rows as fncSaveInDb does (fill, AddDataToList, NewData,
+        // one save): the period reads back as sent, and a second save replaces it.
+        [Fact]
+        public void TcsCreditSaveReplacesThePeriodsRows()
+        {
+            long assessee = 800000000 + new Random().Next(9999999), premise = assessee + 1;
+            DordaviaException.DordaviaException error = null;
+            Func<decimal[], bool> save = values =>
+            {
+                GSTBLL.GST_2TCSCreditReceived_BLL bll = new GSTBLL.GST_2TCSCreditReceived_BLL();
+                foreach (decimal value in values)
+                {
+                    bll.DataGST_TCSCreditReceived.GSTAssesseeID = assessee;
+                    bll.DataGST_TCSCreditReceived.GSTPremiseID = premise;
+                    bll.DataGST_TCSCreditReceived.FinancialYear = 2026;
+                    bll.DataGST_TCSCreditReceived.TypeID = 2;
+                    bll.DataGST_TCSCreditReceived.ValueOfSuppliesMade = value;
+                    bll.AddDataToList();
+                    bll.NewData();
+                }
+                return bll.SaveDataGSTR2TCSCreditReceived(ref error);
+            };
+            Func<string> stored = () => string.Join(",", new GSTBLL.GST_2TCSCreditReceived_BLL().GetGSTRTCSCreditReceived_BLL(assessee, premise, 2026, 2, ref error)
+                .Tables[0].Select("", "valueofsuppliesmade").Select(r => Convert.ToDecimal(r["valueofsuppliesmade"]).ToString("0")));
+
+            Assert.True(save(new[] { 100m, 250m }));
+            Assert.Equal("100,250", stored());
+            Assert.True(save(new[] { 300m }));
+            Assert.Equal("300", stored());
+        }
     }
 }

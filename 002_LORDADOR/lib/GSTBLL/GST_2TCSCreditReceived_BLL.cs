@@ -13,9 +13,10 @@ namespace GSTBLL
 
         public GSTEntity.GST_TCSCreditReceived DataGST_TCSCreditReceived { get; set; } = new GSTEntity.GST_TCSCreditReceived();
 
+        /// <summary>Keeps a copy of the row filled so far for the save.</summary>
         public void AddDataToList()
         {
-            DataSet data = EntityStore.Select("GST_TCSCreditReceived", null);
+            pending.Add(EntityStore.Copy(DataGST_TCSCreditReceived));
         }
 
         public void ChecKIfExist()
@@ -42,7 +43,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_TCSCreditReceived", EntityStore.Named("iAsseesseID", iAsseesseID, "iPremiseID", iPremiseID, "_FinancialYear", _FinancialYear, "monthQrtId", monthQrtId));
+                DataSet data = EntityStore.Select("GST_TCSCreditReceived", EntityStore.Named("GSTAssesseeID", iAsseesseID, "GSTPremiseID", iPremiseID, "FinancialYear", _FinancialYear, "TypeID", monthQrtId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -68,9 +69,10 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>A fresh row for the next entry (the one added stays kept).</summary>
         public void NewData()
         {
-            pending.Add(EntityStore.Copy(DataGST_TCSCreditReceived));
+            DataGST_TCSCreditReceived = new GSTEntity.GST_TCSCreditReceived();
         }
 
         public void SaveChanges()
@@ -94,12 +96,15 @@ namespace GSTBLL
                 long result = 0;
                 if (pending.Count > 0)
                 {
-                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    // The sheet holds the whole period: its stored rows give way to the ones sent.
+                    foreach (GSTEntity.GST_TCSCreditReceived period in pending)
+                        EntityStore.DeleteWhere("GST_TCSCreditReceived", EntityStore.Named("GSTAssesseeID", period.GSTAssesseeID, "GSTPremiseID", period.GSTPremiseID, "FinancialYear", period.FinancialYear, "TypeID", period.TypeID));
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
                     pending.Clear();
                 }
                 else
                 {
-                    result += EntityStore.Update(DataGST_TCSCreditReceived);
+                    result += EntityStore.Save(DataGST_TCSCreditReceived);
                 }
                 BLLResult.Succeed(ref error, result);
                 return true;
