@@ -39,9 +39,10 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>A fresh row for the next entry (the one added stays kept).</summary>
         public void NewRow()
         {
-            pending.Add(EntityStore.Copy(DataGST_2ISDCreditReceived));
+            DataGST_2ISDCreditReceived = new GSTEntity.GST_2ISDCreditReceived();
         }
 
         public bool Save_Update(ref global::WebtelException.WebtelException error)
@@ -51,12 +52,12 @@ namespace GSTBLL
                 long result = 0;
                 if (pending.Count > 0)
                 {
-                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
                     pending.Clear();
                 }
                 else
                 {
-                    result += EntityStore.Update(DataGST_2ISDCreditReceived);
+                    result += EntityStore.Save(DataGST_2ISDCreditReceived);
                 }
                 BLLResult.Succeed(ref error, result);
                 return true;

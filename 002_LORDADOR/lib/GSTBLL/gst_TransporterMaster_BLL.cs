@@ -49,9 +49,10 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>A fresh transporter for the next entry (the one added stays kept).</summary>
         public void NewEntity()
         {
-            pending.Add(EntityStore.Copy(DataEntgst_TransporterMaster));
+            DataEntgst_TransporterMaster = new GSTEntity.GST_TransporterMaster();
         }
 
         public void ResetEntity()
@@ -91,12 +92,12 @@ namespace GSTBLL
                 long result = 0;
                 if (pending.Count > 0)
                 {
-                    foreach (object entity in pending) result += EntityStore.Update(entity);
+                    foreach (object entity in pending) result += EntityStore.Save(entity);
                     pending.Clear();
                 }
                 else
                 {
-                    result += EntityStore.Update(DataEntgst_TransporterMaster);
+                    result += EntityStore.Save(DataEntgst_TransporterMaster);
                 }
                 BLLResult.Succeed(ref error, result);
                 return true;
