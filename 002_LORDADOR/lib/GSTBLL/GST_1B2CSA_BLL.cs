@@ -135,9 +135,10 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>A fresh entity for the next entry (the one added stays kept).</summary>
         public void NewData()
         {
-            pending.Add(EntityStore.Copy(DataGST_1B2CSA));
+            DataGST_1B2CSA = new GSTEntity.GST_1B2CSA();
         }
 
         public bool Save(ref global::WebtelException.WebtelException error)

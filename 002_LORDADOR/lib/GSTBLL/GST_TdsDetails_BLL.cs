@@ -207,9 +207,10 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>A fresh entity for the next entry (the one added stays kept).</summary>
         public void NewEntity()
         {
-            pending.Add(EntityStore.Copy(DataEntgst_TDSDetails));
+            DataEntgst_TDSDetails = new GSTEntity.GST_TdsDetails();
         }
 
         public bool Save(out global::WebtelException.WebtelException error)

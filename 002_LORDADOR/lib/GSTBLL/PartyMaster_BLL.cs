@@ -1583,9 +1583,10 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>A fresh entity for the next entry (the one added stays kept).</summary>
         public void NewEntity()
         {
-            pending.Add(EntityStore.Copy(DataGST_PartyMaster));
+            DataGST_PartyMaster = new GSTEntity.GST_PartyMaster();
         }
 
         public void NewPartyMaster()

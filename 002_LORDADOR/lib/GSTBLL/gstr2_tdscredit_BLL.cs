@@ -23,9 +23,10 @@ namespace GSTBLL
             pending.Add(EntityStore.Copy(DataEntgstr2_tdscredit));
         }
 
+        /// <summary>A fresh entity for the next entry (the one added stays kept).</summary>
         public void NewEntity()
         {
-            pending.Add(EntityStore.Copy(DataEntgstr2_tdscredit));
+            DataEntgstr2_tdscredit = new GSTEntity.gstr2_tdscredit();
         }
 
         public bool SaveAll(ref global::WebtelException.WebtelException error)
