@@ -147,11 +147,10 @@ CREATE TABLE IF NOT EXISTS annexure (
     status integer
 );
 CREATE TABLE IF NOT EXISTS annexurecomment (
-    id bigserial PRIMARY KEY,
+    commentid bigserial PRIMARY KEY,
     assesseeid bigint,
     cellindex text,
     comment text,
-    commentid bigint,
     commentmode integer,
     commenttype integer,
     createdby text,

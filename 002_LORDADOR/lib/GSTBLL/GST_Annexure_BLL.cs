@@ -118,18 +118,17 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>Keeps the record chosen by Set_Comment_To_Annexure_Data for Get_Comment_To_Annexure_Data, as Set_Data does for Save.</summary>
         public void Get_AnnexureCommentData()
         {
-            DataSet data = EntityStore.Select("AnnexureComment", null);
+            Set_Data();
         }
 
         public bool Get_Comment_To_Annexure_Data(ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("AnnexureComment", null);
-                BLLResult.Succeed(ref error);
-                return BLLResult.Any(data);
+                return Save(ref error);
             }
             catch (Exception e)
             {
@@ -244,20 +243,28 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>The record that Set_Data keeps: the comment or the file filled so far (the annexure itself when none was chosen).</summary>
+        private object current;
+
         public void Set_AnnexureComment()
         {
+            current = Data_AnnexureComment;
         }
 
         public void Set_AnnexureFile()
         {
+            current = Data_AnnexureFile;
         }
 
         public void Set_Comment_To_Annexure_Data()
         {
+            current = Data_AnnexureComment;
         }
 
+        /// <summary>Keeps a copy of the chosen record for the next save.</summary>
         public void Set_Data()
         {
+            pending.Add(EntityStore.Copy(current ?? Data_Annexure));
         }
 
         /// <summary>
