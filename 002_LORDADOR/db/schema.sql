@@ -3275,14 +3275,13 @@ CREATE TABLE IF NOT EXISTS gst_4purchaseregistermasterdump (
     deleterow integer
 );
 CREATE TABLE IF NOT EXISTS gst_9adddetails (
-    id bigserial PRIMARY KEY,
+    recordid bigserial PRIMARY KEY,
     assesseeid bigint,
     attachmentfile text,
     attachmentfileurl text,
     deleterow integer,
     financialyear integer,
     premiseid bigint,
-    recordid bigint,
     refundrejcess numeric,
     refundrejcgst numeric,
     refundrejigst numeric,

@@ -64,7 +64,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_9AddDetails", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "fyear", fyear));
+                DataSet data = EntityStore.Select("GST_9AddDetails", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "FinancialYear", fyear, "ReturnType", (int)objReturnType, "ReturnModule", (int)objReturnModule));
                 BLLResult.Succeed(ref error);
                 return data;
             }
