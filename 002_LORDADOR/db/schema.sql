@@ -147,11 +147,10 @@ CREATE TABLE IF NOT EXISTS annexure (
     status integer
 );
 CREATE TABLE IF NOT EXISTS annexurecomment (
-    id bigserial PRIMARY KEY,
+    commentid bigserial PRIMARY KEY,
     assesseeid bigint,
     cellindex text,
     comment text,
-    commentid bigint,
     commentmode integer,
     commenttype integer,
     createdby text,
@@ -3276,14 +3275,13 @@ CREATE TABLE IF NOT EXISTS gst_4purchaseregistermasterdump (
     deleterow integer
 );
 CREATE TABLE IF NOT EXISTS gst_9adddetails (
-    id bigserial PRIMARY KEY,
+    recordid bigserial PRIMARY KEY,
     assesseeid bigint,
     attachmentfile text,
     attachmentfileurl text,
     deleterow integer,
     financialyear integer,
     premiseid bigint,
-    recordid bigint,
     refundrejcess numeric,
     refundrejcgst numeric,
     refundrejigst numeric,

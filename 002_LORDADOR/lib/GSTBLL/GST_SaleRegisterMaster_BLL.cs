@@ -398,6 +398,13 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>The tables that hold each type of data that Delete_PremiseData deletes for a premise and month (frm_DeletePremium's types).</summary>
+        private static readonly Dictionary<string, string[]> PremiseDataTables = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "SALE", new[] { "gst_itemwisesaleregister", "gst_saleregistermaster" } },
+            { "PURCHASE", new[] { "gst_2itemwisepurchaseregister", "gst_2purchaseregistermaster" } },
+        };
+
         public System.Data.DataSet Delete_PremiseData(long _mlAssesseeId, long _mlPremiseId, int _mnFyear, int _mnMonth, string str_DeleteType, out global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objLogTran)
         {
             error = null;
@@ -409,10 +416,22 @@ namespace GSTBLL
                     BLLResult.Succeed(ref error);
                     return given;
                 }
+                // The premise's data of the month of the type asked for (items before their masters), then the log entry.
+                string[] tables;
+                string outcome = "No table holds the data of type " + str_DeleteType;
                 long result = 0;
-                result += EntityStore.Delete(objLogTran);
+                if (PremiseDataTables.TryGetValue(str_DeleteType ?? "", out tables))
+                {
+                    result = DALC.Execute(string.Join("; ", Array.ConvertAll(tables, t => "DELETE FROM " + t + " WHERE assesseeid = @p0 AND premiseid = @p1 AND fyear = @p2 AND monthid = @p3")),
+                        DALC.Params(_mlAssesseeId, _mlPremiseId, _mnFyear, _mnMonth));
+                    outcome = "DELETED";
+                }
+                if (objLogTran != null) EntityStore.Insert(objLogTran);
+                DataSet data = new DataSet();
+                data.Tables.Add("Result").Columns.Add("Result");
+                data.Tables[0].Rows.Add(outcome);
                 BLLResult.Succeed(ref error, result);
-                return default(System.Data.DataSet);
+                return data;
             }
             catch (Exception e)
             {
@@ -694,9 +713,14 @@ namespace GSTBLL
                     BLLResult.Succeed(ref error);
                     return given;
                 }
-                long result = EntityStore.DeleteWhere("GST_SaleRegisterMaster", EntityStore.Named("fromDate", fromDate, "toDate", toDate, "_FYear", _FYear, "_Month", _Month, "_AssesseeId", _AssesseeId, "_PremiseId", _PremiseId, "_ReturnTypeFilter", _ReturnTypeFilter));
-                BLLResult.Succeed(ref error, result);
-                return default(System.Data.DataSet);
+                // The deletions that Delete_PremiseData logged (frm_DeletePremium's "DELETE ..." entries) between the two dates.
+                DataSet data = DALC.Fill("SELECT * FROM logtransaction WHERE transaction_status LIKE 'DELETE%' ORDER BY id", "LogTransaction");
+                DateTime from = DateTime.Parse(fromDate).Date, to = DateTime.Parse(toDate).Date.AddDays(1), at;
+                foreach (DataRow row in data.Tables[0].Select())
+                    if (!DateTime.TryParse(Convert.ToString(row["report_datetime"]), out at) || at < from || at >= to) row.Delete();
+                data.AcceptChanges();
+                BLLResult.Succeed(ref error);
+                return data;
             }
             catch (Exception e)
             {
@@ -850,7 +874,7 @@ namespace GSTBLL
                     BLLResult.Succeed(ref error);
                     return given;
                 }
-                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("filterAssesseeId", filterAssesseeId, "filterPremiumId", filterPremiumId, "_iFYear", _iFYear, "_iMonthId", _iMonthId));
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("assesseeid", filterAssesseeId, "premiseid", filterPremiumId, "fyear", _iFYear, "monthid", _iMonthId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -865,7 +889,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("lAssessee_ID", lAssessee_ID, "lPremise_ID", lPremise_ID, "fYrId", fYrId, "liMonth_ID", liMonth_ID));
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("assesseeid", lAssessee_ID, "premiseid", lPremise_ID, "fyear", fYrId, "monthid", liMonth_ID));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -901,7 +925,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("filterAssesseeId", filterAssesseeId, "filterPremiumId", filterPremiumId));
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("assesseeid", filterAssesseeId, "premiseid", filterPremiumId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -1335,7 +1359,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("filterAssesseeId", filterAssesseeId, "filterPremiumId", filterPremiumId, "_iFYear", _iFYear, "_iMonthId", _iMonthId));
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("assesseeid", filterAssesseeId, "premiseid", filterPremiumId, "fyear", _iFYear, "monthid", _iMonthId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
