@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_JobWork_ITC_04.JobWorkType (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_JobWork_ITC_04.ItemId (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder2826
     {
-        public static string jatt(LORDADOR.cls_JobWork_ITC_04 cls_JobWork_ITC_04)
+        public static long jatt(LORDADOR.cls_JobWork_ITC_04 cls_JobWork_ITC_04)
         {
-            return cls_JobWork_ITC_04.JobWorkType;
+            return cls_JobWork_ITC_04.ItemId;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_JobWork_ITC_04.JobWorkType (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_JobWork_ITC_04.InvoiceId (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder3432
     {
-        public static string inoo(LORDADOR.cls_JobWork_ITC_04 cls_JobWork_ITC_04)
+        public static long inoo(LORDADOR.cls_JobWork_ITC_04 cls_JobWork_ITC_04)
         {
-            return cls_JobWork_ITC_04.JobWorkType;
+            return cls_JobWork_ITC_04.InvoiceId;
         }
     }
 }
