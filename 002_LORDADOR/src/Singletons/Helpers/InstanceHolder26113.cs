@@ -1,38 +1,39 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.MessageBox.Show(string); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.ErrorList.ShowErrors(): every caller hands in the form's error panel once its
+    /// checks have added their errors; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder26113
     {
-        public static System.Windows.Forms.DialogResult Refresh(string text)
+        public static void Refresh(LORDADOR.ErrorList errorList)
         {
-            return System.Windows.Forms.MessageBox.Show(text);
+            errorList.ShowErrors();
         }
 
-        public static System.Windows.Forms.DialogResult RefreshErrors(string text)
+        public static void RefreshErrors(LORDADOR.ErrorList errorList)
         {
-            return System.Windows.Forms.MessageBox.Show(text);
+            errorList.ShowErrors();
         }
 
-        public static System.Windows.Forms.DialogResult RefreshList(string text)
+        public static void RefreshList(LORDADOR.ErrorList errorList)
         {
-            return System.Windows.Forms.MessageBox.Show(text);
+            errorList.ShowErrors();
         }
 
-        public static System.Windows.Forms.DialogResult Run(string text)
+        public static void Run(LORDADOR.ErrorList errorList)
         {
-            return System.Windows.Forms.MessageBox.Show(text);
+            errorList.ShowErrors();
         }
 
-        public static System.Windows.Forms.DialogResult Show(string text)
+        public static void Show(LORDADOR.ErrorList errorList)
         {
-            return System.Windows.Forms.MessageBox.Show(text);
+            errorList.ShowErrors();
         }
 
-        public static System.Windows.Forms.DialogResult gyey(string text)
+        public static void gyey(LORDADOR.ErrorList errorList)
         {
-            return System.Windows.Forms.MessageBox.Show(text);
+            errorList.ShowErrors();
         }
     }
 }

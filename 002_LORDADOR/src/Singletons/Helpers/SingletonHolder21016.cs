@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_JobWork_ITC_04.ItemType (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder21016
+    {
+        public static string hpxd(LORDADOR.cls_JobWork_ITC_04 cls_JobWork_ITC_04)
+        {
+            return cls_JobWork_ITC_04.ItemType;
+        }
+    }
+}

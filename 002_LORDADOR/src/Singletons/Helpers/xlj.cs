@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_JobWork_ITC_04.CessValue (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class xlj
+    {
+        public static decimal hrdd(LORDADOR.cls_JobWork_ITC_04 cls_JobWork_ITC_04)
+        {
+            return cls_JobWork_ITC_04.CessValue;
+        }
+    }
+}
