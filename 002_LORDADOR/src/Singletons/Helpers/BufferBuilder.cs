@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_JobWork_To_Mfg.ItemType (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_JobWork_To_Mfg.InvoiceDate (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class BufferBuilder
     {
         public static void Apply(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg, string newValue)
         {
-            cls_JobWork_To_Mfg.ItemType = newValue;
+            cls_JobWork_To_Mfg.InvoiceDate = newValue;
         }
 
         public static void hmxp(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg, string newValue)
         {
-            cls_JobWork_To_Mfg.ItemType = newValue;
+            cls_JobWork_To_Mfg.InvoiceDate = newValue;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_JobWork_To_Mfg.ItemType (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_JobWork_To_Mfg.OtherJW_ChallanDate (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder03413
     {
         public static void Apply(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg, string newValue)
         {
-            cls_JobWork_To_Mfg.ItemType = newValue;
+            cls_JobWork_To_Mfg.OtherJW_ChallanDate = newValue;
         }
     }
 }

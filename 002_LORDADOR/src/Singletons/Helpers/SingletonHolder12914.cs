@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_JobWork_To_Mfg.NatureOfJobWork (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_JobWork_To_Mfg.Description (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder12914
     {
         public static string Read(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg)
         {
-            return cls_JobWork_To_Mfg.NatureOfJobWork;
+            return cls_JobWork_To_Mfg.Description;
         }
 
         public static string hlaz(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg)
         {
-            return cls_JobWork_To_Mfg.NatureOfJobWork;
+            return cls_JobWork_To_Mfg.Description;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_JobWork_To_Mfg.rowidx (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_JobWork_To_Mfg.NatureOfTransaction (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder21617
     {
-        public static int Read(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg)
+        public static string Read(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg)
         {
-            return cls_JobWork_To_Mfg.rowidx;
+            return cls_JobWork_To_Mfg.NatureOfTransaction;
         }
     }
 }

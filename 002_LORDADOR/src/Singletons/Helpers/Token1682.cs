@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_JobWork_To_Mfg.ItemType (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_JobWork_To_Mfg.NatureOfTransaction (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token1682
     {
         public static void Apply(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg, string newValue)
         {
-            cls_JobWork_To_Mfg.ItemType = newValue;
+            cls_JobWork_To_Mfg.NatureOfTransaction = newValue;
         }
 
         public static void jgyj(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg, string newValue)
         {
-            cls_JobWork_To_Mfg.ItemType = newValue;
+            cls_JobWork_To_Mfg.NatureOfTransaction = newValue;
         }
     }
 }

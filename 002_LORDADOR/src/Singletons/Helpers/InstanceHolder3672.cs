@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_JobWork_To_Mfg.OtherJW_GSTIN (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder3672
+    {
+        public static string Read(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg)
+        {
+            return cls_JobWork_To_Mfg.OtherJW_GSTIN;
+        }
+    }
+}

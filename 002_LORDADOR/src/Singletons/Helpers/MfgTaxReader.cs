@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_JobWork_To_Mfg.UQC (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class MfgTaxReader
+    {
+        public static string Read(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg)
+        {
+            return cls_JobWork_To_Mfg.UQC;
+        }
+
+        public static string iakq(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg)
+        {
+            return cls_JobWork_To_Mfg.UQC;
+        }
+    }
+}
