@@ -5,8 +5,29 @@ using System;
 
 namespace unvell.ReoGrid.Interaction
 {
-    [Flags]
-    public enum MouseButtons { None = 0, Left = 1, Right = 2 }
+    /// <summary>The mouse buttons of a cell mouse event. The handlers compare it both with these
+    /// members and with System.Windows.Forms.MouseButtons, and cast it to int: it holds the
+    /// WinForms value and compares and converts with either.</summary>
+    public struct MouseButtons : IEquatable<MouseButtons>
+    {
+        readonly System.Windows.Forms.MouseButtons value;
+        MouseButtons(System.Windows.Forms.MouseButtons value) { this.value = value; }
+
+        public static readonly MouseButtons None = new MouseButtons(System.Windows.Forms.MouseButtons.None);
+        public static readonly MouseButtons Left = new MouseButtons(System.Windows.Forms.MouseButtons.Left);
+        public static readonly MouseButtons Right = new MouseButtons(System.Windows.Forms.MouseButtons.Right);
+
+        public static implicit operator MouseButtons(System.Windows.Forms.MouseButtons b) => new MouseButtons(b);
+        public static implicit operator System.Windows.Forms.MouseButtons(MouseButtons b) => b.value;
+        public static explicit operator int(MouseButtons b) => (int)b.value;
+        public static bool operator ==(MouseButtons a, MouseButtons b) => a.value == b.value;
+        public static bool operator !=(MouseButtons a, MouseButtons b) => a.value != b.value;
+        public bool Equals(MouseButtons other) => value == other.value;
+        public override bool Equals(object obj) => obj is MouseButtons b && b.value == value
+            || obj is System.Windows.Forms.MouseButtons w && w == value;
+        public override int GetHashCode() => value.GetHashCode();
+        public override string ToString() => value.ToString();
+    }
 
     /// <summary>Key codes; the values are those of System.Windows.Forms.Keys.</summary>
     public enum KeyCode { None = 0, Delete = 46 }

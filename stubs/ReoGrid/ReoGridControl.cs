@@ -442,8 +442,7 @@ namespace unvell.ReoGrid
 
         #region mouse
         static Interaction.MouseButtons Buttons(MouseButtons b) =>
-            (b.HasFlag(MouseButtons.Left) ? Interaction.MouseButtons.Left : 0) | (b.HasFlag(MouseButtons.Right) ? Interaction.MouseButtons.Right : 0)
-;
+            b & (MouseButtons.Left | MouseButtons.Right);
 
         CellMouseEventArgs MouseArgs(CellPosition pos, MouseEventArgs e) =>
             new CellMouseEventArgs(current, current.GetCell(pos), pos, Buttons(e.Button), e.Location, e.Clicks);

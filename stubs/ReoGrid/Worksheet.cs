@@ -109,6 +109,10 @@ namespace unvell.ReoGrid
         /// <summary>The row count; an older name.</summary>
         public int Rows { get => RowCount; set => RowCount = value; }
 
+        /// <summary>The sheet that this sheet's control shows (the sheet itself while it belongs to no
+        /// control): the forms reach the current sheet through a sheet as through the control.</summary>
+        public Worksheet CurrentWorksheet => control?.CurrentWorksheet ?? this;
+
         static void Resize<T>(List<T> list, int count, Func<int, T> make)
         {
             if (list.Count > count) list.RemoveRange(count, list.Count - count);

@@ -13,7 +13,7 @@ namespace WebControl
     /// leave, disabled and mandatory states, a border colour, a tool tip, and the parallel item-data
     /// lists (ItemData, ItemData1..3) that forms keep beside the items.
     /// </summary>
-    public class WebCombo : ComboBox
+    public partial class WebCombo : ComboBox
     {
         [Flags]
         public enum AUTOFORMAT_SETTINGS : long
