@@ -80,7 +80,7 @@ namespace LORDADOR
             ItemsGroup = new GroupBox();
             totalLabel = new Label();
             countLabel = new Label();
-            ChkEnableDetails = new CheckBox();
+            ChkEnableDetails = new WebCheckBox();
             itemsLabel5 = new Label();
             actionGroup = new GroupBox();
             TxtRemarks = new WebTextBox();
@@ -113,7 +113,7 @@ namespace LORDADOR
             transporterLabel11 = new Label();
             CmbTransportMode = new WebCombo();
             transporterLabel12 = new Label();
-            ChkEnableTransport = new CheckBox();
+            ChkEnableTransport = new WebCheckBox();
             generateButton = new Button();
             cancelButton = new Button();
             TxtTransporterName = new WebTextBox();
@@ -122,7 +122,7 @@ namespace LORDADOR
             TxtDocumentNo = new WebTextBox();
             CmbUnit = new WebCombo();
             TxtSupplierGstin = new WebTextBox();
-            ItemsListView = new ListView();
+            ItemsListView = new WebListView();
             listColumn1 = new ColumnHeader();
             listColumn2 = new ColumnHeader();
             listColumn3 = new ColumnHeader();

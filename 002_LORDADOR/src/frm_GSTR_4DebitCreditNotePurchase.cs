@@ -261,7 +261,7 @@ namespace LORDADOR
             try
             {
                 // The edit check is hooked only after FillGridRows has written the rows.
-                sheet.AfterCellEdit += new EventHandler<CellEventArgs>(ValidateCellEdit);
+                sheet.AfterCellEdit += new EventHandler<CellAfterEditEventArgs>(ValidateCellEdit);
             }
             catch (Exception)
             {

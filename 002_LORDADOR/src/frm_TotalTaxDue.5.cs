@@ -101,9 +101,9 @@ namespace LORDADOR
             this.amountLabel4 = new Label();
             this.amountLabel1 = new Label();
             this.chequePanel = new Panel();
-            this.creditRadioButton = new RadioButton();
-            this.bankRadioButton = new RadioButton();
-            this.cashRadioButton = new RadioButton();
+            this.creditRadioButton = new WebControl.WebRadioButton();
+            this.bankRadioButton = new WebControl.WebRadioButton();
+            this.cashRadioButton = new WebControl.WebRadioButton();
             this.radioPanel = new Panel();
             this.radioLabel = new Label();
             this.amountBox = new WebControl.WebTextBox();

@@ -507,7 +507,7 @@ namespace unvell.ReoGrid
         /// <summary>Starts editing the focused cell in the control, if there is one.</summary>
         internal bool StartEdit() => control != null && control.StartEdit(focus, null);
 
-        public bool EndEdit(EndEditReason reason) => control != null && control.EndEdit(reason);
+        public bool EndEdit(EndEditReason reason = EndEditReason.NormalFinish) => control != null && control.EndEdit(reason);
 
         /// <summary>Pastes the clipboard's text at the focused cell; false when nothing was pasted.</summary>
         public bool Paste() => control != null && control.Paste();
