@@ -38,7 +38,7 @@ namespace WebControl
             {
                 dataSourceList = value;
                 AutoCompleteCustomSource.Clear();
-                if (value == null) { AutoCompleteMode = AutoCompleteMode.None; return; }
+                if (value == null) { if (AutoCompleteMode != AutoCompleteMode.None) AutoCompleteMode = AutoCompleteMode.None; return; }
                 AutoCompleteCustomSource.AddRange(value.ToArray());
                 AutoCompleteSource = AutoCompleteSource.CustomSource;
                 AutoCompleteMode = AutoCompleteMode.SuggestAppend;
