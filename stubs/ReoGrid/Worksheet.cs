@@ -109,6 +109,10 @@ namespace unvell.ReoGrid
         /// <summary>The row count; an older name.</summary>
         public int Rows { get => RowCount; set => RowCount = value; }
 
+        /// <summary>The sheet that this sheet's control shows (the sheet itself while it belongs to no
+        /// control): the forms reach the current sheet through a sheet as through the control.</summary>
+        public Worksheet CurrentWorksheet => control?.CurrentWorksheet ?? this;
+
         static void Resize<T>(List<T> list, int count, Func<int, T> make)
         {
             if (list.Count > count) list.RemoveRange(count, list.Count - count);
@@ -503,7 +507,7 @@ namespace unvell.ReoGrid
         /// <summary>Starts editing the focused cell in the control, if there is one.</summary>
         internal bool StartEdit() => control != null && control.StartEdit(focus, null);
 
-        public bool EndEdit(EndEditReason reason) => control != null && control.EndEdit(reason);
+        public bool EndEdit(EndEditReason reason = EndEditReason.NormalFinish) => control != null && control.EndEdit(reason);
 
         /// <summary>Pastes the clipboard's text at the focused cell; false when nothing was pasted.</summary>
         public bool Paste() => control != null && control.Paste();
