@@ -4,7 +4,7 @@ namespace LORDADOR
     /// Holds the taxpayer and business unit picked in the tool, with their source rows. A new
     /// instance has ids of 0, empty names and null rows.
     /// </summary>
-    public class cls_Assessee
+    public partial class cls_Assessee
     {
         private long _AsseesseID=0;
         private string _AssesseeName="";

@@ -41,9 +41,9 @@ namespace LORDADOR
             // Each call replaces the assessee object, so ids set by an earlier call or by the
             // SetLabel methods are discarded.
             this.obj_cls_Assessee = new cls_Assessee();
-            this.obj_cls_Assessee.AssesseeId(assesseeId);
-            this.obj_cls_Assessee.BusinessVerticalId(businessVerticalId);
-            this.obj_cls_Assessee.ForNewRegistration(ForNewRegistration);
+            this.obj_cls_Assessee.AsseesseID = assesseeId;
+            this.obj_cls_Assessee.BusinessVerticalId = businessVerticalId;
+            this.obj_cls_Assessee.ForNewRegistration = ForNewRegistration;
 
 
             // Set Place Of Business Panel Status
@@ -58,7 +58,7 @@ namespace LORDADOR
 
             // If Assessee and BusinessVertical
             if (
-                (this.obj_cls_Assessee.AssesseeId() != 0)
+                (this.obj_cls_Assessee.AsseesseID != 0)
                 && (businessVerticalId != 0)
                 && (this.openType == AppConstant.OpenTForBusinesVerticalList)
                 )
@@ -71,7 +71,7 @@ namespace LORDADOR
                 // With an existing assessee opened for update, the registered applicant panel is
                 // shown.
                 if (
-                    (this.obj_cls_Assessee.AssesseeId() != 0)
+                    (this.obj_cls_Assessee.AsseesseID != 0)
                     &&
                     (this.openType == AppConstant.OpenTForUpdateRegistration)
                     )
@@ -81,7 +81,7 @@ namespace LORDADOR
             }
 
             // If Master GSTIN
-            if (this.obj_cls_Assessee.IsMasterGSTIN() == 0)
+            if (this.obj_cls_Assessee.IsMasterGSTIN == 0)
             {
                 // The GSTIN-related button face is applied after the left panel and form face are
                 // set, so it overrides their button state.
@@ -103,7 +103,7 @@ namespace LORDADOR
             // it stays usable. With an id of 0, nothing is re-enabled here.
             this.EnableAllBusinessVerticalBtn(false);
 
-            if (this.obj_cls_Assessee.AssesseeId() > 0)
+            if (this.obj_cls_Assessee.AsseesseID > 0)
             {
                 this.btn_BusinessVertical.Text = AppConstant.LabelCaption_BusinessVerticalList;
                 this.btn_BusinessVertical.Enabled = true;
@@ -215,11 +215,11 @@ namespace LORDADOR
                     this.pobj_frm_AssesseeMaster = new frm_AssesseeMaster();
                 }
 
-                // SetForm runs on every click, not only on creation, so a reused sub-form always
-                // shows the current assessee and GSTIN.
-                this.pobj_frm_AssesseeMaster.setForm(
-                    this.obj_cls_Assessee.AssesseeId()
-                    , this.obj_cls_Assessee.GSTIN()
+                // SendOption runs on every click, not only on creation, so a reused sub-form always
+                // shows the current assessee and business vertical.
+                this.pobj_frm_AssesseeMaster.SendOption(
+                    this.obj_cls_Assessee.AsseesseID
+                    , this.obj_cls_Assessee.BusinessVerticalId
                 );
                 this.CurrentFormDisplay = this.pobj_frm_AssesseeMaster;
             }
@@ -232,11 +232,11 @@ namespace LORDADOR
                     this.pobj_frm_BusinessVertical = new frm_BusinessVertical();
                 }
 
-                this.pobj_frm_BusinessVertical.SetForm(
-                    this.obj_cls_Assessee.AssesseeId()
-                    , this.obj_cls_Assessee.ForNewRegistration()
-                    , this.obj_cls_Assessee.IsMasterGSTIN()
-                    , this.obj_cls_Assessee.GSTIN()
+                this.pobj_frm_BusinessVertical.SendOption(
+                    this.obj_cls_Assessee.AsseesseID
+                    , this.obj_cls_Assessee.AssesseeName
+                    , this.obj_cls_Assessee.ForNewRegistration
+                    , this.obj_cls_Assessee.BusinessVerticalId
                 );
                 this.CurrentFormDisplay = this.pobj_frm_BusinessVertical;
             }
@@ -244,7 +244,7 @@ namespace LORDADOR
             {
                 // The principal and additional places use two separate
                 // frm_PricipalPlaceofBussiness instances, so each keeps its own state. They differ
-                // only in the source constant and the master-GSTIN flag passed to SetForm.
+                // only in the place type passed to SendOption.
                 if (this.pobj_frm_PricipalPlaceofBussinessFromPrincipalPlace == null)
                 {
                     AppContext.SetWaitCursor();
@@ -252,12 +252,11 @@ namespace LORDADOR
                     this.pobj_frm_PricipalPlaceofBussinessFromPrincipalPlace = new frm_PricipalPlaceofBussiness();
                 }
 
-                this.pobj_frm_PricipalPlaceofBussinessFromPrincipalPlace.SetForm(
-                    this.obj_cls_Assessee.AssesseeId()
-                    , this.obj_cls_Assessee.GSTIN()
-                    , this.obj_cls_Assessee.BusinessVerticalId()
+                this.pobj_frm_PricipalPlaceofBussinessFromPrincipalPlace.SendOption(
+                    this.obj_cls_Assessee.AsseesseID
+                    , this.obj_cls_Assessee.BusinessVerticalId
+                    , this.obj_cls_Assessee.StateCode
                     , AppConstant.FromPricipalPlaceOfBusiness
-                    , AppConstant.MasterGSTINYes
                 );
                 this.CurrentFormDisplay = this.pobj_frm_PricipalPlaceofBussinessFromPrincipalPlace;
             }
@@ -270,12 +269,11 @@ namespace LORDADOR
                     this.pobj_frm_PricipalPlaceofBussinessFromAdditionalPlace = new frm_PricipalPlaceofBussiness();
                 }
 
-                this.pobj_frm_PricipalPlaceofBussinessFromAdditionalPlace.SetForm(
-                    this.obj_cls_Assessee.AssesseeId()
-                    , this.obj_cls_Assessee.GSTIN()
-                    , this.obj_cls_Assessee.BusinessVerticalId()
+                this.pobj_frm_PricipalPlaceofBussinessFromAdditionalPlace.SendOption(
+                    this.obj_cls_Assessee.AsseesseID
+                    , this.obj_cls_Assessee.BusinessVerticalId
+                    , this.obj_cls_Assessee.StateCode
                     , AppConstant.FromAdditionalPlaceOfBusiness
-                    , AppConstant.MasterGSTINNo
                 );
                 this.CurrentFormDisplay = this.pobj_frm_PricipalPlaceofBussinessFromAdditionalPlace;
             }
@@ -290,10 +288,10 @@ namespace LORDADOR
                     this.pobj_frm_KMPFromPartnerShip = new Frm_KMP();
                 }
 
-                this.pobj_frm_KMPFromPartnerShip.setForm(
-                    this.obj_cls_Assessee.AssesseeId()
-                    , this.obj_cls_Assessee.GSTIN()
-                    , cls_CommonES.ContactForm()
+                this.pobj_frm_KMPFromPartnerShip.SendOption(
+                    this.obj_cls_Assessee.AsseesseID
+                    , this.obj_cls_Assessee.BusinessVerticalId
+                    , (int)GlobalVariable.FinancialYearId
                     , AppConstant.MasterGSTINYes
                 );
                 this.CurrentFormDisplay = this.pobj_frm_KMPFromPartnerShip;
@@ -307,10 +305,10 @@ namespace LORDADOR
                     this.pobj_frm_KMPFromAutheSignetory = new Frm_KMP();
                 }
 
-                this.pobj_frm_KMPFromAutheSignetory.setForm(
-                    this.obj_cls_Assessee.AssesseeId()
-                    , this.obj_cls_Assessee.GSTIN()
-                    , cls_CommonES.ContactForm()
+                this.pobj_frm_KMPFromAutheSignetory.SendOption(
+                    this.obj_cls_Assessee.AsseesseID
+                    , this.obj_cls_Assessee.BusinessVerticalId
+                    , (int)GlobalVariable.FinancialYearId
                     , AppConstant.MasterGSTINNo
                 );
                 this.CurrentFormDisplay = this.pobj_frm_KMPFromAutheSignetory;
@@ -324,9 +322,9 @@ namespace LORDADOR
                     this.pobj_frm_NewRegAuthRep = new frm_NewRegAuthRep();
                 }
 
-                this.pobj_frm_NewRegAuthRep.SetFormPresentation(
-                    this.obj_cls_Assessee.AssesseeId()
-                    , this.obj_cls_Assessee.GSTIN()
+                this.pobj_frm_NewRegAuthRep.SendOption(
+                    this.obj_cls_Assessee.AsseesseID
+                    , this.obj_cls_Assessee.BusinessVerticalId
                 );
                 this.CurrentFormDisplay = this.pobj_frm_NewRegAuthRep;
             }
@@ -339,9 +337,9 @@ namespace LORDADOR
                     this.pobj_frm_businessdetails = new frm_businessdetails();
                 }
 
-                this.pobj_frm_businessdetails.SetForm(
-                    this.obj_cls_Assessee.AssesseeId()
-                    , this.obj_cls_Assessee.GSTIN()
+                this.pobj_frm_businessdetails.SendOption(
+                    this.obj_cls_Assessee.AsseesseID
+                    , this.obj_cls_Assessee.BusinessVerticalId
                 );
                 this.CurrentFormDisplay = this.pobj_frm_businessdetails;
             }
@@ -354,9 +352,9 @@ namespace LORDADOR
                     this.pobj_frm_BankMaster = new frm_BankMaster();
                 }
 
-                this.pobj_frm_BankMaster.SetFormPreesentation(
-                    this.obj_cls_Assessee.AssesseeId()
-                    , this.obj_cls_Assessee.GSTIN()
+                this.pobj_frm_BankMaster.SendOption(
+                    this.obj_cls_Assessee.AsseesseID
+                    , this.obj_cls_Assessee.BusinessVerticalId
                 );
                 this.CurrentFormDisplay = this.pobj_frm_BankMaster;
             }
@@ -369,9 +367,9 @@ namespace LORDADOR
                     this.pobj_frm_UploadGSTNDoc = new frm_UploadGSTNDoc();
                 }
 
-                this.pobj_frm_UploadGSTNDoc.SetFormPreesentation(
-                    this.obj_cls_Assessee.AssesseeId()
-                    , this.obj_cls_Assessee.GSTIN()
+                this.pobj_frm_UploadGSTNDoc.SendOption(
+                    this.obj_cls_Assessee.AsseesseID
+                    , this.obj_cls_Assessee.BusinessVerticalId
                 );
                 this.CurrentFormDisplay = this.pobj_frm_UploadGSTNDoc;
             }
@@ -385,8 +383,8 @@ namespace LORDADOR
                 }
 
                 this.pobj_frm_NewRegistration.SetFormPreesentation(
-                    this.obj_cls_Assessee.AssesseeId()
-                    , this.obj_cls_Assessee.GSTIN()
+                    this.obj_cls_Assessee.AsseesseID
+                    , this.obj_cls_Assessee.GSTIN
                 );
                 this.CurrentFormDisplay = this.pobj_frm_NewRegistration;
             }
@@ -420,20 +418,20 @@ namespace LORDADOR
         /// <param name="businessVerticalId"></param>
         public void SetLabelForDefaultBusinessVertical(long businessVerticalId)
         {
-            this.obj_cls_Assessee.BusinessVerticalId(businessVerticalId);
+            this.obj_cls_Assessee.BusinessVerticalId = businessVerticalId;
 
-            // The panel and captions change only when GSTIN is non-zero. With 0 the labels and
+            // The panel and captions change only when GSTIN is set. With an empty GSTIN the labels and
             // buttons keep whatever state they already had.
-            if (this.obj_cls_Assessee.GSTIN() != 0)
+            if (this.obj_cls_Assessee.GSTIN != "")
             {
                 this.PlaceOfBussinessPanel.Visible = true;
                 this.lblPlaceOfBusinessCodeCaption.Text = AppConstant.LabelCaptionPlaceOfBusinessCode
                     + "- "
-                    + this.obj_cls_Assessee.BusinessVerticalCode();
+                    + this.obj_cls_Assessee.BusinessVerticalCode;
                 this.lblPlaceOfBusinessNameCaption.Text = AppConstant.LabelCaptionPlaceOfBusinessName
                     + "- "
                     + cls_BusinessVertical_ApplicationData.Get_BusinessVerticalName(
-                        this.obj_cls_Assessee.BusinessVerticalId()
+                        this.obj_cls_Assessee.BusinessVerticalId
                     );
                 this.btn_BusinessVertical.Text = AppConstant.LabelCaption_BusinessVertical;
                 this.EnableAllBusinessVerticalBtn(true);
@@ -442,19 +440,19 @@ namespace LORDADOR
 
         public void SetLabelForBusinessVertical(long assesseeId, long businessVerticalId = 0)
         {
-            this.obj_cls_Assessee.AssesseeId(assesseeId);
-            this.obj_cls_Assessee.BusinessVerticalId(businessVerticalId);
+            this.obj_cls_Assessee.AsseesseID = assesseeId;
+            this.obj_cls_Assessee.BusinessVerticalId = businessVerticalId;
 
-            if (this.obj_cls_Assessee.GSTIN() != 0)
+            if (this.obj_cls_Assessee.GSTIN != "")
             {
                 this.PlaceOfBussinessPanel.Visible = true;
                 this.lblPlaceOfBusinessCodeCaption.Text = AppConstant.LabelCaptionPlaceOfBusinessCode
                     + "- "
-                    + this.obj_cls_Assessee.BusinessVerticalCode();
+                    + this.obj_cls_Assessee.BusinessVerticalCode;
                 this.lblPlaceOfBusinessNameCaption.Text = AppConstant.LabelCaptionPlaceOfBusinessName
                     + "- "
                     + cls_BusinessVertical_ApplicationData.Get_BusinessVerticalName(
-                        this.obj_cls_Assessee.BusinessVerticalId()
+                        this.obj_cls_Assessee.BusinessVerticalId
                     );
                 this.btn_BusinessVertical.Text = AppConstant.LabelCaption_BusinessVertical;
             }
@@ -468,7 +466,7 @@ namespace LORDADOR
             // state is decided below.
             this.vHandlerOfButtonClick(this.btn_BusinessVertical);
 
-            if (this.obj_cls_Assessee.GSTIN() == 0)
+            if (this.obj_cls_Assessee.GSTIN == "")
             {
                 // Disabling everything and then re-enabling only the vertical button keeps the
                 // list reachable while no GSTIN is set.
@@ -482,7 +480,7 @@ namespace LORDADOR
 
 
             // An IsMasterGSTIN of 0 passes true, and any other value passes false.
-            if (this.obj_cls_Assessee.IsMasterGSTIN() == 0)
+            if (this.obj_cls_Assessee.IsMasterGSTIN == 0)
             {
                 clsFormHandler.vSetFormFaceViewAssesseeBusinessVerticalButton_GSTIN(this, true);
             }
@@ -515,10 +513,10 @@ namespace LORDADOR
             this.PlaceOfBussinessPanel.Visible = true;
             this.lblPlaceOfBusinessCodeCaption.Text = AppConstant.LabelCaptionPlaceOfBusinessCode
                 + "- "
-                + this.obj_cls_Assessee.BusinessVerticalCode().ToUpper();
+                + this.obj_cls_Assessee.BusinessVerticalCode.ToUpper();
             this.lblPlaceOfBusinessNameCaption.Text = AppConstant.LabelCaptionPlaceOfBusinessName
                 + "- "
-                + cls_BusinessVertical_ApplicationData.Get_BusinessVerticalName(this.obj_cls_Assessee.BusinessVerticalId());
+                + cls_BusinessVertical_ApplicationData.Get_BusinessVerticalName(this.obj_cls_Assessee.BusinessVerticalId);
 
             // The principal sub-form is opened before the buttons are enabled.
             // SetLabelForPricipalPlaceR does the same labelling without opening any sub-form.
@@ -539,10 +537,10 @@ namespace LORDADOR
             this.PlaceOfBussinessPanel.Visible = true;
             this.lblPlaceOfBusinessCodeCaption.Text = AppConstant.LabelCaptionPlaceOfBusinessCode
                 + "- "
-                + this.obj_cls_Assessee.BusinessVerticalCode().ToUpper();
+                + this.obj_cls_Assessee.BusinessVerticalCode.ToUpper();
             this.lblPlaceOfBusinessNameCaption.Text = AppConstant.LabelCaptionPlaceOfBusinessName
                 + "- "
-                + cls_BusinessVertical_ApplicationData.Get_BusinessVerticalName(this.obj_cls_Assessee.BusinessVerticalId());
+                + cls_BusinessVertical_ApplicationData.Get_BusinessVerticalName(this.obj_cls_Assessee.BusinessVerticalId);
 
             this.EnableAllBusinessVerticalBtn(true);
         }
@@ -556,7 +554,7 @@ namespace LORDADOR
         public void SetLabelForProprietor_AllPartners(long businessVerticalId, DataRow _row_Proprietor_AllPartners = null)
         {
             // The vertical id is set before the click, so the partner sub-form is loaded with it.
-            this.obj_cls_Assessee.BusinessVerticalId(businessVerticalId);
+            this.obj_cls_Assessee.BusinessVerticalId = businessVerticalId;
             this.vHandlerOfButtonClick(this.btn_PartnerShipDetails);
 
             if (_row_Proprietor_AllPartners != null)
@@ -565,11 +563,11 @@ namespace LORDADOR
                 // row was passed in.
                 if (this.pobj_frm_KMPFromPartnerShip != null)
                 {
-                    // vInitialize runs before setFormData so the row is filled into a reset form
+                    // ClearForm runs before FillKMPDataToField so the row is filled into a reset form
                     // rather than over earlier entries.
-                    this.pobj_frm_KMPFromPartnerShip.vInitialize();
+                    this.pobj_frm_KMPFromPartnerShip.ClearForm();
 
-                    this.pobj_frm_KMPFromPartnerShip.setFormData(_row_Proprietor_AllPartners);
+                    this.pobj_frm_KMPFromPartnerShip.FillKMPDataToField(_row_Proprietor_AllPartners);
                 }
             }
         }
