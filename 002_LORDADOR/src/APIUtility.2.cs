@@ -12,8 +12,8 @@ namespace LORDADOR
         /// <summary>
         /// Renews the GSTN session with a one-time password, pre-filling the OTP form's mail
         /// retrieval fields from the first row of dtPortalSetting. The new session is handed back
-        /// through objGstnAuth. Only a cancelled dialog changes the return value from 0. Every
-        /// other outcome is reported to the user with a message box.
+        /// through objGstnAuth. It returns 1 after a successful OTP login, Return.Cancel on a
+        /// cancelled dialog and 0 otherwise. Every failure is reported to the user with a message box.
         /// </summary>
         private static int ProcessReturnFileWithOtpFromTable(GSTReturnFileSoapClient objGstReturn, ref GSTNAuthClient objGstnAuth, Users gstnUser, string otp, string state, System.Data.DataTable dtPortalSetting)
         {
@@ -83,7 +83,7 @@ namespace LORDADOR
                         objGstnAuth = GenUtil.GstnAuthLogin(objGstReturn, gstnUser, objGstnAuth, AuthOtp, state);
                         if (CommanUtilities.CheckGstnAuth(objGstnAuth))
                         {
-                            ret = 0;
+                            ret = 1;
                             GenUtil.CloseReinintPopupForm();
                         }
                         else
@@ -257,11 +257,11 @@ namespace LORDADOR
                     if (IsCancel == false)
                     {
                         // A successful login here replaces the caller's session through the ref
-                        // parameter. The return value stays 0.
+                        // parameter and returns 1.
                         objGstnAuth = GenUtil.GstnAuthLogin(objGstReturn, gstnUser, objGstnAuth, AuthOtp, state);
                         if (CommanUtilities.CheckGstnAuth(objGstnAuth))
                         {
-                            ret = 0;
+                            ret = 1;
                         }
                         else
                         {

@@ -12,7 +12,7 @@ namespace LORDADOR
         public enum GSTNStateType { Failed = 0, LoggedIn = 1, UserBlocked = 2 }
 
         /// <summary>How a step that asks the user ended.</summary>
-        public enum Return { Success = 0, Failed = 1, Cancel = 2 }
+        public enum Return { Failed = 0, Success = 1, Cancel = 2 }
 
         /// <summary>The download folders of the portal settings (nameofFolder).</summary>
         public static class DownloadType
