@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets LORDADOR.PartywisePurchageSummary.IGSTValue, a summary line's IGST amount (the comparison forms fill it from the IGST column (213592) that the dashboard model stores as IGSTvalue; the copies take it from SingletonHolder27511, the IGSTValue read); every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.PartywisePurchageSummary.IGSTRate, a line's IGST rate (frm_DetailsSuppliesPurchasesReceived.4.cs fills it from one sheet cell, text 83402 removed first as the plain twin frm_UnRegisteredDealerPurchase.3.2.cs cleans its IGSTRate cell, fills SingletonHolder13213 from the next cell, and checks taxable value times SingletonHolder4052 divided by a constant against the IGST amount; PRIVAVAN/frm_UnRegisteredDealerPurchase.cs fills it from column 164799 (irt) beside SingletonHolder13213 from the amount column, and every copy takes it from SingletonHolder4052, the IGST rate read. The comparison forms keep the book side's IGST amount in it and the portal's in SingletonHolder13213); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder057
     {
         public static void igbe(LORDADOR.PartywisePurchageSummary summary, decimal value)
         {
-            summary.IGSTValue = value;
+            summary.IGSTRate = value;
         }
 
         public static void Set(LORDADOR.PartywisePurchageSummary summary, decimal value)
         {
-            summary.IGSTValue = value;
+            summary.IGSTRate = value;
         }
 
         public static void SetCloudTaxAmount(LORDADOR.PartywisePurchageSummary summary, decimal value)
         {
-            summary.IGSTValue = value;
+            summary.IGSTRate = value;
         }
     }
 }
