@@ -1,0 +1,33 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads LORDADOR.PartywisePurchageSummary.value, the field that QuartzKettleHolder writes (the portal side's taxable value of a comparison line: FrmGSTR2MonthlyComparisonNew.12.cs fills QuartzKettleHolder from the portal row's column 573434; FrmGSTR2ComparisonNew.7.cs and Frm_GSTR2CompletedMonthlyNew.cs copy this reader into QuartzKettleHolder, and PRIVAVAN/frm_UnRegisteredDealerPurchase.cs sums it into it); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedHolder0112
+    {
+        public static decimal Get(LORDADOR.PartywisePurchageSummary summary)
+        {
+            return summary.value;
+        }
+
+        public static decimal GetPortalTotal(LORDADOR.PartywisePurchageSummary summary)
+        {
+            return summary.value;
+        }
+
+        public static decimal GetValue(LORDADOR.PartywisePurchageSummary summary)
+        {
+            return summary.value;
+        }
+
+        public static decimal Read(LORDADOR.PartywisePurchageSummary summary)
+        {
+            return summary.value;
+        }
+
+        public static decimal hgjl(LORDADOR.PartywisePurchageSummary summary)
+        {
+            return summary.value;
+        }
+    }
+}
