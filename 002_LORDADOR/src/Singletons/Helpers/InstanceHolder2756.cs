@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.value (write); every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.PartywisePurchageSummary.CESSAvailable, the cess credit that Marker4013 reads (FrmReturnSummaryNew.12.cs fills it from column 427939, tx_cs, beside the IGST/CGST/SGST credits 427852/427881/427910; frm_DetailsSuppliesPurchasesReceived.4.cs from the credit cell or else the cess amount, on the line where QuartzKettleHolder sets `value`; the comparison forms keep a row id in it); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder2756
     {
         public static void Assign(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
         {
-            partywisePurchageSummary.value = newValue;
+            partywisePurchageSummary.CESSAvailable = newValue;
         }
 
         public static void Set(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
         {
-            partywisePurchageSummary.value = newValue;
+            partywisePurchageSummary.CESSAvailable = newValue;
         }
 
         public static void jatf(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, decimal newValue)
         {
-            partywisePurchageSummary.value = newValue;
+            partywisePurchageSummary.CESSAvailable = newValue;
         }
     }
 }
