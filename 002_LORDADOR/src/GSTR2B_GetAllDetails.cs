@@ -1,6 +1,6 @@
 namespace LORDADOR
 {
-    public class GSTR2B_GetAllDetails
+    public partial class GSTR2B_GetAllDetails
     {
         private GSTR2B_Data data1;
 

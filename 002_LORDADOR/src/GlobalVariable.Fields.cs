@@ -463,7 +463,7 @@ namespace LORDADOR
         public static long SelectedFinancialYear;
         public static string SelectedGStr_Type = string.Empty;
         public static int SelectedModule;
-        public static string SelectedMonth = string.Empty;
+        public static int SelectedMonth;
         public static int SelectedYear;
         public static int Selected_FYear;
         public static string SessionKey = string.Empty;

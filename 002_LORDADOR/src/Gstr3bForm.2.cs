@@ -174,7 +174,7 @@ namespace LORDADOR
             bool check = LoadFilingStatus();
             // Buttons are adjusted only when this flag is "1". Otherwise they keep the visibility
             // set by the designer.
-            if (GlobalVariable.Gstr3BFile == "1")
+            if (GlobalVariable.Gstr3BFile == 1)
             {
                 clearButton.Visible = check == true ? true : false;
                 button4.Visible = check == true ? true : false;
@@ -259,7 +259,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Totals are worked out inside filldview1 from the 3.1(a) grid. ReAlignDataGridView runs
+        /// Totals are worked out inside filldview1 from the 3.1(a) grid. AdjustColumnSizett runs
         /// last so it sees every grid already filled.
         /// </summary>
         public void filldataindatagridview()
@@ -280,7 +280,7 @@ namespace LORDADOR
 
             this.filldview6();
 
-            this.ReAlignDataGridView();
+            this.AdjustColumnSizett(this);
         }
 
         /// <summary>
@@ -317,7 +317,7 @@ namespace LORDADOR
                     b2bGrid.Rows[4].Cells[1].Value = row[""].ToString();
                 }
             }
-            CalculateTotals();
+            dview1total();
         }
 
         public void filldview2()

@@ -139,7 +139,7 @@ namespace LORDADOR
                             return;
                         }
                         GenerateGSTR3B generateGSTR3B = new GenerateGSTR3B(GlobalVariable.CompanyId, GlobalVariable.FinYearId, GlobalVariable.SessionKey);
-                        this.cagr = generateGSTR3B.GenerateJsonFile(GlobalVariable.ReturnYear, GlobalVariable.ReturnMonth, this.cafx);
+                        this.cagr = generateGSTR3B.Generate(GlobalVariable.ReturnYear, GlobalVariable.ReturnMonth, this.cafx);
                         if (Convert.ToString(this.cagr).Length > 0)
                         {
                             string referenceId = string.Empty;
@@ -194,7 +194,7 @@ namespace LORDADOR
                             return;
                         }
                         GenerateGSTR3B generateGSTR3B = new GenerateGSTR3B(GlobalVariable.CompanyId, GlobalVariable.FinYearId, GlobalVariable.SessionKey);
-                        this.cagr = generateGSTR3B.GenerateJsonFile(GlobalVariable.ReturnYear, GlobalVariable.ReturnMonth, this.cafx);
+                        this.cagr = generateGSTR3B.Generate(GlobalVariable.ReturnYear, GlobalVariable.ReturnMonth, this.cafx);
                         if (Convert.ToString(this.cagr).Length > 0)
                         {
                             frm_GSTR3BCaptcha gSTR3BCaptcha = new frm_GSTR3BCaptcha();

@@ -83,7 +83,7 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet Get_3B(object p0, object p1, object p2, object p3, object p4, ref object cafw)
+        public System.Data.DataSet Get_3B(object p0, object p1, object p2, object p3, object p4, ref global::WebtelException.WebtelException error)
         {
             DataSet data = EntityStore.Select("GST_3b", EntityStore.Named("p0", p0, "p1", p1, "p2", p2, "p3", p3, "p4", p4));
             return data;

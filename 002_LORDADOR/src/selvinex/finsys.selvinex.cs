@@ -167,7 +167,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class ITCLedger_ClBal : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class ITCLedger_ClBal : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string dtField;
         
@@ -627,7 +627,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class ITCLedger_ItcLdgDtls : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class ITCLedger_ItcLdgDtls : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string error_msgField;
         

@@ -15,9 +15,10 @@ namespace Singletons
             return new System.Windows.Forms.Form();
         }
 
-        public static System.Windows.Forms.Form DemoLoginMsg()
+        /// <summary>The demo version's message text, which its one caller shows in a message box; no file holds the text.</summary>
+        public static string DemoLoginMsg()
         {
-            return new System.Windows.Forms.Form();
+            return string.Empty;
         }
 
         public static System.Windows.Forms.Form DemoMsg()
