@@ -15,6 +15,9 @@ namespace Microsoft.Office.Interop.Word
         /// <summary>Where the last Select put the cursor: a table row, for InsertRowsBelow.</summary>
         public Selection Selection { get; private set; }
 
+        /// <summary>The document opened or added last, the one Word shows.</summary>
+        public Document ActiveDocument => Documents.Last;
+
         public bool Visible { get; set; }
 
         public bool ScreenUpdating { get; set; }

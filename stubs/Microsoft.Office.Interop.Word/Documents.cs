@@ -16,6 +16,9 @@ namespace Microsoft.Office.Interop.Word
 
         public int Count => documents.Count;
 
+        /// <summary>The document opened or added last (null when none is open).</summary>
+        internal Document Last => documents.Count > 0 ? documents[documents.Count - 1] : null;
+
         /// <summary>Opens a document file: its paragraphs, tables and bookmarks (docx through NPOI).</summary>
         public Document Open(ref object FileName, ref object ConfirmConversions, ref object ReadOnly, ref object AddToRecentFiles,
             ref object PasswordDocument, ref object PasswordTemplate, ref object Revert, ref object WritePasswordDocument,
