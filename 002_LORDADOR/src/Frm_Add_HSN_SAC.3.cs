@@ -598,7 +598,7 @@ namespace LORDADOR
             // particularCode is read once and tested as a half-open range. It must be above the
             // lower constant and at or below the upper one, so the lower bound is excluded and the
             // upper bound included.
-            short particularCode = TextNormalizer.jnnu(InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw(dbib)));
+            short particularCode = (short)TextNormalizer.jnnu(InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw(dbib)));
             if (particularCode > ConstantLookup.ConstantLookup2(1614800) && particularCode <= ConstantLookup.ConstantLookup2(1614804))
             {
                 if (SharedHolder230.imwu(Singleton3425.gebo(SharedInstanceHolder1352.gerw(igstAmountBox)), decimal.Zero)

@@ -167,7 +167,7 @@ namespace LORDADOR
             recordId = _obj_GST_ItemwiseSaleRegister.Pk_SlNo;
 
             txt_Hsn_Sac.Text = _obj_GST_ItemwiseSaleRegister.HsnCode;
-            hsnCodeTypeBox.Text = _obj_GST_ItemwiseSaleRegister.Quantity;
+            hsnCodeTypeBox.Text = Convert.ToString(_obj_GST_ItemwiseSaleRegister.Quantity);
 
             // Each box receives the field named on its right, whatever the box is called. Keep
             // this mapping in step with the other fill methods and with any code that reads these
@@ -205,7 +205,7 @@ namespace LORDADOR
             recordId = _obj_GST_ItemwiseSaleRegister.Pk_SlNo;
 
             txt_Hsn_Sac.Text = _obj_GST_ItemwiseSaleRegister.HsnCode;
-            hsnCodeTypeBox.Text = _obj_GST_ItemwiseSaleRegister.Quantity;
+            hsnCodeTypeBox.Text = Convert.ToString(_obj_GST_ItemwiseSaleRegister.Quantity);
 
             discountAmount.Text = Convert.ToString(_obj_GST_ItemwiseSaleRegister.Taxablevalue);
             cessAmount.Text = Convert.ToString(_obj_GST_ItemwiseSaleRegister.IGSTvalue);
@@ -252,7 +252,7 @@ namespace LORDADOR
             recordId = _obj_GST_ItemwisePurchageRegister.Fk_PurchaseItemSelect;
 
             txt_Hsn_Sac.Text = _obj_GST_ItemwisePurchageRegister.HsnCode;
-            hsnCodeTypeBox.Text = _obj_GST_ItemwisePurchageRegister.Quantity;
+            hsnCodeTypeBox.Text = Convert.ToString(_obj_GST_ItemwisePurchageRegister.Quantity);
 
             discountAmount.Text = Convert.ToString(_obj_GST_ItemwisePurchageRegister.Taxablevalue);
             cessAmount.Text = Convert.ToString(_obj_GST_ItemwisePurchageRegister.IGSTvalue);

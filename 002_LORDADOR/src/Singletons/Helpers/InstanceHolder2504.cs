@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Sets GSTEntity.GST_4ItemwisePurchageRegister.NetAmount, the line's total value (Frm_Add_HSN_SAC.2.cs copies the line's boxes in the order of its plain twin SetSinglePurchaseRegister4Data in Frm_Add_HSN_SAC.5.cs, SetTotalValue; the register's AddInListview shows NetAmount as the line's amount; FrmGSTR4ComparisonNew.6.cs splits it as the remaining value); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder2504
+    {
+        public static void iver(GSTEntity.GST_4ItemwisePurchageRegister item, decimal value)
+        {
+            item.NetAmount = value;
+        }
+
+        public static void Assign(GSTEntity.GST_4ItemwisePurchageRegister item, decimal value)
+        {
+            item.NetAmount = value;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Sets GSTEntity.GST_4ItemwisePurchageRegister.HSNCode, the line's HSN/SAC code (Frm_Add_HSN_SAC.2.cs copies the line's boxes in the order of its plain twin SetSinglePurchaseRegister4Data in Frm_Add_HSN_SAC.5.cs; frm_GSTR_4SinglePurchaseRegister.5.cs's AddInListview shows HSNCode); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SelfInstanceHolder236
+    {
+        public static void jmlv(GSTEntity.GST_4ItemwisePurchageRegister item, string value)
+        {
+            item.HSNCode = value;
+        }
+
+        public static void Assign(GSTEntity.GST_4ItemwisePurchageRegister item, string value)
+        {
+            item.HSNCode = value;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Sets GSTEntity.GST_4ItemwisePurchageRegister.CGSTRate, the line's CGST rate (Frm_Add_HSN_SAC.2.cs copies the line's boxes in the order of its plain twin SetSinglePurchaseRegister4Data in Frm_Add_HSN_SAC.5.cs, SetCGSTRate; FrmGSTR4ComparisonNew.6.cs copies it unsplit); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder342
+    {
+        public static void ibgh(GSTEntity.GST_4ItemwisePurchageRegister item, decimal value)
+        {
+            item.CGSTRate = value;
+        }
+
+        public static void Assign(GSTEntity.GST_4ItemwisePurchageRegister item, decimal value)
+        {
+            item.CGSTRate = value;
+        }
+    }
+}
