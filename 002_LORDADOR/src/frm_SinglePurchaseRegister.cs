@@ -18,7 +18,7 @@ namespace LORDADOR
     /// import invoice. Both fill the header, list the line items and recompute the totals from the
     /// list.
     /// </summary>
-    public class frm_SinglePurchaseRegister : Form
+    public partial class frm_SinglePurchaseRegister : Form
     {
         GST_PurchageRegisterMaster_BLL obj_GST_PurchageRegisterMaster_BLL;
         GST_PurchageRegisterMaster2B_BLL obj_GST_PurchageRegisterMaster2B_BLL;
