@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.gst_Yearly3bReport.itc_net_Sgst (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder16213
+    {
+        public static double GetItcState(LORDADOR.gst_Yearly3bReport gst_Yearly3bReport)
+        {
+            return gst_Yearly3bReport.itc_net_Sgst;
+        }
+
+        public static double hjld(LORDADOR.gst_Yearly3bReport gst_Yearly3bReport)
+        {
+            return gst_Yearly3bReport.itc_net_Sgst;
+        }
+    }
+}
