@@ -5077,6 +5077,7 @@ CREATE TABLE IF NOT EXISTS gst_ewaybillbulkmaster (
     transporter_master_id bigint,
     transtype text,
     type text,
+    validupto text,
     vehicleno text,
     vehicletype text
 );

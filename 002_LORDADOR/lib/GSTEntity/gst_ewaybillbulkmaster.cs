@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class gst_ewaybillbulkmaster : EntityBaseNew
+    public partial class gst_ewaybillbulkmaster : EntityBaseNew
     {
         public string eway_bill_no { get; set; }
         public int gst_ewaybillbulkmaster_Index { get; set; }

@@ -1,0 +1,8 @@
+namespace GSTEntity
+{
+    public partial class gst_ewaybillbulkmaster
+    {
+        /// <summary>The e-way bill's validity as the portal answered it (column validupto).</summary>
+        public string ValidUpto { get; set; }
+    }
+}
