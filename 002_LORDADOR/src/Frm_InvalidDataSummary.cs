@@ -234,7 +234,7 @@ namespace LORDADOR
             // assessee and premise are current globally.
             this.assesseeLabel.Text = GlobalVariable.Global_AsseesseName;
             this.premiseLabel.Text = GlobalVariable.PremiseName;
-            this.monthValueLabel.Text = Months.GetMonthName(this.mMonth);
+            this.monthValueLabel.Text = Singletons.TextNormalizer.GetMonthName(this.mMonth);
             this.yearValueLabel.Text = Months.GetFinancialYear(this.mfyear);
             // Both branches set the same text as the designer default, so every dealer type shows
             // the same heading.

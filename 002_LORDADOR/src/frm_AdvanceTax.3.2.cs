@@ -15,7 +15,6 @@ using WebControlCSGST;
 using WebtelException;
 using LORDADOR.AdvanceTax;
 using LORDADOR.Master;
-using LORDADOR.Report;
 
 namespace LORDADOR
 {

@@ -130,7 +130,7 @@ namespace LORDADOR
             branchId = (long)_PremiseID;
             viewMode = FormType;
 
-            labelMonthQuarter.Text = Months.GetMonthName(returnYear);
+            labelMonthQuarter.Text = TextNormalizer.GetMonthName(returnYear);
             labelYear.Text = TextNormalizer.ShowFormDefaults(fromPeriod);
 
             labelStateCode.Text = Sentinel4173.CurrentSessionKey();

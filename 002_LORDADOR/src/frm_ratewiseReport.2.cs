@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Web;
-using LORDADOR.Report;
 using System.Net.Http;
 using Singletons;
 
