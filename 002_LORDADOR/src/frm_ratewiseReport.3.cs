@@ -34,16 +34,16 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// ceze is released only when disposing is true, meaning the call came from Dispose()
+        /// components is released only when disposing is true, meaning the call came from Dispose()
         /// rather than a finalizer, where other managed objects may already be finalized.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
-                // This check covers a form that is disposed before ceze was ever set.
-                if (ceze != null)
-                    ceze.Dispose();
+                // This check covers a form that is disposed before components was ever set.
+                if (components != null)
+                    components.Dispose();
             }
             // This call comes last so the base class disposes the child controls after the field
             // above has been released.

@@ -204,7 +204,7 @@ namespace LORDADOR
 				// The table is only mapped when its row count exceeds the looked-up threshold.
 				if (InstanceHolder2738.GetCount(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(Fyear), StringTable.LookupString(946194)))) > ConstantLookup.ConstantLookup2(946692))
 				{
-					rows = SingletonHolder14911.AsEnumerable(TableLookup.GetTable(Singleton2974.GetTables(Fyear), StringTable.LookupString(946194))).Select<DataRow, ExportRecord>(DelegateCache.MapRow).ToList();
+					rows = SingletonHolder14911.AsEnumerable(TableLookup.GetTable(Singleton2974.GetTables(Fyear), StringTable.LookupString(946194))).Select<DataRow, ExportRecord>(DelegateCache.Instance.MapRow).ToList();
 				}
 			}
 			// The business-layer object is only needed for this one fetch.
