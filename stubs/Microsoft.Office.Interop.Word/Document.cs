@@ -8,7 +8,7 @@ using NPOI.XWPF.UserModel;
 
 namespace Microsoft.Office.Interop.Word
 {
-    public class Document
+    public partial class Document
     {
         internal readonly List<string> paragraphs = new List<string>();
         internal readonly List<Table> tables = new List<Table>();
