@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_GSTINStatus_BLL
+    public partial class GST_GSTINStatus_BLL
     {
         public GSTEntity.GST_GST_GSTINStatus DataGST_GST_GSTINStatus { get; set; } = new GSTEntity.GST_GST_GSTINStatus();
 
