@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class PartyMaster_BLL : IDisposable
+    public partial class PartyMaster_BLL : IDisposable
     {
         /// <summary>The records that the Add calls keep until the next save.</summary>
         private readonly List<object> pending = new List<object>();
