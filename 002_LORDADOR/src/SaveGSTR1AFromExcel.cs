@@ -349,7 +349,7 @@ namespace LORDADOR
                 // Argument order differs between helpers. This call passes the out status before
                 // the token, while the other three pass the token first. Check each signature when
                 // editing.
-                LORDADOR.selvinex.GSTNResultOfGSTR1ATotal B2Bjson = GSTAPIHelper.GetGSTR1ATotal_B2BInvoiceData
+                LORDADOR.selvinex.GSTNResultOfGSTR1ATotal B2Bjson = APIUtility.GSTR1A_GetB2BInvoices
                     (
                         GlobalVariable.APIUserData,
                         CommonGlobalVariable.GSTTaxpayer.GSTINNo,
@@ -373,7 +373,7 @@ namespace LORDADOR
                 }
                 // status is reused from the previous call. Each helper assigns it again through
                 // its out parameter before the check below.
-                LORDADOR.selvinex.GSTNResultOfGSTR1ATotal B2BAjson = GSTAPIHelper.GetGSTR1ATotal_B2BAInvoiceData
+                LORDADOR.selvinex.GSTNResultOfGSTR1ATotal B2BAjson = APIUtility.GSTR1A_GetB2BAInvoices
                   (
                       GlobalVariable.APIUserData,
                       CommonGlobalVariable.GSTTaxpayer.GSTINNo,
@@ -394,7 +394,7 @@ namespace LORDADOR
                     }
                 }
 
-                LORDADOR.selvinex.GSTNResultOfGSTR1ATotal CDNjson = GSTAPIHelper.GetGSTR1ATotal_CDNInvoiceData
+                LORDADOR.selvinex.GSTNResultOfGSTR1ATotal CDNjson = APIUtility.GSTR1A_GetCDNInvoices
                     (
                         GlobalVariable.APIUserData,
                         CommonGlobalVariable.GSTTaxpayer.GSTINNo,
@@ -415,7 +415,7 @@ namespace LORDADOR
                     }
                 }
 
-                LORDADOR.selvinex.GSTNResultOfGSTR1ATotal CDNAjson = GSTAPIHelper.GetGSTR1ATotal_CDNAInvoiceData
+                LORDADOR.selvinex.GSTNResultOfGSTR1ATotal CDNAjson = APIUtility.GSTR1A_GetCDNAInvoices
                     (
                         GlobalVariable.APIUserData,
                         CommonGlobalVariable.GSTTaxpayer.GSTINNo,
