@@ -270,7 +270,7 @@ namespace Singletons
             this._summaryRows = new List<Summary3bvs1>();
         }
     }
-    internal sealed class ReportPlaceholder : ReportBase
+    internal sealed partial class ReportPlaceholder : ReportBase
     {
         public ReportPlaceholder()
         {
