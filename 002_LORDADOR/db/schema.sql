@@ -9089,3 +9089,19 @@ CREATE TABLE IF NOT EXISTS gst_unitcode (
     gst_gstnno text,
     userid bigint
 );
+
+CREATE TABLE IF NOT EXISTS gst_addtionreductionmismatch (
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    financialyear integer,
+    monthid integer,
+    segment text,
+    segmentname text,
+    choice text,
+    firstamount numeric,
+    secondamount numeric,
+    thirdamount numeric,
+    fourthamount numeric
+);
+ALTER TABLE gst_2atransactions ADD COLUMN IF NOT EXISTS createdon integer;

@@ -173,9 +173,9 @@ namespace LORDADOR
             merr.Style.Bold = true;
             // Header cells are merged and read-only, so typing cannot overwrite them.
             merr.IsReadonly = true;
-            merr.Style.TextColor = Color.FromArgb(GlobalVariable.ReoGridHeaderForColor);
+            merr.Style.TextColor = Color.FromArgb(GlobalVariable.ReoGridHeaderForColor.ToArgb());
             merr.Style.BackColor =
-                Color.FromArgb(GlobalVariable.ReoGridHeaderBackColor);
+                Color.FromArgb(GlobalVariable.ReoGridHeaderBackColor.ToArgb());
             merr.Border.All = RangeBorderStyle.GraySolid;
         }
 

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_AddtionReductionMistmatch_BLL
+    public partial class GST_AddtionReductionMistmatch_BLL
     {
         public GSTEntity.gst_addtionreductionmismatch Datagst_addtionreductionmismatch { get; set; } = new GSTEntity.gst_addtionreductionmismatch();
     }

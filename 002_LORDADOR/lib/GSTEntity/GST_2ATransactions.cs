@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_2ATransactions : EntityBaseNew
+    public partial class GST_2ATransactions : EntityBaseNew
     {
         public int API_Type { get; set; }
         public long Assesse_Id { get; set; }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_9OtherReversals : EntityBaseNew
+    public partial class GST_9OtherReversals : EntityBaseNew
     {
         public long Client_BranchId { get; set; }
         public long Client_Id { get; set; }

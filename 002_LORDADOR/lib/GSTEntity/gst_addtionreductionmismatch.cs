@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class gst_addtionreductionmismatch : EntityBaseNew
+    public partial class gst_addtionreductionmismatch : EntityBaseNew
     {
     }
 }

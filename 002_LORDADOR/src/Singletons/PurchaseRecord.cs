@@ -8,7 +8,7 @@ namespace Singletons
     /// has no JsonProperty attributes, so any JSON built from it uses the property names exactly as
     /// written.
     /// </summary>
-    sealed class PurchaseRecord : Basecomparer
+    sealed partial class PurchaseRecord : Basecomparer
     {
         #region Class Data
         private string _taxPeriod;

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls reads unvell.ReoGrid.CellPosition.Row; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHost205
+    public static partial class InstanceHost205
     {
         public static int GetRow(unvell.ReoGrid.CellPosition cellPosition)
         {

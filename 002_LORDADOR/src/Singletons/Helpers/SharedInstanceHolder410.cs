@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.clsNoticesOrders.noticeOrderId (write); every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.clsNoticesOrders.applnId, the first of the notice's two whole-number ids (the callers pass a number read from the row; SharedInstanceHolder153 reads it back); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder410
     {
-        public static void ijbr(LORDADOR.clsNoticesOrders clsNoticesOrders, string newValue)
+        public static void ijbr(LORDADOR.clsNoticesOrders clsNoticesOrders, int newValue)
         {
-            clsNoticesOrders.noticeOrderId = newValue;
+            clsNoticesOrders.applnId = newValue;
         }
     }
 }

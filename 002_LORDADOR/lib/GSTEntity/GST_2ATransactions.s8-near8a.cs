@@ -1,0 +1,8 @@
+namespace GSTEntity
+{
+    public partial class GST_2ATransactions
+    {
+        /// <summary>The day the transaction row was written, as the number the callers make of the current date (SetCreatedOn).</summary>
+        public int CreatedOn { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace GSTEntity
+{
+    public partial class GST_9OtherReversals
+    {
+        /// <summary>The row's key (the grid's hidden id column; 0 for a new row).</summary>
+        public long Id { get; set; }
+    }
+}
