@@ -7,7 +7,7 @@ namespace LORDADOR
     /// name (as the Properties.Settings and Resources texts do); a number is the one its name states,
     /// else the placeholder number below.
     /// </summary>
-    public static class GlobalConstants
+    public static partial class GlobalConstants
     {
         // A number or flag that no file holds is the one value of its type that Singletons.ConstantLookup
         // gives every id (2 for whole numbers; a flag read as such a number != 0 is true).
@@ -52,7 +52,7 @@ namespace LORDADOR
         public const string HSNSACDetailsString = "HSNSACDetailsString";
         public const string INTERSTATE = "INTERSTATE";
         public const string INTRASTATE = "INTRASTATE";
-        public const string ISDCodeFirstPosition = "ISDCodeFirstPosition";
+        public const int ISDCodeFirstPosition = Number;
         public const string ImportDataString = "ImportDataString";
         public const string InputSezName = "InputSezName";
         public const int IntegerValueOne = 1;
@@ -72,7 +72,7 @@ namespace LORDADOR
         public const string SeventSupplyType = "SeventSupplyType";
         public const string SeventySupplyTypeValue = "SeventySupplyTypeValue";
         public const string StandardCatalog = "StandardCatalog";
-        public const string StartingPosition = "StartingPosition";
+        public const int StartingPosition = Number;
         public const string StateFilterPart1 = "StateFilterPart1";
         public const string StateFilterPart2 = "StateFilterPart2";
         public const string StateFilterPart3 = "StateFilterPart3";

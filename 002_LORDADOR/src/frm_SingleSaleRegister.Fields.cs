@@ -63,7 +63,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control dcec;
         private global::System.Windows.Forms.ComboBox dcep;
         private global::System.Windows.Forms.Control dcey;
-        private global::GSTBLL.GST_SaleRegister_Rep_BLL dsexcel;
+        private global::GSTBLL.GST_SaleRegisterMaster_BLL dsexcel;
         private global::System.Windows.Forms.DateTimePicker dtpBillDate;
         private global::System.Windows.Forms.DateTimePicker dtpDocumentDate;
         private global::System.Windows.Forms.DateTimePicker dtpPODate;

@@ -287,7 +287,7 @@ namespace GSTEntity
         public string FromDateKey { get; set; }
         public string FromPeriod { get; set; }
         public string FromPeriodPK { get; set; }
-        public string GrandTotalAmt { get; set; }
+        public decimal GrandTotalAmt { get; set; }
         public string GSTIN_UIN_TIN { get; set; }
         public string GstrMode { get; set; }
         public long GST_SaleRegisterMasterId { get; set; }
@@ -355,7 +355,7 @@ namespace GSTEntity
         public long TaxPreferenceId { get; set; }
         public int TaxType { get; set; }
         public short TaxTypeId { get; set; }
-        public string TcsAmount { get; set; }
+        public decimal TcsAmount { get; set; }
         public string TCS_Purchase { get; set; }
         public string TermsAndCondition { get; set; }
         public string ToDateKey { get; set; }
@@ -363,7 +363,7 @@ namespace GSTEntity
         public string ToPeriodPK { get; set; }
         public decimal TotalFreightAmount { get; set; }
         public decimal TotalInvoiceAmount { get { return totalInvoiceAmount; } set { totalInvoiceAmount = value; } }
-        public string TotalInvoiceAmt { get; set; }
+        public decimal TotalInvoiceAmt { get; set; }
         public decimal TotalOtherValue { get; set; }
         public string TransactionTypeKey { get; set; }
         public string TYP { get; set; }

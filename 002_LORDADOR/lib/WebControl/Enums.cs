@@ -9,8 +9,8 @@ namespace WebControl
 
 namespace WebControl
 {
-    /// <summary>Whether a value is added (1) or not (0).</summary>
-    public enum IndAdd { No = 0, Yes = 1 }
+    /// <summary>Whether a value is added (1, Yes or Add) or not (0).</summary>
+    public enum IndAdd { No = 0, Yes = 1, Add = 1 }
 
     /// <summary>Kinds of tax of a purchase line.</summary>
     public enum TaxType { Intrastate = 1, Interstate = 2, LocalPurchase = 3, LocalPurchaseVat = 4 }

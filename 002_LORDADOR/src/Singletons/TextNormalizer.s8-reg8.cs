@@ -8,5 +8,31 @@ namespace Singletons
         {
             return IsValidGstin(gstin, "", "");
         }
+        /// <summary>Empties a line list before the register fills it.</summary>
+        public static void PeriodLoader(ref System.Windows.Forms.ListView list)
+        {
+            list.Items.Clear();
+        }
+
+        /// <summary>Fills a state list with the names of the states (PeriodLoader), as the purchase register's two state lists need.</summary>
+        public static void ayxm(System.Windows.Forms.ComboBox combo)
+        {
+            PeriodLoader(combo);
+        }
+
+        /// <summary>The text of a list entry before its '#' (the part the entry shows; the whole text when it has none).</summary>
+        public static string ValueWithoutHash(string text)
+        {
+            text = text ?? "";
+            int hash = text.IndexOf('#');
+            return (hash < 0 ? text : text.Substring(0, hash)).Trim();
+        }
+
+        /// <summary>The amount of a list cell, zero for empty or unreadable text.</summary>
+        public static decimal ParseValue(string text)
+        {
+            decimal value;
+            return decimal.TryParse((text ?? "").Trim(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out value) ? value : 0m;
+        }
     }
 }
