@@ -7377,6 +7377,7 @@ CREATE TABLE IF NOT EXISTS gst_saleregistermaster (
     nid text,
     original_invoice_date text,
     original_invoice_no text,
+    originalid bigint,
     pageindex integer,
     partyaddress1 text,
     partyaddress2 text,

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_SaleRegisterMaster : EntityBaseNew
+    public partial class GST_SaleRegisterMaster : EntityBaseNew
     {
         public long AccountId { get; set; }
         public string ACKDate { get; set; }

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls GSTEntity.GST_SaleRegisterMaster.Status (write); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder16412
+    public static partial class InstanceHolder16412
     {
         public static void UpdateStatus(GSTEntity.GST_SaleRegisterMaster entity, short value)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Reads the party list through the party master's business object (GSTBLL.PartyMaster_BLL.GetPartyListData); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder2020
+    public static partial class SingletonHolder2020
     {
         public static System.Data.DataSet FetchParties(GSTBLL.PartyMaster_BLL bll, long first, long second, ref WebtelException.WebtelException error)
         {

@@ -1,0 +1,11 @@
+namespace Singletons
+{
+    internal sealed partial class TextNormalizer
+    {
+        /// <summary>The month's name (GetMonthName) under the name Frm_GSTR1_Ammendment's month label uses.</summary>
+        public static string Get(int monthId)
+        {
+            return GetMonthName(monthId);
+        }
+    }
+}
