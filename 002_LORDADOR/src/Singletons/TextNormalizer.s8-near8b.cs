@@ -7,5 +7,11 @@ namespace Singletons
         {
             return GetMonthName(monthId);
         }
+
+        /// <summary>The month's name (GetMonthName) under the name FrmOutwardSuppliesBillwise's month label uses.</summary>
+        public static string MonthNamegst(int monthId)
+        {
+            return GetMonthName(monthId);
+        }
     }
 }
