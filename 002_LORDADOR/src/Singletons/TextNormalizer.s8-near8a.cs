@@ -39,5 +39,41 @@ namespace Singletons
         {
             ShowFormDefaults(form);
         }
+
+        /// <summary>Empties a list before the screen fills it.</summary>
+        public static void PrepareControlArray(System.Windows.Forms.ComboBox combo)
+        {
+            combo.Items.Clear();
+        }
+
+        /// <summary>A text made safe for a DataTable.Select filter between quotes: each quote doubled.</summary>
+        public static string EscapeFilterValue(string text)
+        {
+            return (text ?? "").Replace("'", "''");
+        }
+
+        /// <summary>A cell's text as a list shows it (Normalize: trimmed, "" for none).</summary>
+        public static string ConverttoString(string text)
+        {
+            return Normalize(text);
+        }
+
+        /// <summary>Gives the form the colours of the chosen theme (ShowFormDefaults).</summary>
+        public static void SetFontsToForm(System.Windows.Forms.Form form)
+        {
+            ShowFormDefaults(form);
+        }
+
+        /// <summary>The program's GSTIN check (IsValidGstin) under the name the bulk taxpayer search uses.</summary>
+        public static bool validateGST_GSTIN(string gstin, string stateCode, string panNo)
+        {
+            return IsValidGstin(gstin, stateCode, panNo);
+        }
+
+        /// <summary>Shows a message with its caption (ShowMessage).</summary>
+        public static void showProfileMessage(string text, string caption)
+        {
+            ShowMessage(text, caption);
+        }
     }
 }

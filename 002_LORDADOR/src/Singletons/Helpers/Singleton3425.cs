@@ -60,9 +60,9 @@ namespace Singletons
             return System.Convert.ToDecimal(value);
         }
 
-        public static decimal ToDouble(object value)
+        public static double ToDouble(object value)
         {
-            return System.Convert.ToDecimal(value);
+            return System.Convert.ToDouble(value);
         }
 
         public static decimal ToNumber(object value)

@@ -1,0 +1,11 @@
+namespace Singletons
+{
+    public static partial class InstanceHolder29412
+    {
+        /// <summary>The same write for the callers that pass the designer's number as a decimal.</summary>
+        public static void SetValue(WebControl.WebTextBox webTextBox, decimal newValue)
+        {
+            webTextBox.MinValue = (double)newValue;
+        }
+    }
+}
