@@ -100,5 +100,9 @@ namespace LORDADOR
         Administrator = 1,
         User = 2,
         GSTZone = 3,
+        // Admin is the name some user forms give the administrator; SuperAdmin the user above
+        // the administrators (Frm_AssignUnitToUser).
+        Admin = Administrator,
+        SuperAdmin = 4,
     }
 }
