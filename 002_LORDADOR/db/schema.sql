@@ -3857,6 +3857,14 @@ CREATE TABLE IF NOT EXISTS chellan_paymentdetailsmaster (
     ise_challan integer,
     userid bigint
 );
+CREATE TABLE IF NOT EXISTS gst_assignewaybillunit (
+    assignewaybillunitid serial PRIMARY KEY,
+    unitid integer,
+    gstinid integer,
+    ewaybillid integer,
+    assignuserid bigint,
+    deleterow integer
+);
 CREATE TABLE IF NOT EXISTS gst_assignform_touser (
     id bigserial PRIMARY KEY,
     childid integer,

@@ -40,10 +40,10 @@ namespace LORDADOR
             return GlobalVariable.GetFinancialYear(financialYear);
         }
 
-        /// <summary>The month's name for its number (1 is January).</summary>
+        /// <summary>The name of a month of the financial year (month id 1 is April, as everywhere in the program).</summary>
         public static string GetMonthId(int monthId)
         {
-            return GSTUtility.Common.GetMonthName(monthId);
+            return Singletons.TextNormalizer.GetMonthName(monthId);
         }
 
         /// <summary>A stored date as dd/MM/yyyy.</summary>

@@ -8,11 +8,14 @@ namespace GSTBLL
 {
     public partial class GST_AssignEwaybillUnit_BLL
     {
-        public string assignedUnit { get; set; }
+        /// <summary>The assignment being filled by the caller; AddAssignedUnit keeps a copy for SaveAssignedUnits.</summary>
+        public GSTEntity.GST_AssignEwaybillUnit assignedUnit { get; set; } = new GSTEntity.GST_AssignEwaybillUnit();
+
+        private readonly List<GSTEntity.GST_AssignEwaybillUnit> assignedUnits = new List<GSTEntity.GST_AssignEwaybillUnit>();
 
         public void AddAssignedUnit()
         {
-            DataSet data = EntityStore.Select("GST_AssignEwaybillUnit", null);
+            assignedUnits.Add((GSTEntity.GST_AssignEwaybillUnit)EntityStore.Copy(assignedUnit));
         }
 
         public System.Data.DataSet AssignEWayBillUnit_Select_SingleRow(long _userId, long fileSizeBytes, long fileOffsetBytes, ref global::WebtelException.WebtelException error)
@@ -32,6 +35,7 @@ namespace GSTBLL
 
         public void ClearAssignedUnit()
         {
+            assignedUnit = new GSTEntity.GST_AssignEwaybillUnit();
         }
 
         public void Dispose()
@@ -83,13 +87,15 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>Stores the kept assignments (one marked DeleteRow is removed) and empties the list.</summary>
         public bool SaveAssignedUnits(ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_AssignEwaybillUnit", null);
+                foreach (GSTEntity.GST_AssignEwaybillUnit unit in assignedUnits) EntityStore.Save(unit);
+                assignedUnits.Clear();
                 BLLResult.Succeed(ref error);
-                return BLLResult.Any(data);
+                return true;
             }
             catch (Exception e)
             {

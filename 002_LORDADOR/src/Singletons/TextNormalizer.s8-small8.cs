@@ -38,16 +38,31 @@ namespace Singletons
             return text == null ? string.Empty : text.Trim().ToUpperInvariant();
         }
 
-        /// <summary>A month number as its name (frm_GSTR2AVendorMail's period line).</summary>
-        public static string Format(int month)
+        /// <summary>A month id of the financial year as its name (frm_GSTR2AVendorMail's period line; 1 is April).</summary>
+        public static string Format(int monthId)
         {
-            return GSTUtility.Common.GetMonthName(month);
+            return GetMonthName(monthId);
         }
 
         /// <summary>A stored value as the lists show it: trimmed, an empty text for none.</summary>
         public static string Format(string text)
         {
             return text == null ? string.Empty : text.Trim();
+        }
+
+        /// <summary>A number kept as a short (a status or type code) as the lists show it.</summary>
+        public static string Normalize(short value)
+        {
+            return value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// Records a change of a user's rights (Frm_AssignUnitToUser: the user, what was done, by
+        /// whom) as a line of the program's user log.
+        /// </summary>
+        public static void ShowFormDefaults(string userName, string action, string byUser)
+        {
+            WriteLog(userName + ": " + action + " by " + byUser, "UserLog.txt");
         }
     }
 }

@@ -39,5 +39,13 @@ namespace Singletons
         {
             return premiseBll.LoadPremise(premiseId, userId, ref error);
         }
+
+        /// <summary>The same call with a DordaviaException as the error object (frmSaleDRCritemwise.2.cs).</summary>
+        public static System.Data.DataSet Invoke(GSTBLL.GST_PremiseMaster_BLL premiseBll, long premiseId, long userId, ref DordaviaException.DordaviaException error)
+        {
+            if (error == null) error = new DordaviaException.DordaviaException();
+            WebtelException.WebtelException result = error;
+            return premiseBll.LoadPremise(premiseId, userId, ref result);
+        }
     }
 }
