@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using GSTDALC;
 
 namespace GSTBLL
@@ -23,6 +24,22 @@ namespace GSTBLL
             {
                 BLLResult.Fail(ref error, e);
                 return false;
+            }
+        }
+
+        /// <summary>The premise's row, by its id, for callers that take a WebtelException.</summary>
+        public DataSet GetPremiseData(long premiseId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("id", premiseId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(DataSet);
             }
         }
     }
