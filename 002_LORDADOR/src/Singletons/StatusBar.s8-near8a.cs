@@ -13,5 +13,8 @@ namespace Singletons
 
         /// <summary>Hides the wait screen at the end of a bulk step (as EndWait).</summary>
         public static void CloseMe() { HideScreen(); }
+
+        /// <summary>Hides the wait screen when the user declines a step (as EndWait).</summary>
+        public static void bbpi() { HideScreen(); }
     }
 }

@@ -75,5 +75,40 @@ namespace Singletons
         {
             ShowMessage(text, caption);
         }
+
+        /// <summary>Shows an error message with its caption (ShowError).</summary>
+        public static void DisplayErrorMessage(string text, string caption)
+        {
+            ShowError(text, caption);
+        }
+
+        /// <summary>The month id (1 is April) of a month's name as GetMonthName writes it; 0 for a text that names no month.</summary>
+        public static int GetMonthIdByName(string monthName)
+        {
+            string name = Normalize(monthName);
+            for (int monthId = 1; monthId <= 12; monthId++)
+            {
+                if (string.Equals(GetMonthName(monthId), name, System.StringComparison.OrdinalIgnoreCase)) return monthId;
+            }
+            return 0;
+        }
+
+        /// <summary>The program's GSTIN check (IsValidGstin) with the GSTIN alone, as jnos.</summary>
+        public static bool jnpl(string gstin)
+        {
+            return IsValidGstin(gstin, "", "");
+        }
+
+        /// <summary>Opens the session for an assessee and premise whose ids the caller holds as numbers read from a list (ayxm).</summary>
+        public static void ayxm(double assesseeId, double premiseId, int mode)
+        {
+            ayxm((long)assesseeId, premiseId, mode);
+        }
+
+        /// <summary>After another premise is opened: its stored settings become the program's (ayyn for the open assessee and premise).</summary>
+        public static void jnnn()
+        {
+            ayyn(LORDADOR.GlobalVariable.Global_AsseesseID, LORDADOR.GlobalVariable.Global_PremiseID);
+        }
     }
 }
