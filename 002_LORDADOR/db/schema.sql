@@ -7821,8 +7821,7 @@ CREATE TABLE IF NOT EXISTS gst_staginglog (
     ctin text
 );
 CREATE TABLE IF NOT EXISTS gst_tallycomplist (
-    id bigserial PRIMARY KEY,
-    checkstatus integer,
+    checkstatus serial PRIMARY KEY,
     compaddress text,
     companybooksfrom text,
     companyconnectionmethod integer,

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_TallyCompList_BLL
+    public partial class GST_TallyCompList_BLL
     {
         public GSTEntity.GST_TallyCompList Data_GST_TallyCompList { get; set; } = new GSTEntity.GST_TallyCompList();
 
@@ -25,8 +25,9 @@ namespace GSTBLL
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
+                // the saved companies' keys (CheckStatus), as FrmTallyCompList collects them
                 long result = 0;
-                result += EntityStore.Delete(Data_GST_TallyCompList);
+                foreach (object key in allCompPath) result += EntityStore.DeleteWhere("GST_TallyCompList", EntityStore.Named("checkstatus", Convert.ToInt32(key)));
                 BLLResult.Succeed(ref error, result);
                 return true;
             }
@@ -37,9 +38,10 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>Keeps a copy of the company just filled in, for UpdateTallyCompList.</summary>
         public void SaveGST_TallyCompList()
         {
-            DataSet data = EntityStore.Select("GST_TallyCompList", null);
+            companies.Add((GSTEntity.GST_TallyCompList)EntityStore.Copy(Data_GST_TallyCompList));
         }
     }
 }
