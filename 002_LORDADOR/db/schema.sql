@@ -5085,6 +5085,7 @@ CREATE TABLE IF NOT EXISTS gst_ewaybillbulkmaster (
     transporter_master_id bigint,
     transtype text,
     type text,
+    validupto text,
     vehicleno text,
     vehicletype text
 );
@@ -7384,6 +7385,7 @@ CREATE TABLE IF NOT EXISTS gst_saleregistermaster (
     nid text,
     original_invoice_date text,
     original_invoice_no text,
+    originalid bigint,
     pageindex integer,
     partyaddress1 text,
     partyaddress2 text,
@@ -7541,7 +7543,7 @@ CREATE TABLE IF NOT EXISTS gst_saleregistermaster (
     fromdatekey text,
     fromperiod text,
     fromperiodpk text,
-    grandtotalamt text,
+    grandtotalamt numeric,
     gstin_uin_tin text,
     gstrmode text,
     gst_saleregistermasterid bigint,
@@ -7607,14 +7609,14 @@ CREATE TABLE IF NOT EXISTS gst_saleregistermaster (
     taxpreferenceid bigint,
     taxtype integer,
     taxtypeid integer,
-    tcsamount text,
+    tcsamount numeric,
     tcs_purchase text,
     termsandcondition text,
     todatekey text,
     toperiod text,
     toperiodpk text,
     totalfreightamount numeric,
-    totalinvoiceamt text,
+    totalinvoiceamt numeric,
     totalothervalue numeric,
     transactiontypekey text,
     typ text,
@@ -9095,3 +9097,19 @@ CREATE TABLE IF NOT EXISTS gst_unitcode (
     gst_gstnno text,
     userid bigint
 );
+
+CREATE TABLE IF NOT EXISTS gst_addtionreductionmismatch (
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    financialyear integer,
+    monthid integer,
+    segment text,
+    segmentname text,
+    choice text,
+    firstamount numeric,
+    secondamount numeric,
+    thirdamount numeric,
+    fourthamount numeric
+);
+ALTER TABLE gst_2atransactions ADD COLUMN IF NOT EXISTS createdon integer;
