@@ -11,7 +11,7 @@ namespace LORDADOR
     /// Dialog that edits a vendor's units in a grid. The caller passes a list to SendOption and
     /// reads objlstUnitMaster back after the form closes.
     /// </summary>
-    public class UnitMaster : Form
+    public partial class UnitMaster : Form
     {
         public UnitMaster()
         {

@@ -15,7 +15,7 @@ using WebtelDataGrid;
 
 namespace LORDADOR
 {
-	public class frm_PartyWithUnit : Form
+	public partial class frm_PartyWithUnit : Form
 	{
 		private int ViewModeChanged;
 
