@@ -4,7 +4,7 @@ namespace Singletons
     {
         /// <summary>
         /// Brings up the tax computation: the open one, or a new one as a child of the main window
-        /// for the period (the computation reads the selected assessee, premise and year itself).
+        /// for the period (the computation reads the selected assessee, premise, year and month itself).
         /// </summary>
         public static void OpenComputation(double assesseeId, double premiseId, int financialYear, int monthId, int openType)
         {
@@ -12,7 +12,6 @@ namespace Singletons
             {
                 ComputationForm = new LORDADOR.frm_Computation();
                 if (objMDIMain != null && objMDIMain.IsMdiContainer) ComputationForm.MdiParent = objMDIMain;
-                ComputationForm.SendOption(monthId, 0);
                 ComputationForm.Show();
             }
             ComputationForm.Activate();
