@@ -8,7 +8,6 @@ using static LORDADOR.Utility;
 using GSTUtility;
 using WebtelException;
 using GSTDALL;
-using LORDADOR.General;
 using Singletons;
 
 namespace LORDADOR
