@@ -6450,7 +6450,7 @@ CREATE TABLE IF NOT EXISTS gst_openingbal (
     gst_igst numeric,
     gst_period integer,
     gst_sgst numeric,
-    gst_year text,
+    gst_year integer,
     opening_amount bigint,
     payment_mode integer,
     assesseeid bigint,

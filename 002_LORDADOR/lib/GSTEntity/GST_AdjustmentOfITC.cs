@@ -20,7 +20,7 @@ namespace GSTEntity
         public decimal C_CreditNoteIGST { get; set; }
         public decimal C_CreditNoteSGST { get; set; }
         public decimal C_ImportIGST { get; set; }
-        public string C_ISD { get; set; }
+        public decimal C_ISD { get; set; }
         public decimal C_ISDCGST { get; set; }
         public decimal C_ISDSGST { get; set; }
         public decimal C_ReverseChargeCGST { get; set; }
@@ -28,14 +28,14 @@ namespace GSTEntity
         public decimal C_ReverseChargeSGST { get; set; }
         public decimal C_SalesCGST { get; set; }
         public decimal C_SalesDirectExportIGST { get; set; }
-        public string C_SalesExempt { get; set; }
-        public string C_SalesExempt3B { get; set; }
+        public decimal C_SalesExempt { get; set; }
+        public decimal C_SalesExempt3B { get; set; }
         public decimal C_SalesIGST { get; set; }
-        public string C_SalesLUT { get; set; }
-        public string C_SalesNilRated { get; set; }
-        public string C_SalesNonGST { get; set; }
+        public decimal C_SalesLUT { get; set; }
+        public decimal C_SalesNilRated { get; set; }
+        public decimal C_SalesNonGST { get; set; }
         public decimal C_SalesSGST { get; set; }
-        public string C_SalesUIN { get; set; }
+        public decimal C_SalesUIN { get; set; }
         public string ExcessRevesUnderGSTR11 { get; set; }
         public decimal Export_N_Payment_No_ExportwithoutLUT { get; set; }
         public decimal Export_N_Payment_No_ExportwithoutLUT_IGST { get; set; }
@@ -89,12 +89,12 @@ namespace GSTEntity
         public long PartnerCode { get; set; }
         public decimal PreviousFYITCCGST { get; set; }
         public decimal PreviousFYITCIGST { get; set; }
-        public string PurchasesCGSTAct { get; set; }
-        public string PurchasesCGSTDN { get; set; }
-        public string PurchasesIGSTAct { get; set; }
-        public string PurchasesIGSTDN { get; set; }
-        public string PurchasesSGSTAct { get; set; }
-        public string PurchasesSGSTDN { get; set; }
+        public decimal PurchasesCGSTAct { get; set; }
+        public decimal PurchasesCGSTDN { get; set; }
+        public decimal PurchasesIGSTAct { get; set; }
+        public decimal PurchasesIGSTDN { get; set; }
+        public decimal PurchasesSGSTAct { get; set; }
+        public decimal PurchasesSGSTDN { get; set; }
         public string ReceivedITC { get; set; }
         public decimal ReverseCess { get; set; }
         public decimal ReverseCGST { get; set; }
@@ -119,7 +119,7 @@ namespace GSTEntity
         public string Taxable { get; set; }
         public decimal TotalBillToSupplAmount { get; set; }
         public string TotalCGST_Adj { get; set; }
-        public string TotalDebitNote { get; set; }
+        public decimal TotalDebitNote { get; set; }
         public string TotalIGST_Adj { get; set; }
         public string TotalIntegTaxPayable { get; set; }
         public long TotalITCOnCapitalGoods { get; set; }

@@ -9,7 +9,7 @@ namespace GSTEntity
         public decimal GST_IGST { get; set; }
         public int GST_Period { get; set; }
         public decimal GST_SGST { get; set; }
-        public string GST_Year { get; set; }
+        public int GST_Year { get; set; }
         public long Opening_Amount { get; set; }
         public int Payment_Mode { get; set; }
     }

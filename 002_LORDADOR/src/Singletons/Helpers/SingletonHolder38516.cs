@@ -7,7 +7,7 @@ namespace Singletons
     {
         public static void hsya(GSTEntity.GST_OpeningBal entity, int value)
         {
-            entity.GST_Year = value.ToString();
+            entity.GST_Year = value;
         }
     }
 }
