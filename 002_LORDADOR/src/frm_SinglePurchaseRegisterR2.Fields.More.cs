@@ -4,7 +4,11 @@ namespace LORDADOR
 {
     partial class frm_SinglePurchaseRegisterR2
     {
-        private global::LORDADOR.B2csReportForm reasonCombo;
-        private global::WebControl.ExportType recordtype;
+        private global::WebControl.WebCombo reasonCombo;
+        /// <summary>The export kinds under the name RecalculateTotals compares a line's kind with (recordtype.Export).</summary>
+        private static class recordtype
+        {
+            public const global::WebControl.ExportType Export = global::WebControl.ExportType.Export;
+        }
     }
 }

@@ -64,7 +64,7 @@ namespace GSTEntity
         public decimal? CessAdvolAmount { get; set; }
         public decimal cessamount { get; set; }
         public decimal? CessAmount { get; set; }
-        public string cessamount_fixed { get; set; }
+        public decimal cessamount_fixed { get; set; }
         public decimal CESSAmt { get { return CessAmt; } set { CessAmt = value; } }
         public decimal CESSAMT { get { return CessAmt; } set { CessAmt = value; } }
         public decimal CessAmt { get; set; }
@@ -81,7 +81,7 @@ namespace GSTEntity
         public decimal cgst { get { return CGST; } set { CGST = value; } }
         public decimal Cgst { get { return CGST; } set { CGST = value; } }
         public decimal CgstAmount { get; set; }
-        public string cgstamount { get; set; }
+        public decimal cgstamount { get; set; }
         public decimal? CGSTAmount { get; set; }
         public decimal CGSTAmt { get; set; }
         public decimal Cgstamt { get { return CGSTAmt; } set { CGSTAmt = value; } }
@@ -94,7 +94,7 @@ namespace GSTEntity
         public decimal CgstRate { get; set; }
         public decimal Cgstrate { get; set; }
         public decimal CGSTRATE { get; set; }
-        public string cgstrate { get; set; }
+        public decimal cgstrate { get; set; }
         public decimal? CGSTRate { get; set; }
         public decimal CGSTTCSAmt { get; set; }
         public decimal CGSTValue { get; set; }
@@ -140,7 +140,7 @@ namespace GSTEntity
         public int EntrySource { get; set; }
         public decimal ExchangeRate { get; set; }
         public long ExciseClaimedID { get; set; }
-        public string exempted { get; set; }
+        public decimal exempted { get; set; }
         public string Exemption_Notification_Number { get; set; }
         public decimal ExportDutyAmount { get; set; }
         public string ExportPOInvWeightUOM { get; set; }
@@ -176,14 +176,14 @@ namespace GSTEntity
         public string goodsofservices { get; set; }
         public long grnno { get; set; }
         public long Gross_Weight { get; set; }
-        public string gstamount { get; set; }
+        public decimal gstamount { get; set; }
         public System.DateTime GSTDATE { get; set; }
         public string GSTDLNO { get; set; }
         public string gstin { get; set; }
         public System.DateTime? gstr2adtdt { get; set; }
         public string GSTR2CM_GEO_REF { get; set; }
         public int GSTR2RowId { get; set; }
-        public string gstrate { get; set; }
+        public decimal gstrate { get; set; }
         public long GSTRItemId { get; set; }
         public long GSTRMasterId { get; set; }
         public string GSTTNO { get; set; }
@@ -205,7 +205,7 @@ namespace GSTEntity
         public decimal igst { get { return IGST; } set { IGST = value; } }
         public decimal IgstAmount { get; set; }
         public decimal? IGSTAmount { get; set; }
-        public string igstamount { get; set; }
+        public decimal igstamount { get; set; }
         public decimal Igstamt { get { return IGSTAmt; } set { IGSTAmt = value; } }
         public decimal IGSTAMT { get { return IGSTAmt; } set { IGSTAmt = value; } }
         public decimal igstamt { get { return IGSTAmt; } set { IGSTAmt = value; } }
@@ -215,7 +215,7 @@ namespace GSTEntity
         public long IGSTClaimedID { get; set; }
         public decimal igstncess { get; set; }
         public decimal IgstRate { get; set; }
-        public string igstrate { get; set; }
+        public decimal igstrate { get; set; }
         public decimal Igstrate { get; set; }
         public decimal? IGSTRate { get; set; }
         public decimal IGSTRATE { get; set; }
@@ -238,14 +238,14 @@ namespace GSTEntity
         public string INVNO { get; set; }
         public string invoice { get; set; }
         public decimal InvoiceAmt { get; set; }
-        public string invoiceAmt_item { get; set; }
+        public decimal invoiceAmt_item { get; set; }
         public string invoicedate { get; set; }
         public System.DateTime InvoiceDate { get; set; }
         public long InvoiceId { get; set; }
         public long InvoiceType { get; set; }
         public string InvoiceUploadDate { get; set; }
         public decimal InvoiceValue { get; set; }
-        public string invoicevalue { get; set; }
+        public decimal invoicevalue { get; set; }
         public string Invoice_No { get; set; }
         public int invoice_value { get; set; }
         public bool IsCancelOrder { get; set; }
@@ -365,7 +365,7 @@ namespace GSTEntity
         public short PRDTY { get; set; }
         public long PremiseId { get { return Premiseid; } set { Premiseid = value; } }
         public long Premiseid { get; set; }
-        public string price { get; set; }
+        public decimal price { get; set; }
         public string productcode { get; set; }
         public long ProductID { get; set; }
         public decimal Product_Cess_amount { get; set; }
@@ -418,7 +418,7 @@ namespace GSTEntity
         public decimal qty { get { return Qty; } set { Qty = value; } }
         public decimal QTYTOT { get; set; }
         public decimal Quantity { get; set; }
-        public string quantity { get; set; }
+        public decimal quantity { get; set; }
         public decimal? Rate { get; set; }
         public decimal rate { get; set; }
         public decimal RateOfTax { get; set; }
@@ -445,7 +445,7 @@ namespace GSTEntity
         public decimal sgst { get { return SGST; } set { SGST = value; } }
         public decimal SGST { get; set; }
         public decimal? SGSTAmount { get; set; }
-        public string sgstamount { get; set; }
+        public decimal sgstamount { get; set; }
         public decimal SgstAmount { get; set; }
         public decimal SGSTAMT { get { return SGSTAmt; } set { SGSTAmt = value; } }
         public decimal sgstamt { get { return SGSTAmt; } set { SGSTAmt = value; } }
@@ -457,7 +457,7 @@ namespace GSTEntity
         public decimal sgstncess { get; set; }
         public decimal SgstRate { get; set; }
         public decimal SGSTRATE { get; set; }
-        public string sgstrate { get; set; }
+        public decimal sgstrate { get; set; }
         public decimal Sgstrate { get; set; }
         public decimal? SGSTRate { get; set; }
         public decimal SGSTTaxAmount { get; set; }
@@ -496,12 +496,12 @@ namespace GSTEntity
         public decimal Taxable { get; set; }
         public decimal taxable { get { return Taxable; } set { Taxable = value; } }
         public decimal TaxableAmount { get; set; }
-        public string taxableamount { get; set; }
+        public decimal taxableamount { get; set; }
         public decimal TaxableAmt { get { return Taxableamt; } set { Taxableamt = value; } }
         public decimal taxableamt { get { return Taxableamt; } set { Taxableamt = value; } }
         public decimal Taxableamt { get; set; }
         public decimal Taxableamt_Total { get; set; }
-        public string taxablesales { get; set; }
+        public decimal taxablesales { get; set; }
         public decimal taxableValue { get; set; }
         public decimal? TaxableValue { get; set; }
         public decimal taxablevalue { get; set; }
@@ -519,7 +519,7 @@ namespace GSTEntity
         public decimal TaxRate { get; set; }
         public decimal TAXTOT { get; set; }
         public decimal TaxValue { get; set; }
-        public string tax_percentage { get; set; }
+        public decimal tax_percentage { get; set; }
         public decimal tcs { get; set; }
         public decimal TCSAGSTAmt { get; set; }
         public decimal TCSAmt { get; set; }
