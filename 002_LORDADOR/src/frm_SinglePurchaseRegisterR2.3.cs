@@ -52,7 +52,7 @@ namespace LORDADOR
                 // of these tables even when they are empty.
                 if (purchaseDataSet.Tables[StringTable.LookupString(99994)].Rows.Count > ConstantLookup.ConstantLookup2(1313088))
                 {
-                    partyId = Convert.ToString(purchaseDataSet.Tables[StringTable.LookupString(99994)].Rows[ConstantLookup.ConstantLookup2(1313092)][StringTable.LookupString(69729)]);
+                    partyId = Convert.ToInt64(purchaseDataSet.Tables[StringTable.LookupString(99994)].Rows[ConstantLookup.ConstantLookup2(1313092)][StringTable.LookupString(69729)]);
                     invoiceNoBox.Text = Convert.ToString(purchaseDataSet.Tables[StringTable.LookupString(99994)].Rows[ConstantLookup.ConstantLookup2(1313096)][StringTable.LookupString(101712)]);
                     invoiceNoBox2.Text = Convert.ToString(purchaseDataSet.Tables[StringTable.LookupString(99994)].Rows[ConstantLookup.ConstantLookup2(1313100)][StringTable.LookupString(100331)]);
                     stateCodeCombo.Text = Convert.ToString(purchaseDataSet.Tables[StringTable.LookupString(99994)].Rows[ConstantLookup.ConstantLookup2(1313104)][StringTable.LookupString(301106)]).Trim();
@@ -62,7 +62,7 @@ namespace LORDADOR
 
                 if (purchaseDataSet.Tables[StringTable.LookupString(1143025)].Rows.Count > ConstantLookup.ConstantLookup2(1313108))
                 {
-                    pendingId = Convert.ToString(purchaseDataSet.Tables[StringTable.LookupString(1143025)].Rows[ConstantLookup.ConstantLookup2(1313112)][StringTable.LookupString(52876)]);
+                    pendingId = Convert.ToInt64(purchaseDataSet.Tables[StringTable.LookupString(1143025)].Rows[ConstantLookup.ConstantLookup2(1313112)][StringTable.LookupString(52876)]);
                 }
 
                 if (purchaseDataSet.Tables[StringTable.LookupString(116284)].Rows.Count > ConstantLookup.ConstantLookup2(1313116))

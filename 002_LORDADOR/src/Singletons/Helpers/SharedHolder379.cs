@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.DateTimePicker.Format (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.DateTimePicker.Value (read; every caller compares it with a period date); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder379
     {
-        public static System.Windows.Forms.DateTimePickerFormat GetValue(System.Windows.Forms.DateTimePicker dateTimePicker)
+        public static System.DateTime GetValue(System.Windows.Forms.DateTimePicker dateTimePicker)
         {
-            return dateTimePicker.Format;
+            return dateTimePicker.Value;
         }
 
-        public static System.Windows.Forms.DateTimePickerFormat inyq(System.Windows.Forms.DateTimePicker dateTimePicker)
+        public static System.DateTime inyq(System.Windows.Forms.DateTimePicker dateTimePicker)
         {
-            return dateTimePicker.Format;
+            return dateTimePicker.Value;
         }
     }
 }
