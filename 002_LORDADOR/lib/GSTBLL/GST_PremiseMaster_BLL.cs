@@ -337,10 +337,19 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetPremisesMaster(long num, long current_User, ref object crde)
+        public System.Data.DataSet GetPremisesMaster(long num, long current_User, ref global::WebtelException.WebtelException crde)
         {
-            DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("num", num, "current_User", current_User));
-            return data;
+            try
+            {
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("num", num, "current_User", current_User));
+                BLLResult.Succeed(ref crde);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref crde, e);
+                return default(System.Data.DataSet);
+            }
         }
 
         public System.Data.DataSet GetUnitDetails(long promiseid, object p1, ref global::WebtelException.WebtelException error)

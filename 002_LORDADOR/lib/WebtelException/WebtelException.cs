@@ -8,7 +8,7 @@ namespace WebtelException
     /// the text that the forms show, ReturnValue what the call gave back (a new row's id, a count).
     /// The callers read the same three values under many names; each name below is one of them.
     /// </summary>
-    public class WebtelException
+    public partial class WebtelException
     {
         /// <summary>The id of a call that went through.</summary>
         public const string SUCC = "0";
