@@ -477,7 +477,7 @@ namespace LORDADOR
         public static string StartUpPath = string.Empty;
         public static int StartYear;
         public static string StateCompany = string.Empty;
-        public static int StateName;
+        public static string StateName;
         public static string StateTable = string.Empty;
         public static string Status = string.Empty;
         public static string StatusAlteringText = string.Empty;

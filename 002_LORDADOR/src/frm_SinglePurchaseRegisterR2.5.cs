@@ -603,8 +603,8 @@ namespace LORDADOR
             partyCodeCombo.Text = "";
             partyNameCombo.Text = Convert.ToString(item.SubItems[ConstantLookup.ConstantLookup2(1314860)].Text);
             partyCodeCombo.Text = Convert.ToString(item.SubItems[ConstantLookup.ConstantLookup2(1314864)].Text);
-            // The sub-item text must be numeric, because Convert.ToDecimal throws otherwise.
-            defaultAmount = Convert.ToDecimal(Convert.ToString(item.SubItems[ConstantLookup.ConstantLookup2(1314868)].Text));
+            // The sub-item text must be numeric, because Convert.ToDouble throws otherwise.
+            defaultAmount = Convert.ToDouble(Convert.ToString(item.SubItems[ConstantLookup.ConstantLookup2(1314868)].Text));
             detailsListView.Visible = ConstantLookup.ConstantLookup2(1314872) != 0;
         }
 
