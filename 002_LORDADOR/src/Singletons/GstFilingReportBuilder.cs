@@ -13,7 +13,7 @@ namespace Singletons
     /// Holds per-filing working state only; no constructor or methods here, so every field starts
     /// at its default (zero, null) until other code assigns it.
     /// </summary>
-    internal sealed class GstFilingReportBuilder
+    internal sealed partial class GstFilingReportBuilder
     {
         private int firstNumber;
         private int secondNumber;
