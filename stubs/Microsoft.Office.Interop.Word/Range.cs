@@ -54,6 +54,12 @@ namespace Microsoft.Office.Interop.Word
 
         public int Bold { get; set; }
 
+        /// <summary>The cells of the stretch (a cell's range holds that one cell).</summary>
+        public Cells Cells => new Cells(cell == null ? new List<Cell>() : new List<Cell> { cell });
+
+        /// <summary>The table rows of the stretch (a cell's range: the cell's row).</summary>
+        public Rows Rows => cell == null ? null : new Rows(cell.table, cell);
+
         /// <summary>Puts the application's cursor here (on a cell's row, for InsertRowsBelow).</summary>
         public void Select()
         {

@@ -67,10 +67,19 @@ namespace Microsoft.Office.Interop.Word
     public class Rows
     {
         private readonly Table table;
+        private readonly Cell cell;
 
-        internal Rows(Table table)
+        internal Rows(Table table, Cell cell = null)
         {
             this.table = table;
+            this.cell = cell;
+        }
+
+        /// <summary>Puts the application's cursor on the row (the first row of the table when the rows are the whole table's).</summary>
+        public void Select()
+        {
+            if (cell != null) cell.Select();
+            else if (table.rows.Count > 0) table.Document.Application.Selection.At(table, 1);
         }
 
         public int Count => table.rows.Count;
@@ -85,7 +94,7 @@ namespace Microsoft.Office.Interop.Word
     {
         internal string text;
         internal readonly Shading shading = new Shading();
-        private readonly Table table;
+        internal readonly Table table;
 
         internal Cell(Table table, string text)
         {
@@ -99,9 +108,31 @@ namespace Microsoft.Office.Interop.Word
 
         public int RowIndex => table.RowOf(this);
 
+        public int ColumnIndex => table.rows[RowIndex - 1].IndexOf(this) + 1;
+
         public void Select()
         {
             table.Document.Application.Selection.At(table, RowIndex);
+        }
+    }
+
+    /// <summary>Cells of a range, by 1-based index.</summary>
+    public class Cells : IEnumerable
+    {
+        private readonly List<Cell> cells;
+
+        internal Cells(List<Cell> cells)
+        {
+            this.cells = cells;
+        }
+
+        public int Count => cells.Count;
+
+        public Cell this[int Index] => cells[Index - 1];
+
+        public IEnumerator GetEnumerator()
+        {
+            return cells.GetEnumerator();
         }
     }
 

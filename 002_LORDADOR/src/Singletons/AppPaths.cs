@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Singletons
 {
-    internal sealed class AppPaths
+    internal sealed partial class AppPaths
     {
         public AppPaths()
         {

@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Threading.Thread.GetData(System.LocalDataStoreSlot); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.selvinex.GSTR3B_GETTOTAL.sup_details (read: table 3.1 of the return); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder04311
     {
-        public static object GetData(System.LocalDataStoreSlot slot)
+        public static LORDADOR.selvinex.GSTR3B_GET_SupDetails GetData(LORDADOR.selvinex.GSTR3B_GETTOTAL total)
         {
-            return System.Threading.Thread.GetData(slot);
+            return total.sup_details;
         }
 
-        public static object GetSection(System.LocalDataStoreSlot slot)
+        public static LORDADOR.selvinex.GSTR3B_GET_SupDetails GetSection(LORDADOR.selvinex.GSTR3B_GETTOTAL total)
         {
-            return System.Threading.Thread.GetData(slot);
+            return total.sup_details;
         }
 
-        public static object hkit(System.LocalDataStoreSlot slot)
+        public static LORDADOR.selvinex.GSTR3B_GET_SupDetails hkit(LORDADOR.selvinex.GSTR3B_GETTOTAL total)
         {
-            return System.Threading.Thread.GetData(slot);
+            return total.sup_details;
         }
     }
 }
