@@ -153,11 +153,11 @@ namespace LORDADOR
                                 return;
                             }
                             string text = this.caib.Text.Trim();
-                            GstFilingReportBuilder builder = new GstFilingReportBuilder(GlobalVariable.CompanyId, GlobalVariable.FinYearId, GlobalVariable.SessionKey, GlobalVariable.Global_UserId, GlobalVariable.Global_GSTN);
+                            GstFilingReportBuilder builder = new GstFilingReportBuilder(GlobalVariable.Global_AsseesseID, GlobalVariable.Global_PremiseID, GlobalVariable.Global_GSTN, GlobalVariable.Global_PremiseStateCode, GlobalVariable.PortalUserName);
                             // The first call sets cafw, and the second call reads it, so their
                             // order must stay.
                             builder.czcp(text, referenceId, ReturnType.GSTR3B.ToString(), out this.cafw, "", "");
-                            builder.czcp(this.cafw, "", 0);
+                            builder.czcp(this.cafw.ReturnValue, "", 0);
                             return;
                         }
                         // An empty file path from the generator leaves the form open.

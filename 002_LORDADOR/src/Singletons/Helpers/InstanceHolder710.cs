@@ -14,5 +14,11 @@ namespace Singletons
         {
             return d1 < d2;
         }
+
+        /// <summary>Whether d2 is greater than d1 (Gstr3bForm's ITC check: the grid's value against the computed total).</summary>
+        public static bool IsGreater(decimal d1, decimal d2)
+        {
+            return d1 < d2;
+        }
     }
 }
