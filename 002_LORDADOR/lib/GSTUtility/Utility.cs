@@ -7,7 +7,7 @@ using System.Text.RegularExpressions;
 namespace GSTUtility
 {
     /// <summary>Helpers of the sale register and the portal calls: text filters, dates and hashes.</summary>
-    public static partial class Utility
+    public static class Utility
     {
         /// <summary>A GSTIN or number without spaces and special characters, in capitals.</summary>
         public static string FilterSpecialCharacter(string text)

@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Threading.Thread.GetData(System.LocalDataStoreSlot); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.selvinex.GSTNResultOfStatusInfo.ResponseJSN (read: the portal's reply as JSON, which every caller deserializes into its return's status class; it was written as Thread.GetData before, which no caller passes a slot to); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder164
     {
-        public static object Data(System.LocalDataStoreSlot slot)
+        public static string Data(LORDADOR.selvinex.GSTNResultOfStatusInfo result)
         {
-            return System.Threading.Thread.GetData(slot);
+            return result.ResponseJSN;
         }
 
-        public static object GetData(System.LocalDataStoreSlot slot)
+        public static string GetData(LORDADOR.selvinex.GSTNResultOfStatusInfo result)
         {
-            return System.Threading.Thread.GetData(slot);
+            return result.ResponseJSN;
         }
 
-        public static object imrm(System.LocalDataStoreSlot slot)
+        public static string imrm(LORDADOR.selvinex.GSTNResultOfStatusInfo result)
         {
-            return System.Threading.Thread.GetData(slot);
+            return result.ResponseJSN;
         }
     }
 }

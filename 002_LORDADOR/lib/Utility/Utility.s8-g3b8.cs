@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace GSTUtility
+namespace LORDADOR
 {
     public static partial class Utility
     {
