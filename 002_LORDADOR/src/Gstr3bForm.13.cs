@@ -183,7 +183,7 @@ namespace LORDADOR
             objfrmpreview.IsFromComputation = true;
             // The offset window opens only when OffSetLiability reports 0 or 3. For any other
             // result the form is dropped without being shown.
-            if (objfrmpreview.OffSetLiability(SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), SharedInstanceHolder294.iigm(), Marker3943.glvw(), null) == 0 || objfrmpreview.OffSetLiability(SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), SharedInstanceHolder294.iigm(), Marker3943.glvw(), null) == 3)
+            if (objfrmpreview.SendOption(SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), SharedInstanceHolder294.iigm(), Marker3943.glvw(), null) == 0 || objfrmpreview.SendOption(SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), SharedInstanceHolder294.iigm(), Marker3943.glvw(), null) == 3)
             {
                 DialogResult dResult = MessageBoxAPI.ShowMessageWindow(objfrmpreview);
             }
