@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToDouble(object); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.selvinex.GSTR3B_GET_IsupRev.samt (table 3.1(d), inward supplies under reverse charge; every caller passes Sentinel4192's isup_rev: it was written as Convert.ToDouble(object) before, which throws on that object); every member below is that one read under the name a caller uses.
     /// </summary>
     public static class SelfHolder376
     {
-        public static double GetCess(object value)
+        public static double GetCess(LORDADOR.selvinex.GSTR3B_GET_IsupRev value)
         {
-            return System.Convert.ToDouble(value);
+            return value.samt;
         }
 
-        public static double ifuf(object value)
+        public static double ifuf(LORDADOR.selvinex.GSTR3B_GET_IsupRev value)
         {
-            return System.Convert.ToDouble(value);
+            return value.samt;
         }
     }
 }

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToDouble(object); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.selvinex.GSTR3B_GET_IsupRev.csamt (table 3.1(d), inward supplies under reverse charge; every caller passes Sentinel4192's isup_rev: it was written as Convert.ToDouble(object) before, which throws on that object); every member below is that one read under the name a caller uses.
     /// </summary>
     public static class SharedHolder3762
     {
-        public static double GetInterest(object value)
+        public static double GetInterest(LORDADOR.selvinex.GSTR3B_GET_IsupRev value)
         {
-            return System.Convert.ToDouble(value);
+            return value.csamt;
         }
 
-        public static double hhmx(object value)
+        public static double hhmx(LORDADOR.selvinex.GSTR3B_GET_IsupRev value)
         {
-            return System.Convert.ToDouble(value);
+            return value.csamt;
         }
     }
 }
