@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class gst_businessdetail_BLL
+    public partial class gst_businessdetail_BLL
     {
         public GSTEntity.Gst_businessdetails DataGst_businessdetails { get; set; } = new GSTEntity.Gst_businessdetails();
 
