@@ -1,0 +1,25 @@
+using LORDADOR;
+
+namespace Singletons
+{
+    internal sealed partial class StatusBar
+    {
+        /// <summary>
+        /// The assessee master's view button: the list of assessees (frm_AssesseeList, kept in its
+        /// slot AssesseeListForm) in the main window, for the registration type of the open
+        /// assessee's details (0 when none is open).
+        /// </summary>
+        public static void OpenAssesseeList()
+        {
+            int forNewRegistration = ViewAssesseeDetailsForm != null ? ViewAssesseeDetailsForm.obj_cls_Assessee.ForNewRegistration : 0;
+            if (AssesseeListForm == null || AssesseeListForm.IsDisposed)
+            {
+                AssesseeListForm = new frm_AssesseeList();
+                AssesseeListForm.MdiParent = objMDIMain;
+            }
+            AssesseeListForm.SendOption(forNewRegistration);
+            AssesseeListForm.Show();
+            AssesseeListForm.Activate();
+        }
+    }
+}
