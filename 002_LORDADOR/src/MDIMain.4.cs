@@ -474,25 +474,6 @@ namespace LORDADOR
 		{
 			this.ShowNotConnectedMessage();
 		}
-		/// <summary>
-		/// Works only when there are no MDI children. It then resets the return period to the
-		/// default for the selected year. With children open, it only shows a message and the
-		/// period stays unchanged.
-		/// </summary>
-		private void CloseOpenWindowsClick(object sender, EventArgs e)
-		{
-			if (InstanceHolder0137.GetChildForms(this).Count<Form>() == 0)
-			{
-				if (SharedInstanceHolder258.GetFinancialYearId() > ConstantLookup.ConstantLookup2(117108))
-				{
-					DuneRidgeHolder.SetReturnPeriod(StatusBar.GetDefaultPeriod());
-					return;
-				}
-				StatusBar.ShowYearNotSelected();
-				return;
-			}
-			DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(231817), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117112), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117116));
-		}
 		private void SyncClick(object sender, EventArgs e)
 		{
 			if (this.isBusy)

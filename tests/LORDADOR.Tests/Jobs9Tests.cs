@@ -1,0 +1,61 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    // Jobs that the main window's handlers open (the parts MDIMain.<Job>.cs, session 8).
+    public class Jobs9Tests
+    {
+        // Runs the main window's handler while a timer does `work` on the first form of type T that
+        // shows; every other dialog (the message boxes) is closed. Returns whether T was shown.
+        private static bool RunHandler<T>(MDIMain main, string handler, Action<T> work) where T : Form
+        {
+            bool started = false;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    T form = open as T;
+                    if (open is MDIMain || open.IsMdiChild) continue;
+                    if (form == null) open.Close();
+                    else if (!started && form.Visible)
+                    {
+                        started = true;
+                        form.BeginInvoke((MethodInvoker)delegate { work(form); if (!form.IsDisposed) form.Close(); });
+                    }
+                }
+            };
+            timer.Start();
+            typeof(MDIMain).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { main, EventArgs.Empty });
+            timer.Stop();
+            return started;
+        }
+
+        // The change of month asks the month with the month selection and keeps the chosen one as the
+        // open month, but only once no window is open; with a window open the month stays.
+        [Fact]
+        public void ChangeOfMonthAsksTheMonthOnlyWithNoWindowOpen()
+        {
+            GlobalVariable.Global_AsseesseID = 912345;
+            GlobalVariable.Global_PremiseID = 9;
+            GlobalVariable.Global_Fyear = 2024;
+            GlobalVariable.Global_MonthId = 3;
+            using (MDIMain main = new MDIMain())
+            {
+                Assert.True(RunHandler<frm_SelectMonth>(main, "CloseOpenWindowsClick", form => form.SelectedMonthQuarterID = 7));
+                Assert.Equal(7, GlobalVariable.Global_MonthId);
+
+                using (Form child = new Form { MdiParent = main })
+                {
+                    child.Show();
+                    Assert.False(RunHandler<frm_SelectMonth>(main, "CloseOpenWindowsClick", form => form.SelectedMonthQuarterID = 11));
+                    Assert.Equal(7, GlobalVariable.Global_MonthId);
+                }
+            }
+        }
+    }
+}
