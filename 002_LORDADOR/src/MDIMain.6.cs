@@ -347,54 +347,6 @@ namespace LORDADOR
         {
         }
 
-        private void GenerateEwayBill1(object a, EventArgs b)
-        {
-            // flag decides whether all open windows are closed at the end of the handler. It
-            // starts from a lookup value and is reassigned only on the rejection path. The closing
-            // step therefore also runs after the common-form fallback if the starting value is
-            // true.
-            bool flag = ConstantLookup.ConstantLookup2(118068) != 0;
-            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118072))
-            {
-                if (SharedInstanceHolder3522.GstCookieExists())
-                {
-                    // A calculation type is captured only when a GST cookie exists and none is set
-                    // yet. The captured value is built from the system time after
-                    // RoundToNearestFifteen has been applied to it.
-                    if (Marker3943.GetCalType() == 0)
-                    {
-                        DateTime toDateTime = Singleton1606.DateTimeSystem();
-                        toDateTime = Marker0553.RoundToNearestFifteen(ref toDateTime);
-                        DuneRidgeHolder.WB_CaptureCalType(SelfInstanceHolder146.aRndmChars(ref toDateTime));
-                    }
-                }
-                // GetCalType is read again here rather than kept in a local, so any value set by
-                // the capture step above is seen. The message appears only when the type lies
-                // outside the range bounded by the two lookup entries and the month equals the
-                // third. A type equal to either bound counts as inside. Any other month opens the
-                // form.
-                if ((Marker3943.GetCalType() < ConstantLookup.ConstantLookup2(118076) || Marker3943.GetCalType() > ConstantLookup.ConstantLookup2(118080)) && SharedInstanceHolder294.GetCalMonth() == ConstantLookup.ConstantLookup2(118084))
-                {
-                    DialogResult dr = SingletonHolder0436.ShowMessage(StringTable.LookupString(231550), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(118088), (MessageBoxIcon)ConstantLookup.ConstantLookup2(118092));
-                    flag = ConstantLookup.ConstantLookup2(118096) != 0;
-                }
-                else
-                {
-                    Frm_GenerateEwayBill frm_GenerateEwayBill = InstanceHolder33213.Create();
-                    InstanceHolder28212.LoadKeyDown(frm_GenerateEwayBill, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
-                    DialogResult dr2 = SelfHolder140.AddChildForm(frm_GenerateEwayBill);
-                }
-            }
-            else
-            {
-                StatusBar.activateCommonForm();
-            }
-            // This runs after whichever branch was taken, including the common-form fallback.
-            if (flag)
-            {
-                this.CloseOpenWindowsClick(null, null);
-            }
-        }
 
         private void SubmitEwayBill(object a, EventArgs b)
         {
@@ -486,50 +438,6 @@ namespace LORDADOR
             }
         }
 
-        private void CreateEwayReport(object a, EventArgs b)
-        {
-            bool flag = ConstantLookup.ConstantLookup2(118176) != 0;
-            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118180))
-            {
-                if (SharedInstanceHolder3522.GstCookieExists())
-                {
-                    if (Marker3943.GetCalType() == 0)
-                    {
-                        DateTime toDateTime = Singleton1606.DateTimeSystem();
-                        toDateTime = Marker0553.RoundToNearestFifteen(ref toDateTime);
-                        DuneRidgeHolder.WB_CaptureCalType(SelfInstanceHolder146.aRndmChars(ref toDateTime));
-                    }
-                }
-                if ((Marker3943.GetCalType() < ConstantLookup.ConstantLookup2(118184) || Marker3943.GetCalType() > ConstantLookup.ConstantLookup2(118188)) && SharedInstanceHolder294.GetCalMonth() == ConstantLookup.ConstantLookup2(118192))
-                {
-                    DialogResult dr = SingletonHolder0436.ShowMessage(StringTable.LookupString(231550), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(118196), (MessageBoxIcon)ConstantLookup.ConstantLookup2(118200));
-                    flag = ConstantLookup.ConstantLookup2(118204) != 0;
-                }
-                else if (SharedInstanceHolder294.GetCalMonth() > ConstantLookup.ConstantLookup2(118208) && Marker3943.GetCalType() == 0)
-                {
-                    // This branch matches the one in CreateEwayConsolidated. A month above the
-                    // threshold with calculation type zero closes the windows and shows nothing.
-                    flag = ConstantLookup.ConstantLookup2(118212) != 0;
-                }
-                else
-                {
-                    frm_ewayreport frm_ewayreport = SingletonHolder09010.Create();
-                    Singleton0406.FormLoad(frm_ewayreport, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
-                    // This form is parented and shown directly. It does not go through
-                    // AddChildForm like the other forms in this file.
-                    InstanceHolder342.SetMdiParent(frm_ewayreport, this);
-                    Tag108.Show(frm_ewayreport);
-                }
-            }
-            else
-            {
-                StatusBar.activateCommonForm();
-            }
-            if (flag)
-            {
-                this.CloseOpenWindowsClick(null, null);
-            }
-        }
 
 
         private void OpenLedgerEntry(object a, EventArgs b)

@@ -57,5 +57,33 @@ namespace LORDADOR.Tests
                 }
             }
         }
+
+        private static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        // The e-way bill report opens in the main window for the open year and month; with no premise
+        // open it does not open.
+        [Fact]
+        public void EwayReportOpensForTheOpenPeriod()
+        {
+            GlobalVariable.Global_AsseesseID = 912346;
+            GlobalVariable.Global_PremiseID = 9;
+            GlobalVariable.Global_Fyear = 2024;
+            GlobalVariable.Global_MonthId = 5;
+            using (MDIMain main = new MDIMain())
+            {
+                RunHandler<frm_SelectMonth>(main, "CreateEwayReport", form => { });
+                frm_ewayreport report = main.MdiChildren.OfType<frm_ewayreport>().Single();
+                Assert.Equal("2024-2025", Field<Label>(report, "fyearValue").Text);
+                Assert.Equal("August", Field<Label>(report, "monthValue").Text);
+                report.Close();
+
+                GlobalVariable.Global_PremiseID = 0;
+                RunHandler<frm_SelectMonth>(main, "CreateEwayReport", form => { });
+                Assert.Empty(main.MdiChildren.OfType<frm_ewayreport>().Where(f => !f.IsDisposed));
+            }
+        }
     }
 }
