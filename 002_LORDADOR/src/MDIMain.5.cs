@@ -885,23 +885,7 @@ namespace LORDADOR
             }
         }
 
-        /// <summary>
-        /// This handler and the detail handler below load the same form type. They differ only in
-        /// the return type and the last flag.
-        /// </summary>
-        private void OnShowInvalidGstinClick(object sender, EventArgs e)
-        {
-            frm_InvalidGSTINSummary invalidGstinForm = Singleton2703.GetInvalidGstinForm();
-            Singleton2523.LoadInvalidGstin(invalidGstinForm, SharedInstanceHolder276.GetFinYear(), SharedInstanceHolder258.GetCompanyId(), SharedInstanceHolder294.GetCompany(), Marker3943.GetReturnPeriod(), (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(117832), ConstantLookup.ConstantLookup2(117836));
-            DialogResult obj = SelfHolder140.ShowForm(invalidGstinForm);
-        }
 
-        private void OnShowInvalidGstinDetailClick(object sender, EventArgs e)
-        {
-            frm_InvalidGSTINSummary invalidGstinForm = Singleton2703.GetInvalidGstinForm();
-            Singleton2523.LoadInvalidGstin(invalidGstinForm, SharedInstanceHolder276.GetFinYear(), SharedInstanceHolder258.GetCompanyId(), SharedInstanceHolder294.GetCompany(), Marker3943.GetReturnPeriod(), (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(117840), ConstantLookup.ConstantLookup2(117844));
-            DialogResult obj = SelfHolder140.ShowForm(invalidGstinForm);
-        }
 
         /// <summary>
         /// These three return handlers share the demo guard. They differ only in the return type
