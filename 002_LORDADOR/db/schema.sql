@@ -3080,7 +3080,33 @@ CREATE TABLE IF NOT EXISTS gst_4itemwisepurchageregisterdump (
     deleterow integer
 );
 CREATE TABLE IF NOT EXISTS gst_4outwardsupplies (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseecode bigint,
+    centraltax1 numeric,
+    centraltax2 numeric,
+    centraltax3 numeric,
+    centraltax4 numeric,
+    centraltax5 numeric,
+    premisesid bigint,
+    rate1 numeric,
+    rate2 numeric,
+    rate3 numeric,
+    rate4 numeric,
+    rate5 numeric,
+    returnmonth smallint,
+    returntype smallint,
+    returnyear integer,
+    statetax1 numeric,
+    statetax2 numeric,
+    statetax3 numeric,
+    statetax4 numeric,
+    statetax5 numeric,
+    turnover1 numeric,
+    turnover2 numeric,
+    turnover3 numeric,
+    turnover4 numeric,
+    turnover5 numeric,
+    userid bigint
 );
 CREATE TABLE IF NOT EXISTS gst_4purchaseregistermaster (
     id bigserial PRIMARY KEY,

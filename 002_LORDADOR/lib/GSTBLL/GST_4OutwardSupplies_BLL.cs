@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_4OutwardSupplies_BLL
+    public partial class GST_4OutwardSupplies_BLL
     {
         public GSTEntity.GST_4OutwardSupplies DataGST_4OutwardSupplies { get; set; } = new GSTEntity.GST_4OutwardSupplies();
     }

@@ -1,0 +1,14 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Sets GSTEntity.GST_4OutwardSupplies.StateTax2 (Frm_GSTR_4SaleRegister fills the month's outward supplies box by box
+    /// before the save); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder093
+    {
+        public static void FillStateTax2(GSTEntity.GST_4OutwardSupplies supplies, decimal value)
+        {
+            supplies.StateTax2 = value;
+        }
+    }
+}
