@@ -357,7 +357,7 @@ namespace LORDADOR
                                                           HSNString = saleDetail.Field<string>("HSNString"),
                                                           SupplyType = sales.Field<int>("SupplyType"),
                                                           ReverseCharge = sales.Field<int>("ReverseCharge"),
-                                                          BillType = sales.Field<int>("BillType"),
+                                                          BillType = Convert.ToString(sales.Field<int>("BillType")),
                                                           CessRate = sales.Field<decimal>("CessRate"),
                                                           InvoiceValue = sales.Field<decimal>("InvoiceValue"),
                                                       }).ToList<PartywiseSaleSummary>();
