@@ -1029,7 +1029,7 @@ CREATE TABLE IF NOT EXISTS gst_2itemwisepurchaseregister (
     cess numeric,
     cessadvolamount numeric,
     cessamount numeric,
-    cessamount_fixed text,
+    cessamount_fixed numeric,
     cessamt numeric,
     cessclaimedid bigint,
     cessrate numeric,
@@ -1090,7 +1090,7 @@ CREATE TABLE IF NOT EXISTS gst_2itemwisepurchaseregister (
     entrysource integer,
     exchangerate numeric,
     exciseclaimedid bigint,
-    exempted text,
+    exempted numeric,
     exemption_notification_number text,
     exportdutyamount numeric,
     exportpoinvweightuom text,
@@ -1126,14 +1126,14 @@ CREATE TABLE IF NOT EXISTS gst_2itemwisepurchaseregister (
     goodsofservices text,
     grnno bigint,
     gross_weight bigint,
-    gstamount text,
+    gstamount numeric,
     gstdate timestamp,
     gstdlno text,
     gstin text,
     gstr2adtdt timestamp,
     gstr2cm_geo_ref text,
     gstr2rowid integer,
-    gstrate text,
+    gstrate numeric,
     gstritemid bigint,
     gstrmasterid bigint,
     gsttno text,
@@ -1173,7 +1173,7 @@ CREATE TABLE IF NOT EXISTS gst_2itemwisepurchaseregister (
     invno text,
     invoice text,
     invoiceamt numeric,
-    invoiceamt_item text,
+    invoiceamt_item numeric,
     invoicedate text,
     invoiceid bigint,
     invoicetype bigint,
@@ -1281,7 +1281,7 @@ CREATE TABLE IF NOT EXISTS gst_2itemwisepurchaseregister (
     pr2mid bigint,
     prdty integer,
     premiseid bigint,
-    price text,
+    price numeric,
     productcode text,
     productid bigint,
     product_cess_amount numeric,
@@ -1397,7 +1397,7 @@ CREATE TABLE IF NOT EXISTS gst_2itemwisepurchaseregister (
     taxableamount numeric,
     taxableamt numeric,
     taxableamt_total numeric,
-    taxablesales text,
+    taxablesales numeric,
     taxablevalue numeric,
     taxable_value integer,
     taxamount numeric,
@@ -1412,7 +1412,7 @@ CREATE TABLE IF NOT EXISTS gst_2itemwisepurchaseregister (
     taxrate numeric,
     taxtot numeric,
     taxvalue numeric,
-    tax_percentage text,
+    tax_percentage numeric,
     tcs numeric,
     tcsagstamt numeric,
     tcsamt numeric,
@@ -3857,6 +3857,14 @@ CREATE TABLE IF NOT EXISTS chellan_paymentdetailsmaster (
     ise_challan integer,
     userid bigint
 );
+CREATE TABLE IF NOT EXISTS gst_assignewaybillunit (
+    assignewaybillunitid serial PRIMARY KEY,
+    unitid integer,
+    gstinid integer,
+    ewaybillid integer,
+    assignuserid bigint,
+    deleterow integer
+);
 CREATE TABLE IF NOT EXISTS gst_assignform_touser (
     id bigserial PRIMARY KEY,
     childid integer,
@@ -5077,6 +5085,7 @@ CREATE TABLE IF NOT EXISTS gst_ewaybillbulkmaster (
     transporter_master_id bigint,
     transtype text,
     type text,
+    validupto text,
     vehicleno text,
     vehicletype text
 );
@@ -7376,6 +7385,7 @@ CREATE TABLE IF NOT EXISTS gst_saleregistermaster (
     nid text,
     original_invoice_date text,
     original_invoice_no text,
+    originalid bigint,
     pageindex integer,
     partyaddress1 text,
     partyaddress2 text,
@@ -7533,7 +7543,7 @@ CREATE TABLE IF NOT EXISTS gst_saleregistermaster (
     fromdatekey text,
     fromperiod text,
     fromperiodpk text,
-    grandtotalamt text,
+    grandtotalamt numeric,
     gstin_uin_tin text,
     gstrmode text,
     gst_saleregistermasterid bigint,
@@ -7599,14 +7609,14 @@ CREATE TABLE IF NOT EXISTS gst_saleregistermaster (
     taxpreferenceid bigint,
     taxtype integer,
     taxtypeid integer,
-    tcsamount text,
+    tcsamount numeric,
     tcs_purchase text,
     termsandcondition text,
     todatekey text,
     toperiod text,
     toperiodpk text,
     totalfreightamount numeric,
-    totalinvoiceamt text,
+    totalinvoiceamt numeric,
     totalothervalue numeric,
     transactiontypekey text,
     typ text,
@@ -7813,8 +7823,7 @@ CREATE TABLE IF NOT EXISTS gst_staginglog (
     ctin text
 );
 CREATE TABLE IF NOT EXISTS gst_tallycomplist (
-    id bigserial PRIMARY KEY,
-    checkstatus integer,
+    checkstatus serial PRIMARY KEY,
     compaddress text,
     companybooksfrom text,
     companyconnectionmethod integer,
@@ -9088,3 +9097,19 @@ CREATE TABLE IF NOT EXISTS gst_unitcode (
     gst_gstnno text,
     userid bigint
 );
+
+CREATE TABLE IF NOT EXISTS gst_addtionreductionmismatch (
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    financialyear integer,
+    monthid integer,
+    segment text,
+    segmentname text,
+    choice text,
+    firstamount numeric,
+    secondamount numeric,
+    thirdamount numeric,
+    fourthamount numeric
+);
+ALTER TABLE gst_2atransactions ADD COLUMN IF NOT EXISTS createdon integer;
