@@ -585,7 +585,7 @@ namespace LORDADOR
 			this.CheckSelectAll.TabIndex = ConstantLookup.ConstantLookup2(711248);
 			this.CheckSelectAll.Text = StringTable.LookupString(290979);
 			this.CheckSelectAll.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(711252) != 0;
-			this.CheckSelectAll.CheckedChanged += new System.EventHandler(this.OnSelectAllCheckedChanged);
+			this.CheckSelectAll.CheckedChanged += new System.EventHandler(this.chkkAll_SelctUnselct_Click);
     //
     // LabelFilterInfo
     //
@@ -629,7 +629,7 @@ namespace LORDADOR
 			this.ButtonGenerate.TabIndex = ConstantLookup.ConstantLookup2(711396);
 			this.ButtonGenerate.Text = StringTable.LookupString(778258);
 			this.ButtonGenerate.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(711400) != 0;
-			this.ButtonGenerate.Click += new System.EventHandler(this.OnGenerateButtonClick);
+			this.ButtonGenerate.Click += new System.EventHandler(this.bt_generateEwayBill_Click);
     //
     // ButtonClose
     //
