@@ -11,7 +11,7 @@ namespace Singletons
     /// screen lists them: the portal's RETTRACK call from 1 April to 31 March of the year that
     /// fiscalYear ("2017-18") begins with, through the GSTIN's open portal session.
     /// </summary>
-    public static class SingletonHolder03210
+    public static partial class SingletonHolder03210
     {
         /// <summary>
         /// The year's filings, or null when the year can't be read or the portal refuses the call
