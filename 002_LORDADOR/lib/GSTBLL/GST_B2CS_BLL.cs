@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_B2CS_BLL
+    public partial class GST_B2CS_BLL
     {
         public GSTEntity.GST_b2cs DataGST_b2cs { get; set; } = new GSTEntity.GST_b2cs();
 
