@@ -1,7 +1,10 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartyWiseSaleSummaryDetail.Description (read); every member below is that one call under the name a caller uses.
+    /// Reads of LORDADOR.PartyWiseSaleSummaryDetail. GetDescription: its Description (frm_PartywiseDetail's
+    /// name label). hzmu: its PartyGSTIN: frm_Computation.11.cs's AddDetailRow fills a party row cell by cell
+    /// as part 7's AddDetailItem does plainly (PartyGSTIN as the item text, then PartyName, PartyCode,
+    /// Quantity); this is the item text of those.
     /// </summary>
     public static class InstanceHolder30915
     {
@@ -12,7 +15,7 @@ namespace Singletons
 
         public static string hzmu(LORDADOR.PartyWiseSaleSummaryDetail detail)
         {
-            return detail.Description;
+            return detail.PartyGSTIN;
         }
     }
 }

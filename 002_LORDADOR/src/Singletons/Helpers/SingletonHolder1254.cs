@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.Properties.Resources.Search (the image of the help and export buttons and of the GSTIN search menu item; the art is a blank placeholder); every member below is that one call under the name a caller uses.
+    /// A picture of the forms' own (the image of the help, export and GSTIN-search buttons and menu items). The art is not in the source: each member gives a blank placeholder image.
     /// </summary>
     public static class SingletonHolder1254
     {
         public static System.Drawing.Image MenuImage()
         {
-            return LORDADOR.Properties.Resources.Search;
+            return new System.Drawing.Bitmap(16, 16);
         }
 
         public static System.Drawing.Image jfvt()
         {
-            return LORDADOR.Properties.Resources.Search;
+            return new System.Drawing.Bitmap(16, 16);
         }
     }
 }
