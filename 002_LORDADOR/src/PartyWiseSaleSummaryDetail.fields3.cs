@@ -6,9 +6,9 @@ namespace LORDADOR
     /// </summary>
     public partial class PartyWiseSaleSummaryDetail
     {
-        public string Description { get => Description; set => Description = value; }
+        public string Description { get; set; }
         public string GSTINOfSupplier { get; set; }
-        public decimal OtherCharges { get => OtherCharges; set => OtherCharges = value; }
+        public decimal OtherCharges { get; set; }
         public string Remarks { get; set; }
     }
 }
