@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace WebControlCS.WebTreeGridView
 {
     /// <summary>The tree column of a WebTreeGridView: its cells draw the node's indent and +/- sign.</summary>
-    public class WebTreeGridColumn : DataGridViewTextBoxColumn
+    public partial class WebTreeGridColumn : DataGridViewTextBoxColumn
     {
         public WebTreeGridColumn()
         {
@@ -25,6 +25,13 @@ namespace WebControlCS.WebTreeGridView
             var style = (DataGridViewCellStyle)cellStyle.Clone();
             style.Padding = new Padding(style.Padding.Left + indent, style.Padding.Top, style.Padding.Right, style.Padding.Bottom);
             base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, style, advancedBorderStyle, paintParts);
+            if (node != null && node.Level > 0 && grid.ShowLines)
+            {
+                // the line from the parent's sign down to this node
+                int lx = cellBounds.X + (node.Level - 1) * 16 + 7, ly = cellBounds.Y + cellBounds.Height / 2;
+                graphics.DrawLine(Pens.Gray, lx, cellBounds.Y, lx, ly);
+                graphics.DrawLine(Pens.Gray, lx, ly, lx + 9, ly);
+            }
             if (node != null && node.HasChildren)
             {
                 int x = cellBounds.X + node.Level * 16 + 3, y = cellBounds.Y + cellBounds.Height / 2 - 4;

@@ -8,7 +8,7 @@ namespace WebControlCS.WebTreeGridView
     /// nodes; a node's children are rows of the grid while it is expanded. The first
     /// WebTreeGridColumn draws the indent and the +/- sign; clicking the sign, or Enter, toggles it.
     /// </summary>
-    public class WebTreeGridView : DataGridView
+    public partial class WebTreeGridView : WebControlCS.WebDataGridView.WebDataGridView
     {
         private readonly WebTreeGridNodeCollection nodes;
 
