@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the LessThan operator of decimal; every member below is that one call under the name a caller uses.
+    /// Compares two decimals: gjle and Test call the LessThan operator; IsGreater the GreaterThan operator.
     /// </summary>
     public static class InstanceHolder710
     {
@@ -15,10 +15,11 @@ namespace Singletons
             return d1 < d2;
         }
 
-        /// <summary>Whether d2 is greater than d1 (Gstr3bForm's ITC check: the grid's value against the computed total).</summary>
+        /// <summary>Whether d1 is greater than d2, as its name and its callers say (Gstr3bForm.16: "the first total that
+        /// exceeds its grid cell"; frm_AdvanceTaxR2's HasPositiveAdjustment: the amount against 0).</summary>
         public static bool IsGreater(decimal d1, decimal d2)
         {
-            return d1 < d2;
+            return d1 > d2;
         }
     }
 }
