@@ -3344,7 +3344,18 @@ CREATE TABLE IF NOT EXISTS gst_6isddocdetails (
     taxable numeric
 );
 CREATE TABLE IF NOT EXISTS gst_addtionreductionmismatch (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    financialyear integer,
+    monthid integer,
+    segment text,
+    segmentname text,
+    choice text,
+    firstamount numeric,
+    secondamount numeric,
+    thirdamount numeric,
+    fourthamount numeric
 );
 CREATE TABLE IF NOT EXISTS gst_adjustmentofitc (
     id bigserial PRIMARY KEY,
@@ -9098,18 +9109,4 @@ CREATE TABLE IF NOT EXISTS gst_unitcode (
     userid bigint
 );
 
-CREATE TABLE IF NOT EXISTS gst_addtionreductionmismatch (
-    id bigserial PRIMARY KEY,
-    assesseeid bigint,
-    premiseid bigint,
-    financialyear integer,
-    monthid integer,
-    segment text,
-    segmentname text,
-    choice text,
-    firstamount numeric,
-    secondamount numeric,
-    thirdamount numeric,
-    fourthamount numeric
-);
 ALTER TABLE gst_2atransactions ADD COLUMN IF NOT EXISTS createdon integer;
