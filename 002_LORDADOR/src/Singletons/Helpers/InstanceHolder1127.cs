@@ -1,7 +1,8 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the System.Windows.Forms.Form() constructor; every member below is that one call under the name a caller uses.
+    /// Create: the System.Windows.Forms.Form() constructor; CreateRoundOff: the round-off helper that MDIMain.3 keeps in
+    /// GlobalVariable.objRoundOff (a LORDADOR.DordaviaRound).
     /// </summary>
     public static class InstanceHolder1127
     {
@@ -10,9 +11,9 @@ namespace Singletons
             return new System.Windows.Forms.Form();
         }
 
-        public static System.Windows.Forms.Form CreateRoundOff()
+        public static LORDADOR.DordaviaRound CreateRoundOff()
         {
-            return new System.Windows.Forms.Form();
+            return new LORDADOR.DordaviaRound();
         }
     }
 }
