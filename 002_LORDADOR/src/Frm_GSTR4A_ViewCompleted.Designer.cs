@@ -427,7 +427,7 @@ namespace LORDADOR
             this.selectAllBox.TabIndex = ConstantLookup.ConstantLookup2(492508);
             this.selectAllBox.Text = StringTable.LookupString(290979);
             this.selectAllBox.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(492512) != 0;
-            this.selectAllBox.CheckedChanged += new EventHandler(this.OnSelectAllChanged);
+            this.selectAllBox.CheckedChanged += new EventHandler(this.ChkDueTobeCollectedToAll_CheckedChanged);
             // 
             // exportButton
             // 
@@ -482,7 +482,7 @@ namespace LORDADOR
             this.refreshButton.Size = new Size(ConstantLookup.ConstantLookup2(492676), ConstantLookup.ConstantLookup2(492680));
             this.refreshButton.TabIndex = ConstantLookup.ConstantLookup2(492684);
             this.refreshButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(492688) != 0;
-            this.refreshButton.Click += new EventHandler(this.OnRefreshButtonClick);
+            this.refreshButton.Click += new EventHandler(this.btn_Refresh_Click);
             // 
             // countLabelB
             // 
@@ -504,7 +504,7 @@ namespace LORDADOR
             this.closeButton.Size = new Size(ConstantLookup.ConstantLookup2(492744), ConstantLookup.ConstantLookup2(492748));
             this.closeButton.TabIndex = ConstantLookup.ConstantLookup2(492752);
             this.closeButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(492756) != 0;
-            this.closeButton.Click += new EventHandler(this.OnCloseClick);
+            this.closeButton.Click += new EventHandler(this.btn_OK_GSTR4_Click);
             // 
             // mergeButton
             // 
@@ -622,8 +622,8 @@ namespace LORDADOR
             this.GridPrimary.TabIndex = ConstantLookup.ConstantLookup2(493168);
             LinkProvider.gtus(this.GridPrimary, new DataGridViewCellEventHandler(this.OnGridCellClick));
             Sentinel2942.gpkh(this.GridPrimary, new DataGridViewCellMouseEventHandler(this.ShowRowContextMenu));
-            this.GridPrimary.DataError += new DataGridViewDataErrorEventHandler(this.OnPrimaryGridDataError);
-            this.GridPrimary.Scroll += new ScrollEventHandler(this.OnPrimaryGridScroll);
+            this.GridPrimary.DataError += new DataGridViewDataErrorEventHandler(this.grd_2B_Inward_DateErrorr);
+            this.GridPrimary.Scroll += new ScrollEventHandler(this.grd_2B_ScrollEvent);
             // 
             // PendingColumn01
             // 
@@ -792,7 +792,7 @@ namespace LORDADOR
             this.GridSecondary.Size = new Size(ConstantLookup.ConstantLookup2(493408), ConstantLookup.ConstantLookup2(493412));
             Singleton0373.iooa(this.GridSecondary, ConstantLookup.ConstantLookup2(493416) != 0);
             this.GridSecondary.TabIndex = ConstantLookup.ConstantLookup2(493420);
-            this.GridSecondary.DataError += new DataGridViewDataErrorEventHandler(this.OnSecondaryGridDataError);
+            this.GridSecondary.DataError += new DataGridViewDataErrorEventHandler(this.grd_gstr_4A_detail_DateErrorr);
             this.GridSecondary.Scroll += new ScrollEventHandler(this.SyncScrollPosition);
             // 
             // SummaryColumn01

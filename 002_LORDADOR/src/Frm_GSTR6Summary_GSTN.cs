@@ -19,6 +19,7 @@ using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using unvell.ReoGrid;
 using GSTAPIUtility;
+using GSTUtility;
 using LORDADOR.selvinex;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;

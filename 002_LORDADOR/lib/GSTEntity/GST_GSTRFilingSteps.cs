@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_GSTRFilingSteps : EntityBaseNew
+    public partial class GST_GSTRFilingSteps : EntityBaseNew
     {
         public string ApiProcessingStatus { get; set; }
         public long CompanyID { get; set; }

@@ -252,7 +252,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR8_CptySum : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR8_CptySum : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string ctinField;
         
