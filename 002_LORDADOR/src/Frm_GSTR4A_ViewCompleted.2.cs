@@ -119,9 +119,9 @@ namespace LORDADOR
                 // group's first record.
                 if (InstanceHolder27612.IsPrimarySource(groupKey, SharedHolder3302.GetInvoiceKey(record)))
                 {
-                    UpdateSummary(GridSecondary, rowIndex, ConstantLookup.ConstantLookup2(490180), ConstantLookup.ConstantLookup2(490184));
-                    UpdateSummary(GridSecondary, rowIndex, ConstantLookup.ConstantLookup2(490188), ConstantLookup.ConstantLookup2(490192));
-                    UpdateSummary(GridPrimary, rowIndex, ConstantLookup.ConstantLookup2(490196), ConstantLookup.ConstantLookup2(490200));
+                    SetMergeRow(GridSecondary, rowIndex, ConstantLookup.ConstantLookup2(490180), ConstantLookup.ConstantLookup2(490184));
+                    SetMergeRow(GridSecondary, rowIndex, ConstantLookup.ConstantLookup2(490188), ConstantLookup.ConstantLookup2(490192));
+                    SetMergeRow(GridPrimary, rowIndex, ConstantLookup.ConstantLookup2(490196), ConstantLookup.ConstantLookup2(490200));
 
                     GridSecondary.Rows[rowIndex].Cells[StringTable.LookupString(581494)].Value = SharedHolder3302.GetInvoiceKey(record);
                     GridSecondary.Rows[rowIndex].Cells[StringTable.LookupString(581515)].Value = InstanceHost118.GetPartyName(record);

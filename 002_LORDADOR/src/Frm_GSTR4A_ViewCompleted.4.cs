@@ -291,9 +291,9 @@ namespace LORDADOR
                 {
                     lstTaxPPayer.Add(SharedHolder3302.GetInvoiceKey(totalLData[i]));
 
-                    OldItems_CellValueChanged(this.GridSecondary, icounter, ConstantLookup.ConstantLookup2(491108), ConstantLookup.ConstantLookup2(491112));
-                    OldItems_CellValueChanged(this.GridSecondary, icounter, ConstantLookup.ConstantLookup2(491116), ConstantLookup.ConstantLookup2(491120));
-                    OldItems_CellValueChanged(this.GridPrimary, icounter, ConstantLookup.ConstantLookup2(491124), ConstantLookup.ConstantLookup2(491128));
+                    SetMergeRow(this.GridSecondary, icounter, ConstantLookup.ConstantLookup2(491108), ConstantLookup.ConstantLookup2(491112));
+                    SetMergeRow(this.GridSecondary, icounter, ConstantLookup.ConstantLookup2(491116), ConstantLookup.ConstantLookup2(491120));
+                    SetMergeRow(this.GridPrimary, icounter, ConstantLookup.ConstantLookup2(491124), ConstantLookup.ConstantLookup2(491128));
 
                     this.GridSecondary.Rows[icounter].Cells[StringTable.LookupString(581494)].Value = SharedHolder3302.GetInvoiceKey(totalLData[i]);
                     this.GridSecondary.Rows[icounter].Cells[StringTable.LookupString(581515)].Value = InstanceHost118.GetPartyName(totalLData[i]);

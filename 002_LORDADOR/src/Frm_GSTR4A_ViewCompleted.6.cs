@@ -104,9 +104,9 @@ namespace LORDADOR
                     int irn = gtam.Add(SharedHolder3302.GetInvoiceKey(filter.Items[current.Count]));
                     // The header row is merged across the same column ranges in both grids, so it
                     // spans the grid the same way on both sides.
-                    this.MergeCells(this.GridSecondary, row, ConstantLookup.ConstantLookup2(491496), ConstantLookup.ConstantLookup2(491500));
-                    this.MergeCells(this.GridSecondary, row, ConstantLookup.ConstantLookup2(491504), ConstantLookup.ConstantLookup2(491508));
-                    this.MergeCells(this.GridPrimary, row, ConstantLookup.ConstantLookup2(491512), ConstantLookup.ConstantLookup2(491516));
+                    this.SetMergeRow(this.GridSecondary, row, ConstantLookup.ConstantLookup2(491496), ConstantLookup.ConstantLookup2(491500));
+                    this.SetMergeRow(this.GridSecondary, row, ConstantLookup.ConstantLookup2(491504), ConstantLookup.ConstantLookup2(491508));
+                    this.SetMergeRow(this.GridPrimary, row, ConstantLookup.ConstantLookup2(491512), ConstantLookup.ConstantLookup2(491516));
                     this.GridSecondary.Rows[row].Cells[StringTable.LookupString(581494)].Value = (object) SharedHolder3302.GetInvoiceKey(filter.Items[current.Count]);
                     this.GridSecondary.Rows[row].Cells[StringTable.LookupString(581515)].Value = (object) InstanceHost118.GetPartyName(filter.Items[current.Count]);
                     this.GridPrimary.Rows[row].Cells[StringTable.LookupString(533849)].Value = (object) TextNormalizer.Normalize(SharedHolder3302.GetInvoiceKey(filter.Items[current.Count]));
@@ -252,9 +252,9 @@ namespace LORDADOR
                 // this record's key. num3 then takes the new key.
                 if (InstanceHolder27612.IsPrimarySource(num3, SharedHolder3302.GetInvoiceKey(this.filteredRecords[index4])))
                 {
-                    this.MergeCells(this.GridSecondary, index3, ConstantLookup.ConstantLookup2(491600), ConstantLookup.ConstantLookup2(491604));
-                    this.MergeCells(this.GridSecondary, index3, ConstantLookup.ConstantLookup2(491608), ConstantLookup.ConstantLookup2(491612));
-                    this.MergeCells(this.GridPrimary, index3, ConstantLookup.ConstantLookup2(491616), ConstantLookup.ConstantLookup2(491620));
+                    this.SetMergeRow(this.GridSecondary, index3, ConstantLookup.ConstantLookup2(491600), ConstantLookup.ConstantLookup2(491604));
+                    this.SetMergeRow(this.GridSecondary, index3, ConstantLookup.ConstantLookup2(491608), ConstantLookup.ConstantLookup2(491612));
+                    this.SetMergeRow(this.GridPrimary, index3, ConstantLookup.ConstantLookup2(491616), ConstantLookup.ConstantLookup2(491620));
                     this.GridSecondary.Rows[index3].Cells[StringTable.LookupString(581494)].Value = (object) SharedHolder3302.GetInvoiceKey(this.filteredRecords[index4]);
                     this.GridSecondary.Rows[index3].Cells[StringTable.LookupString(581515)].Value = (object) InstanceHost118.GetPartyName(this.filteredRecords[index4]);
                     this.GridPrimary.Rows[index3].Cells[StringTable.LookupString(533849)].Value = (object) TextNormalizer.Normalize(SharedHolder3302.GetInvoiceKey(this.filteredRecords[index4]));
@@ -330,9 +330,9 @@ namespace LORDADOR
                 {
                     if (InstanceHolder27612.IsPrimarySource(num1, SharedHolder3302.GetInvoiceKey(this.filteredRecords[index2])))
                     {
-                        this.MergeCells(this.GridSecondary, index1, ConstantLookup.ConstantLookup2(491688), ConstantLookup.ConstantLookup2(491692));
-                        this.MergeCells(this.GridSecondary, index1, ConstantLookup.ConstantLookup2(491696), ConstantLookup.ConstantLookup2(491700));
-                        this.MergeCells(this.GridPrimary, index1, ConstantLookup.ConstantLookup2(491704), ConstantLookup.ConstantLookup2(491708));
+                        this.SetMergeRow(this.GridSecondary, index1, ConstantLookup.ConstantLookup2(491688), ConstantLookup.ConstantLookup2(491692));
+                        this.SetMergeRow(this.GridSecondary, index1, ConstantLookup.ConstantLookup2(491696), ConstantLookup.ConstantLookup2(491700));
+                        this.SetMergeRow(this.GridPrimary, index1, ConstantLookup.ConstantLookup2(491704), ConstantLookup.ConstantLookup2(491708));
                         this.GridSecondary.Rows[index1].Cells[StringTable.LookupString(581494)].Value = (object) SharedHolder3302.GetInvoiceKey(this.filteredRecords[index2]);
                         this.GridSecondary.Rows[index1].Cells[StringTable.LookupString(581515)].Value = (object) InstanceHost118.GetPartyName(this.filteredRecords[index2]);
                         this.GridPrimary.Rows[index1].Cells[StringTable.LookupString(533849)].Value = (object) TextNormalizer.Normalize(SharedHolder3302.GetInvoiceKey(this.filteredRecords[index2]));
