@@ -5,6 +5,9 @@ namespace LORDADOR
         /// <summary>The return whose summary this screen fetches.</summary>
         private string returnType = GSTUtility.ReturnType.GSTR6.ToString();
 
+        /// <summary>The one that the list's colour and count columns are compared with (beside intZero).</summary>
+        private int integerOne = 1;
+
         /// <summary>The GSTIN of the open assessee, which SendOption keeps in fiscalLabelText.</summary>
         private string ourGstin
         {
