@@ -4,7 +4,7 @@ namespace LORDADOR
     /// Holds the form type, status code and action. error_report stays null until assigned, so
     /// check it before reading it.
     /// </summary>
-    public class ITC04Error
+    public partial class ITC04Error
     {
         string formType;
         string statusCode;

@@ -14,6 +14,7 @@ using System.Net.Http;
 using System.Data.SqlClient;
 using LORDADOR.selvinex;
 using System.Linq;
+using WebControl;
 
 namespace LORDADOR
 {
@@ -179,11 +180,11 @@ namespace LORDADOR
                             {
                                 frm_3BViewer objfrm_3BViewer = new frm_3BViewer();
                                 byte[] pdfByte = null;
-                                objfrm_3BViewer.GetReceipt(objForm3BUpload.res, pdfByte, objForm3BUpload);
+                                objfrm_3BViewer.SendOption(objForm3BUpload.res, pdfByte, objForm3BUpload);
                                 if (objForm3BUpload.res != null)
                                 {
                                     LORDADOR.selvinex.GSTNResultOfGSTR3B_GETTOTAL jsonR3BViewer = JsonConvert.DeserializeObject<LORDADOR.selvinex.GSTNResultOfGSTR3B_GETTOTAL>(objForm3BUpload.res);
-                                    objfrm_3BViewer.ShowR3BView(jsonR3BViewer);
+                                    objfrm_3BViewer.fill3bpro(jsonR3BViewer);
                                 }
                                 this.Close();
                                 DialogResult dg = objfrm_3BViewer.ShowDialog();
