@@ -301,7 +301,7 @@ namespace LORDADOR
                             if (TextNormalizer.GetSettingValue(StringTable.LookupString(680782)) == ConstantLookup.ConstantLookup2(602580))
                             {
                                 frm_GSTR3BCaptcha frmCaptcha = new frm_GSTR3BCaptcha();
-                                frmCaptcha.LoadUploadFiles(StringTable.LookupString(118062), filelist, ret_period, ConstantLookup.ConstantLookup2(602584), ConstantLookup.ConstantLookup2(602588), "");
+                                frmCaptcha.Sendoptionitc(StringTable.LookupString(118062), filelist, ret_period, ConstantLookup.ConstantLookup2(602584), ConstantLookup.ConstantLookup2(602588), "");
                                 frmCaptcha.ShowDialog();
                             }
                             else
