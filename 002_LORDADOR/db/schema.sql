@@ -3902,6 +3902,15 @@ CREATE TABLE IF NOT EXISTS gst_assignewaybillunit (
     assignuserid bigint,
     deleterow integer
 );
+CREATE TABLE IF NOT EXISTS gst_gstnmaildetails (
+    gstin text PRIMARY KEY,
+    username text,
+    password text,
+    emailid text,
+    isactive text,
+    details text,
+    mode text
+);
 CREATE TABLE IF NOT EXISTS gst_assignform_touser (
     id bigserial PRIMARY KEY,
     childid integer,

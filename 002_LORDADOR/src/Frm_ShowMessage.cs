@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using WebControl;
+using CL = LORDADOR;
 
 namespace LORDADOR {
    public partial class Frm_ShowMessage : Form {

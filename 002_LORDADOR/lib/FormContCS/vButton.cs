@@ -8,7 +8,7 @@ namespace FormContCS
     /// The maker's themed button: flat, coloured by ControlTheme, with an Opacity (0-255) for its
     /// face; a button's face turns lighter while the mouse is over it.
     /// </summary>
-    public class vButton : Button
+    public partial class vButton : Button
     {
         private CONTROLS_THEME theme = CONTROLS_THEME.BLUE;
         private byte opacity = 255;

@@ -8,7 +8,7 @@ namespace FormContCS
     /// The maker's split button: a vButton with an arrow part at its right; a click on the arrow
     /// opens the ContextMenuStrip below the button, a click elsewhere is a plain Click.
     /// </summary>
-    public class vSplitButton : vButton
+    public partial class vSplitButton : vButton
     {
         private const int ArrowWidth = 16;
 

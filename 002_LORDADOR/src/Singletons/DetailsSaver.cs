@@ -14,7 +14,7 @@ namespace Singletons
     /// Working state for one loading and matching pass. Every business-layer reference and data set
     /// starts null, so each must be assigned before first use.
     /// </summary>
-    sealed class DetailsSaver
+    sealed partial class DetailsSaver
     {
 
         /// <summary>
