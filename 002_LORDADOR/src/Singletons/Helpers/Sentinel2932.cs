@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls System.Convert.ToString(long); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Sentinel2932
+    public static partial class Sentinel2932
     {
         public static string Apply(long value)
         {
