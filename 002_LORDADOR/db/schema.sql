@@ -5376,6 +5376,14 @@ CREATE TABLE IF NOT EXISTS gst_gstr7 (
     unitcode text,
     status integer
 );
+CREATE TABLE IF NOT EXISTS gst_gstrfilingconfig (
+    id bigserial PRIMARY KEY,
+    userid bigint,
+    assesseeid bigint,
+    premiseid bigint,
+    auto_hsn text,
+    ispasswordsetting text
+);
 CREATE TABLE IF NOT EXISTS gst_gstrfilingerrormaster (
     id bigserial PRIMARY KEY,
     activegstyear integer,
