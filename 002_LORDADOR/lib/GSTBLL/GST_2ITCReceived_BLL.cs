@@ -9,12 +9,12 @@ namespace GSTBLL
     public class GST_2ITCReceived_BLL
     {
         public GSTEntity.GST_2ITCReceived DataGST_2ITCReceived { get; set; } = new GSTEntity.GST_2ITCReceived();
-        public string ITCReceivedList { get; set; }
+        /// <summary>The claims that AddITCReceived keeps until InsertITCReceived stores them.</summary>
+        public List<GSTEntity.GST_2ITCReceived> ITCReceivedList { get; set; } = new List<GSTEntity.GST_2ITCReceived>();
 
         public void AddITCReceived()
         {
-            long result = 0;
-            result += EntityStore.Save(DataGST_2ITCReceived);
+            ITCReceivedList.Add((GSTEntity.GST_2ITCReceived)EntityStore.Copy(DataGST_2ITCReceived));
         }
 
         public System.Data.DataSet GetITCReceived(int monthId, int finYear, ref global::WebtelException.WebtelException error)
@@ -52,7 +52,8 @@ namespace GSTBLL
             try
             {
                 long result = 0;
-                result += EntityStore.Save(DataGST_2ITCReceived);
+                foreach (GSTEntity.GST_2ITCReceived claim in ITCReceivedList) result += EntityStore.Save(claim);
+                ITCReceivedList.Clear();
                 BLLResult.Succeed(ref error, result);
                 return true;
             }

@@ -39,5 +39,44 @@ namespace Singletons
         {
             return (text ?? "").Trim().Replace("'", "''");
         }
+        /// <summary>Fills a list with the states (Frm_GSTR2_ITCReceived's branch list, FillStateCombo in its other version).</summary>
+        public static void Lookup(System.Windows.Forms.ComboBox combo)
+        {
+            PeriodLoader(combo);
+        }
+
+        private static System.Data.DataRow PartyRow(double partyId, System.Data.DataSet parties)
+        {
+            if (parties == null || parties.Tables.Count == 0 || !parties.Tables[0].Columns.Contains("id")) return null;
+            foreach (System.Data.DataRow row in parties.Tables[0].Rows)
+                if (System.Convert.ToDouble(row["id"]) == partyId) return row;
+            return null;
+        }
+
+        /// <summary>
+        /// The GSTIN of a party of the party master's rows, found by its id (Frm_GSTR2_ITCReceived's
+        /// claim rows; PartyGstin in its other version); empty when none.
+        /// </summary>
+        public static string PeriodLoader(double partyId, System.Data.DataSet parties)
+        {
+            System.Data.DataRow row = PartyRow(partyId, parties);
+            return row == null ? "" : Text(row, "gstin");
+        }
+
+        /// <summary>The name of a party of the party master's rows, found by its id (PartyName in Frm_GSTR2_ITCReceived's other version).</summary>
+        public static string Lookup(double partyId, System.Data.DataSet parties)
+        {
+            System.Data.DataRow row = PartyRow(partyId, parties);
+            return row == null ? "" : Text(row, "partyname");
+        }
+
+        /// <summary>
+        /// The id of the party with the GSTIN, else with the name and state (given by its number, 0 for
+        /// none), as Frm_GSTR2_ITCReceived reads them back from its grid (PartyId in its other version).
+        /// </summary>
+        public static long PeriodLoader(string gstin, string partyName, int stateCode, System.Data.DataSet parties)
+        {
+            return PeriodLoader(partyName, gstin, stateCode == 0 ? "" : stateCode.ToString("00"), parties);
+        }
     }
 }
