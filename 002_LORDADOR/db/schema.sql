@@ -7305,6 +7305,17 @@ CREATE TABLE IF NOT EXISTS gst_ratewisedata (
     rowno integer,
     sortorder integer
 );
+CREATE TABLE IF NOT EXISTS gst_packageoption (
+    packagetype integer,
+    userid bigint DEFAULT 0,
+    package_text text,
+    package_value integer,
+    option_value smallint
+);
+CREATE TABLE IF NOT EXISTS gst_querytype (
+    id_querytype integer PRIMARY KEY,
+    name text
+);
 CREATE TABLE IF NOT EXISTS gst_reporttemplate (
     assesseeid bigint,
     premisesid bigint,

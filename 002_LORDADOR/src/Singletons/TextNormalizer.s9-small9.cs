@@ -78,5 +78,33 @@ namespace Singletons
         {
             return PeriodLoader(partyName, gstin, stateCode == 0 ? "" : stateCode.ToString("00"), parties);
         }
+        /// <summary>
+        /// The report types that the report designer lists (Frm_ReportSale), as stored in
+        /// gst_querytype, by their id.
+        /// </summary>
+        public static System.Collections.Generic.List<LORDADOR.QueryTypeCls> GetQueryTypes()
+        {
+            var types = new System.Collections.Generic.List<LORDADOR.QueryTypeCls>();
+            System.Data.DataSet data = GSTDALC.DALC.Fill("SELECT id_querytype, name FROM gst_querytype ORDER BY id_querytype", "gst_querytype");
+            foreach (System.Data.DataRow row in data.Tables[0].Rows)
+                types.Add(new LORDADOR.QueryTypeCls { ID_QueryType = System.Convert.ToInt32(row["id_querytype"]), Name = System.Convert.ToString(row["name"]) });
+            return types;
+        }
+
+        /// <summary>A stored text with its HTML entities decoded (a report column kept encoded, Frm_ReportSale).</summary>
+        public static string DecodeValue(string text)
+        {
+            return System.Net.WebUtility.HtmlDecode(text ?? "");
+        }
+
+        /// <summary>
+        /// A state code as the state's name (Frm_ReportSale fills a report's name column from its
+        /// code column); a text that is no known code stays as it is.
+        /// </summary>
+        public static string ConvertValue(string text)
+        {
+            string name = GSTUtility.States.NameOfCode(text);
+            return name.Length > 0 ? name : (text ?? "");
+        }
     }
 }

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls System.Windows.Forms.DataGridViewRowCollection.Add(count): adds that many rows and gives the index of the last one; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SharedInstanceHolder063
+    public static partial class SharedInstanceHolder063
     {
         public static int Add(System.Windows.Forms.DataGridViewRowCollection rows, int count)
         {
