@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_2itemwisepurchaseregister : EntityBaseNew
+    public partial class GST_2itemwisepurchaseregister : EntityBaseNew
     {
         public long AccountingYearID { get; set; }
         public decimal acgst { get; set; }

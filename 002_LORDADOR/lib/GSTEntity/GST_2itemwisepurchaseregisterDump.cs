@@ -125,13 +125,13 @@ namespace GSTEntity
         public decimal SGSTAmt { get { return sgstamt; } set { sgstamt = value; } }
         public decimal? SGSTRate { get; set; }
         public decimal SGSTValue { get; set; }
-        public string Strcessamt_R2 { get; set; }
-        public string Strcgstamt_Amendment { get; set; }
-        public string Strcgstamt_R2 { get; set; }
-        public string Strigstamt_Amendment { get; set; }
-        public string Strigstamt_R2 { get; set; }
-        public string Strsgstamt_Amendment { get; set; }
-        public string Strsgstamt_R2 { get; set; }
+        public decimal? Strcessamt_R2 { get; set; }
+        public decimal Strcgstamt_Amendment { get; set; }
+        public decimal Strcgstamt_R2 { get; set; }
+        public decimal Strigstamt_Amendment { get; set; }
+        public decimal Strigstamt_R2 { get; set; }
+        public decimal Strsgstamt_Amendment { get; set; }
+        public decimal Strsgstamt_R2 { get; set; }
         public string SupplierGSTINUIN { get; set; }
         public string SupplyingCountry { get; set; }
         public string SupplyType { get; set; }

@@ -421,7 +421,7 @@ namespace GSTEntity
         public string ShipToCity { get; set; }
         public long ShipToPincode { get; set; }
         public string ShipToState { get; set; }
-        public string SlNo { get; set; }
+        public int SlNo { get; set; }
         public string SourceType { get; set; }
         public string SrNo { get; set; }
         public string StateApplyingCess { get; set; }

@@ -154,7 +154,7 @@ namespace GSTEntity
         public decimal SGSTvalue { get; set; }
         public decimal SGST_Amount { get; set; }
         public decimal SGST_Total { get; set; }
-        public string SlNo { get; set; }
+        public int SlNo { get; set; }
         public string SubChange { get; set; }
         public string SupplyType { get; set; }
         public decimal T1_Total { get; set; }

@@ -181,7 +181,7 @@ namespace GSTEntity
         public long SGSTTaxAmt { get; set; }
         public decimal? SGSTTaxPer { get; set; }
         public string SGSTTaxPercent { get; set; }
-        public string SlNo { get; set; }
+        public int SlNo { get; set; }
         public string Status { get; set; }
         public string SupplierGSTIN { get; set; }
         public long SupplierID { get; set; }
