@@ -4269,6 +4269,7 @@ CREATE TABLE IF NOT EXISTS gst_cmp08 (
 );
 CREATE TABLE IF NOT EXISTS gst_creditdestributiondetails (
     id bigserial PRIMARY KEY,
+    creditdistributionserial bigint,
     amount numeric,
     assesseeid bigint,
     creditrank bigint,

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_CreditDistributionMaster_BLL
+    public partial class GST_CreditDistributionMaster_BLL
     {
         public GSTEntity.GST_CreditDestributionDetails DataGST_CreditDestributionDetails { get; set; } = new GSTEntity.GST_CreditDestributionDetails();
         public GSTEntity.GST_CreditDestributionMaster DataGST_CreditDestributionMaster { get; set; } = new GSTEntity.GST_CreditDestributionMaster();
