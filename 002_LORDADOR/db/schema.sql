@@ -4803,6 +4803,13 @@ CREATE TABLE IF NOT EXISTS gst_debitcreditpurchase (
 CREATE TABLE IF NOT EXISTS gst_debitcreditsale (
     id bigserial PRIMARY KEY
 );
+CREATE TABLE IF NOT EXISTS gst_documenttype (
+    category text,
+    documenttype text
+);
+INSERT INTO gst_documenttype (category, documenttype)
+SELECT category, documenttype FROM (VALUES ('LETTER', 'Letter'), ('REPLY', 'Reply'), ('ONLINE', 'Online submission'), ('REPORT', 'Report')) AS t(category, documenttype)
+WHERE NOT EXISTS (SELECT 1 FROM gst_documenttype);
 CREATE TABLE IF NOT EXISTS gst_document (
     id bigserial PRIMARY KEY,
     assesseeid bigint,

@@ -9,7 +9,7 @@ namespace LORDADOR
     /// The input checks of the entry forms, called as Validation.X: amounts typed into text boxes,
     /// GSTIN, document and HSN numbers, mail addresses, and the outcome of a save.
     /// </summary>
-    public static class Validation
+    public static partial class Validation
     {
         /// <summary>The amount in a text box; an empty or unreadable box counts as 0.</summary>
         public static decimal Convert_S_To_TextBoxDecimalDataType(string text)

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_Document_BLL
+    public partial class GST_Document_BLL
     {
         public GSTEntity.GST_Document DataGST_Document { get; set; } = new GSTEntity.GST_Document();
 
