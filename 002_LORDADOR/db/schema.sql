@@ -5916,7 +5916,8 @@ CREATE TABLE IF NOT EXISTS gst_itemwisepurchageregister (
     docdate text,
     docno text,
     doctype text,
-    hsnno text
+    hsnno text,
+    userid bigint
 );
 CREATE TABLE IF NOT EXISTS gst_itemwisesaleregister (
     accescntcode0 numeric,

@@ -480,7 +480,7 @@ namespace LORDADOR
         }
         private static string GetCellText(Worksheet worksheet, string column, int row)
         {
-            return Singleton2864.itjt(worksheet.Cells[column + row.ToString()]);
+            return Convert.ToString(Singleton2864.itjt(worksheet.Cells[column + row.ToString()]));
         }
         private void ReadGridData()
         {

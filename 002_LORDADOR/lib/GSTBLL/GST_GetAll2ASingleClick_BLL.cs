@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_GetAll2ASingleClick_BLL
+    public partial class GST_GetAll2ASingleClick_BLL
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_ItemwisePurchageRegister : EntityBaseNew
+    public partial class GST_ItemwisePurchageRegister : EntityBaseNew
     {
         public long AccountingYearID { get; set; }
         public decimal AdditionalCGST { get; set; }
