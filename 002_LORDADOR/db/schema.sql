@@ -5261,7 +5261,8 @@ CREATE TABLE IF NOT EXISTS gst_gst_gstinstatus (
     rgdt text,
     stj text,
     sts text,
-    gstin text
+    gstin text,
+    lastfetch integer
 );
 CREATE TABLE IF NOT EXISTS gst_gst_gstrfilingerrorlist (
     id bigserial PRIMARY KEY,

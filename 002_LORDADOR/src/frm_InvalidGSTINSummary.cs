@@ -735,7 +735,7 @@ namespace LORDADOR
                                     }
                                     else if (SharedInstanceHolder185.GetStatusCode(objResult) == StringTable.LookupString(65617))
                                     {
-                                        object objData = Sentinel411.GetData(objResult);
+                                        var objData = Sentinel411.GetData(objResult);
                                         string strType = "";
 
                                         // Maps the normalised portal taxpayer type to the stored

@@ -4,7 +4,7 @@ namespace LORDADOR
 /// Window that compares the return filings of one business partner; this part declares only its
 /// controls and state fields, so any behaviour comes from code not in this declaration.
 /// </summary>
-public class frm_checkPartyReturnfile : System.Windows.Forms.Form
+public partial class frm_checkPartyReturnfile : System.Windows.Forms.Form
 {
    
     private System.Windows.Forms.ListView lvFilter;

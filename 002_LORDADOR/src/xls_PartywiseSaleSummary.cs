@@ -224,7 +224,7 @@ namespace LORDADOR
     /// <summary>
     /// The constructor sets nothing, so all three fields start null.
     /// </summary>
-    public class SerachTaxpayer
+    public partial class SerachTaxpayer
     {
         public SerachTaxpayer()
         {

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_GST_GSTINStatus : EntityBaseNew
+    public partial class GST_GST_GSTINStatus : EntityBaseNew
     {
         public string b2c { get; set; }
         public string BMSC_ADDITIONAL_ADDRESS { get; set; }

@@ -14,5 +14,11 @@ namespace Singletons
         {
             return System.Convert.ToDateTime(value);
         }
+
+        /// <summary>The registration date of a searched GSTIN (LORDADOR.selvinex.SearchTaxpayer.RegisteredOn), as the portal gives it (frm_InvalidGSTINSummary shows and stores it as text).</summary>
+        public static string GetRegistrationDate(LORDADOR.selvinex.SearchTaxpayer taxpayer)
+        {
+            return taxpayer.RegisteredOn;
+        }
     }
 }

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Writes GSTEntity.GST_PartyMaster.Id, the key of the party row to update (the id shown in the list's fourth column); every member below is that one write under the name a caller uses.
+    /// </summary>
+    public static class Sentinel1102
+    {
+        public static void SetId(GSTEntity.GST_PartyMaster party, double value)
+        {
+            party.Id = (long)value;
+        }
+    }
+}
