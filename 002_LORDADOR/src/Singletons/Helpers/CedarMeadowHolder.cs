@@ -9,5 +9,15 @@ namespace Singletons
         {
             return summary.InvDate;
         }
+
+        public static string Get(LORDADOR.PartywisePurchageSummary summary)
+        {
+            return summary.InvDate;
+        }
+
+        public static string Read(LORDADOR.PartywisePurchageSummary summary)
+        {
+            return summary.InvDate;
+        }
     }
 }

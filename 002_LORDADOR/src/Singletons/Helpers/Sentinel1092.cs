@@ -9,5 +9,10 @@ namespace Singletons
         {
             summary.rowidx = value;
         }
+
+        public static void Set(LORDADOR.PartywisePurchageSummary summary, int value)
+        {
+            summary.rowidx = value;
+        }
     }
 }
