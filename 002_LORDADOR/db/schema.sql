@@ -1142,6 +1142,9 @@ CREATE TABLE IF NOT EXISTS gst_2itemwisepurchaseregister (
     hsncode text,
     hsndescription text,
     hsnno text,
+    firelevantmonth text,
+    firelevantyear text,
+    billfromname text,
     hsnsac text,
     hsnsacid bigint,
     hsn_sac text,
@@ -1763,13 +1766,13 @@ CREATE TABLE IF NOT EXISTS gst_2itemwisepurchaseregisterdump (
     sgstamt numeric,
     sgstrate numeric,
     sgstvalue numeric,
-    strcessamt_r2 text,
-    strcgstamt_amendment text,
-    strcgstamt_r2 text,
-    strigstamt_amendment text,
-    strigstamt_r2 text,
-    strsgstamt_amendment text,
-    strsgstamt_r2 text,
+    strcessamt_r2 numeric,
+    strcgstamt_amendment numeric,
+    strcgstamt_r2 numeric,
+    strigstamt_amendment numeric,
+    strigstamt_r2 numeric,
+    strsgstamt_amendment numeric,
+    strsgstamt_r2 numeric,
     suppliergstinuin text,
     supplyingcountry text,
     supplytype text,
@@ -2180,7 +2183,7 @@ CREATE TABLE IF NOT EXISTS gst_2purchaseregistermaster (
     shiptocity text,
     shiptopincode bigint,
     shiptostate text,
-    slno text,
+    slno integer,
     sourcetype text,
     srno text,
     stateapplyingcess text,
@@ -3902,6 +3905,15 @@ CREATE TABLE IF NOT EXISTS gst_assignewaybillunit (
     assignuserid bigint,
     deleterow integer
 );
+CREATE TABLE IF NOT EXISTS gst_gstnmaildetails (
+    gstin text PRIMARY KEY,
+    username text,
+    password text,
+    emailid text,
+    isactive text,
+    details text,
+    mode text
+);
 CREATE TABLE IF NOT EXISTS gst_assignform_touser (
     id bigserial PRIMARY KEY,
     childid integer,
@@ -4257,6 +4269,7 @@ CREATE TABLE IF NOT EXISTS gst_cmp08 (
 );
 CREATE TABLE IF NOT EXISTS gst_creditdestributiondetails (
     id bigserial PRIMARY KEY,
+    creditdistributionserial bigint,
     amount numeric,
     assesseeid bigint,
     creditrank bigint,
@@ -5377,6 +5390,14 @@ CREATE TABLE IF NOT EXISTS gst_gstr7 (
     unitcode text,
     status integer
 );
+CREATE TABLE IF NOT EXISTS gst_gstrfilingconfig (
+    id bigserial PRIMARY KEY,
+    userid bigint,
+    assesseeid bigint,
+    premiseid bigint,
+    auto_hsn text,
+    ispasswordsetting text
+);
 CREATE TABLE IF NOT EXISTS gst_gstrfilingerrormaster (
     id bigserial PRIMARY KEY,
     activegstyear integer,
@@ -5872,7 +5893,7 @@ CREATE TABLE IF NOT EXISTS gst_itemwisepurchageregister (
     sgstvalue numeric,
     sgst_amount numeric,
     sgst_total numeric,
-    slno text,
+    slno integer,
     subchange text,
     supplytype text,
     t1_total numeric,
@@ -7047,7 +7068,7 @@ CREATE TABLE IF NOT EXISTS gst_purchageregistermaster (
     sgsttaxamt bigint,
     sgsttaxper numeric,
     sgsttaxpercent text,
-    slno text,
+    slno integer,
     status text,
     suppliergstin text,
     supplierid bigint,
@@ -7289,6 +7310,17 @@ CREATE TABLE IF NOT EXISTS gst_ratewisedata (
     supplytype text,
     rowno integer,
     sortorder integer
+);
+CREATE TABLE IF NOT EXISTS gst_packageoption (
+    packagetype integer,
+    userid bigint DEFAULT 0,
+    package_text text,
+    package_value integer,
+    option_value smallint
+);
+CREATE TABLE IF NOT EXISTS gst_querytype (
+    id_querytype integer PRIMARY KEY,
+    name text
 );
 CREATE TABLE IF NOT EXISTS gst_reporttemplate (
     assesseeid bigint,
