@@ -47,7 +47,7 @@ namespace LORDADOR
             bool found = false;
             foreach (ListViewItem item in ListViewBills.SelectedItems)
             {
-                int value = GlobalFunction.Convert_StringToInt(item.SubItems[0].Text);
+                int value = GlobalFunctions.Convert_StringToInt(item.SubItems[0].Text);
                 if (value == 1)
                 {
                     found = true;
@@ -67,7 +67,7 @@ namespace LORDADOR
                 string filePath = "";
                 foreach (ListViewItem item in ListViewBills.SelectedItems)
                 {
-                    seqNo = GlobalFunction.Convert_StringToString(item.SubItems[0].Text);
+                    seqNo = GlobalFunctions.Convert_StringToString(item.SubItems[0].Text);
                     filePath = "C:\\temp";
                     if (SendBillRequest(seqNo, filePath))
                     {
@@ -131,7 +131,7 @@ namespace LORDADOR
                                     {
                                         string[] pathParts = new string[5];
                                         pathParts[0] = @"C:\temp\EwayBill_";
-                                        pathParts[1] = GlobalFunction.GetMechineName();
+                                        pathParts[1] = GlobalFunctions.GetMechineName();
                                         pathParts[2] = @"$";
                                         pathParts[3] = endNo.ToString("0");
                                         pathParts[4] = fiscalYear.ToString("0");
@@ -172,12 +172,12 @@ namespace LORDADOR
             #region "Generate File"
             bool result = true;
             // A sequence number that converts to 0 stops here before any file is written.
-            if (GlobalFunction.Convert_StringToInt(nseqno) == 0)
+            if (GlobalFunctions.Convert_StringToInt(nseqno) == 0)
             {
                 System.Windows.Forms.DialogResult dia1 = FrmPortalRedirect.ShowPopUp("Please Register E-WayBill to Generate EWayBill Zip");
                 return false;
             }
-            if (GlobalFunction.Convert_StringToInt(filePath) == 0)
+            if (GlobalFunctions.Convert_StringToInt(filePath) == 0)
             {
                 System.Windows.Forms.DialogResult dia1 = FrmPortalRedirect.ShowPopUp("Please Provide a Valid File Path ");
                 return false;
@@ -228,7 +228,7 @@ namespace LORDADOR
                 {
                     DirectoryInfo baseDir = Directory.CreateDirectory(Convert.ToString(path));
                 }
-                StringBuilder machinePath = path.Append(string.Concat(@"\GSTN", GlobalFunction.GetMechineName()));
+                StringBuilder machinePath = path.Append(string.Concat(@"\GSTN", GlobalFunctions.GetMechineName()));
                 if (!Directory.Exists(Convert.ToString(path)))
                 {
                     DirectoryInfo machineDir = Directory.CreateDirectory(Convert.ToString(path));
@@ -261,7 +261,7 @@ namespace LORDADOR
             {
                 // Failures are reported here and returned as false rather than thrown to the
                 // caller.
-                GlobalFunction.MsgBox(string.Concat("Exception has been occurred & file is not import ", ex.Message), "Error");
+                GlobalFunctions.MsgBox(string.Concat("Exception has been occurred & file is not import ", ex.Message), "Error");
                 return false;
             }
             return true;
