@@ -2,7 +2,7 @@
 // each has the type its uses show (written by tools/fields-gen from the call sites).
 namespace GstNewRegister
 {
-    partial class EwaybillConsolidated
+    public partial class EwaybillConsolidated
     {
         public string Ewaybillno { get; set; }
         internal string error;
