@@ -11,6 +11,7 @@ namespace LORDADOR
     using WebtelException;
     using System;
     using GSTBLL;
+    using GSTUtility;
 
     /// <summary>
     /// Lists the purchase debit and credit notes of one assessee, premise, year and month, with one

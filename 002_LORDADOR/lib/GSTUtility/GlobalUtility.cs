@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace GSTUtility
 {
     /// <summary>Helpers of the master and bulk screens: field values, form clearing and the busy cursor.</summary>
-    public static class GlobalUtility
+    public static partial class GlobalUtility
     {
         /// <summary>A field value ready to be stored: null becomes DBNull, anything else is kept.</summary>
         public static object fhjn(object value) { return value ?? DBNull.Value; }
