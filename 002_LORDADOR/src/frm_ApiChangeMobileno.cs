@@ -276,7 +276,7 @@ namespace LORDADOR
 			this.verifyTextBox.LabelForeColor = System.Drawing.Color.Black;
 			this.verifyTextBox.LinkedLabel = null;
 			this.verifyTextBox.Location = new System.Drawing.Point(190, 21);
-			this.verifyTextBox.LostFocus = System.Drawing.Color.LightCyan;
+			this.verifyTextBox.LostFocusColor = System.Drawing.Color.LightCyan;
 			this.verifyTextBox.Mandatory = true;
 			this.verifyTextBox.MaxAmount = 0;
 			this.verifyTextBox.MaxLength = 10;
@@ -307,7 +307,7 @@ namespace LORDADOR
 			this.changeMobileLabel.Text = "Enter New Mobile No. Which You Want To Change With Old No.";
 			this.cancelButton.BackColor = System.Drawing.SystemColors.Control;
 			this.cancelButton.Font = new System.Drawing.Font("Calibri", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-			this.cancelButton.Image = Res.ico_exit;
+			this.cancelButton.Image = Properties.Resources.ico_exit;
 			this.cancelButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
 			this.cancelButton.Location = new System.Drawing.Point(992, 89);
 			this.cancelButton.Name = "bt_Exit";
@@ -318,7 +318,7 @@ namespace LORDADOR
 			this.cancelButton.Click += new EventHandler(this.cancelButton_Click);
 			this.changeMobileButton.BackColor = System.Drawing.SystemColors.Control;
 			this.changeMobileButton.Font = new System.Drawing.Font("Calibri", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-			this.changeMobileButton.Image = Res.ico_Initialize;
+			this.changeMobileButton.Image = Properties.Resources.ico_Initialize;
 			this.changeMobileButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
 			this.changeMobileButton.Location = new System.Drawing.Point(823, 89);
 			this.changeMobileButton.Name = "bt_Save";

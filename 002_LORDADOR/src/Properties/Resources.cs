@@ -6,7 +6,7 @@ namespace LORDADOR.Properties
     /// The program's resources. The pictures and texts themselves are not in the source: each
     /// picture is a blank 16 x 16 image, and each text is the resource's own name.
     /// </summary>
-    internal static class Resources
+    internal static partial class Resources
     {
         private static Bitmap Blank()
         {
