@@ -14,6 +14,10 @@ namespace LORDADOR
     {
         private static ListView printed;
 
+        /// <summary>The print's title and subtitle, printed above the list.</summary>
+        public static string Title = string.Empty;
+        public static string SubTitle = string.Empty;
+
         public static void PrintListView(ListView listView, bool firstFlag, bool openFile)
         {
             printed = listView;
@@ -24,6 +28,8 @@ namespace LORDADOR
         {
             if (printed == null) return;
             StringBuilder text = new StringBuilder();
+            if (!string.IsNullOrEmpty(Title)) text.AppendLine(Title);
+            if (!string.IsNullOrEmpty(SubTitle)) text.AppendLine(SubTitle);
             foreach (ColumnHeader column in printed.Columns) text.Append(column.Text).Append('\t');
             text.AppendLine();
             foreach (ListViewItem item in printed.Items)

@@ -40,9 +40,10 @@ namespace Singletons
             InstanceHolder32910.Export(listView, firstFlag, openFile);
         }
 
+        /// <summary>The list's print, kept for the print preview (ListViewPrint); frm_AssesseeList, its one caller, shows the preview next.</summary>
         public void PrintListView(ListView listView, bool firstFlag, bool openFile)
         {
-            InstanceHolder32910.Export(listView, firstFlag, openFile);
+            LORDADOR.ListViewPrint.PrintListView(listView, firstFlag, openFile);
         }
 
         public void Run(ListView listView, bool firstFlag, bool openFile)
