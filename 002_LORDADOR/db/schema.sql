@@ -8454,7 +8454,7 @@ CREATE TABLE IF NOT EXISTS gst_windowservicelog (
     database_type integer,
     date_modified timestamp,
     file_to_run text,
-    modified_by text,
+    modified_by bigint,
     modified_name text,
     operation_information text,
     operation_type text,

@@ -6,7 +6,7 @@ namespace GSTEntity
         public int DataBase_Type { get; set; }
         public System.DateTime Date_Modified { get; set; }
         public string File_To_Run { get; set; }
-        public string Modified_By { get; set; }
+        public long Modified_By { get; set; }
         public string Modified_Name { get; set; }
         public string Operation_Information { get; set; }
         public string Operation_Type { get; set; }
