@@ -262,7 +262,7 @@ internal partial class PartyReports
 		/// 1763748 in IsSummaryKind108, which gives 108 tests in all. Each test is directly
 		/// followed by the reader that picks the amount for lines of that kind.
 		/// </summary>
-		internal bool IsSummaryKind01(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind01(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763320);
 		}
@@ -273,22 +273,22 @@ internal partial class PartyReports
 		/// AmountCalculator. Kinds next to each other often share a source, but each kind's source
 		/// can only be read from its own reader.
 		/// </summary>
-		internal decimal ReadSummaryAmount01(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount01(LORDADOR.SummaryDetail a)
 		{
 			return IndexFilter.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind02(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind02(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763324);
 		}
 
-		internal decimal ReadSummaryAmount02(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount02(LORDADOR.SummaryDetail a)
 		{
 			return IndexFilter.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind03(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind03(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763328);
 		}
@@ -297,22 +297,22 @@ internal partial class PartyReports
 		/// Kinds 03 and 04 are the first to read through Singleton0735. Kinds 01 and 02 use
 		/// IndexFilter.
 		/// </summary>
-		internal decimal ReadSummaryAmount03(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount03(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind04(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind04(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763332);
 		}
 
-		internal decimal ReadSummaryAmount04(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount04(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind05(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind05(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763336);
 		}
@@ -320,22 +320,22 @@ internal partial class PartyReports
 		/// <summary>
 		/// Kinds 05 and 06 read through InstanceHolder3939.
 		/// </summary>
-		internal decimal ReadSummaryAmount05(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount05(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind06(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind06(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763340);
 		}
 
-		internal decimal ReadSummaryAmount06(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount06(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind07(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind07(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763344);
 		}
@@ -343,22 +343,22 @@ internal partial class PartyReports
 		/// <summary>
 		/// Kinds 07 and 08 read through SingletonHolder24013.
 		/// </summary>
-		internal decimal ReadSummaryAmount07(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount07(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind08(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind08(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763348);
 		}
 
-		internal decimal ReadSummaryAmount08(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount08(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind09(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind09(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763352);
 		}
@@ -366,7 +366,7 @@ internal partial class PartyReports
 		/// <summary>
 		/// Kind 09 and the next kind read through AmountCalculator.
 		/// </summary>
-		internal decimal ReadSummaryAmount09(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount09(LORDADOR.SummaryDetail a)
 		{
 			return AmountCalculator.GetAmount(a);
 		}
@@ -376,12 +376,12 @@ internal partial class PartyReports
 		/// with ReadSummaryAmount102. ReadSummaryAmount103 further down belongs to
 		/// IsSummaryKind1032.
 		/// </summary>
-		internal bool IsSummaryKind103(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind103(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763356);
 		}
 
-		internal decimal ReadSummaryAmount102(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount102(LORDADOR.SummaryDetail a)
 		{
 			return AmountCalculator.GetAmount(a);
 		}
@@ -390,7 +390,7 @@ internal partial class PartyReports
 		/// This test goes with ReadSummaryAmount112. From here to IsSummaryKind333, each test's
 		/// suffix ends in 3 and its reader's suffix ends in 2.
 		/// </summary>
-		internal bool IsSummaryKind113(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind113(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763360);
 		}
@@ -398,227 +398,227 @@ internal partial class PartyReports
 		/// <summary>
 		/// This reader pairs with IsSummaryKind113 and returns the IndexFilter amount.
 		/// </summary>
-		internal decimal ReadSummaryAmount112(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount112(LORDADOR.SummaryDetail a)
 		{
 			return IndexFilter.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind123(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind123(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763364);
 		}
 
-		internal decimal ReadSummaryAmount122(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount122(LORDADOR.SummaryDetail a)
 		{
 			return IndexFilter.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind133(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind133(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763368);
 		}
 
-		internal decimal ReadSummaryAmount132(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount132(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind143(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind143(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763372);
 		}
 
-		internal decimal ReadSummaryAmount142(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount142(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind153(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind153(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763376);
 		}
 
-		internal decimal ReadSummaryAmount152(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount152(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind163(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind163(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763380);
 		}
 
-		internal decimal ReadSummaryAmount162(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount162(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind173(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind173(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763384);
 		}
 
-		internal decimal ReadSummaryAmount172(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount172(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind183(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind183(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763388);
 		}
 
-		internal decimal ReadSummaryAmount182(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount182(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind193(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind193(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763392);
 		}
 
-		internal decimal ReadSummaryAmount192(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount192(LORDADOR.SummaryDetail a)
 		{
 			return AmountCalculator.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind203(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind203(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763396);
 		}
 
-		internal decimal ReadSummaryAmount202(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount202(LORDADOR.SummaryDetail a)
 		{
 			return AmountCalculator.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind213(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind213(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763400);
 		}
 
-		internal decimal ReadSummaryAmount212(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount212(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind223(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind223(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763404);
 		}
 
-		internal decimal ReadSummaryAmount222(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount222(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind233(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind233(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763408);
 		}
 
-		internal decimal ReadSummaryAmount232(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount232(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind243(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind243(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763412);
 		}
 
-		internal decimal ReadSummaryAmount242(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount242(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind253(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind253(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763416);
 		}
 
-		internal decimal ReadSummaryAmount252(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount252(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind263(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind263(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763420);
 		}
 
-		internal decimal ReadSummaryAmount262(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount262(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind273(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind273(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763424);
 		}
 
-		internal decimal ReadSummaryAmount272(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount272(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind283(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind283(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763428);
 		}
 
-		internal decimal ReadSummaryAmount282(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount282(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind293(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind293(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763432);
 		}
 
-		internal decimal ReadSummaryAmount292(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount292(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind303(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind303(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763436);
 		}
 
-		internal decimal ReadSummaryAmount302(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount302(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind313(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind313(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763440);
 		}
 
-		internal decimal ReadSummaryAmount312(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount312(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind323(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind323(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763444);
 		}
 
-		internal decimal ReadSummaryAmount322(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount322(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind333(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind333(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763448);
 		}
 
-		internal decimal ReadSummaryAmount332(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount332(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
@@ -628,82 +628,82 @@ internal partial class PartyReports
 		/// 522, 622, 722, 822 and 922, which pair with ReadSummaryAmount42, 52, 62, 72, 82 and 92,
 		/// and IsSummaryKind1032, which pairs with ReadSummaryAmount103.
 		/// </summary>
-		internal bool IsSummaryKind342(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind342(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763452);
 		}
 
-		internal decimal ReadSummaryAmount342(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount342(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind352(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind352(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763456);
 		}
 
-		internal decimal ReadSummaryAmount352(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount352(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind36(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind36(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763460);
 		}
 
-		internal decimal ReadSummaryAmount36(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount36(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind37(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind37(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763464);
 		}
 
-		internal decimal ReadSummaryAmount37(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount37(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind38(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind38(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763468);
 		}
 
-		internal decimal ReadSummaryAmount38(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount38(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind39(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind39(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763472);
 		}
 
-		internal decimal ReadSummaryAmount39(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount39(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind40(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind40(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763476);
 		}
 
-		internal decimal ReadSummaryAmount40(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount40(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind41(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind41(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763480);
 		}
 
-		internal decimal ReadSummaryAmount41(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount41(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
@@ -711,102 +711,102 @@ internal partial class PartyReports
 		/// <summary>
 		/// This test (key 1763484) pairs with ReadSummaryAmount42.
 		/// </summary>
-		internal bool IsSummaryKind422(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind422(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763484);
 		}
 
-		internal decimal ReadSummaryAmount42(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount42(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind43(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind43(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763488);
 		}
 
-		internal decimal ReadSummaryAmount43(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount43(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind44(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind44(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763492);
 		}
 
-		internal decimal ReadSummaryAmount44(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount44(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind45(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind45(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763496);
 		}
 
-		internal decimal ReadSummaryAmount45(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount45(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind46(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind46(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763500);
 		}
 
-		internal decimal ReadSummaryAmount46(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount46(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind47(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind47(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763504);
 		}
 
-		internal decimal ReadSummaryAmount47(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount47(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind48(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind48(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763508);
 		}
 
-		internal decimal ReadSummaryAmount48(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount48(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind49(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind49(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763512);
 		}
 
-		internal decimal ReadSummaryAmount49(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount49(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind50(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind50(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763516);
 		}
 
-		internal decimal ReadSummaryAmount50(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount50(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind51(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind51(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763520);
 		}
 
-		internal decimal ReadSummaryAmount51(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount51(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
@@ -814,102 +814,102 @@ internal partial class PartyReports
 		/// <summary>
 		/// This test (key 1763524) pairs with ReadSummaryAmount52.
 		/// </summary>
-		internal bool IsSummaryKind522(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind522(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763524);
 		}
 
-		internal decimal ReadSummaryAmount52(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount52(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind53(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind53(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763528);
 		}
 
-		internal decimal ReadSummaryAmount53(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount53(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind54(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind54(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763532);
 		}
 
-		internal decimal ReadSummaryAmount54(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount54(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind55(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind55(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763536);
 		}
 
-		internal decimal ReadSummaryAmount55(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount55(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind56(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind56(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763540);
 		}
 
-		internal decimal ReadSummaryAmount56(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount56(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind57(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind57(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763544);
 		}
 
-		internal decimal ReadSummaryAmount57(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount57(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind58(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind58(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763548);
 		}
 
-		internal decimal ReadSummaryAmount58(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount58(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind59(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind59(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763552);
 		}
 
-		internal decimal ReadSummaryAmount59(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount59(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind60(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind60(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763556);
 		}
 
-		internal decimal ReadSummaryAmount60(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount60(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind61(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind61(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763560);
 		}
 
-		internal decimal ReadSummaryAmount61(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount61(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
@@ -917,102 +917,102 @@ internal partial class PartyReports
 		/// <summary>
 		/// This test (key 1763564) pairs with ReadSummaryAmount62.
 		/// </summary>
-		internal bool IsSummaryKind622(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind622(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763564);
 		}
 
-		internal decimal ReadSummaryAmount62(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount62(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind63(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind63(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763568);
 		}
 
-		internal decimal ReadSummaryAmount63(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount63(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind64(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind64(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763572);
 		}
 
-		internal decimal ReadSummaryAmount64(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount64(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind65(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind65(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763576);
 		}
 
-		internal decimal ReadSummaryAmount65(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount65(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind66(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind66(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763580);
 		}
 
-		internal decimal ReadSummaryAmount66(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount66(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind67(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind67(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763584);
 		}
 
-		internal decimal ReadSummaryAmount67(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount67(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind68(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind68(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763588);
 		}
 
-		internal decimal ReadSummaryAmount68(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount68(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind69(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind69(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763592);
 		}
 
-		internal decimal ReadSummaryAmount69(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount69(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind70(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind70(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763596);
 		}
 
-		internal decimal ReadSummaryAmount70(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount70(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind71(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind71(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763600);
 		}
 
-		internal decimal ReadSummaryAmount71(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount71(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
@@ -1020,82 +1020,82 @@ internal partial class PartyReports
 		/// <summary>
 		/// This test (key 1763604) pairs with ReadSummaryAmount72.
 		/// </summary>
-		internal bool IsSummaryKind722(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind722(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763604);
 		}
 
-		internal decimal ReadSummaryAmount72(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount72(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind73(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind73(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763608);
 		}
 
-		internal decimal ReadSummaryAmount73(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount73(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind74(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind74(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763612);
 		}
 
-		internal decimal ReadSummaryAmount74(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount74(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind75(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind75(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763616);
 		}
 
-		internal decimal ReadSummaryAmount75(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount75(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind76(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind76(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763620);
 		}
 
-		internal decimal ReadSummaryAmount76(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount76(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind77(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind77(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763624);
 		}
 
-		internal decimal ReadSummaryAmount77(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount77(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind78(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind78(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763628);
 		}
 
-		internal decimal ReadSummaryAmount78(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount78(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind79(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind79(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763632);
 		}
 
-		internal decimal ReadSummaryAmount79(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount79(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
@@ -1103,22 +1103,22 @@ internal partial class PartyReports
 		/// <summary>
 		/// Kinds 80, 81 and 822 read through AmountCalculator.
 		/// </summary>
-		internal bool IsSummaryKind80(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind80(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763636);
 		}
 
-		internal decimal ReadSummaryAmount80(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount80(LORDADOR.SummaryDetail a)
 		{
 			return AmountCalculator.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind81(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind81(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763640);
 		}
 
-		internal decimal ReadSummaryAmount81(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount81(LORDADOR.SummaryDetail a)
 		{
 			return AmountCalculator.GetAmount(a);
 		}
@@ -1126,102 +1126,102 @@ internal partial class PartyReports
 		/// <summary>
 		/// This test (key 1763644) pairs with ReadSummaryAmount82.
 		/// </summary>
-		internal bool IsSummaryKind822(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind822(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763644);
 		}
 
-		internal decimal ReadSummaryAmount82(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount82(LORDADOR.SummaryDetail a)
 		{
 			return AmountCalculator.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind83(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind83(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763648);
 		}
 
-		internal decimal ReadSummaryAmount83(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount83(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind84(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind84(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763652);
 		}
 
-		internal decimal ReadSummaryAmount84(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount84(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind85(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind85(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763656);
 		}
 
-		internal decimal ReadSummaryAmount85(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount85(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind86(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind86(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763660);
 		}
 
-		internal decimal ReadSummaryAmount86(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount86(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind87(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind87(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763664);
 		}
 
-		internal decimal ReadSummaryAmount87(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount87(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind88(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind88(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763668);
 		}
 
-		internal decimal ReadSummaryAmount88(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount88(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind89(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind89(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763672);
 		}
 
-		internal decimal ReadSummaryAmount89(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount89(LORDADOR.SummaryDetail a)
 		{
 			return Singleton0735.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind90(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind90(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763676);
 		}
 
-		internal decimal ReadSummaryAmount90(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount90(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind91(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind91(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763680);
 		}
 
-		internal decimal ReadSummaryAmount91(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount91(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
@@ -1229,102 +1229,102 @@ internal partial class PartyReports
 		/// <summary>
 		/// This test (key 1763684) pairs with ReadSummaryAmount92.
 		/// </summary>
-		internal bool IsSummaryKind922(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind922(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763684);
 		}
 
-		internal decimal ReadSummaryAmount92(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount92(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind93(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind93(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763688);
 		}
 
-		internal decimal ReadSummaryAmount93(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount93(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind94(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind94(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763692);
 		}
 
-		internal decimal ReadSummaryAmount94(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount94(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind95(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind95(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763696);
 		}
 
-		internal decimal ReadSummaryAmount95(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount95(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind96(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind96(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763700);
 		}
 
-		internal decimal ReadSummaryAmount96(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount96(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3939.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind97(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind97(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763704);
 		}
 
-		internal decimal ReadSummaryAmount97(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount97(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind98(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind98(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763708);
 		}
 
-		internal decimal ReadSummaryAmount98(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount98(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind99(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind99(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763712);
 		}
 
-		internal decimal ReadSummaryAmount99(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount99(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind100(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind100(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763716);
 		}
 
-		internal decimal ReadSummaryAmount100(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount100(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind101(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind101(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763720);
 		}
 
-		internal decimal ReadSummaryAmount101(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount101(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
@@ -1332,12 +1332,12 @@ internal partial class PartyReports
 		/// <summary>
 		/// Here the test and reader names both end in 1022. The lookup key is 1763724.
 		/// </summary>
-		internal bool IsSummaryKind1022(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind1022(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763724);
 		}
 
-		internal decimal ReadSummaryAmount1022(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount1022(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
@@ -1346,12 +1346,12 @@ internal partial class PartyReports
 		/// This test (key 1763728) pairs with ReadSummaryAmount103. IsSummaryKind103 near the top
 		/// is a different kind with key 1763356.
 		/// </summary>
-		internal bool IsSummaryKind1032(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind1032(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763728);
 		}
 
-		internal decimal ReadSummaryAmount103(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount103(LORDADOR.SummaryDetail a)
 		{
 			return SingletonHolder24013.GetAmount(a);
 		}
@@ -1360,52 +1360,52 @@ internal partial class PartyReports
 		/// Kinds 104 to 108 use keys 1763732 to 1763748, and all of them read through
 		/// AmountCalculator.
 		/// </summary>
-		internal bool IsSummaryKind104(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind104(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763732);
 		}
 
-		internal decimal ReadSummaryAmount104(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount104(LORDADOR.SummaryDetail a)
 		{
 			return AmountCalculator.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind105(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind105(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763736);
 		}
 
-		internal decimal ReadSummaryAmount105(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount105(LORDADOR.SummaryDetail a)
 		{
 			return AmountCalculator.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind106(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind106(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763740);
 		}
 
-		internal decimal ReadSummaryAmount106(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount106(LORDADOR.SummaryDetail a)
 		{
 			return AmountCalculator.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind107(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind107(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763744);
 		}
 
-		internal decimal ReadSummaryAmount107(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount107(LORDADOR.SummaryDetail a)
 		{
 			return AmountCalculator.GetAmount(a);
 		}
 
-		internal bool IsSummaryKind108(PRIVAVAN.SummaryDetail a)
+		internal bool IsSummaryKind108(LORDADOR.SummaryDetail a)
 		{
 			return InstanceHolder3118.GetKind(a) == ConstantLookup.GetValue(1763748);
 		}
 
-		internal decimal ReadSummaryAmount108(PRIVAVAN.SummaryDetail a)
+		internal decimal ReadSummaryAmount108(LORDADOR.SummaryDetail a)
 		{
 			return AmountCalculator.GetAmount(a);
 		}

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls System.Tuple&lt;long, string, string&gt;.Item1 (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder2813
+    public static partial class InstanceHolder2813
     {
         public static long irek(System.Tuple<long, string, string> tuple)
         {

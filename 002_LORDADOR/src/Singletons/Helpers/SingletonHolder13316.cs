@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.InvoicewisePartySaleDetail.CessValue (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder13316
+    public static partial class SingletonHolder13316
     {
         public static decimal GetCess(LORDADOR.InvoicewisePartySaleDetail invoicewisePartySaleDetail)
         {

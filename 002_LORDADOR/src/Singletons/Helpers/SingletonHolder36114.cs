@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.InvoicewisePartySaleDetail.MonthId (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder36114
+    public static partial class SingletonHolder36114
     {
         public static int GetInvoiceMonth(LORDADOR.InvoicewisePartySaleDetail invoicewisePartySaleDetail)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.InvoicewisePartySaleDetail.CessValue (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Token59
+    public static partial class Token59
     {
         public static decimal GetStateCess(LORDADOR.InvoicewisePartySaleDetail invoicewisePartySaleDetail)
         {
