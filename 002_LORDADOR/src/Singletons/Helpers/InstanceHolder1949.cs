@@ -1,0 +1,16 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads item 5 of PartyReports' septet record (label, tax rate 636681, taxable value, IGST, CGST, SGST, cess),
+    /// the CGST (213332) that the row mappers sum; the callers read items 3 to 7 in this order, as
+    /// TotalCalculator..NetCalculator read the five amounts of an AmountSet, and the tax rate is not summed; every
+    /// member below is that one read under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder1949
+    {
+        public static decimal jnez(SeptetRecord<string, decimal, decimal, decimal, decimal, decimal, decimal> record)
+        {
+            return record.Item5;
+        }
+    }
+}
