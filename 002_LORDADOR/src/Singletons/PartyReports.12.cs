@@ -189,7 +189,7 @@ namespace Singletons
             /// Flattens a party into a seven-field record. The order of the constructor arguments
             /// fixes which getter fills which slot.
             /// </summary>
-            internal global::PartyRecord<string, long, string, string, string, string, long> ToPartyRecord3(PartyMaster a) => new global::PartyRecord<string, long, string, string, string, string, long>(Singleton2332.ikcp(a), Singleton1292.ijov(a), InstanceHolder0032.ilap(a), Singleton2072.ijzf(a), Singleton1812.ijvr(a), Singleton1552.ijsh(a), Singleton3892.ikxf(a));
+            internal PartyRecord<string, long, string, string, string, string, long> ToPartyRecord3(PartyMaster a) => new PartyRecord<string, long, string, string, string, string, long>(Singleton2332.ikcp(a), Singleton1292.ijov(a), InstanceHolder0032.ilap(a), Singleton2072.ijzf(a), Singleton1812.ijvr(a), Singleton1552.ijsh(a), Singleton3892.ikxf(a));
             internal decimal GetPartyCredit6(PartyMaster a) => InstanceHolder1035.ixit(a);
             /// <summary>
             /// The five checks below share one body: the same field, the same key step and the same

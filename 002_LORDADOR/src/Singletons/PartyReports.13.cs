@@ -1,7 +1,7 @@
 namespace Singletons
 {
     using System.Data;
-    using PRIVAVAN;
+    using LORDADOR;
     using LORDADOR.Class.Computation;
 
     internal partial class PartyReports

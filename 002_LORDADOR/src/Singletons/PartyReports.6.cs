@@ -564,10 +564,10 @@ namespace Singletons {
                 HolderFourHundredTwelve.iwth(party, System.Data.DataRowExtensions.Field<decimal>(amountRow, StringTable.avly(431483)));
                 return party;
             }
-            internal global::PartyRecord<string, long, string, string, string, string, long> ToPartyRecord(LORDADOR.Class.Computation.PartyMaster party) {
+            internal PartyRecord<string, long, string, string, string, string, long> ToPartyRecord(LORDADOR.Class.Computation.PartyMaster party) {
                 // The seven values are read back from the party by position. The constructor order
                 // defines what each slot of the record holds.
-                return new global::PartyRecord<string, long, string, string, string, string, long>(Singleton2332.ikcp(party), Singleton1292.ijov(party), InstanceHolder0032.ilap(party), Singleton2072.ijzf(party), Singleton1812.ijvr(party), Singleton1552.ijsh(party), Singleton3892.ikxf(party));
+                return new PartyRecord<string, long, string, string, string, string, long>(Singleton2332.ikcp(party), Singleton1292.ijov(party), InstanceHolder0032.ilap(party), Singleton2072.ijzf(party), Singleton1812.ijvr(party), Singleton1552.ijsh(party), Singleton3892.ikxf(party));
             }
             internal decimal PartyAmountOne(LORDADOR.Class.Computation.PartyMaster party) {
                 return InstanceHolder1035.ixit(party);
@@ -610,9 +610,9 @@ namespace Singletons {
                 HolderFourHundredTwelve.iwth(party, System.Data.DataRowExtensions.Field<decimal>(amountRow, StringTable.avly(431483)));
                 return party;
             }
-            internal global::PartyRecord<string, long, string, string, string, string, long> ToPartyRecordAlt(LORDADOR.Class.Computation.PartyMaster party) {
+            internal PartyRecord<string, long, string, string, string, string, long> ToPartyRecordAlt(LORDADOR.Class.Computation.PartyMaster party) {
                 // This is identical to ToPartyRecord.
-                return new global::PartyRecord<string, long, string, string, string, string, long>(Singleton2332.ikcp(party), Singleton1292.ijov(party), InstanceHolder0032.ilap(party), Singleton2072.ijzf(party), Singleton1812.ijvr(party), Singleton1552.ijsh(party), Singleton3892.ikxf(party));
+                return new PartyRecord<string, long, string, string, string, string, long>(Singleton2332.ikcp(party), Singleton1292.ijov(party), InstanceHolder0032.ilap(party), Singleton2072.ijzf(party), Singleton1812.ijvr(party), Singleton1552.ijsh(party), Singleton3892.ikxf(party));
             }
             internal decimal PartyAmountSeven(LORDADOR.Class.Computation.PartyMaster party) {
                 return InstanceHolder1035.ixit(party);
@@ -654,8 +654,8 @@ namespace Singletons {
                 HolderFourHundredTwelve.iwth(party, System.Data.DataRowExtensions.Field<decimal>(amountRow, StringTable.avly(431483)));
                 return party;
             }
-            internal global::PartyRecord<string, long, string, string, string, string, long> ToPartyRecordB(LORDADOR.Class.Computation.PartyMaster party) {
-                return new global::PartyRecord<string, long, string, string, string, string, long>(Singleton2332.ikcp(party), Singleton1292.ijov(party), InstanceHolder0032.ilap(party), Singleton2072.ijzf(party), Singleton1812.ijvr(party), Singleton1552.ijsh(party), Singleton3892.ikxf(party));
+            internal PartyRecord<string, long, string, string, string, string, long> ToPartyRecordB(LORDADOR.Class.Computation.PartyMaster party) {
+                return new PartyRecord<string, long, string, string, string, string, long>(Singleton2332.ikcp(party), Singleton1292.ijov(party), InstanceHolder0032.ilap(party), Singleton2072.ijzf(party), Singleton1812.ijvr(party), Singleton1552.ijsh(party), Singleton3892.ikxf(party));
             }
             internal decimal PartyAmountThirteen(LORDADOR.Class.Computation.PartyMaster party) {
                 return InstanceHolder1035.ixit(party);

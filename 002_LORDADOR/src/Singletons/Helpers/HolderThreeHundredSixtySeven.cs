@@ -7,7 +7,7 @@ namespace Singletons
     /// </summary>
     public static class HolderThreeHundredSixtySeven
     {
-        public static System.Data.DataRow iwmz(RowPairWithRow<RowPair<System.Data.DataRow, System.Data.DataRow>, System.Data.DataRow> record)
+        public static System.Data.DataRow iwmz<TPair>(RowPairWithRow<TPair, System.Data.DataRow> record)
         {
             return record.Item2;
         }

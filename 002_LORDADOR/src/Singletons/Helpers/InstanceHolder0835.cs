@@ -1,0 +1,14 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads the row of PartyReports' record-and-row pair (its second item), whose amount columns the row mappers
+    /// copy (as Singleton153); every member below is that one read under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder0835
+    {
+        public static System.Data.DataRow ixfv<T>(PartyRowPair<T, System.Data.DataRow> pair)
+        {
+            return pair.Item2;
+        }
+    }
+}

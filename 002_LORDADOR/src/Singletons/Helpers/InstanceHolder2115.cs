@@ -1,0 +1,15 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads the fourth of the five amounts (taxable value, IGST, CGST, SGST, cess) of PartyReports' amount tuple, in
+    /// the callers' order (GetAmountFirst..GetAmountFifth), as InstanceHolder3593 reads it from an AmountSet3; every
+    /// member below is that one read under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder2115
+    {
+        public static decimal ixyb(System.Tuple<decimal, decimal, decimal, decimal, decimal> amounts)
+        {
+            return amounts.Item4;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads the second of the five amounts (taxable value, IGST, CGST, SGST, cess) of PartyReports' SaleAmounts, in
+    /// the callers' order (SumLookupOne..SumLookupFive), as InstanceHolder3073 reads it from an AmountSet3; every
+    /// member below is that one read under the name a caller uses.
+    /// </summary>
+    public static class Singleton151
+    {
+        public static decimal ihmu(System.Tuple<decimal, decimal, decimal, decimal, decimal> amounts)
+        {
+            return amounts.Item2;
+        }
+
+        public static decimal Compute(System.Tuple<decimal, decimal, decimal, decimal, decimal> amounts)
+        {
+            return amounts.Item2;
+        }
+    }
+}
