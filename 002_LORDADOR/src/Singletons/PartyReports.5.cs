@@ -1,5 +1,5 @@
 using System.Data;
-using wb = PRIVAVAN;
+using wb = LORDADOR;
 
 namespace Singletons
 {

@@ -1,0 +1,15 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads the third of the five amounts of PartyReports' AmountSetB, in the callers' order (GetTotalsAmountA..E),
+    /// as InstanceHolder3333 reads it from an AmountSet3; every member below is that one read under the name a caller
+    /// uses.
+    /// </summary>
+    public static class InstanceHolder2995
+    {
+        public static decimal iykj(System.Tuple<decimal, decimal, decimal, decimal, decimal> amounts)
+        {
+            return amounts.Item3;
+        }
+    }
+}

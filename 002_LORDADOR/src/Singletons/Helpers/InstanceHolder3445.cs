@@ -1,0 +1,14 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads the third of the three amounts of PartyReports' DecimalTriple, in the callers' order
+    /// (GetTripleAmountA..C); every member below is that one read under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder3445
+    {
+        public static decimal iyqp(System.Tuple<decimal, decimal, decimal> amounts)
+        {
+            return amounts.Item3;
+        }
+    }
+}
