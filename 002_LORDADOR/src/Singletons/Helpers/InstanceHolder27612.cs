@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls the Inequality operator of string; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder27612
+    public static partial class InstanceHolder27612
     {
         public static bool Apply(string a, string b)
         {

@@ -5,7 +5,7 @@ namespace Singletons
     /// the amount that the row mappers sum for the rows whose label matches; every member below is that one read
     /// under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder3645
+    public static partial class InstanceHolder3645
     {
         public static decimal iytn(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> record)
         {

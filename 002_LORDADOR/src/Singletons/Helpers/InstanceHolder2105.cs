@@ -1,0 +1,15 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads item 5 of PartyReports' labelled sale amounts (taxable value, IGST, CGST, SGST, cess, label), the cess
+    /// (431483) that the row mappers sum; the callers read the five amounts in this order; every member below is that
+    /// one read under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder2105
+    {
+        public static decimal Get(SaleAmounts<decimal, decimal, decimal, decimal, decimal, string> record)
+        {
+            return record.Item5;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads item 4 of PartyReports' labeled amount set (amounts 573509, IGST, CGST, SGST, cess, label), the SGST
+    /// (213351) that the row mappers sum after the first amount (InstanceHolder3645); the callers read the five
+    /// amounts in this order; every member below is that one read under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder0122
+    {
+        public static decimal Get(LabeledAmountSet<decimal, decimal, decimal, decimal, decimal, string> record)
+        {
+            return record.Item4;
+        }
+    }
+}
