@@ -273,7 +273,7 @@ namespace LORDADOR
                                     // not the rate alone. For example, rate 18, IGST 0 and CGST 45
                                     // give key 63. Only the first summary line with a given key
                                     // adds a row, and later lines with an equal key add none.
-                                    decimal eligibilityKey = line.TaxRate + line.IGSTAmount + line.CGSTAmount;
+                                    decimal eligibilityKey = (decimal)(line.TaxRate + line.IGSTAmount + line.CGSTAmount);
                                     if (!lstEligibilityAdded.Contains(eligibilityKey))
                                     {
                                         lstEligibilityAdded.Add(eligibilityKey);
@@ -289,13 +289,13 @@ namespace LORDADOR
                                         // column.
                                         listItem.SubItems.Add(lstSummaryItems.Where(q => q.TaxRate == line.TaxRate).Sum(q => q.TaxValue).ToString(amountFormat));
 
-                                        listItem.SubItems.Add(lstSummaryItems.Where(q => q.TaxRate == line.TaxRate).Sum(q => q.IGSTAmount).ToString(amountFormat));
+                                        listItem.SubItems.Add(lstSummaryItems.Where(q => q.TaxRate == line.TaxRate).Sum(q => q.IGSTAmount).Value.ToString(amountFormat));
 
-                                        listItem.SubItems.Add(lstSummaryItems.Where(q => q.TaxRate == line.TaxRate).Sum(q => q.CGSTAmount).ToString(amountFormat));
+                                        listItem.SubItems.Add(lstSummaryItems.Where(q => q.TaxRate == line.TaxRate).Sum(q => q.CGSTAmount).Value.ToString(amountFormat));
 
                                         listItem.SubItems.Add(lstSummaryItems.Where(q => q.TaxRate == line.TaxRate).Sum(q => q.SGSTUTGSTAmount).ToString(amountFormat));
 
-                                        listItem.SubItems.Add(lstSummaryItems.Where(q => q.TaxRate == line.TaxRate).Sum(q => q.CessAmount).ToString(amountFormat));
+                                        listItem.SubItems.Add(lstSummaryItems.Where(q => q.TaxRate == line.TaxRate).Sum(q => q.CessAmount).Value.ToString(amountFormat));
 
                                         // This blank column keeps the later totals under their own
                                         // headers, because subitems fill the columns strictly in
@@ -395,7 +395,7 @@ namespace LORDADOR
                         relatedInvoiceId = Convert.ToString(purchaseDataSet.Tables[StringTable.LookupString(116284)].Rows[ConstantLookup.ConstantLookup2(1313468)][StringTable.LookupString(123091)]);
                         relatedEntryId = Convert.ToString(purchaseDataSet.Tables[StringTable.LookupString(116284)].Rows[ConstantLookup.ConstantLookup2(1313472)][StringTable.LookupString(123126)]);
                         headerNote = Convert.ToString(purchaseDataSet.Tables[StringTable.LookupString(116284)].Rows[ConstantLookup.ConstantLookup2(1313476)][StringTable.LookupString(100181)]);
-                        headerCode = Convert.ToString(purchaseDataSet.Tables[StringTable.LookupString(116284)].Rows[ConstantLookup.ConstantLookup2(1313480)][StringTable.LookupString(438834)]);
+                        headerCodeText = Convert.ToString(purchaseDataSet.Tables[StringTable.LookupString(116284)].Rows[ConstantLookup.ConstantLookup2(1313480)][StringTable.LookupString(438834)]);
                         notesBox.Text = Convert.ToString(purchaseDataSet.Tables[StringTable.LookupString(116284)].Rows[ConstantLookup.ConstantLookup2(1313484)][StringTable.LookupString(379415)]);
                         headerFlag = Convert.ToString(purchaseDataSet.Tables[StringTable.LookupString(116284)].Rows[ConstantLookup.ConstantLookup2(1313488)][StringTable.LookupString(1143204)]);
                         IsTaxableZero = Convert.ToInt32(purchaseDataSet.Tables[StringTable.LookupString(116284)].Rows[ConstantLookup.ConstantLookup2(1313492)][StringTable.LookupString(1091799)]);

@@ -12,7 +12,7 @@ namespace Singletons
         {
             using (LORDADOR.frm_SinglePurchaseRegisterR2 form = new LORDADOR.frm_SinglePurchaseRegisterR2())
             {
-                form.SendOption(invoiceId, monthId, financialYear, assesseeId, premiseId, formOpenType);
+                form.SendOption(invoiceId, monthId, financialYear, assesseeId, premiseId, formOpenType, false);
                 form.ShowDialog();
             }
         }
