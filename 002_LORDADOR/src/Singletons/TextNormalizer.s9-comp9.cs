@@ -14,5 +14,11 @@ namespace Singletons
             if (monthId >= 10) year++;
             return month.ToString("00") + year;
         }
+
+        /// <summary>The month id (1 to 12) of a month given by its id, as GetMonthId(string) reads one; 0 otherwise.</summary>
+        public static int GetMonthId(int monthId)
+        {
+            return GetMonthId(monthId.ToString(System.Globalization.CultureInfo.InvariantCulture));
+        }
     }
 }
