@@ -12,6 +12,12 @@ namespace LORDADOR
             return MessageBox.Show(text, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
+        public static DialogResult Error(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            Singletons.StatusBar.Hide();
+            return MessageBox.Show(text, caption, buttons, icon);
+        }
+
         public static DialogResult Show(string text)
         {
             Singletons.StatusBar.Hide();

@@ -15,15 +15,15 @@ namespace LORDADOR
             return client.GSTR3B_Submit(user, month, Fyear, TxnID, ret_period);
         }
 
-        /// <summary>Files the return: data is the return's payload, signature its signed summary.</summary>
-        public static GSTNResultOfFileInfo FileGSTR3B(GSTReturnFileSoapClient client, Users user, int month, int Fyear, string TxnID, string signature, string data, JSNSignType st, string PAN, string ret_period)
+        /// <summary>Files the return: jsn is the return's JSON, signedJsn its signed payload (both encrypted).</summary>
+        public static GSTNResultOfFileInfo FileGSTR3B(GSTReturnFileSoapClient client, Users user, int month, int Fyear, string TxnID, string jsn, string signedJsn, JSNSignType st, string PAN, string ret_period)
         {
-            return client.GSTR3B_File(user, month, Fyear, TxnID, data, signature, st, PAN, ret_period);
+            return client.GSTR3B_File(user, month, Fyear, TxnID, jsn, signedJsn, st, PAN, ret_period);
         }
 
-        public static GSTNResultOfFileInfo FileGSTR3BWithEVC(GSTReturnFileSoapClient client, Users user, int month, int Fyear, string TxnID, string signature, string data, JSNSignType st, string evc, string ret_period, string challengeId)
+        public static GSTNResultOfFileInfo FileGSTR3BWithEVC(GSTReturnFileSoapClient client, Users user, int month, int Fyear, string TxnID, string jsn, string signedJsn, JSNSignType st, string evc, string ret_period, string challengeId)
         {
-            return client.GSTR3B_FileByEVC(user, month, Fyear, TxnID, data, signature, st, evc, ret_period, challengeId);
+            return client.GSTR3B_FileByEVC(user, month, Fyear, TxnID, jsn, signedJsn, st, evc, ret_period, challengeId);
         }
 
         public static GSTNResultOfStatusInfo StatusGSTR3B(GSTReturnFileSoapClient client, Users user, int month, int Fyear, string TxnID, string ret_period, string refId, string partyGSTIN)
