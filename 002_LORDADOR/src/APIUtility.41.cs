@@ -8,6 +8,7 @@ using GSTN.API.GSTR2A;
 using GSTUtility;
 using Newtonsoft.Json;
 using LORDADOR;
+using Prefrence = LORDADOR.Quarters_pref;
 
 namespace LORDADOR
 {
@@ -579,7 +580,7 @@ namespace LORDADOR
         /// Binds only the b2b key; any other keys in the payload are ignored when deserializing
         /// into this type.
         /// </summary>
-        private sealed class B2bPage
+        private sealed partial class B2bPage
         {
             [JsonProperty("b2b")]
             public List<GstR6B2bBatch> B2bRecords { set; get; }
