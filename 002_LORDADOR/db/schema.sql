@@ -4132,7 +4132,7 @@ CREATE TABLE IF NOT EXISTS gst_challan (
     cheque_type text,
     cpin text,
     grn text,
-    gst_challan_date text,
+    gst_challan_date integer,
     gst_challan_id bigint,
     gst_challan_no text,
     gst_customer_id bigint,
@@ -4141,7 +4141,7 @@ CREATE TABLE IF NOT EXISTS gst_challan (
     month_code integer,
     paymentdate integer,
     paymentstatus text,
-    payment_date timestamp,
+    payment_date integer,
     payment_mode_id text,
     premisesid bigint,
     receipt_no text,
@@ -4151,7 +4151,7 @@ CREATE TABLE IF NOT EXISTS gst_challan (
     status text,
     statusdate integer,
     total_amount numeric,
-    transaction_id bigint,
+    transaction_id text,
     valid_up_to_date timestamp,
     year integer
 );
@@ -4177,7 +4177,7 @@ CREATE TABLE IF NOT EXISTS gst_challandetails (
     taxamount numeric,
     taxhead text,
     tax_amount numeric,
-    tax_type_id bigint,
+    tax_type_id text,
     totalamount numeric,
     utgst_amount numeric,
     year integer

@@ -16,7 +16,7 @@ namespace GSTEntity
         public string Cheque_Type { get; set; }
         public string CPIN { get; set; }
         public string GRN { get; set; }
-        public string GST_Challan_Date { get; set; }
+        public int GST_Challan_Date { get; set; }
         public long GST_Challan_ID { get; set; }
         public string GST_Challan_No { get; set; }
         public long GST_Customer_ID { get; set; }
@@ -26,7 +26,7 @@ namespace GSTEntity
         public int PaymentDate { get; set; }
         public string PaymentStatus { get; set; }
         public System.DateTime PAYMENT_DATE { get; set; }
-        public string Payment_Date { get; set; }
+        public int Payment_Date { get; set; }
         public string Payment_Mode_ID { get; set; }
         public long PremisesID { get; set; }
         public string Receipt_No { get; set; }
@@ -36,7 +36,7 @@ namespace GSTEntity
         public string Status { get; set; }
         public int StatusDate { get; set; }
         public decimal Total_Amount { get; set; }
-        public long Transaction_ID { get; set; }
+        public string Transaction_ID { get; set; }
         public System.DateTime VALID_UP_TO_DATE { get; set; }
         public int Year { get; set; }
     }

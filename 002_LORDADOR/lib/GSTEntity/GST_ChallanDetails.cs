@@ -22,7 +22,7 @@ namespace GSTEntity
         public decimal TaxAmount { get; set; }
         public string TaxHead { get; set; }
         public decimal Tax_Amount { get; set; }
-        public long Tax_Type_ID { get; set; }
+        public string Tax_Type_ID { get; set; }
         public decimal TotalAmount { get; set; }
         public decimal UTGST_Amount { get; set; }
         public int Year { get; set; }

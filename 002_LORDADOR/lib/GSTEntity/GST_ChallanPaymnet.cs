@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_ChallanPaymnet : EntityBaseNew
+    public class GST_ChallanPaymnet : GST_ChallanPayment
     {
         public string AmountInWords { get; set; }
         public string BankCINORARN { get; set; }

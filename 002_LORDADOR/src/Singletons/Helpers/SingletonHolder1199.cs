@@ -4,7 +4,7 @@ namespace Singletons
     /// Wraps these calls: the Addition operator of decimal; string.Concat(object, object, object).
     /// The members are those calls under the names the callers use.
     /// </summary>
-    public static class SingletonHolder1199
+    public static partial class SingletonHolder1199
     {
         public static decimal Add(decimal d1, decimal d2)
         {

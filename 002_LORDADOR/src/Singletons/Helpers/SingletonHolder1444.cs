@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls System.Windows.Forms.DataGridViewCellStyle.BackColor (write); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder1444
+    public static partial class SingletonHolder1444
     {
         public static void Apply(System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle, System.Drawing.Color newValue)
         {
