@@ -232,34 +232,6 @@ namespace LORDADOR
         {
         }
 
-        /// <summary>
-        /// In demo mode the disabled form is shown instead. LoadCreateUser reports back through
-        /// result; when it equals the looked-up value, an information message is shown in place of
-        /// the form.
-        /// </summary>
-        private void OnCreateApiUserClick(object sender, EventArgs e)
-        {
-            if (GlobalVariable.IsDemo)
-            {
-                DialogResult obj1 = SelfHolder140.ShowForm(Singleton3214.GetDemoDisabledForm());
-                return;
-            }
-
-            frm_APICreateUser createUserForm = InstanceHolder39510.GetCreateUserForm();
-            int result = ConstantLookup.ConstantLookup2(117548);
-            SharedHolder036.LoadCreateUser(createUserForm, SharedInstanceHolder276.GetFinYear(), SharedInstanceHolder258.GetCompanyId(), SharedInstanceHolder294.GetCompany(), out result);
-            if (result == ConstantLookup.ConstantLookup2(117552))
-            {
-                DialogResult obj2 = Sentinel4092.ShowInformation(StringTable.LookupString(233462));
-            }
-            else
-            {
-                DialogResult obj3 = SelfHolder140.ShowForm(createUserForm);
-            }
-            // This drops only the local reference.
-            createUserForm = null;
-        }
-
         private void OnBlankItemFourClick(object sender, EventArgs e)
         {
         }

@@ -467,34 +467,6 @@ namespace LORDADOR
             StatusBar.activateWebAspFileList(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth());
         }
 
-        private void CreateApiUser(object a, EventArgs b)
-        {
-            // Demo installs get the Singleton3214 form instead of the API user form, the same as
-            // in GenerateExport4.
-            if (GlobalVariable.IsDemo)
-            {
-                DialogResult dr = SelfHolder140.AddChildForm(Singleton3214.Create());
-            }
-            else
-            {
-                frm_APICreateUser frm_APICreateUser = InstanceHolder39510.Create();
-                int errval = ConstantLookup.ConstantLookup2(118248);
-                SharedHolder036.FormLoad(frm_APICreateUser, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), out errval);
-                // A match with this lookup value shows message 233462, and the form is not added.
-                // The change handlers below add their form only on a match with their own lookup
-                // entry.
-                if (errval == ConstantLookup.ConstantLookup2(118252))
-                {
-                    DialogResult dr = Sentinel4092.ShowInfo(StringTable.LookupString(233462));
-                }
-                else
-                {
-                    DialogResult dr = SelfHolder140.AddChildForm(frm_APICreateUser);
-                }
-                frm_APICreateUser = null;
-            }
-        }
-
         private void ChangeApiUserId(object a, EventArgs b)
         {
             frm_APIChangeUserId frm_APIChangeUserId = SingletonHolder26213.Create();

@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the System.Windows.Forms.Form() constructor; every member below is that one call under the name a caller uses.
+    /// Creates the API user creation form (LORDADOR.frm_APICreateUser: the main window's two "create API user" handlers keep it under that type, and the GSTR-1 single click and GSTR-2A download show it after the service's "no user" message, as APIUtility.6 does with new frm_APICreateUser()); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder39510
     {
-        public static System.Windows.Forms.Form Create()
+        public static LORDADOR.frm_APICreateUser Create()
         {
-            return new System.Windows.Forms.Form();
+            return new LORDADOR.frm_APICreateUser();
         }
 
-        public static System.Windows.Forms.Form GetCreateUserForm()
+        public static LORDADOR.frm_APICreateUser GetCreateUserForm()
         {
-            return new System.Windows.Forms.Form();
+            return new LORDADOR.frm_APICreateUser();
         }
 
-        public static System.Windows.Forms.Form giby()
+        public static LORDADOR.frm_APICreateUser giby()
         {
-            return new System.Windows.Forms.Form();
+            return new LORDADOR.frm_APICreateUser();
         }
     }
 }
