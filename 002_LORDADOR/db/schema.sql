@@ -4060,12 +4060,12 @@ CREATE TABLE IF NOT EXISTS gst_businessverticaldetails (
     businessenddate text,
     businessentityname text,
     businessstartdate text,
-    contactno integer,
+    contactno text,
     dealertype integer,
     financialyear integer,
     gstin text,
     linkedtomasterid bigint,
-    pancardno integer,
+    pancardno text,
     premisedetailsid bigint
 );
 CREATE TABLE IF NOT EXISTS gst_bussinessnature (

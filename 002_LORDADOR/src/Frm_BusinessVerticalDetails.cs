@@ -130,7 +130,7 @@ namespace LORDADOR
             // reading the message.
             if (bll.Save(ref this.wex))
             {
-                MessageBox.Show(Message.SavedMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(lcsys.ListingMessageSave, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.Close();
                 Common.SetDialogResult(this, DialogResult.OK);
             }

@@ -6,12 +6,12 @@ namespace GSTEntity
         public string BUSINESSENDDATE { get; set; }
         public string BUSINESSENTITYNAME { get; set; }
         public string BUSINESSSTARTDATE { get; set; }
-        public int CONTACTNO { get; set; }
+        public string CONTACTNO { get; set; }
         public int DEALERTYPE { get; set; }
         public int FINANCIALYEAR { get; set; }
         public string GSTIN { get; set; }
         public long LINKEDTOMasterID { get; set; }
-        public int PANCARDNO { get; set; }
+        public string PANCARDNO { get; set; }
         public long PREMISEDETAILSID { get; set; }
     }
 }
