@@ -3953,7 +3953,26 @@ CREATE TABLE IF NOT EXISTS gst_authorisedsignatory (
     kmp_rowid bigint
 );
 CREATE TABLE IF NOT EXISTS gst_authrepresentative (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    status integer,
+    isdeleted integer,
+    remarks text,
+    representativetype text,
+    designation text,
+    regid text,
+    pan text,
+    firstname text,
+    middlename text,
+    lastname text,
+    mobile text,
+    email text,
+    telephone text,
+    field1 text,
+    field2 text,
+    field3 text,
+    field4 text
 );
 CREATE TABLE IF NOT EXISTS gst_b2csammdended (
     assesseeid bigint,

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_AuthRepresentative_BLL
+    public partial class GST_AuthRepresentative_BLL
     {
         public GSTEntity.GST_AuthRepresentative DataEntGST_AuthRepresentative { get; set; } = new GSTEntity.GST_AuthRepresentative();
     }

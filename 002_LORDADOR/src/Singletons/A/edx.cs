@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls System.Resources.ResourceManager.GetString(string); every member below is that one call under the name a caller uses.
+    /// Calls System.Resources.ResourceManager.GetObject(string) (an icon, image or image list of a form's resources, which every caller casts to its type); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class edx
     {
-        public static string bbiq(System.Resources.ResourceManager resourceManager, string name)
+        public static object bbiq(System.Resources.ResourceManager resourceManager, string name)
         {
-            return resourceManager.GetString(name);
+            return resourceManager.GetObject(name);
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls the System.Data.DataTable(string, string) constructor; every member below is that one call under the name a caller uses.
+    /// Calls the indexer of System.Data.DataTableCollection (a data set's table by its name; every caller passes the tables of a data set); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class fki
     {
-        public static System.Data.DataTable bdwi(string tableName, string tableNamespace)
+        public static System.Data.DataTable bdwi(System.Data.DataTableCollection tables, string tableName)
         {
-            return new System.Data.DataTable(tableName, tableNamespace);
+            return tables[tableName];
         }
     }
 }

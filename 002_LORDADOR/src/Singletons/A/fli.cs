@@ -1,13 +1,13 @@
 namespace A
 {
     /// <summary>
-    /// Calls System.Data.DataSet.DataSetName (read); every member below is that one call under the name a caller uses.
+    /// Reads System.Data.DataSet.Tables (every caller takes a table of it by name, or counts them); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class fli
     {
-        public static string bdyi(System.Data.DataSet dataSet)
+        public static System.Data.DataTableCollection bdyi(System.Data.DataSet dataSet)
         {
-            return dataSet.DataSetName;
+            return dataSet.Tables;
         }
     }
 }
