@@ -4033,7 +4033,9 @@ CREATE TABLE IF NOT EXISTS gst_bankmaster (
     ifsc_code text,
     opening_date timestamp,
     returnperiodmasterid integer,
-    status text
+    status text,
+    createdby bigint,
+    modifiedby bigint
 );
 CREATE TABLE IF NOT EXISTS gst_businessdetail (
     id bigserial PRIMARY KEY,

@@ -7,5 +7,11 @@ namespace LORDADOR
         {
             get { return this.btn_NewRegAuthRep; }
         }
+
+        /// <summary>The bank page's button, clicked after that page saves so that it lists the saved account.</summary>
+        internal System.Windows.Forms.Button ran
+        {
+            get { return this.btn_BankDetails; }
+        }
     }
 }

@@ -15,5 +15,7 @@ namespace GSTEntity
         public System.DateTime Opening_Date { get; set; }
         public int ReturnPeriodMasterID { get; set; }
         public string Status { get; set; }
+        public long CreatedBy { get; set; }
+        public long ModifiedBy { get; set; }
     }
 }
