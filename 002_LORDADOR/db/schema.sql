@@ -3965,7 +3965,26 @@ CREATE TABLE IF NOT EXISTS gst_authorisedsignatory (
     kmp_rowid bigint
 );
 CREATE TABLE IF NOT EXISTS gst_authrepresentative (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    status integer,
+    isdeleted integer,
+    remarks text,
+    representativetype text,
+    designation text,
+    regid text,
+    pan text,
+    firstname text,
+    middlename text,
+    lastname text,
+    mobile text,
+    email text,
+    telephone text,
+    field1 text,
+    field2 text,
+    field3 text,
+    field4 text
 );
 CREATE TABLE IF NOT EXISTS gst_b2csammdended (
     assesseeid bigint,
@@ -4026,7 +4045,9 @@ CREATE TABLE IF NOT EXISTS gst_bankmaster (
     ifsc_code text,
     opening_date timestamp,
     returnperiodmasterid integer,
-    status text
+    status text,
+    createdby bigint,
+    modifiedby bigint
 );
 CREATE TABLE IF NOT EXISTS gst_businessdetail (
     id bigserial PRIMARY KEY,
@@ -4072,12 +4093,12 @@ CREATE TABLE IF NOT EXISTS gst_businessverticaldetails (
     businessenddate text,
     businessentityname text,
     businessstartdate text,
-    contactno integer,
+    contactno text,
     dealertype integer,
     financialyear integer,
     gstin text,
     linkedtomasterid bigint,
-    pancardno integer,
+    pancardno text,
     premisedetailsid bigint
 );
 CREATE TABLE IF NOT EXISTS gst_bussinessnature (
