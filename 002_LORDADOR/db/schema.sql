@@ -5231,7 +5231,16 @@ CREATE TABLE IF NOT EXISTS gst_filetokenmaster (
     token_file_download_status text,
     token_id bigint,
     token_result_save_flag integer,
-    usr_token text
+    usr_token text,
+    assesseeid bigint,
+    premiseid bigint,
+    finyear integer,
+    monthid integer,
+    returntype text,
+    returnmodule text,
+    est integer,
+    createdon timestamp,
+    validtill bigint
 );
 CREATE TABLE IF NOT EXISTS gst_genericinsertquery (
     id bigserial PRIMARY KEY

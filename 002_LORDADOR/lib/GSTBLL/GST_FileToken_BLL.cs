@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_FileToken_BLL
+    public partial class GST_FileToken_BLL
     {
         public GSTEntity.GST_FileTokenMaster Data_GST_FileTokenMaster { get; set; } = new GSTEntity.GST_FileTokenMaster();
 

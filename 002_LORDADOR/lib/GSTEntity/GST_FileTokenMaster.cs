@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_FileTokenMaster : EntityBaseNew
+    public partial class GST_FileTokenMaster : EntityBaseNew
     {
         public System.DateTime download_date { get; set; }
         public string ErrorDesc { get; set; }

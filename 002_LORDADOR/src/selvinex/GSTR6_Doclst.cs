@@ -10,7 +10,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR6_Doclst : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR6_Doclst : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string chksumField;
         

@@ -29,5 +29,12 @@ namespace Singletons
         {
             return System.Convert.ToInt64(value);
         }
+
+        // The callers pass the current time and compare it with a stored tick count (a token's or
+        // a download's valid-till); Convert.ToInt64 refuses a DateTime.
+        public static long iues(System.DateTime value)
+        {
+            return value.Ticks;
+        }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.GSTNResultOfGSTR6Total.HttpStatusCode (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.selvinex.GSTNResultOfGSTR6Total.FileToken (read: the large-file token the portal hands out instead of the data); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2074
     {
-        public static int jdah(LORDADOR.selvinex.GSTNResultOfGSTR6Total gSTNResultOfGSTR6Total)
+        public static LORDADOR.selvinex.TokenResponse jdah(LORDADOR.selvinex.GSTNResultOfGSTR6Total gSTNResultOfGSTR6Total)
         {
-            return gSTNResultOfGSTR6Total.HttpStatusCode;
+            return gSTNResultOfGSTR6Total.FileToken;
         }
     }
 }

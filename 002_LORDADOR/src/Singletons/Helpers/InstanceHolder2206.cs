@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.TokenResponse.est (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder2206
+    {
+        public static int jaor(LORDADOR.selvinex.TokenResponse token)
+        {
+            return token.est;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.GSTR6_ItmDet.csamt (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder3746
+    {
+        public static double jbbb(LORDADOR.selvinex.GSTR6_ItmDet detail)
+        {
+            return detail.csamt;
+        }
+    }
+}
