@@ -3965,7 +3965,26 @@ CREATE TABLE IF NOT EXISTS gst_authorisedsignatory (
     kmp_rowid bigint
 );
 CREATE TABLE IF NOT EXISTS gst_authrepresentative (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    status integer,
+    isdeleted integer,
+    remarks text,
+    representativetype text,
+    designation text,
+    regid text,
+    pan text,
+    firstname text,
+    middlename text,
+    lastname text,
+    mobile text,
+    email text,
+    telephone text,
+    field1 text,
+    field2 text,
+    field3 text,
+    field4 text
 );
 CREATE TABLE IF NOT EXISTS gst_b2csammdended (
     assesseeid bigint,
@@ -4026,7 +4045,9 @@ CREATE TABLE IF NOT EXISTS gst_bankmaster (
     ifsc_code text,
     opening_date timestamp,
     returnperiodmasterid integer,
-    status text
+    status text,
+    createdby bigint,
+    modifiedby bigint
 );
 CREATE TABLE IF NOT EXISTS gst_businessdetail (
     id bigserial PRIMARY KEY,
@@ -4072,12 +4093,12 @@ CREATE TABLE IF NOT EXISTS gst_businessverticaldetails (
     businessenddate text,
     businessentityname text,
     businessstartdate text,
-    contactno integer,
+    contactno text,
     dealertype integer,
     financialyear integer,
     gstin text,
     linkedtomasterid bigint,
-    pancardno integer,
+    pancardno text,
     premisedetailsid bigint
 );
 CREATE TABLE IF NOT EXISTS gst_bussinessnature (
@@ -4144,7 +4165,7 @@ CREATE TABLE IF NOT EXISTS gst_challan (
     cheque_type text,
     cpin text,
     grn text,
-    gst_challan_date text,
+    gst_challan_date integer,
     gst_challan_id bigint,
     gst_challan_no text,
     gst_customer_id bigint,
@@ -4153,7 +4174,7 @@ CREATE TABLE IF NOT EXISTS gst_challan (
     month_code integer,
     paymentdate integer,
     paymentstatus text,
-    payment_date timestamp,
+    payment_date integer,
     payment_mode_id text,
     premisesid bigint,
     receipt_no text,
@@ -4163,7 +4184,7 @@ CREATE TABLE IF NOT EXISTS gst_challan (
     status text,
     statusdate integer,
     total_amount numeric,
-    transaction_id bigint,
+    transaction_id text,
     valid_up_to_date timestamp,
     year integer
 );
@@ -4189,7 +4210,7 @@ CREATE TABLE IF NOT EXISTS gst_challandetails (
     taxamount numeric,
     taxhead text,
     tax_amount numeric,
-    tax_type_id bigint,
+    tax_type_id text,
     totalamount numeric,
     utgst_amount numeric,
     year integer
@@ -5251,7 +5272,16 @@ CREATE TABLE IF NOT EXISTS gst_filetokenmaster (
     token_file_download_status text,
     token_id bigint,
     token_result_save_flag integer,
-    usr_token text
+    usr_token text,
+    assesseeid bigint,
+    premiseid bigint,
+    finyear integer,
+    monthid integer,
+    returntype text,
+    returnmodule text,
+    est integer,
+    createdon timestamp,
+    validtill bigint
 );
 CREATE TABLE IF NOT EXISTS gst_genericinsertquery (
     id bigserial PRIMARY KEY
@@ -5281,7 +5311,8 @@ CREATE TABLE IF NOT EXISTS gst_gst_gstinstatus (
     rgdt text,
     stj text,
     sts text,
-    gstin text
+    gstin text,
+    lastfetch integer
 );
 CREATE TABLE IF NOT EXISTS gst_gst_gstrfilingerrorlist (
     id bigserial PRIMARY KEY,
@@ -5944,7 +5975,8 @@ CREATE TABLE IF NOT EXISTS gst_itemwisepurchageregister (
     docdate text,
     docno text,
     doctype text,
-    hsnno text
+    hsnno text,
+    userid bigint
 );
 CREATE TABLE IF NOT EXISTS gst_itemwisesaleregister (
     accescntcode0 numeric,
@@ -8493,7 +8525,7 @@ CREATE TABLE IF NOT EXISTS gst_windowservicelog (
     database_type integer,
     date_modified timestamp,
     file_to_run text,
-    modified_by text,
+    modified_by bigint,
     modified_name text,
     operation_information text,
     operation_type text,
