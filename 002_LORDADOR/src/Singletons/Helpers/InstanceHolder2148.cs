@@ -1,14 +1,15 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets LORDADOR.ComputationRequestData.dYear: frm_Computation's request takes the period's year as
-    /// text here and its month (dMonth) through SingletonHolder19720, the year/month pair of the request.
+    /// Sets LORDADOR.ComputationRequestData.LevelYearID: frm_Computation hands its request the year id it
+    /// keeps beside the period's year (daln, not dall), as frm_ExportDashboadBulk's request takes its year id
+    /// (levelyear) there.
     /// </summary>
     public static class InstanceHolder2148
     {
         public static void SetDataValid(LORDADOR.ComputationRequestData computationRequestData, string newValue)
         {
-            computationRequestData.dYear = newValue;
+            computationRequestData.LevelYearID = newValue;
         }
     }
 }
