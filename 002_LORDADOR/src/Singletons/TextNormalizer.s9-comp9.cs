@@ -20,5 +20,14 @@ namespace Singletons
         {
             return GetMonthId(monthId.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
+
+        /// <summary>
+        /// Asks the user for a text (Normalize: prompt, title, default answer); "" when cancelled, and the
+        /// computation's print goes on only with an answer.
+        /// </summary>
+        public static string GetResponse(string prompt, string title, string defaultResponse)
+        {
+            return Normalize(prompt, title, defaultResponse);
+        }
     }
 }
