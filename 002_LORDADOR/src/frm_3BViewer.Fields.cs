@@ -8,7 +8,6 @@ namespace LORDADOR
         private string caxf;
         private string caxg;
         private string caxh;
-        private string caxo;
         private global::System.IDisposable caxt;
         private global::System.Windows.Forms.Control cayi;
         private global::System.Windows.Forms.Control cayl;

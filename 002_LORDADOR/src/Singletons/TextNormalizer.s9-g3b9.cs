@@ -29,5 +29,11 @@ namespace Singletons
             if (month < 1 || month > 12) return string.Empty;
             return CultureInfo.InvariantCulture.DateTimeFormat.GetMonthName(month);
         }
+
+        /// <summary>The text of a portal status code that the filing log keeps beside the code (GetStatusText).</summary>
+        public static string ayyk(string status)
+        {
+            return GetStatusText(status);
+        }
     }
 }
