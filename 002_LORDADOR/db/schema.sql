@@ -1142,6 +1142,9 @@ CREATE TABLE IF NOT EXISTS gst_2itemwisepurchaseregister (
     hsncode text,
     hsndescription text,
     hsnno text,
+    firelevantmonth text,
+    firelevantyear text,
+    billfromname text,
     hsnsac text,
     hsnsacid bigint,
     hsn_sac text,
@@ -1763,13 +1766,13 @@ CREATE TABLE IF NOT EXISTS gst_2itemwisepurchaseregisterdump (
     sgstamt numeric,
     sgstrate numeric,
     sgstvalue numeric,
-    strcessamt_r2 text,
-    strcgstamt_amendment text,
-    strcgstamt_r2 text,
-    strigstamt_amendment text,
-    strigstamt_r2 text,
-    strsgstamt_amendment text,
-    strsgstamt_r2 text,
+    strcessamt_r2 numeric,
+    strcgstamt_amendment numeric,
+    strcgstamt_r2 numeric,
+    strigstamt_amendment numeric,
+    strigstamt_r2 numeric,
+    strsgstamt_amendment numeric,
+    strsgstamt_r2 numeric,
     suppliergstinuin text,
     supplyingcountry text,
     supplytype text,
@@ -2180,7 +2183,7 @@ CREATE TABLE IF NOT EXISTS gst_2purchaseregistermaster (
     shiptocity text,
     shiptopincode bigint,
     shiptostate text,
-    slno text,
+    slno integer,
     sourcetype text,
     srno text,
     stateapplyingcess text,
@@ -3902,6 +3905,15 @@ CREATE TABLE IF NOT EXISTS gst_assignewaybillunit (
     assignuserid bigint,
     deleterow integer
 );
+CREATE TABLE IF NOT EXISTS gst_gstnmaildetails (
+    gstin text PRIMARY KEY,
+    username text,
+    password text,
+    emailid text,
+    isactive text,
+    details text,
+    mode text
+);
 CREATE TABLE IF NOT EXISTS gst_assignform_touser (
     id bigserial PRIMARY KEY,
     childid integer,
@@ -3953,7 +3965,26 @@ CREATE TABLE IF NOT EXISTS gst_authorisedsignatory (
     kmp_rowid bigint
 );
 CREATE TABLE IF NOT EXISTS gst_authrepresentative (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    status integer,
+    isdeleted integer,
+    remarks text,
+    representativetype text,
+    designation text,
+    regid text,
+    pan text,
+    firstname text,
+    middlename text,
+    lastname text,
+    mobile text,
+    email text,
+    telephone text,
+    field1 text,
+    field2 text,
+    field3 text,
+    field4 text
 );
 CREATE TABLE IF NOT EXISTS gst_b2csammdended (
     assesseeid bigint,
@@ -4014,7 +4045,9 @@ CREATE TABLE IF NOT EXISTS gst_bankmaster (
     ifsc_code text,
     opening_date timestamp,
     returnperiodmasterid integer,
-    status text
+    status text,
+    createdby bigint,
+    modifiedby bigint
 );
 CREATE TABLE IF NOT EXISTS gst_businessdetail (
     id bigserial PRIMARY KEY,
@@ -4060,12 +4093,12 @@ CREATE TABLE IF NOT EXISTS gst_businessverticaldetails (
     businessenddate text,
     businessentityname text,
     businessstartdate text,
-    contactno integer,
+    contactno text,
     dealertype integer,
     financialyear integer,
     gstin text,
     linkedtomasterid bigint,
-    pancardno integer,
+    pancardno text,
     premisedetailsid bigint
 );
 CREATE TABLE IF NOT EXISTS gst_bussinessnature (
@@ -4257,6 +4290,7 @@ CREATE TABLE IF NOT EXISTS gst_cmp08 (
 );
 CREATE TABLE IF NOT EXISTS gst_creditdestributiondetails (
     id bigserial PRIMARY KEY,
+    creditdistributionserial bigint,
     amount numeric,
     assesseeid bigint,
     creditrank bigint,
@@ -5231,7 +5265,16 @@ CREATE TABLE IF NOT EXISTS gst_filetokenmaster (
     token_file_download_status text,
     token_id bigint,
     token_result_save_flag integer,
-    usr_token text
+    usr_token text,
+    assesseeid bigint,
+    premiseid bigint,
+    finyear integer,
+    monthid integer,
+    returntype text,
+    returnmodule text,
+    est integer,
+    createdon timestamp,
+    validtill bigint
 );
 CREATE TABLE IF NOT EXISTS gst_genericinsertquery (
     id bigserial PRIMARY KEY
@@ -5261,7 +5304,8 @@ CREATE TABLE IF NOT EXISTS gst_gst_gstinstatus (
     rgdt text,
     stj text,
     sts text,
-    gstin text
+    gstin text,
+    lastfetch integer
 );
 CREATE TABLE IF NOT EXISTS gst_gst_gstrfilingerrorlist (
     id bigserial PRIMARY KEY,
@@ -5879,7 +5923,7 @@ CREATE TABLE IF NOT EXISTS gst_itemwisepurchageregister (
     sgstvalue numeric,
     sgst_amount numeric,
     sgst_total numeric,
-    slno text,
+    slno integer,
     subchange text,
     supplytype text,
     t1_total numeric,
@@ -5924,7 +5968,8 @@ CREATE TABLE IF NOT EXISTS gst_itemwisepurchageregister (
     docdate text,
     docno text,
     doctype text,
-    hsnno text
+    hsnno text,
+    userid bigint
 );
 CREATE TABLE IF NOT EXISTS gst_itemwisesaleregister (
     accescntcode0 numeric,
@@ -7053,7 +7098,7 @@ CREATE TABLE IF NOT EXISTS gst_purchageregistermaster (
     sgsttaxamt bigint,
     sgsttaxper numeric,
     sgsttaxpercent text,
-    slno text,
+    slno integer,
     status text,
     suppliergstin text,
     supplierid bigint,
@@ -7295,6 +7340,17 @@ CREATE TABLE IF NOT EXISTS gst_ratewisedata (
     supplytype text,
     rowno integer,
     sortorder integer
+);
+CREATE TABLE IF NOT EXISTS gst_packageoption (
+    packagetype integer,
+    userid bigint DEFAULT 0,
+    package_text text,
+    package_value integer,
+    option_value smallint
+);
+CREATE TABLE IF NOT EXISTS gst_querytype (
+    id_querytype integer PRIMARY KEY,
+    name text
 );
 CREATE TABLE IF NOT EXISTS gst_reporttemplate (
     assesseeid bigint,
@@ -8462,7 +8518,7 @@ CREATE TABLE IF NOT EXISTS gst_windowservicelog (
     database_type integer,
     date_modified timestamp,
     file_to_run text,
-    modified_by text,
+    modified_by bigint,
     modified_name text,
     operation_information text,
     operation_type text,
