@@ -9,7 +9,7 @@ using Singletons;
 
 namespace LORDADOR
 {
-	public class frm_AssesseeMaster : Form
+	public partial class frm_AssesseeMaster : Form
 	{
 		private GST_CompanyList_BLL objCLBLL;
 		private WebtelException.WebtelException Web_WEx;

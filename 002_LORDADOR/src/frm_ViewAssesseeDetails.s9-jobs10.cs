@@ -13,5 +13,15 @@ namespace LORDADOR
         {
             get { return this.btn_BankDetails; }
         }
+
+        /// <summary>
+        /// The assessee page's edit mode, which follows the opened vertical's active state: the
+        /// registration's pages (business details, representative, bank, documents, verification)
+        /// are shown only for an active vertical (EnableButtonForRegistration).
+        /// </summary>
+        public void SetEditMode(bool editMode)
+        {
+            this.EnableButtonForRegistration(editMode);
+        }
     }
 }
