@@ -132,14 +132,6 @@ namespace LORDADOR
             }
         }
 
-        private void DeleteStaging(object a, EventArgs b)
-        {
-            frm_DeleteStaging frm_DeleteStaging = Singleton3394.Create();
-            // DelWithY is applied to the form before it is added as a child.
-            bool flag = SharedHolder054.DelWithY(frm_DeleteStaging);
-            DialogResult dr = SelfHolder140.AddChildForm(frm_DeleteStaging);
-        }
-
         private void ProcessBatch(object a, EventArgs b)
         {
             StatusBar.Get_GSTR2A_ReturnAutoPopulation(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(117952));
