@@ -712,18 +712,6 @@ namespace LORDADOR
 		{
 			DialogResult dialogResult = SelfHolder140.ShowDialog(InstanceHolder0677.CreateProfileForm());
 		}
-		/// <summary>
-		/// The existence check means a missing helper gives a message instead of a start attempt.
-		/// </summary>
-		private void OpenPortalClick(object sender, EventArgs e)
-		{
-			if (Sentinel355.FileExists(SingletonHolder36011.Combine(SingletonHolder05919.GetApplicationPath(), StringTable.LookupString(232668))))
-			{
-				Process process = Holder375.Launch(SingletonHolder36011.Combine(SingletonHolder05919.GetApplicationPath(), StringTable.LookupString(232668)));
-				return;
-			}
-			DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(232705), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117244), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117248));
-		}
 		private void OpenBrowserHelpClick(object sender, EventArgs e)
 		{
 			Process process = Holder375.Launch(StringTable.LookupString(232738));
@@ -739,21 +727,6 @@ namespace LORDADOR
 				this.PromptAndRestartApplication();
 			}
 		}
-		/// <summary>
-		/// The panel's visibility depends on whether any MDI child is active. The layout is
-		/// refreshed on both paths so the change takes effect.
-		/// </summary>
-		private void ToggleSidePanelClick(object sender, EventArgs e)
-		{
-			if (InstanceHolder1038.GetActiveMdiChild(this) != null)
-			{
-				SingletonHolder3259.SetVisible(this.contentPanel, ConstantLookup.ConstantLookup2(117252) != 0);
-				InstanceHolder0857.RefreshLayout(this);
-				return;
-			}
-			SingletonHolder3259.SetVisible(this.contentPanel, ConstantLookup.ConstantLookup2(117256) != 0);
-			InstanceHolder0857.RefreshLayout(this);
-		}
 		private void OpenSupportSiteClick(object sender, EventArgs e)
 		{
 			Process process = Holder375.Launch(StringTable.LookupString(232738));
@@ -761,16 +734,6 @@ namespace LORDADOR
 		private void OpenDownloadsClick(object sender, EventArgs e)
 		{
 			Process process = Holder375.Launch(StringTable.LookupString(232825));
-		}
-		/// <summary>
-		/// The file name is used as given, not combined with the application path as the other
-		/// launchers do.
-		/// </summary>
-		private void RunDiagnosticsClick(object sender, EventArgs e)
-		{
-			Process process = SingletonHolder2105.CreateProcess();
-			InstanceHolder0704.SetFileName(InstanceHolder3286.GetStartInfo(process), StringTable.LookupString(232912));
-			bool started = SharedHolder211.StartProcess(process);
 		}
 		private void RunRepairClick(object sender, EventArgs e)
 		{
@@ -786,15 +749,6 @@ namespace LORDADOR
 			Process process = SingletonHolder2105.CreateProcess();
 			InstanceHolder0704.SetFileName(InstanceHolder3286.GetStartInfo(process), StringTable.LookupString(232954));
 			bool started = SharedHolder211.StartProcess(process);
-		}
-		private void OpenPortalAltClick(object sender, EventArgs e)
-		{
-			if (Sentinel355.FileExists(SingletonHolder36011.Combine(SingletonHolder05919.GetApplicationPath(), StringTable.LookupString(232668))))
-			{
-				Process process = Holder375.Launch(SingletonHolder36011.Combine(SingletonHolder05919.GetApplicationPath(), StringTable.LookupString(232668)));
-				return;
-			}
-			DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(232705), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117260), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117264));
 		}
 		/// <summary>
 		/// The state is read after the toggle, so the what's-new content is shown only when the
@@ -819,26 +773,6 @@ namespace LORDADOR
 			bool updated = InstanceHolder1398.UpdateConfiguration(Sentinel3412.GetLicense());
 			StatusBar.HideProgress();
 			DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(233002), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117268), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117272));
-		}
-		/// <summary>
-		/// Launch errors are swallowed silently. Only a missing file produces a message.
-		/// </summary>
-		private void OpenTallyClick(object sender, EventArgs e)
-		{
-			if (Sentinel355.FileExists(SingletonHolder36011.Combine(SingletonHolder05919.GetApplicationPath(), StringTable.LookupString(88338))))
-			{
-				try
-				{
-					Process process = Holder375.Launch(SingletonHolder36011.Combine(SingletonHolder05919.GetApplicationPath(), StringTable.LookupString(88338)));
-				}
-				catch (Exception)
-				{
-				}
-			}
-			else
-			{
-				DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(233057), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117276), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117280));
-			}
 		}
 		/// <summary>
 		/// Same licence branch as ReadPortalClick, but with no computation-form check and no
