@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public static class CommonBLL
+    public static partial class CommonBLL
     {
         /// <summary>
         /// Stores the file-token record that the business object holds. When the caller named the
