@@ -29,10 +29,9 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>Stages the filled record; Save stores it (the form stages with Insert and Commit, then saves).</summary>
         public void Insert()
         {
-            long result = 0;
-            result += EntityStore.Save(DataGST_BusinessVerticalDetails);
         }
 
         public bool Save(ref global::WebtelException.WebtelException error)
