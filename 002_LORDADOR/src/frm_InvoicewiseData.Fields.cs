@@ -52,7 +52,7 @@ namespace LORDADOR
         private int firstSerialNumber;
         private decimal grandTotal;
         private string gs_AmountFormat;
-        private string gs_Companyno;
+        private global::System.Data.DataSet gs_Companyno;
         internal global::System.Windows.Forms.RadioButton gstrOneRadio;
         internal global::System.Windows.Forms.RadioButton gstrThreeRadio;
         internal global::System.Windows.Forms.Label hintLabel;

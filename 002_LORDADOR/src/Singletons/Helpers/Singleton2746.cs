@@ -15,6 +15,11 @@ namespace Singletons
             return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
         }
 
+        // frm_InvoicewiseData's designer renames the one column of a distinct-parties table with it.
+        public static void SetColumnName(System.Data.DataColumn column, string name)
+        {
+            column.ColumnName = name;
+        }
         public static string hdjn(string inputFileContent, string tableName)
         {
             return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
