@@ -5,7 +5,7 @@ namespace Singletons
     /// <summary>
     /// Amounts are decimal, so sums keep exact paise values without binary rounding.
     /// </summary>
-    internal sealed class ExportRecord
+    internal sealed partial class ExportRecord
     {
         public int MonthId { get; set; }
         public decimal TaxableValue { get; set; }
