@@ -1142,6 +1142,9 @@ CREATE TABLE IF NOT EXISTS gst_2itemwisepurchaseregister (
     hsncode text,
     hsndescription text,
     hsnno text,
+    firelevantmonth text,
+    firelevantyear text,
+    billfromname text,
     hsnsac text,
     hsnsacid bigint,
     hsn_sac text,
@@ -1763,13 +1766,13 @@ CREATE TABLE IF NOT EXISTS gst_2itemwisepurchaseregisterdump (
     sgstamt numeric,
     sgstrate numeric,
     sgstvalue numeric,
-    strcessamt_r2 text,
-    strcgstamt_amendment text,
-    strcgstamt_r2 text,
-    strigstamt_amendment text,
-    strigstamt_r2 text,
-    strsgstamt_amendment text,
-    strsgstamt_r2 text,
+    strcessamt_r2 numeric,
+    strcgstamt_amendment numeric,
+    strcgstamt_r2 numeric,
+    strigstamt_amendment numeric,
+    strigstamt_r2 numeric,
+    strsgstamt_amendment numeric,
+    strsgstamt_r2 numeric,
     suppliergstinuin text,
     supplyingcountry text,
     supplytype text,
@@ -2180,7 +2183,7 @@ CREATE TABLE IF NOT EXISTS gst_2purchaseregistermaster (
     shiptocity text,
     shiptopincode bigint,
     shiptostate text,
-    slno text,
+    slno integer,
     sourcetype text,
     srno text,
     stateapplyingcess text,
@@ -3902,6 +3905,15 @@ CREATE TABLE IF NOT EXISTS gst_assignewaybillunit (
     assignuserid bigint,
     deleterow integer
 );
+CREATE TABLE IF NOT EXISTS gst_gstnmaildetails (
+    gstin text PRIMARY KEY,
+    username text,
+    password text,
+    emailid text,
+    isactive text,
+    details text,
+    mode text
+);
 CREATE TABLE IF NOT EXISTS gst_assignform_touser (
     id bigserial PRIMARY KEY,
     childid integer,
@@ -3953,7 +3965,26 @@ CREATE TABLE IF NOT EXISTS gst_authorisedsignatory (
     kmp_rowid bigint
 );
 CREATE TABLE IF NOT EXISTS gst_authrepresentative (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    status integer,
+    isdeleted integer,
+    remarks text,
+    representativetype text,
+    designation text,
+    regid text,
+    pan text,
+    firstname text,
+    middlename text,
+    lastname text,
+    mobile text,
+    email text,
+    telephone text,
+    field1 text,
+    field2 text,
+    field3 text,
+    field4 text
 );
 CREATE TABLE IF NOT EXISTS gst_b2csammdended (
     assesseeid bigint,
@@ -4014,7 +4045,9 @@ CREATE TABLE IF NOT EXISTS gst_bankmaster (
     ifsc_code text,
     opening_date timestamp,
     returnperiodmasterid integer,
-    status text
+    status text,
+    createdby bigint,
+    modifiedby bigint
 );
 CREATE TABLE IF NOT EXISTS gst_businessdetail (
     id bigserial PRIMARY KEY,
@@ -4060,12 +4093,12 @@ CREATE TABLE IF NOT EXISTS gst_businessverticaldetails (
     businessenddate text,
     businessentityname text,
     businessstartdate text,
-    contactno integer,
+    contactno text,
     dealertype integer,
     financialyear integer,
     gstin text,
     linkedtomasterid bigint,
-    pancardno integer,
+    pancardno text,
     premisedetailsid bigint
 );
 CREATE TABLE IF NOT EXISTS gst_bussinessnature (
@@ -4132,7 +4165,7 @@ CREATE TABLE IF NOT EXISTS gst_challan (
     cheque_type text,
     cpin text,
     grn text,
-    gst_challan_date text,
+    gst_challan_date integer,
     gst_challan_id bigint,
     gst_challan_no text,
     gst_customer_id bigint,
@@ -4141,7 +4174,7 @@ CREATE TABLE IF NOT EXISTS gst_challan (
     month_code integer,
     paymentdate integer,
     paymentstatus text,
-    payment_date timestamp,
+    payment_date integer,
     payment_mode_id text,
     premisesid bigint,
     receipt_no text,
@@ -4151,7 +4184,7 @@ CREATE TABLE IF NOT EXISTS gst_challan (
     status text,
     statusdate integer,
     total_amount numeric,
-    transaction_id bigint,
+    transaction_id text,
     valid_up_to_date timestamp,
     year integer
 );
@@ -4177,7 +4210,7 @@ CREATE TABLE IF NOT EXISTS gst_challandetails (
     taxamount numeric,
     taxhead text,
     tax_amount numeric,
-    tax_type_id bigint,
+    tax_type_id text,
     totalamount numeric,
     utgst_amount numeric,
     year integer
@@ -4257,6 +4290,7 @@ CREATE TABLE IF NOT EXISTS gst_cmp08 (
 );
 CREATE TABLE IF NOT EXISTS gst_creditdestributiondetails (
     id bigserial PRIMARY KEY,
+    creditdistributionserial bigint,
     amount numeric,
     assesseeid bigint,
     creditrank bigint,
@@ -5270,7 +5304,8 @@ CREATE TABLE IF NOT EXISTS gst_gst_gstinstatus (
     rgdt text,
     stj text,
     sts text,
-    gstin text
+    gstin text,
+    lastfetch integer
 );
 CREATE TABLE IF NOT EXISTS gst_gst_gstrfilingerrorlist (
     id bigserial PRIMARY KEY,
@@ -5384,6 +5419,14 @@ CREATE TABLE IF NOT EXISTS gst_gstr7 (
     documentdate timestamp,
     unitcode text,
     status integer
+);
+CREATE TABLE IF NOT EXISTS gst_gstrfilingconfig (
+    id bigserial PRIMARY KEY,
+    userid bigint,
+    assesseeid bigint,
+    premiseid bigint,
+    auto_hsn text,
+    ispasswordsetting text
 );
 CREATE TABLE IF NOT EXISTS gst_gstrfilingerrormaster (
     id bigserial PRIMARY KEY,
@@ -5880,7 +5923,7 @@ CREATE TABLE IF NOT EXISTS gst_itemwisepurchageregister (
     sgstvalue numeric,
     sgst_amount numeric,
     sgst_total numeric,
-    slno text,
+    slno integer,
     subchange text,
     supplytype text,
     t1_total numeric,
@@ -5925,7 +5968,8 @@ CREATE TABLE IF NOT EXISTS gst_itemwisepurchageregister (
     docdate text,
     docno text,
     doctype text,
-    hsnno text
+    hsnno text,
+    userid bigint
 );
 CREATE TABLE IF NOT EXISTS gst_itemwisesaleregister (
     accescntcode0 numeric,
@@ -7054,7 +7098,7 @@ CREATE TABLE IF NOT EXISTS gst_purchageregistermaster (
     sgsttaxamt bigint,
     sgsttaxper numeric,
     sgsttaxpercent text,
-    slno text,
+    slno integer,
     status text,
     suppliergstin text,
     supplierid bigint,
@@ -7296,6 +7340,17 @@ CREATE TABLE IF NOT EXISTS gst_ratewisedata (
     supplytype text,
     rowno integer,
     sortorder integer
+);
+CREATE TABLE IF NOT EXISTS gst_packageoption (
+    packagetype integer,
+    userid bigint DEFAULT 0,
+    package_text text,
+    package_value integer,
+    option_value smallint
+);
+CREATE TABLE IF NOT EXISTS gst_querytype (
+    id_querytype integer PRIMARY KEY,
+    name text
 );
 CREATE TABLE IF NOT EXISTS gst_reporttemplate (
     assesseeid bigint,
@@ -8463,7 +8518,7 @@ CREATE TABLE IF NOT EXISTS gst_windowservicelog (
     database_type integer,
     date_modified timestamp,
     file_to_run text,
-    modified_by text,
+    modified_by bigint,
     modified_name text,
     operation_information text,
     operation_type text,
