@@ -57,18 +57,10 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>Queues the line on screen; it is stored with its master by the save that follows.</summary>
         public void AddItemwisePurchageRegister()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_ItemwisePurchageRegister);
-            }
+            pending.Add(EntityStore.Copy(DataGST_ItemwisePurchageRegister));
         }
 
         public void AddMasterDetails()
