@@ -21,10 +21,10 @@ namespace LORDADOR
             return client.IsGSTNLogin_1(user, TxnID);
         }
 
-        /// <summary>The session read again before the OTP login (ProcessReturnFileWithOtp begins it when it is not open).</summary>
+        /// <summary>Begins a new GSTN login: the portal sends the user an OTP, which ProcessReturnFileWithOtp asks for.</summary>
         private static GSTNAuthClient RefreshAUTHToken(GSTReturnFileSoapClient client, Users user, string TxnID)
         {
-            return client.IsGSTNLogin_1(user, TxnID);
+            return client.LoginGSTN_2(user, TxnID);
         }
 
         private static bool IsAuthToken(GSTNAuthClient auth)

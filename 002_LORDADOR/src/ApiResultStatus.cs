@@ -5,16 +5,20 @@ namespace LORDADOR
     /// <summary>Reads the filing service's answers for APIUtility's GSTR-3B calls: 1 when a call succeeded, else 0.</summary>
     public static class ApiResultStatus
     {
-        /// <summary>The user's open GSTN session, or the service's answer that there is none.</summary>
+        /// <summary>
+        /// The user's open GSTN session; when there is none, a new login is begun (the portal sends the user
+        /// an OTP, which ProcessReturnFileWithOtp asks for) and its answer is given.
+        /// </summary>
         public static GSTNAuthClient getAuthStatus(GSTReturnFileSoapClient client, Users user, string TxnID)
         {
-            return client.IsGSTNLogin_1(user, TxnID);
+            GSTNAuthClient auth = client.IsGSTNLogin_1(user, TxnID);
+            return Result(auth) ? auth : client.LoginGSTN_2(user, TxnID);
         }
 
-        /// <summary>True when the session is open (status_cd "1").</summary>
+        /// <summary>True when the session is open: the answer succeeded (status_cd "1") and carries the session's token.</summary>
         public static bool Result(GSTNAuthClient auth)
         {
-            return OpDetails.GetAuthResStatus(auth);
+            return OpDetails.GetAuthResStatus(auth) && !string.IsNullOrEmpty(auth.Token);
         }
 
         public static int SaveGSTR3BStatus(GSTNResultOfPutInfo result)

@@ -4,10 +4,10 @@ namespace LORDADOR
 {
     public static class CommonAPI
     {
-        /// <summary>The user's GSTN session as the service now knows it (read again before the OTP login).</summary>
+        /// <summary>Begins a new GSTN login: the portal sends the user an OTP, which ProcessReturnFileWithOtp asks for.</summary>
         public static GSTNAuthClient Authenticate(GSTReturnFileSoapClient client, Users user, string TxnID)
         {
-            return client.IsGSTNLogin_1(user, TxnID);
+            return client.LoginGSTN_2(user, TxnID);
         }
     }
 }

@@ -25,7 +25,9 @@ selvinex.GSTReturnFileSoapClient calls, at the address of the client endpoint "A
 POST <path>.asmx), answering from the same store:
   LoginGSTN_2 (user) sends an OTP to the user (see /stub/sms; username is the user's GSTINUserID,
   else UserName); GSTNOTP_3 (user, otp) opens the session of user.GSTIN, a wrong OTP is refused
-  (status_cd 0); IsGSTNLogin_1 (user) tells whether that session is open. CheckLogin (user.CDKey),
+  (status_cd 0) and gives its key SEK (Base64 of an AES-256 key); IsGSTNLogin_1 (user) tells whether
+  that session is open. A save's jsndata may come encrypted under the SEK (AES-256-ECB, Base64; read
+  back with the openssl command) or as plain JSON. CheckLogin (user.CDKey),
   the maker's subscription login by the program's CD key, is a licence check: always refused
   (ErrorCode -1). SearchTaxpayer (sgstin) finds a GSTIN that has opened a session here (its first
   day, Active, state code). LEDGER_GetITCLedgerDetails (fr_dt, to_dt: dd-mm-yyyy) gives the credit
@@ -45,9 +47,11 @@ Eway_BILL_CANCELLATION and EWAY_BILL_VEHICLE_NUMBER_UPDATION (json with ewbNo) c
 a session of the user's GSTIN each answers errorCodes 238.
 Usage: gst_portal.py [path/to/App.config]
 """
+import base64
 import hashlib
 import json
 import secrets
+import subprocess
 import sys
 import threading
 import time
@@ -128,6 +132,18 @@ ITEMS = {"b2b": "GSTR1B2BInvoiceData", "inv": "GSTR1GSTR1B2BInv", "itms": "GSTR1
          "tr": "ITCLedger_Tr"}
 soap_sessions = {}  # gstin -> token of the session opened through GSTNOTP_3
 registered = {}     # gstin -> the day its first session was opened (what SearchTaxpayer finds)
+session_keys = {}   # token -> the session's key (SEK, Base64 of 32 bytes) that payloads are encrypted under
+
+
+def decrypt(text, key):
+    """A payload the client encrypted under the session key (AES-256-ECB, PKCS7, Base64), read back; None if it is not."""
+    try:
+        raw = base64.b64decode(text, validate=True)
+        out = subprocess.run(["openssl", "enc", "-d", "-aes-256-ecb", "-K", base64.b64decode(key).hex()],
+                             input=raw, capture_output=True, check=True).stdout
+        return out.decode("utf-8")
+    except (ValueError, subprocess.CalledProcessError, UnicodeDecodeError):
+        return None
 
 
 def local(tag):
@@ -215,11 +231,12 @@ def soap_call(op, args):
             token = secrets.token_hex(16)
             sessions[token] = (gstin, name, time.time() + 6 * 3600)
             soap_sessions[gstin] = token
+            session_keys[token] = base64.b64encode(secrets.token_bytes(32)).decode()
             registered.setdefault(gstin, time.strftime("%d/%m/%Y"))
-            return {"status_cd": "1", "State": "1", "GSTN": gstin, "Token": token}
+            return {"status_cd": "1", "State": "1", "GSTN": gstin, "Token": token, "SEK": session_keys[token]}
         if op == "IsGSTNLogin_1":
             return {"status_cd": "1" if live else "0", "State": "1" if live else "0", "GSTN": gstin,
-                    "Token": token if live else None}
+                    "Token": token if live else None, "SEK": session_keys.get(token) if live else None}
         if op == "SearchTaxpayer":
             # a taxpayer is known once it has opened a session with the portal (registered)
             sgstin = text.get("sgstin", "").strip().upper()
@@ -248,8 +265,11 @@ def soap_call(op, args):
         if verb == "Save":
             if ret["status"] in ("submitted", "filed"):
                 return result(gstin, period, err=("RET13506", "The return is already " + ret["status"]), http=409)
+            jsndata = text.get("jsndata") or "{}"
+            if not jsndata.lstrip().startswith(("{", "[")):
+                jsndata = decrypt(jsndata, session_keys.get(token, "")) or jsndata
             try:
-                data = json.loads(text.get("jsndata") or "{}")
+                data = json.loads(jsndata)
             except ValueError:
                 return result(gstin, period, err=("RET11402", "jsndata is not JSON"), http=400)
             return result(gstin, period, {"reference_id": save(ret, key[1], data)})
