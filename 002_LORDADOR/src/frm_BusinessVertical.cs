@@ -124,14 +124,14 @@ namespace LORDADOR
         // Calling RedirectForm from Calling Form
         public void SendOption(long _AssesseeId, string _AssesseeName, int ForNewRegistration, long businessVerticalId = 0)
         {
-            utility.SetFormStyle(this);
+            Utility.SetFormStyle(this);
 
             // Control Reset and Filling of Combos
             Reset_Controls();
-            utility.FillStateCombo(cmbState);
-            utility.FillDistrictCombo(ref cmbDistrict);
+            Utility.FillStateCombo(cmbState);
+            Utility.FillDistrictCombo(ref cmbDistrict);
             cmbDistrict.SelectedIndex = 0;
-            utility.FillNatureOfBusinessCombo(ref cmbNatureOfBusiness);
+            Utility.FillNatureOfBusinessCombo(ref cmbNatureOfBusiness);
             FillDealerTypeCombo();
 
             AssesseeId = _AssesseeId;
@@ -147,7 +147,7 @@ namespace LORDADOR
 
             if (BusinessVerticalID == 0)
             {
-                utility.SetText(this, utility.GetMergeString(Constants.REGN_TITLE_NEW, _AssesseeName, Constants.REGN_TITLE_BV));
+                Utility.SetText(this, Utility.GetMergeString(Constants.REGN_TITLE_NEW, _AssesseeName, Constants.REGN_TITLE_BV));
 
                 // For Temp Registration or Regular Registration
                 if (ForNewRegistration == Constants.TEMP_RADIO_BUTTON)
@@ -165,7 +165,7 @@ namespace LORDADOR
             }
             else
             {
-                utility.SetText(this, utility.GetMergeString(Constants.REGN_TITLE_EXISTING, _AssesseeName, Constants.REGN_TITLE_BV));
+                Utility.SetText(this, Utility.GetMergeString(Constants.REGN_TITLE_EXISTING, _AssesseeName, Constants.REGN_TITLE_BV));
 
                 Load_PremiseMaster();
             }
@@ -235,7 +235,7 @@ namespace LORDADOR
 
         public void ResizeFrm()
         {
-            utility.ResizeForm(this);
+            Utility.ResizeForm(this);
         }
 
         private void frm_BusinessVertical_Load(object sender, EventArgs e)
@@ -304,7 +304,7 @@ namespace LORDADOR
                 {
                     // The state jurisdiction list is filled here again and then the stored name is
                     // selected. This overrides the index 0 that the state change handler chose.
-                    utility.FillStateJurisdictionCombo(ref cmbStateJurisdiction, utility.GetStateCode(Convert.ToString(cmbState.Text)));
+                    Utility.FillStateJurisdictionCombo(ref cmbStateJurisdiction, Utility.GetStateCode(Convert.ToString(cmbState.Text)));
                     if (cmbStateJurisdiction.Items.Count > 0)
                     {
                         cmbStateJurisdiction.Text = GetStateJurisdictionName(Convert.ToString(dtRow[Constants.PremiseMaster_Col_STATE_JURISDICTION]));
@@ -326,7 +326,7 @@ namespace LORDADOR
                 // The application date is stored as a number and turned into a string by
                 // GetDateString. An empty result leaves the picker unchecked and shows today's
                 // date only as a placeholder.
-                ApplicationDate = utility.GetDateString(Convert.ToInt64(dtRow[Constants.PremiseMaster_Col_APPLICATION_DATE]));
+                ApplicationDate = Utility.GetDateString(Convert.ToInt64(dtRow[Constants.PremiseMaster_Col_APPLICATION_DATE]));
                 if (ApplicationDate != "")
                 {
                     dtpApplicationDate.Value = Convert.ToDateTime(ApplicationDate);
@@ -531,7 +531,7 @@ namespace LORDADOR
             btnNew.Visible = false;
             // This clears the controls generically. The two checkboxes are then cleared on purpose
             // so their CheckedChanged handlers run and reset the linked controls.
-            utility.ClearControls(this);
+            Utility.ClearControls(this);
             chkAddress.Checked = false;
             chkTempRegistration.Checked = false;
 
@@ -599,7 +599,7 @@ namespace LORDADOR
 
             if (!chkTempRegistration.Checked)
             {
-                if (!utility.ValidateGSTIN(Convert.ToString(txtGSTIN.Text).Trim(), "", ""))
+                if (!Utility.ValidateGSTIN(Convert.ToString(txtGSTIN.Text).Trim(), "", ""))
                 {
                     MessageBox.Show(Constants.MESSAGE_BV_INVALID_GSTIN, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txtGSTIN.Focus();
@@ -886,7 +886,7 @@ namespace LORDADOR
                     {
                         if (mdlGrid.SelectedColumn > 0)
                         {
-                            utility.RefreshBusinessVerticalGrid(mdlGrid.SelectedRow, (double)mdlGrid.SelectedColumn);
+                            Utility.RefreshBusinessVerticalGrid(mdlGrid.SelectedRow, (double)mdlGrid.SelectedColumn);
                         }
                     }
 
@@ -995,7 +995,7 @@ namespace LORDADOR
             // is.
             if (Convert.ToString(txtGSTIN.Text).Trim().Length >= 2)
             {
-                cmbState.Text = utility.GetStateNameFromGSTIN(txtGSTIN.Text);
+                cmbState.Text = Utility.GetStateNameFromGSTIN(txtGSTIN.Text);
             }
         }
 
@@ -1021,7 +1021,7 @@ namespace LORDADOR
                 return;
             }
 
-            utility.FillCentreJurisdictionCombo(ref cmbCentreJurisdiction, utility.GetStateCode(Convert.ToString(cmbState.Text)));
+            Utility.FillCentreJurisdictionCombo(ref cmbCentreJurisdiction, Utility.GetStateCode(Convert.ToString(cmbState.Text)));
             if (cmbCentreJurisdiction.Items.Count > 0)
             {
                 cmbCentreJurisdiction.SelectedIndex = 0;
@@ -1032,7 +1032,7 @@ namespace LORDADOR
                 return;
             }
 
-            utility.FillStateJurisdictionCombo(ref cmbStateJurisdiction, utility.GetStateCode(Convert.ToString(cmbState.Text)));
+            Utility.FillStateJurisdictionCombo(ref cmbStateJurisdiction, Utility.GetStateCode(Convert.ToString(cmbState.Text)));
             if (cmbStateJurisdiction.Items.Count > 0)
             {
                 cmbStateJurisdiction.SelectedIndex = 0;
@@ -1052,7 +1052,7 @@ namespace LORDADOR
                 return;
             }
 
-            utility.FillTehsilCombo(ref cmbTehsil, Convert.ToString(cmbDistrict.ItemData[cmbDistrict.SelectedIndex]));
+            Utility.FillTehsilCombo(ref cmbTehsil, Convert.ToString(cmbDistrict.ItemData[cmbDistrict.SelectedIndex]));
         }
 
         private void cmbTehsil_SelectedIndexChanged(object sender, EventArgs e)
@@ -1062,7 +1062,7 @@ namespace LORDADOR
                 return;
             }
 
-            utility.FillCityVillageCombo(ref cmbCityVillage, Convert.ToString(cmbTehsil.ItemData[cmbTehsil.SelectedIndex]));
+            Utility.FillCityVillageCombo(ref cmbCityVillage, Convert.ToString(cmbTehsil.ItemData[cmbTehsil.SelectedIndex]));
         }
 
         // After State Code is typed, PAN of Assessee is added to GSTIN
@@ -1087,7 +1087,7 @@ namespace LORDADOR
                             if (txtGSTIN.SelectionStart <= 2)
                             {
                                 stateCode = txtGSTIN.Text.Substring(0, 2);
-                                cmbState.Text = utility.GetStateNameFromGSTIN(stateCode);
+                                cmbState.Text = Utility.GetStateNameFromGSTIN(stateCode);
                             }
                         }
 
