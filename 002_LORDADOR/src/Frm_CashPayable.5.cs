@@ -284,7 +284,7 @@ namespace LORDADOR
 
         private void ApplyFormSettings(object sender, EventArgs e)
         {
-            FormContCS.ApplyFormSettings(this);
+            FormContCS.FormCont.ApplyFormSettings(this);
         }
 
         private void ToggleFilterPanel(object sender, EventArgs e)

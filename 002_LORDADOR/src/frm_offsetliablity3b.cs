@@ -170,7 +170,7 @@ namespace LORDADOR
 				LoadReturnDetails(Rslt);
 			}
 
-			FormContCS.ReleaseMemory();
+			FormContCS.FormCont.ReleaseMemory();
 			return Rslt;
 			
 		}
