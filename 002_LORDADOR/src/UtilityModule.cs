@@ -8,7 +8,7 @@ namespace LORDADOR
     /// behaviour (Frm_UndefinedParty, FrmTallyParty's import checks). Each one hands on to the program's own
     /// check or lookup of the same thing.
     /// </summary>
-    public static class UtilityModule
+    public static partial class UtilityModule
     {
         /// <summary>The PAN inside a GSTIN (its characters 3 to 12).</summary>
         public static string GetPANFromGSTIN(string gstin)
