@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using GSTBLL;
 using GSTUtility;
 using DordaviaDataGrid;
+using Net.Sgoliver.NRtfTree.Core;
 using System.IO;
 using WebControl;
 using DordaviaException;

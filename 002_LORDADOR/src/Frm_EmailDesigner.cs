@@ -651,7 +651,7 @@ namespace LORDADOR
         private void BtnCheckForSaving_Click(System.Object sender, System.EventArgs e)
         {
             FrmVideoHelpList oVideoHelp = new FrmVideoHelpList();
-            WebControlCS.Add(oVideoHelp, StringTable.LookupString(250663), StringTable.LookupString(276526));
+            oVideoHelp.SendOption(StringTable.LookupString(250663), StringTable.LookupString(276526));
             DialogResult dr = oVideoHelp.ShowDialog();
 
         }

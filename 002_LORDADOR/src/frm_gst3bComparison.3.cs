@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Web;
 using System.Windows.Forms;
 using System.Xml.XPath;
+using Net.Sgoliver.NRtfTree.Core;
 using Singletons;
 using WebControl;
 using Word = Microsoft.Office.Interop.Word;
