@@ -12,7 +12,7 @@ namespace LORDADOR
     /// object holds, loadData gives it a fresh one for the next row, set stores (or, for a
     /// mapping marked DeleteRow, removes) all that were queued, in one go.
     /// </summary>
-    internal static class GS
+    internal static partial class GS
     {
         private static readonly ConditionalWeakTable<GST_UQCMapping_BLL, List<GST_UqcMapping>> queued = new ConditionalWeakTable<GST_UQCMapping_BLL, List<GST_UqcMapping>>();
 

@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 
+using GSTBLL;
 using LORDADOR.selvinex;
 
 namespace LORDADOR

@@ -55,6 +55,9 @@ namespace GSTBLL
             try
             {
                 DataSet data = EntityStore.Select("GST_KMP", EntityStore.Named("assesseeId", assesseeId));
+                // the assessee's primary authorised signatories beside its persons (Frm_KMP ticks them)
+                DataTable primary = EntityStore.Select("GST_PrimaryAuthorisedSignatory", EntityStore.Named("assesseeId", assesseeId)).Tables[0];
+                data.Tables.Add(primary.Copy());
                 BLLResult.Succeed(ref error);
                 return data;
             }

@@ -8,10 +8,10 @@ namespace GSTBLL
 {
     public class Login_BLL
     {
+        /// <summary>True when the internet can be reached (the program's own check, APIUtility.CheckInternetConnection).</summary>
         public bool IsInternetConnectionAvailable()
         {
-            DataSet data = EntityStore.Select("Login", null);
-            return BLLResult.Any(data);
+            return global::LORDADOR.APIUtility.CheckInternetConnection();
         }
     }
 }

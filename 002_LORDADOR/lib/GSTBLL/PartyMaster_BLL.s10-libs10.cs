@@ -56,5 +56,55 @@ namespace GSTBLL
                 return null;
             }
         }
+        /// <summary>Marks the party row as created by the logged-in user.</summary>
+        public void SetCreatedInfo()
+        {
+            DataGST_PartyMaster.CREATEDBY = global::LORDADOR.GlobalVariable.Global_UserId;
+            DataGST_PartyMaster.CreatedBy = Convert.ToString(global::LORDADOR.GlobalVariable.Global_UserId);
+        }
+
+        /// <summary>Marks the party row as last changed by the logged-in user.</summary>
+        public void SetUpdatedInfo()
+        {
+            DataGST_PartyMaster.UpdatedBy = Convert.ToString(global::LORDADOR.GlobalVariable.Global_UserId);
+        }
+    }
+
+    /// <summary>The party rows of an assessee's premise, stored and read through a party business object.</summary>
+    public static class GST_PartyMaster_BLL
+    {
+        /// <summary>Stores the business object's party row as a new row; true when that went through.</summary>
+        public static bool Insert(PartyMaster_BLL bll, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                long id = EntityStore.Insert(bll.DataGST_PartyMaster);
+                BLLResult.Succeed(ref error, id);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
+        /// <summary>The party rows of the assessee's premise (the section and state names do not narrow them: the rows keep them as given).</summary>
+        public static DataSet Get(PartyMaster_BLL bll, long assesseeId, long premiseId, string sectionName, string stateName, out global::WebtelException.WebtelException error)
+        {
+            error = null;
+            try
+            {
+                DataSet data = DALC.Fill("SELECT * FROM gst_partymaster WHERE assessseeid = @p0 AND premiseid = @p1 ORDER BY id", "GST_PartyMaster", DALC.Params(assesseeId, System.Convert.ToString(premiseId)));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return null;
+            }
+        }
     }
 }
