@@ -37,7 +37,7 @@ namespace GSTBLL
 
         /// <summary>
         /// Stores the queued headers and items: each item row is tied to the header queued before it
-        /// (saleregistermasterid); true when all went through.
+        /// (saleregistermaster_id); true when all went through.
         /// </summary>
         public static bool AmendTransaction(GST_SaleRegisterMaster_BLL bll, ref global::WebtelException.WebtelException error)
         {
@@ -48,7 +48,7 @@ namespace GSTBLL
                 {
                     long id = EntityStore.Save(row);
                     if (row is GSTEntity.GST_SaleRegisterMaster) masterId = id;
-                    else if (masterId != 0) DALC.Execute("UPDATE gst_itemwisesaleregister SET saleregistermasterid = @p0 WHERE id = @p1", DALC.Params(masterId, id));
+                    else if (masterId != 0) DALC.Execute("UPDATE gst_itemwisesaleregister SET saleregistermaster_id = @p0 WHERE id = @p1", DALC.Params(masterId, id));
                 }
                 bll.amendment.Clear();
                 BLLResult.Succeed(ref error, masterId);
