@@ -168,7 +168,7 @@ namespace LORDADOR
             WebtelException.WebtelException er = null;
             // Any error is returned through er, which is not inspected here. The table is used
             // directly.
-            DataTable dt = GSTDAL.GSTData_GetAllRecord(Ledger_BLL, ref er);
+            DataTable dt = GSTDAL.GSTData.GetAllRecord(Ledger_BLL, ref er);
             if (dt.Rows.Count > 0)
             {
                 foreach (DataRow dr in dt.Rows)
@@ -227,7 +227,7 @@ namespace LORDADOR
             WebtelException.WebtelException ex = null;
             // On a false result no message is shown and the fields are kept, so the user can
             // retry.
-            if (GSTDAL.GSTData_InsertUpdate_TransReturnID(Ledger_BLL, ref ex))
+            if (GSTDAL.GSTData.InsertUpdate_TransReturnID(Ledger_BLL, ref ex))
             {
                 DialogResult drw = MessageBox.Show("Data saved successfully.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this._ClearTaxPayerControl();
