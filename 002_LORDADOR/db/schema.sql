@@ -4064,7 +4064,6 @@ CREATE TABLE IF NOT EXISTS gst_businessdetails (
     str_titledetail text
 );
 CREATE TABLE IF NOT EXISTS gst_businessplace (
-    id bigserial PRIMARY KEY,
     areasquarefeet numeric,
     assessmentyear integer,
     buildingname text,
@@ -4081,7 +4080,7 @@ CREATE TABLE IF NOT EXISTS gst_businessplace (
     referenceno text,
     asseesseid bigint,
     businessdesc text,
-    businessid bigint,
+    businessid bigserial PRIMARY KEY,
     businesslegalstatename text,
     businessverticalid bigint,
     isprincipleplace integer,

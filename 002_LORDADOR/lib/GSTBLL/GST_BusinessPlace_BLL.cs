@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_BusinessPlace_BLL
+    public partial class GST_BusinessPlace_BLL
     {
         public GSTEntity.GST_BusinessPlace DataEntGST_BusinessPlace { get; set; } = new GSTEntity.GST_BusinessPlace();
         public GSTEntity.GST_BussinessNature DataEntGST_BussinessNature { get; set; } = new GSTEntity.GST_BussinessNature();

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_CompanyList_BLL
+    public partial class GST_CompanyList_BLL
     {
         public GSTEntity.BusinessPlace DataEnt_BusinessPlace { get; set; } = new GSTEntity.BusinessPlace();
         public GSTEntity.BussinessNature DataEnt_BussinessNature { get; set; } = new GSTEntity.BussinessNature();
