@@ -599,7 +599,7 @@ namespace LORDADOR
             DateTime dob = dtpDOB.Value;
             // The date is formatted with DateNumberFormat and parsed as a long, the same form that
             // ConvertLongToDate reads back in FillKMPDataToField.
-            objKmpBll.DataEntGST_KMP.DateOfBirth = GSTDataConverter.ConvertLng(dob.ToString(WGSTStatic.DateNumberFormat));
+            objKmpBll.DataEntGST_KMP.DateOfBirth = Convert.ToString(GSTDataConverter.ConvertLng(dob.ToString(WGSTStatic.DateNumberFormat)));
             // Gender codes 1, 2 and 3 must stay in step with the reading in FillKMPDataToField; 0
             // is sent only if no button is checked.
             if (rdbMale.Checked)
