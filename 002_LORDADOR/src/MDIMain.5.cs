@@ -20,32 +20,14 @@ namespace LORDADOR
     {
         #region [ Menu click events]
 
-        private void OnBlankItemOneClick(object sender, EventArgs e)
-        {
-        }
-
         private void OnPrintReportClick(object sender, EventArgs e)
         {
             Singletons.StatusBar.PrintReport(SharedInstanceHolder294.GetCompany(), SharedInstanceHolder276.GetFinYear(), SharedInstanceHolder258.GetCompanyId(), ConstantLookup.ConstantLookup2(117388), Marker3943.GetReturnPeriod());
         }
 
-        private void OnBlankItemTwoClick(object sender, EventArgs e)
-        {
-        }
-
-        private void OnStartCommandClick(object sender, EventArgs e)
-        {
-            ShowNotConnectedMessage();
-        }
-
         private void OnExportSummaryClick(object sender, EventArgs e)
         {
             Singletons.StatusBar.ExportSummary(SharedInstanceHolder294.GetCompany(), SharedInstanceHolder276.GetFinYear(), SharedInstanceHolder258.GetCompanyId());
-        }
-
-        private void OnShowOptionsDialogClick(object sender, EventArgs e)
-        {
-            DialogResult obj = SelfHolder140.ShowForm(SharedInstanceHolder1052.GetOptionsForm());
         }
 
         private void OnPlayVideoClick(object sender, EventArgs e)
@@ -59,11 +41,6 @@ namespace LORDADOR
         private void OnCheckRenewalClick(object sender, EventArgs e)
         {
             PromptAndRestartApplication();
-        }
-
-        private void OnShowHelpDialogClick(object sender, EventArgs e)
-        {
-            DialogResult obj = SelfHolder140.ShowForm(InstanceHolder0677.GetHelpForm());
         }
 
         /// <summary>
@@ -119,11 +96,6 @@ namespace LORDADOR
                 return;
             }
             Singletons.StatusBar.ShowNoCompanyMessage();
-        }
-
-        private void ShowWarningMessage()
-        {
-            DialogResult obj = SingletonHolder0436.ShowMessage(StringTable.LookupString(233349), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117432), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117436));
         }
 
         /// <summary>
@@ -218,26 +190,9 @@ namespace LORDADOR
             }
         }
 
-        private void OnShowLicenseClick(object sender, EventArgs e)
-        {
-            DialogResult obj = SelfHolder140.ShowForm(InstanceHolder18510.GetLicenseForm());
-        }
-
         private void OnSelectModeClick(object sender, EventArgs e)
         {
             Singletons.StatusBar.SelectMode(ConstantLookup.ConstantLookup2(117544));
-        }
-
-        private void OnBlankItemThreeClick(object sender, EventArgs e)
-        {
-        }
-
-        private void OnBlankItemFourClick(object sender, EventArgs e)
-        {
-        }
-
-        private void OnBlankItemFiveClick(object sender, EventArgs e)
-        {
         }
 
         private void OnCloseSessionClick(object sender, EventArgs e)
@@ -699,38 +654,6 @@ namespace LORDADOR
             return isConfigured;
         }
 
-        /// <summary>
-        /// Loads the activation file. When the node is present, its de-entitised text is stored in
-        /// SavedNodeText and the found flag is set. A missing file or node leaves SavedNodeText
-        /// unchanged. A load error shows a message and returns the failure value.
-        /// </summary>
-        private bool ReadConfigNodeValue()
-        {
-            bool isFound = ConstantLookup.ConstantLookup2(117760) != 0;
-            string configPath = SingletonHolder36011.Concat(SingletonHolder05919.GetDocumentsPath(), StringTable.LookupString(83975));
-            if (Sentinel355.FileExists(configPath))
-            {
-                try
-                {
-                    XmlDocument doc = InstanceHolder2327.CreateXmlDocument();
-                    doc.XmlResolver = null;
-                    InstanceHolder2147.Load(doc, configPath);
-                    XmlNode nd = InstanceHolder1967.SelectSingleNode(doc, StringTable.LookupString(84036));
-                    if (nd != null)
-                    {
-                        SavedNodeText = InstanceHolder19910.DeEntitize(InstanceHolder1787.GetInnerText(nd));
-                        isFound = ConstantLookup.ConstantLookup2(117764) != 0;
-                    }
-                }
-                catch (Exception ex)
-                {
-                    DialogResult obj = SingletonHolder0436.ShowMessage(SingletonHolder36011.Concat(StringTable.LookupString(234653), DataRowGetter.ConvertToString(InstanceHolder04010.GetMessage(ex))), StringTable.LookupString(234638), (MessageBoxButtons)ConstantLookup.ConstantLookup2(117768), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117772));
-                    isFound = ConstantLookup.ConstantLookup2(117776) != 0;
-                }
-            }
-            return isFound;
-        }
-
         #endregion
 
         #region [ Menu click events]
@@ -804,10 +727,6 @@ namespace LORDADOR
             }
         }
 
-        private void OnBlankItemSixClick(object sender, EventArgs e)
-        {
-        }
-
         /// <summary>
         /// Errors while clearing the cache are ignored, so a partly cleared cache produces no
         /// message.
@@ -859,11 +778,6 @@ namespace LORDADOR
             Singletons.StatusBar.ShowReturn(SharedInstanceHolder294.GetCompany(), Marker3943.GetReturnPeriod(), (double)SharedInstanceHolder276.GetFinYear(), (double)SharedInstanceHolder258.GetCompanyId(), (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(117864), ConstantLookup.ConstantLookup2(117868));
         }
 
-        private void OnExitApplicationClick(object sender, EventArgs e)
-        {
-            SharedInstanceHolder148.ExitApplication(ConstantLookup.ConstantLookup2(117872));
-        }
-
         /// <summary>
         /// Data is refreshed only when a company is selected; otherwise the no-company message is
         /// shown.
@@ -876,14 +790,6 @@ namespace LORDADOR
                 return;
             }
             Singletons.StatusBar.ShowNoCompanyMessage();
-        }
-
-        private void OnBlankItemSevenClick(object sender, EventArgs e)
-        {
-        }
-
-        private void OnBlankItemEightClick(object sender, EventArgs e)
-        {
         }
 
         private void OnSyncDataClick(object sender, EventArgs e)

@@ -49,10 +49,6 @@ namespace LORDADOR
             StatusBar.activate_GetCDNURWithHoldingCalFigure(SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
         }
 
-        private void HandleBlankAction1(object a, EventArgs b)
-        {
-        }
-
         private void ShowReport2(object a, EventArgs b)
         {
             // The four ShowReport handlers differ only in their lookup entries and title string.
@@ -226,10 +222,6 @@ namespace LORDADOR
             }
         }
 
-        private void HandleBlankAction2(object a, EventArgs b)
-        {
-        }
-
         private void ProcessCheck(object a, EventArgs b)
         {
             if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118036))
@@ -331,14 +323,6 @@ namespace LORDADOR
             }
         }
 
-        private void HandleBlankAction3(object a, EventArgs b)
-        {
-        }
-
-        private void HandleBlankAction4(object a, EventArgs b)
-        {
-        }
-
 
         private void SubmitEwayBill(object a, EventArgs b)
         {
@@ -374,15 +358,6 @@ namespace LORDADOR
             {
                 this.CloseOpenWindowsClick(null, null);
             }
-        }
-
-        private void ShowAboutBox(object a, EventArgs b)
-        {
-            DialogResult dr = SelfHolder140.AddChildForm(InstanceHolder1127.Create());
-        }
-
-        private void HandleBlankAction5(object a, EventArgs b)
-        {
         }
 
         private void CreateEwayConsolidated(object a, EventArgs b)
@@ -446,14 +421,6 @@ namespace LORDADOR
             }
         }
 
-        private void HandleBlankAction6(object a, EventArgs b)
-        {
-        }
-
-        private void HandleBlankAction7(object a, EventArgs b)
-        {
-        }
-
         private void ShowRequestLog(object a, EventArgs b)
         {
             StatusBar.activateWebAspFileList(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth());
@@ -477,38 +444,6 @@ namespace LORDADOR
             frm_APIChangeUserId = null;
         }
 
-        private void ChangeApiEmail(object a, EventArgs b)
-        {
-            frm_ApiChangeEmailID frm_ApiChangeEmailID = InstanceHost006.Create();
-            int errval = ConstantLookup.ConstantLookup2(118264);
-            SelfHolder182.FormLoad(frm_ApiChangeEmailID, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), out errval);
-            if (errval == ConstantLookup.ConstantLookup2(118268))
-            {
-                DialogResult dr = SelfHolder140.AddChildForm(frm_ApiChangeEmailID);
-            }
-            else
-            {
-                DialogResult dr = Sentinel4092.ShowInfo(StringTable.LookupString(235482));
-            }
-            frm_ApiChangeEmailID = null;
-        }
-
-        private void ChangeApiMobile(object a, EventArgs b)
-        {
-            frm_ApiChangeMobileno frm_ApiChangeMobileno = Singleton0955.Create();
-            int errval = ConstantLookup.ConstantLookup2(118272);
-            SingletonHolder0496.FormLoad(frm_ApiChangeMobileno, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), out errval);
-            if (errval == ConstantLookup.ConstantLookup2(118276))
-            {
-                DialogResult dr = SelfHolder140.AddChildForm(frm_ApiChangeMobileno);
-            }
-            else
-            {
-                DialogResult dr = Sentinel4092.ShowInfo(StringTable.LookupString(235482));
-            }
-            frm_ApiChangeMobileno = null;
-        }
-
         private void ShowApiUserInfo(object a, EventArgs b)
         {
             frm_APIUserInfo frm_APIUserInfo = SingletonHolder514.Create();
@@ -516,49 +451,9 @@ namespace LORDADOR
             DialogResult dr = SelfHolder140.AddChildForm(frm_APIUserInfo);
         }
 
-        private void HandleBlankAction8(object a, EventArgs b)
-        {
-        }
-
-        private void RefreshView1(object a, EventArgs b)
-        {
-            // All RefreshView handlers show the same not-connected message and open nothing.
-            this.ShowNotConnectedMessage();
-        }
-
-        private void RefreshView2(object a, EventArgs b)
-        {
-            this.ShowNotConnectedMessage();
-        }
-
-        private void RefreshView3(object a, EventArgs b)
-        {
-            this.ShowNotConnectedMessage();
-        }
-
-        private void RefreshView4(object a, EventArgs b)
-        {
-            this.ShowNotConnectedMessage();
-        }
-
-        private void RefreshView5(object a, EventArgs b)
-        {
-            this.ShowNotConnectedMessage();
-        }
-
-        private void RefreshView6(object a, EventArgs b)
-        {
-            this.ShowNotConnectedMessage();
-        }
-
         private void ExportLedger(object a, EventArgs b)
         {
             StatusBar.openLinkForApp();
-        }
-
-        private void RefreshView7(object a, EventArgs b)
-        {
-            this.ShowNotConnectedMessage();
         }
 
         private void SaveVoucherA(object a, EventArgs b)
@@ -618,10 +513,6 @@ namespace LORDADOR
         private void SaveVoucherD(object a, EventArgs b)
         {
             bool flag = StatusBar.changeFinancialYear(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), (long)ConstantLookup.ConstantLookup2(118348), ConstantLookup.ConstantLookup2(118352), ConstantLookup.ConstantLookup2(118356) != 0, (long)ConstantLookup.ConstantLookup2(118360));
-        }
-
-        private void HandleBlankAction9(object a, EventArgs b)
-        {
         }
 
         private void ProcessPayment(object a, EventArgs b)
@@ -805,14 +696,6 @@ namespace LORDADOR
             StatusBar.activateCommonForm();
         }
 
-        private void HandleBlankAction10(object a, EventArgs b)
-        {
-        }
-
-        private void HandleBlankAction11(object a, EventArgs b)
-        {
-        }
-
         private void ShowCreditLedger(object a, EventArgs b)
         {
             if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118488))
@@ -837,16 +720,6 @@ namespace LORDADOR
             {
                 StatusBar.activateCommonForm();
             }
-        }
-
-        private void ShowLicenseInfo(object a, EventArgs b)
-        {
-            DialogResult dr = SelfHolder140.AddChildForm(SingletonHolder0714.Create());
-        }
-
-        private void ShowHelpContent(object a, EventArgs b)
-        {
-            DialogResult dr = SelfHolder140.AddChildForm(InstanceHolder3338.Create());
         }
 
     }

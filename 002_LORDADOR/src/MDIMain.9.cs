@@ -322,18 +322,5 @@ namespace LORDADOR
             }
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            // Components are disposed only on an explicit dispose. The base class is always
-            // called.
-            if (disposing)
-            {
-                if (components != null)
-                {
-                    components.Dispose();
-                }
-            }
-            base.Dispose(disposing);
-        }
     }
 }
