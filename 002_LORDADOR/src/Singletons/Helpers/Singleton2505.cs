@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTEntity.GST2_DbCrPurchaseDetails.ITCMonth_Cess (write): frm_GSTR_2SingleDebitCreditNote saves it from the box that frm_GSTR_2SingleDebitCreditNote_FillingList fills from ITCMonth_Cess; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton2505
+    {
+        public static void gdui(GSTEntity.GST2_DbCrPurchaseDetails gST2_DbCrPurchaseDetails, decimal value)
+        {
+            gST2_DbCrPurchaseDetails.ITCMonth_Cess = value;
+        }
+    }
+}
