@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls string.Join(string, string[]); every member below is that one call under the name a caller uses.
+    /// Calls the WebSocketSharp.WebSocket(string, string[]) constructor; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class QuartzBeaconHolder
     {
-        public static string hfer(string separator, string[] value)
+        public static WebSocketSharp.WebSocket hfer(string url, string[] protocols)
         {
-            return string.Join(separator, value);
+            return new WebSocketSharp.WebSocket(url, protocols);
         }
     }
 }
