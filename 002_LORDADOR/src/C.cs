@@ -1,0 +1,63 @@
+namespace LORDADOR
+{
+    /// <summary>
+    /// The program's named constants: the two modes of the challan screen (Form1) and, in
+    /// DataGST_4A_Reconsile, the column names of the GSTR-4A reconciliation grids (the invoice
+    /// grid, Form3BData, and the document grid, Form3BDocData: each constant is its column's name,
+    /// "dgc" and the column) with the values those grids compare.
+    /// </summary>
+    public static class C
+    {
+        public const string STR_ManualPayment = "ManualPayment";
+        public const string STR_DownloadChallan = "DownloadChallan";
+
+        public static class DataGST_4A_Reconsile
+        {
+            public const string Form3BDatadgcActionStatus = "dgcActionStatus";
+            public const string Form3BDatadgcActionTaken = "dgcActionTaken";
+            public const string Form3BDatadgcAdvanceAmt = "dgcAdvanceAmt";
+            public const string Form3BDatadgcAmendmentAmt = "dgcAmendmentAmt";
+            public const string Form3BDatadgcDocNo = "dgcDocNo";
+            public const string Form3BDatadgcFilingPeriod = "dgcFilingPeriod";
+            public const string Form3BDatadgcFormType = "dgcFormType";
+            public const string Form3BDatadgcGSTIN = "dgcGSTIN";
+            public const string Form3BDatadgcITCAmt = "dgcITCAmt";
+            public const string Form3BDatadgcInvoiceKey = "dgcInvoiceKey";
+            public const string Form3BDatadgcIsCN_DN = "dgcIsCN_DN";
+            public const string Form3BDatadgcIsChecked = "dgcIsChecked";
+            public const string Form3BDatadgcIsLocked = "dgcIsLocked";
+            public const string Form3BDatadgcNilRatedAmt = "dgcNilRatedAmt";
+            public const string Form3BDatadgcNonGSTAmt = "dgcNonGSTAmt";
+            public const string Form3BDatadgcOriginalDocNo = "dgcOriginalDocNo";
+            public const string Form3BDatadgcReferenceNo = "dgcReferenceNo";
+            public const string Form3BDatadgcReverseChargeAmt = "dgcReverseChargeAmt";
+            public const string Form3BDatadgcRowType = "dgcRowType";
+            public const string Form3BDatadgcSelfRowIndex = "dgcSelfRowIndex";
+            public const string Form3BDatadgcTransactionDocType = "dgcTransactionDocType";
+
+            public const string Form3BDocDatadgcCGSTAmt = "dgcCGSTAmt";
+            public const string Form3BDocDatadgcCessAmt = "dgcCessAmt";
+            public const string Form3BDocDatadgcDate = "dgcDate";
+            public const string Form3BDocDatadgcExemptAmt = "dgcExemptAmt";
+            public const string Form3BDocDatadgcHSC = "dgcHSC";
+            public const string Form3BDocDatadgcIGSTAmt = "dgcIGSTAmt";
+            public const string Form3BDocDatadgcReference_No = "dgcReference_No";
+            public const string Form3BDocDatadgcSGSTAmt = "dgcSGSTAmt";
+            public const string Form3BDocDatadgcSr = "dgcSr";
+            public const string Form3BDocDatadgcSrNo = "dgcSrNo";
+            public const string Form3BDocDatadgcTaxableValue = "dgcTaxableValue";
+            public const string Form3BDocDatadgcTransactionDocType = "dgcTransactionDocType";
+
+            /// <summary>The portal's action codes: accept and modify.</summary>
+            public const string ActionAccept = "A";
+            public const string ActionModify = "M";
+            /// <summary>The form name of a credit or debit note row.</summary>
+            public const string CreditNoteFormName = "CDNR";
+            /// <summary>The filing period is shown as "return period (filing date)".</summary>
+            public const string FilingPeriodSeparator = " (";
+            public const string FilingPeriodSuffix = ")";
+            /// <summary>The row type of a group's header row.</summary>
+            public const string GroupHeaderRow = "H";
+        }
+    }
+}
