@@ -22,7 +22,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Label headerLabel7;
         private int intMessageBoxResult;
         private int intZero;
-        private long integerZero;
+        private int integerZero;
         private global::System.Windows.Forms.Button loadButton;
         private global::LORDADOR.selvinex.GSTR8_SUMMARY objSummaryResponse;
         private global::System.Windows.Forms.Button resizeListButton;

@@ -62,19 +62,20 @@ namespace LORDADOR
 
         private IContainer components;
         private GroupBox headerGroup;
-        internal Label lbl_Year;
+        // The designer part (.5) creates these labels as headerLabel1..7, in the order declared here.
+        internal Label lbl_Year { get { return headerLabel1; } }
         internal Label lbl_YearColon;
-        internal Label lbl_Month;
-        internal Label lblMonth;
+        internal Label lbl_Month { get { return headerLabel3; } }
+        internal Label lblMonth { get { return headerLabel4; } }
         internal WebLabel3D titleLabel;
         internal Label lbl_MonthColon;
-        internal Label lblfyear;
+        internal Label lblfyear { get { return headerLabel6; } }
         internal Label lbl_Caption;
         private GroupBox filterGroup;
         internal Label lbl_Search;
         private WebTextBox searchTextBox;
         private Button btn_Show;
-        private Button btn_Generate;
+        private Button btn_Generate { get { return deleteButton; } }
         private Button btn_Close;
         private GroupBox listGroup;
         private WebListView resultListView;

@@ -112,7 +112,7 @@ namespace LORDADOR
         private void OpenViewDataDialogA()
         {
             Frm_GSTR6ViewDeleteData objViewDeleteData = new Frm_GSTR6ViewDeleteData();
-            objViewDeleteData.InitializeData(assesseeId, branchId, bshy, filingMonth, null, fiscalLabelText, ConstantLookup.ConstantLookup2(500044));
+            objViewDeleteData.SendOption(assesseeId, branchId, bshy, filingMonth, null, fiscalLabelText, ConstantLookup.ConstantLookup2(500044));
             objViewDeleteData.ShowDialog();
             if (objViewDeleteData.IsRefresh)
             {
@@ -123,7 +123,7 @@ namespace LORDADOR
         private void OpenViewDataDialogB()
         {
             Frm_GSTR6ViewDeleteData objViewDeleteData = new Frm_GSTR6ViewDeleteData();
-            objViewDeleteData.InitializeData(assesseeId, branchId, bshy, filingMonth, null, fiscalLabelText, ConstantLookup.ConstantLookup2(500048));
+            objViewDeleteData.SendOption(assesseeId, branchId, bshy, filingMonth, null, fiscalLabelText, ConstantLookup.ConstantLookup2(500048));
             objViewDeleteData.ShowDialog();
             if (objViewDeleteData.IsRefresh)
             {
@@ -140,7 +140,7 @@ namespace LORDADOR
             ArrayList DelDocTyp = new ArrayList();
             int Index = DelDocTyp.Add(DocTypCode);
             Frm_GSTR6ViewDeleteData objViewDeleteData = new Frm_GSTR6ViewDeleteData();
-            objViewDeleteData.InitializeData(assesseeId, branchId, bshy, filingMonth, DelDocTyp, fiscalLabelText, ConstantLookup.ConstantLookup2(500052));
+            objViewDeleteData.SendOption(assesseeId, branchId, bshy, filingMonth, DelDocTyp, fiscalLabelText, ConstantLookup.ConstantLookup2(500052));
             objViewDeleteData.ShowDialog();
             if (objViewDeleteData.IsRefresh)
             {
@@ -153,7 +153,7 @@ namespace LORDADOR
             ArrayList DelDocTyp = new ArrayList();
             int Index = DelDocTyp.Add(DocTypItem);
             Frm_GSTR6ViewDeleteData objViewDeleteData = new Frm_GSTR6ViewDeleteData();
-            objViewDeleteData.InitializeData(assesseeId, branchId, bshy, filingMonth, DelDocTyp, fiscalLabelText, ConstantLookup.ConstantLookup2(500056));
+            objViewDeleteData.SendOption(assesseeId, branchId, bshy, filingMonth, DelDocTyp, fiscalLabelText, ConstantLookup.ConstantLookup2(500056));
             objViewDeleteData.ShowDialog();
             if (objViewDeleteData.IsRefresh)
             {
@@ -164,7 +164,7 @@ namespace LORDADOR
         private void OpenViewDataDialogC()
         {
             Frm_GSTR6ViewDeleteData objViewDeleteData = new Frm_GSTR6ViewDeleteData();
-            objViewDeleteData.InitializeData(assesseeId, branchId, bshy, filingMonth, null, fiscalLabelText, ConstantLookup.ConstantLookup2(500060));
+            objViewDeleteData.SendOption(assesseeId, branchId, bshy, filingMonth, null, fiscalLabelText, ConstantLookup.ConstantLookup2(500060));
             objViewDeleteData.ShowDialog();
             if (objViewDeleteData.IsRefresh)
             {
@@ -175,7 +175,7 @@ namespace LORDADOR
         private void OpenDialogForType(int DocTypCode)
         {
             Frm_GSTR6ViewDeleteData objViewDeleteData = new Frm_GSTR6ViewDeleteData();
-            objViewDeleteData.InitializeData(assesseeId, branchId, bshy, filingMonth, null, fiscalLabelText, DocTypCode);
+            objViewDeleteData.SendOption(assesseeId, branchId, bshy, filingMonth, null, fiscalLabelText, DocTypCode);
             objViewDeleteData.ShowDialog();
         }
 
@@ -463,7 +463,7 @@ namespace LORDADOR
 
                 Frm_GSTR6ViewDeleteData objViewDeleteData = new Frm_GSTR6ViewDeleteData();
                 // bsig is the kind shared by all checked rows, as kept by OnItemChecked.
-                objViewDeleteData.InitializeData(assesseeId, branchId, bshy, filingMonth, DelDocTyp, fiscalLabelText, bsig);
+                objViewDeleteData.SendOption(assesseeId, branchId, bshy, filingMonth, DelDocTyp, fiscalLabelText, bsig);
                 objViewDeleteData.ShowDialog();
                 if (objViewDeleteData.IsRefresh)
                 {

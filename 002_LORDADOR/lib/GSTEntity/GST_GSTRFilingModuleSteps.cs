@@ -17,14 +17,14 @@ namespace GSTEntity
         public string QueueID { get; set; }
         public string RefID { get; set; }
         public string Remarks { get; set; }
-        public string StartYear { get; set; }
+        public int StartYear { get; set; }
         public string Status { get; set; }
         public string Status_Cd { get; set; }
         public string SubForm { get; set; }
         public string SubmitType { get; set; }
         public string TransactionID { get; set; }
         public string TxnID { get; set; }
-        public string UserID { get; set; }
+        public long UserID { get; set; }
         public long YearID { get; set; }
     }
 }

@@ -32,7 +32,7 @@ namespace GSTEntity
         public string Error_Msg { get; set; }
         public int FilingMonth { get; set; }
         public long FilingStatusId { get; set; }
-        public string FilingYear { get; set; }
+        public int FilingYear { get; set; }
         public System.DateTime FILING_DATE { get; set; }
         public string FillingPeriod { get; set; }
         public int FinancialYear { get; set; }
