@@ -1,7 +1,7 @@
 namespace GSTUtility
 {
     /// <summary>The numbers, flags, column names and messages of the advance tax and portal screens.</summary>
-    public static class Constant
+    public static partial class Constant
     {
         public const int INT_0 = 0;
         public const int INT_5 = 5;

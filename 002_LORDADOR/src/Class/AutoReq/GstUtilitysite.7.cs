@@ -8,6 +8,7 @@ using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using Newtonsoft.Json;
+using GSTUtility;
 
 namespace LORDADOR.Class.AutoReq
 {
