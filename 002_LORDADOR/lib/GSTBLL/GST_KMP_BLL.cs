@@ -68,9 +68,10 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>Starts a fresh record for the next entry (AddEntity has queued the filled one).</summary>
         public void NewEntity()
         {
-            pending.Add(EntityStore.Copy(DataEntGST_KMP));
+            DataEntGST_KMP = new GSTEntity.GST_KMP();
         }
 
         public bool Save(ref global::WebtelException.WebtelException error)

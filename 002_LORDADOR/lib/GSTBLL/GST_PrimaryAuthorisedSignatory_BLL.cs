@@ -18,9 +18,10 @@ namespace GSTBLL
             pending.Add(EntityStore.Copy(DataEntGST_PrimaryAuthorisedSignatory));
         }
 
+        /// <summary>Starts a fresh record for the next entry (AddEntity has queued the filled one).</summary>
         public void NewEntity()
         {
-            pending.Add(EntityStore.Copy(DataEntGST_PrimaryAuthorisedSignatory));
+            DataEntGST_PrimaryAuthorisedSignatory = new GSTEntity.GST_PrimaryAuthorisedSignatory();
         }
 
         public bool Save(ref global::WebtelException.WebtelException error)
