@@ -10,6 +10,7 @@ using GSTUtility;
 using WebGSTUtil;
 using LORDADOR.selvinex;
 using Singletons;
+using GSTBLL;
 using StatusBar = Singletons.StatusBar;
 using FileInfo = System.IO.FileInfo;
 

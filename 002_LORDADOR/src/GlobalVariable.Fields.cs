@@ -210,7 +210,7 @@ namespace LORDADOR
         public static string FormText = string.Empty;
         public static string Four = string.Empty;
         public static System.DateTime FromDate;
-        public static string GCMID = string.Empty;
+        public static long GCMID;
         public static string GLB_CommonFontFamilyName = string.Empty;
         public static System.Drawing.FontStyle GLB_CommonFontSize;
         public static string GSPGSTIN = string.Empty;
@@ -292,7 +292,7 @@ namespace LORDADOR
         public static string GstinId = string.Empty;
         public static Generatechalan GstnGspObjOutward;
         public static string GuestID = string.Empty;
-        public static string HSNCodeGroupID = string.Empty;
+        public static int HSNCodeGroupID;
         public static string HSNData = string.Empty;
         public static string HeaderMain = string.Empty;
         public static int HeaderVisible;
@@ -380,7 +380,7 @@ namespace LORDADOR
         public static string PBDiffValueCol = string.Empty;
         public static string PBSourceTag = string.Empty;
         public static string POSCol = string.Empty;
-        public static string PRID = string.Empty;
+        public static long PRID;
         public static int PackageType;
         public static string PartlyMatchedString = string.Empty;
         public static string PartyCodePara = string.Empty;

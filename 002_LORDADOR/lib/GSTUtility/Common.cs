@@ -89,12 +89,11 @@ namespace GSTUtility
             return period.Length == 6 ? period.Substring(2, 4) + period.Substring(0, 2) : period;
         }
 
-        /// <summary>The financial year of today, written 2019-20 as the portal wants it.</summary>
-        public static string GetUserFinancialYear()
+        /// <summary>The financial year the user works in (GlobalVariable.Global_Fyear), which GSTR1Download passes as the
+        /// year of its portal reads and writes after the month in a return period.</summary>
+        public static int GetUserFinancialYear()
         {
-            DateTime today = DateTime.Today;
-            int start = today.Month < 4 ? today.Year - 1 : today.Year;
-            return start.ToString(CultureInfo.InvariantCulture) + "-" + ((start + 1) % 100).ToString("00", CultureInfo.InvariantCulture);
+            return LORDADOR.GlobalVariable.Global_Fyear;
         }
 
         public static string GetStateNameByCode(object stateCode) { return States.NameOfCode(stateCode); }

@@ -5,7 +5,7 @@ using System.Reflection;
 namespace GSTUtility
 {
     /// <summary>The rate checks of the item and register screens.</summary>
-    public static class UtilityFunction
+    public static partial class UtilityFunction
     {
         /// <summary>The kinds of rate, and the errors of a rate that the screens report.</summary>
         public enum GSTRateType

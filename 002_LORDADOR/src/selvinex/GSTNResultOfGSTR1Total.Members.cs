@@ -43,7 +43,7 @@ namespace LORDADOR.selvinex
         [XmlIgnore] public string refdt { get; set; }
         [XmlIgnore] public string JsonData { get; set; }
         [XmlIgnore] public string response_code { get; set; }
-        [XmlIgnore] public double gt { get; set; }
+        [XmlIgnore] public string gt { get; set; }
         [XmlIgnore] public string gstnretcd { get; set; }
         [XmlIgnore] public double iamt { get; set; }
         [XmlIgnore] public string sek { get; set; }
