@@ -51,5 +51,17 @@ namespace LORDADOR
             }
             return result;
         }
+
+        /// <summary>The message shown when a call is made without the user's GSTN login data (as the other parts show GSP_SessionErrMsg).</summary>
+        private static string MSGLoginMsg
+        {
+            get { return GlobalVariable.GSP_SessionErrMsg; }
+        }
+
+        /// <summary>HandleErrorPrompt for callers that name the step (APIUtility.9's "Getting Data"); the answer decides alone.</summary>
+        private static int HandleErrorPrompt(dynamic res_code, string step, bool sh)
+        {
+            return HandleErrorPrompt(res_code, 0, sh);
+        }
     }
 }

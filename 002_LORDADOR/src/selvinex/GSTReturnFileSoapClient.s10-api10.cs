@@ -1,0 +1,60 @@
+namespace LORDADOR.selvinex
+{
+    /// <summary>
+    /// The GSTR-1 byte reads under the names APIUtility.9 calls: the period's reads (..._inbytes) and
+    /// the year's reads (...Financially). The GSTIN argument goes unused: the service knows the
+    /// user's GSTIN from the user's data.
+    /// </summary>
+    public partial class GSTReturnFileSoapClient
+    {
+        public byte[] GSTR1_GetGSTR1Summary_Bytes(Users user, string GSTIN, int month, int Fyear, string TransID, string ret_prd)
+        {
+            return GSTR1_GetSummary_inbytes(user, month, Fyear, TransID, ret_prd);
+        }
+
+        public byte[] GSTR1_GetGSTR1SummaryYearlyBytes(Users user, string GSTIN, int month, int Fyear, string TransID, string Fin_Prd, string ret_Prdcoll)
+        {
+            return GSTR1_GetSummaryFinancially(user, month, Fyear, TransID, Fin_Prd, ret_Prdcoll);
+        }
+
+        public byte[] GSTR1_GetGSTR1B2B_Bytes(Users user, string GSTIN, int month, int Fyear, string TransID, string ret_prd, string PartyTIN, string from_time, string action_required)
+        {
+            return GSTR1_GetB2B_inbytes(user, month, Fyear, TransID, ret_prd, PartyTIN, from_time, action_required);
+        }
+
+        public byte[] GSTR1_GetGSTR1B2BYearlyBytes(Users user, string GSTIN, int month, int Fyear, string TransID, string Fin_Prd, string PartyTIN, string from_time, string ret_Prdcoll, string action_required)
+        {
+            return GSTR1_GetB2BFinancially(user, month, Fyear, TransID, Fin_Prd, PartyTIN, from_time, ret_Prdcoll, action_required);
+        }
+
+        public byte[] GSTR1_GetGSTR1CDNR_Bytes(Users user, string GSTIN, int month, int Fyear, string TransID, string ret_prd, string from_time, string action_required)
+        {
+            return GSTR1_GetCDNR_inbytes(user, month, Fyear, TransID, ret_prd, from_time, action_required);
+        }
+
+        public byte[] GSTR1_GetGSTR1CDNRYearlyBytes(Users user, string GSTIN, int month, int Fyear, string TransID, string Fin_Prd, string from_time, string ret_Prdcoll, string action_required)
+        {
+            return GSTR1_GetCDNRFinancially(user, month, Fyear, TransID, Fin_Prd, from_time, ret_Prdcoll, action_required);
+        }
+
+        public byte[] GSTR1_GetGSTR1CDNUR_Bytes(Users user, string GSTIN, int month, int Fyear, string TransID, string ret_prd)
+        {
+            return GSTR1_GetCDNUR_inbytes(user, month, Fyear, TransID, ret_prd);
+        }
+
+        public byte[] GSTR1_GetGSTR1CDNURYearlyBytes(Users user, string GSTIN, int month, int Fyear, string TransID, string Fin_Prd, string ret_Prdcoll)
+        {
+            return GSTR1_GetCDNURFinancially(user, month, Fyear, TransID, Fin_Prd, ret_Prdcoll);
+        }
+
+        public byte[] GSTR1_GetGSTR1EXP_Bytes(Users user, string GSTIN, int month, int Fyear, string TransID, string ret_prd)
+        {
+            return GSTR1_GetExp_inbytes(user, month, Fyear, TransID, ret_prd);
+        }
+
+        public byte[] GSTR1_GetGSTR1EXPYearlyBytes(Users user, string GSTIN, int month, int Fyear, string TransID, string Fin_Prd, string ret_Prdcoll)
+        {
+            return GSTR1_GetEXPFinancially(user, month, Fyear, TransID, Fin_Prd, ret_Prdcoll);
+        }
+    }
+}
