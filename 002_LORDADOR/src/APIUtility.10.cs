@@ -412,7 +412,7 @@ namespace LORDADOR
 
                             result2.Result = new GSTN.API.GSTR1.GSTR1Total();
 
-                            result2.Result.b2b = compress;
+                            result2.Result.b2b = compress.ToArray();
                         }
                         else if (returnModule == ReturnModule.B2BA)
                         {
@@ -425,7 +425,7 @@ namespace LORDADOR
                                 }
                             }
                             result2.Result = new GSTN.API.GSTR1.GSTR1Total();
-                            result2.Result.b2ba = compress;
+                            result2.Result.b2ba = compress.ToArray();
                         }
 
 

@@ -7,5 +7,26 @@ namespace GSTN.API
     [System.Serializable]
     public class GSTNResult<T>
     {
+        /// <summary>The return's data.</summary>
+        public T Result { get; set; }
+
+        /// <summary>"1" when the answer succeeded.</summary>
+        public string status_cd { get; set; }
+
+        /// <summary>The portal's word on the document's generation (a large file still being prepared, or its error).</summary>
+        public string message { get; set; }
+
+        /// <summary>Keeps the portal's word on the document's generation.</summary>
+        public void doc_generatestatus(string status)
+        {
+            message = status;
+        }
+
+        /// <summary>The result as JSON, gzip-compressed, in Base64: the form in which a downloaded document is stored.</summary>
+        public string to_compress_string()
+        {
+            byte[] json = System.Text.Encoding.UTF8.GetBytes(Newtonsoft.Json.JsonConvert.SerializeObject(this));
+            return System.Convert.ToBase64String(LORDADOR.Service.CompressAndDecompress.Zip(json));
+        }
     }
 }

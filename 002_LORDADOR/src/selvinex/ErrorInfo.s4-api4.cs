@@ -9,6 +9,7 @@ namespace LORDADOR.selvinex
     public partial class ErrorInfo
     {
         [XmlIgnore, JsonIgnore] public string desc { get { return message; } set { message = value; } }
+        [XmlIgnore, JsonIgnore] public string error_desc { get { return message; } set { message = value; } }
 
         public static implicit operator string(ErrorInfo error)
         {

@@ -13,7 +13,7 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public object[] Resdata { get { return Data; } set { Data = value; } }
         [XmlIgnore, JsonIgnore] public object[] Result { get { return Data; } set { Data = value; } }
         [XmlIgnore, JsonIgnore] public string StatusCd { get { return Status; } set { Status = value; } }
-        [XmlIgnore, JsonIgnore] public string error_Description { get { return Message; } set { Message = value; } }
+        public string error_Description() { return Message; }
         [XmlIgnore, JsonIgnore] public object[] retdata { get { return Data; } set { Data = value; } }
         [XmlIgnore, JsonIgnore] public string status_cd { get { return Status; } set { Status = value; } }
     }

@@ -13,7 +13,7 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public StatusInfo Resdata { get { return Data; } set { Data = value; } }
         [XmlIgnore, JsonIgnore] public string ResponseJson { get { return ResponseJSN; } set { ResponseJSN = value; } }
         [XmlIgnore, JsonIgnore] public string StatusCd { get { return Status; } set { Status = value; } }
-        [XmlIgnore, JsonIgnore] public string errordesc { get { return Message; } set { Message = value; } }
+        [XmlIgnore, JsonIgnore] public ErrorInfo errordesc { get { return Error; } set { Error = value; } }
         [XmlIgnore, JsonIgnore] public string status_cd { get { return Status; } set { Status = value; } }
         [XmlIgnore, JsonIgnore] public string statuscd { get { return Status; } set { Status = value; } }
     }

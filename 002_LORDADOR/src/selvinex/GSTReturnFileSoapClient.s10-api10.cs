@@ -58,3 +58,40 @@ namespace LORDADOR.selvinex
         }
     }
 }
+
+namespace LORDADOR.selvinex
+{
+    /// <summary>The session and GSTR-1 reads under the names APIUtility.10 calls.</summary>
+    public partial class GSTReturnFileSoapClient
+    {
+        /// <summary>The user's open GSTN session, else a new login begun (ApiResultStatus.getAuthStatus).</summary>
+        public GSTNAuthClient getApiAuth(Users user, string TxnID)
+        {
+            return LORDADOR.ApiResultStatus.getAuthStatus(this, user, TxnID);
+        }
+
+        /// <summary>The HSN summaries of a year (GSTR1_GetHSNSUMMFinancially).</summary>
+        public byte[] getGSTR1AnnuallyDetailsGet(Users user, int month, int Fyear, string TransID, string Fin_Prd, string ret_Prdcoll)
+        {
+            return GSTR1_GetHSNSUMMFinancially(user, month, Fyear, TransID, Fin_Prd, ret_Prdcoll);
+        }
+
+        /// <summary>The HSN summary of a period (GSTR1_GetHSNSummarydetails_inbytes).</summary>
+        public byte[] getGSTN_GSTR1_Get_Bytes(Users user, int month, int Fyear, string TransID, string ret_prd)
+        {
+            return GSTR1_GetHSNSummarydetails_inbytes(user, month, Fyear, TransID, ret_prd);
+        }
+
+        /// <summary>The state of a large-file request (GSTR1_GetFILEDET).</summary>
+        public GSTNResultOfStatusInfo getApi_status(Users user, int month, int Fyear, string TransID, string ret_prd, string Token)
+        {
+            return GSTR1_GetFILEDET(user, month, Fyear, TransID, ret_prd, Token);
+        }
+
+        /// <summary>The files of a large-file request (GSTR1_DownloadAllfile).</summary>
+        public GSTNResultOfArrayList getApi_File(out int Status, Users user, GSTNResultOfStatusInfo FileDet, string ret_period)
+        {
+            return GSTR1_DownloadAllfile(out Status, user, FileDet, ret_period);
+        }
+    }
+}
