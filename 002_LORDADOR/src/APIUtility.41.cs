@@ -559,7 +559,7 @@ namespace LORDADOR
         /// The JSON keys b2b and cdn bind through JsonProperty. The C# property names can change
         /// freely, but the attribute strings must match the payload.
         /// </summary>
-        private sealed class Gstr2aPayload
+        private sealed partial class Gstr2aPayload
         {
             [JsonProperty("b2b")]
             public List<Gstr2aB2bSupplier> B2bRecords { set; get; }

@@ -95,3 +95,30 @@ namespace LORDADOR.selvinex
         }
     }
 }
+
+namespace LORDADOR.selvinex
+{
+    /// <summary>The GSTR-2A byte reads under the names APIUtility.15 calls: the year's (...Financially) and the period's (..._inbytes).</summary>
+    public partial class GSTReturnFileSoapClient
+    {
+        public byte[] GSTR2A_GetB2BY(Users user, int month, int Fyear, string TransID, string Fin_Prd, string PartyTIN, string from_time, string ret_Prdcoll, string action_required)
+        {
+            return GSTR2A_GetB2BFinancially(user, month, Fyear, TransID, Fin_Prd, PartyTIN, from_time, ret_Prdcoll, action_required);
+        }
+
+        public byte[] GSTR2A_GetB2B(Users user, int month, int Fyear, string TransID, string PARTY_TIN, string ret_period)
+        {
+            return GSTR2A_GetB2BInvoices_inbytes(user, month, Fyear, TransID, PARTY_TIN, ret_period);
+        }
+
+        public byte[] GSTR2A_GetCDNRY(Users user, int month, int Fyear, string TransID, string Fin_Prd, string PartyTIN, string from_time, string ret_Prdcoll, string action_required)
+        {
+            return GSTR2A_GetCDNFinancially(user, month, Fyear, TransID, Fin_Prd, PartyTIN, from_time, ret_Prdcoll, action_required);
+        }
+
+        public byte[] GSTR2A_GetCDNR(Users user, int month, int Fyear, string TransID, string PARTY_TIN, string ret_period)
+        {
+            return GSTR2A_GetCDNInvoices_inbytes(user, month, Fyear, TransID, PARTY_TIN, ret_period);
+        }
+    }
+}
