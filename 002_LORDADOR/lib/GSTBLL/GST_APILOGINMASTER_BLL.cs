@@ -65,14 +65,32 @@ namespace GSTBLL
             }
         }
 
-        public static void AddParamDataGST_APILOGINMaster(GST_APILOGINMASTER_BLL DataGst_apiloginmaster, object ToApiGst_APILOGINMastervalues)
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<GSTEntity.Gst_apiloginmaster, List<object>> pendingParams =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<GSTEntity.Gst_apiloginmaster, List<object>>();
+
+        /// <summary>
+        /// Adds the next value of the login row's procedure, in its order: status, token, auth key, expiry,
+        /// assessee, premise, action, CD key (APIUtility.6); DBExec_GST_APILOGIN writes them into the row.
+        /// </summary>
+        public static void AddParamDataGST_APILOGINMaster(GSTEntity.Gst_apiloginmaster row, object value)
         {
-            long result = EntityStore.Save(DataGst_apiloginmaster.DataGst_apiloginmaster);
+            pendingParams.GetOrCreateValue(row).Add(value);
         }
 
+        /// <summary>Writes the values added for the row into its columns (the assessee and the action have none); Execute saves it.</summary>
         public static void DBExec_GST_APILOGIN(GST_APILOGINMASTER_BLL GSTAPILOGINBLL)
         {
-            long result = EntityStore.Save(GSTAPILOGINBLL.DataGst_apiloginmaster);
+            GSTEntity.Gst_apiloginmaster row = GSTAPILOGINBLL.DataGst_apiloginmaster;
+            List<object> values;
+            if (!pendingParams.TryGetValue(row, out values)) return;
+            Func<int, string> text = i => i < values.Count ? Convert.ToString(values[i]) : null;
+            row.Status = text(0);
+            row.AuthToken = text(1);
+            row.Message = text(2);
+            row.Expiry = text(3);
+            if (values.Count > 5) row.PremiseId = Convert.ToInt64(values[5]);
+            row.CDKey = text(7);
+            pendingParams.Remove(row);
         }
 
         public static System.Data.DataSet GetEWayDetailsByTradeName(GST_APILOGINMASTER_BLL Gst_Apiloginmaster, long AssesseeId, long PremiseId, long Id, out global::WebtelException.WebtelException error)

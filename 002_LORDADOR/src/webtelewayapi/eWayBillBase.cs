@@ -28,7 +28,7 @@ namespace LORDADOR.webtelewayapi
     /// </summary>
     [System.SerializableAttribute()]
     [XmlType(Namespace = "http://tempuri.org/")]
-    public class Users
+    public partial class Users
     {
         [XmlElement(Order = 0)] public string EWUserName { get; set; }
         [XmlElement(Order = 1)] public string EWPassword { get; set; }
