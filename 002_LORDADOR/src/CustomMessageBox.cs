@@ -9,7 +9,7 @@ namespace LORDADOR
     /// a check box whose answers the caller reads after it closes (submit: OK was pressed;
     /// ischecked: the box was ticked).
     /// </summary>
-    public class CustomMessageBox : Form
+    public partial class CustomMessageBox : Form
     {
         /// <summary>Counts the pending portal calls that a run shows; the callers reset it.</summary>
         public static int PendingCounterCalculator;

@@ -122,3 +122,31 @@ namespace LORDADOR.selvinex
         }
     }
 }
+
+namespace LORDADOR.selvinex
+{
+    /// <summary>The answer codes of APIUtility.8: CodeConnection is the code of a call that got no answer.</summary>
+    public enum ErrorCodes
+    {
+        CodeConnection = 0
+    }
+
+    /// <summary>The GSTR-1 reads with the session's token in the forms APIUtility.8 calls; the service knows the session from the user's data, so token and GSTIN go unused.</summary>
+    public partial class GSTReturnFileSoapClient
+    {
+        public GSTNResultOfGSTR1Total GSTR1_GetNilRated(Users user, string GSTIN, int month, int Fyear, string Token, string TokenId, string TransID, string ret_prd)
+        {
+            return GSTR1_GetNilRated(user, month, Fyear, TransID, ret_prd);
+        }
+
+        public GSTNResultOfGSTR1Total GSTR1_GetCDNURA(Users user, string GSTIN, int month, int Fyear, string ret_prd, string Token, string TokenId, string TransID)
+        {
+            return GSTR1_GetCDNURA(user, month, Fyear, TransID, ret_prd);
+        }
+
+        public GSTNResultOfGSTR1Total GSTR1_GetDocIssued(Users user, string GSTIN, int month, int Fyear, string ret_prd, string Token, string TokenId, string TransID)
+        {
+            return GSTR1_GetDocIssued(user, month, Fyear, TransID, ret_prd);
+        }
+    }
+}
