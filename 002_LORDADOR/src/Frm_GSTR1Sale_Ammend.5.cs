@@ -10,6 +10,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using GSTBLL;
+using Common = GSTUtility.Common;
 using Microsoft.VisualBasic.CompilerServices;
 using WebtelException;
 

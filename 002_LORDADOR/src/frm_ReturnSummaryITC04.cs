@@ -94,7 +94,7 @@ namespace LORDADOR
             {
                 // A non-empty API session is needed before the download form can talk to the
                 // portal.
-                if (Convert.ToString(GSTAPIUtility.Common.GetAPIUserSession()) != "")
+                if (Convert.ToString(GSTUtility.Common.GetAPIUserSession()) != "")
                 {
                     var Ff = new frm_GetReportITC04();
                     Ff.Sendoption(intAsseeseeId, objPremiseId, objMonthId, (int)objFYear);
@@ -286,7 +286,7 @@ namespace LORDADOR
             // reused as the out value of the status call.
             if (status_cd > 0)
             {
-                GSTNResultOfStatusInfo objStatus = GSTAPIUtility.Common.GetReturnStatus(GlobalVariable.APIUserData, clsSessionConstants.UserID, objMonthId, objFYear, gstin, refID, "", txnID, out status_cd);
+                GSTNResultOfStatusInfo objStatus = GSTUtility.Common.GetReturnStatus(GlobalVariable.APIUserData, clsSessionConstants.UserID, objMonthId, objFYear, gstin, refID, "", txnID, out status_cd);
                 // The status result goes through JSON so its fields map by name onto ITC04Error. A
                 // null result serialises to "null" and comes back as null.
                 ITC04Error _ITC04Error = JsonConvert.DeserializeObject<ITC04Error>(JsonConvert.SerializeObject(objStatus));
