@@ -9,6 +9,7 @@ using Formatting = Newtonsoft.Json.Formatting;
 using Newtonsoft.Json.Linq;
 using GSTEntity;
 using Singletons;
+using Common = GSTUtility.Common;
 using LORDADOR.selvinex;
 using StatusBar = Singletons.StatusBar;
 namespace LORDADOR

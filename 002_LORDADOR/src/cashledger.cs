@@ -130,7 +130,7 @@ namespace LORDADOR
     /// One ledger entry. All nested objects default to null, so readers must handle entries where
     /// an amount or balance group was never set.
     /// </summary>
-    public class TaxRecord
+    public partial class TaxRecord
     {
         StateGstBreakdown sgstAmount;
         string retPeriod;

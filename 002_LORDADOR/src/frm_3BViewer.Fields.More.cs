@@ -5,6 +5,6 @@ namespace LORDADOR
     partial class frm_3BViewer
     {
         private global::LORDADOR.cls_Form3BUpload caxn;
-        private global::unvell.ReoGrid.Worksheet dgvResult;
+        private global::System.Windows.Forms.DataGridView dgvResult;
     }
 }

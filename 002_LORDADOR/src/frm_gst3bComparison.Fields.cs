@@ -12,6 +12,6 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Control cbla;
         internal global::System.Windows.Forms.Control cble;
         private global::System.Data.DataSet comparisonData;
-        internal int cbig;
+        internal int cbig { get { return monthId; } }
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_AdjustmentofOffsetLiability : EntityBaseNew
+    public partial class GST_AdjustmentofOffsetLiability : EntityBaseNew
     {
         public long AssesseeId { get; set; }
         public long Atype { get; set; }

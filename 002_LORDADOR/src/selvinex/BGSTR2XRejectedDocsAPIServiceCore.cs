@@ -633,7 +633,7 @@ namespace LORDADOR.selvinex {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class CashLedger : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class CashLedger : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string gstinField;
         
