@@ -98,6 +98,7 @@ namespace LORDADOR
         public frm_gst3bComparison()
         {
             InitializeControls();
+            NameControlsByPlace();
         }
     }
 }
