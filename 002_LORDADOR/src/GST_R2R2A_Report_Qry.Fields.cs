@@ -5,6 +5,6 @@ namespace LORDADOR
     partial class GST_R2R2A_Report_Qry
     {
         public string FLDAsseesseGSTNoName { get; set; }
-        public string StateCodes { get; set; }
+        public string[] StateCodes { get; set; }
     }
 }

@@ -1,0 +1,15 @@
+namespace Singletons
+{
+    internal sealed partial class TextNormalizer
+    {
+        /// <summary>
+        /// Where to write an export (frm_GSTR2A_Report2's sheet): the save dialog of ayyc with the
+        /// proposed file name, the filter and the default extension; the chosen path, or "" when
+        /// the user cancels.
+        /// </summary>
+        public static string GetExportFilePath(string fileName, string filter, string defaultExtension)
+        {
+            return ayyc(fileName, filter, defaultExtension);
+        }
+    }
+}
