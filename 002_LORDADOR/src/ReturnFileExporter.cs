@@ -9,10 +9,10 @@ namespace LORDADOR
     /// <summary>
     /// The GSTR-7 return file of a period: the TDS entries that Gstr7Form stores (Gst_GSTR7_BLL) as the
     /// portal's GSTR-7 JSON, {"gstin", "fp", "tds": [{"gstin_ded", "amt_ded", "iamt", "camt", "samt"}]}.
-    /// The forms' other steps with it (the import, the upload and status steps of the section summary)
-    /// are not written yet.
+    /// Its steps with the portal (the upload, the import of a chosen file, the filing status rows of
+    /// the section summary) are in ReturnFileExporter.s10-small10.cs.
     /// </summary>
-    public class ReturnFileExporter
+    public partial class ReturnFileExporter
     {
         private readonly long assesseeId, premiseId;
         private readonly int financialYear, monthId;

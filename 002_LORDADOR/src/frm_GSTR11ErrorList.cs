@@ -16,7 +16,7 @@ namespace LORDADOR
     /// <summary>
     /// Read-only view of the errors for one filing, with Excel export and close.
     /// </summary>
-    public class frm_GSTR11ErrorList : Form
+    public partial class frm_GSTR11ErrorList : Form
     {
         webtelgstnapi.GSTR1SummaryOutward obj;
         webtelgstnapi.GSTR1SecSum objsec;

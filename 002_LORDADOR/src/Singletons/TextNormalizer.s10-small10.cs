@@ -11,5 +11,11 @@ namespace Singletons
         {
             return ayyc(fileName, filter, defaultExtension);
         }
+
+        /// <summary>The name of a month of the return's financial year (month id 1 is April).</summary>
+        public static string MonName_ReturnPeriod(int monthId)
+        {
+            return GetMonthName(monthId);
+        }
     }
 }
