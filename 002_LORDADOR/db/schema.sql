@@ -5707,7 +5707,19 @@ CREATE TABLE IF NOT EXISTS gst_invoicesissued (
 CREATE TABLE IF NOT EXISTS gst_isdcredit (
     id bigserial PRIMARY KEY,
     ctin text,
-    deleterow integer
+    deleterow integer,
+    assesseeid bigint,
+    premiseid bigint,
+    fyearid integer,
+    monthid integer,
+    isd_docty text,
+    docnum text,
+    docdt text,
+    itc_elg text,
+    iamt numeric,
+    camt numeric,
+    samt numeric,
+    csamt numeric
 );
 CREATE TABLE IF NOT EXISTS gst_isdmanualdistribution (
     assesseeid bigint,
