@@ -294,7 +294,7 @@ namespace LORDADOR
                 // the annexure rows are saved.
                 if (GetAuditCRCheck())
                 {
-                    if (objAnnexure_BLL.Save(out objWebtelException))
+                    if (objAnnexure_BLL.Save(ref objWebtelException))
                     {
                         // The success message is shown only when the caller asks for it; a failed
                         // save always reports its error.

@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace LORDADOR
+{
+    public static partial class Utility
+    {
+        /// <summary>The program's standard look of a form (Frm_GSTAuditReport_Composition's SendOption), as WindowSetting.FormSetting gives it.</summary>
+        public static void InitializeForm(Form form)
+        {
+            WindowSetting.FormSetting(form);
+        }
+    }
+}
