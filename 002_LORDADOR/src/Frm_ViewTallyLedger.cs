@@ -214,7 +214,7 @@ namespace LORDADOR
             if (this.grdlist.Rows.Count > 0)
             {
                 System.Collections.Generic.List<GSTEntity.Tally.TaxClassification> list = new System.Collections.Generic.List<GSTEntity.Tally.TaxClassification>();
-                System.Collections.IEnumerator enumerator = this.grdlist.Rows.GetEnumerator();
+                System.Collections.IEnumerator enumerator = ((System.Collections.IEnumerable)this.grdlist.Rows).GetEnumerator();
                 try
                 {
                     while (enumerator.MoveNext())
@@ -273,7 +273,7 @@ namespace LORDADOR
                 }
                 // Duty ledgers from rdGrid get no LedgerSubGroup or field name; their class comes
                 // from the combo column.
-                enumerator = this.rdGrid.Rows.GetEnumerator();
+                enumerator = ((System.Collections.IEnumerable)this.rdGrid.Rows).GetEnumerator();
                 try
                 {
                     while (enumerator.MoveNext())
