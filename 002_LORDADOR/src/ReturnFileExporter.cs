@@ -49,11 +49,10 @@ namespace LORDADOR
                     { "samt", Amount(row["sgst"]) }
                 });
             }
-            int year = monthId >= 4 ? financialYear : financialYear + 1;
             var file = new Dictionary<string, object>
             {
                 { "gstin", GlobalVariable.Global_GSTN },
-                { "fp", monthId.ToString("00") + year.ToString("0000") },
+                { "fp", Singletons.TextNormalizer.GetPeriodCode(financialYear, monthId) },
                 { "tds", tds }
             };
             File.WriteAllText(path, JsonConvert.SerializeObject(file, Formatting.Indented));
