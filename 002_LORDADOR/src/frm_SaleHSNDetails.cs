@@ -403,7 +403,7 @@ namespace LORDADOR
 			objdata.PartyGstin = row.Field<string>(StringTable.LookupString(101712));
 			objdata.StateName = row.Field<string>(StringTable.LookupString(100181));
 			objdata.InvoiceDate = TextNormalizer.FormatDate(row.Field<string>(StringTable.LookupString(83377)));
-			objdata.StateCode = row.Field<int>(StringTable.LookupString(400500)).ToString();
+			objdata.StateCode = row.Field<int>(StringTable.LookupString(400500));
 			objdata.InvoiceNo = row.Field<string>(StringTable.LookupString(400481));
 			objdata.DocumentDate = row.Field<string>(StringTable.LookupString(177083));
 			objdata.InvoiceCategory = row.Field<short>(StringTable.LookupString(636712)).ToString();
@@ -437,12 +437,12 @@ namespace LORDADOR
 			objdata.CgstAmount = Convert.ToDecimal(row.Field<decimal?>(StringTable.LookupString(213332)));
 			objdata.SgstAmount = Convert.ToDecimal(row.Field<decimal?>(StringTable.LookupString(213351)));
 			objdata.CessAmount = Convert.ToDecimal(row.Field<decimal?>(StringTable.LookupString(213611)));
-			objdata.TaxRate = Convert.ToDecimal(row.Field<decimal?>(StringTable.LookupString(438389)));
+			objdata.TaxRate = Convert.ToDecimal(row.Field<decimal?>(StringTable.LookupString(438389))).ToString();
 			objdata.PartyId = row.Field<long>(StringTable.LookupString(208856));
 			objdata.UnitName = row.Field<string>(StringTable.LookupString(399522)) ?? "";
 			objdata.PatternType = row.Field<int>(StringTable.LookupString(441410));
 			objdata.MonthId = Convert.ToInt32(row[StringTable.LookupString(116696)]);
-			objdata.Status = Convert.ToInt16(Convert.ToInt32(row[StringTable.LookupString(441177)]));
+			objdata.Status = Convert.ToInt16(Convert.ToInt32(row[StringTable.LookupString(441177)])).ToString();
 			objdata.ReferenceNo = row.Field<string>(StringTable.LookupString(441377)) ?? "";
 			objdata.ReferenceDate = row.Field<string>(StringTable.LookupString(441384)) ?? "";
 			// A reference count at or below the threshold is shown as a fixed string instead of a
@@ -463,7 +463,7 @@ namespace LORDADOR
 			objdata.CgstAmount = Convert.ToDecimal(row.Field<decimal?>(StringTable.LookupString(213332)));
 			objdata.SgstAmount = Convert.ToDecimal(row.Field<decimal?>(StringTable.LookupString(213351)));
 			objdata.CessAmount = Convert.ToDecimal(row.Field<decimal?>(StringTable.LookupString(213611)));
-			objdata.TaxRate = Convert.ToDecimal(row.Field<decimal?>(StringTable.LookupString(164751)));
+			objdata.TaxRate = Convert.ToDecimal(row.Field<decimal?>(StringTable.LookupString(164751))).ToString();
 			objdata.MonthId = Convert.ToInt32(row[StringTable.LookupString(116696)]);
 			objdata.UnitName = row.Field<string>(StringTable.LookupString(379415)) ?? "";
 			objdata.TaxableValue = Convert.ToDecimal(row.Field<decimal?>(StringTable.LookupString(441237)));
@@ -675,7 +675,7 @@ namespace LORDADOR
 					item.SubItems.Add("");
 				}
 			}
-			item.SubItems.Add(objdata.StateCode);
+			item.SubItems.Add(objdata.StateCode.ToString());
 			item.SubItems.Add(objdata.InvoiceNo);
 			item.SubItems.Add(objdata.PlaceOfSupply);
 			item.SubItems.Add(objdata.TotalInvoiceValue.ToString(BalanceFormate));

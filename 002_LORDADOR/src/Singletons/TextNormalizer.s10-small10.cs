@@ -17,5 +17,11 @@ namespace Singletons
         {
             return GetMonthName(monthId);
         }
+
+        /// <summary>A date text as the short date dd/MM/yyyy (FormatDate, the form the sale registers keep their invoice dates in).</summary>
+        public static string FormatShortDate(string date)
+        {
+            return FormatDate(date);
+        }
     }
 }
