@@ -2385,6 +2385,26 @@ CREATE TABLE IF NOT EXISTS gst_2purchaseregistermaster (
     transactiontypeid bigint,
     uploadsummaryid text
 );
+
+CREATE TABLE IF NOT EXISTS gst_gstr8 (
+    cvpid bigserial PRIMARY KEY,
+    assesseecode bigint,
+    propertycode bigint,
+    fyear integer,
+    month integer,
+    customergstin text,
+    taxablevalue numeric,
+    registeredsupplies numeric,
+    unregisteredsupplies numeric,
+    registeredreturns numeric,
+    unregisteredreturns numeric,
+    igstamount numeric,
+    cgstamount numeric,
+    sgstamount numeric,
+    rowstatus integer,
+    flag text
+);
+
 CREATE TABLE IF NOT EXISTS gst_2purchaseregistermaster_rep (
     address1 text,
     address2 text,

@@ -8,6 +8,6 @@ namespace GSTBLL
 {
     public class GST_UploadDocuments_BLL
     {
-        public string Data { get; set; }
+        public GSTEntity.GST_UploadDocuments Data { get; set; } = new GSTEntity.GST_UploadDocuments();
     }
 }
