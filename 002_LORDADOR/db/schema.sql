@@ -5803,7 +5803,16 @@ CREATE TABLE IF NOT EXISTS gst_itcreversecompute (
     excessitcreversalnoticercm numeric
 );
 CREATE TABLE IF NOT EXISTS gst_itcsharemaster (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    partyid bigint,
+    sharetype integer,
+    percentage numeric,
+    frommonth integer,
+    tomonth integer
 );
 CREATE TABLE IF NOT EXISTS gst_itemwisepurchageregister (
     accountingyearid bigint,

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_ITCShareMaster_BLL
+    public partial class GST_ITCShareMaster_BLL
     {
         public GSTEntity.GST_2itemwisepurchaseregister Data_GST_2itemwisepurchaseregister { get; set; } = new GSTEntity.GST_2itemwisepurchaseregister();
         public GSTEntity.GST_ITCShareMaster Data_GST_ITCShareMaster { get; set; } = new GSTEntity.GST_ITCShareMaster();

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_ITCShareMaster : EntityBaseNew
+    public partial class GST_ITCShareMaster : EntityBaseNew
     {
     }
 }
