@@ -5766,7 +5766,13 @@ CREATE TABLE IF NOT EXISTS gst_itc_reversalr2 (
     premiseid bigint,
     sgst numeric,
     taxpayername text,
-    userid integer
+    userid integer,
+    taxperiod text,
+    description text,
+    reason text,
+    igstinterest numeric,
+    cgstinterest numeric,
+    sgstinterest numeric
 );
 CREATE TABLE IF NOT EXISTS gst_itcreversal (
     assesseeid bigint,

@@ -570,7 +570,7 @@ namespace LORDADOR
                 XmlReaderSettings settings = new XmlReaderSettings();
                 settings.DtdProcessing = DtdProcessing.Ignore;
                 settings.XmlResolver = null;
-                using (XmlReader reader = XmlReader.Create(filePath, settings))
+                using (System.Xml.XmlReader reader = System.Xml.XmlReader.Create(filePath, settings))
                 {
                     readMode = ds.ReadXml(reader);
                 }

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_ITC_ReversalR2_BLL
+    public partial class GST_ITC_ReversalR2_BLL
     {
         public GSTEntity.GST_ITC_ReversalR2 DataEntGST_ITC_ReversalR2 { get; set; } = new GSTEntity.GST_ITC_ReversalR2();
 

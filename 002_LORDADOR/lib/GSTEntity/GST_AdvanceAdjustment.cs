@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_AdvanceAdjustment : EntityBaseNew
+    public partial class GST_AdvanceAdjustment : EntityBaseNew
     {
         public decimal AdjustedGrossAmount { get; set; }
         public decimal CGSTAmount { get; set; }

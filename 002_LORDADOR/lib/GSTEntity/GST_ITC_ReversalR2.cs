@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_ITC_ReversalR2 : EntityBaseNew
+    public partial class GST_ITC_ReversalR2 : EntityBaseNew
     {
         public int ActiveStatus { get; set; }
         public long AssesseeId { get; set; }

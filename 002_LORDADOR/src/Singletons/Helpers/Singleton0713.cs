@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls System.Convert.ToInt64(long); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Singleton0713
+    public static partial class Singleton0713
     {
         public static long Apply(long value)
         {

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder383
     {
-        public static bool ibjl(ref System.Collections.Generic.List<Singletons.PurchaseRecord>.Enumerator enumerator)
+        internal static bool ibjl(ref System.Collections.Generic.List<Singletons.PurchaseRecord>.Enumerator enumerator)
         {
             return enumerator.MoveNext();
         }
