@@ -3565,7 +3565,18 @@ CREATE TABLE IF NOT EXISTS gst_advadjbulk (
     totalinvocamt numeric,
     unitqunatity numeric,
     updatedby text,
-    webtelgstinno text
+    webtelgstinno text,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    placeofsupply text,
+    taxablevalue numeric,
+    sgstamt numeric,
+    cessrate numeric,
+    cessamt numeric,
+    adjustmenttype integer,
+    diffpercent numeric
 );
 CREATE TABLE IF NOT EXISTS gst_advadjustmentpurchase (
     id bigserial PRIMARY KEY
@@ -8344,7 +8355,20 @@ CREATE TABLE IF NOT EXISTS gst_tdstcs2x (
     year integer
 );
 CREATE TABLE IF NOT EXISTS gst_transferlog (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    userid text,
+    transferdate integer,
+    transfertime text,
+    gstin text,
+    partyid bigint,
+    ledgerid bigint,
+    sourcepremiseid bigint,
+    targetpremiseid bigint,
+    status integer
 );
 CREATE TABLE IF NOT EXISTS gst_transporterdetails (
     id bigserial PRIMARY KEY,

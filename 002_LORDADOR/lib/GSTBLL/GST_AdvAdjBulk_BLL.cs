@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_AdvAdjBulk_BLL
+    public partial class GST_AdvAdjBulk_BLL
     {
         public GSTEntity.Gst_AdvAdjBulk DataGst_advadjbulk { get; set; } = new GSTEntity.Gst_AdvAdjBulk();
 

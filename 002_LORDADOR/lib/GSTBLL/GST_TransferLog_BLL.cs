@@ -6,10 +6,10 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_TransferLog_BLL
+    public partial class GST_TransferLog_BLL
     {
         public GSTEntity.GST_TransferLog DataEntGST_TransferLog { get; set; } = new GSTEntity.GST_TransferLog();
-        public GSTEntity.PurchaseItem Data_PurchaseItem { get; set; } = new GSTEntity.PurchaseItem();
-        public GSTEntity.PurchaseMaster Data_PurchaseMaster { get; set; } = new GSTEntity.PurchaseMaster();
+        public GSTEntity.GST_2itemwisepurchaseregister Data_PurchaseItem { get; set; } = new GSTEntity.GST_2itemwisepurchaseregister();
+        public GSTEntity.GST_2purchaseregistermaster Data_PurchaseMaster { get; set; } = new GSTEntity.GST_2purchaseregistermaster();
     }
 }

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_TransferLog : EntityBaseNew
+    public partial class GST_TransferLog : EntityBaseNew
     {
     }
 }

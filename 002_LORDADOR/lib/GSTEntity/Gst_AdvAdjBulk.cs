@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class Gst_AdvAdjBulk : EntityBaseNew
+    public partial class Gst_AdvAdjBulk : EntityBaseNew
     {
         public int DeleteRow { get; set; }
         public long BRANCHID { get; set; }

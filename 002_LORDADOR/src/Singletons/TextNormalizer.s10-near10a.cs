@@ -15,5 +15,15 @@ namespace Singletons
         {
             form.Cursor = Cursors.WaitCursor;
         }
+
+        /// <summary>
+        /// A state as the advance grids show it, "code-name" (the grids turn it back into the
+        /// code with GetStateCode, which keeps the first two characters).
+        /// </summary>
+        public static string GetStateText(string stateCode)
+        {
+            string code = GetStateCode(stateCode);
+            return code.Length == 0 ? "" : code + "-" + GetStateName(code);
+        }
     }
 }

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls GSTBLL.GST_AdvanceTaxImp_BLL.AddStatusUpdate; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder11710
+    public static partial class InstanceHolder11710
     {
         public static void UpdateCallData(GSTBLL.GST_AdvanceTaxImp_BLL bll)
         {

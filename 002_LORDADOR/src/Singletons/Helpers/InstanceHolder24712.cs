@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.SystemInformation.MousePresent; every member below is that one call under the name a caller uses.
+    /// Reads System.Windows.Forms.Cursor.Position, where a context menu is to open (every caller hands it to a menu's Show; was SystemInformation.MousePresent); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder24712
     {
-        public static bool GetCursorPosition()
+        public static System.Drawing.Point GetCursorPosition()
         {
-            return System.Windows.Forms.SystemInformation.MousePresent;
+            return System.Windows.Forms.Cursor.Position;
         }
 
-        public static bool GetMousePosition()
+        public static System.Drawing.Point GetMousePosition()
         {
-            return System.Windows.Forms.SystemInformation.MousePresent;
+            return System.Windows.Forms.Cursor.Position;
         }
 
-        public static bool gwwy()
+        public static System.Drawing.Point gwwy()
         {
-            return System.Windows.Forms.SystemInformation.MousePresent;
+            return System.Windows.Forms.Cursor.Position;
         }
     }
 }

@@ -29,5 +29,10 @@ namespace Singletons
         {
             master.SupplierType = value;
         }
+
+        public static void SetEnType(GSTEntity.GST_2purchaseregistermaster master, int value)
+        {
+            master.SupplierType = value;
+        }
     }
 }

@@ -1,0 +1,25 @@
+using System;
+using System.Data;
+using GSTDALC;
+
+namespace GSTBLL
+{
+    public partial class GST_AdvAdjBulk_BLL
+    {
+        /// <summary>The month's stored bulk advance adjustments.</summary>
+        public DataSet Select(long assesseeId, long premiseId, int fyear, int monthId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("Gst_AdvAdjBulk", EntityStore.Named("AssesseeId", assesseeId, "PremiseId", premiseId, "FYear", fyear, "MonthId", monthId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(DataSet);
+            }
+        }
+    }
+}
