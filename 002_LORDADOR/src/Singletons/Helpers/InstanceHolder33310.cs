@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary.MonthId (read); the summary's month: the reconciliation copies it into each side's month (MonthId2/MonthId2A), and frm_eligibleitc.19.cs picks rows by it; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder33310
+    {
+        public static int Get(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        {
+            return partywisePurchageSummary.MonthId;
+        }
+
+        public static int ghxc(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        {
+            return partywisePurchageSummary.MonthId;
+        }
+
+        public static int Read(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        {
+            return partywisePurchageSummary.MonthId;
+        }
+    }
+}

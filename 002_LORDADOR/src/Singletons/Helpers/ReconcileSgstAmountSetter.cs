@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR2AReconcile.AdvanceValue (write); the ninth total (the one GetAdvanceValue reads; Frm_GSTR2AAnnual.38.cs and frm_GSTR2AAnnual.8.cs agree, the class name does not); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class ReconcileSgstAmountSetter
+    {
+        public static void grqo(LORDADOR.GSTR2AReconcile gSTR2AReconcile, decimal newValue)
+        {
+            gSTR2AReconcile.AdvanceValue = newValue;
+        }
+
+        public static void Set(LORDADOR.GSTR2AReconcile gSTR2AReconcile, decimal newValue)
+        {
+            gSTR2AReconcile.AdvanceValue = newValue;
+        }
+
+        public static void SetTotalsNinth(LORDADOR.GSTR2AReconcile gSTR2AReconcile, decimal newValue)
+        {
+            gSTR2AReconcile.AdvanceValue = newValue;
+        }
+    }
+}
