@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls GSTBLL.GSTR2_DebitCreditNoteRegister_BLL.StoreStatusUpdates; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Singleton1636
+    public static partial class Singleton1636
     {
         public static void Save(GSTBLL.GSTR2_DebitCreditNoteRegister_BLL bll)
         {

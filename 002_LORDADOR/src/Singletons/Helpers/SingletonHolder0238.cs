@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls GSTEntity.GST_2purchaseregistermaster.Status (write); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder0238
+    public static partial class SingletonHolder0238
     {
         public static void UpdateStatus(GSTEntity.GST_2purchaseregistermaster entity, short value)
         {

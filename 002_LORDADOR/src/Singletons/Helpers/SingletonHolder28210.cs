@@ -24,5 +24,10 @@ namespace Singletons
         {
             gST2_DbCrPurchaseDetails.Year = newValue;
         }
+
+        public static void Invoke(GSTEntity.GST2_DbCrPurchaseDetails gST2_DbCrPurchaseDetails, string newValue)
+        {
+            gST2_DbCrPurchaseDetails.Year = System.Convert.ToInt32(newValue);
+        }
     }
 }
