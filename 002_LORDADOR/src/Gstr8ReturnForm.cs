@@ -232,8 +232,8 @@ namespace LORDADOR
             ObjRefe.Style.TextWrap = TextWrapMode.WordBreak;
             ObjRefe.Style.Bold = true;
             ObjRefe.IsReadonly = true;
-            ObjRefe.Style.TextColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderForColor);
-            ObjRefe.Style.BackColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderBackColor);
+            ObjRefe.Style.TextColor = GlobalVariable.ReoGridHeaderForColor;
+            ObjRefe.Style.BackColor = GlobalVariable.ReoGridHeaderBackColor;
             if (ushtrowheaderHeight > 20)
             {
                 ObjRefe.Border.All = RangeBorderStyle.GraySolid;
@@ -713,14 +713,14 @@ namespace LORDADOR
                 {
                     // DeleteRows takes the zero-based index, unlike the address used above.
                     grdWorksheet.DeleteRows(int_SelRow, 1);
-                    MessageBox.Show(Resources.MSG_ROW_DEL_SUC, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(Properties.Resources.MSG_ROW_DEL_SUC, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
                 MessageBox.Show(InstanceHolder03314.GetUserError(clsDordaviaException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             grdWorksheet.DeleteRows(int_SelRow, 1);
-            MessageBox.Show(Resources.MSG_ROW_DEL_SUC, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(Properties.Resources.MSG_ROW_DEL_SUC, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             LoadData();
         }
 
@@ -1298,7 +1298,7 @@ namespace LORDADOR
             this.exportButton.BackColor = System.Drawing.Color.Transparent;
             this.exportButton.Dock = System.Windows.Forms.DockStyle.Right;
             this.exportButton.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.exportButton.Image = global::LORDADOR.Resources.ImgExportToExcel;
+            this.exportButton.Image = global::LORDADOR.Properties.Resources.ImgExportToExcel;
             this.exportButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.exportButton.Location = new System.Drawing.Point(741, 16);
             this.exportButton.Name = StringTable.LookupString(398646);
@@ -1452,7 +1452,7 @@ namespace LORDADOR
             // 
             // deleteRowToolStripMenuItem
             // 
-            this.deleteRowToolStripMenuItem.Image = global::LORDADOR.Resources.ImgDelete;
+            this.deleteRowToolStripMenuItem.Image = global::LORDADOR.Properties.Resources.ImgDelete;
             this.deleteRowToolStripMenuItem.Name = StringTable.LookupString(397934);
             this.deleteRowToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
             this.deleteRowToolStripMenuItem.Text = StringTable.LookupString(297371);
@@ -1468,7 +1468,7 @@ namespace LORDADOR
             // 
             // deleteAllRowsToolStripMenuItem
             // 
-            this.deleteAllRowsToolStripMenuItem.Image = global::LORDADOR.Resources.ImgDelete;
+            this.deleteAllRowsToolStripMenuItem.Image = global::LORDADOR.Properties.Resources.ImgDelete;
             this.deleteAllRowsToolStripMenuItem.Name = StringTable.LookupString(393133);
             this.deleteAllRowsToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
             this.deleteAllRowsToolStripMenuItem.Text = StringTable.LookupString(393186);

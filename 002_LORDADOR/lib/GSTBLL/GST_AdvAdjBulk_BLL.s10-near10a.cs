@@ -7,7 +7,7 @@ namespace GSTBLL
     public partial class GST_AdvAdjBulk_BLL
     {
         /// <summary>The month's stored bulk advance adjustments.</summary>
-        public DataSet Select(long assesseeId, long premiseId, int fyear, int monthId, ref global::WebtelException.WebtelException error)
+        public DataSet Select(long assesseeId, long premiseId, int fyear, int monthId, ref global::DordaviaException.DordaviaException error)
         {
             try
             {
@@ -19,6 +19,22 @@ namespace GSTBLL
             {
                 BLLResult.Fail(ref error, e);
                 return default(DataSet);
+            }
+        }
+
+        /// <summary>Stores the queued adjustments (FuncSaveInvoiceDetailsModultion for callers holding a DordaviaException).</summary>
+        public bool FuncSaveInvoiceDetailsModultion(ref global::DordaviaException.DordaviaException error)
+        {
+            try
+            {
+                long key = rows.Save();
+                BLLResult.Succeed(ref error, key);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
             }
         }
     }

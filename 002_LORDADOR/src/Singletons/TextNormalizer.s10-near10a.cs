@@ -25,5 +25,18 @@ namespace Singletons
             string code = GetStateCode(stateCode);
             return code.Length == 0 ? "" : code + "-" + GetStateName(code);
         }
+
+        /// <summary>Lets the Escape key close the form (its key events reach the form first).</summary>
+        public static void AddFormToClose(Form form)
+        {
+            form.KeyPreview = true;
+            form.KeyDown += (sender, e) =>
+            {
+                if (e.KeyCode == Keys.Escape)
+                {
+                    CloseForm(form);
+                }
+            };
+        }
     }
 }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class Holder281
     {
-        public static bool Save(GSTBLL.GST_AdvAdjBulk_BLL bll, ref WebtelException.WebtelException error)
+        public static bool Save(GSTBLL.GST_AdvAdjBulk_BLL bll, ref DordaviaException.DordaviaException error)
         {
             return bll.FuncSaveInvoiceDetailsModultion(ref error);
         }

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder1316
     {
-        public static System.Data.DataSet Select(GSTBLL.GST_AdvAdjBulk_BLL bll, long assesseeId, long premiseId, int fyear, int monthId, ref WebtelException.WebtelException error)
+        public static System.Data.DataSet Select(GSTBLL.GST_AdvAdjBulk_BLL bll, long assesseeId, long premiseId, int fyear, int monthId, ref DordaviaException.DordaviaException error)
         {
             return bll.Select(assesseeId, premiseId, fyear, monthId, ref error);
         }
