@@ -6912,7 +6912,7 @@ CREATE TABLE IF NOT EXISTS gst_pendingmaster (
 CREATE TABLE IF NOT EXISTS gst_premiseauditormapping (
     id bigserial PRIMARY KEY,
     intassesseeid bigint,
-    intassignedauditorid text,
+    intassignedauditorid integer,
     intassignedby integer,
     intfyear integer,
     intmappingid bigint,

@@ -3,7 +3,7 @@ namespace GSTEntity
     public class GST_PremiseAuditorMapping : EntityBaseNew
     {
         public long Intassesseeid { get; set; }
-        public string Intassignedauditorid { get; set; }
+        public int Intassignedauditorid { get; set; }
         public int Intassignedby { get; set; }
         public int Intfyear { get; set; }
         public long Intmappingid { get; set; }
