@@ -2385,6 +2385,26 @@ CREATE TABLE IF NOT EXISTS gst_2purchaseregistermaster (
     transactiontypeid bigint,
     uploadsummaryid text
 );
+
+CREATE TABLE IF NOT EXISTS gst_gstr8 (
+    cvpid bigserial PRIMARY KEY,
+    assesseecode bigint,
+    propertycode bigint,
+    fyear integer,
+    month integer,
+    customergstin text,
+    taxablevalue numeric,
+    registeredsupplies numeric,
+    unregisteredsupplies numeric,
+    registeredreturns numeric,
+    unregisteredreturns numeric,
+    igstamount numeric,
+    cgstamount numeric,
+    sgstamount numeric,
+    rowstatus integer,
+    flag text
+);
+
 CREATE TABLE IF NOT EXISTS gst_2purchaseregistermaster_rep (
     address1 text,
     address2 text,
@@ -3570,7 +3590,18 @@ CREATE TABLE IF NOT EXISTS gst_advadjbulk (
     totalinvocamt numeric,
     unitqunatity numeric,
     updatedby text,
-    webtelgstinno text
+    webtelgstinno text,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    placeofsupply text,
+    taxablevalue numeric,
+    sgstamt numeric,
+    cessrate numeric,
+    cessamt numeric,
+    adjustmenttype integer,
+    diffpercent numeric
 );
 CREATE TABLE IF NOT EXISTS gst_advadjustmentpurchase (
     id bigserial PRIMARY KEY
@@ -5782,7 +5813,13 @@ CREATE TABLE IF NOT EXISTS gst_itc_reversalr2 (
     premiseid bigint,
     sgst numeric,
     taxpayername text,
-    userid integer
+    userid integer,
+    taxperiod text,
+    description text,
+    reason text,
+    igstinterest numeric,
+    cgstinterest numeric,
+    sgstinterest numeric
 );
 CREATE TABLE IF NOT EXISTS gst_itcreversal (
     assesseeid bigint,
@@ -5819,7 +5856,16 @@ CREATE TABLE IF NOT EXISTS gst_itcreversecompute (
     excessitcreversalnoticercm numeric
 );
 CREATE TABLE IF NOT EXISTS gst_itcsharemaster (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    partyid bigint,
+    sharetype integer,
+    percentage numeric,
+    frommonth integer,
+    tomonth integer
 );
 CREATE TABLE IF NOT EXISTS gst_itemwisepurchageregister (
     accountingyearid bigint,
@@ -6902,7 +6948,7 @@ CREATE TABLE IF NOT EXISTS gst_pendingmaster (
 CREATE TABLE IF NOT EXISTS gst_premiseauditormapping (
     id bigserial PRIMARY KEY,
     intassesseeid bigint,
-    intassignedauditorid text,
+    intassignedauditorid integer,
     intassignedby integer,
     intfyear integer,
     intmappingid bigint,
@@ -8345,7 +8391,20 @@ CREATE TABLE IF NOT EXISTS gst_tdstcs2x (
     year integer
 );
 CREATE TABLE IF NOT EXISTS gst_transferlog (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    userid text,
+    transferdate integer,
+    transfertime text,
+    gstin text,
+    partyid bigint,
+    ledgerid bigint,
+    sourcepremiseid bigint,
+    targetpremiseid bigint,
+    status integer
 );
 CREATE TABLE IF NOT EXISTS gst_transporterdetails (
     id bigserial PRIMARY KEY,

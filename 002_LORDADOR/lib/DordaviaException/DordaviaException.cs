@@ -11,7 +11,8 @@ namespace DordaviaException
         public string Err_HandlerMethod { get { return Message; } }
         public string ErrorText { get { return Message; } }
         public string GetMessageTrans { get { return Message; } }
-        public long ExceptionRowAffacte { get { return ReturnValue; } }
+        /// <summary>The rows a call reports, as text ("1" when one row was read or written); its one reader compares it with "1".</summary>
+        public string ExceptionRowAffacte { get { return ReturnValue.ToString(System.Globalization.CultureInfo.InvariantCulture); } }
         public string ShowUserAlert() { return Message; }
         public string GetExceptionGSTMessageString() { return Message; }
         public string MessageCode() { return ExceptionId; }
