@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.ItemId (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.POS (read): the place-of-supply code, which the callers compare with texts, clean, and check against the state code of the GSTIN (it read ItemId before, which no caller could use); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class HashFactory
     {
-        public static long Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static string Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.ItemId;
+            return cls_CrDbPurchaseRegister.POS;
         }
 
-        public static long GetValue(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static string GetValue(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.ItemId;
+            return cls_CrDbPurchaseRegister.POS;
         }
 
-        public static long Invoke(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static string Invoke(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.ItemId;
+            return cls_CrDbPurchaseRegister.POS;
         }
 
-        public static long gueo(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static string gueo(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.ItemId;
+            return cls_CrDbPurchaseRegister.POS;
         }
     }
 }

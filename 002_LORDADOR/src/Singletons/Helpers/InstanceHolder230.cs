@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.nFlag3 (read); the register's status flag: the settled and completed views route each portal register by it and copy it into the row they build; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.DifferVal (read); the first of the four amounts that FrmGSTR2DbCrComparison compares between the two registers (the primary side reads the same slot through SingletonHolder0564); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder230
     {
         public static decimal Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.nFlag3;
+            return cls_CrDbPurchaseRegister.DifferVal;
         }
 
         public static decimal GetSecondaryStatus(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.nFlag3;
+            return cls_CrDbPurchaseRegister.DifferVal;
         }
 
         public static decimal idlb(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.nFlag3;
+            return cls_CrDbPurchaseRegister.DifferVal;
         }
 
         public static decimal Invoke(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.nFlag3;
+            return cls_CrDbPurchaseRegister.DifferVal;
         }
     }
 }

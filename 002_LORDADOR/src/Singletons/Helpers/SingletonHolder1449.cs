@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.ItemId (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.InvoiceDate (read): the callers parse it as a date, show it as text and copy it into the InvoiceDate setter InstanceHolder158 (it read ItemId before, which no caller could use); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1449
     {
-        public static long Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static string Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.ItemId;
+            return cls_CrDbPurchaseRegister.InvoiceDate;
         }
 
-        public static long GetValue(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static string GetValue(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.ItemId;
+            return cls_CrDbPurchaseRegister.InvoiceDate;
         }
 
-        public static long Invoke(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static string Invoke(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.ItemId;
+            return cls_CrDbPurchaseRegister.InvoiceDate;
         }
 
-        public static long gstu(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static string gstu(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.ItemId;
+            return cls_CrDbPurchaseRegister.InvoiceDate;
         }
     }
 }

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls GSTBLL.GSTR2_DebitCreditNoteRegister_BLL.StoreStatusUpdates; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class VividFalcon
+    public static partial class VividFalcon
     {
         public static bool CheckAmendedStatus(GSTBLL.GSTR2_DebitCreditNoteRegister_BLL bll, ref WebtelException.WebtelException error)
         {

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTEntity.GST_DbCrPurchaseDetails.IGST (read); the integrated tax rate (column 164799, filled through SingletonHolder22810; copied into the GSTR-2 line's IGSTRate); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder31313
+    {
+        public static decimal gtho(GSTEntity.GST_DbCrPurchaseDetails gST_DbCrPurchaseDetails)
+        {
+            return gST_DbCrPurchaseDetails.IGST;
+        }
+
+        public static decimal hjxh(GSTEntity.GST_DbCrPurchaseDetails gST_DbCrPurchaseDetails)
+        {
+            return gST_DbCrPurchaseDetails.IGST;
+        }
+    }
+}
