@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.ItemId (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.NoteDate (read): the second date of a row, which InstanceHolder392 writes from a date turned to text (it read ItemId before, which the callers' texts did not fit); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder30811
     {
-        public static long Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static string Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.ItemId;
+            return cls_CrDbPurchaseRegister.NoteDate;
         }
 
-        public static long Invoke(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static string Invoke(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.ItemId;
+            return cls_CrDbPurchaseRegister.NoteDate;
         }
 
-        public static long hcfh(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static string hcfh(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.ItemId;
+            return cls_CrDbPurchaseRegister.NoteDate;
         }
     }
 }
