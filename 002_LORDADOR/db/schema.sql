@@ -697,7 +697,7 @@ CREATE TABLE IF NOT EXISTS gst_2annualaction (
     rate integer,
     vchnumber text,
     gstr2ataxidpk bigint,
-    setting_branchpk text,
+    setting_branchpk bigint,
     setting_companypk text,
     useraction text
 );
@@ -720,7 +720,7 @@ CREATE TABLE IF NOT EXISTS gst_2annualactionspan (
     id bigserial PRIMARY KEY,
     deleterow integer,
     gstr2ataxidpk bigint,
-    setting_branchpk text,
+    setting_branchpk bigint,
     setting_companypk text,
     useraction text
 );

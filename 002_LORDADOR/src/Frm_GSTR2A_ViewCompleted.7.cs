@@ -707,7 +707,7 @@ namespace LORDADOR
         /// <summary>
         /// One group of reconcile records with its key and a count kept next to the list.
         /// </summary>
-        private sealed class FilterCriteria
+        private sealed partial class FilterCriteria
         {
             public string GroupKey;
             /// <summary>
@@ -721,7 +721,7 @@ namespace LORDADOR
         /// <summary>
         /// Pairs a group with its position so the order of groups survives later projections.
         /// </summary>
-        private sealed class IndexedGroupHolder
+        private sealed partial class IndexedGroupHolder
         {
             public int Index;
             public FilterCriteria Criteria;
@@ -730,7 +730,7 @@ namespace LORDADOR
         /// <summary>
         /// One key and its records, which are expected to be in order already when stored.
         /// </summary>
-        private sealed class KeyGroupHolder
+        private sealed partial class KeyGroupHolder
         {
             public string Key;
             public List<GSTR2AReconcile> SortedRecords;
@@ -739,7 +739,7 @@ namespace LORDADOR
         /// <summary>
         /// Pairs a KeyGroupHolder with its position, as IndexedGroupHolder does for FilterCriteria.
         /// </summary>
-        private sealed class IndexedKeyGroupHolder
+        private sealed partial class IndexedKeyGroupHolder
         {
             public int Index;
             public KeyGroupHolder Query;

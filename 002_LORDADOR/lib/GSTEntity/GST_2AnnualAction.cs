@@ -15,7 +15,7 @@ namespace GSTEntity
         public int Rate { get; set; }
         public string VchNumber { get; set; }
         public long GSTR2ATaxidPK { get; set; }
-        public string Setting_BranchPk { get; set; }
+        public long Setting_BranchPk { get; set; }
         public string Setting_CompanyPk { get; set; }
         public string UserAction { get; set; }
     }

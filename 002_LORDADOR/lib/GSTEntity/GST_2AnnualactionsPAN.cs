@@ -4,7 +4,7 @@ namespace GSTEntity
     {
         public int DeleteRow { get; set; }
         public long GSTR2ATaxidPK { get; set; }
-        public string Setting_BranchPk { get; set; }
+        public long Setting_BranchPk { get; set; }
         public string Setting_CompanyPk { get; set; }
         public string UserAction { get; set; }
     }

@@ -1,9 +1,10 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the LORDADOR.Frm_GSTR2A_ViewCompleted.FilterPredicates() constructor; every member below is that one call under the name a caller uses.
+    /// Calls new LORDADOR.Frm_GSTR2A_ViewCompleted.FilterPredicates(): the shared instance of the screen's record
+    /// selectors; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Token144
+    internal static class Token144
     {
         internal static LORDADOR.Frm_GSTR2A_ViewCompleted.FilterPredicates jcop()
         {
