@@ -9131,7 +9131,13 @@ CREATE TABLE IF NOT EXISTS gst_b2cs (
     totaltaxamount numeric,
     trans_month integer,
     trans_year integer,
-    typeofinvc text
+    typeofinvc text,
+    igstrate numeric,
+    cgstrate numeric,
+    sgstrate numeric,
+    diffpercentflag integer,
+    diffpercent numeric,
+    unitcode text
 );
 
 CREATE TABLE IF NOT EXISTS gst_certificateb1masterdetails (

@@ -1,6 +1,6 @@
 namespace GSTEntity
 {
-    public class GST_b2cs : EntityBaseNew
+    public partial class GST_b2cs : EntityBaseNew
     {
         public decimal CESS { get; set; }
         public decimal CessAmount { get; set; }

@@ -14,12 +14,10 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
-using LORDADOR.Class.ReconSelect;
 using LORDADOR.Class.AutoReq;
 using System.Drawing.Imaging;
 using System.Timers;
 using System.Data.SqlClient;
-using WebtelDownload.Ext;
 using OpenQA.Selenium.Remote;
 using OpenQA.Selenium.Support.UI;
 using OpenQA.Selenium;
@@ -28,8 +26,6 @@ using System.ServiceModel.Channels;
 using LORDADOR.Class;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using LORDADOR.Class.AutoReq.C;
-using LORDADOR.Class.AutoReq.ClassC;
 
 
 namespace LORDADOR.Class.AutoReq

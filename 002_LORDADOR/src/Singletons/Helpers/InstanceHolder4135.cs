@@ -1,13 +1,15 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Threading.Thread.GetData(System.LocalDataStoreSlot); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.selvinex.GSTNResultOfGSTR4_SUMMARY.Data, the summary a GSTR-4 summary call
+    /// returned (every caller passes the call's result; the earlier pick, Thread.GetData, took a
+    /// slot that no caller has); every member below is that one read under the name a caller uses.
     /// </summary>
     public static class InstanceHolder4135
     {
-        public static object GetData(System.LocalDataStoreSlot slot)
+        public static LORDADOR.selvinex.GSTR4_SUMMARY GetData(LORDADOR.selvinex.GSTNResultOfGSTR4_SUMMARY result)
         {
-            return System.Threading.Thread.GetData(slot);
+            return result.Data;
         }
     }
 }

@@ -1,13 +1,16 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the Addition operator of System.DateTime; every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.selvinex.GSTNResultOfGSTR4_SUMMARY&gt;.Add: a GSTR-4
+    /// summary that was fetched or read back joins the list the annual return sums (the earlier
+    /// pick, DateTime + TimeSpan, fitted none of its callers, which all pass the list and a
+    /// summary); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SelfHolder406
     {
-        public static System.DateTime Add(System.DateTime d, System.TimeSpan t)
+        public static void Add(System.Collections.Generic.List<LORDADOR.selvinex.GSTNResultOfGSTR4_SUMMARY> list, LORDADOR.selvinex.GSTNResultOfGSTR4_SUMMARY summary)
         {
-            return d + t;
+            list.Add(summary);
         }
     }
 }

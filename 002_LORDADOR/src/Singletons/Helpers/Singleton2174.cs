@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls GSTBLL.GST_Annexure_BLL.Save(WebtelException.WebtelException); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Singleton2174
+    public static partial class Singleton2174
     {
         public static bool Save(GSTBLL.GST_Annexure_BLL gST_Annexure_BLL, ref WebtelException.WebtelException error)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls System.IO.Directory.GetParent(string); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder0548
+    public static partial class SingletonHolder0548
     {
         public static System.IO.DirectoryInfo GetParent(string path)
         {

@@ -1,13 +1,16 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Threading.Thread.SetData(System.LocalDataStoreSlot, object); every member below is that one call under the name a caller uses.
+    /// Writes LORDADOR.selvinex.GSTNResultOfGSTR4_SUMMARY.Data, the summary read back from its stored
+    /// JSON (its one caller passes the result and the deserialized summary; the earlier pick,
+    /// Thread.SetData, took a slot that no caller has); every member below is that one write under
+    /// the name a caller uses.
     /// </summary>
     public static class SingletonHolder09111
     {
-        public static void SetData(System.LocalDataStoreSlot slot, object data)
+        public static void SetData(LORDADOR.selvinex.GSTNResultOfGSTR4_SUMMARY result, LORDADOR.selvinex.GSTR4_SUMMARY data)
         {
-            System.Threading.Thread.SetData(slot, data);
+            result.Data = data;
         }
     }
 }

@@ -1,13 +1,16 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.GetTypeCode(object); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.selvinex.Gstr4TaxableOutwardItem.Rate: ClacSumm sums the rate lines of one
+    /// rate into each figure, comparing the line's rate with the figure's number (the earlier pick,
+    /// Convert.GetTypeCode, gave a TypeCode that no caller could compare with it); every member
+    /// below is that one read under the name a caller uses.
     /// </summary>
     public static class SingletonSlot078
     {
-        public static System.TypeCode GetTypeCode(object value)
+        public static double GetTypeCode(LORDADOR.selvinex.Gstr4TaxableOutwardItem item)
         {
-            return System.Convert.GetTypeCode(value);
+            return item.Rate;
         }
     }
 }

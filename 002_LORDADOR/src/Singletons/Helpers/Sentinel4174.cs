@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads LORDADOR.selvinex.DebitDetail.Cess, the cess part of a GSTR-4 summary debit entry (Frm_AnnualReturn_Composition sums each head's tax, interest, penalty, fee and other in the order IGST, CGST, SGST, cess); every member below is that one read under the name a caller uses.
+    /// </summary>
+    public static class Sentinel4174
+    {
+        public static LORDADOR.selvinex.GSTR4_SUMMARYDbtdtl_Cess GetPart(LORDADOR.selvinex.DebitDetail detail)
+        {
+            return detail.Cess;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads Item3 of B2csReportForm's sale key (ReportFilters.CreateSaleKey builds it from the row; BuildSummary copies its parts into the summary in the key's order); every member below is that one read under the name a caller uses.
+    /// </summary>
+    public static class Singleton077
+    {
+        public static object ihfo(Singletons.ItemTaxKey<string, object, object, object, object, string, object, string> key)
+        {
+            return key.Item3;
+        }
+    }
+}

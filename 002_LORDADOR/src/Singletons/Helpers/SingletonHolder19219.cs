@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads LORDADOR.selvinex.Gstr4SummaryDebitDetailCgst.Tax: Frm_AnnualReturn_Composition.GrandCompute sums, over the GSTR-4 summary's debit entries, the tax of the Cgst part into the figure of that head and column (tax per head, then interest, penalty, fee and other across the heads); every member below is that one read under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder19219
+    {
+        public static double GetAmount(LORDADOR.selvinex.Gstr4SummaryDebitDetailCgst part)
+        {
+            return part.Tax;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Writes GSTEntity.Annexure.FieldValue, the value typed in the page field; every member below is that one write under the name a caller uses.
+    /// </summary>
+    public static class Token3934
+    {
+        public static void SetValue(GSTEntity.Annexure annexure, string value)
+        {
+            annexure.FieldValue = value;
+        }
+    }
+}
