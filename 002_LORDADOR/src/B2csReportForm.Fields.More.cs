@@ -4,7 +4,6 @@ namespace LORDADOR
 {
     partial class B2csReportForm
     {
-        internal global::unvell.ReoGrid.ReoGridControl ciap;
         internal global::unvell.ReoGrid.ReoGridControl sheetControl;
     }
 }

@@ -10,11 +10,8 @@ namespace LORDADOR
         internal global::GSTBLL.GST_B2CS_BLL chyq;
         private global::DordaviaException.DordaviaException chyr;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> chyu;
-        private long chyz;
         internal int chze;
         private bool chzy;
-        private global::System.Windows.Forms.SplitContainer cial;
-        internal global::System.Windows.Forms.Control cibd;
         internal global::System.Windows.Forms.Button closeButton;
         internal global::System.Windows.Forms.ToolStripMenuItem deleteZeroRowsMenuItem;
         internal global::System.Windows.Forms.Button exportButton;
