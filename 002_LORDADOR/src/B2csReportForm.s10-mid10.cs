@@ -27,5 +27,36 @@ namespace LORDADOR
 
         /// <summary>The sale lines read from the sheet (LoadSaleRows fills them).</summary>
         private List<PartywiseSaleSummary> SaleListObject { get { return chyu; } }
+        /// <summary>
+        /// The sale line being read in LoadSaleRows and its duplicate test: a line already read is a
+        /// duplicate when it has the same values in the cells that make a row's key (RowKeyTable):
+        /// place of supply, HSN, item, category, the three tax amounts and the differential flag.
+        /// </summary>
+        private sealed class SummaryFilterClosure
+        {
+            public PartywiseSaleSummary evle;
+            public System.Func<PartywiseSaleSummary, bool> Predicate;
+
+            public bool evlg(PartywiseSaleSummary other)
+            {
+                return other.PlaceOfSupply == evle.PlaceOfSupply && other.Section7 == evle.Section7
+                    && other.ItemName == evle.ItemName && other.Category == evle.Category
+                    && other.IGSTValue == evle.IGSTValue && other.CGSTValue == evle.CGSTValue
+                    && other.SGSTValue == evle.SGSTValue && other.DiffPercentFlag == evle.DiffPercentFlag;
+            }
+        }
+
+        /// <summary>The sheet that the sales import reads: evlk finds it among the workbook's
+        /// tables (OleDb names a sheet "Name$").</summary>
+        private sealed class NameClosure
+        {
+            public string Label;
+
+            public bool evlk(System.Data.DataRow table)
+            {
+                string name = System.Convert.ToString(table["TABLE_NAME"]).Trim('\'');
+                return name == Label || name == Label + "$";
+            }
+        }
     }
 }

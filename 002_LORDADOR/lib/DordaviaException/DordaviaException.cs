@@ -4,7 +4,7 @@ namespace DordaviaException
     /// The error object under its other name: the same id, text and returned value as
     /// WebtelException, with the names under which these callers read them.
     /// </summary>
-    public class DordaviaException : WebtelException.WebtelException
+    public partial class DordaviaException : WebtelException.WebtelException
     {
         public string DescriptionInUserLanguage { get { return Message; } }
         public string StatusName { get { return ExceptionId; } }

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls string.Equals(string, string); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class ComFunction
+    public static partial class ComFunction
     {
         public static bool wait(string a, string b)
         {
