@@ -5,7 +5,6 @@ namespace LORDADOR
     partial class B2csReportForm
     {
         internal string ToleranceLimit;
-        private string chyo;
         private int chyp;
         internal global::GSTBLL.GST_B2CS_BLL chyq;
         private global::DordaviaException.DordaviaException chyr;

@@ -14,6 +14,9 @@ namespace LORDADOR
         private int chyw { get { return int_FinancialYear; } }
         private int chyx { get { return int_QRT_Month; } }
 
+        /// <summary>The sheet's row count: MaxRecords, the row limit the constructor sets.</summary>
+        private int chyo { get { return MaxRecords; } }
+
         private unvell.ReoGrid.ReoGridControl ciap { get { return sheetControl; } }
         private SplitContainer cial { get { return splitContainer; } }
         private Panel ciar { get { return linkPanel; } }

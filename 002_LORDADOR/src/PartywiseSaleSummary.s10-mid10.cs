@@ -1,0 +1,9 @@
+namespace LORDADOR
+{
+    partial class PartywiseSaleSummary
+    {
+        /// <summary>The sheet row a sale line was read from (B2csReportForm.LoadSaleRows), so the
+        /// line can be traced back to its grid row.</summary>
+        public int SRNO { get; set; }
+    }
+}
