@@ -134,18 +134,6 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The period text of the GSTR-9 pages.</summary>
-    public static class GSTUtils
-    {
-        /// <summary>The part of the period from start, length characters long (the whole rest when shorter).</summary>
-        public static string ConvertPeriodGSTR9(string period, int start, int length)
-        {
-            string p = period ?? "";
-            if (start >= p.Length) return "";
-            return p.Substring(start, Math.Min(length, p.Length - start));
-        }
-    }
-
     /// <summary>Text comparison of GSTINOnlinePortalUtility.</summary>
     public static class FileUtiles
     {

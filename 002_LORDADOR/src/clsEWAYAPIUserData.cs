@@ -74,25 +74,6 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>Text steps of APIUtility.6.</summary>
-    public static class StringHelper
-    {
-        public static string CheckNullToEmpty(string text)
-        {
-            return text ?? string.Empty;
-        }
-
-        public static string Convert(object value)
-        {
-            return System.Convert.ToString(value) ?? string.Empty;
-        }
-
-        public static bool Equals(string first, string second)
-        {
-            return string.Equals(first, second);
-        }
-    }
-
     public static class ValidationCheckHelper
     {
         public static bool IsNotNull(object value)
