@@ -296,7 +296,7 @@ namespace LORDADOR.Tests
             WebtelException.WebtelException error = null;
             foreach (string ctin in new[] { "07AAAFD1234K1Z2", "07AAAFD1234K1Z2", "29AABCT3518Q1ZV" })
             {
-                bll.DataGST_ISDCredit = new GSTEntity.GST_ISDCredit { ctin = ctin };
+                bll.DataGST_ISDCredit = new GSTEntity.GST_ISDCredit { ctin = ctin, AssesseeId = 4, PremiseId = 9, FyearId = 2024, MonthId = 5 };
                 GSTDAL.GST_ISDCredit_DAL.Save(bll);
             }
 
@@ -319,7 +319,7 @@ namespace LORDADOR.Tests
             // as frm_gstr7_Ammendment writes its log: statements built by the screen, one transaction
             ArrayList queries = new ArrayList
             {
-                "insert into GST_ISDCredit (ctin) values ('19AAACW0001A1Z1')",
+                "insert into GST_ISDCredit (ctin, assesseeid, premiseid, fyearid, monthid) values ('19AAACW0001A1Z1', 0, 0, 0, 0)",
                 "insert into no_such_table (x) values (1)",
             };
             WebtelException.WebtelException error = null;
