@@ -8,7 +8,5 @@ namespace LORDADOR
         private static int ResultStatus_S;
         private static bool ShowErrorMessage;
         private static global::System.Collections.Generic.List<global::LORDADOR.selvinex.Gstr2aB2bSupplier> aywy;
-        private static global::System.Data.SqlClient.SqlConnectionStringBuilder clsEWAY;
-        private static global::System.Data.SqlClient.SqlConnectionStringBuilder clsGSTNCrypto;
     }
 }
