@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
+using GSTUtility;
+using webtelgstnapi = LORDADOR.selvinex;
 using DevExpress.XtraGrid;
 using System.ServiceModel;
 

@@ -12,8 +12,14 @@ namespace LORDADOR
         /// </summary>
         internal static GSTNResultOfGSTR1Total GetGSTR1Section(Users userData, string GSTIN, string TxnID, Func<GSTReturnFileSoapClient, GSTNResultOfGSTR1Total> read, out int res, bool IsShowMessage)
         {
+            return CallInSession(userData, GSTIN, TxnID, read, out res, IsShowMessage);
+        }
+
+        /// <summary>One call of the filing service in the user's GSTN session, as GetGSTR1Section makes it.</summary>
+        internal static T CallInSession<T>(Users userData, string GSTIN, string TxnID, Func<GSTReturnFileSoapClient, T> read, out int res, bool IsShowMessage) where T : class
+        {
             res = 0;
-            GSTNResultOfGSTR1Total result = null;
+            T result = null;
             GSTReturnFileSoapClient wcf = GSTReturnFileClient.GetClient(GlobalVariable.GSTServiceType);
             try
             {
