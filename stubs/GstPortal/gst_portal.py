@@ -33,6 +33,8 @@ POST <path>.asmx), answering from the same store:
   day, Active, state code). LEDGER_GetITCLedgerDetails (fr_dt, to_dt: dd-mm-yyyy) gives the credit
   ledger of the GSTIN computed from its filed GSTR-3B returns (ITC available less reversed, on the
   filing day): opening balance before fr_dt, the filings up to to_dt, closing balance.
+  EvcOtpRequest (PAN, Form_Type) sends the user an EVC OTP (see /stub/sms) for filing the form and gives
+  its ChallengeID; the PAN must be that of user.GSTIN, and a session of that GSTIN must be open.
   <RTN>_Save (jsndata, ret_period), <RTN>_Submit, <RTN>_File/_FileByEVC, <RTN>_GetStatus
   (reference_id), <RTN>_GetSummary (sec_sum computed from what was saved), <RTN>_Get<SECTION>
   (e.g. GSTR1_GetB2B: the saved section), GSTR3B_GetGSTR3BDetails (the saved return), each for
@@ -133,6 +135,7 @@ ITEMS = {"b2b": "GSTR1B2BInvoiceData", "inv": "GSTR1GSTR1B2BInv", "itms": "GSTR1
 soap_sessions = {}  # gstin -> token of the session opened through GSTNOTP_3
 registered = {}     # gstin -> the day its first session was opened (what SearchTaxpayer finds)
 session_keys = {}   # token -> the session's key (SEK, Base64 of 32 bytes) that payloads are encrypted under
+evc_challenges = {}  # challenge id -> (gstin, PAN, form type, OTP) of an EVC OTP sent by EvcOtpRequest
 
 
 def decrypt(text, key):
@@ -254,6 +257,17 @@ def soap_call(op, args):
             except ValueError:
                 return result(gstin, "", err=("LG9001", "fr_dt and to_dt are dd-mm-yyyy"), http=400)
             return result(gstin, text.get("ret_prd", ""), {"itcLdgDtls": itc_ledger(gstin, lo, hi, text)})
+        if op == "EvcOtpRequest":
+            # the EVC OTP for filing a form, sent to the user (see /stub/sms) under a new challenge id
+            if not live:
+                return result(gstin, "", err=("AUTH4037", "No open session for this GSTIN"), http=401)
+            pan = text.get("PAN", "").strip().upper()
+            if pan != gstin[2:12]:
+                return result(gstin, "", err=("EVC1001", "The PAN is not the PAN of GSTIN " + gstin), http=400)
+            challenge = secrets.token_hex(8)
+            otps[(gstin, name)] = "%06d" % secrets.randbelow(1000000)
+            evc_challenges[challenge] = (gstin, pan, text.get("Form_Type", ""), otps[(gstin, name)])
+            return result(gstin, "", {"ChallengeID": challenge})
         if "_" not in op:
             return None
         rtn, verb = op.split("_", 1)
