@@ -127,6 +127,24 @@ namespace LORDADOR
             return data;
         }
 
+        /// <summary>True when the session is open (ApiResultStatus.Result).</summary>
+        public static bool IsAuthProperly(GSTNAuthClient auth)
+        {
+            return ApiResultStatus.Result(auth);
+        }
+
+        /// <summary>The session's key (SEK) that payloads are encrypted under.</summary>
+        public static string GetEK(GSTNAuthClient auth)
+        {
+            return Data.GetAppKey(auth);
+        }
+
+        /// <summary>The status of a status answer.</summary>
+        public static string GetStatusCode(GSTNResultOfStatusInfo result)
+        {
+            return result == null ? null : result.StatusCd;
+        }
+
         /// <summary>The return's JSON bytes as the JSON text that is filed.</summary>
         public static string GetEmailSentJsonFile(byte[] json, ref int result, ref string error)
         {

@@ -63,3 +63,27 @@ namespace LORDADOR.selvinex
         }
     }
 }
+
+namespace LORDADOR.selvinex
+{
+    using System.Xml.Serialization;
+    using Newtonsoft.Json;
+
+    /// <summary>The names APIUtility.22 reads on GSTR-4 answers.</summary>
+    public partial class GSTR4Total
+    {
+        [XmlIgnore, JsonIgnore] public GSTR4_B2B[] _GSTR4_B2B { get { return b2b; } set { b2b = value; } }
+
+        /// <summary>The code of the section that the answer carries (Resource.STR_GSTR4CodeTXOS for TXOS), when the service names one.</summary>
+        [XmlIgnore, JsonIgnore] public string Res { get; set; }
+    }
+
+    public partial class GSTNResultOfStatusInfo
+    {
+        /// <summary>The answer's message (its information).</summary>
+        [XmlIgnore, JsonIgnore] public string InformationR2 { get { return Message; } set { Message = value; } }
+
+        /// <summary>The answer's error code.</summary>
+        [XmlIgnore, JsonIgnore] public string ErrorCode { get { return Error == null ? null : Error.error_cd; } }
+    }
+}

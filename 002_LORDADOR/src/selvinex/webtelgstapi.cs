@@ -591,7 +591,7 @@ namespace LORDADOR.selvinex {
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    public class GSTR4Total : System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR4Total : System.ComponentModel.INotifyPropertyChanged {
         /// <summary>
         /// Holds all return sections, one property per section. Most sections are arrays written
         /// with a wrapper element. txos and SETOFF are single elements, so each holds at most one
