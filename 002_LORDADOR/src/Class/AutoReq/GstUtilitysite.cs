@@ -93,7 +93,7 @@ namespace LORDADOR.Class.AutoReq
 			}
 		}
 
-		public class RootObject
+		public partial class RootObject
 		{
 			private System.Collections.Generic.List<global::LORDADOR.Class.AutoReq.GstUtilitysite.Datum> items;
 
