@@ -137,15 +137,16 @@ namespace LORDADOR
         {
             public const int Count = 6;
         }
-        /// <summary>Captions of the summary's sections, as the list shows and compares them.</summary>
+        /// <summary>Captions of the summary's sections, as the list shows and compares them (in capitals:
+        /// the search compares a row's caption with the typed text in capitals).</summary>
         private static class SaleSummColName
         {
-            public const string DocTyp = "Documents";
-            public const string DebitInvAmendment = "Debit Notes / Invoice Amendments";
-            public const string DebitInvCancel = "Debit Notes / Invoices Cancelled";
-            public const string CrediNoteForSupplier = "Credit Notes for Supplier";
-            public const string CrediNoteAdditionalAmt = "Credit Notes for Additional Amount";
-            public const string CrediNoteCancsel = "Credit Notes Cancelled";
+            public const string DocTyp = "DOCUMENTS";
+            public const string DebitInvAmendment = "DEBIT NOTES / INVOICE AMENDMENTS";
+            public const string DebitInvCancel = "DEBIT NOTES / INVOICES CANCELLED";
+            public const string CrediNoteForSupplier = "CREDIT NOTES FOR SUPPLIER";
+            public const string CrediNoteAdditionalAmt = "CREDIT NOTES FOR ADDITIONAL AMOUNT";
+            public const string CrediNoteCancsel = "CREDIT NOTES CANCELLED";
         }
 
         /// <summary>The messages of the screen.</summary>
