@@ -269,7 +269,7 @@ namespace LORDADOR.Class.AutoReq
             {
                 if (errors != null)
                 {
-                    errors[@"RegisterDetails_BusinessDetails-001934, Error while getting RegisterDetails_BusinessDetails Token -"] = ExceptionHelper.GetExceptionMessage(ex);
+                    errors[@"RegisterDetails_BusinessDetails-001934, Error while getting RegisterDetails_BusinessDetails Token -"] = ExceptionHelper.HandleAndReturnMessage(ex);
                 }
             }
             return success;
