@@ -1,0 +1,33 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTEntity.GST_2itemwisepurchaseregister.ItcSgst (read); (frm_SinglePurchaseRegisterAmendment.4.cs copies it from the listed line into the same field of the line it saves); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder00811
+    {
+        public static decimal Get(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        {
+            return gST_2itemwisepurchaseregister.ItcSgst;
+        }
+
+        public static decimal GetCessClaim(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        {
+            return gST_2itemwisepurchaseregister.ItcSgst;
+        }
+
+        public static decimal gwem(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        {
+            return gST_2itemwisepurchaseregister.ItcSgst;
+        }
+
+        public static decimal Invoke(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        {
+            return gST_2itemwisepurchaseregister.ItcSgst;
+        }
+
+        public static decimal Read(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        {
+            return gST_2itemwisepurchaseregister.ItcSgst;
+        }
+    }
+}

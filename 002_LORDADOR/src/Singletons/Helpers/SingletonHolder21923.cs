@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTEntity.GST_2itemwisepurchaseregister.IgstRate (read); (frm_SinglePurchaseRegisterAmendment.4.cs copies it from the listed line into the same field of the line it saves); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder21923
+    {
+        public static decimal Get(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        {
+            return gST_2itemwisepurchaseregister.IgstRate;
+        }
+
+        public static decimal GetIgstValue(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        {
+            return gST_2itemwisepurchaseregister.IgstRate;
+        }
+
+        public static decimal gwbs(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        {
+            return gST_2itemwisepurchaseregister.IgstRate;
+        }
+
+        public static decimal Invoke(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        {
+            return gST_2itemwisepurchaseregister.IgstRate;
+        }
+    }
+}

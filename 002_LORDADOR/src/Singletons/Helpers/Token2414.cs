@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTEntity.GST_2itemwisepurchaseregister.AvailedIGST (read); (frm_SinglePurchaseRegisterAmendment.4.cs copies it from the listed line into the same field of the line it saves); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Token2414
+    {
+        public static decimal Get(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        {
+            return gST_2itemwisepurchaseregister.AvailedIGST;
+        }
+
+        public static decimal GetOverallIgstRate(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        {
+            return gST_2itemwisepurchaseregister.AvailedIGST;
+        }
+
+        public static decimal gqnn(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        {
+            return gST_2itemwisepurchaseregister.AvailedIGST;
+        }
+
+        public static decimal Invoke(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        {
+            return gST_2itemwisepurchaseregister.AvailedIGST;
+        }
+    }
+}
