@@ -5,22 +5,22 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder19521
     {
-        public static decimal Get(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        public static decimal? Get(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
         {
             return gST_2itemwisepurchaseregister.CessRate;
         }
 
-        public static decimal GetCessValue(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        public static decimal? GetCessValue(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
         {
             return gST_2itemwisepurchaseregister.CessRate;
         }
 
-        public static decimal ggsk(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        public static decimal? ggsk(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
         {
             return gST_2itemwisepurchaseregister.CessRate;
         }
 
-        public static decimal Invoke(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
+        public static decimal? Invoke(GSTEntity.GST_2itemwisepurchaseregister gST_2itemwisepurchaseregister)
         {
             return gST_2itemwisepurchaseregister.CessRate;
         }
