@@ -5,6 +5,16 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder23
     {
+        public static System.Collections.Generic.List<LORDADOR.cls_CrDbPurchaseRegister> Create()
+        {
+            return new System.Collections.Generic.List<LORDADOR.cls_CrDbPurchaseRegister>();
+        }
+
+        public static System.Collections.Generic.List<LORDADOR.cls_CrDbPurchaseRegister> NewRegisterList()
+        {
+            return new System.Collections.Generic.List<LORDADOR.cls_CrDbPurchaseRegister>();
+        }
+
         public static System.Collections.Generic.List<LORDADOR.cls_CrDbPurchaseRegister> izzd()
         {
             return new System.Collections.Generic.List<LORDADOR.cls_CrDbPurchaseRegister>();
