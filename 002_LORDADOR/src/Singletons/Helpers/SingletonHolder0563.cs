@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTBLL.GST_2Intermediate4ITCReceived_BLL.AddMasterRow (the amendment keeps its ITC shortfall record, links it and stores it); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder0563
+    {
+        public static void jbyt(GSTBLL.GST_2Intermediate4ITCReceived_BLL bll)
+        {
+            bll.AddMasterRow();
+        }
+    }
+}
