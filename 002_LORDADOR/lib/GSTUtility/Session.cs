@@ -1,15 +1,39 @@
+using LORDADOR;
+
 namespace GSTUtility
 {
-    /// <summary>The values of a portal session, by the session's key (the open GSTIN) and the value's name.</summary>
+    /// <summary>
+    /// The open session: the user who logged in and the assessee, premise and financial year that
+    /// are open, as the program holds them in GlobalVariable. GetValue reads one of them by name
+    /// for a session key (the open assessee's GSTIN, see GlobalVariable.CurrentSessionKey); other
+    /// keys have no values.
+    /// </summary>
     public static class Session
     {
-        /// <summary>The name of the logged-in user's id.</summary>
         public const string CurrentUserId = "CurrentUserId";
 
-        /// <summary>A value of the session: the logged-in user's id for CurrentUserId; null for a name the session does not keep.</summary>
         public static object GetValue(string sessionKey, string name)
         {
-            return name == CurrentUserId ? (object)LORDADOR.GlobalVariable.Global_UserId : null;
+            if (sessionKey != GlobalVariable.Global_GSTN) return null;
+            switch (name)
+            {
+                case CurrentUserId: return GlobalVariable.Global_UserId;
+                case nameof(CompanyId): return CompanyId;
+                case nameof(LocationId): return LocationId;
+                case nameof(FinancialYearId): return FinancialYearId;
+                case nameof(GSTIN): return GSTIN;
+                case nameof(LegalName): return LegalName;
+                default: return null;
+            }
         }
+
+        public static string GSTIN { get { return GlobalVariable.Global_GSTN; } }
+        public static string CompanyGSTN { get { return GlobalVariable.Global_GSTN; } }
+        public static string LegalName { get { return GlobalVariable.Global_LegalName; } }
+        public static long CompanyId { get { return GlobalVariable.Global_AsseesseID; } }
+        public static long LocationId { get { return GlobalVariable.Global_PremiseID; } }
+        public static int FinancialYear { get { return GlobalVariable.FinancialYear; } }
+        public static int FinancialYearId { get { return (int)GlobalVariable.FinancialYearId; } }
+        public static int FinancialYearIndex { get { return GlobalVariable.FinancialYear; } }
     }
 }
