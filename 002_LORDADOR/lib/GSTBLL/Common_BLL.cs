@@ -4,7 +4,7 @@ using System.Data;
 namespace GSTBLL
 {
     /// <summary>Small look-ups of the report and register screens.</summary>
-    public static class Common_BLL
+    public static partial class Common_BLL
     {
         /// <summary>The first day (1 April) of the open financial year (GlobalVariable.Global_Fyear: 2017 or 17 is 2017-18).</summary>
         public static DateTime Return_FinacialYearStartDt()
