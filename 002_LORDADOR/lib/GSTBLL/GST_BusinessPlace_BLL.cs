@@ -24,11 +24,12 @@ namespace GSTBLL
             result += EntityStore.Save(DataEntGST_BussinessNature);
         }
 
-        public System.Data.DataSet GST_BusinessPlace_SearchOn(long p0, ref global::WebtelException.WebtelException error)
+        /// <summary>The business places of a business vertical (frm_PricipalPlaceofBussiness lists them).</summary>
+        public System.Data.DataSet GST_BusinessPlace_SearchOn(long businessVerticalId, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_BusinessPlace", EntityStore.Named("p0", p0));
+                DataSet data = EntityStore.Select("GST_BusinessPlace", EntityStore.Named("businessVerticalId", businessVerticalId));
                 BLLResult.Succeed(ref error);
                 return data;
             }

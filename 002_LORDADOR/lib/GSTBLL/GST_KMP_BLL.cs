@@ -20,11 +20,12 @@ namespace GSTBLL
             pending.Add(EntityStore.Copy(DataEntGST_KMP));
         }
 
-        public bool Delete(object p0, int p1, ref global::WebtelException.WebtelException error)
+        /// <summary>Deletes the key managerial person with the id (Frm_KMP's delete); the mode passed with it names no column.</summary>
+        public bool Delete(object kmpId, int mode, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                long result = EntityStore.DeleteWhere("GST_KMP", EntityStore.Named("p0", p0, "p1", p1));
+                long result = EntityStore.DeleteWhere("GST_KMP", EntityStore.Named("kmp_id", kmpId));
                 BLLResult.Succeed(ref error, result);
                 return true;
             }

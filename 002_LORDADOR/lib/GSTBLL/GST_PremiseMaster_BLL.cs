@@ -31,11 +31,12 @@ namespace GSTBLL
             }
         }
 
-        public bool DeleteBusiness(long p0, int p1, ref global::WebtelException.WebtelException error)
+        /// <summary>Deletes the premise (business vertical) with the id (frm_BusinessVerticalList's delete); the mode passed with it names no column.</summary>
+        public bool DeleteBusiness(long premiseId, int mode, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                long result = EntityStore.DeleteWhere("GST_PremiseMaster", EntityStore.Named("p0", p0, "p1", p1));
+                long result = EntityStore.DeleteWhere("GST_PremiseMaster", EntityStore.Named("id", premiseId));
                 BLLResult.Succeed(ref error, result);
                 return true;
             }
@@ -91,13 +92,16 @@ namespace GSTBLL
             }
         }
 
-        public bool GetBusinessName(long p0, ref global::WebtelException.WebtelException error, ref string strBusinessName)
+        /// <summary>The name of the premise (business vertical) with the id, for the delete confirmation; false when there is none.</summary>
+        public bool GetBusinessName(long premiseId, ref global::WebtelException.WebtelException error, ref string strBusinessName)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("p0", p0));
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("id", premiseId));
                 BLLResult.Succeed(ref error);
-                return BLLResult.Any(data);
+                if (!BLLResult.Any(data)) return false;
+                strBusinessName = Convert.ToString(data.Tables[0].Rows[0]["premisename"]);
+                return true;
             }
             catch (Exception e)
             {
