@@ -55,11 +55,12 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetBusinessPlaceInfo(long p0, ref global::WebtelException.WebtelException error)
+        /// <summary>The business places of a premise (business vertical), as Frm_EwayBill reads them for the premise it opens.</summary>
+        public System.Data.DataSet GetBusinessPlaceInfo(long premiseId, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_BusinessPlace", EntityStore.Named("p0", p0));
+                DataSet data = EntityStore.Select("GST_BusinessPlace", EntityStore.Named("businessVerticalId", premiseId));
                 BLLResult.Succeed(ref error);
                 return data;
             }

@@ -26,11 +26,12 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetSPEmailFilePath(int p0, ref global::WebtelException.WebtelException error)
+        /// <summary>The stored design of the e-mail template chosen (Frm_EmailDesigner: the template's id is the report it designs).</summary>
+        public System.Data.DataSet GetSPEmailFilePath(int templateId, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_EmailDesigner", EntityStore.Named("p0", p0));
+                DataSet data = EntityStore.Select("GST_EmailDesigner", EntityStore.Named("reportname_gst_emaildesigner", templateId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
