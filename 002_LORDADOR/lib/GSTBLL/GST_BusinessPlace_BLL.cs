@@ -40,11 +40,12 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetBusinessPlaceDetails(int returnPeriodId, ref global::WebtelException.WebtelException error)
+        /// <summary>The business places of a premise (Frm_ImportGSTNData passes the premise id it read, under the name returnPeriodId).</summary>
+        public System.Data.DataSet GetBusinessPlaceDetails(int premiseId, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_BusinessPlace", EntityStore.Named("returnPeriodId", returnPeriodId));
+                DataSet data = EntityStore.Select("GST_BusinessPlace", EntityStore.Named("businessVerticalId", premiseId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
