@@ -4,14 +4,15 @@ namespace DordaviaException
     /// The error object under its other name: the same id, text and returned value as
     /// WebtelException, with the names under which these callers read them.
     /// </summary>
-    public class DordaviaException : WebtelException.WebtelException
+    public partial class DordaviaException : WebtelException.WebtelException
     {
         public string DescriptionInUserLanguage { get { return Message; } }
         public string StatusName { get { return ExceptionId; } }
         public string Err_HandlerMethod { get { return Message; } }
         public string ErrorText { get { return Message; } }
         public string GetMessageTrans { get { return Message; } }
-        public long ExceptionRowAffacte { get { return ReturnValue; } }
+        /// <summary>The rows a call reports, as text ("1" when one row was read or written); its one reader compares it with "1".</summary>
+        public string ExceptionRowAffacte { get { return ReturnValue.ToString(System.Globalization.CultureInfo.InvariantCulture); } }
         public string ShowUserAlert() { return Message; }
         public string GetExceptionGSTMessageString() { return Message; }
         public string MessageCode() { return ExceptionId; }
