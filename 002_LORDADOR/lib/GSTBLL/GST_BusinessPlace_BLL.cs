@@ -24,11 +24,12 @@ namespace GSTBLL
             result += EntityStore.Save(DataEntGST_BussinessNature);
         }
 
-        public System.Data.DataSet GST_BusinessPlace_SearchOn(long p0, ref global::WebtelException.WebtelException error)
+        /// <summary>The business places of a business vertical (frm_PricipalPlaceofBussiness lists them).</summary>
+        public System.Data.DataSet GST_BusinessPlace_SearchOn(long businessVerticalId, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_BusinessPlace", EntityStore.Named("p0", p0));
+                DataSet data = EntityStore.Select("GST_BusinessPlace", EntityStore.Named("businessVerticalId", businessVerticalId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -39,11 +40,12 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetBusinessPlaceDetails(int returnPeriodId, ref global::WebtelException.WebtelException error)
+        /// <summary>The business places of a premise (Frm_ImportGSTNData passes the premise id it read, under the name returnPeriodId).</summary>
+        public System.Data.DataSet GetBusinessPlaceDetails(int premiseId, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_BusinessPlace", EntityStore.Named("returnPeriodId", returnPeriodId));
+                DataSet data = EntityStore.Select("GST_BusinessPlace", EntityStore.Named("businessVerticalId", premiseId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -54,11 +56,12 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet GetBusinessPlaceInfo(long p0, ref global::WebtelException.WebtelException error)
+        /// <summary>The business places of a premise (business vertical), as Frm_EwayBill reads them for the premise it opens.</summary>
+        public System.Data.DataSet GetBusinessPlaceInfo(long premiseId, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_BusinessPlace", EntityStore.Named("p0", p0));
+                DataSet data = EntityStore.Select("GST_BusinessPlace", EntityStore.Named("businessVerticalId", premiseId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
