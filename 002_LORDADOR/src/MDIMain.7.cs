@@ -86,9 +86,6 @@ namespace LORDADOR
             StatusBar.ShowSummaryReport(SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), SharedInstanceHolder294.GetValue(), Marker3943.GetValue());
         }
 
-        void ReservedAction1(object a, EventArgs b) {
-        }
-
         void ShowLedgerView(object a, EventArgs b) {
             StatusBar.ShowLedgerView(SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), SharedInstanceHolder294.GetValue());
         }
@@ -131,9 +128,6 @@ namespace LORDADOR
             StatusBar.ShowMonthlySummary(SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), SharedInstanceHolder294.GetValue(), Marker3943.GetValue());
         }
 
-        void ReservedAction2(object a, EventArgs b) {
-        }
-
         void OpenBackupRestore(object a, EventArgs b) {
             var backupRestore = SingletonHolder08319.CreateBackupRestoreForm();
             // Configured before it is shown, so the settings are in place when the form first
@@ -171,9 +165,6 @@ namespace LORDADOR
                 return;
             }
             StatusBar.Fallback();
-        }
-
-        void ReservedAction3(object a, EventArgs b) {
         }
 
         void ShowTransactionReport(object a, EventArgs b) {
@@ -248,9 +239,6 @@ namespace LORDADOR
             }
         }
 
-        void ReservedAction4(object a, EventArgs b) {
-        }
-
         /// <summary>
         /// Check and verify share RunFilingCheck and differ only in their three constants. The last
         /// constant becomes a bool by comparing it with zero. checkPassed is not read.
@@ -312,48 +300,6 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Opens a bundled document under the base path. If the file is missing, nothing happens
-        /// and no message appears. The path is built twice, once for the test and once for the
-        /// start, so both must use the same string id.
-        /// </summary>
-        void OpenHelpDocument(object a, EventArgs b) {
-            if (Sentinel355.FileExists(SingletonHolder36011.CombinePath(SingletonHolder05919.GetBasePath(), StringTable.LookupString(90300))))
-            {
-                var process = Holder375.StartProcess(SingletonHolder36011.CombinePath(SingletonHolder05919.GetBasePath(), StringTable.LookupString(90300)));
-            }
-        }
-
-        /// <summary>
-        /// Same pattern as OpenHelpDocument, with its own string id used in both places.
-        /// </summary>
-        void OpenUserGuide(object a, EventArgs b) {
-            if (Sentinel355.FileExists(SingletonHolder36011.CombinePath(SingletonHolder05919.GetBasePath(), StringTable.LookupString(90448))))
-            {
-                var process = Holder375.StartProcess(SingletonHolder36011.CombinePath(SingletonHolder05919.GetBasePath(), StringTable.LookupString(90448)));
-            }
-        }
-
-        /// <summary>
-        /// Same pattern as OpenHelpDocument, with its own string id used in both places.
-        /// </summary>
-        void OpenReleaseNotes(object a, EventArgs b) {
-            if (Sentinel355.FileExists(SingletonHolder36011.CombinePath(SingletonHolder05919.GetBasePath(), StringTable.LookupString(90582))))
-            {
-                var process = Holder375.StartProcess(SingletonHolder36011.CombinePath(SingletonHolder05919.GetBasePath(), StringTable.LookupString(90582)));
-            }
-        }
-
-        /// <summary>
-        /// Same pattern as OpenHelpDocument, with its own string id used in both places.
-        /// </summary>
-        void OpenSupportSite(object a, EventArgs b) {
-            if (Sentinel355.FileExists(SingletonHolder36011.CombinePath(SingletonHolder05919.GetBasePath(), StringTable.LookupString(90158))))
-            {
-                var process = Holder375.StartProcess(SingletonHolder36011.CombinePath(SingletonHolder05919.GetBasePath(), StringTable.LookupString(90158)));
-            }
-        }
-
-        /// <summary>
         /// Runs only outside demo mode. It brings bebu to a fixed interval and checks the licence.
         /// On a true result it either returns quietly or prompts for an update. The offline expiry
         /// warning can only be reached when the check returns false.
@@ -402,16 +348,6 @@ namespace LORDADOR
                     // local variable rather than an expression.
                     Tag397.ShowExpiryWarning(SingletonHolder1384.BuildMessage(string.Empty, string.Empty), LongFormatter.Format(ref remainingDays), GlobalVariable.ApplicationName);
                 }
-            }
-        }
-
-        /// <summary>
-        /// Same pattern as OpenHelpDocument, with its own string id used in both places.
-        /// </summary>
-        void OpenWebsite(object a, EventArgs b) {
-            if (Sentinel355.FileExists(SingletonHolder36011.CombinePath(SingletonHolder05919.GetBasePath(), StringTable.LookupString(90704))))
-            {
-                var process = Holder375.StartProcess(SingletonHolder36011.CombinePath(SingletonHolder05919.GetBasePath(), StringTable.LookupString(90704)));
             }
         }
 
@@ -578,9 +514,6 @@ namespace LORDADOR
             }
         }
 
-        void ReservedAction5(object a, EventArgs b) {
-        }
-
         /// <summary>
         /// The mode selects between the two audit views, and a mode matching neither shows nothing.
         /// Fallback runs only when the guard fails.
@@ -693,9 +626,6 @@ namespace LORDADOR
 
         void ShowEwayStatus(object a, EventArgs b) {
             StatusBar.ShowEwayStatus(SharedInstanceHolder294.GetValue(), Marker3943.GetValue());
-        }
-
-        void ReservedAction6(object a, EventArgs b) {
         }
 
         void ShowDocumentStatus(object a, EventArgs b) {
@@ -901,10 +831,6 @@ namespace LORDADOR
             {
                 StatusBar.Fallback();
             }
-        }
-
-        void ShowDefaultDialog(object a, EventArgs b) {
-            var S1 = SelfHolder140.ShowForm(SingletonHolder2320.CreateForm());
         }
 
         void ShowDocumentRegister(object a, EventArgs b) {
