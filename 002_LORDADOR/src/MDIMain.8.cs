@@ -17,32 +17,10 @@ using System.ServiceModel.Channels;
 using System.Web;
 using System.Web.Services.Description;
 using System.Windows.Forms;
-using LORDADOR.Forms.Masters;
-using LORDADOR.Forms.ReportTranscationForm;
-using LORDADOR.Forms.User_Authentication_Setting_Form;
 using LORDADOR.Forms.Utility_Form;
-using LORDADOR.GSTR1_Fields;
-using LORDADOR.GSTR2;
-using LORDADOR.GSTReports;
-using LORDADOR.Report;
-using LORDADOR.GSTUtility.BasicReviewResponse;
-using LORDADOR.Forms.Report;
-using LORDADOR.Back_Up_Under_maintenance.Restore;
-using LORDADOR.LORDADORExceptions_and_Logs;
 
-using LORDADOR.Classes.ReportFilter;
 using LORDADOR.Class;
-using LORDADOR.Forms.Bulk_Updation_Forms;
-using LORDADOR.Portal;
 
-using LORDADOR.GSTR1_Fields.Model;
-using LORDADOR.Bulk_Updation_Forms;
-using LORDADOR.Tasks;
-using LORDADOR.Class.FilenamingClass;
-using static LORDADOR.Classes.GSTR1_Validation.GSTR1ValidationCountClass;
-using LORDADOR.Class.AadhaarAuthentication;
-using LORDADOR.Class.GSTRReturnFactoryClass;
-using LORDADOR.Class.GSTRReturnFactoryClass.IGSTR2;
 using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
