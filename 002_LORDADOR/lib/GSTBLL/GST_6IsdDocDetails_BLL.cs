@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_6IsdDocDetails_BLL
+    public partial class GST_6IsdDocDetails_BLL
     {
         public GSTEntity.GST_6IsdDocDetails Data { get; set; } = new GSTEntity.GST_6IsdDocDetails();
 

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class Gst_Returns_BLL
+    public partial class Gst_Returns_BLL
     {
         public System.Data.DataSet DownloadReturnFromUtility(long startTicks, long endTicks, int pageIndex, int rowCount, global::GSTUtility.ReturnType returnType, global::GSTUtility.ReturnAction download, ref global::WebtelException.WebtelException error)
         {

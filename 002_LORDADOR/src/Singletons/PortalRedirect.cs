@@ -163,7 +163,7 @@ namespace Singletons
             _companyName = companyName;
         }
     }
-    internal sealed class Gstr6ReportPrinter : ReportBase
+    internal sealed partial class Gstr6ReportPrinter : ReportBase
     {
         private Print_GSTR6Report_BLL _reportBll;
         private WebtelException.WebtelException _exception;

@@ -23,5 +23,17 @@ namespace Singletons
         {
             return FormatDate(date);
         }
+
+        /// <summary>ReplaceText under the name Frm_ReturnSummaryISD's print title uses.</summary>
+        public static string Replace(string text, string oldValue, string newValue)
+        {
+            return ReplaceText(text, oldValue, newValue);
+        }
+
+        /// <summary>A filing status as the status grids show it: Normalize (trimmed; null gives "").</summary>
+        public static string NormalizeStatus(string status)
+        {
+            return Normalize(status);
+        }
     }
 }
