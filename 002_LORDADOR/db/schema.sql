@@ -697,7 +697,7 @@ CREATE TABLE IF NOT EXISTS gst_2annualaction (
     rate integer,
     vchnumber text,
     gstr2ataxidpk bigint,
-    setting_branchpk text,
+    setting_branchpk bigint,
     setting_companypk text,
     useraction text
 );
@@ -720,7 +720,7 @@ CREATE TABLE IF NOT EXISTS gst_2annualactionspan (
     id bigserial PRIMARY KEY,
     deleterow integer,
     gstr2ataxidpk bigint,
-    setting_branchpk text,
+    setting_branchpk bigint,
     setting_companypk text,
     useraction text
 );
@@ -2385,6 +2385,26 @@ CREATE TABLE IF NOT EXISTS gst_2purchaseregistermaster (
     transactiontypeid bigint,
     uploadsummaryid text
 );
+
+CREATE TABLE IF NOT EXISTS gst_gstr8 (
+    cvpid bigserial PRIMARY KEY,
+    assesseecode bigint,
+    propertycode bigint,
+    fyear integer,
+    month integer,
+    customergstin text,
+    taxablevalue numeric,
+    registeredsupplies numeric,
+    unregisteredsupplies numeric,
+    registeredreturns numeric,
+    unregisteredreturns numeric,
+    igstamount numeric,
+    cgstamount numeric,
+    sgstamount numeric,
+    rowstatus integer,
+    flag text
+);
+
 CREATE TABLE IF NOT EXISTS gst_2purchaseregistermaster_rep (
     address1 text,
     address2 text,
@@ -3522,11 +3542,36 @@ CREATE TABLE IF NOT EXISTS gst_adjustmentofoffsetliability (
     id bigserial PRIMARY KEY,
     assesseeid bigint,
     atype bigint,
+    cessbankbalance numeric,
+    cessevalreversal numeric,
+    cessnoitreversal numeric,
+    cgstbankbalance numeric,
+    cgstevalreversal numeric,
+    cgstnoitreversal numeric,
+    cgstofferedforitc numeric,
+    cgstofferedforitcf numeric,
     createddate timestamp,
+    egovbalance numeric,
+    feeofferedforitc numeric,
     fiscalyear integer,
+    igstbankbalance numeric,
+    igstevalreversal numeric,
+    igstnoitreversal numeric,
+    igstofferedforitc numeric,
+    interestofferedforitc numeric,
     modifieddate timestamp,
     monthid integer,
-    premiseid bigint
+    otherofferedforitc numeric,
+    penaltyofferedforitc numeric,
+    premiseid bigint,
+    provisionaltotal numeric,
+    sgstbankbalance numeric,
+    sgstevalreversal numeric,
+    sgstnoitreversal numeric,
+    sgstofferedforitc numeric,
+    statetotal numeric,
+    totalamount numeric,
+    transactiontype bigint
 );
 CREATE TABLE IF NOT EXISTS gst_advadjbulk (
     id bigserial PRIMARY KEY,
@@ -3545,7 +3590,18 @@ CREATE TABLE IF NOT EXISTS gst_advadjbulk (
     totalinvocamt numeric,
     unitqunatity numeric,
     updatedby text,
-    webtelgstinno text
+    webtelgstinno text,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    placeofsupply text,
+    taxablevalue numeric,
+    sgstamt numeric,
+    cessrate numeric,
+    cessamt numeric,
+    adjustmenttype integer,
+    diffpercent numeric
 );
 CREATE TABLE IF NOT EXISTS gst_advadjustmentpurchase (
     id bigserial PRIMARY KEY
@@ -4064,7 +4120,6 @@ CREATE TABLE IF NOT EXISTS gst_businessdetails (
     str_titledetail text
 );
 CREATE TABLE IF NOT EXISTS gst_businessplace (
-    id bigserial PRIMARY KEY,
     areasquarefeet numeric,
     assessmentyear integer,
     buildingname text,
@@ -4081,7 +4136,7 @@ CREATE TABLE IF NOT EXISTS gst_businessplace (
     referenceno text,
     asseesseid bigint,
     businessdesc text,
-    businessid bigint,
+    businessid bigserial PRIMARY KEY,
     businesslegalstatename text,
     businessverticalid bigint,
     isprincipleplace integer,
@@ -5758,7 +5813,13 @@ CREATE TABLE IF NOT EXISTS gst_itc_reversalr2 (
     premiseid bigint,
     sgst numeric,
     taxpayername text,
-    userid integer
+    userid integer,
+    taxperiod text,
+    description text,
+    reason text,
+    igstinterest numeric,
+    cgstinterest numeric,
+    sgstinterest numeric
 );
 CREATE TABLE IF NOT EXISTS gst_itcreversal (
     assesseeid bigint,
@@ -5795,7 +5856,16 @@ CREATE TABLE IF NOT EXISTS gst_itcreversecompute (
     excessitcreversalnoticercm numeric
 );
 CREATE TABLE IF NOT EXISTS gst_itcsharemaster (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    partyid bigint,
+    sharetype integer,
+    percentage numeric,
+    frommonth integer,
+    tomonth integer
 );
 CREATE TABLE IF NOT EXISTS gst_itemwisepurchageregister (
     accountingyearid bigint,
@@ -6878,7 +6948,7 @@ CREATE TABLE IF NOT EXISTS gst_pendingmaster (
 CREATE TABLE IF NOT EXISTS gst_premiseauditormapping (
     id bigserial PRIMARY KEY,
     intassesseeid bigint,
-    intassignedauditorid text,
+    intassignedauditorid integer,
     intassignedby integer,
     intfyear integer,
     intmappingid bigint,
@@ -8321,7 +8391,20 @@ CREATE TABLE IF NOT EXISTS gst_tdstcs2x (
     year integer
 );
 CREATE TABLE IF NOT EXISTS gst_transferlog (
-    id bigserial PRIMARY KEY
+    id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    monthid integer,
+    userid text,
+    transferdate integer,
+    transfertime text,
+    gstin text,
+    partyid bigint,
+    ledgerid bigint,
+    sourcepremiseid bigint,
+    targetpremiseid bigint,
+    status integer
 );
 CREATE TABLE IF NOT EXISTS gst_transporterdetails (
     id bigserial PRIMARY KEY,
@@ -9143,7 +9226,13 @@ CREATE TABLE IF NOT EXISTS gst_b2cs (
     totaltaxamount numeric,
     trans_month integer,
     trans_year integer,
-    typeofinvc text
+    typeofinvc text,
+    igstrate numeric,
+    cgstrate numeric,
+    sgstrate numeric,
+    diffpercentflag integer,
+    diffpercent numeric,
+    unitcode text
 );
 
 CREATE TABLE IF NOT EXISTS gst_certificateb1masterdetails (

@@ -11,7 +11,7 @@ using DordaviaException;
 
 namespace LORDADOR
 {
-    public class Frm_SelectAuditor : Form
+    public partial class Frm_SelectAuditor : Form
     {
 
         private DataSet ds;
