@@ -1,3 +1,4 @@
+using Resources = LORDADOR.Properties.Resources;
 using System;
 using System.Collections.Generic;
 using System.Data;
