@@ -38,5 +38,20 @@ namespace Singletons
                 }
             };
         }
+
+        // The state, PAN and contact checks under the names FrmTallyParty calls them by.
+        public static string GetStateNameByCode(string stateCode) { return GSTUtility.Common.GetStateNameByCode(stateCode); }
+
+        public static string GetStateNameByGstin(string gstin) { return GSTUtility.Common.GetStateNameByGSTIN(gstin); }
+
+        public static string GetStateCodeByName(string stateName) { return GSTUtility.Common.GetStateCodeByName(stateName); }
+
+        public static string GetStateCodeFromGstin(string gstin) { return LORDADOR.Utility.GetStateCodeFromGSTIN(gstin); }
+
+        public static string GetPanFromGstin(string gstin) { return GetPANFromGSTIN(gstin); }
+
+        public static bool IsValidPhone(string phone) { return IsValidMobileNo(phone); }
+
+        public static bool IsValidPin(string pin) { return IsValidPincode(pin); }
     }
 }
