@@ -3628,7 +3628,10 @@ CREATE TABLE IF NOT EXISTS gst_advanceadjustment (
     partyname text,
     referencecode bigint,
     vouchercode text,
-    yearcode integer
+    yearcode integer,
+    cgstrate numeric,
+    sgstrate numeric,
+    cessamount numeric
 );
 CREATE TABLE IF NOT EXISTS gst_advanceadjustmentr2 (
     id bigserial PRIMARY KEY,
