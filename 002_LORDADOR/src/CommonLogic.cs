@@ -8,7 +8,7 @@ namespace LORDADOR
     /// The forms' shared steps: an amount as rupees, the program's message box, and a form's theme, result and
     /// close (FrmTallyParty, frm_eligibleitc).
     /// </summary>
-    public static class CommonLogic
+    public static partial class CommonLogic
     {
         private static readonly CultureInfo Rupees = new CultureInfo("en-IN");
 
