@@ -697,7 +697,7 @@ CREATE TABLE IF NOT EXISTS gst_2annualaction (
     rate integer,
     vchnumber text,
     gstr2ataxidpk bigint,
-    setting_branchpk text,
+    setting_branchpk bigint,
     setting_companypk text,
     useraction text
 );
@@ -720,7 +720,7 @@ CREATE TABLE IF NOT EXISTS gst_2annualactionspan (
     id bigserial PRIMARY KEY,
     deleterow integer,
     gstr2ataxidpk bigint,
-    setting_branchpk text,
+    setting_branchpk bigint,
     setting_companypk text,
     useraction text
 );
@@ -3542,11 +3542,36 @@ CREATE TABLE IF NOT EXISTS gst_adjustmentofoffsetliability (
     id bigserial PRIMARY KEY,
     assesseeid bigint,
     atype bigint,
+    cessbankbalance numeric,
+    cessevalreversal numeric,
+    cessnoitreversal numeric,
+    cgstbankbalance numeric,
+    cgstevalreversal numeric,
+    cgstnoitreversal numeric,
+    cgstofferedforitc numeric,
+    cgstofferedforitcf numeric,
     createddate timestamp,
+    egovbalance numeric,
+    feeofferedforitc numeric,
     fiscalyear integer,
+    igstbankbalance numeric,
+    igstevalreversal numeric,
+    igstnoitreversal numeric,
+    igstofferedforitc numeric,
+    interestofferedforitc numeric,
     modifieddate timestamp,
     monthid integer,
-    premiseid bigint
+    otherofferedforitc numeric,
+    penaltyofferedforitc numeric,
+    premiseid bigint,
+    provisionaltotal numeric,
+    sgstbankbalance numeric,
+    sgstevalreversal numeric,
+    sgstnoitreversal numeric,
+    sgstofferedforitc numeric,
+    statetotal numeric,
+    totalamount numeric,
+    transactiontype bigint
 );
 CREATE TABLE IF NOT EXISTS gst_advadjbulk (
     id bigserial PRIMARY KEY,
@@ -4098,7 +4123,6 @@ CREATE TABLE IF NOT EXISTS gst_businessdetails (
     str_titledetail text
 );
 CREATE TABLE IF NOT EXISTS gst_businessplace (
-    id bigserial PRIMARY KEY,
     areasquarefeet numeric,
     assessmentyear integer,
     buildingname text,
@@ -4115,7 +4139,7 @@ CREATE TABLE IF NOT EXISTS gst_businessplace (
     referenceno text,
     asseesseid bigint,
     businessdesc text,
-    businessid bigint,
+    businessid bigserial PRIMARY KEY,
     businesslegalstatename text,
     businessverticalid bigint,
     isprincipleplace integer,
@@ -5741,7 +5765,19 @@ CREATE TABLE IF NOT EXISTS gst_invoicesissued (
 CREATE TABLE IF NOT EXISTS gst_isdcredit (
     id bigserial PRIMARY KEY,
     ctin text,
-    deleterow integer
+    deleterow integer,
+    assesseeid bigint,
+    premiseid bigint,
+    fyearid integer,
+    monthid integer,
+    isd_docty text,
+    docnum text,
+    docdt text,
+    itc_elg text,
+    iamt numeric,
+    camt numeric,
+    samt numeric,
+    csamt numeric
 );
 CREATE TABLE IF NOT EXISTS gst_isdmanualdistribution (
     assesseeid bigint,
@@ -9193,7 +9229,13 @@ CREATE TABLE IF NOT EXISTS gst_b2cs (
     totaltaxamount numeric,
     trans_month integer,
     trans_year integer,
-    typeofinvc text
+    typeofinvc text,
+    igstrate numeric,
+    cgstrate numeric,
+    sgstrate numeric,
+    diffpercentflag integer,
+    diffpercent numeric,
+    unitcode text
 );
 
 CREATE TABLE IF NOT EXISTS gst_certificateb1masterdetails (
