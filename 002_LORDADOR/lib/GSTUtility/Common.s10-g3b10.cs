@@ -7,34 +7,6 @@ namespace GSTUtility
     public static partial class Common
     {
         /// <summary>
-        /// A transaction id for a portal request: the GSTIN, the clock's ticks and a random number
-        /// from 100 to 998 (the form of APIUtility's own transaction ids).
-        /// </summary>
-        public static string GetNIC_TxnID(string gstin)
-        {
-            Random random = new Random();
-            return gstin + DateTime.Now.Ticks.ToString() + random.Next(100, 999);
-        }
-
-        /// <summary>Closes the wait screen that a portal call left open, before a message is shown.</summary>
-        public static void CloseAutoOpenWindow()
-        {
-            LORDADOR.MessageBoxes.CloseFormOpen();
-        }
-
-        /// <summary>The innermost message of an exception, for the error box.</summary>
-        public static string GetMessageFromException(Exception ex)
-        {
-            return LORDADOR.clsSql.GetMessageFromException(ex);
-        }
-
-        /// <summary>A portal answer as JSON text.</summary>
-        public static string ConvertObjectToJSON(object value)
-        {
-            return JsonConvert.SerializeObject(value);
-        }
-
-        /// <summary>
         /// 1 when the text has the form of a GSTIN, UIN or TIN (the program's GSTIN check, or the
         /// 15-character UIN form: state code, four digits, three letters, five digits, three
         /// letters/digits), else 0.
