@@ -2,6 +2,9 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
+using GSTUtility;
+using webtelgstnapi = LORDADOR.selvinex;
+using Common = GSTUtility.Common;
 using DevExpress.XtraGrid;
 using System.ServiceModel;
 
