@@ -33,6 +33,11 @@ namespace LORDADOR.Tests
     {
         public string[] Run()
         {
+            // Under Mono 6.8 a synchronous WCF call made on a thread that holds the Windows Forms
+            // synchronization context (here, once the OTP dialog has run) at times has its reply
+            // posted to that context, which the waiting call blocks: it then waits out its one-minute
+            // timeout. Without the context the reply reaches the waiting call.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             string gstin = "27OTPSE" + new Random().Next(1000, 9999) + "A1Z5";
             selvinex.Users user = new selvinex.Users { GSTIN = gstin, UserName = "otp7-user" };
             // the session has expired: the stamp of the last login lies in the past, so the
@@ -43,13 +48,14 @@ namespace LORDADOR.Tests
             File.WriteAllText(Path.Combine(cache, "7007_logininfo.dataCache"), DateTime.UtcNow.AddHours(-1).ToFileTimeUtc().ToString());
 
             // the OTP dialog gets what the stand-in sent to the user's phone; message boxes are closed
+            // (the wait screen stays: the flow shows and hides it itself)
             bool asked = false;
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (!(open is frm_GSTNotp)) { open.Close(); continue; }
+                    if (!(open is frm_GSTNotp)) { if (open.Modal) open.Close(); continue; }
                     if (asked || !open.Visible) continue;
                     asked = true;
                     string url = ConfigurationManager.AppSettings["GSTPortalUrl"] + "stub/sms?gstin=" + gstin + "&username=otp7-user";
