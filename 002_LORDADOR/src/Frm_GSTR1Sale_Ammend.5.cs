@@ -333,14 +333,14 @@ namespace LORDADOR
         {
             cgfw = new GSTBLL.GST_SaleRegisterMaster_BLL();
             cgfw.DataGST_SaleRegisterMaster.TaxPreferenceId = this.AmendedNoteNo;
-            cgfw.DataGST_SaleRegisterMaster.TaxType = this.HsnCode;
+            cgfw.DataGST_SaleRegisterMaster.TaxType = Utility.ToInteger(this.HsnCode);
             cgfw.DataGST_SaleRegisterMaster.LedgerMasterId = this.OriginalInvoiceId;
             cgfw.DataGST_SaleRegisterMaster.ItemCount = this.ItemCount;
             cgfw.DataGST_SaleRegisterMaster.TaxTypeId = (short)1;
             cgfw.DataGST_SaleRegisterMaster.InvoiceNo = Common.ReplaceSingleQuote(OriginalDateBox.Text).Trim();
 
-            // Stored as "yyyy-MM-dd" text, or as an empty string when the picker is unchecked.
-            cgfw.DataGST_SaleRegisterMaster.InvoiceDate = Conversions.ToString((OriginalDatePicker.Checked == false) ? "" : OriginalDatePicker.Value.ToString("yyyy-MM-dd").Trim());
+            // Stored as the picker's date, or as no date when the picker is unchecked.
+            cgfw.DataGST_SaleRegisterMaster.InvoiceDate = (OriginalDatePicker.Checked == false) ? default(DateTime) : OriginalDatePicker.Value.Date;
 
             cgfw.DataGST_SaleRegisterMaster.LedgerAmt = this.CurrentRate;
             cgfw.DataGST_SaleRegisterMaster.ConYear = this.BatchToId;
@@ -421,7 +421,7 @@ namespace LORDADOR
             cgfw.DataGST_SaleRegisterMaster.Ref_InvoiceNo = "";
             cgfw.DataGST_SaleRegisterMaster.GSTIN_UIN_TIN = PlaceBox.Text.Trim();
 
-            cgfw.DataGST_SaleRegisterMaster.Month = Convert.ToInt16(this.DocumentType);
+            cgfw.DataGST_SaleRegisterMaster.Month = Convert.ToInt16(this.DocumentType).ToString();
 
             cgfw.DataGST_SaleRegisterMaster.EntryType = Convert.ToInt32(this.DiscountAmount);
             cgfw.DataGST_SaleRegisterMaster.importFlag = Convert.ToInt32(this.LastInvoiceNo);
@@ -462,7 +462,7 @@ namespace LORDADOR
                 // Sum of columns 14, 15 and 16. For example, 1000 + 90 + 90 gives 1180.
                 cgfw.DataGST_ItemwiseSaleRegister.TotalValue = (Conversions.ToDecimal(Common.ReplaceSingleQuote(li.SubItems[14].Text)) + Conversions.ToDecimal(Common.ReplaceSingleQuote(li.SubItems[15].Text))) + Conversions.ToDecimal(Common.ReplaceSingleQuote(li.SubItems[16].Text));
                 cgfw.DataGST_ItemwiseSaleRegister.ITCReverse = Conversions.ToDecimal(Common.ReplaceSingleQuote(li.SubItems[17].Text));
-                cgfw.DataGST_ItemwiseSaleRegister.ItemId = li.SubItems[18].Text.Trim();
+                cgfw.DataGST_ItemwiseSaleRegister.ItemId = Utility.CastObjectToLong(li.SubItems[18].Text.Trim());
 
                 cgfw.DataGST_ItemwiseSaleRegister.ConID = this.AssesseeId;
                 cgfw.DataGST_ItemwiseSaleRegister.ConYear = this.BatchToId;

@@ -8,5 +8,6 @@ namespace LORDADOR
         private string cgge;
         private global::System.Windows.Forms.Control cgid;
         private global::System.Windows.Forms.Control cgig;
+        private global::WebControl.WebTextBox cgle;
     }
 }
