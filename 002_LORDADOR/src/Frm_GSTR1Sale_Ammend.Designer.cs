@@ -701,6 +701,7 @@ namespace LORDADOR
             PartyCombo.Name = "PartyCombo";
             PartyCombo.Location = new System.Drawing.Point(238, 48);
             PartyCombo.Size = new System.Drawing.Size(220, 24);
+            PartyCombo.Items.AddRange(new object[] { "2017-2018", "2018-2019", "2019-2020", "2020-2021", "2021-2022", "2022-2023", "2023-2024", "2024-2025", "2025-2026" });
             pnlHsnSacDetails.Controls.Add(PartyCombo);
             lblUqc.Name = "lblUqc";
             lblUqc.Text = "lblUqc";
