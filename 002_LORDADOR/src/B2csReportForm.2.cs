@@ -287,27 +287,27 @@ namespace LORDADOR
                     {
                         // Columns 0 to 4 get dropdowns. The display member names must match the
                         // column names of their tables ("A", "Value", "Name", "Description").
-                        sheet.SetCellBody(cell.Position, Grid.DropDownList(InvoiceType.Select(), "Description", 0, 0, false));
+                        sheet.SetCellBody(cell.Position, RGFunction.MyDataTableCellSelection(InvoiceType.Select(), "Description", 0, 0, false));
                         EditedText = e.CellPosition.ToString();
                     }
                     else if (cell.Column == 1)
                     {
-                        sheet.SetCellBody(cell.Position, Grid.DropDownList(HeaderTable, "A", 0, 0, false));
+                        sheet.SetCellBody(cell.Position, RGFunction.MyDataTableCellSelection(HeaderTable, "A", 0, 0, false));
                         EditedText = e.CellPosition.ToString();
                     }
                     else if (cell.Column == 2)
                     {
-                        sheet.SetCellBody(cell.Position, Grid.DropDownList(LinksTable, "Value", 0, 0, false));
+                        sheet.SetCellBody(cell.Position, RGFunction.MyDataTableCellSelection(LinksTable, "Value", 0, 0, false));
                         EditedText = e.CellPosition.ToString();
                     }
                     else if (cell.Column == 3)
                     {
-                        sheet.SetCellBody(cell.Position, Grid.DropDownList(Database.Tables["Table1"], "Name", 0, 0, false));
+                        sheet.SetCellBody(cell.Position, RGFunction.MyDataTableCellSelection(Database.Tables["Table1"], "Name", 0, 0, false));
                         EditedText = e.CellPosition.ToString();
                     }
                     else if (cell.Column == 4)
                     {
-                        sheet.SetCellBody(cell.Position, Grid.DropDownList(DetailTable, "A", 0, 0, false));
+                        sheet.SetCellBody(cell.Position, RGFunction.MyDataTableCellSelection(DetailTable, "A", 0, 0, false));
                         EditedText = e.CellPosition.ToString();
                     }
                 }

@@ -156,7 +156,7 @@ namespace LORDADOR
             Singletons.StatusBar.SetTitle(StringTable.LookupString(488356));
             Singletons.StatusBar.SetText(StringTable.LookupString(52926));
 
-            if (GlobalVariable.ImportUnitWise == (ConstantLookup.ConstantLookup2(343148) != 0))
+            if (GlobalVariable.ImportUnitWise == ConstantLookup.ConstantLookup2(343148))
             {
                 this.LoadPremiseList();
                 this.LoadInwardBranchList();
@@ -168,13 +168,13 @@ namespace LORDADOR
             SubmitterForm();
             if ((int)GlobalVariable.Global_UserType != ConstantLookup.ConstantLookup2(343156))
             {
-                if ((GlobalVariable.GSTR1Submit == (ConstantLookup.ConstantLookup2(343160) != 0)) || (GlobalVariable.GSTR1File == (ConstantLookup.ConstantLookup2(343164) != 0)))
+                if ((GlobalVariable.GSTR1Submit == ConstantLookup.ConstantLookup2(343160)) || (GlobalVariable.GSTR1File == ConstantLookup.ConstantLookup2(343164)))
                 {
                     Sentinel379.Apply(mnu_Submit, ConstantLookup.ConstantLookup2(343168) != 0);
                     btn_Submit.Enabled = ConstantLookup.ConstantLookup2(343172) != 0;
                 }
             }
-            if (GlobalVariable.GSTR1 == (ConstantLookup.ConstantLookup2(343176) != 0))
+            if ((int)GlobalVariable.GSTR1 == ConstantLookup.ConstantLookup2(343176))
             {
                 Sentinel379.Apply(mnu_Submit, ConstantLookup.ConstantLookup2(343180) != 0);
                 btn_Submit.Enabled = ConstantLookup.ConstantLookup2(343184) != 0;
