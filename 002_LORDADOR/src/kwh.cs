@@ -137,6 +137,8 @@ namespace LORDADOR
         public int MonthId { get; set; }
         public int Fyear { get; set; }
         public string InvoiceType { get; set; }
+        public string GSTIN { get; set; }
+        public decimal AdvanceTax { get; set; }
     }
     
 }

@@ -22,5 +22,27 @@ namespace Singletons
         public static int ResultCode10 = ConstantLookup.ConstantLookup2(59468);
         public static int ResultCode11 = ConstantLookup.ConstantLookup2(59472);
         public static int ResultCode12 = ConstantLookup.ConstantLookup2(59476);
+
+        /// <summary>
+        /// The section of a computation structure id, which frm_PartywiseDetail compares with the result codes and
+        /// reuses as a ComputaionSubGSTR value ("the two numberings must stay aligned"): the id itself, as no file
+        /// holds a table from structure ids to sections.
+        /// </summary>
+        public static int GetSection(int compStrId)
+        {
+            return compStrId;
+        }
+
+        /// <summary>The section of a computation structure id for a party type; the same id (see GetSection(int)).</summary>
+        public static int GetSection(int compStrId, string partyType)
+        {
+            return GetSection(compStrId);
+        }
+
+        /// <summary>The section of a computation structure id (the same call as GetSection(int)).</summary>
+        public static int GetSectionCode(int compStrId)
+        {
+            return GetSection(compStrId);
+        }
     }
 }
