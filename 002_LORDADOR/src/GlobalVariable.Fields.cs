@@ -259,11 +259,11 @@ namespace LORDADOR
         public static string GlobalRequestREFID = string.Empty;
         public static string GlobalStateDescription = string.Empty;
         public static string Global_BusinessName = string.Empty;
-        public static string Global_CompanyId = string.Empty;
+        public static long Global_CompanyId => Global_AsseesseID;
         public static string Global_CompanyName = string.Empty;
         public static string Global_EmailAddress = string.Empty;
         public static int Global_ExcelImportType;
-        public static string Global_FinancialYear = string.Empty;
+        public static int Global_FinancialYear => Global_Fyear;
         public static string Global_FontName = string.Empty;
         public static string Global_GSPUserName = string.Empty;
         public static GSTUtility.ReturnModule Global_GSTR2ImportFrom;

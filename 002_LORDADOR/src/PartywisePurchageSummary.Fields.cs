@@ -555,7 +555,7 @@ namespace LORDADOR
         public global::System.DateTime PurchaseOrderDate { get; set; }
         public long PurchaseRegisterMasterId { get; set; }
         public string PurchaseType { get; set; }
-        public string Quantity { get; set; }
+        public decimal Quantity { get; set; }
         public decimal RATE { get; set; }
         public string RECO_STATUS { get; set; }
         public decimal Rate { get; set; }

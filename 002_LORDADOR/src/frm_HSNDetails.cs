@@ -1551,8 +1551,8 @@ namespace LORDADOR {
 			this.txtValue.Location = new Point(ConstantLookup.ConstantLookup2(519756), ConstantLookup.ConstantLookup2(519760));
 			this.txtValue.MandatoryBackColor = Color.LightYellow;
 			this.txtValue.UseRange = ConstantLookup.ConstantLookup2(519764) != 0;
-			this.txtValue.MaxValue = ConstantLookup.LookupDecimal(519768);
-			this.txtValue.MinValue = ConstantLookup.LookupDecimal(519776);
+			this.txtValue.MaxValue = (double)ConstantLookup.LookupDecimal(519768);
+			this.txtValue.MinValue = (double)ConstantLookup.LookupDecimal(519776);
 			this.txtValue.Name = StringTable.LookupString(279062);
 			this.txtValue.NegativeAllowed = ConstantLookup.ConstantLookup2(519784) != 0;
 			this.txtValue.NullAllowed = ConstantLookup.ConstantLookup2(519788) != 0;

@@ -168,7 +168,7 @@ namespace LORDADOR
 
             // With GSTR7 set to 1 the screen only shows data: submit, summary and the delete menu
             // are turned off, and the right-click handler keeps the menu off.
-            if (GlobalVariable.GSTR7 == 1)
+            if ((int)GlobalVariable.GSTR7 == 1)
             {
                 SubmitButton.Enabled = false;
                 SummaryButton.Enabled = false;
@@ -221,7 +221,7 @@ namespace LORDADOR
                         return;
                     }
 
-                    if (GlobalVariable.GSTR7 == 1)
+                    if ((int)GlobalVariable.GSTR7 == 1)
                     {
                         contextMenuStrip1.Enabled = false;
                         return;
@@ -333,8 +333,8 @@ namespace LORDADOR
             range.Style.TextWrap = TextWrapMode.WordBreak;
             range.Style.Bold = true;
             range.IsReadonly = true;
-            range.Style.TextColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderForColor);
-            range.Style.BackColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderBackColor);
+            range.Style.TextColor = GlobalVariable.ReoGridHeaderForColor;
+            range.Style.BackColor = GlobalVariable.ReoGridHeaderBackColor;
             if (mergedColumns > 1)
             {
                 range.Border.All = RangeBorderStyle.GraySolid;
@@ -352,8 +352,8 @@ namespace LORDADOR
             range.Style.TextWrap = TextWrapMode.WordBreak;
             range.Style.Bold = true;
             range.IsReadonly = true;
-            range.Style.TextColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderForColor);
-            range.Style.BackColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderBackColor);
+            range.Style.TextColor = GlobalVariable.ReoGridHeaderForColor;
+            range.Style.BackColor = GlobalVariable.ReoGridHeaderBackColor;
             if (mergedColumns > 1)
             {
                 range.Border.All = RangeBorderStyle.GraySolid;

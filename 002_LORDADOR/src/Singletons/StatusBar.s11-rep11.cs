@@ -1,0 +1,20 @@
+using System.Windows.Forms;
+using LORDADOR;
+
+namespace Singletons
+{
+    internal sealed partial class StatusBar
+    {
+        /// <summary>A return screen's help button, as clsCommon.DisplayHelpMatter for the form that is open.</summary>
+        public static void ShowReturnHelp(int financialYear, int monthId, long assesseeId, long premiseId, GSTUtility.ReturnType returnType, int option)
+        {
+            clsCommon.DisplayHelpMatter(Form.ActiveForm);
+        }
+
+        /// <summary>Told when no premise (GSTIN) is open: the program's own "GSTIN not available" text.</summary>
+        public static void ShowSelectGstinMessage()
+        {
+            MessageBox.Show(GlobalVariable.GSTINNOTAVLBL, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+    }
+}
