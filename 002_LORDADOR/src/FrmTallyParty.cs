@@ -625,10 +625,10 @@ namespace LORDADOR
                 // save despite errors.
                 if (Party.State_Code.Trim().Length > 0)
                 {
-                    backUp.DataGST_PartyMaster = (GSTEntity.GST_PartyMaster)Party.GetCopy<GST_PartyMaster>();
                     Party.RowNo = 0;
                     Party.Period_ID = userperiodid;
                     Party.FinYear_ID = finanyear;
+                    backUp.DataGST_PartyMaster = (GSTEntity.GST_PartyMaster)Party.GetCopy<GST_PartyMaster>();
                     BLLGridBase.GridBLLInsert(backUp);
                     BLLGridBase.ClearBLLValue(backUp);
                 }

@@ -5,6 +5,9 @@ namespace Singletons
 {
     internal sealed partial class StatusBar
     {
+        /// <summary>A step of a long run: its caption and its line (as SetMessage).</summary>
+        public static void SetProgress(string caption, string text) { SetMessage(caption, text); }
+
         /// <summary>A return screen's help button, as clsCommon.DisplayHelpMatter for the form that is open.</summary>
         public static void ShowReturnHelp(int financialYear, int monthId, long assesseeId, long premiseId, GSTUtility.ReturnType returnType, int option)
         {

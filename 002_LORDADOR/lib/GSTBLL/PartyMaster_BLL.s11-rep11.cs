@@ -1,0 +1,10 @@
+using System;
+
+namespace GSTBLL
+{
+    public partial class PartyMaster_BLL
+    {
+        /// <summary>The first failure of the rows BLLGridBase stored through this object since the last check.</summary>
+        internal Exception GridFailure;
+    }
+}
