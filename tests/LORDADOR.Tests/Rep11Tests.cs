@@ -77,5 +77,6 @@ namespace LORDADOR.Tests
                 form.Dispose();
             }
         }
+
     }
 }
