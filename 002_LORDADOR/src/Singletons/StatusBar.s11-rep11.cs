@@ -5,6 +5,9 @@ namespace Singletons
 {
     internal sealed partial class StatusBar
     {
+        /// <summary>A line of the status screen (Frm_ImportFromTally's steps while it starts the accounting package).</summary>
+        public static void Log(string text) { SetLine(text); }
+
         /// <summary>A step of a long run: its caption and its line (as SetMessage).</summary>
         public static void SetProgress(string caption, string text) { SetMessage(caption, text); }
 
