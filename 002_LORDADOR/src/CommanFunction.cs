@@ -10,5 +10,21 @@ namespace LORDADOR
         {
             return GlobalVariable.MsgBox(message, title);
         }
+
+        /// <summary>A new party master, for adding a party from another screen.</summary>
+        public static frm_PartyMaster OpenPartyMasterForm()
+        {
+            return new frm_PartyMaster();
+        }
+
+        public static void ShowWait()
+        {
+            Singletons.StatusBar.ShowWait();
+        }
+
+        public static void HideWait()
+        {
+            Singletons.StatusBar.HideWait();
+        }
     }
 }

@@ -421,7 +421,7 @@ namespace LORDADOR
                 obj_Tds_Bll.Add_Parameters();
             }
 
-            if (obj_Tds_Bll.Save(ref obj_Error))
+            if (obj_Tds_Bll.Save(out obj_Error))
             {
                 MessageBox.Show("", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 if (pForm26Q_id > 0)

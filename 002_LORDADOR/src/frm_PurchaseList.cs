@@ -107,7 +107,7 @@ namespace LORDADOR
                 DataRow[] drs = ObjDsPurchase.Tables[Enum.GST_DataSet_TableNames.Master].Select("Transactionmasterid=" + PR.TransactionMasterId);
                 if (drs.Length !=0)
                 {
-                    PR.TaxableAmount = Convert.ToString(drs[Enum.GST_DataSet_Return_Tables.FIRSTROW]["TaxableAmount"]);
+                    PR.TaxableAmount = Convert.ToDecimal(drs[Enum.GST_DataSet_Return_Tables.FIRSTROW]["TaxableAmount"]);
                     PR.CGSTAmount = Convert.ToString(drs[Enum.GST_DataSet_Return_Tables.FIRSTROW]["CGSTAmount"]);
                     PR.SGSTAmount = Convert.ToString(drs[Enum.GST_DataSet_Return_Tables.FIRSTROW]["SGSTAmount"]);
                     System.Windows.Forms.ListViewItem Item = lvwPurchaseInvoiceList.Items.Add(PR.ToString());

@@ -43,29 +43,31 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>
+        /// The purchase invoices of a party in a month of the open premises that the TDS entry does not
+        /// hold yet (invoiceList: their keys, comma separated): table "Return" the
+        /// invoices, table "Master" their amounts, one row an invoice.
+        /// </summary>
         public System.Data.DataSet ExecutePurchageRegisterPopupDetails(double companyId, double locationId, double partyId, int financialId, int monthid, string invoiceList, out global::WebtelException.WebtelException error)
         {
             error = null;
             try
             {
-                if (DALC.IsSql(invoiceList))
+                List<long> held = new List<long>();
+                foreach (string id in (invoiceList ?? "").Split(','))
                 {
-                    DataSet given = BLLResult.Run(invoiceList);
-                    BLLResult.Succeed(ref error);
-                    return given;
+                    long value;
+                    if (long.TryParse(id.Trim(), out value)) held.Add(value);
                 }
-                long result = 0;
-                if (pending.Count > 0)
-                {
-                    foreach (object entity in pending) result += EntityStore.Update(entity);
-                    pending.Clear();
-                }
-                else
-                {
-                    result += EntityStore.Update(DataEntgst_TDSDetails);
-                }
-                BLLResult.Succeed(ref error, result);
-                return default(System.Data.DataSet);
+                const string filter = " FROM gst_purchageregistermaster WHERE companyid = @p0 AND premiseid = @p1 AND partyid = @p2"
+                    + " AND financialyearid = @p3 AND monthid = @p4 AND NOT (id = ANY(@p5)) ORDER BY id";
+                IList<KeyValuePair<string, object>> values = DALC.Params((long)companyId, (long)locationId, (long)partyId, financialId, monthid, held.ToArray());
+                DataSet data = DALC.Fill("SELECT id AS \"TransactionMasterId\", btnvouchercode AS \"btnVoucherCode\", vendorinvoiceno AS \"VendorInvoiceNo\","
+                    + " vendorinvoicedate AS \"VendorInvoiceDate\", orginalaccountingname AS \"OrginalAccountingName\", coalesce(netamount, 0) AS \"NetAmount\"" + filter, "Return", values);
+                data.Merge(DALC.Fill("SELECT id AS \"Transactionmasterid\", coalesce(taxableamount, 0) AS \"TaxableAmount\", cgstamount AS \"CGSTAmount\","
+                    + " sgstamount AS \"SGSTAmount\"" + filter, "Master", values));
+                BLLResult.Succeed(ref error);
+                return data;
             }
             catch (Exception e)
             {

@@ -12,19 +12,19 @@ namespace GSTEntity
         public long AssesseeId { get; set; }
         public long BranchId { get; set; }
         public decimal Bup_InvoiceAmt { get; set; }
-        public string Bup_InvoiceDate { get; set; }
+        public System.DateTime Bup_InvoiceDate { get; set; }
         public long Bup_InvoiceId { get; set; }
         public string Bup_InvoiceNo { get; set; }
         public string Bup_InvoiceType { get; set; }
-        public string Bup_PaymentDate { get; set; }
+        public System.DateTime Bup_PaymentDate { get; set; }
         public string BuyerOrTds_Gstin { get; set; }
         public long Buyer_State_ReverseChg_Bfr_31_10_24 { get; set; }
         public decimal CessAmount { get; set; }
         public decimal CessRate { get; set; }
-        public int CGSTAmount { get; set; }
+        public decimal? CGSTAmount { get; set; }
         public decimal cgstoriamt { get; set; }
         public decimal cgstrevisedamt { get; set; }
-        public int CGSTTaxableAmount { get; set; }
+        public decimal? CGSTTaxableAmount { get; set; }
         public decimal CGST_Amount { get; set; }
         public decimal CGST_Rate { get; set; }
         public int ChallanDate { get; set; }
@@ -57,8 +57,8 @@ namespace GSTEntity
         public long iColSr { get; set; }
         public long Id { get; set; }
         public int iDeductedParty { get; set; }
-        public int IGSTAmount { get; set; }
-        public int IGSTTaxableAmount { get; set; }
+        public decimal? IGSTAmount { get; set; }
+        public decimal? IGSTTaxableAmount { get; set; }
         public long iGSTTdsTranid { get; set; }
         public decimal IGST_Amount { get; set; }
         public decimal IGST_Rate { get; set; }
@@ -111,10 +111,10 @@ namespace GSTEntity
         public long SaleOrg_OriDocNum { get; set; }
         public string SectionCode { get; set; }
         public long Seller_State_ReverseChg_Bfr_31_10_24 { get; set; }
-        public int SGSTAmount { get; set; }
+        public decimal? SGSTAmount { get; set; }
         public decimal sgstoriamt { get; set; }
         public decimal sgstrevisedamt { get; set; }
-        public int SGSTTaxableAmount { get; set; }
+        public decimal? SGSTTaxableAmount { get; set; }
         public decimal SGST_Amount { get; set; }
         public decimal SGST_Rate { get; set; }
         public decimal SrtAmount { get; set; }

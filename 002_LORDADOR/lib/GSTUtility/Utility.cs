@@ -18,7 +18,7 @@ namespace GSTUtility
         public static string ToString(object value) { return Common.CheckStr(value); }
 
         /// <summary>A date as dd/MM/yyyy.</summary>
-        public static string FormatDate(DateTime date) { return date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture); }
+        public static string FormatDate(this DateTime date) { return date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture); }
 
         /// <summary>True when the value is null, empty or blank, or equals the given empty marker.</summary>
         public static bool IsNullOrEmptyOrWhiteSpace(object value, string emptyMarker)
