@@ -9310,4 +9310,13 @@ CREATE TABLE IF NOT EXISTS gst_unitcode (
     userid bigint
 );
 
+CREATE TABLE IF NOT EXISTS error_list_all (
+    id bigserial PRIMARY KEY,
+    gstrfilingstatusid bigint,
+    file_name text,
+    error_id text,
+    table_name text,
+    table_name_b2bua text
+);
+
 ALTER TABLE gst_2atransactions ADD COLUMN IF NOT EXISTS createdon integer;

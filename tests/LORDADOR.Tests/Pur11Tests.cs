@@ -77,5 +77,29 @@ namespace LORDADOR.Tests
                 GlobalVariable.FinancialYearId = oldYear;
             }
         }
+
+        // The error list of a filing (frm_GSTR11ErrorList, opened by the return summaries with the filing status
+        // id) lists the error rows stored for that filing, one line each, and none of another filing's.
+        [Fact]
+        public void FilingErrorListShowsTheFilingsErrorRows()
+        {
+            long filing = 700000 + new Random().Next(99999);
+            string insert = "INSERT INTO error_list_all (gstrfilingstatusid, file_name, error_id, table_name) VALUES (@p0, @p1, @p2, @p3)";
+            DALC.Execute(insert, DALC.Params(filing, "GSTR1_B2B", "RET191106", "b2b"));
+            DALC.Execute(insert, DALC.Params(filing, "GSTR1_HSN", "RET191113", "hsn"));
+            DALC.Execute(insert, DALC.Params(filing + 1, "GSTR1_B2CS", "RET191120", "b2cs"));
+            frm_GSTR11ErrorList form = new frm_GSTR11ErrorList();
+            try
+            {
+                form.SendOption(4, 9, 2024, 5, filing);
+                ListView list = Field<ListView>(form, "lstv_error_list");
+                Assert.Equal(new[] { "GSTR1_B2B", "GSTR1_HSN" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+                Assert.Equal("RET191113", list.Items[1].SubItems[1].Text);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
     }
 }

@@ -227,12 +227,13 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>The error rows of a filing (frm_GSTR11ErrorList): table "error_list_all" of the filing status id.</summary>
         public System.Data.DataSet Select(double id, out global::DordaviaException.DordaviaException error)
         {
             error = null;
             try
             {
-                DataSet data = EntityStore.Select("GST_GSTRFilingErrorMaster", EntityStore.Named("id", id));
+                DataSet data = DALC.Fill("SELECT * FROM error_list_all WHERE gstrfilingstatusid = @p0 ORDER BY id", "error_list_all", DALC.Params((long)id));
                 BLLResult.Succeed(ref error);
                 return data;
             }
