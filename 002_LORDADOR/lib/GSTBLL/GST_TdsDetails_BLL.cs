@@ -29,18 +29,10 @@ namespace GSTBLL
             pending.Add(EntityStore.Copy(DataEntgst_TDSDetails));
         }
 
+        /// <summary>Keeps the filled line for the next Save (Frm_TdsDetailsSingleEntry adds each line, then saves once).</summary>
         public void Add_Parameters()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataEntgst_TDSDetails);
-            }
+            pending.Add(EntityStore.Copy(DataEntgst_TDSDetails));
         }
 
         /// <summary>
@@ -76,23 +68,23 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>
+        /// The stored lines of a deduction certificate (p5) of a party in a month, except the purchase
+        /// invoices already listed (pPurchase_InvoiceIds, comma separated).
+        /// </summary>
         public System.Data.DataSet FetchTdsDetails(long comp_Id, long fy_Id, long billTDS_Rate_Id, int accyear_id, int month_Id, string p5, string pPurchase_InvoiceIds, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                if (DALC.IsSql(p5))
+                List<long> held = new List<long>();
+                foreach (string id in (pPurchase_InvoiceIds ?? "").Split(','))
                 {
-                    DataSet given = BLLResult.Run(p5);
-                    BLLResult.Succeed(ref error);
-                    return given;
+                    long value;
+                    if (long.TryParse(id.Trim(), out value)) held.Add(value);
                 }
-                if (DALC.IsSql(pPurchase_InvoiceIds))
-                {
-                    DataSet given = BLLResult.Run(pPurchase_InvoiceIds);
-                    BLLResult.Succeed(ref error);
-                    return given;
-                }
-                DataSet data = EntityStore.Select("GST_TdsDetails", EntityStore.Named("comp_Id", comp_Id, "fy_Id", fy_Id, "billTDS_Rate_Id", billTDS_Rate_Id, "accyear_id", accyear_id, "month_Id", month_Id, "p5", p5, "pPurchase_InvoiceIds", pPurchase_InvoiceIds));
+                DataSet data = DALC.Fill("SELECT * FROM gst_tdsdetails WHERE company_id = @p0 AND fy_id = @p1 AND party_id = @p2 AND accyear_id = @p3"
+                    + " AND month_id = @p4 AND tds_certificateno = @p5 AND NOT (coalesce(bup_invoiceid, 0) = ANY(@p6)) ORDER BY id", "GST_TdsDetails",
+                    DALC.Params(comp_Id, fy_Id, billTDS_Rate_Id, accyear_id, month_Id, p5, held.ToArray()));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -127,7 +119,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_TdsDetails", EntityStore.Named("comp_Id", comp_Id, "fy_Id", fy_Id, "accyear_id", accyear_id, "month_Id", month_Id, "id", id));
+                DataSet data = EntityStore.Select("GST_TdsDetails", EntityStore.Named("Company_Id", comp_Id, "fy_Id", fy_Id, "accyear_id", accyear_id, "month_Id", month_Id, "id", id));
                 BLLResult.Succeed(ref error);
                 return data;
             }
