@@ -101,5 +101,35 @@ namespace LORDADOR.Tests
                 form.Dispose();
             }
         }
+
+        // The TDS single entry saves a certificate's lines as Frm_TdsDetailsSingleEntry.Save_Data does (each line
+        // filled and added, then one Save): each line is stored once; fetching the certificate again (its
+        // Fetch button) gives the party's lines of the month without the invoices the entry already lists.
+        [Fact]
+        public void TdsEntryStoresEachLineOnceAndFetchesTheCertificatesOtherLines()
+        {
+            long company = 600000 + new Random().Next(99999);
+            GSTBLL.GST_TdsDetails_BLL bll = new GSTBLL.GST_TdsDetails_BLL();
+            foreach (long invoice in new long[] { 11, 12, 13 })
+            {
+                bll.DataEntgst_TDSDetails = new GST_TdsDetails { Bup_InvoiceId = invoice, Bup_InvoiceNo = "PB-" + invoice, Tds_Amt = invoice * 10m };
+                bll.DataEntgst_TDSDetails.Company_Id = company;
+                bll.DataEntgst_TDSDetails.Fy_Id = 2024;
+                bll.DataEntgst_TDSDetails.AccYear_Id = 2024;
+                bll.DataEntgst_TDSDetails.Month_Id = 5;
+                bll.DataEntgst_TDSDetails.Party_Id = 41;
+                bll.DataEntgst_TDSDetails.Tds_CertificateNo = "C-77";
+                bll.Fill_Parameters();
+                bll.Add_Parameters();
+            }
+            WebtelException.WebtelException error;
+            Assert.True(bll.Save(out error), error == null ? "" : error.Message);
+            Assert.Equal(3L, Convert.ToInt64(DALC.Scalar("SELECT count(*) FROM gst_tdsdetails WHERE company_id = @p0", DALC.Params(company))));
+
+            WebtelException.WebtelException fetchError = null;
+            DataSet fetched = new GSTBLL.GST_TdsDetails_BLL().FetchTdsDetails(company, 2024, 41, 2024, 5, "C-77", "12", ref fetchError);
+            Assert.Equal(new[] { "PB-11", "PB-13" }, fetched.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["bup_invoiceno"]));
+            Assert.Empty(new GSTBLL.GST_TdsDetails_BLL().FetchTdsDetails(company, 2024, 41, 2024, 5, "C-78", "", ref fetchError).Tables[0].Rows);
+        }
     }
 }
