@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     public static partial class Global
     {
-        /// <summary>The first and last day of a month of the financial year (month 1 is April).</summary>
+        /// <summary>The first and last day of a calendar month (1 to 12) of the financial year that starts in financialYear.</summary>
         public static void FromTodate(int monthId, int financialYear, out DateTime fromDate, out DateTime toDate)
         {
             fromDate = DateTime.MinValue;
