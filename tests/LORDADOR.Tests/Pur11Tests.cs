@@ -131,5 +131,29 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { "PB-11", "PB-13" }, fetched.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["bup_invoiceno"]));
             Assert.Empty(new GSTBLL.GST_TdsDetails_BLL().FetchTdsDetails(company, 2024, 41, 2024, 5, "C-78", "", ref fetchError).Tables[0].Rows);
         }
+
+        // A filing's error report is stored as the ITC-04 and GSTR-6 summaries store it (InsertGSTRFilingErrors,
+        // SaveErrorList; both forms stop earlier on hidden values): the master, one row a reported error with the
+        // same row object refilled, then the master edited - every error keeps its own row.
+        [Fact]
+        public void FilingErrorReportStoresOneRowAnError()
+        {
+            string code = "E" + new Random().Next(1000000, 9999999);
+            GSTBLL.GST_GSTRFilingErrorMaster_BLL bll = new GSTBLL.GST_GSTRFilingErrorMaster_BLL();
+            bll.DataEntGST_GSTRFilingErrorMaster.TxnId = "TXN-" + code;
+            bll.InsertGST_GSTRFilingErrorMaster();
+            foreach (string message in new[] { "Invalid challan", "Invalid date" })
+            {
+                bll.DataEntGST_GST_GSTRFilingErrorList.ErrorCode = code;
+                bll.DataEntGST_GST_GSTRFilingErrorList.Action = "m2jw";
+                bll.DataEntGST_GST_GSTRFilingErrorList.Description = message;
+                bll.InsertGST_GST_GSTRFilingErrorList();
+            }
+            bll.EditGST_GSTRFilingErrorMaster();
+
+            DataTable rows = DALC.Fill("SELECT action, description FROM gst_gst_gstrfilingerrorlist WHERE errorcode = @p0 ORDER BY id", "e", DALC.Params(code)).Tables[0];
+            Assert.Equal(new[] { "Invalid challan", "Invalid date" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["description"]));
+            Assert.Equal(1L, Convert.ToInt64(DALC.Scalar("SELECT count(*) FROM gst_gstrfilingerrormaster WHERE txnid = @p0", DALC.Params("TXN-" + code))));
+        }
     }
 }

@@ -108,7 +108,7 @@ namespace GSTBLL
 
         public void InsertGSTRFilingErrorList()
         {
-            DataSet data = EntityStore.Select("GST_GST_GSTRFilingErrorList", null);
+            InsertGST_GST_GSTRFilingErrorList();
         }
 
         public bool InsertGSTRFilingErrors(ref global::WebtelException.WebtelException error)
@@ -178,14 +178,15 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>Stores the error row as it is filled now (the callers refill the same row for each error).</summary>
         public void InsertGST_GST_GSTRFilingErrorList()
         {
-            DataSet data = EntityStore.Select("GST_GST_GSTRFilingErrorList", null);
+            EntityStore.Insert(EntityStore.Copy(DataEntGST_GST_GSTRFilingErrorList));
         }
 
         public void Insert_GST_GSTRFilingErrorList(object objGstrErrors)
         {
-            DataSet data = EntityStore.Select("GST_GST_GSTRFilingErrorList", EntityStore.Named("objGstrErrors", objGstrErrors));
+            InsertGST_GST_GSTRFilingErrorList();
         }
 
         public void Insert_GST_GSTRFilingErrorMaster(object objGstrErrors)
