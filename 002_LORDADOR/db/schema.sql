@@ -8175,19 +8175,19 @@ CREATE TABLE IF NOT EXISTS gst_tdsdetails (
     assesseeid bigint,
     branchid bigint,
     bup_invoiceamt numeric,
-    bup_invoicedate text,
+    bup_invoicedate timestamp,
     bup_invoiceid bigint,
     bup_invoiceno text,
     bup_invoicetype text,
-    bup_paymentdate text,
+    bup_paymentdate timestamp,
     buyerortds_gstin text,
     buyer_state_reversechg_bfr_31_10_24 bigint,
     cessamount numeric,
     cessrate numeric,
-    cgstamount integer,
+    cgstamount numeric,
     cgstoriamt numeric,
     cgstrevisedamt numeric,
-    cgsttaxableamount integer,
+    cgsttaxableamount numeric,
     cgst_amount numeric,
     cgst_rate numeric,
     challandate integer,
@@ -8220,8 +8220,8 @@ CREATE TABLE IF NOT EXISTS gst_tdsdetails (
     icolsr bigint,
     id bigserial PRIMARY KEY,
     ideductedparty integer,
-    igstamount integer,
-    igsttaxableamount integer,
+    igstamount numeric,
+    igsttaxableamount numeric,
     igsttdstranid bigint,
     igst_amount numeric,
     igst_rate numeric,
@@ -8274,10 +8274,10 @@ CREATE TABLE IF NOT EXISTS gst_tdsdetails (
     saleorg_oridocnum bigint,
     sectioncode text,
     seller_state_reversechg_bfr_31_10_24 bigint,
-    sgstamount integer,
+    sgstamount numeric,
     sgstoriamt numeric,
     sgstrevisedamt numeric,
-    sgsttaxableamount integer,
+    sgsttaxableamount numeric,
     sgst_amount numeric,
     sgst_rate numeric,
     srtamount numeric,
@@ -9308,6 +9308,15 @@ CREATE TABLE IF NOT EXISTS gst_unitcode (
     unitcode text,
     gst_gstnno text,
     userid bigint
+);
+
+CREATE TABLE IF NOT EXISTS error_list_all (
+    id bigserial PRIMARY KEY,
+    gstrfilingstatusid bigint,
+    file_name text,
+    error_id text,
+    table_name text,
+    table_name_b2bua text
 );
 
 ALTER TABLE gst_2atransactions ADD COLUMN IF NOT EXISTS createdon integer;
