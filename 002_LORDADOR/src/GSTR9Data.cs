@@ -12,7 +12,7 @@ namespace LORDADOR
     /// <summary>
     /// Central tax figures for a payment. Unset amounts stay 0 and are still written as 0.
     /// </summary>
-    public class CentralGstTotals
+    public partial class CentralGstTotals
     {
         decimal tax;
         decimal interest;

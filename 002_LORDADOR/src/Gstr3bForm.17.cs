@@ -278,7 +278,7 @@ namespace LORDADOR
                 FromDate = date.ToString(StringTable.LookupString(356467));
                 date = DateTime.Now;
                 ToDate = date.ToString(StringTable.LookupString(356467));
-                cas = GSTAPIClass.GST_Getcashinfo(GlobalVariable.APIUserData, session.gstno, FromDate, ToDate, GlobalVariable.MonthNo, GlobalVariable.finyear, period, userName, out RetCode);
+                cas = APIUtility.LEDGER_GetITCLedgerDetails(GlobalVariable.APIUserData, session.gstno, FromDate, ToDate, GlobalVariable.MonthNo, GlobalVariable.finyear, period, userName, out RetCode);
                 try
                 {
                     // The cas.result access sits inside the try, so a null cas raises

@@ -4,7 +4,7 @@ namespace LORDADOR
     /// Total is a stored field, not a sum. Setting Tax to 100 and Interest to 10 leaves Total at 0
     /// until it is set too.
     /// </summary>
-    public class StateGstBreakdown
+    public partial class StateGstBreakdown
     {
         decimal tax;
         public decimal Tax

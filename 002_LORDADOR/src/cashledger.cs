@@ -72,7 +72,7 @@ namespace LORDADOR
     /// Cess and Cessbal have identical members but are separate types. Amount and balance slots in
     /// TaxRecord each take only their own type.
     /// </summary>
-    public class Cess
+    public partial class Cess
     {
         decimal interest;
         decimal other;
@@ -90,7 +90,7 @@ namespace LORDADOR
         public decimal Total { get { return total; } set { total = value; } }
     }
 
-    public class Igst
+    public partial class Igst
     {
         decimal interest;
         decimal other;

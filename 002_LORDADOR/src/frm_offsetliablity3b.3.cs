@@ -544,7 +544,7 @@ namespace LORDADOR
 			// In demo mode the PUT call is never reached.
 			if (GlobalVariable.IsDemo)
 			{
-				MessageBox.Show(Singleton3214.itml());
+				Singleton3214.itml().ShowDialog();
 				return;
 			}
 			if (this.ValidateInputs())

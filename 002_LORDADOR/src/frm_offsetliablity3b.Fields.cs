@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     partial class frm_offsetliablity3b
     {
-        private global::System.Windows.Forms.Control InterestStateTaxPaid;
-        private global::System.Windows.Forms.Control OtherSupplyValue;
+        private global::WebControl.WebTextBox InterestStateTaxPaid;
+        private global::WebControl.WebTextBox OtherSupplyValue;
     }
 }

@@ -32,7 +32,7 @@ namespace LORDADOR
         /// own name, matched case-insensitively, so renaming igstTaxAmt, cessTaxAmt, ref_no,
         /// ret_period, igstTaxBal or cessTaxBal changes which JSON key fills them.
         /// </summary>
-        public class TransactionRecord
+        public partial class TransactionRecord
         {
             /// <summary>
             /// Amounts and balances are decimal, so the "0.00" text in the list shows the parsed
@@ -164,7 +164,7 @@ namespace LORDADOR
         /// <summary>
         /// Root of the ledger response. The search handler lists rows only when status is null.
         /// </summary>
-        public class creditledger
+        public partial class creditledger
         {
             string fromDate;
 

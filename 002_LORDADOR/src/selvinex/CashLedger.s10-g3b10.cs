@@ -14,7 +14,7 @@ namespace LORDADOR.selvinex
     }
 
     /// <summary>The closing cash balance of IGST, CGST, SGST and cess (csih).</summary>
-    public class CashLedger_Cb
+    public partial class CashLedger_Cb
     {
         public CashLedger_Cb(CashLedger_ClBal balance)
         {
