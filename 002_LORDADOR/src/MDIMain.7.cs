@@ -128,14 +128,6 @@ namespace LORDADOR
             StatusBar.ShowMonthlySummary(SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), SharedInstanceHolder294.GetValue(), Marker3943.GetValue());
         }
 
-        void OpenBackupRestore(object a, EventArgs b) {
-            var backupRestore = SingletonHolder08319.CreateBackupRestoreForm();
-            // Configured before it is shown, so the settings are in place when the form first
-            // appears.
-            WindowFactory.Configure(backupRestore);
-            var backupRestoreResult = SelfHolder140.ShowForm(backupRestore);
-        }
-
         void ShowMonthlyDetail(object a, EventArgs b) {
             StatusBar.ShowMonthlySummary(SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), SharedInstanceHolder294.GetValue(), Marker3943.GetValue());
         }

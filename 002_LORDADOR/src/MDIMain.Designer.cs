@@ -76,6 +76,9 @@ namespace LORDADOR
         /// </summary>
         partial void JoinUserManagement();
 
+        /// <summary>Joins the backup item to its handler (MDIMain.BackupRestore.cs).</summary>
+        partial void JoinBackupRestore();
+
         private void InitializeComponent()
         {
             this.components = new Container();
@@ -1406,6 +1409,7 @@ namespace LORDADOR
             this.WindowState = FormWindowState.Maximized;
             this.WireEvents();
             this.JoinUserManagement();
+            this.JoinBackupRestore();
             this.mainMenuStrip.ResumeLayout(false);
             this.mainMenuStrip.PerformLayout();
             this.ResumeLayout(false);

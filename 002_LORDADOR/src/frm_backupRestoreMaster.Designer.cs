@@ -96,7 +96,7 @@ namespace LORDADOR
             };
 
             //Display Processing Message
-            toolStripStatusLabel1.Text = S(348820) + purp + S(348847);
+            statusLabel.Text = S(348820) + purp + S(348847);
             Application.DoEvents();
             TBLog.WriteLog(S(348860) + purp + S(63417), S(54827));
             DataSet dtst = new DataSet();
@@ -331,7 +331,7 @@ namespace LORDADOR
             }
 
             TBLog.WriteLog(S(349016) + purp + S(63417), S(54827));
-            toolStripStatusLabel1.Text = S(348820) + purp + S(349041);
+            statusLabel.Text = S(348820) + purp + S(349041);
             Application.DoEvents();
 
             return result;

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_BackupRestoreBLL
+    public partial class GST_BackupRestoreBLL
     {
         public long ExecuteQuery(string statement, ref global::WebtelException.WebtelException error)
         {

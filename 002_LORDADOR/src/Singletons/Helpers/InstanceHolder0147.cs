@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls the System.Data.DataSet(string) constructor; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder0147
+    public static partial class InstanceHolder0147
     {
         public static System.Data.DataSet GetRestoreData(string dataSetName)
         {
