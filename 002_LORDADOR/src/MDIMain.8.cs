@@ -962,13 +962,6 @@ namespace LORDADOR
       DialogResult w = Singletons.SelfHolder140.ifbh(v);
     }
 
-    private void OnGeneralReportClick (object a, EventArgs b)
-    {
-      frm_GeneralReportView v = Singletons.Singleton1315.gdkm();
-      Singletons.SingletonHolder0856.gbzu (v, Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw(), Singletons.ConstantLookup.ConstantLookup2(119732));
-      DialogResult w = Singletons.SelfHolder140.ifbh(v);
-    }
-
     /// <summary>
     /// Fills bdro and then dataSetCache for i, and both loads report through lastError by ref. The
     /// second load can replace whatever the first left in lastError.

@@ -401,7 +401,7 @@ namespace LORDADOR
                 reportGrid.TransactionId = transId;
                 reportGrid.TransactionAmount = transAmnt;
                 reportGrid.TransactionDate = transDate;
-                reportGrid.Headers.Add(StringTable.LookupString(237170), GlobalVariable.Global_UserId);
+                reportGrid.Headers.Add(StringTable.LookupString(237170), GlobalVariable.Global_UserId.ToString());
                 reportGrid.Headers.Add(StringTable.LookupString(237197), GlobalVariable.CurrentSessionKey);
                 Dictionary<string, string> headers = reportGrid.Headers;
                 string yearKey = StringTable.LookupString(74352);
@@ -460,7 +460,7 @@ namespace LORDADOR
             // The sales report is opened with the global taxpayer, branch, year and month, not
             // with the values stored by SendOption.
             Frm_ReportSale frm_R_Sale = QueryFactory.GetSaveToExcelEditFormula();
-            frm_R_Sale.SendReportIdByQry_Id(GlobalVariable.Global_AsseesseID, GlobalVariable.Global_PremiseID, GlobalVariable.Global_Fyear, GlobalVariable.Global_MonthId);
+            frm_R_Sale.SendOption(GlobalVariable.Global_AsseesseID, GlobalVariable.Global_PremiseID, GlobalVariable.Global_Fyear, GlobalVariable.Global_MonthId);
             // Only an OK result reloads the report names and the stored report data. Any other
             // result leaves the lists as they are.
             if (frm_R_Sale.ShowDialog() == DialogResult.OK)

@@ -37,5 +37,49 @@ namespace LORDADOR.Tests
                 backup.Close();
             }
         }
+
+        // The main window's general report handler (MDIMain.OnGeneralReportClick) opens the general
+        // report view of the open premise: its report list is the stored report types, and the
+        // report the handler asks for (its second) is chosen and fixed.
+        [Fact]
+        public void GeneralReportOpensWithTheStoredReportTypes()
+        {
+            int first = 900000 + new Random().Next(90000);
+            string[] names = { "rt-" + Guid.NewGuid().ToString("N"), "rt-" + Guid.NewGuid().ToString("N") };
+            GSTDALC.DALC.Execute("INSERT INTO gst_querytype (id_querytype, name) VALUES (@p0, @p1), (@p2, @p3)", GSTDALC.DALC.Params(first, names[0], first + 1, names[1]));
+
+            string[] listed = null;
+            object chosen = null;
+            bool fixedChoice = false;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (form is MDIMain) continue;
+                    frm_GeneralReportView view = form as frm_GeneralReportView;
+                    if (view != null && view.Visible && listed == null)
+                    {
+                        ComboBox reports = Field<ComboBox>(view, "ComboBox_ReportName");
+                        listed = reports.Items.Cast<object>().Select(Convert.ToString).ToArray();
+                        chosen = reports.SelectedItem;
+                        fixedChoice = !reports.Enabled;
+                    }
+                    form.Close();
+                }
+            };
+
+            using (MDIMain main = new MDIMain())
+            {
+                timer.Start();
+                typeof(MDIMain).GetMethod("OnGeneralReportClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+                timer.Stop();
+            }
+
+            Assert.NotNull(listed);
+            Assert.Subset(new System.Collections.Generic.HashSet<string>(listed), new System.Collections.Generic.HashSet<string>(names));
+            Assert.Equal(listed[1], Convert.ToString(chosen));
+            Assert.True(fixedChoice);
+        }
     }
 }
