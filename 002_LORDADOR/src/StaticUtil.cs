@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using LORDADOR.Tools;
 using Singletons;
 using StatusBar = Singletons.StatusBar;
 

@@ -1,6 +1,7 @@
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
+using LORDADOR.Tools;
 using Singletons;
 using System;
 using System.Collections;

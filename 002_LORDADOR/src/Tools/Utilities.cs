@@ -4,7 +4,7 @@ namespace LORDADOR.Tools
     /// The value conversions of the advance-tax checks, over the program's shared conversions
     /// (GSTUtility.Common): a blank or non-numeric value gives 0.
     /// </summary>
-    public static class Utilities
+    public static partial class Utilities
     {
         public static int ToInt(object value)
         {

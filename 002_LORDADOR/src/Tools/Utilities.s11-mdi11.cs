@@ -1,11 +1,12 @@
-namespace Singletons
+using Singletons;
+
+namespace LORDADOR.Tools
 {
     /// <summary>
     /// The list and text steps of frm_GeneralReportView; its result cleaning is the one
-    /// MDIMain.SendReport does (a text without its commas, an amount in the program's two-decimal
-    /// form).
+    /// MDIMain.SendReport does (a text without its commas, an amount in two-decimal form).
     /// </summary>
-    public static class Utilities
+    public static partial class Utilities
     {
         /// <summary>Selects the item at the index; a list without that item is left with none selected.</summary>
         public static void ResetComboBox(System.Windows.Forms.ComboBox combo, int index)
