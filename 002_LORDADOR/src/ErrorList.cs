@@ -77,6 +77,7 @@ namespace LORDADOR
         public int SheetRowCount { get => RowCount; set => RowCount = value; }
         public int DisplayRowCount { get => RowCount; set => RowCount = value; }
         public void SetRowCount(int rowCount) => RowCount = rowCount;
+        public void ReadyToShow(int rowCount) => RowCount = rowCount;
         public void SetTotalRows(int rowCount) => RowCount = rowCount;
         public void FillGSTR1(int rowCount) => RowCount = rowCount;
         public void Refresh(int rowCount) => RowCount = rowCount;
@@ -177,6 +178,7 @@ namespace LORDADOR
             lvError.Items.Add(item);
         }
         public void AddErrLine(string message, string header, bool isHeading, bool isWarning) => AddError(message, header, isHeading, isWarning);
+        public void LaodSpErrCall(string message, string header, bool isHeading, bool isWarning) => AddError(message, header, isHeading, isWarning);
         public void AddErrorHeader(string message, string header, bool isHeading, bool isWarning) => AddError(message, header, isHeading, isWarning);
         public void InsertErrorLabel(string message, string header, bool isHeading, bool isWarning) => AddError(message, header, isHeading, isWarning);
         public void ShowMessage(string message, string header, bool isHeading, bool isWarning) => AddError(message, header, isHeading, isWarning);
@@ -237,6 +239,9 @@ namespace LORDADOR
             cellList = new List<string>();
         }
         public void ClearErrorList() => ClearErrors();
+
+        /// <summary>Empties the cells gathered for the next error; the errors stay.</summary>
+        public void ClearCellList() => cellList = new List<string>();
         public void ClearList() => ClearErrors();
         public void Clear_ErrorList() => ClearErrors();
         public void ClearError() => ClearErrors();

@@ -59,7 +59,7 @@ namespace LORDADOR
         private global::WebControl.WebLabel uzy;
         private global::WebControl.WebLabel uzz;
         private global::WebControl.WebGroupBox3D vaa;
-        private global::WebControl.WebTabPage vab;
+        private global::LORDADOR.ErrorList vab;
         private global::System.Windows.Forms.Panel vac;
         private global::System.Windows.Forms.LinkLabel vad;
         private global::System.Windows.Forms.LinkLabel vae;
