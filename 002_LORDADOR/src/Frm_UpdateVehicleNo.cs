@@ -113,7 +113,7 @@ namespace LORDADOR
             funloadcombo.Load_SingleCombo(this, cmb_reason, 114, 1);
             TextNormalizer.ShowFormDefaults(this);
             TextNormalizer.ShowFormDefaults(cmb_fromstate);
-            commonFunction.centerform(this);
+            CommonFunction.centerform(this);
 
             pAssesseeId = _AssesseeId;
             pPremiseId = _PremiseId;
@@ -151,9 +151,9 @@ namespace LORDADOR
             object[] rw4 = { 4, "SHIP" };
             DataRow dr4 = drr2.Add(rw4);
 
-            commonFunction.PopulateCombo(cmb_transmode, dttransmode);
-            GlobalFunction.FillComboValue(cmb_transmode, "TRANSPORTATION_MODE_ID");
-            GlobalFunction.BindComboItemToolTip(cmb_transmode, "CAPTION");
+            CommonFunction.PopulateCombo(cmb_transmode, dttransmode);
+            GlobalFunctions.FillComboValue(cmb_transmode, "TRANSPORTATION_MODE_ID");
+            GlobalFunctions.BindComboItemToolTip(cmb_transmode, "CAPTION");
             cmb_transmode.Text = "ROAD";
         }
 
@@ -539,7 +539,7 @@ namespace LORDADOR
                 {
                     docdate = "";
                 }
-                Singleton2983.iqli(geb.Data_gst_ewaybillbulkmaster, commonFunction.reverseDate(docdate));
+                Singleton2983.iqli(geb.Data_gst_ewaybillbulkmaster, CommonFunction.reverseDate(docdate));
                 SingletonHolder442.hjbx(geb.Data_gst_ewaybillbulkmaster, StringTable.LookupString(425305));
                 InstanceHolder28916.habq(geb.Data_gst_ewaybillbulkmaster, ConstantLookup.ConstantLookup2(715780));
                 SingletonHolder442.hjbx(geb.Data_gst_ewaybillbulkmaster, StringTable.LookupString(780616));
@@ -579,7 +579,7 @@ namespace LORDADOR
                 }
                 else
                 {
-                    DialogResult InsertResult = MessageBox.Show(frm_erroexceptionMessage.ErrMsg(ewaylo), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DialogResult InsertResult = MessageBox.Show(HelpClass.ReturnErrMsg(ewaylo), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             return varReturnStatus;
@@ -638,7 +638,7 @@ namespace LORDADOR
                 {
                     docdate = "";
                 }
-                geb_update.Datagst_ewaybillupdatevehicle.transdoc_date = commonFunction.reverseDate(docdate);
+                geb_update.Datagst_ewaybillupdatevehicle.transdoc_date = CommonFunction.reverseDate(docdate);
                 geb_update.Datagst_ewaybillupdatevehicle.from_place = Convert.ToString(txt_frompalce.Text);
                 if (Convert.ToString(cmb_fromstate.SelectedValue) != StringTable.LookupString(384993))
                 {
@@ -683,7 +683,7 @@ namespace LORDADOR
             }
             else
             {
-                DialogResult InsertResult = MessageBox.Show(frm_erroexceptionMessage.ErrMsg(ewaylo), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult InsertResult = MessageBox.Show(HelpClass.ReturnErrMsg(ewaylo), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return varReturnStatus;
         }
@@ -701,7 +701,7 @@ namespace LORDADOR
                 if (txt_vehicleno.Text.Trim().Length == 0)
                 {
                     ISVALIDATE = false;
-                    DialogResult msgresult = MessageBox.Show("Please enter Vehicle No", GlobalVariable.ApplicationName, MessageBoxButtons.Retry, MessageBoxIcon.Error);
+                    DialogResult msgresult = MessageBox.Show("Please enter Vehicle No", GlobalVariable.ApplicationName, MessageBoxButtons.RetryCancel, MessageBoxIcon.Error);
                     txt_vehicleno.Focus();
                     return ISVALIDATE;
                 }
@@ -736,8 +736,8 @@ namespace LORDADOR
             {
                 // Both dates go through the same dd/MM/yyyy text, so only the day is compared and
                 // the time of day is ignored. Today's date passes.
-                int selectedDate = commonFunction.reverseDate(dtp_ewaydate.Value.ToString("dd/MM/yyyy"));
-                if (selectedDate > commonFunction.reverseDate(DateTime.Now.ToString("dd/MM/yyyy")))
+                int selectedDate = CommonFunction.reverseDate(dtp_ewaydate.Value.ToString("dd/MM/yyyy"));
+                if (selectedDate > CommonFunction.reverseDate(DateTime.Now.ToString("dd/MM/yyyy")))
                 {
                     ISVALIDATE = false;
                     DialogResult msgresult = MessageBox.Show(lbl_docdate.Text + StringTable.LookupString(790485), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -748,13 +748,13 @@ namespace LORDADOR
             if (txt_frompalce.Text.Trim() == "")
             {
                 ISVALIDATE = false;
-                DialogResult msgresult = MessageBox.Show("Please enter From place", GlobalVariable.ApplicationName, MessageBoxButtons.Retry, MessageBoxIcon.Error);
+                DialogResult msgresult = MessageBox.Show("Please enter From place", GlobalVariable.ApplicationName, MessageBoxButtons.RetryCancel, MessageBoxIcon.Error);
                 txt_frompalce.Focus();
             }
             else if (GetReasonCode(cmb_reason.Text) == StringTable.LookupString(65568))
             {
                 ISVALIDATE = false;
-                DialogResult msgresult = MessageBox.Show("Please Enter Reason", GlobalVariable.ApplicationName, MessageBoxButtons.Retry, MessageBoxIcon.Error);
+                DialogResult msgresult = MessageBox.Show("Please Enter Reason", GlobalVariable.ApplicationName, MessageBoxButtons.RetryCancel, MessageBoxIcon.Error);
                 cmb_reason.Focus();
             }
             else if (GetReasonCode(cmb_reason.Text) == StringTable.LookupString(65471))
@@ -771,7 +771,7 @@ namespace LORDADOR
 
         private void Frm_UpdateVehicleNo_Load(object sender, EventArgs e)
         {
-            commonFunction.centerform(this);
+            CommonFunction.centerform(this);
         }
 
         private void Frm_UpdateVehicleNo_KeyDown(object sender, KeyEventArgs e)

@@ -4,5 +4,8 @@ namespace GSTEntity
     {
         /// <summary>The e-way bill's validity as the portal answered it (column validupto).</summary>
         public string ValidUpto { get; set; }
+        public string ReasonCode { get; set; }
+        public string ReasonRemark { get; set; }
+        public System.DateTime UpdateDate { get; set; }
     }
 }
