@@ -25,7 +25,7 @@ namespace LORDADOR
             uzx = new System.Windows.Forms.Button();
             uzy = new WebControl.WebLabel();
             uzz = new WebControl.WebLabel();
-            vab = new WebControl.WebTabPage();
+            vab = new ErrorList();
             vaj = new System.Windows.Forms.Button();
             vac = new System.Windows.Forms.Panel();
             vad = new System.Windows.Forms.LinkLabel();
