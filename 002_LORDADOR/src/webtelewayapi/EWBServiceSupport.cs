@@ -339,7 +339,7 @@ namespace LORDADOR.webtelewayapi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class ApiResultOfEWAY_GETCONSOLIDATEDBILL : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class ApiResultOfEWAY_GETCONSOLIDATEDBILL : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int httpStatusCodeField;
         

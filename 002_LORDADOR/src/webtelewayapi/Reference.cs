@@ -7,7 +7,7 @@ namespace LORDADOR.webtelewayapi {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class AuthClient : eWayBillBase {
+    public partial class AuthClient : eWayBillBase {
         
         private string statusField;
         
