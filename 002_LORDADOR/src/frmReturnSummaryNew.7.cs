@@ -14,6 +14,8 @@ using WebtelDownload;
 using WebtelException;
 namespace LORDADOR
 {
+    using FormContCS = global::FormContCS.FormCont;
+
     public partial class FrmReturnSummaryNew : Form
 	{
         private PartywisePurchageSummary BuildPartywiseSummary(string opt = "N")
