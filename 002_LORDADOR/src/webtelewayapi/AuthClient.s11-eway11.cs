@@ -3,7 +3,7 @@ namespace LORDADOR.webtelewayapi
     public partial class AuthClient
     {
         /// <summary>The login's error text (errorDesc) under the name APIUtility reads.</summary>
-        public string ErrorDesc { get { return errorDesc; } set { errorDesc = value; } }
+        [System.Xml.Serialization.XmlIgnore] public string ErrorDesc { get { return errorDesc; } set { errorDesc = value; } }
     }
 
     public partial class ApiResultOfEWAY_GETCONSOLIDATEDBILL
