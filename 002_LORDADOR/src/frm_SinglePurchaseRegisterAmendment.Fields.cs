@@ -12,7 +12,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.ListView cquy;
         internal global::WebControl.WebTextBox crac;
         private global::WebControl.WebTextBox crad;
-        internal global::WebControl.NewCBToolTip crah;
+        internal global::WebControl.WebTextBox crah;
         private global::System.Windows.Forms.Control crai;
         private global::WebControl.WebTextBox crao;
         private global::WebControl.WebTextBox crap;
