@@ -22,6 +22,24 @@ namespace LORDADOR
             return login != null && login.status == "1" && !string.IsNullOrEmpty(login.AuthToken) ? 1 : 0;
         }
 
+        /// <summary>The client of the GST return filing service at the endpoint the service type names.</summary>
+        public static selvinex.GSTReturnFileSoapClient GSTNConnectClient(string serviceType)
+        {
+            return GSTReturnFileClient.GetClient(serviceType);
+        }
+
+        /// <summary>The user's GSTN session as the filing service knows it.</summary>
+        public static selvinex.GSTNAuthClient GSTNLogin(selvinex.GSTReturnFileSoapClient client, selvinex.Users user, string txnId)
+        {
+            return client.IsGSTNLogin_1(user, txnId);
+        }
+
+        /// <summary>The key (SEK) of the session that payloads are encrypted under.</summary>
+        public static string decrypt_Content(selvinex.GSTNAuthClient login)
+        {
+            return clsEWAYAPIUserData.GetDecryptTextAfterLogin(login);
+        }
+
         /// <summary>The combo's value is the column's (Frm_UpdateVehicleNo's transport modes).</summary>
         public static void FillComboValue(ComboBox combo, string column)
         {
