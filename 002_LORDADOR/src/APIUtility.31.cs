@@ -412,7 +412,7 @@ namespace LORDADOR
                             // code dialog.
                             StatusBar.HideWaitingForm();
                             frm_GSTNotp notp = new frm_GSTNotp();
-                            notp.OTPType = ConstantLookup.ConstantLookup2(43244);
+                            notp.OTPType = (GSTUtility.GSTNFile)ConstantLookup.ConstantLookup2(43244);
                             DialogResult drr = notp.ShowDialog();
                             string OTPCode = "";
                             bool IsCancel = false;
@@ -489,7 +489,7 @@ namespace LORDADOR
                                 WriteLastRunStamp();
                                 StatusBar.HideWaitingForm();
                                 frm_GSTNotp notp = new frm_GSTNotp();
-                                notp.OTPType = ConstantLookup.ConstantLookup2(43300);
+                                notp.OTPType = (GSTUtility.GSTNFile)ConstantLookup.ConstantLookup2(43300);
                                 DialogResult drr = notp.ShowDialog();
                                 string OTPCode = "";
                                 bool IsCancel = false;

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls System.Text.Encoding.GetBytes(string); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Sentinel2553
+    public static partial class Sentinel2553
     {
         public static byte[] hikl(System.Text.Encoding encoding, string text)
         {
