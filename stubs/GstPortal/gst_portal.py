@@ -36,7 +36,8 @@ POST <path>.asmx), answering from the same store:
   EvcOtpRequest (PAN, Form_Type) sends the user an EVC OTP (see /stub/sms) for filing the form and gives
   its ChallengeID; the PAN must be that of user.GSTIN, and a session of that GSTIN must be open.
   <RTN>_Save (jsndata, ret_period), <RTN>_Submit, <RTN>_File/_FileByEVC, <RTN>_GetStatus
-  (reference_id), <RTN>_GetSummary (sec_sum computed from what was saved), <RTN>_Get<SECTION>
+  (reference_id), <RTN>_GetSummary (sec_sum computed from what was saved; GSTR8's per section: records,
+  net value amt, tax collected), <RTN>_GetDetails (e.g. GSTR9: the saved return), <RTN>_Get<SECTION>
   (e.g. GSTR1_GetB2B: the saved section), GSTR3B_GetGSTR3BDetails (the saved return), each for
   user.GSTIN and the period; without an open session of that GSTIN the result is an error
   (HttpStatusCode 401, AUTH4037). Other operations get a SOAP fault.
@@ -72,17 +73,17 @@ def error(code, message):
     return {"status_cd": "0", "error": {"error_cd": code, "message": message}}
 
 
-def totals(node, sums):
+def totals(node, sums, fields=AMOUNTS):
     """Adds up the amount fields found anywhere under node; counts the invoices (inv/nt lists)."""
     if isinstance(node, dict):
         for key, value in node.items():
-            if key in AMOUNTS and isinstance(value, (int, float)):
+            if key in fields and isinstance(value, (int, float)):
                 sums[key] = round(sums.get(key, 0) + value, 2)
             else:
-                totals(value, sums)
+                totals(value, sums, fields)
     elif isinstance(node, list):
         for item in node:
-            totals(item, sums)
+            totals(item, sums, fields)
     return sums
 
 
@@ -132,6 +133,7 @@ ITEMS = {"b2b": "GSTR1B2BInvoiceData", "inv": "GSTR1GSTR1B2BInv", "itms": "GSTR1
          "itc_avl": "GSTR3B_GET_ItcAvl", "itc_rev": "GSTR3B_GET_ItcRev", "itc_inelg": "GSTR3B_GET_ItcInelg",
          "isup_details": "GSTR3B_GET_IsupDetail", "tx_py": "GSTR3B_GET_TxPy", "pdcash": "GSTR3B_GET_Pdcash",
          "tr": "ITCLedger_Tr"}
+OP_ITEMS = {"GSTR8_GetSummary": {"sec_sum": "GSTR8_SecSum"}}  # where an operation's contract names them otherwise
 soap_sessions = {}  # gstin -> token of the session opened through GSTNOTP_3
 registered = {}     # gstin -> the day its first session was opened (what SearchTaxpayer finds)
 session_keys = {}   # token -> the session's key (SEK, Base64 of 32 bytes) that payloads are encrypted under
@@ -153,15 +155,15 @@ def local(tag):
     return tag.rsplit("}", 1)[-1]
 
 
-def to_xml(parent, name, value):
+def to_xml(parent, name, value, items=ITEMS):
     e = ET.SubElement(parent, name)
     if isinstance(value, dict):
         for k, v in value.items():
             if v is not None:
-                to_xml(e, k, v)
+                to_xml(e, k, v, items)
     elif isinstance(value, list):
         for v in value:
-            to_xml(e, ITEMS.get(name, name), v)
+            to_xml(e, items.get(name, name), v, items)
     elif isinstance(value, bool):
         e.text = "true" if value else "false"
     else:
@@ -297,13 +299,25 @@ def soap_call(op, args):
             if ref is None:
                 return result(gstin, period, err=("RET191106", "No such reference id"), http=404)
             return result(gstin, period, {"status_cd": ref["status_cd"]})
+        if verb == "GetSummary" and key[1] == "GSTR8":
+            # the e-commerce operator's TCS sections: net value (amt) and the tax collected
+            sec = []
+            for name, items in sorted(ret["sections"].items()):
+                t = totals(items, {k: 0 for k in AMOUNTS + ("amt",)}, AMOUNTS + ("amt",))
+                sec.append({"sec_nm": name.upper(), "ttl_rec": len(items) if isinstance(items, list) else 1,
+                            "ttl_val": t["amt"], "ttl_igst": t["iamt"], "ttl_cgst": t["camt"],
+                            "ttl_tax": round(t["iamt"] + t["camt"] + t["samt"], 2), "ttl_sgst": t["samt"],
+                            "ttl_cess": t["csamt"]})
+            return result(gstin, period, {"gstin": gstin, "ret_period": period, "sec_sum": sec})
         if verb == "GetSummary":
             sums = summary(ret)["sec_sum"]
             return result(gstin, period, {"gstin": gstin, "fp": period, "sec_sum": [
                 {"sec_nm": x["sec_nm"], "ttl_igst": x["ttl_iamt"], "ttl_cgst": x["ttl_camt"],
                  "ttl_sgst": x["ttl_samt"], "ttl_cess": x["ttl_csamt"], "totalInvoice": x["ttl_val"],
                  "taxableAmt": x["ttl_txval"]} for x in sums]})
-        if verb == "GetGSTR3BDetails":
+        if verb == "GetDetails" and not ret["sections"]:
+            return result(gstin, period, err=("RET13510", "No data saved for " + key[1]), http=404)
+        if verb in ("GetGSTR3BDetails", "GetDetails"):
             return result(gstin, period, dict(ret["sections"], gstin=gstin, ret_period=period))
         if verb.startswith("Get") and verb[3:].lower() in ret["sections"]:
             items = ret["sections"][verb[3:].lower()]
@@ -462,7 +476,7 @@ class Handler(BaseHTTPRequestHandler):
             ET.SubElement(fault, "faultstring").text = op + " is not served by the stand-in"
         else:
             resp = ET.SubElement(body, op + "Response", xmlns=TNS)
-            to_xml(resp, op + "Result", answer)
+            to_xml(resp, op + "Result", answer, dict(ITEMS, **OP_ITEMS.get(op, {})))
         data = ET.tostring(env, encoding="utf-8")
         self.send_response(500 if answer is None else 200)
         self.send_header("Content-Type", "text/xml; charset=utf-8")

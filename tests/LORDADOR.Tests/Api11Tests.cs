@@ -1,0 +1,126 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Windows.Forms;
+using LORDADOR.selvinex;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    // The portal client's GSTR-8 (APIUtility.20) and GSTR-9 (APIUtility.31) calls against the stand-in
+    // that test.sh starts; the client reads its endpoint from the program's configuration, so the
+    // jobs run in a domain that has it (as ApiTests).
+    public class Api11Tests
+    {
+        static T Job<T>()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            AppDomain program = AppDomain.CreateDomain("program-" + typeof(T).Name, null, new AppDomainSetup
+            {
+                ApplicationBase = dir,
+                ConfigurationFile = Path.Combine(dir, "LORDADOR.exe.config"),
+            });
+            return (T)program.CreateInstanceAndUnwrap(typeof(T).Assembly.FullName, typeof(T).FullName);
+        }
+
+        [Fact]
+        public void Gstr8SaveIsEncryptedUnderTheSessionAndTheSummaryIsComputedFromIt()
+        {
+            Assert.Equal(new[]
+            {
+                "saved: TCS 2 records, value 15000, tax 150",
+                "other period: no sections",
+            }, Job<Gstr8Job>().Run());
+        }
+
+        [Fact]
+        public void Gstr9DetailsComeBackOnlyForASavedReturnOfTheOpenSession()
+        {
+            Assert.Equal(new[]
+            {
+                "no user: no call",
+                "before save: 0 RET13510",
+                "after save: 1",
+            }, Job<Gstr9Job>().Run());
+        }
+    }
+
+    public abstract class PortalJob : MarshalByRefObject
+    {
+        protected readonly string Gstin = "27APIEL" + new Random().Next(1000, 9999) + "A1Z5";
+        protected Users User;
+
+        // the user's GSTN session, opened with the OTP that the stand-in "sent" (its /stub/sms outbox)
+        protected GSTReturnFileSoapClient Login()
+        {
+            User = new Users { GSTIN = Gstin, UserName = "api11-user" };
+            GSTReturnFileSoapClient client = new GSTReturnFileSoapClient(GlobalVariable.GSTServiceType);
+            client.LoginGSTN_2(User, "A11-1");
+            string url = System.Configuration.ConfigurationManager.AppSettings["GSTPortalUrl"] + "stub/sms?gstin=" + Gstin + "&username=api11-user";
+            string otp = (string)JObject.Parse(new WebClient().DownloadString(url))["otp"];
+            client.GSTNOTP_3(User, new GSTNAuthClient(), otp, "A11-2");
+            return client;
+        }
+
+        // the message boxes the client shows on the way are closed as a user would
+        protected static TResult Answering<TResult>(Func<TResult> call)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                    open.Close();
+            };
+            timer.Start();
+            try { return call(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+    }
+
+    public class Gstr8Job : PortalJob
+    {
+        public string[] Run()
+        {
+            Login();
+            string json = "{\"gstin\":\"" + Gstin + "\",\"fp\":\"042019\",\"tcs\":["
+                + "{\"stin\":\"29BBBBB1111B1Z1\",\"supR\":10000,\"retsupR\":0,\"supU\":0,\"retsupU\":0,\"amt\":10000,\"iamt\":100,\"camt\":0,\"samt\":0},"
+                + "{\"stin\":\"27CCCCC2222C1Z2\",\"supR\":5000,\"retsupR\":0,\"supU\":0,\"retsupU\":0,\"amt\":5000,\"iamt\":0,\"camt\":25,\"samt\":25}]}";
+            string refid;
+            Answering(() => APIUtility.GSTR8_Save(User, Gstin, json, "042019", 4, 2019, "A11-3", out refid));
+
+            int res;
+            string summary = null, other = null;
+            Answering(() => APIUtility.GSTR8_GetSummary(User, Gstin, "N", 4, 2019, "042019", "A11-4", out res, out summary));
+            Answering(() => APIUtility.GSTR8_GetSummary(User, Gstin, "N", 5, 2019, "052019", "A11-5", out res, out other));
+            JObject sum = JObject.Parse(summary);
+            JToken tcs = sum["sec_sum"].First(x => (string)x["sec_nm"] == "TCS");
+            return new[]
+            {
+                "saved: TCS " + tcs["ttl_rec"] + " records, value " + tcs["ttl_val"] + ", tax " + tcs["ttl_tax"],
+                "other period: " + (JObject.Parse(other)["sec_sum"] == null || !JObject.Parse(other)["sec_sum"].Any() ? "no sections" : other),
+            };
+        }
+    }
+
+    public class Gstr9Job : PortalJob
+    {
+        public string[] Run()
+        {
+            int res;
+            // no user: the client makes no call and says so
+            GSTNResultOfGSTR9_GET_DETAILS none = Answering(() => APIUtility.GSTR9_GetDetails(null, Gstin, 3, 2019, "032020", "A11-6", out res));
+            GSTReturnFileSoapClient client = Login();
+            GSTNResultOfGSTR9_GET_DETAILS before = Answering(() => APIUtility.GSTR9_GetDetails(User, Gstin, 3, 2019, "032020", "A11-7", out res));
+            client.GSTR9_Save(User, 3, 2019, "A11-8", "{\"gstin\":\"" + Gstin + "\",\"fp\":\"032020\",\"table4\":{\"b2b\":{\"txval\":1000,\"iamt\":180}}}", "032020");
+            GSTNResultOfGSTR9_GET_DETAILS after = Answering(() => APIUtility.GSTR9_GetDetails(User, Gstin, 3, 2019, "032020", "A11-9", out res));
+            return new[]
+            {
+                "no user: " + (none == null ? "no call" : none.Status),
+                "before save: " + before.Status + " " + before.Error.error_cd,
+                "after save: " + after.Status,
+            };
+        }
+    }
+}
