@@ -5,6 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Singletons;
 using LORDADOR.selvinex;
+using GSTUtility;
 
 namespace LORDADOR
 {

@@ -22,10 +22,13 @@ namespace LORDADOR
             return ApiResultStatus.Result(auth);
         }
 
-        /// <summary>Begins a new GSTN login: the portal sends the user an OTP, which ProcessReturnFileWithOtp asks for.</summary>
+        /// <summary>
+        /// The user's open GSTN session, else a new login (the portal sends the user an OTP, which
+        /// ProcessReturnFileWithOtp asks for): .8 calls it to renew the session, .14 to check it.
+        /// </summary>
         private static GSTNAuthClient GetAuthToken(GSTReturnFileSoapClient client, Users user, string TxnID)
         {
-            return MasterUtility.GSTIN_repeatAuthClient(client, user, TxnID);
+            return ApiResultStatus.getAuthStatus(client, user, TxnID);
         }
     }
 }

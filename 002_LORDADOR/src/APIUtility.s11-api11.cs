@@ -9,5 +9,24 @@ namespace LORDADOR
         {
             return ApiResultStatus.Result(auth);
         }
+
+        /// <summary>APIUtility.13's session test: the answer succeeded and carries the session's token.</summary>
+        private static bool checkSessionData(GSTNAuthClient auth)
+        {
+            return ApiResultStatus.Result(auth);
+        }
+
+        /// <summary>APIUtility.14's session test: the answer succeeded and carries the session's token.</summary>
+        private static bool IsValidAuth(GSTNAuthClient auth)
+        {
+            return ApiResultStatus.Result(auth);
+        }
+
+        private sealed partial class Gstr2aPayload
+        {
+            /// <summary>The b2b records under the name APIUtility.13 reads.</summary>
+            [Newtonsoft.Json.JsonIgnore]
+            public System.Collections.Generic.List<Gstr2aB2bSupplier> data { get { return B2bRecords; } }
+        }
     }
 }

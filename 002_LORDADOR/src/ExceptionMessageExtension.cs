@@ -9,5 +9,10 @@ namespace LORDADOR
         {
             return Service.ErrorFilter.Get_Error_Msg(ex);
         }
+
+        public static string getMessage(this Exception ex)
+        {
+            return Service.ErrorFilter.Get_Error_Msg(ex);
+        }
     }
 }

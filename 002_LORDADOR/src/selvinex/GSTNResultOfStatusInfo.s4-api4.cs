@@ -10,7 +10,7 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public string EDescription { get { return Message; } set { Message = value; } }
         [XmlIgnore, JsonIgnore] public string ErrorDesc { get { return Message; } set { Message = value; } }
         [XmlIgnore, JsonIgnore] public string ErrorDescription { get { return Message; } set { Message = value; } }
-        [XmlIgnore, JsonIgnore] public StatusInfo Resdata { get { return Data; } set { Data = value; } }
+        [XmlIgnore, JsonIgnore] public FileEditURL[] Resdata { get { return urls; } set { urls = value; } }
         [XmlIgnore, JsonIgnore] public string ResponseJson { get { return ResponseJSN; } set { ResponseJSN = value; } }
         [XmlIgnore, JsonIgnore] public string StatusCd { get { return Status; } set { Status = value; } }
         [XmlIgnore, JsonIgnore] public ErrorInfo errordesc { get { return Error; } set { Error = value; } }
