@@ -29,6 +29,8 @@ using Web.Ziper.BZip2;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
 using GSTR1Total = GSTN.API.GSTR1.GSTR1Total;
 using GSTR1B2BAInvoiceData = GSTN.API.GSTR1.GSTR1B2BAInvoiceData;
+using Message = LORDADOR.Cls.Message;
+using MessageForms = LORDADOR.Cls.Message;
 
 namespace LORDADOR
 {
@@ -64,7 +66,7 @@ namespace LORDADOR
                                 }
                             }
                             gSTNResultB2ba_Output.sg = new GSTR1Total();
-                            gSTNResultB2ba_Output.sg.b2b = InvoiceData;
+                            gSTNResultB2ba_Output.sg.b2ba = InvoiceData.ToArray();
                         }
                         res = 1;
                         gSTNResultB2ba_OutputResult.ClientMessage = GSTNStatusCode.StatusCodes.SuccessAuthenticateToken;

@@ -22,6 +22,18 @@ namespace LORDADOR
             return ApiResultStatus.Result(auth);
         }
 
+        /// <summary>APIUtility.11's session test: the answer succeeded and carries the session's token.</summary>
+        private static bool CheckGSTNAuth(GSTNAuthClient auth)
+        {
+            return ApiResultStatus.Result(auth);
+        }
+
+        /// <summary>Begins a new login: the portal sends the user an OTP, which ProcessReturnFileWithOtp asks for.</summary>
+        private static GSTNAuthClient GSTR1_ResendOTPRequest(GSTReturnFileSoapClient client, Users user, string TxnID)
+        {
+            return client.LoginGSTN_2(user, TxnID);
+        }
+
         private sealed partial class Gstr2aPayload
         {
             /// <summary>The b2b records under the name APIUtility.13 reads.</summary>

@@ -8,6 +8,28 @@ namespace LORDADOR
     {
         public static class Message
         {
+            public const string NotLogInGSTN = "You are not logged in to the GSTN. Log in to the GSTN and try again.";
+
+            /// <summary>The confirmation box of APIUtility.11 (also reached there as MessageForms.MessageConfirmation).</summary>
+            public static class MessageConfirmation
+            {
+                public static DialogResult Show(string text)
+                {
+                    return MessageBox.Show(text, GlobalVariable.ApplicationName);
+                }
+
+                public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+                {
+                    return MessageBox.Show(text, caption, buttons, icon);
+                }
+            }
+
+            /// <summary>Records an error that the box after it shows, in the program's log.</summary>
+            public static void DisplayError(string text)
+            {
+                LogHelper.LogMessageInFile(text);
+            }
+
             /// <summary>Takes the wait screen down so that the message box that follows is seen.</summary>
             public static void Show()
             {

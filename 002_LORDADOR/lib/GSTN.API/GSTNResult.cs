@@ -16,6 +16,18 @@ namespace GSTN.API
         /// <summary>The portal's word on the document's generation (a large file still being prepared, or its error).</summary>
         public string message { get; set; }
 
+        /// <summary>The return's data under the name APIUtility.11 uses.</summary>
+        public T sg { get { return Result; } set { Result = value; } }
+
+        /// <summary>The portal's word under the name APIUtility.11 uses.</summary>
+        public string ClientMessage { get { return message; } set { message = value; } }
+
+        /// <summary>Keeps the portal's word on the answer (APIUtility.11).</summary>
+        public void SetStatusInfo(string status)
+        {
+            message = status;
+        }
+
         /// <summary>Keeps the portal's word on the document's generation.</summary>
         public void doc_generatestatus(string status)
         {
