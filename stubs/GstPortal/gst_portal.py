@@ -36,7 +36,8 @@ POST <path>.asmx), answering from the same store:
   EvcOtpRequest (PAN, Form_Type) sends the user an EVC OTP (see /stub/sms) for filing the form and gives
   its ChallengeID; the PAN must be that of user.GSTIN, and a session of that GSTIN must be open.
   <RTN>_Save (jsndata, ret_period), <RTN>_Submit, <RTN>_File/_FileByEVC, <RTN>_GetStatus
-  (reference_id), <RTN>_GetSummary (sec_sum computed from what was saved; GSTR8's per section: records,
+  (reference_id), GSTR2A_GetB2BInvoices (ret_period[, PARTY_TIN]: the B2B invoices of the suppliers'
+  GSTR-1 of the period made out to user.GSTIN, cfs Y when filed), <RTN>_GetSummary (sec_sum computed from what was saved; GSTR8's per section: records,
   net value amt, tax collected), <RTN>_GetDetails (e.g. GSTR9: the saved return), <RTN>_Get<SECTION>
   (e.g. GSTR1_GetB2B: the saved section), GSTR3B_GetGSTR3BDetails (the saved return), each for
   user.GSTIN and the period; without an open session of that GSTIN the result is an error
@@ -133,7 +134,9 @@ ITEMS = {"b2b": "GSTR1B2BInvoiceData", "inv": "GSTR1GSTR1B2BInv", "itms": "GSTR1
          "itc_avl": "GSTR3B_GET_ItcAvl", "itc_rev": "GSTR3B_GET_ItcRev", "itc_inelg": "GSTR3B_GET_ItcInelg",
          "isup_details": "GSTR3B_GET_IsupDetail", "tx_py": "GSTR3B_GET_TxPy", "pdcash": "GSTR3B_GET_Pdcash",
          "tr": "ITCLedger_Tr"}
-OP_ITEMS = {"GSTR8_GetSummary": {"sec_sum": "GSTR8_SecSum"}}  # where an operation's contract names them otherwise
+# where an operation's contract names them otherwise (None: the items repeat without a wrapping element)
+OP_ITEMS = {"GSTR8_GetSummary": {"sec_sum": "GSTR8_SecSum"},
+            "GSTR2A_GetB2BInvoices": {"Data": "GSTR2AB2b", "inv": "GSTR2AB2bInv", "itms": None}}
 soap_sessions = {}  # gstin -> token of the session opened through GSTNOTP_3
 registered = {}     # gstin -> the day its first session was opened (what SearchTaxpayer finds)
 session_keys = {}   # token -> the session's key (SEK, Base64 of 32 bytes) that payloads are encrypted under
@@ -156,6 +159,10 @@ def local(tag):
 
 
 def to_xml(parent, name, value, items=ITEMS):
+    if isinstance(value, list) and name in items and items[name] is None:
+        for v in value:
+            to_xml(parent, name, v, items)
+        return parent
     e = ET.SubElement(parent, name)
     if isinstance(value, dict):
         for k, v in value.items():
@@ -270,6 +277,20 @@ def soap_call(op, args):
             otps[(gstin, name)] = "%06d" % secrets.randbelow(1000000)
             evc_challenges[challenge] = (gstin, pan, text.get("Form_Type", ""), otps[(gstin, name)])
             return result(gstin, "", {"ChallengeID": challenge})
+        if op == "GSTR2A_GetB2BInvoices":
+            # the buyer's GSTR-2A: the B2B invoices that suppliers put in their GSTR-1 of the period for
+            # this GSTIN (cfs: Y once the supplier filed it)
+            if not live:
+                return result(gstin, text.get("ret_period", ""), err=("AUTH4037", "No open session for this GSTIN"), http=401)
+            period, party = text.get("ret_period", ""), text.get("PARTY_TIN", "").strip().upper()
+            found = []
+            for (supplier, rtn, prd), ret in sorted(returns.items()):
+                if rtn != "GSTR1" or prd != period or (party and supplier != party):
+                    continue
+                inv = [x for b in ret["sections"].get("b2b") or [] if b.get("ctin") == gstin for x in b.get("inv") or []]
+                if inv:
+                    found.append({"ctin": supplier, "cfs": "Y" if ret["status"] == "filed" else "N", "inv": inv})
+            return result(gstin, period, found)
         if "_" not in op:
             return None
         rtn, verb = op.split("_", 1)

@@ -14,15 +14,20 @@ namespace LORDADOR.Tests
     // jobs run in a domain that has it (as ApiTests).
     public class Api11Tests
     {
-        static T Job<T>()
+        // one domain for the three jobs (the program's windows are made in as few domains as can be)
+        static readonly Lazy<AppDomain> Program = new Lazy<AppDomain>(() =>
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            AppDomain program = AppDomain.CreateDomain("program-" + typeof(T).Name, null, new AppDomainSetup
+            return AppDomain.CreateDomain("program-api11", null, new AppDomainSetup
             {
                 ApplicationBase = dir,
                 ConfigurationFile = Path.Combine(dir, "LORDADOR.exe.config"),
             });
-            return (T)program.CreateInstanceAndUnwrap(typeof(T).Assembly.FullName, typeof(T).FullName);
+        });
+
+        static T Job<T>()
+        {
+            return (T)Program.Value.CreateInstanceAndUnwrap(typeof(T).Assembly.FullName, typeof(T).FullName);
         }
 
         [Fact]
@@ -45,6 +50,16 @@ namespace LORDADOR.Tests
                 "after save: 1",
             }, Job<Gstr9Job>().Run());
         }
+
+        [Fact]
+        public void Gstr2aB2bIsWhatSuppliersPutInTheirGstr1ForThisGstin()
+        {
+            Assert.Equal(new[]
+            {
+                "suppliers: 1",
+                "27SUPPL1111A1Z5 cfs N: S/1 1180 (txval 1000, igst 180); S/2 590",
+            }, Job<Gstr2aJob>().Run());
+        }
     }
 
     public abstract class PortalJob : MarshalByRefObject
@@ -56,11 +71,16 @@ namespace LORDADOR.Tests
         protected GSTReturnFileSoapClient Login()
         {
             User = new Users { GSTIN = Gstin, UserName = "api11-user" };
+            return Login(User);
+        }
+
+        protected static GSTReturnFileSoapClient Login(Users user)
+        {
             GSTReturnFileSoapClient client = new GSTReturnFileSoapClient(GlobalVariable.GSTServiceType);
-            client.LoginGSTN_2(User, "A11-1");
-            string url = System.Configuration.ConfigurationManager.AppSettings["GSTPortalUrl"] + "stub/sms?gstin=" + Gstin + "&username=api11-user";
+            client.LoginGSTN_2(user, "A11-1");
+            string url = System.Configuration.ConfigurationManager.AppSettings["GSTPortalUrl"] + "stub/sms?gstin=" + user.GSTIN + "&username=" + user.UserName;
             string otp = (string)JObject.Parse(new WebClient().DownloadString(url))["otp"];
-            client.GSTNOTP_3(User, new GSTNAuthClient(), otp, "A11-2");
+            client.GSTNOTP_3(user, new GSTNAuthClient(), otp, "A11-2");
             return client;
         }
 
@@ -121,6 +141,31 @@ namespace LORDADOR.Tests
                 "before save: " + before.Status + " " + before.Error.error_cd,
                 "after save: " + after.Status,
             };
+        }
+    }
+
+    public class Gstr2aJob : PortalJob
+    {
+        public string[] Run()
+        {
+            // two suppliers put invoices in their GSTR-1 of 04-2019: one for this GSTIN, one for another buyer
+            string period = "042019";
+            Users supplier = new Users { GSTIN = "27SUPPL1111A1Z5", UserName = "api11-supplier" };
+            Login(supplier).GSTR1_Save(supplier, 4, 2019, "A11-10", "{\"gstin\":\"27SUPPL1111A1Z5\",\"fp\":\"042019\",\"b2b\":[{\"ctin\":\"" + Gstin
+                + "\",\"inv\":[{\"inum\":\"S/1\",\"idt\":\"02-04-2019\",\"val\":1180,\"pos\":\"27\",\"rchrg\":\"N\",\"inv_typ\":\"R\",\"itms\":[{\"num\":1,\"itm_det\":{\"rt\":18,\"txval\":1000,\"iamt\":180}}]},"
+                + "{\"inum\":\"S/2\",\"idt\":\"09-04-2019\",\"val\":590,\"pos\":\"27\",\"rchrg\":\"N\",\"inv_typ\":\"R\",\"itms\":[{\"num\":1,\"itm_det\":{\"rt\":18,\"txval\":500,\"iamt\":90}}]}]},"
+                + "{\"ctin\":\"29OTHER2222B1Z1\",\"inv\":[{\"inum\":\"S/3\",\"idt\":\"10-04-2019\",\"val\":118,\"itms\":[]}]}]}", period);
+            Users other = new Users { GSTIN = "27OTHER3333C1Z5", UserName = "api11-other" };
+            Login(other).GSTR1_Save(other, 4, 2019, "A11-11", "{\"b2b\":[{\"ctin\":\"29OTHER2222B1Z1\",\"inv\":[{\"inum\":\"O/1\",\"val\":10}]}]}", period);
+
+            Login();
+            int res;
+            GstnResultGstr2aB2bList got = Answering(() => APIUtility.GSTR2A_GetB2BInvoices(User, Gstin, 4, 2019, "", period, "A11-12", "", 0, out res, false));
+            var seen = new System.Collections.Generic.List<string> { "suppliers: " + got.Data.Length };
+            foreach (Gstr2aB2bSupplier s in got.Data)
+                seen.Add(s.ctin + " cfs " + s.cfs + ": " + string.Join("; ", s.inv.Select(i => i.inum + " " + i.val
+                    + (i.itms != null && i.itms.Length > 0 && i.inum == "S/1" ? " (txval " + i.itms[0].itm_det.txval + ", igst " + i.itms[0].itm_det.iamt + ")" : ""))));
+            return seen.ToArray();
         }
     }
 }
