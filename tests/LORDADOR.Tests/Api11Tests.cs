@@ -67,6 +67,13 @@ namespace LORDADOR.Tests
         protected readonly string Gstin = "27APIEL" + new Random().Next(1000, 9999) + "A1Z5";
         protected Users User;
 
+        // as in Otp7Tests: without the Windows Forms context the message boxes would install, Mono
+        // 6.8 at times posts a WCF reply to it while the call that waits for it blocks the thread
+        protected PortalJob()
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+
         // the user's GSTN session, opened with the OTP that the stand-in "sent" (its /stub/sms outbox)
         protected GSTReturnFileSoapClient Login()
         {
@@ -90,7 +97,7 @@ namespace LORDADOR.Tests
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
-                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     open.Close();
             };
             timer.Start();
