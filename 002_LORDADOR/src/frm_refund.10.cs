@@ -523,7 +523,7 @@ namespace LORDADOR
             lstValue[ConstantLookup.ConstantLookup2(836652)] = StringTable.LookupString(885271);
             lstValue[ConstantLookup.ConstantLookup2(836656)] = returnTypeIndex;
             lstValue[ConstantLookup.ConstantLookup2(836660)] = StringTable.LookupString(885296);
-            lstValue[ConstantLookup.ConstantLookup2(836664)] = ccfi;
+            lstValue[ConstantLookup.ConstantLookup2(836664)] = monthId;
             // A null result from the join becomes an empty string before it is queued.
             string strReq = InstanceHolder30510.Concat(lstValue) ?? "";
             SingletonHolder1014.Add(lstSql, strReq);
@@ -542,7 +542,7 @@ namespace LORDADOR
                 // Prepare. It enters the statement only in that form.
                 lstDateValue[ConstantLookup.ConstantLookup2(836692)] = Singleton2146.Prepare(InstanceHolder1607.ToText(Tag053.Format(ref selectedDate, StringTable.LookupString(69130))));
                 lstDateValue[ConstantLookup.ConstantLookup2(836696)] = StringTable.LookupString(103359);
-                lstDateValue[ConstantLookup.ConstantLookup2(836700)] = ccfi;
+                lstDateValue[ConstantLookup.ConstantLookup2(836700)] = monthId;
                 lstDateValue[ConstantLookup.ConstantLookup2(836704)] = StringTable.LookupString(103359);
                 lstDateValue[ConstantLookup.ConstantLookup2(836708)] = returnTypeIndex;
                 lstDateValue[ConstantLookup.ConstantLookup2(836712)] = StringTable.LookupString(83420);

@@ -12,5 +12,6 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public string RetPeriod { get { return retperiod; } set { retperiod = value; } }
         [XmlIgnore, JsonIgnore] public string message { get { return Message; } set { Message = value; } }
         [XmlIgnore, JsonIgnore] public string STATUS { get { return Status; } set { Status = value; } }
+        [XmlIgnore, JsonIgnore] public ErrorInfo ERRORREPORT { get { return Error; } set { Error = value; } }
     }
 }

@@ -11,5 +11,6 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public string FP { get { return fp; } set { fp = value; } }
         [XmlIgnore, JsonIgnore] public string STATUS_CD { get { return status_cd; } set { status_cd = value; } }
         [XmlIgnore, JsonIgnore] public string ARN { get { return arn; } set { arn = value; } }
+        [XmlIgnore, JsonIgnore] public ErrorInfo ERRORREPORT { get { return Error; } set { Error = value; } }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return token.est;
         }
+
+        public static int Value(LORDADOR.selvinex.TokenResponse token)
+        {
+            return token.est;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return token.token;
         }
+
+        public static string Describe(LORDADOR.selvinex.TokenResponse token)
+        {
+            return token.token;
+        }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Data.DataRow.SetColumnError(int, string); every member below is that one call under the name a caller uses.
+    /// Sets System.Data.DataRow[int]; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Tag017
     {
-        public static void SetValue(System.Data.DataRow dataRow, int columnIndex, string error)
+        public static void SetValue(System.Data.DataRow dataRow, int columnIndex, object value)
         {
-            dataRow.SetColumnError(columnIndex, error);
+            dataRow[columnIndex] = value;
         }
     }
 }

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.CreditNoteNote.nt_dt (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class MapleGlacierHolder
+    {
+        public static string hfmb(LORDADOR.selvinex.CreditNoteNote creditNoteNote)
+        {
+            return creditNoteNote.nt_dt;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.CreditNoteNote.itms (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder3879
+    {
+        public static LORDADOR.selvinex.CreditNoteItem[] gncs(LORDADOR.selvinex.CreditNoteNote creditNoteNote)
+        {
+            return creditNoteNote.itms;
+        }
+    }
+}

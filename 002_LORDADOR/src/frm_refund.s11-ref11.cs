@@ -1,0 +1,104 @@
+using System;
+using LORDADOR.selvinex;
+
+namespace LORDADOR
+{
+    public partial class frm_refund
+    {
+        /// <summary>
+        /// Carries the period key (month text followed by year text) of one step of the period walk
+        /// in frm_refund.6.cs; IsMatch keeps the downloaded totals of that period.
+        /// </summary>
+        private sealed class ReturnScanStateOne
+        {
+            public string LookupKey;
+
+            public Func<GSTNResultOfGSTR1Total, bool> TotalFilter;
+
+            internal bool IsMatch(GSTNResultOfGSTR1Total total)
+            {
+                return total.retperiod == LookupKey;
+            }
+        }
+
+        /// <summary>
+        /// Carries the period key (month text followed by year text) of one step of the period walk
+        /// in frm_refund.6.cs; IsMatch keeps the downloaded totals of that period.
+        /// </summary>
+        private sealed class ReturnScanStateTwo
+        {
+            public string LookupKey;
+
+            public Func<GSTNResultOfGSTR1Total, bool> TotalFilter;
+
+            internal bool IsMatch(GSTNResultOfGSTR1Total total)
+            {
+                return total.retperiod == LookupKey;
+            }
+        }
+
+        /// <summary>
+        /// Carries the period key (month text followed by year text) of one step of the period walk
+        /// in frm_refund.6.cs; IsMatch keeps the downloaded totals of that period.
+        /// </summary>
+        private sealed class ReturnScanStateThree
+        {
+            public string LookupKey;
+
+            public Func<GSTNResultOfGSTR1Total, bool> TotalFilter;
+
+            internal bool IsMatch(GSTNResultOfGSTR1Total total)
+            {
+                return total.retperiod == LookupKey;
+            }
+        }
+
+        /// <summary>
+        /// Carries the period key (month text followed by year text) of one step of the period walk
+        /// in frm_refund.7.cs; IsMatch keeps the downloaded totals of that period.
+        /// </summary>
+        private sealed class RefundFilterContext
+        {
+            public string LookupKey;
+
+            public Func<GSTNResultOfGSTR1Total, bool> TotalFilter;
+
+            internal bool IsMatch(GSTNResultOfGSTR1Total total)
+            {
+                return total.retperiod == LookupKey;
+            }
+        }
+
+        /// <summary>
+        /// Carries the period key (month text followed by year text) of one step of the period walk
+        /// in frm_refund.7.cs; IsMatch keeps the downloaded totals of that period.
+        /// </summary>
+        private sealed class RefundAdjustmentContext
+        {
+            public string LookupKey;
+
+            public Func<GSTNResultOfGSTR1Total, bool> TotalFilter;
+
+            internal bool IsMatch(GSTNResultOfGSTR1Total total)
+            {
+                return total.retperiod == LookupKey;
+            }
+        }
+
+        /// <summary>
+        /// Carries the period key (month text followed by year text) of one step of the period walk
+        /// in frm_refund.7.cs; IsMatch keeps the downloaded totals of that period.
+        /// </summary>
+        private sealed class RefundReturnContext
+        {
+            public string LookupKey;
+
+            public Func<GSTNResultOfGSTR1Total, bool> TotalFilter;
+
+            internal bool IsMatch(GSTNResultOfGSTR1Total total)
+            {
+                return total.retperiod == LookupKey;
+            }
+        }
+    }
+}
