@@ -22,5 +22,11 @@ namespace LORDADOR
         private global::System.Windows.Forms.ComboBox ccha;
         private string gstr1_SentForProcessing;
         private string gstr1_SentForProcessingSuffix;
+        private string NoInternet;
+        private string gstr1_DownloadComplete;
+        private string SummaryErrorCode1;
+        private string SummaryErrorCode2;
+        private string SummaryErrorCode3;
+        private string SummaryNotFoundErrorCode;
     }
 }

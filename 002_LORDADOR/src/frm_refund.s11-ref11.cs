@@ -5,6 +5,9 @@ namespace LORDADOR
 {
     public partial class frm_refund
     {
+        /// <summary>The dash of a GUID's text, dropped from the request ids of the summary reads.</summary>
+        private const string RequestIdSeparator = "-";
+
         /// <summary>
         /// Carries the period key (month text followed by year text) of one step of the period walk
         /// in frm_refund.6.cs; IsMatch keeps the downloaded totals of that period.
