@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.GSTR1GSTR1ItmDet.IntegratedTaxAmount (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder11317
+    public static partial class InstanceHolder11317
     {
         public static double havh(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
         {

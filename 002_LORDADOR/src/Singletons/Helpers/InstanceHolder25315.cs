@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.CreditNoteNote.nt_num (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder25315
+    public static partial class InstanceHolder25315
     {
         public static string hbgf(LORDADOR.selvinex.CreditNoteNote creditNoteNote)
         {

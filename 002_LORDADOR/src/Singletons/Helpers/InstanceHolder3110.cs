@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.GSTR1_CDNRA.ctin (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder3110
+    public static partial class InstanceHolder3110
     {
         public static string gjna(LORDADOR.selvinex.GSTR1_CDNRA gSTR1_CDNRA)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.GSTR1B2CSInvoiceData.IntegratedTaxAmount (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHost242
+    public static partial class InstanceHost242
     {
         public static double gbfk(LORDADOR.selvinex.GSTR1B2CSInvoiceData gSTR1B2CSInvoiceData)
         {

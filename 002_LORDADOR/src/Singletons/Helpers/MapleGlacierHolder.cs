@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.CreditNoteNote.nt_dt (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class MapleGlacierHolder
+    public static partial class MapleGlacierHolder
     {
         public static string hfmb(LORDADOR.selvinex.CreditNoteNote creditNoteNote)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.GSTR1_Cdnr.nt (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Marker3473
+    public static partial class Marker3473
     {
         public static LORDADOR.selvinex.CreditNoteNote[] glse(LORDADOR.selvinex.GSTR1_Cdnr gSTR1_Cdnr)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.GSTR1B2BAItemDetail.txval (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class NimbleVoyage
+    public static partial class NimbleVoyage
     {
         public static double gfps(LORDADOR.selvinex.GSTR1B2BAItemDetail gSTR1B2BAItemDetail)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.GSTR1_CDNRANt.ntty (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SelfInstanceHolder099
+    public static partial class SelfInstanceHolder099
     {
         public static string jlld(LORDADOR.selvinex.GSTR1_CDNRANt gSTR1_CDNRANt)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.GSTR1GSTR1ItmDet.Rate (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Sentinel007
+    public static partial class Sentinel007
     {
         public static double gone(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.GSTR1B2BInvoiceData.SupplierGstin (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Sentinel303
+    public static partial class Sentinel303
     {
         public static string iyod(LORDADOR.selvinex.GSTR1B2BInvoiceData gSTR1B2BInvoiceData)
         {

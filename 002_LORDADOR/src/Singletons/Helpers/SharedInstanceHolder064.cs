@@ -6,7 +6,7 @@ namespace Singletons
     /// <summary>
     /// The GSTR-1 B2CLA section (amended large B2C invoices) of a period, read in the user's GSTN session (APIUtility.GetGSTR1Section).
     /// </summary>
-    public static class SharedInstanceHolder064
+    public static partial class SharedInstanceHolder064
     {
         public static GSTNResultOfGSTR1Total Fetch(Users user, string gstin, int month, int year, string retPeriod, string stateCode, string txnId, out int status, bool showMessage)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.GSTR1B2CSInvoiceData.PlaceOfSupply (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SharedInstanceHolder3772
+    public static partial class SharedInstanceHolder3772
     {
         public static string gflm(LORDADOR.selvinex.GSTR1B2CSInvoiceData gSTR1B2CSInvoiceData)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls the System.Data.DataTable(string) constructor; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SharedInstanceHolder429
+    public static partial class SharedInstanceHolder429
     {
         public static System.Data.DataTable gfpm(string tableName)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.CreditNoteNote.ntty (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder0516
+    public static partial class SingletonHolder0516
     {
         public static string gbxc(LORDADOR.selvinex.CreditNoteNote creditNoteNote)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.GSTR1GSTR1ItmDet.txval (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder3864
+    public static partial class SingletonHolder3864
     {
         public static double jdpd(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.CreditNoteNote.itms (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder3879
+    public static partial class SingletonHolder3879
     {
         public static LORDADOR.selvinex.CreditNoteItem[] gncs(LORDADOR.selvinex.CreditNoteNote creditNoteNote)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.GSTR1_Cdnr.ctin (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder714
+    public static partial class SingletonHolder714
     {
         public static string ggde(LORDADOR.selvinex.GSTR1_Cdnr gSTR1_Cdnr)
         {

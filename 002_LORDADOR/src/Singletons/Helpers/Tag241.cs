@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.GSTR1GSTR1ItmDet.CessAmount (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Tag241
+    public static partial class Tag241
     {
         public static double gzko(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
         {
