@@ -13,6 +13,7 @@ using System.IO;
 using WebGSTUtil;
 using GSTAPIUtility;
 using GSTDAL;
+using GSTUtility;
 using unvell.ReoGrid.Formula;
 using unvell.ReoGrid;
 using NPOI.SS.UserModel;
@@ -421,7 +422,7 @@ namespace LORDADOR
                                                         // FormatException if the date cell is empty or not
                                                         // numeric. The same applies to the statement date
                                                         // and filing date below.
-                                                        psPurchase.InvoiceDate = Convert.ToInt32(DrPBData[GlobalVariable.InvoiceDateCol].ToString());
+                                                        psPurchase.InvoiceDate = Convert.ToString(Convert.ToInt32(DrPBData[GlobalVariable.InvoiceDateCol].ToString()));
                                                         psPurchase.InvoiceVal = DrPBData[GlobalVariable.TaxableValCol].ToDecimal() + DrPBData[GlobalVariable.IGSTCol].ToDecimal() + DrPBData[GlobalVariable.CGSTCol].ToDecimal() + DrPBData[GlobalVariable.SGSTCol].ToDecimal() + DrPBData[GlobalVariable.CessAmtCol].ToDecimal();
                                                         psPurchase.VchCode = DrPBData[GlobalVariable.VchCodeCol].ToDecimal();
                                                         psPurchase.DiffTax = DrPBData[GlobalVariable.DiffTaxCol].ToDecimal();
@@ -429,7 +430,7 @@ namespace LORDADOR
                                                         // number joined with no separator.
                                                         psPurchase.MatchKey = string.Concat(DrPBData[GlobalVariable.GSTINCol].ToString(), DrPBData[GlobalVariable.InvoiceNoCol].ToString());
                                                         psPurchase.RCM = DrPBData[GlobalVariable.RCMCol].ToInt();
-                                                        psPurchase.Month = DrPBData[GlobalVariable.MonthCol].ToInt();
+                                                        psPurchase.Month = Convert.ToString(DrPBData[GlobalVariable.MonthCol].ToInt());
                                                         psPurchase.PlaceOfSupply = DrPBData[GlobalVariable.PlaceOfSupplyCol].ToString();
                                                         psPurchase.ImportBill = DrPBData[GlobalVariable.ImportBillCol].ToString();
                                                         psPurchase.Taxableval = DrPBData[GlobalVariable.TaxableValCol].ToDecimal();
@@ -473,18 +474,18 @@ namespace LORDADOR
                                                         psPurchase.GSTR2BMonth = DrOff[GlobalVariable.MonthCol].ToInt();
                                                         psPurchase.GSTR2BYear = DrOff[GlobalVariable.YearCol].ToInt();
                                                         psPurchase.GSTR2BVtype = DrOff[GlobalVariable.Vtype].ToInt();
-                                                        psPurchase.IsAmended = DrOff[GlobalVariable.IsAmendedCol].ToInt();
+                                                        psPurchase.IsAmended = DrOff[GlobalVariable.IsAmendedCol].ToInt() != 0;
                                                         psPurchase.Revision = DrOff[GlobalVariable.RevisionCol].ToInt();
                                                         psPurchase.ReverseCharge = DrOff[GlobalVariable.ReverseChargeCol].ToString();
                                                         psPurchase.IRN = DrOff[GlobalVariable.IRNCol].ToString();
                                                         #endregion
 
                                                         // The statement values recorded as Original come
-                                                        // from GetGSTR2BRecord, looked up by GSTIN, number,
+                                                        // from AddGstr2bRow, looked up by GSTIN, number,
                                                         // date and type. They can differ from the row values
                                                         // above. ITCAvl from this lookup decides the match
                                                         // status further down.
-                                                        GSTR2B_Class objGSTR2B = GetGSTR2BRecord(DrOff[GlobalVariable.GSTINCol].ToString(), DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString(), DrOff[GlobalVariable.GSTR2BInvoiceDateCol].ToInt(), DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString(), GlobalVariable.GSTR2BString);
+                                                        GSTR2B_Class objGSTR2B = AddGstr2bRow(DrOff[GlobalVariable.GSTINCol].ToString(), DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString(), DrOff[GlobalVariable.GSTR2BInvoiceDateCol].ToInt(), DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString(), GlobalVariable.GSTR2BString);
                                                         psPurchase.OriginalGSTR2BInvoiceVal = objGSTR2B.InvoiceValue;
                                                         psPurchase.OriginalGSTR2BTaxableVal = objGSTR2B.TaxableValue;
                                                         psPurchase.OriginalGSTR2BIGSTVal = objGSTR2B.IGSTValue;
@@ -637,13 +638,13 @@ namespace LORDADOR
                                                                 psPurchase.PartyName = DrPBData[GlobalVariable.PartyCol].ToString();
                                                                 psPurchase.GSTIN = DrPBData[GlobalVariable.GSTINCol].ToString();
                                                                 psPurchase.InvoiceNo = DrPBData[GlobalVariable.InvoiceNoCol].ToString().Trim();
-                                                                psPurchase.InvoiceDate = Convert.ToInt32(DrPBData[GlobalVariable.InvoiceDateCol].ToString());
+                                                                psPurchase.InvoiceDate = Convert.ToString(Convert.ToInt32(DrPBData[GlobalVariable.InvoiceDateCol].ToString()));
                                                                 psPurchase.InvoiceVal = DrPBData[GlobalVariable.TaxableValCol].ToDecimal() + DrPBData[GlobalVariable.IGSTCol].ToDecimal() + DrPBData[GlobalVariable.CGSTCol].ToDecimal() + DrPBData[GlobalVariable.SGSTCol].ToDecimal() + DrPBData[GlobalVariable.CessAmtCol].ToDecimal();
                                                                 psPurchase.VchCode = DrPBData[GlobalVariable.VchCodeCol].ToDecimal();
                                                                 psPurchase.DiffTax = DrPBData[GlobalVariable.DiffTaxCol].ToDecimal();
                                                                 psPurchase.MatchKey = string.Concat(DrPBData[GlobalVariable.GSTINCol].ToString(), DrPBData[GlobalVariable.InvoiceNoCol].ToString());
                                                                 psPurchase.RCM = DrPBData[GlobalVariable.RCMCol].ToInt();
-                                                                psPurchase.Month = DrPBData[GlobalVariable.MonthCol].ToInt();
+                                                                psPurchase.Month = Convert.ToString(DrPBData[GlobalVariable.MonthCol].ToInt());
                                                                 psPurchase.PlaceOfSupply = DrPBData[GlobalVariable.PlaceOfSupplyCol].ToString();
                                                                 psPurchase.ImportBill = DrPBData[GlobalVariable.ImportBillCol].ToString();
                                                                 psPurchase.Taxableval = DrPBData[GlobalVariable.TaxableValCol].ToDecimal();
@@ -680,13 +681,13 @@ namespace LORDADOR
                                                                 psPurchase.GSTR2BMonth = DrOff[GlobalVariable.MonthCol].ToInt();
                                                                 psPurchase.GSTR2BYear = DrOff[GlobalVariable.YearCol].ToInt();
                                                                 psPurchase.GSTR2BVtype = DrOff[GlobalVariable.Vtype].ToInt();
-                                                                psPurchase.IsAmended = DrOff[GlobalVariable.IsAmendedCol].ToInt();
+                                                                psPurchase.IsAmended = DrOff[GlobalVariable.IsAmendedCol].ToInt() != 0;
                                                                 psPurchase.Revision = DrOff[GlobalVariable.RevisionCol].ToInt();
                                                                 psPurchase.ReverseCharge = DrOff[GlobalVariable.ReverseChargeCol].ToString();
                                                                 psPurchase.IRN = DrOff[GlobalVariable.IRNCol].ToString();
                                                                 #endregion
 
-                                                                GSTR2B_Class objGSTR2B = GetGSTR2BRecord(DrOff[GlobalVariable.GSTINCol].ToString(), DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString(), DrOff[GlobalVariable.GSTR2BInvoiceDateCol].ToInt(), DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString(), GlobalVariable.GSTR2BString);
+                                                                GSTR2B_Class objGSTR2B = AddGstr2bRow(DrOff[GlobalVariable.GSTINCol].ToString(), DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString(), DrOff[GlobalVariable.GSTR2BInvoiceDateCol].ToInt(), DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString(), GlobalVariable.GSTR2BString);
                                                                 psPurchase.OriginalGSTR2BInvoiceVal = objGSTR2B.InvoiceValue;
                                                                 psPurchase.OriginalGSTR2BTaxableVal = objGSTR2B.TaxableValue;
                                                                 psPurchase.OriginalGSTR2BIGSTVal = objGSTR2B.IGSTValue;
@@ -802,13 +803,13 @@ namespace LORDADOR
                                                         psPurchase.PartyName = DrPBData[GlobalVariable.PartyCol].ToString();
                                                         psPurchase.GSTIN = DrPBData[GlobalVariable.GSTINCol].ToString();
                                                         psPurchase.InvoiceNo = DrPBData[GlobalVariable.InvoiceNoCol].ToString().Trim();
-                                                        psPurchase.InvoiceDate = Convert.ToInt32(DrPBData[GlobalVariable.InvoiceDateCol].ToString());
+                                                        psPurchase.InvoiceDate = Convert.ToString(Convert.ToInt32(DrPBData[GlobalVariable.InvoiceDateCol].ToString()));
                                                         psPurchase.InvoiceVal = DrPBData[GlobalVariable.TaxableValCol].ToDecimal() + DrPBData[GlobalVariable.IGSTCol].ToDecimal() + DrPBData[GlobalVariable.CGSTCol].ToDecimal() + DrPBData[GlobalVariable.SGSTCol].ToDecimal() + DrPBData[GlobalVariable.CessAmtCol].ToDecimal();
                                                         psPurchase.VchCode = DrPBData[GlobalVariable.VchCodeCol].ToDecimal();
                                                         psPurchase.DiffTax = DrPBData[GlobalVariable.DiffTaxCol].ToDecimal();
                                                         psPurchase.MatchKey = string.Concat(DrPBData[GlobalVariable.GSTINCol].ToString(), DrPBData[GlobalVariable.InvoiceNoCol].ToString());
                                                         psPurchase.RCM = DrPBData[GlobalVariable.RCMCol].ToInt();
-                                                        psPurchase.Month = DrPBData[GlobalVariable.MonthCol].ToInt();
+                                                        psPurchase.Month = Convert.ToString(DrPBData[GlobalVariable.MonthCol].ToInt());
                                                         psPurchase.PlaceOfSupply = DrPBData[GlobalVariable.PlaceOfSupplyCol].ToString();
                                                         psPurchase.ImportBill = DrPBData[GlobalVariable.ImportBillCol].ToString();
                                                         psPurchase.Taxableval = DrPBData[GlobalVariable.TaxableValCol].ToDecimal();
@@ -845,13 +846,13 @@ namespace LORDADOR
                                                         psPurchase.GSTR2BMonth = DrOff[GlobalVariable.MonthCol].ToInt();
                                                         psPurchase.GSTR2BYear = DrOff[GlobalVariable.YearCol].ToInt();
                                                         psPurchase.GSTR2BVtype = DrOff[GlobalVariable.Vtype].ToInt();
-                                                        psPurchase.IsAmended = DrOff[GlobalVariable.IsAmendedCol].ToInt();
+                                                        psPurchase.IsAmended = DrOff[GlobalVariable.IsAmendedCol].ToInt() != 0;
                                                         psPurchase.Revision = DrOff[GlobalVariable.RevisionCol].ToInt();
                                                         psPurchase.ReverseCharge = DrOff[GlobalVariable.ReverseChargeCol].ToString();
                                                         psPurchase.IRN = DrOff[GlobalVariable.IRNCol].ToString();
                                                         #endregion
 
-                                                        GSTR2B_Class objGSTR2B = GetGSTR2BRecord(DrOff[GlobalVariable.GSTINCol].ToString(), DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString(), DrOff[GlobalVariable.GSTR2BInvoiceDateCol].ToInt(), DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString(), GlobalVariable.GSTR2BString);
+                                                        GSTR2B_Class objGSTR2B = AddGstr2bRow(DrOff[GlobalVariable.GSTINCol].ToString(), DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString(), DrOff[GlobalVariable.GSTR2BInvoiceDateCol].ToInt(), DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString(), GlobalVariable.GSTR2BString);
                                                         psPurchase.OriginalGSTR2BInvoiceVal = objGSTR2B.InvoiceValue;
                                                         psPurchase.OriginalGSTR2BTaxableVal = objGSTR2B.TaxableValue;
                                                         psPurchase.OriginalGSTR2BIGSTVal = objGSTR2B.IGSTValue;
@@ -958,13 +959,13 @@ namespace LORDADOR
                     PSMissInvPB.GSTIN = DrPBData[GlobalVariable.GSTINCol].ToString();
                     PSMissInvPB.StateCode = Common.GetGSTNStateCode(PSMissInvPB.GSTIN);
                     PSMissInvPB.InvoiceNo = DrPBData[GlobalVariable.InvoiceNoCol].ToString().Trim();
-                    PSMissInvPB.InvoiceDate = Convert.ToInt32(DrPBData[GlobalVariable.InvoiceDateCol].ToString());
+                    PSMissInvPB.InvoiceDate = Convert.ToString(Convert.ToInt32(DrPBData[GlobalVariable.InvoiceDateCol].ToString()));
                     PSMissInvPB.InvoiceVal = DrPBData[GlobalVariable.TaxableValCol].ToDecimal() + DrPBData[GlobalVariable.IGSTCol].ToDecimal() + DrPBData[GlobalVariable.CGSTCol].ToDecimal() + DrPBData[GlobalVariable.SGSTCol].ToDecimal() + DrPBData[GlobalVariable.CessAmtCol].ToDecimal();
                     PSMissInvPB.VchCode = DrPBData[GlobalVariable.VchCodeCol].ToDecimal();
                     PSMissInvPB.DiffTax = DrPBData[GlobalVariable.DiffTaxCol].ToDecimal();
                     PSMissInvPB.MatchKey = string.Concat(DrPBData[GlobalVariable.GSTINCol].ToString(), DrPBData[GlobalVariable.InvoiceNoCol].ToString());
                     PSMissInvPB.RCM = DrPBData[GlobalVariable.RCMCol].ToInt();
-                    PSMissInvPB.Month = DrPBData[GlobalVariable.MonthCol].ToInt();
+                    PSMissInvPB.Month = Convert.ToString(DrPBData[GlobalVariable.MonthCol].ToInt());
                     PSMissInvPB.PlaceOfSupply = DrPBData[GlobalVariable.PlaceOfSupplyCol].ToString();
                     PSMissInvPB.ImportBill = DrPBData[GlobalVariable.ImportBillCol].ToString();
                     PSMissInvPB.Taxableval = DrPBData[GlobalVariable.TaxableValCol].ToDecimal();
@@ -986,7 +987,7 @@ namespace LORDADOR
         #endregion
 
         /// <summary>
-        /// Holds a statement record as returned by GetGSTR2BRecord. Every field defaults to an
+        /// Holds a statement record as returned by AddGstr2bRow. Every field defaults to an
         /// empty string or zero, so a record with no values set reads as zero amounts and blank
         /// text rather than null.
         /// </summary>

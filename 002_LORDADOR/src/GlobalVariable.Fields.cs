@@ -611,7 +611,7 @@ namespace LORDADOR
         public static string gstConnectionString = string.Empty;
         public static int gstStrTrim6String;
         public static string gstin = string.Empty;
-        public static string gstr2BPrd = string.Empty;
+        public static int gstr2BPrd;
         public static int gstr2BReconcilationType;
         public static string iCompID = string.Empty;
         public static string ibranchid = string.Empty;

@@ -50,6 +50,10 @@ namespace LORDADOR
         Reject = 9,
         Pending = 10,
         ExistIn2 = 11,
+        Matched = 12,
+        MatchedOtherPeriod = 13,
+        ITCNotAvailable = 14,
+        MissingInGSTR2B = 15,
     }
 
     public enum Price_Decpart
