@@ -4,6 +4,32 @@ namespace LORDADOR
 {
     partial class FrmGSTR2MonthlyComparisonNew
     {
+        private System.Windows.Forms.ToolStripMenuItem ckpo;
+        private System.Windows.Forms.ToolStripMenuItem ckpu;
+        private System.Windows.Forms.ToolStripMenuItem ckpy;
+        private string clActionType;
+        private string clCompareAmount;
+        private string clCompareGroupKey;
+        private string clCompareRowHead;
+        private string clDocumentNumber;
+        private string clFPOSGSTIN;
+        private string clFilingPeriod;
+        private string clFilingPeriodFormat;
+        private string clOtherPotalIndex;
+        private string clPartyEmail;
+        private string clPartyName;
+        private string clPartyNameDisplay;
+        private string clPartyState;
+        private string clRegistrationType;
+        private string clReturnPeriod;
+        private string clReturnPeriodDisplay;
+        private string clRowSummaryAmount;
+        private string clRowSummaryGSTIN;
+        private string clRowSummaryPartyMailID;
+        private string clRowSummaryPartyName;
+        private string clRowSummaryRowHead;
+        private string clTaxableValue;
+
         /// <summary>A return period "MMYYYY" as its month and year ("April 2024"); empty when it is none.</summary>
         private string GetReturnPeriodText(string returnPeriod)
         {
