@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.FilingStatus (write); every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.PartywisePurchageSummary.GSTR2BStatus, the line's GSTR-2B status (FrmGSTR2MonthlyComparisonNew.11.cs and .12.cs set it to the yes/period/no status worked out from the filed period, where the form's plain CompareAutoIntelligenceDBCR sets GSTR2BStatus; the supplier's FilingStatus is set just after through PartyFilingSetter); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder20910
     {
         public static void Set(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, string newValue)
         {
-            partywisePurchageSummary.FilingStatus = newValue;
+            partywisePurchageSummary.GSTR2BStatus = newValue;
         }
 
         public static void gsze(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, string newValue)
         {
-            partywisePurchageSummary.FilingStatus = newValue;
+            partywisePurchageSummary.GSTR2BStatus = newValue;
         }
     }
 }

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Sets LORDADOR.PartywisePurchageSummary.SourceType (FrmGSTR2MonthlyComparisonNew.11.cs and .12.cs set it right after the section, where the form's plain CompareAutoIntelligenceDBCR sets SourceType); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Holder2843
+    {
+        public static void Set(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, string newValue)
+        {
+            partywisePurchageSummary.SourceType = newValue;
+        }
+
+        public static void gnie(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, string newValue)
+        {
+            partywisePurchageSummary.SourceType = newValue;
+        }
+    }
+}

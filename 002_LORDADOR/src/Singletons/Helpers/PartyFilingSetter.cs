@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Sets LORDADOR.PartywisePurchageSummary.FilingStatus (the supplier's filing status: FrmGSTR2MonthlyComparisonNew.11.cs and .12.cs set it from the GSTR-2B row after the return period, where the form's plain CompareAutoIntelligenceDBCR sets FilingStatus); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class PartyFilingSetter
+    {
+        public static void Set(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, string newValue)
+        {
+            partywisePurchageSummary.FilingStatus = newValue;
+        }
+
+        public static void grol(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, string newValue)
+        {
+            partywisePurchageSummary.FilingStatus = newValue;
+        }
+    }
+}
