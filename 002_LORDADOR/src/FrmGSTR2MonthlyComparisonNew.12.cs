@@ -14,14 +14,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RegistrationCommn;
 using Singletons;
-using LORDADOR.Common;
-using LORDADOR.Grids;
-using LORDADOR.v2;
-using LORDADOR.LORDADOR;
-using LORDADOR.Wizard;
-using ErrorHandler = DataBase.BAL.ErrorHandler;
-using ErrorLog = DataBase.BAL.ErrorLog;
-using PatternDatabase = DataBase.BAL.PatternDatabase;
 
 namespace LORDADOR
 {

@@ -28,7 +28,7 @@ namespace LORDADOR
         private string clPartyGSTIN;
         private string clWAITRESULT;
         private global::System.Windows.Forms.DataGridView compareGrid;
-        private string drS2B;
+        private global::System.Data.DataRow[] drS2B;
         private global::System.Data.IDataRecord gnm;
         private global::System.Data.DataSet registerDataSet;
         private global::System.Windows.Forms.DataGridView returnGrid;
