@@ -38,5 +38,20 @@ namespace LORDADOR
                 return string.Empty;
             return CultureInfo.CurrentCulture.DateTimeFormat.GetMonthName(month) + " " + returnPeriod.Substring(2);
         }
+
+        /// <summary>
+        /// The book row whose GSTR-2B counterpart BuildComparisonData looks for in the party's pool:
+        /// a counterpart has the same invoice number and invoice type, the two parts of the keys
+        /// (BookKey, Gstr2bKey) that each side reads from its own columns.
+        /// </summary>
+        private sealed class RowMatcher
+        {
+            public System.Data.DataRow eyfb;
+
+            public bool eyfc(System.Data.DataRow row)
+            {
+                return CellText(row, 163828) == CellText(eyfb, 602612) && CellText(row, 163488) == CellText(eyfb, 602595);
+            }
+        }
     }
 }

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    internal static class UtilityMember
+    internal static partial class UtilityMember
     {
         public static DialogResult MessageBox(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {

@@ -1,0 +1,33 @@
+using System.IO;
+using System.Windows.Forms;
+
+namespace LORDADOR
+{
+    internal static partial class UtilityMember
+    {
+        /// <summary>Takes every row out of the grid.</summary>
+        public static void DataGridViewClear(DataGridView grid)
+        {
+            grid.Rows.Clear();
+        }
+
+        /// <summary>Clears the grid's selection and selects its row at the index (the row that matches in the other grid).</summary>
+        public static void DataGridViewClear(int rowIndex, DataGridView grid)
+        {
+            grid.ClearSelection();
+            grid.Rows[rowIndex].Selected = true;
+        }
+
+        /// <summary>True when both texts are the same (ordinal).</summary>
+        public static bool StringCompare(string first, string second)
+        {
+            return string.Equals(first, second);
+        }
+
+        /// <summary>True when the file exists.</summary>
+        public static bool FileExitsWithPath(string path)
+        {
+            return File.Exists(path);
+        }
+    }
+}
