@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads LORDADOR.cls_AdvanceTaxRegister.CessRate, the cess rate (sheet column 73142, set by Sentinel149; its tax is checked against InstanceHolder377); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SingletonHolder0558
+    {
+        public static decimal gsmx(LORDADOR.cls_AdvanceTaxRegister entity)
+        {
+            return entity.CessRate;
+        }
+    }
+}
