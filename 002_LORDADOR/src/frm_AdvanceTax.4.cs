@@ -183,7 +183,7 @@ namespace LORDADOR
             {
                 var _advanceTaxRegisterDataListt = ds.Tables[StringTable.LookupString(124466)].AsEnumerable().Select(p =>
                 {
-                    var _advanceTaxRegisterDataList = MapRowToRegister(p);
+                    var _advanceTaxRegisterDataList = AdvanceTaxAmountResolver.FilterRules.MapRowToRegister(p);
                     return _advanceTaxRegisterDataList;
                 }).ToList();
 

@@ -5,12 +5,12 @@ namespace LORDADOR
     partial class frm_AdvanceTax
     {
         private bool CheckflagError;
+        private global::System.Collections.Generic.List<global::LORDADOR.cls_Error> errorEntries = new global::System.Collections.Generic.List<global::LORDADOR.cls_Error>();
         private bool _IsHeaderChecked;
         private bool _IsUploadLog;
         internal global::System.Windows.Forms.Label captionLabel;
         private string chto;
         private global::System.Data.DataSet chtu;
-        private int chub;
         private int chuk;
         private int chul;
         private int chum;
@@ -41,7 +41,6 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control tvz;
         private global::System.Windows.Forms.Control twi;
         internal global::System.Windows.Forms.Label warningLabel;
-        private long chud;
         private string chuw;
         private long tum;
         private int tun;

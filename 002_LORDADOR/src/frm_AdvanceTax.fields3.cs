@@ -16,5 +16,50 @@ namespace LORDADOR
         {
             get { return selectAllCheckBox; }
         }
+
+        /// <summary>The financial year that SendOption stores (financialYear) under the name the save and import read.</summary>
+        private int chub
+        {
+            get { return financialYear; }
+        }
+
+        /// <summary>The month that SendOption stores (monthId) under the name the save and import read.</summary>
+        private int chua
+        {
+            get { return monthId; }
+        }
+
+        /// <summary>The assessee that SendOption stores (AssId) under the name the save and import read.</summary>
+        private long chuc
+        {
+            get { return AssId; }
+        }
+
+        /// <summary>The premises that SendOption stores (PremId) under the name the save and import read.</summary>
+        private long chud
+        {
+            get { return PremId; }
+        }
+
+        /// <summary>The unit that SendOption stores (unitCode) under the name the sheet import reads.</summary>
+        private string chun
+        {
+            get { return unitCode; }
+        }
+
+        internal sealed partial class AdvanceTaxAmountResolver
+        {
+            /// <summary>The one instance whose rules the lists are filtered, grouped and checked by.</summary>
+            internal static readonly AdvanceTaxAmountResolver FilterRules = new AdvanceTaxAmountResolver();
+        }
+
+        /// <summary>Writes one rule's message to the error list, as Tag308.gzps does for the sheet checks.</summary>
+        private static class exceldata
+        {
+            internal static void Write_To_UTilityGrid(ErrorList errorList, string message, string header, bool isHeading, bool isWarning)
+            {
+                errorList.AddError(message, header, isHeading, isWarning);
+            }
+        }
     }
 }

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Sets GSTEntity.gst_vendorGSTINMaster.State; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SelfInstanceHolder134
+    {
+        public static void jlnx(GSTEntity.gst_vendorGSTINMaster entity, string value)
+        {
+            entity.State = value;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Singletons
+{
+    public static partial class UmberMeadow
+    {
+        public static void gfxs(GSTEntity.GST_AdvanceTaxImpMaster entity, long value)
+        {
+            entity.Id = value;
+        }
+    }
+}
