@@ -70,7 +70,7 @@ namespace LORDADOR
             public cls_Error Error;
             public Func<cls_Error, bool> ErrorRule;
         }
-        private sealed class RegisterFilterHolder
+        private sealed partial class RegisterFilterHolder
         {
             public cls_AdvanceTaxRegister Register;
         }

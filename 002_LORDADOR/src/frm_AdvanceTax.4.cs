@@ -19,7 +19,6 @@ using Singletons;
 using WebControlCSGST;
 using WebtelDownload;
 using WebtelException;
-using LORDADOR.GSTCommon;
 using unvell.ReoGrid.DataFormat;
 
 

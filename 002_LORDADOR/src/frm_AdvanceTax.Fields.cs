@@ -10,7 +10,6 @@ namespace LORDADOR
         private bool _IsUploadLog;
         internal global::System.Windows.Forms.Label captionLabel;
         private string chto;
-        private global::System.Data.DataSet chtu;
         private int chuk;
         private int chul;
         private int chum;

@@ -47,6 +47,12 @@ namespace LORDADOR
             get { return unitCode; }
         }
 
+        /// <summary>The party master's rows that LoadPartyMaster reads (partyDataSet) under the name the party look-ups read.</summary>
+        private System.Data.DataSet chtu
+        {
+            get { return partyDataSet; }
+        }
+
         internal sealed partial class AdvanceTaxAmountResolver
         {
             /// <summary>The one instance whose rules the lists are filtered, grouped and checked by.</summary>
@@ -59,6 +65,22 @@ namespace LORDADOR
             internal static void Write_To_UTilityGrid(ErrorList errorList, string message, string header, bool isHeading, bool isWarning)
             {
                 errorList.AddError(message, header, isHeading, isWarning);
+            }
+        }
+
+        private sealed partial class RegisterFilterHolder
+        {
+            /// <summary>The group's first register (Register) under the name the save sets.</summary>
+            public cls_AdvanceTaxRegister evim
+            {
+                get { return Register; }
+                set { Register = value; }
+            }
+
+            /// <summary>True for a register of evim's group: the save groups the registers by GetCodeTextB.</summary>
+            internal bool evin(cls_AdvanceTaxRegister register)
+            {
+                return AdvanceTaxAmountResolver.FilterRules.GetCodeTextB(register) == AdvanceTaxAmountResolver.FilterRules.GetCodeTextB(Register);
             }
         }
     }

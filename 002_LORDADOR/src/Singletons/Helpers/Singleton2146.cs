@@ -124,5 +124,10 @@ namespace Singletons
         {
             return System.Convert.ToInt32(value);
         }
+
+        public static int hdev(object value)
+        {
+            return System.Convert.ToInt32(value);
+        }
     }
 }

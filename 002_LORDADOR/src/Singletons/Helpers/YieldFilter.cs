@@ -44,5 +44,10 @@ namespace Singletons
         {
             return text.Replace(oldValue, newValue);
         }
+
+        public static string gudw(object data, string oldValue, string newValue)
+        {
+            return System.Convert.ToString(data).Replace(oldValue, newValue);
+        }
     }
 }
