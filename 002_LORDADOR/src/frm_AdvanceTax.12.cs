@@ -2,7 +2,6 @@ using System.Collections.Concurrent;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using LORDADOR.Entities.GSTR1_GSTN;
 using System.Runtime.Remoting.Contexts;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -5,11 +5,12 @@ namespace LORDADOR
     partial class frm_AdvanceTax
     {
         private bool CheckflagError;
+        internal global::System.Windows.Forms.Control chuy;
         private global::System.Collections.Generic.List<global::LORDADOR.cls_Error> errorEntries = new global::System.Collections.Generic.List<global::LORDADOR.cls_Error>();
         private bool _IsHeaderChecked;
         private bool _IsUploadLog;
         internal global::System.Windows.Forms.Label captionLabel;
-        private string chto;
+        private int chto;
         private int chuk;
         private int chul;
         private int chum;
@@ -18,7 +19,7 @@ namespace LORDADOR
         private bool chus;
         private global::System.Drawing.Color chuv;
         private global::unvell.ReoGrid.ReoGridControl chuz;
-        private global::System.Windows.Forms.Control chvi;
+        private global::System.Windows.Forms.Button chvi;
         internal global::System.Windows.Forms.ToolStripMenuItem clearMenuItem;
         internal global::System.Windows.Forms.Label codeRangeLabel;
         internal global::System.Windows.Forms.Panel detailPanel;

@@ -53,11 +53,6 @@ namespace LORDADOR
             get { return partyDataSet; }
         }
 
-        internal sealed partial class AdvanceTaxAmountResolver
-        {
-            /// <summary>The one instance whose rules the lists are filtered, grouped and checked by.</summary>
-            internal static readonly AdvanceTaxAmountResolver FilterRules = new AdvanceTaxAmountResolver();
-        }
 
         /// <summary>Writes one rule's message to the error list, as Tag308.gzps does for the sheet checks.</summary>
         private static class exceldata
