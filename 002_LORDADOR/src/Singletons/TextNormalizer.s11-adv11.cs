@@ -27,5 +27,11 @@ namespace Singletons
         {
             return LORDADOR.GlobalVariable.Global_AsseesseID;
         }
+
+        /// <summary>Calls System.Convert.ToBoolean(int): a non-zero value is true.</summary>
+        public static bool jnnr(int value)
+        {
+            return System.Convert.ToBoolean(value);
+        }
     }
 }
