@@ -19,7 +19,6 @@ using Singletons;
 using WebControlCSGST;
 using WebtelDownload;
 using WebtelException;
-using LORDADOR.GSTCommon;
 using unvell.ReoGrid.DataFormat;
 
 
@@ -183,7 +182,7 @@ namespace LORDADOR
             {
                 var _advanceTaxRegisterDataListt = ds.Tables[StringTable.LookupString(124466)].AsEnumerable().Select(p =>
                 {
-                    var _advanceTaxRegisterDataList = MapRowToRegister(p);
+                    var _advanceTaxRegisterDataList = AdvanceTaxAmountResolver.FilterRules.MapRowToRegister(p);
                     return _advanceTaxRegisterDataList;
                 }).ToList();
 
