@@ -17,5 +17,11 @@ namespace LORDADOR
         {
             return results.Remove(result);
         }
+
+        /// <summary>The financial year of the open premise's returns ("2017-2018"), for the given GSTIN's status reads.</summary>
+        public static string getFinancialyear(string gstin)
+        {
+            return GlobalVariable.GetFinancialYear(GlobalVariable.GSTYear);
+        }
     }
 }
