@@ -14,7 +14,7 @@ namespace LORDADOR
         public static GSTNResultOfGSTR1Total GetGetStatus_Returns(Users user, string gstin, string fromTime, string actionRequired, string counterParty, int month, int year, string retPeriod, string financialYear, string txnId, int section, out int MaxPolling, bool showMessage)
         {
             int status;
-            GSTNResultOfGSTR1Total result = SharedHolder0082.hgjf(user, gstin, month, year, retPeriod, fromTime, actionRequired, InstanceHolder1257.NewToken().ToString("N"), out status, showMessage);
+            GSTNResultOfGSTR1Total result = SharedHolder0082.hgjf(user, gstin, month, year, retPeriod, fromTime, actionRequired, APIUtility.GenerateTransId(gstin), out status, showMessage);
             MaxPolling = result != null && result.FileToken != null ? result.FileToken.est : 0;
             return result;
         }

@@ -26,5 +26,14 @@ namespace LORDADOR
             error = summary == null || summary.ERRORREPORT == null ? "" : summary.ERRORREPORT.message;
             return summary;
         }
+
+        /// <summary>
+        /// The user's GSTN session made ready before the refund form's summary read: an open
+        /// session is kept, else a new login by OTP. True when open.
+        /// </summary>
+        public static bool RefreshSession(Users user, int mode)
+        {
+            return APIUtility.OpenSession(user, GlobalVariable.Global_GSTN, APIUtility.GenerateTransId(GlobalVariable.Global_GSTN));
+        }
     }
 }
