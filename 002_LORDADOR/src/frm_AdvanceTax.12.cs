@@ -22,10 +22,10 @@ namespace LORDADOR
             /// Every check in this resolver reads one register. Where a guard does not hold, the
             /// result comes from ConstantLookup.ConstantLookup2 rather than a literal true or
             /// false, so look up that value before assuming which way a fall-through goes.
-            /// IsCodeBlank tests the raw SharedInstanceHolder424.gfpc value, not the ghlr form that
+            /// IsBlankCode tests the raw SharedInstanceHolder424.gfpc value, not the ghlr form that
             /// GetCodeText returns.
             /// </summary>
-            internal bool IsCodeBlank(cls_AdvanceTaxRegister register)
+            internal bool IsBlankCode(cls_AdvanceTaxRegister register)
             {
                 return SharedHolder1042.IsSecondarySource(SharedInstanceHolder424.gfpc(register), "");
             }
