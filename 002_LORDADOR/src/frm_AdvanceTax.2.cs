@@ -176,10 +176,8 @@ namespace LORDADOR {
             RefRng.Style.TextWrap = (TextWrapMode)ConstantLookup.ConstantLookup2(1021652);
             RefRng.Style.Bold = ConstantLookup.ConstantLookup2(1021656) != 0;
             RefRng.IsReadonly = ConstantLookup.ConstantLookup2(1021660) != 0;
-            // A colour string that FromHtml cannot parse throws here, after the merge, text and
-            // read-only flag have already been applied to the range.
-            RefRng.Style.TextColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderForColor);
-            RefRng.Style.BackColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderBackColor);
+            RefRng.Style.TextColor = GlobalVariable.ReoGridHeaderForColor;
+            RefRng.Style.BackColor = GlobalVariable.ReoGridHeaderBackColor;
             RefRng.Border.All = RangeBorderStyle.GraySolid;
         }
 
