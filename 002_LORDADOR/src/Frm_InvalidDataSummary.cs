@@ -655,7 +655,7 @@ namespace LORDADOR
                                 if (AdvanceTaxRegister.Count() > 0)
                                 {
                                     frm_AdvanceTax objfrm_AdvanceTax = new frm_AdvanceTax();
-                                    objfrm_AdvanceTax.SendValues(mfyear, lAssessee, lPremises, mMonth, AdvanceTaxRegister, true, (int)GSTUtility.GSTADJ.AdvanceTaxRegisterRegularADJ, "", "");
+                                    objfrm_AdvanceTax.SendOption(mfyear, lAssessee, lPremises, mMonth, AdvanceTaxRegister, true, (int)GSTUtility.GSTADJ.AdvanceTaxRegisterRegularADJ, "", "");
                                     // Unlike the sale, purchase and issued-note screens, the list
                                     // is refreshed whatever result this screen returns. dr is not
                                     // read.
@@ -815,7 +815,7 @@ namespace LORDADOR
                                 if (AdvanceTaxRegister_R2.Count() > 0)
                                 {
                                     frm_AdvanceTaxR2 objfrm_AdvanceTax = new frm_AdvanceTaxR2();
-                                    objfrm_AdvanceTax.SendValues(mfyear, lAssessee, lPremises, mMonth, AdvanceTaxRegister_R2, true, (int)GSTUtility.GSTADJ.GSTR2AdvanceTaxRegister, "");
+                                    objfrm_AdvanceTax.SendOption(mfyear, lAssessee, lPremises, mMonth, AdvanceTaxRegister_R2, true, (int)GSTUtility.GSTADJ.GSTR2AdvanceTaxRegister, "");
                                     // The list is refreshed whatever the screen returns.
                                     DialogResult dr = objfrm_AdvanceTax.ShowDialog();
                                     this.lvwData();
