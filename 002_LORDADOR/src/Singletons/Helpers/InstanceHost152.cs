@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class InstanceHost152
     {
-        public static bool gaym(ref System.Collections.Generic.List<Singletons.ReportRow>.Enumerator enumerator)
+        internal static bool gaym(ref System.Collections.Generic.List<Singletons.ReportRow>.Enumerator enumerator)
         {
             return enumerator.MoveNext();
         }
