@@ -9113,6 +9113,12 @@ CREATE TABLE IF NOT EXISTS tbl_myportal_ratewisepurchase (
 CREATE TABLE IF NOT EXISTS tbl_reporting_coveringletter (
     id bigserial PRIMARY KEY
 );
+-- The HSN codes of exported goods (HSN_SAC_DAL.HSNSacList_Retiving, read into
+-- GlobalVariable.ExpHSNcodeDT, against which the sale register checks its export lines).
+CREATE TABLE IF NOT EXISTS tblcodelist (
+    id bigserial PRIMARY KEY,
+    hsn_code text
+);
 CREATE TABLE IF NOT EXISTS userloginlog (
     id bigserial PRIMARY KEY,
     username text,

@@ -915,8 +915,8 @@ namespace LORDADOR
             mvar_TransporterId = 0;
             // Text and SubItems[0] are the same first column, so both ids come from the GSTIN
             // text. Only mvar_TransporterId1 is passed on to filter vehicles.
-            mvar_TransporterId = Reusable_functions.funConvertToint64((a).Text);
-            mvar_TransporterId1 = Reusable_functions.funConvertToint64(a.SubItems[0].Text);
+            mvar_TransporterId = CommonFunctions.funConvertToInt64((a).Text);
+            mvar_TransporterId1 = CommonFunctions.funConvertToInt64(a.SubItems[0].Text);
             txtTransporterId.Text = a.SubItems[1].Text;
             txtTransporterName.Text = a.SubItems[2].Text;
             funBindMasterDataofTransporter(mvar_TransporterId1);

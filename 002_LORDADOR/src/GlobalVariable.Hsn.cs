@@ -27,7 +27,7 @@ namespace LORDADOR
                 {
                     string strhsnCode = "";
                     DordaviaException.DordaviaException dordaviaException = new DordaviaException.DordaviaException();
-                    DataSet hsnSacListDs = HSN_SAC_DAL.HSNSacList_Retiving(DBConnection.SfBConnectionString(), ref dordaviaException);
+                    DataSet hsnSacListDs = HSN_SAC_DAL.HSNSacList_Retiving(DBConnection.DBConnection.SfBConnectionString(), ref dordaviaException);
                     // Rows are read only when Err_HandlerMethod holds exactly this method name and
                     // a DataSet was returned. Any other value leaves the cache unfilled.
                     if (dordaviaException.Err_HandlerMethod == "HSN_SAC_DAL.HSNSacList_Retiving" && hsnSacListDs != null)

@@ -8,7 +8,9 @@ namespace DordaviaException
     {
         public string DescriptionInUserLanguage { get { return Message; } }
         public string StatusName { get { return ExceptionId; } }
-        public string Err_HandlerMethod { get { return Message; } }
+        /// <summary>The method that handled the call, as "Class.Method" (HSN_SAC_DAL sets its own name when
+        /// its read went through; GlobalVariable.ExpHSNcodeDT reads the rows only then).</summary>
+        public string Err_HandlerMethod { get; set; }
         public string ErrorText { get { return Message; } }
         public string GetMessageTrans { get { return Message; } }
         /// <summary>The rows a call reports, as text ("1" when one row was read or written); its one reader compares it with "1".</summary>

@@ -2,9 +2,15 @@ using System.Windows.Forms;
 
 namespace LORDADOR.DBConnection
 {
-    /// <summary>The check that the program's database answers before a form reads from it.</summary>
+    /// <summary>The program's database: its connection string, and the check that it answers before a form reads from it.</summary>
     public static class DBConnection
     {
+        /// <summary>The connection string of the program's database (the GSTDB setting).</summary>
+        public static string SfBConnectionString()
+        {
+            return GSTDALC.DALC.ConnectionString;
+        }
+
         /// <summary>1 when the database answers; else the error is shown over the form and 0 given.</summary>
         public static int ConnectDatabase(Form form)
         {
