@@ -9330,3 +9330,87 @@ CREATE TABLE IF NOT EXISTS error_list_all (
 );
 
 ALTER TABLE gst_2atransactions ADD COLUMN IF NOT EXISTS createdon integer;
+
+-- The GSTR-1 sections of the annual return kept apart (GSTBLL.GST_AnnualB2BSep_BLL): headers and their lines.
+CREATE TABLE IF NOT EXISTS gst_annualb2bsep_master (
+    id bigserial PRIMARY KEY,
+    client_data_id text,
+    client_id text,
+    year text,
+    ret_period text,
+    gstin text,
+    inum text,
+    idt text,
+    ctin text,
+    pos text,
+    rev_chrg text,
+    updby text,
+    inv_typ text,
+    chksum text,
+    section_name text,
+    flag text,
+    val text,
+    start_value text,
+    version text
+);
+CREATE TABLE IF NOT EXISTS gst_annualb2bsep_item (
+    id bigserial PRIMARY KEY,
+    client_data_id text,
+    client_id text,
+    year text,
+    ret_period text,
+    num text,
+    rt text,
+    txval text,
+    cgst_txval text,
+    sgst_txval text,
+    iamt text,
+    camt text,
+    samt text,
+    csamt text,
+    master_id bigint
+);
+CREATE TABLE IF NOT EXISTS gst_annualcdnsep_master (
+    id bigserial PRIMARY KEY,
+    client_data_id text,
+    client_id text,
+    year text,
+    ret_period text,
+    gstin text,
+    inum text,
+    inv_dt text,
+    ntty text,
+    nt_num text,
+    p_gst text,
+    chksum text,
+    nt_dt text,
+    c12 text,
+    c13 text,
+    ctin text,
+    pos text,
+    updby text,
+    c17 text,
+    diff_percntg text,
+    typ text,
+    flag text,
+    val text,
+    start_value text,
+    version text
+);
+CREATE TABLE IF NOT EXISTS gst_annualcdnsep_item (
+    id bigserial PRIMARY KEY,
+    client_data_id text,
+    client_id text,
+    year text,
+    ret_period text,
+    num text,
+    rt text,
+    txval text,
+    cgst_txval text,
+    sgst_txval text,
+    iamt text,
+    camt text,
+    samt text,
+    csamt text,
+    master_id bigint
+);

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GSTR_4DebitCreditNoteRegister_BLL
+    public partial class GSTR_4DebitCreditNoteRegister_BLL
     {
         public GSTEntity.GST_4DbCrPurchaseDetails DataGST_4DbCrPurchaseDetails { get; set; } = new GSTEntity.GST_4DbCrPurchaseDetails();
         public GSTEntity.GST_4DbCrPurchaseRegister DataGST_4DbCrPurchaseRegister { get; set; } = new GSTEntity.GST_4DbCrPurchaseRegister();

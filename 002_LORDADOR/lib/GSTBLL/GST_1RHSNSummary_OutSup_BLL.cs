@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_1RHSNSummary_OutSup_BLL
+    public partial class GST_1RHSNSummary_OutSup_BLL
     {
         public GSTEntity.GST_1RHSNSummary_OutSup DataEntGST_1RHSNSummary_OutSup { get; set; } = new GSTEntity.GST_1RHSNSummary_OutSup();
 

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_AdjustmentOfITC_BLL
+    public partial class GST_AdjustmentOfITC_BLL
     {
         public GSTEntity.GST_AdjustmentOfITC DataGST_AdjustmentOfITC { get; set; } = new GSTEntity.GST_AdjustmentOfITC();
 

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_AdvanceAdjustment_BLL
+    public partial class GST_AdvanceAdjustment_BLL
     {
         /// <summary>A new GST_AdvanceAdjustment_BLL.</summary>
         public static GST_AdvanceAdjustment_BLL GetInstance()

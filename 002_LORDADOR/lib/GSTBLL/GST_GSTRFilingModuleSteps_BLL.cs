@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_GSTRFilingModuleSteps_BLL
+    public partial class GST_GSTRFilingModuleSteps_BLL
     {
         public GSTEntity.GST_GSTRFilingModuleSteps DataEntGST_GSTRFilingModuleSteps { get; set; } = new GSTEntity.GST_GSTRFilingModuleSteps();
 

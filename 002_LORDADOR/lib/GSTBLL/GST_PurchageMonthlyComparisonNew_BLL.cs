@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_PurchageMonthlyComparisonNew_BLL
+    public partial class GST_PurchageMonthlyComparisonNew_BLL
     {
         public System.Data.DataSet GetPurchageB2B_GSTR2PagewiseImports(long companyId, long lngPremiseID, int intFyear, int intMonthid, int p4, ref global::DordaviaException.DordaviaException error)
         {

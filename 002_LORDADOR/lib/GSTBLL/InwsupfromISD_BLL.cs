@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class InwsupfromISD_BLL
+    public partial class InwsupfromISD_BLL
     {
         public System.Data.DataSet GetCal_SupplyFromISD_Yearly(long periodStart, long periodEnd, int financialYear, string selectedMonth, ref global::WebtelException.WebtelException error)
         {

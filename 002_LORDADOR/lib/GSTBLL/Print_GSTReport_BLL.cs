@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class Print_GSTReport_BLL
+    public partial class Print_GSTReport_BLL
     {
         public Print_GSTReport_BLL()
         {
