@@ -151,7 +151,16 @@ namespace GSTBLL
             error = null;
             try
             {
-                DataSet data = EntityStore.Select("GST_TdsDetails", EntityStore.Named("deptId", deptId, "monthID", monthID, "otherCompnayid", otherCompnayid, "otherLoaction", otherLoaction));
+                // Table: the month's deductions of the company and branch by TDS header (A = H = the header,
+                // L = the deductions under it, K..S their sums); Table1: what the deposits of the month
+                // have taken from each header so far (A = the header).
+                DataSet data = DALC.Fill("SELECT tdsheaderid AS \"A\", tdstype AS \"E\", tdssection AS \"F\", rulelegalid AS \"G\", tdsheaderid AS \"H\", challantypeid AS \"I\", COALESCE(deductedat, 0) AS \"J\", COALESCE(SUM(tdsamount), 0) AS \"K\", CAST(COUNT(*) AS integer) AS \"L\", COALESCE(SUM(investamount), 0) AS \"M\", COALESCE(taxrate, 0) AS \"N\", COALESCE(SUM(taxamount), 0) AS \"O\", COALESCE(surchargerate, 0) AS \"P\", COALESCE(SUM(surchargeamount), 0) AS \"Q\", COALESCE(cessrate, 0) AS \"R\", COALESCE(SUM(cessamount), 0) AS \"S\", COALESCE(entityclassid, 0) AS \"T\""
+                    + " FROM gst_tdsdetails WHERE monthid = @p0 AND companyid = @p1 AND branchid = @p2 AND tdsheaderid IS NOT NULL GROUP BY tdsheaderid, tdstype, tdssection, rulelegalid, challantypeid, deductedat, taxrate, surchargerate, cessrate, entityclassid ORDER BY tdsheaderid",
+                    "Table", DALC.Params(monthID, otherCompnayid, otherLoaction));
+                DataTable taken = DALC.Fill("SELECT tdsheaderid AS \"A\", MAX(tdstype) AS \"E\", MAX(tdssection) AS \"F\", MAX(rulelegalid) AS \"G\", tdsheaderid AS \"H\", MAX(challantypeid) AS \"I\", COALESCE(MAX(deductedat), 0) AS \"J\", COALESCE(SUM(tdsamount), 0) AS \"K\", CAST(COUNT(*) AS integer) AS \"L\", COALESCE(SUM(investmentamount), 0) AS \"M\", COALESCE(MAX(taxrate), 0) AS \"N\", COALESCE(SUM(taxamount), 0) AS \"O\", COALESCE(MAX(surchargerate), 0) AS \"P\", COALESCE(SUM(surchargeamount), 0) AS \"Q\", COALESCE(MAX(cessrate), 0) AS \"R\", COALESCE(SUM(cessamount), 0) AS \"S\""
+                    + " FROM gst_tdsdepositdetails WHERE gstmonthid = @p0 AND othercompanyid = @p1 AND otherlocationid = @p2 AND deptid = @p3 AND COALESCE(deleterow, 0) = 0 GROUP BY tdsheaderid",
+                    "Table1", DALC.Params(monthID, otherCompnayid, otherLoaction, deptId)).Tables[0];
+                data.Tables.Add(taken.Copy());
                 BLLResult.Succeed(ref error);
                 return data;
             }
