@@ -41,7 +41,7 @@ namespace GSTBLL
         public void GetCrDbPurchaseRegisterData() { }
         public void fn_get_today_date() { }
 
-        /// <summary>Starts the party being built for a note: a fresh record in the entity passed.</summary>
+        /// <summary>The party being built for a note is the entity passed (the note count is not kept).</summary>
         public void Get_DataTable_From_gst_Global_DataFile(GSTEntity.GST_PartyMaster party, int count)
         {
             DataGST_PartyMaster = party;
