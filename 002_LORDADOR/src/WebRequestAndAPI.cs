@@ -1,4 +1,13 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Windows.Forms;
 using LORDADOR.selvinex;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace LORDADOR
 {
@@ -34,6 +43,51 @@ namespace LORDADOR
         public static bool RefreshSession(Users user, int mode)
         {
             return APIUtility.OpenSession(user, GlobalVariable.Global_GSTN, APIUtility.GenerateTransId(GlobalVariable.Global_GSTN));
+        }
+
+        /// <summary>
+        /// Hands the GSTR-1 data of the listed periods ("MMYYYY, MMYYYY, ") of one section to the
+        /// maker's processing service (the GSTProcessingServiceUrl setting), which fills it in the
+        /// background; frm_refund submits each pending batch so. True when the service took it.
+        /// </summary>
+        public static bool SubmitGSTR1FillData(Users user, string gstin, int invType, int section, string returnPeriods, string stateCode, bool showMessage)
+        {
+            string[] periods = (returnPeriods ?? "").Split(',').Select(p => p.Trim()).Where(p => p.Length > 0).ToArray();
+            string body = JsonConvert.SerializeObject(new { gstin = gstin, username = user == null ? null : user.UserName, inv_type = invType, section = section, ret_periods = periods, state_cd = stateCode });
+            string error;
+            try
+            {
+                var request = (HttpWebRequest)WebRequest.Create(ConfigurationManager.AppSettings["GSTProcessingServiceUrl"].TrimEnd('/') + "/gstr1/fill");
+                request.Method = "POST";
+                request.ContentType = "application/json";
+                byte[] data = Encoding.UTF8.GetBytes(body);
+                using (Stream stream = request.GetRequestStream())
+                {
+                    stream.Write(data, 0, data.Length);
+                }
+                using (var response = (HttpWebResponse)request.GetResponse())
+                using (var reader = new StreamReader(response.GetResponseStream()))
+                {
+                    reader.ReadToEnd();
+                    return true;
+                }
+            }
+            catch (WebException ex)
+            {
+                error = ex.Message;
+                if (ex.Response != null)
+                {
+                    using (var reader = new StreamReader(ex.Response.GetResponseStream()))
+                    {
+                        error = (string)JObject.Parse(reader.ReadToEnd()).SelectToken("error.message") ?? error;
+                    }
+                }
+            }
+            if (showMessage)
+            {
+                MessageBox.Show(error, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            return false;
         }
     }
 }

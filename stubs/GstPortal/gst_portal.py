@@ -49,6 +49,11 @@ keeps the bill and gives its number, date and validity (one day a 200 km begun; 
 document that has a bill already); EWAY_BILL_GET_DETAILS (EWBILLNO) gives the kept bill;
 Eway_BILL_CANCELLATION and EWAY_BILL_VEHICLE_NUMBER_UPDATION (json with ewbNo) change it. Without
 a session of the user's GSTIN each answers errorCodes 238.
+And for the maker's processing service (the GSTProcessingServiceUrl setting, path processing/):
+POST processing/gstr1/fill {"gstin","username","inv_type","section","ret_periods":["MMYYYY",..],
+"state_cd"} queues the filling of those periods' GSTR-1 section and gives its request_id and the
+periods taken (each once); refused (400) when the state code is not the GSTIN's or a period is not
+MMYYYY. GET processing/gstr1/fill?gstin=.. lists the requests queued for the GSTIN.
 Usage: gst_portal.py [path/to/App.config]
 """
 import base64
@@ -68,6 +73,7 @@ lock = threading.Lock()
 otps = {}      # (gstin, username) -> otp
 sessions = {}  # token -> (gstin, username, expiry)
 returns = {}   # (gstin, rtn, period) -> {"sections": {}, "status": str, "refs": {}}
+fills = {}     # gstin -> [request of processing/gstr1/fill]
 
 
 def error(code, message):
@@ -469,6 +475,9 @@ class Handler(BaseHTTPRequestHandler):
             with lock:
                 otp = otps.get((q.get("gstin"), q.get("username")))
             return self.answer(200 if otp else 404, {"otp": otp} if otp else error("SMS404", "No OTP was sent"))
+        if url.path == "/processing/gstr1/fill":
+            with lock:
+                return self.answer(200, {"status_cd": "1", "data": fills.get(q.get("gstin"), [])})
         self.returns_call("GET", url.path, q, {})
 
     def do_PUT(self):
@@ -481,6 +490,8 @@ class Handler(BaseHTTPRequestHandler):
         body = self.body()
         if path == "/taxpayerapi/v1.0/authenticate":
             return self.authenticate(body)
+        if path == "/processing/gstr1/fill":
+            return self.fill(body)
         self.returns_call("POST", path, {}, body)
 
     def soap(self, path):
@@ -562,6 +573,21 @@ class Handler(BaseHTTPRequestHandler):
                     return self.answer(404, error("RET13510", "No data saved for " + action))
                 return self.answer(200, {"status_cd": "1", "data": {action.lower(): items}})
         self.answer(400, error("RET400", "Unknown action " + action))
+
+    def fill(self, body):
+        """Queues the filling of a GSTR-1 section for the periods sent (processing service)."""
+        gstin = body.get("gstin") or ""
+        periods = list(dict.fromkeys(body.get("ret_periods") or []))
+        if len(gstin) != 15 or body.get("state_cd") != gstin[:2]:
+            return self.answer(400, error("PRC401", "The state code is not that of the GSTIN"))
+        if not periods or not all(len(p) == 6 and p.isdigit() and 1 <= int(p[:2]) <= 12 for p in periods):
+            return self.answer(400, error("PRC402", "ret_periods are MMYYYY"))
+        with lock:
+            queue = fills.setdefault(gstin, [])
+            req = {"request_id": "%s-%d" % (gstin, len(queue) + 1), "inv_type": body.get("inv_type"),
+                   "section": body.get("section"), "ret_periods": periods, "status": "queued"}
+            queue.append(req)
+        self.answer(200, dict(status_cd="1", **req))
 
     def track(self, method, q):
         """The returns of the header GSTIN submitted or filed between from_date and to_date."""
