@@ -310,7 +310,7 @@ namespace LORDADOR
                                     {
                                         // refid is filled only when HandleErrorPrompt returns 1.
                                         // On any failure it stays "".
-                                        refid = GSTUtility.GetReferenceId(GSTUtility.GSTR4_ITC04.GetReferenceId(objresult));
+                                        refid = CommonUtility.GetPutReferenceId(CommonUtility.GetPutData(objresult));
                                     }
                                 }
                                 else
@@ -340,7 +340,7 @@ namespace LORDADOR
                                             res = HandleErrorPrompt(objresult, (int)GSTUtility.ReturnModule.GSTR4IM2JWSave, false);
                                             if (res == 1)
                                             {
-                                                refid = GSTUtility.GetReferenceId(GSTUtility.GSTR4_ITC04.GetReferenceId(objresult));
+                                                refid = CommonUtility.GetPutReferenceId(CommonUtility.GetPutData(objresult));
                                             }
                                         }
                                         else
@@ -560,7 +560,7 @@ namespace LORDADOR
                 if (objresult1.status_cd == "1")
                 {
                     List<LORDADOR.selvinex.ITC04_TOTAL> ITC04_TOTAL_List = new List<webtelgstnapi.ITC04_TOTAL>();
-                    List<LORDADOR.selvinex.ITC04_M2jw> Table = new List<webtelgstnapi.ITC04_M2jw>();
+                    List<LORDADOR.selvinex.Itc04MainToJobWork> Table = new List<webtelgstnapi.Itc04MainToJobWork>();
                     List<LORDADOR.selvinex.ITC04_Table5A> Table1 = new List<webtelgstnapi.ITC04_Table5A>();
                     List<LORDADOR.selvinex.ITC04_Table5B> Table2 = new List<webtelgstnapi.ITC04_Table5B>();
                     List<LORDADOR.selvinex.ITC04_Table5C> Table3 = new List<webtelgstnapi.ITC04_Table5C>();

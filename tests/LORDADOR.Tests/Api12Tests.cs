@@ -33,6 +33,18 @@ namespace LORDADOR.Tests
         }
 
         [Fact]
+        public void EWayBillCallsOfApiUtility24LogInThenGenerateUpdateAndReadABill()
+        {
+            Assert.Equal(new[]
+            {
+                "no password: Invalid login credentials",
+                "generated: 1, login kept True",
+                "vehicle: 1",
+                "details: A12/1 DL01AB1234",
+            }, Job<EWayBill24Job>().Run());
+        }
+
+        [Fact]
         public void RefundPendingBatchesGoToTheProcessingServiceOneRequestASection()
         {
             Assert.Equal(new[]
@@ -40,6 +52,32 @@ namespace LORDADOR.Tests
                 "1001 section 2: 042018, 052018",
                 "1002 section 8: 062018",
             }, Job<RefundSubmitJob>().Run());
+        }
+    }
+
+    // APIUtility.24's e-way bill calls: each opens the user's session of the e-way bill service first
+    public class EWayBill24Job : MarshalByRefObject
+    {
+        public string[] Run()
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            string gstin = "07EWAYB" + new Random().Next(1000, 9999) + "A1Z5";
+            var user = new LORDADOR.webtelewayapi.Users { EWGstin = gstin, EWUserName = "api12-ewb" };
+            var seen = new List<string>();
+            int res;
+            seen.Add("no password: " + APIUtility.EWAYBILL_GET_DETAILS(user, "1", "T1", out res).error.message);
+            user.EWPassword = "secret";
+            bool isLogin = false;
+            string bill = "{\"supplyType\":\"O\",\"docType\":\"INV\",\"docNo\":\"A12/1\",\"docDate\":\"02/04/2019\",\"fromGstin\":\"" + gstin
+                + "\",\"toGstin\":\"29BBBBB1111B1Z1\",\"totInvValue\":1180,\"transDistance\":120}";
+            var made = APIUtility.Ewaybill_GenerationMulti(user, bill, "T2", out res, ref isLogin);
+            seen.Add("generated: " + made.Status + ", login kept " + isLogin);
+            string number = made.Data.ewayBillNo.ToString();
+            var moved = APIUtility.EWAYBILL_VEHICLE_NUMBER_UPDATION(user, "{\"ewbNo\":" + number + ",\"vehicleNo\":\"DL01AB1234\",\"fromPlace\":\"Delhi\",\"reasonCode\":\"1\"}", "T3", out res);
+            seen.Add("vehicle: " + moved.Status);
+            var details = JObject.Parse(APIUtility.EWAYBILL_GET_DETAILS(user, number, "T4", out res).ResJson);
+            seen.Add("details: " + details["docNo"] + " " + details["vehicleNo"]);
+            return seen.ToArray();
         }
     }
 
