@@ -142,7 +142,8 @@ ITEMS = {"b2b": "GSTR1B2BInvoiceData", "inv": "GSTR1GSTR1B2BInv", "itms": "GSTR1
          "tr": "ITCLedger_Tr"}
 # where an operation's contract names them otherwise (None: the items repeat without a wrapping element)
 OP_ITEMS = {"GSTR8_GetSummary": {"sec_sum": "GSTR8_SecSum"},
-            "GSTR2A_GetB2BInvoices": {"Data": "GSTR2AB2b", "inv": "GSTR2AB2bInv", "itms": None}}
+            "GSTR2A_GetB2BInvoices": {"Data": "GSTR2AB2b", "inv": "GSTR2AB2bInv", "itms": None},
+            "ANX1_GetB2B": {"b2b": "ANX1_B2b", "docs": "ANX1_B2b_Doc"}}
 soap_sessions = {}  # gstin -> token of the session opened through GSTNOTP_3
 registered = {}     # gstin -> the day its first session was opened (what SearchTaxpayer finds)
 session_keys = {}   # token -> the session's key (SEK, Base64 of 32 bytes) that payloads are encrypted under

@@ -7,6 +7,7 @@ using System.Net;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using LORDADOR.selvinex;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -45,6 +46,16 @@ namespace LORDADOR.Tests
         }
 
         [Fact]
+        public void Anx1B2bReadOfApiUtility35GivesTheSectionSavedForThePeriod()
+        {
+            Assert.Equal(new[]
+            {
+                "before save: RET13510",
+                "after save: 29BBBBB1111B1Z1 I,C",
+            }, Job<Anx1Job>().Run());
+        }
+
+        [Fact]
         public void RefundPendingBatchesGoToTheProcessingServiceOneRequestASection()
         {
             Assert.Equal(new[]
@@ -52,6 +63,52 @@ namespace LORDADOR.Tests
                 "1001 section 2: 042018, 052018",
                 "1002 section 8: 062018",
             }, Job<RefundSubmitJob>().Run());
+        }
+    }
+
+    // APIUtility.35's ANX-1 B2B read in the user's open GSTN session (the section saved through the
+    // portal's own API beforehand)
+    public class Anx1Job : MarshalByRefObject
+    {
+        public string[] Run()
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            string gstin = "27ANXAA" + new Random().Next(1000, 9999) + "A1Z5";
+            var user = new Users { GSTIN = gstin, UserName = "api12-anx" };
+            var client = new GSTReturnFileSoapClient(GlobalVariable.GSTServiceType);
+            client.LoginGSTN_2(user, "X1");
+            string portal = ConfigurationManager.AppSettings["GSTPortalUrl"];
+            string otp = (string)JObject.Parse(new WebClient().DownloadString(portal + "stub/sms?gstin=" + gstin + "&username=api12-anx"))["otp"];
+            string token = client.GSTNOTP_3(user, new GSTNAuthClient(), otp, "X2").Token;
+            var seen = new List<string>();
+            int res;
+            var none = Answering(() => APIUtility.ANX1_GetB2B(user, gstin, "N", "", "", 4, 2020, "042020", "X3", "T", 1, out res, false));
+            seen.Add("before save: " + none.Error.error_cd);
+
+            var put = new WebClient();
+            put.Headers["gstin"] = gstin;
+            put.Headers["auth-token"] = token;
+            put.Headers["ret_period"] = "042020";
+            put.Headers["Content-Type"] = "application/json";
+            put.UploadString(portal + "taxpayerapi/v1.0/returns/anx1", "PUT", "{\"action\":\"RETSAVE\",\"data\":{\"b2b\":["
+                + "{\"ctin\":\"29BBBBB1111B1Z1\",\"docs\":[{\"doctyp\":\"I\",\"pos\":\"29\"},{\"doctyp\":\"C\",\"pos\":\"29\"}]}]}}");
+            var read = Answering(() => APIUtility.ANX1_GetB2B(user, gstin, "N", "", "", 4, 2020, "042020", "X4", "T", 1, out res, false));
+            seen.Add("after save: " + string.Join("; ", read.Data.B2bInvoices.Select(b => b.ctin + " " + string.Join(",", b.docs.Select(d => d.doctyp)))));
+            return seen.ToArray();
+        }
+
+        // message boxes the client shows on the way are closed as a user would
+        static T Answering<T>(Func<T> call)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    open.Close();
+            };
+            timer.Start();
+            try { return call(); }
+            finally { timer.Stop(); timer.Dispose(); }
         }
     }
 

@@ -5,7 +5,7 @@ namespace LORDADOR.selvinex
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
-    public class GSTNResultOfANX1_Summary : object, System.ComponentModel.INotifyPropertyChanged
+    public partial class GSTNResultOfANX1_Summary : object, System.ComponentModel.INotifyPropertyChanged
     {
 
         private string retperiodField;
