@@ -79,7 +79,11 @@ namespace LORDADOR
                 {
                     using (var reader = new StreamReader(ex.Response.GetResponseStream()))
                     {
-                        error = (string)JObject.Parse(reader.ReadToEnd()).SelectToken("error.message") ?? error;
+                        string answer = reader.ReadToEnd();
+                        if (answer.TrimStart().StartsWith("{"))
+                        {
+                            error = (string)JObject.Parse(answer).SelectToken("error.message") ?? error;
+                        }
                     }
                 }
             }
