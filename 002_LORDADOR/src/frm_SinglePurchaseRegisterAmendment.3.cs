@@ -328,8 +328,8 @@ namespace LORDADOR
                 currentAction = ConstantLookup.ConstantLookup2(1302536);
                 itemListView.Select();
                 GSTEntity.GST_2itemwisepurchaseregister item = (GSTEntity.GST_2itemwisepurchaseregister)itemListView.SelectedItems[ConstantLookup.ConstantLookup2(1302540)].Tag;
-                ShowItem(item);
-                // After ShowItem runs, currentAction is replaced by the selected row's index. It
+                setvalueoflistview_ItemwisePurchageRegister(item);
+                // After setvalueoflistview_ItemwisePurchageRegister runs, currentAction is replaced by the selected row's index. It
                 // then records which list row is being edited.
                 currentAction = itemListView.SelectedItems[ConstantLookup.ConstantLookup2(1302544)].Index;
                 itemListView.SelectedItems[ConstantLookup.ConstantLookup2(1302548)].BackColor = SingletonHolder30410.SelectedColor();

@@ -4,6 +4,6 @@ namespace LORDADOR
 {
     partial class frm_SinglePurchaseRegisterAmendment
     {
-        private global::LORDADOR.B2csReportForm partyCombo;
+        private global::WebControl.WebCombo partyCombo;
     }
 }

@@ -16,12 +16,14 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control crai;
         private global::WebControl.WebTextBox crao;
         private global::WebControl.WebTextBox crap;
-        private global::System.Windows.Forms.Control craq;
+        private global::WebControl.WebTextBox craq;
         private global::System.Windows.Forms.Control crar;
         private global::System.Windows.Forms.Control cras;
         private global::System.Windows.Forms.Control crat;
         private global::System.Windows.Forms.Control crau;
         private global::System.Windows.Forms.Control crav;
         private long stateRecordCode;
+        /// <summary>The invoice's id as the save writes it into the header (set by SendOption as invoiceId).</summary>
+        private ref long cqte => ref invoiceId;
     }
 }

@@ -30,7 +30,7 @@ namespace Singletons
             item.CessRate = value;
         }
 
-        public static void ifsn(GSTEntity.GST_2itemwisepurchaseregister item, decimal value)
+        public static void ifsn(GSTEntity.GST_2itemwisepurchaseregister item, decimal? value)
         {
             item.CessRate = value;
         }

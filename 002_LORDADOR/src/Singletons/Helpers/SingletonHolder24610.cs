@@ -9,5 +9,10 @@ namespace Singletons
         {
             bll.StoreStatusUpdates();
         }
+
+        public static void gtci(GSTBLL.GST_2PurchageRegisterMaster_BLL bll)
+        {
+            bll.StoreStatusUpdates();
+        }
     }
 }
