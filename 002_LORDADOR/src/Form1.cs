@@ -4,8 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
-using LORDADOR.Automation;
-using LORDADOR.Entity;
+using Automation;
 
 namespace LORDADOR
 {

@@ -23,6 +23,7 @@ namespace Automation
         Firefix,
         Fast,
         Firefox = Firefix,
+        FF = Firefix,
     }
     public enum ShowHide
     {
