@@ -8421,6 +8421,10 @@ CREATE TABLE IF NOT EXISTS gst_transferlog (
 );
 CREATE TABLE IF NOT EXISTS gst_transporterdetails (
     id bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    vehicleno text,
+    transportername text,
     deleterow integer
 );
 CREATE TABLE IF NOT EXISTS gst_transportermaster (

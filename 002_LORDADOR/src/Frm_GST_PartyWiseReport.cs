@@ -23,6 +23,7 @@ using StringTable = Singletons.StringTable;
 using StatusBar = Singletons.StatusBar;
 using TextNormalizer = Singletons.TextNormalizer;
 using AppPaths = Singletons.AppPaths;
+using AppHelpers = Singletons;
 using ReportOptions = Singletons.ReportOptions;
 using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
@@ -591,7 +592,7 @@ namespace LORDADOR
                 if (iSoftwareType == 1)
                 {
                     DataTable dtCompany = new DataTable();
-                    Tuple<bool, string, string, string> objTallySetting = AppPaths.GetTallySettings();
+                    Tuple<bool, string, string, string> objTallySetting = AppPaths.GetTallyPortAndServerInformation();
                     if (objTallySetting != null)
                     {
                         // When the first settings value is false, the connection globals are

@@ -19,6 +19,39 @@ namespace GSTBLL
             pending.Add(EntityStore.Copy(DataEntgst_TransporterMaster));
         }
 
+        /// <summary>Keeps a copy of the vehicle row (DataGST_TransporterDetails) for the next save.</summary>
+        public void AddDetailsToList()
+        {
+            pending.Add(EntityStore.Copy(DataGST_TransporterDetails));
+        }
+
+        /// <summary>
+        /// Deletes the transporters of the assessee and premise whose ids are listed (as text),
+        /// with their vehicle rows (those that carry the transporter's name).
+        /// </summary>
+        public bool DeleteTransporters(long assesseeId, long premiseId, System.Collections.IList transporterIds, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                long result = 0;
+                foreach (object id in transporterIds)
+                {
+                    long transporterId = Convert.ToInt64(id);
+                    result += DALC.Execute("DELETE FROM gst_transporterdetails WHERE assesseeid = @p0 AND premiseid = @p1 AND transportername IN (SELECT transportername FROM gst_transportermaster WHERE transporterid = @p2)",
+                        DALC.Params(assesseeId, premiseId, transporterId));
+                    result += DALC.Execute("DELETE FROM gst_transportermaster WHERE assesseeid = @p0 AND premiseid = @p1 AND transporterid = @p2",
+                        DALC.Params(assesseeId, premiseId, transporterId));
+                }
+                BLLResult.Succeed(ref error, result);
+                return true;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return false;
+            }
+        }
+
         public System.Data.DataSet GetTransporterMaster(long lAssessesID, long lPremiseID, ref global::WebtelException.WebtelException error)
         {
             try

@@ -19,5 +19,10 @@ namespace Singletons
         {
             button.DoubleClick += handler;
         }
+
+        public static void jhuq(System.Windows.Forms.Label label, System.EventHandler handler)
+        {
+            label.DoubleClick += handler;
+        }
     }
 }
