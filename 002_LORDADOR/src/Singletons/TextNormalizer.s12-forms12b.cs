@@ -10,5 +10,11 @@ namespace Singletons
 
         /// <summary>The transporter master's name check (IsValidName).</summary>
         public static bool jnpf(string text) { return IsValidName(text); }
+
+        /// <summary>
+        /// The text of the child element of that name (the Busy settings file's Path, DBType, IP ...
+        /// under its first entry, as Frm_GST_ExpenceWiseReport reads them).
+        /// </summary>
+        public static string PeriodLoader(System.Xml.XmlNode node, string name) { return node[name].InnerText; }
     }
 }
