@@ -469,13 +469,6 @@ namespace LORDADOR
       Singletons.StatusBar.bbim(Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw(), (double)Singletons.SharedInstanceHolder276.iida(), (double)Singletons.SharedInstanceHolder258.ihzq(), (global::GSTUtility.ReturnType)Singletons.ConstantLookup.ConstantLookup2(119420), Singletons.ConstantLookup.ConstantLookup2(119424));
     }
 
-    private void OnMailDetailsClick (object a, EventArgs b)
-    {
-      frm_GstnMailDetails v = Singletons.Singleton0766.hctt();
-      Singletons.SingletonHolder0289.hbiz(v);
-      DialogResult w = Singletons.SelfHolder140.ifbh(v);
-    }
-
     private void OnReconReportClick (object a, EventArgs b)
     {
       if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119428))

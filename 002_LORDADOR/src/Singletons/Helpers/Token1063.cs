@@ -1,13 +1,15 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.MarshalByRefObject.InitializeLifetimeService(); every member below is that one call under the name a caller uses.
+    /// The shared initializer of frm_GstnMailDetails (its form_load, run by SendOption and again after
+    /// a save): reloads the mail accounts from the store into the grid, the form's
+    /// FillBusinessVerticalList, which nothing else calls.
     /// </summary>
     public static class Token1063
     {
-        public static object Initialize(System.MarshalByRefObject marshalByRefObject)
+        public static void Initialize(LORDADOR.frm_GstnMailDetails form)
         {
-            return marshalByRefObject.InitializeLifetimeService();
+            form.FillBusinessVerticalList();
         }
     }
 }

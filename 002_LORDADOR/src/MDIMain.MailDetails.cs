@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace LORDADOR
+{
+    /// <summary>
+    /// The main window's handler that opens the mail accounts of the premises' GSTINs
+    /// (frm_GstnMailDetails), moved here unchanged from MDIMain.8.cs, whose other handlers wait for
+    /// other forms.
+    /// </summary>
+    public partial class MDIMain
+    {
+        private void OnMailDetailsClick(object a, EventArgs b)
+        {
+            frm_GstnMailDetails v = Singletons.Singleton0766.hctt();
+            Singletons.SingletonHolder0289.hbiz(v);
+            DialogResult w = Singletons.SelfHolder140.ifbh(v);
+        }
+    }
+}
