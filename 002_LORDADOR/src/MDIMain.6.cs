@@ -8,17 +8,6 @@ namespace LORDADOR
 {
     public partial class MDIMain : Form
     {
-        private void OpenCdnurReport(object a, EventArgs b)
-        {
-            // The cursor is reset before the form is built and loaded. This FormLoad takes month
-            // before year, unlike most calls in this file. Its trailing arguments are an int, a
-            // flag from a lookup compared with zero, and an empty string.
-            StatusBar.ChangeCursorDefault();
-            frm_GST_CDNUR c = Singleton3783.Create();
-            Singleton3603.FormLoad(c, SharedInstanceHolder294.GetCalMonth(), SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(117900), ConstantLookup.ConstantLookup2(117904) != 0, "");
-            DialogResult dr = SelfHolder140.AddChildForm(c);
-        }
-
         private void SubmitFirstPart(object a, EventArgs b)
         {
             StatusBar.activate_GST_CDNUR_WithHolding(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
@@ -181,29 +170,6 @@ namespace LORDADOR
                 if (num > ConstantLookup.ConstantLookup2(118044))
                 {
                     StatusBar.Get_GSTR2A_ReturnAutoPopulation(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
-                }
-            }
-            else
-            {
-                StatusBar.activateCommonForm();
-            }
-        }
-
-        private void CreateAdvanceAdjustment(object a, EventArgs b)
-        {
-            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118048))
-            {
-                // The gate below reads Marker3943 again after tax_getCalType is called. If the
-                // type still does not pass the gate, the handler ends with no form and no message.
-                if (Marker3943.GetCalType() == 0)
-                {
-                    int num = StatusBar.tax_getCalType();
-                }
-                if (Marker3943.GetCalType() > ConstantLookup.ConstantLookup2(118052))
-                {
-                    Frm_GSTR1_AdvAdjBulk frm_GSTR1_AdvAdjBulk = SingletonHolder0534.Create();
-                    InstanceHolder1716.LoadKeyDown(frm_GSTR1_AdvAdjBulk, SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118056));
-                    DialogResult dr = SelfHolder140.AddChildForm(frm_GSTR1_AdvAdjBulk);
                 }
             }
             else
@@ -591,20 +557,6 @@ namespace LORDADOR
                     return;
                 }
                 StatusBar.activateOpenPreviewTable4(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth());
-                return;
-            }
-            StatusBar.activateCommonForm();
-        }
-
-        private void ShowConsolidatedReport(object a, EventArgs b)
-        {
-            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118456))
-            {
-                ConsolidatedReport3b consolidatedReport3b = SingletonHolder2748.Create();
-                // This loader takes cash liability first and calculation type before month. That
-                // order differs from the other loaders in this file.
-                InstanceHolder22110.LoadKeyDown(consolidatedReport3b, SingletonHolder0599.GetCashLiabilityForPreview(), SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), Marker3943.GetCalType(), SharedInstanceHolder294.GetCalMonth());
-                DialogResult dr = SelfHolder140.AddChildForm(consolidatedReport3b);
                 return;
             }
             StatusBar.activateCommonForm();

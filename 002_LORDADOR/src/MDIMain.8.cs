@@ -411,23 +411,6 @@ namespace LORDADOR
     }
 
     /// <summary>
-    /// Gated only on GlobalVariable.IsPremium. Neither ihzq() nor iida() is checked before the
-    /// designer opens.
-    /// </summary>
-    private void OnEmailDesignerClick (object a, EventArgs b)
-    {
-      if (GlobalVariable.IsPremium)
-      {
-        Frm_EmailDesigner v = Singletons.SingletonHolder10123.gvry();
-        Singletons.OrderOptions.guhe(v, Singletons.ConstantLookup.ConstantLookup2(119392));
-        DialogResult w = Singletons.SelfHolder140.ifbh(v);
-        return;
-      }
-
-      DialogResult result = Singletons.SingletonHolder0436.ShowMessage(Singletons.StringTable.LookupString(236800), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(119396), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(119400));
-    }
-
-    /// <summary>
     /// An iigm() of 0 ends here with bbiy. Neither ihzq() nor iida() is checked in this handler.
     /// </summary>
     private void OnBulkMailClick (object a, EventArgs b)
