@@ -585,25 +585,6 @@ namespace LORDADOR
 			DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(229267), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117344), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117348));
 			StatusBar.OpenModule(ConstantLookup.ConstantLookup2(117352));
 		}
-		/// <summary>
-		/// Same year-and-company gate and fallback as the party list.
-		/// </summary>
-		private void ShowPartyEditorClick(object sender, EventArgs e)
-		{
-			if (SharedInstanceHolder258.GetFinancialYearId() > ConstantLookup.ConstantLookup2(117356))
-			{
-				if (SharedInstanceHolder276.GetCompanyId() > ConstantLookup.ConstantLookup2(117360))
-				{
-					FrmTallyParty tallyParty = Singleton0595.CreateTallyParty();
-					// Configured with a null argument before being shown modally.
-					SingletonHolder0136.Configure(tallyParty, null, ConstantLookup.ConstantLookup2(117364));
-					DialogResult dialogResult = SelfHolder140.ShowDialog(tallyParty);
-					return;
-				}
-			}
-			DialogResult dialogResult2 = SingletonHolder0436.ShowMessage(StringTable.LookupString(229267), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117368), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117372));
-			StatusBar.OpenModule(ConstantLookup.ConstantLookup2(117376));
-		}
 		private void ExportSummaryClick(object sender, EventArgs e)
 		{
 			if (this.isBusy)

@@ -13,6 +13,44 @@ namespace LORDADOR.Tests
             return form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
+        // Runs a main window handler on a window that the start hands to StatusBar.objMDIMain, with
+        // the given premise and assessee open; inspect sees each modal window before it is closed.
+        private static void RunHandler(string handler, long premise, long assessee, Action<MDIMain, Form> inspect)
+        {
+            PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
+            object before = mainWindow.GetValue(null);
+            long oldPremise = GlobalVariable.Global_PremiseID, oldAssessee = GlobalVariable.Global_AsseesseID;
+            GlobalVariable.Global_PremiseID = premise;
+            GlobalVariable.Global_AsseesseID = assessee;
+            try
+            {
+                using (MDIMain main = new MDIMain())
+                {
+                    mainWindow.SetValue(null, main);
+                    main.Show();
+                    Timer timer = new Timer { Interval = 200 };
+                    timer.Tick += delegate
+                    {
+                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            inspect(main, open);
+                            open.Close();
+                        }
+                    };
+                    timer.Start();
+                    try { typeof(MDIMain).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty }); }
+                    finally { timer.Stop(); }
+                    inspect(main, null);
+                }
+            }
+            finally
+            {
+                mainWindow.SetValue(null, before);
+                GlobalVariable.Global_PremiseID = oldPremise;
+                GlobalVariable.Global_AsseesseID = oldAssessee;
+            }
+        }
+
         // The main window's GSTR-2 against 2A report handler (MDIMain.ShowReport2) fills a report
         // query and hands it to frm_GSTR2A_Report2 in the main window's report slot for the open
         // taxpayer and period. The form's sheet layout (grd_Format) then addresses columns by the
@@ -56,6 +94,43 @@ namespace LORDADOR.Tests
                 GlobalVariable.Global_MonthId = month;
                 GlobalVariable.Global_GSTN = gstin;
             }
+        }
+
+        // The main window's Tally party handler (MDIMain.ShowPartyEditorClick) opens the Tally party
+        // editor only when an assessee and premise are open (the editor itself stops at its sheet
+        // layout, addressed by hidden strings). With no premise open it shows its "select the assessee and premise" message
+        // and then opens the list of assessees in the main window to choose from.
+        [Fact]
+        public void WithNoPremiseOpenTheAssesseeListIsOpened()
+        {
+            bool editorShown = false, messageShown = false;
+            frm_AssesseeList list = null;
+            RunHandler("ShowPartyEditorClick", 0, 0, (main, open) =>
+            {
+                if (open is FrmTallyParty) editorShown = true;
+                else if (open != null) messageShown = true;
+                else list = main.MdiChildren.OfType<frm_AssesseeList>().SingleOrDefault();
+            });
+            Assert.False(editorShown);
+            Assert.True(messageShown);
+            Assert.NotNull(list);
+            Assert.True(list.Visible);
+        }
+
+        // The main window's party bulk update handler (MDIMain.OnPartyBulkUpdateClick) opens the bulk
+        // update of the party master as a dialog for the open year, assessee and premise (its sheet
+        // layout is then addressed by hidden strings and stops there, before the parties load).
+        [Fact]
+        public void PartyBulkUpdateOpensForTheOpenAssesseeAndPremise()
+        {
+            object[] opened = null;
+            RunHandler("OnPartyBulkUpdateClick", 7, 9, (main, open) =>
+            {
+                if (open is Frm_PartyMasterBulkUpdate)
+                    opened = new[] { Field(open, "iYear"), Field(open, "iAssessee_ID"), Field(open, "iPermnasit1_ID") };
+            });
+            Assert.NotNull(opened);
+            Assert.Equal(new long[] { GlobalVariable.Global_Fyear, 9, 7 }, opened.Select(Convert.ToInt64).ToArray());
         }
     }
 }

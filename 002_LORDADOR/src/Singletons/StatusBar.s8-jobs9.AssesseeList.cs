@@ -11,7 +11,12 @@ namespace Singletons
         /// </summary>
         public static void OpenAssesseeList()
         {
-            int forNewRegistration = ViewAssesseeDetailsForm != null ? ViewAssesseeDetailsForm.obj_cls_Assessee.ForNewRegistration : 0;
+            OpenAssesseeList(ViewAssesseeDetailsForm != null ? ViewAssesseeDetailsForm.obj_cls_Assessee.ForNewRegistration : 0);
+        }
+
+        /// <summary>The list of assessees in the main window, for the registration type given.</summary>
+        public static void OpenAssesseeList(int forNewRegistration)
+        {
             if (AssesseeListForm == null || AssesseeListForm.IsDisposed)
             {
                 AssesseeListForm = new frm_AssesseeList();
