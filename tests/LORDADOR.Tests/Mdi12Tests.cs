@@ -132,5 +132,48 @@ namespace LORDADOR.Tests
             Assert.NotNull(opened);
             Assert.Equal(new long[] { GlobalVariable.Global_Fyear, 9, 7 }, opened.Select(Convert.ToInt64).ToArray());
         }
+
+        // The main window's party master handler (MDIMain.OpenPartyMasterForm) opens the party master
+        // (the "old" party master type) for the open assessee and premise as a dialog that lists the
+        // parties stored under the open menu and user.
+        [Fact]
+        public void PartyMasterListsTheStoredParties()
+        {
+            long menu = GlobalVariable.MenuID, user = GlobalVariable.Global_UserId;
+            GSTUtility.PartyMasterType type = GlobalVariable.Global_PartyMasterType;
+            string code = "M" + new Random().Next(100000, 999999);
+            try
+            {
+                GlobalVariable.MenuID = 812;
+                GlobalVariable.Global_UserId = 5;
+                GlobalVariable.Global_PartyMasterType = GSTUtility.PartyMasterType.OLD;
+                GSTBLL.PartyMaster_BLL save = new GSTBLL.PartyMaster_BLL();
+                save.DataGST_PartyMaster.AI_COANAME = "Narmada Agencies";
+                save.DataGST_PartyMaster.AI_COACODE = code;
+                save.DataGST_PartyMaster.AI_GSTIN = "24ABCDE1234F1Z5";
+                save.DataGST_PartyMaster.MENUID = 812;
+                save.DataGST_PartyMaster.CREATEDBY = 5;
+                save.DataGST_PartyMaster.ACTIVESTS = 1;
+                save.AddOnRecords();
+                save.SetRecords();
+                DordaviaException.DordaviaException error = null;
+                Assert.True(save.Save(ref error));
+
+                string[] listed = null;
+                RunHandler("OpenPartyMasterForm", 7, 9, (main, open) =>
+                {
+                    if (open is frm_PartyMaster)
+                        listed = ((ListView)Field(open, "lstviwSearch")).Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+                });
+                Assert.NotNull(listed);
+                Assert.Contains(code, listed);
+            }
+            finally
+            {
+                GlobalVariable.MenuID = menu;
+                GlobalVariable.Global_UserId = user;
+                GlobalVariable.Global_PartyMasterType = type;
+            }
+        }
     }
 }

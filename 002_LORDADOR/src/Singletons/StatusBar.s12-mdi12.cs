@@ -3,14 +3,19 @@ namespace Singletons
     internal sealed partial class StatusBar
     {
         /// <summary>
-        /// What the main window's two-guard handlers (MDIMain.4 OpenModule, MDIMain.8 bbiy) do after
-        /// their "select the assessee and premise" message (string 229267), with one int: the list of
-        /// assessees to choose from (frm_AssesseeList), whose SendOption takes that one int
-        /// (ForNewReg). MDIMain.8's other fallback opens the assessee's details the same way
+        /// What the main window's two-guard handlers (MDIMain.4 OpenModule, MDIMain.7 SetStatus with an
+        /// int, MDIMain.8 bbiy) do after their "select the assessee and premise" message (string
+        /// 229267), with one int: the list of assessees to choose from (frm_AssesseeList), whose
+        /// SendOption takes that one int (ForNewReg). MDIMain.8's other fallback opens the assessee's details the same way
         /// (bbij(forNewRegistration, assessee, premise, openType)), and MDIMain.4 calls OpenModule
         /// where it refuses while the computation or 3B form of the open assessee is open.
         /// </summary>
         public static void OpenModule(int forNewRegistration)
+        {
+            OpenAssesseeList(forNewRegistration);
+        }
+
+        public static void SetStatus(int forNewRegistration)
         {
             OpenAssesseeList(forNewRegistration);
         }
