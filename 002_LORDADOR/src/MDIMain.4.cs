@@ -369,24 +369,6 @@ namespace LORDADOR
 			this.ShowNotConnectedMessage();
 		}
 		/// <summary>
-		/// The computation form is checked first, so its message wins when both forms are open. The
-		/// module opens only when neither is open.
-		/// </summary>
-		private void ShowDataStatusClick(object sender, EventArgs e)
-		{
-			if (StatusBar.ComputationForm != null)
-			{
-				DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(231959), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117128), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117132));
-				return;
-			}
-			if (StatusBar.Gstr3bForm != null)
-			{
-				DialogResult dialogResult2 = SingletonHolder0436.ShowMessage(StringTable.LookupString(232070), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117136), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117140));
-				return;
-			}
-			StatusBar.OpenModule(ConstantLookup.ConstantLookup2(117144));
-		}
-		/// <summary>
 		/// Backup needs a selected year and is refused while the computation form is open.
 		/// </summary>
 		private void BackupDataClick(object sender, EventArgs e)
