@@ -24,5 +24,20 @@ namespace Singletons
         {
             OpenAssesseeList(forNewRegistration);
         }
+
+        /// <summary>
+        /// MDIMain.5's names for two steps that MDIMain.6's handlers of the same shape (the same premise
+        /// gate, then the open month or else the month asked) call tax_getCalType and
+        /// activateCommonForm.
+        /// </summary>
+        public static int SelectReturnPeriod()
+        {
+            return tax_getCalType();
+        }
+
+        public static void ShowNoCompanyMessage()
+        {
+            activateCommonForm();
+        }
     }
 }
