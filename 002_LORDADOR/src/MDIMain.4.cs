@@ -359,34 +359,6 @@ namespace LORDADOR
 		{
 			StatusBar.OpenExportXml(SharedInstanceHolder294.GetFinancialYearStart(), SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), ConstantLookup.ConstantLookup2(117088));
 		}
-		/// <summary>
-		/// Uses the current period when it passes the threshold, otherwise the default period. If
-		/// neither passes, nothing opens and no message is shown.
-		/// </summary>
-		private void ShowSummaryClick(object sender, EventArgs e)
-		{
-			if (SharedInstanceHolder258.GetFinancialYearId() > ConstantLookup.ConstantLookup2(117092))
-			{
-				int period;
-				if (Marker3943.GetReturnPeriod() > ConstantLookup.ConstantLookup2(117096))
-				{
-					period = Marker3943.GetReturnPeriod();
-				}
-				else
-				{
-					period = StatusBar.GetDefaultPeriod();
-				}
-				if (period > ConstantLookup.ConstantLookup2(117100))
-				{
-					StatusBar.OpenSummary(SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), SharedInstanceHolder294.GetFinancialYearStart(), period, SingletonHolder15712.GetPackage(), ConstantLookup.ConstantLookup2(117104));
-					return;
-				}
-			}
-			else
-			{
-				StatusBar.ShowYearNotSelected();
-			}
-		}
 		private void SyncClick(object sender, EventArgs e)
 		{
 			if (this.isBusy)
@@ -395,24 +367,6 @@ namespace LORDADOR
 				return;
 			}
 			this.ShowNotConnectedMessage();
-		}
-		/// <summary>
-		/// The computation form is checked first, so its message wins when both forms are open. The
-		/// module opens only when neither is open.
-		/// </summary>
-		private void ShowDataStatusClick(object sender, EventArgs e)
-		{
-			if (StatusBar.ComputationForm != null)
-			{
-				DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(231959), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117128), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117132));
-				return;
-			}
-			if (StatusBar.Gstr3bForm != null)
-			{
-				DialogResult dialogResult2 = SingletonHolder0436.ShowMessage(StringTable.LookupString(232070), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117136), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117140));
-				return;
-			}
-			StatusBar.OpenModule(ConstantLookup.ConstantLookup2(117144));
 		}
 		/// <summary>
 		/// Backup needs a selected year and is refused while the computation form is open.
@@ -612,25 +566,6 @@ namespace LORDADOR
 			}
 			DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(229267), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117344), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117348));
 			StatusBar.OpenModule(ConstantLookup.ConstantLookup2(117352));
-		}
-		/// <summary>
-		/// Same year-and-company gate and fallback as the party list.
-		/// </summary>
-		private void ShowPartyEditorClick(object sender, EventArgs e)
-		{
-			if (SharedInstanceHolder258.GetFinancialYearId() > ConstantLookup.ConstantLookup2(117356))
-			{
-				if (SharedInstanceHolder276.GetCompanyId() > ConstantLookup.ConstantLookup2(117360))
-				{
-					FrmTallyParty tallyParty = Singleton0595.CreateTallyParty();
-					// Configured with a null argument before being shown modally.
-					SingletonHolder0136.Configure(tallyParty, null, ConstantLookup.ConstantLookup2(117364));
-					DialogResult dialogResult = SelfHolder140.ShowDialog(tallyParty);
-					return;
-				}
-			}
-			DialogResult dialogResult2 = SingletonHolder0436.ShowMessage(StringTable.LookupString(229267), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117368), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117372));
-			StatusBar.OpenModule(ConstantLookup.ConstantLookup2(117376));
 		}
 		private void ExportSummaryClick(object sender, EventArgs e)
 		{

@@ -370,26 +370,6 @@ namespace LORDADOR
     }
 
     /// <summary>
-    /// Failing either check shows message 229267 and then calls bbiy, not bbkm().
-    /// </summary>
-    private void OnPartyBulkUpdateClick (object a, EventArgs b)
-    {
-      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119352))
-      {
-        if (Singletons.SharedInstanceHolder276.iida() > Singletons.ConstantLookup.ConstantLookup2(119356))
-        {
-          Frm_PartyMasterBulkUpdate v = Singletons.Token0872.gqax();
-          Singletons.Sentinel041.gopw(v, Singletons.SharedInstanceHolder294.iigm(), Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq());
-          DialogResult w = Singletons.SelfHolder140.ifbh(v);
-          return;
-        }
-      }
-
-      DialogResult dialogResult = Singletons.SingletonHolder0436.ShowMessage(Singletons.StringTable.LookupString(229267), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(119360), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(119364));
-      Singletons.StatusBar.bbiy(Singletons.ConstantLookup.ConstantLookup2(119368));
-    }
-
-    /// <summary>
     /// Same gating and fallback message as OnPartyBulkUpdateClick. iida() and ihzq() are cast to
     /// int for grlr.
     /// </summary>
@@ -408,23 +388,6 @@ namespace LORDADOR
 
       DialogResult dialogResult = Singletons.SingletonHolder0436.ShowMessage(Singletons.StringTable.LookupString(229267), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(119380), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(119384));
       Singletons.StatusBar.bbiy(Singletons.ConstantLookup.ConstantLookup2(119388));
-    }
-
-    /// <summary>
-    /// Gated only on GlobalVariable.IsPremium. Neither ihzq() nor iida() is checked before the
-    /// designer opens.
-    /// </summary>
-    private void OnEmailDesignerClick (object a, EventArgs b)
-    {
-      if (GlobalVariable.IsPremium)
-      {
-        Frm_EmailDesigner v = Singletons.SingletonHolder10123.gvry();
-        Singletons.OrderOptions.guhe(v, Singletons.ConstantLookup.ConstantLookup2(119392));
-        DialogResult w = Singletons.SelfHolder140.ifbh(v);
-        return;
-      }
-
-      DialogResult result = Singletons.SingletonHolder0436.ShowMessage(Singletons.StringTable.LookupString(236800), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(119396), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(119400));
     }
 
     /// <summary>
@@ -467,13 +430,6 @@ namespace LORDADOR
       }
 
       Singletons.StatusBar.bbim(Singletons.SharedInstanceHolder294.iigm(), Singletons.Marker3943.glvw(), (double)Singletons.SharedInstanceHolder276.iida(), (double)Singletons.SharedInstanceHolder258.ihzq(), (global::GSTUtility.ReturnType)Singletons.ConstantLookup.ConstantLookup2(119420), Singletons.ConstantLookup.ConstantLookup2(119424));
-    }
-
-    private void OnMailDetailsClick (object a, EventArgs b)
-    {
-      frm_GstnMailDetails v = Singletons.Singleton0766.hctt();
-      Singletons.SingletonHolder0289.hbiz(v);
-      DialogResult w = Singletons.SelfHolder140.ifbh(v);
     }
 
     private void OnReconReportClick (object a, EventArgs b)
