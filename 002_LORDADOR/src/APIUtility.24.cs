@@ -310,7 +310,7 @@ namespace LORDADOR
                                     {
                                         // refid is filled only when HandleErrorPrompt returns 1.
                                         // On any failure it stays "".
-                                        refid = GSTUtility.GetReferenceId(GSTUtility.GSTR4_ITC04.GetReferenceId(objresult));
+                                        refid = CommonUtility.GetPutReferenceId(CommonUtility.GetPutData(objresult));
                                     }
                                 }
                                 else
@@ -340,7 +340,7 @@ namespace LORDADOR
                                             res = HandleErrorPrompt(objresult, (int)GSTUtility.ReturnModule.GSTR4IM2JWSave, false);
                                             if (res == 1)
                                             {
-                                                refid = GSTUtility.GetReferenceId(GSTUtility.GSTR4_ITC04.GetReferenceId(objresult));
+                                                refid = CommonUtility.GetPutReferenceId(CommonUtility.GetPutData(objresult));
                                             }
                                         }
                                         else

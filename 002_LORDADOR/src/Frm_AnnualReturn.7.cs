@@ -15,6 +15,7 @@ using WebtelException;
 
 namespace LORDADOR
 {
+    using GSTFormResizer = global::GSTFormResizer.Resizer;
     public partial class Frm_AnnualReturn : Form
     {
         /// <summary>

@@ -7,6 +7,12 @@ namespace GSTFormResizer
     /// <summary>Sizes taken from the screen, and grid columns sized by their share of the grid.</summary>
     public static class Resizer
     {
+        /// <summary>The page that the browser shows (Frm_AnnualReturn calls it on GSTFormResizer).</summary>
+        public static HtmlDocument getWindowDocument(WebBrowser browser)
+        {
+            return browser.Document;
+        }
+
         /// <summary>The size of the screen's working area (the screen less the task bar).</summary>
         public static Size FindScreenSize()
         {
