@@ -16,5 +16,6 @@ namespace LORDADOR
         public decimal ITDSgst { get; set; }
         public decimal Igst { get; set; }
         public decimal Sgst { get; set; }
+        public string Remarks { get; set; }
     }
 }

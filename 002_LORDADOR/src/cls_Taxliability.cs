@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Net;
+using GSTUtility;
 using Singletons;
 using LORDADOR.selvinex;
 using StatusBar = Singletons.StatusBar;
