@@ -60,7 +60,7 @@ namespace LORDADOR
                 {
                     if (item.SubItems[colCustomerGstin.Index].Text == "")
                     {
-                        if (item.SubItems[bzit.Index].Text == "")
+                        if (item.SubItems[itemsColumn11.Index].Text == "")
                         {
                             bzed = false;
                             missingValueCount++;
@@ -70,7 +70,7 @@ namespace LORDADOR
                 }
                 else if (item.SubItems[colStatus.Index].Text == "DXP" || item.SubItems[colStatus.Index].Text == "CBW" || item.SubItems[colStatus.Index].Text == "BOP")
                 {
-                    if (item.SubItems[bzin.Index].Text == "")
+                    if (item.SubItems[itemsColumn12.Index].Text == "")
                     {
                         bzed = false;
                         fiscalYearStart += 1;
@@ -207,7 +207,7 @@ namespace LORDADOR
             fromDateKey = Convert.ToInt32(dtpFromDate.Value.Date.ToString("yyyyMMdd"));
             pageSize = Convert.ToInt32(dtpToDate.Value.Date.ToString("yyyyMMdd"));
             bulkBll = new GSTBLL.GST_EwayBillNBulk_BLL();
-            bzex = bulkBll.USP_GST_EWAYBILL_INWARD(DispatchPincode, bzer, bzes, bzet, bzee, filterText, status, fromDateKey, pageSize, ref lastError);
+            bzex = bulkBll.USP_GST_EWAYBILL_INWARD(DispatchPincode, mintPremise_Id, mintFYearbind, mintMonthid, bzee, filterText, status, fromDateKey, pageSize, ref lastError);
             // The list is cleared even when the call returns nothing, so a failed fetch leaves an
             // empty list.
             ItemsView.Items.Clear();
@@ -502,7 +502,7 @@ namespace LORDADOR
         private void LoadPartyData()
         {
             partyBll = new GSTBLL.PartyMaster_BLL();
-            InvoiceData = partyBll.USP_GST_PARTYMASTER_SELECTION(DispatchPincode, bzer, ref lastError);
+            InvoiceData = partyBll.USP_GST_PARTYMASTER_SELECTION(DispatchPincode, mintPremise_Id, ref lastError);
             partyBll = null;
             // Items load only when the stored procedure reports "TXN_SUCCESS". Otherwise the user
             // sees the returned message and InvoiceData is left as returned.

@@ -73,7 +73,7 @@ namespace LORDADOR
             if (ItemsView.CheckedItems.Count > ConstantLookup.ConstantLookup2(697492))
             {
                 Frm_EwayBillDocTySubTy docTypeForm = new Frm_EwayBillDocTySubTy();
-                docTypeForm.Initialize(this, DocumentTypeCode);
+                docTypeForm.SendOption(this, DocumentTypeCode);
                 docTypeForm.ShowDialog();
                 return;
             }
@@ -85,7 +85,7 @@ namespace LORDADOR
             if (ItemsView.CheckedItems.Count > ConstantLookup.ConstantLookup2(697496))
             {
                 Frm_EWayBillTransporterDetails transporterForm = new Frm_EWayBillTransporterDetails();
-                transporterForm.Initialize(this, DispatchPincode, bzer, bzes, bzet);
+                transporterForm.SendOption(this, DispatchPincode, mintPremise_Id, mintFYearbind, mintMonthid);
                 transporterForm.ShowDialog();
                 return;
             }
@@ -100,7 +100,7 @@ namespace LORDADOR
             if (ItemsView.CheckedItems.Count > ConstantLookup.ConstantLookup2(697500))
             {
                 Frm_VehicleNo vehicleForm = new Frm_VehicleNo();
-                vehicleForm.Initialize(this);
+                vehicleForm.SendOption(this);
                 vehicleForm.ShowDialog();
             }
         }
@@ -509,7 +509,7 @@ namespace LORDADOR
             if (ItemsView.CheckedItems.Count > ConstantLookup.ConstantLookup2(697780))
             {
                 Frm_Distance distanceForm = new Frm_Distance();
-                distanceForm.Initialize(this);
+                distanceForm.SendOption(this);
                 distanceForm.ShowDialog();
                 return;
             }

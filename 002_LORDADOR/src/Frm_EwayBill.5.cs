@@ -6,11 +6,11 @@ namespace LORDADOR
     public partial class Frm_EwayBill : Form
     {
         /// <summary>
-        /// Selected only when its GSTNO is not already found in bzel.
+        /// Selected only when its GSTNO is not already found in mintAL_Words (the values LoadItemsFromSaleData collected).
         /// </summary>
         private bool IsBillSelected(PartywiseSaleSummary ii)
         {
-            if (PartySum.CheckPartyGstNoExist(bzel, ii.GSTNO) == true)
+            if (PartySum.CheckPartyGstNoExist(mintAL_Words, ii.GSTNO) == true)
             {
                 return false;
             }

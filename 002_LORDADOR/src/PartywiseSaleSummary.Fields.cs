@@ -303,7 +303,7 @@ namespace LORDADOR
         public string LegalNameOfCompany { get; set; }
         public int Level { get; set; }
         public long LocationID { get; set; }
-        public int MAX_PAY_MAS_STATE_CODE { get; set; }
+        public long? MAX_PAY_MAS_STATE_CODE { get; set; }
         public global::WebtelException.WebtelException Mobile_No { get; set; }
         public string Month { get; set; }
         public int MonthId { get; set; }
@@ -593,7 +593,7 @@ namespace LORDADOR
         public decimal CGSTAMOUNT { get => CGSTAmount; set => CGSTAmount = value; }
         public decimal CGSTAMT { get => CGSTAmt; set => CGSTAmt = value; }
         public decimal CGstAmount { get => CGSTAmount; set => CGSTAmount = value; }
-        public string CODE { get => Code; set => Code = value; }
+        public long CODE { get; set; }
         public string CTIN { get => CTin; set => CTin = value; }
         public decimal Cessamount { get => CESSAmount; set => CESSAmount = value; }
         public decimal Cessamt { get => CESS_AMT; set => CESS_AMT = value; }

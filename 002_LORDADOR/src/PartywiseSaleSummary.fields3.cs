@@ -73,7 +73,7 @@ namespace LORDADOR
         public string EMA_DC_NO { get; set; }
         public long EMA_ECO { get; set; }
         public string EMA_PROVIDER_GSTN { get; set; }
-        public decimal EMA_SGST_VALUE { get; set; }
+        public decimal? EMA_SGST_VALUE { get; set; }
         public string EMA_TYPE { get; set; }
         public string EmailAddress { get; set; }
         public string EntryType { get; set; }

@@ -20,5 +20,8 @@ namespace Singletons
         {
             gst_ewaybillbulkmaster.BillDate = System.Convert.ToString(newValue);
         }
+
+        /// <summary>Frm_EwayBill passes the bill date column as a number too.</summary>
+        public static void SetValue(GSTEntity.gst_ewaybillbulkmaster gst_ewaybillbulkmaster, int newValue) { iqli(gst_ewaybillbulkmaster, newValue); }
     }
 }

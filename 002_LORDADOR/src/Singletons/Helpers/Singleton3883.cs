@@ -9,5 +9,11 @@ namespace Singletons
         {
             gst_ewaybillbulkmaster.VehicleNo = newValue;
         }
+
+        /// <summary>Frm_EwayBill's list keeps the vehicle column as a number (the code MapItemCodes writes).</summary>
+        public static void SetValue(GSTEntity.gst_ewaybillbulkmaster gst_ewaybillbulkmaster, decimal newValue)
+        {
+            gst_ewaybillbulkmaster.VehicleNo = System.Convert.ToString(newValue);
+        }
     }
 }

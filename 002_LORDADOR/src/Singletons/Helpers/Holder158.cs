@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTEntity.gst_ewaybillbulkitem.fy_id (write), as the e-way bill screen (Frm_EwayBill) fills its bulk rows; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Holder158
+    {
+        public static void SetValue(GSTEntity.gst_ewaybillbulkitem gst_ewaybillbulkitem, int newValue)
+        {
+            gst_ewaybillbulkitem.fy_id = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTEntity.gst_ewaybillbulkmaster.from_Gstin (write), as the e-way bill screen (Frm_EwayBill) fills its bulk rows; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel62
+    {
+        public static void SetValue(GSTEntity.gst_ewaybillbulkmaster gst_ewaybillbulkmaster, string newValue)
+        {
+            gst_ewaybillbulkmaster.from_Gstin = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTEntity.gst_ewaybillbulkmaster.TransMode (write), as the e-way bill screen (Frm_EwayBill) fills its bulk rows; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton0444
+    {
+        public static void SetValue(GSTEntity.gst_ewaybillbulkmaster gst_ewaybillbulkmaster, long newValue)
+        {
+            gst_ewaybillbulkmaster.TransMode = (int)newValue;
+        }
+    }
+}
