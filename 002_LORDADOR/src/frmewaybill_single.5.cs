@@ -9,6 +9,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using WebControl;
 using Singletons;
+using ValueOperation = GSTUtility.UtilityFunction;
 
 namespace LORDADOR
 {

@@ -7,7 +7,7 @@ namespace Singletons
     /// fills the record. Sealed and internal, so it can be neither extended nor seen outside this
     /// assembly.
     /// </summary>
-    internal sealed class EWayBillRecord
+    internal sealed partial class EWayBillRecord
     {
         /// <summary>
         /// No field is initialised, so a new record reads 0 for every number and null for every
