@@ -10,6 +10,8 @@ using DevExpress.XtraGrid.Columns;
 using WebControl;
 using Singletons;
 using ValueOperation = GSTUtility.UtilityFunction;
+using GSTRateHelper = GSTUtility.UtilityFunction;
+using GSTRateType = GSTUtility.UtilityFunction.GSTRateType;
 
 namespace LORDADOR
 {
