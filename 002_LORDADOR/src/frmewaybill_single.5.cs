@@ -9,6 +9,9 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using WebControl;
 using Singletons;
+using ValueOperation = GSTUtility.UtilityFunction;
+using GSTRateHelper = GSTUtility.UtilityFunction;
+using GSTRateType = GSTUtility.UtilityFunction.GSTRateType;
 
 namespace LORDADOR
 {
