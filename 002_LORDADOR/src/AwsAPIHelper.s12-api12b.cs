@@ -169,3 +169,49 @@ namespace LORDADOR
         }
     }
 }
+
+namespace LORDADOR
+{
+    /// <summary>Settings of APIUtility.34's calls.</summary>
+    public static class AppKey
+    {
+        // Whether HandleErrorPrompt shows its messages; no file holds the value: a flag the program
+        // does not hold is true (as in Constants).
+        public const bool _ISHOWMSGSUCCESSFUL = true;
+    }
+
+    /// <summary>Messages of APIUtility.34; no file holds their texts: each holds its own name (as in Constants).</summary>
+    public static class MessageGeneralStr
+    {
+        public const string Select_validGSTIn = "Select_validGSTIn";
+    }
+
+    /// <summary>Shows APIUtility.34's messages (GlobalVariable.objMessageFormat).</summary>
+    public class MessageFormat
+    {
+        public System.Windows.Forms.DialogResult Message(string text)
+        {
+            return System.Windows.Forms.MessageBox.Show(text, GlobalVariable.ApplicationName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+        }
+    }
+
+    public partial class GlobalVariable
+    {
+        public static MessageFormat objMessageFormat = new MessageFormat();
+    }
+
+    public static partial class Encryption
+    {
+        /// <summary>
+        /// APIUtility.34's payload encrypted under the session key, as the other saves send it (AES-256,
+        /// ECB, PKCS7, Base64); MessageType is Constants.NOERROR, or -1 with the reason in message.
+        /// </summary>
+        public static string _EncryptJsonAsZip(string json, string key, out int MessageType, out string message)
+        {
+            int res;
+            string data = RijndaelEncrypt(json, key, out res, out message);
+            MessageType = res == Constants.ens_DATA_ENCRYPTION_SUCCESS ? Constants.NOERROR : -1;
+            return data;
+        }
+    }
+}

@@ -4,7 +4,7 @@ using System.Text;
 namespace LORDADOR
 {
     /// <summary>The encodings of stored data and the session encryption of portal payloads.</summary>
-    public static class Encryption
+    public static partial class Encryption
     {
         /// <summary>A text as it is stored (Base64 of its UTF-8 bytes), what AppCommFunction.CommonMethods.SimpleDecrypt and Decrypt read back.</summary>
         public static string Encrypt(string text)
