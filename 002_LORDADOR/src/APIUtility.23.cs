@@ -7,6 +7,7 @@ using LORDADOR.selvinex;
 using LORDADOR.webtelgstclient;
 using System.Data;
 using LORDADOR.webtelewayapi;
+using WebtelException;
 
 namespace LORDADOR
 {
