@@ -4344,7 +4344,24 @@ CREATE TABLE IF NOT EXISTS gst_cmp08 (
     isnil integer,
     loginid bigint,
     month integer,
-    year integer
+    year integer,
+    cmp08_outward_value numeric,
+    cmp08_inward_value numeric,
+    cmp08_total_value numeric,
+    cmp08_outward_cgst numeric,
+    cmp08_inward_cgst numeric,
+    cmp08_total_cgst numeric,
+    cmp08_interest_cgst numeric,
+    cmp08_outward_sgst numeric,
+    cmp08_inward_sgst numeric,
+    cmp08_total_sgst numeric,
+    cmp08_interest_sgst numeric,
+    cmp08_inward_igst numeric,
+    cmp08_total_igst numeric,
+    cmp08_interest_igst numeric,
+    cmp08_inward_cess numeric,
+    cmp08_total_cess numeric,
+    cmp08_interest_cess numeric
 );
 CREATE TABLE IF NOT EXISTS gst_creditdestributiondetails (
     id bigserial PRIMARY KEY,

@@ -5,6 +5,12 @@ namespace LORDADOR
     partial class Json_CMP08
     {
         internal string gstin { get => Gstin; set => Gstin = value; }
+        // The class is a DataContract, so Newtonsoft writes only the members marked for it.
+        [Newtonsoft.Json.JsonProperty("fp")]
         internal string fp;
+        [Newtonsoft.Json.JsonProperty("undertaking")]
+        internal string undertaking;
+        [Newtonsoft.Json.JsonProperty("data")]
+        internal Json_CMP08_Data data;
     }
 }

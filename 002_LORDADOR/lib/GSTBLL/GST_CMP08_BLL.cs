@@ -8,13 +8,13 @@ namespace GSTBLL
 {
     public class GST_CMP08_BLL
     {
-        public global::GSTEntity.GST_Cmp08 objGST_Cmp08 { get; set; }
+        public global::GSTEntity.GST_Cmp08 objGST_Cmp08 { get; set; } = new global::GSTEntity.GST_Cmp08();
 
         public System.Data.DataSet GetGSTReturnCmp08(long lngClientID, long lngLoginID, int intYear, int intMonth, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_CMP08", EntityStore.Named("lngClientID", lngClientID, "lngLoginID", lngLoginID, "intYear", intYear, "intMonth", intMonth));
+                DataSet data = EntityStore.Select("GST_CMP08", EntityStore.Named("ClientID", lngClientID, "LoginID", lngLoginID, "Year", intYear, "Month", intMonth));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -34,9 +34,9 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_CMP08", null);
-                BLLResult.Succeed(ref error);
-                return BLLResult.Any(data);
+                long id = EntityStore.Save(objGST_Cmp08, "GST_CMP08");
+                BLLResult.Succeed(ref error, id);
+                return id > 0;
             }
             catch (Exception e)
             {
