@@ -8,5 +8,6 @@ namespace LORDADOR.selvinex
     public partial class GSTNResultOfGSTR6Total
     {
         [XmlIgnore, JsonIgnore] public GSTR6Total data { get { return Data; } set { Data = value; } }
+        [XmlIgnore, JsonIgnore] public string TransactionStatus { get { return Status; } set { Status = value; } }
     }
 }

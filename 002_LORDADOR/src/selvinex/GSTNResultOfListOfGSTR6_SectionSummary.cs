@@ -11,7 +11,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTNResultOfListOfGSTR6_SectionSummary : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTNResultOfListOfGSTR6_SectionSummary : object, System.ComponentModel.INotifyPropertyChanged {
         private string retperiodField;
         
         private int httpStatusCodeField;

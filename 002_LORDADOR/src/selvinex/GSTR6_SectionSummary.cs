@@ -11,7 +11,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR6_SectionSummary : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR6_SectionSummary : object, System.ComponentModel.INotifyPropertyChanged {
         private double rcField;
         
         private double ttl_valField;
