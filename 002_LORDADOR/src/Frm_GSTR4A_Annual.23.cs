@@ -17,7 +17,6 @@ using System.Linq;
 using OpenQA.Selenium.Interactions;
 using Microsoft.Office.Interop.Excel;
 using RegistrationCommn;
-using OpenQA.Selenium.PhantomJS;
 using GSTAPIUtility;
 using GSTDALC;
 using System.Xml;
