@@ -14,5 +14,21 @@ namespace LORDADOR
             dialog.AddExtension = true;
             dialog.OverwritePrompt = true;
         }
+
+        /// <summary>The bytes written as hex text, two digits a byte (Frm_EmailDesigner stores its designs so).</summary>
+        public static string ByteArrayToHexString(byte[] data)
+        {
+            return System.BitConverter.ToString(data).Replace("-", "");
+        }
+
+        public static byte[] HexStringToByteArray(string hex)
+        {
+            byte[] data = new byte[hex.Length / 2];
+            for (int i = 0; i < data.Length; i++)
+            {
+                data[i] = System.Convert.ToByte(hex.Substring(i * 2, 2), 16);
+            }
+            return data;
+        }
     }
 }

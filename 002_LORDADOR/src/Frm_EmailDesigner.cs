@@ -15,6 +15,8 @@ using GSTAPIUtility;
 using System.Diagnostics;
 using WebControlCSGST;
 using Singletons;
+using StatusBar = Singletons.StatusBar;
+using Word = Microsoft.Office.Interop.Word;
 namespace LORDADOR
 {
     /// <summary>
