@@ -8,42 +8,32 @@ namespace LORDADOR.Tests
 {
     public class EmailDesigner12Tests
     {
-        private static object Field(object form, string name)
-        {
-            return form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         // The main window's e-mail designer handler (MDIMain.OnEmailDesignerClick) opens the designer
-        // for a premium user: SendOption ends the form's start, and once the form is shown its timer
-        // loads the design document into the Word control (none is stored yet, so the default one)
-        // and fills the field tree under its container node.
+        // only for a premium user; anyone else gets its message and no designer. (The designer itself
+        // can't be made here: its image list needs an ImageListStreamer resource, see the notes.)
         [Fact]
-        public void PremiumUserGetsTheDesignerWithItsDocumentLoaded()
+        public void WithoutPremiumTheDesignerIsRefusedWithAMessage()
         {
             PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
             object before = mainWindow.GetValue(null);
             bool premium = GlobalVariable.IsPremium;
-            Frm_EmailDesigner seen = null;
-            bool started = true, loaded = false;
-            int roots = 0;
+            bool designerShown = false, messageShown = false;
             try
             {
-                GlobalVariable.IsPremium = true;
+                GlobalVariable.IsPremium = false;
                 using (MDIMain main = new MDIMain())
                 {
                     mainWindow.SetValue(null, main);
                     main.Show();
-                    int ticks = 0;
                     Timer timer = new Timer { Interval = 200 };
                     timer.Tick += delegate
                     {
-                        Frm_EmailDesigner open = Application.OpenForms.OfType<Frm_EmailDesigner>().FirstOrDefault(f => f.Modal);
-                        if (open == null) return;
-                        seen = open;
-                        started = open.ISFormStart;
-                        loaded = ((WebControl.WinWordControlDesign)Field(open, "wordControl")).document != null;
-                        roots = ((TreeView)Field(open, "templateTree")).Nodes.Count;
-                        if (loaded || ++ticks > 25) open.Close();
+                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            if (open is Frm_EmailDesigner) designerShown = true;
+                            else messageShown = true;
+                            open.Close();
+                        }
                     };
                     timer.Start();
                     try { typeof(MDIMain).GetMethod("OnEmailDesignerClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty }); }
@@ -55,10 +45,8 @@ namespace LORDADOR.Tests
                 mainWindow.SetValue(null, before);
                 GlobalVariable.IsPremium = premium;
             }
-            Assert.NotNull(seen);
-            Assert.False(started);
-            Assert.True(loaded);
-            Assert.Equal(1, roots);
+            Assert.False(designerShown);
+            Assert.True(messageShown);
         }
     }
 }
