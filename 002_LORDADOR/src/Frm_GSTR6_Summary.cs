@@ -12,6 +12,10 @@ using GSTEntity;
 using Singletons;
 using LORDADOR.selvinex;
 using StatusBar = Singletons.StatusBar;
+using GSTR6_B2BAInv = LORDADOR.selvinex.GSTR6_B2BAInv;
+using GSTR6_B2BAItm = LORDADOR.selvinex.GSTR6_B2BAItm;
+using GSTR6_Nt = LORDADOR.selvinex.GSTR6_Nt;
+using GSTR6_CDNItm = LORDADOR.selvinex.GSTR6_CDNItm;
 
 namespace LORDADOR
 {

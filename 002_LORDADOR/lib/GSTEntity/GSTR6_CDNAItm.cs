@@ -2,6 +2,6 @@ namespace GSTEntity
 {
     public class GSTR6_CDNAItm : EntityBaseNew
     {
-        public string itm_det { get; set; }
+        public LORDADOR.selvinex.GSTR6_ItmDet itm_det { get; set; }
     }
 }

@@ -4,7 +4,7 @@ namespace GSTEntity
     {
         public string idt { get; set; }
         public string inum { get; set; }
-        public string itms { get; set; }
+        public GSTR6_CDNAItm[] itms { get; set; }
         public string ntty { get; set; }
         public string nt_dt { get; set; }
         public string nt_num { get; set; }
