@@ -5241,6 +5241,9 @@ CREATE TABLE IF NOT EXISTS gst_ewaybillbulkmaster (
     reasoncode text,
     reasonremark text,
     updatedate timestamp,
+    ewaybilldate text,
+    errormessage text,
+    amount numeric,
     validupto text,
     vehicleno text,
     vehicletype text

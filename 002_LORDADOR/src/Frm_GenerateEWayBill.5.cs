@@ -148,22 +148,6 @@ namespace LORDADOR
             MessageBox.Show("Please select atleast one record", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void ShowConsolidationForm()
-        {
-            string billIds = "";
-            foreach (System.Windows.Forms.ListViewItem itemRow in ListViewBills.CheckedItems)
-            {
-                billIds = billIds + Convert.ToString(itemRow.SubItems[ConstantLookup.ConstantLookup2(709088)].Text) + ",";
-            }
-
-            Frm_EwayBillCons childCons = Frm_EwayBillCons.GetIsntance();
-            Frm_EwayBillCons.GetFormInstance(childCons, assesseeId, premiseId, fiscalYear, endNo, billDataSet, billIds);
-            if (childCons.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-            {
-                LoadBills();
-            }
-        }
-
         private bool HasPendingVehicleUpdate()
         {
             bool retVal = true;
@@ -242,30 +226,6 @@ namespace LORDADOR
             MessageBox.Show(StringTable.LookupString(784022), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void ShowVehicleUpdateForm(int mode)
-        {
-            if (HasPendingVehicleUpdate())
-            {
-                if (CheckVehicleUpdateStatus())
-                {
-                    List<gst_ewaybillbulkmaster> m_eDataCol = new List<gst_ewaybillbulkmaster>();
-                    m_eDataCol = BuildVehicleUpdateList();
-                    if (m_eDataCol.Count > 0)
-                    {
-                        Frm_UpdateVehicleNo childUVN = Frm_UpdateVehicleNo.GetIsntance();
-                        Frm_UpdateVehicleNo.GetFormInstance(childUVN, m_eDataCol, assesseeId, premiseId, fiscalYear, endNo, mode);
-                        if (childUVN.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                        {
-                            LoadBills();
-                        }
-                    }
-                    else
-                        MessageBox.Show("No Record Found for Selected Item's", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                }
-            }
-            else
-                MessageBox.Show(StringTable.LookupString(784265), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
         public bool CheckVehicleUpdateStatus()
         {
             bool retVal = false;
@@ -371,23 +331,6 @@ namespace LORDADOR
             MessageBox.Show(StringTable.LookupString(784820), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void ShowCancelForm(int mode)
-        {
-            List<gst_ewaybillbulkmaster> m_eDataCol = new List<gst_ewaybillbulkmaster>();
-            m_eDataCol = BuildCancelList();
-            if (m_eDataCol.Count > 0)
-            {
-                Frm_CancelEWayBill childCEWB = Frm_CancelEWayBill.GetIsntance();
-                Frm_CancelEWayBill.GetFormInstance(childCEWB, m_eDataCol, assesseeId, premiseId, fiscalYear, endNo, mode);
-                if (childCEWB.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                {
-                    LoadBills();
-                }
-            }
-            else
-                MessageBox.Show(StringTable.LookupString(784970), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-        }
-
         private List<gst_ewaybillbulkmaster> BuildCancelList()
         {
             List<gst_ewaybillbulkmaster> m_eDataCol = new List<gst_ewaybillbulkmaster>();
@@ -433,7 +376,7 @@ namespace LORDADOR
                 long EwaySano = Convert.ToInt64(ListViewBills.SelectedItems[0].SubItems[ConstantLookup.ConstantLookup2(709440)].Text);
                 if (EwaySano > 0)
                 {
-                    StatusBar.PrintEwayBill(assesseeId, premiseId, fiscalYear, endNo, EwaySano);
+                    PrintEwayBill(assesseeId, premiseId, fiscalYear, endNo, EwaySano);
                 }
             }
             else
@@ -458,14 +401,14 @@ namespace LORDADOR
                         if (InstanceHolder4077.CountApiUsers(assesseeId, premiseId, 1) > 0)
                         {
                             Json_EwayBill ewayBill = new Json_EwayBill();
-                            ewayBill.SessionKey = Sentinel4173.CurrentSessionKey();
-                            ewayBill.UserName = GlobalVariable.EWAYAPIUserData.UserName;
-                            ewayBill.Password = GlobalVariable.EWAYAPIUserData.Password;
-                            ewayBill.UserSanno = Convert.ToInt64(GlobalVariable.EWAYAPIUserData.UserSanno);
-                            ewayBill.EwayBillNo = Convert.ToInt64(ewayNo);
+                            ewayBill.Gstin = Sentinel4173.CurrentSessionKey();
+                            ewayBill.EwbUserName = GlobalVariable.EWAYAPIUserData.EWUserName;
+                            ewayBill.EwbPassword = GlobalVariable.EWAYAPIUserData.EWPassword;
+                            ewayBill.CdKey = Convert.ToInt64(GlobalVariable.EWAYAPIUserData.EWCdkey);
+                            ewayBill.EwbNo = Convert.ToInt64(ewayNo);
                             LoadEwayBillDetails(ref ewayBill);
-                            ewayBill.FiscalYear = fiscalYear;
-                            ewayBill.EndNo = endNo;
+                            ewayBill.Year = fiscalYear;
+                            ewayBill.Month = endNo;
                             if (ewayBill.AuthToken == "")
                             {
                                 Frm_ApiLoginDetail apiIsnt = Frm_ApiLoginDetail.GetIsntance();
@@ -514,7 +457,7 @@ namespace LORDADOR
                     }
                     else
                     {
-                        TextNormalizer.PeriodLoader(assesseeId, premiseId, 1, Convert.ToString(ewayNo));
+                        PrintEwayBillByNumber(assesseeId, premiseId, 1, Convert.ToString(ewayNo));
                     }
                 }
             }

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using GSTBLL;
+using WebtelException;
 using LORDADOR.Forms.Transaction_Form.E_WAY_BILLS;
 
 
@@ -37,7 +38,7 @@ namespace LORDADOR
                 {
                     // System users see every row under "Select All". Other users see only the
                     // GSTINs held in the combo's list.
-                    if (GlobalVariable.Global_UserType == userType.System)
+                    if (GlobalVariable.Global_UserType == UserType.System)
                     {
                         dr = billDataSet.Tables["Table"].Select("", "PartyGSTIN ASC");
                     }
@@ -142,7 +143,7 @@ namespace LORDADOR
                 DataRow[] qtref = null;
                 if (ComboUnit.Text == "Select All" && combosel.Count > 0)
                 {
-                    if (GlobalVariable.Global_UserType == userType.System)
+                    if (GlobalVariable.Global_UserType == UserType.System)
                     {
                         qtref = billDataSet.Tables["Table"].Select("", "PartyGSTIN ASC");
                     }

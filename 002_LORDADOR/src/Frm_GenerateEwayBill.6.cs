@@ -113,7 +113,7 @@ namespace LORDADOR
             // Any exception ends the export silently, with no message to the user.
             try
             {
-                if (CanExportJson())
+                if (IsBulkGenerationEnabled())
                 {
                     StringBuilder json = new StringBuilder();
                     GenerateEwayBills();

@@ -20,7 +20,6 @@ namespace LORDADOR
     public partial class Frm_GenerateEwayBill : Form
     {
         private GSTBLL.GST_EwayBillNBulk_BLL ewayBillBulkBll;
-        private GstNewRegister.frmgenerateEwaybill ewaybillForm;
         private DataSet billDataSet;
         private long assesseeId;
         private long premiseId;

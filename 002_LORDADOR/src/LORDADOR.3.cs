@@ -108,5 +108,8 @@ namespace LORDADOR
         // the administrators (Frm_AssignUnitToUser).
         Admin = Administrator,
         SuperAdmin = 4,
+        // System: the type that sees every branch's bills (Frm_GenerateEwayBill lists all GSTINs
+        // for it; its branch list is read with user id 0, as for type 0).
+        System = 0,
     }
 }

@@ -146,25 +146,42 @@ namespace GSTBLL
             result += EntityStore.Update(Data_gst_ewaybillbulkitem);
         }
 
-        public System.Data.DataSet getManualBillGenerateByNIC(long assesseeId, long premiseId, int fiscalYear, int endNo, out global::WebtelException.WebtelException error, string p5, string p6)
+        /// <summary>
+        /// The bills of the assessee's premise and year that the e-way bill generation screen
+        /// (Frm_GenerateEwayBill) lists, in table "Table" under the names it reads: those of month
+        /// endNo, or with endNo 3 and the dates fromDate/toDate (dd/MM/yyyy) given, those dated
+        /// between them. Bills marked deleted are left out. The message is "OK" when the read went
+        /// through, as the screen checks.
+        /// </summary>
+        public System.Data.DataSet getManualBillGenerateByNIC(long assesseeId, long premiseId, int fiscalYear, int endNo, out global::WebtelException.WebtelException error, string fromDate, string toDate)
         {
             error = null;
             try
             {
-                if (DALC.IsSql(p5))
-                {
-                    DataSet given = BLLResult.Run(p5);
-                    BLLResult.Succeed(ref error);
-                    return given;
-                }
-                if (DALC.IsSql(p6))
-                {
-                    DataSet given = BLLResult.Run(p6);
-                    BLLResult.Succeed(ref error);
-                    return given;
-                }
-                DataSet data = EntityStore.Select("gst_ewaybillbulkitem", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "fiscalYear", fiscalYear, "endNo", endNo, "p5", p5, "p6", p6));
+                bool byDates = !string.IsNullOrEmpty(fromDate) && !string.IsNullOrEmpty(toDate);
+                DateTime from = byDates ? DateTime.ParseExact(fromDate, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) : DateTime.MinValue;
+                DateTime to = byDates ? DateTime.ParseExact(toDate, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) : DateTime.MinValue;
+                DataSet data = DALC.Fill(
+                    "SELECT COALESCE(m.supplytype, 0) AS \"TransType\", COALESCE(m.subsupplytype, 0) AS \"SubType\", COALESCE(m.doctype, 0) AS \"DocumentType\", " +
+                    "COALESCE(to_char(m.docdate, 'YYYYMMDD')::int, 0) AS \"DocumentDate\", m.docno AS \"DocumentNo\", " +
+                    "m.to_gstin AS \"ToGSTIN\", m.to_tradename AS \"ToTradeName\", m.to_statecode::text AS \"ToStateCode\", " +
+                    "m.from_gstin AS \"FromGSTIN\", m.from_tradename AS \"FromTradeName\", m.from_statecode::text AS \"FromStateCode\", " +
+                    "CASE WHEN m.supplytype = 2 THEN m.from_gstin ELSE m.to_gstin END AS \"PartyGSTIN\", COALESCE(m.totalvalue, 0) AS \"TaxableAmount\", " +
+                    "COALESCE(i.igst, 0) AS \"IGSTAmt\", COALESCE(i.cgst, 0) AS \"CGSTAmt\", COALESCE(i.sgst, 0) AS \"SGSTAmt\", " +
+                    "COALESCE(m.cessamount, 0) AS \"CessAmt\", COALESCE(m.cessnonadvamount, 0) AS \"CessNonAdvolAmt\", m.transporterid AS \"TransporterID\", " +
+                    "COALESCE(m.transmode, 0) AS \"TransportMode\", m.vehicleno AS \"VehicleNo\", m.transdocno AS \"TransDocNo\", " +
+                    "CASE WHEN COALESCE(m.errormessage, '') = '' THEN '0' ELSE '1' END AS \"ErrorCode\", " +
+                    "m.eway_bill_no AS \"EwayBillNo\", m.ewaybilldate AS \"EwayBillDate\", m.validupto AS \"ValidUpto\", " +
+                    "COALESCE(m.eway_bill_no, '') AS \"GeneratedEwayBillNo\", CASE WHEN COALESCE(m.eway_bill_no, '') = '' THEN 'Pending' ELSE 'Generated' END AS \"Status\", " +
+                    "COALESCE(m.gst_ewblkmaster_sendflag, 0) AS \"IsSelected\", 0 AS \"IsCancelled\", 0 AS \"CancelEwayBillNo\", 0 AS \"IsRejected\", " +
+                    "0 AS \"IsUpdated\", 0 AS \"UpdatedEwayBillNo\", to_char(m.docdate, 'YYYY-MM-DD') AS \"gstr1FiledMonth\" " +
+                    "FROM gst_ewaybillbulkmaster m LEFT JOIN (SELECT gst_ewaybillbulkmaster_id, SUM(igstamount) AS igst, SUM(cgstamount) AS cgst, SUM(sgstamount) AS sgst " +
+                    "FROM gst_ewaybillbulkitem GROUP BY gst_ewaybillbulkmaster_id) i ON i.gst_ewaybillbulkmaster_id = m.id " +
+                    "WHERE m.asses_id = @p0 AND m.business_place_id = @p1 AND m.fy_id = @p2 AND COALESCE(m.deleterow, 0) = 0 " +
+                    "AND ((@p3 AND m.docdate::date BETWEEN @p4 AND @p5) OR (NOT @p3 AND m.month_id = @p6)) ORDER BY m.id",
+                    "Table", DALC.Params(assesseeId, premiseId, (long)fiscalYear, byDates, from, to, (long)endNo));
                 BLLResult.Succeed(ref error);
+                error.Message = "OK";
                 return data;
             }
             catch (Exception e)

@@ -5,10 +5,6 @@ namespace LORDADOR.Json.EwayBill
     partial class Json_EwayBill
     {
         public string AuthToken { get; set; }
-        public int EndNo { get; set; }
-        public long EwayBillNo { get; set; }
-        public int FiscalYear { get; set; }
         public string Sek { get; set; }
-        public long UserSanno { get; set; }
     }
 }

@@ -1,0 +1,34 @@
+// ShowConsolidationForm of Frm_GenerateEwayBill, moved unchanged out of Frm_GenerateEWayBill.5.cs: it opens Frm_EwayBillCons
+// and builds when that form does; until then ShowConsolidationForm is the partial method declared in
+// Frm_GenerateEwayBill.s13-ewb13.cs, and a call to it does nothing.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Text;
+using System.IO;
+using System.Windows.Forms;
+using GSTEntity;
+using Singletons;
+
+namespace LORDADOR
+{
+    public partial class Frm_GenerateEwayBill : Form
+    {
+        partial void ShowConsolidationForm()
+        {
+            string billIds = "";
+            foreach (System.Windows.Forms.ListViewItem itemRow in ListViewBills.CheckedItems)
+            {
+                billIds = billIds + Convert.ToString(itemRow.SubItems[ConstantLookup.ConstantLookup2(709088)].Text) + ",";
+            }
+
+            Frm_EwayBillCons childCons = Frm_EwayBillCons.GetIsntance();
+            Frm_EwayBillCons.GetFormInstance(childCons, assesseeId, premiseId, fiscalYear, endNo, billDataSet, billIds);
+            if (childCons.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                LoadBills();
+            }
+        }
+    }
+}
