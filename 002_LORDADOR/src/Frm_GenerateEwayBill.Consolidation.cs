@@ -2,13 +2,7 @@
 // and builds when that form does; until then ShowConsolidationForm is the partial method declared in
 // Frm_GenerateEwayBill.s13-ewb13.cs, and a call to it does nothing.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.Data;
-using System.Text;
-using System.IO;
 using System.Windows.Forms;
-using GSTEntity;
 using Singletons;
 
 namespace LORDADOR

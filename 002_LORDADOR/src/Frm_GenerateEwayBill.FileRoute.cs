@@ -1,14 +1,12 @@
-// The file route of Frm_GenerateEwayBill (GenerateBulkEwaybills and the login form it uses), moved
-// unchanged out of Frm_GenerateEwayBill.4.cs and .cs: it builds when GstNewRegister.frmgenerateEwaybill does;
-// until then GenerateBulkEwaybills is the partial method declared in Frm_GenerateEwayBill.s13-ewb13.cs.
+// The file route of Frm_GenerateEwayBill (GenerateBulkEwaybills and the login form it uses), moved out of
+// Frm_GenerateEwayBill.4.cs and .cs (its CheckAccess call points at GetEwayCredentials, as in .4): it builds
+// when GstNewRegister.frmgenerateEwaybill does (and CheckConnection, CheckLogin and TextNormalizer.GetSavePath
+// are written); until then GenerateBulkEwaybills is the partial method declared in Frm_GenerateEwayBill.s13-ewb13.cs.
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Data;
 using System.Text;
-using System.IO;
 using System.Windows.Forms;
-using GSTEntity;
 using Singletons;
 
 namespace LORDADOR

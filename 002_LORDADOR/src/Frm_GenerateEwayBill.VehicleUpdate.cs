@@ -1,12 +1,7 @@
 // ShowVehicleUpdateForm of Frm_GenerateEwayBill, moved unchanged out of Frm_GenerateEWayBill.5.cs: it opens Frm_UpdateVehicleNo
 // and builds when that form does; until then ShowVehicleUpdateForm is the partial method declared in
 // Frm_GenerateEwayBill.s13-ewb13.cs, and a call to it does nothing.
-using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.Data;
-using System.Text;
-using System.IO;
 using System.Windows.Forms;
 using GSTEntity;
 using Singletons;
