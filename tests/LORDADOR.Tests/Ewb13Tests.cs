@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -27,6 +28,7 @@ namespace LORDADOR.Tests
             object before = mainWindow.GetValue(null);
             long oldPremise = GlobalVariable.Global_PremiseID, oldAssessee = GlobalVariable.Global_AsseesseID;
             int oldYear = GlobalVariable.Global_Fyear, oldMonth = GlobalVariable.Global_MonthId;
+            string oldService = GlobalVariable.EWayServiceType;
             ListViewItem[] listed = null;
             try
             {
@@ -63,6 +65,7 @@ namespace LORDADOR.Tests
                 GlobalVariable.Global_PremiseID = oldPremise;
                 GlobalVariable.Global_Fyear = oldYear;
                 GlobalVariable.Global_MonthId = oldMonth;
+                GlobalVariable.EWayServiceType = oldService;
             }
 
             Assert.NotNull(listed);
@@ -71,6 +74,45 @@ namespace LORDADOR.Tests
             Assert.Equal("07AAACH1234Q1Z5", bill.SubItems[5].Text);
             Assert.Equal("Delhi Traders", bill.SubItems[6].Text);
             Assert.Equal(System.Drawing.Color.Yellow, bill.BackColor);
+        }
+
+        // Opening the screen picks the e-way bill service by the open GSTIN (GlobalVariable.EWayServiceType
+        // "HTTP", or "HTTPS" for state 24); a bill then sent as its online route sends it (APIUtility.
+        // Ewaybill_GenerationMulti: login, then the bill) reaches the portal stand-in under that name and
+        // comes back with its e-way bill number. Run in a domain that has the program's configuration.
+        [Fact]
+        public void ABillSentAfterTheScreenPicksItsServiceComesBackWithItsNumber()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            AppDomain program = AppDomain.CreateDomain("program-ewb13", null, new AppDomainSetup { ApplicationBase = dir, ConfigurationFile = Path.Combine(dir, "LORDADOR.exe.config") });
+            try
+            {
+                GenerationJob job = (GenerationJob)program.CreateInstanceAndUnwrap(typeof(GenerationJob).Assembly.FullName, typeof(GenerationJob).FullName);
+                string[] seen = job.Run("07EWBGE" + new Random().Next(1000, 9999) + "A1Z5");
+                Assert.Equal("HTTP", seen[0]);
+                Assert.Equal("1", seen[1]);
+                Assert.Matches("^[1-9][0-9]{11}$", seen[2]);
+            }
+            finally { AppDomain.Unload(program); }
+        }
+    }
+
+    public class GenerationJob : MarshalByRefObject
+    {
+        public string[] Run(string gstin)
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            GlobalVariable.Global_GSTN = gstin;
+            using (Frm_GenerateEwayBill screen = new Frm_GenerateEwayBill())
+            {
+                screen.SendOption(1, 1, 2025, 5);
+            }
+            var user = new LORDADOR.webtelewayapi.Users { EWGstin = gstin, EWUserName = "ewb13", EWPassword = "secret" };
+            string bill = "{\"supplyType\":\"O\",\"docType\":\"INV\",\"docNo\":\"G/13\",\"docDate\":\"14/08/2025\",\"fromGstin\":\"" + gstin + "\",\"toGstin\":\"29BBBBB1111B1Z1\",\"transDistance\":120}";
+            bool loggedIn = false;
+            int res;
+            var result = APIUtility.Ewaybill_GenerationMulti(user, bill, "T13", out res, ref loggedIn);
+            return new[] { GlobalVariable.EWayServiceType, result.Status, Convert.ToString(result.Data.ewayBillNo) };
         }
     }
 }
