@@ -357,9 +357,9 @@ namespace LORDADOR
         StatusBar.bbjr(SharedInstanceHolder294.iigm(), (long)dalo, (long)dalp);
         return;
       }
-      // After a failed save, the user is asked only when HasNewGstr2bData reports new data.
+      // After a failed save, the user is asked only when HasGstr2BRecords finds the stored GSTR-2B records.
       // Otherwise the method ends with no message.
-      if (HasNewGstr2bData())
+      if (HasGstr2BRecords())
       {
         DialogResult dlgRes = MessageBox.Show(StringTable.LookupString(1312491), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1581428), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1581432));
         if ((int)dlgRes == ConstantLookup.ConstantLookup2(1581436))
@@ -443,7 +443,7 @@ namespace LORDADOR
             {
               StatusBar.bbke((long)dalo, (long)dalp, dall, dalm);
             }
-            else if (HasNewGstr2bData())
+            else if (HasGstr2BRecords())
             {
               DialogResult dlgRes = MessageBox.Show(string.Concat(StringTable.LookupString(1312651), _ReturnName, StringTable.LookupString(1312724)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1581568), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1581572));
               if ((int)dlgRes == ConstantLookup.ConstantLookup2(1581576))
@@ -473,7 +473,7 @@ namespace LORDADOR
               TextNormalizer.ayxq(StringTable.LookupString(1312752), StringTable.LookupString(54827));
               StatusBar.bbke((long)dalo, (long)dalp, dall, dalm);
             }
-            else if (HasNewGstr2bData())
+            else if (HasGstr2BRecords())
             {
               DialogResult dlgRes = MessageBox.Show(string.Concat(StringTable.LookupString(1312651), _ReturnName, StringTable.LookupString(1312724)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1581608), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1581612));
               if ((int)dlgRes == ConstantLookup.ConstantLookup2(1581616))
@@ -623,7 +623,7 @@ namespace LORDADOR
             {
               StatusBar.bbke((long)dalo, (long)dalp, dall, dalm);
             }
-            else if (HasNewGstr2bData())
+            else if (HasGstr2BRecords())
             {
               DialogResult dlgRes = MessageBox.Show(string.Concat(StringTable.LookupString(1312651), _ReturnName, StringTable.LookupString(1312724)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1581832), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1581836));
               if ((int)dlgRes == ConstantLookup.ConstantLookup2(1581840))

@@ -335,14 +335,14 @@ namespace LORDADOR
                         }
                     }
                     // A successful save shows the details and ends. After a failed save,
-                    // HasNewGstr2bData is consulted, and the details are still shown if the user
+                    // HasGstr2BRecords is consulted, and the details are still shown if the user
                     // agrees.
                     if (varIsSaved)
                     {
                         StatusBar.ShowReturnDetails((long)dalo, (long)dalp, dall, dalm);
                         return;
                     }
-                    if (HasNewGstr2bData())
+                    if (HasGstr2BRecords())
                     {
                         if ((int)SingletonHolder0436.ShowMessage(SingletonHolder1359.Concat(StringTable.LookupString(1312651), varReturnName, StringTable.LookupString(1312724)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1583840), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1583844)) == ConstantLookup.ConstantLookup2(1583848))
                         {
@@ -660,7 +660,7 @@ namespace LORDADOR
                         StatusBar.ShowYearlyReturnDetails((long)dalo, (long)dalp, dall);
                         return;
                     }
-                    if (HasNewGstr2bData())
+                    if (HasGstr2BRecords())
                     {
                         if ((int)SingletonHolder0436.ShowMessage(SingletonHolder1359.Concat(StringTable.LookupString(1312651), varReturnName, StringTable.LookupString(1312724)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1584180), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1584184)) == ConstantLookup.ConstantLookup2(1584188))
                         {
