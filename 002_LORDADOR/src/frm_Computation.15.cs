@@ -482,13 +482,13 @@ namespace LORDADOR
                 // Clearing the structure makes the next load rebuild it for the new period.
                 _DSComputationStructure = null;
                 // dalm and dall are copied from the shared holders before the rest of this block,
-                // because IsDataProcessAllowed, PopulateListView and the labels all read them.
+                // because bbij, PopulateListView and the labels all read them.
                 dalm = Marker3943.GetFinancialMonth();
                 dall = SharedInstanceHolder294.GetFinancialYear();
                 ComboLoader.SetText(dapa, TextNormalizer.GetMonthName(dalm));
                 ComboLoader.SetText(addressLabel, TextNormalizer.ShowFormDefaults(dall));
 
-                if (StatusBar.IsDataProcessAllowed(dalo, dalp, dall, dalm))
+                if (StatusBar.bbij(dalo, dalp, dall, dalm))
                 {
                     ComboLoader.SetText(dant, StringTable.LookupString(1305033));
                     InstanceHolder3458.SetImage(dant, SingletonHolder05217.GetNotesImage());

@@ -62,24 +62,29 @@ namespace Singletons
             return StoreDownload(assesseeId, premiseId, finYear, monthId, token, tokenId, ReturnType.GSTR2A);
         }
 
+        /// <summary>
+        /// The period's GSTR-2B statement: frm_Computation.12's FileReturnWithConfirmation is the twin of part 15's
+        /// ApplyReturnRules (the same steps, prompts and texts), which calls this step SaveGstr2bDetails.
+        /// </summary>
         public bool bcxx(long assesseeId, long premiseId, int finYear, int monthId, string token, long tokenId, bool isAnnounced)
         {
-            return StoreDownload(assesseeId, premiseId, finYear, monthId, token, tokenId, ReturnType.GSTR2A);
+            return SaveGstr2bDetails(assesseeId, premiseId, finYear, monthId, token, tokenId, isAnnounced);
         }
 
         public bool bcxx(long assesseeId, long premiseId, int finYear, int monthId, string token, long tokenId, int option, bool isAnnounced)
         {
-            return StoreDownload(assesseeId, premiseId, finYear, monthId, token, tokenId, ReturnType.GSTR2A);
+            return SaveGstr2bDetails(assesseeId, premiseId, finYear, monthId, token, tokenId, isAnnounced);
         }
 
         public bool bcxx(long assesseeId, long premiseId, int finYear, int monthId, bool isAnnounced)
         {
-            return StoreDownload(assesseeId, premiseId, finYear, monthId, "", 0, ReturnType.GSTR2A);
+            return SaveGstr2bDetails(assesseeId, premiseId, finYear, monthId, "", 0, isAnnounced);
         }
 
+        /// <summary>Part 12's ProcessSubmitAction is the twin of part 15's SaveReturnForPeriod, which calls this step SaveReturnDetails.</summary>
         public bool bcya(long assesseeId, long premiseId, int finYear, int monthId, string token, long tokenId, bool isAnnounced)
         {
-            return StoreDownload(assesseeId, premiseId, finYear, monthId, token, tokenId, ReturnType.GSTR2A);
+            return SaveReturnDetails(assesseeId, premiseId, finYear, monthId, token, tokenId, isAnnounced);
         }
 
         public bool bcyd(long assesseeId, long premiseId, int finYear, int monthId, string token, long tokenId, bool isAnnounced)
