@@ -1,0 +1,100 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    public class Bll13Tests
+    {
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
+        }
+
+        // Runs the form's step while a timer closes every message box that it shows.
+        private static void WithMessagesClosed(Action action)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                    if (open.Modal) open.Close();
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+        }
+
+        // Opens the TDS deposit screen for the month (deposit id 0: a new deposit), lets the caller fill it, and saves it.
+        private static void SaveDeposit(int month, double id, Action<Frm_TDSDeposit> fill)
+        {
+            Frm_TDSDeposit form = new Frm_TDSDeposit();
+            try
+            {
+                // The program calls Sendoption before Show: with no window yet, .NET raises no ItemChecked for the
+                // lines that Fillchalan adds checked; Mono does (before their columns exist), so the handler waits.
+                ListView list = Field<ListView>(form, "ListView1");
+                ItemCheckedEventHandler check = (ItemCheckedEventHandler)Delegate.CreateDelegate(typeof(ItemCheckedEventHandler), form, "ListView1_ItemChecked");
+                list.ItemChecked -= check;
+                WithMessagesClosed(() => form.Sendoption(month, id));
+                list.ItemChecked += check;
+                fill(form);
+                WithMessagesClosed(() => form.GetType().GetMethod("btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty }));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        private static long Count(string table, int month)
+        {
+            return Convert.ToInt64(GSTDALC.DALC.Scalar("SELECT count(*) FROM " + table + " WHERE gstmonthid = @p0", GSTDALC.DALC.Params(month)));
+        }
+
+        // A TDS deposit saved on the deposit screen (challan, BSR code, interest and the checked deduction)
+        // opens again for editing with what was saved, and saving the edit changes that deposit rather than
+        // adding another.
+        [Fact]
+        public void SavedDepositOpensForEditing()
+        {
+            int month = 7;
+            long header = new Random().Next(100000, 999999);
+            GSTBLL.GST_TdsDetails_BLL deductions = GSTBLL.GST_TdsDetails_BLL.GetInstance();
+            deductions.DataEntgst_TDSDetails = new GSTEntity.GST_TdsDetails
+            {
+                TDSHeaderId = header, MonthId = month, CompanyID = Get_CompID.GetCompanyID(), BranchId = Get_BranchID.GetBranchID(),
+                TDSSection = "194C", TDSType = "C", InvestAmount = 1000, TaxRate = 2, TaxAmount = 20,
+            };
+            deductions.AddToCollection();
+            WebtelException.WebtelException error;
+            Assert.True(deductions.Save(out error));
+
+            SaveDeposit(month, 0, form =>
+            {
+                Field<TextBox>(form, "txtChallanNo").Text = "CH" + header;
+                Field<TextBox>(form, "txtBSRCode").Text = "0510308";
+                Field<TextBox>(form, "txtInterest").Text = "5";
+                Field<DateTimePicker>(form, "dtpDeposit").Checked = true;
+                Field<ListView>(form, "ListView1").Items.Cast<ListViewItem>().First(i => i.SubItems[3].Text == header.ToString()).Checked = true;
+            });
+            long id = Convert.ToInt64(GSTDALC.DALC.Scalar("SELECT max(tdsdepositmasterid) FROM gst_tdsdepositmaster WHERE gstmonthid = @p0", GSTDALC.DALC.Params(month)));
+            Assert.True(id > 0);
+
+            SaveDeposit(month, id, form =>
+            {
+                Assert.Equal("CH" + header, Field<TextBox>(form, "txtChallanNo").Text);
+                Assert.Equal("0510308", Field<TextBox>(form, "txtBSRCode").Text);
+                Assert.Equal(5m, decimal.Parse(Field<TextBox>(form, "txtInterest").Text));
+                ListViewItem line = Assert.Single(Field<ListView>(form, "ListView1").Items.Cast<ListViewItem>());
+                Assert.Equal(header.ToString(), line.SubItems[3].Text);
+                Assert.Equal(20m, decimal.Parse(line.SubItems[9].Text));
+                Field<TextBox>(form, "txtChallanNo").Text = "CH2" + header;
+            });
+            Assert.Equal(1L, Count("gst_tdsdepositmaster", month));
+            Assert.Equal(1L, Count("gst_tdsdepositdetails", month));
+            Assert.Equal("CH2" + header, GSTDALC.DALC.Scalar("SELECT bankchallanno FROM gst_tdsdepositmaster WHERE gstmonthid = @p0", GSTDALC.DALC.Params(month)));
+        }
+    }
+}
