@@ -96,5 +96,51 @@ namespace LORDADOR.Tests
             Assert.Equal(1L, Count("gst_tdsdepositdetails", month));
             Assert.Equal("CH2" + header, GSTDALC.DALC.Scalar("SELECT bankchallanno FROM gst_tdsdepositmaster WHERE gstmonthid = @p0", GSTDALC.DALC.Params(month)));
         }
+            // The documents-issued screen asks whether the assessee's period holds documents, and lists its series:
+        // another assessee's documents, or another month's, do not count.
+        [Fact]
+        public void IssuedDocumentsAreTheAssesseesOwn()
+        {
+            long assessee = new Random().Next(100000, 999999);
+            WebtelException.WebtelException error = null;
+            GSTBLL.GST_InvoicesIssued_BLL documents = GSTBLL.GST_InvoicesIssued_BLL.Instance();
+            foreach (long owner in new[] { assessee, assessee + 1 })
+            {
+                documents.NewInvoiceIssue();
+                documents.DataEntGST_InvoicesIssued = new GSTEntity.GST_InvoicesIssued
+                {
+                    AssesseeId = owner, PremiseId = 1, FinancialYear = 2024, MonthId = 4, NatureOfDocument = "Invoices for outward supply",
+                    SrNoFrom = "1", SrNoTo = "10", TotalNumber = 10, NetIssued = 10,
+                };
+                documents.AddInvoiceIssue();
+                Assert.True(documents.SaveInvoiceIssue_fyear_Dept(ref error));
+            }
+            Assert.True(documents.CheckDocIssueExist(assessee, 1, 2024, 4, ref error));
+            Assert.False(documents.CheckDocIssueExist(assessee, 1, 2024, 5, ref error));
+            Assert.False(documents.CheckDocIssueExist(assessee + 2, 1, 2024, 4, ref error));
+            Assert.Single(documents.ReturnSeriesData(assessee, 1, 2024, 4, ref error).Tables[0].Rows);
+        }
+
+        // The ISD credit received screen stores its lines with the year and lists them by the year again.
+        [Fact]
+        public void IsdCreditsAreListedByYear()
+        {
+            long assessee = new Random().Next(100000, 999999);
+            WebtelException.WebtelException error = null;
+            GSTBLL.GST_2ISDCreditReceived_BLL credits = GSTBLL.GST_2ISDCreditReceived_BLL.Instance;
+            foreach (int year in new[] { 2023, 2024 })
+            {
+                credits.NewRow();
+                credits.DataGST_2ISDCreditReceived.AssesseeId = assessee;
+                credits.DataGST_2ISDCreditReceived.PremiseId = 1;
+                credits.DataGST_2ISDCreditReceived.FYear = year;
+                credits.DataGST_2ISDCreditReceived.MonthId = 4;
+                credits.DataGST_2ISDCreditReceived.InvoiceNo = "ISD/" + year;
+                credits.AddRow();
+            }
+            Assert.True(credits.Save_Update(ref error));
+            System.Data.DataRow listed = Assert.Single(credits.Fetch(assessee, 1, 2024, 4, ref error).Tables[0].Rows.Cast<System.Data.DataRow>());
+            Assert.Equal("ISD/2024", listed["invoiceno"]);
+        }
     }
 }

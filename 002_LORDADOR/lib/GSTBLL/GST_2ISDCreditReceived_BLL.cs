@@ -28,7 +28,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_2ISDCreditReceived", EntityStore.Named("iAssesseeId", iAssesseeId, "iPremiseId", iPremiseId, "iFomYear", iFomYear, "iMonthId", iMonthId));
+                DataSet data = EntityStore.Select("GST_2ISDCreditReceived", EntityStore.Named("iAssesseeId", iAssesseeId, "iPremiseId", iPremiseId, "fyear", iFomYear, "iMonthId", iMonthId));
                 BLLResult.Succeed(ref error);
                 return data;
             }

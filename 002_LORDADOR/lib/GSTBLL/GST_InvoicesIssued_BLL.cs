@@ -26,7 +26,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_InvoicesIssued", EntityStore.Named("assesseid", assesseid, "premiseid", premiseid, "financialYear", financialYear, "p3", p3));
+                DataSet data = EntityStore.Select("GST_InvoicesIssued", EntityStore.Named("assesseeid", assesseid, "premiseid", premiseid, "financialyear", financialYear, "monthid", p3));
                 BLLResult.Succeed(ref error);
                 return BLLResult.Any(data);
             }
@@ -111,7 +111,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_InvoicesIssued", EntityStore.Named("assesseid", assesseid, "premiseid", premiseid, "financialYear", financialYear, "monthId", monthId));
+                DataSet data = EntityStore.Select("GST_InvoicesIssued", EntityStore.Named("assesseeid", assesseid, "premiseid", premiseid, "financialYear", financialYear, "monthId", monthId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
