@@ -142,5 +142,31 @@ namespace LORDADOR.Tests
             System.Data.DataRow listed = Assert.Single(credits.Fetch(assessee, 1, 2024, 4, ref error).Tables[0].Rows.Cast<System.Data.DataRow>());
             Assert.Equal("ISD/2024", listed["invoiceno"]);
         }
+            // The documents screen links key persons to a business vertical as partners (each link kept, then stored
+        // at once), lists the vertical's links, and removes one or all of them; another vertical's links stay.
+        [Fact]
+        public void PartnerLinksAreStoredListedAndRemovedPerVertical()
+        {
+            long assessee = new Random().Next(100000, 999999);
+            WebtelException.WebtelException error = null;
+            GSTBLL.GST_Partner_BLL partners = new GSTBLL.GST_Partner_BLL();
+            foreach (long[] link in new[] { new long[] { 1, 11 }, new long[] { 1, 12 }, new long[] { 2, 11 } })
+            {
+                partners.DataEntGST_Partner.Assessee_RowId = assessee;
+                partners.DataEntGST_Partner.BusinessVertical_RowId = link[0];
+                partners.DataEntGST_Partner.KMP_RowId = link[1];
+                partners.GST_ManagePartnerData_PD();
+                partners.GST_ManagePartnerData_DA();
+            }
+            Assert.True(partners.GST_ManagePartnerData_IU(ref error));
+            Assert.Equal(2, partners.GetIdentificationDocuments(assessee, 1, ref error).Tables[0].Rows.Count);
+
+            partners.DeletePartner(assessee, 1, 11, ref error);
+            System.Data.DataRow left = Assert.Single(partners.GetIdentificationDocuments(assessee, 1, ref error).Tables[0].Rows.Cast<System.Data.DataRow>());
+            Assert.Equal(12L, Convert.ToInt64(left["kmp_rowid"]));
+            partners.DeleteAllPartners(assessee, 1, ref error);
+            Assert.Empty(partners.GetIdentificationDocuments(assessee, 1, ref error).Tables[0].Rows);
+            Assert.Single(partners.GetIdentificationDocuments(assessee, 2, ref error).Tables[0].Rows);
+        }
     }
 }

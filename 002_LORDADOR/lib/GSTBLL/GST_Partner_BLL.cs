@@ -8,13 +8,16 @@ namespace GSTBLL
 {
     public class GST_Partner_BLL
     {
+        /// <summary>The links that the _DA calls keep until _IU stores them.</summary>
+        private readonly List<object> pending = new List<object>();
+
         public GSTEntity.GST_Partner DataEntGST_Partner { get; set; } = new GSTEntity.GST_Partner();
 
         public void DeleteAllPartners(long lngAssessee, long lngBusiness, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                long result = EntityStore.DeleteWhere("GST_Partner", EntityStore.Named("lngAssessee", lngAssessee, "lngBusiness", lngBusiness));
+                long result = EntityStore.DeleteWhere("GST_Partner", EntityStore.Named("assessee_rowid", lngAssessee, "businessvertical_rowid", lngBusiness));
                 BLLResult.Succeed(ref error, result);
             }
             catch (Exception e)
@@ -27,7 +30,7 @@ namespace GSTBLL
         {
             try
             {
-                long result = EntityStore.DeleteWhere("GST_Partner", EntityStore.Named("lngAssessee", lngAssessee, "lngBusiness", lngBusiness, "lngKMPId", lngKMPId));
+                long result = EntityStore.DeleteWhere("GST_Partner", EntityStore.Named("assessee_rowid", lngAssessee, "businessvertical_rowid", lngBusiness, "kmp_rowid", lngKMPId));
                 BLLResult.Succeed(ref error, result);
             }
             catch (Exception e)
@@ -36,18 +39,21 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>Keeps the filled link (assessee, business vertical, KMP) for _IU (frm_UploadGSTNDoc adds each, then stores once).</summary>
         public void GST_ManagePartnerData_DA()
         {
-            DataSet data = EntityStore.Select("GST_Partner", null);
+            pending.Add(EntityStore.Copy(DataEntGST_Partner));
         }
 
         public bool GST_ManagePartnerData_IU(ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_Partner", null);
-                BLLResult.Succeed(ref error);
-                return BLLResult.Any(data);
+                long result = 0;
+                foreach (object link in pending) result += EntityStore.Save(link);
+                pending.Clear();
+                BLLResult.Succeed(ref error, result);
+                return true;
             }
             catch (Exception e)
             {
@@ -56,16 +62,16 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>An empty step: the caller has set every value of the link, nothing is left to prepare.</summary>
         public void GST_ManagePartnerData_PD()
         {
-            DataSet data = EntityStore.Select("GST_Partner", null);
         }
 
         public System.Data.DataSet GetIdentificationDocuments(long lngAssessee, long lngBusiness, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_Partner", EntityStore.Named("lngAssessee", lngAssessee, "lngBusiness", lngBusiness));
+                DataSet data = EntityStore.Select("GST_Partner", EntityStore.Named("assessee_rowid", lngAssessee, "businessvertical_rowid", lngBusiness));
                 BLLResult.Succeed(ref error);
                 return data;
             }
