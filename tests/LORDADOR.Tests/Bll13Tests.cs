@@ -168,5 +168,34 @@ namespace LORDADOR.Tests
             Assert.Empty(partners.GetIdentificationDocuments(assessee, 1, ref error).Tables[0].Rows);
             Assert.Single(partners.GetIdentificationDocuments(assessee, 2, ref error).Tables[0].Rows);
         }
+            // A document stored as the documents screen stores it (frm_UploadGSTNDoc.Save: the *_RowId values, then
+        // PD, DA, IU; the form itself cannot be built under the ConstantLookup stand-in: its column widths) and
+        // one attached as frm_AddDocument stores it are both listed for the assessee's business vertical only.
+        [Fact]
+        public void UploadedDocumentsAreListedForTheVertical()
+        {
+            long assessee = new Random().Next(100000, 999999);
+            WebtelException.WebtelException error = null;
+            GSTBLL.GST_Document_BLL upload = new GSTBLL.GST_Document_BLL();
+            upload.DataGST_Document.Module_RowId = 7;
+            upload.DataGST_Document.Assesse_RowId = assessee;
+            upload.DataGST_Document.BusinessVertical_RowId = 3;
+            upload.DataGST_Document.DocumentName = "pan.pdf";
+            upload.DataGST_Document.Document_Type = "PAN";
+            upload.GST_ManageDocumentData_PD();
+            upload.GST_ManageDocumentData_DA();
+            Assert.True(upload.GST_ManageDocumentData_IU(ref error));
+
+            GSTBLL.GST_Document_BLL documents = new GSTBLL.GST_Document_BLL();
+            documents.DataGST_Document.AssesseeId = assessee;
+            documents.DataGST_Document.BusinessVertrialId = 3;
+            documents.DataGST_Document.FileName = "deed.pdf";
+            Assert.True(documents.CreateDocument());
+
+            System.Data.DataTable listed = documents.GetDocumentDocumentation(assessee, 3, ref error).Tables[0];
+            Assert.Equal(new[] { "pan.pdf", "" }, listed.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["documentname"])).ToArray());
+            Assert.Equal("PAN", listed.Rows[0]["document_type"]);
+            Assert.Empty(documents.GetDocumentDocumentation(assessee, 4, ref error).Tables[0].Rows);
+        }
     }
 }
