@@ -197,5 +197,41 @@ namespace LORDADOR.Tests
             Assert.Equal("PAN", listed.Rows[0]["document_type"]);
             Assert.Empty(documents.GetDocumentDocumentation(assessee, 4, ref error).Tables[0].Rows);
         }
+            // The Tally import screen replaces the import setting of one assessee's month: deleting it leaves the
+        // same month of another year and another assessee's setting.
+        [Fact]
+        public void TallySettingIsDeletedForItsYearAndAssesseeOnly()
+        {
+            long assessee = new Random().Next(100000, 999999);
+            WebtelException.WebtelException error = null;
+            GSTBLL.GST_ImportFromTally_BLL settings = new GSTBLL.GST_ImportFromTally_BLL();
+            foreach (long[] setting in new[] { new long[] { assessee, 2024 }, new long[] { assessee, 2023 }, new long[] { assessee + 1, 2024 } })
+            {
+                settings.DataGST_ImportFromTally = new GSTEntity.GST_TallyImportSettingMas { MasAssesseeID = setting[0], MasPremiseCodeID = 1, Year = (int)setting[1], Month = 4, TallyCompanyName = "Tally" };
+                Assert.True(settings.SaveImportFromTally(ref error));
+            }
+            Assert.True(settings.DeleteImportFromTally(assessee, 1, 2024, 4, ref error));
+            System.Data.DataRow left = Assert.Single(settings.GetImportFromTallyList(assessee, 1, ref error).Tables[0].Rows.Cast<System.Data.DataRow>());
+            Assert.Equal(2023, Convert.ToInt32(left["year"]));
+            Assert.Single(settings.GetImportFromTallyList(assessee + 1, 1, ref error).Tables[0].Rows);
+        }
+
+        // The documents screen lists the key persons of its assessee (stored through GST_KMP_BLL), not another's.
+        [Fact]
+        public void KeyPersonsAreTheAssesseesOwn()
+        {
+            long assessee = new Random().Next(100000, 999999);
+            WebtelException.WebtelException error = null;
+            GSTBLL.GST_KMP_BLL persons = new GSTBLL.GST_KMP_BLL();
+            foreach (long owner in new[] { assessee, assessee + 1 })
+            {
+                persons.NewEntity();
+                persons.DataEntGST_KMP.AssesseeID = owner;
+                persons.AddEntity();
+            }
+            Assert.True(persons.Save(ref error));
+            System.Data.DataRow listed = Assert.Single(persons.GetIdentificationDocuments(assessee, ref error).Tables[0].Rows.Cast<System.Data.DataRow>());
+            Assert.Equal(assessee, Convert.ToInt64(listed["assesseeid"]));
+        }
     }
 }

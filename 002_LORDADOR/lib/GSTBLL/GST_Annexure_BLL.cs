@@ -107,7 +107,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("AnnexureComment", EntityStore.Named("bL_AssessID", bL_AssessID, "bL_PremiseID", bL_PremiseID, "bL_ReturnYear", bL_ReturnYear, "guid", guid));
+                DataSet data = EntityStore.Select("AnnexureComment", EntityStore.Named("assesseeid", bL_AssessID, "bL_PremiseID", bL_PremiseID, "bL_ReturnYear", bL_ReturnYear, "guid", guid));
                 BLLResult.Succeed(ref error);
                 return data;
             }

@@ -18,7 +18,7 @@ namespace GSTBLL
             error = null;
             try
             {
-                DataSet data = EntityStore.Select("GST_ISDCredit", EntityStore.Named("_assessesId", _assessesId, "_premiseId", _premiseId, "currentRowIndex", currentRowIndex, "_strSection", _strSection));
+                DataSet data = EntityStore.Select("GST_ISDCredit", EntityStore.Named("assesseeid", _assessesId, "_premiseId", _premiseId, "currentRowIndex", currentRowIndex, "_strSection", _strSection));
                 BLLResult.Succeed(ref error);
                 return data;
             }

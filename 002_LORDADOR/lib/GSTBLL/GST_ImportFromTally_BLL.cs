@@ -14,7 +14,7 @@ namespace GSTBLL
         {
             try
             {
-                long result = EntityStore.DeleteWhere("GST_TallyImportSettingMas", EntityStore.Named("jSMasAssessee", jSMasAssessee, "jSMasPremiseCodeID", jSMasPremiseCodeID, "jSYear", jSYear, "jSMonth", jSMonth));
+                long result = EntityStore.DeleteWhere("GST_TallyImportSettingMas", EntityStore.Named("masassesseeid", jSMasAssessee, "maspremisecodeid", jSMasPremiseCodeID, "year", jSYear, "month", jSMonth));
                 BLLResult.Succeed(ref error, result);
                 return true;
             }
@@ -29,7 +29,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_TallyImportSettingMas", EntityStore.Named("jSMasAssessee", jSMasAssessee, "jSMasPremiseCodeID", jSMasPremiseCodeID));
+                DataSet data = EntityStore.Select("GST_TallyImportSettingMas", EntityStore.Named("masassesseeid", jSMasAssessee, "maspremisecodeid", jSMasPremiseCodeID));
                 BLLResult.Succeed(ref error);
                 return data;
             }

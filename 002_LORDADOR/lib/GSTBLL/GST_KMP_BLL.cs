@@ -40,7 +40,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_KMP", EntityStore.Named("lngAssessee", lngAssessee));
+                DataSet data = EntityStore.Select("GST_KMP", EntityStore.Named("assesseeid", lngAssessee));
                 BLLResult.Succeed(ref error);
                 return data;
             }

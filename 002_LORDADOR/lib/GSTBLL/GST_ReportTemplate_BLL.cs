@@ -24,7 +24,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_ReportTemplate", EntityStore.Named("alngAssesseeId", alngAssesseeId, "alngPremiseId", alngPremiseId, "alngReturnTypeId", alngReturnTypeId, "aintMonthId", aintMonthId, "mintTimeCounter", mintTimeCounter, "p5", p5));
+                DataSet data = EntityStore.Select("GST_ReportTemplate", EntityStore.Named("alngAssesseeId", alngAssesseeId, "premisesid", alngPremiseId, "alngReturnTypeId", alngReturnTypeId, "aintMonthId", aintMonthId, "mintTimeCounter", mintTimeCounter, "p5", p5));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -39,7 +39,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_ReportTemplate", EntityStore.Named("alngAssesseeId", alngAssesseeId, "alngPremiseId", alngPremiseId, "mintTimeCounter", mintTimeCounter, "p3", p3));
+                DataSet data = EntityStore.Select("GST_ReportTemplate", EntityStore.Named("alngAssesseeId", alngAssesseeId, "premisesid", alngPremiseId, "mintTimeCounter", mintTimeCounter, "p3", p3));
                 BLLResult.Succeed(ref error);
                 return data;
             }

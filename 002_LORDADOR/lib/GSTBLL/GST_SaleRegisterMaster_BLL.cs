@@ -962,7 +962,7 @@ namespace GSTBLL
                     BLLResult.Succeed(ref error);
                     return given;
                 }
-                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("_assessesId", _assessesId, "_premiseId", _premiseId, "currentRowIndex", currentRowIndex, "_currentMonth", _currentMonth));
+                DataSet data = EntityStore.Select("GST_SaleRegisterMaster", EntityStore.Named("assesseeid", _assessesId, "_premiseId", _premiseId, "currentRowIndex", currentRowIndex, "_currentMonth", _currentMonth));
                 BLLResult.Succeed(ref error);
                 return data;
             }

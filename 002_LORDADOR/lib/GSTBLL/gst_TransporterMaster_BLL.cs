@@ -56,7 +56,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_TransporterDetails", EntityStore.Named("lAssessesID", lAssessesID, "lPremiseID", lPremiseID));
+                DataSet data = EntityStore.Select("GST_TransporterDetails", EntityStore.Named("assesseeid", lAssessesID, "lPremiseID", lPremiseID));
                 BLLResult.Succeed(ref error);
                 return data;
             }
