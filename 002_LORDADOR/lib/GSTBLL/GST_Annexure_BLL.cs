@@ -50,7 +50,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("Annexure", EntityStore.Named("globalAssesseeId", globalAssesseeId, "globalGSTPremisesid", globalGSTPremisesid, "globalRegYear", globalRegYear));
+                DataSet data = EntityStore.Select("Annexure", EntityStore.Named("globalAssesseeId", globalAssesseeId, "globalGSTPremisesid", globalGSTPremisesid, "fyear", globalRegYear));
                 BLLResult.Succeed(ref error);
                 return data;
             }

@@ -89,7 +89,7 @@ namespace GSTBLL
             error = null;
             try
             {
-                DataSet data = EntityStore.Select("GST_FileTokenMaster", EntityStore.Named("assesseeCode", assesseeCode, "premisesCode", premisesCode, "fyear", fyear));
+                DataSet data = EntityStore.Select("GST_FileTokenMaster", EntityStore.Named("assesseeid", assesseeCode, "premiseid", premisesCode, "finyear", fyear, "returntype", gSTR4A.ToString()));
                 BLLResult.Succeed(ref error);
                 return data;
             }
