@@ -62,7 +62,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_BankMaster", EntityStore.Named("lngAssessee", lngAssessee, "lngBusiness", lngBusiness));
+                DataSet data = EntityStore.Select("GST_BankMaster", EntityStore.Named("assesseedetailsmasterid", lngAssessee, "lngBusiness", lngBusiness));
                 BLLResult.Succeed(ref error);
                 return data;
             }
