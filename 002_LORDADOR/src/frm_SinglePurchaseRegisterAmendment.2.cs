@@ -51,7 +51,7 @@ namespace LORDADOR {
                     if (currentAction == ConstantLookup.ConstantLookup2(1301764)) {
                         // The first column is a serial number, one more than the current row
                         // count.
-                        var li = cquy.Items.Add((cquy.Items.Count + 1).ToString());
+                        var li = itemListView.Items.Add((itemListView.Items.Count + 1).ToString());
 
                         li.Tag = obj_GST_2itemwisepurchaseregister;
                         li.SubItems.Add(obj_GST_2itemwisepurchaseregister.moms);
@@ -113,7 +113,7 @@ namespace LORDADOR {
                     } else {
                         // In edit mode currentAction is the index of the row being changed, so it
                         // must be a valid row index here.
-                        var li = cquy.Items[currentAction];
+                        var li = itemListView.Items[currentAction];
                         li.Tag = obj_GST_2itemwisepurchaseregister;
                         // These indices follow the order in which the add branch appends
                         // sub-items. Reordering either branch alone puts values in the wrong
@@ -176,7 +176,7 @@ namespace LORDADOR {
             // the branch above did not complete.
             currentAction = ConstantLookup.ConstantLookup2(1302044);
             RefreshTotals();
-            cquy.Refresh();
+            itemListView.Refresh();
         }
 
         /// <summary>
@@ -192,7 +192,7 @@ namespace LORDADOR {
             decimal dbAdvAdj = default;
             bool isAdv = false;
             // The enumerator is disposed in the finally, the same as a foreach would do.
-            var iterator = cquy.Items.GetEnumerator();
+            var iterator = itemListView.Items.GetEnumerator();
             try {
                 while (iterator.MoveNext()) {
                     ListViewItem li = (ListViewItem)iterator.Current;
@@ -235,7 +235,7 @@ namespace LORDADOR {
                 descriptionBox.Text = Convert.ToString(dbIGST + dbCGST + dbSGST + dbTCS + dbAdvAdj);
             }
 
-            cquy.Refresh();
+            itemListView.Refresh();
             // The panel and both labels follow isAdv, so they are cleared again once no row
             // matches.
             mainPanel.Visible = isAdv;

@@ -78,12 +78,12 @@ namespace LORDADOR
         {
             if ((int)InstanceHolder27213.gyfu(e) == ConstantLookup.ConstantLookup2(1303192))
             {
-                if (SingletonHolder3547.gcve(SharedInstanceHolder4072.gfnu(cquy)) > ConstantLookup.ConstantLookup2(1303196))
+                if (SingletonHolder3547.gcve(SharedInstanceHolder4072.gfnu(itemListView)) > ConstantLookup.ConstantLookup2(1303196))
                 {
                     if ((int)SingletonHolder0436.ShowMessage(StringTable.LookupString(764133), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1303200), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1303204)) == ConstantLookup.ConstantLookup2(1303208))
                     {
-                        ApplyItem((GST_2itemwisepurchaseregister)SelfHolder024.iesh(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(cquy), ConstantLookup.ConstantLookup2(1303212))));
-                        Singleton3584.itpk(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(cquy), ConstantLookup.ConstantLookup2(1303216)));
+                        ApplyItem((GST_2itemwisepurchaseregister)SelfHolder024.iesh(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(itemListView), ConstantLookup.ConstantLookup2(1303212))));
+                        Singleton3584.itpk(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(itemListView), ConstantLookup.ConstantLookup2(1303216)));
                         currentAction = ConstantLookup.ConstantLookup2(1303220);
                         RefreshTotals();
                     }
@@ -98,9 +98,9 @@ namespace LORDADOR
         /// </summary>
         private void OnDeleteItemClick(object sender, EventArgs e)
         {
-            if (SingletonHolder3547.gcve(SharedInstanceHolder4072.gfnu(cquy)) > ConstantLookup.ConstantLookup2(1303224))
+            if (SingletonHolder3547.gcve(SharedInstanceHolder4072.gfnu(itemListView)) > ConstantLookup.ConstantLookup2(1303224))
             {
-                if (InstanceHolder13711.gjve(SelfHolder321.ifpz(cquy)) > ConstantLookup.ConstantLookup2(1303228))
+                if (InstanceHolder13711.gjve(SelfHolder321.ifpz(itemListView)) > ConstantLookup.ConstantLookup2(1303228))
                 {
                     if ((int)SingletonHolder0436.ShowMessage(StringTable.LookupString(1014402), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1303232), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1303236)) == ConstantLookup.ConstantLookup2(1303240))
                     {
@@ -108,17 +108,17 @@ namespace LORDADOR
                         // before RefreshTotals runs.
                         if (invoiceId > ConstantLookup.ConstantLookup2(1303244))
                         {
-                            Singleton3584.itpk(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(cquy), ConstantLookup.ConstantLookup2(1303248)));
+                            Singleton3584.itpk(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(itemListView), ConstantLookup.ConstantLookup2(1303248)));
                             currentAction = ConstantLookup.ConstantLookup2(1303252);
                             RefreshTotals();
                             return;
                         }
-                        Singleton3584.itpk(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(cquy), ConstantLookup.ConstantLookup2(1303256)));
+                        Singleton3584.itpk(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(itemListView), ConstantLookup.ConstantLookup2(1303256)));
                         RefreshTotals();
                         return;
                     }
                 }
-                else if (InstanceHolder13711.gjve(SelfHolder321.ifpz(cquy)) == ConstantLookup.ConstantLookup2(1303260))
+                else if (InstanceHolder13711.gjve(SelfHolder321.ifpz(itemListView)) == ConstantLookup.ConstantLookup2(1303260))
                 {
                     if (invoiceId > ConstantLookup.ConstantLookup2(1303264))
                     {
@@ -130,7 +130,7 @@ namespace LORDADOR
                     }
                     else if ((int)SingletonHolder0436.ShowMessage(StringTable.LookupString(1014402), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1303280), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1303284)) == ConstantLookup.ConstantLookup2(1303288))
                     {
-                        Singleton3584.itpk(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(cquy), ConstantLookup.ConstantLookup2(1303292)));
+                        Singleton3584.itpk(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(itemListView), ConstantLookup.ConstantLookup2(1303292)));
                         RefreshTotals();
                     }
                 }
@@ -145,7 +145,7 @@ namespace LORDADOR
                 // matching button.
                 if (contextMenuEnabled)
                 {
-                    SingletonHolder04810.hdyb(itemContextMenu, cquy, IrisEchoHolder.hfir(e));
+                    SingletonHolder04810.hdyb(itemContextMenu, itemListView, IrisEchoHolder.hfir(e));
                 }
             }
         }
@@ -286,7 +286,7 @@ namespace LORDADOR
             {
                 if (InstanceHolder2738.jkrt(RowAccessor.gvxo(TableLookup.grxb(Singleton2974.itkp(loadedData), StringTable.LookupString(124860)))) > ConstantLookup.ConstantLookup2(1303464))
                 {
-                    ListViewState.gaxy(SelfHolder321.ifpz(cquy));
+                    ListViewState.gaxy(SelfHolder321.ifpz(itemListView));
                     foreach (GST_2itemwisepurchaseregister item in DataAccess.DataTableToList<GST_2itemwisepurchaseregister>(TableLookup.grxb(Singleton2974.itkp(loadedData), StringTable.LookupString(124860))))
                     {
                         // currentAction is set before each ivdn call, which receives this form.
@@ -477,7 +477,7 @@ namespace LORDADOR
             // the header values have changed.
             SingletonHolder1765.jgab(purchaseRegisterMasterBll);
 
-            foreach (ListViewItem _lstitem in SelfHolder321.ifpz(cquy))
+            foreach (ListViewItem _lstitem in SelfHolder321.ifpz(itemListView))
             {
                 // The object from iesh must be a GST_2itemwisepurchaseregister. Otherwise the cast
                 // throws and the method stops before hbql is reached.
@@ -699,7 +699,7 @@ namespace LORDADOR
 
         private void DeleteSelectedItem()
         {
-            Singleton3584.itpk(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(cquy), ConstantLookup.ConstantLookup2(1303296)));
+            Singleton3584.itpk(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(itemListView), ConstantLookup.ConstantLookup2(1303296)));
         }
 
         private void CloseChildForms()

@@ -9,7 +9,6 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control cque;
         private global::System.Windows.Forms.Control cqug;
         private global::System.Windows.Forms.ComboBox cqur;
-        private global::System.Windows.Forms.ListView cquy;
         internal global::WebControl.WebTextBox crac;
         private global::WebControl.WebTextBox crad;
         internal global::WebControl.WebTextBox crah;
