@@ -10,6 +10,12 @@ namespace LORDADOR
             control.Text = text;
         }
 
+        /// <summary>Moves the focus to the control; true when it took it.</summary>
+        public static bool SetFocus(Control control)
+        {
+            return control.Focus();
+        }
+
         public static void SetVisible(Control control, bool visible)
         {
             control.Visible = visible;

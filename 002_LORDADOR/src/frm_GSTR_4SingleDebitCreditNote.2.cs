@@ -191,17 +191,17 @@ namespace LORDADOR
                 MessageBox.Show(WGSTResource.SaveCrDrNoToSaveRecord, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 ReasonTextBox.Focus();
             }
-            else if (Operation.isDate(ctfa) == false)
+            else if (Operation.isDate(NoteDatePicker) == false)
             {
                 status = false;
                 MessageBox.Show(WGSTResource.SaveCrDrDateToSaveRecord, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                ctfa.Focus();
+                NoteDatePicker.Focus();
             }
-            else if (Operation.isDate(ctew) == false)
+            else if (Operation.isDate(InvoiceDatePicker) == false)
             {
                 status = false;
                 MessageBox.Show(WGSTResource.SaveInvoiceDateToSaveRecord, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                ctew.Focus();
+                InvoiceDatePicker.Focus();
             }
             else if (DebitRadioButton.Checked == false && CreditRadioButton.Checked == false)
             {
@@ -220,19 +220,19 @@ namespace LORDADOR
                     MessageBox.Show(WGSTResource.DuplicateCrDrNo, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     ReasonTextBox.Focus();
                 }
-                else if (ctfa.Value.Month > daysAllowed)
+                else if (NoteDatePicker.Value.Month > daysAllowed)
                 {
                     status = false;
                     MessageBox.Show(WGSTResource.CrDrDatePeriodValidation, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    ctfa.Focus();
+                    NoteDatePicker.Focus();
                 }
-                else if (Convert.ToInt32(ctew.Value.ToString("MM")) > Convert.ToInt32(ctfa.Value.ToString("MM")))
+                else if (Convert.ToInt32(InvoiceDatePicker.Value.ToString("MM")) > Convert.ToInt32(NoteDatePicker.Value.ToString("MM")))
                 {
                     status = false;
                     MessageBox.Show(WGSTResource.InvoiceDateValidation, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    ctew.Focus();
+                    InvoiceDatePicker.Focus();
                 }
-                else if (ctia.Items.Count == 0)
+                else if (DetailsListView.Items.Count == 0)
                 {
                     status = false;
                     MessageBox.Show(WGSTResource.AddItemToSaveRecord, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -244,13 +244,13 @@ namespace LORDADOR
                     status = false;
                     PlaceOfSupplyCombo.Focus();
                 }
-                else if (ctew.Value < new DateTime(2017, 7, 1) && ctja.Text != "Yes")
+                else if (InvoiceDatePicker.Value < new DateTime(2017, 7, 1) && ctja.Text != "Yes")
                 {
                     MessageBox.Show(WGSTResource.PreGSTValidation, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     status = false;
                     ctja.Focus();
                 }
-                else if (ctew.Value >= new DateTime(2017, 7, 1) && ctja.Text == "Yes")
+                else if (InvoiceDatePicker.Value >= new DateTime(2017, 7, 1) && ctja.Text == "Yes")
                 {
                     MessageBox.Show(WGSTResource.PostGSTValidation, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     status = false;
@@ -268,7 +268,7 @@ namespace LORDADOR
                     // ask the user. Answering No stops the save; answering Yes lets it continue
                     // with the rows as they are.
                     byte isBlankItemRow = 0;//Checking BlankItem
-                    foreach (ListViewItem item in ctia.Items)
+                    foreach (ListViewItem item in DetailsListView.Items)
                     {
                         if (
                           (Objects.ConvertStringToDecimal(item.SubItems[4].Text) == 0)
@@ -333,8 +333,8 @@ namespace LORDADOR
             register.InvoiceNo = ctey.Text;
             register.PlaceOfSupply = Operation.GetCode(PlaceOfSupplyCombo.Text);
             // Invoice and note periods store only the month number of each date, 1–12.
-            register.InvoicePeriod = Convert.ToInt32(ctew.Value.ToString("MM"));
-            register.NotePeriod = Convert.ToInt32(ctfa.Value.ToString("MM"));
+            register.InvoicePeriod = Convert.ToInt32(InvoiceDatePicker.Value.ToString("MM"));
+            register.NotePeriod = Convert.ToInt32(NoteDatePicker.Value.ToString("MM"));
             register.BillType = ctjo.Text;
             register.RefDocAmount = Objects.ConvertStringToDecimal(AddressTextBox.Text);
             // PreGST is "Y" only when an entry past index 0 is selected and reads "Yes"; in every
@@ -375,7 +375,7 @@ namespace LORDADOR
             // The header is inserted before any detail row is queued.
             debitCreditNoteRegister.InsertGST_4DbCrPurchaseRegisterData();
 
-            foreach (ListViewItem item in ctia.Items)
+            foreach (ListViewItem item in DetailsListView.Items)
             {
                 GST_4DbCrPurchaseDetails obj = (GST_4DbCrPurchaseDetails)item.Tag;
                 // Every row is written into the same DataGST_4DbCrPurchaseDetails object from the
@@ -390,7 +390,7 @@ namespace LORDADOR
                 details.DaysAllowed = daysAllowed;
                 details.LedgerId = ctec;
                 details.NoteNo = ReasonTextBox.Text.Trim();
-                details.NotePeriod = Convert.ToInt32(ctfa.Value.ToString("MM"));
+                details.NotePeriod = Convert.ToInt32(NoteDatePicker.Value.ToString("MM"));
                 if (CreditRadioButton.Checked)
                 {
                     details.NoteType = "C";
@@ -401,7 +401,7 @@ namespace LORDADOR
                 }
                 details.BillType = ctjo.Text;
                 details.InvoiceNo = ctey.Text;
-                details.InvoicePeriod = Convert.ToInt32(ctew.Value.ToString("MM"));
+                details.InvoicePeriod = Convert.ToInt32(InvoiceDatePicker.Value.ToString("MM"));
                 // Each row's amounts come from the detail object held in the list item's Tag, not
                 // from the visible columns.
                 details.TaxRate = Convert.ToDecimal(obj.TaxRate);
@@ -469,8 +469,8 @@ namespace LORDADOR
             ctec = 0;
             documentNumber = 0;
             cted = 0;
-            ctew.Enabled = true;
-            ctfa.Enabled = true;
+            InvoiceDatePicker.Enabled = true;
+            NoteDatePicker.Enabled = true;
             // A reset form defaults to a credit note.
             CreditRadioButton.Checked = true;
             DebitRadioButton.Checked = false;
@@ -478,7 +478,7 @@ namespace LORDADOR
             PlaceOfSupplyCombo.Enabled = true;
             ctfy.Focus();
 
-            ctia.Items.Clear();
+            DetailsListView.Items.Clear();
             ctja.SelectedIndex = 0;
             ctjo.SelectedIndex = 0;
             // A fresh list ensures that rows already deleted are not sent again with the next

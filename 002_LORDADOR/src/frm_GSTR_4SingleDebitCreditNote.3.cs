@@ -23,6 +23,10 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
+    // The file calls its control helpers on `utility`, which is a namespace here: the name stands
+    // for the invoice screens' helper class.
+    using utility = global::LORDADOR.GeneralFunc;
+
     public partial class frm_GSTR_4SingleDebitCreditNote : Form
     {
         /// <summary>
@@ -444,7 +448,7 @@ namespace LORDADOR
                         case 0:
                             // The first column is a 1-based serial taken from the count before the
                             // add. With 3 rows present, the new row shows "4".
-                            ListViewItem item = Listview_Purchase.Items.Add(Convert.ToString(Listview_Purchase.Items.Count + 1));
+                            ListViewItem item = DetailsListView.Items.Add(Convert.ToString(DetailsListView.Items.Count + 1));
                             // The Tag holds the entity so edit and delete can recover it without
                             // reparsing the columns.
                             item.Tag = obj_GST_4DbCrPurchaseDetails;
@@ -474,7 +478,7 @@ namespace LORDADOR
 
                             break;
                         default:
-                            ListViewItem lvitem = Listview_Purchase.Items[editgridrowno];
+                            ListViewItem lvitem = DetailsListView.Items[editgridrowno];
                             lvitem.Tag = obj_GST_4DbCrPurchaseDetails;
 
                             lvitem.SubItems[1].Text = Convert.ToString(obj_GST_4DbCrPurchaseDetails.claimedamount);
@@ -524,7 +528,7 @@ namespace LORDADOR
             double fifthamt = 0;
             try
             {
-                foreach (ListViewItem lvitem in Listview_Purchase.Items)
+                foreach (ListViewItem lvitem in DetailsListView.Items)
                 {
                     firstamt += Convert.ToDouble(lvitem.SubItems[1].Text);
                     secondamt += Convert.ToDouble(lvitem.SubItems[2].Text);
@@ -542,7 +546,7 @@ namespace LORDADOR
             utility.SetText(ExemptValueBox, Convert.ToString(fourthamt));
             utility.SetText(SupplyValueBox, Convert.ToString(fifthamt));
             utility.SetText(AddressTextBox, Convert.ToString(firstamt + secondamt + thirdamt + fourthamt + fifthamt));
-            Listview_Purchase.Refresh();
+            DetailsListView.Refresh();
         }
 
         private void OnEditClick(Object sender, EventArgs e)
@@ -553,15 +557,15 @@ namespace LORDADOR
                 // throws into the empty catch, editgridrowno stays 0 and the next save appends
                 // rather than overwriting.
                 editgridrowno = 0;
-                Listview_Purchase.Refresh();
+                DetailsListView.Refresh();
 
-                GST_4DbCrPurchaseDetails pobj = (GST_4DbCrPurchaseDetails)Listview_Purchase.SelectedItems[0].Tag;
+                GST_4DbCrPurchaseDetails pobj = (GST_4DbCrPurchaseDetails)DetailsListView.SelectedItems[0].Tag;
                 filltextcontrols(pobj);
                 // The index is recorded after the boxes are filled, so the save that follows
                 // overwrites this row.
-                editgridrowno = Listview_Purchase.SelectedItems[0].Index;
+                editgridrowno = DetailsListView.SelectedItems[0].Index;
                 // Highlights the row being edited.
-                Listview_Purchase.SelectedItems[0].BackColor = Color.LightBlue;
+                DetailsListView.SelectedItems[0].BackColor = Color.LightBlue;
             }
             catch
             {
@@ -588,14 +592,14 @@ namespace LORDADOR
         {
             if (e.KeyCode == Keys.Delete)
             {
-                if (Listview_Purchase.SelectedItems.Count > 0)
+                if (DetailsListView.SelectedItems.Count > 0)
                 {
                     if (MessageBox.Show("Do you want to delete the record?", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         // The entity is read from the Tag and queued before Remove, because after
                         // Remove the selected item no longer refers to this row.
-                        RemoveEntityIfAmountPositive((GST_4DbCrPurchaseDetails)Listview_Purchase.SelectedItems[0].Tag);
-                        Listview_Purchase.SelectedItems[0].Remove();
+                        RemoveEntityIfAmountPositive((GST_4DbCrPurchaseDetails)DetailsListView.SelectedItems[0].Tag);
+                        DetailsListView.SelectedItems[0].Remove();
                         // Indexes shift once a row is removed, so any pending edit index is reset
                         // and the next save appends.
                         editgridrowno = 0;
@@ -607,10 +611,10 @@ namespace LORDADOR
 
         private void OnDeleteClick(Object sender, EventArgs e)
         {
-            if (Listview_Purchase.SelectedItems.Count > 0)
+            if (DetailsListView.SelectedItems.Count > 0)
             {
-                RemoveEntityIfAmountPositive((GST_4DbCrPurchaseDetails)Listview_Purchase.SelectedItems[0].Tag);
-                Listview_Purchase.SelectedItems[0].Remove();
+                RemoveEntityIfAmountPositive((GST_4DbCrPurchaseDetails)DetailsListView.SelectedItems[0].Tag);
+                DetailsListView.SelectedItems[0].Remove();
                 editgridrowno = 0;
                 RecalculateTotals();
             }
@@ -622,13 +626,13 @@ namespace LORDADOR
         /// </summary>
         private void ClearListview()
         {
-            if (Listview_Purchase.Items.Count > 0)
+            if (DetailsListView.Items.Count > 0)
             {
-                foreach (ListViewItem lvitem in Listview_Purchase.Items)
+                foreach (ListViewItem lvitem in DetailsListView.Items)
                 {
                     RemoveEntityIfAmountPositive((GST_4DbCrPurchaseDetails)lvitem.Tag);
                 }
-                Listview_Purchase.Items.Clear();
+                DetailsListView.Items.Clear();
                 editgridrowno = 0;
                 RecalculateTotals();
             }

@@ -13,10 +13,10 @@ namespace LORDADOR
     {
         private void OnDetailsMouseUp(object sender, MouseEventArgs e)
         {
-            // Only a right click opens ctiw, placed at the click point relative to ctia.
+            // Only a right click opens FileContextMenu, placed at the click point relative to DetailsListView.
             if (e.Button == MouseButtons.Right)
             {
-                ctiw.Show(ctia, e.Location);
+                FileContextMenu.Show(DetailsListView, e.Location);
             }
         }
 
@@ -141,9 +141,9 @@ namespace LORDADOR
 
         private void OnDateRangeChanged(object sender, EventArgs e)
         {
-            // Raising MinDate above ctew's current Value makes the picker move Value up to
-            // MinDate. If ctfa.Value is later than ctew.MaxDate, this assignment throws.
-            ctew.MinDate = ctfa.Value;
+            // Raising MinDate above InvoiceDatePicker's current Value makes the picker move Value up to
+            // MinDate. If NoteDatePicker.Value is later than InvoiceDatePicker.MaxDate, this assignment throws.
+            InvoiceDatePicker.MinDate = NoteDatePicker.Value;
         }
 
         private void OnFormLoadEmpty(object sender, EventArgs e)
@@ -227,12 +227,12 @@ namespace LORDADOR
 
         private void OnDateChanged(object sender, EventArgs e)
         {
-            if (ctew.Checked)
+            if (InvoiceDatePicker.Checked)
             {
-                // Only a checked ctew updates ctja. Values before the cutoff are labelled Pre-GST,
+                // Only a checked InvoiceDatePicker updates ctja. Values before the cutoff are labelled Pre-GST,
                 // and the cutoff date itself counts as Post-GST. Unchecking leaves the previous
                 // label in place.
-                if (ctew.Value < new DateTime(2017, 7, 1))
+                if (InvoiceDatePicker.Value < new DateTime(2017, 7, 1))
                 {
                     ctja.Text = "Pre-GST";
                     return;
@@ -243,11 +243,11 @@ namespace LORDADOR
 
         protected override void Dispose(bool disposing)
         {
-            // cten is released only on an explicit dispose. The base call comes last so the form's
+            // components is released only on an explicit dispose. The base call comes last so the form's
             // own cleanup still runs.
-            if (disposing && cten != null)
+            if (disposing && components != null)
             {
-                cten.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     partial class frm_GSTR_4SingleDebitCreditNote
     {
-        private global::LORDADOR.B2csReportForm ctja;
-        private global::LORDADOR.B2csReportForm ctjo;
+        private global::WebControl.WebCombo ctja;
+        private global::WebControl.WebCombo ctjo;
     }
 }

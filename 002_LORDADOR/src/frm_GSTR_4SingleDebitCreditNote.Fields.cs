@@ -16,8 +16,13 @@ namespace LORDADOR
         private string ctek;
         private string ctel;
         private string ctem;
-        private global::System.Windows.Forms.DateTimePicker ctew;
         private global::System.Windows.Forms.Control ctfy;
+        private global::WebControl.WebTextBox ctey;
+        private global::WebControl.WebTextBox ctgo;
+        private global::WebControl.WebTextBox RemarksTextBox;
+        private global::WebControl.WebTextBox OtherAmountTextBox;
+        private global::System.Windows.Forms.CheckBox FirstOptionCheckBox;
+        private global::System.Windows.Forms.CheckBox SecondOptionCheckBox;
         private int editgridrowno;
         private int noteId;
         private int openMode;
