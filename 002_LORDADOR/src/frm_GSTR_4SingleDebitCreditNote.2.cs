@@ -104,7 +104,7 @@ namespace LORDADOR
             // A tax amount above the value in ClaimedAmountBox is reset to that value. A rate of
             // 150 on 1000 gives 1500, which is capped to 1000. The result, capped or not, is then
             // copied into both linked boxes.
-            if (Objects.ConvertStringToDecimal(AdjustedAmountBox.Text) > Objects.ConvertStringToDecimal(ClaimedAmountBox.Text))
+            if (UtilityFunction.ConvertStringToDecimal(AdjustedAmountBox.Text) > UtilityFunction.ConvertStringToDecimal(ClaimedAmountBox.Text))
             {
                 MessageBox.Show(WGSTResource.CGSTAmountValidation, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 AdjustedAmountBox.Text = ClaimedAmountBox.Text;
@@ -116,7 +116,7 @@ namespace LORDADOR
         void ValidateSgstAmount(object sender, EventArgs e)
         {
             // Same cap as above, applied to InterestBox before copying.
-            if (Objects.ConvertStringToDecimal(InterestBox.Text) > Objects.ConvertStringToDecimal(ClaimedAmountBox.Text))
+            if (UtilityFunction.ConvertStringToDecimal(InterestBox.Text) > UtilityFunction.ConvertStringToDecimal(ClaimedAmountBox.Text))
             {
                 MessageBox.Show(WGSTResource.SGSTAmountValidation, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 InterestBox.Text = ClaimedAmountBox.Text;
@@ -128,7 +128,7 @@ namespace LORDADOR
         void ValidateIgstAmount(object sender, EventArgs e)
         {
             // Same cap as above, applied to FeeBox before copying.
-            if (Objects.ConvertStringToDecimal(FeeBox.Text) > Objects.ConvertStringToDecimal(ClaimedAmountBox.Text))
+            if (UtilityFunction.ConvertStringToDecimal(FeeBox.Text) > UtilityFunction.ConvertStringToDecimal(ClaimedAmountBox.Text))
             {
                 MessageBox.Show(WGSTResource.IGSTAmountValidation, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 FeeBox.Text = ClaimedAmountBox.Text;
@@ -140,7 +140,7 @@ namespace LORDADOR
         void ValidateCessAmount(object sender, EventArgs e)
         {
             // Same cap as above, applied to SgstTextBox before copying.
-            if (Objects.ConvertStringToDecimal(SgstTextBox.Text) > Objects.ConvertStringToDecimal(ClaimedAmountBox.Text))
+            if (UtilityFunction.ConvertStringToDecimal(SgstTextBox.Text) > UtilityFunction.ConvertStringToDecimal(ClaimedAmountBox.Text))
             {
                 MessageBox.Show(WGSTResource.CessAmountValidation, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 SgstTextBox.Text = ClaimedAmountBox.Text;
@@ -271,10 +271,10 @@ namespace LORDADOR
                     foreach (ListViewItem item in DetailsListView.Items)
                     {
                         if (
-                          (Objects.ConvertStringToDecimal(item.SubItems[4].Text) == 0)
-                          && (Objects.ConvertStringToDecimal(item.SubItems[5].Text) == 0)
-                          && (Objects.ConvertStringToDecimal(item.SubItems[6].Text) == 0)
-                          && (Objects.ConvertStringToDecimal(item.SubItems[7].Text) == 0)
+                          (UtilityFunction.ConvertStringToDecimal(item.SubItems[4].Text) == 0)
+                          && (UtilityFunction.ConvertStringToDecimal(item.SubItems[5].Text) == 0)
+                          && (UtilityFunction.ConvertStringToDecimal(item.SubItems[6].Text) == 0)
+                          && (UtilityFunction.ConvertStringToDecimal(item.SubItems[7].Text) == 0)
                           )
                         {
                             isBlankItemRow = 1;
@@ -336,7 +336,7 @@ namespace LORDADOR
             register.InvoicePeriod = Convert.ToInt32(InvoiceDatePicker.Value.ToString("MM"));
             register.NotePeriod = Convert.ToInt32(NoteDatePicker.Value.ToString("MM"));
             register.BillType = ctjo.Text;
-            register.RefDocAmount = Objects.ConvertStringToDecimal(AddressTextBox.Text);
+            register.RefDocAmount = UtilityFunction.ConvertStringToDecimal(AddressTextBox.Text);
             // PreGST is "Y" only when an entry past index 0 is selected and reads "Yes"; in every
             // other case it is "N".
             if (ctja.SelectedIndex > 0)

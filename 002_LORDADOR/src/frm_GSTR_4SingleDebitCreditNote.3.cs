@@ -560,7 +560,7 @@ namespace LORDADOR
                 DetailsListView.Refresh();
 
                 GST_4DbCrPurchaseDetails pobj = (GST_4DbCrPurchaseDetails)DetailsListView.SelectedItems[0].Tag;
-                filltextcontrols(pobj);
+                setvalueoflistview_GST_DebitCreditNoteDetails(pobj);
                 // The index is recorded after the boxes are filled, so the save that follows
                 // overwrites this row.
                 editgridrowno = DetailsListView.SelectedItems[0].Index;
