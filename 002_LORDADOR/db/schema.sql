@@ -243,6 +243,22 @@ CREATE TABLE IF NOT EXISTS companymaster (
     uinno text,
     vatno text
 );
+-- The lines of the computation (frm_Computation's summary and its sub-heads: GlobalTable.Computation_Structure).
+CREATE TABLE IF NOT EXISTS computation_structure (
+    compstructureid bigint PRIMARY KEY,
+    parentcompstructureid bigint,
+    description text,
+    fulldescription text,
+    formopentype text,
+    headcode text,
+    headsubcode text,
+    itemlevel integer,
+    isbold boolean,
+    tobeprinted integer,
+    supplytype text,
+    valueweight integer,
+    isclickable integer
+);
 CREATE TABLE IF NOT EXISTS consolidated_hsn (
     id bigserial PRIMARY KEY,
     ccode text,

@@ -1,10 +1,11 @@
 namespace LORDADOR
 {
-    /// <summary>The computation head of a summary row's TransType (frm_Computation.9.cs: sales, and debit notes
+    /// <summary>The computation head of a summary row's TransType (frm_Computation.9.cs: sales, debit and credit notes
     /// whose amounts the ITC adjustment sums).</summary>
     public enum CalcHead
     {
         Sales,
-        DN
+        DN,
+        CN
     }
 }

@@ -1,7 +1,8 @@
 namespace LORDADOR
 {
     /// <summary>The rate kind of a summary row's NRIRateType, by which frm_Computation.9.cs sums purchases at the
-    /// standard rate, exempt, zero-rated (with and without LUT, IGST paid by UIN or LUT), exempted and ISD amounts.</summary>
+    /// standard rate, exempt, zero-rated (with and without LUT, IGST paid by UIN or LUT), exempted, ISD, nil-rated,
+    /// non-GST and import amounts.</summary>
     public enum RateType
     {
         DefaultRate,
@@ -11,6 +12,9 @@ namespace LORDADOR
         ZERORATED_IGSTPayUIN,
         ZERORATED_IGSTPayLUT,
         EXEMPTED,
-        RATE_4
+        RATE_4,
+        NilRated,
+        NonGST,
+        Import
     }
 }

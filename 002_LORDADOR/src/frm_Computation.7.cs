@@ -309,7 +309,7 @@ namespace LORDADOR
             }
             else if (dalq == DealerType.Composition)
             {
-                RefreshSelection();
+                RefreshSummaryState();
             }
             else if (dalq == DealerType.ECommerce)
             {

@@ -35,7 +35,7 @@ namespace LORDADOR
                 structureReport.ExportDataSet = _DSComputation;
                 structureReport.ReportDataSet = _DSComputationStructure;
                 ComboLoader.gvhq(itemLabel2, SingletonHolder2528.giwm(selected));
-                List<SummaryDetail> summaries = structureReport.djzo(dalz, dals, InstanceHolder3118.jkur(selected), ConstantLookup.ConstantLookup2(1578156) != 0);
+                List<SummaryDetail> summaries = structureReport.djzn(dalz, dals, InstanceHolder3118.jkur(selected), ConstantLookup.ConstantLookup2(1578156) != 0);
                 ApplyStateVisibility(ConstantLookup.ConstantLookup2(1578160));
                 InstanceHolder0109.ggxf(actionGroup, selected);
                 BindDetails(summaries);
