@@ -550,7 +550,7 @@ namespace LORDADOR
                         StatusBar.bbnh();
                         StatusBar.bbik(StringTable.LookupString(1305920));
                         StatusBar.bbil(StringTable.LookupString(53112));
-                        frm_ReclaimITCReverseCompute reclaimForm = SingletonHolder13917.hsfc();
+                        frm_ITCReversalReclaimR2 reclaimForm = SingletonHolder13917.hsfc();
                         Singletons.xri.hrpc(reclaimForm, (long)dalo, (long)dalp, dall, dalm, ConstantLookup.ConstantLookup2(1579184), null);
                         StatusBar.bbnj();
                         if ((int)SelfHolder140.ifbh(reclaimForm) != ConstantLookup.ConstantLookup2(1579188))

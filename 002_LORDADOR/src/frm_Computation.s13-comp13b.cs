@@ -82,12 +82,12 @@ namespace LORDADOR
         private void LoadCarryForwardAsync()
         {
             Computation_BLL bll = new Computation_BLL();
-            int month = dall, year = dalm, formType = dalx;
+            int year = dall, month = dalm, formType = dalx;
             double assessee = dalo, premise = dalp;
             Task.Run(() =>
             {
                 WebtelException.WebtelException error = null;
-                _DSComputation = Computation_DALO.dads(bll, month, year, assessee, premise, GlobalVariable.SGSTCGSTDetailsRefreshingWise(),
+                _DSComputation = Computation_DALO.dads(bll, year, month, assessee, premise, GlobalVariable.SGSTCGSTDetailsRefreshingWise(),
                     0, GlobalVariable.Carry2AData, GlobalVariable.GSTR2A_CarryForwardDate, formType, ref error, true);
             });
         }

@@ -31,25 +31,22 @@ namespace GSTDALL
     public static class Computation_DALO
     {
         /// <summary>The full computation of the period (the role that skips the carry-forward step).</summary>
-        public static DataSet dacq(Computation_BLL bll, int month, int year, double assessee, double premise, ref WebtelException.WebtelException error)
+        public static DataSet dacq(Computation_BLL bll, int year, int month, double assessee, double premise, ref WebtelException.WebtelException error)
         {
-            WebtelException.WebtelException e;
-            DataSet data = bll.GetDataSet_Prepare_UspComputation_2(month, year, assessee, premise, out e);
-            error = e;
-            return data;
+            return DaloRead.Select("Computation", ref error, "assesseeid", (long)assessee, "premiseid", (long)premise, "fyear", year, "monthid", month);
         }
 
         /// <summary>The computation of the period, the whole set or the tables of one refresh module; the other
         /// values choose how the store computes and carries the 2A data, which the store's read takes as they are.</summary>
-        public static DataSet dads(Computation_BLL bll, int month, int year, double assessee, double premise, int detailsWise, int refreshModuleType, int carry2AData, int carryForwardDate, int formType, ref WebtelException.WebtelException error, bool refreshPartyType)
+        public static DataSet dads(Computation_BLL bll, int year, int month, double assessee, double premise, int detailsWise, int refreshModuleType, int carry2AData, int carryForwardDate, int formType, ref WebtelException.WebtelException error, bool refreshPartyType)
         {
-            return dacq(bll, month, year, assessee, premise, ref error);
+            return dacq(bll, year, month, assessee, premise, ref error);
         }
 
-        /// <summary>The transaction tables of one kind (the suffix the caller picks by month, "Dr" or "Cr'").</summary>
-        public static DataSet dace(Computation_BLL bll, int month, string tranTable, double assessee, double premise, int detailsWise, ref WebtelException.WebtelException error)
+        /// <summary>The transaction tables of one kind (the suffix the caller picks by month, "Dr" or "Cr'") of the year.</summary>
+        public static DataSet dace(Computation_BLL bll, int year, string tranTable, double assessee, double premise, int detailsWise, ref WebtelException.WebtelException error)
         {
-            DataSet data = dacq(bll, month, 0, assessee, premise, ref error);
+            DataSet data = DaloRead.Select("Computation", ref error, "assesseeid", (long)assessee, "premiseid", (long)premise, "fyear", year);
             if (data == null) return null;
             string suffix = tranTable.TrimEnd('\'');
             for (int i = data.Tables.Count - 1; i >= 0; i--)
@@ -60,34 +57,34 @@ namespace GSTDALL
         }
 
         /// <summary>The computation of the third dealer kind.</summary>
-        public static DataSet dacg(Computation_BLL bll, int month, int year, double assessee, double premise, ref WebtelException.WebtelException error)
+        public static DataSet dacg(Computation_BLL bll, int year, int month, double assessee, double premise, ref WebtelException.WebtelException error)
         {
-            return dacq(bll, month, year, assessee, premise, ref error);
+            return dacq(bll, year, month, assessee, premise, ref error);
         }
 
         /// <summary>The advance-tax summary of the fourth dealer kind.</summary>
-        public static DataSet dacb(Computation_BLL bll, long assessee, long premise, int month, int year, ref WebtelException.WebtelException error)
+        public static DataSet dacb(Computation_BLL bll, long assessee, long premise, int year, int month, ref WebtelException.WebtelException error)
         {
             return bll.GetAdvanceTaxSummaryDataSet(assessee, premise, year, month, ref error);
         }
 
-        /// <summary>The filing steps of the period (the status list), in the online security mode.</summary>
-        public static DataSet dauo(GST_GSTRFilingSteps_BLL bll, long assessee, long premise, int gstinStateCode, int period, int stateCode, ref WebtelException.WebtelException error)
+        /// <summary>The filing steps of the year (the status list), in the online security mode.</summary>
+        public static DataSet dauo(GST_GSTRFilingSteps_BLL bll, long assessee, long premise, int gstinStateCode, int year, int stateCode, ref WebtelException.WebtelException error)
         {
-            return dacc(bll, assessee, premise, stateCode, period, ref error);
+            return dacc(bll, assessee, premise, stateCode, year, ref error);
         }
 
-        /// <summary>The filing steps of the period (the status list).</summary>
-        public static DataSet dacc(GST_GSTRFilingSteps_BLL bll, long assessee, long premise, int stateCode, int period, ref WebtelException.WebtelException error)
+        /// <summary>The filing steps of the year (the status list).</summary>
+        public static DataSet dacc(GST_GSTRFilingSteps_BLL bll, long assessee, long premise, int stateCode, int year, ref WebtelException.WebtelException error)
         {
-            return DaloRead.Select("GST_GSTRFilingSteps", ref error, "companyid", assessee, "period", period.ToString());
+            return DaloRead.Select("GST_GSTRFilingSteps", ref error, "companyid", assessee, "yearid", year);
         }
     }
 
     /// <summary>The status messages of the period's last request.</summary>
     public static class Log_DALO
     {
-        public static DataSet dafi(string logPath, long assessee, long premise, int month, int year, ref WebtelException.WebtelException error)
+        public static DataSet dafi(string logPath, long assessee, long premise, int year, int month, ref WebtelException.WebtelException error)
         {
             DataSet data = DaloRead.Select("nrtStatusMessage", ref error, "assesseeid", assessee, "premiseid", premise, "monthid", month, "fyear", year);
             if (data == null && error != null) System.IO.File.AppendAllText(logPath, DateTime.Now + " " + error.Message + Environment.NewLine);
@@ -118,7 +115,7 @@ namespace GSTDALL
     /// </summary>
     public static class Webtel_DALO
     {
-        public static bool dakm(long assessee, long premise, int year, int month, int companyId, string sessionKey, bool refetch)
+        public static bool dakm(long assessee, long premise, int month, int year, int companyId, string sessionKey, bool refetch)
         {
             return false;
         }

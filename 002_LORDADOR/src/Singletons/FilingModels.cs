@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Only a container for the nested type. An instance carries no data of its own.
     /// </summary>
-    internal sealed class FilingModels
+    internal sealed partial class FilingModels
     {
         public FilingModels()
         { }
