@@ -37,7 +37,6 @@ namespace Singletons
         internal List<PartyWiseSaleSummaryDetail> djzn(long structureId, string filter)
         {
             PartyWiseSaleRows = EntityStore.List<PartyWiseSaleSummaryDetail>(Rows(filter, "CompStructureID", structureId));
-            ExemptedSummaryRows = new List<ExemptedSummary>();
             return PartyWiseSaleRows;
         }
 
