@@ -334,7 +334,7 @@ namespace LORDADOR
         public bool ImportDataFromGSTN()
         {
             // The API token comes from the user settings and is passed to all four downloads.
-            string tocken = WebtelGSTStandAlone.Properties.Settings.Default.tocken;
+            string tocken = Properties.Settings.Default.tocken;
             bool flag = true;
             this.FillControlData();
             // Download and save run only while the application expiry date is later than the

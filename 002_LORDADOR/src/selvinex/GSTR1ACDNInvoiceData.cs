@@ -8,6 +8,15 @@ namespace LORDADOR.selvinex
     public class GSTR1ACDNInvoiceData : object, System.ComponentModel.INotifyPropertyChanged
     {
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public string ctin { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public string gstin { get; set; }
+
+        [System.Xml.Serialization.XmlArrayAttribute(Order = 2)]
+        public GSTR1ANtCdn[] nt { get; set; }
+
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName)

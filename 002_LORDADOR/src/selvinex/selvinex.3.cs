@@ -4,7 +4,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR1AB2BInvoiceData : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR1AB2BInvoiceData : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string ctinField;
         
@@ -198,7 +198,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTNResultOfGSTR1ATotal : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTNResultOfGSTR1ATotal : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string retperiodField;
         
