@@ -8,6 +8,9 @@ namespace GSTBLL
 {
     public class GSTR1A_DebitCreditNoteRegister_BLL
     {
+        /// <summary>The items and notes that the Add calls keep until _Save writes them.</summary>
+        private readonly List<object> pending = new List<object>();
+
         public GSTEntity.GSTR1A_DebitCreditNoteDetails DataGSTR1A_DebitCreditNoteDetails { get; set; } = new GSTEntity.GSTR1A_DebitCreditNoteDetails();
         public GSTEntity.GSTR1A_DebitCreditNoteMaster DataGSTR1A_DebitCreditNoteMaster { get; set; } = new GSTEntity.GSTR1A_DebitCreditNoteMaster();
 
@@ -19,20 +22,17 @@ namespace GSTBLL
 
         public void _AddNewItemDetails()
         {
-            long result = 0;
-            result += EntityStore.Save(DataGSTR1A_DebitCreditNoteDetails);
+            pending.Add(EntityStore.Copy(DataGSTR1A_DebitCreditNoteDetails));
         }
 
         public void _AddNewMasterDetails()
         {
-            long result = 0;
-            result += EntityStore.Save(DataGSTR1A_DebitCreditNoteDetails);
+            pending.Add(EntityStore.Copy(DataGSTR1A_DebitCreditNoteMaster));
         }
 
         public void _ProcessBulkCreditNoteData()
         {
-            long result = 0;
-            result += EntityStore.Update(DataGSTR1A_DebitCreditNoteDetails);
+            // Nothing is written here: _Save writes the batch.
         }
 
         public bool _Save(out global::WebtelException.WebtelException error)
@@ -41,7 +41,9 @@ namespace GSTBLL
             try
             {
                 long result = 0;
-                result += EntityStore.Save(DataGSTR1A_DebitCreditNoteDetails);
+                if (pending.Count == 0) pending.Add(DataGSTR1A_DebitCreditNoteMaster);
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
                 BLLResult.Succeed(ref error, result);
                 return true;
             }

@@ -8,6 +8,9 @@ namespace GSTBLL
 {
     public class GSTR1A_SaleRegisterMaster_BLL
     {
+        /// <summary>The items and invoices that the Add calls keep until _Save writes them.</summary>
+        private readonly List<object> pending = new List<object>();
+
         public GSTEntity.GSTR1A_ItemwiseSaleRegister DataGSTR1A_ItemwiseSaleRegister { get; set; } = new GSTEntity.GSTR1A_ItemwiseSaleRegister();
         public GSTEntity.GSTR1A_SaleRegisterMaster DataGSTR1A_SaleRegisterMaster { get; set; } = new GSTEntity.GSTR1A_SaleRegisterMaster();
 
@@ -69,20 +72,17 @@ namespace GSTBLL
 
         public void _AddNewItemDetails()
         {
-            long result = 0;
-            result += EntityStore.Save(DataGSTR1A_SaleRegisterMaster);
+            pending.Add(EntityStore.Copy(DataGSTR1A_ItemwiseSaleRegister));
         }
 
         public void _AddNewMasterDetails()
         {
-            long result = 0;
-            result += EntityStore.Save(DataGSTR1A_SaleRegisterMaster);
+            pending.Add(EntityStore.Copy(DataGSTR1A_SaleRegisterMaster));
         }
 
         public void _ProcessBulkSaleData()
         {
-            long result = 0;
-            result += EntityStore.Save(DataGSTR1A_SaleRegisterMaster);
+            // Nothing is written here: _Save writes the batch.
         }
 
         public bool _Save(out global::WebtelException.WebtelException error)
@@ -91,7 +91,9 @@ namespace GSTBLL
             try
             {
                 long result = 0;
-                result += EntityStore.Save(DataGSTR1A_SaleRegisterMaster);
+                if (pending.Count == 0) pending.Add(DataGSTR1A_SaleRegisterMaster);
+                foreach (object entity in pending) result += EntityStore.Save(entity);
+                pending.Clear();
                 BLLResult.Succeed(ref error, result);
                 return true;
             }

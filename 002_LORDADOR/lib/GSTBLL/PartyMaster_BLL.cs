@@ -2421,30 +2421,12 @@ namespace GSTBLL
 
         public void _AddNewMasterDetails()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_PartyMaster);
-            }
+            pending.Add(EntityStore.Copy(DataGST_PartyMaster));
         }
 
         public void _ProcessBulkSaleData()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_PartyMaster);
-            }
+            // Nothing is written here: _Save writes the batch.
         }
 
         public bool _Save(out global::WebtelException.WebtelException error)
