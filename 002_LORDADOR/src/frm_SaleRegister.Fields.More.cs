@@ -4,9 +4,8 @@ namespace LORDADOR
 {
     partial class frm_SaleRegister
     {
-        internal global::System.Windows.Forms.Button btnClose { get => btn_Close; set => btn_Close = value; }
-        internal global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> lstpartywisesalesummary { get => Partywisesalesummary; set => Partywisesalesummary = value; }
-        internal global::GSTBLL.PartyMaster_BLL objPartyBLL { get => Party_BLL; set => Party_BLL = value; }
+        internal global::System.Windows.Forms.Button btnClose;
+        internal global::GSTBLL.PartyMaster_BLL objPartyBLL;
         private global::System.EventHandler<global::unvell.ReoGrid.Events.BeforeRangeOperationEventArgs> Worksheet_BeforePaste;
         private global::unvell.ReoGrid.Graphics.SolidColor _colorSelectedRow;
         private global::unvell.ReoGrid.Worksheet aagm;
