@@ -14,7 +14,7 @@ namespace LORDADOR
         private int RateIndex;
         private int RegisterMode;
         private string ReturnPeriod;
-        internal global::System.Windows.Forms.Control SaveButton;
+        internal global::System.Windows.Forms.Button SaveButton;
         private bool _autoSaveLastCellData;
         private bool _blnIsCalledFrmPartyWiseSaleSummarySearch;
         private bool _blnIsMultipleScreen;
@@ -41,8 +41,8 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Button btnReload;
         internal global::System.Windows.Forms.Button btnReloadParty;
         internal global::System.Windows.Forms.Button btnReset;
-        internal global::System.Windows.Forms.Control btnShowErrors;
-        internal global::System.Windows.Forms.Control btnSubmit;
+        internal global::System.Windows.Forms.Button btnShowErrors;
+        internal global::System.Windows.Forms.Button btnSubmit;
         internal global::System.Windows.Forms.ColumnHeader colErrorField;
         internal global::System.Windows.Forms.ColumnHeader colErrorNote;
         internal global::System.Windows.Forms.ColumnHeader colErrorRow;
@@ -98,7 +98,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control groupPanel3;
         internal global::WebControl.WebTextBox gstinTextBox;
         internal global::System.Windows.Forms.Panel headerPanel;
-        internal global::System.Windows.Forms.Control helpLinkLabel;
+        internal global::System.Windows.Forms.LinkLabel helpLinkLabel;
         private int iPageType;
         private int iPartyID;
         private int iTransType;

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.xls_PartywiseSaleSummary.State (read), the party state whose code frm_SaleRegister.6.cs stores as the place of supply; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder24415
+    {
+        public static string Get(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.State;
+        }
+
+        public static string GetPartyState(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.State;
+        }
+
+        public static string gsib(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.State;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.xls_PartywiseSaleSummary.TINNo (read), the party GSTIN of the sheet row (frm_SaleRegister.6.cs stores it as the register's PartyGstin); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder33618
+    {
+        public static string Get(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.TINNo;
+        }
+
+        public static string GetGstin(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.TINNo;
+        }
+
+        public static string gvdm(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.TINNo;
+        }
+    }
+}
