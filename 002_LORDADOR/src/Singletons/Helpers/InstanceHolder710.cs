@@ -15,6 +15,12 @@ namespace Singletons
             return d1 < d2;
         }
 
+        /// <summary>The LessThan operator under the name frm_SaleRegister.3.cs uses (negative taxable and invoice values).</summary>
+        public static bool IsLessThan(decimal d1, decimal d2)
+        {
+            return d1 < d2;
+        }
+
         /// <summary>Whether d1 is greater than d2, as its name and its callers say (Gstr3bForm.16: "the first total that
         /// exceeds its grid cell"; frm_AdvanceTaxR2's HasPositiveAdjustment: the amount against 0).</summary>
         public static bool IsGreater(decimal d1, decimal d2)

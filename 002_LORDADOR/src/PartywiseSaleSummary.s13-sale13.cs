@@ -1,0 +1,15 @@
+namespace LORDADOR
+{
+    /// <summary>
+    /// Members that frm_SaleRegister's parts read under other names: the sale sheet's row writer
+    /// (frm_SaleRegister.8.cs) and the state-wise totals (frm_SaleRegister.11.cs).
+    /// </summary>
+    public partial class PartywiseSaleSummary
+    {
+        public string Unit { get => UQC; set => UQC = value; }
+        public string OriginalInvoiceDate { get => OrgInvoiceDate; set => OrgInvoiceDate = value; }
+        public decimal ApplicablePercent { get => ApplicableTaxPercent; set => ApplicableTaxPercent = value; }
+        public string Gstype { get; set; }
+        public string Statecd { get; set; }
+    }
+}
