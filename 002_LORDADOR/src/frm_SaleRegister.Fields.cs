@@ -9,7 +9,7 @@ namespace LORDADOR
         private int HeaderRowCount;
         private bool IsExcelConverted;
         private global::System.Predicate<global::System.Data.DataRow> IsSaleRegisterSheet;
-        private string MaxAmount;
+        private long MaxAmount;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> PartyWiseSaleSummaryList;
         private int RateIndex;
         private int RegisterMode;
@@ -64,7 +64,7 @@ namespace LORDADOR
         private global::System.Data.DataSet daxi;
         private int daxm;
         private int daxn;
-        private string daxp;
+        private long daxp;
         private int daxx;
         private global::System.Data.DataTable daya;
         private global::System.Data.DataTable dayb;

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls the System.Collections.Generic.List&lt;LORDADOR.xls_PartywiseSaleSummary&gt;() constructor, the rows frm_SaleRegister.3.cs reads from its sheet; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Holder384
+    {
+        public static System.Collections.Generic.List<LORDADOR.xls_PartywiseSaleSummary> NewPartySummaryList()
+        {
+            return new System.Collections.Generic.List<LORDADOR.xls_PartywiseSaleSummary>();
+        }
+    }
+}
