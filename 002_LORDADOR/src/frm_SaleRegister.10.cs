@@ -323,7 +323,7 @@ namespace LORDADOR
                             // rows for the removed party's invoices are taken out.
                             if (!dayi)
                             {
-                                BuildSaleRegister();
+                                BuildSaleRegisterSheet();
                             }
                             else if (lstMatching != null)
                             {

@@ -427,7 +427,7 @@ namespace LORDADOR
                                     InstanceHolder39216.hajy(dayr, StringTable.LookupString(1291227) + rowCount.ToString());
                                     ApplyColumnFormat();
                                     dayi = ConstantLookup.ConstantLookup2(1598972) != 0;
-                                    BuildSaleRegister();
+                                    BuildSaleRegisterSheet();
                                 }
                             }
                             else
@@ -487,7 +487,7 @@ namespace LORDADOR
                                     InstanceHolder39216.hajy(dayr, StringTable.LookupString(1291227) + rowCount.ToString());
                                     ApplyColumnFormat();
                                     dayi = ConstantLookup.ConstantLookup2(1599032) != 0;
-                                    BuildSaleRegister();
+                                    BuildSaleRegisterSheet();
                                 }
                             }
                         }
