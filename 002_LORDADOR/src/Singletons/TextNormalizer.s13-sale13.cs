@@ -2,12 +2,6 @@ namespace Singletons
 {
     internal sealed partial class TextNormalizer
     {
-        /// <summary>An invoice date as the sale register sheet shows it: FormatDate (dd/MM/yyyy).</summary>
-        public static string PeriodLoader(string date)
-        {
-            return FormatDate(date);
-        }
-
         /// <summary>The state name of a GSTIN (its first two characters), as GetStateNameByGstin gives it.</summary>
         public static string StateFromGstin(string gstin)
         {
