@@ -9,12 +9,12 @@ namespace LORDADOR
         private int HeaderRowCount;
         private bool IsExcelConverted;
         private global::System.Predicate<global::System.Data.DataRow> IsSaleRegisterSheet;
-        private string MaxAmount;
+        private long MaxAmount;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> PartyWiseSaleSummaryList;
         private int RateIndex;
         private int RegisterMode;
         private string ReturnPeriod;
-        internal global::System.Windows.Forms.Control SaveButton;
+        internal global::System.Windows.Forms.Button SaveButton;
         private bool _autoSaveLastCellData;
         private bool _blnIsCalledFrmPartyWiseSaleSummarySearch;
         private bool _blnIsMultipleScreen;
@@ -41,8 +41,8 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Button btnReload;
         internal global::System.Windows.Forms.Button btnReloadParty;
         internal global::System.Windows.Forms.Button btnReset;
-        internal global::System.Windows.Forms.Control btnShowErrors;
-        internal global::System.Windows.Forms.Control btnSubmit;
+        internal global::System.Windows.Forms.Button btnShowErrors;
+        internal global::System.Windows.Forms.Button btnSubmit;
         internal global::System.Windows.Forms.ColumnHeader colErrorField;
         internal global::System.Windows.Forms.ColumnHeader colErrorNote;
         internal global::System.Windows.Forms.ColumnHeader colErrorRow;
@@ -64,7 +64,7 @@ namespace LORDADOR
         private global::System.Data.DataSet daxi;
         private int daxm;
         private int daxn;
-        private string daxp;
+        private long daxp;
         private int daxx;
         private global::System.Data.DataTable daya;
         private global::System.Data.DataTable dayb;
@@ -98,7 +98,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control groupPanel3;
         internal global::WebControl.WebTextBox gstinTextBox;
         internal global::System.Windows.Forms.Panel headerPanel;
-        internal global::System.Windows.Forms.Control helpLinkLabel;
+        internal global::System.Windows.Forms.LinkLabel helpLinkLabel;
         private int iPageType;
         private int iPartyID;
         private int iTransType;
