@@ -494,7 +494,8 @@ namespace LORDADOR
         public static string StringEmty = string.Empty;
         public static string String_PIPE = string.Empty;
         public static bool Success;
-        public static int SuccessStatus;
+        // the success of ProcessReturnFileWithOtp (1), with which APIUtility.36 compares its result
+        public static int SuccessStatus = 1;
         public static int SummaryMode;
         public static string SuppressStringFormat = string.Empty;
         public static string Symbol = string.Empty;

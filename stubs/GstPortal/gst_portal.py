@@ -37,7 +37,8 @@ POST <path>.asmx), answering from the same store:
   its ChallengeID; the PAN must be that of user.GSTIN, and a session of that GSTIN must be open.
   <RTN>_Save (jsndata, ret_period), <RTN>_Submit, <RTN>_File/_FileByEVC, <RTN>_GetStatus
   (reference_id), GSTR2A_GetB2BInvoices (ret_period[, PARTY_TIN]: the B2B invoices of the suppliers'
-  GSTR-1 of the period made out to user.GSTIN, cfs Y when filed), <RTN>_GetSummary (sec_sum computed from what was saved; GSTR8's per section: records,
+  GSTR-1 of the period made out to user.GSTIN, cfs Y when filed), GSTR2B_GetAllDetails (ret_period: those of the suppliers' filed GSTR-1 only, with the
+  filing day), <RTN>_GetSummary (sec_sum computed from what was saved; GSTR8's per section: records,
   net value amt, tax collected), <RTN>_GetDetails (e.g. GSTR9: the saved return), <RTN>_Get<SECTION>
   (e.g. GSTR1_GetB2B: the saved section), GSTR3B_GetGSTR3BDetails (the saved return), each for
   user.GSTIN and the period; without an open session of that GSTIN the result is an error
@@ -143,7 +144,8 @@ ITEMS = {"b2b": "GSTR1B2BInvoiceData", "inv": "GSTR1GSTR1B2BInv", "itms": "GSTR1
 # where an operation's contract names them otherwise (None: the items repeat without a wrapping element)
 OP_ITEMS = {"GSTR8_GetSummary": {"sec_sum": "GSTR8_SecSum"},
             "GSTR2A_GetB2BInvoices": {"Data": "GSTR2AB2b", "inv": "GSTR2AB2bInv", "itms": None},
-            "ANX1_GetB2B": {"b2b": "ANX1_B2b", "docs": "ANX1_B2b_Doc"}}
+            "ANX1_GetB2B": {"b2b": "ANX1_B2b", "docs": "ANX1_B2b_Doc"},
+            "GSTR2B_GetAllDetails": {"B2bInvoices": "GSTR2B_B2b", "inv": "GSTR2B_Inv", "items": "GSTR2B_Item"}}
 soap_sessions = {}  # gstin -> token of the session opened through GSTNOTP_3
 registered = {}     # gstin -> the day its first session was opened (what SearchTaxpayer finds)
 session_keys = {}   # token -> the session's key (SEK, Base64 of 32 bytes) that payloads are encrypted under
@@ -298,6 +300,26 @@ def soap_call(op, args):
                 if inv:
                     found.append({"ctin": supplier, "cfs": "Y" if ret["status"] == "filed" else "N", "inv": inv})
             return result(gstin, period, found)
+        if op == "GSTR2B_GetAllDetails":
+            # the buyer's GSTR-2B: the B2B invoices for this GSTIN in the suppliers' GSTR-1 of the period
+            # that they have filed (supfildt: the filing day); a GSTR-1 saved but not filed is not in it
+            period = text.get("ret_period", "")
+            if not live:
+                return result(gstin, period, err=("AUTH4037", "No open session for this GSTIN"), http=401)
+            b2b = []
+            for (supplier, rtn, prd), ret in sorted(returns.items()):
+                if rtn != "GSTR1" or prd != period or ret["status"] != "filed":
+                    continue
+                inv = [{"dt": x.get("idt"), "val": x.get("val", 0), "rev": x.get("rchrg", "N"), "itcavl": "Y",
+                        "pos": x.get("pos"), "typ": x.get("inv_typ", "R"), "inum": x.get("inum"),
+                        "items": [{"sgst": d.get("samt", 0), "rt": d.get("rt", 0), "num": i.get("num", 0),
+                                   "txval": d.get("txval", 0), "cgst": d.get("camt", 0), "cess": d.get("csamt", 0),
+                                   "igst": d.get("iamt", 0)} for i in x.get("itms") or [] for d in [i.get("itm_det") or {}]]}
+                       for b in ret["sections"].get("b2b") or [] if b.get("ctin") == gstin for x in b.get("inv") or []]
+                if inv:
+                    b2b.append({"inv": inv, "supfildt": ret["on"], "supprd": period, "ctin": supplier})
+            return result(gstin, period, {"data": {"docdata": {"B2bInvoices": b2b}, "ReturnPeriod": period,
+                                                   "gendt": time.strftime("%d-%m-%Y"), "gstin": gstin}})
         if "_" not in op:
             return None
         rtn, verb = op.split("_", 1)
