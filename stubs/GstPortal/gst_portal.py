@@ -38,7 +38,8 @@ POST <path>.asmx), answering from the same store:
   <RTN>_Save (jsndata, ret_period), <RTN>_Submit, <RTN>_File/_FileByEVC, <RTN>_GetStatus
   (reference_id), GSTR2A_GetB2BInvoices (ret_period[, PARTY_TIN]: the B2B invoices of the suppliers'
   GSTR-1 of the period made out to user.GSTIN, cfs Y when filed), GSTR2B_GetAllDetails (ret_period: those of the suppliers' filed GSTR-1 only, with the
-  filing day), <RTN>_GetSummary (sec_sum computed from what was saved; GSTR8's per section: records,
+  filing day), GSTR9C_Get9Recordsfor9C (ret_prd: the turnover declared in the saved GSTR-9, the taxable values of
+  its tables 4 and 5), GSTR9C_HashGenerator (a save that also gives the SHA-256 of the data), <RTN>_GetSummary (sec_sum computed from what was saved; GSTR8's per section: records,
   net value amt, tax collected), <RTN>_GetDetails (e.g. GSTR9: the saved return), <RTN>_Get<SECTION>
   (e.g. GSTR1_GetB2B: the saved section), GSTR3B_GetGSTR3BDetails (the saved return), each for
   user.GSTIN and the period; without an open session of that GSTIN the result is an error
@@ -320,6 +321,18 @@ def soap_call(op, args):
                     b2b.append({"inv": inv, "supfildt": ret["on"], "supprd": period, "ctin": supplier})
             return result(gstin, period, {"data": {"docdata": {"B2bInvoices": b2b}, "ReturnPeriod": period,
                                                    "gendt": time.strftime("%d-%m-%Y"), "gstin": gstin}})
+        if op == "GSTR9C_Get9Recordsfor9C":
+            # the GSTR-9 figures the GSTR-9C reconciles: the turnover declared in the saved GSTR-9 of the
+            # period (the taxable values of its tables 4 and 5)
+            period = text.get("ret_prd", "")
+            if not live:
+                return result(gstin, period, err=("AUTH4037", "No open session for this GSTIN"), http=401)
+            gstr9 = returns.get((gstin, "GSTR9", period))
+            if gstr9 is None or not gstr9["sections"]:
+                return result(gstin, period, err=("RET13510", "No GSTR9 saved for " + period), http=404)
+            sums = totals([gstr9["sections"].get("table4"), gstr9["sections"].get("table5")], {"txval": 0}, ("txval",))
+            return result(gstin, period, {"gstr9_to_gstr9c": {"gstin": gstin, "fp": period,
+                                                              "table5": {"annul_turn_decl": sums["txval"]}}})
         if "_" not in op:
             return None
         rtn, verb = op.split("_", 1)
@@ -328,7 +341,7 @@ def soap_call(op, args):
             return result(gstin, period, err=("AUTH4037", "No open session for this GSTIN"), http=401)
         key = (gstin, rtn.upper(), period)
         ret = returns.setdefault(key, {"sections": {}, "status": "new", "refs": {}})
-        if verb == "Save":
+        if verb in ("Save", "HashGenerator"):
             if ret["status"] in ("submitted", "filed"):
                 return result(gstin, period, err=("RET13506", "The return is already " + ret["status"]), http=409)
             jsndata = text.get("jsndata") or "{}"
@@ -338,7 +351,11 @@ def soap_call(op, args):
                 data = json.loads(jsndata)
             except ValueError:
                 return result(gstin, period, err=("RET11402", "jsndata is not JSON"), http=400)
-            return result(gstin, period, {"reference_id": save(ret, key[1], data)})
+            done = {"reference_id": save(ret, key[1], data)}
+            if verb == "HashGenerator":
+                # the GSTR-9C put also gives the hash (SHA-256) of the data it keeps
+                done["StateCharge"] = base64.b64encode(hashlib.sha256(json.dumps(data, sort_keys=True).encode()).digest()).decode()
+            return result(gstin, period, done)
         if verb in ("Submit", "File", "FileByEVC"):
             done = advance(ret, key, "SUBMIT" if verb == "Submit" else "FILE")
             if isinstance(done, str):

@@ -43,6 +43,12 @@ namespace LORDADOR.Tests
         }
 
         [Fact]
+        public void Gstr9cReadsTheTurnoverDeclaredInTheSavedGstr9()
+        {
+            Assert.Equal(new[] { "before save: RET13510", "after save: 1200" }, Job<Gstr9cJob>().Run());
+        }
+
+        [Fact]
         public void CreateSessionOpensTheSessionWithTheOtpTheUserTypes()
         {
             Assert.Equal(new[] { "before: closed", "created: True", "after: open" }, Job<CreateSessionJob>().Run());
@@ -73,6 +79,25 @@ namespace LORDADOR.Tests
                 seen.Add(s.SupplierGstin + " filed " + s.supfildt + ": " + string.Join("; ", s.Invoices.Select(i => i.InvoiceNumber + " " + i.InvoiceValue
                     + " (txval " + i.items[0].txval + ", igst " + i.items[0].IntegratedGstAmount + ")")));
             return seen.ToArray();
+        }
+    }
+
+    // APIUtility.32's read of the GSTR-9 figures for the GSTR-9C, before and after the GSTR-9 is saved
+    public class Gstr9cJob : PortalJob
+    {
+        public string[] Run()
+        {
+            GSTReturnFileSoapClient client = Login();
+            int res;
+            var before = Answering(() => APIUtility.GSTR9_GetDetailsFor9C(User, Gstin, 3, 2019, "032020", "A13-8", out res, false));
+            client.GSTR9_Save(User, 3, 2019, "A13-9", "{\"gstin\":\"" + Gstin + "\",\"fp\":\"032020\",\"table4\":{\"b2b\":{\"txval\":1000,\"iamt\":180}},"
+                + "\"table5\":{\"exmt\":{\"txval\":200}}}", "032020");
+            var after = Answering(() => APIUtility.GSTR9_GetDetailsFor9C(User, Gstin, 3, 2019, "032020", "A13-10", out res, false));
+            return new[]
+            {
+                "before save: " + before.Error.error_cd,
+                "after save: " + after.Data.gstr9_to_gstr9c.table5.annul_turn_decl,
+            };
         }
     }
 

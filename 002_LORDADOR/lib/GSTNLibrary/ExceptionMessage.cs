@@ -1,0 +1,14 @@
+// The maker's library GSTNLibrary, which APIUtility.32 names and the first commit lacks: the text of an
+// error for the message box.
+using System;
+
+namespace GSTNLibrary
+{
+    public static class ExceptionMessage
+    {
+        public static string ShowMsg(Exception ex)
+        {
+            return ex.Message;
+        }
+    }
+}
