@@ -22,6 +22,18 @@ namespace LORDADOR
             return client.LoginGSTN_2(user, TxnID);
         }
 
+        /// <summary>APIUtility.40's session test: the user's GSTN session is open (the plain login check and its token).</summary>
+        private static bool CheckGSTR1Status(GSTReturnFileSoapClient client, Users user, string TxnID)
+        {
+            return ApiResultStatus.Result(client.IsGSTNLogin_1(user, TxnID));
+        }
+
+        /// <summary>APIUtility.40's new login: the portal sends the user the OTP that ProcessReturnFileWithOtp asks for.</summary>
+        private static GSTNAuthClient GSTAuth(GSTReturnFileSoapClient client, Users user, string TxnID)
+        {
+            return client.LoginGSTN_2(user, TxnID);
+        }
+
         /// <summary>The hash of the GSTR-9C data that the put gave back (its StateCharge bytes).</summary>
         private static byte[] GetHash(GSTNResultOfPutInfo result)
         {

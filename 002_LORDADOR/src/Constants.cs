@@ -21,6 +21,9 @@ namespace LORDADOR
         public const string API_MSG_GSTR1_IMPGSEZ_START = "API_MSG_GSTR1_IMPGSEZ_START";
         public const string API_MSG_GSTR1_IMPG_NO_DATA_RESPONSE = "API_MSG_GSTR1_IMPG_NO_DATA_RESPONSE";
         public const string API_MSG_LOGIN = "API_MSG_LOGIN";
+        // the log texts of the IMPG / IMPGSEZ reads' outcome (APIUtility.40): the placeholder and the code
+        public static string API_MSG_GSTR1_IMPG_RESPONSE(int res) { return "API_MSG_GSTR1_IMPG_RESPONSE " + res; }
+        public static string API_MSG_GSTR1_IMPGSEZ_RESPONSE(int res) { return "API_MSG_GSTR1_IMPGSEZ_RESPONSE " + res; }
         public const int AUTOMATIC_MODE = Number;
         public const string BTN_BV_CLOSE = "BTN_BV_CLOSE";
         public const string BTN_BV_NEW = "BTN_BV_NEW";

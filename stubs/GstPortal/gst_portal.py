@@ -146,6 +146,7 @@ ITEMS = {"b2b": "GSTR1B2BInvoiceData", "inv": "GSTR1GSTR1B2BInv", "itms": "GSTR1
 OP_ITEMS = {"GSTR8_GetSummary": {"sec_sum": "GSTR8_SecSum"},
             "GSTR2A_GetB2BInvoices": {"Data": "GSTR2AB2b", "inv": "GSTR2AB2bInv", "itms": None},
             "ANX1_GetB2B": {"b2b": "ANX1_B2b", "docs": "ANX1_B2b_Doc"},
+            "GSTR1_GetCDNUR": {"cdnur": "GSTR1_cdnur"},
             "GSTR2B_GetAllDetails": {"B2bInvoices": "GSTR2B_B2b", "inv": "GSTR2B_Inv", "items": "GSTR2B_Item"}}
 soap_sessions = {}  # gstin -> token of the session opened through GSTNOTP_3
 registered = {}     # gstin -> the day its first session was opened (what SearchTaxpayer finds)

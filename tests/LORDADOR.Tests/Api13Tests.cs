@@ -49,6 +49,12 @@ namespace LORDADOR.Tests
         }
 
         [Fact]
+        public void Gstr1CdnurEinvReadGivesTheNotesSavedForThePeriod()
+        {
+            Assert.Equal(new[] { "before save: RET13510", "after save: CN/1 590; CN/2 118" }, Job<CdnurEinvJob>().Run());
+        }
+
+        [Fact]
         public void CreateSessionOpensTheSessionWithTheOtpTheUserTypes()
         {
             Assert.Equal(new[] { "before: closed", "created: True", "after: open" }, Job<CreateSessionJob>().Run());
@@ -97,6 +103,26 @@ namespace LORDADOR.Tests
             {
                 "before save: " + before.Error.error_cd,
                 "after save: " + after.Data.gstr9_to_gstr9c.table5.annul_turn_decl,
+            };
+        }
+    }
+
+    // APIUtility.40's GSTR-1 CDNUR read (e-invoice form) in the user's open session, before and after the
+    // section is saved for the period
+    public class CdnurEinvJob : PortalJob
+    {
+        public string[] Run()
+        {
+            GSTReturnFileSoapClient client = Login();
+            int res;
+            var before = Answering(() => APIUtility.GSTR1_GetCDNUR_Einv(User, Gstin, 4, 2019, "042019", "A13-11", out res, false));
+            client.GSTR1_Save(User, 4, 2019, "A13-12", "{\"cdnur\":[{\"typ\":\"B2CL\",\"ntty\":\"C\",\"nt_num\":\"CN/1\",\"nt_dt\":\"05-04-2019\",\"val\":590},"
+                + "{\"typ\":\"B2CL\",\"ntty\":\"C\",\"nt_num\":\"CN/2\",\"nt_dt\":\"09-04-2019\",\"val\":118}]}", "042019");
+            var after = Answering(() => APIUtility.GSTR1_GetCDNUR_Einv(User, Gstin, 4, 2019, "042019", "A13-13", out res, false));
+            return new[]
+            {
+                "before save: " + before.Error.error_cd,
+                "after save: " + string.Join("; ", after.Data.cdnur.Select(n => n.nt_num + " " + n.InvoiceValue)),
             };
         }
     }

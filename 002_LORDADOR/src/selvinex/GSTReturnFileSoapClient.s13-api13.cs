@@ -38,3 +38,41 @@ namespace LORDADOR.selvinex
         }
     }
 }
+
+namespace LORDADOR.selvinex
+{
+    /// <summary>The reads under the names APIUtility.40 calls: each has the parameters and result type of the
+    /// contract's operation it calls.</summary>
+    public partial class GSTReturnFileSoapClient
+    {
+        public GSTNResultOfListOfGSTR2AIMPG GSTR1_GetIMPG(Users user, int month, int Fyear, string TransID, string ret_period, string from_time)
+        {
+            return GSTR2A_GetIMPGData(user, month, Fyear, TransID, ret_period, from_time);
+        }
+
+        public GSTNResultOfListOfGSTR2AIMPGSEZ GSTR1_GetIMPGSEZ(Users user, int month, int Fyear, string TransID, string ret_period, string from_time)
+        {
+            return GSTR2A_GetIMPGSEZData(user, month, Fyear, TransID, ret_period, from_time);
+        }
+
+        public GSTNResultOfGSTR1Total GSTR1_GetExp_Einv(Users user, int month, int Fyear, string TransID, string ret_prd)
+        {
+            return GSTR1_GetExp(user, month, Fyear, TransID, ret_prd);
+        }
+
+        public GSTNResultOfGSTR1Total GSTR1_GetCDNUR_Einv(Users user, int month, int Fyear, string TransID, string ret_prd)
+        {
+            return GSTR1_GetCDNUR(user, month, Fyear, TransID, ret_prd);
+        }
+
+        public GSTNResultOfGSTR1Total GSTR1_GetCDNR_Einv(Users user, int month, int Fyear, string TransID, string ret_prd, string from_time, string action_required)
+        {
+            return GSTR1_GetCDNR(user, month, Fyear, TransID, ret_prd, from_time, action_required);
+        }
+
+        public GSTNResultOfGSTR1Total GSTR1_GetCDNRA_Einv(Users user, int month, int Fyear, string TransID, string ret_prd, string action_required)
+        {
+            return GSTR1_GetCDNRA(user, month, Fyear, TransID, ret_prd, action_required);
+        }
+    }
+}
