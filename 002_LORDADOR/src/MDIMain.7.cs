@@ -800,12 +800,6 @@ namespace LORDADOR
             StatusBar.Fallback();
         }
 
-        void OpenBulkTaxpayerSearch(object a, EventArgs b) {
-            var S2 = SingletonHolder2928.CreateForm();
-            InstanceHolder23910.Prepare(S2);
-            var S3 = SelfHolder140.ShowForm(S2);
-        }
-
         /// <summary>
         /// The six ISD handlers differ only in the constants passed as the fifth argument and as
         /// ISDDocType. The cast to ISDDocType does not check that the value is a defined member.
