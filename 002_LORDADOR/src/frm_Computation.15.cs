@@ -335,14 +335,14 @@ namespace LORDADOR
                         }
                     }
                     // A successful save shows the details and ends. After a failed save,
-                    // HasNewGstr2bData is consulted, and the details are still shown if the user
+                    // HasGstr2BRecords is consulted, and the details are still shown if the user
                     // agrees.
                     if (varIsSaved)
                     {
                         StatusBar.ShowReturnDetails((long)dalo, (long)dalp, dall, dalm);
                         return;
                     }
-                    if (HasNewGstr2bData())
+                    if (HasGstr2BRecords())
                     {
                         if ((int)SingletonHolder0436.ShowMessage(SingletonHolder1359.Concat(StringTable.LookupString(1312651), varReturnName, StringTable.LookupString(1312724)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1583840), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1583844)) == ConstantLookup.ConstantLookup2(1583848))
                         {
@@ -482,13 +482,13 @@ namespace LORDADOR
                 // Clearing the structure makes the next load rebuild it for the new period.
                 _DSComputationStructure = null;
                 // dalm and dall are copied from the shared holders before the rest of this block,
-                // because IsDataProcessAllowed, PopulateListView and the labels all read them.
+                // because bbij, PopulateListView and the labels all read them.
                 dalm = Marker3943.GetFinancialMonth();
                 dall = SharedInstanceHolder294.GetFinancialYear();
                 ComboLoader.SetText(dapa, TextNormalizer.GetMonthName(dalm));
                 ComboLoader.SetText(addressLabel, TextNormalizer.ShowFormDefaults(dall));
 
-                if (StatusBar.IsDataProcessAllowed(dalo, dalp, dall, dalm))
+                if (StatusBar.bbij(dalo, dalp, dall, dalm))
                 {
                     ComboLoader.SetText(dant, StringTable.LookupString(1305033));
                     InstanceHolder3458.SetImage(dant, SingletonHolder05217.GetNotesImage());
@@ -660,7 +660,7 @@ namespace LORDADOR
                         StatusBar.ShowYearlyReturnDetails((long)dalo, (long)dalp, dall);
                         return;
                     }
-                    if (HasNewGstr2bData())
+                    if (HasGstr2BRecords())
                     {
                         if ((int)SingletonHolder0436.ShowMessage(SingletonHolder1359.Concat(StringTable.LookupString(1312651), varReturnName, StringTable.LookupString(1312724)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1584180), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1584184)) == ConstantLookup.ConstantLookup2(1584188))
                         {
