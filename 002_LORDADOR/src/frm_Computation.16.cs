@@ -450,7 +450,7 @@ namespace LORDADOR
             Singleton2493.iqdo(dapg, ConstantLookup.ConstantLookup2(1585732));
             ComboLoader.gvhq(dapg, StringTable.LookupString(287265));
             SelfInstanceHolder289.jmzn(dapg, ConstantLookup.ConstantLookup2(1585736) != 0);
-            InstanceHolder0306.jhuq(dapg, new System.EventHandler(OnReturnFilingAckClick));
+            InstanceHolder0306.jhuq(dapg, new System.EventHandler((sender, e) => OnReturnFilingAckClick(sender, e)));
             SingletonHolder28011.hcdd(actionButton, (System.Windows.Forms.FlatStyle)ConstantLookup.ConstantLookup2(1585740));
             InstanceHolder00410.grbj(actionButton, SingletonHolder0458.gsmd(StringTable.LookupString(166097), ConstantLookup.jnmp(1585744), (System.Drawing.FontStyle)ConstantLookup.ConstantLookup2(1585748), (System.Drawing.GraphicsUnit)ConstantLookup.ConstantLookup2(1585752), (byte)ConstantLookup.ConstantLookup2(1585756)));
             SingletonHolder1714.jcvt(actionButton, (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(1585760));
@@ -461,7 +461,7 @@ namespace LORDADOR
             Singleton2493.iqdo(actionButton, ConstantLookup.ConstantLookup2(1585796));
             ComboLoader.gvhq(actionButton, StringTable.LookupString(1305640));
             SelfInstanceHolder289.jmzn(actionButton, ConstantLookup.ConstantLookup2(1585800) != 0);
-            InstanceHolder0306.jhuq(actionButton, new System.EventHandler(OnSelectMonthClick));
+            InstanceHolder0306.jhuq(actionButton, new System.EventHandler((sender, e) => OnSelectMonthClick(sender, e)));
             SingletonHolder28011.hcdd(btnHelp, (System.Windows.Forms.FlatStyle)ConstantLookup.ConstantLookup2(1585804));
             InstanceHolder00410.grbj(btnHelp, SingletonHolder0458.gsmd(StringTable.LookupString(166097), ConstantLookup.jnmp(1585808), (System.Drawing.FontStyle)ConstantLookup.ConstantLookup2(1585812), (System.Drawing.GraphicsUnit)ConstantLookup.ConstantLookup2(1585816), (byte)ConstantLookup.ConstantLookup2(1585820)));
             InstanceHolder33612.gxeg(btnHelp, SharedHolder144.impu());
@@ -484,7 +484,7 @@ namespace LORDADOR
             Singleton2493.iqdo(danz, ConstantLookup.ConstantLookup2(1585924));
             ComboLoader.gvhq(danz, StringTable.LookupString(273752));
             SelfInstanceHolder289.jmzn(danz, ConstantLookup.ConstantLookup2(1585928) != 0);
-            InstanceHolder0306.jhuq(danz, new System.EventHandler(OnConfirmClick));
+            InstanceHolder0306.jhuq(danz, new System.EventHandler((sender, e) => OnConfirmClick(sender, e)));
             SingletonHolder28011.hcdd(daoc, (System.Windows.Forms.FlatStyle)ConstantLookup.ConstantLookup2(1585932));
             InstanceHolder00410.grbj(daoc, SingletonHolder0458.gsmd(StringTable.LookupString(166097), ConstantLookup.jnmp(1585936), (System.Drawing.FontStyle)ConstantLookup.ConstantLookup2(1585940), (System.Drawing.GraphicsUnit)ConstantLookup.ConstantLookup2(1585944), (byte)ConstantLookup.ConstantLookup2(1585948)));
             Singleton2673.iqgy(daoc, new System.Drawing.Point(ConstantLookup.ConstantLookup2(1585952), ConstantLookup.ConstantLookup2(1585956)));
@@ -507,7 +507,7 @@ namespace LORDADOR
             ComboLoader.gvhq(btnBack, StringTable.LookupString(1314746));
             SingletonHolder3828.gjhg(btnBack, (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(1586052));
             SelfInstanceHolder289.jmzn(btnBack, ConstantLookup.ConstantLookup2(1586056) != 0);
-            InstanceHolder0306.jhuq(btnBack, new System.EventHandler(OnArchiveClick));
+            InstanceHolder0306.jhuq(btnBack, new System.EventHandler((sender, e) => OnArchiveClick(sender, e)));
             SingletonHolder28011.hcdd(btnPrint, (System.Windows.Forms.FlatStyle)ConstantLookup.ConstantLookup2(1586060));
             InstanceHolder00410.grbj(btnPrint, SingletonHolder0458.gsmd(StringTable.LookupString(166097), ConstantLookup.jnmp(1586064), (System.Drawing.FontStyle)ConstantLookup.ConstantLookup2(1586068), (System.Drawing.GraphicsUnit)ConstantLookup.ConstantLookup2(1586072), (byte)ConstantLookup.ConstantLookup2(1586076)));
             Singleton2673.iqgy(btnPrint, new System.Drawing.Point(ConstantLookup.ConstantLookup2(1586080), ConstantLookup.ConstantLookup2(1586084)));
@@ -518,7 +518,7 @@ namespace LORDADOR
             ComboLoader.gvhq(btnPrint, StringTable.LookupString(1304518));
             SelfInstanceHolder289.jmzn(btnPrint, ConstantLookup.ConstantLookup2(1586116) != 0);
             SingletonHolder3259.gmxx(btnPrint, ConstantLookup.ConstantLookup2(1586120) != 0);
-            InstanceHolder0306.jhuq(btnPrint, new System.EventHandler(OnSubmitClick));
+            InstanceHolder0306.jhuq(btnPrint, new System.EventHandler((sender, e) => OnSubmitClick(sender, e)));
             SingletonHolder28011.hcdd(danx, (System.Windows.Forms.FlatStyle)ConstantLookup.ConstantLookup2(1586124));
             InstanceHolder00410.grbj(danx, SingletonHolder0458.gsmd(StringTable.LookupString(166097), ConstantLookup.jnmp(1586128), (System.Drawing.FontStyle)ConstantLookup.ConstantLookup2(1586132), (System.Drawing.GraphicsUnit)ConstantLookup.ConstantLookup2(1586136), (byte)ConstantLookup.ConstantLookup2(1586140)));
             InstanceHolder33612.gxeg(danx, SingletonHolder13722.gvva());
@@ -530,7 +530,7 @@ namespace LORDADOR
             Singleton2493.iqdo(danx, ConstantLookup.ConstantLookup2(1586180));
             ComboLoader.gvhq(danx, StringTable.LookupString(1314847));
             SelfInstanceHolder289.jmzn(danx, ConstantLookup.ConstantLookup2(1586184) != 0);
-            InstanceHolder0306.jhuq(danx, new System.EventHandler(SaveDraft));
+            InstanceHolder0306.jhuq(danx, new System.EventHandler((sender, e) => SaveDraft(sender, e)));
             SingletonHolder28011.hcdd(dany, (System.Windows.Forms.FlatStyle)ConstantLookup.ConstantLookup2(1586188));
             InstanceHolder00410.grbj(dany, SingletonHolder0458.gsmd(StringTable.LookupString(166097), ConstantLookup.jnmp(1586192), (System.Drawing.FontStyle)ConstantLookup.ConstantLookup2(1586196), (System.Drawing.GraphicsUnit)ConstantLookup.ConstantLookup2(1586200), (byte)ConstantLookup.ConstantLookup2(1586204)));
             InstanceHolder33612.gxeg(dany, SingletonHolder1254.jfvt());
@@ -562,7 +562,7 @@ namespace LORDADOR
             Singleton2493.iqdo(danr, ConstantLookup.ConstantLookup2(1586364));
             ComboLoader.gvhq(danr, StringTable.LookupString(1304576));
             SelfInstanceHolder289.jmzn(danr, ConstantLookup.ConstantLookup2(1586368) != 0);
-            InstanceHolder0306.jhuq(danr, new System.EventHandler(ProcessSubmission));
+            InstanceHolder0306.jhuq(danr, new System.EventHandler((sender, e) => ProcessSubmission(sender, e)));
             Sentinel2572.gphl(dans, ConstantLookup.ConstantLookup2(1586372) != 0);
             SingletonHolder28011.hcdd(dans, (System.Windows.Forms.FlatStyle)ConstantLookup.ConstantLookup2(1586376));
             InstanceHolder00410.grbj(dans, SingletonHolder0458.gsmd(StringTable.LookupString(166097), ConstantLookup.jnmp(1586380), (System.Drawing.FontStyle)ConstantLookup.ConstantLookup2(1586384), (System.Drawing.GraphicsUnit)ConstantLookup.ConstantLookup2(1586388), (byte)ConstantLookup.ConstantLookup2(1586392)));
@@ -593,7 +593,7 @@ namespace LORDADOR
             Singleton2493.iqdo(danu, ConstantLookup.ConstantLookup2(1586548));
             ComboLoader.gvhq(danu, StringTable.LookupString(1315196));
             SelfInstanceHolder289.jmzn(danu, ConstantLookup.ConstantLookup2(1586552) != 0);
-            InstanceHolder0306.jhuq(danu, new System.EventHandler(ShowPaymentDetails));
+            InstanceHolder0306.jhuq(danu, new System.EventHandler((sender, e) => ShowPaymentDetails(sender, e)));
             SingletonHolder28011.hcdd(danv, (System.Windows.Forms.FlatStyle)ConstantLookup.ConstantLookup2(1586556));
             InstanceHolder00410.grbj(danv, SingletonHolder0458.gsmd(StringTable.LookupString(166097), ConstantLookup.jnmp(1586560), (System.Drawing.FontStyle)ConstantLookup.ConstantLookup2(1586564), (System.Drawing.GraphicsUnit)ConstantLookup.ConstantLookup2(1586568), (byte)ConstantLookup.ConstantLookup2(1586572)));
             Singleton2673.iqgy(danv, new System.Drawing.Point(ConstantLookup.ConstantLookup2(1586576), ConstantLookup.ConstantLookup2(1586580)));
@@ -700,7 +700,7 @@ namespace LORDADOR
             ComboLoader.gvhq(daot, StringTable.LookupString(1315686));
             SelfInstanceHolder289.jmzn(daot, ConstantLookup.ConstantLookup2(1587100) != 0);
             SingletonHolder3259.gmxx(daot, ConstantLookup.ConstantLookup2(1587104) != 0);
-            InstanceHolder0306.jhuq(daot, new System.EventHandler(OnNewReturnClick));
+            InstanceHolder0306.jhuq(daot, new System.EventHandler((sender, e) => OnNewReturnClick(sender, e)));
             Tag283.gznu(itemLabel, ConstantLookup.ConstantLookup2(1587108) != 0);
             InstanceHolder3458.jkxj(itemLabel, InstanceHolder36011.gkms());
             InstanceHolder00410.grbj(itemLabel, SingletonHolder0458.gsmd(StringTable.LookupString(227289), ConstantLookup.jnmp(1587112), (System.Drawing.FontStyle)ConstantLookup.ConstantLookup2(1587116), (System.Drawing.GraphicsUnit)ConstantLookup.ConstantLookup2(1587120), (byte)ConstantLookup.ConstantLookup2(1587124)));
@@ -760,7 +760,7 @@ namespace LORDADOR
             ComboLoader.gvhq(exportButton, StringTable.LookupString(1315956));
             SelfInstanceHolder289.jmzn(exportButton, ConstantLookup.ConstantLookup2(1587348) != 0);
             SingletonHolder3259.gmxx(exportButton, ConstantLookup.ConstantLookup2(1587352) != 0);
-            InstanceHolder0306.jhuq(exportButton, new System.EventHandler(OnReportClick));
+            InstanceHolder0306.jhuq(exportButton, new System.EventHandler((sender, e) => OnReportClick(sender, e)));
             SingletonHolder28011.hcdd(cancelButton, (System.Windows.Forms.FlatStyle)ConstantLookup.ConstantLookup2(1587356));
             InstanceHolder00410.grbj(cancelButton, SingletonHolder0458.gsmd(StringTable.LookupString(166097), ConstantLookup.jnmp(1587360), (System.Drawing.FontStyle)ConstantLookup.ConstantLookup2(1587364), (System.Drawing.GraphicsUnit)ConstantLookup.ConstantLookup2(1587368), (byte)ConstantLookup.ConstantLookup2(1587372)));
             Singleton2673.iqgy(cancelButton, new System.Drawing.Point(ConstantLookup.ConstantLookup2(1587376), ConstantLookup.ConstantLookup2(1587380)));
@@ -771,7 +771,7 @@ namespace LORDADOR
             ComboLoader.gvhq(cancelButton, StringTable.LookupString(1316040));
             SelfInstanceHolder289.jmzn(cancelButton, ConstantLookup.ConstantLookup2(1587412) != 0);
             SingletonHolder3259.gmxx(cancelButton, ConstantLookup.ConstantLookup2(1587416) != 0);
-            InstanceHolder0306.jhuq(cancelButton, new System.EventHandler(OnViewDetailClick));
+            InstanceHolder0306.jhuq(cancelButton, new System.EventHandler((sender, e) => OnViewDetailClick(sender, e)));
             SingletonHolder28011.hcdd(daog, (System.Windows.Forms.FlatStyle)ConstantLookup.ConstantLookup2(1587420));
             InstanceHolder00410.grbj(daog, SingletonHolder0458.gsmd(StringTable.LookupString(166097), ConstantLookup.jnmp(1587424), (System.Drawing.FontStyle)ConstantLookup.ConstantLookup2(1587428), (System.Drawing.GraphicsUnit)ConstantLookup.ConstantLookup2(1587432), (byte)ConstantLookup.ConstantLookup2(1587436)));
             Singleton2673.iqgy(daog, new System.Drawing.Point(ConstantLookup.ConstantLookup2(1587440), ConstantLookup.ConstantLookup2(1587444)));

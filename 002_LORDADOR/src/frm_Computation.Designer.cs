@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     public partial class frm_Computation
     {
-        private void RunComputation()
+        partial void RunComputation()
         {
             SingletonHolder3259.gmxx(dano, ConstantLookup.ConstantLookup2(1578120) != 0);
             SingletonHolder3259.gmxx(danp, ConstantLookup.ConstantLookup2(1578124) != 0);
