@@ -17,7 +17,7 @@ namespace LORDADOR
         #region ProcessOpeningBal.
         public void ProcessOpeningBal()
         {
-            GSTRStatusLog.AddLog("Updating Opening Balance.", "Fetching Status");
+            Utility.WriteLog("Updating Opening Balance.", "Fetching Status");
             // Does nothing until the number of cash results equals CashApiCount and the number of
             // credit results equals CreditApiCount, so balances are assigned only once both ledger
             // lists are complete.
@@ -77,7 +77,7 @@ namespace LORDADOR
                         }
                         else if (_gstAPI != null && _gstAPI.error != null)
                         {
-                            GSTRStatusLog.AddErrorLog(Convert.ToString(_gstAPI.error.message));
+                            Utility.WriteErrorLog(Convert.ToString(_gstAPI.error.message));
                         }
                     }
                 }
@@ -103,13 +103,13 @@ namespace LORDADOR
                         }
                         else if (_creditAPI != null && _creditAPI.error != null)
                         {
-                            GSTRStatusLog.AddErrorLog(Convert.ToString(_creditAPI.error.message));
+                            Utility.WriteErrorLog(Convert.ToString(_creditAPI.error.message));
                         }
                     }
                 }
             }
 
-            GSTRStatusLog.AddLog("Saving Opening Balance to local table.", "Fetching Status");
+            Utility.WriteLog("Saving Opening Balance to local table.", "Fetching Status");
 
             // These steps run only after every registration's balances have been assigned above.
             FillPayableSheet();
@@ -123,8 +123,8 @@ namespace LORDADOR
 
             gridControl.Refresh();
             gridControl.CurrentWorksheet = gridControl.Worksheets[0];
-            GSTRStatusLog.AddLog("Table End", "Fetching Status");
-            StartStatusApplication.EndLoader();
+            Utility.WriteLog("Table End", "Fetching Status");
+            Singletons.StatusBar.bbnj();
         }
 
         private void SaveCashPayableRecords()
@@ -188,14 +188,14 @@ namespace LORDADOR
             _sfdSaveGSTR1FileExcel.FileName = "CashPayable";
             if (_sfdSaveGSTR1FileExcel.ShowDialog() == DialogResult.OK)
             {
-                StartStatusApplication.CommonLoader();
-                StartStatusApplication.AddMainProcLog("Saving File...");
-                StartStatusApplication.AddToolTip_Txt("Saving");
+                Singletons.StatusBar.bbnh();
+                Singletons.StatusBar.bbik("Saving File...");
+                Singletons.StatusBar.bbil("Saving");
                 // The whole workbook is written in Excel 2007 format to the chosen path.
                 gridControl.Save(_sfdSaveGSTR1FileExcel.FileName, unvell.ReoGrid.IO.FileFormat.Excel2007);
                 try
                 {
-                    StartStatusApplication.EndLoader();
+                    Singletons.StatusBar.bbnj();
                     DialogResult _argRetVal = MessageBox.Show("GSTR3B Data Successfully Saved in Excel Format", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // The saved file is opened with its default program only if it exists.
                     if (File.Exists(_sfdSaveGSTR1FileExcel.FileName))
@@ -205,7 +205,7 @@ namespace LORDADOR
                 }
                 catch
                 {
-                    StartStatusApplication.EndLoader();
+                    Singletons.StatusBar.bbnj();
                 }
             }
         }
@@ -261,9 +261,9 @@ namespace LORDADOR
 
             if (_count > 0)
             {
-                StartStatusApplication.CommonLoader();
-                StartStatusApplication.AddMainProcLog("Deleting Records...");
-                StartStatusApplication.AddToolTip_Txt("Deleting");
+                Singletons.StatusBar.bbnh();
+                Singletons.StatusBar.bbik("Deleting Records...");
+                Singletons.StatusBar.bbil("Deleting");
                 LoadSessionTotals();
             }
         }

@@ -71,12 +71,12 @@ namespace LORDADOR
             DialogResult dr1 = f.ShowDialog();
 
             // The portal is contacted only when f.strcaptcha converts to 5.
-            if (Validate.ToInt32(f.strcaptcha) == 5)
+            if (MyGSTAPIUtility.Validate.ToInt32(f.strcaptcha) == 5)
             {
                 string strresult = "";
 
 
-                if (gnew.callhttppost_maincaptcha_check(CommonFunc.prefixphy, Validate.GetContext(), f.strcaptcha, out strresult))
+                if (gnew.callhttppost_maincaptcha_check(CommonFunc.prefixphy, MyGSTAPIUtility.Validate.GetContext(), f.strcaptcha, out strresult))
                 {
 
 
@@ -91,7 +91,7 @@ namespace LORDADOR
                     // is left unchanged.
                     if (random.strvalidation != null)
                     {
-                        if (!Validate.EqualString(random.strvalidation, ""))
+                        if (!MyGSTAPIUtility.Validate.EqualString(random.strvalidation, ""))
                         {
                             DialogResult dr = MessageBox.Show(random.strvalidation);
                             return;
@@ -140,21 +140,21 @@ namespace LORDADOR
                             rc = rc + 1; ;
                             // Only a pd that converts to an integer above 1 is reformatted. Any
                             // other value is shown as it arrives.
-                            if (Validate.ToInt32(Validate.EvalueString(cl.pd, typeof(string))) > 1)
+                            if (MyGSTAPIUtility.Validate.ToInt32(MyGSTAPIUtility.Validate.EvalueString(cl.pd, typeof(string))) > 1)
                             {
                                 // The year comes from the last four characters and the month from
                                 // characters 2–3 (Mid is 1-based). The day is always 1.
-                                DateTime dt = new DateTime(Validate.ToInt32(Strings.Right(Validate.EvalueString(cl.pd, typeof(string)), 4)), Validate.ToInt32(Strings.Mid(Validate.EvalueString(cl.pd, typeof(string)), 2, 2)), 01);
+                                DateTime dt = new DateTime(MyGSTAPIUtility.Validate.ToInt32(Strings.Right(MyGSTAPIUtility.Validate.EvalueString(cl.pd, typeof(string)), 4)), MyGSTAPIUtility.Validate.ToInt32(Strings.Mid(MyGSTAPIUtility.Validate.EvalueString(cl.pd, typeof(string)), 2, 2)), 01);
                                 tmpstrpaydt = CommonFunc.SoftDate(dt, "dd-MMM-yyyy", "dd-MMM-yyyy");
                                 // The proper-cased date is followed by a space and the first two
                                 // characters of pd.
-                                tmpstrpaydt = Strings.StrConv(tmpstrpaydt, (VbStrConv)Constants.vbProperCase) + " " + Strings.Mid(Validate.EvalueString(cl.pd, typeof(string)), 1, 2);
+                                tmpstrpaydt = Strings.StrConv(tmpstrpaydt, (VbStrConv)Constants.vbProperCase) + " " + Strings.Mid(MyGSTAPIUtility.Validate.EvalueString(cl.pd, typeof(string)), 1, 2);
                             }
                             else
                             {
-                                tmpstrpaydt = Validate.EvalueString(cl.pd, typeof(string));
+                                tmpstrpaydt = MyGSTAPIUtility.Validate.EvalueString(cl.pd, typeof(string));
                             }
-                            ListViewItem n = new ListViewItem(Validate.EvalueString(cl.rn, typeof(System.Type)));
+                            ListViewItem n = new ListViewItem(MyGSTAPIUtility.Validate.EvalueString(cl.rn, typeof(System.Type)));
                             n.Font = new Font(listView1.Font, FontStyle.Regular);
                             // rc counts the rows added so far, so only the last transaction is
                             // drawn bold.
@@ -163,22 +163,22 @@ namespace LORDADOR
                                 n.Font = new Font(listView1.Font, FontStyle.Bold);
 
                             }
-                            n.SubItems.Add(Validate.EvalueString(cl.trdt, typeof(string)));
+                            n.SubItems.Add(MyGSTAPIUtility.Validate.EvalueString(cl.trdt, typeof(string)));
                             n.SubItems.Add(tmpstrpaydt);
-                            n.SubItems.Add(Validate.EvalueString(cl.desc, typeof(string)));
+                            n.SubItems.Add(MyGSTAPIUtility.Validate.EvalueString(cl.desc, typeof(string)));
                             // Amounts go through double and back to text, so their format follows
                             // the culture set in Load.
-                            n.SubItems.Add(Validate.ToString(Validate.ToDouble(Validate.EvalueString(cl.tramt, typeof(string)))));
-                            n.SubItems.Add(Validate.ToString(Validate.ToDouble(Validate.EvalueString(cl.openbal, typeof(string)))));
-                            n.SubItems.Add(Validate.ToString(Validate.ToDouble(Validate.EvalueString(cl.uscgstamt, typeof(string)))));
-                            n.SubItems.Add(Validate.ToString(Validate.ToDouble(Validate.EvalueString(cl.uiamt, typeof(string)))));
-                            n.SubItems.Add(Validate.ToString(Validate.ToDouble(Validate.EvalueString(cl.usintamt, typeof(string)))));
-                            n.SubItems.Add(Validate.ToString(Validate.ToDouble(Validate.EvalueString(cl.usfeeamt, typeof(string)))));
-                            n.SubItems.Add(Validate.ToString(Validate.ToDouble(Validate.EvalueString(cl.uspenaltyamt, typeof(string)))));
-                            n.SubItems.Add(Validate.ToString(Validate.ToDouble(Validate.EvalueString(cl.uscessamt, typeof(string)))));
-                            n.SubItems.Add(Validate.ToString(Validate.ToDouble(Validate.EvalueString(cl.usotheramt, typeof(string)))));
-                            n.SubItems.Add(Validate.ToString(Validate.ToDouble(Validate.EvalueString(cl.cramt, typeof(string)))));
-                            n.SubItems.Add(Validate.ToString(Validate.ToDouble(Validate.EvalueString(cl.closebal, typeof(string)))));
+                            n.SubItems.Add(MyGSTAPIUtility.Validate.ToString(MyGSTAPIUtility.Validate.ToDouble(MyGSTAPIUtility.Validate.EvalueString(cl.tramt, typeof(string)))));
+                            n.SubItems.Add(MyGSTAPIUtility.Validate.ToString(MyGSTAPIUtility.Validate.ToDouble(MyGSTAPIUtility.Validate.EvalueString(cl.openbal, typeof(string)))));
+                            n.SubItems.Add(MyGSTAPIUtility.Validate.ToString(MyGSTAPIUtility.Validate.ToDouble(MyGSTAPIUtility.Validate.EvalueString(cl.uscgstamt, typeof(string)))));
+                            n.SubItems.Add(MyGSTAPIUtility.Validate.ToString(MyGSTAPIUtility.Validate.ToDouble(MyGSTAPIUtility.Validate.EvalueString(cl.uiamt, typeof(string)))));
+                            n.SubItems.Add(MyGSTAPIUtility.Validate.ToString(MyGSTAPIUtility.Validate.ToDouble(MyGSTAPIUtility.Validate.EvalueString(cl.usintamt, typeof(string)))));
+                            n.SubItems.Add(MyGSTAPIUtility.Validate.ToString(MyGSTAPIUtility.Validate.ToDouble(MyGSTAPIUtility.Validate.EvalueString(cl.usfeeamt, typeof(string)))));
+                            n.SubItems.Add(MyGSTAPIUtility.Validate.ToString(MyGSTAPIUtility.Validate.ToDouble(MyGSTAPIUtility.Validate.EvalueString(cl.uspenaltyamt, typeof(string)))));
+                            n.SubItems.Add(MyGSTAPIUtility.Validate.ToString(MyGSTAPIUtility.Validate.ToDouble(MyGSTAPIUtility.Validate.EvalueString(cl.uscessamt, typeof(string)))));
+                            n.SubItems.Add(MyGSTAPIUtility.Validate.ToString(MyGSTAPIUtility.Validate.ToDouble(MyGSTAPIUtility.Validate.EvalueString(cl.usotheramt, typeof(string)))));
+                            n.SubItems.Add(MyGSTAPIUtility.Validate.ToString(MyGSTAPIUtility.Validate.ToDouble(MyGSTAPIUtility.Validate.EvalueString(cl.cramt, typeof(string)))));
+                            n.SubItems.Add(MyGSTAPIUtility.Validate.ToString(MyGSTAPIUtility.Validate.ToDouble(MyGSTAPIUtility.Validate.EvalueString(cl.closebal, typeof(string)))));
 
                             listView1.Items.Add(n);
                         }
