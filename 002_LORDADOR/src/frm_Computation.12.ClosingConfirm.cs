@@ -1,0 +1,41 @@
+// The body of OnFormClosingConfirm (the dant click) of frm_Computation, moved unchanged out of frm_Computation.12.cs
+// as OnFormClosingConfirmBody. It opens a screen through StatusBar.bbkz, which no file holds and no file names the
+// form of. The handler that part 16 wires stays in frm_Computation.s13-comp13c.cs and runs this body once the part
+// builds; until then the click does nothing.
+using System;
+using System.Collections;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+
+using GSTBLL;
+using GSTEntity;
+using FormContCS;
+using GSTUtility;
+
+
+using WebtelException;
+
+using DevExpress.XtraGrid.Columns;
+using WebControlCSGST;
+using Singletons;
+using StatusBar = Singletons.StatusBar;
+
+namespace LORDADOR
+{
+  public partial class frm_Computation : Form
+  {
+    partial void OnFormClosingConfirmBody(object sender, EventArgs e)
+    {
+      // When daly is 0, the user only gets a message. gtzr and bbkz are not called.
+      if (daly == 0)
+      {
+        MessageBox.Show(StringTable.LookupString(1312973), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1582072), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1582076));
+        return;
+      }
+      // gtzr runs before bbkz, using the current dalo, dalp, dall and dalm.
+      WindowParser.gtzr(this);
+      StatusBar.bbkz((long)dalo, (long)dalp, dall, dalm);
+    }
+  }
+}

@@ -1,0 +1,23 @@
+// The body of OnHelpClick of frm_Computation, moved unchanged out of frm_Computation.15.cs as OnHelpClickBody. It calls
+// StatusBar.ShowHelp(), which no file holds. The handler that part 16 wires stays in frm_Computation.s13-comp13c.cs
+// and runs this body once the part builds; until then the click does nothing.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using WebtelException;
+using DevExpress.XtraSplashScreen;
+using Singletons;
+using StatusBar = Singletons.StatusBar;
+namespace LORDADOR
+{
+    public partial class frm_Computation : Form
+    {
+        partial void OnHelpClickBody(object sender, EventArgs e)
+        {
+            StatusBar.ShowHelp();
+        }
+    }
+}
