@@ -1,6 +1,6 @@
 // The body of OnFormClosingConfirm (the dant click) of frm_Computation, moved unchanged out of frm_Computation.12.cs
 // as OnFormClosingConfirmBody. It opens a screen through StatusBar.bbkz, which no file holds and no file names the
-// form of. The handler that part 16 wires stays in frm_Computation.s13-comp13c.cs and runs this body once the part
+// form of. The handler that part 16 wires stays in frm_Computation.12.cs and runs this body once the part
 // builds; until then the click does nothing.
 using System;
 using System.Collections;

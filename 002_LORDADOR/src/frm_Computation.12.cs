@@ -327,6 +327,19 @@ namespace LORDADOR
       return null;
     }
 
+    // CheckSettingsAndSave waits in frm_Computation.12.SettingsCheck.cs for StatusBar.bbpv; until that part builds,
+    // the call from OnSelect2AOptionClick does nothing.
+    partial void CheckSettingsAndSave();
+
+    // The body of this handler (wired by part 16) waits in frm_Computation.12.ClosingConfirm.cs for StatusBar.bbkz;
+    // until that part builds, the click does nothing.
+    partial void OnFormClosingConfirmBody(object sender, EventArgs e);
+
+    void OnFormClosingConfirm(object sender, EventArgs e)
+    {
+      OnFormClosingConfirmBody(sender, e);
+    }
+
     void OnFormClosed(object sender, EventArgs e)
     {
       // gtzr is also called from OnFormClosingConfirm, so it can run twice for one close.

@@ -1,5 +1,5 @@
 // The body of OnHelpClick of frm_Computation, moved unchanged out of frm_Computation.15.cs as OnHelpClickBody. It calls
-// StatusBar.ShowHelp(), which no file holds. The handler that part 16 wires stays in frm_Computation.s13-comp13c.cs
+// StatusBar.ShowHelp(), which no file holds. The handler that part 16 wires stays in frm_Computation.15.cs
 // and runs this body once the part builds; until then the click does nothing.
 using System;
 using System.Collections;

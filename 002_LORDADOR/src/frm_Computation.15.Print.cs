@@ -1,6 +1,6 @@
 // The body of OnPrintClick (btnValidate) of frm_Computation, moved unchanged out of frm_Computation.15.cs as
 // OnPrintClickBody. It prints through PartywiseSaleReport.ShowReport, which the report class does not hold (it has
-// fields and no rendering). The handler that part 16 wires stays in frm_Computation.s13-comp13c.cs and runs this
+// fields and no rendering). The handler that part 16 wires stays in frm_Computation.15.cs and runs this
 // body once the part builds; until then the click does nothing.
 using System;
 using System.Collections;

@@ -14,6 +14,19 @@ namespace LORDADOR
     {
         #region 'Button Event'
 
+        // The bodies of OnSaveClick, OnPrintClick and OnHelpClick (wired by part 16) wait in their own parts:
+        // frm_Computation.15.ComputationRequest.cs (SummaryReportModel.GetStateMonthList*, Marker.SubmitRequests),
+        // frm_Computation.15.Print.cs (PartywiseSaleReport.ShowReport) and frm_Computation.15.Help.cs
+        // (StatusBar.ShowHelp). Until a part builds, its click does nothing.
+        partial void OnSaveClickBody(object sender, EventArgs e);
+        partial void OnPrintClickBody(object sender, EventArgs e);
+        partial void OnHelpClickBody(object sender, EventArgs e);
+
+        private void OnSaveClick(object sender, EventArgs e)
+        {
+            OnSaveClickBody(sender, e);
+        }
+
         /// <summary>
         /// Records the run for this dalo, dalp, dall and dalm. When no row in the premise table
         /// matches the filter, one insert is queued; otherwise one update is queued that stamps the
@@ -146,6 +159,16 @@ namespace LORDADOR
         private void OnShowSettings(object sender, EventArgs e)
         {
             DialogResult objResult = SelfHolder140.ShowFormDialog(InstanceHolder18510.GetSettingsForm());
+        }
+
+        private void OnPrintClick(object sender, EventArgs e)
+        {
+            OnPrintClickBody(sender, e);
+        }
+
+        private void OnHelpClick(object sender, EventArgs e)
+        {
+            OnHelpClickBody(sender, e);
         }
 
         private void OnGstr1B2bClick(object sender, EventArgs e)
