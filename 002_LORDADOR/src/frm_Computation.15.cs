@@ -14,104 +14,17 @@ namespace LORDADOR
     {
         #region 'Button Event'
 
-        /// <summary>
-        /// Builds and submits one computation request for the current period. The month list comes
-        /// from the method that matches the dealer type; when no type matches, the list stays
-        /// empty. Work is done only when the applied-month count is above the threshold and a valid
-        /// return is selected.
-        /// </summary>
+        // The bodies of OnSaveClick, OnPrintClick and OnHelpClick (wired by part 16) wait in their own parts:
+        // frm_Computation.15.ComputationRequest.cs (SummaryReportModel.GetStateMonthList*, Marker.SubmitRequests),
+        // frm_Computation.15.Print.cs (PartywiseSaleReport.ShowReport) and frm_Computation.15.Help.cs
+        // (StatusBar.ShowHelp). Until a part builds, its click does nothing.
+        partial void OnSaveClickBody(object sender, EventArgs e);
+        partial void OnPrintClickBody(object sender, EventArgs e);
+        partial void OnHelpClickBody(object sender, EventArgs e);
+
         private void OnSaveClick(object sender, EventArgs e)
         {
-            string varClientId, varGSTIN, varTradeName;
-
-            string varFinancialYearMonth = "";
-            SummaryReportModel objSummaryReport = new SummaryReportModel();
-
-            if ((int)SingletonHolder15712.GetCurrentDealerType() == ConstantLookup.ConstantLookup2(1583500) || (int)SingletonHolder15712.GetCurrentDealerType() == ConstantLookup.ConstantLookup2(1583504))
-            {
-                varFinancialYearMonth = objSummaryReport.GetStateMonthList(dalf);
-            }
-            else if ((int)SingletonHolder15712.GetCurrentDealerType() == ConstantLookup.ConstantLookup2(1583508))
-            {
-                varFinancialYearMonth = objSummaryReport.GetStateMonthListForComposition(dalf);
-            }
-            else if ((int)SingletonHolder15712.GetCurrentDealerType() == ConstantLookup.ConstantLookup2(1583512))
-            {
-                varFinancialYearMonth = objSummaryReport.GetStateMonthListForGovernmentPSU(dalf);
-            }
-
-            if (Token0272.ToInt(SingletonHolder2224.CountAppliedMonths(varFinancialYearMonth)) > ConstantLookup.ConstantLookup2(1583516))
-            {
-                if (TryGetSelectedReturn(out varClientId, out varGSTIN, out varTradeName) == true)
-                {
-                    StatusBar.BeginProgress();
-                    StatusBar.SetProgressTitle(StringTable.LookupString(1313944));
-                    StatusBar.SetProgressMessage(StringTable.LookupString(52926));
-
-                    List<ComputationRequestData> objComputationRequestData = SingletonHolder2849.CreateRequestList();
-                    ComputationRequestData objComputationRequest = Marker2443.CreateRequest();
-
-                    InstanceHolder2148.SetDataValid(objComputationRequest, SingletonHolder0998.ToText(ref daln));
-
-                    // For this dealer type the request month is not dalm itself. Four dalm values
-                    // are mapped to fixed months, and every other value keeps the default set on
-                    // the next line. Other dealer types send dalm unchanged, through the same
-                    // number format.
-                    if ((int)SingletonHolder15712.GetCurrentDealerType() == ConstantLookup.ConstantLookup2(1583520))
-                    {
-                        int varPSU_Month = ConstantLookup.ConstantLookup2(1583524);
-                        if (dalm == ConstantLookup.ConstantLookup2(1583528))
-                        {
-                            varPSU_Month = ConstantLookup.ConstantLookup2(1583532);
-                        }
-                        else if (dalm == ConstantLookup.ConstantLookup2(1583536))
-                        {
-                            varPSU_Month = ConstantLookup.ConstantLookup2(1583540);
-                        }
-                        else if (dalm == ConstantLookup.ConstantLookup2(1583544))
-                        {
-                            varPSU_Month = ConstantLookup.ConstantLookup2(1583548);
-                        }
-                        else if (dalm == ConstantLookup.ConstantLookup2(1583552))
-                        {
-                            varPSU_Month = ConstantLookup.ConstantLookup2(1583556);
-                        }
-                        SingletonHolder19720.SetFinancialMonth(objComputationRequest, InstanceHolder1688.FormatNumber(ref varPSU_Month, StringTable.LookupString(73135)));
-                    }
-                    else
-                    {
-                        SingletonHolder19720.SetFinancialMonth(objComputationRequest, InstanceHolder1688.FormatNumber(ref dalm, StringTable.LookupString(73135)));
-                    }
-
-                    InstanceHolder70.SetClientId(objComputationRequest, SharedInstanceHolder1352.GetText(dame));
-
-                    // The month list string chosen at the top of the method is passed as the
-                    // request state.
-                    Singleton2384.SetState(objComputationRequest, varFinancialYearMonth);
-
-                    Holder352.AddItem(objComputationRequestData, objComputationRequest);
-
-                    // The list always holds exactly this one request.
-                    Marker.SubmitRequests(objComputationRequestData, varClientId, varGSTIN, varTradeName);
-
-                    // This runs before the progress bar ends. Because RefreshComputationData
-                    // swallows its own errors, it cannot stop the confirmation message.
-                    RefreshComputationData();
-
-                    StatusBar.EndProgress();
-                    DialogResult objResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(289595), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1583560), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1583564));
-                    // Returning here keeps the zero-count message below from being reached after a
-                    // submit.
-                    return;
-                }
-            }
-            // Reached when the count is not above the threshold or no valid return was selected.
-            // The count is computed again from the same string, and the message appears only when
-            // it is exactly zero.
-            if (Token0272.ToInt(SingletonHolder2224.CountAppliedMonths(varFinancialYearMonth)) == 0)
-            {
-                System.Windows.Forms.DialogResult objResult1 = SingletonHolder0436.ShowMessage(StringTable.LookupString(738282), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1583568), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1583572));
-            }
+            OnSaveClickBody(sender, e);
         }
 
         /// <summary>
@@ -248,32 +161,14 @@ namespace LORDADOR
             DialogResult objResult = SelfHolder140.ShowFormDialog(InstanceHolder18510.GetSettingsForm());
         }
 
-        /// <summary>
-        /// The report opens only when the response passes the IsPrimarySource check against the
-        /// empty string; otherwise the click has no visible effect. The month is formatted with the
-        /// same format string the save path uses.
-        /// </summary>
         private void OnPrintClick(object sender, EventArgs e)
         {
-            object[] varMessage = new object[ConstantLookup.ConstantLookup2(1583728)];
-            varMessage[ConstantLookup.ConstantLookup2(1583732)] = StringTable.LookupString(152431);
-            varMessage[ConstantLookup.ConstantLookup2(1583736)] = Sentinel4173.CurrentSessionKey();
-            varMessage[ConstantLookup.ConstantLookup2(1583740)] = StringTable.LookupString(152444);
-            varMessage[ConstantLookup.ConstantLookup2(1583744)] = InstanceHolder1688.FormatNumber(ref dalm, StringTable.LookupString(73135));
-            varMessage[ConstantLookup.ConstantLookup2(1583748)] = daln;
-
-            string varResponse = TextNormalizer.GetResponse(InstanceHolder30510.Concat(varMessage), StringTable.LookupString(152628), StringTable.LookupString(152635));
-
-            if (InstanceHolder27612.IsPrimarySource(varResponse, ""))
-            {
-                PartywiseSaleReport objReport = new PartywiseSaleReport();
-                objReport.ShowReport(dalf, _DSComputation, dalo, dalp, dall, dalm, varResponse, SharedInstanceHolder1352.GetText(addressLabel));
-            }
+            OnPrintClickBody(sender, e);
         }
 
         private void OnHelpClick(object sender, EventArgs e)
         {
-            StatusBar.ShowHelp();
+            OnHelpClickBody(sender, e);
         }
 
         private void OnGstr1B2bClick(object sender, EventArgs e)
@@ -283,184 +178,6 @@ namespace LORDADOR
             // form's dalo, dalp, dall and dalm.
             InstanceHolder2022.Setup(objFrm_Gstr1B2bToZeroRated, SharedInstanceHolder276.GetClientId(), SharedInstanceHolder258.GetPremiseId(), SharedInstanceHolder294.GetFinancialYear(), Marker3943.GetFinancialMonth());
             DialogResult objResult = SelfHolder140.ShowFormDialog(objFrm_Gstr1B2bToZeroRated);
-        }
-
-        /// <summary>
-        /// Acts only for one dalq value. With a loaded token and an expiry above the threshold,
-        /// details are saved at once when the current timestamp has passed the expiry, and
-        /// otherwise only after the user confirms the shown date range; declining returns with
-        /// nothing saved. Without a token, a download is tried, and a save with an empty token
-        /// follows only when it returns false.
-        /// </summary>
-        private void ApplyReturnRules()
-        {
-            if ((int)dalq == ConstantLookup.ConstantLookup2(1583752))
-            {
-                bool varIsSaved = ConstantLookup.ConstantLookup2(1583756) != 0;
-                string varToken = "";
-                string varFromDate = "";
-                string varToDate = "";
-                long varExpiry = ConstantLookup.ConstantLookup2(1583760);
-                long varRequestNo = ConstantLookup.ConstantLookup2(1583764);
-                string varReturnName = "";
-                varReturnName = StringTable.LookupString(1312588);
-                TextNormalizer.PeriodLoader((long)dalo, (long)dalp, dall, dalm, (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(1583768), (GSTUtility.ReturnModule)ConstantLookup.ConstantLookup2(1583772), out varToken, out varExpiry, out varFromDate, out varToDate, out varRequestNo);
-                if (InstanceHolder27612.IsPrimarySource(varToken, "") && varExpiry > ConstantLookup.ConstantLookup2(1583776))
-                {
-                    // The current time goes through ToTimestamp so it is compared in the same unit
-                    // as the loaded expiry.
-                    if (InstanceHolder1234.ToTimestamp(Singleton1606.Now()) > varExpiry)
-                    {
-                        varIsSaved = new DetailsSaver().SaveGstr2bDetails((long)dalo, (long)dalp, dall, dalm, varToken, varRequestNo, ConstantLookup.ConstantLookup2(1583784) != 0);
-                    }
-                    else
-                    {
-                        // Each slot of the prompt is filled in order: fixed text, return name,
-                        // from date, fixed text, to date, fixed text.
-                        string[] varMessage = new string[ConstantLookup.ConstantLookup2(1583788)];
-                        varMessage[ConstantLookup.ConstantLookup2(1583792)] = StringTable.LookupString(1312601);
-                        varMessage[ConstantLookup.ConstantLookup2(1583796)] = varReturnName;
-                        varMessage[ConstantLookup.ConstantLookup2(1583800)] = StringTable.LookupString(1312638);
-                        varMessage[ConstantLookup.ConstantLookup2(1583804)] = varFromDate;
-                        varMessage[ConstantLookup.ConstantLookup2(1583808)] = StringTable.LookupString(114631);
-                        varMessage[ConstantLookup.ConstantLookup2(1583812)] = varToDate;
-                        varMessage[ConstantLookup.ConstantLookup2(1583816)] = StringTable.LookupString(114732);
-                        if ((int)SingletonHolder0436.ShowMessage(SelfHolder284.Concat(varMessage), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1583820), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1583824)) == ConstantLookup.ConstantLookup2(1583828))
-                        {
-                            varIsSaved = new DetailsSaver().SaveGstr2bDetails((long)dalo, (long)dalp, dall, dalm, varToken, varRequestNo, ConstantLookup.ConstantLookup2(1583836) != 0);
-                        }
-                        else
-                        {
-                            return;
-                        }
-                    }
-                    // A successful save shows the details and ends. After a failed save,
-                    // HasGstr2BRecords is consulted, and the details are still shown if the user
-                    // agrees.
-                    if (varIsSaved)
-                    {
-                        StatusBar.ShowReturnDetails((long)dalo, (long)dalp, dall, dalm);
-                        return;
-                    }
-                    if (HasGstr2BRecords())
-                    {
-                        if ((int)SingletonHolder0436.ShowMessage(SingletonHolder1359.Concat(StringTable.LookupString(1312651), varReturnName, StringTable.LookupString(1312724)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1583840), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1583844)) == ConstantLookup.ConstantLookup2(1583848))
-                        {
-                            StatusBar.ShowReturnDetails((long)dalo, (long)dalp, dall, dalm);
-                            return;
-                        }
-                    }
-                }
-                else
-                {
-                    if (!DownloadReturn((GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(1583852), (GSTUtility.ReturnModule)ConstantLookup.ConstantLookup2(1583856), dall, dalm))
-                    {
-                        DetailsSaver objSaver = new DetailsSaver();
-                        bool varIsRegular = ConstantLookup.ConstantLookup2(1583864) != 0;
-                        if ((int)dalq == ConstantLookup.ConstantLookup2(1583868))
-                        {
-                            varIsRegular = ConstantLookup.ConstantLookup2(1583872) != 0;
-                        }
-                        varIsSaved = objSaver.SaveGstr2bDetails((long)dalo, (long)dalp, dall, dalm, "", (long)ConstantLookup.ConstantLookup2(1583876), varIsRegular);
-                    }
-                    // When DownloadReturn returns true, no save runs here and varIsSaved keeps its
-                    // initial value.
-                    if (varIsSaved)
-                    {
-                        StatusBar.ShowReturnDetails((long)dalo, (long)dalp, dall, dalm);
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// Acts only for one dalq value, and saves only when DownloadReturn returns false.
-        /// varOption picks the path: token-based details when a token is loaded, a summary with an
-        /// empty token when it is not, or a plain SaveReturn for the other option. A successful
-        /// save is followed by a second save of the same kind when a revision is pending.
-        /// </summary>
-        private void SaveReturnForPeriod(int varOption)
-        {
-            if ((int)dalq == ConstantLookup.ConstantLookup2(1583880))
-            {
-                bool varIsSaved = ConstantLookup.ConstantLookup2(1583884) != 0;
-                string varToken = "";
-                string varFromDate = "";
-                string varToDate = "";
-                long varExpiry = ConstantLookup.ConstantLookup2(1583888);
-                long varRequestNo = ConstantLookup.ConstantLookup2(1583892);
-                // If the download returns true, varIsSaved keeps its initial value, and the
-                // revision step below still depends on it.
-                if (!DownloadReturn((GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(1583896), (GSTUtility.ReturnModule)ConstantLookup.ConstantLookup2(1583900), dall, dalm))
-                {
-                    varIsSaved = ConstantLookup.ConstantLookup2(1583904) != 0;
-                    DetailsSaver objSaver = new DetailsSaver();
-                    if (varOption == ConstantLookup.ConstantLookup2(1583908))
-                    {
-                        TextNormalizer.PeriodLoader((long)dalo, (long)dalp, dall, dalm, (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(1583912), (GSTUtility.ReturnModule)ConstantLookup.ConstantLookup2(1583916), out varToken, out varExpiry, out varFromDate, out varToDate, out varRequestNo);
-                        if (InstanceHolder27612.IsPrimarySource(varToken, "") && varExpiry > ConstantLookup.ConstantLookup2(1583920))
-                        {
-                            if (InstanceHolder1234.ToTimestamp(Singleton1606.Now()) > varExpiry)
-                            {
-                                varIsSaved = objSaver.SaveReturnDetails((long)dalo, (long)dalp, dall, dalm, varToken, varRequestNo, ConstantLookup.ConstantLookup2(1583924) != 0);
-                            }
-                            else
-                            {
-                                string[] varMessage = new string[ConstantLookup.ConstantLookup2(1583928)];
-                                varMessage[ConstantLookup.ConstantLookup2(1583932)] = StringTable.LookupString(1069772);
-                                varMessage[ConstantLookup.ConstantLookup2(1583936)] = varFromDate;
-                                varMessage[ConstantLookup.ConstantLookup2(1583940)] = StringTable.LookupString(114631);
-                                varMessage[ConstantLookup.ConstantLookup2(1583944)] = varToDate;
-                                varMessage[ConstantLookup.ConstantLookup2(1583948)] = StringTable.LookupString(114732);
-                                // Declining here leaves varIsSaved as it was set before the saver
-                                // was created.
-                                if ((int)SingletonHolder0436.ShowMessage(SelfHolder284.Concat(varMessage), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1583952), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1583956)) == ConstantLookup.ConstantLookup2(1583960))
-                                {
-                                    varIsSaved = objSaver.SaveReturnDetails((long)dalo, (long)dalp, dall, dalm, varToken, varRequestNo, ConstantLookup.ConstantLookup2(1583964) != 0);
-                                }
-                            }
-                        }
-                        else
-                        {
-                            varIsSaved = objSaver.SaveReturnSummary((long)dalo, (long)dalp, dall, dalm, "", (long)ConstantLookup.ConstantLookup2(1583968));
-                        }
-                    }
-                    else
-                    {
-                        varIsSaved = objSaver.SaveReturn((long)dalo, (long)dalp, dall, dalm, "");
-                    }
-                    objSaver = null;
-                }
-                if (varIsSaved)
-                {
-                    // varToken and varRequestNo hold what PeriodLoader loaded, or their initial
-                    // values when it did not run on this call.
-                    if (InstanceHolder0982.HasPendingRevision(SingletonHolder1585.GetReturnBll(), (long)dalo, (long)dalp, dall, dalm, ref dali))
-                    {
-                        DetailsSaver objRevisedSaver = new DetailsSaver();
-                        if (varOption == ConstantLookup.ConstantLookup2(1583976))
-                        {
-                            varIsSaved = objRevisedSaver.SaveReturnDetails((long)dalo, (long)dalp, dall, dalm, varToken, varRequestNo, ConstantLookup.ConstantLookup2(1583980) != 0);
-                        }
-                        else
-                        {
-                            varIsSaved = objRevisedSaver.SaveReturn((long)dalo, (long)dalp, dall, dalm, "");
-                        }
-                        objRevisedSaver = null;
-                        // Revised details are shown only when the revised save succeeds. With no
-                        // pending revision they are shown straight after the first save.
-                        if (varIsSaved)
-                        {
-                            StatusBar.ShowRevisedReturnDetails((long)dalo, (long)dalp, dall, dalm);
-                            return;
-                        }
-                    }
-                    else
-                    {
-                        StatusBar.ShowRevisedReturnDetails((long)dalo, (long)dalp, dall, dalm);
-                    }
-                }
-            }
         }
         #endregion
 
