@@ -9460,3 +9460,37 @@ CREATE TABLE IF NOT EXISTS gst_annualcdnsep_item (
     csamt text,
     master_id bigint
 );
+
+CREATE TABLE IF NOT EXISTS gst_certificateb1master (
+    certificateb1masterid bigserial PRIMARY KEY,
+    financialyear bigint,
+    clientid bigint,
+    periodid integer,
+    certificationcategory text,
+    startdatefrom integer,
+    datefrom integer,
+    dateto integer,
+    optionaldatefrom integer,
+    optionaldateto integer,
+    certificationauthority text,
+    firmname text,
+    certificationdate text,
+    cifexemptionregulartax text,
+    cgstregulartax text,
+    accounttype integer,
+    accountbook integer,
+    informationtype integer,
+    agreementtype integer,
+    hoursspent text,
+    reportdate integer
+);
+
+CREATE TABLE IF NOT EXISTS gst_certificateb1masterdetails (
+    certificateb1masterdetailsid bigserial PRIMARY KEY,
+    certificateb1masterid bigint,
+    financialyear bigint,
+    clientid bigint,
+    periodid integer,
+    documenttype integer,
+    remarks text
+);

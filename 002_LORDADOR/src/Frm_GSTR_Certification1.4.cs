@@ -362,14 +362,14 @@ namespace LORDADOR
 
         #region Form Control Property Changes Procedure
         /// <summary>
-        /// celg is disposed only when disposing is true; on the finalizer path managed objects are
+        /// components is disposed only when disposing is true; on the finalizer path managed objects are
         /// left alone.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (celg != null))
+            if (disposing && (components != null))
             {
-                celg.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -5,6 +5,9 @@ namespace LORDADOR
     partial class Frm_GSTR_Certification1
     {
         private int PeriodIndex;
+        private long FilingYear;
+        private long ceky;
+        private long cele;
         private global::GSTBLL.GST_CertificateB1_BLL cela;
         private global::WebtelException.WebtelException celb;
         private long celc;
@@ -58,6 +61,13 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control ceqg;
         private global::System.Windows.Forms.Control ceqh;
         private global::System.Windows.Forms.Control ceqn;
+        private global::System.Windows.Forms.Control ceme;
+        private global::System.Windows.Forms.Control cene;
+        private global::System.Windows.Forms.Control cenf;
+        private global::System.Windows.Forms.Control ceqk;
+        private global::System.Windows.Forms.Control ceql;
+        private global::System.Windows.Forms.Control ceqm;
+        private global::System.Windows.Forms.Control cesb;
         private global::System.Windows.Forms.DataGridViewBand cesc;
         private global::System.Windows.Forms.DataGridViewBand cesd;
         private global::System.Windows.Forms.Control cese;
