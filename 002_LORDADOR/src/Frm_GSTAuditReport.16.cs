@@ -252,7 +252,7 @@ namespace LORDADOR
         {
             Frm_GSTR_Certification1 certificationForm = new Frm_GSTR_Certification1();
             certificationForm.LoadCertification(FinancialYear, ClientId, FilingPeriod, AnnualTurnover);
-            certificationForm.SaveAsWord(Application.StartupPath + StringTable.LookupString(964497));
+            certificationForm.PrintFrom9C(Application.StartupPath + StringTable.LookupString(964497));
             if (ConvertWordToPdf(Application.StartupPath + StringTable.LookupString(964497), Application.StartupPath + StringTable.LookupString(964528)))
             {
                 MergePdfFiles(Application.StartupPath + StringTable.LookupString(963971), Application.StartupPath + StringTable.LookupString(964528), fileName);
@@ -263,7 +263,7 @@ namespace LORDADOR
         {
             Frm_GSTR_Certification2 certificationForm = new Frm_GSTR_Certification2();
             certificationForm.LoadCertificate(FinancialYear, ClientId, FilingPeriod, AnnualTurnover);
-            certificationForm.SaveAsWord(Application.StartupPath + StringTable.LookupString(964497));
+            certificationForm.PrintFrom9C(Application.StartupPath + StringTable.LookupString(964497));
             if (ConvertWordToPdf(Application.StartupPath + StringTable.LookupString(964497), Application.StartupPath + StringTable.LookupString(964528)))
             {
                 MergePdfFiles(Application.StartupPath + StringTable.LookupString(963971), Application.StartupPath + StringTable.LookupString(964528), fileName);

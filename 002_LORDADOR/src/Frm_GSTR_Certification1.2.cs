@@ -403,7 +403,7 @@ namespace LORDADOR
 							// what was stored before the report is built.
 							ClearInputs();
 							LoadCertificate();
-							BuildCertificationReport();
+							GenerateCertificate();
 							return;
 						}
 						ClearInputs();
@@ -415,7 +415,7 @@ namespace LORDADOR
 					{
 						ClearInputs();
 						LoadCertificate();
-						BuildCertificationReport();
+						GenerateCertificate();
 						return;
 					}
 					if ((int)dclv == ConstantLookup.ConstantLookup2(932660))

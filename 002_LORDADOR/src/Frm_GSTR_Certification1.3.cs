@@ -22,7 +22,7 @@ namespace LORDADOR
                     // values in place.
                     ClearInputs();
                     LoadCertificate();
-                    BuildCertificationReport();
+                    GenerateCertificate();
                 }
                 else
                 {

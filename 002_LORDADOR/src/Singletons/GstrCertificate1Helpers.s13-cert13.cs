@@ -233,7 +233,8 @@ namespace Singletons
 
     public static class Sentinel3423
     {
-        public static System.Data.DataSet hirv(GSTBLL.GST_CertificateB1_BLL bll, long financialYear, long clientId, int periodId, long turnover, ref WebtelException.WebtelException error)
+        // The auditor is not a column of the certificate (SaveCertificate stores none), so it selects nothing.
+        public static System.Data.DataSet hirv(GSTBLL.GST_CertificateB1_BLL bll, long financialYear, long clientId, int periodId, long auditorId, ref WebtelException.WebtelException error)
         {
             return bll.Select(financialYear, clientId, periodId, ref error);
         }
