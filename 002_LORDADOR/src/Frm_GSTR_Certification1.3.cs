@@ -44,7 +44,7 @@ namespace LORDADOR
                         if (dataRows.Length > 0)
                         {
                             // If variable codes repeat, the first matching row wins.
-                            return dataRows[0]["TableCode"].tbnl();
+                            return dataRows[0]["TableCode"].ConvertToString();
                         }
                     }
                 }
