@@ -93,7 +93,7 @@ namespace LORDADOR
 							{
 								// Adds one grid row for each detail row, so the loop below can
 								// write by index without adding rows itself.
-								int firstAddedRow = SharedInstanceHolder063.igbr(SharedHolder408.ioay(celj), InstanceHolder2738.jkrt(RowAccessor.gvxo(SharedHolder012.imfd(Singleton2974.itkp(celd), ConstantLookup.ConstantLookup2(932424)))));
+								int firstAddedRow = SharedInstanceHolder063.igbr(SharedHolder408.ioay(certificationGrid), InstanceHolder2738.jkrt(RowAccessor.gvxo(SharedHolder012.imfd(Singleton2974.itkp(celd), ConstantLookup.ConstantLookup2(932424)))));
 								int gridRowIndex = ConstantLookup.ConstantLookup2(932428);
 								IEnumerator detailRows = Singleton1423.ipje(RowAccessor.gvxo(SharedHolder012.imfd(Singleton2974.itkp(celd), ConstantLookup.ConstantLookup2(932432))));
 								try
@@ -101,12 +101,12 @@ namespace LORDADOR
 									while (SingletonHolder0076.gbtq(detailRows))
 									{
 										DataRow detailRow = (DataRow)SharedInstanceHolder0992.gepc(detailRows);
-										// The first cell read on the row goes into the cesc cell's
+										// The first cell read on the row goes into the comboColumn cell's
 										// value and the display text into the same cell's
-										// formatted side. The third value goes into cesd.
-										InstanceHolder33712.gxei(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(celj), gridRowIndex)), InstanceHolder16315.gsbr(cesc)), InstanceHolder1607.jilx(Sentinel1792.gpbj(detailRow, StringTable.LookupString(208856))));
-										SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(celj), gridRowIndex)), InstanceHolder16315.gsbr(cesc)), FormatDocumentType(IntConverter.ggbc(Sentinel1792.gpbj(detailRow, StringTable.LookupString(987118)))));
-										SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(celj), gridRowIndex)), InstanceHolder16315.gsbr(cesd)), InstanceHolder1607.jilx(Sentinel1792.gpbj(detailRow, StringTable.LookupString(987153))));
+										// formatted side. The third value goes into textColumn.
+										InstanceHolder33712.gxei(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(certificationGrid), gridRowIndex)), InstanceHolder16315.gsbr(comboColumn)), InstanceHolder1607.jilx(Sentinel1792.gpbj(detailRow, StringTable.LookupString(208856))));
+										SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(certificationGrid), gridRowIndex)), InstanceHolder16315.gsbr(comboColumn)), FormatDocumentType(IntConverter.ggbc(Sentinel1792.gpbj(detailRow, StringTable.LookupString(987118)))));
+										SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(certificationGrid), gridRowIndex)), InstanceHolder16315.gsbr(textColumn)), InstanceHolder1607.jilx(Sentinel1792.gpbj(detailRow, StringTable.LookupString(987153))));
 										// Moves to the next grid row in step with the next detail
 										// row. The two counts match because of the rows added
 										// above.
@@ -280,7 +280,7 @@ namespace LORDADOR
 				InstanceHolder15613.gxwu(cemh, ConstantLookup.ConstantLookup2(932624) != 0);
 			}
 			// Empties the grid so LoadCertificate's row indexes start from a known state.
-			InstanceHolder26516.gzzs(SharedHolder408.ioay(celj));
+			InstanceHolder26516.gzzs(SharedHolder408.ioay(certificationGrid));
 		}
 
 		/// <summary>
@@ -346,25 +346,25 @@ namespace LORDADOR
 			// The master is written before the detail loop, which stamps celc and the period keys
 			// on each detail.
 			SharedHolder189.imto(cela);
-			IEnumerator gridRows = InstanceHolder108.idbr(SharedHolder408.ioay(celj));
+			IEnumerator gridRows = InstanceHolder108.idbr(SharedHolder408.ioay(certificationGrid));
 			try
 			{
 				while (SingletonHolder0076.gbtq(gridRows))
 				{
 					DataGridViewRow gridRow = (DataGridViewRow)SharedInstanceHolder0992.gepc(gridRows);
-					// Rows whose cesc cell text fails the check against an empty string are not
+					// Rows whose comboColumn cell text fails the check against an empty string are not
 					// saved.
-					if (InstanceHolder27612.IsPrimarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(gridRow), InstanceHolder16315.gsbr(cesc)))), ""))
+					if (InstanceHolder27612.IsPrimarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(gridRow), InstanceHolder16315.gsbr(comboColumn)))), ""))
 					{
 						Marker0163.gksm(cela.DataGST_CertificateB1MasterDetails, FilingYear);
 						SingletonHolder3918.gjhy(cela.DataGST_CertificateB1MasterDetails, ceky);
 						InstanceHolder33810.ghxm(cela.DataGST_CertificateB1MasterDetails, PeriodIndex);
 						SingletonHolder12221.ggms(cela.DataGST_CertificateB1MasterDetails, celc);
-						// Takes the row key from the cesc cell's value, not its text, so rows
+						// Takes the row key from the comboColumn cell's value, not its text, so rows
 						// added from the store keep their identity.
-						SharedInstanceHolder2582.gfce(cela.DataGST_CertificateB1MasterDetails, IntConverter.ggbc(Sentinel2803.himp(Singleton3246.hdnj(InstanceHolder054.icxj(gridRow), InstanceHolder16315.gsbr(cesc)))));
-						Singleton2125.gdri(cela.DataGST_CertificateB1MasterDetails, (int)ParseDocumentType(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(gridRow), InstanceHolder16315.gsbr(cesc))))));
-						SingletonHolder1667.gcgo(cela.DataGST_CertificateB1MasterDetails, InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(gridRow), InstanceHolder16315.gsbr(cesd)))));
+						SharedInstanceHolder2582.gfce(cela.DataGST_CertificateB1MasterDetails, IntConverter.ggbc(Sentinel2803.himp(Singleton3246.hdnj(InstanceHolder054.icxj(gridRow), InstanceHolder16315.gsbr(comboColumn)))));
+						Singleton2125.gdri(cela.DataGST_CertificateB1MasterDetails, (int)ParseDocumentType(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(gridRow), InstanceHolder16315.gsbr(comboColumn))))));
+						SingletonHolder1667.gcgo(cela.DataGST_CertificateB1MasterDetails, InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(gridRow), InstanceHolder16315.gsbr(textColumn)))));
 						// The same DataGST_CertificateB1MasterDetails object is refilled for every
 						// row. Each row must be committed here before the next iteration
 						// overwrites it.
@@ -453,7 +453,7 @@ namespace LORDADOR
 			{
 				// Removes the current row from the grid only. The store is untouched until the
 				// next save, which skips the row because it is no longer there.
-				InstanceHolder023.icux(SharedHolder408.ioay(celj), InstanceHolder041.icwh(celj));
+				InstanceHolder023.icux(SharedHolder408.ioay(certificationGrid), InstanceHolder041.icwh(certificationGrid));
 			}
 			else if ((int)InstanceHolder27213.gyfu(b) == ConstantLookup.ConstantLookup2(932684))
 			{
@@ -463,32 +463,32 @@ namespace LORDADOR
 		
 		private void OnGridMouseDown(System.Object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			SingletonHolder04810.hdyb(ceml, celj, IrisEchoHolder.hfir(e));
+			SingletonHolder04810.hdyb(gridContextMenu, certificationGrid, IrisEchoHolder.hfir(e));
 		}
 		
 		private void OnDeleteRowClick(object a, EventArgs b)
 		{
 			// Returns when the current row index is below the threshold, which covers the state
 			// with no current row.
-			if (InstanceHolder16315.gsbr(InstanceHolder041.icwh(celj)) < ConstantLookup.ConstantLookup2(932688))
+			if (InstanceHolder16315.gsbr(InstanceHolder041.icwh(certificationGrid)) < ConstantLookup.ConstantLookup2(932688))
 			{
 				return;
 			}
-			// Only rows whose cesc cell value is above the threshold are deleted from the store.
+			// Only rows whose comboColumn cell value is above the threshold are deleted from the store.
 			// Others are not removed by this handler at all.
-			if (SharedInstanceHolder330.iini(Sentinel2803.himp(Singleton3246.hdnj(InstanceHolder054.icxj(InstanceHolder041.icwh(celj)), InstanceHolder16315.gsbr(cesc)))) > ConstantLookup.ConstantLookup2(932692))
+			if (SharedInstanceHolder330.iini(Sentinel2803.himp(Singleton3246.hdnj(InstanceHolder054.icxj(InstanceHolder041.icwh(certificationGrid)), InstanceHolder16315.gsbr(comboColumn)))) > ConstantLookup.ConstantLookup2(932692))
 			{
 				cela = HarborMeadowHolder.hfvp();
 				// The key to delete is read from the first selected row, while the check above
 				// reads the current row.
-				SharedInstanceHolder2582.gfce(cela.DataGST_CertificateB1MasterDetails, SharedInstanceHolder330.iini(Sentinel2803.himp(Singleton3246.hdnj(InstanceHolder054.icxj(SingletonHolder25520.guxe(InstanceHolder090.idah(celj), ConstantLookup.ConstantLookup2(932696))), InstanceHolder16315.gsbr(cesc)))));
+				SharedInstanceHolder2582.gfce(cela.DataGST_CertificateB1MasterDetails, SharedInstanceHolder330.iini(Sentinel2803.himp(Singleton3246.hdnj(InstanceHolder054.icxj(SingletonHolder25520.guxe(InstanceHolder090.idah(certificationGrid), ConstantLookup.ConstantLookup2(932696))), InstanceHolder16315.gsbr(comboColumn)))));
 				SingletonHolder39713.hkef(cela);
 				// The grid row is removed only after the store delete succeeds. If it fails, the
 				// row stays and no message is shown.
 				if (SingletonHolder37913.hkct(cela, ref celb))
 				{
 					System.Windows.Forms.DialogResult dcle = SingletonHolder0436.ShowMessage(StringTable.LookupString(436824), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)ConstantLookup.ConstantLookup2(932700), (System.Windows.Forms.MessageBoxIcon)ConstantLookup.ConstantLookup2(932704));
-					InstanceHolder023.icux(SharedHolder408.ioay(celj), InstanceHolder041.icwh(celj));
+					InstanceHolder023.icux(SharedHolder408.ioay(certificationGrid), InstanceHolder041.icwh(certificationGrid));
 				}
 			}
 		}

@@ -18,7 +18,7 @@ namespace LORDADOR
         #region Function and Sub Procedure
         /// <summary>
         /// Builds two tables. The first holds one header row of return fields and auditor
-        /// particulars; the second holds one row per grid entry whose cesc cell is non-empty. Every
+        /// particulars; the second holds one row per grid entry whose comboColumn cell is non-empty. Every
         /// header column is a string, so dates are stored already formatted.
         /// </summary>
         private DataSet BuildCertificateDataSet()
@@ -196,18 +196,18 @@ namespace LORDADOR
             // The loop start and step come from lookup constants. Rows.Count includes the grid's
             // new-row placeholder if adding is allowed; its value is null, so the check below
             // skips it.
-            for (int i = ConstantLookup.ConstantLookup2(933148); i < celj.Rows.Count; i += ConstantLookup.ConstantLookup2(933152))
+            for (int i = ConstantLookup.ConstantLookup2(933148); i < certificationGrid.Rows.Count; i += ConstantLookup.ConstantLookup2(933152))
             {
                 // Convert.ToString maps null and DBNull to an empty string, so blank rows and the
                 // placeholder are both skipped.
-                if (Convert.ToString(celj.Rows[i].Cells[cesc.Index].Value) != "")
+                if (Convert.ToString(certificationGrid.Rows[i].Cells[comboColumn.Index].Value) != "")
                 {
                     DataRow drnewrow1 = dt_GST_CertificateB1CFDetail_BLL.NewRow();
-                    drnewrow1[StringTable.LookupString(988716)] = Convert.ToString(celj.Rows[i].Cells[cesc.Index].Value);
-                    drnewrow1[StringTable.LookupString(988733)] = Convert.ToString(celj.Rows[i].Cells[cesd.Index].Value);
+                    drnewrow1[StringTable.LookupString(988716)] = Convert.ToString(certificationGrid.Rows[i].Cells[comboColumn.Index].Value);
+                    drnewrow1[StringTable.LookupString(988733)] = Convert.ToString(certificationGrid.Rows[i].Cells[textColumn.Index].Value);
                     // The cast must stay int to match the Int32 column; a value of another type
                     // would fail on assignment.
-                    drnewrow1[StringTable.LookupString(988752)] = (int)ParseDocumentType(Convert.ToString(celj.Rows[i].Cells[cesc.Index].Value));
+                    drnewrow1[StringTable.LookupString(988752)] = (int)ParseDocumentType(Convert.ToString(certificationGrid.Rows[i].Cells[comboColumn.Index].Value));
                     dt_GST_CertificateB1CFDetail_BLL.Rows.Add(drnewrow1);
                     dt_GST_CertificateB1CFDetail_BLL.AcceptChanges();
                 }
@@ -269,20 +269,20 @@ namespace LORDADOR
         
 
         /// <summary>
-        /// Deletes the grid's current row. A cesc value that parses above the threshold is treated
+        /// Deletes the grid's current row. A comboColumn value that parses above the threshold is treated
         /// as a stored id and deleted through the data layer first. Any other non-empty value is
         /// removed from the grid only.
         /// </summary>
         private void OnSaveEntryClicked(object sender, EventArgs e)
         {
-            if (celj.CurrentRow.Index >= ConstantLookup.ConstantLookup2(933168))
+            if (certificationGrid.CurrentRow.Index >= ConstantLookup.ConstantLookup2(933168))
             {
-                if (SharedInstanceHolder330.ToNumber(Sentinel2803.GetCellData(celj.CurrentRow.Cells[cesc.Index])) > ConstantLookup.ConstantLookup2(933172))
+                if (SharedInstanceHolder330.ToNumber(Sentinel2803.GetCellData(certificationGrid.CurrentRow.Cells[comboColumn.Index])) > ConstantLookup.ConstantLookup2(933172))
                 {
                     // A new object is created for each delete, so no master id from an earlier
                     // delete carries over.
                     cela = new GST_CertificateB1_BLL();
-                    SharedInstanceHolder2582.SetMasterId(cela.DataGST_CertificateB1MasterDetails, SharedInstanceHolder330.ToNumber(Sentinel2803.GetCellData(celj.CurrentRow.Cells[cesc.Index])));
+                    SharedInstanceHolder2582.SetMasterId(cela.DataGST_CertificateB1MasterDetails, SharedInstanceHolder330.ToNumber(Sentinel2803.GetCellData(certificationGrid.CurrentRow.Cells[comboColumn.Index])));
                     SingletonHolder39713.PrepareDelete(cela);
                     // celb is passed by ref and may be rewritten by Execute. The row is removed
                     // only when Execute returns true. On false the row stays and no message is
@@ -292,14 +292,14 @@ namespace LORDADOR
                         DialogResult res = SingletonHolder0436.ShowMessage(StringTable.LookupString(436824), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(933176), (MessageBoxIcon)ConstantLookup.ConstantLookup2(933180));
                         // The message is shown before removal, so the row is still visible while
                         // the message box is open.
-                        celj.Rows.Remove(celj.CurrentRow);
+                        certificationGrid.Rows.Remove(certificationGrid.CurrentRow);
                         return;
                     }
                 }
-                else if (Convert.ToString(celj.CurrentRow.Cells[cesc.Index].Value) != "")
+                else if (Convert.ToString(certificationGrid.CurrentRow.Cells[comboColumn.Index].Value) != "")
                 {
                     DialogResult res1 = SingletonHolder0436.ShowMessage(StringTable.LookupString(436824), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(933184), (MessageBoxIcon)ConstantLookup.ConstantLookup2(933188));
-                    celj.Rows.Remove(celj.CurrentRow);
+                    certificationGrid.Rows.Remove(certificationGrid.CurrentRow);
                 }
             }
         }
@@ -316,7 +316,7 @@ namespace LORDADOR
                     {
                         // Cursor.Position is in screen coordinates, which is what this Show
                         // overload expects.
-                        ceml.Show(Cursor.Position);
+                        gridContextMenu.Show(Cursor.Position);
                     }
                 }
             }           

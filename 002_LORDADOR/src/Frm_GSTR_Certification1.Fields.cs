@@ -13,7 +13,6 @@ namespace LORDADOR
         private long celc;
         private global::System.Data.DataSet celd;
         private string celf;
-        private global::System.Windows.Forms.DataGridView celj;
         private global::System.Windows.Forms.Control celo;
         private global::System.Windows.Forms.DateTimePicker celq;
         private global::System.Windows.Forms.DateTimePicker celr;
@@ -23,7 +22,6 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control celz;
         private global::System.Windows.Forms.Control cema;
         private global::System.Windows.Forms.DateTimePicker cemh;
-        private global::System.Windows.Forms.ToolStripDropDown ceml;
         private global::System.Windows.Forms.Control cemq;
         private global::System.Windows.Forms.Control cena;
         private global::System.Windows.Forms.Control cenb;
@@ -68,8 +66,6 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control ceql;
         private global::System.Windows.Forms.Control ceqm;
         private global::System.Windows.Forms.Control cesb;
-        private global::System.Windows.Forms.DataGridViewBand cesc;
-        private global::System.Windows.Forms.DataGridViewBand cesd;
         private global::System.Windows.Forms.Control cese;
         private global::System.Windows.Forms.Control cesf;
     }

@@ -277,36 +277,36 @@ namespace LORDADOR
             return true;
         }
         /// <summary>
-        /// Each row needs both a category (cesc) and a certified-by value (cesd), or neither. A row
+        /// Each row needs both a category (comboColumn) and a certified-by value (textColumn), or neither. A row
         /// with both cells empty passes, so blank rows do not block saving. For example, a row with
         /// a category but no certified-by fails, while a fully empty row is skipped.
         /// </summary>
         private bool ValidateGridRows()
         {
             // Rows are checked in grid order. Only the first row that fails is reported.
-            foreach (DataGridViewRow dgr in celj.Rows)
+            foreach (DataGridViewRow dgr in certificationGrid.Rows)
             {
                 // Convert.ToString on a null or DBNull cell value returns an empty string, so
                 // unset cells count as empty here.
-                if (Convert.ToString(dgr.Cells[cesc.Index].Value) != "")
+                if (Convert.ToString(dgr.Cells[comboColumn.Index].Value) != "")
                 {
-                    if (Convert.ToString(dgr.Cells[cesd.Index].Value) == "")
+                    if (Convert.ToString(dgr.Cells[textColumn.Index].Value) == "")
                     {
                         DialogResult objResult = MessageBox.Show("Certified By Can't be Empty..!", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         // Selecting the cell highlights it, and setting CurrentCell moves the
                         // grid's focus to it. Together they take the user to the failing row.
-                        celj.Rows[dgr.Index].Cells[cesd.Index].Selected = true;
-                        celj.CurrentCell = dgr.Cells[cesd.Index];
+                        certificationGrid.Rows[dgr.Index].Cells[textColumn.Index].Selected = true;
+                        certificationGrid.CurrentCell = dgr.Cells[textColumn.Index];
                         return false;
                     }
                 }
-                else if (Convert.ToString(dgr.Cells[cesd.Index].Value) != "")
+                else if (Convert.ToString(dgr.Cells[textColumn.Index].Value) != "")
                 {
-                    if (Convert.ToString(dgr.Cells[cesc.Index].Value) == "")
+                    if (Convert.ToString(dgr.Cells[comboColumn.Index].Value) == "")
                     {
                         DialogResult objResult = MessageBox.Show("Certiying Category Can't be Empty", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        celj.Rows[dgr.Index].Cells[cesd.Index].Selected = true;
-                        celj.CurrentCell = dgr.Cells[cesd.Index];
+                        certificationGrid.Rows[dgr.Index].Cells[textColumn.Index].Selected = true;
+                        certificationGrid.CurrentCell = dgr.Cells[textColumn.Index];
                         return false;
                     }
                 }
