@@ -10,12 +10,12 @@ namespace LORDADOR
             cobn = Singletons.SharedInstanceHolder334.iinq();
 
             // The flag passed here is 1 only when hegt() returns zero, otherwise 0.
-            this.cocd = Singletons.InstanceHolder159.idfp(this.cobn, companyId, coca, this.cocc,
-                cocb, ((int)Singletons.SingletonHolder15712.hegt() == 0) ? 1 : 0, ref coby);
+            this.cocd = Singletons.InstanceHolder159.idfp(this.cobn, companyId, lngPremiseID, this.intFyear,
+                intMonthid, ((int)Singletons.SingletonHolder15712.hegt() == 0) ? 1 : 0, ref objException);
             this.cobn = null;
             this.cobo = Singletons.SingletonHolder39710.gtoa();
-            this.coce = Singletons.SingletonHolder37112.hexr(this.cobo, companyId, coca, this.cocc,
-                cocb, ref coby, "Get Records For Verification...");
+            this.coce = Singletons.SingletonHolder37112.hexr(this.cobo, companyId, lngPremiseID, this.intFyear,
+                intMonthid, ref objException, "Get Records For Verification...");
             cobo = null;
 
             // Either result being above zero is enough to go on, so a period with records on only

@@ -29,7 +29,7 @@ namespace GSTEntity
         public string fnPOS { get; set; }
         public string fnUserId { get; set; }
         public long fnVoucher_Id { get; set; }
-        public int FromMonth { get; set; }
+        public short FromMonth { get; set; }
         public int FromYear { get; set; }
         public string GSTIN { get; set; }
         public long Id { get; set; }
@@ -38,7 +38,7 @@ namespace GSTEntity
         public string LedgerGSTIN { get; set; }
         public long LedgerId { get; set; }
         public string LedgerName { get; set; }
-        public string Month { get; set; }
+        public short Month { get; set; }
         public string Narration { get; set; }
         public string OriginalDocumentNo { get; set; }
         public string PartyAddress { get; set; }

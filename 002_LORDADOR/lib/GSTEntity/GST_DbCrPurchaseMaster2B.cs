@@ -8,7 +8,7 @@ namespace GSTEntity
         public int FromYear { get; set; }
         public long Id { get; set; }
         public int Month { get; set; }
-        public int NoteMonth { get; set; }
+        public short NoteMonth { get; set; }
         public string NoteStatus { get; set; }
         public int NoteYear { get; set; }
         public int Year { get; set; }
