@@ -189,7 +189,7 @@ namespace LORDADOR
             // booked rows differs from the suffix for matched 2B rows, so the two kinds of key
             // never collide.
             arrMatchedKeys = new ArrayList();
-            this.UIListOfPartywiseRegister = new List<PartywisePurchageSummary>();
+            this.objPartywisePurchageSummaryB2B_Dump = new List<PartywisePurchageSummary>();
             foreach (PartywisePurchageSummary summary in this.UIListOfPartywiseRegisterB1)
             {
                 PartywisePurchageSummary summary2 = new PartywisePurchageSummary();
@@ -318,7 +318,7 @@ namespace LORDADOR
                         }
                     }
                 }
-                this.UIListOfPartywiseRegister.Add(summary2);
+                this.objPartywisePurchageSummaryB2B_Dump.Add(summary2);
             }
 
             // 2B rows with no booked counterpart are added after all booked rows. The booked rows
@@ -355,7 +355,7 @@ namespace LORDADOR
                     {
                         unmatched.ReferenceInvoiceDate = summary7.ReferenceInvoiceDate;
                     }
-                    this.UIListOfPartywiseRegister.Add(unmatched);
+                    this.objPartywisePurchageSummaryB2B_Dump.Add(unmatched);
                 }
             }
         }

@@ -19,7 +19,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Fills gstr2BRows, registerRows and dumpRows with one totalled row per document, then
-        /// fills reconciledRows with register rows paired to portal rows, followed by unpaired
+        /// fills lstDBCRPurRegMas_Dump with register rows paired to portal rows, followed by unpaired
         /// portal rows. gstr2BDataSet and registerDataSet must already hold the named tables. A
         /// missing table makes the name indexer return null, and AsEnumerable then throws.
         /// </summary>
@@ -51,7 +51,7 @@ namespace LORDADOR
             dumpRegisters = registerDataSet.Tables["DUMP_TABLE"].AsEnumerable().Select(row => MapDbCrDumpRegisterRow(row)).ToList();
             dumpRegisterDetails = registerDataSet.Tables["DUMP_TABLE"].AsEnumerable().Select(row => MapDbCrDumpDetailsRow(row)).ToList();
 
-            reconciledRows = new List<cls_CrDbPurchaseRegister>();
+            lstDBCRPurRegMas_Dump = new List<cls_CrDbPurchaseRegister>();
             gstr2BRows = new List<cls_CrDbPurchaseRegister>();
             // Tracks the TransactionNos already turned into a row. The first master row of each
             // number supplies the header fields, and later rows only contribute to the sums.
@@ -297,7 +297,7 @@ namespace LORDADOR
                     reconciled.SupplierLedger = register.SupplierLedger;
                     reconciled.PartyName2B = register.PartyName2B;
                     reconciled.GSTR2LiabilityLedger = register.GSTR2LiabilityLedger;
-                    reconciledRows.Add(reconciled);
+                    lstDBCRPurRegMas_Dump.Add(reconciled);
                 }
                 else if (register.ReconcileType == 2 || register.ReconcileType == 1 || register.ReconcileType == 3 || register.ReconcileType == 4 || register.ReconcileType == 5)
                 {
@@ -387,7 +387,7 @@ namespace LORDADOR
                         }
                     }
                     // The row is added whether or not a portal entry was paired.
-                    reconciledRows.Add(reconciled);
+                    lstDBCRPurRegMas_Dump.Add(reconciled);
                 }
                 else if (register.ReconcileType == 6 || register.ReconcileType == 7 || register.ReconcileType == 8)
                 {
@@ -447,7 +447,7 @@ namespace LORDADOR
                             matched2BKeys.Add(matched.TransactionNo);
                         }
                     }
-                    reconciledRows.Add(reconciled);
+                    lstDBCRPurRegMas_Dump.Add(reconciled);
                 }
                 else if (register.ReconcileType == 9 || register.ReconcileType == 10 || register.ReconcileType == 11)
                 {
@@ -516,7 +516,7 @@ namespace LORDADOR
                             matched2BKeys.Add(matched.TransactionNo);
                         }
                     }
-                    reconciledRows.Add(reconciled);
+                    lstDBCRPurRegMas_Dump.Add(reconciled);
                 }
                 else if (register.ReconcileType == 12)
                 {
@@ -564,7 +564,7 @@ namespace LORDADOR
                             matched2BKeys.Add(matched.TransactionNo);
                         }
                     }
-                    reconciledRows.Add(reconciled);
+                    lstDBCRPurRegMas_Dump.Add(reconciled);
                 }
             }
 
@@ -576,7 +576,7 @@ namespace LORDADOR
             {
                 // The test is on TransactionNo2B of the reconciled rows, not on matched2BKeys, so
                 // a pairing from any branch counts. Each test scans every reconciled row.
-                if (reconciledRows.Where(row => row.TransactionNo2B == item.TransactionNo).ToList().Count == 0)
+                if (lstDBCRPurRegMas_Dump.Where(row => row.TransactionNo2B == item.TransactionNo).ToList().Count == 0)
                 {
                     var unmatched = new cls_CrDbPurchaseRegister();
                     unmatched.SupplierInvNo = item.SupplierInvNo;
@@ -603,7 +603,7 @@ namespace LORDADOR
                     // Recorded so that matched2BKeys also lists the portal entries added as
                     // unpaired rows.
                     matched2BKeys.Add(item.TransactionNo);
-                    reconciledRows.Add(unmatched);
+                    lstDBCRPurRegMas_Dump.Add(unmatched);
                 }
             }
 

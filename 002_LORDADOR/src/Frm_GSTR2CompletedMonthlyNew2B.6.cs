@@ -19,8 +19,8 @@ namespace LORDADOR
         #region Initialization
 
         /// <summary>
-        /// Rebuilds both grids from List_PartywisePurchageSummary (invoice rows) and
-        /// List_cls_CrDbPurchaseRegister (credit/debit note rows). masterGrid and itemGrid are
+        /// Rebuilds both grids from objPartywisePurchageSummaryB2B_Dump (invoice rows) and
+        /// lstDBCRPurRegMas_Dump (credit/debit note rows). masterGrid and itemGrid are
         /// always given rows in pairs, so the same rowIndex addresses the matching row in each
         /// grid. Every row-level colour is also applied to both grids, so the two sides stay
         /// visually paired. If both lists are empty, both grids are left with no rows.
@@ -40,8 +40,8 @@ namespace LORDADOR
             List<NamedItem> PartyList = new List<NamedItem>();
             // Distinct relies on the element type's Equals/GetHashCode. Without an override, it
             // removes only repeated references to the same object.
-            List<cls_CrDbPurchaseRegister> DistinctList = List_cls_CrDbPurchaseRegister.OrderBy(x => x.GSTIN).Distinct().ToList();
-            foreach (PartywisePurchageSummary item in List_PartywisePurchageSummary.OrderBy(x => x.GSTIN).Distinct().ToList())
+            List<cls_CrDbPurchaseRegister> DistinctList = lstDBCRPurRegMas_Dump.OrderBy(x => x.GSTIN).Distinct().ToList();
+            foreach (PartywisePurchageSummary item in objPartywisePurchageSummaryB2B_Dump.OrderBy(x => x.GSTIN).Distinct().ToList())
             {
                 PartyList.Add(new NamedItem()
                 {
@@ -107,7 +107,7 @@ namespace LORDADOR
                     // are sorted by B2BAmount, then R2Amount, Amount, Period, DocumentNO and
                     // GSTName, so rows with equal leading amounts still come out in a repeatable
                     // order.
-                    foreach (PartywisePurchageSummary objPartywisePurchageSummary in List_PartywisePurchageSummary.Where(lst => lst.GSTIN == item.GSTIN).ToList().OrderBy(lst => lst.B2BAmount).ThenBy(lst => lst.R2Amount).ThenBy(lst => lst.Amount).ThenBy(lst => lst.Period).ThenBy(lst => lst.DocumentNO).ThenBy(lst => lst.GSTName).ToList())
+                    foreach (PartywisePurchageSummary objPartywisePurchageSummary in objPartywisePurchageSummaryB2B_Dump.Where(lst => lst.GSTIN == item.GSTIN).ToList().OrderBy(lst => lst.B2BAmount).ThenBy(lst => lst.R2Amount).ThenBy(lst => lst.Amount).ThenBy(lst => lst.Period).ThenBy(lst => lst.DocumentNO).ThenBy(lst => lst.GSTName).ToList())
                     {
                         masterGrid.Rows.Add();
                         itemGrid.Rows.Add();
@@ -356,7 +356,7 @@ namespace LORDADOR
 
                     // Credit/debit note rows for this supplier come after its invoices and are
                     // ordered by CDPRID, then DocumentNO.
-                    foreach (cls_CrDbPurchaseRegister objcls_CrDbPurchaseRegister in List_cls_CrDbPurchaseRegister.Where(lst => lst.GSTIN == item.GSTIN).ToList().OrderBy(x => x.CDPRID).ThenBy(x => x.DocumentNO).ThenBy(x => x.GSTIN))
+                    foreach (cls_CrDbPurchaseRegister objcls_CrDbPurchaseRegister in lstDBCRPurRegMas_Dump.Where(lst => lst.GSTIN == item.GSTIN).ToList().OrderBy(x => x.CDPRID).ThenBy(x => x.DocumentNO).ThenBy(x => x.GSTIN))
                     {
                         masterGrid.Rows.Add();
                         itemGrid.Rows.Add();

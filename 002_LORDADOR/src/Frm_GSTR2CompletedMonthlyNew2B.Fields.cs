@@ -14,7 +14,6 @@ namespace LORDADOR
         internal global::System.Data.DataSet Purchase2BData;
         internal global::System.Data.DataSet Purchase2BDumpData;
         internal global::System.Data.DataSet PurchaseRegisterData;
-        internal global::System.Collections.Generic.List<global::LORDADOR.PartywisePurchageSummary> UIListOfPartywiseRegister;
         internal global::System.Collections.Generic.List<global::LORDADOR.PartywisePurchageSummary> UIListOfPartywiseRegisterB1;
         internal global::System.Collections.Generic.List<global::LORDADOR.PartywisePurchageSummary> UIListOfPartywiseRegisterB2;
         internal global::System.Collections.Generic.List<global::LORDADOR.PartywisePurchageSummary> UIListOfPartywiseRegisterB2DumpyWise;
@@ -32,7 +31,6 @@ namespace LORDADOR
         private global::System.Data.DataSet gstr2BDataSet;
         private global::System.Collections.Generic.List<global::LORDADOR.cls_CrDbPurchaseRegister> gstr2BRows;
         private global::System.Collections.ArrayList matched2BKeys;
-        private global::System.Collections.Generic.List<global::LORDADOR.cls_CrDbPurchaseRegister> reconciledRows;
         private global::System.Data.DataSet registerDataSet;
         private global::System.Collections.Generic.List<global::LORDADOR.cls_CrDbPurchaseRegister> registerRows;
         private global::System.Collections.ArrayList taggedRows;
