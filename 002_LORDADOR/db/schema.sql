@@ -4922,6 +4922,11 @@ CREATE TABLE IF NOT EXISTS gst_documenttype (
 INSERT INTO gst_documenttype (category, documenttype)
 SELECT category, documenttype FROM (VALUES ('LETTER', 'Letter'), ('REPLY', 'Reply'), ('ONLINE', 'Online submission'), ('REPORT', 'Report')) AS t(category, documenttype)
 WHERE NOT EXISTS (SELECT 1 FROM gst_documenttype);
+CREATE TABLE IF NOT EXISTS gst_combolist (
+    listid integer,
+    itemid integer,
+    itemtext text
+);
 CREATE TABLE IF NOT EXISTS gst_document (
     id bigserial PRIMARY KEY,
     assesseeid bigint,
