@@ -115,24 +115,6 @@ namespace LORDADOR
             }
         }
 
-        private void OnStatusMenuClick(object a, EventArgs eventArgs)
-        {
-            StatusBar.Terminate(ConstantLookup.ConstantLookup2(115636));
-        }
-
-        private void OnExitClick(object a, EventArgs eventArgs)
-        {
-            // When both values exceed their thresholds, all windows are closed and no message is
-            // shown. Otherwise the message is shown first and then the application terminates.
-            if (SharedInstanceHolder258.Value() > ConstantLookup.ConstantLookup2(115640) && SharedInstanceHolder276.Value() > ConstantLookup.ConstantLookup2(115644))
-            {
-                StatusBar.CloseAll();
-                return;
-            }
-            SingletonHolder0436.ShowMessage(StringTable.LookupString(229267), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(115648), (MessageBoxIcon)ConstantLookup.ConstantLookup2(115652));
-            StatusBar.Terminate(ConstantLookup.ConstantLookup2(115656));
-        }
-
         private void OnMainFormLoad(object a, EventArgs eventArgs)
         {
             SingletonHolder3259.SetVisible(startupControl, ConstantLookup.ConstantLookup2(115660) != 0);

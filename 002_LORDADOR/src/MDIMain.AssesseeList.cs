@@ -6,9 +6,11 @@ using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handler that opens the list of assessees to choose from (StatusBar.OpenModule)
-    /// unless the computation or GSTR-3B form of the open assessee is open, moved here unchanged from
-    /// MDIMain.4.cs, whose other handlers wait for other forms.
+    /// The main window's handlers that open the list of assessees to choose from: ShowDataStatusClick
+    /// (StatusBar.OpenModule) unless the computation or GSTR-3B form of the open assessee is open, moved
+    /// here unchanged from MDIMain.4.cs, and OnStatusMenuClick and OnExitClick (StatusBar.Terminate; the
+    /// exit handler closes the main window's windows instead when an assessee and premise are open),
+    /// moved here unchanged from MDIMain.3.cs; the other handlers of both parts wait for other forms.
     /// </summary>
     public partial class MDIMain
     {
@@ -29,6 +31,24 @@ namespace LORDADOR
                 return;
             }
             StatusBar.OpenModule(ConstantLookup.ConstantLookup2(117144));
+        }
+
+        private void OnStatusMenuClick(object a, EventArgs eventArgs)
+        {
+            StatusBar.Terminate(ConstantLookup.ConstantLookup2(115636));
+        }
+
+        private void OnExitClick(object a, EventArgs eventArgs)
+        {
+            // When both values exceed their thresholds, all windows are closed and no message is
+            // shown. Otherwise the message is shown first and then the list of assessees opens.
+            if (SharedInstanceHolder258.Value() > ConstantLookup.ConstantLookup2(115640) && SharedInstanceHolder276.Value() > ConstantLookup.ConstantLookup2(115644))
+            {
+                StatusBar.CloseAll();
+                return;
+            }
+            SingletonHolder0436.ShowMessage(StringTable.LookupString(229267), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(115648), (MessageBoxIcon)ConstantLookup.ConstantLookup2(115652));
+            StatusBar.Terminate(ConstantLookup.ConstantLookup2(115656));
         }
     }
 }
