@@ -522,25 +522,6 @@ namespace LORDADOR
 			}
 			StatusBar.OpenPortalModule(ConstantLookup.ConstantLookup2(117300));
 		}
-		private void SwitchUserTypeClick(object sender, EventArgs e)
-		{
-			StatusBar.OpenUserSwitch((UserType)ConstantLookup.ConstantLookup2(117304), ConstantLookup.ConstantLookup2(117308));
-		}
-		/// <summary>
-		/// Only two user types do anything here. Every other type leaves the click with no effect.
-		/// </summary>
-		private void ApplyUserTypeClick(object sender, EventArgs e)
-		{
-			if ((int)GlobalVariable.Global_UserType == ConstantLookup.ConstantLookup2(117312))
-			{
-				StatusBar.OpenUserManagement();
-				return;
-			}
-			if ((int)GlobalVariable.Global_UserType == ConstantLookup.ConstantLookup2(117316))
-			{
-				StatusBar.OpenUserSwitch((UserType)ConstantLookup.ConstantLookup2(117320), GlobalVariable.Global_UserId);
-			}
-		}
 		/// <summary>
 		/// Taskbar registration happens before ShowDialog, which blocks until the form closes.
 		/// </summary>
