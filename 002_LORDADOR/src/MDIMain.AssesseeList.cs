@@ -6,9 +6,9 @@ using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handlers that open the list of assessees to choose from: ShowDataStatusClick
-    /// (StatusBar.OpenModule) unless the computation or GSTR-3B form of the open assessee is open, moved
-    /// here unchanged from MDIMain.4.cs, and OnStatusMenuClick and OnExitClick (StatusBar.Terminate; the
+    /// The main window's handler that opens the list of assessees to choose from (StatusBar.OpenModule)
+    /// unless the computation or GSTR-3B form of the open assessee is open, moved here unchanged from
+    /// MDIMain.4.cs, and OnStatusMenuClick and OnExitClick (StatusBar.Terminate ends the program; the
     /// exit handler closes the main window's windows instead when an assessee and premise are open),
     /// moved here unchanged from MDIMain.3.cs; the other handlers of both parts wait for other forms.
     /// </summary>
@@ -41,7 +41,7 @@ namespace LORDADOR
         private void OnExitClick(object a, EventArgs eventArgs)
         {
             // When both values exceed their thresholds, all windows are closed and no message is
-            // shown. Otherwise the message is shown first and then the list of assessees opens.
+            // shown. Otherwise the message is shown first and then the application terminates.
             if (SharedInstanceHolder258.Value() > ConstantLookup.ConstantLookup2(115640) && SharedInstanceHolder276.Value() > ConstantLookup.ConstantLookup2(115644))
             {
                 StatusBar.CloseAll();

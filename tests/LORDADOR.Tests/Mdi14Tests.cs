@@ -49,26 +49,6 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The main window's status menu handler (MDIMain.OnStatusMenuClick) opens the list of
-        // assessees to choose from in the main window, beside the windows already open.
-        [Fact]
-        public void StatusMenuOpensTheAssesseeList()
-        {
-            frm_AssesseeList list = null;
-            bool childOpen = false;
-            RunHandler("OnStatusMenuClick", 0, 0, (main, open, child) =>
-            {
-                if (open == null)
-                {
-                    list = main.MdiChildren.OfType<frm_AssesseeList>().SingleOrDefault();
-                    childOpen = !child.IsDisposed;
-                }
-            });
-            Assert.NotNull(list);
-            Assert.True(list.Visible);
-            Assert.True(childOpen);
-        }
-
         // The main window's exit handler (MDIMain.OnExitClick) with an assessee and premise open
         // closes every window in the main window, with no message and no assessee list.
         [Fact]

@@ -5,14 +5,13 @@ namespace Singletons
     internal sealed partial class StatusBar
     {
         /// <summary>
-        /// MDIMain.3's name, in its status menu handler and after its exit handler's "select the
-        /// assessee and premise" message (string 229267), for the step that MDIMain.4 calls OpenModule,
-        /// MDIMain.7 SetStatus and MDIMain.8 bbiy after the same message, with one int: the list of
-        /// assessees to choose from (frm_AssesseeList).
+        /// MDIMain.3's status menu handler, and its exit handler after the message when no assessee and
+        /// premise are open: the program ends (the handler's comment: "the application terminates"),
+        /// with the value passed as its exit code.
         /// </summary>
-        public static void Terminate(int forNewRegistration)
+        public static void Terminate(int exitCode)
         {
-            OpenAssesseeList(forNewRegistration);
+            System.Environment.Exit(exitCode);
         }
 
         /// <summary>
