@@ -41,7 +41,10 @@ POST <path>.asmx), answering from the same store:
   filing day), GSTR9C_Get9Recordsfor9C (ret_prd: the turnover declared in the saved GSTR-9, the taxable values of
   its tables 4 and 5), GSTR9C_HashGenerator (a save that also gives the SHA-256 of the data), <RTN>_GetSummary (sec_sum computed from what was saved; GSTR8's per section: records,
   net value amt, tax collected), <RTN>_GetDetails (e.g. GSTR9: the saved return), <RTN>_Get<SECTION>
-  (e.g. GSTR1_GetB2B: the saved section), GSTR3B_GetGSTR3BDetails (the saved return), each for
+  (e.g. GSTR1_GetB2B: the saved section), GSTR3B_GetGSTR3BDetails (the saved return),
+  GSTR2X_Get_TDS_TCS_CreditReceivedDetails (ret_prd: the TDS and TCS entries made out to user.GSTIN in the
+  deductors' GSTR-7 (tds, gstin_ded) and operators' GSTR-8 (tcs, stin) filed for the period, each with a
+  checksum and the flag this GSTIN saved for it in its GSTR2X_Save), each for
   user.GSTIN and the period; without an open session of that GSTIN the result is an error
   (HttpStatusCode 401, AUTH4037). Other operations get a SOAP fault.
 And for the maker's e-way bill web service (webtelewayapi.GSTReturnFile_V1_3SoapClient, POST
@@ -147,7 +150,8 @@ OP_ITEMS = {"GSTR8_GetSummary": {"sec_sum": "GSTR8_SecSum"},
             "GSTR2A_GetB2BInvoices": {"Data": "GSTR2AB2b", "inv": "GSTR2AB2bInv", "itms": None},
             "ANX1_GetB2B": {"b2b": "ANX1_B2b", "docs": "ANX1_B2b_Doc"},
             "GSTR1_GetCDNUR": {"cdnur": "GSTR1_cdnur"},
-            "GSTR2B_GetAllDetails": {"B2bInvoices": "GSTR2B_B2b", "inv": "GSTR2B_Inv", "items": "GSTR2B_Item"}}
+            "GSTR2B_GetAllDetails": {"B2bInvoices": "GSTR2B_B2b", "inv": "GSTR2B_Inv", "items": "GSTR2B_Item"},
+            "GSTR2X_Get_TDS_TCS_CreditReceivedDetails": {"tds": "GSTR2X_Get_Td", "tcs": "GSTR2X_Get_Tc"}}
 soap_sessions = {}  # gstin -> token of the session opened through GSTNOTP_3
 registered = {}     # gstin -> the day its first session was opened (what SearchTaxpayer finds)
 session_keys = {}   # token -> the session's key (SEK, Base64 of 32 bytes) that payloads are encrypted under
@@ -334,6 +338,31 @@ def soap_call(op, args):
             sums = totals([gstr9["sections"].get("table4"), gstr9["sections"].get("table5")], {"txval": 0}, ("txval",))
             return result(gstin, period, {"gstr9_to_gstr9c": {"gstin": gstin, "fp": period,
                                                               "table5": {"annul_turn_decl": sums["txval"]}}})
+        if op == "GSTR2X_Get_TDS_TCS_CreditReceivedDetails":
+            # the TDS and TCS credits of this GSTIN for the period: the entries made out to it in the
+            # GSTR-7 (tds, gstin_ded) and GSTR-8 (tcs, stin) that deductors and operators have filed; flag:
+            # the action (A/R) this GSTIN saved for the entry's checksum in its GSTR-2X, else none yet
+            period = text.get("ret_prd", "")
+            if not live:
+                return result(gstin, period, err=("AUTH4037", "No open session for this GSTIN"), http=401)
+            own = returns.get((gstin, "GSTR2X", period), {"sections": {}})["sections"]
+            acted = {x.get("chksum"): x.get("flag") for k in ("tds", "tcs") for x in own.get(k) or [] if isinstance(x, dict)}
+            tds, tcs = [], []
+            for (filer, rtn, prd), ret in sorted(returns.items()):
+                if prd != period or ret["status"] != "filed" or rtn not in ("GSTR7", "GSTR8"):
+                    continue
+                sec, to = ("tds", "gstin_ded") if rtn == "GSTR7" else ("tcs", "stin")
+                for x in ret["sections"].get(sec) or []:
+                    if not isinstance(x, dict) or x.get(to) != gstin:
+                        continue
+                    chk = hashlib.sha1(json.dumps([filer, rtn, prd, x], sort_keys=True).encode()).hexdigest()[:20]
+                    amt = {k: x.get(k, 0) for k in ("iamt", "camt", "samt")}
+                    if rtn == "GSTR7":
+                        tds.append(dict(ctin=filer, amt_ded=x.get("amt_ded", 0), **amt, chksum=chk, flag=acted.get(chk, ""), month=period))
+                    else:
+                        tcs.append(dict(chksum=chk, ctin=filer, month=period, **{k: x.get(k, 0) for k in ("supR", "retsupR", "supU", "retsupU", "amt")},
+                                        **amt, flag=acted.get(chk, "")))
+            return result(gstin, period, {"tcs": tcs, "tds": tds})
         if "_" not in op:
             return None
         rtn, verb = op.split("_", 1)
