@@ -8401,6 +8401,7 @@ CREATE TABLE IF NOT EXISTS gst_tdstcs2x (
     errorcode text,
     errormessage text,
     flag text,
+    fyear integer,
     formtype text,
     grossamount numeric,
     gstin text,

@@ -2043,11 +2043,14 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>The parties with their GSTIN and legal name, as table PartyMasterGSTIN (GSTIN, LegalName) that Frm_TdsTcs2xGet reads.</summary>
         public System.Data.DataSet SelectLegalPartyName(long assesseeid, long premiseId, ref global::WebtelException.WebtelException error)
         {
             try
             {
                 DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assesseeid", assesseeid, "premiseId", premiseId));
+                data.Tables[0].TableName = "PartyMasterGSTIN";
+                data.Tables[0].Columns["legal_name"].ColumnName = "LegalName";
                 BLLResult.Succeed(ref error);
                 return data;
             }

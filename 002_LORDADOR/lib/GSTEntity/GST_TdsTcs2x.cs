@@ -7,12 +7,14 @@ namespace GSTEntity
         public int BranchId { get; set; }
         public decimal CGST { get; set; }
         public decimal CgstAmount { get; set; }
-        public string Checksum { get; set; }
+        /// <summary>The portal's checksum of the entry, which Frm_TdsTcs2xGet keeps in GST_InvoiceNo.</summary>
+        public string Checksum { get { return GST_InvoiceNo; } set { GST_InvoiceNo = value; } }
         public int CompanyId { get; set; }
         public string EntryType { get; set; }
         public string ErrorCode { get; set; }
         public string ErrorMessage { get; set; }
-        public string Flag { get; set; }
+        /// <summary>The portal's flag of the entry (A accepted, R rejected, ...), which Frm_TdsTcs2xGet keeps in GST_TDSType.</summary>
+        public string Flag { get { return GST_TDSType; } set { GST_TDSType = value; } }
         public string FormType { get; set; }
         public decimal GrossAmount { get; set; }
         public string GSTIN { get; set; }
@@ -51,5 +53,7 @@ namespace GSTEntity
         public decimal SupplyUnregistered { get; set; }
         public decimal SupplyValue { get; set; }
         public int Year { get; set; }
+        /// <summary>Year under the name Frm_TdsTcs2xGet reads and filters it by.</summary>
+        public int Fyear { get { return Year; } set { Year = value; } }
     }
 }
