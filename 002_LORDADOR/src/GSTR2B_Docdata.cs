@@ -7,7 +7,7 @@ namespace LORDADOR
     /// Holds one list per document section of the statement. Every list starts null and nothing
     /// here creates one, so callers must null-check a section before iterating it.
     /// </summary>
-    public class GSTR2B_Docdata
+    public partial class GSTR2B_Docdata
     {
         private List<B2bInvoiceRecord> b2b1;
 
