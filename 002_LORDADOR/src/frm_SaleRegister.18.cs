@@ -13,40 +13,6 @@ namespace LORDADOR
 {
     public partial class frm_SaleRegister : Form
     {
-        bool SavePartyMasters()
-        {
-            bool isComplete = true;
-            // Grouping on all four fields leaves one entry per party, however many of its rows are
-            // flagged for a letter.
-            List<GST_PartyMaster> lstParty = partySummaries.Where(j => Convert.ToBoolean(j.ISSUELETTER) == true).GroupBy(g => new { g.PARTYID, g.PARTYNAME, g.GSTNO, g.EMAILID })
-                                                .Select(s => new GST_PartyMaster
-                                                {
-                                                    PARTYID = s.Key.PARTYID,
-                                                    PARTYNAME = s.Key.PARTYNAME,
-                                                    GSTNO = s.Key.GSTNO,
-                                                    EMAILID = s.Key.EMAILID,
-                                                }).ToList();
-
-            if (lstParty.Count > 1)
-            {
-                daxe = new PartyMaster_BLL();
-                // On success the party data is reloaded. On failure the error is shown and false
-                // is returned. CompilerInfo.getGSTDetails runs in both cases.
-                if (daxe.editPartyMaster(lstParty, out webtelError))
-                {
-                    LoadPartyData();
-                }
-                else
-                {
-                    isComplete = false;
-                    DialogResult dr = MessageBox.Show(webtelError.getExceptionMessage(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
-            lstParty = null;
-            CompilerInfo.getGSTDetails();
-            return isComplete;
-        }
-
         private void HandleFormLoad(object sender, EventArgs e)
         {
             
@@ -151,20 +117,6 @@ namespace LORDADOR
         private void HandleActionClick(object sender, EventArgs e)
         {
             TextNormalizer.PeriodLoader(ConstantLookup.ConstantLookup2(1606580));
-        }
-
-        void LoadSaleRegister()
-        {
-            GST_PremiseMaster_BLL objSynMaster_DAL = new GST_PremiseMaster_BLL();
-            // Admin users pass 0 as the user id and all others pass their own id.
-            daxi = objSynMaster_DAL.getGST_PremiseMaster(MaxAmount, ((int)GlobalVariable.Global_UserType == (int)eUserType.Admin) ? 0 : GlobalVariable.Global_UserId, out webtelError);
-            objSynMaster_DAL = null;
-            // The message box appears only when the error text is exactly this "No data found!"
-            // text. Any other error text shows nothing.
-            if (webtelError.getExceptionMessage() == string.Format("{0}Other Ex:{0}No data found!", Environment.NewLine))
-            {
-                DialogResult dr = MessageBox.Show(webtelError.getExceptionMessage(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
         }
 
         string GetPartyName(string premiceId)

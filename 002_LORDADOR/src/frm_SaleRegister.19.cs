@@ -114,7 +114,7 @@ namespace LORDADOR
             this.btnLoadRegister.Text = StringTable.LookupString(399064);
             this.btnLoadRegister.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1606708) != 0;
             this.btnLoadRegister.Visible = ConstantLookup.ConstantLookup2(1606712) != 0;
-            this.btnLoadRegister.Click += new EventHandler(this.LoadRegisterData);
+            this.JoinRefresh();
             // 
             // btnReloadParty
             // 
@@ -129,7 +129,6 @@ namespace LORDADOR
             this.btnReloadParty.Text = StringTable.LookupString(398974);
             this.btnReloadParty.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1606760) != 0;
             this.btnReloadParty.Visible = ConstantLookup.ConstantLookup2(1606764) != 0;
-            this.btnReloadParty.Click += new EventHandler(this.ReloadPartySales);
             // 
             // gridContextMenu
             // 
@@ -148,14 +147,13 @@ namespace LORDADOR
             this.menuItemDelete.Name = StringTable.LookupString(293163);
             this.menuItemDelete.Size = new Size(ConstantLookup.ConstantLookup2(1606808), ConstantLookup.ConstantLookup2(1606812));
             this.menuItemDelete.Text = StringTable.LookupString(526607);
-            this.menuItemDelete.Click += new EventHandler(this.OnRowDelete);
+            this.JoinRegisterSaveAndDelete();
             // 
             // menuItemSave
             // 
             this.menuItemSave.Name = StringTable.LookupString(393133);
             this.menuItemSave.Size = new Size(ConstantLookup.ConstantLookup2(1606816), ConstantLookup.ConstantLookup2(1606820));
             this.menuItemSave.Text = StringTable.LookupString(393186);
-            this.menuItemSave.Click += new EventHandler(this.ProcessSave);
             // 
             // menuItemExportErrors
             // 
@@ -170,14 +168,14 @@ namespace LORDADOR
             this.menuItemPaste.Name = StringTable.LookupString(526636);
             this.menuItemPaste.Size = new Size(ConstantLookup.ConstantLookup2(1606836), ConstantLookup.ConstantLookup2(1606840));
             this.menuItemPaste.Text = StringTable.LookupString(526693);
-            this.menuItemPaste.Click += new EventHandler(this.OnSelectionChanged);
+            this.JoinSummaryPaste();
             // 
             // menuItemGstinRow
             // 
             this.menuItemGstinRow.Name = StringTable.LookupString(397934);
             this.menuItemGstinRow.Size = new Size(ConstantLookup.ConstantLookup2(1606844), ConstantLookup.ConstantLookup2(1606848));
             this.menuItemGstinRow.Text = StringTable.LookupString(526718);
-            this.menuItemGstinRow.Click += new EventHandler(this.OnGstinRowChanged);
+            this.JoinGstinUpdate();
             // 
             // filterGroupBox
             // 
@@ -231,7 +229,7 @@ namespace LORDADOR
             this.btnShowErrors.TextAlign = (ContentAlignment)ConstantLookup.ConstantLookup2(1606984);
             this.btnShowErrors.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1606988) != 0;
             this.btnShowErrors.Visible = ConstantLookup.ConstantLookup2(1606992) != 0;
-            this.btnShowErrors.Click += new EventHandler(this.OnRefreshClick);
+            this.JoinErrorExport();
             // 
             // btnExportExcel
             // 
@@ -275,7 +273,7 @@ namespace LORDADOR
             this.btnClose.Text = StringTable.LookupString(398806);
             this.btnClose.TextAlign = (ContentAlignment)ConstantLookup.ConstantLookup2(1607148);
             this.btnClose.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1607152) != 0;
-            this.btnClose.Click += new EventHandler(this.ExportToFile);
+            this.JoinTemplateDownload();
             // 
             // SaveButton
             // 
@@ -292,7 +290,7 @@ namespace LORDADOR
             this.SaveButton.TextAlign = (ContentAlignment)ConstantLookup.ConstantLookup2(1607200);
             this.SaveButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1607204) != 0;
             this.SaveButton.Visible = ConstantLookup.ConstantLookup2(1607208) != 0;
-            this.SaveButton.Click += new EventHandler(this.OnSaveClick);
+            this.JoinErrorRecheck();
             // 
             // btnSubmit
             // 
@@ -307,7 +305,7 @@ namespace LORDADOR
             this.btnSubmit.TabIndex = ConstantLookup.ConstantLookup2(1607252);
             this.btnSubmit.Text = StringTable.LookupString(281658);
             this.btnSubmit.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1607256) != 0;
-            this.btnSubmit.Click += new EventHandler(this.OnGenerateClicked);
+            this.JoinSheetCheckAndSave();
             // 
             // btnRefresh
             // 
@@ -567,7 +565,6 @@ namespace LORDADOR
             this.btnReload.TabIndex = ConstantLookup.ConstantLookup2(1607872);
             this.btnReload.Text = StringTable.LookupString(388828);
             this.btnReload.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1607876) != 0;
-            this.btnReload.Click += new EventHandler(this.OnRefreshClicked);
             // 
             // lblFilterInfo
             // 
@@ -808,7 +805,7 @@ namespace LORDADOR
             this.registerGrid.Size = new Size(ConstantLookup.ConstantLookup2(1608776), ConstantLookup.ConstantLookup2(1608780));
             this.registerGrid.TabIndex = ConstantLookup.ConstantLookup2(1608784);
             this.registerGrid.Text = StringTable.LookupString(294479);
-            this.registerGrid.ExceptionHappened += new EventHandler<unvell.ReoGrid.Events.ExceptionHappenEventArgs>(this.OnGridException);
+            this.JoinGridErrorLog();
             this.registerGrid.Click += new EventHandler(this.HandleFormLoad);
             this.registerGrid.KeyDown += new KeyEventHandler(this.HandleGridKeyDown);
             // 

@@ -71,65 +71,6 @@ namespace LORDADOR
 
         #region Save Sale REgister
 
-        /// <summary>
-        /// The party checks run only when the returned error code equals the expected value.
-        /// Otherwise the message is shown and the initial result is returned.
-        /// </summary>
-        private bool LoadSaleRegister2()
-        {
-            bool result = ConstantLookup.ConstantLookup2(1598572) != 0;
-            daxd = GSTBLL.GST_SaleRegisterMaster_BLL.GetInstance();
-
-            DataSet SaleRegisterDetails = daxd.ValidateOutputSaleTaxDetails(daxp, MaxAmount, daxm, ref webtelError);
-            // The BLL instance is released right after the single call, so the form does not hold
-            // it between loads.
-            daxd = null;
-            if (webtelError.ErrorCode == StringTable.LookupString(83806))
-            {
-                List<PartywiseSaleSummary> savedSales = SaleRegisterDetails.Tables[StringTable.LookupString(115975)].AsEnumerable().Select(SaleSelectors.KeySelectors.ToSaleSummary).ToList();
-                // Only valid sales are kept, one per key (the first in each group), so repeated
-                // rows in the form are checked once and add at most one cell entry.
-                List<PartywiseSaleSummary> distinctSales = partywiseSales.Where(SaleSelectors.KeySelectors.IsValidSale).GroupBy(SaleSelectors.KeySelectors.SaleKey).Select(SaleSelectors.KeySelectors.FirstSale).ToList();
-                if (savedSales != null)
-                {
-                    if (savedSales.Count > ConstantLookup.ConstantLookup2(1598576) && distinctSales != null)
-                    {
-                        if (distinctSales.Count > ConstantLookup.ConstantLookup2(1598580))
-                        {
-                            foreach (PartywiseSaleSummary sale in distinctSales)
-                            {
-                                // A fresh filter per sale makes IsSameParty compare saved rows
-                                // against this sale only.
-                                PartyFilter filter = new PartyFilter();
-                                filter.Party = sale;
-                                List<PartywiseSaleSummary> matches = savedSales.Where(filter.IsSameParty).ToList();
-                                if (matches != null)
-                                {
-                                    if (matches.Count > ConstantLookup.ConstantLookup2(1598584))
-                                    {
-                                        result = ConstantLookup.ConstantLookup2(1598588) != 0;
-                                        int rowNumber = filter.Party.RowIndex + ConstantLookup.ConstantLookup2(1598592);
-                                        errorList.CellList.Add(StringTable.LookupString(122602) + rowNumber.ToString());
-                                    }
-                                }
-                            }
-                            // result changes only inside the loop when a party matches, so whether
-                            // this error is added depends on those matches.
-                            if (!result)
-                            {
-                                errorList.AddError(StringTable.LookupString(1026462), StringTable.LookupString(287825), ConstantLookup.ConstantLookup2(1598596) != 0, ConstantLookup.ConstantLookup2(1598600) != 0);
-                            }
-                        }
-                    }
-                }
-            }
-            else
-            {
-                MessageBox.Show(webtelError.ErrorMessage, GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1598604), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1598608));
-            }
-            return result;
-        }
-
         #endregion
     }
 }

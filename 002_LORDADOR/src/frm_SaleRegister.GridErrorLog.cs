@@ -1,0 +1,40 @@
+// Split-off part of frm_SaleRegister, moved unchanged from its numbered parts. The grid's exception
+// handler (registerGrid.ExceptionHappened): logs the grid's exceptions. It waits (NotBuilt.props) for the
+// gaps of these methods. The designer (frm_SaleRegister.19.cs) wires the handlers through
+// JoinGridErrorLog, so the rest of the form builds without them.
+using System.Collections.Generic;
+using System.Collections;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using System;
+using DordaviaException;
+using GSTBLL;
+using GSTDALC;
+using GSTEntity;
+using GSTUtility;
+using Singletons;
+using WebControlCSGST;
+using unvell.ReoGrid.Events;
+using unvell.ReoGrid;
+
+namespace LORDADOR
+{
+    public partial class frm_SaleRegister
+    {
+        partial void JoinGridErrorLog()
+        {
+            this.registerGrid.ExceptionHappened += new EventHandler<unvell.ReoGrid.Events.ExceptionHappenEventArgs>(this.OnGridException);
+        }
+
+        private void OnGridException(object sender, ExceptionHappenEventArgs e)
+        {
+            // Grid exceptions are logged here and not passed on.
+            Global.WriteError(e.Exception);
+        }
+    }
+}
