@@ -149,9 +149,9 @@ namespace LORDADOR
                         // normalise-and-remap steps. Both must stay in step, or the same state
                         // typed in both columns can end up with two different codes.
                         Sentinel2573.SetPartyState(summary, InstanceHolder19710.ToUpperText(InstanceHolder1607.TrimText(Singleton2864.GetCellText(PebbleKettleHolder.GetCell(SharedHolder2672.GetCells(sheet), SingletonHolder36011.Join(StringTable.LookupString(163497), SingletonHolder0998.ToText(ref cellRow)))))));
-                        // NormalizeStateName runs before the two remaps, so the remaps compare
+                        // FormatStateName runs before the two remaps, so the remaps compare
                         // against the normalised spelling, not the typed one.
-                        Sentinel2573.SetPartyState(summary, TextNormalizer.NormalizeStateName(InstanceHolder24415.GetPartyState(summary)));
+                        Sentinel2573.SetPartyState(summary, TextNormalizer.FormatStateName(InstanceHolder24415.GetPartyState(summary)));
                         if (SharedHolder1042.IsSecondarySource(InstanceHolder24415.GetPartyState(summary), StringTable.LookupString(769868)))
                         {
                             Sentinel2573.SetPartyState(summary, StringTable.LookupString(769889));
@@ -361,7 +361,7 @@ namespace LORDADOR
                         {
                             cellRow = rowIndex + ConstantLookup.ConstantLookup2(1597068);
                             SharedHolder2142.SetPlaceOfSupply(summary, InstanceHolder19710.ToUpperText(InstanceHolder1607.TrimText(Singleton2864.GetCellText(PebbleKettleHolder.GetCell(SharedHolder2672.GetCells(sheet), SingletonHolder36011.Join(StringTable.LookupString(166719), SingletonHolder0998.ToText(ref cellRow)))))));
-                            SharedHolder2142.SetPlaceOfSupply(summary, TextNormalizer.NormalizeStateName(Token3664.GetPlaceOfSupply(summary)));
+                            SharedHolder2142.SetPlaceOfSupply(summary, TextNormalizer.FormatStateName(Token3664.GetPlaceOfSupply(summary)));
                             if (SharedHolder1042.IsSecondarySource(Token3664.GetPlaceOfSupply(summary), StringTable.LookupString(769868)))
                             {
                                 SharedHolder2142.SetPlaceOfSupply(summary, StringTable.LookupString(769889));

@@ -2,12 +2,13 @@ namespace Singletons
 {
     /// <summary>
     /// Reads a sheet cell's value (unvell.ReoGrid.Cell.Data); every member below is that one call under the name a caller uses.
+    /// GetCellText gives the value as text: its callers (frm_SaleRegister.3.cs, Frm_GSTR2AAnnual.32.cs) keep it in strings.
     /// </summary>
     public static class Singleton2864
     {
-        public static object GetCellText(unvell.ReoGrid.Cell cell)
+        public static string GetCellText(unvell.ReoGrid.Cell cell)
         {
-            return cell.Data;
+            return System.Convert.ToString(cell.Data);
         }
 
         public static object GetCellValue(unvell.ReoGrid.Cell cell)
