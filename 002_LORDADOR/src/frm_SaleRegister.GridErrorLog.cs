@@ -1,7 +1,6 @@
-// Split-off part of frm_SaleRegister, moved unchanged from its numbered parts. The grid's exception
-// handler (registerGrid.ExceptionHappened): logs the grid's exceptions. It waits (NotBuilt.props) for the
-// gaps of these methods. The designer (frm_SaleRegister.19.cs) wires the handlers through
-// JoinGridErrorLog, so the rest of the form builds without them.
+// Split-off part of frm_SaleRegister, moved unchanged from frm_SaleRegister.10.cs. The grid's exception
+// handler (registerGrid.ExceptionHappened): logs the grid's exceptions. The designer (frm_SaleRegister.19.cs)
+// wires it through JoinGridErrorLog; it is built since Global.WriteError was written.
 using System.Collections.Generic;
 using System.Collections;
 using System.ComponentModel;
