@@ -57,7 +57,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("BusinessPlace", EntityStore.Named("int_Id", int_Id));
+                DataSet data = EntityStore.Select("CompanyMaster", EntityStore.Named("id", int_Id));
                 BLLResult.Succeed(ref error);
                 return BLLResult.Table(data);
             }
@@ -87,7 +87,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("CompanyMaster", EntityStore.Named("lngAssessee", lngAssessee));
+                DataSet data = EntityStore.Select("CompanyMaster", EntityStore.Named("id", lngAssessee));
                 BLLResult.Succeed(ref error);
                 return BLLResult.Table(data);
             }
@@ -102,7 +102,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("BusinessPlace", EntityStore.Named("text", text));
+                DataSet data = EntityStore.Select("CompanyMaster", EntityStore.Named("gstinno", text));
                 BLLResult.Succeed(ref error);
                 return BLLResult.Any(data);
             }
@@ -113,10 +113,9 @@ namespace GSTBLL
             }
         }
 
+        // An empty step: the assessee master fills DataEnt_CompanyMaster and SaveAssessee stores it; nothing is left to set.
         public void PrepareSave()
         {
-            long result = 0;
-            result += EntityStore.Save(DataEnt_BusinessPlace);
         }
 
         public bool SaveAssessee(ref global::WebtelException.WebtelException error)
@@ -124,7 +123,7 @@ namespace GSTBLL
             try
             {
                 long result = 0;
-                result += EntityStore.Save(DataEnt_BusinessPlace);
+                result += EntityStore.Save(DataEnt_CompanyMaster);
                 BLLResult.Succeed(ref error, result);
                 return true;
             }

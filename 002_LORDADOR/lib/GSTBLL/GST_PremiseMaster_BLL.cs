@@ -474,9 +474,11 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("assesseeId", assesseeId, "text", text, "businessVerticalID", businessVerticalID));
+                // Another premise of the assessee with this GSTIN (the vertical being edited does not count).
+                object other = DALC.Scalar("SELECT id FROM gst_premisemaster WHERE col_ref_assessee_master_col_rec_id = @p0 AND col_gstin = @p1 AND id <> @p2 LIMIT 1",
+                    DALC.Params(assesseeId, Convert.ToString(text), businessVerticalID));
                 BLLResult.Succeed(ref error);
-                return BLLResult.Any(data);
+                return other != null;
             }
             catch (Exception e)
             {
@@ -495,9 +497,11 @@ namespace GSTBLL
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
-                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("assesseeId", assesseeId, "p1", p1));
+                // A premise of the assessee registered in this state.
+                object other = DALC.Scalar("SELECT id FROM gst_premisemaster WHERE col_ref_assessee_master_col_rec_id = @p0 AND col_state_of_registration = @p1 LIMIT 1",
+                    DALC.Params(assesseeId, p1));
                 BLLResult.Succeed(ref error);
-                return BLLResult.Any(data);
+                return other != null;
             }
             catch (Exception e)
             {
@@ -622,7 +626,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("businessVerticalID", businessVerticalID));
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("id", businessVerticalID));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -644,7 +648,12 @@ namespace GSTBLL
             try
             {
                 long result = 0;
+                // The business vertical form names a premise by its record id (Col_Rec_Id), the row's key that
+                // the first store returns: a premise stored again updates that row, a new one keeps its key as
+                // its record id.
+                if (DataEnt_PremiseMaster.Id == 0) DataEnt_PremiseMaster.Id = DataEnt_PremiseMaster.Col_Rec_Id;
                 result += EntityStore.Save(DataEnt_PremiseMaster);
+                if (DataEnt_PremiseMaster.Col_Rec_Id == 0) { DataEnt_PremiseMaster.Col_Rec_Id = result; EntityStore.Update(DataEnt_PremiseMaster); }
                 BLLResult.Succeed(ref error, result);
                 return true;
             }

@@ -17,6 +17,8 @@ namespace GSTEntity
         public string Col_PORTAL_USER_NAME { get; set; }
         public string Col_Premise_Address { get; set; }
         public long Col_Rec_Id { get; set; }
+        /// <summary>The row's key (id); the business layer stores it when a premise is stored again.</summary>
+        public long Id { get; set; }
         public long Col_REF_ASSESSEE_MASTER_COL_REC_ID { get; set; }
         public string Col_REGISTRATION_NO { get; set; }
         public string Col_Section_Nature_Of_Business { get; set; }
