@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GSTBLL;
@@ -75,6 +76,71 @@ namespace LORDADOR.Tests
             Assert.Equal(vertical, Convert.ToInt64(premises.Tables[0].Rows[0]["id"]));
             Assert.Equal("Traders", premises.Tables[0].Rows[0]["col_trade_name"]);
             Assert.Equal("070000000001TRN", premises.Tables[0].Rows[0]["col_temp_registration_no"]);
+        }
+
+        // The bank details page lists the GSTINs of the open assessee's business verticals, none of another's.
+        [Fact]
+        public void BankPageListsTheAssesseesOwnGstins()
+        {
+            long assessee = 660000 + new Random().Next(99999);
+            WebtelException.WebtelException error = null;
+            foreach (long owner in new[] { assessee, assessee + 1 })
+            {
+                GST_PremiseMaster_BLL bll = new GST_PremiseMaster_BLL();
+                bll.DataEnt_PremiseMaster.Col_REF_ASSESSEE_MASTER_COL_REC_ID = owner;
+                bll.DataEnt_PremiseMaster.Col_GSTIN = Gstin(owner == assessee ? 7 : 27, 2);
+                Assert.True(bll.Store_PremiseMasterDetails(ref error));
+            }
+            GlobalVariable.Global_AsseesseID = assessee;
+            using (ComboBox combo = new ComboBox())
+            {
+                GlobalMethods.FillGSTINCombo(combo);
+                Assert.Equal(new object[] { Gstin(7, 2) }, combo.Items.Cast<object>().ToArray());
+            }
+        }
+
+        // A challan saved as the total tax due screen saves it (a line per tax head, UpdateData, SaveData) is
+        // listed for its filter values with its lines; one saved as the challan paid screen saves it
+        // (AddRecord, AddDetailRecord per head, Insert) is stored once, with its lines.
+        [Fact]
+        public void SavedChallanIsListedWithItsLines()
+        {
+            int code = 100 + new Random().Next(900);
+            WebtelException.WebtelException error = null;
+            GST_Challan_BLL bll = new GST_Challan_BLL();
+            bll.DataGST_Challan.GST_Dealer_ID = code;
+            bll.DataGST_Challan.GST_Customer_ID = 5;
+            bll.DataGST_Challan.Bank_Code = 1;
+            bll.DataGST_Challan.Month_Code = 2024;
+            foreach (decimal igst in new[] { 100m, 40m })
+            {
+                bll.DataGST_ChallanDetails.GST_Dealer_ID = code;
+                bll.DataGST_ChallanDetails.IGST_Amount = igst;
+                bll.AddChallanDetails();
+            }
+            bll.DataGST_Challan.Total_Amount = 140m;
+            bll.UpdateData();
+            bll.SaveData();
+
+            DataTable slips = new GST_Challan_BLL().GetChallanDataByDate(code, 5, 2024, 1, ref error).Tables[0];
+            Assert.Equal(1, slips.Rows.Count);
+            Assert.Equal(0, new GST_Challan_BLL().GetChallanDataByDate(code, 5, 2023, 1, ref error).Tables[0].Rows.Count);
+            DataTable lines = new GST_Challan_BLL().GetChallanDetailByChallanID(Convert.ToInt64(slips.Rows[0]["challanid"]), ref error).Tables[0];
+            Assert.Equal(140m, lines.Rows.Cast<DataRow>().Sum(line => Convert.ToDecimal(line["igst_amount"])));
+
+            GST_Challan_BLL paid = new GST_Challan_BLL();
+            paid.DataGST_Challan.GST_Dealer_ID = code;
+            paid.DataGST_Challan.Month_Code = 2025;
+            paid.AddRecord();
+            foreach (string head in new[] { "IGST", "CGST", "SGST" })
+            {
+                paid.DataGST_ChallanDetails.TaxHead = head;
+                paid.AddDetailRecord();
+            }
+            Assert.True(paid.Insert(ref error));
+            slips = new GST_Challan_BLL().GetChallanDataByDate(code, 0, 2025, 0, ref error).Tables[0];
+            Assert.Equal(1, slips.Rows.Count);
+            Assert.Equal(3, new GST_Challan_BLL().GetChallanDetailByChallanID(Convert.ToInt64(slips.Rows[0]["challanid"]), ref error).Tables[0].Rows.Count);
         }
     }
 }

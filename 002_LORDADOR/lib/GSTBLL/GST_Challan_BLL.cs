@@ -15,32 +15,39 @@ namespace GSTBLL
         public GSTEntity.GST_ChallanDetails DataGST_ChallanDetails { get; set; } = new GSTEntity.GST_ChallanDetails();
         public GSTEntity.GST_ChallanPaymnet DataGST_ChallanPaymnet { get; set; } = new GSTEntity.GST_ChallanPaymnet();
 
+        /// <summary>The challan's lines (one per tax head) that the screens refill and add one by one; the save stores them with the challan's id.</summary>
+        private readonly List<GSTEntity.GST_ChallanDetails> lines = new List<GSTEntity.GST_ChallanDetails>();
+
         public void AddChallanDetails()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_Challan);
-            }
+            AddDetailRecord();
         }
 
         public void AddDetailRecord()
         {
-            long result = 0;
+            lines.Add((GSTEntity.GST_ChallanDetails)EntityStore.Copy(DataGST_ChallanDetails));
+        }
+
+        /// <summary>Stores the kept challan (else the one on screen), then the kept lines under its id.</summary>
+        private long Store()
+        {
+            long result = 0, challanId = 0;
             if (pending.Count > 0)
             {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
+                foreach (object entity in pending) result += challanId = EntityStore.Save(entity);
                 pending.Clear();
             }
             else
             {
-                result += EntityStore.Save(DataGST_Challan);
+                result += challanId = EntityStore.Save(DataGST_Challan);
             }
+            foreach (GSTEntity.GST_ChallanDetails line in lines)
+            {
+                line.ChallanID = (int)challanId;
+                EntityStore.Save(line);
+            }
+            lines.Clear();
+            return result;
         }
 
         public void AddRecord()
@@ -67,7 +74,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_Challan", EntityStore.Named("fromAmount", fromAmount, "penaltyAmount", penaltyAmount, "fiscalYear", fiscalYear, "challanType", challanType));
+                DataSet data = EntityStore.Select("GST_Challan", EntityStore.Named("gst_dealer_id", (long)fromAmount, "gst_customer_id", (long)penaltyAmount, "month_code", fiscalYear, "bank_code", challanType));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -82,7 +89,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_Challan", EntityStore.Named("challanId", challanId));
+                DataSet data = EntityStore.Select("GST_ChallanDetails", EntityStore.Named("challanid", challanId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -97,16 +104,7 @@ namespace GSTBLL
         {
             try
             {
-                long result = 0;
-                if (pending.Count > 0)
-                {
-                    foreach (object entity in pending) result += EntityStore.Save(entity);
-                    pending.Clear();
-                }
-                else
-                {
-                    result += EntityStore.Save(DataGST_Challan);
-                }
+                long result = Store();
                 BLLResult.Succeed(ref error, result);
                 return true;
             }
@@ -119,16 +117,7 @@ namespace GSTBLL
 
         public void SaveData()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_Challan);
-            }
+            Store();
         }
 
         public void SetCreatedInfo()

@@ -114,7 +114,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("int_Id", int_Id));
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("col_ref_assessee_master_col_rec_id", int_Id));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -255,7 +255,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("_AssesseeId", _AssesseeId));
+                DataSet data = EntityStore.Select("GST_PremiseMaster", EntityStore.Named("col_ref_assessee_master_col_rec_id", _AssesseeId));
                 BLLResult.Succeed(ref error);
                 return data;
             }

@@ -84,7 +84,12 @@ namespace GSTDALC
                 seen.Add(m.Name);
                 if (value != null && value.GetType().IsEnum) value = Convert.ToInt32(value);
                 if (IsUnset(value) && !(value is bool)) unset.Add(m.Name.ToLowerInvariant()); else unset.Remove(m.Name.ToLowerInvariant());
-                values.Add(new KeyValuePair<string, object>(m.Name.ToLowerInvariant(), Column(value, table.Columns[m.Name])));
+                object column;
+                // An unset value of a member whose type the column does not take (PAYMENT_DATE, a date, beside
+                // Payment_Date, a yyyyMMdd number) stores nothing, so a set member of the other name wins.
+                try { column = Column(value, table.Columns[m.Name]); }
+                catch (InvalidCastException) when (IsUnset(value)) { column = DBNull.Value; }
+                values.Add(new KeyValuePair<string, object>(m.Name.ToLowerInvariant(), column));
             }
             return values;
         }
