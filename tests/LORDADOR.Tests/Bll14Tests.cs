@@ -55,7 +55,12 @@ namespace LORDADOR.Tests
             using (Frm_TempRegister form = new Frm_TempRegister(assessee, vertical))
             {
                 ((TextBox)typeof(Frm_TempRegister).GetField("trnTextBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text = "070000000001TRN";
-                typeof(Frm_TempRegister).GetMethod("OnSaveClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+                // A failed save shows its message modally: a timer closes it.
+                Timer timer = new Timer { Interval = 200 };
+                timer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().ToList()) if (open.Modal) open.Close(); };
+                timer.Start();
+                try { typeof(Frm_TempRegister).GetMethod("OnSaveClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty }); }
+                finally { timer.Stop(); }
                 Assert.Equal("070000000001TRN", form.TranNo);
             }
 
