@@ -383,6 +383,7 @@ namespace LORDADOR
                 : ReedJettyHolder.hfrl() == ConstantLookup.ConstantLookup2(1590368)
                     ? ConstantLookup.ConstantLookup2(1590372)
                     : Singleton1076.hcwh();
+            LoadComputationValues();
         }
 
         /// <summary>

@@ -2628,42 +2628,9 @@ namespace LORDADOR
             }
         }
 
-        /// <summary>
-        /// Opens the advance receipt form for the selected party-wise row. The form is an MDI child
-        /// of the main window and is registered on StatusBar so it can be found later. The party is
-        /// loaded only after the form is shown.
-        /// </summary>
-        private void ShowAdvanceReceipt()
-        {
-            if (InstanceHolder3837.GetIndex(SingletonHolder29811.GetItem(SharedInstanceHolder4072.GetSelectedItems(this.lvwPartywise), ConstantLookup.ConstantLookup2(1573040))) > ConstantLookup.ConstantLookup2(1573044))
-            {
-                // Only rows built by CallRefresh carry a PartywiseSaleSummary tag. Reaching this
-                // cast with invoice-wise rows throws InvalidCastException.
-                PartywiseSaleSummary summary = (PartywiseSaleSummary)SelfHolder024.GetTag(SingletonHolder29811.GetItem(SharedInstanceHolder4072.GetSelectedItems(this.lvwPartywise), ConstantLookup.ConstantLookup2(1573048)));
-                StatusBar.AdvanceReceiptR2Form = InstanceHolder00710.NewAdvanceReceiptForm();
-                InstanceHolder342.SetMdiParent(StatusBar.AdvanceReceiptR2Form, SingletonHolder28312.GetMainForm());
-                Sentinel3762.Initialize(StatusBar.AdvanceReceiptR2Form, this.intFinancialYear, this.dblAssesseeID, this.dblPremiseID, this.intMonthID, ConstantLookup.GetDouble(1573052), ConstantLookup.ConstantLookup2(1573060));
-                Tag108.Show(StatusBar.AdvanceReceiptR2Form);
-                Marker2732.LoadParty(StatusBar.AdvanceReceiptR2Form, InstanceHolder16811.GetRowId(summary), InstanceHolder38611.GetPartyKey(summary), SharedHolder0382.GetStateTax(summary), SingletonHolder31211.GetCessNonAdValorem(summary), AboveLimitReaderC.GetAdvanceTax(summary));
-            }
-        }
+        partial void ShowAdvanceReceipt();
 
-        /// <summary>
-        /// Same pattern as ShowAdvanceReceipt, but for the advance adjustment form, loaded with
-        /// only the row id and party key.
-        /// </summary>
-        private void ShowAdvanceAdjustment()
-        {
-            if (InstanceHolder3837.GetIndex(SingletonHolder29811.GetItem(SharedInstanceHolder4072.GetSelectedItems(this.lvwPartywise), ConstantLookup.ConstantLookup2(1573064))) > ConstantLookup.ConstantLookup2(1573068))
-            {
-                PartywiseSaleSummary summary = (PartywiseSaleSummary)SelfHolder024.GetTag(SingletonHolder29811.GetItem(SharedInstanceHolder4072.GetSelectedItems(this.lvwPartywise), ConstantLookup.ConstantLookup2(1573072)));
-                StatusBar.AdvanceAdjustmentR2Form = SingletonHolder38111.NewAdvanceAdjustmentForm();
-                InstanceHolder342.SetMdiParent(StatusBar.AdvanceAdjustmentR2Form, SingletonHolder28312.GetMainForm());
-                InstanceHolder17616.Initialize(StatusBar.AdvanceAdjustmentR2Form, (long)this.dblAssesseeID, (long)this.dblPremiseID, this.intFinancialYear, this.intMonthID, ConstantLookup.GetDouble(1573076), ConstantLookup.ConstantLookup2(1573084));
-                Tag108.Show(StatusBar.AdvanceAdjustmentR2Form);
-                InstanceHolder31715.LoadParty(StatusBar.AdvanceAdjustmentR2Form, InstanceHolder16811.GetRowId(summary), InstanceHolder38611.GetPartyKey(summary));
-            }
-        }
+        partial void ShowAdvanceAdjustment();
 
         /// <summary>
         /// Closes through the shared helper, the same path the close key uses.

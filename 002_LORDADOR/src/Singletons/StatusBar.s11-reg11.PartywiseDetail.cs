@@ -56,12 +56,9 @@ namespace Singletons
         /// </summary>
         public static void OpenAdvanceReceipt(int financialYear, int monthId, double assesseeId, double premiseId, int formOpenType, long invoiceId)
         {
-            using (Frm_SingleAdvanceTaxR2 form = new Frm_SingleAdvanceTaxR2())
-            {
-                form.SendOption(invoiceId, monthId, financialYear, assesseeId, premiseId, formOpenType);
-                form.ShowDialog();
-            }
+            OpenAdvanceReceiptBody(financialYear, monthId, assesseeId, premiseId, formOpenType, invoiceId);
         }
+        static partial void OpenAdvanceReceiptBody(int financialYear, int monthId, double assesseeId, double premiseId, int formOpenType, long invoiceId);
 
         /// <summary>
         /// Opens the advance adjustment of the purchase side (Frm_AdvanceAdjustmentR2.SendOption(_AssesseeId,
@@ -69,22 +66,16 @@ namespace Singletons
         /// </summary>
         public static void OpenSummaryEntry(long assesseeId, long premiseId, int financialYear, int monthId, long id, int compStrId)
         {
-            using (Frm_AdvanceAdjustmentR2 form = new Frm_AdvanceAdjustmentR2())
-            {
-                form.SendOption(assesseeId, premiseId, financialYear, monthId, id, compStrId);
-                form.ShowDialog();
-            }
+            OpenSummaryEntryBody(assesseeId, premiseId, financialYear, monthId, id, compStrId);
         }
+        static partial void OpenSummaryEntryBody(long assesseeId, long premiseId, int financialYear, int monthId, long id, int compStrId);
 
         /// <summary>The purchase-side advance adjustment of a row; the caller gives no structure id (0).</summary>
         public static void OpenDocument(long assesseeId, long premiseId, int financialYear, int monthId, double id)
         {
-            using (Frm_AdvanceAdjustmentR2 form = new Frm_AdvanceAdjustmentR2())
-            {
-                form.SendOption(assesseeId, premiseId, financialYear, monthId, id, 0);
-                form.ShowDialog();
-            }
+            OpenDocumentBody(assesseeId, premiseId, financialYear, monthId, id);
         }
+        static partial void OpenDocumentBody(long assesseeId, long premiseId, int financialYear, int monthId, double id);
 
         /// <summary>
         /// The sale-side advance adjustment of a row (frm_AdvanceAdjustment.SendOption(FinancialYear, AsseesseID,
@@ -92,12 +83,9 @@ namespace Singletons
         /// </summary>
         public static void OpenAdvance(int financialYear, double assesseeId, double premiseId, double id, int monthId)
         {
-            using (frm_AdvanceAdjustment form = new frm_AdvanceAdjustment())
-            {
-                form.SendOption(financialYear, assesseeId, premiseId, monthId, id, 0);
-                form.ShowDialog();
-            }
+            OpenAdvanceBody(financialYear, assesseeId, premiseId, id, monthId);
         }
+        static partial void OpenAdvanceBody(int financialYear, double assesseeId, double premiseId, double id, int monthId);
 
         /// <summary>
         /// Opens the single e-way bill screen (frmewaybill_single.SendOption(AsseesseID, PremiseID, Fyear, MonthId,
@@ -105,11 +93,8 @@ namespace Singletons
         /// </summary>
         public static void OpenSaleEntry(long assesseeId, long premiseId, int financialYear, int monthId, long billMasterId)
         {
-            using (frmewaybill_single form = new frmewaybill_single())
-            {
-                form.SendOption(assesseeId, premiseId, financialYear, monthId, billMasterId);
-                form.ShowDialog();
-            }
+            OpenSaleEntryBody(assesseeId, premiseId, financialYear, monthId, billMasterId);
         }
+        static partial void OpenSaleEntryBody(long assesseeId, long premiseId, int financialYear, int monthId, long billMasterId);
     }
 }

@@ -8,7 +8,7 @@ namespace Singletons
         /// Opens the year's GSTR-2A (Frm_GSTR2AAnnual, whose SendOption takes assessee, premise and year, the months
         /// optional) after the computation's yearly downloads, as Frm_3bComparison2B opens it: as a dialog.
         /// </summary>
-        public static void ShowYearlyReturnDetails(long assesseeId, long premiseId, int financialYear)
+        static partial void ShowYearlyReturnDetailsBody(long assesseeId, long premiseId, int financialYear)
         {
             using (Frm_GSTR2AAnnual form = new Frm_GSTR2AAnnual())
             {

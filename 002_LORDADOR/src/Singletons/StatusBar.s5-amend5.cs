@@ -8,12 +8,9 @@ namespace Singletons
         /// </summary>
         public static void OpenAdvance(int financialYear, int monthId, double assesseeId, double premiseId, long invoiceId, int formOpenType, bool isEnable)
         {
-            using (LORDADOR.frm_SingleAdvanceTax form = new LORDADOR.frm_SingleAdvanceTax())
-            {
-                form.SendOption(invoiceId, monthId, financialYear, assesseeId, premiseId, formOpenType, isEnable);
-                form.ShowDialog();
-            }
+            OpenAdvanceBody(financialYear, monthId, assesseeId, premiseId, invoiceId, formOpenType, isEnable);
         }
+        static partial void OpenAdvanceBody(int financialYear, int monthId, double assesseeId, double premiseId, long invoiceId, int formOpenType, bool isEnable);
 
         /// <summary>
         /// Opens an advance entry of the purchase side (GSTR-2) on its single entry screen. The
@@ -21,11 +18,8 @@ namespace Singletons
         /// </summary>
         public static void OpenAdvance(int financialYear, double assesseeId, double premiseId, int formOpenType, long invoiceId, int monthId, bool isEnable, long other)
         {
-            using (LORDADOR.Frm_SingleAdvanceTaxR2 form = new LORDADOR.Frm_SingleAdvanceTaxR2())
-            {
-                form.SendOption(invoiceId, monthId, financialYear, assesseeId, premiseId, formOpenType);
-                form.ShowDialog();
-            }
+            OpenAdvanceBody(financialYear, assesseeId, premiseId, formOpenType, invoiceId, monthId, isEnable, other);
         }
+        static partial void OpenAdvanceBody(int financialYear, double assesseeId, double premiseId, int formOpenType, long invoiceId, int monthId, bool isEnable, long other);
     }
 }

@@ -35,22 +35,16 @@ namespace Singletons
         /// <summary>Opens a debit/credit note on the single note screen.</summary>
         public static void OpenNote(int monthId, int formOpenType, long noteId, bool isEnable)
         {
-            using (LORDADOR.frm_SingleDebitCreditNoteRegister form = new LORDADOR.frm_SingleDebitCreditNoteRegister())
-            {
-                form.SendOption(noteId, (short)monthId, formOpenType, isEnable);
-                form.ShowDialog();
-            }
+            OpenNoteBody(monthId, formOpenType, noteId, isEnable);
         }
+        static partial void OpenNoteBody(int monthId, int formOpenType, long noteId, bool isEnable);
 
         /// <summary>Opens a purchase debit/credit note on its single note screen.</summary>
         public static void OpenNote(int financialYear, int monthId, double assesseeId, double premiseId, long noteId, int formOpenType, bool isEnable)
         {
-            using (LORDADOR.frm_GSTR_2SingleDebitCreditNote form = new LORDADOR.frm_GSTR_2SingleDebitCreditNote())
-            {
-                form.SendOption(noteId, monthId, financialYear, assesseeId, premiseId, isEnable, formOpenType);
-                form.ShowDialog();
-            }
+            OpenNoteBody(financialYear, monthId, assesseeId, premiseId, noteId, formOpenType, isEnable);
         }
+        static partial void OpenNoteBody(int financialYear, int monthId, double assesseeId, double premiseId, long noteId, int formOpenType, bool isEnable);
 
         /// <summary>Opens a purchase invoice on the single purchase screen.</summary>
         public static void OpenEntry(int financialYear, int monthId, double assesseeId, double premiseId, long invoiceId, int formOpenType)
