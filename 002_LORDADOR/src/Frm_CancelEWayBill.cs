@@ -19,7 +19,7 @@ namespace LORDADOR
     /// permit to the service and updates its stored record. With 1 it marks the records cancelled
     /// and writes one bulk file. OK_Click does nothing for any other value.
     /// </summary>
-    public class Frm_CancelEWayBill : Form
+    public partial class Frm_CancelEWayBill : Form
     {
         private int int_Status;
         private bool blnRetVal;
@@ -291,7 +291,7 @@ namespace LORDADOR
             bll_EwayBillNBulk = (new GSTBLL.GST_EwayBillNBulk_BLL());
             foreach (gst_ewaybillbulkmaster _source in _PreBillDetails)
             {
-                AppMapping.AppMapping(bll_EwayBillNBulk.Data_gst_ewaybillbulkmaster, APICommon.GetEwayBillnostring(_source));
+                bll_EwayBillNBulk.Data_gst_ewaybillbulkmaster.eway_bill_no = APICommon.GetEwayBillnostring(_source);
                 ApplicationFunction.AssignIntField(bll_EwayBillNBulk.Data_gst_ewaybillbulkmaster, APIConst.EWAY_CANCELLED);
                 ApplicationFunction.AssignStringField(bll_EwayBillNBulk.Data_gst_ewaybillbulkmaster, SpREWayBills.VEHICLENO);
                 // The valid-till value is stored only for the service path, and only when the
@@ -307,9 +307,9 @@ namespace LORDADOR
                         ApplicationFunction.AssignStringField(bll_EwayBillNBulk.Data_gst_ewaybillbulkmaster, SpREWayBills.VALIDTILL);
                     }
                 }
-                ApplicationFunction.AssignStringField(bll_EwayBillNBulk.Data_gst_ewaybillbulkmaster, CancelReason(cmb_cancelrsn.Text));
+                bll_EwayBillNBulk.Data_gst_ewaybillbulkmaster.ReasonCode = CancelReason(cmb_cancelrsn.Text);
                 ApplicationFunction.AssignStringField(bll_EwayBillNBulk.Data_gst_ewaybillbulkmaster, SpREWayBills.CANCELRSN);
-                ApplicationFunction.AssignStringField(bll_EwayBillNBulk.Data_gst_ewaybillbulkmaster, ApplicationFunction.ConvertToString(txt_val_resnrem.Text));
+                bll_EwayBillNBulk.Data_gst_ewaybillbulkmaster.ReasonRemark = ApplicationFunction.ConvertToString(txt_val_resnrem.Text);
                 ApplicationFunction.AssignStringField(bll_EwayBillNBulk.Data_gst_ewaybillbulkmaster, SpREWayBills.REASON_REMARKS);
                 // Save applies the staged changes. On failure errException holds the detail shown
                 // below.

@@ -49,7 +49,9 @@ And for the maker's e-way bill web service (webtelewayapi.GSTReturnFile_V1_3Soap
 that GSTIN (status 0 without them); Eway_bill_Generation (json: the bill, fromGstin the user's)
 keeps the bill and gives its number, date and validity (one day a 200 km begun; refused for a
 document that has a bill already); EWAY_BILL_GET_DETAILS (EWBILLNO) gives the kept bill;
-Eway_BILL_CANCELLATION and EWAY_BILL_VEHICLE_NUMBER_UPDATION (json with ewbNo) change it. Without
+Eway_BILL_CANCELLATION and EWAY_BILL_VEHICLE_NUMBER_UPDATION (json with ewbNo) change it; a
+cancellation may also come as the lines BILLNO:, CANCELRSNCODE:, CANCELRMRK: that the program's
+cancel dialog sends (a cancelled bill is not changed again, errorCodes 312). Without
 a session of the user's GSTIN each answers errorCodes 238.
 And for the maker's processing service (the GSTProcessingServiceUrl setting, path processing/):
 POST processing/gstr1/fill {"gstin","username","inv_type","section","ret_periods":["MMYYYY",..],
@@ -420,6 +422,18 @@ def valid_upto(start, km):
     return time.strftime("%d/%m/%Y 11:59:00 PM", end)
 
 
+def cancel_lines(text):
+    """A cancellation as the program's cancel dialog sends it: lines NAME:value (a value may end in
+    a quote and a comma), BILLNO, CANCELRSNCODE and CANCELRMRK; None without a bill number."""
+    names = {"BILLNO": "ewbNo", "CANCELRSNCODE": "cancelRsnCode", "CANCELRMRK": "cancelRmrk"}
+    req = {}
+    for line in text.splitlines():
+        name, sep, value = line.strip().partition(":")
+        if sep and name in names:
+            req[names[name]] = value.rstrip(",").rstrip('"').strip()
+    return req if req.get("ewbNo") else None
+
+
 def eway_call(op, args):
     user = {local(c.tag): (c.text or "") for c in args.get("user", [])}
     gstin = user.get("EWGstin", "")
@@ -449,7 +463,9 @@ def eway_call(op, args):
         try:
             req = json.loads(text.get("json") or "")
         except ValueError:
-            return eway_result(err=("100", "Invalid json"))
+            req = cancel_lines(text.get("json") or "") if op == "Eway_BILL_CANCELLATION" else None
+            if not req:
+                return eway_result(err=("100", "Invalid json"))
         if op == "Eway_bill_Generation":
             if req.get("fromGstin") != gstin:
                 return eway_result(err=("210", "The consignor GSTIN is not the GSTIN of the user"))

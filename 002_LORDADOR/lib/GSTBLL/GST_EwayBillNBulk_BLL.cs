@@ -68,10 +68,40 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>
+        /// Stages the bill on screen (Data_gst_ewaybillbulkmaster) for Save to write the columns its
+        /// caller named (AddUpdateColumn) on the stored bill of its e-way bill number.
+        /// </summary>
         public void Put_gst_ewaybillbulk()
         {
+            marked.Add((GSTEntity.gst_ewaybillbulkmaster)Data_gst_ewaybillbulkmaster.Clone());
+        }
+
+        private readonly List<GSTEntity.gst_ewaybillbulkmaster> marked = new List<GSTEntity.gst_ewaybillbulkmaster>();
+
+        /// <summary>Writes the staged bills' named columns; a bill whose number is not stored fails the save.</summary>
+        private long SaveMarked()
+        {
             long result = 0;
-            result += EntityStore.Save(Data_gst_ewaybillbulkitem);
+            foreach (GSTEntity.gst_ewaybillbulkmaster bill in marked)
+            {
+                List<KeyValuePair<string, object>> values = new List<KeyValuePair<string, object>>();
+                List<string> set = new List<string>();
+                foreach (string column in bill.UpdateColumns)
+                {
+                    System.Reflection.PropertyInfo p = bill.GetType().GetProperty(column, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase);
+                    if (p == null) continue;
+                    string name = p.Name.ToLowerInvariant();
+                    set.Add("\"" + name + "\" = @" + name);
+                    values.Add(new KeyValuePair<string, object>(name, p.GetValue(bill, null) ?? DBNull.Value));
+                }
+                values.Add(new KeyValuePair<string, object>("ewbno", bill.eway_bill_no));
+                int changed = set.Count == 0 ? 0 : DALC.Execute("UPDATE gst_ewaybillbulkmaster SET " + string.Join(", ", set) + " WHERE eway_bill_no = @ewbno", values);
+                if (changed == 0) throw new InvalidOperationException("No stored bill has the e-way bill number " + bill.eway_bill_no + ".");
+                result += changed;
+            }
+            marked.Clear();
+            return result;
         }
 
         /// <summary>Stores the bills added by AddRow_... with their items, else the item on screen.</summary>
@@ -81,6 +111,7 @@ namespace GSTBLL
             {
                 long result = 0;
                 if (!bills.IsEmpty) result = bills.Save();
+                else if (marked.Count > 0) result = SaveMarked();
                 else result += EntityStore.Save(Data_gst_ewaybillbulkitem);
                 BLLResult.Succeed(ref error, result);
                 return true;
@@ -172,14 +203,14 @@ namespace GSTBLL
                     "COALESCE(m.transmode, 0) AS \"TransportMode\", m.vehicleno AS \"VehicleNo\", m.transdocno AS \"TransDocNo\", " +
                     "CASE WHEN COALESCE(m.errormessage, '') = '' THEN '0' ELSE '1' END AS \"ErrorCode\", " +
                     "m.eway_bill_no AS \"EwayBillNo\", m.ewaybilldate AS \"EwayBillDate\", m.validupto AS \"ValidUpto\", " +
-                    "COALESCE(m.eway_bill_no, '') AS \"GeneratedEwayBillNo\", CASE WHEN COALESCE(m.eway_bill_no, '') = '' THEN 'Pending' ELSE 'Generated' END AS \"Status\", " +
-                    "COALESCE(m.gst_ewblkmaster_sendflag, 0) AS \"IsSelected\", 0 AS \"IsCancelled\", 0 AS \"CancelEwayBillNo\", 0 AS \"IsRejected\", " +
+                    "COALESCE(m.eway_bill_no, '') AS \"GeneratedEwayBillNo\", CASE WHEN m.status = @p7 THEN 'Cancelled' WHEN COALESCE(m.eway_bill_no, '') = '' THEN 'Pending' ELSE 'Generated' END AS \"Status\", " +
+                    "COALESCE(m.gst_ewblkmaster_sendflag, 0) AS \"IsSelected\", CASE WHEN m.status = @p7 THEN 1 ELSE 0 END AS \"IsCancelled\", 0 AS \"CancelEwayBillNo\", 0 AS \"IsRejected\", " +
                     "0 AS \"IsUpdated\", 0 AS \"UpdatedEwayBillNo\", to_char(m.docdate, 'YYYY-MM-DD') AS \"gstr1FiledMonth\" " +
                     "FROM gst_ewaybillbulkmaster m LEFT JOIN (SELECT gst_ewaybillbulkmaster_id, SUM(igstamount) AS igst, SUM(cgstamount) AS cgst, SUM(sgstamount) AS sgst " +
                     "FROM gst_ewaybillbulkitem GROUP BY gst_ewaybillbulkmaster_id) i ON i.gst_ewaybillbulkmaster_id = m.id " +
                     "WHERE m.asses_id = @p0 AND m.business_place_id = @p1 AND m.fy_id = @p2 AND COALESCE(m.deleterow, 0) = 0 " +
                     "AND ((@p3 AND m.docdate::date BETWEEN @p4 AND @p5) OR (NOT @p3 AND m.month_id = @p6)) ORDER BY m.id",
-                    "Table", DALC.Params(assesseeId, premiseId, (long)fiscalYear, byDates, from, to, (long)endNo));
+                    "Table", DALC.Params(assesseeId, premiseId, (long)fiscalYear, byDates, from, to, (long)endNo, (long)GSTEntity.APIConst.EWAY_CANCELLED));
                 BLLResult.Succeed(ref error);
                 error.Message = "OK";
                 return data;

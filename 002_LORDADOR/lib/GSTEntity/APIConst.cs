@@ -5,8 +5,10 @@ namespace GSTEntity
     {
         public const string EWAY_BILL = "EWAY_BILL";
         public const string CANCEL = "_CANCEL";
-        public const string EWAY_PENDING = "EWAY_PENDING";
-        public const string EWAY_CANCELLED = "EWAY_CANCELLED";
+        /// <summary>The login load of a request that is sent now (APIUtility.LoadEWAYAPIUserData's i).</summary>
+        public const int EWAY_PENDING = 0;
+        /// <summary>The stored status (gst_ewaybillbulkmaster.status) of a cancelled bill.</summary>
+        public const int EWAY_CANCELLED = 2;
         public const string SuccessErrorcode = "0";
     }
 }

@@ -25,6 +25,8 @@ namespace LORDADOR.webtelewayapi
     [XmlType(Namespace = "http://tempuri.org/")]
     public class ApiResultOfEWAY_Cancellation_RESPONSE
     {
+        /// <summary>The service's error code, "0" when it reports success (Status 1).</summary>
+        [XmlIgnore] public string ErrorCode { get { return Status == "1" ? "0" : errorCodes; } }
         [XmlElement(Order = 0)] public int HttpStatusCode { get; set; }
         [XmlElement(Order = 1)] public EWAY_Cancellation_RESPONSE Data { get; set; }
         [XmlElement(Order = 2)] public string Message { get; set; }
