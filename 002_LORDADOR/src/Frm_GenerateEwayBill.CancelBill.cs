@@ -1,6 +1,5 @@
 // ShowCancelForm of Frm_GenerateEwayBill, moved unchanged out of Frm_GenerateEWayBill.5.cs: it opens Frm_CancelEWayBill
-// and builds when that form does; until then ShowCancelForm is the partial method declared in
-// Frm_GenerateEwayBill.s13-ewb13.cs, and a call to it does nothing.
+// (the partial method declared in Frm_GenerateEwayBill.s13-ewb13.cs).
 using System.Collections.Generic;
 using System.Windows.Forms;
 using GSTEntity;

@@ -8,8 +8,8 @@ namespace LORDADOR
         // moved unchanged, in its own part, which builds when what it opens does:
         // GenerateBulkEwaybills (.FileRoute.cs, GstNewRegister.frmgenerateEwaybill), GenerateEwayBill
         // (.OpenBill.cs, frmewaybill_single), ShowConsolidationForm (.Consolidation.cs, Frm_EwayBillCons,
-        // which no file holds), ShowVehicleUpdateForm (.VehicleUpdate.cs, Frm_UpdateVehicleNo) and
-        // ShowCancelForm (.CancelBill.cs, Frm_CancelEWayBill). Until then a call to one of them does nothing.
+        // which no file holds) and ShowVehicleUpdateForm (.VehicleUpdate.cs, Frm_UpdateVehicleNo). Until then a
+        // call to one of them does nothing. ShowCancelForm (.CancelBill.cs) builds with Frm_CancelEWayBill.
         partial void GenerateBulkEwaybills();
         partial void GenerateEwayBill();
         partial void ShowConsolidationForm();
