@@ -405,23 +405,15 @@ namespace LORDADOR
             var dr = MessageBox.Show("Finish exporting", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
+        /// <summary>
+        /// The close step refreshes the computation form (frm_Computation); its body waits with that
+        /// form in B2csReportForm.3.ClosingRefresh.cs, and until then a close does nothing more.
+        /// </summary>
+        partial void OnFormClosingBody(object sender, FormClosingEventArgs e);
+
         private void OnFormClosing(object sender, FormClosingEventArgs e)
         {
-            // Close handling applies only after a delete or save has set IsBusy. It also needs an
-            // existing ComputationForm that fails the hakv check.
-            if (IsBusy)
-            {
-                if (StatusBar.ComputationForm != null)
-                {
-                    if (!InstanceHolder40316.hakv(StatusBar.ComputationForm))
-                    {
-                        // The computation form is resized to 500 by 160 before haeh is called on
-                        // it.
-                        SingletonHolder10210.hbpi(StatusBar.ComputationForm, 500, 160, true);
-                        InstanceHolder32016.haeh(StatusBar.ComputationForm);
-                    }
-                }
-            }
+            OnFormClosingBody(sender, e);
         }
     }
 }

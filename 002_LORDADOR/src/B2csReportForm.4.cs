@@ -22,6 +22,9 @@ namespace LORDADOR
         /// Runs every consumer-sale check in turn over SaleListObject. Returns true if at least one
         /// row was flagged by any check, and false when no check matched or the list is empty.
         /// </summary>
+        /// <summary>The check of session 1 (IsEligibleSale), in B2csReportForm.4.EligibleSale.cs.</summary>
+        partial void ReportIneligibleSales(ref bool flag);
+
         private bool FillPartywiseRows()
         {
             // Only the loops set this, so it becomes true only when at least one cell entry was
@@ -443,25 +446,7 @@ namespace LORDADOR
                     }
                 }
             }
-            // This check runs only when SessionId is 1. Like the grouped check, it adds cells
-            // without setting IsReadOnly.
-            if (this.SessionId == 1)
-            {
-                List<PartywiseSaleSummary> list6 = this.SaleListObject.Where(ReportFilters.Shared.IsEligibleSale).ToList<PartywiseSaleSummary>();
-                if (list6 != null && list6.Count > 0)
-                {
-                    using (List<PartywiseSaleSummary>.Enumerator enumerator = list6.GetEnumerator())
-                    {
-                        while (enumerator.MoveNext())
-                        {
-                            PartywiseSaleSummary current24 = enumerator.Current;
-                            this.ErrorListView.CellList.Add("WRITE-OFF GSTIN:" + current24.ITOTALAMT.ToString() + ":" + current24.ITOTALAMT.ToString());
-                            flag = true;
-                        }
-                    }
-                    TBUtility.ErrorCheckUtility.AddUniqueErrorSet(this.ErrorListView, "Sale row not valid for this return", "Item", false, false);
-                }
-            }
+            ReportIneligibleSales(ref flag);
             // IsReadOnly is never reset to false here. Once an earlier call or an earlier check
             // has set it, it stays true even when this call returns false.
             return flag;
