@@ -3989,6 +3989,13 @@ CREATE TABLE IF NOT EXISTS gst_gstnmaildetails (
     details text,
     mode text
 );
+-- The forms a user can be given rights to (Frm_CreateUser's form list; formname_code is what
+-- gst_assignform_touser.formname_code stores).
+CREATE TABLE IF NOT EXISTS gst_formlist (
+    id bigserial PRIMARY KEY,
+    reference_no text,
+    formname_code text
+);
 CREATE TABLE IF NOT EXISTS gst_assignform_touser (
     id bigserial PRIMARY KEY,
     childid integer,

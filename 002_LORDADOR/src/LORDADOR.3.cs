@@ -111,5 +111,12 @@ namespace LORDADOR
         // System: the type that sees every branch's bills (Frm_GenerateEwayBill lists all GSTINs
         // for it; its branch list is read with user id 0, as for type 0).
         System = 0,
+        // Frm_CreateUser's names: the login that gives a new user its registrations and forms
+        // (the administrator, as the other version of the form tests Admin at the same steps),
+        // the plain user it creates (User), and the reseller login, which assigns all
+        // registrations at once.
+        IndividualRegistered = Administrator,
+        General = User,
+        Reseller = 5,
     }
 }

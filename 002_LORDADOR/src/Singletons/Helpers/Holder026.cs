@@ -22,5 +22,10 @@ namespace Singletons
         {
             return System.Drawing.Color.Red;
         }
+
+        public static System.Drawing.Color UI_PrimaryColor_WithAlpha()
+        {
+            return System.Drawing.Color.Red;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return LORDADOR.cls_EncriptSalted.ComputeHash(plainText, hashAlgorithm, saltBytes);
         }
+
+        public static string Encrypt(string plainText, string hashAlgorithm, byte[] saltBytes)
+        {
+            return LORDADOR.cls_EncriptSalted.ComputeHash(plainText, hashAlgorithm, saltBytes);
+        }
     }
 }

@@ -24,5 +24,10 @@ namespace Singletons
         {
             return new GSTBLL.TemplateUtility_BLL();
         }
+
+        public static GSTBLL.TemplateUtility_BLL Serv_UserID()
+        {
+            return new GSTBLL.TemplateUtility_BLL();
+        }
     }
 }

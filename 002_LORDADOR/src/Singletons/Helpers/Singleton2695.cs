@@ -39,5 +39,10 @@ namespace Singletons
         {
             return new GSTBLL.GST_PremiseMaster_BLL();
         }
+
+        public static GSTBLL.GST_PremiseMaster_BLL GSTIN_Common()
+        {
+            return new GSTBLL.GST_PremiseMaster_BLL();
+        }
     }
 }
