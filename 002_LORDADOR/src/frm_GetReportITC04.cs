@@ -459,7 +459,7 @@ namespace LORDADOR
             Logger.Trace(StringTable.LookupString(496999));
             // recordsFound from this call is overwritten by the GetITC04Total call below.
             // legalName is passed empty.
-            summary = LORDADOR.selvinex.Client.GetITC04Summary(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), MonthID - 30, FinancialInfo.FY, fp, legalName, "", gstin, out recordsFound);
+            summary = APIUtility.ITC04_GetSummary(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), MonthID - 30, FinancialInfo.FY, fp, legalName, "", gstin, out recordsFound);
 
             if (summary != null)
                 if (summary.Records != null)
@@ -508,7 +508,7 @@ namespace LORDADOR
                 if (DateTime.Now.Ticks > savedTime)
                 {
                     TextNormalizer.WriteLog(StringTable.LookupString(497143), StringTable.LookupString(54827));
-                    response = LORDADOR.selvinex.Client.GetITC04Total(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), MonthID - 30, FinancialInfo.FY, fp, legalName, "", gstin, out recordsFound, savedData, savedVersion);
+                    response = APIUtility.ITC04_GetInvoices(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), MonthID - 30, FinancialInfo.FY, fp, legalName, "", gstin, out recordsFound, savedData, savedVersion);
                 }
                 else
                 {
@@ -522,7 +522,7 @@ namespace LORDADOR
                     // jrlList2 still empty. Only the section header rows then show, because
                     // load_ITC04_Summary runs after this method either way.
                     if (SingletonHolder0436.ShowMessage(string.Concat(message), GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                        response = LORDADOR.selvinex.Client.GetITC04Total(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), MonthID - 30, FinancialInfo.FY, fp, legalName, "", gstin, out recordsFound, "", 0);
+                        response = APIUtility.ITC04_GetInvoices(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), MonthID - 30, FinancialInfo.FY, fp, legalName, "", gstin, out recordsFound, "", 0);
                     else
                         return;
                 }
@@ -532,7 +532,7 @@ namespace LORDADOR
                 // Only this branch writes a download back through PeriodLoader. It does so when
                 // records were found and the trimmed status matches one looked-up value but not
                 // the other.
-                response = LORDADOR.selvinex.Client.GetITC04Total(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), MonthID - 30, FinancialInfo.FY, fp, legalName, "", gstin, out recordsFound, "", 0);
+                response = APIUtility.ITC04_GetInvoices(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), MonthID - 30, FinancialInfo.FY, fp, legalName, "", gstin, out recordsFound, "", 0);
                 if (recordsFound > 0 && response != null)
                 {
                     status = response.Status;

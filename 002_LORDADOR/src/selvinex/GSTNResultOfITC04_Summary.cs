@@ -5,7 +5,7 @@ namespace LORDADOR.selvinex
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
-    public class GSTNResultOfITC04_Summary : object, System.ComponentModel.INotifyPropertyChanged
+    public partial class GSTNResultOfITC04_Summary : object, System.ComponentModel.INotifyPropertyChanged
     {
 
         private string retperiodField;

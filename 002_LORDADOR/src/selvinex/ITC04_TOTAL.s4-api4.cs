@@ -106,7 +106,7 @@ namespace LORDADOR.selvinex
     }
 
     /// <summary>What the rows of tables 5A-5C share: the job worker and the document.</summary>
-    public class ITC04_TableRow
+    public partial class ITC04_TableRow
     {
         [XmlElement(Order = 0)] public string flag { get; set; }
         [XmlElement(Order = 1)] public string ctin { get; set; }
