@@ -1,7 +1,8 @@
 // The ITC-04 answers under the names frm_GetReportITC04 reads: the summary's data (Records: the total
 // value, the count of challans and of items), the large-file token of an invoices answer (Header: its
 // token as JsonData and its estimated time as Version, which the form stores through PeriodLoader as the
-// other screens store FileToken.token and .est), and the counterparty of a table 5B/5C row. Not sent
+// other screens store FileToken.token and .est), the data of a status answer under the name
+// frm_showInvoiceITC04 reads (statusInfo), and the counterparty of a table 5B/5C row. Not sent
 // except the summary's three figures.
 namespace LORDADOR.selvinex
 {
@@ -29,6 +30,11 @@ namespace LORDADOR.selvinex
     {
         [XmlIgnore, JsonIgnore] public string JsonData { get { return token; } set { token = value; } }
         [XmlIgnore, JsonIgnore] public int Version { get { return est; } set { est = value; } }
+    }
+
+    public partial class GSTNResultOfStatusInfo
+    {
+        [XmlIgnore, JsonIgnore] public StatusInfo statusInfo { get { return Data; } set { Data = value; } }
     }
 
     public partial class ITC04_TableRow
