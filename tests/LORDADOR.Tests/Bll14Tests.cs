@@ -97,6 +97,8 @@ namespace LORDADOR.Tests
                 Assert.True(bll.Store_PremiseMasterDetails(ref error));
             }
             GlobalVariable.Global_AsseesseID = assessee;
+            // No assessee details form left open by another test: the page then reads the open assessee.
+            typeof(GlobalVariable).GetProperty("LoggedInCredentialMaster", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             using (ComboBox combo = new ComboBox())
             {
                 GlobalMethods.FillGSTINCombo(combo);
