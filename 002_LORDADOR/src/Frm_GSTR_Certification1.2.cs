@@ -429,7 +429,7 @@ namespace LORDADOR
 				{
 					// Save failed, so celb holds the reason. The form is left as it is so the
 					// entries are not lost.
-					dclv = SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(celb), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(932668), (MessageBoxIcon)ConstantLookup.ConstantLookup2(932672));
+					DialogResult dclv = SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(celb), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(932668), (MessageBoxIcon)ConstantLookup.ConstantLookup2(932672));
 				}
 			}
 		}

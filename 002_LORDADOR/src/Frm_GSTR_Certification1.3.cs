@@ -30,31 +30,5 @@ namespace LORDADOR
                 }
             }
         }
-        private string FindNameByCode(String tblCode)
-        {
-            try
-            {
-                if (GSTOnline.getVariableCodeValueNew() != null)
-                {
-                    if (tblCode != "")
-                    {
-                        // Single quotes are doubled so a code containing one still forms a valid
-                        // Select filter.
-                        DataRow[] dataRows = GSTOnline.getVariableCodeValueNew().Select("VariableCode='" + tblCode.Replace("'", "''") + "'");
-                        if (dataRows.Length > 0)
-                        {
-                            // If variable codes repeat, the first matching row wins.
-                            return dataRows[0]["TableCode"].ConvertToString();
-                        }
-                    }
-                }
-            }
-            catch (Exception)
-            {
-
-            }
-            // Empty covers a missing table, empty code, no match or any exception.
-            return "";
-        }
     }
 }
