@@ -145,7 +145,7 @@ namespace LORDADOR
         private void Control_Characteristics()
         {
             int intOption;
-            intOption = TextNormalizer.GetOptionValue(StringTable.LookupString(1214099));
+            intOption = TextNormalizer.GetSettingValue(StringTable.LookupString(1214099));
             // The option picks one of two download paths. Any other value does nothing and shows
             // no message.
             if (intOption == ConstantLookup.ConstantLookup2(1475680))
@@ -173,9 +173,9 @@ namespace LORDADOR
             strPeriod = strMonth + intPeriod.ToString();
             objPortalUtility = new GSTINOnlinePortalUtility();
             // Without a portal session nothing is downloaded or saved.
-            if (clsGSTSession.pblnGetSession(out objGeneratechalan, out intValue, out strResult, ConstantLookup.ConstantLookup2(1475692) != 0))
+            if (GSTINOnlinePortalUtility.GetCaptchLoging(out objGeneratechalan, out intValue, out strResult, ConstantLookup.ConstantLookup2(1475692) != 0))
             {
-                objGSTR2XTdsTcs = objPortalUtility.DownloadGSTR2XTdsTcs(objGeneratechalan, strPeriod, out intValue, out strResult);
+                objGSTR2XTdsTcs = objPortalUtility.GetGSTR2XTdsFromGSTN(objGeneratechalan, strPeriod, out intValue, out strResult);
                 SaveTdsTcsSummary();
             }
         }
@@ -270,7 +270,7 @@ namespace LORDADOR
                     intValue = Convert.ToInt32(MonthId);
                     strPeriod = intValue.ToString(StringTable.LookupString(73135)) + FYear.ToString();
                 }
-                objResult = GSTINOnlinePortalUtility.OnlinePortalAPIUtility.DownloadGSTR2X_TdsTcs(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, MonthId, FYear,
+                objResult = GSTAPILib.GSTAPI.GetGSTR2X(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, MonthId, FYear,
                     strPeriod, strGSTIN, "", ConstantLookup.ConstantLookup2(1475716), out Status, ConstantLookup.ConstantLookup2(1475720) != 0);
                 if (objResult != null)
                 {
@@ -323,7 +323,7 @@ namespace LORDADOR
                             if (objSavedTdsTcs2xList.Where(a => a.Checksum == obGQTaxRate.chksum).Count() <= 0)
                             {
                                 objTdsTcs2x = new GST_TdsTcs2x();
-                                objTdsTcs2x.Gstin = obGQTaxRate.stin;
+                                objTdsTcs2x.Gstin = obGQTaxRate.ctin;
                                 objTdsTcs2x.SupplyValue = Convert.ToDecimal(obGQTaxRate.amt);
                                 objTdsTcs2x.IgstAmount = Convert.ToDecimal(obGQTaxRate.iamt);
                                 objTdsTcs2x.CgstAmount = Convert.ToDecimal(obGQTaxRate.camt);
@@ -334,7 +334,7 @@ namespace LORDADOR
                                 objTdsTcs2x.ReturnUnregistered = Convert.ToDecimal(obGQTaxRate.retsupU);
                                 objTdsTcs2x.Flag = obGQTaxRate.flag;
                                 objTdsTcs2x.Checksum = obGQTaxRate.chksum;
-                                objTdsTcs2x.Period = obGQTaxRate.fp;
+                                objTdsTcs2x.Period = obGQTaxRate.month;
                                 // The status follows the entry's flag. One flag value maps to one
                                 // status code and every other flag maps to the second. Rows from
                                 // tcsa and tdsa get a fixed status regardless of flag.
@@ -357,7 +357,7 @@ namespace LORDADOR
                             if (objSavedTdsTcs2xList.Where(a => a.Checksum == obGQTaxRate.chksum).Count() <= 0)
                             {
                                 objTdsTcs2x = new GST_TdsTcs2x();
-                                objTdsTcs2x.Gstin = obGQTaxRate.stin;
+                                objTdsTcs2x.Gstin = obGQTaxRate.ctin;
                                 objTdsTcs2x.SupplyValue = Convert.ToDecimal(obGQTaxRate.amt);
                                 objTdsTcs2x.IgstAmount = Convert.ToDecimal(obGQTaxRate.iamt);
                                 objTdsTcs2x.CgstAmount = Convert.ToDecimal(obGQTaxRate.camt);
@@ -368,8 +368,8 @@ namespace LORDADOR
                                 objTdsTcs2x.ReturnUnregistered = Convert.ToDecimal(obGQTaxRate.retsupU);
                                 objTdsTcs2x.Flag = obGQTaxRate.flag;
                                 objTdsTcs2x.Checksum = obGQTaxRate.chksum;
-                                objTdsTcs2x.OriginalPeriod = obGQTaxRate.omon;
-                                objTdsTcs2x.Period = obGQTaxRate.fp;
+                                objTdsTcs2x.OriginalPeriod = obGQTaxRate.omonth;
+                                objTdsTcs2x.Period = obGQTaxRate.month;
                                 objTdsTcs2x.Status = (short)ConstantLookup.ConstantLookup2(1475760);
                                 objTdsTcs2x.EntryType = StringTable.LookupString(1214158);
                                 objTdsTcs2x.Source = StringTable.LookupString(121241);
@@ -396,7 +396,7 @@ namespace LORDADOR
                                 objTdsTcs2x.SgstAmount = Convert.ToDecimal(obGQTaxRate.samt);
                                 objTdsTcs2x.Flag = obGQTaxRate.flag;
                                 objTdsTcs2x.Checksum = obGQTaxRate.chksum;
-                                objTdsTcs2x.Period = obGQTaxRate.fp;
+                                objTdsTcs2x.Period = obGQTaxRate.month;
                                 objTdsTcs2x.Status = (short)(obGQTaxRate.flag == StringTable.LookupString(163497) ? ConstantLookup.ConstantLookup2(1475784) : ConstantLookup.ConstantLookup2(1475780));
                                 objTdsTcs2x.EntryType = StringTable.LookupString(681872);
                                 objTdsTcs2x.Source = StringTable.LookupString(121241);
@@ -423,8 +423,8 @@ namespace LORDADOR
                                 objTdsTcs2x.SgstAmount = Convert.ToDecimal(obGQTaxRate.samt);
                                 objTdsTcs2x.Flag = obGQTaxRate.flag;
                                 objTdsTcs2x.Checksum = obGQTaxRate.chksum;
-                                objTdsTcs2x.OriginalPeriod = obGQTaxRate.ofp;
-                                objTdsTcs2x.Period = obGQTaxRate.fp;
+                                objTdsTcs2x.OriginalPeriod = obGQTaxRate.omonth;
+                                objTdsTcs2x.Period = obGQTaxRate.month;
                                 objTdsTcs2x.Status = (short)ConstantLookup.ConstantLookup2(1475804);
                                 objTdsTcs2x.EntryType = StringTable.LookupString(1214167);
                                 objTdsTcs2x.Source = StringTable.LookupString(121241);
@@ -588,7 +588,7 @@ namespace LORDADOR
             }
             else
             {
-                MessageBox.Show(clsHelp.UIReady(objuWebtelException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(ExceptionMessage.GetExceptionMessage(objuWebtelException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             StatusBar.CloseWait();
             return blnFound;
@@ -957,8 +957,8 @@ namespace LORDADOR
             Txt_Id.MandatoryBackColor = Color.LightYellow;
             Txt_Id.MandatoryField = ConstantLookup.ConstantLookup2(1476708) != 0;
             Txt_Id.Margin = new Padding(ConstantLookup.ConstantLookup2(1476712));
-            Txt_Id.MaxValue = ConstantLookup.DecimalConstant(1476716);
-            Txt_Id.MinValue = ConstantLookup.DecimalConstant(1476724);
+            Txt_Id.MaxValue = (double)ConstantLookup.DecimalConstant(1476716);
+            Txt_Id.MinValue = (double)ConstantLookup.DecimalConstant(1476724);
             Txt_Id.Name = StringTable.LookupString(1214496);
             Txt_Id.NegativeAllowed = ConstantLookup.ConstantLookup2(1476732) != 0;
             Txt_Id.NumericOnly = ConstantLookup.ConstantLookup2(1476736) != 0;
@@ -1007,8 +1007,8 @@ namespace LORDADOR
             Txt_Val_1.MandatoryBackColor = Color.LightYellow;
             Txt_Val_1.MandatoryField = ConstantLookup.ConstantLookup2(1476860) != 0;
             Txt_Val_1.Margin = new Padding(ConstantLookup.ConstantLookup2(1476864));
-            Txt_Val_1.MaxValue = ConstantLookup.DecimalConstant(1476868);
-            Txt_Val_1.MinValue = ConstantLookup.DecimalConstant(1476876);
+            Txt_Val_1.MaxValue = (double)ConstantLookup.DecimalConstant(1476868);
+            Txt_Val_1.MinValue = (double)ConstantLookup.DecimalConstant(1476876);
             Txt_Val_1.Name = StringTable.LookupString(1214507);
             Txt_Val_1.NegativeAllowed = ConstantLookup.ConstantLookup2(1476884) != 0;
             Txt_Val_1.NumericOnly = ConstantLookup.ConstantLookup2(1476888) != 0;
@@ -1056,8 +1056,8 @@ namespace LORDADOR
             Txt_Val_3.MandatoryBackColor = Color.LightYellow;
             Txt_Val_3.MandatoryField = ConstantLookup.ConstantLookup2(1477008) != 0;
             Txt_Val_3.Margin = new Padding(ConstantLookup.ConstantLookup2(1477012));
-            Txt_Val_3.MaxValue = ConstantLookup.DecimalConstant(1477016);
-            Txt_Val_3.MinValue = ConstantLookup.DecimalConstant(1477024);
+            Txt_Val_3.MaxValue = (double)ConstantLookup.DecimalConstant(1477016);
+            Txt_Val_3.MinValue = (double)ConstantLookup.DecimalConstant(1477024);
             Txt_Val_3.Name = StringTable.LookupString(1136316);
             Txt_Val_3.NegativeAllowed = ConstantLookup.ConstantLookup2(1477032) != 0;
             Txt_Val_3.NumericOnly = ConstantLookup.ConstantLookup2(1477036) != 0;
@@ -1105,8 +1105,8 @@ namespace LORDADOR
             Txt_Val_4.MandatoryBackColor = Color.LightYellow;
             Txt_Val_4.MandatoryField = ConstantLookup.ConstantLookup2(1477156) != 0;
             Txt_Val_4.Margin = new Padding(ConstantLookup.ConstantLookup2(1477160));
-            Txt_Val_4.MaxValue = ConstantLookup.DecimalConstant(1477164);
-            Txt_Val_4.MinValue = ConstantLookup.DecimalConstant(1477172);
+            Txt_Val_4.MaxValue = (double)ConstantLookup.DecimalConstant(1477164);
+            Txt_Val_4.MinValue = (double)ConstantLookup.DecimalConstant(1477172);
             Txt_Val_4.Name = StringTable.LookupString(1136397);
             Txt_Val_4.NegativeAllowed = ConstantLookup.ConstantLookup2(1477180) != 0;
             Txt_Val_4.NumericOnly = ConstantLookup.ConstantLookup2(1477184) != 0;
@@ -1154,8 +1154,8 @@ namespace LORDADOR
             Txt_Val_2.MandatoryBackColor = Color.LightYellow;
             Txt_Val_2.MandatoryField = ConstantLookup.ConstantLookup2(1477304) != 0;
             Txt_Val_2.Margin = new Padding(ConstantLookup.ConstantLookup2(1477308));
-            Txt_Val_2.MaxValue = ConstantLookup.DecimalConstant(1477312);
-            Txt_Val_2.MinValue = ConstantLookup.DecimalConstant(1477320);
+            Txt_Val_2.MaxValue = (double)ConstantLookup.DecimalConstant(1477312);
+            Txt_Val_2.MinValue = (double)ConstantLookup.DecimalConstant(1477320);
             Txt_Val_2.Name = StringTable.LookupString(1136348);
             Txt_Val_2.NegativeAllowed = ConstantLookup.ConstantLookup2(1477328) != 0;
             Txt_Val_2.NumericOnly = ConstantLookup.ConstantLookup2(1477332) != 0;

@@ -384,7 +384,7 @@ namespace LORDADOR
     /// <summary>
     /// tds, tcs, tdsa and tcsa each carry separate accepted and rejected totals.
     /// </summary>
-    public class TdsTcsSummary
+    public partial class TdsTcsSummary
     {
         string _ret_period;
         TdsTcs _tds;
