@@ -311,7 +311,7 @@ namespace LORDADOR
             register.TranTypeId = cteh;
             register.ItcClaimed = ctej;
             register.JournalDate = ctek;
-            register.AdjustmentAmount = ctel;
+            register.AdjustmentAmount = UtilityFunction.ConvertStringToDecimal(ctel);
             register.AdjustmentInvoiceDate = ctem;
             register.ContactNo = ContactTextBox.Text;
             // Any text other than GOODS or SERVICES, in any case, leaves SupplyType unassigned.

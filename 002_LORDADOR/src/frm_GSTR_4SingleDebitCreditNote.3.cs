@@ -189,7 +189,7 @@ namespace LORDADOR
             {
                 if (!StatusBar.ComputationForm.IsDisposed)
                 {
-                    StatusBar.ComputationForm.RefreshComputation(0, 0, true);
+                    StatusBar.ComputationForm.RefreshSummary(0, 0, true);
                     StatusBar.ComputationForm.Show();
                 }
             }

@@ -86,7 +86,7 @@ namespace LORDADOR
         {
             if (GSTUtilityClass.checkforDecimalValueinTxtbox(GSTUtilityClass.ConvertToString(RoundOffTextBox.Text), GSTUtilityClass.ConvertToString(ClaimedAmountBox.Text)))
             {
-                DialogResult dialogResult = GSTUtilityClass.DialogMessageDisplay(UserMessage.strMsgDbCr_DbCrNoteSgstAmtValidation, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);            
+                DialogResult dialogResult = GSTUtilityClass.DialogMessageDisplay(WGSTResource.SGSTAmountValidation, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);            
                 RoundOffTextBox.Text = GSTUtilityClass.ConvertToString(ClaimedAmountBox.Text);
             }
             
@@ -96,7 +96,7 @@ namespace LORDADOR
         {
             if (GSTUtilityClass.checkforDecimalValueinTxtbox(GSTUtilityClass.ConvertToString(TotalTextBox.Text), GSTUtilityClass.ConvertToString(ClaimedAmountBox.Text)))
             {
-                DialogResult dialogResult = GSTUtilityClass.DialogMessageDisplay(UserMessage.strMsgDbCr_DbCrNoteCgstAmtValidation, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult dialogResult = GSTUtilityClass.DialogMessageDisplay(WGSTResource.CGSTAmountValidation, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 TotalTextBox.Text = GSTUtilityClass.ConvertToString(ClaimedAmountBox.Text);
             }
         }
@@ -114,7 +114,7 @@ namespace LORDADOR
         {
             if (GSTUtilityClass.checkforDecimalValueinTxtbox(GSTUtilityClass.ConvertToString(ctgo.Text), GSTUtilityClass.ConvertToString(ClaimedAmountBox.Text)))
             {
-                DialogResult dialogResult = GSTUtilityClass.DialogMessageDisplay(UserMessage.strMsgDbCr_DbCrNoteIgstAmtValidation, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult dialogResult = GSTUtilityClass.DialogMessageDisplay(WGSTResource.IGSTAmountValidation, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 ctgo.Text = GSTUtilityClass.ConvertToString(ClaimedAmountBox.Text);
             }
         }
@@ -123,7 +123,7 @@ namespace LORDADOR
         {
             if (GSTUtilityClass.checkforDecimalValueinTxtbox(GSTUtilityClass.ConvertToString(CgstTextBox.Text), GSTUtilityClass.ConvertToString(ClaimedAmountBox.Text)))
             {
-                DialogResult dialogResult = GSTUtilityClass.DialogMessageDisplay(UserMessage.strMsgDbCr_DbCrNoteCessAmtValidation, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult dialogResult = GSTUtilityClass.DialogMessageDisplay(WGSTResource.CessAmountValidation, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 CgstTextBox.Text = GSTUtilityClass.ConvertToString(ClaimedAmountBox.Text);
             }
         }
