@@ -201,11 +201,14 @@ namespace LORDADOR
             this.ctja.Location = new System.Drawing.Point(808, 64);
             this.ctja.Size = new System.Drawing.Size(150, 22);
             this.ctja.TabIndex = 17;
+            // Index 0 is none chosen (ResetForm selects it); the save reads "Yes" as the pre-GST flag.
+            this.ctja.Items.AddRange(new object[] { "", "Yes", "No" });
             this.Controls.Add(this.ctja);
             this.ctjo.Name = "ctjo";
             this.ctjo.Location = new System.Drawing.Point(8, 92);
             this.ctjo.Size = new System.Drawing.Size(150, 22);
             this.ctjo.TabIndex = 18;
+            this.ctjo.Items.Add("");
             this.Controls.Add(this.ctjo);
             this.ReasonCombo.Name = "ReasonCombo";
             this.ReasonCombo.Location = new System.Drawing.Point(168, 92);
