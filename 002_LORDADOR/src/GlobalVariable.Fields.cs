@@ -565,7 +565,7 @@ namespace LORDADOR
         public static string dbname = string.Empty;
         public static string defaultError = string.Empty;
         public static string defaultStringValue = string.Empty;
-        public static string errorMessage = string.Empty;
+        public static string errorMessage = "errorMessage";
         public static string fStyle = string.Empty;
         public static string fhelperrcSystemError = string.Empty;
         public static long finYearId;

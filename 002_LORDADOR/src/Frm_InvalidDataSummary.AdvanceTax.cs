@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using GSTBLL;
+
+namespace LORDADOR
+{
+    /// <summary>
+    /// The summary's correction screen GetPartyAdvTaxSummary, moved here unchanged from Frm_InvalidDataSummary.cs: it
+    /// waits for the screen it opens (frm_AdvanceTax). Until it builds, btnShow_Click's call does nothing.
+    /// </summary>
+    public partial class Frm_InvalidDataSummary
+    {
+        partial void GetPartyAdvTaxSummary()
+        {
+            this.objComputation_BLL = new Computation_BLL();
+            mMsgFilter = this.objComputation_BLL.GetAdvanceTaxSummaryDataSet(this.lAssessee, this.lPremises, this.mfyear, this.mMonth, ref this.objexc);
+            this.objComputation_BLL = null;
+            if (DataAccessManager.QueryStatus(this.objexc.Message, GlobalVariable.successMessage))
+            {
+                if (this.mMsgFilter != null)
+                {
+                    if (this.mMsgFilter.Tables["PartyMaster"] != null)
+                    {
+                        if (this.mMsgFilter.Tables["AdvanceTaxRegisterRegular"] != null & this.mMsgFilter.Tables["AdvanceTaxRegisterRegularADJ"] != null)
+                        {
+                            // Advance headers are matched to detail rows on AdvanceId. InvoiceDate
+                            // is copied as the raw string, without ToShortDateString.
+                            AdvanceTaxRegister = (from sales in this.mMsgFilter.Tables["AdvanceTaxRegisterRegular"].Select("GSTADJ IS NULL").AsEnumerable()
+                                                  join party in this.mMsgFilter.Tables["PartyMaster"].AsEnumerable()
+                                                      on new { PartyId = sales.Field<long>("PartyId"), AssesseeId = sales.Field<long>("AssesseeId"), BranchId = sales.Field<long>("BranchId") }
+                                                      equals new { PartyId = party.Field<long>("Id"), AssesseeId = party.Field<long>("PartyAssesseeId"), BranchId = party.Field<long>("PartyBranchId") }
+                                                  join saleDetail in this.mMsgFilter.Tables["AdvanceTaxRegisterRegularADJ"].AsEnumerable() on sales.Field<long>("Id") equals saleDetail.Field<long>("AdvanceId")
+                                                  select new cls_AdvanceTaxRegister()
+                                                  {
+                                                      PartyId = party.Field<long>("Id"),
+                                                      AssesseeId = sales.Field<long>("AssesseeId"),
+                                                      PartyName = sales.Field<string>("PartyName"),
+                                                      Gstin = sales.Field<string>("GSTNo"),
+                                                      Address = sales.Field<string>("Address"),
+                                                      BranchId = sales.Field<long>("BranchId"),
+                                                      InvoiceId = sales.Field<long>("Id"),
+                                                      SaleId = saleDetail.Field<long>("Id"),
+                                                      PAN = Convert.ToString(party.Field<string>("PAN")),
+                                                      Mobile = party.Field<string>("Mobile"),
+                                                      RegistrationDate = DateTimeExtensionMethods.ToShortDateString(party.Field<string>("RegistrationDate")),
+                                                      PlaceOfSupply = sales.Field<string>("SupplyState"),
+                                                      PlaceOfSupplyCode = sales.Field<int>("SupplyStateCode"),
+                                                      Amount = saleDetail.Field<decimal>("Amount"),
+                                                      TotalPcs = Convert.ToString(saleDetail.Field<string>("TotalPcs")),
+                                                      TotalWeight = Convert.ToString(saleDetail.Field<string>("TotalWt")),
+                                                      PcsRate = saleDetail.Field<decimal>("PcsRate"),
+                                                      WtRate = saleDetail.Field<decimal>("WtRate"),
+                                                      LabRate = saleDetail.Field<decimal>("LabRate"),
+                                                      PurityRate = saleDetail.Field<decimal>("PurityRate"),
+                                                      PcsTotal = saleDetail.Field<decimal>("PcsTotal"),
+                                                      WtTotal = saleDetail.Field<decimal>("WtTotal"),
+                                                      LabTotal = saleDetail.Field<decimal>("LabTotal"),
+                                                      PurityTotal = saleDetail.Field<decimal>("PurityTotal"),
+                                                      Category = Convert.ToString(party.Field<string>("Category")),
+                                                      InvoiceDate = sales.Field<string>("InvDate"),
+                                                      DocumentType = sales.Field<int>("DocumentType"),
+                                                      ReverseCharge = sales.Field<int>("ReverseCharge"),
+                                                  }).ToList<cls_AdvanceTaxRegister>();
+                            if (AdvanceTaxRegister != null)
+                            {
+                                if (AdvanceTaxRegister.Count() > 0)
+                                {
+                                    frm_AdvanceTax objfrm_AdvanceTax = new frm_AdvanceTax();
+                                    objfrm_AdvanceTax.SendOption(mfyear, lAssessee, lPremises, mMonth, AdvanceTaxRegister, true, (int)GSTUtility.GSTADJ.AdvanceTaxRegisterRegularADJ, "", "");
+                                    // Unlike the sale, purchase and issued-note screens, the list
+                                    // is refreshed whatever result this screen returns. dr is not
+                                    // read.
+                                    DialogResult dr = objfrm_AdvanceTax.ShowDialog();
+                                    this.lvwData();
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            else
+            {
+                DialogResult dr = MessageDisplay.ShowDisplayBox(this.objexc.Description, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            MessageDisplay.CloseOpenMessages();
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using GSTBLL;
+
+namespace LORDADOR
+{
+    /// <summary>
+    /// The summary's correction screen GetPartyGSTR4PurchaseSummary, moved here unchanged from Frm_InvalidDataSummary.cs: it
+    /// waits for the screen it opens (frm_GSTR_4PurchaseRegister). Until it builds, btnShow_Click's call does nothing.
+    /// </summary>
+    public partial class Frm_InvalidDataSummary
+    {
+        /// <summary>
+        /// For Composition inward supplies nothing is fetched here and a null list is passed. No
+        /// message is shown first. The list is refreshed whatever the screen returns.
+        /// </summary>
+        partial void GetPartyGSTR4PurchaseSummary()
+        {
+            frm_GSTR_4PurchaseRegister objfrm_GSTR_4PurchaseRegister = new frm_GSTR_4PurchaseRegister();
+            objfrm_GSTR_4PurchaseRegister.SendValue(this.lAssessee, this.lPremises, this.mfyear, this.mMonth, "", null, 6, true, "");
+            DialogResult dr = objfrm_GSTR_4PurchaseRegister.ShowDialog();
+            this.lvwData();
+        }
+    }
+}
