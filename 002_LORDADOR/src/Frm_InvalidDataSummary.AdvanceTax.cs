@@ -8,8 +8,9 @@ using GSTBLL;
 namespace LORDADOR
 {
     /// <summary>
-    /// The summary's correction screen GetPartyAdvTaxSummary, moved here unchanged from Frm_InvalidDataSummary.cs: it
-    /// waits for the screen it opens (frm_AdvanceTax). Until it builds, btnShow_Click's call does nothing.
+    /// The summary's correction screen GetPartyAdvTaxSummary, moved here unchanged from
+    /// Frm_InvalidDataSummary.cs: it waits for the screen it opens (frm_AdvanceTax).
+    /// Until it builds, btnShow_Click's call does nothing.
     /// </summary>
     public partial class Frm_InvalidDataSummary
     {
@@ -45,7 +46,7 @@ namespace LORDADOR
                                                       SaleId = saleDetail.Field<long>("Id"),
                                                       PAN = Convert.ToString(party.Field<string>("PAN")),
                                                       Mobile = party.Field<string>("Mobile"),
-                                                      RegistrationDate = DateTimeExtensionMethods.ToShortDateString(party.Field<string>("RegistrationDate")),
+                                                      RegistrationDate = Singletons.TextNormalizer.FormatShortDate(party.Field<string>("RegistrationDate")),
                                                       PlaceOfSupply = sales.Field<string>("SupplyState"),
                                                       PlaceOfSupplyCode = sales.Field<int>("SupplyStateCode"),
                                                       Amount = saleDetail.Field<decimal>("Amount"),

@@ -8,8 +8,9 @@ using GSTBLL;
 namespace LORDADOR
 {
     /// <summary>
-    /// The summary's correction screen GetPartyAdvTaxSummaryR2, moved here unchanged from Frm_InvalidDataSummary.cs: it
-    /// waits for the screen it opens (frm_AdvanceTaxR2). Until it builds, btnShow_Click's call does nothing.
+    /// The summary's correction screen GetPartyAdvTaxSummaryR2, moved here unchanged from
+    /// Frm_InvalidDataSummary.cs: it waits for the screen it opens (frm_AdvanceTaxR2).
+    /// Until it builds, btnShow_Click's call does nothing.
     /// </summary>
     public partial class Frm_InvalidDataSummary
     {
@@ -40,7 +41,7 @@ namespace LORDADOR
                                                          SaleId = saleDetail.Field<long>("Id"),
                                                          PAN = Convert.ToString(party.Field<string>("PAN")),
                                                          Mobile = party.Field<string>("Mobile"),
-                                                         RegistrationDate = DateTimeExtensionMethods.ToShortDateString(party.Field<string>("RegistrationDate")),
+                                                         RegistrationDate = Singletons.TextNormalizer.FormatShortDate(party.Field<string>("RegistrationDate")),
                                                          PlaceOfSupply = sales.Field<string>("SupplyState"),
                                                          PlaceOfSupplyCode = sales.Field<int>("SupplyStateCode"),
                                                          Amount = saleDetail.Field<decimal>("AdvanceAmount"),
@@ -55,7 +56,7 @@ namespace LORDADOR
                                                          LabTotal = saleDetail.Field<decimal>("LabTotal"),
                                                          PurityTotal = saleDetail.Field<decimal>("PurityTotal"),
                                                          Category = Convert.ToString(party.Field<string>("Category")),
-                                                         InvoiceDate = DateTimeExtensionMethods.ToShortDateString(sales.Field<string>("InvDate")),
+                                                         InvoiceDate = Singletons.TextNormalizer.FormatShortDate(sales.Field<string>("InvDate")),
                                                          DocumentType = sales.Field<int>("SupplyType"),
                                                      }).ToList<cls_AdvanceTaxRegister>();
                             if (AdvanceTaxRegister_R2 != null)

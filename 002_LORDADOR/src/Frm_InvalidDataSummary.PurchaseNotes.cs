@@ -8,8 +8,9 @@ using GSTBLL;
 namespace LORDADOR
 {
     /// <summary>
-    /// The summary's correction screen GetPartyCrDbNotePurchageSummary, moved here unchanged from Frm_InvalidDataSummary.cs: it
-    /// waits for the screen it opens (frm_GST2DebitCreditNotePurchase). Until it builds, btnShow_Click's call does nothing.
+    /// The summary's correction screen GetPartyCrDbNotePurchageSummary, moved here unchanged from
+    /// Frm_InvalidDataSummary.cs: it waits for the screen it opens (frm_GST2DebitCreditNotePurchase).
+    /// Until it builds, btnShow_Click's call does nothing.
     /// </summary>
     public partial class Frm_InvalidDataSummary
     {
@@ -50,13 +51,13 @@ namespace LORDADOR
                                                                 PAN = Convert.ToString(party.Field<string>("PAN")),
                                                                 Category = Convert.ToString(party.Field<string>("Category")),
                                                                 Mobile = party.Field<string>("Mobile"),
-                                                                RegistrationDate = DateTimeExtensionMethods.ToShortDateString(party.Field<string>("RegistrationDate")),
+                                                                RegistrationDate = Singletons.TextNormalizer.FormatShortDate(party.Field<string>("RegistrationDate")),
                                                                 InvoiceType = sales.Field<string>("InvoiceType"),
                                                                 NoteType = Convert.ToInt64(sales.Field<int>("NoteType")),
                                                                 NoteNo = sales.Field<string>("NoteNo"),
                                                                 GSTRefType = Convert.ToInt64(sales.Field<int>("GSTRefType")),
                                                                 InvoiceRef = sales.Field<string>("InvoiceRef"),
-                                                                InvoiceDate = DateTimeExtensionMethods.ToShortDateString(sales.Field<string>("InvDate")),
+                                                                InvoiceDate = Singletons.TextNormalizer.FormatShortDate(sales.Field<string>("InvDate")),
                                                                 Reason = sales.Field<string>("Reason"),
                                                                 NoteValue = saleDetail.Field<decimal>("NoteValue"),
                                                                 PcsRate = saleDetail.Field<decimal>("PcsRate"),

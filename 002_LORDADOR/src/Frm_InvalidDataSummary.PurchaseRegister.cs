@@ -8,8 +8,9 @@ using GSTBLL;
 namespace LORDADOR
 {
     /// <summary>
-    /// The summary's correction screen GetPartyPurchageSummary, moved here unchanged from Frm_InvalidDataSummary.cs: it
-    /// waits for the screen it opens (frm_DetailsSuppliesPurchasesReceived and frm_DetailsSuppliesPurchasesReceivedANX1). Until it builds, btnShow_Click's call does nothing.
+    /// The summary's correction screen GetPartyPurchageSummary, moved here unchanged from
+    /// Frm_InvalidDataSummary.cs: it waits for the screen it opens (frm_DetailsSuppliesPurchasesReceived and frm_DetailsSuppliesPurchasesReceivedANX1).
+    /// Until it builds, btnShow_Click's call does nothing.
     /// </summary>
     public partial class Frm_InvalidDataSummary
     {
@@ -51,7 +52,7 @@ namespace LORDADOR
                                                               PAN = Convert.ToString(party.Field<string>("PAN")),
                                                               Category = Convert.ToString(party.Field<string>("Category")),
                                                               Mobile = party.Field<string>("Mobile"),
-                                                              RegistrationDate = DateTimeExtensionMethods.ToShortDateString(party.Field<string>("RegistrationDate")),
+                                                              RegistrationDate = Singletons.TextNormalizer.FormatShortDate(party.Field<string>("RegistrationDate")),
                                                               InvoiceType = purchase.Field<string>("InvoiceType"),
                                                               MarketCode = Convert.ToInt64(purchase.Field<int>("MarketCode")),
                                                               QtyS = purchaseDetail.Field<decimal>("Qty"),
@@ -66,7 +67,7 @@ namespace LORDADOR
                                                               WtTotal = purchaseDetail.Field<decimal>("WtTotal"),
                                                               LabTotal = purchaseDetail.Field<decimal>("LabTotal"),
                                                               PurityTotal = purchaseDetail.Field<decimal>("PurityTotal"),
-                                                              InvoiceDate = DateTimeExtensionMethods.ToShortDateString(purchase.Field<string>("InvDate")),
+                                                              InvoiceDate = Singletons.TextNormalizer.FormatShortDate(purchase.Field<string>("InvDate")),
                                                               UnitCode = DateTimeExtensionMethods.ToUnitCode(purchaseDetail.Field<short>("UnitId")),
                                                               PreGST = purchase.Field<string>("PreGST"),
                                                               InvoiceValue = purchase.Field<decimal>("InvoiceValue"),

@@ -8,8 +8,9 @@ using GSTBLL;
 namespace LORDADOR
 {
     /// <summary>
-    /// The summary's correction screen GetPartySaleSummary, moved here unchanged from Frm_InvalidDataSummary.cs: it
-    /// waits for the screen it opens (frm_SaleRegister). Until it builds, btnShow_Click's call does nothing.
+    /// The summary's correction screen GetPartySaleSummary, moved here unchanged from
+    /// Frm_InvalidDataSummary.cs: it waits for the screen it opens (frm_SaleRegister).
+    /// Until it builds, btnShow_Click's call does nothing.
     /// </summary>
     public partial class Frm_InvalidDataSummary
     {
@@ -58,7 +59,7 @@ namespace LORDADOR
                                                           PAN = Convert.ToString(party.Field<string>("PAN")),
                                                           Mobile = party.Field<string>("Mobile"),
                                                           Category = Convert.ToString(party.Field<string>("Category")),
-                                                          RegistrationDate = DateTimeExtensionMethods.ToShortDateString(party.Field<string>("RegistrationDate")),
+                                                          RegistrationDate = Singletons.TextNormalizer.FormatShortDate(party.Field<string>("RegistrationDate")),
                                                           InvoiceType = sales.Field<string>("InvoiceType"),
                                                           MarketCode = Convert.ToInt64(sales.Field<int>("MarketCode")),
                                                           QtyS = saleDetail.Field<decimal>("Qty"),
@@ -73,7 +74,7 @@ namespace LORDADOR
                                                           WtTotal = saleDetail.Field<decimal>("WtTotal"),
                                                           LabTotal = saleDetail.Field<decimal>("LabTotal"),
                                                           PurityTotal = saleDetail.Field<decimal>("PurityTotal"),
-                                                          InvoiceDate = DateTimeExtensionMethods.ToShortDateString(sales.Field<string>("InvDate")),
+                                                          InvoiceDate = Singletons.TextNormalizer.FormatShortDate(sales.Field<string>("InvDate")),
                                                           UnitName = DateTimeExtensionMethods.ToUnitName(saleDetail.Field<short>("UnitId")),
                                                           PreGST = sales.Field<string>("PreGST"),
                                                           OtherReference = sales.Field<string>("OtherReference"),
