@@ -62,7 +62,7 @@ namespace LORDADOR
                                                       PurityTotal = saleDetail.Field<decimal>("PurityTotal"),
                                                       Category = Convert.ToString(party.Field<string>("Category")),
                                                       InvoiceDate = sales.Field<string>("InvDate"),
-                                                      DocumentType = sales.Field<int>("DocumentType"),
+                                                      DocumentType = Convert.ToString(sales.Field<int>("DocumentType")),
                                                       ReverseCharge = sales.Field<int>("ReverseCharge"),
                                                   }).ToList<cls_AdvanceTaxRegister>();
                             if (AdvanceTaxRegister != null)

@@ -57,7 +57,7 @@ namespace LORDADOR
                                                          PurityTotal = saleDetail.Field<decimal>("PurityTotal"),
                                                          Category = Convert.ToString(party.Field<string>("Category")),
                                                          InvoiceDate = Singletons.TextNormalizer.FormatShortDate(sales.Field<string>("InvDate")),
-                                                         DocumentType = sales.Field<int>("SupplyType"),
+                                                         DocumentType = Convert.ToString(sales.Field<int>("SupplyType")),
                                                      }).ToList<cls_AdvanceTaxRegister>();
                             if (AdvanceTaxRegister_R2 != null)
                             {
