@@ -1229,7 +1229,7 @@ CREATE TABLE IF NOT EXISTS gst_2itemwisepurchaseregister (
     itemcode text,
     itemdt text,
     itemid bigint,
-    itemkind text,
+    itemkind integer,
     itemname text,
     itemno integer,
     itemrate numeric,

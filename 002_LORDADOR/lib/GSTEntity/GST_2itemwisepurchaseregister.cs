@@ -287,7 +287,7 @@ namespace GSTEntity
         public string ItemDt { get; set; }
         public long ItemId { get { return ItemID; } set { ItemID = value; } }
         public long ItemID { get; set; }
-        public string ItemKind { get; set; }
+        public int ItemKind { get; set; }
         public string ItemName { get; set; }
         public string itemname { get { return ItemName; } set { ItemName = value; } }
         public int? ItemNo { get; set; }
