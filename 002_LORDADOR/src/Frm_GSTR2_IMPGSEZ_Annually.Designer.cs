@@ -362,8 +362,8 @@ namespace LORDADOR
             this.SearchBox.Location = new Point(ConstantLookup.ConstantLookup2(1268288), ConstantLookup.ConstantLookup2(1268292));
             this.SearchBox.MandatoryBackColor = Color.MistyRose;
             this.SearchBox.MaskEnabled = ConstantLookup.ConstantLookup2(1268296) != 0;
-            this.SearchBox.MaxValue = ConstantLookup.LookupDecimal(1268300);
-            this.SearchBox.MinValue = ConstantLookup.LookupDecimal(1268308);
+            this.SearchBox.MaxValue = ConstantLookup.LookupDouble(1268300);
+            this.SearchBox.MinValue = ConstantLookup.LookupDouble(1268308);
             this.SearchBox.Name = StringTable.LookupString(279062);
             this.SearchBox.NegativeAllowed = ConstantLookup.ConstantLookup2(1268316) != 0;
             this.SearchBox.NumericOnly = ConstantLookup.ConstantLookup2(1268320) != 0;
@@ -426,7 +426,7 @@ namespace LORDADOR
             this.ButtonApplyFilter.TabIndex = ConstantLookup.ConstantLookup2(1268488);
             this.ButtonApplyFilter.Text = StringTable.LookupString(275698);
             this.ButtonApplyFilter.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1268492) != 0;
-            this.ButtonApplyFilter.Click += new System.EventHandler(this.OnSubmitClick);
+            this.ButtonApplyFilter.Click += (sender, e) => OnSubmitClick(sender, e);
             // 
             // GroupBoxSummary
             // 
@@ -783,7 +783,7 @@ namespace LORDADOR
             this.ButtonFilter.TabIndex = ConstantLookup.ConstantLookup2(1270088);
             this.ButtonFilter.Text = StringTable.LookupString(1133137);
             this.ButtonFilter.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1270092) != 0;
-            this.ButtonFilter.Click += new System.EventHandler(this.InitializeFormState);
+            this.ButtonFilter.Click += (sender, e) => InitializeFormState(sender, e);
             // 
             // ButtonClearSelection
             // 
@@ -795,7 +795,7 @@ namespace LORDADOR
             this.ButtonClearSelection.TabIndex = ConstantLookup.ConstantLookup2(1270132);
             this.ButtonClearSelection.Text = StringTable.LookupString(1133172);
             this.ButtonClearSelection.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1270136) != 0;
-            this.ButtonClearSelection.Click += new System.EventHandler(this.OnViewCompletedClosed);
+            this.ButtonClearSelection.Click += (sender, e) => OnViewCompletedClosed(sender, e);
             // 
             // ButtonExit
             // 
@@ -848,7 +848,7 @@ namespace LORDADOR
             this.MenuCollapseRow.Name = StringTable.LookupString(1067002);
             this.MenuCollapseRow.Size = new Size(ConstantLookup.ConstantLookup2(1270272), ConstantLookup.ConstantLookup2(1270276));
             this.MenuCollapseRow.Text = StringTable.LookupString(1067063);
-            this.MenuCollapseRow.Click += new System.EventHandler(this.CommitAmountEdit);
+            this.MenuCollapseRow.Click += (sender, e) => CommitAmountEdit(sender, e);
             // 
             // MenuSelectAll
             // 
@@ -862,7 +862,7 @@ namespace LORDADOR
             this.MenuExportExcel.Name = StringTable.LookupString(459265);
             this.MenuExportExcel.Size = new Size(ConstantLookup.ConstantLookup2(1270288), ConstantLookup.ConstantLookup2(1270292));
             this.MenuExportExcel.Text = StringTable.LookupString(459322);
-            this.MenuExportExcel.Click += new System.EventHandler(this.ShowSinglePurchaseDialog);
+            this.MenuExportExcel.Click += (sender, e) => ShowSinglePurchaseDialog(sender, e);
             // 
             // MenuMarkNoteB
             // 
@@ -1396,7 +1396,7 @@ namespace LORDADOR
             this.ButtonDetailSave.TabIndex = ConstantLookup.ConstantLookup2(1271492);
             this.ButtonDetailSave.Text = StringTable.LookupString(573677);
             this.ButtonDetailSave.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1271496) != 0;
-            this.ButtonDetailSave.Click += new System.EventHandler(this.RefreshFilter);
+            this.ButtonDetailSave.Click += (sender, e) => RefreshFilter(sender, e);
             // 
             // Frm_GSTR2_IMPGSEZ_Annually
             // 

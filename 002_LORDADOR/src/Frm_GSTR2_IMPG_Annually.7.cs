@@ -2,7 +2,6 @@ namespace LORDADOR
 {
   using ConstantLookup = Singletons.ConstantLookup;
   using Excel = Microsoft.Office.Interop.Excel;
-  using GlobalVariable = LORDADOR.GlobalVariable;
   using GraphFilter = Singletons.GraphFilter;
   using GSTNResultOfSearchTaxpayer = LORDADOR.selvinex.GSTNResultOfSearchTaxpayer;
   using Holder239 = Singletons.Holder239;

@@ -5,7 +5,7 @@ namespace LORDADOR
     partial class Frm_GSTR2_IMPG_Annually
     {
         private global::System.Collections.ArrayList AmountLog;
-        internal string AssesseeId;
+        internal long AssesseeId;
         private long CentralTaxTotal;
         private int ClickedRowIndex;
         internal global::System.Windows.Forms.ToolStripMenuItem CollapseAllItem;

@@ -71,7 +71,7 @@ namespace GSTEntity
         public long PartyStateId { get; set; }
         public string Period { get; set; }
         public string Port { get; set; }
-        public int portcode { get; set; }
+        public string portcode { get { return PortCode; } set { PortCode = value; } }
         public string PortCode { get; set; }
         public string PortStateCode { get; set; }
         public int P_Id { get; set; }
