@@ -28,27 +28,27 @@ namespace LORDADOR
         {
             // This table has one row per item, so the master list repeats each invoice once per
             // item. The check on PurchageMasterId below keeps one summary per invoice.
-            this.ListOfPurchageRegisterMaster = this.PurchaseRegisterData.Tables[StringTable.LookupString(207640)].AsEnumerable()
+            this.ListOfPurchageRegisterMaster = this.dtsGSTR2ChargeData.Tables[StringTable.LookupString(207640)].AsEnumerable()
                 .Select(row => RowMapper.Instance.MapMasterRow2B(row)).ToList<GST_PurchageRegisterMaster2B>();
-            this.ListOfPurchageRegister = this.PurchaseRegisterData.Tables[StringTable.LookupString(207640)].AsEnumerable()
+            this.ListOfPurchageRegister = this.dtsGSTR2ChargeData.Tables[StringTable.LookupString(207640)].AsEnumerable()
                 .Select(row => RowMapper.Instance.MapItemwiseRow(row)).ToList<GST_ItemwisePurchageRegister>();
             // Distinct removes only what this type's own equality treats as equal. The
             // PurchageMasterId check in the 2B loop is what keeps this list to one summary per id.
-            this.ListOfPurchageRegister2B = this.Purchase2BData.Tables[StringTable.LookupString(116284)].AsEnumerable()
-                .Join(this.Purchase2BData.Tables[StringTable.LookupString(290554)].AsEnumerable(),
+            this.ListOfPurchageRegister2B = this.dtsGSTR2MasterData.Tables[StringTable.LookupString(116284)].AsEnumerable()
+                .Join(this.dtsGSTR2MasterData.Tables[StringTable.LookupString(290554)].AsEnumerable(),
                     item => RowMapper.Instance.GetMasterIdKey(item),
                     master => RowMapper.Instance.GetMasterBranchKey(master),
                     (item, master) => RowMapper.Instance.MapRegisterMasterRow(item, master))
                 .Distinct<GST_2purchaseregistermaster>().ToList<GST_2purchaseregistermaster>();
-            this.ListOfPurchageRegister2BItemWise = this.Purchase2BData.Tables[StringTable.LookupString(116284)].AsEnumerable()
+            this.ListOfPurchageRegister2BItemWise = this.dtsGSTR2MasterData.Tables[StringTable.LookupString(116284)].AsEnumerable()
                 .Select(row => RowMapper.Instance.MapRegisterItemRow(row)).ToList<GST_2itemwisepurchaseregister>();
-            this.ListOfPurchageRegister2BDump = this.Purchase2BDumpData.Tables[StringTable.LookupString(1122965)].AsEnumerable()
-                .Join(this.Purchase2BDumpData.Tables[StringTable.LookupString(290554)].AsEnumerable(),
+            this.ListOfPurchageRegister2BDump = this.dtsGSTR2MasterData_Dump.Tables[StringTable.LookupString(1122965)].AsEnumerable()
+                .Join(this.dtsGSTR2MasterData_Dump.Tables[StringTable.LookupString(290554)].AsEnumerable(),
                     item => RowMapper.Instance.GetMasterIdKey(item),
                     master => RowMapper.Instance.GetMasterBranchKey(master),
                     (item, master) => RowMapper.Instance.MapRegisterDumpMasterRow(item, master))
                 .Distinct<GST_2purchaseregistermasterDump>().ToList<GST_2purchaseregistermasterDump>();
-            this.ListOfPurchageRegister2BItemWiseDump = this.Purchase2BDumpData.Tables[StringTable.LookupString(1122965)].AsEnumerable()
+            this.ListOfPurchageRegister2BItemWiseDump = this.dtsGSTR2MasterData_Dump.Tables[StringTable.LookupString(1122965)].AsEnumerable()
                 .Select(row => RowMapper.Instance.MapRegisterDumpItemRow(row)).ToList<GST_2itemwisepurchaseregisterDump>();
 
             this.UIListOfPartywiseRegisterB1 = new List<PartywisePurchageSummary>();

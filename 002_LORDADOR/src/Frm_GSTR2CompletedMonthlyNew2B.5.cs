@@ -23,7 +23,7 @@ namespace LORDADOR
         /// portal rows. gstr2BDataSet and registerDataSet must already hold the named tables. A
         /// missing table makes the name indexer return null, and AsEnumerable then throws.
         /// </summary>
-        private void BuildPurchaseRegisters()
+        partial void BuildPurchaseRegisters()
         {
             pendingRows = new ArrayList();
             taggedRows = new ArrayList();

@@ -242,23 +242,6 @@ namespace LORDADOR
         }
         #endregion
 
-        #region Filter Items
-        /// <summary>
-        /// codd is read again before RefreshRows, so the refresh uses the current filter items.
-        /// codc is set only after RefreshRows returns, so anything running during the refresh still
-        /// sees the old codc.
-        /// </summary>
-        private void LoadFilterItems(object sender, EventArgs e)
-        {
-            codd = Singletons.SingletonHolder22510.gtam();
-            int firstIndex = Singletons.SingletonHolder1014.jftr(codd, (object)Singletons.ConstantLookup.ConstantLookup2(1232032));
-            int secondIndex = Singletons.SingletonHolder1014.jftr(codd, (object)Singletons.ConstantLookup.ConstantLookup2(1232036));
-
-            RefreshRows(codd);
-            codc = Singletons.ConstantLookup.ConstantLookup2(1232040);
-        }
-        #endregion
-
         #region Main Grid Events
         /// <summary>
         /// Both the column index and the row index from the event must pass their checks before

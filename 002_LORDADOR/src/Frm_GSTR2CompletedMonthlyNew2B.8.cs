@@ -48,13 +48,13 @@ namespace LORDADOR
                         strBody.AppendLine(StringTable.LookupString(358646));
                         strBody.AppendLine(StringTable.LookupString(358659));
                         strBody.AppendLine(StringTable.LookupString(126793));
-                        strBody.AppendLine(StringTable.LookupString(581902) + codl.Text + StringTable.LookupString(127944));
+                        strBody.AppendLine(StringTable.LookupString(581902) + label7.Text + StringTable.LookupString(127944));
                         strBody.AppendLine(StringTable.LookupString(127768));
                         strBody.AppendLine(StringTable.LookupString(126793));
-                        strBody.AppendLine(StringTable.LookupString(582074) + codi.Text + StringTable.LookupString(127944));
+                        strBody.AppendLine(StringTable.LookupString(582074) + lblPremName.Text + StringTable.LookupString(127944));
                         strBody.AppendLine(StringTable.LookupString(127768));
                         strBody.AppendLine(StringTable.LookupString(126793));
-                        strBody.AppendLine(StringTable.LookupString(582262) + coge.Text + StringTable.LookupString(74245) + codm.Text + StringTable.LookupString(127944));
+                        strBody.AppendLine(StringTable.LookupString(582262) + lblMonthName.Text + StringTable.LookupString(74245) + lbl_YearName.Text + StringTable.LookupString(127944));
                         strBody.AppendLine(StringTable.LookupString(127768));
                         strBody.AppendLine(StringTable.LookupString(126793));
                         strBody.AppendLine(StringTable.LookupString(582466));
@@ -324,14 +324,14 @@ namespace LORDADOR
         #region Form Events
 
         /// <summary>
-        /// codf is disposed only on an explicit Dispose, not from finalization, and before the base
+        /// components is disposed only on an explicit Dispose, not from finalization, and before the base
         /// form releases its own resources.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (((disposing) && (codf != null)))
+            if (((disposing) && (components != null)))
             {
-                codf.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

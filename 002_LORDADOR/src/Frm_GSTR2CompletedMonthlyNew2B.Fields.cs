@@ -11,14 +11,9 @@ namespace LORDADOR
         internal global::System.Collections.Generic.List<global::GSTEntity.GST_2itemwisepurchaseregister> ListOfPurchageRegister2BItemWise;
         internal global::System.Collections.Generic.List<global::GSTEntity.GST_2itemwisepurchaseregisterDump> ListOfPurchageRegister2BItemWiseDump;
         internal global::System.Collections.Generic.List<global::GSTEntity.GST_PurchageRegisterMaster2B> ListOfPurchageRegisterMaster;
-        internal global::System.Data.DataSet Purchase2BData;
-        internal global::System.Data.DataSet Purchase2BDumpData;
-        internal global::System.Data.DataSet PurchaseRegisterData;
         internal global::System.Collections.Generic.List<global::LORDADOR.PartywisePurchageSummary> UIListOfPartywiseRegisterB1;
         internal global::System.Collections.Generic.List<global::LORDADOR.PartywisePurchageSummary> UIListOfPartywiseRegisterB2;
         internal global::System.Collections.Generic.List<global::LORDADOR.PartywisePurchageSummary> UIListOfPartywiseRegisterB2DumpyWise;
-        private global::System.Data.DataSet cocd;
-        private global::System.Data.DataSet coce;
         private int coda;
         private int codb;
         private int codc;

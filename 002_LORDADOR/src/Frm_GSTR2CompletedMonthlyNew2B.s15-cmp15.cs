@@ -1,0 +1,47 @@
+// Parts of Frm_GSTR2CompletedMonthlyNew2B that no file of the first commit holds (session 15):
+// - BuildPurchaseRegisters (.5) waits for its row mappers and lists, which no file names; while .5 waits,
+//   the call in ReconcileMonthlyPurchases (.4) does nothing.
+// - RowMapper: the row-to-record steps of LoadPurchaseSummaries (.3). The tables are named by hidden
+//   strings, so each row fills the record's members of the same names as its columns (GSTUtility's
+//   DataAccess.DataTableToList); a joined pair fills one record from both rows, the master row last.
+//   The join keys are the ones .3 itself matches items to masters by: the item's PurchaseMasterId
+//   against the master's PurchageMasterId.
+using System.Data;
+using GSTEntity;
+using GSTUtility;
+
+namespace LORDADOR
+{
+    public partial class Frm_GSTR2CompletedMonthlyNew2B
+    {
+        partial void BuildPurchaseRegisters();
+
+        private sealed class RowMapper
+        {
+            internal static readonly RowMapper Instance = new RowMapper();
+
+            private static T Map<T>(params DataRow[] rows) where T : new()
+            {
+                DataTable table = new DataTable();
+                foreach (DataRow row in rows)
+                    foreach (DataColumn column in row.Table.Columns)
+                        if (!table.Columns.Contains(column.ColumnName)) table.Columns.Add(column.ColumnName, column.DataType);
+                DataRow joined = table.NewRow();
+                foreach (DataRow row in rows)
+                    foreach (DataColumn column in row.Table.Columns)
+                        if (!(row[column] is System.DBNull)) joined[column.ColumnName] = row[column];
+                table.Rows.Add(joined);
+                return DataAccess.DataTableToList<T>(table)[0];
+            }
+
+            internal GST_PurchageRegisterMaster2B MapMasterRow2B(DataRow row) { return Map<GST_PurchageRegisterMaster2B>(row); }
+            internal GST_ItemwisePurchageRegister MapItemwiseRow(DataRow row) { return Map<GST_ItemwisePurchageRegister>(row); }
+            internal string GetMasterIdKey(DataRow item) { return Map<GST_2itemwisepurchaseregister>(item).PurchaseMasterId; }
+            internal string GetMasterBranchKey(DataRow master) { return Map<GST_2purchaseregistermaster>(master).PurchageMasterId; }
+            internal GST_2purchaseregistermaster MapRegisterMasterRow(DataRow item, DataRow master) { return Map<GST_2purchaseregistermaster>(item, master); }
+            internal GST_2itemwisepurchaseregister MapRegisterItemRow(DataRow row) { return Map<GST_2itemwisepurchaseregister>(row); }
+            internal GST_2purchaseregistermasterDump MapRegisterDumpMasterRow(DataRow item, DataRow master) { return Map<GST_2purchaseregistermasterDump>(item, master); }
+            internal GST_2itemwisepurchaseregisterDump MapRegisterDumpItemRow(DataRow row) { return Map<GST_2itemwisepurchaseregisterDump>(row); }
+        }
+    }
+}
