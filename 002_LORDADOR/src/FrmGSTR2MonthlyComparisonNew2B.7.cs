@@ -415,7 +415,7 @@ namespace LORDADOR
                     GraniteGlacierHolder.hflp(this);
                     // All lookup tables and summary lists are replaced with empty ones before the
                     // comparison is built, so entries from an earlier load are not carried over.
-                    ckxe = new Hashtable();
+                    pairedKeyTable = new Hashtable();
                     summaryKeyTable = new Hashtable();
                     itemKeyTable = new Hashtable();
                     ckyq = new Hashtable();

@@ -9,7 +9,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.RadioButton allRadio;
         internal global::System.Windows.Forms.RadioButton byPartyRadio;
         private global::System.Data.DataSet ckwo;
-        private global::System.Collections.Hashtable ckxe;
+        private global::System.Collections.Hashtable pairedKeyTable;
         private int ckxy;
         private string ckyb;
         private global::System.Collections.Generic.List<global::GSTEntity.GST_DbCrPurchaseDetails> ckye;
