@@ -33,15 +33,15 @@ namespace LORDADOR
     {
       bool flag = ConstantLookup.ConstantLookup2(1225612) != 0;
       int index = ConstantLookup.ConstantLookup2(1225616);
-      while (index < InstanceHolder02114.haoa(SharedHolder408.ioay((object) this.mainGrid)))
+      while (index < InstanceHolder02114.haoa(SharedHolder408.ioay(this.mainGrid)))
       {
         // The last test builds a filter from the row's column 534050 value and runs it against the
         // table from registerDataSet; the result must be non-empty. This query runs once for every
         // row.
-        if (IntConverter.ggbc(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index)), StringTable.LookupString(534050)))) != ConstantLookup.ConstantLookup2(1225620) && SharedInstanceHolder330.iini(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index)), StringTable.LookupString(534086)))) == ConstantLookup.ConstantLookup2(1225624) && SharedHolder2852.hhfp(TableLookup.grxb((object) Singleton2974.itkp(this.registerDataSet), StringTable.LookupString(1123431)), Holder323.ilyh(StringTable.LookupString(661611), (object) SharedInstanceHolder330.iini(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index)), StringTable.LookupString(534050)))))).Length != 0)
+        if (IntConverter.ggbc(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(534050)))) != ConstantLookup.ConstantLookup2(1225620) && SharedInstanceHolder330.iini(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(534086)))) == ConstantLookup.ConstantLookup2(1225624) && SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(this.registerDataSet), StringTable.LookupString(1123431)), Holder323.ilyh(StringTable.LookupString(661611), SharedInstanceHolder330.iini(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(534050)))))).Length != 0)
         {
-          SingletonHolder1444.jfxh((object) SharedHolder0022.hgit((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.registerGrid), index)), (object) Sentinel2373.hiiz());
-          SingletonHolder1444.jfxh((object) SharedHolder0022.hgit((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index)), (object) Sentinel2373.hiiz());
+          SingletonHolder1444.jfxh(SharedHolder0022.hgit(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index)), Sentinel2373.hiiz());
+          SingletonHolder1444.jfxh(SharedHolder0022.hgit(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), Sentinel2373.hiiz());
           // Inside the loop flag is only ever assigned this one value, so the result does not
           // depend on how many rows pass after the first.
           flag = ConstantLookup.ConstantLookup2(1225628) != 0;
@@ -64,16 +64,16 @@ namespace LORDADOR
         // excludes here are still reset when the box is cleared.
         for (int index = ConstantLookup.ConstantLookup2(1225636); index < GridSize.gvto(this.mainGrid); index += ConstantLookup.ConstantLookup2(1225644))
         {
-          if (!SingletonHolder0774.jfrt(Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index)) && SingletonHolder822.hjez(Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index)))
-            SingletonHolder19610.gsya((object) InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index)), StringTable.LookupString(1040179)), (object) ConstantLookup.ConstantLookup2(1225640));
+          if (!SingletonHolder0774.jfrt(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)) && SingletonHolder822.hjez(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)))
+            SingletonHolder19610.gsya(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(1040179)), ConstantLookup.ConstantLookup2(1225640));
         }
       }
       else
       {
         for (int index = ConstantLookup.ConstantLookup2(1225648); index < GridSize.gvto(this.mainGrid); index += ConstantLookup.ConstantLookup2(1225656))
         {
-          if (SingletonHolder822.hjez(Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index)))
-            SingletonHolder19610.gsya((object) InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index)), StringTable.LookupString(1040179)), (object) ConstantLookup.ConstantLookup2(1225652));
+          if (SingletonHolder822.hjez(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)))
+            SingletonHolder19610.gsya(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(1040179)), ConstantLookup.ConstantLookup2(1225652));
         }
       }
     }
@@ -82,12 +82,12 @@ namespace LORDADOR
     {
       // sender is not passed on, so CopyRowValues gets the same arguments whichever grid raised
       // the click; OnDetailCellClick does the same.
-      this.CopyRowValues(InstanceHolder2446.jaqp((object) e), Singleton4123.ittu((object) e));
+      this.CopyRowValues(InstanceHolder2446.jaqp(e), Singleton4123.ittu(e));
     }
 
     private void OnDetailCellClick(object sender, DataGridViewCellEventArgs e)
     {
-      this.CopyRowValues(InstanceHolder2446.jaqp((object) e), Singleton4123.ittu((object) e));
+      this.CopyRowValues(InstanceHolder2446.jaqp(e), Singleton4123.ittu(e));
     }
 
     /// <summary>
@@ -101,50 +101,50 @@ namespace LORDADOR
       Singletons.StatusBar.bbnh();
       Singletons.StatusBar.bbik(StringTable.LookupString(1074905));
       Singletons.StatusBar.bbil(StringTable.LookupString(284669));
-      Singleton0373.iooa((object) this.registerGrid, ConstantLookup.ConstantLookup2(1225660) != 0);
-      Singleton0373.iooa((object) this.mainGrid, ConstantLookup.ConstantLookup2(1225664) != 0);
+      Singleton0373.iooa(this.registerGrid, ConstantLookup.ConstantLookup2(1225660) != 0);
+      Singleton0373.iooa(this.mainGrid, ConstantLookup.ConstantLookup2(1225664) != 0);
       Sentinel157.ixpi((Control) this);
-      Sentinel157.ixpj((object) this.registerGrid);
-      Sentinel157.ixpj((object) this.mainGrid);
+      Sentinel157.ixpj(this.registerGrid);
+      Sentinel157.ixpj(this.mainGrid);
       // Column auto-size modes are set before the row pass and set again after it, so the row pass
       // runs under the first mode.
-      for (int index = ConstantLookup.ConstantLookup2(1225668); FernJettyHolder.hfql((object) this.registerGrid) < index; index += ConstantLookup.ConstantLookup2(1225676))
-        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc((object) this.registerGrid), index), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1225672));
-      for (int index = ConstantLookup.ConstantLookup2(1225680); FernJettyHolder.hfql((object) this.mainGrid) < index; index += ConstantLookup.ConstantLookup2(1225688))
-        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc((object) this.mainGrid), index), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1225684));
+      for (int index = ConstantLookup.ConstantLookup2(1225668); FernJettyHolder.hfql(this.registerGrid) < index; index += ConstantLookup.ConstantLookup2(1225676))
+        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc(this.registerGrid), index), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1225672));
+      for (int index = ConstantLookup.ConstantLookup2(1225680); FernJettyHolder.hfql(this.mainGrid) < index; index += ConstantLookup.ConstantLookup2(1225688))
+        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc(this.mainGrid), index), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1225684));
       int index1 = ConstantLookup.ConstantLookup2(1225692);
       // The loop is bounded by registerGrid's row count but reads mainGrid at the same index, so
       // the two grids must keep equal row counts.
-      while (index1 < InstanceHolder02114.haoa(SharedHolder408.ioay((object) this.registerGrid)))
+      while (index1 < InstanceHolder02114.haoa(SharedHolder408.ioay(this.registerGrid)))
       {
         // IntConverter.ggbc is applied afresh to column 534067 in each test, so the cell must
         // convert every time it is read.
-        if (IntConverter.ggbc(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index1)), StringTable.LookupString(534067)))) != ConstantLookup.ConstantLookup2(1225696))
+        if (IntConverter.ggbc(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index1)), StringTable.LookupString(534067)))) != ConstantLookup.ConstantLookup2(1225696))
         {
           // In the else-if below, && binds tighter than ||, so it groups as (list test, row test,
           // column 534025 against 583695) || (list test, row test, column 534025 against 108505).
           // It also reads lstFormtName at fixed positions, so the list passed in must be long
           // enough for both.
-          if (IntConverter.ggbc(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index1)), StringTable.LookupString(534067)))) != ConstantLookup.ConstantLookup2(1225700) && SingletonHolder11612.hjhp((object) lstFormtName, (object) IntConverter.ggbc(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index1)), StringTable.LookupString(534067))))))
+          if (IntConverter.ggbc(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index1)), StringTable.LookupString(534067)))) != ConstantLookup.ConstantLookup2(1225700) && SingletonHolder11612.hjhp(lstFormtName, IntConverter.ggbc(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index1)), StringTable.LookupString(534067))))))
           {
-            InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index1), ConstantLookup.ConstantLookup2(1225704) != 0);
-            InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.registerGrid), index1), ConstantLookup.ConstantLookup2(1225708) != 0);
+            InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index1), ConstantLookup.ConstantLookup2(1225704) != 0);
+            InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index1), ConstantLookup.ConstantLookup2(1225708) != 0);
           }
-          else if (IntConverter.ggbc(ArrayAccessor.gngk(lstFormtName, ConstantLookup.ConstantLookup2(1225712))) == ConstantLookup.ConstantLookup2(1225716) && IntConverter.ggbc(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index1)), StringTable.LookupString(534067)))) == ConstantLookup.ConstantLookup2(1225720) && SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index1)), StringTable.LookupString(534025)))), StringTable.LookupString(583695)) || IntConverter.ggbc(ArrayAccessor.gngk(lstFormtName, ConstantLookup.ConstantLookup2(1225724))) == ConstantLookup.ConstantLookup2(1225728) && IntConverter.ggbc(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index1)), StringTable.LookupString(534067)))) == ConstantLookup.ConstantLookup2(1225732) && SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index1)), StringTable.LookupString(534025)))), StringTable.LookupString(108505)))
+          else if (IntConverter.ggbc(ArrayAccessor.gngk(lstFormtName, ConstantLookup.ConstantLookup2(1225712))) == ConstantLookup.ConstantLookup2(1225716) && IntConverter.ggbc(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index1)), StringTable.LookupString(534067)))) == ConstantLookup.ConstantLookup2(1225720) && SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index1)), StringTable.LookupString(534025)))), StringTable.LookupString(583695)) || IntConverter.ggbc(ArrayAccessor.gngk(lstFormtName, ConstantLookup.ConstantLookup2(1225724))) == ConstantLookup.ConstantLookup2(1225728) && IntConverter.ggbc(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index1)), StringTable.LookupString(534067)))) == ConstantLookup.ConstantLookup2(1225732) && SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index1)), StringTable.LookupString(534025)))), StringTable.LookupString(108505)))
           {
-            InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index1), ConstantLookup.ConstantLookup2(1225736) != 0);
-            InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.registerGrid), index1), ConstantLookup.ConstantLookup2(1225740) != 0);
+            InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index1), ConstantLookup.ConstantLookup2(1225736) != 0);
+            InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index1), ConstantLookup.ConstantLookup2(1225740) != 0);
           }
           else
           {
-            InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index1), ConstantLookup.ConstantLookup2(1225744) != 0);
-            InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.registerGrid), index1), ConstantLookup.ConstantLookup2(1225748) != 0);
+            InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index1), ConstantLookup.ConstantLookup2(1225744) != 0);
+            InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index1), ConstantLookup.ConstantLookup2(1225748) != 0);
           }
         }
-        else if (IntConverter.ggbc(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index1)), StringTable.LookupString(534067)))) == ConstantLookup.ConstantLookup2(1225752))
+        else if (IntConverter.ggbc(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index1)), StringTable.LookupString(534067)))) == ConstantLookup.ConstantLookup2(1225752))
         {
           int index2 = ConstantLookup.ConstantLookup2(1225756);
-          while (index2 < InstanceHolder10910.ghew((object) this.loadedRecords))
+          while (index2 < InstanceHolder10910.ghew(this.loadedRecords))
           {
             // The scan's last write decides this row's state. Each entry of loadedRecords is
             // matched by its ToString() against Series in both pendingRegisters and
@@ -153,37 +153,37 @@ namespace LORDADOR
             // second state and stops the scan. An empty loadedRecords leaves the row as it was.
             if (this.pendingRegisters.Where<cls_CrDbPurchaseRegister>((System.Func<cls_CrDbPurchaseRegister, bool>) (obj => obj.Series == this.loadedRecords[index2].ToString())).Count<cls_CrDbPurchaseRegister>() <= ConstantLookup.ConstantLookup2(1225760) && this.partySummariesTotal.Where<PartywisePurchageSummary>((System.Func<PartywisePurchageSummary, bool>) (obj => obj.Series == this.loadedRecords[index2].ToString())).Count<PartywisePurchageSummary>() <= ConstantLookup.ConstantLookup2(1225764))
             {
-              InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index1), ConstantLookup.ConstantLookup2(1225776) != 0);
-              InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.registerGrid), index1), ConstantLookup.ConstantLookup2(1225780) != 0);
+              InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index1), ConstantLookup.ConstantLookup2(1225776) != 0);
+              InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index1), ConstantLookup.ConstantLookup2(1225780) != 0);
               int num = index2;
               index2 = num + ConstantLookup.ConstantLookup2(1225784);
             }
             else
             {
-              InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index1), ConstantLookup.ConstantLookup2(1225768) != 0);
-              InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.registerGrid), index1), ConstantLookup.ConstantLookup2(1225772) != 0);
+              InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index1), ConstantLookup.ConstantLookup2(1225768) != 0);
+              InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index1), ConstantLookup.ConstantLookup2(1225772) != 0);
               break;
             }
           }
         }
         else
         {
-          InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index1), ConstantLookup.ConstantLookup2(1225788) != 0);
-          InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.registerGrid), index1), ConstantLookup.ConstantLookup2(1225792) != 0);
+          InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index1), ConstantLookup.ConstantLookup2(1225788) != 0);
+          InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index1), ConstantLookup.ConstantLookup2(1225792) != 0);
         }
         index1 += ConstantLookup.ConstantLookup2(1225796);
       }
-      for (int index2 = ConstantLookup.ConstantLookup2(1225800); FernJettyHolder.hfql((object) this.registerGrid) < index2; index2 += ConstantLookup.ConstantLookup2(1225808))
-        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc((object) this.registerGrid), index2), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1225804));
-      for (int index2 = ConstantLookup.ConstantLookup2(1225812); FernJettyHolder.hfql((object) this.mainGrid) < index2; index2 += ConstantLookup.ConstantLookup2(1225820))
-        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc((object) this.mainGrid), index2), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1225816));
-      Singleton1744.isky((object) this.registerGrid);
-      Singleton1744.isky((object) this.mainGrid);
+      for (int index2 = ConstantLookup.ConstantLookup2(1225800); FernJettyHolder.hfql(this.registerGrid) < index2; index2 += ConstantLookup.ConstantLookup2(1225808))
+        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc(this.registerGrid), index2), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1225804));
+      for (int index2 = ConstantLookup.ConstantLookup2(1225812); FernJettyHolder.hfql(this.mainGrid) < index2; index2 += ConstantLookup.ConstantLookup2(1225820))
+        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc(this.mainGrid), index2), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1225816));
+      Singleton1744.isky(this.registerGrid);
+      Singleton1744.isky(this.mainGrid);
       Singleton1744.iskx((Control) this);
-      Singleton0373.iooa((object) this.registerGrid, ConstantLookup.ConstantLookup2(1225824) != 0);
-      Singleton0373.iooa((object) this.mainGrid, ConstantLookup.ConstantLookup2(1225828) != 0);
-      Singleton0895.gdha((object) this.registerGrid);
-      Singleton0895.gdha((object) this.mainGrid);
+      Singleton0373.iooa(this.registerGrid, ConstantLookup.ConstantLookup2(1225824) != 0);
+      Singleton0373.iooa(this.mainGrid, ConstantLookup.ConstantLookup2(1225828) != 0);
+      Singleton0895.gdha(this.registerGrid);
+      Singleton0895.gdha(this.mainGrid);
       Singletons.StatusBar.bbnj();
     }
 
@@ -193,31 +193,31 @@ namespace LORDADOR
     /// </summary>
     private void ResetGridLayout()
     {
-      Singleton0373.iooa((object) this.registerGrid, ConstantLookup.ConstantLookup2(1225832) != 0);
-      Singleton0373.iooa((object) this.mainGrid, ConstantLookup.ConstantLookup2(1225836) != 0);
+      Singleton0373.iooa(this.registerGrid, ConstantLookup.ConstantLookup2(1225832) != 0);
+      Singleton0373.iooa(this.mainGrid, ConstantLookup.ConstantLookup2(1225836) != 0);
       Sentinel157.ixpi((Control) this);
-      Sentinel157.ixpj((object) this.registerGrid);
-      Sentinel157.ixpj((object) this.mainGrid);
-      for (int index = ConstantLookup.ConstantLookup2(1225840); FernJettyHolder.hfql((object) this.registerGrid) < index; index += ConstantLookup.ConstantLookup2(1225848))
-        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc((object) this.registerGrid), index), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1225844));
-      for (int index = ConstantLookup.ConstantLookup2(1225852); FernJettyHolder.hfql((object) this.mainGrid) < index; index += ConstantLookup.ConstantLookup2(1225860))
-        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc((object) this.mainGrid), index), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1225856));
-      for (int index = ConstantLookup.ConstantLookup2(1225864); index < InstanceHolder02114.haoa(SharedHolder408.ioay((object) this.registerGrid)); index += ConstantLookup.ConstantLookup2(1225876))
+      Sentinel157.ixpj(this.registerGrid);
+      Sentinel157.ixpj(this.mainGrid);
+      for (int index = ConstantLookup.ConstantLookup2(1225840); FernJettyHolder.hfql(this.registerGrid) < index; index += ConstantLookup.ConstantLookup2(1225848))
+        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc(this.registerGrid), index), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1225844));
+      for (int index = ConstantLookup.ConstantLookup2(1225852); FernJettyHolder.hfql(this.mainGrid) < index; index += ConstantLookup.ConstantLookup2(1225860))
+        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc(this.mainGrid), index), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1225856));
+      for (int index = ConstantLookup.ConstantLookup2(1225864); index < InstanceHolder02114.haoa(SharedHolder408.ioay(this.registerGrid)); index += ConstantLookup.ConstantLookup2(1225876))
       {
-        InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index), ConstantLookup.ConstantLookup2(1225868) != 0);
-        InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.registerGrid), index), ConstantLookup.ConstantLookup2(1225872) != 0);
+        InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index), ConstantLookup.ConstantLookup2(1225868) != 0);
+        InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index), ConstantLookup.ConstantLookup2(1225872) != 0);
       }
       // coal and coak are the same controls that the two radio handlers test with glvu before
       // filtering.
       InstanceHolder3638.jkyv((Control) this.coal, ConstantLookup.ConstantLookup2(1225880) != 0);
       InstanceHolder3638.jkyv((Control) this.coak, ConstantLookup.ConstantLookup2(1225884) != 0);
-      Singleton1744.isky((object) this.registerGrid);
-      Singleton1744.isky((object) this.mainGrid);
+      Singleton1744.isky(this.registerGrid);
+      Singleton1744.isky(this.mainGrid);
       Singleton1744.iskx((Control) this);
-      Singleton0373.iooa((object) this.registerGrid, ConstantLookup.ConstantLookup2(1225888) != 0);
-      Singleton0373.iooa((object) this.mainGrid, ConstantLookup.ConstantLookup2(1225892) != 0);
-      Singleton0895.gdha((object) this.registerGrid);
-      Singleton0895.gdha((object) this.mainGrid);
+      Singleton0373.iooa(this.registerGrid, ConstantLookup.ConstantLookup2(1225888) != 0);
+      Singleton0373.iooa(this.mainGrid, ConstantLookup.ConstantLookup2(1225892) != 0);
+      Singleton0895.gdha(this.registerGrid);
+      Singleton0895.gdha(this.mainGrid);
     }
 
     private void OnRefreshClick(object obj, EventArgs e)
@@ -234,7 +234,7 @@ namespace LORDADOR
     private void LoadAllRecords(object sender, EventArgs e)
     {
       this.loadedRecords = SingletonHolder22510.gtam();
-      int num = SingletonHolder1014.jftr((System.Collections.IList) this.loadedRecords, (object) ConstantLookup.ConstantLookup2(1225900));
+      int num = SingletonHolder1014.jftr(this.loadedRecords, ConstantLookup.ConstantLookup2(1225900));
       // RebindGrids reads this.loadedRecords as well as its argument, so the field has to be
       // assigned before the call. gstrPeriodCode is set only after the rebind finishes, and every
       // Load handler keeps this order.
@@ -245,8 +245,8 @@ namespace LORDADOR
     private void LoadFilteredRecords(object sender, EventArgs e)
     {
       this.loadedRecords = SingletonHolder22510.gtam();
-      int num1 = SingletonHolder1014.jftr((System.Collections.IList) this.loadedRecords, (object) ConstantLookup.ConstantLookup2(1225908));
-      int num2 = SingletonHolder1014.jftr((System.Collections.IList) this.loadedRecords, (object) ConstantLookup.ConstantLookup2(1225912));
+      int num1 = SingletonHolder1014.jftr(this.loadedRecords, ConstantLookup.ConstantLookup2(1225908));
+      int num2 = SingletonHolder1014.jftr(this.loadedRecords, ConstantLookup.ConstantLookup2(1225912));
       this.RebindGrids(this.loadedRecords);
       this.gstrPeriodCode = ConstantLookup.ConstantLookup2(1225916);
     }
@@ -254,7 +254,7 @@ namespace LORDADOR
     private void LoadPendingRecords(object sender, EventArgs e)
     {
       this.loadedRecords = SingletonHolder22510.gtam();
-      int num = SingletonHolder1014.jftr((System.Collections.IList) this.loadedRecords, (object) ConstantLookup.ConstantLookup2(1225920));
+      int num = SingletonHolder1014.jftr(this.loadedRecords, ConstantLookup.ConstantLookup2(1225920));
       this.RebindGrids(this.loadedRecords);
       this.gstrPeriodCode = ConstantLookup.ConstantLookup2(1225924);
     }
@@ -262,8 +262,8 @@ namespace LORDADOR
     private void LoadMatchedRecords(object sender, EventArgs e)
     {
       this.loadedRecords = SingletonHolder22510.gtam();
-      int num1 = SingletonHolder1014.jftr((System.Collections.IList) this.loadedRecords, (object) ConstantLookup.ConstantLookup2(1225928));
-      int num2 = SingletonHolder1014.jftr((System.Collections.IList) this.loadedRecords, (object) ConstantLookup.ConstantLookup2(1225932));
+      int num1 = SingletonHolder1014.jftr(this.loadedRecords, ConstantLookup.ConstantLookup2(1225928));
+      int num2 = SingletonHolder1014.jftr(this.loadedRecords, ConstantLookup.ConstantLookup2(1225932));
       this.RebindGrids(this.loadedRecords);
       this.gstrPeriodCode = ConstantLookup.ConstantLookup2(1225936);
     }
@@ -271,7 +271,7 @@ namespace LORDADOR
     private void LoadReversedRecords(object sender, EventArgs e)
     {
       this.loadedRecords = SingletonHolder22510.gtam();
-      int num = SingletonHolder1014.jftr((System.Collections.IList) this.loadedRecords, (object) ConstantLookup.ConstantLookup2(1225940));
+      int num = SingletonHolder1014.jftr(this.loadedRecords, ConstantLookup.ConstantLookup2(1225940));
       this.RebindGrids(this.loadedRecords);
       this.gstrPeriodCode = ConstantLookup.ConstantLookup2(1225944);
     }
@@ -279,11 +279,11 @@ namespace LORDADOR
     private void LoadAllSections(object sender, EventArgs e)
     {
       this.loadedRecords = SingletonHolder22510.gtam();
-      int num1 = SingletonHolder1014.jftr((System.Collections.IList) this.loadedRecords, (object) ConstantLookup.ConstantLookup2(1225948));
-      int num2 = SingletonHolder1014.jftr((System.Collections.IList) this.loadedRecords, (object) ConstantLookup.ConstantLookup2(1225952));
-      int num3 = SingletonHolder1014.jftr((System.Collections.IList) this.loadedRecords, (object) ConstantLookup.ConstantLookup2(1225956));
-      int num4 = SingletonHolder1014.jftr((System.Collections.IList) this.loadedRecords, (object) ConstantLookup.ConstantLookup2(1225960));
-      int num5 = SingletonHolder1014.jftr((System.Collections.IList) this.loadedRecords, (object) ConstantLookup.ConstantLookup2(1225964));
+      int num1 = SingletonHolder1014.jftr(this.loadedRecords, ConstantLookup.ConstantLookup2(1225948));
+      int num2 = SingletonHolder1014.jftr(this.loadedRecords, ConstantLookup.ConstantLookup2(1225952));
+      int num3 = SingletonHolder1014.jftr(this.loadedRecords, ConstantLookup.ConstantLookup2(1225956));
+      int num4 = SingletonHolder1014.jftr(this.loadedRecords, ConstantLookup.ConstantLookup2(1225960));
+      int num5 = SingletonHolder1014.jftr(this.loadedRecords, ConstantLookup.ConstantLookup2(1225964));
       this.RebindGrids(this.loadedRecords);
       this.gstrPeriodCode = ConstantLookup.ConstantLookup2(1225968);
     }
@@ -291,8 +291,8 @@ namespace LORDADOR
     private void LoadSectionTwo(object sender, EventArgs e)
     {
       this.loadedRecords = SingletonHolder22510.gtam();
-      int num1 = SingletonHolder1014.jftr((System.Collections.IList) this.loadedRecords, (object) ConstantLookup.ConstantLookup2(1225972));
-      int num2 = SingletonHolder1014.jftr((System.Collections.IList) this.loadedRecords, (object) ConstantLookup.ConstantLookup2(1225976));
+      int num1 = SingletonHolder1014.jftr(this.loadedRecords, ConstantLookup.ConstantLookup2(1225972));
+      int num2 = SingletonHolder1014.jftr(this.loadedRecords, ConstantLookup.ConstantLookup2(1225976));
       this.RebindGrids(this.loadedRecords);
       this.gstrPeriodCode = ConstantLookup.ConstantLookup2(1225980);
     }
@@ -300,7 +300,7 @@ namespace LORDADOR
     private void LoadSectionThree(object sender, EventArgs e)
     {
       this.loadedRecords = SingletonHolder22510.gtam();
-      int num = SingletonHolder1014.jftr((System.Collections.IList) this.loadedRecords, (object) ConstantLookup.ConstantLookup2(1225984));
+      int num = SingletonHolder1014.jftr(this.loadedRecords, ConstantLookup.ConstantLookup2(1225984));
       this.RebindGrids(this.loadedRecords);
       this.gstrPeriodCode = ConstantLookup.ConstantLookup2(1225988);
     }
@@ -356,18 +356,18 @@ namespace LORDADOR
     {
       Singletons.StatusBar.bbnh();
       Singletons.StatusBar.bbil(StringTable.LookupString(154001));
-      Singleton0373.iooa((object) this.registerGrid, ConstantLookup.ConstantLookup2(1226072) != 0);
-      Singleton0373.iooa((object) this.mainGrid, ConstantLookup.ConstantLookup2(1226076) != 0);
+      Singleton0373.iooa(this.registerGrid, ConstantLookup.ConstantLookup2(1226072) != 0);
+      Singleton0373.iooa(this.mainGrid, ConstantLookup.ConstantLookup2(1226076) != 0);
       Sentinel157.ixpi((Control) this);
-      Sentinel157.ixpj((object) this.registerGrid);
-      Sentinel157.ixpj((object) this.mainGrid);
-      for (int index = ConstantLookup.ConstantLookup2(1226080); FernJettyHolder.hfql((object) this.registerGrid) < index; index += ConstantLookup.ConstantLookup2(1226088))
-        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc((object) this.registerGrid), index), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1226084));
-      for (int index = ConstantLookup.ConstantLookup2(1226092); FernJettyHolder.hfql((object) this.mainGrid) < index; index += ConstantLookup.ConstantLookup2(1226100))
-        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc((object) this.mainGrid), index), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1226096));
+      Sentinel157.ixpj(this.registerGrid);
+      Sentinel157.ixpj(this.mainGrid);
+      for (int index = ConstantLookup.ConstantLookup2(1226080); FernJettyHolder.hfql(this.registerGrid) < index; index += ConstantLookup.ConstantLookup2(1226088))
+        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc(this.registerGrid), index), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1226084));
+      for (int index = ConstantLookup.ConstantLookup2(1226092); FernJettyHolder.hfql(this.mainGrid) < index; index += ConstantLookup.ConstantLookup2(1226100))
+        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc(this.mainGrid), index), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1226096));
       int num1 = ConstantLookup.ConstantLookup2(1226104);
       int num2 = ConstantLookup.ConstantLookup2(1226108);
-      IEnumerator enumerator = InstanceHolder108.idbr(SharedHolder408.ioay((object) this.mainGrid));
+      IEnumerator enumerator = InstanceHolder108.idbr(SharedHolder408.ioay(this.mainGrid));
       try
       {
         while (SingletonHolder0076.gbtq(enumerator))
@@ -375,15 +375,15 @@ namespace LORDADOR
           DataGridViewRow row1 = (DataGridViewRow) SharedInstanceHolder0992.gepc(enumerator);
           // Every row first gets the looked-up default state. A row that no branch below touches
           // keeps that state rather than whatever the previous filter left.
-          InstanceHolder1664.iuia((object) row1, ConstantLookup.ConstantLookup2(1226112) != 0);
-          InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.registerGrid), InstanceHolder16315.gsbr((object) row1)), ConstantLookup.ConstantLookup2(1226116) != 0);
+          InstanceHolder1664.iuia(row1, ConstantLookup.ConstantLookup2(1226112) != 0);
+          InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), InstanceHolder16315.gsbr(row1)), ConstantLookup.ConstantLookup2(1226116) != 0);
           // Each mainGrid row is paired with the registerGrid row of the same Index, so
           // registerGrid needs at least as many rows. Group rows take the GSTIN branch, with the
           // GSTIN read from registerGrid column 581494. All other rows are judged by their
           // fieldName cell against lstFormtName.
-          if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj((object) row1), StringTable.LookupString(534067)))), StringTable.LookupString(293803)))
+          if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(row1), StringTable.LookupString(534067)))), StringTable.LookupString(293803)))
           {
-            string str = InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.registerGrid), InstanceHolder16315.gsbr((object) row1))), StringTable.LookupString(581494))));
+            string str = InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), InstanceHolder16315.gsbr(row1))), StringTable.LookupString(581494))));
             // Rows whose column 534067 passes IsSecondarySource against 293803 open a group. num1
             // holds the index of the latest such row, and num2 counts later rows that fell into
             // the final else branch. When a new group row arrives and num2 is still 0, the
@@ -391,12 +391,12 @@ namespace LORDADOR
             // calls whose interState passes IsSecondarySource against an empty string.
             if (SharedHolder1042.IsSecondarySource(interState, "") && num1 > ConstantLookup.ConstantLookup2(1226120) && num2 == 0)
             {
-              InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), num1), ConstantLookup.ConstantLookup2(1226124) != 0);
-              InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.registerGrid), num1), ConstantLookup.ConstantLookup2(1226128) != 0);
+              InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), num1), ConstantLookup.ConstantLookup2(1226124) != 0);
+              InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), num1), ConstantLookup.ConstantLookup2(1226128) != 0);
             }
             // num2 restarts here, so each group's count covers only the rows between it and the
             // next group row.
-            num1 = InstanceHolder16315.gsbr((object) row1);
+            num1 = InstanceHolder16315.gsbr(row1);
             num2 = ConstantLookup.ConstantLookup2(1226132);
             // The sums run over partySummariesTotal for this GSTIN. A GSTIN with no entries sums
             // to zero, because Enumerable.Sum over nothing gives zero. This CGST/SGST test applies
@@ -414,25 +414,25 @@ namespace LORDADOR
                 // Cess test.
                 if (!SharedHolder1042.IsSecondarySource(interState, "") || (i != 0 || !InstanceHolder10113.gwlq(this.partySummariesTotal.Where<PartywisePurchageSummary>((System.Func<PartywisePurchageSummary, bool>) (obj => obj.GSTIN == str)).Sum<PartywisePurchageSummary>((System.Func<PartywisePurchageSummary, Decimal>) (x => x.IGST)), Decimal.Zero)) && (i != ConstantLookup.ConstantLookup2(1226136) || !InstanceHolder10113.gwlq(this.partySummariesTotal.Where<PartywisePurchageSummary>((System.Func<PartywisePurchageSummary, bool>) (obj => obj.GSTIN == str)).Sum<PartywisePurchageSummary>((System.Func<PartywisePurchageSummary, Decimal>) (x => x.Cess)), Decimal.Zero)))
                 {
-                  InstanceHolder1664.iuia((object) row1, ConstantLookup.ConstantLookup2(1226140) != 0);
-                  InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.registerGrid), InstanceHolder16315.gsbr((object) row1)), ConstantLookup.ConstantLookup2(1226144) != 0);
+                  InstanceHolder1664.iuia(row1, ConstantLookup.ConstantLookup2(1226140) != 0);
+                  InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), InstanceHolder16315.gsbr(row1)), ConstantLookup.ConstantLookup2(1226144) != 0);
                 }
               }
             }
           }
-          else if (((IEnumerable<string>) lstFormtName).Contains<string>(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj((object) row1), fieldName)))))
+          else if (((IEnumerable<string>) lstFormtName).Contains<string>(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(row1), fieldName)))))
           {
             // Contains uses default string equality, which is case-sensitive, so the cell text has
             // to match a list entry exactly.
-            InstanceHolder1664.iuia((object) row1, IsTrue);
-            InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.registerGrid), InstanceHolder16315.gsbr((object) row1)), IsTrue);
+            InstanceHolder1664.iuia(row1, IsTrue);
+            InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), InstanceHolder16315.gsbr(row1)), IsTrue);
           }
           else
           {
             // Rows landing here add to num2, which stops the group pass from setting their group
             // row.
-            InstanceHolder1664.iuia((object) row1, (IsTrue ? 1 : 0) == ConstantLookup.ConstantLookup2(1226148));
-            InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.registerGrid), InstanceHolder16315.gsbr((object) row1)), (IsTrue ? 1 : 0) == ConstantLookup.ConstantLookup2(1226152));
+            InstanceHolder1664.iuia(row1, (IsTrue ? 1 : 0) == ConstantLookup.ConstantLookup2(1226148));
+            InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), InstanceHolder16315.gsbr(row1)), (IsTrue ? 1 : 0) == ConstantLookup.ConstantLookup2(1226152));
             num2 += ConstantLookup.ConstantLookup2(1226156);
           }
         }
@@ -449,20 +449,20 @@ namespace LORDADOR
       // conditions are the same as inside the loop.
       if (SharedHolder1042.IsSecondarySource(interState, "") && num1 > ConstantLookup.ConstantLookup2(1226160) && num2 == 0)
       {
-        InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), num1), ConstantLookup.ConstantLookup2(1226164) != 0);
-        InstanceHolder1664.iuia((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.registerGrid), num1), ConstantLookup.ConstantLookup2(1226168) != 0);
+        InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), num1), ConstantLookup.ConstantLookup2(1226164) != 0);
+        InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), num1), ConstantLookup.ConstantLookup2(1226168) != 0);
       }
-      for (int index = ConstantLookup.ConstantLookup2(1226172); FernJettyHolder.hfql((object) this.registerGrid) < index; index += ConstantLookup.ConstantLookup2(1226180))
-        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc((object) this.registerGrid), index), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1226176));
-      for (int index = ConstantLookup.ConstantLookup2(1226184); FernJettyHolder.hfql((object) this.mainGrid) < index; index += ConstantLookup.ConstantLookup2(1226192))
-        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc((object) this.mainGrid), index), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1226188));
-      Singleton1744.isky((object) this.registerGrid);
-      Singleton1744.isky((object) this.mainGrid);
+      for (int index = ConstantLookup.ConstantLookup2(1226172); FernJettyHolder.hfql(this.registerGrid) < index; index += ConstantLookup.ConstantLookup2(1226180))
+        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc(this.registerGrid), index), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1226176));
+      for (int index = ConstantLookup.ConstantLookup2(1226184); FernJettyHolder.hfql(this.mainGrid) < index; index += ConstantLookup.ConstantLookup2(1226192))
+        SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc(this.mainGrid), index), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1226188));
+      Singleton1744.isky(this.registerGrid);
+      Singleton1744.isky(this.mainGrid);
       Singleton1744.iskx((Control) this);
-      Singleton0373.iooa((object) this.registerGrid, ConstantLookup.ConstantLookup2(1226196) != 0);
-      Singleton0373.iooa((object) this.mainGrid, ConstantLookup.ConstantLookup2(1226200) != 0);
-      Singleton0895.gdha((object) this.registerGrid);
-      Singleton0895.gdha((object) this.mainGrid);
+      Singleton0373.iooa(this.registerGrid, ConstantLookup.ConstantLookup2(1226196) != 0);
+      Singleton0373.iooa(this.mainGrid, ConstantLookup.ConstantLookup2(1226200) != 0);
+      Singleton0895.gdha(this.registerGrid);
+      Singleton0895.gdha(this.mainGrid);
       Singletons.StatusBar.bbnj();
     }
 
@@ -475,8 +475,8 @@ namespace LORDADOR
     {
       if (Marker3933.glvu((Control) this.coag) || Marker3933.glvu((Control) this.coak))
       {
-        Token2854.gqqx((object) this.registerGrid);
-        Token2854.gqqx((object) this.mainGrid);
+        Token2854.gqqx(this.registerGrid);
+        Token2854.gqqx(this.mainGrid);
         if (this.searchDirection == ConstantLookup.ConstantLookup2(1226204))
         {
           // lastRowIndex is written before each test, so the next call resumes below the row just
@@ -486,10 +486,10 @@ namespace LORDADOR
             this.lastRowIndex = index;
             // The skip test reads mainGrid and the match reads registerGrid at the same index,
             // which relies on the grids being paired row for row.
-            if (!SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index)), StringTable.LookupString(534067)))), StringTable.LookupString(293803)) && Holder3373.gnmm(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.registerGrid), index)), StringTable.LookupString(581494))))), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw((Control) this.coah)))))
+            if (!SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(534067)))), StringTable.LookupString(293803)) && Holder3373.gnmm(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index)), StringTable.LookupString(581494))))), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw((Control) this.coah)))))
             {
-              Sentinel3292.gpmz((object) this.registerGrid, InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.registerGrid), index)), StringTable.LookupString(581494)));
-              SingletonHolder1559.gmks((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.registerGrid), index), ConstantLookup.ConstantLookup2(1226212) != 0);
+              Sentinel3292.gpmz(this.registerGrid, InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index)), StringTable.LookupString(581494)));
+              SingletonHolder1559.gmks(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index), ConstantLookup.ConstantLookup2(1226212) != 0);
               break;
             }
           }
@@ -499,10 +499,10 @@ namespace LORDADOR
           for (int index = this.lastRowIndex - ConstantLookup.ConstantLookup2(1226224); index >= ConstantLookup.ConstantLookup2(1226236); index -= ConstantLookup.ConstantLookup2(1226232))
           {
             this.lastRowIndex = index;
-            if (!SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index)), StringTable.LookupString(534067)))), StringTable.LookupString(293803)) && Holder3373.gnmm(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index)), StringTable.LookupString(533849))))), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw((Control) this.coah)))))
+            if (!SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(534067)))), StringTable.LookupString(293803)) && Holder3373.gnmm(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(533849))))), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw((Control) this.coah)))))
             {
-              Sentinel3292.gpmz((object) this.mainGrid, InstanceHolder1304.iufg(InstanceHolder054.icxj((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index)), StringTable.LookupString(533849)));
-              SingletonHolder1559.gmks((object) Sentinel2392.gpfz(SharedHolder408.ioay((object) this.mainGrid), index), ConstantLookup.ConstantLookup2(1226228) != 0);
+              Sentinel3292.gpmz(this.mainGrid, InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(533849)));
+              SingletonHolder1559.gmks(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index), ConstantLookup.ConstantLookup2(1226228) != 0);
               break;
             }
           }
