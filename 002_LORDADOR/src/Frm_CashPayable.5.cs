@@ -15,117 +15,6 @@ namespace LORDADOR
     public partial class Frm_CashPayable : Form
     {
         #region ProcessOpeningBal.
-        public void ProcessOpeningBal()
-        {
-            Utility.WriteLog("Updating Opening Balance.", "Fetching Status");
-            // Does nothing until the number of cash results equals CashApiCount and the number of
-            // credit results equals CreditApiCount, so balances are assigned only once both ledger
-            // lists are complete.
-            if (!(CashCount == CashApiCount && CreditCount == CreditApiCount)) return;
-            // Records with an empty GSTIN are skipped here and again when saving, so they never
-            // get balances or a saved row.
-            foreach (var _filingData in filingRecords.Where(x => x.GSTIN != "").ToList())
-            {
-                var _filteredCashLedger = LstCash.Where(x => x.gstin == _filingData.GSTIN).ToList();
-                List<webtelgstnapi.GSTNResultOfITCLedger> _filteredCreditLedger;
-
-                if (_filteredCashLedger != null)
-                {
-                    if (_filteredCashLedger.Count() > 0)
-                    {
-                        // Only the first cash result for a GSTIN is used; any later duplicates for
-                        // the same GSTIN are ignored.
-                        var _gstAPI = LstCash.Where(x => x.gstin == _filingData.GSTIN).ToList().First();
-
-                        // Balances are assigned only for "Normal" registrations that have data;
-                        // otherwise the record keeps whatever amounts it already had.
-                        if (_gstAPI != null && _gstAPI.data != null && _gstAPI.reg_type == "Normal")
-                        {
-                            #region Assigning Opening Balances.
-                            _filingData.OBIGSTAmount = Convert.ToDecimal(_gstAPI.data.op_balance.igst.tot);
-                            _filingData.OBCGSTAmount = Convert.ToDecimal(_gstAPI.data.op_balance.cgst.tot);
-                            _filingData.OBSGSTAmount = Convert.ToDecimal(_gstAPI.data.op_balance.sgst.tot);
-                            _filingData.OBCessAmount = Convert.ToDecimal(_gstAPI.data.op_balance.cess.tot);
-
-                            // The cash balance for each head is cash plus TDS, e.g. cash 100 and
-                            // tds 20 give 120.
-                            _filingData.OBCashIGSTAmount = Convert.ToDecimal(_gstAPI.data.op_balance.igst.cash) + Convert.ToDecimal(_gstAPI.data.op_balance.igst.tds);
-                            _filingData.OBCashCGSTAmount = Convert.ToDecimal(_gstAPI.data.op_balance.cgst.cash) + Convert.ToDecimal(_gstAPI.data.op_balance.cgst.tds);
-                            _filingData.OBCashSGSTAmount = Convert.ToDecimal(_gstAPI.data.op_balance.sgst.cash) + Convert.ToDecimal(_gstAPI.data.op_balance.sgst.tds);
-                            _filingData.OBCashCessAmount = Convert.ToDecimal(_gstAPI.data.op_balance.cess.cash) + Convert.ToDecimal(_gstAPI.data.op_balance.cess.tds);
-                            #endregion
-
-                            #region Adding Ledger Transactions.
-                            // With no transactions, the amounts stay at the opening balance
-                            // assigned above.
-                            if (_gstAPI.data.tr != null)
-                            {
-                                // Transaction totals are added on top of the opening total, e.g.
-                                // opening 500 with transactions of 200 and 150 gives 850.
-                                // Transactions without this head are skipped.
-                                _filingData.OBIGSTAmount += Convert.ToDecimal(_gstAPI.data.tr.Where(x => x.igst != null).Sum(x => x.igst.tot));
-                                _filingData.OBCGSTAmount += Convert.ToDecimal(_gstAPI.data.tr.Where(x => x.cgst != null).Sum(x => x.cgst.tot));
-                                _filingData.OBSGSTAmount += Convert.ToDecimal(_gstAPI.data.tr.Where(x => x.sgst != null).Sum(x => x.sgst.tot));
-                                _filingData.OBCessAmount += Convert.ToDecimal(_gstAPI.data.tr.Where(x => x.cess != null).Sum(x => x.cess.tot));
-
-                                _filingData.OBCashIGSTAmount = _filingData.OBCashIGSTAmount + Convert.ToDecimal(_gstAPI.data.tr.Where(x => x.igst != null).Sum(x => x.igst.cash)) + Convert.ToDecimal(_gstAPI.data.tr.Where(x => x.igst != null).Sum(x => x.igst.tds));
-                                _filingData.OBCashCGSTAmount = _filingData.OBCashCGSTAmount + Convert.ToDecimal(_gstAPI.data.tr.Where(x => x.cgst != null).Sum(x => x.cgst.cash)) + Convert.ToDecimal(_gstAPI.data.tr.Where(x => x.cgst != null).Sum(x => x.cgst.tds));
-                                _filingData.OBCashSGSTAmount = _filingData.OBCashSGSTAmount + Convert.ToDecimal(_gstAPI.data.tr.Where(x => x.sgst != null).Sum(x => x.sgst.cash)) + Convert.ToDecimal(_gstAPI.data.tr.Where(x => x.sgst != null).Sum(x => x.sgst.tds));
-                                _filingData.OBCashCessAmount = _filingData.OBCashCessAmount + Convert.ToDecimal(_gstAPI.data.tr.Where(x => x.cess != null).Sum(x => x.cess.cash)) + Convert.ToDecimal(_gstAPI.data.tr.Where(x => x.cess != null).Sum(x => x.cess.tds));
-                            }
-                            #endregion
-                        }
-                        else if (_gstAPI != null && _gstAPI.error != null)
-                        {
-                            Utility.WriteErrorLog(Convert.ToString(_gstAPI.error.message));
-                        }
-                    }
-                }
-
-                _filteredCreditLedger = LstCredit.Where(x => x.gstin == _filingData.GSTIN).ToList();
-                if (_filteredCreditLedger != null)
-                {
-                    if (_filteredCreditLedger.Count() > 0)
-                    {
-                        // As with the cash ledger, only the first credit result per GSTIN is used.
-                        var _creditAPI = _filteredCreditLedger[0];
-
-                        if (_creditAPI != null && _creditAPI.data != null && _creditAPI.reg_type == "Normal")
-                        {
-                            #region Assigning Opening Balances for Credit Ledger.
-                            // The credit side takes the ledger's closing balance, not an opening
-                            // balance, and overwrites any earlier value.
-                            _filingData.BalIGSTAmount = Convert.ToDecimal(_creditAPI.data.itc_ledger.closing_balance.igst);
-                            _filingData.BalCGSTAmount = Convert.ToDecimal(_creditAPI.data.itc_ledger.closing_balance.cgst);
-                            _filingData.BalSGSTAmount = Convert.ToDecimal(_creditAPI.data.itc_ledger.closing_balance.sgst);
-                            _filingData.BalCessAmount = Convert.ToDecimal(_creditAPI.data.itc_ledger.closing_balance.cess);
-                            #endregion
-                        }
-                        else if (_creditAPI != null && _creditAPI.error != null)
-                        {
-                            Utility.WriteErrorLog(Convert.ToString(_creditAPI.error.message));
-                        }
-                    }
-                }
-            }
-
-            Utility.WriteLog("Saving Opening Balance to local table.", "Fetching Status");
-
-            // These steps run only after every registration's balances have been assigned above.
-            FillPayableSheet();
-            FillFilingSheet();
-            AllocatePayments();
-            PopulateGrid();
-            PopulateGridWithTotals();
-
-            // Records are written to the local table only when a save is pending.
-            if (hasPendingSave == true) { SaveCashPayableRecords(); }
-
-            gridControl.Refresh();
-            gridControl.CurrentWorksheet = gridControl.Worksheets[0];
-            Utility.WriteLog("Table End", "Fetching Status");
-            Singletons.StatusBar.bbnj();
-        }
 
         private void SaveCashPayableRecords()
         {
@@ -226,7 +115,7 @@ namespace LORDADOR
                 if (Convert.ToInt32(dataGrid.Rows[i].Cells[columnSelect.Index].Value) == 1)
                 {
                     // The local row is found by the ID held in actionColumn2.
-                    DataRow[] _rows = bmut.Tables["CashPayable"].Select("ID = " + Convert.ToInt64(dataGrid.Rows[i].Cells[actionColumn2.Index].Value));
+                    DataRow[] _rows = objDs.Tables["CashPayable"].Select("ID = " + Convert.ToInt64(dataGrid.Rows[i].Cells[actionColumn2.Index].Value));
                     if (_rows.Length != 0)
                     {
                         bmus.Data_CashPayable.ID = Convert.ToInt64(_rows[0]["ID"]);
@@ -236,7 +125,7 @@ namespace LORDADOR
                         // Delete followed by AcceptChanges removes the row from the table at once,
                         // not just marking it deleted.
                         _rows[0].Delete();
-                        bmut.AcceptChanges();
+                        objDs.AcceptChanges();
                     }
                 }
                 i += 1;

@@ -30,7 +30,7 @@ namespace LORDADOR
             int rowindex = ConstantLookup.ConstantLookup2(331876);
             Worksheet sheet = gridControl.Worksheets[ConstantLookup.ConstantLookup2(331880)];
             // The sort argument sets the order in which accounts appear on the sheet.
-            DataRow[] RC = bmut.Tables[StringTable.LookupString(101803)].Select(StringTable.LookupString(484933), StringTable.LookupString(484954));
+            DataRow[] RC = objDs.Tables[StringTable.LookupString(101803)].Select(StringTable.LookupString(484933), StringTable.LookupString(484954));
             for (int i = ConstantLookup.ConstantLookup2(331884); i < RC.Length; i += ConstantLookup.ConstantLookup2(331896))
             {
                 DataRow DR = RC[i];
@@ -132,9 +132,9 @@ namespace LORDADOR
 
         private decimal ComputeTotal(string tableName, string expression, string filter)
         {
-            // tableName must name a table in bmut, and expression must be an aggregate that
+            // tableName must name a table in objDs, and expression must be an aggregate that
             // DataTable.Compute accepts.
-            return Convert.ToDecimal(bmut.Tables[tableName].Compute(expression, filter));
+            return Convert.ToDecimal(objDs.Tables[tableName].Compute(expression, filter));
         }
         #endregion
     }

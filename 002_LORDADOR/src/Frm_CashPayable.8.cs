@@ -6,105 +6,6 @@ namespace LORDADOR
 {
 public partial class Frm_CashPayable : System.Windows.Forms.Form
 {
-        /// <summary>
-        /// This method fills one grid row per data row: serial number, two text fields, four ledger
-        /// amounts and their total, four offsets and their total, then the balance of the two
-        /// totals. It also stores the ledger amounts and offsets on the data row for
-        /// AllocatePayments.
-        /// </summary>
-        private void FillFilingSheet()
-        {
-            int sr_no = Singletons.ConstantLookup.ConstantLookup2(331900);
-            var sheet1 = Singletons.SelfHolder149.ifbz(Singletons.Sentinel1743.hidz(gridControl), Singletons.ConstantLookup.ConstantLookup2(331904));
-            DataRow[] rows = Singletons.SingletonHolder00611.hkfx(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(bmut), Singletons.StringTable.LookupString(101803)), Singletons.StringTable.LookupString(484933), Singletons.StringTable.LookupString(484954));
-            for (int rowIndex = Singletons.ConstantLookup.ConstantLookup2(331908); rowIndex < rows.Length; rowIndex += Singletons.ConstantLookup.ConstantLookup2(331924))
-            {
-                var ledgerRow = new LedgerRowContext();
-                ledgerRow.Row = rows[rowIndex];
-                var serialCell = Singletons.PebbleKettleHolder.hfsx(Singletons.SharedHolder2672.hheb(sheet1), Singletons.SingletonHolder36011.hcjl(Singletons.StringTable.LookupString(166713), Singletons.SingletonHolder0998.gsqh(ref sr_no)));
-                // The displayed serial is derived from the grid row index by a fixed offset.
-                // Changing the first grid row means changing this offset too.
-                int serialNumber = sr_no - Singletons.ConstantLookup.ConstantLookup2(331912);
-                Singletons.Singleton1256.hcxt(serialCell, Singletons.SingletonHolder0998.gsqh(ref serialNumber));
-                Singletons.Singleton1256.hcxt(Singletons.PebbleKettleHolder.hfsx(Singletons.SharedHolder2672.hheb(sheet1), Singletons.SingletonHolder36011.hcjl(Singletons.StringTable.LookupString(166716), Singletons.SingletonHolder0998.gsqh(ref sr_no))), Singletons.InstanceHolder1607.jilx(Singletons.Sentinel1792.gpbj(ledgerRow.Row, Singletons.StringTable.LookupString(358513))));
-                Singletons.Singleton1256.hcxt(Singletons.PebbleKettleHolder.hfsx(Singletons.SharedHolder2672.hheb(sheet1), Singletons.SingletonHolder36011.hcjl(Singletons.StringTable.LookupString(96867), Singletons.SingletonHolder0998.gsqh(ref sr_no))), Singletons.InstanceHolder1607.jilx(Singletons.Sentinel1792.gpbj(ledgerRow.Row, Singletons.StringTable.LookupString(237159))));
-                var ledgerData = Singletons.Sentinel76.ixap(filingRecords.Where<clsFilingData>(ledgerRow.dyvm).ToList(), Singletons.ConstantLookup.ConstantLookup2(331916));
-
-                var firstLedgerCell = Singletons.PebbleKettleHolder.hfsx(Singletons.SharedHolder2672.hheb(sheet1), Singletons.SingletonHolder36011.hcjl(Singletons.StringTable.LookupString(163497), Singletons.SingletonHolder0998.gsqh(ref sr_no)));
-                decimal amount = Singletons.InstanceHolder3124.ivtb(ledgerData);
-                Singletons.Singleton1256.hcxt(firstLedgerCell, Singletons.AmountFormatter.haic(ref amount, numberFormat));
-                var secondLedgerCell = Singletons.PebbleKettleHolder.hfsx(Singletons.SharedHolder2672.hheb(sheet1), Singletons.SingletonHolder36011.hcjl(Singletons.StringTable.LookupString(166719), Singletons.SingletonHolder0998.gsqh(ref sr_no)));
-                amount = Singletons.Singleton2403.iqaw(ledgerData);
-                Singletons.Singleton1256.hcxt(secondLedgerCell, Singletons.AmountFormatter.haic(ref amount, numberFormat));
-                var thirdLedgerCell = Singletons.PebbleKettleHolder.hfsx(Singletons.SharedHolder2672.hheb(sheet1), Singletons.SingletonHolder36011.hcjl(Singletons.StringTable.LookupString(122602), Singletons.SingletonHolder0998.gsqh(ref sr_no)));
-                amount = Singletons.Singleton2043.ipua(ledgerData);
-                Singletons.Singleton1256.hcxt(thirdLedgerCell, Singletons.AmountFormatter.haic(ref amount, numberFormat));
-                var fourthLedgerCell = Singletons.PebbleKettleHolder.hfsx(Singletons.SharedHolder2672.hheb(sheet1), Singletons.SingletonHolder36011.hcjl(Singletons.StringTable.LookupString(204855), Singletons.SingletonHolder0998.gsqh(ref sr_no)));
-                amount = Singletons.Singleton1683.ipne(ledgerData);
-                Singletons.Singleton1256.hcxt(fourthLedgerCell, Singletons.AmountFormatter.haic(ref amount, numberFormat));
-                var ledgerTotalCell = Singletons.PebbleKettleHolder.hfsx(Singletons.SharedHolder2672.hheb(sheet1), Singletons.SingletonHolder36011.hcjl(Singletons.StringTable.LookupString(293787), Singletons.SingletonHolder0998.gsqh(ref sr_no)));
-                // The total calls the same four helpers as the four ledger cells above. Any change
-                // to one of them must be repeated here, or the total will not match its cells.
-                amount = Singletons.SingletonHolder1199.gsrv(Singletons.SingletonHolder1199.gsrv(Singletons.SingletonHolder1199.gsrv(Singletons.InstanceHolder3124.ivtb(ledgerData), Singletons.Singleton2403.iqaw(ledgerData)), Singletons.Singleton2043.ipua(ledgerData)), Singletons.Singleton1683.ipne(ledgerData));
-                Singletons.Singleton1256.hcxt(ledgerTotalCell, Singletons.AmountFormatter.haic(ref amount, numberFormat));
-
-                // Each offset joins three lookups on the same column. One comes from the first
-                // related table filtered by the row's key; two come from the second table filtered
-                // by the key plus one of two further conditions. A new offset needs the same three
-                // lookups.
-                decimal distributed_tax = Singletons.SharedHolder0012.ToDecimal(Singletons.SingletonHolder1199.gsrv(
-                    Singletons.Singleton3425.gebo(Singletons.InstanceHolder091.idaj(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(bmut), Singletons.StringTable.LookupString(485291)), Singletons.StringTable.LookupString(176562), Singletons.Holder323.ilyh(Singletons.StringTable.LookupString(484988), (object)Singletons.SharedInstanceHolder330.iini(Singletons.Sentinel1792.gpbj(ledgerRow.Row, Singletons.StringTable.LookupString(52876)))))),
-                    Singletons.Singleton3425.gebo(Singletons.InstanceHolder091.idaj(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(bmut), Singletons.StringTable.LookupString(485312)), Singletons.StringTable.LookupString(176562), Singletons.SingletonHolder2597.gcnu(Singletons.StringTable.LookupString(484988), (object)Singletons.SharedInstanceHolder330.iini(Singletons.Sentinel1792.gpbj(ledgerRow.Row, Singletons.StringTable.LookupString(52876))), Singletons.StringTable.LookupString(485034))))),
-                    Singletons.Singleton3425.gebo(Singletons.InstanceHolder091.idaj(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(bmut), Singletons.StringTable.LookupString(485312)), Singletons.StringTable.LookupString(176562), Singletons.SingletonHolder2597.gcnu(Singletons.StringTable.LookupString(484988), (object)Singletons.SharedInstanceHolder330.iini(Singletons.Sentinel1792.gpbj(ledgerRow.Row, Singletons.StringTable.LookupString(52876))), Singletons.StringTable.LookupString(485071)))));
-                decimal refund_of_tax = Singletons.SharedHolder0012.ToDecimal(Singletons.SingletonHolder1199.gsrv(
-                    Singletons.Singleton3425.gebo(Singletons.InstanceHolder091.idaj(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(bmut), Singletons.StringTable.LookupString(485291)), Singletons.StringTable.LookupString(176581), Singletons.Holder323.ilyh(Singletons.StringTable.LookupString(484988), (object)Singletons.SharedInstanceHolder330.iini(Singletons.Sentinel1792.gpbj(ledgerRow.Row, Singletons.StringTable.LookupString(52876)))))),
-                    Singletons.Singleton3425.gebo(Singletons.InstanceHolder091.idaj(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(bmut), Singletons.StringTable.LookupString(485312)), Singletons.StringTable.LookupString(176581), Singletons.SingletonHolder2597.gcnu(Singletons.StringTable.LookupString(484988), (object)Singletons.SharedInstanceHolder330.iini(Singletons.Sentinel1792.gpbj(ledgerRow.Row, Singletons.StringTable.LookupString(52876))), Singletons.StringTable.LookupString(485034))))),
-                    Singletons.Singleton3425.gebo(Singletons.InstanceHolder091.idaj(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(bmut), Singletons.StringTable.LookupString(485312)), Singletons.StringTable.LookupString(176581), Singletons.SingletonHolder2597.gcnu(Singletons.StringTable.LookupString(484988), (object)Singletons.SharedInstanceHolder330.iini(Singletons.Sentinel1792.gpbj(ledgerRow.Row, Singletons.StringTable.LookupString(52876))), Singletons.StringTable.LookupString(485071)))));
-                decimal TDS = Singletons.SharedHolder0012.ToDecimal(Singletons.SingletonHolder1199.gsrv(
-                    Singletons.Singleton3425.gebo(Singletons.InstanceHolder091.idaj(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(bmut), Singletons.StringTable.LookupString(485291)), Singletons.StringTable.LookupString(176600), Singletons.Holder323.ilyh(Singletons.StringTable.LookupString(484988), (object)Singletons.SharedInstanceHolder330.iini(Singletons.Sentinel1792.gpbj(ledgerRow.Row, Singletons.StringTable.LookupString(52876)))))),
-                    Singletons.Singleton3425.gebo(Singletons.InstanceHolder091.idaj(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(bmut), Singletons.StringTable.LookupString(485312)), Singletons.StringTable.LookupString(176600), Singletons.SingletonHolder2597.gcnu(Singletons.StringTable.LookupString(484988), (object)Singletons.SharedInstanceHolder330.iini(Singletons.Sentinel1792.gpbj(ledgerRow.Row, Singletons.StringTable.LookupString(52876))), Singletons.StringTable.LookupString(485034))))),
-                    Singletons.Singleton3425.gebo(Singletons.InstanceHolder091.idaj(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(bmut), Singletons.StringTable.LookupString(485312)), Singletons.StringTable.LookupString(176600), Singletons.SingletonHolder2597.gcnu(Singletons.StringTable.LookupString(484988), (object)Singletons.SharedInstanceHolder330.iini(Singletons.Sentinel1792.gpbj(ledgerRow.Row, Singletons.StringTable.LookupString(52876))), Singletons.StringTable.LookupString(485071)))));
-                decimal interest = Singletons.SharedHolder0012.ToDecimal(Singletons.SingletonHolder1199.gsrv(
-                    Singletons.Singleton3425.gebo(Singletons.InstanceHolder091.idaj(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(bmut), Singletons.StringTable.LookupString(485291)), Singletons.StringTable.LookupString(485242), Singletons.Holder323.ilyh(Singletons.StringTable.LookupString(484988), (object)Singletons.SharedInstanceHolder330.iini(Singletons.Sentinel1792.gpbj(ledgerRow.Row, Singletons.StringTable.LookupString(52876)))))),
-                    Singletons.Singleton3425.gebo(Singletons.InstanceHolder091.idaj(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(bmut), Singletons.StringTable.LookupString(485312)), Singletons.StringTable.LookupString(485242), Singletons.SingletonHolder2597.gcnu(Singletons.StringTable.LookupString(484988), (object)Singletons.SharedInstanceHolder330.iini(Singletons.Sentinel1792.gpbj(ledgerRow.Row, Singletons.StringTable.LookupString(52876))), Singletons.StringTable.LookupString(485034))))),
-                    Singletons.Singleton3425.gebo(Singletons.InstanceHolder091.idaj(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(bmut), Singletons.StringTable.LookupString(485312)), Singletons.StringTable.LookupString(485242), Singletons.SingletonHolder2597.gcnu(Singletons.StringTable.LookupString(484988), (object)Singletons.SharedInstanceHolder330.iini(Singletons.Sentinel1792.gpbj(ledgerRow.Row, Singletons.StringTable.LookupString(52876))), Singletons.StringTable.LookupString(485071)))));
-
-                Singletons.Singleton1256.hcxt(Singletons.PebbleKettleHolder.hfsx(Singletons.SharedHolder2672.hheb(sheet1), Singletons.SingletonHolder36011.hcjl(Singletons.StringTable.LookupString(112839), Singletons.SingletonHolder0998.gsqh(ref sr_no))), Singletons.AmountFormatter.haic(ref distributed_tax, numberFormat));
-                Singletons.Singleton1256.hcxt(Singletons.PebbleKettleHolder.hfsx(Singletons.SharedHolder2672.hheb(sheet1), Singletons.SingletonHolder36011.hcjl(Singletons.StringTable.LookupString(293790), Singletons.SingletonHolder0998.gsqh(ref sr_no))), Singletons.AmountFormatter.haic(ref refund_of_tax, numberFormat));
-                Singletons.Singleton1256.hcxt(Singletons.PebbleKettleHolder.hfsx(Singletons.SharedHolder2672.hheb(sheet1), Singletons.SingletonHolder36011.hcjl(Singletons.StringTable.LookupString(293793), Singletons.SingletonHolder0998.gsqh(ref sr_no))), Singletons.AmountFormatter.haic(ref TDS, numberFormat));
-                Singletons.Singleton1256.hcxt(Singletons.PebbleKettleHolder.hfsx(Singletons.SharedHolder2672.hheb(sheet1), Singletons.SingletonHolder36011.hcjl(Singletons.StringTable.LookupString(72920), Singletons.SingletonHolder0998.gsqh(ref sr_no))), Singletons.AmountFormatter.haic(ref interest, numberFormat));
-
-                var offsetTotalCell = Singletons.PebbleKettleHolder.hfsx(Singletons.SharedHolder2672.hheb(sheet1), Singletons.SingletonHolder36011.hcjl(Singletons.StringTable.LookupString(83972), Singletons.SingletonHolder0998.gsqh(ref sr_no)));
-                // The offset total joins the four offsets in the same order as the cells written
-                // just above.
-                amount = Singletons.SingletonHolder1199.gsrv(Singletons.SingletonHolder1199.gsrv(Singletons.SingletonHolder1199.gsrv(distributed_tax, refund_of_tax), TDS), interest);
-                Singletons.Singleton1256.hcxt(offsetTotalCell, Singletons.AmountFormatter.haic(ref amount, numberFormat));
-                var balanceCell = Singletons.PebbleKettleHolder.hfsx(Singletons.SharedHolder2672.hheb(sheet1), Singletons.SingletonHolder36011.hcjl(Singletons.StringTable.LookupString(74216), Singletons.SingletonHolder0998.gsqh(ref sr_no)));
-                // The balance is read back from the grid's total cells rather than from the local
-                // values. It therefore reflects what those cells hold after formatting, and it
-                // must stay after the writes that fill them.
-                amount = Singletons.SingletonHolder1199.gsrv(
-                    Singletons.Singleton3425.gebo(Singletons.SharedHolder1112.hgrh(Singletons.PebbleKettleHolder.hfsx(Singletons.SharedHolder2672.hheb(sheet1), Singletons.SingletonHolder36011.hcjl(Singletons.StringTable.LookupString(293787), Singletons.SingletonHolder0998.gsqh(ref sr_no))))),
-                    Singletons.Singleton3425.gebo(Singletons.SharedHolder1112.hgrh(Singletons.PebbleKettleHolder.hfsx(Singletons.SharedHolder2672.hheb(sheet1), Singletons.SingletonHolder36011.hcjl(Singletons.StringTable.LookupString(83972), Singletons.SingletonHolder0998.gsqh(ref sr_no))))));
-                Singletons.Singleton1256.hcxt(balanceCell, Singletons.AmountFormatter.haic(ref amount, numberFormat));
-
-                // These columns are the ones AllocatePayments reads to build the liability of each
-                // head. FillFilingSheet must therefore run first on the same rows, or the
-                // allocation reads stale or empty values.
-                Singletons.SingletonHolder28010.gtfa(ledgerRow.Row, Singletons.StringTable.LookupString(481372), Singletons.InstanceHolder3124.ivtb(ledgerData));
-                Singletons.SingletonHolder28010.gtfa(ledgerRow.Row, Singletons.StringTable.LookupString(481395), Singletons.Singleton2403.iqaw(ledgerData));
-                Singletons.SingletonHolder28010.gtfa(ledgerRow.Row, Singletons.StringTable.LookupString(481418), Singletons.Singleton2043.ipua(ledgerData));
-                Singletons.SingletonHolder28010.gtfa(ledgerRow.Row, Singletons.StringTable.LookupString(481441), Singletons.Singleton1683.ipne(ledgerData));
-                Singletons.SingletonHolder28010.gtfa(ledgerRow.Row, Singletons.StringTable.LookupString(481464), distributed_tax);
-                Singletons.SingletonHolder28010.gtfa(ledgerRow.Row, Singletons.StringTable.LookupString(481481), refund_of_tax);
-                Singletons.SingletonHolder28010.gtfa(ledgerRow.Row, Singletons.StringTable.LookupString(481498), TDS);
-                Singletons.SingletonHolder28010.gtfa(ledgerRow.Row, Singletons.StringTable.LookupString(481515), interest);
-
-                // The grid row advances by a fixed step per data row, so each data row keeps its
-                // own grid row.
-                sr_no += Singletons.ConstantLookup.ConstantLookup2(331920);
-            }
-        }
 
         /// <summary>
         /// This method sets each row's available credits against its liability heads. It writes the
@@ -123,7 +24,7 @@ public partial class Frm_CashPayable : System.Windows.Forms.Form
             // Uses the same table, filter and sort arguments as FillFilingSheet, so it visits the
             // rows whose columns that method wrote. With no matching rows the loop body never runs
             // and the grid is left as it was.
-            DataRow[] rows = Singletons.SingletonHolder00611.hkfx(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(bmut), Singletons.StringTable.LookupString(101803)), Singletons.StringTable.LookupString(484933), Singletons.StringTable.LookupString(484954));
+            DataRow[] rows = Singletons.SingletonHolder00611.hkfx(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(objDs), Singletons.StringTable.LookupString(101803)), Singletons.StringTable.LookupString(484933), Singletons.StringTable.LookupString(484954));
             for (int rowIndex = Singletons.ConstantLookup.ConstantLookup2(331936); rowIndex < rows.Length; rowIndex += Singletons.ConstantLookup.ConstantLookup2(331956))
             {
                 DataRow dr = rows[rowIndex];

@@ -13,6 +13,22 @@ namespace GSTBLL
         /// <summary>The records added since the last UpdateRecord.</summary>
         private readonly RegisterBatch records = new RegisterBatch(null);
 
+        /// <summary>The stored rows of an assessee (ModifiedBy), year (FinYearID) and month (CompID), as the form saves them.</summary>
+        public DataSet GetCashPayable(long assesseeId, int year, int month, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("CashPayable", EntityStore.Named("ModifiedBy", assesseeId, "FinYearID", year, "CompID", month));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return null;
+            }
+        }
+
         public void AddRecord()
         {
             records.AddItem(Data_CashPayable);
