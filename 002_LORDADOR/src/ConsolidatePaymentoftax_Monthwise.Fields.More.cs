@@ -5,5 +5,6 @@ namespace LORDADOR
     partial class ConsolidatePaymentoftax_Monthwise
     {
         private global::unvell.ReoGrid.Worksheet caen;
+        private global::GSTBLL.InwsupfromISD_BLL caed;
     }
 }
