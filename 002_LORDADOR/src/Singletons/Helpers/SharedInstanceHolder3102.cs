@@ -9,5 +9,11 @@ namespace Singletons
         {
             return string.Format(format, arg0);
         }
+
+        /// <summary>Sets the font size of a cell's style (ConsolidatePaymentoftax_Monthwise's month captions).</summary>
+        public static void gfgg(unvell.ReoGrid.RangeStyle style, float size)
+        {
+            style.FontSize = size;
+        }
     }
 }

@@ -9,5 +9,11 @@ namespace Singletons
         {
             System.IO.Directory.Delete(path, recursive);
         }
+
+        /// <summary>Makes a sheet cell read-only or editable (Cell.IsReadOnly).</summary>
+        public static void gznc(unvell.ReoGrid.Cell cell, bool readOnly)
+        {
+            cell.IsReadOnly = readOnly;
+        }
     }
 }
