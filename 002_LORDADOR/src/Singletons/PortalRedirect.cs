@@ -186,7 +186,7 @@ namespace Singletons
             _companyName = companyName;
         }
     }
-    internal sealed class GstrReturnReport : ReportBase
+    internal sealed partial class GstrReturnReport : ReportBase
     {
         private WebtelException.WebtelException _exception;
         private int _year;
