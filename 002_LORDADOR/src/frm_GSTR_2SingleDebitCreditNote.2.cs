@@ -38,7 +38,7 @@ namespace LORDADOR
                         // This extra lookup runs only for the one docType value. It fills cmol
                         // only when the returned set has a table with rows. A null result leaves
                         // cmol untouched.
-                        System.Data.DataSet dt = SingletonHolder2237.GetDataSet(Singleton2695.CreateDetailBll(), IntConverter.ToInt(Sentinel1792.GetValue(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(detailDataSet), StringTable.LookupString(125210))), ConstantLookup.ConstantLookup2(1197036)), StringTable.LookupString(1060171))), ref bllException);
+                        System.Data.DataSet dt = SingletonHolder2237.gcla(Singleton2695.CreateDetailBll(), IntConverter.ToInt(Sentinel1792.GetValue(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(detailDataSet), StringTable.LookupString(125210))), ConstantLookup.ConstantLookup2(1197036)), StringTable.LookupString(1060171))), ref bllException);
                         if (dt != null)
                         {
                             if (SharedHolder012.GetTableAt(Singleton2974.GetTables(dt), ConstantLookup.ConstantLookup2(1197040)) != null)
@@ -356,7 +356,7 @@ namespace LORDADOR
         /// </summary>
         private void RecalculateCgst(object sender, EventArgs e)
         {
-            ComboLoader.SetText(cgstAmountBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(cgstRateBox))) / ConstantLookup.LookupDecimal(1197388)));
+            ComboLoader.SetText(cgstAmountBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(cgstRateBox))) / ConstantLookup.GetDouble(1197388)));
         }
 
         /// <summary>
@@ -365,7 +365,7 @@ namespace LORDADOR
         /// </summary>
         private void RecalculateSgst(object sender, EventArgs e)
         {
-            ComboLoader.SetText(itemNameBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(referenceBox))) / ConstantLookup.LookupDecimal(1197396)));
+            ComboLoader.SetText(itemNameBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(referenceBox))) / ConstantLookup.GetDouble(1197396)));
         }
 
         /// <summary>
@@ -373,7 +373,7 @@ namespace LORDADOR
         /// </summary>
         private void RecalculateIgst(object sender, EventArgs e)
         {
-            ComboLoader.SetText(igstAmountBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(cmre))) / ConstantLookup.LookupDecimal(1197404)));
+            ComboLoader.SetText(igstAmountBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(cmre))) / ConstantLookup.GetDouble(1197404)));
         }
 
         /// <summary>
@@ -381,7 +381,7 @@ namespace LORDADOR
         /// </summary>
         private void RecalculateCess(object sender, EventArgs e)
         {
-            ComboLoader.SetText(cessAmountBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(cessRateBox))) / ConstantLookup.LookupDecimal(1197412)));
+            ComboLoader.SetText(cessAmountBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(cessRateBox))) / ConstantLookup.GetDouble(1197412)));
         }
 
         /// <summary>
@@ -390,10 +390,10 @@ namespace LORDADOR
         /// </summary>
         private void RecalculateAllTaxes(object sender, EventArgs e)
         {
-            ComboLoader.SetText(cgstAmountBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(cgstRateBox))) / ConstantLookup.LookupDecimal(1197420)));
-            ComboLoader.SetText(itemNameBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(referenceBox))) / ConstantLookup.LookupDecimal(1197428)));
-            ComboLoader.SetText(igstAmountBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(cmre))) / ConstantLookup.LookupDecimal(1197436)));
-            ComboLoader.SetText(cessAmountBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(cessRateBox))) / ConstantLookup.LookupDecimal(1197444)));
+            ComboLoader.SetText(cgstAmountBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(cgstRateBox))) / ConstantLookup.GetDouble(1197420)));
+            ComboLoader.SetText(itemNameBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(referenceBox))) / ConstantLookup.GetDouble(1197428)));
+            ComboLoader.SetText(igstAmountBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(cmre))) / ConstantLookup.GetDouble(1197436)));
+            ComboLoader.SetText(cessAmountBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(cessRateBox))) / ConstantLookup.GetDouble(1197444)));
         }
 
         /// <summary>

@@ -86,12 +86,12 @@ namespace LORDADOR
             // of the four amounts non-zero, a blank party name, and a place-of-supply code
             // different from the looked-up one.
             if (!applyTaxCheckBox.Checked
-                && (HelperCs.ConvertToDecimal(advanceBox.Text) != decimal.Zero
-                    || HelperCs.ConvertToDecimal(balanceBox.Text) != decimal.Zero
-                    || HelperCs.ConvertToDecimal(netTotalBox.Text) != decimal.Zero
-                    || HelperCs.ConvertToDecimal(cessAmountBox.Text) != decimal.Zero)
+                && (Utility.ConvertToDecimal(advanceBox.Text) != decimal.Zero
+                    || Utility.ConvertToDecimal(balanceBox.Text) != decimal.Zero
+                    || Utility.ConvertToDecimal(netTotalBox.Text) != decimal.Zero
+                    || Utility.ConvertToDecimal(cessAmountBox.Text) != decimal.Zero)
                 && partyNameBox.Text.Trim() == ""
-                && TextNormalizer.GetCode(placeOfSupplyCombo.Text) != StringTable.LookupString(293803))
+                && Operation.GetCode(CMB_DPIG_InputCredit.Text) != StringTable.LookupString(293803))
             {
                 WebMessageBox.Show(StringTable.LookupString(1112532), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return false;
@@ -166,7 +166,7 @@ namespace LORDADOR
                 return false;
             }
 
-            if (!TextNormalizer.IsValidNumber(txtBillNo.Text.Trim()))
+            if (!TextNormalizer.IsValidSerialNo(txtBillNo.Text.Trim()))
             {
                 WebMessageBox.Show(StringTable.LookupString(524359), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 txtBillNo.Focus();
@@ -283,13 +283,13 @@ namespace LORDADOR
 
             registerBll.DataGST2_DbCrPurchaseMaster.SalesPrefix = amountBox.Text.Trim();
             registerBll.DataGST2_DbCrPurchaseMaster.SalesLedgerName = partyNameBox.Text.Trim();
-            registerBll.DataGST2_DbCrPurchaseMaster.SalesLedgerAdd = TextNormalizer.GetCode(placeOfSupplyCombo.Text.Trim());
+            registerBll.DataGST2_DbCrPurchaseMaster.SalesLedgerAdd = Operation.GetCode(CMB_DPIG_InputCredit.Text.Trim());
             registerBll.DataGST2_DbCrPurchaseMaster.SalesBillMode = applyTaxCheckBox.Checked ? StringTable.LookupString(163182) : StringTable.LookupString(74216);
             registerBll.DataGST2_DbCrPurchaseMaster.Mode = 0;
             registerBll.DataGST2_DbCrPurchaseMaster.PartyGSTIN = txtGSTIN.Text.Trim();
             registerBll.DataGST2_DbCrPurchaseMaster.PartyInvoNo = txtBillNo.Text.Trim();
             registerBll.DataGST2_DbCrPurchaseMaster.PartySaleType = txtSaleType.Text.Trim();
-            registerBll.DataGST2_DbCrPurchaseMaster.SchemeType = TextNormalizer.GetCode(reasonCombo.Text.Trim());
+            registerBll.DataGST2_DbCrPurchaseMaster.SchemeType = Operation.GetCode(reasonCombo.Text.Trim());
 
             // The master record gets PartyInvoDate only when the picker is checked. The detail
             // rows below always take the picker's Value.
@@ -299,7 +299,7 @@ namespace LORDADOR
             }
 
             registerBll.DataGST2_DbCrPurchaseMaster.VrDate = Convert.ToInt32(dtpDebitCreditNoteDate.Value.ToString(StringTable.LookupString(69130)).Trim());
-            registerBll.DataGST2_DbCrPurchaseMaster.AdjustmentAmount = HelperCs.ConvertToDecimal(adjustmentBox.Text);
+            registerBll.DataGST2_DbCrPurchaseMaster.AdjustmentAmount = Utility.ConvertToDecimal(adjustmentBox.Text);
             registerBll.DataGST2_DbCrPurchaseMaster.TransporterId = branchCombo.Text.Trim();
 
             // The first looked-up value is stored only when a non-zero index is selected and its
@@ -334,7 +334,7 @@ namespace LORDADOR
             if (partyNameBox.Text.Trim() == "") { registerBll.DataGST2_DbCrPurchaseMaster.BillType = 2;}
             else { registerBll.DataGST2_DbCrPurchaseMaster.BillType = 1; }
 
-            registerBll.DataGST2_DbCrPurchaseMaster.TotalAmount = HelperCs.ConvertToDecimal(grandTotalBox.Text.Trim());
+            registerBll.DataGST2_DbCrPurchaseMaster.TotalAmount = Utility.ConvertToDecimal(grandTotalBox.Text.Trim());
             registerBll.DataGST2_DbCrPurchaseMaster.SVatEntry = svat_entry;
             registerBll.FillOtherFields();
 
@@ -367,27 +367,27 @@ namespace LORDADOR
                 registerBll.DataGST2_DbCrPurchaseDetails.PartySaleType = txtSaleType.Text.Trim();
                 registerBll.DataGST2_DbCrPurchaseDetails.PartyInvoDate = Convert.ToInt32(dtpPartyBilldate.Value.ToString(StringTable.LookupString(69130)).Trim());
 
-                registerBll.DataGST2_DbCrPurchaseDetails.CGSTRate = HelperCs.ConvertToDecimal(detail.CGSTRate);
-                registerBll.DataGST2_DbCrPurchaseDetails.CGSTAmt = HelperCs.ConvertToDecimal(detail.CGSTAmt);
-                registerBll.DataGST2_DbCrPurchaseDetails.SGSTRate = HelperCs.ConvertToDecimal(detail.SGSTRate);
-                registerBll.DataGST2_DbCrPurchaseDetails.SGSTAmt = HelperCs.ConvertToDecimal(detail.SGSTAmt);
-                registerBll.DataGST2_DbCrPurchaseDetails.IGSTRate = HelperCs.ConvertToDecimal(detail.IGSTRate);
-                registerBll.DataGST2_DbCrPurchaseDetails.IGSTAmt = HelperCs.ConvertToDecimal(detail.IGSTAmt);
-                registerBll.DataGST2_DbCrPurchaseDetails.CESSRate = HelperCs.ConvertToDecimal(detail.CESSRate);
-                registerBll.DataGST2_DbCrPurchaseDetails.CESSAmt = HelperCs.ConvertToDecimal(detail.CESSAmt);
-                registerBll.DataGST2_DbCrPurchaseDetails.OtherTaxAmt = HelperCs.ConvertToDecimal(detail.OtherTaxAmt);
+                registerBll.DataGST2_DbCrPurchaseDetails.CGSTRate = Utility.ConvertToDecimal(detail.CGSTRate);
+                registerBll.DataGST2_DbCrPurchaseDetails.CGSTAmt = Utility.ConvertToDecimal(detail.CGSTAmt);
+                registerBll.DataGST2_DbCrPurchaseDetails.SGSTRate = Utility.ConvertToDecimal(detail.SGSTRate);
+                registerBll.DataGST2_DbCrPurchaseDetails.SGSTAmt = Utility.ConvertToDecimal(detail.SGSTAmt);
+                registerBll.DataGST2_DbCrPurchaseDetails.IGSTRate = Utility.ConvertToDecimal(detail.IGSTRate);
+                registerBll.DataGST2_DbCrPurchaseDetails.IGSTAmt = Utility.ConvertToDecimal(detail.IGSTAmt);
+                registerBll.DataGST2_DbCrPurchaseDetails.CESSRate = Utility.ConvertToDecimal(detail.CESSRate);
+                registerBll.DataGST2_DbCrPurchaseDetails.CESSAmt = Utility.ConvertToDecimal(detail.CESSAmt);
+                registerBll.DataGST2_DbCrPurchaseDetails.OtherTaxAmt = Utility.ConvertToDecimal(detail.OtherTaxAmt);
                 // Only CGST, SGST and IGST are summed. For example, 9 + 9 + 0 gives 18, and the
                 // CESS and other tax amounts are left out.
                 registerBll.DataGST2_DbCrPurchaseDetails.TotalTaxAmt = detail.CGSTAmt + detail.SGSTAmt + detail.IGSTAmt;
                 registerBll.DataGST2_DbCrPurchaseDetails.HSNCode = detail.HSNCode.Trim();
-                registerBll.DataGST2_DbCrPurchaseDetails.Qty = HelperCs.ConvertToDecimal(detail.Qty);
-                registerBll.DataGST2_DbCrPurchaseDetails.Rate = HelperCs.ConvertToDecimal(detail.Rate);
-                registerBll.DataGST2_DbCrPurchaseDetails.Amount = HelperCs.ConvertToDecimal(detail.Amount);
-                registerBll.DataGST2_DbCrPurchaseDetails.HSNAssAmount = HelperCs.ConvertToDecimal(detail.HSNAssAmount);
-                registerBll.DataGST2_DbCrPurchaseDetails.TaxableAmt = HelperCs.ConvertToDecimal(detail.TaxableAmt);
-                registerBll.DataGST2_DbCrPurchaseDetails.VatAmt = HelperCs.ConvertToDecimal(detail.VatAmt);
-                registerBll.DataGST2_DbCrPurchaseDetails.DiscountAmt = HelperCs.ConvertToDecimal(detail.DiscountAmt);
-                registerBll.DataGST2_DbCrPurchaseDetails.NetAmount = HelperCs.ConvertToDecimal(detail.NetAmount);
+                registerBll.DataGST2_DbCrPurchaseDetails.Qty = Utility.ConvertToDecimal(detail.Qty);
+                registerBll.DataGST2_DbCrPurchaseDetails.Rate = Utility.ConvertToDecimal(detail.Rate);
+                registerBll.DataGST2_DbCrPurchaseDetails.Amount = Utility.ConvertToDecimal(detail.Amount);
+                registerBll.DataGST2_DbCrPurchaseDetails.HSNAssAmount = Utility.ConvertToDecimal(detail.HSNAssAmount);
+                registerBll.DataGST2_DbCrPurchaseDetails.TaxableAmt = Utility.ConvertToDecimal(detail.TaxableAmt);
+                registerBll.DataGST2_DbCrPurchaseDetails.VatAmt = Utility.ConvertToDecimal(detail.VatAmt);
+                registerBll.DataGST2_DbCrPurchaseDetails.DiscountAmt = Utility.ConvertToDecimal(detail.DiscountAmt);
+                registerBll.DataGST2_DbCrPurchaseDetails.NetAmount = Utility.ConvertToDecimal(detail.NetAmount);
                 registerBll.DataGST2_DbCrPurchaseDetails.UnitId = Convert.ToInt32(detail.UnitId);
                 registerBll.DataGST2_DbCrPurchaseDetails.ItemId = Convert.ToInt32(detail.ItemId);
                 registerBll.CommitDetailRow();
@@ -435,13 +435,13 @@ namespace LORDADOR
                          docType == ConstantLookup.ConstantLookup2(1197852)))
                     {
                         Helper.DialogResultCoustomized(this, DialogResult.OK);
-                        Helper.FormClose(this);
+                        TextNormalizer.CloseForm(this);
                         return;
                     }
 
                     if (invoiceId > 0)
                     {
-                        Helper.FormClose(this);
+                        TextNormalizer.CloseForm(this);
                     }
                     else
                     {

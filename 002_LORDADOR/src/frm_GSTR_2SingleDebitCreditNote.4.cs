@@ -182,7 +182,7 @@ namespace LORDADOR
         {
             try
             {
-                if (Singleton2684.itii(TextNormalizer.ayxq(this.reasonCombo.Text), TextNormalizer.ayxq(this.reasonReferenceBox.Text)))
+                if (Singleton2684.itii(TextNormalizer.ayxq(this.reasonCombo.Text), TextNormalizer.ayxq(this.CMB_DPIG_InputCredit.Text)))
                     this.SetEditable(ConstantLookup.ConstantLookup2(1198096) != 0);
                 else
                     this.SetEditable(ConstantLookup.ConstantLookup2(1198100) != 0);
@@ -374,7 +374,7 @@ namespace LORDADOR
                 }
                 // Depending on the reason fields, the user is asked to confirm one tax group. Only
                 // the looked-up dialog answer clears the boxes, and then validation stops.
-                if (SharedHolder1042.IsSecondarySource(InstanceHolder19710.ghlr(this.reasonCombo.Text), InstanceHolder19710.ghlr(this.reasonReferenceBox.Text)))
+                if (SharedHolder1042.IsSecondarySource(InstanceHolder19710.ghlr(this.reasonCombo.Text), InstanceHolder19710.ghlr(this.CMB_DPIG_InputCredit.Text)))
                 {
                     if (cgstRate > decimal.Zero
                         && InstanceHolder27612.IsPrimarySource(this.amountDueBox.Text, "")

@@ -7,5 +7,7 @@ namespace LORDADOR
         private global::LORDADOR.B2csReportForm vpg;
         private global::LORDADOR.B2csReportForm vpw;
         private global::LORDADOR.B2csReportForm vsd;
+        private global::System.Windows.Forms.Control startField;
+        private global::System.Windows.Forms.Control txtSaleType;
     }
 }

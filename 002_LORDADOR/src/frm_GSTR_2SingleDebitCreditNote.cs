@@ -230,8 +230,8 @@ namespace LORDADOR
 			ECO_PartyMasterID = _PartyMasterID;
 			// Fills periodStart and periodEnd by ref from the month and year just stored. The note
 			// date picker is then set to the period end.
-			Common_Methods.GSTR_2_FromDateToDate(lowerDayLimit, documentType, ref periodStart, ref periodEnd);
-			StdControl_Designer.DateTimePicker_SetDateTime(DTP_Dbcbnote_Date, periodEnd);
+			SharedHolder0332.GetMonthDates(lowerDayLimit, documentType, ref periodStart, ref periodEnd);
+			SelfInstanceHolder044.SetValue(DTP_Dbcbnote_Date, periodEnd);
 			docType = formopentype;
 			ResetForm();
 			// invoiceId must be assigned before LoadPartyMaster, which passes it to Party_Select.
@@ -239,8 +239,8 @@ namespace LORDADOR
 			invoiceId = _InvoiceId;
 			LoadPartyMaster();
 			LoadSourceCombo();
-			TextNormalizer.ComboBox_Designer(CMB_DPIG_InputCredit);
-			TextNormalizer.ComboBox_Designer(reasonCombo);
+			TextNormalizer.InitializeControl(CMB_DPIG_InputCredit);
+			TextNormalizer.InitializeControl(reasonCombo);
 			if (docType == ConstantLookup.ConstantLookup2(1196688))
 			{
 				monthLabel.Text = TextNormalizer.GetMonthName((int)lowerDayLimit);
@@ -258,7 +258,7 @@ namespace LORDADOR
 			sessionLabel.Text = Sentinel4173.CurrentSessionKey();
 			userLabel.Text = Singleton2336.GetDisplayText();
 			ResetComboItems(noteTypeCombo);
-			TextNormalizer.ComboBox_Format(categoryCombo);
+			TextNormalizer.InitializeCombo(categoryCombo);
 			flagCombo.SelectedIndex = ConstantLookup.ConstantLookup2(1196700);
 			UpdateFileStatus();
 			// In unit-wise import mode the premise combo is loaded. Otherwise visibility of the

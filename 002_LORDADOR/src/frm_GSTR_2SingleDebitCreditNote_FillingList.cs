@@ -86,7 +86,7 @@ namespace LORDADOR
             {
                 if (obj_GST2_DbCrPurchaseDetails.Id > 0)
                 {
-                    cmne.Add(obj_GST2_DbCrPurchaseDetails);
+                    objEditData.Add(obj_GST2_DbCrPurchaseDetails);
                 }
             }
         }
@@ -114,7 +114,7 @@ namespace LORDADOR
         {
             if (detailList.SelectedItems.Count > 0)
             {
-                registerBll = BLLFactory_GST_DebitCreditNote.CreateInstance();
+                registerBll = Singletons.SingletonHolder1907.CreateRegisterBll();
 
                 // With several rows, the selected row is removed from the note and the rest is
                 // kept.
@@ -170,7 +170,7 @@ namespace LORDADOR
             if (invoiceId > 0)
             {
                 ArrayList m_ListOfInvoiceId = new ArrayList();
-                GST_SaleRegisterMaster_BLL ObjGST1_Sale_BLL = BLLFactory_GST_Sale.CreateInstance();
+                GST_SaleRegisterMaster_BLL ObjGST1_Sale_BLL = Management.GetInstanceOfSaleRegisterMaster();
                 // The delete call takes a list of ids; here it always holds just this one.
                 m_ListOfInvoiceId.Add(Convert.ToString(invoiceId));
                 if (m_ListOfInvoiceId != null)
@@ -226,7 +226,7 @@ namespace LORDADOR
                 // The context menu is shown only while cmoc is set.
                 if (cmoc)
                 {
-                    cmso.Show(detailList, e.Location);
+                    reasonContextMenu.Show(detailList, e.Location);
                 }
             }
         }
@@ -280,7 +280,7 @@ namespace LORDADOR
         {
             // Caps the claimed IGST credit at the IGST amount. Example: credit 200 against tax 180
             // becomes 180.
-            if (NullHandler.ConvertToDecimal(cgstCopyBox.Text) > NullHandler.ConvertToDecimal(cgstAmountBox.Text))
+            if (Utility.ConvertToDecimal(cgstCopyBox.Text) > Utility.ConvertToDecimal(cgstAmountBox.Text))
             {
                 DialogResult result = WebControl.WebMessageBox.Show(ResMessage.ITCIGSTExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 cgstCopyBox.Text = cgstAmountBox.Text;
@@ -294,7 +294,7 @@ namespace LORDADOR
         private void OnBalanceLeave(object sender, EventArgs e)
         {
             // Same cap for CGST: originalRateBox holds the credit and itemNameBox the CGST amount.
-            if (NullHandler.ConvertToDecimal(originalRateBox.Text) > NullHandler.ConvertToDecimal(itemNameBox.Text))
+            if (Utility.ConvertToDecimal(originalRateBox.Text) > Utility.ConvertToDecimal(itemNameBox.Text))
             {
                 DialogResult result = WebControl.WebMessageBox.Show(ResMessage.ITCCGSTExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 originalRateBox.Text = itemNameBox.Text;
@@ -308,7 +308,7 @@ namespace LORDADOR
         private void OnTaxLeave(object sender, EventArgs e)
         {
             // Same cap for SGST: igstCopyBox holds the credit and igstAmountBox the SGST amount.
-            if (NullHandler.ConvertToDecimal(igstCopyBox.Text) > NullHandler.ConvertToDecimal(igstAmountBox.Text))
+            if (Utility.ConvertToDecimal(igstCopyBox.Text) > Utility.ConvertToDecimal(igstAmountBox.Text))
             {
                 DialogResult result = WebControl.WebMessageBox.Show(ResMessage.ITCSGSTExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 igstCopyBox.Text = igstAmountBox.Text;
@@ -322,7 +322,7 @@ namespace LORDADOR
         private void OnCessLeave(object sender, EventArgs e)
         {
             // Same cap for cess.
-            if (NullHandler.ConvertToDecimal(cessCopyBox.Text) > NullHandler.ConvertToDecimal(cessAmountBox.Text))
+            if (Utility.ConvertToDecimal(cessCopyBox.Text) > Utility.ConvertToDecimal(cessAmountBox.Text))
             {
                 DialogResult result = WebControl.WebMessageBox.Show(ResMessage.ITCCessExceedsTax, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 cessCopyBox.Text = cessAmountBox.Text;
@@ -377,7 +377,7 @@ namespace LORDADOR
             // "Note" selects the note search in the shared party lookup.
             string NoteONCreditDebit = "Note";
             string searchText = amountBox.Text.Trim();
-            partyMasterBll = BLLFactory_PartyMaster.CreateInstance();
+            partyMasterBll = BLLFactory.GetPartyMasterBLL;
             invoiceDataSet = partyMasterBll.GST2_Create_B2B_B2C_NoteON_InvoiceNumber(assesseeId, premiseId, searchText, NoteONCreditDebit, ref bllException);
             partyMasterBll = null;
             // "350000" is the success code. The result list is cleared only on success, so on a
@@ -450,7 +450,7 @@ namespace LORDADOR
         {
             // Adds the current adjustment to the row total kept in Tag by RefreshTotals. Example:
             // Tag 1180 and adjustment -10 show 1170.
-            adjustmentBox.Text = Convert.ToString(NullHandler.ConvertToDecimal(adjustmentBox.Tag) + NullHandler.ConvertToDecimal(grandTotalBox.Text));
+            adjustmentBox.Text = Convert.ToString(Utility.ConvertToDecimal(adjustmentBox.Tag) + Utility.ConvertToDecimal(grandTotalBox.Text));
         }
 
         private void OnDateFilterChanged(object sender, EventArgs e)
