@@ -369,11 +369,11 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Same formula, with the rate taken from cmre and the result written to igstAmountBox.
+        /// Same formula, with the rate taken from profitBox and the result written to igstAmountBox.
         /// </summary>
         private void RecalculateIgst(object sender, EventArgs e)
         {
-            ComboLoader.SetText(igstAmountBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(cmre))) / ConstantLookup.GetDouble(1197404)));
+            ComboLoader.SetText(igstAmountBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(profitBox))) / ConstantLookup.GetDouble(1197404)));
         }
 
         /// <summary>
@@ -392,7 +392,7 @@ namespace LORDADOR
         {
             ComboLoader.SetText(cgstAmountBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(cgstRateBox))) / ConstantLookup.GetDouble(1197420)));
             ComboLoader.SetText(itemNameBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(referenceBox))) / ConstantLookup.GetDouble(1197428)));
-            ComboLoader.SetText(igstAmountBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(cmre))) / ConstantLookup.GetDouble(1197436)));
+            ComboLoader.SetText(igstAmountBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(profitBox))) / ConstantLookup.GetDouble(1197436)));
             ComboLoader.SetText(cessAmountBox, InstanceHolder1607.ToText(SharedHolder175.ToDecimal(SharedInstanceHolder1352.GetText(noteNumberBox)) * SharedHolder175.ToDecimal(SingletonHolder2224.Trim(SharedInstanceHolder1352.GetText(cessRateBox))) / ConstantLookup.GetDouble(1197444)));
         }
 

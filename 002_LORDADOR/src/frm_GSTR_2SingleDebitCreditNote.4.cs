@@ -165,7 +165,7 @@ namespace LORDADOR
             this.cgstAmountBox.Text = StringTable.LookupString(148101);
             this.referenceBox.Text = StringTable.LookupString(148101);
             this.itemNameBox.Text = StringTable.LookupString(148101);
-            this.igstRateBox.Text = StringTable.LookupString(148101);
+            this.profitBox.Text = StringTable.LookupString(148101);
             this.igstAmountBox.Text = StringTable.LookupString(148101);
             this.cessRateBox.Text = StringTable.LookupString(148101);
             this.cessAmountBox.Text = StringTable.LookupString(148101);
@@ -204,7 +204,7 @@ namespace LORDADOR
             Sentinel2572.gphl(this.cgstAmountBox, editable);
             Sentinel2572.gphl(this.referenceBox, (editable ? 1 : 0) == ConstantLookup.ConstantLookup2(1198104));
             Sentinel2572.gphl(this.itemNameBox, (editable ? 1 : 0) == ConstantLookup.ConstantLookup2(1198108));
-            Sentinel2572.gphl(this.igstRateBox, (editable ? 1 : 0) == ConstantLookup.ConstantLookup2(1198112));
+            Sentinel2572.gphl(this.profitBox, (editable ? 1 : 0) == ConstantLookup.ConstantLookup2(1198112));
             Sentinel2572.gphl(this.igstAmountBox, (editable ? 1 : 0) == ConstantLookup.ConstantLookup2(1198116));
         }
 
@@ -225,7 +225,7 @@ namespace LORDADOR
             decimal cgstAmount = Singleton3425.gebo(this.cgstAmountBox.Text);
             decimal reference = Singleton3425.gebo(this.referenceBox.Text);
             decimal itemName = Singleton3425.gebo(this.itemNameBox.Text);
-            decimal igstRate = Singleton3425.gebo(this.igstRateBox.Text);
+            decimal igstRate = Singleton3425.gebo(this.profitBox.Text);
             decimal igstAmount = Singleton3425.gebo(this.igstAmountBox.Text);
             decimal cessRate = Singleton3425.gebo(this.cessRateBox.Text);
             decimal cessAmount = Singleton3425.gebo(this.cessAmountBox.Text);
@@ -393,7 +393,7 @@ namespace LORDADOR
                     // rule above still holds on the next save.
                     this.referenceBox.Text = StringTable.LookupString(65568);
                     this.itemNameBox.Text = StringTable.LookupString(65568);
-                    this.igstRateBox.Text = StringTable.LookupString(65568);
+                    this.profitBox.Text = StringTable.LookupString(65568);
                     this.igstAmountBox.Text = StringTable.LookupString(65568);
                     return ConstantLookup.ConstantLookup2(1198352) != 0;
                 }
@@ -442,7 +442,7 @@ namespace LORDADOR
                 {
                     SingletonHolder0436.ShowMessage(StringTable.LookupString(1114823), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1198428), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1198432));
                     flag = ConstantLookup.ConstantLookup2(1198436) != 0;
-                    this.igstRateBox.Focus();
+                    this.profitBox.Focus();
                 }
                 else
                 {
@@ -514,7 +514,7 @@ namespace LORDADOR
             InstanceHolder34410.ghxy(details, Singleton3425.gebo(this.itemNameBox.Text));
             SingletonHolder3978.gjik(details, Singleton3425.gebo(this.referenceBox.Text));
             SharedInstanceHolder2642.gfcq(details, Singleton3425.gebo(this.igstAmountBox.Text));
-            SingletonHolder12821.ggne(details, Singleton3425.gebo(this.igstRateBox.Text));
+            SingletonHolder12821.ggne(details, Singleton3425.gebo(this.profitBox.Text));
             LinkBuilder.gtwu(details, Singleton3425.gebo(this.cessRateBox.Text));
             SingletonHolder0448.gsmb(details, Singleton3425.gebo(this.cessAmountBox.Text));
             InstanceHost129.gaws(details, Singleton3425.gebo(this.cgstCopyBox.Text));
@@ -556,7 +556,7 @@ namespace LORDADOR
             this.itemNameBox.Text = "";
             this.referenceBox.Text = "";
             this.igstAmountBox.Text = "";
-            this.igstRateBox.Text = "";
+            this.profitBox.Text = "";
             this.cessRateBox.Text = "";
             this.cessAmountBox.Text = "";
             this.cgstCopyBox.Text = "";

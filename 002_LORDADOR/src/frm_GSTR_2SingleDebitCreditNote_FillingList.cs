@@ -246,7 +246,7 @@ namespace LORDADOR
             cgstAmountBox.Text = Convert.ToString(_objDbCrND.IGSTAmount);
             referenceBox.Text = Convert.ToString(_objDbCrND.CGSTRate);
             itemNameBox.Text = Convert.ToString(_objDbCrND.CGSTAmount);
-            cmre.Text = Convert.ToString(_objDbCrND.SGSTRate);
+            profitBox.Text = Convert.ToString(_objDbCrND.SGSTRate);
             igstAmountBox.Text = Convert.ToString(_objDbCrND.SGSTAmount);
             cessRateBox.Text = Convert.ToString(_objDbCrND.CessRate);
             cessAmountBox.Text = Convert.ToString(_objDbCrND.CessAmount);
@@ -356,9 +356,9 @@ namespace LORDADOR
 
         private void OnReferenceChanged(object sender, EventArgs e)
         {
-            // referenceBox holds the CGST rate and cmre the SGST rate, so the SGST rate always
+            // referenceBox holds the CGST rate and profitBox the SGST rate, so the SGST rate always
             // follows the CGST rate.
-            cmre.Text = referenceBox.Text;
+            profitBox.Text = referenceBox.Text;
         }
 
         private void OnSearchClick(object sender, EventArgs e)
