@@ -19,16 +19,16 @@ namespace LORDADOR
         {
             // The picker's Text must parse as a plain integer, because Convert.ToInt32 throws on
             // anything else.
-            if (Convert.ToInt32(dtpDebitCreditNoteDate.Text) < ConstantLookup.ConstantLookup2(1197456))
+            if (Convert.ToInt32(noteDatePicker.Text) < ConstantLookup.ConstantLookup2(1197456))
             {
                 WebMessageBox.Show(StringTable.LookupString(1112301), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                dtpDebitCreditNoteDate.Focus();
+                noteDatePicker.Focus();
                 return false;
             }
 
             // Applies only while the party bill date picker is checked. The flag text is
             // upper-cased first, so the comparison ignores case.
-            if (dtpPartyBilldate.Checked && Convert.ToInt32(dtpPartyBilldate.Text) < ConstantLookup.ConstantLookup2(1197472)
+            if (billDatePicker.Checked && Convert.ToInt32(billDatePicker.Text) < ConstantLookup.ConstantLookup2(1197472)
                 && flagCombo.Text.ToUpper() != StringTable.LookupString(293796))
             {
                 WebMessageBox.Show(StringTable.LookupString(1112388), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -69,10 +69,10 @@ namespace LORDADOR
                 return false;
             }
 
-            if (!dtpDebitCreditNoteDate.Checked)
+            if (!noteDatePicker.Checked)
             {
                 WebMessageBox.Show(StringTable.LookupString(1015071), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                dtpDebitCreditNoteDate.Focus();
+                noteDatePicker.Focus();
                 return false;
             }
 
@@ -108,28 +108,28 @@ namespace LORDADOR
                 return false;
             }
 
-            DateTime noteDate = dtpDebitCreditNoteDate.Value;
+            DateTime noteDate = noteDatePicker.Value;
             // For example, with lowerDayLimit 6, a note dated in month 7 of periodYear fails, and
             // so does any month of a later year.
             if ((noteDate.Year == periodYear && noteDate.Month > lowerDayLimit) || noteDate.Year > periodYear)
             {
                 WebMessageBox.Show(StringTable.LookupString(1015242), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                dtpDebitCreditNoteDate.Focus();
+                noteDatePicker.Focus();
                 return false;
             }
 
             // Reads the party bill picker's Value even when the picker is unchecked. Both parts
             // must hold for the order check to be skipped.
             bool skipDateOrderCheck = (int)GlobalVariable.ReturnFilingMode != ConstantLookup.ConstantLookup2(1197608)
-                && Convert.ToInt32(dtpPartyBilldate.Value.ToString(StringTable.LookupString(69130))) <= ConstantLookup.ConstantLookup2(1197612);
+                && Convert.ToInt32(billDatePicker.Value.ToString(StringTable.LookupString(69130))) <= ConstantLookup.ConstantLookup2(1197612);
 
             // Both dates are formatted with the same pattern and compared as integers.
-            if (!skipDateOrderCheck && dtpPartyBilldate.Checked
-                && Convert.ToInt32(dtpPartyBilldate.Value.ToString(StringTable.LookupString(69130)))
-                   > Convert.ToInt32(dtpDebitCreditNoteDate.Value.ToString(StringTable.LookupString(69130))))
+            if (!skipDateOrderCheck && billDatePicker.Checked
+                && Convert.ToInt32(billDatePicker.Value.ToString(StringTable.LookupString(69130)))
+                   > Convert.ToInt32(noteDatePicker.Value.ToString(StringTable.LookupString(69130))))
             {
                 WebMessageBox.Show(StringTable.LookupString(1015303), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                dtpPartyBilldate.Focus();
+                billDatePicker.Focus();
                 return false;
             }
 
@@ -148,8 +148,8 @@ namespace LORDADOR
                 return false;
             }
 
-            if (dtpPartyBilldate.Checked
-                && dtpPartyBilldate.Value < new DateTime(ConstantLookup.ConstantLookup2(1197656), ConstantLookup.ConstantLookup2(1197660), ConstantLookup.ConstantLookup2(1197664))
+            if (billDatePicker.Checked
+                && billDatePicker.Value < new DateTime(ConstantLookup.ConstantLookup2(1197656), ConstantLookup.ConstantLookup2(1197660), ConstantLookup.ConstantLookup2(1197664))
                 && flagCombo.Text != StringTable.LookupString(293796))
             {
                 WebMessageBox.Show(StringTable.LookupString(1112739), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -157,8 +157,8 @@ namespace LORDADOR
                 return false;
             }
 
-            if (dtpPartyBilldate.Checked
-                && dtpPartyBilldate.Value >= new DateTime(ConstantLookup.ConstantLookup2(1197680), ConstantLookup.ConstantLookup2(1197684), ConstantLookup.ConstantLookup2(1197688))
+            if (billDatePicker.Checked
+                && billDatePicker.Value >= new DateTime(ConstantLookup.ConstantLookup2(1197680), ConstantLookup.ConstantLookup2(1197684), ConstantLookup.ConstantLookup2(1197688))
                 && flagCombo.Text == StringTable.LookupString(293796))
             {
                 WebMessageBox.Show(StringTable.LookupString(1112881), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -293,12 +293,12 @@ namespace LORDADOR
 
             // The master record gets PartyInvoDate only when the picker is checked. The detail
             // rows below always take the picker's Value.
-            if (dtpPartyBilldate.Checked)
+            if (billDatePicker.Checked)
             {
-                registerBll.DataGST2_DbCrPurchaseMaster.PartyInvoDate = Convert.ToInt32(dtpPartyBilldate.Value.ToString(StringTable.LookupString(69130)).Trim());
+                registerBll.DataGST2_DbCrPurchaseMaster.PartyInvoDate = Convert.ToInt32(billDatePicker.Value.ToString(StringTable.LookupString(69130)).Trim());
             }
 
-            registerBll.DataGST2_DbCrPurchaseMaster.VrDate = Convert.ToInt32(dtpDebitCreditNoteDate.Value.ToString(StringTable.LookupString(69130)).Trim());
+            registerBll.DataGST2_DbCrPurchaseMaster.VrDate = Convert.ToInt32(noteDatePicker.Value.ToString(StringTable.LookupString(69130)).Trim());
             registerBll.DataGST2_DbCrPurchaseMaster.AdjustmentAmount = Utility.ConvertToDecimal(adjustmentBox.Text);
             registerBll.DataGST2_DbCrPurchaseMaster.TransporterId = branchCombo.Text.Trim();
 
@@ -352,7 +352,7 @@ namespace LORDADOR
                 registerBll.DataGST2_DbCrPurchaseDetails.SchNo = lowerDayLimit;
                 registerBll.DataGST2_DbCrPurchaseDetails.DayNo = igstAmount;
                 registerBll.DataGST2_DbCrPurchaseDetails.PartyInvoNo = txtBillNo.Text.Trim();
-                registerBll.DataGST2_DbCrPurchaseDetails.VrDate = Convert.ToInt32(dtpDebitCreditNoteDate.Value.ToString(StringTable.LookupString(69130)).Trim());
+                registerBll.DataGST2_DbCrPurchaseDetails.VrDate = Convert.ToInt32(noteDatePicker.Value.ToString(StringTable.LookupString(69130)).Trim());
 
                 if (creditOptionButton.Checked)
                 {
@@ -365,7 +365,7 @@ namespace LORDADOR
 
                 registerBll.DataGST2_DbCrPurchaseDetails.GSTRate = branchCombo.Text.Trim();
                 registerBll.DataGST2_DbCrPurchaseDetails.PartySaleType = txtSaleType.Text.Trim();
-                registerBll.DataGST2_DbCrPurchaseDetails.PartyInvoDate = Convert.ToInt32(dtpPartyBilldate.Value.ToString(StringTable.LookupString(69130)).Trim());
+                registerBll.DataGST2_DbCrPurchaseDetails.PartyInvoDate = Convert.ToInt32(billDatePicker.Value.ToString(StringTable.LookupString(69130)).Trim());
 
                 registerBll.DataGST2_DbCrPurchaseDetails.CGSTRate = Utility.ConvertToDecimal(detail.CGSTRate);
                 registerBll.DataGST2_DbCrPurchaseDetails.CGSTAmt = Utility.ConvertToDecimal(detail.CGSTAmt);
@@ -475,8 +475,8 @@ namespace LORDADOR
             igstAmount = 0;
             invoiceId = 0;
             currentNoteValue = 0;
-            dtpPartyBilldate.Checked = false;
-            dtpDebitCreditNoteDate.Checked = false;
+            billDatePicker.Checked = false;
+            noteDatePicker.Checked = false;
             debitOptionButton.Checked = false;
             creditOptionButton.Checked = false;
             reasonCombo.Visible = false;

@@ -211,6 +211,7 @@ namespace LORDADOR
 			returnYear = SingletonHolder0599.GetYear();
 			IsDuplData = ConstantLookup.ConstantLookup2(1206072) != 0;
 			InitializeComponent();
+			InitializeStatusControls();
 		}
 		#endregion "Constructor" 
 		#region "Public Method"
@@ -231,7 +232,7 @@ namespace LORDADOR
 			// Fills periodStart and periodEnd by ref from the month and year just stored. The note
 			// date picker is then set to the period end.
 			SharedHolder0332.GetMonthDates(lowerDayLimit, documentType, ref periodStart, ref periodEnd);
-			SelfInstanceHolder044.SetValue(DTP_Dbcbnote_Date, periodEnd);
+			SelfInstanceHolder044.SetValue(noteDatePicker, periodEnd);
 			docType = formopentype;
 			ResetForm();
 			// invoiceId must be assigned before LoadPartyMaster, which passes it to Party_Select.

@@ -456,10 +456,10 @@ namespace LORDADOR
         private void OnDateFilterChanged(object sender, EventArgs e)
         {
             // When the date is unchecked, the pre-GST flag is left as it was.
-            if (cmop.Checked)
+            if (billDatePicker.Checked)
             {
                 // Dates before 1 July 2017, when GST began, are flagged as pre-GST.
-                if (cmop.Value < new DateTime(2017, 7, 1))
+                if (billDatePicker.Value < new DateTime(2017, 7, 1))
                 {
                     flagCombo.Text = "Yes";
                     return;
