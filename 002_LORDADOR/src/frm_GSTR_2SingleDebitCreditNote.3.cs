@@ -19,16 +19,16 @@ namespace LORDADOR
         {
             // The picker's Text must parse as a plain integer, because Convert.ToInt32 throws on
             // anything else.
-            if (Convert.ToInt32(dtpDebitCreditNoteDate.Text) < ConstantLookup.ConstantLookup2(1197456))
+            if (Convert.ToInt32(noteDatePicker.Text) < ConstantLookup.ConstantLookup2(1197456))
             {
                 WebMessageBox.Show(StringTable.LookupString(1112301), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                dtpDebitCreditNoteDate.Focus();
+                noteDatePicker.Focus();
                 return false;
             }
 
             // Applies only while the party bill date picker is checked. The flag text is
             // upper-cased first, so the comparison ignores case.
-            if (dtpPartyBilldate.Checked && Convert.ToInt32(dtpPartyBilldate.Text) < ConstantLookup.ConstantLookup2(1197472)
+            if (billDatePicker.Checked && Convert.ToInt32(billDatePicker.Text) < ConstantLookup.ConstantLookup2(1197472)
                 && flagCombo.Text.ToUpper() != StringTable.LookupString(293796))
             {
                 WebMessageBox.Show(StringTable.LookupString(1112388), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -69,10 +69,10 @@ namespace LORDADOR
                 return false;
             }
 
-            if (!dtpDebitCreditNoteDate.Checked)
+            if (!noteDatePicker.Checked)
             {
                 WebMessageBox.Show(StringTable.LookupString(1015071), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                dtpDebitCreditNoteDate.Focus();
+                noteDatePicker.Focus();
                 return false;
             }
 
@@ -86,12 +86,12 @@ namespace LORDADOR
             // of the four amounts non-zero, a blank party name, and a place-of-supply code
             // different from the looked-up one.
             if (!applyTaxCheckBox.Checked
-                && (HelperCs.ConvertToDecimal(advanceBox.Text) != decimal.Zero
-                    || HelperCs.ConvertToDecimal(balanceBox.Text) != decimal.Zero
-                    || HelperCs.ConvertToDecimal(netTotalBox.Text) != decimal.Zero
-                    || HelperCs.ConvertToDecimal(cessAmountBox.Text) != decimal.Zero)
+                && (Utility.ConvertToDecimal(advanceBox.Text) != decimal.Zero
+                    || Utility.ConvertToDecimal(balanceBox.Text) != decimal.Zero
+                    || Utility.ConvertToDecimal(netTotalBox.Text) != decimal.Zero
+                    || Utility.ConvertToDecimal(cessAmountBox.Text) != decimal.Zero)
                 && partyNameBox.Text.Trim() == ""
-                && TextNormalizer.GetCode(placeOfSupplyCombo.Text) != StringTable.LookupString(293803))
+                && Operation.GetCode(CMB_DPIG_InputCredit.Text) != StringTable.LookupString(293803))
             {
                 WebMessageBox.Show(StringTable.LookupString(1112532), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return false;
@@ -108,28 +108,28 @@ namespace LORDADOR
                 return false;
             }
 
-            DateTime noteDate = dtpDebitCreditNoteDate.Value;
+            DateTime noteDate = noteDatePicker.Value;
             // For example, with lowerDayLimit 6, a note dated in month 7 of periodYear fails, and
             // so does any month of a later year.
             if ((noteDate.Year == periodYear && noteDate.Month > lowerDayLimit) || noteDate.Year > periodYear)
             {
                 WebMessageBox.Show(StringTable.LookupString(1015242), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                dtpDebitCreditNoteDate.Focus();
+                noteDatePicker.Focus();
                 return false;
             }
 
             // Reads the party bill picker's Value even when the picker is unchecked. Both parts
             // must hold for the order check to be skipped.
             bool skipDateOrderCheck = (int)GlobalVariable.ReturnFilingMode != ConstantLookup.ConstantLookup2(1197608)
-                && Convert.ToInt32(dtpPartyBilldate.Value.ToString(StringTable.LookupString(69130))) <= ConstantLookup.ConstantLookup2(1197612);
+                && Convert.ToInt32(billDatePicker.Value.ToString(StringTable.LookupString(69130))) <= ConstantLookup.ConstantLookup2(1197612);
 
             // Both dates are formatted with the same pattern and compared as integers.
-            if (!skipDateOrderCheck && dtpPartyBilldate.Checked
-                && Convert.ToInt32(dtpPartyBilldate.Value.ToString(StringTable.LookupString(69130)))
-                   > Convert.ToInt32(dtpDebitCreditNoteDate.Value.ToString(StringTable.LookupString(69130))))
+            if (!skipDateOrderCheck && billDatePicker.Checked
+                && Convert.ToInt32(billDatePicker.Value.ToString(StringTable.LookupString(69130)))
+                   > Convert.ToInt32(noteDatePicker.Value.ToString(StringTable.LookupString(69130))))
             {
                 WebMessageBox.Show(StringTable.LookupString(1015303), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                dtpPartyBilldate.Focus();
+                billDatePicker.Focus();
                 return false;
             }
 
@@ -148,8 +148,8 @@ namespace LORDADOR
                 return false;
             }
 
-            if (dtpPartyBilldate.Checked
-                && dtpPartyBilldate.Value < new DateTime(ConstantLookup.ConstantLookup2(1197656), ConstantLookup.ConstantLookup2(1197660), ConstantLookup.ConstantLookup2(1197664))
+            if (billDatePicker.Checked
+                && billDatePicker.Value < new DateTime(ConstantLookup.ConstantLookup2(1197656), ConstantLookup.ConstantLookup2(1197660), ConstantLookup.ConstantLookup2(1197664))
                 && flagCombo.Text != StringTable.LookupString(293796))
             {
                 WebMessageBox.Show(StringTable.LookupString(1112739), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -157,8 +157,8 @@ namespace LORDADOR
                 return false;
             }
 
-            if (dtpPartyBilldate.Checked
-                && dtpPartyBilldate.Value >= new DateTime(ConstantLookup.ConstantLookup2(1197680), ConstantLookup.ConstantLookup2(1197684), ConstantLookup.ConstantLookup2(1197688))
+            if (billDatePicker.Checked
+                && billDatePicker.Value >= new DateTime(ConstantLookup.ConstantLookup2(1197680), ConstantLookup.ConstantLookup2(1197684), ConstantLookup.ConstantLookup2(1197688))
                 && flagCombo.Text == StringTable.LookupString(293796))
             {
                 WebMessageBox.Show(StringTable.LookupString(1112881), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -166,7 +166,7 @@ namespace LORDADOR
                 return false;
             }
 
-            if (!TextNormalizer.IsValidNumber(txtBillNo.Text.Trim()))
+            if (!TextNormalizer.IsValidSerialNo(txtBillNo.Text.Trim()))
             {
                 WebMessageBox.Show(StringTable.LookupString(524359), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 txtBillNo.Focus();
@@ -283,23 +283,23 @@ namespace LORDADOR
 
             registerBll.DataGST2_DbCrPurchaseMaster.SalesPrefix = amountBox.Text.Trim();
             registerBll.DataGST2_DbCrPurchaseMaster.SalesLedgerName = partyNameBox.Text.Trim();
-            registerBll.DataGST2_DbCrPurchaseMaster.SalesLedgerAdd = TextNormalizer.GetCode(placeOfSupplyCombo.Text.Trim());
+            registerBll.DataGST2_DbCrPurchaseMaster.SalesLedgerAdd = Operation.GetCode(CMB_DPIG_InputCredit.Text.Trim());
             registerBll.DataGST2_DbCrPurchaseMaster.SalesBillMode = applyTaxCheckBox.Checked ? StringTable.LookupString(163182) : StringTable.LookupString(74216);
             registerBll.DataGST2_DbCrPurchaseMaster.Mode = 0;
             registerBll.DataGST2_DbCrPurchaseMaster.PartyGSTIN = txtGSTIN.Text.Trim();
             registerBll.DataGST2_DbCrPurchaseMaster.PartyInvoNo = txtBillNo.Text.Trim();
             registerBll.DataGST2_DbCrPurchaseMaster.PartySaleType = txtSaleType.Text.Trim();
-            registerBll.DataGST2_DbCrPurchaseMaster.SchemeType = TextNormalizer.GetCode(reasonCombo.Text.Trim());
+            registerBll.DataGST2_DbCrPurchaseMaster.SchemeType = Operation.GetCode(reasonCombo.Text.Trim());
 
             // The master record gets PartyInvoDate only when the picker is checked. The detail
             // rows below always take the picker's Value.
-            if (dtpPartyBilldate.Checked)
+            if (billDatePicker.Checked)
             {
-                registerBll.DataGST2_DbCrPurchaseMaster.PartyInvoDate = Convert.ToInt32(dtpPartyBilldate.Value.ToString(StringTable.LookupString(69130)).Trim());
+                registerBll.DataGST2_DbCrPurchaseMaster.PartyInvoDate = Convert.ToInt32(billDatePicker.Value.ToString(StringTable.LookupString(69130)).Trim());
             }
 
-            registerBll.DataGST2_DbCrPurchaseMaster.VrDate = Convert.ToInt32(dtpDebitCreditNoteDate.Value.ToString(StringTable.LookupString(69130)).Trim());
-            registerBll.DataGST2_DbCrPurchaseMaster.AdjustmentAmount = HelperCs.ConvertToDecimal(adjustmentBox.Text);
+            registerBll.DataGST2_DbCrPurchaseMaster.VrDate = Convert.ToInt32(noteDatePicker.Value.ToString(StringTable.LookupString(69130)).Trim());
+            registerBll.DataGST2_DbCrPurchaseMaster.AdjustmentAmount = Utility.ConvertToDecimal(adjustmentBox.Text);
             registerBll.DataGST2_DbCrPurchaseMaster.TransporterId = branchCombo.Text.Trim();
 
             // The first looked-up value is stored only when a non-zero index is selected and its
@@ -334,7 +334,7 @@ namespace LORDADOR
             if (partyNameBox.Text.Trim() == "") { registerBll.DataGST2_DbCrPurchaseMaster.BillType = 2;}
             else { registerBll.DataGST2_DbCrPurchaseMaster.BillType = 1; }
 
-            registerBll.DataGST2_DbCrPurchaseMaster.TotalAmount = HelperCs.ConvertToDecimal(grandTotalBox.Text.Trim());
+            registerBll.DataGST2_DbCrPurchaseMaster.TotalAmount = Utility.ConvertToDecimal(grandTotalBox.Text.Trim());
             registerBll.DataGST2_DbCrPurchaseMaster.SVatEntry = svat_entry;
             registerBll.FillOtherFields();
 
@@ -352,7 +352,7 @@ namespace LORDADOR
                 registerBll.DataGST2_DbCrPurchaseDetails.SchNo = lowerDayLimit;
                 registerBll.DataGST2_DbCrPurchaseDetails.DayNo = igstAmount;
                 registerBll.DataGST2_DbCrPurchaseDetails.PartyInvoNo = txtBillNo.Text.Trim();
-                registerBll.DataGST2_DbCrPurchaseDetails.VrDate = Convert.ToInt32(dtpDebitCreditNoteDate.Value.ToString(StringTable.LookupString(69130)).Trim());
+                registerBll.DataGST2_DbCrPurchaseDetails.VrDate = Convert.ToInt32(noteDatePicker.Value.ToString(StringTable.LookupString(69130)).Trim());
 
                 if (creditOptionButton.Checked)
                 {
@@ -365,29 +365,29 @@ namespace LORDADOR
 
                 registerBll.DataGST2_DbCrPurchaseDetails.GSTRate = branchCombo.Text.Trim();
                 registerBll.DataGST2_DbCrPurchaseDetails.PartySaleType = txtSaleType.Text.Trim();
-                registerBll.DataGST2_DbCrPurchaseDetails.PartyInvoDate = Convert.ToInt32(dtpPartyBilldate.Value.ToString(StringTable.LookupString(69130)).Trim());
+                registerBll.DataGST2_DbCrPurchaseDetails.PartyInvoDate = Convert.ToInt32(billDatePicker.Value.ToString(StringTable.LookupString(69130)).Trim());
 
-                registerBll.DataGST2_DbCrPurchaseDetails.CGSTRate = HelperCs.ConvertToDecimal(detail.CGSTRate);
-                registerBll.DataGST2_DbCrPurchaseDetails.CGSTAmt = HelperCs.ConvertToDecimal(detail.CGSTAmt);
-                registerBll.DataGST2_DbCrPurchaseDetails.SGSTRate = HelperCs.ConvertToDecimal(detail.SGSTRate);
-                registerBll.DataGST2_DbCrPurchaseDetails.SGSTAmt = HelperCs.ConvertToDecimal(detail.SGSTAmt);
-                registerBll.DataGST2_DbCrPurchaseDetails.IGSTRate = HelperCs.ConvertToDecimal(detail.IGSTRate);
-                registerBll.DataGST2_DbCrPurchaseDetails.IGSTAmt = HelperCs.ConvertToDecimal(detail.IGSTAmt);
-                registerBll.DataGST2_DbCrPurchaseDetails.CESSRate = HelperCs.ConvertToDecimal(detail.CESSRate);
-                registerBll.DataGST2_DbCrPurchaseDetails.CESSAmt = HelperCs.ConvertToDecimal(detail.CESSAmt);
-                registerBll.DataGST2_DbCrPurchaseDetails.OtherTaxAmt = HelperCs.ConvertToDecimal(detail.OtherTaxAmt);
+                registerBll.DataGST2_DbCrPurchaseDetails.CGSTRate = Utility.ConvertToDecimal(detail.CGSTRate);
+                registerBll.DataGST2_DbCrPurchaseDetails.CGSTAmt = Utility.ConvertToDecimal(detail.CGSTAmt);
+                registerBll.DataGST2_DbCrPurchaseDetails.SGSTRate = Utility.ConvertToDecimal(detail.SGSTRate);
+                registerBll.DataGST2_DbCrPurchaseDetails.SGSTAmt = Utility.ConvertToDecimal(detail.SGSTAmt);
+                registerBll.DataGST2_DbCrPurchaseDetails.IGSTRate = Utility.ConvertToDecimal(detail.IGSTRate);
+                registerBll.DataGST2_DbCrPurchaseDetails.IGSTAmt = Utility.ConvertToDecimal(detail.IGSTAmt);
+                registerBll.DataGST2_DbCrPurchaseDetails.CESSRate = Utility.ConvertToDecimal(detail.CESSRate);
+                registerBll.DataGST2_DbCrPurchaseDetails.CESSAmt = Utility.ConvertToDecimal(detail.CESSAmt);
+                registerBll.DataGST2_DbCrPurchaseDetails.OtherTaxAmt = Utility.ConvertToDecimal(detail.OtherTaxAmt);
                 // Only CGST, SGST and IGST are summed. For example, 9 + 9 + 0 gives 18, and the
                 // CESS and other tax amounts are left out.
                 registerBll.DataGST2_DbCrPurchaseDetails.TotalTaxAmt = detail.CGSTAmt + detail.SGSTAmt + detail.IGSTAmt;
                 registerBll.DataGST2_DbCrPurchaseDetails.HSNCode = detail.HSNCode.Trim();
-                registerBll.DataGST2_DbCrPurchaseDetails.Qty = HelperCs.ConvertToDecimal(detail.Qty);
-                registerBll.DataGST2_DbCrPurchaseDetails.Rate = HelperCs.ConvertToDecimal(detail.Rate);
-                registerBll.DataGST2_DbCrPurchaseDetails.Amount = HelperCs.ConvertToDecimal(detail.Amount);
-                registerBll.DataGST2_DbCrPurchaseDetails.HSNAssAmount = HelperCs.ConvertToDecimal(detail.HSNAssAmount);
-                registerBll.DataGST2_DbCrPurchaseDetails.TaxableAmt = HelperCs.ConvertToDecimal(detail.TaxableAmt);
-                registerBll.DataGST2_DbCrPurchaseDetails.VatAmt = HelperCs.ConvertToDecimal(detail.VatAmt);
-                registerBll.DataGST2_DbCrPurchaseDetails.DiscountAmt = HelperCs.ConvertToDecimal(detail.DiscountAmt);
-                registerBll.DataGST2_DbCrPurchaseDetails.NetAmount = HelperCs.ConvertToDecimal(detail.NetAmount);
+                registerBll.DataGST2_DbCrPurchaseDetails.Qty = Utility.ConvertToDecimal(detail.Qty);
+                registerBll.DataGST2_DbCrPurchaseDetails.Rate = Utility.ConvertToDecimal(detail.Rate);
+                registerBll.DataGST2_DbCrPurchaseDetails.Amount = Utility.ConvertToDecimal(detail.Amount);
+                registerBll.DataGST2_DbCrPurchaseDetails.HSNAssAmount = Utility.ConvertToDecimal(detail.HSNAssAmount);
+                registerBll.DataGST2_DbCrPurchaseDetails.TaxableAmt = Utility.ConvertToDecimal(detail.TaxableAmt);
+                registerBll.DataGST2_DbCrPurchaseDetails.VatAmt = Utility.ConvertToDecimal(detail.VatAmt);
+                registerBll.DataGST2_DbCrPurchaseDetails.DiscountAmt = Utility.ConvertToDecimal(detail.DiscountAmt);
+                registerBll.DataGST2_DbCrPurchaseDetails.NetAmount = Utility.ConvertToDecimal(detail.NetAmount);
                 registerBll.DataGST2_DbCrPurchaseDetails.UnitId = Convert.ToInt32(detail.UnitId);
                 registerBll.DataGST2_DbCrPurchaseDetails.ItemId = Convert.ToInt32(detail.ItemId);
                 registerBll.CommitDetailRow();
@@ -435,13 +435,13 @@ namespace LORDADOR
                          docType == ConstantLookup.ConstantLookup2(1197852)))
                     {
                         Helper.DialogResultCoustomized(this, DialogResult.OK);
-                        Helper.FormClose(this);
+                        TextNormalizer.CloseForm(this);
                         return;
                     }
 
                     if (invoiceId > 0)
                     {
-                        Helper.FormClose(this);
+                        TextNormalizer.CloseForm(this);
                     }
                     else
                     {
@@ -475,8 +475,8 @@ namespace LORDADOR
             igstAmount = 0;
             invoiceId = 0;
             currentNoteValue = 0;
-            dtpPartyBilldate.Checked = false;
-            dtpDebitCreditNoteDate.Checked = false;
+            billDatePicker.Checked = false;
+            noteDatePicker.Checked = false;
             debitOptionButton.Checked = false;
             creditOptionButton.Checked = false;
             reasonCombo.Visible = false;
