@@ -1,7 +1,8 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The program's named constants: the two modes of the challan screen (Form1) and, in
+    /// The program's named constants: the two modes of the challan screen (Form1), the GSTR-4A
+    /// view's captions, row colour and action statuses and, in
     /// DataGST_4A_Reconsile, the column names of the GSTR-4A reconciliation grids (the invoice
     /// grid, Form3BData, and the document grid, Form3BDocData: each constant is its column's name,
     /// "dgc" and the column) with the values those grids compare.
@@ -10,6 +11,39 @@ namespace LORDADOR
     {
         public const string STR_ManualPayment = "ManualPayment";
         public const string STR_DownloadChallan = "DownloadChallan";
+
+        /// <summary>The caption of the GSTR-4A view's select-all box: unticked, then ticked.</summary>
+        public const string CheckAll = "Check All";
+        public const string ReUncheckAll = "Uncheck All";
+
+        /// <summary>
+        /// The back colour of a GSTR-4A view row whose action is taken, uploaded or reset (the
+        /// pale yellow that the GSTR-2A view gives the same rows).
+        /// </summary>
+        public const string HighlightRowColor = "#FFFFE0";
+
+        /// <summary>
+        /// The action status of a reconciled row (GSTR2AReconcile.ActionStatus). The values are the
+        /// ones the GSTR-2A view (Frm_GSTR2A_ViewCompleted.WriteReconcileRow) colours the same way:
+        /// 0 white, 1/3/5/7 and 9 and 17 pale yellow, 11 light green, 13 light blue, 15 peach,
+        /// 19 light pink, 21 light grey, 23 the last colour.
+        /// </summary>
+        public static class ActionStatus
+        {
+            public const int Default = 0;
+            public const int Accepted = 1;
+            public const int Rejected = 3;
+            public const int Modified = 5;
+            public const int Pending = 7;
+            public const int Uploaded = 9;
+            public const int Saved = 11;
+            public const int Filed = 13;
+            public const int Error = 15;
+            public const int Reset = 17;
+            public const int Deleted = 19;
+            public const int Locked = 21;
+            public const int Submitted = 23;
+        }
 
         public static class DataGST_4A_Reconsile
         {

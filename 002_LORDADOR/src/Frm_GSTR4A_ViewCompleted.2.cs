@@ -145,7 +145,7 @@ namespace LORDADOR
 
                 // The rows for the record are added here, and rowIndex moves past them through the
                 // ref argument.
-                pgAssignDataToGridView(record, ref rowIndex, sortKey);
+                fillgrid(record, ref rowIndex, sortKey);
             }
 
             // Sort the groups of each party
@@ -267,15 +267,15 @@ namespace LORDADOR
 
             // The total is the full record count. A status that matches no branch above shows up
             // only here.
-            brvi.Text = StringTable.LookupString(433057) + bruf.Count.ToString() + suffix;
-            brvo.Text = StringTable.LookupString(433082) + countA.ToString() + suffix;
+            countLabelB.Text = StringTable.LookupString(433057) + bruf.Count.ToString() + suffix;
+            amountLabelB.Text = StringTable.LookupString(433082) + countA.ToString() + suffix;
             groupBCountLabel.Text = StringTable.LookupString(433109) + countB.ToString() + suffix;
             countLabelC.Text = StringTable.LookupString(433188) + countC.ToString() + suffix;
             amountTotalLabel.Text = string.Concat(StringTable.LookupString(536881), countD, suffix);
-            brwa.Text = string.Concat(StringTable.LookupString(108663), SingletonHolder22011.GetText(), StringTable.LookupString(536982), countE, suffix);
-            brve.Text = string.Concat(StringTable.LookupString(536999), SingletonHolder22011.GetText(), StringTable.LookupString(537024), countF, suffix);
+            searchLabel.Text = string.Concat(StringTable.LookupString(108663), SingletonHolder22011.GetText(), StringTable.LookupString(536982), countE, suffix);
+            countLabelA.Text = string.Concat(StringTable.LookupString(536999), SingletonHolder22011.GetText(), StringTable.LookupString(537024), countF, suffix);
             footerLabelA.Text = string.Concat(StringTable.LookupString(537053), countG, suffix);
-            brxe.Text = StringTable.LookupString(581590) + countH.ToString() + suffix;
+            footerLabelB.Text = StringTable.LookupString(581590) + countH.ToString() + suffix;
         }
     }
 }

@@ -29,16 +29,16 @@ namespace LORDADOR
                         // relies on both grids being aligned row for row.
                         string SelectValue = Convert.ToString(GridSecondary.Rows[e.RowIndex].Cells[ConstantLookup.ConstantLookup2(490852)].Value);
                         acceptItem.Text = string.Concat(SelectValue.Trim(), StringTable.LookupString(580293));
-                        brwe.Text = string.Concat(SelectValue.Trim(), StringTable.LookupString(580314));
+                        secondItem.Text = string.Concat(SelectValue.Trim(), StringTable.LookupString(580314));
                         holdItem.Text = string.Concat(SelectValue.Trim(), StringTable.LookupString(580343));
-                        brwe.Visible = ConstantLookup.ConstantLookup2(490856) != 0;
+                        secondItem.Visible = ConstantLookup.ConstantLookup2(490856) != 0;
                         holdItem.Visible = ConstantLookup.ConstantLookup2(490860) != 0;
                         gridContextMenu.Show(Cursor.Position);
                     }
                     else
                     {
                         acceptItem.Visible = ConstantLookup.ConstantLookup2(490864) != 0;
-                        brwe.Visible = ConstantLookup.ConstantLookup2(490868) != 0;
+                        secondItem.Visible = ConstantLookup.ConstantLookup2(490868) != 0;
                         holdItem.Visible = ConstantLookup.ConstantLookup2(490872) != 0;
                     }
                 }
@@ -154,7 +154,7 @@ namespace LORDADOR
                         }
                     }
                 }
-                else if (brvy.Checked)
+                else if (partialMatchRadio.Checked)
                 {
                     if (Convert.ToInt32(GridPrimary.Rows[i2].Cells[ConstantLookup.ConstantLookup2(491044)].Value) == ConstantLookup.ConstantLookup2(491048))
                     {
@@ -320,7 +320,7 @@ namespace LORDADOR
                     {
                         // icounter is passed by reference so each added row moves the write
                         // position forward.
-                        AddDataToGrid(invoiceRows[j], ref icounter, gstNo);
+                        fillgrid(invoiceRows[j], ref icounter, gstNo);
                         j += ConstantLookup.ConstantLookup2(491140);
                     }
 

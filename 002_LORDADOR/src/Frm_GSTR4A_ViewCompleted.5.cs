@@ -33,9 +33,9 @@ namespace LORDADOR
                         System.IO.File.Delete(oSaveFileDialog_1st.FileName);
                     }
 
-                    ProgressBarCls.CreateProcessBar();
-                    ProgressBarCls.SetCustomText = StringTable.LookupString(358592);
-                    ProgressBarCls.SetLeftCaptionText = StringTable.LookupString(53112);
+                    StatusBar.Show();
+                    StatusBar.SetCaption(StringTable.LookupString(358592));
+                    StatusBar.SetMessage(StringTable.LookupString(53112));
 
 
                     StringBuilder oStringBuilder = new StringBuilder();
@@ -56,13 +56,13 @@ namespace LORDADOR
                         oStringBuilder.Append(StringTable.LookupString(358659));
                         oStringBuilder.Append(StringTable.LookupString(126793));
 
-                        oStringBuilder.Append(StringTable.LookupString(581902) + brux.Text + StringTable.LookupString(127944));
+                        oStringBuilder.Append(StringTable.LookupString(581902) + headerLabelFour.Text + StringTable.LookupString(127944));
                         oStringBuilder.Append(StringTable.LookupString(127768));
                         oStringBuilder.Append(StringTable.LookupString(126793));
                         oStringBuilder.Append(StringTable.LookupString(582074) + LabelValueOne.Text + StringTable.LookupString(127944));
                         oStringBuilder.Append(StringTable.LookupString(127768));
                         oStringBuilder.Append(StringTable.LookupString(126793));
-                        oStringBuilder.Append(StringTable.LookupString(582262) + bruy.Text + StringTable.LookupString(127944));
+                        oStringBuilder.Append(StringTable.LookupString(582262) + headerLabelFive.Text + StringTable.LookupString(127944));
                         oStringBuilder.Append(StringTable.LookupString(127768));
                         oStringBuilder.Append(StringTable.LookupString(126793));
 
@@ -308,15 +308,15 @@ namespace LORDADOR
                         oStringBuilder.Append(StringTable.LookupString(360414));
                         oStringBuilder.Append(StringTable.LookupString(360429));
 
-                        ProgressBarCls.SetCustomText = StringTable.LookupString(360444);
+                        StatusBar.SetCaption(StringTable.LookupString(360444));
                         // The intermediate file path is built the same way here, for Open and for
                         // Delete. All three must stay identical.
-                        GstCommonFunc.WriteText(GlobalVariable.ApplicationPath + StringTable.LookupString(63789) + a_ReportName + StringTable.LookupString(52856), oStringBuilder.ToString());
+                        InstanceHolder01413.WriteText(GlobalVariable.ApplicationPath + StringTable.LookupString(63789) + a_ReportName + StringTable.LookupString(52856), oStringBuilder.ToString());
                         GC.Collect();
-                        ProgressBarCls.CloseParentProgress();
+                        StatusBar.Hide();
 
 
-                        ProgressBarCls.SetCustomText = StringTable.LookupString(360530);
+                        StatusBar.SetCaption(StringTable.LookupString(360530));
                         // Excel reads the intermediate text file here. SaveAs then writes it to
                         // the user's path in the format given by the constant.
                         oWB = oMSExcel.Workbooks.Open(GlobalVariable.ApplicationPath + StringTable.LookupString(63789) + a_ReportName + StringTable.LookupString(52856));
@@ -339,14 +339,14 @@ namespace LORDADOR
                         oStringBuilder = null;
                         GC.Collect();
 
-                        // CloseParentProgress is also called above and in the catch. It must cope
+                        // StatusBar.Hide is also called above and in the catch. It must cope
                         // with being called when the progress window is already closed.
-                        ProgressBarCls.CloseParentProgress();
+                        StatusBar.Hide();
                     }
                     catch (Exception ex)
                     {
                         isExported = ConstantLookup.ConstantLookup2(491376) != 0;
-                        ProgressBarCls.CloseParentProgress();
+                        StatusBar.Hide();
                         DialogResult Dig = MessageBox.Show(ex.Message);
                     }
 
@@ -435,7 +435,7 @@ namespace LORDADOR
                     brup[StringTable.LookupString(204046)] = ConstantLookup.ConstantLookup2(491404);
                 }
 
-                if (brze.Checked)
+                if (CheckOptionE.Checked)
                 {
                     brup[StringTable.LookupString(204055)] = ConstantLookup.ConstantLookup2(491408);
                 }
@@ -492,7 +492,7 @@ namespace LORDADOR
             CheckOptionJ.Checked = a_IsChecked;
             CheckOptionK.Checked = a_IsChecked;
             CheckOptionD.Checked = a_IsChecked;
-            brze.Checked = a_IsChecked;
+            CheckOptionE.Checked = a_IsChecked;
             CheckOptionL.Checked = a_IsChecked;
             CheckOptionM.Checked = a_IsChecked;
             CheckOptionN.Checked = a_IsChecked;
@@ -505,7 +505,7 @@ namespace LORDADOR
         private void SyncCheckAll()
         {
             if (CheckOptionO.Checked && CheckOptionN.Checked && CheckOptionM.Checked && CheckOptionL.Checked
-                && brze.Checked && CheckOptionD.Checked && CheckOptionK.Checked && CheckOptionJ.Checked
+                && CheckOptionE.Checked && CheckOptionD.Checked && CheckOptionK.Checked && CheckOptionJ.Checked
                 && CheckOptionI.Checked && CheckOptionH.Checked && CheckOptionC.Checked && CheckOptionG.Checked)
             {
                 CheckAll.Checked = ConstantLookup.ConstantLookup2(491444) != 0;

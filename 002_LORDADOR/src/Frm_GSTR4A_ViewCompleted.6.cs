@@ -22,7 +22,7 @@ namespace LORDADOR
             FilterState2 filter = new FilterState2();
             filter.Key = b;
             // brui is a running header counter here. Its starting value is kept in num4 and
-            // restored before numbering, so the AddRecordRows calls below cannot shift the
+            // restored before numbering, so the fillgrid calls below cannot shift the
             // numbers.
             this.brui = ConstantLookup.ConstantLookup2(491460);
             int row = ConstantLookup.ConstantLookup2(491464);
@@ -122,12 +122,12 @@ namespace LORDADOR
                     this.GridPrimary.Rows[row].Cells[StringTable.LookupString(581561)].Value = (object) str;
                     row += ConstantLookup.ConstantLookup2(491520);
                     // All records that share the current document key are gathered here.
-                    // AddRecordRows advances row past each one it writes.
+                    // fillgrid advances row past each one it writes.
                     brwsList = System.Linq.Enumerable.ToList<GSTR2AReconcile>(System.Linq.Enumerable.Where<GSTR2AReconcile>(current.Group.Items, current.MatchesCurrentItem));
 
                     jIndex = ConstantLookup.ConstantLookup2(491524);
                     while (jIndex < brwsList.Count) {
-                        this.AddRecordRows(brwsList[jIndex], ref row, str);
+                        this.fillgrid(brwsList[jIndex], ref row, str);
                         jIndex += ConstantLookup.ConstantLookup2(491528);
                     }
                 }
@@ -266,7 +266,7 @@ namespace LORDADOR
                     this.GridSecondary.Rows[index3].Cells[StringTable.LookupString(581534)].Value = (object) str;
                     this.GridPrimary.Rows[index3].Cells[StringTable.LookupString(581561)].Value = (object) str;
                 }
-                this.AddRecordRows(this.filteredRecords[index4], ref index3, str);
+                this.fillgrid(this.filteredRecords[index4], ref index3, str);
             }
             this.GridSecondary.Sort(this.GridSecondary.Columns[StringTable.LookupString(581534)], (ListSortDirection) ConstantLookup.ConstantLookup2(491632));
             this.GridPrimary.Sort(this.GridPrimary.Columns[StringTable.LookupString(581561)], (ListSortDirection) ConstantLookup.ConstantLookup2(491636));
@@ -344,7 +344,7 @@ namespace LORDADOR
                         this.GridSecondary.Rows[index1].Cells[StringTable.LookupString(581534)].Value = (object) num2;
                         this.GridPrimary.Rows[index1].Cells[StringTable.LookupString(581561)].Value = (object) num2;
                     }
-                    this.AddRecordRows(this.filteredRecords[index2], ref index1, num2);
+                    this.fillgrid(this.filteredRecords[index2], ref index1, num2);
                 }
                 this.GridSecondary.Sort(this.GridSecondary.Columns[StringTable.LookupString(581534)], (ListSortDirection) ConstantLookup.ConstantLookup2(491720));
                 this.GridPrimary.Sort(this.GridPrimary.Columns[StringTable.LookupString(581561)], (ListSortDirection) ConstantLookup.ConstantLookup2(491724));

@@ -416,7 +416,7 @@ namespace LORDADOR
             this.searchButton.Size = new Size(ConstantLookup.ConstantLookup2(492472), ConstantLookup.ConstantLookup2(492476));
             this.searchButton.TabIndex = ConstantLookup.ConstantLookup2(492480);
             this.searchButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(492484) != 0;
-            this.searchButton.Click += new EventHandler(this.OnSearchClick);
+            this.searchButton.Click += new EventHandler(this.rdo_Duplicate_CheckedChanged);
             // 
             // selectAllBox
             // 
@@ -440,7 +440,7 @@ namespace LORDADOR
             this.exportButton.Size = new Size(ConstantLookup.ConstantLookup2(492532), ConstantLookup.ConstantLookup2(492536));
             this.exportButton.TabIndex = ConstantLookup.ConstantLookup2(492540);
             this.exportButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(492544) != 0;
-            this.exportButton.Click += new EventHandler(this.OnExportClick);
+            this.exportButton.Click += new EventHandler(this.rdo_MissingInPortal_CheckedChanged);
             // 
             // countLabelA
             // 
@@ -460,7 +460,7 @@ namespace LORDADOR
             this.printButton.TabIndex = ConstantLookup.ConstantLookup2(492604);
             this.printButton.Text = StringTable.LookupString(584051);
             this.printButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(492608) != 0;
-            this.printButton.Click += new EventHandler(this.OnPrintClick);
+            this.printButton.Click += new EventHandler(this.btn_Delete_Click);
             // 
             // groupBCountLabel
             // 
@@ -504,7 +504,7 @@ namespace LORDADOR
             this.closeButton.Size = new Size(ConstantLookup.ConstantLookup2(492744), ConstantLookup.ConstantLookup2(492748));
             this.closeButton.TabIndex = ConstantLookup.ConstantLookup2(492752);
             this.closeButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(492756) != 0;
-            this.closeButton.Click += new EventHandler(this.btn_OK_GSTR4_Click);
+            this.closeButton.Click += new EventHandler(this.rdo_Matched_CheckedChanged);
             // 
             // mergeButton
             // 
@@ -516,7 +516,7 @@ namespace LORDADOR
             this.mergeButton.Size = new Size(ConstantLookup.ConstantLookup2(492772), ConstantLookup.ConstantLookup2(492776));
             this.mergeButton.TabIndex = ConstantLookup.ConstantLookup2(492780);
             this.mergeButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(492784) != 0;
-            this.mergeButton.Click += new EventHandler(this.OnMergeClick);
+            this.mergeButton.Click += new EventHandler(this.rdo_Mismatched_CheckedChanged);
             // 
             // reconcileButton
             // 
@@ -528,7 +528,7 @@ namespace LORDADOR
             this.reconcileButton.Size = new Size(ConstantLookup.ConstantLookup2(492824), ConstantLookup.ConstantLookup2(492828));
             this.reconcileButton.TabIndex = ConstantLookup.ConstantLookup2(492832);
             this.reconcileButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(492836) != 0;
-            this.reconcileButton.Click += new EventHandler(this.OnReconcileClick);
+            this.reconcileButton.Click += new EventHandler(this.rdo_All_CheckedChanged);
             // 
             // saveButton
             // 
@@ -540,7 +540,7 @@ namespace LORDADOR
             this.saveButton.Size = new Size(ConstantLookup.ConstantLookup2(492876), ConstantLookup.ConstantLookup2(492880));
             this.saveButton.TabIndex = ConstantLookup.ConstantLookup2(492884);
             this.saveButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(492888) != 0;
-            this.saveButton.Click += new EventHandler(this.OnSaveClick);
+            this.saveButton.Click += new EventHandler(this.rdo_MissingInBooks_CheckedChanged);
             // 
             // amountTotalLabel
             // 
@@ -579,7 +579,7 @@ namespace LORDADOR
             this.sendButton.TabIndex = ConstantLookup.ConstantLookup2(493024);
             this.sendButton.Text = StringTable.LookupString(53425);
             this.sendButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(493028) != 0;
-            this.sendButton.Click += new EventHandler(this.OnSendClick);
+            this.sendButton.Click += new EventHandler(this.btn_OK_GSTR4_Click);
             // 
             // GridPrimary
             // 
@@ -1049,7 +1049,7 @@ namespace LORDADOR
             this.secondItem.Name = StringTable.LookupString(580546);
             this.secondItem.Size = new Size(ConstantLookup.ConstantLookup2(493920), ConstantLookup.ConstantLookup2(493924));
             this.secondItem.Text = StringTable.LookupString(580605);
-            this.secondItem.Click += new EventHandler(this.OnSecondItemClick);
+            this.secondItem.Click += new EventHandler(this.SelectGroupRows);
             // 
             // holdItem
             // 

@@ -215,9 +215,9 @@ namespace LORDADOR
             AnnualActionId = _AssesseeId;
             AnnualActionCount = _PremsieId;
             AnnualActionStatus = _Fyear;
-            Singletons.ComboLoader.SetText(lblRegPrinciplePlace, Singletons.Singleton2336.GetName());
+            Singletons.ComboLoader.SetText(headerLabelFour, Singletons.Singleton2336.GetName());
             Singletons.ComboLoader.SetText(LabelValueOne, Singletons.Sentinel4173.CurrentSessionKey());
-            Singletons.ComboLoader.SetText(lblFY, Singletons.TextNormalizer.ShowFormDefaults(AnnualActionStatus));
+            Singletons.ComboLoader.SetText(headerLabelFive, Singletons.TextNormalizer.ShowFormDefaults(AnnualActionStatus));
             Singletons.TextNormalizer.ApplyFormSettings(this);
 
             // The month range must be stored before LoadReconciliationData, which passes it to

@@ -172,7 +172,7 @@ namespace LORDADOR
             if ((GlobalVariable.GSTR4Submit == ConstantLookup.ConstantLookup2(1365364)) || (GlobalVariable.GSTR4File == ConstantLookup.ConstantLookup2(1365368)))
             {
                 saveButton.Enabled = ConstantLookup.ConstantLookup2(1365372) != 0;
-                this.contextMenuStrip1.Enabled = ConstantLookup.ConstantLookup2(1365376) != 0;
+                this.contextMenuStrip.Enabled = ConstantLookup.ConstantLookup2(1365376) != 0;
             }
         }
 

@@ -118,7 +118,7 @@ namespace LORDADOR
                 if (position.Row > 1)
                 {
                     amountPrecision = position.Row;
-                    csye.Show(MousePosition);
+                    contextMenuStrip.Show(MousePosition);
                 }
             }
             else if (e.Buttons == MouseButtons.Left)
