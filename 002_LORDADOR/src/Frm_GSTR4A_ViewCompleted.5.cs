@@ -33,9 +33,9 @@ namespace LORDADOR
                         System.IO.File.Delete(oSaveFileDialog_1st.FileName);
                     }
 
-                    StatusBar.Show();
-                    StatusBar.SetCaption(StringTable.LookupString(358592));
-                    StatusBar.SetMessage(StringTable.LookupString(53112));
+                    Singletons.StatusBar.Show();
+                    Singletons.StatusBar.SetCaption(StringTable.LookupString(358592));
+                    Singletons.StatusBar.SetMessage(StringTable.LookupString(53112));
 
 
                     StringBuilder oStringBuilder = new StringBuilder();
@@ -308,15 +308,15 @@ namespace LORDADOR
                         oStringBuilder.Append(StringTable.LookupString(360414));
                         oStringBuilder.Append(StringTable.LookupString(360429));
 
-                        StatusBar.SetCaption(StringTable.LookupString(360444));
+                        Singletons.StatusBar.SetCaption(StringTable.LookupString(360444));
                         // The intermediate file path is built the same way here, for Open and for
                         // Delete. All three must stay identical.
                         InstanceHolder01413.WriteText(GlobalVariable.ApplicationPath + StringTable.LookupString(63789) + a_ReportName + StringTable.LookupString(52856), oStringBuilder.ToString());
                         GC.Collect();
-                        StatusBar.Hide();
+                        Singletons.StatusBar.Hide();
 
 
-                        StatusBar.SetCaption(StringTable.LookupString(360530));
+                        Singletons.StatusBar.SetCaption(StringTable.LookupString(360530));
                         // Excel reads the intermediate text file here. SaveAs then writes it to
                         // the user's path in the format given by the constant.
                         oWB = oMSExcel.Workbooks.Open(GlobalVariable.ApplicationPath + StringTable.LookupString(63789) + a_ReportName + StringTable.LookupString(52856));
@@ -341,12 +341,12 @@ namespace LORDADOR
 
                         // StatusBar.Hide is also called above and in the catch. It must cope
                         // with being called when the progress window is already closed.
-                        StatusBar.Hide();
+                        Singletons.StatusBar.Hide();
                     }
                     catch (Exception ex)
                     {
                         isExported = ConstantLookup.ConstantLookup2(491376) != 0;
-                        StatusBar.Hide();
+                        Singletons.StatusBar.Hide();
                         DialogResult Dig = MessageBox.Show(ex.Message);
                     }
 
