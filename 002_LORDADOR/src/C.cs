@@ -24,9 +24,9 @@ namespace LORDADOR
 
         /// <summary>
         /// The action status of a reconciled row (GSTR2AReconcile.ActionStatus). The values are the
-        /// ones the GSTR-2A view (Frm_GSTR2A_ViewCompleted.WriteReconcileRow) colours the same way:
-        /// 0 white, 1/3/5/7 and 9 and 17 pale yellow, 11 light green, 13 light blue, 15 peach,
-        /// 19 light pink, 21 light grey, 23 the last colour.
+        /// ones the GSTR-2A view (Frm_GSTR2A_ViewCompleted.WriteReconcileRow) colours as this view
+        /// colours each status: 0 white, 1/3/5/7 (the group of four), 9 and 17 pale yellow, 11 light
+        /// green, 13 light blue, 19 light pink, 21 light grey; 15 (peach) and 23 are the two left.
         /// </summary>
         public static class ActionStatus
         {
