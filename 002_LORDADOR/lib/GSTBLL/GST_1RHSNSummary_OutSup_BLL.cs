@@ -20,7 +20,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_1RHSNSummary_OutSup", EntityStore.Named("_ReturnType", _ReturnType, "monthID", monthID, "financialYear", financialYear, "uidAsseessee", uidAsseessee, "uidPremise", uidPremise));
+                DataSet data = EntityStore.Select("GST_1RHSNSummary_OutSup", EntityStore.Named("ReturnTypeId", _ReturnType, "TaxMonthid", monthID, "TaxYear", financialYear, "UIDAssessee", uidAsseessee, "Premiseid", uidPremise));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -35,7 +35,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_1RHSNSummary_OutSup", EntityStore.Named("p0", p0, "intMonthId", intMonthId, "intFyear", intFyear, "intAssesseeId", intAssesseeId, "intPremiseId", intPremiseId));
+                DataSet data = EntityStore.Select("GST_1RHSNSummary_OutSup", EntityStore.Named("p0", p0, "TaxMonthid", intMonthId, "TaxYear", intFyear, "UIDAssessee", intAssesseeId, "Premiseid", intPremiseId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
