@@ -6625,12 +6625,20 @@ CREATE TABLE IF NOT EXISTS gst_jobwork_to_mfgmaster (
 CREATE TABLE IF NOT EXISTS gst_jobworkdetails (
     id bigserial PRIMARY KEY,
     col_jobwork_parentid bigint,
-    deleterow integer
+    deleterow integer,
+    companyid bigint,
+    branchid bigint,
+    financialyear integer,
+    periodtype integer
 );
 CREATE TABLE IF NOT EXISTS gst_jobworkmaster (
     id bigserial PRIMARY KEY,
     col_jobwork_itcid bigint,
-    deleterow integer
+    deleterow integer,
+    companyid bigint,
+    branchid bigint,
+    financialyear integer,
+    periodtype integer
 );
 CREATE TABLE IF NOT EXISTS gst_kmp (
     aadhaarno text,

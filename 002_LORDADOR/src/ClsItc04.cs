@@ -3,7 +3,7 @@ using GSTBLL;
 namespace LORDADOR
 {
     /// <summary>The ITC-04 helpers that Frm_JobWorkMaster's save and validation call.</summary>
-    internal static class ClsItc04
+    internal static partial class ClsItc04
     {
         /// <summary>A new business object for the job-work rows.</summary>
         public static gst_ITC_04_BLL GetClassObject()

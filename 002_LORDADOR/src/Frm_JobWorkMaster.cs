@@ -47,7 +47,6 @@ namespace LORDADOR
         DataTable TaxRateTable;
         DataSet filingDataSet;
         GST_GSTRFilingStatus_BLL filingStatusBll;
-        ReportSaver Exporter;
         bool IncludeDetails;
         List<int> InvalidHsnRows;
         List<int> PendingRows;
@@ -538,30 +537,6 @@ namespace LORDADOR
                 CollectSecondGroupErrors();
             }
             return hasValidationErrors;
-        }
-        private void LoadErrorList()
-        {
-            // ToList returns a list even when nothing matches. In that case the count check below
-            // fails and no error is added.
-            var eligibleItems = JobWorkItems.Where(JobWorkSelectors.Selectors.IsJobWorkEligible).ToList();
-            if (eligibleItems != null)
-            {
-                if (SelfHolder275.Count(eligibleItems) > ConstantLookup.ConstantLookup2(1439092))
-                {
-                    hasValidationErrors = (ConstantLookup.ConstantLookup2(1439096) != 0);
-                    foreach (var itcrow in eligibleItems)
-                    {
-                        // The address is built the same way as the range merged in ConfigureGrid:
-                        // the same lookup prefix followed by a row number. Here that number is the
-                        // item's row index plus a fixed offset.
-                        Singleton2454.Add(errorList.CellList, SingletonHolder36011.Concat(StringTable.LookupString(166713), (Marker3422.GetRowIndex(itcrow) + ConstantLookup.ConstantLookup2(1439100)).ToString()));
-                    }
-                    // A single error entry covers all the cells collected above, rather than one
-                    // entry per row. Its second text is the same lookup as the first header
-                    // written in ConfigureGrid.
-                    Tag308.AddError(errorList, StringTable.LookupString(293889), StringTable.LookupString(237197), ConstantLookup.ConstantLookup2(1439104) != 0, ConstantLookup.ConstantLookup2(1439108) != 0);
-                }
-            }
         }
         #endregion
     }

@@ -4,5 +4,9 @@ namespace GSTEntity
     {
         public long Col_JobWork_ParentID { get; set; }
         public int DeleteRow { get; set; }
+        public long CompanyId { get; set; }
+        public long BranchId { get; set; }
+        public int FinancialYear { get; set; }
+        public int PeriodType { get; set; }
     }
 }

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls string.Trim(); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder2224
+    public static partial class SingletonHolder2224
     {
         public static string Apply(string text)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls the System.Data.DataTable(string) constructor; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Tag036
+    public static partial class Tag036
     {
         public static System.Data.DataTable ToTable(string tableName)
         {

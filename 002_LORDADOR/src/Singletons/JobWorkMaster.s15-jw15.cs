@@ -1,0 +1,135 @@
+// The Singletons helpers that the ITC-04 job-work screen (Frm_JobWorkMaster) and its twins call, each
+// written from its call sites (session 15).
+namespace Singletons
+{
+    public static partial class InstanceHost205
+    {
+        /// <summary>The row of a cell position, for the callers that pass the position by ref.</summary>
+        public static int GetRow(ref unvell.ReoGrid.CellPosition cellPosition)
+        {
+            return cellPosition.Row;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_PartyMaster.Flag (text): the job-work screens fill a party's two numbers
+    /// Sentinel339 and Sentinel321 (Status) where Frm_JWToMFNew fills Status and Flag.
+    /// </summary>
+    public static class Sentinel339
+    {
+        public static void iyuh(GSTEntity.GST_PartyMaster entity, int value)
+        {
+            entity.Flag = System.Convert.ToString(value);
+        }
+
+        public static void Set(GSTEntity.GST_PartyMaster entity, int value)
+        {
+            entity.Flag = System.Convert.ToString(value);
+        }
+    }
+
+    public static partial class Tag036
+    {
+        /// <summary>A copy of the table (the job-work sheet's rate table, taken once per import).</summary>
+        public static System.Data.DataTable gyuk(System.Data.DataTable table)
+        {
+            return table.Copy();
+        }
+    }
+
+    public static partial class SingletonHolder2224
+    {
+        /// <summary>A cell's value as trimmed text.</summary>
+        public static string jdci(object value)
+        {
+            return System.Convert.ToString(value).Trim();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTUtility.UtilityFunction.ValidateGSTRateType(rate) on the IGST rate: the second mode's
+    /// check of Frm_JobWorkMaster's import, beside Holder388 in the first mode.
+    /// </summary>
+    public static class SingletonHolder19217
+    {
+        public static bool hsje(decimal rate)
+        {
+            return GSTUtility.UtilityFunction.ValidateGSTRateType(rate);
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTUtility.UtilityFunction.ValidateCGSTSGSTRateType(rate) on the CGST and SGST rates: the
+    /// second mode's check, beside InstanceHolder22911 in the first mode.
+    /// </summary>
+    public static class xtj
+    {
+        public static bool hrte(decimal rate)
+        {
+            return GSTUtility.UtilityFunction.ValidateCGSTSGSTRateType(rate);
+        }
+    }
+
+    /// <summary>Reads ExceptionHappenEventArgs.Exception (the grid's error, handed to TextNormalizer.PeriodLoader).</summary>
+    public static class SingletonHolder18320
+    {
+        public static System.Exception jfgx(unvell.ReoGrid.Events.ExceptionHappenEventArgs e)
+        {
+            return e.Exception;
+        }
+    }
+
+    /// <summary>Sets OpenFileDialog.ShowReadOnly (JobWorkToMfgForm's open dialog sets it in plain code).</summary>
+    public static class Sentinel260
+    {
+        public static void iyft(System.Windows.Forms.OpenFileDialog dialog, bool value)
+        {
+            dialog.ShowReadOnly = value;
+        }
+    }
+
+    /// <summary>Reads cls_JobWork_ITC_04.rowidx: the sheet row index that the import stored on the item.</summary>
+    public static class Marker3422
+    {
+        public static int GetRowIndex(LORDADOR.cls_JobWork_ITC_04 item)
+        {
+            return item.rowidx;
+        }
+    }
+
+    /// <summary>Calls GSTBLL.gst_ITC_04_BLL.GetJobWorkData: the stored job-work challans of the period.</summary>
+    public static class Marker151
+    {
+        public static System.Data.DataSet hxhy(GSTBLL.gst_ITC_04_BLL bll, long companyId, long branchId, int financialYear, int periodType, int openMode, int fillingPeriod, ref WebtelException.WebtelException error)
+        {
+            return bll.GetJobWorkData(companyId, branchId, financialYear, periodType, openMode, fillingPeriod, ref error);
+        }
+    }
+}
+
+namespace LORDADOR
+{
+    public static partial class CommonFunction
+    {
+        /// <summary>Empties the error list before a new check (JobWorkToMfgForm's ClearErrorList step).</summary>
+        public static void CellStyleReset(ErrorList errorList)
+        {
+            errorList.ClearErrors();
+        }
+    }
+
+    internal static partial class ClsItc04
+    {
+        /// <summary>Drops the cells gathered for the next error line, so that no mark of an earlier check stays.</summary>
+        public static void DescriptionReset(System.Collections.Generic.List<string> cells, unvell.ReoGrid.Worksheet sheet)
+        {
+            cells.Clear();
+        }
+    }
+
+    public partial class GlobalVariable
+    {
+        /// <summary>The OLE DB connection of the Excel reads; closed after the job-work validation.</summary>
+        public static System.Data.OleDb.OleDbConnection oda_cnn = new System.Data.OleDb.OleDbConnection();
+    }
+}
