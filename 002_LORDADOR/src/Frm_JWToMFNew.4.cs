@@ -28,19 +28,19 @@ namespace LORDADOR
             cwak = SingletonHolder01614.hrvq();
             int blankRowCount = ConstantLookup.ConstantLookup2(1449104);
             jobNoErrorRows = InstanceHolder64.jach();
-            cwap = InstanceHolder64.jach();
+            gstinErrorRows = InstanceHolder64.jach();
             blankStatusRows = InstanceHolder64.jach();
-            cwar = InstanceHolder64.jach();
-            cwas = InstanceHolder64.jach();
-            cwat = InstanceHolder64.jach();
+            quantityErrorRows = InstanceHolder64.jach();
+            valueErrorRows = InstanceHolder64.jach();
+            rateErrorRows = InstanceHolder64.jach();
             mismatchRows = InstanceHolder64.jach();
             descriptionErrorRows = InstanceHolder64.jach();
             unitErrorRows = InstanceHolder64.jach();
             lookupErrorRows = InstanceHolder64.jach();
-            cway = InstanceHolder64.jach();
+            typeErrorRows = InstanceHolder64.jach();
             extraRows = InstanceHolder64.jach();
             pendingRows = InstanceHolder64.jach();
-            cwbb = InstanceHolder64.jach();
+            reserveRows = InstanceHolder64.jach();
             skippedRows = InstanceHolder64.jach();
             duplicateRows = InstanceHolder64.jach();
             dateWarningRows = InstanceHolder64.jach();
@@ -107,7 +107,7 @@ namespace LORDADOR
                 if (Token0272.gpwa(SingletonHolder2224.jdci(JobCodeReader.hrfa(jobWork))) > ConstantLookup.ConstantLookup2(1449168))
                 {
                     if (!TextNormalizer.jnot(JobCodeReader.hrfa(jobWork)))
-                        Singleton2324.itfn(cwar, row + ConstantLookup.ConstantLookup2(1449172));
+                        Singleton2324.itfn(quantityErrorRows, row + ConstantLookup.ConstantLookup2(1449172));
                 }
 
                 JournalSink.hnnp(jobWork, GetCellText(StringTable.LookupString(122602), row + ConstantLookup.ConstantLookup2(1449176)));
@@ -115,7 +115,7 @@ namespace LORDADOR
                 // one export type, when the value is missing.
                 if ((Token0272.gpwa(SingletonHolder2224.jdci(BufferSink.hnmz(jobWork))) > ConstantLookup.ConstantLookup2(1449180) && !TextNormalizer.jnot(BufferSink.hnmz(jobWork)))
                     || (exportType == ConstantLookup.ConstantLookup2(1449184) && Token0272.gpwa(SingletonHolder2224.jdci(BufferSink.hnmz(jobWork))) == 0))
-                    Singleton2324.itfn(cwat, row + ConstantLookup.ConstantLookup2(1449188));
+                    Singleton2324.itfn(rateErrorRows, row + ConstantLookup.ConstantLookup2(1449188));
 
                 HolderFourteen.iuwe(jobWork, GetCellText(StringTable.LookupString(166719), row + ConstantLookup.ConstantLookup2(1449192)));
                 // entryDate stays default(DateTime) when the cell is empty or the parse throws.
@@ -143,12 +143,12 @@ namespace LORDADOR
                 else if (Quarter == ConstantLookup.ConstantLookup2(1449260))
                     Marker1653.glec(ref periodEnd, ReturnMonth + ConstantLookup.ConstantLookup2(1449276), ConstantLookup.ConstantLookup2(1449280), InstanceHolder0939.ghdq(ReturnMonth + ConstantLookup.ConstantLookup2(1449284), ConstantLookup.ConstantLookup2(1449288)));
 
-                // The else-if means a row is added to cwas at most once, either for an unreadable
+                // The else-if means a row is added to valueErrorRows at most once, either for an unreadable
                 // date or for a date beyond the period end.
                 if (Token0272.gpwa(SingletonHolder2224.jdci(JobAccessor.hqoj(jobWork))) > ConstantLookup.ConstantLookup2(1449304) && Singleton2146.hdev(JobAccessor.hqoj(jobWork)) == 0)
-                    Singleton2324.itfn(cwas, row + ConstantLookup.ConstantLookup2(1449308));
+                    Singleton2324.itfn(valueErrorRows, row + ConstantLookup.ConstantLookup2(1449308));
                 else if (Token0272.gpwa(SingletonHolder2224.jdci(JobAccessor.hqoj(jobWork))) > ConstantLookup.ConstantLookup2(1449316) && SingletonHolder16121.ggpu(entryDate, periodEnd))
-                    Singleton2324.itfn(cwas, row + ConstantLookup.ConstantLookup2(1449320));
+                    Singleton2324.itfn(valueErrorRows, row + ConstantLookup.ConstantLookup2(1449320));
 
                 BufferBuilder.hmxp(jobWork, GetCellText(StringTable.LookupString(204855), row + ConstantLookup.ConstantLookup2(1449324)));
                 if (InstanceHolder27612.IsPrimarySource(Holder2782.hmgz(jobWork), ""))
@@ -192,7 +192,7 @@ namespace LORDADOR
                 // cell text.
                 SingletonHolder13714.hlbp(jobWork, Singleton3425.gebo(GetCellData(StringTable.LookupString(293793), row + ConstantLookup.ConstantLookup2(1449368))));
                 if (Token0272.gpwa(GetCellText(StringTable.LookupString(293793), row + ConstantLookup.ConstantLookup2(1449372))) == 0)
-                    Singleton2324.itfn(cway, row + ConstantLookup.ConstantLookup2(1449376));
+                    Singleton2324.itfn(typeErrorRows, row + ConstantLookup.ConstantLookup2(1449376));
 
                 SingletonHolder19918.huyg(jobWork, GetCellText(StringTable.LookupString(72920), row + ConstantLookup.ConstantLookup2(1449380)));
                 InstanceHolder4272.huig(jobWork, Singleton3425.gebo(GetCellData(StringTable.LookupString(83972), row + ConstantLookup.ConstantLookup2(1449384))));
@@ -326,39 +326,39 @@ namespace LORDADOR
 
             if (AddErrorRows(blankStatusRows, ConstantLookup.ConstantLookup2(1449592), StringTable.LookupString(96867), StringTable.LookupString(770376), StringTable.LookupString(95152), ConstantLookup.ConstantLookup2(1449596) != 0, ConstantLookup.ConstantLookup2(1449600) != 0))
                 hasErrors = ConstantLookup.ConstantLookup2(1449604) != 0;
-            if (AddErrorRows(cwar, ConstantLookup.ConstantLookup2(1449608), StringTable.LookupString(163497), StringTable.LookupString(1191038), StringTable.LookupString(1187699), ConstantLookup.ConstantLookup2(1449612) != 0, ConstantLookup.ConstantLookup2(1449616) != 0))
+            if (AddErrorRows(quantityErrorRows, ConstantLookup.ConstantLookup2(1449608), StringTable.LookupString(163497), StringTable.LookupString(1191038), StringTable.LookupString(1187699), ConstantLookup.ConstantLookup2(1449612) != 0, ConstantLookup.ConstantLookup2(1449616) != 0))
                 hasErrors = ConstantLookup.ConstantLookup2(1449620) != 0;
-            if (AddErrorRows(cwas, ConstantLookup.ConstantLookup2(1449624), StringTable.LookupString(166719), StringTable.LookupString(1191095), StringTable.LookupString(1187763), ConstantLookup.ConstantLookup2(1449628) != 0, ConstantLookup.ConstantLookup2(1449632) != 0))
+            if (AddErrorRows(valueErrorRows, ConstantLookup.ConstantLookup2(1449624), StringTable.LookupString(166719), StringTable.LookupString(1191095), StringTable.LookupString(1187763), ConstantLookup.ConstantLookup2(1449628) != 0, ConstantLookup.ConstantLookup2(1449632) != 0))
                 hasErrors = ConstantLookup.ConstantLookup2(1449636) != 0;
             if (AddErrorRows(lookupErrorRows, ConstantLookup.ConstantLookup2(1449640), StringTable.LookupString(293790), StringTable.LookupString(1188487), StringTable.LookupString(164737), ConstantLookup.ConstantLookup2(1449644) != 0, ConstantLookup.ConstantLookup2(1449648) != 0))
                 hasErrors = ConstantLookup.ConstantLookup2(1449652) != 0;
-            if (AddErrorRows(cwat, ConstantLookup.ConstantLookup2(1449656), StringTable.LookupString(122602), StringTable.LookupString(1194584), StringTable.LookupString(287825), ConstantLookup.ConstantLookup2(1449660) != 0, ConstantLookup.ConstantLookup2(1449664) != 0))
+            if (AddErrorRows(rateErrorRows, ConstantLookup.ConstantLookup2(1449656), StringTable.LookupString(122602), StringTable.LookupString(1194584), StringTable.LookupString(287825), ConstantLookup.ConstantLookup2(1449660) != 0, ConstantLookup.ConstantLookup2(1449664) != 0))
                 hasErrors = ConstantLookup.ConstantLookup2(1449668) != 0;
             if (AddErrorRows(mismatchRows, ConstantLookup.ConstantLookup2(1449672), StringTable.LookupString(204855), StringTable.LookupString(1194663), StringTable.LookupString(287800), ConstantLookup.ConstantLookup2(1449676) != 0, ConstantLookup.ConstantLookup2(1449680) != 0))
                 hasErrors = ConstantLookup.ConstantLookup2(1449684) != 0;
             if (AddErrorRows(unitErrorRows, ConstantLookup.ConstantLookup2(1449688), StringTable.LookupString(112839), StringTable.LookupString(1194877), StringTable.LookupString(99431), ConstantLookup.ConstantLookup2(1449692) != 0, ConstantLookup.ConstantLookup2(1449696) != 0))
                 hasErrors = ConstantLookup.ConstantLookup2(1449700) != 0;
-            if (AddErrorRows(cway, ConstantLookup.ConstantLookup2(1449704), StringTable.LookupString(293793), StringTable.LookupString(922321), StringTable.LookupString(455321), ConstantLookup.ConstantLookup2(1449708) != 0, ConstantLookup.ConstantLookup2(1449712) != 0))
+            if (AddErrorRows(typeErrorRows, ConstantLookup.ConstantLookup2(1449704), StringTable.LookupString(293793), StringTable.LookupString(922321), StringTable.LookupString(455321), ConstantLookup.ConstantLookup2(1449708) != 0, ConstantLookup.ConstantLookup2(1449712) != 0))
                 hasErrors = ConstantLookup.ConstantLookup2(1449716) != 0;
 
             // Most lists are dropped after reporting. ImportJobWorkSheet must create them again
             // before the next scan.
             jobNoErrorRows = null;
-            cwap = null;
+            gstinErrorRows = null;
             blankStatusRows = null;
-            cwar = null;
-            cwas = null;
-            cwat = null;
+            quantityErrorRows = null;
+            valueErrorRows = null;
+            rateErrorRows = null;
             mismatchRows = null;
             descriptionErrorRows = null;
             unitErrorRows = null;
             lookupErrorRows = null;
-            cway = null;
+            typeErrorRows = null;
             extraRows = null;
             pendingRows = null;
             dateWarningRows = null;
             duplicateRows = null;
-            cwbb = null;
+            reserveRows = null;
             orphanRows = null;
             unmatchedRows = null;
             PathHandler.gube();

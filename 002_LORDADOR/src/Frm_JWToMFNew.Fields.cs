@@ -7,10 +7,6 @@ namespace LORDADOR
         private global::GSTBLL.PartyMaster_BLL cwag;
         private global::System.Collections.Generic.List<global::LORDADOR.cls_JobWork_To_Mfg> cwak;
         private global::GSTBLL.gst_jobwork_to_mfgmaster_BLL cwal;
-        private global::System.Collections.Generic.List<int> cwar;
-        private global::System.Collections.Generic.List<int> cwas;
-        private global::System.Collections.Generic.List<int> cwat;
-        private global::System.Collections.Generic.List<int> cway;
         private global::GSTBLL.gst_jobwork_to_mfgmaster_BLL jobwork_to_mfg_BLL;
     }
 }

@@ -105,6 +105,56 @@ namespace Singletons
             return bll.GetJobWorkData(companyId, branchId, financialYear, periodType, openMode, fillingPeriod, ref error);
         }
     }
+    /// <summary>
+    /// Sets cls_JobWork_To_Mfg.NatureOfJobWork: Frm_JWToMFNew's sheet check writes it and at once reads
+    /// it back through SingletonHolder23217 (NatureOfJobWork, read).
+    /// </summary>
+    public static class SingletonHolder40716
+    {
+        public static void hvog(LORDADOR.cls_JobWork_To_Mfg item, string value)
+        {
+            item.NatureOfJobWork = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets cls_JobWork_To_Mfg.LostWastUqc: the text read right after the quantity in Frm_JWToMFNew's
+    /// row of goods received back (the unit of the lost or wasted goods, then its quantity).
+    /// </summary>
+    public static class SingletonHolder19918
+    {
+        public static void huyg(LORDADOR.cls_JobWork_To_Mfg item, string value)
+        {
+            item.LostWastUqc = value;
+        }
+    }
+
+    /// <summary>Sets cls_JobWork_To_Mfg.LostWastQty, the number read after LostWastUqc (SingletonHolder19918).</summary>
+    public static class InstanceHolder4272
+    {
+        public static void huig(LORDADOR.cls_JobWork_To_Mfg item, decimal value)
+        {
+            item.LostWastQty = value;
+        }
+    }
+
+    /// <summary>
+    /// Reads gst_jobwork_to_mfgmaster.unique_id: the stored row's id (Frm_JWToMF's mapper reads the "Id"
+    /// column into it), which Frm_JWToMFNew puts on the row's item as its ItemId.
+    /// </summary>
+    public static class SingletonHolder19118
+    {
+        public static long huxq(GSTEntity.gst_jobwork_to_mfgmaster master)
+        {
+            return master.unique_id;
+        }
+    }
+
+    public static partial class ApplicationConstants
+    {
+        /// <summary>Zero, under the name JobWorkToMfgForm compares its list counts with.</summary>
+        public const int numeral_zero = 0;
+    }
 }
 
 namespace LORDADOR

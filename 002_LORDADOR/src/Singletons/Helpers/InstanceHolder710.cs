@@ -1,7 +1,8 @@
 namespace Singletons
 {
     /// <summary>
-    /// Compares two decimals: gjle and Test call the LessThan operator; IsGreater the GreaterThan operator.
+    /// Compares two decimals: gjle and Test call the LessThan operator; IsGreater the GreaterThan operator;
+    /// AreEqual the Equality operator (JobWorkToMfgForm.3: a zero quantity).
     /// </summary>
     public static class InstanceHolder710
     {
@@ -26,6 +27,11 @@ namespace Singletons
         public static bool IsGreater(decimal d1, decimal d2)
         {
             return d1 > d2;
+        }
+
+        public static bool AreEqual(decimal d1, decimal d2)
+        {
+            return d1 == d2;
         }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return cls_JobWork_To_Mfg.ItemType;
         }
+
+        public static string Read(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg)
+        {
+            return cls_JobWork_To_Mfg.ItemType;
+        }
     }
 }

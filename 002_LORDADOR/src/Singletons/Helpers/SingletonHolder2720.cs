@@ -9,5 +9,10 @@ namespace Singletons
         {
             return error.Error;
         }
+
+        public static string Read(LORDADOR.cls_Error error)
+        {
+            return error.Error;
+        }
     }
 }
