@@ -214,7 +214,7 @@ namespace LORDADOR
                         // Iec_No must not be null here; ToUpper on null throws.
                         cwag.DataGST_PartyMaster.Iec_No = item.Iec_No.ToUpper();
                         cwag.DataGST_PartyMaster.Status = ConstantLookup.ConstantLookup2(1448952);
-                        cwag.DataGST_PartyMaster.Flag = ConstantLookup.ConstantLookup2(1448956);
+                        cwag.DataGST_PartyMaster.Flag = Convert.ToString(ConstantLookup.ConstantLookup2(1448956));
                         cwag.AddNewRow();
                         cwag.AcceptRow();
                     }
@@ -426,8 +426,8 @@ namespace LORDADOR
             oRange.Style.Bold = ConstantLookup.ConstantLookup2(1449080) != 0;
             // The read-only state comes from the lookup, not from the caller.
             oRange.IsReadonly = ConstantLookup.ConstantLookup2(1449084) != 0;
-            oRange.Style.TextColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderForColor);
-            oRange.Style.BackColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderBackColor);
+            oRange.Style.TextColor = GlobalVariable.ReoGridHeaderForColor;
+            oRange.Style.BackColor = GlobalVariable.ReoGridHeaderBackColor;
             oRange.Border.All = RangeBorderStyle.GraySolid;
         }
 

@@ -8,6 +8,8 @@ namespace LORDADOR
         public string RowNumber { get; set; }
         public decimal Taxable_Value { get => TaxableValue; set => TaxableValue = value; }
         public string Document_Date { get; set; }
+        public string Document_Month { get; set; }
+        public int Flag { get; set; }
         public string Document_Number { get; set; }
         public string Exporter_Gstin { get; set; }
         public string Goods_Flow { get; set; }

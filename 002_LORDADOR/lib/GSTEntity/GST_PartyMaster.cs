@@ -278,7 +278,7 @@ namespace GSTEntity
         public string GSTINPartyState { get; set; }
         public string Gstin_No { get; set; }
         public long Id { get; set; }
-        public int Iec_No { get; set; }
+        public string Iec_No { get; set; }
         public long intFinancialYearID { get; set; }
         public long intGSTConfigID { get; set; }
         public string invoiceDate { get; set; }

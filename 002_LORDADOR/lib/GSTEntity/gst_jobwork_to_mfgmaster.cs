@@ -50,7 +50,7 @@ namespace GSTEntity
         public int Exporter_Gstin { get; set; }
         public int Flag { get; set; }
         public string Goods_Flow { get; set; }
-        public int Iec_No { get; set; }
+        public string Iec_No { get; set; }
         public string Ior_Trade_Gstin { get; set; }
         public string Natural_Person { get; set; }
         public decimal Quantity { get { return quantity; } set { quantity = value; } }

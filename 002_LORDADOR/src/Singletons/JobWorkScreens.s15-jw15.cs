@@ -1,5 +1,5 @@
-// The Singletons helpers that the ITC-04 job-work screen (Frm_JobWorkMaster) and its twins call, each
-// written from its call sites (session 15).
+// The helpers and members that the ITC-04 job-work screens (Frm_JobWorkMaster, JobWorkToMfgForm,
+// Frm_JWToMFNew) call, each written from its call sites (session 15).
 namespace Singletons
 {
     public static partial class InstanceHost205
@@ -181,5 +181,55 @@ namespace LORDADOR
     {
         /// <summary>The OLE DB connection of the Excel reads; closed after the job-work validation.</summary>
         public static System.Data.OleDb.OleDbConnection oda_cnn = new System.Data.OleDb.OleDbConnection();
+    }
+
+    public partial class GlobalVariable
+    {
+        /// <summary>
+        /// 1 when the GST portal answers, else 0 (ClsAPIHelper.GetConnectionStatus): JobWorkToMfgForm's
+        /// taxpayer search, where Frm_JobWorkMaster's same search calls Marker1983.glgq.
+        /// </summary>
+        public static int CheckAPIAccess(int tries)
+        {
+            return GSTAPIUtility.ClsAPIHelper.GetConnectionStatus(tries);
+        }
+
+        /// <summary>The token of the taxpayer search (ConvertTimeStampToString, as InstanceHolder24.izzf in Frm_JobWorkMaster).</summary>
+        public static string AuthenticationToken(string gstin)
+        {
+            return ConvertTimeStampToString(gstin);
+        }
+
+        /// <summary>The GSTIN format check (TextNormalizer.ayxr, which Frm_JobWorkMaster's same search calls).</summary>
+        public static bool IsValidGSTIN(string gstin, string stateCode, string panNo)
+        {
+            return Singletons.TextNormalizer.ayxr(gstin, stateCode, panNo);
+        }
+    }
+
+    /// <summary>
+    /// The party key by which JobWorkToMfgForm groups its rows before the party save: consignor, consignee
+    /// and item type, which the older screen's compiled selectors (Frm_JWToMF.JobWorkSelectors.BuildCompositeKey)
+    /// read as GSTIN, State and ItemType.
+    /// </summary>
+    public partial class cls_JobWork_To_Mfg
+    {
+        public string Cconsignor => GSTIN;
+
+        public string Cconsignee => State;
+
+        public string Citemtype => ItemType;
+    }
+}
+
+namespace LORDADOR.selvinex
+{
+    public partial class Users
+    {
+        /// <summary>The taxpayer search (APIUtility.SearchTaxpayer, as SingletonHolder2244.jdcn in Frm_JobWorkMaster).</summary>
+        public GSTNResultOfSearchTaxpayer GetLegalName_n_TradeName(string gstin, string searchGstin, string token, out int result)
+        {
+            return APIUtility.SearchTaxpayer(this, gstin, searchGstin, token, out result);
+        }
     }
 }
