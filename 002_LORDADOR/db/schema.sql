@@ -6605,7 +6605,7 @@ CREATE TABLE IF NOT EXISTS gst_jobwork_to_mfgmaster (
     document_date text,
     document_month integer,
     document_number text,
-    exporter_gstin integer,
+    exporter_gstin text,
     flag integer,
     goods_flow text,
     iec_no text,

@@ -8,6 +8,11 @@ using GSTBLL;
 using GSTEntity;
 using Singletons;
 using WebGSTUtil;
+// The validation helpers this part calls ouValidation, mfgValidation and commonValidation are the
+// ITC-04 helpers ClsItc04 (Frm_JobWorkMaster's same checks call them there).
+using ouValidation = LORDADOR.ClsItc04;
+using mfgValidation = LORDADOR.ClsItc04;
+using commonValidation = LORDADOR.ClsItc04;
 
 
 namespace LORDADOR

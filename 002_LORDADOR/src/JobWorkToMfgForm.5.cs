@@ -15,6 +15,9 @@ using WebtelException;
 
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
+// The wait screen, which this part calls FormScreenCursor, is the program's StatusBar (the same
+// Show, SetCaption, SetText and Hide).
+using FormScreenCursor = Singletons.StatusBar;
 
 #endregion
 

@@ -47,7 +47,7 @@ namespace GSTEntity
         public string Document_Date { get; set; }
         public int Document_Month { get; set; }
         public string Document_Number { get; set; }
-        public int Exporter_Gstin { get; set; }
+        public string Exporter_Gstin { get; set; }
         public int Flag { get; set; }
         public string Goods_Flow { get; set; }
         public string Iec_No { get; set; }

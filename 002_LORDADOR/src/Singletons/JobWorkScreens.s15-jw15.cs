@@ -175,6 +175,32 @@ namespace LORDADOR
         {
             cells.Clear();
         }
+
+        /// <summary>
+        /// The steps of JobWorkToMfgForm's validation under the names it calls them (as ouValidation,
+        /// mfgValidation, commonValidation), in the order Frm_JobWorkMaster's same validation takes
+        /// CellStyleReset, DescriptionReset and RemoveCellBorderColour: the list emptied, then the
+        /// gathered cells; and the error line added over the gathered cells (Description).
+        /// </summary>
+        public static void ClearErrorList(ErrorList errorList)
+        {
+            errorList.ClearErrors();
+        }
+
+        public static void GetSampleItemDetails(System.Collections.Generic.List<string> cells)
+        {
+            cells.Clear();
+        }
+
+        public static void StateCode(ErrorList errorList)
+        {
+            errorList.ClearCellList();
+        }
+
+        public static void ReportSpecialCharacter(ErrorList errorList, string message, string column, bool isHeading, bool isWarning)
+        {
+            Description(errorList, message, column, isHeading, isWarning);
+        }
     }
 
     public partial class GlobalVariable
