@@ -150,6 +150,18 @@ namespace Singletons
         }
     }
 
+    internal sealed partial class TextNormalizer
+    {
+        /// <summary>
+        /// The document-number check (jnot, CheckPattern) under the name JobWorkToMfgForm.3 calls on the
+        /// challan and invoice numbers, where Frm_JWToMFNew.4 calls jnot on the same two readers.
+        /// </summary>
+        public static bool IsValidCode(string number)
+        {
+            return jnot(number);
+        }
+    }
+
     public static partial class ApplicationConstants
     {
         /// <summary>Zero, under the name JobWorkToMfgForm compares its list counts with.</summary>
