@@ -217,8 +217,16 @@ namespace LORDADOR
 
     public partial class GlobalVariable
     {
-        /// <summary>The OLE DB connection of the Excel reads; closed after the job-work validation.</summary>
-        public static System.Data.OleDb.OleDbConnection oda_cnn = new System.Data.OleDb.OleDbConnection();
+        private static System.Data.OleDb.OleDbConnection odaConnection;
+
+        /// <summary>
+        /// The OLE DB connection of the Excel reads; closed after the job-work validation. Made when first
+        /// used (Mono has no OLE DB: made with the class, it would stop every use of GlobalVariable there).
+        /// </summary>
+        public static System.Data.OleDb.OleDbConnection oda_cnn
+        {
+            get { return odaConnection ?? (odaConnection = new System.Data.OleDb.OleDbConnection()); }
+        }
     }
 
     public partial class GlobalVariable
