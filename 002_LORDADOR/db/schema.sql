@@ -6605,10 +6605,10 @@ CREATE TABLE IF NOT EXISTS gst_jobwork_to_mfgmaster (
     document_date text,
     document_month integer,
     document_number text,
-    exporter_gstin integer,
+    exporter_gstin text,
     flag integer,
     goods_flow text,
-    iec_no integer,
+    iec_no text,
     ior_trade_gstin text,
     natural_person text,
     quarter integer,
@@ -6625,12 +6625,20 @@ CREATE TABLE IF NOT EXISTS gst_jobwork_to_mfgmaster (
 CREATE TABLE IF NOT EXISTS gst_jobworkdetails (
     id bigserial PRIMARY KEY,
     col_jobwork_parentid bigint,
-    deleterow integer
+    deleterow integer,
+    companyid bigint,
+    branchid bigint,
+    financialyear integer,
+    periodtype integer
 );
 CREATE TABLE IF NOT EXISTS gst_jobworkmaster (
     id bigserial PRIMARY KEY,
     col_jobwork_itcid bigint,
-    deleterow integer
+    deleterow integer,
+    companyid bigint,
+    branchid bigint,
+    financialyear integer,
+    periodtype integer
 );
 CREATE TABLE IF NOT EXISTS gst_kmp (
     aadhaarno text,
@@ -6945,7 +6953,7 @@ CREATE TABLE IF NOT EXISTS gst_partymaster (
     gstinpartyname text,
     gstinpartystate text,
     gstin_no text,
-    iec_no integer,
+    iec_no text,
     intfinancialyearid bigint,
     intgstconfigid bigint,
     invoicedate text,

@@ -47,10 +47,10 @@ namespace GSTEntity
         public string Document_Date { get; set; }
         public int Document_Month { get; set; }
         public string Document_Number { get; set; }
-        public int Exporter_Gstin { get; set; }
+        public string Exporter_Gstin { get; set; }
         public int Flag { get; set; }
         public string Goods_Flow { get; set; }
-        public int Iec_No { get; set; }
+        public string Iec_No { get; set; }
         public string Ior_Trade_Gstin { get; set; }
         public string Natural_Person { get; set; }
         public decimal Quantity { get { return quantity; } set { quantity = value; } }
