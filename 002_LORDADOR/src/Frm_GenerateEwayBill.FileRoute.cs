@@ -1,7 +1,7 @@
 // The file route of Frm_GenerateEwayBill (GenerateBulkEwaybills and the login form it uses), moved out of
-// Frm_GenerateEwayBill.4.cs and .cs (its CheckAccess call points at GetEwayCredentials, as in .4): it builds
-// when GstNewRegister.frmgenerateEwaybill does (and CheckConnection, CheckLogin and TextNormalizer.GetSavePath
-// are written); until then GenerateBulkEwaybills is the partial method declared in Frm_GenerateEwayBill.s13-ewb13.cs.
+// Frm_GenerateEwayBill.4.cs and .cs (its CheckAccess call points at GetEwayCredentials, as in .4); it implements
+// the partial method GenerateBulkEwaybills declared in Frm_GenerateEwayBill.s13-ewb13.cs. CheckConnection and
+// CheckLogin are in Frm_GenerateEwayBill.s15-ewb15.cs.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -48,7 +48,7 @@ namespace LORDADOR
                                         fileNameParts[ConstantLookup.ConstantLookup2(708424)] = StringTable.LookupString(152444);
                                         fileNameParts[ConstantLookup.ConstantLookup2(708428)] = InstanceHolder1688.FormatNumber(ref endNo, StringTable.LookupString(73135));
                                         fileNameParts[ConstantLookup.ConstantLookup2(708432)] = InstanceHolder1688.FormatNumber(ref fiscalYear, StringTable.LookupString(83281));
-                                        string filePath = TextNormalizer.GetSavePath(SelfHolder284.ConcatAll(fileNameParts), StringTable.LookupString(116687), StringTable.LookupString(152447));
+                                        string filePath = TextNormalizer.GetSaveFileName(SelfHolder284.ConcatAll(fileNameParts), StringTable.LookupString(116687), StringTable.LookupString(152447));
                                         // When the path check fails, the else branch shows a
                                         // message and no JSON is built.
                                         if (InstanceHolder27612.IsPrimarySource(filePath, ""))

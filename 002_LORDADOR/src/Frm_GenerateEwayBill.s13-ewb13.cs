@@ -6,7 +6,7 @@ namespace LORDADOR
     {
         // Steps that open a form or use a login library which does not build yet. Each stands,
         // moved unchanged, in its own part, which builds when what it opens does:
-        // GenerateBulkEwaybills (.FileRoute.cs, GstNewRegister.frmgenerateEwaybill), GenerateEwayBill
+        // GenerateBulkEwaybills (.FileRoute.cs, builds), GenerateEwayBill
         // (.OpenBill.cs, frmewaybill_single), ShowConsolidationForm (.Consolidation.cs, Frm_EwayBillCons,
         // which no file holds) and ShowVehicleUpdateForm (.VehicleUpdate.cs, Frm_UpdateVehicleNo). Until then a
         // call to one of them does nothing. ShowCancelForm (.CancelBill.cs) builds with Frm_CancelEWayBill.

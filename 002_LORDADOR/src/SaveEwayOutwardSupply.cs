@@ -72,10 +72,8 @@ namespace LORDADOR
 				GlobalVariable.FormName = "Eway Outward Details From Portal";
 				GlobalVariable.HeaderMain = "";
 				GstNewRegister.frmgenerateEwaybill rardia = new GstNewRegister.frmgenerateEwaybill();
-				rardia.UserId = ewayUser;
-				rardia.UserPassword = ewayPassword;
-				rardia.SToDate = dtTo;
-				rardia.SFromDate = dtFrom;
+				// The download mode, its login and its dates (SendOption2 also makes the portal session).
+				rardia.SendOption2(ewayUser, ewayPassword, dtFrom, dtTo);
 				rardia.ShowDialog();
 				// Set again after ShowDialog returns, so the save phase shows this form name even
 				// if the dialog changed the shared GlobalVariable values.

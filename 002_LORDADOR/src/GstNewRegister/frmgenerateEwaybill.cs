@@ -107,7 +107,7 @@ namespace GstNewRegister
             userId = EwayBillUserId;
             userPassword = EwayBillUserPassword;
             filePath = fileNameandPath;
-            objebill = Enterprise.EnterpriseData.CommonAppDataConfiguration.EwaybillModuleStatus();
+            objebill = new EwaybillModule();
         }
         /// <summary>
         /// Set the options for downloading outward supplies of a date range
@@ -126,7 +126,7 @@ namespace GstNewRegister
             endDate = toDate;
             userId = EwayBillUserId;
             userPassword = EwayBillUserPassword;
-            objebill = Enterprise.EnterpriseData.CommonAppDataConfiguration.EwaybillModuleStatus();
+            objebill = new EwaybillModule();
         }
         #endregion
         public static string MD5Hash(string input)
@@ -166,14 +166,14 @@ namespace GstNewRegister
             // This is the click handler of btnpath, for every mode.
             if (txtid.Text.Trim() == "")
             {
-                TradersUtility.ShowMessageError1("Please input From date");
+                LORDADOR.GlobalVariable.ShowMessageError("Please input From date");
                 return;
             }
             // The one-time code must be more than three characters after trimming. The text box
             // accepts at most ten.
             if (txtid.Text.Trim().Length <= 3)
             {
-                TradersUtility.ShowMessageError1("Please input From date");
+                LORDADOR.GlobalVariable.ShowMessageError("Please input From date");
                 return;
             }
             if (optionType == 1)
@@ -182,7 +182,8 @@ namespace GstNewRegister
                 StatusBar.Start();
                 StatusBar.SetCaption("1");
                 StatusBar.SetCaption("0");
-                TradersUtility.OpenWindow(this);
+                // The form is painted again under the wait screen before the downloads run.
+                this.Refresh();
                 // The pending download runs only when this one returned 1. The transporter
                 // download runs only when IsOutwardSuccessPending is 1. Each call passes 0, so
                 // each one authenticates again with the same one-time code.
@@ -198,7 +199,7 @@ namespace GstNewRegister
                 // The status bar is reset and the window closed whether or not the downloads
                 // succeeded.
                 StatusBar.Reset();
-                TradersUtility.CloseWindow(this);
+                WindowParser.CloseWindow(this);
                 return;
             }
             else
@@ -208,21 +209,21 @@ namespace GstNewRegister
                 if (File.Exists(filePath) == true)
                 {
                     string message = "";
-                    string password = TradersCryptography.DecryptTripleDES(userPassword);
+                    string password = Webtel.GSTAPIUtility.GenUtil.TripleDESDecode(userPassword);
                     // Here the password and objebill.key are joined and decrypted again before
-                    // Authenticate. The download methods pass the same join through Replasting
-                    // instead.
-                    if (Api.Authenticate(objebill, userId, TradersCryptography.DecryptTripleDES(password + objebill.key), txtid.Text.Trim(), ref message))
+                    // Authenticate. The download methods hash the password and then the same join
+                    // (ComputeSha256Hash) instead.
+                    if (objebill.loginewaybill(userId, Webtel.GSTAPIUtility.GenUtil.TripleDESDecode(password + objebill.key), txtid.Text.Trim(), ref message))
                     {
                         // The code is cleared once accepted, so a second click does not send the
                         // same one-time code again.
                         txtid.Text = "";
                         message = "";
                         // 0 generates through EwaygenerateMaster. Any other value except 1
-                        // generates in bulk through Api.
+                        // generates in bulk (the consolidated upload).
                         if (optionType == 0)
                         {
-                            if (EwaygenerateMaster.Genaerate_EWAYBill(objebill, filePath, ref message))
+                            if (objebill.processUploadewaybill(filePath, ref message))
                             {
                                 if (objebill.lstewaybill != null)
                                 {
@@ -232,28 +233,28 @@ namespace GstNewRegister
                                     if (objebill.lstewaybill.Count > 0)
                                     {
 
-                                        TradersUtility.CloseWindow(this);
+                                        WindowParser.CloseWindow(this);
                                         return;
                                     }
                                 }
-                                TradersUtility.ShowMessageError1("SuccessFully E-waybill generated");
-                                TradersUtility.CloseWindow(this);
+                                LORDADOR.GlobalVariable.ShowMessageError("SuccessFully E-waybill generated");
+                                WindowParser.CloseWindow(this);
                                 return;
                             }
                         }
                         else
                         {
-                            if (Api.Genaerate_EWAYBill_bybulk(objebill, filePath, ref message))
+                            if (objebill.processconsolidatedewaybill(filePath, ref message))
                             {
                                 // The same rule applies to the bulk result list lst_eway.
                                 if (objebill.lst_eway.Count > 0)
                                 {
 
-                                    TradersUtility.CloseWindow(this);
+                                    WindowParser.CloseWindow(this);
                                     return;
                                 }
-                                TradersUtility.ShowMessageError1("SuccessFully E-waybill generated");
-                                TradersUtility.CloseWindow(this);
+                                LORDADOR.GlobalVariable.ShowMessageError("SuccessFully E-waybill generated");
+                                WindowParser.CloseWindow(this);
                                 return;
                             }
                         }
@@ -264,16 +265,16 @@ namespace GstNewRegister
                         // hint.
                         if (message != "")
                         {
-                            TradersUtility.ShowMessageError1(message);
+                            LORDADOR.GlobalVariable.ShowMessageError(message);
                             return;
                         }
-                        TradersUtility.ShowMessageError1("Please Assign Companygstin and UserID at Upload json ewaybill");
+                        LORDADOR.GlobalVariable.ShowMessageError("Please Assign Companygstin and UserID at Upload json ewaybill");
                         return;
                     }
                 }
                 else
                 {
-                    TradersUtility.ShowMessageError1("E-waybillExcel path is not valid.Try another path.");
+                    LORDADOR.GlobalVariable.ShowMessageError("E-waybillExcel path is not valid.Try another path.");
                 }
             }
         }
@@ -287,15 +288,15 @@ namespace GstNewRegister
             try
             {
                 // SendOption or SendOption2 must run first, because optionType picks the QR source
-                // and objebill is passed to it. The download mode uses WebApi; the generate modes
-                // use EWAPIMobile.
+                // and objebill is passed to it. The download mode uses the outward captcha; the
+                // generate modes use the portal's first page.
                 if (optionType == 1)
                 {
-                    txtad.Image = WebApi.GenerateQRCode(objebill);
+                    txtad.Image = objebill.LoadStatusCaptchaewayOutward();
                 }
                 else
                 {
-                    txtad.Image = EWAPIMobile.GenerateQRCode(objebill);
+                    txtad.Image = objebill.LoadStatusCaptchaeway();
                     // A null image makes btnpath visible, in the generate modes only.
                     if (txtad.Image == null)
                     {
@@ -321,11 +322,11 @@ namespace GstNewRegister
                 // load handler does.
                 if (optionType == 1)
                 {
-                    txtad.Image = WebApi.GenerateQRCode(objebill);
+                    txtad.Image = objebill.LoadStatusCaptchaewayOutward();
                 }
                 else
                 {
-                    txtad.Image = EWAPIMobile.GenerateQRCode(objebill);
+                    txtad.Image = objebill.LoadStatusCaptchaeway();
                     if (txtad.Image == null)
                     {
                         btnpath.Visible = true;
@@ -336,7 +337,7 @@ namespace GstNewRegister
             {
                 // Unlike the load handler, a failure here also closes the form.
                 MessageBox.Show(string.Concat("Exception Occured while calling API:- ", ex.Message), "Error");
-                TradersUtility.CloseWindow(this);
+                WindowParser.CloseWindow(this);
             }
         }
         #endregion
@@ -351,12 +352,12 @@ namespace GstNewRegister
             // returns 0 without any message.
             if (txtid.Text.Trim().Length > 3)
             {
-                string password = TradersCryptography.DecryptTripleDES(userPassword);
-                password = SearchCommonFunction.Replasting(this, password);
+                string password = Webtel.GSTAPIUtility.GenUtil.TripleDESDecode(userPassword);
+                password = ComputeSha256Hash(password);
                 string message = "";
                 // The password argument is built from the decrypted password joined with
                 // objebill.key, not from the password alone.
-                if (Api.Authenticate(objebill, userId.Trim(), SearchCommonFunction.Replasting(this, password + objebill.key), txtid.Text.Trim(), ref message))
+                if (objebill.loginewaybill(userId.Trim(), ComputeSha256Hash(password + objebill.key), txtid.Text.Trim(), ref message))
                 {
                     string startText = "";
                     string endText = "";
@@ -397,14 +398,14 @@ namespace GstNewRegister
                             endText = periodEnd.ToString("dd/MM/yyyy").Length > 3 ? periodEnd.ToString("dd/MM/yyyy").Replace('/', '-') : "";
                             StatusBar.SetCaption(StringTable.LookupString(69151));
                             StatusBar.SetMessage("OutwardSupplies start date:" + startText + " \r\n" + "OutwardSupplies end date:" + endText);
-                            GrracPrinted.Fetchthru_ewaybillMasterNic(objebill, startText, endText, ref message, "outward");
+                            objebill.GetEwayoutwardreport(startText, endText, ref message);
                             break;
                         }
                         startText = periodStart.ToString("dd/MM/yyyy").Length > 3 ? periodStart.ToString("dd/MM/yyyy").Replace('/', '-') : "";
                         endText = periodEnd.ToString("dd/MM/yyyy").Length > 3 ? periodEnd.ToString("dd/MM/yyyy").Replace('/', '-') : "";
                         StatusBar.SetCaption(StringTable.LookupString(69151));
                         StatusBar.SetMessage("OutwardSupplies start date:" + startText + " \r\n" + "OutwardSupplies end date:" + endText);
-                        GrracPrinted.Fetchthru_ewaybillMasterNic(objebill, startText, endText, ref message, "outward");
+                        objebill.GetEwayoutwardreport(startText, endText, ref message);
                         periodStart = periodEnd.AddDays(1);
                     }
                     // The result is 1 whenever authentication passed, whatever the window fetches
@@ -436,8 +437,8 @@ namespace GstNewRegister
             int result = 0;
             if (txtid.Text.Trim().Length > 3)
             {
-                string password = TradersCryptography.DecryptTripleDES(userPassword);
-                password = SearchCommonFunction.Replasting(this, password);
+                string password = Webtel.GSTAPIUtility.GenUtil.TripleDESDecode(userPassword);
+                password = ComputeSha256Hash(password);
                 string message = "";
                 string startText = "";
                 string endText = "";
@@ -450,7 +451,7 @@ namespace GstNewRegister
                 }
                 else
                 {
-                    authenticated = Api.Authenticate(objebill, userId, SearchCommonFunction.Replasting(this, password + objebill.key), txtid.Text, ref message);
+                    authenticated = objebill.loginewaybill(userId, ComputeSha256Hash(password + objebill.key), txtid.Text, ref message);
                 }
                 if (authenticated)
                 {
@@ -476,14 +477,14 @@ namespace GstNewRegister
                             endText = periodEnd.ToString("dd/MM/yyyy").Length > 3 ? periodEnd.ToString("dd/MM/yyyy").Replace('/', '-') : "";
                             StatusBar.SetCaption(StringTable.LookupString(69256));
                             StatusBar.SetMessage("OutwardSupplies start date:" + startText + " \r\n" + "OutwardSupplies end date:" + endText);
-                            PendingEwaybillFetcher.Fetchthru_ewaybillMasterNic(objebill, startText, endText, ref message, "pending_for_ewaybill_outward");
+                            objebill.GetEwayPendingreport(startText, endText, ref message);
                             break;
                         }
                         startText = periodStart.ToString("dd/MM/yyyy").Length > 3 ? periodStart.ToString("dd/MM/yyyy").Replace('/', '-') : "";
                         endText = periodEnd.ToString("dd/MM/yyyy").Length > 3 ? periodEnd.ToString("dd/MM/yyyy").Replace('/', '-') : "";
                         StatusBar.SetCaption(StringTable.LookupString(69256));
                         StatusBar.SetMessage("OutwardSupplies start date:" + startText + " \r\n" + "OutwardSupplies end date:" + endText);
-                        PendingEwaybillFetcher.Fetchthru_ewaybillMasterNic(objebill, startText, endText, ref message, "pending_for_ewaybill_outward");
+                        objebill.GetEwayPendingreport(startText, endText, ref message);
                         periodStart = periodEnd.AddDays(1);
                     }
                     OutwardSupplyTblPending = objebill.table;
@@ -511,8 +512,8 @@ namespace GstNewRegister
             int result = 0;
             if (txtid.Text.Trim().Length > 3)
             {
-                string password = TradersCryptography.DecryptTripleDES(userPassword.Trim());
-                password = SearchCommonFunction.Replasting(this, password);
+                string password = Webtel.GSTAPIUtility.GenUtil.TripleDESDecode(userPassword.Trim());
+                password = ComputeSha256Hash(password);
                 string message = "";
                 string startText = "";
                 string endText = "";
@@ -523,7 +524,7 @@ namespace GstNewRegister
                 }
                 else
                 {
-                    authenticated = Api.Authenticate(objebill, userId, SearchCommonFunction.Replasting(this, password + objebill.key), txtid.Text, ref message);
+                    authenticated = objebill.loginewaybill(userId, ComputeSha256Hash(password + objebill.key), txtid.Text, ref message);
                 }
                 if (authenticated)
                 {
@@ -549,14 +550,14 @@ namespace GstNewRegister
                             endText = periodEnd.ToString("dd/MM/yyyy").Length > 3 ? periodEnd.ToString("dd/MM/yyyy").Replace('/', '-') : "";
                             StatusBar.SetCaption(StringTable.LookupString(69303));
                             StatusBar.SetMessage("OutwardSupplies start date:" + startText + " \r\n" + "OutwardSupplies end date:" + endText);
-                            GrracPrinted.Fetchthru_ewaybillMasterNic(objebill, startText, endText, ref message, "pending_for_ewaybill_outward_assigntransporter");
+                            objebill.GetEwayoutwardreport(startText, endText, ref message);
                             break;
                         }
                         startText = periodStart.ToString("dd/MM/yyyy").Length > 3 ? periodStart.ToString("dd/MM/yyyy").Replace('/', '-') : "";
                         endText = periodEnd.ToString("dd/MM/yyyy").Length > 3 ? periodEnd.ToString("dd/MM/yyyy").Replace('/', '-') : "";
                         StatusBar.SetCaption(StringTable.LookupString(69303));
                         StatusBar.SetMessage("OutwardSupplies start date:" + startText + " \r\n" + "OutwardSupplies end date:" + endText);
-                        GrracPrinted.Fetchthru_ewaybillMasterNic(objebill, startText, endText, ref message, "pending_for_ewaybill_outward_assigntransporter");
+                        objebill.GetEwayoutwardreport(startText, endText, ref message);
                         periodStart = periodEnd.AddDays(1);
                     }
                     OutwardSupplyTblAssignTrans = objebill.table;
