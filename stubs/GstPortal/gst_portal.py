@@ -56,6 +56,16 @@ Eway_BILL_CANCELLATION and EWAY_BILL_VEHICLE_NUMBER_UPDATION (json with ewbNo) c
 cancellation may also come as the lines BILLNO:, CANCELRSNCODE:, CANCELRMRK: that the program's
 cancel dialog sends (a cancelled bill is not changed again, errorCodes 312). Without
 a session of the user's GSTIN each answers errorCodes 238.
+And for the e-way bill portal's web pages that the portal session (GstNewRegister.EwaybillModule)
+reads, at the GSTPortalUrl address (a cookie keeps the session): GET Others/MISReports.aspx (the
+login page, its captcha key in main_grid_CaptchaImage), GET CommonCaptcha.aspx (the captcha image,
+blank: its code is in the stand-in's outbox, GET /stub/captcha?key=..), POST Others/MISReports.aspx
+(the login: a user name that has logged in to the e-way bill service above, a password and the
+captcha of the key, good until the login page is loaded again; the page links to Signout.aspx, or
+says "Please enter correct captcha"), GET
+MISReports/Others/SubReport.aspx[?type] and POST it (txtFromDate, txtToDate: dd-mm-yyyy): report
+type 3 lists in grid ctl00_ContentPlaceHolder1_dgrid (its fourth tbody) the bills generated from
+the user's GSTIN with a document date in those days, one row each; other types list none.
 And for the maker's processing service (the GSTProcessingServiceUrl setting, path processing/):
 POST processing/gstr1/fill {"gstin","username","inv_type","section","ret_periods":["MMYYYY",..],
 "state_cd"} queues the filling of those periods' GSTR-1 section and gives its request_id and the
@@ -434,6 +444,8 @@ def soap_call(op, args):
 eway_sessions = {}  # EWGstin -> (token, expiry) of the session opened by EWAY_BILL_Login
 eway_bills = {}     # e-way bill number -> the bill as generated, with its status and vehicles
 EWAY_TIME = "%d/%m/%Y %I:%M:%S %p"
+eway_users = {}     # EWUserName -> the GSTIN it logged in to the e-way bill service with
+web_sessions = {}   # cookie of the e-way bill web pages -> {"key", "code", "gstin"}
 
 
 def eway_result(data=None, err=None, http=200):
@@ -475,6 +487,7 @@ def eway_call(op, args):
                         "GSTIN": gstin, "IsLogin": 0}
             token = secrets.token_hex(16)
             eway_sessions[gstin] = (token, now + 6 * 3600)
+            eway_users[user["EWUserName"]] = gstin
             return {"status": "1", "AuthToken": token, "userid": user["EWUserName"], "GSTIN": gstin,
                     "IsLogin": 1, "LoginExpireTimeNum": int(now + 6 * 3600),
                     "LoginExpireTimeDate": time.strftime("%Y-%m-%dT%H:%M:%S", time.localtime(now + 6 * 3600))}
@@ -564,6 +577,12 @@ class Handler(BaseHTTPRequestHandler):
         if url.path == "/processing/gstr1/fill":
             with lock:
                 return self.answer(200, {"status_cd": "1", "data": fills.get(q.get("gstin"), [])})
+        if url.path == "/stub/captcha":
+            with lock:
+                code = next((w["code"] for w in web_sessions.values() if w["key"] == q.get("key")), None)
+            return self.answer(200 if code else 404, {"code": code})
+        if url.path.endswith(".aspx"):
+            return self.web_page(url, {})
         self.returns_call("GET", url.path, q, {})
 
     def do_PUT(self):
@@ -573,6 +592,10 @@ class Handler(BaseHTTPRequestHandler):
         path = urlparse(self.path).path
         if path.endswith(".asmx"):
             return self.soap(path)
+        if path.endswith(".aspx"):
+            length = int(self.headers.get("Content-Length") or 0)
+            form = {k: v[0] for k, v in parse_qs(self.rfile.read(length).decode(), keep_blank_values=True).items()}
+            return self.web_page(urlparse(self.path), form)
         body = self.body()
         if path == "/taxpayerapi/v1.0/authenticate":
             return self.authenticate(body)
@@ -691,8 +714,100 @@ class Handler(BaseHTTPRequestHandler):
                       "mof": "ONLINE", "status": r["status"].title(), "valid": "Y"} for k, r in done]
         self.answer(200, {"status_cd": "1", "data": {"EFiledlist": found}})
 
+    def web_page(self, url, form):
+        """The e-way bill portal's pages (see the top): login with captcha, then the MIS reports."""
+        sid = (self.headers.get("Cookie") or "").partition("ewbsid=")[2].split(";")[0]
+        cookie, ctype = None, "text/html; charset=utf-8"
+        with lock:
+            web = web_sessions.get(sid)
+            if web is None:
+                sid, web = secrets.token_hex(16), {"key": "", "code": "", "gstin": None}
+                web_sessions[sid] = web
+                cookie = "ewbsid=" + sid + "; path=/"
+            hidden = "".join('<input type="hidden" id="%s" name="%s" value="%s"/>' % (n, n, n[2:].lower())
+                             for n in ("__VIEWSTATE", "__VIEWSTATEGENERATOR", "__EVENTTARGET", "__EVENTARGUMENT",
+                                       "__LASTFOCUS", "__EVENTVALIDATION", "__Hdnisvalide"))
+            if url.path == "/CommonCaptcha.aspx":
+                body, ctype = BLANK_PNG, "image/png"
+            elif url.path == "/Others/MISReports.aspx" and not form:
+                web.update(key=secrets.token_hex(8), code="%05d" % secrets.randbelow(100000), gstin=None)
+                body = '<form>%s<input type="hidden" id="main_grid_CaptchaImage" value="%s"/></form>' % (hidden, web["key"])
+            elif url.path == "/Others/MISReports.aspx":
+                gstin = eway_users.get(form.get("ctl00_PrimaryContent_TxtUsername"))
+                if not web["code"] or form.get("ctl00_PrimaryContent_TxtCaptcha") != web["code"] or form.get("__CheckKey") != web["key"]:
+                    body = "<p>Please enter correct captcha</p>"
+                elif gstin is None or not form.get("ctl00_PrimaryContent_TxtPassword"):
+                    body = "<p>Invalid Username,OR Passowrd,OR Secure Name</p>"
+                else:
+                    web["gstin"] = gstin
+                    body = '<a href="Signout.aspx">Sign out</a>'
+            elif url.path == "/MISReports/Others/SubReport.aspx" and web["gstin"]:
+                rows = outward_rows(web["gstin"], url.query, form) if form else []
+                cells = lambda tag, values: "<tr>" + "".join("<%s>%s</%s>" % (tag, v, tag) for v in values) + "</tr>"
+                body = ('<form>%s<table id="ctl00_ContentPlaceHolder1_dgrid"><tbody></tbody><tbody></tbody><tbody></tbody><tbody>%s%s</tbody></table></form>'
+                        % (hidden, cells("th", OUTWARD_COLUMNS), "".join(cells("td", r) for r in rows)))
+            else:
+                body = "<p>Please log in</p>"
+        data = body if isinstance(body, bytes) else body.encode()
+        self.send_response(200)
+        self.send_header("Content-Type", ctype)
+        if cookie:
+            self.send_header("Set-Cookie", cookie)
+        self.send_header("Content-Length", str(len(data)))
+        self.end_headers()
+        self.wfile.write(data)
+
     def log_message(self, fmt, *args):
         sys.stderr.write("gst_portal: " + fmt % args + "\n")
+
+
+# the report's columns, named as the program reads them (SaveEwayOutwardSupply); the eighth is the document number
+OUTWARD_COLUMNS = ["ewbNo", "ewayBillDate", "userGstin", "supplyGstin", "tcsGstin", "etin", "docTyp", "docNo", "docDt",
+                   "supplyDate", "othValue", "totalValue", "transDocNo", "venderFrmGstin", "taxableAmount", "igstValue",
+                   "cgstValue", "sgstValue", "cessValue", "totInvValue", "transMode", "vehicleNo"]
+DOC_TYPES = ["INV", "BIL", "BOE", "CHL", "CNT", "OTH"]
+
+
+def day(text):
+    """A dd-mm-yyyy or dd/mm/yyyy date as (yyyy, mm, dd); None when it is not one."""
+    try:
+        d, m, y = (int(x) for x in text.replace("/", "-").split("-"))
+        return (y, m, d)
+    except (AttributeError, ValueError):
+        return None
+
+
+def outward_rows(gstin, report, form):
+    """Report type 3: the bills generated from gstin dated txtFromDate to txtToDate, as table rows."""
+    start, end = day(form.get("txtFromDate")), day(form.get("txtToDate"))
+    if report != "3" or start is None or end is None:
+        return []
+    rows = []
+    for b in eway_bills.values():
+        on = day(b.get("docDate"))
+        if b.get("fromGstin") != gstin or on is None or not start <= on <= end:
+            continue
+        num = lambda n: float(b.get(n) or 0)
+        taxes = sum(num(n) for n in ("igstValue", "cgstValue", "sgstValue", "cessValue"))
+        rows.append([b["ewbNo"], b["ewayBillDate"], gstin, gstin, b.get("toGstin", ""), "",
+                     DOC_TYPES.index(b.get("docType", "INV")) + 1 if b.get("docType", "INV") in DOC_TYPES else len(DOC_TYPES),
+                     b["docNo"], b["docDate"], "%04d%02d%02d" % on, num("otherValue"), num("totalValue"),
+                     b.get("transDocNo", ""), gstin, num("totalValue"), num("igstValue"), num("cgstValue"),
+                     num("sgstValue"), num("cessValue"), num("totInvValue") or num("totalValue") + taxes,
+                     b.get("transMode", ""), b.get("vehicleNo", "")])
+    return rows
+
+
+def blank_png(width, height):
+    """A white image of that size (the captcha's placeholder)."""
+    import struct, zlib
+    chunk = lambda kind, data: struct.pack(">I", len(data)) + kind + data + struct.pack(">I", zlib.crc32(kind + data))
+    raw = b"".join(b"\x00" + b"\xff" * (width * 3) for _ in range(height))
+    return (b"\x89PNG\r\n\x1a\n" + chunk(b"IHDR", struct.pack(">IIBBBBB", width, height, 8, 2, 0, 0, 0))
+            + chunk(b"IDAT", zlib.compress(raw)) + chunk(b"IEND", b""))
+
+
+BLANK_PNG = blank_png(120, 40)
 
 
 def listen_address(config):

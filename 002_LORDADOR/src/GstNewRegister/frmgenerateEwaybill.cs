@@ -550,14 +550,14 @@ namespace GstNewRegister
                             endText = periodEnd.ToString("dd/MM/yyyy").Length > 3 ? periodEnd.ToString("dd/MM/yyyy").Replace('/', '-') : "";
                             StatusBar.SetCaption(StringTable.LookupString(69303));
                             StatusBar.SetMessage("OutwardSupplies start date:" + startText + " \r\n" + "OutwardSupplies end date:" + endText);
-                            objebill.GetEwayoutwardreport(startText, endText, ref message);
+                            objebill.GetEwayPendingreport(startText, endText, ref message);
                             break;
                         }
                         startText = periodStart.ToString("dd/MM/yyyy").Length > 3 ? periodStart.ToString("dd/MM/yyyy").Replace('/', '-') : "";
                         endText = periodEnd.ToString("dd/MM/yyyy").Length > 3 ? periodEnd.ToString("dd/MM/yyyy").Replace('/', '-') : "";
                         StatusBar.SetCaption(StringTable.LookupString(69303));
                         StatusBar.SetMessage("OutwardSupplies start date:" + startText + " \r\n" + "OutwardSupplies end date:" + endText);
-                        objebill.GetEwayoutwardreport(startText, endText, ref message);
+                        objebill.GetEwayPendingreport(startText, endText, ref message);
                         periodStart = periodEnd.AddDays(1);
                     }
                     OutwardSupplyTblAssignTrans = objebill.table;
