@@ -62,7 +62,8 @@ namespace LORDADOR.Tests
                 {
                     var dialog = open as GstNewRegister.frmgenerateEwaybill;
                     if (dialog == null) { open.Close(); continue; }
-                    if (typed || dialog.objebill == null || dialog.objebill.key == "") continue;
+                    if (dialog.objebill == null) { dialog.Close(); continue; }
+                    if (typed || dialog.objebill.key == "") continue;
                     typed = true;
                     string answer = new WebClient().DownloadString(portal + "stub/captcha?key=" + dialog.objebill.key);
                     Control code = (Control)typeof(GstNewRegister.frmgenerateEwaybill).GetField("txtid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);

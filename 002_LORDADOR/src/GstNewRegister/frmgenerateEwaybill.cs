@@ -219,8 +219,8 @@ namespace GstNewRegister
                         // same one-time code again.
                         txtid.Text = "";
                         message = "";
-                        // 0 generates through EwaygenerateMaster. Any other value except 1
-                        // generates in bulk (the consolidated upload).
+                        // 0 generates through the bulk generation upload. Any other value except 1
+                        // generates through the consolidated upload.
                         if (optionType == 0)
                         {
                             if (objebill.processUploadewaybill(filePath, ref message))
