@@ -95,28 +95,10 @@ namespace LORDADOR
             StatusBar.ShowMonthlySummary(SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), SharedInstanceHolder294.GetValue(), Marker3943.GetValue());
         }
 
-        void ShowTaxComputation(object a, EventArgs b) {
-            if (SharedInstanceHolder258.GetValue() > ConstantLookup.ConstantLookup2(118576))
-            {
-                StatusBar.ShowTaxComputation(SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), SharedInstanceHolder294.GetValue(), Marker3943.GetValue());
-                return;
-            }
-            StatusBar.Fallback();
-        }
-
         void ShowDocumentList(object a, EventArgs b) {
             if (SharedInstanceHolder258.GetValue() > ConstantLookup.ConstantLookup2(118580))
             {
                 StatusBar.ShowDocumentList(SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), SharedInstanceHolder294.GetValue());
-                return;
-            }
-            StatusBar.Fallback();
-        }
-
-        void ShowTaxSummary(object a, EventArgs b) {
-            if (SharedInstanceHolder258.GetValue() > ConstantLookup.ConstantLookup2(118584))
-            {
-                StatusBar.ShowTaxComputation(SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), SharedInstanceHolder294.GetValue(), Marker3943.GetValue());
                 return;
             }
             StatusBar.Fallback();
