@@ -8,7 +8,6 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
 using GSTBLL;
-using LORDADOR.Entry;
 
 namespace LORDADOR
 {
@@ -216,8 +215,8 @@ namespace LORDADOR
             range.Style.TextWrap = TextWrapMode.WordBreak;
             range.Style.Bold = true;
             range.IsReadonly = true;
-            range.Style.TextColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderForColor);
-            range.Style.BackColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderBackColor);
+            range.Style.TextColor = GlobalVariable.ReoGridHeaderForColor;
+            range.Style.BackColor = GlobalVariable.ReoGridHeaderBackColor;
             range.Border.All = RangeBorderStyle.GraySolid;
         }
 
@@ -262,7 +261,7 @@ namespace LORDADOR
                     {
                         SerialNo += 1;
                     }
-                    objcls_HSN_summary_outwardsupplies.SrNo = SerialNo;
+                    objcls_HSN_summary_outwardsupplies.SrNo = SerialNo.ToString();
                     objcls_HSN_summary_outwardsupplies.HSNCode = Convert.ToString(worksheet.Cells["B" + RowIndex.ToString()].Data);
                     objcls_HSN_summary_outwardsupplies.Description = Convert.ToString(worksheet.Cells["C" + RowIndex.ToString()].Data);
                     objcls_HSN_summary_outwardsupplies.UQC = Convert.ToString(worksheet.Cells["D" + RowIndex.ToString()].Data);
@@ -337,7 +336,7 @@ namespace LORDADOR
                     }
                     else
                     {
-                        DialogResult result = MessageBox.Show(LocalFieldConverter.GetwexExceptionMessage(_WebtelException),
+                        DialogResult result = MessageBox.Show(ExceptionMessage.GetExceptionMessage(_WebtelException),
                             GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
