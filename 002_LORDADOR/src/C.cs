@@ -45,6 +45,23 @@ namespace LORDADOR
             public const int Submitted = 23;
         }
 
+        /// <summary>
+        /// The views that the GSTR-4A view's filter buttons load (LoadRows' type, PopulateGrids' view) and the
+        /// status they ask for. All is the view that PopulateGrids builds as its own view 0; Default is the
+        /// StatusEx that every record keeps, as nothing in the view sets it. The five others only need to
+        /// differ from All and each other: LoadRows compares them with hidden constants.
+        /// </summary>
+        public static class ReconcileView
+        {
+            public const int All = 0;
+            public const int Matched = 1;
+            public const int Mismatched = 2;
+            public const int MissingInBooks = 3;
+            public const int MissingInPortal = 4;
+            public const int Duplicate = 5;
+            public const int Default = 0;
+        }
+
         public static class DataGST_4A_Reconsile
         {
             public const string Form3BDatadgcActionStatus = "dgcActionStatus";

@@ -527,7 +527,7 @@ namespace LORDADOR
                 // These fields come from the main row itself, whichever side matched.
                 Singletons.ReconcileRemarkSetter.Set(gstr2AReconcile, Singletons.InstanceHolder1607.ToText(Singletons.Sentinel1792.GetValue(dr, Singletons.StringTable.LookupString(57164))));
                 Singletons.SharedInstanceHolder2172.Set(gstr2AReconcile, Singletons.SharedInstanceHolder330.ToNumber(Singletons.Sentinel1792.GetValue(dr, Singletons.StringTable.LookupString(52876))));
-                Singletons.Singleton1715.Set(gstr2AReconcile, Singletons.TextNormalizer.Normalize(Singletons.IntConverter.ToInt32(Singletons.Sentinel1792.GetValue(dr, Singletons.StringTable.LookupString(459229)))));
+                Singletons.Singleton1715.Set(gstr2AReconcile, Singletons.TextNormalizer.ayxw(Singletons.IntConverter.ToInt32(Singletons.Sentinel1792.GetValue(dr, Singletons.StringTable.LookupString(459229)))));
                 Singletons.SingletonHolder1256.Set(gstr2AReconcile, Singletons.IntConverter.ToInt32(Singletons.Sentinel1792.GetValue(dr, Singletons.StringTable.LookupString(207575))));
                 Singletons.SingletonHolder33813.Set(gstr2AReconcile, Singletons.InstanceHolder1607.ToText(Singletons.Sentinel1792.GetValue(dr, Singletons.StringTable.LookupString(71584))));
 
@@ -627,7 +627,7 @@ namespace LORDADOR
                         Singletons.EmberLagoonHolder.Set(gstr2AReconcile, Singletons.InstanceHolder107.Get(_CurPositionDPY));
 
                         Singletons.SharedInstanceHolder2172.Set(gstr2AReconcile, Singletons.SharedInstanceHolder330.ToNumber(Singletons.Sentinel1792.GetValue(holder.Row, Singletons.StringTable.LookupString(52876))));
-                        Singletons.Singleton1715.Set(gstr2AReconcile, Singletons.TextNormalizer.Normalize(Singletons.IntConverter.ToInt32(Singletons.Sentinel1792.GetValue(holder.Row, Singletons.StringTable.LookupString(459229)))));
+                        Singletons.Singleton1715.Set(gstr2AReconcile, Singletons.TextNormalizer.ayxw(Singletons.IntConverter.ToInt32(Singletons.Sentinel1792.GetValue(holder.Row, Singletons.StringTable.LookupString(459229)))));
                         Singletons.SingletonHolder1256.Set(gstr2AReconcile, Singletons.IntConverter.ToInt32(Singletons.Sentinel1792.GetValue(holder.Row, Singletons.StringTable.LookupString(207575))));
                         Singletons.SingletonHolder33813.Set(gstr2AReconcile, Singletons.InstanceHolder1607.ToText(Singletons.Sentinel1792.GetValue(holder.Row, Singletons.StringTable.LookupString(71584))));
 

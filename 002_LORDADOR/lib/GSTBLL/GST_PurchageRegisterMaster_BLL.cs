@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_PurchageRegisterMaster_BLL
+    public partial class GST_PurchageRegisterMaster_BLL
     {
         /// <summary>The records that the Add calls keep until the next save.</summary>
         private readonly List<object> pending = new List<object>();
