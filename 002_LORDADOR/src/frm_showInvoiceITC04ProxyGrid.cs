@@ -533,14 +533,14 @@ namespace LORDADOR
                     if (objStatusInfoITC04.error_report != null)
                     {
                         // Only the m2jw details of the error report are read here. Each non-null
-                        // detail adds one row per entry in its itms, all carrying the detail's
-                        // challan number, code and message, so a detail with an empty itms adds no
+                        // detail adds one row per entry in its GoodsItems, all carrying the detail's
+                        // challan number, code and message, so a detail with an empty GoodsItems adds no
                         // rows.
                         foreach (JobWorkReturn d in objStatusInfoITC04.error_report.details.m2jw)
                         {
                             if (d != null)
                             {
-                                foreach (GstItem item in d.itms)
+                                foreach (GstItem item in d.GoodsItems)
                                 {
                                     // The same list entity is reused for every row, so every field
                                     // is set again before each AddErrorRow. A field left out would
@@ -605,7 +605,7 @@ namespace LORDADOR
         public void DisplayErrorList(double GSTRFillingStatusID)
         {
             frm_GSTR11ErrorList frmErrors = new frm_GSTR11ErrorList();
-            frmErrors.LoadErrorList(SharedInstanceHolder276.CompanyId(), SharedInstanceHolder258.UserName(), _minorVersionID, returnID, GSTRFillingStatusID);
+            frmErrors.SendOption(SharedInstanceHolder276.CompanyId(), SharedInstanceHolder258.UserName(), _minorVersionID, returnID, GSTRFillingStatusID);
             if (frmErrors.DSGSTR1 != null)
             {
                 if (frmErrors.DSGSTR1.Tables.Count > 0)
@@ -867,7 +867,7 @@ namespace LORDADOR
             ListViewItem lvi = lwInvoiceDetails.Items.Add(Convert.ToString(itm.inv_num));
             lvi.SubItems.Add(Convert.ToString(itm.inv_date));
             lvi.SubItems.Add(Convert.ToString(itm.inv_total));
-            lvi.SubItems.Add(TextNormalizer.FormatGstin(Convert.ToString(itm.ctin)));
+            lvi.SubItems.Add(TextNormalizer.FormatGSTIN(Convert.ToString(itm.ctin)));
             lvi.Tag = itm;
             int count = 0;
             foreach (Itc04MainToJobWorkItem item in itm.Item)
@@ -925,7 +925,7 @@ namespace LORDADOR
                 {
                     lvi.SubItems.Add(Convert.ToString(item.chnum));
                     lvi.SubItems.Add(Convert.ToString(item.chdt));
-                    lvi.SubItems.Add(TextNormalizer.FormatGstin(Convert.ToString(itm.refGSTIN)));
+                    lvi.SubItems.Add(TextNormalizer.FormatGSTIN(Convert.ToString(itm.refGSTIN)));
                     lvi.SubItems.Add(Convert.ToString(item.desc));
                     lvi.SubItems.Add(Convert.ToString((object)item.qty));
                     lvi.SubItems.Add(Convert.ToString(item.unt));
@@ -973,7 +973,7 @@ namespace LORDADOR
                 {
                     lvi.SubItems.Add(Convert.ToString(item.chnum));
                     lvi.SubItems.Add(Convert.ToString(item.chdt));
-                    lvi.SubItems.Add(TextNormalizer.FormatGstin(Convert.ToString(itm.refGSTIN)));
+                    lvi.SubItems.Add(TextNormalizer.FormatGSTIN(Convert.ToString(itm.refGSTIN)));
                     lvi.SubItems.Add(Convert.ToString(item.desc));
                     lvi.SubItems.Add(Convert.ToString((object)item.qty));
                     lvi.SubItems.Add(Convert.ToString(item.unt));
@@ -1021,7 +1021,7 @@ namespace LORDADOR
                 {
                     lvi.SubItems.Add(Convert.ToString(item.chnum));
                     lvi.SubItems.Add(Convert.ToString(item.chdt));
-                    lvi.SubItems.Add(TextNormalizer.FormatGstin(Convert.ToString(itm.refGSTIN)));
+                    lvi.SubItems.Add(TextNormalizer.FormatGSTIN(Convert.ToString(itm.refGSTIN)));
                     lvi.SubItems.Add(Convert.ToString(item.desc));
                     lvi.SubItems.Add(Convert.ToString((object)item.qty));
                     lvi.SubItems.Add(Convert.ToString(item.unt));
