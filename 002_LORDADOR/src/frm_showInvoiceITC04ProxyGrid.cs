@@ -1192,7 +1192,7 @@ namespace LORDADOR
             IntegratedPAN.AllowNegative = ConstantLookup.ConstantLookup2(603556) != 0;
             IntegratedPAN.ControlToolTip = null;
             IntegratedPAN.DisabledBackColor = InstanceHolder3794.DefaultBackColor();
-            IntegratedPAN.Cursor = SingletonHolder2868.TextCursor();
+            IntegratedPAN.FocusBorderColor = SingletonHolder2868.TextCursor();
             IntegratedPAN.FocusForeColor = Sentinel2373.DefaultForeColor();
             IntegratedPAN.ForeColor = Sentinel2373.DefaultForeColor();
             IntegratedPAN.ValidationPattern = "";
@@ -1205,8 +1205,8 @@ namespace LORDADOR
             IntegratedPAN.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(603568), ConstantLookup.ConstantLookup2(603572));
             IntegratedPAN.MandatoryColor = SingletonHolder10211.DefaultPadding();
             IntegratedPAN.IsNumeric = ConstantLookup.ConstantLookup2(603576) != 0;
-            IntegratedPAN.MaxValue = ConstantLookup.DecimalConstant(603580);
-            IntegratedPAN.MinValue = ConstantLookup.DecimalConstant(603588);
+            IntegratedPAN.MaxValue = (double)ConstantLookup.DecimalConstant(603580);
+            IntegratedPAN.MinValue = (double)ConstantLookup.DecimalConstant(603588);
             IntegratedPAN.Name = StringTable.LookupString(279062);
             IntegratedPAN.NegativeAllowed = ConstantLookup.ConstantLookup2(603596) != 0;
             IntegratedPAN.NullAllowed = ConstantLookup.ConstantLookup2(603600) != 0;
