@@ -11,12 +11,15 @@ namespace Singletons
         }
     }
 
-    /// <summary>The session's financial period as the ITC-04 report reads it: GlobalVariable.Month and GlobalVariable.FY.</summary>
+    /// <summary>
+    /// The session's financial period as the ITC-04 report reads it: the month text GlobalVariable.Month and
+    /// the open financial year GlobalVariable.Global_Fyear (the year every form is opened with).
+    /// </summary>
     internal static class FinancialInfo
     {
         public static string FM { get { return LORDADOR.GlobalVariable.Month; } }
 
-        public static int FY { get { return LORDADOR.GlobalVariable.FY; } }
+        public static int FY { get { return LORDADOR.GlobalVariable.Global_Fyear; } }
     }
 
     /// <summary>A list cell's text as the report compares it with the section names (the text unchanged).</summary>
