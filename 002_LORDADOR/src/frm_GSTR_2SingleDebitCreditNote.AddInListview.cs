@@ -1,6 +1,7 @@
 // AddInListview, moved out of frm_GSTR_2SingleDebitCreditNote.2.2.cs (the other version, which waits for the fields of
 // the other-version designer): the one copy of the step that puts a note line on the list. Its names are this version's:
-// the line list detailList (vre there), the edited row entryMode (vnn) and the totals RefreshTotals (Total).
+// the line list detailList (vre there), the edited row entryMode (vnn) and the totals RefreshTotals (Total). The line's
+// fields are the ones OnSaveClick's entry step and SaveNote write (TaxableAmt, the rates, IGSTAmt ..., ITCMonth_*).
 using System;
 using System.Windows.Forms;
 using GSTEntity;
@@ -29,23 +30,23 @@ namespace LORDADOR
                         // The Tag keeps the entry object. Edit and delete read the Tag, not the
                         // displayed text.
                         li.Tag = myOjc;
-                        li.SubItems.Add(Convert.ToString(myOjc.NoteValue));
-                        li.SubItems.Add(Convert.ToString(myOjc.TaxableIGST));
-                        li.SubItems.Add(Convert.ToString(myOjc.IGSTAmount));
-                        li.SubItems.Add(Convert.ToString(myOjc.TaxableCGST));
-                        li.SubItems.Add(Convert.ToString(myOjc.CGSTAmount));
-                        li.SubItems.Add(Convert.ToString(myOjc.TaxableSGST));
-                        li.SubItems.Add(Convert.ToString(myOjc.SGSTAmount));
-                        li.SubItems.Add(Convert.ToString(myOjc.TaxableCess));
-                        li.SubItems.Add(Convert.ToString(myOjc.CessAmount));
+                        li.SubItems.Add(Convert.ToString(myOjc.TaxableAmt));
+                        li.SubItems.Add(Convert.ToString(myOjc.IGSTRate));
+                        li.SubItems.Add(Convert.ToString(myOjc.IGSTAmt));
+                        li.SubItems.Add(Convert.ToString(myOjc.CGSTRate));
+                        li.SubItems.Add(Convert.ToString(myOjc.CGSTAmt));
+                        li.SubItems.Add(Convert.ToString(myOjc.SGSTRate));
+                        li.SubItems.Add(Convert.ToString(myOjc.SGSTAmt));
+                        li.SubItems.Add(Convert.ToString(myOjc.CESSRate));
+                        li.SubItems.Add(Convert.ToString(myOjc.CESSAmt));
                         li.SubItems.Add(Convert.ToString(myOjc.ITC_IGST));
-                        li.SubItems.Add(Convert.ToString(myOjc.ITCAvailed_IGST));
+                        li.SubItems.Add(Convert.ToString(myOjc.ITCMonth_IGST));
                         li.SubItems.Add(Convert.ToString(myOjc.ITC_CGST));
-                        li.SubItems.Add(Convert.ToString(myOjc.ITCAvailed_CGST));
+                        li.SubItems.Add(Convert.ToString(myOjc.ITCMonth_CGST));
                         li.SubItems.Add(Convert.ToString(myOjc.ITC_SGST));
-                        li.SubItems.Add(Convert.ToString(myOjc.ITCAvailed_SGST));
+                        li.SubItems.Add(Convert.ToString(myOjc.ITCMonth_SGST));
                         li.SubItems.Add(Convert.ToString(myOjc.ITC_Cess));
-                        li.SubItems.Add(Convert.ToString(myOjc.ITCAvailed_Cess));
+                        li.SubItems.Add(Convert.ToString(myOjc.ITCMonth_Cess));
                         li.SubItems.Add(Convert.ToString(myOjc.NoteType));
                     }
                     else
@@ -54,23 +55,23 @@ namespace LORDADOR
                         // adds the sub-items.
                         ListViewItem li1 = detailList.Items[entryMode];
                         li1.Tag = myOjc;
-                        li1.SubItems[1].Text = Convert.ToString(myOjc.NoteValue);
-                        li1.SubItems[2].Text = Convert.ToString(myOjc.TaxableIGST);
-                        li1.SubItems[3].Text = Convert.ToString(myOjc.IGSTAmount);
-                        li1.SubItems[4].Text = Convert.ToString(myOjc.TaxableCGST);
-                        li1.SubItems[5].Text = Convert.ToString(myOjc.CGSTAmount);
-                        li1.SubItems[6].Text = Convert.ToString(myOjc.TaxableSGST);
-                        li1.SubItems[7].Text = Convert.ToString(myOjc.SGSTAmount);
-                        li1.SubItems[8].Text = Convert.ToString(myOjc.TaxableCess);
-                        li1.SubItems[9].Text = Convert.ToString(myOjc.CessAmount);
+                        li1.SubItems[1].Text = Convert.ToString(myOjc.TaxableAmt);
+                        li1.SubItems[2].Text = Convert.ToString(myOjc.IGSTRate);
+                        li1.SubItems[3].Text = Convert.ToString(myOjc.IGSTAmt);
+                        li1.SubItems[4].Text = Convert.ToString(myOjc.CGSTRate);
+                        li1.SubItems[5].Text = Convert.ToString(myOjc.CGSTAmt);
+                        li1.SubItems[6].Text = Convert.ToString(myOjc.SGSTRate);
+                        li1.SubItems[7].Text = Convert.ToString(myOjc.SGSTAmt);
+                        li1.SubItems[8].Text = Convert.ToString(myOjc.CESSRate);
+                        li1.SubItems[9].Text = Convert.ToString(myOjc.CESSAmt);
                         li1.SubItems[10].Text = Convert.ToString(myOjc.ITC_IGST);
-                        li1.SubItems[11].Text = Convert.ToString(myOjc.ITCAvailed_IGST);
+                        li1.SubItems[11].Text = Convert.ToString(myOjc.ITCMonth_IGST);
                         li1.SubItems[12].Text = Convert.ToString(myOjc.ITC_CGST);
-                        li1.SubItems[13].Text = Convert.ToString(myOjc.ITCAvailed_CGST);
+                        li1.SubItems[13].Text = Convert.ToString(myOjc.ITCMonth_CGST);
                         li1.SubItems[14].Text = Convert.ToString(myOjc.ITC_SGST);
-                        li1.SubItems[15].Text = Convert.ToString(myOjc.ITCAvailed_SGST);
+                        li1.SubItems[15].Text = Convert.ToString(myOjc.ITCMonth_SGST);
                         li1.SubItems[16].Text = Convert.ToString(myOjc.ITC_Cess);
-                        li1.SubItems[17].Text = Convert.ToString(myOjc.ITCAvailed_Cess);
+                        li1.SubItems[17].Text = Convert.ToString(myOjc.ITCMonth_Cess);
                         li1.SubItems[18].Text = Convert.ToString(myOjc.NoteType);
                         entryMode = -1;
                     }

@@ -232,7 +232,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Control names do not match the fields they hold: noteNumberBox gets TaxableValue,
+        /// Control names do not match the fields they hold: noteNumberBox gets TaxableAmt,
         /// cgstAmountBox the IGST amount, itemNameBox the CGST amount, igstAmountBox the SGST
         /// amount, and cgstCopyBox, originalRateBox, igstCopyBox and cessCopyBox get the IGST,
         /// CGST, SGST and cess credit. The validators below depend on this mapping.
@@ -241,15 +241,15 @@ namespace LORDADOR
         {
             // Keeps the note's Id so a later save can tell an update from a new line.
             currentNoteValue = _objDbCrND.Id;
-            noteNumberBox.Text = Convert.ToString(_objDbCrND.TaxableValue);
+            noteNumberBox.Text = Convert.ToString(_objDbCrND.TaxableAmt);
             cgstRateBox.Text = Convert.ToString(_objDbCrND.IGSTRate);
-            cgstAmountBox.Text = Convert.ToString(_objDbCrND.IGSTAmount);
+            cgstAmountBox.Text = Convert.ToString(_objDbCrND.IGSTAmt);
             referenceBox.Text = Convert.ToString(_objDbCrND.CGSTRate);
-            itemNameBox.Text = Convert.ToString(_objDbCrND.CGSTAmount);
+            itemNameBox.Text = Convert.ToString(_objDbCrND.CGSTAmt);
             profitBox.Text = Convert.ToString(_objDbCrND.SGSTRate);
-            igstAmountBox.Text = Convert.ToString(_objDbCrND.SGSTAmount);
+            igstAmountBox.Text = Convert.ToString(_objDbCrND.SGSTAmt);
             cessRateBox.Text = Convert.ToString(_objDbCrND.CessRate);
-            cessAmountBox.Text = Convert.ToString(_objDbCrND.CessAmount);
+            cessAmountBox.Text = Convert.ToString(_objDbCrND.CESSAmt);
             cgstCopyBox.Text = Convert.ToString(_objDbCrND.ITC_IGST);
             originalRateBox.Text = Convert.ToString(_objDbCrND.ITC_CGST);
             igstCopyBox.Text = Convert.ToString(_objDbCrND.ITC_SGST);
