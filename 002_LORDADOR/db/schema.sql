@@ -9267,7 +9267,9 @@ CREATE TABLE IF NOT EXISTS gst_advanceadjustmentmasterr2 (
     totaltransferedcgstamount numeric,
     totaltransferedigstamount numeric,
     totaltransferedsgstamount numeric,
-    transactionno bigint
+    transactionno bigint,
+    status text,
+    iscrdrnote integer
 );
 
 CREATE TABLE IF NOT EXISTS gst_b2cs (

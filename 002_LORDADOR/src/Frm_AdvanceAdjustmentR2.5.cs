@@ -302,8 +302,8 @@ namespace LORDADOR
             else if (Singletons.StatusBar.ComputationForm != null && !Singletons.StatusBar.ComputationForm.IsDisposed)
             {
                 // The status is updated before the calculation runs.
-                Singletons.StatusBar.ComputationForm.UpdateSellFillingStatus(1, 1, true);
-                Singletons.StatusBar.ComputationForm.PerformCalulation();
+                Singletons.StatusBar.ComputationForm.RefreshSummary(1, 1, true);
+                Singletons.StatusBar.ComputationForm.RefreshData();
             }
         }
         private void OnFormClosing(object sender, FormClosingEventArgs e)
