@@ -22,7 +22,7 @@ namespace LORDADOR
         /// When Bys is 0, the four lists are reloaded from the data sets. Otherwise the lists from
         /// an earlier call are reused, and only the summaries and output rows are rebuilt.
         /// </summary>
-        private void LoadComparisonData(int Bys = 0)
+        partial void LoadComparisonData(int Bys = 0)
         {
             // These key lists are reset on every call, so pairings never carry over between runs.
             partyNames = new ArrayList();

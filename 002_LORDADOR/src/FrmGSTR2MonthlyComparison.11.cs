@@ -33,12 +33,12 @@ namespace LORDADOR
                             objGSTR2B.InvoiceNo = Convert.ToString(oDataRow[0]["InvoiceNo"]);
                             objGSTR2B.InvoiceDate = Convert.ToString(oDataRow[0]["InvoiceDate"]);
                             objGSTR2B.ITCAvl = Convert.ToString(oDataRow[0]["ITCAvl"]);
-                            objGSTR2B.InvoiceValue = Convert.ToDouble(oDataRow[0]["Invval"]);
-                            objGSTR2B.TaxableValue = Convert.ToDouble(oDataRow[0]["Taxableval"]);
-                            objGSTR2B.IGSTValue = Convert.ToDouble(oDataRow[0]["Igst"]);
-                            objGSTR2B.CGSTValue = Convert.ToDouble(oDataRow[0]["Cgst"]);
-                            objGSTR2B.SGSTValue = Convert.ToDouble(oDataRow[0]["Sgst"]);
-                            objGSTR2B.CESSValue = Convert.ToDouble(oDataRow[0]["Cess"]);
+                            objGSTR2B.InvoiceValue = Convert.ToDecimal(oDataRow[0]["Invval"]);
+                            objGSTR2B.TaxableValue = Convert.ToDecimal(oDataRow[0]["Taxableval"]);
+                            objGSTR2B.IGSTValue = Convert.ToDecimal(oDataRow[0]["Igst"]);
+                            objGSTR2B.CGSTValue = Convert.ToDecimal(oDataRow[0]["Cgst"]);
+                            objGSTR2B.SGSTValue = Convert.ToDecimal(oDataRow[0]["Sgst"]);
+                            objGSTR2B.CESSValue = Convert.ToDecimal(oDataRow[0]["Cess"]);
                             objGSTR2B.Status = "Available";
                             objGSTR2B.InvType = Convert.ToString(oDataRow[0]["invtype"]);
                         }
@@ -70,16 +70,16 @@ namespace LORDADOR
                             // total is rebuilt by adding every tax head. For example, Invval 1000
                             // and Igst 180 with the others 0 give InvoiceValue 1180 and
                             // TaxableValue 1000.
-                            objGSTR2B.InvoiceValue = Convert.ToDouble(oDataRow[0]["Invval"]) +
-                                                     Convert.ToDouble(oDataRow[0]["Igst"]) +
-                                                     Convert.ToDouble(oDataRow[0]["Cgst"]) +
-                                                     Convert.ToDouble(oDataRow[0]["Sgst"]) +
-                                                     Convert.ToDouble(oDataRow[0]["Cess"]);
-                            objGSTR2B.TaxableValue = Convert.ToDouble(oDataRow[0]["Invval"]);
-                            objGSTR2B.IGSTValue = Convert.ToDouble(oDataRow[0]["Igst"]);
-                            objGSTR2B.CGSTValue = Convert.ToDouble(oDataRow[0]["Cgst"]);
-                            objGSTR2B.SGSTValue = Convert.ToDouble(oDataRow[0]["Sgst"]);
-                            objGSTR2B.CESSValue = Convert.ToDouble(oDataRow[0]["Cess"]);
+                            objGSTR2B.InvoiceValue = Convert.ToDecimal(oDataRow[0]["Invval"]) +
+                                                     Convert.ToDecimal(oDataRow[0]["Igst"]) +
+                                                     Convert.ToDecimal(oDataRow[0]["Cgst"]) +
+                                                     Convert.ToDecimal(oDataRow[0]["Sgst"]) +
+                                                     Convert.ToDecimal(oDataRow[0]["Cess"]);
+                            objGSTR2B.TaxableValue = Convert.ToDecimal(oDataRow[0]["Invval"]);
+                            objGSTR2B.IGSTValue = Convert.ToDecimal(oDataRow[0]["Igst"]);
+                            objGSTR2B.CGSTValue = Convert.ToDecimal(oDataRow[0]["Cgst"]);
+                            objGSTR2B.SGSTValue = Convert.ToDecimal(oDataRow[0]["Sgst"]);
+                            objGSTR2B.CESSValue = Convert.ToDecimal(oDataRow[0]["Cess"]);
                             objGSTR2B.Status = "Available";
                             objGSTR2B.InvType = "ISD";
                         }

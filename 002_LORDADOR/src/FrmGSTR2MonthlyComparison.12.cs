@@ -11,7 +11,7 @@ namespace LORDADOR
         /// SecondaryGrid and PrimaryGrid together, so the two grids keep the same row count and
         /// order.
         /// </summary>
-        private void LoadComparisonData2()
+        partial void LoadComparisonData2()
         {
             var invoicePair = new KeyValuePair<decimal, decimal>();
             var registerPair = new KeyValuePair<decimal, decimal>();

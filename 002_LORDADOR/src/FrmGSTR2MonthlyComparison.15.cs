@@ -19,7 +19,7 @@ namespace LORDADOR
         /// match-share labels follow. Any exception in this path is caught and the method returns
         /// without reporting it.
         /// </summary>
-        private void FillPurchaseSheet(int mode, string partyFilter)
+        partial void FillPurchaseSheet(int mode, string partyFilter)
         {
             SearchFilter searchFilter = new SearchFilter();
             searchFilter.SearchText = partyFilter;

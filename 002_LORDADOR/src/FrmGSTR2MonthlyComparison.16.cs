@@ -22,7 +22,7 @@ namespace LORDADOR
         /// records the row. A second press on that row opens the party detail view, if the row
         /// names a party.
         /// </summary>
-        private void HandleCellMouseDown(object sender, CellMouseEventArgs e)
+        partial void HandleCellMouseDown(object sender, CellMouseEventArgs e)
         {
             if ((int)e.Buttons == ConstantLookup.ConstantLookup2(1093768))
             {
@@ -111,7 +111,7 @@ namespace LORDADOR
         /// <summary>
         /// Nothing happens unless the save dialog returns the expected result.
         /// </summary>
-        private void ExportToExcel()
+        partial void ExportToExcel()
         {
             SaveFileDialog saveDialog = new SaveFileDialog();
             saveDialog.Filter = StringTable.LookupString(358537);
@@ -180,7 +180,7 @@ namespace LORDADOR
         /// CreditDebitRegisters, so any sheet filter has no effect on it. Other modes sum the sheet
         /// rows that pass Sentinel3103.hipb.
         /// </summary>
-        private void RecalculateTotals(int mode)
+        partial void RecalculateTotals(int mode)
         {
             decimal columnTotal1 = default(decimal);
             decimal columnTotal3 = default(decimal);

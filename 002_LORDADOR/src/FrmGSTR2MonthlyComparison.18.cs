@@ -41,7 +41,7 @@ namespace LORDADOR
 			}
 		}
 
-		private void EnsureSessionOpen()
+		partial void EnsureSessionOpen()
 		{
 			if (StatusBar.ComputationForm != null)
 			{
@@ -146,7 +146,7 @@ namespace LORDADOR
 			return result;
 		}
 
-		private void SearchTaxpayerDetails()
+		partial void SearchTaxpayerDetails()
 		{
 			StatusBar.FormInitializeWithOwner();
 			StatusBar.FormHeaderText(StringTable.LookupString(539541));

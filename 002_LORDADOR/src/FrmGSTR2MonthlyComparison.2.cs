@@ -282,8 +282,8 @@ namespace LORDADOR
                 // The array length and both index constants must agree; an index at or beyond the
                 // length throws IndexOutOfRangeException.
                 Action[] loaders = new Action[ConstantLookup.ConstantLookup2(1085440)];
-                loaders[ConstantLookup.ConstantLookup2(1085444)] = new Action(LoadSummaryTable);
-                loaders[ConstantLookup.ConstantLookup2(1085448)] = new Action(LoadDetailTable);
+                loaders[ConstantLookup.ConstantLookup2(1085444)] = new Action(() => LoadSummaryTable());
+                loaders[ConstantLookup.ConstantLookup2(1085448)] = new Action(() => LoadDetailTable());
                 Marker3203.RunAll(loaders);
             }
             // The comparison table is created whether or not the loaders above ran, and before any
@@ -367,7 +367,7 @@ namespace LORDADOR
                 }
             }
             // The cell mouse-down handler is attached each time SendOption runs.
-            Tag272.AddCellMouseDown(InstanceHolder14416.GetWorksheet(reoGridControl1), new EventHandler<unvell.ReoGrid.Events.CellMouseEventArgs>(HandleCellMouseDown));
+            Tag272.AddCellMouseDown(InstanceHolder14416.GetWorksheet(reoGridControl1), new EventHandler<unvell.ReoGrid.Events.CellMouseEventArgs>((sender, e) => HandleCellMouseDown(sender, e)));
             SingletonHolder3259.SetControlVisible(tableLayoutPanel7, ConstantLookup.ConstantLookup2(1085604) != 0);
             StatusBar.Close();
         }

@@ -231,7 +231,7 @@ namespace LORDADOR
         /// example, such rows at indexes 2, 5 and 6 get 0, 1 and 2. Other rows keep whatever
         /// dummy_1 value they already held.
         /// </summary>
-        private void NumberVisibleRows()
+        partial void NumberVisibleRows()
         {
             int i1 = 0;
 

@@ -17,7 +17,7 @@ namespace LORDADOR
 {
     public partial class FrmGSTR2MonthlyComparison : Form
     {
-        private void BuildPurchaseRegisters()
+        partial void BuildPurchaseRegisters()
         {
             PartyMaster_BLL GSTAcct_BLL = new PartyMaster_BLL();
             ComparisonDataSet = GSTAcct_BLL.GetGSTR2B_DataForReco(PeriodStart, ckbi, out lastException);
@@ -300,7 +300,7 @@ namespace LORDADOR
 
         }
 
-        private void UpdateButtonState()
+        partial void UpdateButtonState()
         {
             if (GlobalVariable.GSTR2Submit == 1 || GlobalVariable.GSTR2File == 1)
             {

@@ -27,7 +27,7 @@ namespace LORDADOR
         /// must already be populated. Rows are added in this order: exact pairs, number-cleaned
         /// pairs, unpaired GSTR-2 notes, then unpaired book notes.
         /// </summary>
-        private void BuildMonthlyComparison(int loadMode = 0)
+        partial void BuildMonthlyComparison(int loadMode = 0)
         {
             string separator = StringTable.LookupString(103359);
             string gstr2Marker = StringTable.LookupString(1041583);

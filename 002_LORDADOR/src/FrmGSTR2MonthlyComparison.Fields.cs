@@ -10,12 +10,13 @@ namespace LORDADOR
         private global::System.Data.DataSet ckaz;
         private global::System.Data.DataSet ckba;
         private global::System.Data.DataSet ckbe;
-        private string ckbi;
+        // The premise id: SendOption stores it in PreivewFormPremiseId, every loader reads it under this name.
+        private long ckbi { get { return PreivewFormPremiseId; } }
         private bool ckce;
         private int ckci;
         internal bool ckco;
         private int ckcy;
-        private global::System.Windows.Forms.ToolStrip cket;
+        private global::System.Windows.Forms.ContextMenuStrip cket;
         private global::System.Windows.Forms.ToolStripItem ckeu;
         private global::System.Windows.Forms.Control ckfa;
         private global::System.Windows.Forms.ToolStripItem ckfe;
