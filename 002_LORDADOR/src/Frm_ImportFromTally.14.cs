@@ -592,7 +592,7 @@ namespace LORDADOR
             List<cls_AdvanceTaxRegister> RegisterList = new List<cls_AdvanceTaxRegister>();
             AppendLog(StringTable.LookupString(703330));
             frm_AdvanceTaxR2 AdvanceTaxForm = new frm_AdvanceTaxR2();
-            AdvanceTaxForm.Initialize(SharedInstanceHolder294.GetValue(), SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), Marker3943.GetValue(),
+            AdvanceTaxForm.SendOption(SharedInstanceHolder294.GetValue(), SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), Marker3943.GetValue(),
                                       RegisterList, ConstantLookup.ConstantLookup2(622760) != 0, TypeFlag, PlaceOfSupply);
             // Progress is hidden before the modal dialog opens so it does not stay on screen while
             // the form waits.

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using WebControl;
 
-using LORDADOR.ChildForm;
 using GSTBLL;
 using TBUtility.Tally;
 using GSTUtility;

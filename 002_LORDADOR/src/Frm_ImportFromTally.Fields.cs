@@ -4,16 +4,7 @@ namespace LORDADOR
 {
     partial class Frm_ImportFromTally
     {
-        private global::System.Windows.Forms.Control StatusCombo;
         internal global::WebControl.WebTextBox addressBox;
-        private string bwme;
-        internal global::System.Windows.Forms.DateTimePicker bwod;
-        internal global::System.Windows.Forms.Control bwon;
-        internal global::System.Windows.Forms.Control bwor;
-        internal global::System.Windows.Forms.CheckBox bwot;
-        private global::System.Windows.Forms.CheckBox debitCreditNoteCheck;
-        internal global::System.Windows.Forms.CheckBox mastersCheck;
-        internal global::System.Windows.Forms.Label noteLabel;
         internal global::System.Windows.Forms.ColumnHeader serialColumn;
     }
 }

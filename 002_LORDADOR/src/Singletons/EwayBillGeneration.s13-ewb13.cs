@@ -149,16 +149,16 @@ namespace Singletons
     }
 
     /// <summary>The accounting package's database that a bill came from (its type, company and connection text).</summary>
-    public static class InstanceHolder22113
+    public static partial class InstanceHolder22113
     {
-        public static AcctPackageConnection CreateConnection(AcctPkgDatabaseType type, int companyId, string connection)
+        public static DBCommon CreateConnection(AcctPkgDatabaseType type, int companyId, string connection)
         {
-            return new AcctPackageConnection { DatabaseType = type, CompanyId = companyId, Connection = connection };
+            return new DBCommon { DatabaseType = type, CompanyId = companyId, Connection = connection };
         }
     }
 
-    /// <summary>An accounting package's database as InstanceHolder22113 names it.</summary>
-    public class AcctPackageConnection
+    /// <summary>An accounting package's database as InstanceHolder22113 names it (DBCommon: the type that frm_ImportFromTally.8 names).</summary>
+    public class DBCommon
     {
         public AcctPkgDatabaseType DatabaseType { get; set; }
         public int CompanyId { get; set; }
@@ -173,7 +173,7 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder0964
     {
-        public static object UpdateAccounting(AcctPackageConnection connection, ArrayList values, string voucherIds, string p3, string p4, string gstin, int p6, int p7, string p8, string p9)
+        public static object UpdateAccounting(DBCommon connection, ArrayList values, string voucherIds, string p3, string p4, string gstin, int p6, int p7, string p8, string p9)
         {
             return 0;
         }

@@ -1,11 +1,11 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the indexer of System.Collections.ArrayList (read); every member below is that one call under the name a caller uses.
+    /// Calls the indexer of a System.Collections.IList (an ArrayList, or a WebCombo ItemData list) (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class ArrayAccessor
     {
-        public static object GetAt(System.Collections.ArrayList arrayList, int index)
+        public static object GetAt(System.Collections.IList arrayList, int index)
         {
             return arrayList[index];
         }
@@ -20,7 +20,7 @@ namespace Singletons
             return arrayList[index];
         }
 
-        public static object gngk(System.Collections.ArrayList arrayList, int index)
+        public static object gngk(System.Collections.IList arrayList, int index)
         {
             return arrayList[index];
         }

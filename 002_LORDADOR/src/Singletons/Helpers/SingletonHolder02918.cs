@@ -1,13 +1,14 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.DateTime.FromOADate(double); every member below is that one call under the name a caller uses.
+    /// Calls System.Math.Round(double): the import's date chunks (Frm_ImportFromTally.13) cast its result to a
+    /// whole number of days; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder02918
     {
-        public static System.DateTime gnuy(double d)
+        public static double gnuy(double d)
         {
-            return System.DateTime.FromOADate(d);
+            return System.Math.Round(d);
         }
     }
 }
