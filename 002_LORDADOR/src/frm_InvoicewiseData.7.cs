@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using GSTUtility;
 using Singletons;
+using static LORDADOR.ControlFactory;
 
 namespace LORDADOR
 {

@@ -21,6 +21,12 @@ namespace LORDADOR
                 return new Font(familyName, emSize, style, unit, gdiCharSet);
             }
 
+            /// <summary>The given font in another style (the invoice-wise lists' bold section headers).</summary>
+            public static Font Create(Font prototype, FontStyle newStyle)
+            {
+                return new Font(prototype, newStyle);
+            }
+
             public static Font CreateFont(string familyName, float emSize, FontStyle style, GraphicsUnit unit, byte gdiCharSet)
             {
                 return new Font(familyName, emSize, style, unit, gdiCharSet);
