@@ -40,7 +40,7 @@ namespace LORDADOR
         private global::System.Data.DataSet dataPath;
         private string decPoint;
         private string decimalPlaces;
-        internal global::System.Windows.Forms.Control detailsGroup;
+        internal global::System.Windows.Forms.GroupBox detailsGroup;
         private int docNumberLength;
         private global::System.Data.DataSet dsInvoiceData;
         private global::System.Data.DataSet dt_InvoicewiseDatasearch;
@@ -73,9 +73,9 @@ namespace LORDADOR
         private global::System.Data.DataTable pageTable;
         internal global::System.Windows.Forms.GroupBox periodGroup;
         internal global::System.Windows.Forms.RadioButton quarterRadio;
-        internal global::System.Windows.Forms.Control resultGroup;
-        internal global::System.Windows.Forms.Control returnTypeGroup;
-        internal global::System.Windows.Forms.Control searchButton;
+        internal global::System.Windows.Forms.GroupBox resultGroup;
+        internal global::System.Windows.Forms.GroupBox returnTypeGroup;
+        internal global::System.Windows.Forms.Button searchButton;
         private global::System.Data.DataSet sourceData;
         internal global::System.Windows.Forms.ListView summaryListView;
         private bool suppressRedraw;
@@ -87,5 +87,9 @@ namespace LORDADOR
         private decimal previousCentralTaxTotal;
         private decimal previousIntegratedTaxTotal;
         private decimal previousTaxableValueTotal;
+        private global::System.Data.DataSet TransDBTable;
+        private global::System.Data.DataSet DSinv;
+        private string docNumberLimit;
+        private object bufy;
     }
 }
