@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.Control.SetBounds(int, int, int, int, System.Windows.Forms.BoundsSpecified); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.FrmAddDetails.SendOption(long, long, int, ReturnType, ReturnModule); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton1893
     {
-        public static void ipqw(System.Windows.Forms.Control control, int x, int y, int width, int height, System.Windows.Forms.BoundsSpecified specified)
+        public static void ipqw(LORDADOR.FrmAddDetails form, long assesseeId, long premiseId, int financialYear, GSTUtility.ReturnType returnType, GSTUtility.ReturnModule returnModule)
         {
-            control.SetBounds(x, y, width, height, specified);
+            form.SendOption(assesseeId, premiseId, financialYear, returnType, returnModule);
         }
     }
 }
