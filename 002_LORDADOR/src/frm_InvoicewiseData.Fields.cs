@@ -91,5 +91,6 @@ namespace LORDADOR
         private global::System.Data.DataSet DSinv;
         private string docNumberLimit;
         private object bufy;
+        private global::System.Windows.Forms.CheckBox buic;
     }
 }
