@@ -321,15 +321,6 @@ namespace LORDADOR
 		{
 			StatusBar.OpenUserGuide(SharedInstanceHolder294.GetFinancialYearStart(), SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), Marker3943.GetReturnPeriod());
 		}
-		private void CheckStatusClick(object sender, EventArgs e)
-		{
-			if (this.isBusy)
-			{
-				StatusBar.OpenCheckStatus(SharedInstanceHolder294.GetFinancialYearStart(), SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId());
-				return;
-			}
-			this.ShowNotConnectedMessage();
-		}
 		private void ShowAboutClick(object sender, EventArgs e)
 		{
 			StatusBar.OpenAbout();

@@ -353,18 +353,6 @@ namespace LORDADOR
             StatusBar.Fallback();
         }
 
-        void ShowHsnSummary(object a, EventArgs b) {
-            if (SharedInstanceHolder258.GetValue() > ConstantLookup.ConstantLookup2(118868))
-            {
-                if (SharedInstanceHolder276.GetValue() > ConstantLookup.ConstantLookup2(118872))
-                {
-                    StatusBar.ShowHsnSummary(SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), SharedInstanceHolder294.GetValue());
-                    return;
-                }
-            }
-            StatusBar.Fallback();
-        }
-
         void ShowMonthlyAnnexure(object a, EventArgs b) {
             if (SharedInstanceHolder258.GetValue() > ConstantLookup.ConstantLookup2(118876))
             {
