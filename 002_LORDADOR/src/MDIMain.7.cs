@@ -386,10 +386,6 @@ namespace LORDADOR
             StatusBar.Fallback();
         }
 
-        void ShowEwayStatus(object a, EventArgs b) {
-            StatusBar.ShowEwayStatus(SharedInstanceHolder294.GetValue(), Marker3943.GetValue());
-        }
-
         void ShowDocumentStatus(object a, EventArgs b) {
             if (SharedInstanceHolder258.GetValue() > ConstantLookup.ConstantLookup2(118896))
             {

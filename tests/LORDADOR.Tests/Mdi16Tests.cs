@@ -12,17 +12,23 @@ namespace LORDADOR.Tests
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 
         // Runs a main window handler on a window that the start hands to StatusBar.objMDIMain, with
-        // the given assessee, premise and year open; inspect sees each modal window before it is
-        // closed, then (with null) the main window.
+        // the given assessee, premise, year and month open; inspect sees each modal window before it
+        // is closed, then (with null) the main window.
         private static void RunHandler(string handler, long assessee, long premise, int year, Action<MDIMain> prepare, Action<MDIMain, Form> inspect)
+        {
+            RunHandler(handler, assessee, premise, year, 5, prepare, inspect);
+        }
+
+        private static void RunHandler(string handler, long assessee, long premise, int year, int month, Action<MDIMain> prepare, Action<MDIMain, Form> inspect)
         {
             PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
             object before = mainWindow.GetValue(null);
             long oldPremise = GlobalVariable.Global_PremiseID, oldAssessee = GlobalVariable.Global_AsseesseID;
-            int oldYear = GlobalVariable.Global_Fyear;
+            int oldYear = GlobalVariable.Global_Fyear, oldMonth = GlobalVariable.Global_MonthId;
             GlobalVariable.Global_PremiseID = premise;
             GlobalVariable.Global_AsseesseID = assessee;
             GlobalVariable.Global_Fyear = year;
+            GlobalVariable.Global_MonthId = month;
             try
             {
                 using (MDIMain main = new MDIMain())
@@ -51,6 +57,7 @@ namespace LORDADOR.Tests
                 GlobalVariable.Global_PremiseID = oldPremise;
                 GlobalVariable.Global_AsseesseID = oldAssessee;
                 GlobalVariable.Global_Fyear = oldYear;
+                GlobalVariable.Global_MonthId = oldMonth;
             }
         }
 
@@ -101,6 +108,38 @@ namespace LORDADOR.Tests
             }
             Assert.Equal("Asha", shownName);
             Assert.Equal("9800000001", shownMobile);
+        }
+
+        // The main window's e-way bill status handler (MDIMain.ShowEwayStatus) opens the e-way bill
+        // staging error list in the main window for the open month.
+        [Fact]
+        public void EwayStatusOpensTheStagingErrorListOfTheOpenMonth()
+        {
+            Form list = null;
+            RunHandler("ShowEwayStatus", 41, 43, 2019, 7, main => { }, (main, open) =>
+            {
+                if (open == null) list = main.MdiChildren.FirstOrDefault(f => f is frm_EwayStagingErrorList);
+            });
+            Assert.NotNull(list);
+            Assert.Equal(7, typeof(frm_EwayStagingErrorList).GetField("iMnthId", Private).GetValue(list));
+        }
+
+        // The main window's user lock handler (MDIMain.OnUserReportClick), with a month open, shows
+        // the logged-in user's lock settings of the open assessee, premise, year and month.
+        [Fact]
+        public void UserLockShowsTheLockSettingsOfTheOpenPeriod()
+        {
+            object[] loaded = null;
+            RunHandler("OnUserReportClick", 41, 43, 2019, 7, main => { }, (main, open) =>
+            {
+                if (open is frm_UserLockSettingMaster)
+                {
+                    Type type = typeof(frm_UserLockSettingMaster);
+                    loaded = new[] { "AssesseeID", "PremiseID", "FinancialYear", "Month" }
+                        .Select(name => type.GetField("_lngUserLockMaster_" + name, Private).GetValue(open)).ToArray();
+                }
+            });
+            Assert.Equal(new object[] { 41L, 43L, 2019, 7 }, loaded);
         }
     }
 }

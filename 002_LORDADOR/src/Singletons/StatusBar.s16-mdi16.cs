@@ -31,5 +31,48 @@ namespace Singletons
             }
             FilingStatusForm = null;
         }
+
+        /// <summary>
+        /// MDIMain's ShowEwayStatus (MDIMain.EwayStatus.cs): the e-way bill staging error list,
+        /// frm_EwayStagingErrorList, the one e-way bill form whose SendOption takes a year and a month
+        /// and which no other line opens. Shown in the main window, as the form maximizes itself.
+        /// </summary>
+        public static void ShowEwayStatus(int financialYear, int monthId)
+        {
+            EwayStagingErrorListForm = new frm_EwayStagingErrorList();
+            EwayStagingErrorListForm.MdiParent = objMDIMain;
+            EwayStagingErrorListForm.SendOption(financialYear, monthId);
+            EwayStagingErrorListForm.Show();
+        }
+
+        /// <summary>
+        /// MDIMain's OnUserReportClick (MDIMain.UserLock.cs), after the month is chosen: the logged-in
+        /// user's locks of the open assessee and premise, frm_UserLockSettingMaster, whose SendOption
+        /// takes exactly these two and reads the year and the month through the same helpers
+        /// (SharedInstanceHolder294.iigm, Marker3943.glvw) that the handler reads them with. Shown as
+        /// a dialog.
+        /// </summary>
+        public static void bbnm(long assesseeId, long premiseId)
+        {
+            using (frm_UserLockSettingMaster form = new frm_UserLockSettingMaster())
+            {
+                form.SendOption(assesseeId, premiseId);
+                form.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// MDIMain's OnLockReportClick (MDIMain.UserLock.cs), after the month is chosen: the lock
+        /// settings of a year and month, frm_UserUnLockSettingMaster, whose SendOption takes exactly
+        /// these two. Shown as a dialog, as bbnm shows the user's locks.
+        /// </summary>
+        public static void bbnn(int financialYear, int monthId)
+        {
+            using (frm_UserUnLockSettingMaster form = new frm_UserUnLockSettingMaster())
+            {
+                form.SendOption(financialYear, monthId);
+                form.ShowDialog();
+            }
+        }
     }
 }

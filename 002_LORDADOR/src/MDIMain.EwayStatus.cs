@@ -1,0 +1,18 @@
+using System;
+using Singletons;
+using StatusBar = Singletons.StatusBar;
+
+namespace LORDADOR
+{
+    /// <summary>
+    /// The main window's handler that brings up the e-way bill staging error list (frm_EwayStagingErrorList)
+    /// of the open year and month, moved here unchanged from MDIMain.7.cs, whose other handlers wait for
+    /// other members.
+    /// </summary>
+    public partial class MDIMain
+    {
+        void ShowEwayStatus(object a, EventArgs b) {
+            StatusBar.ShowEwayStatus(SharedInstanceHolder294.GetValue(), Marker3943.GetValue());
+        }
+    }
+}
