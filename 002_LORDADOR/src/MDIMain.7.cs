@@ -227,15 +227,6 @@ namespace LORDADOR
             StatusBar.Fallback();
         }
 
-        void ShowRateReport(object a, EventArgs b) {
-            if (SharedInstanceHolder258.GetValue() > ConstantLookup.ConstantLookup2(118708))
-            {
-                StatusBar.ShowRateReport(SharedInstanceHolder294.GetValue(), SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue());
-                return;
-            }
-            StatusBar.Fallback();
-        }
-
         /// <summary>
         /// Runs only outside demo mode. It brings bebu to a fixed interval and checks the licence.
         /// On a true result it either returns quietly or prompts for an update. The offline expiry
