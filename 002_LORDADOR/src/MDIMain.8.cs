@@ -125,48 +125,6 @@ namespace LORDADOR
       Singletons.StatusBar.bbkm();
     }
 
-    /// <summary>
-    /// bbkm() is reached only when ihzq() fails. When bbik() is not above its threshold, the
-    /// handler returns with nothing shown.
-    /// </summary>
-    private void OnReportPrintClick (object a, EventArgs b)
-    {
-      if (Singletons.SharedInstanceHolder258.ihzq() > Singletons.ConstantLookup.ConstantLookup2(119168))
-      {
-        int i = Singletons.StatusBar.bbik();
-        if (i > Singletons.ConstantLookup.ConstantLookup2(119172))
-        {
-          Singletons.StatusBar.bbkh (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), i, Singletons.ConstantLookup.ConstantLookup2(119176));
-          return;
-        }
-      }
-      else
-      {
-        Singletons.StatusBar.bbkm();
-      }
-    }
-
-    /// <summary>
-    /// bbik() is called without any ihzq() or iida() check. A result at or below the threshold ends
-    /// the handler silently.
-    /// </summary>
-    private void OnToMfFormClick (object a, EventArgs b)
-    {
-      int i = Singletons.StatusBar.bbik();
-      if (i > Singletons.ConstantLookup.ConstantLookup2(119180))
-      {
-        JobWorkToMfgForm v = Singletons.Sentinel196.ixvt();
-        Singletons.Sentinel178.ixsr(v, Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), i);
-        DialogResult w = Singletons.SelfHolder140.ifbh(v);
-        // bbkh runs after ifbh(v) has returned, and only when v.IsOpenForm equals the looked-up
-        // constant. The flag is read as the form left it.
-        if (v.IsOpenForm == Singletons.ConstantLookup.ConstantLookup2(119184))
-        {
-          Singletons.StatusBar.bbkh (Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), i, Singletons.ConstantLookup.ConstantLookup2(119188));
-        }
-      }
-    }
-
     private void OnClientSecretClick (object a, EventArgs b)
     {
       Frm_ClientSecret v = Singletons.InstanceHolder3518.jkxx();

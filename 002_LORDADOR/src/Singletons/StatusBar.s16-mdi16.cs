@@ -74,5 +74,32 @@ namespace Singletons
                 form.ShowDialog();
             }
         }
+
+        /// <summary>
+        /// The month step under the name MDIMain.8's job work handlers (OnReportPrintClick,
+        /// OnToMfFormClick) call before they open a screen of a period: its result is the month they
+        /// pass on and gate on, as bbij's is for MDIMain.8's other handlers (the month asked with
+        /// tax_getCalType).
+        /// </summary>
+        public static int bbik()
+        {
+            return tax_getCalType();
+        }
+
+        /// <summary>
+        /// MDIMain's OnReportPrintClick (MDIMain.JobWorkMaster.cs), and OnToMfFormClick after the job
+        /// work to manufacturer screen (JobWorkToMfgForm) closes with its IsOpenForm flag set: the
+        /// ITC-04 job work master, Frm_JobWorkMaster, the sibling screen with the same IsOpenForm flag,
+        /// whose SendOption takes exactly these (assessee, premise, year, month, open mode) and which no
+        /// other line opens. Shown as a dialog, as the main window shows its sibling.
+        /// </summary>
+        public static void bbkh(long assesseeId, long premiseId, int financialYear, int monthId, int openMode)
+        {
+            using (Frm_JobWorkMaster form = new Frm_JobWorkMaster())
+            {
+                form.SendOption(assesseeId, premiseId, financialYear, monthId, openMode);
+                form.ShowDialog();
+            }
+        }
     }
 }
