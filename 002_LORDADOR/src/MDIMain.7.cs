@@ -227,15 +227,6 @@ namespace LORDADOR
             StatusBar.Fallback();
         }
 
-        void ShowRateReport(object a, EventArgs b) {
-            if (SharedInstanceHolder258.GetValue() > ConstantLookup.ConstantLookup2(118708))
-            {
-                StatusBar.ShowRateReport(SharedInstanceHolder294.GetValue(), SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue());
-                return;
-            }
-            StatusBar.Fallback();
-        }
-
         /// <summary>
         /// Runs only outside demo mode. It brings bebu to a fixed interval and checks the licence.
         /// On a true result it either returns quietly or prompts for an update. The offline expiry
@@ -353,18 +344,6 @@ namespace LORDADOR
             StatusBar.Fallback();
         }
 
-        void ShowHsnSummary(object a, EventArgs b) {
-            if (SharedInstanceHolder258.GetValue() > ConstantLookup.ConstantLookup2(118868))
-            {
-                if (SharedInstanceHolder276.GetValue() > ConstantLookup.ConstantLookup2(118872))
-                {
-                    StatusBar.ShowHsnSummary(SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), SharedInstanceHolder294.GetValue());
-                    return;
-                }
-            }
-            StatusBar.Fallback();
-        }
-
         void ShowMonthlyAnnexure(object a, EventArgs b) {
             if (SharedInstanceHolder258.GetValue() > ConstantLookup.ConstantLookup2(118876))
             {
@@ -396,10 +375,6 @@ namespace LORDADOR
                 }
             }
             StatusBar.Fallback();
-        }
-
-        void ShowEwayStatus(object a, EventArgs b) {
-            StatusBar.ShowEwayStatus(SharedInstanceHolder294.GetValue(), Marker3943.GetValue());
         }
 
         void ShowDocumentStatus(object a, EventArgs b) {
