@@ -8,6 +8,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
+using gnm = LORDADOR.GlobalFill;
 
 namespace LORDADOR
 {
@@ -106,7 +107,7 @@ namespace LORDADOR
             try
             {
                 periodResetButton.Enabled = false;
-                AppConsole.CommandWrite("<Reconciliation>", "");
+                Singletons.TextNormalizer.WriteLog("<Reconciliation>", "");
                 ckna = 0;
                 ckmy = new Hashtable();
                 updatedCount = 0;
@@ -261,13 +262,13 @@ namespace LORDADOR
                         {
                             // ckmi is passed by ref, so the detail rows advance the shared row
                             // cursor.
-                            AddPartyDetailRows(unmatchedPartyList[index], ref ckmi, sortKey);
+                            AddPartywiseRow(unmatchedPartyList[index], ref ckmi, sortKey);
                             Thread.Sleep(1);
                             Application.DoEvents();
                         }
                         catch (Exception ex)
                         {
-                            AppConsole.CommandWrite(ex.Message, "");
+                            Singletons.TextNormalizer.WriteLog(ex.Message, "");
                         }
                     }
 
@@ -339,7 +340,7 @@ namespace LORDADOR
                 purchaseGrid.Enabled = true;
                 ckoa.ClearSelection();
                 purchaseGrid.ClearSelection();
-                AppConsole.CommandWrite("</Reconciliation>", "");
+                Singletons.TextNormalizer.WriteLog("</Reconciliation>", "");
             }
             catch (Exception)
             {

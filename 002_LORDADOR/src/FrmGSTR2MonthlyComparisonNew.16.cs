@@ -20,10 +20,10 @@ namespace LORDADOR
         #region Method
         private void RebuildGridRows(string Id, string[] matchingValues, string DataTable, bool flag, int call_from = 0)
         {
-            GlobalFunction.CommandBusy();
-            GlobalFunction.SetMessageBar(StringTable.LookupString(154001));
-            GlobalFunction.LanguageChange_DataGridView(ckoa, ConstantLookup.ConstantLookup2(1117788) != 0);
-            GlobalFunction.LanguageChange_DataGridView(purchaseGrid, ConstantLookup.ConstantLookup2(1117792) != 0);
+            GlobalFunctions.CommandBusy();
+            GlobalFunctions.SetMessageBar(StringTable.LookupString(154001));
+            GlobalFunctions.LanguageChange_DataGridView(ckoa, ConstantLookup.ConstantLookup2(1117788) != 0);
+            GlobalFunctions.LanguageChange_DataGridView(purchaseGrid, ConstantLookup.ConstantLookup2(1117792) != 0);
             // Layout is suspended across all the per-row visibility changes and resumed near the
             // end, so the grids are not relaid out once per row.
             SuspendLayout();
@@ -153,11 +153,11 @@ namespace LORDADOR
             ckoa.ResumeLayout();
             purchaseGrid.ResumeLayout();
             ResumeLayout();
-            GlobalFunction.LanguageChange_DataGridView(ckoa, ConstantLookup.ConstantLookup2(1117928) != 0);
-            GlobalFunction.LanguageChange_DataGridView(purchaseGrid, ConstantLookup.ConstantLookup2(1117932) != 0);
-            GlobalFunction.AgGridCurrentBackColor(ckoa);
-            GlobalFunction.AgGridCurrentBackColor(purchaseGrid);
-            GlobalFunction.CommandReady();
+            GlobalFunctions.LanguageChange_DataGridView(ckoa, ConstantLookup.ConstantLookup2(1117928) != 0);
+            GlobalFunctions.LanguageChange_DataGridView(purchaseGrid, ConstantLookup.ConstantLookup2(1117932) != 0);
+            GlobalFunctions.AgGridCurrentBackColor(ckoa);
+            GlobalFunctions.AgGridCurrentBackColor(purchaseGrid);
+            GlobalFunctions.CommandReady();
         }
         private void OnSummaryRadioChanged(object sender, EventArgs e)
         {
@@ -311,10 +311,8 @@ namespace LORDADOR
             range.Style.Bold = ConstantLookup.ConstantLookup2(1118420) != 0;
             // Header ranges are made read-only so the user cannot overwrite titles in the report.
             range.IsReadonly = ConstantLookup.ConstantLookup2(1118424) != 0;
-            // ColorTranslator.FromHtml throws on a string it cannot parse, so both GlobalVariable
-            // colour settings must hold valid HTML colour text.
-            range.Style.TextColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderForColor);
-            range.Style.BackColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderBackColor);
+            range.Style.TextColor = GlobalVariable.ReoGridHeaderForColor;
+            range.Style.BackColor = GlobalVariable.ReoGridHeaderBackColor;
             range.Border.All = RangeBorderStyle.GraySolid;
         }
         /// <summary>

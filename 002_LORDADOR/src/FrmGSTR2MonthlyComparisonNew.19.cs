@@ -52,22 +52,22 @@ namespace LORDADOR
             string strRange = StringTable.LookupString(166713) + strRow + StringTable.LookupString(519242) + strRow;
             // A supply type that matches none of the four values keeps the default background and
             // leaves the type cell empty.
-            if (objPurchaseSummary.SupplyType == ConstantLookup.ConstantLookup2(1118896))
+            if (objPurchaseSummary.SupplyType == Convert.ToString(ConstantLookup.ConstantLookup2(1118896)))
             {
                 reoSheet.Ranges[strRange].Style.BackColor = Singleton3774.itqy();
                 reoSheet.Cells[StringTable.LookupString(72920) + strRow].Data = ConstantLookup.ConstantLookup2(1118900);
             }
-            else if (objPurchaseSummary.SupplyType == ConstantLookup.ConstantLookup2(1118904))
+            else if (objPurchaseSummary.SupplyType == Convert.ToString(ConstantLookup.ConstantLookup2(1118904)))
             {
                 reoSheet.Ranges[strRange].Style.BackColor = Singleton0196.hcpf(StringTable.LookupString(537746));
                 reoSheet.Cells[StringTable.LookupString(72920) + strRow].Data = ConstantLookup.ConstantLookup2(1118908);
             }
-            else if (objPurchaseSummary.SupplyType == ConstantLookup.ConstantLookup2(1118912))
+            else if (objPurchaseSummary.SupplyType == Convert.ToString(ConstantLookup.ConstantLookup2(1118912)))
             {
                 reoSheet.Ranges[strRange].Style.BackColor = SharedHolder092.imll();
                 reoSheet.Cells[StringTable.LookupString(72920) + strRow].Data = ConstantLookup.ConstantLookup2(1118916);
             }
-            else if (objPurchaseSummary.SupplyType == ConstantLookup.ConstantLookup2(1118920))
+            else if (objPurchaseSummary.SupplyType == Convert.ToString(ConstantLookup.ConstantLookup2(1118920)))
             {
                 reoSheet.Ranges[strRange].Style.BackColor = Color.FromArgb(ConstantLookup.ConstantLookup2(1118924), ConstantLookup.ConstantLookup2(1118928), ConstantLookup.ConstantLookup2(1118932));
                 reoSheet.Cells[StringTable.LookupString(72920) + strRow].Data = ConstantLookup.ConstantLookup2(1118936);
@@ -275,13 +275,13 @@ namespace LORDADOR
 
                         navPage = objParty.SupplierGSTNo;
                         // The same key goes on the header and on each detail row through
-                        // AddComparisonRow. Sorting on it keeps a supplier's rows together.
+                        // AddPartywiseRow. Sorting on it keeps a supplier's rows together.
                         strSortKey = SingletonHolder2224.jdci(objParty.SupplierName) + objParty.SupplierGSTNo;
                         bookCells[StringTable.LookupString(1076868)].Value = strSortKey;
                         returnCells[StringTable.LookupString(1076893)].Value = strSortKey;
                         ckmi += ConstantLookup.ConstantLookup2(1119160);
                     }
-                    AddComparisonRow(objParty, ref ckmi, strSortKey);
+                    AddPartywiseRow(objParty, ref ckmi, strSortKey);
                     SingletonHolder21710.gszu(ConstantLookup.ConstantLookup2(1119164));
                     SingletonHolder3347.gctq();
                 }

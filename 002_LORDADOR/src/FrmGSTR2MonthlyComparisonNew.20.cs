@@ -118,7 +118,7 @@ namespace LORDADOR
                     // 3.
                     ckmi += 3;
                 }
-                AddPartyDetailRows(unmatchedPartyList[i1], ref ckmi, f);
+                AddPartywiseRow(unmatchedPartyList[i1], ref ckmi, f);
                 Thread.Sleep(10);
                 Application.DoEvents();
                 i1 += 1;

@@ -29,7 +29,6 @@ namespace LORDADOR
         private string clWAITRESULT;
         private global::System.Windows.Forms.DataGridView compareGrid;
         private global::System.Data.DataRow[] drS2B;
-        private global::System.Data.IDataRecord gnm;
         private global::System.Data.DataSet registerDataSet;
         private global::System.Windows.Forms.DataGridView returnGrid;
     }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             sheet.DeleteRows(row, count);
         }
+
+        public static void PrepareSheet(unvell.ReoGrid.Worksheet sheet, int row, int count)
+        {
+            sheet.DeleteRows(row, count);
+        }
     }
 }

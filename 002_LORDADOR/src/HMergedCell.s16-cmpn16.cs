@@ -1,0 +1,15 @@
+namespace LORDADOR
+{
+    public partial class HMergedCell
+    {
+        /// <summary>
+        /// Makes the cell part of a span that starts at the given column (FrmGSTR2MonthlyComparisonNew.15's
+        /// MergeRowCells calls it on each cell of the span with the first column, as Frm_GSTR1_Reconcile.9
+        /// sets LeftColumn on each).
+        /// </summary>
+        public void MergeCell(int leftColumn)
+        {
+            LeftColumn = leftColumn;
+        }
+    }
+}
