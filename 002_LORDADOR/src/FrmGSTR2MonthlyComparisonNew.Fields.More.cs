@@ -5,6 +5,6 @@ namespace LORDADOR
     partial class FrmGSTR2MonthlyComparisonNew
     {
         private global::unvell.ReoGrid.ReoGridControl ckra;
-        private global::unvell.ReoGrid.Worksheet gstgrdCdnr;
+        private global::System.Windows.Forms.DataGridView gstgrdCdnr;
     }
 }
