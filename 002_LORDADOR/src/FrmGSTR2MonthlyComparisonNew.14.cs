@@ -13,7 +13,7 @@ namespace LORDADOR
         /// reached through an indexer chain with no bounds check here. Cells in row ckmi are
         /// written as well, so ckmi must also be a valid row.
         /// </summary>
-        private void AddPartywiseRow(PartywisePurchageSummary summary, ref int rowIndex, string description)
+        partial void AddPartywiseRow(PartywisePurchageSummary summary, ref int rowIndex, string description)
         {
             // Scratch variables shared across the whole method. number, count and amount exist
             // because the formatters take their argument by ref, and a ref argument has to be an

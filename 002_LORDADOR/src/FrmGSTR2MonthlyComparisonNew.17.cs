@@ -19,7 +19,7 @@ namespace LORDADOR
         /// totals row. It also sets the four share labels and the print layout. When too few rows
         /// remain, it resets the sheet instead.
         /// </summary>
-        private void PopulateComparisonRows(int iEntityType, string sMonthToMatchWith)
+        partial void PopulateComparisonRows(int iEntityType, string sMonthToMatchWith)
         {
             int iCntr = ConstantLookup.ConstantLookup2(1118472);
             List<PartywisePurchageSummary> oData = new List<PartywisePurchageSummary>();

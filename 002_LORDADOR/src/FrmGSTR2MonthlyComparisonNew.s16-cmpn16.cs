@@ -13,6 +13,34 @@ namespace LORDADOR
         partial void PopulateRegisterRecords(string registerType);
 
         /// <summary>
+        /// Ends the return processing screen and recomputes the return after a refresh (.21.Session, which
+        /// waits; while it waits, the call from .15 does nothing).
+        /// </summary>
+        partial void CheckDatabaseConnection();
+
+        // Steps whose code waits in a part of its own (moved unchanged, each now a partial method): they read
+        // rows through selectors, closures or summary readers that no file holds. While their part waits, a
+        // call to them does nothing.
+
+        /// <summary>The monthly comparison's first load (.10.Loads).</summary>
+        partial void LoadComparisonData2();
+
+        /// <summary>The item-wise load and the comparison built on it (.10.Loads).</summary>
+        partial void LoadSecondaryComparison();
+
+        /// <summary>Shows the rows of both grids whose status the filter lists (.3.Reload).</summary>
+        partial void RebuildComparisonGrids(System.Collections.ArrayList filter);
+
+        /// <summary>The status counts of the loaded comparison (.8.Counts).</summary>
+        partial void RefreshCounts();
+
+        /// <summary>Fills one party's detail rows in both grids (.14).</summary>
+        partial void AddPartywiseRow(PartywisePurchageSummary summary, ref int rowIndex, string description);
+
+        /// <summary>The sheet's rows of one entity type and month (.17).</summary>
+        partial void PopulateComparisonRows(int iEntityType, string sMonthToMatchWith);
+
+        /// <summary>
         /// A purchase row that RebuildComparisonRows (.7) undoes: it carries the match flag of the anchor row
         /// at partyIndex (the flag column that .7 reads there), so the rows of one match are undone together.
         /// </summary>

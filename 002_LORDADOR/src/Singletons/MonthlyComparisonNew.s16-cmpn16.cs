@@ -106,4 +106,30 @@ namespace Singletons
             ShowFormDefaults(form);
         }
     }
+
+    internal sealed partial class TextNormalizer
+    {
+        /// <summary>Writes the line to the named log file (WriteLog), as FrmGSTR2MonthlyComparisonNew.3 ends a reload.</summary>
+        public static void Normalize(string text, string logFile)
+        {
+            WriteLog(text, logFile);
+        }
+    }
+
+    /// <summary>
+    /// Resumes the layout of a grid or form after its rows changed: FrmGSTR2MonthlyComparisonNew.3's
+    /// rebuild ends with it what it began with Sentinel157 (SuspendLayout).
+    /// </summary>
+    public static class Singleton1744
+    {
+        public static void FinishGrid(System.Windows.Forms.Control control)
+        {
+            control.ResumeLayout();
+        }
+
+        public static void FinishForm(System.Windows.Forms.Control control)
+        {
+            control.ResumeLayout();
+        }
+    }
 }
