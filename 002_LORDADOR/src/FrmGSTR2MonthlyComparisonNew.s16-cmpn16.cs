@@ -13,8 +13,8 @@ namespace LORDADOR
         partial void PopulateRegisterRecords(string registerType);
 
         /// <summary>
-        /// Ends the return processing screen and recomputes the return after a refresh (.21.Session, which
-        /// waits; while it waits, the call from .15 does nothing).
+        /// Stops and closes the computation form's return processing screen when the form closes with
+        /// changes (.21.Session, which waits; while it waits, the call from .15's closing handler does nothing).
         /// </summary>
         partial void CheckDatabaseConnection();
 
