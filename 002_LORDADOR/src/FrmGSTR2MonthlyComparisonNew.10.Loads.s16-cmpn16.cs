@@ -1,3 +1,5 @@
+// Moved unchanged from FrmGSTR2MonthlyComparisonNew.10.cs so that the rest of the form builds: the two loads of SendOption; they wait for the row selectors (DelegateCache) and BuildPrimaryComparisonData.
+// A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.s16-cmpn16.cs).
 using System;
 using System.Collections;
 using System.Collections.Generic;

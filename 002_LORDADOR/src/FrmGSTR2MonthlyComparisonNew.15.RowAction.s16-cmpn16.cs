@@ -1,3 +1,5 @@
+// Moved unchanged from FrmGSTR2MonthlyComparisonNew.15.cs so that the rest of the form builds: the row action step that .14 calls; it waits for WGSTFront.
+// A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.s16-cmpn16.cs).
 using System;
 using System.Data;
 using System.Drawing;

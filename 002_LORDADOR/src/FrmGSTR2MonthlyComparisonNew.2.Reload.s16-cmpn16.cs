@@ -1,3 +1,5 @@
+// Moved unchanged from FrmGSTR2MonthlyComparisonNew.2.cs so that the rest of the form builds: the refresh of the comparison state, which only the split-off refresh button (.8.Download) calls.
+// A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.s16-cmpn16.cs).
 using Singletons;
 
 namespace LORDADOR

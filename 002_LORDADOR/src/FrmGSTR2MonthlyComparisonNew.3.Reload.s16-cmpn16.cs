@@ -1,3 +1,5 @@
+// Moved unchanged from FrmGSTR2MonthlyComparisonNew.3.cs so that the rest of the form builds: the reload of the detail data sets and the filtered rebuild of both grids; they wait for the row selectors and closures (DelegateCache, RowVisibilityState, PartyMatchState) and the detail read (CHelper.DLO_GSTR2MonthlyComparison_DetailsNew, YearSufixed, PORDocPref).
+// A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.s16-cmpn16.cs).
 using GSTBLL;
 using GSTDALC;
 using GSTEntity;

@@ -1,3 +1,5 @@
+// Moved unchanged from FrmGSTR2MonthlyComparisonNew.6.cs so that the rest of the form builds: the grids' context-menu handlers; they wait for SingletonHolder15712.CommonInfo.
+// A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.s16-cmpn16.cs).
 using System;
 using System.Windows.Forms;
 using Singletons;

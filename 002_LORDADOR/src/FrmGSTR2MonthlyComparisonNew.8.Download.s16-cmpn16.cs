@@ -1,3 +1,5 @@
+// Moved unchanged from FrmGSTR2MonthlyComparisonNew.8.cs so that the rest of the form builds: the refresh, period and download handlers, which nothing joins; they wait for the savers and readers they name.
+// A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.s16-cmpn16.cs).
 using System;
 using System.Collections;
 using System.Collections.Generic;
