@@ -4,7 +4,7 @@ namespace LORDADOR
     /// The error texts that the forms of namespace LORDADOR show: an error object's text for the user
     /// (as DordaviaException.ExceptionMessage.GetUserMessage gives it) and the refresh message.
     /// </summary>
-    public static class ExceptionMessage
+    public static partial class ExceptionMessage
     {
         public const string GST_Refresh_Successfully = "GST data refreshed successfully.";
 

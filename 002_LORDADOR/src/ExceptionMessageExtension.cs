@@ -2,7 +2,7 @@ using System;
 
 namespace LORDADOR
 {
-    public static class ExceptionMessageExtension
+    public static partial class ExceptionMessageExtension
     {
         /// <summary>The innermost exception's message, for the error box.</summary>
         public static string GETExceptionMessage(this Exception ex)

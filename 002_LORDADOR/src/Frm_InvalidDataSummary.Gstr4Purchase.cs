@@ -21,7 +21,7 @@ namespace LORDADOR
         partial void GetPartyGSTR4PurchaseSummary()
         {
             frm_GSTR_4PurchaseRegister objfrm_GSTR_4PurchaseRegister = new frm_GSTR_4PurchaseRegister();
-            objfrm_GSTR_4PurchaseRegister.SendValue(this.lAssessee, this.lPremises, this.mfyear, this.mMonth, "", null, 6, true, "");
+            objfrm_GSTR_4PurchaseRegister.SendOption(this.lAssessee, this.lPremises, this.mfyear, this.mMonth, "", null, 6, true, "");
             DialogResult dr = objfrm_GSTR_4PurchaseRegister.ShowDialog();
             this.lvwData();
         }

@@ -354,7 +354,7 @@ namespace LORDADOR
                         // lastSummaries keeps only the rows read before it, with the grid not
                         // refilled.
                         updatedLstGSTPartyWiseSummary.ShippingBillNumber = Convert.ToDecimal(row[ConstantLookup.ConstantLookup2(1365432)]);
-                        updatedLstGSTPartyWiseSummary.ShippingBillDate = Convert.ToDecimal(row[Resources.ShipbillDate]);
+                        updatedLstGSTPartyWiseSummary.ShippingBillDate = Convert.ToString(row[Resources.ShipbillDate]).Trim();
                         updatedLstGSTPartyWiseSummary.DiffPercentage = Convert.ToDecimal(row[ConstantLookup.ConstantLookup2(1365436)]);
                         updatedLstGSTPartyWiseSummary.TaxableValue = Convert.ToDecimal(row[Resources.TaxValue]);
                         updatedLstGSTPartyWiseSummary.IntegratedTaxPaid = Convert.ToDecimal(row[ConstantLookup.ConstantLookup2(1365440)]);
@@ -519,7 +519,7 @@ namespace LORDADOR
             reportSheet.Cells[StringTable.LookupString(72920) + row].Data = summary.IntegratedTaxPaid != decimal.Zero ? summary.IntegratedTaxPaid.ToString(amountFormat) : "";
             reportSheet.Cells[StringTable.LookupString(83972) + row].Data = summary.TaxableValue != decimal.Zero ? summary.TaxableValue.ToString(amountFormat) : "";
             reportSheet.Cells[StringTable.LookupString(74216) + row].Data = summary.DiffPercentage != decimal.Zero ? summary.DiffPercentage.ToString(amountFormat) : "";
-            reportSheet.Cells[StringTable.LookupString(112836) + row].Data = summary.ShippingBillDate != decimal.Zero ? summary.ShippingBillDate.ToString(amountFormat) : "";
+            reportSheet.Cells[StringTable.LookupString(112836) + row].Data = summary.ShippingBillDate;
             reportSheet.Cells[StringTable.LookupString(73142) + row].Data = summary.ShippingBillNumber != decimal.Zero ? summary.ShippingBillNumber.ToString(amountFormat) : "";
             reportSheet.Cells[StringTable.LookupString(482736) + row].Data = summary.CessAmtSpecific;
             reportSheet.Cells[StringTable.LookupString(287570) + row].Data = summary.Remarks;

@@ -138,18 +138,18 @@ namespace LORDADOR
                 {
                     if (cur.Column == 0 || cur.Column == 7)
                     {
-                        reportSheet.SetCellBody(cur.Position, new GridComboBoxCell(GS.GetEligibilityTable(), "Daybook", 0, 1, true));
+                        reportSheet.SetCellBody(cur.Position, new GridDropdownCell(GS.GetEligibilityTable(), "Daybook", 0, 1, true));
                         // The address is kept so the next left click can remove this editor.
                         editingAddress = e.CellPosition.ToString();
                     }
                     else if (cur.Column == 27)
                     {
-                        reportSheet.SetCellBody(cur.Position, new GridDatePickerCell(returnYear, fromPeriod, ref fromDate, ref periodEnd));
+                        reportSheet.SetCellBody(cur.Position, GF.GetPeriodDateCell(returnYear, fromPeriod, ref fromDate, ref periodEnd));
                         editingAddress = e.CellPosition.ToString();
                     }
                     else if (cur.Column == 31 || cur.Column == 49)
                     {
-                        reportSheet.SetCellBody(cur.Position, new GridComboBoxCell(noteTable, "Note", 0, 1, true));
+                        reportSheet.SetCellBody(cur.Position, new GridDropdownCell(noteTable, "Note", 0, 1, true));
                         editingAddress = e.CellPosition.ToString();
                     }
                 }
@@ -184,7 +184,7 @@ namespace LORDADOR
                         partyMaster.DataGST_PartyMaster.PartyName = objr1.prty_nm;
                         partyMaster.DataGST_PartyMaster.CompanyId = companyId;
                         partyMaster.DataGST_PartyMaster.BranchId = branchId;
-                        partyMaster.DataGST_PartyMaster.StateCode = objr1.POS.TryToNull();
+                        partyMaster.DataGST_PartyMaster.StateCode = Singletons.TextNormalizer.ToInteger(objr1.POS.TryToNull());
                         partyMaster.DataGST_PartyMaster.ReturnType = 4;
                         partyMaster.DataGST_PartyMaster.Status = 1;
                         // The record is queued before NewPartyMaster is called for the next one,

@@ -326,7 +326,7 @@ namespace LORDADOR
                             if (!flag)
                             {
 
-                                CommonFunctions.PageErrorMessage(errorList, Definition.Duplicate_1A_6A___Supplier_GSTIN_with_SI_No_or_SI_No, Exception.BuyerGSTIN_SINo, Definition.BoolFalse, Definition.BoolFalse);
+                                CommonFunctions.PageErrorMessage(errorList, Definition.Duplicate_1A_6A___Supplier_GSTIN_with_SI_No_or_SI_No, ExceptionMessage.BuyerGSTIN_SINo, Definition.BoolFalse, Definition.BoolFalse);
 
                             }
 
@@ -340,7 +340,7 @@ namespace LORDADOR
             else
             {
 
-                DialogResult dr = CommonFunctions.ShowMessage(Exception.ServerNotConnect(lastError), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult dr = CommonFunctions.ShowMessage(ExceptionMessage.ServerNotConnect(lastError), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
 

@@ -8,6 +8,6 @@ namespace LORDADOR
         /// <summary>
         /// Filter choice: All shows every purchase record, WithError only erroneous ones.
         /// </summary>
-        public enum ErrorStatus { All, WithError }
+        public enum ErrorStatus { All, WithError, downloaderrorstatus, submiterrorstatus, AlreadyExists }
     }
 }
