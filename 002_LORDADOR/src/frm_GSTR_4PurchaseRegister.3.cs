@@ -219,7 +219,7 @@ namespace LORDADOR
             reportSheet.SetRangeStyles(RangePosition.EntireRange, new WorksheetRangeStyle { FontName = GlobalVariable.ReoGridFontName, Flag = PlainStyleFlag.FontName | PlainStyleFlag.TextWrap, TextWrapMode = TextWrapMode.WordBreak });
             reportSheet.SetSettings(WorksheetSettings.View_ShowColumnHeader, false);
             reportSheet.SetSettings(WorksheetSettings.Edit_Readonly, true);
-            reportSheet.SetCols(cswo);
+            reportSheet.SetCols(startRowIndex);
             reportSheet.SetRows(headerRowIndex);
             // Every column starts at 100. Indexes 5 through 24 are then narrowed to 50.
             reportSheet.SetColumnsWidth(0, reportSheet.ColumnCount, 100);

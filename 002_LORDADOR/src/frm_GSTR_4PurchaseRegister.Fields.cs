@@ -5,7 +5,6 @@ namespace LORDADOR
     partial class frm_GSTR_4PurchaseRegister
     {
         private global::System.Windows.Forms.ContextMenuStrip contextMenuStrip;
-        private int cswo;
         private global::System.Windows.Forms.Control csyt;
         private global::System.Windows.Forms.Label labelMessage;
         private global::System.Windows.Forms.LinkLabel linkCaption;
