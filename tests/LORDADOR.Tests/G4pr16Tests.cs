@@ -47,15 +47,8 @@ namespace LORDADOR.Tests
             };
         }
 
-        // The register's save (PopulateRegister, which the Save button hands the checked rows to) stores each
-        // invoice of the rows once per supplier GSTIN and document number, its value the taxable value plus
-        // the taxes of all its lines (1000 + 90 + 90 and 500 + 25 + 25 give 1730), for the assessee, premise
-        // and period of the form; the error view's reload (LoadRegisterRows) reads the stored invoices of that
-        // assessee, premise and period back into the register's rows.
-        [Fact]
-        public void SavedPurchaseInvoicesAreStoredWithTheirTotalAndReadBack()
+        static frm_GSTR_4PurchaseRegister Register(long assessee)
         {
-            long assessee = 760000000 + new Random().Next(9999999);
             frm_GSTR_4PurchaseRegister form = (frm_GSTR_4PurchaseRegister)FormatterServices.GetUninitializedObject(typeof(frm_GSTR_4PurchaseRegister));
             unvell.ReoGrid.ReoGridControl grid = new unvell.ReoGrid.ReoGridControl();
             Set(form, "gridControl", grid);
@@ -68,6 +61,25 @@ namespace LORDADOR.Tests
             Set(form, "headerRowIndex", 2);
             Set(form, "startRowIndex", 30);
             Set(form, "amountFormat", "0.00");
+            return form;
+        }
+
+        static DataTable Stored(long assessee)
+        {
+            return GSTDALC.DALC.Fill("SELECT DISTINCT gstinofsupplier, documentnumber, totalinvoicevalue, fromperiod, returnyear FROM gst_4purchaseregistermaster WHERE companyid = @p0 AND branchid = @p1",
+                "p", GSTDALC.DALC.Params(assessee, assessee + 1)).Tables[0];
+        }
+
+        // The register's save (PopulateRegister, which the Save button hands the checked rows to) stores each
+        // invoice of the rows (one per supplier GSTIN and document number) with its value, the taxable value plus
+        // the taxes of all its lines (1000 + 90 + 90 and 500 + 25 + 25 give 1730), for the assessee, premise
+        // and period of the form; the error view's reload (LoadRegisterRows) reads the stored invoices of that
+        // assessee, premise and period back into the register's rows.
+        [Fact]
+        public void SavedPurchaseInvoicesAreStoredWithTheirTotalAndReadBack()
+        {
+            long assessee = 760000000 + new Random().Next(9999999);
+            frm_GSTR_4PurchaseRegister form = Register(assessee);
             Set(form, "partySummaries", new List<GSTR4PartywisePurchaseSummary>
             {
                 Line("27AAAPL1234C1Z5", "P-1", 1000m, 90m, 90m),
@@ -78,8 +90,7 @@ namespace LORDADOR.Tests
 
             Run(form, "PopulateRegister");
 
-            DataTable stored = GSTDALC.DALC.Fill("SELECT DISTINCT gstinofsupplier, documentnumber, totalinvoicevalue, fromperiod, returnyear FROM gst_4purchaseregistermaster WHERE companyid = @p0 AND branchid = @p1",
-                "p", GSTDALC.DALC.Params(assessee, assessee + 1)).Tables[0];
+            DataTable stored = Stored(assessee);
             string[] rows = stored.Rows.Cast<DataRow>().Select(r => string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0} {1} {2:0.00} {3} {4}",
                 r["gstinofsupplier"], r["documentnumber"], r["totalinvoicevalue"], r["fromperiod"], r["returnyear"])).ToArray();
             Assert.Contains("27AAAPL1234C1Z5 P-1 1730.00 2018 4", rows);
