@@ -8,9 +8,8 @@ using GSTBLL;
 namespace LORDADOR
 {
     /// <summary>
-    /// The summary's correction screen GetPartyGSTR4PurchaseSummary, moved here unchanged from
-    /// Frm_InvalidDataSummary.cs: it waits for the screen it opens (frm_GSTR_4PurchaseRegister).
-    /// Until it builds, btnShow_Click's call does nothing.
+    /// The summary's correction screen GetPartyGSTR4PurchaseSummary, moved here from
+    /// Frm_InvalidDataSummary.cs; it called the register's nine-value SendOption as SendValue.
     /// </summary>
     public partial class Frm_InvalidDataSummary
     {

@@ -73,7 +73,7 @@ namespace LORDADOR.Tests
         // The register's save (PopulateRegister, which the Save button hands the checked rows to) stores each
         // invoice of the rows (one per supplier GSTIN and document number) with its value, the taxable value plus
         // the taxes of all its lines (1000 + 90 + 90 and 500 + 25 + 25 give 1730), for the assessee, premise
-        // and period of the form; the error view's reload (LoadRegisterRows) reads the stored invoices of that
+        // and period of the form, and each of its lines; the error view's reload (LoadRegisterRows) reads the stored invoices of that
         // assessee, premise and period back into the register's rows.
         [Fact]
         public void SavedPurchaseInvoicesAreStoredWithTheirTotalAndReadBack()
@@ -96,6 +96,10 @@ namespace LORDADOR.Tests
             Assert.Contains("27AAAPL1234C1Z5 P-1 1730.00 2018 4", rows);
             Assert.Contains("27AAAPL1234C1Z5 P-2 212.00 2018 4", rows);
             Assert.Contains("24BBBPL1234C1Z5 P-1 300.00 2018 4", rows);
+            DataTable lines = GSTDALC.DALC.Fill("SELECT taxablevalue, cgstamount FROM gst_4itemwisepurchageregister WHERE companyid = @p0 ORDER BY id",
+                "p", GSTDALC.DALC.Params(assessee)).Tables[0];
+            Assert.Equal(new[] { "1000.00 90.00", "500.00 25.00", "200.00 6.00", "300.00 0.00" }, lines.Rows.Cast<DataRow>()
+                .Select(r => string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.00} {1:0.00}", r["taxablevalue"], r["cgstamount"])).ToArray());
 
             Set(form, "lastSummaries", null);
             Run(form, "LoadRegisterRows", frm_GSTR_4PurchaseRegister.ErrorStatus.AlreadyExists);

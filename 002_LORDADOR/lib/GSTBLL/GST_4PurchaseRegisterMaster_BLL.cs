@@ -163,9 +163,13 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>The invoice lines of the GSTR-4 purchase import kept by AddItemwiseRow until SaveDataPUR_4ItemSegregation.</summary>
+        private readonly List<object> itemLines = new List<object>();
+
+        /// <summary>Keeps a copy of the invoice line as filled (the import refills one line object for every line).</summary>
         public static void AddItemwiseRow(GST_4PurchaseRegisterMaster_BLL purchaseRegisterBll)
         {
-            long result = EntityStore.Save(purchaseRegisterBll.DataGST_4PurchaseRegisterMaster);
+            purchaseRegisterBll.itemLines.Add(EntityStore.Copy(purchaseRegisterBll.DataGST_4ItemwisePurchaseRegister));
         }
 
         public static bool SaveData(GST_4PurchaseRegisterMaster_BLL purchaseRegisterBll, ref global::WebtelException.WebtelException error)
@@ -188,9 +192,11 @@ namespace GSTBLL
             long result = EntityStore.Save(purchaseRegisterBll.DataGST_4PurchaseRegisterMaster);
         }
 
+        /// <summary>Stores the invoice's lines kept by AddItemwiseRow.</summary>
         public static void SaveDataPUR_4ItemSegregation(GST_4PurchaseRegisterMaster_BLL purchaseRegisterBll)
         {
-            long result = EntityStore.Save(purchaseRegisterBll.DataGST_4PurchaseRegisterMaster);
+            foreach (object line in purchaseRegisterBll.itemLines) EntityStore.Save(line);
+            purchaseRegisterBll.itemLines.Clear();
         }
     }
 }
