@@ -13,7 +13,7 @@ using System.Drawing;
 using DevExpress.XtraPrinting;
 using System.Resources;
 using Newtonsoft.Json;
-using GSTUtility.Constants;
+using UtilityConstants = LORDADOR;
 using DevExpress.XtraEditors;
 
 namespace LORDADOR

@@ -140,7 +140,7 @@ namespace LORDADOR
                 // The list is replaced before either branch runs. A failed or unmatched search
                 // therefore leaves an empty list rather than the previous matches.
                 matchedCells = new List<Cell>();
-                if (cruf.Checked)
+                if (consignmentRadio.Checked)
                 {
                     // In this mode matches are ordered by column, so stepping moves across
                     // columns. The other mode orders by row.
@@ -159,7 +159,7 @@ namespace LORDADOR
                         }
                     }
                 }
-                else if (crug.Checked)
+                else if (ecomRadio.Checked)
                 {
                     // Ordering by row makes NavigateForward and NavigateBack step down and up the
                     // sheet in row order.
@@ -386,7 +386,7 @@ namespace LORDADOR
                     if (pageOffset + ConstantLookup.ConstantLookup2(1329268) < matchedCells.Count)
                     {
                         pageOffset = pageOffset + ConstantLookup.ConstantLookup2(1329272);
-                        if (cruf.Checked)
+                        if (consignmentRadio.Checked)
                         {
                             // In this mode the column passed depends on the crsu comparison.
                             // RebuildMatchedCells always uses one column for the same mode, so the
@@ -400,7 +400,7 @@ namespace LORDADOR
                                 AppendMatchedRow(StringTable.LookupString(293793));
                             }
                         }
-                        else if (crug.Checked)
+                        else if (ecomRadio.Checked)
                         {
                             AppendMatchedRow(StringTable.LookupString(166716));
                         }
@@ -424,7 +424,7 @@ namespace LORDADOR
             if (pageOffset > ConstantLookup.ConstantLookup2(1329284))
             {
                 pageOffset = pageOffset - ConstantLookup.ConstantLookup2(1329288);
-                if (cruf.Checked)
+                if (consignmentRadio.Checked)
                 {
                     if (Token1353.gqev(crsu, ConstantLookup.ConstantLookup2(1329292)) <= ConstantLookup.ConstantLookup2(1329296))
                     {
@@ -435,7 +435,7 @@ namespace LORDADOR
                         AppendMatchedRow(StringTable.LookupString(293793));
                     }
                 }
-                else if (crug.Checked)
+                else if (ecomRadio.Checked)
                 {
                     AppendMatchedRow(StringTable.LookupString(166716));
                 }
@@ -452,9 +452,9 @@ namespace LORDADOR
         /// </summary>
         private void ToggleAllRows(object sender, EventArgs e)
         {
-            if (crup.Checked)
+            if (toggleAllBox.Checked)
             {
-                crup.Text = StringTable.LookupString(292416);
+                toggleAllBox.Text = StringTable.LookupString(292416);
                 // The bound is inclusive because cell addresses use one-based row numbers. The
                 // loop therefore reaches the row numbered RowCount.
                 for (int i = ConstantLookup.ConstantLookup2(1329300); i <= GridSheet.RowCount; i += ConstantLookup.ConstantLookup2(1329308))
@@ -464,7 +464,7 @@ namespace LORDADOR
             }
             else
             {
-                crup.Text = StringTable.LookupString(290979);
+                toggleAllBox.Text = StringTable.LookupString(290979);
                 for (int i = ConstantLookup.ConstantLookup2(1329312); i <= GridSheet.RowCount; i += ConstantLookup.ConstantLookup2(1329320))
                 {
                     GridSheet.Cells[string.Concat(StringTable.LookupString(485338), i.ToString())].Data = ConstantLookup.ConstantLookup2(1329316) != 0;

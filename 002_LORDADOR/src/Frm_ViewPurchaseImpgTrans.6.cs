@@ -437,7 +437,7 @@ namespace LORDADOR
             }
             // Because of uncounted codes, this total can be larger than the sum of the category
             // counts.
-            crto.Text = "Total No. Transactions : " + PartySummaries.Count.ToString();
+            makeDateLabel.Text = "Total No. Transactions : " + PartySummaries.Count.ToString();
             bucketOneLabel.Text = "Count of CIF : " + cifCount.ToString();
             bucketTwoLabel.Text = "Count of UIN : " + uinCount.ToString();
             bucketThreeLabel.Text = "Count of Cons. : " + consCount.ToString();

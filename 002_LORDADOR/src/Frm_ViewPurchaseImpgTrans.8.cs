@@ -55,7 +55,7 @@ namespace LORDADOR
         /// branches. Changes are added to RegisterDumpBusiness and ImpgBusiness, and each object is
         /// written once after the loop.
         /// </summary>
-        private void SyncPurchaseRecords()
+        partial void SyncPurchaseRecords()
         {
             int TransCount = 0;
             int IMPGTransCount = 0;

@@ -23,7 +23,7 @@ namespace LORDADOR
         /// transaction type. Nothing is written until the two business objects are saved at the
         /// end, and each save runs only when its own counter shows work was queued.
         /// </summary>
-        private void SaveTransactionsFromGrid()
+        partial void SaveTransactionsFromGrid()
         {
             // Counts import records queued on ImpgBusiness and gates the ImpgBusiness save below.
             int _counterrorcount = ConstantLookup.ConstantLookup2(1330524);

@@ -269,7 +269,7 @@ namespace GSTEntity
         public int MonthId { get; set; }
         public int Monthid { get { return MonthId; } set { MonthId = value; } }
         public short monthid { get; set; }
-        public string Moudleid { get; set; }
+        public int Moudleid { get; set; }
         public int MyDay { get; set; }
         public string M_13 { get; set; }
         public string M_5 { get; set; }

@@ -35,7 +35,7 @@ namespace Singletons
             return exception.Message;
         }
 
-        public static string HandleException(System.Exception exception)
+        public static string HandleException(this System.Exception exception)
         {
             return exception.Message;
         }

@@ -1,0 +1,30 @@
+using unvell.ReoGrid;
+using Singletons;
+
+namespace LORDADOR
+{
+    public partial class Frm_ViewPurchaseImpgTrans
+    {
+        // Steps split off to wait for their gaps (Frm_ViewPurchaseImpgTrans.Load, .7.Rows, .8, .9);
+        // while they wait, their calls do nothing.
+        partial void LoadImportData(int mode);
+        partial void LoadAlternateImportData(int mode);
+        partial void FillSummaryRows();
+        partial void FillSummaryRowsAlt();
+        partial void SyncPurchaseRecords();
+        partial void SaveTransactionsFromGrid();
+
+        /// <summary>
+        /// The search's cell tests (RebuildMatchedCells, one for each search mode): a visible cell whose
+        /// text is the search box's text, case aside, as the yearly GSTR-4A view's search compares them.
+        /// </summary>
+        private bool crus(Cell cell) { return IsSearchMatch(cell); }
+
+        private bool crut(Cell cell) { return IsSearchMatch(cell); }
+
+        private bool IsSearchMatch(Cell cell)
+        {
+            return System.Convert.ToString(cell.Data).ToUpper() == searchTextBox.Text.ToUpper() && cell.IsVisible;
+        }
+    }
+}
