@@ -2058,7 +2058,7 @@ CREATE TABLE IF NOT EXISTS gst_2purchaseregistermaster (
     month timestamp,
     monthdetail text,
     monthid integer,
-    moudleid text,
+    moudleid integer,
     myday integer,
     m_13 text,
     m_5 text,
