@@ -96,7 +96,7 @@ namespace LORDADOR
             this.invoiceGrid.Size = new Size(0x569, 540);
             this.invoiceGrid.TabIndex = 14;
             this.invoiceGrid.CellDoubleClick += new DataGridViewCellEventHandler(this.OnGridCellClick);
-            this.invoiceGrid.MouseDoubleClick += new MouseEventHandler(this.OnGridMouseDown);
+            this.JoinFilingHandlers();
             this.buag.DataPropertyName = StringTable.LookupString(53749);
             this.buag.HeaderText = "";
             this.buag.Name = "chk_Delete";
@@ -189,7 +189,7 @@ namespace LORDADOR
             this.buaw.Text = StringTable.LookupString(53393);
             this.buaw.TextAlign = ContentAlignment.MiddleRight;
             this.buaw.UseVisualStyleBackColor = true;
-            this.buaw.Click += new EventHandler(this.DispatchAction);
+            this.JoinExportHandlers();
             this.buae.AutoSize = true;
             this.buae.BackColor = Color.White;
             this.buae.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold);
@@ -219,7 +219,6 @@ namespace LORDADOR
             this.buaf.WatermarkOption = false;
             this.buaf.Size = new Size(0x70, 0x15);
             this.buaf.TabIndex = 1;
-            this.buaf.keydown += new KeyEventHandler(this.OnGridKeyDown);
             this.buac.AutoSize = true;
             this.buac.Location = new Point(5, 0);
             this.buac.Name = "cb_RCM";
@@ -256,7 +255,6 @@ namespace LORDADOR
             this.HeaderCheckBox.TabIndex = 0x10;
             this.HeaderCheckBox.Text = "Print Preview";
             this.HeaderCheckBox.UseVisualStyleBackColor = true;
-            this.HeaderCheckBox.CheckedChanged += new EventHandler(this.bubb);
             this.CancelButton.Font = new Font("Montserrat", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.CancelButton.ForeColor = Color.Black;
             this.CancelButton.Location = new Point(0x16c4, 0x3cb);
@@ -265,7 +263,7 @@ namespace LORDADOR
             this.CancelButton.TabIndex = 90;
             this.CancelButton.Text = "Previo&us";
             this.CancelButton.UseVisualStyleBackColor = true;
-            this.CancelButton.Click += new EventHandler(this.ApplyUpdateState);
+            this.JoinUpdateHandlers();
             this.SaveButton.Font = new Font("Montserrat", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.SaveButton.ForeColor = Color.Black;
             this.SaveButton.Location = new Point(0x176b, 0x3cb);
@@ -274,7 +272,6 @@ namespace LORDADOR
             this.SaveButton.TabIndex = 0x5b;
             this.SaveButton.Text = "Ne&xt";
             this.SaveButton.UseVisualStyleBackColor = true;
-            this.SaveButton.Click += new EventHandler(this.OnFormLoad);
             this.ConfirmButton.Font = new Font("Montserrat", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.ConfirmButton.ForeColor = Color.Black;
             this.ConfirmButton.Location = new Point(0x349, 0x1ad);
@@ -300,7 +297,6 @@ namespace LORDADOR
             this.ContextMenuItem.Size = new Size(0x73, 0x18);
             this.ContextMenuItem.Text = "Delete";
             this.ContextMenuItem.TextAlign = ContentAlignment.MiddleLeft;
-            this.ContextMenuItem.Click += new EventHandler(this.OnActionButtonClick);
             this.btze.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCellsExceptHeader;
             this.btze.HeaderText = "Sr. No";
             this.btze.Name = StringTable.LookupString(393253);

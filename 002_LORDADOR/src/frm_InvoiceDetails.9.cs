@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using GlobalVariable = LORDADORUtility.GlobalVariable;
 
 namespace LORDADOR
 {

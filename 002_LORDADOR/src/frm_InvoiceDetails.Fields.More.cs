@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     partial class frm_InvoiceDetails
     {
-        internal global::LORDADOR.GSTR1ImportData btyl;
-        private global::LORDADOR.GSTR1ImportData gstr1total;
+        internal global::LORDADOR.selvinex.GSTR1Total btyl;
+        private global::LORDADOR.selvinex.GSTR1Total gstr1total { get { return btyl; } set { btyl = value; } }
     }
 }

@@ -8,6 +8,8 @@ namespace LORDADOR
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn ColumnInvoiceValue;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn ColumnStateTaxAmount;
         internal global::System.Windows.Forms.Button ConfirmButton;
+        internal new global::System.Windows.Forms.Button CancelButton;
+        private global::System.ComponentModel.IContainer components;
         internal global::System.Windows.Forms.ToolStripMenuItem ContextMenuItem;
         private double CurrentGrossTurnover;
         internal string FormType;
@@ -49,8 +51,8 @@ namespace LORDADOR
         internal global::System.Windows.Forms.CheckBox buac;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn buad;
         internal global::System.Windows.Forms.Label buae;
-        internal global::System.Windows.Forms.Control buaf;
-        internal global::System.Windows.Forms.DataGridViewBand buag;
+        internal global::WebControl.WebTextBox buaf;
+        internal global::System.Windows.Forms.DataGridViewCheckBoxColumn buag;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn buah;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn buai;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn buak;
@@ -61,7 +63,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn buap;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn buar;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn buas;
-        internal global::System.Windows.Forms.DataGridViewBand buat;
+        internal global::System.Windows.Forms.DataGridViewTextBoxColumn buat;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn buau;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn buav;
         internal global::System.Windows.Forms.Button buaw;
@@ -71,9 +73,9 @@ namespace LORDADOR
         private global::System.Collections.Generic.List<string> expInvoiceKeys;
         private int failureCount;
         private global::System.Data.DataSet filingData;
-        internal global::System.Windows.Forms.ListBox gridContextMenu;
+        internal global::System.Windows.Forms.ContextMenuStrip gridContextMenu;
         private string gstin;
-        private global::LORDADOR.selvinex.GSTR1Total gstr1Data;
+        private global::LORDADOR.selvinex.GSTR1Total gstr1Data { get { return btyl; } set { btyl = value; } }
         private bool hasPortalErrors;
         private bool hasUploadErrors;
         internal global::System.Windows.Forms.DataGridView invoiceGrid;

@@ -23,13 +23,13 @@ namespace LORDADOR
                 foreach (var _ExpaInv in _ExpaINVlist)
                 {
                     bool bool_first_entry = true;
-                    // Every write below targets Rows.Count - 1, the row just appended. So the
+                    // Every write below targets int_row_index, the row just appended. So the
                     // header cells and the first item land on one row, and an invoice with no
                     // items leaves a header-only row.
                     int int_row_index = invoiceGrid.Rows.Add();
-                    invoiceGrid[buah, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(_ExpaInv.inum);
-                    invoiceGrid[buai, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(_ExpaInv.idt);
-                    invoiceGrid[ColumnInvoiceValue, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(_ExpaInv.val);
+                    invoiceGrid[buah.Index, int_row_index].Value = Convert.ToString(_ExpaInv.inum);
+                    invoiceGrid[buai.Index, int_row_index].Value = Convert.ToString(_ExpaInv.idt);
+                    invoiceGrid[ColumnInvoiceValue.Index, int_row_index].Value = Convert.ToString(_ExpaInv.val);
                     if (_ExpaINVlist != null)
                     {
                         // ToList copies the items before the loop. If getItems returns null,
@@ -48,20 +48,20 @@ namespace LORDADOR
                             // A supply code other than E or O leaves this cell blank.
                             if (_ExpaItem.sbsply == "E")
                             {
-                                invoiceGrid[buak, invoiceGrid.Rows.Count - 1].Value = "EXPWOP";
+                                invoiceGrid[buak.Index, int_row_index].Value = "EXPWOP";
                             }
                             else if (_ExpaItem.sbsply == "O")
                             {
-                                invoiceGrid[buak, invoiceGrid.Rows.Count - 1].Value = "EXPWOP";
+                                invoiceGrid[buak.Index, int_row_index].Value = "EXPWOP";
                             }
                             // Rate and central/state tax cells are written empty, since export
                             // items here carry only taxable value, integrated tax and cess.
-                            invoiceGrid[bual, invoiceGrid.Rows.Count - 1].Value = "";
-                            invoiceGrid[buam, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(_ExpaItem.txval);
-                            invoiceGrid[buan, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(_ExpaItem.iamt);
-                            invoiceGrid[buao, invoiceGrid.Rows.Count - 1].Value = "";
-                            invoiceGrid[buap, invoiceGrid.Rows.Count - 1].Value = "";
-                            invoiceGrid[ColumnStateTaxAmount, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(_ExpaItem.csamt);
+                            invoiceGrid[bual.Index, int_row_index].Value = "";
+                            invoiceGrid[buam.Index, int_row_index].Value = Convert.ToString(_ExpaItem.txval);
+                            invoiceGrid[buan.Index, int_row_index].Value = Convert.ToString(_ExpaItem.iamt);
+                            invoiceGrid[buao.Index, int_row_index].Value = "";
+                            invoiceGrid[buap.Index, int_row_index].Value = "";
+                            invoiceGrid[ColumnStateTaxAmount.Index, int_row_index].Value = Convert.ToString(_ExpaItem.csamt);
                         }
 
                     }
@@ -89,11 +89,11 @@ namespace LORDADOR
                 {
                     bool bool_first_entry = true;
                     int int_row_index = invoiceGrid.Rows.Add();
-                    invoiceGrid[buah, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(_Invoice.ctin);
-                    invoiceGrid[buai, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(_Invoice.cfs);
-                    invoiceGrid[ColumnInvoiceValue, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(_Invoice.val);
-                    invoiceGrid[buav, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(_Invoice.oinum);
-                    invoiceGrid[buau, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(_Invoice.oidt);
+                    invoiceGrid[buah.Index, int_row_index].Value = Convert.ToString(_Invoice.ctin);
+                    invoiceGrid[buai.Index, int_row_index].Value = Convert.ToString(_Invoice.cfs);
+                    invoiceGrid[ColumnInvoiceValue.Index, int_row_index].Value = Convert.ToString(_Invoice.val);
+                    invoiceGrid[buav.Index, int_row_index].Value = Convert.ToString(_Invoice.oinum);
+                    invoiceGrid[buau.Index, int_row_index].Value = Convert.ToString(_Invoice.oidt);
 
                     if (_Invoice != null)
                     {
@@ -111,13 +111,13 @@ namespace LORDADOR
 
                                 bool_first_entry = false;
 
-                                invoiceGrid[buak, invoiceGrid.Rows.Count - 1].Value = objInvItm.num;
-                                invoiceGrid[bual, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(objInvItm.itm_det.rt);
-                                invoiceGrid[buam, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(objInvItm.itm_det.txval);
-                                invoiceGrid[buan, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(objInvItm.itm_det.iamt);
-                                invoiceGrid[buao, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(objInvItm.itm_det.camt);
-                                invoiceGrid[buap, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(objInvItm.itm_det.samt);
-                                invoiceGrid[ColumnStateTaxAmount, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(objInvItm.itm_det.csamt);
+                                invoiceGrid[buak.Index, int_row_index].Value = objInvItm.num;
+                                invoiceGrid[bual.Index, int_row_index].Value = Convert.ToString(objInvItm.itm_det.rt);
+                                invoiceGrid[buam.Index, int_row_index].Value = Convert.ToString(objInvItm.itm_det.txval);
+                                invoiceGrid[buan.Index, int_row_index].Value = Convert.ToString(objInvItm.itm_det.iamt);
+                                invoiceGrid[buao.Index, int_row_index].Value = Convert.ToString(objInvItm.itm_det.camt);
+                                invoiceGrid[buap.Index, int_row_index].Value = Convert.ToString(objInvItm.itm_det.samt);
+                                invoiceGrid[ColumnStateTaxAmount.Index, int_row_index].Value = Convert.ToString(objInvItm.itm_det.csamt);
                             }
                         }
                     }
@@ -147,7 +147,7 @@ namespace LORDADOR
                     // Reset on every note. The header shows "Registered" for as long as this list
                     // is bound.
                     invoiceGrid.Columns[buah.Name].HeaderText = "Registered";
-                    invoiceGrid[buah, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(_Invoice.ctin);
+                    invoiceGrid[buah.Index, int_row_index].Value = Convert.ToString(_Invoice.ctin);
                     // The lookup has its own catch, so a failure there shows a message and the
                     // note's own fields and items are still written.
                     try
@@ -162,17 +162,17 @@ namespace LORDADOR
                             // the row at its default colour.
                             if (_note_num != "" && _note_type_num == 0)
                             {
-                                invoiceGrid[buar, invoiceGrid.Rows.Count - 1].Value = _note_num;
-                                invoiceGrid[buas, invoiceGrid.Rows.Count - 1].Value = _note_val;
+                                invoiceGrid[buar.Index, int_row_index].Value = _note_num;
+                                invoiceGrid[buas.Index, int_row_index].Value = _note_val;
                                 // Type 0 rows use the standard control colour and type 1 rows use
                                 // light cyan, so the two note types can be told apart in the grid.
-                                invoiceGrid.Rows[invoiceGrid.Rows.Count - 1].DefaultCellStyle.BackColor = System.Drawing.SystemColors.Control;
+                                invoiceGrid.Rows[int_row_index].DefaultCellStyle.BackColor = System.Drawing.SystemColors.Control;
                             }
                             else if (_note_num != "" && _note_type_num == 1)
                             {
-                                invoiceGrid[buar, invoiceGrid.Rows.Count - 1].Value = _note_num;
-                                invoiceGrid[buas, invoiceGrid.Rows.Count - 1].Value = _note_val;
-                                invoiceGrid.Rows[invoiceGrid.Rows.Count - 1].DefaultCellStyle.BackColor = System.Drawing.Color.LightCyan;
+                                invoiceGrid[buar.Index, int_row_index].Value = _note_num;
+                                invoiceGrid[buas.Index, int_row_index].Value = _note_val;
+                                invoiceGrid.Rows[int_row_index].DefaultCellStyle.BackColor = System.Drawing.Color.LightCyan;
                             }
                         }
 
@@ -181,8 +181,8 @@ namespace LORDADOR
                     {
                         MessageBox.Show("Error in CDNRINVlist\n" + CommLib.GetExceptionMessage(_ex));
                     }
-                    invoiceGrid[buai, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(_Invoice.nt_num);
-                    invoiceGrid[ColumnInvoiceValue, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(_Invoice.val);
+                    invoiceGrid[buai.Index, int_row_index].Value = Convert.ToString(_Invoice.nt_num);
+                    invoiceGrid[ColumnInvoiceValue.Index, int_row_index].Value = Convert.ToString(_Invoice.val);
                     if (_Invoice != null)
                     {
                         CreditNoteItem[] objInvNTList = _Invoice.getItms();
@@ -195,13 +195,13 @@ namespace LORDADOR
 
                             bool_first_entry = false;
 
-                            invoiceGrid[buak, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(objInvItm.num);
-                            invoiceGrid[bual, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(objInvItm.itm_det.rt);
-                            invoiceGrid[buam, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(objInvItm.itm_det.txval);
-                            invoiceGrid[buan, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(objInvItm.itm_det.iamt);
-                            invoiceGrid[buao, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(objInvItm.itm_det.camt);
-                            invoiceGrid[buap, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(objInvItm.itm_det.samt);
-                            invoiceGrid[ColumnStateTaxAmount, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(objInvItm.itm_det.csamt);
+                            invoiceGrid[buak.Index, int_row_index].Value = Convert.ToString(objInvItm.num);
+                            invoiceGrid[bual.Index, int_row_index].Value = Convert.ToString(objInvItm.itm_det.rt);
+                            invoiceGrid[buam.Index, int_row_index].Value = Convert.ToString(objInvItm.itm_det.txval);
+                            invoiceGrid[buan.Index, int_row_index].Value = Convert.ToString(objInvItm.itm_det.iamt);
+                            invoiceGrid[buao.Index, int_row_index].Value = Convert.ToString(objInvItm.itm_det.camt);
+                            invoiceGrid[buap.Index, int_row_index].Value = Convert.ToString(objInvItm.itm_det.samt);
+                            invoiceGrid[ColumnStateTaxAmount.Index, int_row_index].Value = Convert.ToString(objInvItm.itm_det.csamt);
                         }
                     }
                 }
@@ -232,7 +232,7 @@ namespace LORDADOR
                     // The first column shows the note number for unregistered notes, and this
                     // header marks that.
                     invoiceGrid.Columns[buah.Name].HeaderText = "Unregistered";
-                    invoiceGrid[buah, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(_Invoice.nt_num);
+                    invoiceGrid[buah.Index, int_row_index].Value = Convert.ToString(_Invoice.nt_num);
                     try
                     {
                         string _note_num = "";
@@ -242,15 +242,15 @@ namespace LORDADOR
                         {
                             if (_note_num != "" && _note_type_num == 0)
                             {
-                                invoiceGrid[buar, invoiceGrid.Rows.Count - 1].Value = _note_num;
-                                invoiceGrid[buas, invoiceGrid.Rows.Count - 1].Value = _note_val;
-                                invoiceGrid.Rows[invoiceGrid.Rows.Count - 1].DefaultCellStyle.BackColor = System.Drawing.SystemColors.Control;
+                                invoiceGrid[buar.Index, int_row_index].Value = _note_num;
+                                invoiceGrid[buas.Index, int_row_index].Value = _note_val;
+                                invoiceGrid.Rows[int_row_index].DefaultCellStyle.BackColor = System.Drawing.SystemColors.Control;
                             }
                             else if (_note_num != "" && _note_type_num == 1)
                             {
-                                invoiceGrid[buar, invoiceGrid.Rows.Count - 1].Value = _note_num;
-                                invoiceGrid[buas, invoiceGrid.Rows.Count - 1].Value = _note_val;
-                                invoiceGrid.Rows[invoiceGrid.Rows.Count - 1].DefaultCellStyle.BackColor = System.Drawing.Color.LightCyan;
+                                invoiceGrid[buar.Index, int_row_index].Value = _note_num;
+                                invoiceGrid[buas.Index, int_row_index].Value = _note_val;
+                                invoiceGrid.Rows[int_row_index].DefaultCellStyle.BackColor = System.Drawing.Color.LightCyan;
                             }
                         }
 
@@ -259,8 +259,8 @@ namespace LORDADOR
                     {
                         MessageBox.Show("Error in CDNURINVlist\n" + CommLib.GetExceptionMessage(_ex));
                     }
-                    invoiceGrid[buai, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(_Invoice.nt_dt);
-                    invoiceGrid[ColumnInvoiceValue, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(_Invoice.val);
+                    invoiceGrid[buai.Index, int_row_index].Value = Convert.ToString(_Invoice.nt_dt);
+                    invoiceGrid[ColumnInvoiceValue.Index, int_row_index].Value = Convert.ToString(_Invoice.val);
                     if (_Invoice != null)
                     {
                         Gstr1CdnurItem[] objInvNTList = _Invoice.getItms();
@@ -273,15 +273,15 @@ namespace LORDADOR
 
                             bool_first_entry = false;
 
-                            invoiceGrid[buak, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(objInvItm.num);
-                            invoiceGrid[bual, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(objInvItm.itm_det.rt);
-                            invoiceGrid[buam, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(objInvItm.itm_det.txval);
-                            invoiceGrid[buan, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(objInvItm.itm_det.iamt);
+                            invoiceGrid[buak.Index, int_row_index].Value = Convert.ToString(objInvItm.num);
+                            invoiceGrid[bual.Index, int_row_index].Value = Convert.ToString(objInvItm.itm_det.rt);
+                            invoiceGrid[buam.Index, int_row_index].Value = Convert.ToString(objInvItm.itm_det.txval);
+                            invoiceGrid[buan.Index, int_row_index].Value = Convert.ToString(objInvItm.itm_det.iamt);
                             // Central and state tax cells are left blank for these notes. Only
                             // integrated tax and cess are shown.
-                            invoiceGrid[buao, invoiceGrid.Rows.Count - 1].Value = "";
-                            invoiceGrid[buap, invoiceGrid.Rows.Count - 1].Value = "";
-                            invoiceGrid[ColumnStateTaxAmount, invoiceGrid.Rows.Count - 1].Value = Convert.ToString(objInvItm.itm_det.csamt);
+                            invoiceGrid[buao.Index, int_row_index].Value = "";
+                            invoiceGrid[buap.Index, int_row_index].Value = "";
+                            invoiceGrid[ColumnStateTaxAmount.Index, int_row_index].Value = Convert.ToString(objInvItm.itm_det.csamt);
                         }
                     }
                 }

@@ -8,7 +8,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="GSTR1_EXPAItm", Namespace="http://tempuri.org/")]
-    public class ExportAmendmentItem : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class ExportAmendmentItem : object, System.ComponentModel.INotifyPropertyChanged {
         
         private double txvalField;
         

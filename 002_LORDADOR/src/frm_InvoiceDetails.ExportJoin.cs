@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+using System;
+
+namespace LORDADOR
+{
+    // The designer's wiring of the refresh button (the Excel export of the shown section), moved here from
+    // frm_InvoiceDetails.14.cs (InitializeComponent calls JoinExportHandlers where the lines stood). The handlers
+    // are in frm_InvoiceDetails.13.cs; while that part waits, this part waits with it and the controls have no handler.
+    public partial class frm_InvoiceDetails
+    {
+        partial void JoinExportHandlers()
+        {
+            this.buaw.Click += new EventHandler(this.DispatchAction);
+        }
+    }
+}

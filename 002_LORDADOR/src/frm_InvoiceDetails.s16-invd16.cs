@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using Singletons;
+using LORDADOR.selvinex;
+
+namespace LORDADOR
+{
+    public partial class frm_InvoiceDetails
+    {
+        // The notes that BindCDNRInvoices keeps and the Excel step of .7 reads; no part declares it.
+        private List<CreditNoteNote> cdnrInvoices;
+
+        // The designer's wiring of the handlers in the parts that wait (.6, .8, .13); see
+        // frm_InvoiceDetails.FilingJoin.cs, .UpdateJoin.cs and .ExportJoin.cs.
+        partial void JoinFilingHandlers();
+        partial void JoinUpdateHandlers();
+        partial void JoinExportHandlers();
+
+        // The constructor that Frm_GSTR1Report.5 and Frm_ANX1Report.6 call (new frm_InvoiceDetails(title,
+        // total)) and that no part of the first commit holds; written like its twin
+        // frm_InvoiceDetails_savedata's. The total is what the export and filing steps read as btyl.
+        public frm_InvoiceDetails(string title, GSTR1Total _objGSTR1Total)
+        {
+            InitializeComponent();
+
+            TextNormalizer.ShowFormDefaults(this);
+            this.btyl = _objGSTR1Total;
+        }
+    }
+}

@@ -1,0 +1,36 @@
+// Members that the invoice detail window's bind steps (frm_InvoiceDetails.cs) read and that these contract types
+// lack: the item lists under the accessor names the screen calls, and the party values it shows on each
+// amended invoice and note. Not sent.
+namespace LORDADOR.selvinex
+{
+    using System.Xml.Serialization;
+    using Newtonsoft.Json;
+
+    public partial class GSTR1B2BAInv
+    {
+        [XmlIgnore, JsonIgnore] public string ctin { get; set; }
+        [XmlIgnore, JsonIgnore] public string cfs { get; set; }
+        public B2baAmendedItem[] getItems() { return itms; }
+    }
+
+    public partial class GSTR1_EXPAInv
+    {
+        public ExportAmendmentItem[] getItems() { return itms; }
+    }
+
+    public partial class ExportAmendmentItem
+    {
+        [XmlIgnore, JsonIgnore] public string sbsply { get; set; }
+    }
+
+    public partial class CreditNoteNote
+    {
+        [XmlIgnore, JsonIgnore] public string ctin { get; set; }
+        public CreditNoteItem[] getItms() { return itms; }
+    }
+
+    public partial class Gstr1CdnurRecord
+    {
+        public Gstr1CdnurItem[] getItms() { return itms; }
+    }
+}
