@@ -84,7 +84,7 @@ namespace LORDADOR
                         for (int i = 0; i < exportData.Length; i++)
                         {
                             GSTR1ExportData customer = exportData[i];
-                            GSTR1ExpInv[] invoices = customer.inv;
+                            GSTR1ExpInv[] invoices = customer.inv.ToArray();
                             // A null inv or itms array throws here or in Sum and lands in the
                             // catch block. An empty itms array sums to 0.
                             for (int j = 0; j < invoices.Length; j++)

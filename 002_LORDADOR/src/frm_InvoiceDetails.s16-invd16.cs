@@ -9,6 +9,24 @@ namespace LORDADOR
         // The notes that BindCDNRInvoices keeps and the Excel step of .7 reads; no part declares it.
         private List<CreditNoteNote> cdnrInvoices;
 
+        // The wait screen that the B2CL/B2CS export (.10) shows while it writes the sheet.
+        private frm_wait frmProgress = new frm_wait();
+
+        // The item amounts that the export sheet (.11) sums, one selector a column: an export item's
+        // taxable value, integrated, central and state tax, cess, and its total (the value with its taxes).
+        private static class ColumnSelectors
+        {
+            internal static class ItemAmountSelectors
+            {
+                internal static double ItemTaxableValue(GSTR1items item) { return item.txval; }
+                internal static double ItemIntegratedTax(GSTR1items item) { return item.iamt; }
+                internal static double ItemCentralTax(GSTR1items item) { return item.camt; }
+                internal static double ItemStateTax(GSTR1items item) { return item.samt; }
+                internal static double ItemCess(GSTR1items item) { return item.csamt; }
+                internal static double ItemTotal(GSTR1items item) { return item.txval + item.iamt + item.camt + item.samt + item.csamt; }
+            }
+        }
+
         // The designer's wiring of the handlers in the parts that wait (.6, .8, .13); see
         // frm_InvoiceDetails.FilingJoin.cs, .UpdateJoin.cs and .ExportJoin.cs.
         partial void JoinFilingHandlers();

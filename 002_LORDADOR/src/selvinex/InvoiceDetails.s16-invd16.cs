@@ -23,6 +23,22 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public double csamt { get { return itm_det.csamt; } }
     }
 
+    public partial class GSTR1B2CLitem
+    {
+        [XmlIgnore, JsonIgnore] public double txval { get { return itm_det.txval; } }
+        [XmlIgnore, JsonIgnore] public double iamt { get { return itm_det.iamt; } }
+        [XmlIgnore, JsonIgnore] public double csamt { get { return itm_det.csamt; } }
+    }
+
+    // .13's CDNUR sheet writes this sum in its cess column (after the two blank central/state cells, where the B2CL
+    // sheet of .10 writes csamt); an unregistered note's item carries no central tax.
+    public partial class Gstr1CdnurItem
+    {
+        [XmlIgnore, JsonIgnore] public double txval { get { return itm_det.txval; } }
+        [XmlIgnore, JsonIgnore] public double iamt { get { return itm_det.iamt; } }
+        [XmlIgnore, JsonIgnore] public double camt { get { return itm_det.csamt; } }
+    }
+
     public partial class GSTR1_EXPAInv
     {
         public ExportAmendmentItem[] getItems() { return itms; }

@@ -1,0 +1,19 @@
+namespace Singletons
+{
+    // The wait screen and message steps of the invoice detail window's Excel exports (frm_InvoiceDetails.11/.13)
+    // under the names they use; the sibling exports (.9, .10) take the same steps under the names already here.
+    internal sealed partial class StatusBar
+    {
+        public static void MakeWait() { ShowScreen(); }
+        public static void SetHeader(string text) { SetHeading(text); }
+    }
+
+    internal sealed partial class TextNormalizer
+    {
+        // The month's name in the sheet's period line (.13); .9 writes the same line with jnnp.
+        public static string Normalize(int monthId) { return jnnp(monthId); }
+
+        // The export's error message (.11).
+        public static void ShowValidationMessage(string text, string caption) { ShowError(text, caption); }
+    }
+}

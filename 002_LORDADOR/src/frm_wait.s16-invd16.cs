@@ -1,0 +1,11 @@
+namespace LORDADOR
+{
+    // The wait screen under the names that the invoice detail window's B2CL/B2CS export (frm_InvoiceDetails.10)
+    // uses for it: show, heading, close.
+    public partial class frm_wait
+    {
+        public void PBShow() { Show(); Refresh(); }
+        public void PBClose() { Hide(); }
+        public string HeaderTitle { get { return lbl_module.Text; } set { lbl_module.Text = value; } }
+    }
+}
