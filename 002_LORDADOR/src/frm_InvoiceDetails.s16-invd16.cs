@@ -9,6 +9,10 @@ namespace LORDADOR
         // The notes that BindCDNRInvoices keeps and the Excel step of .7 reads; no part declares it.
         private List<CreditNoteNote> cdnrInvoices;
 
+        // The error that the report and filing steps get back from the data layer (GetHeaderDetails,
+        // FetchByPeriodwithCompany, UpdateIsFiled: out/ref WebtelException); no part declares it.
+        private global::WebtelException.WebtelException lastError;
+
         // The wait screen that the B2CL/B2CS export (.10) shows while it writes the sheet.
         private frm_wait frmProgress = new frm_wait();
 

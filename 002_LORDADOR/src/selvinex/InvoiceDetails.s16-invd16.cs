@@ -1,4 +1,4 @@
-// Members that the invoice detail window's bind steps (frm_InvoiceDetails.cs) and its B2B Excel step (.9) read and
+// Members that the invoice detail window's bind steps (frm_InvoiceDetails.cs, .3) and its Excel steps (.9-.13) read and
 // that these contract types lack: the item lists under the accessor names the screen calls, an item's amounts
 // (its itm_det's) under the names the sums read, and the party values it shows on each amended invoice and note.
 // Not sent.
@@ -37,6 +37,19 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public double txval { get { return itm_det.txval; } }
         [XmlIgnore, JsonIgnore] public double iamt { get { return itm_det.iamt; } }
         [XmlIgnore, JsonIgnore] public double camt { get { return itm_det.csamt; } }
+    }
+
+    // The amended B2CL bind (.3) shows an item's rate; a B2CL item's tax is integrated tax only.
+    public partial class ItemDetail
+    {
+        [XmlIgnore, JsonIgnore] public double rt { get { return IntegratedRate; } }
+    }
+
+    // The advance receipt bind (.3) shows an item's advance amount as its value, and its cess.
+    public partial class GSTR1ATitemdtl
+    {
+        [XmlIgnore, JsonIgnore] public double txval { get { return ad_amt; } }
+        [XmlIgnore, JsonIgnore] public double cess { get { return csamt; } }
     }
 
     public partial class GSTR1_EXPAInv

@@ -461,7 +461,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="GSTR1_ItmDet", Namespace="http://tempuri.org/")]
-    public class ItemDetail : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class ItemDetail : object, System.ComponentModel.INotifyPropertyChanged {
         
         private double txvalField;
         
