@@ -27,8 +27,6 @@ using System.ComponentModel.Design;
 using System.Data.Common;
 using NPOI.Util;
 using System.Timers;
-using static Webtel.BLL.BLL_AccountSalesMasters;
-using static Webtel.BLL.BLL_Organization;
 using System.Web;
 
 
