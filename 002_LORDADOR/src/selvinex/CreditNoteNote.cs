@@ -48,7 +48,7 @@ namespace LORDADOR.selvinex
     /// </summary>
     [System.Serializable]
     [XmlType(Namespace = "http://tempuri.org/")]
-    public class GSTR1_CDNRANt : CreditNoteNote
+    public partial class GSTR1_CDNRANt : CreditNoteNote
     {
         [XmlElement(Order = 17)] public string ont_num { get; set; }
         [XmlElement(Order = 18)] public string ont_dt { get; set; }
