@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     public partial class frm_InvoiceDetails
     {
-        // The notes that BindCDNRInvoices keeps and the Excel step of .7 reads; no part declares it.
+        // The notes that BindCDNRInvoices keeps and the filter step of .7 hands on; no part declares it.
         private List<CreditNoteNote> cdnrInvoices;
 
         // The error that the report and filing steps get back from the data layer (GetHeaderDetails,
