@@ -101,7 +101,7 @@ namespace LORDADOR
                                     if (DatabaseConnections.GetUserYear() == 2017)
                                     {
                                         frm_DetailsSuppliesPurchasesReceivedANX1 objFrm_DetailsSuppliesPurchasesReceivedANX1 = new frm_DetailsSuppliesPurchasesReceivedANX1();
-                                        objFrm_DetailsSuppliesPurchasesReceivedANX1.SendValue(lAssessee, lPremises, mfyear, mMonth, Months.GetMonthShortName(), partywisePurchageSummaries, 1, true, "", "", null);
+                                        objFrm_DetailsSuppliesPurchasesReceivedANX1.SendOption(lAssessee, lPremises, mfyear, mMonth, Months.GetMonthShortName(), partywisePurchageSummaries, 1, true, "", "", null);
                                         if (objFrm_DetailsSuppliesPurchasesReceivedANX1.ShowDialog() == DialogResult.OK)
                                         {
                                             this.lvwData();

@@ -135,9 +135,9 @@ namespace LORDADOR
 			{
 				object[] parts = new object[10];
 				parts[0] = StringTable.LookupString(1095246);
-				parts[1] = this.clyy;
+				parts[1] = this.Assesseeid;
 				parts[2] = StringTable.LookupString(102322);
-				parts[3] = this.clyx;
+				parts[3] = this.PremiseId;
 				parts[4] = StringTable.LookupString(102882);
 				parts[5] = this.FiscalYear;
 				parts[6] = StringTable.LookupString(103808);
@@ -150,9 +150,9 @@ namespace LORDADOR
 			{
 				object[] parts = new object[12];
 				parts[0] = StringTable.LookupString(1095246);
-				parts[1] = this.clyy;
+				parts[1] = this.Assesseeid;
 				parts[2] = StringTable.LookupString(102322);
-				parts[3] = this.clyx;
+				parts[3] = this.PremiseId;
 				parts[4] = StringTable.LookupString(102882);
 				parts[5] = this.FiscalYear;
 				parts[6] = StringTable.LookupString(103808);
@@ -221,7 +221,7 @@ namespace LORDADOR
 					Sentinel129.ixjt(logTransaction, TextNormalizer.jnor());
 					Sentinel111.ixgr(logTransaction, StringTable.LookupString(1095520) + ReturnType.ITC02.ToString());
 					SelfInstanceHolder316.jngd(logTransaction, ConstantLookup.ConstantLookup2(1177304));
-					if (InstanceHolder0576.jibh(gST_SaleRegisterMaster_BLL, this.MonthNumber, this.FiscalYear, returnFilePath, ReturnType.ITC02.ToString(), this.clyy, this.clyx, partyList, karnatakaSelfTimePeriod, ref this.lastError, logTransaction))
+					if (InstanceHolder0576.jibh(gST_SaleRegisterMaster_BLL, this.MonthNumber, this.FiscalYear, returnFilePath, ReturnType.ITC02.ToString(), this.Assesseeid, this.PremiseId, partyList, karnatakaSelfTimePeriod, ref this.lastError, logTransaction))
 					{
 						MessageBox.Show(StringTable.LookupString(438242), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					}

@@ -267,9 +267,9 @@ namespace LORDADOR
                 queryParts[Singletons.ConstantLookup.ConstantLookup2(1180444)] = Singletons.StringTable.LookupString(1102029);
                 queryParts[Singletons.ConstantLookup.ConstantLookup2(1180448)] = logId;
                 queryParts[Singletons.ConstantLookup.ConstantLookup2(1180452)] = Singletons.StringTable.LookupString(103359);
-                queryParts[Singletons.ConstantLookup.ConstantLookup2(1180456)] = clyy;
+                queryParts[Singletons.ConstantLookup.ConstantLookup2(1180456)] = Assesseeid;
                 queryParts[Singletons.ConstantLookup.ConstantLookup2(1180460)] = Singletons.StringTable.LookupString(103359);
-                queryParts[Singletons.ConstantLookup.ConstantLookup2(1180464)] = clyx;
+                queryParts[Singletons.ConstantLookup.ConstantLookup2(1180464)] = PremiseId;
                 queryParts[Singletons.ConstantLookup.ConstantLookup2(1180468)] = Singletons.StringTable.LookupString(103359);
                 queryParts[Singletons.ConstantLookup.ConstantLookup2(1180472)] = FiscalYear;
                 queryParts[Singletons.ConstantLookup.ConstantLookup2(1180476)] = Singletons.StringTable.LookupString(103359);
@@ -336,7 +336,7 @@ namespace LORDADOR
                         Singletons.Marker2303.SetCellValue(Singletons.SingletonHolder2709.GetCells(worksheet), (object)Singletons.ConstantLookup.ConstantLookup2(1180608), (object)Singletons.ConstantLookup.ConstantLookup2(1180612), Singletons.StringTable.LookupString(1037095));
                         Singletons.Marker2303.SetCellValue(Singletons.SingletonHolder2709.GetCells(worksheet), (object)Singletons.ConstantLookup.ConstantLookup2(1180616), (object)Singletons.ConstantLookup.ConstantLookup2(1180620), Singletons.StringTable.LookupString(1102391));
                         Singletons.Marker2303.SetCellValue(Singletons.SingletonHolder2709.GetCells(worksheet), (object)Singletons.ConstantLookup.ConstantLookup2(1180624), (object)Singletons.ConstantLookup.ConstantLookup2(1180628), Singletons.StringTable.LookupString(1021923));
-                        if ((int)cmaf == Singletons.ConstantLookup.ConstantLookup2(1180632))
+                        if ((int)dealerType == Singletons.ConstantLookup.ConstantLookup2(1180632))
                         {
                             Singletons.Marker2303.SetCellValue(Singletons.SingletonHolder2709.GetCells(worksheet), (object)Singletons.ConstantLookup.ConstantLookup2(1180636), (object)Singletons.ConstantLookup.ConstantLookup2(1180640), Singletons.StringTable.LookupString(1091494));
                         }

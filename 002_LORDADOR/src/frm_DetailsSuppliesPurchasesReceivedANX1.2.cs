@@ -17,7 +17,7 @@ namespace LORDADOR
         private void FindPartyRowByGstin(string pTrd_Name, string gstin)
         {
             int vCheck = ConstantLookup.ConstantLookup2(1173180);
-            if (Convert.ToString(StringPain.EmptyStringChecking(gstin)) != "")
+            if (Convert.ToString(StringHelper.CheckNullToEmpty(gstin)) != "")
             {
                 PartywisePurchageSummary verifiedOrder;
                 int rowIndex = ConstantLookup.ConstantLookup2(1173184);
@@ -49,7 +49,7 @@ namespace LORDADOR
                                     cellRow = rowIndex + ConstantLookup.ConstantLookup2(1173212);
                                     // Marks the matched row by writing the GSTIN with the
                                     // GSTINNOTAVLBL suffix.
-                                    sheet.Cells[string.Concat(StringTable.LookupString(166713), cellRow.ToString())].Data = string.Concat(Convert.ToString(StringPain.EmptyStringChecking(gstin)), GlobalVariable.GSTINNOTAVLBL);
+                                    sheet.Cells[string.Concat(StringTable.LookupString(166713), cellRow.ToString())].Data = string.Concat(Convert.ToString(StringHelper.CheckNullToEmpty(gstin)), GlobalVariable.GSTINNOTAVLBL);
                                 }
                             }
                         }
@@ -74,7 +74,7 @@ namespace LORDADOR
                     {
                         this.partyMasterBll = PartyMaster_BLL.obj();
                         this.partyMasterBll.DataGST_PartyMaster.ID = verifiedOrder.TOTALINVOICE;
-                        this.partyMasterBll.DataGST_PartyMaster.GSTNO = string.Concat(Convert.ToString(StringPain.EmptyStringChecking(gstin)), GlobalVariable.GSTINNOTAVLBL);
+                        this.partyMasterBll.DataGST_PartyMaster.GSTNO = string.Concat(Convert.ToString(StringHelper.CheckNullToEmpty(gstin)), GlobalVariable.GSTINNOTAVLBL);
                         this.partyMasterBll.DataGST_PartyMaster.TRADE_NAME = StringTable.LookupString(100331);
                         this.partyMasterBll.GetData();
                         this.partyMasterBll.PartyFormAddConfig();
@@ -88,7 +88,7 @@ namespace LORDADOR
                             return;
                         }
 
-                        MessageBox.Show(StringPain.SafeString(this.lastError), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(ErrorHandling.Get_Message(this.lastError), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
                 }
@@ -110,7 +110,7 @@ namespace LORDADOR
         {
             registerTable = new DataTable();
             registerTable.Columns.Add(StringTable.LookupString(524872), typeof(string));
-            if (cmaf != DealerType.TradeBazaar)
+            if (dealerType != DealerType.TradeBazaar)
             {
                 registerTable.Rows.Add(StringTable.LookupString(204844));
                 registerTable.Rows.Add(StringTable.LookupString(204858));
@@ -122,7 +122,7 @@ namespace LORDADOR
 
             countTable = new DataTable();
             countTable.Columns.Add(StringTable.LookupString(1091391), typeof(string));
-            if (cmaf != DealerType.TradeBazaar)
+            if (dealerType != DealerType.TradeBazaar)
             {
                 countTable.Rows.Add(StringTable.LookupString(100648));
                 countTable.Rows.Add(StringTable.LookupString(100661));
@@ -175,7 +175,7 @@ namespace LORDADOR
         private void LoadPurchaseSummary()
         {
             this.purchaseRegisterBll = GST_2PurchageRegisterMaster_BLL.obj();
-            this.ResultData = this.purchaseRegisterBll.get_Data_PartywisePurchageSummary(clyy, clyx, FiscalYear, MonthNumber, ref lastError);
+            this.ResultData = this.purchaseRegisterBll.get_Data_PartywisePurchageSummary(Assesseeid, PremiseId, FiscalYear, MonthNumber, ref lastError);
             this.purchaseRegisterBll = null;
             // Copy keeps Merge from changing the first loaded table. AcceptChanges marks the
             // merged rows as Unchanged.
@@ -215,7 +215,7 @@ namespace LORDADOR
                 return;
             }
 
-            MessageBox.Show(StringPain.SafeString(this.lastError), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(ErrorHandling.Get_Message(this.lastError), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void ClearReportSheet()
@@ -228,18 +228,18 @@ namespace LORDADOR
 
         /// <summary>
         /// MonthNumber is read but not assigned here, so it must be set before this runs.
-        /// CreateReportTables branches on cmaf and sees this value only if it runs afterwards.
+        /// CreateReportTables branches on dealerType and sees this value only if it runs afterwards.
         /// </summary>
         private void LoadFormDefaults()
         {
             FiscalYear = SharedInstanceHolder294.iigm();
-            clyx = SharedInstanceHolder258.ihzq();
-            clyy = SharedInstanceHolder276.iida();
+            PremiseId = SharedInstanceHolder258.ihzq();
+            Assesseeid = SharedInstanceHolder276.iida();
             LabelStartDate.Text = Singleton2336.hdgh();
-            cmbe.Text = Sentinel4173.CurrentSessionKey();
+            LabelBusinessName.Text = Sentinel4173.CurrentSessionKey();
             LabelMonth.Text = TextNormalizer.ShowFormDefaults(FiscalYear);
-            cmbo.Text = TextNormalizer.jnnp(MonthNumber);
-            cmaf = SingletonHolder15712.hegt();
+            LabelPeriod.Text = TextNormalizer.jnnp(MonthNumber);
+            dealerType = SingletonHolder15712.hegt();
         }
     }
 }

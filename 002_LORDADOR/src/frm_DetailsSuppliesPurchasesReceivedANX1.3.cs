@@ -53,7 +53,7 @@ namespace LORDADOR
             }, 1173772);
             // The mode value picks one of two header texts for the same address. The style keys of
             // the two branches are separate: 1173836 to 1173844 and 1173848 to 1173856.
-            if ((int)this.cmaf == ConstantLookup.ConstantLookup2(1173832))
+            if ((int)this.dealerType == ConstantLookup.ConstantLookup2(1173832))
             {
                 this.StyleCellRange(StringTable.LookupString(534863), StringTable.LookupString(1091494), (ushort)ConstantLookup.ConstantLookup2(1173836), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1173840), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1173844));
             }
@@ -221,7 +221,7 @@ namespace LORDADOR
             this.partyMasterBll = Sentinel51.iwwz();
             // lastError is passed by reference so the loader can report a failure through it. The
             // business object is dropped right after the single load.
-            this.LoadedData = SharedInstanceHolder141.igxs(this.partyMasterBll, this.clyy, this.clyx, ref this.lastError);
+            this.LoadedData = SharedInstanceHolder141.igxs(this.partyMasterBll, this.Assesseeid, this.PremiseId, ref this.lastError);
             this.partyMasterBll = null;
         }
     }

@@ -135,8 +135,8 @@ namespace LORDADOR
                                     documentType = StringTable.LookupString(163182);
                                 }
                                 InstanceHolder2110.Set(purchaseRegisterBll.DataGST_2PurchageRegisterMaster, documentType);
-                                XmlResolver.Set(purchaseRegisterBll.DataGST_2PurchageRegisterMaster, clyx);
-                                SingletonHolder26410.Set(purchaseRegisterBll.DataGST_2PurchageRegisterMaster, clyy);
+                                XmlResolver.Set(purchaseRegisterBll.DataGST_2PurchageRegisterMaster, PremiseId);
+                                SingletonHolder26410.Set(purchaseRegisterBll.DataGST_2PurchageRegisterMaster, Assesseeid);
                                 InstanceHolder05213.Set(purchaseRegisterBll.DataGST_2PurchageRegisterMaster, MonthNumber);
                                 Token1743.Set(purchaseRegisterBll.DataGST_2PurchageRegisterMaster, FiscalYear);
                                 SingletonHolder11223.Set(purchaseRegisterBll.DataGST_2PurchageRegisterMaster, "");
@@ -217,8 +217,8 @@ namespace LORDADOR
                             // This item field is the sum of three row amounts. For example, 10 + 5
                             // + 2 gives 17.
                             InstanceHolder0856.Set(purchaseRegisterBll.DataGST_2ItemwisepurchaseRegister, SingletonHolder1199.Add(SingletonHolder1199.Add(SingletonHolder4052.Get(balFields), SingletonHolder28511.Get(balFields)), InstanceHolder08014.Get(balFields)));
-                            InstanceHolder2946.Set(purchaseRegisterBll.DataGST_2ItemwisepurchaseRegister, clyy);
-                            InstanceHolder0364.Set(purchaseRegisterBll.DataGST_2ItemwisepurchaseRegister, clyx);
+                            InstanceHolder2946.Set(purchaseRegisterBll.DataGST_2ItemwisepurchaseRegister, Assesseeid);
+                            InstanceHolder0364.Set(purchaseRegisterBll.DataGST_2ItemwisepurchaseRegister, PremiseId);
                             SharedHolder177.Set(purchaseRegisterBll.DataGST_2ItemwisepurchaseRegister, MonthNumber);
                             Marker0043.Set(purchaseRegisterBll.DataGST_2ItemwisepurchaseRegister, FiscalYear);
                             InstanceHolder32610.Set(purchaseRegisterBll.DataGST_2ItemwisepurchaseRegister, TextNormalizer.ToInt(SingletonHolder0219.Get(balFields)));

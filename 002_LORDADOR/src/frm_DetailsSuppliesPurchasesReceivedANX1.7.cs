@@ -40,23 +40,23 @@ namespace LORDADOR
 					// references to the lists again, and later items would overwrite earlier ones.
 					objGST_ClientOnlineSerial_EWayBill_I = SharedInstanceHolder3762.gflk();
 					objgst_VendorOnlineSerial_eWayBill_I = SharedHolder417.hhqb();
-					SingletonHolder22711.hbzb(partyMasterBll.DataGST_VendorMaster, clyy);
-					InstanceHolder02214.haoc(partyMasterBll.DataGST_VendorMaster, clyx);
+					SingletonHolder22711.hbzb(partyMasterBll.DataGST_VendorMaster, Assesseeid);
+					InstanceHolder02214.haoc(partyMasterBll.DataGST_VendorMaster, PremiseId);
 					Tag150.gzdk(partyMasterBll.DataGST_VendorMaster, SingletonHolder1337.gini(item));
 					InstanceHolder10314.gxss(partyMasterBll.DataGST_VendorMaster, SingletonHolder1337.gini(item));
 					Token0912.gqbf(partyMasterBll.DataGST_VendorMaster, SharedInstanceHolder3702.gfky(InstanceHolder25715.gzza(item)));
 					SingletonHolder25620.guxg(partyMasterBll.DataGST_VendorMaster, SingletonHolder1359.gstb(SingletonHolder1337.gini(item), StringTable.LookupString(72934), SingletonHolder2224.jdci(InstanceHolder17111.gjxu(item))));
 
-					SelfHolder399.ifvz(objGST_ClientOnlineSerial_EWayBill_I, clyy);
-					SingletonHolder06611.hkkn(objGST_ClientOnlineSerial_EWayBill_I, clyx);
+					SelfHolder399.ifvz(objGST_ClientOnlineSerial_EWayBill_I, Assesseeid);
+					SingletonHolder06611.hkkn(objGST_ClientOnlineSerial_EWayBill_I, PremiseId);
 					HarborSummitHolder.hgdj(objGST_ClientOnlineSerial_EWayBill_I, StringTable.LookupString(112672));
 					// The unit entry goes into the GSTIN entry's list here, and that GSTIN entry
 					// goes into the vendor master's list below. Each item yields one GSTIN entry
 					// holding one unit entry.
 					int ICollectionCount = SingletonHolder1014.jftr(objgst_VendorOnlineSerial_eWayBill_I.listgst_VendorUnitMaster, objGST_ClientOnlineSerial_EWayBill_I);
 
-					Token2864.gqqz(objgst_VendorOnlineSerial_eWayBill_I, clyy);
-					Sentinel2402.gpgb(objgst_VendorOnlineSerial_eWayBill_I, clyx);
+					Token2864.gqqz(objgst_VendorOnlineSerial_eWayBill_I, Assesseeid);
+					Sentinel2402.gpgb(objgst_VendorOnlineSerial_eWayBill_I, PremiseId);
 					SingletonHolder1569.gmku(objgst_VendorOnlineSerial_eWayBill_I, SingletonHolder2224.jdci(InstanceHolder17111.gjxu(item)));
 					InstanceHolder1484.iugq(objgst_VendorOnlineSerial_eWayBill_I, InstanceHolder19710.ghlr(InstanceHolder33812.gxek(item)));
 					SelfInstanceHolder134.jlnx(objgst_VendorOnlineSerial_eWayBill_I, TextNormalizer.ayxq(InstanceHolder0809.ghcq(item)));
@@ -200,7 +200,7 @@ namespace LORDADOR
 					// The log text above uses the first return type; this second value is the one
 					// passed to the register call. Keep the two assignments in this order.
 					returnType = (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(1176440);
-					if (InstanceHolder0576.jibh(saleRegisterBll, MonthNumber, FiscalYear, returnName, returnType.ToString(), clyy, clyx, selectedIds, tableName, ref lastError, logTransaction))
+					if (InstanceHolder0576.jibh(saleRegisterBll, MonthNumber, FiscalYear, returnName, returnType.ToString(), Assesseeid, PremiseId, selectedIds, tableName, ref lastError, logTransaction))
 					{
 						// Without the full view, the summary is reloaded. With it, only the
 						// matching rows are removed, so the rest of the sheet keeps its state.

@@ -5,8 +5,6 @@ namespace LORDADOR
     partial class frm_DetailsSuppliesPurchasesReceivedANX1
     {
         private global::System.Windows.Forms.Control btnExport;
-        private decimal clyx;
-        private decimal clyy;
         private global::System.Data.DataTable clze;
         private string cmab;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywisePurchageSummary> cmac;

@@ -183,10 +183,10 @@ namespace LORDADOR
 
             LabelBusinessName.Text = GlobalVariable.Global_BusinessName;
 
-            LabelMonth.Text = ClsCommon.GetFinancialYear(this.FiscalYear);
+            LabelMonth.Text = TextNormalizer.ShowFormDefaults(this.FiscalYear);
 
-            LabelPeriod.Text = ClsCommon.GetMonthnameByID(this.MonthNumber);
-            dealerType = ClsCommon.GetdealerType();
+            LabelPeriod.Text = TextNormalizer.jnnp(this.MonthNumber);
+            dealerType = SingletonHolder15712.hegt();
             InitializeGrid();
             SetRowWrapMode();
             CreateReportTables();
@@ -264,7 +264,7 @@ namespace LORDADOR
         /// </summary>
         private void workSheet_BeforeOperationExecute(Object sender, BeforeRangeOperationEventArgs e)
         {
-            ClsCommon.Before_OperationExecute(sender, e, grid.CurrentWorksheet, errorList);
+            TextNormalizer.PeriodLoader(sender, e, grid.CurrentWorksheet, errorList);
         }
 
         /// <summary>
