@@ -670,7 +670,7 @@ namespace LORDADOR
         public string SupplyType { get; set; }
         public decimal TAXABLE_AMT_1 { get; set; }
         public decimal TAXABLE_AMT_1A { get; set; }
-        public long TOTALINVOICE { get; set; }
+        public int TOTALINVOICE { get; set; }
         public int TOTAL_TAX { get; set; }
         public decimal TaxAmount { get; set; }
         public decimal TaxPer { get; set; }
