@@ -25,7 +25,7 @@ namespace LORDADOR
             gp.GST_PartyName = g.First().Name;
             gp.GST_Debit = PremiseId;
             gp.GST_Credit = Assesseeid;
-            gp.GST_State_code = StateCodes.GetCode(g.First().StateName);
+            gp.GST_State_code = ModGST.GetStateCode(g.First().StateName);
             gp.GST_Status = 1;
             // A non-empty GSTIN marks the party as a regular taxpayer; an empty one marks it as
             // composition.
