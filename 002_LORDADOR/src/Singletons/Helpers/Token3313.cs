@@ -1,18 +1,20 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.FLAG_STATUS (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.MismatchFlag (read): FrmReturnSummaryNew.12 compares it with whole numbers, as
+    /// its sale twin compares PartywiseSaleSummary.MismatchFlag (InstanceHolder1048); FLAG_STATUS, the text, is read by
+    /// SingletonHolder02618. Every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token3313
     {
-        public static string Get(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        public static int Get(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.FLAG_STATUS;
+            return partywisePurchageSummary.MismatchFlag;
         }
 
-        public static string GetStatus(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        public static int GetStatus(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.FLAG_STATUS;
+            return partywisePurchageSummary.MismatchFlag;
         }
     }
 }
