@@ -6,7 +6,6 @@ namespace LORDADOR
     {
         internal global::System.Windows.Forms.ListView PurchaseListView;
         private global::GSTBLL.Gst_Returns_BLL _gst_Returns_BLL;
-        internal double blbo;
         internal global::GSTBLL.Gst_Returns_BLL blbu;
         internal bool blci;
         private bool blco;
