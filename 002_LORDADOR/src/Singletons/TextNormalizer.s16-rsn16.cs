@@ -41,6 +41,15 @@ namespace Singletons
             return (last - 2) + "-" + last;
         }
 
+        /// <summary>
+        /// The same quarter's month ids (GetPeriodRange): FrmReturnSummaryNew.4 removes from it the same two texts that
+        /// frmReturnSummaryNew removes from the parts of GetPeriodRange, and saves the return for that period.
+        /// </summary>
+        public static string FormatPeriod(int financialYear, int monthId)
+        {
+            return GetPeriodRange(financialYear, monthId);
+        }
+
         /// <summary>A filing status as the return grid shows it (NormalizeStatus, as Frm_ReturnSummaryISD shows the same column).</summary>
         public static string FormatStatus(string status)
         {
