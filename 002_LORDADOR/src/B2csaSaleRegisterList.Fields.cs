@@ -10,6 +10,7 @@ namespace LORDADOR
         public decimal ApiCessAmt { get; set; }
         public decimal ApiCgstAmt { get; set; }
         public int ApiCgstRate { get; set; }
+        public string ApiErrorDescription { get; set; }
         public string ApiErrorMessage { get; set; }
         public decimal ApiIgstAmt { get; set; }
         public int ApiIgstRate { get; set; }
@@ -51,6 +52,7 @@ namespace LORDADOR
         public int RevisedDifferentialFlag { get; set; }
         public string RevisedEcomGstin { get; set; }
         public string RevisedPlaceOfSupply { get; set; }
+        public string RecStatus { get; set; }
         public int RowNo { get; set; }
         public decimal SGSTAmt { get; set; }
         public string ShippingPortCode { get; set; }

@@ -5,7 +5,7 @@ namespace LORDADOR
     partial class frm_B2CS_Ammended
     {
         internal global::unvell.ReoGrid.Worksheet activeSheet;
-        internal global::unvell.ReoGrid.ReoGridControl cfor;
+        internal global::unvell.ReoGrid.ReoGridControl cfor { get { return this.reoGridControl; } }
         private global::System.Collections.Generic.List<global::LORDADOR.B2csaSaleRegisterList> originalRegisterRows;
         internal global::unvell.ReoGrid.ReoGridControl reoGridControl;
         internal global::unvell.ReoGrid.Worksheet sheet;

@@ -6,6 +6,7 @@ namespace LORDADOR
     {
         private global::System.DateTime FirstDate;
         internal global::System.Windows.Forms.Label PartyLabel;
+        internal int ModuleId;
         internal int ScreenId;
         private global::System.DateTime ToDate;
         internal global::System.Data.DataTable accountTable;
@@ -20,12 +21,16 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Button cfod;
         internal global::System.Windows.Forms.ToolStripItem cfof;
         internal global::System.Windows.Forms.Control cfol;
-        internal global::System.Windows.Forms.SplitContainer cfon;
+        // cfon, cfor and cfos are the form's one split container, sheet and error list, which
+        // InitializeComponent creates as mainSplitContainer, reoGridControl and sheetControl.
+        internal global::System.Windows.Forms.SplitContainer cfon { get { return this.mainSplitContainer; } }
+        internal ErrorList cfos { get { return this.sheetControl; } }
         internal global::System.Windows.Forms.Control cfot;
         internal global::System.Windows.Forms.Control cfov;
         internal int clickedColumn;
         internal global::System.Windows.Forms.Button closeButton;
         internal global::System.ComponentModel.IContainer componentContainer;
+        internal global::System.Windows.Forms.ContextMenuStrip contextMenu;
         internal global::System.Data.DataSet dataSet;
         internal global::System.Windows.Forms.Label dateLabel;
         internal global::System.Windows.Forms.ToolStripMenuItem deleteMenuItem;
@@ -58,7 +63,7 @@ namespace LORDADOR
         internal global::System.Data.DataTable mergedTable;
         internal global::System.Windows.Forms.Label messageLabel;
         internal global::System.Windows.Forms.Label monthLabel;
-        private long monthOrQuarterId;
+        private int monthOrQuarterId;
         private decimal nsoexportedIIIigstrate;
         private decimal nsoexportedIIItaxablevalue1;
         private decimal nsoexportedIVQ1taxablevalue;

@@ -26,8 +26,8 @@ namespace LORDADOR
                     // Rows sharing the same eight-part key collapse into one entry. A duplicate
                     // row in the imported table therefore yields a single sheet row, not two.
                     registerList = SingletonHolder14911.hbtb(this.inputTable)
-                        .GroupBy(new Func<DataRow, ItemTaxKey<string, object, object, object, object, string, object, string>>(PredicateCache.etuf.etvx))
-                        .Select(new Func<IGrouping<ItemTaxKey<string, object, object, object, object, string, object, string>, DataRow>, B2csaSaleRegisterList>(PredicateCache.etuf.etvx))
+                        .GroupBy(new Func<DataRow, ItemTaxKey<string, object, object, object, object, string, object, string>>(PredicateCache.Instance.CreateGroupKey))
+                        .Select(new Func<IGrouping<ItemTaxKey<string, object, object, object, object, string, object, string>, DataRow>, B2csaSaleRegisterList>(PredicateCache.Instance.CreateGroupTotal))
                         .ToList();
                     // Clearing the table makes it a one-shot source. The next call falls through
                     // to the data set branch instead of re-importing the same rows.
@@ -48,20 +48,20 @@ namespace LORDADOR
                             {
                                 if (Sentinel053.goqw(this.categoryBox) > ConstantLookup.ConstantLookup2(959128))
                                 {
-                                    registerList = SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.saleDataSet), StringTable.LookupString(1006550))).Where(new Func<DataRow, bool>(this.cfpk)).Select(new Func<DataRow, B2csaSaleRegisterList>(PredicateCache.etuf.jvii)).ToList();
+                                    registerList = SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.saleDataSet), StringTable.LookupString(1006550))).Where(new Func<DataRow, bool>(this.IsCategorySelected)).Select(new Func<DataRow, B2csaSaleRegisterList>(PredicateCache.Instance.CreateSaleRegister)).ToList();
                                 }
                                 else
                                 {
-                                    registerList = SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.saleDataSet), StringTable.LookupString(1006550))).Select(new Func<DataRow, B2csaSaleRegisterList>(PredicateCache.etuf.jvij)).ToList();
+                                    registerList = SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.saleDataSet), StringTable.LookupString(1006550))).Select(new Func<DataRow, B2csaSaleRegisterList>(PredicateCache.Instance.CreateAmendedSaleRegister)).ToList();
                                 }
                             }
                             else if (SingletonHolder2148.gito(this.fallbackValue) && Token0272.gpwa(this.fallbackValue) == 0)
                             {
-                                registerList = SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.saleDataSet), StringTable.LookupString(1006550))).Select(new Func<DataRow, B2csaSaleRegisterList>(PredicateCache.etuf.MapRow)).ToList();
+                                registerList = SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.saleDataSet), StringTable.LookupString(1006550))).Select(new Func<DataRow, B2csaSaleRegisterList>(PredicateCache.Instance.MapRow)).ToList();
                             }
                             else
                             {
-                                registerList = SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.saleDataSet), StringTable.LookupString(1006550))).Where(new Func<DataRow, bool>(this.cfpl)).Select(new Func<DataRow, B2csaSaleRegisterList>(PredicateCache.etuf.MapRowAlt)).ToList();
+                                registerList = SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.saleDataSet), StringTable.LookupString(1006550))).Where(new Func<DataRow, bool>(this.IsFallbackCategory)).Select(new Func<DataRow, B2csaSaleRegisterList>(PredicateCache.Instance.MapRowAlt)).ToList();
                             }
                         }
                     }
@@ -89,7 +89,7 @@ namespace LORDADOR
                         // Sorting by the three selectors fixes the write order regardless of
                         // source order. The duplicate check further down keeps the first row in
                         // this order.
-                        IEnumerator<B2csaSaleRegisterList> enumerator = SharedHolder297.inca(registerList.OrderBy(new Func<B2csaSaleRegisterList, string>(PredicateCache.etuf.GetReceiptNo)).ThenBy(new Func<B2csaSaleRegisterList, string>(PredicateCache.etuf.GetStoreCode)).ThenBy(new Func<B2csaSaleRegisterList, string>(PredicateCache.etuf.GetTerminalId)));
+                        IEnumerator<B2csaSaleRegisterList> enumerator = SharedHolder297.inca(registerList.OrderBy(new Func<B2csaSaleRegisterList, string>(PredicateCache.Instance.GetReceiptNo)).ThenBy(new Func<B2csaSaleRegisterList, string>(PredicateCache.Instance.GetStoreCode)).ThenBy(new Func<B2csaSaleRegisterList, string>(PredicateCache.Instance.GetTerminalId)));
                         // An explicit enumerator with a finally block disposes it even when a cell
                         // write throws partway through the list.
                         try

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.B2csaSaleRegisterList.ItemType (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.B2csaSaleRegisterList.FromGstin (write; frm_B2CS_Ammended.8's FillSaleRegister fills it from the column that PredicateCache.MapRow reads into FromGstin); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder315
     {
         public static void SetValue(LORDADOR.B2csaSaleRegisterList b2csaSaleRegisterList, string newValue)
         {
-            b2csaSaleRegisterList.ItemType = newValue;
+            b2csaSaleRegisterList.FromGstin = newValue;
         }
     }
 }

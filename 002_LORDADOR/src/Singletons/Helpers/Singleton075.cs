@@ -9,5 +9,10 @@ namespace Singletons
         {
             return key.Item5;
         }
+
+        public static object GetValue(Singletons.ItemTaxKey<string, object, object, object, object, string, object, string> key)
+        {
+            return key.Item5;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return key.Item1;
         }
+
+        public static string GetValue(Singletons.ItemTaxKey<string, object, object, object, object, string, object, string> key)
+        {
+            return key.Item1;
+        }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.B2csaSaleRegisterList.Id (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.B2csaSaleRegisterList.GstrId (write; frm_B2CS_Ammended.8's FillSaleRegister fills it from the column that PredicateCache.MapRow reads into GstrId); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token2944
     {
         public static void SetValue(LORDADOR.B2csaSaleRegisterList b2csaSaleRegisterList, long newValue)
         {
-            b2csaSaleRegisterList.Id = newValue;
+            b2csaSaleRegisterList.GstrId = newValue;
         }
     }
 }

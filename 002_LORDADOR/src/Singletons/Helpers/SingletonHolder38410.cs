@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.B2csaSaleRegisterList.HsnIndexRecNo (write; frm_B2CS_Ammended.8's FillSaleRegister fills it from the column that PredicateCache.MapRow reads into HsnIndexRecNo); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder38410
+    {
+        public static void SetValue(LORDADOR.B2csaSaleRegisterList b2csaSaleRegisterList, int newValue)
+        {
+            b2csaSaleRegisterList.HsnIndexRecNo = newValue;
+        }
+    }
+}
