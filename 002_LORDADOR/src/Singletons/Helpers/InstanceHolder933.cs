@@ -9,5 +9,10 @@ namespace Singletons
         {
             return b2csaSaleRegisterList.IsDiffCess;
         }
+
+        public static int gxry(LORDADOR.B2csaSaleRegisterList b2csaSaleRegisterList)
+        {
+            return b2csaSaleRegisterList.IsDiffCess;
+        }
     }
 }

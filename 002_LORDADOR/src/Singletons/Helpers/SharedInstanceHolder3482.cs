@@ -9,5 +9,10 @@ namespace Singletons
         {
             return b2csaSaleRegisterList.Month_org;
         }
+
+        public static int gfjg(LORDADOR.B2csaSaleRegisterList b2csaSaleRegisterList)
+        {
+            return b2csaSaleRegisterList.Month_org;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return b2csaSaleRegisterList.Year_org;
         }
+
+        public static int gdyi(LORDADOR.B2csaSaleRegisterList b2csaSaleRegisterList)
+        {
+            return b2csaSaleRegisterList.Year_org;
+        }
     }
 }

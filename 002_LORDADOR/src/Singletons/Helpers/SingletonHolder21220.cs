@@ -9,5 +9,10 @@ namespace Singletons
         {
             return b2csaSaleRegisterList.IsDiffCess_org;
         }
+
+        public static int ggts(LORDADOR.B2csaSaleRegisterList b2csaSaleRegisterList)
+        {
+            return b2csaSaleRegisterList.IsDiffCess_org;
+        }
     }
 }

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.B2csaSaleRegisterList.Value (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.B2csaSaleRegisterList.SGSTRate (read; frm_B2CS_Ammended.8's rate checks take taxable value x rate / 100 x userType / 100 against the tax, once for the current fields and once for the _org ones); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder31512
     {
         public static decimal GetValue(LORDADOR.B2csaSaleRegisterList b2csaSaleRegisterList)
         {
-            return b2csaSaleRegisterList.Value;
+            return b2csaSaleRegisterList.SGSTRate;
         }
 
         public static decimal hetj(LORDADOR.B2csaSaleRegisterList b2csaSaleRegisterList)
         {
-            return b2csaSaleRegisterList.Value;
+            return b2csaSaleRegisterList.SGSTRate;
         }
     }
 }
