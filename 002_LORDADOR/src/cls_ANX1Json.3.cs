@@ -35,7 +35,7 @@ namespace LORDADOR
                 fileList = new List<string>();
                 report = new ANX1_Total();
                 report.gstin = GSTIN;
-                report.fp = utility.GetFilingPeriod();
+                report.ReturnPeriod = utility.GetFilingPeriod();
                 // Constitution 2 maps to "4" and 3 maps to "2". Any other value leaves gt unset.
                 switch (utility.ConstitutionId())
                 {

@@ -145,8 +145,8 @@ namespace LORDADOR
                     foreach (var party in manualSezFinal)
                     {
                         anx1_Sezwp = new SezWithPaymentSupplier();
-                        anx1_Sezwp.ctin = party.PartyCode;
-                        anx1_Sezwp.docs = new List<ANX1_Sezwp_Doc>();
+                        anx1_Sezwp.SupplierGstin = party.PartyCode;
+                        anx1_Sezwp.Documents = new List<ANX1_Sezwp_Doc>();
 
                         // Matches on code alone, so invoices recorded under every party name with
                         // this code are included.
@@ -156,28 +156,28 @@ namespace LORDADOR
                             // diffprcnt stays unset when the percentage is zero.
                             if (invoice.DiffPercent != decimal.Zero)
                             {
-                                sezDoc.diffprcnt = Convert.ToDouble(invoice.DiffPercent) / ConstantLookup.DoubleConstant(1518840);
+                                sezDoc.DifferencePercent = Convert.ToDouble(invoice.DiffPercent) / ConstantLookup.DoubleConstant(1518840);
                             }
                             sezDoc.doctyp = StringTable.LookupString(112839);
-                            sezDoc.pos = invoice.PlaceOfSupply;
-                            sezDoc.rfndelg = StringTable.LookupString(163182);
+                            sezDoc.PlaceOfSupply = invoice.PlaceOfSupply;
+                            sezDoc.RefundDelegated = StringTable.LookupString(163182);
                             // Only the empty string is replaced by the default. A null value is
                             // copied through as null.
                             if (invoice.ClaimRefund != "")
                             {
-                                sezDoc.clmrfnd = invoice.ClaimRefund;
+                                sezDoc.ClaimRefund = invoice.ClaimRefund;
                             }
                             else
                             {
-                                sezDoc.clmrfnd = StringTable.LookupString(74216);
+                                sezDoc.ClaimRefund = StringTable.LookupString(74216);
                             }
-                            sezDoc.doc = new ANX1_Doc();
-                            sezDoc.doc.num = invoice.Billno;
-                            sezDoc.doc.val = Convert.ToDouble(invoice.Amount);
+                            sezDoc.Document = new ANX1_Sezwp_Doc2();
+                            sezDoc.Document.DocumentNumber = invoice.Billno;
+                            sezDoc.Document.DocumentValue = Convert.ToDouble(invoice.Amount);
                             // Convert.ToDateTime parses with the current culture and throws
                             // FormatException on text it cannot read. The output is always
                             // day-month-year joined by dashes.
-                            sezDoc.doc.dt = Convert.ToDateTime(invoice.BillDate).ToString("dd-MM-yyyy");
+                            sezDoc.Document.DocumentDate = Convert.ToDateTime(invoice.BillDate).ToString("dd-MM-yyyy");
 
                             // Reads the ungrouped rows, so each item row of the bill becomes its
                             // own item.
@@ -190,21 +190,21 @@ namespace LORDADOR
                                 {
                                     sezItem.HsnCode = Convert.ToString(item.HSNCode).Trim();
                                 }
-                                sezItem.rate = Convert.ToDouble(item.Rate);
+                                sezItem.Rate = Convert.ToDouble(item.Rate);
                                 sezItem.txval = Convert.ToDouble(item.TaxableAmount);
                                 // igst and cess are set only above these limits, so smaller
                                 // amounts leave the fields at their defaults.
                                 if (Convert.ToDouble(item.IgstAmount) > ConstantLookup.DoubleConstant(1518848))
                                 {
-                                    sezItem.igst = Convert.ToDouble(item.IgstAmount);
+                                    sezItem.Igst = Convert.ToDouble(item.IgstAmount);
                                 }
                                 if (Convert.ToDouble(item.CessAmount) > ConstantLookup.DoubleConstant(1518856))
                                 {
-                                    sezItem.cess = Convert.ToDouble(item.CessAmount);
+                                    sezItem.Cess = Convert.ToDouble(item.CessAmount);
                                 }
                                 sezDoc.items.Add(sezItem);
                             }
-                            anx1_Sezwp.docs.Add(sezDoc);
+                            anx1_Sezwp.Documents.Add(sezDoc);
                         }
 
                         // Expense documents for this code go after its SEZ invoices.
@@ -213,25 +213,25 @@ namespace LORDADOR
                             sezDoc = new ANX1_Sezwp_Doc();
                             if (expense.DiffPercentage != decimal.Zero)
                             {
-                                sezDoc.diffprcnt = Convert.ToDouble(expense.DiffPercentage);
+                                sezDoc.DifferencePercent = Convert.ToDouble(expense.DiffPercentage);
                             }
                             // DocType must be non-null and long enough for this range. Otherwise
                             // Substring throws.
                             sezDoc.doctyp = expense.DocType.Substring(ConstantLookup.ConstantLookup2(1518864), ConstantLookup.ConstantLookup2(1518868));
-                            sezDoc.pos = expense.PlaceOfSupply;
-                            sezDoc.rfndelg = StringTable.LookupString(163182);
+                            sezDoc.PlaceOfSupply = expense.PlaceOfSupply;
+                            sezDoc.RefundDelegated = StringTable.LookupString(163182);
                             if (expense.ClaimRefund != "")
                             {
-                                sezDoc.clmrfnd = expense.ClaimRefund;
+                                sezDoc.ClaimRefund = expense.ClaimRefund;
                             }
                             else
                             {
-                                sezDoc.clmrfnd = StringTable.LookupString(74216);
+                                sezDoc.ClaimRefund = StringTable.LookupString(74216);
                             }
-                            sezDoc.doc = new ANX1_Doc();
-                            sezDoc.doc.num = expense.Billno;
-                            sezDoc.doc.val = Convert.ToDouble(expense.Amount);
-                            sezDoc.doc.dt = Convert.ToDateTime(expense.BillDate).ToString("dd-MM-yyyy");
+                            sezDoc.Document = new ANX1_Sezwp_Doc2();
+                            sezDoc.Document.DocumentNumber = expense.Billno;
+                            sezDoc.Document.DocumentValue = Convert.ToDouble(expense.Amount);
+                            sezDoc.Document.DocumentDate = Convert.ToDateTime(expense.BillDate).ToString("dd-MM-yyyy");
 
                             // All expense rows of the document, one item each.
                             List<PartywiseSaleSummary> expenseItems = manualBillExpense.Where(x => x.UID == expense.UID).ToList();
@@ -243,19 +243,19 @@ namespace LORDADOR
                                 {
                                     sezItem.HsnCode = Convert.ToString(item.HSNCode).Trim();
                                 }
-                                sezItem.rate = Convert.ToDouble(item.Rate);
+                                sezItem.Rate = Convert.ToDouble(item.Rate);
                                 sezItem.txval = Convert.ToDouble(item.TaxableAmount);
                                 if (Convert.ToDouble(item.IgstAmount) > ConstantLookup.DoubleConstant(1518872))
                                 {
-                                    sezItem.igst = Convert.ToDouble(item.IgstAmount);
+                                    sezItem.Igst = Convert.ToDouble(item.IgstAmount);
                                 }
                                 if (Convert.ToDouble(item.CessAmount) > ConstantLookup.DoubleConstant(1518880))
                                 {
-                                    sezItem.cess = Convert.ToDouble(item.CessAmount);
+                                    sezItem.Cess = Convert.ToDouble(item.CessAmount);
                                 }
                                 sezDoc.items.Add(sezItem);
                             }
-                            anx1_Sezwp.docs.Add(sezDoc);
+                            anx1_Sezwp.Documents.Add(sezDoc);
                         }
 
                         report.sezwp.Add(anx1_Sezwp);

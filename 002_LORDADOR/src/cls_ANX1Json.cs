@@ -12,6 +12,8 @@ using System.IO;
 using unvell.ReoGrid;
 using Microsoft.VisualBasic;
 using webtelgstnapi = LORDADOR.selvinex;
+using GSTAPIUtility;
+using MyTaxBox = Singletons.StatusBar;
 namespace LORDADOR
 {
     #region ANX1json Class
@@ -125,7 +127,7 @@ namespace LORDADOR
             List<string> Lst_ANX1B2CSMonthId_Old = new List<string>();
             // Upload starts only when the save succeeds and reports at least one entry in the old
             // month list. fileList must be non-null here, or Count() throws.
-            if (SaveGSTR1Json(_AssesseeId, _PremiseId, _Fyear, _MonthId, _GSTIN, _objGSTR1Sec, Application.StartupPath + GlobalVariable.FLR_ANX1Json, Convert.ToInt32(GSTUtility.ReturnType.ANX1), out Lst_ANX1B2CSMonthId_Old))
+            if (GenerateANX1(_AssesseeId, _PremiseId, _Fyear, _MonthId, _GSTIN, _objGSTR1Sec, Application.StartupPath + GlobalVariable.FLR_ANX1Json, Convert.ToInt32(GSTUtility.ReturnType.ANX1), ref Lst_ANX1B2CSMonthId_Old))
             {
                 MyTaxBox.Close();
                 MyTaxBox.SetStatusText(GlobalVariable.UploadingHeading);
@@ -224,7 +226,7 @@ namespace LORDADOR
                                 // uses.
                                 UpdateIsFiled(gstin, GSTAResult.SucessType, GSTAResult.IsError);
                                 UpdateGSTRFillingStatus(GSTRFillingStatusID, status_cd);
-                                DecAccepted(gstin, ErrorMSG, GSTRFillingStatusID, objGSTR1StatusInfo, status_cd, Message);
+                                InsertGSTRFilingErrors(gstin, ErrorMSG, GSTRFillingStatusID, objGSTR1StatusInfo, status_cd, Message);
                                 MyTaxBox.Close();
                                 if (MessageBox.Show(GlobalMessages.omsg1106, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {

@@ -6,7 +6,7 @@ namespace GSTAPIUtility
     /// <summary>
     /// Uploads a return's JSON file to the GST portal (the portal's RETSAVE).
     /// </summary>
-    public static class GSTAdmin
+    public static partial class GSTAdmin
     {
         /// <summary>
         /// Saves the JSON of the return for the GSTIN and the period (MMYYYY) in the GSTIN's open
