@@ -258,7 +258,7 @@ namespace LORDADOR
         public void DisplayErrorList(double GSTRFillingStatusID)
         {
             frm_GSTR11ErrorList frm_GSTR1 = new frm_GSTR11ErrorList();
-            frm_GSTR1.Display_ErrorJson(assesseeId, premiseId, financialYear, monthId,GSTRFillingStatusID);
+            frm_GSTR1.SendOption(assesseeId, premiseId, financialYear, monthId,GSTRFillingStatusID);
             if (frm_GSTR1.DSGSTR1 != null)
             {
                 if (frm_GSTR1.DSGSTR1.Tables.Count > 0)
@@ -293,10 +293,10 @@ namespace LORDADOR
             // Every new attempt starts as "ORG". UpdateGSTRFillingStatus later replaces it with
             // the portal's status code.
             GstdetAdapter.DataEntGST_GSTRFilingStatus.status_cd = ("ORG");
-            GstdetAdapter.DataEntGST_GSTRFilingStatus.UPLOADED_BY = (GlobalVariable.Global_UserId);
+            GstdetAdapter.DataEntGST_GSTRFilingStatus.UPLOADED_BY = (GlobalVariable.Global_UserId.ToString());
             GstdetAdapter.DataEntGST_GSTRFilingStatus.USER_NAME = (GlobalVariable.Global_UserName);
             GstdetAdapter.DataEntGST_GSTRFilingStatus.GSTRF_FORM = (GSTRFormName);
-            GstdetAdapter.DataEntGST_GSTRFilingStatus.DIV_CODE = (GlobalVariable.gDivCode);
+            GstdetAdapter.DataEntGST_GSTRFilingStatus.DIV_CODE = (GlobalVariable.gDivCode.ToString());
             // Unlike the upload test, this check uses monthId and financialYear, and it maps the
             // from-yard id only for the GSTR3B form. An ANX1 row therefore always stores the raw
             // gFromYard_Id.
