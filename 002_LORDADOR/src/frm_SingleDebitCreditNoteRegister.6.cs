@@ -49,7 +49,7 @@ namespace LORDADOR
             {
                 // The index is reset first, so it stays 0 if reading the selection below throws.
                 listRowIndex = 0;
-                GlobalMethods.GlobalMethods.ClearListView(detailsListView);
+                GlobalMethods.ClearListView(detailsListView);
                 // With no selected item, SelectedItems[0] throws and the catch leaves the fields
                 // as they were.
                 GST_DebitCreditNoteDetails objCrDrNote = (GST_DebitCreditNoteDetails)detailsListView.SelectedItems[0].Tag;
@@ -168,10 +168,10 @@ namespace LORDADOR
             // These five keys pass true to ValueWithDecimal and every other key passes false.
             if (e.KeyChar == ConstantLookup.ConstantLookup2(1628284) || e.KeyChar == ConstantLookup.ConstantLookup2(1628288) || e.KeyChar == ConstantLookup.ConstantLookup2(1628292) || e.KeyChar == ConstantLookup.ConstantLookup2(1628296) || e.KeyChar == ConstantLookup.ConstantLookup2(1628300))
             {
-                GlobalMethods.GlobalMethods.ValueWithDecimal(e, value: true);
+                GlobalMethods.ValueWithDecimal(e, value: true);
                 return;
             }
-            GlobalMethods.GlobalMethods.ValueWithDecimal(e, value: false);
+            GlobalMethods.ValueWithDecimal(e, value: false);
         }
 
         private void OnStateCodeLeave(object sender, EventArgs e)

@@ -25,7 +25,7 @@ namespace LORDADOR
         internal global::WebControl.WebCombo dbud;
         internal global::WebControl.WebCombo dbue;
         internal global::WebControl.WebCombo dbug;
-        internal global::System.Windows.Forms.ListBox dbur;
+        internal global::System.Windows.Forms.ListView dbur;
         internal global::WebControl.WebCombo dbve;
         private global::System.Windows.Forms.Control descriptionBox;
         private global::System.Windows.Forms.DateTimePicker dueDatePicker;
