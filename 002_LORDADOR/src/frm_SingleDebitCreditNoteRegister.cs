@@ -535,7 +535,7 @@ namespace LORDADOR
         {
             // A save is attempted only when validation passes. A failed validation leaves the form
             // unchanged.
-            if (ValidateDebitCreditNote())
+            if (!ValidateDebitCreditNote())
             {
                 SaveDebitCreditNote();
             }

@@ -1,52 +1,41 @@
-using System;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using GSTEntity;
 using Xunit;
 
 namespace LORDADOR.Tests
 {
     public class Sdn16Tests
     {
-        // The program opens a sale-side note (StatusBar.OpenNote with four values, as the amended summary
-        // calls it): the form is built, SendOption runs to its end and the form is shown as a dialog, its
-        // note date on the last day of the chosen return month of the current year.
-        [Fact]
-        public void TheSaleNoteFormOpensForTheChosenMonth()
+        private static object Field(object form, string name)
         {
-            int yearBefore = GlobalVariable.Global_Fyear;
-            GlobalVariable.Global_Fyear = 2018;
-            DateTime shownDate = DateTime.MinValue;
-            bool shown = false;
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
+            return form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        // Loading a stored sale-side note hands each of its lines to the form (LoadDebitCreditNote through
+        // SingletonHolder19315.hooh, the step that wrote the form's ISsuceess flag before): the line is listed
+        // with its amounts and the totals under the list add them up.
+        [Fact]
+        public void AStoredNoteLineIsListedWithItsAmounts()
+        {
+            using (frm_SingleDebitCreditNoteRegister form = new frm_SingleDebitCreditNoteRegister())
             {
-                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                // LoadDebitCreditNote sets the append index (a hidden number; 2 under the stand-in) before each line.
+                form.GetType().GetField("listRowIndex", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, 0);
+                GST_DebitCreditNoteDetails line = new GST_DebitCreditNoteDetails
                 {
-                    if (open is frm_SingleDebitCreditNoteRegister)
-                    {
-                        shown = true;
-                        shownDate = ((DateTimePicker)open.GetType().GetField("noteDatePicker", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(open)).Value.Date;
-                    }
-                    open.Close();
-                }
-            };
-            timer.Start();
-            try
-            {
-                MethodInfo openNote = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetMethods(BindingFlags.Static | BindingFlags.Public)
-                    .Single(m => m.Name == "OpenNote" && m.GetParameters().Length == 4);
-                openNote.Invoke(null, new object[] { 5, 0, 0L, true });
+                    ReSN = "01", TaxableValue = 1000m, Cgst = 90m, CGSTPERC = 9m, Sgst = 90m, SGSTPERC = 9m, ITCEligible = 1
+                };
+                typeof(MDIMain).Assembly.GetType("Singletons.SingletonHolder19315").GetMethod("hooh").Invoke(null, new object[] { form, line });
+
+                ListView list = (ListView)Field(form, "detailsListView");
+                Assert.Single(list.Items);
+                Assert.Same(line, list.Items[0].Tag);
+                Assert.Equal("1000", list.Items[0].SubItems[3].Text);
+                Assert.Equal("90", list.Items[0].SubItems[5].Text);
+                Assert.Equal("1000", ((WebControl.WebTextBox)Field(form, "invoiceDateBox")).WebText);
+                Assert.Equal("90", ((WebControl.WebTextBox)Field(form, "noteRemarksBox")).WebText);
             }
-            finally
-            {
-                timer.Stop();
-                GlobalVariable.Global_Fyear = yearBefore;
-            }
-            DateTime from = DateTime.MinValue, to = DateTime.MinValue;
-            GSTUtility.FormulaForGST.GetMonthValue(5, 2018, ref from, ref to);
-            Assert.True(shown);
-            Assert.Equal(to.Date, shownDate);
         }
     }
 }
