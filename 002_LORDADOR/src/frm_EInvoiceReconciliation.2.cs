@@ -807,10 +807,10 @@ namespace LORDADOR
                 SingletonHolder16110.gsvc(GridColumn16).TextOptions.HAlignment = (HorzAlignment)ConstantLookup.ConstantLookup2(347316);
 
                 SingletonHolder16110.gsvc(GridColumn08).TextOptions.HAlignment = (HorzAlignment)ConstantLookup.ConstantLookup2(347320);
-                SingletonHolder16110.gsvc(bnud).TextOptions.HAlignment = (HorzAlignment)ConstantLookup.ConstantLookup2(347324);
+                SingletonHolder16110.gsvc(GridColumn18).TextOptions.HAlignment = (HorzAlignment)ConstantLookup.ConstantLookup2(347324);
 
                 SingletonHolder16110.gsvc(GridColumn09).TextOptions.HAlignment = (HorzAlignment)ConstantLookup.ConstantLookup2(347328);
-                SingletonHolder16110.gsvc(bnue).TextOptions.HAlignment = (HorzAlignment)ConstantLookup.ConstantLookup2(347332);
+                SingletonHolder16110.gsvc(GridColumn19).TextOptions.HAlignment = (HorzAlignment)ConstantLookup.ConstantLookup2(347332);
 
                 SingletonHolder16110.gsvc(GridColumn10).TextOptions.HAlignment = (HorzAlignment)ConstantLookup.ConstantLookup2(347336);
                 SingletonHolder16110.gsvc(GridColumn20).TextOptions.HAlignment = (HorzAlignment)ConstantLookup.ConstantLookup2(347340);
@@ -842,7 +842,7 @@ namespace LORDADOR
                 GridColumn01.Fixed = (FixedStyle)ConstantLookup.ConstantLookup2(347404);
                 GridColumn02.Fixed = (FixedStyle)ConstantLookup.ConstantLookup2(347408);
                 GridColumn03.Fixed = (FixedStyle)ConstantLookup.ConstantLookup2(347412);
-                bnto.Fixed = (FixedStyle)ConstantLookup.ConstantLookup2(347416);
+                GridColumn04.Fixed = (FixedStyle)ConstantLookup.ConstantLookup2(347416);
                 GridColumn05.Fixed = (FixedStyle)ConstantLookup.ConstantLookup2(347420);
                 GridColumn06.Fixed = (FixedStyle)ConstantLookup.ConstantLookup2(347424);
                 GridColumn07.Fixed = (FixedStyle)ConstantLookup.ConstantLookup2(347428);

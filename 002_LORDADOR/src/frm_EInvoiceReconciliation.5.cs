@@ -355,7 +355,7 @@ namespace LORDADOR
 
         private void OnCreditNoteChecked(object sender, EventArgs e)
         {
-            if (bnti.Checked)
+            if (creditNoteRadio.Checked)
             {
                 currentMode = StringTable.LookupString(159400);
                 ProcessSelection(currentMode, false);
@@ -376,7 +376,7 @@ namespace LORDADOR
             {
                 currentMode = StringTable.LookupString(159411);
             }
-            else if (bnti.Checked)
+            else if (creditNoteRadio.Checked)
             {
                 currentMode = StringTable.LookupString(159400);
             }
@@ -432,8 +432,8 @@ namespace LORDADOR
             }
 
             footerLabel1.Text = StringTable.LookupString(433057) + invoiceItems.Count.ToString() + StringTable.LookupString(83420);
-            bnur.Text = StringTable.LookupString(433082) + res2a.ToString() + StringTable.LookupString(83420);
-            bnus.Text = StringTable.LookupString(433109) + bey.ToString() + StringTable.LookupString(83420);
+            footerLabel2.Text = StringTable.LookupString(433082) + res2a.ToString() + StringTable.LookupString(83420);
+            footerLabel3.Text = StringTable.LookupString(433109) + bey.ToString() + StringTable.LookupString(83420);
             footerLabel8.Text = StringTable.LookupString(433188) + prey.ToString() + StringTable.LookupString(83420);
             footerLabel5.Text = StringTable.LookupString(433217) + taxable + StringTable.LookupString(83420);
             footerLabel4.Text = StringTable.LookupString(491664) + cgst + StringTable.LookupString(83420);

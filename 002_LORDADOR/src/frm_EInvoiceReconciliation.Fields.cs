@@ -8,7 +8,6 @@ namespace LORDADOR
         internal global::System.Windows.Forms.TableLayoutPanel actionTable;
         private global::System.Collections.ArrayList bnse;
         private global::LORDADOR.selvinex.GSTNResultOfGSTR1Total bnsi;
-        private global::System.Windows.Forms.TabSizeMode bnto;
         internal global::System.Windows.Forms.RadioButton creditNoteRadio;
         internal global::System.Windows.Forms.Button exportButton;
         internal global::System.Windows.Forms.Button filterThreeButton;
