@@ -77,7 +77,7 @@ namespace DevExpress.Printing.ExportHelpers
 {
     public class CellObject
     {
-        internal object Value { get; set; }
+        public object Value { get; set; }
         public XlFormattingObject Formatting { get; set; }
     }
 

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return gSTR1GSTR1ItmDet.CessAmount;
         }
+
+        public static double GetSgstAmount(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
+        {
+            return value.samt;
+        }
     }
 }

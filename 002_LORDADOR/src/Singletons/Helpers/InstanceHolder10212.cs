@@ -9,5 +9,10 @@ namespace Singletons
         {
             return gSTR1GSTR1ItmDet.txval;
         }
+
+        public static double GetTaxableValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
+        {
+            return value.txval;
+        }
     }
 }

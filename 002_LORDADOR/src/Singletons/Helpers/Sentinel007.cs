@@ -9,5 +9,10 @@ namespace Singletons
         {
             return gSTR1GSTR1ItmDet.Rate;
         }
+
+        public static double GetCessAmount(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
+        {
+            return value.csamt;
+        }
     }
 }

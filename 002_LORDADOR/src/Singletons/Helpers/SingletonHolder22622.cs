@@ -9,5 +9,10 @@ namespace Singletons
         {
             return creditNoteItem.itm_det;
         }
+
+        public static LORDADOR.selvinex.GSTR1GSTR1ItmDet GetItemDetail(LORDADOR.selvinex.CreditNoteItem creditNoteItem)
+        {
+            return creditNoteItem.itm_det;
+        }
     }
 }

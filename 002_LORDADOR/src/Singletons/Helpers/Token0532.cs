@@ -9,5 +9,10 @@ namespace Singletons
         {
             return gSTR1GSTR1ItmDet.IntegratedTaxAmount;
         }
+
+        public static double GetCgstAmount(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
+        {
+            return value.camt;
+        }
     }
 }

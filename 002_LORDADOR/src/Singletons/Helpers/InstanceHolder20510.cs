@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls gets LORDADOR.selvinex.GSTR1items.rt; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder20510
+    {
+        public static double GetRate(LORDADOR.selvinex.GSTR1items value)
+        {
+            return value.rt;
+        }
+    }
+}

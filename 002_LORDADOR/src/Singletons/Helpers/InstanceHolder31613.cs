@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls gets LORDADOR.selvinex.Gstr1TaxDetail.IntegratedTaxAmount; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder31613
+    {
+        public static double GetIgstAmount(LORDADOR.selvinex.Gstr1TaxDetail value)
+        {
+            return value.IntegratedTaxAmount;
+        }
+    }
+}

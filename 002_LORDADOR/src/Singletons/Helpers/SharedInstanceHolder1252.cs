@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls gets LORDADOR.selvinex.GSTR1items.camt; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder1252
+    {
+        public static double GetCgstAmount(LORDADOR.selvinex.GSTR1items value)
+        {
+            return value.camt;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls gets LORDADOR.selvinex.GSTR1items.txval; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class YoungLantern
+    {
+        public static double GetTaxableValue(LORDADOR.selvinex.GSTR1items value)
+        {
+            return value.txval;
+        }
+    }
+}
