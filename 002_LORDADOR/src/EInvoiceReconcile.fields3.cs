@@ -6,8 +6,8 @@ namespace LORDADOR
     /// </summary>
     public partial class EInvoiceReconcile
     {
-        public decimal CGSTAMT { get; set; }
-        public decimal SGSTAMT { get; set; }
+        public string CGSTAMT { get; set; }
+        public string SGSTAMT { get; set; }
         public decimal TotalCessAmt { get; set; }
     }
 }

@@ -59,7 +59,7 @@ namespace LORDADOR
         public string flag { get; set; }
     }
 
-    public class GSTR1_Einv_Itm
+    public partial class GSTR1_Einv_Itm
     {
         /// <summary>
         /// num is decimal while every amount is double, so sums of many amounts can pick up binary
