@@ -181,7 +181,7 @@ namespace LORDADOR
             StatusBar.SetTitle(StringTable.LookupString(71368));
             StatusBar.SetMessage(StringTable.LookupString(53112));
             Frm_GSTR1_Reconcile _frm = new Frm_GSTR1_Reconcile();
-            _frm.LoadData(SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), SharedInstanceHolder294.GetValue(), Marker3943.GetValue(), Gstr1Total, ReportId);
+            _frm.SendOption(SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), SharedInstanceHolder294.GetValue(), Marker3943.GetValue(), Gstr1Total, ReportId);
             // Hidden before the modal dialog opens so it only covers the data load.
             StatusBar.Hide();
             DialogResult _result = _frm.ShowDialog();

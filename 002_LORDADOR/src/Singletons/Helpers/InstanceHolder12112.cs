@@ -1,7 +1,9 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywiseSaleSummary.IGSTValue (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywiseSaleSummary.IGSTValue (write); every member below is that one call under the name a caller uses,
+    /// except gwne, which writes IGSTRate: its callers copy IGSTRate (SharedHolder0382) into it and store the tax amount
+    /// through SummaryIgstSetter beside it.
     /// </summary>
     public static class InstanceHolder12112
     {
@@ -17,7 +19,7 @@ namespace Singletons
 
         public static void gwne(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, decimal newValue)
         {
-            partywiseSaleSummary.IGSTValue = newValue;
+            partywiseSaleSummary.IGSTRate = newValue;
         }
     }
 }
