@@ -405,7 +405,7 @@ namespace LORDADOR
                     // The waiting state stays on until the user dismisses this second message,
                     // because EndWaiting runs after ShowMessage returns.
                     DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(529474), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(390192), (MessageBoxIcon)ConstantLookup.ConstantLookup2(390196));
-                    StatusBar.EndWaiting();
+                    StatusBar.EndWait();
                 }
             }
         }

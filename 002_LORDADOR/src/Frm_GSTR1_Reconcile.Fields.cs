@@ -13,7 +13,6 @@ namespace LORDADOR
         private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> bpar;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> bpat;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> bpav;
-        private global::System.Windows.Forms.DataGridView bpce;
         private global::System.Windows.Forms.RadioButton bpde;
         private global::System.Windows.Forms.ToolStripItem bpea;
     }
