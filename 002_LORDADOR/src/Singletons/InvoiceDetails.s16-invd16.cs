@@ -10,9 +10,6 @@ namespace Singletons
 
     internal sealed partial class TextNormalizer
     {
-        // The month's name in the sheet's period line (.13); .9 writes the same line with jnnp.
-        public static string Normalize(int monthId) { return jnnp(monthId); }
-
         // The export's error message (.11).
         public static void ShowValidationMessage(string text, string caption) { ShowError(text, caption); }
     }
