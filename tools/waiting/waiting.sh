@@ -16,7 +16,8 @@ import re, sys
 p = '002_LORDADOR/NotBuilt.props'
 s = open(p).read()
 left = [l for l in s.splitlines() if '<LeftOut ' in l]
-items = open(sys.argv[1]).read().splitlines()
+import os
+items = [l.replace(os.getcwd() + '/', '') for l in open(sys.argv[1]).read().splitlines()]
 prog_waiting = any('Include="src/Program.cs"' in l for l in items)
 out = ['<Project>',
        '  <!-- Files left out of the build. LeftOut: for good (a repeat, another version, or a file',
