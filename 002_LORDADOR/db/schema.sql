@@ -5353,7 +5353,7 @@ CREATE TABLE IF NOT EXISTS gst_expensivewisereport (
     exemptamount numeric,
     expensename text,
     igstamount numeric,
-    intcompanycode text,
+    intcompanycode integer,
     ledgername text,
     lngfromperiod text,
     lngtoperiod bigint,

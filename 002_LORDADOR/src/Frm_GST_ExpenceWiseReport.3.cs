@@ -412,9 +412,9 @@ namespace LORDADOR
                         reportBll.ClearRecord();
                     }
 
-                    // SaveData runs once, after all rows are added, and only when joan() returns
+                    // SaveData runs once, after all rows are added, and only when ClearSavedReport() returns
                     // true. Otherwise nothing is saved and no message is shown.
-                    if (joan())
+                    if (ClearSavedReport())
                     {
                         if (reportBll.SaveData(ref bsti))
                         {
@@ -527,7 +527,7 @@ namespace LORDADOR
         /// Handling the Generate Button.
         private void OnGenerateClick(object sender, EventArgs e)
         {
-            bswi.Enabled = ConstantLookup.ConstantLookup2(510344) != 0;
+            periodSecondButton.Enabled = ConstantLookup.ConstantLookup2(510344) != 0;
             LoadingLabel.showForm();
             LoadingLabel.showMessage(StringTable.LookupString(382832));
             LoadingLabel.showTitle(StringTable.LookupString(52926));
@@ -544,12 +544,12 @@ namespace LORDADOR
             {
                 LoadingLabel.closeForm();
                 errorList.ShowErrors(Sheet.MaxContentRow);
-                bswi.Enabled = ConstantLookup.ConstantLookup2(510348) != 0;
-                bswa.Text = StringTable.LookupString(294067);
+                periodSecondButton.Enabled = ConstantLookup.ConstantLookup2(510348) != 0;
+                middleLink.Text = StringTable.LookupString(294067);
                 errorList.Show();
             }
             LoadingLabel.closeForm();
-            bswi.Enabled = ConstantLookup.ConstantLookup2(510352) != 0;
+            periodSecondButton.Enabled = ConstantLookup.ConstantLookup2(510352) != 0;
             Application.DoEvents();
         }
 

@@ -326,7 +326,7 @@ namespace LORDADOR
                             {
                                 // A missing or non-numeric DBType falls back to 0, which sends the
                                 // load down the local path route.
-                                GlobalVariable.DefaultBusyDB = Convert.ToInt64(GlobalVariable.NullToString(_Node_List7[0]["DBType"].InnerText));
+                                GlobalVariable.DefaultBusyDB = Convert.ToInt32(GlobalVariable.NullToString(_Node_List7[0]["DBType"].InnerText));
                             }
                             catch (Exception)
                             {
@@ -494,15 +494,15 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// bsue is disposed only when disposing is true. base.Dispose always runs last.
+        /// components is disposed only when disposing is true. base.Dispose always runs last.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
-                if (bsue != null)
+                if (components != null)
                 {
-                    bsue.Dispose();
+                    components.Dispose();
                 }
             }
             base.Dispose(disposing);

@@ -581,7 +581,7 @@ namespace LORDADOR
             gridControl.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(512072), ConstantLookup.ConstantLookup2(512076));
             gridControl.TabIndex = ConstantLookup.ConstantLookup2(512080);
             gridControl.Text = StringTable.LookupString(294479);
-            gridControl.KeyPress += new System.Windows.Forms.KeyPressEventHandler(OnGridKeyPress);
+            gridControl.KeyPress += new System.Windows.Forms.KeyPressEventHandler(OnKeyPress);
             // 
             // footerPanel
             // 
@@ -679,7 +679,7 @@ namespace LORDADOR
             exitButton.Text = StringTable.LookupString(622605);
             exitButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(512384);
             exitButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(512388) != 0;
-            exitButton.Click += new System.EventHandler(OnExitClick);
+            exitButton.Click += new System.EventHandler(OnSaveExcelClick);
             // 
             // printButton
             // 
@@ -695,7 +695,7 @@ namespace LORDADOR
             printButton.Text = StringTable.LookupString(622714);
             printButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(512436);
             printButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(512440) != 0;
-            printButton.Click += new System.EventHandler(OnPrintClick);
+            printButton.Click += new System.EventHandler(OnExportAllClick);
             // 
             // periodNoteLabel
             // 
@@ -794,21 +794,21 @@ namespace LORDADOR
             gridContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { firstMenuItem, pasteMenuItem });
             gridContextMenu.Name = StringTable.LookupString(622818);
             gridContextMenu.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(512756), ConstantLookup.ConstantLookup2(512760));
-            gridContextMenu.Opening += new System.ComponentModel.CancelEventHandler(OnGridMenuOpening);
+            gridContextMenu.Opening += new System.ComponentModel.CancelEventHandler(OnValidating);
             // 
             // firstMenuItem
             // 
             firstMenuItem.Name = StringTable.LookupString(297324);
             firstMenuItem.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(512764), ConstantLookup.ConstantLookup2(512768));
             firstMenuItem.Text = StringTable.LookupString(297371);
-            firstMenuItem.Click += new System.EventHandler(OnFirstMenuItemClick);
+            firstMenuItem.Click += new System.EventHandler(OnExportRowClick);
             // 
             // pasteMenuItem
             // 
             pasteMenuItem.Name = StringTable.LookupString(393133);
             pasteMenuItem.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(512772), ConstantLookup.ConstantLookup2(512776));
             pasteMenuItem.Text = StringTable.LookupString(393186);
-            pasteMenuItem.Click += new System.EventHandler(OnPasteMenuItemClick);
+            pasteMenuItem.Click += new System.EventHandler(OnExportVoucherClick);
             // 
             // dateGroup
             // 

@@ -83,7 +83,8 @@ namespace unvell.ReoGrid
             set => sheet.SetRangeData(Position, value);
         }
 
-        public RangeStyle Style => new RangeStyle(sheet, Position);
+        /// <summary>Setting it applies the given style (its flagged parts) to the whole range.</summary>
+        public RangeStyle Style { get => new RangeStyle(sheet, Position); set => sheet.SetRangeStyles(Position, value.Given ?? value.Current); }
         public RangeBorderInfo Border => new RangeBorderInfo(sheet, Position);
         public RangeBorderInfo Borders => Border;
         public RangeBorderStyle BorderOutside { get => Border.Outside; set => Border.Outside = value; }
@@ -119,7 +120,12 @@ namespace unvell.ReoGrid
 
         internal RangeStyle(Worksheet sheet, RangePosition range) { this.sheet = sheet; this.range = range; }
 
-        WorksheetRangeStyle Current => sheet.GetCellStyle(range.Row, range.Col);
+        /// <summary>A style given as a WorksheetRangeStyle, for assigning to a range's Style.</summary>
+        internal WorksheetRangeStyle Given { get; private set; }
+
+        public static implicit operator RangeStyle(WorksheetRangeStyle style) { return new RangeStyle(null, default(RangePosition)) { Given = style }; }
+
+        internal WorksheetRangeStyle Current => sheet.GetCellStyle(range.Row, range.Col);
 
         void Set(Action<WorksheetRangeStyle> set)
         {

@@ -20,7 +20,7 @@ namespace GSTEntity
         public decimal ExemptAmount { get; set; }
         public string ExpenseName { get; set; }
         public decimal IgstAmount { get; set; }
-        public string intCompanyCode { get; set; }
+        public int intCompanyCode { get; set; }
         public string LedgerName { get; set; }
         public string lngFromPeriod { get; set; }
         public long lngToPeriod { get; set; }
