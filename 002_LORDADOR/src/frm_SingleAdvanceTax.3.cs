@@ -319,7 +319,7 @@ namespace LORDADOR
             long iD = this.premiseId;
             long num;
             // User type 1 sends 0 as the user id. Every other user type sends its own id.
-            if (GlobalVariable.Global_UserType != 1)
+            if ((int)GlobalVariable.Global_UserType != 1)
             {
                 num = GlobalVariable.Global_UserId;
             }

@@ -4,6 +4,7 @@ namespace LORDADOR
 {
     partial class frm_SingleAdvanceTax
     {
+        private global::System.Windows.Forms.ListView dboa;
         internal global::System.Windows.Forms.DateTimePicker dtpInvoiceDate { get => dtpInvoicedate; set => dtpInvoicedate = value; }
     }
 }
