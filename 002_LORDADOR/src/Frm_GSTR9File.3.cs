@@ -9,7 +9,7 @@ namespace LORDADOR
 {
     public partial class Frm_GSTR9File : Form
     {
-        private void OnConfirmClicked(object sender, EventArgs e)
+        partial void OnConfirmClickedBody(object sender, EventArgs e)
         {
             if (JsonText != "")
 
@@ -27,7 +27,7 @@ namespace LORDADOR
             }
         }
 
-        void ZalleLiar9Details()
+        partial void ZalleLiar9Details()
         {
 
             frmwait.GetInstance().SetCaption(ENU.GSTR9_WAIT_LBL1);

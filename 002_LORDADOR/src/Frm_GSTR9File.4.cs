@@ -121,12 +121,6 @@ namespace LORDADOR
             ModuleStepsBll = null;
         }
 
-        private void OnWindowStateChanged(object sender, EventArgs e)
-        {
-            // Any minimize or maximize is undone, so this form always stays at its normal size.
-            this.WindowState = FormWindowState.Normal;
-        }
-
         /// <summary>
         /// Insert Filing Steps Response
         /// </summary>
@@ -157,12 +151,6 @@ namespace LORDADOR
         }
 
         #endregion
-
-        private void OnRefreshClick(object sender, EventArgs e)
-        {
-            // This handler only closes the form.
-            this.Close();
-        }
 
         #region Execute File and Status Operation
 
@@ -435,7 +423,7 @@ namespace LORDADOR
         /// <summary>
         /// Fills the grid with past GSTR-9 file steps for this company, year and IntValue.
         /// </summary>
-        private void LoadFilingRows()
+        partial void LoadFilingRows()
         {
             ModuleStepsBll = oBLLFactory.GST_GSTRFilingModuleSteps_BLL();
             DataSet dsSteps = ModuleStepsBll.GetGST_GSTRFilingModuleSteps(LongValueOne, LongValueTwo, (int)ReturnType.GSTR9, IntValue, ReturnType.GSTR9.ToString(), ApiActionType.File, ref ExceptionLogger);
@@ -508,19 +496,6 @@ namespace LORDADOR
 
         #endregion
 
-        /// <summary>
-        /// Releases the designer components when disposing, then lets the base form clean up.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                if (Components != null)
-                {
-                    Components.Dispose();
-                }
-            }
-            base.Dispose(disposing);
-        }
+
     }
 }
