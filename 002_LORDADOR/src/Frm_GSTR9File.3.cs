@@ -59,7 +59,7 @@ namespace LORDADOR
                         System.IO.File.WriteAllText(string.Concat(GlobalVariable.VDesktopPath, ENU.MASTER_JSON_FOLDER, ENU.GST_HO, Convert.ToString(TaxpayerLabel.Text), ENU.M_JSON), JsonText);
                         cdhe = cslz(jrj);
 
-                        FillDetailsList(jrj);
+                        SetGSTR9Details(jrj);
 
                         hkkf.EnableControl(SaveButton, ENU.TRUE_BOOL);
 
