@@ -9,7 +9,7 @@ namespace LORDADOR
 {
     public partial class Frm_GSTR9File : Form
     {
-        private void OnConfirmClicked(object sender, EventArgs e)
+        partial void OnConfirmClickedBody(object sender, EventArgs e)
         {
             if (JsonText != "")
 
@@ -27,7 +27,7 @@ namespace LORDADOR
             }
         }
 
-        void ZalleLiar9Details()
+        partial void ZalleLiar9Details()
         {
 
             frmwait.GetInstance().SetCaption(ENU.GSTR9_WAIT_LBL1);
@@ -59,7 +59,7 @@ namespace LORDADOR
                         System.IO.File.WriteAllText(string.Concat(GlobalVariable.VDesktopPath, ENU.MASTER_JSON_FOLDER, ENU.GST_HO, Convert.ToString(TaxpayerLabel.Text), ENU.M_JSON), JsonText);
                         cdhe = cslz(jrj);
 
-                        FillDetailsList(jrj);
+                        SetGSTR9Details(jrj);
 
                         hkkf.EnableControl(SaveButton, ENU.TRUE_BOOL);
 
