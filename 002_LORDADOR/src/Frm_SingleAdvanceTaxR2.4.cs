@@ -143,7 +143,7 @@ namespace LORDADOR
         internal System.Windows.Forms.Label label29;
         private WebControl.WebTextBox txtDescription;
         private System.Windows.Forms.Panel panelTaxType;
-        public System.Windows.Forms.RadioButton rdbExclusive;
+        public WebControl.WebRadioButton rdbExclusive;
         internal System.Windows.Forms.Label label30;
         private System.Windows.Forms.ColumnHeader columnHeader18;
         private System.Windows.Forms.ColumnHeader columnHeader19;
