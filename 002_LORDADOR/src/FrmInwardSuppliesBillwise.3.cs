@@ -36,28 +36,28 @@ namespace LORDADOR
                             // this ID, dritms[0] throws.
                             DataRow[] dritms = PartyPurchaseDataSet.Tables["GST_2PurchageRegisterMaster"].Select("PurchageRegisterMasterID=" + PurID);
                             // The shown totals are changed by the difference between the reloaded
-                            // bill and the cached copy, not summed again. For example, bkis
+                            // bill and the cached copy, not summed again. For example, totalBox4
                             // showing 1000 with an old taxable value of 200 and a new one of 250
                             // becomes 1050.
                             if (GlobalVariable.IsInvoiceValCal == 0)
                             {
-                                // With any IsInvoiceValCal value other than 0 or 1, bkit is left
+                                // With any IsInvoiceValCal value other than 0 or 1, totalBox1 is left
                                 // unchanged.
-                                bkit.Text = (Convert.ToDecimal(bkit.Text) + ((Convert.ToDecimal(dr["InvVal"])) - (Convert.ToDecimal(dritms[0]["InvVal"])))).ToString();
+                                totalBox1.Text = (Convert.ToDecimal(totalBox1.Text) + ((Convert.ToDecimal(dr["InvVal"])) - (Convert.ToDecimal(dritms[0]["InvVal"])))).ToString();
                             }
                             else if (GlobalVariable.IsInvoiceValCal == 1)
                             {
                                 // In mode 1 the invoice value is taxable plus every tax including
                                 // state cess, the same sum AddBillRow shows in that mode.
-                                bkit.Text = (Convert.ToDecimal(bkit.Text) + ((Convert.ToDecimal(dr["TaxableAmt"]) + Convert.ToDecimal(dr["IGSTAmt"]) + Convert.ToDecimal(dr["CGSTAmt"]) + Convert.ToDecimal(dr["SGSTAmt"]) + Convert.ToDecimal(dr["CompCessAmt"]) + Convert.ToDecimal(dr["StateCessAmt"])) - (Convert.ToDecimal(dritms[0]["TaxableAmt"]) + Convert.ToDecimal(dritms[0]["IGSTAmt"]) + Convert.ToDecimal(dritms[0]["CGSTAmt"]) + Convert.ToDecimal(dritms[0]["SGSTAmt"]) + Convert.ToDecimal(dritms[0]["CompCessAmt"]) + Convert.ToDecimal(dritms[0]["StateCessAmt"])))).ToString();
+                                totalBox1.Text = (Convert.ToDecimal(totalBox1.Text) + ((Convert.ToDecimal(dr["TaxableAmt"]) + Convert.ToDecimal(dr["IGSTAmt"]) + Convert.ToDecimal(dr["CGSTAmt"]) + Convert.ToDecimal(dr["SGSTAmt"]) + Convert.ToDecimal(dr["CompCessAmt"]) + Convert.ToDecimal(dr["StateCessAmt"])) - (Convert.ToDecimal(dritms[0]["TaxableAmt"]) + Convert.ToDecimal(dritms[0]["IGSTAmt"]) + Convert.ToDecimal(dritms[0]["CGSTAmt"]) + Convert.ToDecimal(dritms[0]["SGSTAmt"]) + Convert.ToDecimal(dritms[0]["CompCessAmt"]) + Convert.ToDecimal(dritms[0]["StateCessAmt"])))).ToString();
                             }
 
-                            bkis.Text = (Convert.ToDecimal(bkis.Text) + ((Convert.ToDecimal(dr["TaxableAmt"])) - (Convert.ToDecimal(dritms[0]["TaxableAmt"])))).ToString();
+                            totalBox4.Text = (Convert.ToDecimal(totalBox4.Text) + ((Convert.ToDecimal(dr["TaxableAmt"])) - (Convert.ToDecimal(dritms[0]["TaxableAmt"])))).ToString();
 
-                            bkir.Text = (Convert.ToDecimal(bkir.Text) + ((Convert.ToDecimal(dr["IGSTAmt"])) - (Convert.ToDecimal(dritms[0]["IGSTAmt"])))).ToString();
+                            totalBox5.Text = (Convert.ToDecimal(totalBox5.Text) + ((Convert.ToDecimal(dr["IGSTAmt"])) - (Convert.ToDecimal(dritms[0]["IGSTAmt"])))).ToString();
                             cgstBox.Text = (Convert.ToDecimal(cgstBox.Text) + ((Convert.ToDecimal(dr["CGSTAmt"])) - (Convert.ToDecimal(dritms[0]["CGSTAmt"])))).ToString();
                             sgstBox.Text = (Convert.ToDecimal(sgstBox.Text) + ((Convert.ToDecimal(dr["SGSTAmt"])) - (Convert.ToDecimal(dritms[0]["SGSTAmt"])))).ToString();
-                            bkio.Text = (Convert.ToDecimal(bkio.Text) + ((Convert.ToDecimal(dr["CompCessAmt"])) - (Convert.ToDecimal(dritms[0]["CompCessAmt"])))).ToString();
+                            totalBox6.Text = (Convert.ToDecimal(totalBox6.Text) + ((Convert.ToDecimal(dr["CompCessAmt"])) - (Convert.ToDecimal(dritms[0]["CompCessAmt"])))).ToString();
 
                             // The tax total takes IGST, CGST, SGST and CompCess but not StateCess,
                             // matching OSTAX in AddBillRow.
@@ -96,7 +96,7 @@ namespace LORDADOR
             // bill.
             ListViewItem lvItems = this.billwiseListView.Items[ConstantLookup.ConstantLookup2(253504)];
 
-            lvItems.SubItems[bkle.Index].Text = Convert.ToString(drPur["PurchageRegisterMasterID"]);
+            lvItems.SubItems[billColumn2.Index].Text = Convert.ToString(drPur["PurchageRegisterMasterID"]);
             lvItems.SubItems[gstinColumn.Index].Text = Convert.ToString(drPur["Month"]);
             lvItems.SubItems[invoiceNumberColumn.Index].Text = Convert.ToString(drPur["UploadTime"]);
 
@@ -187,11 +187,11 @@ namespace LORDADOR
             // A "Y" GSTINNo or a cached party marks the bill as a bill of supply.
             if (Convert.ToString(drPur["GSTINNo"]) == "Y" || cache.ContainsKey(Convert.ToInt32(drPur["PartyID"])))
             {
-                lvItems.SubItems[bkly.Index].Text = "BILL OF SUPPLY";
+                lvItems.SubItems[billColumn24.Index].Text = "BILL OF SUPPLY";
             }
             else
             {
-                lvItems.SubItems[bkly.Index].Text = "TAX INVOICE";
+                lvItems.SubItems[billColumn24.Index].Text = "TAX INVOICE";
             }
 
             // Any one of the three conditions is enough to set the flag to "Y".

@@ -21,12 +21,12 @@ namespace LORDADOR
                 // yields nothing or no filter is checked, no stale rows from the previous grouping
                 // remain.
                 this.billwiseListView.Items.Clear();
-                this.bkin.Text = "";
+                this.amountLabel1.Text = "";
                 this.ShippingLabel.Text = "";
                 this.DiscountLabel.Text = "";
-                this.bkig.Text = "";
-                this.bkie.Text = "";
-                this.bkic.Text = "";
+                this.amountLabel2.Text = "";
+                this.amountLabel3.Text = "";
+                this.amountLabel6.Text = "";
                 if (this.groupByPartyRadio.Checked)
                 {
                     // Join is an inner join, so a purchase row with no match in either joined
@@ -77,12 +77,12 @@ namespace LORDADOR
             // Clears again because this can run without LoadSummaries. Without it, repeated calls
             // would append duplicate rows.
             this.billwiseListView.Items.Clear();
-            this.bkin.Text = "";
+            this.amountLabel1.Text = "";
             this.ShippingLabel.Text = "";
             this.DiscountLabel.Text = "";
-            this.bkig.Text = "";
-            this.bkie.Text = "";
-            this.bkic.Text = "";
+            this.amountLabel2.Text = "";
+            this.amountLabel3.Text = "";
+            this.amountLabel6.Text = "";
             int num = ConstantLookup.ConstantLookup2(253648);
             IEnumerator<PartywisePurchageSummary> enumerator;
             // The three modes differ only in sort keys. Mode 0 orders by three keys and the others
@@ -175,17 +175,17 @@ namespace LORDADOR
                     this.partySummaries.Sum(emp => DelegateCache.RowSelectors.GetSummaryAmount3(emp))),
                     this.partySummaries.Sum(emp => DelegateCache.RowSelectors.GetSummaryAmount4(emp))),
                     this.partySummaries.Sum(emp => DelegateCache.RowSelectors.GetSummaryAmount5(emp)));
-                this.bkit.Text = total.ToString();
+                this.totalBox1.Text = total.ToString();
                 total = this.partySummaries.Sum(emp => DelegateCache.RowSelectors.GetSummaryAmount6(emp));
-                this.bkis.Text = total.ToString();
+                this.totalBox4.Text = total.ToString();
                 total = this.partySummaries.Sum(emp => DelegateCache.RowSelectors.GetSummaryAmount7(emp));
-                this.bkir.Text = total.ToString();
+                this.totalBox5.Text = total.ToString();
                 total = this.partySummaries.Sum(emp => DelegateCache.RowSelectors.GetSummaryAmount8(emp));
                 this.cgstBox.Text = total.ToString();
                 total = this.partySummaries.Sum(emp => DelegateCache.RowSelectors.GetSummaryAmount9(emp));
                 this.sgstBox.Text = total.ToString();
                 total = this.partySummaries.Sum(emp => DelegateCache.RowSelectors.GetSummaryAmount10(emp));
-                this.bkio.Text = total.ToString();
+                this.totalBox6.Text = total.ToString();
                 SingletonHolder35512.Apply(this.billwiseListView);
                 // Indexes a list item, which relies on the count check above guaranteeing that the
                 // index exists.

@@ -20,7 +20,7 @@ namespace LORDADOR
         /// and the register references are cleared only after LoadBillwiseData has finished using
         /// them.
         /// </summary>
-        private async void FrmInwardSuppliesBillwise_Load_1(object sender, EventArgs e)
+        private async void StartProcessAsync()
         {
             await Task.Factory.StartNew(new Action(LoadBillwiseData));
             isLoaded = ConstantLookup.ConstantLookup2(1731528) != 0;

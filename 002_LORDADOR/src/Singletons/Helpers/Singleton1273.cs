@@ -9,5 +9,10 @@ namespace Singletons
         {
             return bll.StoreStatusUpdates(ref error);
         }
+
+        public static bool Save(GSTBLL.GST_2PurchageRegisterMaster_BLL bll, ref WebtelException.WebtelException error)
+        {
+            return bll.StoreStatusUpdates(ref error);
+        }
     }
 }

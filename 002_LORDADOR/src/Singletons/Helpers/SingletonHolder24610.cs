@@ -14,5 +14,10 @@ namespace Singletons
         {
             bll.StoreStatusUpdates();
         }
+
+        public static void ResetEntry(GSTBLL.GST_2PurchageRegisterMaster_BLL bll)
+        {
+            bll.StoreStatusUpdates();
+        }
     }
 }
