@@ -280,7 +280,7 @@ namespace LORDADOR
             {
                 listViewItem.SubItems.Add(StringTable.LookupString(234174));
             }
-            listViewItem.SubItems.Add(InstanceHolder1607.ToText(TextNormalizer.Normalize(InstanceHolder2276.Read(summary))));
+            listViewItem.SubItems.Add(InstanceHolder1607.ToText(TextNormalizer.jnnp(InstanceHolder2276.Read(summary))));
             // Keeps the source summary on the row, so the item can be mapped back to its record
             // without re-running the joins.
             listViewItem.Tag = summary;

@@ -304,7 +304,7 @@ namespace LORDADOR
                             // Only taxpayers have the whole menu enabled or disabled by the
                             // invoice check. Other user types keep whatever state the menu already
                             // had.
-                            if (SingletonHolder15712.GetUserType() == UserType.Taxpayer)
+                            if (SingletonHolder15712.GetUserType() == GSTUtility.DealerType.Regular)
                             {
                                 if (HasPartyInvoices(Convert.ToInt64(billwiseListView.SelectedItems[0].SubItems[1].Text)))
                                 {
@@ -454,7 +454,7 @@ namespace LORDADOR
             // user types keep these actions.
             if (GlobalVariable.GSTR2Submit == 1 || GlobalVariable.GSTR2File == 1)
             {
-                if (SingletonHolder15712.GetUserType() == UserType.Taxpayer)
+                if (SingletonHolder15712.GetUserType() == GSTUtility.DealerType.Regular)
                 {
                     mnuExportAll.Enabled = false;
                     btnGSTR6Save.Enabled = false;
@@ -463,7 +463,7 @@ namespace LORDADOR
 
             if (GlobalVariable.GSTR6Submit == 1 || GlobalVariable.GSTR6File == 1)
             {
-                if (SingletonHolder15712.GetUserType() == UserType.Taxpayer)
+                if (SingletonHolder15712.GetUserType() == GSTUtility.DealerType.Regular)
                 {
                     mnuExportAll.Enabled = false;
                     btnGSTR6Save.Enabled = false;
@@ -510,7 +510,7 @@ namespace LORDADOR
                 mnuExportAll.Enabled = false;
                 mnuPasteRow.Enabled = false;
             }
-            lblBanner.Image = SingletonHolder05217.GetImage();
+            lblBanner.BackColor = SingletonHolder05217.GetImage();
         }
 
         /// <summary>

@@ -806,7 +806,7 @@ namespace LORDADOR
         /// This mapper expects every numeric column to be non-null. It reads entry type, remarks
         /// and original id under different column keys from MapNullableRow.
         /// </summary>
-        private static PartywisePurchageSummary MapRowDirect(DataRow row)
+        internal static PartywisePurchageSummary MapRowDirect(DataRow row)
         {
             PartywisePurchageSummary summary = new PartywisePurchageSummary();
             summary.GSTIN = row.Field<string>(StringTable.LookupString(213540));
