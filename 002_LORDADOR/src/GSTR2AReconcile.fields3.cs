@@ -9,6 +9,6 @@ namespace LORDADOR
         public decimal IgstValue { get; set; }
         public string RetPeriod { get; set; }
         public string Setting_CompanyPk { get; set; }
-        public string VendorName { get; set; }
+        public string VendorName { get { return PartyName; } set { PartyName = value; } }
     }
 }

@@ -44,10 +44,10 @@ namespace LORDADOR
                 StringBuilder @string2 = SingletonHolder0146.Append(@string, StringTable.LookupString(126793));
                 StringBuilder string3 = SingletonHolder0146.Append(@string, SingletonHolder1359.Concat(StringTable.LookupString(542159), SharedInstanceHolder1352.GetText(CompanyLabel), StringTable.LookupString(127944)));
                 StringBuilder line4 = SingletonHolder0146.Append(@string, StringTable.LookupString(127768));
-                StringBuilder @string3 = SingletonHolder0146.Append(@string, StringTable.LookupString(126793));
+                StringBuilder @string3b = SingletonHolder0146.Append(@string, StringTable.LookupString(126793));
                 StringBuilder string4 = SingletonHolder0146.Append(@string, SingletonHolder1359.Concat(StringTable.LookupString(542335), SharedInstanceHolder1352.GetText(GstinLabel), StringTable.LookupString(127944)));
                 StringBuilder line5 = SingletonHolder0146.Append(@string, StringTable.LookupString(127768));
-                StringBuilder @string4 = SingletonHolder0146.Append(@string, StringTable.LookupString(126793));
+                StringBuilder @string4b = SingletonHolder0146.Append(@string, StringTable.LookupString(126793));
                 StringBuilder @string5 = @string;
                 // The period line joins the formatted monthFrom and monthTo values with the year
                 // label's text.
@@ -59,7 +59,7 @@ namespace LORDADOR
                 strings[ConstantLookup.ConstantLookup2(427184)] = StringTable.LookupString(83417);
                 strings[ConstantLookup.ConstantLookup2(427188)] = SharedInstanceHolder1352.GetText(YearLabel);
                 strings[ConstantLookup.ConstantLookup2(427192)] = StringTable.LookupString(542735);
-                StringBuilder string5 = SingletonHolder0146.Append(@string5, SelfHolder284.Concat(strings));
+                StringBuilder string5b = SingletonHolder0146.Append(@string5, SelfHolder284.Concat(strings));
                 StringBuilder line6 = SingletonHolder0146.Append(@string, StringTable.LookupString(127768));
                 StringBuilder line7 = SingletonHolder0146.Append(@string, StringTable.LookupString(126793));
                 // These fixed heading lines do not depend on which grid columns are visible, while

@@ -18,7 +18,7 @@ namespace LORDADOR
         /// tested in order, and the first column name that matches decides the result. The later
         /// branches also compare this cell's value with a vendorGrid cell in the same row.
         /// </summary>
-        private string GetDetailCellMark(int status, int columnIndex, int rowIndex, bool firstFlag, bool secondFlag, bool thirdFlag,
+        private string GetDetailCellRemark(int status, int columnIndex, int rowIndex, bool firstFlag, bool secondFlag, bool thirdFlag,
             bool fourthFlag, bool fifthFlag, bool sixthFlag, bool seventhFlag)
         {
             string mark = "";
@@ -121,10 +121,10 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Counterpart of GetDetailCellMark for vendorGrid cells. It compares against detailGrid at
+        /// Counterpart of GetDetailCellRemark for vendorGrid cells. It compares against detailGrid at
         /// the same row and has no premisesId branch.
         /// </summary>
-        private string GetVendorCellMark(int status, int columnIndex, int rowIndex, bool firstFlag, bool secondFlag, bool thirdFlag,
+        private string GetVendorCellRemark(int status, int columnIndex, int rowIndex, bool firstFlag, bool secondFlag, bool thirdFlag,
             bool fourthFlag, bool fifthFlag, bool sixthFlag, bool seventhFlag)
         {
             string mark = "";
@@ -208,7 +208,7 @@ namespace LORDADOR
             catch
             {
             }
-            // As in GetDetailCellMark, any failure leaves the mark empty.
+            // As in GetDetailCellRemark, any failure leaves the mark empty.
             return mark;
         }
 

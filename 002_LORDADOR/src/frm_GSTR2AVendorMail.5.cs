@@ -218,7 +218,7 @@ namespace LORDADOR
                     return;
                 }
             }
-            Mailsend();
+            QueueSend();
 
         }
 

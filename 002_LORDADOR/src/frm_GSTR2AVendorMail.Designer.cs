@@ -606,7 +606,7 @@ namespace LORDADOR
             this.detailGrid.ShowCellToolTips = ConstantLookup.ConstantLookup2(430328) != 0;
             this.detailGrid.Size = new Size(ConstantLookup.ConstantLookup2(430332), ConstantLookup.ConstantLookup2(430336));
             this.detailGrid.TabIndex = ConstantLookup.ConstantLookup2(430340);
-            this.detailGrid.CellMouseClick += new DataGridViewCellMouseEventHandler(this.OnDetailGridCellMouseClick);
+            this.detailGrid.CellMouseClick += new DataGridViewCellMouseEventHandler(this.OnDetailGridCellMouseUp);
             this.detailGrid.CurrentCellDirtyStateChanged += new System.EventHandler(this.OnGridDataError);
             this.detailGrid.DataError += new DataGridViewDataErrorEventHandler(this.OnSummaryGridDataError);
             this.detailGrid.Scroll += new ScrollEventHandler(this.OnSummaryGridScroll);

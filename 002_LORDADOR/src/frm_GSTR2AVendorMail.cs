@@ -197,14 +197,14 @@ namespace LORDADOR
             // hold only until that call.
             this.monthTo = monthTo;
             this.monthFrom = monthFrom;
-            this.CompanyLabel.Text = GlobalConfig.AssesseeName;
-            this.GstinLabel.Text = GlobalConfig.AssesseeGSTNO;
-            this.YearLabel.Text = GlobalHelpInvoice.GetFYById(financialYear);
+            this.CompanyLabel.Text = GlobalVariable.Global_AsseesseName;
+            this.GstinLabel.Text = GlobalVariable.Global_GSTN;
+            this.YearLabel.Text = TextNormalizer.ShowFormDefaults(financialYear);
             //Load Comman Setting From Helper
-            GlobalHelpInvoice.FormResizer(this);
+            GSTFormResizer.FormResizer.ResizeForm(this);
             // Runs after the IDs are assigned, because the summary query is built from them.
             LoadSummary();
-            FormComponentsResizer.beginResized(this);
+            GSTFormResizer.FormResizer.ResizeForm(this);
             ApplyPeriodDefaults();
             this.detailGrid.Columns[StringTable.LookupString(534352)].Width = ConstantLookup.ConstantLookup2(426620);
             this.vendorGrid.Columns[StringTable.LookupString(577853)].Width = ConstantLookup.ConstantLookup2(426624);
@@ -252,7 +252,7 @@ namespace LORDADOR
             StatusBar.Begin();
             StatusBar.SetTitle(StringTable.LookupString(277208));
             StatusBar.SetMessage(StringTable.LookupString(53112));
-            GlobalHelpInvoice.ShowStatus(StringTable.LookupString(534946), StringTable.LookupString(54827));
+            TextNormalizer.ShowStatus(StringTable.LookupString(534946), StringTable.LookupString(54827));
             // The starting month depends on financialYear. The ending month is always set to the
             // same constant.
             if (financialYear == ConstantLookup.ConstantLookup2(426656))
@@ -282,7 +282,7 @@ namespace LORDADOR
         {
             // Every rebind starts again from the configured first page.
             pageIndex = ConstantLookup.ConstantLookup2(426676);
-            GlobalHelpInvoice.ShowStatus(StringTable.LookupString(537231), StringTable.LookupString(54827));
+            TextNormalizer.ShowStatus(StringTable.LookupString(537231), StringTable.LookupString(54827));
             int CurrentRows = ConstantLookup.ConstantLookup2(426680);
             // Both grids are cleared before rows are added, so the row count below starts from
             // zero.
@@ -290,10 +290,10 @@ namespace LORDADOR
             this.detailGrid.Rows.Clear();
             List<GSTR2AReconcile> Reconcilefilter;
             // An empty string means no filter. Otherwise the term is trimmed and matched
-            // case-insensitively as a substring of rt.vendorname. The sort by Vendor keeps each
+            // case-insensitively as a substring of VendorName. The sort by Vendor keeps each
             // vendor's records next to each other, which the grouping below and the header-row
             // click logic depend on.
-            if (str != "") Reconcilefilter = allRecords.Where(x => x.rt.vendorname.ToLower().Contains(str.Trim().ToLower())).OrderBy(x => x.Vendor).ThenBy(x => x.invsummary).ThenBy(x => x.ENType).ToList<GSTR2AReconcile>(); else Reconcilefilter = allRecords.OrderBy(x => x.Vendor).ThenBy(x => x.invsummary).ThenBy(x => x.ENType).ToList<GSTR2AReconcile>();
+            if (str != "") Reconcilefilter = allRecords.Where(x => x.VendorName.ToLower().Contains(str.Trim().ToLower())).OrderBy(x => x.Vendor).ThenBy(x => x.invsummary).ThenBy(x => x.ENType).ToList<GSTR2AReconcile>(); else Reconcilefilter = allRecords.OrderBy(x => x.Vendor).ThenBy(x => x.invsummary).ThenBy(x => x.ENType).ToList<GSTR2AReconcile>();
             // Sizes the grid to one header row per distinct vendor plus one row per record. For
             // example, 5 records across 2 vendors give 7 rows.
             int rowCount = this.vendorGrid.Rows.Add(Reconcilefilter.Count + Reconcilefilter.GroupBy(s => new { s.Vendor }).Select(s => s.FirstOrDefault()).ToList().Count);
@@ -310,7 +310,7 @@ namespace LORDADOR
                 MergeCells(this.detailGrid, CurrentRows, ConstantLookup.ConstantLookup2(426704), ConstantLookup.ConstantLookup2(426708));
                 this.vendorGrid.Rows[CurrentRows].Cells[ConstantLookup.ConstantLookup2(426712)].Value = GridVendorlLIst[i].Vendor;
                 this.vendorGrid.Rows[CurrentRows].Cells[ConstantLookup.ConstantLookup2(426716)].Value = GridVendorlLIst[i].VendorName;
-                this.detailGrid.Rows[CurrentRows].Cells[ConstantLookup.ConstantLookup2(426720)].Value = GlobalHelpInvoice.FormatValue(GridVendorlLIst[i].Vendor);
+                this.detailGrid.Rows[CurrentRows].Cells[ConstantLookup.ConstantLookup2(426720)].Value = TextNormalizer.Normalize(GridVendorlLIst[i].Vendor);
                 // Writes the marker that OnGridCellClick uses to recognise a vendor header row.
                 // The click logic stops at the next row that holds this value.
                 this.detailGrid.Rows[CurrentRows].Cells[ConstantLookup.ConstantLookup2(426724)].Value = StringTable.LookupString(293803);
@@ -326,7 +326,7 @@ namespace LORDADOR
                     PopulateRow(Summary[a], ref CurrentRows);
                 }
             }
-            GlobalHelpInvoice.ShowStatus(StringTable.LookupString(537248), StringTable.LookupString(54827));
+            TextNormalizer.ShowStatus(StringTable.LookupString(537248), StringTable.LookupString(54827));
         }
     }
 }

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR2AReconcile.CgstValue (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder23812
+    {
+        public static decimal GetCgstValue(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.CgstValue;
+        }
+    }
+}
