@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR2AReconcile.POS2 (read), the books side's place of supply (the annual view reads it as the supply state of its invoice grid); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder32510
+    {
+        public static string gtim(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.POS2;
+        }
+    }
+}
