@@ -227,7 +227,7 @@ namespace LORDADOR
 				// record (curu > 0), the whole record goes through SaveNote instead.
 				if (ItemsListView.Items.Count > 1)
 				{
-					DialogResult num = MessageBox.Show(lblPartly.text, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+					DialogResult num = MessageBox.Show(lblPartly.Text, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 					if (num == DialogResult.Yes)
 					{
 						if (curu > 0L)
@@ -250,7 +250,7 @@ namespace LORDADOR
 				{
 					if (curu > 0L)
 					{
-						DialogResult num2 = MessageBox.Show(lblSaveDelCancel.text, GlobalVariable.ApplicationName, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+						DialogResult num2 = MessageBox.Show(lblSaveDelCancel.Text, GlobalVariable.ApplicationName, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 						// Only Yes acts; No and Cancel leave the row and the record unchanged.
 						if (num2 == DialogResult.Yes)
 						{
@@ -259,7 +259,7 @@ namespace LORDADOR
 					}
 					else
 					{
-						DialogResult num3 = MessageBox.Show(lblPartly.text, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+						DialogResult num3 = MessageBox.Show(lblPartly.Text, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 						if (num3 == DialogResult.Yes)
 						{
 							ItemsListView.SelectedItems[0].Remove();
@@ -285,16 +285,16 @@ namespace LORDADOR
 					log.UserId = GlobalVariable.Global_UserId;
 					log.UserName = GlobalVariable.Global_UserName;
 					DateTime now = DateTime.Now;
-					log.LogDate = now.Date;
+					log.LogDate = now.Date.ToString();
 					log.MachineName = Environment.MachineName;
-					log.TransactionType = ReturnType.GSTAPIJson.ToString();
+					log.TransactionType = (int)ReturnType.GSTAPIJson;
 					log.ModuleId = 1;
 					// The row is removed and the form reloaded only when DeleteRecords reports
 					// success. On failure the list stays as it is.
 					if (gST_SaleRegisterMaster_BLL.DeleteRecords(curx, curw, reportType, ReturnType.GSTAPIJson.ToString(), cury, periodTo, arrayList, message, ref curr, log))
 					{
 						ItemsListView.SelectedItems[0].Remove();
-						MessageBox.Show(lblSavedartAgain.text, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+						MessageBox.Show(lblSavedartAgain.Text, GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
 						LoadFormData();
 						Refresh();
 						Focus();
@@ -402,7 +402,7 @@ namespace LORDADOR
 			// back to "100".
 			if (Conversion.Val(cuva.Text) > Conversion.Val(CgstAmount.Text))
 			{
-				MessageBox.Show(lblExceeingTot.text, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBox.Show(lblExceeingTot.Text, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				cuva.Text = CgstAmount.Text;
 			}
 		}
@@ -416,7 +416,7 @@ namespace LORDADOR
 			// it is larger.
 			if (Conversion.Val(ReverseChargeAmount.Text) > Conversion.Val(cuvo.Text))
 			{
-				MessageBox.Show(lblExceeingTot.text, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBox.Show(lblExceeingTot.Text, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				ReverseChargeAmount.Text = cuvo.Text;
 			}
 		}
@@ -428,7 +428,7 @@ namespace LORDADOR
 			// Same cap: the revised difference is reset to the original when it is larger.
 			if (Conversion.Val(PlaceOfSupplyCode.Text) > Conversion.Val(cuvs.Text))
 			{
-				MessageBox.Show(lblExceeingTot.text, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBox.Show(lblExceeingTot.Text, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				PlaceOfSupplyCode.Text = cuvs.Text;
 			}
 		}
@@ -440,7 +440,7 @@ namespace LORDADOR
 			// Same cap, comparing InvoiceNumber against SupplierCode.
 			if (Conversion.Val(InvoiceNumber.Text) > Conversion.Val(SupplierCode.Text))
 			{
-				MessageBox.Show(lblExceeingTot.text, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBox.Show(lblExceeingTot.Text, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				InvoiceNumber.Text = SupplierCode.Text;
 			}
 		}
@@ -479,7 +479,7 @@ namespace LORDADOR
 			}
 			else
 			{
-				MessageBox.Show(lblSaveChange.text, GlobalVariable.ApplicationName, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+				MessageBox.Show(lblSaveChange.Text, GlobalVariable.ApplicationName, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
 			}
 		}
 	}

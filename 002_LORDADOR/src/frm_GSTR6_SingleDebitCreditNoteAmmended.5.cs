@@ -343,9 +343,9 @@ namespace LORDADOR
         /// </param>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (cuss != null))
+            if (disposing && (components != null))
             {
-                cuss.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -4,6 +4,9 @@ namespace LORDADOR
 {
     partial class frm_GSTR6_SingleDebitCreditNoteAmmended
     {
-        private global::LORDADOR.B2csReportForm cuxe;
+        private global::System.Windows.Forms.ComboBox cuxe;
+        internal global::System.Windows.Forms.Control cutr;
+        private global::WebControl.WebTextBox cuvy;
+        private global::WebControl.WebTextBox cuwa;
     }
 }

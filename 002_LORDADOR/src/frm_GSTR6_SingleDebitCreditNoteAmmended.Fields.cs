@@ -43,12 +43,12 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Control cuvi;
         internal global::System.Windows.Forms.Control cuvo;
         internal global::System.Windows.Forms.Control cuvs;
-        internal global::System.Windows.Forms.Control cuxs;
+        internal global::System.Windows.Forms.ComboBox cuxs;
         private global::System.Windows.Forms.ListBox cuxx;
-        private global::LORDADOR.ComboboxItem lblExceeingTot;
-        private global::LORDADOR.ComboboxItem lblPartly;
-        private global::LORDADOR.ComboboxItem lblSaveChange;
-        private global::LORDADOR.ComboboxItem lblSaveDelCancel;
-        private global::LORDADOR.ComboboxItem lblSavedartAgain;
+        private global::System.Windows.Forms.Label lblExceeingTot;
+        private global::System.Windows.Forms.Label lblPartly;
+        private global::System.Windows.Forms.Label lblSaveChange;
+        private global::System.Windows.Forms.Label lblSaveDelCancel;
+        private global::System.Windows.Forms.Label lblSavedartAgain;
     }
 }

@@ -248,7 +248,7 @@ namespace GSTBLL
             }
         }
 
-        public bool DeleteRecords(short curx, int curw, string reportType, string p3, long cury, long periodTo, System.Collections.ArrayList arrayList, string message, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction log)
+        public bool DeleteRecords(int curx, int curw, string reportType, string p3, long cury, long periodTo, System.Collections.ArrayList arrayList, string message, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction log)
         {
             try
             {

@@ -1,13 +1,14 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.Control.Tag (write); every member below is that one call under the name a caller uses.
+    /// Hands a note line to the GSTR-6 amended note form's AddInListview (its entry step and its
+    /// reload of the stored lines, frm_GSTR6_SingleDebitCreditNoteAmmended.3).
     /// </summary>
     public static class Token2932
     {
-        public static void jeqv(System.Windows.Forms.Control control, object newValue)
+        public static void jeqv(LORDADOR.frm_GSTR6_SingleDebitCreditNoteAmmended form, GSTEntity.GST2_DbCrPurchaseDetails line)
         {
-            control.Tag = newValue;
+            form.AddInListview(line);
         }
     }
 }
