@@ -16,7 +16,8 @@ namespace LORDADOR
         private global::System.Data.DataSet cusb;
         private int cusc;
         private int cusd;
-        private int cuse;
+        // AddInListview's row index (0 appends): the same value that LoadInvoiceDetails sets as _itemRowState.
+        private int cuse { get { return _itemRowState; } set { _itemRowState = value; } }
         internal int cusf;
         internal bool cusg;
         private int cush;

@@ -673,7 +673,7 @@ namespace LORDADOR
                     {
                         // The row state is assigned for every row, not once before the loop.
                         _itemRowState = ConstantLookup.ConstantLookup2(1412036);
-                        RemoveNote(detail);
+                        AddInListview(detail);
                     }
 
                     // Both date pickers' checked state is set only when detail rows exist.

@@ -21,6 +21,9 @@ namespace LORDADOR.Tests
         {
             using (frm_GSTR6_SingleDebitCreditNoteAmmended form = new frm_GSTR6_SingleDebitCreditNoteAmmended())
             {
+                // The entry step's append index (_itemRowState, which AddInListview reads as cuse) starts at a hidden
+                // number, 2 under the stand-in; 0 appends.
+                form.GetType().GetField("_itemRowState", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, 0);
                 GST2_DbCrPurchaseDetails line = new GST2_DbCrPurchaseDetails
                 {
                     DebitCreditNoteNo = "DN-7", CGSTAmount = 90m, SGSTAmount = 90m, Cessamount = 10m
