@@ -5,7 +5,8 @@ namespace LORDADOR
 {
     // The first commit has no designer part for this form. BuildLayout (called by the constructor)
     // creates every control that the parts declare, in its plainest form, and adds them to the
-    // form. No handler is joined: no file shows which control raises which handler.
+    // form; cuxs and cuxe are the two combos that .cs names noteReasonCombo and amendmentTypeCombo. No
+    // handler is joined: no file shows which control raises which handler.
     partial class frm_GSTR6_SingleDebitCreditNoteAmmended
     {
         private void BuildLayout()
@@ -164,14 +165,16 @@ namespace LORDADOR
             cuvi = new WebTextBox();
             cuvo = new WebTextBox();
             cuvs = new WebTextBox();
-            cuxs = new ComboBox();
+            // One combo under two names: .2 saves cuxs and cuxe into the columns (101131, 1014930) that
+            // LoadInvoiceDetails loads into noteReasonCombo and amendmentTypeCombo.
+            cuxs = noteReasonCombo;
             cuxx = new ListBox();
             lblExceeingTot = new Label();
             lblPartly = new Label();
             lblSaveChange = new Label();
             lblSaveDelCancel = new Label();
             lblSavedartAgain = new Label();
-            cuxe = new ComboBox();
+            cuxe = amendmentTypeCombo;
             cutr = new Button();
             cuvy = new WebTextBox();
             cuwa = new WebTextBox();
@@ -212,8 +215,8 @@ namespace LORDADOR
                 footerLabelSix, footerLabelSeven, footerLabelEight, footerLabelNine, footerLabelTen,
                 footerCaptionLabel, noteReasonCombo, closeButton, branchLabel, branchCaptionLabel,
                 noteTypeCombo, returnMonthCombo, refreshButton, remarkBox, cutb, cutd, cutf, cuth, cutl,
-                cutm, cuto, cutu, cutx, cuty, cuud, cuus, cuut, cuva, cuve, cuvi, cuvo, cuvs, cuxs, cuxx,
-                lblExceeingTot, lblPartly, lblSaveChange, lblSaveDelCancel, lblSavedartAgain, cuxe, cutr,
+                cutm, cuto, cutu, cutx, cuty, cuud, cuus, cuut, cuva, cuve, cuvi, cuvo, cuvs, cuxx,
+                lblExceeingTot, lblPartly, lblSaveChange, lblSaveDelCancel, lblSavedartAgain, cutr,
                 cuvy, cuwa });
         }
     }
