@@ -4,8 +4,8 @@ namespace LORDADOR
 {
     partial class ConsolidatedReport3b
     {
-        private global::DevExpress.Data.SummaryItemType cacd;
-        private global::DevExpress.Data.SummaryItemType cace;
+        private global::System.Collections.Generic.List<gst_Yearly3bReport> cacd;
+        private global::System.Collections.Generic.List<gst_TaxPayment> cace;
         internal global::unvell.ReoGrid.ReoGridControl cacz;
         private global::DevExpress.Data.SummaryItemType rl;
         private global::DevExpress.Data.SummaryItemType rl_ITC;

@@ -7,14 +7,16 @@ namespace LORDADOR
         private int cabw;
         private global::System.Data.DataSet caby;
         private global::WebtelException.WebtelException caca;
+        private string cacg;
         private string cach;
+        private string caci;
         private global::System.IDisposable cack;
         internal global::System.Windows.Forms.GroupBox cacl;
         internal global::System.Windows.Forms.Label cacm;
         internal global::System.Windows.Forms.Button cacn;
-        internal global::System.Windows.Forms.Control caco;
+        internal global::System.Windows.Forms.TabControl caco;
         internal global::System.Windows.Forms.Button cacp;
-        internal global::System.Windows.Forms.Control cacq;
+        internal global::System.Windows.Forms.TabPage cacq;
         internal global::unvell.ReoGrid.ReoGridControl cacr;
         internal global::System.Windows.Forms.Label cacs;
         internal global::System.Windows.Forms.Label cact;
@@ -23,11 +25,11 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label cacw;
         internal global::System.Windows.Forms.Label cacx;
         internal global::System.Windows.Forms.Label cacy;
-        internal global::System.Windows.Forms.Control cada;
+        internal global::System.Windows.Forms.TabPage cada;
         internal global::unvell.ReoGrid.ReoGridControl cadb;
         internal global::System.Windows.Forms.Button cadc;
         internal global::System.Windows.Forms.Button cadd;
         internal global::System.Windows.Forms.Label cade;
-        internal global::System.Windows.Forms.Control cadf;
+        internal global::System.Windows.Forms.Button cadf;
     }
 }

@@ -6,6 +6,7 @@ namespace LORDADOR
     {
         internal double dAmountofIntegratedTax;
         internal double dTaxableValue;
+        internal string drUrType;
         internal string sPlaceofSupplyofStates;
     }
 }

@@ -6,12 +6,14 @@ namespace LORDADOR
     {
         internal double dCeslCash;
         internal double dCeslInterest;
+        internal double dCeslLiablity;
         internal double dCeslPaidCesl;
         internal double dCeslPayable;
         internal double dCeslTax26b;
         internal double dCgstCash;
         internal double dCgstInterest;
         internal double dCgstInterestLiability;
+        internal double dCgstLiability;
         internal double dCgstLateFee;
         internal double dCgstPaidCgst;
         internal double dCgstPaidIgst;
@@ -21,6 +23,7 @@ namespace LORDADOR
         internal double dIgstCash;
         internal double dIgstInterest;
         internal int dIgstInterestLiability;
+        internal double dIgstLiability;
         internal int dIgstLateFee;
         internal double dIgstPaidCgst;
         internal double dIgstPaidIgst;
@@ -30,6 +33,7 @@ namespace LORDADOR
         internal double dSgstCash;
         internal double dSgstInterest;
         internal double dSgstInterestLiability;
+        internal double dSgstLiability;
         internal double dSgstLateFee;
         internal double dSgstPaidIgst;
         internal double dSgstPaidSgst;

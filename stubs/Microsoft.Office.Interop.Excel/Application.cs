@@ -4,6 +4,7 @@ namespace Microsoft.Office.Interop.Excel
 {
     public interface _Application
     {
+        Application Application { get; }
         Workbooks Workbooks { get; }
         bool DisplayAlerts { get; set; }
         void Quit();
@@ -17,6 +18,8 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         public Workbooks Workbooks { get; private set; }
+
+        Application _Application.Application => this;
 
         public bool Visible { get; set; }
 

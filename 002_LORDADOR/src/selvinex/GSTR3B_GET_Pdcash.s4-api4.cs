@@ -11,6 +11,7 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public double cpd { get { return CentralPaidCash; } set { CentralPaidCash = value; } }
         [XmlIgnore, JsonIgnore] public double cspd { get { return CessPaidCash; } set { CessPaidCash = value; } }
         [XmlIgnore, JsonIgnore] public double ipd { get { return IntegratedPaidCash; } set { IntegratedPaidCash = value; } }
+        [XmlIgnore, JsonIgnore] public string trancd { get { return trans_typ; } set { trans_typ = value; } }
         [XmlIgnore, JsonIgnore] public double s_lfeepd { get { return StateLateFeePaidCash; } set { StateLateFeePaidCash = value; } }
         [XmlIgnore, JsonIgnore] public double spd { get { return StatePaidCash; } set { StatePaidCash = value; } }
     }

@@ -20,6 +20,11 @@ namespace Singletons
             button.DoubleClick += handler;
         }
 
+        public static void jhuq(System.Windows.Forms.TabPage tabPage, System.EventHandler handler)
+        {
+            tabPage.DoubleClick += handler;
+        }
+
         public static void jhuq(System.Windows.Forms.Label label, System.EventHandler handler)
         {
             label.DoubleClick += handler;
