@@ -1,6 +1,3 @@
-using Singletons.loClasses;
-using Singletons.loUtility;
-using Singletons.loWebsite;
 using Singletons;
 using unvell.ReoGrid;
 using unvell.ReoGrid.IO;

@@ -15,7 +15,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label cacm;
         internal global::System.Windows.Forms.Button cacn;
         internal global::System.Windows.Forms.TabControl caco;
-        internal global::System.Windows.Forms.Button cacp;
+        internal global::System.Windows.Forms.TabPage cacp;
         internal global::System.Windows.Forms.TabPage cacq;
         internal global::unvell.ReoGrid.ReoGridControl cacr;
         internal global::System.Windows.Forms.Label cacs;

@@ -36,7 +36,7 @@ namespace unvell.ReoGrid
         internal bool UseSystemHighlight { get; }
     }
 
-    public class ReoGridControl : Control
+    public partial class ReoGridControl : Control
     {
         const int RowHeaderWidth = 40, ColumnHeaderHeight = 20, TabHeight = 22;
         readonly WorksheetCollection worksheets;
