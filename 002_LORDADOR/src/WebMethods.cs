@@ -15,6 +15,27 @@ namespace LORDADOR
             return client.SearchTaxpayer(user, searchGSTIN, transID);
         }
 
+        /// <summary>The taxpayer search of the signed-in GSTIN, as APIUtility.SearchTaxpayer sends it.</summary>
+        public static GSTNResultOfSearchTaxpayer GetSearchTaxpayer(Users user, string gstin, string searchGSTIN, string transID, out int res)
+        {
+            return APIUtility.SearchTaxpayer(user, gstin, searchGSTIN, transID, out res);
+        }
+
+        /// <summary>The GSTR-1 summary of one period, as APIUtility.GSTR1_GetSummary asks for it.</summary>
+        public static GSTNResultOfGSTR1SummaryOutward GetGSTR1SummaryOutWard(Users user, string gstin, int month, int fyear, string retPeriod, string transID, out int res, out byte[] jsonDataByte, out string jsonData)
+        {
+            return APIUtility.GSTR1_GetSummary(user, gstin, month, fyear, retPeriod, transID, out res, out jsonDataByte, out jsonData);
+        }
+
+        /// <summary>
+        /// The GSTR-3B totals of one month from the filing service; status is 1 when the service answered
+        /// Status "1", else 0 (the same call as gst_3byearreport's download).
+        /// </summary>
+        public static GSTNResultOfGSTR3B_GETTOTAL GetConsGSTR3BInvoice(Users user, string gstin, int month, int fyear, string retPeriod, string transID, out int status)
+        {
+            return Singletons.InstanceHolder803.GetGstr3bTotal(user, gstin, month, fyear, retPeriod, transID, out status);
+        }
+
         public static GSTNResultOfPutInfo SaveGSTR4(GSTReturnFileSoapClient client, Users user, int month, int fyear, string transID, string jsonData, string retPeriod)
         {
             return client.GSTR4_Save(user, month, fyear, transID, jsonData, retPeriod);
