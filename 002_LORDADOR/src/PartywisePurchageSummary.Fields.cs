@@ -815,7 +815,7 @@ namespace LORDADOR
         public decimal Cessamount { get => CESSAmount; set => CESSAmount = value; }
         public decimal Cgst { get => CGST; set => CGST = value; }
         public decimal Cgstamount { get => CGSTAmount; set => CGSTAmount = value; }
-        public int DOCTYPE { get => DocType; set => DocType = value; }
+        public string DOCTYPE { get; set; }
         public string DocumentNO { get => DocumentNo; set => DocumentNo = value; }
         public decimal ExemptedValue { get => Exemptedvalue; set => Exemptedvalue = value; }
         public string GSTINNO { get => gstin_no; set => gstin_no = value; }

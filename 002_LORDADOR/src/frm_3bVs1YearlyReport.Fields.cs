@@ -23,7 +23,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label ThirdTotalLabel;
         internal global::System.Windows.Forms.GroupBox actionsGroupBox;
         internal global::System.Windows.Forms.TableLayoutPanel actionsTableLayout;
-        private string blwi;
+        private int blwi;
         private global::LORDADOR.gst_Yearly3bReport blwo;
         private global::LORDADOR.gst_Yearly3bReportInvoice blwy;
         private bool blxe;

@@ -20,7 +20,7 @@ namespace Singletons
             return errorList.ColumnName;
         }
 
-        public static object hdtb(LORDADOR.ErrorList errorList)
+        public static string hdtb(LORDADOR.ErrorList errorList)
         {
             return errorList.ColumnName;
         }
