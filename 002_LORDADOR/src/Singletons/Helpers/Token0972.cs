@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.rowid = value;
         }
+
+        public static void SetSerial(LORDADOR.cls_AdvanceTaxRegister entity, int value)
+        {
+            entity.rowid = value;
+        }
     }
 }
