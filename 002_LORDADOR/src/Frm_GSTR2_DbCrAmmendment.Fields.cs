@@ -9,7 +9,7 @@ namespace LORDADOR
         private global::System.Data.DataSet covg;
         private global::System.Collections.Generic.List<global::LORDADOR.cls_CrDbPurchaseRegister> covh;
         private string covn;
-        private string covp;
+        private global::System.Collections.ArrayList covp;
         private global::System.Windows.Forms.ListView covq;
         private global::System.Windows.Forms.ListViewItem covr;
         private global::System.Windows.Forms.ListView covs;

@@ -1,0 +1,30 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTBLL.PartyMaster_BLL.UpdatePartyGSTIN(List&lt;string&gt;, ref WebtelException), the call that
+    /// Frm_GSTR2_IMPGSEZ_Annually makes for the same party update step; every member below is that one
+    /// call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder20721
+    {
+        public static bool ggti(GSTBLL.PartyMaster_BLL partyMasterBll, System.Collections.Generic.List<string> queries, ref WebtelException.WebtelException error)
+        {
+            return partyMasterBll.UpdatePartyGSTIN(queries, ref error);
+        }
+
+        public static bool ExecuteQueries(GSTBLL.PartyMaster_BLL partyMasterBll, System.Collections.Generic.List<string> queries, ref WebtelException.WebtelException error)
+        {
+            return partyMasterBll.UpdatePartyGSTIN(queries, ref error);
+        }
+
+        public static bool SaveParties(GSTBLL.PartyMaster_BLL partyMasterBll, System.Collections.Generic.List<string> queries, ref WebtelException.WebtelException error)
+        {
+            return partyMasterBll.UpdatePartyGSTIN(queries, ref error);
+        }
+
+        public static bool Execute(GSTBLL.PartyMaster_BLL partyMasterBll, System.Collections.Generic.List<string> queries, ref WebtelException.WebtelException error)
+        {
+            return partyMasterBll.UpdatePartyGSTIN(queries, ref error);
+        }
+    }
+}
