@@ -359,7 +359,7 @@ namespace LORDADOR
 			// The dialog is modal and gets the same three values this form holds, so the report
 			// covers the same period and count.
 			Frm_Gstr9Monthly objMonthlySummary = new Frm_Gstr9Monthly();
-			objMonthlySummary.SetFormParameters(timerStartTicks, timerEndTicks, retryCount);
+			objMonthlySummary.Sendoption(timerStartTicks, timerEndTicks, retryCount);
 			DialogResult showForm = objMonthlySummary.ShowDialog();
 		}
 
@@ -369,7 +369,7 @@ namespace LORDADOR
 			// This works like the monthly report but opens the head-wise form with the same three
 			// values.
 			Frm_Gstr9HeadWiseMonthly objMonthlySummary = new Frm_Gstr9HeadWiseMonthly();
-			objMonthlySummary.SetFormParameters(timerStartTicks, timerEndTicks, retryCount);
+			objMonthlySummary.Sendoption(timerStartTicks, timerEndTicks, retryCount);
 			DialogResult showForm = objMonthlySummary.ShowDialog();
 		}
 
