@@ -29,7 +29,7 @@ namespace LORDADOR
             // makes the result null and fails on the next line.
             b2blist _result = JsonConvert.DeserializeObject<b2blist>(File.ReadAllText(Path.Combine(Application.StartupPath, StringTable.LookupString(506206))));
 
-            Gstr1Total.b2b = _result.b2b;
+            Gstr1Total.b2b = _result.B2bInvoices;
 
             List<webtelgstnapi.GSTR1B2BInvoiceData> _Invoice = Gstr1Total.b2b.ToList();
             List<webtelgstnapi.B2BInvoice> _SaveInvoice = new List<webtelgstnapi.B2BInvoice>();
