@@ -2,14 +2,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using LORDADOR;
-using static LORDADOR.Utils;
 using GSTAPIUtility;
 using GSTUtility;
 using GSTEntity;
 using WebControl;
 using System.Linq;
 using GSTBLL;
-using static LORDADOR.Utils.AllEnums;
 using Singletons;
 
 namespace LORDADOR
