@@ -45,10 +45,10 @@ namespace LORDADOR
                         _obj.Append(StringTable.LookupString(358646));
                         _obj.Append(StringTable.LookupString(358659));
                         _obj.Append(StringTable.LookupString(126793));
-                        _obj.Append(string.Concat(StringTable.LookupString(581902), cojx.Text, StringTable.LookupString(127944)));
+                        _obj.Append(string.Concat(StringTable.LookupString(581902), _MonnameText.Text, StringTable.LookupString(127944)));
                         _obj.Append(StringTable.LookupString(127768));
                         _obj.Append(StringTable.LookupString(126793));
-                        _obj.Append(string.Concat(StringTable.LookupString(582074), coju.Text, StringTable.LookupString(127944)));
+                        _obj.Append(string.Concat(StringTable.LookupString(582074), _lblMonth.Text, StringTable.LookupString(127944)));
                         _obj.Append(StringTable.LookupString(127768));
                         _obj.Append(StringTable.LookupString(126793));
                         // string.Concat joins the array in index order, not in assignment order,
@@ -56,7 +56,7 @@ namespace LORDADOR
                         // index assigned below.
                         string[] paramss = new string[ConstantLookup.ConstantLookup2(1238672)];
                         paramss[ConstantLookup.ConstantLookup2(1238676)] = StringTable.LookupString(582262);
-                        paramss[ConstantLookup.ConstantLookup2(1238680)] = cojs.Text;
+                        paramss[ConstantLookup.ConstantLookup2(1238680)] = _lblOrgaizationName.Text;
                         paramss[ConstantLookup.ConstantLookup2(1238684)] = StringTable.LookupString(74245);
                         paramss[ConstantLookup.ConstantLookup2(1238688)] = LabelToPeriod.Text;
                         paramss[ConstantLookup.ConstantLookup2(1238692)] = StringTable.LookupString(127944);

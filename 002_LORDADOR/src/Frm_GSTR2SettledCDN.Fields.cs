@@ -11,6 +11,8 @@ namespace LORDADOR
         private global::System.Collections.ArrayList cojp;
         private global::System.Windows.Forms.DataGridView cokv;
         private global::System.Windows.Forms.DataGridView cokw;
+        // The select-all box over cokw's mark column (OnSelectAllChanged reads its Checked).
+        private global::System.Windows.Forms.CheckBox cokx;
         internal global::System.Collections.Generic.List<global::GSTEntity.GST2_DbCrPurchaseDetails> gst2PurchaseDetails;
         internal global::System.Data.DataSet gstr2Source;
         internal global::System.Collections.Generic.List<global::GSTEntity.GST_DbCrPurchaseDetails> llistcDbCrPurchaseDetails;
