@@ -27,5 +27,6 @@ namespace LORDADOR
         private global::System.Windows.Forms.RadioButton ctyt { get { return FirstSearchOption; } }
         private global::System.Windows.Forms.RadioButton ctyu { get { return SecondSearchOption; } }
         private global::System.Windows.Forms.RadioButton ctyv { get { return ThirdSearchOption; } }
+        private global::System.Windows.Forms.CheckBox ctyz { get { return RowSelectionCheckBox; } }
     }
 }

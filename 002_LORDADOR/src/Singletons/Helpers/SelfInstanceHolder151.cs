@@ -10,5 +10,10 @@ namespace Singletons
         {
             textBox.Clear();
         }
+
+        public static void jlph(System.Windows.Forms.TextBoxBase textBox)
+        {
+            textBox.Clear();
+        }
     }
 }
