@@ -6,6 +6,12 @@ namespace LORDADOR
     /// <summary>Text, date and record helpers of the e-way bill cancel dialog (Frm_CancelEWayBill).</summary>
     internal static partial class ApplicationFunction
     {
+        /// <summary>The sheet that the grid shows (ConsolidatePaymentoftax_Monthwise writes through it).</summary>
+        public static unvell.ReoGrid.Worksheet GetCurrentSheet(unvell.ReoGrid.ReoGridControl grid)
+        {
+            return grid.CurrentWorksheet;
+        }
+
         public static string ConvertToString(object value)
         {
             return Convert.ToString(value);

@@ -61,6 +61,7 @@ namespace Singletons
         public static void CloseWaitScreen() { HideScreen(); }
         public static void DoneBusy() { HideScreen(); }
         public static void HideLoading() { HideScreen(); }
+        public static void LoadingEnd() { HideScreen(); }
         public static void CloseWaitWindow() { HideScreen(); }
         public static void Finish() { HideScreen(); }
         public static void Complete() { HideScreen(); }

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.gst_ITCYearly3bReport.o_Cgst (read; item 26 of ConsolidatePaymentoftax_Monthwise's ITC totals, taken in the order the class declares its amounts); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder1818
+    {
+        public static double jkkp(LORDADOR.gst_ITCYearly3bReport a)
+        {
+            return a.o_Cgst;
+        }
+    }
+}
