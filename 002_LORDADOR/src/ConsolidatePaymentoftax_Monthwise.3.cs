@@ -65,17 +65,17 @@ namespace LORDADOR
             if (interStateDetails != null && interStateDetails.Count > 0)
             {
                 List<TaxableItem<string, string, double, double>> list = interStateDetails
-                    .Where(x => InterStateIsTaxable(x))
-                    .GroupBy(x => InterStateGroupKeyOf(x))
-                    .Select(x => InterStateGroupTotals(x))
+                    .Where(x => AggregateCache.Instance.InterStateIsTaxable(x))
+                    .GroupBy(x => AggregateCache.Instance.InterStateGroupKeyOf(x))
+                    .Select(x => AggregateCache.Instance.InterStateGroupTotals(x))
                     .ToList();
                 if (list != null)
                 {
                     int num = 2;
                     returnPeriod.AppendRows(list.Count + 2);
-                    if (list.Where(x => ResultHasValueA(x)).ToList().Count > 0)
+                    if (list.Where(x => AggregateCache.Instance.ResultHasValueA(x)).ToList().Count > 0)
                     {
-                        foreach (TaxableItem<string, string, double, double> current in list.Where(x => ResultHasValueB(x)).ToList())
+                        foreach (TaxableItem<string, string, double, double> current in list.Where(x => AggregateCache.Instance.ResultHasValueB(x)).ToList())
                         {
                             returnPeriod.Cells["A" + num].Data = num - 1;
                             returnPeriod.Cells["E" + num].Data = "Unregistered Persons";
@@ -85,8 +85,8 @@ namespace LORDADOR
                             num += 1;
                         }
                         returnPeriod.Cells["B" + num].Data = "Total";
-                        returnPeriod.Cells["C" + num].Data = Convert.ToDecimal(interStateDetails.Where(x => InterStateHasValue(x)).Sum(x => GetTaxableValue(x)));
-                        returnPeriod.Cells["D" + num].Data = Convert.ToDecimal(interStateDetails.Where(x => IsRateCodeMatchA(x)).Sum(x => GetTaxAmount(x)));
+                        returnPeriod.Cells["C" + num].Data = Convert.ToDecimal(interStateDetails.Where(x => AggregateCache.Instance.InterStateHasValue(x)).Sum(x => AggregateCache.Instance.GetTaxableValue(x)));
+                        returnPeriod.Cells["D" + num].Data = Convert.ToDecimal(interStateDetails.Where(x => AggregateCache.Instance.IsRateCodeMatchA(x)).Sum(x => AggregateCache.Instance.GetTaxAmount(x)));
                         object[] args = new object[4];
                         args[0] = "B";
                         args[1] = num;
@@ -95,10 +95,10 @@ namespace LORDADOR
                         returnPeriod.Ranges[string.Concat(args)].Style.Bold = true;
                     }
                     num += 2;
-                    if (list.Where(x => IsRateRecordA(x)).ToList().Count > 0)
+                    if (list.Where(x => AggregateCache.Instance.IsRateRecordA(x)).ToList().Count > 0)
                     {
                         returnPeriod.AppendRows(2);
-                        foreach (TaxableItem<string, string, double, double> current2 in list.Where(x => IsRateRecordB(x)).ToList())
+                        foreach (TaxableItem<string, string, double, double> current2 in list.Where(x => AggregateCache.Instance.IsRateRecordB(x)).ToList())
                         {
                             returnPeriod.Cells["A" + num].Data = num - 3;
                             returnPeriod.Cells["E" + num].Data = "Composition Taxable Persons";
@@ -108,8 +108,8 @@ namespace LORDADOR
                             num += 1;
                         }
                         returnPeriod.Cells["B" + num].Data = "Total";
-                        returnPeriod.Cells["C" + num].Data = Convert.ToDecimal(interStateDetails.Where(x => IsRateCodeMatchB(x)).Sum(x => GetExemptValue(x)));
-                        returnPeriod.Cells["D" + num].Data = Convert.ToDecimal(interStateDetails.Where(x => IsRateCodeMatchC(x)).Sum(x => GetExemptAmount(x)));
+                        returnPeriod.Cells["C" + num].Data = Convert.ToDecimal(interStateDetails.Where(x => AggregateCache.Instance.IsRateCodeMatchB(x)).Sum(x => AggregateCache.Instance.GetExemptValue(x)));
+                        returnPeriod.Cells["D" + num].Data = Convert.ToDecimal(interStateDetails.Where(x => AggregateCache.Instance.IsRateCodeMatchC(x)).Sum(x => AggregateCache.Instance.GetExemptAmount(x)));
                         object[] args2 = new object[4];
                         args2[0] = "B";
                         args2[1] = num;
@@ -118,10 +118,10 @@ namespace LORDADOR
                         returnPeriod.Ranges[string.Concat(args2)].Style.Bold = true;
                     }
                     num += 2;
-                    if (list.Where(x => IsRateRecordC(x)).ToList().Count > 0)
+                    if (list.Where(x => AggregateCache.Instance.IsRateRecordC(x)).ToList().Count > 0)
                     {
                         returnPeriod.AppendRows(2);
-                        foreach (TaxableItem<string, string, double, double> current3 in list.Where(x => IsRateRecordD(x)).ToList())
+                        foreach (TaxableItem<string, string, double, double> current3 in list.Where(x => AggregateCache.Instance.IsRateRecordD(x)).ToList())
                         {
                             returnPeriod.Cells["A" + num].Data = num - 5;
                             returnPeriod.Cells["E" + num].Data = "UIN Holders";
@@ -131,8 +131,8 @@ namespace LORDADOR
                             num += 1;
                         }
                         returnPeriod.Cells["B" + num].Data = "Total";
-                        returnPeriod.Cells["C" + num].Data = Convert.ToDecimal(interStateDetails.Where(x => IsRateCodeMatchD(x)).Sum(x => GetNilRatedValue(x)));
-                        returnPeriod.Cells["D" + num].Data = Convert.ToDecimal(interStateDetails.Where(x => IsRateCodeMatchE(x)).Sum(x => GetNilRatedAmount(x)));
+                        returnPeriod.Cells["C" + num].Data = Convert.ToDecimal(interStateDetails.Where(x => AggregateCache.Instance.IsRateCodeMatchD(x)).Sum(x => AggregateCache.Instance.GetNilRatedValue(x)));
+                        returnPeriod.Cells["D" + num].Data = Convert.ToDecimal(interStateDetails.Where(x => AggregateCache.Instance.IsRateCodeMatchE(x)).Sum(x => AggregateCache.Instance.GetNilRatedAmount(x)));
                         object[] args3 = new object[4];
                         args3[0] = "B";
                         args3[1] = num;
