@@ -8,5 +8,9 @@ namespace LORDADOR.selvinex
     public partial class GSTR3B_GET_ItcAvl
     {
         [XmlIgnore, JsonIgnore] public string Ty { get { return ty; } set { ty = value; } }
+        [XmlIgnore, JsonIgnore] public double Igst { get { return iamt; } set { iamt = value; } }
+        [XmlIgnore, JsonIgnore] public double Cgst { get { return camt; } set { camt = value; } }
+        [XmlIgnore, JsonIgnore] public double Sgst { get { return samt; } set { samt = value; } }
+        [XmlIgnore, JsonIgnore] public double Cess { get { return csamt; } set { csamt = value; } }
     }
 }
