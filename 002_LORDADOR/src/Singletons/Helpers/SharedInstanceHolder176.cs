@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls new System.Collections.Generic.List&lt;LORDADOR.gst_ITCYearly3bReport&gt;(); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder176
+    {
+        public static System.Collections.Generic.List<LORDADOR.gst_ITCYearly3bReport> NewReportList()
+        {
+            return new System.Collections.Generic.List<LORDADOR.gst_ITCYearly3bReport>();
+        }
+    }
+}
