@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.GSTR3B_GET_ItcRev.ty (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder24112
+    {
+        public static string henr(LORDADOR.selvinex.GSTR3B_GET_ItcRev entry)
+        {
+            return entry.ty;
+        }
+    }
+}

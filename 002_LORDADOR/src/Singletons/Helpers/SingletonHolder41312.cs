@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.GSTR3B_GET_ItcAvl.iamt (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder41312
+    {
+        public static double hkfl(LORDADOR.selvinex.GSTR3B_GET_ItcAvl entry)
+        {
+            return entry.iamt;
+        }
+    }
+}
