@@ -7,5 +7,11 @@ namespace LORDADOR
         private global::unvell.ReoGrid.Worksheet bvem;
         private global::unvell.ReoGrid.ReoGridControl bvep;
         internal global::unvell.ReoGrid.ReoGridControl reoGridControl1;
+
+        internal sealed partial class ItcFilterSet
+        {
+            // The one instance whose selectors FillItcReportCells hands to setThreeBAmount.
+            internal static readonly ItcFilterSet eidg = new ItcFilterSet();
+        }
     }
 }
