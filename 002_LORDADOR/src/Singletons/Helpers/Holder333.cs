@@ -9,5 +9,10 @@ namespace Singletons
         {
             return credit.revsup;
         }
+
+        public static LORDADOR.selvinex.GSTR2B_TaxItems ilzb(LORDADOR.selvinex.GSTR2B_Itcunavl credit)
+        {
+            return credit.revsup;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return group.igst;
         }
+
+        public static double gade(LORDADOR.selvinex.GSTR2B_TaxItems group)
+        {
+            return group.igst;
+        }
     }
 }

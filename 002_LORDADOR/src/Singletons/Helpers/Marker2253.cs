@@ -9,5 +9,10 @@ namespace Singletons
         {
             return credit.isdsup;
         }
+
+        public static LORDADOR.selvinex.GSTR2B_TaxItems glis(LORDADOR.selvinex.GSTR2B_Itcunavl credit)
+        {
+            return credit.isdsup;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return credit.imports;
         }
+
+        public static LORDADOR.selvinex.GSTR2B_TaxItems gehs(LORDADOR.selvinex.GSTR2B_Itcunavl credit)
+        {
+            return credit.imports;
+        }
     }
 }
