@@ -9,5 +9,10 @@ namespace Singletons
         {
             return summary.itcavl;
         }
+
+        public static LORDADOR.selvinex.GSTR2B_Itcavl havj(LORDADOR.selvinex.GSTR2B_Itcsumm summary)
+        {
+            return summary.itcavl;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return credit.nonrevsup;
         }
+
+        public static LORDADOR.selvinex.GSTR2B_TaxItems hawr(LORDADOR.selvinex.GSTR2B_Itcunavl credit)
+        {
+            return credit.nonrevsup;
+        }
     }
 }

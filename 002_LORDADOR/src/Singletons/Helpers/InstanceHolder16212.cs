@@ -9,5 +9,10 @@ namespace Singletons
         {
             return summary.itcunavl;
         }
+
+        public static LORDADOR.selvinex.GSTR2B_Itcunavl gwqi(LORDADOR.selvinex.GSTR2B_Itcsumm summary)
+        {
+            return summary.itcunavl;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return data.itcsumm;
         }
+
+        public static LORDADOR.selvinex.GSTR2B_Itcsumm hcgf(LORDADOR.GSTR2B_Data data)
+        {
+            return data.itcsumm;
+        }
     }
 }
