@@ -424,7 +424,7 @@ namespace LORDADOR
 
                     // Difference heading
                     row += ConstantLookup.ConstantLookup2(584668);
-                    bvfl(twoBColumn1 + row + StringTable.LookupString(537851) + row,
+                    AssessmentGridLabel(twoBColumn1 + row + StringTable.LookupString(537851) + row,
                         StringTable.LookupString(666903),
                         (ushort)ConstantLookup.ConstantLookup2(584692),
                         (unvell.ReoGrid.ReoGridHorAlign)ConstantLookup.ConstantLookup2(584696),
