@@ -12,7 +12,7 @@ namespace LORDADOR
         /// <summary>
         /// Holds an item index and the owning form as public fields, with no checks on either.
         /// </summary>
-        private sealed class RowContext
+        private sealed partial class RowContext
         {
             public int ItemIndex;
 
