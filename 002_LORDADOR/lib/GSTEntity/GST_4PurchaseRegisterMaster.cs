@@ -128,19 +128,5 @@ namespace GSTEntity
         public int TotalTransCount { get; set; }
         public int UploadStatus { get; set; }
         public string Year { get; set; }
-        // Read by Frm_GSTR4ViewSettledInvoices (.4 builds its per-invoice rows from them, the main
-        // part matches the sheet's GSTIN column against GSTINNo).
-        public long ID { get; set; }
-        public string GSTINNo { get; set; }
-        public string GSTIN { get; set; }
-        public string PARTYNAME { get; set; }
-        public string PARTYTYPE { get; set; }
-        public string INVOICENO { get; set; }
-        public string INVOICEDATE { get; set; }
-        public string GSTR4YEAR { get; set; }
-        public string GSTR4MONTH { get; set; }
-        public string GSTR3BYEAR { get; set; }
-        public string GSTR3BMONTH { get; set; }
-        public string TYPE { get; set; }
     }
 }
