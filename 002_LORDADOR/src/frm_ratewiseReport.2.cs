@@ -20,7 +20,7 @@ namespace LORDADOR
 		/// Fills sixty summary cells, one per pair of filtered sums. It writes nothing when rows is
 		/// null or the count is not above the threshold.
 		/// </summary>
-		private void WriteSummaryRows()
+		partial void WriteSummaryRows()
 		{
 			if (rows != null)
 			{
