@@ -33,7 +33,7 @@ namespace LORDADOR
     /// Address row 1 holds the headers and data starts at address row 2. A data row counts only
     /// when its party-name cell is non-empty.
     /// </summary>
-    public class Frm_GST_PartyWiseReport : Form
+    public partial class Frm_GST_PartyWiseReport : Form
     {
         private int iYear;
         private int _iempSessionCode;
@@ -1140,112 +1140,7 @@ namespace LORDADOR
         /// </summary>
         private void btn_RefreshCompany_Click(object sender, EventArgs e)
         {
-            if (iSoftwareType == 2)
-            {
-                List<GST_TallyCompList> objCompanyList = null;
-                if (File.Exists(string.Concat(Application.StartupPath, StringTable.LookupString(150653))))
-                {
-                    XmlDocument objXmlDocument = new XmlDocument();
-                    objXmlDocument.XmlResolver = null;
-                    try
-                    {
-                        objXmlDocument.Load(string.Concat(Application.StartupPath, StringTable.LookupString(150653)));
-                        XmlNodeList objNodeList = objXmlDocument.SelectNodes(StringTable.LookupString(150700));
-                        if (objNodeList.Count > 0)
-                        {
-                            GlobalVariable.DefaultBusyPath = TextNormalizer.PeriodLoader(objNodeList.Item(0), StringTable.LookupString(150721));
-                            try
-                            {
-                                // An unparsable value falls back to 0, which selects the
-                                // file-based company list below.
-                                GlobalVariable.DefaultBusyDB = Convert.ToInt32(TextNormalizer.PeriodLoader(objNodeList.Item(0), StringTable.LookupString(150730)));
-                            }
-                            catch (Exception)
-                            {
-                                GlobalVariable.DefaultBusyDB = 0;
-                            }
-                        }
-                    }
-                    catch (Exception)
-                    {
-                        // A failed load blanks the path but leaves DefaultBusyDB at whatever it
-                        // held before.
-                        GlobalVariable.DefaultBusyPath = "";
-                    }
-                    finally
-                    {
-                        objXmlDocument = null;
-                    }
-                    if (GlobalVariable.DefaultBusyDB == 0)
-                    {
-                        objCompanyList = ReportOptions.GetBusyCompanyList(GlobalVariable.DefaultBusyPath);
-                    }
-                    else
-                    {
-                        objXmlDocument = new XmlDocument();
-                        objXmlDocument.XmlResolver = null;
-                        try
-                        {
-                            objXmlDocument.Load(string.Concat(Application.StartupPath, StringTable.LookupString(150653)));
-                            XmlNodeList objNodeList = objXmlDocument.SelectNodes(StringTable.LookupString(150700));
-                            if (objNodeList.Count > 0)
-                            {
-                                DataSet dsDatabase = StatusBar.GetBusyData(StringTable.LookupString(150751), TextNormalizer.PeriodLoader(objNodeList.Item(0), StringTable.LookupString(150764)), TextNormalizer.PeriodLoader(objNodeList.Item(0), StringTable.LookupString(150777)), TextNormalizer.PeriodLoader(objNodeList.Item(0), StringTable.LookupString(150788)), StringTable.LookupString(622319));
-                                if (dsDatabase.Tables.Count > 0)
-                                {
-                                    if (dsDatabase.Tables[0].Rows.Count > 0)
-                                    {
-                                        objCompanyList = new List<GST_TallyCompList>();
-                                        foreach (DataRow drDatabase in dsDatabase.Tables[0].Rows)
-                                        {
-                                            DataSet dsCompany = StatusBar.GetBusyData(drDatabase[StringTable.LookupString(84802)].ToString(), TextNormalizer.PeriodLoader(objNodeList.Item(0), StringTable.LookupString(150764)), TextNormalizer.PeriodLoader(objNodeList.Item(0), StringTable.LookupString(150777)), TextNormalizer.PeriodLoader(objNodeList.Item(0), StringTable.LookupString(150788)), StringTable.LookupString(150914));
-                                            if (dsCompany.Tables.Count > 0)
-                                            {
-                                                if (dsCompany.Tables[0].Rows.Count > 0)
-                                                {
-                                                    foreach (DataRow drCompany in dsCompany.Tables[0].Rows)
-                                                    {
-                                                        try
-                                                        {
-                                                            GST_TallyCompList objCompany = new GST_TallyCompList();
-                                                            objCompany.CompanyName = drCompany[StringTable.LookupString(96270)].ToString();
-                                                            objCompany.CompanyPath = drDatabase[StringTable.LookupString(84802)].ToString().Replace(StringTable.LookupString(150983), "").Replace(StringTable.LookupString(151000), "");
-                                                            objCompanyList.Add(objCompany);
-                                                        }
-                                                        catch (Exception ex)
-                                                        {
-                                                            Console.WriteLine(string.Concat(StringTable.LookupString(622432), ex.Message));
-                                                        }
-                                                    }
-                                                }
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                        catch (Exception)
-                        {
-                            GlobalVariable.DefaultBusyPath = "";
-                        }
-                        finally
-                        {
-                            objXmlDocument = null;
-                        }
-                    }
-                }
-                StatusBar.LoadCompanyList(objCompanyList);
-            }
-            else if (iSoftwareType == 3)
-            {
-                StatusBar.LoadCompanyList(AppHelpers.SingletonHolder2749.GetCompanyList());
-            }
-            else
-            {
-                StatusBar.LoadCompanyList((List<GST_TallyCompList>)null);
-            }
-            dtTemp = AppPaths.GetTallyCompanyDetails();
-            LoadCompanyCombo();
+            btn_RefreshCompany_ClickBody(sender, e);
         }
 
         private void btn_Export_Click(object sender, EventArgs e)
@@ -1334,7 +1229,7 @@ namespace LORDADOR
 
         private void btn_Trace_Click(object sender, EventArgs e)
         {
-            StatusBar.ShowTrace(iYear, (double)iPartyCode, (double)iPremiseID);
+            btn_Trace_ClickBody(sender, e);
         }
 
         protected override void Dispose(bool disposing)
