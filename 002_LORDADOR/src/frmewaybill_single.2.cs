@@ -11,20 +11,20 @@ namespace LORDADOR
     public partial class frmewaybill_single : Form
     {
         /// <summary>
-        /// Fills HsnSearchList from a named table in HsnDataSet, one item per row.
+        /// Fills HsnSearchList from a named table in dsPartyDetails, one item per row.
         /// </summary>
         private void LoadHsnSearchList()
         {
             // The items are cleared first, so the list is empty whenever the dataset is null or
             // fails the check below.
             ListViewState.ClearItems(SelfHolder321.GetItems(this.HsnSearchList));
-            if (this.HsnDataSet != null)
+            if (this.dsPartyDetails != null)
             {
                 // This compares the number of tables in the dataset, not the number of rows,
                 // against the threshold. An empty table still passes and just adds no items.
-                if (InstanceHolder2738.GetCount(Singleton2974.GetTables(this.HsnDataSet)) > ConstantLookup.ConstantLookup2(681440))
+                if (InstanceHolder2738.GetCount(Singleton2974.GetTables(this.dsPartyDetails)) > ConstantLookup.ConstantLookup2(681440))
                 {
-                    IEnumerator delete_user_Item = Singleton1423.GetEnumerator(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(this.HsnDataSet), StringTable.LookupString(123539))));
+                    IEnumerator delete_user_Item = Singleton1423.GetEnumerator(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(this.dsPartyDetails), StringTable.LookupString(123539))));
                     try
                     {
                         while (SingletonHolder0076.MoveNext(delete_user_Item))
@@ -66,18 +66,18 @@ namespace LORDADOR
             SingletonHolder3259.SetVisible(this.HsnSearchList, ConstantLookup.ConstantLookup2(681444) != 0);
         }
         /// <summary>
-        /// Fills ThirdListView from a named table in ThirdListData. Like the other loaders, it
+        /// Fills ThirdListView from a named table in BillMaster. Like the other loaders, it
         /// clears the list first and leaves it empty when the data is null or fails the check.
         /// </summary>
         private void LoadThirdList()
         {
             ListViewState.ClearItems(SelfHolder321.GetItems(this.ThirdListView));
-            if (this.ThirdListData != null)
+            if (this.BillMaster != null)
             {
-                // The check counts tables in ThirdListData, not rows.
-                if (InstanceHolder2738.GetCount(Singleton2974.GetTables(this.ThirdListData)) > ConstantLookup.ConstantLookup2(681448))
+                // The check counts tables in BillMaster, not rows.
+                if (InstanceHolder2738.GetCount(Singleton2974.GetTables(this.BillMaster)) > ConstantLookup.ConstantLookup2(681448))
                 {
-                    IEnumerator delete_user_Item = Singleton1423.GetEnumerator(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(this.ThirdListData), StringTable.LookupString(96220))));
+                    IEnumerator delete_user_Item = Singleton1423.GetEnumerator(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(this.BillMaster), StringTable.LookupString(96220))));
                     try
                     {
                         while (SingletonHolder0076.MoveNext(delete_user_Item))
@@ -105,17 +105,17 @@ namespace LORDADOR
             SingletonHolder3259.SetVisible(this.ThirdListView, ConstantLookup.ConstantLookup2(681452) != 0);
         }
         /// <summary>
-        /// Fills SecondListView from a named table in SecondListData, one item per row.
+        /// Fills SecondListView from a named table in dsTransporterDetails, one item per row.
         /// </summary>
         private void LoadSecondList()
         {
             ListViewState.ClearItems(SelfHolder321.GetItems(this.SecondListView));
-            if (this.SecondListData!=null)
+            if (this.dsTransporterDetails!=null)
             {
-                // The check counts tables in SecondListData, not rows.
-                if (InstanceHolder2738.GetCount(Singleton2974.GetTables(this.SecondListData)) > ConstantLookup.ConstantLookup2(681456))
+                // The check counts tables in dsTransporterDetails, not rows.
+                if (InstanceHolder2738.GetCount(Singleton2974.GetTables(this.dsTransporterDetails)) > ConstantLookup.ConstantLookup2(681456))
                 {
-                    IEnumerator delete_user_Item = Singleton1423.GetEnumerator(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(this.SecondListData), StringTable.LookupString(396263))));
+                    IEnumerator delete_user_Item = Singleton1423.GetEnumerator(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(this.dsTransporterDetails), StringTable.LookupString(396263))));
                     try
                     {
                         while (SingletonHolder0076.MoveNext(delete_user_Item))
@@ -141,61 +141,6 @@ namespace LORDADOR
             }
             // Visibility is set even when no rows were loaded.
             SingletonHolder3259.SetVisible(this.SecondListView, ConstantLookup.ConstantLookup2(681460) != 0);
-        }
-        /// <summary>
-        /// Loads the bill whose number is in BillId. On success it fills the form through
-        /// LoadBillDetails. When the message check fails, it shows ResultMessage in a message box
-        /// instead.
-        /// </summary>
-        public void OpenFormByID()
-        {
-            this.DbConnection = InstanceHost368.CreateConnection();
-            this.BillDataSet = SingletonHolder0407.CreateDataSet();
-            // LoadBill replaces the dataset created on the line above. It also writes
-            // ResultMessage through the ref parameter, and the check below tests that message.
-            this.BillDataSet = SingletonHolder3614.LoadBill(this.DbConnection, this.BillId, ref this.ResultMessage);
-            // Only the field reference is cleared here. The data is already held in BillDataSet.
-            this.DbConnection = null;
-            if (SharedHolder1042.IsSecondarySource(Singleton2866.ToText(this.ResultMessage), StringTable.LookupString(83806)))
-            {
-                if (this.BillDataSet!=null)
-                {
-                    if (TableLookup.GetTable(Singleton2974.GetTables(this.BillDataSet), StringTable.LookupString(150751)) != null)
-                    {
-                        if (TableLookup.GetTable(Singleton2974.GetTables(this.BillDataSet), StringTable.LookupString(756431)) != null)
-                        {
-                            // LoadBillDetails is reached only if both tables exist and each has
-                            // more rows than its looked-up threshold. Otherwise the method ends
-                            // with the form unfilled and no message shown, because the message is
-                            // shown only in the else branch.
-                            if (InstanceHolder2738.GetCount(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(this.BillDataSet), StringTable.LookupString(150751)))) > ConstantLookup.ConstantLookup2(681464))
-                            {
-                                if (InstanceHolder2738.GetCount(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(this.BillDataSet), StringTable.LookupString(756431)))) > ConstantLookup.ConstantLookup2(681468))
-                                {
-                                    // The guards above make sure the header table has rows before
-                                    // BillHeaderRow indexes into it.
-                                    LoadBillDetails();
-                                    return;
-                                }
-                            }
-                        }
-                    }
-                }
-            }
-            else
-            {
-                // The button and icon choices come from looked-up values. The returned
-                // DialogResult is not read.
-                DialogResult dr = SingletonHolder0436.ShowMessage(Singleton2866.ToText(this.ResultMessage), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(681472), (MessageBoxIcon)ConstantLookup.ConstantLookup2(681476));
-            }
-        }
-        /// <summary>
-        /// Looks up the header table by name and indexes its rows again on every call. An index
-        /// past the last row goes to Token2254.GetRow unchecked.
-        /// </summary>
-        private DataRow BillHeaderRow(int index)
-        {
-            return Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(this.BillDataSet), StringTable.LookupString(150751))), index);
         }
 
     }

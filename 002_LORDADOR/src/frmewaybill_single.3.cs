@@ -240,9 +240,9 @@ namespace LORDADOR
          byuc.Text = Convert.ToString(item.SubItems[11].Text);
          byud.Text = Convert.ToString(item.SubItems[12].Text);
          txt_taxable_value.Text = Convert.ToString(item.SubItems[4].Text);
-         bytt.Text = Convert.ToString(item.SubItems[8].Text);
+         IgstRateBox.Text = Convert.ToString(item.SubItems[8].Text);
          IgstAmountBox.Text = Convert.ToString(item.SubItems[9].Text);
-         byto.Text = Convert.ToString(item.SubItems[5].Text);
+         CgstRateBox.Text = Convert.ToString(item.SubItems[5].Text);
          CgstAmountBox.Text = Convert.ToString(item.SubItems[6].Text);
          SgstRateBox.Text = Convert.ToString(item.SubItems[7].Text);
          SgstAmountBox.Text = Convert.ToString(item.SubItems[18].Text);

@@ -63,7 +63,7 @@ public partial class frmewaybill_single : Form
 			SingletonHolder0436.ShowMessage(StringTable.LookupString(760986), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(682160), (MessageBoxIcon)ConstantLookup.ConstantLookup2(682164));
 			SharedHolder1222.FocusOn(bypm);
 		}
-		else if (!TextNormalizer.IsValidFormat(SingletonHolder2224.TrimText(SharedInstanceHolder1352.TextOf(bypm))))
+		else if (!Validation.IsValidDocumentNo(SingletonHolder2224.TrimText(SharedInstanceHolder1352.TextOf(bypm))))
 		{
 			// Reached only with a non-blank bypm, because the blank case is caught just above, so
 			// this message is only ever about format.

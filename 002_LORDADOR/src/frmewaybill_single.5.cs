@@ -58,7 +58,7 @@ namespace LORDADOR
             byop.Data_gst_ewaybillbulkmaster.to_Address2 = Convert.ToString(TextBox11.Text);
             byop.Data_gst_ewaybillbulkmaster.To_Place = Convert.ToString(TextBox10.Text);
             byop.Data_gst_ewaybillbulkmaster.To_Pincode = Convert.ToInt32(byri.Text);
-            byop.Data_gst_ewaybillbulkmaster.act_to_StateCode = Convert.ToInt64(Convert.ToString(byrg.Text));
+            byop.Data_gst_ewaybillbulkmaster.act_to_StateCode = Convert.ToInt64(Convert.ToString(ComboDispatchState.Text));
             byop.Data_gst_ewaybillbulkmaster.to_StateCode = Convert.ToInt64(Convert.ToString(ComboRefB.Text));
 
             byop.Data_gst_ewaybillbulkmaster.TransactionType = Convert.ToInt64(Convert.ToString(ComboRow12b.Text));
@@ -96,10 +96,10 @@ namespace LORDADOR
 
             // The two check boxes give four combinations, each mapped to its own code. Exactly one
             // of these four lines runs.
-            if (!CheckBoxA.Checked && !bywr.Checked) { byop.Data_gst_ewaybillbulkmaster.is_igst_sgst = ConstantLookup.ConstantLookup2(682624); }
-            if (!CheckBoxA.Checked && bywr.Checked) { byop.Data_gst_ewaybillbulkmaster.is_igst_sgst = ConstantLookup.ConstantLookup2(682628); }
-            if (CheckBoxA.Checked && !bywr.Checked) { byop.Data_gst_ewaybillbulkmaster.is_igst_sgst = ConstantLookup.ConstantLookup2(682632); }
-            if (CheckBoxA.Checked && bywr.Checked) { byop.Data_gst_ewaybillbulkmaster.is_igst_sgst = ConstantLookup.ConstantLookup2(682636); }
+            if (!CheckBoxA.Checked && !CheckBoxB.Checked) { byop.Data_gst_ewaybillbulkmaster.is_igst_sgst = ConstantLookup.ConstantLookup2(682624); }
+            if (!CheckBoxA.Checked && CheckBoxB.Checked) { byop.Data_gst_ewaybillbulkmaster.is_igst_sgst = ConstantLookup.ConstantLookup2(682628); }
+            if (CheckBoxA.Checked && !CheckBoxB.Checked) { byop.Data_gst_ewaybillbulkmaster.is_igst_sgst = ConstantLookup.ConstantLookup2(682632); }
+            if (CheckBoxA.Checked && CheckBoxB.Checked) { byop.Data_gst_ewaybillbulkmaster.is_igst_sgst = ConstantLookup.ConstantLookup2(682636); }
 
             byop.Data_gst_ewaybillbulkmaster.address = byod;
             byop.Data_gst_ewaybillbulkmaster.fy_short_name = byoe;
@@ -172,7 +172,7 @@ namespace LORDADOR
         /// </summary>
         private void ResetForm()
         {
-            ValidateControl.ClearControls(this);
+            Utility.ClearControls(this);
             lv_HSN_SAC_List.Items.Clear();
             EwayCounterA = 0;
             byob = 0;
@@ -195,9 +195,9 @@ namespace LORDADOR
             byuc.Text = "";
             byud.Text = "";
             txt_taxable_value.Text = "";
-            bytt.Text = "";
+            IgstRateBox.Text = "";
             IgstAmountBox.Text = "";
-            byto.Text = "";
+            CgstRateBox.Text = "";
             CgstAmountBox.Text = "";
             SgstRateBox.Text = "";
             SgstAmountBox.Text = "";
@@ -216,7 +216,7 @@ namespace LORDADOR
 
         private void OnFormLoad(object sender, EventArgs e)
         {
-            ValidateControl.ClearControls(this);
+            Utility.ClearControls(this);
             lv_HSN_SAC_List.Items.Clear();
         }
 
@@ -245,9 +245,9 @@ namespace LORDADOR
                     record.Quantity = ValueOperation.ConvertToDecimal(byuc.Text);
                     record.Unit = Convert.ToString(byud.Text);
                     record.TaxableValue = ValueOperation.ConvertToDecimal(txt_taxable_value.Text);
-                    record.IgstRate = ValueOperation.ConvertToDecimal(bytt.Text);
+                    record.IgstRate = ValueOperation.ConvertToDecimal(IgstRateBox.Text);
                     record.IgstAmount = ValueOperation.ConvertToDecimal(IgstAmountBox.Text);
-                    record.CgstRate = ValueOperation.ConvertToDecimal(byto.Text);
+                    record.CgstRate = ValueOperation.ConvertToDecimal(CgstRateBox.Text);
                     record.CgstAmount = ValueOperation.ConvertToDecimal(CgstAmountBox.Text);
                     record.SgstRate = ValueOperation.ConvertToDecimal(SgstRateBox.Text);
                     record.SgstAmount = ValueOperation.ConvertToDecimal(SgstAmountBox.Text);
@@ -347,7 +347,7 @@ namespace LORDADOR
         {
             try
             {
-                IgstAmountBox.Text = ComputeAmount(txt_taxable_value.Text, bytt.Text);
+                IgstAmountBox.Text = ComputeAmount(txt_taxable_value.Text, IgstRateBox.Text);
             }
             catch
             {
@@ -358,7 +358,7 @@ namespace LORDADOR
         {
             try
             {
-                CgstAmountBox.Text = ComputeAmount(txt_taxable_value.Text, byto.Text);
+                CgstAmountBox.Text = ComputeAmount(txt_taxable_value.Text, CgstRateBox.Text);
             }
             catch
             {
@@ -403,7 +403,7 @@ namespace LORDADOR
 
         private void OnIgstRateChanged(object sender, EventArgs e)
         {
-            ValidateRateInput(bytt);
+            ValidateRateInput(IgstRateBox);
             UpdateIgstAmount();
         }
 
@@ -426,11 +426,11 @@ namespace LORDADOR
 
         private void OnCgstRateChanged(object sender, EventArgs e)
         {
-            ValidateRateInput(byto);
+            ValidateRateInput(CgstRateBox);
             UpdateCgstAmount();
             // SGST follows CGST. Every CGST edit is copied into the SGST box, and the copy runs
             // after ValidateRateInput so the copied text is the corrected one.
-            SgstRateBox.Text = byto.Text;
+            SgstRateBox.Text = CgstRateBox.Text;
         }
 
         private void OnSgstRateChanged(object sender, EventArgs e)
@@ -447,10 +447,10 @@ namespace LORDADOR
         {
             // An invalid IGST rate empties the box, so the recomputed amount below comes out empty
             // as well.
-            if (!GSTRateHelper.IsValidIgstRate(ValueOperation.ConvertToDecimal(bytt.Text)))
+            if (!GSTRateHelper.IsValidIgstRate(ValueOperation.ConvertToDecimal(IgstRateBox.Text)))
             {
                 bysy.Text = GSTRateHelper.GetInvalidRateMessage(GSTRateType.IGST);
-                bytt.Text = "";
+                IgstRateBox.Text = "";
                 bysy.Visible = true;
             }
             else
@@ -463,10 +463,10 @@ namespace LORDADOR
         private void OnCgstRateLeave(object sender, EventArgs e)
         {
             // Same rule as IGST but with the CGST/SGST check. The SGST box is not touched here.
-            if (!GSTRateHelper.IsValidCgstSgstRate(ValueOperation.ConvertToDecimal(byto.Text)))
+            if (!GSTRateHelper.IsValidCgstSgstRate(ValueOperation.ConvertToDecimal(CgstRateBox.Text)))
             {
                 bysy.Text = GSTRateHelper.GetInvalidRateMessage(GSTRateType.CGST);
-                byto.Text = "";
+                CgstRateBox.Text = "";
                 bysy.Visible = true;
             }
             else

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Singletons;
 using WebControl;
-using static LORDADOR.clsWeb;
 
 namespace LORDADOR
 {
@@ -27,10 +26,10 @@ namespace LORDADOR
                 str_billto_location_id = CommonFunctions.funConvertToInt64(item.SubItems[3].Text.ToString());
                 ItemUnitPriceBox.Text = CommonFunctions.funGetInt(CommonFunctions.funGetTrim(item.SubItems[4].Text.ToString())) == 0 ? StringTable.LookupString(744091) : item.SubItems[4].Text.ToString();
                 // Both "99999999999999" and "URP" show as "URP"; any other value is copied as is.
-                cmb_billto_type.Text = item.SubItems[5].Text.ToString() == "99999999999999" ? "URP" : item.SubItems[5].Text.ToString() == "URP" ? "URP" : item.SubItems[5].Text.ToString();
+                ComboDispatchState.Text = item.SubItems[5].Text.ToString() == "99999999999999" ? "URP" : item.SubItems[5].Text.ToString() == "URP" ? "URP" : item.SubItems[5].Text.ToString();
                 // Locked so the type matches the picked row; ApplyViewModeA and ApplyViewModeB
                 // enable it again.
-                cmb_billto_type.Enabled = false;
+                ComboDispatchState.Enabled = false;
                 ComboRefB.Text = item.SubItems[5].Text.ToString() == "99999999999999" ? "URP" : item.SubItems[5].Text.ToString() == "URP" ? "URP" : item.SubItems[5].Text.ToString();
                 FromPlaceText.Text = item.SubItems[6].Text.ToString();
                 TextBox11.Text = item.SubItems[7].Text.ToString();
@@ -145,61 +144,6 @@ namespace LORDADOR
                     TextItemCode.Text = Autosrc[0];
                 }
             }
-        }
-
-        private void SearchAndPopulateItems(string str_url)
-        {
-            string strdate = "2199-01-01 12:00 AM";
-            xdoc = new XGST();
-            dataset_item_search = xdoc.funcXML_AJAX(AssesseeId, DocumentYear, str_url, strdate, ref XMLMSG_response);
-            // A new XGST is made for each search and dropped after the call.
-            xdoc = null;
-            // Rows are listed only when the trimmed response equals this looked-up text; any other
-            // response is shown to the user as the message.
-            if (CommonFunctions.funGetTrim(XMLMSG_response) == StringTable.LookupString(83806))
-            {
-                // Cleared only on a success response; on failure the old rows stay in the list but
-                // it is hidden.
-                HsnSearchList.Items.Clear();
-                if (dataset_item_search != null)
-                {
-                    if (dataset_item_search.Tables.Count > 0)
-                    {
-                        if (dataset_item_search.Tables[0].Rows.Count > 0)
-                        {
-                            foreach (DataRow drow_ItemList in dataset_item_search.Tables[StringTable.LookupString(123539)].Rows)
-                            {
-                                // The order of these Add calls sets the sub-item indexes
-                                // FillFormFromItem reads: the first value is index 0 and each
-                                // later one is the next index.
-                                ListViewItem itmx = HsnSearchList.Items.Add(Convert.ToString(drow_ItemList[StringTable.LookupString(52876)]));
-                                itmx.SubItems.Add(Convert.ToString(drow_ItemList[StringTable.LookupString(101712)]));
-                                itmx.SubItems.Add(Convert.ToString(drow_ItemList[StringTable.LookupString(288043)]));
-                                itmx.SubItems.Add(TextNormalizer.Normalize(Convert.ToString(drow_ItemList[StringTable.LookupString(100338)])));
-                                itmx.SubItems.Add(Convert.ToString(drow_ItemList[StringTable.LookupString(437471)]));
-                                itmx.SubItems.Add(Convert.ToString(drow_ItemList[StringTable.LookupString(289153)]));
-                                itmx.SubItems.Add(Convert.ToString(drow_ItemList[StringTable.LookupString(100151)]));
-                                itmx.SubItems.Add(Convert.ToString(drow_ItemList[StringTable.LookupString(100181)]));
-                                itmx.SubItems.Add(Convert.ToString(drow_ItemList[StringTable.LookupString(379415)]));
-                                itmx.SubItems.Add(Convert.ToString(drow_ItemList[StringTable.LookupString(380817)]));
-                                itmx.SubItems.Add(Convert.ToString(drow_ItemList[StringTable.LookupString(416813)]));
-                                itmx.SubItems.Add(Convert.ToString(drow_ItemList[StringTable.LookupString(298761)]));
-                                itmx.SubItems.Add(Convert.ToString(drow_ItemList[StringTable.LookupString(416824)]));
-                            }
-                            HsnSearchList.Visible = true;
-                            return;
-                        }
-                    }
-                    HsnSearchList.Visible = false;
-                    MessageBox.Show(StringTable.LookupString(385374), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    return;
-                }
-                HsnSearchList.Visible = false;
-                MessageBox.Show(StringTable.LookupString(385374), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
-            HsnSearchList.Visible = false;
-            MessageBox.Show(CommonFunctions.funGetString(XMLMSG_response), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         /// <summary>
@@ -357,7 +301,7 @@ namespace LORDADOR
             ComboDocType.Enabled = true;
             ComboRefA.Enabled = true;
             ComboRefB.Enabled = true;
-            cmb_billto_type.Enabled = true;
+            ComboDispatchState.Enabled = true;
             ConsigneePinBox.Enabled = true;
             TextDocValue.Enabled = true;
             ItemUnitPriceBox.Enabled = true;
@@ -377,7 +321,7 @@ namespace LORDADOR
             TextRefH.Enabled = true;
             // Hiding ButtonOk and txt_shipto_gstin also changes what the two leave handlers do for
             // an existing record.
-            if (RecordId > 0)
+            if (BIllmasterID > 0)
             {
                 ButtonOk.Visible = false;
                 txt_shipto_gstin.Visible = false;
@@ -390,7 +334,7 @@ namespace LORDADOR
             TextNormalizer.ApplySecondLayout(grppanel);
             LoadItemFromRecordAlt();
             ComboDocType.Enabled = true;
-            cmb_billto_type.Enabled = true;
+            ComboDispatchState.Enabled = true;
             ComboRefB.Enabled = true;
             ComboRefA.Enabled = true;
             txt_billto_state.Enabled = true;
@@ -408,7 +352,7 @@ namespace LORDADOR
             TextRefF.Enabled = true;
             TextRefI.Enabled = true;
             TextRefH.Enabled = true;
-            if (RecordId > 0)
+            if (BIllmasterID > 0)
             {
                 ButtonOk.Visible = false;
                 txt_shipto_gstin.Visible = false;
@@ -439,7 +383,7 @@ namespace LORDADOR
         /// </summary>
         private void OnRateTypeChanged(object sender, EventArgs e)
         {
-            if (cmb_billto_type.SelectedIndex == 1)
+            if (ComboDispatchState.SelectedIndex == 1)
             {
                 ButtonThird.Enabled = false;
                 txt_billto_state.Enabled = false;
@@ -556,7 +500,7 @@ namespace LORDADOR
 
         private void OnRateFieldChanged(object sender, EventArgs e)
         {
-            if (cmb_billto_type.SelectedIndex == 1)
+            if (ComboDispatchState.SelectedIndex == 1)
             {
                 txt_billto_state.Text = "";
                 ButtonThird.Enabled = false;

@@ -13,56 +13,6 @@ namespace LORDADOR
 	{
 		#region UserEvents
 
-		/// <summary>
-		/// Checks the consignor and consignee PIN codes and, when both pass, writes the distance
-		/// between them into TextDispatchState. It only shows messages and fills that field. It
-		/// returns nothing, so a caller cannot tell whether the checks passed.
-		/// </summary>
-		private void ValidateEntry()
-		{
-			// The checks below are skipped, and the message at the end is shown, only when the
-			// document type, the byrg selection and both PIN texts all match their looked-up
-			// values. If any one of them differs, the checks run.
-			if (ComboDocType.SelectedIndex != ConstantLookup.ConstantLookup2(683780) || (byrg.SelectedIndex != ConstantLookup.ConstantLookup2(683784) || (ConsigneePinBox.Text.Trim() != StringTable.LookupString(744098) || byri.Text.Trim() != StringTable.LookupString(744098)))) {
-
-				// An empty PIN code stops here and puts focus on that box, before the length
-				// checks can run on it.
-				if (ConsigneePinBox.Text.Trim().Length == 0) {
-					MessageBox.Show(StringTable.LookupString(763548) + Environment.NewLine + StringTable.LookupString(763609), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(683788), (MessageBoxIcon)ConstantLookup.ConstantLookup2(683792));
-					ConsigneePinBox.Focus();
-					return;
-				}
-				if (byri.Text.Trim().Length == 0) {
-					MessageBox.Show(StringTable.LookupString(763548) + Environment.NewLine + StringTable.LookupString(763609), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(683796), (MessageBoxIcon)ConstantLookup.ConstantLookup2(683800));
-					byri.Focus();
-					return;
-				}
-				// A PIN code shorter than the minimum stops here. Unlike the empty checks, no box
-				// gets focus.
-				if (ConsigneePinBox.Text.Trim().Length < ConstantLookup.ConstantLookup2(683804) || byri.Text.Trim().Length < ConstantLookup.ConstantLookup2(683808)) {
-					MessageBox.Show(StringTable.LookupString(763680) + Environment.NewLine + StringTable.LookupString(763713), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(683812), (MessageBoxIcon)ConstantLookup.ConstantLookup2(683816));
-					return;
-				}
-				// The distance is looked up only when both PIN codes have exactly the expected
-				// length. A longer code skips this block and ends at the message after it.
-				if (ConsigneePinBox.Text.Trim().Length == ConstantLookup.ConstantLookup2(683820)) {
-					if (byri.Text.Trim().Length == ConstantLookup.ConstantLookup2(683824)) {
-						long distance = TextNormalizer.PeriodLoader(Convert.ToString(ConsigneePinBox.Text), Convert.ToString(byri.Text));
-						// Only a distance above the threshold is written into TextDispatchState.
-						// Any other result leaves that field unchanged and shows a message.
-						if (distance > ConstantLookup.ConstantLookup2(683832)) {
-							TextDispatchState.Text = Convert.ToString(distance);
-							return;
-						}
-						MessageBox.Show(StringTable.LookupString(763784) + Environment.NewLine + StringTable.LookupString(763835), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(683836), (MessageBoxIcon)ConstantLookup.ConstantLookup2(683840));
-						return;
-					}
-				}
-				MessageBox.Show(StringTable.LookupString(763938), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(683844), (MessageBoxIcon)ConstantLookup.ConstantLookup2(683848));
-				return;
-			}
-			MessageBox.Show(StringTable.LookupString(763997) + Environment.NewLine + StringTable.LookupString(764072), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(683852), (MessageBoxIcon)ConstantLookup.ConstantLookup2(683856));
-		}
 		private void FilterIntegerKey(object sender, KeyPressEventArgs e)
 		{
 			// Digits and the one looked-up character get one Handled value, and every other key
@@ -333,16 +283,16 @@ namespace LORDADOR
 		}
 		private void ApplyExemptionState(object sender, EventArgs e)
 		{
-			// For the two matching transaction types, the seven consignor fields follow bywr. For
+			// For the two matching transaction types, the seven consignor fields follow CheckBoxB. For
 			// other types they are left as they were.
 			if (ComboRow12a.SelectedIndex == ConstantLookup.ConstantLookup2(684148) || ComboRow12a.SelectedIndex == ConstantLookup.ConstantLookup2(684152)) {
-				FromPlaceText.Enabled = bywr.Checked;
-				TextBox11.Enabled = bywr.Checked;
-				TextBox10.Enabled = bywr.Checked;
-				byri.Enabled = bywr.Checked;
-				ComboRefB.Enabled = bywr.Checked;
-				TextRefI.Enabled = bywr.Checked;
-				TextRefH.Enabled = bywr.Checked;
+				FromPlaceText.Enabled = CheckBoxB.Checked;
+				TextBox11.Enabled = CheckBoxB.Checked;
+				TextBox10.Enabled = CheckBoxB.Checked;
+				byri.Enabled = CheckBoxB.Checked;
+				ComboRefB.Enabled = CheckBoxB.Checked;
+				TextRefI.Enabled = CheckBoxB.Checked;
+				TextRefH.Enabled = CheckBoxB.Checked;
 			}
 		}
 		private void ApplyCessState(object sender, EventArgs e)
@@ -353,10 +303,6 @@ namespace LORDADOR
 		{
 			bool allowed = char.IsDigit(e.KeyChar) || e.KeyChar == ConstantLookup.ConstantLookup2(684156) || e.KeyChar == ConstantLookup.ConstantLookup2(684160);
 			e.Handled = (allowed ? ConstantLookup.ConstantLookup2(684168) : ConstantLookup.ConstantLookup2(684164)) != 0;
-		}
-		private void RecalculateTotals(object sender, EventArgs e)
-		{
-			TextNormalizer.PeriodLoader(AssesseeId, DocumentYear, ConstantLookup.ConstantLookup2(684172), Convert.ToString(Holder3613.gnok(LabelRefM)));
 		}
 		/// <summary>
 		/// ShowDialog blocks until the party master closes, so LoadPartyDetails picks up any
@@ -412,7 +358,7 @@ namespace LORDADOR
 		private void ApplyTemplate(object sender, EventArgs e)
 		{
 			string template = byos;
-			string result = aqtg.jebf(this, ReasonText.Text, template);
+			string result = CalTotalAmount(ReasonText.Text, template);
 			TextBox1.Text = result.ToString();
 		}
 		/// <summary>
@@ -561,9 +507,9 @@ namespace LORDADOR
 				byuc.Focus();
 				return ConstantLookup.ConstantLookup2(684344) != 0;
 			}
-			if (!InstanceHolder22911.gkcg(Singleton3425.gebo(byto.Text))) {
+			if (!InstanceHolder22911.gkcg(Singleton3425.gebo(CgstRateBox.Text))) {
 				bysy.Text = StringTable.LookupString(748153);
-				byto.Focus();
+				CgstRateBox.Focus();
 				return ConstantLookup.ConstantLookup2(684348) != 0;
 			}
 			if (!InstanceHolder22911.gkcg(Singleton3425.gebo(SgstRateBox.Text))) {
@@ -571,9 +517,9 @@ namespace LORDADOR
 				SgstRateBox.Focus();
 				return ConstantLookup.ConstantLookup2(684352) != 0;
 			}
-			if (!Holder388.imdj(Singleton3425.gebo(bytt.Text))) {
+			if (!Holder388.imdj(Singleton3425.gebo(IgstRateBox.Text))) {
 				bysy.Text = StringTable.LookupString(748077);
-				bytt.Focus();
+				IgstRateBox.Focus();
 				return ConstantLookup.ConstantLookup2(684356) != 0;
 			}
 			if (!TidyCompass.gfwo(Singleton3425.gebo(CessRateBox.Text))) {
@@ -597,13 +543,13 @@ namespace LORDADOR
 				byud.Focus();
 				return ConstantLookup.ConstantLookup2(684368) != 0;
 			}
-			// Equal ComboDocType and byrg indexes choose the intra-state branch. There the CGST
+			// Equal ComboDocType and ComboDispatchState indexes choose the intra-state branch. There the CGST
 			// and SGST boxes are checked, and IGST rate and amount must both be zero. Otherwise
 			// only the IGST boxes are checked, and CGST and SGST must all be zero.
-			if (ComboDocType.SelectedIndex == byrg.SelectedIndex) {
+			if (ComboDocType.SelectedIndex == ComboDispatchState.SelectedIndex) {
 				// Each box is checked only when KeyReader.gtqo holds for it.
-				if (KeyReader.gtqo(byto)) {
-					if (ValidateTextBox(byto, StringTable.LookupString(764959))) {
+				if (KeyReader.gtqo(CgstRateBox)) {
+					if (ValidateTextBox(CgstRateBox, StringTable.LookupString(764959))) {
 						return ConstantLookup.ConstantLookup2(684372) != 0;
 					}
 				}
@@ -622,14 +568,14 @@ namespace LORDADOR
 						return ConstantLookup.ConstantLookup2(684384) != 0;
 					}
 				}
-				if (Singleton3425.gebo(bytt.Text) != decimal.Zero || Singleton3425.gebo(IgstAmountBox.Text) != decimal.Zero) {
+				if (Singleton3425.gebo(IgstRateBox.Text) != decimal.Zero || Singleton3425.gebo(IgstAmountBox.Text) != decimal.Zero) {
 					bysy.Text = StringTable.LookupString(519324);
-					bytt.Focus();
+					IgstRateBox.Focus();
 					return ConstantLookup.ConstantLookup2(684388) != 0;
 				}
 			} else {
-				if (KeyReader.gtqo(bytt)) {
-					if (ValidateTextBox(bytt, StringTable.LookupString(765143))) {
+				if (KeyReader.gtqo(IgstRateBox)) {
+					if (ValidateTextBox(IgstRateBox, StringTable.LookupString(765143))) {
 						return ConstantLookup.ConstantLookup2(684392) != 0;
 					}
 				}
@@ -638,9 +584,9 @@ namespace LORDADOR
 						return ConstantLookup.ConstantLookup2(684396) != 0;
 					}
 				}
-				if (Singleton3425.gebo(byto.Text) != decimal.Zero || Singleton3425.gebo(CgstAmountBox.Text) != decimal.Zero) {
+				if (Singleton3425.gebo(CgstRateBox.Text) != decimal.Zero || Singleton3425.gebo(CgstAmountBox.Text) != decimal.Zero) {
 					bysy.Text = StringTable.LookupString(519247);
-					byto.Focus();
+					CgstRateBox.Focus();
 					return ConstantLookup.ConstantLookup2(684400) != 0;
 				}
 				if (Singleton3425.gebo(SgstRateBox.Text) != decimal.Zero || Singleton3425.gebo(SgstAmountBox.Text) != decimal.Zero) {

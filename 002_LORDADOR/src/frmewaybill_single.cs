@@ -662,7 +662,7 @@ namespace LORDADOR
             if (LinkedRecordId > ConstantLookup.ConstantLookup2(681384))
             {
                 // On this path both search boxes lose their source and change mode, and
-                // HsnSearchList visibility is set. LoadPartyList is not called.
+                // HsnSearchList visibility is set. LoadHsnSearchList is not called.
                 CedarHarvestHolder.SetSource(PartySearchBox, null);
                 Sentinel017.SetMode(PartySearchBox, ConstantLookup.ConstantLookup2(681388));
                 CedarHarvestHolder.SetSource(ItemSearchBox, null);
@@ -670,7 +670,7 @@ namespace LORDADOR
                 SingletonHolder3259.SetVisible(HsnSearchList, ConstantLookup.ConstantLookup2(681396) != 0);
                 return;
             }
-            LoadPartyList();
+            LoadHsnSearchList();
         }
         /// <summary>
         /// Same guard chain as the other loaders: a null data set, too few tables, a missing table
@@ -694,7 +694,7 @@ namespace LORDADOR
             }
             // The row count decides the path, not any field value. Above the looked-up threshold,
             // BillNoSearchBox loses its source and ThirdListView visibility is set; otherwise
-            // LoadBillList runs.
+            // LoadThirdList runs.
             if (SharedInstanceHolder330.ToLong(InstanceHolder2738.Count(RowAccessor.Rows(billTable))) > ConstantLookup.ConstantLookup2(681408))
             {
                 CedarHarvestHolder.SetSource(BillNoSearchBox, null);
@@ -702,7 +702,7 @@ namespace LORDADOR
                 SingletonHolder3259.SetVisible(ThirdListView, ConstantLookup.ConstantLookup2(681416) != 0);
                 return;
             }
-            LoadBillList();
+            LoadThirdList();
         }
         /// <summary>
         /// Same pattern as LoadBillDetails, applied to the transporter table.
@@ -724,7 +724,7 @@ namespace LORDADOR
                 return;
             }
             // Above the looked-up row threshold, TextDispatchCity loses its source and
-            // SecondListView visibility is set. Otherwise LoadTransporterList runs.
+            // SecondListView visibility is set. Otherwise LoadSecondList runs.
             if (SharedInstanceHolder330.ToLong(InstanceHolder2738.Count(RowAccessor.Rows(transporterTable))) > ConstantLookup.ConstantLookup2(681428))
             {
                 CedarHarvestHolder.SetSource(TextDispatchCity, null);
@@ -732,7 +732,7 @@ namespace LORDADOR
                 SingletonHolder3259.SetVisible(SecondListView, ConstantLookup.ConstantLookup2(681436) != 0);
                 return;
             }
-            LoadTransporterList();
+            LoadSecondList();
         }
     }
 }
