@@ -256,7 +256,7 @@ namespace LORDADOR
 
       private void HandleActivated(object sender, EventArgs e)
       {
-         // This runs on every activation. byor becomes 1 only after validation passes and SaveBill
+         // This runs on each click of ButtonOk (the save). byor becomes 1 only after validation passes and SaveBill
          // returns.
          if (ValidateInput())
          {

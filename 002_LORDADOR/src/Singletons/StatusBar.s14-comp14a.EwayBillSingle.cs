@@ -1,5 +1,5 @@
-// The bodies of StatusBar.OpenSaleEntry, moved unchanged out of StatusBar.s11-reg11.PartywiseDetail.cs: each opens frmewaybill_single, which still waits.
-// The public opener stays in StatusBar.s11-reg11.PartywiseDetail.cs and runs its body once this part builds; until then it does nothing.
+// The bodies of StatusBar.OpenSaleEntry, moved unchanged out of StatusBar.s11-reg11.PartywiseDetail.cs: each opens frmewaybill_single.
+// The public opener stays in StatusBar.s11-reg11.PartywiseDetail.cs and runs this body.
 using LORDADOR;
 
 namespace Singletons
