@@ -274,37 +274,15 @@ namespace LORDADOR
 
         private void HandleSaveClick(object sender, EventArgs e)
         {
-            // When this first test fails, the click does nothing.
-            if (Marker1983.glgq(ConstantLookup.ConstantLookup2(270136)) > ConstantLookup.ConstantLookup2(270140))
-            {
-                // When this check passes, filing starts directly without asking the user.
-                if (InstanceHost116.gavq(GlobalVariable.APIUserData, InstanceHolder24.izzf(Sentinel4173.CurrentSessionKey())) > ConstantLookup.ConstantLookup2(270144))
-                {
-                    SharedInstanceHolder2332.gfac(Sentinel4173.CurrentSessionKey(), FromYear, SingletonHolder0599.hblp(), ConstantLookup.ConstantLookup2(270148) != 0);
-                    return;
-                }
-
-                // Of the choices, one runs ifnp and one starts filing. Any other answer leaves the
-                // form unchanged.
-                int choice = TextNormalizer.jnpd(StringTable.LookupString(452979));
-                if (choice == ConstantLookup.ConstantLookup2(270152))
-                {
-                    SelfHolder292.ifnp();
-                    return;
-                }
-                if (choice == ConstantLookup.ConstantLookup2(270156))
-                {
-                    // This call matches the one above except for its last flag.
-                    SharedInstanceHolder2332.gfac(Sentinel4173.CurrentSessionKey(), FromYear, SingletonHolder0599.hblp(), ConstantLookup.ConstantLookup2(270160) != 0);
-                }
-            }
+            HandleSaveClickBody(sender, e);
         }
+        partial void HandleSaveClickBody(object sender, EventArgs e);
 
         private void ShowDetails(object sender, EventArgs e)
         {
-            ReturnDetailsView detailsView = new ReturnDetailsView();
-            detailsView.djxc(CompanyId, blbo, fiscalYear, FromYear, SingletonHolder18511.hbvv());
+            ShowDetailsBody(sender, e);
         }
+        partial void ShowDetailsBody(object sender, EventArgs e);
 
         /// <summary>
         /// This checks and enables all nineteen section boxes. A box added to the form has to be

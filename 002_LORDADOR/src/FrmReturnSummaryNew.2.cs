@@ -255,7 +255,7 @@ namespace LORDADOR
         /// Loads the GSTR2 data for the company, period and fiscal year. On success it builds the
         /// summaries and loads the sales summary, in that order.
         /// </summary>
-        void LoadReturnData2()
+        partial void LoadReturnData2()
         {
             _gst_Returns_BLL = new Gst_Returns_BLL();
             // The call reports failure through the ref exception object, not by throwing, so the

@@ -126,7 +126,7 @@ namespace LORDADOR
         /// Loads the return data for the current company and period and rebuilds the sales summary
         /// from it.
         /// </summary>
-        private void LoadReturnData3()
+        partial void LoadReturnData3()
         {
             blbu = new Gst_Returns_BLL();
             returnData = Gst_ReturnConvert_DAL.GetGSTR2ASummaryReturnData(blbu, CompanyId, blbo, fiscalYear, FromYear, ref blca);

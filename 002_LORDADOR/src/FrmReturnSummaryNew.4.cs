@@ -45,7 +45,7 @@ namespace LORDADOR
 		/// <summary>
 		/// In demo mode only the demo form is shown; nothing is generated.
 		/// </summary>
-		private void OnGenerateClick(object sender, EventArgs e)
+		partial void OnGenerateClickBody(object sender, EventArgs e)
 		{
 			if (GlobalVariable.IsDemo)
 			{
@@ -413,7 +413,7 @@ namespace LORDADOR
 		/// <summary>
 		/// After the demo check, export goes by return type. An unmatched type exports nothing.
 		/// </summary>
-		private void OnExportClick(object sender, EventArgs e)
+		partial void OnExportClickBody(object sender, EventArgs e)
 		{
 			if (GlobalVariable.IsDemo)
 			{
@@ -436,9 +436,5 @@ namespace LORDADOR
 			}
 		}
 
-		private void OnCloseClick(object sender, EventArgs e)
-		{
-			WindowParser.CloseForm(this);
-		}
 	}
 }

@@ -39,7 +39,6 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label lblCaption;
         internal global::System.Windows.Forms.Label lblListCaption;
         internal global::System.Windows.Forms.Label lblNoteInfo;
-        internal global::System.Windows.Forms.Label lblNoteTwo;
         internal global::System.Windows.Forms.Label lblNumberInfo;
         internal global::System.Windows.Forms.Label lblTradeName;
         internal global::System.Windows.Forms.Label lblYearValue;

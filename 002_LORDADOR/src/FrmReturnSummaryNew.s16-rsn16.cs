@@ -11,5 +11,10 @@ namespace LORDADOR
         private ref long blbo => ref PremiseId;
         private ref WebtelException.WebtelException blca => ref exceptionInfo;
         private ref System.ComponentModel.IContainer blcu => ref components;
+
+        // The filing date of a filed return (part .8's lblFilingDate, which FillSummaryList shows beside the
+        // ARN) is the label that InitializeComponent (part .11) creates and places in the summary group,
+        // beside the ARN and its captions, as lblNoteTwo.
+        private ref System.Windows.Forms.Label lblNoteTwo => ref lblFilingDate;
     }
 }

@@ -171,7 +171,7 @@ namespace LORDADOR
             return result;
         }
 
-        private void OnProceedClick(object sender, EventArgs e)
+        partial void OnProceedClickBody(object sender, EventArgs e)
         {
             // In demo mode only the demo form is shown and no return work runs.
             if (GlobalVariable.IsDemo == true)
@@ -348,7 +348,7 @@ namespace LORDADOR
             MessageBox.Show(message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void OnViewSummaryClick(object sender, EventArgs e)
+        partial void OnViewSummaryClickBody(object sender, EventArgs e)
         {
             if (GlobalVariable.IsDemo == true)
             {

@@ -10,5 +10,11 @@ namespace GSTUtility
         {
             get { return ConfigurationManager.AppSettings["onlinedir"] ?? ""; }
         }
+
+        /// <summary>The GSTIN that the filing-step reads pass (setting "GSTN"; empty when not set).</summary>
+        public static string GSTN
+        {
+            get { return ConfigurationManager.AppSettings["GSTN"] ?? ""; }
+        }
     }
 }
