@@ -314,7 +314,7 @@ namespace LORDADOR
         public string NedJESSAccount { get; set; }
         public decimal NetAmount { get; set; }
         public decimal NetRate { get; set; }
-        public int NetTaxableSale { get; set; }
+        public decimal NetTaxableSale { get; set; }
         public decimal Nil_rated { get; set; }
         public string NoBill { get; set; }
         public int NoOfRecords { get; set; }

@@ -7,5 +7,8 @@ namespace LORDADOR
         /// Frm_InvalidDataSummary stores its number column as text.
         /// </summary>
         public string BillType { get; set; }
+
+        /// <summary>The bill's type under the name that FrmReturnSummaryNew's selectors (Lambda part) read it.</summary>
+        public string BillTyp { get => BillType; set => BillType = value; }
     }
 }
