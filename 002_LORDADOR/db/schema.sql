@@ -3643,7 +3643,7 @@ CREATE TABLE IF NOT EXISTS gst_advanceadjustment (
     igstamount numeric,
     invoicedate text,
     invoicenumber text,
-    salescode text,
+    salescode bigint,
     sgstamount numeric,
     taxrate numeric,
     totalamount numeric,

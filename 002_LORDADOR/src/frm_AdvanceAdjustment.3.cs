@@ -34,7 +34,7 @@ namespace LORDADOR
                         ItemsGrid.CurrentCell = ItemsGrid[ConstantLookup.ConstantLookup2(1552376), e.RowIndex];
                         // A ticked row passes through a chain of limits in a fixed order:
                         // NetBalanceLabel, then BalanceLabel, then either the IsBalanceZero pair
-                        // check or limitThree and InvoicePendingLabel, and last FinalBalanceLabel.
+                        // check or TotalFifthLabel and InvoicePendingLabel, and last FinalBalanceLabel.
                         // Each step copies the amount when it fits. When it does not fit, the step
                         // offers to cap it if the limit is above a looked-up threshold, and
                         // otherwise warns and resets. A reset or a "No" ends the chain, so later
@@ -116,7 +116,7 @@ namespace LORDADOR
 
                             // With IsBalanceZero, two cells of the row are summed and held to
                             // BalanceLabel together. Otherwise a single cell is checked against
-                            // limitThree and then against InvoicePendingLabel.
+                            // TotalFifthLabel and then against InvoicePendingLabel.
                             if (IsBalanceZero)
                             {
                                 // Example: cells of 300 and 250 against a BalanceLabel of 600 sum
@@ -159,18 +159,18 @@ namespace LORDADOR
                             }
                             else
                             {
-                                // limitThree is checked first and InvoicePendingLabel second. An
+                                // TotalFifthLabel is checked first and InvoicePendingLabel second. An
                                 // amount must pass both to reach FinalBalanceLabel.
-                                if (Convert.ToDouble(ItemsGrid[ConstantLookup.ConstantLookup2(1552692), e.RowIndex].Value) <= Convert.ToDouble(limitThree.Text))
+                                if (Convert.ToDouble(ItemsGrid[ConstantLookup.ConstantLookup2(1552692), e.RowIndex].Value) <= Convert.ToDouble(TotalFifthLabel.Text))
                                 {
                                     ItemsGrid[ConstantLookup.ConstantLookup2(1552696), e.RowIndex].Value = ItemsGrid[ConstantLookup.ConstantLookup2(1552700), e.RowIndex].Value;
                                 }
-                                else if (Convert.ToDouble(limitThree.Text) > ConstantLookup.LookupDouble(1552704))
+                                else if (Convert.ToDouble(TotalFifthLabel.Text) > ConstantLookup.LookupDouble(1552704))
                                 {
                                     if (MessageBox.Show(string.Concat(StringTable.LookupString(1085824), Environment.NewLine, StringTable.LookupString(1085907)), GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                     {
                                         IsLocked = ConstantLookup.ConstantLookup2(1552724) != 0;
-                                        ItemsGrid[ConstantLookup.ConstantLookup2(1552728), e.RowIndex].Value = Convert.ToDouble(limitThree.Text);
+                                        ItemsGrid[ConstantLookup.ConstantLookup2(1552728), e.RowIndex].Value = Convert.ToDouble(TotalFifthLabel.Text);
                                     }
                                     else
                                     {
@@ -190,7 +190,7 @@ namespace LORDADOR
                                     return;
                                 }
 
-                                // An amount that passed limitThree is checked again here, so the
+                                // An amount that passed TotalFifthLabel is checked again here, so the
                                 // smaller of the two labels decides.
                                 if (Convert.ToDouble(ItemsGrid[ConstantLookup.ConstantLookup2(1552776), e.RowIndex].Value) <= Convert.ToDouble(InvoicePendingLabel.Text))
                                 {

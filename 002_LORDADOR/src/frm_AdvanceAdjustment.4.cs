@@ -18,7 +18,7 @@ namespace LORDADOR
             TotalSecondLabel.Text = StringTable.LookupString(65568);
             TotalThirdLabel.Text = StringTable.LookupString(65568);
             BalanceLabel.Text = StringTable.LookupString(65568);
-            limitThree.Text = StringTable.LookupString(65568);
+            TotalFifthLabel.Text = StringTable.LookupString(65568);
             InvoicePendingLabel.Text = StringTable.LookupString(65568);
             NetBalanceLabel.Text = StringTable.LookupString(65568);
             TotalFourthLabel.Text = StringTable.LookupString(65568);
@@ -55,7 +55,7 @@ namespace LORDADOR
                 return;
             }
             BalanceLabel.Text = (Convert.ToDouble(PendingAmountLabel.Text) - dbl_a).ToString(amountFormat);
-            limitThree.Text = (Convert.ToDouble(SecondPendingLabel.Text) - dbl_b).ToString(amountFormat);
+            TotalFifthLabel.Text = (Convert.ToDouble(SecondPendingLabel.Text) - dbl_b).ToString(amountFormat);
             InvoicePendingLabel.Text = (Convert.ToDouble(ThirdPendingLabel.Text) - dbl_c).ToString(amountFormat);
             NetBalanceLabel.Text = (Convert.ToDouble(GridPendingLabel.Text) - dbl_d).ToString(amountFormat);
             FinalBalanceLabel.Text = (Convert.ToDecimal(GridDecimalLabel.Text) - l).ToString(amountFormat);
@@ -439,7 +439,7 @@ namespace LORDADOR
                             // columns, so the balances equal the pending amounts until rows are
                             // ticked.
                             BalanceLabel.Text = Convert.ToString(Dr[StringTable.LookupString(213592)]);
-                            limitThree.Text = Convert.ToString(Dr[StringTable.LookupString(213332)]);
+                            TotalFifthLabel.Text = Convert.ToString(Dr[StringTable.LookupString(213332)]);
                             InvoicePendingLabel.Text = Convert.ToString(Dr[StringTable.LookupString(213351)]);
                             NetBalanceLabel.Text = Convert.ToString(Dr[StringTable.LookupString(1085220)]);
                             FinalBalanceLabel.Text = Convert.ToString(Dr[StringTable.LookupString(427627)]);

@@ -5,7 +5,7 @@ namespace LORDADOR
     partial class frm_AdvanceAdjustment
     {
         internal string amountFormat { get => _AmountFormat; set => _AmountFormat = value; }
-        private global::unvell.ReoGrid.Worksheet currRow;
-        private global::unvell.ReoGrid.Worksheet dgv_AdvanceBalance;
+        // The amount format, as the other version of this form (frm_advanceadjustment.7.cs) declares it.
+        private string _AmountFormat = "0.00";
     }
 }

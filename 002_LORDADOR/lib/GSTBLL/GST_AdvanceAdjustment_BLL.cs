@@ -46,6 +46,12 @@ namespace GSTBLL
             adjustment.AddItem(DataEntgst_advanceadjustment);
         }
 
+        /// <summary>Gives the staged lines the key of their header where it has one, before the save (the step the other register screens call PrepareSave).</summary>
+        public void DataEntgst_advanceadjustment_Update_TranCode()
+        {
+            adjustment.Prepare();
+        }
+
         public bool fGetAdvanceAdjustment_Save(ref global::WebtelException.WebtelException error)
         {
             try

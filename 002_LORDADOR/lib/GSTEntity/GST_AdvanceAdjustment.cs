@@ -18,7 +18,7 @@ namespace GSTEntity
         public decimal IGSTAmount { get; set; }
         public string InvoiceDate { get; set; }
         public string InvoiceNumber { get; set; }
-        public string salesCode { get; set; }
+        public long salesCode { get; set; }
         public decimal SGSTAmount { get; set; }
         public decimal TaxRate { get; set; }
         public decimal TotalAmount { get; set; }
