@@ -2,7 +2,9 @@
 // FillAdjustmentRow and FillGridRows (the grid's column enum eAdvanceAdjustment and AWGSTCom.MainModule.CheckDT),
 // ReleaseSharedObjects (MainModule and eFrmGroup), LoadDataFromComputation and ShowPartySummary
 // (GST_AdvanceTaxImp_BLL.getPartywiseSaleSummary, the PartywiseSaleSummary row constructors, LoadTaxImports).
-// The first three are partial methods declared in .5: until this part builds, their calls do nothing.
+// The first three are partial methods declared in .5, and LoadDataFromComputation (public, so it can't be
+// a partial method without a body) stays in .5 and hands on to LoadDataFromComputationBody here: until this
+// part builds, their calls do nothing.
 using System;
 using System.Data;
 using System.Linq;
@@ -136,7 +138,7 @@ namespace LORDADOR
             }
         }
 
-        public void LoadDataFromComputation(long Partyid , decimal Id, decimal IGSTRate, decimal CGSTRate, decimal SGSTRate)
+        partial void LoadDataFromComputationBody(long Partyid , decimal Id, decimal IGSTRate, decimal CGSTRate, decimal SGSTRate)
         {
             ReferenceId = Partyid;
             SelectedId = Conversion.Int64(Id);

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 using Singletons;
 using StatusBar = Singletons.StatusBar;
@@ -133,6 +132,12 @@ namespace LORDADOR
             StatusBar.SingleAdvanceTaxForm = null;
         }
 
+
+        public void LoadDataFromComputation(long Partyid , decimal Id, decimal IGSTRate, decimal CGSTRate, decimal SGSTRate)
+        {
+            LoadDataFromComputationBody(Partyid, Id, IGSTRate, CGSTRate, SGSTRate);
+        }
+        partial void LoadDataFromComputationBody(long Partyid , decimal Id, decimal IGSTRate, decimal CGSTRate, decimal SGSTRate);
 
         private void SearchButtonClick(object sender, EventArgs e)
         {

@@ -1,13 +1,4 @@
-using GSTBLL;
-using GSTUtility;
-using RegistrationCommn;
-using System;
-using System.Data;
 using System.Windows.Forms;
-using WebControl;
-using WebtelException;
-using ColumnSetting = GSTBLL.ColumnSetting;
-using GSTAPIUtility;
 
 namespace LORDADOR
 {
