@@ -1,6 +1,10 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
 using GSTBLL;
 using GSTEntity;
 using Xunit;
@@ -9,50 +13,69 @@ namespace LORDADOR.Tests
 {
     public class Aadj17Tests
     {
-        // A sale advance adjustment saved through the calls of frm_AdvanceAdjustment's save (SaveAdjustment: the
-        // business object from Factory, the header's keys, party, document, totals and status, then one ticked line
-        // with its sale, Update_TranCode and the save) is found again by the form's loads: the header by
-        // LoadAdjustment's read for its keys and status, the line with its sale by LoadFromSearch's read. Another
-        // month finds nothing. The form itself can't be built under the ConstantLookup stand-in (its grid's column
-        // widths fall below the minimum), so the test makes the form's calls itself.
+        // The Save button of the sale advance adjustment (OnSaveClick -> HasInvalidRows -> SaveAdjustment) stores the
+        // header of an adjustment opened by SendOption for a year, taxpayer, branch and month: its receipt, party,
+        // document number and date, account, and the totals shown in the total labels. The program's read of saved
+        // headers (LoadAdjustment's fGetAdvanceAdjustment_Master) finds it for that period, and not for another month.
+        // The form can't be built under the ConstantLookup stand-in (its grid's column widths fall below the
+        // minimum), so the test gives the save the controls it reads on an unbuilt form; the grid has no ticked row
+        // (under the stand-in every grid column is the same one, the tick box included).
         [Fact]
-        public void ASavedAdjustmentIsReadBackWithItsLineAndSale()
+        public void TheSaveButtonStoresTheAdjustmentForItsPeriod()
         {
-            GST_AdvanceAdjustment_BLL bll = (GST_AdvanceAdjustment_BLL)typeof(MDIMain).Assembly.GetType("LORDADOR.Factory")
-                .GetMethod("GetGST_AdvanceAdjustment", BindingFlags.Static | BindingFlags.Public).Invoke(null, null);
-            gst_advanceadjustmentMaster header = bll.DataEntgst_advanceadjustmentMaster;
-            header.adjustmentCode = "7";
-            header.voucherCode = "11";
-            header.yearCode = 2018;
-            header.companyCode = "4";
-            header.referenceCode = 99;
-            header.partyName = "Party";
-            header.docNo = "ADJ-1";
-            header.adjustAmt = 500m;
-            header.status = "N";
-            bll.DataEntgst_advanceadjustmentMaster_Add();
-            GST_AdvanceAdjustment line = bll.DataEntgst_advanceadjustment;
-            line.adjustmentCode = "7";
-            line.voucherCode = "11";
-            line.yearCode = 2018;
-            line.companyCode = "4";
-            line.referenceCode = 99;
-            line.invoiceNo = "INV-1";
-            line.InvAdjAmt = 500m;
-            line.fkSalesCode = 31;
-            line.salesCode = 31;
-            bll.DataEntgst_advanceadjustment_Insert_Update_Delete();
-            bll.DataEntgst_advanceadjustment_Update_TranCode();
-            WebtelException.WebtelException error = null;
-            Assert.True(bll.fGetAdvanceAdjustment_Save(ref error));
+            frm_AdvanceAdjustment form = (frm_AdvanceAdjustment)FormatterServices.GetUninitializedObject(typeof(frm_AdvanceAdjustment));
+            GC.SuppressFinalize(form);
+            form.SendOption(2018, 7.0, 11.0, 4, 0.0, 0);
+            Set(form, "ItemsGrid", new WebtelDataGrid.WebtelDataGridView());
+            Set(form, "AdjustmentRows", new List<GST_AdvanceAdjustment>());
+            Set(form, "SelectedId", 5L);
+            Set(form, "ReferenceId", 99L);
+            string[][] labels =
+            {
+                new[] { "AmountLabel", "12" }, new[] { "ReferenceLabel", "Advance" }, new[] { "PartyNameLabel", "Party" },
+                new[] { "AdjustmentNoLabel", "ADJ-1" }, new[] { "AdjustmentDateLabel", "15/07/2018" }, new[] { "RemarksLabel", "1000" },
+                new[] { "TotalFourthLabel", "500" }, new[] { "TotalFirstLabel", "45" }, new[] { "TotalSecondLabel", "45" },
+                new[] { "TotalThirdLabel", "0" }, new[] { "TotalDecimalLabel", "0" }
+            };
+            foreach (string[] label in labels)
+            {
+                Set(form, label[0], new Label { Text = label[1] });
+            }
+            bool asked = false;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    asked = true;
+                    open.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                typeof(frm_AdvanceAdjustment).GetMethod("OnSaveClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+            finally
+            {
+                timer.Stop();
+            }
+            Assert.True(asked);
 
-            DataSet master = new GST_AdvanceAdjustment_BLL().fGetAdvanceAdjustment_Master("4", 2018, "7", "11", 99L, "N", ref error);
-            Assert.Equal("ADJ-1", Assert.Single(master.Tables[0].Rows.Cast<DataRow>())["docno"]);
-            DataSet detail = new GST_AdvanceAdjustment_BLL().fGetAdvanceAdjustment_Detail(0, "4", 2018, "7", "11", ref error);
-            DataRow stored = Assert.Single(detail.Tables[0].Rows.Cast<DataRow>());
-            Assert.Equal("INV-1", stored["invoiceno"]);
-            Assert.Equal(31L, stored["salescode"]);
-            Assert.Empty(new GST_AdvanceAdjustment_BLL().fGetAdvanceAdjustment_Master("5", 2018, "7", "11", 99L, "N", ref error).Tables[0].Rows);
+            WebtelException.WebtelException error = null;
+            DataRow saved = Assert.Single(new GST_AdvanceAdjustment_BLL().fGetAdvanceAdjustment_Master("4", 2018, "7", "11", 99L, null, ref error).Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal("ADJ-1", saved["docno"]);
+            Assert.Equal("2018-07-15", saved["docdate"]);
+            Assert.Equal(5L, saved["advancereceiptserialno"]);
+            Assert.Equal(12, saved["accountcode"]);
+            Assert.Equal(500m, saved["adjustamt"]);
+            Assert.Equal(1000m, saved["advanceamt"]);
+            Assert.Empty(new GST_AdvanceAdjustment_BLL().fGetAdvanceAdjustment_Master("5", 2018, "7", "11", 99L, null, ref error).Tables[0].Rows);
+        }
+
+        private static void Set(object form, string name, object value)
+        {
+            typeof(frm_AdvanceAdjustment).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(form, value);
         }
     }
 }
