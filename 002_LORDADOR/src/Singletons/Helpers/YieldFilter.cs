@@ -35,6 +35,15 @@ namespace Singletons
             return text.Replace(oldValue, newValue);
         }
 
+        /// <summary>
+        /// A sheet cell's data (Singleton2864.GetData) as text with the substring replaced: the note and purchase
+        /// imports take a fixed substring out of a rate cell before the number is read.
+        /// </summary>
+        public static string Replace(object value, string oldValue, string newValue)
+        {
+            return System.Convert.ToString(value).Replace(oldValue, newValue);
+        }
+
         public static string ReplaceText(string text, string oldValue, string newValue)
         {
             return text.Replace(oldValue, newValue);
