@@ -819,11 +819,11 @@ namespace LORDADOR
                             frm_SingleSaleRegister frm_SingleSaleRegister = new frm_SingleSaleRegister();
                             if (mMonthId == 0)
                             {
-                                frm_SingleSaleRegister.SetOptions(Convert.ToInt64(listView1.SelectedItems[ConstantLookup2(600352)].SubItems[ch_InvoiceLineId.Index].Text), mMonthId, mFyear, mAssesseeId, mPremiseId, ConstantLookup2(600356), ConstantLookup2(600360) != 0);
+                                frm_SingleSaleRegister.SendOption(Convert.ToInt64(listView1.SelectedItems[ConstantLookup2(600352)].SubItems[ch_InvoiceLineId.Index].Text), mMonthId, mFyear, mAssesseeId, mPremiseId, ConstantLookup2(600356), ConstantLookup2(600360) != 0);
                             }
                             else
                             {
-                                frm_SingleSaleRegister.SetOptions(Convert.ToInt64(listView1.SelectedItems[ConstantLookup2(600364)].SubItems[ch_InvoiceLineId.Index].Text), mMonthId, mFyear, mAssesseeId, mPremiseId, ConstantLookup2(600368), ConstantLookup2(600372) != 0);
+                                frm_SingleSaleRegister.SendOption(Convert.ToInt64(listView1.SelectedItems[ConstantLookup2(600364)].SubItems[ch_InvoiceLineId.Index].Text), mMonthId, mFyear, mAssesseeId, mPremiseId, ConstantLookup2(600368), ConstantLookup2(600372) != 0);
                             }
                             StatusBar.CloseWait();
                             DialogResult dialogResult2 = frm_SingleSaleRegister.ShowDialog();
