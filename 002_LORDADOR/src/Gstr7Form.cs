@@ -1146,8 +1146,10 @@ namespace LORDADOR
             }
         }
 
-        // Moved to Gstr7Form.ReturnStatus.cs, which waits for the return summary it opens.
-        partial void returnStatusButton_Click(object sender, EventArgs e);
+        private void returnStatusButton_Click(object sender, EventArgs e)
+        {
+            StatusBar.OpenReturnStatus(fYear, monthId, (double)asseessid, (double)promiseid, (ReturnType)ConstantLookup.ConstantLookup2(1428576), ConstantLookup.ConstantLookup2(1428580));
+        }
 
         private void summaryButton_Click(object sender, EventArgs e)
         {
@@ -1746,7 +1748,7 @@ namespace LORDADOR
             returnStatusButton.TabIndex = ConstantLookup.ConstantLookup2(1429676);
             returnStatusButton.Text = StringTable.LookupString(1184255);
             returnStatusButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1429680) != 0;
-            returnStatusButton.Click += (sender, e) => returnStatusButton_Click(sender, e);
+            returnStatusButton.Click += new EventHandler(returnStatusButton_Click);
             // reportButton
             reportButton.BackColor = InstanceHolder36011.ControlBackColor();
             reportButton.Dock = (DockStyle)ConstantLookup.ConstantLookup2(1429684);
