@@ -238,7 +238,7 @@ namespace LORDADOR
             {
                 partyMasterBll.DataGST_PartyMaster.State_Id = StringTable.LookupString(293803);
                 partyMasterBll.DataGST_PartyMaster.AssessseeId = AssesseeId;
-                partyMasterBll.DataGST_PartyMaster.Premiseid = CentralTaxTotal;
+                partyMasterBll.DataGST_PartyMaster.Premiseid = Convert.ToString(CentralTaxTotal);
                 partyMasterBll.DataGST_PartyMaster.document_type = StringTable.LookupString(294841);
                 partyMasterBll.DataGST_PartyMaster.section_name = StringTable.LookupString(294841);
                 // The new record is stored with year and month 0.
@@ -285,7 +285,7 @@ namespace LORDADOR
                         _GST_PartyMaster = new GST_PartyMaster
                         {
                             AssessseeId = AssesseeId,
-                            Premiseid = CentralTaxTotal,
+                            Premiseid = Convert.ToString(CentralTaxTotal),
                             section_name = Convert.ToString(_Rows[StringTable.LookupString(101712)]),
                             is_updated = Convert.ToString(_Rows[StringTable.LookupString(100331)]),
                             State_Id = Convert.ToString(_Rows[StringTable.LookupString(100338)]),
@@ -317,7 +317,7 @@ namespace LORDADOR
             {
                 _Amt = Convert.ToDecimal((_QtyRate * 100) / _UnitRate);
             }
-            _Amt = Help.Roundoff(_Amt, 2);
+            _Amt = FormContCS.NumbericValueFunctionComponents.RoundUp(_Amt, 2);
             return _Amt;
         }
 

@@ -66,7 +66,7 @@ namespace LORDADOR
         stringBuilder1.AppendLine(StringTable.LookupString(1128197) + this.GstinLabel.Text + StringTable.LookupString(127944));
         stringBuilder1.AppendLine(StringTable.LookupString(127768));
         stringBuilder1.AppendLine(StringTable.LookupString(126793));
-        stringBuilder1.AppendLine(StringTable.LookupString(1128369) + this.cpri.Text + StringTable.LookupString(127944));
+        stringBuilder1.AppendLine(StringTable.LookupString(1128369) + this.filingCaptionLabel.Text + StringTable.LookupString(127944));
         stringBuilder1.AppendLine(StringTable.LookupString(127768));
         stringBuilder1.AppendLine(StringTable.LookupString(126793));
         stringBuilder1.AppendLine(StringTable.LookupString(1128557) + this.FilingLabel.Text + StringTable.LookupString(127944));

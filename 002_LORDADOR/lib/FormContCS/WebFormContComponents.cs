@@ -39,10 +39,7 @@ namespace FormContCS
             /// <summary>The saved GSTR-2B import rows of the premise, year and month.</summary>
             public static DataSet Load_Records_GST_PurchaseIMPG2B(GST_PurchaseIMPG2B_BLL bll, long assesseeId, long premiseId, int year, int monthId, ref WebtelException.WebtelException error)
             {
-                object failure;
-                DataSet data = bll.Get(assesseeId, premiseId, year, monthId, out failure);
-                if (failure is WebtelException.WebtelException) error = (WebtelException.WebtelException)failure;
-                return data;
+                return bll.Get(assesseeId, premiseId, year, monthId, out error);
             }
         }
 

@@ -8,9 +8,9 @@ namespace GSTBLL
 {
     public class GST_PurchaseIMPG2B_BLL
     {
-        public System.Data.DataSet Get(long _AssesseeId, long _Premiseid, int _fyear, int _mid, out object lastError)
+        public System.Data.DataSet Get(long _AssesseeId, long _Premiseid, int _fyear, int _mid, out global::WebtelException.WebtelException lastError)
         {
-            lastError = default(object);
+            lastError = null;
             DataSet data = EntityStore.Select("GST_PurchaseIMPG2B", EntityStore.Named("_AssesseeId", _AssesseeId, "_Premiseid", _Premiseid, "_fyear", _fyear, "_mid", _mid));
             return data;
         }

@@ -1,0 +1,32 @@
+// The two loop states that ApplyPartyFilter (.3) creates and that no part declares (session 17). Its twin
+// Frm_GSTR2_IMPGSEZ_Annually.3 (ApplyPartyFlags) runs the same loops with plain locals: the row index, the index
+// into the excluded party list, and the test that keeps a row whose summary's reference number equals both the
+// listed party entry and the row's purchase number. Here the row index is fcez (with the form fcfa), the party
+// index fcfb (with its row state fcfc), the test fcfd; the purchase number column is the one OpenRegisterEntry
+// reads the purchase number from.
+using System;
+using Singletons;
+
+namespace LORDADOR
+{
+    public partial class Frm_GSTR2_IMPG_Annually
+    {
+        private sealed class RowLoopState
+        {
+            internal Frm_GSTR2_IMPG_Annually fcfa;
+            internal int fcez;
+        }
+
+        private sealed class PartyLoopState
+        {
+            internal RowLoopState fcfc;
+            internal int fcfb;
+
+            internal bool fcfd(PartywisePurchageSummary summary)
+            {
+                return Convert.ToString(summary.InvoiceReferenceNo) == Convert.ToString(fcfc.fcfa.ExcludedParties[fcfb])
+                    && Convert.ToString(summary.InvoiceReferenceNo) == Convert.ToString(fcfc.fcfa.detailGrid.Rows[fcfc.fcez].Cells[StringTable.LookupString(1127901)].Value);
+            }
+        }
+    }
+}
