@@ -59,12 +59,12 @@ namespace LORDADOR
             // exceed the sum of the labels.
             LabelTotalTax.Text = "No Of Transaction " + (PartyPurchaseSummaries != null ? PartyPurchaseSummaries.Count : 0);
             LabelCgst.Text = "IMPS : " + IMPS;
-            cple.Text = "B2B : " + B2B;
+            LabelSgst.Text = "B2B : " + B2B;
             LabelCess.Text = "IMPG : " + IMPG;
             LabelPartyCount.Text = "IMPGSEZ : " + IMPGSEZ;
             LabelStatus.Text = "CDNR : " + CDNR;
             LabelTotalTaxable.Text = "IGST" + Environment.NewLine + "Transaction : " + IGST;
-            cpla.Text = "Vat" + Environment.NewLine + "Transaction : " + Vat;
+            LabelIgst.Text = "Vat" + Environment.NewLine + "Transaction : " + Vat;
         }
         private KeyValuePair<long, string> FindInvoiceSummary(decimal money1, decimal money2)
         {

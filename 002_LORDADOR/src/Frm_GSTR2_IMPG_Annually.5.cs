@@ -56,9 +56,9 @@ namespace LORDADOR
             }
             // Each label is a looked-up prefix, the count, and the same looked-up suffix.
             partyCountLabel.Text = string.Concat(StringTable.LookupString(433057), PartySummaries.Count.ToString(), StringTable.LookupString(83420));
-            cpry.Text = string.Concat(StringTable.LookupString(433082), regularCount.ToString(), StringTable.LookupString(83420));
+            infoLabel.Text = string.Concat(StringTable.LookupString(433082), regularCount.ToString(), StringTable.LookupString(83420));
             igstLabel.Text = string.Concat(StringTable.LookupString(433109), exportWithTaxCount.ToString(), StringTable.LookupString(83420));
-            cpse.Text = string.Concat(StringTable.LookupString(433188), exportWithoutTaxCount.ToString(), StringTable.LookupString(83420));
+            amountLabel.Text = string.Concat(StringTable.LookupString(433188), exportWithoutTaxCount.ToString(), StringTable.LookupString(83420));
             cessLabel.Text = string.Concat(StringTable.LookupString(536780), compositeCount, StringTable.LookupString(83420));
             sgstLabel.Text = string.Concat(StringTable.LookupString(536881), unregisteredCount, StringTable.LookupString(83420));
             invoiceCountLabel.Text = string.Concat(new object[] { StringTable.LookupString(108663), SingletonHolder22011.hbyn(), StringTable.LookupString(536982), smallUnregisteredCount, StringTable.LookupString(83420) });
@@ -237,7 +237,7 @@ namespace LORDADOR
         }
         /// <summary>
         /// Runs on every key down, including keys that change no text. KeyDown fires before a typed
-        /// character reaches a text box, so cpro.Text read here does not yet hold a character typed
+        /// character reaches a text box, so searchTextBox.Text read here does not yet hold a character typed
         /// into it.
         /// </summary>
         private void OnSearchKeyDown(object sender, KeyEventArgs e)
@@ -263,7 +263,7 @@ namespace LORDADOR
                 // match.
                 for (int i = 0; i < SummaryGrid.Rows.Count; i++)
                 {
-                    if (Sentinel373.izah(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SummaryGrid.Rows[i].Cells[StringTable.LookupString(1127949)].Value)), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(cpro.Text))))
+                    if (Sentinel373.izah(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SummaryGrid.Rows[i].Cells[StringTable.LookupString(1127949)].Value)), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(searchTextBox.Text))))
                     {
                         // The current cell is moved only when the grid already has one.
                         if (SummaryGrid.CurrentRow != null)
@@ -273,7 +273,7 @@ namespace LORDADOR
                         SummaryGrid.Rows[i].Visible = true;
                         return;
                     }
-                    if (Sentinel373.izah(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(detailGrid.Rows[i].Cells[StringTable.LookupString(1127916)].Value)), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(cpro.Text))))
+                    if (Sentinel373.izah(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(detailGrid.Rows[i].Cells[StringTable.LookupString(1127916)].Value)), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(searchTextBox.Text))))
                     {
                         if (detailGrid.CurrentRow != null)
                         {
@@ -293,7 +293,7 @@ namespace LORDADOR
                 }
                 for (int i = 0; i < SummaryGrid.Rows.Count; i++)
                 {
-                    if (Sentinel373.izah(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SummaryGrid.Rows[i].Cells[StringTable.LookupString(1076868)].Value)), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(cpro.Text))))
+                    if (Sentinel373.izah(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SummaryGrid.Rows[i].Cells[StringTable.LookupString(1076868)].Value)), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(searchTextBox.Text))))
                     {
                         if (SummaryGrid.CurrentRow != null)
                         {
