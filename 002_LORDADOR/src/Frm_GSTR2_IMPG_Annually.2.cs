@@ -45,33 +45,6 @@ public partial class Frm_GSTR2_IMPG_Annually : Form
     return hasData;
   }
 
-  //Load data to grid
-  private void LoadRegisterData(bool reload = false)
-  {
-    Singletons.StatusBar.ShowProgress();
-    Singletons.StatusBar.SetTitle(StringTable.LookupString(70968));
-    Singletons.StatusBar.SetMessage(StringTable.LookupString(53112));
-    try
-    {
-      purchaseBll = SingletonHolder0437.Create();
-      dataSet = SingletonHolder311.GetAnnualData(purchaseBll, AssesseeId, CentralTaxTotal, FinancialYear, ref LastError);
-      ledgerData = SingletonHolder285.GetLedgerData(purchaseBll, AssesseeId, CentralTaxTotal, FinancialYear, RangeStart, RangeEnd, ref LastError);
-      returnData = SingletonHolder259.GetReturnData(purchaseBll, AssesseeId, CentralTaxTotal, FinancialYear, RangeStart, RangeEnd, ref LastError);
-      purchaseBll = null;
-      BuildPartywiseReport();
-    }
-    catch (Exception ex)
-    {
-      // Any failure, including one in the report build, is reported here. The finally block hides
-      // progress on every path.
-      DataRowGetter.ReportError(ex);
-    }
-    finally
-    {
-      Singletons.StatusBar.HideProgress();
-    }
-  }
-
   /// <summary>
   /// Sets one row's status text, default action, colour and action choices by its category.
   /// rowIndex addresses the same row in both grids, so they must stay aligned. A category that
@@ -352,18 +325,6 @@ public partial class Frm_GSTR2_IMPG_Annually : Form
     ExportToExcel();
   }
 
-  private void OnViewCompletedClicked(object sender, EventArgs e)
-  {
-    Frm_GSTR2AIMPG_ViewCompleted viewForm = SharedHolder386.Create();
-    SingletonHolder337.Initialize(viewForm, AssesseeId, CentralTaxTotal, FinancialYear);
-    // The dialog is modal. The register is reloaded only if the view sets IsRefresh.
-    SelfHolder140.ShowDialog(viewForm);
-    if (viewForm.IsRefresh)
-    {
-      LoadRegisterData(ConstantLookup.ConstantLookup2(1272492) != 0);
-    }
-  }
-
   private void OnEditClicked(object sender, EventArgs e)
   {
     SubmitPurchaseRecords();
@@ -497,11 +458,5 @@ public partial class Frm_GSTR2_IMPG_Annually : Form
     }
   }
 
-  private void OnCheckedChanged(object sender, EventArgs e)
-  {
-    filterMode = ConstantLookup.ConstantLookup2(1272564);
-    BuildAnnualSummary(ConstantLookup.ConstantLookup2(1272568) != 0);
-    AmberWillowHolder.SetChecked(refreshCheckBox, ConstantLookup.ConstantLookup2(1272572) != 0);
-  }
 }
 }

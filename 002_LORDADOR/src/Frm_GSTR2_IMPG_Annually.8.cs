@@ -796,7 +796,7 @@ namespace LORDADOR
             this.statusButton.TabIndex = ConstantLookup.ConstantLookup2(1278156);
             this.statusButton.Text = StringTable.LookupString(1133347);
             this.statusButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1278160) != 0;
-            this.statusButton.Click += new System.EventHandler(this.OnCheckedChanged);
+            this.statusButton.Click += new System.EventHandler((sender, e) => this.OnCheckedChanged(sender, e));
             // 
             // viewCompletedButton
             // 
@@ -808,7 +808,7 @@ namespace LORDADOR
             this.viewCompletedButton.TabIndex = ConstantLookup.ConstantLookup2(1278200);
             this.viewCompletedButton.Text = StringTable.LookupString(1133172);
             this.viewCompletedButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1278204) != 0;
-            this.viewCompletedButton.Click += new System.EventHandler(this.OnViewCompletedClicked);
+            this.viewCompletedButton.Click += new System.EventHandler((sender, e) => this.OnViewCompletedClicked(sender, e));
             // 
             // editButton
             // 
@@ -861,7 +861,7 @@ namespace LORDADOR
             this.ViewRegisterItem.Name = StringTable.LookupString(1067002);
             this.ViewRegisterItem.Size = new Size(ConstantLookup.ConstantLookup2(1278340), ConstantLookup.ConstantLookup2(1278344));
             this.ViewRegisterItem.Text = StringTable.LookupString(1067063);
-            this.ViewRegisterItem.Click += new System.EventHandler(this.NormalizeSummaryCell);
+            this.ViewRegisterItem.Click += new System.EventHandler((sender, e) => this.NormalizeSummaryCell(sender, e));
             // 
             // ViewSummaryItem
             // 
@@ -1418,7 +1418,7 @@ namespace LORDADOR
             this.resultResetButton.TabIndex = ConstantLookup.ConstantLookup2(1279560);
             this.resultResetButton.Text = StringTable.LookupString(573677);
             this.resultResetButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1279564) != 0;
-            this.resultResetButton.Click += new System.EventHandler(this.OnResetClick);
+            this.resultResetButton.Click += new System.EventHandler((sender, e) => this.OnResetClick(sender, e));
             // 
             // Frm_GSTR2_IMPG_Annually
             // 

@@ -4,6 +4,8 @@
 // listed party entry and the row's purchase number. Here the row index is fcez (with the form fcfa), the party
 // index fcfb (with its row state fcfc), the test fcfd; the purchase number column is the one OpenRegisterEntry
 // reads the purchase number from.
+// Also the partial declarations of the steps moved to parts that wait (session 17): while such a part waits, a call
+// to its step does nothing, and the designer part wires its handlers through a lambda.
 using System;
 using Singletons;
 
@@ -11,6 +13,13 @@ namespace LORDADOR
 {
     public partial class Frm_GSTR2_IMPG_Annually
     {
+        partial void LoadRegisterData(bool reload);
+        partial void OnViewCompletedClicked(object sender, EventArgs e);
+        partial void OnCheckedChanged(object sender, EventArgs e);
+        partial void ValidateAndProcess(int _mode);
+        partial void NormalizeSummaryCell(object sender, EventArgs e);
+        partial void OnResetClick(object sender, EventArgs e);
+
         private sealed class RowLoopState
         {
             internal Frm_GSTR2_IMPG_Annually fcfa;

@@ -1,0 +1,14 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Sets GSTEntity.GST_2AnnualActionIMPG.SequenceNo: the premise (Frm_GSTR2_IMPG_Annually.2 passes its premise id where the twin sets SequenceNo from its premise) (Frm_GSTR2_IMPG_Annually.2, SubmitPurchaseRecords, as its twin Frm_GSTR2_IMPGSEZ_Annually (SaveImportedRecords) sets the same field); every
+    /// member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class ValueMonitor
+    {
+        public static void Set(GSTEntity.GST_2AnnualActionIMPG entry, long value)
+        {
+            entry.SequenceNo = value;
+        }
+    }
+}
