@@ -10,12 +10,115 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using WebControl;
 
 
 namespace LORDADOR
 {
     public partial class Frm_GSTR2_IMPGSEZ_Annually : Form
     {
+        /// <summary>
+        /// Saves each edited DetailGrid row through GST_1DetailActionIMPG_DAL, then runs
+        /// UpdateIMPGSEZ once and reloads on success.
+        /// </summary>
+        private void SaveImportedRecords()
+        {
+            FinalLayer.ShowDialog();
+            FinalLayer.SetCaption(StringTable.LookupString(540355));
+            FinalLayer.SetMessage(StringTable.LookupString(53112));
+            // One BLL object is reused for every row, and each Save sends its current fields. A
+            // field not assigned for a row keeps the value from the previous saved row.
+            // UpdateIMPGSEZ below receives the object as the last saved row left it.
+            GST_PurchageRegisterMaster_BLL GST_PurchageRegisterMaster_BLL = new GST_PurchageRegisterMaster_BLL();
+            int SavedRowCount = 0;
+            for (int m = 0; m < DetailGrid.RowCount; m++)
+            {
+                // An empty CGSTAmount marks a row with nothing to save. The cell Value must not be
+                // null, since ToString is called on it.
+                if (DetailGrid.Rows[m].Cells["CGSTAmount"].Value.ToString() != "")
+                {
+                    // Rows with RowEditId 1 are never saved. A null cell reads as 0 and is saved.
+                    if (Convert.ToInt32(DetailGrid.Rows[m].Cells["RowEditId"].Value) != 1)
+                    {
+                        GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.AssesseeId = AssesseeId;
+                        GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.SequenceNo = LastSearchSequence;
+                        GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.FinancialYear = FinancialYear;
+                        GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.PartyId = Convert.ToInt64(DetailGrid.Rows[m].Cells[StringTable.LookupString(1131550)].Value);
+                        // SaleInvoiceNo is read from cplo at the DetailGrid index, so both grids
+                        // must hold the same rows in the same order.
+                        GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.SaleInvoiceNo = Convert.ToInt64(cplo.Rows[m].Cells["SaleInvoiceNo"].Value);
+                        GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.PurchageNo = Convert.ToInt64(DetailGrid.Rows[m].Cells["PurchageNo"].Value);
+                        GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.RowEditId = Convert.ToInt32(DetailGrid.Rows[m].Cells["RowEditId"].Value);
+                        GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.CGSTAmount = Convert.ToDecimal(DetailGrid.Rows[m].Cells["CGSTAmount"].Value.ToString());
+                        GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.Remarks = DetailGrid.Rows[m].Cells[StringTable.LookupString(1127676)].Value.ToString();
+                        GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.Status = DetailGrid.Rows[m].Cells[StringTable.LookupString(1127761)].Value.ToString();
+                        GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.ActionType = ConstantLookup.ConstantLookup2(1264468);
+                        // A PartyId of 0 or less always gets the current stamp; a null cell reads
+                        // as 0 here. For a positive PartyId the stamp is set only when
+                        // ReferenceMap holds the party. It is the current time when the reference
+                        // text changed, otherwise the value in ErrorMap, if present.
+                        if (GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.PartyId > 0)
+                        {
+                            if (ReferenceMap != null)
+                            {
+                                if (ReferenceMap.ContainsKey(GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.PartyId))
+                                {
+                                    string StoredReference = Convert.ToString(ReferenceMap[GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.PartyId]);
+                                    // The check compares text. PurchageNo 12, SaleInvoiceNo 345
+                                    // and CGSTAmount 18.50 give "1234518.50". A decimal keeps its
+                                    // scale, so 18.5 and 18.50 produce different text and count as
+                                    // a change.
+                                    string CurrentReference = GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.PurchageNo.ToString() + GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.SaleInvoiceNo.ToString() + GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.CGSTAmount;
+                                    if (StoredReference != CurrentReference)
+                                    {
+                                        // The looked-up format must yield only digits within int
+                                        // range, or int.Parse throws.
+                                        GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.ActionDate = int.Parse(DateTime.Now.ToString(StringTable.LookupString(69130)));
+                                    }
+                                    else
+                                    {
+                                        if (ErrorMap != null)
+                                        {
+                                            if (ErrorMap.ContainsKey(GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.PartyId))
+                                            {
+                                                GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.ActionDate = Convert.ToInt32(ErrorMap[GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.PartyId]);
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        else
+                        {
+                            GST_PurchageRegisterMaster_BLL.DataGST_2AnnualActionIMPG.ActionDate = int.Parse(DateTime.Now.ToString(StringTable.LookupString(69130)));
+                        }
+                        GST_1DetailActionIMPG_DAL.Save(GST_PurchageRegisterMaster_BLL);
+                        SavedRowCount = SavedRowCount + 1;
+                    }
+                }
+            }
+            // UpdateIMPGSEZ runs only when at least one row was saved. Otherwise a warning is
+            // shown and nothing reloads. Each branch closes FinalLayer before its message.
+            if (SavedRowCount > 0)
+            {
+                if (GST_PurchageRegisterMaster_DAL.UpdateIMPGSEZ(GST_PurchageRegisterMaster_BLL, ref LastError))
+                {
+                    FinalLayer.ClosetheFormGreen();
+                    WebMessageBox.Show(StringTable.LookupString(123420), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    ReloadData(true);
+                }
+                else
+                {
+                    FinalLayer.ClosetheFormGreen();
+                    WebMessageBox.Show(LastError.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+            }
+            else
+            {
+                FinalLayer.ClosetheFormGreen();
+                WebMessageBox.Show(StringTable.LookupString(540392), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
         #region "Event Region"
         /// <summary>
         /// This mirrors the top visible row into cplo so matching rows stay side by side. The index
@@ -34,6 +137,181 @@ namespace LORDADOR
             {
                 DetailGrid.FirstDisplayedScrollingRowIndex = cplo.FirstDisplayedScrollingRowIndex;
             }
+        }
+        /// <summary>
+        /// Builds the period list without forcing read-only rows.
+        /// </summary>
+        private void InitializeFormState(object sender, EventArgs e)
+        {
+            ChallanMode = 0;
+            bool Status = BuildPartyMessages(false);
+            CheckAllRows.Checked = false;
+        }
+        /// <summary>
+        /// Fills DetailGrid2 with one row per period. A row gets a fixed text when YearDaySetting
+        /// has no matching record, or a text carrying the matched record's number. Returns true
+        /// when some period has no record or there is no search sequence.
+        /// </summary>
+        private bool BuildPartyMessages(bool isForceColumMismatch)
+        {
+            bool Status = false;
+
+            GSTBLL.GST_PurchageRegisterMaster_BLL PurchageMaster_BLL = new GST_PurchageRegisterMaster_BLL();
+
+            DataSet GlobalDatabaseDetail = GST_PurchageRegisterMaster_DAL.GetGlobalDatabase(PurchageMaster_BLL);
+            DataSet YearDaySetting = GST_PurchageRegisterMaster_DAL.GetYearDay(PurchageMaster_BLL, AssesseeId, LastSearchSequence, FinancialYear, ref LastError);
+            ArrayList StateCodeWithId = new ArrayList();
+            ArrayList Alldates = new ArrayList();
+            List<Tuple<int, string>> TupleList = new List<Tuple<int, string>>();
+            Dictionary<int, string> ComboseDateDirectionary = new Dictionary<int, string>();
+            // This branch runs when FirstRowIndex is above zero and below one bound and
+            // LastRowIndex is below another. The periods are then walked in two runs:
+            // FirstRowIndex up to a fixed end, then a fixed start up to LastRowIndex. Only the
+            // first run fills ComboseDateDirectionary. Every other case walks FirstRowIndex to
+            // LastRowIndex in one run, and adds nothing if FirstRowIndex exceeds LastRowIndex.
+            if (FirstRowIndex > 0)
+            {
+                if (FirstRowIndex < ConstantLookup.ConstantLookup2(1264544))
+                {
+                    if (LastRowIndex < ConstantLookup.ConstantLookup2(1264548))
+                    {
+                        for (int Day = FirstRowIndex; Day <= ConstantLookup.ConstantLookup2(1264600); Day = Day + ConstantLookup.ConstantLookup2(1264596))
+                        {
+                            DataTable FilteringTable = YearDaySetting.Tables[StringTable.LookupString(114533)];
+                            // The six pieces are joined with nothing added between them. The
+                            // looked-up pieces must therefore carry the column names, operators
+                            // and spaces of a valid DataTable.Select expression. Day goes in as
+                            // plain digits.
+                            object[] FilterItem = { StringTable.LookupString(537355), Day, StringTable.LookupString(159122), ConstantLookup.ConstantLookup2(1264572), StringTable.LookupString(431161), ConstantLookup.ConstantLookup2(1264584) };
+                            DataRow[] Filtering = FilteringTable.Select(string.Concat(FilterItem));
+                            if (Filtering.Length == 0)
+                            {
+                                TupleList.Add(new Tuple<int, string>(Day, StringTable.LookupString(453960)));
+                                int Indexof = StateCodeWithId.IndexOf(Day);
+                                ComboseDateDirectionary.Add(Day, StringTable.LookupString(453960));
+                            }
+                            else if (Filtering.Length != 0)
+                            {
+                                // Only the first matching row is used. Its column must hold a
+                                // number, since Convert.ToInt32 throws on DBNull.
+                                TupleList.Add(new Tuple<int, string>(Day, string.Concat(StringTable.LookupString(496321), Convert.ToString(Convert.ToInt32(Filtering[0][StringTable.LookupString(425305)])))));
+                                ComboseDateDirectionary.Add(Day, string.Concat(StringTable.LookupString(537372), Convert.ToString(Convert.ToInt32(Filtering[0][StringTable.LookupString(425305)]))));
+                            }
+                        }
+                        for (int Day = ConstantLookup.ConstantLookup2(1264604); Day <= LastRowIndex; Day = Day + ConstantLookup.ConstantLookup2(1264648))
+                        {
+                            DataTable FilteringTable = YearDaySetting.Tables[StringTable.LookupString(114533)];
+                            object[] FilterItem = { StringTable.LookupString(537355), Day, StringTable.LookupString(159122), ConstantLookup.ConstantLookup2(1264628), StringTable.LookupString(431161), ConstantLookup.ConstantLookup2(1264640) };
+                            DataRow[] Filtering = FilteringTable.Select(string.Concat(FilterItem));
+                            if (Filtering.Length == 0)
+                            {
+                                TupleList.Add(new Tuple<int, string>(Day, StringTable.LookupString(453960)));
+                            }
+                            else if (Filtering.Length != 0)
+                            {
+                                TupleList.Add(new Tuple<int, string>(Day, string.Concat(StringTable.LookupString(496321), Convert.ToString(Convert.ToInt32(Filtering[0][StringTable.LookupString(425305)])))));
+                            }
+                        }
+                    }
+                    else
+                    {
+                        for (int Day = FirstRowIndex; Day <= LastRowIndex; Day = Day + ConstantLookup.ConstantLookup2(1264692))
+                        {
+                            DataTable FilteringTable = YearDaySetting.Tables[StringTable.LookupString(114533)];
+                            object[] FilterItem = { StringTable.LookupString(537355), Day, StringTable.LookupString(159122), ConstantLookup.ConstantLookup2(1264672), StringTable.LookupString(431161), ConstantLookup.ConstantLookup2(1264684) };
+                            DataRow[] Filtering = FilteringTable.Select(string.Concat(FilterItem));
+                            if (Filtering.Length == 0)
+                            {
+                                TupleList.Add(new Tuple<int, string>(Day, StringTable.LookupString(453960)));
+                            }
+                            else if (Filtering.Length != 0)
+                            {
+                                TupleList.Add(new Tuple<int, string>(Day, string.Concat(StringTable.LookupString(496321), Convert.ToString(Convert.ToInt32(Filtering[0][StringTable.LookupString(425305)])))));
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    for (int Day = FirstRowIndex; Day <= LastRowIndex; Day = Day + ConstantLookup.ConstantLookup2(1264736))
+                    {
+                        DataTable FilteringTable = YearDaySetting.Tables[StringTable.LookupString(114533)];
+                        object[] FilterItem = { StringTable.LookupString(537355), Day, StringTable.LookupString(159122), ConstantLookup.ConstantLookup2(1264716), StringTable.LookupString(431161), ConstantLookup.ConstantLookup2(1264728) };
+                        DataRow[] Filtering = FilteringTable.Select(string.Concat(FilterItem));
+                        if (Filtering.Length == 0)
+                        {
+                            TupleList.Add(new Tuple<int, string>(Day, StringTable.LookupString(453960)));
+                        }
+                        else if (Filtering.Length != 0)
+                        {
+                            TupleList.Add(new Tuple<int, string>(Day, string.Concat(StringTable.LookupString(496321), Convert.ToString(Convert.ToInt32(Filtering[0][StringTable.LookupString(425305)])))));
+                        }
+                    }
+                }
+            }
+            else
+            {
+                for (int Day = FirstRowIndex; Day <= LastRowIndex; Day = Day + ConstantLookup.ConstantLookup2(1264736))
+                {
+                    DataTable FilteringTable = YearDaySetting.Tables[StringTable.LookupString(114533)];
+                    object[] FilterItem = { StringTable.LookupString(537355), Day, StringTable.LookupString(159122), ConstantLookup.ConstantLookup2(1264716), StringTable.LookupString(431161), ConstantLookup.ConstantLookup2(1264728) };
+                    DataRow[] Filtering = FilteringTable.Select(string.Concat(FilterItem));
+                    if (Filtering.Length == 0)
+                    {
+                        TupleList.Add(new Tuple<int, string>(Day, StringTable.LookupString(453960)));
+                    }
+                    else if (Filtering.Length != 0)
+                    {
+                        TupleList.Add(new Tuple<int, string>(Day, string.Concat(StringTable.LookupString(496321), Convert.ToString(Convert.ToInt32(Filtering[0][StringTable.LookupString(425305)])))));
+                    }
+                }
+
+            }
+
+            // With no periods the grid is left as it was and false is returned.
+            if (TupleList.Count > 0)
+            {
+                DetailGrid2.Rows.Clear();
+                int RowIndex = 0;
+                foreach (Tuple<int, string> Item in TupleList)
+                {
+                    int Inc = DetailGrid2.Rows.Add();
+                    // Rows were cleared above, so RowIndex stays equal to the index Rows.Add
+                    // returns.
+                    DetailGrid2.Rows[RowIndex].Cells[0].Value = Convert.ToString(Item.Item1);
+                    DetailGrid2.Rows[RowIndex].Cells[1].Value = Item.Item2;
+
+                    // Rows with a matching record are shown in red and are read-only only when
+                    // isForceColumMismatch is set. Status becomes true once any period has no
+                    // matching record.
+                    if (Item.Item2 != StringTable.LookupString(453960))
+                    {
+                        DetailGrid2.Rows[RowIndex].DefaultCellStyle.ForeColor = Color.Red;
+                        DetailGrid2.Rows[RowIndex].ReadOnly = isForceColumMismatch;
+                    }
+                    else if (Item.Item2 == StringTable.LookupString(453960))
+                    {
+                        Status = true;
+                    }
+                    RowIndex = RowIndex + 1;
+                }
+
+                if (LastSearchSequence > 0)
+                {
+                    // The panel is shown when the mode is not forced, or when every period had a
+                    // matching record. Nothing in this method hides it again.
+                    if (!Status || !isForceColumMismatch)
+                    {
+                        DetailPanel.Visible = true;
+                    }
+                }
+                else
+                {
+                    // Without a search sequence the result is true whatever the rows hold.
+                    Status = true;
+                }
+            }
+            return Status;
         }
         private void RefreshParentView(object sender, EventArgs e)
         {
@@ -66,6 +344,21 @@ namespace LORDADOR
         private void OnUnusedEventC(object sender, EventArgs e)
         {
 
+        }
+        private void ShowSinglePurchaseDialog(object sender, EventArgs e)
+        {
+            if (ScanResult > 0)
+            {
+                if (Convert.ToInt64(DetailGrid.Rows[ScanResult].Cells["PurchageNo"].Value) > 0)
+                {
+                    // FinalLayer covers only building the form and is closed before the modal
+                    // dialog opens. PartyTypeShortName must hold numeric text.
+                    FinalLayer.ShowDialog();
+                    frm_SinglePurchaseRegister frm_SinglePurchaseRegister = new frm_SinglePurchaseRegister(Convert.ToInt64(DetailGrid.Rows[ScanResult].Cells["PurchageNo"].Value), Convert.ToInt32(DetailGrid.Rows[ScanResult].Cells["PartyTypeShortName"].Value.ToString()), FinancialYear, AssesseeId, LastSearchSequence);
+                    FinalLayer.ClosetheFormGreen();
+                    DialogResult NewResult = frm_SinglePurchaseRegister.ShowDialog();
+                }
+            }
         }
         private void ApplyPrimaryAction(object sender, EventArgs e)
         {

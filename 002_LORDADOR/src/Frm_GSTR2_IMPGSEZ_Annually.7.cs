@@ -347,6 +347,56 @@ namespace LORDADOR
                 }
             }
         }
+        private void OnSubmitClick(object sender, System.EventArgs e)
+        {
+            ValidateAndSubmit(0);
+        }
+        private void ValidateAndSubmit(int mode)
+        {
+            if (PartyCombo.SelectedIndex < 0)
+            {
+                System.Windows.Forms.DialogResult dr = FormControlComponents.ObjectFormContorlComponents.AllMessages("Please select Sgst Tax Ledger A/c ", GlobalVariable.ApplicationName,
+                       MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            if (PeriodCombo.SelectedIndex < 0)
+            {
+                System.Windows.Forms.DialogResult dr = FormControlComponents.ObjectFormContorlComponents.AllMessages("Please select Cgst Tax Ledger A/c ", GlobalVariable.ApplicationName,
+                       MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
+            // The selected texts are read as whole numbers. Together the three checks below accept
+            // only these cases: both values above 0 with last >= first; first above 0 with last at
+            // 0 or below; or both at or below 0 with first <= last <= 0. For example, 3/5 passes,
+            // 5/3 fails, and 0/2 fails.
+            FirstRowIndex = WebFormContComponents.FormContFunctionComponents.ConvertToInt(ComboBoxFunctionComponents.WebComboSelectedText(PartyCombo));
+            LastRowIndex = WebFormContComponents.FormContFunctionComponents.ConvertToInt(ComboBoxFunctionComponents.WebComboSelectedText(PeriodCombo));
+
+            if (FirstRowIndex > 0 && LastRowIndex > 0 && LastRowIndex < FirstRowIndex)
+            {
+                System.Windows.Forms.DialogResult dr = FormControlComponents.ObjectFormContorlComponents.AllMessages("Invalid State Entry! Please Enter the correct State.", GlobalVariable.ApplicationName,
+                       MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            if (FirstRowIndex < 1 && LastRowIndex > 0)
+            {
+                System.Windows.Forms.DialogResult dr = FormControlComponents.ObjectFormContorlComponents.AllMessages("Invalid State Entry! Please Enter the correct State.", GlobalVariable.ApplicationName,
+                       MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            if (FirstRowIndex < 1 && LastRowIndex < FirstRowIndex)
+            {
+                System.Windows.Forms.DialogResult dr = FormControlComponents.ObjectFormContorlComponents.AllMessages("Invalid State Entry! Please Enter the correct State.", GlobalVariable.ApplicationName,
+                       MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            // The reload runs only after BuildPartyMessages succeeds. A false result stops the
+            // submit without a message from here.
+            if (!BuildPartyMessages(false)) return;
+
+            ReloadData(false);
+        }
         private void OnPlaceholderClick(object sender, System.EventArgs e)
         {
         }

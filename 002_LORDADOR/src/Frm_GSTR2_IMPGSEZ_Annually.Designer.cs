@@ -426,7 +426,7 @@ namespace LORDADOR
             this.ButtonApplyFilter.TabIndex = ConstantLookup.ConstantLookup2(1268488);
             this.ButtonApplyFilter.Text = StringTable.LookupString(275698);
             this.ButtonApplyFilter.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1268492) != 0;
-            this.ButtonApplyFilter.Click += (sender, e) => OnSubmitClick(sender, e);
+            this.ButtonApplyFilter.Click += new System.EventHandler(this.OnSubmitClick);
             // 
             // GroupBoxSummary
             // 
@@ -783,7 +783,7 @@ namespace LORDADOR
             this.ButtonFilter.TabIndex = ConstantLookup.ConstantLookup2(1270088);
             this.ButtonFilter.Text = StringTable.LookupString(1133137);
             this.ButtonFilter.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1270092) != 0;
-            this.ButtonFilter.Click += (sender, e) => InitializeFormState(sender, e);
+            this.ButtonFilter.Click += new System.EventHandler(this.InitializeFormState);
             // 
             // ButtonClearSelection
             // 
@@ -862,7 +862,7 @@ namespace LORDADOR
             this.MenuExportExcel.Name = StringTable.LookupString(459265);
             this.MenuExportExcel.Size = new Size(ConstantLookup.ConstantLookup2(1270288), ConstantLookup.ConstantLookup2(1270292));
             this.MenuExportExcel.Text = StringTable.LookupString(459322);
-            this.MenuExportExcel.Click += (sender, e) => ShowSinglePurchaseDialog(sender, e);
+            this.MenuExportExcel.Click += new System.EventHandler(this.ShowSinglePurchaseDialog);
             // 
             // MenuMarkNoteB
             // 

@@ -1,4 +1,5 @@
-// Moved here unchanged (session 15) from parts .3 and .7: handlers that open or call what no file holds yet.
+// Moved here unchanged (session 15) from parts .3 and .7: handlers that open or call what no file holds yet (the single
+// purchase opener went back to .3 in session 17, when frm_SinglePurchaseRegister got the constructor it calls).
 using GSTBLL;
 using GSTDALC;
 using GSTEntity;
@@ -41,21 +42,6 @@ namespace LORDADOR
             // Every action checks ScanResult > 0. Clearing it here makes later actions do nothing
             // until a right-click sets a row again.
             ScanResult = 0;
-        }
-        partial void ShowSinglePurchaseDialog(object sender, EventArgs e)
-        {
-            if (ScanResult > 0)
-            {
-                if (Convert.ToInt64(DetailGrid.Rows[ScanResult].Cells["PurchageNo"].Value) > 0)
-                {
-                    // FinalLayer covers only building the form and is closed before the modal
-                    // dialog opens. PartyTypeShortName must hold numeric text.
-                    FinalLayer.ShowDialog();
-                    frm_SinglePurchaseRegister frm_SinglePurchaseRegister = new frm_SinglePurchaseRegister(Convert.ToInt64(DetailGrid.Rows[ScanResult].Cells["PurchageNo"].Value), Convert.ToInt32(DetailGrid.Rows[ScanResult].Cells["PartyTypeShortName"].Value.ToString()), FinancialYear, AssesseeId, LastSearchSequence);
-                    FinalLayer.ClosetheFormGreen();
-                    DialogResult NewResult = frm_SinglePurchaseRegister.ShowDialog();
-                }
-            }
         }
         partial void RefreshFilter(object sender, System.EventArgs e)
         {

@@ -18,13 +18,9 @@ namespace LORDADOR
     public partial class Frm_GSTR2_IMPGSEZ_Annually
     {
         partial void ReloadData(bool reload);
-        partial void SaveImportedRecords();
         partial void OnViewCompletedClosed(object sender, EventArgs e);
         partial void CommitAmountEdit(object sender, EventArgs e);
-        partial void ShowSinglePurchaseDialog(object sender, EventArgs e);
         partial void RefreshFilter(object sender, EventArgs e);
-        partial void OnSubmitClick(object sender, EventArgs e);
-        partial void InitializeFormState(object sender, EventArgs e);
 
         private void OnRecalculateClick(object sender, EventArgs e)
         {

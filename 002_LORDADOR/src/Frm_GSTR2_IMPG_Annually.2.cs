@@ -458,5 +458,11 @@ public partial class Frm_GSTR2_IMPG_Annually : Form
     }
   }
 
+  private void OnCheckedChanged(object sender, EventArgs e)
+  {
+    filterMode = ConstantLookup.ConstantLookup2(1272564);
+    BuildAnnualSummary(ConstantLookup.ConstantLookup2(1272568) != 0);
+    AmberWillowHolder.SetChecked(refreshCheckBox, ConstantLookup.ConstantLookup2(1272572) != 0);
+  }
 }
 }

@@ -349,6 +349,53 @@ namespace LORDADOR
             ValidateAndProcess(0);
         }
 
+        private void ValidateAndProcess(int _mode)
+        {
+            // Both selections are required before SelectedValue is converted to a month number.
+            if (financialYearCombo.SelectedIndex < 0)
+            {
+                DialogResult dialogResult = MessageBox.Show("Please, Select Proper Month.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                return;
+            }
+            if (cpue.SelectedIndex < 0)
+            {
+                DialogResult dialogResult = MessageBox.Show("Please, Select Proper Year.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            RangeStart = Convert.ToInt32(financialYearCombo.SelectedValue);
+            RangeEnd = Convert.ToInt32(cpue.SelectedValue);
+            // Months are 1 to 12 in a fiscal year that runs April to March, so a range must not
+            // cross March into April. This check rejects two April-onward months in reverse order,
+            // such as 8 to 5.
+            if (RangeStart > 3 && RangeEnd > 3 && RangeEnd < RangeStart)
+            {
+                DialogResult dialogResult = MessageBox.Show("Please, Select Proper Fiscal Year Month To keyin the Sales Data.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            // This rejects a start in January to March with an end from April on, such as 2 to 6,
+            // because that range crosses the year end. A start from April with an end in January
+            // to March, such as 10 to 2, passes and wraps into the next calendar year.
+            if (RangeStart < 4 && RangeEnd > 3)
+            {
+                DialogResult dialogResult = MessageBox.Show("Please, Select Proper Fiscal Year Month To keyin the Sales Data.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            // This rejects two January-to-March months in reverse order, such as 3 to 1. Equal
+            // months, such as 5 to 5, are allowed as a single-month range.
+            if (RangeStart < 4 && RangeEnd < RangeStart)
+            {
+                DialogResult dialogResult = MessageBox.Show("Please, Select Proper Fiscal Year Month To keyin the Sales Data.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            // The register data loads only after the annual summary builds successfully.
+            if (!(BuildAnnualSummary(true)))
+            {
+                return;
+            }
+            LoadRegisterData(true);
+        }
+
         private void OnFormLoad(object sender, EventArgs e)
         {
         }

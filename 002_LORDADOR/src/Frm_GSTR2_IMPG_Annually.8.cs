@@ -796,7 +796,7 @@ namespace LORDADOR
             this.statusButton.TabIndex = ConstantLookup.ConstantLookup2(1278156);
             this.statusButton.Text = StringTable.LookupString(1133347);
             this.statusButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1278160) != 0;
-            this.statusButton.Click += new System.EventHandler((sender, e) => this.OnCheckedChanged(sender, e));
+            this.statusButton.Click += new System.EventHandler(this.OnCheckedChanged);
             // 
             // viewCompletedButton
             // 

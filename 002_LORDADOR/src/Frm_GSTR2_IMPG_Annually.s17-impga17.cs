@@ -15,8 +15,6 @@ namespace LORDADOR
     {
         partial void LoadRegisterData(bool reload);
         partial void OnViewCompletedClicked(object sender, EventArgs e);
-        partial void OnCheckedChanged(object sender, EventArgs e);
-        partial void ValidateAndProcess(int _mode);
         partial void NormalizeSummaryCell(object sender, EventArgs e);
         partial void OnResetClick(object sender, EventArgs e);
 

@@ -208,9 +208,10 @@ namespace GSTBLL
             }
         }
 
-        public void GetCheckAnualDataExists()
+        public DataSet GetCheckAnualDataExists()
         {
             DataSet data = EntityStore.Select("GST_PurchageRegisterMaster", null);
+            return data;
         }
 
         public System.Data.DataSet GetData_For_Invoice(long invoiceId, ref global::DordaviaException.DordaviaException error)

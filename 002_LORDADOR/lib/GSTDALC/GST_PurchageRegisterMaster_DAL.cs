@@ -21,5 +21,18 @@ namespace GSTDALC
         {
             return bll.SaveReconciliation(ref error);
         }
+
+        public static System.Data.DataSet GetGlobalDatabase(GST_PurchageRegisterMaster_BLL bll)
+        {
+            return bll.GetCheckAnualDataExists();
+        }
+
+        public static System.Data.DataSet GetYearDay(GST_PurchageRegisterMaster_BLL bll, long assesseeId, long premiseId, int financialYear, ref global::WebtelException.WebtelException error)
+        {
+            global::DordaviaException.DordaviaException failure = null;
+            System.Data.DataSet data = bll.GetAnualGSTR2ARecon(assesseeId, premiseId, financialYear, ref failure);
+            error = failure;
+            return data;
+        }
     }
 }
