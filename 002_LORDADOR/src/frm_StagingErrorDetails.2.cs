@@ -94,7 +94,7 @@ namespace LORDADOR
 			SingletonHolder22912.hemt(SharedHolder102.immf(reportCombo));
 			// Strings.Len returns 0 for null or empty text. The unit code is shown only when its
 			// state code is longer than one character.
-			if (Strings.Len(GeneralTool.GetStateCode(unitCode)) > 1)
+			if (Strings.Len(TextNormalizer.GetStateCode(unitCode)) > 1)
 			{
 				WebtelApplicationControlCS.MyControlVisible(headerLabel, true);
 				WebtelApplicationControlCS.MyControlVisible(unitCodeLabel, true);
@@ -200,9 +200,9 @@ namespace LORDADOR
 		private void LoadStagingErrors()
 		{
 			this.stagingErrorList = new GST_StagingErrorList_BLL();
-			WebtelTool.SetCursor();
-			WebtelTool.SetProcess("Data Loading from Database");
-			WebtelTool.SetSubProcess("Getting All Staging Error List");
+			Singletons.StatusBar.ShowWait();
+			Singletons.StatusBar.SetCaption("Data Loading from Database");
+			Singletons.StatusBar.SetDescription("Getting All Staging Error List");
 			this.resultData = GST_StagingErrorList_BLL.GetAllStagingErrorList(this.stagingErrorList, GSTHashFormMap.GetFormGSTVerificationCode(this.reportName), this.sourceText, this.logCompanyId, this.monthId, this.stagingStatus, this.unitCode, ref this.webtelError);
 			// Rows are used only when the error object reports the ID "RETRIVE". Any other ID
 			// skips the load.
@@ -235,7 +235,7 @@ namespace LORDADOR
 			}
 			// This resets on every non-throwing path. An exception from the query call would skip
 			// it and leave the process status set.
-			WebtelTool.ResetProcess();
+			Singletons.StatusBar.CloseWait();
 			this.stagingErrorList = null;
 		}
 		/// <summary>
@@ -245,9 +245,9 @@ namespace LORDADOR
 		private void LoadStagingErrorsAlt()
 		{
 			this.stagingErrorList = new GST_StagingErrorList_BLL();
-			WebtelTool.SetCursor();
-			WebtelTool.SetProcess("Data Loading from Database");
-			WebtelTool.SetSubProcess("Getting All Staging Error List");
+			Singletons.StatusBar.ShowWait();
+			Singletons.StatusBar.SetCaption("Data Loading from Database");
+			Singletons.StatusBar.SetDescription("Getting All Staging Error List");
 			this.resultData = HolderSeventy.ivan(this.stagingErrorList, GSTHashFormMap.GetFormGSTVerificationCode(this.reportName), this.logCompanyId, this.monthId, this.stagingStatus, this.unitCode, ref this.webtelError);
 			if (Operators.CompareString(WebtelException.WebtelException.ExceptionID(this.webtelError), "RETRIVE", false) == 0)
 			{
@@ -270,7 +270,7 @@ namespace LORDADOR
 					}
 				}
 			}
-			WebtelTool.ResetProcess();
+			Singletons.StatusBar.CloseWait();
 			this.stagingErrorList = null;
 		}
 		/// <summary>
@@ -280,9 +280,9 @@ namespace LORDADOR
 		private void LoadStagingErrorsBulk()
 		{
 			this.stagingErrorList = new GST_StagingErrorList_BLL();
-			WebtelTool.SetCursor();
-			WebtelTool.SetProcess("Data Loading from Database");
-			WebtelTool.SetSubProcess("Getting All Staging Error List");
+			Singletons.StatusBar.ShowWait();
+			Singletons.StatusBar.SetCaption("Data Loading from Database");
+			Singletons.StatusBar.SetDescription("Getting All Staging Error List");
 			this.resultData = GST_StagingErrorList_BLL.GetAllStagingVerifyErrorList(this.stagingErrorList, GSTHashFormMap.GetFormGSTVerificationCode(this.reportName), this.logCompanyId, this.monthId, this.stagingStatus, this.unitCode, ref this.webtelError);
 			if (Operators.CompareString(WebtelException.WebtelException.ExceptionID(this.webtelError), "RETRIVE", false) == 0)
 			{
@@ -305,7 +305,7 @@ namespace LORDADOR
 					}
 				}
 			}
-			WebtelTool.ResetProcess();
+			Singletons.StatusBar.CloseWait();
 			this.stagingErrorList = null;
 		}
 	}

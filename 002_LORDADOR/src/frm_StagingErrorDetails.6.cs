@@ -43,27 +43,27 @@ namespace LORDADOR
         private void UpdateFilterState()
         {
             // Report names are compared trimmed and upper-cased, and the first group that matches
-            // sets the cwol caption and stops. ApplyFilter and LoadFilteredRows test the same
-            // groups in the same order and compare cwol.Text with the same captions. A change to
+            // sets the warningRadioButton caption and stops. ApplyFilter and LoadFilteredRows test the same
+            // groups in the same order and compare warningRadioButton.Text with the same captions. A change to
             // one group must be made in all three methods.
             if (StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(1196990)))
             {
-                this.cwol.Text = StringTable.LookupString(207737);
+                this.warningRadioButton.Text = StringTable.LookupString(207737);
                 return;
             }
             if (StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(442104)) || StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(427457)))
             {
-                this.cwol.Text = StringTable.LookupString(626767);
+                this.warningRadioButton.Text = StringTable.LookupString(626767);
                 return;
             }
             if (StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(886751)) || StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(886675)))
             {
-                this.cwol.Text = StringTable.LookupString(1127232);
+                this.warningRadioButton.Text = StringTable.LookupString(1127232);
                 return;
             }
             if (StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(886718)) || StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(886634)))
             {
-                this.cwol.Text = StringTable.LookupString(1204397);
+                this.warningRadioButton.Text = StringTable.LookupString(1204397);
                 return;
             }
             // Reached only when no report group matched; the radio options are then hidden.
@@ -75,91 +75,91 @@ namespace LORDADOR
             DataTable dt = new DataTable();
             DataRow[] foundRows = null;
 
-            if (StringManager.IsNullOrEmpty(this.cwon.Text) == false)
+            if (StringManager.IsNullOrEmpty(this.searchTextBox.Text) == false)
             {
                 if (StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(1196990)))
                 {
-                    if (cwom.Checked)
+                    if (errorRadioButton.Checked)
                     {
-                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204428) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(391284));
+                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204428) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(391284));
                     }
                     else if (allRadioButton.Checked)
                     {
-                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1198849) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(391284));
+                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1198849) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(391284));
                         // Only a 15-character entry, the length of a full GSTIN, also reloads the
                         // remark options for that value. Shorter partial text only filters.
-                        if (this.cwon.Text.Length == 15)
+                        if (this.searchTextBox.Text.Length == 15)
                         {
-                            LoadFilterOptions(this.cwon.Text);
+                            LoadFilterOptions(this.searchTextBox.Text);
                         }
                     }
-                    else if (cwol.Checked)
+                    else if (warningRadioButton.Checked)
                     {
-                        // This text must match what UpdateFilterState assigned to cwol for this
+                        // This text must match what UpdateFilterState assigned to warningRadioButton for this
                         // report. Otherwise no filter is built and "Records not found." is shown.
-                        if (StringManager.CompareStrings(this.cwol.Text, StringTable.LookupString(207737)))
+                        if (StringManager.CompareStrings(this.warningRadioButton.Text, StringTable.LookupString(207737)))
                         {
-                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204469) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(391284));
+                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204469) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(391284));
                         }
                     }
                 }
                 else if (StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(442104)) || StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(427457)))
                 {
-                    if (cwom.Checked)
+                    if (errorRadioButton.Checked)
                     {
-                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204428) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(391284));
+                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204428) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(391284));
                     }
                     else if (allRadioButton.Checked)
                     {
-                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1198849) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(391284));
-                        if (this.cwon.Text.Length == 15)
+                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1198849) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(391284));
+                        if (this.searchTextBox.Text.Length == 15)
                         {
-                            LoadFilterOptions(this.cwon.Text);
+                            LoadFilterOptions(this.searchTextBox.Text);
                         }
                     }
-                    else if (cwol.Checked && StringManager.CompareStrings(this.cwol.Text, StringTable.LookupString(626767)))
+                    else if (warningRadioButton.Checked && StringManager.CompareStrings(this.warningRadioButton.Text, StringTable.LookupString(626767)))
                     {
-                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204492) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(391284));
+                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204492) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(391284));
                     }
                 }
                 else if (StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(886751)) || StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(886675)))
                 {
-                    if (cwom.Checked)
+                    if (errorRadioButton.Checked)
                     {
-                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204428) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(391284));
+                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204428) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(391284));
                     }
                     else if (allRadioButton.Checked)
                     {
-                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1198849) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(391284));
-                        if (this.cwon.Text.Length == 15)
+                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1198849) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(391284));
+                        if (this.searchTextBox.Text.Length == 15)
                         {
-                            LoadFilterOptions(this.cwon.Text);
+                            LoadFilterOptions(this.searchTextBox.Text);
                         }
                     }
-                    else if (cwol.Checked && StringManager.CompareStrings(this.cwol.Text, StringTable.LookupString(1127232)))
+                    else if (warningRadioButton.Checked && StringManager.CompareStrings(this.warningRadioButton.Text, StringTable.LookupString(1127232)))
                     {
-                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204535) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(391284));
+                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204535) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(391284));
                     }
                 }
                 else if (StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(886718)) || StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(886634)))
                 {
-                    if (cwom.Checked)
+                    if (errorRadioButton.Checked)
                     {
-                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204428) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(391284));
+                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204428) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(391284));
                     }
                     else if (allRadioButton.Checked)
                     {
-                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1198849) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(391284));
-                        if (this.cwon.Text.Length == 15)
+                        foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1198849) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(391284));
+                        if (this.searchTextBox.Text.Length == 15)
                         {
-                            LoadFilterOptions(this.cwon.Text);
+                            LoadFilterOptions(this.searchTextBox.Text);
                         }
                     }
-                    else if (cwol.Checked)
+                    else if (warningRadioButton.Checked)
                     {
-                        if (StringManager.CompareStrings(this.cwol.Text, StringTable.LookupString(1204397)))
+                        if (StringManager.CompareStrings(this.warningRadioButton.Text, StringTable.LookupString(1204397)))
                         {
-                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204572) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(391284));
+                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204572) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(391284));
                         }
                     }
                 }
@@ -321,9 +321,9 @@ namespace LORDADOR
                     logTransaction.UserName = GlobalVariable.Global_UserName;
                     logTransaction.CreatedDate = DateUtility.GetCurrentDate();
                     logTransaction.FormName = reportName;
-                    logTransaction.MachineIP = IPAddress.GetLocalIPAddress();
+                    logTransaction.MachineIP = TextNormalizer.GetLocalIpAddress();
                     logTransaction.ActionType = DBConstant.ActionTypes.UPDATE;
-                    IsValid = stagingErrorList.ResetRemarkOldGSTIN(stagingErrorList, reportName, logCompanyId, cwne, exportPath, logTransaction, ref webtelError);
+                    IsValid = stagingErrorList.ResetRemarkOldGSTIN(stagingErrorList, reportName, logCompanyId, monthId, exportPath, logTransaction, ref webtelError);
                 }
                 if (IsValid)
                 {
@@ -341,7 +341,7 @@ namespace LORDADOR
                     else if (StringManager.CompareStrings(targetText, "tblItemDetailsError") == true)
                     {
                         hintLabel.Text = SafeValue.SafeString(DateTime.Now);
-                        cwor.Visible = true;
+                        actionLabel.Visible = true;
                         LoadStagingErrorsBulk();
                     }
                     // exportPath is cleared only on success. After a failure it keeps the ids of
@@ -354,23 +354,6 @@ namespace LORDADOR
                     DialogResult dialogResult1 = CustomMessageBox.Show("Record not updated, Please try again.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-        }
-
-        private void SelectAllRows(object sender, EventArgs e)
-        {
-            StatusBar.ShowWait();
-            StatusBar.SetDescription(StringTable.LookupString(52926));
-            // Stops one short of Rows.Count, so the grid's last row is never added.
-            for (int i = 0; i < stagingGrid.Rows.Count - 1; i += 1)
-            {
-                long SrID = SafeValue.SafeLong(this.stagingGrid.Rows[i].Cells["colSrID"].Value);
-                if (!pendingIds.Contains(SrID))
-                {
-                    pendingIds.Add(SrID);
-                }
-            }
-            ProcessStagedRecords(null, null);
-            StatusBar.CloseWait();
         }
 
         /// <summary>
@@ -422,79 +405,79 @@ namespace LORDADOR
                 DataTable dt = new DataTable();
                 DataRow[] foundRows = null;
 
-                if (StringManager.IsNullOrEmpty(this.cwon.Text) == false)
+                if (StringManager.IsNullOrEmpty(this.searchTextBox.Text) == false)
                 {
                     if (StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(1196990)))
                     {
-                        if (cwom.Checked)
+                        if (errorRadioButton.Checked)
                         {
-                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204428) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
+                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204428) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
                         }
                         else if (allRadioButton.Checked)
                         {
-                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1198849) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
-                            if (this.cwon.Text.Length == 15)
+                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1198849) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
+                            if (this.searchTextBox.Text.Length == 15)
                             {
-                                LoadFilterOptions(this.cwon.Text);
+                                LoadFilterOptions(this.searchTextBox.Text);
                             }
                         }
-                        else if (cwol.Checked)
+                        else if (warningRadioButton.Checked)
                         {
-                            if (StringManager.CompareStrings(this.cwol.Text, StringTable.LookupString(207737)))
+                            if (StringManager.CompareStrings(this.warningRadioButton.Text, StringTable.LookupString(207737)))
                             {
-                                foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204469) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
+                                foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204469) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
                             }
                         }
                     }
                     else if (StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(442104)) || StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(427457)))
                     {
-                        if (cwom.Checked)
+                        if (errorRadioButton.Checked)
                         {
-                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204428) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
+                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204428) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
                         }
                         else if (allRadioButton.Checked)
                         {
-                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1198849) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
-                            if (this.cwon.Text.Length == 15)
+                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1198849) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
+                            if (this.searchTextBox.Text.Length == 15)
                             {
-                                LoadFilterOptions(this.cwon.Text);
+                                LoadFilterOptions(this.searchTextBox.Text);
                             }
                         }
-                        else if (cwol.Checked && StringManager.CompareStrings(this.cwol.Text, StringTable.LookupString(626767)))
+                        else if (warningRadioButton.Checked && StringManager.CompareStrings(this.warningRadioButton.Text, StringTable.LookupString(626767)))
                         {
-                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204492) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
+                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204492) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
                         }
                     }
                     else if (StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(886751)) || StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(886675)))
                     {
-                        if (cwom.Checked)
+                        if (errorRadioButton.Checked)
                         {
-                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204428) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
+                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204428) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
                         }
                         else if (allRadioButton.Checked)
                         {
-                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1198849) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
+                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1198849) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
                         }
-                        else if (cwol.Checked && StringManager.CompareStrings(this.cwol.Text, StringTable.LookupString(1127232)))
+                        else if (warningRadioButton.Checked && StringManager.CompareStrings(this.warningRadioButton.Text, StringTable.LookupString(1127232)))
                         {
-                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204535) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
+                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204535) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
                         }
                     }
                     else if (StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(886718)) || StringManager.CompareStrings(reportName.Trim().ToUpper(), StringTable.LookupString(886634)))
                     {
-                        if (cwom.Checked)
+                        if (errorRadioButton.Checked)
                         {
-                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204428) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
+                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204428) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
                         }
                         else if (allRadioButton.Checked)
                         {
-                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1198849) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
+                            foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1198849) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
                         }
-                        else if (cwol.Checked)
+                        else if (warningRadioButton.Checked)
                         {
-                            if (StringManager.CompareStrings(this.cwol.Text, StringTable.LookupString(1204397)))
+                            if (StringManager.CompareStrings(this.warningRadioButton.Text, StringTable.LookupString(1204397)))
                             {
-                                foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204572) + EscapeFilterValue(this.cwon.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
+                                foundRows = resultData.Tables["tblMasterGSTINError"].Select(StringTable.LookupString(1204572) + EscapeFilterValue(this.searchTextBox.Text) + StringTable.LookupString(1204716) + EscapeFilterValue(this.reportCombo.Text) + StringTable.LookupString(391284));
                             }
                         }
                     }

@@ -4,8 +4,6 @@ namespace LORDADOR
 {
     partial class frm_StagingErrorDetails
     {
-        private global::System.Collections.Generic.List<long> checkedIds;
-        private string movedIdList;
         private global::WebControl.NewCBToolTip txt_ProgressBar;
     }
 }
