@@ -74,19 +74,15 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>
+        /// The remarks of the staging error rows (the staging error grid's remark list). No table of the
+        /// program holds staging error rows or their remarks (nothing stores them), so the read fails and
+        /// gives no data; it read the GSTR-7 returns.
+        /// </summary>
         public System.Data.DataSet GetRemarks(ref global::WebtelException.WebtelException error)
         {
-            try
-            {
-                DataSet data = EntityStore.Select("GST_GSTR7", null);
-                BLLResult.Succeed(ref error);
-                return data;
-            }
-            catch (Exception e)
-            {
-                BLLResult.Fail(ref error, e);
-                return default(System.Data.DataSet);
-            }
+            BLLResult.Fail(ref error, new DataException("No table holds the remarks of the staging errors"));
+            return default(System.Data.DataSet);
         }
 
         public bool GetReturnData(out global::WebtelException.WebtelException error)
