@@ -17,7 +17,7 @@ namespace LORDADOR {
         /// success, reloads both grids. Rows share only the counter and the staged objects on the
         /// bll.
         /// </summary>
-        private void ReconcileRegisters() {
+        partial void ReconcileRegisters() {
             // Every Run call in the loop goes through this new instance, and TryRun on it after
             // the loop decides what the user is told.
             this.debitCreditNoteBll = SingletonHolder1907.Create();

@@ -25,7 +25,7 @@ namespace LORDADOR
         /// so a call with 0 must come first or the loops below read null lists. The three tracking
         /// lists and all row lists are rebuilt on every call.
         /// </summary>
-        private void LoadComparisonData(int ReportFor = 0)
+        partial void LoadComparisonData(int ReportFor)
         {
             pendingRows = new ArrayList();
             selectedRowsA = new ArrayList();

@@ -250,40 +250,6 @@ namespace LORDADOR
             ReconcileRegisters();
         }
         /// <summary>
-        /// Opens the settlement of notes and reloads the grids afterwards.
-        /// </summary>
-        /// <param name="sender">Control Object</param>
-        /// <param name="e">Event Object</param>
-        private void OnSettleClick(object sender, EventArgs e)
-        {
-            Frm_GSTR2SettledCDN settledForm = InstanceHolder2188.jknl();
-            // The dialog receives the form's period and current year and month before it is shown,
-            // so it works on the same range as this screen.
-            SingletonHolder20120.jfih(settledForm, PeriodFrom, PeriodTo, currentYear, currentMonth);
-            // Nothing is refreshed unless the dialog returns this result. Any other result leaves
-            // the grids and hasPendingChanges as they were.
-            if ((int)SelfHolder140.ifbh(settledForm) == ConstantLookup.ConstantLookup2(1077744))
-            {
-                hasPendingChanges = ConstantLookup.ConstantLookup2(1077748) != 0;
-                StatusBar.bbnh();
-                StatusBar.bbik(StringTable.LookupString(70968));
-                StatusBar.bbil(StringTable.LookupString(53112));
-                // Highlights are applied with a fresh key list before the grids are repopulated.
-                ApplyRowHighlights(InstanceHolder3647.jjbx());
-                StatusBar.bbik(StringTable.LookupString(438629));
-                // The grids are repopulated only when the purchase register has more rows than
-                // this threshold; otherwise the highlights above are the only refresh.
-                if (purchaseRegisterRows.Count > ConstantLookup.ConstantLookup2(1077752))
-                {
-                    TextNormalizer.ayxq(StringTable.LookupString(1062416), StringTable.LookupString(54827));
-                    PopulateComparisonGrids();
-                    TextNormalizer.ayxq(StringTable.LookupString(1062449), StringTable.LookupString(54827));
-                }
-                // Closes the status-bar sequence begun by bbnh, on both paths of the test above.
-                StatusBar.bbnj();
-            }
-        }
-        /// <summary>
         /// Grid Cell Event for GSTR2 and 3B
         /// </summary>
         /// <param name="sender">Object sender</param>

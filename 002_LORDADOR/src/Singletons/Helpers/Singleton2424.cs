@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.ItemId (read); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.cls_CrDbPurchaseRegister.Monthid2 (the month of the book side's period: the comparison forms write its name after the year and the next year into the left grid's period label (it read ItemId before, which the month-name step could not take)); every member below is that one read under the name a caller uses.
     /// </summary>
     public static class Singleton2424
     {
-        public static long Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static int Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.ItemId;
+            return cls_CrDbPurchaseRegister.Monthid2;
         }
 
-        public static long itgh(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static int itgh(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.ItemId;
+            return cls_CrDbPurchaseRegister.Monthid2;
         }
     }
 }

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.ItemId (read); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.cls_CrDbPurchaseRegister.Monthid2a (the month of the GSTR-2A side's period, for the right grid's period label (it read ItemId before, which the month-name step could not take)); every member below is that one read under the name a caller uses.
     /// </summary>
     public static class Singleton3736
     {
-        public static long Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static int Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.ItemId;
+            return cls_CrDbPurchaseRegister.Monthid2a;
         }
 
-        public static long hdrf(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static int hdrf(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.ItemId;
+            return cls_CrDbPurchaseRegister.Monthid2a;
         }
     }
 }
