@@ -1,73 +1,76 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Diagnostics.EventLog.Delete(string); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.Utility.WriteErrorLog(message): every caller hands over an error's message (an exception's, or the
+    /// business layer's error) in its error path, and the names are those of a log write (it called EventLog.Delete(string)
+    /// before, which deletes a Windows event log of that name and throws for any other text); every member below is that
+    /// one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder23811
     {
-        public static void Log(string logName)
+        public static void Log(string message)
         {
-            System.Diagnostics.EventLog.Delete(logName);
+            LORDADOR.Utility.WriteErrorLog(message);
         }
 
-        public static void LogError(string logName)
+        public static void LogError(string message)
         {
-            System.Diagnostics.EventLog.Delete(logName);
+            LORDADOR.Utility.WriteErrorLog(message);
         }
 
-        public static void LogException(string logName)
+        public static void LogException(string message)
         {
-            System.Diagnostics.EventLog.Delete(logName);
+            LORDADOR.Utility.WriteErrorLog(message);
         }
 
-        public static void Notify(string logName)
+        public static void Notify(string message)
         {
-            System.Diagnostics.EventLog.Delete(logName);
+            LORDADOR.Utility.WriteErrorLog(message);
         }
 
-        public static void SetCaption(string logName)
+        public static void SetCaption(string message)
         {
-            System.Diagnostics.EventLog.Delete(logName);
+            LORDADOR.Utility.WriteErrorLog(message);
         }
 
-        public static void ShowError(string logName)
+        public static void ShowError(string message)
         {
-            System.Diagnostics.EventLog.Delete(logName);
+            LORDADOR.Utility.WriteErrorLog(message);
         }
 
-        public static void ShowMessage(string logName)
+        public static void ShowMessage(string message)
         {
-            System.Diagnostics.EventLog.Delete(logName);
+            LORDADOR.Utility.WriteErrorLog(message);
         }
 
-        public static void ShowStatus(string logName)
+        public static void ShowStatus(string message)
         {
-            System.Diagnostics.EventLog.Delete(logName);
+            LORDADOR.Utility.WriteErrorLog(message);
         }
 
-        public static void ShowWarning(string logName)
+        public static void ShowWarning(string message)
         {
-            System.Diagnostics.EventLog.Delete(logName);
+            LORDADOR.Utility.WriteErrorLog(message);
         }
 
-        public static void WriteErrLogCustom(string logName)
+        public static void WriteErrLogCustom(string message)
         {
-            System.Diagnostics.EventLog.Delete(logName);
+            LORDADOR.Utility.WriteErrorLog(message);
         }
 
-        public static void WriteLog(string logName)
+        public static void WriteLog(string message)
         {
-            System.Diagnostics.EventLog.Delete(logName);
+            LORDADOR.Utility.WriteErrorLog(message);
         }
 
-        public static void hbzx(string logName)
+        public static void hbzx(string message)
         {
-            System.Diagnostics.EventLog.Delete(logName);
+            LORDADOR.Utility.WriteErrorLog(message);
         }
 
-        public static void logException(string logName)
+        public static void logException(string message)
         {
-            System.Diagnostics.EventLog.Delete(logName);
+            LORDADOR.Utility.WriteErrorLog(message);
         }
     }
 }
