@@ -20,58 +20,58 @@ namespace LORDADOR
 		{
 			if (e.Button == MouseButtons.Right)
 			{
-				if (covu)
+				if (isFS)
 				{
-					cozh.Show(cowg, e.Location);
+					invoiceContextMenu.Show(Grd_Invoice, e.Location);
 				}
 			}
 		}
 		private void LoadPurchaseData(object sender, EventArgs e)
 		{
-			if (WebtelLib.GetWebComboID(cozg) > 0)
+			if (WebtelLib.GetWebComboID(cboSubmittedMonth) > 0)
 			{
-				// When both combos hold the same ID, nothing is loaded and a message naming cowc's
+				// When both combos hold the same ID, nothing is loaded and a message naming cboMonth's
 				// text is shown instead.
-				if (WebtelLib.GetWebComboID(cozg) != WebtelLib.GetWebComboID(cowc))
+				if (WebtelLib.GetWebComboID(cboSubmittedMonth) != WebtelLib.GetWebComboID(cboMonth))
 				{
-					covc = new GSTR2_DebitCreditNoteRegister_BLL();
-					covg = covc.GetDataForGSTR2B_DbCrAmmendment(covj, covk, covl, Convert.ToInt32(WebtelLib.GetComboId2(cozg)), ref covi);
+					clsGSTR2_CrDbPurchaseReg = new GSTR2_DebitCreditNoteRegister_BLL();
+					ds_CrDbRegister_Invoices = clsGSTR2_CrDbPurchaseReg.GetDataForGSTR2B_DbCrAmmendment(gyear, gPremise, year, Convert.ToInt32(WebtelLib.GetComboId2(cboSubmittedMonth)), ref ex);
 					// The BLL is used only for this fetch. TrySaveNotes creates fresh instances.
-					covc = null;
-					// covt must be a valid row index in cowg, since its subitem supplies the GSTIN
+					clsGSTR2_CrDbPurchaseReg = null;
+					// Statecd must be a valid row index in Grd_Invoice, since its subitem supplies the GSTIN
 					// filter.
-					PopulateItems(cowg.Items[covt].SubItems[ConstantLookup.ConstantLookup2(1247456)].Text);
+					PopulateItems(Grd_Invoice.Items[Statecd].SubItems[ConstantLookup.ConstantLookup2(1247456)].Text);
 					return;
 				}
 				DialogResult existsResult;
-				existsResult = MessageBox.Show(StringTable.LookupString(1011884) + cowc.Text + StringTable.LookupString(72146), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				existsResult = MessageBox.Show(StringTable.LookupString(1011884) + cboMonth.Text + StringTable.LookupString(72146), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return;
 			}
 			DialogResult selectResult;
 			selectResult = MessageBox.Show(StringTable.LookupString(1011999), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
 		/// <summary>
-		/// Rebuilds coyx from covg. It shows only rows that match covn, that have a note in cove
+		/// Rebuilds summaryList from ds_CrDbRegister_Invoices. It shows only rows that match PartyId, that have a note in ds_Company
 		/// with the same TranNo, and whose party row matches supplierGstin.
 		/// </summary>
 		private void PopulateItems(string supplierGstin)
 		{
-			coyx.Items.Clear();
-			if (covg != null)
+			summaryList.Items.Clear();
+			if (ds_CrDbRegister_Invoices != null)
 			{
-				if (covg.Tables.Count > 0)
+				if (ds_CrDbRegister_Invoices.Tables.Count > 0)
 				{
 					// These are inner joins, so a register row with no note row or no party row is
 					// dropped without notice.
-					covh = (from registerRow in covg.Tables[StringTable.LookupString(125210)].Select(StringTable.LookupString(1011618) + covn + StringTable.LookupString(1012038)).AsEnumerable()
-							join noteRow in cove.Tables[StringTable.LookupString(123539)].AsEnumerable()
+					lst_PurchaseRegister = (from registerRow in ds_CrDbRegister_Invoices.Tables[StringTable.LookupString(125210)].Select(StringTable.LookupString(1011618) + PartyId + StringTable.LookupString(1012038)).AsEnumerable()
+							join noteRow in ds_Company.Tables[StringTable.LookupString(123539)].AsEnumerable()
 							on registerRow.Field<long>("TranNo") equals noteRow.Field<long>("TranNo")
 							select new
 							{
 								RegisterRow = registerRow,
 								NoteRow = noteRow,
 							} into pair
-							join partyRow in covg.Tables[StringTable.LookupString(125257)].Select(StringTable.LookupString(1012077) + supplierGstin + StringTable.LookupString(83399)).AsEnumerable()
+							join partyRow in ds_CrDbRegister_Invoices.Tables[StringTable.LookupString(125257)].Select(StringTable.LookupString(1012077) + supplierGstin + StringTable.LookupString(83399)).AsEnumerable()
 							on pair.RegisterRow.Field<long>("TransactionID") equals partyRow.Field<long>("TransactionID")
 							select new cls_CrDbPurchaseRegister
 							{
@@ -80,7 +80,7 @@ namespace LORDADOR
 								SupplierName = partyRow.Field<string>("CompanyName"),
 								TransactionID = pair.RegisterRow.Field<long>("TransactionID"),
 								InvoiceNo = pair.RegisterRow.Field<string>("InvoiceNo"),
-								InvoiceDate = pair.RegisterRow.Field<DateTime>("Date"),
+								InvoiceDate = pair.RegisterRow.Field<DateTime>("Date").ToString("dd/MM/yyyy"),
 								InvoiceValue = partyRow.Field<decimal>("TotalAmount"),
 								CreditAmount = pair.RegisterRow.Field<decimal>("CREDIT"),
 								DebitAmount = pair.RegisterRow.Field<decimal>("DEBIT"),
@@ -92,25 +92,25 @@ namespace LORDADOR
 								ReasonText = pair.NoteRow.Field<string>("ReasonText"),
 								EstimatedAmount =  pair.NoteRow.Field<decimal?>("EstimatedAmt")
 							}).ToList();
-					if (covh != null)
+					if (lst_PurchaseRegister != null)
 					{
-						if (covh.Count > 0)
+						if (lst_PurchaseRegister.Count > 0)
 						{
-							foreach (var item in covh)
+							foreach (var item in lst_PurchaseRegister)
 							{
-								// Items whose formatted ID is already in covp are not added.
-								if (!covp.Contains(item.ID.ToString(StringTable.LookupString(287991))))
+								// Items whose formatted ID is already in if_arrylleft are not added.
+								if (!if_arrylleft.Contains(item.ID.ToString(StringTable.LookupString(287991))))
 								{
-									AddPurchaseRegisterSummaryItem(item, ref coyx);
+									AddPurchaseRegisterSummaryItem(item, ref summaryList);
 								}
 							}
-							GridFunctions.CollapseControl(coyx);
+							GridFunctions.CollapseControl(summaryList);
 							// The first row is selected and focused so ApplySelection has a
 							// selection to read right after loading.
-							if (coyx.Items.Count > 0)
+							if (summaryList.Items.Count > 0)
 							{
-								coyx.Items[0].Selected = true;
-								coyx.Focus();
+								summaryList.Items[0].Selected = true;
+								summaryList.Focus();
 							}
 						}
 					}
@@ -119,65 +119,65 @@ namespace LORDADOR
 		}
 		private void ApplySelection(object sender, EventArgs e)
 		{
-			if (coyx.Items.Count > 0)
+			if (summaryList.Items.Count > 0)
 			{
-				if (coyx.SelectedItems[0].Index > ConstantLookup.ConstantLookup2(1247504))
+				if (summaryList.SelectedItems[0].Index > ConstantLookup.ConstantLookup2(1247504))
 				{
 					ShowSelectedInvoiceDetails();
 					// The green highlight marks the invoice row that has been matched. Both flags
-					// unlock the right-click menus: covu for cowg and allowItemContextMenu for
-					// coxp.
-					cowg.Items[covt].BackColor = Color.LightGreen;
-					covu = true;
+					// unlock the right-click menus: isFS for Grd_Invoice and allowItemContextMenu for
+					// lvSelectedNote.
+					Grd_Invoice.Items[Statecd].BackColor = Color.LightGreen;
+					isFS = true;
 					allowItemContextMenu = true;
 				}
 			}
 		}
 		private void SaveAmendment(object sender, EventArgs e)
 		{
-			// Saving with an empty coxp does nothing and shows no message.
-			if (coxp.Items.Count > 0)
+			// Saving with an empty lvSelectedNote does nothing and shows no message.
+			if (lvSelectedNote.Items.Count > 0)
 			{
 				if (TrySaveNotes())
 				{
 					DialogResult savedResult;
 					savedResult = MessageBox.Show(StringTable.LookupString(287573), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 					// The form is closed first, then the fields and layout are reset to the
-					// selection view and cowg is emptied.
+					// selection view and Grd_Invoice is emptied.
 					this.Close();
 					InitializeState();
-					coxc.Visible = false;
-					cowf.Visible = true;
-					coxp.Width = ConstantLookup.ConstantLookup2(1247536);
-					coxp.Height = ConstantLookup.ConstantLookup2(1247540);
+					grpSelection.Visible = false;
+					grpPurchaseRegister.Visible = true;
+					lvSelectedNote.Width = ConstantLookup.ConstantLookup2(1247536);
+					lvSelectedNote.Height = ConstantLookup.ConstantLookup2(1247540);
 					actionPanel.Visible = false;
-					cowg.Items.Clear();
-					bool focused = cowq.Focus();
+					Grd_Invoice.Items.Clear();
+					bool focused = txtPartyName.Focus();
 				}
 			}
 		}
 		/// <summary>
-		/// Writes each coxp row through two BLL instances: covc gets two numeric cells and fixed
+		/// Writes each lvSelectedNote row through two BLL instances: clsGSTR2_CrDbPurchaseReg gets two numeric cells and fixed
 		/// values, and parentBll gets one cell plus a value chosen by the branch below. Success is
-		/// checked only after the loop, covc first, and parentBll is checked only when covc
-		/// succeeded. The error for whichever failed is read from covi.
+		/// checked only after the loop, clsGSTR2_CrDbPurchaseReg first, and parentBll is checked only when clsGSTR2_CrDbPurchaseReg
+		/// succeeded. The error for whichever failed is read from ex.
 		/// </summary>
 		private bool TrySaveNotes()
 		{
 			bool result;
 			result = true;
-			covc = new GSTR2_DebitCreditNoteRegister_BLL();
+			clsGSTR2_CrDbPurchaseReg = new GSTR2_DebitCreditNoteRegister_BLL();
 			GSTR2_DebitCreditNoteRegister_BLL parentBll;
 			parentBll = new GSTR2_DebitCreditNoteRegister_BLL();
-			foreach (ListViewItem item in coxp.Items)
+			foreach (ListViewItem item in lvSelectedNote.Items)
 			{
-				covc.DataGST2_DbCrPurchaseMaster.pLColumn1s(Convert.ToDouble(item.SubItems[ConstantLookup.ConstantLookup2(1247552)].Text));
-				covc.DataGST2_DbCrPurchaseMaster.pLColumn2s(Convert.ToDouble(item.SubItems[ConstantLookup.ConstantLookup2(1247556)].Text));
-				covc.DataGST2_DbCrPurchaseMaster.ColDetails(StringTable.LookupString(1014888));
-				covc.DataGST2_DbCrPurchaseMaster.pLColumn3s(ConstantLookup.ConstantLookup2(1247560));
-				covc.DataGST2_DbCrPurchaseMaster.ColDetails(StringTable.LookupString(213042));
-				covc.GSTR2_DbCrRegNoteInsertUpdateDeleteProcedure();
-				covc.GSTR2_DbCrRegNoteInsUpdDelProcWithAddLedger();
+				clsGSTR2_CrDbPurchaseReg.DataGST2_DbCrPurchaseMaster.pLColumn1s(Convert.ToDouble(item.SubItems[ConstantLookup.ConstantLookup2(1247552)].Text));
+				clsGSTR2_CrDbPurchaseReg.DataGST2_DbCrPurchaseMaster.pLColumn2s(Convert.ToDouble(item.SubItems[ConstantLookup.ConstantLookup2(1247556)].Text));
+				clsGSTR2_CrDbPurchaseReg.DataGST2_DbCrPurchaseMaster.ColDetails(StringTable.LookupString(1014888));
+				clsGSTR2_CrDbPurchaseReg.DataGST2_DbCrPurchaseMaster.pLColumn3s(ConstantLookup.ConstantLookup2(1247560));
+				clsGSTR2_CrDbPurchaseReg.DataGST2_DbCrPurchaseMaster.ColDetails(StringTable.LookupString(213042));
+				clsGSTR2_CrDbPurchaseReg.GSTR2_DbCrRegNoteInsertUpdateDeleteProcedure();
+				clsGSTR2_CrDbPurchaseReg.GSTR2_DbCrRegNoteInsUpdDelProcWithAddLedger();
 				parentBll.DataGST2_DbCrPurchaseMaster.pLColumn1s(Convert.ToDouble(item.SubItems[ConstantLookup.ConstantLookup2(1247564)].Text));
 				// The value written to parentBll depends on whether this cell equals the compared
 				// constant.
@@ -193,9 +193,9 @@ namespace LORDADOR
 				parentBll.GSTR2_DbCrRegNoteInsertUpdateDeleteProcedure();
 				parentBll.GSTR2_DbCrRegNoteInsUpdDelProcWithAddLedger();
 			}
-			if (covc.IsTransactionSuccess(ref covi))
+			if (clsGSTR2_CrDbPurchaseReg.IsTransactionSuccess(ref ex))
 			{
-				if (parentBll.IsTransactionSuccess(ref covi))
+				if (parentBll.IsTransactionSuccess(ref ex))
 				{
 					// Returns true only when both BLL instances report success.
 					result = true;
@@ -203,27 +203,27 @@ namespace LORDADOR
 				else
 				{
 					result = false;
-					DialogResult parentResult = MessageBox.Show(ExceptionMessage.GetExceptionMessage(covi), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+					DialogResult parentResult = MessageBox.Show(ExceptionMessage.GetExceptionMessage(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
 			}
 			else
 			{
 				result = false;
-				DialogResult noteResult = MessageBox.Show(ExceptionMessage.GetExceptionMessage(covi), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				DialogResult noteResult = MessageBox.Show(ExceptionMessage.GetExceptionMessage(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
 			return result;
 		}
 		/// <summary>
-		/// Clears coxp and builds one detail row: invoice cells first, then register cells, then
+		/// Clears lvSelectedNote and builds one detail row: invoice cells first, then register cells, then
 		/// the differences. TrySaveNotes reads this row back by subitem index, so changing the
 		/// order of adds here shifts those indexes.
 		/// </summary>
 		private void ShowSelectedInvoiceDetails()
 		{
-			coxp.Items.Clear();
-			ListViewItem invoiceItem = cowg.Items[covt];
-			ListViewItem registerItem = coyx.SelectedItems[0];
-			ListViewItem detailItem = coxp.Items.Add(invoiceItem.SubItems[ConstantLookup.ConstantLookup2(1247612)].Text);
+			lvSelectedNote.Items.Clear();
+			ListViewItem invoiceItem = Grd_Invoice.Items[Statecd];
+			ListViewItem registerItem = summaryList.SelectedItems[0];
+			ListViewItem detailItem = lvSelectedNote.Items.Add(invoiceItem.SubItems[ConstantLookup.ConstantLookup2(1247612)].Text);
 			detailItem.SubItems.Add(invoiceItem.SubItems[ConstantLookup.ConstantLookup2(1247616)].Text);
 			detailItem.SubItems.Add(invoiceItem.SubItems[ConstantLookup.ConstantLookup2(1247620)].Text);
 			detailItem.SubItems.Add(invoiceItem.SubItems[ConstantLookup.ConstantLookup2(1247624)].Text);
@@ -274,15 +274,15 @@ namespace LORDADOR
 			detailItem.SubItems.Add(difference > decimal.Zero ? difference.ToString() : "");
 			difference = Convert.ToDecimal(invoiceItem.SubItems[ConstantLookup.ConstantLookup2(1247976)].Text) - Convert.ToDecimal(registerItem.SubItems[ConstantLookup.ConstantLookup2(1247984)].Text);
 			detailItem.SubItems.Add(difference > decimal.Zero ? difference.ToString() : "");
-			// Swaps the selection panel for the detail panel and resizes coxp to fit.
+			// Swaps the selection panel for the detail panel and resizes lvSelectedNote to fit.
 			// SaveAmendment restores the other layout.
-			cowf.Visible = false;
-			coxc.Location = new Point(8, 8);
-			coxc.Visible = true;
-			coyu.Visible = false;
+			grpPurchaseRegister.Visible = false;
+			grpSelection.Location = new Point(8, 8);
+			grpSelection.Visible = true;
+			grpSummary.Visible = false;
 			actionPanel.Visible = true;
-			coxp.Width = ConstantLookup.ConstantLookup2(1248024);
-			coxp.Height = ConstantLookup.ConstantLookup2(1248028);
+			lvSelectedNote.Width = ConstantLookup.ConstantLookup2(1248024);
+			lvSelectedNote.Height = ConstantLookup.ConstantLookup2(1248028);
 		}
 		private void ShowItemContextMenu(object sender, MouseEventArgs e)
 		{
@@ -290,7 +290,7 @@ namespace LORDADOR
 			{
 				if (allowItemContextMenu)
 				{
-					itemContextMenu.Show(coxp, e.Location);
+					itemContextMenu.Show(lvSelectedNote, e.Location);
 				}
 			}
 		}

@@ -9,46 +9,46 @@ namespace LORDADOR
     {
         private void BuildRowItems()
         {
-            // The new entry in coxf is filled from coxp through twelve calls in sequence.
+            // The new entry in lvCreditNote is filled from lvSelectedNote through twelve calls in sequence.
             // Reordering these calls changes the position each value takes in the entry.
-            var noteItem = SingletonHolder40112.hken(SelfHolder321.ifpz(coxf), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248036))), ConstantLookup.ConstantLookup2(1248040))));
-            var itemColumn1 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248044))), ConstantLookup.ConstantLookup2(1248048))));
-            var itemColumn2 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248052))), ConstantLookup.ConstantLookup2(1248056))));
-            var itemColumn3 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248060))), ConstantLookup.ConstantLookup2(1248064))));
-            var itemColumn4 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248068))), ConstantLookup.ConstantLookup2(1248072))));
-            var itemColumn5 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248076))), ConstantLookup.ConstantLookup2(1248080))));
-            var itemColumn6 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248084))), ConstantLookup.ConstantLookup2(1248088))));
-            var itemColumn7 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248092))), ConstantLookup.ConstantLookup2(1248096))));
-            var itemColumn8 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248100))), ConstantLookup.ConstantLookup2(1248104))));
-            var itemColumn9 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248108))), ConstantLookup.ConstantLookup2(1248112))));
-            var itemColumn10 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248116))), ConstantLookup.ConstantLookup2(1248120))));
-            var itemColumn11 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248124))), ConstantLookup.ConstantLookup2(1248128))));
-            var itemColumn12 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248132))), ConstantLookup.ConstantLookup2(1248136))));
+            var noteItem = SingletonHolder40112.hken(SelfHolder321.ifpz(lvCreditNote), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248036))), ConstantLookup.ConstantLookup2(1248040))));
+            var itemColumn1 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248044))), ConstantLookup.ConstantLookup2(1248048))));
+            var itemColumn2 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248052))), ConstantLookup.ConstantLookup2(1248056))));
+            var itemColumn3 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248060))), ConstantLookup.ConstantLookup2(1248064))));
+            var itemColumn4 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248068))), ConstantLookup.ConstantLookup2(1248072))));
+            var itemColumn5 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248076))), ConstantLookup.ConstantLookup2(1248080))));
+            var itemColumn6 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248084))), ConstantLookup.ConstantLookup2(1248088))));
+            var itemColumn7 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248092))), ConstantLookup.ConstantLookup2(1248096))));
+            var itemColumn8 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248100))), ConstantLookup.ConstantLookup2(1248104))));
+            var itemColumn9 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248108))), ConstantLookup.ConstantLookup2(1248112))));
+            var itemColumn10 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248116))), ConstantLookup.ConstantLookup2(1248120))));
+            var itemColumn11 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248124))), ConstantLookup.ConstantLookup2(1248128))));
+            var itemColumn12 = SharedHolder3212.hhip(Sentinel3643.hitp(noteItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248132))), ConstantLookup.ConstantLookup2(1248136))));
             // The original-invoice entry is added only when this lookup returns at least one
             // match. An empty result skips the whole block, so the note list then gets a row with
             // no companion entry in importedNoteList.
-            if (SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(covg), StringTable.LookupString(125210)), SingletonHolder36011.hcjl(StringTable.LookupString(96355), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248140))), ConstantLookup.ConstantLookup2(1248144))))).Length != 0)
+            if (SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(ds_CrDbRegister_Invoices), StringTable.LookupString(125210)), SingletonHolder36011.hcjl(StringTable.LookupString(96355), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248140))), ConstantLookup.ConstantLookup2(1248144))))).Length != 0)
             {
-                // The thirteen values below go into importedNoteList, not coxf, so the two lists
+                // The thirteen values below go into importedNoteList, not lvCreditNote, so the two lists
                 // are filled separately.
-                var originalItem = SingletonHolder40112.hken(SelfHolder321.ifpz(importedNoteList), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248148))), ConstantLookup.ConstantLookup2(1248152))));
-                var originalColumn1 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248156))), ConstantLookup.ConstantLookup2(1248160))));
-                var originalColumn2 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248164))), ConstantLookup.ConstantLookup2(1248168))));
-                var originalColumn3 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248172))), ConstantLookup.ConstantLookup2(1248176))));
-                var originalColumn4 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248180))), ConstantLookup.ConstantLookup2(1248184))));
-                var originalColumn5 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248188))), ConstantLookup.ConstantLookup2(1248192))));
-                var originalColumn6 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248196))), ConstantLookup.ConstantLookup2(1248200))));
-                var originalColumn7 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248204))), ConstantLookup.ConstantLookup2(1248208))));
-                var originalColumn8 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248212))), ConstantLookup.ConstantLookup2(1248216))));
-                var originalColumn9 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248220))), ConstantLookup.ConstantLookup2(1248224))));
-                var originalColumn10 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248228))), ConstantLookup.ConstantLookup2(1248232))));
-                var originalColumn11 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248236))), ConstantLookup.ConstantLookup2(1248240))));
-                var originalColumn12 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248244))), ConstantLookup.ConstantLookup2(1248248))));
-                var originalColumn13 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248252))), ConstantLookup.ConstantLookup2(1248256))));
+                var originalItem = SingletonHolder40112.hken(SelfHolder321.ifpz(importedNoteList), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248148))), ConstantLookup.ConstantLookup2(1248152))));
+                var originalColumn1 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248156))), ConstantLookup.ConstantLookup2(1248160))));
+                var originalColumn2 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248164))), ConstantLookup.ConstantLookup2(1248168))));
+                var originalColumn3 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248172))), ConstantLookup.ConstantLookup2(1248176))));
+                var originalColumn4 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248180))), ConstantLookup.ConstantLookup2(1248184))));
+                var originalColumn5 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248188))), ConstantLookup.ConstantLookup2(1248192))));
+                var originalColumn6 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248196))), ConstantLookup.ConstantLookup2(1248200))));
+                var originalColumn7 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248204))), ConstantLookup.ConstantLookup2(1248208))));
+                var originalColumn8 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248212))), ConstantLookup.ConstantLookup2(1248216))));
+                var originalColumn9 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248220))), ConstantLookup.ConstantLookup2(1248224))));
+                var originalColumn10 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248228))), ConstantLookup.ConstantLookup2(1248232))));
+                var originalColumn11 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248236))), ConstantLookup.ConstantLookup2(1248240))));
+                var originalColumn12 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248244))), ConstantLookup.ConstantLookup2(1248248))));
+                var originalColumn13 = SharedHolder3212.hhip(Sentinel3643.hitp(originalItem), Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248252))), ConstantLookup.ConstantLookup2(1248256))));
             }
             // This runs on both paths, after the optional original-invoice block.
-            Singleton2933.iqky(covp, Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248260))), ConstantLookup.ConstantLookup2(1248264))));
-            InstanceHolder2929.gacy(SelfHolder321.ifpz(coxp), SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coxp), ConstantLookup.ConstantLookup2(1248268)));
+            Singleton2933.iqky(if_arrylleft, Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248260))), ConstantLookup.ConstantLookup2(1248264))));
+            InstanceHolder2929.gacy(SelfHolder321.ifpz(lvSelectedNote), SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvSelectedNote), ConstantLookup.ConstantLookup2(1248268)));
         }
         /// <summary>
         /// Both guards must pass before details are shown. If either fails, the handler leaves the
@@ -56,15 +56,15 @@ namespace LORDADOR
         /// </summary>
         private void OnSearchRequested(object a,EventArgs b)
         {
-            if (InstanceHolder13711.gjve(SelfHolder321.ifpz(coyx)) > ConstantLookup.ConstantLookup2(1248272))
+            if (InstanceHolder13711.gjve(SelfHolder321.ifpz(summaryList)) > ConstantLookup.ConstantLookup2(1248272))
             {
-                if (InstanceHolder3837.jjdj(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coyx), ConstantLookup.ConstantLookup2(1248276))) > ConstantLookup.ConstantLookup2(1248280))
+                if (InstanceHolder3837.jjdj(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(summaryList), ConstantLookup.ConstantLookup2(1248276))) > ConstantLookup.ConstantLookup2(1248280))
                 {
                     ShowSelectedInvoiceDetails();
-                    SingletonHolder0997.giks(InstanceHolder0979.ghdy(SelfHolder321.ifpz(cowg), covt), InstanceHolder3794.iwhb());
+                    SingletonHolder0997.giks(InstanceHolder0979.ghdy(SelfHolder321.ifpz(Grd_Invoice), Statecd), InstanceHolder3794.iwhb());
                     // The two flags are set only after the details have been shown, so their
                     // values describe the row that was just opened.
-                    covu = ConstantLookup.ConstantLookup2(1248284) != 0;
+                    isFS = ConstantLookup.ConstantLookup2(1248284) != 0;
                     allowItemContextMenu = ConstantLookup.ConstantLookup2(1248288) != 0;
                 }
             }
@@ -77,13 +77,13 @@ namespace LORDADOR
         {
             if ((int)InstanceHolder27213.gyfu(b) == ConstantLookup.ConstantLookup2(1248292))
             {
-                if (InstanceHolder13711.gjve(SelfHolder321.ifpz(coyx)) > ConstantLookup.ConstantLookup2(1248296))
+                if (InstanceHolder13711.gjve(SelfHolder321.ifpz(summaryList)) > ConstantLookup.ConstantLookup2(1248296))
                 {
-                    if (InstanceHolder3837.jjdj(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(coyx), ConstantLookup.ConstantLookup2(1248300))) > ConstantLookup.ConstantLookup2(1248304))
+                    if (InstanceHolder3837.jjdj(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(summaryList), ConstantLookup.ConstantLookup2(1248300))) > ConstantLookup.ConstantLookup2(1248304))
                     {
                         ShowSelectedInvoiceDetails();
-                        SingletonHolder0997.giks(InstanceHolder0979.ghdy(SelfHolder321.ifpz(cowg), covt), InstanceHolder3794.iwhb());
-                        covu = ConstantLookup.ConstantLookup2(1248308) != 0;
+                        SingletonHolder0997.giks(InstanceHolder0979.ghdy(SelfHolder321.ifpz(Grd_Invoice), Statecd), InstanceHolder3794.iwhb());
+                        isFS = ConstantLookup.ConstantLookup2(1248308) != 0;
                         allowItemContextMenu = ConstantLookup.ConstantLookup2(1248312) != 0;
                     }
                 }
@@ -91,12 +91,12 @@ namespace LORDADOR
         }
         private void OnWebListSelection(object a,EventArgs b)
         {
-            // Items are loaded only when the guard on cowt passes, so an empty or unselected list
+            // Items are loaded only when the guard on lvPartyList passes, so an empty or unselected list
             // leaves the current items as they are.
-            if (SingletonHolder3547.gcve(SharedInstanceHolder4072.gfnu(cowt)) > ConstantLookup.ConstantLookup2(1248316))
+            if (SingletonHolder3547.gcve(SharedInstanceHolder4072.gfnu(lvPartyList)) > ConstantLookup.ConstantLookup2(1248316))
             {
-                PopulateItems(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(cowt), ConstantLookup.ConstantLookup2(1248320)));
-                bool focused = SharedHolder1222.hgse(cows);
+                PopulateItems(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lvPartyList), ConstantLookup.ConstantLookup2(1248320)).Text);
+                bool focused = SharedHolder1222.hgse(btnOK);
             }
         }
         /// <summary>
@@ -128,11 +128,11 @@ namespace LORDADOR
         {
             if (disposing)
             {
-                // covw may never have been created, so it is released only when present and only
+                // components may never have been created, so it is released only when present and only
                 // on the disposing path.
-                if (!(covw == null))
+                if (!(components == null))
                 {
-                    SingletonHolder16613.hjll(covw);
+                    SingletonHolder16613.hjll(components);
                 }
             }
             // This call runs on both disposing and finalizer paths, after the form's own cleanup.

@@ -4,33 +4,6 @@ namespace LORDADOR
 {
     partial class Frm_GSTR2_DbCrAmmendment
     {
-        private global::GSTBLL.GSTR2_DebitCreditNoteRegister_BLL covc;
-        private global::System.Data.DataSet cove;
-        private global::System.Data.DataSet covg;
-        private global::System.Collections.Generic.List<global::LORDADOR.cls_CrDbPurchaseRegister> covh;
-        private string covn;
-        private global::System.Collections.ArrayList covp;
-        private global::System.Windows.Forms.ListView covq;
-        private global::System.Windows.Forms.ListViewItem covr;
-        private global::System.Windows.Forms.ListView covs;
-        private int covt;
-        private bool covu;
-        private global::System.IDisposable covw;
-        private global::System.Windows.Forms.Control cowf;
-        private global::System.Windows.Forms.ListView cowg;
-        private global::System.Windows.Forms.Control cowq;
-        private global::System.Windows.Forms.Control cows;
-        private global::System.Windows.Forms.ListView cowt;
-        private global::System.Windows.Forms.Control cowy;
-        private global::System.Windows.Forms.Control coxa;
-        private global::System.Windows.Forms.Control coxc;
-        private global::System.Windows.Forms.ComboBox coxe;
-        private global::System.Windows.Forms.ListView coxf;
-        private global::System.Windows.Forms.ListView coxp;
-        private global::System.Windows.Forms.Control coym;
-        private global::System.Windows.Forms.Control coyn;
-        private global::System.Windows.Forms.Control coyu;
-        private global::System.Windows.Forms.ListView coyx;
         private global::GSTBLL.GSTR2_DebitCreditNoteRegister_BLL wjy;
         private global::System.Data.DataSet wka;
         private global::System.Data.DataSet wkc;

@@ -215,7 +215,7 @@ namespace LORDADOR
         /// </summary>
         public void SendOption(int fyear, int Monthid, double Assesseeid, double Premiseid)
         {
-            Genpan.mdi_dispose(this);
+            TextNormalizer.ApplyFormSettings(this);
             // gyear takes the Assesseeid argument, and that is the value passed to the party and
             // register loads.
             gyear = Assesseeid;
@@ -223,16 +223,16 @@ namespace LORDADOR
             year = fyear;
             Month = Monthid;
             GlobalVariable.ComboText(cboMonth, ConstantLookup.ConstantLookup2(1246664));
-            GlobalVariable.ComboText(cbonrcDateMonth, Monthid, ConstantLookup.ConstantLookup2(1246668), ConstantLookup.ConstantLookup2(1246672));
-            GlobalVariable.ComboText(cboSubmittedMonth, Monthid, ConstantLookup.ConstantLookup2(1246676), ConstantLookup.ConstantLookup2(1246680));
-            Genpan.CBOYEAR(cbonrcDateMonth, ConstantLookup.ConstantLookup2(1246684));
-            yearLabel.Text = Genpan.Prec1_finyr(year);
+            TextNormalizer.ShowFormDefaults(cbonrcDateMonth, Monthid, ConstantLookup.ConstantLookup2(1246668), ConstantLookup.ConstantLookup2(1246672));
+            TextNormalizer.ShowFormDefaults(cboSubmittedMonth, Monthid, ConstantLookup.ConstantLookup2(1246676), ConstantLookup.ConstantLookup2(1246680));
+            SingletonHolder3048.SelectIndex(cbonrcDateMonth, ConstantLookup.ConstantLookup2(1246684));
+            yearLabel.Text = TextNormalizer.ShowFormDefaults(year);
             LoadInvoiceDataSet();
 
             lblcbonrcDateMonth.Text = "";
             lblcboMonth.Text = "";
             // The month text is set after the combos are filled by the calls above.
-            cboMonth.Text = Date_Ledger.Month_Name(Month);
+            cboMonth.Text = TextNormalizer.GetMonthName(Month);
             if_arrylleft = new ArrayList();
             isFS = ConstantLookup.ConstantLookup2(1246688) != 0;
             // This runs last so that the lock is applied after the combos and party list are
@@ -269,7 +269,7 @@ namespace LORDADOR
             clsPartyMaster = new GSTBLL.PartyMaster_BLL();
             // Errors from the load come back through ex passed by ref. The BLL object is dropped
             // right after this one call.
-            ds_Company = SingletonHolder2020.ggeg(clsPartyMaster, gyear, gPremise, ref ex);
+            ds_Company = SingletonHolder2020.GetPartyData(clsPartyMaster, gyear, gPremise, ref ex);
             clsPartyMaster = null;
             PopulateInvoiceItems();
         }

@@ -416,7 +416,7 @@ namespace GSTBLL
             }
         }
 
-        public bool IsTransactionSuccess(ref object covi)
+        public bool IsTransactionSuccess(ref global::WebtelException.WebtelException covi)
         {
             DataSet data = EntityStore.Select("GST2_DbCrPurchaseDetails", null);
             return BLLResult.Any(data);

@@ -182,5 +182,23 @@ namespace GSTEntity
         {
             EntityType = Convert.ToInt64(value);
         }
+
+        // The amended note view's save (Frm_GSTR2_DbCrAmmendment.3, TrySaveNotes) sets three values of a
+        // note through these. Its other version (.Designer, bqov) sets the note's CrDbNo and CrDbDate from
+        // the same two cells and then its type, so these write those columns.
+        public void pLColumn1s(double value)
+        {
+            CrDbNo = Convert.ToString(value);
+        }
+
+        public void pLColumn2s(double value)
+        {
+            CrDbDate = Convert.ToString(value);
+        }
+
+        public void pLColumn3s(int value)
+        {
+            CrdbType = value;
+        }
     }
 }

@@ -29,6 +29,8 @@ namespace Singletons
     public static partial class SingletonHolder35010
     {
         public static decimal GetPrimaryStatus(LORDADOR.cls_CrDbPurchaseRegister register) { return System.Convert.ToDecimal(register.Status); }
+
+        public static decimal gtkk(LORDADOR.cls_CrDbPurchaseRegister register) { return System.Convert.ToDecimal(register.Status); }
     }
 
     /// <summary>

@@ -15,9 +15,10 @@ namespace Singletons
             return cls_CrDbPurchaseRegister.ItemId;
         }
 
-        public static long gnji(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        /// <summary>As text: both callers hand it on as a string (a list cell; TextNormalizer.ayxq).</summary>
+        public static string gnji(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
         {
-            return cls_CrDbPurchaseRegister.ItemId;
+            return cls_CrDbPurchaseRegister.ItemId.ToString();
         }
     }
 }

@@ -1,0 +1,71 @@
+using System;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    public class G2dba17Tests
+    {
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        static void Call(object form, string name, params object[] args)
+        {
+            form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
+        }
+
+        // The amended note view opens as its sister forms are opened: built, then SendOption with the return
+        // period. The year label names the financial year, the month combo shows the return month and the
+        // filing-month combo lists the months of the year up to the return month.
+        [Fact]
+        public void TheViewOpensForTheReturnPeriod()
+        {
+            using (Frm_GSTR2_DbCrAmmendment form = new Frm_GSTR2_DbCrAmmendment())
+            {
+                form.SendOption(2018, 6, 1.0, 1.0);
+                Assert.Equal("2018-2019", Field<Label>(form, "yearLabel").Text);
+                Assert.Equal("September", Field<ComboBox>(form, "cboMonth").Text);
+                Assert.Equal(6, Field<ComboBox>(form, "cbonrcDateMonth").Items.Count);
+                Assert.Equal(6, Field<ComboBox>(form, "cboSubmittedMonth").Items.Count);
+            }
+        }
+
+        // Choosing the register note that an invoice's note amends (.3 ApplySelection, through the names that
+        // .2/.3/.4 use for the main part's lists): the detail list gets one row with the invoice's cells, the
+        // register's cells and the differences (invoice less register, shown when positive), the invoice row
+        // is marked and the selection panel replaces the register panel. Under the ConstantLookup stand-in
+        // every cell index is 2, so each cell is the third column of its row.
+        [Fact]
+        public void ChoosingTheRegisterNoteBuildsTheAmendmentRow()
+        {
+            using (Frm_GSTR2_DbCrAmmendment form = new Frm_GSTR2_DbCrAmmendment())
+            {
+                form.Show();
+                ListView invoices = Field<ListView>(form, "Grd_Invoice");
+                ListView register = Field<ListView>(form, "summaryList");
+                invoices.Items.Add(new ListViewItem(new[] { "INV-1", "27AAAAA0000A1Z5", "1000" }));
+                for (int i = 0; i < 4; i++)
+                {
+                    register.Items.Add(new ListViewItem(new[] { "CN-" + i, "01/06/2018", "850" }));
+                }
+                register.Items[3].Selected = true;
+
+                Call(form, "ApplySelection", null, EventArgs.Empty);
+
+                ListView detail = Field<ListView>(form, "lvSelectedNote");
+                Assert.Equal(1, detail.Items.Count);
+                ListViewItem row = detail.Items[0];
+                Assert.Equal("1000", row.Text);
+                Assert.Equal("850", row.SubItems[13].Text);
+                Assert.Equal("150", row.SubItems[24].Text);
+                Assert.Equal(Color.LightGreen, invoices.Items[0].BackColor);
+                Assert.True(Field<GroupBox>(form, "grpSelection").Visible);
+                Assert.False(Field<GroupBox>(form, "grpPurchaseRegister").Visible);
+            }
+        }
+    }
+}
