@@ -108,11 +108,11 @@ namespace LORDADOR
         {
             if (SingletonHolder19119.GetCount(InstanceHolder12716.GetCheckedItems(Grd_Invoice)) > ConstantLookup.ConstantLookup2(1246936))
             {
-                // Both are out arguments, so SelectPeriod always assigns them and these starting
+                // Both are out arguments, so GetAmendmentPeriod always assigns them and these starting
                 // values are never read.
                 int intReturnValue = ConstantLookup.ConstantLookup2(1246940);
                 int intReturnType = ConstantLookup.ConstantLookup2(1246944);
-                StatusBar.SelectPeriod(year, Month, out intReturnType, out intReturnValue);
+                StatusBar.GetAmendmentPeriod(year, Month, out intReturnType, out intReturnValue);
                 // Any other return leaves the lists and ds_CrDbRegister_Invoices as they were.
                 if (intReturnValue > ConstantLookup.ConstantLookup2(1246948))
                 {
@@ -422,7 +422,7 @@ namespace LORDADOR
             int intReturnValue = ConstantLookup.ConstantLookup2(1247396);
             int intReturnType = ConstantLookup.ConstantLookup2(1247400);
             // Out arguments, so the starting values are never read.
-            StatusBar.SelectPeriod(year, Month, out intReturnType, out intReturnValue);
+            StatusBar.GetAmendmentPeriod(year, Month, out intReturnType, out intReturnValue);
             if (intReturnValue > ConstantLookup.ConstantLookup2(1247404))
             {
                 SingletonHolder4008.SetSelectedValue(cboSubmittedMonth, (object)intReturnValue);

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -65,6 +66,41 @@ namespace LORDADOR.Tests
                 Assert.Equal(Color.LightGreen, invoices.Items[0].BackColor);
                 Assert.True(Field<GroupBox>(form, "grpSelection").Visible);
                 Assert.False(Field<GroupBox>(form, "grpPurchaseRegister").Visible);
+            }
+        }
+
+        // Pairing a note with the stored note it amends (.2 MatchRegisterToPurchase, as DropOnPurchaseList calls
+        // it when a note of the selection list is dropped on the period's notes): one amendment row with the
+        // party, the two notes' cells and their differences; the stored note's key is kept so that a reload
+        // of the period leaves it out, and both rows leave their lists.
+        [Fact]
+        public void ANoteDroppedOnAStoredNoteMakesOneAmendmentRow()
+        {
+            using (Frm_GSTR2_DbCrAmmendment form = new Frm_GSTR2_DbCrAmmendment())
+            {
+                form.Show();
+                Field<Control>(form, "txtPartyName").Text = "Supplier One";
+                ListView notes = Field<ListView>(form, "lvCreditNote");
+                ListView stored = Field<ListView>(form, "importedNoteList");
+                ListViewItem dropped = notes.Items.Add(new ListViewItem(new[] { "DN-1", "01/07/2018", "1180" }));
+                for (int i = 0; i < 4; i++)
+                {
+                    stored.Items.Add(new ListViewItem(new[] { "CN-" + i, "01/05/2018", "100" + i })).Selected = i > 0;
+                }
+
+                Call(form, "MatchRegisterToPurchase", notes, stored, dropped);
+
+                ListView amendments = Field<ListView>(form, "lvSelectedNote");
+                Assert.Equal(1, amendments.Items.Count);
+                ListViewItem row = amendments.Items[0];
+                Assert.Equal("Supplier One", row.Text);
+                Assert.Equal("1180", row.SubItems[3].Text);
+                Assert.Equal("1003", row.SubItems[13].Text);
+                Assert.Equal("177", row.SubItems[24].Text);
+                Assert.Equal(new object[] { "1003" }, Field<System.Collections.ArrayList>(form, "if_arrylleft").ToArray());
+                Assert.Equal(0, notes.Items.Count);
+                Assert.Equal(3, stored.Items.Count);
+                Assert.DoesNotContain(stored.Items.Cast<ListViewItem>(), item => item.Text == "CN-3");
             }
         }
     }
