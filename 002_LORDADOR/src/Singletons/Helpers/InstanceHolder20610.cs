@@ -1,13 +1,14 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.cls_CrDbPurchaseRegister.CESSValue (a note's cess: the comparison and settled-note forms read it after the IGST, CGST and SGST values); every member below is that one read under the name a caller uses.
+    /// Reads LORDADOR.cls_CrDbPurchaseRegister.ITC_SGST, the SGST input tax credit of a note: the amended note
+    /// view lists it in the place where its readable part (Frm_GSTR2_DbCrAmmendment.5) lists ITC SGST.
     /// </summary>
     public static class InstanceHolder20610
     {
-        public static decimal ghmk(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        public static decimal ghmk(LORDADOR.cls_CrDbPurchaseRegister register)
         {
-            return cls_CrDbPurchaseRegister.CESSValue;
+            return register.ITC_SGST;
         }
     }
 }
