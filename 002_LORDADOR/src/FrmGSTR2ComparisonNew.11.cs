@@ -23,7 +23,7 @@ namespace LORDADOR
         /// <summary>
         /// Process of fetching party wise summary
         /// </summary>
-        private void LoadPurchaseRegister()
+        partial void LoadPurchaseRegister()
         {
             PartyMaster_BLL partymaster_bll = new PartyMaster_BLL();
             partyDataSet = Sql.Instance().FetchPartywisePurchageRegisterSummary(partymaster_bll, assesseeId, periodTo, ref lastError);
@@ -202,7 +202,7 @@ namespace LORDADOR
         /// <summary>
         /// Resets and closes the computation form of the status bar
         /// </summary>
-        private void ResetMainStatus()
+        partial void ResetMainStatus()
         {
             if (StatusBar.ComputationForm != null)
             {
@@ -219,7 +219,7 @@ namespace LORDADOR
         /// <summary>
         /// Saves the comparison details and reloads the party wise comparison
         /// </summary>
-        private void ValidateAndSaveReturn()
+        partial void ValidateAndSaveReturn()
         {
             bool Render = false;
             DetailsSaver detailsSaver = new DetailsSaver();
@@ -342,7 +342,7 @@ namespace LORDADOR
         /// <summary>
         /// Fetches the taxpayer names of parties without a name and updates the party master
         /// </summary>
-        private void FetchTaxpayerDetails()
+        partial void FetchTaxpayerDetails()
         {
             StatusBar.StartProcess();
             StatusBar.SetCaption(StringTable.LookupString(539541));

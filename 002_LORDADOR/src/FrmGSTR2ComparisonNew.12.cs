@@ -293,18 +293,6 @@ namespace LORDADOR
             }
         }
 
-        /// <summary>
-        /// Returns true only when SaveRecord succeeds for the values passed here.
-        /// </summary>
-        private bool ValidateComparisonData()
-        {
-            bool StatCheck = false;
-            string sq = "";
-            long ClientId = 0;
-            if (SaveRecord(sq, ClientId))
-                StatCheck = true;
-            return StatCheck;
-        }
         #endregion
 
         #region IDisposable Support

@@ -726,7 +726,7 @@ namespace LORDADOR
 			this.applyViewButton.TabIndex = ConstantLookup.ConstantLookup2(1072692);
 			this.applyViewButton.Text = StringTable.LookupString(1066529);
 			this.applyViewButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1072696) != 0;
-			this.applyViewButton.Click += new System.EventHandler(this.OnSummaryRadioChecked);
+			this.applyViewButton.Click += (s, e) => this.OnSummaryRadioChecked(s, e);
 			// 
 			// allRowsRadio
 			// 
@@ -811,7 +811,7 @@ namespace LORDADOR
 			this.detailGrid.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1073000), ConstantLookup.ConstantLookup2(1073004));
 			this.detailGrid.TabIndex = ConstantLookup.ConstantLookup2(1073008);
 			InstanceHolder18215.gsdf(this.detailGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.OnPurchaseCellClick));
-			Token3404.gqvf(this.detailGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.HandleSecondaryCellChanged));
+			Token3404.gqvf(this.detailGrid, (s, e) => this.HandleSecondaryCellChanged(s, e));
 			Sentinel2942.gpkh(this.detailGrid, new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.ShowRowContextMenu));
 			Singleton1136.hcwv(this.detailGrid, new System.EventHandler(this.CommitPurchaseEdits));
 			this.detailGrid.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.OnGst2DataError);
@@ -980,7 +980,7 @@ namespace LORDADOR
 			this.leftGrid.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1073284), ConstantLookup.ConstantLookup2(1073288));
 			this.leftGrid.TabIndex = ConstantLookup.ConstantLookup2(1073292);
 			InstanceHolder18215.gsdf(this.leftGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.HandleCellSelected));
-			Token3404.gqvf(this.leftGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.HandlePrimaryCellChanged));
+			Token3404.gqvf(this.leftGrid, (s, e) => this.HandlePrimaryCellChanged(s, e));
 			InstanceHolder2759.gabq(this.leftGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.OnGst2CellClick));
 			Sentinel2942.gpkh(this.leftGrid, new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.HandleCellMouseDown));
 			Singleton1136.hcwv(this.leftGrid, new System.EventHandler(this.CommitGst2Edits));
@@ -1173,7 +1173,7 @@ namespace LORDADOR
 			this.clearSearchButton.TabIndex = ConstantLookup.ConstantLookup2(1073508);
 			this.clearSearchButton.Text = StringTable.LookupString(1066844);
 			this.clearSearchButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1073512) != 0;
-			this.clearSearchButton.Click += new System.EventHandler(this.OnDemoButtonClick);
+			this.clearSearchButton.Click += (s, e) => this.OnDemoButtonClick(s, e);
 			// 
 			// resetButton
 			// 
@@ -1193,7 +1193,7 @@ namespace LORDADOR
 			this.saveButton.TabIndex = ConstantLookup.ConstantLookup2(1073556);
 			this.saveButton.Text = StringTable.LookupString(1039971);
 			this.saveButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1073560) != 0;
-			this.saveButton.Click += new System.EventHandler(this.OnSaveClick);
+			this.saveButton.Click += (s, e) => this.OnSaveClick(s, e);
 			// 
 			// actionButton2
 			// 
@@ -1214,7 +1214,7 @@ namespace LORDADOR
 			this.actionButton.TabIndex = ConstantLookup.ConstantLookup2(1073608);
 			this.actionButton.Text = StringTable.LookupString(617950);
 			this.actionButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1073612) != 0;
-			this.actionButton.Click += new System.EventHandler(this.OnOptionClick);
+			this.actionButton.Click += (s, e) => this.OnOptionClick(s, e);
 			// 
 			// exportButton
 			// 
@@ -1234,7 +1234,7 @@ namespace LORDADOR
 			this.printButton.TabIndex = ConstantLookup.ConstantLookup2(1073656);
 			this.printButton.Text = StringTable.LookupString(300841);
 			this.printButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1073660) != 0;
-			this.printButton.Click += new System.EventHandler(this.OnValidateClick);
+			this.printButton.Click += (s, e) => this.OnValidateClick(s, e);
 			// 
 			// gridContextMenu
 			// 
@@ -1267,14 +1267,14 @@ namespace LORDADOR
 			this.menuFilterAll.Name = StringTable.LookupString(1066910);
 			this.menuFilterAll.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1073740), ConstantLookup.ConstantLookup2(1073744));
 			this.menuFilterAll.Text = StringTable.LookupString(1066971);
-			this.menuFilterAll.Click += new System.EventHandler(this.OnSaveAllClick);
+			this.menuFilterAll.Click += (s, e) => this.OnSaveAllClick(s, e);
 			// 
 			// menuFilterMatched
 			// 
 			this.menuFilterMatched.Name = StringTable.LookupString(1067002);
 			this.menuFilterMatched.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1073748), ConstantLookup.ConstantLookup2(1073752));
 			this.menuFilterMatched.Text = StringTable.LookupString(1067063);
-			this.menuFilterMatched.Click += new System.EventHandler(this.OnUpdateRowClick);
+			this.menuFilterMatched.Click += (s, e) => this.OnUpdateRowClick(s, e);
 			// 
 			// menuFilterMismatched
 			// 
@@ -1288,7 +1288,7 @@ namespace LORDADOR
 			this.exportItem.Name = StringTable.LookupString(459265);
 			this.exportItem.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1073764), ConstantLookup.ConstantLookup2(1073768));
 			this.exportItem.Text = StringTable.LookupString(459322);
-			this.exportItem.Click += new System.EventHandler(this.OnDeleteRowClick);
+			this.exportItem.Click += (s, e) => this.OnDeleteRowClick(s, e);
 			// 
 			// fieldValueItem
 			// 
