@@ -76,5 +76,47 @@ namespace LORDADOR.Tests
                 host.Dispose();
             }
         }
+
+        private static void Click(object form, string handler)
+        {
+            typeof(FrmGSTR2ComparisonNew).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        // The comparison's bulk action (the grid menu item that OnFilterClearClick handles, .5): after a
+        // filter tab is chosen (OnFilterAllClick, .2), the tab's action status is written into every
+        // visible book line (ApplyFilterRows) except the mismatched ones, which keep theirs. Hidden lines
+        // (filtered away) are left as they are.
+        [Fact]
+        public void BulkActionMarksTheVisibleLinesThatAreNotMismatched()
+        {
+            var form = (FrmGSTR2ComparisonNew)FormatterServices.GetUninitializedObject(typeof(FrmGSTR2ComparisonNew));
+            Form host = new Form();
+            try
+            {
+                var book = new WebControlCS.WebDataGridView.WebDataGridView { AllowUserToAddRows = false };
+                host.Controls.Add(book);
+                host.Show();
+                SetField(form, "leftGrid", book);
+                string mismatched = StringTable.LookupString(293803);
+                for (int c = 0; c < 3; c++) book.Columns.Add("c" + c, "c" + c);
+                // Lines 2, 4 and 6 are read (the stand-in's one value is the first line and the step).
+                string[] status = { "", "", "matched", "", mismatched, "", "matched", "" };
+                foreach (string s in status) book.Rows.Add("", "", s);
+                book.Rows[6].Visible = false;
+
+                Click(form, "OnFilterAllClick");
+                Click(form, "OnFilterClearClick");
+
+                string action = StringTable.LookupString(108505);
+                Assert.Equal(action, book.Rows[2].Cells[2].Value);
+                Assert.Equal(mismatched, book.Rows[4].Cells[2].Value);
+                Assert.Equal("matched", book.Rows[6].Cells[2].Value);
+            }
+            finally
+            {
+                host.Dispose();
+            }
+        }
     }
 }
