@@ -7,7 +7,7 @@ namespace LORDADOR
     /// name (as the Properties.Settings and Resources texts do); a number is the one its name states,
     /// else the placeholder number below.
     /// </summary>
-    public static class Constants
+    public static partial class Constants
     {
         // A number or flag that no file holds is the one value of its type that Singletons.ConstantLookup
         // gives every id (2 for whole numbers; a flag read as such a number != 0 is true).

@@ -3,7 +3,7 @@ using System;
 namespace LORDADOR
 {
     /// <summary>Wraps an exception caught around a GST portal call for the error box the caller shows.</summary>
-    public class GSTException
+    public partial class GSTException
     {
         private readonly Exception _exception;
 

@@ -41,7 +41,7 @@ namespace LORDADOR
         public string InvoiceRef { get; set; }
         public string InvoiceType { get; set; }
         public string InvRefDate { get; set; }
-        public string IsReverseCharge_GSTR2 { get; set; }
+        public bool IsReverseCharge_GSTR2 { get; set; }
         public int ITCAvailablity { get; set; }
         public string ITCType { get; set; }
         public decimal LabRate { get; set; }

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
+using GSTUtility;
 using Singletons;
 
 namespace LORDADOR

@@ -8,7 +8,6 @@ namespace LORDADOR
         private global::System.Predicate<global::System.Data.DataRow> IsReturnRow;
         internal global::System.Windows.Forms.Button addRowButton;
         private global::System.Windows.Forms.Control cmic;
-        private global::System.Windows.Forms.CheckBox cmim;
         internal global::WebControl.WebTextBox codeTextBox;
         private global::System.Data.DataTable documentTypeTable;
         private global::System.Windows.Forms.Control errorPanel;

@@ -256,7 +256,7 @@ namespace LORDADOR
             isDirty = ShowError;
             // isDirty must be set before this call because the main overload reads it. FileName is
             // passed empty, so no file import happens here.
-            this.SendOption(AsseesseID, PremiseID, FinancialYear, (short)monthid, GlobalVariable.StateCode(), FormType, "", "", null);
+            this.SendOption(AsseesseID, PremiseID, FinancialYear, (short)monthid, GlobalVariable.StateCode, FormType, "", "", null);
             ExportButton.Text = "Add";
             // A null or empty list leaves in place whatever filteredRows already holds.
             if (list != null)

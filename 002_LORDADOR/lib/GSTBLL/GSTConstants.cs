@@ -8,5 +8,10 @@ namespace GSTBLL
         public const string TableName_GST_TaxInvioceRegister_Detail = "GST_TaxInvioceRegister_Detail";
         public const string TableName_GST_TaxInvioceRegister_Master_Rep = "GST_TaxInvioceRegister_Master_Rep";
         public const string TableName_GST_TaxInvioceRegister_Detail_Rep = "GST_TaxInvioceRegister_Detail_Rep";
+
+        // The note type and transaction type of a GSTR-2 note row (frm_GST2DebitCreditNotePurchase.6):
+        // the portal's credit note code and its B2B section.
+        public const string CREDIT_NOTE = "C";
+        public const string B2B = "B2B";
     }
 }

@@ -1,0 +1,16 @@
+using System.Collections;
+
+namespace GSTUtility
+{
+    public static partial class DataAccess
+    {
+        /// <summary>
+        /// The purchase note form's audit step (frm_GST2DebitCreditNotePurchase.17): its statements in
+        /// one transaction, as ExecuteSQLArrInTransaction runs them.
+        /// </summary>
+        public static bool ExecuteTransaction(string connectionString, ArrayList statements, ref WebtelException.WebtelException error)
+        {
+            return ExecuteSQLArrInTransaction(connectionString, statements, out error);
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System.Windows.Forms;
+
+namespace LORDADOR
+{
+    /// <summary>
+    /// Members of the GSTR-2 purchase note form that its parts use and no part holds, written
+    /// from their callers.
+    /// </summary>
+    public partial class frm_GST2DebitCreditNotePurchase
+    {
+        /// <summary>
+        /// The split layout's toggle link (ApplySplitLayout, .3). Its texts are the collapse link's
+        /// own: the designer gives collapseLinkLabel the text that the toggle sets last.
+        /// </summary>
+        private LinkLabel error_hide_link
+        {
+            get { return collapseLinkLabel; }
+        }
+
+        /// <summary>The panel of the error links in the split container's lower half (ApplySplitLayout, .3).</summary>
+        private Panel panel1
+        {
+            get { return linkPanel; }
+        }
+
+        /// <summary>
+        /// The summary panel's check box: the designer wires its CheckedChanged to ToggleAllItems,
+        /// which reads and relabels cmim.
+        /// </summary>
+        private CheckBox cmim
+        {
+            get { return itemsCheckBox; }
+        }
+
+        /// <summary>
+        /// The input panel's second text box (the designer's codeTextBox, which no part reads under
+        /// that name). RefreshPurchaseList (.15) puts the party's GSTIN into it and into findTextBox;
+        /// SaveRegisters2 (.16) goes on only while the two agree (cmiz).
+        /// </summary>
+        private WebControl.WebTextBox gstinTextBox
+        {
+            get { return codeTextBox; }
+        }
+
+        private WebControl.WebTextBox cmiz
+        {
+            get { return codeTextBox; }
+        }
+
+        /// <summary>
+        /// SendOption's workbook mode. The form's one workbook reader is GetDataFromExcel, which the
+        /// file route (RouteContext) and the browse button (BrowseFile) also call.
+        /// </summary>
+        private void LoadRegisterFromWorkbook(string fileName)
+        {
+            GetDataFromExcel(fileName);
+        }
+    }
+}
