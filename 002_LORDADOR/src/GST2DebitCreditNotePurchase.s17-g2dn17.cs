@@ -185,4 +185,115 @@ namespace LORDADOR
             return GlobalVariable.Global_GSTN;
         }
     }
+
+    /// <summary>Dates as the whole numbers yyyyMMdd that the purchase note form's period checks compare (.19).</summary>
+    internal static class UT
+    {
+        public static int ConvertFrom_DateToInt(System.DateTime date)
+        {
+            return date.Year * 10000 + date.Month * 100 + date.Day;
+        }
+    }
+
+    /// <summary>The JSON file of the purchase note sheet that the form saves into its export folder (.17).</summary>
+    internal static class ParsingJsonEwaybill
+    {
+        /// <summary>
+        /// Writes the sheet's rows up to its last filled row (all its columns) to the file, as a JSON array with one
+        /// array of cell texts a row. The layout of the file is a guess: no file shows it.
+        /// </summary>
+        public static bool DbCrPurchaseJSONFilePath(unvell.ReoGrid.Worksheet sheet, string filePath)
+        {
+            List<List<string>> rows = new List<List<string>>();
+            for (int r = 0; r <= sheet.MaxContentRow; r++)
+            {
+                List<string> cells = new List<string>();
+                for (int c = 0; c < sheet.ColumnCount; c++)
+                {
+                    cells.Add(System.Convert.ToString(sheet.GetCellData(r, c)));
+                }
+                rows.Add(cells);
+            }
+            System.IO.File.WriteAllText(filePath, Newtonsoft.Json.JsonConvert.SerializeObject(rows));
+            return true;
+        }
+    }
+
+    /// <summary>The error list steps of the purchase note form's duplicate check (.6).</summary>
+    internal static class Mechanize
+    {
+        internal static class ucHelper
+        {
+            /// <summary>
+            /// Adds the error line for the cells gathered in the list's CellList, with its text and
+            /// heading, as the program's other error steps of this shape do (ErrorList.AddError).
+            /// </summary>
+            public static void fnCreateExcelFileByErrorList(ErrorList errorList, string message, string header, bool isHeading, bool isWarning)
+            {
+                errorList.AddError(message, header, isHeading, isWarning);
+            }
+        }
+    }
+
+    /// <summary>The sheet steps of the purchase note form's duplicate check (.10).</summary>
+    internal static class DevExpressEntityGSTHelper
+    {
+        /// <summary>Empties the sheet (ReoGridExtendUtil.ClearRange). The sheet name is not needed: the form has one sheet.</summary>
+        public static void ClearGridData(unvell.ReoGrid.Worksheet sheet, string sheetName)
+        {
+            ReoGridExtendUtil.ClearRange(sheet);
+        }
+
+        /// <summary>
+        /// Gives the cells gathered in the error list's CellList ("sheet!A4") the named back colour.
+        /// </summary>
+        public static void FormatPolicyData(ErrorList errorList, unvell.ReoGrid.Worksheet sheet, string sheetName, string colorName)
+        {
+            foreach (string cell in errorList.CellList)
+            {
+                string address = cell.Substring(cell.IndexOf('!') + 1);
+                sheet.Cells[address].Style.BackColor = System.Drawing.Color.FromName(colorName);
+            }
+        }
+    }
+
+    /// <summary>The sheet colour step of the purchase note form's add-row handler (.13).</summary>
+    internal static class CmnFunctions
+    {
+        /// <summary>
+        /// Gives the range (an address such as "A2:AI40") the back colour; Color.Empty clears it. The
+        /// program's sheets do this step as TextNormalizer.PeriodLoader(ref sheet, range, color).
+        /// </summary>
+        public static void SetRangeBackColor(ref unvell.ReoGrid.Worksheet sheet, string range, System.Drawing.Color color)
+        {
+            Singletons.TextNormalizer.PeriodLoader(ref sheet, range, color);
+        }
+    }
+
+    /// <summary>The error box of the purchase note form's sheet (.13).</summary>
+    internal static class Message_Box
+    {
+        public static void ShowError(string text)
+        {
+            System.Windows.Forms.MessageBox.Show(text, GlobalVariable.ApplicationName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+        }
+    }
+
+    /// <summary>The text of an exception that the sheet control reports (.13).</summary>
+    internal static class Common_Functions
+    {
+        public static string GetExceptionDetailsFromStackTrace(unvell.ReoGrid.Events.ExceptionHappenEventArgs e)
+        {
+            return e.Exception == null ? string.Empty : e.Exception.ToString();
+        }
+    }
+
+    internal static class GST2DebitCreditNotePurchaseExtensions
+    {
+        /// <summary>A value as trimmed text in upper case (null and DBNull give an empty text), for comparisons that ignore case.</summary>
+        public static string ToCaseIgnoredTrimmedString(this object value)
+        {
+            return GSTUtility.Common.CheckStr(value).Trim().ToUpperInvariant();
+        }
+    }
 }

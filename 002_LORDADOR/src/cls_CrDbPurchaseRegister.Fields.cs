@@ -373,7 +373,6 @@ namespace LORDADOR
         internal int intIncludeCESS;
         internal string isExports;
         internal string strItemDescription;
-        public string DOCUMENT_DATE { get => DocumentDate; set => DocumentDate = value; }
         public decimal GSTCessValue2B { get; set; }
         public string GST_TransType { get; set; }
         public string GrandTotalString { get; set; }

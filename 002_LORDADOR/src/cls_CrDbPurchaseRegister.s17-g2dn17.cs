@@ -9,6 +9,83 @@ namespace LORDADOR
         /// <summary>The transaction type (section, such as B2B) of a GSTR-2 note row, beside GST_TYPE.</summary>
         public string GST_TXN_TYPE { get; set; }
 
+        // Values of a note row that the parts of the purchase note form write or read and no other
+        // member holds (plain values; each read where the form reads it).
+        public string ACCTTYPE { get; set; }
+        public string ADDRESS1 { get; set; }
+        public string ADDRESS2 { get; set; }
+        public string CDNR_DOC_NO { get; set; }
+        public string CrDbNoteDate { get; set; }
+        public string CrDbNoteNumber { get; set; }
+        public string DOCDATE { get; set; }
+        public string DOCSUBTYPE { get; set; }
+        public string Date { get; set; }
+        public string DownloadPeriod { get; set; }
+        public string ExpenseHeadCode { get; set; }
+        public string ExpenseHeadName { get; set; }
+        public string GSTTypeCode { get; set; }
+        public string IsReverseCharge { get; set; }
+        public string ItcAvailed { get; set; }
+        public string ItcEligibility { get; set; }
+        public string ItemUnit { get; set; }
+        public string NEWGSTIN { get; set; }
+        public string NONGST { get; set; }
+        public string OLDGSTIN { get; set; }
+        public string OLDSTATECODE { get; set; }
+        public string OLDTAXSTATUS { get; set; }
+        public string OLDTRDNAME { get; set; }
+        public string PTIN { get; set; }
+        public string PartyReferenceno { get; set; }
+        public string PurchaseType { get; set; }
+        public string ReasonForNote { get; set; }
+        public string ReferenceInvoiceDate { get; set; }
+        public string ReferenceNumber { get; set; }
+        public string SalesNarration { get; set; }
+        public string StockItemName { get; set; }
+        public string TAXSTATUS { get; set; }
+        public string Type { get; set; }
+        public decimal PreGSTValue { get; set; }
+        public decimal PurchaseOpeningBalance { get; set; }
+        public decimal PurchaseReturn { get; set; }
+        public decimal PurchaseReturnCESS { get; set; }
+        public decimal PurchaseReturnSurcharge { get; set; }
+        public decimal SalesCR { get; set; }
+        public decimal SalesDebit { get; set; }
+        public decimal SalesReturn { get; set; }
+        public decimal SalesReturnCESS { get; set; }
+        public decimal SalesReturnSurcharge { get; set; }
+        public decimal TDSKasar { get; set; }
+        public int Index { get; set; }
+        public decimal LATCRATE { get; set; }
+        public decimal LATSRATE { get; set; }
+
+        /// <summary>
+        /// The document date (DocumentDate, text) as a date, as the period checks of the purchase note
+        /// form (.19) read its year and month: dd/MM/yyyy or any date text; no date gives DateTime.MinValue.
+        /// </summary>
+        public System.DateTime DOCUMENT_DATE
+        {
+            get
+            {
+                System.DateTime date;
+                if (System.DateTime.TryParseExact(DocumentDate, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date)) return date;
+                return System.DateTime.TryParse(DocumentDate, out date) ? date : System.DateTime.MinValue;
+            }
+            set { DocumentDate = value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture); }
+        }
+
+        /// <summary>The supplier's GSTIN (GstinNo), under the name .10 gives the party master.</summary>
+        public string GSTINNo { get => GstinNo; set => GstinNo = value; }
+
+        /// <summary>The period of a note row in upper case, as .6 groups by it (the GST_TYPE twin of GstType).</summary>
+        public string PERIOD { get => Period; set => Period = value; }
+
+        /// <summary>The row's serial in the sheet, which .10 names SrNo and .9 SNo.</summary>
+        public int SrNo { get => SNo; set => SNo = value; }
+
+        /// <summary>The quantity of a note line (ItemQty), as .14 writes it into the units cell.</summary>
+        public decimal Quantity { get => ItemQty; set => ItemQty = value; }
+
         /// <summary>An empty register row (the constructor that the class had before the one below).</summary>
         public cls_CrDbPurchaseRegister()
         {

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 
 using GSTUtility;
 using GSTEntity;
-using GSTAPIUtility.Models.Tally;
-using GSTAPIUtility.Models.Tally.Request;
 
 using HtmlAgilityPack;
 

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using LORDADOR.Class_Files;
-using LORDADOR.BLL;
-using LORDADOR.BLL.Utility;
+using cls_ExcelExporter = LORDADOR.ExportToExcel;
 
 namespace LORDADOR
 {

@@ -55,5 +55,33 @@ namespace LORDADOR
         {
             GetDataFromExcel(fileName);
         }
+
+        /// <summary>
+        /// The match of one error entry of the export (ExportCreditDebitNotes, .18): the entries are
+        /// the ones ValidatePurchaseRegister (.9) makes, each with the sheet row (SNo + 1) of the
+        /// note line it names, so a note line belongs to the entry of its own row.
+        /// </summary>
+        private sealed class ExporterMatchClosure
+        {
+            public ExportToExcel Exporter;
+
+            public bool IsMatch(cls_CrDbPurchaseRegister row)
+            {
+                return row.SNo + 1 == Exporter.RowNo;
+            }
+        }
+
+        /// <summary>
+        /// Filter pieces and the state code column of the party state look-up (GetStateCode, .10).
+        /// A nested class: a file that builds (Frm_ViewPurchaseImpgTrans.2) names the namespace
+        /// LORDADOR UtilityConstants through an alias. Each text holds its own name, as in Constants.
+        /// </summary>
+        private static class UtilityConstants
+        {
+            public const string GSTIN = "GSTIN";
+            public const string GSTINAPPENDQRY = "GSTINAPPENDQRY";
+            public const string GETSTATENAME = "GETSTATENAME";
+            public const string PARTY_STATE_CODE = "PARTY_STATE_CODE";
+        }
     }
 }

@@ -1052,37 +1052,39 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet Import_B2B_Invoice_data_both_Mode(short selectedMonth, int partyCount, object chkSrc, string p3, long lastRowId, long maxRowId, System.Collections.ArrayList invoiceIDList, string importTableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objTransLog)
+        // The import of the purchase note form (frm_GST2DebitCreditNotePurchase.13), its only caller,
+        // goes on when this returns true.
+        public bool Import_B2B_Invoice_data_both_Mode(short selectedMonth, int partyCount, object chkSrc, string p3, long lastRowId, long maxRowId, System.Collections.ArrayList invoiceIDList, string importTableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objTransLog)
         {
             try
             {
                 if (BLLResult.AllSql(invoiceIDList))
                 {
-                    DataSet given = BLLResult.RunAll(invoiceIDList);
+                    BLLResult.RunAll(invoiceIDList);
                     BLLResult.Succeed(ref error);
-                    return given;
+                    return true;
                 }
                 if (DALC.IsSql(p3))
                 {
-                    DataSet given = BLLResult.Run(p3);
+                    BLLResult.Run(p3);
                     BLLResult.Succeed(ref error);
-                    return given;
+                    return true;
                 }
                 if (DALC.IsSql(importTableName))
                 {
-                    DataSet given = BLLResult.Run(importTableName);
+                    BLLResult.Run(importTableName);
                     BLLResult.Succeed(ref error);
-                    return given;
+                    return true;
                 }
                 long result = 0;
                 result += EntityStore.Save(objTransLog);
                 BLLResult.Succeed(ref error, result);
-                return default(System.Data.DataSet);
+                return true;
             }
             catch (Exception e)
             {
                 BLLResult.Fail(ref error, e);
-                return default(System.Data.DataSet);
+                return false;
             }
         }
 

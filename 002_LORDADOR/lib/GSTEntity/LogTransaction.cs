@@ -32,7 +32,7 @@ namespace GSTEntity
         public string LogTransactionTypeName { get; set; }
         public string LogType { get; set; }
         public int Logtypeid { get; set; }
-        public string LogUserId { get; set; }
+        public long LogUserId { get; set; }
         public string LogUserName { get; set; }
         public string MACAddress { get; set; }
         public string MachineIP { get; set; }
@@ -56,7 +56,7 @@ namespace GSTEntity
         public long TCActionDoneId { get; set; }
         public string TCApplicationModule { get; set; }
         public string TCLogTime { get; set; }
-        public string TCUserId { get; set; }
+        public long TCUserId { get; set; }
         public string TCUserName { get; set; }
         public int Temporary_Variable_1 { get; set; }
         public string TransactionDate { get; set; }
