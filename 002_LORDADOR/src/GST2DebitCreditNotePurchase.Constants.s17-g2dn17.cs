@@ -87,7 +87,7 @@ namespace LORDADOR
     }
 
     /// <summary>Sheet column names and texts of the purchase note form's row writer (.14).</summary>
-    internal static class MessageCatalog
+    internal static partial class MessageCatalog
     {
         internal static class Common
         {
