@@ -57,7 +57,7 @@ namespace LORDADOR
         public short CompanyRegion { get; set; }
         public int ComparisonType { get; set; }
         public string CompleteAddress { get; set; }
-        public string CrDbId { get; set; }
+        public long CrDbId { get; set; }
         public string CrDbNo { get; set; }
         public decimal CrDr { get; set; }
         public int CrDrTaggingFlag { get; set; }
