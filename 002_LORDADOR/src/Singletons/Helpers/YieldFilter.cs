@@ -35,6 +35,12 @@ namespace Singletons
             return text.Replace(oldValue, newValue);
         }
 
+        /// <summary>The same call on a sheet cell's value (its text; null gives an empty text), as the GSTR-2 purchase note form reads its amounts.</summary>
+        public static string Replace(object value, string oldValue, string newValue)
+        {
+            return System.Convert.ToString(value).Replace(oldValue, newValue);
+        }
+
         public static string ReplaceText(string text, string oldValue, string newValue)
         {
             return text.Replace(oldValue, newValue);
