@@ -57,7 +57,7 @@ namespace LORDADOR
         public short CompanyRegion { get; set; }
         public int ComparisonType { get; set; }
         public string CompleteAddress { get; set; }
-        public string CrDbId { get; set; }
+        public long CrDbId { get; set; }
         public string CrDbNo { get; set; }
         public decimal CrDr { get; set; }
         public int CrDrTaggingFlag { get; set; }
@@ -373,7 +373,6 @@ namespace LORDADOR
         internal int intIncludeCESS;
         internal string isExports;
         internal string strItemDescription;
-        public string DOCUMENT_DATE { get => DocumentDate; set => DocumentDate = value; }
         public decimal GSTCessValue2B { get; set; }
         public string GST_TransType { get; set; }
         public string GrandTotalString { get; set; }
