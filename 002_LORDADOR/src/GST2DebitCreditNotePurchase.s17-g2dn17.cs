@@ -48,10 +48,12 @@ namespace LORDADOR
 
     /// <summary>
     /// Names of the tables of the GSTR-2 data sets that the purchase note form joins
-    /// (LoadRegistersFromDatabase): each name is the table's own name.
+    /// (LoadRegistersFromDatabase), and the table of reconciled note amounts that
+    /// FrmGSTR2DrCrComparisonNew.12 reads: each name is the table's own name.
     /// </summary>
     internal static class TableName
     {
+        public const string Gr2_Reconcile_Amount = "Gr2_Reconcile_Amount";
         public const string GSTR2_Invoice_Table = "GSTR2_Invoice_Table";
         public const string GSTR2_Table = "GSTR2_Table";
         public const string GSTR2Section_Table = "GSTR2Section_Table";
