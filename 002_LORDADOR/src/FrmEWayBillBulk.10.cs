@@ -316,6 +316,8 @@ namespace LORDADOR
 		private sealed class BulkRowContext
 		{
 			public EWayBillRecord Bill;
+			// The record being built, under the name validateSupplyDetail sets it by.
+			public EWayBillRecord Record { get { return Bill; } set { Bill = value; } }
 			public Func<EWayBillRecord, bool> ExclusionCheck01;
 			public Func<EWayBillRecord, bool> ExclusionCheck02;
 			public Func<EWayBillRecord, bool> ExclusionCheck03;
@@ -354,18 +356,36 @@ namespace LORDADOR
 		{
 			public long BillId;
 			public Func<EWayBillRecord, bool> IsSameBill;
+
+			// The records of the bill whose id was read from the sheet.
+			internal bool ejxh(EWayBillRecord d)
+			{
+				return ColumnSelectors.Instance.GetBillId(d) == BillId;
+			}
 		}
 
 		private sealed class BillGroup
 		{
 			public EWayBillRecord Item;
 			public Func<EWayBillRecord, bool> IsSameItem;
+
+			// The records that fall in Item's group, by the key the bills were grouped on.
+			internal bool ejxk(EWayBillRecord d)
+			{
+				return ColumnSelectors.Instance.MakeReportGroupKey(d).Equals(ColumnSelectors.Instance.MakeReportGroupKey(Item));
+			}
 		}
 
 		private sealed class NamePairClosure
 		{
 			public string Code;
 			public string Label;
+
+			// A rule's row: its value in column Code becomes the rule's Invoice text.
+			internal void ejxn(DataRow row)
+			{
+				row.SetField<string>(Code, Label);
+			}
 		}
 
 		private sealed class BillRow

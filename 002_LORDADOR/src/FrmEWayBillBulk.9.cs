@@ -460,15 +460,15 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// byky is disposed with the form only on an explicit dispose, and base.Dispose runs last.
+        /// components is disposed with the form only on an explicit dispose, and base.Dispose runs last.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
-                if (byky != null)
+                if (components != null)
                 {
-                    byky.Dispose();
+                    components.Dispose();
                 }
             }
             base.Dispose(disposing);

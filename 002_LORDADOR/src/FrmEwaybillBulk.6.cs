@@ -308,12 +308,12 @@ namespace LORDADOR
         {
             if (!ValidateMandatoryFields())
                 return;
-            string fromNo = bymn.Text;
-            string toNo = bymm.Text;
+            string fromNo = firstValueTextBox.Text;
+            string toNo = secondValueTextBox.Text;
             // IndexOf returns -1 when the separator is missing, as with an empty combo, and
             // Substring(0, -1) then throws ArgumentOutOfRangeException.
             string supplyType = supplyTypeCombo.Text.Substring(0, supplyTypeCombo.Text.IndexOf(StringTable.LookupString(83417)));
-            DateTime date = byms.Value;
+            DateTime date = fromDatePicker.Value;
             // Both dates use the same format string, so the two bounds arrive in the same form.
             string fromDate = date.ToString(StringTable.LookupString(694257));
             date = validityDatePicker.Value;

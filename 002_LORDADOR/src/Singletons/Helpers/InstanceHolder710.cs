@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Compares two decimals: gjle and Test call the LessThan operator; IsGreater the GreaterThan operator;
+    /// Compares two decimals: gjle, Test and Less (FrmEWayBillBulk's tax checks) call the LessThan operator; IsGreater the GreaterThan operator;
     /// AreEqual the Equality operator (JobWorkToMfgForm.3: a zero quantity).
     /// </summary>
     public static class InstanceHolder710
@@ -18,6 +18,11 @@ namespace Singletons
 
         /// <summary>The LessThan operator under the name frm_SaleRegister.3.cs uses (negative taxable and invoice values).</summary>
         public static bool IsLessThan(decimal d1, decimal d2)
+        {
+            return d1 < d2;
+        }
+
+        public static bool Less(decimal d1, decimal d2)
         {
             return d1 < d2;
         }

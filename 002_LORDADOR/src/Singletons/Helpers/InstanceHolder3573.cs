@@ -1,0 +1,14 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads Singletons.HsnRateTuple&lt;string, string, string&gt;.Item3, the third of the three columns that the bulk e-way bill screen
+    /// groups invoice lines on (FrmEWayBillBulk.ColumnSelectors.BuildSummaryRow); every member below is that one read under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder3573
+    {
+        public static string Get(HsnRateTuple<string, string, string> key)
+        {
+            return key.Item3;
+        }
+    }
+}
