@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Singletons.EWayBillRecord.Id (read); every member below is that one call under the name a caller uses.
+    /// Calls Singletons.EWayBillRecord.ChildId (read), the item's id (the item row's id; GetBillNumber; the item rows that are deleted), as the bulk e-way bill screen (FrmEWayBillBulk) reads its sheet, writes it back and reads the stored bills; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder24711
     {
         internal static long Get(Singletons.EWayBillRecord eWayBillRecord)
         {
-            return eWayBillRecord.Id;
+            return eWayBillRecord.ChildId;
         }
 
         internal static long gkds(Singletons.EWayBillRecord eWayBillRecord)
         {
-            return eWayBillRecord.Id;
+            return eWayBillRecord.ChildId;
         }
     }
 }

@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Singletons.EWayBillRecord.rowid (read); every member below is that one call under the name a caller uses.
+    /// Calls Singletons.EWayBillRecord.DocType (read), the document type (the int column stored between the sub type and the document number; part of the bill key), as the bulk e-way bill screen (FrmEWayBillBulk) reads its sheet, writes it back and reads the stored bills; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder3209
     {
         internal static int Get(Singletons.EWayBillRecord eWayBillRecord)
         {
-            return eWayBillRecord.rowid;
+            return eWayBillRecord.DocType;
         }
 
         internal static int gmxm(Singletons.EWayBillRecord eWayBillRecord)
         {
-            return eWayBillRecord.rowid;
+            return eWayBillRecord.DocType;
         }
     }
 }

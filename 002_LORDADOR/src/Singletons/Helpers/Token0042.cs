@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Singletons.EWayBillRecord.OtherValue (write); every member below is that one call under the name a caller uses.
+    /// Calls Singletons.EWayBillRecord.CessNonAdvolRate (write), the non-advalorem cess rate (the non-advol rate check), as the bulk e-way bill screen (FrmEWayBillBulk) reads its sheet, writes it back and reads the stored bills; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token0042
     {
         internal static void Set(Singletons.EWayBillRecord eWayBillRecord, decimal newValue)
         {
-            eWayBillRecord.OtherValue = newValue;
+            eWayBillRecord.CessNonAdvolRate = newValue;
         }
     }
 }

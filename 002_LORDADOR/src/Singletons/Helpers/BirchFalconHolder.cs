@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls Singletons.EWayBillRecord.DocDt (write), the document date as a number (checked against today's date), as the bulk e-way bill screen (FrmEWayBillBulk) reads its sheet, writes it back and reads the stored bills; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class BirchFalconHolder
+    {
+        internal static void Set(Singletons.EWayBillRecord eWayBillRecord, int newValue)
+        {
+            eWayBillRecord.DocDt = newValue;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls Singletons.EWayBillRecord.DispatchFromGSTIN (write), the dispatch-from GSTIN (the sheet column beside the from block), as the bulk e-way bill screen (FrmEWayBillBulk) reads its sheet, writes it back and reads the stored bills; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder1129
+    {
+        internal static void Set(Singletons.EWayBillRecord eWayBillRecord, string newValue)
+        {
+            eWayBillRecord.DispatchFromGSTIN = newValue;
+        }
+    }
+}

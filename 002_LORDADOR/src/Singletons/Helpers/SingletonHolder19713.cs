@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls Singletons.EWayBillRecord.SubTypeSpecify (read), the sub type's description (the sheet column checked when the sub type needs one), as the bulk e-way bill screen (FrmEWayBillBulk) reads its sheet, writes it back and reads the stored bills; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder19713
+    {
+        internal static string Get(Singletons.EWayBillRecord eWayBillRecord)
+        {
+            return eWayBillRecord.SubTypeSpecify;
+        }
+
+        internal static string hjnv(Singletons.EWayBillRecord eWayBillRecord)
+        {
+            return eWayBillRecord.SubTypeSpecify;
+        }
+    }
+}
