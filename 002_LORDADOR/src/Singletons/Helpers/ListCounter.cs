@@ -10,6 +10,12 @@ namespace Singletons
             return list.Count;
         }
 
+        /// <summary>The count of the GSTINs that the bulk e-way bill screen's check compares with (FrmEWayBillBulk.validateSupplyDetail).</summary>
+        public static int Count(System.Collections.Generic.List<string> list)
+        {
+            return list.Count;
+        }
+
         public static int CountOf(System.Collections.Generic.List<LORDADOR.PartywisePurchageSummary> list)
         {
             return list.Count;
