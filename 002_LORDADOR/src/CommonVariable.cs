@@ -4,7 +4,7 @@ namespace LORDADOR
     /// The open assessee's and premises' names under the names the bulk e-way bill screen
     /// (FrmEWayBillBulk.SendOption) reads for its header labels.
     /// </summary>
-    public static class CommonVariable
+    public static partial class CommonVariable
     {
         public static string AssesseeName
         {
