@@ -29,5 +29,24 @@ namespace GSTBLL
                 return default(DataSet);
             }
         }
+
+        /// <summary>
+        /// The bulk e-way bill screen's vehicle dropdown (FrmEWayBillBulk.OnGridCellMouseDown): the
+        /// assessee's and premises' stored bulk bills of the transporter whose id stands in the row.
+        /// </summary>
+        public DataSet GetTransporterBills(long assesseeId, long premiseId, string transporterId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = EntityStore.Select("gst_ewaybillbulkmaster", EntityStore.Named("asses_id", assesseeId, "business_place_id", premiseId, "transporterid", transporterId));
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return default(DataSet);
+            }
+        }
     }
 }
