@@ -12,7 +12,7 @@ namespace LORDADOR
         /// <summary>
         /// Builds all controls; layout stays suspended until every child is attached.
         /// </summary>
-        private void InitializeComponent()
+        partial void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Frm_GSTAuditReport));

@@ -307,7 +307,7 @@ namespace LORDADOR
             }
         }
 
-        private void SetElementValue(string elementId, string value)
+        partial void SetElementValue(string elementId, string value)
         {
             HtmlElement element = reportBrowser.Document.GetElementById(elementId);
             if (element != null)

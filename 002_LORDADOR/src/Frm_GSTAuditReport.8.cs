@@ -20,7 +20,7 @@ namespace LORDADOR
 		/// Replaces cdax with an empty table of eight columns. The second column holds text and the
 		/// others hold decimals, so rows added later must follow that order.
 		/// </summary>
-		private void InitLookupColumns()
+		partial void InitLookupColumns()
 		{
 			cdax = new System.Data.DataTable();
 			cdax.Columns.Add(StringTable.LookupString(626691), typeof(decimal));
