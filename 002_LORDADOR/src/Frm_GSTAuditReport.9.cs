@@ -148,7 +148,7 @@ namespace LORDADOR
         /// element is not in the page. The parent links in the table must not form a loop, or the
         /// recursion never ends.
         /// </summary>
-        private void FillRowTotals(string Value)
+        partial void FillRowTotals(string Value)
         {
             string[] vSplitValue = Value.Split((char)ConstantLookup.ConstantLookup2(910264));
             if (vSplitValue.Length == ConstantLookup.ConstantLookup2(910268))

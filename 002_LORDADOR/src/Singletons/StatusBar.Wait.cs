@@ -38,6 +38,7 @@ namespace Singletons
         public static void ExecutionStart() { ShowScreen(); }
         public static void ShowLoader() { ShowScreen(); }
         public static void Open() { ShowScreen(); }
+        public static void BeginLog() { ShowScreen(); }
 
         // close the wait screen
         public static void bbnj() { HideScreen(); }
@@ -69,6 +70,7 @@ namespace Singletons
         public static void HideStatus() { HideScreen(); }
         public static void BatchStatusHide() { HideScreen(); }
         public static void HideLoader() { HideScreen(); }
+        public static void EndLog() { HideScreen(); }
 
         // the heading of the wait screen
         public static void bbik(string text) { SetHeading(text); }
@@ -86,6 +88,7 @@ namespace Singletons
 
         // the line under the animation
         public static void bbil(string text) { SetLine(text); }
+        public static void WriteDetailLog(string text) { SetLine(text); }
         public static void SetMessage(string text) { SetLine(text); }
         public static void SetDescription(string text) { SetLine(text); }
         public static void SetText(string text) { SetLine(text); }

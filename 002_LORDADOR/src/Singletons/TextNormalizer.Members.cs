@@ -63,6 +63,11 @@ namespace Singletons
             ayxq(text, logFile);
         }
 
+        public static void LogAction(string text, string logFile)
+        {
+            ayxq(text, logFile);
+        }
+
         /// <summary>Shows an error message.</summary>
         public static void ShowError(string text, string caption)
         {
