@@ -9,5 +9,10 @@ namespace Singletons
         {
             bll.AddData();
         }
+
+        public static void jkln(GSTBLL.GST_Annexure_BLL bll)
+        {
+            bll.AddData();
+        }
     }
 }

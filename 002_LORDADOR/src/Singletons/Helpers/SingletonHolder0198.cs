@@ -9,5 +9,10 @@ namespace Singletons
         {
             annexure.FieldName = code;
         }
+
+        public static void gskd(GSTEntity.Annexure annexure, string code)
+        {
+            annexure.FieldName = code;
+        }
     }
 }

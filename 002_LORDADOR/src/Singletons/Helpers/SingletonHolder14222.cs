@@ -9,5 +9,10 @@ namespace Singletons
         {
             annexure.RowNo = row;
         }
+
+        public static void godq(GSTEntity.Annexure annexure, int row)
+        {
+            annexure.RowNo = row;
+        }
     }
 }

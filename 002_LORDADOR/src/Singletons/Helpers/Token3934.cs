@@ -9,5 +9,10 @@ namespace Singletons
         {
             annexure.FieldValue = value;
         }
+
+        public static void gqzj(GSTEntity.Annexure annexure, string value)
+        {
+            annexure.FieldValue = value;
+        }
     }
 }
