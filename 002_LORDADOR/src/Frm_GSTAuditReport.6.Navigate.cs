@@ -1,6 +1,7 @@
 // Moved unchanged from Frm_GSTAuditReport.6.cs so that the rest of that part builds: the report page's load
 // (OnPageNavigated, which the designer .17 hooks) and the audit step (RunAuditStep). Both read the annexures
-// through LoadAnnexureOne, LoadAnnexureTwo and RefreshPeriodData, which no file holds.
+// through LoadAnnexureOne, LoadAnnexureTwo and RefreshPeriodData, which no file holds. RunAuditStep, which the
+// built save handler of .9 calls, is partial (declared in Frm_GSTAuditReport.s17-audit17.cs).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -167,7 +168,7 @@ namespace LORDADOR
         /// The step argument only decides whether a result message is shown. Loading and filling
         /// run the same for every step.
         /// </summary>
-        private void RunAuditStep(int step)
+        partial void RunAuditStep(int step)
         {
             LoadAnnexureTwo();
             if (calculatedDataSet != null)
