@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
+using LORDADORUtility.Constants;
 
 namespace LORDADOR
 {

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using LORDADOR.selvinex;
 using LORDADOR.Properties;
 using LORDADOR;
-using LORDADOR.GSTR1Report;
 using DevExpress.Utils;
 using Singletons;
 using StatusBar = Singletons.StatusBar;

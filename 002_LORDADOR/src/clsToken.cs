@@ -24,5 +24,7 @@ namespace LORDADOR
         public const int BusinessUser = (int)LORDADOR.UserType.User;
         public const int TaxConsultant = (int)LORDADOR.UserType.GSTZone;
         public const string EMPTYSTRING = "";
+        /// <summary>The record type of the sales returns in the GSTR-1 summary (row 6B of Frm_GSTR1Report).</summary>
+        public const string SALES_RETURN_USAGE = "SALES_RETURN";
     }
 }

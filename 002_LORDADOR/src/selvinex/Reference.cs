@@ -806,7 +806,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR1CptySum : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR1CptySum : object, System.ComponentModel.INotifyPropertyChanged {
         
         private double ttl_cgstField;
         
