@@ -8,5 +8,20 @@ namespace LORDADOR
         {
             return number.ToString("#,##0", System.Globalization.CultureInfo.InvariantCulture);
         }
+
+        /// <summary>
+        /// Tells the user that a return section has not been downloaded from the portal yet (the
+        /// GSTR-1 report window calls it when the section it is asked to show is empty).
+        /// </summary>
+        public static void ntfStatus(System.Windows.Forms.IWin32Window owner, string section)
+        {
+            System.Windows.Forms.MessageBox.Show(owner, "The section " + section + " has not been downloaded from the GST portal.", GlobalVariable.ApplicationName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+        }
+
+        /// <summary>Writes the point of failure (the current call stack) to the program's error log.</summary>
+        public static void WriteErrorLog()
+        {
+            Logs.AddExceptionLogs("Error", System.Environment.StackTrace);
+        }
     }
 }

@@ -231,7 +231,7 @@ namespace LORDADOR
             this.bopa.Size = new System.Drawing.Size(824, 524);
             this.bopa.TabIndex = 2;
             this.bopa.TabStop = false;
-            this.bopa.Click += new System.EventHandler(this.OnExportClicked);
+            this.bopa.Click += new System.EventHandler(this.OnExportClick);
             // 
             // toolTip
             // 

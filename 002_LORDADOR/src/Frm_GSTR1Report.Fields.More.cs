@@ -5,6 +5,6 @@ namespace LORDADOR
     partial class Frm_GSTR1Report
     {
         private global::DevExpress.XtraSplashScreen.SplashScreenManager objFormcntrl;
-        private global::LORDADOR.Frm_Gstr9Monthly shw_JsonAcID_impReport;
+        private global::LORDADOR.GSTR1SectionReport shw_JsonAcID_impReport = new global::LORDADOR.GSTR1SectionReport();
     }
 }

@@ -13,6 +13,7 @@ namespace LORDADOR
         private global::LORDADOR.selvinex.GSTR1Total boos;
         internal int boov;
         internal global::System.Windows.Forms.Button booy;
+        private global::System.ComponentModel.IContainer boox;
         internal global::System.Windows.Forms.GroupBox bopa;
         internal global::WebControl.WebListView bopb;
         internal global::System.Windows.Forms.ColumnHeader bopc;

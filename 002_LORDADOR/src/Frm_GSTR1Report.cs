@@ -585,7 +585,7 @@ namespace LORDADOR
         /// <summary>
         /// Return Summary From Portal
         /// </summary>
-        private void LoadSummary()
+        partial void LoadSummary()
         {
             try
             {
@@ -662,7 +662,7 @@ namespace LORDADOR
         /// <summary>
         /// Get Summary in Offline Mode
         /// </summary>
-        private void SubmitSummary()
+        partial void SubmitSummary()
         {
             try
             {

@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     partial class frm_InvoiceDetails
     {
-        private int ActionMode;
+        internal int ActionMode;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn ColumnInvoiceValue;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn ColumnStateTaxAmount;
         internal global::System.Windows.Forms.Button ConfirmButton;

@@ -361,7 +361,7 @@ namespace LORDADOR.selvinex {
     [global::System.SerializableAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR1B2CLInvoicedata : object, global::System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR1B2CLInvoicedata : object, global::System.ComponentModel.INotifyPropertyChanged {
         
         private string posField;
         

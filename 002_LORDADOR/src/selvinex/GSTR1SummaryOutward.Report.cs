@@ -36,4 +36,10 @@ namespace LORDADOR.selvinex
         [XmlElement(Order = 10)] public string pos { get; set; }
         [XmlElement(Order = 11)] public string sply_Ty { get; set; }
     }
+
+    public partial class GSTR1B2CLInvoicedata
+    {
+        // The section review of the report window matches the place of supply's state code.
+        [XmlIgnore] public string state_cd { get { return pos; } set { pos = value; } }
+    }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return value.IntegratedTaxAmount;
         }
+
+        public static double gyje(LORDADOR.selvinex.Gstr1TaxDetail value)
+        {
+            return value.IntegratedTaxAmount;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return value.camt;
         }
+
+        public static double gerc(LORDADOR.selvinex.GSTR1items value)
+        {
+            return value.camt;
+        }
     }
 }

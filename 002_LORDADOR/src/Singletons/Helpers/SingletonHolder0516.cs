@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.CreditNoteNote.ntty (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.selvinex.CreditNoteNote.val (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder0516
     {
-        public static string gbxc(LORDADOR.selvinex.CreditNoteNote creditNoteNote)
+        public static double gbxc(LORDADOR.selvinex.CreditNoteNote creditNoteNote)
         {
-            return creditNoteNote.ntty;
+            return creditNoteNote.val;
         }
     }
 }

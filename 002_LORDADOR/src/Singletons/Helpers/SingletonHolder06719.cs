@@ -9,5 +9,10 @@ namespace Singletons
         {
             return value.iamt;
         }
+
+        public static double gvpg(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
+        {
+            return value.iamt;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return value.txval;
         }
+
+        public static double ggbs(LORDADOR.selvinex.GSTR1items value)
+        {
+            return value.txval;
+        }
     }
 }

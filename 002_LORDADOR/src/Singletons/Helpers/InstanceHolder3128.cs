@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.GSTR1Total.exp (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHolder3128
+    {
+        public static LORDADOR.selvinex.GSTR1ExportData[] jkut(LORDADOR.selvinex.GSTR1Total gSTR1Total)
+        {
+            return gSTR1Total.exp;
+        }
+    }
+}
