@@ -245,7 +245,7 @@ namespace LORDADOR
             {
                 // This exports the summary list, while OnDetailExport exports cikg. Exceptions
                 // from either export are caught and discarded.
-                BaseProperty.GSTR1_More(summaryListView, true, false);
+                ListViewExporter.Export(summaryListView, true, false);
                 // This lets pending window messages run before the handler returns.
                 Application.DoEvents();
             }
@@ -257,7 +257,7 @@ namespace LORDADOR
         {
             try
             {
-                BaseProperty.GSTR1_More(cikg, false, false);
+                ListViewExporter.Export(cikg, false, false);
                 Application.DoEvents();
             }
             catch (Exception)

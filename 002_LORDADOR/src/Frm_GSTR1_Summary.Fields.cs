@@ -18,6 +18,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.ColumnHeader cila;
         internal global::System.Windows.Forms.Label cilb;
         internal global::System.Windows.Forms.Label cilc;
+        internal global::System.Collections.Generic.List<global::LORDADOR.PartywisePurchageSummary> cijo;
         private global::WebControl.NewCBToolTip imglist1;
         internal int ubj;
         internal global::LORDADOR.ListViewColumnSorter ubn;

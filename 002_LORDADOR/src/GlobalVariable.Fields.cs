@@ -212,7 +212,7 @@ namespace LORDADOR
         public static System.DateTime FromDate;
         public static long GCMID;
         public static string GLB_CommonFontFamilyName = string.Empty;
-        public static System.Drawing.FontStyle GLB_CommonFontSize;
+        public static float GLB_CommonFontSize = 8.25F;
         public static string GSPGSTIN = string.Empty;
         public static int GSPStateCodeCount;
         public static string GSP_SessionErrMsg = string.Empty;

@@ -383,6 +383,7 @@ namespace LORDADOR
         public string InvType { get; set; }
         public decimal InvoiceAmount { get; set; }
         public decimal InvoiceAmt { get; set; }
+        public decimal ITCAmt { get; set; }
         public long InvoiceCount { get; set; }
         public string InvoiceDate { get; set; }
         public string InvoiceKey { get; set; }
@@ -776,6 +777,7 @@ namespace LORDADOR
         internal string itc_type;
         internal int m_requestid;
         internal int noteTypeId;
+        internal string notePreceedInvNo;
         internal long p_account_id;
         internal int period;
         internal string placeofsupply;

@@ -12,12 +12,12 @@ namespace LORDADOR
     public partial class PartywisePurchageSummary : BaseObjectClone, IDisposable
     {
         private string tinNo;
-        private string partyName;
+        internal string partyName;
         private string invoiceNo;
         private string date;
         private decimal amount;
         private string hsnCode;
-        private decimal taxableValue;
+        internal decimal taxableValue;
         private decimal igstRate;
         private decimal igstValue;
         private decimal cgstRate;
@@ -46,11 +46,11 @@ namespace LORDADOR
         private decimal cgstAvailable;
         private decimal sgstAvailable;
         private decimal cessAvailable;
-        private decimal invoiceValue;
+        internal decimal invoiceValue;
         private string portCode;
         private int isInvalid;
         private long invoiceId;
-        private long itemId;
+        internal long itemId;
         private long existingInvoiceId;
         private string voucherNo;
         private string voucherDate;

@@ -256,6 +256,7 @@ namespace LORDADOR
         public decimal IntegratedTax { get; set; }
         public string Inv_POS { get; set; }
         public string InvoiceCategory { get; set; }
+        public long InvoiceCount { get; set; }
         public string InvoiceDate { get; set; }
         public long InvoiceLineId { get; set; }
         public string InvoiceNumber { get; set; }

@@ -12,5 +12,10 @@ namespace Singletons
         {
             return summary.MonthId;
         }
+
+        public static int gsyc(LORDADOR.PartywisePurchageSummary summary)
+        {
+            return summary.MonthId;
+        }
     }
 }

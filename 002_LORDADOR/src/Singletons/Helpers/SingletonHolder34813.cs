@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Writes LORDADOR.PartywisePurchageSummary.InvoiceDate: FrmGSTR2MonthlyComparisonNew.12.cs and frmGSTR2MonthlyComparisonNew2B.8.cs fill it from the int date column 427797, frm_DetailsSuppliesPurchasesReceived.4.cs from a formatted date; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder34813
+    {
+        public static void Set(LORDADOR.PartywisePurchageSummary summary, string newValue)
+        {
+            summary.InvoiceDate = newValue;
+        }
+
+        public static void hkah(LORDADOR.PartywisePurchageSummary summary, string newValue)
+        {
+            summary.InvoiceDate = newValue;
+        }
+    }
+}
