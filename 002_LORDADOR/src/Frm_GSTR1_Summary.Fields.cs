@@ -5,13 +5,13 @@ namespace LORDADOR
     partial class Frm_GSTR1_Summary
     {
         internal global::System.Windows.Forms.ColumnHeader cika;
-        internal global::System.Windows.Forms.Panel cikd;
+        internal global::System.Windows.Forms.Panel cikd { get { return detailPanel; } set { detailPanel = value; } }
         internal global::System.Windows.Forms.Button cike;
-        internal global::WebControl.WebListView cikg;
+        internal global::WebControl.WebListView cikg { get { return detailListView; } set { detailListView = value; } }
         internal global::System.Windows.Forms.ColumnHeader ciki;
         internal global::System.Windows.Forms.ColumnHeader cikl;
         internal global::System.Windows.Forms.Button cikn;
-        internal global::System.Windows.Forms.GroupBox ciko;
+        internal global::System.Windows.Forms.GroupBox ciko { get { return optionGroupBox; } set { optionGroupBox = value; } }
         internal global::System.Windows.Forms.ColumnHeader ciks;
         internal global::System.Windows.Forms.ColumnHeader cikt;
         internal global::System.Windows.Forms.ColumnHeader ciky;

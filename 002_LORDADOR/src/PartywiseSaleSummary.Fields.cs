@@ -191,7 +191,7 @@ namespace LORDADOR
         public string FrmReportType { get; set; }
         public string From_Branch { get; set; }
         public decimal GST { get; set; }
-        public string GSTIN { get; set; }
+        public string GSTIN { get => PartyGSTIN; set => PartyGSTIN = value; }
         public string GSTINUIN { get; set; }
         public int GSTMonth { get; set; }
         public string GSTNO { get; set; }
