@@ -16,7 +16,7 @@ namespace LORDADOR
         /// by bill number, then the cloud-only rows, then the GSTN-only rows. The two orphan passes
         /// rely on checkList being filled by the matching passes, so they must stay after them.
         /// </summary>
-        private void LoadComparison()
+        partial void LoadComparison()
         {
             saleMasters = comparisonDataSet.Tables[StringTable.LookupString(115975)].AsEnumerable().Select(new Func<DataRow, GST_SaleRegisterMaster>(ComparisonMappers.Instance.MapSaleRegisterMaster)).ToList();
             itemwiseSaleRegisters = comparisonDataSet.Tables[StringTable.LookupString(123699)].AsEnumerable().Select(new Func<DataRow, GST_ItemwiseSaleRegister>(ComparisonMappers.Instance.MapItemwiseSaleRegister)).ToList();

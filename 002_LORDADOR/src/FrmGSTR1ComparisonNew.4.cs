@@ -12,7 +12,7 @@ namespace LORDADOR
     public partial class FrmGSTR1ComparisonNew : Form
     {
         // Private Methods //
-        private void HandleCellContentClick(object sender, DataGridViewCellEventArgs e)
+        partial void HandleCellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // Column 10 is the status drop-down. For a locked row, the Match check comes before
             // ApproveStatus, so a row with both flags set shows only the matched message.
@@ -40,7 +40,7 @@ namespace LORDADOR
         /// Committing while the cell is dirty puts a drop-down choice into the cell value at once,
         /// rather than when focus leaves the cell.
         /// </summary>
-        private void HandleGridCommit(object sender, EventArgs e)
+        partial void HandleGridCommit(object sender, EventArgs e)
         {
             if (chid.IsCurrentCellDirty)
             {
@@ -48,14 +48,14 @@ namespace LORDADOR
             }
         }
 
-        private void HandleDataError(object sender, DataGridViewDataErrorEventArgs e)
+        partial void HandleDataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             // With a DataError handler attached, the grid does not show its own error dialog.
             // Errors go through the shared exception handler instead.
             WebExceptionHandler.OnExceptionHandled(e, true);
         }
 
-        private void HandleCellMouseDown(object sender, DataGridViewCellEventArgs e)
+        partial void HandleCellMouseDown(object sender, DataGridViewCellEventArgs e)
         {
             // The mark is cleared on every mouse down. A click on the header (row -1) or on a row
             // whose Approve is not 0 therefore leaves no source row marked.
@@ -70,7 +70,7 @@ namespace LORDADOR
             }
         }
 
-        private void CopyRowValuesAcrossGrids(object sender, DataGridViewCellEventArgs e)
+        partial void CopyRowValuesAcrossGrids(object sender, DataGridViewCellEventArgs e)
         {
             hasZeroRow = true;
             // Zero also means "no row marked", so the row at index 0 never acts as a source here.
@@ -194,7 +194,7 @@ namespace LORDADOR
         /// amount in chic and none in chid, and the amounts are copied within chid from
         /// lastClickedRow. Zero again means no row is marked.
         /// </summary>
-        private void HandleSecondGridCellMouseUp(object sender, DataGridViewCellEventArgs e)
+        partial void HandleSecondGridCellMouseUp(object sender, DataGridViewCellEventArgs e)
         {
             isFirstGridMarked = true;
             if (lastClickedRow > 0)
@@ -280,7 +280,7 @@ namespace LORDADOR
             }
         }
 
-        private void HandleEmptyEventArgs(object sender, EventArgs e)
+        partial void HandleEmptyEventArgs(object sender, EventArgs e)
         {
 
         }

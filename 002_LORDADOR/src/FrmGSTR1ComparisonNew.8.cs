@@ -28,7 +28,7 @@ namespace LORDADOR
         /// "Normal" and whose CompareCode equals compareCode. Rows that already carry another
         /// filter code are passed over without ending the run.
         /// </summary>
-        private void SetFirstMatchingRowValue(string filtercode)
+        partial void SetFirstMatchingRowValue(string filtercode)
         {
             bool flag = false;
             int i = 0;
@@ -71,7 +71,7 @@ namespace LORDADOR
         /// Unlike the method above, this tags every qualifying row whatever its CompareCode and
         /// never stops early.
         /// </summary>
-        private void SetMatchingRowValues(string filtercode)
+        partial void SetMatchingRowValues(string filtercode)
         {
             int i = 0;
             while (i < gridGSTR1Compare.Rows.Count)
@@ -91,53 +91,5 @@ namespace LORDADOR
             firstPageIndex = 0;
         }
 
-        /// <summary>
-        /// Comparisons are exact and case-sensitive, and any code not listed maps to White.
-        /// </summary>
-        public IndexedColors GetExcelColorByFilterCode(string code)
-        {
-            if (Operators.CompareString(code, "Fully Matched", false) == 0)
-            {
-                return IndexedColors.BrightGreen;
-            }
-            if (Operators.CompareString(code, "Not Matched", false) == 0)
-            {
-                return IndexedColors.Red;
-            }
-            if (Operators.CompareString(code, "Partially Matched", false) == 0)
-            {
-                return IndexedColors.Orange;
-            }
-            if (Operators.CompareString(code, "Table Mismatch", false) == 0)
-            {
-                return IndexedColors.LightYellow;
-            }
-            if (Operators.CompareString(code, "Not In EINV Portal", false) == 0)
-            {
-                return IndexedColors.Aqua;
-            }
-            // These three statuses share one colour.
-            if (Operators.CompareString(code, "Not In GSTR1", false) == 0 || Operators.CompareString(code, "Missing in 3B", false) == 0 || Operators.CompareString(code, "Self Invoice", false) == 0)
-            {
-                return IndexedColors.Green;
-            }
-            if (Operators.CompareString(code, "NORMAL", false) == 0)
-            {
-                return IndexedColors.Green;
-            }
-            return IndexedColors.White;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                if (components != null)
-                {
-                    this.components.Dispose();
-                }
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -46,7 +46,7 @@ namespace LORDADOR
             titleLabel = new WebControl.WebLabel3D();
             periodFromLabel = new System.Windows.Forms.Label();
             yearLabel = new System.Windows.Forms.Label();
-            infoLabel = new System.Windows.Forms.Label();
+            assesseeNameLabel = infoLabel = new System.Windows.Forms.Label();
             summaryGroup = new System.Windows.Forms.GroupBox();
             radioRightGridMatch = new System.Windows.Forms.RadioButton();
             radioSuffixMatch = new System.Windows.Forms.RadioButton();
@@ -661,7 +661,7 @@ namespace LORDADOR
             previousPageButton.TabIndex = ConstantLookup.ConstantLookup2(1012352);
             previousPageButton.Text = StringTable.LookupString(1039971);
             previousPageButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1012356) != 0;
-            previousPageButton.Click += new System.EventHandler(OnPreviousPageClick);
+            previousPageButton.Click += (s, e) => OnPreviousPageClick(s, e);
             // 
             // nextPageButton
             // 
@@ -681,7 +681,7 @@ namespace LORDADOR
             lastPageButton.TabIndex = ConstantLookup.ConstantLookup2(1012404);
             lastPageButton.Text = StringTable.LookupString(1040110);
             lastPageButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1012408) != 0;
-            lastPageButton.Click += new System.EventHandler(OnLastPageClick);
+            lastPageButton.Click += (s, e) => OnLastPageClick(s, e);
             // 
             // gotoButton
             // 
@@ -691,7 +691,7 @@ namespace LORDADOR
             gotoButton.TabIndex = ConstantLookup.ConstantLookup2(1012428);
             gotoButton.Text = StringTable.LookupString(53425);
             gotoButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1012432) != 0;
-            gotoButton.Click += new System.EventHandler(OnGotoClick);
+            gotoButton.Click += (s, e) => OnGotoClick(s, e);
             // 
             // toggleButton
             // 
@@ -701,7 +701,7 @@ namespace LORDADOR
             toggleButton.TabIndex = ConstantLookup.ConstantLookup2(1012452);
             toggleButton.Text = StringTable.LookupString(300841);
             toggleButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1012456) != 0;
-            toggleButton.Click += new System.EventHandler(OnToggleChanged);
+            toggleButton.Click += (s, e) => OnToggleChanged(s, e);
             // 
             // detailGroup
             // 
@@ -769,9 +769,9 @@ namespace LORDADOR
             // pairing with the calls at 796 to 799 is by helper, not by handler name. Here
             // Token3404.gqvf gets a handler named for the second grid, while firstGrid is the
             // target.
-            InstanceHolder18215.gsdf(firstGrid, new System.Windows.Forms.DataGridViewCellEventHandler(HandleCellMouseDown));
-            Token3404.gqvf(firstGrid, new System.Windows.Forms.DataGridViewCellEventHandler(HandleSecondGridCellMouseUp));
-            Sentinel2942.gpkh(firstGrid, new System.Windows.Forms.DataGridViewCellMouseEventHandler(HandleFirstGridCellMouse));
+            InstanceHolder18215.gsdf(firstGrid, (s, e) => HandleCellMouseDown(s, e));
+            Token3404.gqvf(firstGrid, (s, e) => HandleSecondGridCellMouseUp(s, e));
+            Sentinel2942.gpkh(firstGrid, new System.Windows.Forms.DataGridViewCellMouseEventHandler(webHorgrrid_CellDoubleClick));
             // Each grid's Scroll event goes to a handler named for the other grid; the matching
             // hook for secondGrid is further down. Keeping the two grids scrolled together depends
             // on both hooks being present. If one is dropped, syncing works in one direction only.
@@ -900,17 +900,17 @@ namespace LORDADOR
             // The same helper calls used on firstGrid at 684 to 686 attach this grid's counterpart
             // handlers. When a handler is added or replaced on one grid, check the matching call
             // on the other.
-            InstanceHolder18215.gsdf(secondGrid, new System.Windows.Forms.DataGridViewCellEventHandler(HandleSecondGridCell));
+            InstanceHolder18215.gsdf(secondGrid, (s, e) => HandleSecondGridCell(s, e));
             // The handler attached here is named CopyRowValuesAcrossGrids. Any cell indexes it
             // uses are subject to the column positions set at 672 and 784.
-            Token3404.gqvf(secondGrid, new System.Windows.Forms.DataGridViewCellEventHandler(CopyRowValuesAcrossGrids));
-            InstanceHolder2759.gabq(secondGrid, new System.Windows.Forms.DataGridViewCellEventHandler(HandleCellContentClick));
-            Sentinel2942.gpkh(secondGrid, new System.Windows.Forms.DataGridViewCellMouseEventHandler(HandleSecondGridCellMouse));
+            Token3404.gqvf(secondGrid, (s, e) => CopyRowValuesAcrossGrids(s, e));
+            InstanceHolder2759.gabq(secondGrid, (s, e) => HandleCellContentClick(s, e));
+            Sentinel2942.gpkh(secondGrid, new System.Windows.Forms.DataGridViewCellMouseEventHandler(webPortal_CellDoubleClick));
             // This EventHandler hook exists only on secondGrid. firstGrid has no counterpart call.
-            Singleton1136.hcwv(secondGrid, new System.EventHandler(HandleGridCommit));
+            Singleton1136.hcwv(secondGrid, (s, e) => HandleGridCommit(s, e));
             // Without a DataError handler, DataGridView shows its own error dialog when a cell
             // value can't be formatted or parsed. Only secondGrid gets one here.
-            secondGrid.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(HandleDataError);
+            secondGrid.DataError += (s, e) => HandleDataError(s, e);
             // This is the second half of the scroll pairing set up on firstGrid. Scrolling this
             // grid runs SyncFirstGridScroll.
             secondGrid.Scroll += new System.Windows.Forms.ScrollEventHandler(SyncFirstGridScroll);
@@ -1047,42 +1047,42 @@ namespace LORDADOR
             menuItem1.Name = StringTable.LookupString(1040259);
             menuItem1.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1013076), ConstantLookup.ConstantLookup2(1013080));
             menuItem1.Text = StringTable.LookupString(1040318);
-            menuItem1.Click += new System.EventHandler(HandleEmptyEventArgs);
+            menuItem1.Click += (s, e) => HandleEmptyEventArgs(s, e);
             // 
             // menuItem2
             // 
             menuItem2.Name = StringTable.LookupString(1040345);
             menuItem2.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1013084), ConstantLookup.ConstantLookup2(1013088));
             menuItem2.Text = StringTable.LookupString(576459);
-            menuItem2.Click += new System.EventHandler(OnMenuItem2Click);
+            menuItem2.Click += new System.EventHandler(searchNICandHSNCodeToolStripMenuItem_Click);
             // 
             // menuItem3
             // 
             menuItem3.Name = StringTable.LookupString(1040392);
             menuItem3.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1013092), ConstantLookup.ConstantLookup2(1013096));
             menuItem3.Text = StringTable.LookupString(1040485);
-            menuItem3.Click += new System.EventHandler(OnMenuItem3Click);
+            menuItem3.Click += new System.EventHandler(setFirstMatchingRowFirstValue_Click);
             // 
             // menuItem4
             // 
             menuItem4.Name = StringTable.LookupString(1040554);
             menuItem4.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1013100), ConstantLookup.ConstantLookup2(1013104));
             menuItem4.Text = StringTable.LookupString(1040647);
-            menuItem4.Click += new System.EventHandler(OnMenuItem4Click);
+            menuItem4.Click += new System.EventHandler(setMatchingRowsFirstValue_Click);
             // 
             // menuItem5
             // 
             menuItem5.Name = StringTable.LookupString(1040716);
             menuItem5.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1013108), ConstantLookup.ConstantLookup2(1013112));
             menuItem5.Text = StringTable.LookupString(1040811);
-            menuItem5.Click += new System.EventHandler(OnMenuItem5Click);
+            menuItem5.Click += new System.EventHandler(setFirstMatchingRowSecondValue_Click);
             // 
             // menuItem6
             // 
             menuItem6.Name = StringTable.LookupString(1040882);
             menuItem6.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1013116), ConstantLookup.ConstantLookup2(1013120));
             menuItem6.Text = StringTable.LookupString(1040975);
-            menuItem6.Click += new System.EventHandler(OnMenuItem6Click);
+            menuItem6.Click += new System.EventHandler(setMatchingRowsSecondValue_Click);
             // 
             // menuItem7
             // 
@@ -1096,7 +1096,7 @@ namespace LORDADOR
             menuItem8.Name = StringTable.LookupString(1041044);
             menuItem8.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1013132), ConstantLookup.ConstantLookup2(1013136));
             menuItem8.Text = StringTable.LookupString(1041105);
-            menuItem8.Click += new System.EventHandler(OpenSaleRegister);
+            menuItem8.Click += (s, e) => OpenSaleRegister(s, e);
             // 
             // FrmGSTR1ComparisonNew
             // 
@@ -1121,7 +1121,7 @@ namespace LORDADOR
             Text = StringTable.LookupString(1041179);
             // FormClosing can be cancelled by setting e.Cancel in the handler, which keeps the
             // form open.
-            FormClosing += new System.Windows.Forms.FormClosingEventHandler(OnFormClosing);
+            FormClosing += new System.Windows.Forms.FormClosingEventHandler(FrmGSTR1ComparisonNew_FormClosing);
             // This handler is attached to the form itself through Holder127.ikct, not by a direct
             // += on an event.
             Holder127.ikct(this, new System.EventHandler(ApplyWindowState));

@@ -575,6 +575,7 @@ namespace LORDADOR
         public global::System.DateTime ReferenceInvoiceDate { get; set; }
         public string ReferenceKey { get; set; }
         public string ReferenceNo { get; set; }
+        public string ReferenceNumber { get => ReferenceNo; set => ReferenceNo = value; }
         public string RefundClaimed { get; set; }
         public string RegGST { get; set; }
         public int RegistrationType { get; set; }

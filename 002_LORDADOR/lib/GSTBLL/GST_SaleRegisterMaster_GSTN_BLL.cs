@@ -14,6 +14,29 @@ namespace GSTBLL
         public GSTEntity.GST_SaleRegisterMasterDump DataGST_SaleRegisterMasterDump { get; set; } = new GSTEntity.GST_SaleRegisterMasterDump();
         public GSTEntity.GST_SaleRegisterMaster_GSTN DataGST_SaleRegisterMaster_1A { get; set; } = new GSTEntity.GST_SaleRegisterMaster_GSTN();
 
+        /// <summary>
+        /// The period's sale registers of the books and of the portal (GSTR-1 comparison), one table each, read with
+        /// the assessee, premise, year and month as filters.
+        /// </summary>
+        public DataSet GetGSTR1Comparison(long assesseeId, long premiseId, int financialYear, int monthId, ref global::WebtelException.WebtelException error)
+        {
+            try
+            {
+                DataSet data = new DataSet();
+                foreach (string table in new[] { "GST_SaleRegisterMaster", "GST_ItemwiseSaleRegister", "GST_SaleRegisterMaster_GSTN", "GST_ItemwiseSaleRegister_GSTN" })
+                {
+                    data.Merge(EntityStore.Select(table, EntityStore.Named("AssesseeId", assesseeId, "PremiseId", premiseId, "Fyear", financialYear, "Monthid", monthId)));
+                }
+                BLLResult.Succeed(ref error);
+                return data;
+            }
+            catch (Exception e)
+            {
+                BLLResult.Fail(ref error, e);
+                return null;
+            }
+        }
+
         public void AddGST_ItemwiseSaleRegister()
         {
             long result = 0;

@@ -1,0 +1,15 @@
+// Split off from FrmGSTR1ComparisonNew.3.cs unchanged (session 17): the toggle button's handler waits with
+// ProcessComparisonRows (part .7). The layout joins it as a partial method, which does nothing while this part waits.
+using System;
+using System.Windows.Forms;
+
+namespace LORDADOR
+{
+    public partial class FrmGSTR1ComparisonNew : Form
+    {
+        partial void OnToggleChanged(object sender, EventArgs e)
+        {
+            bool wasUnlocked = ProcessComparisonRows();
+        }
+    }
+}
