@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTEntity;
 using Singletons;
+using ComparisonMappers = LORDADOR.Frm_ViewCompletedData_GSTR1A.ConverterCache;
 
 namespace LORDADOR
 {
@@ -18,14 +19,14 @@ namespace LORDADOR
         /// </summary>
         partial void LoadComparison()
         {
-            saleMasters = comparisonDataSet.Tables[StringTable.LookupString(115975)].AsEnumerable().Select(new Func<DataRow, GST_SaleRegisterMaster>(ComparisonMappers.Instance.MapSaleRegisterMaster)).ToList();
-            itemwiseSaleRegisters = comparisonDataSet.Tables[StringTable.LookupString(123699)].AsEnumerable().Select(new Func<DataRow, GST_ItemwiseSaleRegister>(ComparisonMappers.Instance.MapItemwiseSaleRegister)).ToList();
-            gstnSaleMasters = comparisonDataSet.Tables[StringTable.LookupString(1038440)].AsEnumerable().Select(new Func<DataRow, GST_SaleRegisterMaster_GSTN>(ComparisonMappers.Instance.MapSaleRegisterMasterGstn)).ToList();
-            itemwiseGstnRegisters = comparisonDataSet.Tables[StringTable.LookupString(1038495)].AsEnumerable().Select(new Func<DataRow, GST_ItemwiseSaleRegister_GSTN>(ComparisonMappers.Instance.MapItemwiseSaleRegisterGstn)).ToList();
+            saleMasters = comparisonDataSet.Tables[StringTable.LookupString(115975)].AsEnumerable().Select(new Func<DataRow, GST_SaleRegisterMaster>(ComparisonMappers.Instance.ToSaleRegisterMaster)).ToList();
+            itemwiseSaleRegisters = comparisonDataSet.Tables[StringTable.LookupString(123699)].AsEnumerable().Select(new Func<DataRow, GST_ItemwiseSaleRegister>(ComparisonMappers.Instance.ToItemwiseSaleRegister)).ToList();
+            gstnSaleMasters = comparisonDataSet.Tables[StringTable.LookupString(1038440)].AsEnumerable().Select(new Func<DataRow, GST_SaleRegisterMaster_GSTN>(ComparisonMappers.Instance.ToSaleRegisterMasterGstn)).ToList();
+            itemwiseGstnRegisters = comparisonDataSet.Tables[StringTable.LookupString(1038495)].AsEnumerable().Select(new Func<DataRow, GST_ItemwiseSaleRegister_GSTN>(ComparisonMappers.Instance.ToItemwiseSaleRegisterGstn)).ToList();
             // SaleReg is the GSTN side. Its rows go through CopyGstnFields and the orphan pass
             // that tags GSTN-only rows.
             List<PartywisePurchageSummary> SaleReg = comparisonDataSet.Tables[StringTable.LookupString(121665)].AsEnumerable().Select(new Func<DataRow, PartywisePurchageSummary>(ComparisonMappers.Instance.MapPartywisePurchase)).ToList();
-            List<PartywisePurchageSummary> B2BUnregFinalSummaryNew = comparisonDataSet.Tables[StringTable.LookupString(1038554)].AsEnumerable().Select(new Func<DataRow, PartywisePurchageSummary>(ComparisonMappers.Instance.MapPartyPurchaseWithGstin)).ToList();
+            List<PartywisePurchageSummary> B2BUnregFinalSummaryNew = comparisonDataSet.Tables[StringTable.LookupString(1038554)].AsEnumerable().Select(new Func<DataRow, PartywisePurchageSummary>(ComparisonMappers.Instance.MapPartywisePurchaseWithTax)).ToList();
             // Each key is a bill number plus a suffix. Cloud rows always use the suffix from
             // lookup 1038567 and GSTN rows the one from 72923. Every Add and Contains must use the
             // same pairing, or rows get listed twice or dropped.

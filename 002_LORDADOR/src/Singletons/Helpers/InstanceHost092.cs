@@ -21,6 +21,11 @@ namespace Singletons
             partywisePurchageSummary.Period = newValue;
         }
 
+        public static void SetPeriod(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, int newValue)
+        {
+            partywisePurchageSummary.Period = System.Convert.ToString(newValue);
+        }
+
         public static void gatq(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, string newValue)
         {
             partywisePurchageSummary.Period = newValue;
