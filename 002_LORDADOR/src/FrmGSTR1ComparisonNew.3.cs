@@ -121,13 +121,13 @@ namespace LORDADOR
 
         private void OnFormLoad(object sender, EventArgs e)
         {
-            // The status bar is started before loading and stopped only after LoadReturnTypes
+            // The status bar is started before loading and stopped only after ApplyActionCodeFilter
             // returns.
             StatusBar.Start();
             StatusBar.SetTitle(StringTable.LookupString(1038783));
             StatusBar.SetText(StringTable.LookupString(53112));
             // A new list is built on every call so entries from an earlier selection never carry
-            // over into LoadReturnTypes.
+            // over into ApplyActionCodeFilter.
             this.chgi = new ArrayList();
             int index = chgi.Add(ConstantLookup.ConstantLookup2(1008500));
             ApplyActionCodeFilter(chgi);
@@ -166,7 +166,7 @@ namespace LORDADOR
         }
         private void OnSearchClick(object sender, EventArgs e)
         {
-            // Search passes four entries to LoadReturnTypes, where the other handlers pass one.
+            // Search passes four entries to ApplyActionCodeFilter, where the other handlers pass one.
             this.chgi = new ArrayList();
             int index = chgi.Add(ConstantLookup.ConstantLookup2(1008672));
             int num = chgi.Add(ConstantLookup.ConstantLookup2(1008676));
