@@ -18,7 +18,7 @@ namespace LORDADOR
         /// leftover book notes are appended last. Every list field filled here gets a new instance
         /// first, so rows from an earlier call are not merged in.
         /// </summary>
-        private void BuildSettledRegisters()
+        partial void BuildSettledRegisters()
         {
             this.settledKeys = new ArrayList();
             this.pendingKeys = new ArrayList();

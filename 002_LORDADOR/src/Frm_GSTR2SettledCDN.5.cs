@@ -14,7 +14,7 @@ namespace LORDADOR
         /// changes through Con, as the row's category selects. Changes are counted in iResult and
         /// saved together at the end.
         /// </summary>
-        private void ProcessSettledPurchases()
+        partial void ProcessSettledPurchases()
         {
 
             // Counter of written changes. It is compared at the end to decide whether anything is
