@@ -12,7 +12,7 @@ namespace LORDADOR
     public partial class Frm_GSTR2SettledCDN : Form
     {
         /// <summary>
-        /// Rebuilds every list this screen shows from purchaseSource and gstr2Source. Book notes,
+        /// Rebuilds every list this screen shows from dsDB and dsCR. Book notes,
         /// GSTR-2 notes and dump notes are first turned into cls_CrDbPurchaseRegister rows. Each
         /// GSTR-2 row is then settled by its idlb value against the dump and book rows, and
         /// leftover book notes are appended last. Every list field filled here gets a new instance
@@ -26,17 +26,17 @@ namespace LORDADOR
             // Each book master and detail DataRow becomes an entity through
             // PurchaseMapper.Default. ToList materialises them, so the repeated per-note filters
             // below do not read the tables again.
-            this.llistcDbCrPurchaseMaster = Enumerable.ToList<GST_DbCrPurchaseMaster>(EnumerableRowCollectionExtensions.Select<DataRow, GST_DbCrPurchaseMaster>(SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.purchaseSource), StringTable.LookupString(197235))), new Func<DataRow, GST_DbCrPurchaseMaster>(PurchaseMapper.Default.MapMaster)));
-            this.llistcDbCrPurchaseDetails = Enumerable.ToList<GST_DbCrPurchaseDetails>(EnumerableRowCollectionExtensions.Select<DataRow, GST_DbCrPurchaseDetails>(SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.purchaseSource), StringTable.LookupString(197123))), new Func<DataRow, GST_DbCrPurchaseDetails>(PurchaseMapper.Default.MapDetails)));
+            this.llistcDbCrPurchaseMaster = Enumerable.ToList<GST_DbCrPurchaseMaster>(EnumerableRowCollectionExtensions.Select<DataRow, GST_DbCrPurchaseMaster>(SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.dsDB), StringTable.LookupString(197235))), new Func<DataRow, GST_DbCrPurchaseMaster>(PurchaseMapper.Default.MapMaster)));
+            this.llistcDbCrPurchaseDetails = Enumerable.ToList<GST_DbCrPurchaseDetails>(EnumerableRowCollectionExtensions.Select<DataRow, GST_DbCrPurchaseDetails>(SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.dsDB), StringTable.LookupString(197123))), new Func<DataRow, GST_DbCrPurchaseDetails>(PurchaseMapper.Default.MapDetails)));
             // Enumerable.Join is an inner join on ReadNoteKey of the first table and ReadMasterKey
             // of the second. A row with no partner on the other side yields no register. A key
             // found on several rows of both sides yields one register per pair.
-            this.gst2PurchaseRegisters = Enumerable.ToList<GST2_DbCrPurchaseRegister>(Enumerable.Join<DataRow, DataRow, long, GST2_DbCrPurchaseRegister>((IEnumerable<DataRow>)SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.gstr2Source), StringTable.LookupString(125210))), (IEnumerable<DataRow>)SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.gstr2Source), StringTable.LookupString(290554))), new Func<DataRow, long>(PurchaseMapper.Default.ReadNoteKey), new Func<DataRow, long>(PurchaseMapper.Default.ReadMasterKey), new Func<DataRow, DataRow, GST2_DbCrPurchaseRegister>(PurchaseMapper.Default.MapRegister)));
-            this.gst2PurchaseDetails = Enumerable.ToList<GST2_DbCrPurchaseDetails>(EnumerableRowCollectionExtensions.Select<DataRow, GST2_DbCrPurchaseDetails>(SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.gstr2Source), StringTable.LookupString(125257))), new Func<DataRow, GST2_DbCrPurchaseDetails>(PurchaseMapper.Default.MapRegisterDetails)));
+            this.gst2PurchaseRegisters = Enumerable.ToList<GST2_DbCrPurchaseRegister>(Enumerable.Join<DataRow, DataRow, long, GST2_DbCrPurchaseRegister>((IEnumerable<DataRow>)SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.dsCR), StringTable.LookupString(125210))), (IEnumerable<DataRow>)SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.dsCR), StringTable.LookupString(290554))), new Func<DataRow, long>(PurchaseMapper.Default.ReadNoteKey), new Func<DataRow, long>(PurchaseMapper.Default.ReadMasterKey), new Func<DataRow, DataRow, GST2_DbCrPurchaseRegister>(PurchaseMapper.Default.MapRegister)));
+            this.gst2PurchaseDetails = Enumerable.ToList<GST2_DbCrPurchaseDetails>(EnumerableRowCollectionExtensions.Select<DataRow, GST2_DbCrPurchaseDetails>(SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.dsCR), StringTable.LookupString(125257))), new Func<DataRow, GST2_DbCrPurchaseDetails>(PurchaseMapper.Default.MapRegisterDetails)));
             // The dump tables are read unjoined; a dump detail is tied to its register later,
             // through dumpRow.fbnz.
-            this.purchaseRegisterDumps = Enumerable.ToList<GST_2DbCrPurchaseRegister_Dump>(EnumerableRowCollectionExtensions.Select<DataRow, GST_2DbCrPurchaseRegister_Dump>(SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.gstr2Source), StringTable.LookupString(1123044))), new Func<DataRow, GST_2DbCrPurchaseRegister_Dump>(PurchaseMapper.Default.MapDumpRegister)));
-            this.llistcDbCrPurchaseDetailsDump = Enumerable.ToList<GST_2DbCrPurchaseDetails_Dump>(EnumerableRowCollectionExtensions.Select<DataRow, GST_2DbCrPurchaseDetails_Dump>(SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.gstr2Source), StringTable.LookupString(1125369))), new Func<DataRow, GST_2DbCrPurchaseDetails_Dump>(PurchaseMapper.Default.MapDumpDetails)));
+            this.purchaseRegisterDumps = Enumerable.ToList<GST_2DbCrPurchaseRegister_Dump>(EnumerableRowCollectionExtensions.Select<DataRow, GST_2DbCrPurchaseRegister_Dump>(SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.dsCR), StringTable.LookupString(1123044))), new Func<DataRow, GST_2DbCrPurchaseRegister_Dump>(PurchaseMapper.Default.MapDumpRegister)));
+            this.llistcDbCrPurchaseDetailsDump = Enumerable.ToList<GST_2DbCrPurchaseDetails_Dump>(EnumerableRowCollectionExtensions.Select<DataRow, GST_2DbCrPurchaseDetails_Dump>(SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(this.dsCR), StringTable.LookupString(1125369))), new Func<DataRow, GST_2DbCrPurchaseDetails_Dump>(PurchaseMapper.Default.MapDumpDetails)));
             // myppnsuppdetails holds one row per book master. myppnsuppdetails2 collects the
             // settled output, and it must start empty because the final loop checks it for
             // presence.

@@ -14,7 +14,6 @@ namespace LORDADOR
         // The select-all box over cokw's mark column (OnSelectAllChanged reads its Checked).
         private global::System.Windows.Forms.CheckBox cokx;
         internal global::System.Collections.Generic.List<global::GSTEntity.GST2_DbCrPurchaseDetails> gst2PurchaseDetails;
-        internal global::System.Data.DataSet gstr2Source;
         internal global::System.Collections.Generic.List<global::GSTEntity.GST_DbCrPurchaseDetails> llistcDbCrPurchaseDetails;
         internal global::System.Collections.Generic.List<global::GSTEntity.GST_2DbCrPurchaseDetails_Dump> llistcDbCrPurchaseDetailsDump;
         internal global::System.Collections.Generic.List<global::GSTEntity.GST_DbCrPurchaseMaster> llistcDbCrPurchaseMaster;
@@ -23,7 +22,6 @@ namespace LORDADOR
         internal global::System.Collections.Generic.List<global::LORDADOR.cls_CrDbPurchaseRegister> myppnsuppdetails;
         internal global::System.Collections.Generic.List<global::LORDADOR.cls_CrDbPurchaseRegister> myppnsuppdetails2;
         internal global::System.Collections.ArrayList pendingKeys;
-        internal global::System.Data.DataSet purchaseSource;
         internal global::System.Collections.ArrayList settledKeys;
         private string AccountingStatus;
         private global::System.Windows.Forms.DataGridView Asitvw;

@@ -58,7 +58,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.RadioButton ThirdSearchOption;
         internal global::System.Windows.Forms.Button TwoItemFilterButton;
         internal global::System.Windows.Forms.Label TwoItemFilterLabel;
-        private string ctwe;
+        private int ctwe;
         private int ctxa;
         internal global::System.Windows.Forms.Control ctyx;
         internal global::System.Windows.Forms.Control ctyy;
