@@ -105,7 +105,7 @@ namespace LORDADOR
             this.copyMenuItem.Size = new System.Drawing.Size(128, 22);
             this.copyMenuItem.Text = "Refresh";
             this.copyMenuItem.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.copyMenuItem.Click += new System.EventHandler(this.OnSaveButtonClick);
+            JoinDeleteHandlers();
             // 
             // invoiceGrid
             // 

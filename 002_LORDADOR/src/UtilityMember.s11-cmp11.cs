@@ -18,10 +18,16 @@ namespace LORDADOR
             grid.Rows[rowIndex].Selected = true;
         }
 
-        /// <summary>True when both texts are the same (ordinal).</summary>
-        public static bool StringCompare(string first, string second)
+        /// <summary>True when both texts are the same (ordinal); also called on the first text.</summary>
+        public static bool StringCompare(this string first, string second)
         {
             return string.Equals(first, second);
+        }
+
+        /// <summary>True when the texts differ (ordinal): the negation of StringCompare.</summary>
+        public static bool StringNSCompare(this string first, string second)
+        {
+            return !string.Equals(first, second);
         }
 
         /// <summary>True when the file exists.</summary>

@@ -1,0 +1,92 @@
+// Members of the GSTR-2 contract types that the invoice detail window (Frm_GSTR2InvoiceDetails) reads
+// and no file declares. Names the portal's contract already holds under another name read through to
+// it; the others are plain stored values, not sent.
+namespace LORDADOR.selvinex
+{
+    using System.Linq;
+    using System.Xml.Serialization;
+    using Newtonsoft.Json;
+
+    public partial class GSTR2B2bInv
+    {
+        /// <summary>The supplier's GSTIN of the invoice (the window lists and sorts invoices by it).</summary>
+        [XmlIgnore, JsonIgnore] public string stin { get; set; }
+        [XmlIgnore, JsonIgnore] public string invnum { get { return InvoiceNumber; } set { InvoiceNumber = value; } }
+    }
+
+    public partial class InvoiceItem2
+    {
+        [XmlIgnore, JsonIgnore] public int num { get { return Number; } set { Number = value; } }
+        [XmlIgnore, JsonIgnore] public Gstr2ItemDetail itm_det { get { return ItemDetail; } set { ItemDetail = value; } }
+        /// <summary>The item's rate, held in its detail.</summary>
+        [XmlIgnore, JsonIgnore] public double rt { get { return ItemDetail.Rate; } set { ItemDetail.Rate = value; } }
+    }
+
+    /// <summary>An item of a credit or debit note of GSTR-2 (number and amounts, as an invoice item).</summary>
+    public class GSTR2items : InvoiceItem2
+    {
+    }
+
+    /// <summary>An item of an amended B2B invoice of GSTR-2.</summary>
+    public class GSTR2_B2baItm : InvoiceItem2
+    {
+    }
+
+    /// <summary>An item of a B2B invoice from an unregistered supplier (GSTR-2).</summary>
+    public class GSTR2_B2burItm : InvoiceItem2
+    {
+    }
+
+    /// <summary>An amended B2B invoice of GSTR-2: the supplier, the original number and date, the place of supply and its items.</summary>
+    public class GSTR2_B2baInv
+    {
+        public string stin { get; set; }
+        public string oinum { get; set; }
+        public string oidt { get; set; }
+        public string pos { get; set; }
+        public GSTR2_B2baItm[] Itms { get; set; }
+    }
+
+    /// <summary>A B2B invoice from an unregistered supplier (GSTR-2): the supply type, the original number and date and its items.</summary>
+    public class GSTR2_B2burInv
+    {
+        public string sply_ty { get; set; }
+        public string oinum { get; set; }
+        public string oidt { get; set; }
+        public GSTR2_B2burItm[] items { get; set; }
+    }
+
+    public partial class CdnInv
+    {
+        public string nt_num { get; set; }
+        public string nt_dt { get; set; }
+        public double val { get; set; }
+        public GSTR2items[] itms { get; set; }
+    }
+
+    /// <summary>An item of an advance on which tax is liable (GSTR-2 ATXLI): its rate, advance and taxes.</summary>
+    public class GSTR2_ATXLIItm
+    {
+        public double rt { get; set; }
+        public double adamt { get; set; }
+        public double iamt { get; set; }
+        public double camt { get; set; }
+        public double samt { get; set; }
+        public double csamt { get; set; }
+    }
+
+    public partial class GSTR2_ATXLI
+    {
+        public string pos { get; set; }
+        public string sply_ty { get; set; }
+        public string flag { get; set; }
+        public string chksum { get; set; }
+        public GSTR2_ATXLIItm[] itms { get; set; }
+
+        /// <summary>The totals of the items, which the window shows on the advance's own row.</summary>
+        [XmlIgnore, JsonIgnore] public double TotalAdvanceAmount { get { return itms == null ? 0 : itms.Sum(i => i.adamt); } }
+        [XmlIgnore, JsonIgnore] public double TotalIgst { get { return itms == null ? 0 : itms.Sum(i => i.iamt); } }
+        [XmlIgnore, JsonIgnore] public double TotalCgst { get { return itms == null ? 0 : itms.Sum(i => i.camt); } }
+        [XmlIgnore, JsonIgnore] public double TotalCess { get { return itms == null ? 0 : itms.Sum(i => i.csamt); } }
+    }
+}
