@@ -14,7 +14,6 @@ using LORDADOR;
 using LORDADOR.selvinex;
 using System.Windows.Forms;
 using RegistrationCommn;
-using LORDADOR.webtelgstverify;
 using Ionic.Zip;
 using GSTAPIUtility;
 using GSTEntity;

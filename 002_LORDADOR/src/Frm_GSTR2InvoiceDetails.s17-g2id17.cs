@@ -1,4 +1,6 @@
 // Members of the GSTR-2 invoice detail window that its parts call and no part declares.
+using System;
+
 namespace LORDADOR
 {
     public partial class Frm_GSTR2InvoiceDetails
@@ -7,6 +9,36 @@ namespace LORDADOR
         private string NullValueChecker(string value)
         {
             return value ?? string.Empty;
+        }
+
+        /// <summary>The caption of the window's error boxes (.2): the program's name, as its other message boxes show.</summary>
+        private string rev
+        {
+            get { return GlobalVariable.ApplicationName; }
+        }
+
+        /// <summary>The text the action cell shows for a note's supplier-check flag (.2): the flag as the portal gave it, trimmed.</summary>
+        private string ChkHolPend(string flag)
+        {
+            return Convert.ToString(flag).Trim();
+        }
+
+        /// <summary>The caption of the log entries of the bind steps of .4: the program's name, as rev.</summary>
+        private string MessageBox_Headertext
+        {
+            get { return rev; }
+        }
+
+        /// <summary>The text of a value read as a string (.4): the value, or an empty string for null, as NullValueChecker.</summary>
+        private string TryParseString(string value)
+        {
+            return NullValueChecker(value);
+        }
+
+        /// <summary>Lets go of the data layer's pooled connections after a failed step (.4), so the next step opens a fresh one.</summary>
+        private void WebTelClearPool()
+        {
+            Npgsql.NpgsqlConnection.ClearAllPools();
         }
 
         /// <summary>Wires the context menu's delete item; written in Frm_GSTR2InvoiceDetails.DeleteJoin.cs, which waits with the delete steps.</summary>

@@ -60,8 +60,33 @@ namespace LORDADOR.selvinex
     {
         public string nt_num { get; set; }
         public string nt_dt { get; set; }
+        public string inum { get; set; }
         public double val { get; set; }
+        /// <summary>The note's value: the window shows val (.8) and cval (.2) in the same cell.</summary>
+        [XmlIgnore, JsonIgnore] public double cval { get { return val; } set { val = value; } }
+        public string suppcheckreq { get; set; }
         public GSTR2items[] itms { get; set; }
+    }
+
+    public partial class GSTR2_CdnaNt
+    {
+        [XmlIgnore, JsonIgnore] public double cval { get { return val; } set { val = value; } }
+        /// <summary>The amended note's item number, rate and taxable value, which it carries on itself.</summary>
+        [XmlIgnore, JsonIgnore] public int num { get; set; }
+        [XmlIgnore, JsonIgnore] public double rt { get; set; }
+        [XmlIgnore, JsonIgnore] public double txval { get; set; }
+        [XmlIgnore, JsonIgnore] public string suppcheckreq { get; set; }
+    }
+
+    public partial class cdnur_data
+    {
+        [XmlIgnore, JsonIgnore] public double cval { get { return val; } set { val = value; } }
+        [XmlIgnore, JsonIgnore] public string suppcheckreq { get; set; }
+    }
+
+    public partial class GSTR2_Hsnsum
+    {
+        [XmlIgnore, JsonIgnore] public GSTR2_HsnsumDet[] data { get { return det; } set { det = value; } }
     }
 
     /// <summary>An item of an advance on which tax is liable (GSTR-2 ATXLI): its rate, advance and taxes.</summary>
@@ -88,5 +113,36 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public double TotalIgst { get { return itms == null ? 0 : itms.Sum(i => i.iamt); } }
         [XmlIgnore, JsonIgnore] public double TotalCgst { get { return itms == null ? 0 : itms.Sum(i => i.camt); } }
         [XmlIgnore, JsonIgnore] public double TotalCess { get { return itms == null ? 0 : itms.Sum(i => i.csamt); } }
+    }
+
+    /// <summary>The values of an amended import of services (GSTR-2 IMPSA) that the window shows; plain stored values, not sent.</summary>
+    public partial class GSTR2_ImpSa
+    {
+        [XmlIgnore, JsonIgnore] public string oprid { get; set; }
+        [XmlIgnore, JsonIgnore] public double ramt { get; set; }
+        [XmlIgnore, JsonIgnore] public double tiamt { get; set; }
+        [XmlIgnore, JsonIgnore] public string spcode { get; set; }
+        [XmlIgnore, JsonIgnore] public string spgstin { get; set; }
+    }
+
+    public partial class GSTR2_ImpSaItm
+    {
+        [XmlIgnore, JsonIgnore] public double ramt { get; set; }
+        [XmlIgnore, JsonIgnore] public double tiamt { get; set; }
+        [XmlIgnore, JsonIgnore] public double cramt { get; set; }
+    }
+
+    /// <summary>The invoice number and date of a tax liability line and the amounts of its items that the window shows; plain stored values, not sent.</summary>
+    public partial class TaxLine
+    {
+        [XmlIgnore, JsonIgnore] public string inum { get; set; }
+        [XmlIgnore, JsonIgnore] public string idt { get; set; }
+    }
+
+    public partial class TaxLineItem
+    {
+        [XmlIgnore, JsonIgnore] public string ropm { get; set; }
+        [XmlIgnore, JsonIgnore] public double cramt { get; set; }
+        [XmlIgnore, JsonIgnore] public double cam { get; set; }
     }
 }

@@ -8,7 +8,7 @@ namespace LORDADOR.selvinex
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class GSTR2_Hsnsum : System.ComponentModel.INotifyPropertyChanged
+    public partial class GSTR2_Hsnsum : System.ComponentModel.INotifyPropertyChanged
     {
             private string chksumField;
 

@@ -361,7 +361,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR2_CdnaNt : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR2_CdnaNt : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string flagField;
         

@@ -7,7 +7,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="Txli", Namespace="http://tempuri.org/")]
-    public class TaxLine : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class TaxLine : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string chksumField;
         

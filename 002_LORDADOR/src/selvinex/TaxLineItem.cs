@@ -7,7 +7,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="TxliItm", Namespace="http://tempuri.org/")]
-    public class TaxLineItem : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class TaxLineItem : object, System.ComponentModel.INotifyPropertyChanged {
         
         private double rtField;
         

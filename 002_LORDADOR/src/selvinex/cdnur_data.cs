@@ -8,7 +8,7 @@ namespace LORDADOR.selvinex
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
-    public class cdnur_data : System.ComponentModel.INotifyPropertyChanged
+    public partial class cdnur_data : System.ComponentModel.INotifyPropertyChanged
     {
             private double valField;
 

@@ -90,7 +90,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR2_ImpSaItm : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR2_ImpSaItm : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int numField;
         
@@ -263,7 +263,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR2_ImpSa : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR2_ImpSa : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int inumField;
         
