@@ -26,10 +26,8 @@ namespace LORDADOR
                 {
                     foreach (webtelgstnapi.itemdetails_txpd items in s2.items)
                     {
-                        // The returned index is not used. Cells are reached through RowCount - 2,
-                        // which relies on the grid keeping its new-row placeholder as the last
-                        // row, so the row just added sits second from the end. If that placeholder
-                        // were turned off, these writes would land on the previous row.
+                        // The returned index is not used. Cells are reached through RowCount - 1,
+                        // the row just added: the designer turns the grid's new-row placeholder off.
                         a1 = this.invoiceGrid.Rows.Add();
                         // The four bind methods share these columns. Each one resets visibility
                         // and captions for its own list type while it fills rows.
@@ -37,16 +35,16 @@ namespace LORDADOR
                         this.invoiceGrid.Columns[this.colInvoiceDate2.Name].Visible = true;
                         this.invoiceGrid.Columns[this.colDocDate.Name].Visible = true;
                         this.invoiceGrid.Columns[this.colItemNo.Name].HeaderText = Singletons.StringTable.LookupString(95152);
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colItemNo.Name].Value = s2.inum._s();
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colTaxableValue.Name].Value = items.amount.ToString();
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colIgst2.Name].Value = items.iamt.ToString();
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colCgstAmount.Name].Value = items.cgst.ToString();
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colSgstAmount.Name].Value = items.sgst.ToString();
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.cessColumn.Name].Value = items.cess.ToString();
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colCessAmount.Name].Value = items.c_amt.ToString();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colItemNo.Name].Value = s2.inum._s();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colTaxableValue.Name].Value = items.amount.ToString();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colIgst2.Name].Value = items.iamt.ToString();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colCgstAmount.Name].Value = items.cgst.ToString();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colSgstAmount.Name].Value = items.sgst.ToString();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.cessColumn.Name].Value = items.cess.ToString();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colCessAmount.Name].Value = items.c_amt.ToString();
                         // The itc value goes through get_ERPConvrt before display. The other
                         // fields are shown as they are.
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colAction.Name].Value = this.get_ERPConvrt(s2.itc._s());
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colAction.Name].Value = this.get_ERPConvrt(s2.itc._s());
                     }
                 }
             }
@@ -76,7 +74,7 @@ namespace LORDADOR
                     int v3 = this.invoiceGrid.Rows.Add();
                     v4 = false;
                     this.invoiceGrid.Columns[this.colDocNo.Name].HeaderText = Singletons.StringTable.LookupString(596265);
-                    this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colDocNo.Name].Value = v2.boe_num._s();
+                    this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colDocNo.Name].Value = v2.boe_num._s();
                     string s1;
                     double d1;
                     int i1;
@@ -93,15 +91,15 @@ namespace LORDADOR
                         {
                             if (s1 != "" && i1 == 0)
                             {
-                                this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.ColumnInvoiceNo.Name].Value = s1;
-                                this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colErrorValue.Name].Value = d1;
-                                this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].DefaultCellStyle.BackColor = Color.Red;
+                                this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.ColumnInvoiceNo.Name].Value = s1;
+                                this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colErrorValue.Name].Value = d1;
+                                this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].DefaultCellStyle.BackColor = Color.Red;
                             }
                             else if (s1 != "" && i1 == 9)
                             {
-                                this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.ColumnInvoiceNo.Name].Value = s1;
-                                this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colErrorValue.Name].Value = d1;
-                                this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].DefaultCellStyle.BackColor = Color.Green;
+                                this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.ColumnInvoiceNo.Name].Value = s1;
+                                this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colErrorValue.Name].Value = d1;
+                                this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].DefaultCellStyle.BackColor = Color.Green;
                             }
                         }
                     }
@@ -112,12 +110,12 @@ namespace LORDADOR
                         start_WaitDialogForm();
                         InstanceHelper.utilities.showerror(Singletons.StringTable.LookupString(596298) + ExceptionReccodes.getExceptionReccodes(v6).detmsg, Singletons.StringTable.LookupString(54827));
                     }
-                    this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colInvoiceDate2.Name].Value = v2.boe_dt._s();
-                    this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colDocDate.Name].Value = v2.boe_val._s();
+                    this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colInvoiceDate2.Name].Value = v2.boe_dt._s();
+                    this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colDocDate.Name].Value = v2.boe_val._s();
                     this.invoiceGrid.Columns[this.colItemNo.Name].HeaderText = Singletons.StringTable.LookupString(596421);
-                    this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colItemNo.Name].Value = v2.port_code;
+                    this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colItemNo.Name].Value = v2.port_code;
                     this.invoiceGrid.Columns[this.colTaxableValue.Name].HeaderText = Singletons.StringTable.LookupString(596464);
-                    this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colTaxableValue.Name].Value = v2.gstin;
+                    this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colTaxableValue.Name].Value = v2.gstin;
                     // A null itmdtls throws here, which ends the whole bind through the outer
                     // handler. An empty array adds no item row, so the entry shows only its
                     // heading row.
@@ -136,17 +134,17 @@ namespace LORDADOR
                         // From here on, column names do not match what they hold. For example,
                         // colIgst2 receives the HSN code and cessColumn receives the IGST amount.
                         // The captions set alongside are what tell the user which is which.
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colIgst2.Name].Value = gSTR2_ImpGaItmL1.hsn_code;
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colCgstAmount.Name].Value = gSTR2_ImpGaItmL1.taxable_val.ToString();
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colSgstAmount.Name].Value = gSTR2_ImpGaItmL1.tax_rate.ToString();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colIgst2.Name].Value = gSTR2_ImpGaItmL1.hsn_code;
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colCgstAmount.Name].Value = gSTR2_ImpGaItmL1.taxable_val.ToString();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colSgstAmount.Name].Value = gSTR2_ImpGaItmL1.tax_rate.ToString();
                         this.invoiceGrid.Columns[this.cessColumn.Name].HeaderText = Singletons.StringTable.LookupString(596511);
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.cessColumn.Name].Value = gSTR2_ImpGaItmL1.igst_amt.ToString();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.cessColumn.Name].Value = gSTR2_ImpGaItmL1.igst_amt.ToString();
                         this.invoiceGrid.Columns[this.colCessAmount.Name].HeaderText = Singletons.StringTable.LookupString(596534);
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colCessAmount.Name].Value = gSTR2_ImpGaItmL1.cess_amt.ToString();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colCessAmount.Name].Value = gSTR2_ImpGaItmL1.cess_amt.ToString();
                         // The captions are reset on every item. They depend only on the list type,
                         // so the values are the same each time.
                         this.invoiceGrid.Columns[this.colAction.Name].HeaderText = Singletons.StringTable.LookupString(596557);
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colAction.Name].Value = gSTR2_ImpGaItmL1.txpd_igst;
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colAction.Name].Value = gSTR2_ImpGaItmL1.txpd_igst;
                     }
                 }
             }
@@ -174,7 +172,7 @@ namespace LORDADOR
                     int v3 = this.invoiceGrid.Rows.Add();
                     v4 = false;
                     this.invoiceGrid.Columns[this.colDocNo.Name].HeaderText = Singletons.StringTable.LookupString(596265);
-                    this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colDocNo.Name].Value = s2.boe_num._s();
+                    this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colDocNo.Name].Value = s2.boe_num._s();
                     string s1;
                     double d1;
                     int i1;
@@ -187,15 +185,15 @@ namespace LORDADOR
                         {
                             if (s1 != "" && i1 == 0)
                             {
-                                this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.ColumnInvoiceNo.Name].Value = s1;
-                                this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colErrorValue.Name].Value = d1;
-                                this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].DefaultCellStyle.BackColor = Color.Red;
+                                this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.ColumnInvoiceNo.Name].Value = s1;
+                                this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colErrorValue.Name].Value = d1;
+                                this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].DefaultCellStyle.BackColor = Color.Red;
                             }
                             else if (s1 != "" && i1 == 9)
                             {
-                                this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.ColumnInvoiceNo.Name].Value = s1;
-                                this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colErrorValue.Name].Value = d1;
-                                this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].DefaultCellStyle.BackColor = Color.Green;
+                                this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.ColumnInvoiceNo.Name].Value = s1;
+                                this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colErrorValue.Name].Value = d1;
+                                this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].DefaultCellStyle.BackColor = Color.Green;
                             }
                         }
                     }
@@ -204,12 +202,12 @@ namespace LORDADOR
                         start_WaitDialogForm();
                         InstanceHelper.utilities.showerror(Singletons.StringTable.LookupString(596584) + ExceptionReccodes.getExceptionReccodes(v6).detmsg, Singletons.StringTable.LookupString(54827));
                     }
-                    this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colInvoiceDate2.Name].Value = s2.boe_dt._s();
-                    this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colDocDate.Name].Value = s2.boe_val._s();
+                    this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colInvoiceDate2.Name].Value = s2.boe_dt._s();
+                    this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colDocDate.Name].Value = s2.boe_val._s();
                     this.invoiceGrid.Columns[this.colItemNo.Name].HeaderText = Singletons.StringTable.LookupString(99937);
-                    this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colItemNo.Name].Value = s2.port_code;
+                    this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colItemNo.Name].Value = s2.port_code;
                     this.invoiceGrid.Columns[this.colTaxableValue.Name].HeaderText = Singletons.StringTable.LookupString(596705);
-                    this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colTaxableValue.Name].Value = s2.is_sez;
+                    this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colTaxableValue.Name].Value = s2.is_sez;
                     webtelgstnapi.ImpGItm[] impGItmArray1 = s2.ItemDetails;
                     // A null ItemDetails ends the whole bind through the outer handler. An empty
                     // array leaves only the heading row.
@@ -221,15 +219,15 @@ namespace LORDADOR
                             v3 = this.invoiceGrid.Rows.Add();
                         }
                         v4 = true;
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colIgst2.Name].Value = impGItmL1.hsn_code;
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colCgstAmount.Name].Value = impGItmL1.taxable_val.ToString();
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colSgstAmount.Name].Value = impGItmL1.tax_rate.ToString();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colIgst2.Name].Value = impGItmL1.hsn_code;
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colCgstAmount.Name].Value = impGItmL1.taxable_val.ToString();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colSgstAmount.Name].Value = impGItmL1.tax_rate.ToString();
                         this.invoiceGrid.Columns[this.cessColumn.Name].HeaderText = Singletons.StringTable.LookupString(596511);
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.cessColumn.Name].Value = impGItmL1.igst_amt.ToString();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.cessColumn.Name].Value = impGItmL1.igst_amt.ToString();
                         this.invoiceGrid.Columns[this.colCessAmount.Name].HeaderText = Singletons.StringTable.LookupString(596534);
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colCessAmount.Name].Value = impGItmL1.cess_amt.ToString();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colCessAmount.Name].Value = impGItmL1.cess_amt.ToString();
                         this.invoiceGrid.Columns[this.colAction.Name].HeaderText = Singletons.StringTable.LookupString(596557);
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colAction.Name].Value = impGItmL1.conv;
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colAction.Name].Value = impGItmL1.conv;
                     }
                 }
             }
@@ -257,7 +255,7 @@ namespace LORDADOR
                     bool v4 = false;
                     v3 = this.invoiceGrid.Rows.Add();
                     v4 = false;
-                    this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colDocNo.Name].Value = s2.inum._s();
+                    this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colDocNo.Name].Value = s2.inum._s();
                     string s1;
                     double d1;
                     int i1;
@@ -270,15 +268,15 @@ namespace LORDADOR
                         {
                             if (s1 != "" && i1 == 0)
                             {
-                                this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.ColumnInvoiceNo.Name].Value = s1;
-                                this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colErrorValue.Name].Value = d1;
-                                this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].DefaultCellStyle.BackColor = Color.Red;
+                                this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.ColumnInvoiceNo.Name].Value = s1;
+                                this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colErrorValue.Name].Value = d1;
+                                this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].DefaultCellStyle.BackColor = Color.Red;
                             }
                             else if (s1 != "" && i1 == 9)
                             {
-                                this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.ColumnInvoiceNo.Name].Value = s1;
-                                this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colErrorValue.Name].Value = d1;
-                                this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].DefaultCellStyle.BackColor = Color.Green;
+                                this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.ColumnInvoiceNo.Name].Value = s1;
+                                this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colErrorValue.Name].Value = d1;
+                                this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].DefaultCellStyle.BackColor = Color.Green;
                             }
                         }
                     }
@@ -287,12 +285,12 @@ namespace LORDADOR
                         start_WaitDialogForm();
                         InstanceHelper.utilities.showerror(Singletons.StringTable.LookupString(596724) + ExceptionReccodes.getExceptionReccodes(v6).detmsg, Singletons.StringTable.LookupString(54827));
                     }
-                    this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colInvoiceDate2.Name].Value = s2.idt._s();
-                    this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colDocDate.Name].Value = s2.val._s();
+                    this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colInvoiceDate2.Name].Value = s2.idt._s();
+                    this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colDocDate.Name].Value = s2.val._s();
                     this.invoiceGrid.Columns[this.colItemNo.Name].HeaderText = Singletons.StringTable.LookupString(177083);
                     // The item-number column holds the entry-level itcigst value, with its caption
                     // set just above.
-                    this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colItemNo.Name].Value = s2.itcigst._s();
+                    this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colItemNo.Name].Value = s2.itcigst._s();
                     webtelgstnapi.ImpSItm[] impSItmArray1 = s2.items;
                     for (int loopIndex1 = 0; loopIndex1 < impSItmArray1.Length; ++loopIndex1)
                     {
@@ -305,18 +303,18 @@ namespace LORDADOR
                         // The item columns are filled in a different order from the goods binds.
                         // colIgst2 holds itc_elg, colTaxableValue holds the HSN code, cessColumn
                         // holds camt and colCessAmount holds iamt.
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colIgst2.Name].Value = impSItmL1.itc_elg;
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colIgst2.Name].Value = impSItmL1.itc_elg;
                         this.invoiceGrid.Columns[this.colTaxableValue.Name].HeaderText = Singletons.StringTable.LookupString(525136);
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colTaxableValue.Name].Value = impSItmL1.hsn_code;
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colCgstAmount.Name].Value = impSItmL1.txval.ToString();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colTaxableValue.Name].Value = impSItmL1.hsn_code;
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colCgstAmount.Name].Value = impSItmL1.txval.ToString();
                         this.invoiceGrid.Columns[this.colSgstAmount.Name].HeaderText = Singletons.StringTable.LookupString(141034);
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colSgstAmount.Name].Value = impSItmL1.rt.ToString();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colSgstAmount.Name].Value = impSItmL1.rt.ToString();
                         this.invoiceGrid.Columns[this.cessColumn.Name].HeaderText = Singletons.StringTable.LookupString(596511);
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.cessColumn.Name].Value = impSItmL1.camt.ToString();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.cessColumn.Name].Value = impSItmL1.camt.ToString();
                         this.invoiceGrid.Columns[this.colCessAmount.Name].HeaderText = Singletons.StringTable.LookupString(596534);
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colCessAmount.Name].Value = impSItmL1.iamt.ToString();
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colCessAmount.Name].Value = impSItmL1.iamt.ToString();
                         this.invoiceGrid.Columns[this.colAction.Name].HeaderText = Singletons.StringTable.LookupString(596557);
-                        this.invoiceGrid.Rows[(this.invoiceGrid.RowCount - 1) - 1].Cells[this.colAction.Name].Value = impSItmL1.conv;
+                        this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colAction.Name].Value = impSItmL1.conv;
                     }
                 }
             }

@@ -41,6 +41,18 @@ namespace LORDADOR
             Npgsql.NpgsqlConnection.ClearAllPools();
         }
 
+        /// <summary>Closes the wait screen before a bind step of .3 shows its error, as the window's other error paths do (.8 StatusBar.CloseWaitForm).</summary>
+        private void start_WaitDialogForm()
+        {
+            Singletons.StatusBar.CloseWaitForm();
+        }
+
+        /// <summary>The text the action cell shows for an advance's input tax credit (.3): the value as given.</summary>
+        private string get_ERPConvrt(string value)
+        {
+            return value;
+        }
+
         /// <summary>Wires the context menu's delete item; written in Frm_GSTR2InvoiceDetails.DeleteJoin.cs, which waits with the delete steps.</summary>
         partial void JoinDeleteHandlers();
     }

@@ -33,4 +33,32 @@ namespace LORDADOR
             Logger.LogError(text, logName);
         }
     }
+
+    /// <summary>The error box of the bind steps of Frm_GSTR2InvoiceDetails.3 (InstanceHelper.utilities.showerror).</summary>
+    public static class InstanceHelper
+    {
+        public static readonly ErrorBox utilities = new ErrorBox();
+
+        public sealed class ErrorBox
+        {
+            public void showerror(string text, string caption)
+            {
+                Singletons.TextNormalizer.ShowError(text, caption);
+            }
+        }
+    }
+
+    /// <summary>The details of an exception that those error boxes show (ExceptionReccodes.getExceptionReccodes(ex).detmsg).</summary>
+    public static class ExceptionReccodes
+    {
+        public static ExceptionRecord getExceptionReccodes(Exception error)
+        {
+            return new ExceptionRecord { detmsg = error.Message };
+        }
+
+        public sealed class ExceptionRecord
+        {
+            public string detmsg;
+        }
+    }
 }

@@ -30,6 +30,12 @@ namespace LORDADOR
             return !string.Equals(first, second);
         }
 
+        /// <summary>The value as text (null gives an empty string); Frm_GSTR2InvoiceDetails.3 calls it on texts and numbers.</summary>
+        public static string _s(this object value)
+        {
+            return System.Convert.ToString(value);
+        }
+
         /// <summary>True when the file exists.</summary>
         public static bool FileExitsWithPath(string path)
         {

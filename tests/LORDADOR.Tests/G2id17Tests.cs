@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
@@ -17,6 +19,19 @@ namespace LORDADOR.Tests
         {
             var item = new InvoiceItem2 { Number = 1, ItemDetail = new Gstr2ItemDetail { Rate = rate, txval = taxable, IntegratedTax = igst } };
             return new GSTR2B2bInv { stin = supplier, InvoiceNumber = number, InvoiceDate = date, PlaceOfSupply = pos, Items = new[] { item } };
+        }
+
+        // Runs the step while a timer closes every message box that it shows.
+        private static void WithMessagesClosed(Action action)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                    if (open.Modal) open.Close();
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
         }
 
         // The GSTR-2 invoice detail window, opened with its title and the return's total, lists the B2B invoices
@@ -48,6 +63,35 @@ namespace LORDADOR.Tests
                 Assert.Equal("Karnataka (22-05-2017)", grid.Rows[2].Cells["TotalElgamt"].Value);
                 Assert.Equal("1000", grid.Rows[3].Cells["Totalinval"].Value);
                 Assert.Equal("180", grid.Rows[3].Cells["TotalTaxVal"].Value);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        // Tax paid on advances (BindTXPDInvoices): a row each item, with its advance's invoice number and its amount
+        // and taxes. The step wrote each row through RowCount - 2, the row before the one it added, which the
+        // designer's grid (no new-row line) does not have for the first item: the step stopped in its error box.
+        [Fact]
+        public void TaxPaidOnAdvancesIsListedItemByItem()
+        {
+            var form = new Frm_GSTR2InvoiceDetails("GSTR-2 TXPD", new GSTR2Total());
+            try
+            {
+                var first = new Txpd { inum = "A/1", items = new[] { new itemdetails_txpd { amount = 1000, iamt = 180 }, new itemdetails_txpd { amount = 500, cgst = 45, sgst = 45 } } };
+                var second = new Txpd { inum = "A/2", items = new[] { new itemdetails_txpd { amount = 200, iamt = 36 } } };
+                WithMessagesClosed(() => form.BindTXPDInvoices(new List<Txpd> { first, second }));
+
+                DataGridView grid = Grid(form);
+                Assert.Equal(3, grid.Rows.Count);
+                Assert.Equal("A/1", grid.Rows[0].Cells["invnum"].Value);
+                Assert.Equal("1000", grid.Rows[0].Cells["Totalinval"].Value);
+                Assert.Equal("180", grid.Rows[0].Cells["TotalTaxVal"].Value);
+                Assert.Equal("A/1", grid.Rows[1].Cells["invnum"].Value);
+                Assert.Equal("45", grid.Rows[1].Cells["Totaligst"].Value);
+                Assert.Equal("A/2", grid.Rows[2].Cells["invnum"].Value);
+                Assert.Equal("200", grid.Rows[2].Cells["Totalinval"].Value);
             }
             finally
             {

@@ -145,4 +145,77 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public double cramt { get; set; }
         [XmlIgnore, JsonIgnore] public double cam { get; set; }
     }
+
+    /// <summary>An imported goods entry (GSTR-2 IMPG): its bill of entry, port, SEZ flag and items; plain values.</summary>
+    public partial class ImpG
+    {
+        public string boe_num { get; set; }
+        public string boe_dt { get; set; }
+        public double boe_val { get; set; }
+        public string port_code { get; set; }
+        public string is_sez { get; set; }
+        public ImpGItm[] ItemDetails { get; set; }
+    }
+
+    /// <summary>An item of an imported goods entry.</summary>
+    public class ImpGItm
+    {
+        public string hsn_code { get; set; }
+        public double taxable_val { get; set; }
+        public double tax_rate { get; set; }
+        public double igst_amt { get; set; }
+        public double cess_amt { get; set; }
+        public string conv { get; set; }
+    }
+
+    public partial class GSTR2_ImpGa
+    {
+        [XmlIgnore, JsonIgnore] public string gstin { get; set; }
+        [XmlIgnore, JsonIgnore] public GSTR2_ImpGaItm[] itmdtls { get { return itms; } set { itms = value; } }
+    }
+
+    public partial class GSTR2_ImpGaItm
+    {
+        [XmlIgnore, JsonIgnore] public string hsn_code { get { return hsn_sc; } set { hsn_sc = value; } }
+        [XmlIgnore, JsonIgnore] public double taxable_val { get { return txval; } set { txval = value; } }
+        [XmlIgnore, JsonIgnore] public double tax_rate { get { return irt; } set { irt = value; } }
+        [XmlIgnore, JsonIgnore] public double igst_amt { get { return iamt; } set { iamt = value; } }
+        [XmlIgnore, JsonIgnore] public double cess_amt { get { return csamt; } set { csamt = value; } }
+        /// <summary>The integrated tax paid that the window shows beside the item: the portal's tx_i.</summary>
+        [XmlIgnore, JsonIgnore] public double txpd_igst { get { return tx_i; } set { tx_i = value; } }
+    }
+
+    public partial class ImpS
+    {
+        [XmlIgnore, JsonIgnore] public double val { get { return ival; } set { ival = value; } }
+        [XmlIgnore, JsonIgnore] public ImpSItm[] items { get { return itms; } set { itms = value; } }
+        [XmlIgnore, JsonIgnore] public double itcigst { get; set; }
+    }
+
+    public partial class ImpSItm
+    {
+        [XmlIgnore, JsonIgnore] public string itc_elg { get { return elg; } set { elg = value; } }
+        [XmlIgnore, JsonIgnore] public string hsn_code { get; set; }
+        [XmlIgnore, JsonIgnore] public double camt { get; set; }
+        [XmlIgnore, JsonIgnore] public string conv { get; set; }
+    }
+
+    /// <summary>Tax paid on an advance (GSTR-2 TXPD): the invoice number, the input tax credit and its items; plain values.</summary>
+    public partial class Txpd
+    {
+        public string inum { get; set; }
+        public double itc { get; set; }
+        public itemdetails_txpd[] items { get; set; }
+    }
+
+    /// <summary>An item of tax paid on an advance: the amount and its taxes.</summary>
+    public class itemdetails_txpd
+    {
+        public double amount { get; set; }
+        public double iamt { get; set; }
+        public double cgst { get; set; }
+        public double sgst { get; set; }
+        public double cess { get; set; }
+        public double c_amt { get; set; }
+    }
 }

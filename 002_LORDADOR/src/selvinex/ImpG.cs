@@ -5,7 +5,7 @@ namespace LORDADOR.selvinex
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
-    public class ImpG : object, System.ComponentModel.INotifyPropertyChanged
+    public partial class ImpG : object, System.ComponentModel.INotifyPropertyChanged
     {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;

@@ -397,7 +397,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class ImpSItm : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class ImpSItm : object, System.ComponentModel.INotifyPropertyChanged {
         
         private double rtField;
         
@@ -518,7 +518,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class ImpS : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class ImpS : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string flagField;
         
@@ -652,7 +652,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR2_ImpGaItm : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR2_ImpGaItm : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int numField;
         
@@ -825,7 +825,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR2_ImpGa : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR2_ImpGa : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int boe_numField;
         
