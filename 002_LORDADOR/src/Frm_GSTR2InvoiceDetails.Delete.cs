@@ -10,6 +10,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
+using LORDADOR.Tools;
 using GSTBLL;
 using GSTUtility;
 using Singletons;

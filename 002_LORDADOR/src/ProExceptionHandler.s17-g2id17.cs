@@ -2,12 +2,12 @@ using System;
 
 namespace LORDADOR
 {
-    /// <summary>The exception text of an error box (Frm_GSTR2InvoiceDetails.2): the exception's message.</summary>
+    /// <summary>The exception text of an error box (Frm_GSTR2InvoiceDetails.2): the exception's message, as CommLib gives it to the twin frm_InvoiceDetails.</summary>
     public static class ProExceptionHandler
     {
         public static string ExMsg(Exception error)
         {
-            return error.Message;
+            return CommLib.GetExceptionMessage(error);
         }
     }
 
