@@ -314,60 +314,6 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Clear grid highlights and errors, reload rows from grid and export register groups.
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private void OnAddRow(object sender, EventArgs e)
-        {
-            // btnSave.Enabled acts as the guard, and it is cleared at the end. The steps therefore
-            // run once until something enables the button again.
-            if (btnSave.Enabled)
-            {
-                // Highlights and errorList are cleared before reloading, so marks from an earlier
-                // check do not remain on rows that are now valid.
-                CmnFunctions.SetRangeBackColor(ref reportWorksheet, Common_Constants.GridDataRange + reportWorksheet.RowCount, Color.Empty);
-                errorList.Clear();
-                LoadRegistersFromGrid();
-                ExportRegisterGroups();
-                btnSave.Enabled = false;
-            }
-        }
-
-        /// <summary>
-        /// To save the report to specified path.
-        /// </summary>
-        /// <param name="sender">object that rise this event</param>
-        /// <param name="e">event arguments</param>
-        private void OnExportClick(object sender, EventArgs e)
-        {
-            SaveFileDialog saveFileDialog = new SaveFileDialog();
-
-            try
-            {
-                saveFileDialog.FileName = "Sales-Data";
-                saveFileDialog.DefaultExt = Common_Constants.CsvFormat;
-                if (saveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                {
-                    if (saveFileDialog.FileName != string.Empty)
-                        if (Directory.Exists(Common_Constants.PlantStartALLDataFolder + WebConstants.ImpoprtReportSaveFolderName))
-                        {
-                            ReportManagementUtility.ConvertDataTableToCSV(Common_Constants.PlantStartALLDataFolder + WebConstants.ImpoprtReportSaveFolderName, saveFileDialog.FileName, false);
-                            var dr = MessageBox.Show(Common_Constants.ReportDownLoadedMessage);
-                        }
-                        else
-                        {
-                            var dr_err = MessageBox.Show(Common_Constants.ReportNotDownLoadedMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        }
-                }
-            }
-            catch (Exception)
-            {
-                throw;
-            }
-        }
-
-        /// <summary>
         /// catch RGExceptionHappenEvent Exception.
         /// </summary>
         /// <param name="sender"></param>

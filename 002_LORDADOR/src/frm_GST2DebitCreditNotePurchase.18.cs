@@ -27,7 +27,7 @@ namespace LORDADOR
 		/// matches each prepared exporter. There is one header row, then one row per matching note.
 		/// The progress window opens before any checks run.
 		/// </summary>
-		private void ExportCreditDebitNotes()
+		partial void ExportCreditDebitNotes()
 		{
 			try
 			{

@@ -11,7 +11,7 @@ namespace LORDADOR
 {
     public partial class frm_GST2DebitCreditNotePurchase : Form
     {
-        private void ExportRegisterGroups()
+        partial void ExportRegisterGroups()
         {
             // Starts false and is passed by ref to every group. A group sets it to true only when
             // it finds rows, and nothing sets it back to false. After the last group it is true

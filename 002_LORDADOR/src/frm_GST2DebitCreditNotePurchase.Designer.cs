@@ -151,7 +151,7 @@ namespace LORDADOR
             this.ExportButton.TabIndex = ConstantLookup.ConstantLookup2(1192912);
             this.ExportButton.Text = StringTable.LookupString(281658);
             this.ExportButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1192916) != 0;
-            this.ExportButton.Click += new System.EventHandler(this.OnSaveClicked);
+            this.ExportButton.Click += (sender, e) => this.OnSaveClicked(sender, e);
             // 
             // TotalLabel
             // 
@@ -556,7 +556,7 @@ namespace LORDADOR
             this.BrowseButton.TabIndex = ConstantLookup.ConstantLookup2(1193860);
             this.BrowseButton.Text = StringTable.LookupString(273706);
             this.BrowseButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1193864) != 0;
-            this.BrowseButton.Click += new System.EventHandler(this.ResetFilter);
+            this.BrowseButton.Click += (sender, e) => this.ResetFilter(sender, e);
             // 
             // OpenButton
             // 
@@ -825,7 +825,7 @@ namespace LORDADOR
             this.exportErrorsButton.Text = StringTable.LookupString(237667);
             this.exportErrorsButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(1194636);
             this.exportErrorsButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1194640) != 0;
-            this.exportErrorsButton.Click += new System.EventHandler(this.OnExportClick);
+            this.exportErrorsButton.Click += (sender, e) => this.OnExportClick(sender, e);
             // 
             // addRowButton
             // 
@@ -841,7 +841,7 @@ namespace LORDADOR
             this.addRowButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(1194684);
             this.addRowButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1194688) != 0;
             this.addRowButton.Visible = ConstantLookup.ConstantLookup2(1194692) != 0;
-            this.addRowButton.Click += new System.EventHandler(this.OnAddRow);
+            this.addRowButton.Click += (sender, e) => this.OnAddRow(sender, e);
             // 
             // mainSplitContainer
             // 

@@ -58,7 +58,7 @@ namespace LORDADOR
         long lastRowId;
         long maxRowId;
         int sheetRowIndex;
-        int cutoffYear = UtilityTable.AssesseeRule_ID;
+        int cutoffYear;
         string reportTitle;
         bool isDirty;
         string pendingCellText = "";
@@ -147,6 +147,7 @@ namespace LORDADOR
 
         public frm_GST2DebitCreditNotePurchase()
         {
+            SetCutoffYear();
             InitializeComponent();
             // This is cached after InitializeComponent because the grid control is created there.
             // Later code writes to this field, not to CurrentWorksheet.
@@ -157,7 +158,7 @@ namespace LORDADOR
         {
             reportTitle = _UnitCode;
             ExportButton.Text = "Add";
-            Webclasslibrary.cls_Controlbility.SetEditAbility_panel(this);
+            SetPanelEditAbility();
             sheetRowIndex = FormType;
             this.stateCode = stateCode;
             partyCount = _Fyear;
@@ -165,7 +166,7 @@ namespace LORDADOR
             lastRowId = _Assesseeid;
             selectedMonth = MonthQrtId;
             TotalLabel.Text = TextNormalizer.ShowFormDefaults(partyCount);
-            PeriodLabel.Text = UtilityMember.NumberSet.ToString();
+            ShowPeriodNumber();
             DateLabel.Text = Sentinel4173.CurrentSessionKey();
             BuildSheetLayout();
             LoadTableSchemas();
