@@ -14,7 +14,6 @@ namespace LORDADOR
         partial void SetPanelEditAbility();
         partial void ShowPeriodNumber();
         partial void ExportRegisterGroups();
-        partial void LoadRegistersFromGrid();
         partial void ExportCreditDebitNotes();
         partial void OnSaveClicked(object sender, EventArgs e);
         partial void OnAddRow(object sender, EventArgs e);
