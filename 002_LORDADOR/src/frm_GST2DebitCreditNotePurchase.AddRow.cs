@@ -16,7 +16,8 @@ using RegistrationCommn;
 namespace LORDADOR
 {
     /// <summary>
-    /// OnAddRow (addRowButton), moved here unchanged from .13. It waits for btnSave, which no file shows.
+    /// OnAddRow (addRowButton), moved here unchanged from .13. It waits for btnSave, which no file shows, and for .5
+    /// (LoadRegistersFromGrid).
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form
     {
