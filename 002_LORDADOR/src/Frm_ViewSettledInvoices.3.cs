@@ -18,7 +18,7 @@ namespace LORDADOR
         /// Writes three title rows, two header rows and one data row per settled invoice. Each data
         /// row has 18 cells, matching both header lists. The workbook is then saved and opened.
         /// </summary>
-        private void ExportSettledInvoices(object sender, EventArgs e)
+        partial void ExportSettledInvoicesBody(object sender, EventArgs e)
         {
             //Save File Setting            
             List<MSExcel_CellData> lstCellData = new List<MSExcel_CellData>();

@@ -10,6 +10,11 @@ namespace Singletons
             button.DoubleClick += handler;
         }
 
+        public static void AddClick(System.Windows.Forms.Control control, System.EventHandler handler)
+        {
+            control.DoubleClick += handler;
+        }
+
         public static void AddClickHandler(System.Windows.Forms.Button button, System.EventHandler handler)
         {
             button.DoubleClick += handler;

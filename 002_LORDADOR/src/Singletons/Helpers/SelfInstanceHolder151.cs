@@ -11,6 +11,11 @@ namespace Singletons
             textBox.Clear();
         }
 
+        public static void ResetText(System.Windows.Forms.TextBoxBase textBox)
+        {
+            textBox.Clear();
+        }
+
         public static void jlph(System.Windows.Forms.TextBoxBase textBox)
         {
             textBox.Clear();
