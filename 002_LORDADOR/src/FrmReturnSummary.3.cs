@@ -214,7 +214,7 @@ namespace LORDADOR
 			}
 			else
 			{
-				Commonfunction.HideGroupControl(this.returnGroup, 0);
+				CommonFunction.HideGroupControl(this.returnGroup, 0);
 			}
 		}
 

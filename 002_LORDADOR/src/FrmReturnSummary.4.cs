@@ -44,7 +44,7 @@ namespace LORDADOR
 			
         }
 		
-        private void LoadReturnData()
+        partial void LoadReturnData()
         {
             returnsBll = new Gst_Returns_BLL();
             summaryData = returnsBll.udfGetPartywise_ReturnSummary(startTicks, endTicks, pageIndex, rowCount, ref lastException);

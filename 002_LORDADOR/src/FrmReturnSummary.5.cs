@@ -21,7 +21,7 @@ namespace LORDADOR
         /// Any error here is reported through lastException rather than thrown, so the check below
         /// is what stops BuildSummaryRows from running on a failed load.
         /// </summary>
-        private void LoadSummary()
+        partial void LoadSummary()
         {
             returnsBll = _GSTFactory.GetGst_Returns_IBLL();
             summaryData = returnsBll.GetReturnSummary(startTicks, endTicks, pageIndex, rowCount, ref lastException);
@@ -229,7 +229,7 @@ namespace LORDADOR
         /// Only selectedIndex 0 can open the detailed summary. Any other index just shows the
         /// information message.
         /// </summary>
-        private void OnExportClick(object sender, EventArgs e)
+        partial void OnExportClickBody(object sender, EventArgs e)
         {
             if (selectedIndex == 0)
             {
@@ -280,7 +280,7 @@ namespace LORDADOR
             }
         }
 
-        private void OnPrintClick(object sender, EventArgs e)
+        partial void OnPrintClickBody(object sender, EventArgs e)
         {
             // Only monthly returns act on this click. For other types the handler does nothing.
             if (returnType == ReturnType.GSTR1_Monthly)
@@ -289,7 +289,7 @@ namespace LORDADOR
             }
         }
 
-        private void OnCloseClick(object sender, EventArgs e)
+        partial void OnCloseClickBody(object sender, EventArgs e)
         {
             FormsClosingClass.CloseForms(this);
         }

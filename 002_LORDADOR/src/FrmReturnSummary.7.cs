@@ -15,7 +15,7 @@ namespace LORDADOR
 {
     public partial class FrmReturnSummary : Form
     {
-        private void PrintReturn(object sender, EventArgs e)
+        partial void PrintReturnBody(object sender, EventArgs e)
         {
             if (GlobalVariable.Global_GSTN != "")
             {
@@ -44,7 +44,7 @@ namespace LORDADOR
             }
 
         }
-        private void ViewSummary(object sender, EventArgs e)
+        partial void ViewSummaryBody(object sender, EventArgs e)
         {
             if (GlobalVariable.Global_GSTN != "")
             {

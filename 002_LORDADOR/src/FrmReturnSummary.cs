@@ -14,7 +14,7 @@ namespace LORDADOR
         /// list. The five amount fields of the net total line are read back from the lines built
         /// before it, so the section lines must be filled before that line is computed.
         /// </summary>
-        private void BuildSummaries()
+        partial void BuildSummaries()
         {
             DelegateCache selectors = DelegateCache.RowSelectors;
 
