@@ -23,5 +23,11 @@ namespace LORDADOR
         {
             Logs.AddExceptionLogs("Error", System.Environment.StackTrace);
         }
+
+        /// <summary>A copy of the object (FrmGSTR4DrCrComparisonNew copies a note's row before it sets the paired values).</summary>
+        public static object CloneObject(System.ICloneable source)
+        {
+            return source.Clone();
+        }
     }
 }

@@ -204,7 +204,7 @@ namespace LORDADOR
             this.Close();
         }
 
-        void PopulateComparisonGrids()
+        partial void PopulateComparisonGrids()
         {
             purchaseGrid.Rows.Clear();
             returnGrid.Rows.Clear();

@@ -516,15 +516,5 @@ namespace LORDADOR
 				SingletonHolder03019.gvmk(gridContextMenu, InstanceHolder24712.gwwy());
 			}
 		}
-
-		private void OnRefreshRequested2(object sender, EventArgs e)
-		{
-			// Captions are rebuilt only when this call reports true. They then use the code it
-			// supplies instead of one read from the grid.
-			if (StatusBar.bbij(selectedMasterId, selectedDetailId, pageSize, pageIndex, (long)ConstantLookup.ConstantLookup2(1351624), ConstantLookup.ConstantLookup2(1351628)))
-			{
-				SetRowButtons(InstanceHolder3647.jjbx());
-			}
-		}
 	}
 }

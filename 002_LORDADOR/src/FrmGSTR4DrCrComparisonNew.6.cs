@@ -121,7 +121,7 @@ namespace LORDADOR
             }
         }
 
-        private void BuildComparisonRows()
+        partial void BuildComparisonRows()
         {
             PartyMaster_BLL _PartyMaster_BLL = new PartyMaster_BLL();
             reportDataSet = DataRetrieveFunctions.get_gstr4DrCr(_PartyMaster_BLL, selectedMasterId, selectedDetailId, ref exceptionLog);

@@ -12,7 +12,7 @@ namespace LORDADOR
         /// <summary>
         /// Layout stays suspended until every control is configured, then resumes once.
         /// </summary>
-        private void InitializeComponent()
+        partial void InitializeComponent()
         {
             components = Sentinel319.CreateContainer();
             DataGridViewCellStyle cellStyle1 = ControlFactory.CellStyleFactory.Create();

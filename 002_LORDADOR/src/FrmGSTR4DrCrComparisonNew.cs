@@ -279,7 +279,7 @@ namespace LORDADOR
             foreach (GST_DbCrPurchaseMaster obj in lstFinalMaster)
             {
                 cls_CrDbPurchaseRegister objData = new cls_CrDbPurchaseRegister();
-                objData.DocType = obj.DocTypeId;
+                objData.DocType = Convert.ToString(obj.DocTypeId);
                 objData.InvoiceDate = obj.VoucherDate;
                 objData.FinalDocType = obj.DOC_TYPE;
                 objData.PartyName = obj.PartyName;
@@ -289,7 +289,7 @@ namespace LORDADOR
                 objData.GstStateCode = Convert.ToString(obj.POS_STATE);
                 objData.Remarks = obj.Nature;
                 objData.TaxableValue = obj.Goods_value;
-                objData.VoucherNo = Convert.ToInt64(obj.VoucherNo);
+                objData.VoucherNo = Convert.ToString(Convert.ToInt64(obj.VoucherNo));
                 objData.BillType = Convert.ToString(obj.BILL_TYPE);
                 objData.ReverseCharge = obj.REVERSE_CHARGE;
                 objData.NoteType = obj.TranType;
@@ -322,7 +322,7 @@ namespace LORDADOR
                 GST_4DbCrPurchaseRegister objGST_4Master = obj;
 
                 cls_CrDbPurchaseRegister objData = new cls_CrDbPurchaseRegister();
-                objData.DocType = objGST_4Master.DocTypeId;
+                objData.DocType = Convert.ToString(objGST_4Master.DocTypeId);
                 objData.InvoiceDate = objGST_4Master.InvoiceDate;
                 objData.FinalDocType = objGST_4Master.NoteType;
                 objData.PartyName = objGST_4Master.PartyName;
@@ -440,7 +440,7 @@ namespace LORDADOR
                         // The purchase DocType replaces the return DocType only when it is 1 or 2.
                         // Any other purchase type leaves the return DocType in place, and that
                         // DocType is then used for the PurchaseVoucher lookup below.
-                        if (objGST_2Data.DocType == 1 || objGST_2Data.DocType == 2)
+                        if (objGST_2Data.DocType == "1" || objGST_2Data.DocType == "2")
                             objData.DocType = objGST_2Data.DocType;
 
                         // ActionDone codes set in this method are: 1/2 matched, 3/4 mismatched,
@@ -549,7 +549,7 @@ namespace LORDADOR
                             objData.DocType_2 = objPartyData.DocType;
                             objData.TranSupplyType = objPartyData.TranSupplyType;
                             objData.Voucher = objPartyData.Voucher;
-                            if (objPartyData.DocType == 1 || objPartyData.DocType == 2)
+                            if (objPartyData.DocType == "1" || objPartyData.DocType == "2")
                                 objData.DocType = objPartyData.DocType;
 
                             objData.ActionDone = (objData.NoteType == "Debit") ? 5 : 6;
