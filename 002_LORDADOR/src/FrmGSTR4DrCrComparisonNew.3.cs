@@ -204,7 +204,7 @@ namespace LORDADOR
             this.Close();
         }
 
-        partial void PopulateComparisonGrids()
+        void PopulateComparisonGrids()
         {
             purchaseGrid.Rows.Clear();
             returnGrid.Rows.Clear();

@@ -4,13 +4,16 @@ namespace LORDADOR
 {
     public partial class FrmGSTR4DrCrComparisonNew : Form
     {
-        // The parts that the built ones call and that wait (session 17): the layout (.7), the grid filler (.3) and the
-        // rows of the portal's party check (.6).
+        // The parts that the built ones call and that wait (session 17): the layout (.7) and the ledger rows of the
+        // party master's notes (.6).
         partial void InitializeComponent();
 
-        partial void PopulateComparisonGrids();
-
         partial void BuildComparisonRows();
+
+        // The grid filler that GetFinalData calls once it has rows. No part holds it; the class's one filler,
+        // PopulateComparisonGrids (.3, waiting), reads other members of the rows (Party_GSTIN, InvValue, NoteNo,
+        // ReturnInvValue) than GetFinalData sets, so the two were not joined.
+        partial void FillComparisonGrid();
 
         /// <summary>
         /// .2's name for the pairing of the book notes with the return's, which this class holds as GetFinalData and
@@ -21,16 +24,6 @@ namespace LORDADOR
             dsGSTR2Records = purchaseDataSet;
             dsGSTR4Records = returnDataSet;
             GetFinalData();
-        }
-
-        /// <summary>
-        /// GetFinalData's name for the grid filler, which this class holds as PopulateComparisonGrids (.3) and which
-        /// reads the paired rows as purchaseRegisterRecords.
-        /// </summary>
-        private void FillComparisonGrid()
-        {
-            purchaseRegisterRecords = lstFinalData;
-            PopulateComparisonGrids();
         }
     }
 }

@@ -50,7 +50,7 @@ namespace LORDADOR.Tests
         // amount (HSN taxable plus taxes) is compared with the book's goods value and taxes: equal gives 1 for a
         // debit note, unequal 4 for a credit note, and the book's voucher of the same type and bill number is
         // joined. A return note with no book note gives 7, a book note with no return note 9 (debit, no voucher),
-        // a reverse-charge book note 11. The rows become the grids' rows (purchaseRegisterRecords).
+        // a reverse-charge book note 11.
         [Fact]
         public void LoadComparisonDataPairsTheBookNotesWithTheReturnsAndCodesEachRow()
         {
@@ -87,7 +87,7 @@ namespace LORDADOR.Tests
                 typeof(FrmGSTR4DrCrComparisonNew).GetMethod("LoadComparisonData", Private).Invoke(form, null);
 
                 List<cls_CrDbPurchaseRegister> rows = (List<cls_CrDbPurchaseRegister>)typeof(FrmGSTR4DrCrComparisonNew)
-                    .GetField("purchaseRegisterRecords", Private).GetValue(form);
+                    .GetField("lstFinalData", Private).GetValue(form);
                 Assert.Equal(new[] { "DN-1:1", "CN-2:4", "DN-9:7", "DN-3:9", "DN-4:11" },
                     rows.Select(r => r.InvoiceNo + ":" + r.ActionDone).ToArray());
                 cls_CrDbPurchaseRegister matched = rows[0];
