@@ -937,8 +937,8 @@ namespace LORDADOR
             // The grid's cell and validation events go through these helper calls, while
             // DataError, EditingControlShowing and Scroll are subscribed directly below.
             InstanceHolder18215.gsdf(this.summaryGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.TrackCellSelection));
-            Token3404.gqvf(this.summaryGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.HandleComparisonCellEdited));
-            Sentinel2942.gpkh(this.summaryGrid, new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.HandlePrimaryCellClick));
+            Token3404.gqvf(this.summaryGrid, (sender, e) => this.HandleComparisonCellEdited(sender, e));
+            Sentinel2942.gpkh(this.summaryGrid, (sender, e) => this.HandlePrimaryCellClick(sender, e));
             Singleton1136.hcwv(this.summaryGrid, new System.EventHandler(this.HandleSecondGridValidation));
             // Once DataError has a subscriber, the grid no longer shows its own error dialog for
             // bad cell values, so that handler alone decides what the user sees.
@@ -1120,10 +1120,10 @@ namespace LORDADOR
             Sentinel0322.hhsz(this.comparisonGrid, ConstantLookup.ConstantLookup2(1347080) != 0);
             this.comparisonGrid.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1347084), ConstantLookup.ConstantLookup2(1347088));
             this.comparisonGrid.TabIndex = ConstantLookup.ConstantLookup2(1347092);
-            InstanceHolder18215.gsdf(this.comparisonGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.HandleCellSelectionChanged));
-            Token3404.gqvf(this.comparisonGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.HandleGridCellEdited));
+            InstanceHolder18215.gsdf(this.comparisonGrid, (sender, e) => this.HandleCellSelectionChanged(sender, e));
+            Token3404.gqvf(this.comparisonGrid, (sender, e) => this.HandleGridCellEdited(sender, e));
             InstanceHolder2759.gabq(this.comparisonGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.HandleFirstGridCellClick));
-            Sentinel2942.gpkh(this.comparisonGrid, new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.HandleComparisonCellClick));
+            Sentinel2942.gpkh(this.comparisonGrid, (sender, e) => this.HandleComparisonCellClick(sender, e));
             Singleton1136.hcwv(this.comparisonGrid, new System.EventHandler(this.HandleGridValidation));
             // This grid has its own DataError subscriber, so neither grid falls back to the
             // default error dialog.
@@ -1338,7 +1338,7 @@ namespace LORDADOR
             this.sortButton.TabIndex = ConstantLookup.ConstantLookup2(1347352);
             this.sortButton.Text = StringTable.LookupString(1039971);
             this.sortButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1347356) != 0;
-            this.sortButton.Click += new System.EventHandler(this.RefreshAfterCheck);
+            this.sortButton.Click += (sender, e) => this.RefreshAfterCheck(sender, e);
             // 
             // collapseButton
             // 
@@ -1349,7 +1349,7 @@ namespace LORDADOR
             this.collapseButton.Text = StringTable.LookupString(1040069);
             this.collapseButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1347380) != 0;
             this.collapseButton.Visible = ConstantLookup.ConstantLookup2(1347384) != 0;
-            this.collapseButton.Click += new System.EventHandler(this.AddUndefinedParty);
+            this.collapseButton.Click += (sender, e) => this.AddUndefinedParty(sender, e);
             // 
             // expandButton
             // 
@@ -1359,7 +1359,7 @@ namespace LORDADOR
             this.expandButton.TabIndex = ConstantLookup.ConstantLookup2(1347404);
             this.expandButton.Text = StringTable.LookupString(617950);
             this.expandButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1347408) != 0;
-            this.expandButton.Click += new System.EventHandler(this.SelectGroupAndLoad);
+            this.expandButton.Click += (sender, e) => this.SelectGroupAndLoad(sender, e);
             // 
             // refreshButton
             // 
@@ -1369,7 +1369,7 @@ namespace LORDADOR
             this.refreshButton.TabIndex = ConstantLookup.ConstantLookup2(1347428);
             this.refreshButton.Text = StringTable.LookupString(53425);
             this.refreshButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1347432) != 0;
-            this.refreshButton.Click += new System.EventHandler(this.CloseForm);
+            this.refreshButton.Click += (sender, e) => this.CloseForm(sender, e);
             // 
             // exportButton
             // 
@@ -1379,7 +1379,7 @@ namespace LORDADOR
             this.exportButton.TabIndex = ConstantLookup.ConstantLookup2(1347452);
             this.exportButton.Text = StringTable.LookupString(300841);
             this.exportButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1347456) != 0;
-            this.exportButton.Click += new System.EventHandler(this.CheckDisplayMode);
+            this.exportButton.Click += (sender, e) => this.CheckDisplayMode(sender, e);
             // 
             // gridContextMenu
             // 
@@ -1408,35 +1408,35 @@ namespace LORDADOR
             this.copyMenuItem.Name = StringTable.LookupString(1066865);
             this.copyMenuItem.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1347528), ConstantLookup.ConstantLookup2(1347532));
             this.copyMenuItem.Text = StringTable.LookupString(576397);
-            this.copyMenuItem.Click += new System.EventHandler(this.SyncRowValues);
+            this.copyMenuItem.Click += (sender, e) => this.SyncRowValues(sender, e);
             // 
             // exportMenuItem
             // 
             this.exportMenuItem.Name = StringTable.LookupString(1066910);
             this.exportMenuItem.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1347536), ConstantLookup.ConstantLookup2(1347540));
             this.exportMenuItem.Text = StringTable.LookupString(1066971);
-            this.exportMenuItem.Click += new System.EventHandler(this.OnRefreshClick);
+            this.exportMenuItem.Click += (sender, e) => this.OnRefreshClick(sender, e);
             // 
             // editMenuItem
             // 
             this.editMenuItem.Name = StringTable.LookupString(1067002);
             this.editMenuItem.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1347544), ConstantLookup.ConstantLookup2(1347548));
             this.editMenuItem.Text = StringTable.LookupString(1067063);
-            this.editMenuItem.Click += new System.EventHandler(this.OnEditClick);
+            this.editMenuItem.Click += (sender, e) => this.OnEditClick(sender, e);
             // 
             // refreshMenuItem
             // 
             this.refreshMenuItem.Name = StringTable.LookupString(1067092);
             this.refreshMenuItem.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1347552), ConstantLookup.ConstantLookup2(1347556));
             this.refreshMenuItem.Text = StringTable.LookupString(576459);
-            this.refreshMenuItem.Click += new System.EventHandler(this.OnUploadClick);
+            this.refreshMenuItem.Click += (sender, e) => this.OnUploadClick(sender, e);
             // 
             // clearMenuItem
             // 
             this.clearMenuItem.Name = StringTable.LookupString(459265);
             this.clearMenuItem.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1347560), ConstantLookup.ConstantLookup2(1347564));
             this.clearMenuItem.Text = StringTable.LookupString(459322);
-            this.clearMenuItem.Click += new System.EventHandler(this.OnSaveClick);
+            this.clearMenuItem.Click += (sender, e) => this.OnSaveClick(sender, e);
             // 
             // deselectMenuItem
             // 

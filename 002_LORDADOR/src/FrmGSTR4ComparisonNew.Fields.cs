@@ -15,7 +15,7 @@ namespace LORDADOR
         private global::System.Collections.ArrayList csak;
         private bool csal;
         private global::System.Windows.Forms.Control csat;
-        private global::System.Data.DataTable csax;
+        private global::System.Windows.Forms.DataGridView csax;
         private global::System.Windows.Forms.DataGridView csay;
         private global::System.Windows.Forms.Control csce;
         private bool dataSaved;

@@ -23,7 +23,7 @@ namespace LORDADOR
         /// has exactly one record in the party master for the invoice range. If the master lookup
         /// returns null, the error is shown and nothing is written.
         /// </summary>
-        private void PostPurchaseRegister()
+        partial void PostPurchaseRegister()
         {
             PartyMaster_BLL pm = new PartyMaster_BLL();
             resultData = pm.Get_PartyMaster_NewGSTIN(startInvoiceNumber, endInvoiceNumber, ref lastError);
@@ -139,7 +139,7 @@ namespace LORDADOR
         /// Stamps the process end time on the current user audit entry. It does this only when an
         /// audit entry exists and its start time is set.
         /// </summary>
-        private void SaveFormLayout()
+        partial void SaveFormLayout()
         {
             if ((GlobalVariable.User_Audit != null))
             {
@@ -178,7 +178,7 @@ namespace LORDADOR
         /// statements that update the party master. If checkResult is not above the threshold,
         /// nothing runs and no message appears.
         /// </summary>
-        private void FetchTaxpayerDetails()
+        partial void FetchTaxpayerDetails()
         {
             StatusBar.bbnh();
             StatusBar.bbik(StringTable.LookupString(539541));
@@ -280,7 +280,7 @@ namespace LORDADOR
         /// Builds the report text, writes it to a temporary file, opens that file in Excel and
         /// saves it as a workbook at the chosen path. The temporary file is then deleted.
         /// </summary>
-        private void ExportToExcel()
+        partial void ExportToExcel()
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             GlobalVariable.Fc.SetSaveDialogProperty(saveFileDialog1, "Please select excel file");

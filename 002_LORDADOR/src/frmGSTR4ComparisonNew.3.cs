@@ -35,7 +35,7 @@ namespace LORDADOR
         /// and csay are read with the same row number throughout, so they must hold the same rows
         /// in the same order.
         /// </summary>
-        private void HandleGridCellEdited(object sender, DataGridViewCellEventArgs e)
+        partial void HandleGridCellEdited(object sender, DataGridViewCellEventArgs e)
         {
             // This is set on every edit, including edits where no pairing follows.
             csad = true;
@@ -149,7 +149,7 @@ namespace LORDADOR
         /// amount in csay and none in csax. The source is the row recorded by
         /// HandleCellSelectionChanged.
         /// </summary>
-        private void HandleComparisonCellEdited(object sender, DataGridViewCellEventArgs e)
+        partial void HandleComparisonCellEdited(object sender, DataGridViewCellEventArgs e)
         {
             // This is set on every edit, including edits where no pairing follows.
             csac = true;
@@ -247,7 +247,7 @@ namespace LORDADOR
                 }
             }
         }
-        private void HandleCellSelectionChanged(object sender, DataGridViewCellEventArgs e)
+        partial void HandleCellSelectionChanged(object sender, DataGridViewCellEventArgs e)
         {
             // Resetting first means a click on a row that already has an amount clears any earlier
             // source. Only a row whose totalinvvalue in csay is empty becomes the new source.
