@@ -56,8 +56,8 @@ namespace LORDADOR
         /// </summary>
         ArrayList selectedTypes = new ArrayList();
         internal WebControl.WebLabel3D webLabel3D3;
-        private WebControlCS.WebDataGridView.WebDataGridView dgvMismatchedPurchases;
-        private WebControlCS.WebDataGridView.WebDataGridView dgvMismatchedSummary;
+        private WebControlCS.WebDataGridView.WebDataGridView dgvMismatchedPurchases => comparisonGrid;
+        private WebControlCS.WebDataGridView.WebDataGridView dgvMismatchedSummary => summaryGrid;
         private System.Windows.Forms.Label countLabel;
         private System.Windows.Forms.Label statusLabel;
         private System.Windows.Forms.Button refreshButton;

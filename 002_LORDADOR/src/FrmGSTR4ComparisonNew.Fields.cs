@@ -15,12 +15,12 @@ namespace LORDADOR
         private global::System.Collections.ArrayList csak;
         private bool csal;
         private global::System.Windows.Forms.Control csat;
-        private global::System.Windows.Forms.DataGridView csax;
-        private global::System.Windows.Forms.DataGridView csay;
+        private global::System.Windows.Forms.DataGridView csax => comparisonGrid;
+        private global::System.Windows.Forms.DataGridView csay => summaryGrid;
         private global::System.Windows.Forms.Control csce;
         private bool dataSaved;
-        private global::System.Windows.Forms.DataGridView dgvBack;
-        private global::System.Windows.Forms.DataGridView dgvPortal;
+        private global::System.Windows.Forms.DataGridView dgvBack => summaryGrid;
+        private global::System.Windows.Forms.DataGridView dgvPortal => comparisonGrid;
         internal global::System.Windows.Forms.ToolStripMenuItem editMenuItem;
         internal global::System.Windows.Forms.Label filingLabel;
         internal global::System.Windows.Forms.ToolStripMenuItem filterMenuItem;

@@ -17,9 +17,9 @@ namespace LORDADOR.Tests
         // (FormKeyHandler, .Designer, which the builder .7 joins to the box's KeyDown) runs FindAndSelectMatch (.5):
         // with "invoice" chosen, the first line whose book-side invoice cell equals the typed text after trimming
         // becomes the book grid's current cell; the book cell is tested before the portal cell of the same line, and
-        // an earlier line whose text differs only in case is passed over. The test lays the controls that the search
-        // reads on the form's object (the form can't be constructed under the
-        // ConstantLookup stand-in: its builder sets a grid's ColumnHeadersHeight to the stand-in's 2).
+        // an earlier line whose text differs only in case is passed over. The search reads the builder's two grids as
+        // dgvBack and dgvPortal. The test lays the builder's controls on the form's object (the form can't be
+        // constructed under the ConstantLookup stand-in: its builder sets a grid's ColumnHeadersHeight to 2).
         [Fact]
         public void InvoiceSearchMovesToTheFirstLineWhoseBookInvoiceIsTheTypedText()
         {
@@ -27,14 +27,14 @@ namespace LORDADOR.Tests
             Form host = new Form();
             try
             {
-                var book = new DataGridView { AllowUserToAddRows = false };
-                var portal = new DataGridView { AllowUserToAddRows = false };
+                var book = new WebControlCS.WebDataGridView.WebDataGridView { AllowUserToAddRows = false };
+                var portal = new WebControlCS.WebDataGridView.WebDataGridView { AllowUserToAddRows = false };
                 var search = new WebControl.WebTextBox();
                 var invoice = new RadioButton { Checked = true };
                 host.Controls.AddRange(new Control[] { book, portal, search, invoice });
                 host.Show();
-                SetField(form, "dgvBack", book);
-                SetField(form, "dgvPortal", portal);
+                SetField(form, "summaryGrid", book);
+                SetField(form, "comparisonGrid", portal);
                 SetField(form, "searchTextBox", search);
                 SetField(form, "invoiceRadio", invoice);
                 foreach (DataGridView grid in new[] { book, portal })
@@ -58,6 +58,48 @@ namespace LORDADOR.Tests
 
                 Assert.Equal(4, book.CurrentCell.RowIndex);
                 Assert.Equal(0, portal.CurrentCell.RowIndex);
+            }
+            finally
+            {
+                host.Dispose();
+            }
+        }
+
+        private static void Click(object form, string handler)
+        {
+            typeof(FrmGSTR4ComparisonNew).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        // The comparison's bulk action (the grid menu item that OnFilterTypeOneChanged handles, .4): after a filter tab
+        // is chosen (OnTabSelected), the tab's action status is written into the status cell of every visible line of
+        // the portal-side grid (the builder's comparisonGrid, which .4 reads as csax) except the mismatched ones, which
+        // keep theirs; hidden lines are left as they are.
+        [Fact]
+        public void BulkActionMarksTheVisibleLinesThatAreNotMismatched()
+        {
+            var form = (FrmGSTR4ComparisonNew)FormatterServices.GetUninitializedObject(typeof(FrmGSTR4ComparisonNew));
+            Form host = new Form();
+            try
+            {
+                var portal = new WebControlCS.WebDataGridView.WebDataGridView { AllowUserToAddRows = false };
+                host.Controls.Add(portal);
+                host.Show();
+                SetField(form, "comparisonGrid", portal);
+                string mismatched = Singletons.StringTable.LookupString(293803);
+                for (int c = 0; c < 3; c++) portal.Columns.Add("c" + c, "c" + c);
+                // Lines 2, 4 and 6 are read (the stand-in's one value is the first line, the step and the column).
+                string[] status = { "", "", "matched", "", mismatched, "", "matched", "" };
+                foreach (string s in status) portal.Rows.Add("", "", s);
+                portal.Rows[6].Visible = false;
+
+                Click(form, "OnTabSelected");
+                Click(form, "OnFilterTypeOneChanged");
+
+                string action = Singletons.StringTable.LookupString(108479);
+                Assert.Equal(action, portal.Rows[2].Cells[2].Value);
+                Assert.Equal(mismatched, portal.Rows[4].Cells[2].Value);
+                Assert.Equal("matched", portal.Rows[6].Cells[2].Value);
             }
             finally
             {
