@@ -4,7 +4,9 @@ namespace LORDADOR
 {
     partial class ConsolidatePaymentoftax_Monthwise
     {
-        private global::unvell.ReoGrid.Worksheet caen;
+        // The report sheet: ConfigureSheet takes it from the grid under this name and then writes the
+        // headers (WriteFormattedCell) and the months (FillReportGrid) through returnPeriod.
+        private global::unvell.ReoGrid.Worksheet caen { get { return returnPeriod; } set { returnPeriod = value; } }
         private global::GSTBLL.InwsupfromISD_BLL caed;
     }
 }

@@ -6,14 +6,17 @@ namespace LORDADOR
     {
         private global::System.Data.DataSet caec;
         private global::WebtelException.WebtelException caee;
-        internal global::System.Windows.Forms.Button caep;
-        internal global::System.Windows.Forms.Label caer;
-        internal global::System.Windows.Forms.Button caes;
-        internal global::System.Windows.Forms.Label caet;
-        internal global::System.Windows.Forms.Label caex;
-        internal global::System.Windows.Forms.Label caey;
-        internal global::System.Windows.Forms.TabPage cafa;
-        internal global::System.Windows.Forms.TabControl cafc;
+        // The layout part (.5) creates the controls under its own names; ConsolidatePaymentoftax_Monthwise.cs
+        // declares the same controls, in the same order, under the names that SendOption and the
+        // handlers read: each name below is the declared control.
+        internal global::System.Windows.Forms.Button caep { get { return primaryButton; } set { primaryButton = value; } }
+        internal global::System.Windows.Forms.Label caer { get { return lblFY; } set { lblFY = value; } }
+        internal global::System.Windows.Forms.Button caes { get { return secondaryButton; } set { secondaryButton = value; } }
+        internal global::System.Windows.Forms.Label caet { get { return captionLabel; } set { captionLabel = value; } }
+        internal global::System.Windows.Forms.Label caex { get { return noteLabel; } set { noteLabel = value; } }
+        internal global::System.Windows.Forms.Label caey { get { return titleLabel; } set { titleLabel = value; } }
+        internal global::System.Windows.Forms.TabPage cafa { get { return reportTabPage; } set { reportTabPage = value; } }
+        internal global::System.Windows.Forms.TabControl cafc { get { return reportTabControl; } set { reportTabControl = value; } }
         private int caea;
     }
 }
