@@ -188,7 +188,7 @@ namespace LORDADOR
     }
 
     /// <summary>
-    /// Gives every paired row the looked-up state and sets coal and coak. This happens inside the
+    /// Gives every paired row the looked-up state and sets filteredRadioButton and partialRadioButton. This happens inside the
     /// same opening and closing grid calls that RebindGrids and ApplyRowFilter use.
     /// </summary>
     private void ResetGridLayout()
@@ -207,10 +207,10 @@ namespace LORDADOR
         InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index), ConstantLookup.ConstantLookup2(1225868) != 0);
         InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index), ConstantLookup.ConstantLookup2(1225872) != 0);
       }
-      // coal and coak are the same controls that the two radio handlers test with glvu before
+      // filteredRadioButton and partialRadioButton are the same controls that the two radio handlers test with glvu before
       // filtering.
-      InstanceHolder3638.jkyv((Control) this.coal, ConstantLookup.ConstantLookup2(1225880) != 0);
-      InstanceHolder3638.jkyv((Control) this.coak, ConstantLookup.ConstantLookup2(1225884) != 0);
+      InstanceHolder3638.jkyv(this.filteredRadioButton, ConstantLookup.ConstantLookup2(1225880) != 0);
+      InstanceHolder3638.jkyv(this.partialRadioButton, ConstantLookup.ConstantLookup2(1225884) != 0);
       Singleton1744.isky(this.registerGrid);
       Singleton1744.isky(this.mainGrid);
       Singleton1744.iskx((Control) this);
@@ -307,9 +307,9 @@ namespace LORDADOR
 
     private void OnRadioFilteredChanged(object sender, EventArgs e)
     {
-      // Returns unless coal passes glvu, so the filter runs only when that test holds, not every
+      // Returns unless filteredRadioButton passes glvu, so the filter runs only when that test holds, not every
       // time the event is raised.
-      if (!Marker3933.glvu((Control) this.coal))
+      if (!Marker3933.glvu(this.filteredRadioButton))
         return;
       this.gstrPeriodCode = ConstantLookup.ConstantLookup2(1225992);
       // OnRadioPartialChanged passes the same six values and differs only in interState and the
@@ -328,7 +328,7 @@ namespace LORDADOR
 
     private void OnRadioPartialChanged(object sender, EventArgs e)
     {
-      if (!Marker3933.glvu((Control) this.coak))
+      if (!Marker3933.glvu(this.partialRadioButton))
         return;
       this.gstrPeriodCode = ConstantLookup.ConstantLookup2(1226032);
       this.ApplyRowFilter(StringTable.LookupString(1061644), new string[6]
@@ -468,12 +468,12 @@ namespace LORDADOR
 
     /// <summary>
     /// Searches backward from lastRowIndex for a row whose text, after ghlr on both sides, passes
-    /// gnmm against coah's text. searchDirection picks the grid: registerGrid column 581494 or
+    /// gnmm against searchTextBox's text. searchDirection picks the grid: registerGrid column 581494 or
     /// mainGrid column 533849. Group rows are skipped in both cases.
     /// </summary>
     private void FindPreviousMatch(object sender, EventArgs e)
     {
-      if (Marker3933.glvu((Control) this.coag) || Marker3933.glvu((Control) this.coak))
+      if (Marker3933.glvu(this.searchRadioButton3) || Marker3933.glvu(this.partialRadioButton))
       {
         Token2854.gqqx(this.registerGrid);
         Token2854.gqqx(this.mainGrid);
@@ -486,7 +486,7 @@ namespace LORDADOR
             this.lastRowIndex = index;
             // The skip test reads mainGrid and the match reads registerGrid at the same index,
             // which relies on the grids being paired row for row.
-            if (!SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(534067)))), StringTable.LookupString(293803)) && Holder3373.gnmm(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index)), StringTable.LookupString(581494))))), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw((Control) this.coah)))))
+            if (!SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(534067)))), StringTable.LookupString(293803)) && Holder3373.gnmm(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index)), StringTable.LookupString(581494))))), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw((Control) this.searchTextBox)))))
             {
               Sentinel3292.gpmz(this.registerGrid, InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index)), StringTable.LookupString(581494)));
               SingletonHolder1559.gmks(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index), ConstantLookup.ConstantLookup2(1226212) != 0);
@@ -499,7 +499,7 @@ namespace LORDADOR
           for (int index = this.lastRowIndex - ConstantLookup.ConstantLookup2(1226224); index >= ConstantLookup.ConstantLookup2(1226236); index -= ConstantLookup.ConstantLookup2(1226232))
           {
             this.lastRowIndex = index;
-            if (!SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(534067)))), StringTable.LookupString(293803)) && Holder3373.gnmm(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(533849))))), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw((Control) this.coah)))))
+            if (!SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(534067)))), StringTable.LookupString(293803)) && Holder3373.gnmm(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(533849))))), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw((Control) this.searchTextBox)))))
             {
               Sentinel3292.gpmz(this.mainGrid, InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(533849)));
               SingletonHolder1559.gmks(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index), ConstantLookup.ConstantLookup2(1226228) != 0);
@@ -509,7 +509,7 @@ namespace LORDADOR
         }
       }
       // This depends only on lastRowIndex, not on whether a match was found, and it is reached
-      // even when neither coag nor coak passed glvu. The returned DialogResult is not used.
+      // even when neither searchRadioButton3 nor partialRadioButton passed glvu. The returned DialogResult is not used.
       if (this.lastRowIndex > ConstantLookup.ConstantLookup2(1226240))
         return;
       DialogResult bal = Sentinel4092.gptd(StringTable.LookupString(571327));

@@ -24,7 +24,7 @@ namespace LORDADOR
         /// </summary>
         private void OnFindNextClick(object sender, EventArgs e)
         {
-            if (coag.Checked || coak.Checked)
+            if (searchRadioButton3.Checked || partialRadioButton.Checked)
             {
                 registerGrid.ClearSelection();
                 mainGrid.ClearSelection();
@@ -40,7 +40,7 @@ namespace LORDADOR
                         lastRowIndex = i;
                         if (mainGrid.Rows[i].Cells["Edt2"].Value.ToString() != "Review Done")
                         {
-                            if (registerGrid.Rows[i].Cells["InvoiceNo"].Value.ToString().ToLower().Contains(coah.Text.ToLower()))
+                            if (registerGrid.Rows[i].Cells["InvoiceNo"].Value.ToString().ToLower().Contains(searchTextBox.Text.ToLower()))
                             {
                                 registerGrid.CurrentCell = registerGrid.Rows[i].Cells["InvoiceNo"];
                                 registerGrid.Rows[i].Selected = true;
@@ -56,7 +56,7 @@ namespace LORDADOR
                         lastRowIndex = i;
                         if (mainGrid.Rows[i].Cells["Edt2"].Value.ToString() != "Review Done")
                         {
-                            if (mainGrid.Rows[i].Cells["GSTIN"].Value.ToString().ToLower().Contains(coah.Text.ToLower()))
+                            if (mainGrid.Rows[i].Cells["GSTIN"].Value.ToString().ToLower().Contains(searchTextBox.Text.ToLower()))
                             {
                                 mainGrid.CurrentCell = mainGrid.Rows[i].Cells["GSTIN"];
                                 mainGrid.Rows[i].Selected = true;
@@ -97,7 +97,7 @@ namespace LORDADOR
         /// </summary>
         private void OnSearchKeyDown(object sender, KeyEventArgs e)
         {
-            if (coag.Checked || coak.Checked)
+            if (searchRadioButton3.Checked || partialRadioButton.Checked)
             {
                 registerGrid.ClearSelection();
                 mainGrid.ClearSelection();
@@ -110,7 +110,7 @@ namespace LORDADOR
                         if (mainGrid.Rows[i].Cells["Edt2"].Value.ToString() != "Review Done")
                         {
                             // Convert.ToString turns a null cell into an empty string.
-                            if (Convert.ToString(registerGrid.Rows[i].Cells["InvoiceNo"].Value).ToUpper().Contains(coah.Text.ToUpper()))
+                            if (Convert.ToString(registerGrid.Rows[i].Cells["InvoiceNo"].Value).ToUpper().Contains(searchTextBox.Text.ToUpper()))
                             {
                                 registerGrid.CurrentCell = registerGrid.Rows[i].Cells["InvoiceNo"];
                                 registerGrid.Rows[i].Selected = true;
@@ -126,7 +126,7 @@ namespace LORDADOR
                     lastRowIndex = i;
                     if (mainGrid.Rows[i].Cells["Edt2"].Value.ToString() != "Review Done")
                     {
-                        if (Convert.ToString(mainGrid.Rows[i].Cells["GSTIN"].Value).ToLower().Contains(coah.Text.ToLower()))
+                        if (Convert.ToString(mainGrid.Rows[i].Cells["GSTIN"].Value).ToLower().Contains(searchTextBox.Text.ToLower()))
                         {
                             mainGrid.CurrentCell = mainGrid.Rows[i].Cells["GSTIN"];
                             mainGrid.Rows[i].Selected = true;
@@ -139,7 +139,7 @@ namespace LORDADOR
 
             // These modes look only at "Review Done" rows and match the start of the text rather
             // than any part of it.
-            if (coae.Checked)
+            if (searchRadioButton1.Checked)
             {
                 registerGrid.ClearSelection();
                 mainGrid.ClearSelection();
@@ -148,7 +148,7 @@ namespace LORDADOR
                 {
                     if (mainGrid.Rows[i].Cells["Edt2"].Value.ToString() == "Review Done")
                     {
-                        if (registerGrid.Rows[i].Cells["InvoiceNo"].Value.ToString().ToLower().StartsWith(coah.Text.ToLower()))
+                        if (registerGrid.Rows[i].Cells["InvoiceNo"].Value.ToString().ToLower().StartsWith(searchTextBox.Text.ToLower()))
                         {
                             if (registerGrid.CurrentCell != null)
                             {
@@ -163,7 +163,7 @@ namespace LORDADOR
                 return;
             }
 
-            if (coaf.Checked)
+            if (searchRadioButton2.Checked)
             {
                 registerGrid.ClearSelection();
                 mainGrid.ClearSelection();
@@ -172,7 +172,7 @@ namespace LORDADOR
                 {
                     if (mainGrid.Rows[i].Cells["Edt2"].Value.ToString() == "Review Done")
                     {
-                        if (registerGrid.Rows[i].Cells["GSTIN"].Value.ToString().ToLower().StartsWith(coah.Text.ToLower()))
+                        if (registerGrid.Rows[i].Cells["GSTIN"].Value.ToString().ToLower().StartsWith(searchTextBox.Text.ToLower()))
                         {
                             if (registerGrid.CurrentCell != null)
                             {
@@ -189,7 +189,7 @@ namespace LORDADOR
 
         private void OnSelectionRefresh(object sender, EventArgs e)
         {
-            loadedRecords = BKSid.loadArray();
+            loadedRecords = Singletons.SingletonHolder22510.gtam();
 
             RebindGrids(loadedRecords);
 
@@ -204,62 +204,6 @@ namespace LORDADOR
                 // Shows the row's Sfn2 text as the clicked cell's tooltip. Negative indexes mean
                 // the header row or column.
                 mainGrid.Rows[e.RowIndex].Cells[e.ColumnIndex].ToolTipText = mainGrid.Rows[e.RowIndex].Cells["Sfn2"].FormattedValue.ToString();
-            }
-        }
-
-        /// <summary>
-        /// Acts only on the tick column (index 0) and skips the header row (index -1). Each
-        /// affected row is inverted on its own, so rows that started in different states stay
-        /// different.
-        /// </summary>
-        private void CopyRowValues(int rowIndex, int columnIndex)
-        {
-            RowCopyContext context = new RowCopyContext();
-            context.fbho = this;
-            context.fbhn = rowIndex;
-
-            if (context.fbhn > -1)
-            {
-                if (columnIndex == 0)
-                {
-                    // A "Review Done" row heads a group. Its new tick is copied down to the next
-                    // "Review Done" row: with a header at row 3 and the next at row 7, rows 4 to 6
-                    // are set.
-                    if (mainGrid.Rows[context.fbhn].Cells["Edt2"].Value.ToString() == "Review Done")
-                    {
-                        mainGrid.Rows[context.fbhn].Cells[columnIndex].Value = !Convert.ToBoolean(mainGrid.Rows[context.fbhn].Cells[columnIndex].Value);
-
-                        for (int i = context.fbhn + 1; i < mainGrid.Rows.Count; i++)
-                        {
-                            if (mainGrid.Rows[i].Cells["Edt2"].Value.ToString() == "Review Done")
-                            {
-                                return;
-                            }
-                            mainGrid.Rows[i].Cells[columnIndex].Value = Convert.ToBoolean(mainGrid.Rows[context.fbhn].Cells[columnIndex].Value);
-                        }
-                    }
-                    else
-                    {
-                        if (Convert.ToDecimal(mainGrid.Rows[context.fbhn].Cells["Sfn"].Value) > 0m)
-                        {
-                            // ToList collects the matching rows before any cell changes, so the
-                            // edits cannot alter which rows are visited.
-                            foreach (DataGridViewRow row in mainGrid.Rows.Cast<DataGridViewRow>().Where(context.fbhp).ToList())
-                            {
-                                row.Cells[columnIndex].Value = !Convert.ToBoolean(row.Cells[columnIndex].Value);
-                            }
-                        }
-                        else if (Convert.ToDecimal(registerGrid.Rows[context.fbhn].Cells["Edt"].Value) > 0m)
-                        {
-                            // Matches are found in registerGrid but toggled in mainGrid at the
-                            // same index, so both grids must hold their rows in the same order.
-                            foreach (DataGridViewRow row in registerGrid.Rows.Cast<DataGridViewRow>().Where(context.fbhq).ToList())
-                            {
-                                mainGrid.Rows[row.Index].Cells[columnIndex].Value = !Convert.ToBoolean(mainGrid.Rows[row.Index].Cells[columnIndex].Value);
-                            }
-                        }
-                    }
-                }
             }
         }
 

@@ -58,7 +58,7 @@ namespace LORDADOR
 						stringBuilder.Append(StringTable.LookupString(582074) + this.periodValueLabel.Text + StringTable.LookupString(127944));
 						stringBuilder.Append(StringTable.LookupString(127768));
 						stringBuilder.Append(StringTable.LookupString(126793));
-						stringBuilder.Append(StringTable.LookupString(582262) + this.coam.Text + StringTable.LookupString(74245) + this.taxLabel.Text + StringTable.LookupString(127944));
+						stringBuilder.Append(StringTable.LookupString(582262) + this.summaryNoteLabel.Text + StringTable.LookupString(74245) + this.taxLabel.Text + StringTable.LookupString(127944));
 
 						// Fixed header rows. The order of these ids is the column order of the
 						// output, so it has to match the cell order written per row below.

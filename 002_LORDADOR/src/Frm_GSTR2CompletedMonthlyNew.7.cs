@@ -685,8 +685,8 @@ namespace LORDADOR
             this.searchTextBox.Location = new Point(ConstantLookup.ConstantLookup2(1229412), ConstantLookup.ConstantLookup2(1229416));
             Singleton0526.Apply(this.searchTextBox, SingletonHolder10211.Value());
             SingletonHolder0049.Apply(this.searchTextBox, ConstantLookup.ConstantLookup2(1229420) != 0);
-            Tag391.Apply(this.searchTextBox, ConstantLookup.NumberValue(1229424));
-            InstanceHolder29412.Apply(this.searchTextBox, ConstantLookup.NumberValue(1229432));
+            Tag391.Apply(this.searchTextBox, (double)ConstantLookup.NumberValue(1229424));
+            InstanceHolder29412.Apply(this.searchTextBox, (double)ConstantLookup.NumberValue(1229432));
             this.searchTextBox.Name = StringTable.LookupString(279062);
             SingletonHolder07719.Apply(this.searchTextBox, ConstantLookup.ConstantLookup2(1229440) != 0);
             QueueFactory.Apply(this.searchTextBox, ConstantLookup.ConstantLookup2(1229444) != 0);

@@ -120,7 +120,7 @@ namespace Singletons
     /// Resumes the layout of a grid or form after its rows changed: FrmGSTR2MonthlyComparisonNew.3's
     /// rebuild ends with it what it began with Sentinel157 (SuspendLayout).
     /// </summary>
-    public static class Singleton1744
+    public static partial class Singleton1744
     {
         public static void FinishGrid(System.Windows.Forms.Control control)
         {

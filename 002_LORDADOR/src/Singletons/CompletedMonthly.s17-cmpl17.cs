@@ -1,0 +1,31 @@
+namespace Singletons
+{
+    /// <summary>
+    /// The read of System.Drawing.Color.LightGray under the name that Frm_GSTR2CompletedMonthlyNew's
+    /// layout uses for a flat button's colours.
+    /// </summary>
+    public static partial class SingletonHolder2695
+    {
+        public static System.Drawing.Color Value()
+        {
+            return System.Drawing.Color.LightGray;
+        }
+    }
+
+    /// <summary>
+    /// Frm_GSTR2CompletedMonthlyNew.4 ends with isky (each grid) and iskx (the form) what it began
+    /// with Sentinel157 (SuspendLayout).
+    /// </summary>
+    public static partial class Singleton1744
+    {
+        public static void isky(System.Windows.Forms.Control control)
+        {
+            control.ResumeLayout();
+        }
+
+        public static void iskx(System.Windows.Forms.Control control)
+        {
+            control.ResumeLayout();
+        }
+    }
+}
