@@ -29,14 +29,14 @@ namespace LORDADOR
 
             // Distinct relies on cls_CrDbPurchaseRegister's own equality. The reassignment leaves
             // pendingRegisters in its original order.
-            lstCreditDebitPurchaseRegisterConsolidated = lstCreditDebitPurchaseRegisterConsolidated.OrderBy(x => x.RefGSTIN).Distinct().ToList();
+            lstCreditDebitPurchaseRegisterConsolidated = lstCreditDebitPurchaseRegisterConsolidated.OrderBy(x => x.GSTIN).Distinct().ToList();
 
             foreach (PartywisePurchageSummary obj in partySummariesTotal.OrderBy(x => x.GSTIN).Distinct().ToList())
             {
                 NamedItem objParty = new NamedItem();
                 objParty.ctin = obj.GSTIN;
                 objParty.trdnm = obj.Description;
-                objParty.State_Code = obj.C_StateCode;
+                objParty.State_Code = obj.StateCode;
                 objParty.Section = obj.Section;
                 listPartyDetails.Add(objParty);
             }
@@ -44,9 +44,9 @@ namespace LORDADOR
             foreach (cls_CrDbPurchaseRegister obj in lstCreditDebitPurchaseRegisterConsolidated)
             {
                 NamedItem objParty = new NamedItem();
-                objParty.ctin = obj.RefGSTIN;
-                objParty.trdnm = obj.RefName;
-                objParty.State_Code = obj.RefStateCode;
+                objParty.ctin = obj.GSTIN;
+                objParty.trdnm = obj.GSTName;
+                objParty.State_Code = obj.StateCode;
                 objParty.Section = obj.Section;
                 if (!listPartyDetails.Contains(objParty))
                 {
@@ -55,7 +55,7 @@ namespace LORDADOR
             }
 
             // OrderBy is stable. For a GSTIN that has both summaries and notes, the summary entry
-            // comes first, so its Description, not the note's RefName, becomes the header's trade
+            // comes first, so its Description, not the note's GSTName, becomes the header's trade
             // name.
             foreach (NamedItem party in listPartyDetails.OrderBy(x => x.ctin))
             {
@@ -117,7 +117,7 @@ namespace LORDADOR
                         .ThenBy(x => x.TaxableValue)
                         .ThenBy(x => x.PartyCode)
                         .ThenBy(x => x.GSTIN)
-                        .ThenBy(x => x.C_StateCode)
+                        .ThenBy(x => x.StateCode)
                         .ToList();
 
                     foreach (PartywisePurchageSummary summary in lstPartySummaries)
@@ -320,10 +320,10 @@ namespace LORDADOR
                     }
 
                     //Credit Debit Notes For Pur
-                    IEnumerable<cls_CrDbPurchaseRegister> lstPartyNotes = pendingRegisters.Where(x => x.RefGSTIN == party.ctin).ToList()
+                    IEnumerable<cls_CrDbPurchaseRegister> lstPartyNotes = pendingRegisters.Where(x => x.GSTIN == party.ctin).ToList()
                         .OrderBy(x => x.DocType)
-                        .ThenBy(x => x.DocNumber)
-                        .ThenBy(x => x.RefPartyCode);
+                        .ThenBy(x => x.DocumentNo)
+                        .ThenBy(x => x.PartyCode);
 
                     foreach (cls_CrDbPurchaseRegister crDb in lstPartyNotes)
                     {
@@ -342,7 +342,7 @@ namespace LORDADOR
                         if (crDb.RegisterTotal != decimal.Zero)
                         {
                             registerRow.Cells[StringTable.LookupString(581494)].Tag = crDb;
-                            registerRow.Cells[StringTable.LookupString(581494)].Value = crDb.DocNumber;
+                            registerRow.Cells[StringTable.LookupString(581494)].Value = crDb.DocumentNo;
                             registerRow.Cells[StringTable.LookupString(581615)].Value = crDb.DocDate;
                             registerRow.Cells[StringTable.LookupString(581649)].Value = crDb.TotalAmount != decimal.Zero ? crDb.TotalAmount.ToString(companyTitle) : "";
                             registerRow.Cells[StringTable.LookupString(581515)].Value = crDb.TaxableAmount != decimal.Zero ? crDb.TaxableAmount.ToString(companyTitle) : "";

@@ -29,3 +29,19 @@ namespace Singletons
         }
     }
 }
+
+namespace Singletons
+{
+    internal sealed partial class TextNormalizer
+    {
+        /// <summary>
+        /// The whole number of a code text (Convert.ToInt32): Frm_GSTR2CompletedMonthlyNew.3 compares a
+        /// line's return status with it, where the 2B twin (Frm_GSTR2CompletedMonthlyNew2B.6) makes the
+        /// same comparison through Convert.ToInt32.
+        /// </summary>
+        public static int ParseCode(string text)
+        {
+            return System.Convert.ToInt32(text);
+        }
+    }
+}
