@@ -1,8 +1,8 @@
 // Parts of Frm_GSTR2CompletedMonthlyNew that no file of its own holds (session 17):
-// - The constructor and OnFormLoad (the layout, .7, wires Load to it). They stand in the twin
-//   Frm_GSTR2CompletedMonthlyNew2B.2, whose hidden ids there (1230344 on) continue this form's
-//   layout (.7 ends at 1230332); here they run on this layout's grids: registerGrid holds the first
-//   12 columns, as the twin's masterGrid, and mainGrid the other 16, as its itemGrid.
+// - The constructor and OnFormLoad (the layout, .7, wires Load to it), which no part of this form holds.
+//   They are the steps of the twin Frm_GSTR2CompletedMonthlyNew2B.2, here on this layout's grids:
+//   registerGrid holds the first 12 columns, as the twin's masterGrid, and mainGrid the other 17, as its
+//   itemGrid.
 // - ProcessPurchaseRows, the save step that OnSubmitClick (.4) runs after marking the ready rows:
 //   no file holds it, so the call does nothing.
 // - CopyRowValues (.5), split off to wait: its closure context RowCopyContext is named by no file.
