@@ -12,7 +12,7 @@ namespace LORDADOR
     {
         private void ApplyWindowState(object sender, EventArgs e)
         {
-            FrmTabControl.Close_Form(this, FormWindowState.Maximized);
+            Screen_Methods.SetFormLayout(this, FormWindowState.Maximized);
         }
         #region Windows Form Designer generated code
 
@@ -200,7 +200,7 @@ namespace LORDADOR
             this.btnadd.Text = "&Apply";
             this.btnadd.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnadd.UseVisualStyleBackColor = false;
-            this.btnadd.Click += new System.EventHandler(this.btnadd_Click);
+            this.btnadd.Click += new System.EventHandler(this.btn_Close_Click);
             // 
             // NoteLabel
             // 

@@ -249,7 +249,7 @@ namespace LORDADOR
             {
                 if (Singletons.TableLookup.FindTable(Singletons.Singleton2974.GetTables(ItcSourceData), Singletons.StringTable.LookupString(116339)) != null)
                 {
-                    LoadItcReports();
+                    FillMonthlyItcData();
                 }
             }
         }

@@ -10,7 +10,6 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label gstno;
         internal global::System.Windows.Forms.Label gyear;
         internal global::System.Windows.Forms.Label lblpartyname;
-        private string monthList;
         internal global::System.Windows.Forms.Label pcode;
     }
 }

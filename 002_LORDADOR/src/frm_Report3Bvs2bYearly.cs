@@ -66,22 +66,22 @@ namespace LORDADOR
 		private void FillMonthlyItcData()
 		{
 			//Set Months period Monthly
-			for (int monthIndex = Singletons.ConstantLookup.Get(584156); monthIndex < monthList.Length; monthIndex += Singletons.ConstantLookup.Get(584260))
+			for (int monthIndex = Singletons.ConstantLookup.Get(584156); monthIndex < gstinCodes.Length; monthIndex += Singletons.ConstantLookup.Get(584260))
 			{
-				Singletons.StatusBar.Show(Singletons.SingletonHolder1359.Concat(Singletons.StringTable.Get(115831), Singletons.InstanceHolder19710.Trim(Singletons.TextNormalizer.Normalize(Singletons.IntConverter.ToInt(monthList[monthIndex]))), Singletons.StringTable.Get(665739)));
+				Singletons.StatusBar.Show(Singletons.SingletonHolder1359.Concat(Singletons.StringTable.Get(115831), Singletons.InstanceHolder19710.Trim(Singletons.TextNormalizer.Normalize(Singletons.InstanceHolder1607.ToText(gstinCodes[monthIndex]))), Singletons.StringTable.Get(665739)));
 				// A fresh row for every month keeps one month's totals from carrying into the
 				// next, because FillItcTotals writes only the heads it finds.
 				reportRow = Singletons.InstanceHolder0806.Create();
 				System.Data.DataTable savedData;
-				savedData = Singletons.TableLookup.Select(Singletons.Singleton2974.FirstTable(dataSet), Singletons.StringTable.Get(116339));
+				savedData = Singletons.TableLookup.Select(Singletons.Singleton2974.FirstTable(ItcSourceData), Singletons.StringTable.Get(116339));
 				//select only given Year
 				object[] filterParts = new object[Singletons.ConstantLookup.Get(584160)];
 				filterParts[Singletons.ConstantLookup.Get(584164)] = Singletons.StringTable.Get(452538);
 				filterParts[Singletons.ConstantLookup.Get(584168)] = Singletons.ConstantLookup.Get(584172);
 				filterParts[Singletons.ConstantLookup.Get(584176)] = Singletons.StringTable.Get(452559);
-				filterParts[Singletons.ConstantLookup.Get(584180)] = selectedYear;
+				filterParts[Singletons.ConstantLookup.Get(584180)] = _FromYear;
 				filterParts[Singletons.ConstantLookup.Get(584184)] = Singletons.StringTable.Get(665798);
-				filterParts[Singletons.ConstantLookup.Get(584188)] = Singletons.IntConverter.ToInt(monthList[monthIndex]);
+				filterParts[Singletons.ConstantLookup.Get(584188)] = Singletons.IntConverter.ToInt(gstinCodes[monthIndex]);
 				string filter = Singletons.InstanceHolder30510.Concat(filterParts);
 				if (filter == null)
 				{
@@ -108,9 +108,9 @@ namespace LORDADOR
 					if (summary != null)
 					{
 						Singletons.SingletonHolder1964.Set(reportRow, Singletons.StringTable.Get(665827));
-						Singletons.InstanceHolder3534.Set(reportRow, Singletons.InstanceHolder1607.ToText(monthList[monthIndex]));
+						Singletons.InstanceHolder3534.Set(reportRow, Singletons.InstanceHolder1607.ToText(gstinCodes[monthIndex]));
 						FillItcTotals(summary);
-						Singletons.InstanceHolder4094.Add(reportRows, reportRow);
+						Singletons.InstanceHolder4094.Add(ItcReports, reportRow);
 					}
 				}
 				else
@@ -125,24 +125,24 @@ namespace LORDADOR
 					if (Singletons.Marker1983.Evaluate(Singletons.ConstantLookup.Get(584200)) > Singletons.ConstantLookup.Get(584204))
 					{
 						double monthValue;
-						// These three months build the return period from selectedYear plus an
-						// offset, and every other month uses selectedYear unchanged. Changing
+						// These three months build the return period from _FromYear plus an
+						// offset, and every other month uses _FromYear unchanged. Changing
 						// which months take the offset changes the period requested for them.
-						if (Singletons.SharedHolder1042.AreEqual(Singletons.InstanceHolder1607.ToText(monthList[monthIndex]), Singletons.StringTable.Get(118154)) || Singletons.SharedHolder1042.AreEqual(Singletons.InstanceHolder1607.ToText(monthList[monthIndex]), Singletons.StringTable.Get(118159)) || Singletons.SharedHolder1042.AreEqual(Singletons.InstanceHolder1607.ToText(monthList[monthIndex]), Singletons.StringTable.Get(118164)))
+						if (Singletons.SharedHolder1042.AreEqual(Singletons.InstanceHolder1607.ToText(gstinCodes[monthIndex]), Singletons.StringTable.Get(118154)) || Singletons.SharedHolder1042.AreEqual(Singletons.InstanceHolder1607.ToText(gstinCodes[monthIndex]), Singletons.StringTable.Get(118159)) || Singletons.SharedHolder1042.AreEqual(Singletons.InstanceHolder1607.ToText(gstinCodes[monthIndex]), Singletons.StringTable.Get(118164)))
 						{
-							monthValue = Singletons.SharedHolder175.ToDouble(monthList[monthIndex]);
-							returnPeriod = Singletons.SingletonHolder2597.Concat(Singletons.InstanceHolder019.Format(ref monthValue, Singletons.StringTable.Get(73135)), (object) (selectedYear + Singletons.ConstantLookup.Get(584208)), Singletons.StringTable.Get(150508));
+							monthValue = Singletons.SharedHolder175.ToDouble(gstinCodes[monthIndex]);
+							returnPeriod = Singletons.SingletonHolder2597.Concat(Singletons.InstanceHolder019.Format(ref monthValue, Singletons.StringTable.Get(73135)), (object) (_FromYear + Singletons.ConstantLookup.Get(584208)), Singletons.StringTable.Get(150508));
 						}
 						else
 						{
-							monthValue = Singletons.SharedHolder175.ToDouble(monthList[monthIndex]);
-							returnPeriod = Singletons.SingletonHolder2597.Concat(Singletons.InstanceHolder019.Format(ref monthValue, Singletons.StringTable.Get(73135)), (object) selectedYear, Singletons.StringTable.Get(150508));
+							monthValue = Singletons.SharedHolder175.ToDouble(gstinCodes[monthIndex]);
+							returnPeriod = Singletons.SingletonHolder2597.Concat(Singletons.InstanceHolder019.Format(ref monthValue, Singletons.StringTable.Get(73135)), (object) _FromYear, Singletons.StringTable.Get(150508));
 						}
 						
 						gstnResult = Singletons.SingletonHolder30812.Create();
 						// resultCode is an out argument, so the value set at its declaration is
 						// always overwritten here.
-						gstnResult = Singletons.InstanceHolder803.GetItcData(GlobalVariable.APIUserData, Singletons.Sentinel4173.Current(), Singletons.IntConverter.ToInt(monthList[monthIndex]), selectedYear, returnPeriod, resolvedValue, out resultCode);
+						gstnResult = Singletons.InstanceHolder803.GetItcData(GlobalVariable.APIUserData, Singletons.Sentinel4173.Current(), Singletons.IntConverter.ToInt(gstinCodes[monthIndex]), _FromYear, returnPeriod, resolvedValue, out resultCode);
 						// The row is recreated after the fetch, so nothing from the earlier
 						// instance reaches a fetched month.
 						reportRow = Singletons.InstanceHolder0806.Create();
@@ -152,7 +152,7 @@ namespace LORDADOR
 							{
 								// Status is shown before the data check, so the user sees a
 								// message even for a month that is then skipped.
-								UpdateStatus(Singletons.DataRowGetter.Get(Singletons.SingletonHolder25110.Get(gstnResult)), Singletons.GraphFilter.Mid(Singletons.SingletonHolder06711.Get(gstnResult), Singletons.ConstantLookup.Get(584212), Singletons.ConstantLookup.Get(584216)), Singletons.ConstantLookup.Get(584220), Singletons.ConstantLookup.Get(584224), Singletons.ConstantLookup.Get(584228));
+								AddLogEntry(Singletons.DataRowGetter.Get(Singletons.SingletonHolder25110.Get(gstnResult)), Singletons.GraphFilter.Mid(Singletons.SingletonHolder06711.Get(gstnResult), Singletons.ConstantLookup.Get(584212), Singletons.ConstantLookup.Get(584216)), Singletons.ConstantLookup.Get(584220), Singletons.ConstantLookup.Get(584224), Singletons.ConstantLookup.Get(584228));
 								if (Singletons.ResultDataAccessor.GetData(gstnResult) == null)
 								{
 									// A success reply with no data adds no row for this month.
@@ -160,10 +160,10 @@ namespace LORDADOR
 								}
 								Singletons.SingletonHolder1964.Set(reportRow, Singletons.StringTable.Get(665827));
 								// The month stored on the row is cut from the returned period
-								// text, not taken from monthList.
+								// text, not taken from gstinCodes.
 								Singletons.InstanceHolder3534.Set(reportRow, Singletons.GraphFilter.Mid(Singletons.InstanceHolder1607.ToText(Singletons.SingletonHolder06711.Get(gstnResult)), Singletons.ConstantLookup.Get(584232), Singletons.ConstantLookup.Get(584236)));
 								FillItcTotals(Singletons.ResultDataAccessor.GetData(gstnResult));
-								Singletons.InstanceHolder4094.Add(reportRows, reportRow);
+								Singletons.InstanceHolder4094.Add(ItcReports, reportRow);
 								// This skips the error handling below, which applies only to
 								// replies that are not this success case.
 								continue;
@@ -179,7 +179,7 @@ namespace LORDADOR
 								{
 									if (Singletons.Sentinel373.Contains(Singletons.InstanceHolder19710.Trim(Singletons.InstanceHolder783.GetCode(Singletons.EmberRidgeHolder.GetError(gstnResult))), Singletons.StringTable.Get(71661)) || Singletons.Sentinel373.Contains(Singletons.InstanceHolder19710.Trim(Singletons.InstanceHolder783.GetCode(Singletons.EmberRidgeHolder.GetError(gstnResult))), Singletons.StringTable.Get(208309)) || Singletons.Sentinel373.Contains(Singletons.InstanceHolder19710.Trim(Singletons.InstanceHolder783.GetCode(Singletons.EmberRidgeHolder.GetError(gstnResult))), Singletons.StringTable.Get(665840)))
 									{
-										UpdateStatus("", Singletons.GraphFilter.Mid(Singletons.SingletonHolder06711.Get(gstnResult), Singletons.ConstantLookup.Get(584240), Singletons.ConstantLookup.Get(584244)), Singletons.ConstantLookup.Get(584248), Singletons.ConstantLookup.Get(584252), Singletons.ConstantLookup.Get(584256));
+										AddLogEntry("", Singletons.GraphFilter.Mid(Singletons.SingletonHolder06711.Get(gstnResult), Singletons.ConstantLookup.Get(584240), Singletons.ConstantLookup.Get(584244)), Singletons.ConstantLookup.Get(584248), Singletons.ConstantLookup.Get(584252), Singletons.ConstantLookup.Get(584256));
 									}
 								}
 							}
