@@ -230,7 +230,7 @@ namespace LORDADOR
 			// inward table. Otherwise the grid keeps only its headings.
 			if (reportDataSet != null && reportDataSet.Tables.IndexOf(DataTableName.DTABLE_INWARDFROMISD) != -1)
 			{
-				FetchYearlyReports();
+				GetData();
 			}
 		}
 

@@ -63,19 +63,19 @@ namespace LORDADOR
 
         private void GetData()
         {
-            // Each entry of arrfinancialyear is a month number; one report row per month is added
-            // to objlit when stored or fetched data is found, so a month with neither is simply
+            // Each entry of SelectedOptions is a month number; one report row per month is added
+            // to yearlyItcReports when stored or fetched data is found, so a month with neither is simply
             // absent from the list.
-            for (int i = 0; i < arrfinancialyear.Length; i++)
+            for (int i = 0; i < SelectedOptions.Length; i++)
             {
-                WebtelException.WebtelShowMsg.Show("Get Data Starts For FY :" + Convert.ToString(Convert.ToInt32(arrfinancialyear[i])).Trim() + " ...");
+                WebtelException.WebtelShowMsg.Show("Get Data Starts For FY :" + Convert.ToString(Convert.ToInt32(SelectedOptions[i])).Trim() + " ...");
                 objitcyaearly = new gst_ITCYearly3bReport();
-                DataTable dt = ds.Tables["Retyear"];
+                DataTable dt = reportDataSet.Tables["Retyear"];
 
                 // A stored summary is looked up by Type 1, the return year and the month number;
                 // only the first matching row is used, and duplicate rows for the same month are
                 // ignored.
-                DataRow[] findingtheArrayMonthStringnew = dt.Select("Type=" + 1 + " and Retyear=" + intFinancial_Year + " and FYear=" + Convert.ToInt32(arrfinancialyear[i]));
+                DataRow[] findingtheArrayMonthStringnew = dt.Select("Type=" + 1 + " and Retyear=" + financialYear + " and FYear=" + Convert.ToInt32(SelectedOptions[i]));
 
 
                 if (findingtheArrayMonthStringnew.Length > 0)
@@ -93,7 +93,7 @@ namespace LORDADOR
                         // The GSTIN is taken from the logged-in registration, not from the stored
                         // data.
                         objitcyaearly.GSTIN = GlobalVariable.RegGSTN;
-                        objitcyaearly.FinancialYear = Convert.ToString(arrfinancialyear[i]);
+                        objitcyaearly.FinancialYear = Convert.ToString(SelectedOptions[i]);
 
                         if (objdeserializeresultcheck.data != null)
                         {
@@ -169,7 +169,7 @@ namespace LORDADOR
                                 objitcyaearly.RNCess = GlobalFunctions.ToDouble(objdeserializeresultcheck.data.itcinelg.Where(g => g.ty == "OTH").Sum(p => p.cess));
                             }
                         }
-                        objlit.Add(objitcyaearly);
+                        yearlyItcReports.Add(objitcyaearly);
                     }
                 }
                 else
@@ -185,27 +185,27 @@ namespace LORDADOR
                     if (GlobalFunctions.ToInteger(GlobalVariable.intLocationId) > 0)
                     {
                         double monthValue;
-                        // Months 1 to 3 fall in the calendar year after intFinancial_Year, so the
-                        // return period uses intFinancial_Year + 1; months 4 to 12 use
-                        // intFinancial_Year. For example, month 2 with intFinancial_Year 2023
+                        // Months 1 to 3 fall in the calendar year after financialYear, so the
+                        // return period uses financialYear + 1; months 4 to 12 use
+                        // financialYear. For example, month 2 with financialYear 2023
                         // gives "02" followed by 2024.
-                        if (Convert.ToString(arrfinancialyear[i]) == "1" || (Convert.ToString(arrfinancialyear[i]) == "2" || Convert.ToString(arrfinancialyear[i]) == "3"))
+                        if (Convert.ToString(SelectedOptions[i]) == "1" || (Convert.ToString(SelectedOptions[i]) == "2" || Convert.ToString(SelectedOptions[i]) == "3"))
                         {
-                            monthValue = GlobalFunctions.ToDouble(arrfinancialyear[i]);
+                            monthValue = GlobalFunctions.ToDouble(SelectedOptions[i]);
                             // monthValue.ToString("00") pads the month to two digits, so 3 becomes
                             // "03" and the period always starts with a two-digit month.
-                            ret_period = GlobalFunctions.GetStringFromNumber(monthValue.ToString("00"), intFinancial_Year + 1, "000000");
+                            ret_period = GlobalFunctions.GetStringFromNumber(monthValue.ToString("00"), financialYear + 1, "000000");
                         }
                         else
                         {
-                            monthValue = GlobalFunctions.ToDouble(arrfinancialyear[i]);
-                            ret_period = GlobalFunctions.GetStringFromNumber(monthValue.ToString("00"), intFinancial_Year, "000000");
+                            monthValue = GlobalFunctions.ToDouble(SelectedOptions[i]);
+                            ret_period = GlobalFunctions.GetStringFromNumber(monthValue.ToString("00"), financialYear, "000000");
                         }
                         objAPIGSTNResultOfGSTR3B_GETTOTAL = new webtelgstnapi.GSTNResultOfGSTR3B_GETTOTAL();
 
                         // status is passed out by the call but is not read afterwards; success is
                         // judged only from status_cd on the returned object.
-                        objAPIGSTNResultOfGSTR3B_GETTOTAL = webTel_API.TELAPIDB.gstr3b_gettotal(GlobalVariable.APIUserData, GlobalVariable.RegGSTN, Convert.ToInt32(arrfinancialyear[i]), intFinancial_Year, ret_period, msg, out status);
+                        objAPIGSTNResultOfGSTR3B_GETTOTAL = webTel_API.TELAPIDB.gstr3b_gettotal(GlobalVariable.APIUserData, GlobalVariable.RegGSTN, Convert.ToInt32(SelectedOptions[i]), financialYear, ret_period, msg, out status);
 
                         // A fresh object is created so that values from an earlier month cannot
                         // carry over into this month's row.
@@ -218,7 +218,7 @@ namespace LORDADOR
                                 // a successful call with no result is still stored for this month.
                                 // Because result is then serialized as JSON null, later runs find
                                 // a stored row and skip the portal for this month.
-                                SaveReturnData(JsonConvert.SerializeObject(objAPIGSTNResultOfGSTR3B_GETTOTAL.result), objAPIGSTNResultOfGSTR3B_GETTOTAL.ret_period.Substring(0, 2), 1, 0, 0);
+                                LogReport(JsonConvert.SerializeObject(objAPIGSTNResultOfGSTR3B_GETTOTAL.result), objAPIGSTNResultOfGSTR3B_GETTOTAL.ret_period.Substring(0, 2), 1, 0, 0);
                                 if (objAPIGSTNResultOfGSTR3B_GETTOTAL.result == null)
                                 {
                                     // Skips the row for this month but keeps the record saved just
@@ -229,7 +229,7 @@ namespace LORDADOR
                                 objitcyaearly.GSTIN = GlobalVariable.RegGSTN;
                                 // FinancialYear here holds the two-digit month taken from
                                 // ret_period, for example "04", while the stored-data branch keeps
-                                // the value from arrfinancialyear without padding, for example
+                                // the value from SelectedOptions without padding, for example
                                 // "4".
                                 objitcyaearly.FinancialYear = Convert.ToString(objAPIGSTNResultOfGSTR3B_GETTOTAL.ret_period).Substring(0, 2);
 
@@ -295,7 +295,7 @@ namespace LORDADOR
                                         objitcyaearly.RNCess = GlobalFunctions.ToDouble(objAPIGSTNResultOfGSTR3B_GETTOTAL.result.data.itcinelg.Where(g => g.ty == "OTH").Sum(p => p.cess));
                                     }
                                 }
-                                objlit.Add(objitcyaearly);
+                                yearlyItcReports.Add(objitcyaearly);
                                 // continue stops the PE check below from running for a month that
                                 // has already been handled.
                                 continue;
@@ -315,7 +315,7 @@ namespace LORDADOR
                                 {
                                     if (objAPIGSTNResultOfGSTR3B_GETTOTAL.error.error_cd.Trim().Equals("RET11416") || (objAPIGSTNResultOfGSTR3B_GETTOTAL.error.error_cd.Trim().Equals("RET13509") || objAPIGSTNResultOfGSTR3B_GETTOTAL.error.error_cd.Trim().Equals("RT-3BAS1009")))
                                     {
-                                        SaveReturnData("", objAPIGSTNResultOfGSTR3B_GETTOTAL.ret_period.Substring(0, 2), 0, 0, 0);
+                                        LogReport("", objAPIGSTNResultOfGSTR3B_GETTOTAL.ret_period.Substring(0, 2), 0, 0, 0);
                                     }
                                 }
                             }

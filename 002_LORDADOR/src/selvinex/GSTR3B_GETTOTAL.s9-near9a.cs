@@ -13,6 +13,10 @@ namespace LORDADOR.selvinex
     {
         /// <summary>The available input tax credit by type (IMPG, IMPS, ISRC, ISD, OTH).</summary>
         public List<GSTR3B_GETTOTAL_Itc> itcavl { get; set; }
+        /// <summary>The reversed input tax credit by type (RUL, OTH), as frm_Report3Bvs2aYearly sums it.</summary>
+        public List<GSTR3B_GETTOTAL_Itc> itcrev { get; set; }
+        /// <summary>The ineligible input tax credit by type (RUL, OTH), as frm_Report3Bvs2aYearly sums it.</summary>
+        public List<GSTR3B_GETTOTAL_Itc> itcinelg { get; set; }
         /// <summary>The outward supplies' totals of the monthly return.</summary>
         public GSTR3B_GETTOTAL_Outward summaryoutwardsuppy { get; set; }
         /// <summary>The outward supplies' totals as the annual return takes them.</summary>
