@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTDALC;
 using unvell.ReoGrid;
+using Label = GSTDALC.Constants.Label;
 namespace LORDADOR
 {
     public partial class frm_Report3Bvs2bYearly : Form
