@@ -128,9 +128,9 @@ namespace LORDADOR
         /// </summary>
         private void GenerateReoGridNew()
         {
-            Singletons.Marker2563.SetControlStyle(dordaviaReoGridControl, Singletons.SingletonHolder2969.GetControlStyle());
-            Singletons.SingletonHolder31013.SetControlSettings(dordaviaReoGridControl, Singletons.InstanceHolder2268.GetControlSettings());
-            sheet = Singletons.InstanceHolder14416.GetCurrentWorksheet(dordaviaReoGridControl);
+            Singletons.Marker2563.SetControlStyle(reoGridControl1, Singletons.SingletonHolder2969.GetControlStyle());
+            Singletons.SingletonHolder31013.SetControlSettings(reoGridControl1, Singletons.InstanceHolder2268.GetControlSettings());
+            sheet = Singletons.InstanceHolder14416.GetCurrentWorksheet(reoGridControl1);
             unvell.ReoGrid.Worksheet styledSheet = sheet;
             RangePosition entireRange = RangePosition.EntireRange;
             WorksheetRangeStyle rangeStyle = Singletons.SingletonHolder20920.NewRangeStyle();

@@ -55,7 +55,7 @@ namespace LORDADOR
 
             if (save_file.ShowDialog() == DialogResult.OK)
             {
-                ReoGridControl grid = bvep;
+                ReoGridControl grid = reoGridControl1;
 
                 PageUtility.Void2(grid.CurrentWorksheet, Label.sheetName);
 

@@ -41,7 +41,7 @@ namespace LORDADOR
             context.ParentForm = this;
             context.ItemIndex = ConstantLookup.ConstantLookup2(584336);
 
-            Func<string, unvell.ReoGrid.Cell> cellAt = column => bvem.Cells[column + row];
+            Func<string, unvell.ReoGrid.Cell> cellAt = column => sheet.Cells[column + row];
             Func<string, decimal> amountAt = column => Singleton3425.gebo(cellAt(column).Data);
             Action<string, int> setBold = (column, flag) => SingletonHolder25412.heor(cellAt(column).Style, flag != 0);
             Action<string, Func<gst_ITCYearly3bReport, bool>, Func<gst_ITCYearly3bReport, double>> setThreeBAmount =

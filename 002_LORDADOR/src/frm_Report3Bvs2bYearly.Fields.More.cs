@@ -4,8 +4,6 @@ namespace LORDADOR
 {
     partial class frm_Report3Bvs2bYearly
     {
-        private global::unvell.ReoGrid.Worksheet bvem;
-        private global::unvell.ReoGrid.ReoGridControl bvep;
         internal global::unvell.ReoGrid.ReoGridControl reoGridControl1;
 
         internal sealed partial class ItcFilterSet
