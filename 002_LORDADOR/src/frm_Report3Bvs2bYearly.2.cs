@@ -240,7 +240,7 @@ namespace LORDADOR
 
 
         /// <summary>
-        /// LoadItcReports runs only when the data set exists and contains the expected table.
+        /// FillMonthlyItcData runs only when the data set exists and contains the expected table.
         /// Otherwise ItcReports stays as the empty list from Sendoption.
         /// </summary>
         private void ReadSourceData()
