@@ -128,9 +128,9 @@ namespace LORDADOR
         /// </summary>
         private void GenerateReoGridNew()
         {
-            Singletons.Marker2563.SetControlStyle(dordaviaReoGridControl, Singletons.SingletonHolder2969.GetControlStyle());
-            Singletons.SingletonHolder31013.SetControlSettings(dordaviaReoGridControl, Singletons.InstanceHolder2268.GetControlSettings());
-            sheet = Singletons.InstanceHolder14416.GetCurrentWorksheet(dordaviaReoGridControl);
+            Singletons.Marker2563.SetControlStyle(reoGridControl1, Singletons.SingletonHolder2969.GetControlStyle());
+            Singletons.SingletonHolder31013.SetControlSettings(reoGridControl1, Singletons.InstanceHolder2268.GetControlSettings());
+            sheet = Singletons.InstanceHolder14416.GetCurrentWorksheet(reoGridControl1);
             unvell.ReoGrid.Worksheet styledSheet = sheet;
             RangePosition entireRange = RangePosition.EntireRange;
             WorksheetRangeStyle rangeStyle = Singletons.SingletonHolder20920.NewRangeStyle();
@@ -240,7 +240,7 @@ namespace LORDADOR
 
 
         /// <summary>
-        /// LoadItcReports runs only when the data set exists and contains the expected table.
+        /// FillMonthlyItcData runs only when the data set exists and contains the expected table.
         /// Otherwise ItcReports stays as the empty list from Sendoption.
         /// </summary>
         private void ReadSourceData()
@@ -249,7 +249,7 @@ namespace LORDADOR
             {
                 if (Singletons.TableLookup.FindTable(Singletons.Singleton2974.GetTables(ItcSourceData), Singletons.StringTable.LookupString(116339)) != null)
                 {
-                    LoadItcReports();
+                    FillMonthlyItcData();
                 }
             }
         }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTDALC;
 using unvell.ReoGrid;
+using Label = GSTDALC.Constants.Label;
 namespace LORDADOR
 {
     public partial class frm_Report3Bvs2bYearly : Form
@@ -54,7 +55,7 @@ namespace LORDADOR
 
             if (save_file.ShowDialog() == DialogResult.OK)
             {
-                ReoGridControl grid = bvep;
+                ReoGridControl grid = reoGridControl1;
 
                 PageUtility.Void2(grid.CurrentWorksheet, Label.sheetName);
 
