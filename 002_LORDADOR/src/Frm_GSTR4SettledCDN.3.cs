@@ -16,7 +16,7 @@ namespace LORDADOR
         /// with no paired entry are added last. Every stage reads the lists built before it, so
         /// their order matters.
         /// </summary>
-        private void LoadSettledRegisters()
+        partial void LoadSettledRegisters()
         {
             settledItems = SingletonHolder22510.gtam();
             ctte = SingletonHolder22510.gtam();

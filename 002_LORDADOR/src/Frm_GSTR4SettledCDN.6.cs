@@ -14,7 +14,7 @@ namespace LORDADOR
         /// register, detail and dump records. It then validates and reports the batch when enough
         /// changes were counted.
         /// </summary>
-        private void ProcessSettledCdnRows()
+        partial void ProcessSettledCdnRows()
         {
             // This counts saved changes. It starts from a looked-up value, each branch adds to it,
             // and it decides below whether the batch is validated and reported.

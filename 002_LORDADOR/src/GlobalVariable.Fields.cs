@@ -364,7 +364,7 @@ namespace LORDADOR
         public static int NO;
         public static WebGSTUtil.AppAction NProduction_Type;
         public static string NoSession = string.Empty;
-        public static string NoSettingValue = string.Empty;
+        public static int NoSettingValue;
         public static string NoString = string.Empty;
         public static int NonGSTUpdateActionID;
         public static string NotExemptedCategory = string.Empty;
@@ -539,7 +539,7 @@ namespace LORDADOR
         public static string YearID = string.Empty;
         public static int YearId;
         public static string YearValue = string.Empty;
-        public static int YesSettingValue;
+        public static int YesSettingValue = 1;
         public static string YesString = string.Empty;
         public static string ZERO_GSTIN = string.Empty;
         public static int Zero;
