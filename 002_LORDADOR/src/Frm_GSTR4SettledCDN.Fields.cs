@@ -24,8 +24,8 @@ namespace LORDADOR
         private global::System.Data.DataSet ctsy;
         private global::System.Collections.ArrayList ctte;
         private global::System.Collections.ArrayList ctti;
-        private global::System.Windows.Forms.DataGridView ctuo;
-        private global::System.Windows.Forms.DataGridView ctup;
+        private global::System.Windows.Forms.DataGridView ctuo => gridMain;
+        private global::System.Windows.Forms.DataGridView ctup => gridDetail;
         private global::WebControlCS.WebDataGridView.WebDataGridView gridDetail;
         private global::System.Windows.Forms.Label lblActionInfo;
         private global::System.Windows.Forms.Label lblDetailGrid;
