@@ -597,7 +597,7 @@ namespace LORDADOR
             monthlyComparisonBll = SingletonHolder39710.gtoa();
             // Both loaders take lastException by ref, so the second call may overwrite what the
             // first left there.
-            itemDataSet = Singleton1204.isam(monthlyComparisonBll, assesseeId, matchedRecordCount, pageSize, pageIndex,
+            itemDataSet = Singleton1204.GetMonthlyComparison(monthlyComparisonBll, assesseeId, matchedRecordCount, pageSize, pageIndex,
                 ref lastException, GlobalVariable.Carry2AData, GlobalVariable.GSTR2A_CarryForwardDate);
             // Each BLL field holds its instance only for its single call, so neither field keeps a
             // BLL once this method returns.
