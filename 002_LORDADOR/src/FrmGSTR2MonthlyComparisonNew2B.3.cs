@@ -19,7 +19,7 @@ namespace LORDADOR
             registerMaster2bBll = new GST_PurchageRegisterMaster2B_BLL();
 
             // The mode argument is 1 for party-wise and 2 otherwise.
-            dbCrDataSet = registerMaster2bBll.GetPurchageMonthlyComparisonNew(ckwy, matchedRecordCount, pageSize,
+            dbCrDataSet = registerMaster2bBll.GetPurchageMonthlyComparisonNew(assesseeId, matchedRecordCount, pageSize,
                 pageIndex, (rbPartywise.Checked == true) ? 1 : 2, ref lastException, GlobalVariable.Carry2ADataGSTIN,
                 GlobalVariable.GSTR2A_CarryForwardGSTINDate);
 
@@ -27,7 +27,7 @@ namespace LORDADOR
 
             monthlyComparisonBll = new GST_PurchageMonthlyComparisonNew_BLL();
 
-            exportDataSet = monthlyComparisonBll.GetPurchageMonthlyComparisonNew(ckwy, matchedRecordCount, pageSize,
+            exportDataSet = monthlyComparisonBll.GetPurchageMonthlyComparisonNew(assesseeId, matchedRecordCount, pageSize,
                 pageIndex, ref lastException, GlobalVariable.Carry2AData, GlobalVariable.GSTR2A_CarryForwardDate);
             monthlyComparisonBll = null;
 

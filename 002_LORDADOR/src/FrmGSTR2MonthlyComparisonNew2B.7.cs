@@ -300,7 +300,7 @@ namespace LORDADOR
 
         private void RefreshSummaryLabel()
         {
-            DataSet summarySet = SingletonHolder11413.hkoh(SharedInstanceHolder039.ifzt(), ckwy, matchedRecordCount, pageSize, pageIndex, (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(1133208), (GSTUtility.ReturnModule)ConstantLookup.ConstantLookup2(1133212), ref lastException);
+            DataSet summarySet = SingletonHolder11413.hkoh(SharedInstanceHolder039.ifzt(), assesseeId, matchedRecordCount, pageSize, pageIndex, (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(1133208), (GSTUtility.ReturnModule)ConstantLookup.ConstantLookup2(1133212), ref lastException);
             // The lastException check alone decides success. A null data set that passes the check
             // reaches the fallback below, not the error message.
             if (InstanceHolder27612.IsPrimarySource(Singleton2866.hdkl(lastException), StringTable.LookupString(72797)))
@@ -348,13 +348,13 @@ namespace LORDADOR
             // The BLL object is nulled right after its single call, so the field never holds an
             // instance between loads.
             monthlyComparisonBll = new GST_PurchageMonthlyComparisonNew_BLL();
-            purchaseDataSet = Sentinel48.iwvb(monthlyComparisonBll, ckwy, matchedRecordCount, pageSize, pageIndex, GlobalVariable.Nill_Exempt_GSTR2A, GlobalVariable.Carry2AData, GlobalVariable.GSTR2A_CarryForwardDate, GlobalVariable.InEligibleStartDate, ref lastException);
+            purchaseDataSet = Sentinel48.iwvb(monthlyComparisonBll, assesseeId, matchedRecordCount, pageSize, pageIndex, GlobalVariable.Nill_Exempt_GSTR2A, GlobalVariable.Carry2AData, GlobalVariable.GSTR2A_CarryForwardDate, GlobalVariable.InEligibleStartDate, ref lastException);
             monthlyComparisonBll = null;
             registerMaster2bBll = new GST_PurchageRegisterMaster2B_BLL();
             int registerMode = (int)SingletonHolder15712.hegt() != ConstantLookup.ConstantLookup2(1133268)
                 ? ConstantLookup.ConstantLookup2(1133272)
                 : ConstantLookup.ConstantLookup2(1133276);
-            ckwo = SharedInstanceHolder219.ihqw(registerMaster2bBll, ckwy, matchedRecordCount, pageSize, pageIndex, registerMode, GlobalVariable.Carry2ADataGSTIN, GlobalVariable.GSTR2A_CarryForwardGSTINDate, ref lastException);
+            ckwo = SharedInstanceHolder219.ihqw(registerMaster2bBll, assesseeId, matchedRecordCount, pageSize, pageIndex, registerMode, GlobalVariable.Carry2ADataGSTIN, GlobalVariable.GSTR2A_CarryForwardGSTINDate, ref lastException);
             registerMaster2bBll = null;
             // Both sets must be non-null, but it is enough for either one to contain tables.
             if (purchaseDataSet != null && ckwo != null)
@@ -440,14 +440,14 @@ namespace LORDADOR
         private void LoadSummaryData()
         {
             monthlyComparisonBll = new GST_PurchageMonthlyComparisonNew_BLL();
-            partyDataSet = Sentinel66.iwyd(monthlyComparisonBll, ckwy, matchedRecordCount, pageSize, pageIndex, GlobalVariable.Carry2AData, GlobalVariable.GSTR2A_CarryForwardDate, GlobalVariable.InEligibleStartDate, ref lastException);
+            partyDataSet = Sentinel66.iwyd(monthlyComparisonBll, assesseeId, matchedRecordCount, pageSize, pageIndex, GlobalVariable.Carry2AData, GlobalVariable.GSTR2A_CarryForwardDate, GlobalVariable.InEligibleStartDate, ref lastException);
             monthlyComparisonBll = null;
             // As in LoadReconciliationData, each BLL object lives only for its one call.
             registerMaster2bBll = new GST_PurchageRegisterMaster2B_BLL();
             int registerMode = (int)SingletonHolder15712.hegt() != ConstantLookup.ConstantLookup2(1133300)
                 ? ConstantLookup.ConstantLookup2(1133304)
                 : ConstantLookup.ConstantLookup2(1133308);
-            masterDataSet = InstanceHolder1237.jijb(registerMaster2bBll, ckwy, matchedRecordCount, pageSize, pageIndex, registerMode, GlobalVariable.Carry2ADataGSTIN, GlobalVariable.GSTR2A_CarryForwardGSTINDate, ref lastException);
+            masterDataSet = InstanceHolder1237.jijb(registerMaster2bBll, assesseeId, matchedRecordCount, pageSize, pageIndex, registerMode, GlobalVariable.Carry2ADataGSTIN, GlobalVariable.GSTR2A_CarryForwardGSTINDate, ref lastException);
             registerMaster2bBll = null;
             TextNormalizer.ayxq(StringTable.LookupString(1075806), StringTable.LookupString(54827));
             if (partyDataSet != null && masterDataSet != null)

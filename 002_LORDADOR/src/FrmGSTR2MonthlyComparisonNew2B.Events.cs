@@ -43,7 +43,7 @@ namespace LORDADOR
             }
 
             var frm = new Frm_UndefinedParty();
-            frm.EditData(ckwy, matchedRecordCount, pageSize, pageIndex, TransactionType.All);
+            frm.EditData(assesseeId, matchedRecordCount, pageSize, pageIndex, TransactionType.All);
 
             var result = frm.ShowDialog();
 
@@ -73,7 +73,7 @@ namespace LORDADOR
 
         private void OnRefreshClick(object sender, EventArgs e)
         {
-            if (StatusBar.MonthTranVal(ckwy, matchedRecordCount, pageSize, pageIndex))
+            if (StatusBar.MonthTranVal(assesseeId, matchedRecordCount, pageSize, pageIndex))
             {
                 isFirstLoad = true;
                 StatusBar.EnableDisableEwlLabel();
@@ -108,7 +108,7 @@ namespace LORDADOR
         private void LoadPartyMasterData()
         {
             GSTBLL.PartyMaster_BLL _PartyMaster_BLL = new PartyMaster_BLL();
-            gstr2bDataSet = _PartyMaster_BLL.GetMonthlyComparison(ckwy, matchedRecordCount, pageSize, ref lastException);
+            gstr2bDataSet = _PartyMaster_BLL.GetMonthlyComparison(assesseeId, matchedRecordCount, pageSize, ref lastException);
             _PartyMaster_BLL = null;
             // The error dialog appears only when the exception maps to this one code; any other
             // failure leaves gstr2bDataSet as the BLL returned it and shows nothing.
@@ -454,7 +454,7 @@ namespace LORDADOR
                                 {
                                     StringTable.LookupString(539698), sqlAddress,
                                     StringTable.LookupString(539797), sqlGstin,
-                                    StringTable.LookupString(539838), ckwy,
+                                    StringTable.LookupString(539838), assesseeId,
                                     StringTable.LookupString(508345), matchedRecordCount,
                                     StringTable.LookupString(102882), pageSize,
                                     StringTable.LookupString(102380), pageIndex
@@ -464,7 +464,7 @@ namespace LORDADOR
                                 {
                                     StringTable.LookupString(539873), sqlAddress,
                                     StringTable.LookupString(539797), sqlGstin,
-                                    StringTable.LookupString(539838), ckwy,
+                                    StringTable.LookupString(539838), assesseeId,
                                     StringTable.LookupString(508345), matchedRecordCount,
                                     StringTable.LookupString(102882), pageSize,
                                     StringTable.LookupString(102380), pageIndex
@@ -474,7 +474,7 @@ namespace LORDADOR
                                 {
                                     StringTable.LookupString(539974), sqlAddress,
                                     StringTable.LookupString(539797), sqlGstin,
-                                    StringTable.LookupString(539838), ckwy,
+                                    StringTable.LookupString(539838), assesseeId,
                                     StringTable.LookupString(508345), matchedRecordCount,
                                     StringTable.LookupString(102882), pageSize,
                                     StringTable.LookupString(102380), pageIndex
@@ -536,13 +536,13 @@ namespace LORDADOR
                 // keep each list as it is.
                 if (docType == StringTable.LookupString(163505) || docType == StringTable.LookupString(163500))
                 {
-                    _rslt = StatusBar.SaveDebitCreditMatch(ckwy, matchedRecordCount, pageSize, pageIndex,
+                    _rslt = StatusBar.SaveDebitCreditMatch(assesseeId, matchedRecordCount, pageSize, pageIndex,
                         ConstantLookup.ConstantLookup2(1132860), ConstantLookup.ConstantLookup2(1132864),
                         ConstantLookup.ConstantLookup2(1132868) != 0, GSTRPartyMaster);
                 }
                 else
                 {
-                    _rslt = StatusBar.SavePurchaseMatch(pageSize, ckwy, matchedRecordCount,
+                    _rslt = StatusBar.SavePurchaseMatch(pageSize, assesseeId, matchedRecordCount,
                         ConstantLookup.ConstantLookup2(1132872), ConstantLookup.ConstantLookup2(1132876), pageIndex,
                         ConstantLookup.ConstantLookup2(1132880) != 0, GSTRPartyMaster);
                 }
@@ -586,7 +586,7 @@ namespace LORDADOR
                             invoicePeriod.IndexOf(@")") - invoicePeriod.IndexOf(@"(") - 1);
                         // Here the parsed year and month replace pageSize and pageIndex as the
                         // period passed to the save.
-                        _rslt = StatusBar.SaveDebitCreditMatch(ckwy, matchedRecordCount, year,
+                        _rslt = StatusBar.SaveDebitCreditMatch(assesseeId, matchedRecordCount, year,
                             Convert.ToInt32(invoicePeriod),
                             Convert.ToInt64(detailGrid.Rows[errorCount].Cells[ConstantLookup.ConstantLookup2(1132924)].Value),
                             ConstantLookup.ConstantLookup2(1132928), ConstantLookup.ConstantLookup2(1132932) != 0,
@@ -598,7 +598,7 @@ namespace LORDADOR
                             ConstantLookup.ConstantLookup2(1132940), ConstantLookup.ConstantLookup2(1132944)));
                         invoicePeriod = invoicePeriod.Substring(invoicePeriod.IndexOf(@"(") + 1,
                             invoicePeriod.IndexOf(@")") - invoicePeriod.IndexOf(@"(") - 1);
-                        _rslt = StatusBar.SavePurchaseMatch(year, ckwy, matchedRecordCount,
+                        _rslt = StatusBar.SavePurchaseMatch(year, assesseeId, matchedRecordCount,
                             ConstantLookup.ConstantLookup2(1132956),
                             Convert.ToInt64(detailGrid.Rows[errorCount].Cells[ConstantLookup.ConstantLookup2(1132960)].Value),
                             Convert.ToInt32(invoicePeriod), ConstantLookup.ConstantLookup2(1132964) != 0,
@@ -673,7 +673,7 @@ namespace LORDADOR
                     }
 
                     StatusBar.BatchStatus(StringTable.LookupString(52881));
-                    StatusBar.ShowPurchaseInvoice(ckwy, matchedRecordCount, pageSize, pageIndex, documentId,
+                    StatusBar.ShowPurchaseInvoice(assesseeId, matchedRecordCount, pageSize, pageIndex, documentId,
                         GlobalVariable.IsForm2A2B);
                 }
             }
