@@ -155,7 +155,7 @@ namespace LORDADOR
             }
         }
 
-        private void ImportFromExcel(string filePath)
+        partial void ImportFromExcel(string filePath)
         {
             DataTable importTable = new DataTable();
 

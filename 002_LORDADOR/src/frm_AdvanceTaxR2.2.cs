@@ -271,6 +271,8 @@ namespace LORDADOR
 			Sentinel379.SetVisible(this.deleteAllMenuItem, GlobalVariable.DeleteAll_IsEnable);
 		}
 
+		partial void ImportFromExcel(string filePath);
+
 		/// <summary>
 		/// Either the submit flag or the file flag alone is enough to apply the action.
 		/// </summary>

@@ -13,7 +13,7 @@ namespace LORDADOR
 
     public partial class frm_AdvanceTaxR2 : Form
     {
-        private void FillRow(cls_AdvanceTaxRegister register, int row)
+        partial void FillRow(cls_AdvanceTaxRegister register, int row)
         {
             var cells = SharedHolder2672.GetCells(clsi);
             string str = "";

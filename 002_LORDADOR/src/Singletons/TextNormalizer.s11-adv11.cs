@@ -33,5 +33,10 @@ namespace Singletons
         {
             return System.Convert.ToBoolean(value);
         }
+
+        public static bool IsSet(int value)
+        {
+            return System.Convert.ToBoolean(value);
+        }
     }
 }

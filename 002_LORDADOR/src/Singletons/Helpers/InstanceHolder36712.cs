@@ -9,5 +9,10 @@ namespace Singletons
         {
             e.IsCancelled = value;
         }
+
+        public static void SetCancel(unvell.ReoGrid.Events.BeforeRangeOperationEventArgs e, bool value)
+        {
+            e.IsCancelled = value;
+        }
     }
 }

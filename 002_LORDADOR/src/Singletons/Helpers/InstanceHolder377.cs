@@ -9,5 +9,10 @@ namespace Singletons
         {
             return entity.CessValue;
         }
+
+        public static decimal Get(LORDADOR.cls_AdvanceTaxRegister entity)
+        {
+            return entity.CessValue;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return entity.SGSTRate;
         }
+
+        public static decimal Get(LORDADOR.cls_AdvanceTaxRegister entity)
+        {
+            return entity.SGSTRate;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.CessRate = value;
         }
+
+        public static void Set(LORDADOR.cls_AdvanceTaxRegister entity, decimal value)
+        {
+            entity.CessRate = value;
+        }
     }
 }

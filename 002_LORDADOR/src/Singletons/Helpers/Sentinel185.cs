@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.CGSTRate = value;
         }
+
+        public static void Set(LORDADOR.cls_AdvanceTaxRegister entity, decimal value)
+        {
+            entity.CGSTRate = value;
+        }
     }
 }

@@ -10,6 +10,11 @@ namespace Singletons
             return entity.Month;
         }
 
+        public static string Get(LORDADOR.cls_AdvanceTaxRegister entity)
+        {
+            return entity.Month;
+        }
+
         public static string hgqb(LORDADOR.cls_AdvanceTaxRegister entity)
         {
             return entity.Month;

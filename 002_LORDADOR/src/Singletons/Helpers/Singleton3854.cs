@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.Status = value;
         }
+
+        public static void Set(LORDADOR.cls_AdvanceTaxRegister entity, string value)
+        {
+            entity.Status = value;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return entity.CessRate;
         }
+
+        public static decimal Get(LORDADOR.cls_AdvanceTaxRegister entity)
+        {
+            return entity.CessRate;
+        }
     }
 }

@@ -10,6 +10,11 @@ namespace Singletons
             return entity.POS;
         }
 
+        public static string Get(LORDADOR.cls_AdvanceTaxRegister entity)
+        {
+            return entity.POS;
+        }
+
         public static string gsoh(LORDADOR.cls_AdvanceTaxRegister entity)
         {
             return entity.POS;

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return entity.GoodServiceType;
         }
+
+        public static string Get(LORDADOR.cls_AdvanceTaxRegister entity)
+        {
+            return entity.GoodServiceType;
+        }
     }
 }

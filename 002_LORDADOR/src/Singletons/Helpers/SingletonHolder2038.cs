@@ -9,5 +9,10 @@ namespace Singletons
         {
             return sheet.SelectionRange;
         }
+
+        public static unvell.ReoGrid.RangePosition GetUsedRange(unvell.ReoGrid.Worksheet sheet)
+        {
+            return sheet.SelectionRange;
+        }
     }
 }

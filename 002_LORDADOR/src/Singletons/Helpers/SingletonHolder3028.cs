@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.UnitCode = value;
         }
+
+        public static void Set(LORDADOR.cls_AdvanceTaxRegister entity, string value)
+        {
+            entity.UnitCode = value;
+        }
     }
 }

@@ -10,6 +10,11 @@ namespace Singletons
             return entity.DocumentNo;
         }
 
+        public static string Get(LORDADOR.cls_AdvanceTaxRegister entity)
+        {
+            return entity.DocumentNo;
+        }
+
         public static string hclp(LORDADOR.cls_AdvanceTaxRegister entity)
         {
             return entity.DocumentNo;
