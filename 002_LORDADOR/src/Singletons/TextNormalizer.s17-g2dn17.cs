@@ -19,6 +19,12 @@ namespace Singletons
             return GetStateCodeFromGstin(gstin);
         }
 
+        /// <summary>The state code of a GSTIN (its first two characters), for a row whose place of supply has none.</summary>
+        public static string ResolvePlaceCode(string gstin)
+        {
+            return GetStateCodeFromGstin(gstin);
+        }
+
         /// <summary>The two-digit code of the premise's state, for a row that names none.</summary>
         public static string DefaultCode(string stateCode)
         {

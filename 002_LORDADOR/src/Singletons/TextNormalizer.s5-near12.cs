@@ -40,6 +40,18 @@ namespace Singletons
             return States.NameOfCode(States.CodeOf(state));
         }
 
+        /// <summary>The code of the state that a place of supply names (frm_AdvanceTaxR2's row fill).</summary>
+        public static string ExtractStateCode(string state)
+        {
+            return States.CodeOf(state);
+        }
+
+        /// <summary>The name of a state given by its code, as frm_AdvanceTaxR2's row fill shows it.</summary>
+        public static string LookupName(string state)
+        {
+            return States.NameOfCode(States.CodeOf(state));
+        }
+
         /// <summary>An amount as the lists show it, with two decimals (0.00 for a text that is no number).</summary>
         public static string FormatAmount(string amount)
         {
