@@ -379,7 +379,7 @@ namespace LORDADOR
 			return result;
 		}
 
-		private void frm_DebitCreditNoteRegister_KeyDown(object sender, KeyEventArgs e)
+		partial void frm_DebitCreditNoteRegister_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Escape)
 			{

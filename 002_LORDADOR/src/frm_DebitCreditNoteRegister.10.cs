@@ -438,7 +438,7 @@ namespace LORDADOR
         /// Clears only the Data of one column, stepping from a start row to a fixed offset before
         /// RowCount. Formatting is kept.
         /// </summary>
-        private void ClearSheetCells()
+        partial void ClearSheetCells()
         {
             int iRow = ConstantLookup.ConstantLookup2(1563448);
             while (iRow < reportHeader.RowCount - ConstantLookup.ConstantLookup2(1563456))

@@ -485,7 +485,7 @@ namespace LORDADOR
 			reoGridControl1.Size = new System.Drawing.Size(200, 196);
 			reoGridControl1.TabIndex = 317;
 			reoGridControl1.Text = "reoGridControl1";
-			reoGridControl1.ExceptionHappened += new System.EventHandler<unvell.ReoGrid.Events.ExceptionHappenEventArgs>(reoGridControl1_ExceptionHappened);
+			reoGridControl1.ExceptionHappened += new System.EventHandler<unvell.ReoGrid.Events.ExceptionHappenEventArgs>(LogSheetException);
 			// 
 			// frm_DebitCreditNoteRegister
 			// 
@@ -512,8 +512,8 @@ namespace LORDADOR
 			Name = "frm_DebitCreditNoteRegister";
 			Text = "SpecialTrader";
 			WindowState = System.Windows.Forms.FormWindowState.Maximized;
-			Load += new System.EventHandler(frm_DebitCreditNoteRegister_Load);
-			KeyDown += new System.Windows.Forms.KeyEventHandler(frm_DebitCreditNoteRegister_KeyDown);
+			Load += (sender, e) => frm_DebitCreditNoteRegister_Load(sender, e);
+			KeyDown += (sender, e) => frm_DebitCreditNoteRegister_KeyDown(sender, e);
 			GSTToolBar.ResumeLayout(false);
 			GSTToolBar.PerformLayout();
 			ctxMenuStrip1.ResumeLayout(false);

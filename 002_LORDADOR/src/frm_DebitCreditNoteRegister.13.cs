@@ -18,7 +18,7 @@ namespace LORDADOR
 {
     public partial class frm_DebitCreditNoteRegister : System.Windows.Forms.Form
     {
-        private void LoadRegister()
+        partial void LoadRegister()
         {
             // Filter cells are read from row DefaultSheetIndex plus 4, so index 0 reads row 4 and
             // index 2 reads row 6.

@@ -16,7 +16,7 @@ namespace LORDADOR
         /// fixed cells, then the register list is rebuilt. Any failure is shown in a message box,
         /// and the status bar is cleared before returning, on success or failure.
         /// </summary>
-        private void LoadRegister(string filePath)
+        partial void LoadRegister(string filePath)
         {
             OleDbDataAdapter adapter = InstanceHolder2864.ivmf();
             DataSet dataSet = SingletonHolder0407.gige();

@@ -14,7 +14,7 @@ namespace LORDADOR
 {
     public partial class frm_DebitCreditNoteRegister : Form
     {
-        private void ExportRegisterToExcel()
+        partial void ExportRegisterToExcel()
         {
             try
             {

@@ -31,7 +31,7 @@ namespace LORDADOR
 		/// The order of the checks here is the order of the entries in errorList and the rows in
 		/// recordSet.
 		/// </summary>
-		private void PopulateRegisters()
+		partial void PopulateRegisters()
 		{
 			// flag is reassigned only inside a check that found notes, and always to a lookup
 			// constant. After all checks it therefore holds the value set by the last check that

@@ -23,7 +23,7 @@ namespace LORDADOR
                 clorSheetColor = Color.FromArgb(90, 175, 218);
         }
 
-        private void FillRow(cls_CreditDebitNoteRegister objDetails, int intRowNumber)
+        partial void FillRow(cls_CreditDebitNoteRegister objDetails, int intRowNumber)
         {
             // The scope carries this note into the predicate used for the sum further down.
             NoteScope scope = new NoteScope();

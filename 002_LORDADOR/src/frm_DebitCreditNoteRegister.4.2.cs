@@ -230,7 +230,7 @@ namespace LORDADOR
             header.Style.HorizontalAlign = horalignStatus;
         }
 
-        private void frm_DebitCreditNoteRegister_Load(object sender, EventArgs e)
+        partial void frm_DebitCreditNoteRegister_Load(object sender, EventArgs e)
         {
             // The form opens maximised so the wide A to AC layout has as much room as possible.
             this.WindowState = FormWindowState.Maximized;

@@ -12,7 +12,7 @@ namespace LORDADOR
 
     public partial class frm_DebitCreditNoteRegister : Form
     {
-        private void BuildNoteRegister()
+        partial void BuildNoteRegister()
         {
             DateTime parsedNoteDate = default(DateTime), parsedSecondDate = default(DateTime), parsedOriginalDate = default(DateTime), parsedEntryDate = default(DateTime);
             IsSpecialMode = ConstantLookup.ConstantLookup2(1561740) != 0;

@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     partial class frm_DebitCreditNoteRegister
     {
-        internal global::GSTBLL.PartyMaster_BLL partyMasterBll { get => PartyMaster_BLL; set => PartyMaster_BLL = value; }
+        internal global::GSTBLL.PartyMaster_BLL partyMasterBll;
         internal global::unvell.ReoGrid.Worksheet worksheet { get => workSheet; set => workSheet = value; }
         private global::System.Collections.Generic.List<global::LORDADOR.cls_CreditDebitNoteRegister> dabu;
         private global::unvell.ReoGrid.Worksheet dadg;

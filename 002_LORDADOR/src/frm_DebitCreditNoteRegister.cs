@@ -342,20 +342,6 @@ namespace LORDADOR
         }
 
 
-        private bool IsGstApplicable(string GSTIN)
-        {
-            // The date taken from the GSTIN is compared with GSTApplicatbleFrom. A date equal to
-            // that start counts as applicable.
-            if (CommonMethods.ReturnDate(MystringUtilityModule.GetStringToDoificateGST(GSTIN)) >= GlobalVariable.GSTApplicatbleFrom)
-            {
-                return true;
-            }
-            else
-            {
-                return false;
-            }
-        }
-
         /// <summary>
         /// Checks the party details of a row when its selection cell is ticked
         /// </summary>

@@ -1,0 +1,32 @@
+using GSTBLL;
+using Singletons;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using unvell.ReoGrid;
+using unvell.ReoGrid.Events;
+using webtelgstnapi = LORDADOR.selvinex;
+
+namespace LORDADOR
+{
+    /// <summary>
+    /// Split off from frm_DebitCreditNoteRegister.4.cs, its header made partial: the party load of SendOption. It waits
+    /// for SharedInstanceHolder141. Until it builds, no party table is loaded (dabs stays empty).
+    /// </summary>
+    public partial class frm_DebitCreditNoteRegister : Form
+    {
+        /// <summary>
+        /// dabs is the table set queried in FillNoteRows, so this must run before it. The BLL
+        /// object is dropped once the data is loaded.
+        /// </summary>
+        partial void LoadPartyData()
+        {
+            dabq = new PartyMaster_BLL();
+            dabs = SharedInstanceHolder141.igxs(dabq, dacc, dacd, ref dabr);
+            dabq = null;
+        }
+    }
+}
