@@ -13,7 +13,6 @@ using unvell.ReoGrid.Events;
 namespace LORDADOR {
     public partial class frm_DebitCreditNoteRegister : Form
     {
-
         private void HandleEscapeKey(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)

@@ -14,7 +14,6 @@ namespace LORDADOR
 {
     public partial class frm_DebitCreditNoteRegister : Form
     {
-
         /// <summary>
         /// A right-click opens the row menu only when dacy is set and the row is below the first
         /// seven rows. A left-click puts a pick list on the clicked cell, chosen by column.

@@ -14,7 +14,6 @@ namespace LORDADOR
 {
     public partial class frm_DebitCreditNoteRegister : Form
     {
-
         private void ClearGrid()
         {
             // Reset drops all cells and formats, so FormatSheet must run after it to rebuild the
