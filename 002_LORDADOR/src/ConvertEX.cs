@@ -3,8 +3,9 @@ using System;
 namespace LORDADOR
 {
     /// <summary>
-    /// Conversions of the values read from a data set's cells (Frm_BusinessVerticalDetails): an empty
-    /// cell (null or DBNull) gives the type's empty value.
+    /// Conversions of the values read from a data set's cells (Frm_BusinessVerticalDetails, and
+    /// frm_UnRegisteredDealerPurchase under the name TBConvertion): an empty cell (null or DBNull)
+    /// gives the type's empty value.
     /// </summary>
     public static class ConvertEX
     {
@@ -17,6 +18,13 @@ namespace LORDADOR
         {
             string text = ToString(value).Trim();
             return text.Length == 0 ? 0L : Convert.ToInt64(text);
+        }
+
+        // frm_UnRegisteredDealerPurchase.SavePartyMaster (there named TBConvertion): a party's state code.
+        public static int ToInt32(object value)
+        {
+            string text = ToString(value).Trim();
+            return text.Length == 0 ? 0 : Convert.ToInt32(text);
         }
     }
 }

@@ -21,9 +21,9 @@ namespace LORDADOR
 
         private bool IsWithinDateRange(PartywisePurchageSummary item)
         {
-            if (Convert.ToDecimal(item.TxbAmt) >= Convert.ToDecimal(croo.ToShortDateString()))
+            if (Convert.ToDecimal(item.TxbAmt) >= Convert.ToDecimal(fromDate.ToShortDateString()))
             {
-                if (Convert.ToDecimal(item.TxbAmt) <= Convert.ToDecimal(crop.ToShortDateString()))
+                if (Convert.ToDecimal(item.TxbAmt) <= Convert.ToDecimal(toDate.ToShortDateString()))
                 {
                     return Convert.ToDecimal(item.TxbAmt) == 1;
                 }
@@ -72,13 +72,13 @@ namespace LORDADOR
             // Throws if the value cannot be parsed as a date. Only the month is compared, so March
             // of any year gives 3.
             DateTime Dt = Convert.ToDateTime(item.TxbAmt);
-            return Dt.Month > crow;
+            return Dt.Month > monthQuarterId;
         }
 
         private bool IsDueBeyondLimit(PartywisePurchageSummary item)
         {
             DateTime Dt = Convert.ToDateTime(item.TxbAmt);
-            return Dt.Month > crow;
+            return Dt.Month > monthQuarterId;
         }
     }
 }

@@ -20,16 +20,16 @@ namespace LORDADOR
         /// </summary>
         void LoadHeaderInfo()
         {
-            // crol and crom are also read later by LoadPartyData, which therefore depends on this
+            // premiseId and assesseeId are also read later by LoadPartyData, which therefore depends on this
             // method having run first.
-            crov = SharedInstanceHolder294.iigm();
-            crol = SharedInstanceHolder258.ihzq();
-            crom = SharedInstanceHolder276.iida();
+            financialYear = SharedInstanceHolder294.iigm();
+            premiseId = SharedInstanceHolder258.ihzq();
+            assesseeId = SharedInstanceHolder276.iida();
             ComboLoader.gvhq(EmailLabel, Singleton2336.hdgh());
             ComboLoader.gvhq(LabelCompany, Sentinel4173.CurrentSessionKey());
-            // This reads crov, so the assignment of crov above must stay before this line.
-            ComboLoader.gvhq(DateLabel, TextNormalizer.ShowFormDefaults(crov));
-            ComboLoader.gvhq(crqu, TextNormalizer.jnnp(crow));
+            // This reads financialYear, so the assignment of financialYear above must stay before this line.
+            ComboLoader.gvhq(DateLabel, TextNormalizer.ShowFormDefaults(financialYear));
+            ComboLoader.gvhq(PeriodLabel, TextNormalizer.jnnp(monthQuarterId));
             // dealerType is read by BuildSheet to choose one header and one column caption, so
             // LoadHeaderInfo has to run before BuildSheet or those branches see whatever value the
             // field held before.
@@ -37,33 +37,33 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Builds the sheet layout. The order matters: crpa is taken from gridControl before any
+        /// Builds the sheet layout. The order matters: summarySheet is taken from gridControl before any
         /// worksheet call, the whole-sheet style goes on before the per-range styles that should
-        /// override it, and crox and croz must hold their values before the address lines that read
+        /// override it, and errorListOption and extraOption must hold their values before the address lines that read
         /// them.
         /// </summary>
         void BuildSheet()
         {
             Marker2563.gllc(gridControl, SingletonHolder2969.gmvq());
             SingletonHolder31013.hjwz(gridControl, InstanceHolder2268.jkob());
-            // Every later call in this method and in the helpers below works through crpa, so
-            // nothing that uses crpa may move above this line.
-            crpa = InstanceHolder14416.haxt(gridControl);
+            // Every later call in this method and in the helpers below works through summarySheet, so
+            // nothing that uses summarySheet may move above this line.
+            summarySheet = InstanceHolder14416.haxt(gridControl);
 
             WorksheetRangeStyle sheetStyle = SingletonHolder20920.jfix();
             InstanceHolder82.jadt(sheetStyle, StringTable.LookupString(227289));
             // The style covers RangePosition.EntireRange; ConfigureColumn styles applied
             // afterwards sit on top of it for their own ranges.
-            InstanceHolder20511.gkak(crpa, RangePosition.EntireRange, sheetStyle);
+            InstanceHolder20511.gkak(summarySheet, RangePosition.EntireRange, sheetStyle);
 
             // The flag is on when the looked-up value is not zero, and off only when it is zero.
-            SingletonHolder1678.gipy(crpa, (WorksheetSettings)ConstantLookup.ConstantLookup2(1322736), ConstantLookup.ConstantLookup2(1322740) != 0);
-            SingletonHolder1678.gipy(crpa, (WorksheetSettings)ConstantLookup.ConstantLookup2(1322744), ConstantLookup.ConstantLookup2(1322748) != 0);
-            InstanceHolder11410.ghfg(crpa, croy);
-            RusticWillow.gfus(crpa, crox);
-            SingletonHolder4056.gcze(crpa, ConstantLookup.ConstantLookup2(1322752), SharedInstanceHolder0342.geka(crpa), (ushort)ConstantLookup.ConstantLookup2(1322756));
+            SingletonHolder1678.gipy(summarySheet, (WorksheetSettings)ConstantLookup.ConstantLookup2(1322736), ConstantLookup.ConstantLookup2(1322740) != 0);
+            SingletonHolder1678.gipy(summarySheet, (WorksheetSettings)ConstantLookup.ConstantLookup2(1322744), ConstantLookup.ConstantLookup2(1322748) != 0);
+            InstanceHolder11410.ghfg(summarySheet, secondaryOption);
+            RusticWillow.gfus(summarySheet, errorListOption);
+            SingletonHolder4056.gcze(summarySheet, ConstantLookup.ConstantLookup2(1322752), SharedInstanceHolder0342.geka(summarySheet), (ushort)ConstantLookup.ConstantLookup2(1322756));
 
-            var headers = InstanceHost362.gboq(crpa);
+            var headers = InstanceHost362.gboq(summarySheet);
             // Each call pairs a header taken by index with a ushort value. A value outside 0 to
             // 65535 wraps silently on the unchecked cast instead of failing.
             SelfHolder075.iewf(InstanceHolder3089.gaee(headers, ConstantLookup.ConstantLookup2(1322760)), (ushort)ConstantLookup.ConstantLookup2(1322764));
@@ -116,9 +116,9 @@ namespace LORDADOR
             ConfigureColumn(StringTable.LookupString(293391), StringTable.LookupString(237197), (ushort)ConstantLookup.ConstantLookup2(1323064), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1323068), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1323072));
             ConfigureColumn(StringTable.LookupString(293427), StringTable.LookupString(524945), (ushort)ConstantLookup.ConstantLookup2(1323076), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1323080), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1323084));
             ConfigureColumn(StringTable.LookupString(293438), StringTable.LookupString(293504), (ushort)ConstantLookup.ConstantLookup2(1323088), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1323092), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1323096));
-            // crox goes by ref, so anything the callee writes to it carries into every address
-            // built from crox further down.
-            SingletonHolder34911.hcip(crpa, SingletonHolder36011.hcjl(StringTable.LookupString(735629), SingletonHolder0998.gsqh(ref crox)), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323100), null);
+            // errorListOption goes by ref, so anything the callee writes to it carries into every address
+            // built from errorListOption further down.
+            SingletonHolder34911.hcip(summarySheet, SingletonHolder36011.hcjl(StringTable.LookupString(735629), SingletonHolder0998.gsqh(ref errorListOption)), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323100), null);
             ConfigureColumn(StringTable.LookupString(580992), StringTable.LookupString(702145), (ushort)ConstantLookup.ConstantLookup2(1323104), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1323108), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1323112));
             ConfigureColumn(StringTable.LookupString(534785), StringTable.LookupString(293818), (ushort)ConstantLookup.ConstantLookup2(1323116), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1323120), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1323124));
             ConfigureColumn(StringTable.LookupString(237452), StringTable.LookupString(200874), (ushort)ConstantLookup.ConstantLookup2(1323128), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1323132), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1323136));
@@ -170,38 +170,38 @@ namespace LORDADOR
             ConfigureColumn(StringTable.LookupString(1022358), StringTable.LookupString(524926), (ushort)ConstantLookup.ConstantLookup2(1323552), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1323556), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1323560));
             ConfigureColumn(StringTable.LookupString(1022394), StringTable.LookupString(743923), (ushort)ConstantLookup.ConstantLookup2(1323564), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1323568), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1323572));
 
-            // croz is a field and this adds to it, so every call to BuildSheet raises it again;
+            // extraOption is a field and this adds to it, so every call to BuildSheet raises it again;
             // two calls add the constant twice to the address built on the next line.
-            croz += ConstantLookup.ConstantLookup2(1323576);
-            SingletonHolder28912.herj(SingletonHolder16221.ggpw(InstanceHolder37810.giaq(crpa), Holder323.ilyh(StringTable.LookupString(166716), croz)));
+            extraOption += ConstantLookup.ConstantLookup2(1323576);
+            SingletonHolder28912.herj(SingletonHolder16221.ggpw(InstanceHolder37810.giaq(summarySheet), Holder323.ilyh(StringTable.LookupString(166716), extraOption)));
 
-            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1149244), crox));
-            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(581275), crox));
-            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1046856), crox));
-            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1046874), crox));
-            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1149253), crox));
-            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1149262), crox));
-            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1149271), crox));
-            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1149280), crox));
-            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1149289), crox));
-            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1046847), crox));
-            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1046865), crox));
-            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1149298), crox));
-            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1149307), crox));
+            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1149244), errorListOption));
+            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(581275), errorListOption));
+            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1046856), errorListOption));
+            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1046874), errorListOption));
+            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1149253), errorListOption));
+            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1149262), errorListOption));
+            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1149271), errorListOption));
+            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1149280), errorListOption));
+            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1149289), errorListOption));
+            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1046847), errorListOption));
+            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1046865), errorListOption));
+            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1149298), errorListOption));
+            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1149307), errorListOption));
             // The same column name is the first part of the first range built in SetRowFormulas.
             ApplyCheckBoxColumn(StringTable.LookupString(166713));
 
             // These ranges get a format flag with null arguments, unlike the ranges in
             // ApplyNumberFormat, which carry a NumberFormatArgs.
-            SingletonHolder34911.hcip(crpa, Holder323.ilyh(StringTable.LookupString(293339), crox), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323580), null);
-            SingletonHolder34911.hcip(crpa, Holder323.ilyh(StringTable.LookupString(1149316), crox), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323584), null);
-            SingletonHolder34911.hcip(crpa, Holder323.ilyh(StringTable.LookupString(1149325), crox), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323588), null);
-            SingletonHolder34911.hcip(crpa, Holder323.ilyh(StringTable.LookupString(1149334), crox), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323592), null);
-            SingletonHolder34911.hcip(crpa, Holder323.ilyh(StringTable.LookupString(1149343), crox), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323596), null);
-            SingletonHolder34911.hcip(crpa, Holder323.ilyh(StringTable.LookupString(1149352), crox), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323600), null);
-            SingletonHolder34911.hcip(crpa, Holder323.ilyh(StringTable.LookupString(1149365), crox), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323604), null);
-            SingletonHolder34911.hcip(crpa, Holder323.ilyh(StringTable.LookupString(1149378), crox), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323608), null);
-            SingletonHolder34911.hcip(crpa, Holder323.ilyh(StringTable.LookupString(1149391), crox), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323612), null);
+            SingletonHolder34911.hcip(summarySheet, Holder323.ilyh(StringTable.LookupString(293339), errorListOption), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323580), null);
+            SingletonHolder34911.hcip(summarySheet, Holder323.ilyh(StringTable.LookupString(1149316), errorListOption), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323584), null);
+            SingletonHolder34911.hcip(summarySheet, Holder323.ilyh(StringTable.LookupString(1149325), errorListOption), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323588), null);
+            SingletonHolder34911.hcip(summarySheet, Holder323.ilyh(StringTable.LookupString(1149334), errorListOption), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323592), null);
+            SingletonHolder34911.hcip(summarySheet, Holder323.ilyh(StringTable.LookupString(1149343), errorListOption), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323596), null);
+            SingletonHolder34911.hcip(summarySheet, Holder323.ilyh(StringTable.LookupString(1149352), errorListOption), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323600), null);
+            SingletonHolder34911.hcip(summarySheet, Holder323.ilyh(StringTable.LookupString(1149365), errorListOption), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323604), null);
+            SingletonHolder34911.hcip(summarySheet, Holder323.ilyh(StringTable.LookupString(1149378), errorListOption), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323608), null);
+            SingletonHolder34911.hcip(summarySheet, Holder323.ilyh(StringTable.LookupString(1149391), errorListOption), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323612), null);
         }
 
         /// <summary>
@@ -210,7 +210,7 @@ namespace LORDADOR
         /// </summary>
         void ApplyCheckBoxColumn(string column_name)
         {
-            unvell.ReoGrid.ColumnHeader header = InstanceHolder4049.galo(InstanceHost362.gboq(crpa), column_name);
+            unvell.ReoGrid.ColumnHeader header = InstanceHolder4049.galo(InstanceHost362.gboq(summarySheet), column_name);
             // The type is passed as a handle from typeof(CheckBoxCell), so the cell class is fixed
             // at compile time, not taken from the column's data.
             SelfHolder171.ifdr(header, SingletonHolder17110.gsvw(typeof(CheckBoxCell).TypeHandle));
@@ -223,8 +223,8 @@ namespace LORDADOR
         /// </summary>
         void ConfigureColumn(string range_name, string header_text, ushort width, ReoGridHorAlign horalign = ReoGridHorAlign.Left, ReoGridVerAlign verAlign = ReoGridVerAlign.Middle)
         {
-            ReferenceRange range = SingletonHolder16221.ggpw(InstanceHolder37810.giaq(crpa), range_name);
-            // The range is resolved by name first. A name that does not match a range in crpa
+            ReferenceRange range = SingletonHolder16221.ggpw(InstanceHolder37810.giaq(summarySheet), range_name);
+            // The range is resolved by name first. A name that does not match a range in summarySheet
             // leaves every step below working on whatever the lookup returned.
             InstanceHolder24313.gydo(range);
             InstanceHolder19312.gwss(range, header_text);
@@ -244,12 +244,12 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Sets the wrap mode on one range whose address uses the current value of crox, so this
-        /// must run after crox has its final value.
+        /// Sets the wrap mode on one range whose address uses the current value of errorListOption, so this
+        /// must run after errorListOption has its final value.
         /// </summary>
         void ClearTextWrap()
         {
-            ReferenceRange range = SingletonHolder16221.ggpw(InstanceHolder37810.giaq(crpa), Holder323.ilyh(StringTable.LookupString(1149411), crox));
+            ReferenceRange range = SingletonHolder16221.ggpw(InstanceHolder37810.giaq(summarySheet), Holder323.ilyh(StringTable.LookupString(1149411), errorListOption));
             SingletonHolder0528.gsmr(SharedInstanceHolder2982.gffi(range), (TextWrapMode)ConstantLookup.ConstantLookup2(1323848));
         }
 
@@ -271,7 +271,7 @@ namespace LORDADOR
             // later blocks in this method pass on. Only the local copy changes, never the caller's
             // variable.
             parts[ConstantLookup.ConstantLookup2(1323632)] = SingletonHolder0998.gsqh(ref end_row);
-            SingletonHolder34911.hcip(crpa, InstanceHolder30510.ghus(parts), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323636), null);
+            SingletonHolder34911.hcip(summarySheet, InstanceHolder30510.ghus(parts), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323636), null);
 
             // A fresh array per block means the array already passed to the previous call is never
             // altered afterwards.
@@ -280,56 +280,56 @@ namespace LORDADOR
             parts[ConstantLookup.ConstantLookup2(1323648)] = start_row;
             parts[ConstantLookup.ConstantLookup2(1323652)] = StringTable.LookupString(629296);
             parts[ConstantLookup.ConstantLookup2(1323656)] = SingletonHolder0998.gsqh(ref end_row);
-            SingletonHolder34911.hcip(crpa, InstanceHolder30510.ghus(parts), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323660), null);
+            SingletonHolder34911.hcip(summarySheet, InstanceHolder30510.ghus(parts), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323660), null);
 
             parts = new object[ConstantLookup.ConstantLookup2(1323664)];
             parts[ConstantLookup.ConstantLookup2(1323668)] = StringTable.LookupString(293787);
             parts[ConstantLookup.ConstantLookup2(1323672)] = start_row;
             parts[ConstantLookup.ConstantLookup2(1323676)] = StringTable.LookupString(541674);
             parts[ConstantLookup.ConstantLookup2(1323680)] = SingletonHolder0998.gsqh(ref end_row);
-            SingletonHolder34911.hcip(crpa, InstanceHolder30510.ghus(parts), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323684), null);
+            SingletonHolder34911.hcip(summarySheet, InstanceHolder30510.ghus(parts), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323684), null);
 
             parts = new object[ConstantLookup.ConstantLookup2(1323688)];
             parts[ConstantLookup.ConstantLookup2(1323692)] = StringTable.LookupString(204875);
             parts[ConstantLookup.ConstantLookup2(1323696)] = start_row;
             parts[ConstantLookup.ConstantLookup2(1323700)] = StringTable.LookupString(519319);
             parts[ConstantLookup.ConstantLookup2(1323704)] = SingletonHolder0998.gsqh(ref end_row);
-            SingletonHolder34911.hcip(crpa, InstanceHolder30510.ghus(parts), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323708), null);
+            SingletonHolder34911.hcip(summarySheet, InstanceHolder30510.ghus(parts), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323708), null);
 
             parts = new object[ConstantLookup.ConstantLookup2(1323712)];
             parts[ConstantLookup.ConstantLookup2(1323716)] = StringTable.LookupString(482739);
             parts[ConstantLookup.ConstantLookup2(1323720)] = start_row;
             parts[ConstantLookup.ConstantLookup2(1323724)] = StringTable.LookupString(541679);
             parts[ConstantLookup.ConstantLookup2(1323728)] = SingletonHolder0998.gsqh(ref end_row);
-            SingletonHolder34911.hcip(crpa, InstanceHolder30510.ghus(parts), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323732), null);
+            SingletonHolder34911.hcip(summarySheet, InstanceHolder30510.ghus(parts), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323732), null);
 
             parts = new object[ConstantLookup.ConstantLookup2(1323736)];
             parts[ConstantLookup.ConstantLookup2(1323740)] = StringTable.LookupString(483090);
             parts[ConstantLookup.ConstantLookup2(1323744)] = start_row;
             parts[ConstantLookup.ConstantLookup2(1323748)] = StringTable.LookupString(1149404);
             parts[ConstantLookup.ConstantLookup2(1323752)] = SingletonHolder0998.gsqh(ref end_row);
-            SingletonHolder34911.hcip(crpa, InstanceHolder30510.ghus(parts), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323756), null);
+            SingletonHolder34911.hcip(summarySheet, InstanceHolder30510.ghus(parts), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323756), null);
 
             parts = new object[ConstantLookup.ConstantLookup2(1323760)];
             parts[ConstantLookup.ConstantLookup2(1323764)] = StringTable.LookupString(483095);
             parts[ConstantLookup.ConstantLookup2(1323768)] = start_row;
             parts[ConstantLookup.ConstantLookup2(1323772)] = StringTable.LookupString(1007745);
             parts[ConstantLookup.ConstantLookup2(1323776)] = SingletonHolder0998.gsqh(ref end_row);
-            SingletonHolder34911.hcip(crpa, InstanceHolder30510.ghus(parts), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323780), null);
+            SingletonHolder34911.hcip(summarySheet, InstanceHolder30510.ghus(parts), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323780), null);
 
             parts = new object[ConstantLookup.ConstantLookup2(1323784)];
             parts[ConstantLookup.ConstantLookup2(1323788)] = StringTable.LookupString(483100);
             parts[ConstantLookup.ConstantLookup2(1323792)] = start_row;
             parts[ConstantLookup.ConstantLookup2(1323796)] = StringTable.LookupString(1028005);
             parts[ConstantLookup.ConstantLookup2(1323800)] = SingletonHolder0998.gsqh(ref end_row);
-            SingletonHolder34911.hcip(crpa, InstanceHolder30510.ghus(parts), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323804), null);
+            SingletonHolder34911.hcip(summarySheet, InstanceHolder30510.ghus(parts), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323804), null);
 
             parts = new object[ConstantLookup.ConstantLookup2(1323808)];
             parts[ConstantLookup.ConstantLookup2(1323812)] = StringTable.LookupString(483123);
             parts[ConstantLookup.ConstantLookup2(1323816)] = start_row;
             parts[ConstantLookup.ConstantLookup2(1323820)] = StringTable.LookupString(748381);
             parts[ConstantLookup.ConstantLookup2(1323824)] = SingletonHolder0998.gsqh(ref end_row);
-            SingletonHolder34911.hcip(crpa, InstanceHolder30510.ghus(parts), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323828), null);
+            SingletonHolder34911.hcip(summarySheet, InstanceHolder30510.ghus(parts), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1323828), null);
         }
 
         /// <summary>
@@ -344,7 +344,7 @@ namespace LORDADOR
             NumberDataFormatter.NumberFormatArgs formatArgs = FernBeaconHolder.hfdv();
             Singleton3995.hdtf(formatArgs, (short)ConstantLookup.ConstantLookup2(1323856));
             SingletonHolder35111.hcit(formatArgs, (NumberDataFormatter.NumberNegativeStyle)ConstantLookup.ConstantLookup2(1323860));
-            SingletonHolder34911.hcip(crpa, range_address, (CellDataFormatFlag)formatFlag, formatArgs);
+            SingletonHolder34911.hcip(summarySheet, range_address, (CellDataFormatFlag)formatFlag, formatArgs);
         }
 
         /// <summary>
@@ -357,14 +357,14 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// crom and crol must already be set by LoadHeaderInfo, since both go into the load call.
+        /// assesseeId and premiseId must already be set by LoadHeaderInfo, since both go into the load call.
         /// </summary>
         void LoadPartyData()
         {
             PartyMaster = Sentinel51.iwwz();
             // LastException goes by ref, so the callee can replace the form's field value. Callers
             // have to read it after this line to see the outcome.
-            crpe = SingletonHolder2020.ggeg(PartyMaster, crom, crol, ref LastException);
+            purchaseDataSet = SingletonHolder2020.ggeg(PartyMaster, assesseeId, premiseId, ref LastException);
             // After the load the field stops pointing at the party master, so no later code on the
             // form can reach it through PartyMaster.
             PartyMaster = null;

@@ -58,7 +58,7 @@ namespace LORDADOR
                     objHSNExcel.DocNum = Convert.ToString(gridControl.CurrentWorksheet.Cells[Convert.ToString("A" + i)].Data);
                     // This must come after the three lines above, because it reads DocDefId,
                     // DocTotal and DocNum from the record.
-                    objHSNExcel.DocMonth = TextNormalizer.PeriodLoader(objHSNExcel.DocDefId, objHSNExcel.DocTotal, TextNormalizer.Normalize(objHSNExcel.DocNum), dsReset);
+                    objHSNExcel.DocMonth = TextNormalizer.PeriodLoader(objHSNExcel.DocDefId, objHSNExcel.DocTotal, TextNormalizer.Normalize(objHSNExcel.DocNum), purchaseDataSet);
 
                     objHSNExcel.CardCode = Convert.ToString(gridControl.CurrentWorksheet.Cells[Convert.ToString("F" + i)].Data);
                     objHSNExcel.Party_Gstin = Convert.ToString(gridControl.CurrentWorksheet.Cells[Convert.ToString("G" + i)].Data);

@@ -19,11 +19,11 @@ namespace LORDADOR
 
             LoadPartyData();
             PurchaseRegisterBll = new GST_2PurchageRegisterMaster_BLL();
-            this.crpi = PurchaseRegisterBll.getPartywiseData(crom, crol, crov, crow, ref this.LastException);
+            this.partyDataSet = PurchaseRegisterBll.getPartywiseData(assesseeId, premiseId, financialYear, monthQuarterId, ref this.LastException);
             PurchaseRegisterBll = null;
 
             RegisterData = new GST_2PurchageRegisterMaster_BLL();
-            this.registeredDataSet = RegisterData.getPartywiseData(crom, crol, crov, crow, ref this.LastException);
+            this.registeredDataSet = RegisterData.getPartywiseData(assesseeId, premiseId, financialYear, monthQuarterId, ref this.LastException);
             RegisterData = null;
 
             // Starts empty so that, when no registered data comes back, the check in the loop lets
@@ -33,10 +33,10 @@ namespace LORDADOR
             {
                 if (this.registeredDataSet.Tables.Count > 0)
                 {
-                    // Only parties whose DealerCode has a matching UR_Code in crpe survive this
+                    // Only parties whose DealerCode has a matching UR_Code in purchaseDataSet survive this
                     // inner join; fVal1 is used solely to exclude parties from the grid below.
                     fVal1 = (from d in this.registeredDataSet.Tables[0].AsEnumerable()
-                             join u1 in this.crpe.Tables[0].AsEnumerable()
+                             join u1 in this.purchaseDataSet.Tables[0].AsEnumerable()
                                  on d.Field<long>("DealerCode") equals u1.Field<long>("UR_Code")
                              select new PartywisePurchageSummary
                              {
@@ -58,19 +58,19 @@ namespace LORDADOR
             }
 
 
-            if (this.crpi != null)
+            if (this.partyDataSet != null)
             {
-                if (this.crpi.Tables.Count > 0)
+                if (this.partyDataSet.Tables.Count > 0)
                 {
                     partyPurchases = new List<PartywisePurchageSummary>();
                     // One summary is produced per matching invoice row in Tables[1], so a party
-                    // with three invoices gives three grid rows. Rows lacking a crpe dealer or a
+                    // with three invoices gives three grid rows. Rows lacking a purchaseDataSet dealer or a
                     // Tables[1] invoice are dropped by the inner joins.
-                    partyPurchases = (from d in this.crpi.Tables[0].AsEnumerable().Where(p => p.Field<string>("IsRegistered") == "Yes")
+                    partyPurchases = (from d in this.partyDataSet.Tables[0].AsEnumerable().Where(p => p.Field<string>("IsRegistered") == "Yes")
 
-                                      join u1 in this.crpe.Tables[0].AsEnumerable()
+                                      join u1 in this.purchaseDataSet.Tables[0].AsEnumerable()
                                           on d.Field<long>("DealerCode") equals u1.Field<long>("UR_Code")
-                                      join r in this.crpi.Tables[1].AsEnumerable()
+                                      join r in this.partyDataSet.Tables[1].AsEnumerable()
                                           on d.Field<long>("InvoiceId") equals r.Field<long>("InvoiceId")
 
                                       select new PartywisePurchageSummary
@@ -149,72 +149,72 @@ namespace LORDADOR
                 row.StateCode = row.StateCode.Substring(0, 2);
             }
 
-            crpa.SetCellData("A" + i, row.gstno);
-            crpa.SetCellData("B" + i, row.code);
-            crpa.SetCellData("C" + i, qq);
-            crpa.SetCellData("D" + i, row.partyname);
-            crpa.SetCellData("E" + i, row.StateCode);
+            summarySheet.SetCellData("A" + i, row.gstno);
+            summarySheet.SetCellData("B" + i, row.code);
+            summarySheet.SetCellData("C" + i, qq);
+            summarySheet.SetCellData("D" + i, row.partyname);
+            summarySheet.SetCellData("E" + i, row.StateCode);
             // Zero amounts are left blank rather than shown as a formatted zero.
-            crpa.SetCellData("F" + i, row.GrandTotal == decimal.Zero ? "" : row.GrandTotal.ToString(amountFormat));
+            summarySheet.SetCellData("F" + i, row.GrandTotal == decimal.Zero ? "" : row.GrandTotal.ToString(amountFormat));
 
             // The short code is matched exactly and the full label in any case. Any other type
             // leaves column G unwritten.
             if (row.TransType == "OG" || row.TransType.ToUpper() == "CAPITAL GOODS")
             {
-                crpa.SetCellData("G" + i, "CAPITAL GOODS");
+                summarySheet.SetCellData("G" + i, "CAPITAL GOODS");
             }
             else if (row.TransType == "BG" || row.TransType.ToUpper() == "INPUT SERVICES")
             {
-                crpa.SetCellData("G" + i, "INPUT SERVICES");
+                summarySheet.SetCellData("G" + i, "INPUT SERVICES");
             }
-            crpa.SetCellData("H" + i, row.igstAmount == decimal.Zero ? "" : row.igstAmount.ToString(amountFormat));
+            summarySheet.SetCellData("H" + i, row.igstAmount == decimal.Zero ? "" : row.igstAmount.ToString(amountFormat));
 
-            crpa.SetCellData("I" + i, row.CGSTAmount == decimal.Zero ? "" : row.CGSTAmount.ToString(amountFormat));
+            summarySheet.SetCellData("I" + i, row.CGSTAmount == decimal.Zero ? "" : row.CGSTAmount.ToString(amountFormat));
 
-            crpa.SetCellData("J" + i, row.SGSTAmount == decimal.Zero ? "" : row.SGSTAmount.ToString(amountFormat));
+            summarySheet.SetCellData("J" + i, row.SGSTAmount == decimal.Zero ? "" : row.SGSTAmount.ToString(amountFormat));
 
-            crpa.SetCellData("K" + i, row.GSTCess == decimal.Zero ? "" : row.GSTCess.ToString(amountFormat));
-            crpa.SetCellData("L" + i, row.Exampt55554);
+            summarySheet.SetCellData("K" + i, row.GSTCess == decimal.Zero ? "" : row.GSTCess.ToString(amountFormat));
+            summarySheet.SetCellData("L" + i, row.Exampt55554);
 
             // In columns N to Q, a zero tax amount shows the formatted taxable value, and a
             // non-zero one shows the raw tax amount unformatted.
             if (row.igstAmount == decimal.Zero)
             {
-                crpa.SetCellData("N" + i, row.Taxable == decimal.Zero ? "" : row.Taxable.ToString(amountFormat));
+                summarySheet.SetCellData("N" + i, row.Taxable == decimal.Zero ? "" : row.Taxable.ToString(amountFormat));
             }
             else
             {
-                crpa.SetCellData("N" + i, row.igstAmount);
+                summarySheet.SetCellData("N" + i, row.igstAmount);
             }
 
             if (row.CGSTAmount == decimal.Zero)
             {
-                crpa.SetCellData("O" + i, row.Taxable == decimal.Zero ? "" : row.Taxable.ToString(amountFormat));
+                summarySheet.SetCellData("O" + i, row.Taxable == decimal.Zero ? "" : row.Taxable.ToString(amountFormat));
             }
             else
             {
-                crpa.SetCellData("O" + i, row.CGSTAmount);
+                summarySheet.SetCellData("O" + i, row.CGSTAmount);
             }
 
             if (row.SGSTAmount == decimal.Zero)
             {
-                crpa.SetCellData("P" + i, row.Taxable == decimal.Zero ? "" : row.Taxable.ToString(amountFormat));
+                summarySheet.SetCellData("P" + i, row.Taxable == decimal.Zero ? "" : row.Taxable.ToString(amountFormat));
             }
             else
             {
-                crpa.SetCellData("P" + i, row.SGSTAmount);
+                summarySheet.SetCellData("P" + i, row.SGSTAmount);
             }
 
             if (row.GSTCess == decimal.Zero)
             {
-                crpa.SetCellData("Q" + i, row.Taxable == decimal.Zero ? "" : row.Taxable.ToString(amountFormat));
+                summarySheet.SetCellData("Q" + i, row.Taxable == decimal.Zero ? "" : row.Taxable.ToString(amountFormat));
             }
             else
             {
-                crpa.SetCellData("Q" + i, row.GSTCess);
+                summarySheet.SetCellData("Q" + i, row.GSTCess);
             }
 
-            crpa.SetCellData("R" + i, row.ExemptNature);
+            summarySheet.SetCellData("R" + i, row.ExemptNature);
 
             // Only an empty string triggers the default. Capital goods and input services then get
             // "IGST", and other types leave column S unwritten.
@@ -222,32 +222,32 @@ namespace LORDADOR
             {
                 if (row.TransType == "OG" || row.TransType.ToUpper() == "CAPITAL GOODS")
                 {
-                    crpa.SetCellData("S" + i, "IGST");
+                    summarySheet.SetCellData("S" + i, "IGST");
                 }
                 else if (row.TransType == "BG" || row.TransType.ToUpper() == "INPUT SERVICES")
                 {
-                    crpa.SetCellData("S" + i, "IGST");
+                    summarySheet.SetCellData("S" + i, "IGST");
                 }
             }
             else
             {
-                crpa.SetCellData("S" + i, row.IGSTOnIntraPOS);
+                summarySheet.SetCellData("S" + i, row.IGSTOnIntraPOS);
             }
 
 
-            crpa.SetCellData("T" + i, row.RCMApplicable);
+            summarySheet.SetCellData("T" + i, row.RCMApplicable);
 
 
 
 
-            crpa.SetCellData("U" + i, row.TransactionNo);
-            crpa.SetCellData("V" + i, row.Period);
-            crpa.SetCellData("W" + i, row.ReferenceInvoiceNo);
-            crpa.SetCellData("X" + i, row.ReferenceInvoiceDate);
-            crpa.SetCellData("Y" + i, row.ImportCode);
+            summarySheet.SetCellData("U" + i, row.TransactionNo);
+            summarySheet.SetCellData("V" + i, row.Period);
+            summarySheet.SetCellData("W" + i, row.ReferenceInvoiceNo);
+            summarySheet.SetCellData("X" + i, row.ReferenceInvoiceDate);
+            summarySheet.SetCellData("Y" + i, row.ImportCode);
 
             // Keeps the summary object with the row's first cell.
-            crpa.Cells["A" + i].Tag = row;
+            summarySheet.Cells["A" + i].Tag = row;
 
             // The selection box in Z starts ticked. It is cleared when name or state is empty or
             // GST is not yet applicable.
@@ -260,7 +260,7 @@ namespace LORDADOR
             {
                 d = new object[] { false };
             }
-            crpa.SetRangeData("Z" + i, d);
+            summarySheet.SetRangeData("Z" + i, d);
         }
 
         /// <summary>

@@ -26,18 +26,18 @@ namespace LORDADOR
                 PartySummaries.Where(x => Convert.ToInt32(x.P_PartyCode) <= 0).Select(p => { p.P_PartyCode = Convert.ToInt64(p.P_GSTNNo); return p; }).ToList();  //To avoid insertion of zero value
                 PartySummaries.Where(x => Convert.ToInt32(x.P_PartyCode) <= 0).Select(p => { p.P_PartyCode = 1; return p; }).ToList();  //To avoid insertion of zero value
                 PartySummaries.Where(x => x.P_InvoiceNo == null || x.P_InvoiceNo == "").Select(p => { p.P_InvoiceNo = "NA-" + p.P_TranNo; return p; }).ToList();
-                // crom's text needs at least 4 characters, or Substring throws. Example: the text
+                // assesseeId's text needs at least 4 characters, or Substring throws. Example: the text
                 // "12345678" gives "340401".
-                PartySummaries.Where(x => x.P_InvoiceDate == null || x.P_InvoiceDate == "").Select(p => { p.P_InvoiceDate = crom.ToString().Substring(2, 2) + "0401"; return p; }).ToList();
+                PartySummaries.Where(x => x.P_InvoiceDate == null || x.P_InvoiceDate == "").Select(p => { p.P_InvoiceDate = assesseeId.ToString().Substring(2, 2) + "0401"; return p; }).ToList();
                 PartySummaries.Where(x => x.P_DocumentType == null || x.P_DocumentType == "").Select(p => { p.P_DocumentType = "INV"; return p; }).ToList();
                 PartySummaries.Where(x => x.P_InvoiceDate == null || x.P_InvoiceDate == "").Select(p => 
                                                                                                 {
-                                                                                                    var invoicedate = crom.ToString().Substring(2, 2) + "0401";
-                                                                                                    if (crov >= 1 && crov <= 4)
+                                                                                                    var invoicedate = assesseeId.ToString().Substring(2, 2) + "0401";
+                                                                                                    if (financialYear >= 1 && financialYear <= 4)
                                                                                                     {
-                                                                                                        // Here crom's text needs at least 6 characters.
+                                                                                                        // Here assesseeId's text needs at least 6 characters.
                                                                                                         // Example: the text "12345678" gives "560331".
-                                                                                                        invoicedate = crom.ToString().Substring(4, 2) + "0331";
+                                                                                                        invoicedate = assesseeId.ToString().Substring(4, 2) + "0331";
                                                                                                     }
                                                                                                     p.P_InvoiceDate = invoicedate; return p;
                                                                                                 }).ToList();
@@ -48,12 +48,12 @@ namespace LORDADOR
                 // Same-state rows with no CGST or SGST amount get the summed CGST and SGST rate as
                 // their IGST rate. Because both amounts are zero here, the IGST amount set is
                 // zero.
-                PartySummaries.Where(x => x.P_StateCode == crow  && x.CGSTAmount == 0 && x.SGSTUTGSTAmount ==0 ).Select(pss => { pss.IGSTRate = pss.CGSTRate + pss.SGSTUTGSTRate; pss.IGSTAmount = pss.CGSTAmount + pss.SGSTUTGSTAmount; return pss; }).ToList();
+                PartySummaries.Where(x => x.P_StateCode == monthQuarterId  && x.CGSTAmount == 0 && x.SGSTUTGSTAmount ==0 ).Select(pss => { pss.IGSTRate = pss.CGSTRate + pss.SGSTUTGSTRate; pss.IGSTAmount = pss.CGSTAmount + pss.SGSTUTGSTAmount; return pss; }).ToList();
 
                 PurchaseRegisterBll = new GST_2PurchageRegisterMaster_BLL();
-                // crom, crol, crov and crow are passed through as they stand. Errors come back
+                // assesseeId, premiseId, financialYear and monthQuarterId are passed through as they stand. Errors come back
                 // through LastException.
-                DataSet ds = PurchaseRegisterBll.SavePartywisePurchaseDataForUnRegisteredDealer(crom, crol, crov, crow, ref LastException);
+                DataSet ds = PurchaseRegisterBll.SavePartywisePurchaseDataForUnRegisteredDealer(assesseeId, premiseId, financialYear, monthQuarterId, ref LastException);
                 PurchaseRegisterBll = null;
                 if (ds != null)
                 {
@@ -69,9 +69,9 @@ namespace LORDADOR
                                 DataRow[] dr = dt.Select("P_TranType='" + p.P_TranType + "' and P_TranNo ='" + p.P_TranNo + "' and P_GSTNNo ='" + p.P_gstNo +"'");
                                 if (dr.Length > 0)
                                 {
-                                    // Any matched supplier clears cron. Only the first matching
+                                    // Any matched supplier clears optionEnabled. Only the first matching
                                     // error row supplies AcMasterName.
-                                    cron = false;
+                                    optionEnabled = false;
                                     p.UpdatePartyMasterData = true;
                                     p.AcMasterName = dr[0]["AcMasterName"].ToString();
                                 }
@@ -81,8 +81,8 @@ namespace LORDADOR
                 }
                 // These checks run before CRN becomes PC, so credit notes are still excluded by
                 // their original type.
-                PartySummaries.Where(x => x.P_TranType == "SB" && x.P_gstNo != "URP" && x.P_DocumentType != "CRN" && x.P_StateCode != crow).Select(p => { p.P_TranType = "RG"; return p; }).ToList();
-                PartySummaries.Where(x => x.P_TranType == "SB" && x.P_gstNo == "URP" && x.P_DocumentType != "CRN" && x.P_StateCode != crow).Select(p =>{ p.P_TranType = "UR";  return p;   }).ToList();
+                PartySummaries.Where(x => x.P_TranType == "SB" && x.P_gstNo != "URP" && x.P_DocumentType != "CRN" && x.P_StateCode != monthQuarterId).Select(p => { p.P_TranType = "RG"; return p; }).ToList();
+                PartySummaries.Where(x => x.P_TranType == "SB" && x.P_gstNo == "URP" && x.P_DocumentType != "CRN" && x.P_StateCode != monthQuarterId).Select(p =>{ p.P_TranType = "UR";  return p;   }).ToList();
                 PartySummaries.Where(x => x.P_TranType == "RG" && x.P_gstNo == "URP" && x.P_DocumentType != "CRN").Select(p => { p.P_TranType = "UR"; return p; }).ToList();
                 PartySummaries.Where(x => x.P_DocumentType == "CRN").Select(p => { p.P_DocumentType = "PC"; return p; }).ToList();
 
@@ -90,10 +90,10 @@ namespace LORDADOR
                 PartySummaries.Where(x => x.P_TranType == "DN").Select(p => { p.P_DocumentType = "DBN"; return p; }).ToList();
 
 
-                PartySummaries.Where(x => x.P_TranType == "RG" && x.P_gstNo != "URP" && x.P_DocumentType != "CRN" && x.P_StateCode == crow).Select(p => { p.P_TranType = "IP"; return p; }).ToList();
-                PartySummaries.Where(x => x.P_TranType == "AP" && x.P_gstNo != "URP" && x.P_DocumentType != "CRN" && x.P_StateCode != crow).Select(p => { p.P_TranType = "AC"; return p; }).ToList();
-                PartySummaries.Where(x => x.P_TranType == "AP" && x.P_gstNo == "URP" && x.P_DocumentType != "CRN" && x.P_StateCode != crow).Select(p => { p.P_TranType = "AU"; return p; }).ToList();
-                PartySummaries.Where(x => x.P_TranType == "AP" && x.P_gstNo != "URP" && x.P_DocumentType != "CRN" && x.P_StateCode == crow).Select(p => { p.P_TranType = "IS"; return p; }).ToList();
+                PartySummaries.Where(x => x.P_TranType == "RG" && x.P_gstNo != "URP" && x.P_DocumentType != "CRN" && x.P_StateCode == monthQuarterId).Select(p => { p.P_TranType = "IP"; return p; }).ToList();
+                PartySummaries.Where(x => x.P_TranType == "AP" && x.P_gstNo != "URP" && x.P_DocumentType != "CRN" && x.P_StateCode != monthQuarterId).Select(p => { p.P_TranType = "AC"; return p; }).ToList();
+                PartySummaries.Where(x => x.P_TranType == "AP" && x.P_gstNo == "URP" && x.P_DocumentType != "CRN" && x.P_StateCode != monthQuarterId).Select(p => { p.P_TranType = "AU"; return p; }).ToList();
+                PartySummaries.Where(x => x.P_TranType == "AP" && x.P_gstNo != "URP" && x.P_DocumentType != "CRN" && x.P_StateCode == monthQuarterId).Select(p => { p.P_TranType = "IS"; return p; }).ToList();
                 PartySummaries.Where(x => x.P_TranType == "CN" && x.P_gstNo != "URP" && x.P_DocumentType == "CRN").Select(p => { p.P_TranType = "PN"; return p; }).ToList();
                 PartySummaries.Where(x => x.P_TranType == "DN" && x.P_gstNo != "URP" && x.P_DocumentType == "DBN").Select(p => { p.P_TranType = "ID"; return p; }).ToList();
               

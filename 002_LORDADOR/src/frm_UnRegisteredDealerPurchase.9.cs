@@ -11,7 +11,7 @@ public partial class frm_UnRegisteredDealerPurchase : Form
 	/// ExportReo. The filters overlap, so one entry can be labelled and exported under several
 	/// categories in one run.
 	/// </summary>
-	private void ExportPurchaseSummaries()
+	partial void ExportPurchaseSummaries()
 	{
 		// Stays true only while no category qualifies. Any export clears it, which suppresses the
 		// no-movement handling at the end.

@@ -23,11 +23,11 @@ namespace LORDADOR
         {
             components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(frm_UnRegisteredDealerPurchase));
-            crpu = new Button();
+            OkButton = new Button();
             CancelButton = new Button();
             ErrorReport = new ErrorList();
             gridControl = new ReoGridControl();
-            crpy = new SplitContainer();
+            splitContainer = new SplitContainer();
             GridGroup = new GroupBox();
             LinkPanel = new Panel();
             SupportLink = new LinkLabel();
@@ -49,13 +49,13 @@ namespace LORDADOR
             CodeLabel = new Label();
             TitleLabel = new WebLabel3D();
             DateLabel = new Label();
-            crqu = new Label();
+            PeriodLabel = new Label();
             BalanceLabel = new Label();
             DetailsGroup = new GroupBox();
-            ((ISupportInitialize)crpy).BeginInit();
-            crpy.Panel1.SuspendLayout();
-            crpy.Panel2.SuspendLayout();
-            crpy.SuspendLayout();
+            ((ISupportInitialize)splitContainer).BeginInit();
+            splitContainer.Panel1.SuspendLayout();
+            splitContainer.Panel2.SuspendLayout();
+            splitContainer.SuspendLayout();
             GridGroup.SuspendLayout();
             LinkPanel.SuspendLayout();
             ActionGroup.SuspendLayout();
@@ -65,18 +65,18 @@ namespace LORDADOR
             // 
             // btnPrint
             // 
-            crpu.BackColor = Color.Transparent;
-            crpu.Font = new Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            crpu.Image = Properties.Resources.save;
-            crpu.ImageAlign = ContentAlignment.MiddleLeft;
-            crpu.Location = new Point(2, 23);
-            crpu.Name = "btnPrint";
-            crpu.Size = new Size(138, 30);
-            crpu.TabIndex = 10;
-            crpu.Text = "Save Data";
-            crpu.TextAlign = ContentAlignment.MiddleRight;
-            crpu.UseVisualStyleBackColor = true;
-            crpu.Visible = false;
+            OkButton.BackColor = Color.Transparent;
+            OkButton.Font = new Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            OkButton.Image = Properties.Resources.save;
+            OkButton.ImageAlign = ContentAlignment.MiddleLeft;
+            OkButton.Location = new Point(2, 23);
+            OkButton.Name = "btnPrint";
+            OkButton.Size = new Size(138, 30);
+            OkButton.TabIndex = 10;
+            OkButton.Text = "Save Data";
+            OkButton.TextAlign = ContentAlignment.MiddleRight;
+            OkButton.UseVisualStyleBackColor = true;
+            OkButton.Visible = false;
             // 
             // btnExit
             // 
@@ -98,7 +98,7 @@ namespace LORDADOR
             ErrorReport.Dock = DockStyle.Top;
             ErrorReport.Location = new Point(0, 45);
             ErrorReport.Name = "ErrorList";
-            ErrorReport.PrintButton = crpu;
+            ErrorReport.PrintButton = OkButton;
             ErrorReport.ReoGrid = gridControl;
             ErrorReport.StockErrList = null;
             ErrorReport.TitleColor = Color.Red;
@@ -131,24 +131,24 @@ namespace LORDADOR
             // 
             // scrMenuTab
             // 
-            crpy.BorderStyle = BorderStyle.FixedSingle;
-            crpy.Dock = DockStyle.Fill;
-            crpy.Location = new Point(0, 0);
-            crpy.Name = "scrMenuTab";
-            crpy.Orientation = Orientation.Horizontal;
+            splitContainer.BorderStyle = BorderStyle.FixedSingle;
+            splitContainer.Dock = DockStyle.Fill;
+            splitContainer.Location = new Point(0, 0);
+            splitContainer.Name = "scrMenuTab";
+            splitContainer.Orientation = Orientation.Horizontal;
             // 
             // scrMenuTab.Panel1
             // 
-            crpy.Panel1.Controls.Add(GridGroup);
+            splitContainer.Panel1.Controls.Add(GridGroup);
             // 
             // scrMenuTab.Panel2
             // 
-            crpy.Panel2.Controls.Add(ErrorReport);
-            crpy.Panel2.Controls.Add(LinkPanel);
-            crpy.Panel1MinSize = 915;
-            crpy.Size = new Size(931, 383);
-            crpy.SplitterDistance = 747;
-            crpy.TabIndex = 37;
+            splitContainer.Panel2.Controls.Add(ErrorReport);
+            splitContainer.Panel2.Controls.Add(LinkPanel);
+            splitContainer.Panel1MinSize = 915;
+            splitContainer.Size = new Size(931, 383);
+            splitContainer.SplitterDistance = 747;
+            splitContainer.TabIndex = 37;
             // 
             // gboGridDetail
             // 
@@ -240,7 +240,7 @@ namespace LORDADOR
             // 
             // GbxMenu
             // 
-            ActionGroup.Controls.Add(crpu);
+            ActionGroup.Controls.Add(OkButton);
             ActionGroup.Controls.Add(ActionLabel);
             ActionGroup.Controls.Add(HelpButton);
             ActionGroup.Controls.Add(CancelButton);
@@ -399,15 +399,15 @@ namespace LORDADOR
             // 
             // Label21
             // 
-            crqu.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            crqu.AutoSize = true;
-            crqu.Font = new Font("Segoe UI", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
-            crqu.ForeColor = Color.Navy;
-            crqu.Location = new Point(12, 22);
-            crqu.Name = "Label21";
-            crqu.Size = new Size(26, 20);
-            crqu.TabIndex = 38;
-            crqu.Text = "    ";
+            PeriodLabel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            PeriodLabel.AutoSize = true;
+            PeriodLabel.Font = new Font("Segoe UI", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            PeriodLabel.ForeColor = Color.Navy;
+            PeriodLabel.Location = new Point(12, 22);
+            PeriodLabel.Name = "Label21";
+            PeriodLabel.Size = new Size(26, 20);
+            PeriodLabel.TabIndex = 38;
+            PeriodLabel.Text = "    ";
             // 
             // lblToTxt
             // 
@@ -430,7 +430,7 @@ namespace LORDADOR
             DetailsGroup.Controls.Add(CodeLabel);
             DetailsGroup.Controls.Add(TitleLabel);
             DetailsGroup.Controls.Add(DateLabel);
-            DetailsGroup.Controls.Add(crqu);
+            DetailsGroup.Controls.Add(PeriodLabel);
             DetailsGroup.Controls.Add(BalanceLabel);
             DetailsGroup.Dock = DockStyle.Top;
             DetailsGroup.Location = new Point(6, 0);
@@ -444,7 +444,7 @@ namespace LORDADOR
             AutoScaleDimensions = new SizeF(8F, 16F);
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(931, 383);
-            Controls.Add(crpy);
+            Controls.Add(splitContainer);
             Controls.Add(ActionGroup);
             Controls.Add(DetailsGroup);
             Name = "frm_UnRegisteredDealerPurchase";
@@ -452,10 +452,10 @@ namespace LORDADOR
             Text = "Unregistered Dealer Purchase";
             WindowState = FormWindowState.Maximized;
             Load += OnPlaceholderClick;
-            crpy.Panel1.ResumeLayout(false);
-            crpy.Panel2.ResumeLayout(false);
-            ((ISupportInitialize)crpy).EndInit();
-            crpy.ResumeLayout(false);
+            splitContainer.Panel1.ResumeLayout(false);
+            splitContainer.Panel2.ResumeLayout(false);
+            ((ISupportInitialize)splitContainer).EndInit();
+            splitContainer.ResumeLayout(false);
             GridGroup.ResumeLayout(false);
             LinkPanel.ResumeLayout(false);
             LinkPanel.PerformLayout();

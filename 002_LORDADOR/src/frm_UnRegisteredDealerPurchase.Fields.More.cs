@@ -4,7 +4,6 @@ namespace LORDADOR
 {
     partial class frm_UnRegisteredDealerPurchase
     {
-        internal global::unvell.ReoGrid.Worksheet crpa;
         private global::unvell.ReoGrid.ReoGridControl grdReport;
         private global::GSTUtility.DealerType m_Dealer;
         private global::unvell.ReoGrid.Worksheet xla;

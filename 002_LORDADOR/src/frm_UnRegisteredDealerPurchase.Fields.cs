@@ -8,18 +8,6 @@ namespace LORDADOR
         private string ToolFrom;
         private string _nTWC;
         private global::GSTBLL.PartyMaster_BLL _objPtyCls;
-        private string crol;
-        private long crom;
-        internal bool cron;
-        private int crov;
-        private int crow;
-        private int crox;
-        private int croz;
-        internal global::System.Data.DataSet crpe;
-        internal global::System.Data.DataSet crpi;
-        internal global::System.Windows.Forms.Control crpu;
-        internal global::System.Windows.Forms.SplitContainer crpy;
-        private global::System.Windows.Forms.Label crqu;
         private int drlimit;
         private global::System.Data.DataSet dsGetassesseList;
         private bool isValid;

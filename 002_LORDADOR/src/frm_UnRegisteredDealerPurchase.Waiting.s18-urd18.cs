@@ -1,0 +1,32 @@
+// The steps of this form that are split off to wait (each split-off file says for what), declared
+// here as partial methods so that their callers build; until a step's file builds, its call does
+// nothing. Also the members that the built parts use and that no built part declares.
+using System;
+
+namespace LORDADOR
+{
+    public partial class frm_UnRegisteredDealerPurchase
+    {
+        // frm_UnRegisteredDealerPurchase.RegisterSave.cs
+        partial void SaveRegisterRecords();
+
+        // frm_UnRegisteredDealerPurchase.RegisterSummaries.cs
+        partial void ReportGroupOneErrors();
+        partial void ReportGroupTwoErrors();
+        partial void ReportGroupThreeErrors();
+        partial void ReportGroupFourErrors();
+
+        // frm_UnRegisteredDealerPurchase.9.cs
+        partial void ExportPurchaseSummaries();
+
+        // Declared in .11.cs, the other version of the main part (left out); SendOption sets it.
+        private long premiseId;
+
+        internal sealed partial class PurchaseSummaryProjections
+        {
+            // The cached filter of SavePartyMaster (the compiler's lambda cache that the other
+            // filters fill on first use).
+            internal static Func<PartywisePurchageSummary, bool> PartyFilter100;
+        }
+    }
+}
