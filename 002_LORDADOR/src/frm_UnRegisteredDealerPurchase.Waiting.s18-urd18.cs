@@ -24,9 +24,12 @@ namespace LORDADOR
 
         internal sealed partial class PurchaseSummaryProjections
         {
-            // The cached filter of SavePartyMaster (the compiler's lambda cache that the other
-            // filters fill on first use).
-            internal static Func<PartywisePurchageSummary, bool> PartyFilter100;
+            // The cached filter of SavePartyMaster (the compiler's lambda cache, which the other
+            // callers fill on first use; SavePartyMaster reads it without filling it). It is
+            // IsCondition16, the filter that stands just before CreatePartyKey and
+            // BuildGroupSummary(PartyKey), the other two steps of that query: parties whose master
+            // id is still the empty one.
+            internal static Func<PartywisePurchageSummary, bool> PartyFilter100 = item => Instance.IsCondition16(item);
         }
     }
 }

@@ -59,5 +59,36 @@ namespace LORDADOR.Tests
             Assert.Equal("Second Traders", sheet.Cells["D" + rows[4]].Data);
             Assert.Equal("27", sheet.Cells["E" + rows[4]].Data);
         }
+        // The save step that stores the sheet's new parties (SavePartyMaster, which the Save button runs before
+        // the register): each party not yet in the master (its master id still the empty one, here the
+        // ConstantLookup stand-in's 2) is stored once, with its GSTIN, name and state, under the form's
+        // taxpayer and premise; a party that has a master id is left alone.
+        [Fact]
+        public void NewPartiesOfTheSheetAreStoredOnceUnderTheTaxpayer()
+        {
+            long assessee = new Random().Next(100000000, 999999999);
+            object form = FormatterServices.GetUninitializedObject(typeof(frm_UnRegisteredDealerPurchase));
+            typeof(frm_UnRegisteredDealerPurchase).GetField("assesseeId", Members).SetValue(form, assessee);
+            typeof(frm_UnRegisteredDealerPurchase).GetField("premiseId", Members).SetValue(form, assessee + 1);
+            Func<string, string, string, long, PartywisePurchageSummary> party = (gstin, name, state, masterId) =>
+                new PartywisePurchageSummary { GSTIN = gstin, PartyName = name, State = state, StateOfParty = state, PartyMasterId = masterId };
+            typeof(frm_UnRegisteredDealerPurchase).GetField("PartySummaries", Members).SetValue(form, new List<PartywisePurchageSummary>
+            {
+                party("27AAAAA0000A1Z5", "Second Traders", "27", 2),
+                party("24BBBBB1111B1Z6", "First Stores", "24", 2),
+                party("27AAAAA0000A1Z5", "Second Traders", "27", 2),
+                party("29CCCCC2222C1Z7", "Known Party", "29", 5),
+            });
+
+            bool saved = (bool)typeof(frm_UnRegisteredDealerPurchase).GetMethod("SavePartyMaster", Members).Invoke(form, null);
+
+            Assert.True(saved);
+            System.Data.DataTable stored = GSTDALC.DALC.Fill("SELECT party_gstinno, party_name, party_userid, party_state FROM gst_partymaster WHERE party_companyid = @p0 ORDER BY party_gstinno",
+                "p", GSTDALC.DALC.Params(assessee)).Tables[0];
+            Assert.Equal(new[] { "24BBBBB1111B1Z6", "27AAAAA0000A1Z5" }, stored.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["party_gstinno"])));
+            Assert.Equal("First Stores", stored.Rows[0]["party_name"]);
+            Assert.Equal((assessee + 1).ToString(), stored.Rows[0]["party_userid"]);
+            Assert.Equal(24, Convert.ToInt32(stored.Rows[0]["party_state"]));
+        }
     }
 }

@@ -1597,9 +1597,10 @@ namespace GSTBLL
             DataGST_VendorUNITMaster = new GSTEntity.gst_VendorUnitMaster();
         }
 
+        /// <summary>A fresh entity for the next party; AddPartyRow has kept the one before.</summary>
         public void NewPartyRow()
         {
-            pending.Add(EntityStore.Copy(DataGST_PartyMaster));
+            DataGST_PartyMaster = new GSTEntity.GST_PartyMaster();
         }
 
         public void PartyFormAddConfig()
