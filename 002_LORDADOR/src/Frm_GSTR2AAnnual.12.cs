@@ -371,7 +371,7 @@ namespace LORDADOR
         /// Both grids get the same row count on each load, so the index taken from summaryGrid also
         /// exists in invoiceGrid.
         /// </summary>
-        private void OnGridScrolled(object sender, ScrollEventArgs e)
+        partial void OnGridScrolled(object sender, ScrollEventArgs e)
         {
             // The copy is skipped while summaryGrid reports an index below this bound.
             if (SingletonHolder1464.GetFirstDisplayedRow(summaryGrid) >= ConstantLookup.ConstantLookup2(402848))
@@ -380,7 +380,7 @@ namespace LORDADOR
             }
         }
 
-        private void CloseForm(object sender, EventArgs e)
+        partial void CloseForm(object sender, EventArgs e)
         {
             WindowParser.CloseWindow(this);
         }

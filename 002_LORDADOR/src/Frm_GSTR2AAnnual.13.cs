@@ -91,7 +91,7 @@ namespace LORDADOR
             }
         }
 
-        void OnSearchKeyDown(object sender, KeyEventArgs e)
+        partial void OnSearchKeyDown(object sender, KeyEventArgs e)
         {
             // Suggestion keys are handled only while the matched or unmatched radio is checked.
             if (matchedRadio.Checked || unmatchedRadio.Checked)
@@ -127,7 +127,7 @@ namespace LORDADOR
             }
         }
 
-        void OnSuggestionSelected(object sender, EventArgs e)
+        partial void OnSuggestionSelected(object sender, EventArgs e)
         {
             if (bple.SelectedItems.Count > ConstantLookup.ConstantLookup2(403032))
             {
@@ -136,7 +136,7 @@ namespace LORDADOR
             }
         }
 
-        void OnClearSearchClick(object sender, EventArgs e)
+        partial void OnClearSearchClick(object sender, EventArgs e)
         {
             // The flag is set before ApplyFilter runs, so the filter sees it. The box is cleared
             // only after that.
@@ -145,7 +145,7 @@ namespace LORDADOR
             bpli.Text = "";
         }
 
-        void OnFormLoad(object sender, EventArgs e)
+        partial void OnFormLoad(object sender, EventArgs e)
         {
             isRefreshing = ConstantLookup.ConstantLookup2(403056) != 0;
             groupIndex = ConstantLookup.ConstantLookup2(403060);
@@ -406,7 +406,7 @@ namespace LORDADOR
             RefreshAllData(reportType);
         }
 
-        void OnStartsWithChanged(object sender, EventArgs e)
+        partial void OnStartsWithChanged(object sender, EventArgs e)
         {
             if (unmatchedRadio.Checked)
             {
@@ -417,7 +417,7 @@ namespace LORDADOR
             }
         }
 
-        void OnContainsChanged(object sender, EventArgs e)
+        partial void OnContainsChanged(object sender, EventArgs e)
         {
             if (matchedRadio.Checked)
             {
@@ -426,7 +426,7 @@ namespace LORDADOR
             }
         }
 
-        void OnAllChanged(object sender, EventArgs e)
+        partial void OnAllChanged(object sender, EventArgs e)
         {
             if (allRadio.Checked)
             {

@@ -20,7 +20,7 @@ namespace LORDADOR
         /// Runs only when allRadio is checked. errorCount decides whether invoiceGrid or
         /// summaryGrid is searched, and the search stops at the first matching row.
         /// </summary>
-        private void SearchKeyDown(object sender, KeyEventArgs e)
+        partial void SearchKeyDown(object sender, KeyEventArgs e)
         {
             if (allRadio.Checked)
             {
@@ -68,7 +68,7 @@ namespace LORDADOR
         /// One-way sync: invoiceGrid's top visible row is copied to summaryGrid, and only when it
         /// passes the lower bound check.
         /// </summary>
-        private void SyncScrollPosition(object sender, ScrollEventArgs e)
+        partial void SyncScrollPosition(object sender, ScrollEventArgs e)
         {
             if (invoiceGrid.FirstDisplayedScrollingRowIndex >= ConstantLookup.ConstantLookup2(403680))
             {
@@ -80,7 +80,7 @@ namespace LORDADOR
         /// selectedCells is rebuilt on every key press. bply and yesRadio each choose their own row
         /// range, built from rowCount, and their own cell filter.
         /// </summary>
-        private void SortCellsKeyDown(object sender, KeyEventArgs e)
+        partial void SortCellsKeyDown(object sender, KeyEventArgs e)
         {
             selectedCells = new List<Cell>();
             if (bply.Checked)

@@ -101,7 +101,7 @@ namespace LORDADOR
             }
         }
 
-        private void OnSaveClick(object sender, EventArgs e)
+        partial void OnSaveClick(object sender, EventArgs e)
         {
             if (Singleton1634.isjy(searchPanel) > ConstantLookup.ConstantLookup2(404356))
             {
@@ -211,7 +211,7 @@ namespace LORDADOR
             catch (Exception) { }
         }
 
-        private void OnFilterChanged(object sender, EventArgs e)
+        partial void OnFilterChanged(object sender, EventArgs e)
         {
             // Filtering runs only when bphe is set. The radio buttons below are reset in every
             // case.

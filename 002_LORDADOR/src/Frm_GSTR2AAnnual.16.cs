@@ -49,7 +49,7 @@ namespace LORDADOR
             return NPOI.SS.UserModel.IndexedColors.White;
         }
 
-        private void ApplyFirstRangeFilter(object sender, EventArgs e)
+        partial void ApplyFirstRangeFilter(object sender, EventArgs e)
         {
             // Nothing happens while bphe is null.
             if (bphe != null)
@@ -92,7 +92,7 @@ namespace LORDADOR
         /// <summary>
         /// Same steps as ApplyFirstRangeFilter with its own section values.
         /// </summary>
-        private void ApplySecondRangeFilter(object sender, EventArgs e)
+        partial void ApplySecondRangeFilter(object sender, EventArgs e)
         {
             if (bphe != null)
             {
@@ -126,7 +126,7 @@ namespace LORDADOR
         /// <summary>
         /// Same steps as ApplyFirstRangeFilter with its own section values.
         /// </summary>
-        private void ApplyThirdRangeFilter(object sender, EventArgs e)
+        partial void ApplyThirdRangeFilter(object sender, EventArgs e)
         {
             if (bphe != null)
             {
@@ -160,7 +160,7 @@ namespace LORDADOR
         /// <summary>
         /// Same steps as ApplyFirstRangeFilter with its own section values.
         /// </summary>
-        private void ApplyFourthRangeFilter(object sender, EventArgs e)
+        partial void ApplyFourthRangeFilter(object sender, EventArgs e)
         {
             if (bphe != null)
             {
@@ -194,7 +194,7 @@ namespace LORDADOR
         /// <summary>
         /// Uses the same radio order as the range filters, but reloads through LoadFilteredPage.
         /// </summary>
-        private void ApplyFilterByName(object sender, EventArgs e)
+        partial void ApplyFilterByName(object sender, EventArgs e)
         {
             if (bphe != null)
             {
@@ -225,7 +225,7 @@ namespace LORDADOR
             }
         }
 
-        private void OnCloseClicked(object sender, EventArgs e)
+        partial void OnCloseClicked(object sender, EventArgs e)
         {
             this.Close();
         }
@@ -234,7 +234,7 @@ namespace LORDADOR
         /// The sheet is written by ReoGrid first, then opened and saved once more through Excel
         /// over COM, and finally opened for the user.
         /// </summary>
-        private void ExportToExcel(object sender, EventArgs e)
+        partial void ExportToExcel(object sender, EventArgs e)
         {
             SaveFileDialog save = new SaveFileDialog();
             save.Filter = StringTable.LookupString(358537);
@@ -304,7 +304,7 @@ namespace LORDADOR
             }
         }
 
-        private void OnCellMouseDown(object sender, CellMouseEventArgs e)
+        partial void OnCellMouseDown(object sender, CellMouseEventArgs e)
         {
             // Only one mouse button is handled, and only on rows at or below a fixed start row.
             // Other presses leave the reference row and time unchanged.
@@ -367,7 +367,7 @@ namespace LORDADOR
             }
         }
 
-        private void FilterByMatchPair(object sender, EventArgs e)
+        partial void FilterByMatchPair(object sender, EventArgs e)
         {
             // The filter covers one column, with the same start and end. That column holds each
             // row's match type as its integer value in text form, so the selected items are the
@@ -470,7 +470,7 @@ namespace LORDADOR
                 value.ToString(gstin);
         }
 
-        private void FilterByStatusA(object sender, EventArgs e)
+        partial void FilterByStatusA(object sender, EventArgs e)
         {
             // Same steps as FilterByMatchPair with a different pair of match types.
             AutoColumnFilter filter = reoSheet.CreateColumnFilter(StringTable.LookupString(293787),
@@ -492,7 +492,7 @@ namespace LORDADOR
             RecalculateTotals(ConstantLookup.ConstantLookup2(405604));
         }
 
-        private void FilterByStatusB(object sender, EventArgs e)
+        partial void FilterByStatusB(object sender, EventArgs e)
         {
             // Same steps as FilterByMatchPair with a different pair of match types.
             AutoColumnFilter filter = reoSheet.CreateColumnFilter(StringTable.LookupString(293787),
@@ -514,7 +514,7 @@ namespace LORDADOR
             RecalculateTotals(ConstantLookup.ConstantLookup2(405636));
         }
 
-        private void FilterByFourStatuses(object sender, EventArgs e)
+        partial void FilterByFourStatuses(object sender, EventArgs e)
         {
             // Same steps as FilterByMatchPair, but four match types are selected, so the array
             // length must cover all four indexes.
@@ -545,7 +545,7 @@ namespace LORDADOR
         /// CheckedChanged also fires when a radio is cleared. The Checked test limits the reload to
         /// the radio that became selected.
         /// </summary>
-        private void OnRadioAllChecked(object sender, EventArgs e)
+        partial void OnRadioAllChecked(object sender, EventArgs e)
         {
             if (descendingRadio.Checked)
             {
@@ -560,7 +560,7 @@ namespace LORDADOR
         /// <summary>
         /// Same pattern as OnRadioAllChecked for its own radio.
         /// </summary>
-        private void OnRadioNoneChecked(object sender, EventArgs e)
+        partial void OnRadioNoneChecked(object sender, EventArgs e)
         {
             if (ascendingRadio.Checked)
             {
@@ -575,7 +575,7 @@ namespace LORDADOR
         /// <summary>
         /// Same pattern as OnRadioAllChecked for its own radio.
         /// </summary>
-        private void OnRadioUnmatchedChecked(object sender, EventArgs e)
+        partial void OnRadioUnmatchedChecked(object sender, EventArgs e)
         {
             if (manualRadio.Checked)
             {
@@ -587,7 +587,7 @@ namespace LORDADOR
             }
         }
 
-        private void OnDetailCellClick(object sender, DataGridViewCellEventArgs e)
+        partial void OnDetailCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
 
@@ -603,7 +603,7 @@ namespace LORDADOR
             }
         }
 
-        private void OnOptionsClick(object sender, EventArgs e)
+        partial void OnOptionsClick(object sender, EventArgs e)
         {
             FrmSelect2AOption gstr2aReportSection = new FrmSelect2AOption();
 
@@ -628,13 +628,13 @@ namespace LORDADOR
             gstr2aReportSection = null;
         }
 
-        private void OnDataError(object sender, DataGridViewDataErrorEventArgs e)
+        partial void OnDataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             // The same ThrowException setting applies to every data error raised by the grid.
             e.ThrowException = ConstantLookup.ConstantLookup2(405760) != 0;
         }
 
-        private void OnSelectAllChanged(object sender, EventArgs e)
+        partial void OnSelectAllChanged(object sender, EventArgs e)
         {
             if (selectAllCheck.Checked)
             {
@@ -669,7 +669,7 @@ namespace LORDADOR
             }
         }
 
-        private void OnShowDetailsChanged(object sender, EventArgs e)
+        partial void OnShowDetailsChanged(object sender, EventArgs e)
         {
             // Data is refreshed before the bottom panel's visibility changes.
             RefreshAllData(groupIndex);

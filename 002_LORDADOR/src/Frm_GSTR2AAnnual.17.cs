@@ -39,7 +39,7 @@ namespace LORDADOR
 		/// The key tests are separate ifs rather than else-if, so every test is checked on each key
 		/// press. The first block does not go through the gzqo and gclu tests the other three use.
 		/// </summary>
-		private void HandleGridKeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		partial void HandleGridKeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			if ((int)Singletons.InstanceHolder27213.gyfu(e) == Singletons.ConstantLookup.ConstantLookup2(405824))
 			{
@@ -130,7 +130,7 @@ namespace LORDADOR
 			}
 		}
 
-		private void OnFirstOptionChanged(object sender, System.EventArgs e)
+		partial void OnFirstOptionChanged(object sender, System.EventArgs e)
 		{
 			if (Singletons.Marker3933.glvu(manualMatchRadio))
 			{
@@ -151,7 +151,7 @@ namespace LORDADOR
 		/// <summary>
 		/// Same pattern as OnFirstOptionChanged, applied to tolerantRadio with its own constants.
 		/// </summary>
-		private void OnSecondOptionChanged(object sender, System.EventArgs e)
+		partial void OnSecondOptionChanged(object sender, System.EventArgs e)
 		{
 			if (Singletons.Marker3933.glvu(tolerantRadio))
 			{
@@ -170,7 +170,7 @@ namespace LORDADOR
 		/// <summary>
 		/// Same pattern as OnFirstOptionChanged, applied to strictRadio with its own constants.
 		/// </summary>
-		private void OnThirdOptionChanged(object sender, System.EventArgs e)
+		partial void OnThirdOptionChanged(object sender, System.EventArgs e)
 		{
 			if (Singletons.Marker3933.glvu(strictRadio))
 			{
@@ -186,7 +186,7 @@ namespace LORDADOR
 			}
 		}
 
-		private void OnMatchModeChanged(object sender, System.EventArgs e)
+		partial void OnMatchModeChanged(object sender, System.EventArgs e)
 		{
 			// The searchPanel count chooses FillGrid over ApplyFilter. On each side the radios are
 			// tested in order and the first that passes wins, so the order of these tests matters.
@@ -355,7 +355,7 @@ namespace LORDADOR
 			}
 		}
 
-		private void HandleCellClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
+		partial void HandleCellClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
 		{
 			if ((int)Singletons.SharedHolder1402.hgtp(e) == Singletons.ConstantLookup.ConstantLookup2(406096))
 			{
@@ -440,7 +440,7 @@ namespace LORDADOR
 		/// amount test here reads invoiceGrid, and the details item can be set again after the
 		/// reset.
 		/// </summary>
-		private void HandleRowHeaderClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
+		partial void HandleRowHeaderClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
 		{
 			if ((int)Singletons.SharedHolder1402.hgtp(e) == Singletons.ConstantLookup.ConstantLookup2(406240))
 			{
@@ -501,7 +501,7 @@ namespace LORDADOR
 			}
 		}
 
-		private void ApplyAmountChange(object sender, System.EventArgs e)
+		partial void ApplyAmountChange(object sender, System.EventArgs e)
 		{
 			// Reads invoiceGrid at retryCount, the row stored by the last click handler. The
 			// column tested below is read from summaryGrid at the same row.
@@ -525,7 +525,7 @@ namespace LORDADOR
 			}
 		}
 
-		private void OpenNoteEditor(object sender, System.EventArgs e)
+		partial void OpenNoteEditor(object sender, System.EventArgs e)
 		{
 			// Two groups of column values lead to two paths. The first hands the row to bbin; the
 			// second builds and shows a frm_SinglePurchageDebitCreditNoteNew. Any other value does

@@ -38,7 +38,7 @@ namespace LORDADOR
             }
         }
 
-        private void OnSearchTaxpayerClick(object sender, EventArgs e)
+        partial void OnSearchTaxpayerClick(object sender, EventArgs e)
         {
             if (retryCount > ConstantLookup.ConstantLookup2(412464))
             {
@@ -163,7 +163,7 @@ namespace LORDADOR
             retryCount = ConstantLookup.ConstantLookup2(412756);
         }
 
-        private void OnGridCellClick3(object sender, DataGridViewCellEventArgs e)
+        partial void OnGridCellClick3(object sender, DataGridViewCellEventArgs e)
         {
             headerRowCount = ConstantLookup.ConstantLookup2(412760);
             if (InstanceHolder2446.GetRowIndex(e) > ConstantLookup.ConstantLookup2(412764) && SharedInstanceHolder330.ToLong(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(invoiceGrid), InstanceHolder2446.GetRowIndex(e))), ConstantLookup.ConstantLookup2(412768)))) > ConstantLookup.ConstantLookup2(412772)
@@ -176,18 +176,18 @@ namespace LORDADOR
             warningCount = ConstantLookup.ConstantLookup2(412792);
         }
 
-        private void OnRefreshClick(object sender, EventArgs e)
+        partial void OnRefreshClick(object sender, EventArgs e)
         {
             PushPartyDetails();
         }
 
-        private void OnSelectAllChanged2(object sender, EventArgs e)
+        partial void OnSelectAllChanged2(object sender, EventArgs e)
         {
             bool loaded = LoadReconcileData(ConstantLookup.ConstantLookup2(412796) != 0);
             AmberWillowHolder.SetChecked(selectAllCheck, ConstantLookup.ConstantLookup2(412800) != 0);
         }
 
-        private void OnSaveClick2(object sender, EventArgs e)
+        partial void OnSaveClick2(object sender, EventArgs e)
         {
             if (endTicks > ConstantLookup.ConstantLookup2(412804))
             {

@@ -307,17 +307,17 @@ namespace LORDADOR
 			purchaseRegisterBll = null;
 			Singletons.StatusBar.bbnj();
 		}
-		void OnDataError2(object sender, DataGridViewDataErrorEventArgs e)
+		partial void OnDataError2(object sender, DataGridViewDataErrorEventArgs e)
 		{
 			// Handling DataError replaces DataGridView's default error dialog. The flag passed
 			// comes from a constant and not from the error itself.
 			SingletonHolder04718.gvns(e, ConstantLookup.ConstantLookup2(413312) != 0);
 		}
-		void OnGridDataError(object sender, DataGridViewDataErrorEventArgs e)
+		partial void OnGridDataError(object sender, DataGridViewDataErrorEventArgs e)
 		{
 			SingletonHolder04718.gvns(e, ConstantLookup.ConstantLookup2(413316) != 0);
 		}
-		void OnGridCellValueChanged(object sender, DataGridViewCellEventArgs e)
+		partial void OnGridCellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
 			// Only one column reacts. Edits elsewhere change nothing here.
 			if (Singleton4123.ittu(e) == ConstantLookup.ConstantLookup2(413320))
@@ -331,7 +331,7 @@ namespace LORDADOR
 				}
 			}
 		}
-		void OnMatchOptionChanged(object sender, EventArgs e)
+		partial void OnMatchOptionChanged(object sender, EventArgs e)
 		{
 			// Without _lst, nothing is refreshed and matchMode stays as it was.
 			if (_lst != null)
@@ -387,7 +387,7 @@ namespace LORDADOR
 				matchMode = (MatchType)ConstantLookup.ConstantLookup2(413376);
 			}
 		}
-		void OnFilterClicked(object sender, EventArgs e)
+		partial void OnFilterClicked(object sender, EventArgs e)
 		{
 			// The same column name is passed as both bounds, and the filter body is fetched by
 			// that name on the next line.

@@ -103,7 +103,7 @@ namespace LORDADOR
         /// Each Click handler sets remarks with a key, and the Print handler with the same letter
         /// selects rows by that same key. The two must stay paired.
         /// </summary>
-        private void OnB2bClickA(object sender, EventArgs e)
+        partial void OnB2bClickA(object sender, EventArgs e)
         {
             this.SetRemarksOnRows(StringTable.LookupString(108479));
         }
@@ -119,27 +119,27 @@ namespace LORDADOR
             return varname1.ToString();
         }
 
-        private void OnB2bClickB(object sender, EventArgs e)
+        partial void OnB2bClickB(object sender, EventArgs e)
         {
             this.SetRemarksOnRows(StringTable.LookupString(108505));
         }
 
-        private void OnB2bClickC(object sender, EventArgs e)
+        partial void OnB2bClickC(object sender, EventArgs e)
         {
             this.SetRemarksOnRows(StringTable.LookupString(108492));
         }
 
-        private void OnB2bPrintA(object sender, EventArgs e)
+        partial void OnB2bPrintA(object sender, EventArgs e)
         {
             this.SelectMatchingRows(StringTable.LookupString(108479));
         }
 
-        private void OnB2bPrintB(object sender, EventArgs e)
+        partial void OnB2bPrintB(object sender, EventArgs e)
         {
             this.SelectMatchingRows(StringTable.LookupString(108505));
         }
 
-        private void OnB2bPrintC(object sender, EventArgs e)
+        partial void OnB2bPrintC(object sender, EventArgs e)
         {
             this.SelectMatchingRows(StringTable.LookupString(108492));
         }
@@ -148,7 +148,7 @@ namespace LORDADOR
         /// Acts only when includeRadio is checked. With any other option selected, the click does
         /// nothing.
         /// </summary>
-        private void OnB2bSummaryClick(object sender, EventArgs e)
+        partial void OnB2bSummaryClick(object sender, EventArgs e)
         {
             if (this.includeRadio.Checked)
             {
@@ -169,7 +169,7 @@ namespace LORDADOR
         /// include, strict, tolerant, manualMatch, bpof chooses the filter code, and with none
         /// checked the last call applies.
         /// </summary>
-        private void OnGenerateReport(object sender, EventArgs e)
+        partial void OnGenerateReport(object sender, EventArgs e)
         {
             if (this.bpid)
             {
@@ -245,7 +245,7 @@ namespace LORDADOR
             this.ApplyFilter("", ConstantLookup.ConstantLookup2(418424));
         }
 
-        private void OnCdnClickA(object sender, EventArgs e)
+        partial void OnCdnClickA(object sender, EventArgs e)
         {
             this.SetRemarksOnRows(StringTable.LookupString(108518));
         }
@@ -254,7 +254,7 @@ namespace LORDADOR
         /// Uses the same key as OnCdnClickA, so the rows selected here are the ones given remarks
         /// there.
         /// </summary>
-        private void OnCdnPrint(object sender, EventArgs e)
+        partial void OnCdnPrint(object sender, EventArgs e)
         {
             this.SelectMatchingRows(StringTable.LookupString(108518));
         }
@@ -262,7 +262,7 @@ namespace LORDADOR
         /// <summary>
         /// Acts only when bpof is checked, using its own codes.
         /// </summary>
-        private void OnImpgSummaryClick(object sender, EventArgs e)
+        partial void OnImpgSummaryClick(object sender, EventArgs e)
         {
             if (this.bpof.Checked)
             {
@@ -281,7 +281,7 @@ namespace LORDADOR
         /// <summary>
         /// Acts only when bpog is checked, using its own codes.
         /// </summary>
-        private void OnIsdSummaryClick(object sender, EventArgs e)
+        partial void OnIsdSummaryClick(object sender, EventArgs e)
         {
             if (this.bpog.Checked)
             {

@@ -250,7 +250,7 @@ namespace LORDADOR
             return found;
         }
 
-        private void ShowNextPage(object sender, EventArgs args)
+        partial void ShowNextPage(object sender, EventArgs args)
         {
             Cursor.Current = Cursors.WaitCursor;
             int serialStart = filterIndex;
@@ -363,11 +363,11 @@ namespace LORDADOR
             Cursor.Current = Cursors.Default;
         }
 
-        private void OnRowPrePaint(object sender, System.Windows.Forms.DataGridViewRowPrePaintEventArgs args)
+        partial void OnRowPrePaint(object sender, System.Windows.Forms.DataGridViewRowPrePaintEventArgs args)
         {
         }
 
-        private void ShowPreviousPage(object sender, EventArgs args)
+        partial void ShowPreviousPage(object sender, EventArgs args)
         {
             Cursor.Current = Cursors.WaitCursor;
             InstanceHolder26516.gzzs(SharedHolder408.ioay(invoiceGrid));

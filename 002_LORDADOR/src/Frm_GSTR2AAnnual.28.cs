@@ -18,7 +18,7 @@ namespace LORDADOR
         /// Applies any pending export updates, releases the loaded records and lookups, clears both
         /// grids and tears down the helper state tied to this form.
         /// </summary>
-        private void HandleFormClosing(object sender, FormClosingEventArgs e)
+        partial void HandleFormClosing(object sender, FormClosingEventArgs e)
         {
             // Pending export updates are applied only under this sort column and end-tick
             // condition, before the data is dropped.
@@ -44,7 +44,7 @@ namespace LORDADOR
             GraniteGlacierHolder.hflp(this);
         }
 
-        private void SearchByGstin(object sender, EventArgs e)
+        partial void SearchByGstin(object sender, EventArgs e)
         {
             // Searching by status only applies while defaultRadio is checked. With any other radio
             // this handler does nothing.
@@ -66,7 +66,7 @@ namespace LORDADOR
         /// Collects the rows whose summary column passes IsSecondarySource and lists them in a
         /// dialog. The dialog is skipped when nothing qualifies.
         /// </summary>
-        private void ShowInvalidGstinSummary(object sender, EventArgs e)
+        partial void ShowInvalidGstinSummary(object sender, EventArgs e)
         {
             List<SerachTaxpayer> collStpdata = new List<SerachTaxpayer>();
             // The index is reset on every call even though this handler never fills it, so any
@@ -181,7 +181,7 @@ namespace LORDADOR
         /// Nothing happens when the dialog result does not match the expected value or the chosen
         /// file name is empty.
         /// </summary>
-        private void SaveExportFile(object sender, EventArgs e)
+        partial void SaveExportFile(object sender, EventArgs e)
         {
             SaveFileDialog dialog = new SaveFileDialog();
 
@@ -221,7 +221,7 @@ namespace LORDADOR
             }
         }
 
-        private void SelectMatchAndSearch(object sender, EventArgs e)
+        partial void SelectMatchAndSearch(object sender, EventArgs e)
         {
             // The first checked radio in this chain sets radiotype. If none is checked, the
             // initial value stays. SelectActionAndSearch and FilterByMatchType repeat this
@@ -277,7 +277,7 @@ namespace LORDADOR
         /// IsActionableSection when no status filter applies. Nothing opens when there are no
         /// records.
         /// </summary>
-        private void ShowVendorMail(object sender, EventArgs e)
+        partial void ShowVendorMail(object sender, EventArgs e)
         {
             if (reconcileRecords != null)
             {
@@ -312,7 +312,7 @@ namespace LORDADOR
             }
         }
 
-        private void FindPreviousRow(object sender, EventArgs e)
+        partial void FindPreviousRow(object sender, EventArgs e)
         {
             if (allRadio.Checked)
             {
@@ -361,7 +361,7 @@ namespace LORDADOR
             }
         }
 
-        private void FindNextRow(object sender, EventArgs e)
+        partial void FindNextRow(object sender, EventArgs e)
         {
             if (allRadio.Checked)
             {
@@ -410,7 +410,7 @@ namespace LORDADOR
             }
         }
 
-        private void SelectActionAndSearch(object sender, EventArgs e)
+        partial void SelectActionAndSearch(object sender, EventArgs e)
         {
             if (reconcileRecords != null)
             {
@@ -459,7 +459,7 @@ namespace LORDADOR
         /// Rows in summaryGrid and invoiceGrid are paired by index, so every iuia call is applied
         /// to both grids at once. With grouping off, every row is treated the same way.
         /// </summary>
-        private void UpdateRowCheckStates(object sender, EventArgs e)
+        partial void UpdateRowCheckStates(object sender, EventArgs e)
         {
             if (summaryGrid.Rows.Count > ConstantLookup.ConstantLookup2(419856))
             {
@@ -524,7 +524,7 @@ namespace LORDADOR
             }
         }
 
-        private void ShowErrorMessage(object sender, EventArgs e)
+        partial void ShowErrorMessage(object sender, EventArgs e)
         {
             TextNormalizer.PeriodLoader(ConstantLookup.ConstantLookup2(419916));
         }
@@ -534,7 +534,7 @@ namespace LORDADOR
         /// column value decides which of the two StatusBar calls runs. RunReport follows only when
         /// that call returns true.
         /// </summary>
-        private void ExportSelectedRow(object sender, EventArgs e)
+        partial void ExportSelectedRow(object sender, EventArgs e)
         {
             string period = Convert.ToString(invoiceGrid.Rows[retryCount].Cells[ConstantLookup.ConstantLookup2(419920)].Value);
             // The period is the text between the same two markers that UpdateMenuState places
@@ -571,7 +571,7 @@ namespace LORDADOR
         /// This is the same selection logic as SelectMatchAndSearch, but it reloads rows through
         /// LoadReconcileRows instead of calling RefreshGrid.
         /// </summary>
-        private void FilterByMatchType(object sender, EventArgs e)
+        partial void FilterByMatchType(object sender, EventArgs e)
         {
             if (reconcileRecords != null)
             {

@@ -388,8 +388,8 @@ namespace LORDADOR
             Singleton0293.ionk(this.detailGrid, new System.Drawing.Size(ConstantLookup.ConstantLookup2(420820), ConstantLookup.ConstantLookup2(420824)));
             Singleton0373.iooa(this.detailGrid, ConstantLookup.ConstantLookup2(420828) != 0);
             Singleton2493.iqdo(this.detailGrid, ConstantLookup.ConstantLookup2(420832));
-            LinkProvider.gtus(this.detailGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.OnDetailCellClick));
-            SingletonHolder0659.hbmd(this.detailGrid, new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.OnDataError));
+            LinkProvider.gtus(this.detailGrid, new System.Windows.Forms.DataGridViewCellEventHandler((sender, e) => this.OnDetailCellClick(sender, e)));
+            SingletonHolder0659.hbmd(this.detailGrid, new System.Windows.Forms.DataGridViewDataErrorEventHandler((sender, e) => this.OnDataError(sender, e)));
             // 
             // detailGrid columns
             // 
@@ -418,7 +418,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.undoButton, ConstantLookup.ConstantLookup2(420876));
             ComboLoader.gvhq(this.undoButton, StringTable.LookupString(573642));
             SelfInstanceHolder289.jmzn(this.undoButton, ConstantLookup.ConstantLookup2(420880) != 0);
-            InstanceHolder0306.jhuq(this.undoButton, new System.EventHandler(this.OnShowDetailsChanged));
+            InstanceHolder0306.jhuq(this.undoButton, new System.EventHandler((sender, e) => this.OnShowDetailsChanged(sender, e)));
             // 
             // selectAllCheck
             // 
@@ -429,7 +429,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.selectAllCheck, ConstantLookup.ConstantLookup2(420904));
             ComboLoader.gvhq(this.selectAllCheck, StringTable.LookupString(290979));
             SelfInstanceHolder289.jmzn(this.selectAllCheck, ConstantLookup.ConstantLookup2(420908) != 0);
-            CedarValleyHolder.hggf(this.selectAllCheck, new System.EventHandler(this.OnSelectAllChanged));
+            CedarValleyHolder.hggf(this.selectAllCheck, new System.EventHandler((sender, e) => this.OnSelectAllChanged(sender, e)));
             // 
             // applyButton
             // 
@@ -439,7 +439,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.applyButton, ConstantLookup.ConstantLookup2(420928));
             ComboLoader.gvhq(this.applyButton, StringTable.LookupString(573677));
             SelfInstanceHolder289.jmzn(this.applyButton, ConstantLookup.ConstantLookup2(420932) != 0);
-            InstanceHolder0306.jhuq(this.applyButton, new System.EventHandler(this.OnOptionsClick));
+            InstanceHolder0306.jhuq(this.applyButton, new System.EventHandler((sender, e) => this.OnOptionsClick(sender, e)));
             // 
             // reoGrid
             // 
@@ -517,7 +517,7 @@ namespace LORDADOR
             Singleton0293.ionk(this.importButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(421080), ConstantLookup.ConstantLookup2(421084)));
             Singleton2493.iqdo(this.importButton, ConstantLookup.ConstantLookup2(421088));
             SelfInstanceHolder289.jmzn(this.importButton, ConstantLookup.ConstantLookup2(421092) != 0);
-            InstanceHolder0306.jhuq(this.importButton, new System.EventHandler(this.FilterByMatchType));
+            InstanceHolder0306.jhuq(this.importButton, new System.EventHandler((sender, e) => this.FilterByMatchType(sender, e)));
             // 
             // printPreviewButton
             // 
@@ -528,7 +528,7 @@ namespace LORDADOR
             ComboLoader.gvhq(this.printPreviewButton, StringTable.LookupString(573874));
             SelfInstanceHolder289.jmzn(this.printPreviewButton, ConstantLookup.ConstantLookup2(421116) != 0);
             SingletonHolder3259.gmxx(this.printPreviewButton, ConstantLookup.ConstantLookup2(421120) != 0);
-            InstanceHolder0306.jhuq(this.printPreviewButton, new System.EventHandler(this.ShowVendorMail));
+            InstanceHolder0306.jhuq(this.printPreviewButton, new System.EventHandler((sender, e) => this.ShowVendorMail(sender, e)));
             // 
             // actionSearchButton
             // 
@@ -540,7 +540,7 @@ namespace LORDADOR
             Singleton0293.ionk(this.actionSearchButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(421136), ConstantLookup.ConstantLookup2(421140)));
             Singleton2493.iqdo(this.actionSearchButton, ConstantLookup.ConstantLookup2(421144));
             SelfInstanceHolder289.jmzn(this.actionSearchButton, ConstantLookup.ConstantLookup2(421148) != 0);
-            InstanceHolder0306.jhuq(this.actionSearchButton, new System.EventHandler(this.SelectActionAndSearch));
+            InstanceHolder0306.jhuq(this.actionSearchButton, new System.EventHandler((sender, e) => this.SelectActionAndSearch(sender, e)));
             // 
             // actionLabel
             // 
@@ -571,7 +571,7 @@ namespace LORDADOR
             Singleton0293.ionk(this.matchSearchButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(421264), ConstantLookup.ConstantLookup2(421268)));
             Singleton2493.iqdo(this.matchSearchButton, ConstantLookup.ConstantLookup2(421272));
             SelfInstanceHolder289.jmzn(this.matchSearchButton, ConstantLookup.ConstantLookup2(421276) != 0);
-            InstanceHolder0306.jhuq(this.matchSearchButton, new System.EventHandler(this.SelectMatchAndSearch));
+            InstanceHolder0306.jhuq(this.matchSearchButton, new System.EventHandler((sender, e) => this.SelectMatchAndSearch(sender, e)));
             // 
             // saveExportButton
             // 
@@ -581,7 +581,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.saveExportButton, ConstantLookup.ConstantLookup2(421296));
             ComboLoader.gvhq(this.saveExportButton, StringTable.LookupString(574073));
             SelfInstanceHolder289.jmzn(this.saveExportButton, ConstantLookup.ConstantLookup2(421300) != 0);
-            InstanceHolder0306.jhuq(this.saveExportButton, new System.EventHandler(this.SaveExportFile));
+            InstanceHolder0306.jhuq(this.saveExportButton, new System.EventHandler((sender, e) => this.SaveExportFile(sender, e)));
             // 
             // invalidGstinButton
             // 
@@ -592,7 +592,7 @@ namespace LORDADOR
             ComboLoader.gvhq(this.invalidGstinButton, StringTable.LookupString(574139));
             SelfInstanceHolder289.jmzn(this.invalidGstinButton, ConstantLookup.ConstantLookup2(421324) != 0);
             SingletonHolder3259.gmxx(this.invalidGstinButton, ConstantLookup.ConstantLookup2(421328) != 0);
-            InstanceHolder0306.jhuq(this.invalidGstinButton, new System.EventHandler(this.ShowInvalidGstinSummary));
+            InstanceHolder0306.jhuq(this.invalidGstinButton, new System.EventHandler((sender, e) => this.ShowInvalidGstinSummary(sender, e)));
             // 
             // newButton
             // 
@@ -615,7 +615,7 @@ namespace LORDADOR
             Singleton0293.ionk(this.downloadButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(421372), ConstantLookup.ConstantLookup2(421376)));
             Singleton2493.iqdo(this.downloadButton, ConstantLookup.ConstantLookup2(421380));
             SelfInstanceHolder289.jmzn(this.downloadButton, ConstantLookup.ConstantLookup2(421384) != 0);
-            InstanceHolder0306.jhuq(this.downloadButton, new System.EventHandler(this.OnMatchOptionChanged));
+            InstanceHolder0306.jhuq(this.downloadButton, new System.EventHandler((sender, e) => this.OnMatchOptionChanged(sender, e)));
             // 
             // reconcileLabel
             // 
@@ -635,7 +635,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.uploadButton, ConstantLookup.ConstantLookup2(421444));
             ComboLoader.gvhq(this.uploadButton, StringTable.LookupString(300841));
             SelfInstanceHolder289.jmzn(this.uploadButton, ConstantLookup.ConstantLookup2(421448) != 0);
-            InstanceHolder0306.jhuq(this.uploadButton, new System.EventHandler(this.OnSaveClick2));
+            InstanceHolder0306.jhuq(this.uploadButton, new System.EventHandler((sender, e) => this.OnSaveClick2(sender, e)));
             // 
             // helpButton
             // 
@@ -645,7 +645,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.helpButton, ConstantLookup.ConstantLookup2(421468));
             ComboLoader.gvhq(this.helpButton, StringTable.LookupString(534304));
             SelfInstanceHolder289.jmzn(this.helpButton, ConstantLookup.ConstantLookup2(421472) != 0);
-            InstanceHolder0306.jhuq(this.helpButton, new System.EventHandler(this.OnSelectAllChanged2));
+            InstanceHolder0306.jhuq(this.helpButton, new System.EventHandler((sender, e) => this.OnSelectAllChanged2(sender, e)));
             // 
             // cessLabel
             // 
@@ -667,7 +667,7 @@ namespace LORDADOR
             Singleton0293.ionk(this.closeButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(421540), ConstantLookup.ConstantLookup2(421544)));
             Singleton2493.iqdo(this.closeButton, ConstantLookup.ConstantLookup2(421548));
             SelfInstanceHolder289.jmzn(this.closeButton, ConstantLookup.ConstantLookup2(421552) != 0);
-            InstanceHolder0306.jhuq(this.closeButton, new System.EventHandler(this.OnFilterChanged));
+            InstanceHolder0306.jhuq(this.closeButton, new System.EventHandler((sender, e) => this.OnFilterChanged(sender, e)));
             // 
             // clearButton
             // 
@@ -679,7 +679,7 @@ namespace LORDADOR
             Singleton0293.ionk(this.clearButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(421568), ConstantLookup.ConstantLookup2(421572)));
             Singleton2493.iqdo(this.clearButton, ConstantLookup.ConstantLookup2(421576));
             SelfInstanceHolder289.jmzn(this.clearButton, ConstantLookup.ConstantLookup2(421580) != 0);
-            InstanceHolder0306.jhuq(this.clearButton, new System.EventHandler(this.ApplyThirdRangeFilter));
+            InstanceHolder0306.jhuq(this.clearButton, new System.EventHandler((sender, e) => this.ApplyThirdRangeFilter(sender, e)));
             // 
             // rateLabel
             // 
@@ -701,7 +701,7 @@ namespace LORDADOR
             Singleton0293.ionk(this.nextButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(421636), ConstantLookup.ConstantLookup2(421640)));
             Singleton2493.iqdo(this.nextButton, ConstantLookup.ConstantLookup2(421644));
             SelfInstanceHolder289.jmzn(this.nextButton, ConstantLookup.ConstantLookup2(421648) != 0);
-            InstanceHolder0306.jhuq(this.nextButton, new System.EventHandler(this.ApplyFirstRangeFilter));
+            InstanceHolder0306.jhuq(this.nextButton, new System.EventHandler((sender, e) => this.ApplyFirstRangeFilter(sender, e)));
             // 
             // previousButton
             // 
@@ -713,7 +713,7 @@ namespace LORDADOR
             Singleton0293.ionk(this.previousButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(421664), ConstantLookup.ConstantLookup2(421668)));
             Singleton2493.iqdo(this.previousButton, ConstantLookup.ConstantLookup2(421672));
             SelfInstanceHolder289.jmzn(this.previousButton, ConstantLookup.ConstantLookup2(421676) != 0);
-            InstanceHolder0306.jhuq(this.previousButton, new System.EventHandler(this.ApplySecondRangeFilter));
+            InstanceHolder0306.jhuq(this.previousButton, new System.EventHandler((sender, e) => this.ApplySecondRangeFilter(sender, e)));
             // 
             // firstButton
             // 
@@ -725,7 +725,7 @@ namespace LORDADOR
             Singleton0293.ionk(this.firstButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(421716), ConstantLookup.ConstantLookup2(421720)));
             Singleton2493.iqdo(this.firstButton, ConstantLookup.ConstantLookup2(421724));
             SelfInstanceHolder289.jmzn(this.firstButton, ConstantLookup.ConstantLookup2(421728) != 0);
-            InstanceHolder0306.jhuq(this.firstButton, new System.EventHandler(this.ApplyFilterByName));
+            InstanceHolder0306.jhuq(this.firstButton, new System.EventHandler((sender, e) => this.ApplyFilterByName(sender, e)));
             // 
             // lastButton
             // 
@@ -737,7 +737,7 @@ namespace LORDADOR
             Singleton0293.ionk(this.lastButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(421768), ConstantLookup.ConstantLookup2(421772)));
             Singleton2493.iqdo(this.lastButton, ConstantLookup.ConstantLookup2(421776));
             SelfInstanceHolder289.jmzn(this.lastButton, ConstantLookup.ConstantLookup2(421780) != 0);
-            InstanceHolder0306.jhuq(this.lastButton, new System.EventHandler(this.ApplyFourthRangeFilter));
+            InstanceHolder0306.jhuq(this.lastButton, new System.EventHandler((sender, e) => this.ApplyFourthRangeFilter(sender, e)));
             // 
             // taxLabel
             // 
@@ -785,7 +785,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.exportButton, ConstantLookup.ConstantLookup2(421952));
             ComboLoader.gvhq(this.exportButton, StringTable.LookupString(279181));
             SelfInstanceHolder289.jmzn(this.exportButton, ConstantLookup.ConstantLookup2(421956) != 0);
-            InstanceHolder0306.jhuq(this.exportButton, new System.EventHandler(this.OnSaveClick));
+            InstanceHolder0306.jhuq(this.exportButton, new System.EventHandler((sender, e) => this.OnSaveClick(sender, e)));
             // 
             // printButton
             // 
@@ -795,7 +795,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.printButton, ConstantLookup.ConstantLookup2(421976));
             ComboLoader.gvhq(this.printButton, StringTable.LookupString(53425));
             SelfInstanceHolder289.jmzn(this.printButton, ConstantLookup.ConstantLookup2(421980) != 0);
-            InstanceHolder0306.jhuq(this.printButton, new System.EventHandler(this.CloseForm));
+            InstanceHolder0306.jhuq(this.printButton, new System.EventHandler((sender, e) => this.CloseForm(sender, e)));
             // 
             // removeButton
             // 
@@ -809,7 +809,7 @@ namespace LORDADOR
             SingletonHolder3828.gjhg(this.removeButton, (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(422008));
             SelfInstanceHolder289.jmzn(this.removeButton, ConstantLookup.ConstantLookup2(422012) != 0);
             SingletonHolder3259.gmxx(this.removeButton, ConstantLookup.ConstantLookup2(422016) != 0);
-            InstanceHolder0306.jhuq(this.removeButton, new System.EventHandler(this.ShowPreviousPage));
+            InstanceHolder0306.jhuq(this.removeButton, new System.EventHandler((sender, e) => this.ShowPreviousPage(sender, e)));
             // 
             // addButton
             // 
@@ -823,7 +823,7 @@ namespace LORDADOR
             SingletonHolder3828.gjhg(this.addButton, (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(422044));
             SelfInstanceHolder289.jmzn(this.addButton, ConstantLookup.ConstantLookup2(422048) != 0);
             SingletonHolder3259.gmxx(this.addButton, ConstantLookup.ConstantLookup2(422052) != 0);
-            InstanceHolder0306.jhuq(this.addButton, new System.EventHandler(this.ShowNextPage));
+            InstanceHolder0306.jhuq(this.addButton, new System.EventHandler((sender, e) => this.ShowNextPage(sender, e)));
             // 
             // summaryGroup
             // 
@@ -871,7 +871,7 @@ namespace LORDADOR
             ComboLoader.gvhq(this.errorButton, StringTable.LookupString(276943));
             SingletonHolder3828.gjhg(this.errorButton, (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(422156));
             SelfInstanceHolder289.jmzn(this.errorButton, ConstantLookup.ConstantLookup2(422160) != 0);
-            InstanceHolder0306.jhuq(this.errorButton, new System.EventHandler(this.ShowErrorMessage));
+            InstanceHolder0306.jhuq(this.errorButton, new System.EventHandler((sender, e) => this.ShowErrorMessage(sender, e)));
             // 
             // HeaderLabel
             // 
@@ -895,7 +895,7 @@ namespace LORDADOR
             Singleton0293.ionk(this.statusCombo, new System.Drawing.Size(ConstantLookup.ConstantLookup2(422216), ConstantLookup.ConstantLookup2(422220)));
             Singleton2493.iqdo(this.statusCombo, ConstantLookup.ConstantLookup2(422224));
             SingletonHolder3259.gmxx(this.statusCombo, ConstantLookup.ConstantLookup2(422228) != 0);
-            Marker0433.gkuo(this.statusCombo, new System.EventHandler(this.OnMatchModeChanged));
+            Marker0433.gkuo(this.statusCombo, new System.EventHandler((sender, e) => this.OnMatchModeChanged(sender, e)));
             // 
             // partyCombo
             // 
@@ -961,7 +961,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.resetButton, ConstantLookup.ConstantLookup2(422376));
             ComboLoader.gvhq(this.resetButton, StringTable.LookupString(534896));
             SelfInstanceHolder289.jmzn(this.resetButton, ConstantLookup.ConstantLookup2(422380) != 0);
-            InstanceHolder0306.jhuq(this.resetButton, new System.EventHandler(this.OnFormLoad));
+            InstanceHolder0306.jhuq(this.resetButton, new System.EventHandler((sender, e) => this.OnFormLoad(sender, e)));
             // 
             // refreshButton
             // 
@@ -971,7 +971,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.refreshButton, ConstantLookup.ConstantLookup2(422400));
             ComboLoader.gvhq(this.refreshButton, StringTable.LookupString(574593));
             SelfInstanceHolder289.jmzn(this.refreshButton, ConstantLookup.ConstantLookup2(422404) != 0);
-            InstanceHolder0306.jhuq(this.refreshButton, new System.EventHandler(this.OnProcessClicked));
+            InstanceHolder0306.jhuq(this.refreshButton, new System.EventHandler((sender, e) => this.OnProcessClicked(sender, e)));
             // 
             // TotalLabel
             // 
@@ -1006,7 +1006,7 @@ namespace LORDADOR
             ComboLoader.gvhq(this.searchButton, StringTable.LookupString(574673));
             SelfInstanceHolder289.jmzn(this.searchButton, ConstantLookup.ConstantLookup2(422492) != 0);
             SingletonHolder3259.gmxx(this.searchButton, ConstantLookup.ConstantLookup2(422496) != 0);
-            InstanceHolder0306.jhuq(this.searchButton, new System.EventHandler(this.OnClearSearchClick));
+            InstanceHolder0306.jhuq(this.searchButton, new System.EventHandler((sender, e) => this.OnClearSearchClick(sender, e)));
             // 
             // suggestionList
             // 
@@ -1025,7 +1025,7 @@ namespace LORDADOR
             SingletonHolder1795.jgah(this.suggestionList, ConstantLookup.ConstantLookup2(422544) != 0);
             InstanceHolder2976.javb(this.suggestionList, (System.Windows.Forms.View)ConstantLookup.ConstantLookup2(422548));
             SingletonHolder3259.gmxx(this.suggestionList, ConstantLookup.ConstantLookup2(422552) != 0);
-            Token3744.gqxx(this.suggestionList, new System.EventHandler(this.OnSuggestionSelected));
+            Token3744.gqxx(this.suggestionList, new System.EventHandler((sender, e) => this.OnSuggestionSelected(sender, e)));
             InstanceHolder0394.ityg(this.invoiceColumnHeader, StringTable.LookupString(287779));
             Marker0073.gkru(this.invoiceColumnHeader, ConstantLookup.ConstantLookup2(422556));
             InstanceHolder0394.ityg(this.amountColumnHeader, StringTable.LookupString(237197));
@@ -1101,7 +1101,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.defaultRadio, ConstantLookup.ConstantLookup2(422764));
             ComboLoader.gvhq(this.defaultRadio, StringTable.LookupString(575183));
             SelfInstanceHolder289.jmzn(this.defaultRadio, ConstantLookup.ConstantLookup2(422768) != 0);
-            EmberTundraHolder.hger(this.defaultRadio, new System.EventHandler(this.SearchByGstin));
+            EmberTundraHolder.hger(this.defaultRadio, new System.EventHandler((sender, e) => this.SearchByGstin(sender, e)));
             // 
             // isdRadio
             // 
@@ -1113,7 +1113,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.isdRadio, ConstantLookup.ConstantLookup2(422808));
             ComboLoader.gvhq(this.isdRadio, StringTable.LookupString(575229));
             SelfInstanceHolder289.jmzn(this.isdRadio, ConstantLookup.ConstantLookup2(422812) != 0);
-            EmberTundraHolder.hger(this.isdRadio, new System.EventHandler(this.OnIsdSummaryClick));
+            EmberTundraHolder.hger(this.isdRadio, new System.EventHandler((sender, e) => this.OnIsdSummaryClick(sender, e)));
             // 
             // impgRadio
             // 
@@ -1125,7 +1125,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.impgRadio, ConstantLookup.ConstantLookup2(422852));
             ComboLoader.gvhq(this.impgRadio, StringTable.LookupString(575267));
             SelfInstanceHolder289.jmzn(this.impgRadio, ConstantLookup.ConstantLookup2(422856) != 0);
-            EmberTundraHolder.hger(this.impgRadio, new System.EventHandler(this.OnImpgSummaryClick));
+            EmberTundraHolder.hger(this.impgRadio, new System.EventHandler((sender, e) => this.OnImpgSummaryClick(sender, e)));
             // 
             // reportCheck
             // 
@@ -1136,7 +1136,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.reportCheck, ConstantLookup.ConstantLookup2(422880));
             ComboLoader.gvhq(this.reportCheck, StringTable.LookupString(575317));
             SelfInstanceHolder289.jmzn(this.reportCheck, ConstantLookup.ConstantLookup2(422884) != 0);
-            CedarValleyHolder.hggf(this.reportCheck, new System.EventHandler(this.OnGenerateReport));
+            CedarValleyHolder.hggf(this.reportCheck, new System.EventHandler((sender, e) => this.OnGenerateReport(sender, e)));
             // 
             // includeRadio
             // 
@@ -1148,7 +1148,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.includeRadio, ConstantLookup.ConstantLookup2(422924));
             ComboLoader.gvhq(this.includeRadio, StringTable.LookupString(483116));
             SelfInstanceHolder289.jmzn(this.includeRadio, ConstantLookup.ConstantLookup2(422928) != 0);
-            EmberTundraHolder.hger(this.includeRadio, new System.EventHandler(this.OnB2bSummaryClick));
+            EmberTundraHolder.hger(this.includeRadio, new System.EventHandler((sender, e) => this.OnB2bSummaryClick(sender, e)));
             // 
             // StatusCaptionLabel
             // 
@@ -1172,7 +1172,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.strictRadio, ConstantLookup.ConstantLookup2(423000));
             ComboLoader.gvhq(this.strictRadio, StringTable.LookupString(260988));
             SelfInstanceHolder289.jmzn(this.strictRadio, ConstantLookup.ConstantLookup2(423004) != 0);
-            EmberTundraHolder.hger(this.strictRadio, new System.EventHandler(this.OnThirdOptionChanged));
+            EmberTundraHolder.hger(this.strictRadio, new System.EventHandler((sender, e) => this.OnThirdOptionChanged(sender, e)));
             // 
             // tolerantRadio
             // 
@@ -1184,7 +1184,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.tolerantRadio, ConstantLookup.ConstantLookup2(423044));
             ComboLoader.gvhq(this.tolerantRadio, StringTable.LookupString(260746));
             SelfInstanceHolder289.jmzn(this.tolerantRadio, ConstantLookup.ConstantLookup2(423048) != 0);
-            EmberTundraHolder.hger(this.tolerantRadio, new System.EventHandler(this.OnSecondOptionChanged));
+            EmberTundraHolder.hger(this.tolerantRadio, new System.EventHandler((sender, e) => this.OnSecondOptionChanged(sender, e)));
             // 
             // manualMatchRadio
             // 
@@ -1198,7 +1198,7 @@ namespace LORDADOR
             ArgContext.guie(this.manualMatchRadio, ConstantLookup.ConstantLookup2(423096) != 0);
             ComboLoader.gvhq(this.manualMatchRadio, StringTable.LookupString(279259));
             SelfInstanceHolder289.jmzn(this.manualMatchRadio, ConstantLookup.ConstantLookup2(423100) != 0);
-            EmberTundraHolder.hger(this.manualMatchRadio, new System.EventHandler(this.OnFirstOptionChanged));
+            EmberTundraHolder.hger(this.manualMatchRadio, new System.EventHandler((sender, e) => this.OnFirstOptionChanged(sender, e)));
             // 
             // headerPanel
             // 
@@ -1226,7 +1226,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.checkRowsCheck, ConstantLookup.ConstantLookup2(423148));
             ComboLoader.gvhq(this.checkRowsCheck, StringTable.LookupString(575506));
             SelfInstanceHolder289.jmzn(this.checkRowsCheck, ConstantLookup.ConstantLookup2(423152) != 0);
-            CedarValleyHolder.hggf(this.checkRowsCheck, new System.EventHandler(this.UpdateRowCheckStates));
+            CedarValleyHolder.hggf(this.checkRowsCheck, new System.EventHandler((sender, e) => this.UpdateRowCheckStates(sender, e)));
             // 
             // findNextButton
             // 
@@ -1239,7 +1239,7 @@ namespace LORDADOR
             Singleton0293.ionk(this.findNextButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(423168), ConstantLookup.ConstantLookup2(423172)));
             Singleton2493.iqdo(this.findNextButton, ConstantLookup.ConstantLookup2(423176));
             SelfInstanceHolder289.jmzn(this.findNextButton, ConstantLookup.ConstantLookup2(423180) != 0);
-            InstanceHolder0306.jhuq(this.findNextButton, new System.EventHandler(this.FindNextRow));
+            InstanceHolder0306.jhuq(this.findNextButton, new System.EventHandler((sender, e) => this.FindNextRow(sender, e)));
             // 
             // findPreviousButton
             // 
@@ -1252,7 +1252,7 @@ namespace LORDADOR
             Singleton0293.ionk(this.findPreviousButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(423196), ConstantLookup.ConstantLookup2(423200)));
             Singleton2493.iqdo(this.findPreviousButton, ConstantLookup.ConstantLookup2(423204));
             SelfInstanceHolder289.jmzn(this.findPreviousButton, ConstantLookup.ConstantLookup2(423208) != 0);
-            InstanceHolder0306.jhuq(this.findPreviousButton, new System.EventHandler(this.FindPreviousRow));
+            InstanceHolder0306.jhuq(this.findPreviousButton, new System.EventHandler((sender, e) => this.FindPreviousRow(sender, e)));
             // 
             // RadioLabel
             // 
@@ -1276,7 +1276,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.allRadio, ConstantLookup.ConstantLookup2(423280));
             ComboLoader.gvhq(this.allRadio, StringTable.LookupString(399170));
             SelfInstanceHolder289.jmzn(this.allRadio, ConstantLookup.ConstantLookup2(423284) != 0);
-            EmberTundraHolder.hger(this.allRadio, new System.EventHandler(this.OnAllChanged));
+            EmberTundraHolder.hger(this.allRadio, new System.EventHandler((sender, e) => this.OnAllChanged(sender, e)));
             // 
             // searchTextBox
             // 
@@ -1313,8 +1313,8 @@ namespace LORDADOR
             Marker3573.glsy(this.searchTextBox, ConstantLookup.ConstantLookup2(423356) != 0);
             Singleton0293.ionk(this.searchTextBox, new System.Drawing.Size(ConstantLookup.ConstantLookup2(423360), ConstantLookup.ConstantLookup2(423364)));
             Singleton2493.iqdo(this.searchTextBox, ConstantLookup.ConstantLookup2(423368));
-            Holder091.ijvx(this.searchTextBox, new System.Windows.Forms.KeyEventHandler(this.OnSearchKeyDown));
-            Singleton3295.geal(this.searchTextBox, new System.Windows.Forms.KeyEventHandler(this.SearchKeyDown));
+            Holder091.ijvx(this.searchTextBox, new System.Windows.Forms.KeyEventHandler((sender, e) => this.OnSearchKeyDown(sender, e)));
+            Singleton3295.geal(this.searchTextBox, new System.Windows.Forms.KeyEventHandler((sender, e) => this.SearchKeyDown(sender, e)));
             // 
             // matchedRadio
             // 
@@ -1326,7 +1326,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.matchedRadio, ConstantLookup.ConstantLookup2(423408));
             ComboLoader.gvhq(this.matchedRadio, StringTable.LookupString(287779));
             SelfInstanceHolder289.jmzn(this.matchedRadio, ConstantLookup.ConstantLookup2(423412) != 0);
-            EmberTundraHolder.hger(this.matchedRadio, new System.EventHandler(this.OnContainsChanged));
+            EmberTundraHolder.hger(this.matchedRadio, new System.EventHandler((sender, e) => this.OnContainsChanged(sender, e)));
             // 
             // unmatchedRadio
             // 
@@ -1340,7 +1340,7 @@ namespace LORDADOR
             ArgContext.guie(this.unmatchedRadio, ConstantLookup.ConstantLookup2(423460) != 0);
             ComboLoader.gvhq(this.unmatchedRadio, StringTable.LookupString(575696));
             SelfInstanceHolder289.jmzn(this.unmatchedRadio, ConstantLookup.ConstantLookup2(423464) != 0);
-            EmberTundraHolder.hger(this.unmatchedRadio, new System.EventHandler(this.OnStartsWithChanged));
+            EmberTundraHolder.hger(this.unmatchedRadio, new System.EventHandler((sender, e) => this.OnStartsWithChanged(sender, e)));
             // 
             // leftPanel
             // 
@@ -1425,11 +1425,11 @@ namespace LORDADOR
             Singleton2493.iqdo(this.summaryGrid, ConstantLookup.ConstantLookup2(423724));
             InstanceHolder18215.gsdf(this.summaryGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.OnGridCellClick2));
             Token3404.gqvf(this.summaryGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.OnGridCellClick));
-            InstanceHolder2759.gabq(this.summaryGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.OnGridCellValueChanged));
-            Sentinel2942.gpkh(this.summaryGrid, new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.HandleCellClick));
-            SingletonHolder0659.hbmd(this.summaryGrid, new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.OnDataError2));
-            InstanceHolder12413.gxui(this.summaryGrid, new System.Windows.Forms.DataGridViewRowPrePaintEventHandler(this.OnRowPrePaint));
-            InstanceHolder3918.jlbf(this.summaryGrid, new System.Windows.Forms.ScrollEventHandler(this.OnGridScrolled));
+            InstanceHolder2759.gabq(this.summaryGrid, new System.Windows.Forms.DataGridViewCellEventHandler((sender, e) => this.OnGridCellValueChanged(sender, e)));
+            Sentinel2942.gpkh(this.summaryGrid, new System.Windows.Forms.DataGridViewCellMouseEventHandler((sender, e) => this.HandleCellClick(sender, e)));
+            SingletonHolder0659.hbmd(this.summaryGrid, new System.Windows.Forms.DataGridViewDataErrorEventHandler((sender, e) => this.OnDataError2(sender, e)));
+            InstanceHolder12413.gxui(this.summaryGrid, new System.Windows.Forms.DataGridViewRowPrePaintEventHandler((sender, e) => this.OnRowPrePaint(sender, e)));
+            InstanceHolder3918.jlbf(this.summaryGrid, new System.Windows.Forms.ScrollEventHandler((sender, e) => this.OnGridScrolled(sender, e)));
             // 
             // invoiceGrid
             // 
@@ -1489,11 +1489,11 @@ namespace LORDADOR
             Singleton0293.ionk(this.invoiceGrid, new System.Drawing.Size(ConstantLookup.ConstantLookup2(423904), ConstantLookup.ConstantLookup2(423908)));
             Singleton0373.iooa(this.invoiceGrid, ConstantLookup.ConstantLookup2(423912) != 0);
             Singleton2493.iqdo(this.invoiceGrid, ConstantLookup.ConstantLookup2(423916));
-            InstanceHolder18215.gsdf(this.invoiceGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.OnGridCellClick3));
+            InstanceHolder18215.gsdf(this.invoiceGrid, new System.Windows.Forms.DataGridViewCellEventHandler((sender, e) => this.OnGridCellClick3(sender, e)));
             Token3404.gqvf(this.invoiceGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.HandleCellContentClick));
-            Sentinel2942.gpkh(this.invoiceGrid, new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.HandleRowHeaderClick));
-            SingletonHolder0659.hbmd(this.invoiceGrid, new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.OnGridDataError));
-            InstanceHolder3918.jlbf(this.invoiceGrid, new System.Windows.Forms.ScrollEventHandler(this.SyncScrollPosition));
+            Sentinel2942.gpkh(this.invoiceGrid, new System.Windows.Forms.DataGridViewCellMouseEventHandler((sender, e) => this.HandleRowHeaderClick(sender, e)));
+            SingletonHolder0659.hbmd(this.invoiceGrid, new System.Windows.Forms.DataGridViewDataErrorEventHandler((sender, e) => this.OnGridDataError(sender, e)));
+            InstanceHolder3918.jlbf(this.invoiceGrid, new System.Windows.Forms.ScrollEventHandler((sender, e) => this.SyncScrollPosition(sender, e)));
             // 
             // invoiceGrid columns
             // 
@@ -1635,7 +1635,7 @@ namespace LORDADOR
             ArgContext.guie(this.manualRadio, ConstantLookup.ConstantLookup2(424224) != 0);
             ComboLoader.gvhq(this.manualRadio, StringTable.LookupString(279259));
             SelfInstanceHolder289.jmzn(this.manualRadio, ConstantLookup.ConstantLookup2(424228) != 0);
-            EmberTundraHolder.hger(this.manualRadio, new System.EventHandler(this.OnRadioUnmatchedChecked));
+            EmberTundraHolder.hger(this.manualRadio, new System.EventHandler((sender, e) => this.OnRadioUnmatchedChecked(sender, e)));
             // 
             // ascendingRadio
             // 
@@ -1647,7 +1647,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.ascendingRadio, ConstantLookup.ConstantLookup2(424268));
             ComboLoader.gvhq(this.ascendingRadio, StringTable.LookupString(575824));
             SelfInstanceHolder289.jmzn(this.ascendingRadio, ConstantLookup.ConstantLookup2(424272) != 0);
-            EmberTundraHolder.hger(this.ascendingRadio, new System.EventHandler(this.OnRadioNoneChecked));
+            EmberTundraHolder.hger(this.ascendingRadio, new System.EventHandler((sender, e) => this.OnRadioNoneChecked(sender, e)));
             // 
             // descendingRadio
             // 
@@ -1659,7 +1659,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.descendingRadio, ConstantLookup.ConstantLookup2(424312));
             ComboLoader.gvhq(this.descendingRadio, StringTable.LookupString(575864));
             SelfInstanceHolder289.jmzn(this.descendingRadio, ConstantLookup.ConstantLookup2(424316) != 0);
-            EmberTundraHolder.hger(this.descendingRadio, new System.EventHandler(this.OnRadioAllChecked));
+            EmberTundraHolder.hger(this.descendingRadio, new System.EventHandler((sender, e) => this.OnRadioAllChecked(sender, e)));
             // 
             // toolbarPanel
             // 
@@ -1731,7 +1731,7 @@ namespace LORDADOR
             Marker3573.glsy(this.remarksTextBox, ConstantLookup.ConstantLookup2(424488) != 0);
             Singleton0293.ionk(this.remarksTextBox, new System.Drawing.Size(ConstantLookup.ConstantLookup2(424492), ConstantLookup.ConstantLookup2(424496)));
             Singleton2493.iqdo(this.remarksTextBox, ConstantLookup.ConstantLookup2(424500));
-            Singleton3295.geal(this.remarksTextBox, new System.Windows.Forms.KeyEventHandler(this.SortCellsKeyDown));
+            Singleton3295.geal(this.remarksTextBox, new System.Windows.Forms.KeyEventHandler((sender, e) => this.SortCellsKeyDown(sender, e)));
             // 
             // yesRadio
             // 
@@ -1787,7 +1787,7 @@ namespace LORDADOR
             Singleton0293.ionk(this.openButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(424660), ConstantLookup.ConstantLookup2(424664)));
             Singleton2493.iqdo(this.openButton, ConstantLookup.ConstantLookup2(424668));
             SelfInstanceHolder289.jmzn(this.openButton, ConstantLookup.ConstantLookup2(424672) != 0);
-            InstanceHolder0306.jhuq(this.openButton, new System.EventHandler(this.OnFilterClicked));
+            InstanceHolder0306.jhuq(this.openButton, new System.EventHandler((sender, e) => this.OnFilterClicked(sender, e)));
             // 
             // deleteButton
             // 
@@ -1800,7 +1800,7 @@ namespace LORDADOR
             Singleton0293.ionk(this.deleteButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(424704), ConstantLookup.ConstantLookup2(424708)));
             Singleton2493.iqdo(this.deleteButton, ConstantLookup.ConstantLookup2(424712));
             SelfInstanceHolder289.jmzn(this.deleteButton, ConstantLookup.ConstantLookup2(424716) != 0);
-            InstanceHolder0306.jhuq(this.deleteButton, new System.EventHandler(this.FilterByFourStatuses));
+            InstanceHolder0306.jhuq(this.deleteButton, new System.EventHandler((sender, e) => this.FilterByFourStatuses(sender, e)));
             // 
             // dueLabel
             // 
@@ -1831,7 +1831,7 @@ namespace LORDADOR
             Singleton0293.ionk(this.acceptButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(424808), ConstantLookup.ConstantLookup2(424812)));
             Singleton2493.iqdo(this.acceptButton, ConstantLookup.ConstantLookup2(424816));
             SelfInstanceHolder289.jmzn(this.acceptButton, ConstantLookup.ConstantLookup2(424820) != 0);
-            InstanceHolder0306.jhuq(this.acceptButton, new System.EventHandler(this.FilterByStatusA));
+            InstanceHolder0306.jhuq(this.acceptButton, new System.EventHandler((sender, e) => this.FilterByStatusA(sender, e)));
             // 
             // rejectButton
             // 
@@ -1843,7 +1843,7 @@ namespace LORDADOR
             Singleton0293.ionk(this.rejectButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(424836), ConstantLookup.ConstantLookup2(424840)));
             Singleton2493.iqdo(this.rejectButton, ConstantLookup.ConstantLookup2(424844));
             SelfInstanceHolder289.jmzn(this.rejectButton, ConstantLookup.ConstantLookup2(424848) != 0);
-            InstanceHolder0306.jhuq(this.rejectButton, new System.EventHandler(this.FilterByMatchPair));
+            InstanceHolder0306.jhuq(this.rejectButton, new System.EventHandler((sender, e) => this.FilterByMatchPair(sender, e)));
             // 
             // pendingButton
             // 
@@ -1855,7 +1855,7 @@ namespace LORDADOR
             Singleton0293.ionk(this.pendingButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(424888), ConstantLookup.ConstantLookup2(424892)));
             Singleton2493.iqdo(this.pendingButton, ConstantLookup.ConstantLookup2(424896));
             SelfInstanceHolder289.jmzn(this.pendingButton, ConstantLookup.ConstantLookup2(424900) != 0);
-            InstanceHolder0306.jhuq(this.pendingButton, new System.EventHandler(this.FilterByStatusB));
+            InstanceHolder0306.jhuq(this.pendingButton, new System.EventHandler((sender, e) => this.FilterByStatusB(sender, e)));
             // 
             // pendingLabel
             // 
@@ -1884,7 +1884,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.editButton, ConstantLookup.ConstantLookup2(424996));
             ComboLoader.gvhq(this.editButton, StringTable.LookupString(505197));
             SelfInstanceHolder289.jmzn(this.editButton, ConstantLookup.ConstantLookup2(425000) != 0);
-            InstanceHolder0306.jhuq(this.editButton, new System.EventHandler(this.ExportToExcel));
+            InstanceHolder0306.jhuq(this.editButton, new System.EventHandler((sender, e) => this.ExportToExcel(sender, e)));
             // 
             // saveButton
             // 
@@ -1894,7 +1894,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.saveButton, ConstantLookup.ConstantLookup2(425020));
             ComboLoader.gvhq(this.saveButton, StringTable.LookupString(53425));
             SelfInstanceHolder289.jmzn(this.saveButton, ConstantLookup.ConstantLookup2(425024) != 0);
-            InstanceHolder0306.jhuq(this.saveButton, new System.EventHandler(this.OnCloseClicked));
+            InstanceHolder0306.jhuq(this.saveButton, new System.EventHandler((sender, e) => this.OnCloseClicked(sender, e)));
             // 
             // gridContextMenu
             // 
@@ -1924,11 +1924,11 @@ namespace LORDADOR
             Singleton1953.ipti(this.copyMenuItem, StringTable.LookupString(576328));
             Singleton1773.ippy(this.copyMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(425104), ConstantLookup.ConstantLookup2(425108)));
             Singleton1593.ipmm(this.copyMenuItem, StringTable.LookupString(427337));
-            Singleton1413.ipjc(this.copyMenuItem, new System.EventHandler(this.ApplyAmountChange));
+            Singleton1413.ipjc(this.copyMenuItem, new System.EventHandler((sender, e) => this.ApplyAmountChange(sender, e)));
             Singleton1953.ipti(this.pasteMenuItem, StringTable.LookupString(576339));
             Singleton1773.ippy(this.pasteMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(425112), ConstantLookup.ConstantLookup2(425116)));
             Singleton1593.ipmm(this.pasteMenuItem, StringTable.LookupString(427337));
-            Singleton1413.ipjc(this.pasteMenuItem, new System.EventHandler(this.OpenNoteEditor));
+            Singleton1413.ipjc(this.pasteMenuItem, new System.EventHandler((sender, e) => this.OpenNoteEditor(sender, e)));
             Singleton1953.ipti(this.exportMenuItem, StringTable.LookupString(576352));
             Singleton1773.ippy(this.exportMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(425120), ConstantLookup.ConstantLookup2(425124)));
             Singleton1593.ipmm(this.exportMenuItem, StringTable.LookupString(576397));
@@ -1936,47 +1936,47 @@ namespace LORDADOR
             Singleton1953.ipti(this.printMenuItem, StringTable.LookupString(576408));
             Singleton1773.ippy(this.printMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(425128), ConstantLookup.ConstantLookup2(425132)));
             Singleton1593.ipmm(this.printMenuItem, StringTable.LookupString(576459));
-            Singleton1413.ipjc(this.printMenuItem, new System.EventHandler(this.OnSearchTaxpayerClick));
+            Singleton1413.ipjc(this.printMenuItem, new System.EventHandler((sender, e) => this.OnSearchTaxpayerClick(sender, e)));
             Singleton1953.ipti(this.deleteMenuItem, StringTable.LookupString(576508));
             Singleton1773.ippy(this.deleteMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(425136), ConstantLookup.ConstantLookup2(425140)));
             Singleton1593.ipmm(this.deleteMenuItem, StringTable.LookupString(576589));
-            Singleton1413.ipjc(this.deleteMenuItem, new System.EventHandler(this.OnRefreshClick));
+            Singleton1413.ipjc(this.deleteMenuItem, new System.EventHandler((sender, e) => this.OnRefreshClick(sender, e)));
             Singleton1953.ipti(this.selectAllMenuItem, StringTable.LookupString(576646));
             Singleton1773.ippy(this.selectAllMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(425144), ConstantLookup.ConstantLookup2(425148)));
             Singleton1593.ipmm(this.selectAllMenuItem, StringTable.LookupString(287890));
-            Singleton1413.ipjc(this.selectAllMenuItem, new System.EventHandler(this.OnB2bClickA));
+            Singleton1413.ipjc(this.selectAllMenuItem, new System.EventHandler((sender, e) => this.OnB2bClickA(sender, e)));
             Singleton1953.ipti(this.invertMenuItem, StringTable.LookupString(267993));
             Singleton1773.ippy(this.invertMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(425152), ConstantLookup.ConstantLookup2(425156)));
             Singleton1593.ipmm(this.invertMenuItem, StringTable.LookupString(238996));
-            Singleton1413.ipjc(this.invertMenuItem, new System.EventHandler(this.OnB2bClickB));
+            Singleton1413.ipjc(this.invertMenuItem, new System.EventHandler((sender, e) => this.OnB2bClickB(sender, e)));
             Singleton1953.ipti(this.filterMenuItem, StringTable.LookupString(576693));
             Singleton1773.ippy(this.filterMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(425160), ConstantLookup.ConstantLookup2(425164)));
             Singleton1593.ipmm(this.filterMenuItem, StringTable.LookupString(576740));
-            Singleton1413.ipjc(this.filterMenuItem, new System.EventHandler(this.OnB2bClickC));
+            Singleton1413.ipjc(this.filterMenuItem, new System.EventHandler((sender, e) => this.OnB2bClickC(sender, e)));
             Singleton1953.ipti(this.sortMenuItem, StringTable.LookupString(576753));
             Singleton1773.ippy(this.sortMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(425168), ConstantLookup.ConstantLookup2(425172)));
             Singleton1593.ipmm(this.sortMenuItem, StringTable.LookupString(576810));
-            Singleton1413.ipjc(this.sortMenuItem, new System.EventHandler(this.OnB2bPrintA));
+            Singleton1413.ipjc(this.sortMenuItem, new System.EventHandler((sender, e) => this.OnB2bPrintA(sender, e)));
             Singleton1953.ipti(this.groupMenuItem, StringTable.LookupString(576833));
             Singleton1773.ippy(this.groupMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(425176), ConstantLookup.ConstantLookup2(425180)));
             Singleton1593.ipmm(this.groupMenuItem, StringTable.LookupString(576890));
-            Singleton1413.ipjc(this.groupMenuItem, new System.EventHandler(this.OnB2bPrintB));
+            Singleton1413.ipjc(this.groupMenuItem, new System.EventHandler((sender, e) => this.OnB2bPrintB(sender, e)));
             Singleton1953.ipti(this.ungroupMenuItem, StringTable.LookupString(576913));
             Singleton1773.ippy(this.ungroupMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(425184), ConstantLookup.ConstantLookup2(425188)));
             Singleton1593.ipmm(this.ungroupMenuItem, StringTable.LookupString(576970));
-            Singleton1413.ipjc(this.ungroupMenuItem, new System.EventHandler(this.OnB2bPrintC));
+            Singleton1413.ipjc(this.ungroupMenuItem, new System.EventHandler((sender, e) => this.OnB2bPrintC(sender, e)));
             Singleton1953.ipti(this.cdnMenuItem, StringTable.LookupString(576993));
             Singleton1773.ippy(this.cdnMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(425192), ConstantLookup.ConstantLookup2(425196)));
             Singleton1593.ipmm(this.cdnMenuItem, StringTable.LookupString(453960));
-            Singleton1413.ipjc(this.cdnMenuItem, new System.EventHandler(this.OnCdnClickA));
+            Singleton1413.ipjc(this.cdnMenuItem, new System.EventHandler((sender, e) => this.OnCdnClickA(sender, e)));
             Singleton1953.ipti(this.closeMenuItem, StringTable.LookupString(577042));
             Singleton1773.ippy(this.closeMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(425200), ConstantLookup.ConstantLookup2(425204)));
             Singleton1593.ipmm(this.closeMenuItem, StringTable.LookupString(577101));
-            Singleton1413.ipjc(this.closeMenuItem, new System.EventHandler(this.OnCdnPrint));
+            Singleton1413.ipjc(this.closeMenuItem, new System.EventHandler((sender, e) => this.OnCdnPrint(sender, e)));
             Singleton1953.ipti(this.exportRowMenuItem, StringTable.LookupString(577126));
             Singleton1773.ippy(this.exportRowMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(425208), ConstantLookup.ConstantLookup2(425212)));
             Singleton1593.ipmm(this.exportRowMenuItem, StringTable.LookupString(238996));
-            Singleton1413.ipjc(this.exportRowMenuItem, new System.EventHandler(this.ExportSelectedRow));
+            Singleton1413.ipjc(this.exportRowMenuItem, new System.EventHandler((sender, e) => this.ExportSelectedRow(sender, e)));
             // 
             // showPendingRadio
             // 
@@ -2266,9 +2266,9 @@ namespace LORDADOR
             Holder217.ikty(this, StringTable.LookupString(577489));
             Holder163.ikjp(this, (System.Windows.Forms.FormStartPosition)ConstantLookup.ConstantLookup2(426008));
             ComboLoader.gvhq(this, StringTable.LookupString(252898));
-            SableIslandHolder.hfpv(this, new System.Windows.Forms.FormClosingEventHandler(this.HandleFormClosing));
-            Holder127.ikct(this, new System.EventHandler(this.OnFormResize));
-            Holder091.ijvw(this, new System.Windows.Forms.KeyEventHandler(this.HandleGridKeyDown));
+            SableIslandHolder.hfpv(this, new System.Windows.Forms.FormClosingEventHandler((sender, e) => this.HandleFormClosing(sender, e)));
+            Holder127.ikct(this, new System.EventHandler((sender, e) => this.OnFormResize(sender, e)));
+            Holder091.ijvw(this, new System.Windows.Forms.KeyEventHandler((sender, e) => this.HandleGridKeyDown(sender, e)));
             Holder019.ijhz(this.filterGroup, ConstantLookup.ConstantLookup2(426012) != 0);
             InstanceHolder21510.ghnd(this.filterGroup);
             Holder019.ijhz(this.bottomPanel, ConstantLookup.ConstantLookup2(426016) != 0);

@@ -658,7 +658,7 @@ namespace LORDADOR
 			this.ApplyPanelStyles();
 			// This subscribes once per SendOption call; a second call would make OnCellMouseDown
 			// fire twice per click.
-			Tag272.gzmy(InstanceHolder14416.haxt(this.reoGrid), new EventHandler<CellMouseEventArgs>(this.OnCellMouseDown));
+			Tag272.gzmy(InstanceHolder14416.haxt(this.reoGrid), new EventHandler<CellMouseEventArgs>((sender, e) => this.OnCellMouseDown(sender, e)));
 			// The recalculate button and its label are set only when a premise id above the
 			// threshold is given.
 			if (this.endTicks > ConstantLookup.ConstantLookup2(394248))

@@ -20,7 +20,7 @@ namespace LORDADOR
         /// Builds bpio from "Table0", mapping each GSTPT_CSNo to its GST_GSTRegNo. A null data set
         /// leaves bpio empty.
         /// </summary>
-        private void LoadPurchaseData()
+        partial void LoadPurchaseData()
         {
             // A new Hashtable is created on each call because Hashtable.Add throws
             // ArgumentException on a repeated key. Two rows with the same GSTPT_CSNo still throw
@@ -48,7 +48,7 @@ namespace LORDADOR
             }
         }
 
-        private void ApplyPanelStyles()
+        partial void ApplyPanelStyles()
         {
             Sentinel0312.hhsx(searchPanel, ConstantLookup.ConstantLookup2(394704));
             Sentinel0312.hhsx(rightPanel, ConstantLookup.ConstantLookup2(394708));
@@ -160,7 +160,7 @@ namespace LORDADOR
         /// unmatchedCount still equal the period and party currently selected. Every other case,
         /// including a null list, reruns RunReport(0).
         /// </summary>
-        private void OnProcessClicked(object sender, EventArgs e)
+        partial void OnProcessClicked(object sender, EventArgs e)
         {
             // These resets happen before either branch, so both paths start from groupIndex 0 with
             // refreshing off.
@@ -204,7 +204,7 @@ namespace LORDADOR
         /// <summary>
         /// Every resize, including a minimize or restore, forces the form back to maximized.
         /// </summary>
-        private void OnFormResize(object sender, EventArgs e)
+        partial void OnFormResize(object sender, EventArgs e)
         {
             this.WindowState = FormWindowState.Maximized;
         }
