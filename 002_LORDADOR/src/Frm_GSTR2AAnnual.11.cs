@@ -8,7 +8,7 @@ namespace LORDADOR
 {
     public partial class Frm_GSTR2AAnnual : Form
     {
-        private void RefreshGrid(int menu, string invtype, int isamd)
+        partial void RefreshGrid(int menu, string invtype, int isamd)
         {
             // The category text and amendment flag travel on this object; each menu's filter
             // predicates below read them from here.

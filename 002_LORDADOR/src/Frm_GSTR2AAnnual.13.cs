@@ -13,7 +13,7 @@ namespace LORDADOR
     public partial class Frm_GSTR2AAnnual : Form
     {
         #region METHOD DECLARATION
-        void PopulateGrids(String searchText)
+        partial void PopulateGrids(String searchText)
         {
             filterIndex = ConstantLookup.ConstantLookup2(402852);
             int gridRow = ConstantLookup.ConstantLookup2(402856);

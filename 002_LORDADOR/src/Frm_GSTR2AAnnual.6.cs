@@ -214,7 +214,7 @@ namespace LORDADOR
         /// reconciles them. If any fetch fails, this method ends the status, shows the message and
         /// returns, leaving the fields cleared above empty.
         /// </summary>
-        private void RefreshAllData(int reportType)
+        partial void RefreshAllData(int reportType)
         {
             StatusBar.bbnh();
             StatusBar.bbik(StringTable.LookupString(277208));

@@ -22,7 +22,7 @@ namespace LORDADOR
 {
     public partial class Frm_GSTR2AAnnual : Form
     {
-        private void PopulateGroupedList()
+        partial void PopulateGroupedList()
         {
             // Clearing first keeps repeated calls from adding duplicate rows.
             bple.Items.Clear();

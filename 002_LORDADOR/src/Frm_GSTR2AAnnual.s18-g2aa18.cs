@@ -5,6 +5,7 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using unvell.ReoGrid.Events;
+using Singletons;
 
 namespace LORDADOR
 {
@@ -63,6 +64,25 @@ namespace LORDADOR
 		partial void HalfYearlyRadioCheckedBody(object sender, EventArgs e);
 		partial void ReverseRadioCheckedBody(object sender, EventArgs e);
 		partial void OtherRadioCheckedBody(object sender, EventArgs e);
+
+		// The ten amounts that RecalculateTotals (.16) sums over bphe for the totals row. FillReconcileRow (.15)
+		// writes the same four columns for each row: the taxable value (A); IGST, CGST, SGST and cess, added (B-E);
+		// the nil-rated value (F); non-GST, advance, reverse charge and amendment values, added (G-J). The totals
+		// row's filtered branch adds up those same cells, so each selector reads the amount of its place.
+		private decimal TaxAmountA(GSTR2AReconcile item) { return Singleton2615.GetTaxableValue(item); }
+		private decimal TaxAmountB(GSTR2AReconcile item) { return SableOrchardHolder.GetIgstValue(item); }
+		private decimal TaxAmountC(GSTR2AReconcile item) { return SingletonHolder23812.GetCgstValue(item); }
+		private decimal TaxAmountD(GSTR2AReconcile item) { return Singleton1886.GetSgstValue(item); }
+		private decimal TaxAmountE(GSTR2AReconcile item) { return SingletonHolder2157.GetCessValue(item); }
+		private decimal TaxAmountF(GSTR2AReconcile item) { return InstanceHost172.GetNilRatedValue(item); }
+		private decimal TaxAmountG(GSTR2AReconcile item) { return SingletonHolder14010.GetNonGstValue(item); }
+		private decimal TaxAmountH(GSTR2AReconcile item) { return InstanceHolder35816.GetAdvanceValue(item); }
+		private decimal TaxAmountI(GSTR2AReconcile item) { return Tag063.GetReverseChargeValue(item); }
+		private decimal TaxAmountJ(GSTR2AReconcile item) { return SelfHolder348.GetAmendmentValue(item); }
+
+		// The sixth option beside bpof (.16's range filters and .26's ISD summary test it after bpof); like bpof
+		// (Fields.cs), the designer creates no control for it.
+		private RadioButton bpog;
 
 		// HandleRowReorder (.Designer) calls bprh with the row's column-8 number before it inserts the two rows;
 		// no file holds this one-number form or shows what it does, so the call does nothing.
@@ -169,5 +189,15 @@ namespace LORDADOR
 		partial void ShowInvalidGstinSummary(object sender, EventArgs e);
 		partial void ShowVendorMail(object sender, EventArgs e);
 		partial void UpdateRowCheckStates(object sender, EventArgs e);
+		// Steps of the waiting parts that .16 (the range filters, the options and totals handlers) calls; made
+		// partial in their parts in the same way.
+		partial void FillGrid(int prnt, string new_gstn); // frm_GSTR2AAnnual.8
+		partial void LoadFilteredPage(int mode, string statusText); // LORDADOR.Frm_GSTR2AAnnual
+		partial void PopulateGroupedList(); // Frm_GSTR2AAnnual.9
+		partial void ProcessCaptchaAndSubmit(); // LORDADOR.Frm_GSTR2AAnnual
+		partial void SubmitSelectedRecords(); // LORDADOR.Frm_GSTR2AAnnual
+		partial void RefreshGrid(int menu, string invtype, int isamd); // Frm_GSTR2AAnnual.11
+		partial void PopulateGrids(String searchText); // Frm_GSTR2AAnnual.13
+		partial void RefreshAllData(int reportType); // Frm_GSTR2AAnnual.6
 	}
 }

@@ -90,7 +90,7 @@ namespace LORDADOR
             }
         }
 
-        private void SubmitSelectedRecords()
+        partial void SubmitSelectedRecords()
         {
             string referenceNo = "";
             string token = "";
@@ -213,7 +213,7 @@ namespace LORDADOR
             }
         }
 
-        private void ProcessCaptchaAndSubmit()
+        partial void ProcessCaptchaAndSubmit()
         {
             int section = ConstantLookup.ConstantLookup2(407016);
             bool saved = ConstantLookup.ConstantLookup2(407020) != 0;
@@ -387,7 +387,7 @@ namespace LORDADOR
             }
         }
 
-        private void LoadFilteredPage(int mode, string statusText)
+        partial void LoadFilteredPage(int mode, string statusText)
         {
             PageCriteria criteria = new PageCriteria();
             criteria.StatusText = statusText;

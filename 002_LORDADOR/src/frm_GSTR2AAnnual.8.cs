@@ -17,7 +17,7 @@ namespace LORDADOR
         /// grouped twice. Each invoice key gets one summary row with a status. A highlighted totals
         /// row follows, and the four labels show each match category's share of the rows.
         /// </summary>
-        private void FillGrid(int prnt, string new_gstn)
+        partial void FillGrid(int prnt, string new_gstn)
         {
             GroupFilter obj_STD = new GroupFilter();
             obj_STD.Text = new_gstn;
