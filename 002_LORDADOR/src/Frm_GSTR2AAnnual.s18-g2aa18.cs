@@ -68,7 +68,9 @@ namespace LORDADOR
 		// The ten amounts that RecalculateTotals (.16) sums over bphe for the totals row. FillReconcileRow (.15)
 		// writes the same four columns for each row: the taxable value (A); IGST, CGST, SGST and cess, added (B-E);
 		// the nil-rated value (F); non-GST, advance, reverse charge and amendment values, added (G-J). The totals
-		// row's filtered branch adds up those same cells, so each selector reads the amount of its place.
+		// row's filtered branch adds up those same cells, so each selector reads the amount of its place. The
+		// nested RowGroupingCache (.33, still waiting) holds the same ten readers under the same names; once it
+		// builds, .16's calls can name RowGroupingCache.Instance's and these ten go.
 		private decimal TaxAmountA(GSTR2AReconcile item) { return Singleton2615.GetTaxableValue(item); }
 		private decimal TaxAmountB(GSTR2AReconcile item) { return SableOrchardHolder.GetIgstValue(item); }
 		private decimal TaxAmountC(GSTR2AReconcile item) { return SingletonHolder23812.GetCgstValue(item); }
