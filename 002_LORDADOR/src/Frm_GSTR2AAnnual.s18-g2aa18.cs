@@ -12,7 +12,7 @@ namespace LORDADOR
 	public partial class Frm_GSTR2AAnnual : Form
 	{
 		/// <summary>
-		/// Fills monthLookup (declared in .5 and read nowhere else) from the month table, as the GSTR-2B report's
+		/// Fills monthLookup (which .5 declares and no other part sets or reads) from the month table, as the GSTR-2B report's
 		/// LoadLookupTable (Frm_Gstr2BReportShow.10) fills its lookup; SendOption calls it before BuildCellText
 		/// names a period.
 		/// </summary>
