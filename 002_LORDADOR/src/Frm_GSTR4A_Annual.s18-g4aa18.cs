@@ -5,5 +5,8 @@ namespace LORDADOR
     partial class Frm_GSTR4A_Annual
     {
         private global::System.Windows.Forms.Label brly;
+        private global::System.Windows.Forms.Label bril;
+        private global::System.Windows.Forms.Label brim;
+        private global::System.Windows.Forms.RadioButton brmi;
     }
 }
