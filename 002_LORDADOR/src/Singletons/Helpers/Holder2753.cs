@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToDecimal(object, System.IFormatProvider); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.Samt2A (write); the reconcile record's Samt2A: Frm_GSTR4A_Annual.7 fills it from column 163362 of the return (summary) rows, and the yearly summaries (.35-.38, .Designer) put the net of the group's Samt2A there; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder2753
     {
-        public static decimal SetAmount(object value, System.IFormatProvider provider)
+        public static void SetAmount(LORDADOR.GSTR4AReconcile gSTR4AReconcile, decimal newValue)
         {
-            return System.Convert.ToDecimal(value, provider);
+            gSTR4AReconcile.Samt2A = newValue;
         }
 
-        public static decimal SetAmount04(object value, System.IFormatProvider provider)
+        public static void SetAmount04(LORDADOR.GSTR4AReconcile gSTR4AReconcile, decimal newValue)
         {
-            return System.Convert.ToDecimal(value, provider);
+            gSTR4AReconcile.Samt2A = newValue;
         }
 
-        public static decimal gnhj(object value, System.IFormatProvider provider)
+        public static void gnhj(LORDADOR.GSTR4AReconcile gSTR4AReconcile, decimal newValue)
         {
-            return System.Convert.ToDecimal(value, provider);
+            gSTR4AReconcile.Samt2A = newValue;
         }
     }
 }

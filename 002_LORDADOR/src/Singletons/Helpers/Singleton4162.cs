@@ -1,0 +1,28 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR4AReconcile.Samt2A (read); Frm_GSTR4A_Annual's yearly summaries read it beside the setter of the same field, and .34 adds the four tax reads of one side into its total; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton4162
+    {
+        public static decimal GetAmount04(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.Samt2A;
+        }
+
+        public static decimal GetIgst(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.Samt2A;
+        }
+
+        public static decimal Invoke(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.Samt2A;
+        }
+
+        public static decimal ituc(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.Samt2A;
+        }
+    }
+}
