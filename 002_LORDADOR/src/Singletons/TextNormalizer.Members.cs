@@ -19,6 +19,12 @@ namespace Singletons
             return text == null ? string.Empty : text.Trim();
         }
 
+        /// <summary>The same as Normalize(string): Frm_GSTR4A_Annual.34 compares two texts through it where Frm_GSTR2AAnnual.32 calls Normalize.</summary>
+        public static string Invoke(string text)
+        {
+            return Normalize(text);
+        }
+
         public static string ayxq(string text)
         {
             return Normalize(text);

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Reads a sheet cell's value (unvell.ReoGrid.Cell.Data); every member below is that one call under the name a caller uses.
-    /// GetCellText gives the value as text: its callers (frm_SaleRegister.3.cs, Frm_GSTR2AAnnual.32.cs) keep it in strings.
+    /// GetCellText gives the value as text: its callers (frm_SaleRegister.3.cs, Frm_GSTR2AAnnual.32.cs) keep it in strings, and so do Invoke's (Frm_GSTR4A_Annual.34).
     /// </summary>
     public static class Singleton2864
     {
@@ -26,9 +26,9 @@ namespace Singletons
             return cell.Data;
         }
 
-        public static object Invoke(unvell.ReoGrid.Cell cell)
+        public static string Invoke(unvell.ReoGrid.Cell cell)
         {
-            return cell.Data;
+            return System.Convert.ToString(cell.Data);
         }
 
         public static object itjt(unvell.ReoGrid.Cell cell)

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.PartywisePurchageSummary2A.CGSTValue (write): the summary mappers of Frm_GSTR4A_Annual (.3, .30) and Frm_GSTR2AAnnual fill it from column 163346, the column that the purchase summary's mapper (Frm_GSTR4A_Annual.32) puts into PartywisePurchageSummary.CGSTValue; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder11410
+    {
+        public static void Set(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A, decimal newValue)
+        {
+            partywisePurchageSummary2A.CGSTValue = newValue;
+        }
+
+        public static void hbqj(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A, decimal newValue)
+        {
+            partywisePurchageSummary2A.CGSTValue = newValue;
+        }
+    }
+}
