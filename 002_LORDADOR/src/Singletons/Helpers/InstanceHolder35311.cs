@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GSTR4AReconcile.PartyMasterId (write): Frm_GSTR4A_Annual (.2, .3, .7) fill it from column 535693 of the purchase register and GSTR-4A rows; as frm_gstr2aannual.2 puts the column into GSTR2AReconcile.PartyMasterId (EmberLagoonHolder); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder35311
+    {
+        public static void Set(LORDADOR.GSTR4AReconcile gSTR4AReconcile, long newValue)
+        {
+            gSTR4AReconcile.PartyMasterId = newValue;
+        }
+
+        public static void gkmd(LORDADOR.GSTR4AReconcile gSTR4AReconcile, long newValue)
+        {
+            gSTR4AReconcile.PartyMasterId = newValue;
+        }
+    }
+}
