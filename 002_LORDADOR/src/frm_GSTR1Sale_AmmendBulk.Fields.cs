@@ -5,9 +5,9 @@ namespace LORDADOR
     partial class frm_GSTR1Sale_AmmendBulk
     {
         internal global::System.Windows.Forms.Button ExportButton;
-        internal global::System.Windows.Forms.Control ExportButton2;
+        internal global::System.Windows.Forms.Button ExportButton2;
         internal int FrozenColumns;
-        internal global::System.Windows.Forms.Control StatusLink;
+        internal global::System.Windows.Forms.LinkLabel StatusLink;
         internal global::System.Windows.Forms.GroupBox actionGroupBox;
         internal global::System.Windows.Forms.ColumnHeader amountColumnHeader;
         internal global::System.Windows.Forms.Button applyButton;
@@ -49,7 +49,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.ToolStripMenuItem editCellMenuItem;
         private global::LORDADOR.cls_Error errorCell;
         internal global::System.Windows.Forms.Label errorLabel;
-        internal string errorList;
+        internal global::LORDADOR.ErrorList errorList;
         private global::LORDADOR.ExportToExcel errorRow;
         private global::System.Collections.Generic.List<global::LORDADOR.ExportToExcel> errorRows;
         internal global::System.Windows.Forms.Button exportButton;

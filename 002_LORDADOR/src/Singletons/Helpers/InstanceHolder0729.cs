@@ -19,5 +19,10 @@ namespace Singletons
         {
             return xls_PartywiseSaleSummary.ItemType;
         }
+
+        public static string GetStateName(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.ItemType;
+        }
     }
 }

@@ -19,5 +19,10 @@ namespace Singletons
         {
             return xls_PartywiseSaleSummary.State;
         }
+
+        public static string GetSupplyType(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.State;
+        }
     }
 }

@@ -19,5 +19,15 @@ namespace Singletons
         {
             return xls_PartywiseSaleSummary.LeaseOfOldcar;
         }
+
+        public static int GetEntryType(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.LeaseOfOldcar;
+        }
+
+        public static int ReadStatus(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.LeaseOfOldcar;
+        }
     }
 }

@@ -19,5 +19,10 @@ namespace Singletons
         {
             return entity.PartyUIN;
         }
+
+        public static string GetInvoiceDate(LORDADOR.PartywiseSaleSummary entity)
+        {
+            return entity.PartyUIN;
+        }
     }
 }

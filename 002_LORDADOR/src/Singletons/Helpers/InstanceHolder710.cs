@@ -45,5 +45,20 @@ namespace Singletons
         {
             return d1 == d2;
         }
+
+        /// <summary>The LessThan operator under the name frm_GSTR1Sale_AmmendBulk.22 uses (a recomputed tax
+        /// difference against the negated MatchRounding).</summary>
+        public static bool IsLess(decimal d1, decimal d2)
+        {
+            return d1 < d2;
+        }
+
+        /// <summary>The LessThan operator (frm_GSTR1Sale_AmmendBulk.21: the second half of the band test, a
+        /// recomputed tax difference against the negated MatchRounding, reached when the difference is not
+        /// above the band; .22 makes the same test with IsLess): the difference falls out of the band below.</summary>
+        public static bool Exceeds(decimal d1, decimal d2)
+        {
+            return d1 < d2;
+        }
     }
 }

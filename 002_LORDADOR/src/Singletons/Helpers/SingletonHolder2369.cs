@@ -19,5 +19,10 @@ namespace Singletons
         {
             return xls_PartywiseSaleSummary.ShippingBillNo;
         }
+
+        public static string GetStateCode(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.ShippingBillNo;
+        }
     }
 }

@@ -19,5 +19,10 @@ namespace Singletons
         {
             return xls_PartywiseSaleSummary.TINNo;
         }
+
+        public static string GetInvoiceNumber(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.TINNo;
+        }
     }
 }
