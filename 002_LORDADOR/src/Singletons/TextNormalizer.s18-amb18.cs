@@ -9,5 +9,10 @@ namespace Singletons
         /// <summary>string.IsNullOrWhiteSpace (frm_GSTR1Sale_AmmendBulk.21 and Frm_GSTR1_DrCrBulkAmended.12: a
         /// blank invoice text or party name).</summary>
         public static bool IsBlank(string text) { return string.IsNullOrWhiteSpace(text); }
+
+        /// <summary>IsNumeric under the name frm_GSTR1Sale_AmmendBulk.20 (IsNumericRateCode) and .4 use: the rate code
+        /// and the invoice text are tested for a number, as frm_DebitCreditNoteRegister.Designer tests a rate
+        /// beside its ToInt32 value.</summary>
+        public static bool jnox(string text) { return IsNumeric(text); }
     }
 }

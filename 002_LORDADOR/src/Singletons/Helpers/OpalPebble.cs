@@ -19,5 +19,10 @@ namespace Singletons
         {
             return xls_PartywiseSaleSummary.rowidx;
         }
+
+        public static int gfqe(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.rowidx;
+        }
     }
 }

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads Item12 of the thirteen-part invoice key (frm_GSTR1Sale_AmmendBulk.20 rebuilds the key from its parts in order, this one into place 12, as ToSaleKey builds it); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton084
+    {
+        public static string ihgc(Singletons.InvoiceRecord5<string, string, string, string, string, string, string, string, string, string, string, string, decimal> value)
+        {
+            return value.Item12;
+        }
+    }
+}
