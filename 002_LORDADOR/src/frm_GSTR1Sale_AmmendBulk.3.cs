@@ -14,10 +14,10 @@ namespace LORDADOR
 {
 	public partial class frm_GSTR1Sale_AmmendBulk : Form
 	{
-		private void FillErrorList()
+		partial void FillErrorList()
 		{
 			List<PartywiseSaleSummary> list = (from p in this.partySales
-			where HasMismatchedStateName(p)
+			where DelegateCache.Instance.HasMismatchedStateName(p)
 			select p).ToList<PartywiseSaleSummary>();
 			if (list != null)
 			{

@@ -113,6 +113,6 @@ namespace LORDADOR
         internal global::System.Windows.Forms.ColumnHeader valueColumnHeader;
         private global::WebtelException.WebtelException webtelException;
         internal global::System.Windows.Forms.Label yearLabel;
-        private string periodFrom;
+        private int periodFrom;
     }
 }

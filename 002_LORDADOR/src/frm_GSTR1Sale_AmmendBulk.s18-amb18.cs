@@ -2,6 +2,28 @@ namespace LORDADOR
 {
     public partial class frm_GSTR1Sale_AmmendBulk
     {
+        /// <summary>
+        /// The sheet rows the rule checks run over: .4 fills it (Holder384's new list, SingletonHolder1878's
+        /// add), .11 and the main part filter it with the DelegateCache predicates over xls_PartywiseSaleSummary.
+        /// </summary>
+        private System.Collections.Generic.List<xls_PartywiseSaleSummary> partywiseSummaries;
+
+        /// <summary>
+        /// The summaries handed to the form: .2 counts them into its record-count message when chah is set,
+        /// .8 clears it before a reload. The element type is that of the list the import opener hands to the
+        /// sale register's entry method in the same slot (Frm_ImportFromTally.9 passes null here).
+        /// </summary>
+        private System.Collections.Generic.List<PartywiseSaleSummary> chab;
+
+        // The three rule checks of .2 that filter by a period closure; split off to wait
+        // (frm_GSTR1Sale_AmmendBulk.2.PeriodRules.s18-amb18.cs). Until that part builds, the calls do nothing.
+        partial void ClearAmendmentFlags();
+        partial void ReportEighthRuleErrors();
+        partial void ReportNinthRuleErrors();
+
+        // .2's closing step, in .3, which waits for DataGridManage; until .3 builds, the call does nothing.
+        partial void FillErrorList();
+
         internal sealed partial class DelegateCache
         {
             /// <summary>

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return new System.Collections.Generic.List<LORDADOR.xls_PartywiseSaleSummary>();
         }
+
+        public static System.Collections.Generic.List<LORDADOR.xls_PartywiseSaleSummary> imdb()
+        {
+            return new System.Collections.Generic.List<LORDADOR.xls_PartywiseSaleSummary>();
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             xls_PartywiseSaleSummary.ItemType = value;
         }
+
+        public static void janj(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary, string value)
+        {
+            xls_PartywiseSaleSummary.ItemType = value;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             xls_PartywiseSaleSummary.InputType = value;
         }
+
+        public static void gugw(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary, int value)
+        {
+            xls_PartywiseSaleSummary.InputType = value;
+        }
     }
 }

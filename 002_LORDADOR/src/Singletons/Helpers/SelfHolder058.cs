@@ -20,9 +20,9 @@ namespace Singletons
             return gST_SaleRegisterMaster_BLL.GetSaleSummaryE((long)assesseeId, (long)premiseId, fYear, monthId, ref error);
         }
 
-        public static System.Data.DataSet GetSaleRegister(GSTBLL.GST_SaleRegisterMaster_BLL gST_SaleRegisterMaster_BLL, long assesseeId, long premiseId, string fYear, int monthId, ref WebtelException.WebtelException error)
+        public static System.Data.DataSet GetSaleRegister(GSTBLL.GST_SaleRegisterMaster_BLL gST_SaleRegisterMaster_BLL, long assesseeId, long premiseId, int fYear, int monthId, ref WebtelException.WebtelException error)
         {
-            return gST_SaleRegisterMaster_BLL.GetSaleSummaryE(assesseeId, premiseId, System.Convert.ToInt32(fYear), monthId, ref error);
+            return gST_SaleRegisterMaster_BLL.GetSaleSummaryE(assesseeId, premiseId, fYear, monthId, ref error);
         }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             xls_PartywiseSaleSummary.TINNo = value;
         }
+
+        public static void ifhh(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary, string value)
+        {
+            xls_PartywiseSaleSummary.TINNo = value;
+        }
     }
 }

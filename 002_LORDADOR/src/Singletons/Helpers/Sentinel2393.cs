@@ -9,5 +9,10 @@ namespace Singletons
         {
             xls_PartywiseSaleSummary.PartyMasterId = value;
         }
+
+        public static void hijf(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary, long value)
+        {
+            xls_PartywiseSaleSummary.PartyMasterId = value;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             xls_PartywiseSaleSummary.LeaseOfOldcar = value;
         }
+
+        public static void imkz(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary, int value)
+        {
+            xls_PartywiseSaleSummary.LeaseOfOldcar = value;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             xls_PartywiseSaleSummary.rowidx = value;
         }
+
+        public static void geto(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary, int value)
+        {
+            xls_PartywiseSaleSummary.rowidx = value;
+        }
     }
 }

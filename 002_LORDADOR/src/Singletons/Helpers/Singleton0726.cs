@@ -9,5 +9,10 @@ namespace Singletons
         {
             xls_PartywiseSaleSummary.PartyUIN = value;
         }
+
+        public static void hctl(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary, string value)
+        {
+            xls_PartywiseSaleSummary.PartyUIN = value;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             xls_PartywiseSaleSummary.IsPartyRegistered = value;
         }
+
+        public static void hbir(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary, int value)
+        {
+            xls_PartywiseSaleSummary.IsPartyRegistered = value;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             list.Add(summary);
         }
+
+        public static void girm(System.Collections.Generic.List<LORDADOR.xls_PartywiseSaleSummary> list, LORDADOR.xls_PartywiseSaleSummary summary)
+        {
+            list.Add(summary);
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             xls_PartywiseSaleSummary.ECOMGSTIN = value;
         }
+
+        public static void ggee(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary, string value)
+        {
+            xls_PartywiseSaleSummary.ECOMGSTIN = value;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             xls_PartywiseSaleSummary.ShippingBillNo = value;
         }
+
+        public static void gizk(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary, string value)
+        {
+            xls_PartywiseSaleSummary.ShippingBillNo = value;
+        }
     }
 }
