@@ -15,6 +15,20 @@ namespace LORDADOR
         /// </summary>
         private System.Collections.Generic.List<PartywiseSaleSummary> chab;
 
+        /// <summary>The rows the sheet keeps frozen (.Designer's InitializeSheet, beside FrozenColumns).</summary>
+        internal int FrozenRows;
+
+        /// <summary>The template reader that .Designer's LoadSourceData creates, reads the HSN master through
+        /// (SingletonHolder33311) and drops again.</summary>
+        private GSTBLL.TemplateUtility_BLL TemplateUtility;
+
+        /// <summary>The HSN master that LoadSourceData reads.</summary>
+        private System.Data.DataSet chaa;
+
+        /// <summary>The original invoices of the period (.18: GetGSTR1SaleAmmendInvoiceData), cleared after the
+        /// checks.</summary>
+        private System.Data.DataSet SourceData;
+
         // The three rule checks of .2 that filter by a period closure; split off to wait
         // (frm_GSTR1Sale_AmmendBulk.2.PeriodRules.s18-amb18.cs). Until that part builds, the calls do nothing.
         partial void ClearAmendmentFlags();
