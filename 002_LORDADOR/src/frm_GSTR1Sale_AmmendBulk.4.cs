@@ -115,10 +115,10 @@ namespace LORDADOR
                         // A fresh object is created for every non-blank row because each one is
                         // kept in partywiseSummaries at the end of the iteration. Reusing one
                         // instance would make all stored entries alias the last row.
-                        // invoiceCapture.eusp is pointed at it before any later use of
+                        // invoiceCapture.Invoice is pointed at it before any later use of
                         // invoiceCapture in this iteration.
-                        invoiceCapture.eusp = new xls_PartywiseSaleSummary();
-                        xls_PartywiseSaleSummary sale = invoiceCapture.eusp;
+                        invoiceCapture.Invoice = new xls_PartywiseSaleSummary();
+                        xls_PartywiseSaleSummary sale = invoiceCapture.Invoice;
 
                         SelfHolder214.ifhh(sale, InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(sheet.Cells[StringTable.LookupString(166713) + (rowIndex + ConstantLookup.ConstantLookup2(997400))]))));
                         Sentinel2573.hikr(sale, InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(sheet.Cells[StringTable.LookupString(163497) + (rowIndex + ConstantLookup.ConstantLookup2(997404))]))));

@@ -38,6 +38,22 @@ namespace LORDADOR
         // .2's closing step, in .3, which waits for DataGridManage; until .3 builds, the call does nothing.
         partial void FillErrorList();
 
+        /// <summary>
+        /// Alternates the row highlight between light yellow and light green; any other colour becomes light
+        /// yellow. .9's WriteSaleRow calls it when the row's invoice number passes its test against the previous
+        /// row's (chax), before it colours the row with chaw, as frm_SaleRegister's ToggleHighlightColor does with
+        /// its own colour field.
+        /// </summary>
+        private void ToggleHighlight()
+        {
+            if (chaw == System.Drawing.Color.FromArgb(255, 255, 192))
+            {
+                chaw = System.Drawing.Color.FromArgb(192, 255, 192);
+                return;
+            }
+            chaw = System.Drawing.Color.FromArgb(255, 255, 192);
+        }
+
         internal sealed partial class DelegateCache
         {
             /// <summary>
