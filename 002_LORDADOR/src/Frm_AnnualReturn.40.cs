@@ -338,11 +338,6 @@ namespace LORDADOR
             gstr1Cache.Add(StringTable.LookupString(912889), i);
         }
 
-        private void CloseForm(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
         /// <summary>
         /// Loads the return data into exportDataSet for the given return type and module.
         /// lastException is passed by reference and may be set by the call.

@@ -350,28 +350,6 @@ namespace LORDADOR
 			return returnValue;
 		}
 
-		void OnDocumentCompleted(object objsender, WebBrowserDocumentCompletedEventArgs e)
-		{
-		}
-
-		void ShowMonthlyReport(object objsender, System.EventArgs e)
-		{
-			// The dialog is modal and gets the same three values this form holds, so the report
-			// covers the same period and count.
-			Frm_Gstr9Monthly objMonthlySummary = new Frm_Gstr9Monthly();
-			objMonthlySummary.Sendoption(timerStartTicks, timerEndTicks, retryCount);
-			DialogResult showForm = objMonthlySummary.ShowDialog();
-		}
-
-
-		void ShowHeadWiseReport(object objsender, System.EventArgs e)
-		{
-			// This works like the monthly report but opens the head-wise form with the same three
-			// values.
-			Frm_Gstr9HeadWiseMonthly objMonthlySummary = new Frm_Gstr9HeadWiseMonthly();
-			objMonthlySummary.Sendoption(timerStartTicks, timerEndTicks, retryCount);
-			DialogResult showForm = objMonthlySummary.ShowDialog();
-		}
 
 		bool SaveSettings()
 		{

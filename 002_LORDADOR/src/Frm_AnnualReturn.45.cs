@@ -255,7 +255,7 @@ public partial class Frm_AnnualReturn : Form
             return _gstr1gstr1_b2b_Service;
         }
 
-		private void OnReportClick(object sender, EventArgs e)
+		partial void OnReportClickBody(object sender, EventArgs e)
         {
             // Opens the reporting form modally with the current tick range, retryCount and a fixed
             // mode string.
@@ -291,22 +291,12 @@ public partial class Frm_AnnualReturn : Form
             return _gstr1gstr1_b2b_Service;
         }
 
-        private void OnToggleSummaryPanel(object sender, EventArgs e) {
+        partial void OnToggleSummaryPanelBody(object sender, EventArgs e) {
             // This only ever shows the grid panel and never hides it, whatever its current state.
             GlobalFormHelper.SetVisible(gridPanel, true);
         }
 
-		private void OnShowInfoClick(object sender, EventArgs e)
-        {
-            SingletonHolder0436.ShowMessage(StringTable.LookupString(921997), GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
-        }
-
-        private void OnPrintBrowserClick(object sender, EventArgs e) {
-            // Prints whatever page the web browser control currently shows.
-            InstanceHolder32616.PrintBrowser(webBrowser);
-        }
-
-        private void OnSaveClick(object sender, EventArgs e) {
+        partial void OnSaveClickBody(object sender, EventArgs e) {
             // Controls are disabled before the modal report opens, so the form can't be edited
             // while the checks run.
             SetEnableDisable(false);

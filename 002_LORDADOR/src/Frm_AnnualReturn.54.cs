@@ -173,7 +173,7 @@ namespace LORDADOR
             }
             return dg;
         }
-        private void OnShowDemoClicked(object sender, EventArgs e)
+        partial void OnShowDemoClickedBody(object sender, EventArgs e)
         {
             GstPlayvideo.Frm_softwaredemo softwaredemo=new GstPlayvideo.Frm_softwaredemo();
             // The checked state of ccre picks video 1, otherwise video 2.
@@ -189,18 +189,6 @@ namespace LORDADOR
             // window closes.
             optionsGroup.Visible=false;
             softwaredemo.ShowDialog();
-        }
-        /// <summary>
-        /// Changing either option only hides the option group. The choice itself is read when the
-        /// demo is opened.
-        /// </summary>
-        private void OnOptionOneChanged(object sender, EventArgs e)
-        {
-            optionsGroup.Visible=false;
-        }
-        private void OnOptionTwoChanged(object sender, EventArgs e)
-        {
-            optionsGroup.Visible=false;
         }
     }
 }

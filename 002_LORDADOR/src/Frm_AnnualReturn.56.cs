@@ -363,7 +363,7 @@ namespace LORDADOR
             AppendExportRow(Result.FileName, Month, retryCount, Util.ANX, Util.CHILD_ANX, 0);
             TextNormalizer.PeriodLoader(timerStartTicks, timerEndTicks, retryCount, Month, ReturnType.GSTR9, ReturnModule.GSTR1, Result.ReturnStatus.ArnNumber.ToStr(), Convert.ToInt32(Result.ReturnStatus.LastFiledMonth), false);
         }
-        private void OnStatusRefresh(object sender, EventArgs e)
+        partial void OnStatusRefreshBody(object sender, EventArgs e)
         {
             // The flags are reset and the message is shown only when BuildReturnParameters
             // succeeds for argument 0.
@@ -386,7 +386,7 @@ namespace LORDADOR
             }
         }
 
-        private void OnSubmitClicked(object sender, EventArgs e)
+        partial void OnSubmitClickedBody(object sender, EventArgs e)
         {
             // Submission starts only when captchaInput exists; its contents are not checked here.
             if (captchaInput != null)

@@ -16,7 +16,7 @@ namespace LORDADOR
 		/// Each typed character is added to gstinText, so the buffer holds every key pressed since
 		/// it was last cleared. It is cleared only when it matches the previous year.
 		/// </summary>
-		private void HandleKeyPress(object sender, KeyPressEventArgs e)
+		partial void HandleKeyPressBody(object sender, KeyPressEventArgs e)
 		{
 			this.gstinText += e.KeyChar.ToString();
 			// This matches only when the whole buffer equals the current year's digits, such as

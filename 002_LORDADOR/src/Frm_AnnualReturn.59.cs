@@ -230,19 +230,6 @@ namespace LORDADOR
 		}
 
 		/// <summary>
-		/// Opens the amendment report with the timer ticks and retryCount this form holds.
-		/// ShowDialog blocks this form until the report is closed.
-		/// </summary>
-		private void OnAmendmentReportClick(object sender, EventArgs e)
-		{
-			Frm_AmendmentReport frm_AmendmentReport = SingletonHolder31110.CreateAmendmentReport();
-			// Initialize runs before ShowDialog, so the report already holds these values when it
-			// first loads.
-			InstanceHolder09913.Initialize(frm_AmendmentReport, this.timerStartTicks, this.timerEndTicks, this.retryCount);
-			SelfHolder140.ShowDialog(frm_AmendmentReport);
-		}
-
-		/// <summary>
 		/// Same flow as ProcessRecordsSetA, for the section matched by SectionFilterExport, with
 		/// both portal calls going through SingletonHolder38012.
 		/// </summary>
@@ -421,7 +408,7 @@ namespace LORDADOR
 		/// <summary>
 		/// Asks which report to export.
 		/// </summary>
-		private void OnConfirmationClick(object sender, EventArgs e)
+		partial void OnConfirmationClickBody(object sender, EventArgs e)
 		{
 			// The returned text is compared with the same StringTable entries passed in as button
 			// captions. A caption change must keep both uses on one lookup. Any other reply,

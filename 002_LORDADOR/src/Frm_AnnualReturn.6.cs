@@ -184,7 +184,7 @@ namespace LORDADOR
             }
         }
 
-        private void OnDocumentCompleted(object sender, WebBrowserNavigatedEventArgs e)
+        partial void OnDocumentCompletedBody(object sender, WebBrowserNavigatedEventArgs e)
         {
             Singletons.TextNormalizer.Write_Log("InvoiceSuggestion_SetDocumentText", "Frm_AnnualReturn");
             StampDateOnDocument();

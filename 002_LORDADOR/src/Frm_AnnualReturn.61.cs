@@ -11,7 +11,7 @@ namespace LORDADOR
 
     public partial class Frm_AnnualReturn : Form
     {
-        private void ShowExcessReport(object sender, EventArgs e)
+        partial void ShowExcessReportBody(object sender, EventArgs e)
         {
             // The excess report gets the same tick range and retryCount as the rest of the form,
             // so it covers the period currently loaded.
@@ -20,7 +20,7 @@ namespace LORDADOR
             SelfHolder140.ShowDialog(report);
         }
 
-        private void RefreshStatusPanel(object sender, EventArgs e)
+        partial void RefreshStatusPanelBody(object sender, EventArgs e)
         {
             // The title label's current text serves as the toggle state. If it shows the first
             // title, the panel switches to the second title and the detail panel follows the
@@ -209,7 +209,7 @@ namespace LORDADOR
             return result;
         }
 
-        private void OnResultGridCellClick(object sender, DataGridViewCellEventArgs e)
+        partial void OnResultGridCellClickBody(object sender, DataGridViewCellEventArgs e)
         {
             if (Singleton4123.GetColumnIndex(e) == InstanceHolder16315.GetIndex(ccse))
             {

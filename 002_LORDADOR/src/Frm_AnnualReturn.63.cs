@@ -162,34 +162,6 @@ namespace LORDADOR
             return hasError;
         }
         /// <summary>
-        /// Starts the offline report utility from the GstReport folder if it is present; otherwise
-        /// it shows an error box.
-        /// </summary>
-        private void OnHelpClicked(object sender, EventArgs e)
-        {
-            string utilityPath = "GstReport\\Form_1.exe";
-            if (retryCount == 1920)
-            {
-                utilityPath = "GstReport\\Form_1.exe";
-            }
-            else if (retryCount > 1920)
-            {
-                utilityPath = "GstReport\\Form_1.exe";
-            }
-
-            // The path is resolved against the application folder rather than the current working
-            // directory, which can differ when the tool is launched from elsewhere. The started
-            // process is not waited on.
-            if (File.Exists(Path.Combine(Application.StartupPath, utilityPath)))
-            {
-                Process process = Process.Start(Path.Combine(Application.StartupPath, utilityPath));
-                return;
-            }
-
-            // The box is modal and offers only OK. Nothing is retried after it closes.
-            DialogResult result = MessageBox.Show("File For Offline Utility Not Found, Please restore file to proceed!\n you can download the file from below link \n +https://downloads.example/Download/Download/fileForOfflineUtilityAnnual", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-        }
-        /// <summary>
         /// Follows the same month-by-month flow as SyncGstr1Totals, but fetches GSTR-3B totals and
         /// logs errors under the GSTR3B return type and module.
         /// </summary>

@@ -11,10 +11,6 @@ namespace LORDADOR
 {
     public partial class Frm_AnnualReturn : Form
     {
-        private int retryCount;
-        private ArrayList periodMonths;
-        internal Label gstinLabel;
-
         /// <summary>
         /// Walks every month in periodMonths and writes one status row per month. A month's result
         /// already in lstdata is reused; otherwise it is downloaded and added to lstdata, so the

@@ -319,14 +319,14 @@ namespace LORDADOR
             SubmitExportRows();
             return flag;
         }
-		private void HandleFormClosed(object sender, FormClosedEventArgs e)
+		partial void HandleFormClosedBody(object sender, FormClosedEventArgs e)
 		{
 			// This form is removed from page history before the company view is shown again.
 			GstBLL.RemovePageFromHistory(this);
 			ApplicationStartUp.CompanyDataView();
 		}
 
-		private void OpenHelpDocument(object sender, EventArgs e)
+		partial void OpenHelpDocumentBody(object sender, EventArgs e)
 		{
 			// FileSystem.Dir returns an empty string when no file matches the path, so the
 			// workbook is opened only when it exists in the application directory.
@@ -389,7 +389,7 @@ namespace LORDADOR
             return flag;
         }
 
-        private void ConfirmThenClose(object sender, EventArgs e)
+        partial void ConfirmThenCloseBody(object sender, EventArgs e)
 		{
 			// Only Yes goes on to PrepareAnnualReturn. No leaves the form open and unchanged.
 			DialogResult dialogResult = MessageBox.Show("Are you sure you want to proceed?", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
