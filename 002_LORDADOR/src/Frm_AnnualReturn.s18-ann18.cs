@@ -21,6 +21,10 @@ namespace LORDADOR
 
         private ContextMenuStrip rowContextMenu;
         private Label detailTitleLabel;
+        // The next year's months and the GSTR-3B status table that SetMonthStatusNewDirect (moved from part .49)
+        // reads beside PeriodList and ht_GSTR1/ht_GSTR2A; no part declares them.
+        private ArrayList AlMonth;
+        internal Hashtable ht_GSTR3B;
 
         public Frm_AnnualReturn()
         {
