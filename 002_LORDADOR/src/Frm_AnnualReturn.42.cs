@@ -192,7 +192,7 @@ namespace LORDADOR
             }
         }
 
-        private void AppendExportRow(string SectionName, int SectionID, int NoOFTrans, int TotalCount, int TaxDays, int IntDays)
+        partial void AppendExportRow(string SectionName, int SectionID, int NoOFTrans, int TotalCount, int TaxDays, int IntDays)
         {
             // A null or empty section name queues nothing.
             if (SectionName != null)
@@ -206,7 +206,7 @@ namespace LORDADOR
             }
         }
 
-        private void SubmitExportRows()
+        partial void SubmitExportRows()
         {
             if (ccof != null)
             {

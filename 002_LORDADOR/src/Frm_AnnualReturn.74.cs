@@ -506,21 +506,6 @@ namespace LORDADOR
 		}
 
 		/// <summary>
-		/// Queues one pending entry: a is the financial year, b the month id, c the return period,
-		/// d the type and e the section. Entries are only appended, never checked for duplicates.
-		/// </summary>
-		private void QueuePendingJson(int a, int b, string c, ReturnType d, ReturnModule e)
-		{
-			PendingJsons pendingJson = new PendingJsons();
-			pendingJson.Fyear = a;
-			pendingJson.MonthId = b;
-			pendingJson.ReturnPd = c;
-			pendingJson.objType = d;
-			pendingJson.objSection = e;
-			this.ProgressHandle.Add(pendingJson);
-		}
-
-		/// <summary>
 		/// The B2B rows are collected with summaryRows before the other sections. Every input here
 		/// is a list field, so any list set to null earlier reaches these calls as null.
 		/// </summary>

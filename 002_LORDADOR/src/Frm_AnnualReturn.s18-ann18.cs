@@ -1,13 +1,15 @@
 // Part of Frm_AnnualReturn written or moved in session 18 so that the form's layout (part .90) builds while
-// most of its parts still wait: the field block moved unchanged from part .65, the two layout fields that no
-// part declares, the constructor that runs InitializeComponent, and the handlers that .90 wires. A handler
-// whose body is held by a waiting part hands on to that part's `<Handler>Body` (a partial method, so the call
-// does nothing until the part builds); OnFormLoad and HandleFormEvent are held by no part.
+// most of its parts still wait: the field block moved unchanged from part .65, the layout fields and month-status
+// fields that no part declares, the constructor that runs InitializeComponent, the handlers that .90 wires, the
+// declarations of .42's export-row steps, and QueuePendingJson moved unchanged from .74. A handler whose body is
+// held by a waiting part hands on to that part's `<Handler>Body` (a partial method, so the call does nothing until
+// the part builds); OnFormLoad and HandleFormEvent are held by no part.
 using System;
 using System.Collections;
 using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
+using GSTUtility;
 using Singletons;
 
 namespace LORDADOR
@@ -30,6 +32,13 @@ namespace LORDADOR
         {
             InitializeComponent();
         }
+
+        // The export-row queue and its save (part .42), which 56 parts call: they read through AppGeneral, OBJ's
+        // interest-log insert and pap, which no file holds, so their definitions in .42 are partial and the calls
+        // do nothing until that part builds.
+        partial void AppendExportRow(string SectionName, int SectionID, int NoOFTrans, int TotalCount, int TaxDays, int IntDays);
+
+        partial void SubmitExportRows();
 
         private void OnReportClick(object sender, EventArgs e)
         {
@@ -252,5 +261,21 @@ namespace LORDADOR
             // The box is modal and offers only OK. Nothing is retried after it closes.
             DialogResult result = MessageBox.Show("File For Offline Utility Not Found, Please restore file to proceed!\n you can download the file from below link \n +https://downloads.example/Download/Download/fileForOfflineUtilityAnnual", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
+
+        // Moved unchanged from part .74 (15 parts queue through it).
+		/// <summary>
+		/// Queues one pending entry: a is the financial year, b the month id, c the return period,
+		/// d the type and e the section. Entries are only appended, never checked for duplicates.
+		/// </summary>
+		private void QueuePendingJson(int a, int b, string c, ReturnType d, ReturnModule e)
+		{
+			PendingJsons pendingJson = new PendingJsons();
+			pendingJson.Fyear = a;
+			pendingJson.MonthId = b;
+			pendingJson.ReturnPd = c;
+			pendingJson.objType = d;
+			pendingJson.objSection = e;
+			this.ProgressHandle.Add(pendingJson);
+		}
     }
 }
