@@ -94,7 +94,7 @@ namespace LORDADOR
         /// With bhide true the lower panel collapses fully. With false the error panel is toggled
         /// by the link text, which is flipped each time so the next click does the opposite.
         /// </summary>
-        private void ApplyPanelLayout(bool bhide = true)
+        partial void ApplyPanelLayout(bool bhide = true)
         {
             if (bhide)  
             {

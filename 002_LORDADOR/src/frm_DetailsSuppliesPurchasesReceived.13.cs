@@ -20,7 +20,7 @@ namespace LORDADOR
         /// header. If the final flag is true, the report controls are switched on and the layout is
         /// applied.
         /// </summary>
-        private void ExportSuppliesPurchases()
+        partial void ExportSuppliesPurchases()
         {
             // isDataFound is overwritten, not combined. Each section that reports rows assigns its
             // own flag value here. After the last section the flag holds whatever the last

@@ -192,7 +192,7 @@ namespace LORDADOR
         /// Only the first table of the data set is used. The set must contain at least one table,
         /// or the index lookup throws.
         /// </summary>
-        private void ProcessNestedTables(DataSet dt)
+        partial void ProcessNestedTables(DataSet dt)
         {
             if (dt.Tables[Constants.IntValue.int_0].Rows.Count > Constants.DecimalValue.Zero)
             {

@@ -25,7 +25,7 @@ namespace LORDADOR
         /// message box. Rows already written stay on the sheet, because the method never clears
         /// them.
         /// </summary>
-        private void LoadPurchaseDetails(string filePath)
+        partial void LoadPurchaseDetails(string filePath)
         {
             // The DataSet is created outside the connection block so that the filled tables are
             // still usable after the connection has been disposed.

@@ -21,7 +21,7 @@ namespace LORDADOR
 {
 	public partial class frm_DetailsSuppliesPurchasesReceived : Form
 	{
-		private void OnGridCellMouseDown(object sender, CellMouseEventArgs e)
+		partial void OnGridCellMouseDownBody(object sender, CellMouseEventArgs e)
 		{
 			CellPosition cellpos;
 			if (e.Buttons == unvell.ReoGrid.Interaction.MouseButtons.Right)
@@ -174,7 +174,7 @@ namespace LORDADOR
 		/// event again while it is set, the first branch only makes room for the pasted lines and
 		/// does not rewrite the clipboard a second time.
 		/// </summary>
-		private void OnBeforeRangeOperation2(object sender, BeforeRangeOperationEventArgs e)
+		partial void OnBeforeRangeOperation2Body(object sender, BeforeRangeOperationEventArgs e)
 		{
 			string text;
 			int num;
@@ -344,7 +344,7 @@ namespace LORDADOR
 			MessageBox.Show(StringTable.LookupString(1032874), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 		}
 
-		private void BuildReportTables()
+		partial void BuildReportTables()
 		{
 			DataTable dataTable = new DataTable();
 			dataTable.Columns.Add(StringTable.LookupString(524872), typeof(string));
@@ -472,7 +472,7 @@ namespace LORDADOR
 			this.ReportTable = dataTable6;
 		}
 
-		private void LoadPurchaseData()
+		partial void LoadPurchaseData()
 		{
 			this.purchaseRegisterBll = new GST_2PurchageRegisterMaster_BLL();
 			this.ResultData = this.purchaseRegisterBll.SP_NEW1_2GST_2B_REPORTGetTable(this.AssesseeId, this.companyId, this.FinancialMonth, this.BranchId, ref this.lastException);

@@ -13,7 +13,7 @@ namespace LORDADOR
 {
     public partial class frm_DetailsSuppliesPurchasesReceived : Form
     {
-        private void BuildSheetLayout()
+        partial void BuildSheetLayout()
         {
             Func<int, int> number = ConstantLookup.ConstantLookup2;
             Func<int, string> text = StringTable.LookupString;
@@ -141,7 +141,7 @@ namespace LORDADOR
             Tag408.gzxm(reportSheet, new EventHandler<CellBeforeEditEventArgs>(ReportDelegateCache.Instance.BlockCellEdit));
         }
 
-        private void WriteAdjustmentRows(int startIndex, int endIndex)
+        partial void WriteAdjustmentRows(int startIndex, int endIndex)
         {
             Func<int, int> number = ConstantLookup.ConstantLookup2;
             Func<int, string> text = StringTable.LookupString;
@@ -185,7 +185,7 @@ namespace LORDADOR
             SingletonHolder17522.goge(Sentinel3802.gpqx(r), RangeBorderStyle.GraySolid);  // Border
         }
 
-        private void SetRowWrapMode()
+        partial void SetRowWrapMode()
         {
             ReferenceRange range = SingletonHolder16221.ggpw(InstanceHolder37810.giaq(reportSheet), Holder323.ilyh(StringTable.LookupString(1291227), ErrorSortOrder));
             SingletonHolder0528.gsmr(SharedInstanceHolder2982.gffi(range), (TextWrapMode)ConstantLookup.ConstantLookup2(1538208));
@@ -217,7 +217,7 @@ namespace LORDADOR
             ComboLoader.gvhq(NoteLabel, StringTable.LookupString(1092195));
         }
 
-        private void LoadPartyData()
+        partial void LoadPartyData()
         {
             partyMasterBll = Sentinel51.iwwz();
             // lastException is passed by ref so the call can write back to the form's field. The

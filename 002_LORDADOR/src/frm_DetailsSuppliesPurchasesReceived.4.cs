@@ -18,7 +18,7 @@ namespace LORDADOR
         /// ExportPurchaseGroups, publishes them, and reports each non-empty list through errorList
         /// and ExportRows.
         /// </summary>
-        private void ValidateAndExportErrors()
+        partial void ValidateAndExportErrors()
         {
             // These dates are filled through ref parameters and keep their values between rows.
             // Read each one only right after the call that fills it for the current row.

@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     partial class frm_DetailsSuppliesPurchasesReceived
     {
-        private void FillSummaryRow(PartywisePurchageSummary bse, int mtp)
+        partial void FillSummaryRow(PartywisePurchageSummary bse, int mtp)
         {
             string par = "";
             if (InstanceHolder27612.IsPrimarySource(InstanceHolder1607.ToText(InstanceHolder0809.Read(bse)), StringTable.LookupString(293803)))

@@ -268,70 +268,6 @@ namespace LORDADOR
 			}
 		}
 
-		/// <summary>
-		/// Builds a Select filter by concatenating the decrypted name between two fixed strings. It
-		/// uses the first matching row and returns an empty string when nothing matches.
-		/// </summary>
-		public string kf_GetStateName(string prmStateName)
-		{
-			string result = "";
-
-            DataRow[] dr = ValueResolver.GetStateTable().Select(StringTable.LookupString(1149136) + EncryptDecrypt.CheckValidDecryptString(Common.Str_Cast(prmStateName)) + StringTable.LookupString(83399));
-			if (dr != null && dr.Count() > ConstantLookup.ConstantLookup2(1536480))
-			{
-				result = Convert.ToString(dr[ConstantLookup.ConstantLookup2(1536484)][StringTable.LookupString(95152)]);
-			}
-			return  result;
-		}
-
-		/// <summary>
-		/// Same lookup as kf_GetStateName, but it reads a different column of the first matching
-		/// row. It returns an empty string when nothing matches.
-		/// </summary>
-		public string kf_GetStateCode(string StateName)
-		{
-			string result = "";
-            DataRow[] dr = ValueResolver.GetStateTable().Select(StringTable.LookupString(1149136) + EncryptDecrypt.CheckValidDecryptString(Common.Str_Cast(StateName)) + StringTable.LookupString(83399));
-			if (dr != null && dr.Count() > ConstantLookup.ConstantLookup2(1536488))
-			{
-				result = Convert.ToString(dr[ConstantLookup.ConstantLookup2(1536492)][StringTable.LookupString(95163)]);
-			}	
-            return result;
-		}
-
-		/// <summary>
-		/// Returns false when the state is not found or either code is empty. StateCode is "" until
-		/// SendOption sets it, so earlier calls always return false. The comparison is an exact,
-		/// case-sensitive string match.
-		/// </summary>
-		public bool kf_GetPOS_Status(PartywisePurchageSummary prm_pps)
-		{
-			string statename = "";
-			bool result = false;
-
-            DataRow[] dr = ValueResolver.GetStateTable().Select(StringTable.LookupString(1149136) + EncryptDecrypt.CheckValidDecryptString(Common.Str_Cast(prm_pps.StateName)) + StringTable.LookupString(83399));
-			if (dr != null && dr.Count() > 0)
-			{
-				statename = Convert.ToString(dr[0][StringTable.LookupString(95163)]);
-				if (statename.Length > 0 && StateCode.Length > 0)
-				{
-					// Same state as the return's state code: true when SGST or CESS is non-zero.
-					// Different state: true when IGST or CGST is non-zero.
-					if((statename == StateCode))
-					{
-						if(prm_pps.SGSTAmt != 0 || prm_pps.CESSAmt != 0)
-						{
-							result = true;
-						}
-					}
-					else if (prm_pps.IGSTAmt != 0 || prm_pps.CGSTAmt != 0 || (prm_pps.IGSTAmt != 0 && prm_pps.CGSTAmt != 0))
-					{
-						result = true;
-					}
-				}
-			}
-			return  result;
-		}
 
 
 		/// <summary>
@@ -420,36 +356,6 @@ namespace LORDADOR
 			}
 		}
 
-		/// <summary>
-		/// When grouping is on, the list is rebuilt from three filtered parts in this fixed order.
-		/// A row matching none of the three filters is dropped, and a row matching more than one
-		/// appears more than once. When grouping is off, the list is left unchanged.
-		/// </summary>
-		private void GroupPurchaseSummaries()
-		{
-			if (InstanceHolder31112.IsGroupingEnabled())
-			{
-				List<PartywisePurchageSummary> partyGroups = PartyPurchaseSummaries
-					.Where(ReportDelegateCache.Instance.HasMissingSupplyData)
-					.GroupBy(ReportDelegateCache.Instance.CreateGroupKeyTen)
-					.Select(ReportDelegateCache.Instance.AggregatePurchaseGroup)
-					.ToList();
-				List<PartywisePurchageSummary> vendorGroups = PartyPurchaseSummaries
-					.Where(ReportDelegateCache.Instance.HasValidSupplierCode)
-					.GroupBy(ReportDelegateCache.Instance.CreateGroupKeyTenAlt)
-					.Select(ReportDelegateCache.Instance.AggregatePurchaseGroup)
-					.ToList();
-				List<PartywisePurchageSummary> otherRows = PartyPurchaseSummaries
-					.Where(ReportDelegateCache.Instance.IsUngroupedSupply)
-					.Select(ReportDelegateCache.Instance.CopyPurchaseSummary)
-					.ToList();
-
-				PartyPurchaseSummaries = new List<PartywisePurchageSummary>();
-				PartyPurchaseSummaries.AddRange(partyGroups);
-				PartyPurchaseSummaries.AddRange(vendorGroups);
-				PartyPurchaseSummaries.AddRange(otherRows);
-			}
-		}
 
 		/// <summary>
 		/// Requires PartyPurchaseSummaries and reportSheet to be set. Each call starts RowIndexMap

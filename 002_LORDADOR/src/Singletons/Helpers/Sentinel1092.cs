@@ -14,5 +14,10 @@ namespace Singletons
         {
             summary.rowidx = value;
         }
+
+        public static void SetRowNumber(LORDADOR.PartywisePurchageSummary summary, int value)
+        {
+            summary.rowidx = value;
+        }
     }
 }

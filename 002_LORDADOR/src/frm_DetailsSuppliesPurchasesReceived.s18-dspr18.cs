@@ -1,0 +1,98 @@
+// Parts of frm_DetailsSuppliesPurchasesReceived that no file of the first commit holds for the built
+// version of the class (frm_DetailsSuppliesPurchasesReceived.cs declares its fields and SendOption):
+// the constructor, the hooks of the parts that still wait (each a partial void; until its part builds,
+// the call does nothing), the handlers that SendOption attaches, and the selectors of
+// ReportDelegateCache that BindPurchaseRows sorts by.
+using System.Drawing;
+using unvell.ReoGrid.Events;
+
+namespace LORDADOR
+{
+    public partial class frm_DetailsSuppliesPurchasesReceived
+    {
+        /// <summary>
+        /// The constructor of frm_DetailsSuppliesPurchasesReceived.21.cs (the other version of this class,
+        /// with its own field names) written over this version's fields; the two declare their fields in the
+        /// same order, so IS_LostData is IsModified, ShowMonthOrQrt ErrorSortOrder, FY RowLimit, StateName
+        /// FinancialPeriod, Select_Hyper EditingCellAddress, LSCol currentRow and ErrorColor HighlightColor.
+        /// </summary>
+        public frm_DetailsSuppliesPurchasesReceived()
+        {
+            IsModified = false;
+            StateCode = string.Empty;
+            this.ErrorSortOrder = GlobalVariable.ShowMonthOrQrt;
+            this.RowLimit = GlobalVariable.FY;
+            this.FinancialPeriod = GlobalVariable.PartyM;
+            EditingCellAddress = string.Empty;
+            this.currentRow = GlobalVariable.Column;
+            this.HighlightColor = Color.FromArgb(GlobalVariable.Red, GlobalVariable.Green, GlobalVariable.Blue);
+
+            InitializeComponent();
+        }
+
+        // frm_DetailsSuppliesPurchasesReceived.3.cs
+        partial void BuildSheetLayout();
+        partial void SetRowWrapMode();
+        partial void LoadPartyData();
+        partial void WriteAdjustmentRows(int startIndex, int endIndex);
+        // frm_DetailsSuppliesPurchasesReceived.2.cs
+        partial void BuildReportTables();
+        partial void LoadPurchaseData();
+        partial void OnGridCellMouseDownBody(object sender, CellMouseEventArgs e);
+        partial void OnBeforeRangeOperation2Body(object sender, BeforeRangeOperationEventArgs e);
+        // frm_DetailsSuppliesPurchasesReceived.10.cs
+        partial void ApplyPanelLayout(bool bhide = true);
+        // frm_DetailsSuppliesPurchasesReceived.18.cs
+        partial void LoadPurchaseDetails(string filePath);
+        // frm_DetailsSuppliesPurchasesReceived.15.cs
+        partial void ProcessNestedTables(System.Data.DataSet dt);
+        // frm_DetailsSuppliesPurchasesReceived.Designer.cs
+        partial void FillSummaryRow(PartywisePurchageSummary bse, int mtp);
+        // frm_DetailsSuppliesPurchasesReceived.4.cs
+        partial void ValidateAndExportErrors();
+        // frm_DetailsSuppliesPurchasesReceived.13.cs
+        partial void ExportSuppliesPurchases();
+        // frm_DetailsSuppliesPurchasesReceived.PurchaseGrouping.cs
+        partial void GroupPurchaseSummaries();
+
+        /// <summary>The sheet's CellMouseDown (SendOption attaches it); its body is in .2.</summary>
+        private void OnGridCellMouseDown(object sender, CellMouseEventArgs e)
+        {
+            OnGridCellMouseDownBody(sender, e);
+        }
+
+        /// <summary>The sheet's first BeforeRangeOperation handler (SendOption attaches it); its body is in .2.</summary>
+        private void OnBeforeRangeOperation2(object sender, BeforeRangeOperationEventArgs e)
+        {
+            OnBeforeRangeOperation2Body(sender, e);
+        }
+
+        /// <summary>
+        /// SendOption's step for the filing-details and return-status openings (Marker2322.ExportFile): the
+        /// other version (PRIVAVAN/frm_DetailsSuppliesPurchasesReceived.cs) calls ViewErrWorkSheet(FileName)
+        /// there, which no file holds. It shows the workbook saved at FileName in the form's sheet.
+        /// </summary>
+        internal void ViewErrWorkSheet(string FileName)
+        {
+            gridControl.Load(FileName);
+        }
+
+        internal sealed partial class ReportDelegateCache
+        {
+            /// <summary>The one shared instance whose selectors the parts pass to LINQ.</summary>
+            internal static readonly ReportDelegateCache Instance = new ReportDelegateCache();
+
+            /// <summary>BindPurchaseRows' first sort key: the supplier's name.</summary>
+            internal string GetSupplierName(PartywisePurchageSummary g)
+            {
+                return g.PartyName;
+            }
+
+            /// <summary>BindPurchaseRows' second sort key: the line's item.</summary>
+            internal long GetItemCode(PartywisePurchageSummary g)
+            {
+                return g.ItemId;
+            }
+        }
+    }
+}
