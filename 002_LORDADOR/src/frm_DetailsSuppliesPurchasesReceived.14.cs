@@ -161,22 +161,6 @@ namespace LORDADOR
             }
         }
 
-        private void OnBrowseClick(object sender, EventArgs e)
-        {
-            OpenFileDialog dialog = new OpenFileDialog();
-            dialog.Filter = StringTable.LookupString(100726);
-            dialog.Title = StringTable.LookupString(1044678);
-            if ((int)dialog.ShowDialog() == ConstantLookup.ConstantLookup2(1543992))
-            {
-                // A blank file name is not passed to ImportWorkbook.
-                if (dialog.FileName.Trim() != "")
-                {
-                    string fileName = Convert.ToString(dialog.FileName);
-                    ImportWorkbook(fileName);
-                }
-            }
-        }
-
         private void OnSheetSaved(object sender, EventArgs e)
         {
             if (currentRow != ConstantLookup.ConstantLookup2(1543996))

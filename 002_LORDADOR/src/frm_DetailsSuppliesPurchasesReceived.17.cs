@@ -10,7 +10,7 @@ namespace LORDADOR
     {
         #region Buttons
 
-        private void ReceivePurchases()
+        partial void ReceivePurchases()
         {
             if (General.DoubleCheck(Urd.GetTrimValue(SearchBox.Text), Urd.GetTrimValue(NoteBox.Text)))
             {

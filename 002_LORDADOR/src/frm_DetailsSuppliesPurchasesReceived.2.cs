@@ -256,7 +256,7 @@ namespace LORDADOR
 			e.IsCancelled = ConstantLookup.ConstantLookup2(1536944) != 0;
 		}
 
-		private void FillPartyGstin(string purchasesBillDate, string gstinToEdit)
+		partial void FillPartyGstin(string purchasesBillDate, string gstinToEdit)
 		{
 			int num = ConstantLookup.ConstantLookup2(1536948);
 			// A blank GSTIN leaves the grid and party master untouched and only shows a warning.

@@ -217,15 +217,5 @@ namespace LORDADOR
             ComboLoader.gvhq(NoteLabel, StringTable.LookupString(1092195));
         }
 
-        partial void LoadPartyData()
-        {
-            partyMasterBll = Sentinel51.iwwz();
-            // lastException is passed by ref so the call can write back to the form's field. The
-            // BLL reference is cleared straight after, so the field holds it only while this
-            // method runs.
-            dataSet = SharedInstanceHolder141.igxs(partyMasterBll, AssesseeId, companyId, ref lastException);
-            partyMasterBll = null;
-        }
-
     }
 }

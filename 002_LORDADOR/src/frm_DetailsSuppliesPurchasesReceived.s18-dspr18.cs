@@ -33,13 +33,15 @@ namespace LORDADOR
         // frm_DetailsSuppliesPurchasesReceived.3.cs
         partial void BuildSheetLayout();
         partial void SetRowWrapMode();
-        partial void LoadPartyData();
         partial void WriteAdjustmentRows(int startIndex, int endIndex);
+        // frm_DetailsSuppliesPurchasesReceived.PartyLoad.cs
+        partial void LoadPartyData();
         // frm_DetailsSuppliesPurchasesReceived.2.cs
         partial void BuildReportTables();
         partial void LoadPurchaseData();
         partial void OnGridCellMouseDownBody(object sender, CellMouseEventArgs e);
         partial void OnBeforeRangeOperation2Body(object sender, BeforeRangeOperationEventArgs e);
+        partial void FillPartyGstin(string purchasesBillDate, string gstinToEdit);
         // frm_DetailsSuppliesPurchasesReceived.10.cs
         partial void ApplyPanelLayout(bool bhide = true);
         // frm_DetailsSuppliesPurchasesReceived.18.cs
@@ -52,6 +54,8 @@ namespace LORDADOR
         partial void ValidateAndExportErrors();
         // frm_DetailsSuppliesPurchasesReceived.13.cs
         partial void ExportSuppliesPurchases();
+        // frm_DetailsSuppliesPurchasesReceived.17.cs
+        partial void ReceivePurchases();
         // frm_DetailsSuppliesPurchasesReceived.PurchaseGrouping.cs
         partial void GroupPurchaseSummaries();
 
@@ -81,6 +85,15 @@ namespace LORDADOR
         {
             /// <summary>The one shared instance whose selectors the parts pass to LINQ.</summary>
             internal static readonly ReportDelegateCache Instance = new ReportDelegateCache();
+
+            /// <summary>
+            /// The sheet's BeforeCellEdit handler (BuildSheetLayout, .3): it blocks typing into a cell,
+            /// as its name says; the rows come in by paste, by the import or from the opener's list.
+            /// </summary>
+            internal void BlockCellEdit(object sender, CellBeforeEditEventArgs e)
+            {
+                e.IsCancelled = true;
+            }
 
             /// <summary>BindPurchaseRows' first sort key: the supplier's name.</summary>
             internal string GetSupplierName(PartywisePurchageSummary g)

@@ -1,0 +1,27 @@
+// Split off from frm_DetailsSuppliesPurchasesReceived.14.cs unchanged: the browse step of the workbook
+// import; it waits for ImportWorkbook, which no file holds (see the README). No control is wired to it.
+using System;
+using System.Windows.Forms;
+using Singletons;
+
+namespace LORDADOR
+{
+    public partial class frm_DetailsSuppliesPurchasesReceived : Form
+    {
+        private void OnBrowseClick(object sender, EventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = StringTable.LookupString(100726);
+            dialog.Title = StringTable.LookupString(1044678);
+            if ((int)dialog.ShowDialog() == ConstantLookup.ConstantLookup2(1543992))
+            {
+                // A blank file name is not passed to ImportWorkbook.
+                if (dialog.FileName.Trim() != "")
+                {
+                    string fileName = Convert.ToString(dialog.FileName);
+                    ImportWorkbook(fileName);
+                }
+            }
+        }
+    }
+}
