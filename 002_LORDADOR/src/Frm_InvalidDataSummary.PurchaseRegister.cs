@@ -110,7 +110,7 @@ namespace LORDADOR
                                     else
                                     {
                                         frm_DetailsSuppliesPurchasesReceived objFrm_DetailsSuppliesPurchasesReceived = new frm_DetailsSuppliesPurchasesReceived();
-                                        objFrm_DetailsSuppliesPurchasesReceived.SendValue(lAssessee, lPremises, mfyear, mMonth, Months.GetMonthShortName(), partywisePurchageSummaries, 1, true, "", "", null);
+                                        objFrm_DetailsSuppliesPurchasesReceived.SendOption(lAssessee, lPremises, mfyear, mMonth, Months.GetMonthShortName(), partywisePurchageSummaries, 1, true, "", "", null);
                                         // As with sales, the list is refreshed only on an OK
                                         // result.
                                         if (objFrm_DetailsSuppliesPurchasesReceived.ShowDialog() == DialogResult.OK)

@@ -56,6 +56,9 @@ namespace LORDADOR
         partial void ExportSuppliesPurchases();
         // frm_DetailsSuppliesPurchasesReceived.17.cs
         partial void ReceivePurchases();
+        // frm_DetailsSuppliesPurchasesReceived.SelectionChecks.cs (.10's validation calls them)
+        partial void ReportFilteredRows();
+        partial void ReportRows();
         // frm_DetailsSuppliesPurchasesReceived.PurchaseGrouping.cs
         partial void GroupPurchaseSummaries();
 
