@@ -7,7 +7,7 @@ namespace LORDADOR
         internal global::System.DateTime _FromDate { get => fromDate; set => fromDate = value; }
         internal global::System.DateTime _ToDate { get => toDate; set => toDate = value; }
         internal int _currentRow { get => currentRow; set => currentRow = value; }
-        internal global::System.Windows.Forms.Button btn_Save { get => btnSave; set => btnSave = value; }
+        internal global::System.Windows.Forms.Button btn_Save { get => RefreshButton; set => RefreshButton = value; }
         private global::unvell.ReoGrid.ReoGridControl _reogridControl1;
         private global::unvell.ReoGrid.Worksheet mReoGridWorksheet;
         private global::unvell.ReoGrid.Worksheet zbn;
