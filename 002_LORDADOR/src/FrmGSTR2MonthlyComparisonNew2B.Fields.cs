@@ -25,6 +25,7 @@ namespace LORDADOR
         private bool ckza;
         private global::System.Windows.Forms.Control claz;
         private global::System.Windows.Forms.Control clba;
+        private global::System.Windows.Forms.Control clcy;
         private global::System.Windows.Forms.RadioButton clce;
         internal global::System.Windows.Forms.RadioButton clearFilterRadio;
         private global::System.Windows.Forms.Control clei;
@@ -63,7 +64,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.RadioButton gstinRadio;
         internal global::System.Windows.Forms.Button helpButton;
         internal global::System.Windows.Forms.Button importButton;
-        private global::System.Windows.Forms.Control instructionsBox;
+        private global::unvell.ReoGrid.ReoGridControl instructionsBox;
         private int lastRowNo;
         internal global::System.Windows.Forms.Label ledgerAmountLabel;
         internal global::System.Windows.Forms.Button loadPartiesButton;

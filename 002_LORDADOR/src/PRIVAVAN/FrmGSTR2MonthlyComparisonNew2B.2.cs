@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Singletons;
 
-namespace PRIVAVAN
+namespace LORDADOR
 {
     public partial class FrmGSTR2MonthlyComparisonNew2B : Form
     {

@@ -5,7 +5,7 @@ using GSTUtility;
 using GSTAPIUtility;
 using Singletons;
 
-namespace PRIVAVAN
+namespace LORDADOR
 {
     public partial class FrmGSTR2MonthlyComparisonNew2B : Form
     {
