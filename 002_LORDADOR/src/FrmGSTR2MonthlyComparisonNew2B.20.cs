@@ -509,7 +509,7 @@ namespace LORDADOR
             InstanceHolder18215.gsdf(mainGrid, new System.Windows.Forms.DataGridViewCellEventHandler(RememberSelectedRow));
             Token3404.gqvf(mainGrid, new System.Windows.Forms.DataGridViewCellEventHandler(OnCellValueChanged));
             InstanceHolder2759.gabq(mainGrid, new System.Windows.Forms.DataGridViewCellEventHandler(OnPrimaryCellClick));
-            Sentinel2942.gpkh(mainGrid, new System.Windows.Forms.DataGridViewCellMouseEventHandler(OnMainGridCellMouseClick));
+            Sentinel2942.gpkh(mainGrid, new System.Windows.Forms.DataGridViewCellMouseEventHandler(OnGridCellMouseClick));
             Singleton1136.hcwv(mainGrid, new System.EventHandler(OnPrimaryGridIdle));
             SingletonHolder0659.hbmd(mainGrid, new System.Windows.Forms.DataGridViewDataErrorEventHandler(OnSecondaryGridDataError));
             InstanceHolder3918.jlbf(mainGrid, new System.Windows.Forms.ScrollEventHandler(SyncSecondaryScroll));
@@ -719,7 +719,7 @@ namespace LORDADOR
             Singleton2493.iqdo(detailGrid, ConstantLookup.ConstantLookup2(1150780));
             InstanceHolder18215.gsdf(detailGrid, new System.Windows.Forms.DataGridViewCellEventHandler(OnCellSelectionChanged));
             Token3404.gqvf(detailGrid, new System.Windows.Forms.DataGridViewCellEventHandler(OnGridCellClick));
-            Sentinel2942.gpkh(detailGrid, new System.Windows.Forms.DataGridViewCellMouseEventHandler(OnDetailGridCellMouseClick));
+            Sentinel2942.gpkh(detailGrid, new System.Windows.Forms.DataGridViewCellMouseEventHandler(OnComparisonCellMouseClick));
             Singleton1136.hcwv(detailGrid, new System.EventHandler(OnSecondaryGridIdle));
             SingletonHolder0659.hbmd(detailGrid, new System.Windows.Forms.DataGridViewDataErrorEventHandler(OnPrimaryGridDataError));
             SelfHolder042.ietr(detailGrid, new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(OnEditingControlShowing));

@@ -26,7 +26,7 @@ namespace LORDADOR
                     // or in every branch.
                     selectAllMenuItem.Visible = ConstantLookup.ConstantLookup2(1130292) != 0;
                     refreshMenuItem.Visible = ConstantLookup.ConstantLookup2(1130296) != 0;
-                    refreshDetailMenuItem.Visible = ConstantLookup.ConstantLookup2(1130300) != 0;
+                    filterMatchedMenuItem.Visible = ConstantLookup.ConstantLookup2(1130300) != 0;
                     sortMenuItem.Visible = ConstantLookup.ConstantLookup2(1130304) != 0;
                     groupMenuItem.Visible = ConstantLookup.ConstantLookup2(1130308) != 0;
                     printMenuItem.Visible = ConstantLookup.ConstantLookup2(1130312) != 0;
@@ -40,15 +40,15 @@ namespace LORDADOR
                     // several states gets.
                     if (Convert.ToString(mainGrid.Rows[e.RowIndex].Cells[StringTable.LookupString(534067)].Value) == StringTable.LookupString(293803))
                     {
-                        resetMenuItem.Visible = ConstantLookup.ConstantLookup2(1130328) != 0;
+                        recalculateMenuItem.Visible = ConstantLookup.ConstantLookup2(1130328) != 0;
                         // This overrides the undo visibility set a few lines up for this state
                         // only.
                         undoMenuItem.Visible = ConstantLookup.ConstantLookup2(1130332) != 0;
-                        pendingMenuItem.Visible = ConstantLookup.ConstantLookup2(1130336) != 0;
+                        uploadMenuItem.Visible = ConstantLookup.ConstantLookup2(1130336) != 0;
                         markMatchedMenuItem.Visible = ConstantLookup.ConstantLookup2(1130340) != 0;
                         markMismatchMenuItem.Visible = ConstantLookup.ConstantLookup2(1130344) != 0;
                         errorCount = e.RowIndex;
-                        cmsMain.Show(Cursor.Position);
+                        actionsMenu.Show(Cursor.Position);
                         return;
                     }
                     if (Convert.ToString(mainGrid.Rows[e.RowIndex].Cells[StringTable.LookupString(534025)].Value) == StringTable.LookupString(535606))
@@ -61,31 +61,31 @@ namespace LORDADOR
                         mainGrid.ClearSelection();
                         mainGrid.Rows[e.RowIndex].Selected = ConstantLookup.ConstantLookup2(1130352) != 0;
                         errorCount = e.RowIndex;
-                        resetMenuItem.Visible = ConstantLookup.ConstantLookup2(1130356) != 0;
-                        pendingMenuItem.Visible = ConstantLookup.ConstantLookup2(1130360) != 0;
+                        recalculateMenuItem.Visible = ConstantLookup.ConstantLookup2(1130356) != 0;
+                        uploadMenuItem.Visible = ConstantLookup.ConstantLookup2(1130360) != 0;
                         markMatchedMenuItem.Visible = ConstantLookup.ConstantLookup2(1130364) != 0;
                         markMismatchMenuItem.Visible = ConstantLookup.ConstantLookup2(1130368) != 0;
-                        cmsMain.Show(Cursor.Position);
+                        actionsMenu.Show(Cursor.Position);
                         return;
                     }
                     // Convert.ToDecimal turns a null cell into 0, but a DBNull or non-numeric
                     // value throws, so this cell must always hold a number or null.
                     if (Convert.ToDecimal(detailGrid.Rows[e.RowIndex].Cells[StringTable.LookupString(494579)].Value) > ConstantLookup.ConstantLookup2(1130372))
                     {
-                        resetMenuItem.Visible = ConstantLookup.ConstantLookup2(1130376) != 0;
-                        pendingMenuItem.Visible = ConstantLookup.ConstantLookup2(1130380) != 0;
+                        recalculateMenuItem.Visible = ConstantLookup.ConstantLookup2(1130376) != 0;
+                        uploadMenuItem.Visible = ConstantLookup.ConstantLookup2(1130380) != 0;
                         markMatchedMenuItem.Visible = ConstantLookup.ConstantLookup2(1130384) != 0;
                         markMismatchMenuItem.Visible = ConstantLookup.ConstantLookup2(1130388) != 0;
                         errorCount = e.RowIndex;
-                        cmsMain.Show(Cursor.Position);
+                        actionsMenu.Show(Cursor.Position);
                         return;
                     }
                     // Fallback for rows that match none of the states above.
-                    resetMenuItem.Visible = ConstantLookup.ConstantLookup2(1130392) != 0;
-                    pendingMenuItem.Visible = ConstantLookup.ConstantLookup2(1130396) != 0;
+                    recalculateMenuItem.Visible = ConstantLookup.ConstantLookup2(1130392) != 0;
+                    uploadMenuItem.Visible = ConstantLookup.ConstantLookup2(1130396) != 0;
                     markMatchedMenuItem.Visible = ConstantLookup.ConstantLookup2(1130400) != 0;
                     markMismatchMenuItem.Visible = ConstantLookup.ConstantLookup2(1130404) != 0;
-                    cmsMain.Show(Cursor.Position);
+                    actionsMenu.Show(Cursor.Position);
                     errorCount = e.RowIndex;
                 }
             }
@@ -103,8 +103,8 @@ namespace LORDADOR
             {
                 refreshMenuItem.Text = StringTable.LookupString(1040647);
                 refreshMenuItem.Visible = ConstantLookup.ConstantLookup2(1130412) != 0;
-                refreshDetailMenuItem.Text = StringTable.LookupString(1039373) + suffix;
-                refreshDetailMenuItem.Visible = ConstantLookup.ConstantLookup2(1130416) != 0;
+                filterMatchedMenuItem.Text = StringTable.LookupString(1039373) + suffix;
+                filterMatchedMenuItem.Visible = ConstantLookup.ConstantLookup2(1130416) != 0;
                 sortMenuItem.Text = StringTable.LookupString(1061665);
                 sortMenuItem.Visible = ConstantLookup.ConstantLookup2(1130420) != 0;
                 groupMenuItem.Text = StringTable.LookupString(1061734) + suffix;
@@ -117,8 +117,8 @@ namespace LORDADOR
                 {
                     refreshMenuItem.Text = StringTable.LookupString(1040647);
                     refreshMenuItem.Visible = ConstantLookup.ConstantLookup2(1130436) != 0;
-                    refreshDetailMenuItem.Text = StringTable.LookupString(1039373) + suffix;
-                    refreshDetailMenuItem.Visible = ConstantLookup.ConstantLookup2(1130440) != 0;
+                    filterMatchedMenuItem.Text = StringTable.LookupString(1039373) + suffix;
+                    filterMatchedMenuItem.Visible = ConstantLookup.ConstantLookup2(1130440) != 0;
                     sortMenuItem.Text = StringTable.LookupString(1040975);
                     sortMenuItem.Visible = ConstantLookup.ConstantLookup2(1130444) != 0;
                     groupMenuItem.Text = StringTable.LookupString(1039446) + suffix;
@@ -137,8 +137,8 @@ namespace LORDADOR
                 {
                     refreshMenuItem.Text = StringTable.LookupString(1040647);
                     refreshMenuItem.Visible = ConstantLookup.ConstantLookup2(1130468) != 0;
-                    refreshDetailMenuItem.Text = StringTable.LookupString(1039373) + suffix;
-                    refreshDetailMenuItem.Visible = ConstantLookup.ConstantLookup2(1130472) != 0;
+                    filterMatchedMenuItem.Text = StringTable.LookupString(1039373) + suffix;
+                    filterMatchedMenuItem.Visible = ConstantLookup.ConstantLookup2(1130472) != 0;
                     sortMenuItem.Text = StringTable.LookupString(1040975);
                     sortMenuItem.Visible = ConstantLookup.ConstantLookup2(1130476) != 0;
                     groupMenuItem.Text = StringTable.LookupString(1039446) + suffix;
@@ -155,8 +155,8 @@ namespace LORDADOR
                 {
                     refreshMenuItem.Text = StringTable.LookupString(1040647);
                     refreshMenuItem.Visible = ConstantLookup.ConstantLookup2(1130500) != 0;
-                    refreshDetailMenuItem.Text = StringTable.LookupString(1039373) + suffix;
-                    refreshDetailMenuItem.Visible = ConstantLookup.ConstantLookup2(1130504) != 0;
+                    filterMatchedMenuItem.Text = StringTable.LookupString(1039373) + suffix;
+                    filterMatchedMenuItem.Visible = ConstantLookup.ConstantLookup2(1130504) != 0;
                     sortMenuItem.Text = StringTable.LookupString(1061665);
                     sortMenuItem.Visible = ConstantLookup.ConstantLookup2(1130508) != 0;
                     groupMenuItem.Text = StringTable.LookupString(1061734) + suffix;
@@ -166,8 +166,8 @@ namespace LORDADOR
                 {
                     refreshMenuItem.Text = StringTable.LookupString(1040647);
                     refreshMenuItem.Visible = ConstantLookup.ConstantLookup2(1130520) != 0;
-                    refreshDetailMenuItem.Text = StringTable.LookupString(1039373) + suffix;
-                    refreshDetailMenuItem.Visible = ConstantLookup.ConstantLookup2(1130524) != 0;
+                    filterMatchedMenuItem.Text = StringTable.LookupString(1039373) + suffix;
+                    filterMatchedMenuItem.Visible = ConstantLookup.ConstantLookup2(1130524) != 0;
                     sortMenuItem.Text = StringTable.LookupString(1040975);
                     sortMenuItem.Visible = ConstantLookup.ConstantLookup2(1130528) != 0;
                     groupMenuItem.Text = StringTable.LookupString(1039446) + suffix;
@@ -208,7 +208,7 @@ namespace LORDADOR
                 {
                     errorCount = ConstantLookup.ConstantLookup2(1130572);
                     refreshMenuItem.Visible = ConstantLookup.ConstantLookup2(1130576) != 0;
-                    refreshDetailMenuItem.Visible = ConstantLookup.ConstantLookup2(1130580) != 0;
+                    filterMatchedMenuItem.Visible = ConstantLookup.ConstantLookup2(1130580) != 0;
                     sortMenuItem.Visible = ConstantLookup.ConstantLookup2(1130584) != 0;
                     groupMenuItem.Visible = ConstantLookup.ConstantLookup2(1130588) != 0;
                     printMenuItem.Visible = ConstantLookup.ConstantLookup2(1130592) != 0;
@@ -219,8 +219,8 @@ namespace LORDADOR
 
                     if (Convert.ToString(mainGrid.Rows[e.RowIndex].Cells[StringTable.LookupString(534067)].Value) == StringTable.LookupString(293803))
                     {
-                        resetMenuItem.Visible = ConstantLookup.ConstantLookup2(1130600) != 0;
-                        pendingMenuItem.Visible = ConstantLookup.ConstantLookup2(1130604) != 0;
+                        recalculateMenuItem.Visible = ConstantLookup.ConstantLookup2(1130600) != 0;
+                        uploadMenuItem.Visible = ConstantLookup.ConstantLookup2(1130604) != 0;
                         markMatchedMenuItem.Visible = ConstantLookup.ConstantLookup2(1130608) != 0;
                         markMismatchMenuItem.Visible = ConstantLookup.ConstantLookup2(1130612) != 0;
                         selectAllMenuItem.Visible = ConstantLookup.ConstantLookup2(1130616) != 0;
@@ -229,7 +229,7 @@ namespace LORDADOR
                         // A header-state row supplies its own GSTIN and suffix, with no search
                         // needed.
                         SetMenuItemTexts(Convert.ToString(detailGrid.Rows[e.RowIndex].Cells[StringTable.LookupString(1064001)].Value));
-                        cmsMain.Show(Cursor.Position);
+                        actionsMenu.Show(Cursor.Position);
                     }
                     else if (Convert.ToString(mainGrid.Rows[e.RowIndex].Cells[StringTable.LookupString(534025)].Value) == StringTable.LookupString(535606) || Convert.ToInt32(mainGrid.Rows[e.RowIndex].Cells[StringTable.LookupString(534067)].Value) == ConstantLookup.ConstantLookup2(1130620))
                     {
@@ -238,17 +238,17 @@ namespace LORDADOR
                         mainGrid.ClearSelection();
                         mainGrid.Rows[e.RowIndex].Selected = ConstantLookup.ConstantLookup2(1130628) != 0;
                         errorCount = e.RowIndex;
-                        resetMenuItem.Visible = ConstantLookup.ConstantLookup2(1130632) != 0;
-                        pendingMenuItem.Visible = ConstantLookup.ConstantLookup2(1130636) != 0;
+                        recalculateMenuItem.Visible = ConstantLookup.ConstantLookup2(1130632) != 0;
+                        uploadMenuItem.Visible = ConstantLookup.ConstantLookup2(1130636) != 0;
                         markMatchedMenuItem.Visible = ConstantLookup.ConstantLookup2(1130640) != 0;
                         selectAllMenuItem.Visible = ConstantLookup.ConstantLookup2(1130644) != 0;
                         markMismatchMenuItem.Visible = ConstantLookup.ConstantLookup2(1130648) != 0;
-                        cmsMain.Show(Cursor.Position);
+                        actionsMenu.Show(Cursor.Position);
                     }
                     else if (Convert.ToDecimal(mainGrid.Rows[e.RowIndex].Cells[StringTable.LookupString(534050)].Value) > ConstantLookup.ConstantLookup2(1130652))
                     {
-                        resetMenuItem.Visible = ConstantLookup.ConstantLookup2(1130656) != 0;
-                        pendingMenuItem.Visible = ConstantLookup.ConstantLookup2(1130660) != 0;
+                        recalculateMenuItem.Visible = ConstantLookup.ConstantLookup2(1130656) != 0;
+                        uploadMenuItem.Visible = ConstantLookup.ConstantLookup2(1130660) != 0;
                         markMatchedMenuItem.Visible = ConstantLookup.ConstantLookup2(1130664) != 0;
                         markMismatchMenuItem.Visible = ConstantLookup.ConstantLookup2(1130668) != 0;
                         selectAllMenuItem.Visible = ConstantLookup.ConstantLookup2(1130672) != 0;
@@ -273,12 +273,12 @@ namespace LORDADOR
                             }
                             SetMenuItemTexts(suffix);
                         }
-                        cmsMain.Show(Cursor.Position);
+                        actionsMenu.Show(Cursor.Position);
                     }
                     else if (Convert.ToDecimal(detailGrid.Rows[e.RowIndex].Cells[StringTable.LookupString(494579)].Value) > ConstantLookup.ConstantLookup2(1130712))
                     {
-                        resetMenuItem.Visible = ConstantLookup.ConstantLookup2(1130716) != 0;
-                        pendingMenuItem.Visible = ConstantLookup.ConstantLookup2(1130720) != 0;
+                        recalculateMenuItem.Visible = ConstantLookup.ConstantLookup2(1130716) != 0;
+                        uploadMenuItem.Visible = ConstantLookup.ConstantLookup2(1130720) != 0;
                         markMatchedMenuItem.Visible = ConstantLookup.ConstantLookup2(1130724) != 0;
                         markMismatchMenuItem.Visible = ConstantLookup.ConstantLookup2(1130728) != 0;
                         selectAllMenuItem.Visible = ConstantLookup.ConstantLookup2(1130732) != 0;
@@ -299,7 +299,7 @@ namespace LORDADOR
                             }
                             SetMenuItemTexts(suffix);
                         }
-                        cmsMain.Show(Cursor.Position);
+                        actionsMenu.Show(Cursor.Position);
                     }
                 }
             }
@@ -312,7 +312,7 @@ namespace LORDADOR
                 {
                     // periodTable may be null before it has been loaded, and then clicks on this
                     // column do nothing.
-                    if (e.ColumnIndex == comboColumn.Index && periodTable != null)
+                    if (e.ColumnIndex == colMainSelect.Index && periodTable != null)
                     {
                         // The key is the cell's FormattedValue, meaning the text shown in the
                         // combo column rather than the stored value. The table keys must match the

@@ -73,6 +73,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label pageInfoLabel;
         internal global::System.Windows.Forms.Label partiesLabel;
         private global::System.Collections.ArrayList pendingStatements;
+        private global::System.Collections.Hashtable periodTable;
         internal global::System.Windows.Forms.Label periodLabel;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywisePurchageSummary> purchaseSummaries;
         internal global::System.Windows.Forms.ToolStripMenuItem recalculateMenuItem;
