@@ -113,7 +113,7 @@ namespace LORDADOR
 
         private void OnPrimaryGridDataError(object sender, DataGridViewDataErrorEventArgs e)
         {
-            WebDataGridViewUtility.HandleDataError(e, true);
+            GUseFulFunctions.DataGridErrorHandler(e, true);
         }
 
         private void OnEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
@@ -128,7 +128,7 @@ namespace LORDADOR
 
         private void OnSecondaryGridDataError(object sender, DataGridViewDataErrorEventArgs e)
         {
-            WebDataGridViewUtility.HandleDataError(e, true);
+            GUseFulFunctions.DataGridErrorHandler(e, true);
         }
 
         private void OnSecondaryGridIdle(object sender, EventArgs e)

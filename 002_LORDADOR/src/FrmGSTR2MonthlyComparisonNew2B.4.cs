@@ -305,7 +305,7 @@ namespace LORDADOR
             matchCount = ConstantLookup.ConstantLookup2(1130260);
 
             // This runs only when neither early return was taken.
-            clfz();
+            RenumberRows();
         }
 
         /// <summary>

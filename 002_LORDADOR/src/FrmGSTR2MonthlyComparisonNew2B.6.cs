@@ -416,7 +416,7 @@ private void RecalculateComparison(object a, EventArgs b)
                             }
                             // Runs once, after every selected pair has been handled, rather than
                             // per row.
-                            RefreshPendingRows();
+                            RenumberRows();
                             // The inserts have shifted row positions, so these indices may no
                             // longer name the same rows. They are reset to a single value so that
                             // a later pass does not reuse them.

@@ -421,7 +421,7 @@ namespace LORDADOR
                 Fill2ADetails(obj_, drGSTR2AInvoiceData);
                 // This runs after Fill2ADetails because it reads a value that Fill2ADetails has
                 // just set.
-                ivp.gnle(obj_, TextNormalizer.ayya(InstanceHolder17111.gjxu(obj_)));
+                Holder3203.gnle(obj_, TextNormalizer.ayya(InstanceHolder17111.gjxu(obj_)));
                 Sentinel1092.govr(obj_, ConstantLookup.avls(1134188));
                 InstanceHolder2396.jaqf(obj_, InstanceHolder19710.ghlr(GetText(drGSTR2AInvoiceData, StringTable.avly(602595))));
                 SingletonHolder3248.gjck(obj_, GetAmount(drGSTR2AInvoiceData, StringTable.avly(602627)));
@@ -429,7 +429,7 @@ namespace LORDADOR
                 // offset. Since this runs before the add, numbers follow insertion order; for
                 // example, with 4 entries and an offset of 1, the new entry gets 5.
                 Singleton4073.ittk(obj_, ListCounter.gsfp(PartyWiseFinalListComparison_New) + ConstantLookup.avls(1134192));
-                mnz.gvba(PartyWiseFinalListComparison_New, obj_);
+                SingletonHolder30418.gvba(PartyWiseFinalListComparison_New, obj_);
             }
         }
 
@@ -463,7 +463,7 @@ namespace LORDADOR
             }
             // This is recomputed here because the back-fill above may have changed the field it
             // reads.
-            ivp.gnle(obj, TextNormalizer.ayya(InstanceHolder17111.gjxu(obj)));
+            Holder3203.gnle(obj, TextNormalizer.ayya(InstanceHolder17111.gjxu(obj)));
 
             SingletonHolder19412.hejx(obj, GetText(dr2B, StringTable.avly(163828)));
             SingletonHolder25.gmao(obj, Sentinel2932.gpkf(SharedInstanceHolder330.iini(GetValue(dr2B, StringTable.avly(163841)))));
@@ -511,10 +511,10 @@ namespace LORDADOR
 
             // The column text is stored only when its integer value exceeds the threshold.
             // Otherwise an empty string is stored.
-            InstanceHolder35012.gxfm(obj, clfv((object)(IntConverter.ggbc(GetValue(dr2B, StringTable.avly(207367))) > ConstantLookup.avls(1133708) ? GetText(dr2B, StringTable.avly(207367)) : "")));
+            InstanceHolder35012.gxfm(obj, FormatPeriodRange((object)(IntConverter.ggbc(GetValue(dr2B, StringTable.avly(207367))) > ConstantLookup.avls(1133708) ? GetText(dr2B, StringTable.avly(207367)) : "")));
             PartyFilingSetter.grol(obj, GetText(dr2B, StringTable.avly(441377)));
             Token1193.gqdp(obj, IntConverter.ggbc(GetValue(dr2B, StringTable.avly(1075921))));
-            iuf.gnie(obj, GetText(dr2B, StringTable.avly(207295)));
+            Holder2843.gnie(obj, GetText(dr2B, StringTable.avly(207295)));
             Marker4133.glxo(obj, new int?(IntConverter.ggbc(GetValue(dr2B, StringTable.avly(207304)))));
             SingletonHolder3248.gjck(obj, GetAmount(dr2B, StringTable.avly(208109)));
 
@@ -560,7 +560,7 @@ namespace LORDADOR
             // Numbering follows the same rule as for unmatched entries, so matched and unmatched
             // rows share one sequence.
             Singleton4073.ittk(obj, ListCounter.gsfp(PartyWiseFinalListComparison_New) + ConstantLookup.avls(1133756));
-            mnz.gvba(PartyWiseFinalListComparison_New, obj);
+            SingletonHolder30418.gvba(PartyWiseFinalListComparison_New, obj);
         }
 
         /// <summary>
@@ -579,13 +579,13 @@ namespace LORDADOR
             SingletonHolder0789.hbnh(obj, SingletonHolder36011.hcjl(GetText(drGSTR2AInvoiceData, StringTable.avly(207737)), GetText(drGSTR2AInvoiceData, StringTable.avly(602612))));
             InstanceHolder38011.gkok(obj, IntConverter.ggbc(GetValue(drGSTR2AInvoiceData, StringTable.avly(212988))));
             InstanceHolder2576.jarr(obj, IntConverter.ggbc(GetValue(drGSTR2AInvoiceData, StringTable.avly(603762))));
-            mzb.gvxu(obj, GetText(drGSTR2AInvoiceData, StringTable.avly(427751)));
+            SingletonHolder16922.gvxu(obj, GetText(drGSTR2AInvoiceData, StringTable.avly(427751)));
             SelfHolder268.iflt(obj, GetText(drGSTR2AInvoiceData, StringTable.avly(427778)));
             InstanceHolder36812.gxha(obj, GetAmount(drGSTR2AInvoiceData, StringTable.avly(573509)));
             SharedInstanceHolder057.igbe(obj, GetAmount(drGSTR2AInvoiceData, StringTable.avly(213592)));
             Singleton1446.hczl(obj, GetAmount(drGSTR2AInvoiceData, StringTable.avly(213332)));
             SingletonHolder0969.hbov(obj, GetAmount(drGSTR2AInvoiceData, StringTable.avly(213351)));
-            pbf.hadu(obj, GetAmount(drGSTR2AInvoiceData, StringTable.avly(431483)));
+            InstanceHolder31416.hadu(obj, GetAmount(drGSTR2AInvoiceData, StringTable.avly(431483)));
         }
 
         /// <summary>

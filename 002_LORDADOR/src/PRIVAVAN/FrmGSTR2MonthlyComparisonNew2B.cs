@@ -265,7 +265,7 @@ namespace LORDADOR
                                                     // This runs after both removals so that the
                                                     // selected-record refresh reads the grids in their
                                                     // final shape.
-                                                    _get_selected_record_for_row_values2();
+                                                    RenumberRows();
                                                 }
                                             }
                                         }
