@@ -88,8 +88,8 @@ namespace LORDADOR
 
         private void ApplyGstinFilter(object sender, EventArgs e)
         {
-            // Acts only while cleg is checked; otherwise the handler does nothing.
-            if (cleg.Checked)
+            // Acts only while gstinRadio is checked; otherwise the handler does nothing.
+            if (gstinRadio.Checked)
             {
                 // mismatchCount is reset before PopulateGrids rebuilds the grids.
                 mismatchCount = ConstantLookup.ConstantLookup2(1145304);
@@ -434,7 +434,7 @@ namespace LORDADOR
         /// </summary>
         private void ApplyByPartyFilter(object sender, EventArgs e)
         {
-            if (clca.Checked)
+            if (byPartyRadio.Checked)
             {
                 mismatchCount = ConstantLookup.ConstantLookup2(1145640);
                 string itemToColor = StringTable.LookupString(1061644);

@@ -340,9 +340,9 @@ namespace LORDADOR
 
             yearRadio.Checked = ConstantLookup.ConstantLookup2(1129788) != 0;
             quarterRadio.Checked = ConstantLookup.ConstantLookup2(1129792) != 0;
-            clca.Checked = ConstantLookup.ConstantLookup2(1129796) != 0;
+            byPartyRadio.Checked = ConstantLookup.ConstantLookup2(1129796) != 0;
             matchedRadio.Checked = ConstantLookup.ConstantLookup2(1129800) != 0;
-            cleg.Checked = ConstantLookup.ConstantLookup2(1129804) != 0;
+            gstinRadio.Checked = ConstantLookup.ConstantLookup2(1129804) != 0;
             yesRadio.Checked = ConstantLookup.ConstantLookup2(1129808) != 0;
             noRadio.Checked = ConstantLookup.ConstantLookup2(1129812) != 0;
 
