@@ -325,9 +325,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Merges the range before writing Data, so the text belongs to the merged block. The
-        /// header colors are read as HTML color strings. ColorTranslator.FromHtml throws if either
-        /// global value is not in a valid format.
+        /// Merges the range before writing Data, so the text belongs to the merged block.
         /// </summary>
         private void StyleRange(string datavalue, string text, ushort Font_Effect, ReoGridHorAlign TextAlign = ReoGridHorAlign.Left,
             ReoGridVerAlign TextVertical = ReoGridVerAlign.Middle)
@@ -340,8 +338,8 @@ namespace LORDADOR
             reference.Style.TextWrap = (unvell.ReoGrid.TextWrapMode)ConstantLookup.ConstantLookup2(1144772);
             reference.Style.Bold = ConstantLookup.ConstantLookup2(1144776) != 0;
             reference.IsReadonly = ConstantLookup.ConstantLookup2(1144780) != 0;
-            reference.Style.TextColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderForColor);
-            reference.Style.BackColor = ColorTranslator.FromHtml(GlobalVariable.ReoGridHeaderBackColor);
+            reference.Style.TextColor = GlobalVariable.ReoGridHeaderForColor;
+            reference.Style.BackColor = GlobalVariable.ReoGridHeaderBackColor;
             reference.Border.All = RangeBorderStyle.GraySolid;
         }
 

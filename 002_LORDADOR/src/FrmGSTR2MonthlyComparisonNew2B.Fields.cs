@@ -11,7 +11,7 @@ namespace LORDADOR
         private global::System.Data.DataSet ckwo;
         private global::System.Collections.Hashtable pairedKeyTable;
         private int ckxy;
-        private string ckyb;
+        private int ckyb;
         private global::System.Collections.Generic.List<global::GSTEntity.GST_DbCrPurchaseDetails> ckye;
         private int ckyl;
         private global::System.Collections.Hashtable ckym;

@@ -1,7 +1,8 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the Equality operator of string; every member below is that one call under the name a caller uses.
+    /// Calls the Equality operator of string (of char for the overload that compares two characters); every member
+    /// below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder1042
     {
@@ -36,6 +37,11 @@ namespace Singletons
         }
 
         public static bool hgqr(string a, string b)
+        {
+            return a == b;
+        }
+
+        public static bool hgqr(char a, char b)
         {
             return a == b;
         }
