@@ -1,13 +1,16 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.PortalRemark (read); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.PartywisePurchageSummary.GSTR2BMonth (Get, Read, gqqh: the callers compare it with a number, name
+    /// it as a month through TextNormalizer.jnnp, cast it to short, or hand it to Sentinel2312, which sets
+    /// GSTR2BMonth) and PortalRemark (GetPortalRemarks); every member below is one of those two reads under the
+    /// name a caller uses.
     /// </summary>
     public static class Token2774
     {
-        public static string Get(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        public static int Get(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.PortalRemark;
+            return partywisePurchageSummary.GSTR2BMonth;
         }
 
         public static string GetPortalRemarks(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
@@ -15,14 +18,14 @@ namespace Singletons
             return partywisePurchageSummary.PortalRemark;
         }
 
-        public static string Read(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        public static int Read(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.PortalRemark;
+            return partywisePurchageSummary.GSTR2BMonth;
         }
 
-        public static string gqqh(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        public static int gqqh(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
-            return partywisePurchageSummary.PortalRemark;
+            return partywisePurchageSummary.GSTR2BMonth;
         }
     }
 }
