@@ -11,7 +11,7 @@ namespace LORDADOR
         private global::System.Data.DataSet ckwo;
         private global::System.Collections.Hashtable pairedKeyTable;
         private int ckxy;
-        private string ckyb;
+        private int ckyb;
         private global::System.Collections.Generic.List<global::GSTEntity.GST_DbCrPurchaseDetails> ckye;
         private int ckyl;
         private global::System.Collections.Hashtable ckym;
@@ -25,6 +25,7 @@ namespace LORDADOR
         private bool ckza;
         private global::System.Windows.Forms.Control claz;
         private global::System.Windows.Forms.Control clba;
+        private global::System.Windows.Forms.Control clcy;
         private global::System.Windows.Forms.RadioButton clce;
         internal global::System.Windows.Forms.RadioButton clearFilterRadio;
         private global::System.Windows.Forms.Control clei;
@@ -63,7 +64,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.RadioButton gstinRadio;
         internal global::System.Windows.Forms.Button helpButton;
         internal global::System.Windows.Forms.Button importButton;
-        private global::System.Windows.Forms.Control instructionsBox;
+        private global::unvell.ReoGrid.ReoGridControl instructionsBox;
         private int lastRowNo;
         internal global::System.Windows.Forms.Label ledgerAmountLabel;
         internal global::System.Windows.Forms.Button loadPartiesButton;
@@ -72,6 +73,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label pageInfoLabel;
         internal global::System.Windows.Forms.Label partiesLabel;
         private global::System.Collections.ArrayList pendingStatements;
+        private global::System.Collections.Hashtable periodTable;
         internal global::System.Windows.Forms.Label periodLabel;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywisePurchageSummary> purchaseSummaries;
         internal global::System.Windows.Forms.ToolStripMenuItem recalculateMenuItem;

@@ -5,7 +5,7 @@ using GSTUtility;
 using GSTAPIUtility;
 using Singletons;
 
-namespace PRIVAVAN
+namespace LORDADOR
 {
     public partial class FrmGSTR2MonthlyComparisonNew2B : Form
     {
@@ -265,7 +265,7 @@ namespace PRIVAVAN
                                                     // This runs after both removals so that the
                                                     // selected-record refresh reads the grids in their
                                                     // final shape.
-                                                    _get_selected_record_for_row_values2();
+                                                    RenumberRows();
                                                 }
                                             }
                                         }
