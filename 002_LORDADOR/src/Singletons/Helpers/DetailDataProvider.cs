@@ -9,5 +9,10 @@ namespace Singletons
         {
             return new System.Collections.Generic.List<LORDADOR.GSTR2B_GetAllDetails>();
         }
+
+        public static System.Collections.Generic.List<LORDADOR.GSTR2B_GetAllDetails> jdrh()
+        {
+            return new System.Collections.Generic.List<LORDADOR.GSTR2B_GetAllDetails>();
+        }
     }
 }

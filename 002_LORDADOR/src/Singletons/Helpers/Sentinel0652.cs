@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.ComponentModel.PropertyDescriptorCollection.Count (read); every member below is that one call under the name a caller uses.
+    /// Calls .Count (read) of the collection it is handed (System.ComponentModel.PropertyDescriptorCollection, or the GSTR-2B statement's B2B list for Frm_3bComparison2B.3); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel0652
     {
@@ -13,6 +13,11 @@ namespace Singletons
         public static int hhvp(System.ComponentModel.PropertyDescriptorCollection propertyDescriptorCollection)
         {
             return propertyDescriptorCollection.Count;
+        }
+
+        public static int hhvp(System.Collections.Generic.List<LORDADOR.selvinex.B2bInvoiceRecord> list)
+        {
+            return list.Count;
         }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return new System.Collections.Generic.List<LORDADOR.gst_ITCYearly3bReport>();
         }
+
+        public static System.Collections.Generic.List<LORDADOR.gst_ITCYearly3bReport> ihke()
+        {
+            return new System.Collections.Generic.List<LORDADOR.gst_ITCYearly3bReport>();
+        }
     }
 }
