@@ -18,7 +18,7 @@ namespace LORDADOR
         /// published, then posts the months onward. All months share one party list, loaded only if
         /// at least one month qualifies.
         /// </summary>
-        private async void RunBackgroundAsync()
+        async partial void RunBackgroundAsync()
         {
             int Period = 0;
             string LatestPeriod = "";

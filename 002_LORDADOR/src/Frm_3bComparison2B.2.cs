@@ -31,7 +31,7 @@ namespace LORDADOR
         /// total. Steps run in a fixed order because later rows read values that earlier steps
         /// wrote into the grid cells.
         /// </summary>
-        private void FillComparisonGrid()
+        partial void FillComparisonGrid()
         {
             StatusBar.Show(StringTable.Get(438629));
 

@@ -11,7 +11,7 @@ namespace LORDADOR
         /// Recomputes all four per-head differences and their sum, then writes and colours them.
         /// Each difference is the summary-grid amount minus the detail-grid amount.
         /// </summary>
-        private void UpdateDifferences()
+        partial void UpdateDifferences()
         {
             // Each amount is read from the grid's data source using its own key and parsed with a
             // second key. Lines alternate between the summary grid and the detail grid, so each

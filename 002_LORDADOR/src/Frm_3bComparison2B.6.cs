@@ -33,7 +33,7 @@ namespace LORDADOR
         /// offset. Every pair therefore depends on the rows added before it, and inserting one
         /// shifts all later positions, including those used by the export.
         /// </summary>
-        private void FillRowStyles()
+        partial void FillRowStyles()
         {
             summaryGrid.Rows.Add(ConstantLookup.ConstantLookup2(744708));
             Utility.FillLastRecord(summaryGrid[ConstantLookup.ConstantLookup2(744716), summaryGrid.RowCount - ConstantLookup.ConstantLookup2(744712)], StringTable.LookupString(666300));
@@ -107,7 +107,7 @@ namespace LORDADOR
         /// filled only when capd's status passes the check and the named table has rows. Otherwise
         /// the message held in capd is passed to hbzx and shown in a message box.
         /// </summary>
-        private void LoadReport()
+        partial void LoadReport()
         {
             DataSet ds = SingletonHolder11413.hkoh(SharedInstanceHolder039.ifzt(), caoy, lastSavedId, caow, caox, ReturnType.GSTR3B, ReturnModule.GSTR2B, ref capd);
 
@@ -498,7 +498,7 @@ namespace LORDADOR
             am.EndProcess();
         }
 
-        private void ReloadData()
+        partial void ReloadData()
         {
             capb = AllClasses.GetRetPeriodList();
             inwardIsdSupplyBll = new InwsupfromISD_BLL();
@@ -513,7 +513,7 @@ namespace LORDADOR
         /// ProcessReturnCases runs only when capb is loaded and holds the named table. Otherwise
         /// this method does nothing.
         /// </summary>
-        private void RefreshIfLoaded()
+        partial void RefreshIfLoaded()
         {
             if (capb != null)
             {

@@ -26,7 +26,7 @@ namespace LORDADOR
         /// Builds one report row from a downloaded monthly return summary and appends it to
         /// _itc3bReports; a null summary adds nothing.
         /// </summary>
-        private void ApplyItcSummary(GSTNResultOfGSTR3B_GETTOTAL obj)
+        partial void ApplyItcSummary(GSTNResultOfGSTR3B_GETTOTAL obj)
         {
             // When obj is null, _itc3bTotal keeps whatever it held before this call and no row is
             // added.

@@ -52,7 +52,7 @@ namespace LORDADOR
         /// <summary>
         /// Fills capl with two-digit month codes from carg through carf, in loop order.
         /// </summary>
-        private void BuildPeriodCodes()
+        partial void BuildPeriodCodes()
         {
             capl = new string[12];
             capm = "";
@@ -110,7 +110,7 @@ namespace LORDADOR
         #endregion
 
         #region Load 2B
-        private void LoadGstr2bDetails()
+        partial void LoadGstr2bDetails()
         {
             // If the dataset, table or rows are missing, capi is left as it was. Otherwise results
             // are added to what capi already holds.

@@ -91,7 +91,7 @@ namespace LORDADOR
         /// Fetches the report for caoy, lastSavedId and caow through a new purchase register
         /// object. capb takes the result, and capd is passed by ref so the call can change it.
         /// </summary>
-        private void LoadPurchaseData()
+        partial void LoadPurchaseData()
         {
             GSTBLL.GST_PurchageRegisterMaster_BLL g = InstanceHolder05214.CreatePurchaseRegister();
             DataSet frmcombo2 = InstanceHolder09513.GetAll(g);
