@@ -22,7 +22,7 @@ namespace LORDADOR
         /// Runs the loads in a chain. Each later step runs only while the earlier ones returned
         /// true.
         /// </summary>
-        private void ProcessPendingReturns()
+        partial void ProcessPendingReturns()
         {
             objApp.SplashScreenManager.ShowWaitForm();
             bool blcheck = true;

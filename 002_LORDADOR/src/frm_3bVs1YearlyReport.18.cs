@@ -19,7 +19,7 @@ using StatusBar = Singletons.StatusBar;
 namespace LORDADOR {
     public partial class frm_3bVs1YearlyReport:Form {
         
-        private void GenerateReport(object sender, EventArgs e)
+        partial void GenerateReport(object sender, EventArgs e)
         {
             StatusBar.Show();
             StatusBar.SetCaption(StringTable.LookupString(213717));

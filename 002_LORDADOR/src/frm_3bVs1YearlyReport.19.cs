@@ -105,7 +105,7 @@ namespace LORDADOR
         /// Rebuilds the summary from the first HeaderRows rows of the sheet. An empty cell converts
         /// to 0, and non-numeric text throws FormatException.
         /// </summary>
-        private void ShowSummaryReport(object sender, EventArgs e)
+        partial void ShowSummaryReport(object sender, EventArgs e)
         {
             List<Summary3bvs1> lstSummary = new List<Summary3bvs1>();
             Summary3bvs1 objSummary = null;
@@ -132,7 +132,7 @@ namespace LORDADOR
             summaryBuilder.ShowReport(HeadingLabel.Text, FirstLabel.Text, SubHeadingLabel.Text, PeriodLabel.Text.Substring(4), lstSummary, DealerType.Regular);
         }
 
-        private void OpenInvoicewiseReport(object sender, EventArgs e)
+        partial void OpenInvoicewiseReport(object sender, EventArgs e)
         {
             frm_3bVs1InvoicewiseReport frm = new frm_3bVs1InvoicewiseReport();
             frm.Open(FilingYear, lstYearNow, ReportPeriod, string.Empty, invoices, invoices2);
@@ -141,7 +141,7 @@ namespace LORDADOR
             DialogResult dr = frm.ShowDialog();
         }
 
-        private void OnFirstOptionChecked(object sender, EventArgs e)
+        partial void OnFirstOptionChecked(object sender, EventArgs e)
         {
             if (FirstOptionRadio.Checked)
             {
@@ -155,7 +155,7 @@ namespace LORDADOR
             }
         }
 
-        private void OnSecondOptionChecked(object sender, EventArgs e)
+        partial void OnSecondOptionChecked(object sender, EventArgs e)
         {
             if (SecondOptionRadio.Checked)
             {
@@ -236,11 +236,6 @@ namespace LORDADOR
                 }
             }
             return isValid;
-        }
-
-        private void OnLogRequested(object sender, EventArgs e)
-        {
-            TextNormalizer.PeriodLoader(0);
         }
 
         /// <summary>

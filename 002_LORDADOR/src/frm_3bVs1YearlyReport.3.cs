@@ -332,34 +332,6 @@ namespace LORDADOR
 		}
 
 		/// <summary>
-		/// The result of LoadRegistrationDate decides whether pending returns are processed.
-		/// Otherwise a message is shown and the status bar is closed here.
-		/// </summary>
-		private void OnFormShown(object sender, EventArgs e)
-		{
-			Singletons.StatusBar.bbnh();
-			Holder145.ikge(this, (FormWindowState)ConstantLookup.ConstantLookup2(285400));
-			Singletons.StatusBar.bbik(StringTable.LookupString(52926));
-			bool flag = LoadRegistrationDate();
-			TextNormalizer.ayxq(StringTable.LookupString(118144), StringTable.LookupString(54827));
-			// The panel position is computed once, from the form and panel sizes after the window
-			// state is set above. Resizing the form later does not move the panel.
-			Singleton2673.iqgy(blyz, new Point((SharedInstanceHolder170.ihjr(this) - SharedInstanceHolder170.ihjs(blyz)) / ConstantLookup.ConstantLookup2(285404), (Singleton1634.isjx(this) - Singleton1634.isjy(blyz)) / ConstantLookup.ConstantLookup2(285408)));
-			if (flag)
-			{
-				ProcessPendingReturns();
-			}
-			else
-			{
-				SingletonHolder23811.hbzx(StringTable.LookupString(463600));
-				Singletons.StatusBar.bbnj();
-			}
-			TextNormalizer.ayxq(StringTable.LookupString(118149), StringTable.LookupString(54827));
-			InstanceHolder3638.jkyv(blyn, ConstantLookup.ConstantLookup2(285412) != 0);
-			blxe = (ConstantLookup.ConstantLookup2(285416) != 0);
-		}
-
-		/// <summary>
 		/// Builds one request per marked cell, so each row can add up to two requests that differ
 		/// only in their fixed text. Unmarked rows add nothing. If nothing is marked, the user gets
 		/// a message instead of a save. With no rows at all, the method does nothing.

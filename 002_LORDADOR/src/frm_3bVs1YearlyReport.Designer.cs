@@ -298,7 +298,7 @@ namespace LORDADOR
             this.InvoicewiseButton.TabIndex = ConstantLookup.ConstantLookup2(298072);
             this.InvoicewiseButton.Text = StringTable.LookupString(471761);
             this.InvoicewiseButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(298076) != 0;
-            this.InvoicewiseButton.Click += new System.EventHandler(this.OpenInvoicewiseReport);
+            this.InvoicewiseButton.Click += (s, e) => this.OpenInvoicewiseReport(s, e);
             // 
             // SaveButton
             // 
@@ -313,7 +313,7 @@ namespace LORDADOR
             this.SaveButton.TabIndex = ConstantLookup.ConstantLookup2(298124);
             this.SaveButton.Text = StringTable.LookupString(471833);
             this.SaveButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(298128) != 0;
-            this.SaveButton.Click += new System.EventHandler(this.ShowSummaryReport);
+            this.SaveButton.Click += (s, e) => this.ShowSummaryReport(s, e);
             // 
             // ExportButton
             // 
@@ -347,7 +347,7 @@ namespace LORDADOR
             this.GenerateButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(298236);
             this.GenerateButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(298240) != 0;
             this.GenerateButton.Visible = ConstantLookup.ConstantLookup2(298244) != 0;
-            this.GenerateButton.Click += new System.EventHandler(this.GenerateReport);
+            this.GenerateButton.Click += (s, e) => this.GenerateReport(s, e);
             // 
             // RefreshButton
             // 
@@ -462,7 +462,7 @@ namespace LORDADOR
             this.FirstOptionRadioButton.TabIndex = ConstantLookup.ConstantLookup2(298568);
             this.FirstOptionRadioButton.Text = StringTable.LookupString(472050);
             this.FirstOptionRadioButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(298572) != 0;
-            this.FirstOptionRadioButton.CheckedChanged += new System.EventHandler(this.OnFirstOptionChecked);
+            this.FirstOptionRadioButton.CheckedChanged += (s, e) => this.OnFirstOptionChecked(s, e);
             // 
             // SecondOptionRadioButton
             // 
@@ -477,7 +477,7 @@ namespace LORDADOR
             this.SecondOptionRadioButton.TabIndex = ConstantLookup.ConstantLookup2(298608);
             this.SecondOptionRadioButton.Text = StringTable.LookupString(472122);
             this.SecondOptionRadioButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(298612) != 0;
-            this.SecondOptionRadioButton.CheckedChanged += new System.EventHandler(this.OnSecondOptionChecked);
+            this.SecondOptionRadioButton.CheckedChanged += (s, e) => this.OnSecondOptionChecked(s, e);
             // 
             // optionsPanel
             // 
@@ -704,7 +704,7 @@ namespace LORDADOR
             this.Controls.Add(this.mainTableLayout);
             this.Name = StringTable.LookupString(472635);
             this.Text = StringTable.LookupString(472678);
-            this.Shown += new System.EventHandler(this.OnFormShown);
+            this.Shown += (s, e) => this.OnFormShown(s, e);
             this.periodGroupBox.ResumeLayout(ConstantLookup.ConstantLookup2(299352) != 0);
             this.periodTableLayout.ResumeLayout(ConstantLookup.ConstantLookup2(299356) != 0);
             this.periodTableLayout.PerformLayout();
