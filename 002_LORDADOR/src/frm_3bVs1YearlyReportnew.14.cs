@@ -191,11 +191,11 @@ namespace LORDADOR
 			return flag;
 		}
 
-		private void OnGridCellEvent(object sender, DataGridViewCellEventArgs e)
+		partial void OnGridCellEvent(object sender, DataGridViewCellEventArgs e)
 		{
 		}
 
-		private void OnReportShown(object sender, EventArgs e)
+		partial void OnReportShown(object sender, EventArgs e)
 		{
 		}
 

@@ -15,7 +15,7 @@ namespace LORDADOR
         /// uploads it after a login check. Nothing happens when the list is null or empty. A
         /// duplicate month in the list gives a second row, because rows are never merged.
         /// </summary>
-        private void GenerateYearlyReport(object a, EventArgs b)
+        partial void GenerateYearlyReport(object a, EventArgs b)
         {
             StatusBar.OpenProgress();
             StatusBar.ShowProgress("Loading Data...");

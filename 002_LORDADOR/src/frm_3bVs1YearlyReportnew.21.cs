@@ -200,7 +200,7 @@ namespace LORDADOR
             this.resetButton.Text = StringTable.LookupString(471719);
             this.resetButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(314004) != 0;
             this.resetButton.Visible = ConstantLookup.ConstantLookup2(314008) != 0;
-            this.resetButton.Click += new System.EventHandler(this.OnExportClick);
+            this.resetButton.Click += (s, e) => this.OnExportClick(s, e);
             // 
             // cancelButton
             // 
@@ -214,7 +214,7 @@ namespace LORDADOR
             this.cancelButton.Text = StringTable.LookupString(471833);
             this.cancelButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(314052) != 0;
             this.cancelButton.Visible = ConstantLookup.ConstantLookup2(314056) != 0;
-            this.cancelButton.Click += new System.EventHandler(this.OnPlaceholderClick);
+            this.cancelButton.Click += (s, e) => this.OnPlaceholderClick(s, e);
             // 
             // submitButton
             // 
@@ -229,7 +229,7 @@ namespace LORDADOR
             this.submitButton.Text = StringTable.LookupString(471891);
             this.submitButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(314104) != 0;
             this.submitButton.Visible = ConstantLookup.ConstantLookup2(314108) != 0;
-            this.submitButton.Click += new System.EventHandler(this.GenerateYearlyReport);
+            this.submitButton.Click += (s, e) => this.GenerateYearlyReport(s, e);
             // 
             // refreshButton
             // 
@@ -390,7 +390,7 @@ namespace LORDADOR
             this.printButton.Text = StringTable.LookupString(471953);
             this.printButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(314608);
             this.printButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(314612) != 0;
-            this.printButton.Click += new System.EventHandler(this.OnSaveClick);
+            this.printButton.Click += (s, e) => this.OnSaveClick(s, e);
             // 
             // reportGrid
             // 
@@ -423,7 +423,7 @@ namespace LORDADOR
             Sentinel2983.hiod(this.reportGrid, ConstantLookup.ConstantLookup2(314696) != 0);
             this.reportGrid.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(314700), ConstantLookup.ConstantLookup2(314704));
             this.reportGrid.TabIndex = ConstantLookup.ConstantLookup2(314708);
-            LinkProvider.gtus(this.reportGrid, new System.Windows.Forms.DataGridViewCellEventHandler(this.OnGridCellEvent));
+            LinkProvider.gtus(this.reportGrid, (s, e) => this.OnGridCellEvent(s, e));
             // 
             // descriptionColumn
             // 
@@ -475,7 +475,7 @@ namespace LORDADOR
             this.gridControl.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(314768), ConstantLookup.ConstantLookup2(314772));
             this.gridControl.TabIndex = ConstantLookup.ConstantLookup2(314776);
             this.gridControl.Text = StringTable.LookupString(294479);
-            this.gridControl.Click += new System.EventHandler(this.OnReportShown);
+            this.gridControl.Click += (s, e) => this.OnReportShown(s, e);
             // 
             // frm_3bVs1YearlyReportnew
             // 
@@ -487,7 +487,7 @@ namespace LORDADOR
             this.Controls.Add(this.periodGroup);
             this.Name = StringTable.LookupString(473694);
             this.Text = StringTable.LookupString(473743);
-            Holder127.ikct(this, new System.EventHandler(this.OnMinimizeClick));
+            Holder127.ikct(this, (s, e) => this.OnMinimizeClick(s, e));
             this.periodGroup.ResumeLayout(ConstantLookup.ConstantLookup2(314800) != 0);
             this.periodGroup.PerformLayout();
             this.actionGroup.ResumeLayout(ConstantLookup.ConstantLookup2(314804) != 0);
