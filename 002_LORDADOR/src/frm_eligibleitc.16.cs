@@ -576,7 +576,7 @@ namespace LORDADOR
         /// Re-reads the summary data and sets eligibilityStatus when the stored value matches. It
         /// runs after each captcha or viewer dialog closes.
         /// </summary>
-        private void RefreshEligibility()
+        partial void RefreshEligibility()
         {
             cazs = SingletonHolder452.hjbz();
 

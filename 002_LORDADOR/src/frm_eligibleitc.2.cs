@@ -13,7 +13,7 @@ namespace LORDADOR
 {
     public partial class frm_eligibleitc : Form
     {
-        private void RefreshItcSummary(int Mcode = 0)
+        partial void RefreshItcSummary(int Mcode)
         {
             var selectors = DelegateCache.SummarySelectors;
             // When this Mcode is requested and saved summary rows exist, the saved values are

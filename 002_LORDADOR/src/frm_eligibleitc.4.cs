@@ -107,7 +107,7 @@ namespace LORDADOR
         internal System.Windows.Forms.Label fromDateLabel;
         internal System.Windows.Forms.Label toDateLabel;
         private WebControl.WebTextBox gstinTextBox;
-        internal System.Windows.Forms.Label headerLabel;
+        internal WebControl.WebLabel3D headerLabel;
         internal System.Windows.Forms.Label amountLabel;
         internal System.Windows.Forms.Label taxLabel;
         private System.Windows.Forms.GroupBox totalsGroup;

@@ -26,7 +26,7 @@ namespace LORDADOR
 {
     public partial class frm_eligibleitc : Form
     {
-        private void ComputeEligibleAmounts()
+        partial void ComputeEligibleAmounts()
         {
             // All eight boxes are blanked before anything is computed. When both lists come back
             // empty, the fill at the end is skipped, so the boxes stay empty instead of keeping

@@ -16,7 +16,7 @@ namespace LORDADOR
         /// eligibility mode, IsLegacyPeriod, a pre-check count and the current return period. The
         /// method writes only the text boxes. The DataSet is left unchanged.
         /// </summary>
-        private void ComputeEligibleItc()
+        partial void ComputeEligibleItc()
         {
             // All eight boxes are reset to the same looked-up text before any query runs. When
             // both lists come back empty the totals block is skipped. Without this reset the boxes

@@ -29,7 +29,7 @@ namespace LORDADOR
         /// section and sets each tick box, 1 is input, 2 is capital, 3 is input service and 5 is
         /// inward. With any other value only the output figures are loaded.
         /// </summary>
-        void LoadItcDetails(string gstin, int i = 0)
+        partial void LoadItcDetails(string gstin, int i)
         {
             objInwsupisdBLL = new InwsupfromISD_BLL();
  

@@ -31,7 +31,7 @@ namespace LORDADOR
         /// the last two regions, so the final totals add the newly computed reversal amounts to the
         /// Table3 ineligible figures.
         /// </summary>
-        private void FillItcSummary(int apk = 0)
+        partial void FillItcSummary(int apk)
         {
             // Every key, projection, filter and amount used below comes from one cached selector
             // set. The numbered members come in matched groups, so a key selector on one side of a
