@@ -5,8 +5,5 @@ namespace LORDADOR
     partial class frm_eligibleitc
     {
         private global::LORDADOR.GSTR2B_GetAllDetails cbar;
-        internal global::LORDADOR.GSTR2B_GetAllDetails primaryFilter;
-        internal global::LORDADOR.GSTR2B_GetAllDetails secondaryFilter;
-        internal global::LORDADOR.GSTR2B_GetAllDetails selectionFilter;
     }
 }

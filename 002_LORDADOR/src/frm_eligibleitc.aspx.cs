@@ -6,13 +6,13 @@ namespace LORDADOR
     {
         /// <summary>
         /// Fills the four "selected" boxes from the first and third totals blocks of the row found
-        /// through selectionFilter. The second and fourth blocks that SumAllTotals also reads are
+        /// through _GSTR2BModelData. The second and fourth blocks that SumAllTotals also reads are
         /// not used here. If no source or row is found, nothing is written and the boxes keep their
         /// previous text.
         /// </summary>
         private void LoadSelectedTotals()
         {
-            var source = Singletons.SingletonHolder31911.hcgf(Singletons.Holder131.ikdb(this.selectionFilter));
+            var source = Singletons.SingletonHolder31911.hcgf(Singletons.Holder131.ikdb(this._GSTR2BModelData));
             if (source != null)
             {
                 var row = Singletons.InstanceHolder11417.havj(source);
@@ -104,8 +104,8 @@ namespace LORDADOR
             }
         }
         /// <summary>
-        /// Combines all four totals blocks of up to three rows, one each from primaryFilter,
-        /// secondaryFilter and gstr2bFilter, into a single set of four amounts. Unlike
+        /// Combines all four totals blocks of up to three rows, one each from _GSTR2BModelData1,
+        /// _GSTR2BModelData2 and gstr2bFilter, into a single set of four amounts. Unlike
         /// LoadSelectedTotals, this always rewrites the four selected boxes. When every filter is
         /// null or yields no row, the boxes receive the formatted zero amounts.
         /// </summary>
@@ -119,9 +119,9 @@ namespace LORDADOR
             decimal cessAmount = default(decimal);
             // A null filter, source or row skips only that filter's contribution. The remaining
             // filters still run.
-            if (this.primaryFilter != null)
+            if (this._GSTR2BModelData1 != null)
             {
-                var source = Singletons.SingletonHolder31911.hcgf(Singletons.Holder131.ikdb(this.primaryFilter));
+                var source = Singletons.SingletonHolder31911.hcgf(Singletons.Holder131.ikdb(this._GSTR2BModelData1));
                 if (source != null)
                 {
                     var row = Singletons.InstanceHolder11417.havj(source);
@@ -164,11 +164,11 @@ namespace LORDADOR
                     }
                 }
             }
-            // Same four-block pipeline as for primaryFilter, continuing from the amounts already
+            // Same four-block pipeline as for _GSTR2BModelData1, continuing from the amounts already
             // gathered.
-            if (this.secondaryFilter != null)
+            if (this._GSTR2BModelData2 != null)
             {
-                var source = Singletons.SingletonHolder31911.hcgf(Singletons.Holder131.ikdb(this.secondaryFilter));
+                var source = Singletons.SingletonHolder31911.hcgf(Singletons.Holder131.ikdb(this._GSTR2BModelData2));
                 if (source != null)
                 {
                     var row = Singletons.InstanceHolder11417.havj(source);

@@ -1,0 +1,94 @@
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+using LORDADOR.selvinex;
+using Singletons;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    public class Eitc18Tests
+    {
+        private static void SetField(object form, string name, object value)
+        {
+            typeof(frm_eligibleitc).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, value);
+        }
+
+        private static void Run(object form, string method)
+        {
+            typeof(frm_eligibleitc).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+        }
+
+        private static GSTR2B_TaxItems Tax(double igst, double cgst, double sgst, double cess)
+        {
+            return new GSTR2B_TaxItems { igst = igst, cgst = cgst, sgst = sgst, cess = cess };
+        }
+
+        // A stored GSTR-2B statement as GetGSTR2BDataFromTable (.4) deserializes it from its JSON.
+        private static GSTR2B_GetAllDetails Statement(GSTR2B_TaxItems nonReverse, GSTR2B_TaxItems isd, GSTR2B_TaxItems reverse, GSTR2B_TaxItems imports)
+        {
+            var available = new GSTR2B_Itcavl { nonrevsup = nonReverse, isdsup = isd, revsup = reverse, imports = imports };
+            string json = Newtonsoft.Json.JsonConvert.SerializeObject(new GSTR2B_GetAllDetails { Report = new GSTR2B_Data { itcsumm = new GSTR2B_Itcsumm { itcavl = available } } });
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<GSTR2B_GetAllDetails>(json);
+        }
+
+        // The four "selected" boxes of the eligible ITC form that both totals steps write (aspx.cs).
+        private static Control[] SelectedBoxes(object form)
+        {
+            var boxes = new Control[] { new WebControl.WebTextBox(), new WebControl.WebTextBox(), new WebControl.WebTextBox(), new WebControl.WebTextBox() };
+            SetField(form, "selectedIgstTextBox", boxes[0]);
+            SetField(form, "selectedCgstTextBox", boxes[1]);
+            SetField(form, "selectedSgstTextBox", boxes[2]);
+            SetField(form, "reasonTextBox", boxes[3]);
+            return boxes;
+        }
+
+        private static string Amount(decimal value)
+        {
+            return value.ToString(StringTable.LookupString(140918));
+        }
+
+        // The eligible ITC form (frm_eligibleitc), monthly period: SendOption (.4) reads the month's
+        // stored GSTR-2B statement into _GSTR2BModelData (GetGSTR2BDataFromTable) and then shows its
+        // available credit through LoadSelectedTotals (aspx.cs), which read it under the name
+        // selectionFilter (joined). The credit of the non-reverse-charge and the reverse-charge sections
+        // is added per head; the ISD and import sections are not. The form's designer waits, so the test
+        // lays the boxes on the form's object and hands it the statement as the load leaves it (the
+        // load's table index rests on the ConstantLookup stand-in).
+        [Fact]
+        public void MonthlyStatementShowsItsAvailableCreditInTheSelectedBoxes()
+        {
+            var form = (frm_eligibleitc)FormatterServices.GetUninitializedObject(typeof(frm_eligibleitc));
+            Control[] boxes = SelectedBoxes(form);
+            SetField(form, "_GSTR2BModelData", Statement(Tax(1000, 450, 450, 25), Tax(70, 7, 7, 7), Tax(200, 30, 30, 5), Tax(300, 3, 3, 3)));
+
+            Run(form, "LoadSelectedTotals");
+
+            Assert.Equal(Amount(1200m), boxes[0].Text);
+            Assert.Equal(Amount(480m), boxes[1].Text);
+            Assert.Equal(Amount(480m), boxes[2].Text);
+            Assert.Equal(Amount(30m), boxes[3].Text);
+        }
+
+        // Quarterly period: GetGSTR2BDataFromTableQuarterly (.4) keeps the quarter's three statements in
+        // _GSTR2BModelData1, _GSTR2BModelData2 and gstr2bFilter; SumAllTotals (aspx.cs), which read the
+        // first two as primaryFilter and secondaryFilter (joined), adds all four sections of every
+        // month that has a statement. A month without one adds nothing.
+        [Fact]
+        public void QuarterlyTotalsAddEverySectionOfEachMonthWithAStatement()
+        {
+            var form = (frm_eligibleitc)FormatterServices.GetUninitializedObject(typeof(frm_eligibleitc));
+            Control[] boxes = SelectedBoxes(form);
+            SetField(form, "_GSTR2BModelData1", Statement(Tax(100, 10, 10, 1), Tax(200, 20, 20, 2), Tax(300, 30, 30, 3), Tax(400, 40, 40, 4)));
+            SetField(form, "_GSTR2BModelData2", null);
+            SetField(form, "gstr2bFilter", Statement(Tax(5, 1, 1, 0), null, Tax(5, 1, 1, 0), null));
+
+            Run(form, "SumAllTotals");
+
+            Assert.Equal(Amount(1010m), boxes[0].Text);
+            Assert.Equal(Amount(102m), boxes[1].Text);
+            Assert.Equal(Amount(102m), boxes[2].Text);
+            Assert.Equal(Amount(10m), boxes[3].Text);
+        }
+    }
+}
