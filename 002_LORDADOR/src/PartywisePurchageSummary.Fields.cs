@@ -248,11 +248,13 @@ namespace LORDADOR
         public string GSTR2 { get; set; }
         public global::System.DateTime GSTR2AToDate { get; set; }
         public int GSTR2BFilingDate { get; set; }
-        public int GSTR2BIGST { get; set; }
+        public decimal GSTR2BIGST { get; set; }
+        public decimal GSTR2BCGST { get; set; }
+        public decimal GSTR2BCESS { get; set; }
         public int GSTR2BInvoiceDate { get; set; }
         public string GSTR2BInvoiceNo { get; set; }
         public string GSTR2BPOS { get; set; }
-        public int GSTR2BSGST { get; set; }
+        public decimal GSTR2BSGST { get; set; }
         public string GSTR2BStatus { get; set; }
         public string GSTR2BTradeName { get; set; }
         public long GSTR2DumpId { get; set; }

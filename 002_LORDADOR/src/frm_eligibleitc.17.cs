@@ -308,10 +308,10 @@ namespace LORDADOR
             }
             else
             {
-                cbar = gSTR2BFromGSTN.GetDataGstr2b;
+                _GSTR2BModelData = gSTR2BFromGSTN.GetDataGstr2b;
                 // A null result leaves the totals, the clear button and the difference boxes as
-                // they were, though cbar is still overwritten with null.
-                if (cbar != null)
+                // they were, though _GSTR2BModelData is still overwritten with null.
+                if (_GSTR2BModelData != null)
                 {
                     LoadSelectedTotals();
                     SingletonHolder3259.gmxx(clearButton, ConstantLookup.ConstantLookup2(788164) != 0);

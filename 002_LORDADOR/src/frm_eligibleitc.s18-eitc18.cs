@@ -30,5 +30,11 @@ namespace LORDADOR
         {
             return currentRowIndex > ConstantLookup.ConstantLookup2(1583220) || currentRowIndex == ConstantLookup.ConstantLookup2(1583224) && _currentMonth < ConstantLookup.ConstantLookup2(1583228);
         }
+
+        internal sealed partial class DelegateCache
+        {
+            /// <summary>The one instance whose methods the parts hand to the queries as selectors.</summary>
+            internal static readonly DelegateCache Instance = new DelegateCache();
+        }
     }
 }

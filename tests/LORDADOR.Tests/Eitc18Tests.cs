@@ -90,5 +90,48 @@ namespace LORDADOR.Tests
             Assert.Equal(Amount(102m), boxes[2].Text);
             Assert.Equal(Amount(10m), boxes[3].Text);
         }
+
+        private static System.Data.DataTable Purchases(string name, params decimal[][] rows)
+        {
+            var table = new System.Data.DataTable(name);
+            foreach (string column in new[] { "TransactionID", "IGST", "CGST", "SGST", "CESS" })
+                table.Columns.Add(column, typeof(decimal));
+            foreach (decimal[] row in rows)
+                table.Rows.Add(row[0], row[1], row[2], row[3], row[4]);
+            return table;
+        }
+
+        // The eligible ITC computation (ComputeEligibleAmounts, .6, which SendOption runs for a monthly
+        // period): outside the state with the recorded-update branch, each purchase line of the
+        // computation's 26-format table and of its GSTR-2B table is paired with its own GSTR-2B
+        // figures; lines with integrated tax in GSTR-2B count in the eligible boxes, the others in the
+        // ineligible ones. Reads the tables by name through DataSet.GetByName (written), and the
+        // supplier figures through the summary's GSTR2B* amounts (typed decimal, as they are set).
+        [Fact]
+        public void EligibleCreditSplitsThePurchasesByTheirGstr2bIntegratedTax()
+        {
+            var form = (frm_eligibleitc)FormatterServices.GetUninitializedObject(typeof(frm_eligibleitc));
+            var boxes = new System.Collections.Generic.Dictionary<string, WebControl.WebTextBox>();
+            foreach (string name in new[] { "netIgstTextBox", "ineligibleCessTextBox", "eligibleSgstTextBox", "cgstTotalTextBox", "reversalCessTextBox", "ineligibleSgstTextBox", "eligibleCgstTextBox", "igstTotalTextBox" })
+            {
+                boxes[name] = new WebControl.WebTextBox { Text = "old" };
+                SetField(form, name, boxes[name]);
+            }
+            var computation = new System.Data.DataSet();
+            // TransactionID, IGST, CGST, SGST, CESS.
+            computation.Tables.Add(Purchases(Constants.tbl_PurchaseSummary26Format,
+                new[] { 1m, 100m, 0m, 0m, 5m }, new[] { 2m, 0m, 50m, 50m, 2m }));
+            computation.Tables.Add(Purchases(Constants.tbl_PurchaseSummary2B,
+                new[] { 7m, 40m, 0m, 0m, 1m }));
+            form.DSComputation = computation;
+
+            Run(form, "ComputeEligibleAmounts");
+
+            Assert.Equal(CommonLogic.RupeesFormat(140m), boxes["eligibleSgstTextBox"].Text);
+            Assert.Equal(CommonLogic.RupeesFormat(6m), boxes["cgstTotalTextBox"].Text);
+            Assert.Equal(CommonLogic.RupeesFormat(0m), boxes["eligibleCgstTextBox"].Text);
+            Assert.Equal(CommonLogic.RupeesFormat(2m), boxes["igstTotalTextBox"].Text);
+            Assert.Equal(CommonLogic.RupeesFormat(50m), boxes["netIgstTextBox"].Text);
+        }
     }
 }
