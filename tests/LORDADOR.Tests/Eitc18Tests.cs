@@ -133,5 +133,31 @@ namespace LORDADOR.Tests
             Assert.Equal(CommonLogic.RupeesFormat(2m), boxes["igstTotalTextBox"].Text);
             Assert.Equal(CommonLogic.RupeesFormat(50m), boxes["netIgstTextBox"].Text);
         }
+
+        // After the monthly totals, SendOption runs ComputeDifferenceBoxes (aspx.cs): each of the four
+        // figures of the period boxes less the GSTR-2B figure beside it, paired by position (count less
+        // IGST into the first adjustment box, period less cess into the last).
+        [Fact]
+        public void DifferencesTakeEachPeriodFigureLessItsGstr2bFigure()
+        {
+            var form = (frm_eligibleitc)FormatterServices.GetUninitializedObject(typeof(frm_eligibleitc));
+            Control[] selected = SelectedBoxes(form);
+            string[] period = { "countTextBox", "statusTextBox", "dateTextBox", "periodTextBox" };
+            string[] adjustment = { "adjustCessTextBox", "adjustSgstTextBox", "adjustCgstTextBox", "adjustIgstTextBox" };
+            string[] booked = { "1000", "400", "300", "60" };
+            string[] gstr2b = { "250", "100", "320", "60.5" };
+            var results = new WebControl.WebTextBox[4];
+            for (int i = 0; i < 4; i++)
+            {
+                SetField(form, period[i], new WebControl.WebTextBox { Text = booked[i] });
+                results[i] = new WebControl.WebTextBox();
+                SetField(form, adjustment[i], results[i]);
+                selected[i].Text = gstr2b[i];
+            }
+
+            Run(form, "ComputeDifferenceBoxes");
+
+            Assert.Equal(new[] { "750", "300", "-20", "-0.5" }, System.Array.ConvertAll(results, box => box.Text));
+        }
     }
 }
