@@ -89,7 +89,7 @@ namespace LORDADOR
             // exactly as "0". A same-head fallback is capped by the opening amount. With a
             // computed 300, an opening of 500 gives 300 and an opening of 200 gives 200. When the
             // two are equal, both branches give the same value.
-            dr[Convert.ToString("CGST")] = Convert.ToString(igstigst) == Convert.ToString("0") ? Convert.ToString(((oldigst - comvalue.IgstForIgst) > 0) ? comvalue.IgstForIgst : oldigst) : Convert.ToString(igstigst);
+            dr[Convert.ToString("CGST")] = Convert.ToString(igstigst) == Convert.ToString("0") ? Convert.ToString(((oldigst - comvalue.ITC_IGST_IGST) > 0) ? comvalue.ITC_IGST_IGST : oldigst) : Convert.ToString(igstigst);
             object igstcgstvalue;
             if (cbal == null || cbal.Tables.Count <= 0 || cbal.Tables[Convert.ToString("ITCDetails")] == null || cbal.Tables[Convert.ToString("ITCDetails")].Rows.Count <= 0)
             { igstcgstvalue = Convert.ToString("0"); }
@@ -98,21 +98,21 @@ namespace LORDADOR
             decimal igstcgst = Convert.ToDecimal(igstcgstvalue);
             // Cross-head fallbacks take the comvalue figure as it is, with no cap against the
             // opening amount.
-            dr[Convert.ToString("SGST")] = Convert.ToString(igstcgst) == Convert.ToString("0") ? Convert.ToString(comvalue.IgstForCgst) : Convert.ToString(igstcgst);
+            dr[Convert.ToString("SGST")] = Convert.ToString(igstcgst) == Convert.ToString("0") ? Convert.ToString(comvalue.ITC_IGST_CGST) : Convert.ToString(igstcgst);
             object igstsgstvalue;
             if (cbal == null || cbal.Tables.Count <= 0 || cbal.Tables[Convert.ToString("ITCDetails")] == null || cbal.Tables[Convert.ToString("ITCDetails")].Rows.Count <= 0)
             { igstsgstvalue = Convert.ToString("0"); }
             else
             { igstsgstvalue = cbal.Tables[Convert.ToString("ITCDetails")].Rows[0][Convert.ToString("IGST_SGST")]; }
             decimal igstsgst = Convert.ToDecimal(igstsgstvalue);
-            dr[Convert.ToString("CESS")] = Convert.ToString(igstsgst) == Convert.ToString("0") ? Convert.ToString(comvalue.IgstForSgst) : Convert.ToString(igstsgst);
+            dr[Convert.ToString("CESS")] = Convert.ToString(igstsgst) == Convert.ToString("0") ? Convert.ToString(comvalue.ITC_IGST_SGST) : Convert.ToString(igstsgst);
             object igstcessvalue;
             if (cbal == null || cbal.Tables.Count <= 0 || cbal.Tables[Convert.ToString("ITCDetails")] == null || cbal.Tables[Convert.ToString("ITCDetails")].Rows.Count <= 0)
             { igstcessvalue = Convert.ToString("0"); }
             else
             { igstcessvalue = cbal.Tables[Convert.ToString("ITCDetails")].Rows[0][Convert.ToString("IGST_CESS")]; }
             decimal igstcess = Convert.ToDecimal(igstcessvalue);
-            dr[Convert.ToString("Amount")] = Convert.ToString(igstcess) == Convert.ToString("0") ? Convert.ToString(comvalue.IgstForCess) : Convert.ToString(igstcess);
+            dr[Convert.ToString("Amount")] = Convert.ToString(igstcess) == Convert.ToString("0") ? Convert.ToString(comvalue.ITC_IGST_CESS) : Convert.ToString(igstcess);
             dr[Convert.ToString("Balance")] = "";
             // Credit, advance and cash are written exactly as passed in; Balance stays empty in
             // every row.
@@ -129,7 +129,7 @@ namespace LORDADOR
             else
             { cgstigstvalue = cbal.Tables[Convert.ToString("ITCDetails")].Rows[0][Convert.ToString("CGST_IGST")]; }
             decimal cgstigst = Convert.ToDecimal(cgstigstvalue);
-            dr[Convert.ToString("CGST")] = Convert.ToString(cgstigst) == Convert.ToString("0") ? Convert.ToString(comvalue.CgstForIgst) : Convert.ToString(cgstigst);
+            dr[Convert.ToString("CGST")] = Convert.ToString(cgstigst) == Convert.ToString("0") ? Convert.ToString(comvalue.ITC_CGST_IGST) : Convert.ToString(cgstigst);
             object cgstcgstvalue;
             if (cbal == null || cbal.Tables.Count <= 0 || cbal.Tables[Convert.ToString("ITCDetails")] == null || cbal.Tables[Convert.ToString("ITCDetails")].Rows.Count <= 0)
             { cgstcgstvalue = Convert.ToString("0"); }
@@ -137,7 +137,7 @@ namespace LORDADOR
             { cgstcgstvalue = cbal.Tables[Convert.ToString("ITCDetails")].Rows[0][Convert.ToString("CGST_CGST")]; }
             decimal cgstcgst = Convert.ToDecimal(cgstcgstvalue);
             // The same opening-amount cap applies to CGST against CGST.
-            dr[Convert.ToString("SGST")] = Convert.ToString(cgstcgst) == Convert.ToString("0") ? Convert.ToString(((oldcgst - comvalue.CgstForCgst) > 0) ? comvalue.CgstForCgst : oldcgst) : Convert.ToString(cgstcgst);
+            dr[Convert.ToString("SGST")] = Convert.ToString(cgstcgst) == Convert.ToString("0") ? Convert.ToString(((oldcgst - comvalue.ITC_CGST_CGST) > 0) ? comvalue.ITC_CGST_CGST : oldcgst) : Convert.ToString(cgstcgst);
             // In the CGST row, the slot pairing CGST with SGST stays empty. Only the IGST and Cess
             // cross figures are read for this head.
             dr[Convert.ToString("CESS")] = "";
@@ -147,7 +147,7 @@ namespace LORDADOR
             else
             { cgstcessvalue = cbal.Tables[Convert.ToString("ITCDetails")].Rows[0][Convert.ToString("CGST_CESS")]; }
             decimal cgstcess = Convert.ToDecimal(cgstcessvalue);
-            dr[Convert.ToString("Amount")] = Convert.ToString(cgstcess) == Convert.ToString("0") ? Convert.ToString(comvalue.CgstForCess) : Convert.ToString(cgstcess);
+            dr[Convert.ToString("Amount")] = Convert.ToString(cgstcess) == Convert.ToString("0") ? Convert.ToString(comvalue.ITC_CGST_CESS) : Convert.ToString(cgstcess);
             dr[Convert.ToString("Balance")] = "";
             dr[Convert.ToString("Bylaw")] = cgstcrdit;
             dr[Convert.ToString("SGSTIFied")] = advcgst;
@@ -162,7 +162,7 @@ namespace LORDADOR
             else
             { sgstigstvalue = cbal.Tables[Convert.ToString("ITCDetails")].Rows[0][Convert.ToString("SGST_IGST")]; }
             decimal sgstigst = Convert.ToDecimal(sgstigstvalue);
-            dr[Convert.ToString("CGST")] = Convert.ToString(sgstigst) == Convert.ToString("0") ? Convert.ToString(comvalue.SgstForIgst) : Convert.ToString(sgstigst);
+            dr[Convert.ToString("CGST")] = Convert.ToString(sgstigst) == Convert.ToString("0") ? Convert.ToString(comvalue.ITC_SGST_IGST) : Convert.ToString(sgstigst);
             // In the SGST row, the slot pairing SGST with CGST likewise stays empty.
             dr[Convert.ToString("SGST")] = "";
             object sgstsgstvalue;
@@ -171,14 +171,14 @@ namespace LORDADOR
             else
             { sgstsgstvalue = cbal.Tables[Convert.ToString("ITCDetails")].Rows[0][Convert.ToString("SGST_SGST")]; }
             decimal sgstsgst = Convert.ToDecimal(sgstsgstvalue);
-            dr[Convert.ToString("CESS")] = Convert.ToString(sgstsgst) == Convert.ToString("0") ? Convert.ToString(((oldsgst - comvalue.SgstForSgst) > 0) ? comvalue.SgstForSgst : oldsgst) : Convert.ToString(sgstsgst);
+            dr[Convert.ToString("CESS")] = Convert.ToString(sgstsgst) == Convert.ToString("0") ? Convert.ToString(((oldsgst - comvalue.ITC_SGST_SGST) > 0) ? comvalue.ITC_SGST_SGST : oldsgst) : Convert.ToString(sgstsgst);
             object sgstcessvalue;
             if (cbal == null || cbal.Tables.Count <= 0 || cbal.Tables[Convert.ToString("ITCDetails")] == null || cbal.Tables[Convert.ToString("ITCDetails")].Rows.Count <= 0)
             { sgstcessvalue = Convert.ToString("0"); }
             else
             { sgstcessvalue = cbal.Tables[Convert.ToString("ITCDetails")].Rows[0][Convert.ToString("SGST_CESS")]; }
             decimal sgstcess = Convert.ToDecimal(sgstcessvalue);
-            dr[Convert.ToString("Amount")] = Convert.ToString(sgstcess) == Convert.ToString("0") ? Convert.ToString(comvalue.SgstForCess) : Convert.ToString(sgstcess);
+            dr[Convert.ToString("Amount")] = Convert.ToString(sgstcess) == Convert.ToString("0") ? Convert.ToString(comvalue.ITC_SGST_CESS) : Convert.ToString(sgstcess);
             dr[Convert.ToString("Balance")] = "";
             dr[Convert.ToString("Bylaw")] = sgstcrdit;
             dr[Convert.ToString("SGSTIFied")] = advsgst;
@@ -198,7 +198,7 @@ namespace LORDADOR
             else
             { cesscessvalue = cbal.Tables[Convert.ToString("ITCDetails")].Rows[0][Convert.ToString("CESS_CESS")]; }
             decimal cesscess = Convert.ToDecimal(cesscessvalue);
-            dr[Convert.ToString("Amount")] = Convert.ToString(cesscess) == Convert.ToString("0") ? Convert.ToString(((oldcess - comvalue.CessForCess) > 0) ? comvalue.CessForCess : oldcess) : Convert.ToString(cesscess);
+            dr[Convert.ToString("Amount")] = Convert.ToString(cesscess) == Convert.ToString("0") ? Convert.ToString(((oldcess - comvalue.ITC_CESS_CESS) > 0) ? comvalue.ITC_CESS_CESS : oldcess) : Convert.ToString(cesscess);
             dr[Convert.ToString("Balance")] = "";
             dr[Convert.ToString("Bylaw")] = cesscrdit;
             dr[Convert.ToString("SGSTIFied")] = advcess;
