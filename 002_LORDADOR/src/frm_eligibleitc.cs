@@ -13,9 +13,7 @@ using GSTAPIUtility;
 using Newtonsoft.Json;
 using System.Management;
 using DevExpress.XtraEditors;
-using LORDADOR.Reports;
 using unvell.ReoGrid;
-using LORDADOR.Qrcode;
 using DataTable = System.Data.DataTable;
 using System.IO.Compression;
 using Singletons;
@@ -31,7 +29,7 @@ namespace LORDADOR
         /// the last two regions, so the final totals add the newly computed reversal amounts to the
         /// Table3 ineligible figures.
         /// </summary>
-        private void FillItcSummary(int apk = 0)
+        partial void FillItcSummary(int apk)
         {
             // Every key, projection, filter and amount used below comes from one cached selector
             // set. The numbered members come in matched groups, so a key selector on one side of a
