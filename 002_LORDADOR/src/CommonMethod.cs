@@ -29,5 +29,19 @@ namespace LORDADOR
         {
             return source.Clone();
         }
+
+        /// <summary>Closes the form (Frm_GSTR1Report_save closes itself through it on Escape and Close).</summary>
+        public static void CloseForm(System.Windows.Forms.Form form)
+        {
+            form.Close();
+        }
+
+        /// <summary>Whether a return process is running; Frm_GSTR1Report_save clears it when it closes.</summary>
+        public static bool ProcessStatus { get; private set; }
+
+        public static void SetProcessStatus(bool running)
+        {
+            ProcessStatus = running;
+        }
     }
 }

@@ -78,7 +78,7 @@ namespace LORDADOR
             }
         }
 
-        private void LoadPartyData()
+        partial void LoadPartyData()
         {
             //Set Party master
             bory = new PartyMaster_BLL();
@@ -290,7 +290,7 @@ namespace LORDADOR
             DialogResult dr = frim.ShowForm();
         }
 
-        private void LoadReportData()
+        partial void LoadReportData()
         {
             try
             {
@@ -340,68 +340,9 @@ namespace LORDADOR
         #endregion Private Methods
 
         #region Event
-        private void OnFormKeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyData == Keys.Escape)
-            {
-                CommonMethod.CloseForm(this);
-            }
-        }
-
-        private void HandleListKeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyData == Keys.Enter)
-            {
-                // Enter saves only when at least one item is selected.
-                if (this.bose.SelectedItems.Count > 0)
-                {
-                    SaveSelectedRows();
-                }
-            }
-        }
-
         private void OnRefreshClick(object sender, EventArgs e)
         {
             SaveSelectedRows();
-        }
-
-        private void OnItemCheckedChanged(object sender, ItemCheckedEventArgs e)
-        {
-            if (bose.Items.Count > 0)
-            {
-                // Rows with fewer than two subitems are unchecked as soon as they are checked.
-                if (e.Item.SubItems.Count < 2)
-                {
-                    e.Item.Checked = false;
-                }
-            }
-        }
-
-        private void OnItemCheckChanging(object sender, ItemCheckEventArgs e)
-        {
-
-        }
-
-        private void OnSelectAllToggled(object sender, EventArgs e)
-        {
-            if (ShowDetailsCheckBox.Checked)
-            {
-                ShowDetailsCheckBox.Text = "Unselect All";
-
-                foreach (ListViewItem item in this.bose.Items)
-                {
-                    item.Checked = true;
-                }
-            }
-            else
-            {
-                ShowDetailsCheckBox.Text = "Select All";
-
-                foreach (ListViewItem item in this.bose.CheckedItems)
-                {
-                    item.Checked = false;
-                }
-            }
         }
 
         private void ResetListLayout(object sender, EventArgs e)
@@ -410,43 +351,7 @@ namespace LORDADOR
             CommonMethod.RefreshShortcutKeys();
         }
 
-        private void OnSearchKeyDown(object sender, KeyEventArgs e)
-        {
-            foreach (ListViewItem item in this.bose.SelectedItems)
-            {
-                item.Selected = false;
-            }
-
-            // The first item whose second column matches the search text exactly, after trimming,
-            // is selected and scrolled into view. Any later matches are ignored.
-            foreach (ListViewItem item in this.bose.Items)
-            {
-                item.Selected = false;
-                if (item.SubItems[1].Text.Trim() == SearchTextBox.Text.Trim())
-                {
-                    item.Selected = true;
-                    bose.EnsureVisible(item.Index);
-                    return;
-                }
-            }
-        }
-
-        private void OnCloseClick(object sender, EventArgs e)
-        {
-            // The process status is cleared before the form closes.
-            CommonMethod.SetProcessStatus(false);
-            CommonMethod.CloseForm(this);
-        }
-
-        private void OnReloadClick(object sender, EventArgs e)
-        {
-            LoadReportData();
-        }
-
-        private void OnShownReload(object sender, EventArgs e)
-        {
-            LoadReportData();
-        }
         #endregion Event
+
     }
 }

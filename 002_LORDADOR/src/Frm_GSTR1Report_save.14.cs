@@ -63,11 +63,8 @@ namespace LORDADOR
         #endregion
 
         #region Events
-        private void HandleReportEvent(object sender, EventArgs e)
-        {
-        }
         #region Button Events
-        private void RequestReturnSubmission()
+        partial void RequestReturnSubmission()
         {
             StatusBar.Wait_InitProgressBar();
             StatusBar.Wait_SetCaption(StringTable.LookupString(70968));
@@ -335,7 +332,7 @@ namespace LORDADOR
         /// <summary>
         /// Save Gstr1 Summary Report 
         /// </summary>
-        private void ValidateAndSaveSummary()
+        partial void ValidateAndSaveSummary()
         {
             try
             {

@@ -82,9 +82,6 @@ namespace LORDADOR
         #endregion
         #region Other Function
 
-        private void HandleEmptyEvent(object sender, EventArgs e)
-        {
-        }
         /// <summary>
         /// Maps month numbers 1 to 12 to three-letter labels. Any other value gives an empty
         /// string.
@@ -107,10 +104,6 @@ namespace LORDADOR
                 case 12: return "Dec";
                 default: return "";
             }
-        }
-        private void OnReportButtonClick(object sender, EventArgs e)
-        {
-            TextNormalizer.PeriodLoader(1);
         }
         void SaveNilSuppliesReport(GSTR1NilsuppliesData gstr1Data)
         {

@@ -15,7 +15,7 @@ namespace LORDADOR
 {
     public partial class Frm_GSTR1Report_save : Form
     {
-        private void SaveReturn()
+        partial void SaveReturn()
         {
             try
             {

@@ -209,7 +209,7 @@ namespace LORDADOR
                 // The array is copied to a list so one export entry can be taken by position. Only
                 // that entry's invoices are listed.
                 List<GSTR1ExportData> exportData = Totals.exp.ToList();
-                LORDADOR.selvinex.GSTR1ExpInv[] _transsec = exportData[ConstantLookup.ConstantLookup2(369140)].inv;
+                LORDADOR.selvinex.GSTR1ExpInv[] _transsec = exportData[ConstantLookup.ConstantLookup2(369140)].inv.ToArray();
                 LORDADOR.selvinex.GSTR1ExpInv _item;
                 for (int i = 0; i < _transsec.Length; i += 1)
                 {
@@ -235,19 +235,8 @@ namespace LORDADOR
             }
         }
 
-        private void OnResize(System.Object sender, System.EventArgs e)
-        {
-            // Every resize forces the window back to the same state, and the button caption is
-            // recomputed from boqu.
-            WindowState = (FormWindowState)ConstantLookup.ConstantLookup2(369164);
-            botc.Text = (boqu != ConstantLookup.ConstantLookup2(369168)) ? StringTable.LookupString(508134) : StringTable.LookupString(508179);
-        }
 
-        private void OnListMouseEvent(object sender, System.Windows.Forms.MouseEventArgs e)
-        {
-        }
-
-        private void SaveSelectedRows()
+        partial void SaveSelectedRows()
         {
             try
             {

@@ -1,0 +1,21 @@
+using System.Windows.Forms;
+
+namespace LORDADOR
+{
+    // The steps that SendOption and the handlers call and whose parts still wait (.3, .4, .12, .14):
+    // declared here as partial methods, so the form builds while those parts wait; until a part
+    // builds, its step does nothing.
+    public partial class Frm_GSTR1Report_save : Form
+    {
+        partial void SaveReturn();
+        partial void LoadPartyData();
+        partial void RequestReturnSubmission();
+        partial void ValidateAndSaveSummary();
+        partial void LoadReportData();
+        partial void SaveSelectedRows();
+
+        // What SaveSelectedRows (.4) hands the checked rows to: a section, its counterparties and the
+        // row's title, the arguments of OpenForm (.5, the section's review), which still waits.
+        partial void SaveSelection(string section, System.Collections.ArrayList ctinList, string title);
+    }
+}
