@@ -235,6 +235,17 @@ namespace LORDADOR
             }
         }
 
+        private void OnResize(System.Object sender, System.EventArgs e)
+        {
+            // Every resize forces the window back to the same state, and the button caption is
+            // recomputed from boqu.
+            WindowState = (FormWindowState)ConstantLookup.ConstantLookup2(369164);
+            botc.Text = (boqu != ConstantLookup.ConstantLookup2(369168)) ? StringTable.LookupString(508134) : StringTable.LookupString(508179);
+        }
+
+        private void OnListMouseEvent(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+        }
 
         partial void SaveSelectedRows()
         {

@@ -5,7 +5,7 @@ using Singletons;
 namespace LORDADOR
 {
     // The handlers that the layout (Frm_GSTR1Report_save.Members.cs) hooks, moved unchanged out of
-    // the parts that still wait (.12, .4, .14, .15), so that the form builds and opens; the steps
+    // the parts that still wait (.12, .14, .15), so that the form builds and opens; the steps
     // they call wait as partial methods (Frm_GSTR1Report_save.Steps.cs).
     public partial class Frm_GSTR1Report_save : Form
     {
@@ -108,19 +108,6 @@ namespace LORDADOR
             LoadReportData();
         }
         #endregion Event
-
-        // from .4
-        private void OnResize(System.Object sender, System.EventArgs e)
-        {
-            // Every resize forces the window back to the same state, and the button caption is
-            // recomputed from boqu.
-            WindowState = (FormWindowState)ConstantLookup.ConstantLookup2(369164);
-            botc.Text = (boqu != ConstantLookup.ConstantLookup2(369168)) ? StringTable.LookupString(508134) : StringTable.LookupString(508179);
-        }
-
-        private void OnListMouseEvent(object sender, System.Windows.Forms.MouseEventArgs e)
-        {
-        }
 
         // from .14
         private void HandleReportEvent(object sender, EventArgs e)
