@@ -209,7 +209,7 @@ namespace LORDADOR
                 // The array is copied to a list so one export entry can be taken by position. Only
                 // that entry's invoices are listed.
                 List<GSTR1ExportData> exportData = Totals.exp.ToList();
-                LORDADOR.selvinex.GSTR1ExpInv[] _transsec = exportData[ConstantLookup.ConstantLookup2(369140)].inv;
+                LORDADOR.selvinex.GSTR1ExpInv[] _transsec = exportData[ConstantLookup.ConstantLookup2(369140)].inv.ToArray();
                 LORDADOR.selvinex.GSTR1ExpInv _item;
                 for (int i = 0; i < _transsec.Length; i += 1)
                 {
@@ -247,7 +247,7 @@ namespace LORDADOR
         {
         }
 
-        private void SaveSelectedRows()
+        partial void SaveSelectedRows()
         {
             try
             {
