@@ -13,5 +13,17 @@ namespace LORDADOR
         private int bouc;
         private global::System.Data.DataTable hsnTable;
         private global::System.Data.DataTable partyTable;
+    
+        internal sealed partial class DelegateCache
+        {
+            /// <summary>
+            /// The one instance whose members the parts hand to their Where/Select/GroupBy/Join calls
+            /// (DelegateCache.Instance.X), as in the other forms' DelegateCache classes.
+            /// </summary>
+            internal static readonly DelegateCache Instance = new DelegateCache();
+
+            /// <summary>The sum selector that .12's BuildGroupSummary makes on first use and keeps.</summary>
+            internal static global::System.Func<cls_CreditDebitNoteRegister, decimal> SumSelector;
+        }
     }
 }

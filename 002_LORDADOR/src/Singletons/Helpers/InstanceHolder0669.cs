@@ -14,5 +14,10 @@ namespace Singletons
         {
             entity.IGSTValue = value;
         }
+
+        public static void SetIgstAmount(LORDADOR.cls_CreditDebitNoteRegister entity, decimal value)
+        {
+            entity.IGSTValue = value;
+        }
     }
 }

@@ -24,5 +24,10 @@ namespace Singletons
         {
             return xls_PartywiseSaleSummary.State;
         }
+
+        public static string GetSummaryPartyName(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.State;
+        }
     }
 }

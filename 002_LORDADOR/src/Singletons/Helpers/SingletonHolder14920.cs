@@ -24,5 +24,10 @@ namespace Singletons
         {
             return xls_PartywiseSaleSummary.PartyUIN;
         }
+
+        public static string GetSummaryPlace(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.PartyUIN;
+        }
     }
 }

@@ -24,5 +24,10 @@ namespace Singletons
         {
             return xls_PartywiseSaleSummary.TINNo;
         }
+
+        public static string GetSummaryGstin(LORDADOR.xls_PartywiseSaleSummary xls_PartywiseSaleSummary)
+        {
+            return xls_PartywiseSaleSummary.TINNo;
+        }
     }
 }
