@@ -49,23 +49,6 @@ namespace LORDADOR
 				return a.First();
 			}
 
-			internal bool IsLowValueNote(cls_CreditDebitNoteRegister a)
-			{
-				// A row whose jflx is not zero skips every test and gets the fallback constant.
-				// Most predicates in this class begin with the same guard.
-				if (Singletons.SingletonHolder0034.jflx(a) == 0)
-				{
-					// The same gpwa value is computed again in the return below with a different
-					// constant lookup, so the two bounds can be changed independently.
-					if (Singletons.Token0272.gpwa(Singletons.SingletonHolder2224.jdci(Singletons.RecordReader.ielv(a))) <= Singletons.ConstantLookup.ConstantLookup2(1735452))
-					{
-						return Singletons.ConstantLookup.ConstantLookup2(1735460) != 0;
-					}
-					return Singletons.Token0272.gpwa(Singletons.SingletonHolder2224.jdci(Singletons.RecordReader.ielv(a))) > Singletons.ConstantLookup.ConstantLookup2(1735456);
-				}
-				return Singletons.ConstantLookup.ConstantLookup2(1735464) != 0;
-			}
-
 			internal cls_CreditDebitNoteRegister KeepRegisterA(cls_CreditDebitNoteRegister a)
 			{
 				return a;
@@ -514,48 +497,6 @@ namespace LORDADOR
 				return a;
 			}
 
-			internal void ApplyRegisterTypeFlag(cls_CreditDebitNoteRegister a)
-			{
-				// This writes a fixed string lookup through ivzd instead of a numeric flag through
-				// FlagWriter.
-				Singletons.InstanceHolder3324.ivzd(a, Singletons.StringTable.LookupString(163182));
-			}
-
-			internal bool IsWithinReportingWindow(cls_CreditDebitNoteRegister a)
-			{
-				DateTime value = Singletons.Singleton2156.hdex(Singletons.SingletonHolder01519.gvlg(a));
-				if (Singletons.SelfInstanceHolder146.jlox(ref value) < Singletons.ConstantLookup.ConstantLookup2(1735684))
-				{
-					// The date is reread because the previous call took it by ref and could have
-					// changed it.
-					value = Singletons.Singleton2156.hdex(Singletons.SingletonHolder01519.gvlg(a));
-					if (Singletons.SingletonHolder0033.jbel(ref value) <= Singletons.ConstantLookup.ConstantLookup2(1735688))
-					{
-						// Both source checks must pass to return early. If either fails, control
-						// falls through to the second window instead of returning here.
-						if (Singletons.InstanceHolder27612.IsPrimarySource(Singletons.InstanceHolder19710.ghlr(Singletons.InstanceHolder26211.gkew(a)), Singletons.StringTable.LookupString(293796)) && Singletons.InstanceHolder27612.IsPrimarySource(Singletons.InstanceHolder19710.ghlr(Singletons.InstanceHolder26211.gkew(a)), Singletons.StringTable.LookupString(163182)))
-						{
-							return Singletons.ConstantLookup.ConstantLookup2(1735704) != 0;
-						}
-					}
-				}
-				// This point is reached both when the first window test fails and when it passes
-				// but the inner source checks do not. In either case the row is tried against the
-				// second window before the fallback constant.
-				value = Singletons.Singleton2156.hdex(Singletons.SingletonHolder01519.gvlg(a));
-				if (Singletons.SelfInstanceHolder146.jlox(ref value) > Singletons.ConstantLookup.ConstantLookup2(1735692))
-				{
-					// The date is reread for the same reason as above: the call before took it by
-					// ref.
-					value = Singletons.Singleton2156.hdex(Singletons.SingletonHolder01519.gvlg(a));
-					if (Singletons.SingletonHolder0033.jbel(ref value) >= Singletons.ConstantLookup.ConstantLookup2(1735696) && Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder19710.ghlr(Singletons.InstanceHolder26211.gkew(a)), Singletons.StringTable.LookupString(293796)))
-					{
-						return Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder19710.ghlr(Singletons.InstanceHolder26211.gkew(a)), Singletons.StringTable.LookupString(163182));
-					}
-				}
-				return Singletons.ConstantLookup.ConstantLookup2(1735700) != 0;
-			}
-
 			internal cls_CreditDebitNoteRegister KeepRegisterT(cls_CreditDebitNoteRegister a)
 			{
 				return a;
@@ -564,21 +505,6 @@ namespace LORDADOR
 			internal void ApplyRegisterFlagT(cls_CreditDebitNoteRegister a)
 			{
 				Singletons.FlagWriter.ieml(a, Singletons.ConstantLookup.ConstantLookup2(1735708));
-			}
-
-			internal bool IsValueAdjustedNote(cls_CreditDebitNoteRegister a)
-			{
-				// The guard and the return below compute the same derived expression from ifez and
-				// gptx, each with its own constant lookup. The guard compares with MatchRounding
-				// directly, while the return uses gkvq(MatchRounding). Changing one side without
-				// the other makes the guard and the result judge rows by different rules.
-				// Short-circuiting means the expression is computed only for rows that pass the
-				// earlier tests.
-				if (Singletons.SingletonHolder0034.jflx(a) == 0 && Singletons.InstanceHolder10113.gwlq(Singletons.SelfHolder186.ifez(a), default(decimal)) && Singletons.InstanceHolder10113.gwlq(Singletons.Token0012.gptx(a), default(decimal)) && Singletons.SingletonHolder0536.gbxg(a) != Singletons.ConstantLookup.ConstantLookup2(1735712) && !Singletons.InstanceHolder10113.gwlq(Singletons.SharedHolder0012.ToDecimal(Singletons.DecimalDivider.jdut(Singletons.InstanceHolder1634.iuhu(Singletons.SelfHolder186.ifez(a), Singletons.Token0012.gptx(a)), new decimal(Singletons.ConstantLookup.ConstantLookup2(1735716))), Singletons.OpalVoyage.gfra(a)), GlobalVariable.MatchRounding))
-				{
-					return Singletons.InstanceHolder710.gjle(Singletons.SharedHolder0012.ToDecimal(Singletons.DecimalDivider.jdut(Singletons.InstanceHolder1634.iuhu(Singletons.SelfHolder186.ifez(a), Singletons.Token0012.gptx(a)), new decimal(Singletons.ConstantLookup.ConstantLookup2(1735720))), Singletons.OpalVoyage.gfra(a)), Singletons.Marker0573.gkvq(GlobalVariable.MatchRounding));
-				}
-				return Singletons.ConstantLookup.ConstantLookup2(1735728) != 0;
 			}
 
 			internal cls_CreditDebitNoteRegister KeepRegisterU(cls_CreditDebitNoteRegister a)
@@ -601,17 +527,6 @@ namespace LORDADOR
 				Singletons.FlagWriter.ieml(a, Singletons.ConstantLookup.ConstantLookup2(1735736));
 			}
 
-			internal bool IsSecondaryAdjustmentNote(cls_CreditDebitNoteRegister a)
-			{
-				// This follows the same pattern as IsValueAdjustedNote, pairing ifez with goje and
-				// checking the result against iesn. Guard and return must be changed together.
-				if (Singletons.SingletonHolder0034.jflx(a) == 0 && Singletons.InstanceHolder10113.gwlq(Singletons.SelfHolder186.ifez(a), default(decimal)) && Singletons.InstanceHolder10113.gwlq(Singletons.SingletonHolder21422.goje(a), default(decimal)) && Singletons.SingletonHolder0536.gbxg(a) != Singletons.ConstantLookup.ConstantLookup2(1735740) && !Singletons.InstanceHolder10113.gwlq(Singletons.SharedHolder0012.ToDecimal(Singletons.DecimalDivider.jdut(Singletons.InstanceHolder1634.iuhu(Singletons.SelfHolder186.ifez(a), Singletons.SingletonHolder21422.goje(a)), new decimal(Singletons.ConstantLookup.ConstantLookup2(1735744))), Singletons.SelfHolder027.iesn(a)), GlobalVariable.MatchRounding))
-				{
-					return Singletons.InstanceHolder710.gjle(Singletons.SharedHolder0012.ToDecimal(Singletons.DecimalDivider.jdut(Singletons.InstanceHolder1634.iuhu(Singletons.SelfHolder186.ifez(a), Singletons.SingletonHolder21422.goje(a)), new decimal(Singletons.ConstantLookup.ConstantLookup2(1735748))), Singletons.SelfHolder027.iesn(a)), Singletons.Marker0573.gkvq(GlobalVariable.MatchRounding));
-				}
-				return Singletons.ConstantLookup.ConstantLookup2(1735756) != 0;
-			}
-
 			internal cls_CreditDebitNoteRegister KeepRegisterW(cls_CreditDebitNoteRegister a)
 			{
 				return a;
@@ -632,17 +547,6 @@ namespace LORDADOR
 				Singletons.FlagWriter.ieml(a, Singletons.ConstantLookup.ConstantLookup2(1735764));
 			}
 
-			internal bool IsTertiaryAdjustmentNote(cls_CreditDebitNoteRegister a)
-			{
-				// This follows the same pattern, pairing ifez with gmys and checking the result
-				// against gspr. Guard and return must be changed together.
-				if (Singletons.SingletonHolder0034.jflx(a) == 0 && Singletons.InstanceHolder10113.gwlq(Singletons.SelfHolder186.ifez(a), default(decimal)) && Singletons.InstanceHolder10113.gwlq(Singletons.SingletonHolder3359.gmys(a), default(decimal)) && Singletons.SingletonHolder0536.gbxg(a) != Singletons.ConstantLookup.ConstantLookup2(1735768) && !Singletons.InstanceHolder10113.gwlq(Singletons.SharedHolder0012.ToDecimal(Singletons.DecimalDivider.jdut(Singletons.InstanceHolder1634.iuhu(Singletons.SelfHolder186.ifez(a), Singletons.SingletonHolder3359.gmys(a)), new decimal(Singletons.ConstantLookup.ConstantLookup2(1735772))), Singletons.SingletonHolder0918.gspr(a)), GlobalVariable.MatchRounding))
-				{
-					return Singletons.InstanceHolder710.gjle(Singletons.SharedHolder0012.ToDecimal(Singletons.DecimalDivider.jdut(Singletons.InstanceHolder1634.iuhu(Singletons.SelfHolder186.ifez(a), Singletons.SingletonHolder3359.gmys(a)), new decimal(Singletons.ConstantLookup.ConstantLookup2(1735776))), Singletons.SingletonHolder0918.gspr(a)), Singletons.Marker0573.gkvq(GlobalVariable.MatchRounding));
-				}
-				return Singletons.ConstantLookup.ConstantLookup2(1735784) != 0;
-			}
-
 			internal cls_CreditDebitNoteRegister KeepRegisterY(cls_CreditDebitNoteRegister a)
 			{
 				return a;
@@ -661,17 +565,6 @@ namespace LORDADOR
 			internal void ApplyRegisterFlagZ(cls_CreditDebitNoteRegister a)
 			{
 				Singletons.FlagWriter.ieml(a, Singletons.ConstantLookup.ConstantLookup2(1735792));
-			}
-
-			internal bool IsRoundedAdjustmentNote(cls_CreditDebitNoteRegister a)
-			{
-				// This follows the same pattern, pairing ifez with grex and checking the result
-				// against hgkr. Guard and return must be changed together.
-				if (Singletons.SingletonHolder0034.jflx(a) == 0 && Singletons.InstanceHolder10113.gwlq(Singletons.SelfHolder186.ifez(a), default(decimal)) && Singletons.InstanceHolder10113.gwlq(Singletons.InstanceHolder05010.grex(a), default(decimal)) && Singletons.SingletonHolder0536.gbxg(a) != Singletons.ConstantLookup.ConstantLookup2(1735796) && !Singletons.InstanceHolder10113.gwlq(Singletons.SharedHolder0012.ToDecimal(Singletons.DecimalDivider.jdut(Singletons.InstanceHolder1634.iuhu(Singletons.SelfHolder186.ifez(a), Singletons.InstanceHolder05010.grex(a)), new decimal(Singletons.ConstantLookup.ConstantLookup2(1735800))), Singletons.SharedHolder0272.hgkr(a)), GlobalVariable.MatchRounding))
-				{
-					return Singletons.InstanceHolder710.gjle(Singletons.SharedHolder0012.ToDecimal(Singletons.DecimalDivider.jdut(Singletons.InstanceHolder1634.iuhu(Singletons.SelfHolder186.ifez(a), Singletons.InstanceHolder05010.grex(a)), new decimal(Singletons.ConstantLookup.ConstantLookup2(1735804))), Singletons.SharedHolder0272.hgkr(a)), Singletons.Marker0573.gkvq(GlobalVariable.MatchRounding));
-				}
-				return Singletons.ConstantLookup.ConstantLookup2(1735812) != 0;
 			}
 
 			internal cls_CreditDebitNoteRegister KeepRegisterAA(cls_CreditDebitNoteRegister a)
@@ -755,23 +648,6 @@ namespace LORDADOR
 			internal void ApplyRegisterFlagAE(cls_CreditDebitNoteRegister a)
 			{
 				Singletons.FlagWriter.ieml(a, Singletons.ConstantLookup.ConstantLookup2(1735856));
-			}
-
-			internal bool HasEmptyNameAndFlag(cls_CreditDebitNoteRegister a)
-			{
-				if (Singletons.SingletonHolder0034.jflx(a) == 0)
-				{
-					if (Singletons.InstanceHolder27612.IsPrimarySource(Singletons.SingletonHolder2224.jdci(Singletons.InstanceHolder28213.gygo(a)), Singletons.StringTable.LookupString(100545)))
-					{
-						// The bool from jnnt is turned into 0 or 1 so it can be compared with an
-						// integer lookup.
-						return (Singletons.TextNormalizer.jnnt(Singletons.InstanceHolder28213.gygo(a)) ? 1 : 0) == Singletons.ConstantLookup.ConstantLookup2(1735868);
-					}
-					return Singletons.ConstantLookup.ConstantLookup2(1735876) != 0;
-				}
-				// A row whose jflx is not zero gets a literal false here, where the other
-				// predicates return a constant lookup.
-				return false;
 			}
 
 			internal cls_CreditDebitNoteRegister KeepRegisterAF(cls_CreditDebitNoteRegister a)

@@ -24,6 +24,9 @@ namespace LORDADOR
 
             /// <summary>The sum selector that .12's BuildGroupSummary makes on first use and keeps.</summary>
             internal static global::System.Func<cls_CreditDebitNoteRegister, decimal> SumSelector;
+
+            /// <summary>The amount selector that .11 makes on first use and keeps, in the same way.</summary>
+            internal static global::System.Func<cls_CreditDebitNoteRegister, decimal> AmountSelector;
         }
     }
 }
