@@ -129,31 +129,5 @@ namespace LORDADOR
 
             return ret;
         }
-        /// <summary>
-        /// Property names follow the portal's JSON keys, so renaming one breaks the mapping.
-        /// </summary>
-        public class SecCount_SummaryCount
-        {
-            //Sec_name    Cptycnt/            ctin    proc_cnt    err_cnt    pen_cnt    trade_name    txp_typ
-
-            public string sec_name { get; set; }
-            public List<CptyCnt_SummaryCount> cpty_cnts { get; set; }
-        }
-        public class CptyCnt_SummaryCount
-        {
-            public string ctin { get; set; }
-            public int err_cnt { get; set; }
-            public int proc_cnt { get; set; }
-            public int pen_cnt { get; set; }
-            public string trade_name { get; set; }
-            public string txp_typ { get; set; }
-        }
-        public partial class Data_SummaryCount
-        {
-            private List<SecCount_SummaryCount> secCountItems;
-
-            public string gstin { get; set; }
-            public string ret_period { get; set; }
-        }
     }
 }

@@ -1326,76 +1326,6 @@ namespace LORDADOR
         #region Hsn_upload
 
         /// <summary>
-        /// Counts for one section of the item-code summary. No relation between the three counts is
-        /// enforced here.
-        /// </summary>
-        public class SecCount_HSN
-        {
-            private string sectionName;
-            private int errorCount;
-            private int pendingCount;
-            private int processedCount;
-
-            public SecCount_HSN()
-            { }
-
-            /// <summary>
-            /// Every property in this class has no attribute, so each name is its JSON key.
-            /// </summary>
-            public string sec_name
-            {
-                get
-                {
-                    return sectionName;
-                }
-
-                set
-                {
-                    this.sectionName = value;
-                }
-            }
-
-            public int err_cnt
-            {
-                get
-                {
-                    return errorCount;
-                }
-
-                set
-                {
-                    this.errorCount = value;
-                }
-            }
-
-            public int pen_cnt
-            {
-                get
-                {
-                    return pendingCount;
-                }
-
-                set
-                {
-                    this.pendingCount = value;
-                }
-            }
-
-            public int proc_cnt
-            {
-                get
-                {
-                    return processedCount;
-                }
-
-                set
-                {
-                    this.processedCount = value;
-                }
-            }
-        }
-
-        /// <summary>
         /// Summary counts for one registration and return period.
         /// </summary>
         public class DataCount_HSN
@@ -1488,31 +1418,6 @@ namespace LORDADOR
                     this.data6 = value;
                 }
             }
-        }
-
-        public partial class ProcessedInvoice_HSN
-        {
-            /// <summary>
-            /// These are private fields only. Newtonsoft's default contract reads and writes public
-            /// members, so these values reach JSON only through public members that wrap them.
-            /// </summary>
-            private double amountOne;
-            private double amountTwo;
-            private double amountThree;
-            private double amountFour;
-            private double amountFive;
-            private double amountSix;
-            private int count;
-            private string text2;
-            private string description;
-            private string text3;
-            private double amountSeven;
-
-            /// <summary>
-            /// A parameterless constructor, so Newtonsoft can create the object before setting
-            /// members.
-            /// </summary>
-            public ProcessedInvoice_HSN() { }
         }
         #endregion
 
