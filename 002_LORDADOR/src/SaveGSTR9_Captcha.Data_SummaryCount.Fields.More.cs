@@ -6,7 +6,8 @@ namespace LORDADOR
     {
         partial class Data_SummaryCount
         {
-            internal global::System.Collections.Generic.List<global::LORDADOR.SaveGSTR9_Captcha.SecCount_SummaryCount> summaryDetails;
+            // .4 reads the reply's sections under this name; the reply sets them through sec_count.
+            internal global::System.Collections.Generic.List<global::LORDADOR.SaveGSTR9_Captcha.SecCount_SummaryCount> summaryDetails { get { return secCountItems; } }
         }
     }
 }
