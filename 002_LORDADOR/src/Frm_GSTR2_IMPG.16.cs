@@ -932,7 +932,7 @@ namespace LORDADOR
             this.gridItems.StandardTab = ConstantLookup.ConstantLookup2(1262248) != 0;
             this.gridItems.TabIndex = ConstantLookup.ConstantLookup2(1262252);
             InstanceHolder18215.gsdf(this.gridItems, new DataGridViewCellEventHandler(this.OnCellClick));
-            Token3404.gqvf(this.gridItems, new DataGridViewCellEventHandler(this.HandleCellEdit));
+            Token3404.gqvf(this.gridItems, new DataGridViewCellEventHandler((s, e) => this.HandleCellEdit(s, e)));
             InstanceHolder2759.gabq(this.gridItems, new DataGridViewCellEventHandler(this.HandleCellClick));
             Sentinel2942.gpkh(this.gridItems, new DataGridViewCellMouseEventHandler(this.HandleCellRightClick));
             Singleton1136.hcwv(this.gridItems, new EventHandler(this.GridDataError));
@@ -1133,7 +1133,7 @@ namespace LORDADOR
             this.buttonMoveDown.TabIndex = ConstantLookup.ConstantLookup2(1262588);
             this.buttonMoveDown.Text = StringTable.LookupString(300841);
             this.buttonMoveDown.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1262592) != 0;
-            this.buttonMoveDown.Click += new EventHandler(this.OnOptionChanged);
+            this.buttonMoveDown.Click += new EventHandler((s, e) => this.OnOptionChanged(s, e));
             // 
             // gridContextMenu
             // 
@@ -1167,14 +1167,14 @@ namespace LORDADOR
             this.menuPaste.Name = StringTable.LookupString(1066910);
             this.menuPaste.Size = new Size(ConstantLookup.ConstantLookup2(1262672), ConstantLookup.ConstantLookup2(1262676));
             this.menuPaste.Text = StringTable.LookupString(1066971);
-            this.menuPaste.Click += new EventHandler(this.OnSaveClick);
+            this.menuPaste.Click += new EventHandler((s, e) => this.OnSaveClick(s, e));
             // 
             // menuExportExcel
             // 
             this.menuExportExcel.Name = StringTable.LookupString(1067002);
             this.menuExportExcel.Size = new Size(ConstantLookup.ConstantLookup2(1262680), ConstantLookup.ConstantLookup2(1262684));
             this.menuExportExcel.Text = StringTable.LookupString(1067063);
-            this.menuExportExcel.Click += new EventHandler(this.OnRowEditClick);
+            this.menuExportExcel.Click += new EventHandler((s, e) => this.OnRowEditClick(s, e));
             // 
             // menuExportPdf
             // 

@@ -1,0 +1,24 @@
+namespace LORDADOR
+{
+    /// <summary>
+    /// Declarations of the steps split off to wait (the s18-impg18 parts of .3, .4, .8, .9, .11, .12, .13 and .15, moved unchanged):
+    /// while a step waits, its built caller does nothing at that point.
+    /// </summary>
+    partial class Frm_GSTR2_IMPG
+    {
+        partial void ShowOptionsDialog(int calltype = 0);
+        partial void PersistLayout();
+        partial void LoadPurchaseData();
+        partial void LoadPurchaseDataAlternate();
+        partial void OnOptionChanged(object sender, System.EventArgs e);
+        partial void OnSaveClick(object sender, System.EventArgs e);
+        partial void OnRowEditClick(object sender, System.EventArgs e);
+        partial void MarkSelectedParties(System.Collections.ArrayList ChkData);
+        partial void LoadGstrStatus();
+        partial void PopulateGrids();
+        partial void HandleCellEdit(object sender, System.Windows.Forms.DataGridViewCellEventArgs e);
+        partial void ImportPartyDetails();
+        partial void RefreshSummaryLabels();
+        partial void ApplyRowSelection(string columnName, string[] values, string filterText, bool visible, int mode = 0);
+    }
+}
