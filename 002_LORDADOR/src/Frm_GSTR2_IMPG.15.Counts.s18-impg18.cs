@@ -1,7 +1,6 @@
 // Split off from Frm_GSTR2_IMPG.15.cs (moved unchanged; headers became partial void, declared in
-// Frm_GSTR2_IMPG.s18-impg18.cs): the party import, the label counts and the row selection by column.
-// They wait for StatusBar.ShowReady, labelCountOne/Two/Three, labelExtraCount, RowContext, DelegateCache and
-// Singleton1744.EndGridUpdate/EndFormUpdate, which no file holds.
+// Frm_GSTR2_IMPG.s18-impg18.cs): the party import and the row selection by column. They wait for
+// StatusBar.ShowReady, RowContext, DelegateCache and Singleton1744.EndGridUpdate/EndFormUpdate, which no file holds.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -129,92 +128,6 @@ namespace LORDADOR
                     }
                 }
             }
-        }
-
-        /// <summary>
-        /// Recomputes every count from partyWiseSummaries. Each summary adds to at most one
-        /// category counter through the else-if chain on its code, and to at most one of Nile or
-        /// Nil1. Zero_CGST_Tax is a subset of Nile, counted only when the reconcile code equals
-        /// activeTabIndex.
-        /// </summary>
-        partial void RefreshSummaryLabels()
-        {
-            int bn = ConstantLookup.ConstantLookup2(1259272), re = ConstantLookup.ConstantLookup2(1259276), fe = ConstantLookup.ConstantLookup2(1259280), tn = ConstantLookup.ConstantLookup2(1259284), Exporte = ConstantLookup.ConstantLookup2(1259288), sixth = ConstantLookup.ConstantLookup2(1259292), seventh = ConstantLookup.ConstantLookup2(1259296), Nile = ConstantLookup.ConstantLookup2(1259300), Nil1 = ConstantLookup.ConstantLookup2(1259304), Zero_CGST_Tax = ConstantLookup.ConstantLookup2(1259316);
-
-            if (partyWiseSummaries != null)
-            {
-                for (int i = ConstantLookup.ConstantLookup2(1259320); i < partyWiseSummaries.Count; i += ConstantLookup.ConstantLookup2(1259420))
-                {
-                    if (Convert.ToInt32(ReconcileCodeReader.Read(partyWiseSummaries[i])) > ConstantLookup.ConstantLookup2(1259332))
-                    {
-                        Nile = Nile + ConstantLookup.ConstantLookup2(1259336);
-
-                        if (Convert.ToInt32(ReconcileCodeReader.Read(partyWiseSummaries[i])) == activeTabIndex)
-                        {
-                            Zero_CGST_Tax = Zero_CGST_Tax + ConstantLookup.ConstantLookup2(1259340);
-                        }
-                    }
-                    else if (SingletonHolder00119.GetCode(partyWiseSummaries[i]) != ConstantLookup.ConstantLookup2(1259344))
-                    {
-                        Nil1 = Nil1 + ConstantLookup.ConstantLookup2(1259348);
-                    }
-
-                    if (SingletonHolder00119.GetCode(partyWiseSummaries[i]) == ConstantLookup.ConstantLookup2(1259352))
-                    {
-                        bn = bn + ConstantLookup.ConstantLookup2(1259356);
-                    }
-                    else if (SingletonHolder00119.GetCode(partyWiseSummaries[i]) == ConstantLookup.ConstantLookup2(1259360) || SingletonHolder00119.GetCode(partyWiseSummaries[i]) == ConstantLookup.ConstantLookup2(1259364) || SingletonHolder00119.GetCode(partyWiseSummaries[i]) == ConstantLookup.ConstantLookup2(1259368) || SingletonHolder00119.GetCode(partyWiseSummaries[i]) == ConstantLookup.ConstantLookup2(1259372))
-                    {
-                        re = re + ConstantLookup.ConstantLookup2(1259376);
-                    }
-                    else if (SingletonHolder00119.GetCode(partyWiseSummaries[i]) == ConstantLookup.ConstantLookup2(1259380))
-                    {
-                        fe = fe + ConstantLookup.ConstantLookup2(1259384);
-                    }
-                    else if (SingletonHolder00119.GetCode(partyWiseSummaries[i]) == ConstantLookup.ConstantLookup2(1259388))
-                    {
-                        tn = tn + ConstantLookup.ConstantLookup2(1259392);
-                    }
-                    else if (SingletonHolder00119.GetCode(partyWiseSummaries[i]) == ConstantLookup.ConstantLookup2(1259396))
-                    {
-                        Exporte = Exporte + ConstantLookup.ConstantLookup2(1259400);
-                    }
-                    else if (SingletonHolder00119.GetCode(partyWiseSummaries[i]) == ConstantLookup.ConstantLookup2(1259404))
-                    {
-                        sixth = sixth + ConstantLookup.ConstantLookup2(1259408);
-                    }
-                    else if (SingletonHolder00119.GetCode(partyWiseSummaries[i]) == ConstantLookup.ConstantLookup2(1259412))
-                    {
-                        seventh = seventh + ConstantLookup.ConstantLookup2(1259416);
-                    }
-                }
-            }
-
-            // With a null list the total shows 0 and every counter keeps its starting value.
-            int totalCount = partyWiseSummaries != null ? partyWiseSummaries.Count : 0;
-            labelSummaryAmount.Text = StringTable.LookupString(433057) + totalCount.ToString() + StringTable.LookupString(83420);
-            labelCountOne.Text = StringTable.LookupString(433082) + bn.ToString() + StringTable.LookupString(83420);
-            labelCountTwo.Text = StringTable.LookupString(433109) + re.ToString() + StringTable.LookupString(83420);
-            labelCountThree.Text = StringTable.LookupString(433188) + fe.ToString() + StringTable.LookupString(83420);
-            labelCaptionThree.Text = StringTable.LookupString(536780) + tn + StringTable.LookupString(83420);
-            labelCaptionFour.Text = StringTable.LookupString(536881) + Exporte + StringTable.LookupString(83420);
-            labelSummaryCount.Text = string.Concat(new object[] { StringTable.LookupString(108663), SingletonHolder22011.GetText(), StringTable.LookupString(536982), sixth, StringTable.LookupString(83420) });
-            labelExtraCount.Text = string.Concat(new object[] { StringTable.LookupString(536999), SingletonHolder22011.GetText(), StringTable.LookupString(537024), seventh, StringTable.LookupString(83420) });
-            radioMonthly.Text = StringTable.LookupString(537129) + Nile + StringTable.LookupString(83420);
-
-            int periodValue = Marker3943.GetValue();
-            // The period value is padded to a fixed width with a fill character before it is
-            // shown.
-            radioYearly.Text = string.Concat(new object[]
-            {
-                StringTable.LookupString(1075358),
-                SingletonHolder00719.Pad(periodValue.ToString(), ConstantLookup.ConstantLookup2(1259484), (char)ConstantLookup.ConstantLookup2(1259488)),
-                SingletonHolder0599.GetText(),
-                StringTable.LookupString(83417),
-                Zero_CGST_Tax,
-                StringTable.LookupString(83420)
-            });
-            radioQuarterly.Text = StringTable.LookupString(537154) + Nil1 + StringTable.LookupString(83420);
         }
 
         /// <summary>

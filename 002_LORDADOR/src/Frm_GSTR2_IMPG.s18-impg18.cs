@@ -18,7 +18,6 @@ namespace LORDADOR
         partial void PopulateGrids();
         partial void HandleCellEdit(object sender, System.Windows.Forms.DataGridViewCellEventArgs e);
         partial void ImportPartyDetails();
-        partial void RefreshSummaryLabels();
         partial void ApplyRowSelection(string columnName, string[] values, string filterText, bool visible, int mode = 0);
     }
 }
