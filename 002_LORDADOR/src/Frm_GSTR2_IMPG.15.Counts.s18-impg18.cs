@@ -1,6 +1,6 @@
 // Split off from Frm_GSTR2_IMPG.15.cs (moved unchanged; headers became partial void, declared in
-// Frm_GSTR2_IMPG.s18-impg18.cs): the party import and the row selection by column. They wait for
-// StatusBar.ShowReady, RowContext, DelegateCache and Singleton1744.EndGridUpdate/EndFormUpdate, which no file holds.
+// Frm_GSTR2_IMPG.s18-impg18.cs): the row selection by column. It waits for RowContext, DelegateCache and
+// Singleton1744.EndGridUpdate/EndFormUpdate, which no file holds.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,122 +14,6 @@ namespace LORDADOR
 {
     public partial class Frm_GSTR2_IMPG
     {
-        partial void ImportPartyDetails()
-        {
-            StatusBar.ShowBusy();
-            StatusBar.SetCaption(StringTable.LookupString(539541));
-            StatusBar.SetStatus(StringTable.LookupString(53112));
-
-            int selectedCount = Marker1983.GetCount(ConstantLookup.ConstantLookup2(1259072));
-            LORDADOR.selvinex.GSTNResultOfSearchTaxpayer Back_Data;
-            int id = ConstantLookup.ConstantLookup2(1259076);
-            if (selectedCount > ConstantLookup.ConstantLookup2(1259080))
-            {
-                List<string> finalIGSTData = new List<string>();
-
-                // Rows of gridItems and gridPurchases are read with the same index i. The two
-                // grids must stay row-aligned, and gridPurchases must have at least as many rows
-                // as gridItems.
-                for (int i = ConstantLookup.ConstantLookup2(1259084); i < gridItems.Rows.Count; i += ConstantLookup.ConstantLookup2(1259256))
-                {
-                    if (SharedHolder1042.IsSecondarySource(Convert.ToString(gridItems.Rows[i].Cells[ConstantLookup.ConstantLookup2(1259088)].Value), StringTable.LookupString(293803)))
-                    {
-                        if (SharedHolder1042.IsSecondarySource(Convert.ToString(gridPurchases.Rows[i].Cells[ConstantLookup.ConstantLookup2(1259092)].Value), StringTable.LookupString(122969)) || SharedHolder1042.IsSecondarySource(Convert.ToString(gridPurchases.Rows[i].Cells[ConstantLookup.ConstantLookup2(1259096)].Value), ""))
-                        {
-                            string Gst_Number = InstanceHolder24.Format(Sentinel4173.CurrentSessionKey());
-
-                            // One portal call is made for each qualifying row, and each call
-                            // overwrites id. A null result leaves that row's name cells unchanged
-                            // and adds no entries.
-                            Back_Data = SingletonHolder2244.GetTaxpayerDetail(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), Convert.ToString(gridPurchases.Rows[i].Cells[ConstantLookup.ConstantLookup2(1259100)].Value), Gst_Number, out id);
-                            if (Back_Data != null)
-                            {
-                                if (SharedHolder1042.IsSecondarySource(SharedInstanceHolder185.GetStatus(Back_Data), StringTable.LookupString(65617)))
-                                {
-                                    string str_legalname = "";
-
-                                    // The legal name is used when it is present and passes the
-                                    // check against the empty string. Otherwise the trade name is
-                                    // used, so a null legal name never reaches the cells.
-                                    if (Back_Data.result.LegalName != null)
-                                    {
-                                        if (InstanceHolder27612.IsPrimarySource(Convert.ToString(Back_Data.result.LegalName), ""))
-                                        {
-                                            str_legalname = Convert.ToString(YieldFilter.Coalesce(Back_Data.result.LegalName, StringTable.LookupString(83399), ""));
-                                        }
-                                        else
-                                        {
-                                            str_legalname = Convert.ToString(YieldFilter.Coalesce(Back_Data.result.TradeName, StringTable.LookupString(83399), ""));
-                                        }
-                                    }
-                                    else
-                                    {
-                                        str_legalname = Convert.ToString(YieldFilter.Coalesce(Back_Data.result.TradeName, StringTable.LookupString(83399), ""));
-                                    }
-
-                                    gridPurchases.Rows[i].Cells[ConstantLookup.ConstantLookup2(1259104)].Value = str_legalname;
-                                    gridPurchases.Rows[i].Cells[ConstantLookup.ConstantLookup2(1259108)].Value = str_legalname;
-
-                                    // With the NEW party master type each row adds two entries,
-                                    // the second keyed by a different purchases column than in the
-                                    // other case. The batch size per row therefore depends on this
-                                    // setting.
-                                    if (GlobalVariable.Global_PartyMasterType == PartyMasterType.NEW)
-                                    {
-                                        finalIGSTData.Add(string.Concat(new object[]
-                                        {
-                                            StringTable.LookupString(539586), str_legalname, StringTable.LookupString(539667), Back_Data.result.TradeName, StringTable.LookupString(282342),
-                                            SharedInstanceHolder330.ToText(gridItems.Rows[i].Cells[ConstantLookup.ConstantLookup2(1259140)].Value)
-                                        }));
-                                        finalIGSTData.Add(string.Concat(new object[]
-                                        {
-                                            StringTable.LookupString(539698), str_legalname, StringTable.LookupString(539797), Convert.ToString(gridPurchases.Rows[i].Cells[ConstantLookup.ConstantLookup2(1259164)].Value),
-                                            StringTable.LookupString(539838), totalRecordCount, StringTable.LookupString(508345), fileSize,
-                                            StringTable.LookupString(102882), selectedRowIndex, StringTable.LookupString(102380), currentRowIndex
-                                        }));
-                                    }
-                                    else
-                                    {
-                                        finalIGSTData.Add(string.Concat(new object[]
-                                        {
-                                            StringTable.LookupString(539698), str_legalname, StringTable.LookupString(539797), Convert.ToString(gridPurchases.Rows[i].Cells[ConstantLookup.ConstantLookup2(1259220)].Value),
-                                            StringTable.LookupString(539838), totalRecordCount, StringTable.LookupString(508345), fileSize,
-                                            StringTable.LookupString(102882), selectedRowIndex, StringTable.LookupString(102380), currentRowIndex
-                                        }));
-                                    }
-                                }
-                            }
-                        }
-                    }
-                }
-
-                if (finalIGSTData != null)
-                {
-                    // Nothing is saved when no row produced an entry. The grid cells written above
-                    // keep their new names either way.
-                    if (finalIGSTData.Count > ConstantLookup.ConstantLookup2(1259260))
-                    {
-                        PartyMaster_BLL PMB = new PartyMaster_BLL();
-
-                        // The busy state is cleared before the batch runs, so the status bar shows
-                        // ready while Execute is still working.
-                        StatusBar.ShowReady();
-
-                        // All collected entries go in one call. On failure, lastException carries
-                        // the error that is shown to the user.
-                        if (SingletonHolder20721.Execute(PMB, finalIGSTData, ref lastException))
-                        {
-                            DialogResult Msg = Sentinel4092.Show(StringTable.LookupString(540267));
-                        }
-                        else
-                        {
-                            DialogResult DR = SingletonHolder0436.ShowMessage(InstanceHolder03314.GetDescription(lastException), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1259264), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1259268));
-                        }
-                    }
-                }
-            }
-        }
-
         /// <summary>
         /// Sets visibility in both grids in step, by row index, so gridPurchases needs a row for
         /// every row index in gridItems. Rows whose columnName value is in values take visible.

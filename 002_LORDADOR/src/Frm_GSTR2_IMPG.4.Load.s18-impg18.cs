@@ -5,6 +5,12 @@
 
 namespace LORDADOR
 {
+    using Singletons;
+    using System;
+    using System.Data;
+    using System.Windows.Forms;
+    using StatusBar = Singletons.StatusBar;
+
     public partial class Frm_GSTR2_IMPG
     {
         /// <summary>

@@ -17,7 +17,6 @@ namespace LORDADOR
         partial void LoadGstrStatus();
         partial void PopulateGrids();
         partial void HandleCellEdit(object sender, System.Windows.Forms.DataGridViewCellEventArgs e);
-        partial void ImportPartyDetails();
         partial void ApplyRowSelection(string columnName, string[] values, string filterText, bool visible, int mode = 0);
     }
 }

@@ -47,6 +47,7 @@ namespace Singletons
         public static void HideProgress() { HideScreen(); }
         public static void End() { HideScreen(); }
         public static void CloseWaitForm() { HideScreen(); }
+        public static void ShowReady() { HideScreen(); }
         public static void CloseProgress() { HideScreen(); }
         public static void HideWaitingForm() { HideScreen(); }
         public static void HideWait() { HideScreen(); }
