@@ -21,7 +21,7 @@ namespace LORDADOR
         partial void GetPartyGSTR4CrDbNoteSummary()
         {
             frm_GSTR_4DebitCreditNotePurchase objfrm_GSTR_4DebitCreditNotePurchase = new frm_GSTR_4DebitCreditNotePurchase();
-            objfrm_GSTR_4DebitCreditNotePurchase.SendValue(this.mfyear, this.lAssessee, this.lPremises, this.mMonth, null, 8, true, "");
+            objfrm_GSTR_4DebitCreditNotePurchase.SendOption(this.mfyear, this.lAssessee, this.lPremises, this.mMonth, null, 8, true, "");
             DialogResult dr = objfrm_GSTR_4DebitCreditNotePurchase.ShowDialog();
             this.lvwData();
         }

@@ -21,7 +21,7 @@ namespace LORDADOR
     {
         #region "Void Events"
 
-        private void SubmitClick(object sender, EventArgs e)
+        partial void SubmitClick(object sender, EventArgs e)
         {
             _MsgBoxServices.ShowMessageText();
             _MsgBoxServices.SetMessageCaption(StringTable.LookupString(382832));
@@ -100,7 +100,7 @@ namespace LORDADOR
                                 (Boolean)BoolAdapter.AdaptInt(ConstData.IntTrue));
         }
 
-        private void HandleRowEdit(object sender, EventArgs e)
+        partial void HandleRowEdit(object sender, EventArgs e)
         {
             DialogResult dg;
             if ((int)MessageBox.Show(GlobalVariable.ConfirmSaveMsg, GlobalVariable.ApplicationName,
@@ -438,7 +438,7 @@ namespace LORDADOR
         {
         }
 
-        private void AddNewRow(object sender, EventArgs e)
+        partial void AddNewRow(object sender, EventArgs e)
         {
             if (ExportButton.Enabled)
             {
@@ -455,7 +455,7 @@ namespace LORDADOR
             }
         }
 
-        private void ExportToFile(object sender, EventArgs e)
+        partial void ExportToFile(object sender, EventArgs e)
         {
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             try
@@ -490,7 +490,7 @@ namespace LORDADOR
             }
         }
 
-        private void ShowGridError(object sender, ExceptionHappenEventArgs e)
+        partial void ShowGridError(object sender, ExceptionHappenEventArgs e)
         {
             // Exceptions raised inside the ReoGrid control are shown through the shared utility
             // instead of escaping the event.

@@ -19,7 +19,7 @@ namespace LORDADOR
     public partial class frm_GSTR_4DebitCreditNotePurchase : Form
     {
         #region Import Excel
-        private void LoadRegisters()
+        partial void LoadRegisters(int loadMode)
         {
             // This cell is read before the records are loaded. Its text goes into both detailNoBox
             // and txtPosId.
@@ -147,7 +147,7 @@ namespace LORDADOR
 
         }
 
-        private void CheckRowMatch(object sender, EventArgs e)
+        partial void CheckRowMatch(object sender, EventArgs e)
         {
             if (_rowStart != Convert.ToInt32("61"))
             {
@@ -236,7 +236,7 @@ namespace LORDADOR
         }
         #endregion
 
-        private void ResetForm(object sender, EventArgs e)
+        partial void ResetForm(object sender, EventArgs e)
         {
             detailsGroupBox.Visible = ConstantLookup.ConstantLookup2(1360636) != 0;
             selectAllCheckBox.Checked = ConstantLookup.ConstantLookup2(1360640) != 0;
@@ -244,7 +244,7 @@ namespace LORDADOR
         }
 
         #region Analysis
-        private void ToggleSelectAll(object sender, EventArgs e)
+        partial void ToggleSelectAll(object sender, EventArgs e)
         {
             object[] obj;
             if (autoFillCheckBox.Checked == true)

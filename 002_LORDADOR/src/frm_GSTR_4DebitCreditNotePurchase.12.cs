@@ -13,7 +13,7 @@ namespace LORDADOR
     public partial class frm_GSTR_4DebitCreditNotePurchase : Form
     {
         #region External Function
-        public void GetDataFromExcel(string FileName)
+        partial void GetDataFromExcelBody(string FileName)
         {
             DebugUtility.WriteLog("Start Read Excel", "GetDataFromExcell");
             DataTable dataTable = new DataTable();
@@ -126,26 +126,7 @@ namespace LORDADOR
         #endregion
 
         #region Event Handler
-        void OnSelectAllChanged(object sender, EventArgs e)
-        {
-            if (selectAllCheckBox.Checked)
-            {
-                selectAllCheckBox.Text = "UnSelect All";
-                foreach (var x in itemsListView.Items)
-                    ((ListViewItem)x).Checked = true;
-            }
-            else
-            {
-                selectAllCheckBox.Text = "Select All";
-                foreach (var x in itemsListView.Items)
-                    ((ListViewItem)x).Checked = false;
-            }
-        }
-        void OnSaveClick(object sender, EventArgs e)
-        {
-            SaveRegisters();
-        }
-        void SaveRegisters()
+        partial void SaveRegisters()
         {
             // Saving is allowed only when csqu matches the number typed in detailNoBox. Otherwise
             // only the warning at the end is shown.

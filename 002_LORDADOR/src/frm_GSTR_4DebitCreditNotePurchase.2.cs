@@ -19,7 +19,7 @@ namespace LORDADOR
         /// empty purchaseRegisterList no check matches, Flag stays false and the form is left as it
         /// was.
         /// </summary>
-        private void ExportDebitCreditCells()
+        partial void ExportDebitCreditCells()
         {
             // Starts false and is only ever set to true below. One failing check is enough to
             // disable export at the end, and no later check can clear it.

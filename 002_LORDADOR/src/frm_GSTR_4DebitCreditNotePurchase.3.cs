@@ -36,19 +36,19 @@ namespace LORDADOR
         /// </summary>
         private string Irn_Detail_SelectedCell;
         private int currentRowMenu;
-        private void OnShowPanelClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        partial void OnShowPanelClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             SetPanelVisibility(false);
         }
 
-        private void OnHidePanelClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        partial void OnHidePanelClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             SetPanelVisibility(true);
         }
         /// <summary>
         /// Display or Hide Error Window
         /// </summary>
-        private void SetPanelVisibility(bool collapse = true)
+        partial void SetPanelVisibility(bool collapse)
         {
             if (collapse == true)
             {
@@ -83,7 +83,7 @@ namespace LORDADOR
         /// pasteInProgress flag separates the outer call, which rewrites the clipboard, from the
         /// inner call, which lets the rewritten paste go through.
         /// </summary>
-        private void OnBeforeRangeOperation(object sender, BeforeRangeOperationEventArgs e)
+        partial void OnBeforeRangeOperation(object sender, BeforeRangeOperationEventArgs e)
         {
             string dat;
             if (pasteInProgress == true)
@@ -151,7 +151,7 @@ namespace LORDADOR
             e.IsCancelled = true;
         }
 
-        private void OnCellMouseDown(object sender, CellMouseEventArgs e)
+        partial void OnCellMouseDown(object sender, CellMouseEventArgs e)
         {
             Worksheet ActiveSheet;
             Cell info;
@@ -268,7 +268,7 @@ namespace LORDADOR
         /// to GetFilter. Renaming one side breaks the dropdown. RegisterNumber and ReturnMonth must
         /// be set before this runs.
         /// </summary>
-        private void BuildDataTables()
+        partial void BuildDataTables()
         {
             DataRow dRow;
 
@@ -328,7 +328,7 @@ namespace LORDADOR
         /// _Form and _Period must be set before this is called. Failure details come back through
         /// lastException, so masterData should be checked before use.
         /// </summary>
-        private void LoadData()
+        partial void LoadData()
         {
             partyMasterBll = new PartyMaster_BLL();
             masterData = partyMasterBll.GetMasterData(_Form, _Period, ref lastException);

@@ -465,29 +465,5 @@ namespace LORDADOR
         #endregion
 
         #endregion
-        #region EventHandler
-
-        #region void OnCancelClick(Object, EventArgs)
-        private void OnCancelClick(Object sender, EventArgs e)
-        {
-            this.Close();
-        }
-        #endregion
-
-        #region void OnFormKeyDown(Object, KeyEventArgs)
-        private void OnFormKeyDown(Object sender, KeyEventArgs e)
-        {
-
-        }
-        #endregion
-
-        #region void ApplyWindowState(Object, EventArgs)
-        private void ApplyWindowState(Object sender, EventArgs e)
-        {
-            WindowState = FormWindowState.Minimized;
-        }
-        #endregion
-
-        #endregion
     }
 }

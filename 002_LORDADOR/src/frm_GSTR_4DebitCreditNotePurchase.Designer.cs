@@ -154,7 +154,7 @@ this.SubmitButton.Size = new System.Drawing.Size(126, 36);
 this.SubmitButton.TabIndex = 6;
 this.SubmitButton.Text = "Mail To Supplier";
 this.SubmitButton.UseVisualStyleBackColor = true;
-this.SubmitButton.Click += new System.EventHandler(this.SubmitClick);
+this.SubmitButton.Click += (sender, e) => this.SubmitClick(sender, e);
 // 
 // yearLabel
 // 
@@ -209,7 +209,7 @@ this.reogrid1.ShowScrollEndSpacing = true;
 this.reogrid1.Size = new System.Drawing.Size(621, 202);
 this.reogrid1.TabIndex = 0;
 this.reogrid1.Text = "reogrid1";
-this.reogrid1.ExceptionHappened += new System.EventHandler<unvell.ReoGrid.Events.ExceptionHappenEventArgs>(this.ShowGridError);
+this.reogrid1.ExceptionHappened += (sender, e) => this.ShowGridError(sender, e);
 // 
 // detailsGroupBox
 // 
@@ -556,7 +556,7 @@ this.addButton.Size = new System.Drawing.Size(78, 20);
 this.addButton.TabIndex = 43;
 this.addButton.Text = " GST No";
 this.addButton.UseVisualStyleBackColor = false;
-this.addButton.Click += new System.EventHandler(this.ResetForm);
+this.addButton.Click += (sender, e) => this.ResetForm(sender, e);
 // 
 // deleteButton
 // 
@@ -637,7 +637,7 @@ this.autoFillCheckBox.Size = new System.Drawing.Size(505, 59);
 this.autoFillCheckBox.TabIndex = 0;
 this.autoFillCheckBox.Text = "";
 this.autoFillCheckBox.UseVisualStyleBackColor = true;
-this.autoFillCheckBox.CheckedChanged += new System.EventHandler(this.ToggleSelectAll);
+this.autoFillCheckBox.CheckedChanged += (sender, e) => this.ToggleSelectAll(sender, e);
 // 
 // assesseeLabel
 // 
@@ -747,28 +747,28 @@ this.gridContextMenu.Size = new System.Drawing.Size(181, 148);
 this.editMenuItem.Name = "editMenuItem";
 this.editMenuItem.Size = new System.Drawing.Size(166, 35);
 this.editMenuItem.Text = "Insert Sheet Row";
-this.editMenuItem.Click += new System.EventHandler(this.HandleRowEdit);
+this.editMenuItem.Click += (sender, e) => this.HandleRowEdit(sender, e);
 // 
 // exportMenuItem
 // 
 this.exportMenuItem.Name = "exportMenuItem";
 this.exportMenuItem.Size = new System.Drawing.Size(176, 35);
 this.exportMenuItem.Text = "Delete Sheet Row";
-this.exportMenuItem.Click += new System.EventHandler(this.OnSaveClicked);
+this.exportMenuItem.Click += (sender, e) => this.OnSaveClicked(sender, e);
 // 
 // printMenuItem
 // 
 this.printMenuItem.Name = "printMenuItem";
 this.printMenuItem.Size = new System.Drawing.Size(149, 35);
 this.printMenuItem.Text = "OPEN IN EXCEL";
-this.printMenuItem.Click += new System.EventHandler(this.OnActivated);
+this.printMenuItem.Click += (sender, e) => this.OnActivated(sender, e);
 // 
 // copyItem
 // 
 this.copyItem.Name = "copyItem";
 this.copyItem.Size = new System.Drawing.Size(135, 35);
 this.copyItem.Text = "SHOW B2B";
-this.copyItem.Click += new System.EventHandler(this.CheckRowMatch);
+this.copyItem.Click += (sender, e) => this.CheckRowMatch(sender, e);
 // 
 // summaryGroupBox
 // 
@@ -826,7 +826,7 @@ this.cancelButton.TabIndex = 48;
 this.cancelButton.Text = "GST TN";
 this.cancelButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 this.cancelButton.UseVisualStyleBackColor = true;
-this.cancelButton.Click += new System.EventHandler(this.ExportToFile);
+this.cancelButton.Click += (sender, e) => this.ExportToFile(sender, e);
 // 
 // ExportButton
 // 
@@ -842,7 +842,7 @@ this.ExportButton.Text = "File Date Attachment";
 this.ExportButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 this.ExportButton.UseVisualStyleBackColor = true;
 this.ExportButton.Visible = false;
-this.ExportButton.Click += new System.EventHandler(this.AddNewRow);
+this.ExportButton.Click += (sender, e) => this.AddNewRow(sender, e);
 // 
 // splitContainer
 // 
@@ -919,7 +919,7 @@ this.StatusLink.TabIndex = 35;
 this.StatusLink.TabStop = true;
 this.StatusLink.Text = "GST Purchase = GST_PURCHASE Table";
 this.StatusLink.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-this.StatusLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnHidePanelClicked);
+this.StatusLink.LinkClicked += (sender, e) => this.OnHidePanelClicked(sender, e);
 // 
 // hintLabel
 // 
@@ -948,7 +948,7 @@ this.showPanelLink.Size = new System.Drawing.Size(287, 10);
 this.showPanelLink.TabIndex = 36;
 this.showPanelLink.TabStop = true;
 this.showPanelLink.Text = "GSTJSON_PURCHASES Table";
-this.showPanelLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnShowPanelClicked);
+this.showPanelLink.LinkClicked += (sender, e) => this.OnShowPanelClicked(sender, e);
 // 
 // frm_GSTR_4DebitCreditNotePurchase
 // 
@@ -992,7 +992,7 @@ this.ResumeLayout(false);
 
         private WebControl.WebLabel3D titleLabel;
         private GroupBox sheetGroupBox;
-        private unvell.ReoGrid.ReoGridControl reogrid1;
+        private unvell.ReoGrid.ReoGridControl reogrid1 { get { return grd_GridValue; } set { grd_GridValue = value; } }
         private WebControl.WebTextBoxEx descriptionBox;
         #endregion
         private ContextMenuStrip gridContextMenu;

@@ -183,8 +183,8 @@ namespace LORDADOR
             BuildReportSheet();
             BuildDataTables();
             monthLabel.Text=Utils.getQuarter((int)ReturnMonth);
-            this.grd_GridValue.CurrentWorksheet.CellMouseDown += new EventHandler<CellMouseEventArgs>(OnCellMouseDown);
-            this.grd_GridValue.CurrentWorksheet.BeforeRangeOperation += new EventHandler<BeforeRangeOperationEventArgs>(OnBeforeRangeOperation);
+            this.grd_GridValue.CurrentWorksheet.CellMouseDown += (sender, e) => OnCellMouseDown(sender, e);
+            this.grd_GridValue.CurrentWorksheet.BeforeRangeOperation += (sender, e) => OnBeforeRangeOperation(sender, e);
 
             // LoadData is deferred when ShowError is set; the list overload calls it after filling
             // rows.
@@ -224,14 +224,6 @@ namespace LORDADOR
                 filterGroupBox.Height = ConstantLookup.ConstantLookup2(1356720);
             }
             ApplyButtonVisibility();
-        }
-
-        private void ShowYearWarning()
-        {
-            if (Utils.statusGSTR(RegisterNumber, (int)ReturnMonth))
-            {
-                warningLabel.Text = Resources.GSTR_Offline_Messages.M115.ToString().Trim();
-            }
         }
 
         /// <summary>

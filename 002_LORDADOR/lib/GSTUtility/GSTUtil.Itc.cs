@@ -1,7 +1,7 @@
 namespace GSTUtility
 {
     /// <summary>Helpers of the ITC and amendment screens.</summary>
-    public static class GSTUtil
+    public static partial class GSTUtil
     {
         /// <summary>The kinds of inward supply of the ITC report.</summary>
         public enum TransactionTypes

@@ -82,6 +82,12 @@ namespace GSTUtility
             return name.Length == 0 ? null : name;
         }
 
+        /// <summary>The form's base colour (WinFormControl.SetBaseThemeColor).</summary>
+        public static void SetFormColor(Form form) { WebControl.WinFormControl.SetBaseThemeColor(form); }
+
+        /// <summary>The financial year as the forms label it: 2017 gives "2017-2018" (Global.GetFinancialYear).</summary>
+        public static string F_YearAddSetup(int financialYear) { return LORDADOR.Global.GetFinancialYear(ref financialYear); }
+
         /// <summary>The back colour of a cell that fails its check: light red.</summary>
         public static System.Drawing.Color GetColor() { return System.Drawing.Color.FromArgb(255, 199, 206); }
 
