@@ -14,6 +14,7 @@ namespace LORDADOR
         private bool csor;
         private int csot;
         private bool csov;
-        private global::unvell.ReoGrid.ReoGridControl cspi;
+        /// <summary>The form's one sheet control, which the designer makes as grd_GridValue (reogrid1).</summary>
+        private global::unvell.ReoGrid.ReoGridControl cspi { get { return grd_GridValue; } }
     }
 }
