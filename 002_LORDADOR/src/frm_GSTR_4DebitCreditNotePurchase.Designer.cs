@@ -919,7 +919,7 @@ this.StatusLink.TabIndex = 35;
 this.StatusLink.TabStop = true;
 this.StatusLink.Text = "GST Purchase = GST_PURCHASE Table";
 this.StatusLink.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-this.StatusLink.LinkClicked += (sender, e) => this.OnHidePanelClicked(sender, e);
+this.StatusLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnHidePanelClicked);
 // 
 // hintLabel
 // 
@@ -948,7 +948,7 @@ this.showPanelLink.Size = new System.Drawing.Size(287, 10);
 this.showPanelLink.TabIndex = 36;
 this.showPanelLink.TabStop = true;
 this.showPanelLink.Text = "GSTJSON_PURCHASES Table";
-this.showPanelLink.LinkClicked += (sender, e) => this.OnShowPanelClicked(sender, e);
+this.showPanelLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnShowPanelClicked);
 // 
 // frm_GSTR_4DebitCreditNotePurchase
 // 

@@ -184,7 +184,7 @@ namespace LORDADOR
             BuildDataTables();
             monthLabel.Text=Utils.getQuarter((int)ReturnMonth);
             this.grd_GridValue.CurrentWorksheet.CellMouseDown += (sender, e) => OnCellMouseDown(sender, e);
-            this.grd_GridValue.CurrentWorksheet.BeforeRangeOperation += (sender, e) => OnBeforeRangeOperation(sender, e);
+            this.grd_GridValue.CurrentWorksheet.BeforeRangeOperation += new EventHandler<BeforeRangeOperationEventArgs>(OnBeforeRangeOperation);
 
             // LoadData is deferred when ShowError is set; the list overload calls it after filling
             // rows.

@@ -12,13 +12,8 @@ namespace LORDADOR
     public partial class frm_GSTR_4DebitCreditNotePurchase
     {
         partial void ShowYearWarning();
-        partial void SetPanelVisibility(bool collapse = true);
         partial void BuildDataTables();
-        partial void LoadData();
         partial void OnCellMouseDown(object sender, CellMouseEventArgs e);
-        partial void OnBeforeRangeOperation(object sender, BeforeRangeOperationEventArgs e);
-        partial void OnShowPanelClicked(object sender, LinkLabelLinkClickedEventArgs e);
-        partial void OnHidePanelClicked(object sender, LinkLabelLinkClickedEventArgs e);
         partial void ExportDebitCreditCells();
         partial void LoadRegisters(int loadMode);
         partial void FillRow(cls_CrDbPurchaseRegister item, int rowIndex);
