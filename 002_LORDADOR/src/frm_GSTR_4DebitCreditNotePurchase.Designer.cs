@@ -556,7 +556,7 @@ this.addButton.Size = new System.Drawing.Size(78, 20);
 this.addButton.TabIndex = 43;
 this.addButton.Text = " GST No";
 this.addButton.UseVisualStyleBackColor = false;
-this.addButton.Click += (sender, e) => this.ResetForm(sender, e);
+this.addButton.Click += new System.EventHandler(this.ResetForm);
 // 
 // deleteButton
 // 
@@ -637,7 +637,7 @@ this.autoFillCheckBox.Size = new System.Drawing.Size(505, 59);
 this.autoFillCheckBox.TabIndex = 0;
 this.autoFillCheckBox.Text = "";
 this.autoFillCheckBox.UseVisualStyleBackColor = true;
-this.autoFillCheckBox.CheckedChanged += (sender, e) => this.ToggleSelectAll(sender, e);
+this.autoFillCheckBox.CheckedChanged += new System.EventHandler(this.ToggleSelectAll);
 // 
 // assesseeLabel
 // 

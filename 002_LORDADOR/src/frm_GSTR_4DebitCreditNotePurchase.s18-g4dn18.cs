@@ -23,8 +23,6 @@ namespace LORDADOR
         partial void ExportToFile(object sender, EventArgs e);
         partial void ShowGridError(object sender, ExceptionHappenEventArgs e);
         partial void CheckRowMatch(object sender, EventArgs e);
-        partial void ResetForm(object sender, EventArgs e);
-        partial void ToggleSelectAll(object sender, EventArgs e);
         partial void SaveRegisters();
         partial void OnSaveClicked(object sender, EventArgs e);
         partial void OnActivated(object sender, EventArgs e);
