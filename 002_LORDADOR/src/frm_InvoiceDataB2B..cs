@@ -563,7 +563,7 @@ namespace LORDADOR
         /// Checking a group header row gives the same new state to every row below it, down to the
         /// next header of a different type.
         /// </summary>
-        private void OnItemCheck(object sender, ItemCheckEventArgs e)
+        partial void OnItemCheckBody(object sender, ItemCheckEventArgs e)
         {
             // Negative indexes are ignored.
             if (e.Index >= 0)

@@ -444,8 +444,5 @@ namespace LORDADOR
             partyMaster_BLL.FreeResources();
         }
 
-        private void HandleFormEvent(object a, System.EventArgs b)
-        {
-        }
     }
 }

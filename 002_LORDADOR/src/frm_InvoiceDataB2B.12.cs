@@ -409,42 +409,6 @@ namespace LORDADOR
 
         }
 
-        private bool ShouldIncludeB2BInvoice(global::LORDADOR.selvinex.B2BInvoice x)
-        {
-            if (SharedHolder1042.IsSecondarySource(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(x.inv_typ)), StaticValues.Prev7thGSTR1A)
-                || SharedHolder1042.IsSecondarySource(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(x.inv_typ)), StaticValues.Current11GSTR1A))
-            {
-                // The number from trd_nm decides only when the type matches one of the two values
-                // and pos matches "96". A type match alone falls through to the default below.
-                if (InstanceHolder27612.IsPrimarySource(x.pos, "96"))
-                {
-                    int Id = ParseInvoiceYear(x.trd_nm);
-                    return Id == btun;
-                }
-            }
-
-            // This default covers every invoice that fails any check above.
-            return ConstantLookup.ConstantLookup2(537272) != 0;
-        }
-
-        private bool ValidateB2BInvoice(global::LORDADOR.selvinex.B2BInvoice x)
-        {
-            // Here all three checks must pass, with the type tested against both values in turn.
-            if (InstanceHolder27612.IsPrimarySource(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(x.inv_typ)), StaticValues.Prev7thGSTR1A))
-            {
-                if (InstanceHolder27612.IsPrimarySource(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(x.inv_typ)), StaticValues.Current11GSTR1A))
-                {
-                    if (InstanceHolder27612.IsPrimarySource(x.pos, "96"))
-                    {
-                        int Id = ParseInvoiceYear(x.trd_nm);
-                        return Id == btun;
-                    }
-                }
-            }
-
-            return ConstantLookup.ConstantLookup2(537276) != 0;
-        }
-
         private bool ShouldIncludeExportInvoice(global::LORDADOR.selvinex.GSTR1ExpInv x)
         {
             // No type check applies, so every export invoice is kept or dropped on the number from

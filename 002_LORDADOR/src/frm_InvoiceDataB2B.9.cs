@@ -171,10 +171,6 @@ namespace LORDADOR
 				errmsg = "";
 			}
 		}
-		private void OnInvoiceDataLoad(object Sender, System.EventArgs e)
-		{
-			this.WindowState = FormWindowState.Maximized;
-		}
 		/// <summary>
 		/// Saves every downloaded B2B invoice whose number is in saArrayList, with its item lines.
 		/// Returns true only when at least one invoice was queued and Postdata2 succeeds.

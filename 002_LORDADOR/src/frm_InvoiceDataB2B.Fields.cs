@@ -7,7 +7,7 @@ namespace LORDADOR
         private global::System.Collections.Generic.List<global::LORDADOR.selvinex.GSTNResultOfGSTR1Total> Gstr1ExpResults;
         internal string btul;
         internal string btum;
-        internal string btun;
+        internal int btun;
         private global::WebtelException.WebtelException btup;
         private global::System.Data.DataSet btur;
         private global::System.Data.DataSet btus;
