@@ -19,7 +19,7 @@ namespace LORDADOR
         /// imports. Another phase value gives one summary row per supplier or distributor. Any
         /// other phase value clears the list and adds nothing.
         /// </summary>
-        private void PopulateReport(ProcessPhase phase)
+        partial void PopulateReport(ProcessPhase phase)
         {
             try
             {

@@ -19,7 +19,7 @@ namespace LORDADOR
         /// clear them instead, and the following call rebuilds them. Every exit, including each
         /// early return, runs through the finally that calls StatusBar.Finish.
         /// </summary>
-        private void BuildReportGrid()
+        partial void BuildReportGrid()
         {
             // Any exception lands in the catch, including one from Convert.ToDecimal or from a
             // lookup. The catch shows the exception message under the LookupString(54827) title

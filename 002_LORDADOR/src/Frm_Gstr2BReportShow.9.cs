@@ -14,7 +14,7 @@ namespace LORDADOR
         /// section names. Every exit path, including the early returns and the catch, ends in
         /// Application.DoEvents.
         /// </summary>
-        private void FillReportSections()
+        partial void FillReportSections()
         {
             try
             {

@@ -1,0 +1,38 @@
+using System;
+using System.Windows.Forms;
+
+namespace LORDADOR
+{
+    // The handlers that the form's layout (Frm_Gstr2BReportShow.2.Designer) hooks and whose bodies stand in parts
+    // that still wait: each keeps its name and calls <Name>Body, the partial void that holds the first commit's
+    // text, so it does nothing until that part builds. The report fills of .4, .8 and .9 wait the same way.
+    public partial class Frm_Gstr2BReportShow
+    {
+        partial void PopulateReport(Singletons.ProcessPhase phase);
+
+        partial void BuildReportGrid();
+
+        partial void FillReportSections();
+
+        partial void OnSummaryTabSelectedBody(object sender, EventArgs e);
+
+        partial void OnDetailTabSelectedBody(object sender, EventArgs e);
+
+        partial void SaveAndFetchRecordsBody(object sender, EventArgs e);
+
+        private void OnSummaryTabSelected(object sender, EventArgs e)
+        {
+            OnSummaryTabSelectedBody(sender, e);
+        }
+
+        private void OnDetailTabSelected(object sender, EventArgs e)
+        {
+            OnDetailTabSelectedBody(sender, e);
+        }
+
+        private void SaveAndFetchRecords(object sender, EventArgs e)
+        {
+            SaveAndFetchRecordsBody(sender, e);
+        }
+    }
+}
