@@ -11,7 +11,7 @@ namespace LORDADOR
 {
     public partial class FrmGSTR2Comparison : Form
     {
-        private void BuildComparison()
+        partial void BuildComparison()
         {
             // All three lists are rebuilt on every call, so a rerun does not carry over pairing
             // marks from an earlier comparison.

@@ -11,7 +11,7 @@ namespace LORDADOR
         /// Writes one party's summary into the given row: party details, amounts from both sources,
         /// invoice count, then a status label and row colour chosen by NotInGSTPortal.
         /// </summary>
-        private void FillRow(PartywisePurchageSummary ind, int row)
+        partial void FillRow(PartywisePurchageSummary ind, int row)
         {
             // Row range from column A to the end of the row, e.g. row 5 gives "A5:5"; the status
             // branches use it to colour the entire row.
@@ -103,7 +103,7 @@ namespace LORDADOR
         /// GSTIN equals GSTNumber, e.g. taxable amounts 100 and 250 give 350. With no match every
         /// sum is 0, so all amount cells come out empty.
         /// </summary>
-        private void FillRow(long GSTNumber, int row)
+        partial void FillRow(long GSTNumber, int row)
         {
             PartywisePurchageSummary purchaseSummary = new PartywisePurchageSummary();
             purchaseSummary.AccountName = StringTable.LookupString(633629);

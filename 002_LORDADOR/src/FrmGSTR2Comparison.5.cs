@@ -130,15 +130,6 @@ namespace LORDADOR
 			DataRow dataRow8 = InstanceHolder38512.gxik(RowAccessor.gvxo(partyTable), values8);
 		}
 
-		private void HandleValidateEvent(object sender, EventArgs e)
-		{
-			// The comparison runs only when every row passes validation.
-			if (ValidateGrid())
-            {
-                bool compared = CompareGstr2Purchases();
-            }
-		}
-
 		/// <summary>
 		/// The first failing row shows a message and ends the scan, so later rows are not checked.
 		/// An empty sheet never enters the loop and returns the initial result.

@@ -194,7 +194,7 @@ namespace LORDADOR {
             submitButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1063736) != 0;
             // Every handler is attached after the control's other properties are set. Assigning
             // those properties here therefore cannot raise the events.
-            submitButton.Click += new EventHandler(HandleValidateEvent);
+            submitButton.Click += new EventHandler((sender, e) => HandleValidateEvent(sender, e));
 
             exportButton.Location = new Point(ConstantLookup.ConstantLookup2(1063740), ConstantLookup.ConstantLookup2(1063744));
             exportButton.Name = StringTable.LookupString(53408);
@@ -262,7 +262,7 @@ namespace LORDADOR {
             // CheckedChanged fires both when the button becomes checked and when it becomes
             // unchecked. It also fires when Checked is set from code, so the handler runs for
             // either transition.
-            detailRadioButton.CheckedChanged += new EventHandler(SyncRowsWithShowAll);
+            detailRadioButton.CheckedChanged += new EventHandler((sender, e) => SyncRowsWithShowAll(sender, e));
 
             showSelectedRadio.AutoSize = ConstantLookup.ConstantLookup2(1063900) != 0;
             showSelectedRadio.Location = new Point(ConstantLookup.ConstantLookup2(1063904), ConstantLookup.ConstantLookup2(1063908));
@@ -276,7 +276,7 @@ namespace LORDADOR {
             // This handler fires for this button's own transitions only. Because the button sits
             // in a different container from detailRadioButton, checking either one does not raise
             // the other's event.
-            showSelectedRadio.CheckedChanged += new EventHandler(ApplySelectionToRows);
+            showSelectedRadio.CheckedChanged += new EventHandler((sender, e) => ApplySelectionToRows(sender, e));
 
             headerCheckBox.AutoSize = ConstantLookup.ConstantLookup2(1063936) != 0;
             headerCheckBox.Location = new Point(ConstantLookup.ConstantLookup2(1063940), ConstantLookup.ConstantLookup2(1063944));
@@ -285,7 +285,7 @@ namespace LORDADOR {
             headerCheckBox.TabIndex = ConstantLookup.ConstantLookup2(1063956);
             headerCheckBox.Text = StringTable.LookupString(1041975);
             headerCheckBox.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1063960) != 0;
-            headerCheckBox.CheckedChanged += new EventHandler(SyncHeaderCheckBox);
+            headerCheckBox.CheckedChanged += new EventHandler((sender, e) => SyncHeaderCheckBox(sender, e));
 
             // This button has no Text, so giving ForeColor the same value as BackColor hides no
             // caption. Whether BackColor is painted at all depends on FlatStyle and
@@ -451,7 +451,7 @@ namespace LORDADOR {
             printPreviewButton.TabIndex = ConstantLookup.ConstantLookup2(1064596);
             printPreviewButton.Text = StringTable.LookupString(1061381);
             printPreviewButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1064600) != 0;
-            printPreviewButton.Click += new EventHandler(ValidateAndRefresh);
+            printPreviewButton.Click += new EventHandler((sender, e) => ValidateAndRefresh(sender, e));
 
             // The menu item is added before its own properties are set. Name, Size, Text and the
             // Click handler still take effect, because the item is the same object either way.
@@ -462,7 +462,7 @@ namespace LORDADOR {
             detailMenuItem.Name = StringTable.LookupString(1061416);
             detailMenuItem.Size = new Size(ConstantLookup.ConstantLookup2(1064620), ConstantLookup.ConstantLookup2(1064624));
             detailMenuItem.Text = StringTable.LookupString(1061433);
-            detailMenuItem.Click += new EventHandler(HighlightRowsMatchingKey);
+            detailMenuItem.Click += new EventHandler((sender, e) => HighlightRowsMatchingKey(sender, e));
 
             // Locations and sizes in this method are in design units. At run time they are scaled
             // by the ratio of the current dimensions to these. For example, if the recorded
