@@ -14,113 +14,6 @@ namespace LORDADOR
 {
     public partial class FrmGSTR2Comparison : Form
     {
-        partial void ApplySelectionToRows(object sender, EventArgs e)
-        {
-            // Row 1 is the header row, so every loop in this form starts at row 2 and runs through
-            // MaxContentRow.
-            int Rowcnt;
-            // Checked: rows with an H value above zero and status "No" are marked Accept, and
-            // other marks are left alone. Unchecked: column Z is cleared on every row, whatever
-            // its H value or status.
-            if (showSelectedRadio.Checked)
-            {
-                Rowcnt = 2;
-                while (Rowcnt <= gridSheet.MaxContentRow)
-                {
-                    if (BLLConversion.ToInt64(gridSheet.Cells["H" + Rowcnt].Data) > 0)
-                    {
-                        if (string.Equals(BLLConversion.ToString(gridSheet.Cells["I" + Rowcnt].Data), "No"))
-                        {
-                            gridSheet.Cells["Z" + Rowcnt].Data = "Accept";
-                        }
-                    }
-
-                    Rowcnt += 1;
-                }
-            }
-            else
-            {
-                Rowcnt = 2;
-                while (Rowcnt <= gridSheet.MaxContentRow)
-                {
-                    gridSheet.Cells["Z" + Rowcnt].Data = "";
-                    Rowcnt += 1;
-                }
-
-            }
-
-        }
-
-        partial void SyncRowsWithShowAll(object sender, EventArgs e)
-        {
-            int Rowcnt;
-            // Checked: every row with an H value above zero is marked Accept, whatever its status.
-            if (detailRadioButton.Checked)
-            {
-                // This runs before the loop, so anything it leads to in column Z for those rows is
-                // overwritten with Accept below.
-                headerCheckBox.Checked = true;
-                Rowcnt = 2;
-                while (Rowcnt <= gridSheet.MaxContentRow)
-                {
-                    if (BLLConversion.ToInt64(gridSheet.Cells["H" + Rowcnt].Data) > 0)
-                    {
-                        gridSheet.Cells["Z" + Rowcnt].Data = "Accept";
-                    }
-                    Rowcnt += 1;
-                }
-            }
-            else
-            {
-                Rowcnt = 2;
-                while (Rowcnt <= gridSheet.MaxContentRow)
-                {
-                    gridSheet.Cells["Z" + Rowcnt].Data = "";
-                    Rowcnt += 1;
-                }
-            }
-        }
-
-        partial void SyncHeaderCheckBox(object sender, EventArgs e)
-        {
-            int Rowcnt;
-            // Checked: rows with an H value above zero and status "Yes" get Reject. Unchecked: Z
-            // is cleared on those rows only, so Accept marks on other rows remain.
-            if (headerCheckBox.Checked)
-            {
-                // Unchecking the radio here does not clear existing Accept marks; the loop only
-                // touches "Yes" rows.
-                showSelectedRadio.Checked = false;
-                Rowcnt = 2;
-                while (Rowcnt <= gridSheet.MaxContentRow)
-                {
-                    if (BLLConversion.ToInt64(gridSheet.Cells["H" + Rowcnt].Data) > 0)
-                    {
-                        if (string.Equals(BLLConversion.ToString(gridSheet.Cells["I" + Rowcnt].Data), "Yes"))
-                        {
-                            gridSheet.Cells["Z" + Rowcnt].Data = "Reject";
-                        }
-                    }
-                    Rowcnt += 1;
-                }
-            }
-            else
-            {
-                Rowcnt = 2;
-                while (Rowcnt <= gridSheet.MaxContentRow)
-                {
-                    if (BLLConversion.ToInt64(gridSheet.Cells["H" + Rowcnt].Data) > 0)
-                    {
-                        if (string.Equals(BLLConversion.ToString(gridSheet.Cells["I" + Rowcnt].Data), "Yes"))
-                        {
-                            gridSheet.Cells["Z" + Rowcnt].Data = "";
-                        }
-                    }
-                    Rowcnt += 1;
-                }
-            }
-        }
-
         private void CompareAndLoadRecords()
         {
             GSTBLL.GST_2PurchageRegisterMaster_BLL objGST_PurchageRegisterMaster_BLL = new GST_2PurchageRegisterMaster_BLL();
@@ -311,21 +204,6 @@ namespace LORDADOR
                 // period fails validation, the grid is left untouched.
                 gridSheet.RowCount = 1;
                 LoadRegisterData(GlobalVariable.CompanyId);
-            }
-        }
-
-        partial void HighlightRowsMatchingKey(object sender, EventArgs e)
-        {
-            int Rowcnt = 2;
-            while (Rowcnt <= gridSheet.MaxContentRow)
-            {
-                // The comparison uses the cell's DisplayText, its formatted text, not its raw
-                // data. It is an exact, case-sensitive match.
-                if (string.Equals(selectedFilterKey, BLLConversion.ToString(gridSheet.Cells["E" + Rowcnt.ToString()].DisplayText)))
-                {
-                    gridSheet.Cells["V" + Rowcnt.ToString()].Data = "Accept";
-                }
-                Rowcnt += 1;
             }
         }
 

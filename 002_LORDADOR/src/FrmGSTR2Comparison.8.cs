@@ -262,7 +262,7 @@ namespace LORDADOR {
             // CheckedChanged fires both when the button becomes checked and when it becomes
             // unchecked. It also fires when Checked is set from code, so the handler runs for
             // either transition.
-            detailRadioButton.CheckedChanged += new EventHandler((sender, e) => SyncRowsWithShowAll(sender, e));
+            detailRadioButton.CheckedChanged += new EventHandler(SyncRowsWithShowAll);
 
             showSelectedRadio.AutoSize = ConstantLookup.ConstantLookup2(1063900) != 0;
             showSelectedRadio.Location = new Point(ConstantLookup.ConstantLookup2(1063904), ConstantLookup.ConstantLookup2(1063908));
@@ -276,7 +276,7 @@ namespace LORDADOR {
             // This handler fires for this button's own transitions only. Because the button sits
             // in a different container from detailRadioButton, checking either one does not raise
             // the other's event.
-            showSelectedRadio.CheckedChanged += new EventHandler((sender, e) => ApplySelectionToRows(sender, e));
+            showSelectedRadio.CheckedChanged += new EventHandler(ApplySelectionToRows);
 
             headerCheckBox.AutoSize = ConstantLookup.ConstantLookup2(1063936) != 0;
             headerCheckBox.Location = new Point(ConstantLookup.ConstantLookup2(1063940), ConstantLookup.ConstantLookup2(1063944));
@@ -285,7 +285,7 @@ namespace LORDADOR {
             headerCheckBox.TabIndex = ConstantLookup.ConstantLookup2(1063956);
             headerCheckBox.Text = StringTable.LookupString(1041975);
             headerCheckBox.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1063960) != 0;
-            headerCheckBox.CheckedChanged += new EventHandler((sender, e) => SyncHeaderCheckBox(sender, e));
+            headerCheckBox.CheckedChanged += new EventHandler(SyncHeaderCheckBox);
 
             // This button has no Text, so giving ForeColor the same value as BackColor hides no
             // caption. Whether BackColor is painted at all depends on FlatStyle and
@@ -462,7 +462,7 @@ namespace LORDADOR {
             detailMenuItem.Name = StringTable.LookupString(1061416);
             detailMenuItem.Size = new Size(ConstantLookup.ConstantLookup2(1064620), ConstantLookup.ConstantLookup2(1064624));
             detailMenuItem.Text = StringTable.LookupString(1061433);
-            detailMenuItem.Click += new EventHandler((sender, e) => HighlightRowsMatchingKey(sender, e));
+            detailMenuItem.Click += new EventHandler(HighlightRowsMatchingKey);
 
             // Locations and sizes in this method are in design units. At run time they are scaled
             // by the ratio of the current dimensions to these. For example, if the recorded

@@ -10,11 +10,7 @@ namespace LORDADOR
         partial void FillRow(PartywisePurchageSummary ind, int row);
         partial void FillRow(long GSTNumber, int row);
         partial void HandleValidateEvent(object sender, EventArgs e);
-        partial void ApplySelectionToRows(object sender, EventArgs e);
-        partial void SyncRowsWithShowAll(object sender, EventArgs e);
-        partial void SyncHeaderCheckBox(object sender, EventArgs e);
         partial void ValidateAndRefresh(object sender, EventArgs e);
-        partial void HighlightRowsMatchingKey(object sender, EventArgs e);
         partial void ReconcilePartywiseSummaries();
     }
 }

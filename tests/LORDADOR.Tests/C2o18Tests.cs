@@ -54,5 +54,45 @@ namespace LORDADOR.Tests
                 form.Dispose();
             }
         }
+
+        // The accept and reject marks (part .7, joined by the layout to the two option controls). Row 1
+        // is the header. Choosing "show selected" marks Accept in column Z on each row that has an amount
+        // in H and status "No" in I; ticking the header box takes that choice back (clearing every mark)
+        // and marks Reject on the rows with an amount and status "Yes". A row without an amount gets no
+        // mark.
+        [Fact]
+        public void OptionsMarkAcceptOnMissingRowsAndRejectOnMatchedRows()
+        {
+            FrmGSTR2Comparison form = new FrmGSTR2Comparison();
+            try
+            {
+                form.Show();
+                Worksheet sheet = Field<ReoGridControl>(form, "gridControl").CurrentWorksheet;
+                typeof(FrmGSTR2Comparison).GetField("gridSheet", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, sheet);
+                sheet["H1"] = "amount";
+                sheet["I1"] = "status";
+                sheet["H2"] = 250L;
+                sheet["I2"] = "No";
+                sheet["H3"] = 400L;
+                sheet["I3"] = "Yes";
+                sheet["I4"] = "No";
+
+                Field<RadioButton>(form, "showSelectedRadio").Checked = true;
+                Assert.Equal("Accept", Convert.ToString(sheet["Z2"]));
+                Assert.Equal("", Convert.ToString(sheet["Z3"]));
+                Assert.Equal("", Convert.ToString(sheet["Z4"]));
+
+                Field<CheckBox>(form, "headerCheckBox").Checked = true;
+                Assert.False(Field<RadioButton>(form, "showSelectedRadio").Checked);
+                Assert.Equal("", Convert.ToString(sheet["Z2"]));
+                Assert.Equal("Reject", Convert.ToString(sheet["Z3"]));
+                Assert.Equal("", Convert.ToString(sheet["Z4"]));
+                Assert.Equal("amount", Convert.ToString(sheet["H1"]));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
     }
 }
