@@ -194,7 +194,7 @@ namespace LORDADOR {
             submitButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1063736) != 0;
             // Every handler is attached after the control's other properties are set. Assigning
             // those properties here therefore cannot raise the events.
-            submitButton.Click += new EventHandler(HandleValidateEvent);
+            submitButton.Click += new EventHandler((sender, e) => HandleValidateEvent(sender, e));
 
             exportButton.Location = new Point(ConstantLookup.ConstantLookup2(1063740), ConstantLookup.ConstantLookup2(1063744));
             exportButton.Name = StringTable.LookupString(53408);
@@ -451,7 +451,7 @@ namespace LORDADOR {
             printPreviewButton.TabIndex = ConstantLookup.ConstantLookup2(1064596);
             printPreviewButton.Text = StringTable.LookupString(1061381);
             printPreviewButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1064600) != 0;
-            printPreviewButton.Click += new EventHandler(ValidateAndRefresh);
+            printPreviewButton.Click += new EventHandler((sender, e) => ValidateAndRefresh(sender, e));
 
             // The menu item is added before its own properties are set. Name, Size, Text and the
             // Click handler still take effect, because the item is the same object either way.
