@@ -35,6 +35,11 @@ namespace Singletons
         {
             sheet.AddHeader(CellValue, RowHeight, FontSize, HA, FS, ForColour, BackColour, Font, IsCompanyOrAddress);
         }
+
+        public static void AddTitleCell(LORDADOR.MSExcel sheet, string CellValue, int RowHeight, int FontSize, LORDADOR.MSExcel_HAlignment HA, LORDADOR.MSExcel_FontStyle FS, NPOI.SS.UserModel.IndexedColors ForColour, NPOI.SS.UserModel.IndexedColors BackColour, LORDADOR.SysFontName Font, int IsCompanyOrAddress)
+        {
+            sheet.AddHeader(CellValue, RowHeight, FontSize, HA, FS, ForColour, BackColour, Font, IsCompanyOrAddress);
+        }
     }
 
     /// <summary>
@@ -44,6 +49,11 @@ namespace Singletons
     public static class Singleton4152
     {
         public static void itua(LORDADOR.MSExcel sheet, int colIndex, string CellValue, int RowHeight, int FontSize, LORDADOR.MSExcel_HAlignment HA, LORDADOR.MSExcel_FontStyle FS, NPOI.SS.UserModel.IndexedColors ForColour, NPOI.SS.UserModel.IndexedColors BackColour, LORDADOR.SysFontName Font)
+        {
+            sheet.AddSpecialText(colIndex, CellValue, RowHeight, FontSize, HA, FS, ForColour, BackColour, Font);
+        }
+
+        public static void AddMergedRow(LORDADOR.MSExcel sheet, int colIndex, string CellValue, int RowHeight, int FontSize, LORDADOR.MSExcel_HAlignment HA, LORDADOR.MSExcel_FontStyle FS, NPOI.SS.UserModel.IndexedColors ForColour, NPOI.SS.UserModel.IndexedColors BackColour, LORDADOR.SysFontName Font)
         {
             sheet.AddSpecialText(colIndex, CellValue, RowHeight, FontSize, HA, FS, ForColour, BackColour, Font);
         }
@@ -59,6 +69,11 @@ namespace Singletons
         {
             sheet.AddColumn(CellValue, ColumnWith, RowHeight, FontSize, HA, FS, ForColour, BackColour, Font);
         }
+
+        public static void AddHeaderCell(LORDADOR.MSExcel sheet, string CellValue, int ColumnWith, int RowHeight, int FontSize, LORDADOR.MSExcel_HAlignment HA, LORDADOR.MSExcel_FontStyle FS, NPOI.SS.UserModel.IndexedColors ForColour, NPOI.SS.UserModel.IndexedColors BackColour, LORDADOR.SysFontName Font)
+        {
+            sheet.AddColumn(CellValue, ColumnWith, RowHeight, FontSize, HA, FS, ForColour, BackColour, Font);
+        }
     }
 
     /// <summary>
@@ -71,6 +86,11 @@ namespace Singletons
         {
             sheet.AddCellData(CellValue, HA, FS, Format, ForColour, BackColour, Font, IsCellMerg, endCellMergColumnIndex, FontSize);
         }
+
+        public static void AddFormattedCell(LORDADOR.MSExcel sheet, string CellValue, LORDADOR.MSExcel_HAlignment HA, LORDADOR.MSExcel_FontStyle FS, LORDADOR.CellFormat Format, NPOI.SS.UserModel.IndexedColors ForColour, NPOI.SS.UserModel.IndexedColors BackColour, LORDADOR.SysFontName Font, bool IsCellMerg, int endCellMergColumnIndex, short FontSize)
+        {
+            sheet.AddCellData(CellValue, HA, FS, Format, ForColour, BackColour, Font, IsCellMerg, endCellMergColumnIndex, FontSize);
+        }
     }
 
     /// <summary>
@@ -80,6 +100,11 @@ namespace Singletons
     public static class Singleton3445
     {
         public static void gebs(LORDADOR.MSExcel sheet, string CellValue, LORDADOR.MSExcel_HAlignment HA, LORDADOR.MSExcel_FontStyle FS, LORDADOR.CellFormat Format, NPOI.SS.UserModel.IndexedColors ForColour, NPOI.SS.UserModel.IndexedColors BackColour, LORDADOR.SysFontName Font)
+        {
+            sheet.AddCellData(CellValue, HA, FS, Format, ForColour, BackColour, Font);
+        }
+
+        public static void AddCell(LORDADOR.MSExcel sheet, string CellValue, LORDADOR.MSExcel_HAlignment HA, LORDADOR.MSExcel_FontStyle FS, LORDADOR.CellFormat Format, NPOI.SS.UserModel.IndexedColors ForColour, NPOI.SS.UserModel.IndexedColors BackColour, LORDADOR.SysFontName Font)
         {
             sheet.AddCellData(CellValue, HA, FS, Format, ForColour, BackColour, Font);
         }
