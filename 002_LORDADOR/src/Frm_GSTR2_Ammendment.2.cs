@@ -21,17 +21,17 @@ namespace LORDADOR
         {
             ListViewItem lvi = lvb2b.Items.Add(dr.BillInvNumber);
             lvi.SubItems.Add(dr.BillInvDate);
-            lvi.SubItems.Add(!dr.TxablAmt.Equals(decimal.Zero) ? dr.TxablAmt.ToString(cooq) : "");
-            lvi.SubItems.Add(!dr.CGSTAmt.Equals(decimal.Zero) ? dr.CGSTAmt.ToString(cooq) : "");
-            lvi.SubItems.Add(!dr.SGSTAmt.Equals(decimal.Zero) ? dr.SGSTAmt.ToString(cooq) : "");
-            lvi.SubItems.Add(!dr.IGSTAmt.Equals(decimal.Zero) ? dr.IGSTAmt.ToString(cooq) : "");
+            lvi.SubItems.Add(!dr.TxablAmt.Equals(decimal.Zero) ? dr.TxablAmt.ToString(currencyformat) : "");
+            lvi.SubItems.Add(!dr.CGSTAmt.Equals(decimal.Zero) ? dr.CGSTAmt.ToString(currencyformat) : "");
+            lvi.SubItems.Add(!dr.SGSTAmt.Equals(decimal.Zero) ? dr.SGSTAmt.ToString(currencyformat) : "");
+            lvi.SubItems.Add(!dr.IGSTAmt.Equals(decimal.Zero) ? dr.IGSTAmt.ToString(currencyformat) : "");
             lvi.SubItems.Add(dr.VouNumber.ToString());
             lvi.SubItems.Add(dr.VNumber);
-            lvi.SubItems.Add(!dr.ValOfDelSupp.Equals(decimal.Zero) ? dr.ValOfDelSupp.ToString(cooq) : "");
-            lvi.SubItems.Add(!dr.ForgAmt.Equals(decimal.Zero) ? dr.ForgAmt.ToString(cooq) : "");
-            lvi.SubItems.Add(!dr.ForgAmtInRs.Equals(decimal.Zero) ? dr.ForgAmtInRs.ToString(cooq) : "");
-            lvi.SubItems.Add(!dr.Intgrtdtax.Equals(decimal.Zero) ? dr.Intgrtdtax.ToString(cooq) : "");
-            lvi.SubItems.Add(!dr.Cesstax.Equals(decimal.Zero) ? dr.Cesstax.ToString(cooq) : "");
+            lvi.SubItems.Add(!dr.ValOfDelSupp.Equals(decimal.Zero) ? dr.ValOfDelSupp.ToString(currencyformat) : "");
+            lvi.SubItems.Add(!dr.ForgAmt.Equals(decimal.Zero) ? dr.ForgAmt.ToString(currencyformat) : "");
+            lvi.SubItems.Add(!dr.ForgAmtInRs.Equals(decimal.Zero) ? dr.ForgAmtInRs.ToString(currencyformat) : "");
+            lvi.SubItems.Add(!dr.Intgrtdtax.Equals(decimal.Zero) ? dr.Intgrtdtax.ToString(currencyformat) : "");
+            lvi.SubItems.Add(!dr.Cesstax.Equals(decimal.Zero) ? dr.Cesstax.ToString(currencyformat) : "");
             // The row keeps the summary object in Tag, so code reading the row can get the amounts
             // without parsing the cell text.
             lvi.Tag = dr;
@@ -39,11 +39,11 @@ namespace LORDADOR
 
         private void OnShowClick(object sender, EventArgs e)
         {
-            // Summary data loads only when coop is above the looked-up bound and the text from
-            // cops yields a non-empty value.
-            if (coop > ConstantLookup.jnmq(1242212))
+            // Summary data loads only when partyid is above the looked-up bound and the text from
+            // txtFilterInputPurchase yields a non-empty value.
+            if (partyid > ConstantLookup.jnmq(1242212))
             {
-                if (InstanceHolder1607.jilx(cops.Text) != "")
+                if (InstanceHolder1607.jilx(txtFilterInputPurchase.Text) != "")
                 {
                     LoadSummaryData();
                 }
@@ -69,11 +69,11 @@ namespace LORDADOR
                 if (detailGroup.Visible)
                 {
                     detailGroup.Visible = ConstantLookup.ConstantLookup2(1242236) != 0;
-                    coph.Visible = ConstantLookup.ConstantLookup2(1242240) != 0;
-                    SingletonHolder682.hjdu(coqr, ConstantLookup.ConstantLookup2(1242244));
-                    Sentinel0312.hhsx(coqr, ConstantLookup.ConstantLookup2(1242248));
-                    cosl.Visible = ConstantLookup.ConstantLookup2(1242252) != 0;
-                    SingletonHolder35512.hewl(copi);
+                    GroupBox5.Visible = ConstantLookup.ConstantLookup2(1242240) != 0;
+                    SingletonHolder682.hjdu(lstItemsWisepurchase, ConstantLookup.ConstantLookup2(1242244));
+                    Sentinel0312.hhsx(lstItemsWisepurchase, ConstantLookup.ConstantLookup2(1242248));
+                    Panel1.Visible = ConstantLookup.ConstantLookup2(1242252) != 0;
+                    SingletonHolder35512.hewl(lstItemsAtPartybasis);
                 }
                 else
                 {
@@ -86,27 +86,27 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Rebuilds corh from cooi and coog. It must run after cooi is fetched for the chosen
+        /// Rebuilds lstAmendedItems from ds_purchase_sales_by_tax and ds_purchase_itemwise. It must run after ds_purchase_sales_by_tax is fetched for the chosen
         /// period, which OnAmendClick does just before calling it.
         /// </summary>
         private void LoadAmendedInvoices()
         {
-            corh.Items.Clear();
-            // Party rows are filtered on coop before the join, so only that party's vouchers are
+            lstAmendedItems.Items.Clear();
+            // Party rows are filtered on partyid before the join, so only that party's vouchers are
             // listed.
-            IEnumerable<DataRow> partyRows = cooi.Tables[StringTable.LookupString(116284)].Select(StringTable.LookupString(1011618) + coop + StringTable.LookupString(1011753)).AsEnumerable();
-            EnumerableRowCollection<DataRow> registerRows = coog.Tables[StringTable.LookupString(123539)].AsEnumerable();
+            IEnumerable<DataRow> partyRows = ds_purchase_sales_by_tax.Tables[StringTable.LookupString(116284)].Select(StringTable.LookupString(1011618) + partyid + StringTable.LookupString(1011753)).AsEnumerable();
+            EnumerableRowCollection<DataRow> registerRows = ds_purchase_itemwise.Tables[StringTable.LookupString(123539)].AsEnumerable();
             List<PartywisePurchageSummary> summaries = partyRows.Join<DataRow, DataRow, long, PartywisePurchageSummary>(registerRows, PurchaseMappers.Instance.ReadSecondVoucherKey, PurchaseMappers.Instance.ReadSecondPartyId, PurchaseMappers.Instance.BuildSecondPartywiseSummary).ToList();
-            List<GST_2itemwisepurchaseregister> items = cooi.Tables[StringTable.LookupString(124860)].AsEnumerable().Select<DataRow, GST_2itemwisepurchaseregister>(PurchaseMappers.Instance.BuildSecondItemRegister).ToList();
+            List<GST_2itemwisepurchaseregister> items = ds_purchase_sales_by_tax.Tables[StringTable.LookupString(124860)].AsEnumerable().Select<DataRow, GST_2itemwisepurchaseregister>(PurchaseMappers.Instance.BuildSecondItemRegister).ToList();
             if (summaries != null)
             {
                 if (summaries.Count > ConstantLookup.ConstantLookup2(1242268) && items != null)
                 {
                     if (items.Count > ConstantLookup.ConstantLookup2(1242272))
                     {
-                        // cooj is replaced only when both the joined summaries and the item rows
+                        // Obj_partywisePurchagesummary is replaced only when both the joined summaries and the item rows
                         // are non-empty. Otherwise it keeps its earlier contents.
-                        cooj = new List<PartywisePurchageSummary>();
+                        Obj_partywisePurchagesummary = new List<PartywisePurchageSummary>();
                         foreach (PartywisePurchageSummary _pps in summaries)
                         {
                             // The totals are written to the object Clone returns rather than to
@@ -123,25 +123,25 @@ namespace LORDADOR
                             _ppsFinal.DiscountAmt = items.Where(itmx => itmx.BillInvNumber == _ppsFinal.BillInvNumber).Sum(itmx => PurchaseMappers.Instance.ReadSecondDiscount(itmx));
                             _ppsFinal.OtherChargesAmt = items.Where(itmx => itmx.BillInvNumber == _ppsFinal.BillInvNumber).Sum(itmx => PurchaseMappers.Instance.ReadSecondOtherCharges(itmx));
                             _ppsFinal.TotalAmt = items.Where(itmx => itmx.BillInvNumber == _ppsFinal.BillInvNumber).Sum(itmx => PurchaseMappers.Instance.ReadSecondTotalAmount(itmx));
-                            cooj.Add(_ppsFinal);
+                            Obj_partywisePurchagesummary.Add(_ppsFinal);
                         }
-                        if (cooj.Count > ConstantLookup.ConstantLookup2(1242276))
+                        if (Obj_partywisePurchagesummary.Count > ConstantLookup.ConstantLookup2(1242276))
                         {
-                            foreach (PartywisePurchageSummary _pps in cooj)
+                            foreach (PartywisePurchageSummary _pps in Obj_partywisePurchagesummary)
                             {
-                                // Vouchers already recorded in coor are left out, so they are not
-                                // listed again. OnBackClick empties coor, which lets the next load
+                                // Vouchers already recorded in arrPartySelected are left out, so they are not
+                                // listed again. OnBackClick empties arrPartySelected, which lets the next load
                                 // list every voucher.
-                                if (!coor.Contains(_pps.VouNumber.ToString(StringTable.LookupString(287991))))
+                                if (!arrPartySelected.Contains(_pps.VouNumber.ToString(StringTable.LookupString(287991))))
                                 {
-                                    lLoadDataInListB2B(_pps, ref corh);
+                                    lLoadDataInListB2B(_pps, ref lstAmendedItems);
                                 }
                             }
-                            InstanceHolder2749.gabo(corh);
-                            if (corh.Items.Count > ConstantLookup.ConstantLookup2(1242280))
+                            InstanceHolder2749.gabo(lstAmendedItems);
+                            if (lstAmendedItems.Items.Count > ConstantLookup.ConstantLookup2(1242280))
                             {
-                                corh.Items[ConstantLookup.ConstantLookup2(1242284)].Selected = ConstantLookup.ConstantLookup2(1242288) != 0;
-                                SingletonHolder35512.hewl(corh);
+                                lstAmendedItems.Items[ConstantLookup.ConstantLookup2(1242284)].Selected = ConstantLookup.ConstantLookup2(1242288) != 0;
+                                SingletonHolder35512.hewl(lstAmendedItems);
                             }
                         }
                     }
@@ -152,12 +152,12 @@ namespace LORDADOR
         private void OnBackClick(object sender, EventArgs e)
         {
             detailGroup.Visible = ConstantLookup.ConstantLookup2(1242292) != 0;
-            coph.Visible = ConstantLookup.ConstantLookup2(1242296) != 0;
-            SingletonHolder682.hjdu(coqr, ConstantLookup.ConstantLookup2(1242300));
-            Sentinel0312.hhsx(coqr, ConstantLookup.ConstantLookup2(1242304));
-            cosl.Visible = ConstantLookup.ConstantLookup2(1242308) != 0;
-            // coor is cleared so that a later amendment starts with no vouchers excluded.
-            coor.Clear();
+            GroupBox5.Visible = ConstantLookup.ConstantLookup2(1242296) != 0;
+            SingletonHolder682.hjdu(lstItemsWisepurchase, ConstantLookup.ConstantLookup2(1242300));
+            Sentinel0312.hhsx(lstItemsWisepurchase, ConstantLookup.ConstantLookup2(1242304));
+            Panel1.Visible = ConstantLookup.ConstantLookup2(1242308) != 0;
+            // arrPartySelected is cleared so that a later amendment starts with no vouchers excluded.
+            arrPartySelected.Clear();
         }
 
         private void OnMasterListKeyDown(object sender, KeyEventArgs e)
@@ -165,24 +165,24 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// The steps run in this order: set the year, copy the ticked invoices, fetch cooi, then
+        /// The steps run in this order: set the year, ColumnHeader65 the ticked invoices, fetch ds_purchase_sales_by_tax, then
         /// build the amended list from it. Nothing happens unless some invoice is ticked and the
         /// derived year passes the check.
         /// </summary>
         private void OnAmendClick(object sender, EventArgs e)
         {
-            if (copi.CheckedItems.Count > ConstantLookup.ConstantLookup2(1242320))
+            if (lstItemsAtPartybasis.CheckedItems.Count > ConstantLookup.ConstantLookup2(1242320))
             {
                 int IMonth;
                 int IYear;
-                Singletons.StatusBar.bble(coon, cooo, out IMonth, out IYear);
+                Singletons.StatusBar.bble(fyear, monthid, out IMonth, out IYear);
                 if (IYear > ConstantLookup.ConstantLookup2(1242332))
                 {
                     SingletonHolder4008.gjiq(periodCombo, (object)IYear);
                     ShowSelectedInvoices();
-                    cooe = new GST_2PurchageRegisterMaster_BLL();
-                    cooi = Holder329.ilyt(cooe, cool, coom, coon, IntConverter.ggbc(SharedHolder198.imug(periodCombo)), ref cook);
-                    cooe = null;
+                    gst_purchaseregister = new GST_2PurchageRegisterMaster_BLL();
+                    ds_purchase_sales_by_tax = Holder329.ilyt(gst_purchaseregister, assid, prmsid, fyear, IntConverter.ggbc(SharedHolder198.imug(periodCombo)), ref appex);
+                    gst_purchaseregister = null;
                     LoadAmendedInvoices();
                 }
             }
@@ -194,18 +194,18 @@ namespace LORDADOR
 
         /// <summary>
         /// Copies each ticked master row into detailList by subitem index, so these indexes must
-        /// match the master list's columns. corh is also emptied here, before LoadAmendedInvoices
+        /// match the master list's columns. lstAmendedItems is also emptied here, before LoadAmendedInvoices
         /// refills it.
         /// </summary>
         private void ShowSelectedInvoices()
         {
             detailList.Items.Clear();
-            coqr.Items.Clear();
-            corh.Items.Clear();
-            corp.Text = cops.Text;
-            coro.Text = gstinValueLabel.Text;
+            lstItemsWisepurchase.Items.Clear();
+            lstAmendedItems.Items.Clear();
+            Label13.Text = txtFilterInputPurchase.Text;
+            Label9.Text = gstinValueLabel.Text;
             ListViewItem _li;
-            foreach (ListViewItem i in copi.CheckedItems)
+            foreach (ListViewItem i in lstItemsAtPartybasis.CheckedItems)
             {
                 _li = detailList.Items.Add(i.SubItems[ConstantLookup.ConstantLookup2(1242344)].Text);
                 _li.SubItems.Add(i.SubItems[ConstantLookup.ConstantLookup2(1242348)].Text);
@@ -220,21 +220,21 @@ namespace LORDADOR
                 _li.SubItems.Add(i.SubItems[ConstantLookup.ConstantLookup2(1242384)].Text);
                 _li.SubItems.Add(i.SubItems[ConstantLookup.ConstantLookup2(1242388)].Text);
             }
-            coph.Visible = ConstantLookup.ConstantLookup2(1242392) != 0;
+            GroupBox5.Visible = ConstantLookup.ConstantLookup2(1242392) != 0;
             detailGroup.Location = new Point(ConstantLookup.ConstantLookup2(1242396), ConstantLookup.ConstantLookup2(1242400));
             detailGroup.Visible = ConstantLookup.ConstantLookup2(1242404) != 0;
-            coox = ConstantLookup.ConstantLookup2(1242408) != 0;
+            IsPanGSTVisible = ConstantLookup.ConstantLookup2(1242408) != 0;
         }
 
         private void OnDetailItemDrag(object sender, ItemDragEventArgs e)
         {
             // The source list and the dragged item are kept in fields because the drop handlers
             // read them later, and no other state is passed between the two events.
-            coos = (ListView)sender;
-            coot = (ListViewItem)e.Item;
-            coot.Selected = ConstantLookup.ConstantLookup2(1242412) != 0;
-            coot = (ListViewItem)e.Item;
-            SingletonHolder0997.giks(coot, SharedHolder092.imll());
+            Lst2 = (ListView)sender;
+            it = (ListViewItem)e.Item;
+            it.Selected = ConstantLookup.ConstantLookup2(1242412) != 0;
+            it = (ListViewItem)e.Item;
+            SingletonHolder0997.giks(it, SharedHolder092.imll());
             DragDropEffects dropEffect = this.DoDragDrop(e.Item, (DragDropEffects)ConstantLookup.ConstantLookup2(1242416));
         }
 
@@ -260,23 +260,23 @@ namespace LORDADOR
 
         private void OnDetailDragDrop(object sender, DragEventArgs e)
         {
-            coou = (ListView)sender;
-            Singleton3376.hdoj(coot.SubItems[ConstantLookup.ConstantLookup2(1242428)], InstanceHolder3794.iwhb());
-            if (coou != null)
+            LstView = (ListView)sender;
+            Singleton3376.hdoj(it.SubItems[ConstantLookup.ConstantLookup2(1242428)], InstanceHolder3794.iwhb());
+            if (LstView != null)
             {
                 // A drop onto the list the drag started from is ignored. The lists are compared by
                 // Name.
-                if (coos.Name != coou.Name)
+                if (Lst2.Name != LstView.Name)
                 {
                     // An empty target list ends the drop with no change.
-                    if (coou.Items.Count > ConstantLookup.ConstantLookup2(1242432))
+                    if (LstView.Items.Count > ConstantLookup.ConstantLookup2(1242432))
                     {
                         if (detailList.SelectedItems.Count > ConstantLookup.ConstantLookup2(1242436))
                         {
                             // AddMatchedItem takes the detail list, then the amended list, then
                             // the detail row. Here the detail row is the one selected by the
                             // drag-over.
-                            AddMatchedItem(coou, coos, detailList.SelectedItems[ConstantLookup.ConstantLookup2(1242440)]);
+                            AddMatchedItem(LstView, Lst2, detailList.SelectedItems[ConstantLookup.ConstantLookup2(1242440)]);
                         }
                     }
                 }
@@ -285,28 +285,28 @@ namespace LORDADOR
 
         private void OnAmendedDragOver(object sender, DragEventArgs e)
         {
-            Point _pt = corh.PointToClient(new Point(e.X, e.Y));
-            ListViewItem _lstItem = corh.GetItemAt(_pt.X, _pt.Y);
+            Point _pt = lstAmendedItems.PointToClient(new Point(e.X, e.Y));
+            ListViewItem _lstItem = lstAmendedItems.GetItemAt(_pt.X, _pt.Y);
             if (_lstItem != null)
             {
                 _lstItem.Selected = ConstantLookup.ConstantLookup2(1242444) != 0;
-                SingletonHolder35512.hewl(corh);
+                SingletonHolder35512.hewl(lstAmendedItems);
             }
         }
 
         private void OnAmendedDragDrop(object sender, DragEventArgs e)
         {
-            coou = (ListView)sender;
-            Singleton3376.hdoj(coot.SubItems[ConstantLookup.ConstantLookup2(1242448)], InstanceHolder3794.iwhb());
-            if (coou != null)
+            LstView = (ListView)sender;
+            Singleton3376.hdoj(it.SubItems[ConstantLookup.ConstantLookup2(1242448)], InstanceHolder3794.iwhb());
+            if (LstView != null)
             {
-                if (coos.Name != coou.Name)
+                if (Lst2.Name != LstView.Name)
                 {
-                    if (coou.Items.Count > ConstantLookup.ConstantLookup2(1242452))
+                    if (LstView.Items.Count > ConstantLookup.ConstantLookup2(1242452))
                     {
-                        // The argument order is the same as in the detail drop: coos is the detail
-                        // list and coot is the dragged detail row.
-                        AddMatchedItem(coos, coou, coot);
+                        // The argument order is the same as in the detail drop: Lst2 is the detail
+                        // list and it is the dragged detail row.
+                        AddMatchedItem(Lst2, LstView, it);
                     }
                 }
             }
@@ -319,11 +319,11 @@ namespace LORDADOR
 
         private void OnAmendedItemDrag(object sender, ItemDragEventArgs e)
         {
-            coos = (ListView)sender;
-            coot = (ListViewItem)e.Item;
-            coot.Selected = ConstantLookup.ConstantLookup2(1242460) != 0;
-            coot = (ListViewItem)e.Item;
-            SingletonHolder0997.giks(coot, SharedHolder092.imll());
+            Lst2 = (ListView)sender;
+            it = (ListViewItem)e.Item;
+            it.Selected = ConstantLookup.ConstantLookup2(1242460) != 0;
+            it = (ListViewItem)e.Item;
+            SingletonHolder0997.giks(it, SharedHolder092.imll());
             DragDropEffects dropEffect = this.DoDragDrop(e.Item, (DragDropEffects)ConstantLookup.ConstantLookup2(1242464));
         }
     }

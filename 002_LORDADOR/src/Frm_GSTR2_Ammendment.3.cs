@@ -31,7 +31,7 @@ namespace LORDADOR
             ListViewItem matched = SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(matchList), ConstantLookup.ConstantLookup2(1242468));
             if (matched != null)
             {
-                ListViewItem row = SingletonHolder40112.hken(SelfHolder321.ifpz(coqr), SharedInstanceHolder1352.gerw(cops));
+                ListViewItem row = SingletonHolder40112.hken(SelfHolder321.ifpz(lstItemsWisepurchase), SharedInstanceHolder1352.gerw(txtFilterInputPurchase));
 
                 // Reads one cell of a row, with the cell picked by a lookup key.
                 Func<ListViewItem, int, string> cellText = (source, key) =>
@@ -75,11 +75,11 @@ namespace LORDADOR
 
                 // Every cell is copied above before either row is handed on here. Reading a cell
                 // after this point would depend on what gacy does to the row.
-                SingletonHolder1014.jftr(coor, cellText(matched, 1242716));
+                SingletonHolder1014.jftr(arrPartySelected, cellText(matched, 1242716));
                 InstanceHolder2929.gacy(SelfHolder321.ifpz(matchList), matched);
                 InstanceHolder2929.gacy(SelfHolder321.ifpz(detailList), item);
-                coos = null;
-                coot = null;
+                Lst2 = null;
+                it = null;
             }
         }
 
@@ -87,20 +87,20 @@ namespace LORDADOR
         {
             if (Sentinel053.goqw(periodCombo) > ConstantLookup.ConstantLookup2(1242720))
             {
-                // Reload only when the chosen entry differs from the one held in cope. Picking the
-                // same one again only shows a message built from cope's text.
-                if (Sentinel053.goqw(periodCombo) != Sentinel053.goqw(cope))
+                // Reload only when the chosen entry differs from the one held in CbbGSTMonth. Picking the
+                // same one again only shows a message built from CbbGSTMonth's text.
+                if (Sentinel053.goqw(periodCombo) != Sentinel053.goqw(CbbGSTMonth))
                 {
-                    cooe = InstanceHolder33316.hafk();
-                    // cook goes by ref, so this call can update it. cooe is set just before the
+                    gst_purchaseregister = InstanceHolder33316.hafk();
+                    // appex goes by ref, so this call can update it. gst_purchaseregister is set just before the
                     // call and cleared right after, so it is only held for this call.
-                    cooi = Holder329.ilyt(cooe, cool, coom, coon, IntConverter.ggbc(SharedHolder198.imug(periodCombo)), ref cook);
-                    cooe = null;
+                    ds_purchase_sales_by_tax = Holder329.ilyt(gst_purchaseregister, assid, prmsid, fyear, IntConverter.ggbc(SharedHolder198.imug(periodCombo)), ref appex);
+                    gst_purchaseregister = null;
                     LoadPeriodDetails();
                 }
                 else
                 {
-                    DialogResult result = SingletonHolder0436.ShowMessage(SingletonHolder1359.gstb(StringTable.LookupString(1011884), SharedInstanceHolder1352.gerw(cope), StringTable.LookupString(72146)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1242724), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1242728));
+                    DialogResult result = SingletonHolder0436.ShowMessage(SingletonHolder1359.gstb(StringTable.LookupString(1011884), SharedInstanceHolder1352.gerw(CbbGSTMonth), StringTable.LookupString(72146)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1242724), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1242728));
                 }
             }
             else
@@ -116,11 +116,11 @@ namespace LORDADOR
 
         private void OnSummaryListLoad(object sender, EventArgs e)
         {
-            // coow is what OnSummaryMouseUp checks before it acts. It is set here, in generate and
+            // ok is what OnSummaryMouseUp checks before it acts. It is set here, in generate and
             // in save.
-            SingletonHolder3259.gmxx(corw, ConstantLookup.ConstantLookup2(1242740) != 0);
-            SingletonHolder0997.giks(InstanceHolder0979.ghdy(SelfHolder321.ifpz(copi), coov), InstanceHolder3794.iwhb());
-            coow = ConstantLookup.ConstantLookup2(1242744) != 0;
+            SingletonHolder3259.gmxx(GroupBox8, ConstantLookup.ConstantLookup2(1242740) != 0);
+            SingletonHolder0997.giks(InstanceHolder0979.ghdy(SelfHolder321.ifpz(lstItemsAtPartybasis), bdUI), InstanceHolder3794.iwhb());
+            ok = ConstantLookup.ConstantLookup2(1242744) != 0;
         }
 
         private void OnGenerateClick(object sender, EventArgs e)
@@ -129,26 +129,26 @@ namespace LORDADOR
             int otherValue;
             // Only selectedValue decides what happens below. otherValue is filled but never read
             // here.
-            StatusBar.bble(coon, cooo, out otherValue, out selectedValue);
+            StatusBar.bble(fyear, monthid, out otherValue, out selectedValue);
             if (selectedValue > ConstantLookup.ConstantLookup2(1242756))
             {
-                // cosi must hold the new value before the reload, because the reload reads its
-                // period from cosi.
-                SingletonHolder4008.gjiq(cosi, (object)selectedValue);
-                SingletonHolder0997.giks(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(copi), ConstantLookup.ConstantLookup2(1242760)), SharedHolder092.imll());
-                // coov is stored here and later read by load and save to reach the same item of
-                // copi.
-                coov = InstanceHolder3837.jjdj(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(copi), ConstantLookup.ConstantLookup2(1242764)));
-                ListViewState.gaxy(SelfHolder321.ifpz(corz));
-                Sentinel0312.hhsx(corw, ConstantLookup.ConstantLookup2(1242768));
-                SharedHolder271.imzy(corw, ConstantLookup.ConstantLookup2(1242772));
-                Singleton2673.iqgy(corw, new System.Drawing.Point(ConstantLookup.ConstantLookup2(1242776), ConstantLookup.ConstantLookup2(1242780)));
-                SingletonHolder3259.gmxx(corw, ConstantLookup.ConstantLookup2(1242784) != 0);
-                Token3704.gqxo(corw);
-                coow = ConstantLookup.ConstantLookup2(1242788) != 0;
-                cooe = InstanceHolder33316.hafk();
-                cooi = Holder329.ilyt(cooe, cool, coom, coon, IntConverter.ggbc(SharedHolder198.imug(cosi)), ref cook);
-                cooe = null;
+                // CbbGSTYear must hold the new value before the reload, because the reload reads its
+                // period from CbbGSTYear.
+                SingletonHolder4008.gjiq(CbbGSTYear, (object)selectedValue);
+                SingletonHolder0997.giks(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lstItemsAtPartybasis), ConstantLookup.ConstantLookup2(1242760)), SharedHolder092.imll());
+                // bdUI is stored here and later read by load and save to reach the same item of
+                // lstItemsAtPartybasis.
+                bdUI = InstanceHolder3837.jjdj(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lstItemsAtPartybasis), ConstantLookup.ConstantLookup2(1242764)));
+                ListViewState.gaxy(SelfHolder321.ifpz(lstPartyinvoice));
+                Sentinel0312.hhsx(GroupBox8, ConstantLookup.ConstantLookup2(1242768));
+                SharedHolder271.imzy(GroupBox8, ConstantLookup.ConstantLookup2(1242772));
+                Singleton2673.iqgy(GroupBox8, new System.Drawing.Point(ConstantLookup.ConstantLookup2(1242776), ConstantLookup.ConstantLookup2(1242780)));
+                SingletonHolder3259.gmxx(GroupBox8, ConstantLookup.ConstantLookup2(1242784) != 0);
+                Token3704.gqxo(GroupBox8);
+                ok = ConstantLookup.ConstantLookup2(1242788) != 0;
+                gst_purchaseregister = InstanceHolder33316.hafk();
+                ds_purchase_sales_by_tax = Holder329.ilyt(gst_purchaseregister, assid, prmsid, fyear, IntConverter.ggbc(SharedHolder198.imug(CbbGSTYear)), ref appex);
+                gst_purchaseregister = null;
                 BindPartySummary();
             }
         }
@@ -157,30 +157,30 @@ namespace LORDADOR
         {
             if ((int)SharedHolder1402.hgtp(e) == ConstantLookup.ConstantLookup2(1242792))
             {
-                // Nothing happens on mouse-up unless the button test passes and coow is true.
-                if (coow)
+                // Nothing happens on mouse-up unless the button test passes and ok is true.
+                if (ok)
                 {
-                    SingletonHolder04810.hdyb(cosj, copi, IrisEchoHolder.hfir(e));
+                    SingletonHolder04810.hdyb(CmStrip1, lstItemsAtPartybasis, IrisEchoHolder.hfir(e));
                 }
             }
         }
 
         private void OnMonthComboChanged(object sender, EventArgs e)
         {
-            // This handler follows the same rules as OnPeriodComboChanged, but it reads cosi and
+            // This handler follows the same rules as OnPeriodComboChanged, but it reads CbbGSTYear and
             // rebinds the party summary instead of the period details.
-            if (Sentinel053.goqw(cosi) > ConstantLookup.ConstantLookup2(1242796))
+            if (Sentinel053.goqw(CbbGSTYear) > ConstantLookup.ConstantLookup2(1242796))
             {
-                if (Sentinel053.goqw(cosi) != Sentinel053.goqw(cope))
+                if (Sentinel053.goqw(CbbGSTYear) != Sentinel053.goqw(CbbGSTMonth))
                 {
-                    cooe = InstanceHolder33316.hafk();
-                    cooi = Holder329.ilyt(cooe, cool, coom, coon, IntConverter.ggbc(SharedHolder198.imug(cosi)), ref cook);
-                    cooe = null;
+                    gst_purchaseregister = InstanceHolder33316.hafk();
+                    ds_purchase_sales_by_tax = Holder329.ilyt(gst_purchaseregister, assid, prmsid, fyear, IntConverter.ggbc(SharedHolder198.imug(CbbGSTYear)), ref appex);
+                    gst_purchaseregister = null;
                     BindPartySummary();
                 }
                 else
                 {
-                    DialogResult result = SingletonHolder0436.ShowMessage(SingletonHolder1359.gstb(StringTable.LookupString(1011884), SharedInstanceHolder1352.gerw(cope), StringTable.LookupString(72146)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1242800), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1242804));
+                    DialogResult result = SingletonHolder0436.ShowMessage(SingletonHolder1359.gstb(StringTable.LookupString(1011884), SharedInstanceHolder1352.gerw(CbbGSTMonth), StringTable.LookupString(72146)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1242800), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1242804));
                 }
             }
             else
@@ -191,11 +191,11 @@ namespace LORDADOR
 
         private void BindPartySummary()
         {
-            ListViewState.gaxy(SelfHolder321.ifpz(corz));
-            // The filter is built around coop, so the summary rows follow whatever coop holds at
+            ListViewState.gaxy(SelfHolder321.ifpz(lstPartyinvoice));
+            // The filter is built around partyid, so the summary rows follow whatever partyid holds at
             // this moment.
-            IEnumerable<DataRow> summaryRows = (IEnumerable<DataRow>)SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(cooi), StringTable.LookupString(116284)), SingletonHolder2597.gcnu(StringTable.LookupString(1011618), (object)coop, StringTable.LookupString(1011753)));
-            EnumerableRowCollection<DataRow> partyRows = SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(coog), StringTable.LookupString(123539)));
+            IEnumerable<DataRow> summaryRows = (IEnumerable<DataRow>)SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(ds_purchase_sales_by_tax), StringTable.LookupString(116284)), SingletonHolder2597.gcnu(StringTable.LookupString(1011618), (object)partyid, StringTable.LookupString(1011753)));
+            EnumerableRowCollection<DataRow> partyRows = SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(ds_purchase_itemwise), StringTable.LookupString(123539)));
             // This is an inner join. A summary row with no party row sharing its key is dropped,
             // and a key that appears in several party rows produces one summary per match.
             List<PartywisePurchageSummary> summaries = summaryRows.Join(
@@ -203,17 +203,17 @@ namespace LORDADOR
                 new Func<DataRow, long>(PurchaseMappers.Instance.ReadThirdVoucherKey),
                 new Func<DataRow, long>(PurchaseMappers.Instance.ReadThirdPartyId),
                 new Func<DataRow, DataRow, PartywisePurchageSummary>(PurchaseMappers.Instance.BuildThirdPartywiseSummary)).ToList();
-            List<GST_2itemwisepurchaseregister> items = SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(cooi), StringTable.LookupString(124860)))
+            List<GST_2itemwisepurchaseregister> items = SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(ds_purchase_sales_by_tax), StringTable.LookupString(124860)))
                 .Select(new Func<DataRow, GST_2itemwisepurchaseregister>(PurchaseMappers.Instance.BuildThirdItemRegister)).ToList();
             if (summaries != null)
             {
                 // Rows are listed only when both the summary count and the item count pass their
-                // thresholds. Otherwise corz keeps whatever state the call above left it in.
+                // thresholds. Otherwise lstPartyinvoice keeps whatever state the call above left it in.
                 if (ListCounter.gsfp(summaries) > ConstantLookup.ConstantLookup2(1242816) && items != null)
                 {
                     if (Sentinel130.ixjv(items) > ConstantLookup.ConstantLookup2(1242820))
                     {
-                        cooj = InstanceHolder125.idcz();
+                        Obj_partywisePurchagesummary = InstanceHolder125.idcz();
                         foreach (PartywisePurchageSummary summary in summaries)
                         {
                             PartyRow partyRow = new PartyRow();
@@ -229,21 +229,21 @@ namespace LORDADOR
                             SharedHolder158.imra(partyRow.Summary, items.Where(partyRow.MatchesDiscountItem).Sum(new Func<GST_2itemwisepurchaseregister, decimal>(PurchaseMappers.Instance.ReadThirdDiscount)));
                             InstanceHolder39811.gkpy(partyRow.Summary, items.Where(partyRow.MatchesOtherChargesItem).Sum(new Func<GST_2itemwisepurchaseregister, decimal>(PurchaseMappers.Instance.ReadThirdOtherCharges)));
                             SingletonHolder3608.gjfk(partyRow.Summary, items.Where(partyRow.MatchesTotalAmountItem).Sum(new Func<GST_2itemwisepurchaseregister, decimal>(PurchaseMappers.Instance.ReadThirdTotalAmount)));
-                            SingletonHolder30418.gvba(cooj, partyRow.Summary);
+                            SingletonHolder30418.gvba(Obj_partywisePurchagesummary, partyRow.Summary);
                         }
-                        if (ListCounter.gsfp(cooj) > ConstantLookup.ConstantLookup2(1242824))
+                        if (ListCounter.gsfp(Obj_partywisePurchagesummary) > ConstantLookup.ConstantLookup2(1242824))
                         {
-                            foreach (PartywisePurchageSummary summary in cooj)
+                            foreach (PartywisePurchageSummary summary in Obj_partywisePurchagesummary)
                             {
-                                // corz goes by ref, so AddSummaryRow may replace the list field
+                                // lstPartyinvoice goes by ref, so AddSummaryRow may replace the list field
                                 // itself. Every later line uses the current field.
-                                AddSummaryRow(summary, ref corz);
+                                AddSummaryRow(summary, ref lstPartyinvoice);
                             }
-                            InstanceHolder2749.gabo(corz);
-                            if (InstanceHolder13711.gjve(SelfHolder321.ifpz(corz)) > ConstantLookup.ConstantLookup2(1242828))
+                            InstanceHolder2749.gabo(lstPartyinvoice);
+                            if (InstanceHolder13711.gjve(SelfHolder321.ifpz(lstPartyinvoice)) > ConstantLookup.ConstantLookup2(1242828))
                             {
-                                SingletonHolder2789.gmue(InstanceHolder0979.ghdy(SelfHolder321.ifpz(corz), ConstantLookup.ConstantLookup2(1242832)), ConstantLookup.ConstantLookup2(1242836) != 0);
-                                SingletonHolder35512.hewl(corz);
+                                SingletonHolder2789.gmue(InstanceHolder0979.ghdy(SelfHolder321.ifpz(lstPartyinvoice), ConstantLookup.ConstantLookup2(1242832)), ConstantLookup.ConstantLookup2(1242836) != 0);
+                                SingletonHolder35512.hewl(lstPartyinvoice);
                             }
                         }
                     }
@@ -253,23 +253,23 @@ namespace LORDADOR
 
         private void OnSaveClick(object sender, EventArgs e)
         {
-            if (InstanceHolder13711.gjve(SelfHolder321.ifpz(corz)) > ConstantLookup.ConstantLookup2(1242840))
+            if (InstanceHolder13711.gjve(SelfHolder321.ifpz(lstPartyinvoice)) > ConstantLookup.ConstantLookup2(1242840))
             {
-                // Saving needs two things: rows in corz, and the value read from the chosen item
+                // Saving needs two things: rows in lstPartyinvoice, and the value read from the chosen item
                 // above its threshold.
-                if (InstanceHolder3837.jjdj(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(corz), ConstantLookup.ConstantLookup2(1242844))) > ConstantLookup.ConstantLookup2(1242848))
+                if (InstanceHolder3837.jjdj(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(lstPartyinvoice), ConstantLookup.ConstantLookup2(1242844))) > ConstantLookup.ConstantLookup2(1242848))
                 {
                     AddSourceRow();
-                    SingletonHolder0997.giks(InstanceHolder0979.ghdy(SelfHolder321.ifpz(copi), coov), InstanceHolder3794.iwhb());
-                    coow = ConstantLookup.ConstantLookup2(1242852) != 0;
-                    coox = ConstantLookup.ConstantLookup2(1242856) != 0;
+                    SingletonHolder0997.giks(InstanceHolder0979.ghdy(SelfHolder321.ifpz(lstItemsAtPartybasis), bdUI), InstanceHolder3794.iwhb());
+                    ok = ConstantLookup.ConstantLookup2(1242852) != 0;
+                    IsPanGSTVisible = ConstantLookup.ConstantLookup2(1242856) != 0;
                 }
             }
         }
 
         private void OnApproveClick(object sender, EventArgs e)
         {
-            if (InstanceHolder13711.gjve(SelfHolder321.ifpz(coqr)) > ConstantLookup.ConstantLookup2(1242860))
+            if (InstanceHolder13711.gjve(SelfHolder321.ifpz(lstItemsWisepurchase)) > ConstantLookup.ConstantLookup2(1242860))
             {
                 // The form is reset only after SaveRegister returns true. If the save fails, every
                 // list and control keeps its entries.
@@ -279,12 +279,12 @@ namespace LORDADOR
                     InstanceHolder01913.grqf(this);
                     ResetState();
                     SingletonHolder3259.gmxx(detailGroup, ConstantLookup.ConstantLookup2(1242872) != 0);
-                    SingletonHolder3259.gmxx(coph, ConstantLookup.ConstantLookup2(1242876) != 0);
-                    SingletonHolder682.hjdu(coqr, ConstantLookup.ConstantLookup2(1242880));
-                    Sentinel0312.hhsx(coqr, ConstantLookup.ConstantLookup2(1242884));
-                    SingletonHolder3259.gmxx(cosl, ConstantLookup.ConstantLookup2(1242888) != 0);
-                    ListViewState.gaxy(SelfHolder321.ifpz(copi));
-                    SharedHolder1222.hgse(cops);
+                    SingletonHolder3259.gmxx(GroupBox5, ConstantLookup.ConstantLookup2(1242876) != 0);
+                    SingletonHolder682.hjdu(lstItemsWisepurchase, ConstantLookup.ConstantLookup2(1242880));
+                    Sentinel0312.hhsx(lstItemsWisepurchase, ConstantLookup.ConstantLookup2(1242884));
+                    SingletonHolder3259.gmxx(Panel1, ConstantLookup.ConstantLookup2(1242888) != 0);
+                    ListViewState.gaxy(SelfHolder321.ifpz(lstItemsAtPartybasis));
+                    SharedHolder1222.hgse(txtFilterInputPurchase);
                 }
             }
         }

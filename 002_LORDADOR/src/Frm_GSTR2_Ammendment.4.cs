@@ -18,25 +18,25 @@ namespace LORDADOR
             bool Flag = ConstantLookup.ConstantLookup2(1242892) != 0;
 
             // GST 2
-            cooe = new GSTBLL.GST_2PurchageRegisterMaster_BLL();
+            gst_purchaseregister = new GSTBLL.GST_2PurchageRegisterMaster_BLL();
 
             // Amendment
             GSTBLL.GST_2PurchageRegisterMaster_BLL amendmentBll = new GSTBLL.GST_2PurchageRegisterMaster_BLL();
 
-            // Each row in coqr fills both objects: the GST 2 register record and its amendment
+            // Each row in lstItemsWisepurchase fills both objects: the GST 2 register record and its amendment
             // record. The sub-item indexes read here must match the column order that AddSourceRow
             // builds.
-            foreach (ListViewItem Item in coqr.Items)
+            foreach (ListViewItem Item in lstItemsWisepurchase.Items)
             {
-                Sentinel17.iwqx(cooe.DataGST_2PurchageRegisterMaster, SharedInstanceHolder330.iini(Item.SubItems[ConstantLookup.ConstantLookup2(1242896)].Text));
-                InstanceHolder2114.iulo(cooe.DataGST_2PurchageRegisterMaster, SharedInstanceHolder330.iini(Item.SubItems[ConstantLookup.ConstantLookup2(1242900)].Text));
-                SingletonHolder442.hjbx(cooe.DataGST_2PurchageRegisterMaster, StringTable.LookupString(339164));
-                SingletonHolder0238.gskl(cooe.DataGST_2PurchageRegisterMaster, (short)ConstantLookup.ConstantLookup2(1242904));
-                SingletonHolder442.hjbx(cooe.DataGST_2PurchageRegisterMaster, StringTable.LookupString(213042));
+                Sentinel17.iwqx(gst_purchaseregister.DataGST_2PurchageRegisterMaster, SharedInstanceHolder330.iini(Item.SubItems[ConstantLookup.ConstantLookup2(1242896)].Text));
+                InstanceHolder2114.iulo(gst_purchaseregister.DataGST_2PurchageRegisterMaster, SharedInstanceHolder330.iini(Item.SubItems[ConstantLookup.ConstantLookup2(1242900)].Text));
+                SingletonHolder442.hjbx(gst_purchaseregister.DataGST_2PurchageRegisterMaster, StringTable.LookupString(339164));
+                SingletonHolder0238.gskl(gst_purchaseregister.DataGST_2PurchageRegisterMaster, (short)ConstantLookup.ConstantLookup2(1242904));
+                SingletonHolder442.hjbx(gst_purchaseregister.DataGST_2PurchageRegisterMaster, StringTable.LookupString(213042));
                 // The record is filled completely before these two calls. Reordering them with the
                 // setters above would change what they see.
-                SingletonHolder1765.jgab(cooe);
-                SingletonHolder24610.gtci(cooe);
+                SingletonHolder1765.jgab(gst_purchaseregister);
+                SingletonHolder24610.gtci(gst_purchaseregister);
 
                 Sentinel17.iwqx(amendmentBll.DataGST_2PurchageRegisterMaster, SharedInstanceHolder330.iini(Item.SubItems[ConstantLookup.ConstantLookup2(1242908)].Text));
                 // The short value written for the amendment record depends on this sub-item.
@@ -58,24 +58,24 @@ namespace LORDADOR
             // The amendment save is attempted only after the register save returns true. If the
             // second call fails, the first has already returned true, and only the message is
             // shown.
-            if (Singleton1273.ipga(cooe, ref cook))
+            if (Singleton1273.ipga(gst_purchaseregister, ref appex))
             {
-                if (Singleton1273.ipga(amendmentBll, ref cook))
+                if (Singleton1273.ipga(amendmentBll, ref appex))
                 {
                     Flag = ConstantLookup.ConstantLookup2(1242928) != 0;
                 }
                 else
                 {
                     Flag = ConstantLookup.ConstantLookup2(1242932) != 0;
-                    // cook is shared by both calls through ref, so the message shows whatever text
+                    // appex is shared by both calls through ref, so the message shows whatever text
                     // the failing call left in it.
-                    MessageBox.Show(Singleton2866.hdkl(cook), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1242936), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1242940));
+                    MessageBox.Show(Singleton2866.hdkl(appex), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1242936), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1242940));
                 }
             }
             else
             {
                 Flag = ConstantLookup.ConstantLookup2(1242944) != 0;
-                MessageBox.Show(Singleton2866.hdkl(cook), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1242948), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1242952));
+                MessageBox.Show(Singleton2866.hdkl(appex), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1242948), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1242952));
             }
 
             return Flag;
@@ -84,33 +84,33 @@ namespace LORDADOR
 
         #region UserDif Functions
         /// <summary>
-        /// Compares the coov row of copi with a selected row of corz. Both cells go through
+        /// Compares the bdUI row of lstItemsAtPartybasis with a selected row of lstPartyinvoice. Both cells go through
         /// Convert.ToDecimal, which throws on empty or non-numeric text.
         /// </summary>
         private decimal GetAmountDifference(int sourceColumn, int selectedIndex, int selectedColumn)
         {
             return SharedHolder0012.ToDecimal(
-                Convert.ToDecimal(copi.Items[coov].SubItems[sourceColumn].Text),
-                Convert.ToDecimal(corz.SelectedItems[selectedIndex].SubItems[selectedColumn].Text));
+                Convert.ToDecimal(lstItemsAtPartybasis.Items[bdUI].SubItems[sourceColumn].Text),
+                Convert.ToDecimal(lstPartyinvoice.SelectedItems[selectedIndex].SubItems[selectedColumn].Text));
         }
 
         /// <summary>
-        /// Rebuilds coqr as a single comparison row. SubItems.Add appends, so this add order is the
+        /// Rebuilds lstItemsWisepurchase as a single comparison row. SubItems.Add appends, so this add order is the
         /// column layout. SaveRegister and LoadDetailItems read cells by position and depend on it.
         /// The layout is 13 source cells, 11 selected cells, 7 differences, 2 source, 2 selected
         /// and 2 differences.
         /// </summary>
         private void AddSourceRow()
         {
-            // Clearing first keeps coqr at one row, so the row built here is the only one that can
+            // Clearing first keeps lstItemsWisepurchase at one row, so the row built here is the only one that can
             // be saved or moved.
-            coqr.Items.Clear();
+            lstItemsWisepurchase.Items.Clear();
 
-            ListViewItem source = copi.Items[coov];
-            // Expects corz to have a selected item; the selection indexer throws when it is empty.
-            ListView.SelectedListViewItemCollection selected = corz.SelectedItems;
+            ListViewItem source = lstItemsAtPartybasis.Items[bdUI];
+            // Expects lstPartyinvoice to have a selected item; the selection indexer throws when it is empty.
+            ListView.SelectedListViewItemCollection selected = lstPartyinvoice.SelectedItems;
 
-            ListViewItem row = coqr.Items.Add(source.SubItems[ConstantLookup.ConstantLookup2(1242956)].Text);
+            ListViewItem row = lstItemsWisepurchase.Items.Add(source.SubItems[ConstantLookup.ConstantLookup2(1242956)].Text);
             row.SubItems.Add(source.SubItems[ConstantLookup.ConstantLookup2(1242960)].Text);
             row.SubItems.Add(source.SubItems[ConstantLookup.ConstantLookup2(1242964)].Text);
             row.SubItems.Add(source.SubItems[ConstantLookup.ConstantLookup2(1242968)].Text);
@@ -166,25 +166,25 @@ namespace LORDADOR
                 ? GetAmountDifference(ConstantLookup.ConstantLookup2(1243324), ConstantLookup.ConstantLookup2(1243328), ConstantLookup.ConstantLookup2(1243332)).ToString() : "");
 
             // Once the row exists, these calls switch panels and move detailGroup, then apply
-            // settings to coqr.
-            SingletonHolder3259.gmxx(coph, ConstantLookup.ConstantLookup2(1243336) != 0);
+            // settings to lstItemsWisepurchase.
+            SingletonHolder3259.gmxx(GroupBox5, ConstantLookup.ConstantLookup2(1243336) != 0);
             detailGroup.Location = new Point(ConstantLookup.ConstantLookup2(1243340), ConstantLookup.ConstantLookup2(1243344));
             SingletonHolder3259.gmxx(detailGroup, ConstantLookup.ConstantLookup2(1243348) != 0);
-            SingletonHolder3259.gmxx(corw, ConstantLookup.ConstantLookup2(1243352) != 0);
-            SingletonHolder3259.gmxx(cosl, ConstantLookup.ConstantLookup2(1243356) != 0);
-            SingletonHolder682.hjdu(coqr, ConstantLookup.ConstantLookup2(1243360));
-            Sentinel0312.hhsx(coqr, ConstantLookup.ConstantLookup2(1243364));
+            SingletonHolder3259.gmxx(GroupBox8, ConstantLookup.ConstantLookup2(1243352) != 0);
+            SingletonHolder3259.gmxx(Panel1, ConstantLookup.ConstantLookup2(1243356) != 0);
+            SingletonHolder682.hjdu(lstItemsWisepurchase, ConstantLookup.ConstantLookup2(1243360));
+            Sentinel0312.hhsx(lstItemsWisepurchase, ConstantLookup.ConstantLookup2(1243364));
         }
 
         /// <summary>
-        /// Moves the selected coqr row into the detail lists. There must be a selected row, or the
+        /// Moves the selected lstItemsWisepurchase row into the detail lists. There must be a selected row, or the
         /// indexer throws.
         /// </summary>
         private void LoadDetailItems()
         {
-            ListView.SelectedListViewItemCollection selected = coqr.SelectedItems;
+            ListView.SelectedListViewItemCollection selected = lstItemsWisepurchase.SelectedItems;
 
-            // The same cells are copied in coqr column order, so detailList columns must match
+            // The same cells are copied in lstItemsWisepurchase column order, so detailList columns must match
             // that layout.
             ListViewItem row = detailList.Items.Add(selected[ConstantLookup.ConstantLookup2(1243372)].SubItems[ConstantLookup.ConstantLookup2(1243376)].Text);
             row.SubItems.Add(selected[ConstantLookup.ConstantLookup2(1243380)].SubItems[ConstantLookup.ConstantLookup2(1243384)].Text);
@@ -199,11 +199,11 @@ namespace LORDADOR
             row.SubItems.Add(selected[ConstantLookup.ConstantLookup2(1243452)].SubItems[ConstantLookup.ConstantLookup2(1243456)].Text);
             row.SubItems.Add(selected[ConstantLookup.ConstantLookup2(1243460)].SubItems[ConstantLookup.ConstantLookup2(1243464)].Text);
 
-            // The row is also copied into corh only when the filtered table lookup finds at least
+            // The row is also copied into lstAmendedItems only when the filtered table lookup finds at least
             // one matching row. An empty result skips it.
-            if (cooi.Tables[StringTable.LookupString(116284)].Select(SingletonHolder36011.hcjl(StringTable.LookupString(96355), selected[ConstantLookup.ConstantLookup2(1243468)].SubItems[ConstantLookup.ConstantLookup2(1243472)].Text)).Length != 0)
+            if (ds_purchase_sales_by_tax.Tables[StringTable.LookupString(116284)].Select(SingletonHolder36011.hcjl(StringTable.LookupString(96355), selected[ConstantLookup.ConstantLookup2(1243468)].SubItems[ConstantLookup.ConstantLookup2(1243472)].Text)).Length != 0)
             {
-                ListViewItem partyRow = corh.Items.Add(selected[ConstantLookup.ConstantLookup2(1243476)].SubItems[ConstantLookup.ConstantLookup2(1243480)].Text);
+                ListViewItem partyRow = lstAmendedItems.Items.Add(selected[ConstantLookup.ConstantLookup2(1243476)].SubItems[ConstantLookup.ConstantLookup2(1243480)].Text);
                 partyRow.SubItems.Add(selected[ConstantLookup.ConstantLookup2(1243484)].SubItems[ConstantLookup.ConstantLookup2(1243488)].Text);
                 partyRow.SubItems.Add(selected[ConstantLookup.ConstantLookup2(1243492)].SubItems[ConstantLookup.ConstantLookup2(1243496)].Text);
                 partyRow.SubItems.Add(selected[ConstantLookup.ConstantLookup2(1243500)].SubItems[ConstantLookup.ConstantLookup2(1243504)].Text);
@@ -219,24 +219,24 @@ namespace LORDADOR
             }
 
             // The row is removed last because every line above still reads from the selection.
-            coor.Add(selected[ConstantLookup.ConstantLookup2(1243580)].SubItems[ConstantLookup.ConstantLookup2(1243584)].Text);
-            // After removal, coqr no longer holds this row, so SaveRegister will not save it.
-            coqr.Items.Remove(selected[ConstantLookup.ConstantLookup2(1243588)]);
+            arrPartySelected.Add(selected[ConstantLookup.ConstantLookup2(1243580)].SubItems[ConstantLookup.ConstantLookup2(1243584)].Text);
+            // After removal, lstItemsWisepurchase no longer holds this row, so SaveRegister will not save it.
+            lstItemsWisepurchase.Items.Remove(selected[ConstantLookup.ConstantLookup2(1243588)]);
         }
         #endregion
 
         #region User Defined Events
         /// <summary>
         /// The context menu opens only for the matching mouse button and only after OnCommitRow has
-        /// set coox.
+        /// set IsPanGSTVisible.
         /// </summary>
         private void OnListMouseClick(object sender, MouseEventArgs e)
         {
             if ((int)e.Button == ConstantLookup.ConstantLookup2(1243368))
             {
-                if (coox)
+                if (IsPanGSTVisible)
                 {
-                    cosr.Show(coqr, e.Location);
+                    CmStrip2.Show(lstItemsWisepurchase, e.Location);
                 }
             }
         }
@@ -251,22 +251,22 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// A comparison row is built only when corz has items and the jjdj check on the selected
+        /// A comparison row is built only when lstPartyinvoice has items and the jjdj check on the selected
         /// item passes.
         /// </summary>
         private void OnCommitRow(object sender, EventArgs e)
         {
-            if (corz.Items.Count > ConstantLookup.ConstantLookup2(1243592))
+            if (lstPartyinvoice.Items.Count > ConstantLookup.ConstantLookup2(1243592))
             {
-                if (InstanceHolder3837.jjdj(corz.SelectedItems[ConstantLookup.ConstantLookup2(1243596)]) > ConstantLookup.ConstantLookup2(1243600))
+                if (InstanceHolder3837.jjdj(lstPartyinvoice.SelectedItems[ConstantLookup.ConstantLookup2(1243596)]) > ConstantLookup.ConstantLookup2(1243600))
                 {
                     this.AddSourceRow();
-                    // This runs after AddSourceRow because that method still reads the coov item
-                    // of copi.
-                    SingletonHolder0997.giks(copi.Items[coov], InstanceHolder3794.iwhb());
-                    coow = ConstantLookup.ConstantLookup2(1243604) != 0;
-                    // Setting coox enables the context menu in OnListMouseClick.
-                    coox = ConstantLookup.ConstantLookup2(1243608) != 0;
+                    // This runs after AddSourceRow because that method still reads the bdUI item
+                    // of lstItemsAtPartybasis.
+                    SingletonHolder0997.giks(lstItemsAtPartybasis.Items[bdUI], InstanceHolder3794.iwhb());
+                    ok = ConstantLookup.ConstantLookup2(1243604) != 0;
+                    // Setting IsPanGSTVisible enables the context menu in OnListMouseClick.
+                    IsPanGSTVisible = ConstantLookup.ConstantLookup2(1243608) != 0;
                 }
             }
         }

@@ -14,28 +14,6 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label captionLabel5;
         internal global::System.Windows.Forms.Label captionLabel6;
         internal global::System.Windows.Forms.Button closeButton;
-        private global::GSTBLL.GST_2PurchageRegisterMaster_BLL cooe;
-        private global::System.Data.DataSet coog;
-        private global::System.Data.DataSet cooi;
-        private global::System.Collections.Generic.List<global::LORDADOR.PartywisePurchageSummary> cooj;
-        private string coop;
-        private global::System.Collections.ArrayList coor;
-        private global::System.Windows.Forms.ListView coos;
-        private global::System.Windows.Forms.ListViewItem coot;
-        private global::System.Windows.Forms.ListView coou;
-        private int coov;
-        private bool coow;
-        private bool coox;
-        private global::System.Windows.Forms.Control coph;
-        private global::System.Windows.Forms.ListView copi;
-        private global::System.Windows.Forms.Control cops;
-        private global::System.Windows.Forms.ListView coqr;
-        private global::System.Windows.Forms.ListView corh;
-        private global::System.Windows.Forms.Control corw;
-        private global::System.Windows.Forms.ListView corz;
-        private global::System.Windows.Forms.ComboBox cosi;
-        private global::System.Windows.Forms.ToolStripDropDown cosj;
-        private global::System.Windows.Forms.Control cosl;
         internal global::System.Windows.Forms.ColumnHeader detailColumn10;
         internal global::System.Windows.Forms.ColumnHeader detailColumn11;
         internal global::System.Windows.Forms.ColumnHeader detailColumn12;
@@ -170,7 +148,6 @@ namespace LORDADOR
         private global::WebControl.WebPanel wgt;
         private global::System.Windows.Forms.ListBox wgw;
         private global::WebControl.WebCombo whf;
-        private string cooq;
         private int wds;
     }
 }
