@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace LORDADOR
+{
+    partial class frm_HSN_summary_outwardsupplies
+    {
+        /// <summary>The HSN summary rows read from the sheet (LoadSummaryItems), checked by ValidateRowCounts and saved by SaveSummary2.</summary>
+        private List<cls_HSN_summary_outwardsupplies> summaryRows;
+        /// <summary>The rows that SaveSummary2 stores.</summary>
+        private List<cls_HSN_summary_outwardsupplies> FilteredRows;
+    }
+}
