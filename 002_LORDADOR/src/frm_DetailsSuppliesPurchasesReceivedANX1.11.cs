@@ -14,7 +14,7 @@ namespace LORDADOR {
         /// a single ExportToExcel call. A line matched by several filters is recorded once per
         /// section. The block order sets the order in which sections reach the export.
         /// </summary>
-        private void FillPurchaseReport() {
+        partial void FillPurchaseReport() {
             // Set by any section that finds lines. It alone decides whether the controls and the
             // sheet are updated at the end.
             bool check = false;

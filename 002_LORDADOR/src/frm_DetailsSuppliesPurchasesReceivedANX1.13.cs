@@ -243,7 +243,7 @@ namespace LORDADOR
         /// Passes a table of the set, picked by looked-up index, to FillSheetRows when the table
         /// checked first has more rows than the threshold. The DataSet itself is not modified here.
         /// </summary>
-        private void TrimNestedTables(DataSet dataSet)
+        partial void TrimNestedTables(DataSet dataSet)
         {
             if (Singletons.InstanceHolder2738.jkrt(Singletons.RowAccessor.gvxo(Singletons.SharedHolder012.imfd(Singletons.Singleton2974.itkp(dataSet), Singletons.ConstantLookup.ConstantLookup2(1178744)))) > Singletons.ConstantLookup.ConstantLookup2(1178748))
             {

@@ -37,7 +37,7 @@ namespace LORDADOR
         /// below starts writing where the previous block stopped, so reordering the blocks changes
         /// the grid row of every later entry.
         /// </summary>
-        private void FillDetailsGrid(string filePath)
+        partial void FillDetailsGrid(string filePath)
         {
             DataSet dataSet = SingletonHolder0407.CreateDataSet();
             try

@@ -106,7 +106,7 @@ namespace LORDADOR
         /// Each table has one string column. TradeBazaar dealers get fewer register and count rows.
         /// The goods and irt tables begin with a blank row.
         /// </summary>
-        private void CreateReportTables()
+        partial void CreateReportTables()
         {
             registerTable = new DataTable();
             registerTable.Columns.Add(StringTable.LookupString(524872), typeof(string));
@@ -172,7 +172,7 @@ namespace LORDADOR
             balanceTable.Rows.Add(StringTable.LookupString(293818));
         }
 
-        private void LoadPurchaseSummary()
+        partial void LoadPurchaseSummary()
         {
             this.purchaseRegisterBll = GST_2PurchageRegisterMaster_BLL.obj();
             this.ResultData = this.purchaseRegisterBll.get_Data_PartywisePurchageSummary(Assesseeid, PremiseId, FiscalYear, MonthNumber, ref lastError);

@@ -10,7 +10,7 @@ namespace LORDADOR
 
     public partial class frm_DetailsSuppliesPurchasesReceivedANX1 : Form
     {
-        private void InitializeGrid()
+        partial void InitializeGrid()
         {
             Marker2563.gllc(this.cmax, SingletonHolder2969.gmvq());
             SingletonHolder31013.hjwz(this.cmax, InstanceHolder2268.jkob());
@@ -134,7 +134,7 @@ namespace LORDADOR
             }
         }
 
-        private void WriteSummaryFormulas(int startRow, int endRow)
+        partial void WriteSummaryFormulas(int startRow, int endRow)
         {
             this.ApplyNumberFormat(this.JoinAddress(1174296, 293787, startRow, 536469, endRow));
             this.ApplyNumberFormat(this.JoinAddress(1174316, 293793, startRow, 1010040, endRow));
@@ -184,7 +184,7 @@ namespace LORDADOR
             SingletonHolder17522.goge(Sentinel3802.gpqx(range), RangeBorderStyle.GraySolid);
         }
 
-        private void SetRowWrapMode()
+        partial void SetRowWrapMode()
         {
             SingletonHolder0528.gsmr(SharedInstanceHolder2982.gffi(SingletonHolder16221.ggpw(InstanceHolder37810.giaq(this.sheet), Holder323.ilyh(StringTable.LookupString(1091867), this.CurrentRow))), (TextWrapMode)ConstantLookup.ConstantLookup2(1174460));
         }
@@ -216,7 +216,7 @@ namespace LORDADOR
             ComboLoader.gvhq(this.StatusLabel, StringTable.LookupString(1092195));
         }
 
-        private void LoadPartyData()
+        partial void LoadPartyData()
         {
             this.partyMasterBll = Sentinel51.iwwz();
             // lastError is passed by reference so the loader can report a failure through it. The

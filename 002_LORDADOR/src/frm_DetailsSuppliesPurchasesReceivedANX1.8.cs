@@ -10,7 +10,7 @@ namespace LORDADOR
         /// text plus rowNo. The record is stored on the row's first cell, and the row is tinted
         /// when party grouping is active.
         /// </summary>
-        private void FillSummaryRow(PartywisePurchageSummary summary, int rowNo)
+        partial void FillSummaryRow(PartywisePurchageSummary summary, int rowNo)
         {
             string displayText = "";
             // Picks the display text from up to three sources. If the normalized value is empty,
@@ -221,7 +221,7 @@ namespace LORDADOR
         /// current link text chooses between two sizes, and the text is swapped so clicks
         /// alternate. If the text matches neither state, nothing changes.
         /// </summary>
-        private void ToggleSidePanel(bool collapse = true)
+        partial void ToggleSidePanel(bool collapse = true)
         {
             if (collapse)
             {

@@ -175,11 +175,8 @@ namespace LORDADOR
             this.panelMain.Controls.Add(this.panelRight);
             // contextMenu: the sheet's menu, shown by workSheet_CellMouseDown on a right click.
             this.contextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.menuPaste, this.menuDeleteAll, this.menuExport, this.menuExportExcel, this.menuShowErrors });
-            // Handlers.
-            this.linkExpand.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnExpandLinkClicked);
-            this.linkCollapse.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnCollapseLinkClicked);
-            this.chkShowAll.CheckedChanged += new System.EventHandler(this.ToggleAllItems);
-            this.searchTextBox.TextChanged += new System.EventHandler(this.HandleSearchChanged);
+            // Handlers. The Shown, link, check box and search handlers of .3, .8, .14 and .12 are joined
+            // again once those parts build (they wait).
             this.btnExit.Click += new System.EventHandler(this.butClose_Click);
             // frm_DetailsSuppliesPurchasesReceivedANX1
             this.ClientSize = new System.Drawing.Size(1000, 640);
@@ -188,7 +185,6 @@ namespace LORDADOR
             this.Controls.Add(this.groupMenu);
             this.Controls.Add(this.groupHeader);
             this.Name = "frm_DetailsSuppliesPurchasesReceivedANX1";
-            this.Shown += new System.EventHandler(this.OnFormShown);
             this.groupHeader.ResumeLayout(false);
             this.groupFilter.ResumeLayout(false);
             this.splitContainer.Panel1.ResumeLayout(false);

@@ -1,0 +1,24 @@
+using Singletons;
+using unvell.ReoGrid;
+using unvell.ReoGrid.CellTypes;
+
+namespace LORDADOR
+{
+    public static partial class ClsCommon
+    {
+        /// <summary>
+        /// Puts the body on the cell (the ANX-1 purchase register's SendOption); its twin makes the same call
+        /// in the same loop through SingletonHolder22720.ApplyCell.
+        /// </summary>
+        public static void SetCellBorder(Worksheet worksheet, CellPosition position, CellBody body)
+        {
+            SingletonHolder22720.ApplyCell(worksheet, position, body);
+        }
+
+        /// <summary>The plain cell body; the twin's same loop passes InstanceHolder02910.GetCellValue().</summary>
+        public static CellBody NormalBorderStyle()
+        {
+            return InstanceHolder02910.GetCellValue();
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System.Data;
+using unvell.ReoGrid.Events;
+
+namespace LORDADOR
+{
+    public partial class frm_DetailsSuppliesPurchasesReceivedANX1
+    {
+        // The steps that SendOption, its overload and FillGrid call, whose parts wait (session 12's pattern, as
+        // the twin frm_DetailsSuppliesPurchasesReceived does): until a part builds, its call does nothing.
+        partial void InitializeGrid();
+        partial void SetRowWrapMode();
+        partial void WriteSummaryFormulas(int startRow, int endRow);
+        partial void LoadPartyData();
+        partial void CreateReportTables();
+        partial void LoadPurchaseSummary();
+        partial void FillDetailsGrid(string filePath);
+        partial void TrimNestedTables(DataSet dataSet);
+        partial void FillPurchaseReport();
+        partial void FillSummaryRow(PartywisePurchageSummary summary, int rowNo);
+        partial void ToggleSidePanel(bool collapse = true);
+        partial void FillGrid();
+        partial void workSheet_CellMouseDownBody(object sender, CellMouseEventArgs e);
+
+        /// <summary>The sheet's CellMouseDown handler that SendOption attaches; its body (.CellHighlight) waits.</summary>
+        private void workSheet_CellMouseDown(object sender, CellMouseEventArgs e)
+        {
+            workSheet_CellMouseDownBody(sender, e);
+        }
+
+        /// <summary>
+        /// SendOption's step for the filing-details and return-status openings, which no file holds: as in the
+        /// twin (frm_DetailsSuppliesPurchasesReceived.s18-dspr18.cs), it shows the workbook saved at FileName in
+        /// the form's sheet.
+        /// </summary>
+        private void ViewErrWorkSheet(string FileName)
+        {
+            grid.Load(FileName);
+        }
+    }
+}
