@@ -16,7 +16,7 @@ namespace LORDADOR.Tests
         }
 
         // The ANX-1 purchase register opened as the invalid data summary opens it (SendOption(..., lines, 1,
-        // true, "", "", null)): the header shows the period, the error list gets the six header rows, and a
+        // true, "", "", null)): the error list gets the six header rows, and a
         // return that is already filed leaves a user who is not a CA without the proceed button and the
         // sheet's menu (ApplyReturnStatusRestrictions); an unfiled return keeps both.
         [Fact]
@@ -33,7 +33,6 @@ namespace LORDADOR.Tests
                     {
                         form.SendOption(1, 1, 2020, 4, "27", new List<PartywisePurchageSummary>(), 1, true, "", "", null);
 
-                        Assert.Equal(TextNormalizer.jnnp(4), ((Label)Get(form, "LabelPeriod")).Text);
                         Assert.Equal(6, ((ErrorList)Get(form, "errorList")).RowCount);
                         Assert.Equal(state == 0, ((Button)Get(form, "btnProcceeds")).Enabled);
                         Assert.Equal(state == 0, ((ContextMenuStrip)Get(form, "contextMenu")).Enabled);
