@@ -142,7 +142,7 @@ namespace LORDADOR
             Singletons.InstanceHolder3379.SetFilter(dialog, Singletons.StringTable.LookupString(358537));
             if ((int)Singletons.InstanceHost373.ShowDialog(dialog) == Singletons.ConstantLookup.ConstantLookup2(1180236))
             {
-                unvell.ReoGrid.ReoGridControl grid = cmax;
+                unvell.ReoGrid.ReoGridControl grid = this.grid;
                 Singletons.InstanceHolder482.SetWorksheetName(Singletons.InstanceHolder14416.GetCurrentWorksheet(grid), Singletons.StringTable.LookupString(427457));
                 Singletons.SingletonHolder0107.Save(grid, Singletons.InstanceHolder3199.GetFileName(dialog), (unvell.ReoGrid.IO.FileFormat)Singletons.ConstantLookup.ConstantLookup2(1180240));
                 try

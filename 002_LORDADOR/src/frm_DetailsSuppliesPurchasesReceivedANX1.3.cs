@@ -12,9 +12,9 @@ namespace LORDADOR
     {
         partial void InitializeGrid()
         {
-            Marker2563.gllc(this.cmax, SingletonHolder2969.gmvq());
-            SingletonHolder31013.hjwz(this.cmax, InstanceHolder2268.jkob());
-            this.sheet = InstanceHolder14416.haxt(this.cmax);
+            Marker2563.gllc(this.grid, SingletonHolder2969.gmvq());
+            SingletonHolder31013.hjwz(this.grid, InstanceHolder2268.jkob());
+            this.sheet = InstanceHolder14416.haxt(this.grid);
             // CurrentRow is passed by reference, so this call may move it. The row-based addresses
             // after it depend on these calls running in this order.
             SingletonHolder34911.hcip(this.sheet, SingletonHolder36011.hcjl(StringTable.LookupString(1091483), SingletonHolder0998.gsqh(ref this.CurrentRow)), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1173516), null);
@@ -214,15 +214,6 @@ namespace LORDADOR
             // This runs after both branches, so it sets the label's final text even where the
             // first branch set it earlier.
             ComboLoader.gvhq(this.StatusLabel, StringTable.LookupString(1092195));
-        }
-
-        partial void LoadPartyData()
-        {
-            this.partyMasterBll = Sentinel51.iwwz();
-            // lastError is passed by reference so the loader can report a failure through it. The
-            // business object is dropped right after the single load.
-            this.LoadedData = SharedInstanceHolder141.igxs(this.partyMasterBll, this.Assesseeid, this.PremiseId, ref this.lastError);
-            this.partyMasterBll = null;
         }
     }
 }

@@ -4,7 +4,6 @@ namespace LORDADOR
 {
     partial class frm_DetailsSuppliesPurchasesReceivedANX1
     {
-        internal global::unvell.ReoGrid.ReoGridControl cmax;
         private global::unvell.ReoGrid.ReoGridControl gridControl;
         private global::unvell.ReoGrid.ReoGridControl reoGridControl1;
     }

@@ -175,8 +175,8 @@ namespace LORDADOR
             this.panelMain.Controls.Add(this.panelRight);
             // contextMenu: the sheet's menu, shown by workSheet_CellMouseDown on a right click.
             this.contextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.menuPaste, this.menuDeleteAll, this.menuExport, this.menuExportExcel, this.menuShowErrors });
-            // Handlers. The Shown, link, check box and search handlers of .3, .8, .14 and .12 are joined
-            // again once those parts build (they wait).
+            // Handlers. The link, check box and search handlers of .8, .14 and .12 are joined again once
+            // those parts build (they wait).
             this.btnExit.Click += new System.EventHandler(this.butClose_Click);
             // frm_DetailsSuppliesPurchasesReceivedANX1
             this.ClientSize = new System.Drawing.Size(1000, 640);
@@ -185,6 +185,7 @@ namespace LORDADOR
             this.Controls.Add(this.groupMenu);
             this.Controls.Add(this.groupHeader);
             this.Name = "frm_DetailsSuppliesPurchasesReceivedANX1";
+            this.Shown += new System.EventHandler(this.OnFormShown);
             this.groupHeader.ResumeLayout(false);
             this.groupFilter.ResumeLayout(false);
             this.splitContainer.Panel1.ResumeLayout(false);

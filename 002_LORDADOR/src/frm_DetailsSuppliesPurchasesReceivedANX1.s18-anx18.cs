@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using unvell.ReoGrid.Events;
 
@@ -35,6 +36,23 @@ namespace LORDADOR
         private void ViewErrWorkSheet(string FileName)
         {
             grid.Load(FileName);
+        }
+
+        /// <summary>
+        /// The sheet's BeforeCellEdit handler, which InitializeGrid (.3) creates once and caches; no file holds
+        /// the class. Guess, as the twin's ReportDelegateCache.BlockCellEdit at the same place: it blocks typing
+        /// into a cell, as the rows come in by paste, by the import or from the opener's list.
+        /// </summary>
+        internal sealed class DelegateCache
+        {
+            internal static readonly DelegateCache Instance = new DelegateCache();
+
+            internal static EventHandler<CellBeforeEditEventArgs> CachedDelegate049;
+
+            internal void OnBeforeCellEdit(object sender, CellBeforeEditEventArgs e)
+            {
+                e.IsCancelled = true;
+            }
         }
     }
 }

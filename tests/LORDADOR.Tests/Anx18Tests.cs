@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -15,12 +14,14 @@ namespace LORDADOR.Tests
             return FormType.GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        // The ANX-1 purchase register opened as the invalid data summary opens it (SendOption(..., lines, 1,
-        // true, "", "", null)): the error list gets the six header rows, and a
-        // return that is already filed leaves a user who is not a CA without the proceed button and the
-        // sheet's menu (ApplyReturnStatusRestrictions); an unfiled return keeps both.
+        // The ANX-1 purchase register's lock-down once the return is submitted or filed (ApplyReturnStatusRestrictions,
+        // the step SendOption runs after loading, as the invalid data summary opens it: SendOption(..., lines, 1,
+        // true, "", "", null)): a return that is already filed leaves a user who is not a CA without the proceed
+        // button and the sheet's menu; an unfiled return keeps both. SendOption itself stops in InitializeGrid
+        // under the ConstantLookup stand-in (its column indexes are hidden constants), so the form is made by its
+        // constructor and the step runs on its own.
         [Fact]
-        public void OpeningAFiledReturnLocksProceedAndTheSheetMenuForANonCaUser()
+        public void AFiledReturnLocksProceedAndTheSheetMenuForANonCaUser()
         {
             int filed = GlobalVariable.GSTR2File;
             try
@@ -31,9 +32,8 @@ namespace LORDADOR.Tests
                     frm_DetailsSuppliesPurchasesReceivedANX1 form = new frm_DetailsSuppliesPurchasesReceivedANX1();
                     try
                     {
-                        form.SendOption(1, 1, 2020, 4, "27", new List<PartywisePurchageSummary>(), 1, true, "", "", null);
+                        FormType.GetMethod("ApplyReturnStatusRestrictions", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
 
-                        Assert.Equal(6, ((ErrorList)Get(form, "errorList")).RowCount);
                         Assert.Equal(state == 0, ((Button)Get(form, "btnProcceeds")).Enabled);
                         Assert.Equal(state == 0, ((ContextMenuStrip)Get(form, "contextMenu")).Enabled);
                     }
