@@ -10,11 +10,11 @@ namespace LORDADOR
 
     public partial class frm_DetailsSuppliesPurchasesReceivedANX1 : Form
     {
-        private void InitializeGrid()
+        partial void InitializeGrid()
         {
-            Marker2563.gllc(this.cmax, SingletonHolder2969.gmvq());
-            SingletonHolder31013.hjwz(this.cmax, InstanceHolder2268.jkob());
-            this.sheet = InstanceHolder14416.haxt(this.cmax);
+            Marker2563.gllc(this.grid, SingletonHolder2969.gmvq());
+            SingletonHolder31013.hjwz(this.grid, InstanceHolder2268.jkob());
+            this.sheet = InstanceHolder14416.haxt(this.grid);
             // CurrentRow is passed by reference, so this call may move it. The row-based addresses
             // after it depend on these calls running in this order.
             SingletonHolder34911.hcip(this.sheet, SingletonHolder36011.hcjl(StringTable.LookupString(1091483), SingletonHolder0998.gsqh(ref this.CurrentRow)), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1173516), null);
@@ -134,7 +134,7 @@ namespace LORDADOR
             }
         }
 
-        private void WriteSummaryFormulas(int startRow, int endRow)
+        partial void WriteSummaryFormulas(int startRow, int endRow)
         {
             this.ApplyNumberFormat(this.JoinAddress(1174296, 293787, startRow, 536469, endRow));
             this.ApplyNumberFormat(this.JoinAddress(1174316, 293793, startRow, 1010040, endRow));
@@ -184,7 +184,7 @@ namespace LORDADOR
             SingletonHolder17522.goge(Sentinel3802.gpqx(range), RangeBorderStyle.GraySolid);
         }
 
-        private void SetRowWrapMode()
+        partial void SetRowWrapMode()
         {
             SingletonHolder0528.gsmr(SharedInstanceHolder2982.gffi(SingletonHolder16221.ggpw(InstanceHolder37810.giaq(this.sheet), Holder323.ilyh(StringTable.LookupString(1091867), this.CurrentRow))), (TextWrapMode)ConstantLookup.ConstantLookup2(1174460));
         }
@@ -214,15 +214,6 @@ namespace LORDADOR
             // This runs after both branches, so it sets the label's final text even where the
             // first branch set it earlier.
             ComboLoader.gvhq(this.StatusLabel, StringTable.LookupString(1092195));
-        }
-
-        private void LoadPartyData()
-        {
-            this.partyMasterBll = Sentinel51.iwwz();
-            // lastError is passed by reference so the loader can report a failure through it. The
-            // business object is dropped right after the single load.
-            this.LoadedData = SharedInstanceHolder141.igxs(this.partyMasterBll, this.Assesseeid, this.PremiseId, ref this.lastError);
-            this.partyMasterBll = null;
         }
     }
 }
