@@ -23,9 +23,13 @@ namespace LORDADOR.Tests
         [Fact]
         public void AFiledReturnLocksProceedAndTheSheetMenuForANonCaUser()
         {
-            int filed = GlobalVariable.GSTR2File;
+            int filed = GlobalVariable.GSTR2File, submitted = GlobalVariable.GSTR2Submit;
+            UserType user = GlobalVariable.Global_UserType;
             try
             {
+                // Another test leaves a user type behind; the stand-in's CA user type is 2 (UserType.User).
+                GlobalVariable.Global_UserType = UserType.Administrator;
+                GlobalVariable.GSTR2Submit = 0;
                 foreach (int state in new[] { 1, 0 })
                 {
                     GlobalVariable.GSTR2File = state;
@@ -46,6 +50,8 @@ namespace LORDADOR.Tests
             finally
             {
                 GlobalVariable.GSTR2File = filed;
+                GlobalVariable.GSTR2Submit = submitted;
+                GlobalVariable.Global_UserType = user;
             }
         }
     }
