@@ -569,7 +569,7 @@ namespace LORDADOR
             this.exitButton.Text = StringTable.LookupString(492059);
             this.exitButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(350412);
             this.exitButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(350416) != 0;
-            this.exitButton.Click += new System.EventHandler(this.ExportGridToXlsxFiltered);
+            this.exitButton.Click += (sender, e) => this.ExportGridToXlsxFiltered(sender, e);
             // 
             // printButton
             // 
@@ -601,7 +601,7 @@ namespace LORDADOR
             this.exportButton.Text = StringTable.LookupString(279181);
             this.exportButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(350548);
             this.exportButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(350552) != 0;
-            this.exportButton.Click += new System.EventHandler(this.ExportGridToXlsx);
+            this.exportButton.Click += (sender, e) => this.ExportGridToXlsx(sender, e);
             // 
             // refreshButton
             // 

@@ -497,25 +497,6 @@ namespace LORDADOR
             }
 
             /// <summary>
-            /// Builds one e-invoice item per rate group, with the same setters and result shape as
-            /// the e-invoice AggregateB2BGroup overload. The amount delegates are cached in their
-            /// own fields.
-            /// </summary>
-            internal GSTR1_Einv_Itm AggregateEinvSecondaryGroup(IGrouping<AmountGroupKey<double>, GSTR1_Einv_Itm> group)
-            {
-                GSTR1_Einv_Itm result = SingletonHolder10319.CreateEinvItem();
-                GSTR1_Einv_ItmDet detail = Singleton110.CreateItemDetail();
-                SingletonSlot067.SetRate(detail, InstanceHolder1933.GetKeyValue(SingletonSlot093.GetKey(group)));
-                SingletonSlot041.SetTaxableValue(detail, group.Sum(EinvSecondaryTaxableValueSelector ?? (EinvSecondaryTaxableValueSelector = Instance.GetEinvSecondaryTaxableValue)));
-                SingletonSlot015.SetIgst(detail, group.Sum(EinvSecondaryIgstValueSelector ?? (EinvSecondaryIgstValueSelector = Instance.ReadTaxableValueA)));
-                InstanceHolder4013.SetCgst(detail, group.Sum(EinvSecondaryCgstValueSelector ?? (EinvSecondaryCgstValueSelector = Instance.ReadIgstAmountA)));
-                InstanceHolder3753.SetSgst(detail, group.Sum(EinvSecondarySgstValueSelector ?? (EinvSecondarySgstValueSelector = Instance.ReadCgstAmountA)));
-                InstanceHolder3493.SetCess(detail, group.Sum(EinvSecondaryCessValueSelector ?? (EinvSecondaryCessValueSelector = Instance.ReadSgstAmountA)));
-                InstanceHolder3233.SetItemDetail(result, detail);
-                return result;
-            }
-
-            /// <summary>
             /// Reads the same taxable value as GetEinvPrimaryTaxableValue.
             /// </summary>
             internal double GetEinvSecondaryTaxableValue(GSTR1_Einv_Itm item)
