@@ -255,7 +255,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Same duplicate check as ImportGstData, except that when the GSTIN table lacks the
-        /// expected column, the GSTIN typed into txt_Webuser is used instead.
+        /// expected column, the GSTIN typed into GstinTextBox is used instead.
         /// </summary>
         private int ImportGstDataFromInput(DataSet ds)
         {
@@ -287,7 +287,7 @@ namespace LORDADOR
                             {
                                 // The typed value is trimmed. It takes part in the lookup only if
                                 // it is then exactly 15 characters long.
-                                gstin = txt_Webuser.Text.Trim();
+                                gstin = GstinTextBox.Text.Trim();
                             }
                             if (gstin.Length == 15)
                             {
@@ -461,7 +461,7 @@ namespace LORDADOR
                             string companyName = string.Empty;
                             // Without the GSTIN column in this table, no name or address is read
                             // from it, and the later row checks also fail. The GSTIN then comes
-                            // from txt_Webuser and the name stays empty.
+                            // from GstinTextBox and the name stays empty.
                             if (ds.Tables[StringTable.LookupString(363190)].Columns.Contains(StringTable.LookupString(363212)))
                             {
                                 gstin = Convert.ToString(ds.Tables[StringTable.LookupString(363190)].Rows[0][StringTable.LookupString(363212)]);
@@ -536,11 +536,11 @@ namespace LORDADOR
                                 }
                             }
                             // When the first three rows all have a blank GSTIN, the trimmed text
-                            // typed into txt_Webuser is used. The name and address still come from
+                            // typed into GstinTextBox is used. The name and address still come from
                             // the last row read.
                             if (gstin.Trim().Length == 0)
                             {
-                                gstin = txt_Webuser.Text.Trim();
+                                gstin = GstinTextBox.Text.Trim();
                             }
                             // As in the other paths, only a 15-character GSTIN is stored.
                             if (gstin.Length == 15)
