@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using GlobalVariable;
 using System.Data;
 using System.Linq;
 using LORDADOR.Class;
-using LORDADOR.Class.Helper;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 using unvell.ReoGrid.DataFormat;
