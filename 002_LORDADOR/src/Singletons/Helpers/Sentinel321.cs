@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.Status = value;
         }
+
+        public static void Set(GSTEntity.GST_PartyMaster entity, int value)
+        {
+            entity.Status = value;
+        }
     }
 }

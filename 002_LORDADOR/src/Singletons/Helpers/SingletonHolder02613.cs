@@ -9,5 +9,10 @@ namespace Singletons
         {
             gst_jobwork_to_mfgmaster.hsn_number = newValue;
         }
+
+        public static void Set(GSTEntity.gst_jobwork_to_mfgmaster gst_jobwork_to_mfgmaster, string newValue)
+        {
+            gst_jobwork_to_mfgmaster.hsn_number = newValue;
+        }
     }
 }
