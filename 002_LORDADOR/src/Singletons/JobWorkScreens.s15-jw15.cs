@@ -35,6 +35,12 @@ namespace Singletons
         {
             return table.Copy();
         }
+
+        /// <summary>The same copy under the name JobWorkToMfgForm.3 calls (its party table, taken once before the loop).</summary>
+        public static System.Data.DataTable ToTable(System.Data.DataTable table)
+        {
+            return table.Copy();
+        }
     }
 
     public static partial class SingletonHolder2224
