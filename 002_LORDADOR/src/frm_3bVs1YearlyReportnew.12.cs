@@ -134,22 +134,6 @@ namespace LORDADOR
             MessageBox.Show("Failed", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
         /// <summary>
-        /// Queues one period for download. bmba must already be created, because Add on a null list
-        /// throws. Nothing stops the same period and section from being queued twice, and each
-        /// entry is counted separately below.
-        /// </summary>
-        private void AddPendingReturn(int Fyear, int MonthId, string ReturnPd, ReturnType objType, ReturnModule objSection)
-        {
-            PendingJsons objpend = new PendingJsons();
-            objpend.Fyear = Fyear;
-            objpend.MonthId = MonthId;
-            objpend.ReturnPd = ReturnPd;
-            objpend.objType = objType;
-            objpend.objSection = objSection;
-
-            bmba.Add(objpend);
-        }
-        /// <summary>
         /// Nothing is saved unless the summary check passes. When it fails, the method stops before
         /// any API count is stored.
         /// </summary>

@@ -11,7 +11,6 @@ namespace LORDADOR
         internal int bmau;
         internal int bmav;
         internal global::System.Collections.ArrayList bmaw;
-        internal string bmaz;
         private global::System.Collections.Generic.List<global::LORDADOR.PendingJsons> bmba;
         private global::System.Windows.Forms.ListControl cmbGSTINNo;
         private int financialYear;

@@ -21,6 +21,7 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public string flag { get { return Flag; } set { Flag = value; } }
         [XmlIgnore, JsonIgnore] public string etin { get { return ETIN; } set { ETIN = value; } }
         [XmlIgnore, JsonIgnore] public string Inv_Typ { get { return inv_typ; } set { inv_typ = value; } }
+        [XmlIgnore, JsonIgnore] public string invtyp { get { return inv_typ; } set { inv_typ = value; } }
         [XmlIgnore, JsonIgnore] public GSTR1B2Bitem[] Itms { get { return itms; } set { itms = value; } }
         [XmlIgnore, JsonIgnore] public string Inum { get { return inum; } set { inum = value; } }
         [XmlIgnore, JsonIgnore] public string Pos { get { return pos; } set { pos = value; } }
