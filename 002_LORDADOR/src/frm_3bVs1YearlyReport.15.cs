@@ -125,21 +125,6 @@ namespace LORDADOR
         #endregion autodownload
 
         /// <summary>
-        /// Appends one period to PendingUploads without checking for duplicates. PendingUploads
-        /// must already exist.
-        /// </summary>
-        private void AddPendingJson(int fyear, int monthId, string returnPeriod, GSTUtility.ReturnType returnType, GSTUtility.ReturnModule returnModule)
-        {
-            PendingJsons objPending = new PendingJsons();
-            objPending.Fyear = fyear;
-            objPending.MonthId = monthId;
-            objPending.ReturnPd = returnPeriod;
-            objPending.objType = returnType;
-            objPending.objSection = returnModule;
-            PendingUploads.Add(objPending);
-        }
-
-        /// <summary>
         /// Acts only when every section's count equals the number of periods last requested for it
         /// in SubmitPendingData. A single mismatch makes the call do nothing, so calling it before
         /// all sections have caught up has no effect.
