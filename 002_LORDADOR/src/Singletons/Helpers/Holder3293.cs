@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PageSet4A.RowCount (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PageSet4A.SerialNo (read): Frm_GSTR4A_Annual.28 restores gridColumnCount, the running serial, from it (InstanceHolder00613 stores it); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder3293
     {
         public static int gnlw(LORDADOR.PageSet4A pageSet4A)
         {
-            return pageSet4A.RowCount;
+            return pageSet4A.SerialNo;
         }
     }
 }
