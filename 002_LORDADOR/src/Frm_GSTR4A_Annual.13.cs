@@ -19,7 +19,7 @@ namespace LORDADOR
         /// by an HMergedCell that records the same left and right bounds. The row and all those
         /// columns must already exist in the grid.
         /// </summary>
-        private void MergeRows(DataGridView dgv, int intRow, int intfromcolumn, int inttocolumnplus)
+        partial void MergeRows(DataGridView dgv, int intRow, int intfromcolumn, int inttocolumnplus)
         {
             for (int i = intfromcolumn; i < inttocolumnplus + 1; i++)
             {

@@ -660,7 +660,7 @@ namespace LORDADOR
             public GSTR4AReconcile Record;
         }
 
-        private sealed class KeyClosure
+        private sealed partial class KeyClosure
         {
             public PartyCountKey<string, long, int> Key;
         }

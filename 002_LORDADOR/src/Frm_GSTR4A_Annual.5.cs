@@ -11,7 +11,7 @@ namespace LORDADOR
         /// reconcile result. Both grids must already hold a row at that index. rowIndex is passed
         /// by ref so the caller's position moves on when this returns.
         /// </summary>
-        private void PopulateReconcileRow(GSTR4AReconcile reconcile, ref int rowIndex, string taxSummary)
+        partial void PopulateReconcileRow(GSTR4AReconcile reconcile, ref int rowIndex, string taxSummary)
         {
             // Reused scratch variable, because the formatter below takes its argument by ref and
             // needs a local to point at.

@@ -1,9 +1,12 @@
 using System;
+using System.Windows.Forms;
+using Singletons;
 
-// The delegate caches of Frm_GSTR4A_Annual.39's yearly per-section summaries (BuildReconcileRow,
-// BuildReconcileRowAlt): each field starts null, is filled on first use and reused for every later
-// group, as the part's comments say. No part of the first commit declares them; each has the type
-// of the delegate that .39 stores in it.
+// Members of Frm_GSTR4A_Annual that its parts use and that no part of the first commit declares:
+// the delegate caches of .39's yearly per-section summaries (BuildReconcileRow,
+// BuildReconcileRowAlt; each field starts null, is filled on first use and reused for every later
+// group, as the part's comments say, and has the type of the delegate that .39 stores in it), and
+// the filter objects of .11's LoadReconcileView, written from their callers.
 namespace LORDADOR
 {
     public partial class Frm_GSTR4A_Annual
@@ -90,6 +93,83 @@ namespace LORDADOR
             internal static Func<GSTR4AReconcile, decimal> eevp;
             internal static Func<GSTR4AReconcile, bool> eevq;
             internal static Func<GSTR4AReconcile, decimal> eevr;
+        }
+
+        // .13 and .5 hold these two steps and still wait; .11, .12 and .28 call them. Until those
+        // parts build, a call does nothing (the rows are not merged or filled).
+        partial void MergeRows(DataGridView dgv, int intRow, int intfromcolumn, int inttocolumnplus);
+
+        partial void PopulateReconcileRow(GSTR4AReconcile reconcile, ref int rowIndex, string taxSummary);
+
+        /// <summary>
+        /// The section filters of LoadReconcileView (.11). Each keeps the rows whose status
+        /// (the value the filter combo lists, Holder3113) is the chosen SheetName, and adds the
+        /// document type test that the same view applies when no section is chosen.
+        /// </summary>
+        private sealed class ReconcileFilterState
+        {
+            public string SheetName;
+
+            internal bool MatchesSheet(GSTR4AReconcile record)
+            {
+                return Holder3113.Invoke(record) == SheetName;
+            }
+
+            internal bool MatchesSheetSecond(GSTR4AReconcile record)
+            {
+                return MatchesSheet(record) && DelegateCache.RowSelectors.IsInvoiceKindC(record);
+            }
+
+            internal bool MatchesSheetThird(GSTR4AReconcile record)
+            {
+                return MatchesSheet(record) && DelegateCache.RowSelectors.IsInvoiceKindD(record);
+            }
+
+            internal bool MatchesSheetFourth(GSTR4AReconcile record)
+            {
+                return MatchesSheet(record) && DelegateCache.RowSelectors.IsInvoiceKindE(record);
+            }
+
+            internal bool MatchesSheetFifth(GSTR4AReconcile record)
+            {
+                return MatchesSheet(record) && DelegateCache.RowSelectors.IsInvoiceKindF(record);
+            }
+
+            internal bool MatchesSheetSixth(GSTR4AReconcile record)
+            {
+                return MatchesSheet(record);
+            }
+
+            internal bool MatchesSheetSeventh(GSTR4AReconcile record)
+            {
+                return MatchesSheet(record);
+            }
+        }
+
+        /// <summary>
+        /// One group of .11's second numbering pass: the rows of the group's party and GSTR-4A
+        /// invoice id (the first two parts of BuildKeyTripleWithDate).
+        /// </summary>
+        private sealed class PeriodGroupState
+        {
+            public PartyCountKey<string, long, int> Lookup;
+
+            internal bool MatchesLookup(GSTR4AReconcile record)
+            {
+                return InstanceHolder3928.Invoke(record) == Lookup.Item1 && InstanceHost065.Invoke(record) == Lookup.Item2;
+            }
+        }
+
+        /// <summary>
+        /// One group of .11's first numbering pass: the rows of the group's party and books invoice
+        /// id (the first two parts of BuildKeyTriple).
+        /// </summary>
+        private sealed partial class KeyClosure
+        {
+            internal bool MatchesKey(GSTR4AReconcile record)
+            {
+                return InstanceHolder3928.Invoke(record) == Key.Item1 && SingletonHolder1484.Invoke(record) == Key.Item2;
+            }
         }
     }
 }
