@@ -463,7 +463,7 @@ namespace LORDADOR
         /// Each visited row that is visible and not a marker row gets the value. Hidden rows keep
         /// their old value.
         /// </summary>
-        private void ApplyValueToColumn(string value)
+        partial void ApplyValueToColumn(string value)
         {
             for (int i = ConstantLookup.ConstantLookup2(484432); i < detailGridView.RowCount; i += ConstantLookup.ConstantLookup2(484444))
             {
@@ -483,7 +483,7 @@ namespace LORDADOR
         /// it reaches after that. Marker rows seen before any write do not stop it, so only one run
         /// of matching rows is updated.
         /// </summary>
-        private void ApplyValueToMatchingRows(string value)
+        partial void ApplyValueToMatchingRows(string value)
         {
             bool found = ConstantLookup.ConstantLookup2(484448) != 0;
             for (int i = ConstantLookup.ConstantLookup2(484452); i < detailGridView.RowCount; i += ConstantLookup.ConstantLookup2(484476))

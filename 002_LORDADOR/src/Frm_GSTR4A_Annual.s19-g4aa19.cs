@@ -96,10 +96,16 @@ namespace LORDADOR
         }
 
         // .13 and .5 hold these two steps and still wait; .11, .12 and .28 call them. Until those
-        // parts build, a call does nothing (the rows are not merged or filled).
+        // parts build, a call does nothing (the rows are not merged or filled); the same holds for
+        // the two below.
         partial void MergeRows(DataGridView dgv, int intRow, int intfromcolumn, int inttocolumnplus);
 
         partial void PopulateReconcileRow(GSTR4AReconcile reconcile, ref int rowIndex, string taxSummary);
+
+        // .29 holds these two steps of .27's mark handlers and still waits.
+        partial void ApplyValueToColumn(string value);
+
+        partial void ApplyValueToMatchingRows(string value);
 
         /// <summary>
         /// The section filters of LoadReconcileView (.11). Each keeps the rows whose status

@@ -28,6 +28,12 @@ namespace LORDADOR
         {
             return listView.Visible;
         }
+
+        /// <summary>The program's folder, where Frm_GSTR4A_Annual.27 writes its report files and keeps its workbook.</summary>
+        public static string AppData()
+        {
+            return Application.StartupPath;
+        }
     }
 
     /// <summary>The new-entry mode of a form after a save: its text boxes are emptied.</summary>
