@@ -4,10 +4,6 @@ namespace LORDADOR
 {
     partial class Frm_GSTR1_DrCrBulkAmended
     {
-        private global::unvell.ReoGrid.Worksheet boua;
-        private global::System.Collections.Generic.List<global::LORDADOR.cls_CreditDebitNoteRegister> boux;
-        private global::unvell.ReoGrid.ReoGridControl boxd;
         internal global::unvell.ReoGrid.Worksheet validationSource;
-        private global::unvell.ReoGrid.Worksheet boul;
     }
 }

@@ -9,27 +9,9 @@ namespace LORDADOR
         private bool ON;
         internal bool blnvalidationerror;
         internal int boolgstrate;
-        private int bott;
-        private int botu;
-        private int boty;
-        private bool boud;
-        private string boue;
         private long bouf;
-        private int boug;
-        private global::System.Data.DataSet boum;
-        private global::System.Data.DataSet boun;
-        private global::GSTBLL.PartyMaster_BLL bouo;
-        private global::System.Data.DataTable boup;
-        private global::System.Data.DataTable bour;
-        private global::System.Data.DataTable bous;
-        private global::System.Data.DataTable bout;
-        private global::System.Data.DataTable bouv;
-        private global::System.Collections.Hashtable bouw;
-        private bool bovc;
         private string cof_ExcelFileName;
         internal int selectedVersion;
         internal string validatediag;
-        private long botx;
-        private global::GSTBLL.GST_DebitCreditNoteRegister_BLL bouk;
     }
 }

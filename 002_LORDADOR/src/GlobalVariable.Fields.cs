@@ -253,6 +253,8 @@ namespace LORDADOR
         public static string GetDateTimeString = string.Empty;
         public static int Glb_ReturnType;
         public static int Glb_ValidationMode;
+        public static string GlobalClickEventCollapseError = string.Empty;
+        public static string GlobalClickEventGSTNError = string.Empty;
         public static string GlobalGSTR2BUserName = string.Empty;
         public static string GlobalGSTR2BUserPassword = string.Empty;
         public static string GlobalRegistrationYear = string.Empty;

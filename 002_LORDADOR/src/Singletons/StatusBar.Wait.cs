@@ -39,6 +39,7 @@ namespace Singletons
         public static void ShowLoader() { ShowScreen(); }
         public static void Open() { ShowScreen(); }
         public static void BeginLog() { ShowScreen(); }
+        public static void subLogError() { ShowScreen(); }
 
         // close the wait screen
         public static void bbnj() { HideScreen(); }
@@ -72,6 +73,7 @@ namespace Singletons
         public static void BatchStatusHide() { HideScreen(); }
         public static void HideLoader() { HideScreen(); }
         public static void EndLog() { HideScreen(); }
+        public static void subAnalytics() { HideScreen(); }
 
         // the heading of the wait screen
         public static void bbik(string text) { SetHeading(text); }
@@ -86,9 +88,11 @@ namespace Singletons
         public static void Wait_SetCaption(string text) { SetHeading(text); }
         public static void SetCaptionInfo(string text) { SetHeading(text); }
         public static void FormHeaderText(string text) { SetHeading(text); }
+        public static void subLogForm(string text) { SetHeading(text); }
 
         // the line under the animation
         public static void bbil(string text) { SetLine(text); }
+        public static void subLogDebug(string text) { SetLine(text); }
         public static void WriteDetailLog(string text) { SetLine(text); }
         public static void SetMessage(string text) { SetLine(text); }
         public static void SetDescription(string text) { SetLine(text); }
