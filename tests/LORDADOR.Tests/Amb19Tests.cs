@@ -1,5 +1,8 @@
+using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
@@ -49,6 +52,44 @@ namespace LORDADOR.Tests
                 Assert.IsType<ReoGridDateCell>(sheet.GetCell(1, 2).Body);
                 Assert.IsNotType<ReoGridDropdownCell>(sheet.GetCell(1, 6).Body);
             }
+        }
+
+        // The bulk GSTR-1 sale amendment form's rule checks (ValidateAndReport, .2) end with .3's FillErrorList: a line
+        // whose GSTIN names another state than its place of supply is listed under its own message, one cell a line
+        // (row number + 1); a line whose GSTIN and place of supply agree stays out. The form cannot be constructed
+        // (no constructor; its layout waits for handlers that no file holds), so the check runs on an unbuilt form
+        // object with the error list it writes to, as Amb18Tests does.
+        [Fact]
+        public void TheLastRuleCheckListsTheLinesWhosePlaceOfSupplyIsNotTheGstinState()
+        {
+            var form = (frm_GSTR1Sale_AmmendBulk)FormatterServices.GetUninitializedObject(typeof(frm_GSTR1Sale_AmmendBulk));
+            System.GC.SuppressFinalize(form);
+            var errors = new ErrorList();
+            Set(form, "errorList", errors);
+            Set(form, "gridControl", new ReoGridControl());
+            Set(form, "partySales", new List<PartywiseSaleSummary> { Sale(4, "27AAAAA0000A1Z5", "27"), Sale(5, "27BBBBB0000B1Z5", "29"), Sale(7, "29CCCCC0000C1Z5", "27") });
+
+            typeof(frm_GSTR1Sale_AmmendBulk).GetMethod("ValidateAndReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+
+            ListViewItem entry = errors.LvError.Items.Cast<ListViewItem>().Single(i => i.Text == "AlignDocumentNo");
+            Assert.Equal(new[] { "\nClick To SummaryDisAligned6", "\nClick To SummaryDisAligned8" }, (List<string>)entry.Tag);
+        }
+
+        private static void Set(object target, string name, object value)
+        {
+            target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
+        }
+
+        // A sale line with every text member empty, so that the rule checks that trim and measure them can run.
+        private static PartywiseSaleSummary Sale(int row, string gstin, string placeOfSupply)
+        {
+            var sale = new PartywiseSaleSummary();
+            foreach (PropertyInfo p in typeof(PartywiseSaleSummary).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite))
+                p.SetValue(sale, "");
+            sale.RowNo = row;
+            sale.PartyGSTIN = gstin;
+            sale.POS = placeOfSupply;
+            return sale;
         }
     }
 }
