@@ -246,7 +246,7 @@ namespace LORDADOR
             return isFiled;
         }
 
-        private void ExportExcelReport()
+        partial void ExportExcelReport()
         {
 
             SaveFileDialog saveFileDialog = new SaveFileDialog();
@@ -351,7 +351,7 @@ namespace LORDADOR
             }
         }
 
-        private void ExportHtmlReport()
+        partial void ExportHtmlReport()
         {
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.FileName = "Export-Annual-Return.xlsx";

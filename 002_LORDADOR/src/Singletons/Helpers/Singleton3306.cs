@@ -1,0 +1,16 @@
+using LORDADOR;
+using LORDADOR.selvinex;
+
+namespace Singletons
+{
+    /// <summary>
+    /// The GSTR-1 advances-received section (AT) of a period, read in the user's GSTN session (APIUtility.GSTR1_GetAT).
+    /// </summary>
+    public static partial class Singleton3306
+    {
+        public static GSTNResultOfGSTR1Total FetchTotal(Users user, string gstin, int month, int year, string retPeriod, string txnId, out int status, bool showMessage)
+        {
+            return APIUtility.GSTR1_GetAT(user, gstin, month, year, retPeriod, txnId, out status, showMessage);
+        }
+    }
+}
