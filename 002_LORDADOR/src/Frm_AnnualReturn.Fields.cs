@@ -13,7 +13,7 @@ namespace LORDADOR
         private int FIRSTLIST;
         private int GSTR1ATAAPICount;
         private int GSTR1ATAPICount;
-        private string GSTR1B2BAAPICount;
+        private int GSTR1B2BAAPICount;
         private int GSTR1B2BAAPICountSep;
         internal int GSTR1B2BACount;
         private int GSTR1B2BAPICount;
