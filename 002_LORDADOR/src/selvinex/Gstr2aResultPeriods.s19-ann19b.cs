@@ -1,0 +1,37 @@
+// The return period of the GSTR-1 and GSTR-2A results under the name getret_period that Frm_AnnualReturn.52's
+// pending checks match months by, and the file counter that they read on the GSTR-2A results beside the GSTR-1
+// one (a value the screens keep on the result, as GSTNResultOfGSTR1Total.file_counter). Not sent.
+namespace LORDADOR.selvinex
+{
+    using System.Xml.Serialization;
+    using Newtonsoft.Json;
+
+    public partial class GSTNResultOfGSTR1Total
+    {
+        [XmlIgnore, JsonIgnore] public string getret_period { get { return retperiod; } set { retperiod = value; } }
+    }
+
+    public partial class GstnResultGstr2aB2bList
+    {
+        [XmlIgnore, JsonIgnore] public string getret_period { get { return retperiod; } set { retperiod = value; } }
+        [XmlIgnore] public string file_counter { get; set; }
+    }
+
+    public partial class GstnResultGstr2aB2bAmendedList
+    {
+        [XmlIgnore, JsonIgnore] public string getret_period { get { return retperiod; } set { retperiod = value; } }
+        [XmlIgnore] public string file_counter { get; set; }
+    }
+
+    public partial class GSTNResultOfListOfGSTR2ACdn
+    {
+        [XmlIgnore, JsonIgnore] public string getret_period { get { return retperiod; } set { retperiod = value; } }
+        [XmlIgnore] public string file_counter { get; set; }
+    }
+
+    public partial class GSTNResultOfListOfGSTR2ACdna
+    {
+        [XmlIgnore, JsonIgnore] public string getret_period { get { return retperiod; } set { retperiod = value; } }
+        [XmlIgnore] public string file_counter { get; set; }
+    }
+}
