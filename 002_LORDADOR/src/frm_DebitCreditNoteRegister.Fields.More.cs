@@ -8,11 +8,13 @@ namespace LORDADOR
         internal global::unvell.ReoGrid.Worksheet worksheet { get => workSheet; set => workSheet = value; }
         private global::System.Collections.Generic.List<global::LORDADOR.cls_CreditDebitNoteRegister> dabu;
         private global::unvell.ReoGrid.Worksheet dadg;
-        internal global::unvell.ReoGrid.ReoGridControl dadk;
+        // The layout's sheet control: SendOption hooks reoGridControl1's sheet, and the mouse handler it hooks reads dadk's.
+        internal global::unvell.ReoGrid.ReoGridControl dadk { get => reoGridControl1; set => reoGridControl1 = value; }
         private global::System.Collections.Generic.List<global::LORDADOR.cls_CreditDebitNoteRegister> lstDebitCreditNote;
         private global::System.Collections.Generic.List<global::LORDADOR.cls_CreditDebitNoteRegister> noteList;
         private global::System.Collections.Generic.List<global::LORDADOR.cls_CreditDebitNoteRegister> noteRecords;
-        internal global::unvell.ReoGrid.Worksheet reportHeader;
+        // FormatSheet sets reportHeader and FillRow writes it; SendOption and FillNotesGrid, which calls FillRow, read workSheet.
+        internal global::unvell.ReoGrid.Worksheet reportHeader { get => workSheet; set => workSheet = value; }
         private global::unvell.ReoGrid.Worksheet ss;
         private global::System.Collections.Generic.IEnumerable<global::LORDADOR.cls_CreditDebitNoteRegister> zpm;
         private global::unvell.ReoGrid.Worksheet zqh;
