@@ -10,8 +10,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// Split off from frm_DebitCreditNoteRegister.16.cs, its header made partial: the import of a note sheet file
-    /// (SendOption's FormType 1). It waits for DelegateCache.IsMatchingRow, the sheet-name test known by name only. Until
-    /// it builds, FormType 1 loads nothing.
+    /// (SendOption's FormType 1). Its sheet-name test, DelegateCache.IsMatchingRow, is in the s19 part.
     /// </summary>
     public partial class frm_DebitCreditNoteRegister : Form
     {

@@ -19,9 +19,8 @@ using ColumnHeader = System.Windows.Forms.ColumnHeader;
 namespace LORDADOR
 {
     /// <summary>
-    /// Split off from frm_DebitCreditNoteRegister.cs, renamed IsGstApplicableBody: the date check of a ticked row. It waits
-    /// for CommonMethods.ReturnDate and MystringUtilityModule. The built IsGstApplicable calls it through
-    /// IsGstApplicableWaiting and reports false until this part builds.
+    /// Split off from frm_DebitCreditNoteRegister.cs, renamed IsGstApplicableBody: the date check of a ticked row. The built
+    /// IsGstApplicable calls it through IsGstApplicableWaiting.
     /// </summary>
     public partial class frm_DebitCreditNoteRegister : Form
     {

@@ -22,8 +22,8 @@ namespace LORDADOR.Tests
         // fixed rows above them. Otherwise the sheet keeps its rows. Under the ConstantLookup stand-in every
         // fixed offset and the row step are 2, so three notes are numbered 0, 2 and 4 and an error-mode sheet
         // keeps 3 + 2 rows.
-        // The form's layout reads typed resources that no .resx of this build carries, so its constructor can't
-        // run. The step runs on the form's object alone.
+        // SendOption can't reach this step under the stand-ins (see Dcnr19Tests), so the step runs on the form's
+        // object alone.
         [Theory]
         [InlineData(true, 0, 5)]
         [InlineData(false, 2, 200)]
