@@ -379,18 +379,6 @@ namespace LORDADOR
 			return result;
 		}
 
-		partial void frm_DebitCreditNoteRegister_KeyDown(object sender, KeyEventArgs e)
-		{
-			if (e.KeyCode == Keys.Escape)
-			{
-				if (MessageBox.Show("Are you sure you want to close?", GlobalVariable.ApplicationName, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
-				{
-					Close();
-					e.Handled = true;
-				}
-			}
-		}
-
 		private void lblError_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			LogErrorSummaryPanelVisiblity(false);

@@ -229,11 +229,5 @@ namespace LORDADOR
             GridHelper.SetColumnWidth(header, width);
             header.Style.HorizontalAlign = horalignStatus;
         }
-
-        partial void frm_DebitCreditNoteRegister_Load(object sender, EventArgs e)
-        {
-            // The form opens maximised so the wide A to AC layout has as much room as possible.
-            this.WindowState = FormWindowState.Maximized;
-        }
     }
 }

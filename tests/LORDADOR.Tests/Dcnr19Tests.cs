@@ -17,14 +17,14 @@ namespace LORDADOR.Tests
             typeof(frm_DebitCreditNoteRegister).GetField(name, Own).SetValue(form, value);
         }
 
-        // Runs the step while a timer closes every message box that it shows.
-        private static void WithMessagesClosed(Form owner, Action action)
+        // Runs the step while a timer answers every message box that it shows with the given answer.
+        private static void WithMessagesClosed(Form owner, Action action, DialogResult answer = DialogResult.Cancel)
         {
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                    if (open != owner && open.GetType().Name.Contains("MessageBox")) open.Close();
+                    if (open != owner && open.GetType().Name.Contains("MessageBox")) open.DialogResult = answer;
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); }
@@ -60,6 +60,24 @@ namespace LORDADOR.Tests
                 Assert.Equal(true, sheet[2, 0]);
                 Assert.Equal(Color.Empty.ToArgb(), ((Color)sheet.Cells[4, 2].Style.BackColor).ToArgb());
                 Assert.Equal("S101794", sheet[4, 0]);
+            }
+        }
+
+        // Escape on the register asks whether to close it: the form stays open when the question is cancelled and
+        // closes when it is confirmed (the key handler that the layout hooks).
+        [Fact]
+        public void EscapeClosesTheRegisterOnlyWhenConfirmed()
+        {
+            using (var form = new frm_DebitCreditNoteRegister())
+            {
+                form.Show();
+                MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", Own);
+
+                WithMessagesClosed(form, () => onKeyDown.Invoke(form, new object[] { new KeyEventArgs(Keys.Escape) }), DialogResult.Cancel);
+                Assert.True(form.Visible);
+
+                WithMessagesClosed(form, () => onKeyDown.Invoke(form, new object[] { new KeyEventArgs(Keys.Escape) }), DialogResult.OK);
+                Assert.True(form.IsDisposed || !form.Visible);
             }
         }
     }

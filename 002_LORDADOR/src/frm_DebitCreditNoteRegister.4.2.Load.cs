@@ -1,0 +1,18 @@
+using System;
+using System.Windows.Forms;
+
+namespace LORDADOR
+{
+    /// <summary>
+    /// Split off from frm_DebitCreditNoteRegister.4.2.cs unchanged: the form's load handler, which the layout (.13.2)
+    /// hooks. It builds while the rest of .4.2 waits.
+    /// </summary>
+    public partial class frm_DebitCreditNoteRegister : Form
+    {
+        partial void frm_DebitCreditNoteRegister_Load(object sender, EventArgs e)
+        {
+            // The form opens maximised so the wide A to AC layout has as much room as possible.
+            this.WindowState = FormWindowState.Maximized;
+        }
+    }
+}
