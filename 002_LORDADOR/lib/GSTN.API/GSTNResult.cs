@@ -16,6 +16,10 @@ namespace GSTN.API
         /// <summary>The portal's word on the document's generation (a large file still being prepared, or its error).</summary>
         public string message { get; set; }
 
+        /// <summary>The return period (MMYYYY) the answer is for, as the contract's GSTNResultOfGSTR1Total.ret_period
+        /// holds it; Frm_AnnualReturn sets it on each month's result read back from its stored downloads.</summary>
+        public string ret_period { get; set; }
+
         /// <summary>The return's data under the name APIUtility.11 uses.</summary>
         public T sg { get { return Result; } set { Result = value; } }
 

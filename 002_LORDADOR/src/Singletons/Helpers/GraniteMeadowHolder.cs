@@ -15,5 +15,10 @@ namespace Singletons
                 GSTBLL.BLLResult.Succeed(ref error);
             return data;
         }
+
+        public static System.Data.DataSet LoadTemplateDataSet(GSTBLL.TemplateUtility_BLL templateBll, GSTUtility.FormType formType, ref WebtelException.WebtelException error, int tableId)
+        {
+            return templateBll.GSTAnnexureGetPreDefinedData(formType, tableId, ref error);
+        }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Threading.Thread.SetData(System.LocalDataStoreSlot, object); every member below is that one call under the name a caller uses.
+    /// Calls GSTN.API.GSTNResult{System.Collections.Generic.List{GSTN.API.GSTR2A.GSTR2AB2b}}.Result (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder04513
     {
-        public static void SetData(System.LocalDataStoreSlot slot, object data)
+        public static void SetData(GSTN.API.GSTNResult<System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2AB2b>> result, System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2AB2b> data)
         {
-            System.Threading.Thread.SetData(slot, data);
+            result.Result = data;
         }
     }
 }

@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the Addition operator of System.DateTime; every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List{GSTN.API.GSTNResult{GSTN.API.GSTR1.GSTR1Total}}.Add(T); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder362
     {
-        public static System.DateTime Add(System.DateTime d, System.TimeSpan t)
+        public static void Add(System.Collections.Generic.List<GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total>> list, GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total> result)
         {
-            return d + t;
+            list.Add(result);
         }
 
-        public static System.DateTime AddResult(System.DateTime d, System.TimeSpan t)
+        public static void AddResult(System.Collections.Generic.List<GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total>> list, GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total> result)
         {
-            return d + t;
+            list.Add(result);
         }
 
-        public static System.DateTime iirx(System.DateTime d, System.TimeSpan t)
+        public static void iirx(System.Collections.Generic.List<GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total>> list, GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total> result)
         {
-            return d + t;
+            list.Add(result);
         }
     }
 }

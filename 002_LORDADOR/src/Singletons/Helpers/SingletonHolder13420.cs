@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Threading.Thread.SetData(System.LocalDataStoreSlot, object); every member below is that one call under the name a caller uses.
+    /// Calls GSTN.API.GSTNResult{GSTN.API.GSTR1.GSTR1Total}.Result (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder13420
     {
-        public static void SetData(System.LocalDataStoreSlot slot, object data)
+        public static void SetData(GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total> result, GSTN.API.GSTR1.GSTR1Total data)
         {
-            System.Threading.Thread.SetData(slot, data);
+            result.Result = data;
         }
     }
 }

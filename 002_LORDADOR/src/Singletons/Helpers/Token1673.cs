@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTN.API.GSTNResult{System.Collections.Generic.List{GSTN.API.GSTR2A.GSTR2AB2b}}.status_cd (write); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Token1673
+    {
+        public static void SetStatus(GSTN.API.GSTNResult<System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2AB2b>> result, string value)
+        {
+            result.status_cd = value;
+        }
+    }
+}
