@@ -8,5 +8,14 @@ namespace LORDADOR
 
         /// <summary>The short form's predefined template rows that LoadTemplateData (.45) reads.</summary>
         private System.Data.DataSet cdnrDataSet;
+
+        /// <summary>
+        /// The months whose annexure rows FillAnnexureMonthly (.4) writes from the GSTR-3B totals: the months of
+        /// PeriodList, which the other annexure builders (.37, .38, .39) walk the same way, read under another name.
+        /// </summary>
+        private System.Collections.Generic.List<object> returnMonths
+        {
+            get { return System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<object>(PeriodList)); }
+        }
     }
 }

@@ -5,7 +5,7 @@ namespace LORDADOR.selvinex
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
-    public class GSTR3B_GET_TxPmt : object, System.ComponentModel.INotifyPropertyChanged
+    public partial class GSTR3B_GET_TxPmt : object, System.ComponentModel.INotifyPropertyChanged
     {
 
         private GSTR3B_GET_TxPy[] tx_pyField;
