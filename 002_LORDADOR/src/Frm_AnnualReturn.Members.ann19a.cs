@@ -13,6 +13,12 @@ namespace LORDADOR
         /// The months whose annexure rows FillAnnexureMonthly (.4) writes from the GSTR-3B totals: the months of
         /// PeriodList, which the other annexure builders (.37, .38, .39) walk the same way, read under another name.
         /// </summary>
+        /// <summary>Loads the GSTR-9 page of a return type and module (.41; waits in Frm_AnnualReturn.41.Wait.s19-ann19a.cs).</summary>
+        partial void LoadReturnPage(GSTUtility.ReturnType objReturnType, GSTUtility.ReturnModule objReturnModule);
+
+        /// <summary>Refills the page's total fields (.41; waits in Frm_AnnualReturn.41.Wait.s19-ann19a.cs).</summary>
+        partial void ApplyElementVisibility();
+
         private System.Collections.Generic.List<object> returnMonths
         {
             get { return System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<object>(PeriodList)); }
