@@ -13,6 +13,9 @@ namespace LORDADOR
         /// The months whose annexure rows FillAnnexureMonthly (.4) writes from the GSTR-3B totals: the months of
         /// PeriodList, which the other annexure builders (.37, .38, .39) walk the same way, read under another name.
         /// </summary>
+        /// <summary>The IGST grand total that ValidateGstr2Records (.Static) clears with the three tax totals.</summary>
+        private decimal GrandTotalIgst;
+
         /// <summary>Loads the GSTR-9 page of a return type and module (.41; waits in Frm_AnnualReturn.41.Wait.s19-ann19a.cs).</summary>
         partial void LoadReturnPage(GSTUtility.ReturnType objReturnType, GSTUtility.ReturnModule objReturnModule);
 
