@@ -9,7 +9,7 @@ namespace LORDADOR
 {
     public partial class Frm_GSTR2AAnnual : Form
     {
-        private void ApplyFilter(string glbGstin, int m)
+        partial void ApplyFilter(string glbGstin, int m)
         {
             // filter carries glbGstin for the predicates ecna through ecng used below.
             SearchFilter filter = new SearchFilter();

@@ -7,89 +7,11 @@ using System.Linq;
 using System.Windows.Forms;
 using GSTBLL;
 using Singletons;
-using LORDADOR.Classes;
 namespace LORDADOR
 {
     public partial class Frm_GSTR2AAnnual : Form
     {
         #region METHOD DECLARATION
-        partial void PopulateGrids(String searchText)
-        {
-            filterIndex = ConstantLookup.ConstantLookup2(402852);
-            int gridRow = ConstantLookup.ConstantLookup2(402856);
-            invoiceGrid.Rows.Clear();
-            summaryGrid.Rows.Clear();
-            int total = ConstantLookup.ConstantLookup2(402860);
-
-            if (bpoc.Checked)
-            {
-                // The row count is one row per entry with an ItemNo, plus one row per distinct
-                // (InvoiceNo, GSTIN) pair among entries without one, plus one extra row. For
-                // example, 5 item entries and 4 plain entries covering 3 pairs give 5 + 3 + 1 = 9.
-                total = bphe.Where(item => item.ItemNo != null).ToList().Count + bphe.Where(item => item.ItemNo == null).GroupBy(itm => new { itm.InvoiceNo, itm.GSTIN }).Select(lst => lst.First()).ToList().Count + 1;
-            }
-            else
-            {
-                // This is the same count with the two groups swapped, so the grouped side is now
-                // the entries that have an ItemNo.
-                total = bphe.Where(item => item.ItemNo == null).ToList().Count + bphe.Where(item => item.ItemNo != null).GroupBy(itm => new { itm.InvoiceNo, itm.GSTIN }).Select(lst => lst.First()).ToList().Count + 1;
-            }
-
-            // The int overload of Rows.Add adds that many rows at once. The rows must exist before
-            // MergeRows and the indexed cell writes below can reach them.
-            invoiceGrid.Rows.Add(total);
-            // The summary grid is sized from the invoice grid's final row count, so that row count
-            // has to be set first.
-            summaryGrid.Rows.Add(invoiceGrid.Rows.Count + ConstantLookup.ConstantLookup2(402872));
-
-            exportRows = new ArrayList();
-
-            // The header cells come from the first entry of the same group that is listed below.
-            // If that group is empty, the header is skipped and gridRow is not advanced.
-            GSTR2AReconcile data = null;
-            if (bpoc.Checked)
-            {
-                data = bphe.Where(item => item.ItemNo != null).ToList().FirstOrDefault();
-            }
-            else
-            {
-                data = bphe.Where(item => item.ItemNo == null).ToList().FirstOrDefault();
-            }
-            if (data != null)
-            {
-                MergeRows(invoiceGrid, ConstantLookup.ConstantLookup2(402876), ConstantLookup.ConstantLookup2(402880), ConstantLookup.ConstantLookup2(402884));
-                MergeRows(invoiceGrid, ConstantLookup.ConstantLookup2(402888), ConstantLookup.ConstantLookup2(402892), ConstantLookup.ConstantLookup2(402896));
-                MergeRows(summaryGrid, ConstantLookup.ConstantLookup2(402900), ConstantLookup.ConstantLookup2(402904), ConstantLookup.ConstantLookup2(402908));
-                invoiceGrid.Rows[ConstantLookup.ConstantLookup2(402912)].Cells[ConstantLookup.ConstantLookup2(402916)].Value = data.InvoiceNo;
-                invoiceGrid.Rows[ConstantLookup.ConstantLookup2(402920)].Cells[ConstantLookup.ConstantLookup2(402924)].Value = data.PartyName;
-                summaryGrid.Rows[ConstantLookup.ConstantLookup2(402928)].Cells[ConstantLookup.ConstantLookup2(402932)].Value = Convert.ToString(data.InvoiceNo);
-                summaryGrid.Rows[ConstantLookup.ConstantLookup2(402936)].Cells[ConstantLookup.ConstantLookup2(402940)].Value = StringTable.LookupString(293803);
-                summaryGrid.Rows[ConstantLookup.ConstantLookup2(402944)].Cells[ConstantLookup.ConstantLookup2(402948)].Value = data.Cnt;
-                gridRow += ConstantLookup.ConstantLookup2(402952);
-            }
-
-            // Rows are written only when searchText is empty. Any other value leaves the pre-sized
-            // rows as the header step left them.
-            if (searchText == "")
-            {
-                if (bpoc.Checked)
-                {
-                    // Sorting by GSTIN, then master id, then detail id keeps each invoice's lines
-                    // together. FillReconcileRow advances gridRow through the ref argument.
-                    foreach (var item in bphe.Where(item => item.ItemNo != null).OrderBy(itm => itm.GSTIN).ThenBy(itm => itm.PurchaseRegisterMasterId).ThenBy(itm => itm.PurchaseRegisterDetailId))
-                    {
-                        FillReconcileRow(item, ref gridRow, "");
-                    }
-                }
-                else
-                {
-                    foreach (var item in bphe.Where(item => item.ItemNo == null).OrderBy(itm => itm.GSTIN).ThenBy(itm => itm.PurchaseRegisterMasterId).ThenBy(itm => itm.PurchaseRegisterDetailId))
-                    {
-                        FillReconcileRow(item, ref gridRow, "");
-                    }
-                }
-            }
-        }
 
         partial void OnSearchKeyDown(object sender, KeyEventArgs e)
         {
@@ -406,25 +328,7 @@ namespace LORDADOR
             RefreshAllData(reportType);
         }
 
-        partial void OnStartsWithChanged(object sender, EventArgs e)
-        {
-            if (unmatchedRadio.Checked)
-            {
-                // Storing bple in the search box's Tag links the suggestion list to it. The search
-                // mode chosen here goes with this radio.
-                bpli.Tag = bple;
-                bpli.SearchMode = ConstantLookup.ConstantLookup2(403624);
-            }
-        }
 
-        partial void OnContainsChanged(object sender, EventArgs e)
-        {
-            if (matchedRadio.Checked)
-            {
-                bpli.Tag = bple;
-                bpli.SearchMode = ConstantLookup.ConstantLookup2(403628);
-            }
-        }
 
         partial void OnAllChanged(object sender, EventArgs e)
         {

@@ -76,39 +76,6 @@ namespace LORDADOR
             }
         }
         
-        /// <summary>
-        /// selectedCells is rebuilt on every key press. bply and yesRadio each choose their own row
-        /// range, built from rowCount, and their own cell filter.
-        /// </summary>
-        partial void SortCellsKeyDown(object sender, KeyEventArgs e)
-        {
-            selectedCells = new List<Cell>();
-            if (bply.Checked)
-            {
-                IEnumerable<Cell> cells = reoSheet.Ranges[string.Format(StringTable.LookupString(537592), rowCount)].Cells;
-                // Ordering by column lets the stepping move left to right across the row.
-                selectedCells = cells.Where(IsCellMatch).Select(p => p).OrderBy(v => v.Column).ToList();
-                if (selectedCells != null)
-                {
-                    if (selectedCells.Count() > ConstantLookup.ConstantLookup2(403684))
-                    {
-                        ApplyCellRange(StringTable.LookupString(166713));
-                    }
-                }
-            }
-            else if (yesRadio.Checked)
-            {
-                IEnumerable<Cell> cells = reoSheet.Ranges[string.Format(StringTable.LookupString(537601), rowCount)].Cells;
-                selectedCells = cells.Where(IsCellFiltered).Select(p => p).OrderBy(v => v.Column).ToList();
-                if (selectedCells != null)
-                {
-                    if (selectedCells.Count() > ConstantLookup.ConstantLookup2(403688))
-                    {
-                        ApplyCellRange(StringTable.LookupString(166716));
-                    }
-                }
-            }
-        }
     }
     #endregion Frm_GSTR2AAnnual
 }

@@ -129,20 +129,8 @@ namespace LORDADOR
             this.SetRemarksOnRows(StringTable.LookupString(108492));
         }
 
-        partial void OnB2bPrintA(object sender, EventArgs e)
-        {
-            this.SelectMatchingRows(StringTable.LookupString(108479));
-        }
 
-        partial void OnB2bPrintB(object sender, EventArgs e)
-        {
-            this.SelectMatchingRows(StringTable.LookupString(108505));
-        }
 
-        partial void OnB2bPrintC(object sender, EventArgs e)
-        {
-            this.SelectMatchingRows(StringTable.LookupString(108492));
-        }
 
         /// <summary>
         /// Acts only when includeRadio is checked. With any other option selected, the click does
@@ -250,14 +238,6 @@ namespace LORDADOR
             this.SetRemarksOnRows(StringTable.LookupString(108518));
         }
 
-        /// <summary>
-        /// Uses the same key as OnCdnClickA, so the rows selected here are the ones given remarks
-        /// there.
-        /// </summary>
-        partial void OnCdnPrint(object sender, EventArgs e)
-        {
-            this.SelectMatchingRows(StringTable.LookupString(108518));
-        }
 
         /// <summary>
         /// Acts only when bpof is checked, using its own codes.

@@ -18,7 +18,7 @@ namespace LORDADOR
         private global::System.Data.DataSet bpir;
         private global::System.Data.DataSet bpis;
         private global::System.Collections.Hashtable bpit;
-        private global::System.Windows.Forms.ListBox bple;
+        private global::System.Windows.Forms.ListView bple;
         private global::System.Windows.Forms.Control bpli;
         private global::System.Windows.Forms.Control bplo;
         private global::System.Windows.Forms.CheckBox bpoc;

@@ -1,0 +1,2005 @@
+// Steps of Frm_GSTR2AAnnual moved here unchanged from their parts (session 19), so that the rest of each part
+// builds; each waits here for what no file holds yet (see the README). This file stays Waiting.
+using GSTAPIUtility;
+using GSTDALC;
+using GSTEntity;
+using GSTUtility;
+using Singletons;
+using System;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using WebControl;
+using WebControlCS.WebDataGridView;
+using unvell.ReoGrid;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using unvell.ReoGrid.DataFormat;
+using DevExpress.XtraEditors;
+using System.Linq.Expressions;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Text;
+using Excel = Microsoft.Office.Interop.Excel;
+using System.Drawing;
+using GSTBLL;
+using StatusBar = Singletons.StatusBar;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Net.Mime;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using GSTFormResizer;
+using Ionic.Zip;
+using MailKit;
+using MailKit.Net.Imap;
+using MimeKit;
+using Newtonsoft.Json;
+using OpenQA.Selenium;
+using OpenQA.Selenium.Firefox;
+using OpenQA.Selenium.Support.UI;
+using unvell.ReoGrid.CellTypes;
+using unvell.ReoGrid.Events;
+using WebtelDownload;
+using LORDADOR.selvinex;
+//USINGS
+
+namespace LORDADOR
+{
+    public partial class Frm_GSTR2AAnnual : System.Windows.Forms.Form
+    {
+        // From .15.cs:
+        partial void OnSaveClick(object sender, EventArgs e)
+        {
+            if (Singleton1634.isjy(searchPanel) > ConstantLookup.ConstantLookup2(404356))
+            {
+                SaveFileDialog dialog = new SaveFileDialog();
+                dialog.Filter = StringTable.LookupString(358537);
+                if ((int)dialog.ShowDialog() == ConstantLookup.ConstantLookup2(404360))
+                {
+                    Singletons.StatusBar.bbnh();
+                    Singletons.StatusBar.bbik(StringTable.LookupString(384157));
+                    Singletons.StatusBar.bbil(StringTable.LookupString(114449));
+                    ReoGridControl gridControl = reoGrid;
+                    InstanceHolder482.gjoi(InstanceHolder14416.haxt(gridControl), StringTable.LookupString(537921));
+                    // The sheet is saved before the try, so a save failure is not caught here.
+                    // Only the Excel launch below is guarded.
+                    gridControl.Save(dialog.FileName, (unvell.ReoGrid.IO.FileFormat)ConstantLookup.ConstantLookup2(404364));
+                    try
+                    {
+                        // Excel is started through COM by its class id and opens the saved file.
+                        // If Excel cannot be created or the open fails, the catch only resets the
+                        // status bar and the success message is skipped.
+                        Type excelType = Type.GetTypeFromCLSID(new Guid(StringTable.LookupString(148191)));
+                        Microsoft.Office.Interop.Excel.Application excel = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(excelType);
+                        SingletonHolder20421.ggtc(excel.Workbooks.Open(dialog.FileName,
+                                                                       Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing));
+                        Singletons.StatusBar.bbnj();
+                        SingletonHolder0436.ShowMessage(StringTable.LookupString(384206), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(404368), (MessageBoxIcon)ConstantLookup.ConstantLookup2(404372));
+                    }
+                    catch
+                    {
+                        Singletons.StatusBar.bbnj();
+                    }
+                    
+                }
+            }
+            else
+            {
+                SaveFileDialog dialog = new SaveFileDialog();
+                dialog.Filter = StringTable.LookupString(358537);
+                if ((int)dialog.ShowDialog() == ConstantLookup.ConstantLookup2(404376))
+                {
+                    if (!SingletonHolder2148.gito(dialog.FileName))
+                    {
+                        try
+                        {
+                            // An existing file is removed first, so the export writes a fresh
+                            // workbook. Once it is deleted, the old file is gone even if the
+                            // export returns false or throws.
+                            if (File.Exists(dialog.FileName))
+                            {
+                                File.Delete(dialog.FileName);
+                            }
+                            if (SingletonHolder22313.hjpy(addButton) || SingletonHolder22313.hjpy(removeButton))
+                            {
+                                // When either button qualifies, the export goes through
+                                // ShowLateFeeWarning instead of ExportToExcel.
+                                // GenerateAnnualReport runs only if the chosen export returns
+                                // true.
+                                if (ShowLateFeeWarning(isRefreshing, dialog.FileName, ConstantLookup.ConstantLookup2(404380) != 0))
+                                {
+                                    GenerateAnnualReport(dialog.FileName);
+                                }
+                            }
+                            else if (ExportToExcel(isRefreshing, dialog.FileName, ConstantLookup.ConstantLookup2(404384) != 0))
+                            {
+                                GenerateAnnualReport(dialog.FileName);
+                            }
+                        }
+                        catch (System.Exception ex)
+                        {
+                            // Any failure in the delete or the export is reported with the
+                            // exception message instead of propagating.
+                            TextNormalizer.ayxq(StringTable.LookupString(537950) + ex.Message, StringTable.LookupString(54827));
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes invoiceGrid and summaryGrid side by side into one workbook, starting at startRow.
+        /// It calls itself for the remaining rows when the part limit is reached at a row where a
+        /// split is allowed.
+        /// </summary>
+        private void ExportReport(int startRow, string reportName, int part)
+        {
+            bool splitRequired = ConstantLookup.ConstantLookup2(404472) != 0;
+            int nextStartRow = ConstantLookup.ConstantLookup2(404476);
+            string workbookName = StringTable.LookupString(528589);
+            // Part numbers above the threshold get a suffix, so each split workbook gets a
+            // distinct name.
+            if (part > ConstantLookup.ConstantLookup2(404480))
+            {
+                workbookName = workbookName + StringTable.LookupString(152444) + part.ToString();
+            }
+            MSExcel excel = InstanceHolder982.gjse(workbookName);
+            SingletonHolder0607.gihs(excel, supplierLabel.Text, ConstantLookup.ConstantLookup2(404484), ConstantLookup.ConstantLookup2(404488), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404492), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404496), NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.White, (SysFontName)ConstantLookup.ConstantLookup2(404500), ConstantLookup.ConstantLookup2(404504));
+            SingletonHolder0607.gihs(excel, periodLabel.Text, ConstantLookup.ConstantLookup2(404508), ConstantLookup.ConstantLookup2(404512), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404516), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404520), NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.White, (SysFontName)ConstantLookup.ConstantLookup2(404524), ConstantLookup.ConstantLookup2(404528));
+            SingletonHolder0607.gihs(excel, StringTable.LookupString(528606) + periodCombo.Text + StringTable.LookupString(72934) + partyCombo.Text, ConstantLookup.ConstantLookup2(404532), ConstantLookup.ConstantLookup2(404536), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404540), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404544), NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.White, (SysFontName)ConstantLookup.ConstantLookup2(404548), ConstantLookup.ConstantLookup2(404552));
+            Singleton4152.itua(excel, ConstantLookup.ConstantLookup2(404556), StringTable.LookupString(528639), ConstantLookup.ConstantLookup2(404560), ConstantLookup.ConstantLookup2(404564), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404568), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404572), NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.White, (SysFontName)ConstantLookup.ConstantLookup2(404576));
+            Singleton4152.itua(excel, ConstantLookup.ConstantLookup2(404580), StringTable.LookupString(528935), ConstantLookup.ConstantLookup2(404584), ConstantLookup.ConstantLookup2(404588), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404592), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404596), NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.White, (SysFontName)ConstantLookup.ConstantLookup2(404600));
+            object[] titleParts = new object[ConstantLookup.ConstantLookup2(404604)];
+            titleParts[ConstantLookup.ConstantLookup2(404608)] = StringTable.LookupString(537977);
+            titleParts[ConstantLookup.ConstantLookup2(404612)] = periodLabel.Text;
+            titleParts[ConstantLookup.ConstantLookup2(404616)] = StringTable.LookupString(72934);
+            titleParts[ConstantLookup.ConstantLookup2(404620)] = pageIndex;
+            string sheetTitle = string.Concat(titleParts);
+            // Same title layout, but the first piece is replaced when hegt returns the matching
+            // value. pageIndex still ends the title.
+            if ((int)SingletonHolder15712.hegt() == ConstantLookup.ConstantLookup2(404624))
+            {
+                object[] alternateParts = new object[ConstantLookup.ConstantLookup2(404628)];
+                alternateParts[ConstantLookup.ConstantLookup2(404632)] = StringTable.LookupString(538008);
+                alternateParts[ConstantLookup.ConstantLookup2(404636)] = periodLabel.Text;
+                alternateParts[ConstantLookup.ConstantLookup2(404640)] = StringTable.LookupString(72934);
+                alternateParts[ConstantLookup.ConstantLookup2(404644)] = pageIndex;
+                sheetTitle = string.Concat(alternateParts);
+            }
+            // Only visible columns are exported. The data loops below use the same Visible test,
+            // so headers and values stay in step.
+            foreach (DataGridViewColumn column in invoiceGrid.Columns)
+            {
+                if (column.Visible)
+                {
+                    InstanceHolder0079.ggwy(excel, column.HeaderText, ConstantLookup.ConstantLookup2(404648), ConstantLookup.ConstantLookup2(404652), ConstantLookup.ConstantLookup2(404656), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404660), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404664), NPOI.SS.UserModel.IndexedColors.White, NPOI.SS.UserModel.IndexedColors.Grey40Percent, (SysFontName)ConstantLookup.ConstantLookup2(404668));
+                }
+            }
+            // The blank header cell separates the invoice columns from the summary columns. It
+            // pairs with the blank cell written on every data row, so each grid's values stay
+            // under their own headers.
+            InstanceHolder0079.ggwy(excel, "", ConstantLookup.ConstantLookup2(404672), ConstantLookup.ConstantLookup2(404676), ConstantLookup.ConstantLookup2(404680), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404684), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404688), NPOI.SS.UserModel.IndexedColors.White, NPOI.SS.UserModel.IndexedColors.White, (SysFontName)ConstantLookup.ConstantLookup2(404692));
+            foreach (DataGridViewColumn column in summaryGrid.Columns)
+            {
+                if (column.Visible)
+                {
+                    InstanceHolder0079.ggwy(excel, column.HeaderText, ConstantLookup.ConstantLookup2(404696), ConstantLookup.ConstantLookup2(404700), ConstantLookup.ConstantLookup2(404704), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404708), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404712), NPOI.SS.UserModel.IndexedColors.White, NPOI.SS.UserModel.IndexedColors.Grey40Percent, (SysFontName)ConstantLookup.ConstantLookup2(404716));
+                }
+            }
+            // Loops over the longer of the two grids. For indexes past the shorter grid's count,
+            // invoiceRow or summaryRow below stays null.
+            int rowCount = invoiceGrid.Rows.Count > summaryGrid.Rows.Count ? invoiceGrid.Rows.Count : summaryGrid.Rows.Count;
+            int exportedRows = ConstantLookup.ConstantLookup2(404720);
+            for (int rowIndex = startRow; rowIndex < rowCount; rowIndex += ConstantLookup.ConstantLookup2(405148))
+            {
+                // Visibility, and so the current filter, is read from summaryGrid only. A hidden
+                // summary row drops the invoice row at the same index too, and hidden rows do not
+                // count toward the part limit.
+                if (summaryGrid.Rows[rowIndex].Visible)
+                {
+                    exportedRows += ConstantLookup.ConstantLookup2(404724);
+                    // Once the visible-row count passes the limit, a part breaks only at a row
+                    // whose summary status cell matches the checked value. A part can therefore
+                    // run past the limit until such a row appears. That row is not written here;
+                    // it becomes the first row of the next part.
+                    if (exportedRows > ConstantLookup.ConstantLookup2(404728))
+                    {
+                        if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(summaryGrid.Rows[rowIndex].Cells[ConstantLookup.ConstantLookup2(404732)].Value), StringTable.LookupString(293803)))
+                        {
+                            splitRequired = ConstantLookup.ConstantLookup2(404736) != 0;
+                            nextStartRow = rowIndex;
+                            break;
+                        }
+                    }
+                    DataGridViewRow invoiceRow = null;
+                    DataGridViewRow summaryRow = null;
+                    if (rowIndex < invoiceGrid.Rows.Count)
+                    {
+                        invoiceRow = invoiceGrid.Rows[rowIndex];
+                    }
+                    if (rowIndex < summaryGrid.Rows.Count)
+                    {
+                        summaryRow = summaryGrid.Rows[rowIndex];
+                    }
+                    // The row status comes from the summary row and drives the formatting of the
+                    // cells of both grids.
+                    string status = InstanceHolder1607.jilx(summaryRow.Cells[ConstantLookup.ConstantLookup2(404740)].Value);
+                    DataGridViewCell cell;
+                    if (invoiceRow != null)
+                    {
+                        foreach (DataGridViewColumn column in invoiceGrid.Columns)
+                        {
+                            if (column.Visible)
+                            {
+                                cell = invoiceRow.Cells[InstanceHolder16315.gsbr(column)];
+                                // Rows whose status matches the checked value are written black on
+                                // white, with formatting chosen by cell type. Other rows take
+                                // their background from hakc for the row status, so the colour
+                                // follows the status.
+                                if (SharedHolder1042.IsSecondarySource(status, StringTable.LookupString(293803)))
+                                {
+                                    if (Token0662.gpzf(cell) == ConstantLookup.ConstantLookup2(404744))
+                                    {
+                                        SharedHolder130.imoq(excel, InstanceHolder1607.jilx(cell.Value), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404748), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404752), (CellFormat)ConstantLookup.ConstantLookup2(404756), NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.White, (SysFontName)ConstantLookup.ConstantLookup2(404760), ConstantLookup.ConstantLookup2(404764) != 0, ConstantLookup.ConstantLookup2(404768), (short)ConstantLookup.ConstantLookup2(404772));
+                                    }
+                                    else if (Token0662.gpzf(cell) == ConstantLookup.ConstantLookup2(404776))
+                                    {
+                                        // For this cell type the value comes from a fixed column
+                                        // of the invoice row, not from the cell being walked.
+                                        SharedHolder130.imoq(excel, InstanceHolder1607.jilx(invoiceRow.Cells[ConstantLookup.ConstantLookup2(404780)].Value), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404784), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404788), (CellFormat)ConstantLookup.ConstantLookup2(404792), NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.White, (SysFontName)ConstantLookup.ConstantLookup2(404796), ConstantLookup.ConstantLookup2(404800) != 0, ConstantLookup.ConstantLookup2(404804), (short)ConstantLookup.ConstantLookup2(404808));
+                                    }
+                                    else if (Token0662.gpzf(cell) == ConstantLookup.ConstantLookup2(404812))
+                                    {
+                                        SharedHolder130.imoq(excel, InstanceHolder1607.jilx(cell.Value), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404816), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404820), (CellFormat)ConstantLookup.ConstantLookup2(404824), NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.White, (SysFontName)ConstantLookup.ConstantLookup2(404828), ConstantLookup.ConstantLookup2(404832) != 0, ConstantLookup.ConstantLookup2(404836), (short)ConstantLookup.ConstantLookup2(404840));
+                                    }
+                                    else if (Token0662.gpzf(cell) == ConstantLookup.ConstantLookup2(404844))
+                                    {
+                                        DataGridViewCell remarkCell = invoiceRow.Cells[ConstantLookup.ConstantLookup2(404848)];
+                                        // The cell value and a fixed remark column are joined with
+                                        // a separator into one output cell.
+                                        SharedHolder130.imoq(excel, InstanceHolder1607.jilx(cell.Value) + StringTable.LookupString(63417) + InstanceHolder1607.jilx(remarkCell.Value), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404852), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404856), (CellFormat)ConstantLookup.ConstantLookup2(404860), NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.White, (SysFontName)ConstantLookup.ConstantLookup2(404864), ConstantLookup.ConstantLookup2(404868) != 0, ConstantLookup.ConstantLookup2(404872), (short)ConstantLookup.ConstantLookup2(404876));
+                                    }
+                                    else
+                                    {
+                                        Singleton3445.gebs(excel, InstanceHolder1607.jilx(cell.Value), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404880), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404884), (CellFormat)ConstantLookup.ConstantLookup2(404888), NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.White, (SysFontName)ConstantLookup.ConstantLookup2(404892));
+                                    }
+                                }
+                                else if (InstanceHolder4166.gyri(cell.Value))
+                                {
+                                    if (Token0662.gpzf(cell) == 0)
+                                    {
+                                        Singleton3445.gebs(excel, InstanceHolder1607.jilx(cell.Value), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404896), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404900), (CellFormat)ConstantLookup.ConstantLookup2(404904), NPOI.SS.UserModel.IndexedColors.Black, InstanceHolder39416.hakc(this, status), (SysFontName)ConstantLookup.ConstantLookup2(404908));
+                                    }
+                                    else
+                                    {
+                                        Singleton3445.gebs(excel, InstanceHolder1607.jilx(cell.Value), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404912), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404916), (CellFormat)ConstantLookup.ConstantLookup2(404920), NPOI.SS.UserModel.IndexedColors.Black, InstanceHolder39416.hakc(this, status), (SysFontName)ConstantLookup.ConstantLookup2(404924));
+                                    }
+                                }
+                                else if (SharedHolder338.infg(cell.Value))
+                                {
+                                    Singleton3445.gebs(excel, InstanceHolder1607.jilx(cell.Value), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404928), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404932), (CellFormat)ConstantLookup.ConstantLookup2(404936), NPOI.SS.UserModel.IndexedColors.Black, InstanceHolder39416.hakc(this, status), (SysFontName)ConstantLookup.ConstantLookup2(404940));
+                                }
+                                else
+                                {
+                                    Singleton3445.gebs(excel, InstanceHolder1607.jilx(cell.Value), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404944), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404948), (CellFormat)ConstantLookup.ConstantLookup2(404952), NPOI.SS.UserModel.IndexedColors.Black, InstanceHolder39416.hakc(this, status), (SysFontName)ConstantLookup.ConstantLookup2(404956));
+                                }
+                            }
+                        }
+                    }
+                    // Blank gap cell on every row, matching the empty header between the two
+                    // grids.
+                    Singleton3445.gebs(excel, "", (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404960), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404964), (CellFormat)ConstantLookup.ConstantLookup2(404968), NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.White, (SysFontName)ConstantLookup.ConstantLookup2(404972));
+                    if (summaryRow != null)
+                    {
+                        foreach (DataGridViewColumn column in summaryGrid.Columns)
+                        {
+                            if (column.Visible)
+                            {
+                                cell = summaryRow.Cells[InstanceHolder16315.gsbr(column)];
+                                if (SharedHolder1042.IsSecondarySource(status, StringTable.LookupString(293803)))
+                                {
+                                    if (Token0662.gpzf(cell) == ConstantLookup.ConstantLookup2(404976))
+                                    {
+                                        // For this cell type the summary side writes an empty
+                                        // cell, so the column count is kept without showing the
+                                        // value.
+                                        Singleton3445.gebs(excel, "", (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(404980), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(404984), (CellFormat)ConstantLookup.ConstantLookup2(404988), NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.White, (SysFontName)ConstantLookup.ConstantLookup2(404992));
+                                    }
+                                    else if (Token0662.gpzf(cell) == ConstantLookup.ConstantLookup2(404996))
+                                    {
+                                        SharedHolder130.imoq(excel, InstanceHolder1607.jilx(cell.Value), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(405000), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(405004), (CellFormat)ConstantLookup.ConstantLookup2(405008), NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.White, (SysFontName)ConstantLookup.ConstantLookup2(405012), ConstantLookup.ConstantLookup2(405016) != 0, ConstantLookup.ConstantLookup2(405020), (short)ConstantLookup.ConstantLookup2(405024));
+                                    }
+                                    else if (Token0662.gpzf(cell) == ConstantLookup.ConstantLookup2(405028))
+                                    {
+                                        DataGridViewCell remarkCell = summaryRow.Cells[ConstantLookup.ConstantLookup2(405032)];
+                                        SharedHolder130.imoq(excel, InstanceHolder1607.jilx(cell.Value) + StringTable.LookupString(63417) + InstanceHolder1607.jilx(remarkCell.Value), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(405036), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(405040), (CellFormat)ConstantLookup.ConstantLookup2(405044), NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.White, (SysFontName)ConstantLookup.ConstantLookup2(405048), ConstantLookup.ConstantLookup2(405052) != 0, ConstantLookup.ConstantLookup2(405056), (short)ConstantLookup.ConstantLookup2(405060));
+                                    }
+                                    else
+                                    {
+                                        Singleton3445.gebs(excel, InstanceHolder1607.jilx(cell.Value), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(405064), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(405068), (CellFormat)ConstantLookup.ConstantLookup2(405072), NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.White, (SysFontName)ConstantLookup.ConstantLookup2(405076));
+                                    }
+                                }
+                                else if (Token0662.gpzf(cell) == ConstantLookup.ConstantLookup2(405080))
+                                {
+                                    Singleton3445.gebs(excel, InstanceHolder1607.jilx(cell.Value), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(405084), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(405088), (CellFormat)ConstantLookup.ConstantLookup2(405092), NPOI.SS.UserModel.IndexedColors.Black, InstanceHolder39416.hakc(this, status), (SysFontName)ConstantLookup.ConstantLookup2(405096));
+                                }
+                                else if (InstanceHolder4166.gyri(cell.Value))
+                                {
+                                    Singleton3445.gebs(excel, InstanceHolder1607.jilx(cell.Value), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(405100), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(405104), (CellFormat)ConstantLookup.ConstantLookup2(405108), NPOI.SS.UserModel.IndexedColors.Black, InstanceHolder39416.hakc(this, status), (SysFontName)ConstantLookup.ConstantLookup2(405112));
+                                }
+                                else if (SharedHolder338.infg(cell.Value))
+                                {
+                                    Singleton3445.gebs(excel, InstanceHolder1607.jilx(cell.Value), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(405116), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(405120), (CellFormat)ConstantLookup.ConstantLookup2(405124), NPOI.SS.UserModel.IndexedColors.Black, InstanceHolder39416.hakc(this, status), (SysFontName)ConstantLookup.ConstantLookup2(405128));
+                                }
+                                else
+                                {
+                                    Singleton3445.gebs(excel, InstanceHolder1607.jilx(cell.Value), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(405132), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(405136), (CellFormat)ConstantLookup.ConstantLookup2(405140), NPOI.SS.UserModel.IndexedColors.Black, InstanceHolder39416.hakc(this, status), (SysFontName)ConstantLookup.ConstantLookup2(405144));
+                                }
+                            }
+                        }
+                    }
+                    // Called once per exported row, after the cells of both grids.
+                    SingletonHolder2987.gcqu(excel);
+                }
+            }
+            InstanceHost255.gbgk(excel, ConstantLookup.ConstantLookup2(405152) != 0);
+            SharedInstanceHolder023.ifyn(excel, sheetTitle);
+            Tag099.gyzk();
+            PathHandler.gube();
+            // A split was found in the loop, so the remaining rows, from nextStartRow on, go to
+            // another workbook through a recursive call. Recursion stops once a part finishes
+            // without a split.
+            if (splitRequired)
+            {
+                int nextRow = nextStartRow;
+                string nextName = "";
+                int currentPart = part;
+                part = currentPart + ConstantLookup.ConstantLookup2(405156);
+                ExportReport(nextRow, nextName, currentPart);
+            }
+        }
+
+        // From .14.cs:
+        /// <summary>
+        /// selectedCells is rebuilt on every key press. bply and yesRadio each choose their own row
+        /// range, built from rowCount, and their own cell filter.
+        /// </summary>
+        partial void SortCellsKeyDown(object sender, KeyEventArgs e)
+        {
+            selectedCells = new List<Cell>();
+            if (bply.Checked)
+            {
+                IEnumerable<Cell> cells = reoSheet.Ranges[string.Format(StringTable.LookupString(537592), rowCount)].Cells;
+                // Ordering by column lets the stepping move left to right across the row.
+                selectedCells = cells.Where(IsCellMatch).Select(p => p).OrderBy(v => v.Column).ToList();
+                if (selectedCells != null)
+                {
+                    if (selectedCells.Count() > ConstantLookup.ConstantLookup2(403684))
+                    {
+                        ApplyCellRange(StringTable.LookupString(166713));
+                    }
+                }
+            }
+            else if (yesRadio.Checked)
+            {
+                IEnumerable<Cell> cells = reoSheet.Ranges[string.Format(StringTable.LookupString(537601), rowCount)].Cells;
+                selectedCells = cells.Where(IsCellFiltered).Select(p => p).OrderBy(v => v.Column).ToList();
+                if (selectedCells != null)
+                {
+                    if (selectedCells.Count() > ConstantLookup.ConstantLookup2(403688))
+                    {
+                        ApplyCellRange(StringTable.LookupString(166716));
+                    }
+                }
+            }
+        }
+
+        // From .26.cs:
+        partial void OnB2bPrintA(object sender, EventArgs e)
+        {
+            this.SelectMatchingRows(StringTable.LookupString(108479));
+        }
+
+        partial void OnB2bPrintB(object sender, EventArgs e)
+        {
+            this.SelectMatchingRows(StringTable.LookupString(108505));
+        }
+
+        partial void OnB2bPrintC(object sender, EventArgs e)
+        {
+            this.SelectMatchingRows(StringTable.LookupString(108492));
+        }
+
+        /// <summary>
+        /// Uses the same key as OnCdnClickA, so the rows selected here are the ones given remarks
+        /// there.
+        /// </summary>
+        partial void OnCdnPrint(object sender, EventArgs e)
+        {
+            this.SelectMatchingRows(StringTable.LookupString(108518));
+        }
+
+        // From .13.cs:
+        partial void PopulateGrids(String searchText)
+        {
+            filterIndex = ConstantLookup.ConstantLookup2(402852);
+            int gridRow = ConstantLookup.ConstantLookup2(402856);
+            invoiceGrid.Rows.Clear();
+            summaryGrid.Rows.Clear();
+            int total = ConstantLookup.ConstantLookup2(402860);
+
+            if (bpoc.Checked)
+            {
+                // The row count is one row per entry with an ItemNo, plus one row per distinct
+                // (InvoiceNo, GSTIN) pair among entries without one, plus one extra row. For
+                // example, 5 item entries and 4 plain entries covering 3 pairs give 5 + 3 + 1 = 9.
+                total = bphe.Where(item => item.ItemNo != null).ToList().Count + bphe.Where(item => item.ItemNo == null).GroupBy(itm => new { itm.InvoiceNo, itm.GSTIN }).Select(lst => lst.First()).ToList().Count + 1;
+            }
+            else
+            {
+                // This is the same count with the two groups swapped, so the grouped side is now
+                // the entries that have an ItemNo.
+                total = bphe.Where(item => item.ItemNo == null).ToList().Count + bphe.Where(item => item.ItemNo != null).GroupBy(itm => new { itm.InvoiceNo, itm.GSTIN }).Select(lst => lst.First()).ToList().Count + 1;
+            }
+
+            // The int overload of Rows.Add adds that many rows at once. The rows must exist before
+            // MergeRows and the indexed cell writes below can reach them.
+            invoiceGrid.Rows.Add(total);
+            // The summary grid is sized from the invoice grid's final row count, so that row count
+            // has to be set first.
+            summaryGrid.Rows.Add(invoiceGrid.Rows.Count + ConstantLookup.ConstantLookup2(402872));
+
+            exportRows = new ArrayList();
+
+            // The header cells come from the first entry of the same group that is listed below.
+            // If that group is empty, the header is skipped and gridRow is not advanced.
+            GSTR2AReconcile data = null;
+            if (bpoc.Checked)
+            {
+                data = bphe.Where(item => item.ItemNo != null).ToList().FirstOrDefault();
+            }
+            else
+            {
+                data = bphe.Where(item => item.ItemNo == null).ToList().FirstOrDefault();
+            }
+            if (data != null)
+            {
+                MergeRows(invoiceGrid, ConstantLookup.ConstantLookup2(402876), ConstantLookup.ConstantLookup2(402880), ConstantLookup.ConstantLookup2(402884));
+                MergeRows(invoiceGrid, ConstantLookup.ConstantLookup2(402888), ConstantLookup.ConstantLookup2(402892), ConstantLookup.ConstantLookup2(402896));
+                MergeRows(summaryGrid, ConstantLookup.ConstantLookup2(402900), ConstantLookup.ConstantLookup2(402904), ConstantLookup.ConstantLookup2(402908));
+                invoiceGrid.Rows[ConstantLookup.ConstantLookup2(402912)].Cells[ConstantLookup.ConstantLookup2(402916)].Value = data.InvoiceNo;
+                invoiceGrid.Rows[ConstantLookup.ConstantLookup2(402920)].Cells[ConstantLookup.ConstantLookup2(402924)].Value = data.PartyName;
+                summaryGrid.Rows[ConstantLookup.ConstantLookup2(402928)].Cells[ConstantLookup.ConstantLookup2(402932)].Value = Convert.ToString(data.InvoiceNo);
+                summaryGrid.Rows[ConstantLookup.ConstantLookup2(402936)].Cells[ConstantLookup.ConstantLookup2(402940)].Value = StringTable.LookupString(293803);
+                summaryGrid.Rows[ConstantLookup.ConstantLookup2(402944)].Cells[ConstantLookup.ConstantLookup2(402948)].Value = data.Cnt;
+                gridRow += ConstantLookup.ConstantLookup2(402952);
+            }
+
+            // Rows are written only when searchText is empty. Any other value leaves the pre-sized
+            // rows as the header step left them.
+            if (searchText == "")
+            {
+                if (bpoc.Checked)
+                {
+                    // Sorting by GSTIN, then master id, then detail id keeps each invoice's lines
+                    // together. FillReconcileRow advances gridRow through the ref argument.
+                    foreach (var item in bphe.Where(item => item.ItemNo != null).OrderBy(itm => itm.GSTIN).ThenBy(itm => itm.PurchaseRegisterMasterId).ThenBy(itm => itm.PurchaseRegisterDetailId))
+                    {
+                        FillReconcileRow(item, ref gridRow, "");
+                    }
+                }
+                else
+                {
+                    foreach (var item in bphe.Where(item => item.ItemNo == null).OrderBy(itm => itm.GSTIN).ThenBy(itm => itm.PurchaseRegisterMasterId).ThenBy(itm => itm.PurchaseRegisterDetailId))
+                    {
+                        FillReconcileRow(item, ref gridRow, "");
+                    }
+                }
+            }
+        }
+
+        partial void OnStartsWithChanged(object sender, EventArgs e)
+        {
+            if (unmatchedRadio.Checked)
+            {
+                // Storing bple in the search box's Tag links the suggestion list to it. The search
+                // mode chosen here goes with this radio.
+                bpli.Tag = bple;
+                bpli.SearchMode = ConstantLookup.ConstantLookup2(403624);
+            }
+        }
+
+        partial void OnContainsChanged(object sender, EventArgs e)
+        {
+            if (matchedRadio.Checked)
+            {
+                bpli.Tag = bple;
+                bpli.SearchMode = ConstantLookup.ConstantLookup2(403628);
+            }
+        }
+
+        // From .6.cs:
+        /// <summary>
+        /// Builds bpio from "Table0", mapping each GSTPT_CSNo to its GST_GSTRegNo. A null data set
+        /// leaves bpio empty.
+        /// </summary>
+        partial void LoadPurchaseData()
+        {
+            // A new Hashtable is created on each call because Hashtable.Add throws
+            // ArgumentException on a repeated key. Two rows with the same GSTPT_CSNo still throw
+            // inside the loop.
+            bpio = new Hashtable();
+            bpin = new DataSet();
+            purchaseRegisterBll = new GST_PurchageRegisterMaster_BLL();
+            bpin = Token1273.gqef(purchaseRegisterBll, startTicks, ref exception);
+            purchaseRegisterBll = null;
+
+            if (bpin != null)
+            {
+                if (bpin.Tables["Table0"].Rows.Count > 0)
+                {
+                    for (int j = 0; j < bpin.Tables["Table0"].Rows.Count; j += 1)
+                    {
+                        // Convert.ToInt32 throws on a DBNull serial number, while a DBNull
+                        // registration number becomes an empty string.
+                        bpio.Add(Convert.ToInt32(bpin.Tables["Table0"].Rows[j]["GSTPT_CSNo"]), Convert.ToString(bpin.Tables["Table0"].Rows[j]["GST_GSTRegNo"]));
+                    }
+                    // bpin is released only when the table had rows, so an empty result stays
+                    // referenced.
+                    bpin = null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Clears every result of the previous run, then fetches each data set in turn and
+        /// reconciles them. If any fetch fails, this method ends the status, shows the message and
+        /// returns, leaving the fields cleared above empty.
+        /// </summary>
+        partial void RefreshAllData(int reportType)
+        {
+            StatusBar.bbnh();
+            StatusBar.bbik(StringTable.LookupString(277208));
+            StatusBar.bbil(StringTable.LookupString(53112));
+            TextNormalizer.ayxq(StringTable.LookupString(534946), StringTable.LookupString(54827));
+            purchaseDataSet = null;
+            mismatchDataSet = null;
+            missingDataSet = null;
+            bpir = null;
+            bpis = null;
+            InstanceHolder26516.gzzs(SharedHolder408.ioay(invoiceGrid));
+            InstanceHolder26516.gzzs(SharedHolder408.ioay(summaryGrid));
+            SingletonHolder2875.jgir(invoiceGrid, null);
+            SingletonHolder2875.jgir(summaryGrid, null);
+            branchLookup = null;
+            stateLookup = null;
+            PathHandler.gube();
+            if (partySummaries != null)
+            {
+                partySummaries.Clear();
+            }
+            if (filteredPartySummaries != null)
+            {
+                filteredPartySummaries.Clear();
+            }
+            if (bphe != null)
+            {
+                bphe.Clear();
+            }
+            partySummaries = null;
+            filteredPartySummaries = null;
+            bphe = null;
+            // These are new Hashtables rather than cleared ones. The index loop below relies on
+            // them starting empty, because only its ContainsKey guard keeps Hashtable.Add from
+            // throwing on a key seen earlier in this run.
+            supplierIndex = new Hashtable();
+            taxIndex = new Hashtable();
+            bpit = new Hashtable();
+            periodLookup = new Hashtable();
+            rateLookup = new Hashtable();
+            accountLookup = new Hashtable();
+            PathHandler.gube();
+            SingletonHolder3347.gctq();
+            InstanceHolder4127.jjfr();
+            bphe = SingletonHolder0689.hbmj();
+            purchaseRegisterBll = new GST_PurchageRegisterMaster_BLL();
+
+            StatusBar.bbik(StringTable.LookupString(534967));
+            StatusBar.bbil(StringTable.LookupString(53112));
+            missingDataSet = new DataSet();
+            // The fetch reports failure through exception instead of throwing, so this check has
+            // to follow every call.
+            missingDataSet = InstanceHolder28616.habk(purchaseRegisterBll, ConstantLookup.ConstantLookup2(395084), startTicks, endTicks, pageIndex, bpha, unmatchedCount, ref exception);
+            if (SharedHolder1042.IsSecondarySource(Singleton2866.hdkl(exception), StringTable.LookupString(72797)))
+            {
+                StatusBar.bbnj();
+                SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(exception), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(395088), (MessageBoxIcon)ConstantLookup.ConstantLookup2(395092));
+                return;
+            }
+
+            StatusBar.bbik(StringTable.LookupString(277208));
+            StatusBar.bbil(StringTable.LookupString(53112));
+            missingDataSet = InstanceHolder28616.habk(purchaseRegisterBll, ConstantLookup.ConstantLookup2(395096), startTicks, endTicks, pageIndex, bpha, unmatchedCount, ref exception);
+            if (SharedHolder1042.IsSecondarySource(Singleton2866.hdkl(exception), StringTable.LookupString(72797)))
+            {
+                StatusBar.bbnj();
+                SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(exception), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(395100), (MessageBoxIcon)ConstantLookup.ConstantLookup2(395104));
+                return;
+            }
+
+            // Tables are renamed by position so that later code can look them up by name. Each
+            // rename must come before the first lookup by that name, and a missing table ends the
+            // run.
+            if (missingDataSet != null && missingDataSet.Tables.Count > ConstantLookup.ConstantLookup2(395108) && missingDataSet.Tables[ConstantLookup.ConstantLookup2(395112)] != null)
+            {
+                missingDataSet.Tables[ConstantLookup.ConstantLookup2(395116)].TableName = StringTable.LookupString(535026);
+            }
+            else
+            {
+                StatusBar.bbnj();
+                return;
+            }
+
+            if (missingDataSet != null && missingDataSet.Tables.Count > ConstantLookup.ConstantLookup2(395120) && missingDataSet.Tables[ConstantLookup.ConstantLookup2(395124)] != null)
+            {
+                missingDataSet.Tables[ConstantLookup.ConstantLookup2(395128)].TableName = StringTable.LookupString(535041);
+            }
+            else
+            {
+                StatusBar.bbnj();
+                return;
+            }
+
+            if (missingDataSet != null && missingDataSet.Tables.Count > ConstantLookup.ConstantLookup2(395132) && missingDataSet.Tables[ConstantLookup.ConstantLookup2(395136)] != null)
+            {
+                missingDataSet.Tables[ConstantLookup.ConstantLookup2(395140)].TableName = StringTable.LookupString(535064);
+            }
+            else
+            {
+                StatusBar.bbnj();
+                return;
+            }
+
+            if (missingDataSet != null && missingDataSet.Tables.Count > ConstantLookup.ConstantLookup2(395144) && missingDataSet.Tables[ConstantLookup.ConstantLookup2(395148)] != null)
+            {
+                // Reads the table by the name given above. Rows whose entry type matches either
+                // string go to supplierIndex and all others go to taxIndex, so a key can end up in
+                // both if its rows have different entry types. ContainsKey keeps the first value
+                // for a key and skips repeats.
+                for (int b = ConstantLookup.ConstantLookup2(395152); b < missingDataSet.Tables[StringTable.LookupString(535041)].Rows.Count; b += ConstantLookup.ConstantLookup2(395164))
+                {
+                    DataRow row = missingDataSet.Tables[StringTable.LookupString(535041)].Rows[b];
+                    string entryType = Convert.ToString(row[StringTable.LookupString(57164)]);
+                    if (SharedHolder1042.IsSecondarySource(entryType, StringTable.LookupString(112839)) || SharedHolder1042.IsSecondarySource(entryType, StringTable.LookupString(535085)))
+                    {
+                        if (!supplierIndex.ContainsKey(SharedInstanceHolder330.iini(row[StringTable.LookupString(535096)])))
+                        {
+                            supplierIndex.Add(SharedInstanceHolder330.iini(row[StringTable.LookupString(535096)]), ConstantLookup.ConstantLookup2(395156));
+                        }
+                    }
+                    else if (!taxIndex.ContainsKey(SharedInstanceHolder330.iini(row[StringTable.LookupString(535096)])))
+                    {
+                        taxIndex.Add(SharedInstanceHolder330.iini(row[StringTable.LookupString(535096)]), ConstantLookup.ConstantLookup2(395160));
+                    }
+                }
+            }
+
+            StatusBar.bbik(StringTable.LookupString(535115));
+            StatusBar.bbil(StringTable.LookupString(53112));
+            purchaseDataSet = InstanceHolder28616.habk(purchaseRegisterBll, ConstantLookup.ConstantLookup2(395168), startTicks, endTicks, pageIndex, bpha, unmatchedCount, ref exception);
+            if (SharedHolder1042.IsSecondarySource(Singleton2866.hdkl(exception), StringTable.LookupString(72797)))
+            {
+                StatusBar.bbnj();
+                SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(exception), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(395172), (MessageBoxIcon)ConstantLookup.ConstantLookup2(395176));
+                return;
+            }
+            if (purchaseDataSet != null && purchaseDataSet.Tables.Count > ConstantLookup.ConstantLookup2(395180) && purchaseDataSet.Tables[ConstantLookup.ConstantLookup2(395184)] != null)
+            {
+                purchaseDataSet.Tables[ConstantLookup.ConstantLookup2(395188)].TableName = StringTable.LookupString(210649);
+            }
+            else
+            {
+                StatusBar.bbnj();
+                return;
+            }
+
+            StatusBar.bbik(StringTable.LookupString(535182));
+            StatusBar.bbil(StringTable.LookupString(53112));
+            mismatchDataSet = new DataSet();
+            mismatchDataSet = InstanceHolder28616.habk(purchaseRegisterBll, ConstantLookup.ConstantLookup2(395192), startTicks, endTicks, pageIndex, bpha, unmatchedCount, ref exception);
+            if (SharedHolder1042.IsSecondarySource(Singleton2866.hdkl(exception), StringTable.LookupString(72797)))
+            {
+                StatusBar.bbnj();
+                SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(exception), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(395196), (MessageBoxIcon)ConstantLookup.ConstantLookup2(395200));
+                return;
+            }
+            if (mismatchDataSet != null && mismatchDataSet.Tables.Count > ConstantLookup.ConstantLookup2(395204) && mismatchDataSet.Tables[ConstantLookup.ConstantLookup2(395208)] != null)
+            {
+                mismatchDataSet.Tables[ConstantLookup.ConstantLookup2(395212)].TableName = StringTable.LookupString(535255);
+            }
+            else
+            {
+                StatusBar.bbnj();
+                return;
+            }
+
+            // The summary set is built only for the two hegt values checked here. summaryDataSet
+            // is not cleared in this method, so once it is set this block skips the build.
+            if ((int)SingletonHolder15712.hegt() == ConstantLookup.ConstantLookup2(395216) || (int)SingletonHolder15712.hegt() == ConstantLookup.ConstantLookup2(395220))
+            {
+                if (pageIndex >= ConstantLookup.ConstantLookup2(395224) && summaryDataSet == null && purchaseDataSet != null)
+                {
+                    if (purchaseDataSet.Tables != null && purchaseDataSet.Tables[StringTable.LookupString(210649)] != null)
+                    {
+                        if (purchaseDataSet.Tables[StringTable.LookupString(210649)].Rows.Count > ConstantLookup.ConstantLookup2(395228))
+                        {
+                            int[] invoiceRange = null;
+                            // Only rows passing IsAboveLowerLimit contribute, and Distinct drops
+                            // repeated counts before both entries of invoiceRange are taken from
+                            // the list.
+                            List<int> invoiceCounts = purchaseDataSet.Tables[StringTable.LookupString(210649)].AsEnumerable()
+                                .Where(RowGroupingCache.Instance.IsAboveLowerLimit)
+                                .Select(RowGroupingCache.Instance.ReadInvoiceCount)
+                                .Distinct()
+                                .ToList();
+                            if (invoiceCounts != null)
+                            {
+                                if (invoiceCounts.Count > ConstantLookup.ConstantLookup2(395232))
+                                {
+                                    invoiceRange = new int[ConstantLookup.ConstantLookup2(395236)];
+                                    invoiceRange[ConstantLookup.ConstantLookup2(395240)] = InstanceHolder40813.gyqs(invoiceCounts);
+                                    invoiceRange[ConstantLookup.ConstantLookup2(395244)] = InstanceHolder35812.gxgc(invoiceCounts);
+                                    if (invoiceRange.Length != 0)
+                                    {
+                                        BuildGstr2bDataSet(invoiceRange);
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+
+            DateTime now = DateTime.Now;
+            TextNormalizer.ayxq(StringTable.LookupString(535266) + SelfInstanceHolder109.jllx(ref now), StringTable.LookupString(54827));
+            LoadReconciliationData();
+
+            // The annual pass runs only when endTicks is at or below the threshold. Otherwise
+            // these tables keep their fetched names and ReconcileAnnualInvoices is skipped.
+            if (endTicks <= ConstantLookup.ConstantLookup2(395248))
+            {
+                if (missingDataSet.Tables.Count > ConstantLookup.ConstantLookup2(395252))
+                {
+                    if (missingDataSet.Tables[ConstantLookup.ConstantLookup2(395256)] != null)
+                    {
+                        if (missingDataSet != null && missingDataSet.Tables.Count > ConstantLookup.ConstantLookup2(395260) && missingDataSet.Tables[ConstantLookup.ConstantLookup2(395264)] != null)
+                        {
+                            missingDataSet.Tables[ConstantLookup.ConstantLookup2(395268)].TableName = StringTable.LookupString(535301);
+                        }
+                        else
+                        {
+                            StatusBar.bbnj();
+                            return;
+                        }
+
+                        if (missingDataSet != null && missingDataSet.Tables.Count > ConstantLookup.ConstantLookup2(395272) && missingDataSet.Tables[ConstantLookup.ConstantLookup2(395276)] != null)
+                        {
+                            missingDataSet.Tables[ConstantLookup.ConstantLookup2(395280)].TableName = StringTable.LookupString(535334);
+                        }
+                        else
+                        {
+                            StatusBar.bbnj();
+                            return;
+                        }
+
+                        ReconcileAnnualInvoices();
+                        // Passes the name set just above, so the rename must come first.
+                        SingletonHolder14123.gvvi(missingDataSet.Tables, StringTable.LookupString(535301));
+                        InstanceHolder1206.jagt(missingDataSet);
+                    }
+                }
+            }
+
+            // Runs on every path that reaches this point, whether or not the annual block above
+            // ran.
+            SingletonHolder14123.gvvi(missingDataSet.Tables, StringTable.LookupString(535026));
+            InstanceHolder1206.jagt(missingDataSet);
+            PathHandler.gube();
+            SingletonHolder3347.gctq();
+            now = DateTime.Now;
+            TextNormalizer.ayxq(StringTable.LookupString(535367) + SelfInstanceHolder109.jllx(ref now), StringTable.LookupString(54827));
+
+            // Returning here also skips the later fetches and the release of missingDataSet, bpir
+            // and bpis at the end of this method.
+            if (purchaseDataSet == null || mismatchDataSet == null
+                || purchaseDataSet.Tables[StringTable.LookupString(210649)] == null
+                || mismatchDataSet.Tables[StringTable.LookupString(535255)] == null)
+            {
+                return;
+            }
+            ReconcilePurchaseInvoices(reportType);
+
+            PathHandler.gube();
+            SingletonHolder3347.gctq();
+            StatusBar.bbik(StringTable.LookupString(535402));
+            StatusBar.bbil(StringTable.LookupString(53112));
+            bpir = new DataSet();
+            bpir = InstanceHolder28616.habk(purchaseRegisterBll, ConstantLookup.ConstantLookup2(395284), startTicks, endTicks, pageIndex, bpha, unmatchedCount, ref exception);
+            if (SharedHolder1042.IsSecondarySource(Singleton2866.hdkl(exception), StringTable.LookupString(72797)))
+            {
+                StatusBar.bbnj();
+                SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(exception), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(395288), (MessageBoxIcon)ConstantLookup.ConstantLookup2(395292));
+                return;
+            }
+            if (bpir != null && bpir.Tables.Count > ConstantLookup.ConstantLookup2(395296) && bpir.Tables[ConstantLookup.ConstantLookup2(395300)] != null)
+            {
+                bpir.Tables[ConstantLookup.ConstantLookup2(395304)].TableName = StringTable.LookupString(535463);
+            }
+            else
+            {
+                StatusBar.bbnj();
+                return;
+            }
+
+            StatusBar.bbik(StringTable.LookupString(535484));
+            StatusBar.bbil(StringTable.LookupString(53112));
+            bpis = new DataSet();
+            bpis = InstanceHolder28616.habk(purchaseRegisterBll, ConstantLookup.ConstantLookup2(395308), startTicks, endTicks, pageIndex, bpha, unmatchedCount, ref exception);
+            if (SharedHolder1042.IsSecondarySource(Singleton2866.hdkl(exception), StringTable.LookupString(72797)))
+            {
+                StatusBar.bbnj();
+                SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(exception), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(395312), (MessageBoxIcon)ConstantLookup.ConstantLookup2(395316));
+                return;
+            }
+            if (bpis != null && bpis.Tables.Count > ConstantLookup.ConstantLookup2(395320) && bpis.Tables[ConstantLookup.ConstantLookup2(395324)] != null)
+            {
+                bpis.Tables[ConstantLookup.ConstantLookup2(395328)].TableName = StringTable.LookupString(535551);
+            }
+            else
+            {
+                StatusBar.bbnj();
+                return;
+            }
+
+            // This is the same guard as for BuildGstr2bDataSet, but it uses reconcileDataSet, bpir
+            // and IsAboveUpperLimit instead.
+            if ((int)SingletonHolder15712.hegt() == ConstantLookup.ConstantLookup2(395332) || (int)SingletonHolder15712.hegt() == ConstantLookup.ConstantLookup2(395336))
+            {
+                if (pageIndex >= ConstantLookup.ConstantLookup2(395340) && reconcileDataSet == null && bpir != null)
+                {
+                    if (bpir.Tables != null && bpir.Tables[StringTable.LookupString(535463)] != null)
+                    {
+                        if (bpir.Tables[StringTable.LookupString(535463)].Rows.Count > ConstantLookup.ConstantLookup2(395344))
+                        {
+                            int[] invoiceRange = null;
+                            List<int> invoiceCounts = bpir.Tables[StringTable.LookupString(535463)].AsEnumerable()
+                                .Where(RowGroupingCache.Instance.IsAboveUpperLimit)
+                                .Select(RowGroupingCache.Instance.ReadInvoiceCountAlt)
+                                .Distinct()
+                                .ToList();
+                            if (invoiceCounts != null)
+                            {
+                                if (invoiceCounts.Count > ConstantLookup.ConstantLookup2(395348))
+                                {
+                                    invoiceRange = new int[ConstantLookup.ConstantLookup2(395352)];
+                                    invoiceRange[ConstantLookup.ConstantLookup2(395356)] = InstanceHolder40813.gyqs(invoiceCounts);
+                                    invoiceRange[ConstantLookup.ConstantLookup2(395360)] = InstanceHolder35812.gxgc(invoiceCounts);
+                                    if (invoiceRange.Length != 0)
+                                    {
+                                        BuildGstr2aDataSet(invoiceRange);
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+
+            // Runs after both optional builds above, whether or not either of them happened.
+            ReconcileAll();
+            if (endTicks <= ConstantLookup.ConstantLookup2(395364))
+            {
+                if (missingDataSet.Tables.Count > ConstantLookup.ConstantLookup2(395368))
+                {
+                    if (missingDataSet.Tables[StringTable.LookupString(535334)] != null)
+                    {
+                        ReconcileUnmatched();
+                        SingletonHolder14123.gvvi(missingDataSet.Tables, StringTable.LookupString(535334));
+                        InstanceHolder1206.jagt(missingDataSet);
+                    }
+                }
+            }
+
+            // Unlike the guard before ReconcilePurchaseInvoices, a failed check here does not
+            // return, so the release steps below still run.
+            if (bpir != null && bpis != null
+                && bpir.Tables[StringTable.LookupString(535463)] != null
+                && bpis.Tables[StringTable.LookupString(535551)] != null)
+            {
+                ReconcileAnnualRecords(reportType);
+            }
+
+            // The three sets are nulled after release, so code after this method finds them null
+            // and the next run fetches them again.
+            CachePolicy.guko(missingDataSet);
+            missingDataSet = null;
+            SingletonHolder21710.gszu(ConstantLookup.ConstantLookup2(395372));
+            SingletonHolder3347.gctq();
+            // RefreshAllData creates a new register object on each call, so dropping this one does
+            // not affect the next run.
+            purchaseRegisterBll = null;
+            CachePolicy.guko(bpir);
+            bpir = null;
+            CachePolicy.guko(bpis);
+            bpis = null;
+            SingletonHolder21710.gszu(ConstantLookup.ConstantLookup2(395376));
+            SingletonHolder3347.gctq();
+        }
+
+        // From .12.cs:
+        /// <summary>
+        /// Filters reconcileList by category and search text, then loads one page into invoiceGrid
+        /// and summaryGrid, starting at mismatchRowCount. It records the page in rowKeyIndex and
+        /// moves mismatchRowCount to the page end. Nothing runs, not even the start and end log
+        /// steps, while reconcileList is null.
+        /// </summary>
+        partial void LoadReconcileRows(int filterType, string searchText)
+        {
+            // scope carries the search text into the scope.IsMatchN predicates used by the
+            // branches below.
+            NameScope scope = new NameScope();
+            scope.FilterText = searchText;
+            if (reconcileList != null)
+            {
+                SingletonHolder3259.SetEnabled(removeButton, ConstantLookup.ConstantLookup2(402620) != 0);
+                TextNormalizer.LogStep(StringTable.LookupString(537261), StringTable.LookupString(54827));
+                sortIndex = ConstantLookup.ConstantLookup2(402624);
+                // rowKeyIndex is recreated on every load, so it only holds pages recorded since
+                // this call.
+                rowKeyIndex = HashTableFactory.Create();
+                mismatchRowCount = ConstantLookup.ConstantLookup2(402628);
+                int groupCount = ConstantLookup.ConstantLookup2(402632);
+                filterIndex = ConstantLookup.ConstantLookup2(402636);
+                int endRow = ConstantLookup.ConstantLookup2(402640);
+                Sentinel0312.SetHeight(leftPanel, ConstantLookup.ConstantLookup2(402644));
+                Sentinel0312.SetHeight(actionGroup, ConstantLookup.ConstantLookup2(402648));
+                Sentinel0312.SetHeight(rightPanel, ConstantLookup.ConstantLookup2(402652));
+                Sentinel0312.SetHeight(searchPanel, ConstantLookup.ConstantLookup2(402656));
+                Sentinel0312.SetHeight(gridGroup, ConstantLookup.ConstantLookup2(402660));
+                int rowIndex = ConstantLookup.ConstantLookup2(402664);
+                exportRows = SingletonHolder22510.CreateArrayList();
+                // Both grids are cleared together so the row counts added further down start
+                // equal.
+                InstanceHolder26516.Clear(SharedHolder408.GetRows(invoiceGrid));
+                InstanceHolder26516.Clear(SharedHolder408.GetRows(summaryGrid));
+                // A filterType that matches no branch leaves this empty list, and the count check
+                // below then loads no rows.
+                pendingReconciles = SingletonHolder0689.CreateList();
+                PathHandler.DoEvents();
+                int startSerial = filterIndex;
+                // In each branch, one predicate and sort key apply when IsPrimarySource holds for
+                // the search text, and the other pair applies otherwise. The pending-only check
+                // then narrows the sorted list. Where keeps the order, so no re-sort is needed.
+                if (filterType == 0)
+                {
+                    if (InstanceHolder27612.IsPrimarySource(scope.FilterText, ""))
+                    {
+                        pendingReconciles = reconcileList.Where(scope.IsMatch1).OrderBy(RowGroupingCache.Instance.GetCodeKey).ToList();
+                    }
+                    else
+                    {
+                        pendingReconciles = reconcileList.Where(RowGroupingCache.Instance.IsCategoryThreeMatch).OrderBy(RowGroupingCache.Instance.GetCodeKeyAlt).ToList();
+                    }
+
+                    if (SingletonHolder534.IsChecked(pendingOnlyCheck))
+                    {
+                        pendingReconciles = pendingReconciles.Where(RowGroupingCache.Instance.IsTypeThirteenMatch).ToList();
+                    }
+                }
+                else if (filterType == ConstantLookup.ConstantLookup2(402668))
+                {
+                    if (InstanceHolder27612.IsPrimarySource(scope.FilterText, ""))
+                    {
+                        pendingReconciles = reconcileList.Where(scope.IsMatch2).OrderBy(RowGroupingCache.Instance.GetCodeLabel).ToList();
+                    }
+                    else
+                    {
+                        pendingReconciles = reconcileList.Where(RowGroupingCache.Instance.IsCategoryFourMatch).OrderBy(RowGroupingCache.Instance.GetCodeLabelAlt).ToList();
+                    }
+
+                    if (SingletonHolder534.IsChecked(pendingOnlyCheck))
+                    {
+                        pendingReconciles = pendingReconciles.Where(RowGroupingCache.Instance.IsTypeFourteenMatch).ToList();
+                    }
+                }
+                else if (filterType == ConstantLookup.ConstantLookup2(402672))
+                {
+                    if (InstanceHolder27612.IsPrimarySource(scope.FilterText, ""))
+                    {
+                        pendingReconciles = reconcileList.Where(scope.IsMatch3).OrderBy(RowGroupingCache.Instance.GetCodeTitle).ToList();
+                    }
+                    else
+                    {
+                        pendingReconciles = reconcileList.Where(RowGroupingCache.Instance.IsCategoryFiveMatch).OrderBy(RowGroupingCache.Instance.GetCodeTitleAlt).ToList();
+                    }
+
+                    if (SingletonHolder534.IsChecked(pendingOnlyCheck))
+                    {
+                        pendingReconciles = pendingReconciles.Where(RowGroupingCache.Instance.IsTypeFifteenMatch).ToList();
+                    }
+                }
+                else if (filterType == ConstantLookup.ConstantLookup2(402676))
+                {
+                    if (InstanceHolder27612.IsPrimarySource(scope.FilterText, ""))
+                    {
+                        pendingReconciles = reconcileList.Where(scope.IsMatch4).OrderBy(RowGroupingCache.Instance.GetCodeCaption).ToList();
+                    }
+                    else
+                    {
+                        pendingReconciles = reconcileList.Where(RowGroupingCache.Instance.IsPrimaryTaxTypeEligible).OrderBy(RowGroupingCache.Instance.GroupKeyA3).ToList();
+                    }
+
+                    if (SingletonHolder534.IsChecked(pendingOnlyCheck))
+                    {
+                        pendingReconciles = pendingReconciles.Where(RowGroupingCache.Instance.IsStatusMatched).ToList();
+                    }
+                }
+                else if (filterType == ConstantLookup.ConstantLookup2(402680))
+                {
+                    if (InstanceHolder27612.IsPrimarySource(scope.FilterText, ""))
+                    {
+                        pendingReconciles = reconcileList.Where(scope.IsMatch5).OrderBy(RowGroupingCache.Instance.GroupKeyB3).ToList();
+                    }
+                    else
+                    {
+                        pendingReconciles = reconcileList.Where(RowGroupingCache.Instance.IsSecondaryTaxTypeEligible).OrderBy(RowGroupingCache.Instance.GroupKeyD).ToList();
+                    }
+
+                    if (SingletonHolder534.IsChecked(pendingOnlyCheck))
+                    {
+                        pendingReconciles = pendingReconciles.Where(RowGroupingCache.Instance.IsStatusMatchedAlt).ToList();
+                    }
+                }
+                else if (filterType == ConstantLookup.ConstantLookup2(402684))
+                {
+                    if (InstanceHolder27612.IsPrimarySource(scope.FilterText, ""))
+                    {
+                        pendingReconciles = reconcileList.Where(scope.IsMatch6).OrderBy(RowGroupingCache.Instance.GroupKeyF).ToList();
+                    }
+                    else
+                    {
+                        pendingReconciles = reconcileList.Where(RowGroupingCache.Instance.IsAmountPositive2).OrderBy(RowGroupingCache.Instance.GroupKeyH).ToList();
+                    }
+
+                    if (SingletonHolder534.IsChecked(pendingOnlyCheck))
+                    {
+                        pendingReconciles = pendingReconciles.Where(RowGroupingCache.Instance.IsStatusCodeThree).ToList();
+                    }
+                }
+                else if (filterType == ConstantLookup.ConstantLookup2(402688))
+                {
+                    if (InstanceHolder27612.IsPrimarySource(scope.FilterText, ""))
+                    {
+                        pendingReconciles = reconcileList.Where(scope.IsMatch7).OrderBy(RowGroupingCache.Instance.GroupKeyJ).ToList();
+                    }
+                    else
+                    {
+                        pendingReconciles = reconcileList.Where(RowGroupingCache.Instance.IsTaxRateAboveZeroAndAmountPositive).OrderBy(RowGroupingCache.Instance.GroupKeyL).ToList();
+                    }
+
+                    if (SingletonHolder534.IsChecked(pendingOnlyCheck))
+                    {
+                        pendingReconciles = pendingReconciles.Where(RowGroupingCache.Instance.IsStatusCodeFour).ToList();
+                    }
+                }
+                else if (filterType == ConstantLookup.ConstantLookup2(402692))
+                {
+                    if (InstanceHolder27612.IsPrimarySource(scope.FilterText, ""))
+                    {
+                        pendingReconciles = reconcileList.Where(RowGroupingCache.Instance.IsPlaceOfSupplyInAllowedSet).OrderBy(RowGroupingCache.Instance.GroupKeyN).ToList();
+                    }
+                    else
+                    {
+                        pendingReconciles = reconcileList.Where(RowGroupingCache.Instance.IsPlaceOfSupplyInAllowedSetTwo).OrderBy(RowGroupingCache.Instance.GroupKeyP).ToList();
+                    }
+
+                    if (SingletonHolder534.IsChecked(pendingOnlyCheck))
+                    {
+                        pendingReconciles = pendingReconciles.Where(RowGroupingCache.Instance.IsStatusCodeFive).ToList();
+                    }
+                }
+                else if (filterType == ConstantLookup.ConstantLookup2(402696))
+                {
+                    if (InstanceHolder27612.IsPrimarySource(scope.FilterText, ""))
+                    {
+                        pendingReconciles = reconcileList.Where(RowGroupingCache.Instance.IsPlaceOfSupplyNotInSet).OrderBy(RowGroupingCache.Instance.GroupKeyR).ToList();
+                    }
+                    else
+                    {
+                        pendingReconciles = reconcileList.Where(RowGroupingCache.Instance.IsPlaceOfSupplyNotInSetTwo).OrderBy(RowGroupingCache.Instance.GroupKeyT).ToList();
+                    }
+
+                    if (SingletonHolder534.IsChecked(pendingOnlyCheck))
+                    {
+                        pendingReconciles = pendingReconciles.Where(RowGroupingCache.Instance.IsStatusCodeSix).ToList();
+                    }
+                }
+                else if (filterType == ConstantLookup.ConstantLookup2(402700))
+                {
+                    if (InstanceHolder27612.IsPrimarySource(scope.FilterText, ""))
+                    {
+                        pendingReconciles = reconcileList.Where(scope.IsMatch8).OrderBy(RowGroupingCache.Instance.GroupKeyV).ToList();
+                    }
+                    else
+                    {
+                        pendingReconciles = reconcileList.Where(RowGroupingCache.Instance.IsSupplierCodeFilled).OrderBy(RowGroupingCache.Instance.GroupKeyX).ToList();
+                    }
+
+                    if (SingletonHolder534.IsChecked(pendingOnlyCheck))
+                    {
+                        pendingReconciles = pendingReconciles.Where(RowGroupingCache.Instance.IsStatusCodeSeven).ToList();
+                    }
+                }
+                else if (filterType == ConstantLookup.ConstantLookup2(402704))
+                {
+                    if (InstanceHolder27612.IsPrimarySource(scope.FilterText, ""))
+                    {
+                        pendingReconciles = reconcileList.Where(scope.IsMatch9).OrderBy(RowGroupingCache.Instance.GroupKeyZ).ToList();
+                    }
+                    else
+                    {
+                        pendingReconciles = reconcileList.Where(RowGroupingCache.Instance.IsSupplierCodeFilledAlt).OrderBy(RowGroupingCache.Instance.GroupKeyB22).ToList();
+                    }
+
+                    if (SingletonHolder534.IsChecked(pendingOnlyCheck))
+                    {
+                        pendingReconciles = pendingReconciles.Where(RowGroupingCache.Instance.IsStatusCodeEight).ToList();
+                    }
+                }
+                PathHandler.DoEvents();
+                // Paging pass: walks from mismatchRowCount, counting item rows in rowCount and
+                // group headers in groupCount, and picks where this page ends.
+                if (ReconcileCounter.Count(pendingReconciles) > ConstantLookup.ConstantLookup2(402708))
+                {
+                    int rowCount = ConstantLookup.ConstantLookup2(402712);
+                    string lastKey = "";
+                    string partyText;
+                    PageSet pageSet;
+                    int index = mismatchRowCount;
+                    while (index < ReconcileCounter.Count(pendingReconciles))
+                    {
+                        // lastKey changes only in this branch, and a page can only end here. Once
+                        // more than matchedRowCount rows have been walked since mismatchRowCount,
+                        // this row becomes endRow. It is left for the next page, which starts at
+                        // mismatchRowCount = endRow.
+                        if (InstanceHolder27612.IsPrimarySource(lastKey, SharedHolder3302.GetInvoiceKey(InstanceHost154.GetItem(pendingReconciles, index))))
+                        {
+                            lastKey = SharedHolder3302.GetInvoiceKey(InstanceHost154.GetItem(pendingReconciles, index));
+                            if (index - mismatchRowCount > matchedRowCount)
+                            {
+                                endRow = index;
+                                break;
+                            }
+                            groupCount += ConstantLookup.ConstantLookup2(402716);
+                        }
+                        else if (ReconcileCounter.Count(pendingReconciles) - ConstantLookup.ConstantLookup2(402720) == index)
+                        {
+                            endRow = index;
+                        }
+                        rowCount += ConstantLookup.ConstantLookup2(402724);
+                        index += ConstantLookup.ConstantLookup2(402728);
+                    }
+                    // If no cut was recorded, the page runs to a position taken from the list
+                    // count.
+                    if (endRow == 0)
+                    {
+                        endRow = ReconcileCounter.Count(pendingReconciles) - ConstantLookup.ConstantLookup2(402732);
+                    }
+
+                    // One grid row per walked item plus one per group header.
+                    int invoiceRowsAdded = SharedInstanceHolder063.AddRows(SharedHolder408.GetRows(invoiceGrid), rowCount + groupCount);
+                    // summaryGrid gets exactly as many rows as invoiceGrid now holds. Row indexes
+                    // must match across the grids: the serial pass reads summaryGrid to number
+                    // invoiceGrid, and scrolling copies an index from one to the other.
+                    int summaryRowsAdded = SharedInstanceHolder063.AddRows(SharedHolder408.GetRows(summaryGrid), InstanceHolder02114.GetCount(SharedHolder408.GetRows(invoiceGrid)));
+                    partyText = "";
+                    lastKey = "";
+                    int itemIndex;
+                    // Fill pass: lastKey and partyText are reset above so the first item always
+                    // gets a header row.
+                    for (itemIndex = mismatchRowCount; itemIndex < rowCount; itemIndex += ConstantLookup.ConstantLookup2(402792))
+                    {
+                        // Header row: merges cells in both grids and writes the invoice key and
+                        // party name. It also writes the StringTable(293803) text into
+                        // summaryGrid, which the serial pass below checks.
+                        if (InstanceHolder27612.IsPrimarySource(lastKey, SharedHolder3302.GetInvoiceKey(InstanceHost154.GetItem(pendingReconciles, itemIndex))))
+                        {
+                            MergeRows(invoiceGrid, rowIndex, ConstantLookup.ConstantLookup2(402736), ConstantLookup.ConstantLookup2(402740));
+                            MergeRows(invoiceGrid, rowIndex, ConstantLookup.ConstantLookup2(402744), ConstantLookup.ConstantLookup2(402748));
+                            MergeRows(summaryGrid, rowIndex, ConstantLookup.ConstantLookup2(402752), ConstantLookup.ConstantLookup2(402756));
+                            SingletonHolder19610.SetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(invoiceGrid), rowIndex)), ConstantLookup.ConstantLookup2(402760)), SharedHolder3302.GetInvoiceKey(InstanceHost154.GetItem(pendingReconciles, itemIndex)));
+                            SingletonHolder19610.SetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(invoiceGrid), rowIndex)), ConstantLookup.ConstantLookup2(402764)), InstanceHost118.GetPartyName(InstanceHost154.GetItem(pendingReconciles, itemIndex)));
+                            SingletonHolder19610.SetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(402768)), TextNormalizer.Normalize(SharedHolder3302.GetInvoiceKey(InstanceHost154.GetItem(pendingReconciles, itemIndex))));
+                            SingletonHolder19610.SetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(402772)), StringTable.LookupString(293803));
+                            SingletonHolder19610.SetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(402776)), InstanceHolder0794.GetRowValue(InstanceHost154.GetItem(pendingReconciles, itemIndex)));
+                            // partyText is the cleaned party name followed by the invoice key. It
+                            // goes into both grids' header rows and is handed to FillReconcileRow
+                            // for every item until the next header.
+                            partyText = SingletonHolder36011.Concat(SingletonHolder2224.Clean(InstanceHost118.GetPartyName(InstanceHost154.GetItem(pendingReconciles, itemIndex))), SharedHolder3302.GetInvoiceKey(InstanceHost154.GetItem(pendingReconciles, itemIndex)));
+                            SingletonHolder19610.SetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(invoiceGrid), rowIndex)), ConstantLookup.ConstantLookup2(402780)), partyText);
+                            SingletonHolder19610.SetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(402784)), partyText);
+                            // rowIndex moves past the header, and FillReconcileRow advances it for
+                            // each item row through the ref argument.
+                            rowIndex += ConstantLookup.ConstantLookup2(402788);
+                            lastKey = SharedHolder3302.GetInvoiceKey(InstanceHost154.GetItem(pendingReconciles, itemIndex));
+                        }
+                        FillReconcileRow(InstanceHost154.GetItem(pendingReconciles, itemIndex), ref rowIndex, partyText);
+                    }
+                    // Sorting comes before numbering, so serial numbers follow the displayed order
+                    // and not the filter order.
+                    SharedHolder220.Sort(invoiceGrid, Sentinel0452.GetColumn(SingletonHolder30518.GetColumns(invoiceGrid), ConstantLookup.ConstantLookup2(402796)), (ListSortDirection)ConstantLookup.ConstantLookup2(402800));
+                    SharedHolder220.Sort(summaryGrid, Sentinel0452.GetColumn(SingletonHolder30518.GetColumns(summaryGrid), ConstantLookup.ConstantLookup2(402804)), (ListSortDirection)ConstantLookup.ConstantLookup2(402808));
+                    // Numbering restarts from the value captured before filtering, so each reload
+                    // numbers from the same start.
+                    filterIndex = startSerial;
+                    int row = ConstantLookup.ConstantLookup2(402812);
+                    while (row < InstanceHolder02114.GetCount(SharedHolder408.GetRows(invoiceGrid)))
+                    {
+                        // Only rows whose summaryGrid cell passes IsPrimarySource against
+                        // StringTable(293803) get a serial. This must stay in step with the text
+                        // written to header rows above.
+                        if (InstanceHolder27612.IsPrimarySource(InstanceHolder1607.ToText(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), row)), ConstantLookup.ConstantLookup2(402816)))), StringTable.LookupString(293803)))
+                        {
+                            SingletonHolder19610.SetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(invoiceGrid), row)), ConstantLookup.ConstantLookup2(402820)), filterIndex);
+                            filterIndex += ConstantLookup.ConstantLookup2(402824);
+                        }
+                        row += ConstantLookup.ConstantLookup2(402828);
+                    }
+                    // pageSet records this page's start, end, header and row counts and first
+                    // serial under sortIndex.
+                    pageSet = Marker0473.Create();
+                    SingletonHolder4224.SetStartRow(pageSet, mismatchRowCount);
+                    InstanceHolder36910.SetEndRow(pageSet, endRow);
+                    SingletonHolder15321.SetGroupCount(pageSet, groupCount);
+                    SharedInstanceHolder2892.SetRowCount(pageSet, rowCount);
+                    Singleton2435.SetSerialStart(pageSet, startSerial);
+                    // Any entry already under sortIndex is removed first, so the key always holds
+                    // the latest page.
+                    if (SingletonHolder32913.ContainsKey(rowKeyIndex, sortIndex))
+                    {
+                        Sentinel53.Remove(rowKeyIndex, sortIndex);
+                        Sentinel2923.Add(rowKeyIndex, sortIndex, pageSet);
+                    }
+                    else
+                    {
+                        Sentinel2923.Add(rowKeyIndex, sortIndex, pageSet);
+                    }
+                    // The next load continues from where this page stopped.
+                    mismatchRowCount = endRow;
+                    // addButton's state depends on whether endRow has reached the final rows of
+                    // pendingReconciles.
+                    if (ReconcileCounter.Count(pendingReconciles) - ConstantLookup.ConstantLookup2(402832) <= mismatchRowCount)
+                    {
+                        SingletonHolder3259.SetEnabled(addButton, ConstantLookup.ConstantLookup2(402836) != 0);
+                    }
+                    else
+                    {
+                        SingletonHolder3259.SetEnabled(addButton, ConstantLookup.ConstantLookup2(402840) != 0);
+                    }
+                }
+                SingletonHolder21710.SetProgress(ConstantLookup.ConstantLookup2(402844));
+                SingletonHolder3347.Complete();
+                TextNormalizer.LogStep(StringTable.LookupString(537310), StringTable.LookupString(54827));
+            }
+        }
+
+        // From .28.cs:
+        /// <summary>
+        /// Applies any pending export updates, releases the loaded records and lookups, clears both
+        /// grids and tears down the helper state tied to this form.
+        /// </summary>
+        partial void HandleFormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Pending export updates are applied only under this sort column and end-tick
+            // condition, before the data is dropped.
+            if (sortColumn == ConstantLookup.ConstantLookup2(419256))
+            {
+                if (endTicks > ConstantLookup.ConstantLookup2(419260))
+                {
+                    ApplyExportUpdates();
+                }
+            }
+            // These fields are released only after ApplyExportUpdates has run, so that call still
+            // sees the loaded data.
+            pendingReconciles = null;
+            reconcileRecords = null;
+            branchLookup = null;
+            stateLookup = null;
+            summaryGrid.Rows.Clear();
+            invoiceGrid.Rows.Clear();
+            ListViewState.gaxy(SelfHolder321.ifpz(resizer));
+            SingletonHolder0409.hbka(resizer);
+            PathHandler.gube();
+            SingletonHolder3347.gctq();
+            GraniteGlacierHolder.hflp(this);
+        }
+
+        /// <summary>
+        /// Collects the rows whose summary column passes IsSecondarySource and lists them in a
+        /// dialog. The dialog is skipped when nothing qualifies.
+        /// </summary>
+        partial void ShowInvalidGstinSummary(object sender, EventArgs e)
+        {
+            List<SerachTaxpayer> collStpdata = new List<SerachTaxpayer>();
+            // The index is reset on every call even though this handler never fills it, so any
+            // entries from an earlier LoadTaxpayers are dropped.
+            taxRateIndex = new Hashtable();
+
+            // The index bounds summaryGrid as well as invoiceGrid, so the two grids must keep the
+            // same rows in the same order.
+            for (int i = ConstantLookup.ConstantLookup2(419276); i < invoiceGrid.Rows.Count - ConstantLookup.ConstantLookup2(419296); i += ConstantLookup.ConstantLookup2(419292))
+            {
+                if (SharedHolder1042.IsSecondarySource(Convert.ToString(summaryGrid.Rows[i].Cells[ConstantLookup.ConstantLookup2(419280)].Value), StringTable.LookupString(293803)))
+                {
+                    SerachTaxpayer stpdata = new SerachTaxpayer();
+                    SingletonHolder3095.jgkl(stpdata, Convert.ToString(invoiceGrid.Rows[i].Cells[ConstantLookup.ConstantLookup2(419284)].Value));
+                    SingletonHolder0123.jbfd(stpdata, Convert.ToString(invoiceGrid.Rows[i].Cells[ConstantLookup.ConstantLookup2(419288)].Value));
+                    collStpdata.Add(stpdata);
+                }
+            }
+            if (collStpdata.Count > ConstantLookup.ConstantLookup2(419300))
+            {
+                frm_InvalidGSTINSummary frm = new frm_InvalidGSTINSummary();
+                Marker1373.glbw(frm, collStpdata);
+                frm.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// Builds taxRateIndex, keyed by a grid cell value, from the rows whose summary column
+        /// passes IsSecondarySource. It loads the reconcile data first, because the lookup table
+        /// comes from invoiceDataSet. If the data set or the table is null, nothing is indexed or
+        /// collected.
+        /// </summary>
+        private void LoadTaxpayers(int type)
+        {
+            List<SerachTaxpayer> collStpdata = new List<SerachTaxpayer>();
+            taxRateIndex = new Hashtable();
+
+            LoadReconcileData();
+            if (invoiceDataSet != null)
+            {
+                if (invoiceDataSet.Tables[StringTable.LookupString(537856)] != null)
+                {
+                    for (int i = ConstantLookup.ConstantLookup2(419304); i < invoiceGrid.Rows.Count - ConstantLookup.ConstantLookup2(419344); i += ConstantLookup.ConstantLookup2(419340))
+                    {
+                        if (SharedHolder1042.IsSecondarySource(Convert.ToString(summaryGrid.Rows[i].Cells[ConstantLookup.ConstantLookup2(419308)].Value), StringTable.LookupString(293803)))
+                        {
+                            // Hashtable.Add throws on a duplicate key, so each key is looked up
+                            // and added only once, even when several grid rows share it.
+                            if (!taxRateIndex.ContainsKey(Convert.ToString(invoiceGrid.Rows[i].Cells[ConstantLookup.ConstantLookup2(419312)].Value)))
+                            {
+                                // Single quotes are doubled because the cell value sits inside a
+                                // quoted literal in a DataTable.Select filter. Without this, a
+                                // value containing an apostrophe would break the filter expression
+                                // and Select would throw.
+                                DataRow[] dr = invoiceDataSet.Tables[StringTable.LookupString(537856)].Select(StringTable.LookupString(537889) + Convert.ToString(invoiceGrid.Rows[i].Cells[ConstantLookup.ConstantLookup2(419316)].Value).Replace("'", "''") + StringTable.LookupString(83399));
+                                if (dr.Length != 0)
+                                {
+                                    taxRateIndex.Add(Convert.ToString(invoiceGrid.Rows[i].Cells[ConstantLookup.ConstantLookup2(419320)].Value), dr[ConstantLookup.ConstantLookup2(419324)]);
+                                }
+                            }
+                            // A row is collected only when the lookup above found no matching
+                            // record, so the dialog lists just the unmatched entries.
+                            if (!taxRateIndex.ContainsKey(Convert.ToString(invoiceGrid.Rows[i].Cells[ConstantLookup.ConstantLookup2(419328)].Value)))
+                            {
+                                SerachTaxpayer stpdata = new SerachTaxpayer();
+                                SingletonHolder3095.jgkl(stpdata, Convert.ToString(invoiceGrid.Rows[i].Cells[ConstantLookup.ConstantLookup2(419332)].Value));
+                                SingletonHolder0123.jbfd(stpdata, Convert.ToString(invoiceGrid.Rows[i].Cells[ConstantLookup.ConstantLookup2(419336)].Value));
+                                collStpdata.Add(stpdata);
+                            }
+                        }
+                    }
+                }
+            }
+            // The dialog and the rebuild happen only for type 0. Any other type leaves the index
+            // as built by the first pass.
+            if (collStpdata.Count > ConstantLookup.ConstantLookup2(419348) && type == 0)
+            {
+                frm_InvalidGSTINSummary frm = new frm_InvalidGSTINSummary();
+                Marker1373.glbw(frm, collStpdata);
+                frm.ShowDialog();
+
+                // After the dialog closes, the data is loaded again and the index is rebuilt from
+                // scratch. The index then reflects the reload rather than the state before the
+                // dialog opened. This pass only fills the index and collects nothing.
+                taxRateIndex = new Hashtable();
+
+                LoadReconcileData();
+                if (invoiceDataSet != null)
+                {
+                    if (invoiceDataSet.Tables[StringTable.LookupString(537856)] != null)
+                    {
+                        for (int i = ConstantLookup.ConstantLookup2(419352); i < invoiceGrid.Rows.Count - ConstantLookup.ConstantLookup2(419380); i += ConstantLookup.ConstantLookup2(419376))
+                        {
+                            if (SharedHolder1042.IsSecondarySource(Convert.ToString(summaryGrid.Rows[i].Cells[ConstantLookup.ConstantLookup2(419356)].Value), StringTable.LookupString(293803)))
+                            {
+                                if (!taxRateIndex.ContainsKey(Convert.ToString(invoiceGrid.Rows[i].Cells[ConstantLookup.ConstantLookup2(419360)].Value)))
+                                {
+                                    DataRow[] dr = invoiceDataSet.Tables[StringTable.LookupString(537856)].Select(StringTable.LookupString(537889) + Convert.ToString(invoiceGrid.Rows[i].Cells[ConstantLookup.ConstantLookup2(419364)].Value).Replace("'", "''") + StringTable.LookupString(83399));
+                                    if (dr.Length != 0)
+                                    {
+                                        taxRateIndex.Add(Convert.ToString(invoiceGrid.Rows[i].Cells[ConstantLookup.ConstantLookup2(419368)].Value), dr[ConstantLookup.ConstantLookup2(419372)]);
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Nothing happens when the dialog result does not match the expected value or the chosen
+        /// file name is empty.
+        /// </summary>
+        partial void SaveExportFile(object sender, EventArgs e)
+        {
+            SaveFileDialog dialog = new SaveFileDialog();
+
+            dialog.Filter = StringTable.LookupString(358537);
+            if ((int)dialog.ShowDialog() == ConstantLookup.ConstantLookup2(419384))
+            {
+                if (!string.IsNullOrEmpty(dialog.FileName))
+                {
+                    try
+                    {
+                        // An existing file is deleted before the export runs. If the export then
+                        // fails or returns false, the earlier file is already gone.
+                        if (File.Exists(dialog.FileName))
+                        {
+                            File.Delete(dialog.FileName);
+                        }
+                        // The ShowLateFeeWarning path is taken when either hjpy check on addButton
+                        // or removeButton is true. Otherwise ExportToExcel is used. Either way,
+                        // GenerateAnnualReport runs only when the export returns true.
+                        if (SingletonHolder22313.hjpy(addButton) || SingletonHolder22313.hjpy(removeButton))
+                        {
+                            if (ShowLateFeeWarning(isRefreshing, dialog.FileName, ConstantLookup.ConstantLookup2(419388) != 0))
+                            {
+                                GenerateAnnualReport(dialog.FileName);
+                            }
+                        }
+                        else if (ExportToExcel(isRefreshing, dialog.FileName, ConstantLookup.ConstantLookup2(419392) != 0))
+                        {
+                            GenerateAnnualReport(dialog.FileName);
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        TextNormalizer.ayxq(SingletonHolder36011.hcjl(StringTable.LookupString(537950), ex.Message), StringTable.LookupString(54827));
+                    }
+                }
+            }
+        }
+
+        partial void SelectMatchAndSearch(object sender, EventArgs e)
+        {
+            // The first checked radio in this chain sets radiotype. If none is checked, the
+            // initial value stays. SelectActionAndSearch and FilterByMatchType repeat this
+            // mapping, so the three must be kept in step.
+            if (reconcileRecords != null)
+            {
+                int radiotype = ConstantLookup.ConstantLookup2(419396);
+
+                if (tolerantRadio.Checked)
+                {
+                    radiotype = ConstantLookup.ConstantLookup2(419400);
+                }
+                else if (strictRadio.Checked)
+                {
+                    radiotype = ConstantLookup.ConstantLookup2(419404);
+                }
+                else if (includeRadio.Checked)
+                {
+                    radiotype = ConstantLookup.ConstantLookup2(419408);
+                }
+                else if (gstr2bFirstRadio.Checked)
+                {
+                    radiotype = ConstantLookup.ConstantLookup2(419412);
+                }
+                else if (gstr2bSecondRadio.Checked)
+                {
+                    radiotype = ConstantLookup.ConstantLookup2(419416);
+                }
+                else if (defaultRadio.Checked)
+                {
+                    radiotype = ConstantLookup.ConstantLookup2(419420);
+                }
+
+                // isRefreshing is set before RefreshGrid so the refresh runs with this flag.
+                isRefreshing = ConstantLookup.ConstantLookup2(419424) != 0;
+
+                // The status text is passed as a filter only when an entry past the threshold is
+                // selected and IsPrimarySource accepts it. Otherwise an empty filter is used.
+                if (statusCombo.SelectedIndex > ConstantLookup.ConstantLookup2(419428) && InstanceHolder27612.IsPrimarySource(statusCombo.Text, ""))
+                {
+                    RefreshGrid(radiotype, statusCombo.Text, ConstantLookup.ConstantLookup2(419432));
+                }
+                else
+                {
+                    RefreshGrid(radiotype, "", ConstantLookup.ConstantLookup2(419436));
+                }
+                matchMode = (MatchType)ConstantLookup.ConstantLookup2(419440);
+            }
+        }
+
+        /// <summary>
+        /// Opens the vendor mail dialog with the records narrowed by the status filter, or by
+        /// IsActionableSection when no status filter applies. Nothing opens when there are no
+        /// records.
+        /// </summary>
+        partial void ShowVendorMail(object sender, EventArgs e)
+        {
+            if (reconcileRecords != null)
+            {
+                if (reconcileRecords.Count > ConstantLookup.ConstantLookup2(419444))
+                {
+                    List<GSTR2AReconcile> result = new List<GSTR2AReconcile>();
+
+                    if (statusCombo.SelectedIndex > ConstantLookup.ConstantLookup2(419448) && InstanceHolder27612.IsPrimarySource(statusCombo.Text, ""))
+                    {
+                        result = reconcileRecords.Where(IsPartyFiltered).OrderBy(RowGroupingCache.Instance.GetInvoiceKeyForRecord).ToList();
+                    }
+                    else
+                    {
+                        result = reconcileRecords.Where(RowGroupingCache.Instance.IsActionableSection).OrderBy(RowGroupingCache.Instance.GetInvoiceKeyForReconcile).ToList();
+                    }
+                    // The sale-only option narrows the already filtered and ordered list, so the
+                    // ordering is kept.
+                    if (saleOnlyCheckBox.Checked)
+                    {
+                        result = result.Where(RowGroupingCache.Instance.IsMatchedStatus).ToList();
+                    }
+                    frm_GSTR2AVendorMail frm = new frm_GSTR2AVendorMail();
+                    // partyCombo and periodCombo must hold integer text. Convert.ToInt32 throws
+                    // FormatException otherwise, and nothing here catches it.
+                    SingletonHolder05618.gnxa(frm, startTicks, endTicks, pageIndex,
+                    Convert.ToInt32(partyCombo.Text),
+                    Convert.ToInt32(periodCombo.Text), result);
+
+                    frm.ShowDialog();
+                    result = null;
+                }
+            }
+        }
+
+        partial void SelectActionAndSearch(object sender, EventArgs e)
+        {
+            if (reconcileRecords != null)
+            {
+                int radiotype = ConstantLookup.ConstantLookup2(419572);
+
+                if (tolerantRadio.Checked)
+                {
+                    radiotype = ConstantLookup.ConstantLookup2(419576);
+                }
+                else if (strictRadio.Checked)
+                {
+                    radiotype = ConstantLookup.ConstantLookup2(419580);
+                }
+                else if (includeRadio.Checked)
+                {
+                    radiotype = ConstantLookup.ConstantLookup2(419584);
+                }
+                else if (gstr2bFirstRadio.Checked)
+                {
+                    radiotype = ConstantLookup.ConstantLookup2(419588);
+                }
+                else if (gstr2bSecondRadio.Checked)
+                {
+                    radiotype = ConstantLookup.ConstantLookup2(419592);
+                }
+                else if (defaultRadio.Checked)
+                {
+                    radiotype = ConstantLookup.ConstantLookup2(419596);
+                }
+
+                isRefreshing = ConstantLookup.ConstantLookup2(419600) != 0;
+
+                if (statusCombo.SelectedIndex > ConstantLookup.ConstantLookup2(419604) && InstanceHolder27612.IsPrimarySource(statusCombo.Text, ""))
+                {
+                    RefreshGrid(radiotype, statusCombo.Text, ConstantLookup.ConstantLookup2(419608));
+                }
+                else
+                {
+                    RefreshGrid(radiotype, "", ConstantLookup.ConstantLookup2(419612));
+                }
+                matchMode = (MatchType)ConstantLookup.ConstantLookup2(419616);
+            }
+        }
+
+        /// <summary>
+        /// Rows in summaryGrid and invoiceGrid are paired by index, so every iuia call is applied
+        /// to both grids at once. With grouping off, every row is treated the same way.
+        /// </summary>
+        partial void UpdateRowCheckStates(object sender, EventArgs e)
+        {
+            if (summaryGrid.Rows.Count > ConstantLookup.ConstantLookup2(419856))
+            {
+                Singletons.StatusBar.bbnh();
+                Singletons.StatusBar.bbik(StringTable.LookupString(153495));
+                Singletons.StatusBar.bbil(StringTable.LookupString(571933));
+                int groupRowIndex = ConstantLookup.ConstantLookup2(419860);
+                int childCount = ConstantLookup.ConstantLookup2(419864);
+
+                if (groupRowsCheckBox.Checked)
+                {
+                    foreach (DataGridViewRow row in summaryGrid.Rows)
+                    {
+                        if (SharedHolder1042.IsSecondarySource(Convert.ToString(row.Cells[StringTable.LookupString(534067)].Value), StringTable.LookupString(293803)))
+                        {
+                            // Reaching a new header closes the previous group. A previous header
+                            // that gathered no child rows gets iuia on both grids at the same
+                            // index.
+                            if (groupRowIndex > ConstantLookup.ConstantLookup2(419868) && childCount == 0)
+                            {
+                                InstanceHolder1664.iuia(summaryGrid.Rows[groupRowIndex], ConstantLookup.ConstantLookup2(419872) != 0);
+                                InstanceHolder1664.iuia(invoiceGrid.Rows[groupRowIndex], ConstantLookup.ConstantLookup2(419876) != 0);
+                            }
+                            groupRowIndex = row.Index;
+                            childCount = ConstantLookup.ConstantLookup2(419880);
+                        }
+                        else if (InstanceHolder2579.gaag(SingletonHolder27713.hjuh(SharedHolder0022.hgit(row)), Singleton0196.hcpf(StringTable.LookupString(537746))) || InstanceHolder2579.gaag(SingletonHolder27713.hjuh(SharedHolder0022.hgit(row)), Singleton3774.itqy()))
+                        {
+                            InstanceHolder1664.iuia(row, ConstantLookup.ConstantLookup2(419884) != 0);
+                            if (row.Index < summaryGrid.Rows.Count)
+                            {
+                                InstanceHolder1664.iuia(invoiceGrid.Rows[row.Index], ConstantLookup.ConstantLookup2(419888) != 0);
+                            }
+                        }
+                        else
+                        {
+                            // Only rows that are neither headers nor matched by the gaag checks
+                            // count as children of the current group.
+                            childCount += ConstantLookup.ConstantLookup2(419892);
+                        }
+                    }
+                }
+                else
+                {
+                    foreach (DataGridViewRow row in summaryGrid.Rows)
+                    {
+                        InstanceHolder1664.iuia(row, ConstantLookup.ConstantLookup2(419896) != 0);
+                        if (row.Index < summaryGrid.Rows.Count)
+                        {
+                            InstanceHolder1664.iuia(invoiceGrid.Rows[row.Index], ConstantLookup.ConstantLookup2(419900) != 0);
+                        }
+                    }
+                }
+                // The loop only closes a group when the next header row arrives. The last group
+                // has no header after it, so it is checked here once the loop ends.
+                if (groupRowsCheckBox.Checked && groupRowIndex > ConstantLookup.ConstantLookup2(419904) && childCount == 0)
+                {
+                    InstanceHolder1664.iuia(summaryGrid.Rows[groupRowIndex], ConstantLookup.ConstantLookup2(419908) != 0);
+                    InstanceHolder1664.iuia(invoiceGrid.Rows[groupRowIndex], ConstantLookup.ConstantLookup2(419912) != 0);
+                }
+                Singletons.StatusBar.bbnj();
+            }
+        }
+
+        /// <summary>
+        /// Works on the row at retryCount, which must be a valid index in both grids. The summary
+        /// column value decides which of the two StatusBar calls runs. RunReport follows only when
+        /// that call returns true.
+        /// </summary>
+        partial void ExportSelectedRow(object sender, EventArgs e)
+        {
+            string period = Convert.ToString(invoiceGrid.Rows[retryCount].Cells[ConstantLookup.ConstantLookup2(419920)].Value);
+            // The period is the text between the same two markers that UpdateMenuState places
+            // around fromPeriod. If either marker is missing, IndexOf returns -1 and Substring can
+            // throw ArgumentOutOfRangeException.
+            period = period.Substring(period.IndexOf(StringTable.LookupString(83417)) + ConstantLookup.ConstantLookup2(419924), period.IndexOf(StringTable.LookupString(83420)) - period.IndexOf(StringTable.LookupString(83417)) - ConstantLookup.ConstantLookup2(419928));
+            // Convert.ToInt32 throws FormatException if this fixed slice of the cell is not
+            // numeric. Nothing in this handler catches it.
+            int returnType = Convert.ToInt32(Convert.ToString(invoiceGrid.Rows[retryCount].Cells[ConstantLookup.ConstantLookup2(419932)].Value).Substring(ConstantLookup.ConstantLookup2(419936), ConstantLookup.ConstantLookup2(419940)));
+            if (returnType > ConstantLookup.ConstantLookup2(419944))
+            {
+                if (SharedHolder1042.IsSecondarySource(Convert.ToString(summaryGrid.Rows[retryCount].Cells[ConstantLookup.ConstantLookup2(419948)].Value), StringTable.LookupString(112839)))
+                {
+                    if (Singletons.StatusBar.bbil(returnType, startTicks, endTicks, ConstantLookup.ConstantLookup2(419952), SharedInstanceHolder330.iini(invoiceGrid.Rows[retryCount].Cells[ConstantLookup.ConstantLookup2(419956)].Value), TextNormalizer.jnnx(period), ConstantLookup.ConstantLookup2(419960) != 0, (long)ConstantLookup.ConstantLookup2(419964)))
+                    {
+                        RunReport(ConstantLookup.ConstantLookup2(419968));
+                    }
+                }
+                else if (SharedHolder1042.IsSecondarySource(Convert.ToString(summaryGrid.Rows[retryCount].Cells[ConstantLookup.ConstantLookup2(419972)].Value), StringTable.LookupString(163505)) || SharedHolder1042.IsSecondarySource(Convert.ToString(summaryGrid.Rows[retryCount].Cells[ConstantLookup.ConstantLookup2(419976)].Value), StringTable.LookupString(163500)))
+                {
+                    if (Singletons.StatusBar.bbim(startTicks, endTicks, pageIndex, TextNormalizer.jnnx(period), SharedInstanceHolder330.iini(invoiceGrid.Rows[retryCount].Cells[ConstantLookup.ConstantLookup2(419980)].Value), ConstantLookup.ConstantLookup2(419984), ConstantLookup.ConstantLookup2(419988) != 0, (long)ConstantLookup.ConstantLookup2(419992)))
+                    {
+                        RunReport(ConstantLookup.ConstantLookup2(419996));
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is the same selection logic as SelectMatchAndSearch, but it reloads rows through
+        /// LoadReconcileRows instead of calling RefreshGrid.
+        /// </summary>
+        partial void FilterByMatchType(object sender, EventArgs e)
+        {
+            if (reconcileRecords != null)
+            {
+                int radiotype = ConstantLookup.ConstantLookup2(420000);
+
+                if (tolerantRadio.Checked)
+                {
+                    radiotype = ConstantLookup.ConstantLookup2(420004);
+                }
+                else if (strictRadio.Checked)
+                {
+                    radiotype = ConstantLookup.ConstantLookup2(420008);
+                }
+                else if (includeRadio.Checked)
+                {
+                    radiotype = ConstantLookup.ConstantLookup2(420012);
+                }
+                else if (gstr2bFirstRadio.Checked)
+                {
+                    radiotype = ConstantLookup.ConstantLookup2(420016);
+                }
+                else if (gstr2bSecondRadio.Checked)
+                {
+                    radiotype = ConstantLookup.ConstantLookup2(420020);
+                }
+                else if (defaultRadio.Checked)
+                {
+                    radiotype = ConstantLookup.ConstantLookup2(420024);
+                }
+
+                isRefreshing = ConstantLookup.ConstantLookup2(420028) != 0;
+
+                if (statusCombo.SelectedIndex > ConstantLookup.ConstantLookup2(420032) && InstanceHolder27612.IsPrimarySource(statusCombo.Text, ""))
+                {
+                    LoadReconcileRows(radiotype, statusCombo.Text);
+                }
+                else
+                {
+                    LoadReconcileRows(radiotype, "");
+                }
+                matchMode = (MatchType)ConstantLookup.ConstantLookup2(420036);
+            }
+        }
+
+        // From .17.cs:
+		/// <summary>
+		/// The key tests are separate ifs rather than else-if, so every test is checked on each key
+		/// press. The first block does not go through the gzqo and gclu tests the other three use.
+		/// </summary>
+		partial void HandleGridKeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if ((int)Singletons.InstanceHolder27213.gyfu(e) == Singletons.ConstantLookup.ConstantLookup2(405824))
+			{
+				if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.SharedInstanceHolder1352.gerw(resetButton), Singletons.StringTable.LookupString(538039)))
+				{
+					Singletons.ComboLoader.gvhq(resetButton, Singletons.StringTable.LookupString(534896));
+					// The list already loaded is reused only when it is non-null and has more
+					// items than the constant. loadedPeriod and unmatchedCount must also still
+					// equal the values now read from periodCombo and partyCombo. Any mismatch runs
+					// RunReport instead.
+					if (reconcileList != null
+						&& Singletons.ReconcileCounter.grpb(reconcileList) > Singletons.ConstantLookup.ConstantLookup2(405828)
+						&& loadedPeriod == Singletons.IntConverter.ggbc(Singletons.SharedHolder198.imug(periodCombo))
+						&& unmatchedCount == Singletons.IntConverter.ggbc(Singletons.SharedHolder198.imug(partyCombo)))
+					{
+						// statusCombo's text is passed to FillGrid only when both tests on it
+						// pass; otherwise FillGrid gets an empty string.
+						if (Singletons.Sentinel053.goqw(statusCombo) > Singletons.ConstantLookup.ConstantLookup2(405832) && Singletons.InstanceHolder27612.IsPrimarySource(Singletons.SharedInstanceHolder1352.gerw(statusCombo), ""))
+						{
+							FillGrid(Singletons.ConstantLookup.ConstantLookup2(405836), Singletons.SharedInstanceHolder1352.gerw(statusCombo));
+						}
+						else
+						{
+							FillGrid(Singletons.ConstantLookup.ConstantLookup2(405840), "");
+						}
+					}
+					else
+					{
+						RunReport(Singletons.ConstantLookup.ConstantLookup2(405844));
+					}
+				}
+			}
+			if (Singletons.Tag319.gzqo(e))
+			{
+				if (Singletons.SingletonHolder2337.gclu(e))
+				{
+					if ((int)Singletons.InstanceHolder27213.gyfu(e) == Singletons.ConstantLookup.ConstantLookup2(405848))
+					{
+						// isRefreshing is set before RefreshGrid is called, and in both branches
+						// matchMode is assigned only after it returns.
+						isRefreshing = Singletons.ConstantLookup.ConstantLookup2(405852) != 0;
+						if (Singletons.Sentinel053.goqw(statusCombo) > Singletons.ConstantLookup.ConstantLookup2(405856) && Singletons.InstanceHolder27612.IsPrimarySource(Singletons.SharedInstanceHolder1352.gerw(statusCombo), ""))
+						{
+							// The page argument is pageIndex minus a constant, and pageIndex
+							// itself is not changed here.
+							RefreshGrid(Singletons.ConstantLookup.ConstantLookup2(405860), Singletons.SharedInstanceHolder1352.gerw(statusCombo), pageIndex - Singletons.ConstantLookup.ConstantLookup2(405864));
+						}
+						else
+						{
+							RefreshGrid(Singletons.ConstantLookup.ConstantLookup2(405868), "", pageIndex - Singletons.ConstantLookup.ConstantLookup2(405872));
+						}
+						matchMode = (MatchType)Singletons.ConstantLookup.ConstantLookup2(405876);
+					}
+				}
+			}
+			// This block mirrors the previous one with its own constants, so keep the two in step
+			// when changing either.
+			if (Singletons.Tag319.gzqo(e))
+			{
+				if (Singletons.SingletonHolder2337.gclu(e))
+				{
+					if ((int)Singletons.InstanceHolder27213.gyfu(e) == Singletons.ConstantLookup.ConstantLookup2(405880))
+					{
+						isRefreshing = Singletons.ConstantLookup.ConstantLookup2(405884) != 0;
+						if (Singletons.Sentinel053.goqw(statusCombo) > Singletons.ConstantLookup.ConstantLookup2(405888) && Singletons.InstanceHolder27612.IsPrimarySource(Singletons.SharedInstanceHolder1352.gerw(statusCombo), ""))
+						{
+							RefreshGrid(Singletons.ConstantLookup.ConstantLookup2(405892), Singletons.SharedInstanceHolder1352.gerw(statusCombo), pageIndex - Singletons.ConstantLookup.ConstantLookup2(405896));
+						}
+						else
+						{
+							RefreshGrid(Singletons.ConstantLookup.ConstantLookup2(405900), "", pageIndex - Singletons.ConstantLookup.ConstantLookup2(405904));
+						}
+						matchMode = (MatchType)Singletons.ConstantLookup.ConstantLookup2(405908);
+					}
+				}
+			}
+			if (Singletons.Tag319.gzqo(e))
+			{
+				if (Singletons.SingletonHolder2337.gclu(e))
+				{
+					if ((int)Singletons.InstanceHolder27213.gyfu(e) == Singletons.ConstantLookup.ConstantLookup2(405912))
+					{
+						// The third key test hands off to ProcessSelectedRows with no state set
+						// first.
+						ProcessSelectedRows();
+					}
+				}
+			}
+		}
+
+		private void BindReconciliationGrid()
+		{
+			// reconcileList must not be null here, because Enumerable.Where and GroupBy throw
+			// ArgumentNullException on a null source.
+			System.Collections.Generic.List<GSTR2AReconcile> source = reconcileList;
+			System.Func<GSTR2AReconcile, bool> filter = Frm_GSTR2AAnnual.RowGroupingCache.cachedSupplierFilter;
+			if (filter == null)
+			{
+				// Each delegate is created on first use and kept in a static field, so every
+				// instance of the form shares it afterwards.
+				filter = new System.Func<GSTR2AReconcile, bool>(Frm_GSTR2AAnnual.RowGroupingCache.Instance.IsSupplierIdEmpty);
+				Frm_GSTR2AAnnual.RowGroupingCache.cachedSupplierFilter = filter;
+			}
+			// Groups the rows that pass the cached filter by the key from SupplierIdOf and keeps
+			// one record per group via BuildSummaryA. The number of groups is then compared with
+			// the constant. ToList runs the whole query just to count it.
+			if (Singletons.ReconcileCounter.grpb(System.Linq.Enumerable.ToList<GSTR2AReconcile>(System.Linq.Enumerable.Select<System.Linq.IGrouping<string, GSTR2AReconcile>, GSTR2AReconcile>(System.Linq.Enumerable.GroupBy<GSTR2AReconcile, string>(System.Linq.Enumerable.Where<GSTR2AReconcile>(source, filter), Frm_GSTR2AAnnual.RowGroupingCache.cachedGroupKey ?? (Frm_GSTR2AAnnual.RowGroupingCache.cachedGroupKey = new System.Func<GSTR2AReconcile, string>(Frm_GSTR2AAnnual.RowGroupingCache.Instance.SupplierIdOf))), Frm_GSTR2AAnnual.RowGroupingCache.cachedGroupSelector ?? (Frm_GSTR2AAnnual.RowGroupingCache.cachedGroupSelector = new System.Func<System.Linq.IGrouping<string, GSTR2AReconcile>, GSTR2AReconcile>(Frm_GSTR2AAnnual.RowGroupingCache.Instance.BuildSummaryA))))) > Singletons.ConstantLookup.ConstantLookup2(406040))
+			{
+				Singletons.SingletonHolder3259.gmxx(HeaderLabel, Singletons.ConstantLookup.ConstantLookup2(406044) != 0);
+				Singletons.SingletonHolder3259.gmxx(statusCombo, Singletons.ConstantLookup.ConstantLookup2(406048) != 0);
+				Singletons.SingletonHolder22912.hemt(Singletons.SharedHolder102.immf(statusCombo));
+				int headerIndex = Singletons.Singleton3874.itrs(Singletons.SharedHolder102.immf(statusCombo), Singletons.StringTable.LookupString(99557));
+				// The second grouping runs over the whole reconcileList without the filter, using
+				// the Alt key and BuildSummaryB. Its group count can therefore differ from the one
+				// tested above.
+				System.Collections.Generic.List<GSTR2AReconcile>.Enumerator enumerator = Singletons.SingletonHolder18921.ggry(System.Linq.Enumerable.ToList<GSTR2AReconcile>(System.Linq.Enumerable.Select<System.Linq.IGrouping<string, GSTR2AReconcile>, GSTR2AReconcile>(System.Linq.Enumerable.GroupBy<GSTR2AReconcile, string>(reconcileList, Frm_GSTR2AAnnual.RowGroupingCache.cachedGroupKeyAlt ?? (Frm_GSTR2AAnnual.RowGroupingCache.cachedGroupKeyAlt = new System.Func<GSTR2AReconcile, string>(Frm_GSTR2AAnnual.RowGroupingCache.Instance.SupplierIdOfAlt))), Frm_GSTR2AAnnual.RowGroupingCache.cachedGroupSelectorAlt ?? (Frm_GSTR2AAnnual.RowGroupingCache.cachedGroupSelectorAlt = new System.Func<System.Linq.IGrouping<string, GSTR2AReconcile>, GSTR2AReconcile>(Frm_GSTR2AAnnual.RowGroupingCache.Instance.BuildSummaryB)))));
+				try
+				{
+					// List<T>.Enumerator is a struct, so it is passed by ref and the helpers
+					// advance this local rather than a copy.
+					while (Singletons.Singleton2795.gdwo(ref enumerator))
+					{
+						GSTR2AReconcile item = Singletons.SharedInstanceHolder3252.gfhk(ref enumerator);
+						int itemIndex = Singletons.Singleton3874.itrs(Singletons.SharedHolder102.immf(statusCombo), Singletons.InstanceHolder11316.grxv(item));
+					}
+				}
+				finally
+				{
+					// Dispose runs in finally whether or not a step in the loop throws.
+					enumerator.Dispose();
+				}
+			}
+			else
+			{
+				Singletons.SingletonHolder3259.gmxx(HeaderLabel, Singletons.ConstantLookup.ConstantLookup2(406052) != 0);
+				Singletons.SingletonHolder3259.gmxx(statusCombo, Singletons.ConstantLookup.ConstantLookup2(406056) != 0);
+				Singletons.SingletonHolder22912.hemt(Singletons.SharedHolder102.immf(statusCombo));
+			}
+		}
+
+		partial void ApplyAmountChange(object sender, System.EventArgs e)
+		{
+			// Reads invoiceGrid at retryCount, the row stored by the last click handler. The
+			// column tested below is read from summaryGrid at the same row.
+			string period = Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(invoiceGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406360))));
+			// The period is cut out between two markers. The start is the first marker's position
+			// from gvwc plus a constant, and the length is the gap to the second marker less
+			// another constant. With positions 4 and 11, the length is 7 less that constant.
+			period = Singletons.GraphFilter.gucm(period, Singletons.SingletonHolder15022.gvwc(period, Singletons.StringTable.LookupString(83417)) + Singletons.ConstantLookup.ConstantLookup2(406364), Singletons.SingletonHolder15022.gvwc(period, Singletons.StringTable.LookupString(83420)) - Singletons.SingletonHolder15022.gvwc(period, Singletons.StringTable.LookupString(83417)) - Singletons.ConstantLookup.ConstantLookup2(406368));
+			if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406372)))), Singletons.StringTable.LookupString(112839)))
+			{
+				// bbil and bbim take pageIndex, startTicks and endTicks in different orders, so
+				// keep each call's argument order as it is. The fourth argument here depends only
+				// on whether endTicks exceeds the constant.
+				bool saved = Singletons.StatusBar.bbil(pageIndex, startTicks, endTicks, endTicks > Singletons.ConstantLookup.ConstantLookup2(406376) ? Singletons.ConstantLookup.ConstantLookup2(406384) : Singletons.ConstantLookup.ConstantLookup2(406380), Singletons.SharedInstanceHolder330.iini(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(invoiceGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406388)))), Singletons.TextNormalizer.jnnx(period), Singletons.ConstantLookup.ConstantLookup2(406392) != 0, (long)Singletons.ConstantLookup.ConstantLookup2(406396));
+			}
+			else if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406400)))), Singletons.StringTable.LookupString(163505)) || Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406404)))), Singletons.StringTable.LookupString(163500)))
+			{
+				// Reached only when the column fails the first string and matches one of the other
+				// two. Any other value makes no call at all.
+				bool updated = Singletons.StatusBar.bbim(startTicks, endTicks, pageIndex, Singletons.TextNormalizer.jnnx(period), Singletons.SharedInstanceHolder330.iini(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(invoiceGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406408)))), endTicks > Singletons.ConstantLookup.ConstantLookup2(406412) ? Singletons.ConstantLookup.ConstantLookup2(406420) : Singletons.ConstantLookup.ConstantLookup2(406416), Singletons.ConstantLookup.ConstantLookup2(406424) != 0, (long)Singletons.ConstantLookup.ConstantLookup2(406428));
+			}
+		}
+
+		partial void OpenNoteEditor(object sender, System.EventArgs e)
+		{
+			// Two groups of column values lead to two paths. The first hands the row to bbin; the
+			// second builds and shows a frm_SinglePurchageDebitCreditNoteNew. Any other value does
+			// nothing.
+			if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406432)))), Singletons.StringTable.LookupString(112839)) || Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406436)))), Singletons.StringTable.LookupString(535085)))
+			{
+				string period = Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406440))));
+				// Same marker-based cut as in ApplyAmountChange.
+				period = Singletons.GraphFilter.gucm(period, Singletons.SingletonHolder15022.gvwc(period, Singletons.StringTable.LookupString(83417)) + Singletons.ConstantLookup.ConstantLookup2(406444), Singletons.SingletonHolder15022.gvwc(period, Singletons.StringTable.LookupString(83420)) - Singletons.SingletonHolder15022.gvwc(period, Singletons.StringTable.LookupString(83417)) - Singletons.ConstantLookup.ConstantLookup2(406448));
+				Singletons.StatusBar.bbin(startTicks, endTicks, pageIndex, Singletons.TextNormalizer.jnnx(period), Singletons.SharedInstanceHolder330.iini(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406452)))));
+			}
+			else if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406456)))), Singletons.StringTable.LookupString(163505)) || (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406460)))), Singletons.StringTable.LookupString(163500)) || (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406464)))), Singletons.StringTable.LookupString(538048)) || Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406468)))), Singletons.StringTable.LookupString(538061)))))
+			{
+				string monthText = Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406472))));
+				monthText = Singletons.GraphFilter.gucm(monthText, Singletons.SingletonHolder15022.gvwc(monthText, Singletons.StringTable.LookupString(83417)) + Singletons.ConstantLookup.ConstantLookup2(406476), Singletons.SingletonHolder15022.gvwc(monthText, Singletons.StringTable.LookupString(83420)) - Singletons.SingletonHolder15022.gvwc(monthText, Singletons.StringTable.LookupString(83417)) - Singletons.ConstantLookup.ConstantLookup2(406480));
+				// The three StatusBar calls run before the form is created. bbnj runs after gics
+				// but before the dialog is shown, so keep this order.
+				Singletons.StatusBar.bbnh();
+				Singletons.StatusBar.bbik(Singletons.StringTable.LookupString(538074));
+				Singletons.StatusBar.bbil(Singletons.StringTable.LookupString(53112));
+				frm_SinglePurchageDebitCreditNoteNew noteForm = Singletons.InstanceHolder3310.gjne();
+				// noteForm and targetForm are the same reference, so the form passed to gics is
+				// the one shown below.
+				frm_SinglePurchageDebitCreditNoteNew targetForm = noteForm;
+				long entryId = Singletons.SharedInstanceHolder330.iini(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), retryCount)), Singletons.ConstantLookup.ConstantLookup2(406484))));
+				// In the default unchecked context the cast to short keeps only the low 16 bits,
+				// so a value above 32767 wraps to a negative number.
+				short month = (short)Singletons.TextNormalizer.jnnx(monthText);
+				string remarks = "";
+				int mode;
+				// This handler picks mode on endTicks being nonzero, while the others compare
+				// endTicks against a constant.
+				if (endTicks != 0L)
+				{
+					mode = Singletons.ConstantLookup.ConstantLookup2(406488);
+				}
+				else
+				{
+					mode = Singletons.ConstantLookup.ConstantLookup2(406492);
+				}
+				Singletons.InstanceHolder40510.gics(targetForm, entryId, month, remarks, mode, Singletons.ConstantLookup.ConstantLookup2(406496));
+				Singletons.StatusBar.bbnj();
+				System.Windows.Forms.DialogResult result = Singletons.SelfHolder140.ifbh(noteForm);
+			}
+		}
+
+		private void LoadTransactions(int period)
+		{
+			GSTBLL.GST_2ATransactions_BLL transactionsBll = Singletons.SharedInstanceHolder039.ifzt();
+			// The data goes to transactionData and any error into the exception field by ref, so
+			// callers must read both after this returns.
+			transactionData = Singletons.SingletonHolder11413.hkoh(transactionsBll, Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.SharedInstanceHolder294.iigm(), period, (GSTUtility.ReturnType)Singletons.ConstantLookup.ConstantLookup2(406500), (GSTUtility.ReturnModule)Singletons.ConstantLookup.ConstantLookup2(406504), ref exception);
+			transactionsBll = null;
+		}
+
+//END
+    }
+}

@@ -1,0 +1,12 @@
+// Steps of Frm_GSTR2AAnnual that built parts call and whose bodies still wait (session 19): in their parts only
+// `private void` became `partial void`, so that the built parts can call them; until a body builds, a call does nothing.
+namespace LORDADOR
+{
+	public partial class Frm_GSTR2AAnnual : System.Windows.Forms.Form
+	{
+		// Part 10 (OnFilterChanged .15, OnClearSearchClick .13):
+		partial void ApplyFilter(string glbGstin, int m);
+		// Part 12, moved to the waiting part (SearchByGstin .28):
+		partial void LoadReconcileRows(int filterType, string searchText);
+	}
+}
