@@ -12,7 +12,7 @@ namespace LORDADOR
 {
     public partial class Frm_GSTR2AAnnual : Form
     {
-        void SaveReconciledRows()
+        partial void SaveReconciledRows()
         {
             // bbnh here is paired with bbnj on each path through the final checks below, so the
             // status bar is closed whether the commit succeeds, fails or is skipped.

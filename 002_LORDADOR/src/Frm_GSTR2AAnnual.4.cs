@@ -26,7 +26,7 @@ namespace LORDADOR
         /// that already exists in both grids, because every cell is reached through that row index.
         /// The caller's rowIndex changes on return, so a loop should not also increment it.
         /// </summary>
-        private void FillReconcileRow(GSTR2AReconcile item, ref int rowIndex, string text)
+        partial void FillReconcileRow(GSTR2AReconcile item, ref int rowIndex, string text)
         {
             int number;
             // The incoming text is extended with two numbers and a trailing value from the record.

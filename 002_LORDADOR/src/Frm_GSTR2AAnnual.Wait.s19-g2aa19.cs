@@ -2000,6 +2000,313 @@ namespace LORDADOR
 			transactionsBll = null;
 		}
 
+        // From .27.cs:
+        private void ExportToExcel(List<GSTR2AReconcile> records, string fileName, string title)
+        {
+            StringBuilder html = InstanceHolder2411.gxmq();
+            Token2073.gqku(html, BuildCdnSummaryText(title));
+            Excel.Application excelApp;
+            Excel.Workbook workbook;
+            Excel.Worksheet sheet;
+            if (records != null)
+            {
+                if (ReconcileCounter.grpb(records) > ConstantLookup.ConstantLookup2(418572))
+                {
+                    IEnumerator<GSTR2AReconcile> enumerator = SingletonHolder41012.hkff(records.OrderBy<GSTR2AReconcile, string>(RowGroupingCache.Instance.GetPartyNameForRecord));
+                    try
+                    {
+                        while (SingletonHolder0076.gbtq(enumerator))
+                        {
+                            GSTR2AReconcile record = Sentinel3733.hiuh(enumerator);
+                            SingletonHolder0146.gbue(html, StringTable.LookupString(126793));
+                            string[] stateCell = new string[ConstantLookup.ConstantLookup2(418576)];
+                            stateCell[ConstantLookup.ConstantLookup2(418580)] = StringTable.LookupString(570220);
+                            stateCell[ConstantLookup.ConstantLookup2(418584)] = DataRowGetter.gvlw(SingletonHolder1166.gcci(gstinIndex, SharedHolder3302.GetInvoiceKey(record)));
+                            stateCell[ConstantLookup.ConstantLookup2(418588)] = StringTable.LookupString(546267);
+                            stateCell[ConstantLookup.ConstantLookup2(418592)] = SharedHolder3302.GetInvoiceKey(record);
+                            stateCell[ConstantLookup.ConstantLookup2(418596)] = StringTable.LookupString(570400);
+                            SingletonHolder0146.gbue(html, SelfHolder284.ifmz(stateCell));
+                            SingletonHolder0146.gbue(html, SingletonHolder1359.gstb(StringTable.LookupString(570419), InstanceHost118.GetPartyName(record), StringTable.LookupString(127944)));
+                            if (SingletonHolder32913.hjyp(taxRateIndex, SharedHolder3302.GetInvoiceKey(record)))
+                            {
+                                DataRow taxRow = (DataRow)SingletonHolder1166.gcci(taxRateIndex, SharedHolder3302.GetInvoiceKey(record));
+                                if (taxRow != null)
+                                {
+                                    SingletonHolder0146.gbue(html, SingletonHolder1359.gstb(StringTable.LookupString(571096), InstanceHolder1607.jilx(Sentinel1792.gpbj(taxRow, StringTable.LookupString(486288))), StringTable.LookupString(127944)));
+                                    SingletonHolder0146.gbue(html, SingletonHolder1359.gstb(StringTable.LookupString(571096), InstanceHolder1607.jilx(Sentinel1792.gpbj(taxRow, StringTable.LookupString(486255))), StringTable.LookupString(127944)));
+                                    SingletonHolder0146.gbue(html, SingletonHolder1359.gstb(StringTable.LookupString(570419), IntConverter.ggbc(Sentinel1792.gpbj(taxRow, StringTable.LookupString(537906))) == 0 ? StringTable.LookupString(240965) : StringTable.LookupString(486112), StringTable.LookupString(127944)));
+                                }
+                            }
+                            SingletonHolder0146.gbue(html, StringTable.LookupString(127768));
+                        }
+                    }
+                    finally
+                    {
+                        if (enumerator != null)
+                        {
+                            SingletonHolder16613.hjll(enumerator);
+                        }
+                    }
+                }
+            }
+            Token2073.gqku(html, BuildInvoiceHeaderText());
+            InstanceHolder01413.grpt(Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52856)), DataRowGetter.gvlw(html));
+            excelApp = (Excel.Application)InstanceHolder270.idod(InstanceHolder288.idpn(new Guid(StringTable.LookupString(148191))));
+            workbook = SingletonHolder14511.hefv(InstanceHolder252.idmt(excelApp), Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52856)), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+            Singleton0956.hcvj(workbook, Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52827)), (object)(Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418600), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418604), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+            SingletonHolder0479.hbkr(workbook, Type.Missing, Type.Missing, Type.Missing);
+            SingletonHolder1103.jccx(excelApp);
+            RunGuarded((object)workbook);
+            RunGuarded((object)excelApp);
+            RunGuarded((object)workbook);
+            RunGuarded((object)excelApp);
+            excelApp = (Excel.Application)InstanceHolder270.idod(InstanceHolder288.idpn(new Guid(StringTable.LookupString(148191))));
+            Excel.Workbook templateBook = InstanceHolder234.idlj(InstanceHolder252.idmt(excelApp), SingletonHolder36011.hcjl(SingletonHolder05919.gvoq(), StringTable.LookupString(541746)));
+            Excel.Workbook dataBook = InstanceHolder234.idlj(InstanceHolder252.idmt(excelApp), Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52827)));
+            sheet = (Excel.Worksheet)SharedHolder3842.hhnn(Token2894.gqrf(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418612))), (object)ConstantLookup.ConstantLookup2(418616));
+            object targetSheet = SharedHolder3842.hhnn(Token2894.gqrf(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418652))), (object)InstanceHolder16715.gsbz(Token2894.gqrf(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418656)))));
+            sheet.GetType().InvokeMember(StringTable.LookupString(567292), BindingFlags.InvokeMethod, null, sheet, new object[] { Type.Missing, targetSheet });
+            Singleton0956.hcvj(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418660)), Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571064), fileName, StringTable.LookupString(52827)), (object)(Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418664), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418668), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+            Singleton0956.hcvj(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418672)), Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571081), fileName, StringTable.LookupString(52827)), (object)(Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418676), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418680), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+            int firstFileCount = SingletonHolder1014.jftr(pendingRows, Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571064), fileName, StringTable.LookupString(52827)));
+            int secondFileCount = SingletonHolder1014.jftr(pendingRows, Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571081), fileName, StringTable.LookupString(52827)));
+            SingletonHolder1103.jccx(excelApp);
+            RunGuarded((object)sheet);
+            RunGuarded((object)excelApp);
+            RunGuarded((object)sheet);
+            RunGuarded((object)excelApp);
+            Sentinel337.iyud(Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571081), fileName, StringTable.LookupString(52827)), SingletonHolder36011.hcjl(SingletonHolder05919.gvoq(), StringTable.LookupString(541746)), ConstantLookup.ConstantLookup2(418684) != 0);
+            InstanceHolder3739.gaje(Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52827)));
+            InstanceHolder3739.gaje(Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52856)));
+            rowOffset += ConstantLookup.ConstantLookup2(418688);
+            TextNormalizer.ayxq(fileName, StringTable.LookupString(54827));
+        }
+
+        private bool LoadSummary(string key, out int returnType, out string period, out string status, out string remarks)
+        {
+            bool found = ConstantLookup.ConstantLookup2(418952) != 0;
+            returnType = ConstantLookup.ConstantLookup2(418956);
+            period = "";
+            status = "";
+            DataSet summary = InstanceHolder40912.gxkk(Tag042.gyuy(), key, ref exception);
+            remarks = "";
+            if (summary != null)
+            {
+                if (InstanceHolder2738.jkrt(Singleton2974.itkp(summary)) > ConstantLookup.ConstantLookup2(418960))
+                {
+                    if (TableLookup.grxb(Singleton2974.itkp(summary), StringTable.LookupString(307518)) != null)
+                    {
+                        if (InstanceHolder2738.jkrt(RowAccessor.gvxo(TableLookup.grxb(Singleton2974.itkp(summary), StringTable.LookupString(307518)))) > ConstantLookup.ConstantLookup2(418964))
+                        {
+                            DataRow[] rows = SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(summary), StringTable.LookupString(307518)), SingletonHolder1359.gstb(StringTable.LookupString(365440), key, StringTable.LookupString(83399)));
+                            for (int index = ConstantLookup.ConstantLookup2(418968); index < rows.Length; index += ConstantLookup.ConstantLookup2(418976))
+                            {
+                                DataRow row = rows[index];
+                                found = ConstantLookup.ConstantLookup2(418972) != 0;
+                                returnType = IntConverter.ggbc(Sentinel1792.gpbj(row, StringTable.LookupString(349198)));
+                                period = InstanceHolder1607.jilx(Sentinel1792.gpbj(row, StringTable.LookupString(101870)));
+                                status = InstanceHolder1607.jilx(Sentinel1792.gpbj(row, StringTable.LookupString(365457)));
+                                remarks = InstanceHolder1607.jilx(Sentinel1792.gpbj(row, StringTable.LookupString(101889)));
+                            }
+                        }
+                    }
+                }
+            }
+            return found;
+        }
+
+        // From .22.cs:
+        private void DeleteEntry(long actionKey)
+        {
+            if (endTicks > ConstantLookup.ConstantLookup2(412436))
+            {
+                purchaseRegisterBll = InstanceHolder05214.CreateRegister();
+                SharedInstanceHolder3432.SetActionKey(purchaseRegisterBll.DataGST_2AnnualAction, actionKey);
+                purchaseRegisterBll.DataGST_2AnnualAction.DeleteRow = ConstantLookup.ConstantLookup2(412440);
+                Singleton2975.AddAction(purchaseRegisterBll);
+                SelfInstanceHolder004.Save(purchaseRegisterBll, ref exception);
+                if (SharedHolder1042.IsSecondarySource(Singleton2866.GetErrorCode(exception), StringTable.LookupString(72797)))
+                {
+                    SingletonHolder0436.ShowMessage(InstanceHolder03314.GetMessage(exception), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(412444), (MessageBoxIcon)ConstantLookup.ConstantLookup2(412448));
+                    return;
+                }
+            }
+            else
+            {
+                purchaseRegisterBll = InstanceHolder05214.CreateRegister();
+                SingletonHolder2517.SetPanActionKey(purchaseRegisterBll.DataGST_2AnnualactionsPAN, actionKey);
+                purchaseRegisterBll.DataGST_2AnnualactionsPAN.DeleteRow = ConstantLookup.ConstantLookup2(412452);
+                InstanceHost208.AddPanAction(purchaseRegisterBll);
+                SelfInstanceHolder004.Save(purchaseRegisterBll, ref exception);
+                if (SharedHolder1042.IsSecondarySource(Singleton2866.GetErrorCode(exception), StringTable.LookupString(72797)))
+                {
+                    SingletonHolder0436.ShowMessage(InstanceHolder03314.GetMessage(exception), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(412456), (MessageBoxIcon)ConstantLookup.ConstantLookup2(412460));
+                }
+            }
+        }
+
+        partial void SavePanRows()
+        {
+            StatusBar.Show();
+            StatusBar.SetCaption(StringTable.LookupString(540355));
+            StatusBar.SetDescription(StringTable.LookupString(53112));
+            purchaseRegisterBll = InstanceHolder05214.CreateRegister();
+            int savedRows = ConstantLookup.ConstantLookup2(412808);
+            for (int row = ConstantLookup.ConstantLookup2(412812); row < GridSize.GetRowCount(summaryGrid); row += ConstantLookup.ConstantLookup2(412864))
+            {
+                if (!InstanceHolder27612.IsPrimarySource(InstanceHolder1607.ToText(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), row)), ConstantLookup.ConstantLookup2(412816)))), ""))
+                    continue;
+                if (IntConverter.ToInt32(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), row)), ConstantLookup.ConstantLookup2(412820)))) == ConstantLookup.ConstantLookup2(412824))
+                    continue;
+
+                GSTEntity.GST_2AnnualactionsPAN panAction = purchaseRegisterBll.DataGST_2AnnualactionsPAN;
+                SingletonHolder36110.SetFromDateKey(panAction, startTicks);
+                InstanceHolder14915.SetToDateKey(panAction, endTicks);
+                Token2714.SetPageIndex(panAction, pageIndex);
+                SingletonHolder2517.SetPanActionKey(panAction, SharedInstanceHolder330.ToLong(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), row)), ConstantLookup.ConstantLookup2(412828)))));
+                Sentinel2252.SetInvoiceKey(panAction, SharedInstanceHolder330.ToLong(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(invoiceGrid), row)), ConstantLookup.ConstantLookup2(412832)))));
+                SingletonHolder02018.SetPartyKey(panAction, SharedInstanceHolder330.ToLong(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), row)), ConstantLookup.ConstantLookup2(412836)))));
+                SingletonHolder1418.SetActionType(panAction, IntConverter.ToInt32(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), row)), ConstantLookup.ConstantLookup2(412840)))));
+                SelfInstanceHolder119.SetRemarks(panAction, TextNormalizer.Normalize(InstanceHolder1607.ToText(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), row)), ConstantLookup.ConstantLookup2(412844))))));
+                SingletonHolder2735.SetGstin(panAction, InstanceHolder1607.ToText(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), row)), ConstantLookup.ConstantLookup2(412848)))));
+                InstanceHolder3916.SetPan(panAction, InstanceHolder1607.ToText(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), row)), ConstantLookup.ConstantLookup2(412852)))));
+                long periodKey;
+                DateTime today;
+                if (InstanceHolder512.GetBranchKey(panAction) > ConstantLookup.ConstantLookup2(412856))
+                {
+                    if (branchLookup != null)
+                    {
+                        if (SingletonHolder32913.ContainsKey(branchLookup, InstanceHolder512.GetBranchKey(panAction)))
+                        {
+                            string branchPeriod = DataRowGetter.ToText(SingletonHolder1166.GetItem(branchLookup, InstanceHolder512.GetBranchKey(panAction)));
+                            periodKey = InstanceHolder1334.GetFromDateKey(panAction);
+                            string fromText = LongFormatter.Format(ref periodKey);
+                            periodKey = SharedHolder274.GetToDateKey(panAction);
+                            if (InstanceHolder27612.IsPrimarySource(branchPeriod, SingletonHolder2597.Concat(fromText, LongFormatter.Format(ref periodKey), Marker1013.GetEntityKey(panAction))))
+                            {
+                                today = Singleton1606.Now();
+                                SingletonHolder0137.SetPeriod(panAction, Singleton2146.ParseInt(Tag053.Format(ref today, StringTable.LookupString(69130))));
+                            }
+                            else if (stateLookup != null)
+                            {
+                                if (SingletonHolder32913.ContainsKey(stateLookup, InstanceHolder512.GetBranchKey(panAction)))
+                                {
+                                    SingletonHolder0137.SetPeriod(panAction, IntConverter.ToInt32(SingletonHolder1166.GetItem(stateLookup, InstanceHolder512.GetBranchKey(panAction))));
+                                }
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    today = Singleton1606.Now();
+                    SingletonHolder0137.SetPeriod(panAction, Singleton2146.ParseInt(Tag053.Format(ref today, StringTable.LookupString(69130))));
+                }
+                InstanceHost208.AddPanAction(purchaseRegisterBll);
+                savedRows += ConstantLookup.ConstantLookup2(412860);
+            }
+            if (savedRows > ConstantLookup.ConstantLookup2(412868))
+            {
+                if (SelfInstanceHolder004.Save(purchaseRegisterBll, ref exception))
+                {
+                    StatusBar.Hide();
+                    SingletonHolder0436.ShowMessage(StringTable.LookupString(123420), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(412872), (MessageBoxIcon)ConstantLookup.ConstantLookup2(412876));
+                    RefreshAllData(ConstantLookup.ConstantLookup2(412880));
+                    return;
+                }
+                StatusBar.Hide();
+                SingletonHolder0436.ShowMessage(InstanceHolder03314.GetMessage(exception), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(412884), (MessageBoxIcon)ConstantLookup.ConstantLookup2(412888));
+                return;
+            }
+            StatusBar.Hide();
+            SingletonHolder0436.ShowMessage(StringTable.LookupString(540392), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(412892), (MessageBoxIcon)ConstantLookup.ConstantLookup2(412896));
+        }
+
+        partial void SaveActionRows()
+        {
+            StatusBar.Show();
+            StatusBar.SetCaption(StringTable.LookupString(540355));
+            StatusBar.SetDescription(StringTable.LookupString(53112));
+            purchaseRegisterBll = InstanceHolder05214.CreateRegister();
+            int savedRows = ConstantLookup.ConstantLookup2(412900);
+            for (int row = ConstantLookup.ConstantLookup2(412904); row < GridSize.GetRowCount(summaryGrid); row += ConstantLookup.ConstantLookup2(412960))
+            {
+                if (!InstanceHolder27612.IsPrimarySource(InstanceHolder1607.ToText(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), row)), ConstantLookup.ConstantLookup2(412908)))), ""))
+                    continue;
+                if (IntConverter.ToInt32(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), row)), ConstantLookup.ConstantLookup2(412912)))) == ConstantLookup.ConstantLookup2(412916))
+                    continue;
+
+                GSTEntity.GST_2AnnualAction annualAction = purchaseRegisterBll.DataGST_2AnnualAction;
+                InstanceHost226.SetFromDateKey(annualAction, startTicks);
+                SelfHolder402.SetToDateKey(annualAction, endTicks);
+                SingletonHolder06911.SetPageIndex(annualAction, pageIndex);
+                SharedInstanceHolder3432.SetActionKey(annualAction, SharedInstanceHolder330.ToLong(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), row)), ConstantLookup.ConstantLookup2(412920)))));
+                SingletonHolder1810.SetInvoiceKey(annualAction, SharedInstanceHolder330.ToLong(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(invoiceGrid), row)), ConstantLookup.ConstantLookup2(412924)))));
+                SharedHolder4022.SetPartyKey(annualAction, SharedInstanceHolder330.ToLong(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), row)), ConstantLookup.ConstantLookup2(412928)))));
+                KelpSummitHolder.SetActionType(annualAction, IntConverter.ToInt32(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), row)), ConstantLookup.ConstantLookup2(412932)))));
+                SingletonHolder31012.SetRemarks(annualAction, TextNormalizer.Normalize(InstanceHolder1607.ToText(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), row)), ConstantLookup.ConstantLookup2(412936))))));
+                Singleton2606.SetGstin(annualAction, InstanceHolder1607.ToText(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), row)), ConstantLookup.ConstantLookup2(412940)))));
+                SingletonHolder21211.SetPan(annualAction, InstanceHolder1607.ToText(SingletonHolder27611.GetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(summaryGrid), row)), ConstantLookup.ConstantLookup2(412944)))));
+                long periodKey;
+                DateTime today;
+                if (InstanceHolder03811.GetBranchKey(annualAction) > ConstantLookup.ConstantLookup2(412948))
+                {
+                    if (branchLookup != null)
+                    {
+                        if (SingletonHolder32913.ContainsKey(branchLookup, InstanceHolder03811.GetBranchKey(annualAction)))
+                        {
+                            string branchPeriod = DataRowGetter.ToText(SingletonHolder1166.GetItem(branchLookup, InstanceHolder03811.GetBranchKey(annualAction)));
+                            periodKey = InstanceHolder00714.GetFromDateKey(annualAction);
+                            string fromText = LongFormatter.Format(ref periodKey);
+                            periodKey = Tag135.GetToDateKey(annualAction);
+                            if (InstanceHolder27612.IsPrimarySource(branchPeriod, SingletonHolder2597.Concat(fromText, LongFormatter.Format(ref periodKey), InstanceHolder883.GetEntityKey(annualAction))))
+                            {
+                                today = Singleton1606.Now();
+                                QueueCursor.SetPeriod(annualAction, Singleton2146.ParseInt(Tag053.Format(ref today, StringTable.LookupString(69130))));
+                            }
+                            else if (stateLookup != null)
+                            {
+                                if (SingletonHolder32913.ContainsKey(stateLookup, InstanceHolder03811.GetBranchKey(annualAction)))
+                                {
+                                    if (IntConverter.ToInt32(SingletonHolder1166.GetItem(stateLookup, InstanceHolder03811.GetBranchKey(annualAction))) > ConstantLookup.ConstantLookup2(412952))
+                                    {
+                                        QueueCursor.SetPeriod(annualAction, IntConverter.ToInt32(SingletonHolder1166.GetItem(stateLookup, InstanceHolder03811.GetBranchKey(annualAction))));
+                                    }
+                                    else
+                                    {
+                                        today = Singleton1606.Now();
+                                        QueueCursor.SetPeriod(annualAction, Singleton2146.ParseInt(Tag053.Format(ref today, StringTable.LookupString(69130))));
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    today = Singleton1606.Now();
+                    QueueCursor.SetPeriod(annualAction, Singleton2146.ParseInt(Tag053.Format(ref today, StringTable.LookupString(69130))));
+                }
+                Singleton2975.AddAction(purchaseRegisterBll);
+                savedRows += ConstantLookup.ConstantLookup2(412956);
+            }
+            if (savedRows > ConstantLookup.ConstantLookup2(412964))
+            {
+                if (SelfInstanceHolder004.Save(purchaseRegisterBll, ref exception))
+                {
+                    StatusBar.Hide();
+                    SingletonHolder0436.ShowMessage(StringTable.LookupString(123420), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(412968), (MessageBoxIcon)ConstantLookup.ConstantLookup2(412972));
+                    RefreshAllData(ConstantLookup.ConstantLookup2(412976));
+                    return;
+                }
+                StatusBar.Hide();
+                SingletonHolder0436.ShowMessage(InstanceHolder03314.GetMessage(exception), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(412980), (MessageBoxIcon)ConstantLookup.ConstantLookup2(412984));
+                return;
+            }
+            StatusBar.Hide();
+            SingletonHolder0436.ShowMessage(StringTable.LookupString(540392), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(412988), (MessageBoxIcon)ConstantLookup.ConstantLookup2(412992));
+        }
+
 //END
     }
 }

@@ -8,5 +8,11 @@ namespace LORDADOR
 		partial void ApplyFilter(string glbGstin, int m);
 		// Part 12, moved to the waiting part (SearchByGstin .28):
 		partial void LoadReconcileRows(int filterType, string searchText);
+		// Part 4 (ShowNextPage and ShowPreviousPage .27):
+		partial void FillReconcileRow(GSTR2AReconcile item, ref int rowIndex, string text);
+		// Part 22, moved to the waiting part, and part 23 (OnSaveClick2 .22):
+		partial void SavePanRows();
+		partial void SaveActionRows();
+		partial void SaveReconciledRows();
 	}
 }
