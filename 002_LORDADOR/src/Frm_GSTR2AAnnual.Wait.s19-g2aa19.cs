@@ -44,6 +44,12 @@ using unvell.ReoGrid.CellTypes;
 using unvell.ReoGrid.Events;
 using WebtelDownload;
 using LORDADOR.selvinex;
+using DevExpress.XtraPrinting;
+using System.Drawing.Drawing2D;
+using System.Drawing.Printing;
+using TBUtility;
+using WebtelException;
+using unvell.ReoGrid.Data;
 //USINGS
 
 namespace LORDADOR
@@ -2306,6 +2312,833 @@ namespace LORDADOR
             StatusBar.Hide();
             SingletonHolder0436.ShowMessage(StringTable.LookupString(540392), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(412988), (MessageBoxIcon)ConstantLookup.ConstantLookup2(412992));
         }
+
+        // From .29.cs:
+        /// <summary>
+        /// Maps one row to a PartywisePurchageSummary2A, including one value built from six
+        /// formatted amounts. The same DBNull and column-type rule as in the other mappers applies
+        /// to every value-type Field&lt;T&gt; read.
+        /// </summary>
+        PartywisePurchageSummary2A MapPartywiseSummary2A(DataRow row)
+        {
+            PartywisePurchageSummary2A summary = Singletons.SharedHolder3122.hhhx();
+            Singletons.SingletonHolder1717.gcha(summary, row.Field<long>(Singletons.StringTable.LookupString(494866)));
+            PartywisePurchageSummary2A target = summary;
+            // number feeds the prefix first. It is overwritten below, in the branch that builds
+            // the suffix.
+            int number = row.Field<int>(Singletons.StringTable.LookupString(427968));
+            string prefix = Singletons.SingletonHolder0998.gsqh(ref number);
+            string suffix;
+            // The suffix takes one of two forms depending on the short column. At or above the
+            // threshold, gzfc formats it with a format string. Below the threshold, a constant is
+            // added and gsqh formats the result, as it does for the prefix.
+            if (Singletons.IntConverter.ggbc((object)row.Field<short>(Singletons.StringTable.LookupString(116696))) >= Singletons.ConstantLookup.ConstantLookup2(426100))
+            {
+                short code = row.Field<short>(Singletons.StringTable.LookupString(116696));
+                suffix = Singletons.Tag171.gzfc(ref code, Singletons.StringTable.LookupString(73135));
+            }
+            else
+            {
+                // short plus int is evaluated as int, so adding the offset cannot overflow short.
+                // Reusing number is only correct because the prefix has already been computed from
+                // it. Moving this assignment above the prefix call would change the prefix.
+                number = row.Field<short>(Singletons.StringTable.LookupString(116696)) + Singletons.ConstantLookup.ConstantLookup2(426104);
+                suffix = Singletons.SingletonHolder0998.gsqh(ref number);
+            }
+            Singletons.SingletonHolder1755.jfzz(target, Singletons.SingletonHolder36011.hcjl(prefix, suffix));
+            // The column is read again rather than taken from number, which may by now hold the
+            // offset code.
+            Singletons.SelfInstanceHolder021.jlfb(summary, row.Field<int>(Singletons.StringTable.LookupString(427968)));
+            // When the check over the processed column yields zero, a fixed lookup string is
+            // stored instead. Otherwise the raw, unprocessed column value is stored.
+            Singletons.InstanceHolder40412.gxka(summary, Singletons.Token0272.gpwa(Singletons.SingletonHolder2224.jdci(Singletons.DataRowGetter.gvlw(row.Field<string>(Singletons.StringTable.LookupString(459142))))) == 0 ? Singletons.StringTable.LookupString(74216) : row.Field<string>(Singletons.StringTable.LookupString(459142)));
+            Singletons.InstanceHolder05113.grsz(summary, row.Field<long>(Singletons.StringTable.LookupString(52876)));
+            // hcjl joins the raw 207737 value with the 400481 value passed through ghlr. The raw
+            // 400481 value is stored separately a few setters later.
+            Singletons.WindowResolver.guom(summary, Singletons.SingletonHolder36011.hcjl(row.Field<string>(Singletons.StringTable.LookupString(207737)), Singletons.InstanceHolder19710.ghlr(row.Field<string>(Singletons.StringTable.LookupString(400481)))));
+            Singletons.Holder3383.gnmq(summary, row.Field<short>(Singletons.StringTable.LookupString(116696)));
+            Singletons.InstanceHost128.gawq(summary, row.Field<string>(Singletons.StringTable.LookupString(207737)));
+            Singletons.SelfHolder304.ifor(summary, row.Field<string>(Singletons.StringTable.LookupString(164585)));
+            Singletons.SingletonHolder38413.hkdf(summary, row.Field<string>(Singletons.StringTable.LookupString(400481)));
+            Singletons.Sentinel3473.hish(summary, Singletons.Sentinel2932.gpkf(row.Field<int>(Singletons.StringTable.LookupString(439521))));
+            Singletons.SingletonHolder26310.gtds(summary, row.Field<decimal>(Singletons.StringTable.LookupString(208035)));
+            Singletons.MapleMeadowHolder.hfwb(summary, row.Field<decimal>(Singletons.StringTable.LookupString(163312)));
+            Singletons.SingletonHolder21212.hell(summary, row.Field<decimal>(Singletons.StringTable.LookupString(163330)));
+            Singletons.SingletonHolder11410.hbqj(summary, row.Field<decimal>(Singletons.StringTable.LookupString(163346)));
+            Singletons.InstanceHolder33216.hafi(summary, row.Field<decimal>(Singletons.StringTable.LookupString(163362)));
+            Singletons.Tag037.gyuo(summary, row.Field<decimal>(Singletons.StringTable.LookupString(485327)));
+            PartywisePurchageSummary2A amountTarget = summary;
+            // The array length and all six indices come from constant lookups. The indices must be
+            // distinct and below the length. An index that is too large throws
+            // IndexOutOfRangeException, and a repeated index lets one amount overwrite another.
+            // Any slot left unassigned is still null when the array is passed to ifmz.
+            string[] amounts = new string[Singletons.ConstantLookup.ConstantLookup2(426108)];
+            string[] firstParts = amounts;
+            int firstIndex = Singletons.ConstantLookup.ConstantLookup2(426112);
+            // The first slot is formatted by hhwr with no gstin. The other five go through haic
+            // with the form's gstin field, so their text follows whatever gstin holds when the row
+            // is mapped.
+            decimal amount = row.Field<decimal>(Singletons.StringTable.LookupString(208035));
+            firstParts[firstIndex] = Singletons.Sentinel0792.hhwr(ref amount);
+            string[] secondParts = amounts;
+            int secondIndex = Singletons.ConstantLookup.ConstantLookup2(426116);
+            // amount is shared by all six slots. It is reloaded from its own column before each
+            // call because the formatters take it by ref.
+            amount = row.Field<decimal>(Singletons.StringTable.LookupString(163312));
+            secondParts[secondIndex] = Singletons.AmountFormatter.haic(ref amount, gstin);
+            string[] thirdParts = amounts;
+            int thirdIndex = Singletons.ConstantLookup.ConstantLookup2(426120);
+            amount = row.Field<decimal>(Singletons.StringTable.LookupString(163330));
+            thirdParts[thirdIndex] = Singletons.AmountFormatter.haic(ref amount, gstin);
+            string[] fourthParts = amounts;
+            int fourthIndex = Singletons.ConstantLookup.ConstantLookup2(426124);
+            amount = row.Field<decimal>(Singletons.StringTable.LookupString(163346));
+            fourthParts[fourthIndex] = Singletons.AmountFormatter.haic(ref amount, gstin);
+            string[] fifthParts = amounts;
+            int fifthIndex = Singletons.ConstantLookup.ConstantLookup2(426128);
+            amount = row.Field<decimal>(Singletons.StringTable.LookupString(163362));
+            fifthParts[fifthIndex] = Singletons.AmountFormatter.haic(ref amount, gstin);
+            string[] sixthParts = amounts;
+            int sixthIndex = Singletons.ConstantLookup.ConstantLookup2(426132);
+            amount = row.Field<decimal>(Singletons.StringTable.LookupString(485327));
+            sixthParts[sixthIndex] = Singletons.AmountFormatter.haic(ref amount, gstin);
+            Singletons.SharedHolder3042.hhhh(amountTarget, Singletons.SelfHolder284.ifmz(amounts));
+            Singletons.SingletonHolder18723.gvzg(summary, row.Field<long>(Singletons.StringTable.LookupString(123064)));
+            Singletons.Token1733.gqid(summary, row.Field<string>(Singletons.StringTable.LookupString(207234)));
+            Singletons.Sentinel1272.goxf(summary, row.Field<short>(Singletons.StringTable.LookupString(213042)));
+            Singletons.SharedHolder176.imso(summary, row.Field<string>(Singletons.StringTable.LookupString(177083)));
+            // The same label precedence as in the first three mappers, written as a nested
+            // conditional. The first check wins, and failing both stores an empty string.
+            Singletons.SingletonHolder3788.gjgy(summary, Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder19710.ghlr(Singletons.SingletonHolder2224.jdci(Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207284))))), Singletons.StringTable.LookupString(163182)) ? Singletons.StringTable.LookupString(293796) : Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder19710.ghlr(Singletons.SingletonHolder2224.jdci(Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207284))))), Singletons.StringTable.LookupString(74216)) ? Singletons.StringTable.LookupString(293818) : "");
+            Singletons.InstanceHolder32510.ghwm(summary, Singletons.InstanceHolder1607.jilx(Singletons.Sentinel2932.gpkf(row.Field<int>(Singletons.StringTable.LookupString(207256)))));
+            Singletons.SharedInstanceHolder2452.gfbe(summary, Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207330))));
+            Singletons.Singleton1995.gdqi(summary, Singletons.IntConverter.ggbc((object)row.Field<int>(Singletons.StringTable.LookupString(207337))));
+            Singletons.SingletonHolder1537.gcfo(summary, Singletons.IntConverter.ggbc((object)row.Field<int>(Singletons.StringTable.LookupString(207367))));
+            // The text is filled only above this mapper's own threshold. It is built from the raw
+            // column, while the comparison uses the converted value.
+            Singletons.SingletonHolder10921.ggls(summary, BuildCellText((object)(Singletons.IntConverter.ggbc((object)row.Field<int>(Singletons.StringTable.LookupString(207367))) > Singletons.ConstantLookup.ConstantLookup2(426136) ? Singletons.InstanceHolder1607.jilx((object)row.Field<int>(Singletons.StringTable.LookupString(207367))) : "")));
+            return summary;
+        }
+
+        /// <summary>
+        /// Same as MapPartywiseSummary2A, with two differences. It never sets the value from column
+        /// 494866. It also passes the 207256 value through ggbc before gpkf.
+        /// </summary>
+        PartywisePurchageSummary2A MapPartywiseSummary2AAlt(DataRow row)
+        {
+            PartywisePurchageSummary2A summary = Singletons.SharedHolder3122.hhhx();
+            PartywisePurchageSummary2A target = summary;
+            // number feeds the prefix first. It is overwritten below, in the branch that builds
+            // the suffix.
+            int number = row.Field<int>(Singletons.StringTable.LookupString(427968));
+            string prefix = Singletons.SingletonHolder0998.gsqh(ref number);
+            string suffix;
+            // The same two suffix forms as in MapPartywiseSummary2A, using this mapper's own
+            // threshold and offset keys.
+            if (Singletons.IntConverter.ggbc((object)row.Field<short>(Singletons.StringTable.LookupString(116696))) >= Singletons.ConstantLookup.ConstantLookup2(426140))
+            {
+                short code = row.Field<short>(Singletons.StringTable.LookupString(116696));
+                suffix = Singletons.Tag171.gzfc(ref code, Singletons.StringTable.LookupString(73135));
+            }
+            else
+            {
+                // Reusing number is only correct because the prefix has already been computed from
+                // it. int arithmetic rules out short overflow.
+                number = row.Field<short>(Singletons.StringTable.LookupString(116696)) + Singletons.ConstantLookup.ConstantLookup2(426144);
+                suffix = Singletons.SingletonHolder0998.gsqh(ref number);
+            }
+            Singletons.SingletonHolder1755.jfzz(target, Singletons.SingletonHolder36011.hcjl(prefix, suffix));
+            Singletons.SelfInstanceHolder021.jlfb(summary, row.Field<int>(Singletons.StringTable.LookupString(427968)));
+            Singletons.InstanceHolder40412.gxka(summary, Singletons.Token0272.gpwa(Singletons.SingletonHolder2224.jdci(Singletons.DataRowGetter.gvlw(row.Field<string>(Singletons.StringTable.LookupString(459142))))) == 0 ? Singletons.StringTable.LookupString(74216) : row.Field<string>(Singletons.StringTable.LookupString(459142)));
+            Singletons.InstanceHolder05113.grsz(summary, row.Field<long>(Singletons.StringTable.LookupString(52876)));
+            Singletons.WindowResolver.guom(summary, Singletons.SingletonHolder36011.hcjl(row.Field<string>(Singletons.StringTable.LookupString(207737)), Singletons.InstanceHolder19710.ghlr(row.Field<string>(Singletons.StringTable.LookupString(400481)))));
+            Singletons.Holder3383.gnmq(summary, row.Field<short>(Singletons.StringTable.LookupString(116696)));
+            Singletons.InstanceHost128.gawq(summary, row.Field<string>(Singletons.StringTable.LookupString(207737)));
+            Singletons.SelfHolder304.ifor(summary, row.Field<string>(Singletons.StringTable.LookupString(164585)));
+            Singletons.SingletonHolder38413.hkdf(summary, row.Field<string>(Singletons.StringTable.LookupString(400481)));
+            Singletons.Sentinel3473.hish(summary, Singletons.Sentinel2932.gpkf(row.Field<int>(Singletons.StringTable.LookupString(439521))));
+            Singletons.SingletonHolder26310.gtds(summary, row.Field<decimal>(Singletons.StringTable.LookupString(208035)));
+            Singletons.MapleMeadowHolder.hfwb(summary, row.Field<decimal>(Singletons.StringTable.LookupString(163312)));
+            Singletons.SingletonHolder21212.hell(summary, row.Field<decimal>(Singletons.StringTable.LookupString(163330)));
+            Singletons.SingletonHolder11410.hbqj(summary, row.Field<decimal>(Singletons.StringTable.LookupString(163346)));
+            Singletons.InstanceHolder33216.hafi(summary, row.Field<decimal>(Singletons.StringTable.LookupString(163362)));
+            Singletons.Tag037.gyuo(summary, row.Field<decimal>(Singletons.StringTable.LookupString(485327)));
+            PartywisePurchageSummary2A amountTarget = summary;
+            // Indices and length follow the same rule as in MapPartywiseSummary2A: distinct and
+            // below the length. Any slot left unassigned stays null.
+            string[] amounts = new string[Singletons.ConstantLookup.ConstantLookup2(426148)];
+            string[] firstParts = amounts;
+            int firstIndex = Singletons.ConstantLookup.ConstantLookup2(426152);
+            decimal amount = row.Field<decimal>(Singletons.StringTable.LookupString(208035));
+            firstParts[firstIndex] = Singletons.Sentinel0792.hhwr(ref amount);
+            string[] secondParts = amounts;
+            int secondIndex = Singletons.ConstantLookup.ConstantLookup2(426156);
+            amount = row.Field<decimal>(Singletons.StringTable.LookupString(163312));
+            secondParts[secondIndex] = Singletons.AmountFormatter.haic(ref amount, gstin);
+            string[] thirdParts = amounts;
+            int thirdIndex = Singletons.ConstantLookup.ConstantLookup2(426160);
+            amount = row.Field<decimal>(Singletons.StringTable.LookupString(163330));
+            thirdParts[thirdIndex] = Singletons.AmountFormatter.haic(ref amount, gstin);
+            string[] fourthParts = amounts;
+            int fourthIndex = Singletons.ConstantLookup.ConstantLookup2(426164);
+            amount = row.Field<decimal>(Singletons.StringTable.LookupString(163346));
+            fourthParts[fourthIndex] = Singletons.AmountFormatter.haic(ref amount, gstin);
+            string[] fifthParts = amounts;
+            int fifthIndex = Singletons.ConstantLookup.ConstantLookup2(426168);
+            amount = row.Field<decimal>(Singletons.StringTable.LookupString(163362));
+            fifthParts[fifthIndex] = Singletons.AmountFormatter.haic(ref amount, gstin);
+            string[] sixthParts = amounts;
+            int sixthIndex = Singletons.ConstantLookup.ConstantLookup2(426172);
+            amount = row.Field<decimal>(Singletons.StringTable.LookupString(485327));
+            sixthParts[sixthIndex] = Singletons.AmountFormatter.haic(ref amount, gstin);
+            Singletons.SharedHolder3042.hhhh(amountTarget, Singletons.SelfHolder284.ifmz(amounts));
+            Singletons.SingletonHolder18723.gvzg(summary, row.Field<long>(Singletons.StringTable.LookupString(123064)));
+            Singletons.Token1733.gqid(summary, row.Field<string>(Singletons.StringTable.LookupString(207234)));
+            Singletons.Sentinel1272.goxf(summary, row.Field<short>(Singletons.StringTable.LookupString(213042)));
+            Singletons.SharedHolder176.imso(summary, row.Field<string>(Singletons.StringTable.LookupString(177083)));
+            Singletons.SingletonHolder3788.gjgy(summary, Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder19710.ghlr(Singletons.SingletonHolder2224.jdci(Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207284))))), Singletons.StringTable.LookupString(163182)) ? Singletons.StringTable.LookupString(293796) : Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder19710.ghlr(Singletons.SingletonHolder2224.jdci(Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207284))))), Singletons.StringTable.LookupString(74216)) ? Singletons.StringTable.LookupString(293818) : "");
+            // The extra ggbc conversion on the boxed int is only here. The other mappers pass the
+            // column value without it.
+            Singletons.InstanceHolder32510.ghwm(summary, Singletons.InstanceHolder1607.jilx(Singletons.Sentinel2932.gpkf(Singletons.IntConverter.ggbc((object)row.Field<int>(Singletons.StringTable.LookupString(207256))))));
+            Singletons.SharedInstanceHolder2452.gfbe(summary, Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207330))));
+            Singletons.Singleton1995.gdqi(summary, Singletons.IntConverter.ggbc((object)row.Field<int>(Singletons.StringTable.LookupString(207337))));
+            Singletons.SingletonHolder1537.gcfo(summary, Singletons.IntConverter.ggbc((object)row.Field<int>(Singletons.StringTable.LookupString(207367))));
+            // The threshold comes from its own constant key. Text is built only when the converted
+            // value is above it.
+            Singletons.SingletonHolder10921.ggls(summary, BuildCellText((object)(Singletons.IntConverter.ggbc((object)row.Field<int>(Singletons.StringTable.LookupString(207367))) > Singletons.ConstantLookup.ConstantLookup2(426176) ? Singletons.InstanceHolder1607.jilx((object)row.Field<int>(Singletons.StringTable.LookupString(207367))) : "")));
+            return summary;
+        }
+
+        // From .30.cs:
+		/// <summary>
+		/// Copies one summary row into a new PartywisePurchageSummary2A. Every column is looked up
+		/// by name on each read, so a missing column throws ArgumentException. Field&lt;T&gt;
+		/// unboxes exactly, so each column's stored type must match the T used here. Value-type
+		/// columns must not be DBNull or they throw InvalidCastException. String columns may be
+		/// DBNull and then arrive as null.
+		/// </summary>
+		private PartywisePurchageSummary2A MapSummary2A(DataRow row)
+		{
+			PartywisePurchageSummary2A partywisePurchageSummary2A = Singletons.SharedHolder3122.hhhx();
+			Singletons.SingletonHolder1717.gcha(partywisePurchageSummary2A, row.Field<long>(Singletons.StringTable.LookupString(494866)));
+			int periodNumber = row.Field<int>(Singletons.StringTable.LookupString(427968));
+			// gsqh takes periodNumber by ref and may change it. The else branch below overwrites
+			// it anyway before its own call.
+			string periodText = Singletons.SingletonHolder0998.gsqh(ref periodNumber);
+			string yearText;
+			if (Singletons.IntConverter.ggbc(row.Field<short>(Singletons.StringTable.LookupString(116696))) >= Singletons.ConstantLookup.ConstantLookup2(426180))
+			{
+				// A ref argument needs a variable, so the column is copied into yearValue first.
+				// The callee may change it, but nothing reads it afterwards.
+				short yearValue = row.Field<short>(Singletons.StringTable.LookupString(116696));
+				yearText = Singletons.Tag171.gzfc(ref yearValue, Singletons.StringTable.LookupString(73135));
+			}
+			else
+			{
+				// short plus int is computed in int, so the offset cannot wrap at the short range;
+				// for example 32767 + 1 gives 32768 here, not -32768.
+				periodNumber = row.Field<short>(Singletons.StringTable.LookupString(116696)) + Singletons.ConstantLookup.ConstantLookup2(426184);
+				yearText = Singletons.SingletonHolder0998.gsqh(ref periodNumber);
+			}
+			Singletons.SingletonHolder1755.jfzz(partywisePurchageSummary2A, Singletons.SingletonHolder36011.hcjl(periodText, yearText));
+			// Do not swap in periodNumber here. The else branch above may have overwritten it with
+			// the year value, and gsqh takes it by ref, so the column is read again to store the
+			// raw period.
+			Singletons.SelfInstanceHolder021.jlfb(partywisePurchageSummary2A, row.Field<int>(Singletons.StringTable.LookupString(427968)));
+			// The column is read twice: once through the helper chain for the zero test, and once
+			// as the stored value. When the test yields zero a fixed table string is stored.
+			// Otherwise the raw column text is stored, not the helper chain's result.
+			Singletons.InstanceHolder40412.gxka(partywisePurchageSummary2A, (Singletons.Token0272.gpwa(Singletons.SingletonHolder2224.jdci(Singletons.DataRowGetter.gvlw(row.Field<string>(Singletons.StringTable.LookupString(459142))))) == 0) ? Singletons.StringTable.LookupString(74216) : row.Field<string>(Singletons.StringTable.LookupString(459142)));
+			Singletons.InstanceHolder05113.grsz(partywisePurchageSummary2A, row.Field<long>(Singletons.StringTable.LookupString(52876)));
+			// The 207737 and 400481 columns are combined here and also stored singly below. Only
+			// the second goes through ghlr before combining.
+			Singletons.WindowResolver.guom(partywisePurchageSummary2A, Singletons.SingletonHolder36011.hcjl(row.Field<string>(Singletons.StringTable.LookupString(207737)), Singletons.InstanceHolder19710.ghlr(row.Field<string>(Singletons.StringTable.LookupString(400481)))));
+			Singletons.Holder3383.gnmq(partywisePurchageSummary2A, row.Field<short>(Singletons.StringTable.LookupString(116696)));
+			Singletons.InstanceHost128.gawq(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(207737)));
+			Singletons.SelfHolder304.ifor(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(164585)));
+			Singletons.SingletonHolder38413.hkdf(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(400481)));
+			Singletons.Sentinel3473.hish(partywisePurchageSummary2A, Singletons.Sentinel2932.gpkf(row.Field<int>(Singletons.StringTable.LookupString(439521))));
+			// The six decimal columns stored one by one on this and the next five lines are the
+			// same six, in the same order, that feed the combined amount text below. Adding or
+			// dropping a column means changing both places.
+			Singletons.SingletonHolder26310.gtds(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(208035)));
+			Singletons.MapleMeadowHolder.hfwb(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(163312)));
+			Singletons.SingletonHolder21212.hell(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(163330)));
+			Singletons.SingletonHolder11410.hbqj(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(163346)));
+			Singletons.InstanceHolder33216.hafi(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(163362)));
+			Singletons.Tag037.gyuo(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(485327)));
+			// Six slots are filled below, each at a looked-up index. Those indices must be
+			// distinct and below the looked-up length, or a slot is overwritten or
+			// IndexOutOfRangeException is thrown. A slot that is never written stays null when the
+			// array reaches ifmz.
+			string[] amountParts = new string[Singletons.ConstantLookup.ConstantLookup2(426188)];
+			int partIndex = Singletons.ConstantLookup.ConstantLookup2(426192);
+			// amount is passed by ref, so each formatter may change it. It is reloaded from the
+			// row before every call, so one column's result never feeds the next.
+			decimal amount = row.Field<decimal>(Singletons.StringTable.LookupString(208035));
+			// The first amount goes through hhwr without gstin. The other five go through haic
+			// with this.gstin, so those five parts depend on the form's gstin at the moment the
+			// row is mapped.
+			amountParts[partIndex] = Singletons.Sentinel0792.hhwr(ref amount);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426196);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(163312));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426200);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(163330));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426204);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(163346));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426208);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(163362));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426212);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(485327));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			// ifmz receives all six parts at once. Their positions in the array come from the
+			// looked-up indices, not from the order of the statements above.
+			Singletons.SharedHolder3042.hhhh(partywisePurchageSummary2A, Singletons.SelfHolder284.ifmz(amountParts));
+			Singletons.SingletonHolder18723.gvzg(partywisePurchageSummary2A, row.Field<long>(Singletons.StringTable.LookupString(123064)));
+			Singletons.Token1733.gqid(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(207234)));
+			Singletons.Sentinel1272.goxf(partywisePurchageSummary2A, row.Field<short>(Singletons.StringTable.LookupString(213042)));
+			Singletons.SharedHolder176.imso(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(177083)));
+			// The same string column is converted twice and tested against two table strings in
+			// turn. The first match wins. When neither matches, the record gets an empty string,
+			// not null.
+			Singletons.SingletonHolder3788.gjgy(partywisePurchageSummary2A, Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder19710.ghlr(Singletons.SingletonHolder2224.jdci(Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207284))))), Singletons.StringTable.LookupString(163182)) ? Singletons.StringTable.LookupString(293796) : (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder19710.ghlr(Singletons.SingletonHolder2224.jdci(Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207284))))), Singletons.StringTable.LookupString(74216)) ? Singletons.StringTable.LookupString(293818) : ""));
+			Singletons.InstanceHolder32510.ghwm(partywisePurchageSummary2A, Singletons.InstanceHolder1607.jilx(Singletons.Sentinel2932.gpkf(row.Field<int>(Singletons.StringTable.LookupString(207256)))));
+			Singletons.SharedInstanceHolder2452.gfbe(partywisePurchageSummary2A, Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207330))));
+			Singletons.Singleton1995.gdqi(partywisePurchageSummary2A, Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207337))));
+			Singletons.SingletonHolder1537.gcfo(partywisePurchageSummary2A, Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207367))));
+			// BuildCellText is always called. It gets the column's text only when the converted
+			// value is above the looked-up bound, and an empty string otherwise. The value itself
+			// is stored on the previous line either way.
+			Singletons.SingletonHolder10921.ggls(partywisePurchageSummary2A, this.BuildCellText(Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207367))) > Singletons.ConstantLookup.ConstantLookup2(426216) ? Singletons.InstanceHolder1607.jilx(row.Field<int>(Singletons.StringTable.LookupString(207367))) : ""));
+			return partywisePurchageSummary2A;
+		}
+
+		/// <summary>
+		/// Same steps as MapSummary2A, with its own constant ids, except that the 494866 column is
+		/// never read. That field keeps whatever hhhx gave it. A change to any shared step must be
+		/// repeated in all four mappers.
+		/// </summary>
+		private PartywisePurchageSummary2A MapSummary2AVariantB(DataRow row)
+		{
+			PartywisePurchageSummary2A partywisePurchageSummary2A = Singletons.SharedHolder3122.hhhx();
+			int periodNumber = row.Field<int>(Singletons.StringTable.LookupString(427968));
+			string periodText = Singletons.SingletonHolder0998.gsqh(ref periodNumber);
+			string yearText;
+			if (Singletons.IntConverter.ggbc(row.Field<short>(Singletons.StringTable.LookupString(116696))) >= Singletons.ConstantLookup.ConstantLookup2(426220))
+			{
+				short yearValue = row.Field<short>(Singletons.StringTable.LookupString(116696));
+				yearText = Singletons.Tag171.gzfc(ref yearValue, Singletons.StringTable.LookupString(73135));
+			}
+			else
+			{
+				periodNumber = row.Field<short>(Singletons.StringTable.LookupString(116696)) + Singletons.ConstantLookup.ConstantLookup2(426224);
+				yearText = Singletons.SingletonHolder0998.gsqh(ref periodNumber);
+			}
+			Singletons.SingletonHolder1755.jfzz(partywisePurchageSummary2A, Singletons.SingletonHolder36011.hcjl(periodText, yearText));
+			Singletons.SelfInstanceHolder021.jlfb(partywisePurchageSummary2A, row.Field<int>(Singletons.StringTable.LookupString(427968)));
+			Singletons.InstanceHolder40412.gxka(partywisePurchageSummary2A, (Singletons.Token0272.gpwa(Singletons.SingletonHolder2224.jdci(Singletons.DataRowGetter.gvlw(row.Field<string>(Singletons.StringTable.LookupString(459142))))) == 0) ? Singletons.StringTable.LookupString(74216) : row.Field<string>(Singletons.StringTable.LookupString(459142)));
+			Singletons.InstanceHolder05113.grsz(partywisePurchageSummary2A, row.Field<long>(Singletons.StringTable.LookupString(52876)));
+			Singletons.WindowResolver.guom(partywisePurchageSummary2A, Singletons.SingletonHolder36011.hcjl(row.Field<string>(Singletons.StringTable.LookupString(207737)), Singletons.InstanceHolder19710.ghlr(row.Field<string>(Singletons.StringTable.LookupString(400481)))));
+			Singletons.Holder3383.gnmq(partywisePurchageSummary2A, row.Field<short>(Singletons.StringTable.LookupString(116696)));
+			Singletons.InstanceHost128.gawq(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(207737)));
+			Singletons.SelfHolder304.ifor(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(164585)));
+			Singletons.SingletonHolder38413.hkdf(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(400481)));
+			Singletons.Sentinel3473.hish(partywisePurchageSummary2A, Singletons.Sentinel2932.gpkf(row.Field<int>(Singletons.StringTable.LookupString(439521))));
+			Singletons.SingletonHolder26310.gtds(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(208035)));
+			Singletons.MapleMeadowHolder.hfwb(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(163312)));
+			Singletons.SingletonHolder21212.hell(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(163330)));
+			Singletons.SingletonHolder11410.hbqj(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(163346)));
+			Singletons.InstanceHolder33216.hafi(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(163362)));
+			Singletons.Tag037.gyuo(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(485327)));
+			string[] amountParts = new string[Singletons.ConstantLookup.ConstantLookup2(426228)];
+			int partIndex = Singletons.ConstantLookup.ConstantLookup2(426232);
+			decimal amount = row.Field<decimal>(Singletons.StringTable.LookupString(208035));
+			amountParts[partIndex] = Singletons.Sentinel0792.hhwr(ref amount);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426236);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(163312));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426240);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(163330));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426244);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(163346));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426248);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(163362));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426252);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(485327));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			Singletons.SharedHolder3042.hhhh(partywisePurchageSummary2A, Singletons.SelfHolder284.ifmz(amountParts));
+			Singletons.SingletonHolder18723.gvzg(partywisePurchageSummary2A, row.Field<long>(Singletons.StringTable.LookupString(123064)));
+			Singletons.Token1733.gqid(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(207234)));
+			Singletons.Sentinel1272.goxf(partywisePurchageSummary2A, row.Field<short>(Singletons.StringTable.LookupString(213042)));
+			Singletons.SharedHolder176.imso(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(177083)));
+			Singletons.SingletonHolder3788.gjgy(partywisePurchageSummary2A, Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder19710.ghlr(Singletons.SingletonHolder2224.jdci(Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207284))))), Singletons.StringTable.LookupString(163182)) ? Singletons.StringTable.LookupString(293796) : (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder19710.ghlr(Singletons.SingletonHolder2224.jdci(Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207284))))), Singletons.StringTable.LookupString(74216)) ? Singletons.StringTable.LookupString(293818) : ""));
+			Singletons.InstanceHolder32510.ghwm(partywisePurchageSummary2A, Singletons.InstanceHolder1607.jilx(Singletons.Sentinel2932.gpkf(row.Field<int>(Singletons.StringTable.LookupString(207256)))));
+			Singletons.SharedInstanceHolder2452.gfbe(partywisePurchageSummary2A, Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207330))));
+			Singletons.Singleton1995.gdqi(partywisePurchageSummary2A, Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207337))));
+			Singletons.SingletonHolder1537.gcfo(partywisePurchageSummary2A, Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207367))));
+			Singletons.SingletonHolder10921.ggls(partywisePurchageSummary2A, this.BuildCellText(Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207367))) > Singletons.ConstantLookup.ConstantLookup2(426256) ? Singletons.InstanceHolder1607.jilx(row.Field<int>(Singletons.StringTable.LookupString(207367))) : ""));
+			return partywisePurchageSummary2A;
+		}
+
+		/// <summary>
+		/// Same steps as MapSummary2A, including the 494866 column, but with its own constant ids.
+		/// Keep the four mappers in step.
+		/// </summary>
+		private PartywisePurchageSummary2A MapSummary2AVariantC(DataRow row)
+		{
+			PartywisePurchageSummary2A partywisePurchageSummary2A = Singletons.SharedHolder3122.hhhx();
+			Singletons.SingletonHolder1717.gcha(partywisePurchageSummary2A, row.Field<long>(Singletons.StringTable.LookupString(494866)));
+			int periodNumber = row.Field<int>(Singletons.StringTable.LookupString(427968));
+			string periodText = Singletons.SingletonHolder0998.gsqh(ref periodNumber);
+			string yearText;
+			if (Singletons.IntConverter.ggbc(row.Field<short>(Singletons.StringTable.LookupString(116696))) >= Singletons.ConstantLookup.ConstantLookup2(426260))
+			{
+				short yearValue = row.Field<short>(Singletons.StringTable.LookupString(116696));
+				yearText = Singletons.Tag171.gzfc(ref yearValue, Singletons.StringTable.LookupString(73135));
+			}
+			else
+			{
+				periodNumber = row.Field<short>(Singletons.StringTable.LookupString(116696)) + Singletons.ConstantLookup.ConstantLookup2(426264);
+				yearText = Singletons.SingletonHolder0998.gsqh(ref periodNumber);
+			}
+			Singletons.SingletonHolder1755.jfzz(partywisePurchageSummary2A, Singletons.SingletonHolder36011.hcjl(periodText, yearText));
+			Singletons.SelfInstanceHolder021.jlfb(partywisePurchageSummary2A, row.Field<int>(Singletons.StringTable.LookupString(427968)));
+			Singletons.InstanceHolder40412.gxka(partywisePurchageSummary2A, (Singletons.Token0272.gpwa(Singletons.SingletonHolder2224.jdci(Singletons.DataRowGetter.gvlw(row.Field<string>(Singletons.StringTable.LookupString(459142))))) == 0) ? Singletons.StringTable.LookupString(74216) : row.Field<string>(Singletons.StringTable.LookupString(459142)));
+			Singletons.InstanceHolder05113.grsz(partywisePurchageSummary2A, row.Field<long>(Singletons.StringTable.LookupString(52876)));
+			Singletons.WindowResolver.guom(partywisePurchageSummary2A, Singletons.SingletonHolder36011.hcjl(row.Field<string>(Singletons.StringTable.LookupString(207737)), Singletons.InstanceHolder19710.ghlr(row.Field<string>(Singletons.StringTable.LookupString(400481)))));
+			Singletons.Holder3383.gnmq(partywisePurchageSummary2A, row.Field<short>(Singletons.StringTable.LookupString(116696)));
+			Singletons.InstanceHost128.gawq(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(207737)));
+			Singletons.SelfHolder304.ifor(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(164585)));
+			Singletons.SingletonHolder38413.hkdf(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(400481)));
+			Singletons.Sentinel3473.hish(partywisePurchageSummary2A, Singletons.Sentinel2932.gpkf(row.Field<int>(Singletons.StringTable.LookupString(439521))));
+			Singletons.SingletonHolder26310.gtds(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(208035)));
+			Singletons.MapleMeadowHolder.hfwb(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(163312)));
+			Singletons.SingletonHolder21212.hell(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(163330)));
+			Singletons.SingletonHolder11410.hbqj(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(163346)));
+			Singletons.InstanceHolder33216.hafi(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(163362)));
+			Singletons.Tag037.gyuo(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(485327)));
+			string[] amountParts = new string[Singletons.ConstantLookup.ConstantLookup2(426268)];
+			int partIndex = Singletons.ConstantLookup.ConstantLookup2(426272);
+			decimal amount = row.Field<decimal>(Singletons.StringTable.LookupString(208035));
+			amountParts[partIndex] = Singletons.Sentinel0792.hhwr(ref amount);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426276);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(163312));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426280);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(163330));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426284);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(163346));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426288);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(163362));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426292);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(485327));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			Singletons.SharedHolder3042.hhhh(partywisePurchageSummary2A, Singletons.SelfHolder284.ifmz(amountParts));
+			Singletons.SingletonHolder18723.gvzg(partywisePurchageSummary2A, row.Field<long>(Singletons.StringTable.LookupString(123064)));
+			Singletons.Token1733.gqid(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(207234)));
+			Singletons.Sentinel1272.goxf(partywisePurchageSummary2A, row.Field<short>(Singletons.StringTable.LookupString(213042)));
+			Singletons.SharedHolder176.imso(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(177083)));
+			Singletons.SingletonHolder3788.gjgy(partywisePurchageSummary2A, Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder19710.ghlr(Singletons.SingletonHolder2224.jdci(Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207284))))), Singletons.StringTable.LookupString(163182)) ? Singletons.StringTable.LookupString(293796) : (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder19710.ghlr(Singletons.SingletonHolder2224.jdci(Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207284))))), Singletons.StringTable.LookupString(74216)) ? Singletons.StringTable.LookupString(293818) : ""));
+			Singletons.InstanceHolder32510.ghwm(partywisePurchageSummary2A, Singletons.InstanceHolder1607.jilx(Singletons.Sentinel2932.gpkf(row.Field<int>(Singletons.StringTable.LookupString(207256)))));
+			Singletons.SharedInstanceHolder2452.gfbe(partywisePurchageSummary2A, Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207330))));
+			Singletons.Singleton1995.gdqi(partywisePurchageSummary2A, Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207337))));
+			Singletons.SingletonHolder1537.gcfo(partywisePurchageSummary2A, Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207367))));
+			Singletons.SingletonHolder10921.ggls(partywisePurchageSummary2A, this.BuildCellText(Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207367))) > Singletons.ConstantLookup.ConstantLookup2(426296) ? Singletons.InstanceHolder1607.jilx(row.Field<int>(Singletons.StringTable.LookupString(207367))) : ""));
+			return partywisePurchageSummary2A;
+		}
+
+		/// <summary>
+		/// Like MapSummary2AVariantB, this mapper never reads the 494866 column, so that field
+		/// keeps the value hhhx gave it.
+		/// </summary>
+		private PartywisePurchageSummary2A MapSummary2AVariantD(DataRow row)
+		{
+			PartywisePurchageSummary2A partywisePurchageSummary2A = Singletons.SharedHolder3122.hhhx();
+			int periodNumber = row.Field<int>(Singletons.StringTable.LookupString(427968));
+			string periodText = Singletons.SingletonHolder0998.gsqh(ref periodNumber);
+			string yearText;
+			if (Singletons.IntConverter.ggbc(row.Field<short>(Singletons.StringTable.LookupString(116696))) >= Singletons.ConstantLookup.ConstantLookup2(426300))
+			{
+				short yearValue = row.Field<short>(Singletons.StringTable.LookupString(116696));
+				yearText = Singletons.Tag171.gzfc(ref yearValue, Singletons.StringTable.LookupString(73135));
+			}
+			else
+			{
+				periodNumber = row.Field<short>(Singletons.StringTable.LookupString(116696)) + Singletons.ConstantLookup.ConstantLookup2(426304);
+				yearText = Singletons.SingletonHolder0998.gsqh(ref periodNumber);
+			}
+			Singletons.SingletonHolder1755.jfzz(partywisePurchageSummary2A, Singletons.SingletonHolder36011.hcjl(periodText, yearText));
+			Singletons.SelfInstanceHolder021.jlfb(partywisePurchageSummary2A, row.Field<int>(Singletons.StringTable.LookupString(427968)));
+			Singletons.InstanceHolder40412.gxka(partywisePurchageSummary2A, (Singletons.Token0272.gpwa(Singletons.SingletonHolder2224.jdci(Singletons.DataRowGetter.gvlw(row.Field<string>(Singletons.StringTable.LookupString(459142))))) == 0) ? Singletons.StringTable.LookupString(74216) : row.Field<string>(Singletons.StringTable.LookupString(459142)));
+			Singletons.InstanceHolder05113.grsz(partywisePurchageSummary2A, row.Field<long>(Singletons.StringTable.LookupString(52876)));
+			Singletons.WindowResolver.guom(partywisePurchageSummary2A, Singletons.SingletonHolder36011.hcjl(row.Field<string>(Singletons.StringTable.LookupString(207737)), Singletons.InstanceHolder19710.ghlr(row.Field<string>(Singletons.StringTable.LookupString(400481)))));
+			Singletons.Holder3383.gnmq(partywisePurchageSummary2A, row.Field<short>(Singletons.StringTable.LookupString(116696)));
+			Singletons.InstanceHost128.gawq(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(207737)));
+			Singletons.SelfHolder304.ifor(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(164585)));
+			Singletons.SingletonHolder38413.hkdf(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(400481)));
+			Singletons.Sentinel3473.hish(partywisePurchageSummary2A, Singletons.Sentinel2932.gpkf(row.Field<int>(Singletons.StringTable.LookupString(439521))));
+			Singletons.SingletonHolder26310.gtds(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(208035)));
+			Singletons.MapleMeadowHolder.hfwb(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(163312)));
+			Singletons.SingletonHolder21212.hell(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(163330)));
+			Singletons.SingletonHolder11410.hbqj(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(163346)));
+			Singletons.InstanceHolder33216.hafi(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(163362)));
+			Singletons.Tag037.gyuo(partywisePurchageSummary2A, row.Field<decimal>(Singletons.StringTable.LookupString(485327)));
+			string[] amountParts = new string[Singletons.ConstantLookup.ConstantLookup2(426308)];
+			int partIndex = Singletons.ConstantLookup.ConstantLookup2(426312);
+			decimal amount = row.Field<decimal>(Singletons.StringTable.LookupString(208035));
+			amountParts[partIndex] = Singletons.Sentinel0792.hhwr(ref amount);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426316);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(163312));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426320);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(163330));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426324);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(163346));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426328);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(163362));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			partIndex = Singletons.ConstantLookup.ConstantLookup2(426332);
+			amount = row.Field<decimal>(Singletons.StringTable.LookupString(485327));
+			amountParts[partIndex] = Singletons.AmountFormatter.haic(ref amount, this.gstin);
+			Singletons.SharedHolder3042.hhhh(partywisePurchageSummary2A, Singletons.SelfHolder284.ifmz(amountParts));
+			Singletons.SingletonHolder18723.gvzg(partywisePurchageSummary2A, row.Field<long>(Singletons.StringTable.LookupString(123064)));
+			Singletons.Token1733.gqid(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(207234)));
+			Singletons.Sentinel1272.goxf(partywisePurchageSummary2A, row.Field<short>(Singletons.StringTable.LookupString(213042)));
+			Singletons.SharedHolder176.imso(partywisePurchageSummary2A, row.Field<string>(Singletons.StringTable.LookupString(177083)));
+			Singletons.SingletonHolder3788.gjgy(partywisePurchageSummary2A, Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder19710.ghlr(Singletons.SingletonHolder2224.jdci(Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207284))))), Singletons.StringTable.LookupString(163182)) ? Singletons.StringTable.LookupString(293796) : (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder19710.ghlr(Singletons.SingletonHolder2224.jdci(Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207284))))), Singletons.StringTable.LookupString(74216)) ? Singletons.StringTable.LookupString(293818) : ""));
+			Singletons.InstanceHolder32510.ghwm(partywisePurchageSummary2A, Singletons.InstanceHolder1607.jilx(Singletons.Sentinel2932.gpkf(row.Field<int>(Singletons.StringTable.LookupString(207256)))));
+			Singletons.SharedInstanceHolder2452.gfbe(partywisePurchageSummary2A, Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207330))));
+			Singletons.Singleton1995.gdqi(partywisePurchageSummary2A, Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207337))));
+			Singletons.SingletonHolder1537.gcfo(partywisePurchageSummary2A, Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207367))));
+			Singletons.SingletonHolder10921.ggls(partywisePurchageSummary2A, this.BuildCellText(Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207367))) > Singletons.ConstantLookup.ConstantLookup2(426336) ? Singletons.InstanceHolder1607.jilx(row.Field<int>(Singletons.StringTable.LookupString(207367))) : ""));
+			return partywisePurchageSummary2A;
+		}
+
+        // From .23.cs:
+        partial void SaveReconciledRows()
+        {
+            // bbnh here is paired with bbnj on each path through the final checks below, so the
+            // status bar is closed whether the commit succeeds, fails or is skipped.
+            Singletons.StatusBar.bbnh();
+            Singletons.StatusBar.bbik(StringTable.LookupString(540355));
+            Singletons.StatusBar.bbil(StringTable.LookupString(53112));
+            // The field is reassigned at the start of every save, and each qualifying row is
+            // handed to this instance through gdxy until jldr commits them together.
+            purchaseRegisterBll = InstanceHolder05214.haqm();
+            int updatedCount = ConstantLookup.ConstantLookup2(412996);
+			int rowIndex = ConstantLookup.ConstantLookup2(413000);
+			// rowIndex is bounded by summaryGrid's row count but also indexes invoiceGrid below.
+			// Both grids must list the same invoices in the same order, and invoiceGrid must have
+			// at least as many rows, or the lookup fails or reads another invoice's cell.
+			while (rowIndex < GridSize.gvto(summaryGrid))
+			{
+				// Rows whose value here equals the constant are skipped whole: nothing is set on
+				// the action and they are not counted.
+				if (IntConverter.ggbc(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413004)))) != ConstantLookup.ConstantLookup2(413008))
+				{
+					// hesz is assigned only in this branch or the else-if below. On a row that
+					// reaches neither, the action keeps whatever value it already held.
+					if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413012)))), ""))
+					{
+						if (IntConverter.ggbc(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413016)))) == 0)
+						{
+							// The index must be advanced before continue, because continue skips
+							// the increment at the loop's end and would revisit this row forever.
+							rowIndex += ConstantLookup.ConstantLookup2(413072);
+							continue;
+						}
+						if (IntConverter.ggbc(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(invoiceGrid), rowIndex)), ConstantLookup.ConstantLookup2(413020)))) == 0)
+						{
+							if (InstanceHolder27612.IsPrimarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413024)))), StringTable.LookupString(535606)))
+							{
+								// This path stores a fixed constant. The else-if below stores the
+								// normalized text of the cell instead.
+								SingletonHolder31012.hesz(purchaseRegisterBll.DataGST_2AnnualAction, ConstantLookup.ConstantLookup2(413028));
+							}
+						}
+					}
+					else if (InstanceHolder27612.IsPrimarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413032)))), ""))
+					{
+						SingletonHolder31012.hesz(purchaseRegisterBll.DataGST_2AnnualAction, TextNormalizer.jnow(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413036))))));
+					}
+					// startTicks, endTicks and pageIndex are form fields, so every row saved in
+					// one run carries the same values.
+					InstanceHost226.gbee(purchaseRegisterBll.DataGST_2AnnualAction, startTicks);
+                    SelfHolder402.ifwf(purchaseRegisterBll.DataGST_2AnnualAction, endTicks);
+                    SingletonHolder06911.hkkt(purchaseRegisterBll.DataGST_2AnnualAction, pageIndex);
+                    SharedInstanceHolder3432.gfiu(purchaseRegisterBll.DataGST_2AnnualAction, SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413040)))));
+                    SingletonHolder1810.hizv(purchaseRegisterBll.DataGST_2AnnualAction, SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(invoiceGrid), rowIndex)), ConstantLookup.ConstantLookup2(413044)))));
+                    SharedHolder4022.hhox(purchaseRegisterBll.DataGST_2AnnualAction, SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413048)))));
+                    Singleton2606.hdil(purchaseRegisterBll.DataGST_2AnnualAction, InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413052)))));
+                    SingletonHolder21211.hbxx(purchaseRegisterBll.DataGST_2AnnualAction, InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413056)))));
+                    KelpSummitHolder.hgdp(purchaseRegisterBll.DataGST_2AnnualAction, IntConverter.ggbc(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413060)))));
+                    // The stamp depends on gwgu. At or below the constant, the current time is
+                    // used. Above it, the value comes from branchLookup and stateLookup.
+                    if (InstanceHolder03811.gwgu(purchaseRegisterBll.DataGST_2AnnualAction) > ConstantLookup.ConstantLookup2(413064))
+                    {
+						if (branchLookup != null)
+						{
+							// The key is checked with hjyp before gcci reads it. If a lookup is
+							// null or lacks the key, guwc is never called for this row, and the
+							// field keeps its previous value.
+							if (SingletonHolder32913.hjyp(branchLookup, (object)InstanceHolder03811.gwgu(purchaseRegisterBll.DataGST_2AnnualAction)))
+							{
+								string book = DataRowGetter.gvlw(SingletonHolder1166.gcci(branchLookup, (object)InstanceHolder03811.gwgu(purchaseRegisterBll.DataGST_2AnnualAction)));
+								long value = InstanceHolder00714.hamy(purchaseRegisterBll.DataGST_2AnnualAction);
+								// hafc takes value by ref, so the variable is reused for the
+								// second number on the next line.
+								string html1 = LongFormatter.hafc(ref value);
+								value = Tag135.gzcg(purchaseRegisterBll.DataGST_2AnnualAction);
+								string html = SingletonHolder2597.gcnu(html1, LongFormatter.hafc(ref value), (object)InstanceHolder883.gxro(purchaseRegisterBll.DataGST_2AnnualAction));
+								// The value stored in branchLookup must equal the text built from
+								// the two formatted numbers and gxro for the current time to be
+								// used. Otherwise the stateLookup value is used.
+								if (InstanceHolder27612.IsPrimarySource(book, html))
+								{
+									DateTime now = Singleton1606.hdar();
+									QueueCursor.guwc(purchaseRegisterBll.DataGST_2AnnualAction, Singleton2146.hdev(Tag053.gyvu(ref now, StringTable.LookupString(69130))));
+                                }
+                                else
+                                {
+                                    if (stateLookup != null)
+                                    {
+										if (SingletonHolder32913.hjyp(stateLookup, (object)InstanceHolder03811.gwgu(purchaseRegisterBll.DataGST_2AnnualAction)))
+										{
+											QueueCursor.guwc(purchaseRegisterBll.DataGST_2AnnualAction, IntConverter.ggbc(SingletonHolder1166.gcci(stateLookup, (object)InstanceHolder03811.gwgu(purchaseRegisterBll.DataGST_2AnnualAction))));
+										}
+                                    }
+                                }
+                            }
+                        }
+                    }
+                    else
+                    {
+						DateTime now = Singleton1606.hdar();
+						QueueCursor.guwc(purchaseRegisterBll.DataGST_2AnnualAction, Singleton2146.hdev(Tag053.gyvu(ref now, StringTable.LookupString(69130))));
+                    }
+                    Singleton2975.gdxy(purchaseRegisterBll);
+					// updatedCount counts the rows handed to gdxy, and only a positive count leads
+					// to a commit.
+					updatedCount += ConstantLookup.ConstantLookup2(413068);
+				}
+				rowIndex += ConstantLookup.ConstantLookup2(413072);
+			}
+			if (updatedCount > ConstantLookup.ConstantLookup2(413076))
+			{
+				// jldr reports failure through its return value and fills the exception field,
+				// whose message is shown in the else branch.
+				if (SelfInstanceHolder004.jldr(purchaseRegisterBll, ref exception))
+				{
+					Singletons.StatusBar.bbnj();
+					DialogResult result = SingletonHolder0436.ShowMessage(StringTable.LookupString(123420), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(413080), (MessageBoxIcon)ConstantLookup.ConstantLookup2(413084));
+					// The grids are reloaded only after a successful commit. On failure they keep
+					// the user's unsaved marks.
+					RefreshAllData(ConstantLookup.ConstantLookup2(413088));
+				}
+				else
+				{
+					Singletons.StatusBar.bbnj();
+					DialogResult dr = SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(exception), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(413092), (MessageBoxIcon)ConstantLookup.ConstantLookup2(413096));
+				}
+			}
+			else
+			{
+				Singletons.StatusBar.bbnj();
+				// No row qualified, so no commit is attempted and this message is shown instead.
+				DialogResult dr = SingletonHolder0436.ShowMessage(StringTable.LookupString(540392), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(413100), (MessageBoxIcon)ConstantLookup.ConstantLookup2(413104));
+			}
+		}
+
+		/// <summary>
+		/// Rows qualify only when three things hold: the first cell matches the 108479 string, the
+		/// second cell is zero, and the third matches either of the two strings. Unlike
+		/// SaveReconciledRows, a successful save and an empty run both end without a message.
+		/// </summary>
+		void ApplyInvoiceUpdates()
+        {
+            Singletons.StatusBar.bbnh();
+            Singletons.StatusBar.bbik(StringTable.LookupString(540355));
+            Singletons.StatusBar.bbil(StringTable.LookupString(53112));
+            purchaseRegisterBll = InstanceHolder05214.haqm();
+            int updatedCount = ConstantLookup.ConstantLookup2(413108);
+			int rowIndex = ConstantLookup.ConstantLookup2(413112);
+			while (rowIndex < GridSize.gvto(summaryGrid))
+			{
+				if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413116)))), StringTable.LookupString(108479)))
+				{
+					if (IntConverter.ggbc(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413120)))) == 0)
+					{
+						if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413124)))), StringTable.LookupString(430381))
+							|| SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413128)))), StringTable.LookupString(430366))
+							)
+						{
+							InstanceHost226.gbee(purchaseRegisterBll.DataGST_2AnnualAction, startTicks);
+							SelfHolder402.ifwf(purchaseRegisterBll.DataGST_2AnnualAction, endTicks);
+							SingletonHolder06911.hkkt(purchaseRegisterBll.DataGST_2AnnualAction, pageIndex);
+							SharedInstanceHolder3432.gfiu(purchaseRegisterBll.DataGST_2AnnualAction, SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413132)))));
+							SingletonHolder1810.hizv(purchaseRegisterBll.DataGST_2AnnualAction, SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(invoiceGrid), rowIndex)), ConstantLookup.ConstantLookup2(413136)))));
+							SharedHolder4022.hhox(purchaseRegisterBll.DataGST_2AnnualAction, SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413140)))));
+							KelpSummitHolder.hgdp(purchaseRegisterBll.DataGST_2AnnualAction, IntConverter.ggbc(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413144)))));
+							SingletonHolder31012.hesz(purchaseRegisterBll.DataGST_2AnnualAction, TextNormalizer.jnow(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413148))))));
+							Singleton2606.hdil(purchaseRegisterBll.DataGST_2AnnualAction, InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413152)))));
+							SingletonHolder21211.hbxx(purchaseRegisterBll.DataGST_2AnnualAction, InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413156)))));
+							// The current time is always stamped here, without the branchLookup or
+							// stateLookup rules.
+							DateTime now = Singleton1606.hdar();
+							QueueCursor.guwc(purchaseRegisterBll.DataGST_2AnnualAction, Singleton2146.hdev(Tag053.gyvu(ref now, StringTable.LookupString(69130))));
+							Singleton2975.gdxy(purchaseRegisterBll);
+							updatedCount += ConstantLookup.ConstantLookup2(413160);
+						}
+					}
+				}
+				rowIndex += ConstantLookup.ConstantLookup2(413164);
+			}
+			if (updatedCount > ConstantLookup.ConstantLookup2(413168))
+			{
+				if (SelfInstanceHolder004.jldr(purchaseRegisterBll, ref exception))
+				{
+					Singletons.StatusBar.bbnj();
+				}
+				else
+				{
+					Singletons.StatusBar.bbnj();
+					DialogResult dr = SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(exception), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(413172), (MessageBoxIcon)ConstantLookup.ConstantLookup2(413176));
+				}
+			}
+			// The field is cleared once the commit has been tried, so it does not outlive this
+			// call.
+			purchaseRegisterBll = null;
+			// This covers the path where no row qualified. On the commit paths the status bar has
+			// already been closed above.
+			Singletons.StatusBar.bbnj();
+		}
+
+		/// <summary>
+		/// Each row is tested against two rules in turn. The first is the same as in
+		/// ApplyInvoiceUpdates. The second covers rows with an empty cell and zero flags, and
+		/// stores a fixed action value.
+		/// </summary>
+		void ApplyExportUpdates()
+        {
+            Singletons.StatusBar.bbnh();
+            Singletons.StatusBar.bbik(StringTable.LookupString(540355));
+            Singletons.StatusBar.bbil(StringTable.LookupString(53112));
+            purchaseRegisterBll = InstanceHolder05214.haqm();
+            int updatedCount = ConstantLookup.ConstantLookup2(413180);
+			int rowIndex = ConstantLookup.ConstantLookup2(413184);
+			while (rowIndex < GridSize.gvto(summaryGrid))
+			{
+				if (IntConverter.ggbc(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413188)))) != ConstantLookup.ConstantLookup2(413192))
+				{
+					if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413196)))), StringTable.LookupString(108479)))
+					{
+						if (IntConverter.ggbc(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413200)))) == 0)
+						{
+							if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413204)))), StringTable.LookupString(430381))
+							|| SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413208)))), StringTable.LookupString(430366)))
+							{
+								InstanceHost226.gbee(purchaseRegisterBll.DataGST_2AnnualAction, startTicks);
+								SelfHolder402.ifwf(purchaseRegisterBll.DataGST_2AnnualAction, endTicks);
+								SingletonHolder06911.hkkt(purchaseRegisterBll.DataGST_2AnnualAction, pageIndex);
+								SharedInstanceHolder3432.gfiu(purchaseRegisterBll.DataGST_2AnnualAction, SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413212)))));
+								SingletonHolder1810.hizv(purchaseRegisterBll.DataGST_2AnnualAction, SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(invoiceGrid), rowIndex)), ConstantLookup.ConstantLookup2(413216)))));
+								SharedHolder4022.hhox(purchaseRegisterBll.DataGST_2AnnualAction, SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413220)))));
+								KelpSummitHolder.hgdp(purchaseRegisterBll.DataGST_2AnnualAction, IntConverter.ggbc(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413224)))));
+								SingletonHolder31012.hesz(purchaseRegisterBll.DataGST_2AnnualAction, TextNormalizer.jnow(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413228))))));
+								Singleton2606.hdil(purchaseRegisterBll.DataGST_2AnnualAction, InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413232)))));
+								SingletonHolder21211.hbxx(purchaseRegisterBll.DataGST_2AnnualAction, InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413236)))));
+								DateTime now = Singleton1606.hdar();
+								QueueCursor.guwc(purchaseRegisterBll.DataGST_2AnnualAction, Singleton2146.hdev(Tag053.gyvu(ref now, StringTable.LookupString(69130))));
+								Singleton2975.gdxy(purchaseRegisterBll);
+								updatedCount += ConstantLookup.ConstantLookup2(413240);
+								// continue skips both the second rule and the increment at the
+								// loop's end. The index is advanced here so the loop moves on and
+								// a row is never added twice.
+								rowIndex += ConstantLookup.ConstantLookup2(413296);
+								continue;
+							}
+						}
+					}
+					// A row that failed the first rule still reaches this check.
+					if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413244)))), ""))
+					{
+						if (IntConverter.ggbc(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413248)))) != 0)
+						{
+							// Like SaveReconciledRows, this reads invoiceGrid with the summaryGrid
+							// row index, so the two grids must stay row-aligned.
+							if (IntConverter.ggbc(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(invoiceGrid), rowIndex)), ConstantLookup.ConstantLookup2(413252)))) == 0)
+							{
+								if (IntConverter.ggbc(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413256)))) == 0)
+								{
+									if (InstanceHolder27612.IsPrimarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413260)))), StringTable.LookupString(535606)))
+									{
+										InstanceHost226.gbee(purchaseRegisterBll.DataGST_2AnnualAction, startTicks);
+										SelfHolder402.ifwf(purchaseRegisterBll.DataGST_2AnnualAction, endTicks);
+										SingletonHolder06911.hkkt(purchaseRegisterBll.DataGST_2AnnualAction, pageIndex);
+										SharedInstanceHolder3432.gfiu(purchaseRegisterBll.DataGST_2AnnualAction, SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413264)))));
+										SingletonHolder1810.hizv(purchaseRegisterBll.DataGST_2AnnualAction, SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(invoiceGrid), rowIndex)), ConstantLookup.ConstantLookup2(413268)))));
+										SharedHolder4022.hhox(purchaseRegisterBll.DataGST_2AnnualAction, SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413272)))));
+										KelpSummitHolder.hgdp(purchaseRegisterBll.DataGST_2AnnualAction, IntConverter.ggbc(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413276)))));
+										// A fixed constant is stored here, where the first rule
+										// stores the normalized cell text.
+										SingletonHolder31012.hesz(purchaseRegisterBll.DataGST_2AnnualAction, ConstantLookup.ConstantLookup2(413280));
+										Singleton2606.hdil(purchaseRegisterBll.DataGST_2AnnualAction, InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413284)))));
+										SingletonHolder21211.hbxx(purchaseRegisterBll.DataGST_2AnnualAction, InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(413288)))));
+										DateTime now = Singleton1606.hdar();
+										QueueCursor.guwc(purchaseRegisterBll.DataGST_2AnnualAction, Singleton2146.hdev(Tag053.gyvu(ref now, StringTable.LookupString(69130))));
+										Singleton2975.gdxy(purchaseRegisterBll);
+										updatedCount += ConstantLookup.ConstantLookup2(413292);
+									}
+								}
+							}
+						}
+					}
+				}
+				rowIndex += ConstantLookup.ConstantLookup2(413296);
+			}
+			if (updatedCount > ConstantLookup.ConstantLookup2(413300))
+			{
+				if (SelfInstanceHolder004.jldr(purchaseRegisterBll, ref exception))
+				{
+					Singletons.StatusBar.bbnj();
+				}
+				else
+				{
+					Singletons.StatusBar.bbnj();
+					DialogResult dr = SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(exception), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(413304), (MessageBoxIcon)ConstantLookup.ConstantLookup2(413308));
+				}
+			}
+			// The field is cleared after the commit attempt, as in ApplyInvoiceUpdates.
+			purchaseRegisterBll = null;
+			Singletons.StatusBar.bbnj();
+		}
+
+		partial void OnGridCellValueChanged(object sender, DataGridViewCellEventArgs e)
+		{
+			// Only one column reacts. Edits elsewhere change nothing here.
+			if (Singleton4123.ittu(e) == ConstantLookup.ConstantLookup2(413320))
+			{
+				if (!InstanceHolder1758.jkkd(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), InstanceHolder2446.jaqp(e))), Singleton4123.ittu(e))))
+				{
+					bool y = SingletonHolder15820.jfez(summaryGrid, ConstantLookup.ConstantLookup2(413324) != 0);
+					// The editing control is cast to ComboBox, so this column's editor must be a
+					// combo box, or the cast throws InvalidCastException.
+					Singleton1994.itcy((ComboBox)InstanceHolder31.izzt(summaryGrid), ConstantLookup.ConstantLookup2(413328) != 0);
+				}
+			}
+		}
 
 //END
     }
