@@ -11,7 +11,6 @@ using System.Net.Security;
 using System.Xml.Serialization;
 using System.Security.Cryptography.X509Certificates;
 
-using DAL;
 using DevExpress.XtraEditors.Controls;
 using unvell.ReoGrid;
 using Singletons;

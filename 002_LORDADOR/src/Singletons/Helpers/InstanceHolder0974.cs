@@ -9,5 +9,15 @@ namespace Singletons
         {
             return gSTR2AReconcile.POS2A;
         }
+
+        public static string GetRecipientState(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.POS2A;
+        }
+
+        public static string GetSecondaryText(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.POS2A;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return gSTR2AReconcile.InvoiceId2;
         }
+
+        public static long GetFourthValue(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.InvoiceId2;
+        }
     }
 }

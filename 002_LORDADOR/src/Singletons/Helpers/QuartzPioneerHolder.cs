@@ -9,5 +9,20 @@ namespace Singletons
         {
             return gSTR2AReconcile.ActionId;
         }
+
+        public static long GetLongCode(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.ActionId;
+        }
+
+        public static long GetStatusCode(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.ActionId;
+        }
+
+        public static long GetMatchStatus(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.ActionId;
+        }
     }
 }

@@ -9,5 +9,15 @@ namespace Singletons
         {
             return gSTR2AReconcile.POS2;
         }
+
+        public static string GetSupplyState(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.POS2;
+        }
+
+        public static string GetPrimaryText(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.POS2;
+        }
     }
 }

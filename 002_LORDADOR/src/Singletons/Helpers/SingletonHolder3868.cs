@@ -9,5 +9,20 @@ namespace Singletons
         {
             return gSTR2AReconcile.InvoiceId2A;
         }
+
+        public static long GetFifthValue(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.InvoiceId2A;
+        }
+
+        public static long GetTaxRate(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.InvoiceId2A;
+        }
+
+        public static long GetAmount(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.InvoiceId2A;
+        }
     }
 }
