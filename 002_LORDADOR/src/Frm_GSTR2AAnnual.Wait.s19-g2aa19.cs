@@ -50,7 +50,6 @@ using System.Drawing.Printing;
 using TBUtility;
 using WebtelException;
 using unvell.ReoGrid.Data;
-//USINGS
 
 namespace LORDADOR
 {
@@ -3140,6 +3139,5 @@ namespace LORDADOR
 			}
 		}
 
-//END
     }
 }
