@@ -3,8 +3,9 @@
 // controls). It creates those controls in a plain arrangement, with no caption (the form's captions are
 // hidden strings), as its ANX-1 twin's layout does: the sheet above the error list in the split
 // container, the header labels that SendOption fills, the filter group with the details list and its
-// declared columns, the totals and buttons, and the sheet's context menu with its items. No handler is
-// joined: the handlers of the parts (.8, .10, .14, .15, .19) wait with their parts.
+// declared columns, the totals and buttons, and the sheet's context menu with its items. The two links
+// are joined to .10's link handlers (session 19); no other handler is joined, since no line shows which
+// control the other built handlers (.8, .6, .14, .15, .19) belong to.
 namespace LORDADOR
 {
     public partial class frm_DetailsSuppliesPurchasesReceived
@@ -160,6 +161,10 @@ namespace LORDADOR
             this.ClearLink.SetBounds(116, 10, 100, 16);
             this.HelpLink.SetBounds(224, 10, 200, 16);
             this.LinksGroup.Controls.AddRange(new System.Windows.Forms.Control[] { this.LayoutLink, this.ClearLink, this.HelpLink });
+            // LayoutLink collapses the error list (ApplyPanelLayout(true)); ClearLink hides or shows it by its own
+            // text, which ApplyPanelLayout(false) reads and flips.
+            this.LayoutLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnLayoutLinkClicked);
+            this.ClearLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnResetLayoutLinkClicked);
             // MainSplitter: the sheet above, the error list below.
             this.MainSplitter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.MainSplitter.Orientation = System.Windows.Forms.Orientation.Horizontal;

@@ -1,5 +1,7 @@
-// Split off from frm_DetailsSuppliesPurchasesReceived.14.cs unchanged: the browse step of the workbook
-// import; it waits for ImportWorkbook, which no file holds (see the README). No control is wired to it.
+// Split off from frm_DetailsSuppliesPurchasesReceived.14.cs: the browse step of the workbook import.
+// It called ImportWorkbook, which no file holds; the form's workbook import is LoadPurchaseDetails (.18:
+// it reads the return's sheets from the workbook at the path onto the sheet), so the call now names it
+// (session 19). No control is wired to it.
 using System;
 using System.Windows.Forms;
 using Singletons;
@@ -15,11 +17,11 @@ namespace LORDADOR
             dialog.Title = StringTable.LookupString(1044678);
             if ((int)dialog.ShowDialog() == ConstantLookup.ConstantLookup2(1543992))
             {
-                // A blank file name is not passed to ImportWorkbook.
+                // A blank file name is not passed to LoadPurchaseDetails.
                 if (dialog.FileName.Trim() != "")
                 {
                     string fileName = Convert.ToString(dialog.FileName);
-                    ImportWorkbook(fileName);
+                    LoadPurchaseDetails(fileName);
                 }
             }
         }
