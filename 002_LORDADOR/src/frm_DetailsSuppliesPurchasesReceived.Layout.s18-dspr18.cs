@@ -161,10 +161,11 @@ namespace LORDADOR
             this.ClearLink.SetBounds(116, 10, 100, 16);
             this.HelpLink.SetBounds(224, 10, 200, 16);
             this.LinksGroup.Controls.AddRange(new System.Windows.Forms.Control[] { this.LayoutLink, this.ClearLink, this.HelpLink });
-            // LayoutLink collapses the error list (ApplyPanelLayout(true)); ClearLink hides or shows it by its own
-            // text, which ApplyPanelLayout(false) reads and flips.
-            this.LayoutLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnLayoutLinkClicked);
-            this.ClearLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnResetLayoutLinkClicked);
+            // As in the other version .7.2 (lbl_HideErrorListBoard / lbl_ShowErrorListBoard): the link whose text
+            // ApplyPanelLayout(false) reads and flips, ClearLink, collapses the error list (ApplyPanelLayout(true));
+            // the other link, LayoutLink, opens or closes it by that text.
+            this.ClearLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnLayoutLinkClicked);
+            this.LayoutLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnResetLayoutLinkClicked);
             // MainSplitter: the sheet above, the error list below.
             this.MainSplitter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.MainSplitter.Orientation = System.Windows.Forms.Orientation.Horizontal;

@@ -21,10 +21,11 @@ namespace LORDADOR.Tests
                 .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(null) });
         }
 
-        // The purchase register's error list below the sheet: the layout link collapses it (the splitter goes
-        // down to the foot of the form, as far as the splitter allows, and the sheet's panel is fixed); the
-        // clear link, whose text says what it does, fixes the error panel and turns to "Show" when it reads
-        // "Hide", and back again on the next click, fixing the sheet's panel.
+        // The purchase register's error list below the sheet, joined as the other version .7.2 joins its hide
+        // and show links: the clear link collapses it (the splitter goes down to the foot of the form, as far
+        // as the splitter allows, and the sheet's panel is fixed); the layout link, by the clear link's text,
+        // fixes the error panel and turns that text to "Show" when it reads "Hide", and back again on the
+        // next click, fixing the sheet's panel.
         [Fact]
         public void TheLinksCollapseShowAndHideTheErrorListBelowTheSheet()
         {
@@ -35,17 +36,18 @@ namespace LORDADOR.Tests
                 form.Show();
                 SplitContainer splitter = Field<SplitContainer>(form, "MainSplitter");
                 LinkLabel clearLink = Field<LinkLabel>(form, "ClearLink");
+                LinkLabel layoutLink = Field<LinkLabel>(form, "LayoutLink");
 
-                Click(Field<LinkLabel>(form, "LayoutLink"));
+                Click(clearLink);
                 Assert.Equal(FixedPanel.Panel1, splitter.FixedPanel);
                 Assert.True(splitter.SplitterDistance > splitter.Height / 2);
 
                 clearLink.Text = "Hide";
-                Click(clearLink);
+                Click(layoutLink);
                 Assert.Equal("Show", clearLink.Text);
                 Assert.Equal(FixedPanel.Panel2, splitter.FixedPanel);
 
-                Click(clearLink);
+                Click(layoutLink);
                 Assert.Equal("Hide", clearLink.Text);
                 Assert.Equal(FixedPanel.Panel1, splitter.FixedPanel);
             }
