@@ -1,6 +1,6 @@
 using System;
 using Newtonsoft.Json.Linq;
-using PRIVAVAN;
+using LORDADOR;
 
 namespace Singletons
 {

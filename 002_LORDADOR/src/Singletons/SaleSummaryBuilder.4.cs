@@ -13,7 +13,7 @@ namespace Singletons
             /// first record only, so it is meaningful for the whole group only when every record in
             /// the group shares that type.
             /// </summary>
-            internal global::LORDADOR.PartywiseSaleSummary BuildCompositeSummary(global::System.Linq.IGrouping<global::DetailRecordKey<string, string, decimal, decimal, decimal, string, decimal>, global::LORDADOR.PartywiseSaleSummary> group)
+            internal global::LORDADOR.PartywiseSaleSummary BuildCompositeSummary(global::System.Linq.IGrouping<DetailRecordKey<string, string, decimal, decimal, decimal, string, decimal>, global::LORDADOR.PartywiseSaleSummary> group)
             {
                 global::LORDADOR.PartywiseSaleSummary summary = InstanceHolder0609.ghbc();
                 // FirstOrDefault is called separately for each field. A group produced by GroupBy
@@ -50,13 +50,13 @@ namespace Singletons
             /// A difference in any one of them, such as a decimal amount, produces a separate
             /// summary row.
             /// </summary>
-            internal global::AmountRecordKey<string, decimal, decimal, decimal, string, decimal> CreateSaleGroupKey(global::LORDADOR.PartywiseSaleSummary summary) => new global::AmountRecordKey<string, decimal, decimal, decimal, string, decimal>(SingletonHolder1307.ginc(summary), SharedHolder0382.hgln(summary), SingletonHolder31211.hcfp(summary), AboveLimitReaderC.haut(summary), Singleton0054.irfo(summary), Singleton1535.gdmi(summary));
+            internal AmountRecordKey<string, decimal, decimal, decimal, string, decimal> CreateSaleGroupKey(global::LORDADOR.PartywiseSaleSummary summary) => new AmountRecordKey<string, decimal, decimal, decimal, string, decimal>(SingletonHolder1307.ginc(summary), SharedHolder0382.hgln(summary), SingletonHolder31211.hcfp(summary), AboveLimitReaderC.haut(summary), Singleton0054.irfo(summary), Singleton1535.gdmi(summary));
             /// <summary>
             /// Unlike BuildCompositeSummary, this builder does not copy the type field and sums the
             /// amounts exactly as stored. Any sign adjustment must already have been applied to the
             /// records, for example by ComputeSaleAmount or ReadSummaryFromRowWithSign.
             /// </summary>
-            internal global::LORDADOR.PartywiseSaleSummary BuildSummaryFromGroup(global::System.Linq.IGrouping<global::AmountRecordKey<string, decimal, decimal, decimal, string, decimal>, global::LORDADOR.PartywiseSaleSummary> group)
+            internal global::LORDADOR.PartywiseSaleSummary BuildSummaryFromGroup(global::System.Linq.IGrouping<AmountRecordKey<string, decimal, decimal, decimal, string, decimal>, global::LORDADOR.PartywiseSaleSummary> group)
             {
                 global::LORDADOR.PartywiseSaleSummary summary = InstanceHolder0609.ghbc();
                 SummaryTextSetter.jfdj(summary, SingletonHolder1307.ginc(group.FirstOrDefault()));
@@ -124,8 +124,8 @@ namespace Singletons
                 SingletonHolder32013.hjxv(summary, row.Field<decimal>(StringTable.avly(673560)));
                 return summary;
             }
-            internal global::AmountRecordKey<string, decimal, decimal, decimal, string, decimal> CreateSaleGroupKeyFromSummary(global::LORDADOR.PartywiseSaleSummary summary) => new global::AmountRecordKey<string, decimal, decimal, decimal, string, decimal>(SingletonHolder1307.ginc(summary), SharedHolder0382.hgln(summary), SingletonHolder31211.hcfp(summary), AboveLimitReaderC.haut(summary), Singleton0054.irfo(summary), Singleton1535.gdmi(summary));
-            internal global::LORDADOR.PartywiseSaleSummary BuildSummaryFromGroupB(global::System.Linq.IGrouping<global::AmountRecordKey<string, decimal, decimal, decimal, string, decimal>, global::LORDADOR.PartywiseSaleSummary> group)
+            internal AmountRecordKey<string, decimal, decimal, decimal, string, decimal> CreateSaleGroupKeyFromSummary(global::LORDADOR.PartywiseSaleSummary summary) => new AmountRecordKey<string, decimal, decimal, decimal, string, decimal>(SingletonHolder1307.ginc(summary), SharedHolder0382.hgln(summary), SingletonHolder31211.hcfp(summary), AboveLimitReaderC.haut(summary), Singleton0054.irfo(summary), Singleton1535.gdmi(summary));
+            internal global::LORDADOR.PartywiseSaleSummary BuildSummaryFromGroupB(global::System.Linq.IGrouping<AmountRecordKey<string, decimal, decimal, decimal, string, decimal>, global::LORDADOR.PartywiseSaleSummary> group)
             {
                 global::LORDADOR.PartywiseSaleSummary summary = InstanceHolder0609.ghbc();
                 SummaryTextSetter.jfdj(summary, SingletonHolder1307.ginc(group.FirstOrDefault()));
@@ -144,8 +144,8 @@ namespace Singletons
             internal decimal ReadNetTax(global::LORDADOR.PartywiseSaleSummary summary) => Token3714.gqxr(summary);
             internal decimal ReadNetShipping(global::LORDADOR.PartywiseSaleSummary summary) => Sentinel3252.gpmr(summary);
             internal decimal ReadNetFee(global::LORDADOR.PartywiseSaleSummary summary) => SingletonHolder1056.gcbm(summary);
-            internal global::AmountRecordKey<string, decimal, decimal, decimal, string, decimal> CreateSaleGroupKeyB(global::LORDADOR.PartywiseSaleSummary summary) => new global::AmountRecordKey<string, decimal, decimal, decimal, string, decimal>(SingletonHolder1307.ginc(summary), SharedHolder0382.hgln(summary), SingletonHolder31211.hcfp(summary), AboveLimitReaderC.haut(summary), Singleton0054.irfo(summary), Singleton1535.gdmi(summary));
-            internal global::LORDADOR.PartywiseSaleSummary BuildSummaryFromGroupC(global::System.Linq.IGrouping<global::AmountRecordKey<string, decimal, decimal, decimal, string, decimal>, global::LORDADOR.PartywiseSaleSummary> group)
+            internal AmountRecordKey<string, decimal, decimal, decimal, string, decimal> CreateSaleGroupKeyB(global::LORDADOR.PartywiseSaleSummary summary) => new AmountRecordKey<string, decimal, decimal, decimal, string, decimal>(SingletonHolder1307.ginc(summary), SharedHolder0382.hgln(summary), SingletonHolder31211.hcfp(summary), AboveLimitReaderC.haut(summary), Singleton0054.irfo(summary), Singleton1535.gdmi(summary));
+            internal global::LORDADOR.PartywiseSaleSummary BuildSummaryFromGroupC(global::System.Linq.IGrouping<AmountRecordKey<string, decimal, decimal, decimal, string, decimal>, global::LORDADOR.PartywiseSaleSummary> group)
             {
                 global::LORDADOR.PartywiseSaleSummary summary = InstanceHolder0609.ghbc();
                 SummaryTextSetter.jfdj(summary, SingletonHolder1307.ginc(group.FirstOrDefault()));
@@ -170,8 +170,8 @@ namespace Singletons
             /// The eleven columns must hold exactly these types in this order. Field&lt;T&gt;
             /// throws if a column holds DBNull where T is a non-nullable value type.
             /// </summary>
-            internal global::InvoiceLine<long, string, string, int, string, string, decimal, decimal, decimal, int, int> ReadSaleRecord(global::System.Data.DataRow row) => new global::InvoiceLine<long, string, string, int, string, string, decimal, decimal, decimal, int, int>(row.Field<long>(StringTable.avly(52876)), row.Field<string>(StringTable.avly(681953)), row.Field<string>(StringTable.avly(1055746)), row.Field<int>(StringTable.avly(1085035)), row.Field<string>(StringTable.avly(1692661)), row.Field<string>(StringTable.avly(1692676)), row.Field<decimal>(StringTable.avly(1355798)), row.Field<decimal>(StringTable.avly(1355811)), row.Field<decimal>(StringTable.avly(1355824)), row.Field<int>(StringTable.avly(442409)), row.Field<int>(StringTable.avly(163510)));
-            internal int ComputeRecordRank(global::InvoiceLine<long, string, string, int, string, string, decimal, decimal, decimal, int, int> line) => SingletonHolder1162.iznp(line);
+            internal InvoiceLine<long, string, string, int, string, string, decimal, decimal, decimal, int, int> ReadSaleRecord(global::System.Data.DataRow row) => new InvoiceLine<long, string, string, int, string, string, decimal, decimal, decimal, int, int>(row.Field<long>(StringTable.avly(52876)), row.Field<string>(StringTable.avly(681953)), row.Field<string>(StringTable.avly(1055746)), row.Field<int>(StringTable.avly(1085035)), row.Field<string>(StringTable.avly(1692661)), row.Field<string>(StringTable.avly(1692676)), row.Field<decimal>(StringTable.avly(1355798)), row.Field<decimal>(StringTable.avly(1355811)), row.Field<decimal>(StringTable.avly(1355824)), row.Field<int>(StringTable.avly(442409)), row.Field<int>(StringTable.avly(163510)));
+            internal int ComputeRecordRank(InvoiceLine<long, string, string, int, string, string, decimal, decimal, decimal, int, int> line) => SingletonHolder1162.iznp(line);
             internal long ReadPartyId(global::System.Data.DataRow row) => row.Field<long>(StringTable.avly(52876));
             internal long ReadInvoiceId(global::System.Data.DataRow row) => row.Field<long>(StringTable.avly(1688431));
             /// <summary>

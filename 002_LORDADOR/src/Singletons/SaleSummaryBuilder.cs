@@ -26,7 +26,7 @@ namespace Singletons
             /// Shared single instance, created once by the static field initializer before first
             /// use of the class.
             /// </summary>
-            public static readonly nv.bpx Instance = Token3963.jhyn();
+            public static readonly TupleSelectors Instance = Token3963.jhyn();
 
             internal long ReadSaleId(DataRow row)
             {
@@ -442,7 +442,7 @@ namespace Singletons
             /// <summary>
             /// Shared single instance, created once by the static field initializer.
             /// </summary>
-            public static readonly PartywiseSelectorCache.SaleMappers Instance = Token3973.jhyp();
+            public static readonly PartywiseSaleSummaryBuilder Instance = Token3973.jhyp();
 
             /// <summary>
             /// Same column key as TupleSelectors.ReadSaleId, so sale ids joined through either

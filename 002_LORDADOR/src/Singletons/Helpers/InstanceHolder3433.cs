@@ -9,5 +9,10 @@ namespace Singletons
         {
             partywiseSaleSummary.G_Total = newValue;
         }
+
+        public static void Set(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, decimal newValue)
+        {
+            partywiseSaleSummary.G_Total = newValue;
+        }
     }
 }

@@ -69,5 +69,10 @@ namespace Singletons
         {
             return d1 == d2;
         }
+
+        public static bool GreaterThan(decimal d1, decimal d2)
+        {
+            return d1 > d2;
+        }
     }
 }

@@ -19,5 +19,10 @@ namespace Singletons
         {
             return partywiseSaleSummary.TaxableValue;
         }
+
+        public static decimal ifjj(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
+        {
+            return partywiseSaleSummary.TaxableValue;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return partywiseSaleSummary.G_Total;
         }
+
+        public static decimal Get(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
+        {
+            return partywiseSaleSummary.G_Total;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return partywiseSaleSummary.value;
         }
+
+        public static decimal Get(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
+        {
+            return partywiseSaleSummary.value;
+        }
     }
 }
