@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls Singletons.CodedPricingRecord&lt;double, string, decimal, decimal, decimal, decimal, decimal, string&gt;.Item8 (read), the note type of column 602595 that SaleSummaryBuilder.6 reads last from the detail row (.6 and .7 compare it with the note types 163505 and 163852); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder1549
+    {
+        public static string jnbx(CodedPricingRecord<double, string, decimal, decimal, decimal, decimal, decimal, string> record)
+        {
+            return record.Item8;
+        }
+    }
+}

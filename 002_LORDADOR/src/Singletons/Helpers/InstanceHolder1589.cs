@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls Singletons.CodedPricingRecord&lt;double, string, decimal, decimal, decimal, decimal, decimal, string&gt;.Item6 (read), the amount of column 213332 that SaleSummaryBuilder.6 puts in that place (the record's readers are numbered after its note-type reader jnbx in the order the amounts stand: jnbz, jncb, jncd, jncf, jnch); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder1589
+    {
+        public static decimal jncf(CodedPricingRecord<double, string, decimal, decimal, decimal, decimal, decimal, string> record)
+        {
+            return record.Item6;
+        }
+    }
+}
