@@ -9,5 +9,11 @@ namespace Singletons
         {
             return record.Item6;
         }
+
+        /// <summary>The same read on SaleSummaryBuilder.7's record of the same shape.</summary>
+        public static decimal jncf(QuoteRecord<double, string, decimal, decimal, decimal, decimal, decimal, string> record)
+        {
+            return record.Item6;
+        }
     }
 }

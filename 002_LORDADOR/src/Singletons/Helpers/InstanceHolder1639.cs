@@ -9,5 +9,11 @@ namespace Singletons
         {
             return record.Item2;
         }
+
+        /// <summary>The same read on SaleSummaryBuilder.7's record of the same shape.</summary>
+        public static decimal jncp(PriceBreakdown<decimal, decimal, decimal, decimal> record)
+        {
+            return record.Item2;
+        }
     }
 }

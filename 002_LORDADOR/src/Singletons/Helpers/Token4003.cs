@@ -9,5 +9,11 @@ namespace Singletons
         {
             return record.Item4;
         }
+
+        /// <summary>The same read on SaleSummaryBuilder.7's record of the same shape.</summary>
+        public static decimal jhyv(QuoteDetail<double, string, decimal, decimal, decimal, decimal, decimal> record)
+        {
+            return record.Item4;
+        }
     }
 }

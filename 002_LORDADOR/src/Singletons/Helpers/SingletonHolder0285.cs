@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls Singletons.QuoteExtended&lt;double, string, decimal, decimal, decimal, decimal, decimal, string&gt;.Item5 (read), the amount of column 213592 (iamt) that SaleSummaryBuilder.7's BuildQuoteExtended builders put in that place (.7 declares its five readers of the record in the order the amounts stand: iwff, jdcf, jihr, jnmn, jncl); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder0285
+    {
+        public static decimal jihr(QuoteExtended<double, string, decimal, decimal, decimal, decimal, decimal, string> record)
+        {
+            return record.Item5;
+        }
+    }
+}
