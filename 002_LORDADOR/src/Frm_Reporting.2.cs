@@ -454,7 +454,7 @@ namespace LORDADOR
                             }
                             if (SharedHolder1042.IsSecondarySource(this.ReportTitle, StringTable.LookupString(672242)))
                             {
-                                this.PopulateSalesList("");
+                                this.fill_B2B("");
                                 return;
                             }
                             if (SharedHolder1042.IsSecondarySource(this.ReportTitle, StringTable.LookupString(672247)))
@@ -464,12 +464,12 @@ namespace LORDADOR
                             }
                             if (SharedHolder1042.IsSecondarySource(this.ReportTitle, StringTable.LookupString(672252)))
                             {
-                                this.PopulatePurchaseList("");
+                                this.fill_B2BA("");
                                 return;
                             }
                             if (SharedHolder1042.IsSecondarySource(this.ReportTitle, StringTable.LookupString(672257)))
                             {
-                                this.PopulateStockList("");
+                                this.fill_Difference("");
                             }
                             return;
                         }
@@ -495,7 +495,7 @@ namespace LORDADOR
             }
             if (SharedHolder1042.IsSecondarySource(this.ReportTitle, StringTable.LookupString(672242)))
             {
-                this.PopulateSalesList(sortOrder);
+                this.fill_B2B(sortOrder);
                 return;
             }
             if (SharedHolder1042.IsSecondarySource(this.ReportTitle, StringTable.LookupString(672247)))
@@ -505,12 +505,12 @@ namespace LORDADOR
             }
             if (SharedHolder1042.IsSecondarySource(this.ReportTitle, StringTable.LookupString(672252)))
             {
-                this.PopulatePurchaseList(sortOrder);
+                this.fill_B2BA(sortOrder);
                 return;
             }
             if (SharedHolder1042.IsSecondarySource(this.ReportTitle, StringTable.LookupString(672257)))
             {
-                this.PopulateStockList(sortOrder);
+                this.fill_Difference(sortOrder);
             }
         }
     }

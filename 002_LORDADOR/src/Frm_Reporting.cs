@@ -25,7 +25,8 @@ namespace LORDADOR
         long ReturnId;
         int MonthR3;
         DataSet dsMonth;
-        DataSet dsMonth2;
+        // The report tables that RunReport (.2) loads into ResultData; the fill_* steps read them here.
+        DataSet dsMonth2 { get { return ResultData; } }
         string SearchMonth;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox GroupBoxHeader;

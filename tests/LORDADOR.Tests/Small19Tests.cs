@@ -1,0 +1,124 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    // Frm_Reporting (the report list over the tables its RunReport loads): only the waiting annual return form
+    // opens it, and its queries are hidden strings, so the form is created as its constructor builds it, given
+    // loaded report tables, and its sort option is checked, which rebuilds the list through the report step of
+    // the report type. Column names, table index and filter are the hidden values' stand-ins ("S" + id, 2).
+    public class Small19Tests
+    {
+        private const BindingFlags Flags = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        private static readonly string[] TextColumns = { "S672824", "S672837", "S672856", "S672867", "S668271", "S190721", "S617988", "S451312", "S610645" };
+        private static readonly string[] AmountColumns = { "S164751", "S141007", "S141016", "S141025", "S164850", "S672884", "S672915", "S672930", "S672945", "S672960", "S473851" };
+
+        private static DataTable ReportTable(params object[][] rows)
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("S6727992", typeof(bool));
+            table.Columns.Add("S163150", typeof(int));
+            foreach (string column in TextColumns)
+                table.Columns.Add(column, typeof(string));
+            foreach (string column in AmountColumns)
+                table.Columns.Add(column, typeof(decimal));
+            foreach (object[] values in rows)
+            {
+                DataRow row = table.NewRow();
+                row["S6727992"] = true;
+                row["S163150"] = 1;
+                foreach (string column in AmountColumns)
+                    row[column] = 0m;
+                for (int i = 0; i < values.Length; i += 2)
+                    row[(string)values[i]] = values[i + 1];
+                table.Rows.Add(row);
+            }
+            return table;
+        }
+
+        // The sale-side report (type 672242, fill_B2B): a record of the same status on both sides lists only
+        // the amounts where the first side is larger, and totals them; a record whose amounts agree is left
+        // out. The test fails if the report type no longer reaches its step, if the step no longer reads the
+        // loaded tables (dsMonth2 is ResultData) or writes the shown list and total boxes (lvwresult is
+        // ResultList, TextTotalTax1..4 are the total boxes).
+        [Fact]
+        public void TheSaleReportListsTheFirstSideExcessOfALoadedRecordAndTotalsIt()
+        {
+            Frm_Reporting form = new Frm_Reporting();
+            try
+            {
+                DataTable table = ReportTable(
+                    new object[] { "S672824", "B2B", "S672837", "B2B", "S672856", "S163182", "S672867", "S163182", "S668271", "27AAACB1234C1Z5",
+                        "S617988", "INV-7", "S451312", "0404", "S610645", "A", "S473851", 1180m,
+                        "S164751", 100m, "S141007", 200m, "S141025", 40m, "S672884", 100m, "S672915", 150m, "S672945", 60m },
+                    new object[] { "S672824", "B2B", "S672837", "B2B", "S672856", "S163182", "S672867", "S163182", "S668271", "29AAACS5678D1Z2",
+                        "S617988", "INV-8", "S451312", "0404", "S610645", "B", "S473851", 500m, "S141007", 90m, "S672915", 90m });
+                DataSet loaded = new DataSet();
+                loaded.Tables.Add(new DataTable());
+                loaded.Tables.Add(new DataTable());
+                loaded.Tables.Add(table);
+                typeof(Frm_Reporting).GetField("ResultData", Flags).SetValue(form, loaded);
+                typeof(Frm_Reporting).GetField("ReportTitle", Flags).SetValue(form, "S672242");
+
+                ((RadioButton)typeof(Frm_Reporting).GetField("OptionOther", Flags).GetValue(form)).Checked = true;
+
+                ListView list = (ListView)typeof(Frm_Reporting).GetField("ResultList", Flags).GetValue(form);
+                Assert.Single(list.Items);
+                Assert.Equal("27AAACB1234C1Z5", list.Items[0].SubItems[1].Text);
+                Assert.Equal("INV-7", list.Items[0].SubItems[4].Text);
+                Assert.Equal("", list.Items[0].SubItems[9].Text);
+                Assert.Equal("", list.Items[0].SubItems[12].Text);
+                Func<string, string> box = name => ((TextBox)typeof(Frm_Reporting).GetField(name, Flags).GetValue(form)).Text;
+                Assert.Equal("50", box("TextTotalAmount"));
+                Assert.Equal("0", box("TextTotalDiscount"));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        // FrmGSTR2MonthlyComparisonNew's status counts (RefreshCounts, .8.Counts), which its load steps run after a
+        // comparison: each party is counted once under the first status that its status code meets, under the
+        // GSTR-2B match when its 2B status is the matched one (else under the 2B status count when its code is
+        // another), and under blank or named type; the list size is shown as the total. The walk starts at the
+        // hidden start index and steps by the hidden step, and counters start and step likewise (all 2 under the
+        // stand-in): the parties stand at 2, 4 and 6 of the list, and two parties in a counter read 6.
+        [Fact]
+        public void TheComparisonCountsEachPartyOnceUnderItsStatus()
+        {
+            FrmGSTR2MonthlyComparisonNew form = new FrmGSTR2MonthlyComparisonNew();
+            try
+            {
+                Func<string, string, int, PartywisePurchageSummary> party = (type, status2b, code) =>
+                {
+                    PartywisePurchageSummary summary = new PartywisePurchageSummary();
+                    summary.ItemType = type;
+                    summary.GSTR2BStatus = status2b;
+                    summary.rowidx = code;
+                    return summary;
+                };
+                typeof(FrmGSTR2MonthlyComparisonNew).GetField("partySummaryList", Flags).SetValue(form,
+                    new System.Collections.Generic.List<PartywisePurchageSummary> { null, null, party("", "S293796", 2), null, party("B2B", "", 2), null, party("B2B", "", 9) });
+
+                typeof(FrmGSTR2MonthlyComparisonNew).GetMethod("RefreshCounts", Flags).Invoke(form, null);
+
+                Func<string, string> text = name => ((Control)typeof(FrmGSTR2MonthlyComparisonNew).GetField(name, Flags).GetValue(form)).Text;
+                Assert.Equal("S4330577S83420", text("searchLabel"));
+                Assert.Equal("S4330826S83420", text("ckou"));
+                Assert.Equal("S5371294S83420", text("customStatusRadio"));
+                Assert.Equal("S5371544S83420", text("allStatusRadio"));
+                Assert.Equal("S5371874S83420", text("singlePeriodRadio"));
+                Assert.Equal("S5372066S83420", text("allPeriodsRadio"));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+    }
+}
