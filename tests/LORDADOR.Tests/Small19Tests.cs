@@ -82,6 +82,47 @@ namespace LORDADOR.Tests
             }
         }
 
+        // The difference report (type 672247, .4's LoadReport), reached the same way: for a record of the same status
+        // on both sides it lists the amounts where the second side is larger, as positive figures, and totals them;
+        // an amount where the first side is larger stays blank. Fails if the type no longer reaches LoadReport or its
+        // sign rule or totals break. LoadReport walks the sorted rows from the hidden start index by the hidden step
+        // (both 2 under the stand-in), so the two records are sorted to places 2 and 4, after rows it does not visit.
+        [Fact]
+        public void TheDifferenceReportListsTheSecondSideExcessAsPositiveAndTotalsIt()
+        {
+            Frm_Reporting form = new Frm_Reporting();
+            try
+            {
+                DataTable table = ReportTable(
+                    new object[] { "S672824", "B2B", "S672837", "B2B", "S672856", "S163182", "S672867", "S163182", "S668271", "27AAACB1234C1Z5",
+                        "S617988", "INV-7", "S451312", "0404", "S610645", "A", "S473851", 1180m,
+                        "S141007", 200m, "S141016", 50m, "S672915", 260m, "S672930", 40m },
+                    new object[] { "S672824", "B2B", "S672837", "B2B", "S672856", "S163182", "S672867", "S163182", "S668271", "29AAACS5678D1Z2",
+                        "S617988", "INV-8", "S451312", "0404", "S610645", "B", "S473851", 500m, "S141007", 90m, "S672915", 90m },
+                    new object[] { "S610645", "0" }, new object[] { "S610645", "1" }, new object[] { "S610645", "A2" });
+                DataSet loaded = new DataSet();
+                loaded.Tables.Add(new DataTable());
+                loaded.Tables.Add(new DataTable());
+                loaded.Tables.Add(table);
+                typeof(Frm_Reporting).GetField("ResultData", Flags).SetValue(form, loaded);
+                typeof(Frm_Reporting).GetField("ReportTitle", Flags).SetValue(form, "S672247");
+
+                ((RadioButton)typeof(Frm_Reporting).GetField("OptionOther", Flags).GetValue(form)).Checked = true;
+
+                ListView list = (ListView)typeof(Frm_Reporting).GetField("ResultList", Flags).GetValue(form);
+                Assert.Single(list.Items);
+                Assert.Equal("INV-7", list.Items[0].SubItems[4].Text);
+                Assert.Equal("", list.Items[0].SubItems[11].Text);
+                Func<string, string> box = name => ((TextBox)typeof(Frm_Reporting).GetField(name, Flags).GetValue(form)).Text;
+                Assert.Equal("60", box("TextTotalAmount"));
+                Assert.Equal("0", box("TextTotalTax"));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
         // FrmGSTR2MonthlyComparisonNew's status counts (RefreshCounts, .8.Counts), which its load steps run after a
         // comparison: each party is counted once under the first status that its status code meets, under the
         // GSTR-2B match when its 2B status is the matched one (else under the 2B status count when its code is
