@@ -1,0 +1,12 @@
+// APIUtility members that its parts .36.Gstr3bYearly and .36.AutoSession call and that no file holds.
+namespace LORDADOR
+{
+    public partial class APIUtility
+    {
+        /// <summary>A value (a period's month or year text, a setting, a table cell, a length) as a whole number.</summary>
+        private static int CInt(object value)
+        {
+            return System.Convert.ToInt32(value);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Starts the filing client's asynchronous GSTR-1 B2CLA read (APIUtility.29).
+    /// </summary>
+    public static class Singleton0873
+    {
+        public static void GSTService1B2BCLAOTP(LORDADOR.selvinex.GSTReturnFileSoapClient client, LORDADOR.selvinex.Users user, int month, int Fyear, string TransID, string ret_prd, string state_cd)
+        {
+            client.GSTR1_GetB2CLAAsync(user, month, Fyear, TransID, ret_prd, state_cd);
+        }
+    }
+}
