@@ -20,7 +20,7 @@ namespace LORDADOR
     }
 
     /// <summary>The error log of the GSTR reads.</summary>
-    public static class GSTR
+    public static partial class GSTR
     {
         public static void get_error(string message)
         {

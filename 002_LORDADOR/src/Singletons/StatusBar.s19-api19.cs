@@ -1,0 +1,8 @@
+namespace Singletons
+{
+    internal sealed partial class StatusBar
+    {
+        /// <summary>Closes the wait screen when a download ends before its answers come (APIUtility.37).</summary>
+        public static void ResetSyncApiTracker() { HideScreen(); }
+    }
+}
