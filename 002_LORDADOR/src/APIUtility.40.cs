@@ -361,6 +361,153 @@ namespace LORDADOR
             return jsonRes;
         }
         /// <summary>
+        /// Same res codes as GSTR1_GetExp_Einv. The Token decides the action: an empty Token sends
+        /// B2B data through UploadGstr1Data, and any other Token fetches B2B data.
+        /// </summary>
+        public static GSTNResultOfGSTR1Total GSTR1_GetB2B_Einv(Users userData, string GSTIN, string action_required, string PartyTIN, string from_time, int month, int Fyear, string ret_period, string TxnID, string Token, long TokenId, out int res, bool IsShowMessage = true)
+        {
+            res = 0;
+            GSTNResultOfGSTR1Total jsonRes = null;
+            GSTReturnFileSoapClient ws = WSGST.SetWSProxy(GlobalVariable.GSTServiceType);
+            WSGST.LoadBalancer(WSGST.GETHTTPClient(ws), new TimeSpan(1, 30, 00));
+            try
+            {
+                if (userData != null)
+                {
+                    GSTNAuthClient cc;
+                    bool auth = CheckGSTR1Status(ws, userData, TxnID);
+                    if (auth)
+                    {
+                        if (Equals(Token, ""))
+                        {
+                            // UploadGstr1Data fills jsonRes and res through ref, so
+                            // HandleErrorPrompt and the res 4 check are not applied on this path.
+                            UploadGstr1Data(ws, ref jsonRes, userData, GSTIN, month, Fyear, PartyTIN, ret_period, TxnID, Token, TokenId, GSTUtility.ReturnModule.B2B, ref res);
+                        }
+                        else
+                        {
+                            jsonRes = ws.GSTR1_GetB2B_Einv(userData, month, Fyear, TxnID, ret_period, PartyTIN,from_time,action_required);
+                            res = HandleErrorPrompt(jsonRes, 0, IsShowMessage);
+                            if (IsUnrecognizedError(IsShowMessage, res, jsonRes))
+                                res = 4;
+                        }
+                    }
+                    else
+                    {
+                        if (CheckExpiryNotice())
+                        {
+                            cc = GSTAuth(ws, userData, TxnID);
+                            if ((ProcessReturnFileWithOtp(ws, ref cc, userData, GSTIN, TxnID) == 1))
+                            {
+                                if (Equals(Token, ""))
+                                {
+                                    UploadGstr1Data(ws, ref jsonRes, userData, GSTIN, month, Fyear, PartyTIN, ret_period, TxnID, Token, TokenId, GSTUtility.ReturnModule.B2B, ref res);
+                                }
+                                else
+                                {
+                                    jsonRes = ws.GSTR1_GetB2B_Einv(userData, month, Fyear, TxnID, ret_period, PartyTIN,from_time,action_required);
+                                    res = HandleErrorPrompt(jsonRes, 0, IsShowMessage);
+                                    if (IsUnrecognizedError(IsShowMessage, res, jsonRes))
+                                        res = 4;
+                                }
+                            }
+                        }
+                        else
+                        {
+                            if (!IsShowMessage)
+                            {
+                                res = 3;
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    res = 2;
+                    PostAuthenticator.bwStatusCheck.ReportProgress(100);
+                    if (IsShowMessage)
+                    {
+                        DialogResult dr = MessageBox.Show(Constants.API_MSG_LOGIN);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                res = 1;
+                PostAuthenticator.bwStatusCheck.ReportProgress(100);
+                if (IsShowMessage)
+                {
+                    DialogResult dr = MessageBox.Show(SysUtility.LogError(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+            return jsonRes;
+        }
+        /// <summary>
+        /// Same flow and res codes as GSTR1_GetExp_Einv, with action_required passed through. No
+        /// LoadBalancer call is made here.
+        /// </summary>
+        public static GSTNResultOfGSTR1Total GSTR1_GetB2BA_Einv(Users userData, string GSTIN, int month, int Fyear, string ret_period, string action_required, string TxnID, out int res, bool IsShowMessage = true)
+        {
+            res = 0;
+            GSTNResultOfGSTR1Total jsonRes = null;
+            GSTReturnFileSoapClient ws = WSGST.SetWSProxy(GlobalVariable.GSTServiceType);
+            try
+            {
+                if (userData != null)
+                {
+                    GSTNAuthClient cc;
+                    bool auth = CheckGSTR1Status(ws, userData, TxnID);
+                    if (auth)
+                    {
+                        jsonRes = ws.GSTR1_GetB2BA_Einv(userData, month, Fyear, TxnID, ret_period, action_required);
+                        res = HandleErrorPrompt(jsonRes, 0, IsShowMessage);
+                        if (IsUnrecognizedError(IsShowMessage, res, jsonRes))
+                            res = 4;
+                    }
+                    else
+                    {
+                        if (CheckExpiryNotice())
+                        {
+                            cc = GSTAuth(ws, userData, TxnID);
+                            if ((ProcessReturnFileWithOtp(ws, ref cc, userData, GSTIN, TxnID) == 1))
+                            {
+                                jsonRes = ws.GSTR1_GetB2BA_Einv(userData, month, Fyear, TxnID, ret_period, action_required);
+                                res = HandleErrorPrompt(jsonRes, 0, IsShowMessage);
+                                if (IsUnrecognizedError(IsShowMessage, res, jsonRes))
+                                    res = 4;
+                            }
+                        }
+                        else
+                        {
+                            if (!IsShowMessage)
+                            {
+                                res = 3;
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    res = 2;
+                    PostAuthenticator.bwStatusCheck.ReportProgress(100);
+                    if (IsShowMessage)
+                    {
+                        DialogResult dr = MessageBox.Show(Constants.API_MSG_LOGIN);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                res = 1;
+                PostAuthenticator.bwStatusCheck.ReportProgress(100);
+                if (IsShowMessage)
+                {
+                    DialogResult dr = MessageBox.Show(SysUtility.LogError(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+            return jsonRes;
+        }
+        /// <summary>
         /// Same flow and res codes as GSTR1_GetExp_Einv, with action_required passed through. No
         /// LoadBalancer call is made here.
         /// </summary>
