@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
+using GSTBLL;
 
 namespace LORDADOR
 {

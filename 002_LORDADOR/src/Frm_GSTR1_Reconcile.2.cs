@@ -149,7 +149,7 @@ namespace LORDADOR
 		/// Only the first checked radio button in this order is fetched; columns are set and both
 		/// grids cleared before any fetch so a failed fetch leaves them empty.
 		/// </summary>
-		private void LoadSelectedReport()
+		partial void LoadSelectedReport()
 		{
 			ApplyColumnVisibility();
 			GridSummaryA.Rows.Clear();

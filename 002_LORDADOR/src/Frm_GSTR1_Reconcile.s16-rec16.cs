@@ -17,5 +17,32 @@ namespace LORDADOR
         {
             get { return detailColumn17; }
         }
+
+        // The error object that the saves of ReconcileRecords (.11) fill through ref: objException, the
+        // form's one WebtelException (generated names follow the declaration order: between the
+        // GSTR-1 totals and the summary lists stands only objException).
+        private ref WebtelException.WebtelException bpap
+        {
+            get { return ref objException; }
+        }
+
+        // The assessee and premise that ReconcileRecords writes into the vendor rows and its log entries
+        // (beside fiscalYear and monthId): AssesseeID and PremiseID, which follow reportBll.
+        private long bpax
+        {
+            get { return AssesseeID; }
+        }
+
+        private long bpay
+        {
+            get { return PremiseID; }
+        }
+
+        // The reload after Accept, Reject and Delete all (.11), called there as .10's save calls
+        // RefreshReconcileData before the same two reload steps.
+        private void bpfe()
+        {
+            RefreshReconcileData();
+        }
     }
 }

@@ -17,5 +17,15 @@ namespace GSTBLL
             DataSet data = EntityStore.Select("ValidationBLL", null);
             return data;
         }
+
+        /// <summary>
+        /// The keys of the rows checked for the reconciliation view (Frm_GSTR1_Reconcile's Refresh,
+        /// Search, Export, Print and Reset show only these rows). No part of the program checks rows,
+        /// so the list holds none.
+        /// </summary>
+        public static System.Collections.ArrayList getCheckedRow()
+        {
+            return new System.Collections.ArrayList();
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             bll.AddVendorGSTINToList();
         }
+
+        public static void inbk(GSTBLL.PartyMaster_BLL bll)
+        {
+            bll.AddVendorGSTINToList();
+        }
     }
 }

@@ -1,0 +1,28 @@
+using System.Windows.Forms;
+
+namespace LORDADOR
+{
+    // The steps that the handlers of .10 and .11 call and whose parts still wait or that no file holds:
+    // declared here as partial methods (as Frm_GSTR1Report_save.Steps), so the form builds while they
+    // wait; until a part builds, its step does nothing.
+    public partial class Frm_GSTR1_Reconcile : Form
+    {
+        // .2: fetches the report of the checked register radio into both grids.
+        partial void LoadSelectedReport();
+
+        // The reconcile-side twin of LoadSelectedReport, which the handlers call when navigationStep
+        // asks for the reconciliation view; no file holds it (its Reconcile* steps stand in .3 to .7,
+        // several in two versions, and wait).
+        partial void ReconcileSelectedReport();
+
+        /// <summary>
+        /// Reloads the period's records after a save has changed them (OnSaveClicked, and Accept,
+        /// Reject and Delete all through bpfe), before the view is loaded again: CallGSTR1, the load
+        /// that SendOption runs.
+        /// </summary>
+        private void RefreshReconcileData()
+        {
+            CallGSTR1();
+        }
+    }
+}
