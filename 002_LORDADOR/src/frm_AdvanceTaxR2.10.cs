@@ -29,13 +29,13 @@ namespace LORDADOR
             // Each criteria cell is addressed as a column string plus a row offset from
             // currentRow, and `row` is reassigned before every read. The columns read into ezjv
             // and ezjw are the same ones OnCellSelectionChanged passes on as matchValue and gstin.
-            criteria.ezju = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(166713) + row.ToString()])));
+            criteria.ezju = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(166713) + row.ToString()])));
             row = currentRow + ConstantLookup.ConstantLookup2(1168712);
-            criteria.ezjv = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(166716) + row.ToString()])));
+            criteria.ezjv = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(166716) + row.ToString()])));
             row = currentRow + ConstantLookup.ConstantLookup2(1168716);
-            criteria.ezjw = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(96867) + row.ToString()])));
+            criteria.ezjw = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(96867) + row.ToString()])));
             row = currentRow + ConstantLookup.ConstantLookup2(1168720);
-            criteria.ezjx = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(166719) + row.ToString()])));
+            criteria.ezjx = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(166719) + row.ToString()])));
 
             List<cls_AdvanceTaxRegister> summaryList = new List<cls_AdvanceTaxRegister>();
             ArrayList keys = new ArrayList();
@@ -281,9 +281,9 @@ namespace LORDADOR
             if (currentRow != ConstantLookup.ConstantLookup2(1168772))
             {
                 int row = currentRow + ConstantLookup.ConstantLookup2(1168776);
-                string matchValue = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(166716) + row.ToString()])));
+                string matchValue = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(166716) + row.ToString()])));
                 row = currentRow + ConstantLookup.ConstantLookup2(1168780);
-                ValidateAndSaveGstin(matchValue, InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(96867) + row.ToString()]))));
+                ValidateAndSaveGstin(matchValue, InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(96867) + row.ToString()]))));
             }
         }
 
@@ -301,10 +301,10 @@ namespace LORDADOR
                 int row;
                 // Scans from the start index up to the sheet's row count as returned by gdxs, one
                 // step per pass.
-                while (rowIndex <= Singleton2945.gdxs(clsi))
+                while (rowIndex <= Singleton2945.gdxs(worksheet))
                 {
                     row = rowIndex + ConstantLookup.ConstantLookup2(1168792);
-                    if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(122602) + row.ToString()])), ""))
+                    if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(122602) + row.ToString()])), ""))
                     {
                         // Rows whose first checked column passes the empty-string check raise the
                         // counter. Enough of them in a row or in total end the scan at the check
@@ -314,13 +314,13 @@ namespace LORDADOR
                     else
                     {
                         row = rowIndex + ConstantLookup.ConstantLookup2(1168800);
-                        if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(166713) + row.ToString()])), ""))
+                        if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(166713) + row.ToString()])), ""))
                         {
                             row = rowIndex + ConstantLookup.ConstantLookup2(1168804);
-                            if (SharedHolder1042.IsSecondarySource(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(166716) + row.ToString()]))), matchValue))
+                            if (SharedHolder1042.IsSecondarySource(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(166716) + row.ToString()]))), matchValue))
                             {
                                 row = rowIndex + ConstantLookup.ConstantLookup2(1168808);
-                                if (SharedHolder1042.IsSecondarySource(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(96867) + row.ToString()]))), gstin))
+                                if (SharedHolder1042.IsSecondarySource(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(96867) + row.ToString()]))), gstin))
                                 {
                                     // On a match, `found` is set outright, so the break check
                                     // below can end the scan at the first matching row.
@@ -329,7 +329,7 @@ namespace LORDADOR
                                     // Writes the GSTIN with the GSTINNOTAVLBL suffix into the same
                                     // column that ezju is read from. The party master below gets
                                     // the same text, so the sheet and the master agree.
-                                    Singleton1256.hcxt(clsi.Cells[StringTable.LookupString(166713) + row.ToString()], TextNormalizer.ayxq(gstin) + GlobalVariable.GSTINNOTAVLBL);
+                                    Singleton1256.hcxt(worksheet.Cells[StringTable.LookupString(166713) + row.ToString()], TextNormalizer.ayxq(gstin) + GlobalVariable.GSTINNOTAVLBL);
                                 }
                             }
                         }
@@ -346,7 +346,7 @@ namespace LORDADOR
                 row = currentRow + ConstantLookup.ConstantLookup2(1168828);
                 // The direct cast throws if the cell data is of another type. Null passes through
                 // to the check below.
-                register = (cls_AdvanceTaxRegister)InstanceHolder1186.jagp(clsi.Cells[StringTable.LookupString(166713) + row.ToString()]);
+                register = (cls_AdvanceTaxRegister)InstanceHolder1186.jagp(worksheet.Cells[StringTable.LookupString(166713) + row.ToString()]);
                 if (register != null)
                 {
                     // The master is written only when the register carries a party id above the
@@ -394,7 +394,7 @@ namespace LORDADOR
         {
             if (SingletonHolder22313.hjpy(actionButton))
             {
-                TextNormalizer.PeriodLoader(ref clsi, Holder323.ilyh(StringTable.LookupString(1045425), (object)Singleton2945.gdxs(clsi)), Color.Empty);
+                TextNormalizer.PeriodLoader(ref worksheet, Holder323.ilyh(StringTable.LookupString(1045425), (object)Singleton2945.gdxs(worksheet)), Color.Empty);
                 // Old errors are cleared before validation so the list shows only the results of
                 // this pass.
                 TidyGlacier.gfxm(errorList);

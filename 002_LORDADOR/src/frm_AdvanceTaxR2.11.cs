@@ -32,18 +32,18 @@ namespace LORDADOR
                             intResult += 1;
                             // Cell addresses are 1-based, so grid index i is addressed as row i +
                             // 1.
-                            for (int i = 0; i <= this.clsi.RowCount; i += 1)
+                            for (int i = 0; i <= this.worksheet.RowCount; i += 1)
                             {
-                                if (Convert.ToString(this.clsi.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_Value + (i + 1)].Data).ToUpper() != "")
+                                if (Convert.ToString(this.worksheet.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_Value + (i + 1)].Data).ToUpper() != "")
                                 {
-                                    if (Convert.ToString(this.clsi.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_GSTIN + (i + 1)].Data) == item.SubItems[1].Text)
+                                    if (Convert.ToString(this.worksheet.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_GSTIN + (i + 1)].Data) == item.SubItems[1].Text)
                                     {
                                         // Only the cell text is upper-cased, not clux.Text. A
                                         // mixed-case clux value therefore never matches.
-                                        if (Convert.ToString(this.clsi.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_Value + (i + 1)].Data).ToUpper() == this.clux.Text)
+                                        if (Convert.ToString(this.worksheet.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_Value + (i + 1)].Data).ToUpper() == this.clux.Text)
                                         {
                                             status = true;
-                                            this.clsi.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_Value + (i + 1)].Data = this.firstGstinBox.Text;
+                                            this.worksheet.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_Value + (i + 1)].Data = this.firstGstinBox.Text;
                                             continue;
                                         }
                                     }
@@ -59,14 +59,14 @@ namespace LORDADOR
                                 // This is reached only when the row's value cell is empty, because
                                 // the branch above always continues or breaks. So it matches only
                                 // when codeLabel and descriptionLabel are both empty as well.
-                                if (Convert.ToString(this.clsi.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_GSTIN + (i + 1)].Data) == item.SubItems[1].Text)
+                                if (Convert.ToString(this.worksheet.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_GSTIN + (i + 1)].Data) == item.SubItems[1].Text)
                                 {
-                                    if (Convert.ToString(this.clsi.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_Value + (i + 1)].Data).ToUpper() == this.codeLabel.Text)
+                                    if (Convert.ToString(this.worksheet.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_Value + (i + 1)].Data).ToUpper() == this.codeLabel.Text)
                                     {
-                                        if (Convert.ToString(this.clsi.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_Value + (i + 1)].Data).ToUpper() == this.descriptionLabel.Text)
+                                        if (Convert.ToString(this.worksheet.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_Value + (i + 1)].Data).ToUpper() == this.descriptionLabel.Text)
                                         {
                                             status = true;
-                                            this.clsi.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_Value + (i + 1)].Data = this.firstGstinBox.Text;
+                                            this.worksheet.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_Value + (i + 1)].Data = this.firstGstinBox.Text;
                                             continue;
                                         }
                                     }
@@ -80,7 +80,7 @@ namespace LORDADOR
                         }
                         // The Tag of the current row's value cell carries the register row. A Tag
                         // of any other type makes this cast throw.
-                        cls_AdvanceTaxRegister objT_Bill_Register = (cls_AdvanceTaxRegister)this.clsi.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_Value + (currentRow + 1)].Tag;
+                        cls_AdvanceTaxRegister objT_Bill_Register = (cls_AdvanceTaxRegister)this.worksheet.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_Value + (currentRow + 1)].Tag;
 
                         if (objT_Bill_Register != null)
                         {

@@ -16,13 +16,13 @@ namespace LORDADOR
         /// </summary>
         private void BuildSheet()
         {
-            // The grid look is applied to GridControl before the worksheet in clsi is styled.
+            // The grid look is applied to GridControl before its worksheet is styled.
             Marker2563.gllc(GridControl, SingletonHolder2969.gmvq());
             SingletonHolder31013.hjwz(GridControl, InstanceHolder2268.jkob());
 
             // PeriodIndex goes in by ref, so gsqh may change it; later lines read the field again
             // and see any value it leaves.
-            SingletonHolder34911.hcip(clsi, SingletonHolder36011.hcjl(StringTable.LookupString(293706), SingletonHolder0998.gsqh(ref PeriodIndex)), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1166572), null);
+            SingletonHolder34911.hcip(worksheet, SingletonHolder36011.hcjl(StringTable.LookupString(293706), SingletonHolder0998.gsqh(ref PeriodIndex)), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1166572), null);
 
             // The style covers the entire sheet and is applied before any header range. The
             // alignment, wrap and colours set later in SetRangeValue therefore stay on top of it
@@ -32,46 +32,46 @@ namespace LORDADOR
             InstanceHolder82.jadt(style, StringTable.LookupString(227289));
             Singleton2504.itgx(style, (PlainStyleFlag)ConstantLookup.ConstantLookup2(1166576));
             Holder364.imbn(style, (TextWrapMode)ConstantLookup.ConstantLookup2(1166580));
-            InstanceHolder20511.gkak(clsi, range, style);
+            InstanceHolder20511.gkak(worksheet, range, style);
 
             // Each setting is switched on or off by testing its constant against zero.
-            SingletonHolder1678.gipy(clsi, (WorksheetSettings)ConstantLookup.ConstantLookup2(1166584), ConstantLookup.ConstantLookup2(1166588) != 0);
-            SingletonHolder1678.gipy(clsi, (WorksheetSettings)ConstantLookup.ConstantLookup2(1166592), ConstantLookup.ConstantLookup2(1166596) != 0);
+            SingletonHolder1678.gipy(worksheet, (WorksheetSettings)ConstantLookup.ConstantLookup2(1166584), ConstantLookup.ConstantLookup2(1166588) != 0);
+            SingletonHolder1678.gipy(worksheet, (WorksheetSettings)ConstantLookup.ConstantLookup2(1166592), ConstantLookup.ConstantLookup2(1166596) != 0);
 
-            InstanceHolder11410.ghfg(clsi, FocusRow);
+            InstanceHolder11410.ghfg(worksheet, FocusRow);
             // This uses PeriodIndex after the call above may have changed it.
-            RusticWillow.gfus(clsi, PeriodIndex);
+            RusticWillow.gfus(worksheet, PeriodIndex);
 
-            SingletonHolder4056.gcze(clsi, ConstantLookup.ConstantLookup2(1166600), SharedInstanceHolder0342.geka(clsi), (ushort)ConstantLookup.ConstantLookup2(1166604));
-            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166608)), (ushort)ConstantLookup.ConstantLookup2(1166612));
-            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166616)), (ushort)ConstantLookup.ConstantLookup2(1166620));
-            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166624)), (ushort)ConstantLookup.ConstantLookup2(1166628));
-            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166632)), (ushort)ConstantLookup.ConstantLookup2(1166636));
-            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166640)), (ushort)ConstantLookup.ConstantLookup2(1166644));
-            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166648)), (ushort)ConstantLookup.ConstantLookup2(1166652));
+            SingletonHolder4056.gcze(worksheet, ConstantLookup.ConstantLookup2(1166600), SharedInstanceHolder0342.geka(worksheet), (ushort)ConstantLookup.ConstantLookup2(1166604));
+            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166608)), (ushort)ConstantLookup.ConstantLookup2(1166612));
+            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166616)), (ushort)ConstantLookup.ConstantLookup2(1166620));
+            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166624)), (ushort)ConstantLookup.ConstantLookup2(1166628));
+            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166632)), (ushort)ConstantLookup.ConstantLookup2(1166636));
+            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166640)), (ushort)ConstantLookup.ConstantLookup2(1166644));
+            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166648)), (ushort)ConstantLookup.ConstantLookup2(1166652));
             // Only one of these two width pairs is applied, chosen by comparing the setting with a
             // constant. The width calls before and after run in both cases.
             if ((int)SingletonHolder15712.hegt() == ConstantLookup.ConstantLookup2(1166656))
             {
-                SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166660)), (ushort)ConstantLookup.ConstantLookup2(1166664));
-                SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166668)), (ushort)ConstantLookup.ConstantLookup2(1166672));
+                SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166660)), (ushort)ConstantLookup.ConstantLookup2(1166664));
+                SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166668)), (ushort)ConstantLookup.ConstantLookup2(1166672));
             }
             else
             {
-                SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166676)), (ushort)ConstantLookup.ConstantLookup2(1166680));
-                SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166684)), (ushort)ConstantLookup.ConstantLookup2(1166688));
+                SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166676)), (ushort)ConstantLookup.ConstantLookup2(1166680));
+                SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166684)), (ushort)ConstantLookup.ConstantLookup2(1166688));
             }
-            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166692)), (ushort)ConstantLookup.ConstantLookup2(1166696));
-            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166700)), (ushort)ConstantLookup.ConstantLookup2(1166704));
-            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166708)), (ushort)ConstantLookup.ConstantLookup2(1166712));
-            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166716)), (ushort)ConstantLookup.ConstantLookup2(1166720));
-            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166724)), (ushort)ConstantLookup.ConstantLookup2(1166728));
-            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166732)), (ushort)ConstantLookup.ConstantLookup2(1166736));
-            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166740)), (ushort)ConstantLookup.ConstantLookup2(1166744));
-            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166748)), (ushort)ConstantLookup.ConstantLookup2(1166752));
-            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166756)), (ushort)ConstantLookup.ConstantLookup2(1166760));
-            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166764)), (ushort)ConstantLookup.ConstantLookup2(1166768));
-            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(clsi), ConstantLookup.ConstantLookup2(1166772)), (ushort)ConstantLookup.ConstantLookup2(1166776));
+            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166692)), (ushort)ConstantLookup.ConstantLookup2(1166696));
+            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166700)), (ushort)ConstantLookup.ConstantLookup2(1166704));
+            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166708)), (ushort)ConstantLookup.ConstantLookup2(1166712));
+            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166716)), (ushort)ConstantLookup.ConstantLookup2(1166720));
+            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166724)), (ushort)ConstantLookup.ConstantLookup2(1166728));
+            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166732)), (ushort)ConstantLookup.ConstantLookup2(1166736));
+            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166740)), (ushort)ConstantLookup.ConstantLookup2(1166744));
+            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166748)), (ushort)ConstantLookup.ConstantLookup2(1166752));
+            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166756)), (ushort)ConstantLookup.ConstantLookup2(1166760));
+            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166764)), (ushort)ConstantLookup.ConstantLookup2(1166768));
+            SelfHolder075.iewf(InstanceHolder3089.gaee(InstanceHost362.gboq(worksheet), ConstantLookup.ConstantLookup2(1166772)), (ushort)ConstantLookup.ConstantLookup2(1166776));
 
             SetRangeValue(StringTable.LookupString(293357), StringTable.LookupString(534690), (ushort)ConstantLookup.ConstantLookup2(1166780), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1166784), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1166788));
             SetRangeValue(StringTable.LookupString(293391), StringTable.LookupString(279113), (ushort)ConstantLookup.ConstantLookup2(1166792), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1166796), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1166800));
@@ -100,12 +100,12 @@ namespace LORDADOR
             // RunningTotal is a field, so each run of BuildSheet adds the constant again and the
             // range on the next line moves further on each call.
             RunningTotal += ConstantLookup.ConstantLookup2(1167056);
-            SingletonHolder28912.herj(SingletonHolder16221.ggpw(InstanceHolder37810.giaq(clsi), Holder323.ilyh(StringTable.LookupString(166713), RunningTotal)));
+            SingletonHolder28912.herj(SingletonHolder16221.ggpw(InstanceHolder37810.giaq(worksheet), Holder323.ilyh(StringTable.LookupString(166713), RunningTotal)));
             // Builds the amount range from PeriodIndex, so the formatted columns follow its
             // current value.
             SetNumberFormat(Holder323.ilyh(StringTable.LookupString(1090334), PeriodIndex));
 
-            SingletonHolder34911.hcip(clsi, Holder323.ilyh(StringTable.LookupString(1090343), PeriodIndex), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1167060), null);
+            SingletonHolder34911.hcip(worksheet, Holder323.ilyh(StringTable.LookupString(1090343), PeriodIndex), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1167060), null);
 
             // The address uses a value taken from errorList, read twice. This header's place
             // therefore follows errorList as it stands when BuildSheet runs.
@@ -125,7 +125,7 @@ namespace LORDADOR
             rangeParts[ConstantLookup.ConstantLookup2(1167092)] = second;
             SetNumberFormat(InstanceHolder30510.ghus(rangeParts));
 
-            Worksheet sheet = clsi;
+            Worksheet sheet = worksheet;
             object[] formatParts = new object[ConstantLookup.ConstantLookup2(1167096)];
             formatParts[ConstantLookup.ConstantLookup2(1167100)] = StringTable.LookupString(166713);
             formatParts[ConstantLookup.ConstantLookup2(1167104)] = first;
@@ -142,7 +142,7 @@ namespace LORDADOR
         /// </summary>
         private void SetRangeValue(string columnNames, string columnWidth, ushort colWidth, ReoGridHorAlign horAlign = ReoGridHorAlign.Left, ReoGridVerAlign verAlign = ReoGridVerAlign.Middle)
         {
-            ReferenceRange range = SingletonHolder16221.ggpw(InstanceHolder37810.giaq(clsi), columnNames);
+            ReferenceRange range = SingletonHolder16221.ggpw(InstanceHolder37810.giaq(worksheet), columnNames);
             InstanceHolder24313.gydo(range);
             InstanceHolder19312.gwss(range, columnWidth);
             SingletonHolder39619.gvig(SharedInstanceHolder2982.gffi(range), horAlign);
@@ -163,7 +163,7 @@ namespace LORDADOR
         /// </summary>
         private void SetNumberFormat(string columnNames)
         {
-            Worksheet sheet = clsi;
+            Worksheet sheet = worksheet;
             string range = columnNames;
             int k = ConstantLookup.ConstantLookup2(1167132);
             NumberDataFormatter.NumberFormatArgs n = FernBeaconHolder.hfdv();

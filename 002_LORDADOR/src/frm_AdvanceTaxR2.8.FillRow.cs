@@ -19,7 +19,7 @@ namespace LORDADOR
     {
         partial void FillRow(cls_AdvanceTaxRegister register, int row)
         {
-            var cells = SharedHolder2672.GetCells(clsi);
+            var cells = SharedHolder2672.GetCells(worksheet);
             string str = "";
             // This chooses the code shown for the row. A code that parses to zero is replaced by
             // one derived from the PAN when that test passes, and by a default code otherwise.
@@ -114,7 +114,7 @@ namespace LORDADOR
                     this.clsu = SingletonHolder36011.Join(ctin, LongFormatter.Format(ref invNo));
                     this.ToggleHighlightColor();
                 }
-                SingletonHolder2067.SetBackColor(SharedInstanceHolder2982.GetStyle(SingletonHolder16221.GetRange(InstanceHolder37810.GetRanges(clsi), Singleton2515.Join(StringTable.LookupString(166713), SingletonHolder0998.IntToText(ref row), StringTable.LookupString(519319), SingletonHolder0998.IntToText(ref row)))), Singleton2525.ConvertColor(highlightColor));
+                SingletonHolder2067.SetBackColor(SharedInstanceHolder2982.GetStyle(SingletonHolder16221.GetRange(InstanceHolder37810.GetRanges(worksheet), Singleton2515.Join(StringTable.LookupString(166713), SingletonHolder0998.IntToText(ref row), StringTable.LookupString(519319), SingletonHolder0998.IntToText(ref row)))), Singleton2525.ConvertColor(highlightColor));
             }
         }
 

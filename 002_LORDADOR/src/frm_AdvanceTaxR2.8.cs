@@ -51,7 +51,7 @@ namespace LORDADOR
                     // On failure the status bar is hidden, and the error list is bound to the
                     // grid's row count and shown.
                     Singletons.StatusBar.Hide();
-                    InstanceHolder17512.Bind(errorList, Singleton2945.GetRowCount(clsi));
+                    InstanceHolder17512.Bind(errorList, Singleton2945.GetRowCount(worksheet));
                     Sentinel2572.SetEnabled(SaveButton, ConstantLookup.ConstantLookup2(1168284) != 0);
                     ComboLoader.SetText(this.statusLink, StringTable.LookupString(294391));
                     InstanceHolder26113.Show(errorList);
@@ -76,7 +76,7 @@ namespace LORDADOR
             {
                 if (this.currentRow != ConstantLookup.ConstantLookup2(1168304))
                 {
-                    var cells = SharedHolder2672.GetCells(clsi);
+                    var cells = SharedHolder2672.GetCells(worksheet);
                     string column = StringTable.LookupString(166719);
                     int row = this.currentRow + ConstantLookup.ConstantLookup2(1168308);
                     // Removal runs only when the party cell of the selected row passes this test.
@@ -106,7 +106,7 @@ namespace LORDADOR
             SaveMatchContext context = new SaveMatchContext();
             GST_SaleRegisterMaster_BLL sale = InstanceHolder02911.Create();
             ArrayList targetlist = SingletonHolder22510.CreateList();
-            var cells = SharedHolder2672.GetCells(clsi);
+            var cells = SharedHolder2672.GetCells(worksheet);
             int row = this.currentRow + ConstantLookup.ConstantLookup2(1168324);
             context.Register = (cls_AdvanceTaxRegister)InstanceHolder1186.GetTag(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(166713), SingletonHolder0998.IntToText(ref row))));
             if (context.Register != null && Singleton2534.GetId(context.Register) > ConstantLookup.ConstantLookup2(1168328))
@@ -149,7 +149,7 @@ namespace LORDADOR
                             {
                                 // The row count is read again on every pass because DeleteRows
                                 // shrinks the grid inside the outer loop.
-                                for (int i = ConstantLookup.ConstantLookup2(1168352); i <= Singleton2945.GetRowCount(clsi); i += ConstantLookup.ConstantLookup2(1168364))
+                                for (int i = ConstantLookup.ConstantLookup2(1168352); i <= Singleton2945.GetRowCount(worksheet); i += ConstantLookup.ConstantLookup2(1168364))
                                 {
                                     // A grid row matches a register only when its party, PAN,
                                     // period and code cells all agree after Normalize and Clean.
@@ -162,7 +162,7 @@ namespace LORDADOR
                                     {
                                         // DeleteRows takes an index offset from the address row i
                                         // that the cell lookups use.
-                                        Sentinel332.DeleteRows(clsi, i - ConstantLookup.ConstantLookup2(1168356), ConstantLookup.ConstantLookup2(1168360));
+                                        Sentinel332.DeleteRows(worksheet, i - ConstantLookup.ConstantLookup2(1168356), ConstantLookup.ConstantLookup2(1168360));
                                         break;
                                     }
                                 }
@@ -190,7 +190,7 @@ namespace LORDADOR
             row = this.currentRow + ConstantLookup.ConstantLookup2(1168396);
             string gstin = InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(96867), SingletonHolder0998.IntToText(ref row)))));
             int index = ConstantLookup.ConstantLookup2(1168400);
-            while (index <= Singleton2945.GetRowCount(clsi))
+            while (index <= Singleton2945.GetRowCount(worksheet))
             {
                 // This path compares the cells with Normalize only, without the Clean step used on
                 // the stored-record path.
@@ -199,7 +199,7 @@ namespace LORDADOR
                     && IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(166716), SingletonHolder0998.IntToText(ref index)))))), InstanceHolder19710.Normalize(period))
                     && IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(96867), SingletonHolder0998.IntToText(ref index)))))), InstanceHolder19710.Normalize(gstin)))
                 {
-                    Sentinel332.DeleteRows(clsi, index - ConstantLookup.ConstantLookup2(1168404), ConstantLookup.ConstantLookup2(1168408));
+                    Sentinel332.DeleteRows(worksheet, index - ConstantLookup.ConstantLookup2(1168404), ConstantLookup.ConstantLookup2(1168408));
                     // After a deletion the scan starts again from the first row because the later
                     // rows have moved up. It ends because each restart follows a removal that
                     // shrinks the row count. Every row with the selected key is removed, not only
@@ -221,7 +221,7 @@ namespace LORDADOR
         private void DeleteRegister()
         {
             DeleteMatchContext context = new DeleteMatchContext();
-            var cells = SharedHolder2672.GetCells(clsi);
+            var cells = SharedHolder2672.GetCells(worksheet);
             int row = this.currentRow + ConstantLookup.ConstantLookup2(1168424);
             context.Register = (cls_AdvanceTaxRegister)InstanceHolder1186.GetTag(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(166713), SingletonHolder0998.IntToText(ref row))));
             if (context.Register != null && Singleton2534.GetId(context.Register) > ConstantLookup.ConstantLookup2(1168428))
@@ -246,14 +246,14 @@ namespace LORDADOR
                     Singleton0516.Fill(tax_del.Data_AdvanceTaxDetails, InstanceHolder13510.ToDetails(advanceTaxRegister));
                     tax_del.Data_AdvanceTaxDetails.deleterow = ConstantLookup.ConstantLookup2(1168440);
                     InstanceHolder21410.AddDetails(tax_del);
-                    for (int i = ConstantLookup.ConstantLookup2(1168444); i <= Singleton2945.GetRowCount(clsi); i += ConstantLookup.ConstantLookup2(1168456))
+                    for (int i = ConstantLookup.ConstantLookup2(1168444); i <= Singleton2945.GetRowCount(worksheet); i += ConstantLookup.ConstantLookup2(1168456))
                     {
                         if (IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(166719), SingletonHolder0998.IntToText(ref i)))))), InstanceHolder19710.Normalize(SharedInstanceHolder424.Get(advanceTaxRegister)))
                             && IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(166713), SingletonHolder0998.IntToText(ref i)))))), InstanceHolder19710.Normalize(GetPanText.Get(advanceTaxRegister)))
                             && IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(166716), SingletonHolder0998.IntToText(ref i)))))), InstanceHolder19710.Normalize(SingletonHolder38811.Get(advanceTaxRegister)))
                             && IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(96867), SingletonHolder0998.IntToText(ref i)))))), InstanceHolder19710.Normalize(SingletonHolder0738.Get(advanceTaxRegister))))
                         {
-                            Sentinel332.DeleteRows(clsi, i - ConstantLookup.ConstantLookup2(1168448), ConstantLookup.ConstantLookup2(1168452));
+                            Sentinel332.DeleteRows(worksheet, i - ConstantLookup.ConstantLookup2(1168448), ConstantLookup.ConstantLookup2(1168452));
                             break;
                         }
                     }
@@ -279,14 +279,14 @@ namespace LORDADOR
             row = this.currentRow + ConstantLookup.ConstantLookup2(1168488);
             string gstin = InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(96867), SingletonHolder0998.IntToText(ref row)))));
             int index = ConstantLookup.ConstantLookup2(1168492);
-            while (index <= Singleton2945.GetRowCount(clsi))
+            while (index <= Singleton2945.GetRowCount(worksheet))
             {
                 if (IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(166719), SingletonHolder0998.IntToText(ref index)))))), InstanceHolder19710.Normalize(party))
                     && IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(166713), SingletonHolder0998.IntToText(ref index)))))), InstanceHolder19710.Normalize(panno))
                     && IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(166716), SingletonHolder0998.IntToText(ref index)))))), InstanceHolder19710.Normalize(period))
                     && IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(96867), SingletonHolder0998.IntToText(ref index)))))), InstanceHolder19710.Normalize(gstin)))
                 {
-                    Sentinel332.DeleteRows(clsi, index - ConstantLookup.ConstantLookup2(1168496), ConstantLookup.ConstantLookup2(1168500));
+                    Sentinel332.DeleteRows(worksheet, index - ConstantLookup.ConstantLookup2(1168496), ConstantLookup.ConstantLookup2(1168500));
                     // The scan starts again from the first row after each deletion because the
                     // rows have moved up. Every row with the selected key is removed.
                     index = ConstantLookup.ConstantLookup2(1168492);

@@ -96,7 +96,7 @@ namespace LORDADOR
         /// </summary>
         private void RefreshSheet()
         {
-            clsi.Reset();
+            worksheet.Reset();
             BuildSheet();
         }
 
@@ -112,20 +112,20 @@ namespace LORDADOR
                         // The log and delete call must run before the sheet is cleared, because it
                         // collects its GUIDs from the cell tags of the rows it reads.
                         SaveAdvanceTaxLog();
-                        clsi.Ranges[StringTable.LookupString(1045425) + clsi.MaxContentRow.ToString()].IsReadonly = false;
-                        clsi.DeleteRangeData(StringTable.LookupString(1045425) + clsi.MaxContentRow.ToString());
+                        worksheet.Ranges[StringTable.LookupString(1045425) + worksheet.MaxContentRow.ToString()].IsReadonly = false;
+                        worksheet.DeleteRangeData(StringTable.LookupString(1045425) + worksheet.MaxContentRow.ToString());
                         ClearRemainingCells();
                         // Nulling the list sends a repeated delete down the path below, which
                         // clears cells without logging or deleting anything further.
                         registers = null;
-                        clsi.Ranges[StringTable.LookupString(1045425) + clsi.MaxContentRow.ToString()].Style.BackColor = System.Drawing.Color.FromArgb((int)byte.Parse("216"), (int)byte.Parse("230"), (int)byte.Parse("241"));
-                        clsi.Ranges[StringTable.LookupString(1045425) + clsi.MaxContentRow.ToString()].Border.All = RangeBorderStyle.SilverSolid;
+                        worksheet.Ranges[StringTable.LookupString(1045425) + worksheet.MaxContentRow.ToString()].Style.BackColor = System.Drawing.Color.FromArgb((int)byte.Parse("216"), (int)byte.Parse("230"), (int)byte.Parse("241"));
+                        worksheet.Ranges[StringTable.LookupString(1045425) + worksheet.MaxContentRow.ToString()].Border.All = RangeBorderStyle.SilverSolid;
                         // Returning here skips the information message shown when there were no
                         // registers.
                         return;
                     }
                 }
-                clsi.DeleteRangeData(StringTable.LookupString(1045425) + clsi.MaxContentRow.ToString());
+                worksheet.DeleteRangeData(StringTable.LookupString(1045425) + worksheet.MaxContentRow.ToString());
                 ClearRemainingCells();
                 DialogResult result = MessageBox.Show(StringTable.LookupString(1032390), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -144,9 +144,9 @@ namespace LORDADOR
 
             // Only rows from 4 up to the last content row are read, and the row number is appended
             // to the looked-up column prefix to form the cell address.
-            for (int i = 4; i <= clsi.MaxContentRow; i++)
+            for (int i = 4; i <= worksheet.MaxContentRow; i++)
             {
-                cls_AdvanceTaxRegister obj_cls_AdvanceTaxRegister = (cls_AdvanceTaxRegister)clsi.Cells[StringTable.LookupString(166713) + i.ToString()].Tag;
+                cls_AdvanceTaxRegister obj_cls_AdvanceTaxRegister = (cls_AdvanceTaxRegister)worksheet.Cells[StringTable.LookupString(166713) + i.ToString()].Tag;
 
                 if (obj_cls_AdvanceTaxRegister != null)
                 {
@@ -205,9 +205,9 @@ namespace LORDADOR
             ArrayList arr = new ArrayList(); 
             int cnt = 0;
 
-            for (int i = 4; i <= clsi.MaxContentRow; i++)
+            for (int i = 4; i <= worksheet.MaxContentRow; i++)
             {
-                cls_AdvanceTaxRegister obj_cls_AdvanceTaxRegister = (cls_AdvanceTaxRegister)clsi.Cells[StringTable.LookupString(166713) + i.ToString()].Tag;
+                cls_AdvanceTaxRegister obj_cls_AdvanceTaxRegister = (cls_AdvanceTaxRegister)worksheet.Cells[StringTable.LookupString(166713) + i.ToString()].Tag;
 
                 if (obj_cls_AdvanceTaxRegister != null)
                 {

@@ -4,7 +4,6 @@ namespace LORDADOR
 {
     partial class frm_AdvanceTaxR2
     {
-        internal global::unvell.ReoGrid.Worksheet clsi;
         private global::unvell.ReoGrid.ReoGridControl grd_A;
         private global::unvell.ReoGrid.Worksheet sheet;
         private global::unvell.ReoGrid.Worksheet uyy;

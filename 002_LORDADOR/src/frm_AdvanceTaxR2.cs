@@ -18,6 +18,8 @@ namespace LORDADOR
 
         public frm_AdvanceTaxR2()
         {
+            InitializeComponent();
+            worksheet = InstanceHolder14416.GetCurrentWorksheet(GridControl);
         }
 
         [Serializable]
