@@ -143,13 +143,13 @@ namespace LORDADOR
                 if (summaryList.Count > ConstantLookup.ConstantLookup2(1168736))
                 {
                     isBusy = ConstantLookup.ConstantLookup2(1168740) != 0;
-                    clty.Items.Clear();
+                    listView1.Items.Clear();
                     decimal amount;
                     // Subitems are positional, so the order of the Add calls below must follow the
-                    // column order of clty.
+                    // column order of listView1.
                     foreach (cls_AdvanceTaxRegister item in summaryList.OrderBy(o => RegisterQueryCache.Instance.GetSectionText(o)))
                     {
-                        ListViewItem listItem = clty.Items.Add(SharedInstanceHolder424.gfpc(item));
+                        ListViewItem listItem = listView1.Items.Add(SharedInstanceHolder424.gfpc(item));
                         listItem.SubItems.Add(Sentinel2932.gpkf(SingletonHolder0947.giki(item)));
 
                         string total;
@@ -221,24 +221,24 @@ namespace LORDADOR
                     // which need not be the first row listed.
                     codeLabel.Text = SingletonHolder38811.hclp(summaryList.First());
                     descriptionLabel.Text = SingletonHolder0738.gsoh(summaryList.First());
-                    clux.Text = criteria.ezju;
+                    secondGstinBox.Text = criteria.ezju;
                     firstGstinBox.Text = criteria.ezju;
 
                     // Counts distinct name texts, so summaries that share a name count once.
                     int count = summaryList.GroupBy(o => RegisterQueryCache.Instance.GetNameText(o)).Select(g => RegisterQueryCache.Instance.FirstOfErrorCode(g)).Count();
                     countLabel.Text = count.ToString(StringTable.LookupString(287991));
                     amount = summaryList.Sum(o => RegisterQueryCache.Instance.GetAmountSeventeen(o));
-                    cluo.Text = amount.ToString();
+                    label8.Text = amount.ToString();
                     amount = summaryList.Sum(o => RegisterQueryCache.Instance.GetAmountEighteen(o));
-                    clus.Text = amount.ToString();
+                    label12.Text = amount.ToString();
                     amount = summaryList.Sum(o => RegisterQueryCache.Instance.GetAmountNineteen(o));
-                    clut.Text = amount.ToString();
+                    label13.Text = amount.ToString();
                     amount = summaryList.Sum(o => RegisterQueryCache.Instance.GetAmountTwenty(o));
-                    clup.Text = amount.ToString();
+                    label9.Text = amount.ToString();
                     amount = summaryList.Sum(o => RegisterQueryCache.Instance.GetAmountTwentyOne(o));
-                    clul.Text = amount.ToString();
+                    label5.Text = amount.ToString();
 
-                    InstanceHolder2749.gabo(clty);
+                    InstanceHolder2749.gabo(listView1);
 
                     Point location = inputGroup.Location;
                     // detailsGroup2 is placed at a fixed offset from inputGroup, so moving
@@ -248,7 +248,7 @@ namespace LORDADOR
                     detailsGroup2.Location = new Point(left, location.Y + ConstantLookup.ConstantLookup2(1168748));
                     SingletonHolder3259.gmxx(detailsGroup2, ConstantLookup.ConstantLookup2(1168752) != 0);
                     Token3704.gqxo(detailsGroup2);
-                    AmberWillowHolder.hghr(cluk, ConstantLookup.ConstantLookup2(1168756) != 0);
+                    AmberWillowHolder.hghr(checkBox1, ConstantLookup.ConstantLookup2(1168756) != 0);
                 }
             }
         }
@@ -263,7 +263,7 @@ namespace LORDADOR
         private void ResetState(object sender, EventArgs e)
         {
             SingletonHolder3259.gmxx(detailsGroup2, ConstantLookup.ConstantLookup2(1168760) != 0);
-            AmberWillowHolder.hghr(cluk, ConstantLookup.ConstantLookup2(1168764) != 0);
+            AmberWillowHolder.hghr(checkBox1, ConstantLookup.ConstantLookup2(1168764) != 0);
             currentRow = ConstantLookup.ConstantLookup2(1168768);
         }
 

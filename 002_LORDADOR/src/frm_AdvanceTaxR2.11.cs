@@ -14,20 +14,20 @@ namespace LORDADOR
     {
         private void SaveRegister2()
         {
-            // Saving requires clux to differ from the new identifier, a non-empty identifier and
+            // Saving requires secondGstinBox to differ from the new identifier, a non-empty identifier and
             // at least one list item. Each check has its own message.
-            if (clux.Text != firstGstinBox.Text)
+            if (secondGstinBox.Text != firstGstinBox.Text)
             {
                 if (firstGstinBox.Text != "")
                 {
-                    if (clty.Items.Count > 0)
+                    if (listView1.Items.Count > 0)
                     {
                         bool status = false;
                         int intResult = 0;
-                        foreach (ListViewItem item in clty.Items)
+                        foreach (ListViewItem item in listView1.Items)
                         {
                             status = false;
-                            // This counts list items, not grid matches. With three items in clty,
+                            // This counts list items, not grid matches. With three items in listView1,
                             // the saved message shows 3.
                             intResult += 1;
                             // Cell addresses are 1-based, so grid index i is addressed as row i +
@@ -38,9 +38,9 @@ namespace LORDADOR
                                 {
                                     if (Convert.ToString(this.worksheet.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_GSTIN + (i + 1)].Data) == item.SubItems[1].Text)
                                     {
-                                        // Only the cell text is upper-cased, not clux.Text. A
-                                        // mixed-case clux value therefore never matches.
-                                        if (Convert.ToString(this.worksheet.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_Value + (i + 1)].Data).ToUpper() == this.clux.Text)
+                                        // Only the cell text is upper-cased, not secondGstinBox.Text. A
+                                        // mixed-case secondGstinBox value therefore never matches.
+                                        if (Convert.ToString(this.worksheet.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_Value + (i + 1)].Data).ToUpper() == this.secondGstinBox.Text)
                                         {
                                             status = true;
                                             this.worksheet.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_Value + (i + 1)].Data = this.firstGstinBox.Text;
@@ -99,7 +99,7 @@ namespace LORDADOR
                                 {
                                     DialogResult dialogResult = MessageBox.Show(string.Format("Data Successfully Saved. Party Code = {0}.", intResult), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     this.detailsGroup2.Visible = false;
-                                    this.cluk.Checked = false;
+                                    this.checkBox1.Checked = false;
                                     currentRow = 0;
                                     this.isBusy = false;
                                 }
@@ -116,7 +116,7 @@ namespace LORDADOR
 
                         DialogResult dr = MessageBox.Show(string.Format("Data Successfully Saved. Party Code = {0}.", intResult), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         this.detailsGroup2.Visible = false;
-                        this.cluk.Checked = false;
+                        this.checkBox1.Checked = false;
                         currentRow = 0;
                         this.isBusy = false;
                     }

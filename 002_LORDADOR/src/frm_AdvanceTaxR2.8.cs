@@ -131,7 +131,7 @@ namespace LORDADOR
                 Sentinel111.SetDescription(log, SingletonHolder36011.Join(StringTable.LookupString(1043976), returnType.ToString()));
                 SelfInstanceHolder316.SetAction(log, ConstantLookup.ConstantLookup2(1168340));
                 returnType = (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(1168344);
-                if (InstanceHolder0576.Delete(sale, fiscalMonthId, clsa, section, returnType.ToString(), amountFrom, amountTo, targetlist, deltype, ref lastError, log))
+                if (InstanceHolder0576.Delete(sale, fiscalMonthId, financialYear, section, returnType.ToString(), amountFrom, amountTo, targetlist, deltype, ref lastError, log))
                 {
                     // With no unsaved changes, all the data is reloaded. Otherwise only the grid
                     // rows of registers matching the context are removed, so unsaved edits in

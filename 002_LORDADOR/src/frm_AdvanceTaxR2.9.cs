@@ -179,7 +179,7 @@ namespace LORDADOR
 
                     // lastError is passed by reference and holds the message shown when the call
                     // returns false.
-                    if (objGST_SaleRegister_BLL.DeleteData(fiscalMonthId, clsa, tableName, GSTUtility.ReturnType.GSTR1.ToString(), amountFrom, amountTo, arrGUID_GST, remarks, ref lastError, objLogTransaction) == true)
+                    if (objGST_SaleRegister_BLL.DeleteData(fiscalMonthId, financialYear, tableName, GSTUtility.ReturnType.GSTR1.ToString(), amountFrom, amountTo, arrGUID_GST, remarks, ref lastError, objLogTransaction) == true)
                     {
                         DialogResult result = MessageBox.Show("Data deleted successfully ", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -281,11 +281,11 @@ namespace LORDADOR
         private void ToggleAllItems(object sender, EventArgs e)
         {
             // The checkbox state sets both its caption and the check state of every listed period.
-            if (cluk.Checked == true)
+            if (checkBox1.Checked == true)
             {
-                cluk.Text = "<< Deselect All >>";
+                checkBox1.Text = "<< Deselect All >>";
                 ListViewItem item;
-                foreach (ListViewItem item_loopVariable in clty.Items)
+                foreach (ListViewItem item_loopVariable in listView1.Items)
                 {
                     item = item_loopVariable;
                     item.Checked = (bool)true;
@@ -294,9 +294,9 @@ namespace LORDADOR
 
             else
             {
-                cluk.Text = "<< Select All >>";
+                checkBox1.Text = "<< Select All >>";
                 ListViewItem item;
-                foreach (ListViewItem item_loopVariable in clty.Items)
+                foreach (ListViewItem item_loopVariable in listView1.Items)
                 {
                     item = item_loopVariable;
                     item.Checked = (bool)false;

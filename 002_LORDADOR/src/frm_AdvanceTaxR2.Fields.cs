@@ -28,8 +28,6 @@ namespace LORDADOR
         private int cRcnmTAXTYPE;
         private int cRcnmTOTALTAX;
         internal string clsu;
-        private global::System.Windows.Forms.ListView clty;
-        private global::System.Windows.Forms.CheckBox cluk;
         private global::System.Windows.Forms.Control grpAuth;
         private global::System.Windows.Forms.ListBox lsvPayment;
         private global::GSTBLL.PartyMaster_BLL objPar;
