@@ -8,11 +8,8 @@ namespace LORDADOR
     // links above it, the totals group, the buttons below and the party list.
     public partial class frm_AdvanceTaxR2
     {
-        private System.ComponentModel.IContainer components;
-
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
             this.inputGroup = new GroupBox();
             this.GridControl = new unvell.ReoGrid.ReoGridControl();
             this.label1 = new Label();
@@ -24,7 +21,7 @@ namespace LORDADOR
             this.detailLabel = new Label();
             this.exportButton = new Button();
             this.SaveButton = new Button();
-            this.sheetContextMenu = new ContextMenuStrip(this.components);
+            this.sheetContextMenu = new ContextMenuStrip();
             this.menuItem1 = new ToolStripMenuItem();
             this.deleteAllMenuItem = new ToolStripMenuItem();
             this.menuItem2 = new ToolStripMenuItem();
