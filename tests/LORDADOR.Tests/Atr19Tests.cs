@@ -13,7 +13,7 @@ namespace LORDADOR.Tests
         }
 
         // The GSTR-2 advance tax register (frm_AdvanceTaxR2) opened for a period, as its openers make it
-        // (new, then SendOption): the constructor lays out the controls and takes the sheet of the grid;
+        // (new, SendOption, then shown): the constructor lays out the controls and takes the sheet of the grid;
         // SendOption shows the period's financial year and sizes the grid's sheet to the form's column
         // and row counts (BuildSheet). The rest of BuildSheet indexes the columns by ConstantLookup values
         // and stops there under the stand-in, so the test looks only at what comes before.
@@ -24,6 +24,8 @@ namespace LORDADOR.Tests
             try
             {
                 Record.Exception(() => form.SendOption(2025, 19001, 1, 5));
+                form.Show();
+                Application.DoEvents();
                 Assert.Equal("2025-2026", ((Label)Field(form, "yearLabel")).Text);
                 unvell.ReoGrid.Worksheet shown = ((unvell.ReoGrid.ReoGridControl)Field(form, "GridControl")).CurrentWorksheet;
                 Assert.Equal((int)Field(form, "FocusRow"), shown.ColumnCount);
