@@ -12,7 +12,7 @@ namespace LORDADOR
 {
     public partial class frm_AdvanceTaxR2 : Form
     {
-        private void SaveRegister2()
+        partial void SaveRegister2()
         {
             // Saving requires secondGstinBox to differ from the new identifier, a non-empty identifier and
             // at least one list item. Each check has its own message.
