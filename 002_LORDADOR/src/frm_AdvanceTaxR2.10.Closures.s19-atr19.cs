@@ -9,8 +9,6 @@ namespace LORDADOR
     // fields equal those of the register that opened it, so each key is summed once.
     public partial class frm_AdvanceTaxR2
     {
-        partial void SaveRegister2();
-
         private sealed class ReportCriteria
         {
             // The sheet cells of the row, upper-cased: the Tin column (166713), the document

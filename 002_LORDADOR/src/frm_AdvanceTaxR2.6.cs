@@ -236,7 +236,7 @@ namespace LORDADOR
         /// Clears column A for i from 0 up to RowCount minus 3. With 10 rows, i runs from 0 to 7.
         /// With 2 rows or fewer, nothing is cleared.
         /// </summary>
-        private void ClearRemainingCells()
+        partial void ClearRemainingCells()
         {
             int i = 0;
             while (i < sheet.RowCount - 2)

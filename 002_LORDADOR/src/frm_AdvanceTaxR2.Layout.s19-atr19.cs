@@ -5,7 +5,8 @@ namespace LORDADOR
     // The layout of the built version of the form: it creates the controls that frm_AdvanceTaxR2.2
     // declares, in the arrangement of the form's other designer (vcy.Controls.0.designer.cs), whose
     // controls stand in the same order under other names: the sheet in its group, the error list and
-    // links above it, the totals group, the buttons below and the party list.
+    // links above it, the totals group, the buttons below and the party list. Where vcy hooks a handler
+    // on a control, the built handler of that kind is hooked on its counterpart (.9's, and .3's Load).
     public partial class frm_AdvanceTaxR2
     {
         private void InitializeComponent()
@@ -75,16 +76,21 @@ namespace LORDADOR
 
             this.GridControl.Dock = DockStyle.Fill;
             this.GridControl.Name = "GridControl";
+            this.GridControl.ExceptionHappened += new System.EventHandler<unvell.ReoGrid.Events.ExceptionHappenEventArgs>(this.HandleSheetException);
             this.inputGroup.Controls.Add(this.GridControl);
             this.inputGroup.Dock = DockStyle.Fill;
 
             this.sheetContextMenu.Items.AddRange(new ToolStripItem[] { this.menuItem1, this.deleteAllMenuItem, this.menuItem2, this.menuItem3 });
             this.deleteAllMenuItem.Text = "Delete All";
+            this.deleteAllMenuItem.Click += new System.EventHandler(this.ClearSheetOnConfirm);
 
             this.exportButton.Text = "Export";
+            this.exportButton.Click += new System.EventHandler(this.ExportRegister);
             this.SaveButton.Text = "Save";
 
             this.errorList.Dock = DockStyle.Top;
+            this.statusLink.LinkClicked += new LinkLabelLinkClickedEventHandler(this.HandleToggleLinkClicked);
+            this.linkLabel2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.HandleGroupLinkClicked);
             this.panel1.Controls.AddRange(new Control[] { this.linkLabel1, this.statusLink, this.filingStatusLabel, this.linkLabel2 });
             this.panel1.Dock = DockStyle.Fill;
             this.detailsGroup.Controls.AddRange(new Control[] { this.errorList, this.panel1 });
@@ -97,7 +103,10 @@ namespace LORDADOR
             this.groupBox2.Dock = DockStyle.Top;
 
             this.listView1.Columns.AddRange(new ColumnHeader[] { this.columnHeader1, this.columnHeader2, this.columnHeader3, this.columnHeader4, this.columnHeader5, this.columnHeader6, this.columnHeader7, this.columnHeader8 });
+            this.listView1.CheckBoxes = true;
             this.listView1.Dock = DockStyle.Fill;
+            this.listView1.View = View.Details;
+            this.checkBox1.CheckedChanged += new System.EventHandler(this.ToggleAllItems);
             this.panel2.Controls.AddRange(new Control[] { this.label4, this.countLabel, this.checkBox1, this.label5, this.label6, this.label7, this.label8, this.label9, this.label10, this.label11, this.label12, this.label13, this.label14 });
             this.panel2.Dock = DockStyle.Top;
             this.panel3.Controls.AddRange(new Control[] { this.firstGstinBox, this.secondGstinBox, this.label15, this.descriptionLabel, this.label16, this.label17, this.label18, this.codeLabel });

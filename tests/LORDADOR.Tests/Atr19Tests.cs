@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -30,6 +31,31 @@ namespace LORDADOR.Tests
                 unvell.ReoGrid.Worksheet shown = ((unvell.ReoGrid.ReoGridControl)Field(form, "GridControl")).CurrentWorksheet;
                 Assert.Equal((int)Field(form, "FocusRow"), shown.ColumnCount);
                 Assert.Equal((int)Field(form, "PeriodIndex"), shown.RowCount);
+            }
+            finally { form.Dispose(); }
+        }
+
+        // The register's party list (.10 fills it with one line per party group): its tick box (.9's
+        // ToggleAllItems, hooked by the layout) checks every listed line and names the next action, and
+        // unticked clears them again.
+        [Fact]
+        public void TheListTickBoxChecksAndClearsEveryListedLine()
+        {
+            frm_AdvanceTaxR2 form = new frm_AdvanceTaxR2();
+            try
+            {
+                Record.Exception(() => form.SendOption(2025, 19001, 1, 5));
+                form.Show();
+                ListView list = (ListView)Field(form, "listView1");
+                list.Items.Add("PARTY ONE");
+                list.Items.Add("PARTY TWO");
+                CheckBox tick = (CheckBox)Field(form, "checkBox1");
+                tick.Checked = true;
+                Assert.All(list.Items.Cast<ListViewItem>(), item => Assert.True(item.Checked));
+                Assert.Equal("<< Deselect All >>", tick.Text);
+                tick.Checked = false;
+                Assert.All(list.Items.Cast<ListViewItem>(), item => Assert.False(item.Checked));
+                Assert.Equal("<< Select All >>", tick.Text);
             }
             finally { form.Dispose(); }
         }
