@@ -9,5 +9,28 @@ namespace LORDADOR
 
         // frm_AdvanceTaxR2.6 (ClearSheetOnConfirm in .9 calls it).
         partial void ClearRemainingCells();
+
+        // The register of the selected sheet row, and the registers of the same stored entry (the id
+        // that SaveRegister deletes by and DeleteRegister marks the master with), whose rows both
+        // remove from the sheet (frm_AdvanceTaxR2.8).
+        private sealed class SaveMatchContext
+        {
+            internal cls_AdvanceTaxRegister Register;
+
+            internal bool Matches(cls_AdvanceTaxRegister register)
+            {
+                return Singletons.Singleton2534.GetId(register) == Singletons.Singleton2534.GetId(Register);
+            }
+        }
+
+        private sealed class DeleteMatchContext
+        {
+            internal cls_AdvanceTaxRegister Register;
+
+            internal bool Matches(cls_AdvanceTaxRegister register)
+            {
+                return Singletons.Singleton2534.GetId(register) == Singletons.Singleton2534.GetId(Register);
+            }
+        }
     }
 }

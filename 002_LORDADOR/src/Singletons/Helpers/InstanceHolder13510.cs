@@ -9,5 +9,10 @@ namespace Singletons
         {
             return entity.DetailId;
         }
+
+        public static long ToDetails(LORDADOR.cls_AdvanceTaxRegister entity)
+        {
+            return entity.DetailId;
+        }
     }
 }

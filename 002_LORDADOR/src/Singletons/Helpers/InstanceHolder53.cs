@@ -9,5 +9,10 @@ namespace Singletons
         {
             bll.StoreStatusUpdates();
         }
+
+        public static void Prepare(GSTBLL.GST_AdvanceTaxR2_BLL bll)
+        {
+            bll.StoreStatusUpdates();
+        }
     }
 }

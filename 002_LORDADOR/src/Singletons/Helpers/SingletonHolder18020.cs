@@ -9,5 +9,10 @@ namespace Singletons
         {
             bll.AddStatusUpdate();
         }
+
+        public static void AddMaster(GSTBLL.GST_AdvanceTaxR2_BLL bll)
+        {
+            bll.AddStatusUpdate();
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.Id = value;
         }
+
+        public static void SetId(GSTEntity.GST_AdvanceTaxMasterR2 entity, long value)
+        {
+            entity.Id = value;
+        }
     }
 }
