@@ -29,13 +29,13 @@ namespace LORDADOR
             // Each criteria cell is addressed as a column string plus a row offset from
             // currentRow, and `row` is reassigned before every read. The columns read into ezjv
             // and ezjw are the same ones OnCellSelectionChanged passes on as matchValue and gstin.
-            criteria.ezju = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(166713) + row.ToString()])));
+            criteria.ezju = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(166713) + row.ToString()])));
             row = currentRow + ConstantLookup.ConstantLookup2(1168712);
-            criteria.ezjv = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(166716) + row.ToString()])));
+            criteria.ezjv = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(166716) + row.ToString()])));
             row = currentRow + ConstantLookup.ConstantLookup2(1168716);
-            criteria.ezjw = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(96867) + row.ToString()])));
+            criteria.ezjw = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(96867) + row.ToString()])));
             row = currentRow + ConstantLookup.ConstantLookup2(1168720);
-            criteria.ezjx = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(166719) + row.ToString()])));
+            criteria.ezjx = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(166719) + row.ToString()])));
 
             List<cls_AdvanceTaxRegister> summaryList = new List<cls_AdvanceTaxRegister>();
             ArrayList keys = new ArrayList();
@@ -143,13 +143,13 @@ namespace LORDADOR
                 if (summaryList.Count > ConstantLookup.ConstantLookup2(1168736))
                 {
                     isBusy = ConstantLookup.ConstantLookup2(1168740) != 0;
-                    clty.Items.Clear();
+                    listView1.Items.Clear();
                     decimal amount;
                     // Subitems are positional, so the order of the Add calls below must follow the
-                    // column order of clty.
+                    // column order of listView1.
                     foreach (cls_AdvanceTaxRegister item in summaryList.OrderBy(o => RegisterQueryCache.Instance.GetSectionText(o)))
                     {
-                        ListViewItem listItem = clty.Items.Add(SharedInstanceHolder424.gfpc(item));
+                        ListViewItem listItem = listView1.Items.Add(SharedInstanceHolder424.gfpc(item));
                         listItem.SubItems.Add(Sentinel2932.gpkf(SingletonHolder0947.giki(item)));
 
                         string total;
@@ -221,24 +221,24 @@ namespace LORDADOR
                     // which need not be the first row listed.
                     codeLabel.Text = SingletonHolder38811.hclp(summaryList.First());
                     descriptionLabel.Text = SingletonHolder0738.gsoh(summaryList.First());
-                    clux.Text = criteria.ezju;
+                    secondGstinBox.Text = criteria.ezju;
                     firstGstinBox.Text = criteria.ezju;
 
                     // Counts distinct name texts, so summaries that share a name count once.
                     int count = summaryList.GroupBy(o => RegisterQueryCache.Instance.GetNameText(o)).Select(g => RegisterQueryCache.Instance.FirstOfErrorCode(g)).Count();
                     countLabel.Text = count.ToString(StringTable.LookupString(287991));
                     amount = summaryList.Sum(o => RegisterQueryCache.Instance.GetAmountSeventeen(o));
-                    cluo.Text = amount.ToString();
+                    label8.Text = amount.ToString();
                     amount = summaryList.Sum(o => RegisterQueryCache.Instance.GetAmountEighteen(o));
-                    clus.Text = amount.ToString();
+                    label12.Text = amount.ToString();
                     amount = summaryList.Sum(o => RegisterQueryCache.Instance.GetAmountNineteen(o));
-                    clut.Text = amount.ToString();
+                    label13.Text = amount.ToString();
                     amount = summaryList.Sum(o => RegisterQueryCache.Instance.GetAmountTwenty(o));
-                    clup.Text = amount.ToString();
+                    label9.Text = amount.ToString();
                     amount = summaryList.Sum(o => RegisterQueryCache.Instance.GetAmountTwentyOne(o));
-                    clul.Text = amount.ToString();
+                    label5.Text = amount.ToString();
 
-                    InstanceHolder2749.gabo(clty);
+                    InstanceHolder2749.gabo(listView1);
 
                     Point location = inputGroup.Location;
                     // detailsGroup2 is placed at a fixed offset from inputGroup, so moving
@@ -248,7 +248,7 @@ namespace LORDADOR
                     detailsGroup2.Location = new Point(left, location.Y + ConstantLookup.ConstantLookup2(1168748));
                     SingletonHolder3259.gmxx(detailsGroup2, ConstantLookup.ConstantLookup2(1168752) != 0);
                     Token3704.gqxo(detailsGroup2);
-                    AmberWillowHolder.hghr(cluk, ConstantLookup.ConstantLookup2(1168756) != 0);
+                    AmberWillowHolder.hghr(checkBox1, ConstantLookup.ConstantLookup2(1168756) != 0);
                 }
             }
         }
@@ -263,7 +263,7 @@ namespace LORDADOR
         private void ResetState(object sender, EventArgs e)
         {
             SingletonHolder3259.gmxx(detailsGroup2, ConstantLookup.ConstantLookup2(1168760) != 0);
-            AmberWillowHolder.hghr(cluk, ConstantLookup.ConstantLookup2(1168764) != 0);
+            AmberWillowHolder.hghr(checkBox1, ConstantLookup.ConstantLookup2(1168764) != 0);
             currentRow = ConstantLookup.ConstantLookup2(1168768);
         }
 
@@ -281,9 +281,9 @@ namespace LORDADOR
             if (currentRow != ConstantLookup.ConstantLookup2(1168772))
             {
                 int row = currentRow + ConstantLookup.ConstantLookup2(1168776);
-                string matchValue = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(166716) + row.ToString()])));
+                string matchValue = InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(166716) + row.ToString()])));
                 row = currentRow + ConstantLookup.ConstantLookup2(1168780);
-                ValidateAndSaveGstin(matchValue, InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(96867) + row.ToString()]))));
+                ValidateAndSaveGstin(matchValue, InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(96867) + row.ToString()]))));
             }
         }
 
@@ -301,10 +301,10 @@ namespace LORDADOR
                 int row;
                 // Scans from the start index up to the sheet's row count as returned by gdxs, one
                 // step per pass.
-                while (rowIndex <= Singleton2945.gdxs(clsi))
+                while (rowIndex <= Singleton2945.gdxs(worksheet))
                 {
                     row = rowIndex + ConstantLookup.ConstantLookup2(1168792);
-                    if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(122602) + row.ToString()])), ""))
+                    if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(122602) + row.ToString()])), ""))
                     {
                         // Rows whose first checked column passes the empty-string check raise the
                         // counter. Enough of them in a row or in total end the scan at the check
@@ -314,13 +314,13 @@ namespace LORDADOR
                     else
                     {
                         row = rowIndex + ConstantLookup.ConstantLookup2(1168800);
-                        if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(166713) + row.ToString()])), ""))
+                        if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(166713) + row.ToString()])), ""))
                         {
                             row = rowIndex + ConstantLookup.ConstantLookup2(1168804);
-                            if (SharedHolder1042.IsSecondarySource(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(166716) + row.ToString()]))), matchValue))
+                            if (SharedHolder1042.IsSecondarySource(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(166716) + row.ToString()]))), matchValue))
                             {
                                 row = rowIndex + ConstantLookup.ConstantLookup2(1168808);
-                                if (SharedHolder1042.IsSecondarySource(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(clsi.Cells[StringTable.LookupString(96867) + row.ToString()]))), gstin))
+                                if (SharedHolder1042.IsSecondarySource(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton2864.itjt(worksheet.Cells[StringTable.LookupString(96867) + row.ToString()]))), gstin))
                                 {
                                     // On a match, `found` is set outright, so the break check
                                     // below can end the scan at the first matching row.
@@ -329,7 +329,7 @@ namespace LORDADOR
                                     // Writes the GSTIN with the GSTINNOTAVLBL suffix into the same
                                     // column that ezju is read from. The party master below gets
                                     // the same text, so the sheet and the master agree.
-                                    Singleton1256.hcxt(clsi.Cells[StringTable.LookupString(166713) + row.ToString()], TextNormalizer.ayxq(gstin) + GlobalVariable.GSTINNOTAVLBL);
+                                    Singleton1256.hcxt(worksheet.Cells[StringTable.LookupString(166713) + row.ToString()], TextNormalizer.ayxq(gstin) + GlobalVariable.GSTINNOTAVLBL);
                                 }
                             }
                         }
@@ -346,7 +346,7 @@ namespace LORDADOR
                 row = currentRow + ConstantLookup.ConstantLookup2(1168828);
                 // The direct cast throws if the cell data is of another type. Null passes through
                 // to the check below.
-                register = (cls_AdvanceTaxRegister)InstanceHolder1186.jagp(clsi.Cells[StringTable.LookupString(166713) + row.ToString()]);
+                register = (cls_AdvanceTaxRegister)InstanceHolder1186.jagp(worksheet.Cells[StringTable.LookupString(166713) + row.ToString()]);
                 if (register != null)
                 {
                     // The master is written only when the register carries a party id above the
@@ -394,7 +394,7 @@ namespace LORDADOR
         {
             if (SingletonHolder22313.hjpy(actionButton))
             {
-                TextNormalizer.PeriodLoader(ref clsi, Holder323.ilyh(StringTable.LookupString(1045425), (object)Singleton2945.gdxs(clsi)), Color.Empty);
+                TextNormalizer.PeriodLoader(ref worksheet, Holder323.ilyh(StringTable.LookupString(1045425), (object)Singleton2945.gdxs(worksheet)), Color.Empty);
                 // Old errors are cleared before validation so the list shows only the results of
                 // this pass.
                 TidyGlacier.gfxm(errorList);

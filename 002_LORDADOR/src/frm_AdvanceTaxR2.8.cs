@@ -14,55 +14,6 @@ namespace LORDADOR
     public partial class frm_AdvanceTaxR2 : Form
     {
 
-        private void OnFormLoad2(object sender, EventArgs e)
-        {
-            Singletons.StatusBar.Show();
-            Singletons.StatusBar.SetCaption(StringTable.LookupString(382832));
-            Singletons.StatusBar.SetText(StringTable.LookupString(52926));
-            Sentinel0312.SetState(this.detailsGroup, ConstantLookup.ConstantLookup2(1168276));
-            TidyGlacier.Clear(errorList);
-            this.LoadPartyData();
-            this.LoadRegistersFromGrid();
-            // Nothing is refreshed, validated or saved unless registers were loaded and their
-            // count is above the threshold. SaveButton is still set at the end.
-            if (this.registers != null && InstanceHolder251.Count(this.registers) > ConstantLookup.ConstantLookup2(1168280))
-            {
-                // The && chain runs in order and stops at the first false step, so a failed
-                // refresh skips validation and loading. Any failure shows the error list instead.
-                if (this.RefreshReport() && this.ValidateRegisters2() && this.LoadRegisters())
-                {
-                    this.ApplyTaxRules();
-                    // B2BRegistered parties are saved only after SubmitRegisters succeeds. Other
-                    // party types are saved directly. The results of SaveRegisters are not used.
-                    if (GlobalVariable.Global_PartyMasterType == GSTUtility.PartyMasterType.B2BRegistered)
-                    {
-                        if (this.SubmitRegisters())
-                        {
-                            bool x = this.SaveRegisters();
-                        }
-                    }
-                    else
-                    {
-                        bool y = this.SaveRegisters();
-                    }
-                }
-                else
-                {
-                    // On failure the status bar is hidden, and the error list is bound to the
-                    // grid's row count and shown.
-                    Singletons.StatusBar.Hide();
-                    InstanceHolder17512.Bind(errorList, Singleton2945.GetRowCount(clsi));
-                    Sentinel2572.SetEnabled(SaveButton, ConstantLookup.ConstantLookup2(1168284) != 0);
-                    ComboLoader.SetText(this.statusLink, StringTable.LookupString(294391));
-                    InstanceHolder26113.Show(errorList);
-                    Sentinel0312.SetState(this.detailsGroup, ConstantLookup.ConstantLookup2(1168288));
-                }
-            }
-            // This runs on every path, so it sets the final enabled state of SaveButton, even
-            // after the failure branch has set it.
-            Sentinel2572.SetEnabled(SaveButton, ConstantLookup.ConstantLookup2(1168292) != 0);
-        }
-
         private void OnExitClick(object sender, EventArgs e)
         {
             WindowParser.Close(this);
@@ -76,7 +27,7 @@ namespace LORDADOR
             {
                 if (this.currentRow != ConstantLookup.ConstantLookup2(1168304))
                 {
-                    var cells = SharedHolder2672.GetCells(clsi);
+                    var cells = SharedHolder2672.GetCells(worksheet);
                     string column = StringTable.LookupString(166719);
                     int row = this.currentRow + ConstantLookup.ConstantLookup2(1168308);
                     // Removal runs only when the party cell of the selected row passes this test.
@@ -106,7 +57,7 @@ namespace LORDADOR
             SaveMatchContext context = new SaveMatchContext();
             GST_SaleRegisterMaster_BLL sale = InstanceHolder02911.Create();
             ArrayList targetlist = SingletonHolder22510.CreateList();
-            var cells = SharedHolder2672.GetCells(clsi);
+            var cells = SharedHolder2672.GetCells(worksheet);
             int row = this.currentRow + ConstantLookup.ConstantLookup2(1168324);
             context.Register = (cls_AdvanceTaxRegister)InstanceHolder1186.GetTag(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(166713), SingletonHolder0998.IntToText(ref row))));
             if (context.Register != null && Singleton2534.GetId(context.Register) > ConstantLookup.ConstantLookup2(1168328))
@@ -131,7 +82,7 @@ namespace LORDADOR
                 Sentinel111.SetDescription(log, SingletonHolder36011.Join(StringTable.LookupString(1043976), returnType.ToString()));
                 SelfInstanceHolder316.SetAction(log, ConstantLookup.ConstantLookup2(1168340));
                 returnType = (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(1168344);
-                if (InstanceHolder0576.Delete(sale, fiscalMonthId, clsa, section, returnType.ToString(), amountFrom, amountTo, targetlist, deltype, ref lastError, log))
+                if (InstanceHolder0576.Delete(sale, fiscalMonthId, financialYear, section, returnType.ToString(), amountFrom, amountTo, targetlist, deltype, ref lastError, log))
                 {
                     // With no unsaved changes, all the data is reloaded. Otherwise only the grid
                     // rows of registers matching the context are removed, so unsaved edits in
@@ -149,7 +100,7 @@ namespace LORDADOR
                             {
                                 // The row count is read again on every pass because DeleteRows
                                 // shrinks the grid inside the outer loop.
-                                for (int i = ConstantLookup.ConstantLookup2(1168352); i <= Singleton2945.GetRowCount(clsi); i += ConstantLookup.ConstantLookup2(1168364))
+                                for (int i = ConstantLookup.ConstantLookup2(1168352); i <= Singleton2945.GetRowCount(worksheet); i += ConstantLookup.ConstantLookup2(1168364))
                                 {
                                     // A grid row matches a register only when its party, PAN,
                                     // period and code cells all agree after Normalize and Clean.
@@ -162,7 +113,7 @@ namespace LORDADOR
                                     {
                                         // DeleteRows takes an index offset from the address row i
                                         // that the cell lookups use.
-                                        Sentinel332.DeleteRows(clsi, i - ConstantLookup.ConstantLookup2(1168356), ConstantLookup.ConstantLookup2(1168360));
+                                        Sentinel332.DeleteRows(worksheet, i - ConstantLookup.ConstantLookup2(1168356), ConstantLookup.ConstantLookup2(1168360));
                                         break;
                                     }
                                 }
@@ -190,7 +141,7 @@ namespace LORDADOR
             row = this.currentRow + ConstantLookup.ConstantLookup2(1168396);
             string gstin = InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(96867), SingletonHolder0998.IntToText(ref row)))));
             int index = ConstantLookup.ConstantLookup2(1168400);
-            while (index <= Singleton2945.GetRowCount(clsi))
+            while (index <= Singleton2945.GetRowCount(worksheet))
             {
                 // This path compares the cells with Normalize only, without the Clean step used on
                 // the stored-record path.
@@ -199,7 +150,7 @@ namespace LORDADOR
                     && IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(166716), SingletonHolder0998.IntToText(ref index)))))), InstanceHolder19710.Normalize(period))
                     && IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(96867), SingletonHolder0998.IntToText(ref index)))))), InstanceHolder19710.Normalize(gstin)))
                 {
-                    Sentinel332.DeleteRows(clsi, index - ConstantLookup.ConstantLookup2(1168404), ConstantLookup.ConstantLookup2(1168408));
+                    Sentinel332.DeleteRows(worksheet, index - ConstantLookup.ConstantLookup2(1168404), ConstantLookup.ConstantLookup2(1168408));
                     // After a deletion the scan starts again from the first row because the later
                     // rows have moved up. It ends because each restart follows a removal that
                     // shrinks the row count. Every row with the selected key is removed, not only
@@ -221,7 +172,7 @@ namespace LORDADOR
         private void DeleteRegister()
         {
             DeleteMatchContext context = new DeleteMatchContext();
-            var cells = SharedHolder2672.GetCells(clsi);
+            var cells = SharedHolder2672.GetCells(worksheet);
             int row = this.currentRow + ConstantLookup.ConstantLookup2(1168424);
             context.Register = (cls_AdvanceTaxRegister)InstanceHolder1186.GetTag(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(166713), SingletonHolder0998.IntToText(ref row))));
             if (context.Register != null && Singleton2534.GetId(context.Register) > ConstantLookup.ConstantLookup2(1168428))
@@ -246,14 +197,14 @@ namespace LORDADOR
                     Singleton0516.Fill(tax_del.Data_AdvanceTaxDetails, InstanceHolder13510.ToDetails(advanceTaxRegister));
                     tax_del.Data_AdvanceTaxDetails.deleterow = ConstantLookup.ConstantLookup2(1168440);
                     InstanceHolder21410.AddDetails(tax_del);
-                    for (int i = ConstantLookup.ConstantLookup2(1168444); i <= Singleton2945.GetRowCount(clsi); i += ConstantLookup.ConstantLookup2(1168456))
+                    for (int i = ConstantLookup.ConstantLookup2(1168444); i <= Singleton2945.GetRowCount(worksheet); i += ConstantLookup.ConstantLookup2(1168456))
                     {
                         if (IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(166719), SingletonHolder0998.IntToText(ref i)))))), InstanceHolder19710.Normalize(SharedInstanceHolder424.Get(advanceTaxRegister)))
                             && IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(166713), SingletonHolder0998.IntToText(ref i)))))), InstanceHolder19710.Normalize(GetPanText.Get(advanceTaxRegister)))
                             && IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(166716), SingletonHolder0998.IntToText(ref i)))))), InstanceHolder19710.Normalize(SingletonHolder38811.Get(advanceTaxRegister)))
                             && IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(96867), SingletonHolder0998.IntToText(ref i)))))), InstanceHolder19710.Normalize(SingletonHolder0738.Get(advanceTaxRegister))))
                         {
-                            Sentinel332.DeleteRows(clsi, i - ConstantLookup.ConstantLookup2(1168448), ConstantLookup.ConstantLookup2(1168452));
+                            Sentinel332.DeleteRows(worksheet, i - ConstantLookup.ConstantLookup2(1168448), ConstantLookup.ConstantLookup2(1168452));
                             break;
                         }
                     }
@@ -279,14 +230,14 @@ namespace LORDADOR
             row = this.currentRow + ConstantLookup.ConstantLookup2(1168488);
             string gstin = InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(96867), SingletonHolder0998.IntToText(ref row)))));
             int index = ConstantLookup.ConstantLookup2(1168492);
-            while (index <= Singleton2945.GetRowCount(clsi))
+            while (index <= Singleton2945.GetRowCount(worksheet))
             {
                 if (IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(166719), SingletonHolder0998.IntToText(ref index)))))), InstanceHolder19710.Normalize(party))
                     && IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(166713), SingletonHolder0998.IntToText(ref index)))))), InstanceHolder19710.Normalize(panno))
                     && IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(166716), SingletonHolder0998.IntToText(ref index)))))), InstanceHolder19710.Normalize(period))
                     && IsSecondarySource(InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetValue(PebbleKettleHolder.GetCell(cells, SingletonHolder36011.Join(StringTable.LookupString(96867), SingletonHolder0998.IntToText(ref index)))))), InstanceHolder19710.Normalize(gstin)))
                 {
-                    Sentinel332.DeleteRows(clsi, index - ConstantLookup.ConstantLookup2(1168496), ConstantLookup.ConstantLookup2(1168500));
+                    Sentinel332.DeleteRows(worksheet, index - ConstantLookup.ConstantLookup2(1168496), ConstantLookup.ConstantLookup2(1168500));
                     // The scan starts again from the first row after each deletion because the
                     // rows have moved up. Every row with the selected key is removed.
                     index = ConstantLookup.ConstantLookup2(1168492);

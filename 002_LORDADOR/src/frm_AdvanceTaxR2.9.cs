@@ -96,7 +96,7 @@ namespace LORDADOR
         /// </summary>
         private void RefreshSheet()
         {
-            clsi.Reset();
+            worksheet.Reset();
             BuildSheet();
         }
 
@@ -112,20 +112,20 @@ namespace LORDADOR
                         // The log and delete call must run before the sheet is cleared, because it
                         // collects its GUIDs from the cell tags of the rows it reads.
                         SaveAdvanceTaxLog();
-                        clsi.Ranges[StringTable.LookupString(1045425) + clsi.MaxContentRow.ToString()].IsReadonly = false;
-                        clsi.DeleteRangeData(StringTable.LookupString(1045425) + clsi.MaxContentRow.ToString());
+                        worksheet.Ranges[StringTable.LookupString(1045425) + worksheet.MaxContentRow.ToString()].IsReadonly = false;
+                        worksheet.DeleteRangeData(StringTable.LookupString(1045425) + worksheet.MaxContentRow.ToString());
                         ClearRemainingCells();
                         // Nulling the list sends a repeated delete down the path below, which
                         // clears cells without logging or deleting anything further.
                         registers = null;
-                        clsi.Ranges[StringTable.LookupString(1045425) + clsi.MaxContentRow.ToString()].Style.BackColor = System.Drawing.Color.FromArgb((int)byte.Parse("216"), (int)byte.Parse("230"), (int)byte.Parse("241"));
-                        clsi.Ranges[StringTable.LookupString(1045425) + clsi.MaxContentRow.ToString()].Border.All = RangeBorderStyle.SilverSolid;
+                        worksheet.Ranges[StringTable.LookupString(1045425) + worksheet.MaxContentRow.ToString()].Style.BackColor = System.Drawing.Color.FromArgb((int)byte.Parse("216"), (int)byte.Parse("230"), (int)byte.Parse("241"));
+                        worksheet.Ranges[StringTable.LookupString(1045425) + worksheet.MaxContentRow.ToString()].Border.All = RangeBorderStyle.SilverSolid;
                         // Returning here skips the information message shown when there were no
                         // registers.
                         return;
                     }
                 }
-                clsi.DeleteRangeData(StringTable.LookupString(1045425) + clsi.MaxContentRow.ToString());
+                worksheet.DeleteRangeData(StringTable.LookupString(1045425) + worksheet.MaxContentRow.ToString());
                 ClearRemainingCells();
                 DialogResult result = MessageBox.Show(StringTable.LookupString(1032390), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -144,9 +144,9 @@ namespace LORDADOR
 
             // Only rows from 4 up to the last content row are read, and the row number is appended
             // to the looked-up column prefix to form the cell address.
-            for (int i = 4; i <= clsi.MaxContentRow; i++)
+            for (int i = 4; i <= worksheet.MaxContentRow; i++)
             {
-                cls_AdvanceTaxRegister obj_cls_AdvanceTaxRegister = (cls_AdvanceTaxRegister)clsi.Cells[StringTable.LookupString(166713) + i.ToString()].Tag;
+                cls_AdvanceTaxRegister obj_cls_AdvanceTaxRegister = (cls_AdvanceTaxRegister)worksheet.Cells[StringTable.LookupString(166713) + i.ToString()].Tag;
 
                 if (obj_cls_AdvanceTaxRegister != null)
                 {
@@ -179,7 +179,7 @@ namespace LORDADOR
 
                     // lastError is passed by reference and holds the message shown when the call
                     // returns false.
-                    if (objGST_SaleRegister_BLL.DeleteData(fiscalMonthId, clsa, tableName, GSTUtility.ReturnType.GSTR1.ToString(), amountFrom, amountTo, arrGUID_GST, remarks, ref lastError, objLogTransaction) == true)
+                    if (objGST_SaleRegister_BLL.DeleteData(fiscalMonthId, financialYear, tableName, GSTUtility.ReturnType.GSTR1.ToString(), amountFrom, amountTo, arrGUID_GST, remarks, ref lastError, objLogTransaction) == true)
                     {
                         DialogResult result = MessageBox.Show("Data deleted successfully ", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -193,99 +193,16 @@ namespace LORDADOR
             objGST_SaleRegister_BLL = null;
             arrGUID_GST = null;
         }
-
-        /// <summary>
-        /// For each distinct GUID it marks a master row and every register with that GUID as
-        /// deleted. All of this is saved in a single Save at the end. registers must not be null
-        /// here, or Where throws.
-        /// </summary>
-        private void DeleteMatchedRecords()
-        {
-            GST_AdvanceTaxR2_BLL objGST_AdvanceTax_BLL = new GST_AdvanceTaxR2_BLL();
-            ArrayList arr = new ArrayList(); 
-            int cnt = 0;
-
-            for (int i = 4; i <= clsi.MaxContentRow; i++)
-            {
-                cls_AdvanceTaxRegister obj_cls_AdvanceTaxRegister = (cls_AdvanceTaxRegister)clsi.Cells[StringTable.LookupString(166713) + i.ToString()].Tag;
-
-                if (obj_cls_AdvanceTaxRegister != null)
-                {
-                    if (arr.Contains(obj_cls_AdvanceTaxRegister.GUID_GST))
-                    {
-                        continue;
-                    }
-
-                    arr.Add(obj_cls_AdvanceTaxRegister.GUID_GST);
-                    objGST_AdvanceTax_BLL.Data_AdvanceTaxMaster.AddRow(obj_cls_AdvanceTaxRegister.GUID_GST);
-                    objGST_AdvanceTax_BLL.Data_AdvanceTaxMaster.DeleteRow = 1;
-                    objGST_AdvanceTax_BLL.ModifyData();
-
-
-
-                    List<cls_AdvanceTaxRegister> elements = registers.Where(x => x.GUID_GST == obj_cls_AdvanceTaxRegister.GUID_GST).ToList<cls_AdvanceTaxRegister>();
-
-                    if (elements != null)
-                    {
-                        if (elements.Count > 0)
-                        {
-                            foreach (cls_AdvanceTaxRegister de in elements)
-                            {
-                                objGST_AdvanceTax_BLL.Data_AdvanceTaxDetails.AddRow(de);
-                                objGST_AdvanceTax_BLL.Data_AdvanceTaxDetails.deleterow = 1;
-                                objGST_AdvanceTax_BLL.ModifyData();
-                            }
-                            // Counts only GUIDs that matched at least one register, so Save is
-                            // skipped when nothing matched.
-                            cnt += 1;
-                            objGST_AdvanceTax_BLL.ModifyAndAdd();
-                        }
-                    }
-                }
-            }
-            if (cnt > 0)
-            {
-                if (objGST_AdvanceTax_BLL.Save(ref lastError) == true)
-                {
-                    DialogResult result = MessageBox.Show("Data deleted successfully ", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-                else
-                {
-                    DialogResult result = MessageBox.Show(lastError.ExceptionMsg, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
-
-        }
         #endregion
-
-        private void HandleKeyDownRefresh(System.Object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.F6)
-            {
-                WebsiteHelp();
-                // Marking the key as handled stops F6 from being processed further. The handler
-                // below does the same for another control.
-                e.Handled = true;
-            }
-        }
-
-        private void HandleKeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.F6)
-            {
-                WebsiteHelp();
-                e.Handled = true;
-            }
-        }
 
         private void ToggleAllItems(object sender, EventArgs e)
         {
             // The checkbox state sets both its caption and the check state of every listed period.
-            if (cluk.Checked == true)
+            if (checkBox1.Checked == true)
             {
-                cluk.Text = "<< Deselect All >>";
+                checkBox1.Text = "<< Deselect All >>";
                 ListViewItem item;
-                foreach (ListViewItem item_loopVariable in clty.Items)
+                foreach (ListViewItem item_loopVariable in listView1.Items)
                 {
                     item = item_loopVariable;
                     item.Checked = (bool)true;
@@ -294,9 +211,9 @@ namespace LORDADOR
 
             else
             {
-                cluk.Text = "<< Select All >>";
+                checkBox1.Text = "<< Select All >>";
                 ListViewItem item;
-                foreach (ListViewItem item_loopVariable in clty.Items)
+                foreach (ListViewItem item_loopVariable in listView1.Items)
                 {
                     item = item_loopVariable;
                     item.Checked = (bool)false;
