@@ -199,9 +199,9 @@ namespace LORDADOR
                         + StringTable.LookupString(127944));
 
                     sb.Append(StringTable.LookupString(821591)
-                        + (Convert.ToDecimal(caql.Text) > ConstantLookup.DecimalConstant(749584) ? StringTable.LookupString(546205) : Convert.ToDecimal(caql.Text) == ConstantLookup.DecimalConstant(749592) ? StringTable.LookupString(821794) : StringTable.LookupString(821781))
+                        + (Convert.ToDecimal(txtTotalTax.Text) > ConstantLookup.DecimalConstant(749584) ? StringTable.LookupString(546205) : Convert.ToDecimal(txtTotalTax.Text) == ConstantLookup.DecimalConstant(749592) ? StringTable.LookupString(821794) : StringTable.LookupString(821781))
                         + StringTable.LookupString(546267)
-                        + Convert.ToString(caql.Text)
+                        + Convert.ToString(txtTotalTax.Text)
                         + StringTable.LookupString(127944));
 
                     sb.Append(StringTable.LookupString(821591)
@@ -211,9 +211,9 @@ namespace LORDADOR
                         + StringTable.LookupString(127944));
 
                     sb.Append(StringTable.LookupString(821591)
-                        + (Convert.ToDecimal(caru.Text) > ConstantLookup.DecimalConstant(749664) ? StringTable.LookupString(546205) : Convert.ToDecimal(caru.Text) == ConstantLookup.DecimalConstant(749672) ? StringTable.LookupString(821794) : StringTable.LookupString(821781))
+                        + (Convert.ToDecimal(webtxtSlNo.Text) > ConstantLookup.DecimalConstant(749664) ? StringTable.LookupString(546205) : Convert.ToDecimal(webtxtSlNo.Text) == ConstantLookup.DecimalConstant(749672) ? StringTable.LookupString(821794) : StringTable.LookupString(821781))
                         + StringTable.LookupString(546267)
-                        + Convert.ToString(caru.Text)
+                        + Convert.ToString(webtxtSlNo.Text)
                         + StringTable.LookupString(127944));
 
                     sb.Append(StringTable.LookupString(127768));

@@ -246,7 +246,7 @@ namespace LORDADOR
 					return;
 				}
 				RunBackgroundAsync();
-				detailsSaver.bcxw(Global_AsseesseID, lastSavedId, Fyear);
+				SaveYearDetails(detailsSaver);
 			}
 			else
 			{

@@ -13,18 +13,18 @@ namespace LORDADOR
         /// </summary>
         partial void UpdateDifferences()
         {
-            // Each amount is read from the grid's data source using its own key and parsed with a
-            // second key. Lines alternate between the summary grid and the detail grid, so each
+            // Each amount is the cell at its own row and column of the grid, read as a number
+            // below. Lines alternate between the summary grid and the detail grid, so each
             // head is a pair. Keep the pairs aligned, or one head will be compared against
             // another.
-            double summary1 = Singleton3246.ToAmount(InstanceHolder054.ToText(Sentinel2392.Compute(SharedHolder408.GetDataSource(this.summaryGrid), ConstantLookup.ConstantLookup2(743872))), ConstantLookup.ConstantLookup2(743876));
-            double detail1 = Singleton3246.ToAmount(InstanceHolder054.ToText(Sentinel2392.Compute(SharedHolder408.GetDataSource(this.detailGrid), ConstantLookup.ConstantLookup2(743880))), ConstantLookup.ConstantLookup2(743884));
-            double summary2 = Singleton3246.ToAmount(InstanceHolder054.ToText(Sentinel2392.Compute(SharedHolder408.GetDataSource(this.summaryGrid), ConstantLookup.ConstantLookup2(743888))), ConstantLookup.ConstantLookup2(743892));
-            double detail2 = Singleton3246.ToAmount(InstanceHolder054.ToText(Sentinel2392.Compute(SharedHolder408.GetDataSource(this.detailGrid), ConstantLookup.ConstantLookup2(743896))), ConstantLookup.ConstantLookup2(743900));
-            double summary3 = Singleton3246.ToAmount(InstanceHolder054.ToText(Sentinel2392.Compute(SharedHolder408.GetDataSource(this.summaryGrid), ConstantLookup.ConstantLookup2(743904))), ConstantLookup.ConstantLookup2(743908));
-            double detail3 = Singleton3246.ToAmount(InstanceHolder054.ToText(Sentinel2392.Compute(SharedHolder408.GetDataSource(this.detailGrid), ConstantLookup.ConstantLookup2(743912))), ConstantLookup.ConstantLookup2(743916));
-            double summary4 = Singleton3246.ToAmount(InstanceHolder054.ToText(Sentinel2392.Compute(SharedHolder408.GetDataSource(this.summaryGrid), ConstantLookup.ConstantLookup2(743920))), ConstantLookup.ConstantLookup2(743924));
-            double detail4 = Singleton3246.ToAmount(InstanceHolder054.ToText(Sentinel2392.Compute(SharedHolder408.GetDataSource(this.detailGrid), ConstantLookup.ConstantLookup2(743928))), ConstantLookup.ConstantLookup2(743932));
+            DataGridViewCell summary1 = Singleton3246.ToAmount(InstanceHolder054.ToText(Sentinel2392.Compute(SharedHolder408.GetDataSource(this.summaryGrid), ConstantLookup.ConstantLookup2(743872))), ConstantLookup.ConstantLookup2(743876));
+            DataGridViewCell detail1 = Singleton3246.ToAmount(InstanceHolder054.ToText(Sentinel2392.Compute(SharedHolder408.GetDataSource(this.detailGrid), ConstantLookup.ConstantLookup2(743880))), ConstantLookup.ConstantLookup2(743884));
+            DataGridViewCell summary2 = Singleton3246.ToAmount(InstanceHolder054.ToText(Sentinel2392.Compute(SharedHolder408.GetDataSource(this.summaryGrid), ConstantLookup.ConstantLookup2(743888))), ConstantLookup.ConstantLookup2(743892));
+            DataGridViewCell detail2 = Singleton3246.ToAmount(InstanceHolder054.ToText(Sentinel2392.Compute(SharedHolder408.GetDataSource(this.detailGrid), ConstantLookup.ConstantLookup2(743896))), ConstantLookup.ConstantLookup2(743900));
+            DataGridViewCell summary3 = Singleton3246.ToAmount(InstanceHolder054.ToText(Sentinel2392.Compute(SharedHolder408.GetDataSource(this.summaryGrid), ConstantLookup.ConstantLookup2(743904))), ConstantLookup.ConstantLookup2(743908));
+            DataGridViewCell detail3 = Singleton3246.ToAmount(InstanceHolder054.ToText(Sentinel2392.Compute(SharedHolder408.GetDataSource(this.detailGrid), ConstantLookup.ConstantLookup2(743912))), ConstantLookup.ConstantLookup2(743916));
+            DataGridViewCell summary4 = Singleton3246.ToAmount(InstanceHolder054.ToText(Sentinel2392.Compute(SharedHolder408.GetDataSource(this.summaryGrid), ConstantLookup.ConstantLookup2(743920))), ConstantLookup.ConstantLookup2(743924));
+            DataGridViewCell detail4 = Singleton3246.ToAmount(InstanceHolder054.ToText(Sentinel2392.Compute(SharedHolder408.GetDataSource(this.detailGrid), ConstantLookup.ConstantLookup2(743928))), ConstantLookup.ConstantLookup2(743932));
             // The sign is fixed as summary minus detail. For example, 1200.50 - 1000.00 = 200.50,
             // which is a positive difference and gets the positive colour.
             double difference1 = SharedHolder175.ToDouble(SingletonHolder27611.Box(summary1)) - SharedHolder175.ToDouble(SingletonHolder27611.Box(detail1));
@@ -33,11 +33,11 @@ namespace LORDADOR
             double difference4 = SharedHolder175.ToDouble(SingletonHolder27611.Box(summary4)) - SharedHolder175.ToDouble(SingletonHolder27611.Box(detail4));
             ComboLoader.SetText(this.searchTextBox, InstanceHolder1607.AsString(InstanceHolder019.Format(ref difference1, StringTable.LookupString(140918))));
             ComboLoader.SetText(this.amountTextBox, InstanceHolder1607.AsString(InstanceHolder019.Format(ref difference2, StringTable.LookupString(140918))));
-            ComboLoader.SetText(this.caql, InstanceHolder1607.AsString(InstanceHolder019.Format(ref difference3, StringTable.LookupString(140918))));
+            ComboLoader.SetText(this.txtTotalTax, InstanceHolder1607.AsString(InstanceHolder019.Format(ref difference3, StringTable.LookupString(140918))));
             // totalTextBox shows only the fourth head's difference. The sum of all four goes to
-            // caru below.
+            // webtxtSlNo below.
             ComboLoader.SetText(this.totalTextBox, InstanceHolder1607.AsString(InstanceHolder019.Format(ref difference4, StringTable.LookupString(140918))));
-            WebTextBox totalBox = this.caru;
+            WebTextBox totalBox = this.webtxtSlNo;
             // This is the sum of the unrounded differences, so it can differ in the last shown
             // digit from adding the four displayed values.
             double totalDifference = SharedHolder175.ToDouble(difference1 + difference2 + difference3 + difference4);
@@ -84,19 +84,19 @@ namespace LORDADOR
             }
             if (SharedHolder175.ToDouble(InstanceHolder019.Format(ref difference3, StringTable.LookupString(140918))) > ConstantLookup.GetNumber(743984))
             {
-                InstanceHolder3458.SetForeColor(this.caql, SingletonHolder05217.GetPositiveColor());
+                InstanceHolder3458.SetForeColor(this.txtTotalTax, SingletonHolder05217.GetPositiveColor());
             }
             else
             {
                 if (SharedHolder175.ToDouble(InstanceHolder019.Format(ref difference3, StringTable.LookupString(140918))) == ConstantLookup.GetNumber(743992))
                 {
-                    InstanceHolder3458.SetForeColor(this.caql, SingletonHolder4119.GetNeutralColor());
+                    InstanceHolder3458.SetForeColor(this.txtTotalTax, SingletonHolder4119.GetNeutralColor());
                 }
                 else
                 {
                     if (SharedHolder175.ToDouble(InstanceHolder019.Format(ref difference3, StringTable.LookupString(140918))) < ConstantLookup.GetNumber(744000))
                     {
-                        InstanceHolder3458.SetForeColor(this.caql, Holder026.GetNegativeColor());
+                        InstanceHolder3458.SetForeColor(this.txtTotalTax, Holder026.GetNegativeColor());
                     }
                 }
             }
@@ -123,21 +123,21 @@ namespace LORDADOR
             double grandTotal = difference1 + difference2 + difference3 + difference4;
             if (SharedHolder175.ToDouble(InstanceHolder019.Format(ref grandTotal, StringTable.LookupString(140918))) > ConstantLookup.GetNumber(744032))
             {
-                InstanceHolder3458.SetForeColor(this.caru, SingletonHolder05217.GetPositiveColor());
-                // caru is the last box coloured, so returning here only skips the remaining tests
+                InstanceHolder3458.SetForeColor(this.webtxtSlNo, SingletonHolder05217.GetPositiveColor());
+                // webtxtSlNo is the last box coloured, so returning here only skips the remaining tests
                 // for it.
                 return;
             }
             grandTotal = difference1 + difference2 + difference3 + difference4;
             if (SharedHolder175.ToDouble(InstanceHolder019.Format(ref grandTotal, StringTable.LookupString(140918))) == ConstantLookup.GetNumber(744040))
             {
-                InstanceHolder3458.SetForeColor(this.caru, SingletonHolder4119.GetNeutralColor());
+                InstanceHolder3458.SetForeColor(this.webtxtSlNo, SingletonHolder4119.GetNeutralColor());
                 return;
             }
             grandTotal = difference1 + difference2 + difference3 + difference4;
             if (SharedHolder175.ToDouble(InstanceHolder019.Format(ref grandTotal, StringTable.LookupString(140918))) < ConstantLookup.GetNumber(744048))
             {
-                InstanceHolder3458.SetForeColor(this.caru, Holder026.GetNegativeColor());
+                InstanceHolder3458.SetForeColor(this.webtxtSlNo, Holder026.GetNegativeColor());
             }
         }
     }

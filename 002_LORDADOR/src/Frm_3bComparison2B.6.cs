@@ -324,9 +324,9 @@ namespace LORDADOR
                 // recomputed from the grids here.
                 DrTotal[ConstantLookup.ConstantLookup2(745268)] = searchTextBox.Text;
                 DrTotal[ConstantLookup.ConstantLookup2(745272)] = amountTextBox.Text;
-                DrTotal[ConstantLookup.ConstantLookup2(745276)] = caql.Text;
+                DrTotal[ConstantLookup.ConstantLookup2(745276)] = txtTotalTax.Text;
                 DrTotal[ConstantLookup.ConstantLookup2(745280)] = totalTextBox.Text;
-                DrTotal[ConstantLookup.ConstantLookup2(745284)] = caru.Text;
+                DrTotal[ConstantLookup.ConstantLookup2(745284)] = webtxtSlNo.Text;
                 totalsTable.Rows.Add(DrTotal);
 
                 ReportBase report = new ReportBase();

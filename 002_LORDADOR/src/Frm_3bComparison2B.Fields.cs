@@ -12,10 +12,8 @@ namespace LORDADOR
         private global::System.Collections.ArrayList caph;
         private string capl;
         private string capm;
-        internal global::System.Windows.Forms.Control caql;
         private global::System.Windows.Forms.Control care;
         private global::System.Windows.Forms.Control carh;
-        internal global::WebControl.WebTextBox caru;
         private long companyId;
         internal global::LORDADOR.gst_ITCYearly3bReport currentRow;
         private global::System.Data.DataSet dt_Party_DtsL;

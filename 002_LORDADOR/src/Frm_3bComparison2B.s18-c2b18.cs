@@ -117,5 +117,7 @@ namespace LORDADOR
         partial void UpdateDifferences();
 
         partial void LoadReport();
+
+        partial void SaveYearDetails(Singletons.DetailsSaver detailsSaver);
     }
 }

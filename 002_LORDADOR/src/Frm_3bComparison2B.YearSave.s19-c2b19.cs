@@ -1,0 +1,13 @@
+// The step of Frm_3bComparison2B.3's sendoptionYearly that saves the year after the GSTR-2B download, split
+// off as it stands (session 19): DetailsSaver.bcxw(assessee, premise, year) has no body in any file, and no
+// caller shows what it saves. This part waits for it; until then the step does nothing.
+namespace LORDADOR
+{
+    public partial class Frm_3bComparison2B
+    {
+        partial void SaveYearDetails(Singletons.DetailsSaver detailsSaver)
+        {
+            detailsSaver.bcxw(Global_AsseesseID, lastSavedId, Global_Year);
+        }
+    }
+}
