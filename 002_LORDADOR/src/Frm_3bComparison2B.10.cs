@@ -27,9 +27,9 @@ namespace LORDADOR
         /// </summary>
         private void ExportToExcel(string savingPath)
         {
-            BusyWindow.Busy();
-            BusyWindow.SetMessage1(StringTable.LookupString(358592));
-            BusyWindow.SetMessage2(StringTable.LookupString(53112));
+            Singletons.StatusBar.Show();
+            Singletons.StatusBar.SetCaption(StringTable.LookupString(358592));
+            Singletons.StatusBar.SetMessage(StringTable.LookupString(53112));
 
             var sb = new StringBuilder();
             // The CLSID comes from the string table and the result is cast to Excel.Application,
@@ -48,7 +48,7 @@ namespace LORDADOR
                 sb.Append(StringTable.LookupString(816751) + Singleton2336.GetHeaderText() + StringTable.LookupString(127944));
                 sb.Append(StringTable.LookupString(816891));
                 sb.Append(StringTable.LookupString(817021));
-                sb.Append(StringTable.LookupString(817199) + TextNormalizer.ShowFormDefaults(caow) + StringTable.LookupString(127944));
+                sb.Append(StringTable.LookupString(817199) + TextNormalizer.ShowFormDefaults(Global_Year) + StringTable.LookupString(127944));
                 sb.Append(StringTable.LookupString(127768));
                 sb.Append(StringTable.LookupString(126793));
                 sb.Append(StringTable.LookupString(817339));
@@ -60,13 +60,13 @@ namespace LORDADOR
                 string period = "";
                 // When only the first period box counts, the header shows that one value.
                 // Otherwise it shows both boxes joined by a separator.
-                if (SharedHolder1042.IsSecondarySource(carg.Text, carf.Text))
+                if (SharedHolder1042.IsSecondarySource(cmbYear.Text, cmbMonth.Text))
                 {
-                    period = carg.Text;
+                    period = cmbYear.Text;
                 }
                 else
                 {
-                    period = carg.Text + StringTable.LookupString(72934) + carf.Text;
+                    period = cmbYear.Text + StringTable.LookupString(72934) + cmbMonth.Text;
                 }
 
                 sb.Append(StringTable.LookupString(817199) + period + StringTable.LookupString(127944));
@@ -223,7 +223,7 @@ namespace LORDADOR
                 sb.Append(StringTable.LookupString(360414));
                 sb.Append(StringTable.LookupString(360429));
 
-                BusyWindow.SetMessage1(StringTable.LookupString(360444));
+                Singletons.StatusBar.SetCaption(StringTable.LookupString(360444));
 
                 // The intermediate file has a fixed name in the startup folder, so each export
                 // overwrites the previous one.
@@ -234,7 +234,7 @@ namespace LORDADOR
                 MessageBox.Show(StringTable.LookupString(459108), StringTable.LookupString(54827));
                 GC.Collect();
 
-                BusyWindow.SetMessage1(StringTable.LookupString(360530));
+                Singletons.StatusBar.SetCaption(StringTable.LookupString(360530));
 
                 // Excel opens the markup file and converts it. SaveAs then writes the real
                 // workbook with exclusive access.
@@ -260,7 +260,7 @@ namespace LORDADOR
                 // savingPath passes. Process.Start runs whatever answer the dialog returns.
                 if (InstanceHolder27612.IsPrimarySource(savingPath, ""))
                 {
-                    BusyWindow.Close();
+                    Singletons.StatusBar.Close();
 
                     DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(546383),
                         GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Information);
@@ -272,14 +272,14 @@ namespace LORDADOR
             {
                 // Closes the busy window before the error box appears, so the error message is not
                 // left behind it.
-                BusyWindow.Close();
+                Singletons.StatusBar.Close();
 
                 MessageBox.Show(ex.Message, StringTable.LookupString(54827));
             }
             sb = null;
             // Runs after both the success path and the catch, so the busy window closes even when
             // the open-file branch was skipped.
-            BusyWindow.Close();
+            Singletons.StatusBar.Close();
         }
 
         /// <summary>
@@ -334,10 +334,10 @@ namespace LORDADOR
         {
             if (disposing)
             {
-                // capp is released only on an explicit Dispose, never from finalization.
-                if (capp != null)
+                // components is released only on an explicit Dispose, never from finalization.
+                if (components != null)
                 {
-                    capp.Dispose();
+                    components.Dispose();
                 }
             }
             base.Dispose(disposing);

@@ -103,15 +103,15 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// capd is filled by reference during the fetch and decides the outcome. The label is
-        /// filled only when capd's status passes the check and the named table has rows. Otherwise
-        /// the message held in capd is passed to hbzx and shown in a message box.
+        /// myWebtelException is filled by reference during the fetch and decides the outcome. The label is
+        /// filled only when myWebtelException's status passes the check and the named table has rows. Otherwise
+        /// the message held in myWebtelException is passed to hbzx and shown in a message box.
         /// </summary>
         partial void LoadReport()
         {
-            DataSet ds = SingletonHolder11413.hkoh(SharedInstanceHolder039.ifzt(), caoy, lastSavedId, caow, caox, ReturnType.GSTR3B, ReturnModule.GSTR2B, ref capd);
+            DataSet ds = SingletonHolder11413.hkoh(SharedInstanceHolder039.ifzt(), Global_AsseesseID, lastSavedId, Global_Year, caox, ReturnType.GSTR3B, ReturnModule.GSTR2B, ref myWebtelException);
 
-            if (SharedHolder1042.IsSecondarySource(Singleton2866.hdkl(capd), StringTable.LookupString(83806)))
+            if (SharedHolder1042.IsSecondarySource(Singleton2866.hdkl(myWebtelException), StringTable.LookupString(83806)))
             {
                 if (ds != null)
                 {
@@ -143,8 +143,8 @@ namespace LORDADOR
             }
 
             detailLabel.Visible = ConstantLookup.ConstantLookup2(745028) != 0;
-            SingletonHolder23811.hbzx(InstanceHolder03314.haoy(capd));
-            MessageBox.Show(InstanceHolder03314.haoy(capd), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            SingletonHolder23811.hbzx(InstanceHolder03314.haoy(myWebtelException));
+            MessageBox.Show(InstanceHolder03314.haoy(myWebtelException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void OnPrintClick(object sender, EventArgs e)
@@ -172,7 +172,7 @@ namespace LORDADOR
             bool processed = ConstantLookup.ConstantLookup2(745052) != 0;
 
             // The out parameters overwrite every default above except confirmed and processed.
-            TextNormalizer.PeriodLoader(caoy, lastSavedId, caow, caox, ReturnType.GSTR3B, ReturnModule.GSTR2B, out accountId, out lastDate, out fromText, out toText, out accountNo);
+            TextNormalizer.PeriodLoader(Global_AsseesseID, lastSavedId, Global_Year, caox, ReturnType.GSTR3B, ReturnModule.GSTR2B, out accountId, out lastDate, out fromText, out toText, out accountNo);
 
             // The prompt is used only when both checks here hold. Even then, if the value from
             // iues is already past lastDate, processing starts without asking.
@@ -236,7 +236,7 @@ namespace LORDADOR
             DetailsSaver saver = new DetailsSaver();
             // This passes the same four period fields as LoadReport and PeriodLoader, so all of
             // them act on the same selection.
-            saver.bcxw(caoy, lastSavedId, caow, caox, ConstantLookup.ConstantLookup2(745124), ConstantLookup.ConstantLookup2(745128));
+            saver.bcxw(Global_AsseesseID, lastSavedId, Global_Year, caox, ConstantLookup.ConstantLookup2(745124), ConstantLookup.ConstantLookup2(745128));
         }
 
         /// <summary>
@@ -244,7 +244,7 @@ namespace LORDADOR
         /// </summary>
         private bool ProcessAccount(string accountId, long accountNo)
         {
-            return new DetailsSaver().bcxx(caoy, lastSavedId, caow, caox, accountId, accountNo, ConstantLookup.ConstantLookup2(745132) != 0);
+            return new DetailsSaver().bcxx(Global_AsseesseID, lastSavedId, Global_Year, caox, accountId, accountNo, ConstantLookup.ConstantLookup2(745132) != 0);
         }
 
         private void ExportTables(object sender, EventArgs e)
@@ -405,19 +405,19 @@ namespace LORDADOR
                         }
                         else if (SharedHolder1042.IsSecondarySource(Sentinel409.izgm(SharedInstanceHolder2072.gexw(nodes[ConstantLookup.ConstantLookup2(745388)])), Sentinel409.izgn(StringTable.LookupString(427968))))
                         {
-                            report.ayee(nodes[ConstantLookup.ConstantLookup2(745392)], TextNormalizer.ShowFormDefaults(caow));
+                            report.ayee(nodes[ConstantLookup.ConstantLookup2(745392)], TextNormalizer.ShowFormDefaults(Global_Year));
                         }
                         else if (SharedHolder1042.IsSecondarySource(Sentinel409.izgm(SharedInstanceHolder2072.gexw(nodes[ConstantLookup.ConstantLookup2(745396)])), Sentinel409.izgn(StringTable.LookupString(439725))))
                         {
                             // When the two selector texts pass the check, a single value is
                             // printed. Otherwise both are joined with a separator.
-                            if (SharedHolder1042.IsSecondarySource(carg.Text, carf.Text))
+                            if (SharedHolder1042.IsSecondarySource(cmbYear.Text, cmbMonth.Text))
                             {
-                                report.ayee(nodes[ConstantLookup.ConstantLookup2(745400)], carg.Text);
+                                report.ayee(nodes[ConstantLookup.ConstantLookup2(745400)], cmbYear.Text);
                             }
                             else
                             {
-                                report.ayee(nodes[ConstantLookup.ConstantLookup2(745404)], carg.Text + StringTable.LookupString(72934) + carf.Text);
+                                report.ayee(nodes[ConstantLookup.ConstantLookup2(745404)], cmbYear.Text + StringTable.LookupString(72934) + cmbMonth.Text);
                             }
                         }
                         else if (totalsTable.Columns.Contains(SharedInstanceHolder2072.gexw(nodes[ConstantLookup.ConstantLookup2(745408)])))
@@ -466,23 +466,23 @@ namespace LORDADOR
             am.ProcessStatus("download starts");
             am.ProcessSubStatus("Preparation Starts");
             int[] MonthList = null;
-            // MonthList stays null when capb, its tables or the "Table" table is missing or has no
+            // MonthList stays null when MyDataSet, its tables or the "Table" table is missing or has no
             // rows. The annual form then receives null.
-            if (capb != null)
+            if (MyDataSet != null)
             {
-                if (capb.Tables != null)
+                if (MyDataSet.Tables != null)
                 {
-                    if (capb.Tables["Table"] != null)
+                    if (MyDataSet.Tables["Table"] != null)
                     {
-                        if (capb.Tables["Table"].Rows.Count > 0)
+                        if (MyDataSet.Tables["Table"].Rows.Count > 0)
                         {
-                            MonthList = new int[capb.Tables["Table"].Rows.Count];
+                            MonthList = new int[MyDataSet.Tables["Table"].Rows.Count];
 
-                            for (int i = 0; i < capb.Tables["Table"].Rows.Count; i++)
+                            for (int i = 0; i < MyDataSet.Tables["Table"].Rows.Count; i++)
                             {
                                 // Each month comes from a fixed column of the matching row,
                                 // converted with StringToInt.
-                                MonthList[i] = Utility.StringToInt(capb.Tables["Table"].Rows[i][ConstantLookup.ConstantLookup2(745460)].ToString());
+                                MonthList[i] = Utility.StringToInt(MyDataSet.Tables["Table"].Rows[i][ConstantLookup.ConstantLookup2(745460)].ToString());
                             }
                         }
                     }
@@ -491,7 +491,7 @@ namespace LORDADOR
 
             Frm_GSTR2AAnnual frm = new Frm_GSTR2AAnnual();
             SingletonHolder01116.jedh(frm, SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), SharedInstanceHolder294.iigm(),
-                                      Utility.StringToInt(carg.SelectedValue.ToString()), Utility.StringToInt(carf.SelectedValue.ToString()), MonthList);
+                                      Utility.StringToInt(cmbYear.SelectedValue.ToString()), Utility.StringToInt(cmbMonth.SelectedValue.ToString()), MonthList);
             // ShowDialog is modal, so EndProcess below runs only after the annual form closes.
             frm.ShowDialog();
 
@@ -500,24 +500,24 @@ namespace LORDADOR
 
         partial void ReloadData()
         {
-            capb = AllClasses.GetRetPeriodList();
+            MyDataSet = AllClasses.GetRetPeriodList();
             inwardIsdSupplyBll = new InwsupfromISD_BLL();
-            // capd is passed by reference and may be changed by this load, as in LoadReport.
-            capb = aqpb.jdsr(inwardIsdSupplyBll, caoy, lastSavedId, caow, capm, ref capd);
+            // myWebtelException is passed by reference and may be changed by this load, as in LoadReport.
+            MyDataSet = aqpb.jdsr(inwardIsdSupplyBll, Global_AsseesseID, lastSavedId, Global_Year, capm, ref myWebtelException);
             // The BLL instance is used only for this load. Clearing the field keeps the form from
             // holding on to it.
             inwardIsdSupplyBll = null;
         }
 
         /// <summary>
-        /// ProcessReturnCases runs only when capb is loaded and holds the named table. Otherwise
+        /// ProcessReturnCases runs only when MyDataSet is loaded and holds the named table. Otherwise
         /// this method does nothing.
         /// </summary>
         partial void RefreshIfLoaded()
         {
-            if (capb != null)
+            if (MyDataSet != null)
             {
-                if (capb.Tables[StringTable.LookupString(116339)] != null)
+                if (MyDataSet.Tables[StringTable.LookupString(116339)] != null)
                 {
                     ProcessReturnCases();
                 }

@@ -34,9 +34,9 @@ namespace LORDADOR
             var date_of_transaction = Convert.ToInt32(Method.currenttime().ToString(StringTable.LookupString(69130)));
             var tx_time = Method.currenttime().ToString("HH:mm:ss");
 
-            // This only adds the text row to caph. It combines lastSavedId, caoy and caow with the
+            // This only adds the text row to arr. It combines lastSavedId, Global_AsseesseID and Global_Year with the
             // caller's values.
-            caph.Add(StringTable.LookupString(452644) + lastSavedId + "," + caoy + "," + caow
+            arr.Add(StringTable.LookupString(452644) + lastSavedId + "," + Global_AsseesseID + "," + Global_Year
                 + StringTable.LookupString(115043) + description
                 + StringTable.LookupString(116622) + tx_type
                 + StringTable.LookupString(115038) + date_of_transaction
@@ -50,15 +50,15 @@ namespace LORDADOR
 
         #region Month Loop
         /// <summary>
-        /// Fills capl with two-digit month codes from carg through carf, in loop order.
+        /// Fills ArrlistPeriod with two-digit month codes from cmbYear through cmbMonth, in loop order.
         /// </summary>
         partial void BuildPeriodCodes()
         {
-            capl = new string[12];
+            ArrlistPeriod = new string[12];
             capm = "";
-            if (carf.GetDataIntSource() >= carg.GetDataIntSource())
+            if (cmbMonth.GetDataIntSource() >= cmbYear.GetDataIntSource())
             {
-                for (int j = carg.GetDataIntSource(); j <= carf.GetDataIntSource(); j++)
+                for (int j = cmbYear.GetDataIntSource(); j <= cmbMonth.GetDataIntSource(); j++)
                 {
                     if (j == 13)
                     {
@@ -75,12 +75,12 @@ namespace LORDADOR
                     }
                 }
             }
-            else if (carf.GetDataIntSource() < 4)
+            else if (cmbMonth.GetDataIntSource() < 4)
             {
-                // Here carf is below carg and under 4, so the span wraps past December. For
-                // example, carg 10 and carf 2 give "10,11,12,01,02". If carf is below carg but 4
+                // Here cmbMonth is below cmbYear and under 4, so the span wraps past December. For
+                // example, cmbYear 10 and cmbMonth 2 give "10,11,12,01,02". If cmbMonth is below cmbYear but 4
                 // or more, no code is added.
-                for (int j = carg.GetDataIntSource(); j <= 12; j++)
+                for (int j = cmbYear.GetDataIntSource(); j <= 12; j++)
                 {
                     if (capm.Trim().Length == 0)
                     {
@@ -91,7 +91,7 @@ namespace LORDADOR
                         capm = capm + "," + j.ToString("00");
                     }
                 }
-                for (int j = 1; j <= carf.GetDataIntSource(); j++)
+                for (int j = 1; j <= cmbMonth.GetDataIntSource(); j++)
                 {
                     if (capm.Trim().Length == 0)
                     {
@@ -103,34 +103,34 @@ namespace LORDADOR
                     }
                 }
             }
-            // When no code was added, Split returns one empty string, so capl still has one
+            // When no code was added, Split returns one empty string, so ArrlistPeriod still has one
             // element.
-            capl = capm.Split(',');
+            ArrlistPeriod = capm.Split(',');
         }
         #endregion
 
         #region Load 2B
         partial void LoadGstr2bDetails()
         {
-            // If the dataset, table or rows are missing, capi is left as it was. Otherwise results
-            // are added to what capi already holds.
-            if (capb != null)
+            // If the dataset, table or rows are missing, myGSTR2B_GetAllDetails_list is left as it was. Otherwise results
+            // are added to what myGSTR2B_GetAllDetails_list already holds.
+            if (MyDataSet != null)
             {
-                if (capb.Tables["txDetailstable"] != null)
+                if (MyDataSet.Tables["txDetailstable"] != null)
                 {
-                    if (capb.Tables["txDetailstable"].Rows.Count > 0)
+                    if (MyDataSet.Tables["txDetailstable"].Rows.Count > 0)
                     {
-                        for (int i = 0; i < capl.Length; i++)
+                        for (int i = 0; i < ArrlistPeriod.Length; i++)
                         {
-                            DataRow[] drs = capb.Tables["txDetailstable"].Select("responseFP='" + ObjFormattinFunctions.NullToInt(capl[i])
+                            DataRow[] drs = MyDataSet.Tables["txDetailstable"].Select("responseFP='" + ObjFormattinFunctions.NullToInt(ArrlistPeriod[i])
                                 + StringTable.LookupString(206787) + ConstantLookup.ConstantLookup2(745744)
                                 + StringTable.LookupString(225422) + ConstantLookup.ConstantLookup2(745756));
                             // Only the first matching row per month is read. Months without a row
-                            // add nothing, so capi can be shorter than capl and its indexes need
+                            // add nothing, so myGSTR2B_GetAllDetails_list can be shorter than ArrlistPeriod and its indexes need
                             // not match.
                             if (drs != null && drs.Length > 0)
                             {
-                                capi.Add(JsonConvert.DeserializeObject<GSTR2B_GetAllDetails>(drs[0]["RESPONSEDATA"].ToObject<string>()));
+                                myGSTR2B_GetAllDetails_list.Add(JsonConvert.DeserializeObject<GSTR2B_GetAllDetails>(drs[0]["RESPONSEDATA"].ToObject<string>()));
                             }
                         }
                     }

@@ -9,14 +9,14 @@ namespace LORDADOR
     {
         /// <summary>
         /// Shows the yearly comparison report as a modal dialog. The header comes from the
-        /// company's name, address, TIN and CIN, plus capl and capm.
+        /// company's name, address, TIN and CIN, plus ArrlistPeriod and capm.
         /// </summary>
         private void OnPrintClick2(object sender, EventArgs e)
         {
             frm_Report3Bvs2bYearly s = SharedHolder295.CreateReportForm();
             // The properties must be set before ShowDialog, because the dialog blocks until the
             // user closes it.
-            Marker1223.SetReportProperties(s, SharedInstanceHolder276.GetCompanyName(), SharedInstanceHolder258.GetAddress(), SharedInstanceHolder294.GetTin(), SingletonHolder0599.GetCin(), capl, capm);
+            Marker1223.SetReportProperties(s, SharedInstanceHolder276.GetCompanyName(), SharedInstanceHolder258.GetAddress(), SharedInstanceHolder294.GetTin(), SingletonHolder0599.GetCin(), ArrlistPeriod, capm);
             System.Windows.Forms.DialogResult e1 = SelfHolder140.ShowDialog(s);
             // This runs only after the modal dialog has returned, so the form is released once the
             // user has closed it and never while it is still on screen.
@@ -39,15 +39,15 @@ namespace LORDADOR
             // survives into the new one.
             InstanceHolder26516.Clear(SharedHolder408.GetRows(summaryGrid));
             InstanceHolder26516.Clear(SharedHolder408.GetRows(detailGrid));
-            capg = SharedInstanceHolder176.GetYearly3bReport();
-            // capi is the list FillRowDetails indexes by row. It is replaced here, so a row index
+            EntityListgst_ITCYearly3bReport = SharedInstanceHolder176.GetYearly3bReport();
+            // myGSTR2B_GetAllDetails_list is the list FillRowDetails indexes by row. It is replaced here, so a row index
             // taken before a refresh may point at a different detail afterwards.
-            capi = DetailDataProvider.GetAllDetails();
-            caph = SingletonHolder22510.GetReportColumns();
+            myGSTR2B_GetAllDetails_list = DetailDataProvider.GetAllDetails();
+            arr = SingletonHolder22510.GetReportColumns();
             FillRowStyles();
             BuildPeriodCodes();
             // Runs after the row styles and period codes are built and before the saver is
-            // created. It reassigns capb and may change capd.
+            // created. It reassigns MyDataSet and may change myWebtelException.
             LoadPurchaseData();
             DetailsSaver saver = new DetailsSaver();
             // If the saver can't initialize, the refresh stops here. Nothing is saved, synced or
@@ -63,9 +63,9 @@ namespace LORDADOR
             StatusBar.SetCaption(StringTable.LookupString(70968));
             StatusBar.SetMessage(StringTable.LookupString(52926));
             RunBackgroundAsync();
-            // Saves under caoy, lastSavedId and caow, the same three values LoadPurchaseData
+            // Saves under Global_AsseesseID, lastSavedId and Global_Year, the same three values LoadPurchaseData
             // passes when loading the report.
-            saver.Save(caoy, lastSavedId, caow);
+            saver.Save(Global_AsseesseID, lastSavedId, Global_Year);
             StatusBar.Close();
             StatusBar.Show();
             StatusBar.SetCaption(StringTable.LookupString(70968));
@@ -88,18 +88,18 @@ namespace LORDADOR
             Sentinel2572.SetEnabled(carh, ConstantLookup.ConstantLookup2(748820) != 0);
         }
         /// <summary>
-        /// Fetches the report for caoy, lastSavedId and caow through a new purchase register
-        /// object. capb takes the result, and capd is passed by ref so the call can change it.
+        /// Fetches the report for Global_AsseesseID, lastSavedId and Global_Year through a new purchase register
+        /// object. MyDataSet takes the result, and myWebtelException is passed by ref so the call can change it.
         /// </summary>
         partial void LoadPurchaseData()
         {
             GSTBLL.GST_PurchageRegisterMaster_BLL g = InstanceHolder05214.CreatePurchaseRegister();
             DataSet frmcombo2 = InstanceHolder09513.GetAll(g);
-            capb = Token2174.GetReport(g, caoy, lastSavedId, caow, ref capd);
+            MyDataSet = Token2174.GetReport(g, Global_AsseesseID, lastSavedId, Global_Year, ref myWebtelException);
             g = null;
         }
         /// <summary>
-        /// Fills detailGrid with the ITC-available amounts of detail x in capi. Five sections each
+        /// Fills detailGrid with the ITC-available amounts of detail x in myGSTR2B_GetAllDetails_list. Five sections each
         /// fill four cells: IGST, CGST, SGST and cess. A null section gets a placeholder text in
         /// its cells instead of amounts, so a previously shown row's values never stay in that
         /// section.
@@ -113,30 +113,30 @@ namespace LORDADOR
             {
                 // If the detail has no ITC data, or no ITC-available block, no cell is written at
                 // all and the grid keeps whatever it held. Only the status bar opens and closes.
-                if (SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x))) != null)
+                if (SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x))) != null)
                 {
-                    if (InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))) != null)
+                    if (InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))) != null)
                     {
                         // num is reused for every amount and passed by ref to the formatter. Each
                         // value is converted into it just before it is formatted.
                         decimal num;
-                        // Every read walks the chain again from capi[x]; nothing is cached between
+                        // Every read walks the chain again from myGSTR2B_GetAllDetails_list[x]; nothing is cached between
                         // reads.
-                        if (Sentinel3492.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x))))) != null)
+                        if (Sentinel3492.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x))))) != null)
                         {
                             DataGridViewCell dataGridViewCell = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748824))), ConstantLookup.ConstantLookup2(748828));
                             // Each amount goes through ToDecimal and the same format string, so
                             // all twenty amount cells share one format.
-                            num = Singleton3425.ToDecimal((object)InstanceHolder19211.GetIgst(Sentinel3492.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)InstanceHolder19211.GetIgst(Sentinel3492.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell2 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748832))), ConstantLookup.ConstantLookup2(748836));
-                            num = Singleton3425.ToDecimal((object)Holder350.GetCgst(Sentinel3492.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)Holder350.GetCgst(Sentinel3492.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell2, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell3 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748840))), ConstantLookup.ConstantLookup2(748844));
-                            num = Singleton3425.ToDecimal((object)SingletonHolder1548.GetSgst(Sentinel3492.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)SingletonHolder1548.GetSgst(Sentinel3492.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell3, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell4 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748848))), ConstantLookup.ConstantLookup2(748852));
-                            num = Singleton3425.ToDecimal((object)InstanceHolder10110.GetCess(Sentinel3492.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)InstanceHolder10110.GetCess(Sentinel3492.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell4, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                         }
                         else
@@ -150,19 +150,19 @@ namespace LORDADOR
                         }
                         // Each section is checked on its own. A null section writes placeholders
                         // for itself only, and the other sections still fill.
-                        if (Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x))))) != null)
+                        if (Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x))))) != null)
                         {
                             DataGridViewCell dataGridViewCell5 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748888))), ConstantLookup.ConstantLookup2(748892));
-                            num = Singleton3425.ToDecimal((object)RusticHarbor.GetIgst(Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)RusticHarbor.GetIgst(Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell5, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell6 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748896))), ConstantLookup.ConstantLookup2(748900));
-                            num = Singleton3425.ToDecimal((object)SharedInstanceHolder0212.GetCgst(Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)SharedInstanceHolder0212.GetCgst(Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell6, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell7 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748904))), ConstantLookup.ConstantLookup2(748908));
-                            num = Singleton3425.ToDecimal((object)SingletonHolder3927.GetSgst(Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)SingletonHolder3927.GetSgst(Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell7, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell8 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748912))), ConstantLookup.ConstantLookup2(748916));
-                            num = Singleton3425.ToDecimal((object)InstanceHost349.GetCess(Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)InstanceHost349.GetCess(Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell8, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                         }
                         else
@@ -172,19 +172,19 @@ namespace LORDADOR
                             SingletonHolder19610.SetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748936))), ConstantLookup.ConstantLookup2(748940)), StringTable.LookupString(65568));
                             SingletonHolder19610.SetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748944))), ConstantLookup.ConstantLookup2(748948)), StringTable.LookupString(65568));
                         }
-                        if (Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x))))) != null)
+                        if (Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x))))) != null)
                         {
                             DataGridViewCell dataGridViewCell9 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748952))), ConstantLookup.ConstantLookup2(748956));
-                            num = Singleton3425.ToDecimal((object)InstanceHolder2959.GetIgst(Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)InstanceHolder2959.GetIgst(Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell9, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell10 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748960))), ConstantLookup.ConstantLookup2(748964));
-                            num = Singleton3425.ToDecimal((object)SelfHolder062.GetCgst(Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)SelfHolder062.GetCgst(Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell10, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell11 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748968))), ConstantLookup.ConstantLookup2(748972));
-                            num = Singleton3425.ToDecimal((object)SingletonHolder14212.GetSgst(Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)SingletonHolder14212.GetSgst(Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell11, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell12 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748976))), ConstantLookup.ConstantLookup2(748980));
-                            num = Singleton3425.ToDecimal((object)Sentinel1053.GetCess(Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)Sentinel1053.GetCess(Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell12, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                         }
                         else
@@ -194,19 +194,19 @@ namespace LORDADOR
                             SingletonHolder19610.SetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749000))), ConstantLookup.ConstantLookup2(749004)), StringTable.LookupString(65568));
                             SingletonHolder19610.SetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749008))), ConstantLookup.ConstantLookup2(749012)), StringTable.LookupString(65568));
                         }
-                        if (SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x))))) != null)
+                        if (SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x))))) != null)
                         {
                             DataGridViewCell dataGridViewCell13 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749016))), ConstantLookup.ConstantLookup2(749020));
-                            num = Singleton3425.ToDecimal((object)InstanceHolder2128.GetIgst(SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)InstanceHolder2128.GetIgst(SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell13, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell14 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749024))), ConstantLookup.ConstantLookup2(749028));
-                            num = Singleton3425.ToDecimal((object)SingletonHolder19520.GetCgst(SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)SingletonHolder19520.GetCgst(SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell14, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell15 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749032))), ConstantLookup.ConstantLookup2(749036));
-                            num = Singleton3425.ToDecimal((object)InstanceHolder68.GetSgst(SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)InstanceHolder68.GetSgst(SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell15, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell16 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749040))), ConstantLookup.ConstantLookup2(749044));
-                            num = Singleton3425.ToDecimal((object)Singleton2364.GetCess(SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)Singleton2364.GetCess(SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell16, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                         }
                         else
@@ -216,19 +216,19 @@ namespace LORDADOR
                             SingletonHolder19610.SetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749064))), ConstantLookup.ConstantLookup2(749068)), StringTable.LookupString(65568));
                             SingletonHolder19610.SetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749072))), ConstantLookup.ConstantLookup2(749076)), StringTable.LookupString(65568));
                         }
-                        if (Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x))))) != null)
+                        if (Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x))))) != null)
                         {
                             DataGridViewCell dataGridViewCell17 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749080))), ConstantLookup.ConstantLookup2(749084));
-                            num = Singleton3425.ToDecimal((object)SharedHolder0622.GetIgst(Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)SharedHolder0622.GetIgst(Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell17, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell18 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749088))), ConstantLookup.ConstantLookup2(749092));
-                            num = Singleton3425.ToDecimal((object)KelpAnchorHolder.GetCgst(Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)KelpAnchorHolder.GetCgst(Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell18, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell19 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749096))), ConstantLookup.ConstantLookup2(749100));
-                            num = Singleton3425.ToDecimal((object)Singleton3846.GetSgst(Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)Singleton3846.GetSgst(Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell19, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell20 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749104))), ConstantLookup.ConstantLookup2(749108));
-                            num = Singleton3425.ToDecimal((object)SingletonHolder33611.GetCess(Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(capi, x)))))));
+                            num = Singleton3425.ToDecimal((object)SingletonHolder33611.GetCess(Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell20, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                         }
                         else

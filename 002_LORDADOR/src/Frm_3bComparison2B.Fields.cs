@@ -6,11 +6,7 @@ namespace LORDADOR
     {
         private global::System.Collections.Generic.List<global::LORDADOR.gst_ITCYearly3bReport> _itc3bReports;
         private global::LORDADOR.gst_ITCYearly3bReport _itc3bTotal;
-        private string caoy;
-        private global::System.Data.DataSet capb;
         private string cape;
-        private global::System.Collections.ArrayList caph;
-        private string capl;
         private string capm;
         private global::System.Windows.Forms.Control care;
         private global::System.Windows.Forms.Control carh;
@@ -25,6 +21,6 @@ namespace LORDADOR
         internal string returnPeriods;
         internal global::System.Data.DataSet sourceData;
         private global::System.Data.DataSet transactionData;
-        private string caow;
+        private global::GSTUtility.FormattinFunctions ObjFormattinFunctions = new global::GSTUtility.FormattinFunctions();
     }
 }
