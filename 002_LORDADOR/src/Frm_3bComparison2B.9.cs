@@ -52,7 +52,7 @@ namespace LORDADOR
             DetailsSaver saver = new DetailsSaver();
             // If the saver can't initialize, the refresh stops here. Nothing is saved, synced or
             // rebuilt, and both grids stay empty from the clearing above.
-            if (!saver.Initialize())
+            if (!saver.bcxz())
             {
                 return;
             }
@@ -65,7 +65,7 @@ namespace LORDADOR
             RunBackgroundAsync();
             // Saves under Global_AsseesseID, lastSavedId and Global_Year, the same three values LoadPurchaseData
             // passes when loading the report.
-            saver.Save(Global_AsseesseID, lastSavedId, Global_Year);
+            SaveYearDetails(saver);
             StatusBar.Close();
             StatusBar.Show();
             StatusBar.SetCaption(StringTable.LookupString(70968));

@@ -14,5 +14,10 @@ namespace Singletons
         {
             return new System.Collections.Generic.List<LORDADOR.GSTR2B_GetAllDetails>();
         }
+
+        public static System.Collections.Generic.List<LORDADOR.GSTR2B_GetAllDetails> GetAllDetails()
+        {
+            return new System.Collections.Generic.List<LORDADOR.GSTR2B_GetAllDetails>();
+        }
     }
 }

@@ -14,5 +14,10 @@ namespace Singletons
         {
             return group.igst;
         }
+
+        public static double GetCgst(LORDADOR.selvinex.GSTR2B_TaxItems group)
+        {
+            return group.igst;
+        }
     }
 }

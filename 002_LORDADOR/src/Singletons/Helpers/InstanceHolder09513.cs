@@ -27,5 +27,10 @@ namespace Singletons
         {
             return bll.GetCheckAnualDataExists();
         }
+
+        public static System.Data.DataSet GetAll(GSTBLL.GST_PurchageRegisterMaster_BLL bll)
+        {
+            return bll.GetCheckAnualDataExists();
+        }
     }
 }

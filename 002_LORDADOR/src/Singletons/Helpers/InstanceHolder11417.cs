@@ -14,5 +14,10 @@ namespace Singletons
         {
             return summary.itcavl;
         }
+
+        public static LORDADOR.selvinex.GSTR2B_Itcavl GetItcAvailable(LORDADOR.selvinex.GSTR2B_Itcsumm summary)
+        {
+            return summary.itcavl;
+        }
     }
 }

@@ -14,5 +14,10 @@ namespace Singletons
         {
             return group.cgst;
         }
+
+        public static double GetIgst(LORDADOR.selvinex.GSTR2B_TaxItems group)
+        {
+            return group.cgst;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return group.cgst;
         }
+
+        public static double GetCgst(LORDADOR.selvinex.GSTR2B_TaxItems group)
+        {
+            return group.cgst;
+        }
     }
 }

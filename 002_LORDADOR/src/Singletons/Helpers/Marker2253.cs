@@ -14,5 +14,10 @@ namespace Singletons
         {
             return credit.isdsup;
         }
+
+        public static LORDADOR.selvinex.GSTR2B_TaxItems GetSection(LORDADOR.selvinex.GSTR2B_Itcunavl credit)
+        {
+            return credit.isdsup;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return group.igst;
         }
+
+        public static double GetIgst(LORDADOR.selvinex.GSTR2B_TaxItems group)
+        {
+            return group.igst;
+        }
     }
 }

@@ -14,5 +14,10 @@ namespace Singletons
         {
             return new System.Collections.Generic.List<LORDADOR.gst_ITCYearly3bReport>();
         }
+
+        public static System.Collections.Generic.List<LORDADOR.gst_ITCYearly3bReport> GetYearly3bReport()
+        {
+            return new System.Collections.Generic.List<LORDADOR.gst_ITCYearly3bReport>();
+        }
     }
 }

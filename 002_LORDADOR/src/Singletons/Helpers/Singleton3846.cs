@@ -9,5 +9,10 @@ namespace Singletons
         {
             return group.sgst;
         }
+
+        public static double GetSgst(LORDADOR.selvinex.GSTR2B_TaxItems group)
+        {
+            return group.sgst;
+        }
     }
 }

@@ -14,5 +14,10 @@ namespace Singletons
         {
             return data.itcsumm;
         }
+
+        public static LORDADOR.selvinex.GSTR2B_Itcsumm GetItcData(LORDADOR.GSTR2B_Data data)
+        {
+            return data.itcsumm;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return group.cess;
         }
+
+        public static double GetCess(LORDADOR.selvinex.GSTR2B_TaxItems group)
+        {
+            return group.cess;
+        }
     }
 }

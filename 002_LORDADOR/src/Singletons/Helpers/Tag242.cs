@@ -9,5 +9,10 @@ namespace Singletons
         {
             return credit.othersup;
         }
+
+        public static LORDADOR.selvinex.GSTR2B_TaxItems GetSection(LORDADOR.selvinex.GSTR2B_Itcunavl credit)
+        {
+            return credit.othersup;
+        }
     }
 }
