@@ -24,7 +24,7 @@ namespace LORDADOR
         /// 25 to 28 as text. The grid must already hold at least 29 rows and columns named "1", "2"
         /// and "5". Inserting a row or renaming a column shifts or breaks every assignment below.
         /// </summary>
-        private void cash()
+        partial void cash()
         {
             // Any failure, such as a missing column, too few rows or a null dt, is shown to the
             // user and then swallowed. Cells written before the failure keep their new values and

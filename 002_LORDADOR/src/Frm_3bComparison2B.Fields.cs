@@ -8,6 +8,7 @@ namespace LORDADOR
         private global::LORDADOR.gst_ITCYearly3bReport _itc3bTotal;
         private string cape;
         private string capm;
+        private int caox;
         private global::System.Windows.Forms.Control care;
         private global::System.Windows.Forms.Control carh;
         private long companyId;

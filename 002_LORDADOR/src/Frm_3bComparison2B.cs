@@ -16,7 +16,7 @@ namespace LORDADOR
     public partial class Frm_3bComparison2B : Form
     {
 
-        private void ProcessReturnCases()
+        partial void ProcessReturnCases()
         {
             // Each pass handles one return period. The start index and step come from the constant
             // lookup, so the loop may not visit every element if the step is greater than one.

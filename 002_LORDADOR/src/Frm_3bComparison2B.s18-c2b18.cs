@@ -119,5 +119,11 @@ namespace LORDADOR
         partial void LoadReport();
 
         partial void SaveYearDetails(Singletons.DetailsSaver detailsSaver);
+
+        partial void LoadRetPeriodList();
+
+        partial void cash();
+
+        partial void ProcessReturnCases();
     }
 }

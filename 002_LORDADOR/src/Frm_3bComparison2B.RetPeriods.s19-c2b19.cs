@@ -1,0 +1,13 @@
+// The first line of Frm_3bComparison2B.6's ReloadData, split off as it stands (session 19): AllClasses, whose
+// GetRetPeriodList no file holds. Its result is replaced by the next line of ReloadData. This part waits for it;
+// until then the step does nothing.
+namespace LORDADOR
+{
+    public partial class Frm_3bComparison2B
+    {
+        partial void LoadRetPeriodList()
+        {
+            MyDataSet = AllClasses.GetRetPeriodList();
+        }
+    }
+}
