@@ -25,7 +25,7 @@ namespace LORDADOR
             DateTime LastDate = DateTime.Now;
             // On or after the configured download date, the previous month's statement counts as
             // published. Before it, only the month two back does.
-            if (LastDate.Date >= GlobalVariable.GSTR2B_DownloadDate)
+            if (LastDate.Day >= GlobalVariable.GSTR2B_DownloadDate)
             {
                 LastDate = LastDate.AddMonths(-1);
             }
@@ -117,7 +117,7 @@ namespace LORDADOR
             int Period = 0;
             string LatestPeriod = "";
             DateTime LastDate = DateTime.Now;
-            if (LastDate.Date >= GlobalVariable.GSTR2B_DownloadDate)
+            if (LastDate.Day >= GlobalVariable.GSTR2B_DownloadDate)
             {
                 LastDate = LastDate.AddMonths(-1);
             }
@@ -201,13 +201,13 @@ namespace LORDADOR
             try
             {
                 LoadTransactions(retData.retUserData);
-                if (transactionData != null)
+                if (dsInword != null)
                 {
-                    if (transactionData.Tables[0].Rows.Count > 0)
+                    if (dsInword.Tables[0].Rows.Count > 0)
                     {
                         // The status comes from the first row only. No rows is treated like status
                         // 0.
-                        savedStatus = Convert.ToInt32(transactionData.Tables[0].Rows[0][StringTable.LookupString(625933)]);
+                        savedStatus = Convert.ToInt32(dsInword.Tables[0].Rows[0][StringTable.LookupString(625933)]);
                     }
                     else
                     {
@@ -245,7 +245,7 @@ namespace LORDADOR
                                 // ReturnJSonData stays empty and the month is left unsaved.
                                 if (MainWebAPIWebtelGSTN.paramGetResponseJsonData(p) == MainWebAPIWebtelGSTN.callToAuth)
                                 {
-                                    bool retSave = new SaveGSTR2BFromGSTN().SaveGSTR2B(p, out ReturnJSonData, companyId, lastSavedId, retData.retUserData, retData.retFinYear);
+                                    bool retSave = new SaveGSTR2BFromGSTN().SaveGSTR2BData(p, out ReturnJSonData, companyId, lastSavedId, retData.retUserData, retData.retFinYear);
                                 }
                             }
                             p = null;
@@ -261,10 +261,7 @@ namespace LORDADOR
                     {
                         // The party list loaded by the caller goes to the saver, so it must be
                         // loaded before any month task starts.
-                        bool retAccSave = new DetailsSaver()
-                        {
-                            ReportData = dt_Party_DtsL,
-                        }.Main2BSave_MY2b(retGetAllDetails, companyId, lastSavedId, retData.retFinYear, retData.retUserData, false);
+                        SaveStatementToAccounts(retGetAllDetails, retData);
                     }
                     else
                     {
@@ -294,11 +291,11 @@ namespace LORDADOR
             bool downloadYN = false;
             int savedStatus = 0;
             LoadTransactions(retData.retUserData);
-            if (transactionData != null)
+            if (dsInword != null)
             {
-                if (transactionData.Tables[0].Rows.Count > 0)
+                if (dsInword.Tables[0].Rows.Count > 0)
                 {
-                    savedStatus = Convert.ToInt32(transactionData.Tables[0].Rows[0][StringTable.LookupString(625933)]);
+                    savedStatus = Convert.ToInt32(dsInword.Tables[0].Rows[0][StringTable.LookupString(625933)]);
                 }
                 else
                 {
@@ -325,12 +322,12 @@ namespace LORDADOR
                     if (downloadYN == true)
                     {
                         SaveGSTR2BFromGSTN saveFromGSTN = new SaveGSTR2BFromGSTN();
-                        GSTR2B_GetAllDetails p = saveFromGSTN.GetGSTR2BDetails(objgen, retData.retPrdTillDate, out apiStatus, out msge);
+                        GSTR2B_GetAllDetails p = saveFromGSTN.GetGSTR2BDATA(objgen, retData.retPrdTillDate, out apiStatus, out msge);
                         // Unlike the direct path, there is no response match check here. A
                         // positive apiStatus alone is enough to save.
                         if (apiStatus > 0)
                         {
-                            bool retSave = saveFromGSTN.SaveGSTR2B(p, out ReturnJSonData, companyId, lastSavedId, retData.retUserData, retData.retFinYear);
+                            bool retSave = saveFromGSTN.SaveGSTR2BDataDirect(p, out ReturnJSonData, companyId, lastSavedId, retData.retUserData, retData.retFinYear);
                             saveFromGSTN = null;
                         }
                         p = null;
@@ -340,10 +337,7 @@ namespace LORDADOR
             if (ReturnJSonData.Trim().Length > 0 && !alreadySavedYN)
             {
                 GSTR2B_GetAllDetails retGetAllDetails = JsonConvert.DeserializeObject<GSTR2B_GetAllDetails>(ReturnJSonData);
-                bool retAccSave = new DetailsSaver()
-                {
-                    ReportData = dt_Party_DtsL,
-                }.Main2BSave_MY2b(retGetAllDetails, companyId, lastSavedId, retData.retFinYear, retData.retUserData, false);
+                SaveStatementToAccounts(retGetAllDetails, retData);
             }
             return retStatus;
         }

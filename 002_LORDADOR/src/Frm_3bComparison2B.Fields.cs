@@ -9,6 +9,7 @@ namespace LORDADOR
         private string cape;
         private string capm;
         private int caox;
+        private object _globalGenericReturn;
         private global::System.Windows.Forms.Control care;
         private global::System.Windows.Forms.Control carh;
         private long companyId;
@@ -21,7 +22,6 @@ namespace LORDADOR
         internal string returnPeriod2;
         internal string returnPeriods;
         internal global::System.Data.DataSet sourceData;
-        private global::System.Data.DataSet transactionData;
         private global::GSTUtility.FormattinFunctions ObjFormattinFunctions = new global::GSTUtility.FormattinFunctions();
     }
 }

@@ -125,5 +125,7 @@ namespace LORDADOR
         partial void cash();
 
         partial void ProcessReturnCases();
+
+        partial void SaveStatementToAccounts(GSTR2B_GetAllDetails retGetAllDetails, GenericretStatusData retData);
     }
 }
