@@ -9,5 +9,10 @@ namespace Singletons
         {
             return value.itc_rev;
         }
+
+        public static LORDADOR.selvinex.GSTR3B_GET_ItcRev[] jngl(LORDADOR.selvinex.GSTR3B_GET_ItcElg value)
+        {
+            return value.itc_rev;
+        }
     }
 }

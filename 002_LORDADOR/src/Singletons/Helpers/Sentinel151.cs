@@ -9,5 +9,10 @@ namespace Singletons
         {
             gst_ITCYearly3bReport.o_Igst = newValue;
         }
+
+        public static void ixnd(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport, double newValue)
+        {
+            gst_ITCYearly3bReport.o_Igst = newValue;
+        }
     }
 }

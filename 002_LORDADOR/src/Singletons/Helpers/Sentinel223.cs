@@ -9,5 +9,10 @@ namespace Singletons
         {
             gst_ITCYearly3bReport.ITCU42A43_Igst = newValue;
         }
+
+        public static void ixzn(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport, double newValue)
+        {
+            gst_ITCYearly3bReport.ITCU42A43_Igst = newValue;
+        }
     }
 }

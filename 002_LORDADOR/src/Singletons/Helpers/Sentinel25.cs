@@ -9,5 +9,10 @@ namespace Singletons
         {
             return value.itc_inelg;
         }
+
+        public static LORDADOR.selvinex.GSTR3B_GET_ItcInelg[] iwrn(LORDADOR.selvinex.GSTR3B_GET_ItcElg value)
+        {
+            return value.itc_inelg;
+        }
     }
 }

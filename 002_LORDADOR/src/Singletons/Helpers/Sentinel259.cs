@@ -9,5 +9,10 @@ namespace Singletons
         {
             return value.itc_avl;
         }
+
+        public static LORDADOR.selvinex.GSTR3B_GET_ItcAvl[] iyfr(LORDADOR.selvinex.GSTR3B_GET_ItcElg value)
+        {
+            return value.itc_avl;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             gst_ITCYearly3bReport.aoi_Cess = newValue;
         }
+
+        public static void iylv(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport, double newValue)
+        {
+            gst_ITCYearly3bReport.aoi_Cess = newValue;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             gst_ITCYearly3bReport.Isfi_Cgst = newValue;
         }
+
+        public static void iyvb(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport, double newValue)
+        {
+            gst_ITCYearly3bReport.Isfi_Cgst = newValue;
+        }
     }
 }

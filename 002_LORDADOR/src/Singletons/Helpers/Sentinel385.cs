@@ -9,5 +9,10 @@ namespace Singletons
         {
             gst_ITCYearly3bReport.Isfi_Igst = newValue;
         }
+
+        public static void izbf(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport, double newValue)
+        {
+            gst_ITCYearly3bReport.Isfi_Igst = newValue;
+        }
     }
 }

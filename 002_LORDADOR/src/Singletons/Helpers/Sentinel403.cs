@@ -9,5 +9,10 @@ namespace Singletons
         {
             gst_ITCYearly3bReport.Isur_Sgst = newValue;
         }
+
+        public static void izeh(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport, double newValue)
+        {
+            gst_ITCYearly3bReport.Isur_Sgst = newValue;
+        }
     }
 }

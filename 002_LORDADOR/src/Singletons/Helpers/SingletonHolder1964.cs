@@ -9,5 +9,10 @@ namespace Singletons
         {
             gst_ITCYearly3bReport.details = newValue;
         }
+
+        public static void jcyp(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport, string newValue)
+        {
+            gst_ITCYearly3bReport.details = newValue;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             gst_ITCYearly3bReport.Isur_Igst = newValue;
         }
+
+        public static void jddj(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport, double newValue)
+        {
+            gst_ITCYearly3bReport.Isur_Igst = newValue;
+        }
     }
 }

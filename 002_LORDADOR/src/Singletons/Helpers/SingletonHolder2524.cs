@@ -9,5 +9,10 @@ namespace Singletons
         {
             gst_ITCYearly3bReport.ImpSrv_Sgst = newValue;
         }
+
+        public static void jdet(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport, double newValue)
+        {
+            gst_ITCYearly3bReport.ImpSrv_Sgst = newValue;
+        }
     }
 }

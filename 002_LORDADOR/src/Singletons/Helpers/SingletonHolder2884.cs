@@ -9,5 +9,10 @@ namespace Singletons
         {
             gst_ITCYearly3bReport.ImpSrv_Cess = newValue;
         }
+
+        public static void jdhn(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport, double newValue)
+        {
+            gst_ITCYearly3bReport.ImpSrv_Cess = newValue;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             gst_ITCYearly3bReport.ImpGd_Cgst = newValue;
         }
+
+        public static void jdlt(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport, double newValue)
+        {
+            gst_ITCYearly3bReport.ImpGd_Cgst = newValue;
+        }
     }
 }
