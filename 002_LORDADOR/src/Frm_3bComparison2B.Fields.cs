@@ -6,16 +6,12 @@ namespace LORDADOR
     {
         private global::System.Collections.Generic.List<global::LORDADOR.gst_ITCYearly3bReport> _itc3bReports;
         private global::LORDADOR.gst_ITCYearly3bReport _itc3bTotal;
-        private string caoy;
-        private global::System.Data.DataSet capb;
         private string cape;
-        private global::System.Collections.ArrayList caph;
-        private string capl;
         private string capm;
-        internal global::System.Windows.Forms.Control caql;
+        private int caox;
+        private object _globalGenericReturn;
         private global::System.Windows.Forms.Control care;
         private global::System.Windows.Forms.Control carh;
-        internal global::WebControl.WebTextBox caru;
         private long companyId;
         internal global::LORDADOR.gst_ITCYearly3bReport currentRow;
         private global::System.Data.DataSet dt_Party_DtsL;
@@ -26,7 +22,6 @@ namespace LORDADOR
         internal string returnPeriod2;
         internal string returnPeriods;
         internal global::System.Data.DataSet sourceData;
-        private global::System.Data.DataSet transactionData;
-        private string caow;
+        private global::GSTUtility.FormattinFunctions ObjFormattinFunctions = new global::GSTUtility.FormattinFunctions();
     }
 }

@@ -117,5 +117,15 @@ namespace LORDADOR
         partial void UpdateDifferences();
 
         partial void LoadReport();
+
+        partial void SaveYearDetails(Singletons.DetailsSaver detailsSaver);
+
+        partial void LoadRetPeriodList();
+
+        partial void cash();
+
+        partial void ProcessReturnCases();
+
+        partial void SaveStatementToAccounts(GSTR2B_GetAllDetails retGetAllDetails, GenericretStatusData retData);
     }
 }
