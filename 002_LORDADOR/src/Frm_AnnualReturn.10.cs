@@ -32,7 +32,7 @@ namespace LORDADOR
                         Res.Add(item);
                         // The first two characters of the period are read as a number, so "042017"
                         // gives 4. The period must start with two digits, or Convert throws.
-                        WriteRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
+                        AppendExportRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
                     }
                     else if (item.StatusCD == "1")
                     {
@@ -40,7 +40,7 @@ namespace LORDADOR
                         {
                             if (item.Error.ErrorCode.Trim() == "AUTH4024" || item.Error.ErrorCode.Trim() == "AUTH4057")
                             {
-                                WriteRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 1, 1, 0);
+                                AppendExportRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 1, 1, 0);
                                 // An expired session is written once with both flags set to 1. It
                                 // is then skipped: it is not retried, not added to the result and
                                 // not flagged as failed.
@@ -54,7 +54,7 @@ namespace LORDADOR
                         if (ert.StatusCD == "0")
                         {
                             Res.Add(ert);
-                            WriteRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
+                            AppendExportRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
                         }
                         else if (ert.StatusCD == "1")
                         {
@@ -63,7 +63,7 @@ namespace LORDADOR
                             if (ert.StatusCD == "0")
                             {
                                 Res.Add(ert);
-                                WriteRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
+                                AppendExportRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
                             }
                             else if (ert.StatusCD == "1")
                             {
@@ -71,7 +71,7 @@ namespace LORDADOR
                                 {
                                     if (ert.Error.ErrorCode.Trim() == "AUTH4024" || ert.Error.ErrorCode.Trim() == "AUTH4057")
                                     {
-                                        WriteRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 1, 1, 0);
+                                        AppendExportRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 1, 1, 0);
                                         continue;
                                     }
                                 }
@@ -112,7 +112,7 @@ namespace LORDADOR
                     if (item.StatusCD == "0")
                     {
                         Res.Add(item);
-                        WriteRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
+                        AppendExportRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
                     }
                     else if (item.StatusCD == "1")
                     {
@@ -120,7 +120,7 @@ namespace LORDADOR
                         {
                             if (item.Error.ErrorCode.Trim() == "AUTH4024" || item.Error.ErrorCode.Trim() == "AUTH4057")
                             {
-                                WriteRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 1, 1, 0);
+                                AppendExportRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 1, 1, 0);
                                 continue;
                             }
                         }
@@ -129,7 +129,7 @@ namespace LORDADOR
                         if (ert.StatusCD == "0")
                         {
                             Res.Add(ert);
-                            WriteRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
+                            AppendExportRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
                         }
                         else if (ert.StatusCD == "1")
                         {
@@ -138,7 +138,7 @@ namespace LORDADOR
                             if (ert.StatusCD == "0")
                             {
                                 Res.Add(ert);
-                                WriteRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
+                                AppendExportRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
                             }
                             else if (ert.StatusCD == "1")
                             {
@@ -146,7 +146,7 @@ namespace LORDADOR
                                 {
                                     if (ert.Error.ErrorCode.Trim() == "AUTH4024" || ert.Error.ErrorCode.Trim() == "AUTH4057")
                                     {
-                                        WriteRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 1, 1, 0);
+                                        AppendExportRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 1, 1, 0);
                                         continue;
                                     }
                                 }
@@ -160,7 +160,7 @@ namespace LORDADOR
                         // always recorded under GSTR1 and the GSTR1 module.
                         if (ert.StatusCD == "r-1")
                         {
-                            WriteRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
+                            AppendExportRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
                             Singletons.TextNormalizer.PeriodLoader(timerStartTicks, timerEndTicks, retryCount, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), ReturnType.GSTR1, ReturnModule.GSTR1, Convert.ToString(ert.RequestInfo.Reference), Convert.ToInt32(ert.RequestInfo.Status), false);
                             // The note carries the local date and 12-hour time, e.g. "Error at
                             // GetGSTR1 stage on 05/03/2018 at 02:15:09 PM".
@@ -173,7 +173,7 @@ namespace LORDADOR
                         // An "r-1" in the yearly list is recorded at once, with no per-period
                         // retry.
                         ncount = true;
-                        WriteRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
+                        AppendExportRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
                         Singletons.TextNormalizer.PeriodLoader(timerStartTicks, timerEndTicks, retryCount, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), ReturnType.GSTR1, ReturnModule.GSTR1, Convert.ToString(item.RequestInfo.Reference), Convert.ToInt32(item.RequestInfo.Status), false);
                         ApplyEntryValues(ReturnType.GSTR1, retryCount, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), false, false, false, "Error at GetGSTR1 stage on " + DateTime.Now.ToString("dd/MM/yyyy") + " at " + DateTime.Now.ToString("hh:mm:ss tt"), false, false, "");
                     }
@@ -205,7 +205,7 @@ namespace LORDADOR
                     if (item.StatusCD == "0")
                     {
                         Res.Add(item);
-                        WriteRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
+                        AppendExportRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
                     }
                     else if (item.StatusCD == "1")
                     {
@@ -213,7 +213,7 @@ namespace LORDADOR
                         {
                             if (item.Error.ErrorCode.Trim() == "AUTH4024" || item.Error.ErrorCode.Trim() == "AUTH4057")
                             {
-                                WriteRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 1, 1, 0);
+                                AppendExportRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 1, 1, 0);
                                 continue;
                             }
                         }
@@ -222,7 +222,7 @@ namespace LORDADOR
                         if (ert.StatusCD == "0")
                         {
                             Res.Add(ert);
-                            WriteRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
+                            AppendExportRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
                         }
                         else if (ert.StatusCD == "1")
                         {
@@ -231,7 +231,7 @@ namespace LORDADOR
                             if (ert.StatusCD == "0")
                             {
                                 Res.Add(ert);
-                                WriteRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
+                                AppendExportRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
                             }
                             else if (ert.StatusCD == "1")
                             {
@@ -239,7 +239,7 @@ namespace LORDADOR
                                 {
                                     if (ert.Error.ErrorCode.Trim() == "AUTH4024" || ert.Error.ErrorCode.Trim() == "AUTH4057")
                                     {
-                                        WriteRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 1, 1, 0);
+                                        AppendExportRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 1, 1, 0);
                                         continue;
                                     }
                                 }
@@ -276,7 +276,7 @@ namespace LORDADOR
                     if (item.StatusCD == "0")
                     {
                         Res.Add(item);
-                        WriteRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
+                        AppendExportRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
                     }
                     // A "0" item fails both this test and the "r-1" test below, so it is only
                     // saved. The else-if further down belongs to this test.
@@ -286,7 +286,7 @@ namespace LORDADOR
                         {
                             if (item.Error.ErrorCode.Trim() == "AUTH4024" || item.Error.ErrorCode.Trim() == "AUTH4057")
                             {
-                                WriteRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 1, 1, 0);
+                                AppendExportRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 1, 1, 0);
                                 continue;
                             }
                         }
@@ -295,7 +295,7 @@ namespace LORDADOR
                         if (ert.StatusCD == "0")
                         {
                             Res.Add(ert);
-                            WriteRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
+                            AppendExportRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
                         }
                         else if (ert.StatusCD == "1")
                         {
@@ -304,7 +304,7 @@ namespace LORDADOR
                             if (ert.StatusCD == "0")
                             {
                                 Res.Add(ert);
-                                WriteRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
+                                AppendExportRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
                             }
                             else if (ert.StatusCD == "1")
                             {
@@ -312,7 +312,7 @@ namespace LORDADOR
                                 {
                                     if (ert.Error.ErrorCode.Trim() == "AUTH4024" || ert.Error.ErrorCode.Trim() == "AUTH4057")
                                     {
-                                        WriteRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 1, 1, 0);
+                                        AppendExportRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 1, 1, 0);
                                         continue;
                                     }
                                 }
@@ -324,7 +324,7 @@ namespace LORDADOR
                         if (ert.StatusCD == "r-1")
                         {
                             ncount = true;
-                            WriteRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
+                            AppendExportRow(ert.Response, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
                             Singletons.TextNormalizer.PeriodLoader(timerStartTicks, timerEndTicks, retryCount, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), ReturnType.GSTR1, ReturnModule.GSTR1, Convert.ToString(ert.RequestInfo.Reference), Convert.ToInt32(ert.RequestInfo.Status), false);
                             ApplyEntryValues(ReturnType.GSTR1, retryCount, Convert.ToInt32(ert.RetPeriod.Substring(0, 2)), false, false, false, "Error at GetGSTR1 stage on " + DateTime.Now.ToString("dd/MM/yyyy") + " at " + DateTime.Now.ToString("hh:mm:ss tt"), false, false, "");
                         }
@@ -332,7 +332,7 @@ namespace LORDADOR
                     else if (item.StatusCD == "r-1")
                     {
                         ncount = true;
-                        WriteRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
+                        AppendExportRow(item.Response, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), retryCount, 0, 0, 0);
                         Singletons.TextNormalizer.PeriodLoader(timerStartTicks, timerEndTicks, retryCount, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), ReturnType.GSTR1, ReturnModule.GSTR1, Convert.ToString(item.RequestInfo.Reference), Convert.ToInt32(item.RequestInfo.Status), false);
                         ApplyEntryValues(ReturnType.GSTR1, retryCount, Convert.ToInt32(item.RetPeriod.Substring(0, 2)), false, false, false, "Error at GetGSTR1 stage on " + DateTime.Now.ToString("dd/MM/yyyy") + " at " + DateTime.Now.ToString("hh:mm:ss tt"), false, false, "");
                     }

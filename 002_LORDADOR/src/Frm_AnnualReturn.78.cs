@@ -156,7 +156,7 @@ namespace LORDADOR
             }
         }
 
-        private void LogAndReport(int fromSno, int toSno)
+        partial void LogAndReport(int fromSno, int toSno)
         {
             ArrayList commands = new ArrayList();
             if (retryCount == 1)

@@ -283,8 +283,8 @@ namespace LORDADOR
                                                 }
                                                 // Both rows are written on every pass, and one of
                                                 // them always carries zero.
-                                                WriteRow(StringTable.avly(898262), retryCount, month, reverseAmended, decimal.Zero, decimal.Zero, decimal.Zero, decimal.Zero);
-                                                WriteRow(StringTable.avly(898285), retryCount, month, reverseOriginal, decimal.Zero, decimal.Zero, decimal.Zero, decimal.Zero);
+                                                AddReportRow(StringTable.avly(898262), retryCount, month, reverseAmended, decimal.Zero, decimal.Zero, decimal.Zero, decimal.Zero);
+                                                AddReportRow(StringTable.avly(898285), retryCount, month, reverseOriginal, decimal.Zero, decimal.Zero, decimal.Zero, decimal.Zero);
 
                                                 //Rate wise difference between amended and original items
                                                 ArrayList amendedRates = new ArrayList();
@@ -451,10 +451,10 @@ namespace LORDADOR
 
                                                     // All four rows are written every time, including
                                                     // those whose amounts stayed zero.
-                                                    WriteRow(StringTable.avly(898470), retryCount, month, reducedTaxable, reducedIgst, reducedCgst, reducedSgst, reducedCess);
-                                                    WriteRow(StringTable.avly(898491), retryCount, month, increasedTaxable, increasedIgst, increasedCgst, increasedSgst, increasedCess);
-                                                    WriteRow(StringTable.avly(898262), retryCount, month, reverseAmended, decimal.Zero, decimal.Zero, decimal.Zero, decimal.Zero);
-                                                    WriteRow(StringTable.avly(898285), retryCount, month, reverseOriginal, decimal.Zero, decimal.Zero, decimal.Zero, decimal.Zero);
+                                                    AddReportRow(StringTable.avly(898470), retryCount, month, reducedTaxable, reducedIgst, reducedCgst, reducedSgst, reducedCess);
+                                                    AddReportRow(StringTable.avly(898491), retryCount, month, increasedTaxable, increasedIgst, increasedCgst, increasedSgst, increasedCess);
+                                                    AddReportRow(StringTable.avly(898262), retryCount, month, reverseAmended, decimal.Zero, decimal.Zero, decimal.Zero, decimal.Zero);
+                                                    AddReportRow(StringTable.avly(898285), retryCount, month, reverseOriginal, decimal.Zero, decimal.Zero, decimal.Zero, decimal.Zero);
                                                 }
                                                 else
                                                 {
@@ -467,7 +467,7 @@ namespace LORDADOR
                                                         originalType == StringTable.avly(472729) ||
                                                         originalType == StringTable.avly(100643))
                                                     {
-                                                        WriteRow(StringTable.avly(898470), retryCount, month, originalTaxableAmt, originalIgstAmt, originalCgstAmt, originalSgstAmt, originalCessAmt);
+                                                        AddReportRow(StringTable.avly(898470), retryCount, month, originalTaxableAmt, originalIgstAmt, originalCgstAmt, originalSgstAmt, originalCessAmt);
                                                         addToSummary(StringTable.avly(898329), originalTaxableAmt);
                                                         addToSummary(StringTable.avly(898365), originalIgstAmt);
                                                         addToSummary(StringTable.avly(898395), originalCgstAmt);
@@ -481,7 +481,7 @@ namespace LORDADOR
                                                         {
                                                             addToSummary(StringTable.avly(898220), amendedTaxableAmt);
                                                             writeAmendedReverse = true;
-                                                            WriteRow(StringTable.avly(898262), retryCount, month, amendedTaxableAmt, amendedIgstAmt, amendedCgstAmt, amendedSgstAmt, amendedCessAmt);
+                                                            AddReportRow(StringTable.avly(898262), retryCount, month, amendedTaxableAmt, amendedIgstAmt, amendedCgstAmt, amendedSgstAmt, amendedCessAmt);
                                                         }
                                                         else
                                                         {
@@ -490,7 +490,7 @@ namespace LORDADOR
                                                             addToSummary(StringTable.avly(898380), amendedCgstAmt);
                                                             addToSummary(StringTable.avly(898410), amendedSgstAmt);
                                                             addToSummary(StringTable.avly(898440), amendedCessAmt);
-                                                            WriteRow(StringTable.avly(898491), retryCount, month, amendedTaxableAmt, amendedIgstAmt, amendedCgstAmt, amendedSgstAmt, amendedCessAmt);
+                                                            AddReportRow(StringTable.avly(898491), retryCount, month, amendedTaxableAmt, amendedIgstAmt, amendedCgstAmt, amendedSgstAmt, amendedCessAmt);
                                                             writeAmendedDetail = true;
                                                         }
                                                     }
@@ -499,7 +499,7 @@ namespace LORDADOR
                                                         // An original of the reverse type is undone through
                                                         // its taxable value only, and the amendment is then
                                                         // posted in full as an increase.
-                                                        WriteRow(StringTable.avly(898285), retryCount, month, originalTaxableAmt, originalIgstAmt, originalCgstAmt, originalSgstAmt, originalCessAmt);
+                                                        AddReportRow(StringTable.avly(898285), retryCount, month, originalTaxableAmt, originalIgstAmt, originalCgstAmt, originalSgstAmt, originalCessAmt);
                                                         addToSummary(StringTable.avly(898241), originalTaxableAmt);
                                                         writeOriginalReverse = true;
                                                         addToSummary(StringTable.avly(898308), amendedTaxableAmt);
@@ -507,7 +507,7 @@ namespace LORDADOR
                                                         addToSummary(StringTable.avly(898380), amendedCgstAmt);
                                                         addToSummary(StringTable.avly(898410), amendedSgstAmt);
                                                         addToSummary(StringTable.avly(898440), amendedCessAmt);
-                                                        WriteRow(StringTable.avly(898491), retryCount, month, amendedTaxableAmt, amendedIgstAmt, amendedCgstAmt, amendedSgstAmt, amendedCessAmt);
+                                                        AddReportRow(StringTable.avly(898491), retryCount, month, amendedTaxableAmt, amendedIgstAmt, amendedCgstAmt, amendedSgstAmt, amendedCessAmt);
                                                         writeAmendedDetail = true;
                                                     }
                                                 }
@@ -546,8 +546,8 @@ namespace LORDADOR
                                                 addToSummary(StringTable.avly(898395), originalCgstAmt);
                                                 addToSummary(StringTable.avly(898425), originalSgstAmt);
                                                 addToSummary(StringTable.avly(898455), originalCessAmt);
-                                                WriteRow(StringTable.avly(898512), retryCount, month, amendedTaxableAmt, amendedIgstAmt, amendedCgstAmt, amendedSgstAmt, amendedCessAmt);
-                                                WriteRow(StringTable.avly(898470), retryCount, month, originalTaxableAmt, originalIgstAmt, originalCgstAmt, originalSgstAmt, originalCessAmt);
+                                                AddReportRow(StringTable.avly(898512), retryCount, month, amendedTaxableAmt, amendedIgstAmt, amendedCgstAmt, amendedSgstAmt, amendedCessAmt);
+                                                AddReportRow(StringTable.avly(898470), retryCount, month, originalTaxableAmt, originalIgstAmt, originalCgstAmt, originalSgstAmt, originalCessAmt);
                                                 writeOriginalDetail = true;
 
                                                 foreach (GSTR1B2BAItemData amendedItem in amendedInvoice.itms)
@@ -574,11 +574,11 @@ namespace LORDADOR
                                                     writeAmendedReverse = true;
                                                     addToSummary(StringTable.avly(898241), originalTaxableAmt);
                                                     writeOriginalReverse = true;
-                                                    WriteRow(StringTable.avly(898262), retryCount, month, amendedTaxableAmt, amendedIgstAmt, amendedCgstAmt, amendedSgstAmt, amendedCessAmt);
+                                                    AddReportRow(StringTable.avly(898262), retryCount, month, amendedTaxableAmt, amendedIgstAmt, amendedCgstAmt, amendedSgstAmt, amendedCessAmt);
                                                     // Only taxable value is written for the original
                                                     // here, with zero tax columns. In the sibling branch
                                                     // below the original row carries every tax column.
-                                                    WriteRow(StringTable.avly(898285), retryCount, month, originalTaxableAmt, decimal.Zero, decimal.Zero, decimal.Zero, decimal.Zero);
+                                                    AddReportRow(StringTable.avly(898285), retryCount, month, originalTaxableAmt, decimal.Zero, decimal.Zero, decimal.Zero, decimal.Zero);
                                                 }
                                                 else
                                                 {
@@ -589,8 +589,8 @@ namespace LORDADOR
                                                     addToSummary(StringTable.avly(898440), amendedCessAmt);
                                                     writeAmendedDetail = true;
                                                     addToSummary(StringTable.avly(898241), originalTaxableAmt);
-                                                    WriteRow(StringTable.avly(898491), retryCount, month, amendedTaxableAmt, amendedIgstAmt, amendedCgstAmt, amendedSgstAmt, amendedCessAmt);
-                                                    WriteRow(StringTable.avly(898285), retryCount, month, originalTaxableAmt, originalIgstAmt, originalCgstAmt, originalSgstAmt, originalCessAmt);
+                                                    AddReportRow(StringTable.avly(898491), retryCount, month, amendedTaxableAmt, amendedIgstAmt, amendedCgstAmt, amendedSgstAmt, amendedCessAmt);
+                                                    AddReportRow(StringTable.avly(898285), retryCount, month, originalTaxableAmt, originalIgstAmt, originalCgstAmt, originalSgstAmt, originalCessAmt);
                                                     writeOriginalReverse = true;
                                                 }
 
@@ -628,7 +628,7 @@ namespace LORDADOR
                                             originalType == StringTable.avly(100643))
                                         {
                                             sectionRows.Add(amendedInvoice.oinum);
-                                            WriteRow(StringTable.avly(898470), retryCount, month, originalTaxableAmt, originalIgstAmt, originalCgstAmt, originalSgstAmt, originalCessAmt);
+                                            AddReportRow(StringTable.avly(898470), retryCount, month, originalTaxableAmt, originalIgstAmt, originalCgstAmt, originalSgstAmt, originalCessAmt);
                                             addToSummary(StringTable.avly(898329), originalTaxableAmt);
                                             addToSummary(StringTable.avly(898365), originalIgstAmt);
                                             addToSummary(StringTable.avly(898395), originalCgstAmt);
@@ -639,7 +639,7 @@ namespace LORDADOR
                                             {
                                                 addToSummary(StringTable.avly(898220), amendedTaxableAmt);
                                                 writeAmendedReverse = true;
-                                                WriteRow(StringTable.avly(898262), retryCount, month, amendedTaxableAmt, amendedIgstAmt, amendedCgstAmt, amendedSgstAmt, amendedCessAmt);
+                                                AddReportRow(StringTable.avly(898262), retryCount, month, amendedTaxableAmt, amendedIgstAmt, amendedCgstAmt, amendedSgstAmt, amendedCessAmt);
                                             }
                                             else
                                             {
@@ -648,14 +648,14 @@ namespace LORDADOR
                                                 addToSummary(StringTable.avly(898380), amendedCgstAmt);
                                                 addToSummary(StringTable.avly(898410), amendedSgstAmt);
                                                 addToSummary(StringTable.avly(898440), amendedCessAmt);
-                                                WriteRow(StringTable.avly(898491), retryCount, month, amendedTaxableAmt, amendedIgstAmt, amendedCgstAmt, amendedSgstAmt, amendedCessAmt);
+                                                AddReportRow(StringTable.avly(898491), retryCount, month, amendedTaxableAmt, amendedIgstAmt, amendedCgstAmt, amendedSgstAmt, amendedCessAmt);
                                                 writeAmendedDetail = true;
                                             }
                                         }
                                         else if (originalType == StringTable.avly(472738))
                                         {
                                             sectionRows.Add(amendedInvoice.oinum);
-                                            WriteRow(StringTable.avly(898285), retryCount, month, originalTaxableAmt, originalIgstAmt, originalCgstAmt, originalSgstAmt, originalCessAmt);
+                                            AddReportRow(StringTable.avly(898285), retryCount, month, originalTaxableAmt, originalIgstAmt, originalCgstAmt, originalSgstAmt, originalCessAmt);
                                             addToSummary(StringTable.avly(898241), originalTaxableAmt);
                                             writeOriginalReverse = true;
                                             addToSummary(StringTable.avly(898308), amendedTaxableAmt);
@@ -663,7 +663,7 @@ namespace LORDADOR
                                             addToSummary(StringTable.avly(898380), amendedCgstAmt);
                                             addToSummary(StringTable.avly(898410), amendedSgstAmt);
                                             addToSummary(StringTable.avly(898440), amendedCessAmt);
-                                            WriteRow(StringTable.avly(898491), retryCount, month, amendedTaxableAmt, amendedIgstAmt, amendedCgstAmt, amendedSgstAmt, amendedCessAmt);
+                                            AddReportRow(StringTable.avly(898491), retryCount, month, amendedTaxableAmt, amendedIgstAmt, amendedCgstAmt, amendedSgstAmt, amendedCessAmt);
                                             writeAmendedDetail = true;
                                         }
                                         summaryRows.Add(originalInvoice.inum);

@@ -8,5 +8,10 @@ namespace Singletons
         {
             return element.Parent;
         }
+
+        public static System.Windows.Forms.HtmlElement gsmv(System.Windows.Forms.HtmlElement element)
+        {
+            return element.Parent;
+        }
     }
 }

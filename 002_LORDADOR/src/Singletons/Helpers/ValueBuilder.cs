@@ -9,5 +9,10 @@ namespace Singletons
         {
             return document.Body;
         }
+
+        public static System.Windows.Forms.HtmlElement gtxo(System.Windows.Forms.HtmlDocument document)
+        {
+            return document.Body;
+        }
     }
 }

@@ -1,0 +1,53 @@
+// Part of Frm_AnnualReturn written or moved in session 19 (part ann19c) so that the parts that fill the
+// report table build while part .80 still waits: CreateReportTable and AddReportRow moved unchanged from .80
+// (which reads through clsString, FunMessage, clsWeb and clsLong, held by no file), and the declaration of
+// .78's LogAndReport, whose body waits there (DataHelper, GlobalVariable), so that its callers' calls do
+// nothing until .78 builds.
+using System.Data;
+using System.Windows.Forms;
+using Singletons;
+
+namespace LORDADOR
+{
+    public partial class Frm_AnnualReturn : Form
+    {
+        // Deletes the stored annual return rows of serial numbers fromSno-toSno before a part writes them
+        // again; the body stands in part .78.
+        partial void LogAndReport(int fromSno, int toSno);
+
+        // Moved unchanged from part .80.
+        private void CreateReportTable()
+        {
+            // Creates a new table on every call, discarding earlier rows. Its column names must
+            // match the ones AddReportRow writes to.
+            summaryTable = new DataTable();
+            summaryTable.Columns.Add(StringTable.LookupString(476454), typeof(string));
+            summaryTable.Columns.Add(StringTable.LookupString(74352), typeof(int));
+            summaryTable.Columns.Add(StringTable.LookupString(116696), typeof(int));
+            summaryTable.Columns.Add(StringTable.LookupString(672573), typeof(decimal));
+            summaryTable.Columns.Add(StringTable.LookupString(141007), typeof(decimal));
+            summaryTable.Columns.Add(StringTable.LookupString(141016), typeof(decimal));
+            summaryTable.Columns.Add(StringTable.LookupString(141025), typeof(decimal));
+            summaryTable.Columns.Add(StringTable.LookupString(164850), typeof(decimal));
+            // Nothing has been added yet, so this only leaves the new table with no pending
+            // changes.
+            summaryTable.AcceptChanges();
+        }
+
+        private void AddReportRow(string description, int fromPeriod, int toPeriod, decimal taxableValue, decimal igst, decimal cgst, decimal sgst, decimal cess)
+        {
+            // Throws NullReferenceException if CreateReportTable has not run first. Values are
+            // stored by column name, so a renamed column must change in both methods.
+            DataRow row = summaryTable.NewRow();
+            row[StringTable.LookupString(476454)] = description;
+            row[StringTable.LookupString(74352)] = fromPeriod;
+            row[StringTable.LookupString(116696)] = toPeriod;
+            row[StringTable.LookupString(672573)] = taxableValue;
+            row[StringTable.LookupString(141007)] = igst;
+            row[StringTable.LookupString(141016)] = cgst;
+            row[StringTable.LookupString(141025)] = sgst;
+            row[StringTable.LookupString(164850)] = cess;
+            summaryTable.Rows.Add(row);
+        }
+    }
+}
