@@ -2,10 +2,12 @@
 // report table build while part .80 still waits: CreateReportTable and AddReportRow moved unchanged from .80
 // (which reads through clsString, FunMessage, clsWeb and clsLong, held by no file), and the declaration of
 // .78's LogAndReport, whose body waits there (DataHelper, GlobalVariable), so that its callers' calls do
-// nothing until .78 builds.
+// nothing until .78 builds. And the period-walk state of .Designer's ProcessGstr1Totals, which it creates and no
+// part declares.
 using System.Data;
 using System.Windows.Forms;
 using Singletons;
+using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
@@ -48,6 +50,18 @@ namespace LORDADOR
             row[StringTable.LookupString(141025)] = sgst;
             row[StringTable.LookupString(164850)] = cess;
             summaryTable.Rows.Add(row);
+        }
+
+        /// <summary>The period key (month text followed by year text) of one step of ProcessGstr1Totals (.Designer);
+        /// Matches keeps the downloaded GSTR-1 totals of that period, as the state classes of .58 and .59 do.</summary>
+        private sealed class Gstr1Context
+        {
+            public string Period;
+
+            internal bool Matches(GSTNResultOfGSTR1Total total)
+            {
+                return total.retperiod == Period;
+            }
         }
     }
 }
