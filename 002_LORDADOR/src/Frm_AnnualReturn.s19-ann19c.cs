@@ -2,8 +2,9 @@
 // report table build while part .80 still waits: CreateReportTable and AddReportRow moved unchanged from .80
 // (which reads through clsString, FunMessage, clsWeb and clsLong, held by no file), and the declaration of
 // .78's LogAndReport, whose body waits there (DataHelper, GlobalVariable), so that its callers' calls do
-// nothing until .78 builds. And the period-walk state of .Designer's ProcessGstr1Totals, which it creates and no
-// part declares.
+// nothing until .78 builds. And the period-walk states of .Designer's ProcessGstr1Totals and .53's
+// ValidatePrimaryRows, which they create and no part declares.
+using System;
 using System.Data;
 using System.Windows.Forms;
 using Singletons;
@@ -61,6 +62,20 @@ namespace LORDADOR
             internal bool Matches(GSTNResultOfGSTR1Total total)
             {
                 return total.retperiod == Period;
+            }
+        }
+
+        /// <summary>The period key of one step of ValidatePrimaryRows (.53) and its cached filter; Matches keeps the
+        /// downloaded GSTR-1 totals of that period.</summary>
+        private sealed class PrimaryState
+        {
+            public string Key;
+
+            public Func<GSTNResultOfGSTR1Total, bool> MatchesCache;
+
+            internal bool Matches(GSTNResultOfGSTR1Total total)
+            {
+                return total.retperiod == Key;
             }
         }
     }
