@@ -51,7 +51,7 @@ namespace LORDADOR
                         string[] value = new string[]
                         {
                             StringTable.LookupString(643663),
-                            TextNormalizer.Normalize(Marker3943.GetGstin()),
+                            TextNormalizer.jnnp(Marker3943.GetGstin()),
                             StringTable.LookupString(83417),
                             TextNormalizer.ShowFormDefaults(SharedInstanceHolder294.GetDivision()),
                             StringTable.LookupString(542735)

@@ -50,7 +50,7 @@ namespace LORDADOR
                                 stringBuilder.Append(string.Concat(StringTable.LookupString(643839), Sentinel4173.CurrentSessionKey(), StringTable.LookupString(127944)));
                                 stringBuilder.Append(StringTable.LookupString(127768));
                                 stringBuilder.Append(StringTable.LookupString(126793));
-                                stringBuilder.Append(string.Concat(StringTable.LookupString(643663), TextNormalizer.Normalize(Marker3943.GetValue()), StringTable.LookupString(83417), TextNormalizer.ShowFormDefaults(SharedInstanceHolder294.GetValue()), StringTable.LookupString(542735)));
+                                stringBuilder.Append(string.Concat(StringTable.LookupString(643663), TextNormalizer.jnnp(Marker3943.GetValue()), StringTable.LookupString(83417), TextNormalizer.ShowFormDefaults(SharedInstanceHolder294.GetValue()), StringTable.LookupString(542735)));
                                 stringBuilder.Append(StringTable.LookupString(127768));
                                 stringBuilder.Append(StringTable.LookupString(126793));
                                 stringBuilder.Append(StringTable.LookupString(644031));
