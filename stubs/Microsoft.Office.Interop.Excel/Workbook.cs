@@ -1,5 +1,5 @@
 // Stands in for the Excel interop assembly: a workbook of worksheets, read and written through
-// NPOI (xlsx and xls) or as plain text (csv).
+// NPOI (xlsx and xls) or as plain text (csv); an HTML table is read as a sheet, as Excel opens it.
 using System;
 using System.IO;
 using System.Text;
@@ -68,6 +68,32 @@ namespace Microsoft.Office.Interop.Excel
                     for (int c = 0; c < parts.Length; c++)
                     {
                         sheet.SetValue(r + 1, c + 1, parts[c].Trim('"'));
+                    }
+                }
+                book.active = sheet;
+                return book;
+            }
+            if (file.EndsWith(".htm", StringComparison.OrdinalIgnoreCase) || file.EndsWith(".html", StringComparison.OrdinalIgnoreCase))
+            {
+                // An HTML table, as the program's exports write them for Excel to open: one row a <tr>, one cell a
+                // <td>/<th> (a colspan takes its columns), the sheet named by the x:Name element if there is one.
+                string html = File.ReadAllText(file);
+                Worksheet sheet = book.Worksheets.Add();
+                System.Text.RegularExpressions.Match name = System.Text.RegularExpressions.Regex.Match(html, "<x:Name>(.*?)</x:Name>");
+                sheet.Name = name.Success ? name.Groups[1].Value : Path.GetFileNameWithoutExtension(file);
+                System.Text.RegularExpressions.MatchCollection rows = System.Text.RegularExpressions.Regex.Matches(html, "<tr[^>]*>(.*?)</tr>", System.Text.RegularExpressions.RegexOptions.Singleline | System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                for (int r = 0; r < rows.Count; r++)
+                {
+                    int c = 1;
+                    foreach (System.Text.RegularExpressions.Match cell in System.Text.RegularExpressions.Regex.Matches(rows[r].Groups[1].Value, "<t[dh]([^>]*)>(.*?)</t[dh]>", System.Text.RegularExpressions.RegexOptions.Singleline | System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                    {
+                        string text = System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(cell.Groups[2].Value, "<[^>]*>", "")).Trim();
+                        if (text.Length > 0)
+                        {
+                            sheet.SetValue(r + 1, c, text);
+                        }
+                        System.Text.RegularExpressions.Match span = System.Text.RegularExpressions.Regex.Match(cell.Groups[1].Value, "colspan=[\"']?(\\d+)");
+                        c += span.Success ? int.Parse(span.Groups[1].Value) : 1;
                     }
                 }
                 book.active = sheet;
