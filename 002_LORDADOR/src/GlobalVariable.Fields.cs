@@ -141,7 +141,7 @@ namespace LORDADOR
         public static string ER006 = string.Empty;
         public static string EXCEL_S = string.Empty;
         public static string E_OK = string.Empty;
-        public static string EachRequestPeriod = string.Empty;
+        public static int EachRequestPeriod;
         public static string EmployeeID = string.Empty;
         public static string EmployeeName = string.Empty;
         public static string EncriptLoginMessage = string.Empty;

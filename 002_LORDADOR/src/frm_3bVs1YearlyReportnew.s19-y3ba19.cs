@@ -9,12 +9,26 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // CheckPendingData (.12) queues the amended sections through ApplyRowFilterOne..Four (B2BA, B2CLA,
+    // CheckPendingData (.12.Check) queues the amended sections through ApplyRowFilterOne..Four (B2BA, B2CLA,
     // EXPA, CDNRA), which no part holds. The old version's twins (ValidateFirstRowSet..FourthRowSet)
     // are one walk for all four, and SubmitPendingReturns counts each amended section by its
     // ReturnModule; so the four are the B2B walk of .13 (ProcessB2bReturns) under their own section.
     public partial class frm_3bVs1YearlyReportnew : Form
     {
+        // Read by SubmitPendingReturns (.12.Check) and declared by no part.
+        private global::System.Windows.Forms.CheckBox chkoneBulkDownload;
+        private global::GSTBLL.WebGstBLLC objWebGstBLLC = new global::GSTBLL.WebGstBLLC();
+        private global::LORDADOR.GSTR_3B.cgstr3BHelper Objcgstr3BHelper = new global::LORDADOR.GSTR_3B.cgstr3BHelper();
+
+        /// <summary>
+        /// ReconcileGstr3b's look at the first saved 3B answer of an empty period; its result is not
+        /// used. Valid: the portal gave no error for it.
+        /// </summary>
+        private bool IsValidRecord(List<GSTNResultOfGSTR3B_GETTOTAL> glstgst, GSTNResultOfGSTR3B_GETTOTAL record)
+        {
+            return record.Error == null;
+        }
+
         private bool ApplyRowFilterOne(List<GSTNResultOfGSTR1Total> GSTR1Datalistnew)
         {
             return QueueAmendedReturns(GSTR1Datalistnew, ReturnModule.B2BA);
