@@ -193,7 +193,7 @@ namespace LORDADOR
                 // count.
                 cmac = au.AsEnumerable()
                     .Join(ResultData.Tables[StringTable.LookupString(116284)].AsEnumerable(), n => (long)n["returnid"], r => (long)r["returnid"], (n, r) => new { n, r })
-                    .Join(ResultData.Tables[StringTable.LookupString(124860)].AsEnumerable(), n => (long)n.r["ID"], r => (long)r["ID"], (n, r) => new PartywisePurchageSummary() { GSTIN = (string)r["GSTIN"], TOTALINVOICE = (long)r["ID"] })
+                    .Join(ResultData.Tables[StringTable.LookupString(124860)].AsEnumerable(), n => (long)n.r["ID"], r => (long)r["ID"], (n, r) => new PartywisePurchageSummary() { GSTIN = (string)r["GSTIN"], TOTALINVOICE = (int)(long)r["ID"] })
                     .ToList();
                 if (cmac != null)
                 {

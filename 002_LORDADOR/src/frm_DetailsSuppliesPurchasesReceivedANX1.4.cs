@@ -19,7 +19,7 @@ namespace LORDADOR
         /// reported. Rows with errors are still added, so callers must check ErrorCode and
         /// exportItems rather than assume every summary is valid.
         /// </summary>
-        private void LoadAndValidateRows()
+        partial void LoadAndValidateRows()
         {
             DateTime documentDate = default(DateTime);
             DateTime originalDate = default(DateTime);

@@ -413,7 +413,7 @@ namespace LORDADOR
         /// Passes null to Holder382.Apply for one cell per step, from the start row up to the limit
         /// below the sheet's row count.
         /// </summary>
-        private void FormatColumns()
+        partial void FormatColumns()
         {
             int rowIndex = ConstantLookup.ConstantLookup2(1176240);
             // The row count is read again on each pass, so rows added or removed during the loop

@@ -21,6 +21,9 @@ namespace LORDADOR
         partial void ToggleSidePanel(bool collapse = true);
         partial void FillGrid();
         partial void workSheet_CellMouseDownBody(object sender, CellMouseEventArgs e);
+        // The process (.10) and clear (.12) steps whose parts wait (session 19).
+        partial void LoadAndValidateRows();
+        partial void FormatColumns();
 
         /// <summary>The sheet's CellMouseDown handler that SendOption attaches; its body (.CellHighlight) waits.</summary>
         private void workSheet_CellMouseDown(object sender, CellMouseEventArgs e)
