@@ -1,0 +1,59 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using unvell.ReoGrid;
+using unvell.ReoGrid.CellTypes;
+using unvell.ReoGrid.Events;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    public class Anx19Tests
+    {
+        static readonly Type FormType = typeof(frm_DetailsSuppliesPurchasesReceivedANX1);
+        static readonly BindingFlags Own = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        static void Click(ReoGridControl grid, int row, int col)
+        {
+            var bounds = (Rectangle)typeof(ReoGridControl).GetMethod("GetCellBounds", Own).Invoke(grid, new object[] { row, col });
+            var e = new MouseEventArgs(MouseButtons.Left, 1, bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2, 0);
+            typeof(Control).GetMethod("OnMouseDown", Own).Invoke(grid, new object[] { e });
+            typeof(Control).GetMethod("OnMouseUp", Own).Invoke(grid, new object[] { e });
+        }
+
+        // The ANX-1 purchase register's sheet (the form made by its constructor, as its openers make it): a left
+        // click on a data row of the register column (6) puts the drop-down of the register table that
+        // CreateReportTables fills (SendOption's step) on that cell, a click in a typed-in column (4) takes that
+        // drop-down off again, so that one cell at a time carries an editor, and a click on a header row (5 and
+        // above) puts none. SendOption joins the handler to the sheet as a later step, but under the number
+        // stand-in it stops before (InitializeGrid), so the test runs CreateReportTables and joins the handler
+        // the same way.
+        [Fact]
+        public void AClickInTheRegisterColumnPutsTheRegisterListOnThatCellAlone()
+        {
+            using (var form = new frm_DetailsSuppliesPurchasesReceivedANX1())
+            {
+                form.Show();
+                Application.DoEvents();
+                FormType.GetMethod("CreateReportTables", Own).Invoke(form, null);
+                ReoGridControl grid = (ReoGridControl)FormType.GetField("grid", Own).GetValue(form);
+                Worksheet sheet = grid.CurrentWorksheet;
+                sheet.CellMouseDown += (EventHandler<CellMouseEventArgs>)Delegate.CreateDelegate(
+                    typeof(EventHandler<CellMouseEventArgs>), form, "workSheet_CellMouseDown");
+
+                Click(grid, 7, 6);
+                var list = Assert.IsAssignableFrom<DropdownListCell>(sheet.GetCell(7, 6).Body);
+                Assert.Equal(new object[] { "S204844", "S204858" }, list.Items.ToArray());
+
+                Click(grid, 7, 4);
+                Assert.IsNotType<DropdownListCell>(sheet.GetCell(7, 6).Body);
+                Assert.NotNull(sheet.GetCell(7, 4).Body);
+
+                Click(grid, 3, 6);
+                Assert.Null(sheet.GetCell(3, 6)?.Body);
+            }
+        }
+    }
+}
