@@ -8,12 +8,13 @@ namespace LORDADOR
         // The bodies that the ANX-1 purchase register's left click (workSheet_CellMouseDownBody) puts on the
         // clicked cell through HighlightCell. The twin frm_DetailsSuppliesPurchasesReceived makes the same step
         // with the same arguments through AppHelpers.CreateInputCellBody, CreateDropdownCellBody and
-        // GetLookupTable.
+        // GetLookupTable; its readable other version (.21, LeftOut) puts a date picker on the two date
+        // columns, a drop-down over a table's column elsewhere, and the states on the state columns.
 
-        /// <summary>The body of a typed-in column (4 and 5): the plain, editable cell body.</summary>
+        /// <summary>The body of the two date columns (4 and 5): a date picker.</summary>
         public static CellBody SelectedBorderStyle()
         {
-            return new CellBody();
+            return new DatePickerCell();
         }
 
         /// <summary>A drop-down of the values of one column of the table, as GF.CreateDropdownCell.</summary>
@@ -23,8 +24,8 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// The states, for the columns whose drop-down lists column 95152 (the B2CS amendment sheet lists the
-        /// same column over Global.GetStateTable, frm_AdvanceTaxR2 over its state table).
+        /// The states, for the two state columns (7 and 8), whose drop-down lists column 95152 (the B2CS amendment
+        /// sheet lists the same column over Global.GetStateTable, frm_AdvanceTaxR2 over its state table).
         /// </summary>
         public static DataTable GetLookupTable()
         {

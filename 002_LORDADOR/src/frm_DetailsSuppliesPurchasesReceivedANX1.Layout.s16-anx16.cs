@@ -175,10 +175,10 @@ namespace LORDADOR
             this.panelMain.Controls.Add(this.panelRight);
             // contextMenu: the sheet's menu, shown by workSheet_CellMouseDown on a right click.
             this.contextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.menuPaste, this.menuDeleteAll, this.menuExport, this.menuExportExcel, this.menuShowErrors });
-            // Handlers. The link and check box handlers of .8 and .14 are joined again once those parts
-            // build (they wait).
+            // Handlers. The link handlers of .8 are joined again once that part builds (it waits).
             this.btnExit.Click += new System.EventHandler(this.butClose_Click);
             this.searchTextBox.TextChanged += new System.EventHandler(this.HandleSearchChanged);
+            this.chkShowAll.CheckedChanged += new System.EventHandler(this.ToggleAllItems);
             // frm_DetailsSuppliesPurchasesReceivedANX1
             this.ClientSize = new System.Drawing.Size(1000, 640);
             this.Controls.Add(this.panelMain);

@@ -25,8 +25,8 @@ namespace LORDADOR.Tests
 
         // The ANX-1 purchase register's sheet (the form made by its constructor, as its openers make it): a left
         // click on a data row of the register column (6) puts the drop-down of the register table that
-        // CreateReportTables fills (SendOption's step) on that cell, a click in a typed-in column (4) takes that
-        // drop-down off again, so that one cell at a time carries an editor, and a click on a header row (5 and
+        // CreateReportTables fills (SendOption's step) on that cell, a click in a date column (4) puts a date
+        // picker there and takes that drop-down off again, so that one cell at a time carries an editor, and a click on a header row (5 and
         // above) puts none. SendOption joins the handler to the sheet as a later step, but under the number
         // stand-in it stops before (InitializeGrid), so the test runs CreateReportTables and joins the handler
         // the same way.
@@ -49,10 +49,29 @@ namespace LORDADOR.Tests
 
                 Click(grid, 7, 4);
                 Assert.IsNotType<DropdownListCell>(sheet.GetCell(7, 6).Body);
-                Assert.NotNull(sheet.GetCell(7, 4).Body);
+                Assert.IsType<DatePickerCell>(sheet.GetCell(7, 4).Body);
 
                 Click(grid, 3, 6);
                 Assert.Null(sheet.GetCell(3, 6)?.Body);
+            }
+        }
+
+        // The party list's select-all box (the layout joins it to .14's ToggleAllItems): ticking it ticks every
+        // party in the list, and unticking it clears them all again.
+        [Fact]
+        public void TheSelectAllBoxTicksAndClearsEveryListedParty()
+        {
+            using (var form = new frm_DetailsSuppliesPurchasesReceivedANX1())
+            {
+                var list = (ListView)FormType.GetField("itemsListView", Own).GetValue(form);
+                var all = (CheckBox)FormType.GetField("chkShowAll", Own).GetValue(form);
+                list.Items.Add("A");
+                list.Items.Add("B").Checked = true;
+
+                all.Checked = true;
+                Assert.All(list.Items.Cast<ListViewItem>(), item => Assert.True(item.Checked));
+                all.Checked = false;
+                Assert.All(list.Items.Cast<ListViewItem>(), item => Assert.False(item.Checked));
             }
         }
     }
