@@ -175,8 +175,10 @@ namespace LORDADOR
             this.panelMain.Controls.Add(this.panelRight);
             // contextMenu: the sheet's menu, shown by workSheet_CellMouseDown on a right click.
             this.contextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.menuPaste, this.menuDeleteAll, this.menuExport, this.menuExportExcel, this.menuShowErrors });
-            // Handlers. The link handlers of .8 are joined again once that part builds (it waits).
+            // Handlers.
             this.btnExit.Click += new System.EventHandler(this.butClose_Click);
+            this.linkExpand.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnExpandLinkClicked);
+            this.linkCollapse.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnCollapseLinkClicked);
             this.searchTextBox.TextChanged += new System.EventHandler(this.HandleSearchChanged);
             this.chkShowAll.CheckedChanged += new System.EventHandler(this.ToggleAllItems);
             // frm_DetailsSuppliesPurchasesReceivedANX1

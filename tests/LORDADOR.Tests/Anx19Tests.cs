@@ -56,6 +56,27 @@ namespace LORDADOR.Tests
             }
         }
 
+        // The error list's collapse link (the layout joins it to .8's OnCollapseLinkClicked): a click pushes the
+        // splitter down to the foot of the sheet's split container (ToggleSidePanel), so the lower panel with the
+        // error list shrinks to its least height and stays fixed when the form is resized.
+        [Fact]
+        public void TheCollapseLinkHidesTheErrorListBelowTheSheet()
+        {
+            using (var form = new frm_DetailsSuppliesPurchasesReceivedANX1())
+            {
+                form.Show();
+                Application.DoEvents();
+                var split = (SplitContainer)FormType.GetField("splitContainer", Own).GetValue(form);
+                var link = (LinkLabel)FormType.GetField("linkCollapse", Own).GetValue(form);
+                Assert.True(split.Panel2.Height > 0);
+
+                typeof(LinkLabel).GetMethod("OnLinkClicked", Own).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+
+                Assert.Equal(split.Panel2MinSize, split.Panel2.Height);
+                Assert.Equal(FixedPanel.Panel2, split.FixedPanel);
+            }
+        }
+
         // The party list's select-all box (the layout joins it to .14's ToggleAllItems): ticking it ticks every
         // party in the list, and unticking it clears them all again.
         [Fact]
