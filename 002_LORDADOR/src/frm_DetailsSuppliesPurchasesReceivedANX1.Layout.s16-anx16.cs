@@ -179,6 +179,8 @@ namespace LORDADOR
             this.btnExit.Click += new System.EventHandler(this.butClose_Click);
             this.linkExpand.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnExpandLinkClicked);
             this.linkCollapse.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnCollapseLinkClicked);
+            this.KeyPreview = true;
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_DetailsSuppliesPurchasesReceived_KeyDown);
             this.searchTextBox.TextChanged += new System.EventHandler(this.HandleSearchChanged);
             this.chkShowAll.CheckedChanged += new System.EventHandler(this.ToggleAllItems);
             // frm_DetailsSuppliesPurchasesReceivedANX1

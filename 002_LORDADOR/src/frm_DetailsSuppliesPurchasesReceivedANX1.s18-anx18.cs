@@ -24,6 +24,8 @@ namespace LORDADOR
         // The process (.10) and clear (.12) steps whose parts wait (session 19).
         partial void LoadAndValidateRows();
         partial void FormatColumns();
+        // The confirm step's save (.OkSave, split off from .7), which waits (session 19).
+        partial void btnOkClickIMPS();
 
         /// <summary>The sheet's CellMouseDown handler that SendOption attaches; its body (.CellHighlight) waits.</summary>
         private void workSheet_CellMouseDown(object sender, CellMouseEventArgs e)
