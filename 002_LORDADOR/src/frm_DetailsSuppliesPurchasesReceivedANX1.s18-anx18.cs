@@ -26,6 +26,8 @@ namespace LORDADOR
         partial void FormatColumns();
         // The confirm step's save (.OkSave, split off from .7), which waits (session 19).
         partial void btnOkClickIMPS();
+        // The summary's Excel report (.ExcelReport, split off from .16), which waits (session 19).
+        partial void BuildExcelReport();
 
         /// <summary>The sheet's CellMouseDown handler that SendOption attaches; its body (.CellHighlight) waits.</summary>
         private void workSheet_CellMouseDown(object sender, CellMouseEventArgs e)
