@@ -175,9 +175,14 @@ namespace LORDADOR
             this.panelMain.Controls.Add(this.panelRight);
             // contextMenu: the sheet's menu, shown by workSheet_CellMouseDown on a right click.
             this.contextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.menuPaste, this.menuDeleteAll, this.menuExport, this.menuExportExcel, this.menuShowErrors });
-            // Handlers. The link, check box and search handlers of .8, .14 and .12 are joined again once
-            // those parts build (they wait).
+            // Handlers.
             this.btnExit.Click += new System.EventHandler(this.butClose_Click);
+            this.linkExpand.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnExpandLinkClicked);
+            this.linkCollapse.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnCollapseLinkClicked);
+            this.KeyPreview = true;
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_DetailsSuppliesPurchasesReceived_KeyDown);
+            this.searchTextBox.TextChanged += new System.EventHandler(this.HandleSearchChanged);
+            this.chkShowAll.CheckedChanged += new System.EventHandler(this.ToggleAllItems);
             // frm_DetailsSuppliesPurchasesReceivedANX1
             this.ClientSize = new System.Drawing.Size(1000, 640);
             this.Controls.Add(this.panelMain);
