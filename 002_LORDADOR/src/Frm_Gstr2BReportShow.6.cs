@@ -19,7 +19,7 @@ namespace LORDADOR
         /// running totals and end with a totals row from AddReportRow. Exceptions are reported to
         /// the user and not rethrown, and the status bar is closed on every exit.
         /// </summary>
-        private void FillReport(ProcessPhase v_Phase, bool blnMode, string strSection)
+        partial void FillReport(ProcessPhase v_Phase, bool blnMode, string strSection)
         {
             try
             {

@@ -5,7 +5,7 @@ namespace LORDADOR
 {
     // The handlers that the form's layout (Frm_Gstr2BReportShow.2.Designer) hooks and whose bodies stand in parts
     // that still wait: each keeps its name and calls <Name>Body, the partial void that holds the first commit's
-    // text, so it does nothing until that part builds. The report fills of .4, .8 and .9 wait the same way.
+    // text, so it does nothing until that part builds. The report fills of .4, .6 and .8 wait the same way.
     public partial class Frm_Gstr2BReportShow
     {
         partial void PopulateReport(Singletons.ProcessPhase phase);
@@ -13,6 +13,8 @@ namespace LORDADOR
         partial void BuildReportGrid();
 
         partial void FillReportSections();
+
+        partial void FillReport(Singletons.ProcessPhase v_Phase, bool blnMode, string strSection);
 
         partial void OnSummaryTabSelectedBody(object sender, EventArgs e);
 

@@ -1,6 +1,6 @@
 // The ITC summary of a GSTR-2B statement of the filing service: the credit available and the
 // credit not available, each split into the statement's supply sections, each section with its
-// tax amounts. GSTR2B_Cpsumm is the statement's counterparty summary, which no caller reads
+// tax amounts and its parts. GSTR2B_Cpsumm is the statement's counterparty summary, which no caller reads
 // beyond holding it.
 namespace LORDADOR.selvinex
 {
@@ -14,6 +14,20 @@ namespace LORDADOR.selvinex
         [XmlElement(Order = 1)] public double cgst { get; set; }
         [XmlElement(Order = 2)] public double sgst { get; set; }
         [XmlElement(Order = 3)] public double cess { get; set; }
+        // A section's parts (nonrevsup: b2b, b2ba, cdnr, cdnra; isdsup: isd, isda; imports: impg, impga,
+        // impgsez, impgseza, imps, impsa), each with its own tax amounts, as the report's section rows read them.
+        [XmlElement(Order = 4)] public GSTR2B_TaxItems b2b { get; set; }
+        [XmlElement(Order = 5)] public GSTR2B_TaxItems b2ba { get; set; }
+        [XmlElement(Order = 6)] public GSTR2B_TaxItems cdnr { get; set; }
+        [XmlElement(Order = 7)] public GSTR2B_TaxItems cdnra { get; set; }
+        [XmlElement(Order = 8)] public GSTR2B_TaxItems isd { get; set; }
+        [XmlElement(Order = 9)] public GSTR2B_TaxItems isda { get; set; }
+        [XmlElement(Order = 10)] public GSTR2B_TaxItems impg { get; set; }
+        [XmlElement(Order = 11)] public GSTR2B_TaxItems impga { get; set; }
+        [XmlElement(Order = 12)] public GSTR2B_TaxItems impgsez { get; set; }
+        [XmlElement(Order = 13)] public GSTR2B_TaxItems impgseza { get; set; }
+        [XmlElement(Order = 14)] public GSTR2B_TaxItems imps { get; set; }
+        [XmlElement(Order = 15)] public GSTR2B_TaxItems impsa { get; set; }
     }
 
     [System.Serializable]
