@@ -28,6 +28,16 @@ namespace WebControlCS.WebTreeGridView
 
         internal int IndentWidth { get { return 16; } }
 
+        /// <summary>
+        /// The grid's cell style; null (as a layout sets it) keeps the default style, as the framework
+        /// does on Windows, where Mono's grid would hold no style and fail at its first layout.
+        /// </summary>
+        public new DataGridViewCellStyle DefaultCellStyle
+        {
+            get { return base.DefaultCellStyle; }
+            set { if (value != null) base.DefaultCellStyle = value; }
+        }
+
         /// <summary>Shows the node's children (and theirs, where those are expanded) below it.</summary>
         internal void ShowChildren(WebTreeGridNode node)
         {
