@@ -13,7 +13,7 @@ namespace LORDADOR
     public partial class Frm_GSTAuditReport : Form
     {
         #region method
-        private void ProcessAuditRows(DataRow[] drowtrans)
+        partial void ProcessAuditRows(DataRow[] drowtrans)
         {
             try
             {
