@@ -9,5 +9,10 @@ namespace Singletons
         {
             summary.Category = value;
         }
+
+        public static void Set(LORDADOR.PartywiseSaleSummary summary, string value)
+        {
+            summary.Category = value;
+        }
     }
 }
