@@ -34,7 +34,8 @@ namespace LORDADOR
         private global::System.Drawing.Color cirl;
         internal global::System.Windows.Forms.Control cisa;
         private global::System.Windows.Forms.Control cisd;
-        private global::System.Windows.Forms.ListControl cisi;
+        /// <summary>The search panel's unit combo (cmbSearch, built by InitializeControls) under the name that the UQC steps fill and read it by.</summary>
+        private global::WebControl.WebCombo cisi => cmbSearch;
         private global::unvell.ReoGrid.ReoGridControl ciso;
         private global::WebControl.WebCombo cmbSearch;
         internal global::System.Data.DataSet detailData;

@@ -19,7 +19,6 @@ using GSTUtility;
 using unvell.ReoGrid.IO;
 using System.Net.Mail;
 using System.ComponentModel.Design;
-using Microsoft.Office.Interop.Excel;
 using System.Reflection;
 using Excel = Microsoft.Office.Interop.Excel;
 using WebtelException;
