@@ -63,39 +63,6 @@ namespace LORDADOR
             Singletons.StatusBar.End();
         }
 
-        private void OpenDebitCreditNoteRegister(int fromWhere, string heading, DataSet ds = null)
-        {
-            Singletons.StatusBar.Begin();
-            Singletons.StatusBar.SetMessage(Singletons.StringTable.LookupString(703152));
-            AppendLog(Singletons.StringTable.LookupString(703152));
-            frm_DebitCreditNoteRegister frm = new frm_DebitCreditNoteRegister();
-            Singletons.InstanceHolder78.Initialize(frm, Singletons.SharedInstanceHolder294.Get(), Singletons.SharedInstanceHolder276.Get(), Singletons.SharedInstanceHolder258.Get(), Singletons.Marker3943.Get(), fromWhere, heading, FilePath, ds);
-            Singletons.StatusBar.End();
-            frm.ShowDialog();
-
-            // This runs only after the register dialog has closed, however it was closed. The two
-            // named sheets are then read from the spreadsheet for the heading.
-            List<string> sheetNames = new List<string>();
-            sheetNames.Add(Singletons.StringTable.LookupString(452263));
-            sheetNames.Add(Singletons.StringTable.LookupString(525927));
-            DataSet excelData = LoadExcelTables(heading, sheetNames);
-            // A null result means nothing was loaded, so the bulk amendment screen is not opened.
-            if (excelData != null)
-            {
-                // The bulk screen opens only when more tables were read than the looked-up count.
-                // Otherwise the method ends without another dialog.
-                if (excelData.Tables.Count > Singletons.ConstantLookup.ConstantLookup2(620380))
-                {
-                    Frm_GSTR1_DrCrBulkAmended frmAmended = new Frm_GSTR1_DrCrBulkAmended();
-                    // The bulk screen gets the loaded spreadsheet tables rather than the ds passed
-                    // to this method.
-                    Singletons.Singleton0703.Initialize(frmAmended, Singletons.SharedInstanceHolder276.Get(), Singletons.SharedInstanceHolder258.Get(), Singletons.SharedInstanceHolder294.Get(), Singletons.Marker3943.Get(), null, Singletons.ConstantLookup.ConstantLookup2(620384), excelData);
-                    Singletons.StatusBar.End();
-                    frmAmended.ShowDialog();
-                }
-            }
-        }
-
         private void OpenGst2DebitCreditNotePurchase(int fromWhere, string heading, DataSet ds = null)
         {
             Singletons.StatusBar.Begin();
@@ -119,18 +86,6 @@ namespace LORDADOR
             List<cls_AdvanceTaxRegister> advanceTaxList = new List<cls_AdvanceTaxRegister>();
             frm_AdvanceTax frm = new frm_AdvanceTax();
             Singletons.InstanceHolder3216.Initialize(frm, Singletons.SharedInstanceHolder294.Get(), Singletons.SharedInstanceHolder276.Get(), Singletons.SharedInstanceHolder258.Get(), Singletons.Marker3943.Get(), advanceTaxList, Singletons.ConstantLookup.ConstantLookup2(620388) != 0, fromWhere, heading, FilePath);
-            Singletons.StatusBar.End();
-            frm.ShowDialog();
-        }
-
-        private void OpenAdvanceTaxRegisterR2(int fromWhere, string heading)
-        {
-            Singletons.StatusBar.Begin();
-            Singletons.StatusBar.SetMessage(Singletons.StringTable.LookupString(703330));
-            List<cls_AdvanceTaxRegister> advanceTaxList = new List<cls_AdvanceTaxRegister>();
-            AppendLog(Singletons.StringTable.LookupString(703330));
-            frm_AdvanceTaxR2 frm = new frm_AdvanceTaxR2();
-            Singletons.SingletonHolder2035.Initialize(frm, Singletons.SharedInstanceHolder294.Get(), Singletons.SharedInstanceHolder276.Get(), Singletons.SharedInstanceHolder258.Get(), Singletons.Marker3943.Get(), advanceTaxList, Singletons.ConstantLookup.ConstantLookup2(620392) != 0, fromWhere, heading);
             Singletons.StatusBar.End();
             frm.ShowDialog();
         }

@@ -18,7 +18,7 @@ namespace LORDADOR
 		/// one confirmation goes into a single list, and the checks below can refuse before
 		/// anything runs. Then the matching registers open and the settings are saved.
 		/// </summary>
-		private void ImportTallyRecords(int formId, string returnPeriod)
+		partial void ImportTallyRecords(int formId, string returnPeriod)
 		{
 			// Dealer kind 1 has its own three categories and registers. Every other kind goes
 			// through the larger branch below.

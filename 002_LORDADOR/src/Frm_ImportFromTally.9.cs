@@ -279,7 +279,7 @@ namespace LORDADOR
         /// <param name="b">filter</param>
         /// <param name="c">flag passed to the register</param>
         /// <param name="d">imported data</param>
-        private void OpenSaleRegister(int a, string b, bool c = false, DataSet d = null)
+        partial void OpenSaleRegister(int a, string b, bool c = false, DataSet d = null)
         {
             // An empty summary list is handed to the register setup.
             List<PartywiseSaleSummary> F_lstSummary = new List<PartywiseSaleSummary>();

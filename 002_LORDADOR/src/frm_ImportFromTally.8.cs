@@ -13,7 +13,7 @@ namespace LORDADOR
         /// Fetches each ticked data set for the selected company and date range and opens its
         /// screen. The mode value is passed unchanged to every screen it opens.
         /// </summary>
-        private void ImportTallyRecords(int mode)
+        partial void ImportTallyRecords(int mode)
         {
             // The method does nothing unless at least one box is ticked. PartiesCheckBox,
             // StockItemsCheckBox, UnitsCheckBox and GroupsCheckBox only take part in this gate.

@@ -1,0 +1,28 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace LORDADOR
+{
+    // The steps that the built parts call or wire and whose bodies wait for gaps (session 20). Each body stands
+    // unchanged in a waiting part: a wired handler calls <Handler>Body; until its part builds, the call does
+    // nothing.
+    public partial class Frm_ImportFromTally : Form
+    {
+        // Frm_ImportFromTally.2.Wait.s20-tally20.cs
+        partial void OnActionClickedBody(object sender, EventArgs e);
+        // Frm_ImportFromTally.7.cs and frm_ImportFromTally.8.cs
+        partial void ImportTallyRecords(int formId, string returnPeriod);
+        partial void ImportTallyRecords(int mode);
+        // Frm_ImportFromTally.9.cs
+        partial void OpenSaleRegister(int a, string b, bool c = false, DataSet d = null);
+        // Frm_ImportFromTally.10.Wait.s20-tally20.cs
+        partial void OpenDebitCreditNoteRegister(int fromWhere, string heading, DataSet ds = null);
+        partial void OpenAdvanceTaxRegisterR2(int fromWhere, string heading);
+        // Frm_ImportFromTally.13.Wait.s20-tally20.cs
+        partial void OnRequestClickBody(object sender, EventArgs e);
+        // Frm_ImportFromTally.14.Wait.s20-tally20.cs
+        partial void LoadCompaniesBody(object sender, EventArgs e);
+        partial void OpenAdvanceTaxRegister2(int TypeFlag, string PlaceOfSupply);
+    }
+}
