@@ -5,7 +5,6 @@ using GSTBLL;
 using GSTEntity;
 using GSTUtility;
 using Singletons;
-using LORDADOR.Entity;
 
 namespace LORDADOR
 {
@@ -130,42 +129,6 @@ namespace LORDADOR
 		}
 
 		/// <summary>
-		/// Builds a new party master from the four-part group key and the form fields botw and
-		/// botx. The notes inside the group are not read, only the key. The overload for party-wise
-		/// sales summaries repeats this body and must be kept in step with it.
-		/// </summary>
-		private GST_PartyMaster BuildPartyMasterFromNotes(IGrouping<QuadValue<string, string, string, string>, cls_CreditDebitNoteRegister> a)
-		{
-			QuadValue<string, string, string, string> key = Tag419.gzyk(a);
-			GST_PartyMaster gST_PartyMaster = Token1563.gqgt();
-			SingletonHolder2424.jddz(gST_PartyMaster, InstanceHolder37213.gynq(key));
-			InstanceHost398.gbrk(gST_PartyMaster, Singleton0806.hcub(key));
-			// The same key part is written into two properties, so both always start out equal.
-			Sentinel357.iyxj(gST_PartyMaster, SingletonHolder13011.heen(key));
-			Sentinel375.izal(gST_PartyMaster, SingletonHolder13011.heen(key));
-			SingletonHolder2784.jdgt(gST_PartyMaster, botw);
-			SharedInstanceHolder0702.gemu(gST_PartyMaster, SingletonHolder0329.hbjh(key));
-			SingletonHolder2604.jdfj(gST_PartyMaster, botx);
-			// Stored in normalised form, alongside the raw value set from the same key part above.
-			SingletonHolder2964.jdid(gST_PartyMaster, TextNormalizer.ayxq(Singleton0806.hcub(key)));
-			Sentinel321.iyrf(gST_PartyMaster, ConstantLookup.ConstantLookup2(385280));
-			int stateCode;
-			// One of two fixed state codes is chosen, depending on a value computed from two key
-			// parts combined. Changing the order of the combined parts may change which code is
-			// picked.
-			if (Token0272.gpwa(SingletonHolder2224.jdci(SingletonHolder36011.hcjl(SingletonHolder0329.hbjh(key), InstanceHolder37213.gynq(key)))) <= ConstantLookup.ConstantLookup2(385284))
-			{
-				stateCode = ConstantLookup.ConstantLookup2(385288);
-			}
-			else
-			{
-				stateCode = ConstantLookup.ConstantLookup2(385292);
-			}
-			SingletonHolder01910.hdvv(gST_PartyMaster, SharedInstanceHolder3702.gfky(stateCode));
-			return gST_PartyMaster;
-		}
-
-		/// <summary>
 		/// True only when the note's period is strictly later than the return period. Equal periods
 		/// count as not exceeded.
 		/// </summary>
@@ -273,48 +236,5 @@ namespace LORDADOR
 			return InstanceHolder710.gjle(roundedDifference, Marker0573.gkvq(GlobalVariable.MatchRounding));
 		}
 
-		/// <summary>
-		/// Compares the note's value from SharedInstanceHolder1452.gess, as an integer, with the
-		/// form field bott. The integer conversion only runs when the value passes the threshold;
-		/// otherwise the fixed fallback result is returned.
-		/// </summary>
-		private bool IsPostingDelayExceeded(cls_CreditDebitNoteRegister f)
-		{
-			if (SingletonHolder1529.gmkm(SharedInstanceHolder1452.gess(f)) > ConstantLookup.jnmq(385452))
-			{
-				return IntConverter.ggbc(SharedInstanceHolder1452.gess(f)) > bott;
-			}
-			return ConstantLookup.ConstantLookup2(385460) != 0;
-		}
-
-		/// <summary>
-		/// Overload for party-wise sales summaries. Its body matches the note-based builder line
-		/// for line, so a change in one usually belongs in both.
-		/// </summary>
-		private GST_PartyMaster BuildPartyMasterFromNotes(IGrouping<QuadValue<string, string, string, string>, xls_PartywiseSaleSummary> a)
-		{
-			QuadValue<string, string, string, string> key = KelpIslandHolder.hfpd(a);
-			GST_PartyMaster gST_PartyMaster = Token1563.gqgt();
-			SingletonHolder2424.jddz(gST_PartyMaster, InstanceHolder37213.gynq(key));
-			InstanceHost398.gbrk(gST_PartyMaster, Singleton0806.hcub(key));
-			Sentinel357.iyxj(gST_PartyMaster, SingletonHolder13011.heen(key));
-			Sentinel375.izal(gST_PartyMaster, SingletonHolder13011.heen(key));
-			SingletonHolder2784.jdgt(gST_PartyMaster, botw);
-			SharedInstanceHolder0702.gemu(gST_PartyMaster, SingletonHolder0329.hbjh(key));
-			SingletonHolder2604.jdfj(gST_PartyMaster, botx);
-			SingletonHolder2964.jdid(gST_PartyMaster, TextNormalizer.ayxq(Singleton0806.hcub(key)));
-			Sentinel321.iyrf(gST_PartyMaster, ConstantLookup.ConstantLookup2(385464));
-			int stateCode;
-			if (Token0272.gpwa(SingletonHolder2224.jdci(SingletonHolder36011.hcjl(SingletonHolder0329.hbjh(key), InstanceHolder37213.gynq(key)))) <= ConstantLookup.ConstantLookup2(385468))
-			{
-				stateCode = ConstantLookup.ConstantLookup2(385472);
-			}
-			else
-			{
-				stateCode = ConstantLookup.ConstantLookup2(385476);
-			}
-			SingletonHolder01910.hdvv(gST_PartyMaster, SharedInstanceHolder3702.gfky(stateCode));
-			return gST_PartyMaster;
-		}
 	}
 }
