@@ -19,7 +19,7 @@ namespace LORDADOR
         /// in this order: it differs from the seller GSTIN, it is valid, and at least one item is
         /// selected.
         /// </summary>
-        private void ProcessAmendments()
+        partial void ProcessAmendments()
         {
             if (clsUtility.ToString(sellerGstinBox.Text) != clsUtility.ToString(chco.Text))
             {

@@ -38,6 +38,10 @@ namespace LORDADOR
         // .2's closing step, in .3, which waits for DataGridManage; until .3 builds, the call does nothing.
         partial void FillErrorList();
 
+        // The refresh button's step (.12's OnRefreshClicked), in .13, which waits; until .13 builds, the click does
+        // nothing (session 20).
+        partial void ProcessAmendments();
+
         /// <summary>
         /// Alternates the row highlight between light yellow and light green; any other colour becomes light
         /// yellow. .9's WriteSaleRow calls it when the row's invoice number passes its test against the previous
