@@ -36,6 +36,7 @@ namespace LORDADOR
         private ref global::System.Collections.Generic.List<xls_PartywiseSaleSummary> bova => ref partywiseSales;
         private ref bool bovc => ref saveEnabled;
         private ref global::System.Collections.Generic.List<ExportToExcel> bovd => ref exportRows;
+        private ref global::System.ComponentModel.IContainer bove => ref components;
         private ref global::System.Windows.Forms.ContextMenuStrip bovp => ref gridContextMenu;
         private ref global::System.Windows.Forms.ToolStripMenuItem bovt => ref clearMenuItem;
         private ref global::unvell.ReoGrid.ReoGridControl boxd => ref reoGrid;
