@@ -1,7 +1,7 @@
 // Split off from Frm_GSTR1_DataCorrection_Amended.DrCrBulkAmended.cs unchanged (session 20): the party save
 // RegisterPartyMasters and the Excel import ImportPartySales. They call GlobalFunction (GFunc_MsgBoxShow,
-// GFunc_Write_Error_Log) and GetStateMasterID, which no file holds, and read xls_PartywiseSaleSummary.Party_Name,
-// which the record does not have. Their callers (.9.Import's OnImportFileClick2) wait too.
+// GFunc_Write_Error_Log), GetStateMasterID and WebtelException.GetErrorString, which no file holds, and read
+// xls_PartywiseSaleSummary.Party_Name, which the record does not have. Their callers (.9.Import's OnImportFileClick2) wait too.
 using System;
 using System.Data;
 using System.Collections.Generic;
