@@ -365,28 +365,12 @@ namespace LORDADOR {
                 return Singletons.SharedHolder1042.IsSecondarySource(Singletons.SingletonHolder1967.gciy(summary), Singletons.StringTable.LookupString(223559));
             }
             
-            /// <summary>
-            /// The 223559 group reads jayb, jgdj, then iubg at 11 to 13. At 24 to 26 it reads jgdj,
-            /// jayb, then iubg, so the first two readers swap places between the two sets.
-            /// </summary>
-            internal double SecSumAmount11(GSTR1SecSum summary) {
-                return Singletons.InstanceHolder3366.jayb(summary);
-            }
-            
             internal bool SecSumCheck12(GSTR1SecSum summary) {
                 return Singletons.SharedHolder1042.IsSecondarySource(Singletons.SingletonHolder1967.gciy(summary), Singletons.StringTable.LookupString(223559));
             }
             
-            internal double SecSumAmount12(GSTR1SecSum summary) {
-                return Singletons.SingletonHolder2185.jgdj(summary);
-            }
-            
             internal bool SecSumCheck13(GSTR1SecSum summary) {
                 return Singletons.SharedHolder1042.IsSecondarySource(Singletons.SingletonHolder1967.gciy(summary), Singletons.StringTable.LookupString(223559));
-            }
-            
-            internal double SecSumAmount13(GSTR1SecSum summary) {
-                return Singletons.InstanceHolder0784.iubg(summary);
             }
             
             internal bool SecSumCheck14(GSTR1SecSum summary) {
@@ -473,27 +457,12 @@ namespace LORDADOR {
                 return Singletons.SharedHolder1042.IsSecondarySource(Singletons.SingletonHolder1967.gciy(summary), Singletons.StringTable.LookupString(223559));
             }
             
-            /// <summary>
-            /// This reads jgdj where the matching position at 11 reads jayb.
-            /// </summary>
-            internal double SecSumAmount24(GSTR1SecSum summary) {
-                return Singletons.SingletonHolder2185.jgdj(summary);
-            }
-            
             internal bool SecSumCheck25(GSTR1SecSum summary) {
                 return Singletons.SharedHolder1042.IsSecondarySource(Singletons.SingletonHolder1967.gciy(summary), Singletons.StringTable.LookupString(223559));
             }
             
-            internal double SecSumAmount25(GSTR1SecSum summary) {
-                return Singletons.InstanceHolder3366.jayb(summary);
-            }
-            
             internal bool SecSumCheck26(GSTR1SecSum summary) {
                 return Singletons.SharedHolder1042.IsSecondarySource(Singletons.SingletonHolder1967.gciy(summary), Singletons.StringTable.LookupString(223559));
-            }
-            
-            internal double SecSumAmount26(GSTR1SecSum summary) {
-                return Singletons.InstanceHolder0784.iubg(summary);
             }
             
             /// <summary>

@@ -1,10 +1,8 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using LORDADOR.WSGST;
 using DevExpress.XtraGrid.Views.Grid;
 using LORDADOR;
-using LORDADOR.WSGST.GSTR3B;
 using Ionic.Zip;
 using GSTAPIUtility;
 using DataTable = System.Data.DataTable;
@@ -12,11 +10,8 @@ using Exception = System.Exception;
 using DataRow = System.Data.DataRow;
 using DataColumn = System.Data.DataColumn;
 using DataView = System.Data.DataView;
-using LORDADOR.DordaViaGSP;
-using LORDADOR.Resources;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using LORDADOR.WebGstr9;
 using LORDADOR.selvinex;
 using DevExpress.XtraGrid;
 

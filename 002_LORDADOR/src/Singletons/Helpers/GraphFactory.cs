@@ -14,5 +14,10 @@ namespace Singletons
         {
             return value.samt;
         }
+
+        public static double GetSgst(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
+        {
+            return value.samt;
+        }
     }
 }

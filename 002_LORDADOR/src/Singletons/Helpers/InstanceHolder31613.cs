@@ -14,5 +14,10 @@ namespace Singletons
         {
             return value.IntegratedTaxAmount;
         }
+
+        public static double GetValue(LORDADOR.selvinex.Gstr1TaxDetail value)
+        {
+            return value.IntegratedTaxAmount;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return row.ID;
         }
+
+        public static long GetValue(LORDADOR.cls_HSN_summary_outwardsupplies row)
+        {
+            return row.ID;
+        }
     }
 }

@@ -14,5 +14,10 @@ namespace Singletons
         {
             return value.csamt;
         }
+
+        public static double GetIgst(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
+        {
+            return value.iamt;
+        }
     }
 }

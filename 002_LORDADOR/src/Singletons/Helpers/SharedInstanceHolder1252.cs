@@ -14,5 +14,10 @@ namespace Singletons
         {
             return value.camt;
         }
+
+        public static double GetValue(LORDADOR.selvinex.GSTR1items value)
+        {
+            return value.camt;
+        }
     }
 }

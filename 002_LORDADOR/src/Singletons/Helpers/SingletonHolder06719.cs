@@ -14,5 +14,10 @@ namespace Singletons
         {
             return value.iamt;
         }
+
+        public static double GetCess(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
+        {
+            return value.csamt;
+        }
     }
 }

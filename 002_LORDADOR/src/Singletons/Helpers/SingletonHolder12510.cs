@@ -9,5 +9,10 @@ namespace Singletons
         {
             return value.CentralLateFeePaidCash;
         }
+
+        public static double GetValue(LORDADOR.selvinex.GSTR3B_GET_Pdcash value)
+        {
+            return value.CentralLateFeePaidCash;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return entry.ty;
         }
+
+        public static string GetText(LORDADOR.selvinex.GSTR3B_GET_ItcRev value)
+        {
+            return value.ty;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return value.StateLateFeePaidCash;
         }
+
+        public static double GetValue(LORDADOR.selvinex.GSTR3B_GET_Pdcash value)
+        {
+            return value.StateLateFeePaidCash;
+        }
     }
 }

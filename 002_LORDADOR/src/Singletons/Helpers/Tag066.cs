@@ -9,5 +9,10 @@ namespace Singletons
         {
             return entry.samt;
         }
+
+        public static double GetValue(LORDADOR.selvinex.GSTR3B_GET_ItcRev value)
+        {
+            return value.samt;
+        }
     }
 }

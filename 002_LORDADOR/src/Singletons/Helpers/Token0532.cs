@@ -14,5 +14,10 @@ namespace Singletons
         {
             return value.camt;
         }
+
+        public static double GetCgst(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
+        {
+            return value.camt;
+        }
     }
 }

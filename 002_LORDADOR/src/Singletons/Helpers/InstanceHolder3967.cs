@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.B2BInvoice.inv_typ (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder3967
+    {
+        public static string jjej(LORDADOR.selvinex.B2BInvoice value)
+        {
+            return value.inv_typ;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.Gstr2aCdnaItemDetail.camt (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel2053
+    {
+        public static double higl(LORDADOR.selvinex.Gstr2aCdnaItemDetail value)
+        {
+            return value.camt;
+        }
+
+        public static double GetCgst(LORDADOR.selvinex.Gstr2aCdnaItemDetail value)
+        {
+            return value.camt;
+        }
+    }
+}

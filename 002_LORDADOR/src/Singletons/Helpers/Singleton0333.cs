@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.GSTR2AB2bInv.pos (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton0333
+    {
+        public static string ions(LORDADOR.selvinex.GSTR2AB2bInv value)
+        {
+            return value.pos;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.selvinex.Gstr2aCdnaItemDetail.samt (read); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder0694
+    {
+        public static double jfrd(LORDADOR.selvinex.Gstr2aCdnaItemDetail value)
+        {
+            return value.samt;
+        }
+
+        public static double GetSgst(LORDADOR.selvinex.Gstr2aCdnaItemDetail value)
+        {
+            return value.samt;
+        }
+    }
+}
