@@ -9,5 +9,10 @@ namespace Singletons
         {
             return result.Error;
         }
+
+        public static LORDADOR.selvinex.ErrorInfo hgbp(LORDADOR.selvinex.GSTNResultOfGSTR3B_GETTOTAL value)
+        {
+            return value.Error;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return result.retperiod;
         }
+
+        public static string hkkp(LORDADOR.selvinex.GSTNResultOfGSTR3B_GETTOTAL value)
+        {
+            return value.retperiod;
+        }
     }
 }

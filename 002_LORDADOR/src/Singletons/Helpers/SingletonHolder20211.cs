@@ -14,5 +14,10 @@ namespace Singletons
         {
             return error.error_cd;
         }
+
+        public static string hbxd(LORDADOR.selvinex.ErrorInfo value)
+        {
+            return value.error_cd;
+        }
     }
 }

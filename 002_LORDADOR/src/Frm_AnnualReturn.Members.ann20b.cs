@@ -1,0 +1,59 @@
+// Part of Frm_AnnualReturn written in session 20 (part ann20b): the period-walk state classes that part .55
+// creates and that no part declares. Each carries the period key (month text followed by year text) of one
+// step of the walk over PeriodList, and its predicates keep the downloads of that period, as the states of
+// parts .58 and .59 (Frm_AnnualReturn.s19-ann19b.cs) do for the GSTR-1 totals.
+using System;
+using System.Windows.Forms;
+using LORDADOR.selvinex;
+
+namespace LORDADOR
+{
+    public partial class Frm_AnnualReturn : Form
+    {
+        /// <summary>The period key and cached filters of ProcessGstr3bReturns (.55): the GSTR-3B totals of that period.</summary>
+        private sealed class Gstr3bFilterState
+        {
+            public string ReturnKey;
+
+            public Func<GSTNResultOfGSTR3B_GETTOTAL, bool> FilterCache;
+
+            public Func<GSTNResultOfGSTR3B_GETTOTAL, bool> FilterCache2;
+
+            internal bool MatchesReturnKey(GSTNResultOfGSTR3B_GETTOTAL total)
+            {
+                return total.retperiod == ReturnKey;
+            }
+
+            internal bool MatchesEntryToRemove(GSTNResultOfGSTR3B_GETTOTAL total)
+            {
+                return total.retperiod == ReturnKey;
+            }
+        }
+
+        /// <summary>The period key and cached filter of FillAnnexureMonthly (.55): the GSTR-1 summaries of that period.</summary>
+        private sealed class Gstr1SummaryFilterState
+        {
+            public string ReturnKey;
+
+            public Func<GSTNResultOfGSTR1SummaryOutward, bool> Predicate;
+
+            internal bool MatchesReturnKey(GSTNResultOfGSTR1SummaryOutward summary)
+            {
+                return summary.retperiod == ReturnKey;
+            }
+        }
+
+        /// <summary>The period key and cached filter of ProcessReturnEntries (.55): the GSTR-1 totals of that period.</summary>
+        private sealed class Gstr1TotalFilterState
+        {
+            public string ReturnKey;
+
+            public Func<GSTNResultOfGSTR1Total, bool> FilterCache;
+
+            internal bool MatchesReturnKey(GSTNResultOfGSTR1Total total)
+            {
+                return total.retperiod == ReturnKey;
+            }
+        }
+    }
+}
