@@ -1,5 +1,5 @@
-// Part of Frm_AnnualReturn written in session 20 (part ann20b): the period-walk state classes that part .55
-// creates and that no part declares. Each carries the period key (month text followed by year text) of one
+// Part of Frm_AnnualReturn written in session 20 (part ann20b): the period-walk state classes that parts .55
+// and .61 create and that no part declares. Each carries the period key (month text followed by year text) of one
 // step of the walk over PeriodList, and its predicates keep the downloads of that period, as the states of
 // parts .58 and .59 (Frm_AnnualReturn.s19-ann19b.cs) do for the GSTR-1 totals.
 using System;
@@ -53,6 +53,29 @@ namespace LORDADOR
             internal bool MatchesReturnKey(GSTNResultOfGSTR1Total total)
             {
                 return total.retperiod == ReturnKey;
+            }
+        }
+    
+
+        /// <summary>The period key of the GSTR-2A credit/debit note walk (ProcessReturnEntries, .61): the downloads of that period.</summary>
+        private sealed class CdnRequestState
+        {
+            public string Key;
+
+            internal bool Matches(GSTNResultOfListOfGSTR2ACdn result)
+            {
+                return result.retperiod == Key;
+            }
+        }
+
+        /// <summary>The period key of the GSTR-2A amended note walk (ProcessReturnEntries, .61): the downloads of that period.</summary>
+        private sealed class CdnaRequestState
+        {
+            public string Key;
+
+            internal bool Matches(GSTNResultOfListOfGSTR2ACdna result)
+            {
+                return result.retperiod == Key;
             }
         }
     }

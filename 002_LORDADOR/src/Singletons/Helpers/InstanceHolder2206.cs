@@ -14,5 +14,10 @@ namespace Singletons
         {
             return token.est;
         }
+
+        public static int GetCount(LORDADOR.selvinex.TokenResponse value)
+        {
+            return value.est;
+        }
     }
 }

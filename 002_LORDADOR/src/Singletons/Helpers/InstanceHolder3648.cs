@@ -14,5 +14,10 @@ namespace Singletons
         {
             return token.token;
         }
+
+        public static string GetFirst(LORDADOR.selvinex.TokenResponse value)
+        {
+            return value.token;
+        }
     }
 }

@@ -70,9 +70,11 @@ namespace Singletons
             control.Height = newValue;
         }
 
-        public static void SetVisible(System.Windows.Forms.Control control, int newValue)
+        // The annual return's status panel (.61) passes a true/false value (or Singleton1634.GetVisible):
+        // Control.Visible (write).
+        public static void SetVisible(System.Windows.Forms.Control control, bool newValue)
         {
-            control.Height = newValue;
+            control.Visible = newValue;
         }
 
         public static void hhsw(System.Windows.Forms.Control control, int newValue)

@@ -15,9 +15,11 @@ namespace Singletons
             return control.Height;
         }
 
-        public static int GetVisible(System.Windows.Forms.Control control)
+        // The annual return's status panel (.61) hands this to Sentinel0312.SetVisible beside a true/false value:
+        // Control.Visible (read).
+        public static bool GetVisible(System.Windows.Forms.Control control)
         {
-            return control.Height;
+            return control.Visible;
         }
 
         public static int isjx(System.Windows.Forms.Control control)
