@@ -21,7 +21,7 @@ namespace LORDADOR
 		/// narrows to one party, and collapses duplicates. It then writes one row per GSTIN, a
 		/// totals row below them, and the percentage labels for each status.
 		/// </summary>
-		private void LoadSortedParties(int vSetUpDeleteOption, string vPartyName)
+		partial void LoadSortedParties(int vSetUpDeleteOption, string vPartyName)
 		{
 			int rowNo = ConstantLookup.ConstantLookup2(1144828);
 			List<PartywisePurchageSummary> lstGSTRAndTally_ = new List<PartywisePurchageSummary>();

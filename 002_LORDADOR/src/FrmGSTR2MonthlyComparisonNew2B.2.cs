@@ -673,32 +673,6 @@ namespace LORDADOR
 
         #region LoadItemwiseRegisters
 
-        /// <summary>
-        /// Maps rows of the summary set's 196622 table to itemwiseRegisters and rows of the item
-        /// set's 124860 table to itemwise2bRegisters. It is only called after both tables were
-        /// found.
-        /// </summary>
-        private void LoadItemwiseRegisters()
-        {
-            try
-            {
-                // ToList runs the mapping right away, so a row that fails to map throws here. If
-                // the second mapping throws, itemwiseRegisters has already been replaced.
-                itemwiseRegisters = SingletonHolder14911
-                    .hbtb(TableLookup.grxb(Singleton2974.itkp(summaryDataSet), StringTable.LookupString(196622)))
-                    .Select(ReconciliationMappers.SharedInstance.ToItemwiseRegister)
-                    .ToList();
-                itemwise2bRegisters = SingletonHolder14911
-                    .hbtb(TableLookup.grxb(Singleton2974.itkp(itemDataSet), StringTable.LookupString(124860)))
-                    .Select(ReconciliationMappers.SharedInstance.ToItemwiseRegister2b)
-                    .ToList();
-            }
-            catch (Exception)
-            {
-                throw;
-            }
-        }
-
         #endregion
 
         #endregion

@@ -406,7 +406,7 @@ namespace LORDADOR
             SingletonHolder3828.gjhg(undoButton, (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(1149884));
             SelfInstanceHolder289.jmzn(undoButton, ConstantLookup.ConstantLookup2(1149888) != 0);
             SingletonHolder3259.gmxx(undoButton, ConstantLookup.ConstantLookup2(1149892) != 0);
-            InstanceHolder0306.jhuq(undoButton, new System.EventHandler(RefreshComparisonGrids));
+            InstanceHolder0306.jhuq(undoButton, (s, e) => RefreshComparisonGrids(s, e));
             Singleton3033.iqns(pageInfoLabel, (System.Windows.Forms.AnchorStyles)ConstantLookup.ConstantLookup2(1149896));
             Tag283.gznu(pageInfoLabel, ConstantLookup.ConstantLookup2(1149900) != 0);
             InstanceHolder00410.grbj(pageInfoLabel, ControlFactory.FontFactory.gsmd(StringTable.LookupString(52406), ConstantLookup.jnmp(1149904), (System.Drawing.FontStyle)ConstantLookup.ConstantLookup2(1149908), (System.Drawing.GraphicsUnit)ConstantLookup.ConstantLookup2(1149912), (byte)ConstantLookup.ConstantLookup2(1149916)));
@@ -428,7 +428,7 @@ namespace LORDADOR
             SingletonHolder3828.gjhg(browseButton, (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(1149988));
             SelfInstanceHolder289.jmzn(browseButton, ConstantLookup.ConstantLookup2(1149992) != 0);
             SingletonHolder3259.gmxx(browseButton, ConstantLookup.ConstantLookup2(1149996) != 0);
-            InstanceHolder0306.jhuq(browseButton, new System.EventHandler(LoadCurrentPage));
+            InstanceHolder0306.jhuq(browseButton, (s, e) => LoadCurrentPage(s, e));
             SingletonHolder22713.hjqh(mainGrid, ConstantLookup.ConstantLookup2(1150000) != 0);
             SingletonHolder2837.gcpq(mainGrid, ConstantLookup.ConstantLookup2(1150004) != 0);
             Singleton3665.gedm(mainGrid, ConstantLookup.ConstantLookup2(1150008) != 0);
@@ -507,8 +507,8 @@ namespace LORDADOR
             Singleton0373.iooa(mainGrid, ConstantLookup.ConstantLookup2(1150256) != 0);
             Singleton2493.iqdo(mainGrid, ConstantLookup.ConstantLookup2(1150260));
             InstanceHolder18215.gsdf(mainGrid, new System.Windows.Forms.DataGridViewCellEventHandler(RememberSelectedRow));
-            Token3404.gqvf(mainGrid, new System.Windows.Forms.DataGridViewCellEventHandler(OnCellValueChanged));
-            InstanceHolder2759.gabq(mainGrid, new System.Windows.Forms.DataGridViewCellEventHandler(OnPrimaryCellClick));
+            Token3404.gqvf(mainGrid, (s, e) => OnCellValueChanged(s, e));
+            InstanceHolder2759.gabq(mainGrid, (s, e) => OnPrimaryCellClick(s, e));
             Sentinel2942.gpkh(mainGrid, new System.Windows.Forms.DataGridViewCellMouseEventHandler(OnGridCellMouseClick));
             Singleton1136.hcwv(mainGrid, new System.EventHandler(OnPrimaryGridIdle));
             SingletonHolder0659.hbmd(mainGrid, new System.Windows.Forms.DataGridViewDataErrorEventHandler(OnSecondaryGridDataError));
@@ -1333,7 +1333,7 @@ namespace LORDADOR
             ComboLoader.gvhq(summaryReportButton, StringTable.LookupString(1079505));
             SelfInstanceHolder289.jmzn(summaryReportButton, ConstantLookup.ConstantLookup2(1153580) != 0);
             SingletonHolder3259.gmxx(summaryReportButton, ConstantLookup.ConstantLookup2(1153584) != 0);
-            InstanceHolder0306.jhuq(summaryReportButton, new System.EventHandler(OpenSummaryReport));
+            InstanceHolder0306.jhuq(summaryReportButton, (s, e) => OpenSummaryReport(s, e));
             InstanceHolder23613.gyda(refreshButton, (System.Windows.Forms.DockStyle)ConstantLookup.ConstantLookup2(1153588));
             Singleton2673.iqgy(refreshButton, new System.Drawing.Point(ConstantLookup.ConstantLookup2(1153592), ConstantLookup.ConstantLookup2(1153596)));
             InstanceHolder27510.ghsg(refreshButton, new System.Windows.Forms.Padding(ConstantLookup.ConstantLookup2(1153600)));
@@ -1351,7 +1351,7 @@ namespace LORDADOR
             Singleton2493.iqdo(importButton, ConstantLookup.ConstantLookup2(1153644));
             ComboLoader.gvhq(importButton, StringTable.LookupString(593079));
             SelfInstanceHolder289.jmzn(importButton, ConstantLookup.ConstantLookup2(1153648) != 0);
-            InstanceHolder0306.jhuq(importButton, new System.EventHandler(OnImportClicked));
+            InstanceHolder0306.jhuq(importButton, (s, e) => OnImportClicked(s, e));
             InstanceHolder23613.gyda(rejectButton, (System.Windows.Forms.DockStyle)ConstantLookup.ConstantLookup2(1153652));
             Singleton2673.iqgy(rejectButton, new System.Drawing.Point(ConstantLookup.ConstantLookup2(1153656), ConstantLookup.ConstantLookup2(1153660)));
             InstanceHolder27510.ghsg(rejectButton, new System.Windows.Forms.Padding(ConstantLookup.ConstantLookup2(1153664)));
@@ -1360,7 +1360,7 @@ namespace LORDADOR
             Singleton2493.iqdo(rejectButton, ConstantLookup.ConstantLookup2(1153676));
             ComboLoader.gvhq(rejectButton, StringTable.LookupString(1039971));
             SelfInstanceHolder289.jmzn(rejectButton, ConstantLookup.ConstantLookup2(1153680) != 0);
-            InstanceHolder0306.jhuq(rejectButton, new System.EventHandler(OnRefreshClick));
+            InstanceHolder0306.jhuq(rejectButton, (s, e) => OnRefreshClick(s, e));
             InstanceHolder23613.gyda(resetButton, (System.Windows.Forms.DockStyle)ConstantLookup.ConstantLookup2(1153684));
             Singleton2673.iqgy(resetButton, new System.Drawing.Point(ConstantLookup.ConstantLookup2(1153688), ConstantLookup.ConstantLookup2(1153692)));
             InstanceHolder27510.ghsg(resetButton, new System.Windows.Forms.Padding(ConstantLookup.ConstantLookup2(1153696)));
@@ -1369,7 +1369,7 @@ namespace LORDADOR
             Singleton2493.iqdo(resetButton, ConstantLookup.ConstantLookup2(1153708));
             ComboLoader.gvhq(resetButton, StringTable.LookupString(279181));
             SelfInstanceHolder289.jmzn(resetButton, ConstantLookup.ConstantLookup2(1153712) != 0);
-            InstanceHolder0306.jhuq(resetButton, new System.EventHandler(OnExportClick));
+            InstanceHolder0306.jhuq(resetButton, (s, e) => OnExportClick(s, e));
             InstanceHolder23613.gyda(exportButton, (System.Windows.Forms.DockStyle)ConstantLookup.ConstantLookup2(1153716));
             Singleton2673.iqgy(exportButton, new System.Drawing.Point(ConstantLookup.ConstantLookup2(1153720), ConstantLookup.ConstantLookup2(1153724)));
             InstanceHolder27510.ghsg(exportButton, new System.Windows.Forms.Padding(ConstantLookup.ConstantLookup2(1153728)));
@@ -1378,7 +1378,7 @@ namespace LORDADOR
             Singleton2493.iqdo(exportButton, ConstantLookup.ConstantLookup2(1153740));
             ComboLoader.gvhq(exportButton, StringTable.LookupString(300841));
             SelfInstanceHolder289.jmzn(exportButton, ConstantLookup.ConstantLookup2(1153744) != 0);
-            InstanceHolder0306.jhuq(exportButton, new System.EventHandler(LoadComparisonData));
+            InstanceHolder0306.jhuq(exportButton, (s, e) => LoadComparisonData());
             InstanceHolder23613.gyda(printPreviewButton, (System.Windows.Forms.DockStyle)ConstantLookup.ConstantLookup2(1153748));
             Singleton2673.iqgy(printPreviewButton, new System.Drawing.Point(ConstantLookup.ConstantLookup2(1153752), ConstantLookup.ConstantLookup2(1153756)));
             InstanceHolder27510.ghsg(printPreviewButton, new System.Windows.Forms.Padding(ConstantLookup.ConstantLookup2(1153760)));
@@ -1406,7 +1406,7 @@ namespace LORDADOR
             ComboLoader.gvhq(fetchButton, StringTable.LookupString(1040069));
             SelfInstanceHolder289.jmzn(fetchButton, ConstantLookup.ConstantLookup2(1153840) != 0);
             SingletonHolder3259.gmxx(fetchButton, ConstantLookup.ConstantLookup2(1153844) != 0);
-            InstanceHolder0306.jhuq(fetchButton, new System.EventHandler(OnFetchClick));
+            InstanceHolder0306.jhuq(fetchButton, (s, e) => OnFetchClick(s, e));
             SingletonHolder1434.jfxf(actionsMenu, new System.Drawing.Size(ConstantLookup.ConstantLookup2(1153848), ConstantLookup.ConstantLookup2(1153852)));
             System.Windows.Forms.ToolStripItemCollection actionsMenuItems = SingletonHolder1463.jcph(actionsMenu);
             System.Windows.Forms.ToolStripItem[] actionsMenuItemArray = new System.Windows.Forms.ToolStripItem[ConstantLookup.ConstantLookup2(1153856)];
@@ -1432,19 +1432,19 @@ namespace LORDADOR
             Singleton1953.ipti(markMatchedMenuItem, StringTable.LookupString(1066910));
             Singleton1773.ippy(markMatchedMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(1153924), ConstantLookup.ConstantLookup2(1153928)));
             Singleton1593.ipmm(markMatchedMenuItem, StringTable.LookupString(1073869));
-            Singleton1413.ipjc(markMatchedMenuItem, new System.EventHandler(OnSaveRowClick));
+            Singleton1413.ipjc(markMatchedMenuItem, (s, e) => OnSaveRowClick(s, e));
             Singleton1953.ipti(markMismatchMenuItem, StringTable.LookupString(1067002));
             Singleton1773.ippy(markMismatchMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(1153932), ConstantLookup.ConstantLookup2(1153936)));
             Singleton1593.ipmm(markMismatchMenuItem, StringTable.LookupString(1073910));
-            Singleton1413.ipjc(markMismatchMenuItem, new System.EventHandler(OnSaveDebitRowClick));
+            Singleton1413.ipjc(markMismatchMenuItem, (s, e) => OnSaveDebitRowClick(s, e));
             Singleton1953.ipti(uploadMenuItem, StringTable.LookupString(1067092));
             Singleton1773.ippy(uploadMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(1153940), ConstantLookup.ConstantLookup2(1153944)));
             Singleton1593.ipmm(uploadMenuItem, StringTable.LookupString(576459));
-            Singleton1413.ipjc(uploadMenuItem, new System.EventHandler(OnGridUploadClick));
+            Singleton1413.ipjc(uploadMenuItem, (s, e) => OnGridUploadClick(s, e));
             Singleton1953.ipti(selectAllMenuItem, StringTable.LookupString(459265));
             Singleton1773.ippy(selectAllMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(1153948), ConstantLookup.ConstantLookup2(1153952)));
             Singleton1593.ipmm(selectAllMenuItem, StringTable.LookupString(1073949));
-            Singleton1413.ipjc(selectAllMenuItem, new System.EventHandler(OnViewRowClick));
+            Singleton1413.ipjc(selectAllMenuItem, (s, e) => OnViewRowClick(s, e));
             Singleton1953.ipti(filterMatchedMenuItem, StringTable.LookupString(1067167));
             Singleton1773.ippy(filterMatchedMenuItem, new System.Drawing.Size(ConstantLookup.ConstantLookup2(1153956), ConstantLookup.ConstantLookup2(1153960)));
             Singleton1593.ipmm(filterMatchedMenuItem, StringTable.LookupString(1073984));
@@ -1572,7 +1572,7 @@ namespace LORDADOR
             Singleton0293.ionk(detailCancelButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(1154484), ConstantLookup.ConstantLookup2(1154488)));
             Singleton2493.iqdo(detailCancelButton, ConstantLookup.ConstantLookup2(1154492));
             SelfInstanceHolder289.jmzn(detailCancelButton, ConstantLookup.ConstantLookup2(1154496) != 0);
-            InstanceHolder0306.jhuq(detailCancelButton, new System.EventHandler(ApplyFourConditionFilter));
+            InstanceHolder0306.jhuq(detailCancelButton, (s, e) => ApplyFourConditionFilter(s, e));
             Tag283.gznu(detailAmountLabel, ConstantLookup.ConstantLookup2(1154500) != 0);
             InstanceHolder00410.grbj(detailAmountLabel, ControlFactory.FontFactory.gsmd(StringTable.LookupString(52406), ConstantLookup.jnmp(1154504), (System.Drawing.FontStyle)ConstantLookup.ConstantLookup2(1154508), (System.Drawing.GraphicsUnit)ConstantLookup.ConstantLookup2(1154512), (byte)ConstantLookup.ConstantLookup2(1154516)));
             Singleton2673.iqgy(detailAmountLabel, new System.Drawing.Point(ConstantLookup.ConstantLookup2(1154520), ConstantLookup.ConstantLookup2(1154524)));
@@ -1594,7 +1594,7 @@ namespace LORDADOR
             Singleton0293.ionk(twoFilterAltButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(1154588), ConstantLookup.ConstantLookup2(1154592)));
             Singleton2493.iqdo(twoFilterAltButton, ConstantLookup.ConstantLookup2(1154596));
             SelfInstanceHolder289.jmzn(twoFilterAltButton, ConstantLookup.ConstantLookup2(1154600) != 0);
-            InstanceHolder0306.jhuq(twoFilterAltButton, new System.EventHandler(ApplyTwoConditionFilterAlt));
+            InstanceHolder0306.jhuq(twoFilterAltButton, (s, e) => ApplyTwoConditionFilterAlt(s, e));
             InstanceHolder3458.jkxj(deleteButton, Singleton3774.itqy());
             SingletonHolder28011.hcdd(deleteButton, (System.Windows.Forms.FlatStyle)ConstantLookup.ConstantLookup2(1154604));
             SharedInstanceHolder1532.geti(deleteButton, Singleton3774.itqy());
@@ -1603,7 +1603,7 @@ namespace LORDADOR
             Singleton0293.ionk(deleteButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(1154616), ConstantLookup.ConstantLookup2(1154620)));
             Singleton2493.iqdo(deleteButton, ConstantLookup.ConstantLookup2(1154624));
             SelfInstanceHolder289.jmzn(deleteButton, ConstantLookup.ConstantLookup2(1154628) != 0);
-            InstanceHolder0306.jhuq(deleteButton, new System.EventHandler(ApplyTwoConditionFilter));
+            InstanceHolder0306.jhuq(deleteButton, (s, e) => ApplyTwoConditionFilter(s, e));
             InstanceHolder3458.jkxj(addButton, Singleton1214.isco(ConstantLookup.ConstantLookup2(1154632), ConstantLookup.ConstantLookup2(1154636), ConstantLookup.ConstantLookup2(1154640)));
             SingletonHolder28011.hcdd(addButton, (System.Windows.Forms.FlatStyle)ConstantLookup.ConstantLookup2(1154644));
             SharedInstanceHolder1532.geti(addButton, Singleton1214.isco(ConstantLookup.ConstantLookup2(1154648), ConstantLookup.ConstantLookup2(1154652), ConstantLookup.ConstantLookup2(1154656)));
@@ -1612,7 +1612,7 @@ namespace LORDADOR
             Singleton0293.ionk(addButton, new System.Drawing.Size(ConstantLookup.ConstantLookup2(1154668), ConstantLookup.ConstantLookup2(1154672)));
             Singleton2493.iqdo(addButton, ConstantLookup.ConstantLookup2(1154676));
             SelfInstanceHolder289.jmzn(addButton, ConstantLookup.ConstantLookup2(1154680) != 0);
-            InstanceHolder0306.jhuq(addButton, new System.EventHandler(ApplyTwoConditionFilterBase));
+            InstanceHolder0306.jhuq(addButton, (s, e) => ApplyTwoConditionFilterBase(s, e));
             InstanceHolder00410.grbj(ledgerLabel, ControlFactory.FontFactory.gsmd(StringTable.LookupString(52406), ConstantLookup.jnmp(1154684), (System.Drawing.FontStyle)ConstantLookup.ConstantLookup2(1154688), (System.Drawing.GraphicsUnit)ConstantLookup.ConstantLookup2(1154692), (byte)ConstantLookup.ConstantLookup2(1154696)));
             Singleton2673.iqgy(ledgerLabel, new System.Drawing.Point(ConstantLookup.ConstantLookup2(1154700), ConstantLookup.ConstantLookup2(1154704)));
             Holder217.iktz(ledgerLabel, StringTable.LookupString(1074609));
@@ -1655,7 +1655,7 @@ namespace LORDADOR
             Holder217.iktz(filterTextBox, StringTable.LookupString(1079563));
             Singleton0293.ionk(filterTextBox, new System.Drawing.Size(ConstantLookup.ConstantLookup2(1154836), ConstantLookup.ConstantLookup2(1154840)));
             Singleton2493.iqdo(filterTextBox, ConstantLookup.ConstantLookup2(1154844));
-            Singleton3295.geal(filterTextBox, new System.Windows.Forms.KeyEventHandler(SearchOnKeyDown));
+            Singleton3295.geal(filterTextBox, (s, e) => SearchOnKeyDown(s, e));
             Tag283.gznu(clearFilterRadio, ConstantLookup.ConstantLookup2(1154848) != 0);
             InstanceHolder3638.jkyv(clearFilterRadio, ConstantLookup.ConstantLookup2(1154852) != 0);
             Singleton2673.iqgy(clearFilterRadio, new System.Drawing.Point(ConstantLookup.ConstantLookup2(1154856), ConstantLookup.ConstantLookup2(1154860)));
@@ -1825,7 +1825,7 @@ namespace LORDADOR
             Holder163.ikjp(this, (System.Windows.Forms.FormStartPosition)ConstantLookup.ConstantLookup2(1155308));
             ComboLoader.gvhq(this, StringTable.LookupString(1074722));
             SableIslandHolder.hfpv(this, new System.Windows.Forms.FormClosingEventHandler(HandleFormClosing));
-            Holder127.ikct(this, new System.EventHandler(OnFormLoad));
+            Holder127.ikct(this, (s, e) => OnFormLoad(s, e));
             Holder019.ijhz(summaryGroupBox, ConstantLookup.ConstantLookup2(1155312) != 0);
             InstanceHolder21510.ghnd(summaryGroupBox);
             Holder019.ijhz(gridGroupBox, ConstantLookup.ConstantLookup2(1155316) != 0);

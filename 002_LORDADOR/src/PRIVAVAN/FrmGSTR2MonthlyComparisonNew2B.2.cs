@@ -12,7 +12,7 @@ namespace LORDADOR
     public partial class FrmGSTR2MonthlyComparisonNew2B : Form
     {
         #region prt
-        private void RefreshComparison()
+        partial void RefreshComparison()
         {
             try
             {

@@ -15,7 +15,7 @@ namespace LORDADOR
         /// the edited row with the selected row, carries the detail values across, colours the pair
         /// by result and removes the selected row.
         /// </summary>
-        private void OnCellValueChanged(object sender, DataGridViewCellEventArgs e)
+        partial void OnCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             // Edits in this column never trigger matching.
             if (e.ColumnIndex == ConstantLookup.ConstantLookup2(1129924))
