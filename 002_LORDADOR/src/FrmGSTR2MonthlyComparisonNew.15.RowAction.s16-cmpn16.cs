@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew.15.cs so that the rest of the form builds: the row action step that .14 calls; it waits for WGSTFront.
+// Moved from FrmGSTR2MonthlyComparisonNew.15.cs: the row action step that .14 calls. WGSTFront.WGST() and WGSTFront.GetTimeLineYear() (no file holds WGSTFront) are SingletonHolder15712.hegt() and SingletonHolder2459.gmrq(), the calls that the 2B twin's ApplyRowAction (FrmGSTR2MonthlyComparisonNew2B.10) makes in the same branches.
 // A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.s16-cmpn16.cs).
 using System;
 using System.Data;
@@ -90,11 +90,11 @@ namespace LORDADOR
                 xy.Items.Add(StringTable.LookupString(108492));
                 // 108518 is offered when either WGST() equals this value or the timeline year is
                 // 0.
-                if ((int)WGSTFront.WGST() == ConstantLookup.ConstantLookup2(1117620))
+                if ((int)SingletonHolder15712.hegt() == ConstantLookup.ConstantLookup2(1117620))
                 {
                     xy.Items.Add(StringTable.LookupString(108518));
                 }
-                else if (WGSTFront.GetTimeLineYear() == 0)
+                else if (SingletonHolder2459.gmrq() == 0)
                 {
                     xy.Items.Add(StringTable.LookupString(108518));
                 }
@@ -109,7 +109,7 @@ namespace LORDADOR
                 xy.Items.Add(StringTable.LookupString(108479));
                 xy.Items.Add(StringTable.LookupString(108492));
                 // Unlike the branch above, 108518 here depends only on the timeline year being 0.
-                if (WGSTFront.GetTimeLineYear() == 0)
+                if (SingletonHolder2459.gmrq() == 0)
                 {
                     xy.Items.Add(StringTable.LookupString(108518));
                 }
@@ -190,12 +190,12 @@ namespace LORDADOR
                 xy.Items.Add("");
                 // Under the gate, 108543 and 108518 come before 108479 and 108492, so the list
                 // order differs from the other branches.
-                if ((int)WGSTFront.WGST() == ConstantLookup.ConstantLookup2(1117720))
+                if ((int)SingletonHolder15712.hegt() == ConstantLookup.ConstantLookup2(1117720))
                 {
                     xy.Items.Add(StringTable.LookupString(108543));
                     xy.Items.Add(StringTable.LookupString(108518));
                 }
-                else if (WGSTFront.GetTimeLineYear() == 0)
+                else if (SingletonHolder2459.gmrq() == 0)
                 {
                     xy.Items.Add(StringTable.LookupString(108543));
                     xy.Items.Add(StringTable.LookupString(108518));
@@ -212,7 +212,7 @@ namespace LORDADOR
                 xy.Items.Add("");
                 xy.Items.Add(StringTable.LookupString(108479));
                 // Without this WGST() value, the list holds only the blank entry and 108479.
-                if ((int)WGSTFront.WGST() == ConstantLookup.ConstantLookup2(1117728))
+                if ((int)SingletonHolder15712.hegt() == ConstantLookup.ConstantLookup2(1117728))
                 {
                     xy.Items.Add(StringTable.LookupString(108492));
                     xy.Items.Add(StringTable.LookupString(108518));
