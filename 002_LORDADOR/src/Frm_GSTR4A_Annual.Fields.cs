@@ -5,27 +5,6 @@ namespace LORDADOR
     partial class Frm_GSTR4A_Annual
     {
         private int activeRow;
-        private string brgi;
-        private bool brgo;
-        private global::System.Collections.ArrayList brgu;
-        internal global::System.Data.DataSet brha;
-        internal global::System.Collections.Hashtable brhe;
-        internal int brho;
-        internal bool brhy;
-        internal int bria;
-        private int brib;
-        internal global::System.Collections.Hashtable bric;
-        internal int brid;
-        internal global::System.Collections.Hashtable brie;
-        private global::System.Windows.Forms.Control brin;
-        internal global::System.Windows.Forms.DataGridView briv;
-        private global::System.Windows.Forms.DataGridView briw;
-        private global::System.Windows.Forms.RadioButton brke;
-        internal global::System.Windows.Forms.CheckBox brla;
-        internal global::System.Windows.Forms.ComboBox brlo;
-        private global::System.Windows.Forms.ToolStripItem brme;
-        internal global::System.Windows.Forms.Control brmo;
-        private global::System.Windows.Forms.CheckBox brna;
         private bool compareEnabled;
         private int csCGST;
         private int csInvoiceVal;
@@ -38,7 +17,6 @@ namespace LORDADOR
         private bool isRowMarked;
         private bool isSelectionPending;
         private int lastRowIndex;
-        private global::System.Windows.Forms.DataGridView mainGridView;
         private global::System.Collections.Hashtable matchedPurchaseKeys;
         private string modifiedDateFormat;
         private int pageNumber;
