@@ -16,7 +16,7 @@ namespace LORDADOR
 {
     public partial class Frm_GSTR4A_Annual : Form
     {
-        private void LoadPage(int iStausNo, string strSelectStatus, int iSelectComboIndex)
+        partial void LoadPage(int iStausNo, string strSelectStatus, int iSelectComboIndex)
         {
             RowSpanHolder rowSpan = new RowSpanHolder();
             rowSpan.Label = strSelectStatus;

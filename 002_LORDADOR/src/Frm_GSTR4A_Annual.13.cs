@@ -220,7 +220,7 @@ namespace LORDADOR
 
         }
 
-        private void WriteSumFormulas(string strColumn)
+        partial void WriteSumFormulas(string strColumn)
         {
             try
             {

@@ -176,26 +176,5 @@ namespace LORDADOR
 				Singletons.SingletonHolder0107.gidw(grid, Singletons.InstanceHolder3199.gafa(save), (unvell.ReoGrid.IO.FileFormat)Singletons.ConstantLookup.ConstantLookup2(481164));
 			}
 		}
-		/// <summary>
-		/// Opens the completed-items view and waits for it to close, because a DialogResult comes
-		/// back. The data is reloaded only if the view asks for it.
-		/// </summary>
-		private void OnViewCompleted(object sender, EventArgs e)
-		{
-			Frm_GSTR4A_ViewCompleted frmAuthorize = Singletons.InstanceHolder40711.gkqs();
-			// The view is handed this form's counts, page and totals before it is shown, so it
-			// opens with the state as it is at this moment.
-			Singletons.SingletonHolder3698.gjge(frmAuthorize, itemCountA, itemCountB, currentPage, rowTotal, columnTotal);
-			DialogResult dlgres = Singletons.SelfHolder140.ifbh(frmAuthorize);
-			// The reload depends only on IsRefresh as set by the view. The dialog result is not
-			// consulted, so however the view was closed, the data is reloaded whenever the flag is
-			// set.
-			if (frmAuthorize.IsRefresh)
-			{
-				// The reload runs after the view has closed, so the view never sees the data it
-				// triggered.
-				LoadReconciliationData(Singletons.ConstantLookup.ConstantLookup2(481168));
-			}
-		}
 	}
 }

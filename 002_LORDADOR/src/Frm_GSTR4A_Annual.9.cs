@@ -18,7 +18,7 @@ namespace LORDADOR
         /// each status. Only mode 0 and the two looked-up mode values change data1. Any other mode
         /// leaves it as the freshly created list.
         /// </summary>
-        void FillReport(int mode, string label)
+        partial void FillReport(int mode, string label)
         {
             // Despite its name, width serves as the row cursor. It is appended to column letters
             // to build cell addresses and advanced after each group.

@@ -167,57 +167,6 @@ namespace LORDADOR
             return blanck;
         }
              
-        private void GenerateReturn(int a)
-        {
-            // Checks run in a fixed order: return type, then period, then range. Each failure
-            // shows its message and stops before any data is read.
-            if (Sentinel053.goqw(returnTypeCombo) < ConstantLookup.ConstantLookup2(469324))
-            {
-                DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(537415), GlobalVariable.ApplicationName,
-                   (MessageBoxButtons)(ConstantLookup.ConstantLookup2(469328)), (MessageBoxIcon)(ConstantLookup.ConstantLookup2(469332)));
-                return;
-            }
-
-            if (Sentinel053.goqw(periodCombo) < ConstantLookup.ConstantLookup2(469336))
-            {
-                DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(537464), GlobalVariable.ApplicationName, (MessageBoxButtons)(ConstantLookup.ConstantLookup2(469340)),
-                        (MessageBoxIcon)(ConstantLookup.ConstantLookup2(469344)));
-                return;
-            }
-
-            // These fields must be set before ProcessPurchaseRegister runs, because its period
-            // loop reads them as its start and end.
-            rowTotal = IntConverter.ggbc(SharedHolder198.imug(returnTypeCombo));
-            columnTotal = IntConverter.ggbc(SharedHolder198.imug(periodCombo));
-
-            // An end period before the start period would make the period loop run zero times, so
-            // it is rejected here.
-            if (columnTotal < rowTotal)
-            {
-                DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(537509), GlobalVariable.ApplicationName,
-                        (MessageBoxButtons)(ConstantLookup.ConstantLookup2(469348)), (MessageBoxIcon)(ConstantLookup.ConstantLookup2(469352)));
-                return;
-            }
-
-            // For any other value of a, a false result from the register check stops the load
-            // entirely.
-            if (a != ConstantLookup.ConstantLookup2(469356))
-            {
-                if (!(ProcessPurchaseRegister(ConstantLookup.ConstantLookup2(469360) != 0)))
-                {
-                    return;
-                }
-            }
-
-            // This value of a is remapped before loading, so LoadReconciliationData never receives
-            // it unchanged.
-            if (a == ConstantLookup.ConstantLookup2(469364))
-            {
-                a = ConstantLookup.ConstantLookup2(469368);
-            }
-            LoadReconciliationData(a);
-                        
-        }
 
         private void OnStartsWithChecked(object a, EventArgs b)
         {

@@ -1,0 +1,903 @@
+// Steps of Frm_GSTR4A_Annual moved here unchanged from their parts (session 20), so that the rest of each part
+// builds; each waits here for what no file holds yet (see the README). This file stays Waiting.
+using System;
+using System.Collections.Generic;
+using WebControlCS.WebDataGridView;
+using System.Data;
+using GSTBLL;
+using GSTUtility;
+using WebtelException;
+using FormCont;
+using unvell.ReoGrid;
+using System.Linq;
+using Newtonsoft.Json;
+using GSTAPIUtility;
+using System.Windows.Forms;
+using System.IO.Compression;
+using Ionic.Zip;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using unvell.ReoGrid.DataFormat;
+using Singletons;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using GSTDALC;
+using GSTEntity;
+using WebControl;
+using WebControlCSGST;
+using System.Security.Cryptography;
+using MimeKit;
+using WebGSTUtil;
+using System.Collections;
+using System.IO;
+using StatusBar = Singletons.StatusBar;
+using DevExpress.XtraPrinting;
+using System.Windows;
+namespace LORDADOR
+{
+    public partial class Frm_GSTR4A_Annual
+    {
+        // from Frm_GSTR4A_Annual_Rpt.cs
+        partial void GenerateReturn(int a)
+        {
+            // Checks run in a fixed order: return type, then period, then range. Each failure
+            // shows its message and stops before any data is read.
+            if (Sentinel053.goqw(returnTypeCombo) < ConstantLookup.ConstantLookup2(469324))
+            {
+                DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(537415), GlobalVariable.ApplicationName,
+                   (MessageBoxButtons)(ConstantLookup.ConstantLookup2(469328)), (MessageBoxIcon)(ConstantLookup.ConstantLookup2(469332)));
+                return;
+            }
+
+            if (Sentinel053.goqw(periodCombo) < ConstantLookup.ConstantLookup2(469336))
+            {
+                DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(537464), GlobalVariable.ApplicationName, (MessageBoxButtons)(ConstantLookup.ConstantLookup2(469340)),
+                        (MessageBoxIcon)(ConstantLookup.ConstantLookup2(469344)));
+                return;
+            }
+
+            // These fields must be set before ProcessPurchaseRegister runs, because its period
+            // loop reads them as its start and end.
+            rowTotal = IntConverter.ggbc(SharedHolder198.imug(returnTypeCombo));
+            columnTotal = IntConverter.ggbc(SharedHolder198.imug(periodCombo));
+
+            // An end period before the start period would make the period loop run zero times, so
+            // it is rejected here.
+            if (columnTotal < rowTotal)
+            {
+                DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(537509), GlobalVariable.ApplicationName,
+                        (MessageBoxButtons)(ConstantLookup.ConstantLookup2(469348)), (MessageBoxIcon)(ConstantLookup.ConstantLookup2(469352)));
+                return;
+            }
+
+            // For any other value of a, a false result from the register check stops the load
+            // entirely.
+            if (a != ConstantLookup.ConstantLookup2(469356))
+            {
+                if (!(ProcessPurchaseRegister(ConstantLookup.ConstantLookup2(469360) != 0)))
+                {
+                    return;
+                }
+            }
+
+            // This value of a is remapped before loading, so LoadReconciliationData never receives
+            // it unchanged.
+            if (a == ConstantLookup.ConstantLookup2(469364))
+            {
+                a = ConstantLookup.ConstantLookup2(469368);
+            }
+            LoadReconciliationData(a);
+                        
+        }
+        // from Frm_GSTR4A_Annual.30.cs
+        /// <summary>
+        /// Builds one summary record from a purchase row. Every non-string column is read with
+        /// Field&lt;T&gt; of a value type, so a DBNull in any of them throws InvalidCastException
+        /// and no record is returned. String columns come back as null instead. The same column set
+        /// and order are repeated in the five methods below, so a change to a column must be made
+        /// in all six.
+        /// </summary>
+        private PartywisePurchageSummary2A CreatePartywiseSummary(DataRow row)
+        {
+            PartywisePurchageSummary2A summary = SharedHolder3122.hhhx();
+            // This value is set only here and in the two other methods that are not FromArray
+            // variants. CreatePartywiseSummaryFromArray and
+            // CreatePartywiseSummaryFromArrayWithKeys/WithImage never set it.
+            SingletonHolder1717.gcha(summary, row.Field<long>(StringTable.LookupString(494866)));
+            // The month is copied into a local because gsqh takes it by ref. The month column is
+            // read again further down, so a change made through the ref never reaches the stored
+            // month.
+            int month = row.Field<int>(StringTable.LookupString(427968));
+            string monthText = SingletonHolder0998.gsqh(ref month);
+            string yearText;
+            // The year column is a short. At or above the lookup constant it is formatted as read,
+            // with the format string. Below it, an offset is added first. Each branch reads the
+            // column again rather than reusing this value.
+            if (IntConverter.ggbc(row.Field<short>(StringTable.LookupString(116696))) >= ConstantLookup.ConstantLookup2(489440))
+            {
+                // A local copy is needed because gzfc takes the year by ref. Any change it makes
+                // stays in this copy.
+                short year = row.Field<short>(StringTable.LookupString(116696));
+                yearText = Tag171.gzfc(ref year, StringTable.LookupString(73135));
+            }
+            else
+            {
+                // A short plus an int gives an int, so the sum cannot overflow the short column
+                // type. The result goes through the same gsqh call as the month.
+                int year = row.Field<short>(StringTable.LookupString(116696)) + ConstantLookup.ConstantLookup2(489444);
+                yearText = SingletonHolder0998.gsqh(ref year);
+            }
+            // The period label takes the month text first and the year text second. Swapping the
+            // arguments changes the label.
+            SingletonHolder1755.jfzz(summary, SingletonHolder36011.hcjl(monthText, yearText));
+            // The raw month number is stored as well as the label, and it is read fresh from the
+            // row rather than from the local passed by ref.
+            SelfInstanceHolder021.jlfb(summary, row.Field<int>(StringTable.LookupString(427968)));
+            // When gpwa on the processed column value gives 0, the fallback string is stored.
+            // Otherwise the raw column value is kept, not the processed one, so the steps inside
+            // the test do not affect what is stored.
+            InstanceHolder40412.gxka(summary, (Token0272.gpwa(SingletonHolder2224.jdci(DataRowGetter.gvlw(row.Field<string>(StringTable.LookupString(459142))))) == 0 ? StringTable.LookupString(74216) : row.Field<string>(StringTable.LookupString(459142))));
+            InstanceHolder05113.grsz(summary, row.Field<long>(StringTable.LookupString(52876)));
+            // Combines column 207737 as read with the ghlr form of column 400481. The calls below
+            // also store each of these columns on its own, unprocessed.
+            WindowResolver.guom(summary, SingletonHolder36011.hcjl(row.Field<string>(StringTable.LookupString(207737)), InstanceHolder19710.ghlr(row.Field<string>(StringTable.LookupString(400481)))));
+            Holder3383.gnmq(summary, row.Field<short>(StringTable.LookupString(116696)));
+            InstanceHost128.gawq(summary, row.Field<string>(StringTable.LookupString(207737)));
+            SelfHolder304.ifor(summary, row.Field<string>(StringTable.LookupString(164585)));
+            SingletonHolder38413.hkdf(summary, row.Field<string>(StringTable.LookupString(400481)));
+            // The int column passes through gpkf before it is stored, so the record does not hold
+            // the raw number.
+            Sentinel3473.hish(summary, Sentinel2932.gpkf(row.Field<int>(StringTable.LookupString(439521))));
+            SingletonHolder26310.gtds(summary, row.Field<decimal>(StringTable.LookupString(208035)));
+            MapleMeadowHolder.hfwb(summary, row.Field<decimal>(StringTable.LookupString(163312)));
+            SingletonHolder21212.hell(summary, row.Field<decimal>(StringTable.LookupString(163330)));
+            SingletonHolder11410.hbqj(summary, row.Field<decimal>(StringTable.LookupString(163346)));
+            InstanceHolder33216.hafi(summary, row.Field<decimal>(StringTable.LookupString(163362)));
+            Tag037.gyuo(summary, row.Field<decimal>(StringTable.LookupString(485327)));
+            // The slots are sized and addressed only by lookup constants. Six slots are written,
+            // so the length must exceed every index used or the write throws
+            // IndexOutOfRangeException. Any slot that is not written is still null when the array
+            // reaches ifmz.
+            string[] amounts = new string[ConstantLookup.ConstantLookup2(489448)];
+            int index = ConstantLookup.ConstantLookup2(489452);
+            // These are the same six columns already stored on the record above. The totals line
+            // and the stored figures therefore come from the same row values.
+            decimal amount = row.Field<decimal>(StringTable.LookupString(208035));
+            // Only the first slot is formatted by hhwr, which unlike the others gets no
+            // supplierName.
+            amounts[index] = Sentinel0792.hhwr(ref amount);
+            index = ConstantLookup.ConstantLookup2(489456);
+            // amount is reloaded from the row before each formatter call, so a change made to it
+            // through ref never carries into the next slot.
+            amount = row.Field<decimal>(StringTable.LookupString(163312));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489460);
+            amount = row.Field<decimal>(StringTable.LookupString(163330));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489464);
+            amount = row.Field<decimal>(StringTable.LookupString(163346));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489468);
+            amount = row.Field<decimal>(StringTable.LookupString(163362));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489472);
+            amount = row.Field<decimal>(StringTable.LookupString(485327));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            // This must stay after all six slots are filled. Called earlier, ifmz would see null
+            // slots.
+            SharedHolder3042.hhhh(summary, SelfHolder284.ifmz(amounts));
+            SingletonHolder18723.gvzg(summary, row.Field<long>(StringTable.LookupString(123064)));
+            Token1733.gqid(summary, row.Field<string>(StringTable.LookupString(207234)));
+            Sentinel1272.goxf(summary, row.Field<short>(StringTable.LookupString(213042)));
+            SharedHolder176.imso(summary, row.Field<string>(StringTable.LookupString(177083)));
+            return summary;
+        }
+
+        /// <summary>
+        /// Same as CreatePartywiseSummary, except that the value from column 494866 is never set.
+        /// The record keeps whatever hhhx returned for it.
+        /// </summary>
+        private PartywisePurchageSummary2A CreatePartywiseSummaryFromArray(DataRow row)
+        {
+            PartywisePurchageSummary2A summary = SharedHolder3122.hhhx();
+            int month = row.Field<int>(StringTable.LookupString(427968));
+            string monthText = SingletonHolder0998.gsqh(ref month);
+            string yearText;
+            // Same year rule as in CreatePartywiseSummary, but with its own lookup constants. Both
+            // must resolve to the same values for the labels to agree.
+            if (IntConverter.ggbc(row.Field<short>(StringTable.LookupString(116696))) >= ConstantLookup.ConstantLookup2(489476))
+            {
+                short year = row.Field<short>(StringTable.LookupString(116696));
+                yearText = Tag171.gzfc(ref year, StringTable.LookupString(73135));
+            }
+            else
+            {
+                int year = row.Field<short>(StringTable.LookupString(116696)) + ConstantLookup.ConstantLookup2(489480);
+                yearText = SingletonHolder0998.gsqh(ref year);
+            }
+            SingletonHolder1755.jfzz(summary, SingletonHolder36011.hcjl(monthText, yearText));
+            SelfInstanceHolder021.jlfb(summary, row.Field<int>(StringTable.LookupString(427968)));
+            InstanceHolder40412.gxka(summary, (Token0272.gpwa(SingletonHolder2224.jdci(DataRowGetter.gvlw(row.Field<string>(StringTable.LookupString(459142))))) == 0 ? StringTable.LookupString(74216) : row.Field<string>(StringTable.LookupString(459142))));
+            InstanceHolder05113.grsz(summary, row.Field<long>(StringTable.LookupString(52876)));
+            WindowResolver.guom(summary, SingletonHolder36011.hcjl(row.Field<string>(StringTable.LookupString(207737)), InstanceHolder19710.ghlr(row.Field<string>(StringTable.LookupString(400481)))));
+            Holder3383.gnmq(summary, row.Field<short>(StringTable.LookupString(116696)));
+            InstanceHost128.gawq(summary, row.Field<string>(StringTable.LookupString(207737)));
+            SelfHolder304.ifor(summary, row.Field<string>(StringTable.LookupString(164585)));
+            SingletonHolder38413.hkdf(summary, row.Field<string>(StringTable.LookupString(400481)));
+            Sentinel3473.hish(summary, Sentinel2932.gpkf(row.Field<int>(StringTable.LookupString(439521))));
+            SingletonHolder26310.gtds(summary, row.Field<decimal>(StringTable.LookupString(208035)));
+            MapleMeadowHolder.hfwb(summary, row.Field<decimal>(StringTable.LookupString(163312)));
+            SingletonHolder21212.hell(summary, row.Field<decimal>(StringTable.LookupString(163330)));
+            SingletonHolder11410.hbqj(summary, row.Field<decimal>(StringTable.LookupString(163346)));
+            InstanceHolder33216.hafi(summary, row.Field<decimal>(StringTable.LookupString(163362)));
+            Tag037.gyuo(summary, row.Field<decimal>(StringTable.LookupString(485327)));
+            string[] amounts = new string[ConstantLookup.ConstantLookup2(489484)];
+            int index = ConstantLookup.ConstantLookup2(489488);
+            decimal amount = row.Field<decimal>(StringTable.LookupString(208035));
+            amounts[index] = Sentinel0792.hhwr(ref amount);
+            index = ConstantLookup.ConstantLookup2(489492);
+            amount = row.Field<decimal>(StringTable.LookupString(163312));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489496);
+            amount = row.Field<decimal>(StringTable.LookupString(163330));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489500);
+            amount = row.Field<decimal>(StringTable.LookupString(163346));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489504);
+            amount = row.Field<decimal>(StringTable.LookupString(163362));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489508);
+            amount = row.Field<decimal>(StringTable.LookupString(485327));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            SharedHolder3042.hhhh(summary, SelfHolder284.ifmz(amounts));
+            SingletonHolder18723.gvzg(summary, row.Field<long>(StringTable.LookupString(123064)));
+            Token1733.gqid(summary, row.Field<string>(StringTable.LookupString(207234)));
+            Sentinel1272.goxf(summary, row.Field<short>(StringTable.LookupString(213042)));
+            SharedHolder176.imso(summary, row.Field<string>(StringTable.LookupString(177083)));
+            return summary;
+        }
+
+        /// <summary>
+        /// Body is the same as CreatePartywiseSummary, including the value from column 494866. Only
+        /// the keys passed to ConstantLookup2 differ, so they must resolve to the same values for
+        /// the two methods to give equal records.
+        /// </summary>
+        private PartywisePurchageSummary2A CreatePartywiseSummaryWithKeys(DataRow row)
+        {
+            PartywisePurchageSummary2A summary = SharedHolder3122.hhhx();
+            SingletonHolder1717.gcha(summary, row.Field<long>(StringTable.LookupString(494866)));
+            int month = row.Field<int>(StringTable.LookupString(427968));
+            string monthText = SingletonHolder0998.gsqh(ref month);
+            string yearText;
+            if (IntConverter.ggbc(row.Field<short>(StringTable.LookupString(116696))) >= ConstantLookup.ConstantLookup2(489512))
+            {
+                short year = row.Field<short>(StringTable.LookupString(116696));
+                yearText = Tag171.gzfc(ref year, StringTable.LookupString(73135));
+            }
+            else
+            {
+                int year = row.Field<short>(StringTable.LookupString(116696)) + ConstantLookup.ConstantLookup2(489516);
+                yearText = SingletonHolder0998.gsqh(ref year);
+            }
+            SingletonHolder1755.jfzz(summary, SingletonHolder36011.hcjl(monthText, yearText));
+            SelfInstanceHolder021.jlfb(summary, row.Field<int>(StringTable.LookupString(427968)));
+            InstanceHolder40412.gxka(summary, (Token0272.gpwa(SingletonHolder2224.jdci(DataRowGetter.gvlw(row.Field<string>(StringTable.LookupString(459142))))) == 0 ? StringTable.LookupString(74216) : row.Field<string>(StringTable.LookupString(459142))));
+            InstanceHolder05113.grsz(summary, row.Field<long>(StringTable.LookupString(52876)));
+            WindowResolver.guom(summary, SingletonHolder36011.hcjl(row.Field<string>(StringTable.LookupString(207737)), InstanceHolder19710.ghlr(row.Field<string>(StringTable.LookupString(400481)))));
+            Holder3383.gnmq(summary, row.Field<short>(StringTable.LookupString(116696)));
+            InstanceHost128.gawq(summary, row.Field<string>(StringTable.LookupString(207737)));
+            SelfHolder304.ifor(summary, row.Field<string>(StringTable.LookupString(164585)));
+            SingletonHolder38413.hkdf(summary, row.Field<string>(StringTable.LookupString(400481)));
+            Sentinel3473.hish(summary, Sentinel2932.gpkf(row.Field<int>(StringTable.LookupString(439521))));
+            SingletonHolder26310.gtds(summary, row.Field<decimal>(StringTable.LookupString(208035)));
+            MapleMeadowHolder.hfwb(summary, row.Field<decimal>(StringTable.LookupString(163312)));
+            SingletonHolder21212.hell(summary, row.Field<decimal>(StringTable.LookupString(163330)));
+            SingletonHolder11410.hbqj(summary, row.Field<decimal>(StringTable.LookupString(163346)));
+            InstanceHolder33216.hafi(summary, row.Field<decimal>(StringTable.LookupString(163362)));
+            Tag037.gyuo(summary, row.Field<decimal>(StringTable.LookupString(485327)));
+            string[] amounts = new string[ConstantLookup.ConstantLookup2(489520)];
+            int index = ConstantLookup.ConstantLookup2(489524);
+            decimal amount = row.Field<decimal>(StringTable.LookupString(208035));
+            amounts[index] = Sentinel0792.hhwr(ref amount);
+            index = ConstantLookup.ConstantLookup2(489528);
+            amount = row.Field<decimal>(StringTable.LookupString(163312));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489532);
+            amount = row.Field<decimal>(StringTable.LookupString(163330));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489536);
+            amount = row.Field<decimal>(StringTable.LookupString(163346));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489540);
+            amount = row.Field<decimal>(StringTable.LookupString(163362));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489544);
+            amount = row.Field<decimal>(StringTable.LookupString(485327));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            SharedHolder3042.hhhh(summary, SelfHolder284.ifmz(amounts));
+            SingletonHolder18723.gvzg(summary, row.Field<long>(StringTable.LookupString(123064)));
+            Token1733.gqid(summary, row.Field<string>(StringTable.LookupString(207234)));
+            Sentinel1272.goxf(summary, row.Field<short>(StringTable.LookupString(213042)));
+            SharedHolder176.imso(summary, row.Field<string>(StringTable.LookupString(177083)));
+            return summary;
+        }
+
+        /// <summary>
+        /// Body is the same as CreatePartywiseSummaryFromArray. The value from column 494866 is not
+        /// set.
+        /// </summary>
+        private PartywisePurchageSummary2A CreatePartywiseSummaryFromArrayWithKeys(DataRow row)
+        {
+            PartywisePurchageSummary2A summary = SharedHolder3122.hhhx();
+            int month = row.Field<int>(StringTable.LookupString(427968));
+            string monthText = SingletonHolder0998.gsqh(ref month);
+            string yearText;
+            if (IntConverter.ggbc(row.Field<short>(StringTable.LookupString(116696))) >= ConstantLookup.ConstantLookup2(489548))
+            {
+                short year = row.Field<short>(StringTable.LookupString(116696));
+                yearText = Tag171.gzfc(ref year, StringTable.LookupString(73135));
+            }
+            else
+            {
+                int year = row.Field<short>(StringTable.LookupString(116696)) + ConstantLookup.ConstantLookup2(489552);
+                yearText = SingletonHolder0998.gsqh(ref year);
+            }
+            SingletonHolder1755.jfzz(summary, SingletonHolder36011.hcjl(monthText, yearText));
+            SelfInstanceHolder021.jlfb(summary, row.Field<int>(StringTable.LookupString(427968)));
+            InstanceHolder40412.gxka(summary, (Token0272.gpwa(SingletonHolder2224.jdci(DataRowGetter.gvlw(row.Field<string>(StringTable.LookupString(459142))))) == 0 ? StringTable.LookupString(74216) : row.Field<string>(StringTable.LookupString(459142))));
+            InstanceHolder05113.grsz(summary, row.Field<long>(StringTable.LookupString(52876)));
+            WindowResolver.guom(summary, SingletonHolder36011.hcjl(row.Field<string>(StringTable.LookupString(207737)), InstanceHolder19710.ghlr(row.Field<string>(StringTable.LookupString(400481)))));
+            Holder3383.gnmq(summary, row.Field<short>(StringTable.LookupString(116696)));
+            InstanceHost128.gawq(summary, row.Field<string>(StringTable.LookupString(207737)));
+            SelfHolder304.ifor(summary, row.Field<string>(StringTable.LookupString(164585)));
+            SingletonHolder38413.hkdf(summary, row.Field<string>(StringTable.LookupString(400481)));
+            Sentinel3473.hish(summary, Sentinel2932.gpkf(row.Field<int>(StringTable.LookupString(439521))));
+            SingletonHolder26310.gtds(summary, row.Field<decimal>(StringTable.LookupString(208035)));
+            MapleMeadowHolder.hfwb(summary, row.Field<decimal>(StringTable.LookupString(163312)));
+            SingletonHolder21212.hell(summary, row.Field<decimal>(StringTable.LookupString(163330)));
+            SingletonHolder11410.hbqj(summary, row.Field<decimal>(StringTable.LookupString(163346)));
+            InstanceHolder33216.hafi(summary, row.Field<decimal>(StringTable.LookupString(163362)));
+            Tag037.gyuo(summary, row.Field<decimal>(StringTable.LookupString(485327)));
+            string[] amounts = new string[ConstantLookup.ConstantLookup2(489556)];
+            int index = ConstantLookup.ConstantLookup2(489560);
+            decimal amount = row.Field<decimal>(StringTable.LookupString(208035));
+            amounts[index] = Sentinel0792.hhwr(ref amount);
+            index = ConstantLookup.ConstantLookup2(489564);
+            amount = row.Field<decimal>(StringTable.LookupString(163312));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489568);
+            amount = row.Field<decimal>(StringTable.LookupString(163330));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489572);
+            amount = row.Field<decimal>(StringTable.LookupString(163346));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489576);
+            amount = row.Field<decimal>(StringTable.LookupString(163362));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489580);
+            amount = row.Field<decimal>(StringTable.LookupString(485327));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            SharedHolder3042.hhhh(summary, SelfHolder284.ifmz(amounts));
+            SingletonHolder18723.gvzg(summary, row.Field<long>(StringTable.LookupString(123064)));
+            Token1733.gqid(summary, row.Field<string>(StringTable.LookupString(207234)));
+            Sentinel1272.goxf(summary, row.Field<short>(StringTable.LookupString(213042)));
+            SharedHolder176.imso(summary, row.Field<string>(StringTable.LookupString(177083)));
+            return summary;
+        }
+
+        /// <summary>
+        /// Body is the same as CreatePartywiseSummary, including the value from column 494866. Only
+        /// the constant keys differ.
+        /// </summary>
+        private PartywisePurchageSummary2A CreatePartywiseSummaryWithImage(DataRow row)
+        {
+            PartywisePurchageSummary2A summary = SharedHolder3122.hhhx();
+            SingletonHolder1717.gcha(summary, row.Field<long>(StringTable.LookupString(494866)));
+            int month = row.Field<int>(StringTable.LookupString(427968));
+            string monthText = SingletonHolder0998.gsqh(ref month);
+            string yearText;
+            if (IntConverter.ggbc(row.Field<short>(StringTable.LookupString(116696))) >= ConstantLookup.ConstantLookup2(489584))
+            {
+                short year = row.Field<short>(StringTable.LookupString(116696));
+                yearText = Tag171.gzfc(ref year, StringTable.LookupString(73135));
+            }
+            else
+            {
+                int year = row.Field<short>(StringTable.LookupString(116696)) + ConstantLookup.ConstantLookup2(489588);
+                yearText = SingletonHolder0998.gsqh(ref year);
+            }
+            SingletonHolder1755.jfzz(summary, SingletonHolder36011.hcjl(monthText, yearText));
+            SelfInstanceHolder021.jlfb(summary, row.Field<int>(StringTable.LookupString(427968)));
+            InstanceHolder40412.gxka(summary, (Token0272.gpwa(SingletonHolder2224.jdci(DataRowGetter.gvlw(row.Field<string>(StringTable.LookupString(459142))))) == 0 ? StringTable.LookupString(74216) : row.Field<string>(StringTable.LookupString(459142))));
+            InstanceHolder05113.grsz(summary, row.Field<long>(StringTable.LookupString(52876)));
+            WindowResolver.guom(summary, SingletonHolder36011.hcjl(row.Field<string>(StringTable.LookupString(207737)), InstanceHolder19710.ghlr(row.Field<string>(StringTable.LookupString(400481)))));
+            Holder3383.gnmq(summary, row.Field<short>(StringTable.LookupString(116696)));
+            InstanceHost128.gawq(summary, row.Field<string>(StringTable.LookupString(207737)));
+            SelfHolder304.ifor(summary, row.Field<string>(StringTable.LookupString(164585)));
+            SingletonHolder38413.hkdf(summary, row.Field<string>(StringTable.LookupString(400481)));
+            Sentinel3473.hish(summary, Sentinel2932.gpkf(row.Field<int>(StringTable.LookupString(439521))));
+            SingletonHolder26310.gtds(summary, row.Field<decimal>(StringTable.LookupString(208035)));
+            MapleMeadowHolder.hfwb(summary, row.Field<decimal>(StringTable.LookupString(163312)));
+            SingletonHolder21212.hell(summary, row.Field<decimal>(StringTable.LookupString(163330)));
+            SingletonHolder11410.hbqj(summary, row.Field<decimal>(StringTable.LookupString(163346)));
+            InstanceHolder33216.hafi(summary, row.Field<decimal>(StringTable.LookupString(163362)));
+            Tag037.gyuo(summary, row.Field<decimal>(StringTable.LookupString(485327)));
+            string[] amounts = new string[ConstantLookup.ConstantLookup2(489592)];
+            int index = ConstantLookup.ConstantLookup2(489596);
+            decimal amount = row.Field<decimal>(StringTable.LookupString(208035));
+            amounts[index] = Sentinel0792.hhwr(ref amount);
+            index = ConstantLookup.ConstantLookup2(489600);
+            amount = row.Field<decimal>(StringTable.LookupString(163312));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489604);
+            amount = row.Field<decimal>(StringTable.LookupString(163330));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489608);
+            amount = row.Field<decimal>(StringTable.LookupString(163346));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489612);
+            amount = row.Field<decimal>(StringTable.LookupString(163362));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489616);
+            amount = row.Field<decimal>(StringTable.LookupString(485327));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            SharedHolder3042.hhhh(summary, SelfHolder284.ifmz(amounts));
+            SingletonHolder18723.gvzg(summary, row.Field<long>(StringTable.LookupString(123064)));
+            Token1733.gqid(summary, row.Field<string>(StringTable.LookupString(207234)));
+            Sentinel1272.goxf(summary, row.Field<short>(StringTable.LookupString(213042)));
+            SharedHolder176.imso(summary, row.Field<string>(StringTable.LookupString(177083)));
+            return summary;
+        }
+
+        /// <summary>
+        /// Body is the same as CreatePartywiseSummaryFromArray. The value from column 494866 is not
+        /// set, and only the constant keys differ.
+        /// </summary>
+        private PartywisePurchageSummary2A CreatePartywiseSummaryFromArrayWithImage(DataRow row)
+        {
+            PartywisePurchageSummary2A summary = SharedHolder3122.hhhx();
+            int month = row.Field<int>(StringTable.LookupString(427968));
+            string monthText = SingletonHolder0998.gsqh(ref month);
+            string yearText;
+            if (IntConverter.ggbc(row.Field<short>(StringTable.LookupString(116696))) >= ConstantLookup.ConstantLookup2(489620))
+            {
+                short year = row.Field<short>(StringTable.LookupString(116696));
+                yearText = Tag171.gzfc(ref year, StringTable.LookupString(73135));
+            }
+            else
+            {
+                int year = row.Field<short>(StringTable.LookupString(116696)) + ConstantLookup.ConstantLookup2(489624);
+                yearText = SingletonHolder0998.gsqh(ref year);
+            }
+            SingletonHolder1755.jfzz(summary, SingletonHolder36011.hcjl(monthText, yearText));
+            SelfInstanceHolder021.jlfb(summary, row.Field<int>(StringTable.LookupString(427968)));
+            InstanceHolder40412.gxka(summary, (Token0272.gpwa(SingletonHolder2224.jdci(DataRowGetter.gvlw(row.Field<string>(StringTable.LookupString(459142))))) == 0 ? StringTable.LookupString(74216) : row.Field<string>(StringTable.LookupString(459142))));
+            InstanceHolder05113.grsz(summary, row.Field<long>(StringTable.LookupString(52876)));
+            WindowResolver.guom(summary, SingletonHolder36011.hcjl(row.Field<string>(StringTable.LookupString(207737)), InstanceHolder19710.ghlr(row.Field<string>(StringTable.LookupString(400481)))));
+            Holder3383.gnmq(summary, row.Field<short>(StringTable.LookupString(116696)));
+            InstanceHost128.gawq(summary, row.Field<string>(StringTable.LookupString(207737)));
+            SelfHolder304.ifor(summary, row.Field<string>(StringTable.LookupString(164585)));
+            SingletonHolder38413.hkdf(summary, row.Field<string>(StringTable.LookupString(400481)));
+            Sentinel3473.hish(summary, Sentinel2932.gpkf(row.Field<int>(StringTable.LookupString(439521))));
+            SingletonHolder26310.gtds(summary, row.Field<decimal>(StringTable.LookupString(208035)));
+            MapleMeadowHolder.hfwb(summary, row.Field<decimal>(StringTable.LookupString(163312)));
+            SingletonHolder21212.hell(summary, row.Field<decimal>(StringTable.LookupString(163330)));
+            SingletonHolder11410.hbqj(summary, row.Field<decimal>(StringTable.LookupString(163346)));
+            InstanceHolder33216.hafi(summary, row.Field<decimal>(StringTable.LookupString(163362)));
+            Tag037.gyuo(summary, row.Field<decimal>(StringTable.LookupString(485327)));
+            string[] amounts = new string[ConstantLookup.ConstantLookup2(489628)];
+            int index = ConstantLookup.ConstantLookup2(489632);
+            decimal amount = row.Field<decimal>(StringTable.LookupString(208035));
+            amounts[index] = Sentinel0792.hhwr(ref amount);
+            index = ConstantLookup.ConstantLookup2(489636);
+            amount = row.Field<decimal>(StringTable.LookupString(163312));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489640);
+            amount = row.Field<decimal>(StringTable.LookupString(163330));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489644);
+            amount = row.Field<decimal>(StringTable.LookupString(163346));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489648);
+            amount = row.Field<decimal>(StringTable.LookupString(163362));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            index = ConstantLookup.ConstantLookup2(489652);
+            amount = row.Field<decimal>(StringTable.LookupString(485327));
+            amounts[index] = AmountFormatter.haic(ref amount, this.supplierName);
+            SharedHolder3042.hhhh(summary, SelfHolder284.ifmz(amounts));
+            SingletonHolder18723.gvzg(summary, row.Field<long>(StringTable.LookupString(123064)));
+            Token1733.gqid(summary, row.Field<string>(StringTable.LookupString(207234)));
+            Sentinel1272.goxf(summary, row.Field<short>(StringTable.LookupString(213042)));
+            SharedHolder176.imso(summary, row.Field<string>(StringTable.LookupString(177083)));
+            return summary;
+        }
+
+        // from Frm_GSTR4A_Annual.24.cs
+		/// <summary>
+		/// Opens the completed-items view and waits for it to close, because a DialogResult comes
+		/// back. The data is reloaded only if the view asks for it.
+		/// </summary>
+		private void OnViewCompleted(object sender, EventArgs e)
+		{
+			Frm_GSTR4A_ViewCompleted frmAuthorize = Singletons.InstanceHolder40711.gkqs();
+			// The view is handed this form's counts, page and totals before it is shown, so it
+			// opens with the state as it is at this moment.
+			Singletons.SingletonHolder3698.gjge(frmAuthorize, itemCountA, itemCountB, currentPage, rowTotal, columnTotal);
+			DialogResult dlgres = Singletons.SelfHolder140.ifbh(frmAuthorize);
+			// The reload depends only on IsRefresh as set by the view. The dialog result is not
+			// consulted, so however the view was closed, the data is reloaded whenever the flag is
+			// set.
+			if (frmAuthorize.IsRefresh)
+			{
+				// The reload runs after the view has closed, so the view never sees the data it
+				// triggered.
+				LoadReconciliationData(Singletons.ConstantLookup.ConstantLookup2(481168));
+			}
+		}
+        // from Frm_GSTR4A_Annual.29.cs
+        /// <summary>
+        /// Lists flagged rows whose key has no party record in the purchase data. brie ends up
+        /// mapping each key to the first DataRow that Select returned for it. With a non-zero mode
+        /// no dialog is shown, and brie keeps the result of the first pass.
+        /// </summary>
+        private void ExportReconcileData(int mode)
+        {
+            List<SerachTaxpayer> invalidTaxpayers = new List<SerachTaxpayer>();
+            brie = new Hashtable();
+            LoadPurchaseData();
+            if (invoiceDataSet != null)
+            {
+                if (invoiceDataSet.Tables[StringTable.LookupString(537856)] != null)
+                {
+                    for (int i = ConstantLookup.ConstantLookup2(483860); i < briv.Rows.Count - ConstantLookup.ConstantLookup2(483900); i += ConstantLookup.ConstantLookup2(483896))
+                    {
+                        if (detailGridView.Rows[i].Cells[ConstantLookup.ConstantLookup2(483864)].Value.ToString() == StringTable.LookupString(293803))
+                        {
+                            // Each key is looked up only once. The ContainsKey guard also stops
+                            // Hashtable.Add from throwing ArgumentException when a key appears on
+                            // several rows.
+                            if (!brie.ContainsKey(briv.Rows[i].Cells[ConstantLookup.ConstantLookup2(483868)].Value.ToString()))
+                            {
+                                // Single quotes are doubled so a value containing an apostrophe
+                                // stays inside the string literal of the DataTable.Select filter.
+                                DataRow[] parties = invoiceDataSet.Tables[StringTable.LookupString(537856)].Select(string.Concat(StringTable.LookupString(537889), briv.Rows[i].Cells[ConstantLookup.ConstantLookup2(483872)].Value.ToString().Replace("'", "''"), StringTable.LookupString(83399)));
+                                if (parties.Length != 0)
+                                {
+                                    brie.Add(briv.Rows[i].Cells[ConstantLookup.ConstantLookup2(483876)].Value.ToString(), parties[ConstantLookup.ConstantLookup2(483880)]);
+                                }
+                            }
+                            // This runs after the lookup above. A row counts as invalid only when
+                            // Select found no party for its key, and a key that is already cached
+                            // is never listed.
+                            if (!brie.ContainsKey(briv.Rows[i].Cells[ConstantLookup.ConstantLookup2(483884)].Value.ToString()))
+                            {
+                                SerachTaxpayer taxpayer = new SerachTaxpayer();
+                                SingletonHolder3095.jgkl(taxpayer, briv.Rows[i].Cells[ConstantLookup.ConstantLookup2(483888)].Value.ToString());
+                                SingletonHolder0123.jbfd(taxpayer, briv.Rows[i].Cells[ConstantLookup.ConstantLookup2(483892)].Value.ToString());
+                                invalidTaxpayers.Add(taxpayer);
+                            }
+                        }
+                    }
+                }
+            }
+            if (invalidTaxpayers.Count > ConstantLookup.ConstantLookup2(483904) && mode == 0)
+            {
+                frm_InvalidGSTINSummary summaryForm = new frm_InvalidGSTINSummary();
+                Marker1373.glbw(summaryForm, invalidTaxpayers);
+                summaryForm.ShowDialog();
+                // Once the dialog closes, brie is rebuilt from a fresh LoadPurchaseData so it
+                // matches the data as it stands then. This pass does not collect invalid taxpayers
+                // again.
+                brie = new Hashtable();
+                LoadPurchaseData();
+                if (invoiceDataSet != null)
+                {
+                    if (invoiceDataSet.Tables[StringTable.LookupString(537856)] != null)
+                    {
+                        for (int i = ConstantLookup.ConstantLookup2(483908); i < briv.Rows.Count - ConstantLookup.ConstantLookup2(483936); i += ConstantLookup.ConstantLookup2(483932))
+                        {
+                            if (detailGridView.Rows[i].Cells[ConstantLookup.ConstantLookup2(483912)].Value.ToString() == StringTable.LookupString(293803))
+                            {
+                                if (!brie.ContainsKey(briv.Rows[i].Cells[ConstantLookup.ConstantLookup2(483916)].Value.ToString()))
+                                {
+                                    DataRow[] parties = invoiceDataSet.Tables[StringTable.LookupString(537856)].Select(string.Concat(StringTable.LookupString(537889), briv.Rows[i].Cells[ConstantLookup.ConstantLookup2(483920)].Value.ToString().Replace("'", "''"), StringTable.LookupString(83399)));
+                                    if (parties.Length != 0)
+                                    {
+                                        brie.Add(briv.Rows[i].Cells[ConstantLookup.ConstantLookup2(483924)].Value.ToString(), parties[ConstantLookup.ConstantLookup2(483928)]);
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        private void OnSaveFileClick(object sender, EventArgs e)
+        {
+            SaveFileDialog saveDialog = new SaveFileDialog();
+            saveDialog.Filter = StringTable.LookupString(358537);
+            if ((int)saveDialog.ShowDialog() == ConstantLookup.ConstantLookup2(483940))
+            {
+                if (!string.IsNullOrEmpty(saveDialog.FileName))
+                {
+                    try
+                    {
+                        // An existing file is deleted before exporting, so the export always
+                        // writes a new file. If the export then throws, the old file is already
+                        // gone and the error is only reported.
+                        if (File.Exists(saveDialog.FileName))
+                        {
+                            File.Delete(saveDialog.FileName);
+                        }
+                        // Which export runs depends on which buttons are visible. The follow-up
+                        // ExportAnnualReturn(fileName) runs only when the first export returns
+                        // true.
+                        if (brmo.Visible || lastButton.Visible)
+                        {
+                            if (ExportAnnualReturn(isValidated, saveDialog.FileName, ConstantLookup.ConstantLookup2(483944) != 0))
+                            {
+                                ExportAnnualReturn(saveDialog.FileName);
+                            }
+                        }
+                        else if (ExportAnnualSummary(isValidated, saveDialog.FileName, ConstantLookup.ConstantLookup2(483948) != 0))
+                        {
+                            ExportAnnualReturn(saveDialog.FileName);
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        TextNormalizer.ayxq(string.Concat(StringTable.LookupString(537950), ex.Message), StringTable.LookupString(54827));
+                    }
+                }
+            }
+        }
+
+        // from Frm_GSTR4A_Annual.15.cs
+        private void OpenDebitCreditNote(object sender, EventArgs e)
+        {
+            // This branch reads the document number and code from detailGridView, while
+            // OpenDocument reads them from briv.
+            if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGridView), currentRowIndex)), ConstantLookup.ConstantLookup2(472060)))), StringTable.LookupString(112839))
+                || SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGridView), currentRowIndex)), ConstantLookup.ConstantLookup2(472064)))), StringTable.LookupString(535085)))
+            {
+                string docNumber = InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGridView), currentRowIndex)), ConstantLookup.ConstantLookup2(472068))));
+                docNumber = GraphFilter.gucm(docNumber, SingletonHolder15022.gvwc(docNumber, StringTable.LookupString(83417)) + ConstantLookup.ConstantLookup2(472072), SingletonHolder15022.gvwc(docNumber, StringTable.LookupString(83420)) - SingletonHolder15022.gvwc(docNumber, StringTable.LookupString(83417)) - ConstantLookup.ConstantLookup2(472076));
+                Singletons.StatusBar.bbin(itemCountA, itemCountB, currentPage, TextNormalizer.jnnx(docNumber), SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGridView), currentRowIndex)), ConstantLookup.ConstantLookup2(472080)))));
+            }
+            else if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGridView), currentRowIndex)), ConstantLookup.ConstantLookup2(472084)))), StringTable.LookupString(163505))
+                || SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGridView), currentRowIndex)), ConstantLookup.ConstantLookup2(472088)))), StringTable.LookupString(163500)))
+            {
+                string noteNumber = InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGridView), currentRowIndex)), ConstantLookup.ConstantLookup2(472092))));
+                noteNumber = GraphFilter.gucm(noteNumber, SingletonHolder15022.gvwc(noteNumber, StringTable.LookupString(83417)) + ConstantLookup.ConstantLookup2(472096), SingletonHolder15022.gvwc(noteNumber, StringTable.LookupString(83420)) - SingletonHolder15022.gvwc(noteNumber, StringTable.LookupString(83417)) - ConstantLookup.ConstantLookup2(472100));
+                Singletons.StatusBar.bbnh();
+                Singletons.StatusBar.bbik(StringTable.LookupString(538074));
+                Singletons.StatusBar.bbil(StringTable.LookupString(53112));
+                frm_SinglePurchageDebitCreditNoteNew noteForm = InstanceHolder3310.gjne();
+                long accountCode = SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGridView), currentRowIndex)), ConstantLookup.ConstantLookup2(472104))));
+                // The cast to short keeps only the low 16 bits in C#'s default unchecked context,
+                // so a parsed note number outside the short range wraps instead of failing. For
+                // example, 40000 becomes -25536.
+                short noteKey = (short)TextNormalizer.jnnx(noteNumber);
+                string remarks = "";
+                int mode;
+                // The mode depends only on whether itemCountB is zero.
+                if (itemCountB != 0L)
+                {
+                    mode = ConstantLookup.ConstantLookup2(472108);
+                }
+                else
+                {
+                    mode = ConstantLookup.ConstantLookup2(472112);
+                }
+                InstanceHolder40510.gics(noteForm, accountCode, noteKey, remarks, mode, ConstantLookup.ConstantLookup2(472116));
+                Singletons.StatusBar.bbnj();
+                SelfHolder140.ifbh(noteForm);
+            }
+        }
+        private void SaveSelectedRows()
+        {
+            string partyName = "";
+            string referenceNo = "";
+            string gstin = "";
+            long accountCode = ConstantLookup.ConstantLookup2(472120);
+            long amount = ConstantLookup.ConstantLookup2(472124);
+            int docKey = ConstantLookup.ConstantLookup2(472128);
+            bool saved = ConstantLookup.ConstantLookup2(472132) != 0;
+            int skippedCount = ConstantLookup.ConstantLookup2(472136);
+            bool markRow = ConstantLookup.ConstantLookup2(472140) != 0;
+            DetailsSaver saver = new DetailsSaver();
+            bool reload = ConstantLookup.ConstantLookup2(472144) != 0;
+            // When bcxz fails, the method returns before touching any row, so the grid and the
+            // reload are both left as they were.
+            if (!saver.bcxz())
+            {
+                return;
+            }
+            int row = ConstantLookup.ConstantLookup2(472148);
+            while (row < GridSize.gvto(brky))
+            {
+                // Each row runs in its own try with an empty catch. An exception drops the rest of
+                // that row's steps without marking the row or counting it in skippedCount, and the
+                // loop moves on to the next row.
+                try
+                {
+                    // markRow is reset for every row so that a save on an earlier row cannot mark
+                    // this one.
+                    markRow = ConstantLookup.ConstantLookup2(472152) != 0;
+                    if (IntConverter.ggbc(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(brky), row)), ConstantLookup.ConstantLookup2(472156)))) == ConstantLookup.ConstantLookup2(472160))
+                    {
+                        saved = ConstantLookup.ConstantLookup2(472164) != 0;
+                        partyName = "";
+                        amount = ConstantLookup.ConstantLookup2(472168);
+                        docKey = TextNormalizer.jnnx(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(brky), row)), ConstantLookup.ConstantLookup2(472172)))));
+                        // All five out parameters must be assigned by PeriodLoader, so bcyb
+                        // receives the values it returned rather than the resets above.
+                        TextNormalizer.PeriodLoader(itemCountA, itemCountB, currentPage, docKey, (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(472176), (GSTUtility.ReturnModule)ConstantLookup.ConstantLookup2(472180), out partyName, out accountCode, out referenceNo, out gstin, out amount);
+                        string message = "";
+                        if ((reload ? 1 : 0) == ConstantLookup.ConstantLookup2(472184) & saved)
+                        {
+                            reload = ConstantLookup.ConstantLookup2(472188) != 0;
+                        }
+                        saved = saver.bcyb(itemCountA, itemCountB, currentPage, docKey, partyName, amount, ConstantLookup.ConstantLookup2(472192) != 0);
+                        if (SharedHolder1042.IsSecondarySource(message, StringTable.LookupString(496270)))
+                        {
+                            break;
+                        }
+                        if (InstanceHolder27612.IsPrimarySource(message, "") && InstanceHolder27612.IsPrimarySource(message, StringTable.LookupString(208413)))
+                        {
+                            SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(brky), row)), ConstantLookup.ConstantLookup2(472196)), message);
+                            SingletonHolder1444.jfxh(SharedHolder0022.hgit(Sentinel2392.gpfz(SharedHolder408.ioay(brky), row)), SharedHolder092.imll());
+                            skippedCount += ConstantLookup.ConstantLookup2(472200);
+                        }
+                        else if (saved)
+                        {
+                            markRow = ConstantLookup.ConstantLookup2(472204) != 0;
+                        }
+                        // Both sides of & are evaluated and the result is true only while saved is
+                        // true, so reload can change only after a successful save.
+                        if ((reload ? 1 : 0) == ConstantLookup.ConstantLookup2(472208) & saved)
+                        {
+                            reload = ConstantLookup.ConstantLookup2(472212) != 0;
+                        }
+                    }
+                    // This is a separate if, not an else-if. When both conditions hold for the
+                    // same row, this block also runs and resets markRow and saved before its own
+                    // save.
+                    if (IntConverter.ggbc(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(brky), row)), ConstantLookup.ConstantLookup2(472216)))) == ConstantLookup.ConstantLookup2(472220))
+                    {
+                        string status = "";
+                        markRow = ConstantLookup.ConstantLookup2(472224) != 0;
+                        saved = ConstantLookup.ConstantLookup2(472228) != 0;
+                        partyName = "";
+                        amount = ConstantLookup.ConstantLookup2(472232);
+                        docKey = TextNormalizer.jnnx(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(brky), row)), ConstantLookup.ConstantLookup2(472236)))));
+                        // This save receives the empty partyName and the reset amount set just
+                        // above. No PeriodLoader lookup is made on this path.
+                        saved = saver.bcxx(itemCountA, itemCountB, currentPage, docKey, partyName, amount);
+                        if (SharedHolder1042.IsSecondarySource(status, StringTable.LookupString(496270)))
+                        {
+                            break;
+                        }
+                        if (saved)
+                        {
+                            markRow = ConstantLookup.ConstantLookup2(472240) != 0;
+                            SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(brky), row)), ConstantLookup.ConstantLookup2(472244)), StringTable.LookupString(212701));
+                        }
+                        if ((reload ? 1 : 0) == ConstantLookup.ConstantLookup2(472248) & saved)
+                        {
+                            reload = ConstantLookup.ConstantLookup2(472252) != 0;
+                        }
+                    }
+                    if (markRow)
+                    {
+                        SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(brky), row)), ConstantLookup.ConstantLookup2(472256)), StringTable.LookupString(212701));
+                        SingletonHolder1444.jfxh(SharedHolder0022.hgit(Sentinel2392.gpfz(SharedHolder408.ioay(brky), row)), Singleton3774.itqy());
+                    }
+                }
+                catch
+                {
+                }
+                row += ConstantLookup.ConstantLookup2(472260);
+            }
+            saver = null;
+            PathHandler.gube();
+            // reload is tested once after the loop, so LoadReconciliationData runs at most once
+            // per call however many rows were saved.
+            if (reload)
+            {
+                SingletonHolder3259.gmxx(groupPanel, ConstantLookup.ConstantLookup2(472264) != 0);
+                LoadReconciliationData(focusedRow);
+            }
+        }
+        // from Frm_GSTR4A_Annual.15.cs
+        private void ApplyKeyAction(object sender, KeyEventArgs e)
+        {
+            // This branch tests only the key code, without the two further checks that the later
+            // blocks apply to e.
+            if ((int)InstanceHolder27213.gyfu(e) == ConstantLookup.ConstantLookup2(471484))
+            {
+                if (SharedHolder1042.IsSecondarySource(SharedInstanceHolder1352.gerw(browseButton), StringTable.LookupString(538039)))
+                {
+                    ComboLoader.gvhq(browseButton, StringTable.LookupString(534896));
+                    // FillReport is taken only when reconcileRows is non-null, its count is above
+                    // the threshold, and both combos still parse to rowTotal and columnTotal. Any
+                    // mismatch falls through to GenerateReturn.
+                    if (reconcileRows != null
+                        && InstanceHolder2126.jaob(reconcileRows) > ConstantLookup.ConstantLookup2(471488)
+                        && rowTotal == IntConverter.ggbc(SharedHolder198.imug(returnTypeCombo))
+                        && columnTotal == IntConverter.ggbc(SharedHolder198.imug(periodCombo)))
+                    {
+                        if (Sentinel053.goqw(brlo) > ConstantLookup.ConstantLookup2(471492) && InstanceHolder27612.IsPrimarySource(SharedInstanceHolder1352.gerw(brlo), ""))
+                        {
+                            FillReport(ConstantLookup.ConstantLookup2(471496), SharedInstanceHolder1352.gerw(brlo));
+                        }
+                        else
+                        {
+                            FillReport(ConstantLookup.ConstantLookup2(471500), "");
+                        }
+                    }
+                    else
+                    {
+                        GenerateReturn(ConstantLookup.ConstantLookup2(471504));
+                    }
+                }
+            }
+            // The three blocks below are separate ifs that re-test the same two conditions on e.
+            // All three are evaluated on every key event and only the key-code constant tells them
+            // apart. If two of those constants were equal, one key press would run both blocks in
+            // order.
+            if (Tag319.gzqo(e))
+            {
+                if (SingletonHolder2337.gclu(e))
+                {
+                    if ((int)InstanceHolder27213.gyfu(e) == ConstantLookup.ConstantLookup2(471508))
+                    {
+                        isValidated = ConstantLookup.ConstantLookup2(471512) != 0;
+                        if (Sentinel053.goqw(brlo) > ConstantLookup.ConstantLookup2(471516) && InstanceHolder27612.IsPrimarySource(SharedInstanceHolder1352.gerw(brlo), ""))
+                        {
+                            LoadPage(ConstantLookup.ConstantLookup2(471520), SharedInstanceHolder1352.gerw(brlo), currentPage - ConstantLookup.ConstantLookup2(471524));
+                        }
+                        else
+                        {
+                            LoadPage(ConstantLookup.ConstantLookup2(471528), "", currentPage - ConstantLookup.ConstantLookup2(471532));
+                        }
+                        // currentMatchType is assigned only after LoadPage returns, so anything
+                        // LoadPage reads from this field still holds the previous value.
+                        currentMatchType = (MatchType)ConstantLookup.ConstantLookup2(471536);
+                    }
+                }
+            }
+            if (Tag319.gzqo(e))
+            {
+                if (SingletonHolder2337.gclu(e))
+                {
+                    if ((int)InstanceHolder27213.gyfu(e) == ConstantLookup.ConstantLookup2(471540))
+                    {
+                        isValidated = ConstantLookup.ConstantLookup2(471544) != 0;
+                        if (Sentinel053.goqw(brlo) > ConstantLookup.ConstantLookup2(471548) && InstanceHolder27612.IsPrimarySource(SharedInstanceHolder1352.gerw(brlo), ""))
+                        {
+                            LoadPage(ConstantLookup.ConstantLookup2(471552), SharedInstanceHolder1352.gerw(brlo), currentPage - ConstantLookup.ConstantLookup2(471556));
+                        }
+                        else
+                        {
+                            LoadPage(ConstantLookup.ConstantLookup2(471560), "", currentPage - ConstantLookup.ConstantLookup2(471564));
+                        }
+                        currentMatchType = (MatchType)ConstantLookup.ConstantLookup2(471568);
+                    }
+                }
+            }
+            if (Tag319.gzqo(e))
+            {
+                if (SingletonHolder2337.gclu(e))
+                {
+                    if ((int)InstanceHolder27213.gyfu(e) == ConstantLookup.ConstantLookup2(471572))
+                    {
+                        SubmitReturn2();
+                    }
+                }
+            }
+        }
+    }
+}
