@@ -17,114 +17,10 @@ namespace LORDADOR
 	public partial class Frm_GSTR4A_Annual : Form
 	{
 		/// <summary>
-		/// Writes the records as text with a header and footer, turns it into a workbook through
-		/// Excel, combines it with a workbook from a fixed path, and saves the results under two
-		/// folders. A null or empty list still produces the header, footer and every file step.
-		/// </summary>
-		private void ExportToExcel(List<GSTR4AReconcile> a, string b, string c)
-		{
-			StringBuilder stringBuilder = Singletons.InstanceHolder2411.gxmq();
-			Singletons.Token2073.gqku(stringBuilder, BuildHeaderText(c));
-			if (a != null && Singletons.InstanceHolder2126.jaob(a) > Singletons.ConstantLookup.ConstantLookup2(483132))
-			{
-				// Ordering by key keeps rows with the same key together in the output.
-				foreach (GSTR4AReconcile current in a.OrderBy((GSTR4AReconcile r) => Singletons.InstanceHolder3928.jlbh(r)))
-				{
-					Singletons.SingletonHolder0146.gbue(stringBuilder, Singletons.StringTable.LookupString(126793));
-					string[] parts = new string[Singletons.ConstantLookup.ConstantLookup2(483136)];
-					parts[Singletons.ConstantLookup.ConstantLookup2(483140)] = Singletons.StringTable.LookupString(570220);
-					// bric is read by the record key with no existence check, unlike brie below.
-					parts[Singletons.ConstantLookup.ConstantLookup2(483144)] = Singletons.DataRowGetter.gvlw(Singletons.SingletonHolder1166.gcci(this.bric, Singletons.InstanceHolder3928.jlbh(current)));
-					parts[Singletons.ConstantLookup.ConstantLookup2(483148)] = Singletons.StringTable.LookupString(546267);
-					parts[Singletons.ConstantLookup.ConstantLookup2(483152)] = Singletons.InstanceHolder3928.jlbh(current);
-					parts[Singletons.ConstantLookup.ConstantLookup2(483156)] = Singletons.StringTable.LookupString(570400);
-					Singletons.SingletonHolder0146.gbue(stringBuilder, Singletons.SelfHolder284.ifmz(parts));
-					Singletons.SingletonHolder0146.gbue(stringBuilder, Singletons.SingletonHolder1359.gstb(Singletons.StringTable.LookupString(570419), Singletons.SelfHolder241.ifjl(current), Singletons.StringTable.LookupString(127944)));
-					// Records with no brie entry, or a null row there, get none of the three extra
-					// cells, so their rows are shorter.
-					if (Singletons.SingletonHolder32913.hjyp(this.brie, Singletons.InstanceHolder3928.jlbh(current)))
-					{
-						DataRow dataRow = (DataRow)Singletons.SingletonHolder1166.gcci(this.brie, Singletons.InstanceHolder3928.jlbh(current));
-						if (dataRow != null)
-						{
-							Singletons.SingletonHolder0146.gbue(stringBuilder, Singletons.SingletonHolder1359.gstb(Singletons.StringTable.LookupString(571096), Singletons.InstanceHolder1607.jilx(Singletons.Sentinel1792.gpbj(dataRow, Singletons.StringTable.LookupString(486288))), Singletons.StringTable.LookupString(127944)));
-							Singletons.SingletonHolder0146.gbue(stringBuilder, Singletons.SingletonHolder1359.gstb(Singletons.StringTable.LookupString(571096), Singletons.InstanceHolder1607.jilx(Singletons.Sentinel1792.gpbj(dataRow, Singletons.StringTable.LookupString(486255))), Singletons.StringTable.LookupString(127944)));
-							// Chooses one of two texts depending on whether the integer field is
-							// 0.
-							Singletons.SingletonHolder0146.gbue(stringBuilder, Singletons.SingletonHolder1359.gstb(Singletons.StringTable.LookupString(570419), (Singletons.IntConverter.ggbc(Singletons.Sentinel1792.gpbj(dataRow, Singletons.StringTable.LookupString(537906))) == 0) ? Singletons.StringTable.LookupString(240965) : Singletons.StringTable.LookupString(486112), Singletons.StringTable.LookupString(127944)));
-						}
-					}
-					Singletons.SingletonHolder0146.gbue(stringBuilder, Singletons.StringTable.LookupString(127768));
-				}
-			}
-			Singletons.Token2073.gqku(stringBuilder, BuildFooterText());
-			// This path, built from the base folder, the 63789 folder, b and the 52856 extension,
-			// must match the one opened on the next steps. Each path below is rebuilt from the
-			// same parts and must stay in sync wherever it is reused.
-			string saveDirectoryWithFolder = Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(63789), b, Singletons.StringTable.LookupString(52856));
-			Singletons.InstanceHolder01413.grpt(saveDirectoryWithFolder, Singletons.DataRowGetter.gvlw(stringBuilder));
-			Microsoft.Office.Interop.Excel.Application application = (Microsoft.Office.Interop.Excel.Application)Singletons.InstanceHolder270.idod(Singletons.InstanceHolder288.idpn(new Guid(Singletons.StringTable.LookupString(148191))));
-			Microsoft.Office.Interop.Excel.Workbook workbook = Singletons.SingletonHolder14511.hefv(Singletons.InstanceHolder252.idmt(application), Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(63789), b, Singletons.StringTable.LookupString(52856)), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-			// Saves the opened text file under the same name with the 52827 extension. That is the
-			// file reopened in the second Excel instance.
-			Singletons.Singleton0956.hcvj(workbook, Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(63789), b, Singletons.StringTable.LookupString(52827)), (object)(Microsoft.Office.Interop.Excel.XlFileFormat)Singletons.ConstantLookup.ConstantLookup2(483160), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Microsoft.Office.Interop.Excel.XlSaveAsAccessMode)Singletons.ConstantLookup.ConstantLookup2(483164), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-			// The first workbook is closed and Excel shut down before a second instance is
-			// started. Excel keeps opened workbooks locked, so the saved file has to be free
-			// before it is reopened.
-			Singletons.SingletonHolder0479.hbkr(workbook, Type.Missing, Type.Missing, Type.Missing);
-			Singletons.SingletonHolder1103.jccx(application);
-			this.RunAndReportError(workbook);
-			this.RunAndReportError(application);
-			this.RunAndReportError(workbook);
-			this.RunAndReportError(application);
-			application = (Microsoft.Office.Interop.Excel.Application)Singletons.InstanceHolder270.idod(Singletons.InstanceHolder288.idpn(new Guid(Singletons.StringTable.LookupString(148191))));
-			Microsoft.Office.Interop.Excel.Workbook workbook2 = Singletons.InstanceHolder234.idlj(Singletons.InstanceHolder252.idmt(application), Singletons.SingletonHolder36011.hcjl(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(541746)));
-			Microsoft.Office.Interop.Excel.Workbook workbook3 = Singletons.InstanceHolder234.idlj(Singletons.InstanceHolder252.idmt(application), Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(63789), b, Singletons.StringTable.LookupString(52827)));
-			// The worksheet and the call on it are late bound. The call sites are created once, on
-			// first use, and then reused on every later export.
-			if (Frm_GSTR4A_Annual.SheetCallSitesGamma.efuk == null)
-			{
-				Frm_GSTR4A_Annual.SheetCallSitesGamma.efuk = Singletons.SingletonHolder08711.hkmd(Singletons.SingletonHolder2610.hjal((CSharpBinderFlags)Singletons.ConstantLookup.ConstantLookup2(483168), typeof(Excel.Worksheet), typeof(Frm_GSTR4A_Annual)));
-			}
-			Excel.Worksheet worksheet = Singletons.SingletonHolder3610.hjbf(Frm_GSTR4A_Annual.SheetCallSitesGamma.efuk.Target, Frm_GSTR4A_Annual.SheetCallSitesGamma.efuk, Singletons.SharedHolder3842.hhnn(Singletons.Token2894.gqrf(Singletons.SingletonHolder23011.hbzh(Singletons.InstanceHolder252.idmt(application), Singletons.ConstantLookup.ConstantLookup2(483172))), Singletons.ConstantLookup.ConstantLookup2(483176)));
-			if (Frm_GSTR4A_Annual.SheetCallSitesGamma.eful == null)
-			{
-				int binderFlags = Singletons.ConstantLookup.ConstantLookup2(483180);
-				string text2 = Singletons.StringTable.LookupString(567292);
-				Type contextType = typeof(Frm_GSTR4A_Annual);
-				CSharpArgumentInfo[] argumentInfo = new CSharpArgumentInfo[Singletons.ConstantLookup.ConstantLookup2(483184)];
-				argumentInfo[Singletons.ConstantLookup.ConstantLookup2(483188)] = Singletons.InstanceHolder3996.jbcz((CSharpArgumentInfoFlags)Singletons.ConstantLookup.ConstantLookup2(483192), null);
-				argumentInfo[Singletons.ConstantLookup.ConstantLookup2(483196)] = Singletons.InstanceHolder3996.jbcz((CSharpArgumentInfoFlags)Singletons.ConstantLookup.ConstantLookup2(483200), null);
-				argumentInfo[Singletons.ConstantLookup.ConstantLookup2(483204)] = Singletons.InstanceHolder3996.jbcz((CSharpArgumentInfoFlags)Singletons.ConstantLookup.ConstantLookup2(483208), null);
-				Frm_GSTR4A_Annual.SheetCallSitesGamma.eful = Singletons.SharedHolder420.hhqh(Singletons.Token2794.gqql((CSharpBinderFlags)binderFlags, text2, null, contextType, argumentInfo));
-			}
-			Singletons.IrisTundraHolder.hgfb(Frm_GSTR4A_Annual.SheetCallSitesGamma.eful.Target, Frm_GSTR4A_Annual.SheetCallSitesGamma.eful, worksheet, Type.Missing, Singletons.SharedHolder3842.hhnn(Singletons.Token2894.gqrf(Singletons.SingletonHolder23011.hbzh(Singletons.InstanceHolder252.idmt(application), Singletons.ConstantLookup.ConstantLookup2(483212))), Singletons.InstanceHolder16715.gsbz(Singletons.Token2894.gqrf(Singletons.SingletonHolder23011.hbzh(Singletons.InstanceHolder252.idmt(application), Singletons.ConstantLookup.ConstantLookup2(483216))))));
-			// The two workbooks are saved to the 571064 and 571081 folders under name b. The
-			// pendingEntries lookups and the final file step use these same paths.
-			Singletons.Singleton0956.hcvj(Singletons.SingletonHolder23011.hbzh(Singletons.InstanceHolder252.idmt(application), Singletons.ConstantLookup.ConstantLookup2(483220)), Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(571064), b, Singletons.StringTable.LookupString(52827)), (object)(Microsoft.Office.Interop.Excel.XlFileFormat)Singletons.ConstantLookup.ConstantLookup2(483224), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Microsoft.Office.Interop.Excel.XlSaveAsAccessMode)Singletons.ConstantLookup.ConstantLookup2(483228), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-			Singletons.Singleton0956.hcvj(Singletons.SingletonHolder23011.hbzh(Singletons.InstanceHolder252.idmt(application), Singletons.ConstantLookup.ConstantLookup2(483232)), Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(571081), b, Singletons.StringTable.LookupString(52827)), (object)(Microsoft.Office.Interop.Excel.XlFileFormat)Singletons.ConstantLookup.ConstantLookup2(483236), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Microsoft.Office.Interop.Excel.XlSaveAsAccessMode)Singletons.ConstantLookup.ConstantLookup2(483240), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-			int num = Singletons.SingletonHolder1014.jftr(this.pendingEntries, Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(571064), b, Singletons.StringTable.LookupString(52827)));
-			int num2 = Singletons.SingletonHolder1014.jftr(this.pendingEntries, Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(571081), b, Singletons.StringTable.LookupString(52827)));
-			// Excel is shut down again before the saved and intermediate files are handled below.
-			Singletons.SingletonHolder1103.jccx(application);
-			this.RunAndReportError(worksheet);
-			this.RunAndReportError(application);
-			this.RunAndReportError(worksheet);
-			this.RunAndReportError(application);
-			Singletons.Sentinel337.iyud(Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(571081), b, Singletons.StringTable.LookupString(52827)), Singletons.SingletonHolder36011.hcjl(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(541746)), Singletons.ConstantLookup.ConstantLookup2(483244) != 0);
-			// Both intermediate files in the 63789 folder, the text file and its workbook copy,
-			// are passed to gaje only after every Excel instance is shut down.
-			Singletons.InstanceHolder3739.gaje(Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(63789), b, Singletons.StringTable.LookupString(52827)));
-			Singletons.InstanceHolder3739.gaje(Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(63789), b, Singletons.StringTable.LookupString(52856)));
-			this.brid += Singletons.ConstantLookup.ConstantLookup2(483248);
-			Singletons.TextNormalizer.ayxq(b, Singletons.StringTable.LookupString(54827));
-		}
-
-		/// <summary>
 		/// Looks up each header row's party on the tax portal, copies the returned name into briv,
 		/// and sends one batch of party master entries built from those names.
 		/// </summary>
-		private void FetchPartyDetails()
+		partial void FetchPartyDetails()
 		{
 			Singletons.StatusBar.bbnh();
 			Singletons.StatusBar.bbik(Singletons.StringTable.LookupString(539541));
@@ -248,41 +144,6 @@ namespace LORDADOR
 					System.Windows.Forms.DialogResult aato = Singletons.SingletonHolder0436.ShowMessage(Singletons.InstanceHolder03314.haoy(this.brfo), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(483500), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(483504));
 				}
 			}
-		}
-
-		/// <summary>
-		/// Looks up saved details for party a. Returns the result constant and default out values
-		/// when the data set, its 307518 table or the matching rows are empty.
-		/// </summary>
-		private bool LoadPartySummary(string a, out int b, out string c, out string d, out string e)
-		{
-			bool result = Singletons.ConstantLookup.ConstantLookup2(483508) != 0;
-			b = Singletons.ConstantLookup.ConstantLookup2(483512);
-			c = System.String.Empty;
-			d = System.String.Empty;
-			DataSet dataSet = Singletons.InstanceHolder40912.gxkk(Singletons.Tag042.gyuy(), a, ref this.brfo);
-			// e is assigned before any branch so that every out value is set on every path.
-			e = System.String.Empty;
-			if (dataSet != null && Singletons.InstanceHolder2738.jkrt(Singletons.Singleton2974.itkp(dataSet)) > Singletons.ConstantLookup.ConstantLookup2(483516))
-			{
-				if (Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(dataSet), Singletons.StringTable.LookupString(307518)) != null && Singletons.InstanceHolder2738.jkrt(Singletons.RowAccessor.gvxo(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(dataSet), Singletons.StringTable.LookupString(307518)))) > Singletons.ConstantLookup.ConstantLookup2(483520))
-				{
-					// a is placed into the row filter text between the 365440 and 83399 parts.
-					DataRow[] array = Singletons.SharedHolder2852.hhfp(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(dataSet), Singletons.StringTable.LookupString(307518)), Singletons.SingletonHolder1359.gstb(Singletons.StringTable.LookupString(365440), a, Singletons.StringTable.LookupString(83399)));
-					// Each matching row overwrites the out values, so when several rows match, the
-					// last one wins.
-					for (int i = Singletons.ConstantLookup.ConstantLookup2(483524); i < array.Length; i += Singletons.ConstantLookup.ConstantLookup2(483532))
-					{
-						DataRow dataRow = array[i];
-						result = (Singletons.ConstantLookup.ConstantLookup2(483528) != 0);
-						b = Singletons.IntConverter.ggbc(Singletons.Sentinel1792.gpbj(dataRow, Singletons.StringTable.LookupString(349198)));
-						c = Singletons.InstanceHolder1607.jilx(Singletons.Sentinel1792.gpbj(dataRow, Singletons.StringTable.LookupString(101870)));
-						d = Singletons.InstanceHolder1607.jilx(Singletons.Sentinel1792.gpbj(dataRow, Singletons.StringTable.LookupString(365457)));
-						e = Singletons.InstanceHolder1607.jilx(Singletons.Sentinel1792.gpbj(dataRow, Singletons.StringTable.LookupString(101889)));
-					}
-				}
-			}
-			return result;
 		}
 
 		/// <summary>
@@ -503,33 +364,6 @@ namespace LORDADOR
 				Singletons.SingletonHolder3259.gmxx(this.brmo, (Singletons.ConstantLookup.ConstantLookup2(483808) != 0));
 			}
 			Singletons.SingletonHolder2877.gcpy(Singletons.aqqg.jdvd());
-		}
-
-		/// <summary>
-		/// Saves entries only when errorCount equals its constant and itemCountB is above its
-		/// constant. Lists and grids are released after that.
-		/// </summary>
-		private void OnFormClosing(object a, FormClosingEventArgs b)
-		{
-			if (this.errorCount == Singletons.ConstantLookup.ConstantLookup2(483812))
-			{
-				if (this.itemCountB > Singletons.ConstantLookup.ConstantLookup2(483816))
-				{
-					this.SaveAnnualEntriesAlternate();
-				}
-			}
-			// Cleared only after the save above has run.
-			this.mismatchRows = null;
-			this.reconcileRows = null;
-			this.hsnLookup = null;
-			this.brgy = null;
-			Singletons.InstanceHolder26516.gzzs(Singletons.SharedHolder408.ioay(this.detailGridView));
-			Singletons.InstanceHolder26516.gzzs(Singletons.SharedHolder408.ioay(this.briv));
-			Singletons.ListViewState.gaxy(Singletons.SelfHolder321.ifpz(this.warningListView));
-			Singletons.SingletonHolder0409.hbka(this.warningListView);
-			Singletons.PathHandler.gube();
-			Singletons.SingletonHolder3347.gctq();
-			Singletons.GraniteGlacierHolder.hflp(this);
 		}
 
 		/// <summary>

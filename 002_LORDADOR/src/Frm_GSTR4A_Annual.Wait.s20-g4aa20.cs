@@ -33,6 +33,12 @@ using System.IO;
 using StatusBar = Singletons.StatusBar;
 using DevExpress.XtraPrinting;
 using System.Windows;
+using TBUtility;
+using LORDADOR.selvinex;
+using System.ComponentModel;
+using System.Text;
+using Microsoft.CSharp.RuntimeBinder;
+using Excel = Microsoft.Office.Interop.Excel;
 namespace LORDADOR
 {
     public partial class Frm_GSTR4A_Annual
@@ -899,5 +905,458 @@ namespace LORDADOR
                 }
             }
         }
+        // from Frm_GSTR4A_Annual.21.cs
+        /// <summary>
+        /// Handles the Click event of the submit control.
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
+        private void OnSubmitFourAClick(object sender, EventArgs e)
+        {
+            if (this.itemCountB > ConstantLookup.ConstantLookup2(477888))
+            {
+                this.SaveFourAnnualActions();
+            }
+        }
+
+        /// <summary>
+        /// Saves the annual action rows of the PAN schedule.
+        /// </summary>
+        private void SavePanAnnualActions()
+        {
+            StatusBar.bbnh();//// Show Wait Cursor
+            StatusBar.bbik(StringTable.LookupString(540355));//// Show Wait Cursor Message
+            StatusBar.bbil(StringTable.LookupString(53112));
+
+            this.purchaseRegisterService = InstanceHolder05214.haqm();
+
+            int saveCount = ConstantLookup.ConstantLookup2(477892);
+            for (int j = ConstantLookup.ConstantLookup2(477896); j < GridSize.gvto(this.detailGridView); j += ConstantLookup.ConstantLookup2(477948))
+            {
+                if (Convert.ToString(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(477900)].Value) != "")
+                {
+                    if (Convert.ToInt32(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(477904)].Value) != ConstantLookup.ConstantLookup2(477908))
+                    {
+                        SingletonHolder36110.gtlg(this.purchaseRegisterService.DataGST_2AnnualactionsPAN, this.itemCountA);
+                        InstanceHolder14915.gsap(this.purchaseRegisterService.DataGST_2AnnualactionsPAN, this.itemCountB);
+                        Token2714.gqpv(this.purchaseRegisterService.DataGST_2AnnualactionsPAN, this.currentPage);
+                        SingletonHolder2517.gcne(this.purchaseRegisterService.DataGST_2AnnualactionsPAN, SharedInstanceHolder330.iini(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(477912)].Value));
+                        Sentinel2252.gpex(this.purchaseRegisterService.DataGST_2AnnualactionsPAN, SharedInstanceHolder330.iini(this.briv.Rows[j].Cells[ConstantLookup.ConstantLookup2(477916)].Value));
+                        SingletonHolder02018.gnug(this.purchaseRegisterService.DataGST_2AnnualactionsPAN, SharedInstanceHolder330.iini(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(477920)].Value));
+                        SingletonHolder1418.gmjq(this.purchaseRegisterService.DataGST_2AnnualactionsPAN, Convert.ToInt32(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(477924)].Value));
+                        SelfInstanceHolder119.jlmr(this.purchaseRegisterService.DataGST_2AnnualactionsPAN, TextNormalizer.jnow(Convert.ToString(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(477928)].Value)));
+                        SingletonHolder2735.jghp(this.purchaseRegisterService.DataGST_2AnnualactionsPAN, Convert.ToString(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(477932)].Value));
+                        InstanceHolder3916.jbcj(this.purchaseRegisterService.DataGST_2AnnualactionsPAN, Convert.ToString(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(477936)].Value));
+
+                        if (InstanceHolder512.gjoo(this.purchaseRegisterService.DataGST_2AnnualactionsPAN) > ConstantLookup.ConstantLookup2(477940))
+                        {
+                            if (this.hsnLookup != null)
+                            {
+                                if (this.hsnLookup.ContainsKey(InstanceHolder512.gjoo(this.purchaseRegisterService.DataGST_2AnnualactionsPAN)))
+                                {
+                                    string storedState = DataRowGetter.gvlw(this.hsnLookup[InstanceHolder512.gjoo(this.purchaseRegisterService.DataGST_2AnnualactionsPAN)]);
+                                    long number = InstanceHolder1334.iufm(this.purchaseRegisterService.DataGST_2AnnualactionsPAN);
+                                    string firstPart = number.ToString();
+                                    number = SharedHolder274.inae(this.purchaseRegisterService.DataGST_2AnnualactionsPAN);
+                                    if (storedState != SingletonHolder2597.gcnu(firstPart, number.ToString(), Marker1013.gkzc(this.purchaseRegisterService.DataGST_2AnnualactionsPAN)))
+                                    {
+                                        DateTime now = Singleton1606.hdar();
+                                        SingletonHolder0137.giec(this.purchaseRegisterService.DataGST_2AnnualactionsPAN, Singleton2146.hdev(now.ToString(StringTable.LookupString(69130))));
+                                    }
+                                    else if (this.brgy != null)
+                                    {
+                                        if (this.brgy.ContainsKey(InstanceHolder512.gjoo(this.purchaseRegisterService.DataGST_2AnnualactionsPAN)))
+                                        {
+                                            SingletonHolder0137.giec(this.purchaseRegisterService.DataGST_2AnnualactionsPAN, Convert.ToInt32(this.brgy[InstanceHolder512.gjoo(this.purchaseRegisterService.DataGST_2AnnualactionsPAN)]));
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        else
+                        {
+                            DateTime now = Singleton1606.hdar();
+                            SingletonHolder0137.giec(this.purchaseRegisterService.DataGST_2AnnualactionsPAN, Singleton2146.hdev(now.ToString(StringTable.LookupString(69130))));
+                        }
+
+                        InstanceHost208.gbcu(this.purchaseRegisterService);
+                        saveCount += ConstantLookup.ConstantLookup2(477944);
+                    }
+                }
+            }
+
+            if (saveCount > ConstantLookup.ConstantLookup2(477952))
+            {
+                if (SelfInstanceHolder004.jldr(this.purchaseRegisterService, ref this.brfo))
+                {
+                    StatusBar.bbnj();////// Hide the Wait Cursor
+                    SingletonHolder0436.ShowMessage(StringTable.LookupString(123420), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(477956), (MessageBoxIcon)ConstantLookup.ConstantLookup2(477960));
+                    this.LoadReconciliationData(ConstantLookup.ConstantLookup2(477964));
+                    return;
+                }
+
+                StatusBar.bbnj();////// Hide the Wait Cursor
+                SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(this.brfo), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(477968), (MessageBoxIcon)ConstantLookup.ConstantLookup2(477972));
+                return;
+            }
+
+            StatusBar.bbnj();////// Hide the Wait Cursor
+            SingletonHolder0436.ShowMessage(StringTable.LookupString(540392), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(477976), (MessageBoxIcon)ConstantLookup.ConstantLookup2(477980));
+        }
+
+        /// <summary>
+        /// Saves the annual action rows of the 4A schedule.
+        /// </summary>
+        private void SaveFourAnnualActions()
+        {
+            StatusBar.bbnh();//// Show Wait Cursor
+            StatusBar.bbik(StringTable.LookupString(540355));//// Show Wait Cursor Message
+            StatusBar.bbil(StringTable.LookupString(53112));
+
+            this.purchaseRegisterService = InstanceHolder05214.haqm();
+
+            int saveCount = ConstantLookup.ConstantLookup2(477984);
+            for (int j = ConstantLookup.ConstantLookup2(477988); j < GridSize.gvto(this.detailGridView); j += ConstantLookup.ConstantLookup2(478040))
+            {
+                if (Convert.ToString(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(477992)].Value) != "")
+                {
+                    if (Convert.ToInt32(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(477996)].Value) != ConstantLookup.ConstantLookup2(478000))
+                    {
+                        InstanceHolder31610.ghvs(this.purchaseRegisterService.DataGST_4AnnualAction, this.itemCountA);
+                        SingletonHolder10021.ggky(this.purchaseRegisterService.DataGST_4AnnualAction, this.itemCountB);
+                        SharedInstanceHolder2362.gfak(this.purchaseRegisterService.DataGST_4AnnualAction, this.currentPage);
+                        Singleton1905.gdpo(this.purchaseRegisterService.DataGST_4AnnualAction, SharedInstanceHolder330.iini(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(478004)].Value));
+                        SingletonHolder1446.gceu(this.purchaseRegisterService.DataGST_4AnnualAction, SharedInstanceHolder330.iini(this.briv.Rows[j].Cells[ConstantLookup.ConstantLookup2(478008)].Value));
+                        InstanceHost101.gauk(this.purchaseRegisterService.DataGST_4AnnualAction, SharedInstanceHolder330.iini(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(478012)].Value));
+                        SelfHolder277.ifml(this.purchaseRegisterService.DataGST_4AnnualAction, Convert.ToInt32(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(478016)].Value));
+                        SingletonHolder35713.hkbb(this.purchaseRegisterService.DataGST_4AnnualAction, TextNormalizer.jnow(Convert.ToString(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(478020)].Value)));
+                        Sentinel3203.hipz(this.purchaseRegisterService.DataGST_4AnnualAction, Convert.ToString(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(478024)].Value));
+                        SharedHolder2772.hhez(this.purchaseRegisterService.DataGST_4AnnualAction, Convert.ToString(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(478028)].Value));
+
+                        if (SingletonHolder0879.hbob(this.purchaseRegisterService.DataGST_4AnnualAction) > ConstantLookup.ConstantLookup2(478032))
+                        {
+                            if (this.hsnLookup != null)
+                            {
+                                if (this.hsnLookup.ContainsKey(SingletonHolder0879.hbob(this.purchaseRegisterService.DataGST_4AnnualAction)))
+                                {
+                                    string storedState = DataRowGetter.gvlw(this.hsnLookup[SingletonHolder0879.hbob(this.purchaseRegisterService.DataGST_4AnnualAction)]);
+                                    long number = FernLagoonHolder.hftv(this.purchaseRegisterService.DataGST_4AnnualAction);
+                                    string firstPart = number.ToString();
+                                    number = SingletonHolder18512.hejd(this.purchaseRegisterService.DataGST_4AnnualAction);
+                                    if (storedState != SingletonHolder2597.gcnu(firstPart, number.ToString(), Singleton1356.hcyr(this.purchaseRegisterService.DataGST_4AnnualAction)))
+                                    {
+                                        DateTime now = Singleton1606.hdar();
+                                        InstanceHolder30516.hada(this.purchaseRegisterService.DataGST_4AnnualAction, Singleton2146.hdev(now.ToString(StringTable.LookupString(69130))));
+                                    }
+                                    else if (this.brgy != null)
+                                    {
+                                        if (this.brgy.ContainsKey(SingletonHolder0879.hbob(this.purchaseRegisterService.DataGST_4AnnualAction)))
+                                        {
+                                            InstanceHolder30516.hada(this.purchaseRegisterService.DataGST_4AnnualAction, Convert.ToInt32(this.brgy[SingletonHolder0879.hbob(this.purchaseRegisterService.DataGST_4AnnualAction)]));
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        else
+                        {
+                            DateTime now = Singleton1606.hdar();
+                            InstanceHolder30516.hada(this.purchaseRegisterService.DataGST_4AnnualAction, Singleton2146.hdev(now.ToString(StringTable.LookupString(69130))));
+                        }
+
+                        Tag010.gysi(this.purchaseRegisterService);
+                        saveCount += ConstantLookup.ConstantLookup2(478036);
+                    }
+                }
+            }
+
+            if (saveCount > ConstantLookup.ConstantLookup2(478044))
+            {
+                if (SelfInstanceHolder004.jldr(this.purchaseRegisterService, ref this.brfo))
+                {
+                    StatusBar.bbnj();////// Hide the Wait Cursor
+                    SingletonHolder0436.ShowMessage(StringTable.LookupString(123420), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(478048), (MessageBoxIcon)ConstantLookup.ConstantLookup2(478052));
+                    this.LoadReconciliationData(ConstantLookup.ConstantLookup2(478056));
+                    return;
+                }
+
+                StatusBar.bbnj();////// Hide the Wait Cursor
+                SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(this.brfo), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(478060), (MessageBoxIcon)ConstantLookup.ConstantLookup2(478064));
+                return;
+            }
+
+            StatusBar.bbnj();////// Hide the Wait Cursor
+            SingletonHolder0436.ShowMessage(StringTable.LookupString(540392), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(478068), (MessageBoxIcon)ConstantLookup.ConstantLookup2(478072));
+        }
+
+        /// <summary>
+        /// Saves the annual action rows of the 2 schedule.
+        /// </summary>
+        private void SaveTwoAnnualActions()
+        {
+            StatusBar.bbnh();//// Show Wait Cursor
+            StatusBar.bbik(StringTable.LookupString(540355));//// Show Wait Cursor Message
+            StatusBar.bbil(StringTable.LookupString(53112));
+
+            this.purchaseRegisterService = InstanceHolder05214.haqm();
+
+            int saveCount = ConstantLookup.ConstantLookup2(478076);
+            for (int j = ConstantLookup.ConstantLookup2(478080); j < GridSize.gvto(this.detailGridView); j += ConstantLookup.ConstantLookup2(478152))
+            {
+                if (Convert.ToInt32(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(478084)].Value) != ConstantLookup.ConstantLookup2(478088))
+                {
+                    if (Convert.ToString(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(478092)].Value) == "")
+                    {
+                        if (Convert.ToInt32(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(478096)].Value) == 0)
+                        {
+                            continue;
+                        }
+
+                        if (Convert.ToInt32(this.briv.Rows[j].Cells[ConstantLookup.ConstantLookup2(478100)].Value) == 0)
+                        {
+                            if (Convert.ToString(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(478104)].Value) != StringTable.LookupString(535606))
+                            {
+                                SingletonHolder31012.hesz(this.purchaseRegisterService.DataGST_2AnnualAction, ConstantLookup.ConstantLookup2(478108));
+                            }
+                        }
+                    }
+                    else if (Convert.ToString(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(478112)].Value) != "")
+                    {
+                        SingletonHolder31012.hesz(this.purchaseRegisterService.DataGST_2AnnualAction, TextNormalizer.jnow(Convert.ToString(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(478116)].Value)));
+                    }
+
+                    InstanceHost226.gbee(this.purchaseRegisterService.DataGST_2AnnualAction, this.itemCountA);
+                    SelfHolder402.ifwf(this.purchaseRegisterService.DataGST_2AnnualAction, this.itemCountB);
+                    SingletonHolder06911.hkkt(this.purchaseRegisterService.DataGST_2AnnualAction, this.currentPage);
+                    SharedInstanceHolder3432.gfiu(this.purchaseRegisterService.DataGST_2AnnualAction, SharedInstanceHolder330.iini(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(478120)].Value));
+                    SingletonHolder1810.hizv(this.purchaseRegisterService.DataGST_2AnnualAction, SharedInstanceHolder330.iini(this.briv.Rows[j].Cells[ConstantLookup.ConstantLookup2(478124)].Value));
+                    SharedHolder4022.hhox(this.purchaseRegisterService.DataGST_2AnnualAction, SharedInstanceHolder330.iini(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(478128)].Value));
+                    Singleton2606.hdil(this.purchaseRegisterService.DataGST_2AnnualAction, Convert.ToString(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(478132)].Value));
+                    SingletonHolder21211.hbxx(this.purchaseRegisterService.DataGST_2AnnualAction, Convert.ToString(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(478136)].Value));
+                    KelpSummitHolder.hgdp(this.purchaseRegisterService.DataGST_2AnnualAction, Convert.ToInt32(this.detailGridView.Rows[j].Cells[ConstantLookup.ConstantLookup2(478140)].Value));
+
+                    if (InstanceHolder03811.gwgu(this.purchaseRegisterService.DataGST_2AnnualAction) > ConstantLookup.ConstantLookup2(478144))
+                    {
+                        if (this.hsnLookup != null)
+                        {
+                            if (this.hsnLookup.ContainsKey(InstanceHolder03811.gwgu(this.purchaseRegisterService.DataGST_2AnnualAction)))
+                            {
+                                string storedState = DataRowGetter.gvlw(this.hsnLookup[InstanceHolder03811.gwgu(this.purchaseRegisterService.DataGST_2AnnualAction)]);
+                                long number = InstanceHolder00714.hamy(this.purchaseRegisterService.DataGST_2AnnualAction);
+                                string firstPart = number.ToString();
+                                number = Tag135.gzcg(this.purchaseRegisterService.DataGST_2AnnualAction);
+                                if (storedState != SingletonHolder2597.gcnu(firstPart, number.ToString(), InstanceHolder883.gxro(this.purchaseRegisterService.DataGST_2AnnualAction)))
+                                {
+                                    DateTime now = Singleton1606.hdar();
+                                    QueueCursor.guwc(this.purchaseRegisterService.DataGST_2AnnualAction, Singleton2146.hdev(now.ToString(StringTable.LookupString(69130))));
+                                }
+                                else if (this.brgy != null)
+                                {
+                                    if (this.brgy.ContainsKey(InstanceHolder03811.gwgu(this.purchaseRegisterService.DataGST_2AnnualAction)))
+                                    {
+                                        QueueCursor.guwc(this.purchaseRegisterService.DataGST_2AnnualAction, Convert.ToInt32(this.brgy[InstanceHolder03811.gwgu(this.purchaseRegisterService.DataGST_2AnnualAction)]));
+                                    }
+                                }
+                            }
+                        }
+                    }
+                    else
+                    {
+                        DateTime now = Singleton1606.hdar();
+                        QueueCursor.guwc(this.purchaseRegisterService.DataGST_2AnnualAction, Singleton2146.hdev(now.ToString(StringTable.LookupString(69130))));
+                    }
+
+                    Singleton2975.gdxy(this.purchaseRegisterService);
+                    saveCount += ConstantLookup.ConstantLookup2(478148);
+                }
+            }
+
+            if (saveCount > ConstantLookup.ConstantLookup2(478156))
+            {
+                if (SelfInstanceHolder004.jldr(this.purchaseRegisterService, ref this.brfo))
+                {
+                    StatusBar.bbnj();////// Hide the Wait Cursor
+                    SingletonHolder0436.ShowMessage(StringTable.LookupString(123420), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(478160), (MessageBoxIcon)ConstantLookup.ConstantLookup2(478164));
+                    this.LoadReconciliationData(ConstantLookup.ConstantLookup2(478168));
+                    return;
+                }
+
+                StatusBar.bbnj();////// Hide the Wait Cursor
+                SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(this.brfo), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(478172), (MessageBoxIcon)ConstantLookup.ConstantLookup2(478176));
+                return;
+            }
+
+            StatusBar.bbnj();////// Hide the Wait Cursor
+            SingletonHolder0436.ShowMessage(StringTable.LookupString(540392), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(478180), (MessageBoxIcon)ConstantLookup.ConstantLookup2(478184));
+        }
+        // from Frm_GSTR4A_Annual.28.cs
+		/// <summary>
+		/// Saves entries only when errorCount equals its constant and itemCountB is above its
+		/// constant. Lists and grids are released after that.
+		/// </summary>
+		private void OnFormClosing(object a, FormClosingEventArgs b)
+		{
+			if (this.errorCount == Singletons.ConstantLookup.ConstantLookup2(483812))
+			{
+				if (this.itemCountB > Singletons.ConstantLookup.ConstantLookup2(483816))
+				{
+					this.SaveAnnualEntriesAlternate();
+				}
+			}
+			// Cleared only after the save above has run.
+			this.mismatchRows = null;
+			this.reconcileRows = null;
+			this.hsnLookup = null;
+			this.brgy = null;
+			Singletons.InstanceHolder26516.gzzs(Singletons.SharedHolder408.ioay(this.detailGridView));
+			Singletons.InstanceHolder26516.gzzs(Singletons.SharedHolder408.ioay(this.briv));
+			Singletons.ListViewState.gaxy(Singletons.SelfHolder321.ifpz(this.warningListView));
+			Singletons.SingletonHolder0409.hbka(this.warningListView);
+			Singletons.PathHandler.gube();
+			Singletons.SingletonHolder3347.gctq();
+			Singletons.GraniteGlacierHolder.hflp(this);
+		}
+
+        // from Frm_GSTR4A_Annual.28.cs
+		/// <summary>
+		/// Looks up saved details for party a. Returns the result constant and default out values
+		/// when the data set, its 307518 table or the matching rows are empty.
+		/// </summary>
+		private bool LoadPartySummary(string a, out int b, out string c, out string d, out string e)
+		{
+			bool result = Singletons.ConstantLookup.ConstantLookup2(483508) != 0;
+			b = Singletons.ConstantLookup.ConstantLookup2(483512);
+			c = System.String.Empty;
+			d = System.String.Empty;
+			DataSet dataSet = Singletons.InstanceHolder40912.gxkk(Singletons.Tag042.gyuy(), a, ref this.brfo);
+			// e is assigned before any branch so that every out value is set on every path.
+			e = System.String.Empty;
+			if (dataSet != null && Singletons.InstanceHolder2738.jkrt(Singletons.Singleton2974.itkp(dataSet)) > Singletons.ConstantLookup.ConstantLookup2(483516))
+			{
+				if (Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(dataSet), Singletons.StringTable.LookupString(307518)) != null && Singletons.InstanceHolder2738.jkrt(Singletons.RowAccessor.gvxo(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(dataSet), Singletons.StringTable.LookupString(307518)))) > Singletons.ConstantLookup.ConstantLookup2(483520))
+				{
+					// a is placed into the row filter text between the 365440 and 83399 parts.
+					DataRow[] array = Singletons.SharedHolder2852.hhfp(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(dataSet), Singletons.StringTable.LookupString(307518)), Singletons.SingletonHolder1359.gstb(Singletons.StringTable.LookupString(365440), a, Singletons.StringTable.LookupString(83399)));
+					// Each matching row overwrites the out values, so when several rows match, the
+					// last one wins.
+					for (int i = Singletons.ConstantLookup.ConstantLookup2(483524); i < array.Length; i += Singletons.ConstantLookup.ConstantLookup2(483532))
+					{
+						DataRow dataRow = array[i];
+						result = (Singletons.ConstantLookup.ConstantLookup2(483528) != 0);
+						b = Singletons.IntConverter.ggbc(Singletons.Sentinel1792.gpbj(dataRow, Singletons.StringTable.LookupString(349198)));
+						c = Singletons.InstanceHolder1607.jilx(Singletons.Sentinel1792.gpbj(dataRow, Singletons.StringTable.LookupString(101870)));
+						d = Singletons.InstanceHolder1607.jilx(Singletons.Sentinel1792.gpbj(dataRow, Singletons.StringTable.LookupString(365457)));
+						e = Singletons.InstanceHolder1607.jilx(Singletons.Sentinel1792.gpbj(dataRow, Singletons.StringTable.LookupString(101889)));
+					}
+				}
+			}
+			return result;
+		}
+
+        // from Frm_GSTR4A_Annual.28.cs
+		/// <summary>
+		/// Writes the records as text with a header and footer, turns it into a workbook through
+		/// Excel, combines it with a workbook from a fixed path, and saves the results under two
+		/// folders. A null or empty list still produces the header, footer and every file step.
+		/// </summary>
+		private void ExportToExcel(List<GSTR4AReconcile> a, string b, string c)
+		{
+			StringBuilder stringBuilder = Singletons.InstanceHolder2411.gxmq();
+			Singletons.Token2073.gqku(stringBuilder, BuildHeaderText(c));
+			if (a != null && Singletons.InstanceHolder2126.jaob(a) > Singletons.ConstantLookup.ConstantLookup2(483132))
+			{
+				// Ordering by key keeps rows with the same key together in the output.
+				foreach (GSTR4AReconcile current in a.OrderBy((GSTR4AReconcile r) => Singletons.InstanceHolder3928.jlbh(r)))
+				{
+					Singletons.SingletonHolder0146.gbue(stringBuilder, Singletons.StringTable.LookupString(126793));
+					string[] parts = new string[Singletons.ConstantLookup.ConstantLookup2(483136)];
+					parts[Singletons.ConstantLookup.ConstantLookup2(483140)] = Singletons.StringTable.LookupString(570220);
+					// bric is read by the record key with no existence check, unlike brie below.
+					parts[Singletons.ConstantLookup.ConstantLookup2(483144)] = Singletons.DataRowGetter.gvlw(Singletons.SingletonHolder1166.gcci(this.bric, Singletons.InstanceHolder3928.jlbh(current)));
+					parts[Singletons.ConstantLookup.ConstantLookup2(483148)] = Singletons.StringTable.LookupString(546267);
+					parts[Singletons.ConstantLookup.ConstantLookup2(483152)] = Singletons.InstanceHolder3928.jlbh(current);
+					parts[Singletons.ConstantLookup.ConstantLookup2(483156)] = Singletons.StringTable.LookupString(570400);
+					Singletons.SingletonHolder0146.gbue(stringBuilder, Singletons.SelfHolder284.ifmz(parts));
+					Singletons.SingletonHolder0146.gbue(stringBuilder, Singletons.SingletonHolder1359.gstb(Singletons.StringTable.LookupString(570419), Singletons.SelfHolder241.ifjl(current), Singletons.StringTable.LookupString(127944)));
+					// Records with no brie entry, or a null row there, get none of the three extra
+					// cells, so their rows are shorter.
+					if (Singletons.SingletonHolder32913.hjyp(this.brie, Singletons.InstanceHolder3928.jlbh(current)))
+					{
+						DataRow dataRow = (DataRow)Singletons.SingletonHolder1166.gcci(this.brie, Singletons.InstanceHolder3928.jlbh(current));
+						if (dataRow != null)
+						{
+							Singletons.SingletonHolder0146.gbue(stringBuilder, Singletons.SingletonHolder1359.gstb(Singletons.StringTable.LookupString(571096), Singletons.InstanceHolder1607.jilx(Singletons.Sentinel1792.gpbj(dataRow, Singletons.StringTable.LookupString(486288))), Singletons.StringTable.LookupString(127944)));
+							Singletons.SingletonHolder0146.gbue(stringBuilder, Singletons.SingletonHolder1359.gstb(Singletons.StringTable.LookupString(571096), Singletons.InstanceHolder1607.jilx(Singletons.Sentinel1792.gpbj(dataRow, Singletons.StringTable.LookupString(486255))), Singletons.StringTable.LookupString(127944)));
+							// Chooses one of two texts depending on whether the integer field is
+							// 0.
+							Singletons.SingletonHolder0146.gbue(stringBuilder, Singletons.SingletonHolder1359.gstb(Singletons.StringTable.LookupString(570419), (Singletons.IntConverter.ggbc(Singletons.Sentinel1792.gpbj(dataRow, Singletons.StringTable.LookupString(537906))) == 0) ? Singletons.StringTable.LookupString(240965) : Singletons.StringTable.LookupString(486112), Singletons.StringTable.LookupString(127944)));
+						}
+					}
+					Singletons.SingletonHolder0146.gbue(stringBuilder, Singletons.StringTable.LookupString(127768));
+				}
+			}
+			Singletons.Token2073.gqku(stringBuilder, BuildFooterText());
+			// This path, built from the base folder, the 63789 folder, b and the 52856 extension,
+			// must match the one opened on the next steps. Each path below is rebuilt from the
+			// same parts and must stay in sync wherever it is reused.
+			string saveDirectoryWithFolder = Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(63789), b, Singletons.StringTable.LookupString(52856));
+			Singletons.InstanceHolder01413.grpt(saveDirectoryWithFolder, Singletons.DataRowGetter.gvlw(stringBuilder));
+			Microsoft.Office.Interop.Excel.Application application = (Microsoft.Office.Interop.Excel.Application)Singletons.InstanceHolder270.idod(Singletons.InstanceHolder288.idpn(new Guid(Singletons.StringTable.LookupString(148191))));
+			Microsoft.Office.Interop.Excel.Workbook workbook = Singletons.SingletonHolder14511.hefv(Singletons.InstanceHolder252.idmt(application), Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(63789), b, Singletons.StringTable.LookupString(52856)), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+			// Saves the opened text file under the same name with the 52827 extension. That is the
+			// file reopened in the second Excel instance.
+			Singletons.Singleton0956.hcvj(workbook, Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(63789), b, Singletons.StringTable.LookupString(52827)), (object)(Microsoft.Office.Interop.Excel.XlFileFormat)Singletons.ConstantLookup.ConstantLookup2(483160), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Microsoft.Office.Interop.Excel.XlSaveAsAccessMode)Singletons.ConstantLookup.ConstantLookup2(483164), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+			// The first workbook is closed and Excel shut down before a second instance is
+			// started. Excel keeps opened workbooks locked, so the saved file has to be free
+			// before it is reopened.
+			Singletons.SingletonHolder0479.hbkr(workbook, Type.Missing, Type.Missing, Type.Missing);
+			Singletons.SingletonHolder1103.jccx(application);
+			this.RunAndReportError(workbook);
+			this.RunAndReportError(application);
+			this.RunAndReportError(workbook);
+			this.RunAndReportError(application);
+			application = (Microsoft.Office.Interop.Excel.Application)Singletons.InstanceHolder270.idod(Singletons.InstanceHolder288.idpn(new Guid(Singletons.StringTable.LookupString(148191))));
+			Microsoft.Office.Interop.Excel.Workbook workbook2 = Singletons.InstanceHolder234.idlj(Singletons.InstanceHolder252.idmt(application), Singletons.SingletonHolder36011.hcjl(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(541746)));
+			Microsoft.Office.Interop.Excel.Workbook workbook3 = Singletons.InstanceHolder234.idlj(Singletons.InstanceHolder252.idmt(application), Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(63789), b, Singletons.StringTable.LookupString(52827)));
+			// The worksheet and the call on it are late bound. The call sites are created once, on
+			// first use, and then reused on every later export.
+			if (Frm_GSTR4A_Annual.SheetCallSitesGamma.efuk == null)
+			{
+				Frm_GSTR4A_Annual.SheetCallSitesGamma.efuk = Singletons.SingletonHolder08711.hkmd(Singletons.SingletonHolder2610.hjal((CSharpBinderFlags)Singletons.ConstantLookup.ConstantLookup2(483168), typeof(Excel.Worksheet), typeof(Frm_GSTR4A_Annual)));
+			}
+			Excel.Worksheet worksheet = Singletons.SingletonHolder3610.hjbf(Frm_GSTR4A_Annual.SheetCallSitesGamma.efuk.Target, Frm_GSTR4A_Annual.SheetCallSitesGamma.efuk, Singletons.SharedHolder3842.hhnn(Singletons.Token2894.gqrf(Singletons.SingletonHolder23011.hbzh(Singletons.InstanceHolder252.idmt(application), Singletons.ConstantLookup.ConstantLookup2(483172))), Singletons.ConstantLookup.ConstantLookup2(483176)));
+			if (Frm_GSTR4A_Annual.SheetCallSitesGamma.eful == null)
+			{
+				int binderFlags = Singletons.ConstantLookup.ConstantLookup2(483180);
+				string text2 = Singletons.StringTable.LookupString(567292);
+				Type contextType = typeof(Frm_GSTR4A_Annual);
+				CSharpArgumentInfo[] argumentInfo = new CSharpArgumentInfo[Singletons.ConstantLookup.ConstantLookup2(483184)];
+				argumentInfo[Singletons.ConstantLookup.ConstantLookup2(483188)] = Singletons.InstanceHolder3996.jbcz((CSharpArgumentInfoFlags)Singletons.ConstantLookup.ConstantLookup2(483192), null);
+				argumentInfo[Singletons.ConstantLookup.ConstantLookup2(483196)] = Singletons.InstanceHolder3996.jbcz((CSharpArgumentInfoFlags)Singletons.ConstantLookup.ConstantLookup2(483200), null);
+				argumentInfo[Singletons.ConstantLookup.ConstantLookup2(483204)] = Singletons.InstanceHolder3996.jbcz((CSharpArgumentInfoFlags)Singletons.ConstantLookup.ConstantLookup2(483208), null);
+				Frm_GSTR4A_Annual.SheetCallSitesGamma.eful = Singletons.SharedHolder420.hhqh(Singletons.Token2794.gqql((CSharpBinderFlags)binderFlags, text2, null, contextType, argumentInfo));
+			}
+			Singletons.IrisTundraHolder.hgfb(Frm_GSTR4A_Annual.SheetCallSitesGamma.eful.Target, Frm_GSTR4A_Annual.SheetCallSitesGamma.eful, worksheet, Type.Missing, Singletons.SharedHolder3842.hhnn(Singletons.Token2894.gqrf(Singletons.SingletonHolder23011.hbzh(Singletons.InstanceHolder252.idmt(application), Singletons.ConstantLookup.ConstantLookup2(483212))), Singletons.InstanceHolder16715.gsbz(Singletons.Token2894.gqrf(Singletons.SingletonHolder23011.hbzh(Singletons.InstanceHolder252.idmt(application), Singletons.ConstantLookup.ConstantLookup2(483216))))));
+			// The two workbooks are saved to the 571064 and 571081 folders under name b. The
+			// pendingEntries lookups and the final file step use these same paths.
+			Singletons.Singleton0956.hcvj(Singletons.SingletonHolder23011.hbzh(Singletons.InstanceHolder252.idmt(application), Singletons.ConstantLookup.ConstantLookup2(483220)), Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(571064), b, Singletons.StringTable.LookupString(52827)), (object)(Microsoft.Office.Interop.Excel.XlFileFormat)Singletons.ConstantLookup.ConstantLookup2(483224), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Microsoft.Office.Interop.Excel.XlSaveAsAccessMode)Singletons.ConstantLookup.ConstantLookup2(483228), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+			Singletons.Singleton0956.hcvj(Singletons.SingletonHolder23011.hbzh(Singletons.InstanceHolder252.idmt(application), Singletons.ConstantLookup.ConstantLookup2(483232)), Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(571081), b, Singletons.StringTable.LookupString(52827)), (object)(Microsoft.Office.Interop.Excel.XlFileFormat)Singletons.ConstantLookup.ConstantLookup2(483236), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Microsoft.Office.Interop.Excel.XlSaveAsAccessMode)Singletons.ConstantLookup.ConstantLookup2(483240), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+			int num = Singletons.SingletonHolder1014.jftr(this.pendingEntries, Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(571064), b, Singletons.StringTable.LookupString(52827)));
+			int num2 = Singletons.SingletonHolder1014.jftr(this.pendingEntries, Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(571081), b, Singletons.StringTable.LookupString(52827)));
+			// Excel is shut down again before the saved and intermediate files are handled below.
+			Singletons.SingletonHolder1103.jccx(application);
+			this.RunAndReportError(worksheet);
+			this.RunAndReportError(application);
+			this.RunAndReportError(worksheet);
+			this.RunAndReportError(application);
+			Singletons.Sentinel337.iyud(Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(571081), b, Singletons.StringTable.LookupString(52827)), Singletons.SingletonHolder36011.hcjl(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(541746)), Singletons.ConstantLookup.ConstantLookup2(483244) != 0);
+			// Both intermediate files in the 63789 folder, the text file and its workbook copy,
+			// are passed to gaje only after every Excel instance is shut down.
+			Singletons.InstanceHolder3739.gaje(Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(63789), b, Singletons.StringTable.LookupString(52827)));
+			Singletons.InstanceHolder3739.gaje(Singletons.Singleton2515.gduk(Singletons.SingletonHolder05919.gvoq(), Singletons.StringTable.LookupString(63789), b, Singletons.StringTable.LookupString(52856)));
+			this.brid += Singletons.ConstantLookup.ConstantLookup2(483248);
+			Singletons.TextNormalizer.ayxq(b, Singletons.StringTable.LookupString(54827));
+		}
+
     }
 }

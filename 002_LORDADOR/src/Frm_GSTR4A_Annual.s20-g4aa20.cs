@@ -18,5 +18,8 @@ namespace LORDADOR
 
         // .9: the report sheet for a status view.
         partial void FillReport(int mode, string label);
+
+        // .28: the party details from the portal (.21's refresh handler).
+        partial void FetchPartyDetails();
     }
 }
