@@ -9,17 +9,18 @@ namespace LORDADOR
         // .13: the sum formulas under the chosen cells (_Rpt's OnSortKeyDown).
         partial void WriteSumFormulas(string strColumn);
 
-        // .12: one page of both grids for a status view (.29's radio and search handlers).
+        // .12 (moved to the Wait part with its filter object, whose tests no file holds): one page
+        // of both grids for a status view (.15's and .29's radio handlers).
         partial void LoadPage(int iStausNo, string strSelectStatus, int iSelectComboIndex);
 
         // _Rpt (moved to the Wait part: it ends in LoadReconciliationData, which no file holds):
-        // the period checks and the load (.29's row amendment handler).
+        // the period checks and the load (.12's reset and .29's row amendment handler).
         partial void GenerateReturn(int a);
 
-        // .9: the report sheet for a status view.
+        // .9: the report sheet for a status view (.12's reset).
         partial void FillReport(int mode, string label);
 
-        // .28: the party details from the portal (.21's refresh handler).
+        // .28 builds and holds this step's body; .21's refresh handler calls it.
         partial void FetchPartyDetails();
     }
 }
