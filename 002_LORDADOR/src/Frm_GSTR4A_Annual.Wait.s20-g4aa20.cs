@@ -40,6 +40,8 @@ using System.Text;
 using Microsoft.CSharp.RuntimeBinder;
 using Excel = Microsoft.Office.Interop.Excel;
 using LORDADOR.Properties;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Views.Base;
 namespace LORDADOR
 {
     public partial class Frm_GSTR4A_Annual
@@ -1748,6 +1750,60 @@ namespace LORDADOR
                 SingletonHolder3347.gctq();
                 TextNormalizer.ayxq(StringTable.LookupString(537310), StringTable.LookupString(54827));
             }
+        }
+        // from Frm_GSTR4A_Annual.33.cs
+        internal sealed partial class DelegateCache
+        {
+            /// <summary>
+            /// Maps one database row to a purchase summary. DataRowExtensions.Field&lt;T&gt;
+            /// unboxes, so each value-type column must have exactly the stated type, for example
+            /// Int16 for the year and Int64 for the IDs. A different type, or DBNull in a long,
+            /// short, int or decimal column, throws InvalidCastException. String columns read
+            /// DBNull as null.
+            /// </summary>
+            internal PartywisePurchageSummary BuildPartywisePurchaseSummary(DataRow row)
+            {
+                PartywisePurchageSummary partywisePurchageSummary = new PartywisePurchageSummary();
+                partywisePurchageSummary.CompanyID = row.Field<long>(StringTable.LookupString(52876));
+                // Built from the same three columns that are stored separately below as PartyGSTN,
+                // PartyDesc and RegGST.
+                partywisePurchageSummary.GSTR4 = FilingSummaryHandler.SetGSTNProperty(row.Field<string>(StringTable.LookupString(207737)), row.Field<string>(StringTable.LookupString(163828)), row.Field<string>(StringTable.LookupString(163488)));
+                partywisePurchageSummary.Year = row.Field<short>(StringTable.LookupString(116696));
+                partywisePurchageSummary.PartyGSTN = row.Field<string>(StringTable.LookupString(207737));
+                partywisePurchageSummary.PartyName = row.Field<string>(StringTable.LookupString(164585));
+                partywisePurchageSummary.PartyDesc = row.Field<string>(StringTable.LookupString(163828));
+                partywisePurchageSummary.VoucherTypeID = Sentinel2932.gpkf(row.Field<int>(StringTable.LookupString(163841)));
+                partywisePurchageSummary.RegGST = row.Field<string>(StringTable.LookupString(163488));
+                // Sum of the four columns stored below as CGST, SGST, IGST and Cess, plus the
+                // column stored as GSTRTotalTax. For example, 10, 10, 0, 2 and 5 give 27. A
+                // decimal sum throws OverflowException if it exceeds decimal range.
+                partywisePurchageSummary.GSTRAmt = row.Field<decimal>(StringTable.LookupString(163312)) + row.Field<decimal>(StringTable.LookupString(163330)) + row.Field<decimal>(StringTable.LookupString(163346)) + row.Field<decimal>(StringTable.LookupString(163362)) + row.Field<decimal>(StringTable.LookupString(485327));
+                partywisePurchageSummary.GSTRCGST = row.Field<decimal>(StringTable.LookupString(163312));
+                partywisePurchageSummary.GSTRSGST = row.Field<decimal>(StringTable.LookupString(163330));
+                partywisePurchageSummary.GSTRIGST = row.Field<decimal>(StringTable.LookupString(163346));
+                partywisePurchageSummary.GSTRCess = row.Field<decimal>(StringTable.LookupString(163362));
+                partywisePurchageSummary.GSTRTotalTax = row.Field<decimal>(StringTable.LookupString(485327));
+                partywisePurchageSummary.PartyID = row.Field<long>(StringTable.LookupString(536162));
+                partywisePurchageSummary.PartyStateCode = row.Field<string>(StringTable.LookupString(207234));
+                partywisePurchageSummary.CountNoG4A = row.Field<int>(StringTable.LookupString(74352));
+                partywisePurchageSummary.ErrDesc = row.Field<string>(StringTable.LookupString(163141));
+                // Copied into a local because IntToQueryStatus takes its argument by ref. Any
+                // value the handler writes back to num is not read afterwards.
+                int num = row.Field<int>(StringTable.LookupString(163150));
+                partywisePurchageSummary.FormatType = ApplyFilterStatusHandler.IntToQueryStatus(ref num);
+                return partywisePurchageSummary;
+            }
+
+            internal decimal ReadBlockTwoAmountC(GSTR4AReconcile x)
+            {
+                return InstanceHolder1983.iqtu(x);
+            }
+
+            internal decimal ReadBlockTwoAmountD(GSTR4AReconcile x)
+            {
+                return InstanceHolder2243.iqxe(x);
+            }
+
         }
     }
 }
