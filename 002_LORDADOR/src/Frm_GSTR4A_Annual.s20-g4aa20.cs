@@ -13,6 +13,10 @@ namespace LORDADOR
         // of both grids for a status view (.15's and .29's radio handlers).
         partial void LoadPage(int iStausNo, string strSelectStatus, int iSelectComboIndex);
 
+        // .12 (moved to the Wait part with its filter object): the rows matching a search text
+        // (.14's double click on a sheet row).
+        partial void ApplySearchText(string text);
+
         // _Rpt (moved to the Wait part: it ends in LoadReconciliationData, which no file holds):
         // the period checks and the load (.12's reset and .29's row amendment handler).
         partial void GenerateReturn(int a);
