@@ -2,11 +2,12 @@ namespace LORDADOR
 {
     public partial class Frm_GSTR4A_Annual
     {
-        // Steps that the built parts call and whose parts still wait (the same pattern as the
-        // partial methods of Frm_GSTR4A_Annual.s19-g4aa19.cs). Until those parts build, a call does
-        // nothing.
+        // Steps that the built parts call and whose bodies stand in other parts (the same pattern as
+        // the partial methods of Frm_GSTR4A_Annual.s19-g4aa19.cs). Where that part still waits, a
+        // call does nothing until it builds.
 
-        // .13: the sum formulas under the chosen cells (_Rpt's OnSortKeyDown).
+        // .13 builds and holds this step's body: the merge of the chosen cell's two rows (_Rpt's
+        // OnSortKeyDown).
         partial void WriteSumFormulas(string strColumn);
 
         // .12 (moved to the Wait part with its filter object, whose tests no file holds): one page
