@@ -14,7 +14,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// Split off unchanged from frm_DebitCreditNoteRegister.12.cs: the delete of the loaded register (SaveRegisterHandler
-    /// and SaveRegisterEntries). No built line calls them. They wait for cls_CreditDebitNoteRegister.DebitCreditId and JSD.
+    /// and SaveRegisterEntries). No built line calls them.
     /// </summary>
     public partial class frm_DebitCreditNoteRegister : Form
     {

@@ -7,7 +7,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using LORDADOR.frm_filter;
 
 namespace LORDADOR
 {

@@ -1,0 +1,51 @@
+namespace LORDADOR
+{
+    public partial class cls_CreditDebitNoteRegister
+    {
+        /// <summary>
+        /// The note's own id, under the name the register delete reads (frm_DebitCreditNoteRegister.12.Delete sends each
+        /// loaded note's id once to the delete): the note record's id, NoteId.
+        /// </summary>
+        public long DebitCreditId { get => NoteId; set => NoteId = value; }
+
+        /// <summary>The note's document date and invoice type code, as the register's row checks read them (.17).</summary>
+        public System.DateTime DocDate { get; set; }
+        public string DocInvType { get; set; }
+
+        /// <summary>The note number under the name the register's error listing groups by (.2 PopulateRegisters).</summary>
+        public string CreditDebitNoteNo { get => Debit_Credit_Note_Number; set => Debit_Credit_Note_Number = value; }
+
+        // The fields whose absence the register's error listing reports (.2 PopulateRegisters); it only tests them for null.
+        public decimal? InvoiceAmount { get; set; }
+        public string ReceiverGSTIN { get; set; }
+        public string ASPGSTIN { get; set; }
+        public string SupplierInvoiceNumber { get; set; }
+        public string SupplierInvoiceDate { get; set; }
+        public decimal? ISD_IGST_AMT { get; set; }
+        public decimal? ISD_CGST_AMT { get; set; }
+        public decimal? ISD_SGST_AMT { get; set; }
+        public decimal? ISD_UTGST_AMT { get; set; }
+        public decimal? ISD_CESS_AMT { get; set; }
+        public string ReceiverPhoneNumber { get; set; }
+        public string ReceiverCounterParty { get; set; }
+        public string GroupName { get; set; }
+        public string GroupState { get; set; }
+        public string GroupGSTINStateCode { get; set; }
+        public decimal? GrandTotal { get; set; }
+        public decimal? TotalInvoiceValue { get; set; }
+        public string UOM_Name { get; set; }
+        public decimal? IN_UTGST_RATE { get; set; }
+        public decimal? IN_CGST_RATE { get; set; }
+        public decimal? IN_SGST_RATE { get; set; }
+        public string ProdGroupName { get; set; }
+        public decimal? NonTaxablevalue { get; set; }
+        public int? InvoiceTypeID { get; set; }
+        public int? DocumentTypeID { get; set; }
+        public string ChecksumResult { get; set; }
+        public string VehicleConveyanceName { get; set; }
+        public decimal? CESS_VAL { get; set; }
+        public string SACDesc { get; set; }
+        public string SACCode { get; set; }
+        public string DueDate { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace LORDADOR
+{
+    public partial class frm_DebitCreditNoteRegister
+    {
+        // The period the register's checks compare a note's date with (.17: daca the year, daci the month); no part sets them.
+        private int daca;
+        private int daci;
+    }
+}
