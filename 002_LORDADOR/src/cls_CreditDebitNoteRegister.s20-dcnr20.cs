@@ -47,5 +47,27 @@ namespace LORDADOR
         public string SACDesc { get; set; }
         public string SACCode { get; set; }
         public string DueDate { get; set; }
+        // The register's Excel export (.2.Designer ExportRegisterToExcel) under the names of its columns: those whose column
+        // heading names a member the note holds read that member; the others are plain.
+        internal int rowno { get => SerialNo; set => SerialNo = value; }
+        internal string customer { get => PartyName; set => PartyName = value; }
+        internal string customergstin { get => PartyGSTNo; set => PartyGSTNo = value; }
+        internal string refirn { get => IRN; set => IRN = value; }
+        internal decimal cgstamount { get => CGSTAMT; set => CGSTAMT = value; }
+        internal decimal sgstamount { get => SGSTAMT; set => SGSTAMT = value; }
+        internal decimal isgstrate { get => IGSTRate; set => IGSTRate = value; }
+        internal decimal isgstamount { get => IGSTAMT; set => IGSTAMT = value; }
+        internal string customerTIN { get => TINNo; set => TINNo = value; }
+        internal long tnid;
+        internal string invoicenumber;
+        internal string refinvoiceno;
+        internal string ddocno;
+        internal decimal totalgst;
+        internal decimal tdsrate;
+        internal decimal tdsamount;
+        internal decimal invoicevalueafterTDS;
+        internal string lastusername;
+        internal string lasteditdate;
+        internal string invoicecanceldate;
     }
 }

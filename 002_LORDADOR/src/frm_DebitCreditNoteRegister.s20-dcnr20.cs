@@ -5,5 +5,8 @@ namespace LORDADOR
         // The period the register's checks compare a note's date with (.17: daca the year, daci the month); no part sets them.
         private int daca;
         private int daci;
+
+        // The message label that the Excel export (.2.Designer) writes; no part creates it.
+        private System.Windows.Forms.Label lbl_message;
     }
 }
