@@ -3,10 +3,11 @@ namespace LORDADOR
     public partial class cls_CreditDebitNoteRegister
     {
         /// <summary>
-        /// The note's own id, under the name the register delete reads (frm_DebitCreditNoteRegister.12.Delete sends each
-        /// loaded note's id once to the delete): the note record's id, NoteId.
+        /// The note record's id, under the name the register delete reads (frm_DebitCreditNoteRegister.12.Delete sends each
+        /// loaded note's id once to the delete). The register's opener that hands it its notes (Frm_InvalidDataSummary's
+        /// note list) puts the note master's Id into InvoiceId; NoteId is where the register's sheet read puts the party's id.
         /// </summary>
-        public long DebitCreditId { get => NoteId; set => NoteId = value; }
+        public long DebitCreditId { get => InvoiceId; set => InvoiceId = value; }
 
         /// <summary>The note's document date and invoice type code, as the register's row checks read them (.17).</summary>
         public System.DateTime DocDate { get; set; }
