@@ -43,5 +43,17 @@ namespace LORDADOR
         {
             ProcessStatus = running;
         }
+    
+        /// <summary>Writes an error line to the named log (Frm_GSTR1Report_save's report load); as Logger.LogError.</summary>
+        public static void LogError(string message, string logName)
+        {
+            Logger.LogError(message, logName);
+        }
+
+        /// <summary>Closes the wait screen; as StatusBar.CloseWaitScreen.</summary>
+        public static void CloseWaitScreen()
+        {
+            Singletons.StatusBar.CloseWaitScreen();
+        }
     }
 }

@@ -23,7 +23,7 @@ namespace LORDADOR
         /// order the sections were checked in. Any exception in either pass skips all remaining
         /// sections and forms and goes to the single error dialog.
         /// </summary>
-        private void SaveReportDataSet(DataSet ds)
+        partial void SaveReportDataSet(DataSet ds)
         {
             string pttype = "";
 

@@ -1,26 +1,33 @@
 // Members that the other parts of this class use and that no part of the first commit declares;
-// each has the type its uses show (written by tools/fields-gen from the call sites). The layout's
-// controls (bosc ... botd) are the main part's controls under the layout's names, in the main part's
-// declaration order (ReportColumn5, ShowDetailsCheckBox and SearchTextBox keep their names in both):
-// properties over those fields, so that SendOption and the handlers reach the controls that the layout makes.
+// each has the type its uses show (written by tools/fields-gen from the call sites). The generated
+// names follow the main part's declaration order: boqu ... bosb are its fields (Gettype, downloadedjson,
+// ForeceToLoad ... components) and bosc ... botd its controls (ReportColumn5, ShowDetailsCheckBox and
+// SearchTextBox keep their names in both): properties over those fields, so that every part reads and
+// fills the same lists and controls. bori, borm (types other than the main part's) are not joined.
 namespace LORDADOR
 {
     partial class Frm_GSTR1Report_save
     {
         private int ReportMode;
-        private int boqu;
-        private string borc;
-        internal bool borg;
+        private int boqu { get { return Gettype; } set { Gettype = value; } }
+        private string borc { get { return downloadedjson; } set { downloadedjson = value; } }
+        internal bool borg { get { return ForeceToLoad; } set { ForeceToLoad = value; } }
         internal global::GSTBLL.GST_DebitCreditNoteRegisterMaster_BLL bori;
-        internal global::GSTBLL.GST_AdvAdjBulk_BLL bork;
+        internal global::GSTBLL.GST_AdvAdjBulk_BLL bork { get { return AdvAdjBulk_BLL; } set { AdvAdjBulk_BLL = value; } }
         private global::System.Collections.Generic.List<global::LORDADOR.selvinex.GSTR1GSTR1HsnSumDet> borm;
-        internal global::GSTBLL.GST_B2CS_BLL boro;
-        internal global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> bort;
-        private global::GSTBLL.GST_AdvanceTaxImp_BLL borv;
-        private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> borw;
-        private global::System.Data.DataSet borx;
-        private global::GSTBLL.PartyMaster_BLL bory;
-        private global::System.Collections.Generic.List<global::GSTEntity.GST_PartyMaster> borz;
+        internal global::GSTBLL.GST_B2CS_BLL boro { get { return B2CS_BLL; } set { B2CS_BLL = value; } }
+        internal global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> bort { get { return GridView_Sales_11AData; } set { GridView_Sales_11AData = value; } }
+        private global::GSTBLL.GST_AdvanceTaxImp_BLL borv { get { return AdvanceTaxImp_BLL; } set { AdvanceTaxImp_BLL = value; } }
+        private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> borw { get { return GridViewData_11A; } set { GridViewData_11A = value; } }
+        private global::System.Data.DataSet borx { get { return Sez_Data; } set { Sez_Data = value; } }
+        private global::GSTBLL.PartyMaster_BLL bory { get { return PartyMaster_BLL; } set { PartyMaster_BLL = value; } }
+        private global::System.Collections.Generic.List<global::GSTEntity.GST_PartyMaster> borz { get { return Partymasterdetailde; } set { Partymasterdetailde = value; } }
+        private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> bore { get { return GridView_Sales_12Data; } set { GridView_Sales_12Data = value; } }
+        private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> borf { get { return GridView_Sales_3BData; } set { GridView_Sales_3BData = value; } }
+        private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> borh { get { return GridView_Sales_4B2buData; } set { GridView_Sales_4B2buData = value; } }
+        private global::System.Collections.Generic.List<string> born { get { return HSnlist; } set { HSnlist = value; } }
+        private global::System.Collections.Generic.List<global::LORDADOR.cls_AdvanceTaxRegister> boru { get { return GridViewData_11B; } set { GridViewData_11B = value; } }
+        private global::System.ComponentModel.IContainer bosb { get { return components; } set { components = value; } }
         private global::System.Windows.Forms.GroupBox bosc { get { return groupBox1; } set { groupBox1 = value; } }
         private global::System.Windows.Forms.GroupBox bosd { get { return groupBox2; } set { groupBox2 = value; } }
         internal global::WebControl.WebListView bose { get { return ReportListView; } set { ReportListView = value; } }

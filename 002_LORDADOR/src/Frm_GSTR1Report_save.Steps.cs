@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    // The steps that SendOption and the handlers call and whose parts still wait (.3, .4, .12, .14):
+    // The steps that SendOption and the handlers call and whose parts still wait (.3, .13, .14):
     // declared here as partial methods, so the form builds while those parts wait; until a part
     // builds, its step does nothing.
     public partial class Frm_GSTR1Report_save : Form
@@ -13,6 +13,10 @@ namespace LORDADOR
         partial void ValidateAndSaveSummary();
         partial void LoadReportData();
         partial void SaveSelectedRows();
+
+        // The checked sections' save into the registers (.13), which LoadReportData (.12) hands the
+        // period's report data.
+        partial void SaveReportDataSet(System.Data.DataSet ds);
 
         // What SaveSelectedRows (.4) hands the checked rows to: a section, its counterparties and the
         // row's title, the arguments of OpenForm (.5, the section's review), which still waits.

@@ -10,5 +10,10 @@ namespace Singletons
         {
             return session.GetResponse(URL, Method, KeepAlive, Referer, CC, Accept, UserAgent, ContentType, PostData, Header);
         }
+
+        public static string DocGSTAuthentication(LORDADOR.Generatechalan session, string URL, string Method, bool KeepAlive, string Referer, System.Net.CookieContainer CC, string Accept, string UserAgent, string ContentType, string PostData, string[] Header)
+        {
+            return session.GetResponse(URL, Method, KeepAlive, Referer, CC, Accept, UserAgent, ContentType, PostData, Header);
+        }
     }
 }

@@ -1,0 +1,161 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Singletons;
+using StatusBar = Singletons.StatusBar;
+
+// Two steps of Frm_GSTR1Report_save.14.cs, moved here unchanged so that the rest of that part builds.
+// ValidateAndSaveSummary (SendOption's step for gettype 1 and 2) shows the summary through
+// SingletonHolder1459.PrepareReport, that is FillDataJsn of .3, which waits for a summary shape that
+// no class has (GSTR1SummaryOutward.b2b as a list of sections with ctin, inv, valu ...); until it
+// builds, that step does nothing. FillDataJsn_GSP fills each section's row through
+// LoadSectionRow(section, row, ""), which no file holds (.3's FillSectionRows takes two values);
+// nothing that builds calls it.
+namespace LORDADOR
+{
+    public partial class Frm_GSTR1Report_save : Form
+    {
+        #region Save Gstr1 Summary Report
+        /// <summary>
+        /// Save Gstr1 Summary Report 
+        /// </summary>
+        partial void ValidateAndSaveSummary()
+        {
+            try
+            {
+                if (borc.Trim().Length > ConstantLookup.ConstantLookup2(374576))
+                {
+                    StatusBar.Wait_InitProgressBar();
+                    StatusBar.Wait_SetCaption(StringTable.LookupString(70968));
+                    StatusBar.Wait_SetDescription(StringTable.LookupString(53112));
+                    string returnPeriod;
+                    LORDADOR.selvinex.GSTNResultOfGSTR1SummaryOutward summaryResult;
+                    if ((int)SingletonHolder15712.GetReturnType() == ConstantLookup.ConstantLookup2(374580)
+                        && Singleton1076.GetFilingOption() == ConstantLookup.ConstantLookup2(374584)
+                        && ((PageIndex != ConstantLookup.ConstantLookup2(374588) && RowIndex == ConstantLookup.ConstantLookup2(374592)) || RowIndex != ConstantLookup.ConstantLookup2(374596)))
+                    {
+                        int period = TextNormalizer.GetPeriodMonth(PageIndex);
+                        returnPeriod = period.ToString(StringTable.LookupString(73135)) + RecordCount.ToString();
+                    }
+                    else
+                    {
+                        returnPeriod = PageIndex.ToString(StringTable.LookupString(73135)) + RecordCount.ToString();
+                    }
+                    string sessionValue = InstanceHolder24.FormatKey(Sentinel4173.CurrentSessionKey());
+                    summaryResult = new LORDADOR.selvinex.GSTNResultOfGSTR1SummaryOutward();
+                    if (borc != null)
+                    {
+                        byte[] data = SingletonHolder1735.GetEncoding().GetBytes(borc);
+                        SingletonHolder2725.SetData(summaryResult, data);
+                        InstanceHost206.SetSummary(summaryResult, OutwardSummary);
+                        if (summaryResult != null && SingletonHolder20521.GetSummary(summaryResult) != null)
+                        {
+                            OutwardSummary = SingletonHolder20521.GetSummary(summaryResult);
+                        }
+                        if (OutwardSummary != null)
+                        {
+                            int validation = SingletonHolder15022.ValidateReturn(borc, returnPeriod);
+                            if (validation >= ConstantLookup.ConstantLookup2(374600) && validation <= ConstantLookup.ConstantLookup2(374604))
+                            {
+                                if (OutwardSummary.gstin == Sentinel4173.CurrentSessionKey())
+                                {
+                                    bool prepared = SingletonHolder1459.PrepareReport(this);
+                                    SharedInstanceHolder047.ShowReport(this);
+                                    StatusBar.Wait_Close();
+                                }
+                                else
+                                {
+                                    string[] messageParts = { StringTable.LookupString(507065), Sentinel4173.CurrentSessionKey(), SingletonHolder22011.GetLineBreak(), SingletonHolder22011.GetLineBreak(), StringTable.LookupString(516401), OutwardSummary.gstin };
+                                    DialogResult dr1 = MessageBox.Show(string.Concat(messageParts), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(374636), (MessageBoxIcon)ConstantLookup.ConstantLookup2(374640));
+                                    StatusBar.Wait_Close();
+                                    this.Close();
+                                }
+                            }
+                            else
+                            {
+                                DialogResult dr1 = MessageBox.Show(StringTable.LookupString(516424), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(374644), (MessageBoxIcon)ConstantLookup.ConstantLookup2(374648));
+                                StatusBar.Wait_Close();
+                                this.Close();
+                            }
+                        }
+                        else
+                        {
+                            StatusBar.Wait_Close();
+                            this.Close();
+                        }
+                        StatusBar.Wait_Close();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                StatusBar.Wait_Close();
+                DialogResult dr = MessageBox.Show(StringTable.LookupString(97912) + DataRowGetter.GetText(ex.ToString()), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(374652), (MessageBoxIcon)ConstantLookup.ConstantLookup2(374656));
+            }
+        }
+        #endregion
+
+        public bool FillDataJsn_GSP()
+        {
+            bool response = ConstantLookup.ConstantLookup2(374660) != 0;
+            bose.Items.Clear();
+            ListViewItem objlst_GSPReport = bose.Items.Add(StringTable.LookupString(498990));
+            LoadSectionRow(StringTable.LookupString(100572), objlst_GSPReport, "");
+
+            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(507306));
+            LoadSectionRow(StringTable.LookupString(159418), objlst_GSPReport, "");
+
+            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(499245));
+            LoadSectionRow(StringTable.LookupString(100586), objlst_GSPReport, "");
+
+            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(499405));
+            LoadSectionRow(StringTable.LookupString(223009), objlst_GSPReport, "");
+
+            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(499492));
+            LoadSectionRow(StringTable.LookupString(159391), objlst_GSPReport, "");
+
+            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(516471));
+            LoadSectionRow(StringTable.LookupString(159427), objlst_GSPReport, "");
+
+            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(516546));
+            LoadSectionRow(StringTable.LookupString(159400), objlst_GSPReport, "");
+
+            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(516637));
+            LoadSectionRow(StringTable.LookupString(223831), objlst_GSPReport, "");
+
+            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(507593));
+            LoadSectionRow(StringTable.LookupString(159411), objlst_GSPReport, "");
+
+            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(507640));
+            LoadSectionRow(StringTable.LookupString(222699), objlst_GSPReport, "");
+
+            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(507705));
+            LoadSectionRow(StringTable.LookupString(223435), objlst_GSPReport, "");
+
+            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(507762));
+            LoadSectionRow(StringTable.LookupString(223311), objlst_GSPReport, "");
+
+            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(507841));
+            LoadSectionRow(StringTable.LookupString(506915), objlst_GSPReport, "");
+
+            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(499640));
+            LoadSectionRow(StringTable.LookupString(223559), objlst_GSPReport, "");
+
+            foreach (ListViewItem item1 in bose.Items)
+            {
+                Color rowColor;
+                if (item1.Index % ConstantLookup.ConstantLookup2(374664) != 0)
+                {
+                    rowColor = Color.FromArgb(ConstantLookup.ConstantLookup2(374668), ConstantLookup.ConstantLookup2(374672), ConstantLookup.ConstantLookup2(374676));
+                }
+                else
+                {
+                    rowColor = Color.FromArgb(ConstantLookup.ConstantLookup2(374680), ConstantLookup.ConstantLookup2(374684), ConstantLookup.ConstantLookup2(374688));
+                }
+
+                item1.BackColor = rowColor;
+            }
+            return response;
+        }
+    }
+}
