@@ -2,9 +2,10 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    // The steps that SendOption and the handlers call and whose parts still wait (.3, .13, .14):
-    // declared here as partial methods, so the form builds while those parts wait; until a part
-    // builds, its step does nothing.
+    // The steps that SendOption and the handlers call, declared here as partial methods, so the form
+    // builds while the parts that hold some of them wait: SaveReturn (.3), SaveReportDataSet (.13),
+    // ValidateAndSaveSummary (.14.Waiting) and SaveSelection (no file) do nothing until they build;
+    // LoadPartyData and LoadReportData (.12), RequestReturnSubmission (.14) and SaveSelectedRows (.4) build.
     public partial class Frm_GSTR1Report_save : Form
     {
         partial void SaveReturn();
