@@ -5,7 +5,7 @@ namespace GSTN.API
     /// stream of these results (see APIUtility.GSTR3B_GetGSTR3BYearly); T is the return's model.
     /// </summary>
     [System.Serializable]
-    public class GSTNResult<T>
+    public partial class GSTNResult<T>
     {
         /// <summary>The return's data.</summary>
         public T Result { get; set; }

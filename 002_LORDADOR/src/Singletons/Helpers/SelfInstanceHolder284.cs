@@ -19,5 +19,10 @@ namespace Singletons
         {
             return new System.Collections.Generic.List<GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total>>();
         }
+
+        public static System.Collections.Generic.List<GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total>> CreateList()
+        {
+            return new System.Collections.Generic.List<GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total>>();
+        }
     }
 }

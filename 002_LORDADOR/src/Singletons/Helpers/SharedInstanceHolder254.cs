@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Threading.Thread.GetData(System.LocalDataStoreSlot); every member below is that one call under the name a caller uses.
+    /// Calls System.Threading.Thread.GetData(System.LocalDataStoreSlot), and for a GSTR-1 result GSTN.API.GSTNResult{GSTN.API.GSTR1.GSTR1Total}.Result (read); every member below is one of those calls under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder254
     {
@@ -13,6 +13,17 @@ namespace Singletons
         public static object ihxg(System.LocalDataStoreSlot slot)
         {
             return System.Threading.Thread.GetData(slot);
+        }
+
+        // Frm_AnnualReturn's GSTR-1 steps (.8, .9, .11, .12) hand these a GSTR-1 result and read the answer's data.
+        public static GSTN.API.GSTR1.GSTR1Total GetData(GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total> result)
+        {
+            return result.Result;
+        }
+
+        public static GSTN.API.GSTR1.GSTR1Total ihxg(GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total> result)
+        {
+            return result.Result;
         }
     }
 }

@@ -9,5 +9,15 @@ namespace Singletons
         {
             result.ret_period = value;
         }
+
+        public static void SetPeriod(GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total> result, string value)
+        {
+            result.ret_period = value;
+        }
+
+        public static void iivh(GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total> result, string value)
+        {
+            result.ret_period = value;
+        }
     }
 }

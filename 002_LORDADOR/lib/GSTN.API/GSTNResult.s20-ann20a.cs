@@ -1,0 +1,52 @@
+namespace GSTN.API
+{
+    /// <summary>
+    /// The result's values under the names Frm_AnnualReturn's GSTR-1 download steps read and write
+    /// (parts .10 and .44): the status code, the return period, the portal's error and the answer's
+    /// data as text.
+    /// </summary>
+    public partial class GSTNResult<T>
+    {
+        /// <summary>The status code (status_cd), as .10 compares it.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string StatusCD { get { return status_cd; } set { status_cd = value; } }
+
+        /// <summary>The return period (MMYYYY), as .10 reads and stamps it.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string RetPeriod { get { return ret_period; } set { ret_period = value; } }
+
+        /// <summary>The portal's error of a failed answer; .10 compares its ErrorCode with the session-expiry codes.</summary>
+        public LORDADOR.selvinex.ErrorInfo Error { get; set; }
+
+        /// <summary>
+        /// The answer's data as JSON text: .10 queues it as the export row's text, where .44 queues
+        /// JsonConvert.SerializeObject of the result's data.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string Response
+        {
+            get { return Newtonsoft.Json.JsonConvert.SerializeObject(Result); }
+        }
+
+        /// <summary>Keeps the answer's data (.44, as .45's SingletonHolder13420.SetData).</summary>
+        public void SetResult(T result)
+        {
+            Result = result;
+        }
+
+        /// <summary>Keeps the status (.44, as .45's Marker1813.SetStatus).</summary>
+        public void SetStatus(string status)
+        {
+            status_cd = status;
+        }
+
+        /// <summary>
+        /// Keeps the return period (MMYYYY) that .44 builds for the month; .45, its twin, hands the
+        /// same value to SharedInstanceHolder380.SetReturnPeriod.
+        /// </summary>
+        public void SetGstin(string period)
+        {
+            ret_period = period;
+        }
+    }
+}

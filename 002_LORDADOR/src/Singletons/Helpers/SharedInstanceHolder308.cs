@@ -1,0 +1,18 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTN.API.GSTNResult{GSTN.API.GSTR1.GSTR1Total}.status_cd (read), the status that Frm_AnnualReturn's GSTR-1 steps (.8, .9, .11, .12) compare as .10 compares StatusCD; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder308
+    {
+        public static string GetStatus(GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total> result)
+        {
+            return result.status_cd;
+        }
+
+        public static string iiho(GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total> result)
+        {
+            return result.status_cd;
+        }
+    }
+}
