@@ -60,5 +60,37 @@ namespace LORDADOR.Tests
             Assert.Equal(2, results.Single(r => r.ret_period == "042017").Result.b2b.Length);
             Assert.Single(results.Single(r => r.ret_period == "022018").Result.b2b);
         }
+
+        // ApplyEntryValues (part .7) marks the year's entry of a statement field as the GSTR-1 steps settle its months:
+        // the consolidated flag takes each call's value, while the GSTR-9 disclaimer and e-mail flags only go from
+        // off to on, and the remark stays with the call that set the e-mail flag.
+        [Fact]
+        public void TheGstr9FlagsOfAYearsEntryOnlyGoOnWhileTheConsolidatedFlagFollowsEachCall()
+        {
+            Frm_AnnualReturn form = (Frm_AnnualReturn)FormatterServices.GetUninitializedObject(typeof(Frm_AnnualReturn));
+            System.Type recordType = typeof(Frm_AnnualReturn).Assembly.GetType("Singletons.GstRecord");
+            object entry = System.Activator.CreateInstance(recordType);
+            System.Action<string, object> set = (name, value) => recordType.GetField(name).SetValue(entry, value);
+            System.Func<string, object> get = name => recordType.GetField(name).GetValue(entry);
+            set("PageSize", 7);
+            set("MaxRetries", 2017);
+            set("ShowSummary", false);
+            set("ShowDetails", false);
+            set("ExportToExcel", false);
+            var entries = (System.Collections.IList)System.Activator.CreateInstance(typeof(List<>).MakeGenericType(recordType));
+            entries.Add(entry);
+            SetField(form, "_lstYear", entries);
+            MethodInfo apply = typeof(Frm_AnnualReturn).GetMethod("ApplyEntryValues", BindingFlags.Instance | BindingFlags.NonPublic);
+
+            apply.Invoke(form, new object[] { GSTUtility.ReturnType.yr9, 2017, 7, false, true, true, "first", false, false, "" });
+            apply.Invoke(form, new object[] { GSTUtility.ReturnType.yr9, 2017, 7, false, false, false, "second", false, false, "" });
+            apply.Invoke(form, new object[] { GSTUtility.ReturnType.cons, 2017, 7, true, false, false, "", false, false, "" });
+            apply.Invoke(form, new object[] { GSTUtility.ReturnType.cons, 2017, 7, false, false, false, "", false, false, "" });
+
+            Assert.Equal(true, get("ShowDetails"));
+            Assert.Equal(true, get("ExportToExcel"));
+            Assert.Equal("first", get("ExportPath"));
+            Assert.Equal(false, get("ShowSummary"));
+        }
     }
 }

@@ -2,8 +2,8 @@ namespace GSTN.API
 {
     /// <summary>
     /// The result's values under the names Frm_AnnualReturn's GSTR-1 download steps read and write
-    /// (parts .10 and .44): the status code, the return period, the portal's error and the answer's
-    /// data as text.
+    /// (parts .10 and .44): the status code, the return period, the large-file token, the portal's
+    /// error and the answer's data as text.
     /// </summary>
     public partial class GSTNResult<T>
     {
@@ -14,6 +14,13 @@ namespace GSTN.API
         /// <summary>The return period (MMYYYY), as .10 reads and stamps it.</summary>
         [Newtonsoft.Json.JsonIgnore]
         public string RetPeriod { get { return ret_period; } set { ret_period = value; } }
+
+        /// <summary>
+        /// The portal's large-file answer (its token and estimated wait) of a period whose data is still being
+        /// prepared; .10 keeps its Reference and Status through TextNormalizer.PeriodLoader (the file token's save),
+        /// as the contract's results keep it in FileToken.
+        /// </summary>
+        public LORDADOR.selvinex.TokenResponse RequestInfo { get; set; }
 
         /// <summary>The portal's error of a failed answer; .10 compares its ErrorCode with the session-expiry codes.</summary>
         public LORDADOR.selvinex.ErrorInfo Error { get; set; }

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Threading.Thread.GetData(System.LocalDataStoreSlot), and for a GSTR-1 result GSTN.API.GSTNResult{GSTN.API.GSTR1.GSTR1Total}.Result (read); every member below is one of those calls under the name a caller uses.
+    /// Calls System.Threading.Thread.GetData(System.LocalDataStoreSlot), and for a GSTR-1 result GSTN.API.GSTNResult{GSTN.API.GSTR1.GSTR1Total}.RequestInfo (read); every member below is one of those calls under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder254
     {
@@ -15,15 +15,16 @@ namespace Singletons
             return System.Threading.Thread.GetData(slot);
         }
 
-        // Frm_AnnualReturn's GSTR-1 steps (.8, .9, .11, .12) hand these a GSTR-1 result and read the answer's data.
-        public static GSTN.API.GSTR1.GSTR1Total GetData(GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total> result)
+        // Frm_AnnualReturn's GSTR-1 steps (.8, .9, .11, .12) hand these a GSTR-1 result and keep the token and wait
+        // they read from it, at the place where .10 keeps item.RequestInfo.Reference and .Status.
+        public static LORDADOR.selvinex.TokenResponse GetData(GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total> result)
         {
-            return result.Result;
+            return result.RequestInfo;
         }
 
-        public static GSTN.API.GSTR1.GSTR1Total ihxg(GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total> result)
+        public static LORDADOR.selvinex.TokenResponse ihxg(GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total> result)
         {
-            return result.Result;
+            return result.RequestInfo;
         }
     }
 }
