@@ -9,5 +9,10 @@ namespace Singletons
         {
             list.Add(result);
         }
+
+        public static void iwlh(System.Collections.Generic.List<GSTN.API.GSTNResult<System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2ACdn>>> list, GSTN.API.GSTNResult<System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2ACdn>> result)
+        {
+            list.Add(result);
+        }
     }
 }

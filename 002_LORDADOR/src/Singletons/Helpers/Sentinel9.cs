@@ -9,5 +9,10 @@ namespace Singletons
         {
             result.ret_period = value;
         }
+
+        public static void iwol(GSTN.API.GSTNResult<System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2ACdn>> result, string value)
+        {
+            result.ret_period = value;
+        }
     }
 }

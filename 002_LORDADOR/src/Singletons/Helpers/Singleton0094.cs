@@ -9,5 +9,10 @@ namespace Singletons
         {
             result.ret_period = value;
         }
+
+        public static void irfw(GSTN.API.GSTNResult<System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2AB2b>> result, string value)
+        {
+            result.ret_period = value;
+        }
     }
 }

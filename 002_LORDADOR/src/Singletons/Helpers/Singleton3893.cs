@@ -9,5 +9,10 @@ namespace Singletons
         {
             list.Add(result);
         }
+
+        public static void irck(System.Collections.Generic.List<GSTN.API.GSTNResult<System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2AB2b>>> list, GSTN.API.GSTNResult<System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2AB2b>> result)
+        {
+            list.Add(result);
+        }
     }
 }

@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTN.API.GSTNResult{System.Collections.Generic.List{GSTN.API.GSTR2A.GSTR2ACdn}}.RequestInfo (read), the large-file token and wait that Frm_AnnualReturn.11's GSTR-2A CDN walk keeps through TextNormalizer.PeriodLoader, as .10 keeps item.RequestInfo; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton1354
+    {
+        public static LORDADOR.selvinex.TokenResponse isds(GSTN.API.GSTNResult<System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2ACdn>> result)
+        {
+            return result.RequestInfo;
+        }
+    }
+}

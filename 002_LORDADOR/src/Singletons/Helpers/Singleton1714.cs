@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTN.API.GSTNResult{System.Collections.Generic.List{GSTN.API.GSTR2A.GSTR2ACdn}}.Response (read), the answer's text that Frm_AnnualReturn.11's GSTR-2A CDN walk queues as the export row's text, as .10 queues item.Response; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton1714
+    {
+        public static string iskq(GSTN.API.GSTNResult<System.Collections.Generic.List<GSTN.API.GSTR2A.GSTR2ACdn>> result)
+        {
+            return result.Response;
+        }
+    }
+}
