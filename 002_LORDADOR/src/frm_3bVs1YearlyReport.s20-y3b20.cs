@@ -1,0 +1,45 @@
+using System;
+using System.Windows.Forms;
+using LORDADOR.selvinex;
+
+namespace LORDADOR
+{
+    // The month filters of .23's amended-section walks (B2BA, B2CLA, EXPA), as the filters of
+    // frm_3bVs1YearlyReport.s19-y3b19.cs: each holds the period key of the month being walked, and its
+    // predicate, made once and reused, keeps the results whose period equals that key.
+    public partial class frm_3bVs1YearlyReport : Form
+    {
+        private sealed class DeemedSupplyTotalFilter
+        {
+            public string Period;
+            public Func<GSTNResultOfGSTR1Total, bool> Predicate;
+
+            internal bool IsMatch(GSTNResultOfGSTR1Total item)
+            {
+                return item.taxp == Period;
+            }
+        }
+
+        private sealed class DyagFilterScope
+        {
+            public string Period;
+            public Func<GSTNResultOfGSTR1Total, bool> Predicate;
+
+            internal bool IsMatch(GSTNResultOfGSTR1Total item)
+            {
+                return item.taxp == Period;
+            }
+        }
+
+        private sealed class DyajFilterScope
+        {
+            public string Period;
+            public Func<GSTNResultOfGSTR1Total, bool> Predicate;
+
+            internal bool IsMatch(GSTNResultOfGSTR1Total item)
+            {
+                return item.taxp == Period;
+            }
+        }
+    }
+}
