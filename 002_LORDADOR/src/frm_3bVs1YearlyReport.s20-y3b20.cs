@@ -4,11 +4,41 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // The month filters of .23's amended-section walks (B2BA, B2CLA, EXPA), as the filters of
+    // The month filters of .20's section walks and of .23's amended-section walks (B2BA, B2CLA, EXPA), as the filters of
     // frm_3bVs1YearlyReport.s19-y3b19.cs: each holds the period key of the month being walked, and its
     // predicate, made once and reused, keeps the results whose period equals that key.
     public partial class frm_3bVs1YearlyReport : Form
     {
+        private sealed class CessTotalFilter
+        {
+            public string Period;
+
+            internal bool dxze(GSTNResultOfGSTR1Total item)
+            {
+                return item.taxp == Period;
+            }
+        }
+
+        private sealed class HsnTotalFilter
+        {
+            public string Period;
+
+            internal bool dxzh(GSTNResultOfGSTR1Total item)
+            {
+                return item.taxp == Period;
+            }
+        }
+
+        private sealed class DocumentTotalFilter
+        {
+            public string Period;
+
+            internal bool dxzk(GSTNResultOfGSTR1Total item)
+            {
+                return item.taxp == Period;
+            }
+        }
+
         private sealed class DeemedSupplyTotalFilter
         {
             public string Period;
