@@ -162,6 +162,7 @@ OP_ITEMS = {"GSTR8_GetSummary": {"sec_sum": "GSTR8_SecSum"},
             "GSTR2A_GetB2BInvoices": {"Data": "GSTR2AB2b", "inv": "GSTR2AB2bInv", "itms": None},
             "ANX1_GetB2B": {"b2b": "ANX1_B2b", "docs": "ANX1_B2b_Doc"},
             "GSTR1_GetCDNUR": {"cdnur": "GSTR1_cdnur"},
+            "GSTR1_GetExp": {"exp": "GSTR1ExportData", "inv": "GSTR1ExpInv", "itms": "GSTR1items"},
             "GSTR2B_GetAllDetails": {"B2bInvoices": "GSTR2B_B2b", "inv": "GSTR2B_Inv", "items": "GSTR2B_Item"},
             "GSTR2X_Get_TDS_TCS_CreditReceivedDetails": {"tds": "GSTR2X_Get_Td", "tcs": "GSTR2X_Get_Tc"}}
 soap_sessions = {}  # gstin -> token of the session opened through GSTNOTP_3
