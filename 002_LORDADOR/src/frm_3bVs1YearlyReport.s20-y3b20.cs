@@ -1,6 +1,8 @@
 using System;
+using System.Collections;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
+using Singletons;
 
 namespace LORDADOR
 {
@@ -9,6 +11,25 @@ namespace LORDADOR
     // predicate, made once and reused, keeps the results whose period equals that key.
     public partial class frm_3bVs1YearlyReport : Form
     {
+        /// <summary>
+        /// Writes the log lines queued in ActivityLog, as the steps call it after each line they queue. It is the step
+        /// that gst_3byearreport (CheckAndLogin) and frmPartyMarging hold inline after the same lines: a list that holds
+        /// lines goes to the settings BLL in one call, a failure is shown, and the list starts again empty.
+        /// </summary>
+        private void CheckPendingRecords()
+        {
+            if (ActivityLog != null && ActivityLog.Count > 0)
+            {
+                WebtelException.WebtelException error = new WebtelException.WebtelException();
+                InstanceHost271.SaveLog(SharedInstanceHolder2082.Create(), ActivityLog, ref error);
+                if (error.ExceptionId != WebtelException.WebtelException.SUCC)
+                {
+                    MessageBox.Show(error.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                ActivityLog = new ArrayList();
+            }
+        }
+
         private sealed class CessTotalFilter
         {
             public string Period;
