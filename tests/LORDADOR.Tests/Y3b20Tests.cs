@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 using LORDADOR.selvinex;
 using Xunit;
 
@@ -33,6 +36,34 @@ namespace LORDADOR.Tests
         public void YearlyExportReadGivesTheExportsSavedForThePeriod()
         {
             Assert.Equal(new[] { "before save: RET13510", "after save: WPAY E/1 1000; E/2 250" }, Job<YearlyExportJob>().Run());
+        }
+
+        // The old version's advance-adjustment step (.5, BuildAdvanceRows): a period whose GSTR-1 answer holds
+        // advances adjusted (txpd) adds one report row with the negated totals of all of them and one invoice row
+        // per advance, dated by the answer's period; an answer with no txpd adds nothing. As in Y3b18Tests, the
+        // step runs on an unbuilt form, because the layout can't run under the ConstantLookup stand-in.
+        [Fact]
+        public void AdvancesOfAPeriodGiveOneNegatedReportRowAndARowPerAdvance()
+        {
+            const BindingFlags members = BindingFlags.NonPublic | BindingFlags.Instance;
+            frm_3bVs1YearlyReport form = (frm_3bVs1YearlyReport)FormatterServices.GetUninitializedObject(typeof(frm_3bVs1YearlyReport));
+            GC.SuppressFinalize(form);
+            List<gst_Yearly3bReport> reports = new List<gst_Yearly3bReport>();
+            List<gst_Yearly3bReportInvoice> invoices = new List<gst_Yearly3bReportInvoice>();
+            typeof(frm_3bVs1YearlyReport).GetField("reports", members).SetValue(form, reports);
+            typeof(frm_3bVs1YearlyReport).GetField("invoices2", members).SetValue(form, invoices);
+            GSTNResultOfGSTR1Total may = new GSTNResultOfGSTR1Total { ret_period = "052023", data = new GSTR1Total { txpd = new[] {
+                new GSTR1AdvanceAdjustedDetail { pos = "29", itms = new[] { new GSTR1itmsTxp { ad_amt = 500, iamt = 90 } } },
+                new GSTR1AdvanceAdjustedDetail { pos = "27", itms = new[] { new GSTR1itmsTxp { ad_amt = 200, camt = 18, samt = 18 },
+                                                                           new GSTR1itmsTxp { ad_amt = 100, camt = 9, samt = 9 } } } } } };
+            GSTNResultOfGSTR1Total june = new GSTNResultOfGSTR1Total { ret_period = "062023", data = new GSTR1Total() };
+
+            typeof(frm_3bVs1YearlyReport).GetMethod("BuildAdvanceRows", members).Invoke(form, new object[] { new List<GSTNResultOfGSTR1Total> { may, june } });
+
+            gst_Yearly3bReport row = Assert.Single(reports);
+            Assert.Equal(new object[] { "05", 2023, -800.0, -90.0, -27.0, -27.0 }, new object[] { row.Month, row.Year, row.Txval1, row.Igst1, row.Cgst1, row.Sgst1 });
+            Assert.Equal(new[] { "05 2023 29 -500 -90 0", "05 2023 27 -300 0 -27" },
+                invoices.Select(i => i.Month + " " + i.Year + " " + i.StateCode + " " + i.TaxableValue + " " + i.IGSTAmount + " " + i.CGSTAmount));
         }
     }
 
