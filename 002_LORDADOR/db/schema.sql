@@ -8990,7 +8990,7 @@ CREATE TABLE IF NOT EXISTS logtransaction (
     inputparameter text,
     ipaddress text,
     itransactionstatusmasterid integer,
-    iuserid text,
+    iuserid bigint,
     logdate text,
     logdatetime timestamp,
     logdesc text,

@@ -17,7 +17,7 @@ namespace GSTEntity
         public string InputParameter { get; set; }
         public string IPAddress { get; set; }
         public int iTransactionStatusMasterId { get; set; }
-        public string iUserId { get; set; }
+        public long iUserId { get; set; }
         public string Logdate { get { return LogDate; } set { LogDate = value; } }
         public string LogDate { get; set; }
         public string LogDateTime { get; set; }

@@ -1,0 +1,16 @@
+namespace GSTEntity
+{
+    public partial class GST_2itemwisepurchaseregister
+    {
+        /// <summary>
+        /// Puts a purchase register line on the entity before it is staged (the purchase register's
+        /// save, frm_DetailsSuppliesPurchasesReceived.9, then sets DeleteRow = 1): the line's id in
+        /// this register, as the other version of the same step (.6.2, DeleteSelectedEntry) sets
+        /// ID = PrGSTR_ID before it queues the line's deletion.
+        /// </summary>
+        public void AddData_DataGST_2ItemwisepurchaseRegister(LORDADOR.PartywisePurchageSummary summary)
+        {
+            ID = summary.PrGSTR_ID;
+        }
+    }
+}
