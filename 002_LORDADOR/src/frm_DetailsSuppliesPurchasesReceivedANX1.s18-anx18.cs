@@ -60,6 +60,15 @@ namespace LORDADOR
             {
                 e.IsCancelled = true;
             }
+
+            /// <summary>
+            /// The order in which btnOkClickIMPS (.OkSave) takes the saved party's lines off the sheet: the twin's
+            /// same step (SaveSaleRegister, frm_DetailsSuppliesPurchasesReceived.9) orders them by iSortGroup.
+            /// </summary>
+            internal long GetItemCount(PartywisePurchageSummary summary)
+            {
+                return summary.iSortGroup;
+            }
         }
     }
 }
