@@ -104,5 +104,44 @@ namespace LORDADOR.Tests
                 form.Dispose();
             }
         }
+
+        // The party GSTIN change (ReceivePurchases, .17, which the refresh handler OnRefreshClick runs): with the old
+        // number in the search box and the new one in the note box, each listed party's run of rows that carry the
+        // old number in column D gets the new number (the scan stops at the first other row after a change), and
+        // the party of the picked row is stored in the party master with the new number.
+        [Fact]
+        public void TheRefreshPutsTheNewGstinOnTheListedPartysRowsAndStoresThePickedParty()
+        {
+            const string oldGstin = "27AAAPA1234A1Z5", newGstin = "27AAAPA1234A2Z4";
+            frm_DetailsSuppliesPurchasesReceived form = new frm_DetailsSuppliesPurchasesReceived();
+            try
+            {
+                Worksheet sheet = ((ReoGridControl)Get(form, "gridControl")).CurrentWorksheet;
+                if (sheet.RowCount < 12) sheet.AppendRows(12 - sheet.RowCount);
+                sheet.ColumnCount = Math.Max(sheet.ColumnCount, 8);
+                string[] parties = { "Alpha Stores", "Alpha Stores", "Beta Traders", "Alpha Stores" };
+                for (int i = 0; i < parties.Length; i++)
+                {
+                    sheet.Cells["F" + (i + 2)].Data = parties[i];
+                    sheet.Cells["D" + (i + 2)].Data = oldGstin;
+                }
+                sheet.Cells["D10"].Data = new PartywisePurchageSummary { PARTYID = 4311 };
+                Set(form, "reportSheet", sheet);
+                Set(form, "currentRow", 9);
+                ((Control)Get(form, "SearchBox")).Text = oldGstin;
+                ((Control)Get(form, "NoteBox")).Text = newGstin;
+                ((ListView)Get(form, "DetailsList")).Items.Add("Alpha Stores");
+
+                WithMessagesClosed(() => FormType.GetMethod("OnRefreshClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty }));
+
+                Assert.Equal(new[] { newGstin, newGstin, oldGstin, oldGstin }, new[] { 2, 3, 4, 5 }.Select(r => Convert.ToString(sheet.Cells["D" + r].Data)).ToArray());
+                Assert.Equal(0, (int)Get(form, "currentRow"));
+                Assert.Equal(newGstin, Convert.ToString(GSTDALC.DALC.Scalar("SELECT gstin_tenno FROM gst_partymaster WHERE party_id = @p0", GSTDALC.DALC.Params(4311L))));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
     }
 }
