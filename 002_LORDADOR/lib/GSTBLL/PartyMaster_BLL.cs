@@ -826,7 +826,9 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("m_Assessee_Id", m_Assessee_Id, "m_Premises_Id", m_Premises_Id));
+                // The parties of the assessee's premise, as the single advance receipt (Frm_SingleAdvanceTaxR2) reads them:
+                // one table, TBL_PARTY_DETAILS, with the party's id, name, GSTIN, state code and address.
+                DataSet data = DALC.Fill("SELECT id AS \"PARTY_ID\", partyname AS \"PARTY_NAME\", gstin AS \"GSTIN\", partystatecode AS \"STATE_CODE\", party_address AS \"PARTY_ADDRESS\" FROM gst_partymaster WHERE assessseeid = @p0 AND premiseid = @p1 ORDER BY partyname", GSTUtility.Fld.TBL_PARTY_DETAILS.UIName, DALC.Params(m_Assessee_Id, System.Convert.ToString(m_Premises_Id)));
                 BLLResult.Succeed(ref error);
                 return data;
             }
