@@ -140,28 +140,6 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// A null or empty input is returned unchanged. Otherwise every "RET11105" becomes
-        /// "RET00101", and a duplicate-submission message is reported as "Save Successfully".
-        /// </summary>
-        private string NormalizeReturnText(string bycn)
-        {
-            string gstnres = bycn;
-            if (UtilityFunction.NullConvertString(gstnres) != "")
-            {
-                if (gstnres.Contains("RET11105"))
-                {
-                    gstnres = UtilityFunction.StringReplace(gstnres, "RET11105", "RET00101");
-                }
-                if (gstnres.Contains("Duplicate Submssion"))
-                {
-                    gstnres = UtilityFunction.StringReplace(gstnres, "Duplicate Submssion", "Save Successfully");
-                }
-            }
-
-            return gstnres;
-        }
-
-        /// <summary>
         /// Returns "" for a null listB2B. On an exception it returns url as it stands: empty if the
         /// build failed, or the full JSON if only the audit call failed.
         /// </summary>

@@ -4,6 +4,9 @@ namespace LORDADOR
 {
     partial class SaveGSTR9_Captcha
     {
-        private global::System.Collections.ArrayList bdot;
+        // Starts empty: AppendAuditLog adds to it from the first section save on, and only
+        // FlushAuditLog set it (to a new list, after an upload), so every append before a flush
+        // met null.
+        private global::System.Collections.ArrayList bdot = new global::System.Collections.ArrayList();
     }
 }

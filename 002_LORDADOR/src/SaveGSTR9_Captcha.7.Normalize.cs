@@ -1,0 +1,31 @@
+using GSTUtility;
+
+namespace LORDADOR
+{
+    public partial class SaveGSTR9_Captcha
+    {
+        // Moved unchanged out of SaveGSTR9_Captcha.7 (whose portal calls still wait): the reply-text
+        // normaliser that .4's section saves call.
+        /// <summary>
+        /// A null or empty input is returned unchanged. Otherwise every "RET11105" becomes
+        /// "RET00101", and a duplicate-submission message is reported as "Save Successfully".
+        /// </summary>
+        private string NormalizeReturnText(string bycn)
+        {
+            string gstnres = bycn;
+            if (UtilityFunction.NullConvertString(gstnres) != "")
+            {
+                if (gstnres.Contains("RET11105"))
+                {
+                    gstnres = UtilityFunction.StringReplace(gstnres, "RET11105", "RET00101");
+                }
+                if (gstnres.Contains("Duplicate Submssion"))
+                {
+                    gstnres = UtilityFunction.StringReplace(gstnres, "Duplicate Submssion", "Save Successfully");
+                }
+            }
+
+            return gstnres;
+        }
+    }
+}
