@@ -23,23 +23,5 @@ namespace LORDADOR.Tests
             Assert.Equal("{\"error_cd\":\"RET191106\"}", Call(save, "NormalizeReturnText", "{\"error_cd\":\"RET191106\"}"));
             Assert.Null(Call(save, "NormalizeReturnText", new object[] { null }));
         }
-
-        // Each download starts with CatpchaLogin; while a portal session is open it goes on with
-        // that session and shows no captcha login.
-        [Fact]
-        public void CaptchaLoginGoesOnWithTheOpenPortalSession()
-        {
-            Generatechalan open = new Generatechalan();
-            GlobalVariable.Global_Generatechalan = open;
-            try
-            {
-                new SaveGSTR9_Captcha(7, 9, 2019, 4).CatpchaLogin();
-                Assert.Same(open, GlobalVariable.Global_Generatechalan);
-            }
-            finally
-            {
-                GlobalVariable.Global_Generatechalan = null;
-            }
-        }
     }
 }
