@@ -1,6 +1,4 @@
 using System.Collections;
-using GSTBLL;
-using GSTUtility;
 using Singletons;
 
 namespace LORDADOR
