@@ -10,8 +10,7 @@ using WebtelException;
 namespace LORDADOR
 {
     /// <summary>
-    /// LoadRegisters(DataTable), moved here unchanged from .16. It waits for SGSTRate and IGSTRate (decimal) that get
-    /// text and PartyMasterCode (text) compared with 0.
+    /// LoadRegisters(DataTable), moved here from .16; SGSTRate and IGSTRate (decimal) are read as decimals.
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form
     {
@@ -145,11 +144,11 @@ namespace LORDADOR
                     }
                     if (dtb.Columns.Contains("SGSTRate"))
                     {
-                        objCrDbPR.SGSTRate = NETConvertor.ToString(dr[intStartIndex + 9]);
+                        objCrDbPR.SGSTRate = NETConvertor.ToDecimal(dr[intStartIndex + 9]);
                     }
                     // Read whether or not SGSTRate exists, so the column at intStartIndex + 10
                     // must always be present.
-                    objCrDbPR.IGSTRate = NETConvertor.ToString(dr[intStartIndex + 10]);
+                    objCrDbPR.IGSTRate = NETConvertor.ToDecimal(dr[intStartIndex + 10]);
                     filteredRows.Add(objCrDbPR);
                 }
             }

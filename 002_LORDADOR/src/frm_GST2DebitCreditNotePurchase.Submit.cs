@@ -12,8 +12,7 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// SubmitRegister, moved here unchanged from .14 (only its name took "Body"). It waits for
-    /// TextNormalizer.GetApplicationModule, which no file shows. Until it builds, OnConfirmSubmit's call reports false.
+    /// SubmitRegister, moved here unchanged from .14 (only its name took "Body").
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form
     {
