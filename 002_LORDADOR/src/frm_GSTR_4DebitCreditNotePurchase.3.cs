@@ -27,14 +27,14 @@ namespace LORDADOR
         /// </summary>
         private bool pasteInProgress = false;
 
-        private ReoGridControl oActiveReoGridControl;
+        private ReoGridControl oActiveReoGridControl { get { return grd_GridValue; } }
         private ContextMenuStrip contextMenuStrip1;
         private Panel spnlTop;
         /// <summary>
         /// This holds the position of the one cell whose body has been swapped for an editor. It
         /// must be "" when no cell has one, so the next left click knows whether to reset it.
         /// </summary>
-        private string Irn_Detail_SelectedCell;
+        private string Irn_Detail_SelectedCell = "";
         private int currentRowMenu;
         private void OnShowPanelClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {

@@ -8,9 +8,8 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The sheet's cell editors (OnCellMouseDown) and their lists (BuildDataTables), moved here unchanged from .3: they
-    /// wait for GetDataForGridCommonFn (the editor cells, two of the lists and the new-return period check), which no
-    /// file holds. Until this part builds, a click puts no editor in a cell.
+    /// The sheet's cell editors (OnCellMouseDown) and their lists (BuildDataTables), moved here from .3. The editors of
+    /// columns 7, 9, 10 and 12 and the new-return period check wait in .EditorLists.
     /// </summary>
     public partial class frm_GSTR_4DebitCreditNotePurchase
     {
@@ -68,12 +67,7 @@ namespace LORDADOR
                     }
                 }
                 pos = e.CellPosition;
-                if ((info.Column == 7 || info.Column == 9 || info.Column == 10) && pos.Row > 3)
-                {
-                    ActiveSheet.SetCellBody(info.Position, GetDataForGridCommonFn.GetFilter(GetDataForGridCommonFn.GstTaxpayerType(), StringTable.LookupString(95152), 3, 4, true));
-                    pos = e.CellPosition;
-                    Irn_Detail_SelectedCell = pos.ToString();
-                }
+                SetTaxpayerTypeCell(ActiveSheet, info, e, pos);
                 if (info.Column == 1)
                 {
                     pos = e.CellPosition;
@@ -84,16 +78,7 @@ namespace LORDADOR
                         Irn_Detail_SelectedCell = pos.ToString();
                     }
                 }
-                if (info.Column == 12)
-                {
-                    pos = e.CellPosition;
-                    if (pos.Row > 3)
-                    {
-                        ActiveSheet.SetCellBody(info.Position, GetDataForGridCommonFn.GetFilter(GetDataForGridCommonFn.GetBalance(), StringTable.LookupString(85507), 3, 4, false));
-                        pos = e.CellPosition;
-                        Irn_Detail_SelectedCell = pos.ToString();
-                    }
-                }
+                SetBalanceCell(ActiveSheet, info, e, pos);
                 if (info.Column == 17)
                 {
                     pos = e.CellPosition;
@@ -153,12 +138,7 @@ namespace LORDADOR
             Irn_Detail_SLDocType = new DataTable();
             Irn_Detail_SLDocType.Columns.Add(StringTable.LookupString(429110), typeof(string));
             dRow = Irn_Detail_SLDocType.Rows.Add(StringTable.LookupString(293796));
-            // The second choice is offered only for periods that IsNewReturnPeriod does not flag
-            // as new.
-            if (!GetDataForGridCommonFn.IsNewReturnPeriod(RegisterNumber, (int)ReturnMonth))
-            {
-                dRow = Irn_Detail_SLDocType.Rows.Add(StringTable.LookupString(293818));
-            }
+            AddOldPeriodDocType();
 
             documentTable = new DataTable();
             documentTable.Columns.Add(StringTable.LookupString(147416), typeof(string));
