@@ -1,6 +1,5 @@
-// Moved unchanged from FrmGSTR2MonthlyComparison.13.cs (session 16): the row filter of part .13, which calls what no file
-// holds (MouseMover.LoadWaitScreen/CloseWaitScreen, cls_CrDbPurchaseRegister.TotalTax). This part waits for them; the
-// filter is a partial method (declared in FrmGSTR2MonthlyComparison.Layout.s16-cmp16.cs) and does nothing while it waits.
+// Moved from FrmGSTR2MonthlyComparison.13.cs (session 16): the row filter of part .13, a partial method (declared in
+// FrmGSTR2MonthlyComparison.Layout.s16-cmp16.cs). Session 20: its wait screen calls go to StatusBar, the wait screen.
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -11,7 +10,7 @@ namespace LORDADOR
     {
         partial void ApplyRowFilter(string amend, string[] amendary, string amendment, bool tog)
         {
-            MouseMover.LoadWaitScreen("Matching with Purchase Stock");
+            Singletons.StatusBar.LoadWaitScreen("Matching with Purchase Stock");
             int q = 0; int rNo = 0;
             // Rows with a value in column 20 act as group headers. q keeps the latest header's
             // index, and rNo counts that header's detail rows whose column 1 matches neither
@@ -77,7 +76,7 @@ namespace LORDADOR
                 PrimaryGrid.Rows[Convert.ToInt32(q)].Visible = true;
                 SecondaryGrid.Rows[Convert.ToInt32(q)].Visible = true;
             }
-            MouseMover.CloseWaitScreen();
+            Singletons.StatusBar.CloseWaitScreen();
         }
     }
 }

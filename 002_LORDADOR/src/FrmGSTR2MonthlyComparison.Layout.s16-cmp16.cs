@@ -103,6 +103,7 @@ namespace LORDADOR
             SecondaryGrid.CellClick += OnRightGridCellClick;
             SecondaryGrid.Scroll += OnRightGridScroll;
             searchTextBox.KeyDown += HandleSearchKeyDown;
+            ckgy.CheckedChanged += HandleShowAllClick;
             Controls.Add(gridGroupBox);
             Controls.Add(tableLayoutPanel7);
             foreach (GroupBox box in new[] { groupBox4, groupBox3, groupBox2, groupBox1, headerGroupBox })
