@@ -9,5 +9,10 @@ namespace Singletons
         {
             return entry.samt;
         }
+
+        public static double GetAmount(LORDADOR.selvinex.GSTR3B_GET_ItcAvl entry)
+        {
+            return entry.samt;
+        }
     }
 }

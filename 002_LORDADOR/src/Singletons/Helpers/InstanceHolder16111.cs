@@ -9,5 +9,10 @@ namespace Singletons
         {
             return a.aoi_Sgst;
         }
+
+        public static double GetAmount(LORDADOR.gst_ITCYearly3bReport a)
+        {
+            return a.aoi_Sgst;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return a.Isfi_Igst;
         }
+
+        public static double GetAmount(LORDADOR.gst_ITCYearly3bReport a)
+        {
+            return a.Isfi_Igst;
+        }
     }
 }

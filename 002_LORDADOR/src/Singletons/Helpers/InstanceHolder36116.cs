@@ -14,5 +14,10 @@ namespace Singletons
         {
             return value.camt;
         }
+
+        public static double GetAmount(LORDADOR.selvinex.GSTR3B_GET_ItcRev entry)
+        {
+            return entry.camt;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return a.ITCU42A43_Cess;
         }
+
+        public static double GetAmount(LORDADOR.gst_ITCYearly3bReport a)
+        {
+            return a.ITCU42A43_Cess;
+        }
     }
 }

@@ -9,5 +9,15 @@ namespace Singletons
         {
             return entry.ty;
         }
+
+        public static string GetKind(LORDADOR.selvinex.GSTR3B_GET_ItcAvl entry)
+        {
+            return entry.ty;
+        }
+
+        public static string GetKey(LORDADOR.selvinex.GSTR3B_GET_ItcAvl entry)
+        {
+            return entry.ty;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return entry.iamt;
         }
+
+        public static double GetAmount(LORDADOR.selvinex.GSTR3B_GET_ItcRev entry)
+        {
+            return entry.iamt;
+        }
     }
 }

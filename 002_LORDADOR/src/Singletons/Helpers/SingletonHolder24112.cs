@@ -14,5 +14,15 @@ namespace Singletons
         {
             return value.ty;
         }
+
+        public static string GetKind(LORDADOR.selvinex.GSTR3B_GET_ItcRev entry)
+        {
+            return entry.ty;
+        }
+
+        public static string GetKey(LORDADOR.selvinex.GSTR3B_GET_ItcRev entry)
+        {
+            return entry.ty;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return a.ImpGd_Igst;
         }
+
+        public static double GetAmount(LORDADOR.gst_ITCYearly3bReport a)
+        {
+            return a.ImpGd_Igst;
+        }
     }
 }

@@ -14,5 +14,10 @@ namespace Singletons
         {
             gst_ITCYearly3bReport.ImpGd_Cgst = newValue;
         }
+
+        public static void SetAmount(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport, double newValue)
+        {
+            gst_ITCYearly3bReport.ImpGd_Cgst = newValue;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return entry.csamt;
         }
+
+        public static double GetAmount(LORDADOR.selvinex.GSTR3B_GET_ItcInelg entry)
+        {
+            return entry.csamt;
+        }
     }
 }
