@@ -19,5 +19,10 @@ namespace Singletons
         {
             return entry.ty;
         }
+
+        public static string GetItcType(LORDADOR.selvinex.GSTR3B_GET_ItcInelg entry)
+        {
+            return entry.ty;
+        }
     }
 }

@@ -24,5 +24,10 @@ namespace Singletons
         {
             return entry.ty;
         }
+
+        public static string GetItcType(LORDADOR.selvinex.GSTR3B_GET_ItcRev entry)
+        {
+            return entry.ty;
+        }
     }
 }
