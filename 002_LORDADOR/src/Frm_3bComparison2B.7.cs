@@ -24,19 +24,19 @@ namespace LORDADOR
     {
         /// <summary>
         /// Builds one report row from a downloaded monthly return summary and appends it to
-        /// _itc3bReports; a null summary adds nothing.
+        /// EntityListgst_ITCYearly3bReport; a null summary adds nothing.
         /// </summary>
         partial void ApplyItcSummary(GSTNResultOfGSTR3B_GETTOTAL obj)
         {
-            // When obj is null, _itc3bTotal keeps whatever it held before this call and no row is
+            // When obj is null, Entitygst_ITCYearly3bReport keeps whatever it held before this call and no row is
             // added.
             if (obj != null)
             {
-                _itc3bTotal = InstanceHolder0806.jidx();
+                Entitygst_ITCYearly3bReport = InstanceHolder0806.jidx();
                 // These fields are set ahead of the null checks below, so they are filled even
                 // when the summary has no credit lists.
-                SingletonHolder1964.jcyp(_itc3bTotal, StringTable.LookupString(665827));
-                gst_ITCYearly3bReport report = _itc3bTotal;
+                SingletonHolder1964.jcyp(Entitygst_ITCYearly3bReport, StringTable.LookupString(665827));
+                gst_ITCYearly3bReport report = Entitygst_ITCYearly3bReport;
                 // marker is passed by reference, and its value after the call is not read again.
                 int marker = Marker3943.glvw();
                 InstanceHolder3534.iwbp(report, InstanceHolder1688.jkjp(ref marker, StringTable.LookupString(384993)));
@@ -55,26 +55,26 @@ namespace LORDADOR
                         // the converted zero rather than left unchanged. For example, if two
                         // entries match rule 01 with amounts 1200 and 300, this column gets the
                         // converted 1500.
-                        Singleton0793.iowq(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule01).Sum(CachedDelegates.Instance.ComputeAvailableItc01)));
-                        SingletonHolder3604.jdnd(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule02).Sum(CachedDelegates.Instance.ComputeAvailableItc02)));
-                        SingletonHolder3424.jdlt(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule03).Sum(CachedDelegates.Instance.ComputeAvailableItc03)));
-                        SingletonHolder3244.jdkh(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule04).Sum(CachedDelegates.Instance.ComputeAvailableItc04)));
-                        SingletonHolder3064.jdix(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule05).Sum(CachedDelegates.Instance.ComputeAvailableItc05)));
-                        SingletonHolder2884.jdhn(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule06).Sum(CachedDelegates.Instance.ComputeAvailableItc06)));
-                        SingletonHolder2704.jdgd(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule07).Sum(CachedDelegates.Instance.ComputeAvailableItc07)));
-                        SingletonHolder2524.jdet(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule08).Sum(CachedDelegates.Instance.ComputeAvailableItc08)));
-                        SingletonHolder2344.jddj(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule09).Sum(CachedDelegates.Instance.ComputeAvailableItc09)));
-                        SharedInstanceHolder195.ihoe(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule10).Sum(CachedDelegates.Instance.ComputeAvailableItc10)));
-                        InstanceHolder1.izhl(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule11).Sum(CachedDelegates.Instance.ComputeAvailableItc11)));
-                        Sentinel403.izeh(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule12).Sum(CachedDelegates.Instance.ComputeAvailableItc12)));
-                        Sentinel385.izbf(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule13).Sum(CachedDelegates.Instance.ComputeAvailableItc13)));
-                        Sentinel367.iyyd(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule14).Sum(CachedDelegates.Instance.ComputeAvailableItc14)));
-                        Sentinel349.iyvb(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule15).Sum(CachedDelegates.Instance.ComputeAvailableItc15)));
-                        Sentinel331.iyrz(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule16).Sum(CachedDelegates.Instance.ComputeAvailableItc16)));
-                        Sentinel313.iyox(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule17).Sum(CachedDelegates.Instance.ComputeAvailableItc17)));
-                        Sentinel295.iylv(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule18).Sum(CachedDelegates.Instance.ComputeAvailableItc18)));
-                        Sentinel277.iyit(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule19).Sum(CachedDelegates.Instance.ComputeAvailableItc19)));
-                        Sentinel241.iycp(_itc3bTotal, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule20).Sum(CachedDelegates.Instance.ComputeAvailableItc20)));
+                        Singleton0793.iowq(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule01).Sum(CachedDelegates.Instance.ComputeAvailableItc01)));
+                        SingletonHolder3604.jdnd(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule02).Sum(CachedDelegates.Instance.ComputeAvailableItc02)));
+                        SingletonHolder3424.jdlt(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule03).Sum(CachedDelegates.Instance.ComputeAvailableItc03)));
+                        SingletonHolder3244.jdkh(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule04).Sum(CachedDelegates.Instance.ComputeAvailableItc04)));
+                        SingletonHolder3064.jdix(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule05).Sum(CachedDelegates.Instance.ComputeAvailableItc05)));
+                        SingletonHolder2884.jdhn(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule06).Sum(CachedDelegates.Instance.ComputeAvailableItc06)));
+                        SingletonHolder2704.jdgd(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule07).Sum(CachedDelegates.Instance.ComputeAvailableItc07)));
+                        SingletonHolder2524.jdet(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule08).Sum(CachedDelegates.Instance.ComputeAvailableItc08)));
+                        SingletonHolder2344.jddj(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule09).Sum(CachedDelegates.Instance.ComputeAvailableItc09)));
+                        SharedInstanceHolder195.ihoe(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule10).Sum(CachedDelegates.Instance.ComputeAvailableItc10)));
+                        InstanceHolder1.izhl(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule11).Sum(CachedDelegates.Instance.ComputeAvailableItc11)));
+                        Sentinel403.izeh(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule12).Sum(CachedDelegates.Instance.ComputeAvailableItc12)));
+                        Sentinel385.izbf(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule13).Sum(CachedDelegates.Instance.ComputeAvailableItc13)));
+                        Sentinel367.iyyd(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule14).Sum(CachedDelegates.Instance.ComputeAvailableItc14)));
+                        Sentinel349.iyvb(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule15).Sum(CachedDelegates.Instance.ComputeAvailableItc15)));
+                        Sentinel331.iyrz(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule16).Sum(CachedDelegates.Instance.ComputeAvailableItc16)));
+                        Sentinel313.iyox(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule17).Sum(CachedDelegates.Instance.ComputeAvailableItc17)));
+                        Sentinel295.iylv(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule18).Sum(CachedDelegates.Instance.ComputeAvailableItc18)));
+                        Sentinel277.iyit(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule19).Sum(CachedDelegates.Instance.ComputeAvailableItc19)));
+                        Sentinel241.iycp(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcAvl.Where(CachedDelegates.Instance.IsAvailableItcRule20).Sum(CachedDelegates.Instance.ComputeAvailableItc20)));
                     }
                 }
 
@@ -87,14 +87,14 @@ namespace LORDADOR
                     {
                         // Same pairing rule as the available-credit section, numbered 01 to 08 for
                         // reversals.
-                        Sentinel223.ixzn(_itc3bTotal, SharedHolder175.imsk(itcRev.Where(CachedDelegates.Instance.IsReversalItcRule01).Sum(CachedDelegates.Instance.ComputeReversalItc01)));
-                        Sentinel205.ixwl(_itc3bTotal, SharedHolder175.imsk(itcRev.Where(CachedDelegates.Instance.IsReversalItcRule02).Sum(CachedDelegates.Instance.ComputeReversalItc02)));
-                        Sentinel187.ixtj(_itc3bTotal, SharedHolder175.imsk(itcRev.Where(CachedDelegates.Instance.IsReversalItcRule03).Sum(CachedDelegates.Instance.ComputeReversalItc03)));
-                        Sentinel169.ixqh(_itc3bTotal, SharedHolder175.imsk(itcRev.Where(CachedDelegates.Instance.IsReversalItcRule04).Sum(CachedDelegates.Instance.ComputeReversalItc04)));
-                        Sentinel151.ixnd(_itc3bTotal, SharedHolder175.imsk(itcRev.Where(CachedDelegates.Instance.IsReversalItcRule05).Sum(CachedDelegates.Instance.ComputeReversalItc05)));
-                        Sentinel133.ixkb(_itc3bTotal, SharedHolder175.imsk(itcRev.Where(CachedDelegates.Instance.IsReversalItcRule06).Sum(CachedDelegates.Instance.ComputeReversalItc06)));
-                        Sentinel115.ixgz(_itc3bTotal, SharedHolder175.imsk(itcRev.Where(CachedDelegates.Instance.IsReversalItcRule07).Sum(CachedDelegates.Instance.ComputeReversalItc07)));
-                        InstanceHolder0616.jibp(_itc3bTotal, SharedHolder175.imsk(itcRev.Where(CachedDelegates.Instance.IsReversalItcRule08).Sum(CachedDelegates.Instance.ComputeReversalItc08)));
+                        Sentinel223.ixzn(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcRev.Where(CachedDelegates.Instance.IsReversalItcRule01).Sum(CachedDelegates.Instance.ComputeReversalItc01)));
+                        Sentinel205.ixwl(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcRev.Where(CachedDelegates.Instance.IsReversalItcRule02).Sum(CachedDelegates.Instance.ComputeReversalItc02)));
+                        Sentinel187.ixtj(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcRev.Where(CachedDelegates.Instance.IsReversalItcRule03).Sum(CachedDelegates.Instance.ComputeReversalItc03)));
+                        Sentinel169.ixqh(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcRev.Where(CachedDelegates.Instance.IsReversalItcRule04).Sum(CachedDelegates.Instance.ComputeReversalItc04)));
+                        Sentinel151.ixnd(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcRev.Where(CachedDelegates.Instance.IsReversalItcRule05).Sum(CachedDelegates.Instance.ComputeReversalItc05)));
+                        Sentinel133.ixkb(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcRev.Where(CachedDelegates.Instance.IsReversalItcRule06).Sum(CachedDelegates.Instance.ComputeReversalItc06)));
+                        Sentinel115.ixgz(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcRev.Where(CachedDelegates.Instance.IsReversalItcRule07).Sum(CachedDelegates.Instance.ComputeReversalItc07)));
+                        InstanceHolder0616.jibp(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcRev.Where(CachedDelegates.Instance.IsReversalItcRule08).Sum(CachedDelegates.Instance.ComputeReversalItc08)));
                     }
                 }
 
@@ -105,18 +105,18 @@ namespace LORDADOR
                     if (itcInelg != null)
                     {
                         // Same pairing rule, numbered 01 to 08 for ineligible credit.
-                        SingletonHolder1774.jcwh(_itc3bTotal, SharedHolder175.imsk(itcInelg.Where(CachedDelegates.Instance.IsIneligibleItcRule01).Sum(CachedDelegates.Instance.ComputeIneligibleItc01)));
-                        InstanceHolder3344.ivzh(_itc3bTotal, SharedHolder175.imsk(itcInelg.Where(CachedDelegates.Instance.IsIneligibleItcRule02).Sum(CachedDelegates.Instance.ComputeIneligibleItc02)));
-                        Singleton0603.ioui(_itc3bTotal, SharedHolder175.imsk(itcInelg.Where(CachedDelegates.Instance.IsIneligibleItcRule03).Sum(CachedDelegates.Instance.ComputeIneligibleItc03)));
-                        Sentinel97.ixdx(_itc3bTotal, SharedHolder175.imsk(itcInelg.Where(CachedDelegates.Instance.IsIneligibleItcRule04).Sum(CachedDelegates.Instance.ComputeIneligibleItc04)));
-                        Sentinel79.ixav(_itc3bTotal, SharedHolder175.imsk(itcInelg.Where(CachedDelegates.Instance.IsIneligibleItcRule05).Sum(CachedDelegates.Instance.ComputeIneligibleItc05)));
-                        Sentinel61.iwxt(_itc3bTotal, SharedHolder175.imsk(itcInelg.Where(CachedDelegates.Instance.IsIneligibleItcRule06).Sum(CachedDelegates.Instance.ComputeIneligibleItc06)));
-                        Sentinel43.iwur(_itc3bTotal, SharedHolder175.imsk(itcInelg.Where(CachedDelegates.Instance.IsIneligibleItcRule07).Sum(CachedDelegates.Instance.ComputeIneligibleItc07)));
-                        Sentinel7.iwoh(_itc3bTotal, SharedHolder175.imsk(itcInelg.Where(CachedDelegates.Instance.IsIneligibleItcRule08).Sum(CachedDelegates.Instance.ComputeIneligibleItc08)));
+                        SingletonHolder1774.jcwh(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcInelg.Where(CachedDelegates.Instance.IsIneligibleItcRule01).Sum(CachedDelegates.Instance.ComputeIneligibleItc01)));
+                        InstanceHolder3344.ivzh(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcInelg.Where(CachedDelegates.Instance.IsIneligibleItcRule02).Sum(CachedDelegates.Instance.ComputeIneligibleItc02)));
+                        Singleton0603.ioui(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcInelg.Where(CachedDelegates.Instance.IsIneligibleItcRule03).Sum(CachedDelegates.Instance.ComputeIneligibleItc03)));
+                        Sentinel97.ixdx(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcInelg.Where(CachedDelegates.Instance.IsIneligibleItcRule04).Sum(CachedDelegates.Instance.ComputeIneligibleItc04)));
+                        Sentinel79.ixav(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcInelg.Where(CachedDelegates.Instance.IsIneligibleItcRule05).Sum(CachedDelegates.Instance.ComputeIneligibleItc05)));
+                        Sentinel61.iwxt(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcInelg.Where(CachedDelegates.Instance.IsIneligibleItcRule06).Sum(CachedDelegates.Instance.ComputeIneligibleItc06)));
+                        Sentinel43.iwur(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcInelg.Where(CachedDelegates.Instance.IsIneligibleItcRule07).Sum(CachedDelegates.Instance.ComputeIneligibleItc07)));
+                        Sentinel7.iwoh(Entitygst_ITCYearly3bReport, SharedHolder175.imsk(itcInelg.Where(CachedDelegates.Instance.IsIneligibleItcRule08).Sum(CachedDelegates.Instance.ComputeIneligibleItc08)));
                     }
                 }
 
-                InstanceHolder4094.iwld(_itc3bReports, _itc3bTotal);
+                InstanceHolder4094.iwld(EntityListgst_ITCYearly3bReport, Entitygst_ITCYearly3bReport);
             }
         }
     }

@@ -4,8 +4,6 @@ namespace LORDADOR
 {
     partial class Frm_3bComparison2B
     {
-        private global::System.Collections.Generic.List<global::LORDADOR.gst_ITCYearly3bReport> _itc3bReports;
-        private global::LORDADOR.gst_ITCYearly3bReport _itc3bTotal;
         private string cape;
         private string capm;
         private int caox;
