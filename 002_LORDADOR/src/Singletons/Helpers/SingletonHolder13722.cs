@@ -9,5 +9,10 @@ namespace Singletons
         {
             return LORDADOR.Properties.Resources.Save;
         }
+
+        public static System.Drawing.Image Get()
+        {
+            return LORDADOR.Properties.Resources.Save;
+        }
     }
 }

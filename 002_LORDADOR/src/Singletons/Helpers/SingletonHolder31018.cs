@@ -9,5 +9,10 @@ namespace Singletons
         {
             return System.Drawing.SystemColors.Window;
         }
+
+        public static System.Drawing.Color Get()
+        {
+            return System.Drawing.SystemColors.Window;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return System.Windows.Forms.Control.DefaultForeColor;
         }
+
+        public static System.Drawing.Color Get()
+        {
+            return System.Windows.Forms.Control.DefaultForeColor;
+        }
     }
 }
