@@ -14,5 +14,20 @@ namespace Singletons
         {
             return value.ty;
         }
+
+        public static string GetKind(LORDADOR.selvinex.GSTR3B_GET_ItcRev entry)
+        {
+            return entry.ty;
+        }
+
+        public static string GetKey(LORDADOR.selvinex.GSTR3B_GET_ItcRev entry)
+        {
+            return entry.ty;
+        }
+
+        public static string GetItcType(LORDADOR.selvinex.GSTR3B_GET_ItcRev entry)
+        {
+            return entry.ty;
+        }
     }
 }
