@@ -39,7 +39,7 @@ namespace LORDADOR
             List<PartywiseSaleSummary> pairedSummaries = summaryRows
                 .Join(filteredRows, selectors.RowNumber, selectors.RowSerial, selectors.PairRows)
                 .Join(SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(returnData), StringTable.LookupString(123699))),
-                    selectors.ReadPairPrimaryNumber, selectors.RowBatch, selectors.BuildSummaryFromPair)
+                    selectors.ReadPairPrimaryNumber, selectors.RowBatch, selectors.MapPairedSaleSummary)
                 .ToList();
 
             // Projected without a join or filter, so every row of this table counts.

@@ -21,19 +21,19 @@ namespace LORDADOR
   internal decimal GrossDiscount(PartywiseSaleSummary a) { return a.Central; }
 
 
-  internal decimal GrossTax(PartywiseSaleSummary a) { return a.State; }
+  internal decimal GrossTax(PartywiseSaleSummary a) { return a.SGSTValue; }
 
 
   /// <summary>
   /// Field&lt;decimal&gt; unboxes the cell, so each column must hold a decimal. A DBNull cell
-  /// throws instead of reading as zero. Only Taxable, Central and State are set; other fields keep
+  /// throws instead of reading as zero. Only Taxable, Central and SGSTValue are set; other fields keep
   /// whatever the constructor gives them.
   /// </summary>
   internal PartywiseSaleSummary MapSaleTotals(DataRow a) {
   PartywiseSaleSummary R = new PartywiseSaleSummary();
     R.Taxable = a.Field<decimal>(StringTable.LookupString(1214264));
     R.Central = a.Field<decimal>(StringTable.LookupString(1214285));
-    R.State = a.Field<decimal>(StringTable.LookupString(1214306));
+    R.SGSTValue = a.Field<decimal>(StringTable.LookupString(1214306));
  return R; }
 
   internal decimal NetSaleAmount(PartywiseSaleSummary a) { return a.Taxable; }
@@ -42,7 +42,7 @@ namespace LORDADOR
   internal decimal NetDiscount(PartywiseSaleSummary a) { return a.Central; }
 
 
-  internal decimal NetTax(PartywiseSaleSummary a) { return a.State; }
+  internal decimal NetTax(PartywiseSaleSummary a) { return a.SGSTValue; }
 
 
   /// <summary>
@@ -53,7 +53,7 @@ namespace LORDADOR
   PartywiseSaleSummary R = new PartywiseSaleSummary();
     R.Taxable = a.Field<decimal>(StringTable.LookupString(1214264));
     R.Central = a.Field<decimal>(StringTable.LookupString(1214285));
-    R.State = a.Field<decimal>(StringTable.LookupString(1214306));
+    R.SGSTValue = a.Field<decimal>(StringTable.LookupString(1214306));
  return R; }
 
   internal decimal OpeningSaleAmount(PartywiseSaleSummary a) { return a.Taxable; }
@@ -62,7 +62,7 @@ namespace LORDADOR
   internal decimal OpeningDiscount(PartywiseSaleSummary a) { return a.Central; }
 
 
-  internal decimal OpeningTax(PartywiseSaleSummary a) { return a.State; }
+  internal decimal OpeningTax(PartywiseSaleSummary a) { return a.SGSTValue; }
 
 
   /// <summary>
@@ -108,7 +108,7 @@ namespace LORDADOR
     R.Total = b.Field<decimal>(StringTable.LookupString(438389));
     R.Taxable = b.Field<decimal>(StringTable.LookupString(213592));
     R.Central = b.Field<decimal>(StringTable.LookupString(213332));
-    R.State = b.Field<decimal>(StringTable.LookupString(213351));
+    R.SGSTValue = b.Field<decimal>(StringTable.LookupString(213351));
     R.Cess = b.Field<decimal>(StringTable.LookupString(213611));
  return R; }
 
@@ -121,7 +121,7 @@ namespace LORDADOR
     R.Total = a.Field<decimal>(StringTable.LookupString(1085220));
     R.Taxable = a.Field<decimal>(StringTable.LookupString(213592));
     R.Central = a.Field<decimal>(StringTable.LookupString(213332));
-    R.State = a.Field<decimal>(StringTable.LookupString(213351));
+    R.SGSTValue = a.Field<decimal>(StringTable.LookupString(213351));
     R.Cess = a.Field<decimal>(StringTable.LookupString(213611));
  return R; }
 
@@ -141,7 +141,7 @@ namespace LORDADOR
     R.Total = b.Field<decimal>(StringTable.LookupString(610836));
     R.Taxable = b.Field<decimal>(StringTable.LookupString(213592));
     R.Central = b.Field<decimal>(StringTable.LookupString(213332));
-    R.State = b.Field<decimal>(StringTable.LookupString(213351));
+    R.SGSTValue = b.Field<decimal>(StringTable.LookupString(213351));
     R.Cess = b.Field<decimal>(StringTable.LookupString(213611));
  return R; }
 
@@ -160,7 +160,7 @@ namespace LORDADOR
     R.Total = b.Field<decimal>(StringTable.LookupString(164751));
     R.Taxable = b.Field<decimal>(StringTable.LookupString(213592));
     R.Central = b.Field<decimal>(StringTable.LookupString(213332));
-    R.State = b.Field<decimal>(StringTable.LookupString(213351));
+    R.SGSTValue = b.Field<decimal>(StringTable.LookupString(213351));
     R.Cess = b.Field<decimal>(StringTable.LookupString(213611));
  return R; }
 
@@ -181,7 +181,7 @@ namespace LORDADOR
     R.Total = b.Field<decimal>(StringTable.LookupString(438389));
     R.Taxable = b.Field<decimal>(StringTable.LookupString(213592));
     R.Central = b.Field<decimal>(StringTable.LookupString(213332));
-    R.State = b.Field<decimal>(StringTable.LookupString(213351));
+    R.SGSTValue = b.Field<decimal>(StringTable.LookupString(213351));
     R.Cess = b.Field<decimal>(StringTable.LookupString(213611));
  return R; }
 
@@ -202,7 +202,7 @@ namespace LORDADOR
     R.Total = b.Field<decimal>(StringTable.LookupString(438389));
     R.Taxable = b.Field<decimal>(StringTable.LookupString(213592));
     R.Central = b.Field<decimal>(StringTable.LookupString(213332));
-    R.State = b.Field<decimal>(StringTable.LookupString(213351));
+    R.SGSTValue = b.Field<decimal>(StringTable.LookupString(213351));
     R.Cess = b.Field<decimal>(StringTable.LookupString(213611));
  return R; }
 
@@ -218,7 +218,7 @@ namespace LORDADOR
     R.Total = b.Field<decimal>(StringTable.LookupString(610836));
     R.Taxable = b.Field<decimal>(StringTable.LookupString(213592));
     R.Central = b.Field<decimal>(StringTable.LookupString(213332));
-    R.State = b.Field<decimal>(StringTable.LookupString(213351));
+    R.SGSTValue = b.Field<decimal>(StringTable.LookupString(213351));
     R.Cess = b.Field<decimal>(StringTable.LookupString(213611));
  return R; }
 
@@ -234,7 +234,7 @@ namespace LORDADOR
     R.Total = b.Field<decimal>(StringTable.LookupString(610836));
     R.Taxable = b.Field<decimal>(StringTable.LookupString(213592));
     R.Central = b.Field<decimal>(StringTable.LookupString(213332));
-    R.State = b.Field<decimal>(StringTable.LookupString(213351));
+    R.SGSTValue = b.Field<decimal>(StringTable.LookupString(213351));
     R.Cess = b.Field<decimal>(StringTable.LookupString(213611));
  return R; }
 
@@ -252,7 +252,7 @@ namespace LORDADOR
     R.Total = b.Field<decimal>(StringTable.LookupString(164751));
     R.Taxable = b.Field<decimal>(StringTable.LookupString(213592));
     R.Central = b.Field<decimal>(StringTable.LookupString(213332));
-    R.State = b.Field<decimal>(StringTable.LookupString(213351));
+    R.SGSTValue = b.Field<decimal>(StringTable.LookupString(213351));
     R.Cess = b.Field<decimal>(StringTable.LookupString(213611));
  return R; }
 
@@ -270,7 +270,7 @@ namespace LORDADOR
     R.Total = b.Field<decimal>(StringTable.LookupString(164751));
     R.Taxable = b.Field<decimal>(StringTable.LookupString(213592));
     R.Central = b.Field<decimal>(StringTable.LookupString(213332));
-    R.State = b.Field<decimal>(StringTable.LookupString(213351));
+    R.SGSTValue = b.Field<decimal>(StringTable.LookupString(213351));
     R.Cess = b.Field<decimal>(StringTable.LookupString(213611));
  return R; }
 
@@ -300,7 +300,7 @@ namespace LORDADOR
   internal bool IsNetCategory(PartywiseSaleSummary a) { return Conversions.ToString(a.BillTyp).Equals(StringTable.LookupString(234174)); }
 
 
-  internal decimal ClosingTax(PartywiseSaleSummary a) { return a.State; }
+  internal decimal ClosingTax(PartywiseSaleSummary a) { return a.SGSTValue; }
 
 
   internal bool IsOpeningCategory(PartywiseSaleSummary a) { return Conversions.ToString(a.BillTyp).Equals(StringTable.LookupString(234174)); }
@@ -318,7 +318,7 @@ namespace LORDADOR
   internal decimal AdjustedDiscount(PartywiseSaleSummary a) { return a.Central; }
 
 
-  internal decimal AdjustedTax(PartywiseSaleSummary a) { return a.State; }
+  internal decimal AdjustedTax(PartywiseSaleSummary a) { return a.SGSTValue; }
 
 
   internal decimal NetBalance(PartywiseSaleSummary a) { return a.Cess; }
@@ -333,7 +333,7 @@ namespace LORDADOR
   internal decimal ReportedDiscountAlt(PartywiseSaleSummary a) { return a.Central; }
 
 
-  internal decimal ReportedTaxAlt(PartywiseSaleSummary a) { return a.State; }
+  internal decimal ReportedTaxAlt(PartywiseSaleSummary a) { return a.SGSTValue; }
 
 
   internal decimal OpeningBalance(PartywiseSaleSummary a) { return a.Cess; }
@@ -365,7 +365,7 @@ namespace LORDADOR
   internal bool IsPendingCategory(PartywiseSaleSummary a) { return Conversions.ToString(a.BillTyp).Equals(StringTable.LookupString(234179)); }
 
 
-  internal decimal ReportedTax(PartywiseSaleSummary a) { return a.State; }
+  internal decimal ReportedTax(PartywiseSaleSummary a) { return a.SGSTValue; }
 
 
   internal bool IsSettledCategory(PartywiseSaleSummary a) { return Conversions.ToString(a.BillTyp).Equals(StringTable.LookupString(234179)); }
@@ -392,10 +392,10 @@ namespace LORDADOR
   internal decimal SettledDiscountAlt(PartywiseSaleSummary a) { return a.Central; }
 
 
-  internal decimal SettledTax(PartywiseSaleSummary a) { return a.State; }
+  internal decimal SettledTax(PartywiseSaleSummary a) { return a.SGSTValue; }
 
 
-  internal decimal SettledTaxAlt(PartywiseSaleSummary a) { return a.State; }
+  internal decimal SettledTaxAlt(PartywiseSaleSummary a) { return a.SGSTValue; }
 
 
   internal decimal SettledBalance(PartywiseSaleSummary a) { return a.Cess; }
@@ -422,10 +422,10 @@ namespace LORDADOR
   internal decimal FinalDiscount(PartywiseSaleSummary a) { return a.Central; }
 
 
-  internal decimal ProvisionalTax(PartywiseSaleSummary a) { return a.State; }
+  internal decimal ProvisionalTax(PartywiseSaleSummary a) { return a.SGSTValue; }
 
 
-  internal decimal FinalTax(PartywiseSaleSummary a) { return a.State; }
+  internal decimal FinalTax(PartywiseSaleSummary a) { return a.SGSTValue; }
 
 
   internal decimal ProvisionalBalance(PartywiseSaleSummary a) { return a.Cess; }
@@ -513,25 +513,25 @@ namespace LORDADOR
   internal bool IsCompletedStatus(PartywiseSaleSummary a) { return Conversions.ToString(a.TaxRate).Equals(StringTable.LookupString(163852)); }
 
 
-  internal decimal PreviousTax(PartywiseSaleSummary a) { return a.State; }
+  internal decimal PreviousTax(PartywiseSaleSummary a) { return a.SGSTValue; }
 
 
   internal bool IsDeferredStatus(PartywiseSaleSummary a) { return Conversions.ToString(a.TaxRate).Equals(StringTable.LookupString(163852)); }
 
 
-  internal decimal CurrentTax(PartywiseSaleSummary a) { return a.State; }
+  internal decimal CurrentTax(PartywiseSaleSummary a) { return a.SGSTValue; }
 
 
   internal bool IsLockedStatus(PartywiseSaleSummary a) { return Conversions.ToString(a.TaxRate).Equals(StringTable.LookupString(163505)); }
 
 
-  internal decimal BaseTax(PartywiseSaleSummary a) { return a.State; }
+  internal decimal BaseTax(PartywiseSaleSummary a) { return a.SGSTValue; }
 
 
   internal bool IsOpenStatus(PartywiseSaleSummary a) { return Conversions.ToString(a.TaxRate).Equals(StringTable.LookupString(163505)); }
 
 
-  internal decimal TotalTax(PartywiseSaleSummary a) { return a.State; }
+  internal decimal TotalTax(PartywiseSaleSummary a) { return a.SGSTValue; }
 
 
   internal bool IsClosedStatus(PartywiseSaleSummary a) { return Conversions.ToString(a.TaxRate).Equals(StringTable.LookupString(163852)); }
@@ -559,7 +559,7 @@ namespace LORDADOR
 
 
   /// <summary>
-  /// Each of Taxabel, Central and State is the sum of five columns from the same row. For example,
+  /// Each of Taxabel, Central and SGSTValue is the sum of five columns from the same row. For example,
   /// 100 + 250 + 0 + 40 + 10 gives 400. A DBNull in any of the fifteen cells throws. Decimal
   /// addition throws OverflowException rather than wrapping.
   /// </summary>
@@ -567,11 +567,11 @@ namespace LORDADOR
   PartywisePurchageSummary R = new PartywisePurchageSummary();
     R.Taxabel = a.Field<decimal>(StringTable.LookupString(1157931)) + a.Field<decimal>(StringTable.LookupString(199237)) + a.Field<decimal>(StringTable.LookupString(199390)) + a.Field<decimal>(StringTable.LookupString(199512)) + a.Field<decimal>(StringTable.LookupString(1158014));
     R.Central = a.Field<decimal>(StringTable.LookupString(1157950)) + a.Field<decimal>(StringTable.LookupString(199291)) + a.Field<decimal>(StringTable.LookupString(199409)) + a.Field<decimal>(StringTable.LookupString(199531)) + a.Field<decimal>(StringTable.LookupString(1158033));
-    R.State = a.Field<decimal>(StringTable.LookupString(1157983)) + a.Field<decimal>(StringTable.LookupString(199322)) + a.Field<decimal>(StringTable.LookupString(199442)) + a.Field<decimal>(StringTable.LookupString(199564)) + a.Field<decimal>(StringTable.LookupString(1158066));
+    R.SGSTValue = a.Field<decimal>(StringTable.LookupString(1157983)) + a.Field<decimal>(StringTable.LookupString(199322)) + a.Field<decimal>(StringTable.LookupString(199442)) + a.Field<decimal>(StringTable.LookupString(199564)) + a.Field<decimal>(StringTable.LookupString(1158066));
  return R; }
 
   /// <summary>
-  /// PurchaseTaxValue returns Central and PurchaseTotalValue returns State. Callers get those
+  /// PurchaseTaxValue returns Central and PurchaseTotalValue returns SGSTValue. Callers get those
   /// fields, whatever the names suggest.
   /// </summary>
   internal decimal PurchaseAmountValue(PartywisePurchageSummary a) { return a.Taxabel; }
@@ -580,7 +580,7 @@ namespace LORDADOR
   internal decimal PurchaseTaxValue(PartywisePurchageSummary a) { return a.Central; }
 
 
-  internal decimal PurchaseTotalValue(PartywisePurchageSummary a) { return a.State; }
+  internal decimal PurchaseTotalValue(PartywisePurchageSummary a) { return a.SGSTValue; }
 
 
   internal long RowIndex(DataRow a) { return a.Field<long>(StringTable.LookupString(52876)); }
@@ -602,7 +602,7 @@ namespace LORDADOR
     R.Total = b.Field<decimal>(StringTable.LookupString(438389));
     R.Taxable = b.Field<decimal>(StringTable.LookupString(213592));
     R.Central = b.Field<decimal>(StringTable.LookupString(213332));
-    R.State = b.Field<decimal>(StringTable.LookupString(213351));
+    R.SGSTValue = b.Field<decimal>(StringTable.LookupString(213351));
     R.Cess = b.Field<decimal>(StringTable.LookupString(213611));
  return R; }
 
@@ -614,7 +614,7 @@ namespace LORDADOR
     R.Total = a.Field<decimal>(StringTable.LookupString(1085220));
     R.Taxable = a.Field<decimal>(StringTable.LookupString(213592));
     R.Central = a.Field<decimal>(StringTable.LookupString(213332));
-    R.State = a.Field<decimal>(StringTable.LookupString(213351));
+    R.SGSTValue = a.Field<decimal>(StringTable.LookupString(213351));
     R.Cess = a.Field<decimal>(StringTable.LookupString(213611));
  return R; }
 
@@ -633,7 +633,7 @@ namespace LORDADOR
     R.Total = b.Field<decimal>(StringTable.LookupString(610836));
     R.Taxable = b.Field<decimal>(StringTable.LookupString(213592));
     R.Central = b.Field<decimal>(StringTable.LookupString(213332));
-    R.State = b.Field<decimal>(StringTable.LookupString(213351));
+    R.SGSTValue = b.Field<decimal>(StringTable.LookupString(213351));
     R.Cess = b.Field<decimal>(StringTable.LookupString(213611));
  return R; }
 
