@@ -1,0 +1,54 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Runtime.Serialization;
+using Singletons;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    public class Ret20Tests
+    {
+        private static DataTable Table(DataSet set, int name, params object[] columns)
+        {
+            DataTable table = set.Tables.Add(StringTable.LookupString(name));
+            for (int i = 0; i < columns.Length; i += 2)
+                table.Columns.Add(StringTable.LookupString((int)columns[i]), (Type)columns[i + 1]);
+            return table;
+        }
+
+        // The return summary's 3B record (FrmReturnSummaryNew.BuildSummary, part .5, through the selectors of
+        // its DelegateCache in .Lambda): the sale values table is netted off the tax columns of the record, the
+        // state tax among them (the cache's SGST amount, SGSTValue); return rows whose keys match no summary row
+        // add nothing.
+        [Fact]
+        public void SaleValuesAreNettedOffTheSummaryColumns()
+        {
+            // InitializeComponent can't run under the ConstantLookup stand-in (it sizes its column arrays by it),
+            // so the step runs on the form's object without its layout.
+            FrmReturnSummaryNew form = (FrmReturnSummaryNew)FormatterServices.GetUninitializedObject(typeof(FrmReturnSummaryNew));
+            DataSet summaryData = new DataSet();
+            Table(summaryData, 99994, 52876, typeof(long), 177083, typeof(string), 400481, typeof(string), 213540, typeof(string)).Rows.Add(5L, "Party", "B1", "01-04-2026");
+
+            DataSet returnData = new DataSet();
+            Table(returnData, 443544, 1687248, typeof(long), 83377, typeof(string), 443577, typeof(bool), 443604, typeof(bool)).Rows.Add(6L, "29ABCDE1234F1Z5", true, false);
+            Table(returnData, 123699, 1688431, typeof(long), 299092, typeof(string), 438389, typeof(decimal), 213592, typeof(decimal), 213332, typeof(decimal), 213351, typeof(decimal), 213611, typeof(decimal))
+                .Rows.Add(5L, "18", 118m, 100m, 9m, 9m, 0m);
+            Table(returnData, 115932, 1085220, typeof(decimal), 213592, typeof(decimal), 213332, typeof(decimal), 213351, typeof(decimal), 213611, typeof(decimal))
+                .Rows.Add(236m, 200m, 18m, 7m, 4m);
+            Table(returnData, 124466, 52876, typeof(long), 443577, typeof(bool), 443604, typeof(bool));
+            Table(returnData, 124546, 52876, typeof(long), 443604, typeof(bool));
+            foreach (int name in new[] { 124507, 443669, 124597, 443722, 443779 })
+                Table(returnData, name, 184430, typeof(long), 1688431, typeof(long), 182716, typeof(long));
+
+            typeof(FrmReturnSummaryNew).GetField("summaryData", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, summaryData);
+            typeof(FrmReturnSummaryNew).GetField("returnData", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, returnData);
+            PartywiseSaleSummary summary = (PartywiseSaleSummary)typeof(FrmReturnSummaryNew)
+                .GetMethod("BuildSummary", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+
+            Assert.Equal(-200m, summary.IGSTValue);
+            Assert.Equal(-18m, summary.CGSTValue);
+            Assert.Equal(-7m, summary.SGSTValue);
+        }
+    }
+}
