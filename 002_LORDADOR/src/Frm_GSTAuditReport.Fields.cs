@@ -16,7 +16,6 @@ namespace LORDADOR
         private string cdat;
         private int cdav;
         private global::System.Data.DataTable cdax;
-        private global::GSTEntity.GST_PurchaseIMPG clsmessage;
         private string downloadpath;
         internal global::System.Windows.Forms.ToolStripMenuItem editLinkMenuItem;
         private bool isAutoFill;

@@ -1,0 +1,13 @@
+using System.IO;
+
+namespace LORDADOR
+{
+    public static partial class Helper
+    {
+        /// <summary>Adds the text at the end of the file, making the file where it is missing (Frm_GSTAuditReport.3.Build).</summary>
+        public static void AppendTextToFile(string path, string text)
+        {
+            File.AppendAllText(path, text);
+        }
+    }
+}
