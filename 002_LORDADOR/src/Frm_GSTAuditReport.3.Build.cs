@@ -1,7 +1,7 @@
 // Moved unchanged from Frm_GSTAuditReport.3.cs so that the rest of that part builds: the page rebuild for a
 // clicked button (BuildAuditReport), which only the waiting page click (.DocumentClick) calls. It reads the
-// settings folder through clsbson.gsingsetingpath() and writes through Helper.AppendTextToFile, which no file
-// holds, and its error text through clsmessage.LineNumber(ex), whose class no file shows.
+// settings folder through clsbson.gsingsetingpath(), writes through Helper.AppendTextToFile and makes its error
+// text through clsmessage.LineNumber(ex).
 using GSTDAL;
 using System;
 using System.Data;
