@@ -19,7 +19,7 @@ namespace LORDADOR
         /// row is added to jobWorkItems whether or not it failed a check, so the error lists are
         /// the only record of which rows are invalid.
         /// </summary>
-        private void ImportWorksheetRecords()
+        partial void ImportWorksheetRecords()
         {
             DateTime cutoffDate = default(DateTime);
             TextNormalizer.PeriodLoader(ref this.worksheet, Holder323.Format(StringTable.LookupString(1156355), (object)Singleton2945.RowCountValue(this.worksheet)), Color.Empty);

@@ -13,6 +13,8 @@ using WebGSTUtil;
 using ouValidation = LORDADOR.ClsItc04;
 using mfgValidation = LORDADOR.ClsItc04;
 using commonValidation = LORDADOR.ClsItc04;
+// frmInstance is the window closer WindowParser (Frm_JobWorkMaster's same close step calls it).
+using frmInstance = Singletons.WindowParser;
 
 
 namespace LORDADOR
@@ -471,7 +473,7 @@ namespace LORDADOR
                     // listed; otherwise the error list is shown instead.
                     if (ValidateJobWorkRecords() == true && IsSaved == false)
                     {
-                        ShowResultView(0);
+                        IntSaveStateYesNo(0);
                     }
                     else
                     {

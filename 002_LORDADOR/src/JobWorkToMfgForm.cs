@@ -170,7 +170,7 @@ namespace LORDADOR
             InitializeDataTables();
             InstanceHolder17512.SetRowCount(ErrorListView, defaultColumnWidth);
             // The controls are disabled or enabled before the data load starts.
-            SetControlsEnabled(ConstantLookup.ConstantLookup2(1443492) != 0);
+            HwndPanelValidate(ConstantLookup.ConstantLookup2(1443492) != 0);
             LoadJobWorkData();
         }
 
@@ -244,7 +244,7 @@ namespace LORDADOR
             serialCounter += ConstantLookup.ConstantLookup2(1443904);
             SingletonHolder28912.FormatRange(this.worksheet.Ranges[string.Format(StringTable.LookupString(166713), serialCounter)]);
             this.worksheet.SetRangeDataFormat(string.Format(StringTable.LookupString(293706), defaultColumnWidth), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1443908), null);
-            FormatColumnRange(string.Format(StringTable.LookupString(1190843), defaultColumnWidth));
+            SetNumberFormat(string.Format(StringTable.LookupString(1190843), defaultColumnWidth));
             string errorRange = string.Concat(Singleton3976.GetColumnName(ErrorListView), StringTable.LookupString(293701), Singleton3976.GetColumnName(ErrorListView), defaultColumnWidth);
             this.worksheet.SetRangeDataFormat(errorRange, (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1443932), null);
         }
@@ -366,29 +366,29 @@ namespace LORDADOR
             StatusBar.SetMessage(StringTable.LookupString(52926));
             // Controls stay disabled while records are imported and checked. Only the summary path
             // turns them back on.
-            SetControlsEnabled(ConstantLookup.ConstantLookup2(1444064) != 0);
+            HwndPanelValidate(ConstantLookup.ConstantLookup2(1444064) != 0);
             TidyGlacier.ClearErrors(ErrorListView);
             ImportWorksheetRecords();
             // A null list is treated the same as an empty one and leads to the information
             // message.
             if (jobWorkItems != null && jobWorkItems.Count() > ConstantLookup.ConstantLookup2(1444068))
             {
-                // When ValidateJobWorkRecords returns true, the errors are shown. Saved data skips
-                // validation and goes straight to the summary path.
+                // When ValidateJobWorkRecords returns true, the rows are saved. Rows with listed
+                // errors (IsSaved) skip validation and go to the error path.
                 if (!IsSaved && ValidateJobWorkRecords())
                 {
-                    ShowValidationErrors(ConstantLookup.ConstantLookup2(1444072));
+                    IntSaveStateYesNo(ConstantLookup.ConstantLookup2(1444072));
                 }
                 else
                 {
-                    // This is the path with rows and no errors shown. It counts the errors left on
-                    // the sheet, re-enables the controls and returns early.
+                    // The error path: it counts the errors left on the sheet, shows the error list
+                    // and returns early.
                     StatusBar.Stop();
                     InstanceHolder17512.SetRowCount(ErrorListView, Singleton2945.CountErrors(this.worksheet));
                     ProcessButton.Enabled = ConstantLookup.ConstantLookup2(1444076) != 0;
                     statusLink.Text = StringTable.LookupString(294067);
                     InstanceHolder26113.RefreshErrors(ErrorListView);
-                    SetControlsEnabled(ConstantLookup.ConstantLookup2(1444080) != 0);
+                    HwndPanelValidate(ConstantLookup.ConstantLookup2(1444080) != 0);
                     return;
                 }
             }

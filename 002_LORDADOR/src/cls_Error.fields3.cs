@@ -16,3 +16,16 @@ namespace LORDADOR
         public string Value { get; set; }
     }
 }
+
+namespace LORDADOR
+{
+    public partial class cls_Error
+    {
+        /// <summary>
+        /// JobWorkToMfgForm.2 marks, for each message shown, the cells of every error with the same
+        /// GSTIN value; its twin Frm_JWToMFNew.3 marks those with the same Description, the value its
+        /// compiled selector reads as ErrorMessage. So this is ErrorMessage under that caller's name.
+        /// </summary>
+        public string GSTIN { get { return ErrorMessage; } set { ErrorMessage = value; } }
+    }
+}

@@ -5,6 +5,15 @@ namespace Singletons
     /// </summary>
     public static class WindowParser
     {
+        /// <summary>
+        /// JobWorkToMfgForm's close step (frmInstance.set_Null_To_Form_Object(this) after IsOpenForm
+        /// is reset), where Frm_JobWorkMaster's close button resets IsOpenForm and calls gtzr.
+        /// </summary>
+        public static void set_Null_To_Form_Object(System.Windows.Forms.Form form)
+        {
+            form.Close();
+        }
+
         public static void Apply(System.Windows.Forms.Form form)
         {
             form.Close();
