@@ -5,7 +5,6 @@ namespace LORDADOR
     partial class Frm_JWToMFNew
     {
         private global::GSTBLL.PartyMaster_BLL cwag;
-        private global::System.Collections.Generic.List<global::LORDADOR.cls_JobWork_To_Mfg> cwak;
         private global::GSTBLL.gst_jobwork_to_mfgmaster_BLL cwal;
         private global::GSTBLL.gst_jobwork_to_mfgmaster_BLL jobwork_to_mfg_BLL;
     }

@@ -29,3 +29,16 @@ namespace LORDADOR
         public string GSTIN { get { return ErrorMessage; } set { ErrorMessage = value; } }
     }
 }
+
+namespace LORDADOR
+{
+    public partial class cls_Error
+    {
+        /// <summary>
+        /// Frm_JWToMFNew.3 groups its errors by Description and shows one message per group; the
+        /// compiled selector of that grouping (Frm_JWToMFNew.JobWorkNewSelectors.GetErrorMessage) reads
+        /// ErrorMessage. So this is ErrorMessage under that caller's name.
+        /// </summary>
+        public string Description { get { return ErrorMessage; } set { ErrorMessage = value; } }
+    }
+}
