@@ -63,4 +63,90 @@ namespace Singletons
             return item.TaxableValue;
         }
     }
+
+    // JobWorkToMfgForm's save of its rows (IntSaveStateYesNo, waiting part .2.Save) starts and ends with the
+    // same steps, in the same order, as Frm_JWToMFNew.3's plain SaveJobWorkEntries: the row's Row_Id, the two
+    // ids, the period (both forms keep _Fyear as the month and _Monthid as the quarter), then AddNewRow,
+    // AcceptRow and one Update. Each class below is that one call under the name the save uses.
+
+    /// <summary>Sets GSTEntity.gst_jobwork_to_mfgmaster.Row_Id.</summary>
+    public static class Marker167
+    {
+        public static void Set(GSTEntity.gst_jobwork_to_mfgmaster entity, long value)
+        {
+            entity.Row_Id = value;
+        }
+    }
+
+    /// <summary>Reads LORDADOR.cls_JobWork_To_Mfg.Row_Id.</summary>
+    public static class Marker375
+    {
+        public static long Read(LORDADOR.cls_JobWork_To_Mfg item)
+        {
+            return item.Row_Id;
+        }
+    }
+
+    /// <summary>Sets GSTEntity.gst_jobwork_to_mfgmaster.Company_Code (the form's first id).</summary>
+    public static class Token377
+    {
+        public static void Set(GSTEntity.gst_jobwork_to_mfgmaster entity, long value)
+        {
+            entity.Company_Code = value;
+        }
+    }
+
+    /// <summary>Sets GSTEntity.gst_jobwork_to_mfgmaster.Record_Id (the form's second id).</summary>
+    public static class Token1694
+    {
+        public static void Set(GSTEntity.gst_jobwork_to_mfgmaster entity, long value)
+        {
+            entity.Record_Id = value;
+        }
+    }
+
+    /// <summary>Sets GSTEntity.gst_jobwork_to_mfgmaster.Return_Month.</summary>
+    public static class SingletonHolder39117
+    {
+        public static void Set(GSTEntity.gst_jobwork_to_mfgmaster entity, int value)
+        {
+            entity.Return_Month = value;
+        }
+    }
+
+    /// <summary>Sets GSTEntity.gst_jobwork_to_mfgmaster.Quarter.</summary>
+    public static class SingletonHolder18318
+    {
+        public static void Set(GSTEntity.gst_jobwork_to_mfgmaster entity, int value)
+        {
+            entity.Quarter = value;
+        }
+    }
+
+    /// <summary>Calls GSTBLL.gst_jobwork_to_mfgmaster_BLL.AddNewRow().</summary>
+    public static class Token1614
+    {
+        public static void Invoke(GSTBLL.gst_jobwork_to_mfgmaster_BLL bll)
+        {
+            bll.AddNewRow();
+        }
+    }
+
+    /// <summary>Calls GSTBLL.gst_jobwork_to_mfgmaster_BLL.AcceptRow().</summary>
+    public static class SingletonHolder38317
+    {
+        public static void Invoke(GSTBLL.gst_jobwork_to_mfgmaster_BLL bll)
+        {
+            bll.AcceptRow();
+        }
+    }
+
+    /// <summary>Calls GSTBLL.gst_jobwork_to_mfgmaster_BLL.Update(ref error), the one write of all rows.</summary>
+    public static class SingletonHolder17518
+    {
+        public static bool Save(GSTBLL.gst_jobwork_to_mfgmaster_BLL bll, ref WebtelException.WebtelException error)
+        {
+            return bll.Update(ref error);
+        }
+    }
 }
