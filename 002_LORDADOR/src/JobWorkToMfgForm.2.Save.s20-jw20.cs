@@ -1,7 +1,7 @@
 // JobWorkToMfgForm's save of the checked rows (IntSaveStateYesNo), moved unchanged from part .2 (only
 // "private" became "partial", declared in JobWorkToMfgForm.s20-jw20.cs, so that while this part waits a
 // call to it does nothing). It waits for the gst_jobwork_to_mfgmaster setters under names that no other
-// caller settles (Marker167 ... SingletonHolder17518), ReportSaver (the ITC-04 file export) and
+// caller settles (InstanceHolder41112 ... Token369), ReportSaver (the ITC-04 file export) and
 // frm_ReturnSummaryITC04's set-up (InstanceHolder39415).
 using GSTBLL;
 using GSTEntity;
