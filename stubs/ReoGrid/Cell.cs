@@ -55,6 +55,8 @@ namespace unvell.ReoGrid
         public RangeStyle Style => new RangeStyle(sheet, PositionAsRange);
 
         public bool IsMergedCell => rowspan > 1 || colspan > 1;
+        /// <summary>The rows that the cell's merged block spans (1 for a plain cell).</summary>
+        public int Rowspan => rowspan;
         internal bool IsHiddenByMerge => mergedInto.Row >= 0;
 
         public override string ToString() => Address;

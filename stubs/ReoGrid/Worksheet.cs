@@ -531,6 +531,10 @@ namespace unvell.ReoGrid
             return filter;
         }
 
+        /// <summary>The column filter under the name that the GSTR-4 settled-invoice view calls (same arguments).</summary>
+        public AutoColumnFilter EnableColumnFilter(string startColumn, string endColumn, int titleRows = 0, AutoColumnFilterUI ui = AutoColumnFilterUI.DropdownButtonAndPanel)
+            => CreateColumnFilter(startColumn, endColumn, titleRows, ui);
+
         public override string ToString() => Name;
 
         #region events
