@@ -40,7 +40,7 @@ namespace LORDADOR
             }
         }
 
-        private void CommitGridEdits(object sender, EventArgs e)
+        partial void CommitGridEdits(object sender, EventArgs e)
         {
             // Pushes a pending edit into the cell straight away instead of waiting for the cell to
             // lose focus. Nothing happens when the cell has no pending edit.
@@ -50,14 +50,14 @@ namespace LORDADOR
             }
         }
 
-        private void HandleDataError(object sender, System.Windows.Forms.DataGridViewDataErrorEventArgs e)
+        partial void HandleDataError(object sender, System.Windows.Forms.DataGridViewDataErrorEventArgs e)
         {
             // The grid does not raise the exception for a value it cannot format or parse, such as
             // a combo value missing from the cell's Items.
             e.ThrowException = false;
         }
 
-        private void HandleCellClick(object sender, DataGridViewCellEventArgs e)
+        partial void HandleCellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex == ((int)enmRegister.colSuggestion))
             {
@@ -84,7 +84,7 @@ namespace LORDADOR
             }
         }
 
-        private void HandleGridScroll(object sender, System.Windows.Forms.ScrollEventArgs e)
+        partial void HandleGridScroll(object sender, System.Windows.Forms.ScrollEventArgs e)
         {
             if (returnGrid.FirstDisplayedScrollingRowIndex > 0)
             {
@@ -94,7 +94,7 @@ namespace LORDADOR
             }
         }
 
-        private void AddPartyAndReload(object sender, EventArgs e)
+        partial void AddPartyAndReload(object sender, EventArgs e)
         {
             Frm_UndefinedParty fm = new Frm_UndefinedParty();
             fm.FillData(selectedMasterId, selectedDetailId, pageSize, pageIndex, GSTUtility.TransactionType.DebitCredit);
@@ -114,7 +114,7 @@ namespace LORDADOR
             }
         }
 
-        private void ApplyGroupSelection(object sender, EventArgs e)
+        partial void ApplyGroupSelection(object sender, EventArgs e)
         {
             FrmSelect2AOption objfrm = new FrmSelect2AOption();
             objfrm.ShowGroup = 1;
@@ -199,7 +199,7 @@ namespace LORDADOR
             return bolSuccess;
         }
 
-        private void HandleCloseClick(object sender, EventArgs e)
+        partial void HandleCloseClick(object sender, EventArgs e)
         {
             this.Close();
         }
@@ -400,7 +400,7 @@ namespace LORDADOR
             }
         }
 
-        private void HandleRefreshClick(object sender, EventArgs e)
+        partial void HandleRefreshClick(object sender, EventArgs e)
         {
             // Row locks are refreshed before the filter index is reset to 0.
             UpdateRowLocks();

@@ -21,7 +21,7 @@ namespace LORDADOR
         /// blank spacer column, then visible return columns. Each row is written in that same
         /// order, so the data cells line up under the headers.
         /// </summary>
-        private void ExportToExcel(object sender, EventArgs e)
+        partial void ExportToExcel(object sender, EventArgs e)
         {
             MSExcel msExcel = Utility.CreateExcel(Utility.FileFormat.xlsx);
 
@@ -199,7 +199,7 @@ namespace LORDADOR
         /// from both grids. Both grids are indexed by the same row number, so they must hold the
         /// same rows in the same order.
         /// </summary>
-        private void HandleCellEdit(object sender, DataGridViewCellEventArgs e)
+        partial void HandleCellEdit(object sender, DataGridViewCellEventArgs e)
         {
             // The dirty flag is set on every edit, even when no pairing follows.
             isDirty = true;
@@ -330,7 +330,7 @@ namespace LORDADOR
         /// isBusy is not cleared here. Row 0 can never be picked, because a csho of 0 marks "no
         /// pick" and the edit handler requires csho &gt; 0.
         /// </summary>
-        private void HandleCellClick2(object sender, DataGridViewCellEventArgs e)
+        partial void HandleCellClick2(object sender, DataGridViewCellEventArgs e)
         {
             csho = 0;
             if (e.RowIndex > 0)

@@ -10,7 +10,7 @@ namespace LORDADOR
 {
 	public partial class FrmGSTR4DrCrComparisonNew : Form
 	{
-		private void OnRefreshRequested2(object sender, EventArgs e)
+		partial void OnRefreshRequested2(object sender, EventArgs e)
 		{
 			// Captions are rebuilt only when this call reports true. They then use the code it
 			// supplies instead of one read from the grid.

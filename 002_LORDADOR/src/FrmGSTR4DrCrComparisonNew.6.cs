@@ -51,7 +51,7 @@ namespace LORDADOR
             // Any unlisted code gets a white cell.
             return NPOI.SS.UserModel.IndexedColors.White;
         }
-        private void OnFormLoad(object sender, EventArgs e)
+        partial void OnFormLoad(object sender, EventArgs e)
         {
 
             // CodeList now refers to the same list object as the global one, so changes through
@@ -61,7 +61,7 @@ namespace LORDADOR
             ApplySelectedRows(CodeList);
             SelectedFilterIndex = 0;
         }
-        private void OnGridScroll(object a, ScrollEventArgs b)
+        partial void OnGridScroll(object a, ScrollEventArgs b)
         {
             // The return grid follows only once the purchase grid's first visible row is past 5.
             // Until then the two scroll independently.
@@ -83,7 +83,7 @@ namespace LORDADOR
                 }
             }
         }
-        private void OnSearchKeyDown(object sender, KeyEventArgs e)
+        partial void OnSearchKeyDown(object sender, KeyEventArgs e)
         {
             // Runs on every key press, so the highlight follows the text as it is typed.
             HighlightNextMatch();

@@ -295,7 +295,7 @@ namespace LORDADOR
             Singleton2493.SetTabIndex(exportGridButton, ConstantLookup.ConstantLookup2(1353316));
             ComboLoader.SetText(exportGridButton, StringTable.LookupString(53393));
             SelfInstanceHolder289.SetUseVisualStyleBackColor(exportGridButton, ConstantLookup.ConstantLookup2(1353320) != 0);
-            InstanceHolder0306.AddClick(exportGridButton, new EventHandler(ExportToExcel));
+            InstanceHolder0306.AddClick(exportGridButton, new EventHandler((sender, e) => ExportToExcel(sender, e)));
 
             // settledNotesButton
             Singleton2673.SetLocation(settledNotesButton, new Point(ConstantLookup.ConstantLookup2(1353324), ConstantLookup.ConstantLookup2(1353328)));
@@ -304,7 +304,7 @@ namespace LORDADOR
             Singleton2493.SetTabIndex(settledNotesButton, ConstantLookup.ConstantLookup2(1353340));
             ComboLoader.SetText(settledNotesButton, StringTable.LookupString(1039971));
             SelfInstanceHolder289.SetUseVisualStyleBackColor(settledNotesButton, ConstantLookup.ConstantLookup2(1353344) != 0);
-            InstanceHolder0306.AddClick(settledNotesButton, new EventHandler(OnSettledCdnDialogClosed));
+            InstanceHolder0306.AddClick(settledNotesButton, new EventHandler((sender, e) => OnSettledCdnDialogClosed(sender, e)));
 
             // addPartyButton
             Singleton2673.SetLocation(addPartyButton, new Point(ConstantLookup.ConstantLookup2(1353348), ConstantLookup.ConstantLookup2(1353352)));
@@ -314,7 +314,7 @@ namespace LORDADOR
             ComboLoader.SetText(addPartyButton, StringTable.LookupString(1070799));
             SelfInstanceHolder289.SetUseVisualStyleBackColor(addPartyButton, ConstantLookup.ConstantLookup2(1353368) != 0);
             SingletonHolder3259.SetVisible(addPartyButton, ConstantLookup.ConstantLookup2(1353372) != 0);
-            InstanceHolder0306.AddClick(addPartyButton, new EventHandler(AddPartyAndReload));
+            InstanceHolder0306.AddClick(addPartyButton, new EventHandler((sender, e) => AddPartyAndReload(sender, e)));
 
             // applyButton
             Singleton2673.SetLocation(applyButton, new Point(ConstantLookup.ConstantLookup2(1353376), ConstantLookup.ConstantLookup2(1353380)));
@@ -323,7 +323,7 @@ namespace LORDADOR
             Singleton2493.SetTabIndex(applyButton, ConstantLookup.ConstantLookup2(1353392));
             ComboLoader.SetText(applyButton, StringTable.LookupString(617950));
             SelfInstanceHolder289.SetUseVisualStyleBackColor(applyButton, ConstantLookup.ConstantLookup2(1353396) != 0);
-            InstanceHolder0306.AddClick(applyButton, new EventHandler(ApplyGroupSelection));
+            InstanceHolder0306.AddClick(applyButton, new EventHandler((sender, e) => ApplyGroupSelection(sender, e)));
 
             // clearButton
             Singleton2673.SetLocation(clearButton, new Point(ConstantLookup.ConstantLookup2(1353400), ConstantLookup.ConstantLookup2(1353404)));
@@ -332,7 +332,7 @@ namespace LORDADOR
             Singleton2493.SetTabIndex(clearButton, ConstantLookup.ConstantLookup2(1353416));
             ComboLoader.SetText(clearButton, StringTable.LookupString(53425));
             SelfInstanceHolder289.SetUseVisualStyleBackColor(clearButton, ConstantLookup.ConstantLookup2(1353420) != 0);
-            InstanceHolder0306.AddClick(clearButton, new EventHandler(HandleCloseClick));
+            InstanceHolder0306.AddClick(clearButton, new EventHandler((sender, e) => HandleCloseClick(sender, e)));
 
             // reloadButton
             Singleton2673.SetLocation(reloadButton, new Point(ConstantLookup.ConstantLookup2(1353424), ConstantLookup.ConstantLookup2(1353428)));
@@ -341,7 +341,7 @@ namespace LORDADOR
             Singleton2493.SetTabIndex(reloadButton, ConstantLookup.ConstantLookup2(1353440));
             ComboLoader.SetText(reloadButton, StringTable.LookupString(300841));
             SelfInstanceHolder289.SetUseVisualStyleBackColor(reloadButton, ConstantLookup.ConstantLookup2(1353444) != 0);
-            InstanceHolder0306.AddClick(reloadButton, new EventHandler(OnRefreshRequested));
+            InstanceHolder0306.AddClick(reloadButton, new EventHandler((sender, e) => OnRefreshRequested(sender, e)));
 
             // statusLabel
             Singleton3033.SetAnchor(statusLabel, (AnchorStyles)ConstantLookup.ConstantLookup2(1353448));
@@ -353,7 +353,7 @@ namespace LORDADOR
             Singleton0293.SetSize(statusLabel, new Size(ConstantLookup.ConstantLookup2(1353484), ConstantLookup.ConstantLookup2(1353488)));
             Singleton2493.SetTabIndex(statusLabel, ConstantLookup.ConstantLookup2(1353492));
             ComboLoader.SetText(statusLabel, StringTable.LookupString(434609));
-            InstanceHolder0306.AddClick(statusLabel, new EventHandler(OnSixthFilterChanged));
+            InstanceHolder0306.AddClick(statusLabel, new EventHandler((sender, e) => OnSixthFilterChanged(sender, e)));
 
             // refreshButton
             InstanceHolder3458.SetBackColor(refreshButton, Singleton1214.FromRgb(ConstantLookup.ConstantLookup2(1353496), ConstantLookup.ConstantLookup2(1353500), ConstantLookup.ConstantLookup2(1353504)));
@@ -366,7 +366,7 @@ namespace LORDADOR
             Singleton0293.SetSize(refreshButton, new Size(ConstantLookup.ConstantLookup2(1353552), ConstantLookup.ConstantLookup2(1353556)));
             Singleton2493.SetTabIndex(refreshButton, ConstantLookup.ConstantLookup2(1353560));
             SelfInstanceHolder289.SetUseVisualStyleBackColor(refreshButton, ConstantLookup.ConstantLookup2(1353564) != 0);
-            InstanceHolder0306.AddClick(refreshButton, new EventHandler(OnSixthFilterChanged));
+            InstanceHolder0306.AddClick(refreshButton, new EventHandler((sender, e) => OnSixthFilterChanged(sender, e)));
 
             // filterGroup
             Holder235.Add(Holder253.GetControls(filterGroup), layoutPanel);
@@ -428,7 +428,7 @@ namespace LORDADOR
             Singleton0293.SetSize(fromDateButton, new Size(ConstantLookup.ConstantLookup2(1353928), ConstantLookup.ConstantLookup2(1353932)));
             Singleton2493.SetTabIndex(fromDateButton, ConstantLookup.ConstantLookup2(1353936));
             SelfInstanceHolder289.SetUseVisualStyleBackColor(fromDateButton, ConstantLookup.ConstantLookup2(1353940) != 0);
-            InstanceHolder0306.AddClick(fromDateButton, new EventHandler(HandleRefreshClick));
+            InstanceHolder0306.AddClick(fromDateButton, new EventHandler((sender, e) => HandleRefreshClick(sender, e)));
 
             // footerLabel
             Singleton3033.SetAnchor(footerLabel, (AnchorStyles)ConstantLookup.ConstantLookup2(1353944));
@@ -439,7 +439,7 @@ namespace LORDADOR
             Singleton0293.SetSize(footerLabel, new Size(ConstantLookup.ConstantLookup2(1353976), ConstantLookup.ConstantLookup2(1353980)));
             Singleton2493.SetTabIndex(footerLabel, ConstantLookup.ConstantLookup2(1353984));
             ComboLoader.SetText(footerLabel, StringTable.LookupString(531990));
-            InstanceHolder0306.AddClick(footerLabel, new EventHandler(OnFormLoad));
+            InstanceHolder0306.AddClick(footerLabel, new EventHandler((sender, e) => OnFormLoad(sender, e)));
 
             // gstinFilterButton
             InstanceHolder3458.SetBackColor(gstinFilterButton, Singleton3774.GetColor());
@@ -452,7 +452,7 @@ namespace LORDADOR
             Singleton0293.SetSize(gstinFilterButton, new Size(ConstantLookup.ConstantLookup2(1354020), ConstantLookup.ConstantLookup2(1354024)));
             Singleton2493.SetTabIndex(gstinFilterButton, ConstantLookup.ConstantLookup2(1354028));
             SelfInstanceHolder289.SetUseVisualStyleBackColor(gstinFilterButton, ConstantLookup.ConstantLookup2(1354032) != 0);
-            InstanceHolder0306.AddClick(gstinFilterButton, new EventHandler(OnFirstFilterChanged));
+            InstanceHolder0306.AddClick(gstinFilterButton, new EventHandler((sender, e) => OnFirstFilterChanged(sender, e)));
 
             // saveButton
             InstanceHolder3458.SetBackColor(saveButton, SingletonHolder2695.GetColor());
@@ -465,7 +465,7 @@ namespace LORDADOR
             Singleton0293.SetSize(saveButton, new Size(ConstantLookup.ConstantLookup2(1354068), ConstantLookup.ConstantLookup2(1354072)));
             Singleton2493.SetTabIndex(saveButton, ConstantLookup.ConstantLookup2(1354076));
             SelfInstanceHolder289.SetUseVisualStyleBackColor(saveButton, ConstantLookup.ConstantLookup2(1354080) != 0);
-            InstanceHolder0306.AddClick(saveButton, new EventHandler(OnFormLoad));
+            InstanceHolder0306.AddClick(saveButton, new EventHandler((sender, e) => OnFormLoad(sender, e)));
 
             // fromDateLabel
             Singleton3033.SetAnchor(fromDateLabel, (AnchorStyles)ConstantLookup.ConstantLookup2(1354084));
@@ -476,7 +476,7 @@ namespace LORDADOR
             Singleton0293.SetSize(fromDateLabel, new Size(ConstantLookup.ConstantLookup2(1354116), ConstantLookup.ConstantLookup2(1354120)));
             Singleton2493.SetTabIndex(fromDateLabel, ConstantLookup.ConstantLookup2(1354124));
             ComboLoader.SetText(fromDateLabel, StringTable.LookupString(434266));
-            InstanceHolder0306.AddClick(fromDateLabel, new EventHandler(HandleRefreshClick));
+            InstanceHolder0306.AddClick(fromDateLabel, new EventHandler((sender, e) => HandleRefreshClick(sender, e)));
 
             // typeFilterButton
             InstanceHolder3458.SetBackColor(typeFilterButton, SharedHolder092.GetColor());
@@ -489,7 +489,7 @@ namespace LORDADOR
             Singleton0293.SetSize(typeFilterButton, new Size(ConstantLookup.ConstantLookup2(1354160), ConstantLookup.ConstantLookup2(1354164)));
             Singleton2493.SetTabIndex(typeFilterButton, ConstantLookup.ConstantLookup2(1354168));
             SelfInstanceHolder289.SetUseVisualStyleBackColor(typeFilterButton, ConstantLookup.ConstantLookup2(1354172) != 0);
-            InstanceHolder0306.AddClick(typeFilterButton, new EventHandler(OnThirdFilterChanged));
+            InstanceHolder0306.AddClick(typeFilterButton, new EventHandler((sender, e) => OnThirdFilterChanged(sender, e)));
 
             // gstinFilterLabel
             Singleton3033.SetAnchor(gstinFilterLabel, (AnchorStyles)ConstantLookup.ConstantLookup2(1354176));
@@ -500,7 +500,7 @@ namespace LORDADOR
             Singleton0293.SetSize(gstinFilterLabel, new Size(ConstantLookup.ConstantLookup2(1354208), ConstantLookup.ConstantLookup2(1354212)));
             Singleton2493.SetTabIndex(gstinFilterLabel, ConstantLookup.ConstantLookup2(1354216));
             ComboLoader.SetText(gstinFilterLabel, StringTable.LookupString(434339));
-            InstanceHolder0306.AddClick(gstinFilterLabel, new EventHandler(OnFirstFilterChanged));
+            InstanceHolder0306.AddClick(gstinFilterLabel, new EventHandler((sender, e) => OnFirstFilterChanged(sender, e)));
 
             // partyFilterLabel
             Singleton3033.SetAnchor(partyFilterLabel, (AnchorStyles)ConstantLookup.ConstantLookup2(1354220));
@@ -511,7 +511,7 @@ namespace LORDADOR
             Singleton0293.SetSize(partyFilterLabel, new Size(ConstantLookup.ConstantLookup2(1354252), ConstantLookup.ConstantLookup2(1354256)));
             Singleton2493.SetTabIndex(partyFilterLabel, ConstantLookup.ConstantLookup2(1354260));
             ComboLoader.SetText(partyFilterLabel, StringTable.LookupString(108518));
-            InstanceHolder0306.AddClick(partyFilterLabel, new EventHandler(OnFifthFilterChanged));
+            InstanceHolder0306.AddClick(partyFilterLabel, new EventHandler((sender, e) => OnFifthFilterChanged(sender, e)));
 
             // toDateButton
             InstanceHolder3458.SetBackColor(toDateButton, SingletonHolder05217.GetColor());
@@ -524,7 +524,7 @@ namespace LORDADOR
             Singleton0293.SetSize(toDateButton, new Size(ConstantLookup.ConstantLookup2(1354296), ConstantLookup.ConstantLookup2(1354300)));
             Singleton2493.SetTabIndex(toDateButton, ConstantLookup.ConstantLookup2(1354304));
             SelfInstanceHolder289.SetUseVisualStyleBackColor(toDateButton, ConstantLookup.ConstantLookup2(1354308) != 0);
-            InstanceHolder0306.AddClick(toDateButton, new EventHandler(OnSecondFilterChanged));
+            InstanceHolder0306.AddClick(toDateButton, new EventHandler((sender, e) => OnSecondFilterChanged(sender, e)));
 
             // documentFilterLabel
             Singleton3033.SetAnchor(documentFilterLabel, (AnchorStyles)ConstantLookup.ConstantLookup2(1354312));
@@ -535,7 +535,7 @@ namespace LORDADOR
             Singleton0293.SetSize(documentFilterLabel, new Size(ConstantLookup.ConstantLookup2(1354344), ConstantLookup.ConstantLookup2(1354348)));
             Singleton2493.SetTabIndex(documentFilterLabel, ConstantLookup.ConstantLookup2(1354352));
             ComboLoader.SetText(documentFilterLabel, StringTable.LookupString(532056));
-            InstanceHolder0306.AddClick(documentFilterLabel, new EventHandler(OnFourthFilterChanged));
+            InstanceHolder0306.AddClick(documentFilterLabel, new EventHandler((sender, e) => OnFourthFilterChanged(sender, e)));
 
             // documentFilterButton
             InstanceHolder3458.SetBackColor(documentFilterButton, Singleton1214.FromRgb(ConstantLookup.ConstantLookup2(1354356), ConstantLookup.ConstantLookup2(1354360), ConstantLookup.ConstantLookup2(1354364)));
@@ -548,7 +548,7 @@ namespace LORDADOR
             Singleton0293.SetSize(documentFilterButton, new Size(ConstantLookup.ConstantLookup2(1354412), ConstantLookup.ConstantLookup2(1354416)));
             Singleton2493.SetTabIndex(documentFilterButton, ConstantLookup.ConstantLookup2(1354420));
             SelfInstanceHolder289.SetUseVisualStyleBackColor(documentFilterButton, ConstantLookup.ConstantLookup2(1354424) != 0);
-            InstanceHolder0306.AddClick(documentFilterButton, new EventHandler(OnFourthFilterChanged));
+            InstanceHolder0306.AddClick(documentFilterButton, new EventHandler((sender, e) => OnFourthFilterChanged(sender, e)));
 
             // toDateLabel
             Singleton3033.SetAnchor(toDateLabel, (AnchorStyles)ConstantLookup.ConstantLookup2(1354428));
@@ -559,7 +559,7 @@ namespace LORDADOR
             Singleton0293.SetSize(toDateLabel, new Size(ConstantLookup.ConstantLookup2(1354460), ConstantLookup.ConstantLookup2(1354464)));
             Singleton2493.SetTabIndex(toDateLabel, ConstantLookup.ConstantLookup2(1354468));
             ComboLoader.SetText(toDateLabel, StringTable.LookupString(434176));
-            InstanceHolder0306.AddClick(toDateLabel, new EventHandler(OnSecondFilterChanged));
+            InstanceHolder0306.AddClick(toDateLabel, new EventHandler((sender, e) => OnSecondFilterChanged(sender, e)));
 
             // typeFilterLabel
             Singleton3033.SetAnchor(typeFilterLabel, (AnchorStyles)ConstantLookup.ConstantLookup2(1354472));
@@ -570,7 +570,7 @@ namespace LORDADOR
             Singleton0293.SetSize(typeFilterLabel, new Size(ConstantLookup.ConstantLookup2(1354504), ConstantLookup.ConstantLookup2(1354508)));
             Singleton2493.SetTabIndex(typeFilterLabel, ConstantLookup.ConstantLookup2(1354512));
             ComboLoader.SetText(typeFilterLabel, StringTable.LookupString(532155));
-            InstanceHolder0306.AddClick(typeFilterLabel, new EventHandler(OnThirdFilterChanged));
+            InstanceHolder0306.AddClick(typeFilterLabel, new EventHandler((sender, e) => OnThirdFilterChanged(sender, e)));
 
             // partyFilterButton
             InstanceHolder3458.SetBackColor(partyFilterButton, Sentinel245.GetColor());
@@ -583,7 +583,7 @@ namespace LORDADOR
             Singleton0293.SetSize(partyFilterButton, new Size(ConstantLookup.ConstantLookup2(1354548), ConstantLookup.ConstantLookup2(1354552)));
             Singleton2493.SetTabIndex(partyFilterButton, ConstantLookup.ConstantLookup2(1354556));
             SelfInstanceHolder289.SetUseVisualStyleBackColor(partyFilterButton, ConstantLookup.ConstantLookup2(1354560) != 0);
-            InstanceHolder0306.AddClick(partyFilterButton, new EventHandler(OnFifthFilterChanged));
+            InstanceHolder0306.AddClick(partyFilterButton, new EventHandler((sender, e) => OnFifthFilterChanged(sender, e)));
 
             // gridGroup
             Holder235.Add(Holder253.GetControls(gridGroup), searchGroup);
@@ -644,7 +644,7 @@ namespace LORDADOR
             Marker3573.Apply(searchTextBox, ConstantLookup.ConstantLookup2(1354688) != 0);
             Singleton0293.SetSize(searchTextBox, new Size(ConstantLookup.ConstantLookup2(1354692), ConstantLookup.ConstantLookup2(1354696)));
             Singleton2493.SetTabIndex(searchTextBox, ConstantLookup.ConstantLookup2(1354700));
-            Singleton3295.AddKeyDown(searchTextBox, new KeyEventHandler(OnSearchKeyDown));
+            Singleton3295.AddKeyDown(searchTextBox, new KeyEventHandler((sender, e) => OnSearchKeyDown(sender, e)));
 
             // allRadio
             Tag283.SetAutoSize(allRadio, ConstantLookup.ConstantLookup2(1354704) != 0);
@@ -727,10 +727,10 @@ namespace LORDADOR
             Sentinel0322.Apply(purchaseGrid, ConstantLookup.ConstantLookup2(1354976) != 0);
             Singleton0293.SetSize(purchaseGrid, new Size(ConstantLookup.ConstantLookup2(1354980), ConstantLookup.ConstantLookup2(1354984)));
             Singleton2493.SetTabIndex(purchaseGrid, ConstantLookup.ConstantLookup2(1354988));
-            InstanceHolder18215.AddHandler(purchaseGrid, new DataGridViewCellEventHandler(HandleGridCellClick));
-            Token3404.AddHandler(purchaseGrid, new DataGridViewCellEventHandler(HandleCellEdit));
+            InstanceHolder18215.AddHandler(purchaseGrid, new DataGridViewCellEventHandler((sender, e) => HandleGridCellClick(sender, e)));
+            Token3404.AddHandler(purchaseGrid, new DataGridViewCellEventHandler((sender, e) => HandleCellEdit(sender, e)));
             Sentinel2942.AddHandler(purchaseGrid, new DataGridViewCellMouseEventHandler(HandleCellMouseUp));
-            InstanceHolder3918.AddScroll(purchaseGrid, new ScrollEventHandler(OnGridScroll));
+            InstanceHolder3918.AddScroll(purchaseGrid, new ScrollEventHandler((sender, e) => OnGridScroll(sender, e)));
 
             // purchase grid columns
             InstanceHolder35512.SetHeaderText(gridColumn19, StringTable.LookupString(533748));
@@ -826,13 +826,13 @@ namespace LORDADOR
             Sentinel0322.Apply(returnGrid, ConstantLookup.ConstantLookup2(1355212) != 0);
             Singleton0293.SetSize(returnGrid, new Size(ConstantLookup.ConstantLookup2(1355216), ConstantLookup.ConstantLookup2(1355220)));
             Singleton2493.SetTabIndex(returnGrid, ConstantLookup.ConstantLookup2(1355224));
-            InstanceHolder18215.AddHandler(returnGrid, new DataGridViewCellEventHandler(HandleCellClick2));
-            Token3404.AddHandler(returnGrid, new DataGridViewCellEventHandler(OnComparisonCellChanged));
-            InstanceHolder2759.AddHandler(returnGrid, new DataGridViewCellEventHandler(HandleCellClick));
+            InstanceHolder18215.AddHandler(returnGrid, new DataGridViewCellEventHandler((sender, e) => HandleCellClick2(sender, e)));
+            Token3404.AddHandler(returnGrid, new DataGridViewCellEventHandler((sender, e) => OnComparisonCellChanged(sender, e)));
+            InstanceHolder2759.AddHandler(returnGrid, new DataGridViewCellEventHandler((sender, e) => HandleCellClick(sender, e)));
             Sentinel2942.AddHandler(returnGrid, new DataGridViewCellMouseEventHandler(HandleCellMouseDown));
-            Singleton1136.AddHandler(returnGrid, new EventHandler(CommitGridEdits));
-            SingletonHolder0659.AddDataError(returnGrid, new DataGridViewDataErrorEventHandler(HandleDataError));
-            InstanceHolder3918.AddScroll(returnGrid, new ScrollEventHandler(HandleGridScroll));
+            Singleton1136.AddHandler(returnGrid, new EventHandler((sender, e) => CommitGridEdits(sender, e)));
+            SingletonHolder0659.AddDataError(returnGrid, new DataGridViewDataErrorEventHandler((sender, e) => HandleDataError(sender, e)));
+            InstanceHolder3918.AddScroll(returnGrid, new ScrollEventHandler((sender, e) => HandleGridScroll(sender, e)));
 
             // return grid columns
             InstanceHolder35512.SetHeaderText(gridColumn30, StringTable.LookupString(532950));
@@ -933,25 +933,25 @@ namespace LORDADOR
             Singleton1953.SetName(pasteMenuItem, StringTable.LookupString(1070840));
             Singleton1773.SetSize(pasteMenuItem, new Size(ConstantLookup.ConstantLookup2(1355420), ConstantLookup.ConstantLookup2(1355424)));
             Singleton1593.SetText(pasteMenuItem, StringTable.LookupString(1070891));
-            Singleton1413.AddClick(pasteMenuItem, new EventHandler(HandleViewNoteClick));
+            Singleton1413.AddClick(pasteMenuItem, new EventHandler((sender, e) => HandleViewNoteClick(sender, e)));
 
             // selectAllMenuItem
             Singleton1953.SetName(selectAllMenuItem, StringTable.LookupString(1070922));
             Singleton1773.SetSize(selectAllMenuItem, new Size(ConstantLookup.ConstantLookup2(1355428), ConstantLookup.ConstantLookup2(1355432)));
             Singleton1593.SetText(selectAllMenuItem, StringTable.LookupString(1070985));
-            Singleton1413.AddClick(selectAllMenuItem, new EventHandler(HandleGridSelectionChanged));
+            Singleton1413.AddClick(selectAllMenuItem, new EventHandler((sender, e) => HandleGridSelectionChanged(sender, e)));
 
             // deleteMenuItem
             Singleton1953.SetName(deleteMenuItem, StringTable.LookupString(1071020));
             Singleton1773.SetSize(deleteMenuItem, new Size(ConstantLookup.ConstantLookup2(1355436), ConstantLookup.ConstantLookup2(1355440)));
             Singleton1593.SetText(deleteMenuItem, StringTable.LookupString(1071083));
-            Singleton1413.AddClick(deleteMenuItem, new EventHandler(OnRefreshRequested2));
+            Singleton1413.AddClick(deleteMenuItem, new EventHandler((sender, e) => OnRefreshRequested2(sender, e)));
 
             // editMenuItem
             Singleton1953.SetName(editMenuItem, StringTable.LookupString(1067092));
             Singleton1773.SetSize(editMenuItem, new Size(ConstantLookup.ConstantLookup2(1355444), ConstantLookup.ConstantLookup2(1355448)));
             Singleton1593.SetText(editMenuItem, StringTable.LookupString(1071120));
-            Singleton1413.AddClick(editMenuItem, new EventHandler(HandleSearchTaxpayerClick));
+            Singleton1413.AddClick(editMenuItem, new EventHandler((sender, e) => HandleSearchTaxpayerClick(sender, e)));
 
             // filterMenuItem
             Singleton1953.SetName(filterMenuItem, StringTable.LookupString(1071169));
@@ -1083,8 +1083,8 @@ namespace LORDADOR
             Holder235.Add(Holder253.GetFormControls(this), summaryGroup);
             Holder217.SetFormName(this, StringTable.LookupString(1152505));
             ComboLoader.SetText(this, StringTable.LookupString(1068248));
-            SableIslandHolder.AddFormClosing(this, new FormClosingEventHandler(HandleFormClosing));
-            Holder127.AddHandler(this, new EventHandler(HandleFormLoad));
+            SableIslandHolder.AddFormClosing(this, new FormClosingEventHandler((sender, e) => HandleFormClosing(sender, e)));
+            Holder127.AddHandler(this, new EventHandler(ApplyWindowState));
             Holder019.ResumeLayout(summaryGroup, ConstantLookup.ConstantLookup2(1355680) != 0);
             InstanceHolder21510.PerformLayout(summaryGroup);
             Holder019.ResumeLayout(buttonGroup, ConstantLookup.ConstantLookup2(1355684) != 0);

@@ -16,7 +16,7 @@ namespace LORDADOR
     public partial class FrmGSTR4DrCrComparisonNew : System.Windows.Forms.Form
     {
         #region GridView Evnt
-        private void HandleGridSelectionChanged(object a, EventArgs b)
+        partial void HandleGridSelectionChanged(object a, EventArgs b)
         {
             // When the filter applies for the current party, every row is passed through an empty
             // list, so only rows whose GridValue is 6 can stay visible.
@@ -28,7 +28,7 @@ namespace LORDADOR
         }
 
 
-        private void HandleSearchTaxpayerClick(object a, EventArgs b)
+        partial void HandleSearchTaxpayerClick(object a, EventArgs b)
         {
             // Row 0 is never acted on. The check also requires a row chosen since the last reset.
             if (currentRowIndex > 0)
@@ -108,7 +108,7 @@ namespace LORDADOR
             currentRowIndex = 0;
         }
 
-        private void HandleGridCellClick(object a, DataGridViewCellEventArgs b)
+        partial void HandleGridCellClick(object a, DataGridViewCellEventArgs b)
         {
             PendingRowIndex = 0;
             // A PendingRowIndex of 0 means no row is pending, so row 0 cannot be marked.
@@ -127,7 +127,7 @@ namespace LORDADOR
         #endregion GridView Evnt
 
         #region Form Event
-        private void HandleViewNoteClick(object a, EventArgs b)
+        partial void HandleViewNoteClick(object a, EventArgs b)
         {
             if (currentRowIndex > 0)
             {
@@ -186,7 +186,7 @@ namespace LORDADOR
             }
         }
 
-        private void HandleFormClosing(object a, FormClosingEventArgs b)
+        partial void HandleFormClosing(object a, FormClosingEventArgs b)
         {
             // Window settings are applied on close only after an automatic match.
             if (isAutoMatched)

@@ -79,7 +79,9 @@ namespace LORDADOR.Tests
             Row(note, "SrNo", 13L, "PARTY_NAME", 5L, "DocTypeId", 1L, "InvoiceNo", "DN-9", "GSTIN", "07AAACA1111A1Z1", "NoteType", "Debit");
             Row(hsn, "SrNo", 13L, "TaxableVal", 100m);
 
-            FrmGSTR4DrCrComparisonNew form = new FrmGSTR4DrCrComparisonNew();
+            // The layout (.7, built since session 20) stops under the ConstantLookup stand-in at a grid's
+            // ColumnHeadersHeight; the fields are set by then, and the pairing reads no control.
+            FrmGSTR4DrCrComparisonNew form = Cmp20Tests.PartlyConstructed();
             try
             {
                 typeof(FrmGSTR4DrCrComparisonNew).GetField("purchaseDataSet", Private).SetValue(form, books);

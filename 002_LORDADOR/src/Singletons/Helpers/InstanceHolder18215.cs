@@ -12,5 +12,10 @@ namespace Singletons
         {
             dataGridView.CellClick += handler;
         }
+
+        public static void AddHandler(System.Windows.Forms.DataGridView dataGridView, System.Windows.Forms.DataGridViewCellEventHandler handler)
+        {
+            dataGridView.CellClick += handler;
+        }
     }
 }

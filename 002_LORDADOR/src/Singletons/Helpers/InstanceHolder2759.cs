@@ -13,5 +13,10 @@ namespace Singletons
         {
             dataGridView.CellEnter += handler;
         }
+
+        public static void AddHandler(System.Windows.Forms.DataGridView dataGridView, System.Windows.Forms.DataGridViewCellEventHandler handler)
+        {
+            dataGridView.CellEnter += handler;
+        }
     }
 }

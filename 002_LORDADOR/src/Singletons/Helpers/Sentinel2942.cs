@@ -9,5 +9,10 @@ namespace Singletons
         {
             dataGridView.CellMouseClick += handler;
         }
+
+        public static void AddHandler(System.Windows.Forms.DataGridView dataGridView, System.Windows.Forms.DataGridViewCellMouseEventHandler handler)
+        {
+            dataGridView.CellMouseClick += handler;
+        }
     }
 }
