@@ -70,7 +70,7 @@ namespace LORDADOR
                 returnGrid.FirstDisplayedScrollingRowIndex = purchaseGrid.FirstDisplayedScrollingRowIndex;
             }
         }
-        private void ApplyWindowSettings()
+        partial void ApplyWindowSettings()
         {
             // Help and notifications are applied only to an existing main form that has not been
             // disposed.

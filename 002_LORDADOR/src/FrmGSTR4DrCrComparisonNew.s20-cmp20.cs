@@ -37,6 +37,8 @@ namespace LORDADOR
         partial void HandleViewNoteClick(object a, EventArgs b);
         partial void HandleFormClosing(object a, FormClosingEventArgs b);
         partial void OnRefreshRequested2(object sender, EventArgs e);
+        // .6's window settings, which .Event's closing handler applies after an automatic match.
+        partial void ApplyWindowSettings();
 
         // Declared only: the layout joins them, and no file holds them under any name that their control and event
         // show (the six filter labels and buttons, the settled-note and reload buttons, the return grid's CellEndEdit).
