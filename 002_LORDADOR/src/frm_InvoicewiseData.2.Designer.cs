@@ -149,7 +149,7 @@ namespace LORDADOR
             Singletons.Singleton2493.iqdo(this.invoiceListView, Singletons.ConstantLookup.ConstantLookup2(569232));
             Singletons.SingletonHolder1795.jgah(this.invoiceListView, Singletons.ConstantLookup.ConstantLookup2(569236) != 0);
             Singletons.InstanceHolder2976.javb(this.invoiceListView, (System.Windows.Forms.View)(Singletons.ConstantLookup.ConstantLookup2(569240)));
-            Singletons.Token3744.gqxx(this.invoiceListView, new System.EventHandler(this.UpdateHeaderText));
+            this.JoinFormHandlers();
             // 
             // exportButton
             // 
@@ -161,7 +161,7 @@ namespace LORDADOR
             Singletons.Singleton2493.iqdo(this.exportButton, Singletons.ConstantLookup.ConstantLookup2(569264));
             Singletons.ComboLoader.gvhq(this.exportButton, Singletons.StringTable.LookupString(53425));
             Singletons.SelfInstanceHolder289.jmzn(this.exportButton, Singletons.ConstantLookup.ConstantLookup2(569268) != 0);
-            Singletons.InstanceHolder0306.jhuq(this.exportButton, new System.EventHandler(this.OnFormLoad));
+            this.JoinListHandlers();
             // 
             // closeButton
             // 
@@ -173,7 +173,6 @@ namespace LORDADOR
             Singletons.Singleton2493.iqdo(this.closeButton, Singletons.ConstantLookup.ConstantLookup2(569292));
             Singletons.ComboLoader.gvhq(this.closeButton, Singletons.StringTable.LookupString(297384));
             Singletons.SelfInstanceHolder289.jmzn(this.closeButton, Singletons.ConstantLookup.ConstantLookup2(569296) != 0);
-            Singletons.InstanceHolder0306.jhuq(this.closeButton, new System.EventHandler(this.OnRefreshRequested));
             // 
             // filterGroup
             // 
@@ -229,7 +228,7 @@ namespace LORDADOR
             Singletons.SingletonHolder3828.gjhg(this.actionButton, (System.Drawing.ContentAlignment)(Singletons.ConstantLookup.ConstantLookup2(569408)));
             Singletons.SelfInstanceHolder289.jmzn(this.actionButton, Singletons.ConstantLookup.ConstantLookup2(569412) != 0);
             Singletons.SingletonHolder3259.gmxx(this.actionButton, Singletons.ConstantLookup.ConstantLookup2(569416) != 0);
-            Singletons.InstanceHolder0306.jhuq(this.actionButton, new System.EventHandler(this.OnActionButtonClick));
+            this.JoinPortalHandlers();
             // 
             // noteLabel
             // 
@@ -267,7 +266,7 @@ namespace LORDADOR
             Singletons.ComboLoader.gvhq(this.addDetailsButton, Singletons.StringTable.LookupString(660038));
             Singletons.SelfInstanceHolder289.jmzn(this.addDetailsButton, Singletons.ConstantLookup.ConstantLookup2(569504) != 0);
             Singletons.SingletonHolder3259.gmxx(this.addDetailsButton, Singletons.ConstantLookup.ConstantLookup2(569508) != 0);
-            Singletons.InstanceHolder0306.jhuq(this.addDetailsButton, new System.EventHandler(this.OpenAddDetails));
+            this.JoinDetailsHandlers();
             // 
             // searchButton
             // 
@@ -280,7 +279,6 @@ namespace LORDADOR
             Singletons.ComboLoader.gvhq(this.searchButton, Singletons.StringTable.LookupString(660057));
             Singletons.SelfInstanceHolder289.jmzn(this.searchButton, Singletons.ConstantLookup.ConstantLookup2(569536) != 0);
             Singletons.SingletonHolder3259.gmxx(this.searchButton, Singletons.ConstantLookup.ConstantLookup2(569540) != 0);
-            Singletons.InstanceHolder0306.jhuq(this.searchButton, new System.EventHandler(this.HandleLoad));
             // 
             // modeGroup
             // 
@@ -304,7 +302,6 @@ namespace LORDADOR
             Singletons.ComboLoader.gvhq(this.confirmButton, Singletons.StringTable.LookupString(660103));
             Singletons.SelfInstanceHolder289.jmzn(this.confirmButton, Singletons.ConstantLookup.ConstantLookup2(569592) != 0);
             Singletons.SingletonHolder3259.gmxx(this.confirmButton, Singletons.ConstantLookup.ConstantLookup2(569596) != 0);
-            Singletons.InstanceHolder0306.jhuq(this.confirmButton, new System.EventHandler(this.HandleConfirmClick));
             // 
             // allRadio
             // 
@@ -316,7 +313,6 @@ namespace LORDADOR
             Singletons.Singleton2493.iqdo(this.allRadio, Singletons.ConstantLookup.ConstantLookup2(569636));
             Singletons.ComboLoader.gvhq(this.allRadio, Singletons.StringTable.LookupString(592710));
             Singletons.SelfInstanceHolder289.jmzn(this.allRadio, Singletons.ConstantLookup.ConstantLookup2(569640) != 0);
-            Singletons.EmberTundraHolder.hger(this.allRadio, new System.EventHandler(this.HandleTotalChanged));
             // 
             // gstrOneRadio
             // 
@@ -328,7 +324,6 @@ namespace LORDADOR
             Singletons.Singleton2493.iqdo(this.gstrOneRadio, Singletons.ConstantLookup.ConstantLookup2(569680));
             Singletons.ComboLoader.gvhq(this.gstrOneRadio, Singletons.StringTable.LookupString(246022));
             Singletons.SelfInstanceHolder289.jmzn(this.gstrOneRadio, Singletons.ConstantLookup.ConstantLookup2(569684) != 0);
-            Singletons.EmberTundraHolder.hger(this.gstrOneRadio, new System.EventHandler(this.HandleDetailedChecked));
             // 
             // gstrThreeRadio
             // 
@@ -342,7 +337,6 @@ namespace LORDADOR
             Singletons.ArgContext.guie(this.gstrThreeRadio, Singletons.ConstantLookup.ConstantLookup2(569732) != 0);
             Singletons.ComboLoader.gvhq(this.gstrThreeRadio, Singletons.StringTable.LookupString(660187));
             Singletons.SelfInstanceHolder289.jmzn(this.gstrThreeRadio, Singletons.ConstantLookup.ConstantLookup2(569736) != 0);
-            Singletons.EmberTundraHolder.hger(this.gstrThreeRadio, new System.EventHandler(this.HandleRefreshClick));
             // 
             // resultGroup
             // 
@@ -390,7 +384,6 @@ namespace LORDADOR
             Singletons.Singleton2493.iqdo(this.optionThreeRadio, Singletons.ConstantLookup.ConstantLookup2(569872));
             Singletons.ComboLoader.gvhq(this.optionThreeRadio, Singletons.StringTable.LookupString(656158));
             Singletons.SelfInstanceHolder289.jmzn(this.optionThreeRadio, Singletons.ConstantLookup.ConstantLookup2(569876) != 0);
-            Singletons.EmberTundraHolder.hger(this.optionThreeRadio, new System.EventHandler(this.HandleOption3Changed));
             // 
             // searchLabel
             // 
@@ -451,7 +444,6 @@ namespace LORDADOR
             Singletons.Singleton2493.iqdo(this.monthRadio, Singletons.ConstantLookup.ConstantLookup2(570036));
             Singletons.ComboLoader.gvhq(this.monthRadio, Singletons.StringTable.LookupString(279113));
             Singletons.SelfInstanceHolder289.jmzn(this.monthRadio, Singletons.ConstantLookup.ConstantLookup2(570040) != 0);
-            Singletons.EmberTundraHolder.hger(this.monthRadio, new System.EventHandler(this.HandleOption2Changed));
             // 
             // quarterRadio
             // 
@@ -465,7 +457,6 @@ namespace LORDADOR
             Singletons.ArgContext.guie(this.quarterRadio, Singletons.ConstantLookup.ConstantLookup2(570088) != 0);
             Singletons.ComboLoader.gvhq(this.quarterRadio, Singletons.StringTable.LookupString(237197));
             Singletons.SelfInstanceHolder289.jmzn(this.quarterRadio, Singletons.ConstantLookup.ConstantLookup2(570092) != 0);
-            Singletons.EmberTundraHolder.hger(this.quarterRadio, new System.EventHandler(this.HandleOption1Changed));
             // 
             // frm_InvoicewiseData
             // 
@@ -484,8 +475,6 @@ namespace LORDADOR
             Singletons.Holder217.ikty(this, Singletons.StringTable.LookupString(660308));
             Singletons.Holder163.ikjp(this, (System.Windows.Forms.FormStartPosition)(Singletons.ConstantLookup.ConstantLookup2(570124)));
             Singletons.ComboLoader.gvhq(this, Singletons.StringTable.LookupString(659716));
-            Singletons.Holder127.ikct(this, new System.EventHandler(this.ApplyWindowState));
-            Singletons.Holder091.ijvw(this, new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown));
             Singletons.Holder019.ijhz(this.filterGroup, Singletons.ConstantLookup.ConstantLookup2(570128) != 0);
             Singletons.InstanceHolder21510.ghnd(this.filterGroup);
             Singletons.Holder019.ijhz(this.returnTypeGroup, Singletons.ConstantLookup.ConstantLookup2(570132) != 0);

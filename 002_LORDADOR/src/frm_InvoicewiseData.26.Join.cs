@@ -1,0 +1,13 @@
+namespace LORDADOR
+{
+    // The designer's wiring of actionButton's Click, moved here from frm_InvoicewiseData.2.Designer.cs (InitializeComponent calls
+    // JoinPortalHandlers where the line stood). The handler, OnActionButtonClick, is in frm_InvoicewiseData.26.Portal.s16-invw16.cs;
+    // while that part waits, this part waits with it and the button has no handler.
+    public partial class frm_InvoicewiseData
+    {
+        partial void JoinPortalHandlers()
+        {
+            Singletons.InstanceHolder0306.jhuq(this.actionButton, new System.EventHandler(this.OnActionButtonClick));
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace LORDADOR
+{
+    // The designer's wiring of exportButton's Click, moved here from frm_InvoicewiseData.2.Designer.cs (InitializeComponent calls
+    // JoinListHandlers where the line stood). The handler, OnFormLoad, is in frm_InvoicewiseData.4.cs; while that part waits, this
+    // part waits with it and the button has no handler.
+    public partial class frm_InvoicewiseData
+    {
+        partial void JoinListHandlers()
+        {
+            Singletons.InstanceHolder0306.jhuq(this.exportButton, new System.EventHandler(this.OnFormLoad));
+        }
+    }
+}
