@@ -100,7 +100,7 @@ namespace LORDADOR
             this.itemGrid.RowsDefaultCellStyle = dataGridViewCellStyle2;
             this.itemGrid.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(544576), ConstantLookup.ConstantLookup2(544580));
             this.itemGrid.TabIndex = ConstantLookup.ConstantLookup2(544584);
-            this.itemGrid.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.OnGridCellClick);
+            this.JoinDesignerHandlers();
             // 
             // FirstDataColumn
             // 
@@ -265,7 +265,7 @@ namespace LORDADOR
             Marker3573.glsy(this.remarksTextBox, ConstantLookup.ConstantLookup2(544808) != 0);
             this.remarksTextBox.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(544812), ConstantLookup.ConstantLookup2(544816));
             this.remarksTextBox.TabIndex = ConstantLookup.ConstantLookup2(544820);
-            this.remarksTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnSearchKeyDown);
+            this.JoinSearchHandlers();
             // 
             // dateBox
             // 
@@ -276,7 +276,6 @@ namespace LORDADOR
             this.dateBox.TabIndex = ConstantLookup.ConstantLookup2(544844);
             this.dateBox.Text = StringTable.LookupString(648342);
             this.dateBox.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(544848) != 0;
-            this.dateBox.CheckedChanged += new System.EventHandler(this.OnFormLoad);
             // 
             // quantityBox
             // 
@@ -289,7 +288,6 @@ namespace LORDADOR
             this.quantityBox.TabIndex = ConstantLookup.ConstantLookup2(544888);
             this.quantityBox.Text = StringTable.LookupString(623001);
             this.quantityBox.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(544892) != 0;
-            this.quantityBox.Click += new System.EventHandler(this.OnSaveClick);
             // 
             // saveButton
             // 
@@ -302,7 +300,6 @@ namespace LORDADOR
             this.saveButton.TabIndex = ConstantLookup.ConstantLookup2(544932);
             this.saveButton.Text = StringTable.LookupString(53425);
             this.saveButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(544936) != 0;
-            this.saveButton.Click += new System.EventHandler(this.OnCloseClick);
             // 
             // HiddenColumnOne
             // 
@@ -545,8 +542,7 @@ namespace LORDADOR
             this.Name = StringTable.LookupString(649356);
             this.StartPosition = ((System.Windows.Forms.FormStartPosition)(ConstantLookup.ConstantLookup2(545476)));
             this.Text = StringTable.LookupString(601974);
-            this.Activated += new System.EventHandler(this.UpdateHeaderLabels);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnKeyDownClose);
+            this.JoinHeaderHandlers();
             ((System.ComponentModel.ISupportInitialize)(this.itemGrid)).EndInit();
             this.headerPanel.ResumeLayout(ConstantLookup.ConstantLookup2(545480) != 0);
             this.headerPanel.PerformLayout();
