@@ -8,6 +8,7 @@ namespace LORDADOR
         internal int GetOptionsType;
         internal int IsExcelSelected;
         internal int Radio;
+        internal int Radio_7;
         internal int SelectedOption;
         internal int SelectionOption;
     }
