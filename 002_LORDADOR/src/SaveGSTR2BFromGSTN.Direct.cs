@@ -36,21 +36,8 @@ namespace LORDADOR
             InsertintoTableJson(json, _AssesseeId, _Premiseid, _Monthid, Finyear, (int)Json_FormType.GSTR2B, (int)Json_Section.SectionAll, (int)Json_Status.Nottransfer);
         }
 
-        partial void ImportDirect(ref int _ActionPerformed, ref string rtjson, ref string errmsg)
+        partial void FetchGstr2BPages(Generatechalan objgen, string retperiod, ref GSTR2B_GetAllDetails rtval, ref int success, ref string errmsg)
         {
-            string response = ImportDirectGSTR2B_DATA(Assesseeid, Premiseid, IntFinYear, IntMonthId, out _ActionPerformed, out errmsg, out rtjson, 1);
-        }
-
-        /// <summary>
-        /// success is 1 for a portal error, 2 after fetching, and 3 when an exception is caught.
-        /// rtval is null unless the count response was parsed.
-        /// </summary>
-        public GSTR2B_GetAllDetails GetGSTR2BDATA(Generatechalan objgen, string retperiod, out int success, out string errmsg)
-        {
-            GSTR2B_GetAllDetails rtval = null;
-            retperiod = MyStringProcedure.NTrim(retperiod);
-            success = 0;
-            errmsg = "";
             string v3gstn_dll_edata = StringTable.LookupString(63997);
             dynamic data, data1;
             int i, count;
@@ -173,8 +160,13 @@ namespace LORDADOR
                 success = 3;
                 errmsg = HelpClass.GetException(ex);
             }
-            return rtval;
         }
+
+        partial void ImportDirect(ref int _ActionPerformed, ref string rtjson, ref string errmsg)
+        {
+            string response = ImportDirectGSTR2B_DATA(Assesseeid, Premiseid, IntFinYear, IntMonthId, out _ActionPerformed, out errmsg, out rtjson, 1);
+        }
+
         /// <summary>
         /// success is 0 when the captcha is empty or the API type is not handled. It is 1 when the
         /// one-time-password request fails, 2 when data was fetched, and 3 when the credentials are

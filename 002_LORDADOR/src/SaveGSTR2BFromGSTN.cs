@@ -577,6 +577,19 @@ namespace LORDADOR
             return result;
         }
         /// <summary>
+        /// success is 1 for a portal error, 2 after fetching, and 3 when an exception is caught.
+        /// rtval is null unless the count response was parsed.
+        /// </summary>
+        public GSTR2B_GetAllDetails GetGSTR2BDATA(Generatechalan objgen, string retperiod, out int success, out string errmsg)
+        {
+            GSTR2B_GetAllDetails rtval = null;
+            retperiod = MyStringProcedure.NTrim(retperiod);
+            success = 0;
+            errmsg = "";
+            FetchGstr2BPages(objgen, retperiod, ref rtval, ref success, ref errmsg);
+            return rtval;
+        }
+        /// <summary>
         /// This replaces any pending statement, so the batch never holds more than one insert. Null
         /// or empty Json leaves the batch empty, and ExecuteJsonQuery then does nothing.
         /// </summary>

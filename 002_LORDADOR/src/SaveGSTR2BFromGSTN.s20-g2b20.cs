@@ -13,6 +13,7 @@ namespace LORDADOR
         partial void SaveDetails(DataSet result, long AsseesseID, long PremiseID, int Fyear, int MonthId);
         partial void RefreshKey(string message);
         partial void ImportDirect(ref int _ActionPerformed, ref string rtjson, ref string errmsg);
+        partial void FetchGstr2BPages(Generatechalan objgen, string retperiod, ref GSTR2B_GetAllDetails rtval, ref int success, ref string errmsg);
         partial void SetUpdateStatus(GSTBLL.GST_2ATransactions_BLL _GST_2ATransactions_BLL);
         partial void QueueJson(string json, long _AssesseeId, long _Premiseid, int _Monthid, int Finyear);
     }
