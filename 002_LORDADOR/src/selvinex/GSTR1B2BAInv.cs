@@ -264,7 +264,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
-    public class B2baAmendedItem : object, System.ComponentModel.INotifyPropertyChanged
+    public partial class B2baAmendedItem : object, System.ComponentModel.INotifyPropertyChanged
     {
 
         private int numField;
