@@ -9,5 +9,10 @@ namespace Singletons
         {
             return inwsupfromISD_BLL.getGSTR3BFilingDetails(assesseeId, premiseId, financialYear, monthNo, "", "", out error);
         }
+
+        public static System.Data.DataSet LoadSummary(GSTBLL.InwsupfromISD_BLL inwsupfromISD_BLL, int assesseeId, int premiseId, int financialYear, int monthNo, ref WebtelException.WebtelException error)
+        {
+            return inwsupfromISD_BLL.getGSTR3BFilingDetails(assesseeId, premiseId, financialYear, monthNo, "", "", out error);
+        }
     }
 }

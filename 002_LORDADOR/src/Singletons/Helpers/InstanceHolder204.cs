@@ -9,5 +9,10 @@ namespace Singletons
         {
             return ranges[row, column, rows, columns];
         }
+
+        public static unvell.ReoGrid.ReferenceRange GetRange(unvell.ReoGrid.Worksheet.ReoGridRangeCollection ranges, int row, int column, int rows, int columns)
+        {
+            return ranges[row, column, rows, columns];
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return new System.Collections.Generic.List<LORDADOR.gst_Yearly3bReport>();
         }
+
+        public static System.Collections.Generic.List<LORDADOR.gst_Yearly3bReport> Create()
+        {
+            return new System.Collections.Generic.List<LORDADOR.gst_Yearly3bReport>();
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return gST_FileToken_BLL.GetFileToken(assesseeId, premiseId, financialYear, returnType, out error);
         }
+
+        public static System.Data.DataSet GetPendingMonths(GSTBLL.GST_FileToken_BLL gST_FileToken_BLL, int assesseeId, int premiseId, int financialYear, GSTUtility.ReturnType returnType, ref WebtelException.WebtelException error)
+        {
+            return gST_FileToken_BLL.GetFileToken(assesseeId, premiseId, financialYear, returnType, out error);
+        }
     }
 }
