@@ -8,8 +8,6 @@ namespace LORDADOR
         private int assesseeId;
         private int bmak;
         internal global::LORDADOR.gst_Yearly3bReport bmap;
-        internal int bmau;
-        internal int bmav;
         internal global::System.Collections.ArrayList bmaw;
         private global::System.Collections.Generic.List<global::LORDADOR.PendingJsons> bmba;
         private global::System.Windows.Forms.ListControl cmbGSTINNo;
@@ -22,7 +20,6 @@ namespace LORDADOR
         private global::LORDADOR.gst_Yearly3bReport returnData;
         private int sheetMode;
         private global::System.Windows.Forms.Label summaryStatusLabel;
-        private int filePeriodType;
         internal global::WebtelDataGrid.WebtelDataGridView reportGrid;
         private global::GSTBLL.InwsupfromISD_BLL returnBll;
     }

@@ -60,15 +60,16 @@ namespace LORDADOR.Tests
         // The report's walk over the downloaded GSTR-1 totals (.14, BuildTotalsRows): each month of the year up to
         // the cutoff that the constructor sets (read as bmaz) is matched to the downloaded result of its period; a
         // month whose result was accepted ("A") is not asked for again, a month with no result is queued
-        // (AddPendingReturn), and a month after the cutoff is left alone.
+        // (AddPendingReturn), and a month after the cutoff is left alone. The walk's years are the bounds that the
+        // constructor sets (headerRows, layoutOffset; read as bmau, bmav since session 21).
         [Fact]
         public void OnlyMonthsUpToTheCutoffWithNoAcceptedResultAreQueued()
         {
             frm_3bVs1YearlyReportnew form = Form();
             List<PendingJsons> pending = new List<PendingJsons>();
             Set(form, "bmba", pending);
-            Set(form, "bmau", 2023);
-            Set(form, "bmav", 2023);
+            Set(form, "headerRows", 2023);
+            Set(form, "layoutOffset", 2023);
             Set(form, "secondaryRows", new ArrayList { 4, 5, 11 });
             Set(form, "fromDate", "20249999");
             Set(form, "toDate", "202310");
