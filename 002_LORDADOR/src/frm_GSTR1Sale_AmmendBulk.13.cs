@@ -136,7 +136,7 @@ namespace LORDADOR
             DialogResult dlgsame = MessageBox.Show("Party GSTIN cannot be the same as the seller GSTIN.", GlobalVariable.ApplicationName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
         }
 
-        private void OnRowSelectionChanged(object sender, EventArgs e)
+        partial void OnRowSelectionChanged(object sender, EventArgs e)
         {
             // A chaj of 0 means no row is selected.
             if (chaj != 0)

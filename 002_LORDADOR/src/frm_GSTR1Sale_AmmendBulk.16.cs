@@ -75,7 +75,7 @@ namespace LORDADOR
 
         #region Event
 
-        private void HandleKeyDown(object sender, KeyEventArgs e)
+        partial void HandleKeyDown(object sender, KeyEventArgs e)
         {
             if (CommonFormFunction.CloseForm(e))
             {
@@ -83,7 +83,7 @@ namespace LORDADOR
             }
         }
 
-        private void ExportToFile(object sender, EventArgs e)
+        partial void ExportToFile(object sender, EventArgs e)
         {
             StatusBar.Start();
             StatusBar.SetCaption("Please Wait...");
@@ -111,7 +111,7 @@ namespace LORDADOR
             DialogResult result = MessageBox.Show(StringList.XLExportDone, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void SaveButtonClick(object sender, EventArgs e)
+        partial void SaveButtonClick(object sender, EventArgs e)
         {
             ExportBulkSales();
         }

@@ -20,7 +20,7 @@ namespace LORDADOR
 {
     public partial class frm_GSTR1Sale_AmmendBulk : Form
     {
-        private void BrowseFileClick(object sender, EventArgs e)
+        partial void BrowseFileClick(object sender, EventArgs e)
         {
             OpenFileDialog _Openfiledialog = new OpenFileDialog();
             _Openfiledialog.Filter = "Excel Files|*.xlsx;*.xls";

@@ -107,7 +107,7 @@ namespace LORDADOR
             this.saveButton.Text = StringTable.LookupString(399064);
             this.saveButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1005176) != 0;
             this.saveButton.Visible = ConstantLookup.ConstantLookup2(1005180) != 0;
-            this.saveButton.Click += new System.EventHandler(this.OnPurgeClick);
+            this.saveButton.Click += (sender, e) => this.OnPurgeClick(sender, e);
             // 
             // exportButton
             // 
@@ -121,7 +121,7 @@ namespace LORDADOR
             this.exportButton.Text = StringTable.LookupString(398974);
             this.exportButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1005224) != 0;
             this.exportButton.Visible = ConstantLookup.ConstantLookup2(1005228) != 0;
-            this.exportButton.Click += new System.EventHandler(this.OnDeleteRangeClick);
+            this.exportButton.Click += (sender, e) => this.OnDeleteRangeClick(sender, e);
             // 
             // gridContextMenu
             // 
@@ -138,28 +138,28 @@ namespace LORDADOR
             this.fileMenuItem.Name = StringTable.LookupString(293163);
             this.fileMenuItem.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1005260), ConstantLookup.ConstantLookup2(1005264));
             this.fileMenuItem.Text = StringTable.LookupString(526607);
-            this.fileMenuItem.Click += new System.EventHandler(this.OnDeleteRowButtonClick);
+            this.fileMenuItem.Click += (sender, e) => this.OnDeleteRowButtonClick(sender, e);
             // 
             // deleteAllMenuItem
             // 
             this.deleteAllMenuItem.Name = StringTable.LookupString(393133);
             this.deleteAllMenuItem.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1005268), ConstantLookup.ConstantLookup2(1005272));
             this.deleteAllMenuItem.Text = StringTable.LookupString(393186);
-            this.deleteAllMenuItem.Click += new System.EventHandler(this.OnSubmitButtonClick);
+            this.deleteAllMenuItem.Click += (sender, e) => this.OnSubmitButtonClick(sender, e);
             // 
             // rowMenuItem
             // 
             this.rowMenuItem.Name = StringTable.LookupString(526636);
             this.rowMenuItem.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1005276), ConstantLookup.ConstantLookup2(1005280));
             this.rowMenuItem.Text = StringTable.LookupString(526693);
-            this.rowMenuItem.Click += new System.EventHandler(this.OnSelectedRowChanged);
+            this.rowMenuItem.Click += (sender, e) => this.OnSelectedRowChanged(sender, e);
             // 
             // editCellMenuItem
             // 
             this.editCellMenuItem.Name = StringTable.LookupString(397934);
             this.editCellMenuItem.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1005284), ConstantLookup.ConstantLookup2(1005288));
             this.editCellMenuItem.Text = StringTable.LookupString(526718);
-            this.editCellMenuItem.Click += new System.EventHandler(this.OnRowSelectionChanged);
+            this.editCellMenuItem.Click += (sender, e) => this.OnRowSelectionChanged(sender, e);
             // 
             // actionGroupBox
             // 
@@ -209,7 +209,7 @@ namespace LORDADOR
             this.saveDraftButton.Text = StringTable.LookupString(526765);
             this.saveDraftButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(1005412);
             this.saveDraftButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1005416) != 0;
-            this.saveDraftButton.Click += new System.EventHandler(this.BrowseFileClick);
+            this.saveDraftButton.Click += (sender, e) => this.BrowseFileClick(sender, e);
             // 
             // applyButton
             // 
@@ -224,7 +224,7 @@ namespace LORDADOR
             this.applyButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(1005460);
             this.applyButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1005464) != 0;
             this.applyButton.Visible = ConstantLookup.ConstantLookup2(1005468) != 0;
-            this.applyButton.Click += new System.EventHandler(this.SaveButtonClick);
+            this.applyButton.Click += (sender, e) => this.SaveButtonClick(sender, e);
             // 
             // refreshButton
             // 
@@ -239,7 +239,7 @@ namespace LORDADOR
             this.refreshButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(1005512);
             this.refreshButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1005516) != 0;
             this.refreshButton.Visible = ConstantLookup.ConstantLookup2(1005520) != 0;
-            this.refreshButton.Click += new System.EventHandler(this.ExportToFile);
+            this.refreshButton.Click += (sender, e) => this.ExportToFile(sender, e);
             // 
             // hintLabel
             // 
@@ -264,7 +264,7 @@ namespace LORDADOR
             this.exportFileButton.Text = StringTable.LookupString(398806);
             this.exportFileButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(1005604);
             this.exportFileButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1005608) != 0;
-            this.exportFileButton.Click += new System.EventHandler(this.OnSaveFileClick);
+            this.exportFileButton.Click += (sender, e) => this.OnSaveFileClick(sender, e);
             // 
             // ExportButton2
             // 
@@ -280,7 +280,7 @@ namespace LORDADOR
             this.ExportButton2.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(1005652);
             this.ExportButton2.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1005656) != 0;
             this.ExportButton2.Visible = ConstantLookup.ConstantLookup2(1005660) != 0;
-            this.ExportButton2.Click += new System.EventHandler(this.OnExportButtonClick);
+            this.ExportButton2.Click += (sender, e) => this.OnExportButtonClick(sender, e);
             // 
             // ExportButton
             // 
@@ -294,7 +294,7 @@ namespace LORDADOR
             this.ExportButton.TabIndex = ConstantLookup.ConstantLookup2(1005700);
             this.ExportButton.Text = StringTable.LookupString(281658);
             this.ExportButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1005704) != 0;
-            this.ExportButton.Click += new System.EventHandler(this.OnGenerateClicked);
+            this.ExportButton.Click += (sender, e) => this.OnGenerateClicked(sender, e);
             // 
             // closeButton
             // 
@@ -698,7 +698,7 @@ namespace LORDADOR
             this.gridControl.TabIndex = ConstantLookup.ConstantLookup2(1006880);
             this.gridControl.Text = StringTable.LookupString(294479);
             this.gridControl.ExceptionHappen += new System.EventHandler<unvell.ReoGrid.Events.ExceptionHappenEventArgs>(this.OnGridException);
-            this.gridControl.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown);
+            this.gridControl.KeyDown += (sender, e) => this.HandleKeyDown(sender, e);
             this.gridControl.Leave += new System.EventHandler(this.GridEndEdit);
             // 
             // footerPanel
@@ -907,7 +907,7 @@ namespace LORDADOR
             this.Name = StringTable.LookupString(1038324);
             this.Text = StringTable.LookupString(1038281);
             this.Load += new System.EventHandler(this.OnFormResized);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnKeyDown);
+            this.KeyDown += (sender, e) => this.OnKeyDown(sender, e);
             this.gridContextMenu.ResumeLayout(ConstantLookup.ConstantLookup2(1007584) != 0);
             this.actionGroupBox.ResumeLayout(ConstantLookup.ConstantLookup2(1007588) != 0);
             this.mainSplitContainer.Panel1.ResumeLayout(ConstantLookup.ConstantLookup2(1007592) != 0);

@@ -8,7 +8,7 @@ namespace LORDADOR
 		// OnGenerateClicked, split off from .Designer unchanged (only the waiting layout .2.Designer wires it to
 		// ExportButton): it runs the load, the checks, the party save, the amendment save and the panel layout of
 		// .18, .4, the main part, .16, .8 and .9, which all wait.
-		private void OnGenerateClicked(object sender, System.EventArgs e)
+		partial void OnGenerateClicked(object sender, System.EventArgs e)
 		{
 			Singletons.StatusBar.bbnh();
 			Singletons.StatusBar.bbik(StringTable.LookupString(382832));

@@ -28,9 +28,6 @@ namespace LORDADOR
         private string chax;
         private int chaz;
         private bool chba;
-        private global::System.Windows.Forms.SplitContainer chbi;
-        private global::System.Windows.Forms.ListView chce;
-        private global::System.Windows.Forms.Control chdo;
         private global::System.Data.Constraint chxDate;
         internal global::System.Windows.Forms.Button clearFilterButton;
         internal global::System.Windows.Forms.Button closeButton;

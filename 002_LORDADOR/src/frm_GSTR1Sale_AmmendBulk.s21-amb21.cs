@@ -1,0 +1,68 @@
+// The constructor and the layout's handlers of frm_GSTR1Sale_AmmendBulk that no first-commit part holds
+// (session 21). The layout (frm_GSTR1Sale_AmmendBulk.2.Designer.cs) wires them; the handlers whose parts
+// wait, or whose body no file shows, go through a lambda to a partial method declared here, so that
+// while no built part implements one, its click does nothing.
+namespace LORDADOR
+{
+    public partial class frm_GSTR1Sale_AmmendBulk
+    {
+        /// <summary>
+        /// Lays out the form (InitializeComponent, the first commit's .2.Designer), as frm_SaleRegister's
+        /// constructor does; the first commit has no constructor for this form.
+        /// </summary>
+        public frm_GSTR1Sale_AmmendBulk()
+        {
+            InitializeComponent();
+        }
+
+        // The numbered parts name three of the layout's controls by obfuscated names; each is the layout's
+        // control (the generated separate fields stayed null, so the details links failed on them):
+        // chbi is mainSplitContainer, the form's one splitter, which .9's ApplyPanelLayout sets as the twin
+        // Frm_GSTR1_DrCrBulkAmended's SetDetailsVisible sets its sheet/error-list splitter; chdo is footerPanel,
+        // the lower panel's strip with the two details links, whose height (plus a margin) ApplyPanelLayout
+        // leaves open, as the twin leaves bottomPanel's; chce is summaryListView, the form's one list, whose
+        // items .12's select-all box ticks (frm_SaleRegister's select-all box, of the same Name id, ticks its
+        // list's items the same way) and .12.Summary fills.
+        private ref System.Windows.Forms.SplitContainer chbi => ref mainSplitContainer;
+        private System.Windows.Forms.Control chdo => footerPanel;
+        private ref System.Windows.Forms.ListView chce => ref summaryListView;
+
+        /// <summary>
+        /// The close button (closeButton). Its Name id is the close button's in the sale register's layout,
+        /// whose handler closes the form, and in a dozen other layouts (CloseButton, btnClose).
+        /// </summary>
+        private void OnExitClick(object sender, System.EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// The sheet's exception handler: frm_SaleRegister's handler of the same name on the same sheet
+        /// (its Name id is this sheet's) logs the exception and does not pass it on.
+        /// </summary>
+        private void OnGridException(object sender, unvell.ReoGrid.Events.ExceptionHappenEventArgs e)
+        {
+            Global.WriteError(e.Exception);
+        }
+
+        // Wired by the layout; no file holds their bodies under any name (session 20's notes), and the hidden
+        // captions don't tell what they do.
+        partial void OnPurgeClick(object sender, System.EventArgs e);
+        partial void OnDeleteRangeClick(object sender, System.EventArgs e);
+        partial void OnDeleteRowButtonClick(object sender, System.EventArgs e);
+        partial void OnSubmitButtonClick(object sender, System.EventArgs e);
+        partial void OnSelectedRowChanged(object sender, System.EventArgs e);
+        partial void OnSaveFileClick(object sender, System.EventArgs e);
+        partial void OnExportButtonClick(object sender, System.EventArgs e);
+        partial void OnKeyDown(object sender, System.Windows.Forms.KeyEventArgs e);
+
+        // Wired by the layout; their parts wait: .13 (OnRowSelectionChanged), .16 (HandleKeyDown,
+        // ExportToFile, SaveButtonClick), .18.Plain (BrowseFileClick) and .Designer.Generate (OnGenerateClicked).
+        partial void OnRowSelectionChanged(object sender, System.EventArgs e);
+        partial void HandleKeyDown(object sender, System.Windows.Forms.KeyEventArgs e);
+        partial void ExportToFile(object sender, System.EventArgs e);
+        partial void SaveButtonClick(object sender, System.EventArgs e);
+        partial void BrowseFileClick(object sender, System.EventArgs e);
+        partial void OnGenerateClicked(object sender, System.EventArgs e);
+    }
+}
