@@ -1058,7 +1058,7 @@ namespace LORDADOR
         /// <summary>
         /// This holds the GSTIN shared across one amendment pass.
         /// </summary>
-        private sealed class AmendSession
+        private sealed partial class AmendSession
         {
             public string Gstin;
         }

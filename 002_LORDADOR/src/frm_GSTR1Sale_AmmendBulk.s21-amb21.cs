@@ -64,5 +64,20 @@ namespace LORDADOR
         partial void SaveButtonClick(object sender, System.EventArgs e);
         partial void BrowseFileClick(object sender, System.EventArgs e);
         partial void OnGenerateClicked(object sender, System.EventArgs e);
+
+        private sealed partial class AmendSession
+        {
+            /// <summary>
+            /// The Excel import's test of the workbook's table list (AmendBulkSales, .15.Import): the schema row of
+            /// the sheet that its query then reads. OLE DB lists a worksheet as a table whose name is the sheet's
+            /// name followed by "$"; the comparison is exact, as in the twin import of frm_B2CS_Ammended (ImportFile,
+            /// .6), whose steps AmendBulkSales takes one for one. Gstin holds that sheet name: the query joins it
+            /// between the same two pieces of text.
+            /// </summary>
+            public bool MatchesTableName(System.Data.DataRow row)
+            {
+                return string.Equals(System.Convert.ToString(row["TABLE_NAME"]), Gstin + "$");
+            }
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             bll.InsertDataGST_VendorMaster();
         }
+
+        public static void AppendVendor(GSTBLL.PartyMaster_BLL bll)
+        {
+            bll.InsertDataGST_VendorMaster();
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.FYID = value;
         }
+
+        public static void SetSecondKey(GSTEntity.GST_VendorMaster entity, long value)
+        {
+            entity.FYID = value;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.TradeName = value;
         }
+
+        public static void SetVendorAlias(GSTEntity.GST_VendorMaster entity, string value)
+        {
+            entity.TradeName = value;
+        }
     }
 }

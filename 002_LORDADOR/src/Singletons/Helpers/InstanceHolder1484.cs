@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.Party_GSTIN = value;
         }
+
+        public static void SetStateCode(GSTEntity.gst_vendorGSTINMaster entity, string value)
+        {
+            entity.Party_GSTIN = value;
+        }
     }
 }

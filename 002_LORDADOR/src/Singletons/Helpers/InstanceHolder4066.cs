@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.IsGSTReg = value;
         }
+
+        public static void SetStatus(GSTEntity.gst_vendorGSTINMaster entity, int value)
+        {
+            entity.IsGSTReg = value;
+        }
     }
 }

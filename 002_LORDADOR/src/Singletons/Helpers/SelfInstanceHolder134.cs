@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.State = value;
         }
+
+        public static void SetAddress(GSTEntity.gst_vendorGSTINMaster entity, string value)
+        {
+            entity.State = value;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.FYID = value;
         }
+
+        public static void SetSecondKey(GSTEntity.gst_VendorUnitMaster entity, long value)
+        {
+            entity.FYID = value;
+        }
     }
 }

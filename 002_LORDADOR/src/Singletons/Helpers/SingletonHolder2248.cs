@@ -19,5 +19,10 @@ namespace Singletons
         {
             return cls_CreditDebitNoteRegister.TINNo;
         }
+
+        public static string GetStateValue(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister)
+        {
+            return cls_CreditDebitNoteRegister.TINNo;
+        }
     }
 }

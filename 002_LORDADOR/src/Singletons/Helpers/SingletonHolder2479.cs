@@ -15,6 +15,11 @@ namespace Singletons
             return entity.OrgNoteNo;
         }
 
+        public static string GetGstin(LORDADOR.cls_CreditDebitNoteRegister entity)
+        {
+            return entity.OrgNoteNo;
+        }
+
         public static string GetOriginalNoteNumber(LORDADOR.cls_CreditDebitNoteRegister entity)
         {
             return entity.OrgNoteNo;

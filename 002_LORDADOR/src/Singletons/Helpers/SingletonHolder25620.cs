@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.gstrvendorcode = value;
         }
+
+        public static void SetVendorDescription(GSTEntity.GST_VendorMaster entity, string value)
+        {
+            entity.gstrvendorcode = value;
+        }
     }
 }

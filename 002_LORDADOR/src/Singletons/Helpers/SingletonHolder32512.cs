@@ -9,5 +9,10 @@ namespace Singletons
         {
             return bll.Save(ref error);
         }
+
+        public static bool SaveVendors(GSTBLL.PartyMaster_BLL bll, ref WebtelException.WebtelException error)
+        {
+            return bll.Save(ref error);
+        }
     }
 }

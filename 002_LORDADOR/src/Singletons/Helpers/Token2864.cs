@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.GSTRID = value;
         }
+
+        public static void SetFirstKey(GSTEntity.gst_vendorGSTINMaster entity, long value)
+        {
+            entity.GSTRID = value;
+        }
     }
 }
