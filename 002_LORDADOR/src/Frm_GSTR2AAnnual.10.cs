@@ -92,7 +92,7 @@ namespace LORDADOR
             rowPosition = ConstantLookup.ConstantLookup2(402192);
             List<PartyCountKey<string, long, int>> gstr2BGroups = bphe
                 .GroupBy(RowGroupingCache.Instance.CreateTripleLongKey)
-                .Select(RowGroupingCache.Instance.BuildSummaryA)
+                .Select(RowGroupingCache.Instance.AggregateReconcileGroup)
                 .ToList();
             if (gstr2BGroups != null)
             {

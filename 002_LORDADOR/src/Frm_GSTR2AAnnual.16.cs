@@ -410,19 +410,19 @@ namespace LORDADOR
             // below writes an empty cell for a zero total instead.
             if (mode == 0)
             {
-                value = bphe.Sum(TaxAmountA);
+                value = bphe.Sum(RowGroupingCache.Instance.TaxAmountA);
                 reoSheet.Cells[StringTable.LookupString(96867) + invoiceCount.ToString()].Data =
                     value.ToString(gstin);
 
-                value = bphe.Sum(TaxAmountB) + bphe.Sum(TaxAmountC) + bphe.Sum(TaxAmountD) + bphe.Sum(TaxAmountE);
+                value = bphe.Sum(RowGroupingCache.Instance.TaxAmountB) + bphe.Sum(RowGroupingCache.Instance.TaxAmountC) + bphe.Sum(RowGroupingCache.Instance.TaxAmountD) + bphe.Sum(RowGroupingCache.Instance.TaxAmountE);
                 reoSheet.Cells[StringTable.LookupString(163497) + invoiceCount.ToString()].Data =
                     value.ToString(gstin);
 
-                value = bphe.Sum(TaxAmountF);
+                value = bphe.Sum(RowGroupingCache.Instance.TaxAmountF);
                 reoSheet.Cells[StringTable.LookupString(166719) + invoiceCount.ToString()].Data =
                     value.ToString(gstin);
 
-                value = bphe.Sum(TaxAmountG) + bphe.Sum(TaxAmountH) + bphe.Sum(TaxAmountI) + bphe.Sum(TaxAmountJ);
+                value = bphe.Sum(RowGroupingCache.Instance.TaxAmountG) + bphe.Sum(RowGroupingCache.Instance.TaxAmountH) + bphe.Sum(RowGroupingCache.Instance.TaxAmountI) + bphe.Sum(RowGroupingCache.Instance.TaxAmountJ);
                 reoSheet.Cells[StringTable.LookupString(122602) + invoiceCount.ToString()].Data =
                     value.ToString(gstin);
 

@@ -441,22 +441,22 @@ namespace LORDADOR
             public GSTR2AReconcile Reconcile;
         }
 
-        private sealed class KeyCountScope
+        private sealed partial class KeyCountScope
         {
             public PartyCountKey<string, long, int> Key;
         }
 
-        private sealed class LookupScope
+        private sealed partial class LookupScope
         {
             public PartyCountKey<string, long, int> Key;
         }
 
-        private sealed class SearchFilter
+        private sealed partial class SearchFilter
         {
             public string Text;
         }
 
-        private sealed class FilterCriteria
+        private sealed partial class FilterCriteria
         {
             public string Text;
             public int Count;
@@ -476,271 +476,6 @@ namespace LORDADOR
             public string Text;
             public Func<GSTR2AReconcile, bool> FirstFilter;
             public Func<GSTR2AReconcile, bool> SecondFilter;
-        }
-
-        [StructLayout(LayoutKind.Auto)]
-        private struct ZalleLiar2BStateMachine : IAsyncStateMachine
-        {
-            public int State;
-            public AsyncTaskMethodBuilder<int> Builder;
-            public Frm_GSTR2AAnnual Owner;
-            public GenericretStatusData StatusData;
-
-            /// <summary>
-            /// There is no await in this body, so the whole method runs inside the first MoveNext
-            /// on the caller's thread, and the returned task is already complete when the caller
-            /// gets it. Any UI work in LoadTransactions therefore happens on the form's thread.
-            /// </summary>
-            void IAsyncStateMachine.MoveNext()
-            {
-                int result;
-                try
-                {
-                    int status = ConstantLookup.ConstantLookup2(1737204);
-                    string json = "";
-                    string sessionValue = InstanceHolder24.GetSessionValue(Sentinel4173.CurrentSessionKey());
-                    int responseCode = ConstantLookup.ConstantLookup2(1737208);
-                    bool isFiled = ConstantLookup.ConstantLookup2(1737212) != 0;
-                    bool fetchFromPortal = ConstantLookup.ConstantLookup2(1737216) != 0;
-                    int filingStatus = ConstantLookup.ConstantLookup2(1737220);
-                    // This inner catch turns every failure from loading, the portal call, parsing
-                    // or saving into the status value set below. Only exceptions thrown before
-                    // this point reach the outer catch and fault the task, for example while
-                    // reading the session value.
-                    try
-                    {
-                        Owner.LoadTransactions(InstanceHolder3253.GetMonthValue(StatusData));
-                        // With no month data set, no status is read and nothing is fetched. json
-                        // keeps its initial value, so the parse step below does nothing and the
-                        // initial status is returned.
-                        if (Owner.monthStatusDataSet != null)
-                        {
-                            if (InstanceHolder2738.GetCount(RowAccessor.GetRows(SharedHolder012.GetTable(Singleton2974.GetTables(Owner.monthStatusDataSet), ConstantLookup.ConstantLookup2(1737224)))) > ConstantLookup.ConstantLookup2(1737228))
-                            {
-                                // The filing status is read from the status column of one row of
-                                // the month data. When the table holds no more rows than the
-                                // threshold, the fixed default below is used instead.
-                                filingStatus = IntConverter.ToInt32(Sentinel1792.GetItem(Token2254.GetRow(RowAccessor.GetRows(SharedHolder012.GetTable(Singleton2974.GetTables(Owner.monthStatusDataSet), ConstantLookup.ConstantLookup2(1737232))), ConstantLookup.ConstantLookup2(1737236)), StringTable.LookupString(625933)));
-                            }
-                            else
-                            {
-                                filingStatus = ConstantLookup.ConstantLookup2(1737240);
-                            }
-                            // The filed case is tested first. Once isFiled is set, the parse step
-                            // below is skipped even if json holds text.
-                            if (filingStatus == ConstantLookup.ConstantLookup2(1737244))
-                            {
-                                isFiled = ConstantLookup.ConstantLookup2(1737248) != 0;
-                            }
-                            else if (filingStatus == ConstantLookup.ConstantLookup2(1737252) || filingStatus == 0)
-                            {
-                                if (filingStatus == ConstantLookup.ConstantLookup2(1737256))
-                                {
-                                    json = Owner.QueryFirstInvoiceNumber(Owner.startTicks, Owner.endTicks, InstanceHolder3513.GetYearValue(StatusData), InstanceHolder3253.GetMonthValue(StatusData));
-                                    // The portal is called only when the trimmed local result
-                                    // passes this check. Otherwise the stored result is parsed as
-                                    // it stands.
-                                    if (SharedHolder1042.IsSecondarySource(SingletonHolder2224.TrimText(json), ""))
-                                    {
-                                        fetchFromPortal = ConstantLookup.ConstantLookup2(1737260) != 0;
-                                    }
-                                }
-                                else
-                                {
-                                    fetchFromPortal = ConstantLookup.ConstantLookup2(1737264) != 0;
-                                }
-                                if (fetchFromPortal)
-                                {
-                                    // The session value passed here was read once at the start of
-                                    // the method, before any data was loaded.
-                                    webtelgstnapi.GSTNResultOfGSTR2B_GetAllDetails portalResult = SingletonHolder20713.ZalleLiar2BDetails(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), InstanceHolder3253.GetMonthValue(StatusData), InstanceHolder4033.GetPeriodValue(StatusData), "", InstanceHolder3773.GetReferenceValue(StatusData), sessionValue, out responseCode, ConstantLookup.ConstantLookup2(1737268) != 0);
-                                    // Fetched data is saved only when the response code exceeds
-                                    // the threshold and the returned status code passes the check.
-                                    // If either test fails, json keeps whatever it held before the
-                                    // call.
-                                    if (responseCode > ConstantLookup.ConstantLookup2(1737272))
-                                    {
-                                        if (SharedHolder1042.IsSecondarySource(Sentinel1703.GetStatusCode(portalResult), StringTable.LookupString(65617)))
-                                        {
-                                            // The save returns the stored JSON through json. That
-                                            // lets portal data and locally stored data go through
-                                            // the same parse-and-save step below.
-                                            SelfHolder127.SaveFetchedDetails(Holder113.CreateGstr2BSaver(), portalResult, out json, Owner.startTicks, Owner.endTicks, InstanceHolder3253.GetMonthValue(StatusData), InstanceHolder3513.GetYearValue(StatusData));
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                        // Data is parsed only when the trimmed JSON has more characters than the
-                        // threshold and the month is not marked filed.
-                        if (Token0272.GetLength(SingletonHolder2224.TrimText(json)) > ConstantLookup.ConstantLookup2(1737276) && !isFiled)
-                        {
-                            // A deserialization error is caught by the inner catch. A JSON null,
-                            // or a result without document data, sets the error status instead of
-                            // saving.
-                            GSTR2B_GetAllDetails details = JsonConvert.DeserializeObject<GSTR2B_GetAllDetails>(json);
-                            if (details != null && Holder131.GetDocumentData(details) != null)
-                            {
-                                // Parsed details are written into the form's returnDataSet, so
-                                // this changes data the form already holds.
-                                new DetailsSaver { ReportData = Owner.returnDataSet }.SaveDetails(details, Owner.startTicks, Owner.endTicks, InstanceHolder3513.GetYearValue(StatusData), InstanceHolder3253.GetMonthValue(StatusData), ConstantLookup.ConstantLookup2(1737280) != 0);
-                            }
-                            else
-                            {
-                                status = ConstantLookup.ConstantLookup2(1737284);
-                            }
-                        }
-                    }
-                    catch (Exception)
-                    {
-                        status = ConstantLookup.ConstantLookup2(1737288);
-                    }
-                    result = status;
-                }
-                catch (Exception exception)
-                {
-                    // State is set to its final value before the builder completes, so the machine
-                    // is marked finished before any continuation runs.
-                    State = ConstantLookup.ConstantLookup2(1737292);
-                    InstanceHolder2993.SetException(ref Builder, exception);
-                    return;
-                }
-                // Reached only when the body completes without throwing. The status value computed
-                // above becomes the task's result.
-                State = ConstantLookup.ConstantLookup2(1737296);
-                InstanceHolder2733.SetResult(ref Builder, result);
-            }
-
-            [DebuggerHidden]
-            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine)
-            {
-                // Forwards to the builder, which needs the boxed copy of this struct to resume it.
-                SingletonSlot017.SetStateMachine(ref Builder, stateMachine);
-            }
-        }
-
-        [StructLayout(LayoutKind.Auto)]
-        private struct ProcessStatusChallanStateMachine : IAsyncStateMachine
-        {
-            public int State;
-            public AsyncTaskMethodBuilder<int> Builder;
-            public Frm_GSTR2AAnnual Owner;
-            public GenericretStatusData StatusData;
-            public Generatechalan Challan;
-
-            /// <summary>
-            /// Like the other fetch, this has no await and finishes in the first MoveNext. There is
-            /// no inner catch here, so any exception from loading, fetching, parsing or saving
-            /// faults the returned task instead of changing the result.
-            /// </summary>
-            void IAsyncStateMachine.MoveNext()
-            {
-                int result;
-                try
-                {
-                    int status = ConstantLookup.ConstantLookup2(1737300);
-                    string json = "";
-                    string sessionValue = InstanceHolder24.GetSessionValue(Sentinel4173.CurrentSessionKey());
-                    int responseCode = ConstantLookup.ConstantLookup2(1737304);
-                    string message = "";
-                    bool isFiled = ConstantLookup.ConstantLookup2(1737308) != 0;
-                    bool fetchFromPortal = ConstantLookup.ConstantLookup2(1737312) != 0;
-                    int filingStatus = ConstantLookup.ConstantLookup2(1737316);
-                    // The month's data is loaded before monthStatusDataSet is read. Unlike
-                    // ZalleLiar2BStateMachine, a failure here faults the task.
-                    Owner.LoadTransactions(InstanceHolder3253.GetMonthValue(StatusData));
-                    if (Owner.monthStatusDataSet != null)
-                    {
-                        if (InstanceHolder2738.GetCount(RowAccessor.GetRows(SharedHolder012.GetTable(Singleton2974.GetTables(Owner.monthStatusDataSet), ConstantLookup.ConstantLookup2(1737320)))) > ConstantLookup.ConstantLookup2(1737324))
-                        {
-                            filingStatus = IntConverter.ToInt32(Sentinel1792.GetItem(Token2254.GetRow(RowAccessor.GetRows(SharedHolder012.GetTable(Singleton2974.GetTables(Owner.monthStatusDataSet), ConstantLookup.ConstantLookup2(1737328))), ConstantLookup.ConstantLookup2(1737332)), StringTable.LookupString(625933)));
-                        }
-                        else
-                        {
-                            filingStatus = ConstantLookup.ConstantLookup2(1737336);
-                        }
-                        if (filingStatus == ConstantLookup.ConstantLookup2(1737340))
-                        {
-                            isFiled = ConstantLookup.ConstantLookup2(1737344) != 0;
-                        }
-                        else if (filingStatus == ConstantLookup.ConstantLookup2(1737348) || filingStatus == 0)
-                        {
-                            if (filingStatus == ConstantLookup.ConstantLookup2(1737352))
-                            {
-                                json = Owner.QueryFirstInvoiceNumber(Owner.startTicks, Owner.endTicks, InstanceHolder3513.GetYearValue(StatusData), InstanceHolder3253.GetMonthValue(StatusData));
-                                if (SharedHolder1042.IsSecondarySource(SingletonHolder2224.TrimText(json), ""))
-                                {
-                                    fetchFromPortal = ConstantLookup.ConstantLookup2(1737356) != 0;
-                                }
-                            }
-                            else
-                            {
-                                fetchFromPortal = ConstantLookup.ConstantLookup2(1737360) != 0;
-                            }
-                            if (fetchFromPortal)
-                            {
-                                SaveGSTR2BFromGSTN saver = Holder113.CreateGstr2BSaver();
-                                // Here the fetch goes through the challan and the saver. Only the
-                                // response code decides whether to save; no status-code check is
-                                // made as in ZalleLiar2BStateMachine.
-                                GSTR2B_GetAllDetails fetched = Holder095.FetchDetails(saver, Challan, InstanceHolder3773.GetReferenceValue(StatusData), out responseCode, out message);
-                                if (responseCode > ConstantLookup.ConstantLookup2(1737364))
-                                {
-                                    // As in the other fetch, the stored JSON comes back through
-                                    // json and is parsed below by the same path as locally stored
-                                    // data.
-                                    SingletonSlot043.SaveDetails(saver, fetched, out json, Owner.startTicks, Owner.endTicks, InstanceHolder3253.GetMonthValue(StatusData), InstanceHolder3513.GetYearValue(StatusData));
-                                }
-                            }
-                        }
-                    }
-                    // Same gate as ZalleLiar2BStateMachine: the trimmed text must exceed the
-                    // length threshold and the month must not be filed.
-                    if (Token0272.GetLength(SingletonHolder2224.TrimText(json)) > ConstantLookup.ConstantLookup2(1737368) && !isFiled)
-                    {
-                        GSTR2B_GetAllDetails details = JsonConvert.DeserializeObject<GSTR2B_GetAllDetails>(json);
-                        // The deserialized result is passed straight to SaveDetails. Any exception
-                        // raised there faults the task.
-                        new DetailsSaver { ReportData = Owner.returnDataSet }.SaveDetails(details, Owner.startTicks, Owner.endTicks, InstanceHolder3513.GetYearValue(StatusData), InstanceHolder3253.GetMonthValue(StatusData), ConstantLookup.ConstantLookup2(1737372) != 0);
-                    }
-                    // status is never reassigned in this method, so a task that completes normally
-                    // always yields the initial status value, whatever path was taken.
-                    result = status;
-                }
-                catch (Exception exception)
-                {
-                    State = ConstantLookup.ConstantLookup2(1737376);
-                    InstanceHolder2993.SetException(ref Builder, exception);
-                    return;
-                }
-                State = ConstantLookup.ConstantLookup2(1737380);
-                InstanceHolder2733.SetResult(ref Builder, result);
-            }
-
-            [DebuggerHidden]
-            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine)
-            {
-                SingletonSlot017.SetStateMachine(ref Builder, stateMachine);
-            }
-        }
-
-        [StructLayout(LayoutKind.Auto)]
-        private partial struct AnnualProcessStateMachine : IAsyncStateMachine
-        {
-            public int State;
-            /// <summary>
-            /// This is async void. Callers cannot await it, and an exception escaping it is raised
-            /// on the captured synchronization context instead of being stored in a task.
-            /// </summary>
-            public AsyncVoidMethodBuilder Builder;
-            public Frm_GSTR2AAnnual Owner;
-            private bool Flag;
-            private string Text;
-            /// <summary>
-            /// Awaits a task of int arrays. Flag and Text are kept as fields so their values
-            /// survive across that await.
-            /// </summary>
-            private TaskAwaiter<int[]> Awaiter;
         }
     }
 }

@@ -41,7 +41,7 @@ namespace LORDADOR
             }
         }
 
-        private void ComputeSummaryTotals()
+        partial void ComputeSummaryTotals()
         {
             // A record whose table matches none of the branches below adds to no table count, so
             // those counts can total less than bphe.Count.

@@ -65,23 +65,6 @@ namespace LORDADOR
 		partial void ReverseRadioCheckedBody(object sender, EventArgs e);
 		partial void OtherRadioCheckedBody(object sender, EventArgs e);
 
-		// The ten amounts that RecalculateTotals (.16) sums over bphe for the totals row. FillReconcileRow (.15)
-		// writes the same four columns for each row: the taxable value (A); IGST, CGST, SGST and cess, added (B-E);
-		// the nil-rated value (F); non-GST, advance, reverse charge and amendment values, added (G-J). The totals
-		// row's filtered branch adds up those same cells, so each selector reads the amount of its place. The
-		// nested RowGroupingCache (.33, still waiting) holds the same ten readers under the same names; once it
-		// builds, .16's calls can name RowGroupingCache.Instance's and these ten go.
-		private decimal TaxAmountA(GSTR2AReconcile item) { return Singleton2615.GetTaxableValue(item); }
-		private decimal TaxAmountB(GSTR2AReconcile item) { return SableOrchardHolder.GetIgstValue(item); }
-		private decimal TaxAmountC(GSTR2AReconcile item) { return SingletonHolder23812.GetCgstValue(item); }
-		private decimal TaxAmountD(GSTR2AReconcile item) { return Singleton1886.GetSgstValue(item); }
-		private decimal TaxAmountE(GSTR2AReconcile item) { return SingletonHolder2157.GetCessValue(item); }
-		private decimal TaxAmountF(GSTR2AReconcile item) { return InstanceHost172.GetNilRatedValue(item); }
-		private decimal TaxAmountG(GSTR2AReconcile item) { return SingletonHolder14010.GetNonGstValue(item); }
-		private decimal TaxAmountH(GSTR2AReconcile item) { return InstanceHolder35816.GetAdvanceValue(item); }
-		private decimal TaxAmountI(GSTR2AReconcile item) { return Tag063.GetReverseChargeValue(item); }
-		private decimal TaxAmountJ(GSTR2AReconcile item) { return SelfHolder348.GetAmendmentValue(item); }
-
 		// The sixth option beside bpof (.16's range filters and .26's ISD summary test it after bpof); like bpof
 		// (Fields.cs), the designer creates no control for it.
 		private RadioButton bpog;
