@@ -1,19 +1,10 @@
 namespace LORDADOR
 {
-    using GSTAPIUtility;
-    using GSTBLL;
-    using GSTEntity;
-    using GSTUtility;
-    using Newtonsoft.Json;
     using Singletons;
     using System;
     using System.Data;
-    using System.Diagnostics;
     using System.Linq;
-    using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices;
     using System.Windows.Forms;
-    using webtelgstnapi = LORDADOR.selvinex;
 
     public partial class Frm_GSTR2AAnnual : Form
     {
