@@ -166,8 +166,8 @@ namespace LORDADOR
                                 if (cls_Message.Show("Total " + TotalRegCount + " GST No. are found in Registration Plan. Do you want to replace with new GST No. data ?", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
                                     hasUnsavedChanges = true;
-                                    RowCount = sheet.RowCount;
-                                    Navigators.SaveToDataGrid(ref sheet, "A1:A" + RowCount.ToString(), Color.Empty);
+                                    RowCount = worksheet.RowCount;
+                                    Navigators.SaveToDataGrid(ref worksheet, "A1:A" + RowCount.ToString(), Color.Empty);
                                     LoadRegistersFromGrid();
                                     ValidateRegisters();
                                     return funsave;
@@ -177,15 +177,15 @@ namespace LORDADOR
                                 registers = null;
                                 DialogResult = DialogResult.OK;
                                 // When dialogChoice is 1, the form closes instead of resetting the
-                                // sheet.
+                                // worksheet.
                                 if (dialogChoice == 1)
                                 {
                                     Close();
                                     return funsave;
                                 }
                                 hasUnsavedChanges = false;
-                                RowCount = sheet.RowCount;
-                                SaveToDataGrid(sheet, "A1:A" + RowCount.ToString());
+                                RowCount = worksheet.RowCount;
+                                SaveToDataGrid(worksheet, "A1:A" + RowCount.ToString());
                                 ClearRemainingCells();
                                 LoadAdvanceTaxData();
                                 return funsave;
@@ -216,8 +216,8 @@ namespace LORDADOR
                         else
                         {
                             hasUnsavedChanges = false;
-                            RowCount = sheet.RowCount;
-                            SaveToDataGrid(sheet, "A1:A" + RowCount.ToString());
+                            RowCount = worksheet.RowCount;
+                            SaveToDataGrid(worksheet, "A1:A" + RowCount.ToString());
                             ClearRemainingCells();
                             LoadAdvanceTaxData();
                         }
@@ -233,53 +233,17 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Clears column A for i from 0 up to RowCount minus 3. With 10 rows, i runs from 0 to 7.
-        /// With 2 rows or fewer, nothing is cleared.
+        /// Clears column A for i from 0 up to RowCount minus 3. Cell addresses are 1-based, so grid
+        /// index i is addressed as row i + 1: with 10 rows, A1 to A8 are cleared. With 2 rows or
+        /// fewer, nothing is cleared.
         /// </summary>
         partial void ClearRemainingCells()
         {
             int i = 0;
-            while (i < sheet.RowCount - 2)
+            while (i < worksheet.RowCount - 2)
             {
-                sheet.Cells["A" + i.ToString()].Data = null;
+                worksheet.Cells["A" + (i + 1).ToString()].Data = null;
                 i += 1;
-            }
-        }
-
-        /// <summary>
-        /// The passes run in this order. In each pass, ToList finishes the whole filter and
-        /// projection before any reset runs, so a pass's own resets never change which entries that
-        /// pass selects.
-        /// </summary>
-        private void ApplyTaxRules()
-        {
-            registers.Where(RegisterQueryCache.Instance.HasTypeFourAmount).Select(RegisterQueryCache.Instance.RegisterCopyOf).ToList().ForEach(RegisterQueryCache.Instance.ResetRegisterCode);
-            registers.Where(RegisterQueryCache.Instance.HasValidSectionCode).Select(RegisterQueryCache.Instance.NormalizedRegisterOf).ToList().ForEach(RegisterQueryCache.Instance.ResetNormalizedCode);
-            registers.Where(RegisterQueryCache.Instance.HasPositiveTaxable).Select(RegisterQueryCache.Instance.AdjustedRegisterOf).ToList().ForEach(RegisterQueryCache.Instance.ResetAdjustedCode);
-            registers.Where(RegisterQueryCache.Instance.HasBalancedAmounts).Select(RegisterQueryCache.Instance.RoundedRegisterOf).ToList().ForEach(RegisterQueryCache.Instance.ResetRoundedCode);
-            registers.Where(RegisterQueryCache.Instance.HasScaledAmounts).Select(RegisterQueryCache.Instance.ScaledRegisterOf).ToList().ForEach(RegisterQueryCache.Instance.ResetScaledCode);
-            registers.Where(RegisterQueryCache.Instance.HasValidRemark).Select(RegisterQueryCache.Instance.RemarkRegisterOf).ToList().ForEach(RegisterQueryCache.Instance.ResetRemarkCode);
-            registers.Where(RegisterQueryCache.Instance.HasDeductionBalance).Select(RegisterQueryCache.Instance.DeductionRegisterOf).ToList().ForEach(RegisterQueryCache.Instance.ResetDeductionCode);
-
-            // Any exception from the state-mismatch pass is discarded. If it is thrown while
-            // filtering, no reset runs. If it is thrown during ForEach, the earlier resets stay
-            // applied. The remaining rate checks run either way.
-            try
-            {
-                registers.Where(IsStateMismatch).Select(RegisterQueryCache.Instance.TotalRegisterOf).ToList().ForEach(RegisterQueryCache.Instance.ResetTotalCode);
-            }
-
-            catch
-            {
-            }
-
-            // The rate checks run only when CheckRateCalc is 0.
-            if (GlobalVariable.CheckRateCalc == 0)
-            {
-                registers.Where(RegisterQueryCache.Instance.HasValidTaxRate).Select(RegisterQueryCache.Instance.RateRegisterOf).ToList().ForEach(RegisterQueryCache.Instance.ResetRateCode);
-                registers.Where(RegisterQueryCache.Instance.HasValidDeductionRate).Select(RegisterQueryCache.Instance.DeductionRateRegisterOf).ToList().ForEach(RegisterQueryCache.Instance.ResetDeductionRateCode);
-                registers.Where(RegisterQueryCache.Instance.HasValidAdjustmentRate).Select(RegisterQueryCache.Instance.AdjustmentRateRegisterOf).ToList().ForEach(RegisterQueryCache.Instance.ResetAdjustmentRateCode);
-                registers.Where(RegisterQueryCache.Instance.HasValidLimitRate).Select(RegisterQueryCache.Instance.LimitRateRegisterOf).ToList().ForEach(RegisterQueryCache.Instance.ResetLimitRateCode);
             }
         }
     }

@@ -5,7 +5,6 @@ namespace LORDADOR
     partial class frm_AdvanceTaxR2
     {
         private global::unvell.ReoGrid.ReoGridControl grd_A;
-        private global::unvell.ReoGrid.Worksheet sheet;
         private global::unvell.ReoGrid.Worksheet uyy;
         private global::unvell.ReoGrid.ReoGridControl uzl;
         private global::unvell.ReoGrid.Worksheet wks_PaySet;
