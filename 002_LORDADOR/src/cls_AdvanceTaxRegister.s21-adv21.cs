@@ -20,3 +20,18 @@ namespace LORDADOR
         public string HEADER_JSON { get; set; }
     }
 }
+
+namespace LORDADOR
+{
+    public partial class cls_AdvanceTaxRegister
+    {
+        /// <summary>The entry's PAN (PAN) under the name frm_AdvanceTaxR2's GSTIN check and party save read.</summary>
+        public string PanNumber { get => PAN; set => PAN = value; }
+
+        // The contact and port values that frm_AdvanceTaxR2's check compares across the entries of one GSTIN.
+        public string EwayBillGSTNumber { get; set; }
+        public string PortCode { get; set; }
+        public string LandlineNumber { get; set; }
+        public string MobileNumber { get; set; }
+    }
+}

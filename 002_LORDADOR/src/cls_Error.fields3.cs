@@ -6,6 +6,11 @@ namespace LORDADOR
     /// </summary>
     public partial class cls_Error
     {
+        /// <summary>An error whose values the caller sets by name (frm_GSTR1Sale_AmmendBulk, frm_AdvanceTaxR2.5 ...).</summary>
+        public cls_Error()
+        {
+        }
+
         public string CellReference { get; set; }
         public string ColNo { get; set; }
         public string ErrorDetail { get; set; }

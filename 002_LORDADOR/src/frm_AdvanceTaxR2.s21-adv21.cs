@@ -15,5 +15,15 @@ namespace LORDADOR
         {
             Navigators.SaveToDataGrid(ref sheet, range, System.Drawing.Color.Empty);
         }
+
+        /// <summary>
+        /// Adds the check's line for a row to the error list, with the cells gathered in its CellList
+        /// (frm_AdvanceTaxR2.5): GridFunction.LoadErrorLists, the call the register's other checks make
+        /// at the same place.
+        /// </summary>
+        private void SetError(string header, string message, bool isHeading, bool isWarning)
+        {
+            GridFunction.LoadErrorLists(errorList, header, message, isHeading, isWarning);
+        }
     }
 }
