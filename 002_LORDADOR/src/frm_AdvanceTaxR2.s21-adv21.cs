@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using unvell.ReoGrid;
 
 namespace LORDADOR
@@ -6,6 +7,33 @@ namespace LORDADOR
     {
         // frm_AdvanceTaxR2.6.TaxRules (the register save in .8.Save calls it).
         partial void ApplyTaxRules();
+
+        /// <summary>
+        /// Opens the register on entries that the opener hands in (Frm_InvalidDataSummary's correction
+        /// screen: the summary's GSTR-2 advances, with their errors shown). The form's open type is
+        /// set first, because SendOption reads it (dialogChoice) to decide whether the stored entries
+        /// are fetched or a file is loaded; a list with at least one entry then replaces the loaded
+        /// entries and is written to the sheet (RefreshSheetRows), and the checks run (ValidateRegisters)
+        /// when the errors are to be shown. The same steps as the GSTR-1 twin frm_AdvanceTax's
+        /// eight-value SendOption (RebuildRows, ExportAdvanceTaxRows) and this form's other version.
+        /// </summary>
+        public void SendOption(int _FinancialYear, double _Asseesseid, double _Premiseid, int _Monthid, List<cls_AdvanceTaxRegister> LstAdv, bool ShowError, int FormOpenType, string FileName = "")
+        {
+            dialogChoice = FormOpenType;
+            SendOption(_FinancialYear, _Asseesseid, _Premiseid, _Monthid, FileName);
+            if (LstAdv != null && LstAdv.Count > 0)
+            {
+                registers = LstAdv;
+            }
+            if (registers != null && registers.Count > 0)
+            {
+                RefreshSheetRows();
+            }
+            if (ShowError)
+            {
+                ValidateRegisters();
+            }
+        }
 
         /// <summary>
         /// The save's reset of the sheet's marks over a range (frm_AdvanceTaxR2.6, after a save):
