@@ -5,6 +5,10 @@ namespace LORDADOR
 {
     public partial class frm_AdvanceTaxR2
     {
+        // The form's container, which its Dispose (frm_AdvanceTaxR2.11) disposes; as in a designer's
+        // part, nothing is put into it by the layout.
+        private System.ComponentModel.IContainer components;
+
         // frm_AdvanceTaxR2.6.TaxRules (the register save in .8.Save calls it).
         partial void ApplyTaxRules();
 
