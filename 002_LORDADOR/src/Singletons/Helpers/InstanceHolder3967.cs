@@ -5,6 +5,11 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder3967
     {
+        public static string Get(LORDADOR.selvinex.B2BInvoice value)
+        {
+            return value.inv_typ;
+        }
+
         public static string jjej(LORDADOR.selvinex.B2BInvoice value)
         {
             return value.inv_typ;

@@ -1,13 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.CreditNoteNote.pos (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.selvinex.CreditNoteNote.ntty (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class InstanceHost008
     {
+        public static string Get(LORDADOR.selvinex.CreditNoteNote creditNoteNote)
+        {
+            return creditNoteNote.ntty;
+        }
+
         public static string gams(LORDADOR.selvinex.CreditNoteNote creditNoteNote)
         {
-            return creditNoteNote.pos;
+            return creditNoteNote.ntty;
         }
     }
 }

@@ -5,6 +5,11 @@ namespace Singletons
     /// </summary>
     public static partial class MapleGlacierHolder
     {
+        public static string Get(LORDADOR.selvinex.CreditNoteNote creditNoteNote)
+        {
+            return creditNoteNote.nt_dt;
+        }
+
         public static string hfmb(LORDADOR.selvinex.CreditNoteNote creditNoteNote)
         {
             return creditNoteNote.nt_dt;

@@ -5,6 +5,11 @@ namespace Singletons
     /// </summary>
     public static class SharedInstanceHolder1572
     {
+        public static string Get(LORDADOR.selvinex.Gstr2aCdnNote value)
+        {
+            return value.ntty;
+        }
+
         public static string gets(LORDADOR.selvinex.Gstr2aCdnNote value)
         {
             return value.ntty;

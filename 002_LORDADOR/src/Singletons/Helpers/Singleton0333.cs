@@ -5,6 +5,11 @@ namespace Singletons
     /// </summary>
     public static class Singleton0333
     {
+        public static string Get(LORDADOR.selvinex.GSTR2AB2bInv value)
+        {
+            return value.pos;
+        }
+
         public static string ions(LORDADOR.selvinex.GSTR2AB2bInv value)
         {
             return value.pos;
