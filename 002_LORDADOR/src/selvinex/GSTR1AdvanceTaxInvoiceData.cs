@@ -8,7 +8,7 @@ namespace LORDADOR.selvinex {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GSTR1AdvanceTaxInvoiceData : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GSTR1AdvanceTaxInvoiceData : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string chksumField;
         
