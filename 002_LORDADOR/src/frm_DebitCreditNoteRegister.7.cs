@@ -8,7 +8,7 @@ namespace LORDADOR
 {
     public partial class frm_DebitCreditNoteRegister : Form
     {
-        private void ValidateNotes()
+        partial void ValidateNotes()
         {
             // The validation columns list is the seed, and item row numbers are appended to it, so
             // it is non-empty whenever that call returns entries, even with no line items.

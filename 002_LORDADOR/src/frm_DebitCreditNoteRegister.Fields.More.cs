@@ -20,7 +20,7 @@ namespace LORDADOR
         private global::unvell.ReoGrid.Worksheet zqh;
         private global::unvell.ReoGrid.ReoGridControl zql;
         private global::unvell.ReoGrid.Worksheet dacx;
-        private global::unvell.ReoGrid.ReoGridControl gridControl;
+        private global::unvell.ReoGrid.ReoGridControl gridControl { get => reoGridControl1; set => reoGridControl1 = value; }
         private global::unvell.ReoGrid.Worksheet zqb;
     }
 }
