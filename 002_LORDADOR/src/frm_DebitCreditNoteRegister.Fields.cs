@@ -16,8 +16,8 @@ namespace LORDADOR
         internal global::System.Data.DataSet dabs;
         private global::System.Data.DataSet dabt;
         private int dacb;
-        private long dacc;
-        private long dacd;
+        private long dacc { get => AsseseeID; set => AsseseeID = value; }
+        private long dacd { get => PremiseID; set => PremiseID = value; }
         private int dacf;
         private int dacg;
         private global::GSTBLL.TemplateUtility_BLL dack;
