@@ -306,129 +306,154 @@ namespace LORDADOR
             // 
             // summaryColumn1
             // 
+            this.summaryColumn1.Name = "summaryColumn1";
             this.summaryColumn1.Text = "S.No";
             // 
             // summaryColumn2
             // 
+            this.summaryColumn2.Name = "summaryColumn2";
             this.summaryColumn2.Text = "GSTIN";
             this.summaryColumn2.Width = 130;
             // 
             // summaryColumn3
             // 
+            this.summaryColumn3.Name = "summaryColumn3";
             this.summaryColumn3.Text = "Total";
             this.summaryColumn3.Width = 180;
             // 
             // summaryColumn4
             // 
+            this.summaryColumn4.Name = "summaryColumn4";
             this.summaryColumn4.Text = "Pending";
             this.summaryColumn4.Width = 100;
             // 
             // summaryColumn5
             // 
+            this.summaryColumn5.Name = "summaryColumn5";
             this.summaryColumn5.Text = "Name";
             this.summaryColumn5.Width = 100;
             // 
             // summaryColumn6
             // 
+            this.summaryColumn6.Name = "summaryColumn6";
             this.summaryColumn6.Text = "Invoice No";
             this.summaryColumn6.Width = 100;
             // 
             // summaryColumn7
             // 
+            this.summaryColumn7.Name = "summaryColumn7";
             this.summaryColumn7.Text = "All";
             this.summaryColumn7.Width = 80;
             // 
             // summaryColumn8
             // 
+            this.summaryColumn8.Name = "summaryColumn8";
             this.summaryColumn8.Text = "Invoice Date";
             this.summaryColumn8.Width = 90;
             // 
             // summaryColumn9
             // 
+            this.summaryColumn9.Name = "summaryColumn9";
             this.summaryColumn9.Text = "Invoice Value";
             this.summaryColumn9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.summaryColumn9.Width = 100;
             // 
             // summaryColumn10
             // 
+            this.summaryColumn10.Name = "summaryColumn10";
             this.summaryColumn10.Text = "Taxable Value";
             this.summaryColumn10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.summaryColumn10.Width = 100;
             // 
             // summaryColumn11
             // 
+            this.summaryColumn11.Name = "summaryColumn11";
             this.summaryColumn11.Text = "Rate";
             this.summaryColumn11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // summaryColumn12
             // 
+            this.summaryColumn12.Name = "summaryColumn12";
             this.summaryColumn12.Text = "IGST";
             this.summaryColumn12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.summaryColumn12.Width = 90;
             // 
             // summaryColumn13
             // 
+            this.summaryColumn13.Name = "summaryColumn13";
             this.summaryColumn13.Text = "CGST";
             this.summaryColumn13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.summaryColumn13.Width = 90;
             // 
             // summaryColumn14
             // 
+            this.summaryColumn14.Name = "summaryColumn14";
             this.summaryColumn14.Text = "SGST";
             this.summaryColumn14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.summaryColumn14.Width = 90;
             // 
             // summaryColumn15
             // 
+            this.summaryColumn15.Name = "summaryColumn15";
             this.summaryColumn15.Text = "Cess";
             this.summaryColumn15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.summaryColumn15.Width = 80;
             // 
             // summaryColumn16
             // 
+            this.summaryColumn16.Name = "summaryColumn16";
             this.summaryColumn16.Text = "Place of Supply";
             this.summaryColumn16.Width = 110;
             // 
             // summaryColumn17
             // 
+            this.summaryColumn17.Name = "summaryColumn17";
             this.summaryColumn17.Text = "Reverse Charge";
             this.summaryColumn17.Width = 100;
             // 
             // summaryColumn18
             // 
+            this.summaryColumn18.Name = "summaryColumn18";
             this.summaryColumn18.Text = "Invoice Type";
             this.summaryColumn18.Width = 100;
             // 
             // summaryColumn19
             // 
+            this.summaryColumn19.Name = "summaryColumn19";
             this.summaryColumn19.Text = "ITC Availability";
             this.summaryColumn19.Width = 100;
             // 
             // summaryColumn20
             // 
+            this.summaryColumn20.Name = "summaryColumn20";
             this.summaryColumn20.Text = "Reason";
             this.summaryColumn20.Width = 100;
             // 
             // treeColumnHeader1
             // 
+            this.treeColumnHeader1.Name = "treeColumnHeader1";
             this.treeColumnHeader1.Text = "Period";
             this.treeColumnHeader1.Width = 80;
             // 
             // treeColumnHeader2
             // 
+            this.treeColumnHeader2.Name = "treeColumnHeader2";
             this.treeColumnHeader2.Text = "Filing Date";
             // 
             // treeColumnHeader3
             // 
+            this.treeColumnHeader3.Name = "treeColumnHeader3";
             this.treeColumnHeader3.Text = "Source";
             // 
             // treeColumnHeader4
             // 
+            this.treeColumnHeader4.Name = "treeColumnHeader4";
             this.treeColumnHeader4.Text = "Status";
             this.treeColumnHeader4.Width = 80;
             // 
             // treeColumnHeader5
             // 
+            this.treeColumnHeader5.Name = "treeColumnHeader5";
             this.treeColumnHeader5.Text = "Remarks";
             this.treeColumnHeader5.Width = 150;
             // 

@@ -3,7 +3,7 @@
 // through GstnSaveFunction.GetAPIGSTR2BData/OTPRequestFunction, GlobalVariable.OpenObjGenSession/InsertApiErrorLog and
 // ArthaCommanMethod.GetAppPassword, which no file holds; the details save (DetailsSaver.SaveGSTR2BDetails), the key
 // refresh (Ext_KeyRefresh), the record status (DordaviaClassCommonUse), the JSON kinds (GstResultGSTINFormType/Section,
-// Json_Status) and the report form's Sendoption (Frm_Gstr2BReportShow.2.Statement.cs, waiting) have no file either.
+// Json_Status) have no file either.
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -294,14 +294,6 @@ namespace LORDADOR
             success = 3;
             errmsg = StringTable.LookupString(69879);
             return res;
-        }
-    }
-
-    public static partial class Frm_ReportShowFrame
-    {
-        static partial void SendGstr2B(Frm_Gstr2BReportShow reportShow, long AsseesseID, long PremiseID, int Fyear, int MonthId, GSTR2B_GetAllDetails GetDataGstr2b)
-        {
-            reportShow.Sendoption(AsseesseID, PremiseID, Fyear, MonthId, GetDataGstr2b);
         }
     }
 }

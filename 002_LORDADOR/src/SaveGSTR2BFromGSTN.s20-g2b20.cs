@@ -28,10 +28,8 @@ namespace LORDADOR
 
         public static void GetData_GSTR2B(Frm_Gstr2BReportShow reportShow, long AsseesseID, long PremiseID, int Fyear, int MonthId, GSTR2B_GetAllDetails GetDataGstr2b)
         {
-            SendGstr2B(reportShow, AsseesseID, PremiseID, Fyear, MonthId, GetDataGstr2b);
+            reportShow.Sendoption(AsseesseID, PremiseID, Fyear, MonthId, GetDataGstr2b);
         }
-
-        static partial void SendGstr2B(Frm_Gstr2BReportShow reportShow, long AsseesseID, long PremiseID, int Fyear, int MonthId, GSTR2B_GetAllDetails GetDataGstr2b);
     }
 
     /// <summary>The GSTR-2B option dialog, as Frm_Gstr2BReportShow creates it.</summary>

@@ -32,12 +32,15 @@ namespace LORDADOR.Tests
                 statement.data.itcsumm = new GSTR2B_Itcsumm { itcavl = new GSTR2B_Itcavl { nonrevsup = new GSTR2B_TaxItems { b2b = b2b } } };
                 typeof(Frm_Gstr2BReportShow).GetField("detailsQuery", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, statement);
                 WebTreeGridView tree = Field<WebTreeGridView>(form, "gridTreeView");
+                // Choosing "All Invoices" refills the tree from the statement (FillDetailGrid), so it comes first;
+                // the section rows below then take the places that FillReportSections reads.
+                Field<RadioButton>(form, "b2bAllRadio").Checked = true;
+                tree.Nodes.Clear();
                 WebTreeGridNode section = null;
                 for (int i = 0; i < 3; i++)
                     section = tree.Nodes.Add("");
                 section.Cells[2].Value = Singletons.StringTable.LookupString(589464);
                 tree.CurrentCell = section.Cells[0];
-                Field<RadioButton>(form, "b2bAllRadio").Checked = true;
 
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { new KeyEventArgs(Keys.Enter) });
 

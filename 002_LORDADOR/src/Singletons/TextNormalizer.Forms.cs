@@ -35,6 +35,8 @@ namespace Singletons
 
         public static void ApplyFormDefaults(Form form) { ShowFormDefaults(form); }
 
+        public static void SetDefaultPosition(Form form) { ShowFormDefaults(form); }
+
         /// <summary>Places the form in the middle of the screen it is on.</summary>
         public static void CenterForm(Form form)
         {

@@ -28,6 +28,11 @@ namespace LORDADOR.selvinex
         [XmlElement(Order = 13)] public GSTR2B_TaxItems impgseza { get; set; }
         [XmlElement(Order = 14)] public GSTR2B_TaxItems imps { get; set; }
         [XmlElement(Order = 15)] public GSTR2B_TaxItems impsa { get; set; }
+        // othersup's reverse-charge notes and their amendments, imports' amended SEZ goods (the list fill of
+        // Frm_Gstr2BReportShow reads them).
+        [XmlElement(Order = 16)] public GSTR2B_TaxItems cdnrrev { get; set; }
+        [XmlElement(Order = 17)] public GSTR2B_TaxItems cdnrarev { get; set; }
+        [XmlElement(Order = 18)] public GSTR2B_TaxItems impgasez { get; set; }
     }
 
     [System.Serializable]
