@@ -5,8 +5,9 @@ namespace LORDADOR
 {
     // The handlers that the form's layout (Frm_Gstr2BReportShow.2.Designer) hooks and whose bodies stand in parts
     // that still wait: each keeps its name and calls <Name>Body, the partial void that holds the first commit's
-    // text, so it does nothing until that part builds. The report fills of .4, .6 and .8 and the amendment checks
-    // of Sendoption (ProcessGstr2bData, .2.Checks.s21-b2b21.cs) wait the same way.
+    // text, so it does nothing until that part builds. The report fills of .4 and .6, the amendment checks of
+    // Sendoption (ProcessGstr2bData, .2.Checks.s21-b2b21.cs) and .8's import fallbacks (.8.Imports.s21-b2b21.cs) wait the
+    // same way.
     public partial class Frm_Gstr2BReportShow
     {
         partial void PopulateReport(Singletons.ProcessPhase phase);
@@ -24,6 +25,10 @@ namespace LORDADOR
         partial void SaveAndFetchRecordsBody(object sender, EventArgs e);
 
         partial void ProcessGstr2bData();
+
+        partial void SumImportGoods(WebControlCS.WebTreeGridView.WebTreeGridNode node);
+
+        partial void SumAmendedImportGoods(WebControlCS.WebTreeGridView.WebTreeGridNode node);
 
         private void OnSummaryTabSelected(object sender, EventArgs e)
         {

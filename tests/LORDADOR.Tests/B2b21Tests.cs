@@ -70,5 +70,41 @@ namespace LORDADOR.Tests
                 form.Dispose();
             }
         }
+
+        // "Pending" chosen (b2bPendingRadio, which first refills the tree itself), Enter on the statement section of the
+        // credit on other than reverse-charge supplies (the layout joins gridTreeView.KeyDown to HandleKeyDown, .10)
+        // builds the section's four parts under it (BuildReportGrid, .8): B2B with its amounts, and the missing-data text
+        // for a part that the statement lacks.
+        [Fact]
+        public void EnterOnASectionInThePendingViewAddsItsParts()
+        {
+            Frm_Gstr2BReportShow form = new Frm_Gstr2BReportShow();
+            try
+            {
+                form.Show();
+                GSTR2B_GetAllDetails statement = new GSTR2B_GetAllDetails();
+                statement.data = new GSTR2B_Data();
+                statement.data.itcsumm = new GSTR2B_Itcsumm { itcavl = new GSTR2B_Itcavl { nonrevsup = new GSTR2B_TaxItems { b2b = new GSTR2B_TaxItems { igst = 40, cess = 9 } } } };
+                typeof(Frm_Gstr2BReportShow).GetField("detailsQuery", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, statement);
+                WebTreeGridView tree = Field<WebTreeGridView>(form, "gridTreeView");
+                Field<RadioButton>(form, "b2bPendingRadio").Checked = true;
+                tree.Nodes.Clear();
+                WebTreeGridNode section = null;
+                for (int i = 0; i < 3; i++)
+                    section = tree.Nodes.Add("");
+                section.Cells[2].Value = Singletons.StringTable.LookupString(589464);
+                tree.CurrentCell = section.Cells[0];
+
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { new KeyEventArgs(Keys.Enter) });
+
+                Assert.Equal(4, section.Nodes.Count);
+                Assert.Equal(Amount(9), section.Nodes[0].Cells[2].Value);
+                Assert.Equal(Singletons.StringTable.LookupString(65568), section.Nodes[1].Cells[2].Value);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
     }
 }

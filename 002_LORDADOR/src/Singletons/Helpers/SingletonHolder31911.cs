@@ -19,5 +19,10 @@ namespace Singletons
         {
             return data.itcsumm;
         }
+
+        public static LORDADOR.selvinex.GSTR2B_Itcsumm GetItcSummary(LORDADOR.GSTR2B_Data data)
+        {
+            return data.itcsumm;
+        }
     }
 }

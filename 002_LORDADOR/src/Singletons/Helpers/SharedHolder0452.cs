@@ -1,0 +1,13 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GSTR2B_TaxItems.igst (the report's amount columns are IGST, CGST, SGST, cess, in that order); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedHolder0452
+    {
+        public static double GetAmount(LORDADOR.selvinex.GSTR2B_TaxItems items)
+        {
+            return items.igst;
+        }
+    }
+}
