@@ -10,7 +10,8 @@ namespace LORDADOR
         private global::System.Collections.Generic.List<global::LORDADOR.Class3Bvs3bvsAcct> catf;
         private global::System.Collections.ArrayList catg;
         private global::GSTBLL.InwsupfromISD_BLL cati;
-        private string catk;
+        private string[] catk;
+        private global::System.Collections.Generic.List<global::LORDADOR.GSTR2B_GetAllDetails> cath;
         private string catl;
         private global::System.Windows.Forms.Control caud;
         private global::System.Windows.Forms.ComboBox caue;

@@ -12,5 +12,9 @@ namespace LORDADOR
         public decimal ITCIGST { get; set; }
         public decimal ITCSGST { get; set; }
         public string returntype { get; set; }
+        public string gstid { get; set; }
+        public string taxperiodtype { get; set; }
+        public string taxperiodyear { get; set; }
+        public string taxperiodno { get; set; }
     }
 }

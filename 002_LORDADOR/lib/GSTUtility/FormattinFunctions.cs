@@ -19,5 +19,24 @@ namespace GSTUtility
         {
             return (T)Convert.ChangeType(value, typeof(T));
         }
+
+        /// <summary>The value as a number, as NullToInt (Frm_3bComparison2BAcctDevEx.5: "The index is parsed back to int, so
+        /// "04" filters as 4").</summary>
+        public static int To_Int(this object value)
+        {
+            return Common.Val_To_Int(value);
+        }
+
+        /// <summary>The value as text; null gives "" (a data row's stored answer, Frm_3bComparison2BAcctDevEx.5).</summary>
+        public static string To_String(this object value)
+        {
+            return Convert.ToString(value);
+        }
+
+        /// <summary>A number in the given format (Frm_3bComparison2BAcctDevEx.5: 4 with "0#" gives "04").</summary>
+        public static string To_String(this int value, string format)
+        {
+            return value.ToString(format);
+        }
     }
 }
