@@ -18,7 +18,7 @@ namespace LORDADOR
 {
     public partial class Frm_AnnualReturn : System.Windows.Forms.Form
     {
-        private void PostReversalData()
+        partial void PostReversalData()
         {
             ArrayList alForm8 = sheetRows;
             StringBuilder sbMNM = new StringBuilder();
