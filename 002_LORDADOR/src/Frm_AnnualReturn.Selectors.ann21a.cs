@@ -300,6 +300,165 @@ namespace LORDADOR {
                 return ItcRevAmount6(row);
             }
 
+            // Part .21 (the GSTR-1 summary sections and the unregistered notes of the year) names .93's selectors of
+            // the same place as SecSumFilter02-26 (= SecSumCheck2-26), SecSumAmount02-09 (= SecSumAmount2-9),
+            // CdnurItemAmount02-06 (= CdnurItemAmount2-6) and CdnurFilter02 (= CdnurFlagB); its other names are .93's own.
+
+            internal bool SecSumFilter02(GSTR1SecSum row) {
+                return SecSumCheck2(row);
+            }
+
+            internal bool SecSumFilter03(GSTR1SecSum row) {
+                return SecSumCheck3(row);
+            }
+
+            internal bool SecSumFilter04(GSTR1SecSum row) {
+                return SecSumCheck4(row);
+            }
+
+            internal bool SecSumFilter05(GSTR1SecSum row) {
+                return SecSumCheck5(row);
+            }
+
+            internal bool SecSumFilter06(GSTR1SecSum row) {
+                return SecSumCheck6(row);
+            }
+
+            internal bool SecSumFilter07(GSTR1SecSum row) {
+                return SecSumCheck7(row);
+            }
+
+            internal bool SecSumFilter08(GSTR1SecSum row) {
+                return SecSumCheck8(row);
+            }
+
+            internal bool SecSumFilter09(GSTR1SecSum row) {
+                return SecSumCheck9(row);
+            }
+
+            internal bool SecSumFilter10(GSTR1SecSum row) {
+                return SecSumCheck10(row);
+            }
+
+            internal bool SecSumFilter11(GSTR1SecSum row) {
+                return SecSumCheck11(row);
+            }
+
+            internal bool SecSumFilter12(GSTR1SecSum row) {
+                return SecSumCheck12(row);
+            }
+
+            internal bool SecSumFilter13(GSTR1SecSum row) {
+                return SecSumCheck13(row);
+            }
+
+            internal bool SecSumFilter14(GSTR1SecSum row) {
+                return SecSumCheck14(row);
+            }
+
+            internal bool SecSumFilter15(GSTR1SecSum row) {
+                return SecSumCheck15(row);
+            }
+
+            internal bool SecSumFilter16(GSTR1SecSum row) {
+                return SecSumCheck16(row);
+            }
+
+            internal bool SecSumFilter17(GSTR1SecSum row) {
+                return SecSumCheck17(row);
+            }
+
+            internal bool SecSumFilter18(GSTR1SecSum row) {
+                return SecSumCheck18(row);
+            }
+
+            internal bool SecSumFilter19(GSTR1SecSum row) {
+                return SecSumCheck19(row);
+            }
+
+            internal bool SecSumFilter20(GSTR1SecSum row) {
+                return SecSumCheck20(row);
+            }
+
+            internal bool SecSumFilter21(GSTR1SecSum row) {
+                return SecSumCheck21(row);
+            }
+
+            internal bool SecSumFilter22(GSTR1SecSum row) {
+                return SecSumCheck22(row);
+            }
+
+            internal bool SecSumFilter23(GSTR1SecSum row) {
+                return SecSumCheck23(row);
+            }
+
+            internal bool SecSumFilter24(GSTR1SecSum row) {
+                return SecSumCheck24(row);
+            }
+
+            internal bool SecSumFilter25(GSTR1SecSum row) {
+                return SecSumCheck25(row);
+            }
+
+            internal bool SecSumFilter26(GSTR1SecSum row) {
+                return SecSumCheck26(row);
+            }
+
+            internal double SecSumAmount02(GSTR1SecSum row) {
+                return SecSumAmount2(row);
+            }
+
+            internal double SecSumAmount03(GSTR1SecSum row) {
+                return SecSumAmount3(row);
+            }
+
+            internal double SecSumAmount04(GSTR1SecSum row) {
+                return SecSumAmount4(row);
+            }
+
+            internal double SecSumAmount05(GSTR1SecSum row) {
+                return SecSumAmount5(row);
+            }
+
+            internal double SecSumAmount06(GSTR1SecSum row) {
+                return SecSumAmount6(row);
+            }
+
+            internal double SecSumAmount07(GSTR1SecSum row) {
+                return SecSumAmount7(row);
+            }
+
+            internal double SecSumAmount08(GSTR1SecSum row) {
+                return SecSumAmount8(row);
+            }
+
+            internal double SecSumAmount09(GSTR1SecSum row) {
+                return SecSumAmount9(row);
+            }
+
+            internal double CdnurItemAmount02(Gstr1CdnurItem row) {
+                return CdnurItemAmount2(row);
+            }
+
+            internal double CdnurItemAmount03(Gstr1CdnurItem row) {
+                return CdnurItemAmount3(row);
+            }
+
+            internal double CdnurItemAmount04(Gstr1CdnurItem row) {
+                return CdnurItemAmount4(row);
+            }
+
+            internal double CdnurItemAmount05(Gstr1CdnurItem row) {
+                return CdnurItemAmount5(row);
+            }
+
+            internal double CdnurItemAmount06(Gstr1CdnurItem row) {
+                return CdnurItemAmount6(row);
+            }
+
+            internal bool CdnurFilter02(Gstr1CdnurRecord row) {
+                return CdnurFlagB(row);
+            }
         }
     }
 }
