@@ -33,7 +33,7 @@ namespace LORDADOR
 		/// Builds bpav: one row per invoice from the hold-up sales joined with the untagged sales
 		/// on iTransactionID, all tagged as B2C(Others) to an unregistered person.
 		/// </summary>
-		private void BuildSummaryFirst()
+		partial void BuildSummaryFirst()
 		{
 			IEnumerable<DataRow> myenumerableTUser = Enumerable.AsEnumerable(ReconcileDataSet.Tables["gstr2holdsupSalesTable"].Select("GstNo"));
 			IEnumerable<DataRow> myenumerableGstinFlatData = Enumerable.AsEnumerable(ReconcileDataSet.Tables["gstr2holdUntagSalesTable"].Select("GstNo"));
@@ -68,7 +68,7 @@ namespace LORDADOR
 		/// Builds bpat: the auto-drafted invoices split per invoice and HSN code, with tax amounts
 		/// summed across the HSN summary lines.
 		/// </summary>
-		private void BuildSummarySecond()
+		partial void BuildSummarySecond()
 		{
 			IEnumerable<DataRow> myenumerableGstinFlatData = Enumerable.AsEnumerable(ReconcileDataSet.Tables["gstr2holdAutoDraftTable"].Select("GstNo"));
 			EnumerableRowCollection<DataRow> myenumerableHsn = ReconcileDataSet.Tables["gstr2SaleHsnSummaryTable"].AsEnumerable();

@@ -4,13 +4,13 @@ namespace LORDADOR
 {
     partial class Frm_GSTR1_Reconcile
     {
-        private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> Filepartyexpworldlst;
         private global::System.Windows.Forms.Label LblOptionsTitle;
         private global::System.Windows.Forms.RadioButton RadioReportAll;
         private global::LORDADOR.selvinex.GSTNResultOfGSTR1Total bpai;
         private global::LORDADOR.selvinex.GSTNResultOfGSTR1Total bpak;
         private global::LORDADOR.selvinex.GSTNResultOfGSTR1Total bpal;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> bpar;
+        private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> bpas;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> bpat;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> bpav;
         private global::System.Windows.Forms.RadioButton bpde;

@@ -15,6 +15,16 @@ namespace LORDADOR
         // several in two versions, and wait).
         partial void ReconcileSelectedReport();
 
+        // .2: the book rows that the export and note reconciliations (.4, .6) compare the portal's
+        // with: BuildSummaryFirst fills bpav (read as Filepartyexpworldlst), BuildSummarySecond bpat
+        // (read as Filepartycdndlst).
+        partial void BuildSummaryFirst();
+        partial void BuildSummarySecond();
+
+        // The book rows of the small-consumer reconciliations (.4 ReconcileB2cs, .6 ReconcileB2cs2),
+        // which both read as bpas (Filepartylst) right after it; no file holds it.
+        partial void BuildSummaryB2cs();
+
         /// <summary>
         /// Reloads the period's records after a save has changed them (OnSaveClicked, and Accept,
         /// Reject and Delete all through bpfe), before the view is loaded again: CallGSTR1, the load

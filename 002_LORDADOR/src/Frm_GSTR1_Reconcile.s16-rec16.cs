@@ -38,6 +38,25 @@ namespace LORDADOR
             get { return PremiseID; }
         }
 
+        // The book rows that .6's reconciliations read under plain names right after the .2 step that
+        // fills them under generated names: ReconcileExports reads Filepartyexpworldlst after
+        // BuildSummaryFirst (bpav), ReconcileCdnr2 Filepartycdndlst after BuildSummarySecond (bpat),
+        // ReconcileB2cs2 Filepartylst after BuildSummaryB2cs, whose rows .4's twin reads as bpas.
+        private System.Collections.Generic.List<PartywiseSaleSummary> Filepartyexpworldlst
+        {
+            get { return bpav; }
+        }
+
+        private System.Collections.Generic.List<PartywiseSaleSummary> Filepartycdndlst
+        {
+            get { return bpat; }
+        }
+
+        private System.Collections.Generic.List<PartywiseSaleSummary> Filepartylst
+        {
+            get { return bpas; }
+        }
+
         // The reload after Accept, Reject and Delete all (.11), called there as .10's save calls
         // RefreshReconcileData before the same two reload steps.
         private void bpfe()
