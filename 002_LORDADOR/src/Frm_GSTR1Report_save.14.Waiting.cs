@@ -4,13 +4,11 @@ using System.Windows.Forms;
 using Singletons;
 using StatusBar = Singletons.StatusBar;
 
-// Two steps of Frm_GSTR1Report_save.14.cs, moved here unchanged so that the rest of that part builds.
+// A step of Frm_GSTR1Report_save.14.cs, moved here unchanged so that the rest of that part builds.
 // ValidateAndSaveSummary (SendOption's step for gettype 1 and 2) shows the summary through
 // SingletonHolder1459.PrepareReport, that is FillDataJsn of .3, which waits for a summary shape that
 // no class has (GSTR1SummaryOutward.b2b as a list of sections with ctin, inv, valu ...); until it
-// builds, that step does nothing. FillDataJsn_GSP fills each section's row through
-// LoadSectionRow(section, row, ""), which no file holds (.3's FillSectionRows takes two values);
-// nothing that builds calls it.
+// builds, that step does nothing. (FillDataJsn_GSP, moved here with it, builds now: .14.Gsp.cs.)
 namespace LORDADOR
 {
     public partial class Frm_GSTR1Report_save : Form
@@ -94,68 +92,5 @@ namespace LORDADOR
             }
         }
         #endregion
-
-        public bool FillDataJsn_GSP()
-        {
-            bool response = ConstantLookup.ConstantLookup2(374660) != 0;
-            bose.Items.Clear();
-            ListViewItem objlst_GSPReport = bose.Items.Add(StringTable.LookupString(498990));
-            LoadSectionRow(StringTable.LookupString(100572), objlst_GSPReport, "");
-
-            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(507306));
-            LoadSectionRow(StringTable.LookupString(159418), objlst_GSPReport, "");
-
-            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(499245));
-            LoadSectionRow(StringTable.LookupString(100586), objlst_GSPReport, "");
-
-            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(499405));
-            LoadSectionRow(StringTable.LookupString(223009), objlst_GSPReport, "");
-
-            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(499492));
-            LoadSectionRow(StringTable.LookupString(159391), objlst_GSPReport, "");
-
-            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(516471));
-            LoadSectionRow(StringTable.LookupString(159427), objlst_GSPReport, "");
-
-            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(516546));
-            LoadSectionRow(StringTable.LookupString(159400), objlst_GSPReport, "");
-
-            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(516637));
-            LoadSectionRow(StringTable.LookupString(223831), objlst_GSPReport, "");
-
-            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(507593));
-            LoadSectionRow(StringTable.LookupString(159411), objlst_GSPReport, "");
-
-            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(507640));
-            LoadSectionRow(StringTable.LookupString(222699), objlst_GSPReport, "");
-
-            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(507705));
-            LoadSectionRow(StringTable.LookupString(223435), objlst_GSPReport, "");
-
-            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(507762));
-            LoadSectionRow(StringTable.LookupString(223311), objlst_GSPReport, "");
-
-            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(507841));
-            LoadSectionRow(StringTable.LookupString(506915), objlst_GSPReport, "");
-
-            objlst_GSPReport = bose.Items.Add(StringTable.LookupString(499640));
-            LoadSectionRow(StringTable.LookupString(223559), objlst_GSPReport, "");
-
-            foreach (ListViewItem item1 in bose.Items)
-            {
-                Color rowColor;
-                if (item1.Index % ConstantLookup.ConstantLookup2(374664) != 0)
-                {
-                    rowColor = Color.FromArgb(ConstantLookup.ConstantLookup2(374668), ConstantLookup.ConstantLookup2(374672), ConstantLookup.ConstantLookup2(374676));
-                }
-                else
-                {
-                    rowColor = Color.FromArgb(ConstantLookup.ConstantLookup2(374680), ConstantLookup.ConstantLookup2(374684), ConstantLookup.ConstantLookup2(374688));
-                }
-
-                item1.BackColor = rowColor;
-            }
-            return response;
-        }
     }
 }

@@ -692,7 +692,7 @@ namespace LORDADOR.selvinex {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
-    public class GSTR1B2BAInvoiceData : object, System.ComponentModel.INotifyPropertyChanged
+    public partial class GSTR1B2BAInvoiceData : object, System.ComponentModel.INotifyPropertyChanged
     {
 
         private string ctinField;
