@@ -38,6 +38,16 @@ namespace LORDADOR
             get { return PremiseID; }
         }
 
+        // The portal's B2B download that .2 stores and .3 reconciles (status_cd, data.b2b / Data.b2b, the
+        // members of GSTNResultOfGSTR1Total): b2bTotal, the first of the section results in the main
+        // part's declaration order, as .2's fetches store B2CS, export, CDNR and CDNUR in bpai, bpak, bpal
+        // and bpam, which stand where b2csTotal, expTotal, cdnrTotal and cdnurTotal stand.
+        private LORDADOR.selvinex.GSTNResultOfGSTR1Total bpag
+        {
+            get { return b2bTotal; }
+            set { b2bTotal = value; }
+        }
+
         // The book rows that .6's reconciliations read under plain names right after the .2 step that
         // fills them under generated names: ReconcileExports reads Filepartyexpworldlst after
         // BuildSummaryFirst (bpav), ReconcileCdnr2 Filepartycdndlst after BuildSummarySecond (bpat),
