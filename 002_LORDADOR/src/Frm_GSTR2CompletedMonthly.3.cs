@@ -19,7 +19,7 @@ namespace LORDADOR
     {
         #region Load Data Func.
 
-        private void LoadComparison(int SearchType)
+        partial void LoadComparison(int SearchType)
         {
             purchaseComparisonBll = new GST_PurchageMonthlyComparison_BLL();
             // The last argument is 2 when PubgststateName converts to 1, and 1 for any other

@@ -23,7 +23,7 @@ namespace LORDADOR
         /// lockstep. Every step adds one row to each grid at the same rowIndex, so a row in one
         /// grid always lines up with the row at that index in the other.
         /// </summary>
-        private void RebuildPurchaseGrids()
+        partial void RebuildPurchaseGrids()
         {
             // The two grids are handled as a pair from the first step. Every later row write uses
             // one shared rowIndex for both, so they must start from the same state.

@@ -58,7 +58,7 @@ namespace LORDADOR
 
         private void CloseButtonClick(object sender, EventArgs e)
         {
-            CommFunction.CloseForm(this);
+            WindowParser.CloseForm(this);
         }
         private void ApplyCheckboxSelection(object sender, EventArgs e)
         {

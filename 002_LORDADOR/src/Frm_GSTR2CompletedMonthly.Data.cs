@@ -19,7 +19,7 @@ namespace LORDADOR
         /// them into partySummariesD. All three data sets must already be loaded, and the C and F
         /// sets need tables 0 and 2.
         /// </summary>
-        private void BuildPartywiseSummaries()
+        partial void BuildPartywiseSummaries()
         {
             // Creates one master per row of table 0. Nullable Field<T> returns null for DBNull
             // instead of throwing.

@@ -1,0 +1,18 @@
+// Steps of Frm_GSTR2CompletedMonthly that the built parts call and whose parts still wait (session 21):
+// - LoadComparison (.3) waits for PubgststateName, which no file holds;
+// - RebuildPurchaseGrids (.5) and BuildPartywiseSummaries (.Data) wait for their helpers and row types;
+// - BuildCompletedMonthlyReturn, which SubmitButtonClick (.6) runs, is held by no file.
+// Each is a partial method, so the call does nothing while its part waits.
+namespace LORDADOR
+{
+    public partial class Frm_GSTR2CompletedMonthly
+    {
+        partial void LoadComparison(int SearchType);
+
+        partial void RebuildPurchaseGrids();
+
+        partial void BuildPartywiseSummaries();
+
+        partial void BuildCompletedMonthlyReturn();
+    }
+}
