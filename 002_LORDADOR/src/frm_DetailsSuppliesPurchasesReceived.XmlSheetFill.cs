@@ -1,12 +1,12 @@
 // Split off from frm_DetailsSuppliesPurchasesReceived.15.cs unchanged: the fill of the sheet from the
-// XML data set; it waits for string.IsEqual, whose rule no file shows (see the README). No control is
-// wired to it.
+// XML data set (string.IsEqual is in StringExtension.cs). No control is wired to it.
 using System;
 using System.Collections;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using GSTUtility;
+using WebControl;
 
 namespace LORDADOR
 {
