@@ -42,6 +42,7 @@ namespace LORDADOR
                         if (!lstPartyIds.Contains(new GSTR_2(item.GSTIN, item.note_type, item.is_nil_rated)))
                         {
                             int index = lstPartyIds.IndexOf(new GSTR_2(item.GSTIN, item.note_type, item.is_nil_rated));
+                            lstPartyIds.Add(new GSTR_2(item.GSTIN, item.note_type, item.is_nil_rated));
                             // The group takes every record with the same GSTIN, note type and
                             // nil-rated flag, whatever its PurType, so non-B2B rows are added into
                             // the totals too.

@@ -22,7 +22,7 @@ namespace LORDADOR
         /// Builds one record per non-blank sheet row into records and csoa. Row 1 is taken as the
         /// header, so ro starts at 1 and cells are addressed as ro + 1.
         /// </summary>
-        private void ReadSheetRecords()
+        partial void ReadSheetRecords()
         {
             DateTime parsedCrDbDate = default(DateTime);
             DateTime parsedDocumentDate = default(DateTime);
