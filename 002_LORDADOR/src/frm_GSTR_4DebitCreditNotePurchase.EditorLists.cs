@@ -1,4 +1,3 @@
-using System.Data;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 using Singletons;
@@ -6,9 +5,9 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// Lines of the sheet's editors (.Editors), moved here unchanged: they wait for GetDataForGridCommonFn.GstTaxpayerType,
-    /// GetBalance and IsNewReturnPeriod, whose tables and period rule no file shows. Until this part builds, columns 7,
-    /// 9, 10 and 12 get no list and the document type list keeps only its first choice.
+    /// Lines of the sheet's editors (.Editors), moved here unchanged: the state list of columns 7, 9 and 10 and the
+    /// reason list of column 12 (GetDataForGridCommonFn.GstTaxpayerType and GetBalance). The document type list's
+    /// second choice waits in .EditorLists.Period.
     /// </summary>
     public partial class frm_GSTR_4DebitCreditNotePurchase
     {
@@ -33,17 +32,6 @@ namespace LORDADOR
                     pos = e.CellPosition;
                     Irn_Detail_SelectedCell = pos.ToString();
                 }
-            }
-        }
-
-        partial void AddOldPeriodDocType()
-        {
-            DataRow dRow;
-            // The second choice is offered only for periods that IsNewReturnPeriod does not flag
-            // as new.
-            if (!GetDataForGridCommonFn.IsNewReturnPeriod(RegisterNumber, (int)ReturnMonth))
-            {
-                dRow = Irn_Detail_SLDocType.Rows.Add(StringTable.LookupString(293818));
             }
         }
     }
