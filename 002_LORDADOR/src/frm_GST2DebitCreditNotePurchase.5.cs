@@ -44,7 +44,7 @@ namespace LORDADOR
         /// carry over. State codes that are resolved or defaulted here are written back to their
         /// cells, so the grid ends up showing what was stored.
         /// </summary>
-        private void LoadRegistersFromGrid()
+        partial void LoadRegistersFromGrid()
         {
             // The three date locals live outside the loop and are reused through ref on every row.
             // Only the success branch of each parse reads them.

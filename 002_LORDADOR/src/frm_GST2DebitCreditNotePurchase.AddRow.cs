@@ -16,8 +16,8 @@ using RegistrationCommn;
 namespace LORDADOR
 {
     /// <summary>
-    /// OnAddRow (addRowButton), moved here unchanged from .13. It waits for btnSave, which no file shows, and for .5
-    /// (LoadRegistersFromGrid).
+    /// OnAddRow (addRowButton), moved here unchanged from .13. btnSave is addRowButton (s21-dn421); the sheet read,
+    /// LoadRegistersFromGrid, waits in .5.
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form
     {

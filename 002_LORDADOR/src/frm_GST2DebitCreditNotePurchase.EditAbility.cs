@@ -17,8 +17,8 @@ using ColumnHeader = System.Windows.Forms.ColumnHeader;
 namespace LORDADOR
 {
     /// <summary>
-    /// SendOption's first step, moved here unchanged from the form's first part: it waits for
-    /// Webclasslibrary.cls_Controlbility.SetEditAbility_panel, which no file shows.
+    /// SendOption's first step, moved here unchanged from the form's first part:
+    /// Webclasslibrary.cls_Controlbility.SetEditAbility_panel, the twin's Utils.SetFormColor (lib/Webclasslibrary).
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form
     {

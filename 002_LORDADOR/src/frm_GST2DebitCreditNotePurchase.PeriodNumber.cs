@@ -17,8 +17,8 @@ using ColumnHeader = System.Windows.Forms.ColumnHeader;
 namespace LORDADOR
 {
     /// <summary>
-    /// SendOption's period label, moved here unchanged from the form's first part: it waits for
-    /// UtilityMember.NumberSet as a value, which no file shows.
+    /// SendOption's period label, moved here unchanged from the form's first part: UtilityMember.NumberSet is the
+    /// assessee's name that the twin shows at the same step (GST2DebitCreditNotePurchase.s21-dn421).
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form
     {
