@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using unvell.ReoGrid;
 using Xunit;
@@ -78,6 +80,54 @@ namespace LORDADOR.Tests
                 Assert.Equal("27AAACB2222B1Z2", Get<Control>(form, "detailNoBox").Text);
                 Assert.Equal("27AAACB2222B1Z2", Get<Control>(form, "descriptionBox").Text);
             }
+        }
+
+        private static cls_CrDbPurchaseRegister Register(string gstin, string noteNo, string invoiceNo, decimal taxable, decimal igst, decimal cgst, decimal sgst)
+        {
+            return new cls_CrDbPurchaseRegister
+            {
+                GSTIN = gstin, NoteNo = noteNo, InvoiceNo = invoiceNo, NoteType = "C", NoteDate = "05/06/2023", PartyName = "Party " + gstin,
+                PartyCode = "P1", BranchCode = "", TaxableValue = taxable, IGST = igst, CGST = cgst, SGST = sgst
+            };
+        }
+
+        // The GSTR-2 purchase note form's party list (.PurchaseList RefreshPurchaseList, which the sheet menu's item runs
+        // through HandleStateChanged): the notes of the GSTIN in column C of the chosen sheet row are listed once per
+        // note, invoice and note type, each with its lines summed, and the summary labels get the totals. The form's
+        // constructor can't run under the ConstantLookup stand-in (its layout, expected), so the step runs on the form's
+        // object with plain controls in its control fields; the sheet read (LoadRegistersFromGrid, .5) still waits, so
+        // the notes are handed in as that step would leave them.
+        [Fact]
+        public void PartyListShowsEachNoteOfTheChosenGstinOnceWithItsSums()
+        {
+            var type = typeof(frm_GST2DebitCreditNotePurchase);
+            var form = (frm_GST2DebitCreditNotePurchase)FormatterServices.GetUninitializedObject(type);
+            foreach (FieldInfo field in type.GetFields(Any))
+                if (typeof(Control).IsAssignableFrom(field.FieldType) && !field.FieldType.IsAbstract)
+                    try { field.SetValue(form, Activator.CreateInstance(field.FieldType)); } catch (MissingMethodException) { }
+            var sheet = new ReoGridControl().CurrentWorksheet;
+            sheet["C7"] = "27AAACB2222B1Z2";
+            Set(form, "reportWorksheet", sheet);
+            Set(form, "currentRow2", 6);
+            Set(form, "registerRows", new List<cls_CrDbPurchaseRegister>
+            {
+                Register("27AAACB2222B1Z2", "CN-1", "INV-1", 100, 18, 0, 0),
+                Register("27AAACB2222B1Z2", "CN-1", "INV-1", 50, 9, 0, 0),
+                Register("27AAACB2222B1Z2", "CN-2", "INV-2", 200, 0, 18, 18),
+                Register("24AAACA1111A1Z1", "CN-9", "INV-9", 999, 0, 0, 0),
+            });
+
+            type.GetMethod("HandleStateChanged", Any).Invoke(form, new object[] { null, EventArgs.Empty });
+
+            var rows = Get<ListView>(form, "columnListView").Items.Cast<ListViewItem>().ToList();
+            Assert.Equal(new[] { "CN-1", "CN-2" }, rows.Select(r => r.Text).ToArray());
+            Assert.Equal(new[] { "177", "150", "27" }, rows[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(2).Take(3).Select(s => s.Text).ToArray());
+            Assert.Equal("INV-2", rows[1].SubItems[8].Text);
+            Assert.Equal("350", Get<Label>(form, "label6").Text);
+            Assert.Equal("27", Get<Label>(form, "inputTaxLabel").Text);
+            Assert.Equal("18", Get<Label>(form, "label11").Text);
+            Assert.Equal("413", Get<Label>(form, "label3").Text);
+            Assert.Equal("27AAACB2222B1Z2", Get<Control>(form, "findTextBox").Text);
         }
     }
 }
