@@ -1167,14 +1167,14 @@ namespace LORDADOR
             this.menuPaste.Name = StringTable.LookupString(1066910);
             this.menuPaste.Size = new Size(ConstantLookup.ConstantLookup2(1262672), ConstantLookup.ConstantLookup2(1262676));
             this.menuPaste.Text = StringTable.LookupString(1066971);
-            this.menuPaste.Click += new EventHandler((s, e) => this.OnSaveClick(s, e));
+            this.menuPaste.Click += new EventHandler(this.OnSaveClick);
             // 
             // menuExportExcel
             // 
             this.menuExportExcel.Name = StringTable.LookupString(1067002);
             this.menuExportExcel.Size = new Size(ConstantLookup.ConstantLookup2(1262680), ConstantLookup.ConstantLookup2(1262684));
             this.menuExportExcel.Text = StringTable.LookupString(1067063);
-            this.menuExportExcel.Click += new EventHandler((s, e) => this.OnRowEditClick(s, e));
+            this.menuExportExcel.Click += new EventHandler(this.OnRowEditClick);
             // 
             // menuExportPdf
             // 

@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// Declarations of the steps split off to wait (the s18-impg18 parts of .3, .4, .8, .9, .11, .12, .13 and .15, moved unchanged):
+    /// Declarations of the steps split off to wait (the s18-impg18 parts of .3, .4, .9, .11, .12, .13 and .15, moved unchanged):
     /// while a step waits, its built caller does nothing at that point.
     /// </summary>
     partial class Frm_GSTR2_IMPG
@@ -11,8 +11,6 @@ namespace LORDADOR
         partial void LoadPurchaseData();
         partial void LoadPurchaseDataAlternate();
         partial void OnOptionChanged(object sender, System.EventArgs e);
-        partial void OnSaveClick(object sender, System.EventArgs e);
-        partial void OnRowEditClick(object sender, System.EventArgs e);
         partial void MarkSelectedParties(System.Collections.ArrayList ChkData);
         partial void LoadGstrStatus();
         partial void PopulateGrids();

@@ -340,6 +340,27 @@ namespace LORDADOR
         private void OnUnusedEventB(object sender, EventArgs e)
         {
         }
+        private void CommitAmountEdit(object sender, EventArgs e)
+        {
+            if (ScanResult > 0)
+            {
+                if (Convert.ToInt64(cplo.Rows[ScanResult].Cells["SaleInvoiceNo"].Value) > 0)
+                {
+                    string SaleInvoiceNo = cplo.Rows[ScanResult].Cells[StringTable.LookupString(1127576)].Value.ToString();
+                    // This takes the text between the first "(" and the first ")". "Bill (42)"
+                    // gives "42", which becomes 42. The cell must hold both brackets in that order
+                    // with an integer between them, or Substring or the conversion throws.
+                    SaleInvoiceNo = SaleInvoiceNo.Substring(SaleInvoiceNo.IndexOf("(") + 1, SaleInvoiceNo.IndexOf(")") - SaleInvoiceNo.IndexOf("(") - 1);
+                    if (Singletons.StatusBar.bbil(FinancialYear, AssesseeId, LastSearchSequence, ConstantLookup.ConstantLookup2(1264800), Convert.ToInt64(cplo.Rows[ScanResult].Cells["SaleInvoiceNo"].Value), Convert.ToInt32(SaleInvoiceNo), true, (long)ConstantLookup.ConstantLookup2(1264808)))
+                    {
+                        ReloadData(true);
+                    }
+                }
+            }
+            // Every action checks ScanResult > 0. Clearing it here makes later actions do nothing
+            // until a right-click sets a row again.
+            ScanResult = 0;
+        }
 
         private void OnUnusedEventC(object sender, EventArgs e)
         {

@@ -848,7 +848,7 @@ namespace LORDADOR
             this.MenuCollapseRow.Name = StringTable.LookupString(1067002);
             this.MenuCollapseRow.Size = new Size(ConstantLookup.ConstantLookup2(1270272), ConstantLookup.ConstantLookup2(1270276));
             this.MenuCollapseRow.Text = StringTable.LookupString(1067063);
-            this.MenuCollapseRow.Click += (sender, e) => CommitAmountEdit(sender, e);
+            this.MenuCollapseRow.Click += new System.EventHandler(this.CommitAmountEdit);
             // 
             // MenuSelectAll
             // 

@@ -19,7 +19,6 @@ namespace LORDADOR
     {
         partial void ReloadData(bool reload);
         partial void OnViewCompletedClosed(object sender, EventArgs e);
-        partial void CommitAmountEdit(object sender, EventArgs e);
         partial void RefreshFilter(object sender, EventArgs e);
 
         private void OnRecalculateClick(object sender, EventArgs e)

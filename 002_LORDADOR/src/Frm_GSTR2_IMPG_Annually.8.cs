@@ -861,7 +861,7 @@ namespace LORDADOR
             this.ViewRegisterItem.Name = StringTable.LookupString(1067002);
             this.ViewRegisterItem.Size = new Size(ConstantLookup.ConstantLookup2(1278340), ConstantLookup.ConstantLookup2(1278344));
             this.ViewRegisterItem.Text = StringTable.LookupString(1067063);
-            this.ViewRegisterItem.Click += new System.EventHandler((sender, e) => this.NormalizeSummaryCell(sender, e));
+            this.ViewRegisterItem.Click += new System.EventHandler(this.NormalizeSummaryCell);
             // 
             // ViewSummaryItem
             // 

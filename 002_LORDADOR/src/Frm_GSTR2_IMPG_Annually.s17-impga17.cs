@@ -15,7 +15,6 @@ namespace LORDADOR
     {
         partial void LoadRegisterData(bool reload);
         partial void OnViewCompletedClicked(object sender, EventArgs e);
-        partial void NormalizeSummaryCell(object sender, EventArgs e);
         partial void OnResetClick(object sender, EventArgs e);
 
         private sealed class RowLoopState

@@ -43,10 +43,10 @@ namespace Singletons
             bbij(detail, computation, financialYear, monthId, assesseeId, premiseId);
         }
 
-        /// <summary>A purchase invoice on frm_SinglePurchaseRegisterR2 (OpenSaleInvoice of the invoice-wise view).</summary>
-        public static void bbil(int financialYear, double assesseeId, double premiseId, int formOpenType, long invoiceId, int monthId, bool isEnable, long partyMasterId)
+        /// <summary>A purchase invoice on frm_SinglePurchaseRegisterR2 (OpenSaleInvoice of the invoice-wise view); true when it was saved.</summary>
+        public static bool bbil(int financialYear, double assesseeId, double premiseId, int formOpenType, long invoiceId, int monthId, bool isEnable, long partyMasterId)
         {
-            OpenSaleInvoice(financialYear, assesseeId, premiseId, formOpenType, invoiceId, monthId, isEnable, partyMasterId);
+            return OpenSaleInvoice(financialYear, assesseeId, premiseId, formOpenType, invoiceId, monthId, isEnable, partyMasterId);
         }
 
         /// <summary>The purchase-side advance adjustment without a structure id (OpenDocument of the invoice-wise view).</summary>

@@ -15,14 +15,15 @@ namespace Singletons
         /// Opens a purchase invoice of an invoice-wise row (frm_SinglePurchaseRegisterR2): the eight values are
         /// those of its SendOption (InvoiceId, MonthId, FinancialYear, AsseesseID, PremiseID, formopentype,
         /// _IsEnable, _PartyMasterId) rearranged; frm_PartywiseDetail calls it in the branch that opens the
-        /// other purchase invoices on frm_SinglePurchaseRegister.
+        /// other purchase invoices on frm_SinglePurchaseRegister. It tells whether the invoice was saved: the
+        /// form's save sets DialogResult OK (the import of goods views reload their grids on true).
         /// </summary>
-        public static void OpenSaleInvoice(int financialYear, double assesseeId, double premiseId, int formOpenType, long invoiceId, int monthId, bool isEnable, long partyMasterId)
+        public static bool OpenSaleInvoice(int financialYear, double assesseeId, double premiseId, int formOpenType, long invoiceId, int monthId, bool isEnable, long partyMasterId)
         {
             using (frm_SinglePurchaseRegisterR2 form = new frm_SinglePurchaseRegisterR2())
             {
                 form.SendOption(invoiceId, monthId, financialYear, assesseeId, premiseId, formOpenType, isEnable, partyMasterId);
-                form.ShowDialog();
+                return form.ShowDialog() == System.Windows.Forms.DialogResult.OK;
             }
         }
 
