@@ -54,22 +54,6 @@ namespace LORDADOR
             DialogResult _result1 = _frm.ShowDialog();
         }
 
-        private void OnInvoiceListKeyDownRemove(object sender, KeyEventArgs e)
-        {
-            if ((int)e.KeyCode == ConstantLookup.ConstantLookup2(635540))
-            {
-                if (listView.SelectedItems.Count > ConstantLookup.ConstantLookup2(635544))
-                {
-                    ProcessSelectedRows();
-                }
-            }
-        }
-
-        void OnRefreshClick(object sender, EventArgs e)
-        {
-            ProcessSelectedRows();
-        }
-
         private void OnInvoiceItemChecked(object sender, ItemCheckedEventArgs e)
         {
             if (listView.Items.Count > ConstantLookup.ConstantLookup2(635548))

@@ -24,17 +24,6 @@ namespace LORDADOR
     public partial class Frm_ANX1Report : Form
     {
 
-        #region Custom
-        /// <summary>
-        /// Json.NET fills B2bInvoices from the "b2b" key. If the key is missing, the property stays
-        /// null rather than becoming an empty array.
-        /// </summary>
-        public class b2blist
-        {
-            [newtonsoft.JsonProperty("b2b")]
-            public GSTR1B2BInvoiceData[] B2bInvoices { get; set; }
-        }
-        #endregion
 
         /// <summary>
         /// Builds every control in code. The field names do not match each control's role, so go by
