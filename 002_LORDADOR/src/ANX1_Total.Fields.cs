@@ -7,7 +7,5 @@ namespace LORDADOR
         public global::System.Collections.Generic.List<global::LORDADOR.B2bSupplier> B2B { get; set; }
         internal string fil_dt;
         internal string gt;
-        internal global::System.Collections.Generic.List<global::LORDADOR.ANX1_Impg> impg;
-        internal global::System.Collections.Generic.List<global::LORDADOR.SezWithPaymentSupplier> sezwp;
     }
 }

@@ -71,6 +71,7 @@ namespace LORDADOR
 
         public List<Annex1ExportWithPayment> ExportWithPayment { get { return _exportWithPayment; } set { _exportWithPayment = value; } }
 
+        [JsonProperty("impg")]
         public List<ANX1_Impg> ImportGoods { get { return _importGoods; } set { _importGoods = value; } }
 
         [JsonProperty("impgsez")]
@@ -88,6 +89,7 @@ namespace LORDADOR
 
         public List<AmendedSezWithoutPaymentSupplier> SezWithoutPaymentAmended { get { return _sezWithoutPaymentAmended; } set { _sezWithoutPaymentAmended = value; } }
 
+        [JsonProperty("sezwp")]
         public List<SezWithPaymentSupplier> SezWithPayment { get { return _sezWithPayment; } set { _sezWithPayment = value; } }
 
         public List<AmendedSezWithPaymentSupplier> SezWithPaymentAmended { get { return _sezWithPaymentAmended; } set { _sezWithPaymentAmended = value; } }

@@ -135,7 +135,7 @@ namespace LORDADOR
                 // earlier value is left as it was.
                 if (manualSezFinal.Count > ConstantLookup.ConstantLookup2(1518832))
                 {
-                    report.sezwp = new List<SezWithPaymentSupplier>();
+                    report.SezWithPayment = new List<SezWithPaymentSupplier>();
                     SezWithPaymentSupplier anx1_Sezwp;
                     ANX1_Sezwp_Doc sezDoc;
                     ANX1_Sezwp_Item sezItem;
@@ -258,7 +258,7 @@ namespace LORDADOR
                             anx1_Sezwp.Documents.Add(sezDoc);
                         }
 
-                        report.sezwp.Add(anx1_Sezwp);
+                        report.SezWithPayment.Add(anx1_Sezwp);
                     }
                 }
             }

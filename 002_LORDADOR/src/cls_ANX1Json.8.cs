@@ -50,7 +50,7 @@ namespace LORDADOR
                     {
                         // The list is only assigned when at least one row matched. With no rows,
                         // report.impg is left untouched.
-                        report.impg = new List<ANX1_Impg>();
+                        report.ImportGoods = new List<ANX1_Impg>();
 
                         foreach (PartywiseSaleSummary staterow in states)
                         {
@@ -120,7 +120,7 @@ namespace LORDADOR
                                     }
                                 }
                             }
-                            report.impg.Add(impg);
+                            report.ImportGoods.Add(impg);
                         }
                     }
                 }
