@@ -152,7 +152,7 @@ namespace LORDADOR
         public string Desc { get; set; }
         public string Description { get; set; }
         public long DestinationStateID { get; set; }
-        public int DiffPercent { get; set; }
+        public decimal DiffPercent { get; set; }
         public int DiffPercentFlag { get; set; }
         public int Diff_Percent { get; set; }
         public int Diff_Rate { get; set; }
