@@ -19,7 +19,7 @@ namespace LORDADOR
         /// CurrentCellIndex and ending in a reconciliation status. The steps stay in this fixed
         /// order because invoice cells are placed by call sequence.
         /// </summary>
-        private void ExportSettledInvoices(object sender, EventArgs e)
+        partial void ExportSettledInvoicesBody(object sender, EventArgs e)
         {
             MSExcel objMSExcel = GSTUTILITY.Class.GSTCommonMethod.OpenMSExcel1(StringTable.LookupString(1151095));
             // Three heading lines come first: business name, GSTIN, then the period-and-branch
