@@ -55,5 +55,19 @@ namespace LORDADOR.Tests
                 host.Close();
             }
         }
+
+        // The invoice-wise data window's close button (exportButton in the layout, wired by JoinListHandlers to
+        // OnFormLoad of .4): a click closes the window.
+        [Fact]
+        public void CloseButtonClosesTheInvoicewiseWindow()
+        {
+            var form = new frm_InvoicewiseData();
+            form.Show();
+            var button = (Button)typeof(frm_InvoicewiseData).GetField("exportButton", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+
+            button.PerformClick();
+
+            Assert.True(form.IsDisposed);
+        }
     }
 }

@@ -16,7 +16,7 @@ namespace LORDADOR.Tests
             using (var form = new Frm_ViewSettledInvoices())
             {
                 var box = (Control)Field(form, "searchBox");
-                MethodInfo choose = typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                MethodInfo choose = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
                 foreach (string preset in new[] { "clearOnClickOption", "clearOnTextOption", "clearOnEnterOption" })
                 {
                     box.Text = "27AAAAA0000A1Z5";
