@@ -1,6 +1,7 @@
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
+using LORDADOR.selvinex;
 using WebControl;
 using Xunit;
 
@@ -68,6 +69,49 @@ namespace LORDADOR.Tests
             button.PerformClick();
 
             Assert.True(form.IsDisposed);
+        }
+
+        // The save-data window's HSN bind step (frm_InvoiceDetails_savedata.2.Designer, BindHSNInvoices): one grid row an HSN
+        // line of the summary it is handed, with the line's number, code, description and its five amounts in the columns
+        // where its twin frm_InvoiceDetails shows them. The window's constructor stops under the stand-ins (README, session
+        // 20), so the test lays the designer's grid (itemGrid with its fourteen columns, no new-row line, as the step's
+        // last-row reads take it) on the window and runs the window's own step on it.
+        [Fact]
+        public void HsnSummaryIsListedOneRowALine()
+        {
+            string[] columns = { "FirstDataColumn", "SecondDataColumn", "colInvoiceDate", "FourthDataColumn", "FifthDataColumn", "SixthDataColumn", "SeventhDataColumn", "EighthDataColumn", "NinthDataColumn", "TenthDataColumn", "EleventhDataColumn", "TwelfthDataColumn", "ThirteenthDataColumn", "cessAmountColumn" };
+            var form = (frm_InvoiceDetails_savedata)FormatterServices.GetUninitializedObject(typeof(frm_InvoiceDetails_savedata));
+            var grid = new DataGridView { AllowUserToAddRows = false };
+            foreach (string name in columns)
+            {
+                FieldInfo field = typeof(frm_InvoiceDetails_savedata).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                var column = (DataGridViewColumn)System.Activator.CreateInstance(field.FieldType);
+                column.Name = name;
+                grid.Columns.Add(column);
+                field.SetValue(form, column);
+            }
+            typeof(frm_InvoiceDetails_savedata).GetField("itemGrid", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, grid);
+            var summary = new GSTR1Hsnsum
+            {
+                data = new[]
+                {
+                    new GSTR1GSTR1HsnSumDet { num = 1, hsn_sc = "8471", desc = "Computers", txval = 1000, iamt = 180, camt = 0, samt = 0, csamt = 5 },
+                    new GSTR1GSTR1HsnSumDet { num = 2, hsn_sc = "1006", desc = "Rice", txval = 400, iamt = 0, camt = 10, samt = 12, csamt = 0 },
+                }
+            };
+
+            form.BindHSNInvoices(summary);
+
+            Assert.Equal(2, grid.Rows.Count);
+            Assert.Equal("1", grid.Rows[0].Cells["SecondDataColumn"].Value);
+            Assert.Equal("8471", grid.Rows[0].Cells["colInvoiceDate"].Value);
+            Assert.Equal("Computers", grid.Rows[0].Cells["FourthDataColumn"].Value);
+            Assert.Equal("1000", grid.Rows[0].Cells["SeventhDataColumn"].Value);
+            Assert.Equal("180", grid.Rows[0].Cells["EighthDataColumn"].Value);
+            Assert.Equal("5", grid.Rows[0].Cells["EleventhDataColumn"].Value);
+            Assert.Equal("Rice", grid.Rows[1].Cells["FourthDataColumn"].Value);
+            Assert.Equal("10", grid.Rows[1].Cells["NinthDataColumn"].Value);
+            Assert.Equal("12", grid.Rows[1].Cells["TenthDataColumn"].Value);
         }
     }
 }

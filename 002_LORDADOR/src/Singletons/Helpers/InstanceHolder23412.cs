@@ -1,0 +1,14 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads GSTR1B2CLitem.num: a B2CL item's number, which the save-data window's bind step (frm_InvoiceDetails_savedata.2.Designer) shows in
+    /// the column where its twin frm_InvoiceDetails (.2/.3) shows num; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder23412
+    {
+        public static int gwvw(LORDADOR.selvinex.GSTR1B2CLitem item)
+        {
+            return item.num;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads InvoiceItem.num: an amended B2CL item's number, which the save-data window's bind step (frm_InvoiceDetails_savedata.2.Designer) shows in
+    /// the column where its twin frm_InvoiceDetails (.2/.3) shows num; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder40810
+    {
+        public static int hcnd(LORDADOR.selvinex.InvoiceItem item)
+        {
+            return item.num;
+        }
+    }
+}
