@@ -113,5 +113,46 @@ namespace LORDADOR.Tests
             Assert.Equal("10", grid.Rows[1].Cells["NinthDataColumn"].Value);
             Assert.Equal("12", grid.Rows[1].Cells["TenthDataColumn"].Value);
         }
+
+        // The save-data window's search box (the designer's wiring, which InitializeComponent hands to JoinSearchHandlers): a
+        // key in it clears the grid's selection and selects the first row whose third column holds the box's text, in any case.
+        // The window's constructor stops under the stand-ins (README, session 20), so the test lays the grid and the box on
+        // the window and runs the window's own wiring step.
+        [Fact]
+        public void KeyInSaveDataSearchBoxSelectsTheFirstMatchingParty()
+        {
+            var form = (frm_InvoiceDetails_savedata)FormatterServices.GetUninitializedObject(typeof(frm_InvoiceDetails_savedata));
+            var host = new Form();
+            var grid = new DataGridView { AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = true };
+            for (int c = 0; c < 3; c++)
+            {
+                grid.Columns.Add("c" + c, "c" + c);
+            }
+            grid.Rows.Add("", "", "Alpha Traders");
+            grid.Rows.Add("", "", "Beta Stores");
+            grid.Rows.Add("", "", "Gamma Beta Ltd");
+            var box = new WebTextBox();
+            host.Controls.Add(grid);
+            host.Controls.Add(box);
+            host.Show();
+            try
+            {
+                typeof(frm_InvoiceDetails_savedata).GetField("itemGrid", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, grid);
+                typeof(frm_InvoiceDetails_savedata).GetField("remarksTextBox", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, box);
+                typeof(frm_InvoiceDetails_savedata).GetMethod("JoinSearchHandlers", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                grid.Rows[0].Selected = true;
+
+                box.Text = " beta ";
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.A) });
+
+                Assert.False(grid.Rows[0].Selected);
+                Assert.True(grid.Rows[1].Selected);
+                Assert.False(grid.Rows[2].Selected);
+            }
+            finally
+            {
+                host.Close();
+            }
+        }
     }
 }

@@ -1,0 +1,8 @@
+namespace LORDADOR
+{
+    public partial class frm_InvoiceDetails_savedata
+    {
+        // The check box's wiring (frm_InvoiceDetails_savedata.4.Waiting.Join.cs); it waits with its handler.
+        partial void JoinReloadHandler();
+    }
+}
