@@ -1,15 +1,16 @@
 namespace LORDADOR
 {
-    // The designer's wiring of the grid's cell click, the two buttons' clicks and the form's KeyDown, moved here from
+    // The designer's wiring of the grid's CellClick, quantityBox/saveButton Click and the form's KeyDown, moved here from
     // frm_InvoiceDetails_savedata.3.Designer.cs (InitializeComponent calls JoinDesignerHandlers where the first line stood). The
-    // handlers are in frm_InvoiceDetails_savedata.Designer.cs; while that part waits, this part waits with it and these controls
-    // have no handler.
+    // handlers are in frm_InvoiceDetails_savedata.Designer.cs; quantityBox's handler (OnSaveClick) was split off to wait
+    // (.Designer.Waiting.cs), so its line is in frm_InvoiceDetails_savedata.Designer.Waiting.Join.cs, which JoinDesignerHandlers
+    // calls where the line stood, and waits with it.
     public partial class frm_InvoiceDetails_savedata
     {
         partial void JoinDesignerHandlers()
         {
             this.itemGrid.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.OnGridCellClick);
-            this.quantityBox.Click += new System.EventHandler(this.OnSaveClick);
+            JoinSaveHandler();
             this.saveButton.Click += new System.EventHandler(this.OnCloseClick);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnKeyDownClose);
         }

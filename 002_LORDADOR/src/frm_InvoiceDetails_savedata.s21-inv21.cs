@@ -4,5 +4,8 @@ namespace LORDADOR
     {
         // The check box's wiring (frm_InvoiceDetails_savedata.4.Waiting.Join.cs); it waits with its handler.
         partial void JoinReloadHandler();
+
+        // quantityBox's wiring (frm_InvoiceDetails_savedata.Designer.Waiting.Join.cs); it waits with its handler.
+        partial void JoinSaveHandler();
     }
 }

@@ -1,0 +1,13 @@
+namespace LORDADOR
+{
+    // The designer's wiring of quantityBox's Click, moved here from frm_InvoiceDetails_savedata.Designer.Join.cs
+    // (JoinDesignerHandlers calls JoinSaveHandler where the line stood). Its handler, OnSaveClick, is in
+    // frm_InvoiceDetails_savedata.Designer.Waiting.cs; while that part waits, this part waits with it and the button has no handler.
+    public partial class frm_InvoiceDetails_savedata
+    {
+        partial void JoinSaveHandler()
+        {
+            this.quantityBox.Click += new System.EventHandler(this.OnSaveClick);
+        }
+    }
+}
