@@ -377,7 +377,7 @@ namespace LORDADOR
                         objToken.updateFileToken();
                         DALBll.CloudCommit(objToken);
                         bool isSaved = objToken.Save(ref lastError);
-                        if (lastError.ErrorCode == Error.ErrorCode.good)
+                        if (lastError.ErrorCode == LORDADOR.Error.ErrorCode.good)
                         {
                             WaitSplash.UpdateSplash(lastError.ErrorMessage);
                             DialogResult dr = clsMessageDialog.ShowError(lastError.ErrorMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -398,7 +398,7 @@ namespace LORDADOR
                         objToken.updateFileToken();
                         DALBll.CloudCommit(objToken);
                         bool isSaved = objToken.Save(ref lastError);
-                        if (lastError.ErrorCode == Error.ErrorCode.good)
+                        if (lastError.ErrorCode == LORDADOR.Error.ErrorCode.good)
                         {
                             WaitSplash.UpdateSplash(lastError.ErrorMessage);
                             DialogResult dr = clsMessageDialog.ShowError(lastError.ErrorMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -514,7 +514,7 @@ namespace LORDADOR
                         objToken.updateFileToken();
                         DALBll.CloudCommit(objToken);
                         bool isSaved = objToken.Save(ref lastError);
-                        if (lastError.ErrorCode == Error.ErrorCode.good)
+                        if (lastError.ErrorCode == LORDADOR.Error.ErrorCode.good)
                         {
                             WaitSplash.UpdateSplash(lastError.ErrorMessage);
                             DialogResult dr = clsMessageDialog.ShowError(lastError.ErrorMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -538,7 +538,7 @@ namespace LORDADOR
                         objToken.updateFileToken();
                         DALBll.CloudCommit(objToken);
                         bool isSaved = objToken.Save(ref lastError);
-                        if (lastError.ErrorCode == Error.ErrorCode.good)
+                        if (lastError.ErrorCode == LORDADOR.Error.ErrorCode.good)
                         {
                             WaitSplash.UpdateSplash(lastError.ErrorMessage);
                             DialogResult dr = clsMessageDialog.ShowError(lastError.ErrorMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
