@@ -98,6 +98,10 @@ namespace LORDADOR.Tests
                 host.Controls.Add(book);
                 host.Show();
                 SetField(form, "leftGrid", book);
+                SetField(form, "detailGrid", new WebControlCS.WebDataGridView.WebDataGridView { AllowUserToAddRows = false });
+                // The tab is chosen before the lines come in: its row selection (.2.RowSelection) would read the
+                // status text below as a code, since the stand-in gives both columns one index.
+                Click(form, "OnFilterAllClick");
                 string mismatched = StringTable.LookupString(293803);
                 for (int c = 0; c < 3; c++) book.Columns.Add("c" + c, "c" + c);
                 // Lines 2, 4 and 6 are read (the stand-in's one value is the first line and the step).
@@ -105,7 +109,6 @@ namespace LORDADOR.Tests
                 foreach (string s in status) book.Rows.Add("", "", s);
                 book.Rows[6].Visible = false;
 
-                Click(form, "OnFilterAllClick");
                 Click(form, "OnFilterClearClick");
 
                 string action = StringTable.LookupString(108505);
