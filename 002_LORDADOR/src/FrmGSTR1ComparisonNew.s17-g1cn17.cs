@@ -23,7 +23,7 @@ namespace LORDADOR
         partial void HandleSecondGridCellMouseUp(object sender, DataGridViewCellEventArgs e);
         partial void HandleEmptyEventArgs(object sender, EventArgs e);
 
-        // .3.Toggle, .5.Reload and .6.SaleRegister (split off) and .8 (gridGSTR1Compare).
+        // .3.Toggle, .5.ActionFilter (built, session 21) and .6.SaleRegister (split off) and .8 (gridGSTR1Compare).
         partial void OnToggleChanged(object sender, EventArgs e);
         partial void ApplyActionCodeFilter(ArrayList actionCodes);
         partial void OpenSaleRegister(Object sender, EventArgs e);
