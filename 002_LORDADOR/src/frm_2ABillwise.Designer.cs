@@ -767,7 +767,7 @@ namespace LORDADOR
             this.mnuSelectedOnly.Name = "mnuSelectedOnly";
             this.mnuSelectedOnly.Size = new System.Drawing.Size(179, 22);
             this.mnuSelectedOnly.Text = "Selected Only";
-            this.mnuSelectedOnly.Click += new System.EventHandler(this.mnuSelectedOnly_Click);
+            JoinLedgerHandlers();
             // 
             // lstGSTR2ABillwiselstGSTR2ABillwisehIsInterState
             // 

@@ -56,7 +56,7 @@ namespace LORDADOR
             this.mintFYear = _Fyear;
             this.mintMonthID = _MonthId;
 
-            this.labelPrintedOn.Text = gloSettings.FirmSettings.Name;
+            this.labelPrintedOn.Text = GlobalVariable.Global_AsseesseName;
             this.labelPeriod.Text = Singletons.Sentinel4173.CurrentSessionKey();
             this.labelYear.Text = Singletons.TextNormalizer.ShowFormDefaults(this.mintFYear);
             // A month ID of zero hides both month labels. Any other ID shows the month in words in
@@ -167,8 +167,8 @@ namespace LORDADOR
             DialogResult result = sf.ShowDialog();
             if (result == DialogResult.OK && !string.IsNullOrEmpty(sf.FileName))
             {
-                string strPath = string.Concat(GSTFunctions.GetFilePath(Singletons.Sentinel4173.CurrentSessionKey()), "BlankRaw.xls");
-                string strRawFile = gloSettings.SAP_Report_Path + "\\" + strPath;
+                string strPath = string.Concat(Singletons.Sentinel4173.CurrentSessionKey(), "BlankRaw.xls");
+                string strRawFile = GlobalVariable.tempRptfolderpath + "\\" + strPath;
                 try
                 {
                     if (File.Exists(strRawFile))
@@ -350,27 +350,6 @@ namespace LORDADOR
         }
 
 
-        private void mnuSelectedOnly_Click(System.Object eventSender, EventArgs eventArgs)
-        {
-            if (lstgstr2ab.Items.Count > 0)
-            {
-                if (lstgstr2ab.SelectedItems.Count > 0)
-                {
-                    // A count above 3 guarantees that cell 2 exists before it is read.
-                    if (lstgstr2ab.SelectedItems[0].SubItems.Count > 3)
-                    {
-                        // Conversion.Val reads only the leading number of the text. "12 Traders"
-                        // gives 12 and "ABC" gives 0, so the ledger opens only when cell 2 starts
-                        // with a positive number.
-                        if (Conversion.Val(lstgstr2ab.SelectedItems[0].SubItems[2].Text) > 0)
-                        {
-                            Singletons.StatusBar.ShowPartyLedger(mlngASSESSEE, mlngASSESSEEPremiseID, mintFYear, mintMonthID, Conversion.Val(lstgstr2ab.SelectedItems[0].SubItems[2].Text));
-                        }
-                    }
-                }
-            }
-        }
-
         #endregion
 
 
@@ -435,7 +414,7 @@ namespace LORDADOR
             lstitemPurchase.SubItems.Add(objSummary.InvoiceType);
             lstitemPurchase.SubItems.Add(objSummary.PartyName);
             lstitemPurchase.SubItems.Add(objSummary.SupplyType);
-            lstitemPurchase.SubItems.Add(objSummary.PartyID);
+            lstitemPurchase.SubItems.Add(objSummary.PartyID.ToString());
             lstitemPurchase.SubItems.Add(objSummary.InvoiceNo);
 
             // Each row's invoice value is the taxable value plus all taxes, so 1000, 90, 90, 0, 0
@@ -450,7 +429,7 @@ namespace LORDADOR
             lstitemPurchase.SubItems.Add(objSummary.Cess != decimal.Zero ? objSummary.Cess.ToString(MonetoryFormatStr) : "");
             // A month ID that is zero, empty or not a number leaves the month cell blank.
             lstitemPurchase.SubItems.Add(Conversion.Val(objSummary.MonthID) > 0 ? Singletons.TextNormalizer.GetMonthName(Convert.ToInt32(objSummary.MonthID)) : "");
-            long lngVoucherNo = objSummary.VoucherNo;
+            long lngVoucherNo = Convert.ToInt64(Conversion.Val(objSummary.VoucherNo));
             lstitemPurchase.SubItems.Add(lngVoucherNo.ToString());
             lstitemPurchase.SubItems.Add(objSummary.Remark);
             lstitemPurchase.SubItems.Add(objSummary.Reverse == "Y" ? "Yes" : "No");
