@@ -524,35 +524,6 @@ namespace LORDADOR
 
         #region Events Method
 
-        /// Handling the Generate Button.
-        private void OnGenerateClick(object sender, EventArgs e)
-        {
-            periodSecondButton.Enabled = ConstantLookup.ConstantLookup2(510344) != 0;
-            LoadingLabel.showForm();
-            LoadingLabel.showMessage(StringTable.LookupString(382832));
-            LoadingLabel.showTitle(StringTable.LookupString(52926));
-            errorList.Clear();
-            // Rows are collected first so that ReportRows reflects the grid as it stands, edits
-            // included, before any save.
-            CollectGridRows();
-            if (IsAutoSaveEnabled())
-            {
-                bsxw();
-                SaveRows();
-            }
-            else
-            {
-                LoadingLabel.closeForm();
-                errorList.ShowErrors(Sheet.MaxContentRow);
-                periodSecondButton.Enabled = ConstantLookup.ConstantLookup2(510348) != 0;
-                middleLink.Text = StringTable.LookupString(294067);
-                errorList.Show();
-            }
-            LoadingLabel.closeForm();
-            periodSecondButton.Enabled = ConstantLookup.ConstantLookup2(510352) != 0;
-            Application.DoEvents();
-        }
-
         #endregion
     }
 }

@@ -679,7 +679,7 @@ namespace LORDADOR
             exitButton.Text = StringTable.LookupString(622605);
             exitButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(512384);
             exitButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(512388) != 0;
-            exitButton.Click += new System.EventHandler(OnSaveExcelClick);
+            JoinExcelHandlers();
             // 
             // printButton
             // 
@@ -723,7 +723,7 @@ namespace LORDADOR
             ExportButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(512524);
             ExportButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(512528) != 0;
             ExportButton.Visible = ConstantLookup.ConstantLookup2(512532) != 0;
-            ExportButton.Click += new System.EventHandler(OnExportClick);
+            JoinButtonHandlers();
             // 
             // PrintButton
             // 
@@ -740,7 +740,6 @@ namespace LORDADOR
             PrintButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(512580);
             PrintButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(512584) != 0;
             PrintButton.Visible = ConstantLookup.ConstantLookup2(512588) != 0;
-            PrintButton.Click += new System.EventHandler(OnPrintButtonClick);
             // 
             // periodFirstButton
             // 
@@ -772,7 +771,7 @@ namespace LORDADOR
             periodSecondButton.Text = StringTable.LookupString(281658);
             periodSecondButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(512688);
             periodSecondButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(512692) != 0;
-            periodSecondButton.Click += new System.EventHandler(OnGenerateClick);
+            JoinSaveHandlers();
             // 
             // periodThirdButton
             // 
@@ -787,7 +786,7 @@ namespace LORDADOR
             periodThirdButton.Text = StringTable.LookupString(623001);
             periodThirdButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(512736);
             periodThirdButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(512740) != 0;
-            periodThirdButton.Click += new System.EventHandler(HandleGenerateClick);
+            JoinGenerateHandlers();
             // 
             // gridContextMenu
             // 
@@ -923,7 +922,7 @@ namespace LORDADOR
             refreshButton.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(513108), ConstantLookup.ConstantLookup2(513112));
             refreshButton.TabIndex = ConstantLookup.ConstantLookup2(513116);
             refreshButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(513120) != 0;
-            refreshButton.Click += new System.EventHandler(OnRefreshClick);
+            JoinRefreshHandlers();
             // 
             // companyCombo
             // 

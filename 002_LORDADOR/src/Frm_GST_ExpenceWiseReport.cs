@@ -608,26 +608,5 @@ namespace LORDADOR
       return strQuery;
     }
 
-    /// <summary>
-    /// Fetches the report for the stored ids and year. The status bar is cleared whatever the
-    /// result.
-    /// </summary>
-    private void OnRefreshClick(object sender, EventArgs e)
-    {
-      reportBll = new GST_ExpensiveWiseReport_BLL();
-      DataSet dsResult = InstanceHolder1704.GetExpenseReportData(reportBll, lqwAssessID, ToPeriod, CompanyId, ref objWebtelException);
-      reportBll = null;
-      Singletons.StatusBar.Clear();
-      if (dsResult != null && dsResult.Tables.Count > ConstantLookup.ConstantLookup2(509644))
-      {
-        // DataTableCollection returns null for a missing table name. The generate step runs only
-        // when the named table exists and has zero rows.
-        DataTable dtReport = dsResult.Tables[StringTable.LookupString(623911)];
-        if (dtReport != null && dtReport.Rows.Count == 0)
-        {
-          OnGenerateClick(sender, e);
-        }
-      }
-    }
   }
 }

@@ -1,0 +1,13 @@
+namespace LORDADOR
+{
+    public partial class Frm_GST_ExpenceWiseReport
+    {
+        // The layout's wiring of the handlers that wait in the split-off parts (.2.Generate, .3.Generate,
+        // .Refresh, .4.Excel, .Designer.Join).
+        partial void JoinGenerateHandlers();
+        partial void JoinSaveHandlers();
+        partial void JoinRefreshHandlers();
+        partial void JoinExcelHandlers();
+        partial void JoinButtonHandlers();
+    }
+}
