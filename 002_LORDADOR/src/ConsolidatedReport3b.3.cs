@@ -24,7 +24,7 @@ namespace LORDADOR
 {
     public partial class ConsolidatedReport3b : Form
 	{
-		private void WriteReportTotals()
+		partial void WriteReportTotals()
 		{
 			// Nothing is written unless both the TotalTax sum and the TaxableValue sum are
 			// positive; otherwise the cells keep their contents.
@@ -84,7 +84,7 @@ namespace LORDADOR
 			}
 		}
 
-		private void ConfigureWorksheet()
+		partial void ConfigureWorksheet()
 		{
 			summaryWorksheet = cacz.CurrentWorksheet;
 			Worksheet obj = summaryWorksheet;
@@ -123,7 +123,7 @@ namespace LORDADOR
 			ApplyCellStyle("K9:K9", "Actual Tax Liability", 120, ReoGridHorAlign.Center, ReoGridVerAlign.Top);
 		}
 
-		private void SetStaticLabels()
+		partial void SetStaticLabels()
 		{
 			summaryWorksheet.SetCellData("B108", "Monthly Returns (as per GSTR 3B)");
 			summaryWorksheet.SetCellData("B109", "Outward Taxable supply");
@@ -131,7 +131,7 @@ namespace LORDADOR
 			summaryWorksheet.SetCellData("C7", "Sum of Sr. No: 1 to 3");
 		}
 
-		private void LoadTaxData()
+		partial void LoadTaxData()
 		{
 			caby = GlobalDB.GstDetails();
 			cabz = GSTBLLComman.UseGSTMaster();
@@ -145,7 +145,7 @@ namespace LORDADOR
 		/// Nine periods make a complete 2017 year and twelve any later year, matching the month
 		/// lists in ZalleLiar3bTotals.
 		/// </summary>
-		private void ResolveDataState()
+		partial void ResolveDataState()
 		{
 			int num = 0;
 			if (GlobalVariable.Gstfor == 2017)

@@ -9,7 +9,7 @@ namespace LORDADOR
         /// matching Total_ cell. The rl and rl_ITC lists are handled separately. A list that is
         /// null or empty leaves its cells as they were, so any earlier values stay on the sheet.
         /// </summary>
-        private void WriteYearlyTotals()
+        partial void WriteYearlyTotals()
         {
             // Every row must be non-null. A null entry throws NullReferenceException inside a Sum
             // lambda, and the cells after that point keep their old values.
