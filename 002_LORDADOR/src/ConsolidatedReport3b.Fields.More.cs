@@ -6,7 +6,7 @@ namespace LORDADOR
     {
         private global::System.Collections.Generic.List<gst_Yearly3bReport> cacd;
         private global::System.Collections.Generic.List<gst_TaxPayment> cace;
-        internal global::unvell.ReoGrid.ReoGridControl cacz;
+        internal global::unvell.ReoGrid.ReoGridControl cacz { get { return gridTax; } set { gridTax = value; } }
         private global::DevExpress.Data.SummaryItemType rl;
         private global::DevExpress.Data.SummaryItemType rl_ITC;
     }
