@@ -2,9 +2,9 @@ namespace LORDADOR
 {
     public partial class ConsolidatedReport3b
     {
-        // The steps of SendOption whose parts still wait (.2.InterState, .3, .6): declared here, so that the
-        // constructor, SendOption, the sheet setup (.5) and the handlers (.7) build; while a part waits, its
-        // step does nothing.
+        // The steps of SendOption, declared here, so that the constructor, SendOption, the sheet setup (.3, .5)
+        // and the handlers (.7) build while the parts that hold the other steps (.2.InterState, .3.Steps, .6)
+        // wait; while a part waits, its step does nothing.
         partial void LoadTaxData();
         partial void ResolveDataState();
         partial void WriteYearlyTotals();
