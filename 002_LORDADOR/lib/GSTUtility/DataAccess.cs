@@ -56,13 +56,15 @@ namespace GSTUtility
                 {
                     object value = row[column];
                     if (value is DBNull) continue;
-                    PropertyInfo property = typeof(T).GetProperty(column.ColumnName, flags);
+                    // An entity may hold one member under several casings (TaxableAmt, Taxableamt), where a
+                    // lookup that ignores case is ambiguous; the column's own casing is tried first.
+                    PropertyInfo property = typeof(T).GetProperty(column.ColumnName, flags & ~BindingFlags.IgnoreCase) ?? typeof(T).GetProperty(column.ColumnName, flags);
                     if (property != null && property.CanWrite)
                     {
                         property.SetValue(item, ChangeType(value, property.PropertyType), null);
                         continue;
                     }
-                    FieldInfo field = typeof(T).GetField(column.ColumnName, flags);
+                    FieldInfo field = typeof(T).GetField(column.ColumnName, flags & ~BindingFlags.IgnoreCase) ?? typeof(T).GetField(column.ColumnName, flags);
                     if (field != null) field.SetValue(item, ChangeType(value, field.FieldType));
                 }
                 list.Add(item);
