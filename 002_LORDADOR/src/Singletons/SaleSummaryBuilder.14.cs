@@ -103,7 +103,7 @@ namespace Singletons
         }
 
         [Serializable]
-        internal sealed class PartywisePurchaseFilters
+        internal sealed partial class PartywisePurchaseFilters
         {
             /// <summary>
             /// These static delegate fields are public and writable, and stay null until something
@@ -141,33 +141,6 @@ namespace Singletons
                     }
                 }
                 return ConstantLookup.avls(1761360) != 0;
-            }
-
-            /// <summary>
-            /// When the first check gives zero, the result does not depend on the summary at all.
-            /// </summary>
-            internal bool IsEligible(GSTR4PartywisePurchaseSummary summary)
-            {
-                if (InstanceHolder3635.iytl(summary) != 0)
-                {
-                    // The comparison is turned into 1 or 0 and then matched against a looked-up
-                    // constant. Whether a match means true therefore depends on that constant.
-                    return (InstanceHolder3415.iyqj(summary) == ConstantLookup.avls(1761364) ? 1 : 0) == ConstantLookup.avls(1761368);
-                }
-                else
-                {
-                    return ConstantLookup.avls(1761372) != 0;
-                }
-            }
-
-            internal string GetGstr4PurchaseKey(GSTR4PartywisePurchaseSummary summary)
-            {
-                return SingletonHolder226.iaxj(summary);
-            }
-
-            internal string GetGstr4PurchaseName(GSTR4PartywisePurchaseSummary summary)
-            {
-                return SingletonHolder142.ibxh(summary);
             }
 
             /// <summary>

@@ -171,7 +171,6 @@ namespace Singletons
             /// throws if a column holds DBNull where T is a non-nullable value type.
             /// </summary>
             internal InvoiceLine<long, string, string, int, string, string, decimal, decimal, decimal, int, int> ReadSaleRecord(global::System.Data.DataRow row) => new InvoiceLine<long, string, string, int, string, string, decimal, decimal, decimal, int, int>(row.Field<long>(StringTable.avly(52876)), row.Field<string>(StringTable.avly(681953)), row.Field<string>(StringTable.avly(1055746)), row.Field<int>(StringTable.avly(1085035)), row.Field<string>(StringTable.avly(1692661)), row.Field<string>(StringTable.avly(1692676)), row.Field<decimal>(StringTable.avly(1355798)), row.Field<decimal>(StringTable.avly(1355811)), row.Field<decimal>(StringTable.avly(1355824)), row.Field<int>(StringTable.avly(442409)), row.Field<int>(StringTable.avly(163510)));
-            internal int ComputeRecordRank(InvoiceLine<long, string, string, int, string, string, decimal, decimal, decimal, int, int> line) => SingletonHolder1162.iznp(line);
             internal long ReadPartyId(global::System.Data.DataRow row) => row.Field<long>(StringTable.avly(52876));
             internal long ReadInvoiceId(global::System.Data.DataRow row) => row.Field<long>(StringTable.avly(1688431));
             /// <summary>
