@@ -11,5 +11,10 @@ namespace Singletons
         {
             return summary.ITCEligibility;
         }
+
+        public static string jkzn(LORDADOR.PartywisePurchageSummary summary)
+        {
+            return summary.ITCEligibility;
+        }
     }
 }

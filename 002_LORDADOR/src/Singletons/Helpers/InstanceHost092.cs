@@ -30,5 +30,11 @@ namespace Singletons
         {
             partywisePurchageSummary.Period = newValue;
         }
+
+        /// <summary>The period as a number (Frm_ViewCompletedData_GSTR1A hands it through Singleton2146.hdev), stored as its text.</summary>
+        public static void gatq(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, int newValue)
+        {
+            partywisePurchageSummary.Period = System.Convert.ToString(newValue);
+        }
     }
 }
