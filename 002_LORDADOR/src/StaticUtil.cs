@@ -100,6 +100,19 @@ namespace LORDADOR
             {
                 return Utilities.NormalizeValue(text);
             }
+
+            /// <summary>
+            /// Opens the month's GSTR-3B return, Gstr3bForm, in its slot StatusBar.Gstr3bForm (the one
+            /// that frm_GSTR3BCaptcha and frm_eligibleitc load the portal's 3B into), as a child of the
+            /// main window, as its Load maximizes it. The values handed in are the open session's
+            /// assessee, premise, year, month and GSTIN, which the form reads from the session itself.
+            /// </summary>
+            public void Open_GSTR3B(long assesseeId, long premiseId, int financialYear, int monthId, string gstin, string marker)
+            {
+                StatusBar.Gstr3bForm = new Gstr3bForm();
+                StatusBar.Gstr3bForm.MdiParent = mdiParent;
+                StatusBar.Gstr3bForm.Show();
+            }
         }
 
         public sealed class ProgressPanel
