@@ -347,7 +347,6 @@ namespace LORDADOR
 			detailGrid.RowHeadersVisible = ConstantLookup.ConstantLookup2(740992) != 0;
 			detailGrid.Size = new Size(ConstantLookup.ConstantLookup2(740996), ConstantLookup.ConstantLookup2(741000));
 			detailGrid.TabIndex = ConstantLookup.ConstantLookup2(741004);
-			detailGrid.Scroll += new ScrollEventHandler(SyncGridScroll);
 			//
 			//detailColumn1
 			//
@@ -905,7 +904,6 @@ namespace LORDADOR
 			loadButton.TabIndex = ConstantLookup.ConstantLookup2(742576);
 			loadButton.Text = StringTable.LookupString(822846);
 			loadButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(742580) != 0;
-			loadButton.Click += new EventHandler(OnFormLoad);
 			//
 			//filterLabel1
 			//
@@ -981,7 +979,6 @@ namespace LORDADOR
 			reportButton.TabIndex = ConstantLookup.ConstantLookup2(742800);
 			reportButton.Text = StringTable.LookupString(823179);
 			reportButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(742804) != 0;
-			reportButton.Click += new EventHandler(GenerateReport);
 			//
 			//comparisonButton
 			//
@@ -995,7 +992,6 @@ namespace LORDADOR
 			comparisonButton.TabIndex = ConstantLookup.ConstantLookup2(742836);
 			comparisonButton.Text = StringTable.LookupString(823206);
 			comparisonButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(742840) != 0;
-			comparisonButton.Click += new EventHandler(OpenComparisonReport);
 			//
 			//SecondaryButton2
 			//
@@ -1010,7 +1006,6 @@ namespace LORDADOR
 			SecondaryButton2.TabIndex = ConstantLookup.ConstantLookup2(742888);
 			SecondaryButton2.Text = StringTable.LookupString(823240);
 			SecondaryButton2.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(742892) != 0;
-			SecondaryButton2.Click += new EventHandler(ExportToRtf);
 			//
 			//selectButton
 			//
@@ -1025,7 +1020,6 @@ namespace LORDADOR
 			selectButton.Text = StringTable.LookupString(823253);
 			selectButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(742928) != 0;
 			selectButton.Visible = ConstantLookup.ConstantLookup2(742932) != 0;
-			selectButton.Click += new EventHandler(RunSelection);
 			//
 			//closeButton
 			//
@@ -1040,7 +1034,7 @@ namespace LORDADOR
 			closeButton.TabIndex = ConstantLookup.ConstantLookup2(742980);
 			closeButton.Text = StringTable.LookupString(53425);
 			closeButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(742984) != 0;
-			closeButton.Click += new EventHandler(CloseForm);
+			JoinButtonHandlers();
 			//
 			//saveButton
 			//
@@ -1055,7 +1049,7 @@ namespace LORDADOR
 			saveButton.Text = StringTable.LookupString(279181);
 			saveButton.TextAlign = (ContentAlignment)ConstantLookup.ConstantLookup2(743020);
 			saveButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(743024) != 0;
-			saveButton.Click += new EventHandler(SaveReportToFile);
+			JoinReportHandlers();
 			//
 			//Frm_3bComparison2A
 			//
@@ -1105,7 +1099,7 @@ namespace LORDADOR
 			Name = StringTable.LookupString(823323);
 			StartPosition = (FormStartPosition)ConstantLookup.ConstantLookup2(743056);
 			Text = StringTable.LookupString(823360);
-			Holder127.Apply(this, new EventHandler(OnWindowStateChanged));
+			JoinWindowStateHandler();
 			((ISupportInitialize)summaryGrid).EndInit();
 			((ISupportInitialize)detailGrid).EndInit();
 			differencePanel.ResumeLayout(ConstantLookup.ConstantLookup2(743060) != 0);
