@@ -272,7 +272,6 @@ namespace LORDADOR
             this.confirmAdjustCheckBox.TabIndex = ConstantLookup.ConstantLookup2(789040);
             this.confirmAdjustCheckBox.Text = StringTable.LookupString(842451);
             this.confirmAdjustCheckBox.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(789044) != 0;
-            this.confirmAdjustCheckBox.CheckedChanged += new System.EventHandler(this.OnEligibilityChanged);
             // 
             // adjustLabel
             // 
@@ -373,7 +372,6 @@ namespace LORDADOR
             this.clearButton.Text = StringTable.LookupString(275698);
             this.clearButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(789580) != 0;
             this.clearButton.Visible = ConstantLookup.ConstantLookup2(789584) != 0;
-            this.clearButton.Click += new System.EventHandler(this.OnRefreshClicked);
             // 
             // referenceLabel
             // 
@@ -463,7 +461,6 @@ namespace LORDADOR
             this.confirmCheckBox.TabIndex = ConstantLookup.ConstantLookup2(790088);
             this.confirmCheckBox.Text = StringTable.LookupString(842451);
             this.confirmCheckBox.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(790092) != 0;
-            this.confirmCheckBox.CheckedChanged += new System.EventHandler(this.OnChkOtherTaxChanged);
             // 
             // otherSaveButton
             // 
@@ -476,7 +473,6 @@ namespace LORDADOR
             this.otherSaveButton.Text = StringTable.LookupString(843446);
             this.otherSaveButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(790136) != 0;
             this.otherSaveButton.Visible = ConstantLookup.ConstantLookup2(790140) != 0;
-            this.otherSaveButton.Click += new System.EventHandler(this.OnSaveClicked);
             // 
             // integratedTaxCheckBox
             // 
@@ -488,7 +484,7 @@ namespace LORDADOR
             this.integratedTaxCheckBox.TabIndex = ConstantLookup.ConstantLookup2(790168);
             this.integratedTaxCheckBox.Text = StringTable.LookupString(842451);
             this.integratedTaxCheckBox.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(790172) != 0;
-            this.integratedTaxCheckBox.CheckedChanged += new System.EventHandler(this.OnChkIntegratedTaxChanged);
+            this.Join17Handlers();
             // 
             // enableFieldsCheckBox
             // 
@@ -499,7 +495,6 @@ namespace LORDADOR
             this.enableFieldsCheckBox.TabIndex = ConstantLookup.ConstantLookup2(790196);
             this.enableFieldsCheckBox.Text = StringTable.LookupString(842451);
             this.enableFieldsCheckBox.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(790200) != 0;
-            this.enableFieldsCheckBox.CheckedChanged += new System.EventHandler(this.UpdateFieldStates);
             // 
             // resetButton
             // 
@@ -512,7 +507,6 @@ namespace LORDADOR
             this.resetButton.Text = StringTable.LookupString(471891);
             this.resetButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(790244) != 0;
             this.resetButton.Visible = ConstantLookup.ConstantLookup2(790248) != 0;
-            this.resetButton.Click += new System.EventHandler(this.ExportReport);
             // 
             // applyButton
             // 
@@ -523,7 +517,6 @@ namespace LORDADOR
             this.applyButton.TabIndex = ConstantLookup.ConstantLookup2(790284);
             this.applyButton.Text = StringTable.LookupString(448155);
             this.applyButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(790288) != 0;
-            this.applyButton.Click += new System.EventHandler(this.ShowHelpMessage);
             // 
             // noRecordsLabel
             // 
@@ -570,7 +563,6 @@ namespace LORDADOR
             this.addButton.Text = StringTable.LookupString(814589);
             this.addButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(790456);
             this.addButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(790460) != 0;
-            this.addButton.Click += new System.EventHandler(this.OpenOffsetLiabilityForm);
             // 
             // secondaryButton
             // 
@@ -584,7 +576,6 @@ namespace LORDADOR
             this.secondaryButton.Text = StringTable.LookupString(843862);
             this.secondaryButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(790508);
             this.secondaryButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(790512) != 0;
-            this.secondaryButton.Click += new System.EventHandler(this.HandleSecondaryAction);
             // 
             // saveActionButton
             // 
@@ -598,7 +589,6 @@ namespace LORDADOR
             this.saveActionButton.Text = StringTable.LookupString(814721);
             this.saveActionButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(790560);
             this.saveActionButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(790564) != 0;
-            this.saveActionButton.Click += new System.EventHandler(this.HandleSaveAction);
             // 
             // exportButton
             // 
@@ -612,7 +602,6 @@ namespace LORDADOR
             this.exportButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(790608);
             this.exportButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(790612) != 0;
             this.exportButton.Visible = ConstantLookup.ConstantLookup2(790616) != 0;
-            this.exportButton.Click += new System.EventHandler(this.GenerateItcReturn);
             // 
             // gridGroup
             // 
@@ -636,7 +625,7 @@ namespace LORDADOR
             this.computeButton.Text = StringTable.LookupString(300841);
             this.computeButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(790684);
             this.computeButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(790688) != 0;
-            this.computeButton.Click += new System.EventHandler(this.OnSaveRequested);
+            this.JoinSaveHandlers();
             // 
             // closeButton
             // 
@@ -662,7 +651,7 @@ namespace LORDADOR
             this.refreshButton.Text = StringTable.LookupString(843934);
             this.refreshButton.TextAlign = (System.Drawing.ContentAlignment)ConstantLookup.ConstantLookup2(790780);
             this.refreshButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(790784) != 0;
-            this.refreshButton.Click += new System.EventHandler(this.OnProcessClick);
+            this.Join8Handlers();
             // 
             // detailValueLabel
             // 
@@ -1238,7 +1227,7 @@ namespace LORDADOR
             this.itcGrid.RowsDefaultCellStyle = dataGridViewCellStyle4;
             this.itcGrid.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(794048), ConstantLookup.ConstantLookup2(794052));
             this.itcGrid.TabIndex = ConstantLookup.ConstantLookup2(794056);
-            this.itcGrid.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.HandleGridCellClick);
+            this.JoinDesignerHandlers();
             // 
             // invoiceNoColumn
             // 

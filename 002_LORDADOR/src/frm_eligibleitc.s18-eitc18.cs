@@ -10,6 +10,10 @@ namespace LORDADOR
     public partial class frm_eligibleitc
     {
         partial void InitializeComponent();
+        partial void JoinDesignerHandlers();
+        partial void Join17Handlers();
+        partial void JoinSaveHandlers();
+        partial void Join8Handlers();
         partial void FillItcSummary(int apk = 0);
         partial void RefreshItcSummary(int Mcode = 0);
         partial void ComputeEligibleAmounts();

@@ -1,0 +1,15 @@
+using System;
+
+namespace LORDADOR
+{
+    // The designer's wiring of the compute button, moved here from frm_eligibleitc.Designer.cs
+    // (InitializeComponent calls JoinSaveHandlers where the last of the lines stood). The handlers are in
+    // frm_eligibleitc.aspx.Save.cs; while that part waits, this part waits with it and the controls have no handler.
+    public partial class frm_eligibleitc
+    {
+        partial void JoinSaveHandlers()
+        {
+            this.computeButton.Click += new System.EventHandler(this.OnSaveRequested);
+        }
+    }
+}
