@@ -11,7 +11,7 @@ namespace LORDADOR
     {
         partial void JoinReportHandlers()
         {
-            detailGrid.Scroll += new ScrollEventHandler(SyncGridScroll);
+            dgv2APurchageRegister.Scroll += new ScrollEventHandler(SyncGridScroll);
             loadButton.Click += new EventHandler(OnFormLoad);
             reportButton.Click += new EventHandler(GenerateReport);
             saveButton.Click += new EventHandler(SaveReportToFile);

@@ -40,7 +40,7 @@ namespace LORDADOR
 			noteLabel2 = new Label();
 			noteLabel3 = new Label();
 			noteLabel4 = new Label();
-			summaryGrid = RoutePolicy.Create(components);
+			dgv3BPurchageRegister = RoutePolicy.Create(components);
 			summaryColumn1 = new DataGridViewTextBoxColumn();
 			summaryColumn2 = new DataGridViewTextBoxColumn();
 			summaryColumn3 = new DataGridViewTextBoxColumn();
@@ -50,7 +50,7 @@ namespace LORDADOR
 			captionLabel1 = new Label();
 			captionLabel2 = new Label();
 			captionLabel3 = new Label();
-			detailGrid = RoutePolicy.Create(components);
+			dgv2APurchageRegister = RoutePolicy.Create(components);
 			detailColumn1 = new DataGridViewTextBoxColumn();
 			detailColumn2 = new DataGridViewTextBoxColumn();
 			detailColumn3 = new DataGridViewTextBoxColumn();
@@ -95,8 +95,8 @@ namespace LORDADOR
 			selectButton = new Button();
 			closeButton = new Button();
 			saveButton = new Button();
-			((ISupportInitialize)summaryGrid).BeginInit();
-			((ISupportInitialize)detailGrid).BeginInit();
+			((ISupportInitialize)dgv3BPurchageRegister).BeginInit();
+			((ISupportInitialize)dgv2APurchageRegister).BeginInit();
 			differencePanel.SuspendLayout();
 			filterGroup.SuspendLayout();
 			SuspendLayout();
@@ -200,18 +200,18 @@ namespace LORDADOR
 			noteLabel4.TabIndex = ConstantLookup.ConstantLookup2(740528);
 			noteLabel4.Text = StringTable.LookupString(204490);
 			//
-			//summaryGrid
+			//dgv3BPurchageRegister
 			//
-			summaryGrid.AllowUserToAddRows = ConstantLookup.ConstantLookup2(740532) != 0;
-			summaryGrid.AllowUserToDeleteRows = ConstantLookup.ConstantLookup2(740536) != 0;
-			summaryGrid.Anchor = (AnchorStyles)ConstantLookup.ConstantLookup2(740540);
-			summaryGrid.BackgroundColor = InstanceHolder3794.Get();
-			SingletonHolder12.Apply(summaryGrid, ConstantLookup.ConstantLookup2(740544) != 0);
-			summaryGrid.ColumnHeadersHeightSizeMode = (DataGridViewColumnHeadersHeightSizeMode)ConstantLookup.ConstantLookup2(740548);
-			summaryGrid.Columns.AddRange(new DataGridViewColumn[] { summaryColumn1, summaryColumn2, summaryColumn3, summaryColumn4, summaryColumn5, summaryColumn6 });
-			InstanceHost079.Apply(summaryGrid, null);
-			SelfHolder255.Apply(summaryGrid, null);
-			SingletonHolder33513.Apply(summaryGrid, null);
+			dgv3BPurchageRegister.AllowUserToAddRows = ConstantLookup.ConstantLookup2(740532) != 0;
+			dgv3BPurchageRegister.AllowUserToDeleteRows = ConstantLookup.ConstantLookup2(740536) != 0;
+			dgv3BPurchageRegister.Anchor = (AnchorStyles)ConstantLookup.ConstantLookup2(740540);
+			dgv3BPurchageRegister.BackgroundColor = InstanceHolder3794.Get();
+			SingletonHolder12.Apply(dgv3BPurchageRegister, ConstantLookup.ConstantLookup2(740544) != 0);
+			dgv3BPurchageRegister.ColumnHeadersHeightSizeMode = (DataGridViewColumnHeadersHeightSizeMode)ConstantLookup.ConstantLookup2(740548);
+			dgv3BPurchageRegister.Columns.AddRange(new DataGridViewColumn[] { summaryColumn1, summaryColumn2, summaryColumn3, summaryColumn4, summaryColumn5, summaryColumn6 });
+			InstanceHost079.Apply(dgv3BPurchageRegister, null);
+			SelfHolder255.Apply(dgv3BPurchageRegister, null);
+			SingletonHolder33513.Apply(dgv3BPurchageRegister, null);
 			summaryGridStyle.Alignment = (DataGridViewContentAlignment)ConstantLookup.ConstantLookup2(740580);
 			summaryGridStyle.BackColor = SingletonHolder31018.Get();
 			summaryGridStyle.Font = new Font(StringTable.LookupString(52406), ConstantLookup.GetSingle(740584), (FontStyle)ConstantLookup.ConstantLookup2(740588), (GraphicsUnit)ConstantLookup.ConstantLookup2(740592), (byte)ConstantLookup.ConstantLookup2(740596));
@@ -219,15 +219,15 @@ namespace LORDADOR
 			summaryGridStyle.SelectionBackColor = InstanceHolder36011.Get();
 			summaryGridStyle.SelectionForeColor = Sentinel2373.Get();
 			summaryGridStyle.WrapMode = (DataGridViewTriState)ConstantLookup.ConstantLookup2(740600);
-			summaryGrid.DefaultCellStyle = summaryGridStyle;
-			summaryGrid.Location = new Point(ConstantLookup.ConstantLookup2(740604), ConstantLookup.ConstantLookup2(740608));
-			summaryGrid.MultiSelect = ConstantLookup.ConstantLookup2(740612) != 0;
-			summaryGrid.Name = StringTable.LookupString(821850);
-			summaryGrid.ReadOnly = ConstantLookup.ConstantLookup2(740616) != 0;
-			summaryGrid.RowHeadersVisible = ConstantLookup.ConstantLookup2(740620) != 0;
-			summaryGrid.ScrollBars = (ScrollBars)ConstantLookup.ConstantLookup2(740624);
-			summaryGrid.Size = new Size(ConstantLookup.ConstantLookup2(740628), ConstantLookup.ConstantLookup2(740632));
-			summaryGrid.TabIndex = ConstantLookup.ConstantLookup2(740636);
+			dgv3BPurchageRegister.DefaultCellStyle = summaryGridStyle;
+			dgv3BPurchageRegister.Location = new Point(ConstantLookup.ConstantLookup2(740604), ConstantLookup.ConstantLookup2(740608));
+			dgv3BPurchageRegister.MultiSelect = ConstantLookup.ConstantLookup2(740612) != 0;
+			dgv3BPurchageRegister.Name = StringTable.LookupString(821850);
+			dgv3BPurchageRegister.ReadOnly = ConstantLookup.ConstantLookup2(740616) != 0;
+			dgv3BPurchageRegister.RowHeadersVisible = ConstantLookup.ConstantLookup2(740620) != 0;
+			dgv3BPurchageRegister.ScrollBars = (ScrollBars)ConstantLookup.ConstantLookup2(740624);
+			dgv3BPurchageRegister.Size = new Size(ConstantLookup.ConstantLookup2(740628), ConstantLookup.ConstantLookup2(740632));
+			dgv3BPurchageRegister.TabIndex = ConstantLookup.ConstantLookup2(740636);
 			//
 			//summaryColumn1
 			//
@@ -320,18 +320,18 @@ namespace LORDADOR
 			captionLabel3.TabIndex = ConstantLookup.ConstantLookup2(740904);
 			captionLabel3.Text = StringTable.LookupString(821934);
 			//
-			//detailGrid
+			//dgv2APurchageRegister
 			//
-			detailGrid.AllowUserToAddRows = ConstantLookup.ConstantLookup2(740908) != 0;
-			detailGrid.AllowUserToDeleteRows = ConstantLookup.ConstantLookup2(740912) != 0;
-			detailGrid.Anchor = (AnchorStyles)ConstantLookup.ConstantLookup2(740916);
-			detailGrid.BackgroundColor = InstanceHolder3794.Get();
-			SingletonHolder12.Apply(detailGrid, ConstantLookup.ConstantLookup2(740920) != 0);
-			detailGrid.ColumnHeadersHeightSizeMode = (DataGridViewColumnHeadersHeightSizeMode)ConstantLookup.ConstantLookup2(740924);
-			detailGrid.Columns.AddRange(new DataGridViewColumn[] { detailColumn1, detailColumn2, detailColumn3, detailColumn4, detailColumn5 });
-			InstanceHost079.Apply(detailGrid, null);
-			SelfHolder255.Apply(detailGrid, null);
-			SingletonHolder33513.Apply(detailGrid, null);
+			dgv2APurchageRegister.AllowUserToAddRows = ConstantLookup.ConstantLookup2(740908) != 0;
+			dgv2APurchageRegister.AllowUserToDeleteRows = ConstantLookup.ConstantLookup2(740912) != 0;
+			dgv2APurchageRegister.Anchor = (AnchorStyles)ConstantLookup.ConstantLookup2(740916);
+			dgv2APurchageRegister.BackgroundColor = InstanceHolder3794.Get();
+			SingletonHolder12.Apply(dgv2APurchageRegister, ConstantLookup.ConstantLookup2(740920) != 0);
+			dgv2APurchageRegister.ColumnHeadersHeightSizeMode = (DataGridViewColumnHeadersHeightSizeMode)ConstantLookup.ConstantLookup2(740924);
+			dgv2APurchageRegister.Columns.AddRange(new DataGridViewColumn[] { detailColumn1, detailColumn2, detailColumn3, detailColumn4, detailColumn5 });
+			InstanceHost079.Apply(dgv2APurchageRegister, null);
+			SelfHolder255.Apply(dgv2APurchageRegister, null);
+			SingletonHolder33513.Apply(dgv2APurchageRegister, null);
 			detailGridStyle.Alignment = (DataGridViewContentAlignment)ConstantLookup.ConstantLookup2(740952);
 			detailGridStyle.BackColor = SingletonHolder31018.Get();
 			detailGridStyle.Font = new Font(StringTable.LookupString(52406), ConstantLookup.GetSingle(740956), (FontStyle)ConstantLookup.ConstantLookup2(740960), (GraphicsUnit)ConstantLookup.ConstantLookup2(740964), (byte)ConstantLookup.ConstantLookup2(740968));
@@ -339,14 +339,14 @@ namespace LORDADOR
 			detailGridStyle.SelectionBackColor = InstanceHolder36011.Get();
 			detailGridStyle.SelectionForeColor = Sentinel2373.Get();
 			detailGridStyle.WrapMode = (DataGridViewTriState)ConstantLookup.ConstantLookup2(740972);
-			detailGrid.DefaultCellStyle = detailGridStyle;
-			detailGrid.Location = new Point(ConstantLookup.ConstantLookup2(740976), ConstantLookup.ConstantLookup2(740980));
-			detailGrid.MultiSelect = ConstantLookup.ConstantLookup2(740984) != 0;
-			detailGrid.Name = StringTable.LookupString(822003);
-			detailGrid.ReadOnly = ConstantLookup.ConstantLookup2(740988) != 0;
-			detailGrid.RowHeadersVisible = ConstantLookup.ConstantLookup2(740992) != 0;
-			detailGrid.Size = new Size(ConstantLookup.ConstantLookup2(740996), ConstantLookup.ConstantLookup2(741000));
-			detailGrid.TabIndex = ConstantLookup.ConstantLookup2(741004);
+			dgv2APurchageRegister.DefaultCellStyle = detailGridStyle;
+			dgv2APurchageRegister.Location = new Point(ConstantLookup.ConstantLookup2(740976), ConstantLookup.ConstantLookup2(740980));
+			dgv2APurchageRegister.MultiSelect = ConstantLookup.ConstantLookup2(740984) != 0;
+			dgv2APurchageRegister.Name = StringTable.LookupString(822003);
+			dgv2APurchageRegister.ReadOnly = ConstantLookup.ConstantLookup2(740988) != 0;
+			dgv2APurchageRegister.RowHeadersVisible = ConstantLookup.ConstantLookup2(740992) != 0;
+			dgv2APurchageRegister.Size = new Size(ConstantLookup.ConstantLookup2(740996), ConstantLookup.ConstantLookup2(741000));
+			dgv2APurchageRegister.TabIndex = ConstantLookup.ConstantLookup2(741004);
 			//
 			//detailColumn1
 			//
@@ -1078,8 +1078,8 @@ namespace LORDADOR
 			Controls.Add(selectButton);
 			Controls.Add(statusLabel);
 			Controls.Add(separatorPanel);
-			Controls.Add(detailGrid);
-			Controls.Add(summaryGrid);
+			Controls.Add(dgv2APurchageRegister);
+			Controls.Add(dgv3BPurchageRegister);
 			Controls.Add(captionLabel3);
 			Controls.Add(captionLabel2);
 			Controls.Add(closeButton);
@@ -1100,8 +1100,8 @@ namespace LORDADOR
 			StartPosition = (FormStartPosition)ConstantLookup.ConstantLookup2(743056);
 			Text = StringTable.LookupString(823360);
 			JoinWindowStateHandler();
-			((ISupportInitialize)summaryGrid).EndInit();
-			((ISupportInitialize)detailGrid).EndInit();
+			((ISupportInitialize)dgv3BPurchageRegister).EndInit();
+			((ISupportInitialize)dgv2APurchageRegister).EndInit();
 			differencePanel.ResumeLayout(ConstantLookup.ConstantLookup2(743060) != 0);
 			differencePanel.PerformLayout();
 			filterGroup.ResumeLayout(ConstantLookup.ConstantLookup2(743064) != 0);

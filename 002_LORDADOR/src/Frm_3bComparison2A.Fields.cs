@@ -22,7 +22,6 @@ namespace LORDADOR
         private global::System.Windows.Forms.DataGridViewTextBoxColumn detailColumn3;
         private global::System.Windows.Forms.DataGridViewTextBoxColumn detailColumn4;
         private global::System.Windows.Forms.DataGridViewTextBoxColumn detailColumn5;
-        private global::WebtelDataGrid.WebtelDataGridView detailGrid;
         private global::System.Windows.Forms.DataGridView dgv2;
         private global::System.Windows.Forms.DataGridView dgv3;
         private global::WebControl.WebTextBox differenceBox1;
@@ -74,7 +73,6 @@ namespace LORDADOR
         private global::System.Windows.Forms.DataGridViewTextBoxColumn summaryColumn4;
         private global::System.Windows.Forms.DataGridViewTextBoxColumn summaryColumn5;
         private global::System.Windows.Forms.DataGridViewTextBoxColumn summaryColumn6;
-        private global::WebtelDataGrid.WebtelDataGridView summaryGrid;
         private global::System.Windows.Forms.Label titleLabel1;
         private global::System.Windows.Forms.Label titleLabel2;
         private global::System.Windows.Forms.Label titleLabel3;
