@@ -234,7 +234,7 @@ namespace LORDADOR
 		/// Handles clicks on the results grid. The view column opens the error report, and the
 		/// action column submits the row's certificate. Clicks in any other column do nothing.
 		/// </summary>
-		private void OnResultCellClick(object a, DataGridViewCellEventArgs b)
+		partial void OnResultCellClick(object a, DataGridViewCellEventArgs b)
 		{
 			if (b.ColumnIndex == this.ViewButtonColumn.Index)
 			{
@@ -269,7 +269,7 @@ namespace LORDADOR
 			}
 		}
 
-		private void ToggleDetailsPanel(object a, EventArgs b)
+		partial void ToggleDetailsPanel(object a, EventArgs b)
 		{
 			// Both panels' visibility follows the label text. They are shown when it reads exactly
 			// "Filter", compared case-sensitively, and hidden otherwise.

@@ -63,7 +63,7 @@ namespace LORDADOR
         /// Both branches hide OptionsGroup and reload certificates. Only cdal differs, mirroring
         /// cddo.Checked, so UploadDocuments sees the new state.
         /// </summary>
-        private void OnNilReturnChanged(object sender, EventArgs e)
+        partial void OnNilReturnChanged(object sender, EventArgs e)
         {
             if (cddo.Checked)
             {

@@ -255,7 +255,7 @@ namespace LORDADOR
             this.cancelButton.Text = StringTable.LookupString(964733);
             this.cancelButton.TextAlign = (ContentAlignment)ConstantLookup.ConstantLookup2(914556);
             this.cancelButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(914560) != 0;
-            this.cancelButton.Click += new System.EventHandler(this.OnOpenHelp);
+            this.cancelButton.Click += (s, e) => this.OnOpenHelp(s, e);
             // fileButton
             this.fileButton.Anchor = (AnchorStyles)ConstantLookup.ConstantLookup2(914564);
             this.fileButton.BackColor = InstanceHolder36011.gkms();
@@ -269,7 +269,7 @@ namespace LORDADOR
             this.fileButton.Text = StringTable.LookupString(964789);
             this.fileButton.TextAlign = (ContentAlignment)ConstantLookup.ConstantLookup2(914608);
             this.fileButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(914612) != 0;
-            this.fileButton.Click += new System.EventHandler(this.OnShowCommentPanel);
+            this.fileButton.Click += (s, e) => this.OnShowCommentPanel(s, e);
             // refreshButton
             this.refreshButton.Anchor = (AnchorStyles)ConstantLookup.ConstantLookup2(914616);
             this.refreshButton.BackColor = InstanceHolder36011.gkms();
@@ -361,7 +361,7 @@ namespace LORDADOR
             this.reportBrowser.Name = StringTable.LookupString(479785);
             this.reportBrowser.Size = new Size(ConstantLookup.ConstantLookup2(914948), ConstantLookup.ConstantLookup2(914952));
             this.reportBrowser.TabIndex = ConstantLookup.ConstantLookup2(914956);
-            this.reportBrowser.Navigated += new WebBrowserNavigatedEventHandler(this.OnPageNavigated);
+            this.reportBrowser.Navigated += (s, e) => this.OnPageNavigated(s, e);
             // commentPanel
             this.commentPanel.Controls.Add(this.commentTextBox);
             this.commentPanel.Controls.Add(this.saveButton2);
@@ -422,7 +422,7 @@ namespace LORDADOR
             this.saveButton2.Text = StringTable.LookupString(414758);
             this.saveButton2.TextAlign = (ContentAlignment)ConstantLookup.ConstantLookup2(915128);
             this.saveButton2.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(915132) != 0;
-            this.saveButton2.Click += new System.EventHandler(this.OnDeleteComment);
+            this.saveButton2.Click += (s, e) => this.OnDeleteComment(s, e);
             // searchLabel
             this.searchLabel.AutoSize = ConstantLookup.ConstantLookup2(915136) != 0;
             this.searchLabel.Font = new Font(StringTable.LookupString(285031), ConstantLookup.jnmp(915140), (FontStyle)ConstantLookup.ConstantLookup2(915144));
@@ -444,7 +444,7 @@ namespace LORDADOR
             this.addButton.Text = StringTable.LookupString(477630);
             this.addButton.TextAlign = (ContentAlignment)ConstantLookup.ConstantLookup2(915208);
             this.addButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(915212) != 0;
-            this.addButton.Click += new System.EventHandler(this.OnCancelComment);
+            this.addButton.Click += (s, e) => this.OnCancelComment(s, e);
             // deleteButton
             this.deleteButton.BackColor = InstanceHolder36011.gkms();
             this.deleteButton.Font = new Font(StringTable.LookupString(227289), ConstantLookup.jnmp(915216), (FontStyle)ConstantLookup.ConstantLookup2(915220), (GraphicsUnit)ConstantLookup.ConstantLookup2(915224), (byte)ConstantLookup.ConstantLookup2(915228));
@@ -457,7 +457,7 @@ namespace LORDADOR
             this.deleteButton.Text = StringTable.LookupString(281658);
             this.deleteButton.TextAlign = (ContentAlignment)ConstantLookup.ConstantLookup2(915256);
             this.deleteButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(915260) != 0;
-            this.deleteButton.Click += new System.EventHandler(this.OnSaveComment);
+            this.deleteButton.Click += (s, e) => this.OnSaveComment(s, e);
             // linkContextMenu
             ToolStripItemCollection menuItems = this.linkContextMenu.Items;
             ToolStripItem[] menuItemArray = new ToolStripItem[ConstantLookup.ConstantLookup2(915264)];
@@ -466,17 +466,17 @@ namespace LORDADOR
             menuItems.AddRange(menuItemArray);
             this.linkContextMenu.Name = StringTable.LookupString(401266);
             this.linkContextMenu.Size = new Size(ConstantLookup.ConstantLookup2(915276), ConstantLookup.ConstantLookup2(915280));
-            this.linkContextMenu.Opening += new CancelEventHandler(this.OnFormClosing);
+            this.linkContextMenu.Opening += (s, e) => this.OnFormClosing(s, e);
             // openLinkMenuItem
             this.openLinkMenuItem.Name = StringTable.LookupString(477715);
             this.openLinkMenuItem.Size = new Size(ConstantLookup.ConstantLookup2(915284), ConstantLookup.ConstantLookup2(915288));
             this.openLinkMenuItem.Text = StringTable.LookupString(476660);
-            this.openLinkMenuItem.Click += new System.EventHandler(this.OnReloadClick);
+            this.openLinkMenuItem.Click += (s, e) => this.OnReloadClick(s, e);
             // editLinkMenuItem
             this.editLinkMenuItem.Name = StringTable.LookupString(477770);
             this.editLinkMenuItem.Size = new Size(ConstantLookup.ConstantLookup2(915292), ConstantLookup.ConstantLookup2(915296));
             this.editLinkMenuItem.Text = StringTable.LookupString(477831);
-            this.editLinkMenuItem.Click += new System.EventHandler(this.OnEditComment);
+            this.editLinkMenuItem.Click += (s, e) => this.OnEditComment(s, e);
             // BusyPanel
             this.BusyPanel.Controls.Add(this.ResultGrid);
             this.BusyPanel.Controls.Add(this.ContentPanel);
@@ -512,7 +512,7 @@ namespace LORDADOR
             this.ResultGrid.Size = new Size(ConstantLookup.ConstantLookup2(915396), ConstantLookup.ConstantLookup2(915400));
             Singleton0373.iooa(this.ResultGrid, ConstantLookup.ConstantLookup2(915404) != 0);
             this.ResultGrid.TabIndex = ConstantLookup.ConstantLookup2(915408);
-            LinkProvider.gtus(this.ResultGrid, new DataGridViewCellEventHandler(this.OnResultCellClick));
+            LinkProvider.gtus(this.ResultGrid, (s, e) => this.OnResultCellClick(s, e));
             // serialNoColumn
             this.serialNoColumn.HeaderText = StringTable.LookupString(52876);
             this.serialNoColumn.Name = StringTable.LookupString(942189);
@@ -630,7 +630,7 @@ namespace LORDADOR
             this.StatusLabel.TabIndex = ConstantLookup.ConstantLookup2(915692);
             this.StatusLabel.Text = StringTable.LookupString(294391);
             this.StatusLabel.TextAlign = (ContentAlignment)ConstantLookup.ConstantLookup2(915696);
-            this.StatusLabel.Click += new System.EventHandler(this.ToggleDetailsPanel);
+            this.StatusLabel.Click += (s, e) => this.ToggleDetailsPanel(s, e);
             // OptionsGroup
             this.OptionsGroup.Controls.Add(this.applyButton);
             this.OptionsGroup.Controls.Add(this.resetButton);
@@ -669,7 +669,7 @@ namespace LORDADOR
             this.resetButton.Text = StringTable.LookupString(965154);
             this.resetButton.TextAlign = (ContentAlignment)ConstantLookup.ConstantLookup2(915824);
             this.resetButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(915828) != 0;
-            this.resetButton.Click += new System.EventHandler(this.OnNilReturnChanged);
+            this.resetButton.Click += (s, e) => this.OnNilReturnChanged(s, e);
             // auditRadioButton
             this.auditRadioButton.AutoSize = ConstantLookup.ConstantLookup2(915832) != 0;
             this.auditRadioButton.Font = new Font(StringTable.LookupString(52406), ConstantLookup.jnmp(915836), (FontStyle)ConstantLookup.ConstantLookup2(915840), (GraphicsUnit)ConstantLookup.ConstantLookup2(915844), (byte)ConstantLookup.ConstantLookup2(915848));
@@ -703,7 +703,7 @@ namespace LORDADOR
             this.Name = StringTable.LookupString(965293);
             SingletonHolder2688.gixs(this, ConstantLookup.ConstantLookup2(915944) != 0);
             this.Text = StringTable.LookupString(965330);
-            Holder127.ikct(this, new System.EventHandler(this.OnFormLoad));
+            Holder127.ikct(this, (s, e) => this.OnFormLoad(s, e));
             Holder091.ijvw(this, new KeyEventHandler(this.OnSearchKeyDown));
             this.headerGroupBox.ResumeLayout(ConstantLookup.ConstantLookup2(915948) != 0);
             this.headerGroupBox.PerformLayout();

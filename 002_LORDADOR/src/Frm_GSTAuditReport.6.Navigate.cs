@@ -22,7 +22,7 @@ namespace LORDADOR
         /// submit sequence, while the other path only refills rows and header fields.
         /// RefreshSelectedItems runs on both paths.
         /// </summary>
-        private void OnPageNavigated(object sender, WebBrowserNavigatedEventArgs e)
+        partial void OnPageNavigated(object sender, WebBrowserNavigatedEventArgs e)
         {
             if (isAutoFill)
             {
