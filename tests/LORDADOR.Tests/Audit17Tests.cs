@@ -1,13 +1,15 @@
 using System;
 using System.Data;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Text;
 using Xunit;
 
 namespace LORDADOR.Tests
 {
-    // Frm_GSTAuditReport (the GST audit report): nothing in the program opens it and its designer still waits, so the
-    // form is created as its constructor builds it. Its ledger summary (BuildReportText, .14), the text that the
+    // Frm_GSTAuditReport (the GST audit report): nothing in the program opens it, and its layout (.17) can't run under
+    // the ConstantLookup stand-in (it sizes its menu and column arrays by it), so the step runs on the form's object
+    // without its layout. Its ledger summary (BuildReportText, .14), the text that the
     // report puts in for the GSTR check list, is run on the check list the form keeps (cdaf).
     public class Audit17Tests
     {
@@ -37,29 +39,22 @@ namespace LORDADOR.Tests
             DataSet data = new DataSet();
             data.Tables.Add(checkList);
 
-            Frm_GSTAuditReport form = new Frm_GSTAuditReport();
-            try
-            {
-                typeof(Frm_GSTAuditReport).GetField("cdaf", Flags).SetValue(form, data);
-                string text = ((StringBuilder)typeof(Frm_GSTAuditReport).GetMethod("BuildReportText", Flags).Invoke(form, null)).ToString();
+            Frm_GSTAuditReport form = (Frm_GSTAuditReport)FormatterServices.GetUninitializedObject(typeof(Frm_GSTAuditReport));
+            typeof(Frm_GSTAuditReport).GetField("cdaf", Flags).SetValue(form, data);
+            string text = ((StringBuilder)typeof(Frm_GSTAuditReport).GetMethod("BuildReportText", Flags).Invoke(form, null)).ToString();
 
-                Assert.Contains("LEDGER SUMMARY", text);
-                Assert.DoesNotContain("(B2CL)", text);
-                Assert.DoesNotContain("(B2CS)", text);
-                int b2b = text.IndexOf("(B2B)", StringComparison.Ordinal);
-                int exp = text.IndexOf("(EXP)", StringComparison.Ordinal);
-                Assert.True(b2b >= 0 && exp > b2b);
-                Assert.True(text.IndexOf("ORD-B2B-1", StringComparison.Ordinal) > b2b);
-                Assert.True(text.IndexOf("ORD-B2B-2", StringComparison.Ordinal) < exp);
-                Assert.True(text.IndexOf("ORD-EXP-9", StringComparison.Ordinal) > exp);
-                Assert.Contains("|     12 ", text);
-                Assert.Equal(2, Count(text, "<pre>"));
-                Assert.True(text.LastIndexOf("<pre>", StringComparison.Ordinal) < exp);
-            }
-            finally
-            {
-                form.Dispose();
-            }
+            Assert.Contains("LEDGER SUMMARY", text);
+            Assert.DoesNotContain("(B2CL)", text);
+            Assert.DoesNotContain("(B2CS)", text);
+            int b2b = text.IndexOf("(B2B)", StringComparison.Ordinal);
+            int exp = text.IndexOf("(EXP)", StringComparison.Ordinal);
+            Assert.True(b2b >= 0 && exp > b2b);
+            Assert.True(text.IndexOf("ORD-B2B-1", StringComparison.Ordinal) > b2b);
+            Assert.True(text.IndexOf("ORD-B2B-2", StringComparison.Ordinal) < exp);
+            Assert.True(text.IndexOf("ORD-EXP-9", StringComparison.Ordinal) > exp);
+            Assert.Contains("|     12 ", text);
+            Assert.Equal(2, Count(text, "<pre>"));
+            Assert.True(text.LastIndexOf("<pre>", StringComparison.Ordinal) < exp);
         }
     }
 }
