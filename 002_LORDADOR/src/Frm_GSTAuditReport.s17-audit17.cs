@@ -2,7 +2,7 @@ namespace LORDADOR
 {
     public partial class Frm_GSTAuditReport
     {
-        // Steps that the built parts call and that stand in parts which still wait: the layout (.17) and
+        // Steps that the built parts call and that stand in other parts: the layout (.17, which builds) and
         // the results grid's load (.14.Certify), the page field setter (.6) and lookup columns (.8) that .7 uses,
         // the row totals (.9) that .6 uses, and the annexure save, category choice (.8.Save) and PDF export (.16.Pdf)
         // that the handlers of .8 call, the audit step (.6.Navigate) and the entry save (.9.Report) that .9 calls.
