@@ -1,8 +1,6 @@
 // .8's sheet-row writer FillNoteRow and its import button step OnImportFileClick, moved unchanged
-// (session 19): FillNoteRow writes members of another version of the note record
-// (GstinOfRecepient, OriginalNoteNumber, TaxRate, GSTR1_Period ...) that cls_CreditDebitNoteRegister
-// does not have and no file sets; OnImportFileClick runs .9.Import's LoadSheetRows, which waits for
-// FillRegisterSheet. The rest of .8 builds.
+// (session 19). They build since session 23: the record members that FillNoteRow reads are declared
+// in cls_CreditDebitNoteRegister.s23-amb23.cs, and .9.Import's LoadSheetRows builds.
 using System;
 using System.Drawing;
 using System.IO;

@@ -1,6 +1,6 @@
 // The seven-value SendOption of the bulk amended note form, moved unchanged from the main part
-// (session 19): it fills the register sheet through FillRegisterSheet, which no file holds under
-// any name, and the handed-in notes through .8's FillNoteRow, which waits with its own part.
+// (session 19). It builds since session 23: the handed-in notes go through .8.Rows' FillNoteRow;
+// FillRegisterSheet is a partial method whose body no part of this class holds yet.
 #region
 
 using FormContCS;

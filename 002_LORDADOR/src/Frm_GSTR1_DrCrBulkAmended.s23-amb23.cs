@@ -1,0 +1,22 @@
+// Steps of the bulk amended note form that built parts call and whose bodies sit in parts that wait
+// (session 23). Until those parts build, the calls do nothing.
+using System.Data;
+
+namespace LORDADOR
+{
+    partial class Frm_GSTR1_DrCrBulkAmended
+    {
+        /// <summary>
+        /// Fills the register sheet from the workbook's two note sheets (the tables the Excel import
+        /// and Frm_ImportFromTally hand in). The seven-value SendOption and .9.Import's LoadSheetRows
+        /// call it; no part of this class holds its body (see NotBuilt.props).
+        /// </summary>
+        partial void FillRegisterSheet(DataSet ds);
+
+        /// <summary>
+        /// The amendment sheet import of the DataCorrection part (.Import), which waits; .9.Import's
+        /// OnImportFileClick2 calls it.
+        /// </summary>
+        partial void ImportPartySales(string spdatanew);
+    }
+}
