@@ -9,7 +9,7 @@ namespace LORDADOR
         /// <summary>
         /// Fills the register sheet from the workbook's two note sheets (the tables the Excel import
         /// and Frm_ImportFromTally hand in). The seven-value SendOption and .9.Import's LoadSheetRows
-        /// call it; no part of this class holds its body (see NotBuilt.props).
+        /// call it; its body is the FillSheet part, which waits (see NotBuilt.props).
         /// </summary>
         partial void FillRegisterSheet(DataSet ds);
 
