@@ -11,7 +11,7 @@ namespace LORDADOR
         /// and Frm_ImportFromTally hand in). The seven-value SendOption and .9.Import's LoadSheetRows
         /// call it; its body is the FillSheet part, which waits (see NotBuilt.props).
         /// </summary>
-        partial void FillRegisterSheet(DataSet ds);
+        partial void FillRegisterSheet(DataSet _ds);
 
         /// <summary>
         /// The amendment sheet import of the DataCorrection part (.Import), which waits; .9.Import's
