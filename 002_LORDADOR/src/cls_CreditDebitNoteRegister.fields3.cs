@@ -75,7 +75,7 @@ namespace LORDADOR
         public bool Reverse_Charge_Y_N { get; set; }
         public long SaleId { get; set; }
         public string stin { get; set; }
-        public string TOTAL_AMOUNT { get => TotalAmount; set => TotalAmount = value; }
+        public decimal TOTAL_AMOUNT { get => GSTUtility.Common.ToDecimal(TotalAmount); set => TotalAmount = value.ToString(); }
         public string UnitName { get; set; }
         public decimal WtRate { get; set; }
         public decimal WtTotal { get; set; }

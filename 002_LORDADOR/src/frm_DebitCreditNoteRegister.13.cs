@@ -132,7 +132,7 @@ namespace LORDADOR
                 dafa.Text = lst_report.Sum(p => p.CESS_AMT).ToString();
                 ColumnList.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
                 OptionsGroup.Location = new Point(dadj.Location.X + 7, dadj.Location.Y + 5);
-                GSTHelper.SetDoubleBuffered(OptionsGroup);
+                CommonControllerGST.MakeFormDoubleBufferByProperty(OptionsGroup);
                 // CheckedChanged is raised only if the box was unchecked; ResetFilters clears it
                 // so that setting it here on the next load is a real change.
                 SelectAllCheck.Checked = true;

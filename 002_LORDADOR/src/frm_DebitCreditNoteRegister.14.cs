@@ -29,7 +29,6 @@ namespace LORDADOR
                     // Counts checked notes, not updated rows, so the message reports the checked
                     // count even when no row matched.
                     int noteCount = 0;
-                    cls_CreditDebitNoteRegister note;
                     foreach (ListViewItem item in ColumnList.CheckedItems)
                     {
                         matched = false;
@@ -68,39 +67,12 @@ namespace LORDADOR
                         }
                     }
 
-                    // The selected row's F cell carries the note list in its Tag; when it is null
-                    // or empty, the portal step is skipped and success is reported directly.
-                    note = (cls_CreditDebitNoteRegister)reportHeader.Cells["F" + (DefaultSheetIndex + 1)].Tag;
-                    if (note != null)
-                    {
-                        if (note.Count() > 0)
-                        {
-                            dabq = new PartyMaster_BLL();
-                            dabq.Get_DataTable_From_gst_Global_DataFile(dabq.DataGST_PartyMaster, note.Count());
-                            dabq.gst_update_gst_number(dabq.DataGST_PartyMaster, daes.Text);
-                            dabq.gst_update_key_value(dabq.DataGST_PartyMaster, "dcn");
-                            dabq.fn_get_today_date();
-                            dabq.Insert_PartyMaster_logtable();
-                            // On failure, the portal message is shown and the form state is left
-                            // as it is for another attempt.
-                            if (dabq.Get_Data_From_gst_portal(ref dabr))
-                            {
-                                DialogResult msgw = MessageBox.Show("Details of " + noteCount.ToString() + " note(s) have been updated.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                OptionsGroup.Visible = false;
-                                SelectAllCheck.Checked = false;
-                                // A DefaultSheetIndex of 0 means no row is selected, so the next
-                                // save or register needs a fresh selection.
-                                DefaultSheetIndex = 0;
-                                dacy = false;
-                            }
-                            else
-                            {
-                                DialogResult dltt = MessageBox.Show(dabr.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            }
-                            dabq = null;
-                            return;
-                        }
-                    }
+                    // The portal step for the selected row's notes (.14.Portal); it reports whether it
+                    // ended the save.
+                    bool portalDone = false;
+                    UpdatePartiesFromPortal(noteCount, ref portalDone);
+                    if (portalDone)
+                        return;
                     DialogResult msgDone = MessageBox.Show("Details of " + noteCount.ToString() + " note(s) have been updated.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     OptionsGroup.Visible = false;
                     SelectAllCheck.Checked = false;
@@ -148,7 +120,6 @@ namespace LORDADOR
             int Line_No = 0;
             if (strInvoiceNo.Trim() != "")
             {
-                cls_CreditDebitNoteRegister GSTR1;
                 // Scanning starts at sheet row 4, so the first three rows are never changed.
                 for (int intCol = 3; intCol <= reportHeader.RowCount; intCol++)
                 {
@@ -183,28 +154,10 @@ namespace LORDADOR
                     if (Line_No >= 100)
                         break;
                 }
-                GSTR1 = (cls_CreditDebitNoteRegister)reportHeader.Cells["F" + (DefaultSheetIndex + 1)].Tag;
-                if (GSTR1 != null)
-                {
-                    if (GSTR1.Count() > 0)
-                    {
-                        dabq = new PartyMaster_BLL();
-                        dabq.Get_DataTable_From_gst_Global_DataFile(dabq.DataGST_PartyMaster, GSTR1.Count());
-                        dabq.gst_update_gst_number(dabq.DataGST_PartyMaster, strInvoiceNo.Trim() + GlobalVariable.GSTINNOTAVLBL);
-                        dabq.gst_update_key_value(dabq.DataGST_PartyMaster, "dcn");
-                        dabq.fn_get_today_date();
-                        dabq.Insert_PartyMaster_logtable();
-                        if (dabq.Get_Data_From_gst_portal(ref dabr))
-                        {
-                            DefaultSheetIndex = 0;
-                            dacy = false;
-                            DialogResult msgx = MessageBox.Show("Party details saved successfully.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
-                        }
-                        DialogResult msgy = MessageBox.Show(dabr.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
-                    }
-                }
+                bool registered = false;
+                RegisterPartyFromPortal(strInvoiceNo, ref registered);
+                if (registered)
+                    return;
                 // With no note list in the Tag, the rows are marked without a portal call and
                 // success is still reported.
                 DefaultSheetIndex = 0;

@@ -38,8 +38,9 @@ namespace LORDADOR
         private int dabm { get => DataGridHeight; set => DataGridHeight = value; }
         private int dabn { get => FormatingColumnWidth; set => FormatingColumnWidth = value; }
 
-        // The sheet's row menu and its item that the right-click handler shows and enables; no part creates them.
-        private ContextMenuStrip dadn;
-        private ToolStripMenuItem dafy;
+        // The sheet's row menu and its item that the right-click handler shows and enables: the main part's tsmSaveAs and
+        // tsmImport (see the s23 part); no part creates them.
+        private ContextMenuStrip dadn { get => tsmSaveAs; set => tsmSaveAs = value; }
+        private ToolStripMenuItem dafy { get => tsmImport; set => tsmImport = value; }
     }
 }
