@@ -9,8 +9,8 @@ namespace LORDADOR
 {
     /// <summary>
     /// The summary's correction screen GetPartyCrDbNoteSummary, moved here unchanged from
-    /// Frm_InvalidDataSummary.cs: it waits for the screen it opens (frm_DebitCreditNoteRegister).
-    /// Until it builds, btnShow_Click's call does nothing.
+    /// Frm_InvalidDataSummary.cs. It called the register's list SendOption as SendValue (as
+    /// GetPartyGSTR4PurchaseSummary did). Until it builds, btnShow_Click's call does nothing.
     /// </summary>
     public partial class Frm_InvalidDataSummary
     {
@@ -87,7 +87,7 @@ namespace LORDADOR
                                 if (CreditDebitNoteRegister.Count() > 0)
                                 {
                                     frm_DebitCreditNoteRegister objfrm_DebitCreditNoteRegister = new frm_DebitCreditNoteRegister();
-                                    objfrm_DebitCreditNoteRegister.SendValue(mfyear, lAssessee, lPremises, mMonth, CreditDebitNoteRegister, 20, true, "", "");
+                                    objfrm_DebitCreditNoteRegister.SendOption(mfyear, lAssessee, lPremises, mMonth, CreditDebitNoteRegister, 20, true, "", "");
                                     // The list is refreshed only when the note register returns
                                     // OK.
                                     if (objfrm_DebitCreditNoteRegister.ShowDialog() == DialogResult.OK)
