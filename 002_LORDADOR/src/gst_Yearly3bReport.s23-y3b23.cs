@@ -1,0 +1,13 @@
+namespace LORDADOR
+{
+    // The advance (AT) and adjusted-advance (TXPD) rows of the yearly report's new version (.5) total each period's
+    // cess and integrated, state and central tax under these names (as fields-gen writes a member that only such
+    // rows use: the type their uses show).
+    partial class gst_Yearly3bReport
+    {
+        public double cess_value { get; set; }
+        public double i_tax { get; set; }
+        public double s_tax { get; set; }
+        public double c_tax { get; set; }
+    }
+}

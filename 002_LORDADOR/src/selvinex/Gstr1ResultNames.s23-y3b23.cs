@@ -1,0 +1,39 @@
+// The GSTR-1 results under the other names that the yearly 3B-vs-GSTR-1 report's new version reads in .5 (session 23):
+// - GSTR1 is a result's GSTR-1 data (the GSTR1Total that its stored-return loaders put there, where .8's loaders put
+//   the same payload in `data`);
+// - section is a summary result's data (the GSTR1SummaryOutward that LoadSummaryOutwardRecords puts there), and Sec
+//   the summary's section list (sec_sum, which GSTR1SecSum already names); a section's ttl_tax is its taxable total
+//   (the portal's name for it: taxableAmt, which txval already names);
+// - itm_det of an advance item is the item itself: the advance rows read an item's amounts through it, and the
+//   contract's advance item holds them directly (txval is its ad_amt).
+// Not sent.
+namespace LORDADOR.selvinex
+{
+    using System.Xml.Serialization;
+    using Newtonsoft.Json;
+
+    public partial class GSTNResultOfGSTR1Total
+    {
+        [XmlIgnore, JsonIgnore] public GSTR1Total GSTR1 { get { return Data; } set { Data = value; } }
+    }
+
+    public partial class GSTNResultOfGSTR1SummaryOutward
+    {
+        [XmlIgnore, JsonIgnore] public GSTR1SummaryOutward section { get { return Data; } set { Data = value; } }
+    }
+
+    public partial class GSTR1SummaryOutward
+    {
+        [XmlIgnore, JsonIgnore] public GSTR1SecSum[] Sec { get { return sec_sum; } set { sec_sum = value; } }
+    }
+
+    public partial class GSTR1SecSum
+    {
+        [XmlIgnore, JsonIgnore] public double ttl_tax { get { return taxableAmt; } set { taxableAmt = value; } }
+    }
+
+    public partial class GSTR1ATitemdtl
+    {
+        [XmlIgnore, JsonIgnore] public GSTR1ATitemdtl itm_det { get { return this; } }
+    }
+}
