@@ -9,5 +9,8 @@ namespace LORDADOR
         public double i_tax { get; set; }
         public double s_tax { get; set; }
         public double c_tax { get; set; }
+
+        // The amended B2CL rows (.9) keep the year of the amending return here, as text.
+        public string GSTNO { get; set; }
     }
 }

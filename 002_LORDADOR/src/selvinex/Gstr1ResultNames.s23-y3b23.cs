@@ -1,4 +1,5 @@
-// The GSTR-1 results under the other names that the yearly 3B-vs-GSTR-1 report's new version reads in .5 (session 23):
+// The GSTR-1 results under the other names that the yearly 3B-vs-GSTR-1 report's new version reads in .5 and .9 (session 23):
+// - id is a result's period, MMYYYY (fp: .8's loaders put the period there, and .9's loaders put the same text in id);
 // - GSTR1 is a result's GSTR-1 data (the GSTR1Total that its stored-return loaders put there, where .8's loaders put
 //   the same payload in `data`);
 // - section is a summary result's data (the GSTR1SummaryOutward that LoadSummaryOutwardRecords puts there), and Sec
@@ -6,6 +7,7 @@
 //   (the portal's name for it: taxableAmt, which txval already names);
 // - itm_det of an advance item is the item itself: the advance rows read an item's amounts through it, and the
 //   contract's advance item holds them directly (txval is its ad_amt).
+// - iamt of a B2CL item's detail is its integrated tax (IntegratedTaxAmount, whose XML element is iamt).
 // Not sent.
 namespace LORDADOR.selvinex
 {
@@ -15,6 +17,7 @@ namespace LORDADOR.selvinex
     public partial class GSTNResultOfGSTR1Total
     {
         [XmlIgnore, JsonIgnore] public GSTR1Total GSTR1 { get { return Data; } set { Data = value; } }
+        [XmlIgnore, JsonIgnore] public string id { get { return fp; } set { fp = value; } }
     }
 
     public partial class GSTNResultOfGSTR1SummaryOutward
@@ -35,5 +38,10 @@ namespace LORDADOR.selvinex
     public partial class GSTR1ATitemdtl
     {
         [XmlIgnore, JsonIgnore] public GSTR1ATitemdtl itm_det { get { return this; } }
+    }
+
+    public partial class ItemDetail
+    {
+        [XmlIgnore, JsonIgnore] public double iamt { get { return IntegratedTaxAmount; } set { IntegratedTaxAmount = value; } }
     }
 }
