@@ -12,5 +12,8 @@ namespace LORDADOR
 
         // The amended B2CL rows (.9) keep the year of the amending return here, as text.
         public string GSTNO { get; set; }
+
+        // The export rows (.6) stamp their return type here, beside the Yearly3bReport_* values that only they set.
+        public string Yearly3bReport_RetType { get; set; }
     }
 }
