@@ -110,7 +110,7 @@ namespace LORDADOR
                         {
                             if(downloadResult.b2b!=null)
                             {
-                                objHSNGSTR2b.Result = downloadResult.b2b.ToList();
+                                objHSNGSTR2b.Result = downloadResult.b2b.ToArray();
                             }
                             
                         }
@@ -166,7 +166,7 @@ namespace LORDADOR
                         {
                             if (downloadResult.b2ba != null)
                             {
-                                objHSNGSTR2b.Result = downloadResult.b2ba.ToList();
+                                objHSNGSTR2b.Result = downloadResult.b2ba.ToArray();
                             }
                         }
                         objHSNGSTR2b.strGSTIN = TXPD;
@@ -217,7 +217,7 @@ namespace LORDADOR
                         {
                             if (downloadResult.cdn != null)
                             {
-                                objHSNGSTR2b.Result = downloadResult.cdn.ToList();
+                                objHSNGSTR2b.Result = downloadResult.cdn.ToArray();
                             }
                         }
                         objHSNGSTR2b.strGSTIN = TXPD;
@@ -272,7 +272,7 @@ namespace LORDADOR
                         {
                             if (downloadResult.cdna != null)
                             {
-                                objHSNGSTR2b.Result = downloadResult.cdna.ToList();
+                                objHSNGSTR2b.Result = downloadResult.cdna.ToArray();
                             }
                         }
                         objHSNGSTR2b.strGSTIN = TXPD;
