@@ -8,6 +8,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
+using Newtonsoft.Json;
 using Singletons;
 using StatusBar = Singletons.StatusBar;
 
