@@ -10,11 +10,15 @@ namespace GSTBLL
     {
         public GSTEntity.gst_jobwork_to_mfgmaster DataEntgst_jobwork_to_mfgmaster { get; set; } = new GSTEntity.gst_jobwork_to_mfgmaster();
 
+        /// <summary>
+        /// The period's stored rows: the four values are the ones that both job work screens' saves write as
+        /// Company_Code, Record_Id, Return_Month and Quarter (Frm_JWToMFNew passes them under those names).
+        /// </summary>
         public System.Data.DataSet GetAllJobWorkTomfg_Data(long selectedFromId, long selectedToId, int fromMonth, int fromYear, int p4, int iTC04FillingPrd, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("gst_jobwork_to_mfgmaster", EntityStore.Named("selectedFromId", selectedFromId, "selectedToId", selectedToId, "fromMonth", fromMonth, "fromYear", fromYear, "p4", p4, "iTC04FillingPrd", iTC04FillingPrd));
+                DataSet data = EntityStore.Select("gst_jobwork_to_mfgmaster", EntityStore.Named("Company_Code", selectedFromId, "Record_Id", selectedToId, "Return_Month", fromMonth, "Quarter", fromYear, "p4", p4, "iTC04FillingPrd", iTC04FillingPrd));
                 BLLResult.Succeed(ref error);
                 return data;
             }
