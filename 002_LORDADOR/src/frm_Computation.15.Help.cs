@@ -1,6 +1,6 @@
 // The body of OnHelpClick of frm_Computation, moved unchanged out of frm_Computation.15.cs as OnHelpClickBody. It calls
-// StatusBar.ShowHelp(), which no file holds. The handler that part 16 wires stays in frm_Computation.15.cs
-// and runs this body once the part builds; until then the click does nothing.
+// StatusBar.ShowHelp(), the program's user manual. The handler that part 16 wires stays in frm_Computation.15.cs
+// and runs this body.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -14,10 +14,10 @@ namespace LORDADOR
     {
         #region 'Button Event'
 
-        // The bodies of OnSaveClick, OnPrintClick and OnHelpClick (wired by part 16) wait in their own parts:
-        // frm_Computation.15.ComputationRequest.cs (SummaryReportModel.GetStateMonthList*, Marker.SubmitRequests),
-        // frm_Computation.15.Print.cs (PartywiseSaleReport.ShowReport) and frm_Computation.15.Help.cs
-        // (StatusBar.ShowHelp). Until a part builds, its click does nothing.
+        // The bodies of OnSaveClick, OnPrintClick and OnHelpClick (wired by part 16) stand in their own parts:
+        // frm_Computation.15.ComputationRequest.cs (waits for SummaryReportModel.GetStateMonthList*,
+        // Marker.SubmitRequests), frm_Computation.15.Print.cs (waits for PartywiseSaleReport.ShowReport) and
+        // frm_Computation.15.Help.cs (StatusBar.ShowHelp, the user manual). Until a part builds, its click does nothing.
         partial void OnSaveClickBody(object sender, EventArgs e);
         partial void OnPrintClickBody(object sender, EventArgs e);
         partial void OnHelpClickBody(object sender, EventArgs e);
