@@ -466,9 +466,9 @@ namespace LORDADOR
             entity.CreatedDate = Convert.ToDateTime(now.ToString(StringTable.LookupString(69130)));
             statusBll.DataEntGST_GSTRFilingStatus.Status = StringTable.LookupString(453960);
             statusBll.DataEntGST_GSTRFilingStatus.CompanyID = SharedInstanceHolder276.CompanyId();
-            statusBll.DataEntGST_GSTRFilingStatus.UserName = SharedInstanceHolder258.UserName();
+            statusBll.DataEntGST_GSTRFilingStatus.BranchID = SharedInstanceHolder258.UserName();
             statusBll.DataEntGST_GSTRFilingStatus.GSTRFormName = GSTRFormName;
-            statusBll.DataEntGST_GSTRFilingStatus.MachineName = SharedInstanceHolder294.MachineName();
+            statusBll.DataEntGST_GSTRFilingStatus.FinancialYear = SharedInstanceHolder294.MachineName();
             statusBll.DataEntGST_GSTRFilingStatus.ReturnID = returnID;
             statusBll.DataEntGST_GSTRFilingStatus.ReturnPeriod = return_period;
             statusBll.DataEntGST_GSTRFilingStatus.SubForm = SubForm;
@@ -522,7 +522,7 @@ namespace LORDADOR
                 errorBll.DataEntGST_GSTRFilingErrorMaster.MinorVersionID = _minorVersionID;
                 errorBll.DataEntGST_GSTRFilingErrorMaster.ReturnID = returnID;
                 errorBll.DataEntGST_GSTRFilingErrorMaster.CompanyID = SharedInstanceHolder276.CompanyId();
-                errorBll.DataEntGST_GSTRFilingErrorMaster.UserName = SharedInstanceHolder258.UserName();
+                errorBll.DataEntGST_GSTRFilingErrorMaster.PremisesID = SharedInstanceHolder258.UserName();
                 // Rows accumulate in errorBll between ClearErrorList and InsertGSTRFilingErrors.
                 // With no error report the insert still runs, with an empty list.
                 errorBll.ClearErrorList();
@@ -554,7 +554,7 @@ namespace LORDADOR
                                     errorBll.DataEntGST_GST_GSTRFilingErrorList.MinorVersionID = _minorVersionID;
                                     errorBll.DataEntGST_GST_GSTRFilingErrorList.ReturnID = returnID;
                                     errorBll.DataEntGST_GST_GSTRFilingErrorList.CompanyID = SharedInstanceHolder276.CompanyId();
-                                    errorBll.DataEntGST_GST_GSTRFilingErrorList.UserName = SharedInstanceHolder258.UserName();
+                                    errorBll.DataEntGST_GST_GSTRFilingErrorList.PremisesID = SharedInstanceHolder258.UserName();
                                     errorBll.AddErrorRow();
                                 }
                                 continue;
@@ -568,7 +568,7 @@ namespace LORDADOR
                             errorBll.DataEntGST_GST_GSTRFilingErrorList.MinorVersionID = _minorVersionID;
                             errorBll.DataEntGST_GST_GSTRFilingErrorList.ReturnID = returnID;
                             errorBll.DataEntGST_GST_GSTRFilingErrorList.CompanyID = SharedInstanceHolder276.CompanyId();
-                            errorBll.DataEntGST_GST_GSTRFilingErrorList.UserName = SharedInstanceHolder258.UserName();
+                            errorBll.DataEntGST_GST_GSTRFilingErrorList.PremisesID = SharedInstanceHolder258.UserName();
                             errorBll.AddErrorRow();
                         }
                     }
@@ -584,7 +584,7 @@ namespace LORDADOR
                     errorBll.DataEntGST_GST_GSTRFilingErrorList.MinorVersionID = _minorVersionID;
                     errorBll.DataEntGST_GST_GSTRFilingErrorList.ReturnID = returnID;
                     errorBll.DataEntGST_GST_GSTRFilingErrorList.CompanyID = SharedInstanceHolder276.CompanyId();
-                    errorBll.DataEntGST_GST_GSTRFilingErrorList.UserName = SharedInstanceHolder258.UserName();
+                    errorBll.DataEntGST_GST_GSTRFilingErrorList.PremisesID = SharedInstanceHolder258.UserName();
                     errorBll.AddErrorRow();
                 }
                 errorBll.SetParameters();
