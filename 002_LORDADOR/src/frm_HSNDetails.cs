@@ -322,7 +322,7 @@ namespace LORDADOR {
 				HSNCode = detail.Field<string>(StringTable.LookupString(299092)),
 				Quantity = detail.Field<decimal>(StringTable.LookupString(665305)),
 				UQC = detail.Field<string>(StringTable.LookupString(164737)),
-				DocType = detail.Field<string>(StringTable.LookupString(196175)),
+				ItemType = detail.Field<string>(StringTable.LookupString(196175)),
 				ItcIgst = detail.Field<decimal>(StringTable.LookupString(164799)),
 				ItcCgst = detail.Field<decimal>(StringTable.LookupString(164816)),
 				ItcSgst = detail.Field<decimal>(StringTable.LookupString(164833)),
@@ -365,9 +365,9 @@ namespace LORDADOR {
 			TotalValue = 0;
 			if (summaryList != null && summaryList.Count > ConstantLookup.ConstantLookup2(517712)) {
 				if (cboConsolidationType.SelectedIndex == ConstantLookup.ConstantLookup2(517716)) {
-					summaryList = summaryList.Where(p => p.DocType == StringTable.LookupString(204855)).ToList();
+					summaryList = summaryList.Where(p => p.ItemType == StringTable.LookupString(204855)).ToList();
 				} else if (cboConsolidationType.SelectedIndex == ConstantLookup.ConstantLookup2(517720)) {
-					summaryList = summaryList.Where(p => p.DocType == StringTable.LookupString(204875)).ToList();
+					summaryList = summaryList.Where(p => p.ItemType == StringTable.LookupString(204875)).ToList();
 				}
 				// Empty rate text also counts as all rates.
 				bool allRates = cboRate.Text.Trim().ToUpper() == StringTable.LookupString(99557) || cboRate.Text.Trim().ToUpper() == "";
@@ -456,7 +456,7 @@ namespace LORDADOR {
 			decimal amount = item.Quantity;
 			lvi.SubItems.Add(amount.ToString());
 			lvi.SubItems.Add(item.UQC);
-			lvi.SubItems.Add(item.DocType);
+			lvi.SubItems.Add(item.ItemType);
 			amount = item.TaxableValue;
 			lvi.SubItems.Add(amount.ToString(MyPass));
 			// The ITC total leaves out cess but the tax total includes it. Example: ItcIgst 18 and
