@@ -15,9 +15,9 @@ using unvell.ReoGrid.Events;
 namespace LORDADOR
 {
     /// <summary>
-    /// frm_AdvanceTax.FillRowCells, moved here unchanged from frm_AdvanceTax.7.cs: it waits for
-    /// TextNormalizer.GstinFromPan and a PeriodLoader of one text that no file holds, and compares
-    /// EntryType (a number in every other file) with text and Flag (text) with a number.
+    /// frm_AdvanceTax.FillRowCells, moved here from frm_AdvanceTax.7.cs (session 14). It writes back the
+    /// columns that the sheet import (.3) reads: the goods/services column into GoodServiceType and the
+    /// tax-type column into Supply_Type, so those two stand here where the part read EntryType and Flag.
     /// </summary>
     public partial class frm_AdvanceTax : Form
     {
@@ -66,19 +66,19 @@ namespace LORDADOR
             chuj.Cells[StringTable.LookupString(293787) + row].Data = Convert.ToString(register.DocumentDate);
 
             string entryTypeCell = string.Format(StringTable.LookupString(112839), row);
-            // EntryType is accepted as a short code or its long form, upper-cased before the
+            // GoodServiceType is accepted as a short code or its long form, upper-cased before the
             // comparison. It must not be null here.
-            if (register.EntryType == "Q" || register.EntryType.ToUpper() == StringTable.LookupString(204844))
+            if (register.GoodServiceType == "Q" || register.GoodServiceType.ToUpper() == StringTable.LookupString(204844))
             {
                 chuj.Cells[entryTypeCell].Data = StringTable.LookupString(204844);
             }
-            else if (register.EntryType == StringTable.LookupString(204875) || register.EntryType.ToUpper() == StringTable.LookupString(204858))
+            else if (register.GoodServiceType == StringTable.LookupString(204875) || register.GoodServiceType.ToUpper() == StringTable.LookupString(204858))
             {
                 chuj.Cells[entryTypeCell].Data = StringTable.LookupString(204858);
             }
             else
             {
-                chuj.Cells[entryTypeCell].Data = register.EntryType;
+                chuj.Cells[entryTypeCell].Data = register.GoodServiceType;
             }
 
             chuj.Cells[StringTable.LookupString(293790) + row].Data = Convert.ToString(register.PlaceOfSupply);
@@ -109,7 +109,7 @@ namespace LORDADOR
 
             chuj.Cells[StringTable.LookupString(96867) + row].Data = Convert.ToString(register.Remarks);
             chuj.Cells[StringTable.LookupString(482739) + row].Data = register.Status;
-            chuj.Cells[StringTable.LookupString(517939) + row].Data = register.Flag == ConstantLookup.ConstantLookup2(1022836) ? StringTable.LookupString(293796) : "";
+            chuj.Cells[StringTable.LookupString(517939) + row].Data = register.Supply_Type == ConstantLookup.ConstantLookup2(1022836) ? StringTable.LookupString(293796) : "";
             // SaveRegisters and SubmitRegisters find a row's voucher through this tag. Rows
             // without it are never saved or submitted.
             chuj.Cells[StringTable.LookupString(166713) + row].Tag = register;
