@@ -1,0 +1,30 @@
+// Session 23 (part ann23a): the names under which Frm_AnnualReturn.24 (AccumulateTotals, called by .73 and .74 with
+// the year's GSTR-1 CDNR and CDNUR results) reads the notes. t30 groups the result's note sections: Cdnr = the
+// registered notes (GSTR1_Cdnr[]) and b2cl = the unregistered notes (Gstr1CdnurRecord[], the one section of that
+// type; .24 filters it through .91's CDNUR filters). An item's rate and cess are those of its detail. Not sent.
+namespace LORDADOR.selvinex
+{
+    using System.Xml.Serialization;
+    using Newtonsoft.Json;
+
+    public partial class GSTNResultOfGSTR1Total
+    {
+        [XmlIgnore, JsonIgnore] public NoteSections t30 { get { return Data == null ? null : new NoteSections { Cdnr = Data.cdnr, b2cl = Data.cdnur }; } }
+    }
+
+    public class NoteSections
+    {
+        public GSTR1_Cdnr[] Cdnr { get; set; }
+        public Gstr1CdnurRecord[] b2cl { get; set; }
+    }
+
+    public partial class CreditNoteItem
+    {
+        [XmlIgnore, JsonIgnore] public double rt { get { return itm_det.rt; } }
+    }
+
+    public partial class Gstr1CdnurItem
+    {
+        [XmlIgnore, JsonIgnore] public double csamt { get { return itm_det.csamt; } }
+    }
+}
