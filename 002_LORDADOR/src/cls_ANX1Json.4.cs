@@ -123,7 +123,7 @@ namespace LORDADOR
 
             var taxListSum = manualSez2.GroupBy(x => x.PartyCode).Select(x => x.First()).ToList();
 
-            ClassCommon.AutoTaxAnalysis(filterd, taxListSum);
+            AutoTaxAnalysis(filterd, taxListSum);
 
             // Collapses to one entry per code, so two names sharing a code still produce one
             // recipient.
