@@ -25,6 +25,11 @@ namespace LORDADOR
         // which both read as bpas (Filepartylst) right after it; no file holds it.
         partial void BuildSummaryB2cs();
 
+        // .8.Waiting: GetGstinStatus's live taxpayer search (sets desc to the status it finds) and the fill of
+        // both grids from reconciledRows, which the reconcile steps (.3 to .7) end with.
+        partial void SearchTaxpayerStatus(string gstin, ref string desc);
+        partial void PopulateReconcileGrids();
+
         /// <summary>
         /// Reloads the period's records after a save has changed them (OnSaveClicked, and Accept,
         /// Reject and Delete all through bpfe), before the view is loaded again: CallGSTR1, the load

@@ -1,7 +1,9 @@
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
 using Newtonsoft.Json;
+using LORDADOR.selvinex;
 using Xunit;
 
 namespace LORDADOR.Tests
@@ -96,6 +98,71 @@ namespace LORDADOR.Tests
 
             string json = JsonConvert.SerializeObject(report);
             Assert.Contains("\"sezwp\":[{\"ctin\":\"27AAACA1111A1Z1\"", json);
+        }
+
+        static CreditNoteNote Note(string no, double taxable, double igst)
+        {
+            var detail = new GSTR1GSTR1ItmDet { txval = taxable, iamt = igst };
+            return new CreditNoteNote { nt_num = no, nt_dt = "10-04-2020", val = taxable + igst, itms = new[] { new CreditNoteItem { num = 1, itm_det = detail } } };
+        }
+
+        static PartywiseSaleSummary BookNote(string gstin, string no, decimal taxable, decimal igst)
+        {
+            return new PartywiseSaleSummary { Party_Gstin = gstin, InvoiceNo = no, Taxablevalue = taxable, Igstper = igst, InvoiceValue = taxable + igst };
+        }
+
+        // The GSTR-1 reconciliation's registered-note step (Frm_GSTR1_Reconcile.6.Waiting ReconcileCdnr2, with
+        // .8's GetGstinStatus), on the form made as its opener makes it: each portal note is paired with the book
+        // note of the same counterparty GSTIN and number (Matched when the figures agree; the same number under
+        // another GSTIN is no match), a portal note missing from the books carries its party's status (the status
+        // table first, then the fallback set, else "Others"), and a book note that the portal lacks is NotInGst.
+        [Fact]
+        public void RegisteredNotesArePairedByGstinAndNumberAndUnmatchedOnesCarryThePartyStatus()
+        {
+            GlobalVariable.IsInvoiceValCal = 0;
+            using (var form = new Frm_GSTR1_Reconcile())
+            {
+                var status = new DataTable();
+                status.Columns.Add("GSTIN_UID", typeof(string));
+                status.Columns.Add("BMSC_PRINCIPAL_A_OTHER", typeof(string));
+                status.Rows.Add("29AAACB2222B1Z2", "Active");
+                var statusSet = new DataSet();
+                statusSet.Tables.Add(status);
+                var fallback = new DataTable();
+                fallback.Columns.Add("ctin", typeof(string));
+                fallback.Columns.Add("sts", typeof(string));
+                fallback.Rows.Add("33AAACC3333C1Z3", "Cancelled");
+                var fallbackSet = new DataSet();
+                fallbackSet.Tables.Add(fallback);
+                var portal = new GSTR1Total
+                {
+                    cdnr = new[]
+                    {
+                        new GSTR1_Cdnr { ctin = "27AAACA1111A1Z1", nt = new[] { Note("CN-1", 1000, 180), Note("CN-2", 500, 90) } },
+                        new GSTR1_Cdnr { ctin = "29AAACB2222B1Z2", nt = new[] { Note("CN-1", 200, 36) } },
+                        new GSTR1_Cdnr { ctin = "33AAACC3333C1Z3", nt = new[] { Note("CN-3", 100, 18) } },
+                        new GSTR1_Cdnr { ctin = "19AAACD4444D1Z4", nt = new[] { Note("CN-4", 100, 18) } },
+                    }
+                };
+                var books = new List<PartywiseSaleSummary>
+                {
+                    BookNote("27AAACA1111A1Z1", "CN-1", 1000m, 180m),
+                    BookNote("27AAACA1111A1Z1", "CN-9", 300m, 54m),
+                };
+                typeof(Frm_GSTR1_Reconcile).GetField("ReconcileDataSet", Own).SetValue(form, statusSet);
+                typeof(Frm_GSTR1_Reconcile).GetField("FallbackDataSet", Own).SetValue(form, fallbackSet);
+                typeof(Frm_GSTR1_Reconcile).GetField("gstr1Total", Own).SetValue(form, portal);
+                typeof(Frm_GSTR1_Reconcile).GetField("bpat", Own).SetValue(form, books);
+                typeof(Frm_GSTR1_Reconcile).GetMethod("ReconcileCdnr2", Own).Invoke(form, null);
+
+                var rows = (List<PartywiseSaleSummary>)typeof(Frm_GSTR1_Reconcile).GetField("reconciledRows", Own).GetValue(form);
+                Assert.Equal(new[] { "27AAACA1111A1Z1", "27AAACA1111A1Z1", "29AAACB2222B1Z2", "33AAACC3333C1Z3", "19AAACD4444D1Z4", "27AAACA1111A1Z1" },
+                    rows.Select(r => r.Party_Gstin).ToArray());
+                Assert.Equal(new[] { (int)GSTRFile.Matched, (int)GSTRFile.Missing, (int)GSTRFile.Missing, (int)GSTRFile.Missing, (int)GSTRFile.Missing, (int)GSTRFile.NotInGst },
+                    rows.Select(r => r.IsFile).ToArray());
+                Assert.Equal(new[] { "Active", "Cancelled", "Others" }, rows.Skip(2).Take(3).Select(r => r.Narration_12).ToArray());
+                Assert.Equal("CN-9", rows[5].GunqidNo);
+            }
         }
     }
 }
