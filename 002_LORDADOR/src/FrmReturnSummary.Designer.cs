@@ -8,7 +8,7 @@ namespace LORDADOR
 {
     public partial class FrmReturnSummary : Form
     {
-        private void BuildReturnSummary()
+        partial void BuildReturnSummary()
         {
             IEnumerable<DataRow> firstHeaders = summaryData.Tables[StringTable.Get(116284)].Select(StringTable.Get(443577)).AsEnumerable();
             EnumerableRowCollection<DataRow> firstDetails = summaryData.Tables[StringTable.Get(124860)].AsEnumerable();

@@ -5,13 +5,14 @@ namespace LORDADOR
 {
     /// <summary>
     /// The handlers that InitializeComponent (.2.Designer) hooks and the loaders that SendOption (.3) calls, while the
-    /// parts that hold their text (.4, .5, .7 and FrmReturnSummary.cs) wait for what no file holds: each handler keeps
+    /// parts that hold their text (.4, .5, .7, .Designer and FrmReturnSummary.cs) wait for what no file holds: each handler keeps
     /// its name and calls <c>&lt;Name&gt;Body</c>, the partial method in its part; a loader is a partial method of its
     /// part. Until that part builds, the call does nothing.
     /// </summary>
     public partial class FrmReturnSummary : Form
     {
         partial void BuildSummaries();
+        partial void BuildReturnSummary();
         partial void LoadReturnData();
         partial void LoadSummary();
         partial void OnExportClickBody(object sender, EventArgs e);
