@@ -18,7 +18,7 @@ namespace LORDADOR
         /// Fills generated section rows into the report HTML, saves it to a temp file and shows it
         /// in reportBrowser. ImagePath is only passed through to BuildPageScript.
         /// </summary>
-        private void GenerateAuditReport(string UrlPath, string ImagePath)
+        partial void GenerateAuditReport(string UrlPath, string ImagePath)
         {
             try
             {
