@@ -1,7 +1,6 @@
 // Moved unchanged out of FrmGSTR2DrCrComparisonNew.9.cs (session 17): the two handlers that open a note of the
-// period through StatusBar.bbim with eight values and reload the grids when it was saved. No file holds that
-// opener (the seven-value purchase note opener shows frm_GSTR_2SingleDebitCreditNote, which still waits), and
-// nothing joins either handler, so the part stays out whole.
+// period through StatusBar.bbim with eight values (frm_GSTR_2SingleDebitCreditNote as a dialog, session 23) and
+// reload the grids when it was saved. Nothing joins either handler.
 using System;
 using System.Windows.Forms;
 using Singletons;
