@@ -13,8 +13,8 @@ using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-	// Split off from frm_InvoiceDetails.5.cs unchanged (region Save Detailes): the deletion of filed invoices and notes from
-	// the local registers, which waits for the same period values and for frm_MessageBox.
+	// Split off from frm_InvoiceDetails.5.cs (region Save Detailes): the deletion of filed invoices and notes from
+	// the local registers, for the return period that the filing steps read (GlobalVariable.ReturnMonth, FinancialYear).
 	public partial class frm_InvoiceDetails : Form
 	{
 		private bool DeleteSaleRegisterRows(string apstrSalesInvoice)
@@ -28,8 +28,8 @@ namespace LORDADOR
 				DataSet lobjSalesds = GSTDALC.Get_InvoiceofGSTR1_DALC.FetchByPeriodwithCompany(lobjGST_Sales_BLL , 
 				                                                                               FormRegistrationDate.Year, 
 				                                                                               FormRegistrationDate.Month,
-				                                                                               Tokenno.EntryYear, 
-				                                                                               Tokenno.EntryMonth, out lastError);
+				                                                                               GlobalVariable.FinancialYear, 
+				                                                                               GlobalVariable.ReturnMonth, out lastError);
 				if(lobjSalesds != null)
 				{
 					if(lobjSalesds.Tables["Sales"] != null)
@@ -97,7 +97,7 @@ namespace LORDADOR
 							else
 							{
 								lobjGST_Sales_BLL=null;
-								frm_MessageBox.Show("Save Error : "+lastError.ErrorMessage, "Message");
+								WebControl.WebMessageBox.Show("Save Error : "+lastError.ErrorMessage, "Message");
 							}
 						}
 					}
@@ -116,8 +116,8 @@ namespace LORDADOR
 				DataSet lobjSalesds = GSTDALC.Get_DebitCreditNoteofGSTR1_DALC.FetchByPeriodwithCompany(lobjDebitNote_BLL , 
 				                                                                                       FormRegistrationDate.Year, 
 				                                                                                       FormRegistrationDate.Month,
-				                                                                                       Tokenno.EntryYear, 
-				                                                                                       Tokenno.EntryMonth, out lastError);
+				                                                                                       GlobalVariable.FinancialYear, 
+				                                                                                       GlobalVariable.ReturnMonth, out lastError);
 				if(lobjSalesds != null)
 				{
 					if(lobjSalesds.Tables["DebitCreditNote"] != null)
@@ -178,7 +178,7 @@ namespace LORDADOR
 								else
 								{
 									lobjDebitNote_BLL=null;
-									frm_MessageBox.Show("Save Error : "+lastError.ErrorMessage, "Message");
+									WebControl.WebMessageBox.Show("Save Error : "+lastError.ErrorMessage, "Message");
 								}
 							}
 						}

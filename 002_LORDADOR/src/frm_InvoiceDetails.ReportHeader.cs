@@ -13,15 +13,15 @@ using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-	// Split off from frm_InvoiceDetails.5.cs unchanged (region Export SQL String): the return header steps, which wait for
-	// the period and registration values (Tokenno, FormRegistrationDate, Global.ReturnFrequency ...) that no file holds.
+	// Split off from frm_InvoiceDetails.5.cs (region Export SQL String): the return header steps. The period values are read
+	// where the filing steps (.Filing) read them: GlobalVariable.ReturnMonth, FinancialYear and ReturnYear.
 	public partial class frm_InvoiceDetails : Form
 	{
 		private void LoadReport()
 		{
 			GSTBLL.Print_GSTReport_BLL Obj_Pheader = new GSTBLL.Print_GSTReport_BLL(Global.CloudMode);
 			// GetHeaderDetails reports failure through lastError. btyc holds whatever it returns.
-			btyc = Obj_Pheader.GetHeaderDetails(FormRegistrationDate.Year,FormRegistrationDate.Month,Tokenno.EntryYear,Tokenno.EntryMonth,"GSTR1",out lastError);
+			btyc = Obj_Pheader.GetHeaderDetails(FormRegistrationDate.Year,FormRegistrationDate.Month,GlobalVariable.FinancialYear,GlobalVariable.ReturnMonth,"GSTR1",out lastError);
 			Obj_Pheader=null;
 		}
 		
@@ -48,18 +48,18 @@ namespace LORDADOR
 			System.Text.StringBuilder sb1=jsonBuilder.Append("<return>"+Environment.NewLine);
 			System.Text.StringBuilder sb2=jsonBuilder.Append("<gstin>"+gstin+"</gstin>"+Environment.NewLine);
 			bool periodAppended = false;
-			if(Global.ReturnFrequency == ReturnFrequency.Quarterly)
+			if(GlobalVariable.FilingFrequency == FilingFrequency.Quarterly)
 			{
-				if(Global.CompositionStatus == 0)
+				if(GlobalVariable.FilingOption == 0)
 				{
-					if(Global.QuarterlyOption == 1)
+					if(GlobalVariable.IsQRMP == 1)
 					{
-						// && binds tighter than ||, so this holds for every case except EntryYear
-						// 2017 with EntryMonth 12. That one month falls through to the monthly
+						// && binds tighter than ||, so this holds for every case except FinancialYear
+						// 2017 with ReturnMonth 12. That one month falls through to the monthly
 						// period below.
-						if(Tokenno.EntryMonth != 12 && Tokenno.EntryYear == 2017 || Tokenno.EntryYear != 2017)
+						if(GlobalVariable.ReturnMonth != 12 && GlobalVariable.FinancialYear == 2017 || GlobalVariable.FinancialYear != 2017)
 						{
-							System.Text.StringBuilder sb3=jsonBuilder.Append("<fp>"+P_Global.GetQuarterEndMonth(Tokenno.EntryMonth).ToString("d2")+Tokenno.CalendarYear.ToString("d4")+"</fp>"+Environment.NewLine);
+							System.Text.StringBuilder sb3=jsonBuilder.Append("<fp>"+Utility.GetQuarterEndMonth(GlobalVariable.ReturnMonth).ToString("d2")+GlobalVariable.ReturnYear.ToString("d4")+"</fp>"+Environment.NewLine);
 							periodAppended = true;
 						}
 					}
@@ -69,13 +69,13 @@ namespace LORDADOR
 			// fallback never both write.
 			if(!periodAppended)
 			{
-				// The period is a two-digit month then a four-digit year. For example, EntryMonth
-				// 7 with CalendarYear 2018 gives "072018".
-				System.Text.StringBuilder sb4=jsonBuilder.Append("<fp>"+Tokenno.EntryMonth.ToString("d2")+Tokenno.CalendarYear.ToString("d4")+"</fp>"+Environment.NewLine);
+				// The period is a two-digit month then a four-digit year. For example, ReturnMonth
+				// 7 with ReturnYear 2018 gives "072018".
+				System.Text.StringBuilder sb4=jsonBuilder.Append("<fp>"+GlobalVariable.ReturnMonth.ToString("d2")+GlobalVariable.ReturnYear.ToString("d4")+"</fp>"+Environment.NewLine);
 			}
-			// The turnover elements are written only for EntryYear 2017. Headers for other years
+			// The turnover elements are written only for FinancialYear 2017. Headers for other years
 			// omit gt and cur_gt entirely.
-			if(Tokenno.EntryYear == 2017)
+			if(GlobalVariable.FinancialYear == 2017)
 			{
 				System.Text.StringBuilder sb5=jsonBuilder.Append("<gt>"+GrossTurnover.ToString()+"</gt>"+Environment.NewLine);
 				System.Text.StringBuilder sb6=jsonBuilder.Append("<cur_gt>"+CurrentGrossTurnover.ToString()+"</cur_gt>"+Environment.NewLine);

@@ -64,7 +64,7 @@ namespace LORDADOR
             return start + "-" + ((start + 1) % 100).ToString("00");
         }
 
-        private static DateTime? RegistrationDate()
+        internal static DateTime? RegistrationDate()
         {
             DateTime date;
             if (DateTime.TryParseExact(GlobalVariable.RegDate.ToString(CultureInfo.InvariantCulture), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
