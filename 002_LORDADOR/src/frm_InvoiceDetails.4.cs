@@ -47,7 +47,7 @@ namespace LORDADOR
                         // This runs for single and multiple deletes alike. In the multiple path
                         // the same record is updated again further down with a different third
                         // argument, and that later call runs last.
-                        btys.updatestatus(GSTRFillingStatusID, InstanceHolder19710.ToText(InstanceHolder14811.GetStatusCode(Holder306.GetData(data2))), ConstantLookup.ConstantLookup2(538632));
+                        btys.czcp(GSTRFillingStatusID, InstanceHolder19710.ToText(InstanceHolder14811.GetStatusCode(Holder306.GetData(data2))), ConstantLookup.ConstantLookup2(538632));
                         Singletons.StatusBar.SetTitle(StringTable.LookupString(599492));
                         Singletons.StatusBar.SetMessage(StringTable.LookupString(599604));
 
@@ -123,7 +123,7 @@ namespace LORDADOR
                             Singletons.StatusBar.SetMessage(StringTable.LookupString(638714));
                             // This is the second update of this record in the multiple path, after
                             // the one above.
-                            btys.updatestatus(GSTRFillingStatusID, InstanceHolder19710.ToText(InstanceHolder14811.GetStatusCode(Holder306.GetData(data2))), ConstantLookup.ConstantLookup2(538660));
+                            btys.czcp(GSTRFillingStatusID, InstanceHolder19710.ToText(InstanceHolder14811.GetStatusCode(Holder306.GetData(data2))), ConstantLookup.ConstantLookup2(538660));
 
                             // The count is the number of comma-separated parts. "A,B,C" gives 3,
                             // "A,B," also gives 3, and "" gives 1, because Split always returns at
@@ -187,7 +187,7 @@ namespace LORDADOR
                         Singletons.StatusBar.Show();
                         Singletons.StatusBar.SetTitle(StringTable.LookupString(599492));
                         Singletons.StatusBar.SetMessage(StringTable.LookupString(638714));
-                        btys.updatestatus(GSTRFillingStatusID, InstanceHolder19710.ToText(InstanceHolder14811.GetStatusCode(Holder306.GetData(data2))), ConstantLookup.ConstantLookup2(538692));
+                        btys.czcp(GSTRFillingStatusID, InstanceHolder19710.ToText(InstanceHolder14811.GetStatusCode(Holder306.GetData(data2))), ConstantLookup.ConstantLookup2(538692));
                         Singletons.StatusBar.Hide();
 
                         if (!IsDeleteMultiple)
@@ -210,7 +210,7 @@ namespace LORDADOR
                         Singletons.StatusBar.Show();
                         Singletons.StatusBar.SetTitle(StringTable.LookupString(600104));
                         Singletons.StatusBar.SetMessage(StringTable.LookupString(638820));
-                        btys.updatestatus(GSTRFillingStatusID, InstanceHolder19710.ToText(InstanceHolder14811.GetStatusCode(Holder306.GetData(data2))), ConstantLookup.ConstantLookup2(538720));
+                        btys.czcp(GSTRFillingStatusID, InstanceHolder19710.ToText(InstanceHolder14811.GetStatusCode(Holder306.GetData(data2))), ConstantLookup.ConstantLookup2(538720));
                         Singletons.StatusBar.Hide();
 
                         if (!IsDeleteMultiple)
@@ -232,7 +232,7 @@ namespace LORDADOR
                         Singletons.StatusBar.Show();
                         Singletons.StatusBar.SetTitle(StringTable.LookupString(600104));
                         Singletons.StatusBar.SetMessage(StringTable.LookupString(638820));
-                        btys.updatestatus(GSTRFillingStatusID, InstanceHolder19710.ToText(InstanceHolder14811.GetStatusCode(Holder306.GetData(data2))), ConstantLookup.ConstantLookup2(538736));
+                        btys.czcp(GSTRFillingStatusID, InstanceHolder19710.ToText(InstanceHolder14811.GetStatusCode(Holder306.GetData(data2))), ConstantLookup.ConstantLookup2(538736));
                         Singletons.StatusBar.Hide();
 
                         if (!IsDeleteMultiple)

@@ -1,6 +1,9 @@
+using System;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Text;
+using LORDADOR.selvinex;
+using Singletons;
 using Xunit;
 
 namespace LORDADOR.Tests
@@ -52,6 +55,53 @@ namespace LORDADOR.Tests
                 GlobalVariable.FinancialYear = fyear;
                 GlobalVariable.ReturnYear = year;
             }
+        }
+
+        // The delete request that the invoice window writes for a credit/debit note (BuildCdnrJson of .4, now built): each
+        // item's number and its cess, rate, integrated, central and state tax and taxable value in that order, the item
+        // separator after every item but the last and the closing line after the last, then the note's value, number,
+        // date and type.
+        [Fact]
+        public void NoteDeleteRequestListsEachItemThenTheNote()
+        {
+            var note = new CreditNoteNote
+            {
+                nt_num = "CN-7",
+                nt_dt = "05-06-2019",
+                ntty = "C",
+                val = 1234.5,
+                itms = new[]
+                {
+                    new CreditNoteItem { num = 1, itm_det = new GSTR1GSTR1ItmDet { csamt = 1.25, rt = 18, iamt = 180, camt = 0, samt = 0, txval = 1000 } },
+                    new CreditNoteItem { num = 2, itm_det = new GSTR1GSTR1ItmDet { csamt = 0.5, rt = 5, iamt = 0, camt = 2.5, samt = 2.75, txval = 100 } },
+                },
+            };
+            var form = (frm_InvoiceDetails)FormatterServices.GetUninitializedObject(typeof(frm_InvoiceDetails));
+            var text = (string)typeof(frm_InvoiceDetails).GetMethod("BuildCdnrJson", Members).Invoke(form, new object[] { note, "29BBBBB1111B1Z1", "Y" });
+            string[] lines = text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+
+            string[] expected =
+            {
+                StringTable.LookupString(639000) + "1", StringTable.LookupString(639084) + "1.25", StringTable.LookupString(639125) + "18",
+                StringTable.LookupString(639160) + "180", StringTable.LookupString(639199) + "0", StringTable.LookupString(639238) + "0",
+                StringTable.LookupString(639277) + "1000", StringTable.LookupString(639318),
+                StringTable.LookupString(639000) + "2", StringTable.LookupString(639084) + "0.5", StringTable.LookupString(639125) + "5",
+                StringTable.LookupString(639160) + "0", StringTable.LookupString(639199) + "2.5", StringTable.LookupString(639238) + "2.75",
+                StringTable.LookupString(639277) + "100", StringTable.LookupString(639337),
+                StringTable.LookupString(639371) + "1234.5", StringTable.LookupString(598137) + "CN-7", StringTable.LookupString(598182) + "05-06-2019",
+                StringTable.LookupString(639408) + "C",
+            };
+            int at = 0;
+            foreach (string start in expected)
+            {
+                while (at < lines.Length && !lines[at].StartsWith(start))
+                {
+                    at++;
+                }
+                Assert.True(at < lines.Length, "missing or out of order: " + start);
+                at++;
+            }
+            Assert.Single(lines, l => l.StartsWith(StringTable.LookupString(639337)));
         }
 
         private static string Header()

@@ -14,5 +14,10 @@ namespace Singletons
         {
             return value.txval;
         }
+
+        public static double GetCessAmount(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
+        {
+            return value.csamt;
+        }
     }
 }

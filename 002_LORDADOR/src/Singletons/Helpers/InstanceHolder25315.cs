@@ -9,5 +9,10 @@ namespace Singletons
         {
             return creditNoteNote.nt_num;
         }
+
+        public static string GetNoteNumber(LORDADOR.selvinex.CreditNoteNote note)
+        {
+            return note.nt_num;
+        }
     }
 }

@@ -19,5 +19,10 @@ namespace Singletons
         {
             return value.IntegratedTaxAmount;
         }
+
+        public static double GetTaxableValue(LORDADOR.selvinex.Gstr1TaxDetail value)
+        {
+            return value.txval;
+        }
     }
 }

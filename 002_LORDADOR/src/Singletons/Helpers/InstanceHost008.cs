@@ -14,5 +14,10 @@ namespace Singletons
         {
             return creditNoteNote.ntty;
         }
+
+        public static string GetNoteType(LORDADOR.selvinex.CreditNoteNote note)
+        {
+            return note.ntty;
+        }
     }
 }

@@ -14,5 +14,10 @@ namespace Singletons
         {
             return creditNoteNote.nt_dt;
         }
+
+        public static string GetNoteDate(LORDADOR.selvinex.CreditNoteNote note)
+        {
+            return note.nt_dt;
+        }
     }
 }

@@ -19,5 +19,10 @@ namespace Singletons
         {
             return value.iamt;
         }
+
+        public static double GetIgstAmount(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
+        {
+            return value.iamt;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return creditNoteNote.val;
         }
+
+        public static double GetNoteValue(LORDADOR.selvinex.CreditNoteNote note)
+        {
+            return note.val;
+        }
     }
 }

@@ -19,5 +19,10 @@ namespace Singletons
         {
             return value.csamt;
         }
+
+        public static double GetTaxableValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
+        {
+            return value.txval;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return creditNoteNote.itms;
         }
+
+        public static LORDADOR.selvinex.CreditNoteItem[] GetItems(LORDADOR.selvinex.CreditNoteNote note)
+        {
+            return note.itms;
+        }
     }
 }
