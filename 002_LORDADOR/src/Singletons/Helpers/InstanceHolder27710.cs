@@ -24,5 +24,10 @@ namespace Singletons
         {
             return entity.PartyUIN;
         }
+
+        public static string Get(LORDADOR.PartywiseSaleSummary entity)
+        {
+            return entity.PartyUIN;
+        }
     }
 }
