@@ -1,5 +1,5 @@
 // Split off from Frm_GSTR2_IMPG.12.cs (moved unchanged; its header became partial void, declared in
-// Frm_GSTR2_IMPG.s18-impg18.cs): the cell edit handler. It waits for GlobalVariable.ComboList, which no file holds.
+// Frm_GSTR2_IMPG.s18-impg18.cs): the cell edit handler. GlobalVariable.ComboList fills the action choices (session 23).
 using FormContCS;
 using GSTBLL;
 using GSTEntity;
