@@ -1,6 +1,6 @@
 // Split off from Frm_GSTR2_IMPG.11.cs (moved unchanged; its header became partial void, declared in
-// Frm_GSTR2_IMPG.s18-impg18.cs): the grid fill. It waits for PartywisePurchageSummary.Postingdate, cphm,
-// InstanceHolder3718.jkzn, InstanceHolder16113 and InstanceHolder11113, which no file holds.
+// Frm_GSTR2_IMPG.s18-impg18.cs): the grid fill. It waits for PartywisePurchageSummary.Postingdate,
+// InstanceHolder16113 and InstanceHolder11113, which no file holds. (cphm is ConfigureRowByType of part .4, session 23.)
 using System;
 using System.Collections;
 using System.Data;
@@ -156,10 +156,10 @@ namespace LORDADOR
                         SingletonHolder19610.gsya(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(gridItems), iRowindex)), StringTable.LookupString(1127707)), IntConverter.ggbc(ReconcileCodeReader.gvyk(item1)) > Convert.ToDecimal(ConstantLookup.ConstantLookup2(1257684)) ? StringTable.LookupString(293796) : StringTable.LookupString(293818));
                         SingletonHolder19610.gsya(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(gridItems), iRowindex)), StringTable.LookupString(1127732)), FormatRangeText(IntConverter.ggbc(ReconcileCodeReader.gvyk(item1)), ConstantLookup.ConstantLookup2(1257688)));
                     }
-                    // This cell and the cphm call run for every detail row, whichever of the two
+                    // This cell and the ConfigureRowByType call run for every detail row, whichever of the two
                     // blocks above ran.
                     SingletonHolder19610.gsya(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(gridItems), iRowindex)), StringTable.LookupString(1127978)), SingletonHolder00119.gvke(item1));
-                    cphm(iRowindex, SingletonHolder00119.gvke(item1), Token2774.gqqh(item1));
+                    ConfigureRowByType(iRowindex, SingletonHolder00119.gvke(item1), Token2774.gqqh(item1));
                     // isValidated is assigned only here in this method and is never reset per row.
                     // Once any row meets this test, it keeps that value for the rest of the fill.
                     if (InstanceHolder107.idbp(item1) == ConstantLookup.ConstantLookup2(1257692) || InstanceHolder107.idbp(item1) == ConstantLookup.ConstantLookup2(1257696) || InstanceHost232.gbeq(item1) == ConstantLookup.ConstantLookup2(1257700) || InstanceHost232.gbeq(item1) == ConstantLookup.ConstantLookup2(1257704))
