@@ -27,5 +27,10 @@ namespace LORDADOR
 
         // .28 builds and holds this step's body; .21's refresh handler calls it.
         partial void FetchPartyDetails();
+
+        // .6's ReconcileGridRows calls this with the selected row's group number before it moves the
+        // row, three times, as the twin's HandleRowReorder (Frm_GSTR2AAnnual.Designer) calls bprh(int):
+        // the same step under two names. No file holds its body in either form, so the call does nothing.
+        partial void CalculateColoum(int value);
     }
 }
