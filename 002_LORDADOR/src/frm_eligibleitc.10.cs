@@ -23,7 +23,7 @@ namespace LORDADOR
         /// result and eligibility calls. The calls and fields it depends on must already be filled
         /// before it runs.
         /// </summary>
-        private void ComputeItc()
+        partial void ComputeItc()
         {
             // Filled through the holder Assign calls in the loop and read by WriteAdjustmentRows.
             // Codes that never occur leave their slots unassigned.

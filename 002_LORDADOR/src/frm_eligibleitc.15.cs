@@ -22,7 +22,7 @@ namespace LORDADOR
         /// failure on one bookmark is reported and the walk goes on, so one export can show several
         /// messages and still save.
         /// </summary>
-        private void ExportEligibilityReport()
+        partial void ExportEligibilityReport()
         {
             // The table count is the only gate for the whole export. Every section below checks
             // the count again against its own bound, because each section reads a different table

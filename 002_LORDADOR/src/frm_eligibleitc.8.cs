@@ -75,7 +75,7 @@ namespace LORDADOR
                             {
                                 // When the section is not saved, a 3B filing shows the row's
                                 // figures and any other filing rebuilds them instead.
-                                if (GlobalVariable.Gstr3BFile == "3B")
+                                if (GlobalVariable.Gstr3BFile == 1)
                                 {
                                     ComboLoader.SetValueText(gstinTextBox, Convert.ToString(dr["ITCIGST"]));
                                     ComboLoader.SetValueText(reversalSgstTextBox, Convert.ToString(dr["ITCSGST"]));
@@ -84,7 +84,7 @@ namespace LORDADOR
                                 }
                                 else
                                 {
-                                    LoadItcDetails(strtbl9rf);
+                                    LoadInwardIsdTotalsForPeriod(gstin);
                                 }
                                 if (i == 0)
                                 {
@@ -107,9 +107,9 @@ namespace LORDADOR
                             if (IntConverter.Convert_Int(dr["IsCapitalSaved"]) == Convert.ToInt32("1"))
                             {
                                 ComboLoader.SetValueText(netCgstTextBox, Convert.ToString(dr["CAPIGST"]));
-                                ComboLoader.SetValueText(txtCapitalSgstIpDoc, Convert.ToString(dr["CAPSGST"]));
+                                ComboLoader.SetValueText(reversalIgstTextBox, Convert.ToString(dr["CAPSGST"]));
                                 ComboLoader.SetValueText(eligibleCessTextBox, Convert.ToString(dr["CAPCGST"]));
-                                ComboLoader.SetValueText(txtCapitalCessIpDoc, Convert.ToString(dr["CAPCESS"]));
+                                ComboLoader.SetValueText(sgstTotalTextBox, Convert.ToString(dr["CAPCESS"]));
                                 if (i == 0)
                                 {
                                     AmberWillowHolder.Checked(confirmAdjustCheckBox, Convert.ToInt32("1") == 1);
@@ -117,12 +117,12 @@ namespace LORDADOR
                             }
                             else
                             {
-                                if (GlobalVariable.Gstr3BFile == "3B")
+                                if (GlobalVariable.Gstr3BFile == 1)
                                 {
                                     ComboLoader.SetValueText(netCgstTextBox, Convert.ToString(dr["CAPIGST"]));
-                                    ComboLoader.SetValueText(txtCapitalSgstIpDoc, Convert.ToString(dr["CAPSGST"]));
+                                    ComboLoader.SetValueText(reversalIgstTextBox, Convert.ToString(dr["CAPSGST"]));
                                     ComboLoader.SetValueText(eligibleCessTextBox, Convert.ToString(dr["CAPCGST"]));
-                                    ComboLoader.SetValueText(txtCapitalCessIpDoc, Convert.ToString(dr["CAPCESS"]));
+                                    ComboLoader.SetValueText(sgstTotalTextBox, Convert.ToString(dr["CAPCESS"]));
                                 }
                                 else
                                 {
@@ -146,12 +146,12 @@ namespace LORDADOR
                                 ComboLoader.SetValueText(periodTextBox, Convert.ToString(dr["INPSERVCESS"]));
                                 if (i == 0)
                                 {
-                                    AmberWillowHolder.Checked(chkInputService, Convert.ToInt32("1") == 1);
+                                    AmberWillowHolder.Checked(integratedTaxCheckBox, Convert.ToInt32("1") == 1);
                                 }
                             }
                             else
                             {
-                                if (GlobalVariable.Gstr3BFile == "3B")
+                                if (GlobalVariable.Gstr3BFile == 1)
                                 {
                                     ComboLoader.SetValueText(countTextBox, Convert.ToString(dr["INPSERVIGST"]));
                                     ComboLoader.SetValueText(statusTextBox, Convert.ToString(dr["INPSERVSGST"]));
@@ -164,7 +164,7 @@ namespace LORDADOR
                                 }
                                 if (i == 0)
                                 {
-                                    AmberWillowHolder.Checked(chkInputService, Convert.ToInt32("0") == 1);
+                                    AmberWillowHolder.Checked(integratedTaxCheckBox, Convert.ToInt32("0") == 1);
                                 }
                             }
                         }
@@ -184,12 +184,12 @@ namespace LORDADOR
                                 ComboLoader.SetValueText(igstTotalTextBox, Convert.ToString(dr["INPCESS_TAX"]));
                                 if (i == 0)
                                 {
-                                    AmberWillowHolder.Checked(chkInput, Convert.ToInt32("1") == 1);
+                                    AmberWillowHolder.Checked(enableFieldsCheckBox, Convert.ToInt32("1") == 1);
                                 }
                             }
                             else
                             {
-                                if (GlobalVariable.Gstr3BFile == "3B")
+                                if (GlobalVariable.Gstr3BFile == 1)
                                 {
                                     ComboLoader.SetValueText(netIgstTextBox, Convert.ToString(dr["INPIGST"]));
                                     ComboLoader.SetValueText(ineligibleCessTextBox, Convert.ToString(dr["INPSGST"]));
@@ -206,7 +206,7 @@ namespace LORDADOR
                                 }
                                 if (i == 0)
                                 {
-                                    AmberWillowHolder.Checked(chkInput, Convert.ToInt32("0") == 1);
+                                    AmberWillowHolder.Checked(enableFieldsCheckBox, Convert.ToInt32("0") == 1);
                                 }
                             }
                         }

@@ -27,8 +27,6 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control cbco;
         private global::System.Windows.Forms.Control cbde;
         private global::System.Windows.Forms.CheckBox cbes;
-        private global::System.Windows.Forms.CheckBox chkInput;
-        private global::System.Windows.Forms.CheckBox chkInputService;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn dataColumn2;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn dataColumn4;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn dataColumn5;
@@ -59,11 +57,8 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Control selectedCgstTextBox;
         internal global::System.Windows.Forms.Control selectedIgstTextBox;
         internal global::System.Windows.Forms.Control selectedSgstTextBox;
-        private string strtbl9rf;
         internal global::System.Windows.Forms.Label summaryNoteLabel;
         private global::System.Data.DataTable summaryTable;
-        private global::System.Windows.Forms.Control txtCapitalCessIpDoc;
-        private global::System.Windows.Forms.Control txtCapitalSgstIpDoc;
         private global::GSTBLL.GST_GSTRFilingModuleSteps_BLL cazs;
         internal global::GSTBLL.InwsupfromISD_BLL entity;
     }

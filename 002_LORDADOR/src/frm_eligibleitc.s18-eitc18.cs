@@ -24,6 +24,8 @@ namespace LORDADOR
         partial void InitializeNewEntry();
         partial void LoadByCode(string code);
         partial void DisplayRecord(int section = 0);
+        partial void ComputeItc();
+        partial void ExportEligibilityReport();
 
         /// <summary>
         /// Whether the open period falls in the later return scheme, where the quarterly loads apply: the

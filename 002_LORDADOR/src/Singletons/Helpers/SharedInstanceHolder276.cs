@@ -129,5 +129,9 @@ namespace Singletons
         {
             return LORDADOR.GlobalVariable.Global_AsseesseID;
         }
+        public static long OWNER_ID()
+        {
+            return LORDADOR.GlobalVariable.Global_AsseesseID;
+        }
     }
 }
