@@ -68,7 +68,7 @@ namespace LORDADOR
             if (Glob.RetReturntype == 0)
             { cbal = cbak.GetDetailsOfITCUnclaimedAsPerRule37OfGSTRules(cazy, cazz, currentRowIndex, cazx, ref exceptionLog); }
             else
-            {cbal = cbak.GetITCInformationExport(cazy, cazz, currentRowIndex, cbav, ref exceptionLog); }
+            {cbal = cbak.GetITCInformationExport(cazy, cazz, currentRowIndex, quarterMonths, ref exceptionLog); }
             DataRow dr = cbag.NewRow();
             dr[Convert.ToString("Tax Type")] = Convert.ToString("IGST");
             // Balance = opening + total - cash - credit, for example 1000 + 400 - 300 - 500 = 600.

@@ -50,9 +50,9 @@ namespace LORDADOR
                     // in the form changes, although filingData is still cleared.
                     if (InstanceHolder2738.Ord(RowAccessor.NoRows(TableLookup.SetGridObjerct(Singleton2974.NoRows(filingData), StringTable.LookupString(834534)))) > Convert.ToInt32("7"))
                     {
-                        // isImported is true only while the row is being copied into the boxes and
+                        // _isNew is true only while the row is being copied into the boxes and
                         // is set back to false after the last section.
-                        isImported = Convert.ToInt32("1") == 1;
+                        _isNew = Convert.ToInt32("1") == 1;
                         System.Data.DataRow dr = Token2254.TabRow(RowAccessor.NoRows(TableLookup.SetGridObjerct(Singleton2974.NoRows(filingData), StringTable.LookupString(834534))), Convert.ToInt32("0"));
                         // selectedIndex takes the row's IsSaved flag before any section is filled.
                         selectedIndex = IntConverter.Convert_Int(dr["IsSaved"]);
@@ -211,7 +211,7 @@ namespace LORDADOR
                             }
                         }
 
-                        isImported = Convert.ToInt32("0") == 1;
+                        _isNew = Convert.ToInt32("0") == 1;
                     }
                 }
                 // Cleared only after a row was read, so the next call fetches fresh data instead

@@ -20,13 +20,10 @@ namespace LORDADOR
         private global::System.Data.DataSet cbal;
         private global::System.Data.DataSet cbam;
         private int cbap;
-        private string cbav;
-        private bool cbay;
         internal decimal cbbo;
         private global::System.Windows.Forms.Control cbce;
         private global::System.Windows.Forms.Control cbco;
         private global::System.Windows.Forms.Control cbde;
-        private global::System.Windows.Forms.CheckBox cbes;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn dataColumn2;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn dataColumn4;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn dataColumn5;
@@ -38,8 +35,6 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label infoLabel;
         internal global::System.Windows.Forms.CheckBox integratedTaxCheckBox;
         internal global::System.Windows.Forms.CheckBox intraCheckBox;
-        private bool isImported;
-        internal bool isnext;
         internal int ispfvisible;
         private global::System.Data.DataSet itcDataSet;
         private global::System.Data.DataTable itcTable;

@@ -64,12 +64,12 @@ namespace LORDADOR
                 {
                     Singletons.SingletonHolder0436.ShowMessage(Singletons.StringTable.LookupString(415377), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(784104), (System.Windows.Forms.MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(784108));
                 }
-                // isnext holds one value for the duration of ClearFields and is set again straight
-                // after. Anything that reads isnext while the fields are being cleared sees the
+                // _isNew holds one value for the duration of ClearFields and is set again straight
+                // after. Anything that reads _isNew while the fields are being cleared sees the
                 // first value.
-                this.isnext = Singletons.ConstantLookup.ConstantLookup2(784112) != 0;
+                this._isNew = Singletons.ConstantLookup.ConstantLookup2(784112) != 0;
                 this.ClearFields();
-                this.isnext = Singletons.ConstantLookup.ConstantLookup2(784116) != 0;
+                this._isNew = Singletons.ConstantLookup.ConstantLookup2(784116) != 0;
                 // The reload path depends on the period. A legacy period reloads through
                 // LoadItcDetails for periodCode. Any other period goes through DisplayRecord,
                 // which fetches the saved row again.
@@ -140,10 +140,10 @@ namespace LORDADOR
                 {
                     if (Singletons.InstanceHolder2738.jkrt(Singletons.RowAccessor.gvxo(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(this.filingData), Singletons.StringTable.LookupString(834534)))) > Singletons.ConstantLookup.ConstantLookup2(784144))
                     {
-                        // isnext is set for the duration of the fill and reset at the end. If the
-                        // table or its rows are empty, isnext is not touched. If a read throws
+                        // _isNew is set for the duration of the fill and reset at the end. If the
+                        // table or its rows are empty, _isNew is not touched. If a read throws
                         // part way through, it keeps this value.
-                        this.isnext = Singletons.ConstantLookup.ConstantLookup2(784148) != 0;
+                        this._isNew = Singletons.ConstantLookup.ConstantLookup2(784148) != 0;
                         System.Data.DataRow row = Singletons.Token2254.gqmh(Singletons.RowAccessor.gvxo(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(this.filingData), Singletons.StringTable.LookupString(834534))), Singletons.ConstantLookup.ConstantLookup2(784152));
                         // selectedIndex comes from the saved row before any block is filled.
                         // OnSaveRequested writes it back into the next save.
@@ -310,7 +310,7 @@ namespace LORDADOR
                                 }
                             }
                         }
-                        this.isnext = Singletons.ConstantLookup.ConstantLookup2(784240) != 0;
+                        this._isNew = Singletons.ConstantLookup.ConstantLookup2(784240) != 0;
                     }
                 }
                 // filingData is discarded after every call that had data, so the next call always
