@@ -178,24 +178,6 @@ namespace LORDADOR
                 return DataRowExtensions.Field<long>(a, StringTable.LookupString(181181));
             }
 
-            internal InvoiceTaxDetail<decimal, decimal, decimal, decimal, decimal, string, short> ToItemAmounts(InvoiceKey4<long, string, string> a, DataRow b)
-            {
-                // The sixth value comes from the key through HolderTwoHundredEight.ivsd, not from
-                // b. The last value is read as short, so that column must store Int16 values and
-                // must not be DBNull.
-                return new InvoiceTaxDetail<decimal, decimal, decimal, decimal, decimal, string, short>(DataRowExtensions.Field<decimal>(b, StringTable.LookupString(573434)), DataRowExtensions.Field<decimal>(b, StringTable.LookupString(213592)), DataRowExtensions.Field<decimal>(b, StringTable.LookupString(213332)), DataRowExtensions.Field<decimal>(b, StringTable.LookupString(213351)), DataRowExtensions.Field<decimal>(b, StringTable.LookupString(431483)), HolderTwoHundredEight.ivsd(a), DataRowExtensions.Field<short>(b, StringTable.LookupString(636712)));
-            }
-
-            internal decimal GetItemTotal(InvoiceTaxDetail<decimal, decimal, decimal, decimal, decimal, string, short> a)
-            {
-                return Token150.jcpb(a);
-            }
-
-            internal decimal GetItemBalance(InvoiceTaxDetail<decimal, decimal, decimal, decimal, decimal, string, short> a)
-            {
-                return Token3623.jhuj(a);
-            }
-
             internal long GetItemSource(DataRow a)
             {
                 return DataRowExtensions.Field<long>(a, StringTable.LookupString(52876));
@@ -440,22 +422,6 @@ namespace LORDADOR
                 return DataRowExtensions.Field<long>(a, StringTable.LookupString(181181));
             }
 
-            internal InvoiceTaxDetail<decimal, decimal, decimal, decimal, decimal, string, short> ToItemAmountsB(InvoiceKey4<long, string, string> a, DataRow b)
-            {
-                // This matches ToItemAmounts. The sixth value again comes from the key, not from
-                // b.
-                return new InvoiceTaxDetail<decimal, decimal, decimal, decimal, decimal, string, short>(DataRowExtensions.Field<decimal>(b, StringTable.LookupString(573434)), DataRowExtensions.Field<decimal>(b, StringTable.LookupString(213592)), DataRowExtensions.Field<decimal>(b, StringTable.LookupString(213332)), DataRowExtensions.Field<decimal>(b, StringTable.LookupString(213351)), DataRowExtensions.Field<decimal>(b, StringTable.LookupString(431483)), HolderTwoHundredEight.ivsd(a), DataRowExtensions.Field<short>(b, StringTable.LookupString(636712)));
-            }
-
-            internal decimal GetItemTotalB(InvoiceTaxDetail<decimal, decimal, decimal, decimal, decimal, string, short> a)
-            {
-                return Token150.jcpb(a);
-            }
-
-            internal decimal GetItemBalanceB(InvoiceTaxDetail<decimal, decimal, decimal, decimal, decimal, string, short> a)
-            {
-                return Token3623.jhuj(a);
-            }
 
             internal bool IsPositiveGstA(DataRow a)
             {
