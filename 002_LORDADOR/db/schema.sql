@@ -766,7 +766,7 @@ CREATE TABLE IF NOT EXISTS gst_2atransactions (
     isdgst integer,
     lastupdateddate timestamp,
     lastupdatedtime text,
-    month4chars text,
+    month4chars integer,
     monthid integer,
     premise_id bigint,
     returnperiod integer,

@@ -21,65 +21,6 @@ namespace LORDADOR
     public partial class Frm_3bComparison2A : Form
     {
         /// <summary>
-        /// Opens the yearly comparison report as a modal dialog, set up with this form's year,
-        /// GSTIN, user, template path and the calp and calq values.
-        /// </summary>
-        private void GenerateReport(object sender, EventArgs e)
-        {
-            frm_Report3Bvs2aYearly frmReport3bfr2a = new frm_Report3Bvs2aYearly();
-            // The report form has to be set up before ShowDialog, because ShowDialog does not
-            // return until the dialog closes.
-            GlobalVariable.ReportTable(frmReport3bfr2a, F_YrID(), F_GStin(), Gstr3BUserID(), DT_TemplatePath(), calp, calq);
-            DialogResult res2 = frmReport3bfr2a.ShowDialog();
-
-            // Runs only after the report dialog has closed.
-            Form_Active(frmReport3bfr2a);
-        }
-
-        /// <summary>
-        /// The load steps run in a fixed order. Later steps read what earlier ones left in the
-        /// grids and lists, so reordering them changes what is shown and saved.
-        /// </summary>
-        private void OnFormLoad(object sender, EventArgs e)
-        {
-            // cank is switched here and switched again at the end of loading, so its state during
-            // loading can differ from its final state.
-            cank.Enabled = ConstantLookup.ConstantLookup2(739604) != 0;
-            StatusBar.ShowProgress();
-            StatusBar.SetStatus(StringTable.LookupString(52926));
-            camb.Rows.Clear();
-            camf.Rows.Clear();
-
-            // The lists are recreated on every load, so nothing is left over from an earlier load.
-            this.call = new List<gst_ITCYearly3bReport>();
-            calm = new ArrayList();
-
-            ApplyRowStyles();
-            BuildWeekList();
-            // Runs once before the two imports and again after them. The steps from
-            // BuildReportRows on work on what the second call loaded.
-            LoadComparisonData2();
-            RefreshIfLoaded();
-            ImportWeeklyReports();
-            ImportGstr2aInvoices();
-            LoadComparisonData2();
-            BuildReportRows();
-            FillYearlySummaries();
-            UpdateDifferenceBoxes();
-
-            canh.Visible = ConstantLookup.ConstantLookup2(739608) != 0;
-            cami.Enabled = ConstantLookup.ConstantLookup2(739612) != 0;
-
-            // Saving and loading the monthly differences come after the grids and totals are
-            // filled, so they work with the final figures.
-            SaveItcRecords();
-            LoadMonthlyDifferences();
-
-            StatusBar.HideProgress();
-            cank.Enabled = ConstantLookup.ConstantLookup2(739616) != 0;
-        }
-
-        /// <summary>
         /// If the chosen file is reported as open, nothing is exported and no message is shown.
         /// </summary>
         private void SaveReportToFile(object sender, EventArgs e)
@@ -133,7 +74,7 @@ namespace LORDADOR
                 sb.Append(StringTable.LookupString(816751) + Singleton2336.CompanyName() + StringTable.LookupString(127944));
                 sb.Append(StringTable.LookupString(816891));
                 sb.Append(StringTable.LookupString(817021));
-                sb.Append(StringTable.LookupString(817199) + TextNormalizer.ShowFormDefaults(calb) + StringTable.LookupString(127944));
+                sb.Append(StringTable.LookupString(817199) + TextNormalizer.ShowFormDefaults(YearID) + StringTable.LookupString(127944));
                 sb.Append(StringTable.LookupString(127768));
                 sb.Append(StringTable.LookupString(126793));
                 sb.Append(StringTable.LookupString(817339));
@@ -145,13 +86,13 @@ namespace LORDADOR
                 string period = "";
                 // When both period boxes hold the same text, a single period is written. Otherwise
                 // the two are joined with a separator, for example a start and an end month.
-                if (canj.Text == cani.Text)
+                if (cmbFY.Text == cmbPreFY.Text)
                 {
-                    period = canj.Text;
+                    period = cmbFY.Text;
                 }
                 else
                 {
-                    period = canj.Text + StringTable.LookupString(72934) + cani.Text;
+                    period = cmbFY.Text + StringTable.LookupString(72934) + cmbPreFY.Text;
                 }
 
                 sb.Append(StringTable.LookupString(817199) + period + StringTable.LookupString(127944));
@@ -183,10 +124,10 @@ namespace LORDADOR
                 sb.Append(StringTable.LookupString(127768));
 
                 string tempPath;
-                // The export loop reads rows from both camb and camf at the same index r. The
-                // guard checks only camb, so camf must also have rows up to the loop bound. If it
+                // The export loop reads rows from both dgv3BPurchageRegister and dgv2APurchageRegister at the same index r. The
+                // guard checks only dgv3BPurchageRegister, so dgv2APurchageRegister must also have rows up to the loop bound. If it
                 // does not, the indexer throws and the export stops with an error message.
-                if (camb.Rows.Count > ConstantLookup.ConstantLookup2(739624))
+                if (dgv3BPurchageRegister.Rows.Count > ConstantLookup.ConstantLookup2(739624))
                 {
                     for (int r = ConstantLookup.ConstantLookup2(739628); r < ConstantLookup.ConstantLookup2(739964); r += ConstantLookup.ConstantLookup2(739960))
                     {
@@ -199,41 +140,41 @@ namespace LORDADOR
                         }
                         sb.Append(StringTable.LookupString(126793));
 
-                        // The first five cells of an output row come from camb and the next five
-                        // from camf. This places the two sources side by side for the same row.
+                        // The first five cells of an output row come from dgv3BPurchageRegister and the next five
+                        // from dgv2APurchageRegister. This places the two sources side by side for the same row.
                         sb.Append(StringTable.LookupString(819700) + s + StringTable.LookupString(546267)
-                            + Convert.ToString(camb.Rows[r].Cells[ConstantLookup.ConstantLookup2(739672)].Value)
+                            + Convert.ToString(dgv3BPurchageRegister.Rows[r].Cells[ConstantLookup.ConstantLookup2(739672)].Value)
                             + StringTable.LookupString(127944));
                         sb.Append(StringTable.LookupString(819830) + s + StringTable.LookupString(546267)
-                            + Convert.ToString(camb.Rows[r].Cells[ConstantLookup.ConstantLookup2(739700)].Value)
+                            + Convert.ToString(dgv3BPurchageRegister.Rows[r].Cells[ConstantLookup.ConstantLookup2(739700)].Value)
                             + StringTable.LookupString(127944));
                         sb.Append(StringTable.LookupString(819830) + s + StringTable.LookupString(546267)
-                            + Convert.ToString(camb.Rows[r].Cells[ConstantLookup.ConstantLookup2(739728)].Value)
+                            + Convert.ToString(dgv3BPurchageRegister.Rows[r].Cells[ConstantLookup.ConstantLookup2(739728)].Value)
                             + StringTable.LookupString(127944));
                         sb.Append(StringTable.LookupString(819830) + s + StringTable.LookupString(546267)
-                            + Convert.ToString(camb.Rows[r].Cells[ConstantLookup.ConstantLookup2(739756)].Value)
+                            + Convert.ToString(dgv3BPurchageRegister.Rows[r].Cells[ConstantLookup.ConstantLookup2(739756)].Value)
                             + StringTable.LookupString(127944));
                         sb.Append(StringTable.LookupString(819830) + s + StringTable.LookupString(546267)
-                            + Convert.ToString(camb.Rows[r].Cells[ConstantLookup.ConstantLookup2(739784)].Value)
+                            + Convert.ToString(dgv3BPurchageRegister.Rows[r].Cells[ConstantLookup.ConstantLookup2(739784)].Value)
                             + StringTable.LookupString(127944));
                         sb.Append(StringTable.LookupString(819830) + s + StringTable.LookupString(546267)
-                            + Convert.ToString(camb.Rows[r].Cells[ConstantLookup.ConstantLookup2(739812)].Value)
+                            + Convert.ToString(dgv3BPurchageRegister.Rows[r].Cells[ConstantLookup.ConstantLookup2(739812)].Value)
                             + StringTable.LookupString(127944));
 
                         sb.Append(StringTable.LookupString(819830) + s + StringTable.LookupString(546267)
-                            + Convert.ToString(camf.Rows[r].Cells[ConstantLookup.ConstantLookup2(739840)].Value)
+                            + Convert.ToString(dgv2APurchageRegister.Rows[r].Cells[ConstantLookup.ConstantLookup2(739840)].Value)
                             + StringTable.LookupString(127944));
                         sb.Append(StringTable.LookupString(819830) + s + StringTable.LookupString(546267)
-                            + Convert.ToString(camf.Rows[r].Cells[ConstantLookup.ConstantLookup2(739868)].Value)
+                            + Convert.ToString(dgv2APurchageRegister.Rows[r].Cells[ConstantLookup.ConstantLookup2(739868)].Value)
                             + StringTable.LookupString(127944));
                         sb.Append(StringTable.LookupString(819830) + s + StringTable.LookupString(546267)
-                            + Convert.ToString(camf.Rows[r].Cells[ConstantLookup.ConstantLookup2(739896)].Value)
+                            + Convert.ToString(dgv2APurchageRegister.Rows[r].Cells[ConstantLookup.ConstantLookup2(739896)].Value)
                             + StringTable.LookupString(127944));
                         sb.Append(StringTable.LookupString(819830) + s + StringTable.LookupString(546267)
-                            + Convert.ToString(camf.Rows[r].Cells[ConstantLookup.ConstantLookup2(739924)].Value)
+                            + Convert.ToString(dgv2APurchageRegister.Rows[r].Cells[ConstantLookup.ConstantLookup2(739924)].Value)
                             + StringTable.LookupString(127944));
                         sb.Append(StringTable.LookupString(819830) + s + StringTable.LookupString(546267)
-                            + Convert.ToString(camf.Rows[r].Cells[ConstantLookup.ConstantLookup2(739952)].Value)
+                            + Convert.ToString(dgv2APurchageRegister.Rows[r].Cells[ConstantLookup.ConstantLookup2(739952)].Value)
                             + StringTable.LookupString(127944));
 
                         sb.Append(StringTable.LookupString(127768));
@@ -260,20 +201,20 @@ namespace LORDADOR
                     // for zero, one for negative. Convert.ToDecimal throws on empty or non-numeric
                     // text, which aborts the export.
                     sb.Append(StringTable.LookupString(821591)
-                        + (Convert.ToDecimal(caml.Text) > 0 ? StringTable.LookupString(546205) : Convert.ToDecimal(caml.Text) == 0 ? StringTable.LookupString(821794) : StringTable.LookupString(821781))
-                        + StringTable.LookupString(546267) + caml.Text + StringTable.LookupString(127944));
+                        + (Convert.ToDecimal(txtIGSTitcTotal.Text) > 0 ? StringTable.LookupString(546205) : Convert.ToDecimal(txtIGSTitcTotal.Text) == 0 ? StringTable.LookupString(821794) : StringTable.LookupString(821781))
+                        + StringTable.LookupString(546267) + txtIGSTitcTotal.Text + StringTable.LookupString(127944));
                     sb.Append(StringTable.LookupString(821591)
-                        + (Convert.ToDecimal(camm.Text) > 0 ? StringTable.LookupString(546205) : Convert.ToDecimal(camm.Text) == 0 ? StringTable.LookupString(821794) : StringTable.LookupString(821781))
-                        + StringTable.LookupString(546267) + camm.Text + StringTable.LookupString(127944));
+                        + (Convert.ToDecimal(txtCGSTitcTotal.Text) > 0 ? StringTable.LookupString(546205) : Convert.ToDecimal(txtCGSTitcTotal.Text) == 0 ? StringTable.LookupString(821794) : StringTable.LookupString(821781))
+                        + StringTable.LookupString(546267) + txtCGSTitcTotal.Text + StringTable.LookupString(127944));
                     sb.Append(StringTable.LookupString(821591)
-                        + (Convert.ToDecimal(camn.Text) > 0 ? StringTable.LookupString(546205) : Convert.ToDecimal(camn.Text) == 0 ? StringTable.LookupString(821794) : StringTable.LookupString(821781))
-                        + StringTable.LookupString(546267) + camn.Text + StringTable.LookupString(127944));
+                        + (Convert.ToDecimal(txtSGSTitcTotal.Text) > 0 ? StringTable.LookupString(546205) : Convert.ToDecimal(txtSGSTitcTotal.Text) == 0 ? StringTable.LookupString(821794) : StringTable.LookupString(821781))
+                        + StringTable.LookupString(546267) + txtSGSTitcTotal.Text + StringTable.LookupString(127944));
                     sb.Append(StringTable.LookupString(821591)
-                        + (Convert.ToDecimal(camo.Text) > 0 ? StringTable.LookupString(546205) : Convert.ToDecimal(camo.Text) == 0 ? StringTable.LookupString(821794) : StringTable.LookupString(821781))
-                        + StringTable.LookupString(546267) + camo.Text + StringTable.LookupString(127944));
+                        + (Convert.ToDecimal(txtCessitcTotal.Text) > 0 ? StringTable.LookupString(546205) : Convert.ToDecimal(txtCessitcTotal.Text) == 0 ? StringTable.LookupString(821794) : StringTable.LookupString(821781))
+                        + StringTable.LookupString(546267) + txtCessitcTotal.Text + StringTable.LookupString(127944));
                     sb.Append(StringTable.LookupString(821591)
-                        + (Convert.ToDecimal(canr.Text) > 0 ? StringTable.LookupString(546205) : Convert.ToDecimal(canr.Text) == 0 ? StringTable.LookupString(821794) : StringTable.LookupString(821781))
-                        + StringTable.LookupString(546267) + canr.Text + StringTable.LookupString(127944));
+                        + (Convert.ToDecimal(txtTotalItc.Text) > 0 ? StringTable.LookupString(546205) : Convert.ToDecimal(txtTotalItc.Text) == 0 ? StringTable.LookupString(821794) : StringTable.LookupString(821781))
+                        + StringTable.LookupString(546267) + txtTotalItc.Text + StringTable.LookupString(127944));
 
                     sb.Append(StringTable.LookupString(127768));
                 }
@@ -343,15 +284,15 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Copies camf's top visible row to camb so the two grids scroll together. This applies
-        /// only above the threshold index. camb must have at least as many rows as camf, or the
+        /// Copies dgv2APurchageRegister's top visible row to dgv3BPurchageRegister so the two grids scroll together. This applies
+        /// only above the threshold index. dgv3BPurchageRegister must have at least as many rows as dgv2APurchageRegister, or the
         /// assignment throws.
         /// </summary>
         private void SyncGridScroll(object sender, ScrollEventArgs e)
         {
-            if (camf.FirstDisplayedScrollingRowIndex > ConstantLookup.ConstantLookup2(740184))
+            if (dgv2APurchageRegister.FirstDisplayedScrollingRowIndex > ConstantLookup.ConstantLookup2(740184))
             {
-                camb.FirstDisplayedScrollingRowIndex = camf.FirstDisplayedScrollingRowIndex;
+                dgv3BPurchageRegister.FirstDisplayedScrollingRowIndex = dgv2APurchageRegister.FirstDisplayedScrollingRowIndex;
             }
         }
 
@@ -361,9 +302,9 @@ namespace LORDADOR
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (calr != null))
+            if (disposing && (components != null))
             {
-                calr.Dispose();
+                components.Dispose();
             }
 
             base.Dispose(disposing);

@@ -4,14 +4,6 @@ namespace LORDADOR
 {
     partial class Frm_3bComparison2A
     {
-        internal global::System.Data.DataSet calg;
-        internal global::LORDADOR.gst_ITCYearly3bReport calk;
-        internal global::System.Collections.Generic.List<global::LORDADOR.gst_ITCYearly3bReport> call;
-        private global::System.Collections.ArrayList calm;
-        internal string calp;
-        internal string calq;
-        private global::System.Windows.Forms.DataGridView camb;
-        private global::System.Windows.Forms.DataGridView camf;
         private global::System.Windows.Forms.Label captionLabel1;
         private global::System.Windows.Forms.Label captionLabel2;
         private global::System.Windows.Forms.Label captionLabel3;

@@ -488,9 +488,9 @@ namespace LORDADOR
         public static int StatusImport;
         public static int StatusSaveSucess;
         public static string StatusTable = string.Empty;
-        public static string StatusTypeEQ = string.Empty;
-        public static string StatusTypeGT = string.Empty;
-        public static string StatusTypeLT = string.Empty;
+        public static string StatusTypeEQ = "EQ";
+        public static string StatusTypeGT = "GT";
+        public static string StatusTypeLT = "LT";
         public static string StoreID = string.Empty;
         public static string StoreID_API = string.Empty;
         public static string StringEmty = string.Empty;

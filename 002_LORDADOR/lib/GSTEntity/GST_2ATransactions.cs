@@ -26,7 +26,7 @@ namespace GSTEntity
         public int ISDGST { get; set; }
         public System.DateTime LastUpdatedDate { get; set; }
         public string LastUpdatedTime { get; set; }
-        public string Month4Chars { get; set; }
+        public int Month4Chars { get; set; }
         public int MonthId { get; set; }
         public long Premise_Id { get; set; }
         public int ReturnPeriod { get; set; }

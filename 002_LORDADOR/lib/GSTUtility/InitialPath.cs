@@ -1,0 +1,14 @@
+namespace GSTUtility
+{
+    /// <summary>
+    /// The program's folder, where an export writes its temporary file (Frm_3bComparison2A.7, WriteExcelFile); the 2B
+    /// twin's export (Frm_3bComparison2B.10) writes the same file under Application.StartupPath.
+    /// </summary>
+    public static class InitialPath
+    {
+        public static string Path
+        {
+            get { return System.Windows.Forms.Application.StartupPath; }
+        }
+    }
+}
