@@ -33,9 +33,9 @@ namespace LORDADOR
 				{
 					string text = "";
 					// Of the outputs, only text3 and ReturnPeriodID are passed on.
-					GSTUtility.GstUtility.GetReturnPeriodIDAndQuery(this.Branch_Premises_Id, this.Branch_Assessee_Id, this.YearID, Conversions.ToInteger(this.Fp[num]), GSTUtility.ReturnType.Inward, GSTUtility.ReturnModule.GSTR2A, out text3, out ReferenceNo, out query, out empty, out ReturnPeriodID);
+					GSTUtility.GstUtility.GetReturnPeriodIDAndQuery(this.Branch_Assessee_Id, this.Branch_Premises_Id, this.YearID, Conversions.ToInteger(this.Fp[num]), GSTUtility.ReturnType.Inward, GSTUtility.ReturnModule.GSTR2A, out text3, out ReferenceNo, out query, out empty, out ReturnPeriodID);
 					DetailsSaver detailsSaver = new DetailsSaver();
-					if (!detailsSaver.Eor_InsertUpdateCollect(this.Branch_Premises_Id, this.Branch_Assessee_Id, this.YearID, Conversions.ToInteger(this.Fp[num]), text3, ReturnPeriodID, out text))
+					if (!detailsSaver.Eor_InsertUpdateCollect(this.Branch_Assessee_Id, this.Branch_Premises_Id, this.YearID, Conversions.ToInteger(this.Fp[num]), text3, ReturnPeriodID, out text))
 					{
 						break;
 					}
@@ -43,7 +43,7 @@ namespace LORDADOR
 				if (this.dataSet.Tables["Table"].Select("SecCode=" + Conversions.ToString(Conversions.ToInteger(this.Fp[num])) + " And Structure=1 And RowNum=0").Length == 0)
 				{
 					DetailsSaver detailsSaver2 = new DetailsSaver();
-					if (!detailsSaver2.Eor_InsertUpdateDeActivateEligCollect(this.Branch_Premises_Id, this.Branch_Assessee_Id, this.YearID, Conversions.ToInteger(this.Fp[num]), out empty3))
+					if (!detailsSaver2.Eor_InsertUpdateDeActivateEligCollect(this.Branch_Assessee_Id, this.Branch_Premises_Id, this.YearID, Conversions.ToInteger(this.Fp[num]), out empty3))
 					{
 						break;
 					}
@@ -67,9 +67,9 @@ namespace LORDADOR
 			{
 				if (this.dataSet.Tables[StringTable.LookupString(815031)].Select("SecCode=" + Conversions.ToString(Conversions.ToInteger(this.Fp[num])) + " And Structure=2 And RowNum=0").Length == 0)
 				{
-					GSTUtility.GstUtility.GetReturnPeriodIDAndQuery(this.Branch_Premises_Id, this.Branch_Assessee_Id, this.YearID, Conversions.ToInteger(this.Fp[num]), GSTUtility.ReturnType.Outward, GSTUtility.ReturnModule.GSTR3B, out text2, out ReferenceNo, out text, out empty, out ReturnPeriodID);
+					GSTUtility.GstUtility.GetReturnPeriodIDAndQuery(this.Branch_Assessee_Id, this.Branch_Premises_Id, this.YearID, Conversions.ToInteger(this.Fp[num]), GSTUtility.ReturnType.Outward, GSTUtility.ReturnModule.GSTR3B, out text2, out ReferenceNo, out text, out empty, out ReturnPeriodID);
 					DetailsSaver detailsSaver = new DetailsSaver();
-					if (!detailsSaver.Eor_InsertUpdateCollect(this.Branch_Premises_Id, this.Branch_Assessee_Id, this.YearID, Conversions.ToInteger(this.Fp[num]), text2, ConstantLookup.ConstantLookup2(737148)))
+					if (!detailsSaver.Eor_InsertUpdateCollect(this.Branch_Assessee_Id, this.Branch_Premises_Id, this.YearID, Conversions.ToInteger(this.Fp[num]), text2, ConstantLookup.ConstantLookup2(737148)))
 					{
 						break;
 					}

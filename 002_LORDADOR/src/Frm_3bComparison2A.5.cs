@@ -73,7 +73,7 @@ namespace LORDADOR
 		}
 
 		/// <summary>
-		/// Appends one processing entry to ListOfprocessingAlert from Branch_Assessee_Id, Branch_Premises_Id, YearID, _C, _B, the current minute
+		/// Appends one processing entry to ListOfprocessingAlert from Branch_Premises_Id, Branch_Assessee_Id, YearID, _C, _B, the current minute
 		/// and second, and _N, _U, _V. The minute goes through an integer, so "05" is written as 5,
 		/// while the second keeps its two-digit text.
 		/// </summary>
@@ -84,9 +84,9 @@ namespace LORDADOR
 			this.ListOfprocessingAlert.Add(string.Concat(new object[]
 			{
 				StringTable.LookupString(452644),
-				this.Branch_Assessee_Id,
-				",",
 				this.Branch_Premises_Id,
+				",",
+				this.Branch_Assessee_Id,
 				",",
 				this.YearID,
 				StringTable.LookupString(115043),

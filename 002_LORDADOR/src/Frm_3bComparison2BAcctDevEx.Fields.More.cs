@@ -4,6 +4,6 @@ namespace LORDADOR
 {
     partial class Frm_3bComparison2BAcctDevEx
     {
-        private global::unvell.ReoGrid.Worksheet casw;
+        private long casw;
     }
 }

@@ -16,7 +16,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.Control caud;
         private global::System.Windows.Forms.ComboBox caue;
         private global::System.Windows.Forms.ComboBox cauf;
-        private global::System.Windows.Forms.Control cauo;
+        private global::DevExpress.XtraGrid.GridControl cauo;
         private global::LORDADOR.gst_ITCYearly3bReport comparisonRow;
         private global::System.Collections.Generic.List<global::LORDADOR.gst_ITCYearly3bReport> comparisonRows;
         private string monthList;
@@ -25,7 +25,11 @@ namespace LORDADOR
         private int selectedYear;
         private global::System.Data.DataSet sourceData;
         private global::System.Data.DataSet transactionData;
-        private global::System.Drawing.Color casu;
-        private string casx;
+        private int casu;
+        private long casx;
+        private int casv;
+        private global::WebtelException.WebtelException catb;
+        private global::System.ComponentModel.IContainer cato;
+        private global::System.Windows.Forms.Label cavs;
     }
 }

@@ -13,7 +13,7 @@ namespace LORDADOR
         /// one tax head into the row, and both branches call the same setters so rows from either
         /// source line up column for column.
         /// </summary>
-        private void ProcessItcComparison()
+        partial void ProcessItcComparison()
         {
             // The start and step come from the lookup table, so which months are visited depends
             // on those values and not only on the length of selectedMonths.

@@ -32,5 +32,10 @@ namespace Singletons
         {
             return bll.GetCheckAnualDataExists();
         }
+
+        public static System.Data.DataSet GetDataSet(GSTBLL.GST_PurchageRegisterMaster_BLL bll)
+        {
+            return bll.GetCheckAnualDataExists();
+        }
     }
 }

@@ -24,5 +24,13 @@ namespace Singletons
             error = failure;
             return data;
         }
+
+        public static System.Data.DataSet GetBetweenDates(GSTBLL.GST_PurchageRegisterMaster_BLL bll, long assesseeId, long premiseId, int financialYear, ref WebtelException.WebtelException error)
+        {
+            DordaviaException.DordaviaException failure = null;
+            System.Data.DataSet data = bll.GetAnualGSTR2ARecon(assesseeId, premiseId, financialYear, ref failure);
+            error = failure;
+            return data;
+        }
     }
 }
