@@ -328,8 +328,8 @@ namespace LORDADOR
                                 else if (SharedHolder1042.IsSecondarySource(columnName, StringTable.LookupString(890094)))
                                 {
                                     // A linked entry writes its count, the count plus an offset
-                                    // padded by LinkPolicy, and the remarks. The remarks go
-                                    // through TextNormalizer.Escape, unlike the other fields
+                                    // padded by LinkPolicy, and the month. The month goes
+                                    // through TextNormalizer.MonthName, unlike the other fields
                                     // inserted here.
                                     if (Singleton2075.GetBookLinkedCount(summary) > ConstantLookup.ConstantLookup2(1148092))
                                     {
@@ -344,7 +344,7 @@ namespace LORDADOR
                                         linkedCount = IntConverter.ToInt32(Singleton2075.GetBookLinkedCount(summary)) + ConstantLookup.ConstantLookup2(1148116);
                                         linkParts[ConstantLookup.ConstantLookup2(1148112)] = LinkPolicy.PadLeft(SingletonHolder0998.ToText(ref linkedCount), ConstantLookup.ConstantLookup2(1148120));
                                         linkParts[ConstantLookup.ConstantLookup2(1148124)] = StringTable.LookupString(83417);
-                                        linkParts[ConstantLookup.ConstantLookup2(1148128)] = TextNormalizer.Escape(InstanceHolder2276.GetBookRemarks(summary));
+                                        linkParts[ConstantLookup.ConstantLookup2(1148128)] = TextNormalizer.MonthName(InstanceHolder2276.GetBookRemarks(summary));
                                         linkParts[ConstantLookup.ConstantLookup2(1148132)] = StringTable.LookupString(542735);
                                         SingletonHolder0146.Append(html, SelfHolder284.ConcatAll(linkParts));
                                     }
@@ -619,15 +619,15 @@ namespace LORDADOR
                                 {
                                     if (SharedHolder1042.IsSecondarySource(SharedInstanceHolder181.GetDocumentType(summary), ""))
                                     {
-                                        // The age in days, compared with a threshold, selects
+                                        // The month, compared with a threshold, selects
                                         // which fragment is written. The thresholds differ between
                                         // the two document-type cases.
-                                        if (SingletonHolder19710.GetAgeDays(summary) > ConstantLookup.ConstantLookup2(1148436))
+                                        if (SingletonHolder19710.Read(summary) > ConstantLookup.ConstantLookup2(1148436))
                                             SingletonHolder0146.Append(html, StringTable.LookupString(1078981));
                                         else
                                             SingletonHolder0146.Append(html, StringTable.LookupString(1079006));
                                     }
-                                    else if (SingletonHolder19710.GetAgeDays(summary) > ConstantLookup.ConstantLookup2(1148440))
+                                    else if (SingletonHolder19710.Read(summary) > ConstantLookup.ConstantLookup2(1148440))
                                     {
                                         SingletonHolder0146.Append(html, SingletonHolder1359.Concat(StringTable.LookupString(546319), SharedInstanceHolder181.GetDocumentType(summary), StringTable.LookupString(1079027)));
                                     }
@@ -648,7 +648,7 @@ namespace LORDADOR
                                         linkedCount = IntConverter.ToInt32(SingletonHolder1617.GetPortalLinkedCount(summary)) + ConstantLookup.ConstantLookup2(1148468);
                                         linkParts[ConstantLookup.ConstantLookup2(1148464)] = LinkPolicy.PadLeft(SingletonHolder0998.ToText(ref linkedCount), ConstantLookup.ConstantLookup2(1148472));
                                         linkParts[ConstantLookup.ConstantLookup2(1148476)] = StringTable.LookupString(83417);
-                                        linkParts[ConstantLookup.ConstantLookup2(1148480)] = TextNormalizer.Escape(Token2774.GetPortalRemarks(summary));
+                                        linkParts[ConstantLookup.ConstantLookup2(1148480)] = TextNormalizer.MonthName(Token2774.Get(summary));
                                         linkParts[ConstantLookup.ConstantLookup2(1148484)] = StringTable.LookupString(542735);
                                         SingletonHolder0146.Append(html, SelfHolder284.ConcatAll(linkParts));
                                     }
