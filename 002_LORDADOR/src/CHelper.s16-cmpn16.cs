@@ -30,5 +30,28 @@ namespace LORDADOR
         {
             e.ThrowException = throwException;
         }
+
+        /// <summary>
+        /// The third, looser document-number test of the GSTR-2 comparisons (FrmGSTR2MonthlyComparisonNew.12,
+        /// frmGSTR2MonthlyComparisonNew2B.8), tried after the two exact ones on the upper-cased numbers: the
+        /// two numbers are alike when they agree once every character that is no letter or digit and the
+        /// leading zeros are dropped ("INV/0042-A" and "INV42A"). Two numbers that keep nothing are not alike.
+        /// </summary>
+        public static bool IsSimilarDocumentNumber(string first, string second)
+        {
+            string a = CompactDocumentNumber(first);
+            return a.Length > 0 && a == CompactDocumentNumber(second);
+        }
+
+        private static string CompactDocumentNumber(string number)
+        {
+            var kept = new System.Text.StringBuilder();
+            foreach (char c in number ?? "")
+            {
+                if (char.IsLetterOrDigit(c))
+                    kept.Append(c);
+            }
+            return kept.ToString().TrimStart('0');
+        }
     }
 }

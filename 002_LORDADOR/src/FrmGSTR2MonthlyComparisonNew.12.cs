@@ -142,7 +142,7 @@ namespace LORDADOR
                 // the upper-cased itemKey.
                 bool isMatch = portalNo == bookNo.Replace(StringTable.LookupString(224643), "") ||
                                bookNo.Replace(StringTable.LookupString(63417), "") == portalNo ||
-                               IsSimilarDocumentNumber(Sentinel409.Normalize(bookNo), Sentinel409.Normalize(portalNo));
+                               GUseFulFunctions.IsSimilarDocumentNumber(Sentinel409.Normalize(bookNo), Sentinel409.Normalize(portalNo));
 
                 // Suffixes keep book and portal entries apart inside the single bankKeyTable.
                 // Entries there may already exist from elsewhere, hence the ContainsKey guards,

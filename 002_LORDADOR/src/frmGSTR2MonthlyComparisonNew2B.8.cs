@@ -110,14 +110,14 @@ namespace LORDADOR
 
                     // The match defaults to accepted. When the stripped source number equals the
                     // register number with either LookupString(224643) or LookupString(63417)
-                    // removed, MatchInvoiceNumbers is never called. Both numbers pass through izgm
+                    // removed, GUseFulFunctions.IsSimilarDocumentNumber is never called. Both numbers pass through izgm
                     // before it is called.
                     bool invoiceMatched = true;
                     if (strpurinvold != strpurinvnew.Replace(StringTable.LookupString(224643), ""))
                     {
                         if (strpurinvnew.Replace(StringTable.LookupString(63417), "") != strpurinvold)
                         {
-                            invoiceMatched = MatchInvoiceNumbers(Sentinel409.izgm(strpurinvnew), Sentinel409.izgm(strpurinvold));
+                            invoiceMatched = GUseFulFunctions.IsSimilarDocumentNumber(Sentinel409.izgm(strpurinvnew), Sentinel409.izgm(strpurinvold));
                         }
                     }
 
