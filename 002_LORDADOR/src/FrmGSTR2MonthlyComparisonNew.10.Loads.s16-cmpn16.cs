@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew.10.cs so that the rest of the form builds: the two loads of SendOption; they wait for the row selectors (DelegateCache) and BuildPrimaryComparisonData.
+// Moved unchanged from FrmGSTR2MonthlyComparisonNew.10.cs so that the rest of the form builds: the two loads of SendOption. Their portal match id ranges wait in .10.Matches (the row selectors DelegateCache), and BuildPrimaryComparisonData is held by no file (declared in FrmGSTR2MonthlyComparisonNew.s24-mc24.cs).
 // A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.s16-cmpn16.cs).
 using System;
 using System.Collections;
@@ -37,21 +37,7 @@ namespace LORDADOR
                 // from GlobalVariable.GSTR2B_StartDate onward and only when the data set loaded.
                 if (action2BIndex >= GlobalVariable.GSTR2B_StartDate && ckla == null && gstr2bDataSet != null)
                 {
-                    if (gstr2bDataSet.Tables != null && gstr2bDataSet.Tables[mainTable] != null && gstr2bDataSet.Tables[mainTable].Rows.Count > ConstantLookup.ConstantLookup2(1106572))
-                    {
-                        // Distinct ids are taken before the two-entry idRange is built, so
-                        // duplicate rows give the same range as single rows. If no row passes the
-                        // filter, no match load happens.
-                        List<int> idList = gstr2bDataSet.Tables[mainTable].AsEnumerable().Where(DelegateCache.Selectors.jwbe).Select(DelegateCache.Selectors.jwbf).Distinct().ToList();
-                        if (idList != null && idList.Count > ConstantLookup.ConstantLookup2(1106576))
-                        {
-                            int[] idRange = new int[ConstantLookup.ConstantLookup2(1106580)];
-                            idRange[ConstantLookup.ConstantLookup2(1106584)] = InstanceHolder40813.gyqs(idList);
-                            idRange[ConstantLookup.ConstantLookup2(1106588)] = InstanceHolder35812.gxgc(idList);
-                            if (idRange.Length != 0)
-                                LoadGstr2bMatches(idRange);
-                        }
-                    }
+                    LoadMainTableMatches(mainTable);
                 }
             }
             if (ckky != null && gstr2bDataSet != null)
@@ -141,18 +127,7 @@ namespace LORDADOR
                 // so the match load happens at most once per loaded partyDataSet.
                 if (action2BIndex >= GlobalVariable.GSTR2B_StartDate && partyDataSet == null && itemDataSet != null)
                 {
-                    if (itemDataSet.Tables != null && itemDataSet.Tables[itemTable] != null && itemDataSet.Tables[itemTable].Rows.Count > ConstantLookup.ConstantLookup2(1106632))
-                    {
-                        List<int> idList = itemDataSet.Tables[itemTable].AsEnumerable().Where(DelegateCache.Selectors.GetPartyGstin).Select(DelegateCache.Selectors.jwbg).Distinct().ToList();
-                        if (idList != null && idList.Count > ConstantLookup.ConstantLookup2(1106636))
-                        {
-                            int[] idRange = new int[ConstantLookup.ConstantLookup2(1106640)];
-                            idRange[ConstantLookup.ConstantLookup2(1106644)] = InstanceHolder40813.gyqs(idList);
-                            idRange[ConstantLookup.ConstantLookup2(1106648)] = InstanceHolder35812.gxgc(idList);
-                            if (idRange.Length != 0)
-                                LoadGstr2aMatches(idRange);
-                        }
-                    }
+                    LoadItemTableMatches(itemTable);
                 }
             }
             TextNormalizer.ayxq(StringTable.LookupString(1075806), StringTable.LookupString(54827));
