@@ -107,7 +107,7 @@ namespace LORDADOR
             }
         }
 
-        private void LoadPartyMasterData()
+        partial void LoadPartyMasterData()
         {
             GSTBLL.PartyMaster_BLL _PartyMaster_BLL = new PartyMaster_BLL();
             gstr2bDataSet = _PartyMaster_BLL.GetMonthlyComparison(assesseeId, matchedRecordCount, pageSize, ref lastException);
@@ -122,7 +122,7 @@ namespace LORDADOR
             }
         }
 
-        private void ImportPurchaseRows(string ptype)
+        partial void ImportPurchaseRows(string ptype)
         {
             if (gstr2bDataSet != null)
             {
