@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew2B.14.cs so that the rest of the form builds: the summary report, the filter box's key handler and the page load; they wait for Sentinel174, TabGSTR2BComparisonBLL/TabGSTR2BComparison, frm_gstr2Bsummary.GetValue, the two search radios clej/clek and SingletonHolder2877.aqrq, which no file holds.
+// Moved unchanged from FrmGSTR2MonthlyComparisonNew2B.14.cs in session 20: the filter box's key handler and the page load. The summary report waits in .14.Summary.
 // A void step that built code calls, or a handler that the designer hooks, is a partial method here (declared in FrmGSTR2MonthlyComparisonNew2B.s20-m2b20.cs).
 using System;
 using System.ComponentModel;
@@ -14,30 +14,15 @@ namespace LORDADOR
     public partial class FrmGSTR2MonthlyComparisonNew2B : Form
     {
         /// <summary>
-        /// Summary columns are addressed as column letters plus the row number. A zero amount or
-        /// total is written as an empty string so only non-zero figures show. The two difference
-        /// columns are always written, so a zero difference still shows as a formatted zero.
-        /// </summary>
-        partial void OpenSummaryReport(object sender, EventArgs e)
-        {
-            // Shown modally, so this handler does not return until the report is closed. The date
-            // range, table name and company info are read from statics at the moment of the click.
-            frm_gstr2Bsummary frm_gstr2Bsummary = new frm_gstr2Bsummary();
-            frm_gstr2Bsummary.Text = Sentinel174.ixqr();
-            frm_gstr2Bsummary.GetValue(TabGSTR2BComparisonBLL.fromDate, TabGSTR2BComparisonBLL.ToDate, TabGSTR2BComparisonBLL.EtableName, TabGSTR2BComparison.CompanyInfo);
-            frm_gstr2Bsummary.ShowDialog();
-        }
-
-        /// <summary>
         /// Runs on every key press. Only the first matching row is highlighted and scrolled to, and
-        /// then the handler returns. If neither clej nor clek is checked, nothing happens.
+        /// then the handler returns. If neither clearFilterRadio nor resetFilterRadio is checked, nothing happens.
         /// </summary>
         partial void SearchOnKeyDown(object sender, KeyEventArgs e)
         {
             Worksheet worksheet = clco.CurrentWorksheet;
-            // With clej checked the search reads the column used for the supplier key. With clek
+            // With clearFilterRadio checked the search reads the column used for the supplier key. With resetFilterRadio
             // checked it reads the column used for the name.
-            if (clej.Checked)
+            if (clearFilterRadio.Checked)
             {
                 int num = ConstantLookup.ConstantLookup2(1145348);
                 // The scan stops short of the last rows, by the offset subtracted from RowCount.
@@ -60,7 +45,7 @@ namespace LORDADOR
                 }
                 return;
             }
-            if (clek.Checked)
+            if (resetFilterRadio.Checked)
             {
                 int num2 = ConstantLookup.ConstantLookup2(1145380);
                 while (num2 < worksheet.RowCount - ConstantLookup.ConstantLookup2(1145408))
