@@ -176,9 +176,9 @@ namespace LORDADOR
 											worksheet.Cells[num, ConstantLookup.ConstantLookup2(1192684)] = SingletonHolder0759.Get(row);
 											worksheet.Cells[num, ConstantLookup.ConstantLookup2(1192688)] = Singleton3144.Get(row);
 											worksheet.Cells[num, ConstantLookup.ConstantLookup2(1192692)] = InstanceHolder3188.Get(row);
-											worksheet.Cells[num, ConstantLookup.ConstantLookup2(1192696)] = Sentinel088.Get(row);
+											WriteFirstMarkCell(worksheet, num, row);
 											worksheet.Cells[num, ConstantLookup.ConstantLookup2(1192700)] = Holder2993.Get(row);
-											worksheet.Cells[num, ConstantLookup.ConstantLookup2(1192704)] = SingletonHolder4.Get(row);
+											WriteSecondMarkCell(worksheet, num, row);
 											worksheet.Cells[num, ConstantLookup.ConstantLookup2(1192708)] = SingletonHolder13112.Get(row);
 											worksheet.Cells[num, ConstantLookup.ConstantLookup2(1192712)] = SingletonHolder3398.Get(row);
 											worksheet.Cells[num, ConstantLookup.ConstantLookup2(1192716)] = Singleton1785.Get(row);

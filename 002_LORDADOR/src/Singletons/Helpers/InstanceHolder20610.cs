@@ -10,5 +10,10 @@ namespace Singletons
         {
             return register.ITC_SGST;
         }
+
+        public static decimal Get(LORDADOR.cls_CrDbPurchaseRegister register)
+        {
+            return register.ITC_SGST;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return cls_CrDbPurchaseRegister.InvoiceNo;
         }
+
+        public static string Get(LORDADOR.cls_CrDbPurchaseRegister cls_CrDbPurchaseRegister)
+        {
+            return cls_CrDbPurchaseRegister.InvoiceNo;
+        }
     }
 }
