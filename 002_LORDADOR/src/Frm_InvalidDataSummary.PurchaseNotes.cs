@@ -53,7 +53,7 @@ namespace LORDADOR
                                                                 Mobile = party.Field<string>("Mobile"),
                                                                 RegistrationDate = Singletons.TextNormalizer.FormatShortDate(party.Field<string>("RegistrationDate")),
                                                                 InvoiceType = sales.Field<string>("InvoiceType"),
-                                                                NoteType = Convert.ToInt64(sales.Field<int>("NoteType")),
+                                                                NoteType = Convert.ToString(sales.Field<int>("NoteType")),
                                                                 NoteNo = sales.Field<string>("NoteNo"),
                                                                 GSTRefType = Convert.ToInt64(sales.Field<int>("GSTRefType")),
                                                                 InvoiceRef = sales.Field<string>("InvoiceRef"),
@@ -78,7 +78,7 @@ namespace LORDADOR
                                                                 SGST = saleDetail.Field<decimal>("SGST"),
                                                                 Cess = saleDetail.Field<decimal>("CessAmount"),
                                                                 ITCType = saleDetail.Field<string>("ITCType"),
-                                                                SupplyType = sales.Field<int>("SupplyType"),
+                                                                SupplyType = Convert.ToString(sales.Field<int>("SupplyType")),
                                                                 UnitCode = DateTimeExtensionMethods.ToUnitCode(Convert.ToInt16(saleDetail.Field<int>("UnitId"))),
                                                                 ITCAvailablity = Convert.ToInt32(saleDetail.Field<int>("ITCRow")) == 1 ? "ELIGIBLE" : (Convert.ToInt32(saleDetail.Field<int>("ITCRow")) == 2 ? "INELIGIBLE" : ""),
                                                             }).ToList<cls_CrDbPurchaseRegister>();
@@ -89,7 +89,7 @@ namespace LORDADOR
                                     frm_GST2DebitCreditNotePurchase objfrm_GST2DebitCreditNotePurchase = new frm_GST2DebitCreditNotePurchase();
                                     // mMonth is cast to short for this screen. The list is
                                     // refreshed whatever the screen returns.
-                                    objfrm_GST2DebitCreditNotePurchase.SendValue(mfyear, lAssessee, lPremises, (short)mMonth, listcls_CrDbPurchaseRegister, Months.GetMonthShortName(), (int)GSTUtility.GSTADJ.PurchaseDebitCreditNoteGST, true, "");
+                                    objfrm_GST2DebitCreditNotePurchase.SendOption(mfyear, lAssessee, lPremises, (short)mMonth, listcls_CrDbPurchaseRegister, GlobalVariable.StateCode, (int)GSTUtility.GSTADJ.PurchaseDebitCreditNoteGST, true, "");
                                     DialogResult dr = objfrm_GST2DebitCreditNotePurchase.ShowDialog();
                                     this.lvwData();
                                 }

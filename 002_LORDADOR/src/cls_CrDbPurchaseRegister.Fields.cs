@@ -43,7 +43,7 @@ namespace LORDADOR
         public decimal Camt { get; set; }
         public int CentralTax { get; set; }
         public int Central_Tax { get; set; }
-        public int Cess { get; set; }
+        public decimal Cess { get; set; }
         public decimal CessAmount { get; set; }
         public decimal CessValue_2 { get; set; }
         public decimal Cess_amount { get; set; }
@@ -318,7 +318,7 @@ namespace LORDADOR
         internal int intMonth;
         internal string invoice_number;
         internal string note_date;
-        internal int note_value;
+        internal decimal note_value;
         public string CrdbType { get => CRDBTYPE; set => CRDBTYPE = value; }
         public string DOCTYPE { get => DocType; set => DocType = value; }
         public string DocumentNO { get => DocumentNo; set => DocumentNo = value; }

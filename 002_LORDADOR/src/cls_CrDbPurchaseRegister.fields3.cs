@@ -42,7 +42,7 @@ namespace LORDADOR
         public string InvoiceType { get; set; }
         public string InvRefDate { get; set; }
         public bool IsReverseCharge_GSTR2 { get; set; }
-        public int ITCAvailablity { get; set; }
+        public string ITCAvailablity { get; set; }
         public string ITCType { get; set; }
         public decimal LabRate { get; set; }
         public decimal LabTotal { get; set; }
