@@ -1,7 +1,7 @@
 // The body of OnFormClosingConfirm (the dant click) of frm_Computation, moved unchanged out of frm_Computation.12.cs
-// as OnFormClosingConfirmBody. It opens a screen through StatusBar.bbkz, which no file holds and no file names the
-// form of. The handler that part 16 wires stays in frm_Computation.12.cs and runs this body once the part
-// builds; until then the click does nothing.
+// as OnFormClosingConfirmBody. With invalid data in the period it closes the form and opens the period's invalid
+// data summary through StatusBar.bbkz (StatusBar.s24-aud24.cs). The handler that part 16 wires stays in
+// frm_Computation.12.cs and runs this body.
 using System;
 using System.Collections;
 using System.Data;

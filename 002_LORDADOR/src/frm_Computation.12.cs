@@ -331,8 +331,7 @@ namespace LORDADOR
     // the call from OnSelect2AOptionClick does nothing.
     partial void CheckSettingsAndSave();
 
-    // The body of this handler (wired by part 16) waits in frm_Computation.12.ClosingConfirm.cs for StatusBar.bbkz;
-    // until that part builds, the click does nothing.
+    // The body of this handler (wired by part 16) stands in frm_Computation.12.ClosingConfirm.cs.
     partial void OnFormClosingConfirmBody(object sender, EventArgs e);
 
     void OnFormClosingConfirm(object sender, EventArgs e)
