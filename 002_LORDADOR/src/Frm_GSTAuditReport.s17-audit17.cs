@@ -4,8 +4,8 @@ namespace LORDADOR
     {
         // Steps that the built parts call and that stand in other parts: the layout (.17, which builds) and
         // the results grid's load (.14.Certify), the page field setter (.6) and lookup columns (.8) that .7 uses,
-        // the row totals (.9) that .6 uses, and the annexure save, category choice (.8.Save) and PDF export (.16.Pdf)
-        // that the handlers of .8 call, the audit step (.6.Navigate) and the entry save (.9.Report) that .9 calls.
+        // the row totals (.9) that .6 uses, and the annexure save, category choice (.8.Save.Wait) and PDF export (.16.Pdf)
+        // that the handlers of .8 call, the audit step (.6.Navigate) and the entry save (.9.Report.Wait) that .9 calls.
         // While their part waits, a call does nothing.
         partial void InitializeComponent();
         partial void LoadResultsGrid();
