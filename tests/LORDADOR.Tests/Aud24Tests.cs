@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
@@ -55,6 +58,58 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { "27BBBBB0000B1Z5", "Beta", "P-Beta", "", "", "", "27", "18.00", "", "", "" },
                 Cells(list.Items[1]));
             Assert.Same(parties[0], alpha.Tag);
+        }
+
+        // The GST audit report's annexure data (Frm_GSTAuditReport.LoadAnnexureData, part .9.Report) holds the rows stored
+        // for the report's assessee, premise and year only. The stored annexure's read (GST_Annexure_BLL.GetGSTAnnexure)
+        // filtered by two names that match no column, so it returned every assessee's and premise's rows of the year.
+        [Fact]
+        public void AuditReportLoadsOnlyTheAnnexureRowsOfItsPremiseAndYear()
+        {
+            long assessee = DateTime.Now.Ticks % 1000000000L;
+            Store(assessee, 1, 2019, "own", "100");
+            Store(assessee, 2, 2019, "other premise", "200");
+            Store(assessee, 1, 2020, "other year", "300");
+            Store(assessee + 1, 1, 2019, "other assessee", "400");
+
+            // The layout can't be made under the ConstantLookup stand-in (session 21), so the load runs on the form's
+            // object; its fields hold the assessee, the premise and the year as SendOption stores them.
+            Frm_GSTAuditReport form = (Frm_GSTAuditReport)FormatterServices.GetUninitializedObject(typeof(Frm_GSTAuditReport));
+            BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+            typeof(Frm_GSTAuditReport).GetField("FinancialYear", own).SetValue(form, assessee);
+            typeof(Frm_GSTAuditReport).GetField("ClientId", own).SetValue(form, 1L);
+            typeof(Frm_GSTAuditReport).GetField("FilingPeriod", own).SetValue(form, 2019);
+            WithMessagesClosed(() => typeof(Frm_GSTAuditReport).GetMethod("LoadAnnexureData", own).Invoke(form, null));
+
+            DataSet loaded = (DataSet)typeof(Frm_GSTAuditReport).GetField("auditDataSet", own).GetValue(form);
+            Assert.Equal(new[] { "own:100" }, loaded.Tables[0].Select().Select(r => r["fieldname"] + ":" + r["fieldvalue"]).ToArray());
+        }
+
+        // A row stored as the annexure saves store theirs (the assessee, premise and year setters, AddRow, Save).
+        private static void Store(long assessee, long premise, int year, string field, string value)
+        {
+            GSTBLL.GST_Annexure_BLL bll = new GSTBLL.GST_Annexure_BLL();
+            bll.Data_Annexure.AssesseeId = assessee;
+            bll.Data_Annexure.PremisesId = premise;
+            bll.Data_Annexure.Fyear = year;
+            bll.Data_Annexure.FieldName = field;
+            bll.Data_Annexure.FieldValue = value;
+            bll.AddData();
+            WebtelException.WebtelException error = null;
+            Assert.True(bll.Save(ref error));
+        }
+
+        // Runs the step while a timer answers every message box that it shows.
+        private static void WithMessagesClosed(Action action)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                    if (open.GetType().Name.Contains("MessageBox")) open.DialogResult = DialogResult.OK;
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
         }
 
         private static string[] Cells(ListViewItem item)

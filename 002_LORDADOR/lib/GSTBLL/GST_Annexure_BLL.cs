@@ -92,7 +92,7 @@ namespace GSTBLL
             error = null;
             try
             {
-                DataSet data = EntityStore.Select("Annexure", EntityStore.Named("assesseeCode", assesseeCode, "premisesCode", premisesCode, "fyear", fyear));
+                DataSet data = EntityStore.Select("Annexure", EntityStore.Named("AssesseeId", assesseeCode, "PremisesId", premisesCode, "Fyear", fyear));
                 BLLResult.Succeed(ref error);
                 return data;
             }
