@@ -708,20 +708,5 @@ namespace LORDADOR
 				XtraMessageBox.Show(string.Concat("Exception - ", exception.Message.ToString()), StringTable.LookupString(54827));
 			}
 		}
-
-		/// <summary>
-		/// Releases the designer components along with the form.
-		/// </summary>
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing)
-			{
-				if (this.components != null)
-				{
-					this.components.Dispose();
-				}
-			}
-			base.Dispose(disposing);
-		}
 	}
 }

@@ -12,9 +12,9 @@ using Singletons;
 using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
-    // Split off from frm_InvoiceDetails.3.cs unchanged: the filing steps (FileWithoutCaptcha, FileWithCaptcha and
-    // UpdateIsFiled), which wait for the portal filing helpers (GstnApiBLL, JSONAPIUtility, APIUtility.UpdateIsFiled ...)
-    // and lastError.
+    // Split off from frm_InvoiceDetails.3.cs: the filing steps (FileWithoutCaptcha, FileWithCaptcha and
+    // UpdateIsFiled). They wait for GstnApiBLL.UpdateAndInsertInvoicesData (the filing-status record, which .6 writes as
+    // InsertGSTRFillingStatus with another error type) and GstnApiBLL.UpdateReturnStatus.
     public partial class frm_InvoiceDetails : Form
     {
         /// <summary>
@@ -36,7 +36,7 @@ namespace LORDADOR
                     StatusBar.SetMessage(StringTable.LookupString(294257));
                     // Nothing is saved or recorded unless the connection check passes. A failed
                     // check leaves the status bar showing.
-                    if (Utility.GetConnectionStatus(ConstantLookup.ConstantLookup2(538480)) > ConstantLookup.ConstantLookup2(538484))
+                    if (GSTAPIUtility.ClsAPIHelper.GetConnectionStatus(ConstantLookup.ConstantLookup2(538480)) > ConstantLookup.ConstantLookup2(538484))
                     {
                         string returperiod;
                         // Chooses between a quarter-end month and the return month for the period.
@@ -91,7 +91,7 @@ namespace LORDADOR
 
                         // json is filled by the save call. Local records are written only when the
                         // call reports more than the looked-up count and json is not blank.
-                        if (JSONAPIUtility.SaveGstandB2XData(GlobalVariable.APIUserData, GlobalVariable.user, returntype, returperiod, GlobalVariable.ReturnMonth, GlobalVariable.ReturnYear, gstnnumber, out json) > ConstantLookup.ConstantLookup2(538508))
+                        if (APIUtility.GSTR1_Save(GlobalVariable.APIUserData, GlobalVariable.user, returntype, returperiod, GlobalVariable.ReturnMonth, GlobalVariable.ReturnYear, gstnnumber, out json) > ConstantLookup.ConstantLookup2(538508))
                         {
                             // A blank json ends the method silently. Nothing is recorded and the
                             // status bar stays up.
@@ -115,7 +115,7 @@ namespace LORDADOR
                                 // has then been written but the filed flag and return status have
                                 // not.
                                 double strec = Convert.ToDouble(lastError);
-                                APIUtility.UpdateIsFiled(this, strec, json, returperiod, transid, isfiling, isrev);
+                                GetStatusAndDeleteFromDatabase(strec, json, returperiod, transid, isfiling, isrev);
                                 // Month and year are parsed back from returperiod, so a period
                                 // string too short for these offsets throws and is reported by the
                                 // outer catch.
@@ -196,7 +196,7 @@ namespace LORDADOR
                     }
 
                     // The same Generatechalan instance is given to the captcha form and used for
-                    // Login and FileReturn, so the captcha and the filing share one session.
+                    // Login and UploadReturnFile, so the captcha and the filing share one session.
                     Generatechalan generatechalan = new Generatechalan();
                     frmcaptcha captchaForm = new frmcaptcha(generatechalan, null);
                     // The dialog result is not checked. Only the length of the entered captcha
@@ -253,10 +253,10 @@ namespace LORDADOR
                                         StatusBar.Show();
                                         StatusBar.SetTitle(StringTable.LookupString(638374));
                                         StatusBar.SetMessage(StringTable.LookupString(638397));
-                                        bool result = generatechalan.FileReturn(filingperiod, StringTable.LookupString(72923), invoicenumber, ref message);
-                                        // A blank ReferenceId is treated as a failed filing for
+                                        bool result = generatechalan.UploadReturnFile(filingperiod, StringTable.LookupString(72923), invoicenumber, ref message);
+                                        // A blank RefNo is treated as a failed filing for
                                         // that number. The loop moves on with no message.
-                                        if (generatechalan.ReferenceId.Trim() != string.Empty)
+                                        if (generatechalan.RefNo.Trim() != string.Empty)
                                         {
                                             StatusBar.Show();
                                             StatusBar.SetMessage(StringTable.LookupString(638438));
@@ -272,14 +272,14 @@ namespace LORDADOR
                                                 }
                                                 GstnApiBLL.UpdateAndInsertInvoicesData(this, gstnnumber, json, ((GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(538592)).ToString(), transid, FormType, isfiling, out lastError);
                                                 double strec = Convert.ToDouble(lastError);
-                                                APIUtility.UpdateIsFiled(this, strec, json, returperiod, transid, isfiling, isrev);
+                                                GetStatusAndDeleteFromDatabase(strec, json, returperiod, transid, isfiling, isrev);
                                                 // Only the looked-up status string marks the return
                                                 // as filed, shows the acknowledgement number and
                                                 // closes the form. Other statuses leave the form
                                                 // open.
                                                 if (generatechalan.Status == StringTable.LookupString(73142))
                                                 {
-                                                    APIUtility.UpdateFilingStatus(this, gstnnumber, ConstantLookup.ConstantLookup2(538596), ConstantLookup.ConstantLookup2(538600));
+                                                    UpdateIsFiled(gstnnumber, ConstantLookup.ConstantLookup2(538596), ConstantLookup.ConstantLookup2(538600));
                                                     DialogResult filedResult = MessageBox.Show(StringTable.LookupString(638479) + GlobalVariable.AcknowledgementNumber + StringTable.LookupString(638538), StringTable.LookupString(638637), (MessageBoxButtons)ConstantLookup.ConstantLookup2(538604));
                                                     this.Close();
                                                 }
@@ -298,8 +298,8 @@ namespace LORDADOR
                                 }
                                 else
                                 {
-                                    bool result = generatechalan.FileReturn(filingperiod, StringTable.LookupString(72923), PendingCaptchaCode, ref message);
-                                    if (generatechalan.ReferenceId != string.Empty)
+                                    bool result = generatechalan.UploadReturnFile(filingperiod, StringTable.LookupString(72923), PendingCaptchaCode, ref message);
+                                    if (generatechalan.RefNo != string.Empty)
                                     {
                                         StatusBar.Show();
                                         StatusBar.SetMessage(StringTable.LookupString(638438));
@@ -315,7 +315,7 @@ namespace LORDADOR
                                             }
                                             GstnApiBLL.UpdateAndInsertInvoicesData(this, gstnnumber, json, ((GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(538612)).ToString(), transid, FormType, isfiling, out lastError);
                                             double strec = Convert.ToDouble(lastError);
-                                            APIUtility.UpdateIsFiled(this, strec, json, returperiod, transid, isfiling, isrev);
+                                            GetStatusAndDeleteFromDatabase(strec, json, returperiod, transid, isfiling, isrev);
                                             StatusBar.Hide();
                                         }
                                         else
