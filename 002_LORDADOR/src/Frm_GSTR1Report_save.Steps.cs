@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     // The steps that SendOption and the handlers call, declared here as partial methods, so the form
     // builds while the parts that hold some of them wait: SaveReturn (.3), SaveReportDataSet (.13),
-    // ValidateAndSaveSummary (.14.Waiting) and SaveSelection (no file) do nothing until they build;
+    // and SaveSelection (no file) do nothing until they build; ValidateAndSaveSummary (.14.Waiting),
     // LoadPartyData and LoadReportData (.12), RequestReturnSubmission (.14) and SaveSelectedRows (.4) build.
     public partial class Frm_GSTR1Report_save : Form
     {
