@@ -16,7 +16,7 @@ namespace LORDADOR
 {
     public partial class Frm_GSTR1Report_save : Form
     {
-        void SaveNilSuppliesReport(GSTR1NilsuppliesData gstr1Data)
+        partial void SaveNilSuppliesReport(GSTR1NilsuppliesData gstr1Data)
         {
             GST_NilData_BLL gST_NilData_BLL = new GST_NilData_BLL();
             DataSet dataSet_GetNilSupplierData = DataAccessHelper.GetNilSupplierData(gST_NilData_BLL, FirstLongValue, SecondLongValue, RowIndex, PageIndex, ref LastException);

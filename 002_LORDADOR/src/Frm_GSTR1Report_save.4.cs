@@ -288,7 +288,7 @@ namespace LORDADOR
                     }
                 }
 
-                SaveSelection(sectionValue, selectedTypes, typeValue);
+                OpenForm(sectionValue, selectedTypes, typeValue);
             }
             catch (System.Exception ex)
             {

@@ -1,3 +1,6 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
@@ -83,6 +86,57 @@ namespace LORDADOR.Tests
                 GlobalVariable.Global_GSTN = savedGstn;
                 form.Dispose();
             }
+        }
+        // The section review that a picked row of the report list leads to (SaveSelectedRows, .4, hands
+        // OpenForm, .5, the row's section and counterparties): when the return lacks the section, the user
+        // is told that it has not been downloaded (a message naming the section), no review dialog opens
+        // and OpenForm answers false; this holds for the unfiltered and the filtered B2B review alike.
+        [Fact]
+        public void ReviewingASectionTheReturnLacksTellsTheUserAndOpensNoDialog()
+        {
+            Frm_GSTR1Report_save form = Singletons.SingletonHolder2434.jdeb();
+            try
+            {
+                Singletons.SharedHolder2222.hhaf(form, 777003, 1, 2019, 2, true, 3);
+                SetField(form, "Totals", new GSTR1Total());
+                string b2b = (string)Member(form, "SectionB2B");
+
+                Assert.Equal(new[] { b2b }, Review(form, b2b, new ArrayList()));
+                Assert.Equal(new[] { b2b }, Review(form, b2b, new ArrayList { "29AAAPB1234B1Z5" }));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        // Runs OpenForm, closing every modal window it shows; for each, the message's section if it is the
+        // not-downloaded notice, else the window's type.
+        private static List<string> Review(Frm_GSTR1Report_save form, string section, ArrayList counterparties)
+        {
+            List<string> shown = new List<string>();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    string[] texts = open.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(open)).ToArray();
+                    bool notice = texts.Any(t => t != null && t.Contains("section " + section + " has not been downloaded"));
+                    shown.Add(notice ? section : open.GetType().Name);
+                    open.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                Assert.False(form.OpenForm(section, counterparties, "B2B"));
+            }
+            finally
+            {
+                timer.Stop();
+            }
+            return shown;
         }
     }
 }
