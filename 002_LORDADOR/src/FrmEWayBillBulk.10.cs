@@ -11,13 +11,6 @@ namespace LORDADOR
 {
 	public partial class FrmEWayBillBulk : Form
 	{
-		private bool IsSelectedCode(EWayBillRecord d)
-		{
-			// The HSN lookup uses the comparer from SingletonHolder3310 instead of default string
-			// equality, so that comparer decides which codes count as the same entry in
-			// premiumAllowedHsnList.
-			return premiumAllowedHsnList.Contains(InstanceHolder19710.ToText(SingletonHolder40218.Get(d)), SingletonHolder3310.GetComparer());
-		}
 		private bool MatchesParty(EWayBillRecord d)
 		{
 			// Both sides are converted to text first, so the record's value is compared with the

@@ -132,7 +132,7 @@ namespace LORDADOR
             searchButton.TabIndex = ConstantLookup.ConstantLookup2(678868);
             searchButton.Text = StringTable.LookupString(758634);
             searchButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(678872) != 0;
-            searchButton.Click += new EventHandler(SearchClick);
+            searchButton.Click += (s, e) => SearchClick(s, e);
 
             // cancelButton
             cancelButton.Location = new Point(ConstantLookup.ConstantLookup2(678876), ConstantLookup.ConstantLookup2(678880));
@@ -141,7 +141,7 @@ namespace LORDADOR
             cancelButton.TabIndex = ConstantLookup.ConstantLookup2(678892);
             cancelButton.Text = StringTable.LookupString(758682);
             cancelButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(678896) != 0;
-            cancelButton.Click += new EventHandler(LoadTallyCompanies);
+            cancelButton.Click += (s, e) => LoadTallyCompanies(s, e);
 
             // supplyTypeCombo
             SingletonHolder15411.hbtl(supplyTypeCombo, (WebControl.WebCombo.AUTOFORMAT_SETTINGS)ConstantLookup.ConstantLookup2(678900));
@@ -635,7 +635,7 @@ namespace LORDADOR
             ImportButton.Text = StringTable.LookupString(258495);
             ImportButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(680368) != 0;
             ImportButton.Visible = ConstantLookup.ConstantLookup2(680372) != 0;
-            ImportButton.Click += new EventHandler(ShowGenerateEwayBill);
+            ImportButton.Click += (s, e) => ShowGenerateEwayBill(s, e);
 
             // importFileButton
             importFileButton.BackColor = InstanceHolder36011.gkms();
@@ -649,7 +649,7 @@ namespace LORDADOR
             importFileButton.Text = StringTable.LookupString(759432);
             importFileButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(680416) != 0;
             importFileButton.Visible = ConstantLookup.ConstantLookup2(680420) != 0;
-            importFileButton.Click += new EventHandler(ImportFromFile);
+            importFileButton.Click += (s, e) => ImportFromFile(s, e);
 
             // exportFileButton
             exportFileButton.BackColor = InstanceHolder36011.gkms();
@@ -662,7 +662,7 @@ namespace LORDADOR
             exportFileButton.TabIndex = ConstantLookup.ConstantLookup2(680460);
             exportFileButton.Text = StringTable.LookupString(759490);
             exportFileButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(680464) != 0;
-            exportFileButton.Click += new EventHandler(ExportToFile);
+            exportFileButton.Click += (s, e) => ExportToFile(s, e);
 
             // ClientLabel
             ClientLabel.Anchor = (AnchorStyles)ConstantLookup.ConstantLookup2(680468);
@@ -698,7 +698,7 @@ namespace LORDADOR
             submitButton.TabIndex = ConstantLookup.ConstantLookup2(680584);
             submitButton.Text = StringTable.LookupString(281658);
             submitButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(680588) != 0;
-            submitButton.Click += new EventHandler(OnSubmitClick);
+            submitButton.Click += (s, e) => OnSubmitClick(s, e);
 
             // closeFormButton
             closeFormButton.BackColor = InstanceHolder36011.gkms();
@@ -859,7 +859,7 @@ namespace LORDADOR
             Name = StringTable.LookupString(759760);
             StartPosition = (FormStartPosition)ConstantLookup.ConstantLookup2(681052);
             Text = StringTable.LookupString(759166);
-            Load += new EventHandler(OnBulkFormLoad);
+            Load += (s, e) => OnBulkFormLoad(s, e);
             importGroupBox.ResumeLayout(ConstantLookup.ConstantLookup2(681056) != 0);
             importGroupBox.PerformLayout();
             SummaryPanel.ResumeLayout(ConstantLookup.ConstantLookup2(681060) != 0);
