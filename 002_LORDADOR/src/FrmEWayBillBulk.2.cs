@@ -220,7 +220,7 @@ namespace LORDADOR
         internal Button ImportButton;
         internal Button ExportButton;
         private Panel SummaryPanel;
-        private WebControl.WebCombo subTypeCombo;
+        private WebControl.WebCombo itemTypeCombo;
         internal Label SupplierLabel;
         private WebControl.WebCombo documentTypeCombo;
         internal Label documentTypeLabel;
@@ -364,10 +364,10 @@ namespace LORDADOR
                 bool flag = documentTypeCombo.Focus();
                 return false;
             }
-            if (subTypeCombo.SelectedItem == null)
+            if (itemTypeCombo.SelectedItem == null)
             {
                 DialogResult result = MessageBoxWin.GSTMessageBox(StringTable.LookupString(740355));
-                bool flag = subTypeCombo.Focus();
+                bool flag = itemTypeCombo.Focus();
                 return false;
             }
             if (transactionTypeCombo.SelectedItem == null)

@@ -15,7 +15,7 @@ namespace LORDADOR
         /// Prepares the bulk e-way bill grid: layout, style, headers and column visibility, then
         /// the merged error-notice row. It advances ItemNumber past that row.
         /// </summary>
-        partial void InitializeSheet()
+        private void InitializeSheet()
         {
             PublicApp.MyApp.PerformanceChartColumns(gridControl, POPULATEDATATYPES.EWaybillBulk);
             // The layout file is loaded before the worksheet is fetched and styled. The style and

@@ -10,7 +10,6 @@ namespace LORDADOR
         private global::System.Xml.XmlNode byft;
         private global::GSTBLL.GST_EwayBillNBulk_BLL bygg;
         private global::System.Data.DataSet bygh;
-        private global::System.Windows.Forms.ListBox bymi;
         private global::System.Windows.Forms.Label captionLabel1;
         private global::System.Windows.Forms.Label captionLabel2;
         private global::System.Windows.Forms.Button closeFormButton;
@@ -21,7 +20,6 @@ namespace LORDADOR
         private global::System.Windows.Forms.Label headerInfoLabel;
         private global::System.Windows.Forms.Button importBillsButton;
         private global::System.Windows.Forms.Button importFileButton;
-        private global::WebControl.WebCombo itemTypeCombo;
         private global::System.Windows.Forms.Panel linkPanel;
         private global::System.Windows.Forms.Label periodTitleLabel;
         private global::System.Windows.Forms.ToolStripMenuItem reloadMenuItem;

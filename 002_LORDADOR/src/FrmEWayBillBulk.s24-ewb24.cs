@@ -7,9 +7,8 @@ namespace LORDADOR
     // bodies wait in split-off parts or are held by no file. While a body waits, the call does nothing.
     public partial class FrmEWayBillBulk
     {
-        // Bodies in FrmEWayBillBulk.3.cs (InitializeSheet), FrmEWayBillBulk.7.Rows.cs (WriteBulkRows),
+        // Bodies in FrmEWayBillBulk.7.Rows.cs (WriteBulkRows),
         // FrmEWayBillBulk.5.Wait.cs and FrmEwaybillBulk.6.Wait.cs (the handlers).
-        partial void InitializeSheet();
         partial void WriteBulkRows();
         partial void ShowGenerateEwayBill(object sender, EventArgs e);
         partial void ExportToFile(object sender, EventArgs e);

@@ -32,7 +32,7 @@ namespace LORDADOR
                 // The first three cells copy the current form selections into every row, so all
                 // rows share one document type, sub-type and transaction type.
                 bulkWorksheet.Cells[StringTable.LookupString(166713) + sn].Data = documentTypeCombo.Text;
-                bulkWorksheet.Cells[StringTable.LookupString(166716) + sn].Data = bymi.Text;
+                bulkWorksheet.Cells[StringTable.LookupString(166716) + sn].Data = itemTypeCombo.Text;
                 bulkWorksheet.Cells[StringTable.LookupString(96867) + sn].Data = "";
                 bulkWorksheet.Cells[StringTable.LookupString(163497) + sn].Data = transactionTypeCombo.Text;
                 bulkWorksheet.Cells[StringTable.LookupString(166719) + sn].Data = row[StringTable.LookupString(431288)].ToString();
@@ -114,30 +114,30 @@ namespace LORDADOR
         /// </summary>
         private void DocumentTypeChanged(object sender, EventArgs e)
         {
-            bymi.Items.Clear();
+            itemTypeCombo.Items.Clear();
             string documentType = documentTypeCombo.Text.ToString();
             if (documentType == StringTable.LookupString(112808))
             {
-                bymi.Items.Add(StringTable.LookupString(112842));
-                bymi.Items.Add(StringTable.LookupString(99897));
-                bymi.Items.Add(StringTable.LookupString(112855));
-                bymi.Items.Add(StringTable.LookupString(112966));
-                bymi.Items.Add(StringTable.LookupString(113004));
-                bymi.Items.Add(StringTable.LookupString(113043));
-                bymi.Items.Add(StringTable.LookupString(112981));
-                bymi.Items.Add(StringTable.LookupString(112872));
-                bymi.Items.Add(StringTable.LookupString(112953));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112842));
+                itemTypeCombo.Items.Add(StringTable.LookupString(99897));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112855));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112966));
+                itemTypeCombo.Items.Add(StringTable.LookupString(113004));
+                itemTypeCombo.Items.Add(StringTable.LookupString(113043));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112981));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112872));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112953));
             }
             else if (documentType == StringTable.LookupString(112823))
             {
-                bymi.Items.Add(StringTable.LookupString(112842));
-                bymi.Items.Add(StringTable.LookupString(99944));
-                bymi.Items.Add(StringTable.LookupString(112966));
-                bymi.Items.Add(StringTable.LookupString(112895));
-                bymi.Items.Add(StringTable.LookupString(112928));
-                bymi.Items.Add(StringTable.LookupString(113043));
-                bymi.Items.Add(StringTable.LookupString(112872));
-                bymi.Items.Add(StringTable.LookupString(112953));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112842));
+                itemTypeCombo.Items.Add(StringTable.LookupString(99944));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112966));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112895));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112928));
+                itemTypeCombo.Items.Add(StringTable.LookupString(113043));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112872));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112953));
             }
             else
             {
@@ -147,7 +147,7 @@ namespace LORDADOR
             // The ComboBox setter throws ArgumentOutOfRangeException for an index outside -1 to
             // Count-1. After the unknown-type branch the list is empty, so only -1 is accepted
             // there.
-            bymi.SelectedIndex = ConstantLookup.ConstantLookup2(677972);
+            itemTypeCombo.SelectedIndex = ConstantLookup.ConstantLookup2(677972);
         }
 
         /// <summary>
@@ -163,7 +163,7 @@ namespace LORDADOR
             // SelectedIndex rule at the end of this method then applies.
             if (string.Equals(StringTable.LookupString(112808), documentTypeCombo.Text.ToString().Trim()))
             {
-                subType = bymi.Text.ToString();
+                subType = itemTypeCombo.Text.ToString();
                 if (subType == StringTable.LookupString(112842) || subType == StringTable.LookupString(99897))
                 {
                     transactionTypeCombo.Items.Add(StringTable.LookupString(113082));
@@ -193,7 +193,7 @@ namespace LORDADOR
             }
             else
             {
-                subType = bymi.Text.ToString();
+                subType = itemTypeCombo.Text.ToString();
                 if (subType == StringTable.LookupString(112842))
                 {
                     transactionTypeCombo.Items.Add(StringTable.LookupString(113082));

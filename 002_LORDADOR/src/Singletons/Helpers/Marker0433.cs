@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.ComboBox.PaddingChanged (adds a handler); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.ComboBox.SelectedIndexChanged (adds a handler); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Marker0433
     {
         public static void Attach(System.Windows.Forms.ComboBox comboBox, System.EventHandler handler)
         {
-            comboBox.PaddingChanged += handler;
+            comboBox.SelectedIndexChanged += handler;
         }
 
         public static void Subscribe(System.Windows.Forms.ComboBox comboBox, System.EventHandler handler)
         {
-            comboBox.PaddingChanged += handler;
+            comboBox.SelectedIndexChanged += handler;
         }
 
         public static void gkuo(System.Windows.Forms.ComboBox comboBox, System.EventHandler handler)
         {
-            comboBox.PaddingChanged += handler;
+            comboBox.SelectedIndexChanged += handler;
         }
     }
 }
