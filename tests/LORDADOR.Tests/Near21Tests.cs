@@ -16,12 +16,14 @@ namespace LORDADOR.Tests
         {
             long assessee = new Random().Next(100000000, 999999999);
             long premise = assessee + 7;
-            // message boxes that the save shows are closed as they open
+            // message boxes that the save shows are answered Yes as they open (the year combo's handler resets the
+            // period on load, so the save asks about the changed period; closing it would answer Cancel, which is
+            // the ConstantLookup stand-in's one value, the answer that stops the save)
             Timer closer = new Timer { Interval = 200 };
             closer.Tick += delegate
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                    if (!(open is frm_SettingMaster)) open.Close();
+                    if (!(open is frm_SettingMaster)) open.DialogResult = DialogResult.Yes;
             };
             closer.Start();
             using (frm_SettingMaster form = new frm_SettingMaster())
