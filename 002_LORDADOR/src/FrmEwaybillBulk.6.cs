@@ -32,7 +32,7 @@ namespace LORDADOR
                 // The first three cells copy the current form selections into every row, so all
                 // rows share one document type, sub-type and transaction type.
                 bulkWorksheet.Cells[StringTable.LookupString(166713) + sn].Data = documentTypeCombo.Text;
-                bulkWorksheet.Cells[StringTable.LookupString(166716) + sn].Data = bymi.Text;
+                bulkWorksheet.Cells[StringTable.LookupString(166716) + sn].Data = itemTypeCombo.Text;
                 bulkWorksheet.Cells[StringTable.LookupString(96867) + sn].Data = "";
                 bulkWorksheet.Cells[StringTable.LookupString(163497) + sn].Data = transactionTypeCombo.Text;
                 bulkWorksheet.Cells[StringTable.LookupString(166719) + sn].Data = row[StringTable.LookupString(431288)].ToString();
@@ -114,30 +114,30 @@ namespace LORDADOR
         /// </summary>
         private void DocumentTypeChanged(object sender, EventArgs e)
         {
-            bymi.Items.Clear();
+            itemTypeCombo.Items.Clear();
             string documentType = documentTypeCombo.Text.ToString();
             if (documentType == StringTable.LookupString(112808))
             {
-                bymi.Items.Add(StringTable.LookupString(112842));
-                bymi.Items.Add(StringTable.LookupString(99897));
-                bymi.Items.Add(StringTable.LookupString(112855));
-                bymi.Items.Add(StringTable.LookupString(112966));
-                bymi.Items.Add(StringTable.LookupString(113004));
-                bymi.Items.Add(StringTable.LookupString(113043));
-                bymi.Items.Add(StringTable.LookupString(112981));
-                bymi.Items.Add(StringTable.LookupString(112872));
-                bymi.Items.Add(StringTable.LookupString(112953));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112842));
+                itemTypeCombo.Items.Add(StringTable.LookupString(99897));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112855));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112966));
+                itemTypeCombo.Items.Add(StringTable.LookupString(113004));
+                itemTypeCombo.Items.Add(StringTable.LookupString(113043));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112981));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112872));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112953));
             }
             else if (documentType == StringTable.LookupString(112823))
             {
-                bymi.Items.Add(StringTable.LookupString(112842));
-                bymi.Items.Add(StringTable.LookupString(99944));
-                bymi.Items.Add(StringTable.LookupString(112966));
-                bymi.Items.Add(StringTable.LookupString(112895));
-                bymi.Items.Add(StringTable.LookupString(112928));
-                bymi.Items.Add(StringTable.LookupString(113043));
-                bymi.Items.Add(StringTable.LookupString(112872));
-                bymi.Items.Add(StringTable.LookupString(112953));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112842));
+                itemTypeCombo.Items.Add(StringTable.LookupString(99944));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112966));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112895));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112928));
+                itemTypeCombo.Items.Add(StringTable.LookupString(113043));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112872));
+                itemTypeCombo.Items.Add(StringTable.LookupString(112953));
             }
             else
             {
@@ -147,7 +147,7 @@ namespace LORDADOR
             // The ComboBox setter throws ArgumentOutOfRangeException for an index outside -1 to
             // Count-1. After the unknown-type branch the list is empty, so only -1 is accepted
             // there.
-            bymi.SelectedIndex = ConstantLookup.ConstantLookup2(677972);
+            itemTypeCombo.SelectedIndex = ConstantLookup.ConstantLookup2(677972);
         }
 
         /// <summary>
@@ -163,7 +163,7 @@ namespace LORDADOR
             // SelectedIndex rule at the end of this method then applies.
             if (string.Equals(StringTable.LookupString(112808), documentTypeCombo.Text.ToString().Trim()))
             {
-                subType = bymi.Text.ToString();
+                subType = itemTypeCombo.Text.ToString();
                 if (subType == StringTable.LookupString(112842) || subType == StringTable.LookupString(99897))
                 {
                     transactionTypeCombo.Items.Add(StringTable.LookupString(113082));
@@ -193,7 +193,7 @@ namespace LORDADOR
             }
             else
             {
-                subType = bymi.Text.ToString();
+                subType = itemTypeCombo.Text.ToString();
                 if (subType == StringTable.LookupString(112842))
                 {
                     transactionTypeCombo.Items.Add(StringTable.LookupString(113082));
@@ -226,46 +226,6 @@ namespace LORDADOR
             transactionTypeCombo.SelectedIndex = ConstantLookup.ConstantLookup2(678068);
         }
 
-        /// <summary>
-        /// Loads the company list with all filters empty. When the result has no tables, one
-        /// default company is listed instead, so the list is never empty.
-        /// </summary>
-        private void LoadTallyCompanies(object sender, EventArgs e)
-        {
-            DataSet ds = SingletonHolder37419.gvgm(InstanceHolder22113.gybw(Tag268.gzmq(), InstanceHolder17112.gwra(), ""), string.Empty, string.Empty, string.Empty, Sentinel4173.CurrentSessionKey(), ConstantLookup.ConstantLookup2(678072), InstanceHolder17112.gwra(), "", "", "");
-            List<GST_TallyCompList> companies = new List<GST_TallyCompList>();
-            if (ds.Tables.Count > 0)
-            {
-                for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
-                {
-                    GST_TallyCompList company = new GST_TallyCompList();
-                    Sentinel3582.gppf(company, Convert.ToString(ds.Tables[0].Rows[i][StringTable.LookupString(84802)]));
-                    companies.Add(company);
-                }
-            }
-            else
-            {
-                GST_TallyCompList company = new GST_TallyCompList();
-                Sentinel3582.gppf(company, Token4044.graf());
-                companies.Add(company);
-            }
-            StatusBar.bbij(companies);
-            DataTable table = AppPaths.jozz();
-            // When no supply-type table comes back, the combo is not cleared and keeps its earlier
-            // items.
-            if (table != null)
-            {
-                supplyTypeCombo.Items.Clear();
-                DataRow[] rows = table.Select("", StringTable.LookupString(618385));
-                foreach (DataRow row in rows)
-                {
-                    // Each entry is the first field, a separator, the second field and a closing
-                    // string. SearchClick takes the text before the first separator as the code,
-                    // so the first field must not contain that separator.
-                    supplyTypeCombo.Items.Add(string.Concat(row[StringTable.LookupString(618448)].ToString(), StringTable.LookupString(83417), row[StringTable.LookupString(618471)].ToString(), StringTable.LookupString(83420)));
-                }
-            }
-        }
         #endregion
 
         #region Button Events
@@ -297,44 +257,6 @@ namespace LORDADOR
                     Sentinel278.iyiv(this, open.FileNames[i]);
                 }
                 StatusBar.bbnj();
-            }
-        }
-
-        /// <summary>
-        /// Fetches invoices for the supply type, the two dates and the number range, then fills the
-        /// grid.
-        /// </summary>
-        private void SearchClick(object sender, EventArgs e)
-        {
-            if (!ValidateMandatoryFields())
-                return;
-            string fromNo = firstValueTextBox.Text;
-            string toNo = secondValueTextBox.Text;
-            // IndexOf returns -1 when the separator is missing, as with an empty combo, and
-            // Substring(0, -1) then throws ArgumentOutOfRangeException.
-            string supplyType = supplyTypeCombo.Text.Substring(0, supplyTypeCombo.Text.IndexOf(StringTable.LookupString(83417)));
-            DateTime date = fromDatePicker.Value;
-            // Both dates use the same format string, so the two bounds arrive in the same form.
-            string fromDate = date.ToString(StringTable.LookupString(694257));
-            date = validityDatePicker.Value;
-            string toDate = date.ToString(StringTable.LookupString(694257));
-            DataSet ds = SingletonHolder37419.gvgm(InstanceHolder22113.gybw(Tag268.gzmq(), InstanceHolder17112.gwra(), ""), supplyType, fromDate, toDate, Sentinel4173.CurrentSessionKey(), ConstantLookup.ConstantLookup2(678108), InstanceHolder17112.gwra(), fromNo, toNo, "");
-            // The grid is filled only when a first table comes back. Otherwise it stays as it was.
-            if (ds != null)
-            {
-                if (ds.Tables.Count > 0)
-                {
-                    if (ds.Tables[0] != null)
-                    {
-                        FillGrid(ds.Tables[0]);
-                    }
-                }
-            }
-            // Overwrites only an existing file and never creates it. It stores the full combo
-            // text, not the code cut off above.
-            if (File.Exists(SingletonHolder05919.gvoq() + StringTable.LookupString(741357)))
-            {
-                File.WriteAllText(SingletonHolder05919.gvoq() + StringTable.LookupString(741357), supplyTypeCombo.Text);
             }
         }
 
