@@ -11,7 +11,7 @@ namespace LORDADOR
 {
     public partial class Frm_GSTR2_IMPGSEZ_Annually : Form
     {
-        private void LoadPurchaseReport()
+        partial void LoadPurchaseReport()
         {
             // All three key lists start empty on each load, so pairings from an earlier load don't
             // carry over.

@@ -2,8 +2,8 @@
 // this form's handlers call as ReloadData) and its view-completed button handler. The three data sets are
 // the sibling's: the ledger data holds the tables that the report step (.4) reads from ImportDataSet
 // (ids 116284, 290554, 124860), the return data the table it reads from AmendmentDataSet (212821), and
-// the annual data the rest (ExportDataSet). Waits, as the sibling does, for the data layer reads
-// (SingletonHolder311, SingletonHolder285, SingletonHolder259) and for Frm_GSTR2AIMPG_ViewCompleted.
+// the annual data the rest (ExportDataSet). The view-completed handler moved to
+// Frm_GSTR2_IMPGSEZ_Annually.ViewCompleted.s24-imp24.cs (session 24), where it waits for Frm_GSTR2AIMPG_ViewCompleted.
 using System;
 using GSTBLL;
 using Singletons;
@@ -32,17 +32,6 @@ namespace LORDADOR
             finally
             {
                 Singletons.StatusBar.HideProgress();
-            }
-        }
-
-        partial void OnViewCompletedClosed(object sender, EventArgs e)
-        {
-            Frm_GSTR2AIMPG_ViewCompleted viewForm = SharedHolder386.Create();
-            SingletonHolder337.Initialize(viewForm, AssesseeId, LastSearchSequence, FinancialYear);
-            SelfHolder140.ShowDialog(viewForm);
-            if (viewForm.IsRefresh)
-            {
-                ReloadData(true);
             }
         }
     }

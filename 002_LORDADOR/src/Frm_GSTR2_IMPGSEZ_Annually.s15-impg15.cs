@@ -20,6 +20,8 @@ namespace LORDADOR
         partial void ReloadData(bool reload);
         partial void OnViewCompletedClosed(object sender, EventArgs e);
         partial void RefreshFilter(object sender, EventArgs e);
+        // the purchase report (.4, waiting), which the reload ends with
+        partial void LoadPurchaseReport();
 
         private void OnRecalculateClick(object sender, EventArgs e)
         {

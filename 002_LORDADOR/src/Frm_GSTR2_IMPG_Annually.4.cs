@@ -17,7 +17,7 @@ namespace LORDADOR
         /// are added, and last the leftover import rows. Each pass skips what an earlier pass has
         /// logged, so reordering the passes changes the result.
         /// </summary>
-        private void BuildPartywiseReport()
+        partial void BuildPartywiseReport()
         {
             // All three logs are reset on every run, because later passes skip any key found in
             // them. ValueLog holds register party keys already placed, AmountLog holds import

@@ -1,6 +1,6 @@
-// Moved here unchanged (session 17) from part .2: the reload of the register data. It waits for the three data reads
-// (SingletonHolder311, SingletonHolder285, SingletonHolder259), which no data layer holds, and for the report step
-// BuildPartywiseReport (.4); its twin Frm_GSTR2_IMPGSEZ_Annually.Load.s15-impg15.cs waits for the same.
+// Moved here unchanged (session 17) from part .2: the reload of the register data, through the three data reads
+// SingletonHolder311, 285 and 259 (GST_PurchaseIMPG_BLL, session 24); it ends with the report step
+// BuildPartywiseReport (.4), which still waits and is declared as a partial method meanwhile.
 using System;
 using System.Data;
 using System.Windows.Forms;

@@ -16,6 +16,8 @@ namespace LORDADOR
         partial void LoadRegisterData(bool reload);
         partial void OnViewCompletedClicked(object sender, EventArgs e);
         partial void OnResetClick(object sender, EventArgs e);
+        // the party-wise report (.4, waiting), which the reload ends with
+        partial void BuildPartywiseReport();
 
         private sealed class RowLoopState
         {

@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_PurchaseIMPG_BLL
+    public partial class GST_PurchaseIMPG_BLL
     {
         public GSTEntity.GST_PurchaseIMPG DataGST_PurchaseIMPG { get; set; } = new GSTEntity.GST_PurchaseIMPG();
 

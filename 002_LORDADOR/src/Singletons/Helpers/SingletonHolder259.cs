@@ -1,0 +1,14 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTBLL.GST_PurchaseIMPG_BLL.GetReturnData(long, long, int, int, int, ref WebtelException), the import
+    /// rows that the two yearly import views reload (assessee, premise, year, first and last month); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder259
+    {
+        public static System.Data.DataSet GetReturnData(GSTBLL.GST_PurchaseIMPG_BLL bll, long assesseeId, long premiseId, int financialYear, int fromMonth, int toMonth, ref WebtelException.WebtelException error)
+        {
+            return bll.GetReturnData(assesseeId, premiseId, financialYear, fromMonth, toMonth, ref error);
+        }
+    }
+}
