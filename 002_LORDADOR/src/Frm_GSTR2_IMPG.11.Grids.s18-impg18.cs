@@ -1,6 +1,6 @@
 // Split off from Frm_GSTR2_IMPG.11.cs (moved unchanged; its header became partial void, declared in
-// Frm_GSTR2_IMPG.s18-impg18.cs): the grid fill. It waits for PartywisePurchageSummary.Postingdate,
-// InstanceHolder16113 and InstanceHolder11113, which no file holds. (cphm is ConfigureRowByType of part .4, session 23.)
+// Frm_GSTR2_IMPG.s18-impg18.cs): the grid fill. (cphm is ConfigureRowByType of part .4, session 23; the rows' date
+// Postingdate is the summary's ReportDate, the one date that the form's report build sets on every row, session 24.)
 using System;
 using System.Collections;
 using System.Data;
@@ -100,7 +100,7 @@ namespace LORDADOR
                 // Detail rows are picked by GSTIN alone and ordered by posting year, then document
                 // number. Within one year the date is not compared, so the document number decides
                 // the order.
-                foreach (var item1 in this.partyWiseSummaries.Where(x => x.GSTIN == item.GSTIN).ToList().OrderBy(x => x.Postingdate.Year).ThenBy(x => x.DocumentNo))
+                foreach (var item1 in this.partyWiseSummaries.Where(x => x.GSTIN == item.GSTIN).ToList().OrderBy(x => x.ReportDate.Year).ThenBy(x => x.DocumentNo))
                 {
 
                     SingletonHolder1264.jfvv(Sentinel2392.gpfz(SharedHolder408.ioay(gridPurchases), iRowindex), ConstantLookup.ConstantLookup2(1257632) != 0);
