@@ -209,7 +209,7 @@ namespace LORDADOR
 					PurchageInvoiceNo = a.Field<string>(StringTable.avly(636602)),
 					BillFrom_CityOrTown = a.Field<long>(StringTable.avly(213449)),
 					BillFrom_Pincode = a.Field<string>(StringTable.avly(164585)),
-					BillType = a.Field<string>(StringTable.avly(207737)).ToCint(),
+					BillType = a.Field<string>(StringTable.avly(207737)).ToCint().ToString(),
 					PartyID = a.Field<string>(StringTable.avly(400481)),
 					PartyGSTNo = a.Field<int>(StringTable.avly(400500)),
 					Total_TaxAmt = a.Field<decimal>(StringTable.avly(208035)),
@@ -279,7 +279,7 @@ namespace LORDADOR
 				return new GST_2purchaseregistermaster
 				{
 					SerialNO = a.Field<long>(StringTable.avly(886981)),
-					InvoiceType = a.Field<long>(StringTable.avly(1060171)),
+					InvoiceType = a.Field<long>(StringTable.avly(1060171)).ToString(),
 					IsRcm = a.Field<int>(StringTable.avly(74352)),
 					PurStage = a.Field<short>(StringTable.avly(603762)),
 					PurchagerRegisterImportType = a.Field<long>(StringTable.avly(52876)),

@@ -126,7 +126,7 @@ namespace GSTEntity
         public decimal NetAmount { get; set; }
         public string OrginalAccountingName { get; set; }
         public decimal OtherAmt { get; set; }
-        public long PartId { get; set; }
+        public string PartId { get; set; }
         public string PartyGSTIN { get; set; }
         public int PartyGSTNo { get; set; }
         public long Partyid { get { return PartyId; } set { PartyId = value; } }

@@ -1,0 +1,9 @@
+namespace LORDADOR
+{
+    /// <summary>How a merged row of FrmGSTR2ComparisonNew was reconciled (its ReconciledType cell; .3.Merge sets it).</summary>
+    public enum ReconciledStatus
+    {
+        Import,
+        SupplierEdit
+    }
+}
