@@ -20,19 +20,19 @@ namespace LORDADOR
         /// </summary>
         private void OnFilterReset(object sender, EventArgs e)
         {
-            dbaf.Visible = ConstantLookup.ConstantLookup2(1602436) != 0;
+            detailGroupBox.Visible = ConstantLookup.ConstantLookup2(1602436) != 0;
             activeCheckBox.Checked = ConstantLookup.ConstantLookup2(1602440) != 0;
             daza = ConstantLookup.ConstantLookup2(1602444) != 0;
             dayk = ConstantLookup.ConstantLookup2(1602448);
         }
         private void OnSelectAllToggled(object sender, EventArgs e)
         {
-            // The box caption changes with its state, and every party in dbag gets the same
+            // The box caption changes with its state, and every party in lstSaleEntries gets the same
             // checked state.
             if (activeCheckBox.Checked)
             {
                 activeCheckBox.Text = StringTable.LookupString(292416);
-                foreach (ListViewItem items in dbag.Items)
+                foreach (ListViewItem items in lstSaleEntries.Items)
                 {
                     items.Checked = ConstantLookup.ConstantLookup2(1602452) != 0;
                 }
@@ -40,7 +40,7 @@ namespace LORDADOR
             else
             {
                 activeCheckBox.Text = StringTable.LookupString(290704);
-                foreach (ListViewItem items in dbag.CheckedItems)
+                foreach (ListViewItem items in lstSaleEntries.CheckedItems)
                 {
                     items.Checked = ConstantLookup.ConstantLookup2(1602456) != 0;
                 }

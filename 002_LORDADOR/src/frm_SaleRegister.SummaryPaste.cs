@@ -45,7 +45,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Reads the date filters from worksheet dayr, then builds one summary row per party code.
-        /// The rows fill list dbag and the total labels, and panel dbaf is shown over the grid.
+        /// The rows fill list lstSaleEntries and the total labels, and panel detailGroupBox is shown over the grid.
         /// Nothing on the form changes when no party qualifies.
         /// </summary>
         private void LoadSaleSummaries(int __colIndex)
@@ -148,11 +148,11 @@ namespace LORDADOR
                 if (_Grdlist_Source.Count > ConstantLookup.ConstantLookup2(1602392))
                 {
                     daza = ConstantLookup.ConstantLookup2(1602396) != 0;
-                    dbag.Items.Clear();
+                    lstSaleEntries.Items.Clear();
                     // Rows are added in state-code order.
                     foreach (PartywiseSaleSummary __datarow in _Grdlist_Source.OrderBy(c => c.Statecd))
                     {
-                        ListViewItem __lbtdsovrview_items = dbag.Items.Add(__datarow.Partycode);
+                        ListViewItem __lbtdsovrview_items = lstSaleEntries.Items.Add(__datarow.Partycode);
                         ListViewItem.ListViewSubItem _lstPartyName = __lbtdsovrview_items.SubItems.Add(__datarow.Partyname);
                         // Zero amounts are shown as blank cells rather than 0.
                         ListViewItem.ListViewSubItem _lstTDSAmnt = __lbtdsovrview_items.SubItems.Add(__datarow.TotalBaseAmount != decimal.Zero ? __datarow.TotalBaseAmount.ToString() : "");
@@ -165,17 +165,17 @@ namespace LORDADOR
                     }
 
                     firstSaleDateLabel.Text = _Grdlist_Source.First().Trans_Date;
-                    dbav.Text = _Grdlist_Source.First().Gstype;
-                    dbar.Text = _frmdate;
+                    lblFilterInfo.Text = _Grdlist_Source.First().Gstype;
+                    filterTextBox.Text = _frmdate;
                     gstinTextBox.Text = _frmdate;
                     if (dayz == 0)
                     {
-                        dbar.Visible = ConstantLookup.ConstantLookup2(1602400) != 0;
+                        filterTextBox.Visible = ConstantLookup.ConstantLookup2(1602400) != 0;
                         gstinTextBox.Visible = ConstantLookup.ConstantLookup2(1602404) != 0;
                     }
                     else if (dayz == ConstantLookup.ConstantLookup2(1602408))
                     {
-                        dbar.Visible = ConstantLookup.ConstantLookup2(1602412) != 0;
+                        filterTextBox.Visible = ConstantLookup.ConstantLookup2(1602412) != 0;
                         gstinTextBox.Visible = ConstantLookup.ConstantLookup2(1602416) != 0;
                     }
                     // This counts distinct party codes. Each code is added once, so it equals the
@@ -187,13 +187,13 @@ namespace LORDADOR
                     balanceTotalLabel.Text = _Grdlist_Source.Sum(c => c.Total194qbaseAmnt).ToString();
                     discountTotalLabel.Text = _Grdlist_Source.Sum(c => c.Total194qtdsAmnt).ToString();
                     lblTotalTax.Text = _Grdlist_Source.Sum(c => c.Totaltcsamnt).ToString();
-                    dbbe.Text = _Grdlist_Source.Sum(c => c.Total194qtcsAmt).ToString();
-                    dbag.Sort();
+                    lblTotalIgst.Text = _Grdlist_Source.Sum(c => c.Total194qtcsAmt).ToString();
+                    lstSaleEntries.Sort();
                     // The panel is placed at a fixed offset from gridGroupBox and brought to the
                     // front so it lies over the grid.
-                    dbaf.Location = new Point(gridGroupBox.Location.X + ConstantLookup.ConstantLookup2(1602420), gridGroupBox.Location.Y + ConstantLookup.ConstantLookup2(1602424));
-                    dbaf.Visible = ConstantLookup.ConstantLookup2(1602428) != 0;
-                    dbaf.BringToFront();
+                    detailGroupBox.Location = new Point(gridGroupBox.Location.X + ConstantLookup.ConstantLookup2(1602420), gridGroupBox.Location.Y + ConstantLookup.ConstantLookup2(1602424));
+                    detailGroupBox.Visible = ConstantLookup.ConstantLookup2(1602428) != 0;
+                    detailGroupBox.BringToFront();
                     activeCheckBox.Checked = ConstantLookup.ConstantLookup2(1602432) != 0;
                 }
             }
