@@ -13,7 +13,7 @@ namespace LORDADOR
 {
     public partial class Frm_ImportGSTNData : Form
     {
-        private void OnImportButtonClick(object sender, EventArgs e)
+        partial void OnImportButtonClickBody(object sender, EventArgs e)
         {
             if (ValidateGstinInput())
             {
