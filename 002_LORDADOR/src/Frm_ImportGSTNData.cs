@@ -51,7 +51,7 @@ namespace LORDADOR
         /// to every premise, and saves it. The first table also rebuilds the primary signatory
         /// after each person. A missing column leaves that field at its default instead of failing.
         /// </summary>
-        void ImportKmpDetails(DataSet mbjDataSet)
+        void ImportRecords(DataSet mbjDataSet)
         {
             try
             {
