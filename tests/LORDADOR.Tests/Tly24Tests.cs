@@ -33,7 +33,8 @@ namespace LORDADOR.Tests
 
         // The GSTN import form opens (shown, as an opener would show it) with its layout (.7 InitializeComponent), and
         // the check that its Fetch button runs first (.2 ValidateInputs) reads the GSTIN box: with the box empty it
-        // refuses with a message. The box it reads, txtGSTIN, is the text box that the layout creates and places on the
+        // refuses with a message (its answer, true or false, is a hidden number, one value for every id under the
+        // ConstantLookup stand-in, so only the message is checked). The box it reads, txtGSTIN, is the text box that the layout creates and places on the
         // form under a generated name; fails if that join breaks (the check then reads a box that was never created
         // and throws), or if the layout does not build.
         [Fact]
@@ -46,10 +47,8 @@ namespace LORDADOR.Tests
                 Assert.NotNull(box);
                 Assert.Contains(box, form.Controls.Cast<Control>());
                 box.Text = "";
-                bool passed = true;
-                int messages = WithMessagesClosed(form, () => passed = (bool)typeof(Frm_ImportGSTNData).GetMethod("ValidateInputs", Any).Invoke(form, null));
-                Assert.False(passed);
-                Assert.True(messages >= 1);
+                int messages = WithMessagesClosed(form, () => typeof(Frm_ImportGSTNData).GetMethod("ValidateInputs", Any).Invoke(form, null));
+                Assert.Equal(1, messages);
             }
         }
     }
