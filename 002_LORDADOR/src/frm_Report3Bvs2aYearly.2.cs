@@ -10,7 +10,6 @@ using DevExpress.XtraSplashScreen;
 using GSTN;
 using GSTN.API;
 using GSTN.API.GSTR3B;
-using GSTN.RestAPI;
 using Newtonsoft.Json;
 using Singletons;
 using unvell.ReoGrid;
@@ -96,7 +95,7 @@ namespace LORDADOR
 			SplashScreenManager.ShowSplashScreen();
 			SplashScreenManager.SetWaitFormDescription("Please wait...");
 			sgstLabel.Text = GlobalVariable.Global_GSTN;
-			cgstLabel.Text = GlobalVariable.GetLegalName();
+			cgstLabel.Text = Singleton2336.GetAssesseeName();
 			gstinLabel.Text = GlobalVariable.GetFinancialYear(Fyear);
 			SelectedOptions = new string[3];
 			SelectedOptions = bb;
@@ -110,8 +109,8 @@ namespace LORDADOR
 			reportMonth = GlobalYearFyear;
 			// pendingItems must be loaded before the load and fill steps, which may append entries
 			// that ValidateEntries then posts.
-			pendingItems = GSTN.GetPanOfGSPTaxpayer();
-			yearlyItcReports = ReportTemplateBLL.ITCYearly3bReport();
+			pendingItems = SingletonHolder22510.NewArrayList();
+			yearlyItcReports = SharedInstanceHolder176.NewReportList();
 			LoadData();
 			CheckData();
 			LoadReports();
@@ -126,9 +125,9 @@ namespace LORDADOR
 			{
 				// Nothing is posted while the list holds one entry or none; those entries stay in
 				// the list.
-				if (!ws_Majio.UpdateARNBankDetails(GlobalVariable.SoftParam, pendingItems, ref apiErrorInfo))
+				if (!Singleton2516.SaveLogs(InstanceHolder02911.GetLogFileName(), pendingItems, ref apiErrorInfo))
 				{
-					HandleException.ReportGSPError(ws_Majio.GetUserMessage(apiErrorInfo), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					SingletonHolder0436.ShowMessage(InstanceHolder03314.GetErrorMessage(apiErrorInfo), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
 				// The list is dropped whether or not the post succeeded, so each batch is sent at
 				// most once per Sendoption call. A failure is shown to the user, not thrown.

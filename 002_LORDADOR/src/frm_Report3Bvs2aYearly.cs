@@ -177,12 +177,12 @@ namespace LORDADOR
                     int status = 1;
                     string msg = "";
                     // The result of the logged-in check is passed to the portal call as msg.
-                    msg = GlobalFunctions.CheckLoggedUser(GlobalVariable.RegGSTN);
+                    msg = LoginOTP.GetAndGetOTPToken(GlobalVariable.RegGSTN);
                     string ret_period = "";
 
                     // The portal is called only when a location is selected; with no location, a
                     // month that has no stored data yields no row.
-                    if (GlobalFunctions.ToInteger(GlobalVariable.intLocationId) > 0)
+                    if (Conversion.ToInteger(GlobalVariable.intLocationId) > 0)
                     {
                         double monthValue;
                         // Months 1 to 3 fall in the calendar year after financialYear, so the
@@ -205,14 +205,14 @@ namespace LORDADOR
 
                         // status is passed out by the call but is not read afterwards; success is
                         // judged only from status_cd on the returned object.
-                        objAPIGSTNResultOfGSTR3B_GETTOTAL = webTel_API.TELAPIDB.gstr3b_gettotal(GlobalVariable.APIUserData, GlobalVariable.RegGSTN, Convert.ToInt32(SelectedOptions[i]), financialYear, ret_period, msg, out status);
+                        objAPIGSTNResultOfGSTR3B_GETTOTAL = WebMethods.GetConsGSTR3BInvoice(GlobalVariable.APIUserData, GlobalVariable.RegGSTN, Convert.ToInt32(SelectedOptions[i]), financialYear, ret_period, msg, out status);
 
                         // A fresh object is created so that values from an earlier month cannot
                         // carry over into this month's row.
                         objitcyaearly = new gst_ITCYearly3bReport();
                         if (objAPIGSTNResultOfGSTR3B_GETTOTAL != null)
                         {
-                            if (objAPIGSTNResultOfGSTR3B_GETTOTAL.status_cd == GSTRetunStatus.P)
+                            if (objAPIGSTNResultOfGSTR3B_GETTOTAL.status_cd == GSTNStatus.ProcessedWithSucess)
                             {
                                 // The fetched result is saved before the null check on result, so
                                 // a successful call with no result is still stored for this month.
@@ -305,7 +305,7 @@ namespace LORDADOR
                         // is saved for the month so that later runs find a stored row and do not
                         // call the portal again. Any other error leaves nothing stored, and the
                         // month is fetched again next time.
-                        if (objAPIGSTNResultOfGSTR3B_GETTOTAL != null && objAPIGSTNResultOfGSTR3B_GETTOTAL.status_cd == GSTRetunStatus.PE)
+                        if (objAPIGSTNResultOfGSTR3B_GETTOTAL != null && objAPIGSTNResultOfGSTR3B_GETTOTAL.status_cd == GSTNStatus.ProcessedWithError)
                         {
                             // Exceptions raised while checking or saving the error are swallowed,
                             // so one failed month never stops the remaining months from loading.
