@@ -1,5 +1,5 @@
-// JobWorkToMfgForm's Excel read (LoadDataFromExcel), moved unchanged from part .5; nothing calls it. It
-// waits for checkFirstRowHeader (no other caller or body) and two LangDetect texts that no twin shows.
+// JobWorkToMfgForm's Excel read (LoadDataFromExcel), moved unchanged from part .5; nothing calls it. Its
+// checkFirstRowHeader is written in JobWorkToMfgForm.s24-jw24.cs.
 #region Imports
 
 using System;
