@@ -1,5 +1,6 @@
 // Split off from frm_DetailsSuppliesPurchasesReceived.19.cs unchanged (ExportSummaryToExcel private ->
-// partial; OnExportClick calls it): the item and amount lookups, the grid save and the Excel export; they
+// partial; OnExportClick calls it; LookupItemName became the step FindItemName, which the built
+// LookupItemName of .s26-pur26 calls, its returns setting name): the item and amount lookups, the grid save and the Excel export; they
 // wait for DataConstant, strFunctions, CommanFuns and cGSTFileName, another program's helpers that no
 // file holds, and summary members known only by these reads (see the README).
 using System;
@@ -21,20 +22,22 @@ namespace LORDADOR
 {
     public partial class frm_DetailsSuppliesPurchasesReceived : Form
     {
-        private string LookupItemName(string code)
+        partial void FindItemName(string code, ref string name)
         {
             // Blank codes return the empty constant without querying the table.
             if (strFunctions.CheckSpace(code) == "")
             {
-                return DataConstant.strEmptySpace;
+                name = DataConstant.strEmptySpace;
+                return;
             }
             DataRow[] result = dataSet.Tables[0].Select(DataConstant.strGroupCode + DataConstant.strEqualWithOutSpace + "'" + code.Replace("'", "''") + DataConstant.strEndDot);
 
             if (result.Length > 0)
             {
-                return CommanFuns.ConvertToString(result[0][DataConstant.strGroupName]);
+                name = CommanFuns.ConvertToString(result[0][DataConstant.strGroupName]);
+                return;
             }
-            return DataConstant.strEmptySpace;
+            name = DataConstant.strEmptySpace;
         }
 
         private long GetCodeValue(long UId)

@@ -1,6 +1,7 @@
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;
+using EnumTaxPayType = GSTUtility.DealerType;
 using Singletons;
 using System;
 using System.Linq;
@@ -31,24 +32,6 @@ namespace LORDADOR
             // composition.
             gp.GST_TAXPAY = Convert.ToInt32(g.First().GSTIN.Length) > 0 ? ((int)EnumTaxPayType.Regular) : ((int)EnumTaxPayType.Composition);
             return gp;
-        }
-
-        /// <summary>
-        /// True only for a dated summary after MonthNumber in year cmag, or in any later year; no
-        /// Month gives false. With cmag 2019 and MonthNumber 3, April 2019 and January 2020 pass,
-        /// March 2019 fails.
-        /// </summary>
-        private bool IsInPeriod(PartywisePurchageSummary fl)
-        {
-            if (fl.Month.HasValue && Convert.ToInt32(fl.Month.Value.Year) == cmag && Convert.ToInt32(fl.Month.Value.Month) > MonthNumber)
-            {
-                return true;
-            }
-            if (fl.Month.HasValue && Convert.ToInt32(fl.Month.Value.Year) > cmag)
-            {
-                return true;
-            }
-            return false;
         }
 
         /// <summary>
