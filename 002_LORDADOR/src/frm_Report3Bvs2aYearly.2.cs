@@ -137,16 +137,15 @@ namespace LORDADOR
 
 		private void OnCloseClick(object a, EventArgs b)
 		{
-			Utilities.ExportToExcel(this);
+			WindowParser.CloseForm(this);
 		}
 
 		private void ApplySheetStyles()
 		{
-			OnlineGSTR1UIHandler.InitializeReoGridStandardMenu(reoGridControl, gridControl1: false);
-			ReoGridControlExtensions.InitializeReoGridMenu(reoGridControl, directAccess: true);
+			InitializeSheetMenus();
 			reportSheet = reoGridControl.CurrentWorksheet;
 			reportSheet.SelectionStyle.Reset();
-			reportSheet.SelectionStyle.FontName = OnlineGSTR1UIHandler.DEFAULT_FONT;
+			ApplySelectionFont();
 			// Later width calls override these defaults, so this reset has to come first.
 			reportSheet.ResetColRowSize(defaultRowHeight, DefaultColumnWidth);
 			reportSheet.SetColumnWidth(1, reportSheet.ColumnCount, 80);
@@ -194,10 +193,10 @@ namespace LORDADOR
 			reportSheet.RangeTextWrapMode(r, TextWrapMode.WordBreak);
 			reportSheet.RangeUnLocked(r, flag: true);
 			reportSheet.RangeProtected(r, state: true);
-			reportSheet.RangeTextColor(r, GlobalVariable.GetColorFormHexCode(GlobalVariable.ReoGridHeaderForColor));
+			reportSheet.RangeTextColor(r, Singleton2525.GetColorFromRgb(GlobalVariable.ReoGridHeaderForColor));
 			// Header cells get a back color and gray borders. SetTextCell instead leaves the back
 			// color as is and uses black borders.
-			reportSheet.RangeBackColor(r, GlobalVariable.GetColorFormHexCode(GlobalVariable.ReoGridHeaderBackColor));
+			reportSheet.RangeBackColor(r, Singleton2525.GetColorFromRgb(GlobalVariable.ReoGridHeaderBackColor));
 			reportSheet.RangeBorders(r, BorderPositions.All, RangeBorderStyle.GraySolid);
 		}
 
@@ -210,7 +209,7 @@ namespace LORDADOR
 			reportSheet.RangeTextWrapMode(r, TextWrapMode.WordBreak);
 			reportSheet.RangeUnLocked(r, flag: true);
 			reportSheet.RangeProtected(r, state: true);
-			reportSheet.RangeTextColor(r, GlobalVariable.GetColorFormHexCode(GlobalVariable.GetGridHeaderColorCode()));
+			reportSheet.RangeTextColor(r, Singleton2525.GetColorFromRgb(SingletonHolder05217.GetLabelForeColor()));
 			reportSheet.RangeBorders(r, BorderPositions.All, RangeBorderStyle.BlackSolid);
 		}
 
@@ -227,7 +226,7 @@ namespace LORDADOR
 		{
 			// Reports are fetched only when the load returned a data set that contains the ISD
 			// inward table. Otherwise the grid keeps only its headings.
-			if (reportDataSet != null && reportDataSet.Tables.IndexOf(DataTableName.DTABLE_INWARDFROMISD) != -1)
+			if (reportDataSet != null && reportDataSet.Tables.IndexOf(StringTable.LookupString(116339)) != -1)
 			{
 				GetData();
 			}

@@ -20,7 +20,7 @@ namespace LORDADOR
         /// sheet. Nothing is written unless yearlyItcReports is non-null and its count is above the
         /// looked-up threshold. Count() walks the whole sequence each time this runs.
         /// </summary>
-        private void FillReportCells()
+        partial void FillReportCells()
         {
             // The null check must stay first. The && short-circuits, so Count() is never called on
             // a null sequence.
