@@ -970,7 +970,7 @@ namespace LORDADOR
         /// <summary>
         /// This holds a position together with the form instance it belongs to.
         /// </summary>
-        private sealed class ReportContext
+        private sealed partial class ReportContext
         {
             /// <summary>
             /// As a public int field it takes any value, negatives included, and nothing here

@@ -18,7 +18,7 @@ namespace LORDADOR
         /// <summary>The selection font of the sheet (waiting in frm_Report3Bvs2aYearly.2.Menus.s26-y3b26.cs).</summary>
         partial void ApplySelectionFont();
 
-        /// <summary>The yearly cells of each month block (frm_Report3Bvs2aYearly.4.cs, waiting).</summary>
+        /// <summary>The yearly cells of each month block (frm_Report3Bvs2aYearly.4.cs).</summary>
         partial void FillReportCells();
 
         private void InitializeComponent()
