@@ -33,7 +33,7 @@ namespace LORDADOR
                             // Only rows whose 2A_Inv_Cust_PAN equals the selected option are
                             // taken. A value listed twice in SelectedOptions adds its rows twice,
                             // and an empty SelectedOptions adds nothing.
-                            DataRow[] rows = reportDataSet.Tables["gstr_2A_b2b_invoice"].Select("2A_Inv_Cust_PAN = " + Utils.GetInQuotes(SelectedOptions[i]) + "");
+                            DataRow[] rows = reportDataSet.Tables["gstr_2A_b2b_invoice"].Select("[2A_Inv_Cust_PAN] = " + Utils.GetInQuotes(SelectedOptions[i]) + "");
                             if (rows != null && rows.Length > 0)
                             {
                                 foreach (DataRow rowInv in rows)
@@ -70,7 +70,7 @@ namespace LORDADOR
                     {
                         for (int i = 0; i < SelectedOptions.Length; i++)
                         {
-                            DataRow[] rows = reportDataSet.Tables["gstr_2A_b2ba_invoice"].Select("2A_Inv_Cust_PAN = " + Utils.GetInQuotes(SelectedOptions[i]) + "");
+                            DataRow[] rows = reportDataSet.Tables["gstr_2A_b2ba_invoice"].Select("[2A_Inv_Cust_PAN] = " + Utils.GetInQuotes(SelectedOptions[i]) + "");
                             if (rows != null && rows.Length > 0)
                             {
                                 foreach (DataRow rowInv in rows)
@@ -104,7 +104,7 @@ namespace LORDADOR
                         {
                             for (int i = 0; i < SelectedOptions.Length; i++)
                             {
-                                DataRow[] rows = reportDataSet.Tables["gstr_2A_cdn_invoice"].Select("2A_Inv_Cust_PAN = " + Utils.GetInQuotes(SelectedOptions[i]) + "");
+                                DataRow[] rows = reportDataSet.Tables["gstr_2A_cdn_invoice"].Select("[2A_Inv_Cust_PAN] = " + Utils.GetInQuotes(SelectedOptions[i]) + "");
 
                                 if (rows != null && rows.Length > 0)
                                 {
@@ -138,7 +138,7 @@ namespace LORDADOR
                     {
                         for (int i = 0; i < SelectedOptions.Length; i++)
                         {
-                            DataRow[] rows = reportDataSet.Tables["gstr_2A_isd_invoice"].Select("2A_Inv_Cust_PAN = " + Utils.GetInQuotes(SelectedOptions[i]) + "");
+                            DataRow[] rows = reportDataSet.Tables["gstr_2A_isd_invoice"].Select("[2A_Inv_Cust_PAN] = " + Utils.GetInQuotes(SelectedOptions[i]) + "");
 
                             if (rows != null && rows.Length > 0)
                             {
@@ -170,7 +170,7 @@ namespace LORDADOR
                     {
                         for (int i = 0; i < SelectedOptions.Length; i++)
                         {
-                            DataRow[] rows = reportDataSet.Tables["gstr_2A_impg_invoice"].Select("2A_Inv_Cust_PAN = " + Utils.GetInQuotes(SelectedOptions[i]) + "");
+                            DataRow[] rows = reportDataSet.Tables["gstr_2A_impg_invoice"].Select("[2A_Inv_Cust_PAN] = " + Utils.GetInQuotes(SelectedOptions[i]) + "");
                             if (rows != null && rows.Length > 0)
                             {
                                 foreach (DataRow rowInv in rows)
@@ -201,7 +201,7 @@ namespace LORDADOR
                     {
                         for (int i = 0; i < SelectedOptions.Length; i++)
                         {
-                            DataRow[] rows = reportDataSet.Tables["gstr_2A_impgsez_invoice"].Select("2A_Inv_Cust_PAN = " + Utils.GetInQuotes(SelectedOptions[i]) + "");
+                            DataRow[] rows = reportDataSet.Tables["gstr_2A_impgsez_invoice"].Select("[2A_Inv_Cust_PAN] = " + Utils.GetInQuotes(SelectedOptions[i]) + "");
                             if (rows != null && rows.Length > 0)
                             {
                                 foreach (DataRow rowInv in rows)

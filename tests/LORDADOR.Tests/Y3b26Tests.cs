@@ -78,5 +78,39 @@ namespace LORDADOR.Tests
                 Assert.Equal(12.0, rows[1].OSGST);
             }
         }
+
+        // The GSTR-2A side LoadReports (.3): each B2B invoice row of a selected option becomes one yearly row marked
+        // "2A - B2B" with the option, its four tax amounts, rate and supplier name; rows of an option not selected are
+        // not taken. Fails if the row filter breaks (its column name starts with a digit, so the filter must bracket
+        // it, or Select throws a syntax error for any stored row).
+        [Fact]
+        public void TwoAInvoiceRowsOfTheSelectedOptionsJoinTheYearlyRows()
+        {
+            using (var form = new frm_Report3Bvs2aYearly())
+            {
+                DataTable b2b = new DataTable("gstr_2A_b2b_invoice");
+                foreach (string column in new[] { "2A_Inv_Cust_PAN", "2A_Inv_Rate", "2A_Inv_Cust_Name" })
+                    b2b.Columns.Add(column, typeof(string));
+                foreach (string column in new[] { "2A_Inv_IGST_Val", "2A_Inv_CGST_Val", "2A_Inv_SGST_Val", "2A_Inv_CESS_Val" })
+                    b2b.Columns.Add(column, typeof(decimal));
+                b2b.Rows.Add("4", "18", "Supplier A", 180m, 0m, 0m, 1m);
+                b2b.Rows.Add("6", "12", "Supplier B", 0m, 60m, 60m, 0m);
+                DataSet data = new DataSet();
+                data.Tables.Add(b2b);
+                var rows = new List<gst_ITCYearly3bReport>();
+                Set(form, "reportDataSet", data);
+                Set(form, "SelectedOptions", new[] { "4", "5" });
+                Set(form, "yearlyItcReports", rows);
+
+                form.GetType().GetMethod("LoadReports", Own).Invoke(form, null);
+
+                gst_ITCYearly3bReport row = Assert.Single(rows);
+                Assert.Equal("2A - B2B", row.Period);
+                Assert.Equal("4", row.GSTIN);
+                Assert.Equal(180m, row.IGST);
+                Assert.Equal(1m, row.CESS);
+                Assert.Equal("Supplier A", row.CustName);
+            }
+        }
     }
 }
