@@ -186,6 +186,7 @@ namespace LORDADOR
         public void ShowErrors(string message, string header, bool isHeading, bool isWarning) => AddError(message, header, isHeading, isWarning);
         public void ExportToExcel(string message, string header, bool isHeading, bool isWarning) => AddError(message, header, isHeading, isWarning);
         public void getCustomMessageBox(string message, string header, bool isHeading, bool isWarning) => AddError(message, header, isHeading, isWarning);
+        public void ShowDialog(string message, string header, bool isHeading, bool isWarning) => AddError(message, header, isHeading, isWarning);
         public void AddRowError(object row, string field, bool isHeading, bool isWarning) => AddError(Convert.ToString(row), field, isHeading, isWarning);
         public void ExportReo(string message, string header, bool jstax = false, bool endrow = true) => AddError(message, header, false, false);
 

@@ -659,21 +659,8 @@ namespace LORDADOR
                 }
             }
 
-            // IsPostingDelayExceeded is an instance member of this form, so its result can depend
-            // on state held by the form when the check runs.
-            list = this.creditdebitregisterlist.Where(this.IsPostingDelayExceeded).Select(DelegateCache.Instance.SelectNote32).ToList();
-            if (list != null)
-            {
-                if (list.Count > ConstantLookup.ConstantLookup2(380780))
-                {
-                    this.blnvalidationerror = ConstantLookup.ConstantLookup2(380784) != 0;
-                    foreach (cls_CreditDebitNoteRegister register in list)
-                    {
-                        this.validatediag.CellList.Add(StringTable.LookupString(517934) + Singleton3614.itpq(register).ToString());
-                    }
-                    this.validatediag.ShowDialog(StringTable.LookupString(524565), StringTable.LookupString(524703), ConstantLookup.ConstantLookup2(380788) != 0, ConstantLookup.ConstantLookup2(380792) != 0);
-                }
-            }
+            // The posting-delay rule waits in Frm_GSTR1_DrCrBulkAmended.7.PostingDelay.s26-inv26.cs; until then this call does nothing.
+            ReportPostingDelayRows();
 
             // The refresh below depends only on the flag's final value. If no rule reported rows,
             // the flag still holds the starting value from the top of the method.

@@ -7,11 +7,9 @@ namespace LORDADOR
         private int NoValue;
         private bool OFF;
         private bool ON;
-        internal bool blnvalidationerror;
         internal int boolgstrate;
         private long bouf;
         private string cof_ExcelFileName;
         internal int selectedVersion;
-        internal string validatediag;
     }
 }

@@ -1,0 +1,35 @@
+// Split off from Frm_GSTR1_DrCrBulkAmended.7.cs unchanged (session 26): the posting-delay rule of ExportCreditDebitNotes,
+// which .7 calls where these lines stood. Its filter IsPostingDelayExceeded is in Frm_GSTR1_DrCrBulkAmended.10.PartyMaster,
+// which waits for SharedInstanceHolder1452 (the note member that .3 reads back from the sheet cell 483085); this part
+// waits with it.
+namespace LORDADOR
+{
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Windows.Forms;
+    using Singletons;
+
+    public partial class Frm_GSTR1_DrCrBulkAmended : Form
+    {
+        partial void ReportPostingDelayRows()
+        {
+            List<cls_CreditDebitNoteRegister> list;
+
+            // IsPostingDelayExceeded is an instance member of this form, so its result can depend
+            // on state held by the form when the check runs.
+            list = this.creditdebitregisterlist.Where(this.IsPostingDelayExceeded).Select(DelegateCache.Instance.SelectNote32).ToList();
+            if (list != null)
+            {
+                if (list.Count > ConstantLookup.ConstantLookup2(380780))
+                {
+                    this.blnvalidationerror = ConstantLookup.ConstantLookup2(380784) != 0;
+                    foreach (cls_CreditDebitNoteRegister register in list)
+                    {
+                        this.validatediag.CellList.Add(StringTable.LookupString(517934) + Singleton3614.itpq(register).ToString());
+                    }
+                    this.validatediag.ShowDialog(StringTable.LookupString(524565), StringTable.LookupString(524703), ConstantLookup.ConstantLookup2(380788) != 0, ConstantLookup.ConstantLookup2(380792) != 0);
+                }
+            }
+        }
+    }
+}

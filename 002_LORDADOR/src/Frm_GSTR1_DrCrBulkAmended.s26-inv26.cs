@@ -1,0 +1,13 @@
+// A step of the bulk amended note form that a built part calls and whose body sits in a part that waits
+// (session 26). Until that part builds, the call does nothing.
+namespace LORDADOR
+{
+    partial class Frm_GSTR1_DrCrBulkAmended
+    {
+        /// <summary>
+        /// ExportCreditDebitNotes' (.7) posting-delay rule; its body is the .7.PostingDelay part, which waits for
+        /// IsPostingDelayExceeded (see NotBuilt.props).
+        /// </summary>
+        partial void ReportPostingDelayRows();
+    }
+}
