@@ -8656,7 +8656,8 @@ CREATE TABLE IF NOT EXISTS gst_vendormaster (
     gstrvendorcode text,
     gstrvendorname text,
     guaddressguid uuid,
-    listgst_vendorunitmaster text
+    listgst_vendorunitmaster text,
+    party_type numeric
 );
 CREATE TABLE IF NOT EXISTS gst_vendorunitmaster (
     address text,

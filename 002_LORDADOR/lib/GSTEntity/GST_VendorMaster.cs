@@ -7,6 +7,7 @@ namespace GSTEntity
         public long GSTRID { get; set; }
         public System.Collections.ArrayList Listgst_vendorGSTINMaster { get; set; } = new System.Collections.ArrayList();
         public string PAN { get; set; }
+        public decimal Party_Type { get; set; }
         public string TradeName { get; set; }
         public long VendorID { get; set; }
         public string VendorName { get; set; }

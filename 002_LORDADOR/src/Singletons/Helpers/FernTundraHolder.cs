@@ -1,18 +1,20 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTBLL.PartyMaster_BLL.InsertDataGST_VendorMaster, which stores the vendor with its GSTINs and units; every member below is that one call under the name a caller uses.
+    /// Calls GSTBLL.PartyMaster_BLL.AddVendorToList, which queues the filled vendor master for the one save that every
+    /// caller makes after its loop (the loop refills the same vendor master for each vendor); every member below is that
+    /// one call under the name a caller uses.
     /// </summary>
     public static partial class FernTundraHolder
     {
         public static void hget(GSTBLL.PartyMaster_BLL bll)
         {
-            bll.InsertDataGST_VendorMaster();
+            bll.AddVendorToList();
         }
 
         public static void AppendVendor(GSTBLL.PartyMaster_BLL bll)
         {
-            bll.InsertDataGST_VendorMaster();
+            bll.AddVendorToList();
         }
     }
 }
