@@ -33,7 +33,7 @@ namespace LORDADOR
                 // They are read once, so every header bookmark gets the values as they stood when
                 // the export started.
                 string str_cashcr = TextNormalizer.ShowFormDefaults(currentRowIndex);
-                string str_cashsr = TextNormalizer.GetPeriodText(selectedPeriodIndex);
+                string str_cashsr = TextNormalizer.GetPeriodText(_currentMonth);
                 string str_cashcess = Singleton2336.GetValue();
                 string str_cashir = Sentinel4173.CurrentSessionKey();
                 // The legacy period text replaces the one read above, so the period bookmark shows
@@ -41,7 +41,7 @@ namespace LORDADOR
                 // are the same in both cases.
                 if (IsLegacyPeriod())
                 {
-                    str_cashsr = TextNormalizer.GetLegacyPeriodText(currentRowIndex, selectedPeriodIndex);
+                    str_cashsr = TextNormalizer.GetLegacyPeriodText(currentRowIndex, _currentMonth);
                 }
                 // This message appears before Word is started and before any file is touched.
                 TextNormalizer.ShowMessage(StringTable.LookupString(803914), StringTable.LookupString(54827));

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return cell.RowIndex;
         }
+
+        public static int GetRowIndex(Microsoft.Office.Interop.Word.Cell cell)
+        {
+            return cell.RowIndex;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return range.Cells;
         }
+
+        public static Microsoft.Office.Interop.Word.Cells GetCells(Microsoft.Office.Interop.Word.Range range)
+        {
+            return range.Cells;
+        }
     }
 }

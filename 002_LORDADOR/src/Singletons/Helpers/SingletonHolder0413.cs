@@ -9,5 +9,10 @@ namespace Singletons
         {
             rows.Select();
         }
+
+        public static void Select(Microsoft.Office.Interop.Word.Rows rows)
+        {
+            rows.Select();
+        }
     }
 }

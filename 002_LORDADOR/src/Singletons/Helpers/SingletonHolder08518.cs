@@ -9,5 +9,10 @@ namespace Singletons
         {
             return cells[index];
         }
+
+        public static Microsoft.Office.Interop.Word.Cell GetCell(Microsoft.Office.Interop.Word.Cells cells, int index)
+        {
+            return cells[index];
+        }
     }
 }

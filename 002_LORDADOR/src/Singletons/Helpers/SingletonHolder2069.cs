@@ -9,5 +9,10 @@ namespace Singletons
         {
             return cell.ColumnIndex;
         }
+
+        public static int GetColumnIndex(Microsoft.Office.Interop.Word.Cell cell)
+        {
+            return cell.ColumnIndex;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return range.Rows;
         }
+
+        public static Microsoft.Office.Interop.Word.Rows GetFirstRow(Microsoft.Office.Interop.Word.Range range)
+        {
+            return range.Rows;
+        }
     }
 }
