@@ -30,7 +30,10 @@ namespace LORDADOR
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn dataColumn6;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn dataColumn7;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn dataColumn8;
-        private global::System.Data.DataSet dstIneligibleBarCode;
+        // The report's data set that the Word export (.15) reads is the one that ComputeItc (.10) makes
+        // afresh just before OnProcessClick (.8) runs the export: its first table holds exactly the columns
+        // of the export's first section (nature, taxable value, the three taxes and cess).
+        private global::System.Data.DataSet dstIneligibleBarCode { get => reportDataSet; set => reportDataSet = value; }
         internal global::System.Windows.Forms.CheckBox enableFieldsCheckBox;
         internal global::System.Windows.Forms.Label infoLabel;
         internal global::System.Windows.Forms.CheckBox integratedTaxCheckBox;
