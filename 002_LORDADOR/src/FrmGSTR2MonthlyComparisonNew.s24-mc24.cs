@@ -5,8 +5,7 @@ namespace LORDADOR
     public partial class FrmGSTR2MonthlyComparisonNew : Form
     {
         /// <summary>
-        /// The portal matches of the main GSTR-2B table's id range (.10.Matches, which waits for the row
-        /// selectors; while it waits, LoadComparisonData2 goes on without them).
+        /// The portal matches of the main GSTR-2B table's id range (.10.Matches).
         /// </summary>
         partial void LoadMainTableMatches(string mainTable);
 

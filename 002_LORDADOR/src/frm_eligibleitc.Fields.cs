@@ -39,7 +39,9 @@ namespace LORDADOR
         internal global::System.Windows.Forms.CheckBox integratedTaxCheckBox;
         internal global::System.Windows.Forms.CheckBox intraCheckBox;
         internal int ispfvisible;
-        private global::System.Data.DataSet itcDataSet;
+        // BuildReport (.14), which ComputeItc (.10) calls after it has made reportDataSet afresh, adds the
+        // report's detail table here; the Word export (.15) reads that table's columns from the same data set.
+        private global::System.Data.DataSet itcDataSet { get => reportDataSet; set => reportDataSet = value; }
         private global::System.Data.DataTable itcTable;
         internal global::System.Windows.Forms.CheckBox manualCheckBox;
         private global::GSTBLL.InwsupfromISD_BLL objInwsupisdBLL;
