@@ -14,5 +14,10 @@ namespace Singletons
         {
             return gSTR2AReconcile.InvoiceId2;
         }
+
+        public static long GetFirstCount(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.InvoiceId2;
+        }
     }
 }

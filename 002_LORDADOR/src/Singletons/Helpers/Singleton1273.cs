@@ -14,5 +14,10 @@ namespace Singletons
         {
             return bll.StoreStatusUpdates(ref error);
         }
+
+        public static bool ipga(GSTBLL.GST_2PurchageRegisterMaster_BLL bll, ref WebtelException.WebtelException error)
+        {
+            return bll.StoreStatusUpdates(ref error);
+        }
     }
 }

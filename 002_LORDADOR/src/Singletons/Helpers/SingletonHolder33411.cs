@@ -9,5 +9,10 @@ namespace Singletons
         {
             return range.Cells;
         }
+
+        public static System.Collections.Generic.IEnumerable<unvell.ReoGrid.Cell> EnumerateCells(unvell.ReoGrid.ReferenceRange range)
+        {
+            return range.Cells;
+        }
     }
 }

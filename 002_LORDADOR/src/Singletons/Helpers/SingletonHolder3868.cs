@@ -24,5 +24,10 @@ namespace Singletons
         {
             return gSTR2AReconcile.InvoiceId2A;
         }
+
+        public static long GetSecondCount(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.InvoiceId2A;
+        }
     }
 }
