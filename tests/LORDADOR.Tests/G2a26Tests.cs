@@ -1,0 +1,117 @@
+using System;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+using Singletons;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    public class G2a26Tests
+    {
+        // The GSTR-2 amendment form can't be made: its constructor and SendOption wait with the loads, and its layout
+        // (.6) waits for handlers of the waiting parts. The tests run the built commit step (.4) on an unbuilt form
+        // object with the lists and panels that the step reads. Under the ConstantLookup stand-in every cell index is
+        // the same value, so each cell of the comparison row is the source's or the chosen invoice's cell at that index.
+        // Mono keeps a list's selection only once the list has a window, so the two lists are shown on a host form.
+        private static Frm_GSTR2_Ammendment NewForm(Form host, string sourceAmount, string invoiceAmount)
+        {
+            var form = (Frm_GSTR2_Ammendment)FormatterServices.GetUninitializedObject(typeof(Frm_GSTR2_Ammendment));
+            GC.SuppressFinalize(form);
+            int cell = ConstantLookup.ConstantLookup2(0);
+
+            var source = new ListView();
+            source.Items.Add(Row("S", cell, sourceAmount));
+            var invoices = new ListView();
+            for (int i = 0; i <= cell + 1; i++)
+                invoices.Items.Add(Row("I" + i, cell, invoiceAmount));
+            host.Controls.Add(source);
+            host.Controls.Add(invoices);
+            host.Show();
+            // The step reads the chosen invoice at the stand-in's selection index, so that many more are chosen.
+            for (int i = 1; i <= cell + 1; i++)
+                invoices.Items[i].Selected = true;
+
+            Set(form, "lstItemsAtPartybasis", source);
+            Set(form, "lstPartyinvoice", invoices);
+            Set(form, "lstItemsWisepurchase", new ListView());
+            Set(form, "GroupBox5", new GroupBox());
+            Set(form, "detailGroup", new GroupBox());
+            Set(form, "GroupBox8", new GroupBox());
+            Set(form, "Panel1", new Panel());
+            Set(form, "bdUI", 0);
+            return form;
+        }
+
+        private static ListViewItem Row(string text, int cell, string amount)
+        {
+            var item = new ListViewItem(text);
+            for (int c = 1; c < cell; c++)
+                item.SubItems.Add("x");
+            item.SubItems.Add(amount);
+            return item;
+        }
+
+        private static void Set(object target, string name, object value)
+        {
+            target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
+        }
+
+        private static T Get<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        private static void CommitRow(Frm_GSTR2_Ammendment form)
+        {
+            typeof(Frm_GSTR2_Ammendment).GetMethod("OnCommitRow", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        // Committing an invoice against the chosen amended one (OnCommitRow, .4) builds the one comparison row:
+        // 13 source cells, 11 cells of the chosen invoice, 7 differences, then 2, 2 and 2 more; each difference is
+        // the source amount less the invoice's. The row's context menu is allowed from then on.
+        [Fact]
+        public void CommittingAnInvoiceBuildsTheComparisonRowWithTheDifferences()
+        {
+            using (Form host = new Form())
+            {
+                Frm_GSTR2_Ammendment form = NewForm(host, "100.50", "40.25");
+
+                CommitRow(form);
+
+                ListView review = Get<ListView>(form, "lstItemsWisepurchase");
+                Assert.Single(review.Items);
+                ListViewItem.ListViewSubItemCollection cells = review.Items[0].SubItems;
+                Assert.Equal(37, cells.Count);
+                Assert.Equal("100.50", cells[0].Text);
+                Assert.Equal("100.50", cells[12].Text);
+                Assert.Equal("40.25", cells[13].Text);
+                Assert.Equal("40.25", cells[23].Text);
+                for (int c = 24; c < 31; c++)
+                    Assert.Equal(60.25m, decimal.Parse(cells[c].Text));
+                Assert.Equal("100.50", cells[31].Text);
+                Assert.Equal("40.25", cells[34].Text);
+                Assert.Equal(60.25m, decimal.Parse(cells[36].Text));
+                Assert.True(Get<bool>(form, "IsPanGSTVisible"));
+            }
+        }
+
+        // A difference of zero is shown as a blank cell, not as 0.
+        [Fact]
+        public void EqualAmountsLeaveTheDifferenceCellsBlank()
+        {
+            using (Form host = new Form())
+            {
+                Frm_GSTR2_Ammendment form = NewForm(host, "75", "75.00");
+
+                CommitRow(form);
+
+                ListView.ListViewItemCollection rows = Get<ListView>(form, "lstItemsWisepurchase").Items;
+                for (int c = 24; c < 31; c++)
+                    Assert.Equal("", rows[0].SubItems[c].Text);
+                Assert.Equal("", rows[0].SubItems[35].Text);
+            }
+        }
+    }
+}
