@@ -1,6 +1,6 @@
 // Moved unchanged out of Frm_GSTR2_Ammendment.cs (session 26): the constructor, SendOption with its loads and list
-// fills, the party pick (ShowItemDetails, now a partial method declared in Frm_GSTR2_Ammendment.s26-g2a26.cs) and the
-// summary load. They name another version's libraries (AppVar, BL_PartyMaster, Common_LIB_GST,
+// fills, the party pick and the summary load (ShowItemDetails and LoadSummaryData, now partial methods declared in
+// Frm_GSTR2_Ammendment.s26-g2a26.cs). They name another version's libraries (AppVar, BL_PartyMaster, Common_LIB_GST,
 // BL_GST_2PurchageRegisterMaster, GlobalVariable.Objcurrency, WebCombo.loadData), read the summary's dates in other
 // types than the shared class has, and the constructor calls the layout of the waiting part .6.
 using System;
@@ -137,7 +137,7 @@ namespace LORDADOR
 
 
 
-        void LoadSummaryData()
+        partial void LoadSummaryData()
         {
             gst_purchaseregister = new GST_2PurchageRegisterMaster_BLL();
             ds_Purchase_sales_b2b = BL_GST_2PurchageRegisterMaster.GetItemwiseB2BPurchaseRegisterDetail(gst_purchaseregister, assid, prmsid, fyear, monthid, ref appex);

@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
@@ -111,6 +113,59 @@ namespace LORDADOR.Tests
                 for (int c = 24; c < 31; c++)
                     Assert.Equal("", rows[0].SubItems[c].Text);
                 Assert.Equal("", rows[0].SubItems[35].Text);
+            }
+        }
+        // Dropping an original invoice (a row of the detail list) on the list of amended invoices
+        // (OnAmendedDragDrop, .2, then AddMatchedItem, .3) pairs it with the chosen amended invoice: one review row
+        // with the party, GSTIN and state, 10 cells of the original, 11 of the amendment and the differences; the
+        // amendment's voucher is recorded as used, and both rows leave their lists.
+        [Fact]
+        public void DroppingAnInvoiceOnItsAmendmentPairsThemInTheReviewList()
+        {
+            using (Form host = new Form())
+            {
+                var form = (Frm_GSTR2_Ammendment)FormatterServices.GetUninitializedObject(typeof(Frm_GSTR2_Ammendment));
+                GC.SuppressFinalize(form);
+                int cell = ConstantLookup.ConstantLookup2(0);
+                var details = new ListView { Name = "detailList" };
+                ListViewItem original = details.Items.Add(Row("O", cell, "500"));
+                var amended = new ListView { Name = "lstAmendedItems" };
+                for (int i = 0; i <= cell + 1; i++)
+                    amended.Items.Add(Row("A" + i, cell, "450"));
+                host.Controls.Add(details);
+                host.Controls.Add(amended);
+                host.Show();
+                for (int i = 1; i <= cell + 1; i++)
+                    amended.Items[i].Selected = true;
+                ListViewItem chosen = amended.SelectedItems[cell];
+                Set(form, "detailList", details);
+                Set(form, "lstAmendedItems", amended);
+                Set(form, "lstItemsWisepurchase", new ListView());
+                Set(form, "txtFilterInputPurchase", new WebControl.WebTextBox { Text = "KAVERI TRADERS" });
+                Set(form, "gstinValueLabel", new Label { Text = "REGULAR" });
+                Set(form, "itemTotalLabel", new Label { Text = "KARNATAKA" });
+                Set(form, "arrPartySelected", new ArrayList());
+                Set(form, "Lst2", details);
+                Set(form, "it", original);
+
+                typeof(Frm_GSTR2_Ammendment).GetMethod("OnAmendedDragDrop", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { amended, null });
+
+                ListView review = Get<ListView>(form, "lstItemsWisepurchase");
+                Assert.Single(review.Items);
+                ListViewItem.ListViewSubItemCollection cells = review.Items[0].SubItems;
+                Assert.Equal(37, cells.Count);
+                Assert.Equal("KAVERI TRADERS", cells[0].Text);
+                Assert.Equal("REGULAR", cells[1].Text);
+                Assert.Equal("KARNATAKA", cells[2].Text);
+                Assert.Equal("500", cells[3].Text);
+                Assert.Equal("450", cells[13].Text);
+                Assert.Equal("50", cells[24].Text);
+                Assert.Equal("50", cells[36].Text);
+                Assert.Equal(new ArrayList { "450" }, Get<ArrayList>(form, "arrPartySelected"));
+                Assert.Empty(details.Items);
+                Assert.DoesNotContain(chosen, amended.Items.Cast<ListViewItem>());
+                Assert.Null(Get<ListViewItem>(form, "it"));
             }
         }
     }
