@@ -1,0 +1,63 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.Serialization;
+using LORDADOR.selvinex;
+using Singletons;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    public class Ann26Tests
+    {
+        const BindingFlags Flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        static void SetField(object target, string name, object value)
+        {
+            typeof(Frm_AnnualReturn).GetField(name, Flags).SetValue(target, value);
+        }
+
+        // .21's AccumulateCdnRows (the year's GSTR-1 section sums, run by .74 after the downloads) on the form's object (the
+        // layout stops at a ConstantLookup index, session 18): the nil-rated section of each month's summary adds its
+        // exempted, nil-rated and non-GST supplies to three running totals, and gives three sheet rows of one amount each
+        // (nil-rated, exempted, non-GST); another section adds nothing to them. Fails if the three amounts are read from
+        // other fields or swapped, or if another section is counted.
+        [Fact]
+        public void TheSectionSumsAddTheNilRatedSectionsExemptNilAndNonGstSupplies()
+        {
+            Frm_AnnualReturn form = (Frm_AnnualReturn)FormatterServices.GetUninitializedObject(typeof(Frm_AnnualReturn));
+            ArrayList rows = new ArrayList();
+            Hashtable cache = new Hashtable { { StringTable.LookupString(905789), 5m } };
+            SetField(form, "sheetRows", rows);
+            SetField(form, "gstr2aCache", cache);
+            SetField(form, "retryCount", 2019);
+
+            string nil = StringTable.LookupString(223559);
+            List<GSTNResultOfGSTR1SummaryOutward> summaries = new List<GSTNResultOfGSTR1SummaryOutward>();
+            foreach (string period in new[] { "042019", "052019" })
+            {
+                summaries.Add(new GSTNResultOfGSTR1SummaryOutward
+                {
+                    ret_period = period,
+                    Data = new GSTR1SummaryOutward
+                    {
+                        sec_sum = new[]
+                        {
+                            new GSTR1SecSum { sec_nm = nil, ttl_nilsup_amt = 10, ttl_expt_amt = 20, ttl_ngsup_amt = 30 },
+                            new GSTR1SecSum { sec_nm = "B2B", ttl_nilsup_amt = 1000, ttl_expt_amt = 1000, ttl_ngsup_amt = 1000 },
+                        }
+                    }
+                });
+            }
+            typeof(Frm_AnnualReturn).GetMethod("AccumulateCdnRows", Flags).Invoke(form, new object[] { summaries, new List<GSTNResultOfGSTR1Total>() });
+
+            Assert.Equal(45m, cache[StringTable.LookupString(905789)]);
+            Assert.Equal(20m, cache[StringTable.LookupString(905810)]);
+            Assert.Equal(60m, cache[StringTable.LookupString(905831)]);
+            Assert.Equal(10, rows.Count);
+            string head = StringTable.LookupString(905852), tax = StringTable.LookupString(202199);
+            System.Func<object, string> first = row => { string text = (string)row; int at = text.IndexOf(head) + head.Length; return text.Substring(at, text.IndexOf(tax, at) - at); };
+            Assert.Equal(new[] { "10", "20", "30" }, new[] { first(rows[2]), first(rows[3]), first(rows[4]) });
+        }
+    }
+}
