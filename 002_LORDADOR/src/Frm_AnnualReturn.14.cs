@@ -266,7 +266,7 @@ StringTable.LookupString(83420)};
                         gstr2aCache[StringTable.LookupString(901621)]
                         = Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901621)]) + Convert.ToDecimal((from p in Marker1353.glbs(amendment) select p).Sum(p => p.iamt));
                         gstr2aCache[StringTable.LookupString(901636)]
-                        = Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901636)]) + Convert.ToDecimal((from p in Marker1353.glbs(amendment) select p).Sum(p => p.csamt));
+                        = Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901636)]) + Convert.ToDecimal((from p in Marker1353.glbs(amendment) select p).Sum(p => p.camt));
                         gstr2aCache[StringTable.LookupString(901651)]
                         = Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901651)]) + Convert.ToDecimal((from p in Marker1353.glbs(amendment) select p).Sum(p => p.samt));
                         gstr2aCache[StringTable.LookupString(901666)]
@@ -281,7 +281,7 @@ StringTable.LookupString(83420)};
                         Convert.ToInt32(SingletonHolder1389.gsth(amendedTotal).Substring(ConstantLookup.ConstantLookup2(852040), ConstantLookup.ConstantLookup2(852044))),
                         Convert.ToDecimal((from p in Marker1353.glbs(amendment) select p).Sum(p => p.txval)),
                         Convert.ToDecimal((from p in Marker1353.glbs(amendment) select p).Sum(p => p.iamt)),
-                        Convert.ToDecimal((from p in Marker1353.glbs(amendment) select p).Sum(p => p.csamt)),
+                        Convert.ToDecimal((from p in Marker1353.glbs(amendment) select p).Sum(p => p.camt)),
                         Convert.ToDecimal((from p in Marker1353.glbs(amendment) select p).Sum(p => p.samt)),
                         Convert.ToDecimal((from p in Marker1353.glbs(amendment) select p).Sum(p => p.cess))
                     );

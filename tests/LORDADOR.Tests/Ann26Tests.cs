@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using LORDADOR.selvinex;
@@ -58,6 +59,43 @@ namespace LORDADOR.Tests
             string head = StringTable.LookupString(905852), tax = StringTable.LookupString(202199);
             System.Func<object, string> first = row => { string text = (string)row; int at = text.IndexOf(head) + head.Length; return text.Substring(at, text.IndexOf(tax, at) - at); };
             Assert.Equal(new[] { "10", "20", "30" }, new[] { first(rows[2]), first(rows[3]), first(rows[4]) });
+        }
+
+        // .14's BuildB2csReturn (the year's GSTR-1 B2CS amendments, run by .74 before .20's B2CS step): each amendment
+        // adds its taxable value, IGST, CGST, SGST and cess onto the running totals and gives one report row with the
+        // same five amounts in that order, and lists its original period and original place of supply, the key under
+        // which .20 skips the original entry. Fails if the CGST place takes the cess (the slip mended here), if the key
+        // is built from other fields, or if the rows differ from the totals.
+        [Fact]
+        public void TheB2csAmendmentsAddTheirFiveAmountsAndListTheOriginalEntrysKey()
+        {
+            Frm_AnnualReturn form = (Frm_AnnualReturn)FormatterServices.GetUninitializedObject(typeof(Frm_AnnualReturn));
+            Hashtable cache = new Hashtable { { StringTable.LookupString(901636), 1m } };
+            ArrayList keys = new ArrayList();
+            SetField(form, "gstr2aCache", cache);
+            SetField(form, "GstR1CdnrList", keys);
+            SetField(form, "retryCount", 2019);
+            typeof(Frm_AnnualReturn).GetMethod("CreateReportTable", Flags).Invoke(form, null);
+
+            B2csSummary amendment = new B2csSummary
+            {
+                ReturnMonth = "052019", OriginalPlaceOfSupply = "29", PlaceOfSupply = "27",
+                Items = new[]
+                {
+                    new B2csItem { txval = 100, IntegratedTaxAmount = 0, CentralTaxAmount = 9, StateTaxAmount = 9, CessAmount = 1 },
+                    new B2csItem { txval = 200, IntegratedTaxAmount = 0, CentralTaxAmount = 18, StateTaxAmount = 18, CessAmount = 2 },
+                }
+            };
+            List<GSTNResultOfGSTR1Total> amended = new List<GSTNResultOfGSTR1Total> { new GSTNResultOfGSTR1Total { fp = "062019", Data = new GSTR1Total { b2csa = new[] { amendment } } } };
+            typeof(Frm_AnnualReturn).GetMethod("BuildB2csReturn", Flags).Invoke(form, new object[] { new List<GSTNResultOfGSTR1Total>(), amended });
+
+            Assert.Equal(new object[] { "052019" + StringTable.LookupString(103359) + "29" }, keys.ToArray());
+            Assert.Equal(300m, cache[StringTable.LookupString(901600)]);
+            Assert.Equal(28m, cache[StringTable.LookupString(901636)]);
+            Assert.Equal(27m, cache[StringTable.LookupString(901651)]);
+            Assert.Equal(3m, cache[StringTable.LookupString(901666)]);
+            System.Data.DataRow row = ((System.Data.DataTable)typeof(Frm_AnnualReturn).GetField("summaryTable", Flags).GetValue(form)).Rows[0];
+            Assert.Equal(new object[] { 300m, 0m, 27m, 27m, 3m }, new[] { 672573, 141007, 141016, 141025, 164850 }.Select(id => row[StringTable.LookupString(id)]).ToArray());
         }
     }
 }

@@ -1,18 +1,19 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.B2csSummary.OriginalPlaceOfSupply (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.selvinex.B2csSummary.ReturnMonth (read: the original period, omon, MMYYYY; both callers slice month and year
+    /// from it, Frm_AnnualReturn.14 and .16); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder17713
     {
         public static string GetOriginalPeriod(LORDADOR.selvinex.B2csSummary b2csSummary)
         {
-            return b2csSummary.OriginalPlaceOfSupply;
+            return b2csSummary.ReturnMonth;
         }
 
         public static string gxyk(LORDADOR.selvinex.B2csSummary b2csSummary)
         {
-            return b2csSummary.OriginalPlaceOfSupply;
+            return b2csSummary.ReturnMonth;
         }
     }
 }
