@@ -97,5 +97,32 @@ namespace LORDADOR.Tests
             System.Data.DataRow row = ((System.Data.DataTable)typeof(Frm_AnnualReturn).GetField("summaryTable", Flags).GetValue(form)).Rows[0];
             Assert.Equal(new object[] { 300m, 0m, 27m, 27m, 3m }, new[] { 672573, 141007, 141016, 141025, 164850 }.Select(id => row[StringTable.LookupString(id)]).ToArray());
         }
+
+        // .14's BuildB2clReturn (the year's GSTR-1 B2CL amendments, run by .74): an amended invoice is matched to the
+        // original of the same number (letter case aside); a rise in its IGST goes to one total and a fall in its cess to
+        // another, each by the size of the change, and an amended invoice whose IGST and cess are unchanged adds nothing.
+        // Fails if the amended items' IGST or cess are read from other fields than the original's iamt and csamt, or if
+        // the rate summary can't read the amended item's rate.
+        [Fact]
+        public void TheB2clAmendmentsAddTheRiseInIgstAndTheFallInCessOfAChangedInvoice()
+        {
+            Frm_AnnualReturn form = (Frm_AnnualReturn)FormatterServices.GetUninitializedObject(typeof(Frm_AnnualReturn));
+            Hashtable cache = new Hashtable();
+            SetField(form, "gstr2aCache", cache);
+            SetField(form, "sheetRows", new ArrayList());
+            SetField(form, "GstR1B2baList", new ArrayList());
+            SetField(form, "retryCount", 2019);
+
+            System.Func<string, double, double, GSTR1B2CLInv> original = (inum, igst, cess) => new GSTR1B2CLInv { inum = inum, itms = new[] { new GSTR1B2CLitem { itm_det = new B2clItemDetail { rt = 18, txval = 100, iamt = igst, csamt = cess } } } };
+            System.Func<string, double, double, GSTR1_Inv> amended = (inum, igst, cess) => new GSTR1_Inv { InvoiceNumber = inum, Items = new[] { new InvoiceItem { ItemDetails = new ItemDetail { ItemType = "G", IntegratedRate = 18, txval = 150, IntegratedTaxAmount = igst, csamt = cess } } } };
+            List<GSTNResultOfGSTR1Total> originals = new List<GSTNResultOfGSTR1Total> { new GSTNResultOfGSTR1Total { fp = "052019", Data = new GSTR1Total { b2cl = new[] { new GSTR1B2CLInvoicedata { pos = "29", inv = new[] { original("A1", 18, 2), original("B2", 9, 1) } } } } } };
+            List<GSTNResultOfGSTR1Total> amendments = new List<GSTNResultOfGSTR1Total> { new GSTNResultOfGSTR1Total { fp = "062019", Data = new GSTR1Total { b2cla = new[] { new B2clSection { state_cd = "29", Invoices = new[] { amended("a1", 27, 1.5), amended("B2", 9, 1) } } } } } };
+            typeof(Frm_AnnualReturn).GetMethod("BuildB2clReturn", Flags).Invoke(form, new object[] { originals, amendments });
+
+            Assert.Equal(9m, cache[StringTable.LookupString(898308)]);
+            Assert.Null(cache[StringTable.LookupString(898329)]);
+            Assert.Null(cache[StringTable.LookupString(898350)]);
+            Assert.Equal(0.5m, cache[StringTable.LookupString(898365)]);
+        }
     }
 }

@@ -1,13 +1,14 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.ItemDetail.ItemType (read); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.selvinex.ItemDetail.IntegratedRate (irt) as text: its one caller, Frm_AnnualReturn.14, turns it into a
+    /// decimal and keys and stores the amended B2CL items' rate summary by it (the item type, read before, is a letter); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel369
     {
         public static string iyyh(LORDADOR.selvinex.ItemDetail itemDetail)
         {
-            return itemDetail.ItemType;
+            return System.Convert.ToString(itemDetail.IntegratedRate);
         }
     }
 }
