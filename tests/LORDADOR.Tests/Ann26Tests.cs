@@ -100,9 +100,10 @@ namespace LORDADOR.Tests
 
         // .14's BuildB2clReturn (the year's GSTR-1 B2CL amendments, run by .74): an amended invoice is matched to the
         // original of the same number (letter case aside); a rise in its IGST goes to one total and a fall in its cess to
-        // another, each by the size of the change, and an amended invoice whose IGST and cess are unchanged adds nothing.
+        // another, each by the size of the change, and an amended invoice whose IGST and cess are unchanged adds nothing;
+        // the changed original's number is listed, the list by which .75 leaves the amended B2CL invoices out.
         // Fails if the amended items' IGST or cess are read from other fields than the original's iamt and csamt, or if
-        // the rate summary can't read the amended item's rate.
+        // the rate summary can't read the amended item's rate, or if the list holds anything but the invoice's number.
         [Fact]
         public void TheB2clAmendmentsAddTheRiseInIgstAndTheFallInCessOfAChangedInvoice()
         {
@@ -110,7 +111,8 @@ namespace LORDADOR.Tests
             Hashtable cache = new Hashtable();
             SetField(form, "gstr2aCache", cache);
             SetField(form, "sheetRows", new ArrayList());
-            SetField(form, "GstR1B2baList", new ArrayList());
+            ArrayList amendedNumbers = new ArrayList();
+            SetField(form, "GstR1B2baList", amendedNumbers);
             SetField(form, "retryCount", 2019);
 
             System.Func<string, double, double, GSTR1B2CLInv> original = (inum, igst, cess) => new GSTR1B2CLInv { inum = inum, itms = new[] { new GSTR1B2CLitem { itm_det = new B2clItemDetail { rt = 18, txval = 100, iamt = igst, csamt = cess } } } };
@@ -123,6 +125,7 @@ namespace LORDADOR.Tests
             Assert.Null(cache[StringTable.LookupString(898329)]);
             Assert.Null(cache[StringTable.LookupString(898350)]);
             Assert.Equal(0.5m, cache[StringTable.LookupString(898365)]);
+            Assert.Equal(new object[] { "A1" }, amendedNumbers.ToArray());
         }
     }
 }
