@@ -39,20 +39,5 @@ namespace LORDADOR
         {
             this.Close();
         }
-
-        private void btnPull_Click(object sender, EventArgs e)
-        {
-            ClsGSTR1Process.Pull(intFinancialYear, intFinancialMonth);
-        }
-
-        private void btnView_Click(object sender, EventArgs e)
-        {
-            ClsGSTR1Process.View(intFinancialYear, intFinancialMonth);
-        }
-
-        private void btnPush_Click(object sender, EventArgs e)
-        {
-            ClsGSTR1Process.Push(intFinancialYear, intFinancialMonth);
-        }
     }
 }
