@@ -452,6 +452,17 @@ namespace LORDADOR
             public AmendmentRow()
             {
             }
+            // ApplyBulkAmendments (.5) hands each party's summary note here and flags the register's rows
+            // of that party: the summary holds the group key (the party, hbcf), as the register checks' twin
+            // rule in .7 picks the rows whose party key equals its summary's.
+            internal bool IsSameNote(cls_CreditDebitNoteRegister register)
+            {
+                return Singletons.InstanceHolder20115.hbcf(register) == Singletons.InstanceHolder20115.hbcf(Note);
+            }
+            internal bool IsRelatedNote(cls_CreditDebitNoteRegister register)
+            {
+                return Singletons.InstanceHolder20115.hbcf(register) == Singletons.InstanceHolder20115.hbcf(Note);
+            }
         }
         /// <summary>
         /// Holds a captured note with two filters that are applied to the same note.
