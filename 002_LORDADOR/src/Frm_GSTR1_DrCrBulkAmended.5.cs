@@ -26,6 +26,7 @@ namespace LORDADOR
 			// in ForEach cannot change which entries that pass picks. Passes run in sequence over
 			// the same register, so a later filter can see fields set by an earlier pass, and
 			// reordering them can change which entries match.
+			// The first pass (IsLowValueNote) stands in .11.Rules2.LowValue, which waits; until it builds this does nothing.
 			ApplyLowValueNotePass();
 			this.registerList.Where(rules.IsAmendableNote).Select(rules.KeepRegisterB).ToList().ForEach(rules.ApplyRegisterFlagB);
 			this.registerList.Where(rules.IsAmendableNoteWithTax).Select(rules.KeepRegisterC).ToList().ForEach(rules.ApplyRegisterFlagC);
