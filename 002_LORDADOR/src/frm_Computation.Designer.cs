@@ -65,19 +65,7 @@ namespace LORDADOR
                     case 0:
                     case 1:
                     case 2:
-                        StatusBar.bbnh();
-                        StatusBar.bbik(StringTable.LookupString(1305920));
-                        StatusBar.bbil(StringTable.LookupString(53112));
-                        frm_GSTR3binterest interestForm = InstanceHolder33414.hubc();
-                        InstanceHolder12614.htlc(interestForm, (long)dalo, (long)dalp, dall, dalm);
-                        StatusBar.bbnj();
-                        SelfHolder140.ifbh(interestForm);
-                        if (!interestForm.Computation)
-                        {
-                            return;
-                        }
-                        SingletonHolder10210.hbpj(this, ConstantLookup.ConstantLookup2(1578200), ConstantLookup.ConstantLookup2(1578204), ConstantLookup.ConstantLookup2(1578208) != 0);
-                        SharedHolder3322.hhjn(this);
+                        OpenInterestComputation();
                         return;
                 }
                 return;
@@ -488,10 +476,10 @@ namespace LORDADOR
                         return;
                     }
                     case 7:
-                        StatusBar.bbpv((long)dalo, (long)dalp, dall, dalm);
+                        OpenReturnScreenOfCase7();
                         return;
                     case 8:
-                        StatusBar.bbqp((long)dalo, (long)dalp, dall, dalm);
+                        OpenReturnScreenOfCase8();
                         return;
                     case 19:
                     {

@@ -7,9 +7,9 @@ namespace LORDADOR
         // Steps that call what no file holds (forms, StatusBar openers and helpers). Each stands unchanged
         // in a part that stays Waiting and builds when what it calls does: part 11's steps in
         // frm_Computation.11.Openers.s13-comp13d.cs, part 13's in frm_Computation.13.Openers.s13-comp13d.cs,
-        // part 14's in frm_Computation.14.Openers.s13-comp13d.cs, and RunComputation in
-        // frm_Computation.Designer.cs. Until then a call to one of them, or a click on a button that runs
-        // one of them, does nothing.
+        // part 14's in frm_Computation.14.Openers.s13-comp13d.cs. Until then a call to one of them, or a click on
+        // a button that runs one of them, does nothing. RunComputation (frm_Computation.Designer.cs) builds; three
+        // of its steps wait in frm_Computation.Designer.Wait.s26-rep26.cs.
         partial void OpenTransactionForm();
         partial void AddDetailRow(PartyWiseSaleSummaryDetail PartyWiseSaleSummaryDetailObj);
         partial void ShowPaymentDetails(object sender, EventArgs e);
