@@ -1,5 +1,7 @@
 // Steps of frm_HSN_summary_outwardsupplies moved here unchanged from their parts (session 19), so that the rest of each part
 // builds; each waits here for what no file holds yet (see the README). This file stays Waiting.
+// The eight handlers that the .Designer part hooks are partial methods here (OnApplyClickBody ... HandleFormClosingBody),
+// called by their handlers in frm_HSN_summary_outwardsupplies.Handlers.s26-rep26.cs (session 26).
 using System;
 using System.Windows.Forms;
 using unvell.ReoGrid;
@@ -823,7 +825,7 @@ namespace LORDADOR
             return lblnIsInvalid_11;
         }
 
-        private void OnDeleteRowClick(object sender, EventArgs e)
+        partial void OnDeleteRowClickBody(object sender, EventArgs e)
         {
             // Nothing below runs, and CurrentRow is not reset, unless the user confirms.
             if ((int)YoungEmber.ggcm(StringTable.LookupString(621633), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1046420)) == ConstantLookup.ConstantLookup2(1046424))
@@ -879,7 +881,7 @@ namespace LORDADOR
             }
         }
 
-        private void OnSearchSelected(object sender, EventArgs e)
+        partial void OnSearchSelectedBody(object sender, EventArgs e)
         {
             // The search panel opens only for a row whose UQC is filled and whose gxjq lookup
             // matches the empty string. Other filled rows get a message instead.
@@ -906,7 +908,7 @@ namespace LORDADOR
         /// Gives every row whose UQC matches the search text the unit chosen in cisi. It stages
         /// database updates for saved rows, stores the mapping, then rewrites the grid cells.
         /// </summary>
-        private void OnApplyClick(object sender, EventArgs e)
+        partial void OnApplyClickBody(object sender, EventArgs e)
         {
             int lintSavedCount_11 = ConstantLookup.ConstantLookup2(1046596);
             int lintMatchCount_11 = ConstantLookup.ConstantLookup2(1046600);
@@ -1000,7 +1002,7 @@ namespace LORDADOR
             CurrentRow = ConstantLookup.ConstantLookup2(1046664);
         }
 
-        private void HandleSubmitClick(object sender, EventArgs e)
+        partial void HandleSubmitClickBody(object sender, EventArgs e)
         {
             int intRow;
             int intResult;
@@ -1185,7 +1187,7 @@ namespace LORDADOR
         /// Highlighting runs before validation, so validation colors drawn afterwards land on top
         /// of the banding.
         /// </summary>
-        private void OnSaveClick(object sender, EventArgs e)
+        partial void OnSaveClickBody(object sender, EventArgs e)
         {
             ApplyRowHighlights();
             // Both flags are reset here because ValidateRows does not reset HasWarnings.
@@ -1289,7 +1291,7 @@ namespace LORDADOR
             SingletonHolder0436.ShowMessage(StringTable.LookupString(1053539), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1046412), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1046416));
         }
 
-        private void OnExportClick(object sender, EventArgs e)
+        partial void OnExportClickBody(object sender, EventArgs e)
         {
             StatusBar.bbnh();
             StatusBar.bbik(StringTable.LookupString(1053608));
@@ -1314,7 +1316,7 @@ namespace LORDADOR
             StatusBar.bbnj();
         }
 
-        private void HandleFormClosing(object sender, FormClosingEventArgs e)
+        partial void HandleFormClosingBody(object sender, FormClosingEventArgs e)
         {
             // When cird matches and neither a save nor an export has set cirg, the rows are saved
             // without a prompt if ValidateRowCounts passes.
@@ -1336,7 +1338,7 @@ namespace LORDADOR
             }
         }
 
-        private void OnOpenUqcMapping(object sender, EventArgs e)
+        partial void OnOpenUqcMappingBody(object sender, EventArgs e)
         {
             Frm_UqcMapping objfrmUQC_11 = Singleton0775.gdgc();
             SingletonHolder0316.gbvm(objfrmUQC_11);
