@@ -19,5 +19,11 @@ namespace Singletons
         {
             return bll.SelectGSTRFilingStatus(assesseeId, premiseId, year, month, returnType, ref error);
         }
+
+        /// <summary>The same read for a caller that holds the assessee id as a double (Frm_GenerateGSTR1JSONSingleClick's company column).</summary>
+        public static System.Data.DataSet gnkc(GSTBLL.GST_GSTRFilingStatus_BLL bll, double assesseeId, long premiseId, int year, int month, string returnType, ref WebtelException.WebtelException error)
+        {
+            return bll.SelectGSTRFilingStatus((long)assesseeId, premiseId, year, month, returnType, ref error);
+        }
     }
 }
