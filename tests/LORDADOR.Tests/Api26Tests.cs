@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+using LORDADOR.selvinex;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    // Session 26's part of APIUtility: the GSTR-1 JSON single-click screen's sign-in checks (APIUtility.36.SingleClick)
+    // against the portal stand-in that runtests.sh starts, in a domain with the program's configuration.
+    public class Api26Tests
+    {
+        static readonly Lazy<AppDomain> Program = new Lazy<AppDomain>(() =>
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            return AppDomain.CreateDomain("program-api26", null, new AppDomainSetup
+            {
+                ApplicationBase = dir,
+                ConfigurationFile = Path.Combine(dir, "LORDADOR.exe.config"),
+            });
+        });
+
+        // The form's LoadSessions hands its users to the portal's sign-in checks, and each reply comes back to the
+        // form's session list. Once every user's reply is counted (a failed call too), the form writes each session's
+        // state into its row: the open one connected (and the Generate button shown), the others the portal's state
+        // with the connect button's label, the failed one nothing.
+        [Fact]
+        public void SignInRepliesHandEachSessionsStateToTheGstr1JsonSingleClickForm()
+        {
+            var job = (Gstr1JsonSignInJob)Program.Value.CreateInstanceAndUnwrap(typeof(Gstr1JsonSignInJob).Assembly.FullName, typeof(Gstr1JsonSignInJob).FullName);
+            Assert.Equal(new[]
+            {
+                "replies 4 of 4, sessions 3",
+                "open: S485540 ", "other: 0 S481949", "other: 0 S481949", "failed:  ",
+                "generate button shown: True",
+            }, job.Run());
+        }
+    }
+
+    public class Gstr1JsonSignInJob : PortalJob
+    {
+        static void Set(Frm_GenerateGSTR1JSONSingleClick form, string field, object value)
+        {
+            typeof(Frm_GenerateGSTR1JSONSingleClick).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, value);
+        }
+
+        public string[] Run()
+        {
+            GSTReturnFileSoapClient client = Login();
+            var users = new List<Users> { User };
+            var random = new Random();
+            users.AddRange(new[] { 1, 2, 3 }.Select(i => new Users { GSTIN = "27APIFO" + random.Next(1000, 9999) + "A1Z" + i, UserName = "api26-other" + i }));
+            // The form is not opened by anything in the tree and its layout can't be made under the ConstantLookup
+            // stand-in; its grid, the columns that FillSessionStatus reads and writes and the Generate button are set
+            // as its layout makes them. Under the stand-in (every number 2) the rows are read from index 2 in steps
+            // of 2, and only with more than two sessions.
+            Frm_GenerateGSTR1JSONSingleClick form = (Frm_GenerateGSTR1JSONSingleClick)FormatterServices.GetUninitializedObject(typeof(Frm_GenerateGSTR1JSONSingleClick));
+            var grid = new WebControlCS.WebDataGridView.WebDataGridView();
+            var gstin = new DataGridViewTextBoxColumn();
+            var apiState = new DataGridViewTextBoxColumn();
+            var connect = new DataGridViewButtonColumn();
+            grid.Columns.AddRange(gstin, apiState, connect);
+            grid.Rows.Add(9);
+            foreach (DataGridViewRow row in grid.Rows)
+                row.Cells[gstin.Index].Value = "";
+            for (int i = 0; i < users.Count; i++)
+                grid.Rows[2 + 2 * i].Cells[gstin.Index].Value = users[i].GSTIN;
+            var generate = new Button { Visible = false };
+            Set(form, "dataGridViewGstr3BStatus", grid);
+            Set(form, "colGstin", gstin);
+            Set(form, "colApiState", apiState);
+            Set(form, "colConnect", connect);
+            Set(form, "btnGenerateJson", generate);
+            typeof(Frm_GenerateGSTR1JSONSingleClick).Assembly.GetType("Singletons.StatusBar").GetField("GenerateGstr1JsonSingleClickForm").SetValue(null, form);
+            var lines = new List<string>();
+
+            // LoadSessions sets the session list and the count, then hands the users to the sign-in checks
+            // (SharedHolder147.imqa = APIUtility.IsLoginGenerateJSONGSTR1), which send them all at once on one client.
+            // Under Mono 6.8 that client loses replies when several calls are out on it together (session 21), so
+            // the replies are fetched one by one from the stand-in and handed to the completion handler as the
+            // client hands them on.
+            form.LstSessions = new List<GSTNAuthClient>();
+            form.ApiCount = users.Count;
+            form.Usercount = 0;
+            MethodInfo completed = typeof(APIUtility).GetMethod("OnIsLoginGenerateJsonGstr1Completed", BindingFlags.NonPublic | BindingFlags.Static);
+            var replies = users.Take(3).Select(u => new IsGSTNLogin_1CompletedEventArgs(new object[] { client.IsGSTNLogin_1(u, "A26-" + u.GSTIN) }, null, false, null)).ToList();
+            replies.Add(new IsGSTNLogin_1CompletedEventArgs(null, new TimeoutException("no reply"), false, null));
+            foreach (var reply in replies)
+                completed.Invoke(null, new object[] { client, reply });
+
+            lines.Add("replies " + form.Usercount + " of " + form.ApiCount + ", sessions " + form.LstSessions.Count);
+            string[] names = { "open", "other", "other", "failed" };
+            for (int i = 0; i < users.Count; i++)
+            {
+                DataGridViewRow row = grid.Rows[2 + 2 * i];
+                lines.Add(names[i] + ": " + row.Cells[apiState.Index].Value + " " + row.Cells[connect.Index].Value);
+            }
+            lines.Add("generate button shown: " + generate.Visible);
+            return lines.ToArray();
+        }
+    }
+}
