@@ -39,6 +39,21 @@ namespace LORDADOR.Tests
                 "generate button shown: True",
             }, job.Run());
         }
+
+        // The same hand-over for the GSTR-2A/2B download screen: InitSessions hands the users to their checks
+        // (SingletonHolder14 = APIUtility.IsLoginGetAll2A) and, once every reply is counted, the form writes each
+        // session's state into its row and shows the Proceed button.
+        [Fact]
+        public void SignInRepliesHandEachSessionsStateToTheGetAll2aSingleClickForm()
+        {
+            var job = (GetAll2aSignInJob)Program.Value.CreateInstanceAndUnwrap(typeof(GetAll2aSignInJob).Assembly.FullName, typeof(GetAll2aSignInJob).FullName);
+            Assert.Equal(new[]
+            {
+                "replies 4 of 4, sessions 3",
+                "open: S485540 ", "other: 0 S481949", "other: 0 S481949", "failed:  ",
+                "proceed button shown: True",
+            }, job.Run());
+        }
     }
 
     public class Gstr1JsonSignInJob : PortalJob
@@ -100,6 +115,63 @@ namespace LORDADOR.Tests
                 lines.Add(names[i] + ": " + row.Cells[apiState.Index].Value + " " + row.Cells[connect.Index].Value);
             }
             lines.Add("generate button shown: " + generate.Visible);
+            return lines.ToArray();
+        }
+    }
+
+    public class GetAll2aSignInJob : PortalJob
+    {
+        static void Set(Frm_GetAll2ASingleClick form, string field, object value)
+        {
+            typeof(Frm_GetAll2ASingleClick).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, value);
+        }
+
+        public string[] Run()
+        {
+            GSTReturnFileSoapClient client = Login();
+            var users = new List<Users> { User };
+            var random = new Random();
+            users.AddRange(new[] { 1, 2, 3 }.Select(i => new Users { GSTIN = "27APIGO" + random.Next(1000, 9999) + "A1Z" + i, UserName = "api26-2a" + i }));
+            // As for the GSTR-1 JSON screen: the grid, the two columns and the status button column that
+            // FillSessionStatus reads and writes and the Proceed button, as the layout makes them.
+            Frm_GetAll2ASingleClick form = (Frm_GetAll2ASingleClick)FormatterServices.GetUninitializedObject(typeof(Frm_GetAll2ASingleClick));
+            var grid = new WebControlCS.WebDataGridView.WebDataGridView();
+            var gstin = new DataGridViewTextBoxColumn();
+            var status = new DataGridViewTextBoxColumn();
+            var statusButton = new DataGridViewButtonColumn();
+            grid.Columns.AddRange(gstin, status, statusButton);
+            grid.Rows.Add(users.Count);
+            for (int i = 0; i < users.Count; i++)
+                grid.Rows[i].Cells[gstin.Index].Value = users[i].GSTIN;
+            var proceed = new Button { Visible = false };
+            Set(form, "dgGSTN", grid);
+            Set(form, "Col_GSTN", gstin);
+            Set(form, "Col_GSTNStatus", status);
+            Set(form, "btnGSTNStatus", statusButton);
+            Set(form, "btnProceed", proceed);
+            typeof(Frm_GetAll2ASingleClick).Assembly.GetType("Singletons.StatusBar").GetField("GetAll2aSingleClickForm").SetValue(null, form);
+
+            // The session list and the count as InitSessions sets them; the replies fetched one by one and handed to
+            // the completion handler as the client hands them on (see the GSTR-1 JSON job).
+            form.LstSessions = new List<GSTNAuthClient>();
+            form.ApiCount = users.Count;
+            form.Usercount = 0;
+            // This form's FillSessionStatus opens with a message (TextNormalizer.ShowStatus), closed as a user would.
+            MethodInfo completed = typeof(APIUtility).GetMethod("OnIsLoginGetAll2ACompleted", BindingFlags.NonPublic | BindingFlags.Static);
+            var replies = users.Take(3).Select(u => new IsGSTNLogin_1CompletedEventArgs(new object[] { client.IsGSTNLogin_1(u, "A26-" + u.GSTIN) }, null, false, null)).ToList();
+            replies.Add(new IsGSTNLogin_1CompletedEventArgs(null, new TimeoutException("no reply"), false, null));
+            Answering(() =>
+            {
+                foreach (var reply in replies)
+                    completed.Invoke(null, new object[] { client, reply });
+                return 0;
+            });
+
+            var lines = new List<string> { "replies " + form.Usercount + " of " + form.ApiCount + ", sessions " + form.LstSessions.Count };
+            string[] names = { "open", "other", "other", "failed" };
+            for (int i = 0; i < users.Count; i++)
+                lines.Add(names[i] + ": " + grid.Rows[i].Cells[status.Index].Value + " " + grid.Rows[i].Cells[statusButton.Index].Value);
+            lines.Add("proceed button shown: " + proceed.Visible);
             return lines.ToArray();
         }
     }

@@ -21,5 +21,11 @@ namespace Singletons
         {
             return client.status_cd == "1";
         }
+
+        /// <summary>Frm_GetAll2ASingleClick.FillSessionStatus's test at the step where its twins test hgcv / CheckAuthToken.</summary>
+        public static bool GetStripApi(LORDADOR.selvinex.GSTNAuthClient client)
+        {
+            return client.status_cd == "1";
+        }
     }
 }
