@@ -1,5 +1,6 @@
 // Split off from frm_DetailsSuppliesPurchasesReceived.cs unchanged: three public state lookups that no
-// file calls; they wait for EncryptDecrypt (see the README).
+// file calls; their EncryptDecrypt is the twin frm_UnRegisteredDealerPurchase's call at the same place (session 26).
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
