@@ -6,6 +6,9 @@ namespace LORDADOR
     {
         partial void JoinReportHandlers();
 
+        // The load and report buttons' wiring (Frm_3bComparison2A.8.LoadJoin.s26-cmp26b.cs, waiting).
+        partial void JoinLoadHandlers();
+
         partial void JoinButtonHandlers();
 
         partial void JoinWindowStateHandler();
