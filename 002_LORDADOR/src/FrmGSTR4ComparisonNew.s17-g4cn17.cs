@@ -5,8 +5,8 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The steps of FrmGSTR4ComparisonNew that stand in parts which still wait (LORDADOR.FrmGSTR4ComparisonNew.cs,
-    /// frmGSTR4ComparisonNew.3.cs and the split-off .2.RowSelection and .4.Loads), and the handlers that the builder (.7) hooks and no part holds.
+    /// The steps of FrmGSTR4ComparisonNew that stand in parts which still wait (LORDADOR.FrmGSTR4ComparisonNew.Wait.s26-cmp26b.cs,
+    /// frmGSTR4ComparisonNew.3.cs and the split-off .4.Loads), and the handlers that the builder (.7) hooks and no part holds.
     /// While their part waits, or where no part holds the step, a call to one of them does nothing.
     /// </summary>
     public partial class FrmGSTR4ComparisonNew
