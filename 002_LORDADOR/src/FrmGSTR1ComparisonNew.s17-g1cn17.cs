@@ -13,8 +13,8 @@ namespace LORDADOR
         // .3.Populate (split off): the filling of both grids from the comparison's summaries.
         partial void PopulateComparison();
 
-        // .4 (another library set: Convert_To, WgstConstant, WebMessageBox, WebGST resources): the grid handlers
-        // that the layout joins.
+        // .4 (HandleGridCommit, HandleEmptyEventArgs, built) and .4.Wait (split off; another library set: Convert_To,
+        // WgstConstant, WebMessageBox, WebGST resources): the grid handlers that the layout joins.
         partial void HandleCellContentClick(object sender, DataGridViewCellEventArgs e);
         partial void HandleGridCommit(object sender, EventArgs e);
         partial void HandleDataError(object sender, DataGridViewDataErrorEventArgs e);

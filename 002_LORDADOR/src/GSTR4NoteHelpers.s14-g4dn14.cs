@@ -34,6 +34,23 @@ namespace LORDADOR
         {
             return Application.StartupPath;
         }
+
+        /// <summary>A cell's text as FrmGSTR4DrCrComparisonNew's note search compares it: null and DBNull are empty.</summary>
+        public static string CnvStr(object value)
+        {
+            return System.Convert.ToString(value);
+        }
+
+        /// <summary>A report cell's amount as a whole number (FrmGSTR4DrCrComparisonNew.6); null, DBNull and text that is no number give 0.</summary>
+        public static long CnvLong(object value)
+        {
+            decimal amount;
+            if (value == null || value == System.DBNull.Value)
+                return 0;
+            if (!decimal.TryParse(System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out amount))
+                return 0;
+            return System.Convert.ToInt64(amount);
+        }
     }
 
     /// <summary>The new-entry mode of a form after a save: its text boxes are emptied.</summary>

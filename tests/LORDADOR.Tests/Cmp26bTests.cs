@@ -21,7 +21,8 @@ namespace LORDADOR.Tests
             grid.Width = 200;
             host.Controls.Add(grid);
             grid.Columns.Add("c0", "c0");
-            grid.Rows.Add(rows);
+            if (rows > 0)
+                grid.Rows.Add(rows);
             return grid;
         }
 
@@ -47,6 +48,57 @@ namespace LORDADOR.Tests
                     .Invoke(portal, new object[] { new ScrollEventArgs(ScrollEventType.SmallIncrement, 12, ScrollOrientation.VerticalScroll) });
 
                 Assert.Equal(12, books.FirstDisplayedScrollingRowIndex);
+            }
+            finally
+            {
+                host.Dispose();
+            }
+        }
+
+        // The GSTR-4 debit/credit note comparison (FrmGSTR4DrCrComparisonNew): a key in the search box
+        // (OnSearchKeyDown, .6, which the layout .7 joins to the box's KeyDown) moves to the first line, from the top,
+        // whose note number holds the typed text in any case: with "matched" chosen the book grid's line is tested
+        // before the return grid's line of the same index; with "unmatched" only lines with no return note count.
+        // Earlier selections are cleared. The controls are laid on the form's object (its layout stops under Mono).
+        [Fact]
+        public void NoteSearchMovesToTheFirstLineHoldingTheTypedText()
+        {
+            var form = (FrmGSTR4DrCrComparisonNew)FormatterServices.GetUninitializedObject(typeof(FrmGSTR4DrCrComparisonNew));
+            Form host = new Form();
+            try
+            {
+                DataGridView books = Grid(form, "purchaseGrid", host, 0), returns = Grid(form, "returnGrid", host, 0);
+                books.SelectionMode = returns.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                string[] bookNotes = { "DN/1", "dn/22", "DN/22" }, returnNotes = { "DN/22", "", "" };
+                for (int i = 0; i < bookNotes.Length; i++)
+                {
+                    books.Rows.Add(bookNotes[i]);
+                    returns.Rows.Add(returnNotes[i]);
+                }
+                var matched = new RadioButton();
+                var unmatched = new RadioButton();
+                var search = new WebControl.WebTextBox();
+                host.Controls.AddRange(new Control[] { matched, unmatched, search });
+                host.Show();
+                typeof(FrmGSTR4DrCrComparisonNew).GetField("matchedRadio", Own).SetValue(form, matched);
+                typeof(FrmGSTR4DrCrComparisonNew).GetField("unmatchedRadio", Own).SetValue(form, unmatched);
+                typeof(FrmGSTR4DrCrComparisonNew).GetField("allRadio", Own).SetValue(form, new RadioButton());
+                typeof(FrmGSTR4DrCrComparisonNew).GetField("searchTextBox", Own).SetValue(form, search);
+                MethodInfo key = typeof(FrmGSTR4DrCrComparisonNew).GetMethod("OnSearchKeyDown", Own);
+                search.Text = "Dn/22";
+
+                matched.Checked = true;
+                books.Rows[2].Selected = true;
+                key.Invoke(form, new object[] { search, new KeyEventArgs(Keys.D2) });
+                Assert.Equal(0, returns.CurrentCell.RowIndex);
+                Assert.True(returns.Rows[0].Selected);
+                Assert.False(books.Rows[2].Selected);
+
+                unmatched.Checked = true;
+                key.Invoke(form, new object[] { search, new KeyEventArgs(Keys.D2) });
+                Assert.Equal(1, books.CurrentCell.RowIndex);
+                Assert.True(books.Rows[1].Selected);
+                Assert.False(returns.Rows[0].Selected);
             }
             finally
             {
