@@ -105,5 +105,57 @@ namespace LORDADOR.Tests
                 host.Dispose();
             }
         }
+
+        // The GSTR-4 debit/credit note comparison's manual pairing: a click on a return line whose book side is empty
+        // (HandleCellClick2, .4; the layout joins it to the return grid) picks it, and an edit of another line
+        // (HandleCellEdit, .4; joined to the book grid) takes the picked line's party and tax cells into the edited
+        // return line, colours the pair green when book and return totals agree, and drops the picked line from both
+        // grids so that they stay paired by position.
+        [Fact]
+        public void EditedLineTakesThePickedReturnLineAndThePickedLineGoes()
+        {
+            var form = (FrmGSTR4DrCrComparisonNew)FormatterServices.GetUninitializedObject(typeof(FrmGSTR4DrCrComparisonNew));
+            Form host = new Form();
+            try
+            {
+                DataGridView books = Grid(form, "purchaseGrid", host, 0), returns = Grid(form, "returnGrid", host, 0);
+                foreach (DataGridView grid in new[] { books, returns })
+                {
+                    foreach (string name in new[] { "TT", "TransactionType", "Type_ID", "GSTIN", "S_TradeName", "S_Name", "ARN", "IGST", "CGST", "SGST", "Cess", "Val", "Inum", "TAXABLE_VALUE" })
+                        grid.Columns.Add(name, name);
+                    grid.Columns.Add(new DataGridViewComboBoxColumn { Name = "VTYPE" });
+                    grid.Rows.Add(3);
+                }
+                host.Show();
+                // Line 1: a book note with no return note yet; line 2: a return note with no book note.
+                object[,] cells = { { "TT", 1, 0, 0, 0 }, { "Type_ID", 1, 1, 1, 1 }, { "TAXABLE_VALUE", 1000m, 1000m, 0m, 1000m },
+                                    { "CGST", 90m, 0m, 0m, 90m }, { "SGST", 90m, 0m, 0m, 90m }, { "IGST", 0m, 0m, 0m, 0m }, { "Cess", 0m, 0m, 0m, 0m },
+                                    { "TransactionType", null, "CDNR", null, "CDNR" }, { "Val", null, 0, null, 0 }, { "GSTIN", null, "", null, "07AAACB1234F1Z5" } };
+                for (int c = 0; c < cells.GetLength(0); c++)
+                {
+                    string name = (string)cells[c, 0];
+                    books.Rows[1].Cells[name].Value = cells[c, 1];
+                    returns.Rows[1].Cells[name].Value = cells[c, 2];
+                    books.Rows[2].Cells[name].Value = cells[c, 3];
+                    returns.Rows[2].Cells[name].Value = cells[c, 4];
+                }
+                returns.Rows[2].Cells["S_TradeName"].Value = "Bharat Steel";
+
+                typeof(FrmGSTR4DrCrComparisonNew).GetMethod("HandleCellClick2", Own).Invoke(form, new object[] { returns, new DataGridViewCellEventArgs(0, 2) });
+                typeof(FrmGSTR4DrCrComparisonNew).GetMethod("HandleCellEdit", Own).Invoke(form, new object[] { books, new DataGridViewCellEventArgs(0, 1) });
+
+                Assert.Equal(2, books.Rows.Count);
+                Assert.Equal(2, returns.Rows.Count);
+                Assert.Equal("07AAACB1234F1Z5", returns.Rows[1].Cells["GSTIN"].Value);
+                Assert.Equal("Bharat Steel", returns.Rows[1].Cells["S_TradeName"].Value);
+                Assert.Equal(90m, returns.Rows[1].Cells["CGST"].Value);
+                Assert.Equal(System.Drawing.Color.LightGreen, returns.Rows[1].DefaultCellStyle.BackColor);
+                Assert.Equal("Original", returns.Rows[1].Cells["Val"].Value);
+            }
+            finally
+            {
+                host.Dispose();
+            }
+        }
     }
 }
