@@ -72,7 +72,7 @@ namespace LORDADOR.Tests
         }
 
         // The comparison's bulk action (the grid menu item that OnFilterTypeOneChanged handles, .4): after a filter tab
-        // is chosen (OnTabSelected), the tab's action status is written into the status cell of every visible line of
+        // is chosen (OnTabSelected sets its state), the tab's action status is written into the status cell of every visible line of
         // the portal-side grid (the builder's comparisonGrid, which .4 reads as csax) except the mismatched ones, which
         // keep theirs; hidden lines are left as they are.
         [Fact]
@@ -93,7 +93,10 @@ namespace LORDADOR.Tests
                 foreach (string s in status) portal.Rows.Add("", "", s);
                 portal.Rows[6].Visible = false;
 
-                Click(form, "OnTabSelected");
+                // The tab's state as OnTabSelected (.4) leaves it. The handler itself is not run here: since session 26
+                // it also runs the tab's row selection (.2.RowSelection), which reads each line's type code as a number
+                // from the column that, under the number table's stand-in, is this status column too.
+                SetField(form, "csag", Singletons.ConstantLookup.ConstantLookup2(1341428));
                 Click(form, "OnFilterTypeOneChanged");
 
                 string action = Singletons.StringTable.LookupString(108479);
